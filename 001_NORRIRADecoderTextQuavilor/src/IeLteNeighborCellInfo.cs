@@ -1,0 +1,55 @@
+namespace NORRIRA.Decoder.Text.Quavilor
+{
+	using System.CodeDom.Compiler;
+	using NORRIRA.Decoder.Messages.Quavilor;
+
+	/// <summary>
+	/// Protocol text formatting for 
+	/// <see cref="NORRIRA.Decoder.Messages.Quavilor.IeLteNeighborCellInfo">IE</see>.
+	/// </summary>
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeLteNeighborCellInfo
+	{
+		/// <summary>
+		/// Format an IE.
+		/// </summary>
+		/// <param name="ie">The IE being decoded.</param>
+		/// <param name="formatData">Contains a list of fields, IEs, and messages 
+		/// that represent the detailed console log output.</param>
+		/// <param name="context">Context information for the text decoder.</param>
+		public static void FormatIE(
+			this global::NORRIRA.Decoder.Messages.Quavilor.IeLteNeighborCellInfo ie,
+			global::NORRIRA.Decoder.Framework.Text.FormatData formatData,
+			global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+		{
+			string ratType = string.Empty;
+			ratType = string.Format("{0}", ie.RatType);
+			formatData.AddField("RAT Type", ratType);
+			formatData.AddField("EARFCN", ie.Earfcn);
+			formatData.AddField("Cell ID", ie.CellId);
+			formatData.AddField("RSSI", string.Format("{0}", ie.Rssi));
+			formatData.AddField("RSRP", string.Format("{0}", ie.Rsrp));
+			formatData.AddField("RSRQ", string.Format("{0}", ie.Rsrq));
+			formatData.AddField("PN Phase", ie.PnPhase);
+		}
+		
+		/// <summary>
+		/// Get the "Value" summary field for an <see cref="IeLteNeighborCellInfo">IE</see>.
+		/// </summary>
+		/// <param name="ie">The IE being decoded.</param>
+		/// <returns>
+		/// Returns a string to be formatted into the detailed text output and 
+		/// used to populate the Summary view.
+		/// </returns>
+		public static string GetValueText(
+			this global::NORRIRA.Decoder.Messages.Quavilor.IeLteNeighborCellInfo ie)
+		{
+			return string.Empty;
+		}
+		
+		public static string GetName(this global::NORRIRA.Decoder.Messages.Quavilor.IeLteNeighborCellInfo ie)
+		{
+			return "Neighbor Cell Info";
+		}
+	}
+}

@@ -1,0 +1,49 @@
+namespace NORRIRA.Decoder.Text.Quavilor
+{
+    using System.CodeDom.Compiler;
+    using NORRIRA.Decoder.Messages.Quavilor;
+    using NORRIRA.Decoder.Framework.Text;
+
+    /// <summary>
+    /// A static class containing the text decoder for the URLC_DownlinkUmInfo
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeUrlcDownlinkUmInfo
+    {
+        /// <summary>
+        /// Decodes and formats the URLC_DownlinkUmInfo information element.
+        /// </summary>
+        /// <param name="ie">The information element.</param>
+        /// <param name="formatData">The format data being populated.</param>
+        /// <param name="context">The context in which information element was decoded.</param>
+        public static void FormatIE(this Messages.Quavilor.IeUrlcDownlinkUmInfo ie, FormatData formatData, TextDecoderContext context)
+        {
+            formatData.AddField("Upper Layer COMP", ie.UpperLayerComp);
+            formatData.AddField("RX PDU", ie.RxPduBytes);
+            formatData.AddField("RX SDU", ie.RxSduBytes);
+            formatData.AddField("TX Error PDU", ie.TxErrorPdus);
+            formatData.AddField("RX Data PDU", ie.RxDataPdus);
+            formatData.AddField("VR(UR)", ie.VrUs);
+        }
+
+        /// <summary>
+        /// Gets the information element value text.
+        /// </summary>
+        /// <param name="ie">The information element.</param>
+        /// <returns>Returns string value of information element.</returns>
+        public static string GetValueText(this Messages.Quavilor.IeUrlcDownlinkUmInfo ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Gets the name of information element.
+        /// </summary>
+        /// <param name="ie">The information element.</param>
+        /// <returns>Returns name of information element.</returns>
+        public static string GetName(this Messages.Quavilor.IeUrlcDownlinkUmInfo ie)
+        {
+            return "URLC_DownlinkUmInfo";
+        }
+    }
+}

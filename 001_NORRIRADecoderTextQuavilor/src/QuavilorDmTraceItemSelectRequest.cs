@@ -1,0 +1,96 @@
+#region Using directives
+
+using System;
+using System.ComponentModel;
+using System.Text;
+
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.Serialization;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Messages.Quavilor;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Messages.L3;
+
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Constraints;
+using NORRIRA.Decoder.Framework.Logging;
+using NORRIRA.Decoder.Framework.FileTypes.TmId;
+
+#endregion
+
+namespace NORRIRA.Decoder.Text.Quavilor
+{
+    /// <summary>
+    /// Text formater for the Quavilor message 42778 DM Trace Item Select Request 
+    /// </summary>
+    [MessageAttribute(MessageIdentity.QuavilorDmTraceItemSelectRequest)]
+    [DisplayName("DM Trace Item Select Request")]
+    [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class QuavilorDmTraceItemSelectRequest
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Quavilor.QuavilorDmTraceItemSelectRequest message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMethod = TextUtility.GetFormatMessageMethod("QuavilorSharedL3Message", System.Reflection.Assembly.GetExecutingAssembly()); 
+                if (formatMethod != null)
+                {
+                    formatMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+                
+                formatData.BeginIE(IeTimestamp.GetName(message.timestamp), IeTimestamp.GetValueText(message.timestamp));
+                IeTimestamp.FormatIE(message.timestamp, formatData, context);
+                formatData.EndIE();
+
+                formatData.AddField("NumItem", message.NumItem);
+                if (message.OptionalItems != null)
+                {
+                    string value = string.Empty;
+                    
+                    if (message.OptionalItems.TraceItems!= null)
+                    {
+                        value = string.Empty;
+                        formatData.BeginArray("Trace Items", string.Empty);
+                        foreach (var item in message.OptionalItems.TraceItems)
+                        {
+                            formatData.BeginArrayItem(value);
+                            string formattedValue = string.Empty;
+                            formattedValue =  String.Format("0x{0:X4} ({0:d})", item.itemId);
+                            formatData.AddField("itemId", formattedValue);
+                            formattedValue = String.Format("0x{0:X4} ({0:d})", item.onOff);
+                            formatData.AddField("onOff", formattedValue);
+                            formatData.EndArrayItem();
+                        }
+                        formatData.EndArray();
+                    }
+            }
+        }
+        }
+
+
+        /// <summary>
+        /// Invoke formating of message.
+        /// </summary>
+        /// <param name="message">Decoded message to format.</param>
+        /// <param name="formatData">Formated output data.</param>
+        /// <param name="context">Decoder context information.</param>
+        /// <returns>True if message was expected type.</returns>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool messageFormatted = false;
+
+            NORRIRA.Decoder.Messages.Quavilor.QuavilorDmTraceItemSelectRequest myMessage = message as NORRIRA.Decoder.Messages.Quavilor.QuavilorDmTraceItemSelectRequest;
+            if (myMessage != null)
+            {
+                FormatMessage(myMessage, formatData, context);
+                messageFormatted = true;
+            }
+
+            return messageFormatted;
+        }
+    }
+}

@@ -1,0 +1,53 @@
+// NEW_EMPSL_FILE
+
+using System.ComponentModel;
+using System.Reflection;
+using System.Text;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Messages.Quavilor;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using MessageUtil = NORRIRA.Decoder.Framework.Text.TextUtility;
+using IeUtil = NORRIRA.Decoder.Framework.Text.IeUtility;
+using Util = NORRIRA.Decoder.Framework.Text.TextUtility;
+
+namespace NORRIRA.Decoder.Text.Quavilor
+{
+    [Message(MessageIdentity.QuavilorLl2PhrConfigurationInfoMessage)]
+    [DisplayName("LTE L2 PHR Configuration Info Message")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class QuavilorLl2PhrConfigurationInfoMessage
+    {
+        static void FormatMessage(Messages.Quavilor.QuavilorLl2PhrConfigurationInfoMessage message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo methodInfo = TextUtility.GetFormatMessageMethod("FormatMessageCustom", Assembly.GetExecutingAssembly());
+
+                if (methodInfo != null)
+                {
+                    methodInfo.Invoke(null, new object[] {message, formatData, context});
+                }
+                formatData.BeginIE(IeTimestamp.GetName(message.Timestamp), IeTimestamp.GetValueText(message.Timestamp));
+                IeTimestamp.FormatIE(message.Timestamp, formatData, context);
+                formatData.EndIE();
+                formatData.AddField("Periodic PHR Timer", message.PeriodicPhrTimer);
+                formatData.AddField("PHR Prohibit Timer", message.PhrProhibitTimer);
+                formatData.AddField("DL Pathloss Change", message.DlPathlossChange);
+            } 
+        }
+
+        public static bool FormatMessage(Message message,FormatData formatData, TextDecoderContext context)
+        {
+        	bool formatted = false;
+            if (message is Messages.Quavilor.QuavilorLl2PhrConfigurationInfoMessage)
+            {
+                FormatMessage((Messages.Quavilor.QuavilorLl2PhrConfigurationInfoMessage)message, formatData, context);
+                formatted = true;
+            }
+            return formatted;
+        }
+    }
+}

@@ -1,0 +1,70 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Messages.Quavilor;
+
+namespace NORRIRA.Decoder.Text.Quavilor
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[MessageAttribute(QuavilorMessageIdentities.GsmppLl2RntiInfoMessage)]
+    [DisplayName("LTE L2 RNTI Info Message")]
+	public static class QuavilorLl2RntiInfoMessage
+	{
+		#region Private Members
+        /// <summary>
+        ///  Format the message
+        /// </summary>
+        /// <param name="message">The DM object</param>
+        /// <param name="formatData">The format data</param>
+        /// <param name="context">The decoder context</param>
+        private static void FormatMessage(Messages.Quavilor.QuavilorLl2RntiInfoMessage message, FormatData formatData, TextDecoderContext context)
+		{
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo methodInfo = message.GetFormatMessageMethod(Assembly.GetExecutingAssembly());
+    			// invoke this message's super type handler if it exists
+                if (methodInfo != null)
+                {
+                       methodInfo.Invoke(null, new object[] { message, formatData, context });
+                }
+    			formatData.BeginIE(IeTimestamp.GetName(message.Timestamp), IeTimestamp.GetValueText(message.Timestamp));
+    			IeTimestamp.FormatIE(message.Timestamp, formatData, context);
+                formatData.EndIE();
+
+                formatData.AddField("SI-RNTI", message.SiRnti);
+                formatData.AddField("Paging-RNTI", message.PRnti);
+                formatData.AddField("Temp. C-RNTI", message.TempCRnti);
+                formatData.AddField("C-RNTI", message.CRnti);
+                formatData.AddField("RA-RNTI", message.RaRnti);
+                formatData.AddField("SPS-RNTI", message.SpsRnti);
+            }
+		}
+		#endregion
+		#region Public Method
+        /// <summary>
+        /// Format the message object updating the FormatData using the context provided
+        /// </summary>
+        /// <param name="message">The message object</param>
+        /// <param name="formatData">The FormatData object to update</param>
+        /// <param name="context">The TextDecoder context object</param>
+        /// <returns> Returns true on successfull message formattion.
+        /// Returns false on failure message formattion. </returns>
+		public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+		{
+            bool handled = false;
+			Messages.Quavilor.QuavilorLl2RntiInfoMessage obj = message as Messages.Quavilor.QuavilorLl2RntiInfoMessage;
+			if (obj != null)
+			{
+				FormatMessage(obj, formatData, context);
+				handled = true;
+			}
+			return handled;
+		}
+		#endregion
+	}
+
+}

@@ -1,0 +1,54 @@
+namespace NORRIRA.Decoder.Text.Quavilor
+{
+    using System.CodeDom.Compiler;
+	using System.ComponentModel;
+	using System.Reflection;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using NORRIRA.DataModel;
+	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.Decoder.Messages.Quavilor;
+    using NORRIRA.IdentityRepository;
+
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[Message(MessageIdentity.QuavilorLnasIPInfoMessage)]
+	[DisplayName("LTE NAS IP Info Message")]
+	public static class QuavilorLnasIPInfoMessage
+	{
+		private static void FormatMessage(
+			global::NORRIRA.Decoder.Messages.Quavilor.QuavilorLnasIPInfoMessage message,
+			global::NORRIRA.Decoder.Framework.Text.FormatData formatData,
+			global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+		{
+			if (message.TryDecodeMessage())
+			{
+				System.Reflection.MethodInfo method =
+					TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.Streaming.StreamingMessages", System.Reflection.Assembly.GetExecutingAssembly());
+				if (method != (System.Reflection.MethodInfo)null)
+				{
+					method.Invoke(null, new object[] { message, formatData, context } );
+				}
+				formatData.BeginIE(IeTimestamp.GetName(message.Timestamp), IeTimestamp.GetValueText(message.Timestamp));
+				IeTimestamp.FormatIE(message.Timestamp, formatData, context);
+				formatData.EndIE();
+				formatData.BeginIE("IP4V", NORRIRA.Decoder.Text.SharedUtility.IeIPV4Address.GetValueText(message.Ipv4Address));
+				NORRIRA.Decoder.Text.SharedUtility.IeIPV4Address.FormatIE(message.Ipv4Address, formatData, context);
+				formatData.EndIE();
+				formatData.AddField("IP Mode", message.IpMode);
+			}
+		}
+		
+		public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+		{
+			bool supported = false;
+			global::NORRIRA.Decoder.Messages.Quavilor.QuavilorLnasIPInfoMessage typedMessage =
+				message as global::NORRIRA.Decoder.Messages.Quavilor.QuavilorLnasIPInfoMessage;
+			if (typedMessage != null)
+			{
+				FormatMessage(typedMessage, formatData, context);
+				supported = true;
+			}
+			return supported;
+		}
+	}
+}

@@ -1,0 +1,101 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Serialization;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Emulator;
+using NORRIRA.Decoder.Messages.JDSU;
+using NORRIRA.Decoder.Messages.Metrix;
+using NORRIRA.Decoder.Messages.Metrix3;
+using NORRIRA.Decoder.Messages.Novatel;
+using NORRIRA.Decoder.Messages.OpenwaveTraffic;
+using NORRIRA.Decoder.Messages.PktJ;
+using NORRIRA.Decoder.Messages.PktQcomDiag;
+using NORRIRA.Decoder.Messages.PktUdp;
+using NORRIRA.Decoder.Messages.GsmMap;
+using NORRIRA.Decoder.Messages.IxiaPacketAnalyzer;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.L3Cdma.FlexErrorCorrectingMux;
+using NORRIRA.Decoder.Messages.LoggedApp;
+using NORRIRA.Decoder.Messages.NetMon;
+using NORRIRA.Decoder.Messages.Pcf8523;
+using NORRIRA.Decoder.Messages.Radcom;
+using NORRIRA.Decoder.Messages.SagemGsm;
+using NORRIRA.Decoder.Messages.Quavilor;
+using NORRIRA.Decoder.Messages.SERCOM;
+using NORRIRA.Decoder.Messages.Sip;
+using NORRIRA.Decoder.Messages.Norrira;
+using NORRIRA.Decoder.Messages.Wimetrics;
+using NORRIRA.Decoder.Messages.WCDMA.IxiaPacketAnalyzer;
+using NORRIRA.Decoder.Text.Internal;
+using NORRIRA.Decoder.Text.L3;
+using NORRIRA.Decoder.Text.L3Eps;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Text.Norrira;
+using NORRIRA.Decoder.Messages.WCDMA.L2;
+using NORRIRA.Decoder.Text.Emulator;
+using NORRIRA.Decoder.Misc;
+using System.Text;
+
+namespace NORRIRA.Decoder.Text.Quavilor
+{
+    /// <summary>
+    /// This is the text formatter for the Quavilor Proprietary messages with Log Packet Ids that end with the Log Packet Id 42802
+    /// </summary>
+    [DisplayName(@"LTE PHY System Info Message")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message(MessageIdentity.QuavilorLphySystemInfoMessage)]
+    public static class QuavilorLphySystemInfoMessage
+    {
+        
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Quavilor.QuavilorLphySystemInfoMessage message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo methodInfo = TextUtility.GetFormatMessageMethod(@"FormatMessage", Assembly.GetExecutingAssembly());
+                string interFieldSeperator;
+                if ((methodInfo != null))
+                {
+                    methodInfo.Invoke(null, new object[] {
+                            message,
+                            formatData,
+                            context});
+                }
+                formatData.BeginIE(IeTimestamp.GetName(message.Timestamp), IeTimestamp.GetValueText(message.Timestamp));
+                IeTimestamp.FormatIE(message.Timestamp, formatData, context);
+                formatData.EndIE();
+                interFieldSeperator = string.Empty;
+                interFieldSeperator = string.Format(@"({0})", NORRIRA.Decoder.Text.Quavilor.Tables.TransmissionModeTable.Lookup(message.TransmissionMode));
+                formatData.AddField(@"Transmission_Mode", interFieldSeperator);
+                interFieldSeperator = string.Empty;
+                interFieldSeperator = string.Format(@"({0})", NORRIRA.Decoder.Text.Quavilor.Tables.PaIndexTable.Lookup(message.PaIndex));
+                formatData.AddField(@"Pa_Index", interFieldSeperator);
+                interFieldSeperator = string.Empty;
+                interFieldSeperator = string.Format(@"({0})", message.PbIndex);
+                formatData.AddField(@"Pb_Index", interFieldSeperator);
+                formatData.BeginIE(IeCqiFeedbackType.GetName(message.CqiFeedbackType), IeCqiFeedbackType.GetValueText(message.CqiFeedbackType));
+                IeCqiFeedbackType.FormatIE(message.CqiFeedbackType, formatData, context);
+                formatData.EndIE();
+                formatData.BeginIE(@"Codebook_Subset_Restriction", IeCodebookSubset.GetValueText(message.CodebookSubsetRestriction));
+                IeCodebookSubset.FormatIE(message.CodebookSubsetRestriction, formatData, context);
+                formatData.EndIE();
+            }
+        }
+        
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool messageIsHandled = false;
+            NORRIRA.Decoder.Messages.Quavilor.QuavilorLphySystemInfoMessage castMessage = (message as NORRIRA.Decoder.Messages.Quavilor.QuavilorLphySystemInfoMessage);
+            if ((castMessage != null))
+            {
+                FormatMessage(castMessage, formatData, context);
+                messageIsHandled = true;
+            }
+            return messageIsHandled;
+        }
+    }
+}

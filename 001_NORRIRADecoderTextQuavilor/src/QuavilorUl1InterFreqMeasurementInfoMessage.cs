@@ -1,0 +1,87 @@
+#pragma warning disable 1591
+
+namespace NORRIRA.Decoder.Text.Quavilor
+{
+    using System;
+    using System.Reflection;
+    using System.Text;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.Utility;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Text.Internal;
+    using NORRIRA.Decoder.Text.SharedUtility.Timestamp;
+    using NORRIRA.Decoder.Messages.Quavilor;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.DataModel;
+
+    /// <summary>
+    /// Provides formating method for the QuavilorUl1InterFreqMeasurementInfoMessage message.
+    /// </summary>
+    [MessageAttribute((MessageIdentity)42894)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("UL1 Inter-Frequency Measurement Info Message")]
+    public static class QuavilorUl1InterFreqMeasurementInfoMessage
+    {
+        /// <summary>
+        /// Decodes and formats a QuavilorUl1InterFreqMeasurementInfoMessage message.
+        /// </summary>
+        /// <param name="message">This message instance is to be formated.</param>
+        /// <param name="formatData">This instance represents the hierarchical data of this message.</param>
+        /// <param name="context">The context of the text decoder. Can be used if the text decoder need additional information in order to format the message.</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Quavilor.QuavilorUl1InterFreqMeasurementInfoMessage message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+                if (formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new Object[]{message, formatData, context});
+                }
+                formatData.BeginIE(IeTimestamp.GetName(message.Timestamp), IeTimestamp.GetValueText(message.Timestamp));
+                IeTimestamp.FormatIE(message.Timestamp, formatData, context);
+                formatData.EndIE();
+                formatData.AddField(@"MeasurementNum", message.MeasurementNum);
+                String strMeasurements = String.Empty;
+                if (message.Measurements != null)
+                {
+                    formatData.BeginArray(@"Measurements", String.Empty);
+                    foreach(NORRIRA.Decoder.Messages.Quavilor.QuavilorUl1InterFreqMeasurementInfoMessage.MeasurementsElement strMeasurements_item in message.Measurements)
+                    {
+                        formatData.BeginArrayItem(strMeasurements);
+                        formatData.AddField(@"Uarfcn", strMeasurements_item.Uarfcn);
+                        formatData.AddField(@"Rssi", strMeasurements_item.Rssi);
+                        formatData.AddField(@"SrcCode", strMeasurements_item.SrcCode);
+                        formatData.AddField(@"CpichRscp", strMeasurements_item.CpichRscp);
+                        formatData.AddField(@"CpichDeltaRscp", strMeasurements_item.CpichDeltaRscp);
+                        formatData.AddField(@"CpichEcNo", strMeasurements_item.CpichEcNo);
+                        formatData.AddField(@"Pathloss", strMeasurements_item.Pathloss);
+                        formatData.EndArrayItem();
+                    }
+                    formatData.EndArray();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Decodes and formats a QuavilorUl1InterFreqMeasurementInfoMessage message.
+        /// </summary>
+        /// <param name="message">This message instance is to be formated.</param>
+        /// <param name="formatData">This instance represents the hierarchical data of this message.</param>
+        /// <param name="context">The context of the text decoder. Can be used if the text decoder need additional information in order to format the message.</param>
+        /// <returns>Returns true if the message is handled.</returns>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            Boolean messageWasHandled = false;
+            NORRIRA.Decoder.Messages.Quavilor.QuavilorUl1InterFreqMeasurementInfoMessage quavilorUl1InterFreqMeasurementInfoMessage = message as NORRIRA.Decoder.Messages.Quavilor.QuavilorUl1InterFreqMeasurementInfoMessage;
+            if (quavilorUl1InterFreqMeasurementInfoMessage != null)
+            {
+                FormatMessage(quavilorUl1InterFreqMeasurementInfoMessage, formatData, context);
+                messageWasHandled = true;
+            }
+            return messageWasHandled;
+        }
+    }
+}

@@ -1,0 +1,72 @@
+#pragma warning disable 1591
+
+namespace NORRIRA.Decoder.Text.Quavilor
+{
+    using System;
+    using System.Reflection;
+    using System.Text;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.Utility;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Text.Internal;
+    using NORRIRA.Decoder.Text.SharedUtility.Timestamp;
+    using NORRIRA.Decoder.Messages.Quavilor;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.DataModel;
+
+    /// <summary>
+    /// Provides formating method for the QuavilorUl1UmtsRfInfoMessage message.
+    /// </summary>
+    [MessageAttribute((MessageIdentity)42886)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("UL1 UMTS RF Info Message")]
+    public static class QuavilorUl1UmtsRfInfoMessage
+    {
+        /// <summary>
+        /// Decodes and formats a QuavilorUl1UmtsRfInfoMessage message.
+        /// </summary>
+        /// <param name="message">This message instance is to be formated.</param>
+        /// <param name="formatData">This instance represents the hierarchical data of this message.</param>
+        /// <param name="context">The context of the text decoder. Can be used if the text decoder need additional information in order to format the message.</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Quavilor.QuavilorUl1UmtsRfInfoMessage message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+                if (formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new Object[]{message, formatData, context});
+                }
+                formatData.BeginIE(IeTimestamp.GetName(message.Timestamp), IeTimestamp.GetValueText(message.Timestamp));
+                IeTimestamp.FormatIE(message.Timestamp, formatData, context);
+                formatData.EndIE();
+                formatData.AddField(@"CampingFrequency", message.CampingFrequency);
+                formatData.AddField(@"InterFrequency", message.InterFrequency);
+                formatData.AddField(@"Rssi", String.Format("{0:F1} dBm", message.Rssi));
+                formatData.AddField(@"TxPower", String.Format("{0:F1} dBm", message.TxPower));
+            }
+        }
+
+        /// <summary>
+        /// Decodes and formats a QuavilorUl1UmtsRfInfoMessage message.
+        /// </summary>
+        /// <param name="message">This message instance is to be formated.</param>
+        /// <param name="formatData">This instance represents the hierarchical data of this message.</param>
+        /// <param name="context">The context of the text decoder. Can be used if the text decoder need additional information in order to format the message.</param>
+        /// <returns>Returns true if the message is handled.</returns>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            Boolean messageWasHandled = false;
+            NORRIRA.Decoder.Messages.Quavilor.QuavilorUl1UmtsRfInfoMessage quavilorUl1UmtsRfInfoMessage = message as NORRIRA.Decoder.Messages.Quavilor.QuavilorUl1UmtsRfInfoMessage;
+            if (quavilorUl1UmtsRfInfoMessage != null)
+            {
+                FormatMessage(quavilorUl1UmtsRfInfoMessage, formatData, context);
+                messageWasHandled = true;
+            }
+            return messageWasHandled;
+        }
+    }
+}

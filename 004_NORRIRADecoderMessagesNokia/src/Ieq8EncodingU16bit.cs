@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+
+namespace NORRIRA.Decoder.Messages.Nokia
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Serializable()]
+    public class Ieq8EncodingU16bit
+    {
+        private ushort mq8Value;
+
+        public ushort q8 {
+            get {
+                return mq8Value;
+            }
+            internal set {
+                mq8Value = value;
+            }
+        }
+
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            q8 = DataBitConverter.ToUInt16BigEndian(frame.Data, cursor);
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using System.Security.Permissions;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Core;
+using NORRIRA.IdentityRepository;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.Nokia
+{
+	/// <summary>
+	/// CN EMM Timer Expiry
+	/// </summary>
+	[Serializable]
+	[ParentMessage(new byte[] {0x05, 0x17, 0x00}, typeof(NokiaV3Message))]
+	[Message(MessageIdentity.NokiaCnEmmTimerExpiry)]
+	[DisplayName("CN EMM Timer Expiry")]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class NokiaCnEmmTimerExpiry : NokiaV3Message
+	{
+		#region Inherited
+		protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+		{
+			return DecodedMessage.InternalCreateMessage(manager, data, typeof(NokiaCnEmmTimerExpiry));
+		}
+
+		protected static Message CreateMessage(MessageIdentity identity, Frame data)
+		{
+			return new NokiaCnEmmTimerExpiry(identity, data);
+		}
+
+		protected NokiaCnEmmTimerExpiry(MessageIdentity identity, Frame data)
+		: base(identity, data)
+		{
+		}
+
+		#endregion
+
+		#region Fields
+
+		#region Timer
+		/// <summary>
+		/// Members of the property
+		/// </summary>
+		private EmmTimer _timer;
+
+		/// <summary>
+		/// Gets the Timer
+		/// </summary>
+		public EmmTimer Timer
+		{
+			get { return _timer; }
+			internal set
+			{
+				_timer = value;
+			}
+		}
+
+		#endregion
+
+		#endregion
+
+		#region Functions
+
+		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			// Call base class
+			base.DecodeMessage(frame, cursor, context);
+			
+			// Decode this element
+
+			// Timer
+			int __value = (int)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 16);
+			Timer = (EmmTimer)__value;
+		}
+		#endregion
+
+	}
+}

@@ -1,0 +1,67 @@
+using System;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+
+using NORRIRA.DataModel;
+
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Attributes;
+using NORRIRA.Decoder.Framework.Debugging;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Messages.Nokia
+{
+
+
+[MessageAttribute(AbsoluteIdentity.CN_SMS_REPETITION_TIMER)]
+[DisplayName("CN SMS Timer")]
+[ParentMessage(new byte[] { 0x05, 0x05, 0x00 }, typeof(NORRIRA.Decoder.Messages.Nokia.NokiaV3Message))]
+[Serializable]
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+public class NokiaCnSmsTimer : NokiaV3Message
+{
+    protected static NORRIRA.DataModel.Message
+    IdentifyMessage(HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, MessageIdentificationContext context)
+    {
+        return NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof(NokiaCnSmsTimer));
+
+
+    }
+    protected static NORRIRA.DataModel.Message
+    CreateMessage(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
+    {
+        return new NokiaCnSmsTimer(identity, data);
+    }
+    protected
+    NokiaCnSmsTimer(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+    {
+    }
+    private ushort
+    _smsTimer;
+
+    public ushort smsTimer
+    {
+        get
+        {
+            return _smsTimer;
+        }
+        internal set
+        {
+            _smsTimer = value;
+        }
+
+    }
+
+    protected internal override void
+    DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+    {
+        base.DecodeMessage(frame, cursor, context);
+
+        smsTimer = NORRIRA.DataModel.DataBitConverter.ToUInt16BigEndian(frame.Data, cursor);
+    }
+
+
+}
+}

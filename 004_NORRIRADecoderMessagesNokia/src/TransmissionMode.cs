@@ -1,0 +1,22 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.Nokia
+{
+    [Serializable]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public enum TransmissionMode
+    {
+        /// <summary>
+        /// Unknown transmission mode
+        /// </summary>
+        Unknown = 0,
+        Mode1 = 1,
+        Mode2 = 2,
+        Mode3 = 3,
+        Mode4 = 4,
+        Mode5 = 5,
+        Mode6 = 6,
+        Mode7 = 7,
+    }
+}

@@ -1,0 +1,33 @@
+namespace NORRIRA.Decoder.Text.Nokia
+{
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.Decoder.Messages.Nokia;
+	using NORRIRA.Decoder.Text;
+	using System;
+	using System.CodeDom.Compiler;
+	using System.Text;
+	
+
+		[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+		public static class IeNokiaFtdByte_Signed
+		{        
+			public static void FormatIE(this NORRIRA.Decoder.Messages.Nokia.IeNokiaFtdByte_Signed ie, FormatData formatData, TextDecoderContext context)
+			{
+				formatData.AddField("Value", ie.Value);
+				return;
+			}
+
+
+
+			public static string GetValueText(this NORRIRA.Decoder.Messages.Nokia.IeNokiaFtdByte_Signed ie)
+			{
+				string ret = String.Empty;
+				return(ret);
+			}
+
+			public static string GetName(this NORRIRA.Decoder.Messages.Nokia.IeNokiaFtdByte_Signed ie)
+			{
+				return "IeNokiaHsRscp";
+			}
+		}
+}

@@ -1,0 +1,36 @@
+namespace NORRIRA.Decoder.Text.Nokia
+{
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.Decoder.Messages.Nokia;
+	using NORRIRA.Decoder.Text;
+	using System;
+	using System.CodeDom.Compiler;
+	using System.Text;
+	
+
+		[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+		public static class IeValueSigned16BitLittleEndianBeforeVersion34
+		{        
+			public static void FormatIE(this NORRIRA.Decoder.Messages.Nokia.IeValueSigned16BitLittleEndianBeforeVersion34 ie, FormatData formatData, TextDecoderContext context)
+			{
+				
+			}
+
+
+
+			public static string GetValueText(this NORRIRA.Decoder.Messages.Nokia.IeValueSigned16BitLittleEndianBeforeVersion34 ie)
+			{
+				string ret = String.Empty;
+				
+				
+					
+					ret = string.Format("Value: {0}", ie.Value);
+				return(ret);
+			}
+
+			public static string GetName(this NORRIRA.Decoder.Messages.Nokia.IeValueSigned16BitLittleEndianBeforeVersion34 ie)
+			{
+				return "Value";
+			}
+		}
+}

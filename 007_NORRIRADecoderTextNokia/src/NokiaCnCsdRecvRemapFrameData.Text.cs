@@ -1,0 +1,63 @@
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using System.Reflection;
+using System.Text;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Messages.Nokia;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Decoder.Text.Nokia
+{
+    /// <summary>
+    /// Provides text decoding for CN CSD Recv Remap Frame Data.
+    /// </summary>
+    [DisplayName("CN CSD Recv Remap Frame Data")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.NokiaCnCsdRecvRemapFrameData)]
+    public static class NokiaCnCsdRecvRemapFrameData
+    {
+        #region FormatMessage
+
+        /// <summary>
+        /// Formats the message.
+        /// </summary>
+        /// <param name="message">The message to format.</param>
+        private static void FormatMessage(Messages.Nokia.NokiaCnCsdRecvRemapFrameData message,
+            FormatData formatData,
+            TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+
+                // Dynamic lookup of optional partial name handler
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("FormatMessageSpecific", Assembly.GetExecutingAssembly());
+                if (formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+            }
+        }
+
+        #endregion
+        #region FormatMessage dispatch
+
+        /// <summary>
+        /// Formats the message.
+        /// </summary>
+        /// <param name="message">The message to format.</param>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool handled = false;
+            Messages.Nokia.NokiaCnCsdRecvRemapFrameData m = message as Messages.Nokia.NokiaCnCsdRecvRemapFrameData;
+            if (m != null)
+            {
+                FormatMessage(m, formatData, context); handled = true;
+            }
+            return handled;
+        }
+
+        #endregion
+    }
+}

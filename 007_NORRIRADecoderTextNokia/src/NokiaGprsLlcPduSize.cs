@@ -1,0 +1,59 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Reflection;
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Nokia;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Text.Nokia.Tables;
+
+namespace NORRIRA.Decoder.Text.Nokia
+{
+    /// <summary>
+    /// Nokia Gprs Llc Pdu Formatter.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [NORRIRA.Decoder.Framework.Text.Message(MessageIdentity.NokiaGprsLlcPduSize)]
+    [DisplayName("GPRS LLC PDU Report")]
+    public static class NokiaGprsLlcPduSize
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Nokia.NokiaGprsLlcPduSize message, FormatData formatData, TextDecoderContext context)
+        {
+            // Let target method format message, so that write the common part
+            if (!message.TryDecodeMessage())
+            {
+                return;
+            }
+            // Use generic method to get text for binary target
+            MethodInfo targetMethod = TextUtility.GetFormatMessageMethod(Constants.TargetFormatBinary, Assembly.GetExecutingAssembly());
+            if (targetMethod != null)
+            {
+                targetMethod.Invoke(null, new object[] { message, formatData, context });
+            }
+
+            formatData.AddField("Sapi", message.Sapi);
+            formatData.AddField("Direction", string.Format("{0} ({1})", message.NokiaDirection, NokiaDirectionTable.Lookup(message.NokiaDirection)));
+            formatData.AddField("PduSize", message.PduSize);
+        }
+        /// <summary>
+        /// Formats a message of this type as text.
+        /// </summary>
+        /// <param name="message">The message to format.</param>
+        /// <param name="formatData">Receiver of the formatted message.</param>
+        /// <param name="context">The context.</param>
+        /// <returns><c>true</c> if the message have been formatted, otherwise <c>false</c>.</returns>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+            NORRIRA.Decoder.Messages.Nokia.NokiaGprsLlcPduSize realMessage = message as NORRIRA.Decoder.Messages.Nokia.NokiaGprsLlcPduSize;
+            if (realMessage != null)
+            {
+                FormatMessage(realMessage, formatData, context);
+                formatted = true;
+            }
+            return formatted;
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.Nokia.Tables;
+using NORRIRA.Decoder.Messages.Nokia;
+using NORRIRA.IdentityRepository;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Decoder.Text.Nokia
+{
+    /// <summary>
+    /// Static utility class for Nokia 3G GSM RLC Window Stalled message parsing.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("GSM RLC Window Stalled")]
+    [MessageAttribute(MessageIdentity.NokiaGsmRlcWindowStalled_V0)]
+    public static class NokiaGsmRlcWindowStalled
+    {
+        /// <summary>
+        /// Decodes a message.
+        /// </summary>
+        /// <param name="message">Message object.</param>
+        /// <param name="formatData">Data object used to store format data for the message.</param>
+        /// <param name="context">Decoder context object.</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Nokia.NokiaGsmRlcWindowStalled message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo method = TextUtility.GetFormatMessageMethod(context.MessageIdentity.ToExpandedString(), Assembly.GetExecutingAssembly());
+                if (method != null)
+                {
+                    method.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                formatData.AddField("Stalled", string.Format("{0} ({1})", message.Stalled, StalledTable.Lookup(message.Stalled)));
+            }
+        }
+
+        /// <summary>
+        /// Decodes a message.
+        /// </summary>
+        /// <param name="message">Message object.</param>
+        /// <param name="formatData">Data object used to store format data for the message.</param>
+        /// <param name="context">Decoder context object.</param>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool result = false;
+            NORRIRA.Decoder.Messages.Nokia.NokiaGsmRlcWindowStalled tempMessage = message as NORRIRA.Decoder.Messages.Nokia.NokiaGsmRlcWindowStalled;
+            if (null != tempMessage)
+            {
+                FormatMessage(tempMessage, formatData, context);
+                result = true;
+            }
+            return result;
+        }
+    }
+}

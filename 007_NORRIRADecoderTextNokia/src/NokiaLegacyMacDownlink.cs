@@ -1,0 +1,70 @@
+namespace NORRIRA.Decoder.Text.Nokia
+{
+    using System.Diagnostics.CodeAnalysis;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.Nokia;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.DataModel;
+    using NORRIRA.DataModel.Formatting;
+
+    /// <summary>
+    /// NokiaLegacyMacDownlink
+    /// 
+    /// Message Acronyms: nlgmacdlm
+    /// </summary>
+    [Message(MessageIdentity.NokiaLegacyMacDownlink)]
+    public static class NokiaLegacyMacDownlink
+    {
+        /// <summary>
+        /// Formats the message. This overloading requires the message to be of the appropriate type to call this method.
+        /// </summary>
+        [SuppressMessage("Microsoft.Usage", "CA1801", Justification = "Some parameters not needed but signature must be this way")]
+        [SuppressMessage("Microsoft.Design", "CA1011", Justification = "Parameter message could be base type but must be this way")]
+        public static void FormatMessage(this NORRIRA.Decoder.Messages.Nokia.NokiaLegacyMacDownlink message, FormatData formatter, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                if (message.OptionalBsic != null)
+                {
+                    NORRIRA.Decoder.Text.L3.IeGsmBsic_6bit.FormatIE(message.OptionalBsic, formatter, context);
+                }
+
+                formatter.AddField(ValueIds.GenericLayer1DownlinkCarrier, message.Carrier);
+
+                formatter.BeginIE("MAC header");
+
+                NORRIRA.Decoder.Text.L3.IeMacHeaderDL.FormatIE(message.MacHeader, formatter, context);
+
+                formatter.EndIE();
+            }
+        }
+
+        /// <summary>
+        /// Uses the basic message formatting method.
+        /// </summary>
+        public static bool FormatMessage(Message message, FormatData formatter, TextDecoderContext context)
+        {
+            bool result = false;
+
+            NORRIRA.Decoder.Messages.Nokia.NokiaLegacyMacDownlink typedMessage = message as NORRIRA.Decoder.Messages.Nokia.NokiaLegacyMacDownlink;
+
+            if (typedMessage != null)
+            {
+                FormatMessage(typedMessage, formatter, context);
+                result = true;
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Creates the logging format method handler for MessageDictionary.
+        /// </summary>
+        public static FormatMessageHandler CreateFormatMessageHandler()
+        {
+            return FormatMessage;
+        }
+    }
+}

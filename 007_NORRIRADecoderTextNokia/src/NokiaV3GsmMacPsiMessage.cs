@@ -1,0 +1,75 @@
+using System.Diagnostics.CodeAnalysis;
+
+namespace NORRIRA.Decoder.Text.Nokia
+{
+    using System.Reflection;
+    using Decoder.Framework;
+    using Framework.Text;
+    using Messages.Nokia;
+
+    /// <summary>
+    /// Handles formatting of <see cref="Messages.Nokia.NokiaV3GsmMacPsiMessage"/>
+    /// </summary>
+    [Message(NORRIRA.IdentityRepository.MessageIdentity.NokiaV3GsmMacPsiMessage)]
+    public static class NokiaV3GsmMacPsiMessage
+    {
+        /// <summary>
+        /// Method FormatMessage.
+        /// </summary>
+        /// <param name="message">The message.</param>
+        /// <param name="formatter">The formatter.</param>
+        /// <param name="context">The context.</param>
+        [SuppressMessage(
+            "Microsoft.Usage",
+            "CA1801",
+            Justification = "Some parameters not needed but signature must be this way")]
+        [SuppressMessage(
+            "Microsoft.Design",
+            "CA1011",
+            Justification = "Parameter message could be base type but must be this way")]
+        public static void FormatMessage(
+            this Messages.Nokia.NokiaV3GsmMacPsiMessage message,
+            FormatData formatter,
+            TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                const string MessageNamespaceToFormat = "NORRIRA.Decoder.Messages.L3.GsmMacPsiMessage";
+                var method = TextUtility.GetFormatMessageMethod(
+                    MessageNamespaceToFormat, Assembly.GetExecutingAssembly());
+                if (method != null)
+                {
+                    method.Invoke(null, new object[] { message, formatter, context });
+                }
+            }
+        }
+
+        /// <summary>
+        /// Supports the format message.
+        /// </summary>
+        /// <param name="message">The message.</param>
+        /// <param name="formatter">The formatter.</param>
+        /// <param name="context">The context.</param>
+        /// <returns>Returns boolean indicating if message was handled.</returns>
+        public static bool FormatMessage(DataModel.Message message, FormatData formatter, TextDecoderContext context)
+        {
+            var handled = false;
+
+            if (message is Messages.Nokia.NokiaV3GsmMacPsiMessage m)
+            {
+                NokiaV3GsmMacPsiMessage.FormatMessage(m, formatter, context);
+                handled = true;
+            }
+
+            return handled;
+        }
+
+        /// <summary>
+        /// Creates the format message handler.
+        /// </summary>
+        /// <returns>
+        /// Returns the <see cref="FormatMessageHandler" />.
+        /// </returns>
+        public static FormatMessageHandler CreateFormatMessageHandler() => NokiaV3GsmMacPsiMessage.FormatMessage;
+    }
+}

@@ -1,0 +1,76 @@
+using System.Diagnostics.CodeAnalysis;
+
+namespace NORRIRA.Decoder.Text.Nokia
+{
+    using System.Reflection;
+    using DataModel;
+    using Decoder.Framework;
+    using Framework.Text;
+    using L3;
+    using Messages.Nokia;
+
+    /// <summary>
+    /// Handles formatting of <see cref="Messages.Nokia.NokiaV3GsmRrRandomAccess"/>
+    /// </summary>
+    [Message(NORRIRA.IdentityRepository.MessageIdentity.NokiaV3GsmRrRandomAccess)]
+    public static class NokiaV3GsmRrRandomAccess
+    {
+        /// <summary>
+        /// Method FormatMessage.
+        /// </summary>
+        /// <param name="message">The message.</param>
+        /// <param name="formatter">The formatter.</param>
+        /// <param name="context">The context.</param>
+        [SuppressMessage(
+            "Microsoft.Design",
+            "CA1011",
+            Justification = "Parameter message could be base type but must be this way")]
+        [SuppressMessage(
+            "Microsoft.Usage",
+            "CA1801",
+            Justification = "Some parameters not needed but signature must be this way")]
+        public static void FormatMessage(
+            this Messages.Nokia.NokiaV3GsmRrRandomAccess message,
+            FormatData formatter,
+            TextDecoderContext context)
+        {
+            const string MessageNamespaceToFormat = "NORRIRA.Decoder.Messages.Nokia.NokiaV3GsmRrRandomAccess";
+            var method = TextUtility.GetFormatMessageMethod(
+                MessageNamespaceToFormat, Assembly.GetExecutingAssembly());
+            if (method != null)
+            {
+                method.Invoke(null, new object[] { message, formatter, context });
+            }
+
+            IeStartingTime.FormatIE(message.StartingTime, formatter, context);
+        }
+
+        /// <summary>
+        /// Supports the format message.
+        /// </summary>
+        /// <param name="message">The message.</param>
+        /// <param name="formatter">The formatter.</param>
+        /// <param name="context">The context.</param>
+        /// <returns>Returns boolean indicating if message was handled.</returns>
+        public static bool FormatMessage(Message message, FormatData formatter, TextDecoderContext context)
+        {
+            var handled = false;
+
+            if (message is Messages.Nokia.NokiaV3GsmRrRandomAccess m)
+            {
+                NokiaV3GsmRrRandomAccess.FormatMessage(m, formatter, context);
+                handled = true;
+            }
+
+            return handled;
+        }
+
+        /// <summary>
+        /// Creates the format message handler.
+        /// </summary>
+        /// <returns>
+        /// Returns the <see cref="FormatMessageHandler" />.
+        /// </returns>
+        public static FormatMessageHandler CreateFormatMessageHandler() => NokiaV3GsmRrRandomAccess.FormatMessage;
+    }
+}

@@ -1,0 +1,80 @@
+using System.Diagnostics.CodeAnalysis;
+
+namespace NORRIRA.Decoder.Text.Nokia
+{
+    using System.Reflection;
+    using DataModel;
+    using Decoder.Framework;
+    using Framework.Text;
+    using Messages.Nokia;
+
+    /// <summary>
+    /// Handles formatting of <see cref="Messages.Nokia.NokiaV3GsmRrSystemInformationNeighbor"/>
+    /// </summary>
+    [Message(NORRIRA.IdentityRepository.MessageIdentity.NokiaV3GsmRrSystemInformationNeighbor)]
+    public static class NokiaV3GsmRrSystemInformationNeighbor
+    {
+        /// <summary>
+        /// Method FormatMessage.
+        /// </summary>
+        /// <param name="message">The message.</param>
+        /// <param name="formatter">The formatter.</param>
+        /// <param name="context">The context.</param>
+        [SuppressMessage(
+            "Microsoft.Usage",
+            "CA1801",
+            Justification = "Some parameters not needed but signature must be this way")]
+        [SuppressMessage(
+            "Microsoft.Design",
+            "CA1011",
+            Justification = "Parameter message could be base type but must be this way")]
+        public static void FormatMessage(
+            this Messages.Nokia.NokiaV3GsmRrSystemInformationNeighbor message,
+            FormatData formatter,
+            TextDecoderContext context)
+        {
+            const string MessageNamespaceToFormat = "NORRIRA.Decoder.Messages.Nokia.NokiaV3GsmRrSystemInformationNeighbor";
+            var method = TextUtility.GetFormatMessageMethod(
+                MessageNamespaceToFormat, Assembly.GetExecutingAssembly());
+            if (method != null)
+            {
+                method.Invoke(null, new object[] { message, formatter, context });
+            }
+
+            formatter.AddField("Carrier (ARFCN)", message.Carrier);
+            formatter.BeginIE("BSIC (NCC approx)");
+            formatter.AddField(
+                "BSIC (NCC approx)",
+                (message.Bsic >> 3) + "-" + (message.Bsic & 7));
+            formatter.EndIE();
+        }
+
+        /// <summary>
+        /// Supports the format message.
+        /// </summary>
+        /// <param name="message">The message.</param>
+        /// <param name="formatter">The formatter.</param>
+        /// <param name="context">The context.</param>
+        /// <returns>Returns boolean indicating if message was handled.</returns>
+        public static bool FormatMessage(Message message, FormatData formatter, TextDecoderContext context)
+        {
+            var handled = false;
+
+            if (message is Messages.Nokia.NokiaV3GsmRrSystemInformationNeighbor m)
+            {
+                FormatMessage(m, formatter, context);
+                handled = true;
+            }
+
+            return handled;
+        }
+
+        /// <summary>
+        /// Creates the format message handler.
+        /// </summary>
+        /// <returns>
+        /// Returns the <see cref="FormatMessageHandler" />.
+        /// </returns>
+        public static FormatMessageHandler CreateFormatMessageHandler() => FormatMessage;
+    }
+}

@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using System.Resources;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.Nokia.Tables
+{
+	  [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class BarredStatusTable
+    {
+        private static Dictionary<uint,string> table;
+        
+        public static string Lookup(uint key)
+        {
+            string temp = string.Empty;
+
+            if (table.TryGetValue(key, out temp) == false)
+                    temp = "?";
+
+            return temp;      
+        }
+
+        static BarredStatusTable()
+        {
+            Dictionary<uint,string> temp =
+                new Dictionary<uint,string>();
+
+            temp.Add(0, "Not barred");
+            temp.Add(1, "Barred");
+            temp.Add(2, "PLMN is barred");
+            temp.Add(3, "Unknown");
+            
+            table = temp;
+        }
+    }
+}

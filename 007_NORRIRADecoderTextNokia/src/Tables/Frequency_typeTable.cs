@@ -1,0 +1,51 @@
+namespace NORRIRA.Decoder.Text.Nokia.Tables
+{
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Provides lookup for values of Frequency_type information.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class Frequency_typeTable
+    {
+        /// <summary>
+        /// The lookup table for values of the Frequency_type information.
+        /// </summary>
+        private static Dictionary<uint, string> table;
+
+        /// <summary>
+        /// Looks up the textual description for a value of the Frequency_type information.
+        /// </summary>
+        /// <param name="key">
+        /// A <code>System.UInt32</code> value.
+        /// </param>
+        /// <returns>
+        /// The textual description of the value. If the value is undefined (e.g. it is a value
+        /// that is out of the defined range) then the string <code>"Unknown value"</code> is
+        /// returned.
+        /// </returns>
+        public static string Lookup(uint key)
+        {
+            string result = string.Empty;
+            if (table.TryGetValue(key, out result) == false)
+            {
+                result = "Unknown value";
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Initializes the static data fields of the <see cref="Frequency_typeTable"/> type.
+        /// </summary>
+        static Frequency_typeTable()
+        {
+            Dictionary<uint, string> tempTable = new Dictionary<uint, string>();
+            tempTable.Add(0, "GSM900/850");
+            tempTable.Add(1, "GSM1800");
+            tempTable.Add(2, "GSM1900");
+            table = tempTable;
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+
+namespace NORRIRA.Decoder.Text.Nokia.Tables
+{
+    /// <summary>
+    /// Enumeration table ported from C++ Decoder 8.3.1.102. For internal NORRIRA use only.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class Open_loop_TX_diversity_statusTable
+    {
+        private static Dictionary<uint, string> table;
+
+        public static string Lookup(uint key)
+        {
+            string result = String.Empty;
+
+            if (table.TryGetValue(key, out result))
+            {
+                return result;
+            }
+            else
+            {
+                return "N/A";
+            }
+
+        }
+
+        static Open_loop_TX_diversity_statusTable()
+        {
+            table = new Dictionary<uint, string>()
+            {
+                {0, "non-STTD"},
+                {1, "STTD"},
+                {2, "N/A"}
+            };
+        }
+    }
+}

@@ -1,0 +1,102 @@
+namespace NORRIRA.InformationElement
+{
+    using System.Diagnostics.CodeAnalysis;
+
+    /// <summary>
+    /// This enumeration defines different CipheringAlgorithmValue result values.
+    /// </summary>
+    public enum CipheringAlgorithmValue
+    {
+        /// <summary>
+        /// CipheringAlgorithm result value: A5/1.
+        /// </summary>
+        CipherA5O1,
+
+        /// <summary>
+        /// CipheringAlgorithm result value: A5/2.
+        /// </summary>
+        CipherA5O2,
+
+        /// <summary>
+        /// CipheringAlgorithm result value: A5/3.
+        /// </summary>
+        CipherA5O3,
+
+        /// <summary>
+        /// CipheringAlgorithm result value: A5/4.
+        /// </summary>
+        CipherA5O4,
+
+        /// <summary>
+        /// CipheringAlgorithm result value: A5/5.
+        /// </summary>
+        CipherA5O5,
+
+        /// <summary>
+        ///  CipheringAlgorithm result value: A5/6.
+        /// </summary>
+        CipherA5O6,
+
+        /// <summary>
+        /// CipheringAlgorithm result value: A5/7.
+        /// </summary>
+        CipherA5O7,
+
+        /// <summary>
+        /// CipheringAlgorithm result value: Reserved.
+        /// </summary>
+        [SuppressMessage("Microsoft.Naming", "CA1700", Justification = "Name from 3gpp")]
+        CipherReserved,
+
+        /// <summary>
+        /// CipheringAlgorithm result value: Spare.
+        /// </summary>
+        CipherSpare,
+
+        /// <summary>
+        /// CipheringAlgorithm result value: GPRS not used.
+        /// </summary>
+        CipherGprsNotUsed = 100,
+
+        /// <summary>
+        /// CipheringAlgorithm result value: GEA1.
+        /// </summary>
+        CipherGprsGea1,
+
+        /// <summary>
+        /// CipheringAlgorithm result value: GEA2.
+        /// </summary>
+        CipherGprsGea2,
+
+        /// <summary>
+        /// CipheringAlgorithm result value: GEA3.
+        /// </summary>
+        CipherGprsGea3,
+
+        /// <summary>
+        /// CipheringAlgorithm result value: GEA4.
+        /// </summary>
+        CipherGprsGea4,
+
+        /// <summary>
+        /// CipheringAlgorithm result value: GEA5.
+        /// </summary>
+        CipherGprsGea5,
+
+        /// <summary>
+        /// CipheringAlgorithm result value: GEA6.
+        /// </summary>
+        CipherGprsGea6,
+
+        /// <summary>
+        /// CipheringAlgorithm result value: GEA7.
+        /// </summary>
+        CipherGprsGea7,
+
+        /// <summary>
+        /// CipheringAlgorithm result value: Reserved.
+        /// </summary>
+        [SuppressMessage("Microsoft.Naming", "CA1700", Justification = "Name from 3gpp")]
+        CipherGprsReserved
+    }
+}

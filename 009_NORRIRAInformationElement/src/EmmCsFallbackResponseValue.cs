@@ -1,0 +1,20 @@
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Refinement.Utility;
+
+    /// <summary>
+    /// This enumeration defines the different EmmCsFallbackResponseValue result values.
+    /// </summary>
+    public enum EmmCsFallbackResponseValue
+    {
+        /// <summary>
+        /// EmmCsFallbackResponse result value: CsFallbackRejectedByTheUe.
+        /// </summary>
+        CsFallbackRejectedByTheUe = 0,
+
+        /// <summary>
+        /// EmmCsFallbackResponse result value: CsFallbackAcceptedByTheUe.
+        /// </summary>
+        CsFallbackAcceptedByTheUe = 1
+    }
+}

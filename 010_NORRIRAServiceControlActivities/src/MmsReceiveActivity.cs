@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Workflow.ComponentModel;
+using System.Workflow.ComponentModel.Design;
+
+using NORRIRA.ServiceControl.ComponentModel;
+using NORRIRA.Services;
+using NORRIRA.Domain.ServiceControl;
+using NORRIRA.ServiceModel.Resources;
+
+
+namespace NORRIRA.ServiceControl.Activities
+{
+    /// <summary>
+    /// This <see cref="Activity" /> represents a call to the <see cref="MmsReceive" /> service.
+    /// </summary>
+    [ToolboxBitmap(typeof(ResourceFinder), "ServicesMessagingCon.png")]
+    public class MmsReceiveActivity : ServiceActivity<MmsReceive>
+    {
+        #region Protected methods: Activity lifecycle
+
+        protected override ActivityItem OnCreateActivityItem(IEnumerable<ActivityFilter> filters, IEnumerable<ActivityCategory> categories, IEnumerable<ActivityItemLabel> labels)
+        {
+            return CreateActivityItem<MmsReceiveActivity>(filters, categories, labels);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Workflow.ComponentModel;
+
+using NORRIRA.ServiceControl.ComponentModel;
+using NORRIRA.Services;
+using NORRIRA.Domain.ServiceControl;
+using NORRIRA.ServiceModel.Resources;
+
+
+namespace NORRIRA.ServiceControl.Activities
+{
+    /// <summary>
+    /// This <see cref="Activity" /> represents a call to the <see cref="NetworkBandwidth" /> service.
+    /// </summary>
+    [ToolboxBitmap(typeof(ResourceFinder), "ServicesIPCon.png")]
+    [System.CLSCompliant(false)]
+    public class NetworkBandwidthActivity : ServiceActivity<NetworkBandwidth>
+    {
+        #region Protected methods: Activity lifecycle
+
+        protected override ActivityItem OnCreateActivityItem(IEnumerable<ActivityFilter> filters, IEnumerable<ActivityCategory> categories, IEnumerable<ActivityItemLabel> labels)
+        {
+            return CreateActivityItem<NetworkBandwidthActivity>(filters, categories, labels);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,8 @@
+using NORRIRA.ServiceControl.ComponentModel;
+
+namespace NORRIRA.ServiceControl.Activities
+{
+    public class NetworkConnectActivityConverter : BrowseActivityConverter<NetworkConnectActivity>
+    {
+    }
+}

@@ -1,0 +1,19 @@
+using System.Collections.Generic;
+using System.Drawing;
+using NORRIRA.Domain.ServiceControl;
+using NORRIRA.Services;
+using NORRIRA.ServiceControl.ComponentModel;
+using NORRIRA.ServiceModel.Resources;
+
+namespace NORRIRA.ServiceControl.Activities
+{
+    [System.CLSCompliant(false)]
+    [ToolboxBitmap(typeof(ResourceFinder), "ServicesIPCon.png")]
+    public class TraceRouteActivity : ServiceActivity<TraceRoute>
+    {
+        protected override ActivityItem OnCreateActivityItem(IEnumerable<ActivityFilter> filters, IEnumerable<ActivityCategory> categories, IEnumerable<ActivityItemLabel> labels)
+        {
+            return CreateActivityItem<TraceRouteActivity>(filters, categories, labels);
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Lte
+{
+    using System.Runtime.Serialization;
+    using NORRIRA.Core.Serialization;
+
+    /// <summary>
+    /// Represents a content surrogate for Lte Bandwidth values.
+    /// </summary>
+    [DataContract(Name = "LteBandwidth", Namespace = "http://schemas.ascom.com/NORRIRA/datacollection/serialization")]
+    public class LteBandwidthSurrogate : ContentSurrogate<int>
+    {
+        /// <summary>
+        /// Initializes a new instance of the LteBandwidthSurrogate class.
+        /// </summary>
+        /// <param name="mode">Bandwidth value used to create surrogate.</param>
+        internal LteBandwidthSurrogate(LteBandwidth mode)
+            : base((int)mode)
+        {
+        }
+
+        /// <summary>
+        /// Converts the actual content of the surrogate to an instance of the actual surrogated type.
+        /// </summary>
+        /// <param name="content">The actual content to convert to an instance of the actual surrogated type.</param>
+        /// <returns>An instance of the actual surrogated type.</returns>
+        protected override object OnCreateRealObject(int content)
+        {
+            return (LteBandwidth)content;
+        }
+    }
+}

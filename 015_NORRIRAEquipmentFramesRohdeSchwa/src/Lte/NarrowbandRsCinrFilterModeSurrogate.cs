@@ -1,0 +1,26 @@
+using System.Runtime.Serialization;
+
+using NORRIRA.Core.Serialization;
+using NORRIRA.Equipment.Frames.RohdeSchwarz.Shared.Serialization;
+
+namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Lte
+{
+    /// <summary>
+    /// Stores a NarrowbandRsCinrFilterMode as its int value. On load the int is cast back to the
+    /// enum without validation.
+    /// </summary>
+    [DataContract(Name = "NarrowbandRsCinrFilterMode", Namespace = "http://schemas.ascom.com/NORRIRA/datacollection/serialization")]
+    public class NarrowbandRsCinrFilterModeSurrogate
+        : ContentSurrogate<int>
+    {
+        internal NarrowbandRsCinrFilterModeSurrogate(NarrowbandRsCinrFilterMode mode)
+            : base((int)mode)
+        { }
+
+        protected override object OnCreateRealObject(int content)
+        {
+            return (NarrowbandRsCinrFilterMode)content;
+        }
+    }
+
+}

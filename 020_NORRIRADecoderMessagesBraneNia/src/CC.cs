@@ -1,0 +1,34 @@
+using System;
+using System.Text;
+using System.Workflow.ComponentModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.Log;
+using NORRIRA.Decoder.Framework.MessageInformation;
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Messages.BraneNia
+{
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public enum CCTypeOfNumber
+    {
+        Unknown = 0,
+        International = 1,
+        National = 2,
+        NetworkSpecific = 3,
+        DedicatedPadAccess = 4,
+        Alphanumeric = 5,
+        Abbreviated = 6
+    }
+
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public enum CCCallType
+    {
+        VoiceMO = 0,
+        VoiceMT = 1,
+        VideoMO = 2,
+        VideoMT = 3,
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Text;
+using System.Workflow.ComponentModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.Log;
+using NORRIRA.Decoder.Framework.MessageInformation;
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Messages.BraneNia
+{
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public enum FuncRetStatType
+    {
+        OK = 0,
+        Error = 1,
+        Timeout = 2
+    }
+}

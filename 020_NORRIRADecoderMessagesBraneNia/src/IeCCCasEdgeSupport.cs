@@ -1,0 +1,37 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Text;
+using System.Diagnostics.CodeAnalysis;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.Internal;
+using NORRIRA.Decoder.Messages.BraneNia;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.FormatConverter;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Core.Extensions;
+
+namespace NORRIRA.Decoder.Messages.BraneNia
+{
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)"), Serializable()]
+	public class IeCCCasEdgeSupport
+	{
+
+		// Fields
+			private byte _IELength;
+			private byte _Capability;
+
+		// Properties
+			public byte IELength { get { return _IELength; } internal set { _IELength = value; } }
+			public byte Capability { get { return _Capability; } internal set { _Capability = value; } }
+			
+
+		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			IELength = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+			Capability = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+		}
+
+
+
+	}
+}

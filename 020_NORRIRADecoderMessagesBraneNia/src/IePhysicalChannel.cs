@@ -1,0 +1,44 @@
+using System;
+using System.Text;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+// Created by EMPSL
+
+
+namespace NORRIRA.Decoder.Messages.BraneNia
+{
+	// Embedded classes
+	[Serializable()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+	public class IePhysicalChannel
+	{
+		// IE members
+		private byte m_Length;	// uint8
+	
+		// Properties
+		[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+		public byte Length
+		{
+			get
+			{
+				return (byte)(((System.Int32)m_Length & 0xFF));
+			}
+			internal set
+			{
+				m_Length = value;
+			}
+		}
+	
+	
+		// Methods
+		[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+		public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, DecoderContext context)
+		{
+			Length = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+		}
+	
+	} // end IePhysicalChannel
+	
+} // end namespace NORRIRA.Decoder.Messages.BraneNia

@@ -1,0 +1,88 @@
+using System;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using NORRIRA.Configuration;
+using NORRIRA.Core;
+using NORRIRA.Core.Serialization;
+using NORRIRA.Core.Interfaces.Serialization;
+using NORRIRA.Core.Config;
+using NORRIRA.Business.Service;
+using NORRIRA.Business.Components;
+using NORRIRA.IdentityRepository;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Messages.Internal;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.L3Eps;
+
+
+
+
+namespace NORRIRA.Decoder.Messages.SonyEricsson
+{
+    /// <summary>
+    /// Sony Ericsson MTSI SESSIONON CONFERENCE DMO DISCONNECTED, Index: 21522 Parent: 637
+    /// </summary>   
+    [DisplayName("MTSI Disconnected")]
+    [Serializable]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    
+    [Message((MessageIdentity)21522)]    
+    [ParentMessageAttribute(637, typeof(NORRIRA.Decoder.Messages.SonyEricsson.TvpMessage))]     
+    [MessagePath("Debug;Mode Reports;Sony Ericsson;Multimedia")]     
+    public partial class TvpPMtsiSessionOnDisconnected: NORRIRA.Decoder.Messages.SonyEricsson.TvpMessage
+    {  
+        public override bool Internal
+        {
+            get
+            {
+                return true;
+            }
+        }
+
+        protected static NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(TvpPMtsiSessionOnDisconnected));
+        }
+
+        protected static NORRIRA.DataModel.Message CreateMessage(MessageIdentity identity, NORRIRA.DataModel.Frame data)
+        {
+            return new TvpPMtsiSessionOnDisconnected(identity, data);
+        }    
+                
+        protected TvpPMtsiSessionOnDisconnected(MessageIdentity identity, NORRIRA.DataModel.Frame data): base(identity, data)
+        {
+            
+        }
+        
+        private uint _data;        
+        public uint data 
+        {
+            get 
+            {
+                return _data;
+            }
+            internal set 
+            {
+                _data = value;
+            }
+        }
+
+        
+
+        # region Decode
+
+        protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);      
+            //Decode data
+     		data = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor);
+            return;
+        }
+
+        # endregion Decode
+
+    }
+}

@@ -1,0 +1,64 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Text;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Messages.BraneNia
+{
+    [Serializable()]
+    [MessageAttribute((MessageIdentity)38705)]
+    [ParentMessageAttribute(49, typeof(TagAndValueMessage))]
+    [DisplayName("Modulation And Coding Scheme DLSCH Codeword0")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class TavModulationAndCodingSchemeDlschCodeword0 : TagAndValueMessage
+    {
+        private ReadOnlyCollection<byte> m_mcs;
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+            List<byte> list = new List<byte>();
+            while (true)
+            {
+                if (cursor.BitsLeft < 8)
+                {
+                    Mcs = new ReadOnlyCollection<byte>(list);
+                    return;
+                }
+                list.Add(DataBitConverter.ToByteBigEndian(frame.Data, cursor));
+            }
+        }
+        public ReadOnlyCollection<byte> Mcs
+        {
+            internal set
+            {
+                m_mcs = value;
+            }
+            get
+            {
+                if (m_mcs == null)
+                {
+                    m_mcs = new ReadOnlyCollection<byte>(new List<byte>());
+                }
+                return m_mcs;
+            }
+        }
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(TavModulationAndCodingSchemeDlschCodeword0));
+        }
+        protected static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new TavModulationAndCodingSchemeDlschCodeword0(identity, data);
+        }
+        protected TavModulationAndCodingSchemeDlschCodeword0(MessageIdentity identity, Frame data)
+            : base(identity, data)
+        {
+        }
+    }
+}

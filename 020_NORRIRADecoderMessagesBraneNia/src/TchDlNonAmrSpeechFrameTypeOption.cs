@@ -1,0 +1,18 @@
+namespace NORRIRA.Decoder.Messages.BraneNia {
+    using System;
+    using System.CodeDom.Compiler;
+    
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public enum TchDlNonAmrSpeechFrameTypeOption {
+        
+        Speech = 0,
+        
+        Facch = 1,
+        
+        InvalidSid = 2,
+        
+        ValidSid = 3,
+    }
+}

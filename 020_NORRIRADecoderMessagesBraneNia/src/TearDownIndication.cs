@@ -1,0 +1,18 @@
+namespace NORRIRA.Decoder.Messages.BraneNia {
+    using System;
+    using System.CodeDom.Compiler;
+    
+    
+    [System.SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public enum TearDownIndication {
+        
+        NotRequested = 0,
+        
+        Requested = 1,
+        
+        RequestedonanotherNSAPI = 2,
+        
+        NotApplicable = 255,
+    }
+}

@@ -1,0 +1,30 @@
+namespace NORRIRA.Decoder.Messages.BraneNia
+{
+    using System;
+    using System.CodeDom.Compiler;
+    
+    
+    [System.Serializable()]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public enum TvpAmrCodecMode
+    {
+        
+        Amr4p75 = 0,
+        
+        Amr5p15 = 1,
+        
+        Amr5p90 = 2,
+        
+        Amr6p70 = 3,
+        
+        Amr7p40 = 4,
+        
+        Amr7p95 = 5,
+        
+        Amr10p2 = 6,
+        
+        Amr12p2 = 7,
+        
+        NotApplicable = 15,
+    }
+}

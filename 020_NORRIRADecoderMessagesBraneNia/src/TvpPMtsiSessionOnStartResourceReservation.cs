@@ -1,0 +1,59 @@
+namespace NORRIRA.Decoder.Messages.BraneNia {
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics.CodeAnalysis;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Messages.Internal;
+    using NORRIRA.IdentityRepository;
+    
+    
+    [MessageAttribute(21521)]
+    [MessagePathAttribute("Debug;Mode Reports;BraneNia;Multimedia")]
+    [ParentMessageAttribute(639, typeof(TvpMessage))]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("MTSI Start Resource Reservation")]
+    [Serializable()]
+    public class TvpPMtsiSessionOnStartResourceReservation : TvpMessage {
+        
+        private byte dataValue;
+        
+        public override bool Internal {
+            get {
+                return true;
+            }
+        }
+        
+        protected static Message IdentifyMessage(
+                    HierarchyManager manager, 
+                    NORRIRA.DataModel.Cursor cursor, 
+                    Frame data, 
+                    MessageIdentificationContext context) {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(TvpPMtsiSessionOnStartResourceReservation));
+        }
+        
+        protected static Message CreateMessage(MessageIdentity identity, Frame data) {
+            return new TvpPMtsiSessionOnStartResourceReservation(identity, data);
+        }
+        
+        protected TvpPMtsiSessionOnStartResourceReservation(MessageIdentity identity, Frame data) : 
+                base(identity, data) {
+        }
+        
+        public byte data {
+            get {
+                return this.dataValue;
+            }
+            internal set {
+                this.dataValue = value;
+            }
+        }
+        
+        protected internal override void DecodeMessage(DataFrame frame, NORRIRA.DataModel.Cursor cursor, DecoderContext context) {
+            base.DecodeMessage(frame, cursor, context);
+            this.data = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+        }
+    }
+}

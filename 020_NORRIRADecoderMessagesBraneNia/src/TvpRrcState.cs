@@ -1,0 +1,26 @@
+namespace NORRIRA.Decoder.Messages.BraneNia
+{
+    using System;
+    using System.CodeDom.Compiler;
+    
+    
+    [System.Serializable()]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public enum TvpRrcState
+    {
+        
+        CellDch = 0,
+        
+        CellFach = 1,
+        
+        CellPch = 2,
+        
+        UraPch = 3,
+        
+        Idle = 4,
+        
+        Passive = 5,
+        
+        Null = 6,
+    }
+}

@@ -1,0 +1,56 @@
+namespace NORRIRA.Decoder.Messages.BraneNia
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.IdentityRepository;
+    using System.ComponentModel;
+    
+    [DisplayName("WBAEC Microphone Input")]
+    [MessagePath("Audio")]
+    [Message(MessageIdentity.TvpWidebandAecMicrophoneInput)]
+    [Serializable()]
+    [ParentMessage(1, typeof(TvpMessage))]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class TvpWidebandAecMicrophoneInput : TvpMessage
+    {
+        private IeVoiceData data;
+        
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(TvpWidebandAecMicrophoneInput));
+        }
+        
+        protected static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new TvpWidebandAecMicrophoneInput(identity, data);
+        }
+        
+        protected TvpWidebandAecMicrophoneInput(MessageIdentity identity, Frame data) : 
+                base(identity, data)
+        {
+        }
+        
+        public IeVoiceData Data
+        {
+            get
+            {
+                return this.data;
+            }
+            internal set
+            {
+                this.data = value;
+            }
+        }
+        
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+            IeVoiceData temp = new IeVoiceData();
+            temp.Decode(frame, cursor, context, this.NDataElement);
+            this.Data = temp;
+        }
+    }
+}

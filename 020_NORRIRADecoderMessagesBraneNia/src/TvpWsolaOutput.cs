@@ -1,0 +1,57 @@
+namespace NORRIRA.Decoder.Messages.BraneNia
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.IdentityRepository;
+    using System.ComponentModel;
+    
+    
+    [ParentMessage(869, typeof(TvpMessage))]
+    [Serializable()]
+    [Message(MessageIdentity.TvpWsolaOutput)]
+    [MessagePath("Audio")]
+    [DisplayName("WSOLA Output")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class TvpWsolaOutput : TvpMessage
+    {
+        private IeVoiceData data;
+        
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(TvpWsolaOutput));
+        }
+        
+        protected static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new TvpWsolaOutput(identity, data);
+        }
+        
+        protected TvpWsolaOutput(MessageIdentity identity, Frame data) : 
+                base(identity, data)
+        {
+        }
+        
+        public IeVoiceData Data
+        {
+            get
+            {
+                return this.data;
+            }
+            internal set
+            {
+                this.data = value;
+            }
+        }
+        
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+            IeVoiceData temp = new IeVoiceData();
+            temp.Decode(frame, cursor, context, this.NDataElement);
+            this.Data = temp;
+        }
+    }
+}

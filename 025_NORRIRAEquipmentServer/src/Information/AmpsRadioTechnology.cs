@@ -1,0 +1,22 @@
+namespace NORRIRA.Equipment.Server.Information
+{
+	#region Using Directives
+
+	using System.ComponentModel;
+
+	using NORRIRA.Domain.License;
+	using NORRIRA.IdentityRepository;
+	#endregion
+
+	[RadioTechnologyLicense(RadioTechnology.Amps)]
+	[LicenseProvider(typeof(LicenseProvider))]
+	internal sealed class AmpsRadioTechnology
+		: LicensedObject,
+		IRadioTechnologyEvaluator
+	{
+		public RadioTechnology RadioTechnology
+		{
+			get { return RadioTechnology.Amps; }
+		}
+	}
+}

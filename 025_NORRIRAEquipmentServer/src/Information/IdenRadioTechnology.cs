@@ -1,0 +1,22 @@
+namespace NORRIRA.Equipment.Server.Information
+{
+	#region Using Directives
+
+	using System.ComponentModel;
+
+	using NORRIRA.Domain.License;
+	using NORRIRA.IdentityRepository;
+	#endregion
+
+	[RadioTechnologyLicense(RadioTechnology.Iden)]
+	[LicenseProvider(typeof(LicenseProvider))]
+	internal sealed class IdenRadioTechnology
+		: LicensedObject,
+		IRadioTechnologyEvaluator
+	{
+		public RadioTechnology RadioTechnology
+		{
+			get { return RadioTechnology.Iden; }
+		}
+	}
+}

@@ -1,0 +1,23 @@
+namespace NORRIRA.Equipment.Server.Information
+{
+	#region Using Directives
+
+	using System.ComponentModel;
+
+	using NORRIRA.Domain.License;
+	using NORRIRA.IdentityRepository;
+
+	#endregion
+
+	[RadioTechnologyLicense(RadioTechnology.Lte)]
+	[LicenseProvider(typeof(LicenseProvider))]
+	internal sealed class LteRadioTechnology
+		: LicensedObject,
+		IRadioTechnologyEvaluator
+	{
+		public RadioTechnology RadioTechnology
+		{
+			get { return RadioTechnology.Lte; }
+		}
+	}
+}

@@ -1,0 +1,34 @@
+using System;
+using NORRIRA.Core.Trace;
+using NORRIRA.Equipment.Framework;
+using NORRIRA.Equipment.Qualcomm.AT;
+using NORRIRA.Services.Settings;
+using NORRIRA.Core.Synchronization;
+using NORRIRA.ServiceModel;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Equipment.Qualcomm.Executers
+{
+    /// <summary>
+    /// The executerSession which send answer command to test UE.
+    /// </summary>
+    internal class AnswerATSession : BaseAnswerExecuterSession
+    {
+        private readonly TimeSpan atTimeout;
+
+        protected override bool OnAnswer()
+        {
+            AtSupervisor.UseAtHandler(TimeSpan.FromSeconds(3), atHandler =>
+            {
+                System.Threading.AutoResetEvent resultReceived = new System.Threading.AutoResetEvent(false);               
+                atHandler.Timeout = atTimeout;
+                atHandler.Answer(result =>
+                {
+                    resultReceived.Set();
+                });
+                resultReceived.WaitOne(TimeSpan.FromSeconds(10), false);
+            });
+            return true;
+        }
+    }
+}

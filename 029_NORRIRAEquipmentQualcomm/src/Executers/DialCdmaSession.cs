@@ -1,0 +1,34 @@
+using System;
+using NORRIRA.Configuration;
+using NORRIRA.Decoder.Messages.Qualcomm;
+using NORRIRA.Equipment.Qualcomm.Message;
+using NORRIRA.Services.SettingsModel;
+using NORRIRA.Core;
+using NORRIRA.Core.Synchronization;
+using NORRIRA.Equipment.AT;
+using NORRIRA.Equipment.Framework;
+using NORRIRA.Services;
+using NORRIRA.ServiceModel;
+using NORRIRA.Services.FrameLogDataModel;
+using NORRIRA.Equipment.Qualcomm.LogBuilder;
+
+namespace NORRIRA.Equipment.Qualcomm.Executers
+{
+	class DialCdmaSession : BaseDialExecuterSession
+	{
+		private readonly CallOriginationCdma callOrigination;
+		private readonly Action<Data> sendRequestHandler;
+
+		/// <summary>
+		/// Builds the CDMA origination request with the configured number and hands it to the send
+		/// handler. True means sent, not connected.
+		/// </summary>
+		protected override bool OnDial( SessionContext<DialSettingsParameters> sessionContext )
+		{
+			callOrigination.SetNumber(sessionContext.Settings.PhoneNumber.Content);
+			sendRequestHandler.Invoke(new Data(callOrigination.Request));
+			return true;
+		}
+
+	}
+}

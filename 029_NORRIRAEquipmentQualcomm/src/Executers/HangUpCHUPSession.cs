@@ -1,0 +1,41 @@
+using System;
+using NORRIRA.ServiceModel;
+using NORRIRA.Services.SettingsModel;
+
+namespace NORRIRA.Equipment.Qualcomm.Executers
+{
+	/// <summary>
+	/// Ends a call through the HangUpCall command of the AT handler instead of a diagnostic
+	/// request.
+	/// </summary>
+	class HangUpCHUPSession : BaseHangUpExecuterSession
+	{
+		public HangUpCHUPSession( SessionContext<HangUpSettingsParameters> sessionContext, Framework.IEquipmentMonitor monitor, Core.Synchronization.Synchronizer synchronizer, QualcommAtSupervisor atSupervisor, Action<LogBuilder.LogFrame> sendLogHandler )
+			: base(sessionContext, monitor, synchronizer, atSupervisor, sendLogHandler)
+		{
+		}
+
+		protected override bool OnHangUp()
+		{
+			bool success = false;
+
+			((NORRIRA.Equipment.AT.AtPortSupervisor<AT.QualcommAtHandler, Framework.SerialPortLayer>)AtSupervisor).UseAtHandler(TimeSpan.FromSeconds(3), atHandler =>
+			            {
+			            	var resultReceived = new System.Threading.AutoResetEvent(false);
+
+			            	atHandler.HangUpCall(result =>
+			            	{
+			            		success = result.Executed;
+			            		resultReceived.Set();
+			            	});
+
+			            	// If no result arrives within 10 seconds, success stays false and the
+			            	// hang-up counts as failed.
+			            	resultReceived.WaitOne(TimeSpan.FromSeconds(10), false);
+			            });
+
+			return success;
+		}
+
+	}
+}

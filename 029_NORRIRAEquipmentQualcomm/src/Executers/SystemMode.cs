@@ -1,0 +1,13 @@
+namespace NORRIRA.Equipment.Qualcomm.Executers
+{
+    public enum SystemMode
+    {
+        Unknown,
+
+        Cdma,
+
+        Wcdma,
+
+        Lte
+    }
+}

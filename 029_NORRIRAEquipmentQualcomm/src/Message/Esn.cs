@@ -1,0 +1,46 @@
+using System;
+using NORRIRA.Core.MessageProcessor;
+
+namespace NORRIRA.Equipment.Qualcomm.Message
+{
+    /// <summary>
+    /// Request and reply share one static single-byte message, so every Esn returns the same
+    /// object.
+    /// </summary>
+    public class Esn : IMessage
+    {
+        private static NORRIRA.Core.Data m_message;
+
+        #region IMessage Members
+
+        public NORRIRA.Core.Data Request
+        {
+            get { return m_message; }
+        }
+
+        public NORRIRA.Core.Data Response
+        {
+            get { return m_message; }
+        }
+
+        public bool IsResponse(NORRIRA.Core.Data message)
+        {
+            return IsResponseMessage(message);
+        }
+
+        #endregion
+
+        static Esn()
+        {
+            m_message = new NORRIRA.Core.Data(new byte[] { 1 });
+        }
+
+        /// <summary>
+        /// A reply is recognised only by the command byte matched at offset 0.
+        /// </summary>
+        public static bool IsResponseMessage(NORRIRA.Core.Data message)
+        {
+            return (message.IndexOf(m_message.GetInternalData(), 0, m_message.Count - 1, NORRIRA.Core.Data.Match.Full) == 0);
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using NORRIRA.Core.MessageProcessor;
+
+namespace NORRIRA.Equipment.Qualcomm.Message
+{
+    /// <summary>
+    /// Request and reply share one static single-byte message, so changing it would affect every
+    /// instance.
+    /// </summary>
+    public class ExtendedBuildId : IMessage
+    {
+        private static NORRIRA.Core.Data m_message;
+
+        public ExtendedBuildId()
+        {}
+
+        #region IMessage Members
+
+        public NORRIRA.Core.Data Request
+        {
+            get { return m_message; }
+        }
+
+        public NORRIRA.Core.Data Response
+        {
+            get { return m_message; }
+        }
+
+        public bool IsResponse(NORRIRA.Core.Data message)
+        {
+            return IsResponseMessage(message);
+        }
+
+        #endregion
+
+
+
+        static ExtendedBuildId()
+        {
+            m_message = new NORRIRA.Core.Data(new byte[] { 0x7C });
+        }
+
+        /// <summary>
+        /// A reply is recognised by the command byte matched at offset 0; the rest of the payload
+        /// is not checked.
+        /// </summary>
+        public static bool IsResponseMessage(NORRIRA.Core.Data message)
+        {
+            return (message.IndexOf(m_message.GetInternalData(), 0, m_message.Count - 1, NORRIRA.Core.Data.Match.Full) == 0);
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using NORRIRA.Core;
+using NORRIRA.Core.Utility;
+using NORRIRA.Equipment.Qualcomm.LogBuilder;
+
+namespace NORRIRA.Equipment.Qualcomm.Message
+{
+    /// <summary>
+    /// Represents the NORRIRA AQM control message.
+    /// </summary>
+    public class NorriraAQMControlGet : IMessage
+    {
+        private static byte m_cmdCode = 0x4b; //// Common operation code for this command
+        private static byte m_subSysID = 0xFC;
+        private static byte[] m_subSysCmdCode = new byte[] { 0x01, 0x05 };
+
+        private NORRIRA.Core.Data m_request;
+        private static NORRIRA.Core.Data m_response;
+
+        public Data Request { get { return m_request; } }
+
+        public Data Response { get { return m_response; } }
+
+        public bool IsResponse(Data message)
+        {
+            return IsResponseMessage(message);
+        }
+
+        public void SetGetItem()
+        {
+            Rebuild();
+        }
+
+        //// Checks to see if the Message is a response (if it starts with the correct Command code)
+        public static bool IsResponseMessage(Data message)
+        {
+            return message.IndexOf(
+                m_response.GetInternalData(),
+                0,
+                m_response.Count - 1,
+                Data.Match.AtIndex) == 0;
+        }
+
+        /// <summary>
+        /// Gets the result.
+        /// </summary>
+        /// <param name="message">The message.</param>
+        /// <returns>A byte containing the result</returns>
+        public static byte GetResult(Data message)
+        {
+            return message[0];
+        }
+
+        private void Rebuild()
+        {
+            m_request.Clear();
+            m_request.AddData(m_cmdCode);
+            m_request.AddData(m_subSysID);
+            m_request.AddData(m_subSysCmdCode);
+        }
+
+        public NorriraAQMControlGet()
+        {
+            m_request = new Data(4);
+        }
+
+        static NorriraAQMControlGet()
+        {
+            m_cmdCode = 0x4b;
+            m_subSysID = 0xfc;
+            m_subSysCmdCode = new byte[2];
+            m_subSysCmdCode[0] = 0x01;
+            m_subSysCmdCode[1] = 0x05;
+            byte[] a = new byte[4];
+            a[0] = m_cmdCode;
+            a[1] = m_subSysID;
+            a[2] = m_subSysCmdCode[0];
+            a[3] = m_subSysCmdCode[1];
+
+            m_response = new Data(a);
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using NORRIRA.Core;
+
+namespace NORRIRA.Equipment.Qualcomm.Message
+{
+    internal class ResetModem : IMessage
+    {
+        private readonly Data requestMessage = new Data((byte) 0, (byte) 0, (byte) 0, (byte) 41, (byte) 0, (byte) 1);
+
+        public Data Request => requestMessage;
+        public Data Response => Request;
+
+        public bool IsResponse(Data message) { return (message.IndexOf(requestMessage.GetInternalData(), 0, requestMessage.Count - 1, Data.Match.CaseMatch) == 0); }
+    }
+}

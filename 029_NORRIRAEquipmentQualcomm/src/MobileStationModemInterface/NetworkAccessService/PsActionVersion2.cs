@@ -1,0 +1,14 @@
+namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface.NetworkAccessService
+{
+    /// <summary>
+    /// Unsigned 32-bit. CsOnly is 0, the default for an unset value.
+    /// </summary>
+    enum PsActionVersion2 : uint
+    {
+        CsOnly = 0x00000000,
+        PsOnly = 0x00000001,
+        CsPs = 0x00000002,
+        Attach = 0x00000003,
+        Detach = 0x00000004
+    }
+}

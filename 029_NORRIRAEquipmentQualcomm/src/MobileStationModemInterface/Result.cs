@@ -1,0 +1,9 @@
+namespace NORRIRA.Equipment.Qualcomm.MobileStationModemInterface
+{
+    public enum Result
+    {
+        Success = 0x0000,
+
+        Failure = 0x0001
+    }
+}

@@ -1,0 +1,67 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Collections.Generic;
+using NORRIRA.Core.Synchronization;
+using NORRIRA.Domain.Decoder;
+using NORRIRA.Domain.Notification;
+using NORRIRA.Equipment.ADB;
+
+namespace NORRIRA.Equipment.Qualcomm.ProductConfiguration.Modified
+{
+    /// <summary>
+    /// Product Configuration that will use 2.6.3 for ODM-MSM8960 DPL Product.
+    /// Different ini than most DPL Products.
+    /// </summary>
+    [SuppressMessage("Microsoft.Maintainability", "CA1501:AvoidExcessiveInheritance", Justification = "Must have this inheritance")]
+    public class OdmMsm8960DplAirplaneModeAndroid442 : OdmMsm8960Dpl
+    {
+        public OdmMsm8960DplAirplaneModeAndroid442(INotificationBroker notificationBroker, IAdbWrapper adbWrapper, IMessageIdentificationManager messageIdentificationManager)
+            : base(notificationBroker, adbWrapper, messageIdentificationManager)
+        {
+        }
+
+        protected override void AirInterfaceActivateSequenceActions(AirInterfaceChannel channel)
+        {
+            channel.AddPreActivateSequenceActions(() =>
+            {
+                System.Action TurnOnAirplane = () =>
+                {
+                    List<string> airplaneModeOn = new List<string>() { "su", "-", "root", "-", "c", "settings put global airplane_mode_on 1" };
+                    AdbWrapper.ShellInteractive(Descriptor.AndroidSerialNumber, airplaneModeOn, System.TimeSpan.FromSeconds(15));
+                };
+
+                var checkAirplaneHasNotBeenOn = AdbWrapper.ShellInteractive(Descriptor.AndroidSerialNumber, "settings list global", System.TimeSpan.FromSeconds(5)).Contains("airplane_mode_on=0");
+                if (checkAirplaneHasNotBeenOn)
+                    TurnOnAirplane();
+            });
+
+            channel.AddPostActivateSequenceActions(() =>
+            {
+                var checkAndroidAirplaneHasBeenEntered = AdbWrapper.ShellInteractive(Descriptor.AndroidSerialNumber, "settings list global", System.TimeSpan.FromSeconds(5)).Contains("airplane_mode_on=1");
+                if (checkAndroidAirplaneHasBeenEntered == false)
+                    return;
+
+                System.Action<Microsoft.Ccr.Core.EmptyValue> action = null;
+                System.Action turnOffAirplaneMode = () =>
+                {
+                    List<string> turnOff = new List<string>()
+                    { 
+                        "su",
+                        "-",
+                        "root",
+                        "-",
+                        "c" ,
+                        "settings put global airplane_mode_on 0",
+                        "am broadcast -a android.intent.action.AIRPLANE_MODE --ez state false" 
+                    };
+                    AdbWrapper.ShellInteractive(Descriptor.AndroidSerialNumber, turnOff, System.TimeSpan.FromSeconds(15));
+                };
+                if (action == null)
+                    action = (empty) => { turnOffAirplaneMode.Invoke(); };
+
+                BackgroundWorkerRunner.RunAsync(action);
+            });
+
+            base.AirInterfaceActivateSequenceActions(channel);
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    public sealed class CurrentModulationAndCodingSchemeDownlink : InformationElement<CurrentModulationAndCodingSchemeDownlink, CodingScheme>
+    {
+        /// <summary>
+        /// The reverse of the coding-scheme element: valid only when the value is MCS. A plain
+        /// coding scheme gives empty text and a null number.
+        /// </summary>
+        public override bool IsValid(int key, Unit unit)
+        {
+            if (!base.IsValid(key, unit) || !Value.IsMcs())
+                return false;
+            return true;
+        }
+
+        public override string ToString(int key, Unit unit)
+        {
+            if (IsValid())
+                return Value.McsString;
+            return string.Empty;
+        }
+
+        public override int? ToInt32(int key, Unit unit)
+        {
+            return IsValid() ? (int?)(Value.Value) : null;
+        }
+    }
+}

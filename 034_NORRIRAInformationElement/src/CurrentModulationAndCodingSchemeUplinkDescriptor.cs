@@ -1,0 +1,26 @@
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.InformationElement
+{
+    /// <summary>
+    /// Status accessor with byte as its value type. One shared instance is built by the static
+    /// constructor before Instance is first read, as for the coding-scheme descriptors.
+    /// </summary>
+    [Description(InformationElementIdentity.CurrentModulationAndCodingSchemeUplink)]
+    [RadioTechnology(RadioTechnology.Gsm)]
+    [MiscCategory(MiscCategory.FuturePsMeasurement)]
+    [SinglePropertyAccessor(PropertyAccessorType.Status)]
+    public sealed class CurrentModulationAndCodingSchemeUplinkDescriptor : ConcreteInformationElementDescriptor<byte>
+    {
+        private static readonly CurrentModulationAndCodingSchemeUplinkDescriptor m_instance;
+		public static CurrentModulationAndCodingSchemeUplinkDescriptor Instance { get { return m_instance; } }
+		
+		static CurrentModulationAndCodingSchemeUplinkDescriptor()
+		{
+			m_instance = new CurrentModulationAndCodingSchemeUplinkDescriptor();
+		}
+    }
+}

@@ -1,0 +1,36 @@
+namespace NORRIRA.Equipment.OnDevice.Configuration
+{
+    using System.Configuration;
+
+    /// <summary>
+    /// The abm rat settings element collection.
+    /// </summary>
+    public class AbmRatSettingsElementCollection : ConfigurationElementCollection
+    {
+        /// <summary>
+        /// The create new element.
+        /// </summary>
+        /// <returns>
+        /// A <see cref="ConfigurationElement"/>.
+        /// </returns>
+        protected override ConfigurationElement CreateNewElement()
+        {
+            return new AbmRatSettingsElement();
+        }
+
+        /// <summary>
+        /// The get element key.
+        /// </summary>
+        /// <param name="element">
+        /// The element.
+        /// </param>
+        /// <returns>
+        /// A <see cref="object"/>.
+        ///       The get element key.
+        ///       </returns>
+        protected override object GetElementKey(ConfigurationElement element)
+        {
+            return ((AbmRatSettingsElement)element).Name;
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using NORRIRA.Core.Trace;
+using NORRIRA.Domain.ServiceModel;
+using NORRIRA.Equipment.OnDevice.Messages.Ptt.Requests;
+using NORRIRA.Services.Data;
+using NORRIRA.Services.Settings;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Equipment.OnDevice.Executers.Ptt
+{
+    public partial class PttDisableExecuter
+    {
+        internal static void CreateIfSupported(IOnDeviceChannel channel, IServiceFactory factory, List<IdentityRepository.ServiceIdentity> services, List<IDisposable> executers, OdmServiceMediator mediator)
+        {
+            var channelDescriptor = channel.ChannelDescriptor as BaseOnDeviceChannelDescriptor;
+            if (channelDescriptor == null)
+            {
+                return;
+            }
+
+            if (!channelDescriptor.HasOperation(23, 26))
+            {
+                return;
+            }
+            
+            var executer = new PttDisableExecuter(channel, channelDescriptor.Contexts(23, 26).ToList(), mediator);
+            factory.RegisterExecuter<IPttDisableExecuter>(executer);
+            services.Add(ServiceIdentity.OdmPttDisableService);
+            executers.Add(executer);            
+        }
+
+        protected PttDisableExecuter(IOnDeviceChannel channel, List<ushort> validContexts, OdmServiceMediator mediator)
+            : base(channel, validContexts, mediator)
+        {
+            Tracer.Write(TraceCategory.PttService, TraceEventType.Verbose, "");
+        }   
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.OnDeviceCallControl;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Equipment.OnDevice.Messages.CallControl.Requests
+{
+  [Serializable]
+  [CLSCompliant(false)]
+  public class SetLogConfigurationRequest : BaseCallControlRequest
+  {
+    private UShortField numberOfItems;
+    private List<Tuple<UShortField, ByteField>> configurationList;
+
+    public override IList<MessageIdentity> ResponseIdentities
+    {
+      get
+      {
+        return new List<MessageIdentity>
+        {
+          MessageIdentity.VoiceRESSetLogConfiguration,
+          MessageIdentity.VoiceNTFVoiceSetLogConfiguration
+        };
+      }
+    }
+
+    private static ushort PayloadLength(ICollection<Tuple<LogId, LogConfigurationStatus>> configurationItems)
+    {
+      // Two bytes for the item count plus 3 per item (two-byte id, one-byte status); 4 items give
+      // 14, none gives 2.
+      return (ushort) (2 + configurationItems.Count * 3);
+    }
+
+    /// <summary>
+    /// Creates the count field first and then one id/status pair per item, so the pair count
+    /// matches the items passed to PayloadLength.
+    /// </summary>
+    private void SetupFields(ICollection<Tuple<LogId, LogConfigurationStatus>> configurationItems)
+    {
+      numberOfItems = new UShortField(this);
+      configurationList = new List<Tuple<UShortField, ByteField>>();
+      for (int index = 0; index < configurationItems.Count; ++index)
+      {
+        UShortField item1 = new UShortField(this);
+        ByteField item2 = new ByteField(this);
+        configurationList.Add(new Tuple<UShortField, ByteField>(item1, item2));
+      }
+    }
+  }
+}

@@ -1,0 +1,66 @@
+namespace NORRIRA.Equipment.OnDevice.Messages.Diag.Requests
+{
+    using System;
+    using System.Collections.Generic;
+
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>
+    /// The send DIAG data request.
+    /// </summary>
+    [Serializable]
+    [System.CLSCompliant(false)]
+    public class SendDiagDataRequest : BaseDiagRequest
+    {
+        #region Variables
+
+        /// <summary>
+        /// The data.
+        /// </summary>
+        private ByteArrayField data;
+
+        #endregion Variables
+
+        #region Properties
+            #region External
+                /// <summary>
+                /// Gets the response identities for the request.
+                /// </summary>
+                public override IList<MessageIdentity> ResponseIdentities
+                {
+                    get
+                    {
+                        return new List<MessageIdentity>
+                        {
+                            MessageIdentity.DIAGDataPassedRequest,
+                            MessageIdentity.DIAGDataFailedRequest
+                        };
+                    }
+                }
+            #endregion External
+        #endregion Properties
+
+        #region Methods
+            #region Private
+                #region Formatters and Converters
+                    #region Calculations
+                        /// <summary>
+                        /// Calculates length of Payload.
+                        /// </summary>
+                        /// <param name="data">
+                        /// The data. 
+                        /// </param>
+                        /// <returns>
+                        /// The new length.
+                        /// </returns>
+                        private static UInt16 PayloadLength(byte[] data)
+                        {
+                            return (UInt16)(data.Length);
+                        }
+                    #endregion Calculations
+                #endregion Formatters and Converters
+            #endregion Private
+        #endregion Methods
+    }
+}

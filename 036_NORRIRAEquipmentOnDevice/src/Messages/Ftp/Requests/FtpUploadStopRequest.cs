@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Equipment.OnDevice.Messages.Ftp.Requests
+{
+  [Serializable]
+  [CLSCompliant(false)]
+  public class FtpUploadStopRequest : BaseFtpRequest
+  {
+    private readonly LongField uploadId;
+
+    public override IList<MessageIdentity> ResponseIdentities
+    {
+      get
+      {
+        return new List<MessageIdentity>
+        {
+          MessageIdentity.FTPUploadClientStopRES,
+          MessageIdentity.FTPUploadClientStopNTF
+        };
+      }
+    }
+
+    private static ushort PayloadLength()
+    {
+      // Eight bytes: the upload id as a single long field.
+      return 8;
+    }
+  }
+}

@@ -1,0 +1,29 @@
+namespace NORRIRA.Equipment.OnDevice.Messages.Http.Requests
+{
+using System;
+using System.Collections.Generic;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+
+[Serializable]
+[CLSCompliant(false)]
+public class HttpGetStartRequest : BaseHttpRequest
+{
+    private readonly UShortField urlLength;
+    private readonly ByteArrayField url;
+
+    public override IList<MessageIdentity> ResponseIdentities
+    {
+       get { return new List<MessageIdentity>() { MessageIdentity.EcMsgHttpGetStartResponse, MessageIdentity.EcMsgHttpGetStartAcknowledge }; }
+    }
+
+    private static ushort PayloadLength(string url)
+    {
+        // The size of the encoded url plus one UShortField for urlLength. A total above 65535
+        // wraps when cast to ushort.
+        return (ushort)(
+            GenericMessage.NullTerminatedUtf8StringSize(url) +
+            UShortField.Size);
+    }
+}
+}

@@ -1,0 +1,77 @@
+namespace NORRIRA.Equipment.OnDevice.Messages.ModemControl.Requests
+{
+    using System;
+    using System.Collections.Generic;
+
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>
+    /// The modem control connect request.
+    /// </summary>
+    [Serializable]
+    [System.CLSCompliant(false)]
+    public class ModemControlConnectRequest : BaseModemControlRequest
+    {
+        #region Variables
+            #region Request-Specific Request Fields
+
+                #region Modem Service
+        
+                    /// <summary>
+                    /// ModemService-field: Values:
+                    /// 0 = Default
+                    /// 1 = WCDMA
+                    /// 2 = HSPA
+                    /// 3 = EVDO
+                    /// 4 = HSPA+
+                    /// 5 = LTE 
+                    /// </summary>
+                    private IntField ModemService;
+            
+                #endregion Modem Service
+            #endregion Request-Specific Request Fields
+        #endregion Variables
+
+        #region Properties
+
+            #region External
+
+                /// <summary>
+                /// Gets the response identities for the request.
+                /// </summary>
+                public override IList<MessageIdentity> ResponseIdentities
+                {
+                    get
+                    {
+                        return new List<MessageIdentity>
+                        {
+                            MessageIdentity.ConnectOnModemPassed,
+                            MessageIdentity.ConnectOnModemFailed
+                        };
+                    }
+                }
+
+            #endregion External
+        #endregion Properties
+
+        #region Methods
+        #region Private
+        #region Formatters and Converters
+        #region Calculations
+        /// <summary>
+        /// Calculates length of Payload.
+        /// </summary>    
+        /// <returns>
+        /// The new length.
+        /// </returns>
+        private static UInt16 PayloadLength()
+        {
+            return 4;
+        }
+        #endregion Calculations
+        #endregion Formatters and Converters        
+        #endregion Private
+        #endregion Methods
+    }
+}

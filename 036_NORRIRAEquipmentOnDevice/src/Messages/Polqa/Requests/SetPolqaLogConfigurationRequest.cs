@@ -1,0 +1,57 @@
+namespace NORRIRA.Equipment.OnDevice.Messages.Polqa.Requests
+{
+    using System;
+    using System.Collections.Generic;
+
+    using NORRIRA.Decoder.Messages.OnDevicePolqa;
+    using NORRIRA.DataModel;
+    using NORRIRA.Equipment.OnDevice.Adb;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>
+    /// See page 60 in PP4.5V039 atc_spec
+    /// </summary>
+    [Serializable]
+    [System.CLSCompliant(false)]
+    public class SetPolqaLogConfigurationRequest : BasePolqaRequest
+    {
+        #region Fields
+
+        private UShortField numberOfItems;
+        private List<Tuple<ByteField, ByteField>> configurationList;
+        #endregion
+        #region Properties
+
+        public override IList<MessageIdentity> ResponseIdentities
+        {
+            get
+            {
+                return new List<MessageIdentity>
+                {
+                   MessageIdentity.PolqaLogConfigurationStatusResponse,
+                   MessageIdentity.PolqaLogConfigurationResponse
+                };
+            }
+        }
+        #endregion
+
+        #region ProtocolMethods
+        private static ushort PayloadLength(ICollection<Tuple<OnDevicePolqaLogId, PolqaLogConfigurationStatus>> configurationItems)
+        {
+            return (ushort)(2 + (configurationItems.Count * 2));
+        }
+        #endregion
+
+        private void SetupFields(ICollection<Tuple<OnDevicePolqaLogId, PolqaLogConfigurationStatus>> configurationItems)
+        {
+            numberOfItems = new UShortField(this);
+            configurationList = new List<Tuple<ByteField, ByteField>>();
+            for (int i = 0; i < configurationItems.Count; i++)
+            {
+                var configItemLogCode = new ByteField(this);
+                var configItemStatusCode = new ByteField(this);
+                configurationList.Add(new Tuple<ByteField, ByteField>(configItemLogCode, configItemStatusCode));
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace NORRIRA.Equipment.OnDevice.Messages.Ptt.Requests
+{
+    using System;
+
+    /// <summary>
+    /// See page 95 in PP4.3V153 atc_spec
+    /// </summary>
+    [Serializable]
+    [System.CLSCompliant(false)]
+    public abstract class BasePttRequest : BaseRequest
+    {
+        protected BasePttRequest(ushort contextId, ushort operation)
+            : this(contextId, operation, 0)
+        {
+        }
+
+        protected BasePttRequest(ushort contextId, ushort operation, ushort payloadLength)
+            : base(MessageGroup.Ptt, contextId, operation, payloadLength)
+        {
+        }
+    }
+}

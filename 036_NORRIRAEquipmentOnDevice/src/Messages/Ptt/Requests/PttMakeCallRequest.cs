@@ -1,0 +1,60 @@
+namespace NORRIRA.Equipment.OnDevice.Messages.Ptt.Requests
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>
+    /// See page 93 in PP4.3V153 atc_spec
+    /// </summary>
+    [Serializable]
+    [System.CLSCompliant(false)]
+    public class PttMakeCallRequest : BasePttRequest
+    {
+        #region Fields
+
+        private UShortField recipientCount;
+        private List<ByteField> recipientLengths;
+        private List<ByteArrayField> recipientAddresses;
+        #endregion
+        #region Properties
+
+        /// <summary>
+        /// See: PP4.3V153 atc_spec 2.6.61.3 (page 93).
+        /// </summary>
+        public override IList<MessageIdentity> ResponseIdentities
+        {
+            get
+            {
+                var responseMessageIdentities = new List<MessageIdentity>
+                {
+                   MessageIdentity.PttMakeCallResponse, 
+                   MessageIdentity.PttMakeCallEvent, 
+                };
+                return responseMessageIdentities;
+            }
+        }
+        #endregion
+        #region ProtocolMethods
+        private static ushort PayloadLength(IEnumerable<string> recipients)
+        {
+            return recipients.Aggregate((ushort)2, (current, recipient) => (ushort)(current + 1 + GenericMessage.NullTerminatedStringSize(recipient)));
+        }
+        #endregion
+
+        private void SetupFields(IEnumerable<string> recipients)
+        {
+            recipientCount = new UShortField(this);
+            recipientLengths = new List<ByteField>();
+            recipientAddresses = new List<ByteArrayField>();
+            foreach (var recipient in recipients)
+            {
+                recipientLengths.Add(new ByteField(this));
+                recipientAddresses.Add(new ByteArrayField(GenericMessage.NullTerminatedStringSize(recipient), this));
+            }
+        }
+    }
+}

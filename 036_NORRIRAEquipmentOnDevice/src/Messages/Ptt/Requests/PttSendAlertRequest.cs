@@ -1,0 +1,45 @@
+namespace NORRIRA.Equipment.OnDevice.Messages.Ptt.Requests
+{
+    using System;
+    using System.Collections.Generic;
+
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>
+    /// See page 94 in PP4.3V153 atc_spec
+    /// </summary>
+    [Serializable]
+    [System.CLSCompliant(false)]
+    public class PttSendAlertRequest : BasePttRequest
+    {
+        #region Fields
+        private readonly ByteField recipientLength;
+        private readonly ByteArrayField recipient;
+        private ByteField alertIndex;
+        #endregion
+        #region Properties
+
+        /// <summary>
+        /// See: PP4.3V153 atc_spec_sy_2.6.61.4 (page 94).
+        /// </summary>
+        public override IList<MessageIdentity> ResponseIdentities
+        {
+            get
+            {
+                return new List<MessageIdentity>
+                {
+                   MessageIdentity.PttSendAlertResponse, 
+                   MessageIdentity.PttReceiveIndicationAlertEvent
+                };
+            }
+        }
+        #endregion
+        #region ProtocolMethods
+        private static ushort PayloadLength(string recipient)
+        {
+            return (ushort)(1 + ByteField.SizeOf + GenericMessage.NullTerminatedStringSize(recipient));
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Equipment.OnDevice.Messages
+{
+    /// <summary>
+    /// Asks which operations a service supports. The caller picks service and context; operation
+    /// and payload length are both zero.
+    /// </summary>
+    [System.Serializable()]
+    [System.CLSCompliant(false)]
+    public class QuerySupportedOperations : BaseRequest
+    {
+        public QuerySupportedOperations(ushort serviceId, ushort contextId)
+            : base(serviceId, contextId, 0, 0)
+        {
+        }
+
+        public override IList<MessageIdentity> ResponseIdentities
+        {
+            get { return new List<MessageIdentity> {MessageIdentity.ResponseQuerySupportedOperations, MessageIdentity.ResponseQuerySupportedOperationsFailure}; }
+        }
+    }
+}

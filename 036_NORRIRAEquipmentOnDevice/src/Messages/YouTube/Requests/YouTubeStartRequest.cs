@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+using NORRIRA.Core.Extensions;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Equipment.OnDevice.Messages.YouTube.Requests
+{
+    /// <summary>
+    /// Generic message 0xD010 - YouTube Start
+    /// </summary>
+    [System.Serializable()]
+    [System.CLSCompliant(false)]
+    public class YouTubeStartRequest : BaseYouTubeRequest
+    {
+        #region Fields
+        /// <summary>
+        /// The video's length field is a single byte.
+        /// </summary>
+        private ByteField videoLength;
+        private ByteArrayField video;
+        private ByteField developerKeyLength;
+        private ByteField playerViewMode;
+        #endregion
+
+        #region Response identities
+        /// <summary>
+        /// Gets the responses associated with this request.
+        /// </summary>
+        public override IList<MessageIdentity> ResponseIdentities
+        {
+            get
+            {
+                var messages = new List<MessageIdentity>();
+                messages.Add(MessageIdentity.ResponseStartYouTube);
+                messages.Add(MessageIdentity.ResponseStartYouTubeFailure);
+
+                return messages;
+            }
+        }
+        #endregion
+
+        #region PayloadLength
+        /// <summary>
+        /// Calculates the size of the message payload - ie. the size of all fields except the message header.
+        /// </summary>
+        private static ushort PayloadLength(string videoToPlay)
+        {
+            // The video string's UTF-8 size plus three single bytes: video length, developer key
+            // length and view mode. A video string of size 12 gives 15.
+            return (ushort)(GenericMessage.NullTerminatedUtf8StringSize(videoToPlay) + 3);
+        }
+        #endregion
+    }
+}

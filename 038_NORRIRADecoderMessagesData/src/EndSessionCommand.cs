@@ -1,0 +1,60 @@
+namespace NORRIRA.Decoder.Messages.Data
+{
+    #region Using Directives
+    using System;
+    using System.Text;
+    using System.ComponentModel;
+    using System.Windows;
+    using System.CodeDom;
+    using System.Workflow.ComponentModel.Serialization;
+    using System.Workflow.ComponentModel;
+    using System.Workflow.ComponentModel.Design;
+    using System.Workflow.Runtime;
+    using System.CodeDom.Compiler;
+
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Core;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+
+    // Required Namespace for the messages provided with the SDK
+    using NORRIRA.Network;
+    using NORRIRA.Common;
+    using NORRIRA.Data;
+    #endregion
+
+    /// <summary>
+    /// 	<para>
+    ///         This is the message that occurs when the transmit side of the terminal is going to shutdown. No response is expected to this 
+    /// message, and the media channels should continue as if nothing has happened.
+    ///     </para>
+    /// </summary>
+
+    [Serializable]
+    [Message((MessageIdentity)53333)]
+    [DisplayName("End Session Command")]
+    [ParentMessage(new byte[] { 2, 5 }, typeof(H245Message))]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class EndSessionCommand : H245Message
+    {
+        protected static DataModel.Message IdentifyMessage(HierarchyManager manager, Cursor cursor, DataModel.Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(EndSessionCommand));
+        }
+
+		protected static DataModel.Message CreateMessage(MessageIdentity identity, DataModel.Frame data)
+        {
+            return new EndSessionCommand(identity, data);
+        }
+
+        protected EndSessionCommand(MessageIdentity identity, DataModel.Frame data) : base(identity, data)
+        {
+        }
+
+        protected internal override void DecodeMessage(DataModel.DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+			base.DecodeMessage(frame, cursor, context);
+        }
+    }
+}

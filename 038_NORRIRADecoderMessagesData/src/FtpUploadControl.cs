@@ -1,0 +1,114 @@
+namespace NORRIRA.Decoder.Messages.Data
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    using NORRIRA.Core;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>
+    /// Note that this structure derives from <see cref="TcpMessage"/>
+    /// and inherits all of its attributes, except for it is named
+    /// "FtpUploadControl," and its values are nulled or defaults
+    /// </summary>
+    [Serializable]
+    [ParentMessage((int)TcpMessage.TcpRouting.FtpClnt, typeof(TcpMessage))]
+    [Message(MessageIdentity.FtpUploadControl)]
+    [DisplayName("FTP Upload Control")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class FtpUploadControl : TcpMessage
+    {
+        // Membe variables
+
+        IeFTPHeader mFtpHeader;
+
+        // This method is very important to each child of DecodedMessage
+        // since it figures out whether to instantiate and pass
+        // a specific IECollection class.  Note that the method is
+        // generally "protected" and not "public" in regards to classes
+        // derived from DecodedMessage
+        protected static new Message IdentifyMessage(HierarchyManager manager,
+                                                                            Cursor cursor,
+                                                                            Frame data,
+                                                                            MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(FtpUploadControl));
+        }
+
+        // This method is used by the factory method in the base class
+        // to instantiate this class.  It makes sure that the constructor
+        // with the implementation is only and VERY CLOSELY
+        // linked to this class
+        protected static new Message CreateMessage(MessageIdentity identity,
+                                                                            Frame data)
+        {
+            return new FtpUploadControl(identity, data);
+        }
+
+        // Let the Assembly (specifically the Message class which overides the CreateMessage above) instantiate this class
+        protected FtpUploadControl(MessageIdentity identity,
+                                           Frame data)
+            : base(identity, data)
+        {
+
+        }
+
+        // Public Properties
+        public IeFTPHeader FtpHeader
+        {
+            get
+            {
+                return this.mFtpHeader;
+            }
+            internal set
+            {
+                this.mFtpHeader = value;
+            }
+        }
+
+        public override IPSnifferMessageType MessageType
+        {
+            get
+            {
+                return IPSnifferMessageType.Ftp;
+            }
+        }
+
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            // dissect parent class first
+            base.DecodeMessage(frame, cursor, context);
+            // then the message's contents
+            IeFTPHeader fheader = new IeFTPHeader();
+            fheader.Decode(frame, cursor, context);
+            this.FtpHeader = fheader;
+
+        }
+
+        /// <summary>
+        /// Creates a <see cref="FtpUploadControl"/> from <paramref name="data"/>
+        /// Checks whether this a STOR Command .
+        /// </summary>
+        /// <param name="data">The data frame.</param>
+        public static bool IsStorCommand(NORRIRA.DataModel.Frame data)
+        {
+            bool found = false;
+
+            FtpUploadControl resp = CreateMessage(MessageIdentity.FtpUploadControl, data) as FtpUploadControl;
+
+            if (resp != null) 
+            {
+                if (resp.TryDecodeMessage()) 
+                {
+                   found = resp.FtpHeader.ReplyCodeOrCommand.Contains("STOR");
+                }
+            }
+
+            return found;
+        }
+    }
+}

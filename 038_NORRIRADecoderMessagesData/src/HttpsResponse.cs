@@ -1,0 +1,62 @@
+namespace NORRIRA.Decoder.Messages.Data
+{
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Messages.Sip;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+    using System.CodeDom.Compiler;
+
+    /// <summary>
+    /// Note that this structure derives from <see cref="HttpsMessage"/>
+    /// and inherits all of its attributes, except for it is named
+    /// "HttpsResponse," and its values are nulled or defaults
+    /// </summary>
+    [Serializable]
+    [ParentMessage((int)SipMessage.SipRouting.Server, typeof(HttpsMessage))]
+    [Message(MessageIdentity.HttpsResponse)]
+    [DisplayName("HTTPS Response")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class HttpsResponse : HttpsMessage
+    {
+        // This method is very important to each child of DecodedMessage
+        // since it figures out whether to instantiate and pass
+        // a specific IECollection class.  Note that the method is
+        // generally "protected" and not "public" in regards to classes
+        // derived from DecodedMessage
+        protected static new Message IdentifyMessage(HierarchyManager manager,
+                                                                            Cursor cursor,
+                                                                            Frame data,
+                                                                            MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(HttpsResponse));
+        }
+
+        // This method is used by the factory method in the base class
+        // to instantiate this class.  It makes sure that the constructor
+        // with the implementation is only and VERY CLOSELY
+        // linked to this class
+        protected static new Message CreateMessage(MessageIdentity identity,
+                                                                            Frame data)
+        {
+            return new HttpsResponse(identity, data);
+        }
+        
+        // Let the Assembly (specifically the Message class which overides the CreateMessage above) instantiate this class
+        protected HttpsResponse(MessageIdentity identity,
+                                           Frame data)
+            : base(identity, data)
+        {
+        }
+
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            // dissect parent class first
+            base.DecodeMessage(frame, cursor, context);
+        }
+
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+using System.Text;
+
+using System.Workflow.Activities;
+using System.Workflow.Runtime;
+using System.CodeDom;
+using System.CodeDom.Compiler;
+using System.Resources;
+
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Messages.Internal;
+
+using NORRIRA.Decoder.Core;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.DataModel;
+using NORRIRA.Equipment.Frames.Sip;
+namespace NORRIRA.Decoder.Messages.Data{
+	[System.Serializable]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class IeAppBytesSent
+	{
+
+		private UInt32 _appBytesSent=0;
+		// The amount of application layer bytes the test terminal has sent to or receivedfrom the server.This is based on what has been acknowledged as received by the receiving part.The number of bytes will continue to increase even after the test is finished until all data has been acknowledged. 
+		public UInt32 AppBytesSent 
+		{
+			get{return (UInt32) this._appBytesSent;} 
+			internal set {this._appBytesSent = value;}
+		}
+
+
+		public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+		{
+			AppBytesSent = NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 32); // AppBytesSent
+		}
+
+	}
+
+
+
+
+
+
+
+}

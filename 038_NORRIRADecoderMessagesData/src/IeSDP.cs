@@ -1,0 +1,59 @@
+using System;
+using System.Text;
+using System.CodeDom.Compiler;
+using System.Workflow.ComponentModel;
+using System.Workflow.ComponentModel.Serialization;
+
+using System.ComponentModel.Design;
+using System.ComponentModel.Design.Serialization;
+using System.Workflow.ComponentModel.Compiler;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Decoder.Messages.Data
+{
+	[Serializable]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class IeSDP
+	{
+		private byte length;
+		public byte Length
+		{
+			get
+			{
+				return length;
+			}
+			internal set
+			{
+				length = value;
+			}
+		}
+		private byte sdp;
+		public byte SDP
+		{
+			get
+			{
+				return sdp;
+			}
+			internal set
+			{
+				sdp = value;
+			}
+		}
+
+		public void Decode( DataFrame frame, Cursor cursor, DecoderContext context )
+		{
+			Length = DataBitConverter.ToByteBigEndian( frame.Data, cursor );
+
+			cursor.PushBitLimit( (Length - 2) * 8 );					
+			try
+			{
+					SDP = DataBitConverter.ToByteBigEndian( frame.Data, cursor );
+			} finally
+			{
+				cursor.PopBitLimit();
+			}
+		}
+		public IeSDP() {}
+	}
+}

@@ -1,0 +1,55 @@
+using System;
+using System.Text;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.Internal.Framework;
+using NORRIRA.Decoder.Messages.Internal.DataModel;
+using NORRIRA.Decoder.Messages.Framework;
+using NORRIRA.Decoder.Messages.Internal.Framework.Validation;
+using NORRIRA.Core.PSLRuntime.Debugger.Logging;
+using NORRIRA.Decoder.Messages.SharedUtility.Message.Data;
+using System.Windows;
+
+
+namespace NORRIRA.Decoder.Messages.Data
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+	[Serializable()]
+	public class IeServiceStatusMms
+	{
+		#region IE Fields
+		byte m_serviceStatusMms;
+		#endregion
+
+		#region IE Properties
+		public byte ServiceStatusMms 
+		{ 
+			get
+			{
+				return m_serviceStatusMms;
+			}
+			internal set
+			{
+				m_serviceStatusMms = value;
+			}			
+		}
+		#endregion
+		
+
+		#region General Methods
+	    public void Decode(DataFrame frame, Cursor cursor, DecoderContext context )
+		{
+			ServiceStatusMms = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+if((( ServiceStatusMms < 1 ) || ( ServiceStatusMms > 7 )))
+{
+context.AddRangeFaultWarning( "INCORRECT_VALUE"
+	, ServiceStatusMms
+	, "ServiceStatusMms"
+	, cursor.BitPosition -8
+	, cursor.BitPosition -1);
+}
+
+		}
+		#endregion
+	}
+}

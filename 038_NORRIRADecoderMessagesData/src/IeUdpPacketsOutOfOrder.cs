@@ -1,0 +1,46 @@
+using System;
+using System.Text;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.Internal.Framework;
+using NORRIRA.Decoder.Messages.Internal.DataModel;
+using NORRIRA.Decoder.Messages.Framework;
+using NORRIRA.Decoder.Messages.Internal.Framework.Validation;
+using NORRIRA.Core.PSLRuntime.Debugger.Logging;
+using NORRIRA.Decoder.Messages.SharedUtility.Message.Data;
+using System.Windows;
+
+
+namespace NORRIRA.Decoder.Messages.Data
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+	[Serializable()]
+	public class IeUdpPacketsOutOfOrder
+	{
+		#region IE Fields
+		uint m_UdpPacketsOutOfOrder;
+		#endregion
+
+		#region IE Properties
+		public uint UdpPacketsOutOfOrder 
+		{ 
+			get
+			{
+				return m_UdpPacketsOutOfOrder;
+			}
+			internal set
+			{
+				m_UdpPacketsOutOfOrder = value;
+			}			
+		}
+		#endregion
+		
+
+		#region General Methods
+	    public void Decode(DataFrame frame, Cursor cursor, DecoderContext context )
+		{
+			UdpPacketsOutOfOrder = DataBitConverter.ToUInt32BigEndian(frame.Data, cursor,32);
+		}
+		#endregion
+	}
+}

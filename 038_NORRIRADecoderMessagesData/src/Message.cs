@@ -1,0 +1,259 @@
+using System;
+using System.Text;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Equipment.Frames.Data;
+using NORRIRA.Business;
+using NORRIRA.IdentityRepository.SharedLibrary;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Decoder.Messages.Data
+{
+	#region ENUMS
+
+	[Serializable]
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute( "EMPSL", "2.0 (C#.NET)" )]
+	public enum IpSniffingFilterMode
+	{
+		Optimized,
+		HeadersOnly,
+		None
+	}
+
+	[Serializable]
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute( "EMPSL", "2.0 (C#.NET)" )]
+	public enum ServiceType
+	{
+		None,
+		HttpGet,
+		FtpDownloadControl,
+		FtpDownloadData,
+		FtpUploadControl,
+		FtpUploadData,
+		WapCO,
+		WapCL,
+		WapHttp,
+		MmsSendCO,
+		MmsReceiveCO,
+		EmailReceive,
+		EmailSend,
+		Streaming,
+		UdpUpload,
+		UdpDownload,
+		DnsMessage,
+		TcpControl,
+        SIP,
+		TcpDownload,
+		TcpUpload,
+		/// <summary>
+		/// The explicit values below keep the numbering continuous. Without Rtp = 21, Rtp would
+		/// follow 254, take 255 and clash with FtpControlUnknown.
+		/// </summary>
+		FtpDataUnknown = 254,
+		Rtp = 21,
+		Rtcp,
+		HttpStreaming,
+		RtspStreaming,
+		FtpControlUnknown = 255,
+        /// <summary>
+        /// Without this value, Http would follow 255 and become 256. From here the values run from
+        /// 25 to 32, ending with RtpVideo.
+        /// </summary>
+        Http = 25,
+        HttpPost,
+        Ping,
+        Https,
+        /// <summary>
+        /// If service type is SIP and OutSide Call established over the SNiF then its inner HTTP/Ping or SIP traffic will be considered as 
+        /// SipFromWrappedEsp
+        /// </summary>
+        SipFromWrappedEsp,
+        TraceRoute,
+        RtpAudio,
+        RtpVideo
+	}
+
+    #endregion
+
+    #region DataMessages
+
+    #region LL Sniffer
+
+    [Serializable]
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute( "EMPSL", "2.0 (C#.NET)" )]
+	public enum SnifferDirection
+	{
+		None,
+		Uplink,
+		Downlink
+	}
+
+    #endregion
+
+    #region Sniffer - WAP
+
+	[Serializable]
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute( "EMPSL", "2.0 (C#.NET)" )]
+	public enum SolsarenStatus
+	{
+		/// <summary>
+		/// The high nibble follows the HTTP status class: 0x20 is 2xx, 0x40 and 0x50 hold 4xx, and
+		/// 0x60 is 5xx. Unlisted values continue from the last explicit one.
+		/// </summary>
+		Continue = 0x10,
+		SwitchingProtocols,
+		OkSuccess = 0x20,
+		Created,
+		Accepted,
+		NonAuthoritativeInformation,
+		NoContent,
+		ResetContent,
+		PartialContent,
+		MultipleChoices = 0x30,
+		MovedPermanently,
+		MovedTemporarily,
+		SeeOther,
+		NotModified,
+		UseProxy,
+		/// <summary>
+		/// UseProxy ends at 0x35, and this explicit value leaves 0x36 unused.
+		/// </summary>
+		TemporaryRedirect = 0x37,
+		BadRequest = 0x40,
+		Unauthorized,
+		PaymentRequired,
+		Forbidden,
+		NotFound,
+		MethodNotAllowed,
+		NotAcceptable,
+		ProxyAuthenticationRequired,
+		RequestTimeout,
+		Conflict,
+		Gone,
+		LengthRequired,
+		PreconditionFailed,
+		RequestEntityTooLarge,
+		RequestUriTooLarge,
+		UnsupportedMediaType,
+		RequestedRangeNotSatisfiable,
+		/// <summary>
+		/// The 4xx run that starts at 0x40 spills over, so this member is 0x51.
+		/// </summary>
+		ExpectationFailed,
+		InternalServerError = 0x60,
+		NotImplemented,
+		BadGateway,
+		ServiceUnavailable,
+		GatewayTimeout,
+		HttpVersionNotSupported
+	}
+
+	[Serializable]
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute( "EMPSL", "2.0 (C#.NET)" )]
+	public enum SolsarenWellKnownHeaderFieldName
+	{
+		/// <summary>
+		/// Codes are positional from 0, so ContentType is 17 and AcceptCharset1 is 59 (0x3B).
+		/// Inserting or reordering members shifts every later code.
+		/// </summary>
+		Accept = 0,
+		AcceptCharset,
+		AcceptEncoding,
+		AcceptLanguage,
+		AcceptRanges,
+		Age,
+		Allow,
+		Authorization,
+		CacheControl,
+		Connection,
+		ContentBase,
+		ContentEncoding,
+		ContentLanguage,
+		ContentLength,
+		ContentLocation,
+		ContentMD5,
+		ContentRange,
+		ContentType,
+		Date,
+		Etag,
+		Expires,
+		From,
+		Host,
+		IfModifiedSince,
+		IfMatch,
+		IfNoneMatch,
+		IfRange,
+		IfUnmodifiedSince,
+		Location,
+		LastModified,
+		MaxForwards,
+		Pragma,
+		ProxyAuthenticate,
+		ProxyAuthorization,
+		Public,
+		Range,
+		Referer,
+		RetryAfter,
+		Server,
+		TransferEncoding,
+		Upgrade,
+		UserAgent,
+		Vary,
+		Via,
+		Warning,
+		WWWAuthenticate,
+		ContentDisposition,
+		XWapApplicationId,
+		XWapContentURI,
+		XWapInitiatorURI,
+		AcceptApplication,
+		BearerIndication,
+		PushFlag,
+		Profile,
+		ProfileDiff,
+		ProfileWarning,
+		Expect,
+		TE,
+		Trailer,
+		AcceptCharset1,
+		AcceptEncoding1,
+		CacheControl1,
+		ContentRange1,
+		XWapTod,
+		ContentID,
+		SetCookie,
+		Cookie,
+		EncodingVersion,
+		ProfileWarning1,
+		ContentDisposition1,
+		XWAPSecurity,
+		CacheControl2,
+		Expect1,
+		XWapLocInvocation,
+		XWapLocDelivery
+	}
+
+	#endregion
+
+	[Serializable]
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute( "EMPSL", "2.0 (C#.NET)" )]
+	public enum WtpTrailerFlag
+	{
+		NotLastPacket = 0x0,
+		LastPacketOfMessage = 0x1,
+		LastPacketOfGroup = 0x2,
+		NotSupported = 0x3
+	}
+
+	#region Sniffer Reports
+
+	[Serializable]
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute( "EMPSL", "2.0 (C#.NET)" )]
+	public enum ReportType
+	{
+		Internal
+	}
+
+	#endregion	
+
+	#endregion
+}

@@ -1,0 +1,42 @@
+namespace NORRIRA.Decoder.Messages.Data
+{
+    using System;
+    using System.ComponentModel;
+    using System.Text;
+    using System.CodeDom.Compiler;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Messages;
+    using NORRIRA.Decoder.Framework.FrameDecorator;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Messages.DecoderUtilities;
+    using NORRIRA.DataModel;
+    using NORRIRA.Core;
+    using NORRIRA.Core.Domain;
+    using NORRIRA.Core.Services;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Equipment.Frames.Data;
+    using NORRIRA.Decoder.Messages.Internal;
+
+    [Serializable()]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("Non Standard Request")]
+    [ParentMessageAttribute(new byte[] { 0, 0 }, typeof(H245Message))]
+    [MessageAttribute(MessageIdentity.H245_NON_STANDARD_REQUEST)]
+    public partial class NonstandardRequest : H245Message
+    {
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(NonstandardRequest));
+        }
+
+        protected static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new NonstandardRequest(identity, data);
+        }
+
+        internal protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+    }
+}

@@ -1,0 +1,57 @@
+namespace NORRIRA.Decoder.Messages.Data
+{
+    #region Using Directives
+    using System;
+    using System.Text;
+    using System.ComponentModel;
+    using System.Windows;
+    using System.CodeDom;
+    using System.Workflow.ComponentModel.Serialization;
+    using System.Workflow.ComponentModel;
+    using System.Workflow.ComponentModel.Design;
+    using System.Workflow.Runtime;
+    using System.CodeDom.Compiler;
+
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Core;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+
+    // Required Namespace for the messages provided with the SDK
+    using NORRIRA.Network;
+    using NORRIRA.Common;
+    using NORRIRA.Data;
+    #endregion
+
+    /// <summary>
+    /// This is the message that indicates that the close request has been rejected.
+    /// </summary>
+
+    [Serializable]
+    [Message((MessageIdentity)53289)]
+    [DisplayName("Request Channel Close Reject")]
+    [ParentMessage(new byte[] { 1, 9 }, typeof(H245Message))]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class RequestChannelCloseReject : H245Message
+    {
+        protected static DataModel.Message IdentifyMessage(HierarchyManager manager, Cursor cursor, DataModel.Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(RequestChannelCloseReject));
+        }
+
+        protected static DataModel.Message CreateMessage(MessageIdentity identity, DataModel.Frame data)
+        {
+            return new RequestChannelCloseReject(identity, data);
+        }
+
+        protected RequestChannelCloseReject(MessageIdentity identity, DataModel.Frame data) : base(identity, data)
+        {
+        }
+
+        protected internal override void DecodeMessage(DataModel.DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.CodeDom.Compiler;
+using NORRIRA.IdentityRepository;
+using NORRIRA.DataModel;
+using NORRIRA.Equipment.Frames.Data;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Exceptions;
+using NORRIRA.Decoder.Framework.Extensions;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Tracing;
+using NORRIRA.Decoder.Framework.Utils;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Messages.SharedUtility.Extensions;
+
+namespace NORRIRA.Decoder.Messages.Data
+{
+    /// <summary>
+    /// Request Multiplex Entry 
+    /// </summary>
+    [Serializable]
+    [DisplayName("Request Multiplex Entry")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message(IdentityRepository.MessageIdentity.RequestMultiplexEntry)]
+    [ParentMessage(new byte[] { 0, 7 }, typeof(H245Message))]
+    public class RequestMultiplexEntry : H245Message
+    {
+        #region Protected Methods
+        /// <summary>
+        /// Identify Message.
+        /// </summary>
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(RequestMultiplexEntry));
+        }
+
+        /// <summary>
+        /// Creates the message.
+        /// </summary>
+        protected static Message CreateMessage(IdentityRepository.MessageIdentity identity, Frame data)
+        {
+            return new RequestMultiplexEntry(identity, data);
+        }
+
+        #region Constructor
+
+        /// <summary>
+        /// Initializes a new instance of the RequestMultiplexEntry class.
+        /// </summary>
+        protected RequestMultiplexEntry(IdentityRepository.MessageIdentity identity, Frame data)
+            : base(identity, data)
+        {
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Decodes the message.
+        /// </summary>
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+
+        #endregion
+    }
+}

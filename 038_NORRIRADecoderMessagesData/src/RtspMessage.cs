@@ -1,0 +1,89 @@
+namespace NORRIRA.Decoder.Messages.Data
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>
+    /// Note that this structure derives from <see cref="TcpMessage"/>
+    /// and inherits all of its attributes, except for it is named
+    /// "RtspMessage," and its values are nulled or defaults
+    /// </summary>
+    [Serializable]
+    [ParentMessage((int)TcpMessage.TcpRouting.RTSP, typeof(TcpMessage))]
+    [Message(MessageIdentity.RtspMessage)]
+    [DisplayName("RTSP Message")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class RtspMessage : TcpMessage
+    {
+        // member variables
+        IeRTSPHeader mRTSPHeader;
+
+        // This method is very important to each child of DecodedMessage
+        // since it figures out whether to instantiate and pass
+        // a specific IECollection class.  Note that the method is
+        // generally "protected" and not "public" in regards to classes
+        // derived from DecodedMessage
+        protected static new Message IdentifyMessage(HierarchyManager manager,
+                                                                            Cursor cursor,
+                                                                            Frame data,
+                                                                            MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(RtspMessage));
+        }
+
+        // This method is used by the factory method in the base class
+        // to instantiate this class.  It makes sure that the constructor
+        // with the implementation is only and VERY CLOSELY
+        // linked to this class
+        protected static new Message CreateMessage(MessageIdentity identity,
+                                                                            Frame data)
+        {
+            return new RtspMessage(identity, data);
+        }
+
+        // Let the Assembly (specifically the Message class which overides the CreateMessage above) instantiate this class
+        protected RtspMessage(MessageIdentity identity,
+                                           Frame data)
+            : base(identity, data)
+        {
+        }
+
+        // Public Properties
+        public IeRTSPHeader RTSPHeader
+        {
+            get
+            {
+                return this.mRTSPHeader;
+            }
+            internal set
+            {
+                this.mRTSPHeader = value;
+            }
+        }
+
+        public override IPSnifferMessageType MessageType
+        {
+            get
+            {
+                return IPSnifferMessageType.Rtsp;
+            }
+        }
+
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            // dissect parent class first
+            base.DecodeMessage(frame, cursor, context);
+            
+            // then the message's contents
+            IeRTSPHeader header = new IeRTSPHeader();
+            header.Decode(frame, cursor, context);
+            this.RTSPHeader = header;
+        }
+    }
+}

@@ -1,0 +1,58 @@
+namespace NORRIRA.Decoder.Messages.Data
+{
+using System;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Equipment.Frames.Data;
+using NORRIRA.IdentityRepository;
+
+/// <summary>
+/// This messages indicates that a problem was encountered during downloading a WAP session.
+/// </summary>
+[Serializable]
+[Message((uint)MessageIdentity.CDMA_WCDMA_WAP_GET_ERROR)]
+[DisplayName("WAP Get Error Message")]
+[ParentMessage(0, typeof(DataObjectMessage))]
+[MessagePath("Data Reports")]
+public class WapGetErrorMessage : DataObjectMessage
+{
+#region Methods
+
+    /// <summary>
+    /// Creates the message from a raw frame. A frame that is not an ObjectFrame reaches CheckFrame
+    /// as null.
+    /// </summary>
+    protected static Message CreateMessage(MessageIdentity identity, Frame frame)
+    {
+        return new WapGetErrorMessage(identity, ObjectFrameHelpers.CheckFrame<WapGetErrorFrame>(frame as ObjectFrame));
+    }
+
+    protected WapGetErrorMessage(MessageIdentity identity, DataObjectFrame frame)
+        : base(identity, frame)
+    {
+    }
+
+#endregion
+
+#region Properties
+
+    /// <summary>
+    /// Reads the frame on every call. If Frame holds anything other than a WapGetErrorFrame, the
+    /// cast gives null and this throws.
+    /// </summary>
+    public ErrorCause Error
+    {
+        get
+        {
+            return (Frame as WapGetErrorFrame).Error;
+        }
+    }
+
+#endregion
+}
+}

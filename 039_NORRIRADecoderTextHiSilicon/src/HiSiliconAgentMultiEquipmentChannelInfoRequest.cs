@@ -1,0 +1,82 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.Business;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.HiSilicon;
+    using NORRIRA.Decoder.Internal;
+    using NORRIRA.Decoder.L3.Text;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Messages.L3.Internal;
+    using NORRIRA.Decoder.Messages.L3Eps;
+    using NORRIRA.Decoder.Messages.L3Eps.Internal;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using NORRIRA.Decoder.Sip.Messages;
+    using NORRIRA.Decoder.Sip.Text;
+    using NORRIRA.Decoder.Text.HiSilicon.Tables;
+    using NORRIRA.Decoder.Text.Internal;
+    using NORRIRA.Decoder.Text.L3;
+    using NORRIRA.Decoder.Text.L3Eps;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using NORRIRA.Decoder.Text.Sip;
+    using NORRIRA.Decoder.Utility;
+    using NORRIRA.Decoder.Xml;
+    using NORRIRA.HiSilicon.Shared;
+    using NORRIRA.IdentityRepository.Common.Messages;
+    using NORRIRA.Decoder.Messages.SharedUtility.Cosmo;
+
+    /// <summary>
+    /// The human readable form of this message.
+    /// </summary>
+    [DisplayName("Multi Equipment Channel Info Request")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [MessageAttribute((IdentityRepository.MessageIdentity)65473)]
+    public static class HiSiliconAgentMultiEquipmentChannelInfoRequest    {
+        #region implementation
+
+        private static void FormatMessage(Decoder.Messages.HiSilicon.HiSiliconAgentMultiEquipmentChannelInfoRequest message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                System.Reflection.MethodInfo mi = TextUtility.GetFormatMessageMethod("FormatMessageDescr", Assembly.GetExecutingAssembly());
+                if (mi != null)
+                {
+                    mi.Invoke(null, new object[] { message, formatData, context });
+                }
+                
+            }
+        }
+
+        /// <summary>
+        /// Format the message into readable text.
+        /// If the message was successfully handled, return true, otherwise false.
+        /// </summary>
+        /// <param name="message">Message.</param>
+        /// <param name="formatData"><see cref="FormatData"/> instance.</param>
+        /// <param name="context">Text decoder context.</param>
+        /// <returns>True if the message was successfully formatted, otherwise false.</returns>
+        public static bool FormatMessage(DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+
+            var messageHandled = false;
+
+
+            {
+                var tmpMessage_65473 = message as Decoder.Messages.HiSilicon.HiSiliconAgentMultiEquipmentChannelInfoRequest;
+                if(tmpMessage_65473 != null)
+                {
+                    FormatMessage(tmpMessage_65473, formatData, context);
+                    messageHandled = true;
+                }
+            }
+
+
+            return messageHandled;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,72 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.Decoder.Text.Internal;
+    using NORRIRA.Utility;
+    using MessageIdentification = IdentityRepository.MessageIdentity;
+
+    /// <summary>
+    /// Message formatting for HiSiliconDlHarqRetransmissionStatisticInfo
+    /// </summary>
+    [DisplayName("DL HARQ Retransmission Statistic Info")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message(MessageIdentification.HisiliconPhyDlHarqRetransmissionStatisticInfoIdentification)]
+    public static class HiSiliconDlHarqRetransmissionStatisticInfo
+    {
+        /// <summary>
+        /// Format the given message and populate the given FormatData
+        /// </summary>
+        /// <param name="message">The message to be formatted</param>
+        /// <param name="formatData">FormatData to be populated with the formatted message data</param>
+        /// <param name="context">The current TextDecoderContext</param>
+        private static void FormatMessage(Messages.HiSilicon.HiSiliconDlHarqRetransmissionStatisticInfo message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage() == true)
+            {
+                // If the parent message exists, format the message fields and IEs here
+                MethodInfo parentFormat = TextUtility.GetFormatMessageMethod("HiSiliconGenericDiagRequest", System.Reflection.Assembly.GetExecutingAssembly());
+
+                if (parentFormat != null)
+                {
+                    parentFormat.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                formatData.AddField("Message ID", message.MessageId);
+                formatData.BeginIE("Code Word 0", IeCodeWord.GetValueText(message.CodeWord0));
+                IeCodeWord.FormatIE(message.CodeWord0, formatData, context);
+                formatData.EndIE();
+
+                formatData.BeginIE("Code Word 1", IeCodeWord.GetValueText(message.CodeWord1));
+                IeCodeWord.FormatIE(message.CodeWord1, formatData, context);
+                formatData.EndIE();
+            }
+        }
+
+        /// <summary>
+        /// Attempt to format the given message if it is of the correct type
+        /// </summary>
+        /// <param name="message">The message to be formatted</param>
+        /// <param name="formatData">FormatData to be populated with the formatted message data</param>
+        /// <param name="context">The current TextDecoderContext</param>
+        /// <returns>True if the message was supported and was formatted, else false</returns>
+        public static bool FormatMessage(DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool retValue = false;
+
+            var instance = message as Messages.HiSilicon.HiSiliconDlHarqRetransmissionStatisticInfo;
+
+            if (instance != null)
+            {
+                FormatMessage(instance, formatData, context);
+                retValue = true;
+            }
+
+            return retValue;
+        }
+    }
+}

@@ -1,0 +1,62 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Linq;
+    using System.Reflection;
+    using System.Text;
+    using System.Xml.Serialization;
+    using NORRIRA.Business;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Framework.Text.Validation;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.Decoder.Text.HiSilicon.Properties;
+    using NORRIRA.Decoder.Text.HiSilicon.Tables;
+    using NORRIRA.Decoder.Text.SharedUtilities;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Validation;
+    
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message(MessageIdentity.HiLteDlScheduleStaticInfoRequest65391)]
+    [DisplayName("DL Schedule Static Info Request")]
+    public static partial class HiSiliconDlScheduleStaticInfoRequest
+    {
+
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconDlScheduleStaticInfoRequest message, FormatData formatData, TextDecoderContext context)
+        {
+            String ieText;
+
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo method = TextUtility.GetFormatMessageMethod("System.Object", Assembly.GetExecutingAssembly());
+
+                if (null != method)
+                {
+                    method.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                formatData.AddField(HiSiliconDlScheduleStaticInfoRequest.fieldMessageid, message.MessageId);
+                ieText = String.Empty;
+                ieText = String.Format(HiSiliconDlScheduleStaticInfoRequest.msgStartswitch, StartSwitch16Table.Lookup(message.StartSwitch));
+                formatData.AddField(HiSiliconDlScheduleStaticInfoRequest.fieldStartswitch, ieText, new object[0] { });
+                formatData.AddField(HiSiliconDlScheduleStaticInfoRequest.fieldReportperiod, message.ReportPeriod);
+            }
+        }
+
+        public static Boolean FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            Boolean ret = false;
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconDlScheduleStaticInfoRequest msg = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconDlScheduleStaticInfoRequest;
+
+            if (msg != null)
+            {
+                FormatMessage(msg, formatData, context);
+                ret = true;
+            }
+
+            return ret;
+        }
+    }
+}

@@ -1,0 +1,72 @@
+using System.Text;
+using System.Reflection;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.L3;
+using NORRIRA.Decoder.Text.L3Eps;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.IdentityRepository;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    [Message(MessageIdentity.HiSilicon.EsmBearer12Modify)]
+    [DisplayName("ESM Bearer 12 Modify")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class HiSiliconEsmBearer12Modify
+    {
+        #region Private Methods
+
+        /// <summary>
+        /// Formats a HiSiliconEsmBearer12Modify.
+        /// </summary>
+        /// <param name="message">An instance of the decoded message.</param>
+        /// <param name="formatData">Formatting data to be updated with formatted message information.</param>
+        /// <param name="context">Context required for decoding messages.</param>
+        private static void FormatMessage(
+            Messages.HiSilicon.HiSiliconEsmBearer12Modify message,
+            FormatData formatData,
+            TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMethod = TextUtility.GetFormatMessageMethod(SharedUtility.SharedUtility.FormatMessageMethodName, Assembly.GetExecutingAssembly());
+                if (formatMethod != null)
+                {
+                    formatMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+            }
+        } // End of method FormatMessage.
+
+        #endregion
+
+        #region Public Methods
+
+        /// <summary>
+        /// Formats a HiSiliconEsmBearer12Modify.
+        /// </summary>
+        /// <param name="message">An instance of the decoded message.</param>
+        /// <param name="formatData">Formatting data to be updated with formatted message information.</param>
+        /// <param name="context">Context required for decoding messages.</param>
+        /// <returns>true if message was successfully formatted</returns>
+        public static bool FormatMessage(
+            Message message,
+            FormatData formatData,
+            TextDecoderContext context)
+        {
+            bool messageWasFormatted = false;
+
+            if (message is Messages.HiSilicon.HiSiliconEsmBearer12Modify)
+            {
+                FormatMessage((Messages.HiSilicon.HiSiliconEsmBearer12Modify)message, formatData, context);
+                messageWasFormatted = true;
+            }
+
+            return messageWasFormatted;
+        } // End of method FormatMessage.
+
+        #endregion
+    } // End of class HiSiliconEsmBearer12Modify.
+} // End of namespace NORRIRA.Decoder.Text.HiSilicon.

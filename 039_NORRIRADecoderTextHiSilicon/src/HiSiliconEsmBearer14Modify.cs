@@ -1,0 +1,48 @@
+#pragma warning disable 1591
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    
+    using Framework;
+    using Framework.Text;
+    
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Text.Internal;
+    using NORRIRA.IdentityRepository;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message((MessageIdentity) 64139)]
+    [DisplayName("ESM Bearer 14 Modify")]
+    public static class HiSiliconEsmBearer14Modify
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconEsmBearer14Modify message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo defaultFormatMessageMethodInfo =
+                    TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.HiSilicon.HiSiliconEsmBearer14Modify", Assembly.GetExecutingAssembly());
+                if (defaultFormatMessageMethodInfo != null)
+                {
+                    defaultFormatMessageMethodInfo.Invoke(null, new object[]{message, formatData, context});
+                }
+            }
+
+        }
+
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool messageFormatted = false;
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconEsmBearer14Modify hiSiliconEsmBearer14Modify = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconEsmBearer14Modify;
+            if (hiSiliconEsmBearer14Modify != null)
+            {
+                FormatMessage(hiSiliconEsmBearer14Modify, formatData, context);
+                messageFormatted = true;
+            }
+            return messageFormatted;
+        }
+    }
+}

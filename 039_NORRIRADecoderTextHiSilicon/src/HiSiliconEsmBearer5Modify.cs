@@ -1,0 +1,62 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.Decoder.Text.HiSilicon.Tables;
+    using NORRIRA.IdentityRepository;
+
+    #region MESSAGE_ESM_BEARER_5_MODIFY
+
+    /// <summary> 
+    /// HiSilicon ESM Bearer 5 Modify Formatter
+    /// </summary>
+    [DisplayName("ESM Bearer 5 Modify")]
+    [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    [MessageAttribute(MessageIdentity.HiSilicon.MESSAGE_ID_ESM_BEARER_5_MODIFY)]
+    public static class HiSiliconEsmBearer5Modify
+    {
+        /// <summary>
+        /// Format HiSiliconEsmBearer5Modify message
+        /// </summary>
+        /// <param name="message">HiSiliconEsmBearer5Modify message</param>
+        /// <param name="formatData">FormatData which keep information of format</param>
+        /// <param name="context">Text decode context</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconEsmBearer5Modify message, FormatData formatData,
+                    TextDecoderContext context)
+        {
+           if (message.TryDecodeMessage())  
+           {   
+              MethodInfo methodInfo = TextUtility.GetFormatMessageMethod(typeof(HiSiliconL3DataMessageField).Name, Assembly.GetExecutingAssembly());
+              if (methodInfo != null)  
+              {   
+                 methodInfo.Invoke(null, new object[] { message, formatData, context });
+              }
+           }
+        }
+        /// <summary>
+        /// Format message if it's type is HiSiliconEsmBearer5Modify
+        /// </summary>
+        /// <param name="message">Message</param>
+        /// <param name="formatData">FormatData which keep information of format</param>
+        /// <param name="context">Text decode context</param>
+        /// <returns>True if the message is HiSiliconEsmBearer5Modify, else false.</returns>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData,
+                    TextDecoderContext context)
+        {
+            bool isFormatted = false;
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconEsmBearer5Modify realMessage = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconEsmBearer5Modify;
+            
+            if (realMessage != null)
+            {
+                FormatMessage(realMessage, formatData, context);
+                isFormatted = true;
+            }
+            return isFormatted;
+        }
+    }
+    #endregion
+}

@@ -1,0 +1,60 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Security;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.Query;
+using NORRIRA.IdentityRepository;
+
+using DM = NORRIRA.DataModel;
+using DB = NORRIRA.Decoder.Framework.Text.Database;
+using D = System.Diagnostics;
+using G = System.Collections.Generic;
+using M = NORRIRA.Decoder.Framework.MessageIdentification;
+using R = NORRIRA.Decoder.Framework.Text.Resources;
+using SU = NORRIRA.Decoder.Text.SharedUtility;
+using SM = NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    #region EsmBearer8Release
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message(MessageIdentity.HiSiliconEsmBearer8Release)]
+    [DisplayName("ESM Bearer 8 Release")]
+    public static class HiSiliconEsmBearer8Release
+    {
+        #region Format
+
+        static void FormatMessage(Messages.HiSilicon.HiSiliconEsmBearer8Release message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                var method = TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+                if (method != null)
+                {
+                    method.Invoke(null, new object[] { message, formatData, context });
+                }
+            }
+        }
+
+        public static bool FormatMessage(DM.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool hasFormatted = false;
+            var hiSiliconEsmBearer8ReleaseMsg = message as Messages.HiSilicon.HiSiliconEsmBearer8Release;
+            if (hiSiliconEsmBearer8ReleaseMsg != null)
+            {
+                FormatMessage(hiSiliconEsmBearer8ReleaseMsg, formatData, context);
+                hasFormatted = true;
+            }
+            return hasFormatted;
+        }
+
+        #endregion
+    }
+
+    #endregion
+}

@@ -1,0 +1,44 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using NORRIRA.Decoder.Messages.HiSilicon;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    /// <summary>
+    /// GPRS Data Timeslots TTF-DL Confirmation
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [System.ComponentModel.DisplayName("GPRS Data Timeslots TTF-DL Confirmation")]
+    [Message(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconGPRSDataTimeslotsTTFDLCnf)]
+    public static class HiSiliconGPRSDataTimeslotsTTFDLCnf
+    {
+        private static void FormatMessage(global::NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGPRSDataTimeslotsTTFDLCnf message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                var formatMessageMethod = TextUtility.GetFormatMessageMethod("FormatMessage", System.Reflection.Assembly.GetExecutingAssembly());
+                if (formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+            }
+        }
+
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            var rval = false;
+
+            var theMessage = message as global::NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGPRSDataTimeslotsTTFDLCnf;
+            if (theMessage != null)
+            {
+                FormatMessage(theMessage, formatData, context);
+                rval = true;
+            }
+
+            return rval;
+        }
+    }
+}

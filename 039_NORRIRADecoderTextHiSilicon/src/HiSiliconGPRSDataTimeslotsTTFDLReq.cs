@@ -1,0 +1,55 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+	using System.ComponentModel;
+	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.Decoder.Framework.TextSchema;
+	using NORRIRA.Decoder.Framework.TimeUtilities;
+	using NORRIRA.Decoder.Messages.HiSilicon;
+	using NORRIRA.Decoder.Text;
+	using NORRIRA.Decoder.Utility;
+	using NORRIRA.IdentityRepository;
+	using System.CodeDom.Compiler;
+	using NORRIRA.Decoder.Text.SharedUtility;
+	using System.Reflection;
+	
+	[Message(MessageIdentity.HisiCommon_GprsCtxMsg_GDataTimeslotTTFDlReq)]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[DisplayName("GPRS Data Timeslots TTF-DL Request")]
+	public static class HiSiliconGPRSDataTimeslotsTTFDLReq
+	{
+		private static void FormatMessage(global::NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGPRSDataTimeslotsTTFDLReq message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+		{
+			if (message.TryDecodeMessage() == true)
+			{
+				MethodInfo MethodRef2 = TextUtility.GetFormatMessageMethod(Namespace.NORRIRA_Decoder_Sharedconfig_v1000 + "GDataTimeslotTTFDlReq", Assembly.GetExecutingAssembly());
+				if (MethodRef2 != null)
+				{
+					MethodRef2.Invoke(null, new object[] { message, formatData, context });
+				}
+				{
+					string HiSiliconGuSwitch = string.Empty;
+					HiSiliconGuSwitch = string.Format(Namespace.NORRIRA_Decoder_Sharedconfig_v1000 + "HiSiliconGuSwitch", Tables.GuSwitchTable.Lookup(message.GuSwitch));
+					formatData.AddField(Namespace.NORRIRA_Decoder_Sharedconfig_v1000 + "HiSiliconGuSwitch", HiSiliconGuSwitch);
+				}
+				formatData.AddField(Namespace.NORRIRA_Decoder_Sharedconfig_v1000 + "ReportPeriod", message.ReportPeriod);
+			}	
+		}
+		
+		#region Interface
+		
+		public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+		{
+			bool ret = false;
+			if (message is global::NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGPRSDataTimeslotsTTFDLReq derivedMessage)
+			{
+				FormatMessage(derivedMessage, formatData, context);
+				ret = true;
+			}
+			return ret;
+		}
+
+		#endregion
+		
+	}
+}

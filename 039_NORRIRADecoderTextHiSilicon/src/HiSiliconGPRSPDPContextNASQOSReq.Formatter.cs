@@ -1,0 +1,44 @@
+using System.Reflection;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.HiSilicon;
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    [DisplayName("GPRS PDP Context NAS QOS Request")]
+    [Message(Identification.HiSilicon.GPRSPDPContextNASQOSReq)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class HiSiliconGPRSPDPContextNASQOSReq
+    {
+        static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGPRSPDPContextNASQOSReq message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                // format variations
+                MethodInfo method = TextUtility.GetFormatMessageMethod("FormatMessageVariations", Assembly.GetExecutingAssembly());
+                if (method != null)
+                {
+                    method.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                // format message contents
+                formatData.AddField("Data", message.Data);
+            }
+        }
+
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGPRSPDPContextNASQOSReq specificMessage = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGPRSPDPContextNASQOSReq;
+            if (specificMessage != null)
+            {
+                FormatMessage(specificMessage, formatData, context);
+                formatted = true;
+            }
+
+            return formatted;
+        }
+    }
+}

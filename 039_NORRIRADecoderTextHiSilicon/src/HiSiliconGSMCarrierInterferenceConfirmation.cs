@@ -1,0 +1,67 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+	using System.CodeDom.Compiler;
+	using System.ComponentModel;
+	using System.Diagnostics.CodeAnalysis;
+	using System.Reflection;
+	using System.Text;
+
+	using NORRIRA.Decoder.Framework;
+	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.Decoder.Messages.HiSilicon;
+	using NORRIRA.Decoder.Text.HiSilicon.Tables;
+	using NORRIRA.Decoder.Text.L3Eps;
+	using NORRIRA.Decoder.Text.SharedUtility;
+	using NORRIRA.Decoder.Text.SharedUtility.Tables;
+	using NORRIRA.IdentityRepository;
+
+	/// <summary>
+	/// Decoder for HiSilicon.HiSiliconGSMCarrierInterferenceConfirmation messages.
+	/// </summary>
+	[Message((MessageIdentity)64608)]
+	[DisplayName( "GSM Carrier Interference Confirmation" )]
+	[GeneratedCode( "EMPSL", "2.0 (C#.NET)" )]
+	public static class HiSiliconGSMCarrierInterferenceConfirmation
+	{
+		/// <summary>
+		/// Formats the message into the given FormatData.
+		/// </summary>
+		/// <param name="message">Message object to format.</param>
+		/// <param name="formatData">FormatData object to populate with message information.</param>
+		/// <param name="context">TextDecoderContext instance with context data.</param>
+		private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGSMCarrierInterferenceConfirmation message, FormatData formatData, TextDecoderContext context)
+		{
+			// Check for child message formatting method and call if it exists.
+			if (message.TryDecodeMessage())
+			{
+				MethodInfo formatMethodInfo = TextUtility.GetFormatMessageMethod(DecodedMessage.FormatMessageMethod, Assembly.GetExecutingAssembly());
+				if (formatMethodInfo != null)
+				{
+					formatMethodInfo.Invoke(null, new object[] { message, formatData, context } );
+				}
+			}
+		}
+
+		/// <summary>
+		/// Checks if the given message is a HiSilicon.HiSiliconGSMCarrierInterferenceConfirmation and, if so, passes the message to FormatMessage for formatting.
+		/// </summary>
+		/// <param name="message">Message object to format.</param>
+		/// <param name="formatData">FormatData object to populate with message information.</param>
+		/// <param name="context">TextDecoderContext instance with context data.</param>
+		/// <returns>Returns true if formatting was succesful; Otherwise, false.</returns>
+		public static bool FormatMessage(DataModel.Message message, FormatData formatData, TextDecoderContext context)
+		{
+			bool retVal = false;
+			NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGSMCarrierInterferenceConfirmation realMessage = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGSMCarrierInterferenceConfirmation;
+			
+			if (realMessage != null)
+			{
+				FormatMessage(realMessage, formatData, context);
+				retVal = true;
+			}
+
+			return retVal;
+		}
+	}
+}

@@ -1,0 +1,60 @@
+namespace NORRIRA.Decoder.Text.HiSilicon {
+    using System.Text;
+    using Framework;
+    using Framework.MessageIdentification;
+    using Framework.Text;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.Decoder.Text.HiSilicon.Tables;
+    
+    
+    // Source Id: 64607
+    /// <summary>
+    /// GSM Carrier Interference Request
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    [System.ComponentModel.DisplayNameAttribute("GSM Carrier Interference Request")]
+    [MessageAttribute(((NORRIRA.IdentityRepository.MessageIdentity)(64607)))]
+    public static class HiSiliconGSMCarrierInterferenceRequest {
+        
+        /// <summary>
+        /// Format the message as normal text.
+        /// </summary>
+        /// <remarks>
+        /// The TextDecoder will delegate to this method both normal messages and hard broken 
+        /// message of the given message identity.
+        /// </remarks>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGSMCarrierInterferenceRequest message, FormatData formatData, TextDecoderContext context) {
+            if ((message.TryDecodeMessage() == true)) {
+                System.Reflection.MethodInfo formatMessageMethod = Framework.Text.TextUtility.GetFormatMessageMethod("NormalizedHiSiliconWasCellChgCnf", System.Reflection.Assembly.GetExecutingAssembly());
+                if ((formatMessageMethod != null)) {
+                    formatMessageMethod.Invoke(null, new object[] {
+                            message,
+                            formatData,
+                            context});
+                }
+                // Scalar FLAG field GuSwitch
+                string scalarFormatted = string.Empty;
+                scalarFormatted = string.Format("0x{0:X4}", NORRIRA.Decoder.Text.HiSilicon.Tables.GuSwitchTable.Lookup(message.GuSwitch));
+                formatData.AddField("GuSwitch", scalarFormatted);
+                // Scalar Primitive UINT field ReportPeriod
+                formatData.AddField("HiSilicon.Message.ReportPeriod", message.ReportPeriod);
+            }
+        }
+        
+        /// <summary>
+        /// Format the message as normal text.
+        /// </summary>
+        /// <returns>True if the message was successfully formatted, false otherwise.</returns>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context) {
+            bool formatted = false;
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGSMCarrierInterferenceRequest messageX = (message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGSMCarrierInterferenceRequest);
+            if ((messageX == null)) {
+                return formatted;
+            }
+            FormatMessage(messageX, formatData, context);
+            formatted = true;
+            return formatted;
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Linq;
+using System.Text;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.HiSilicon;
+using System.Reflection;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Text.Internal;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    /// <summary>
+    /// Message formatter class for HiSiliconGuGprsLineChartTtfConfirmation. This class is excluded from source analysis.
+    /// </summary>
+    [DisplayName("GPRS Line Chart TTF Confirmation")]
+    [MessageAttribute(MessageIdentity.HiSiliconGsGprsLineChartTtfConfirmation)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class HiSiliconGuGprsLineChartTtfConfirmation
+    {
+        /// <summary>
+        /// Text formatting method for HiSiliconGuGprsLineChartTtfConfirmation.
+        /// </summary>
+        /// <param name="message">Message to format.</param>
+        /// <param name="formatData">Data structure to hold formatted message data.</param>
+        /// <param name="context">Context for text decoding.</param>
+        private static void FormatMessage(Messages.HiSilicon.HiSiliconGuGprsLineChartTtfConfirmation message, FormatData formatData, TextDecoderContext context)
+        {
+            // check if the message is decoded. If decoded successfully, proceed with Text Decoding otherwise exit.
+            if (message.TryDecodeMessage())
+            {
+                // Call MessgeProperties formatting
+                MethodInfo formatMessageHeaderMethod = TextUtility.GetFormatMessageMethod("MessageProperties", Assembly.GetExecutingAssembly());
+                if (formatMessageHeaderMethod != null)
+                {
+                    formatMessageHeaderMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+            }
+        }
+
+        /// <summary>
+        /// Text formatting method for HiSiliconGuGprsLineChartTtfConfirmation.
+        /// </summary>
+        /// <param name="message">Message to format.</param>
+        /// <param name="formatData">Data structure to hold formatted message data.</param>
+        /// <param name="context">Context for text decoding.</param>
+        /// <returns>True if decoding was done successfully, false otherwise.</returns>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool retVal = false;
+            Messages.HiSilicon.HiSiliconGuGprsLineChartTtfConfirmation msg = message as Messages.HiSilicon.HiSiliconGuGprsLineChartTtfConfirmation;
+            if (msg != null)
+            {
+                FormatMessage(msg, formatData, context);
+                retVal = true;
+            }
+
+            return retVal;
+        }
+    }
+}

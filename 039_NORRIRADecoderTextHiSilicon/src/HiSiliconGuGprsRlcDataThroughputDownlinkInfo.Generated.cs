@@ -1,0 +1,69 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System;
+    using System.Reflection;
+    using System.Text;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.IdentityRepository;
+    
+    /// <summary>
+    /// This class represents the EMPS Message "GPRS RLC Data Throughput Downlink Info"
+    /// </summary>
+    /// <remarks>Message Version 7227.1 the 01-Aug-2016</remarks>
+    /// <that_cares>General Formatter Class
+    /// ===========================
+    /// Abstract:
+    /// --------
+    /// 
+    /// 	 GPRS RLC Data Throughput Downlink Info
+    /// 
+    /// Description:
+    /// -------
+    /// 
+    /// 	html\p1431.htm
+    /// </that_cares>
+    [MessageAttribute(MessageIdentity.HiSiliconGuGprsRlcDataThroughputDownlinkInfo), System.ComponentModel.DisplayName("GPRS RLC Data Throughput Downlink Info"), System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class HiSiliconGuGprsRlcDataThroughputDownlinkInfo
+    {
+        /// <summary>
+        /// Formats the <see cref="NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuGprsRlcDataThroughputDownlinkInfo"/> and its encapsulated data.
+        /// Computes and appends the formatted string representation of this message using the specified format string and format provider 
+        /// to the associated <see cref="FormatData"/>.
+        /// </summary>
+        /// <param name="message">The associated <see cref="NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuGprsRlcDataThroughputDownlinkInfo"/>.</param>
+        /// <param name="formatData">AddField the formatted representation of this <see cref="NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuGprsRlcDataThroughputDownlinkInfo"/>
+        /// instance based on the format specification is to be appended.</param>
+        /// <param name="context">The <see cref="TextDecoderContext"/> associated with the <see cref="NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuGprsRlcDataThroughputDownlinkInfo"/>.</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuGprsRlcDataThroughputDownlinkInfo message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage() == true)
+            {
+                System.Reflection.MethodInfo formatIeMethod = TextUtility.GetFormatMessageMethod("FormatIE", Assembly.GetExecutingAssembly());
+
+                if (formatIeMethod != null)
+                {
+                    formatIeMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+                formatData.BeginIE("RLCDataThroughput", IeGprsDataThroughput.GetValueText(message.DataThroughput));
+                {
+                    IeGprsDataThroughput.FormatIE(message.DataThroughput, formatData, context);
+                }
+                formatData.EndIE();
+            }
+        }
+
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuGprsRlcDataThroughputDownlinkInfo decodedMessage = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuGprsRlcDataThroughputDownlinkInfo;
+            if (decodedMessage != null)
+            {
+                NORRIRA.Decoder.Text.HiSilicon.HiSiliconGuGprsRlcDataThroughputDownlinkInfo.FormatMessage(decodedMessage, formatData, context);
+                formatted = true;
+            }
+            return formatted;
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System.Reflection;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.HiSilicon;
+using NORRIRA.Decoder.Text.HiSilicon.Tables;
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+	[DisplayName("GPRS RLC Data Throughput Downlink Request")]
+	[Message(Identification.HiSilicon.GuGprsRlcDataThroughputDownlinkRequest)]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class HiSiliconGuGprsRlcDataThroughputDownlinkRequest
+	{
+		static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuGprsRlcDataThroughputDownlinkRequest message, FormatData formatData, TextDecoderContext context)
+		{
+			if (message.TryDecodeMessage())
+			{
+				// format variations
+				MethodInfo method = TextUtility.GetFormatMessageMethod("FormatMessageVariations", Assembly.GetExecutingAssembly());
+				if (method != null)
+				{
+					method.Invoke(null, new object[] { message, formatData, context });
+				}
+
+				// format message contents
+				string fieldValue = string.Empty;
+				fieldValue = string.Format("{0}", GuSwitchTable.Lookup(message.GuSwitch));
+				formatData.AddField("GuSwitch", fieldValue);
+				formatData.AddField("ReportPeriod", message.ReportPeriod);
+			}
+		}
+
+		public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+		{
+			bool formatted = false;
+
+			NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuGprsRlcDataThroughputDownlinkRequest specificMessage = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuGprsRlcDataThroughputDownlinkRequest;
+			if (specificMessage != null)
+			{
+				FormatMessage(specificMessage, formatData, context);
+				formatted = true;
+			}
+
+			return formatted;
+		}
+	}
+}

@@ -1,0 +1,52 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using System.Text;
+    using System.Xml.Serialization;
+    using NORRIRA.Business;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Framework.Text.Validation;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.Decoder.Text.HiSilicon.Properties;
+    using NORRIRA.Decoder.Text.HiSilicon.Tables;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Validation;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message(MessageIdentity.HiGuGprsRlcDataThroughputUplinkConfirmation64545)]
+    [DisplayName("GPRS RLC Data Throughput Uplink Confirmation")]
+    public static class HiSiliconGuGprsRlcDataThroughputUplinkConfirmation
+    {
+
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuGprsRlcDataThroughputUplinkConfirmation message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo method = TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+
+                if (null != method)
+                {
+                    method.Invoke(null, new object[] { message, formatData, context });
+                }
+            }
+        }
+
+        public static Boolean FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            Boolean ret = false;
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuGprsRlcDataThroughputUplinkConfirmation msg = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuGprsRlcDataThroughputUplinkConfirmation;
+
+            if (msg != null)
+            {
+                FormatMessage(msg, formatData, context);
+                ret = true;
+            }
+
+            return ret;
+        }
+    }
+}

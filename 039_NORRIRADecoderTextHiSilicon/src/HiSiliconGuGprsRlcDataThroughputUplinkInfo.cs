@@ -1,0 +1,56 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using System.Text;
+    using System.Xml.Serialization;
+    using NORRIRA.Business;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Framework.Text.Validation;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.Decoder.Text.HiSilicon.Properties;
+    using NORRIRA.Decoder.Text.HiSilicon.Tables;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Validation;
+    
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message(MessageIdentity.HiGuGprsRlcDataThroughputUplinkInfo64546)]
+    [DisplayName("GPRS RLC Data Throughput Uplink Info")]
+    public static partial class HiSiliconGuGprsRlcDataThroughputUplinkInfo
+    {
+
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuGprsRlcDataThroughputUplinkInfo message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo method = TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+
+                if (null != method)
+                {
+                    method.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                formatData.BeginIE(HiSiliconGuGprsRlcDataThroughputUplinkInfo.msgDatathroughput, IeGprsDataThroughput.GetValueText(message.DataThroughput));
+                IeGprsDataThroughput.FormatIE(message.DataThroughput, formatData, context);
+                formatData.EndIE();
+            }
+        }
+
+        public static Boolean FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            Boolean ret = false;
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuGprsRlcDataThroughputUplinkInfo msg = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuGprsRlcDataThroughputUplinkInfo;
+
+            if (msg != null)
+            {
+                FormatMessage(msg, formatData, context);
+                ret = true;
+            }
+
+            return ret;
+        }
+    }
+}

@@ -1,0 +1,85 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    #region Using Directives
+
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.Business;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.Decoder.Text.HiSilicon.Tables;
+    using NORRIRA.Decoder.Text.SharedUtility;
+
+    #endregion
+
+    /// <summary>
+    ///  String Represenation of the message Radio Parameter Request.
+    /// </summary>
+    /// <remarks>
+    /// Message Description
+    ///   <p/>
+    ///   This Message is sent from Protocol Stack to HiLog To start/stop the 
+    ///   GU Radio Parameter Request.
+    /// </remarks>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [MessageAttribute(HiSiliconMessageIdentity.GuRadioParameterReq)]
+    [DisplayName("Radio Parameter Request")]
+    public static class HiSiliconGuRadioParameterReq
+    {
+
+        #region Public Methods
+
+        /// <summary>
+        /// Generates the String Representation for message Radio Parameter Request.
+        /// </summary>
+        /// <param name="message"> Message object defining the message to be decoded </param>
+        /// <param name="formatData"> FormatData object defining the text format to be followed </param>
+        /// <param name="context"> context object defining the context in which the message is decoded </param>
+        /// <remarks>
+        /// Please refer document NORRIRA_MessageSpec_TP.03251.15.00.231
+        /// </remarks>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuRadioParameterReq message, FormatData formatData, TextDecoderContext context)
+        {
+            if (!message.TryDecodeMessage())
+            {
+                return;
+            }
+
+            MethodInfo FormatMessageMethod = TextUtility.GetFormatMessageMethod("IeUint_16", Assembly.GetExecutingAssembly());
+            if (FormatMessageMethod != null)
+            {
+                FormatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+            }
+
+            formatData.AddField("GUSWITCH", string.Format("{0}", GuSwitchTable.Lookup(message.GuSwitch)));
+            formatData.AddField("REPORTPERIOD", message.ReportPeriod);
+        }
+
+        /// <summary>
+        /// Attempts to Generates the String Representation for message Radio Parameter Request.
+        /// </summary>
+        /// <param name="formatData"> FormatData object defining the text format to be followed </param>
+        /// <param name="context"> context object defining the context in which the message is decoded </param>
+        /// <returns>
+        /// true if message could be decoded and false if unable to decode message
+        /// </returns>
+        /// <remarks>
+        /// Please refer document NORRIRA_MessageSpec_TP.03251.15.00.231
+        /// </remarks>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool isDecoded = false;
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuRadioParameterReq candidateMsg = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuRadioParameterReq;
+            if (null != candidateMsg)
+            {
+                FormatMessage(candidateMsg, formatData, context);
+                isDecoded = true;
+            }
+
+            return isDecoded;
+        }
+        #endregion Public Methods
+    }
+}

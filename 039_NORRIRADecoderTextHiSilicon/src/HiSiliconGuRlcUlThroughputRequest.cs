@@ -1,0 +1,65 @@
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using System.Linq;
+using System.Text;
+
+#region Using directives
+
+using NORRIRA.IdentityRepository;
+using System.ComponentModel;
+using System.Reflection;
+using NORRIRA.Decoder.Text.HiSilicon.Tables;
+using System.CodeDom.Compiler;
+
+using NORRIRA.Decoder.Messages.HiSilicon;
+using NORRIRA.DataModel;
+
+#endregion
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    ///<summary>
+    /// Decoder for HiSilicon message 'GuRlcUlThroughputRequest'
+    ///</summary>
+    ///<remarks>
+    /// Description: GU RLC上行吞吐量请求
+    ///</remarks>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName(@"RLC Uplink Throughput Request")]
+    [MessageAttribute(MessageIdentity.HiSiliconGuRlcUlThroughputRequest)]
+    public static class HiSiliconGuRlcUlThroughputRequest
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuRlcUlThroughputRequest message, FormatData formatData, TextDecoderContext context)
+        {
+			if (message.TryDecodeMessage())
+            {
+				var formatMessageMethod = TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+                if (formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+				
+                string valueText;
+				
+				valueText = string.Empty;
+				valueText = string.Format("{0}", GuSwitchTable.Lookup(message.GuSwitch));
+				formatData.AddField("GuSwitch", valueText);
+				
+				formatData.AddField("ReportPeriod", string.Format("{0} ms", message.ReportPeriod));
+			}
+		}
+
+		public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+		{
+			bool result = false;
+			NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuRlcUlThroughputRequest messageInstance = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuRlcUlThroughputRequest;
+            if (messageInstance != null)
+            {
+                FormatMessage(messageInstance, formatData, context);
+                
+                result = true;          
+            }
+			return result;
+		}
+	} // HiSiliconGuRlcUlThroughputRequest
+} //NORRIRA.Decoder.Text.HiSilicon

@@ -1,0 +1,75 @@
+using System.Text;
+using System.Reflection;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.L3;
+using NORRIRA.Decoder.Text.L3Eps;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.IdentityRepository;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Text.HiSilicon.Tables;
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    [Message(MessageIdentity.HiSilicon.GuWasOtaRequest)]
+    [DisplayName("WCDMA Access Stratum Over-the-Air Request")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class HiSiliconGuWasOtaRequest
+    {
+        #region Private Methods
+
+        /// <summary>
+        /// Formats a HiSiliconGuWasOtaRequest.
+        /// </summary>
+        /// <param name="message">An instance of the decoded message.</param>
+        /// <param name="formatData">Formatting data to be updated with formatted message information.</param>
+        /// <param name="context">Context required for decoding messages.</param>
+        private static void FormatMessage(
+            Messages.HiSilicon.HiSiliconGuWasOtaRequest message,
+            FormatData formatData,
+            TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMethod = TextUtility.GetFormatMessageMethod(SharedUtility.SharedUtility.FormatMessageMethodName, Assembly.GetExecutingAssembly());
+                if (formatMethod != null)
+                {
+                    formatMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                string gUSwitch = string.Format(L3Strings.GuSwitchFormat, GuSwitchTable.Lookup(message.GuSwitch));
+                formatData.AddField(L3Strings.GuSwitchField, gUSwitch);
+            }
+        } // End of method FormatMessage.
+
+        #endregion
+
+        #region Public Methods
+
+        /// <summary>
+        /// Formats a HiSiliconGuWasOtaRequest.
+        /// </summary>
+        /// <param name="message">An instance of the decoded message.</param>
+        /// <param name="formatData">Formatting data to be updated with formatted message information.</param>
+        /// <param name="context">Context required for decoding messages.</param>
+        /// <returns>true if message was successfully formatted</returns>
+        public static bool FormatMessage(
+            Message message,
+            FormatData formatData,
+            TextDecoderContext context)
+        {
+            bool messageWasFormatted = false;
+
+            if (message is Messages.HiSilicon.HiSiliconGuWasOtaRequest)
+            {
+                FormatMessage((Messages.HiSilicon.HiSiliconGuWasOtaRequest)message, formatData, context);
+                messageWasFormatted = true;
+            }
+
+            return messageWasFormatted;
+        } // End of method FormatMessage.
+
+        #endregion
+    } // End of class HiSiliconGuWasOtaRequest.
+} // End of namespace NORRIRA.Decoder.Text.HiSilicon.

@@ -1,0 +1,51 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+	using System.CodeDom.Compiler;
+	using System.ComponentModel;
+	using System.Reflection;
+	using NORRIRA.BusinessLayer;
+	using NORRIRA.DataModel.Decoder;
+	using NORRIRA.DataModel.Log;
+	using NORRIRA.DataModel.Measurement;
+	using NORRIRA.DataModel.Measurement.Information;
+	using NORRIRA.DataModel.Messaging;
+	using NORRIRA.Decoder.Framework.Diagnostics;
+	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.Decoder.Framework.Text.SharedUtility;
+	using NORRIRA.Decoder.Messages;
+	using NORRIRA.Decoder.Messages.SharedUtility;
+	using NORRIRA.Decoder.Text.SharedUtility;
+	using NORRIRA.IdentityRepository;
+	using NORRIRA.SDK.DataModel.Decoder;
+
+	[Message(MessageIdentity.HiSiliconInterlayerCellMeasurementResult)]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[DisplayName("Interlayer Cell Measurement Result")]
+	public static class HiSiliconInterlayerCellMeasurementResult
+	{
+		private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconInterlayerCellMeasurementResult message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+		{
+			if (message.TryDecodeMessage())
+			{
+				MethodInfo formatMessageMethod = NORRIRA.Decoder.Framework.Text.TextUtility.GetFormatMessageMethod("SimpleGlobalDecoder", Assembly.GetExecutingAssembly());
+				if (formatMessageMethod != null)
+					formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+				IeCellMeasurementInformation.FormatIE(message.Contents, formatData, context);
+			}
+		}
+
+		public static bool FormatMessage(NORRIRA.DataModel.Message message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+		{
+			bool handled = false;
+
+			if (message is NORRIRA.Decoder.Messages.HiSilicon.HiSiliconInterlayerCellMeasurementResult)
+			{
+				FormatMessage((NORRIRA.Decoder.Messages.HiSilicon.HiSiliconInterlayerCellMeasurementResult)message, formatData, context);
+				handled = true;
+			}
+
+			return handled;
+		}
+	}
+}

@@ -1,0 +1,58 @@
+using System.Reflection;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.HiSilicon;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    [Message(MessageIdentity.HiSiliconInterlayerLteMasterTdscdmaCellMeasurementInformation)]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [System.ComponentModel.DisplayName("Interlayer LTE Master TD-SCDMA Cell Measurement")]
+    public static class HiSiliconInterlayerLteMasterTdscdmaCellMeasurementInformation
+    {
+        /// <summary>
+        /// Format the HiSilicon Inter-RAT TD-SCDMA Cell Measurement Information into the supplied format data
+        /// </summary>
+        /// <param name="message">The HiSilicon Inter-RAT TD-SCDMA Cell Measurement Information to format</param>
+        /// <param name="formatData">Format Data to be filled with formatted Message</param>
+        /// <param name="context">Context of text decoder</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconInterlayerLteMasterTdscdmaCellMeasurementInformation message,
+                                          FormatData formatData,
+                                          TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo msgFormatter = TextUtility.GetFormatMessageMethod(message.Meta.Name, Assembly.GetExecutingAssembly());
+                if (msgFormatter != null)
+                {
+                    msgFormatter.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                IeInterlayerLteMasterTdscdmaCellMeasurementInformation.FormatIE(message.Contents, formatData, context);
+            }
+        }
+
+        /// <summary>
+        /// Format the supplied message
+        /// </summary>
+        /// <param name="message">The message to format</param>
+        /// <param name="formatData">Format Data to be filled with formatted Message</param>
+        /// <param name="context">Context of text decoder</param>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message,
+                                         FormatData formatData,
+                                         TextDecoderContext context)
+        {
+            bool bIsDecoded = false;
+
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconInterlayerLteMasterTdscdmaCellMeasurementInformation msg = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconInterlayerLteMasterTdscdmaCellMeasurementInformation;
+            if (null != msg)
+            {
+                FormatMessage(msg, formatData, context);
+                bIsDecoded = true;
+            }
+
+            return bIsDecoded;
+        }
+    }
+}

@@ -1,0 +1,55 @@
+#pragma warning disable 0105
+using System.Reflection;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.PerFormat;
+using NORRIRA.Decoder.Messages.HiSilicon;
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    /// <summary>
+    /// L2 HO MAC TX Preamble.
+    /// 
+    /// Hand-over L1 info
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("L2 HO MAC TX Preamble")]
+    [Message((MessageIdentity) 64181)]
+    public static class HiSiliconL2HoMacTxPreamble
+    {
+
+        private static void FormatMessage(Messages.HiSilicon.HiSiliconL2HoMacTxPreamble message, FormatData formatData, TextDecoderContext context)
+        {
+            // decode the message if necessary
+            if (message.TryDecodeMessage())
+            {
+                // format custom message if applicable
+                MethodInfo formatMessage = message.GetType().GetFormatMessageMethod(Assembly.GetExecutingAssembly());
+                if (formatMessage != null)
+                    formatMessage.Invoke(null, new object[] { message, formatData, context });
+            }
+        }
+        
+        /// <summary>
+        /// Format the specified message into the output file.
+        /// </summary>
+        /// <param name="message">The message to format.</param>
+        /// <param name="formatData">The output text stream.</param>
+        /// <param name="context">The message context information.</param>
+        /// <returns>true if message was formatted, otherwise false.</returns>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool isFormatted = false;
+            Messages.HiSilicon.HiSiliconL2HoMacTxPreamble derivedMessage = message as Messages.HiSilicon.HiSiliconL2HoMacTxPreamble;
+            if (derivedMessage != null)
+            {
+                FormatMessage(derivedMessage, formatData, context);
+                isFormatted = true;
+            }
+            return isFormatted;
+        }
+    }
+}

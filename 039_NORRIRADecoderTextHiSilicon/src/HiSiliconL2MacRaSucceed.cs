@@ -1,0 +1,65 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.Business.Analysis;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework.Analysis;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>
+    /// Text decoder for L2 MAC Random Access Success
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [MessageAttribute(MessageIdentity.HiSiliconL2MacRaSucceed)]
+    [DisplayName("L2 MAC Random Access Success")]
+    public static class HiSiliconL2MacRaSucceed
+    {
+        #region Private methods
+        /// <summary>
+        /// Formats the message.
+        /// </summary>
+        /// <param name="message">The message.</param>
+        /// <param name="formatData">The format data.</param>
+        /// <param name="context">The context.</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconL2MacRaSucceed message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo baseFormatMessageMethod = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.HiSilicon", Assembly.GetExecutingAssembly());
+
+                if (baseFormatMessageMethod != null)
+                {
+                    baseFormatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+            }
+        }
+        #endregion
+
+        #region Public methods
+        /// <summary>
+        /// Formats the message in to string.
+        /// </summary>
+        /// <param name="message">The message.</param>
+        /// <param name="formatData">The format data.</param>
+        /// <param name="context">The context.</param>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool isMessageFormatted = false;
+
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconL2MacRaSucceed requestedMessage = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconL2MacRaSucceed;
+            
+            if (requestedMessage != null)
+            {
+                FormatMessage(requestedMessage, formatData, context);
+                isMessageFormatted = true;
+            }
+
+            return isMessageFormatted;
+        }
+        #endregion
+    }
+}

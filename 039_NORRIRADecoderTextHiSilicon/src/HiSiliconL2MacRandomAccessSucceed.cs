@@ -1,0 +1,58 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System;
+    using System.Reflection;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>
+    /// Message L2 MAC Random Access Success
+    /// </summary>
+    [global::System.ComponentModel.DisplayName("L2 MAC Random Access Success")]
+    [global::System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [MessageAttribute(MessageIdentity.HiSiliconL2MacRandomAccessSucceed)]
+    public static class HiSiliconL2MacRandomAccessSucceed
+    {
+        #region Private Methods
+
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconL2MacRandomAccessSucceed message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                System.Reflection.MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("0x5723", System.Reflection.Assembly.GetExecutingAssembly());
+                if (formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+            }
+        }
+
+        #endregion
+
+        #region Public Methods
+
+        /// <summary>
+        /// Format the given message.
+        /// </summary>
+        /// <param name="message">The messsage to be formatted.</param>
+        /// <param name="formatData">The format data to storing message.</param>
+        /// <param name="context">The text decoder context.</param>
+        /// <returns>Whether the formatting is successfull or not.</returns>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool ret = false;
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconL2MacRandomAccessSucceed decodedMessage = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconL2MacRandomAccessSucceed;
+            if (decodedMessage != null)
+            {
+                FormatMessage(decodedMessage, formatData, context);
+                ret = true;
+            }
+            return ret;
+        }
+
+        #endregion
+    }
+}

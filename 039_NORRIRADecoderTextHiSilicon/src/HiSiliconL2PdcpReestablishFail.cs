@@ -1,0 +1,73 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System.Text;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using IdentityRepository;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using System.Reflection;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    /// <summary>
+    /// Class for formatting the HiSiliconL2PdcpReestablishFail
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("L2 PDCP Reestablish Fail")]
+    [Decoder.Framework.Text.Message(MessageIdentity.HiSilicon_L2_PDCP_REESTABLISH_FAIL)]
+    public static class HiSiliconL2PdcpReestablishFail
+    {
+        /// <summary>
+        /// Formats message HiSiliconL2PdcpReestablishFail into text.
+        /// </summary>
+        /// <param name="message">
+        /// The message to format.
+        /// </param>
+        /// <param name="formatData">
+        /// Formatted data handler.
+        /// </param>
+        /// <param name="context">
+        /// Text decoder context.
+        /// </param>
+        private static void FormatMessage(global::NORRIRA.Decoder.Messages.HiSilicon.HiSiliconL2PdcpReestablishFail message, FormatData formatData, Decoder.Framework.Text.TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+				MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod(MessageFieldNames.Utility, Assembly.GetExecutingAssembly());
+				if (formatMessageMethod != null)
+				{
+					formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+				}
+			}
+        }
+
+        /// <summary>
+        /// Format message.
+        /// </summary>
+        /// <param name="message">
+        /// Decoded message.
+        /// </param>
+        /// <param name="formatData">
+        /// Formatted data handler.
+        /// </param>
+        /// <param name="context">
+        /// Text decoder context.
+        /// </param>
+        /// <returns>
+        /// True if message was formatted, otherwise false.
+        /// </returns>
+        public static bool FormatMessage(Message message, FormatData formatData, Decoder.Framework.Text.TextDecoderContext context)
+        {
+            var isDecoded = false;
+            var typedMessage = message as global::NORRIRA.Decoder.Messages.HiSilicon.HiSiliconL2PdcpReestablishFail;
+            if (typedMessage != null)
+            {
+                FormatMessage(typedMessage, formatData, context);
+                isDecoded = true;
+            }
+
+            return isDecoded;
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using IdentityRepository = NORRIRA.IdentityRepository;
+
+
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+	/// <summary>
+	/// Provides text output formatting services for the L2 RLC PDU LI Error message.
+	/// </summary>
+	[DisplayName("L2 RLC PDU LI Error")]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[Message(IdentityRepository.HiSilicon.MessageIdentity.L2RlcPduLiError)]
+	public static class HiSiliconL2RlcPduLiError
+	{
+		/// <summary>
+		/// Formats the output for the L2 RLC PDU LI Error message.
+		/// </summary>
+		private static void FormatMessage(Messages.HiSilicon.HiSiliconL2RlcPduLiError message, FormatData formatData, TextDecoderContext context)
+		{
+			if (message.TryDecodeMessage())
+			{
+				var customMethod = TextUtility.GetFormatMessageMethod("FormatMessage_Custom", System.Reflection.Assembly.GetExecutingAssembly());
+				if (customMethod != null)
+					customMethod.Invoke(null, new object[] { message, formatData, context });
+			}
+		}
+
+		/// <summary>
+		/// Sets text output fields for a NORRIRA 3.6C L2 RLC PDU LI Error message.
+		/// </summary>
+		/// <param name="message">The message being formatted to text.</param>
+		/// <param name="formatData">The format data where the formatted text should be output.</param>
+		/// <param name="context">The text decoder context.</param>
+		/// <returns>'true' if the message was successfully formatted.</returns>
+		public static bool FormatMessage(DataModel.Message message, FormatData formatData, TextDecoderContext context)
+		{
+			bool isFormatted = false;
+			Messages.HiSilicon.HiSiliconL2RlcPduLiError _message = message as Messages.HiSilicon.HiSiliconL2RlcPduLiError;
+			if (_message != null)
+			{
+				FormatMessage(_message, formatData, context);
+				isFormatted = true;
+			}
+			return isFormatted;
+		}
+	}
+}

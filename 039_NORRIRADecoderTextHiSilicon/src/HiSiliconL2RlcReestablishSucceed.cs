@@ -1,0 +1,61 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.Decoder.Text.HiSilicon;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using NORRIRA.Decoder.Text.SharedUtility.Lte.Rrc;
+    using NORRIRA.Decoder.Text.SharedUtility.Vendor.Hisilicon.Utility;
+    using NORRIRA.Decoder.Text.SharedUtility.Lte.Vendor.HiSilicon;
+    using NORRIRA.Decoder.Text.SharedUtility.Utility;
+    using NORRIRA.Decoder.Framework.Helpers;
+    using NORRIRA.IdentityRepository;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message(MessageIdentity.HiSiliconL2RlcReestablishSucceed)]
+    [DisplayName("L2 RLC Reestablish Success")]
+    public static class HiSiliconL2RlcReestablishSucceed
+    {
+        /// <summary>
+        /// Formats the specified HiSiliconL2RlcReestablishSucceed Message
+        /// </summary>
+        /// <param name="message">HiSilicon L2 Rlc Reestablish Succeed message to be formatted.</param>
+        /// <param name="formatData">Format data</param>
+        /// <param name="context">Decoder context.</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconL2RlcReestablishSucceed message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod(@"VzFhgz5KZmt/nf8oZ3T5vwN57bSN7RtSTj5T1fifh9oU7M7tOamR""LVam9l0Lzbkw/3IQAHcaJW+y1/sq5G69r3pfwPzPHCmNSVaWt0HBw=", Assembly.GetExecutingAssembly());
+                if (formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+            }
+        }
+
+        /// <summary>
+        /// Formats the specified Hisilicon L2 Rlc Reestablish Success Message.
+        /// </summary>
+        /// <param name="message">Hisilicon L2 Rlc Reestablish Success message.</param>
+        /// <param name="formatData">Format data</param>
+        /// <param name="context">Decoder context.</param>
+        /// <returns>True if the given message is processed.</returns>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool messageProcessed = false;
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconL2RlcReestablishSucceed currentMessage = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconL2RlcReestablishSucceed;
+            if (currentMessage != null)
+            {
+                FormatMessage(currentMessage, formatData, context);
+                messageProcessed = true;
+            }
+
+            return messageProcessed;
+        }
+    }
+}

@@ -1,0 +1,69 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.Decoder.Text.HiSilicon;
+    using NORRIRA.Decoder.Text.HiSilicon.Tables;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using NORRIRA.Decoder.Text.SharedUtility.GSM;
+    using NORRIRA.Decoder.Text.SharedUtility.Lte;
+    using NORRIRA.Decoder.Text.SharedUtility.Lte.Nas;
+    using NORRIRA.Decoder.Text.SharedUtility.Lte.Rrc;
+    using NORRIRA.Decoder.Text.SharedUtility.Lte.Sync;
+    using NORRIRA.Decoder.Text.SharedUtility.Lte.Vendor.HiSilicon;
+    using NORRIRA.Decoder.Text.SharedUtility.Tree;
+    using NORRIRA.Decoder.Text.SharedUtility.Umts;
+    using NORRIRA.IdentityRepository;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("Automatic Frequency Control Information")]
+    [Message(MessageIdentity.HiSiliconLteAutomaticFrequencyControlInformation)]
+    public static class HiSiliconLteAutomaticFrequencyControlInformation
+    {
+        /// <summary>
+        /// Formats the specified HiSiliconLteAutomaticFrequencyControlInformation Message
+        /// </summary>
+        /// <param name="message">HiSilicon Lte Automatic Frequency Control Information message to be formatted.</param>
+        /// <param name="formatData">Format data</param>
+        /// <param name="context">Decoder context.</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconLteAutomaticFrequencyControlInformation message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod(@"VzFhgz5KZmt/nf8oZ3T5vwN57bSN7RtSTj5T1fifh9oU7M7tOamR""LVam9l0Lzbkw/3IQAHcaJW+y1/sq5G69r3pfwPzPHCmNSVaWt0HBw=", Assembly.GetExecutingAssembly());
+                if (formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                IeAfcReportInformation.FormatIE(message.AfcReportInformation, formatData, context);
+            }
+        }
+
+        /// <summary>
+        /// Formats the specified Hisilicon Lte Automatic Frequency Control Information Message.
+        /// </summary>
+        /// <param name="message">Hisilicon Lte Automatic Frequency Control Information message.</param>
+        /// <param name="formatData">Format data</param>
+        /// <param name="context">Decoder context.</param>
+        /// <returns>True if the given message is processed.</returns>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool messageProcessed = false;
+
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconLteAutomaticFrequencyControlInformation currentMessage = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconLteAutomaticFrequencyControlInformation;
+
+            if (currentMessage != null)
+            {
+                FormatMessage(currentMessage, formatData, context);
+                messageProcessed = true;
+            }
+
+            return messageProcessed;
+        }
+    }
+}

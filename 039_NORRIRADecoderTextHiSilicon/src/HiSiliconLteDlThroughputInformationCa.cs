@@ -1,0 +1,58 @@
+using System.Reflection;
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>Decoder for HiSiliconLteDlThroughputInformationCa</summary>
+    [MessageAttribute(MessageIdentity.CIDHiSiliconLteDlThroughputInformationCa)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("DL Throughput Information CA")]
+    public static class HiSiliconLteDlThroughputInformationCa
+    {
+        /// <summary>Format the message to text.</summary>
+        /// <param name="message">The message.</param>
+        /// <param name="formatData">Class for storage of data in the log file.</param>
+        /// <param name="context">The Decoder context holding resources for the current text export.</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconLteDlThroughputInformationCa message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo methodInfo = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.SharedUtility.FormatSharedMessageContentNorriraMessageAttribute", Assembly.GetExecutingAssembly());
+                if (methodInfo != null)
+                {
+                    methodInfo.Invoke(null, new object[] { message, formatData, context });
+                }
+                IeDlThroughputInformationCa.FormatIE(message.DlThroughputInformationCa, formatData, context);
+            }
+        }
+
+        #region Internal Methods
+
+        /// <summary>The static method for decoding HiSiliconLteDlThroughputInformationCa message.</summary>
+        /// <param name="message">The messages for decoding.</param>
+        /// <param name="formatData">Class for storage of data in the log file.</param>
+        /// <param name="context">The Decoder context holding resources for the current text export.</param>
+        /// <returns>The result of decoding.</returns>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool state = false;
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconLteDlThroughputInformationCa localInstance = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconLteDlThroughputInformationCa;
+            if (localInstance != null)
+            {
+                FormatMessage(localInstance, formatData, context);
+                state = true;
+            }
+
+            return state;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,57 @@
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using System.Text;
+
+#region Using directives
+
+using NORRIRA.IdentityRepository;
+using System.ComponentModel;
+using System.Reflection;
+using NORRIRA.Decoder.Text.HiSilicon.Tables;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Messages.HiSilicon;
+using NORRIRA.DataModel;
+
+#endregion
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    ///<summary>
+    /// Decoder for HiSilicon message 'LteDtCmdIdSysUeNasPdpInfoQuery'
+    ///</summary>
+    ///<remarks>
+    /// LTEDT PDP信息查询
+    /// </remarks>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName(@"UE NAS PDP Info")]
+    [MessageAttribute(MessageIdentity.HiSiliconLteDtCmdIdSysUeNasPdpInfoQuery)]
+    public static class HiSiliconLteDtCmdIdSysUeNasPdpInfoQuery
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconLteDtCmdIdSysUeNasPdpInfoQuery message, FormatData formatData, TextDecoderContext context)
+        {
+			if (message.TryDecodeMessage())
+            {
+				var formatMessageMethod = TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+                if (formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+				
+				IeUePdpInfo.FormatIE(message.UePdpInfo, formatData, context);
+			}
+		}
+
+		public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+		{
+			bool result = false;
+			NORRIRA.Decoder.Messages.HiSilicon.HiSiliconLteDtCmdIdSysUeNasPdpInfoQuery messageInstance = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconLteDtCmdIdSysUeNasPdpInfoQuery;
+            if (messageInstance != null)
+            {
+                FormatMessage(messageInstance, formatData, context);
+                
+                result = true;          
+            }
+			return result;
+		}
+	} // HiSiliconLteDtCmdIdSysUeNasPdpInfoQuery
+} //NORRIRA.Decoder.Text.HiSilicon

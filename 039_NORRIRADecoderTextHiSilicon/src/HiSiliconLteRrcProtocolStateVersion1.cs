@@ -1,0 +1,69 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Text.HiSilicon.Tables;
+    using NORRIRA.IdentityRepository;
+    using HiSiliconLteRrcProtocolStateVersion1Msg = NORRIRA.Decoder.Messages.HiSilicon.HiSiliconLteRrcProtocolStateVersion1;
+
+    /// <summary>
+    /// LTE RRC Protocol State Version 1
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    [Message(MessageIdentity.HiSilicon_LteRrcProtocolState_Version1)]
+    [DisplayName("LTE RRC Protocol State Version 1")]
+    public static class HiSiliconLteRrcProtocolStateVersion1
+    {
+        /// <summary>
+        /// Format HiSilicon_LteRrcProtocolState_Version1 message.
+        /// </summary>
+        /// <param name="message">DataModel message</param>
+        /// <param name="formatData">formatted data storage</param>
+        /// <param name="context">TextDecoderContext</param>
+        private static void FormatMessage(HiSiliconLteRrcProtocolStateVersion1Msg message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo coreFormatter = TextUtility.GetFormatMessageMethod(Messages.MessageIds.GenericL3messageInfoContainerMessage, Assembly.GetExecutingAssembly());
+                if (null != coreFormatter)
+                {
+                    coreFormatter.Invoke(
+                        null,
+                        new object[]
+                        {
+                        message, formatData, context
+                        });
+                }
+
+                string messageText = string.Empty;
+
+                messageText = string.Empty;
+                messageText = string.Format("{0}", message.RrcProtocolState);
+                formatData.AddField("LteRrcProtocolState", messageText);
+            }
+        }
+
+        /// <summary>
+        /// Format HiSilicon_LteRrcProtocolState_Version1 message.
+        /// </summary>
+        /// <param name="message">DataModel message</param>
+        /// <param name="formatData">formatted data storage</param>
+        /// <param name="context">TextDecoderContext</param>
+        /// <returns>true if formatted, otherwise false</returns>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool unknownMessage = false;
+            HiSiliconLteRrcProtocolStateVersion1Msg detailMsg = message as HiSiliconLteRrcProtocolStateVersion1Msg;
+            if (null != detailMsg)
+            {
+                FormatMessage(detailMsg, formatData, context);
+                unknownMessage = true;
+            }
+
+            return unknownMessage;
+        }
+    }
+}

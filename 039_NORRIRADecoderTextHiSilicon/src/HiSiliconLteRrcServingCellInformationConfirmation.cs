@@ -1,0 +1,44 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System.Reflection;
+    using System.ComponentModel;
+    using System.CodeDom.Compiler;
+    using DataModel;
+    using Framework.Text;
+    using Framework.MessageIdentification;
+    using Messages.HiSilicon;
+    using IdentityRepository;
+    
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message(HiSiliconMessageIDs.HiSiliconLteRrcServingCellInformationConfirmation)]
+    [DisplayName("LTE RRC Serving Cell Information Confirmation")]
+    public static class HiSiliconLteRrcServingCellInformationConfirmation
+    {
+        private static void FormatMessage(Messages.HiSilicon.HiSiliconLteRrcServingCellInformationConfirmation message, FormatData formatData, TextDecoderContext context)
+        {
+            if (!message.TryDecodeMessage())
+            {
+                return;
+            }
+            
+            MethodInfo method = TextUtility.GetFormatMessageMethod(GenericMessageIDs.GenericMessage, Assembly.GetExecutingAssembly());
+            if (method != null)
+            {
+                method.Invoke(null, new object[] { message, formatData, context });
+            }
+            IeLteRrcServingCellInformationContents.FormatIE(message.Contents, formatData, context);
+        }
+        
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool retVal = false;
+            Messages.HiSilicon.HiSiliconLteRrcServingCellInformationConfirmation tempMessage = message as Messages.HiSilicon.HiSiliconLteRrcServingCellInformationConfirmation;
+            if (tempMessage != null)
+            {
+                FormatMessage(tempMessage, formatData, context);
+                retVal = true;
+            }
+            return retVal;
+        }
+    }
+}

@@ -1,0 +1,52 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.IdentityRepository;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [MessageAttribute(MessageIdentity.HiSiliconLteUeDrxInformation)]
+    [DisplayName(@"UE DRX Information")]
+    public static class HiSiliconLteUeDrxInformation
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconLteUeDrxInformation message, FormatData formatData, TextDecoderContext context)
+        {
+            if (
+                message.TryDecodeMessage())
+            {
+                MethodInfo nameChangedMethod = TextUtility.GetFormatMessageMethod("HiSiliconNameChanged", Assembly.GetExecutingAssembly());
+                if (
+                    nameChangedMethod != null)
+                {
+                    nameChangedMethod.Invoke(null, new object[]
+                        {
+                            message, 
+                            formatData, 
+                            context
+                        });
+                }
+
+                IeLteDrxInfo.FormatIE(message.LteDrxInfo, formatData, context);
+            }
+        }
+
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = default(bool);
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconLteUeDrxInformation specificMessage = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconLteUeDrxInformation;
+            if (
+                specificMessage != null)
+            {
+                FormatMessage(specificMessage, formatData, context);
+                formatted = true;
+            }
+
+            return formatted;
+        }
+    }
+}

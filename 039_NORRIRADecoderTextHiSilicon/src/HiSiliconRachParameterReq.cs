@@ -1,0 +1,65 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.Decoder.Text.HiSilicon;
+    using NORRIRA.Decoder.Text.HiSilicon.Tables;
+    using NORRIRA.Decoder.Text.SharedUtility.Lte.Rrc;
+    using NORRIRA.Decoder.Text.SharedUtility.Lte.Vendor.HiSilicon;
+    using NORRIRA.Decoder.Text.SharedUtility.Utility;
+    using NORRIRA.IdentityRepository;
+
+    [DisplayName("GSM Rach Parameter Request")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message(MessageIdentity.HiSiliconRachParameterReq)]
+    public static class HiSiliconRachParameterReq
+    {
+        /// <summary>
+        /// Formats the specified HiSilicon Rach Parameter Request Message.
+        /// </summary>
+        /// <param name="message">Hisilicon Rach Parameter Request message to be formatted.</param>
+        /// <param name="formatData">Format data.</param>
+        /// <param name="context">Decoder context.</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconRachParameterReq message, FormatData formatData, TextDecoderContext context)
+        {
+            string gsSwitchValue = string.Empty;
+
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod(@"fqw3QfBqsj9r3ugHjVKVhxVqB3zUO+6AKFNHBnP4atGjSUcipCOos55cssdNwUzw", Assembly.GetExecutingAssembly());
+                if (formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                gsSwitchValue = string.Format(@"g<8TAcGj*:.*N", GuSwitchTable.Lookup(message.GuSwitch));
+                formatData.AddField("Report", gsSwitchValue);
+                formatData.AddField("ReportPeriod", message.ReportPeriod);
+            }
+        }
+
+        /// <summary>
+        /// Formats the specified HiSilicon Rach Parameter Request message.
+        /// </summary>
+        /// <param name="message">Hisilicon Rach Parameter Request message.</param>
+        /// <returns>True if the given message is processed; otherwise false.</returns>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool flag = false;
+
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconRachParameterReq currentMessage = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconRachParameterReq;
+
+            if (currentMessage != null)
+            {
+                FormatMessage(currentMessage, formatData, context);
+                flag = true;
+            }
+
+            return flag;
+        }
+    }
+}

@@ -1,0 +1,88 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    #region Using Directives
+
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.Business;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.Decoder.Text.HiSilicon.Tables;
+    using NORRIRA.Decoder.Text.SharedUtility;
+
+    #endregion
+
+    /// <summary>
+    ///  String Represenation of the message GSM Ue Radio Parameter CS FER Info.
+    /// </summary>
+    /// <remarks>
+    /// Message Description
+    ///   <p/>
+    ///   This message is sent from Protocol Stack to HiLog To update the FER.
+    /// </remarks>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [MessageAttribute(HiSiliconMessageIdentity.RadioParameterCsFerInfo)]
+    [DisplayName("GSM Ue Radio Parameter CS FER Info")]
+    public static class HiSiliconRadioParameterCsFerInfo
+    {
+
+        #region Public Methods
+
+        /// <summary>
+        /// Generates the String Representation for message GSM Ue Radio Parameter CS FER Info.
+        /// </summary>
+        /// <param name="message"> Message object defining the message to be decoded </param>
+        /// <param name="formatData"> FormatData object defining the text format to be followed </param>
+        /// <param name="context"> context object defining the context in which the message is decoded </param>
+        /// <remarks>
+        /// Please refer document NORRIRA_MessageSpec_TP.03251.15.00.231
+        /// </remarks>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconRadioParameterCsFerInfo message, FormatData formatData, TextDecoderContext context)
+        {
+            if (!message.TryDecodeMessage())
+            {
+                return;
+            }
+
+            MethodInfo FormatMessageMethod = TextUtility.GetFormatMessageMethod("IeHiSiliconCellIdentity", Assembly.GetExecutingAssembly());
+            if (FormatMessageMethod != null)
+            {
+                FormatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+            }
+
+            formatData.BeginIE("FER_FULL", IeHiSiliconFloat_32bit.GetValueText(message.FerFull));
+            IeHiSiliconFloat_32bit.FormatIE(message.FerFull, formatData, context);
+            formatData.EndIE();
+            formatData.BeginIE("FER_SUB", IeHiSiliconFloat_32bit.GetValueText(message.FerSub));
+            IeHiSiliconFloat_32bit.FormatIE(message.FerSub, formatData, context);
+            formatData.EndIE();
+        }
+
+        /// <summary>
+        /// Attempts to Generates the String Representation for message GSM Ue Radio Parameter CS FER Info.
+        /// </summary>
+        /// <param name="formatData"> FormatData object defining the text format to be followed </param>
+        /// <param name="context"> context object defining the context in which the message is decoded </param>
+        /// <returns>
+        /// true if message could be decoded and false if unable to decode message
+        /// </returns>
+        /// <remarks>
+        /// Please refer document NORRIRA_MessageSpec_TP.03251.15.00.231
+        /// </remarks>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool isDecoded = false;
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconRadioParameterCsFerInfo candidateMsg = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconRadioParameterCsFerInfo;
+            if (null != candidateMsg)
+            {
+                FormatMessage(candidateMsg, formatData, context);
+                isDecoded = true;
+            }
+
+            return isDecoded;
+        }
+        #endregion Public Methods
+    }
+}

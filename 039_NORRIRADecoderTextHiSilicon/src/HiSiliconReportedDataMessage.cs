@@ -1,0 +1,74 @@
+using System.ComponentModel;
+using System.Globalization;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.HiSilicon;
+using NORRIRA.DataModel;
+using NORRIRA.HiSilicon.Shared;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    /// <summary>
+    /// This class contains the text decoding for <see cref="ProducerIdentity"/> of <see cref="MessageIdentity"/> value <see cref="MessageIdentity.HiSiliconReportedDataMessage"/>.
+    /// </summary>
+    [Message(MessageIdentity.HiSiliconReportedDataMessage)]
+    [DisplayName("Unspecified HiSilicon Reported Data Message")]
+    public static class HiSiliconReportedDataMessage
+    {
+        public static void FormatMessage(this Decoder.Messages.HiSilicon.HiSiliconReportedDataMessage message, FormatData formatter, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                var sideDirectionNames = new System.Collections.Generic.Dictionary<int, string>()
+                {
+                    { (int)HiSiliconSideType.SIDE_TYPE_SMS, "SMS" },
+                    { (int)HiSiliconSideType.SIDE_TYPE_GPS, "GPS" },
+                    { (int)HiSiliconSideType.SIDE_TYPE_LOG, "Log" },
+                    { (int)HiSiliconSideType.SIDE_TYPE_HOSTS, "Hosts" }
+                };
+                string directionName;
+                formatter.AddField("CatMode", string.Format(CultureInfo.CurrentCulture, "{0}", message.CommandId));
+                if (message.FrameNumber != null)
+                {
+                    formatter.AddField("Frame Number", string.Format(CultureInfo.CurrentCulture, "{0}", message.FrameNumber.Value));
+                }
+                if (message.HardwareTimestamp != null)
+                {
+                    formatter.AddField("RTT", string.Format(CultureInfo.CurrentCulture, "{0}", message.HardwareTimestamp));
+                }
+                formatter.AddField("CatType", string.Format(CultureInfo.CurrentCulture, "{0}", ExtendsCatType.StringValue(message.CatType)));
+                formatter.AddField("CatMode", sideDirectionNames.TryGetValue((int)message.CatMode, out directionName) ?
+                    string.Format(CultureInfo.CurrentCulture, "{0}", directionName) : string.Format(CultureInfo.CurrentCulture, "{0}", "Not Defined"));
+                formatter.AddField("CatUE", string.Format(CultureInfo.CurrentCulture, "{0}", message.CatUe));
+                formatter.AddField("ParamSize", string.Format(CultureInfo.CurrentCulture, "{0}", message.ParamSize));
+                if (message.Side != null)
+                {
+                    formatter.AddField("Side", message.Side);
+                }
+                if (message.DataSize != null)
+                {
+                    formatter.AddField("DataSize", (object)message.DataSize);
+                }
+            }
+        }
+
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatter, TextDecoderContext context)
+        {
+            bool handled = false;
+            var specificMessage = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconReportedDataMessage;
+
+            if (specificMessage != null)
+            {
+                FormatMessage(specificMessage, formatter, context);
+                handled = true;
+            }
+
+            return handled;
+        }
+
+        public static FormatMessageHandler CreateFormatMessageHandler()
+        {
+            return new FormatMessageHandler(FormatMessage);
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+
+using NORRIRA.Decoder.Messages.HiSilicon;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.HiSilicon.Tables;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Text.SharedUtility;
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    [MessageAttribute(MessageIdentity.HiSiliconRrcG2LHandoverSucceed)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("RRC GERAN To LTE Handover Success")]
+    public static class HiSiliconRrcG2LHandoverSucceed
+    {
+        static void FormatMessage(Messages.HiSilicon.HiSiliconRrcG2LHandoverSucceed message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo methodInfo = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.Sip.Header", Assembly.GetExecutingAssembly());
+
+                if (methodInfo != null)
+                    methodInfo.Invoke(null, new object[] { message, formatData, context });
+            }
+        }
+
+        public static bool FormatMessage(DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+
+            Messages.HiSilicon.HiSiliconRrcG2LHandoverSucceed castMessage = message as Messages.HiSilicon.HiSiliconRrcG2LHandoverSucceed;
+
+            if (castMessage != null)
+            {
+                FormatMessage(castMessage, formatData, context);
+
+                formatted = true;
+            }
+
+            return formatted;
+        }
+    }
+}

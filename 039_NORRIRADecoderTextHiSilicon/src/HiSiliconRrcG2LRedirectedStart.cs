@@ -1,0 +1,48 @@
+#pragma warning disable 1591
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    
+    using Framework;
+    using Framework.Text;
+    
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Text.Internal;
+    using NORRIRA.IdentityRepository;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message((MessageIdentity) 64047)]
+    [DisplayName("RRC GERAN To LTE Redirected Start")]
+    public static class HiSiliconRrcG2LRedirectedStart
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconRrcG2LRedirectedStart message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo defaultFormatMessageMethodInfo =
+                    TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.HiSilicon.HiSiliconRrcG2LRedirectedStart", Assembly.GetExecutingAssembly());
+                if (defaultFormatMessageMethodInfo != null)
+                {
+                    defaultFormatMessageMethodInfo.Invoke(null, new object[]{message, formatData, context});
+                }
+            }
+
+        }
+
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool messageFormatted = false;
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconRrcG2LRedirectedStart hiSiliconRrcG2LRedirectedStart = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconRrcG2LRedirectedStart;
+            if (hiSiliconRrcG2LRedirectedStart != null)
+            {
+                FormatMessage(hiSiliconRrcG2LRedirectedStart, formatData, context);
+                messageFormatted = true;
+            }
+            return messageFormatted;
+        }
+    }
+}

@@ -1,0 +1,75 @@
+#region Using Directives
+
+using System.ComponentModel;
+using System.Reflection;
+using System.Text;
+
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.HiSilicon;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Text.HiSilicon.Tables;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+
+#endregion
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    /// <summary>
+    /// RRC PTL Timer
+    /// </summary>
+    [Message(MessageIdentity.HiSiliconC002RrcPtlTimer)]
+    [DisplayName("RRC PTL Timer")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class HiSiliconRrcPtlTimer
+    {
+        #region Format
+
+        /// <summary>
+        /// Formats the source message.
+        /// </summary>
+        /// <param name="message">The message.</param>
+        /// <param name="formatData">The format data.</param>
+        /// <param name="context">The context.</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconRrcPtlTimer message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo generatedFormatMessageMethod = TextUtility.GetFormatMessageMethod("GPS_GPRS", Assembly.GetExecutingAssembly());
+                if (generatedFormatMessageMethod != null)
+                {
+                    generatedFormatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+                string value = string.Empty;
+                
+                value = string.Format("{0}", message.RrcTimerId);
+                formatData.AddField("RRC_TIMER_STA", value);
+            }
+        }
+
+        #endregion
+        #region Methods
+
+        /// <summary>
+        /// Formats the specified decoded message.
+        /// </summary>
+        /// <param name="message">The message.</param>
+        /// <param name="formatData">The p format data.</param>
+        /// <param name="context">The text decoder context.</param>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool generated = false;
+            var generatedMessage = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconRrcPtlTimer;
+            if (generatedMessage != null)
+            {
+                FormatMessage(generatedMessage, formatData, context);
+                generated = true;
+            }
+            return generated;
+        }
+
+        #endregion
+    }
+}

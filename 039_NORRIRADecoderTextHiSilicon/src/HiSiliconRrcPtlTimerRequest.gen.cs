@@ -1,0 +1,55 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System.Text;
+
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Text.Internal;
+    using NORRIRA.Decoder.Text;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    /// <summary>
+    /// Implementation for formatting HiSiliconRrcPtlTimerRequest message
+    /// </summary>
+    /// <module>HiSilicon</module>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    [System.ComponentModel.DisplayName(@"RRC PTL Timer Request")]
+    [MessageAttribute(MessageIdentity.RrcPtlTimerRequest)]
+    public static class HiSiliconRrcPtlTimerRequest
+    {
+        static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconRrcPtlTimerRequest message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                System.Reflection.MethodInfo methodInfo = TextUtility.GetFormatMessageMethod(gnga8s.qfuvok("HtgXjkv|vijvyycHkfgt-|vggte/Fgeqfg|", 13524), System.Reflection.Assembly.GetExecutingAssembly());
+                if (methodInfo != null)
+                {
+                    methodInfo.Invoke(null, new object[]{message, formatData, context});
+                }
+                string startSwitch32TableValueText;
+                startSwitch32TableValueText = string.Empty;
+                startSwitch32TableValueText = string.Format(gnga8s.qfuvok("%%%<", 54060), NORRIRA.Decoder.Text.HiSilicon.Tables.StartSwitch32Table.Lookup(message.StartSwitch));
+                formatData.AddField(gnga8s.qfuvok("Uvctv*U|kvej*Dpcdng42", 62148), startSwitch32TableValueText);
+            }
+        }
+        
+        /// <summary>
+        /// Format a <c>HiSiliconRrcPtlTimerRequest</c> message.
+        /// </summary>
+        /// <param name="message">The message.</param>
+        /// <param name="formatData">Container for formatted data to be returned to the user.</param>
+        /// <param name="context">The context.</param>
+        /// <returns>true if the message was formatted, false otherwise.</returns>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message is NORRIRA.Decoder.Messages.HiSilicon.HiSiliconRrcPtlTimerRequest)
+            {
+                FormatMessage((NORRIRA.Decoder.Messages.HiSilicon.HiSiliconRrcPtlTimerRequest)message, formatData, context);
+                return true;
+            }
+        
+            return false;
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Security;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.Query;
+using NORRIRA.IdentityRepository;
+
+using DM = NORRIRA.DataModel;
+using DB = NORRIRA.Decoder.Framework.Text.Database;
+using D = System.Diagnostics;
+using G = System.Collections.Generic;
+using M = NORRIRA.Decoder.Framework.MessageIdentification;
+using R = NORRIRA.Decoder.Framework.Text.Resources;
+using SU = NORRIRA.Decoder.Text.SharedUtility;
+using SM = NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    #region RrcRbSetup
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message(MessageIdentity.HiSiliconRrcRbSetup)]
+    [DisplayName("RRC Radio Bearer Setup")]
+    public static class HiSiliconRrcRbSetup
+    {
+        #region Format
+
+        static void FormatMessage(Messages.HiSilicon.HiSiliconRrcRbSetup message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                var method = TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+                if (method != null)
+                {
+                    method.Invoke(null, new object[] { message, formatData, context });
+                }
+            }
+        }
+
+        public static bool FormatMessage(DM.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool hasFormatted = false;
+            var HiSiliconRbSetupMsg = message as Messages.HiSilicon.HiSiliconRrcRbSetup;
+            if (HiSiliconRbSetupMsg != null)
+            {
+                FormatMessage(HiSiliconRbSetupMsg, formatData, context);
+                hasFormatted = true;
+            }
+            return hasFormatted;
+        }
+
+        #endregion
+    }
+
+    #endregion
+}

@@ -1,0 +1,50 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.Utility;
+using NORRIRA.DataModel;
+
+using NORRIRA.IdentityRepository;
+
+using NORRIRA.Decoder.Messages.HiSilicon;
+
+using NORRIRA.Decoder.Text.HiSilicon.Tables;
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+  [Message(MessageIdentity.TdsLtwoHoPdcpDlStopTime)]
+  [DisplayName("TDS L2 HO PDCP DL Stop Time")]
+  [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+  public static class HiSiliconTdsLtwoHoPdcpDlStopTime
+  {
+    private static void FormatMessage(global::NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTdsLtwoHoPdcpDlStopTime message, FormatData formatData, TextDecoderContext context)
+    {
+      if (!message.TryDecodeMessage())
+        return;
+      MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+      if (formatMessageMethod == (MethodInfo) null)
+        return;
+      formatMessageMethod.Invoke((object) null, new object[3]
+      {
+        (object) message,
+        (object) formatData,
+        (object) context
+      });
+    }
+
+    public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+    {
+      NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTdsLtwoHoPdcpDlStopTime messageTyped = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTdsLtwoHoPdcpDlStopTime;
+      bool flag = false;
+      if (messageTyped != null)
+      {
+        HiSiliconTdsLtwoHoPdcpDlStopTime.FormatMessage(messageTyped, formatData, context);
+        flag = true;
+      }
+      return flag;
+    }
+  }
+}

@@ -1,0 +1,59 @@
+namespace NORRIRA.Decoder.Text.HiSilicon {
+#pragma warning disable 1591
+
+	using System.CodeDom.Compiler;
+	using System.ComponentModel;
+	using System.Reflection;
+	using System.Text;
+	using NORRIRA.Business.Qualcomm;
+	using NORRIRA.Decoder.Framework;
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.Decoder.Text.HiSilicon.Painters;
+	using NORRIRA.Decoder.Text.SipDm;
+	using DM = NORRIRA.DataModel;
+	using DMH = NORRIRA.Decoder.Messages.HiSilicon;
+	using DMS = NORRIRA.Decoder.Messages.Sip2;
+
+	/// <summary>
+	/// T-RRC Event Cell Search Suitable
+	/// </summary>
+	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+	[DisplayNameAttribute("T-RRC Event Cell Search Suitable")]
+	[MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconTrrcOmEvtCellSearchSuit)]
+	public static class HiSiliconTrrcOmEvtCellSearchSuit {
+
+		#region Private Methods 
+
+		private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtCellSearchSuit message, FormatData formatData, TextDecoderContext context) {
+			
+			if (message.TryDecodeMessage()) {
+				MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod(HiSilicon.FormatTableTypeName, Assembly.GetExecutingAssembly());
+
+				if (formatMessageMethod != null) {
+					formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+				}
+			}
+		}
+
+		#endregion
+		
+		#region Public Methods
+
+		public static bool FormatMessage(DM.Message message, FormatData formatData, TextDecoderContext context) {
+			bool retVal = false;
+
+			NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtCellSearchSuit messageDecoder = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtCellSearchSuit;
+
+			if (messageDecoder != null) {
+				FormatMessage(messageDecoder, formatData, context);
+				retVal = true;
+			}
+
+			return retVal;
+		}
+		
+		#endregion	
+
+	}
+#pragma warning restore 1591
+}

@@ -1,0 +1,50 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+	using System.ComponentModel;
+	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.Decoder.Framework.TextSchema;
+	using NORRIRA.Decoder.Framework.TimeUtilities;
+	using NORRIRA.Decoder.Messages.HiSilicon;
+	using NORRIRA.Decoder.Text;
+	using NORRIRA.Decoder.Utility;
+	using NORRIRA.IdentityRepository;
+	using System.CodeDom.Compiler;
+	using NORRIRA.Decoder.Text.SharedUtility;
+	using System.Reflection;
+	
+	[Message(MessageIdentity.GuHisiOmTrace_EvtRrcXccoSucceed)]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[DisplayName("T-RRC Event G2 T Cell Change Order Success")]
+	public static class HiSiliconTrrcOmEvtG2TCcoSucceed
+	{
+		private static void FormatMessage(global::NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtG2TCcoSucceed message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+		{
+			if (message.TryDecodeMessage() == true)
+			{
+				MethodInfo MethodRef2 = TextUtility.GetFormatMessageMethod(Namespace.NORRIRA_Decoder_Sharedconfig_v1000 + "TrrcOmEvtG2TCcoSucceed", Assembly.GetExecutingAssembly());
+				if (MethodRef2 != null)
+				{
+					MethodRef2.Invoke(null, new object[] { message, formatData, context });
+				}
+				
+			}	
+		}
+		
+		#region Interface
+		
+		public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+		{
+			bool ret = false;
+			if (message is global::NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtG2TCcoSucceed derivedMessage)
+			{
+				FormatMessage(derivedMessage, formatData, context);
+				ret = true;
+			}
+			return ret;
+		}
+
+		#endregion
+		
+	}
+}

@@ -1,0 +1,50 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+	using System.CodeDom.Compiler;
+	using System.ComponentModel;
+	using System.Reflection;
+	using NORRIRA.BusinessLayer;
+	using NORRIRA.DataModel.Decoder;
+	using NORRIRA.DataModel.Log;
+	using NORRIRA.DataModel.Measurement;
+	using NORRIRA.DataModel.Measurement.Information;
+	using NORRIRA.DataModel.Messaging;
+	using NORRIRA.Decoder.Framework.Diagnostics;
+	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.Decoder.Framework.Text.SharedUtility;
+	using NORRIRA.Decoder.Messages;
+	using NORRIRA.Decoder.Messages.SharedUtility;
+	using NORRIRA.Decoder.Text.SharedUtility;
+	using NORRIRA.IdentityRepository;
+	using NORRIRA.SDK.DataModel.Decoder;
+
+	[Message(MessageIdentity.HiSiliconTrrcOmEvtG2TRedirectedSucceed)]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[DisplayName("T-RRC Event G2 T Redirected Success")]
+	public static class HiSiliconTrrcOmEvtG2TRedirectedSucceed
+	{
+		private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtG2TRedirectedSucceed message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+		{
+			if (message.TryDecodeMessage())
+			{
+				MethodInfo formatMessageMethod = NORRIRA.Decoder.Framework.Text.TextUtility.GetFormatMessageMethod("SimpleGlobalDecoder", Assembly.GetExecutingAssembly());
+				if (formatMessageMethod != null)
+					formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+			}
+		}
+
+		public static bool FormatMessage(NORRIRA.DataModel.Message message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+		{
+			bool handled = false;
+
+			if (message is NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtG2TRedirectedSucceed)
+			{
+				FormatMessage((NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtG2TRedirectedSucceed)message, formatData, context);
+				handled = true;
+			}
+
+			return handled;
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using System.Reflection;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.HiSilicon;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Messages.HiSilicon;
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    [MessageAttribute(MessageIdentity.HiSiliconTrrcOmEvtL2THandoverSucceed)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    [System.ComponentModel.DisplayName("T-RRC Event L2 T Handover Success")]
+    public static class HiSiliconTrrcOmEvtL2THandoverSucceed
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtL2THandoverSucceed message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage() == true)
+            {
+                MethodInfo method = TextUtility.GetFormatMessageMethod("Standard.FormatMessage", Assembly.GetExecutingAssembly());
+                if (method != null)
+                {
+                    method.Invoke(null, new object[] { message, formatData, context });
+                }
+            }
+        }
+
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool isFormatted = false;
+
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtL2THandoverSucceed messageAsFormat = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtL2THandoverSucceed;
+            if (messageAsFormat != null)
+            {
+                FormatMessage(messageAsFormat, formatData, context);
+                isFormatted = true;
+            }
+
+            return isFormatted;
+        }
+    }
+}

@@ -1,0 +1,52 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System.Text;
+
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Text.Internal;
+    using NORRIRA.Decoder.Text;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    /// <summary>
+    /// Implementation for formatting HiSiliconTrrcOmEvtT2GHandoverSucceed message
+    /// </summary>
+    /// <module>HiSilicon</module>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    [System.ComponentModel.DisplayName(@"T-RRC Event T2 G Handover Success")]
+    [MessageAttribute(MessageIdentity.TRRCOmEvtT2GHandoverSucceed)]
+    public static class HiSiliconTrrcOmEvtT2GHandoverSucceed
+    {
+        static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtT2GHandoverSucceed message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                System.Reflection.MethodInfo methodInfo;
+                methodInfo = TextUtility.GetFormatMessageMethod(gnga8s.qfuvok("rreK27Ke|vggte-|dtcf-|ggbg}bcv:", 22387), System.Reflection.Assembly.GetExecutingAssembly());
+                if (methodInfo != null)
+                {
+                    methodInfo.Invoke(null, new object[]{message, formatData, context});
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Format a <c>HiSiliconTrrcOmEvtT2GHandoverSucceed</c> message.
+        /// </summary>
+        /// <param name="message">The message.</param>
+        /// <param name="formatData">Container for formatted data to be returned to the user.</param>
+        /// <param name="context">The context.</param>
+        /// <returns>true if the message was formatted, false otherwise.</returns>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message is NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtT2GHandoverSucceed)
+            {
+                FormatMessage((NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtT2GHandoverSucceed)message, formatData, context);
+                return true;
+            }
+        
+            return false;
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System.Text;
+using System.Reflection;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.L3;
+using NORRIRA.Decoder.Text.L3Eps;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.IdentityRepository;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    [Message(MessageIdentity.HiSilicon.UeCapabilityVersion1Confirmation)]
+    [DisplayName("UE Capability Confirmation")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class HiSiliconUeCapabilityVersion1Confirmation
+    {
+        #region Private Methods
+
+        /// <summary>
+        /// Formats a HiSiliconUeCapabilityVersion1Confirmation.
+        /// </summary>
+        /// <param name="message">An instance of the decoded message.</param>
+        /// <param name="formatData">Formatting data to be updated with formatted message information.</param>
+        /// <param name="context">Context required for decoding messages.</param>
+        private static void FormatMessage(
+            Messages.HiSilicon.HiSiliconUeCapabilityVersion1Confirmation message,
+            FormatData formatData,
+            TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMethod = TextUtility.GetFormatMessageMethod(SharedUtility.SharedUtility.FormatMessageMethodName, Assembly.GetExecutingAssembly());
+                if (formatMethod != null)
+                {
+                    formatMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                formatData.AddField(L3Strings.UeAccessStratumReleaseField, message.UeAccessStratumRelease);
+
+                formatData.AddField(L3Strings.UeCategoryField, message.UeCategory);
+
+                formatData.BeginIE(IeFeatureGroupIndicators.GetName(message.FeatureGroupIndicators), IeFeatureGroupIndicators.GetValueText(message.FeatureGroupIndicators));
+                IeFeatureGroupIndicators.FormatIE(message.FeatureGroupIndicators, formatData, context);
+                formatData.EndIE();
+            }
+        } // End of method FormatMessage.
+
+        #endregion
+
+        #region Public Methods
+
+        /// <summary>
+        /// Formats a HiSiliconUeCapabilityVersion1Confirmation.
+        /// </summary>
+        /// <param name="message">An instance of the decoded message.</param>
+        /// <param name="formatData">Formatting data to be updated with formatted message information.</param>
+        /// <param name="context">Context required for decoding messages.</param>
+        /// <returns>true if message was successfully formatted</returns>
+        public static bool FormatMessage(
+            Message message,
+            FormatData formatData,
+            TextDecoderContext context)
+        {
+            bool messageWasFormatted = false;
+
+            if (message is Messages.HiSilicon.HiSiliconUeCapabilityVersion1Confirmation)
+            {
+                FormatMessage((Messages.HiSilicon.HiSiliconUeCapabilityVersion1Confirmation)message, formatData, context);
+                messageWasFormatted = true;
+            }
+
+            return messageWasFormatted;
+        } // End of method FormatMessage.
+
+        #endregion
+    } // End of class HiSiliconUeCapabilityVersion1Confirmation.
+} // End of namespace NORRIRA.Decoder.Text.HiSilicon.

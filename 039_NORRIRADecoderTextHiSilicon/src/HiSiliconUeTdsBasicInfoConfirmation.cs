@@ -1,0 +1,43 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.HiSilicon;
+
+namespace NORRIRA.Decoder.Text.HiSilicon {
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+	[Message(NORRIRA.IdentityRepository.MessageIdentity.HiSilicon_UeTdsBasicInfoConfirmation)]
+	[DisplayName("TDS DT Basic Information Confirmation")]
+	public static class HiSiliconUeTdsBasicInfoConfirmation {
+		
+		private static void FormatMessage(Messages.HiSilicon.HiSiliconUeTdsBasicInfoConfirmation message,
+			FormatData formatData,
+			TextDecoderContext context) {
+			if ( message.TryDecodeMessage() ) {
+				// Invoke AdditionalInfoText_HiSiliconUeTdsBasicInfoConfirmation to do additional custom formatting.
+				System.Reflection.MethodInfo additionalMethod = TextUtility.GetFormatMessageMethod("AdditionalInfoText_" + message.GetType().Name,
+					System.Reflection.Assembly.GetExecutingAssembly());
+				if ( additionalMethod != null )
+        {
+          additionalMethod.Invoke( null, new object[] { message, formatData, context } );
+        }
+        
+				IeTdsBasicInfo.FormatIE(message.TdsBasicInfo, formatData, context);
+			}
+		}
+
+		
+		public static Boolean FormatMessage(NORRIRA.DataModel.Message message,
+			FormatData formatData,
+			TextDecoderContext context) {
+			Boolean retVal = false;
+			Messages.HiSilicon.HiSiliconUeTdsBasicInfoConfirmation realMessage = message as Messages.HiSilicon.HiSiliconUeTdsBasicInfoConfirmation;
+			if ( null != realMessage ) {
+				FormatMessage(realMessage, formatData, context);
+				retVal = true;
+			}
+			return retVal;
+		}
+	} // End of class HiSiliconUeTdsBasicInfoConfirmation.
+} // End of namespace NORRIRA.Decoder.Text.HiSilicon.

@@ -1,0 +1,58 @@
+using System.Reflection;
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>Decoder for HiSiliconUeTdsThroughput</summary>
+    [MessageAttribute(MessageIdentity.CIDHiSiliconUeTdsThroughput)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("TDS Throughput")]
+    public static class HiSiliconUeTdsThroughput
+    {
+        /// <summary>Format the message to text.</summary>
+        /// <param name="message">The message.</param>
+        /// <param name="formatData">Class for storage of data in the log file.</param>
+        /// <param name="context">The Decoder context holding resources for the current text export.</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconUeTdsThroughput message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo methodInfo = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.SharedUtility.FormatSharedMessageContentNorriraMessageAttribute", Assembly.GetExecutingAssembly());
+                if (methodInfo != null)
+                {
+                    methodInfo.Invoke(null, new object[] { message, formatData, context });
+                }
+                IeTdsThroughput.FormatIE(message.TdsThroughput, formatData, context);
+            }
+        }
+
+        #region Internal Methods
+
+        /// <summary>The static method for decoding HiSiliconUeTdsThroughput message.</summary>
+        /// <param name="message">The messages for decoding.</param>
+        /// <param name="formatData">Class for storage of data in the log file.</param>
+        /// <param name="context">The Decoder context holding resources for the current text export.</param>
+        /// <returns>The result of decoding.</returns>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool state = false;
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconUeTdsThroughput localInstance = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconUeTdsThroughput;
+            if (localInstance != null)
+            {
+                FormatMessage(localInstance, formatData, context);
+                state = true;
+            }
+
+            return state;
+        }
+
+        #endregion
+    }
+}

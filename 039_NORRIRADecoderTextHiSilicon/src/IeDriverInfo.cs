@@ -1,0 +1,31 @@
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.HiSilicon;
+using NORRIRA.Decoder.Text.HiSilicon.Tables;
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+	public static class IeDriverInfo
+	{
+		public static void FormatIE(this NORRIRA.Decoder.Messages.HiSilicon.IeDriverInfo ie, FormatData formatData, TextDecoderContext context)
+		{
+			formatData.AddField("TsId", ie.TsId);
+			formatData.AddField("Freq", ie.Freq);
+		}
+
+		/// <summary>
+		/// No value for this complex type.
+		/// </summary>
+		public static string GetValueText(this NORRIRA.Decoder.Messages.HiSilicon.IeDriverInfo ie)
+		{
+			return string.Empty;
+		}
+
+		public static string GetName(this NORRIRA.Decoder.Messages.HiSilicon.IeDriverInfo ie)
+		{
+			return "DriverInfo";
+		}
+	}
+}

@@ -1,0 +1,29 @@
+namespace NORRIRA.Decoder.Text.HiSilicon {
+  using System.Text;
+  using System.CodeDom.Compiler;
+  using NORRIRA.Framework;
+  using NORRIRA.Decoder.Framework.Text;
+  using NORRIRA.Framework.Decoder;
+  
+  [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+  public static class IeHsSichInformation{
+    public static void FormatIE(this NORRIRA.Decoder.Messages.HiSilicon.IeHsSichInformation ie, FormatData formatData, TextDecoderContext context)
+    {
+      formatData.AddField("TdsSfn", ie.TdsSfn);
+      formatData.AddField("CqiOutTbi", ie.CqiOutTbi);
+      formatData.AddField("CqiOutMod", ie.CqiOutMod);
+    }
+    
+    public static string GetValueText(this NORRIRA.Decoder.Messages.HiSilicon.IeHsSichInformation ie)
+    { 
+      return string.Empty;
+    }
+    
+    public static string GetName(this NORRIRA.Decoder.Messages.HiSilicon.IeHsSichInformation ie)
+    { 
+      return "HsSichInformation";
+    }
+
+
+  }
+}

@@ -1,0 +1,52 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    #region Namespace Imports
+
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.Decoder.Text.Sip;
+    using NORRIRA.IdentityRepository;
+
+    #endregion
+
+    [MessageAttribute(MessageIdentity.HiSiliconTrrcOmEvtCellSearchAnyCell)]
+    [DisplayName("T-RRC Event Cell Search Any Cell")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class HiSiliconTrrcOmEvtCellSearchAnyCell
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtCellSearchAnyCell message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                var formatMessageMethod = TextUtility.GetFormatMessageMethod(
+                    SIPEventHandler.HiSilicon_undecoded,
+                    Assembly.GetExecutingAssembly());
+                if (null != formatMessageMethod)
+                {
+                    formatMessageMethod.Invoke(
+                        null,
+                        new object[] { message, formatData, context });
+                }
+            }
+        }
+
+        public static bool FormatMessage(
+            Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool result = false;
+            var msg = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtCellSearchAnyCell;
+            if (null != msg)
+            {
+                HiSiliconTrrcOmEvtCellSearchAnyCell.FormatMessage(msg, formatData, context);
+                result = true;
+            }
+
+            return result;
+        }
+    }
+}

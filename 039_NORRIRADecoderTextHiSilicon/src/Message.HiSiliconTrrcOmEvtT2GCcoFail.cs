@@ -1,0 +1,51 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    #region Namespace Imports
+
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.Decoder.Text.Sip;
+    using NORRIRA.IdentityRepository;
+
+    #endregion
+
+    [MessageAttribute(MessageIdentity.HiSiliconTrrcOmEvtT2GCcoFail)]
+    [DisplayName("T-RRC Event T2 G Cell Change Order Fail")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class HiSiliconTrrcOmEvtT2GCcoFail
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtT2GCcoFail message, FormatData formatData, TextDecoderContext context)
+        {
+            if (!message.TryDecodeMessage())
+            {
+                return;
+            }
+            var formatMessageMethod = TextUtility.GetFormatMessageMethod(
+                SIPEventHandler.HiSilicon_undecoded,
+                Assembly.GetExecutingAssembly());
+            if (formatMessageMethod != null)
+            {
+                formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+            }
+        }
+
+        public static bool FormatMessage(
+            Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool result = false;
+            var msg = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtT2GCcoFail;
+            if (null != msg)
+            {
+                HiSiliconTrrcOmEvtT2GCcoFail.FormatMessage(msg, formatData, context);
+                result = true;
+            }
+
+            return result;
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System.ComponentModel;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.DataModel;
+using NORRIRA.DataModel.Event;
+using NORRIRA.Decoder.Messages.HiSilicon;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("RLC Uplink Throughput Confirmation")]
+    [Message(MessageIdentity.HiSiliconGuRlcUlThroughputConfirmation)]
+    public static class HiSiliconGuRlcUlThroughputConfirmation
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuRlcUlThroughputConfirmation message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                var messageFormatMethod = TextUtility.GetFormatMessageMethod("HiSilicon", Assembly.GetExecutingAssembly());
+                if(messageFormatMethod != null)
+                {
+                    messageFormatMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+                string tmpString = string.Format("{0}", Tables.ErrorCodeTable.Lookup(message.ErrorCode));
+                formatData.AddField("ErrorCode", tmpString);
+            }
+        }
+
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool result = false;
+            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuRlcUlThroughputConfirmation concreteMessage = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuRlcUlThroughputConfirmation;
+            if(concreteMessage != null)
+            {
+                FormatMessage(concreteMessage, formatData, context);
+                result = true;
+            }
+            return result;
+        }
+    }
+}

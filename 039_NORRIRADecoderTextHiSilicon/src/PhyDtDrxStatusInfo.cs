@@ -1,0 +1,63 @@
+namespace NORRIRA.Decoder.Text.HiSilicon
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using System.Text;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using NORRIRA.Decoder.Text.SharedUtility.Utility;
+    using NORRIRA.Decoder.Text.SharedUtility.Tree;
+    using NORRIRA.Decoder.Text.SharedUtility.Umts;
+    using NORRIRA.Decoder.Framework.Helpers;
+    using NORRIRA.Decoder.Framework.Helpers.DynamicMapping;
+    using NORRIRA.IdentityRepository;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message(MessageIdentity.PhyDtDrxStatusInfo)]
+    [DisplayName("Physical DT DRX Status Info")]
+    public static class PhyDtDrxStatusInfo
+    {
+        /// <summary>
+        /// Formats the specified PhyDtDrxStatusInfo Message
+        /// </summary>
+        /// <param name="message">Phy Dt Drx Status Info message to be formatted.</param>
+        /// <param name="formatData">Format data</param>
+        /// <param name="context">Decoder context.</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.PhyDtDrxStatusInfo message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod(@"VzFhgz5KZmt/nf8oZ3T5vwN57bSN7RtSTj5T1fifh9oU7M7tOamR""LVam9l0Lzbkw/3IQAHcaJW+y1/sq5G69r3pfwPzPHCmNSVaWt0HBw=", Assembly.GetExecutingAssembly());
+                if (formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+            }
+        }
+
+        /// <summary>
+        /// Formats the specified Phy Dt Drx Status Info Message.
+        /// </summary>
+        /// <param name="message">Phy Dt Drx Status Info message.</param>
+        /// <param name="formatData">Format data</param>
+        /// <param name="context">Decoder context.</param>
+        /// <returns>True if the given message is processed.</returns>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool flag = false;
+
+            NORRIRA.Decoder.Messages.HiSilicon.PhyDtDrxStatusInfo currentMessage = message as NORRIRA.Decoder.Messages.HiSilicon.PhyDtDrxStatusInfo;
+
+            if (currentMessage != null)
+            {
+                FormatMessage(currentMessage, formatData, context);
+                flag = true;
+            }
+
+            return flag;
+        }
+    }
+}

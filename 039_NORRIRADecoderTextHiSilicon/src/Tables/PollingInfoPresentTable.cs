@@ -1,0 +1,38 @@
+namespace NORRIRA.Decoder.Text.HiSilicon.Tables
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class PollingInfoPresentTable
+    {
+        private static Dictionary<PollingInfoPresent, string> table;
+
+        public static string Lookup(PollingInfoPresent key)
+        {
+            string name = string.Empty;
+            if (!table.TryGetValue(key, out name))
+            {
+                if (System.Enum.IsDefined(typeof(PollingInfoPresent), key))
+                {
+                    name = System.Enum.GetName(typeof(PollingInfoPresent), key);
+                }
+                else
+                {
+                    name = gnga8s.qfuvok("", 0xf10f);
+                }
+            }
+            return name;
+        }
+
+        static PollingInfoPresentTable()
+        {
+            Dictionary<PollingInfoPresent, string> dictionary = new Dictionary<PollingInfoPresent, string>();
+            dictionary.Add(PollingInfoPresent.PollingInfoPresent_NotPresent, gnga8s.qfuvok("", 0xf73a));
+            dictionary.Add(PollingInfoPresent.PollingInfoPresent_Present, gnga8s.qfuvok("", 0x6321));
+            table = dictionary;
+        }
+    }
+}

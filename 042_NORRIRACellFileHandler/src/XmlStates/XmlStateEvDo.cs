@@ -1,0 +1,34 @@
+using System;
+
+namespace NORRIRA.CellFileHandler.XmlStates
+{
+    /// <summary>
+    /// A concrete state for processing EV-DO cells.
+    /// </summary>
+    internal class XmlStateEvDo : XmlState
+    {
+        internal XmlStateEvDo(XmlCellFileReader reader)
+            : base(reader)
+        {
+        }
+
+        internal override void OnStartElement(string elementName)
+        {
+            // On "CELL_LIST" push state "XmlStateCellList" otherwise ignore tag
+            if (elementName.Equals(XmlElementCellList, StringComparison.OrdinalIgnoreCase))
+                StateContext.PushXmlState(new XmlStateCellList(StateContext, IdentityRepository.RadioTechnology.Evdo));
+            else
+                StateContext.SetSkipTag(elementName);
+        }
+
+        internal override void OnEndElement(string elementName)
+        {
+            if (elementName.Equals(XmlElementEvDo, StringComparison.OrdinalIgnoreCase))
+                StateContext.PopXmlState();
+        }
+
+
+        internal override void OnText(string text)
+        { }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+
+namespace NORRIRA.CellFileHandler.XmlStates
+{
+	internal class XmlStateWcdmaCellList : XmlState
+	{
+		internal XmlStateWcdmaCellList(XmlCellFileReader reader)
+			: base(reader)
+		{
+		}
+
+		#region Protected methods
+
+		internal override void OnStartElement(string elementName)
+		{
+			if (elementName.Equals(@"Cell", StringComparison.OrdinalIgnoreCase))
+			{
+				StateContext.PushXmlState(new XmlStateWcdmaCell(StateContext));
+			}
+			else
+			{
+				StateContext.SetSkipTag(elementName);
+			}
+		}
+
+		internal override void OnEndElement(string elementName)
+		{
+			if (elementName.Equals(@"Technology", StringComparison.OrdinalIgnoreCase))
+			{
+				StateContext.PopXmlState();
+			}
+		}
+
+		internal override void OnText(string text)
+		{
+		} //do nothing
+
+		#endregion
+	}
+}

@@ -1,0 +1,49 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Security.Permissions;
+using System.Diagnostics.CodeAnalysis;
+using NORRIRA.Core;
+using NORRIRA.DataModel;
+using NORRIRA.DataModel.RangeCheck;
+using NORRIRA.DataModel.CalculatedValues;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.CalculatedValues;
+using NORRIRA.Decoder.Messages.SharedUtility;
+namespace NORRIRA.Decoder.Messages.Pesq
+{
+    [Serializable]
+    [DisplayName("Silent Notify")]
+    [MessagePath("Mode Reports;PESQ")]
+    [ParentMessage(110, typeof(PesqMessage))]
+    [Message((MessageIdentity)12654)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public partial class SilentNotify : PesqMessage
+    {
+        
+        protected static new Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, 
+            MessageIdentificationContext context)
+        {
+                
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(SilentNotify));
+        }
+
+        protected static new Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new SilentNotify(identity, data);
+        }
+
+        #region Decoding method
+
+        [DebuggerStepThrough()]
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,106 @@
+namespace NORRIRA.SoftDspController.Properties {
+
+
+    /// <summary>
+    ///   一个强类型的资源类，用于查找本地化的字符串等。
+    /// </summary>
+    // 此类是由 StronglyTypedResourceBuilder
+    // 类通过类似于 ResGen 或 Visual Studio 的工具自动生成的。
+    // 若要添加或移除成员，请编辑 .ResX 文件，然后重新运行 ResGen
+    // (以 /str 作为命令选项)，或重新生成 VS 项目。
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class Resource {
+
+        private static global::System.Resources.ResourceManager resourceMan;
+
+        private static global::System.Globalization.CultureInfo resourceCulture;
+
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
+        internal Resource() {
+        }
+
+        /// <summary>
+        ///   返回此类使用的缓存的 ResourceManager 实例。
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("NORRIRA.SoftDspController.Properties.Resource", typeof(Resource).Assembly);
+                    resourceMan = temp;
+                }
+                return resourceMan;
+            }
+        }
+
+        /// <summary>
+        ///   使用此强类型资源类，为所有资源查找
+        ///   重写当前线程的 CurrentUICulture 属性。
+        /// </summary>
+        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        internal static global::System.Globalization.CultureInfo Culture {
+            get {
+                return resourceCulture;
+            }
+            set {
+                resourceCulture = value;
+            }
+        }
+
+        /// <summary>
+        ///   查找类似 等于与描述、 的本地化字符串。
+        /// </summary>
+        internal static string StringEqAndDescription {
+            get {
+                return ResourceManager.GetString("StringEqAndDescription", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   查找类似 样本文件列表为空，请检查系统是否有效！ 的本地化字符串。
+        /// </summary>
+        internal static string StringErrorEmptySampleFileList {
+            get {
+                return ResourceManager.GetString("StringErrorEmptySampleFileList", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   查找类似 设备操作、播放、录音项目, 初始化失败 的本地化字符串。
+        /// </summary>
+        internal static string StringErrorItemInitFailure {
+            get {
+                return ResourceManager.GetString("StringErrorItemInitFailure", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   查找类似 录音异常，录制任务正在执行，不能进行录制！ 的本地化字符串。
+        /// </summary>
+        internal static string StringErrorRecordingAlreadyRunning {
+            get {
+                return ResourceManager.GetString("StringErrorRecordingAlreadyRunning", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   查找类似 播放样本错误 的本地化字符串。
+        /// </summary>
+        internal static string StringErrorSamplePlayFail {
+            get {
+                return ResourceManager.GetString("StringErrorSamplePlayFail", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   查找类似 录制样本错误 的本地化字符串。
+        /// </summary>
+        internal static string StringErrorSampleRecordFail {
+            get {
+                return ResourceManager.GetString("StringErrorSampleRecordFail", resourceCulture);
+            }
+        }
+    }
+}

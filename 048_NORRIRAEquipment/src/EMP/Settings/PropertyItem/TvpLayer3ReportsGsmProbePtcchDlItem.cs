@@ -1,0 +1,23 @@
+using System;
+using System.ComponentModel;
+using NORRIRA.Configuration;
+using NORRIRA.Equipment.EMP.TVP;
+using NORRIRA.Equipment.EMP.TVP.Enums;
+using NORRIRA.Framework;
+
+namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
+{
+    [Serializable]
+    [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpLayer3ReportsGsmProbePtcchDlItem>))]
+    public class TvpLayer3ReportsGsmProbePtcchDlItem : TvpProbePropertyItem
+    {
+        /// <summary>
+        /// Unlike the uplink entry, only this Boolean constructor exists, so callers must give the
+        /// initial state.
+        /// </summary>
+        public TvpLayer3ReportsGsmProbePtcchDlItem(Boolean enabled)
+            : base(enabled, TvpProbeId.GsmPtcchDl)
+        {
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+using System.ComponentModel;
+using NORRIRA.Configuration;
+using NORRIRA.Equipment.EMP.TVP;
+using NORRIRA.Equipment.EMP.TVP.Enums;
+using NORRIRA.Framework;
+
+namespace NORRIRA.Equipment.EMP.Settings.PropertyItem
+{
+    [Serializable]
+    [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpLayer3ReportsGsmProbeSchReportItem>))]
+    public class TvpLayer3ReportsGsmProbeSchReportItem : TvpProbePropertyItem
+    {
+        /// <summary>
+        /// Only the Boolean constructor is defined, so callers must always state the initial SCH
+        /// report state.
+        /// </summary>
+        public TvpLayer3ReportsGsmProbeSchReportItem(Boolean enabled)
+            : base(enabled, TvpProbeId.GsmSchReport)
+        {
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using NORRIRA.Equipment.EMP.Products;
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+
+namespace NORRIRA.Equipment.EMP.TVP.CommonControl
+{
+    /// <summary>
+    /// BsysGdfsReadUnitPartial
+    /// </summary>
+    [Serializable, CLSCompliant(false)]
+    public class BsysGdfsReadUnitPartial : CommonInformationElements
+    {
+         public BsysGdfsReadUnitPartial(CommonControl cc)
+            : base(cc)
+        {
+        }
+        internal void AddReadUSBSpeedRequestIE(IProduct product)
+        {
+            ushort unitNumber = 189;
+            this.AddReadRequestIE(unitNumber, 0, 1);
+
+        }
+        internal void AddReadRequestIE(ushort unitNumber, uint offset, ushort size)
+        {
+            List<byte> identity = new List<byte>(8);
+
+            identity.AddRange(BitConverter.GetBytes(unitNumber));	// unit number
+
+            identity.AddRange(BitConverter.GetBytes(offset));       // offset in Nums
+
+            identity.AddRange(BitConverter.GetBytes(size));         // size in Nums
+
+            byte[] identityByteArray = identity.ToArray();
+
+            this.AddIE(new CommonControlIE((byte)0, identityByteArray, (byte)identityByteArray.Length));
+        }
+
+       
+        
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using NORRIRA.Core;
+using NORRIRA.DataModel;
+using NORRIRA.Equipment.EMP.TVP.Enums;
+
+namespace NORRIRA.Equipment.EMP.TVP.Frames.CommandAck
+{
+    [Serializable]
+    public class TvpPkiRespAuthenticateSession : TvpCommandAck
+    {
+        private UShortField m_result;
+
+        public TvpPkiRespAuthenticateSession(Data frame): base(frame)
+        {
+            m_result = new UShortField(this);
+            return;
+        }
+
+        public TvpPkiRespAuthenticateSession(byte[] frame, int size): base(frame, size)
+        {
+            m_result = new UShortField(this);
+            return;
+        }
+
+        public FunctionReturnStatus Result
+        {
+            get
+            {
+                return (FunctionReturnStatus)m_result.Value;
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace NORRIRA.Equipment.MIVOTO.DebugMux 
+{
+    public enum DataPacketMode
+    {
+        Normal = 0,
+        Packets = 1,
+        Stream = 2
+    }
+}

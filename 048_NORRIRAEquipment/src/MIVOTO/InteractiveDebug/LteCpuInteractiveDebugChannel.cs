@@ -1,0 +1,54 @@
+using NORRIRA.Configuration;
+using NORRIRA.DataModel;
+using NORRIRA.ServiceModel;
+using NORRIRA.ServiceModel.SettingsModel;
+using NORRIRA.Domain.Addition;
+using NORRIRA.Equipment.DataProviders;
+using NORRIRA.Equipment.DataProviders.Events;
+using NORRIRA.Equipment.Framework;
+using NORRIRA.Equipment.MIVOTO.DebugMux;
+using NORRIRA.Equipment.MIVOTO.InteractiveDebug;
+using NORRIRA.Equipment.MIVOTO.InteractiveDebug.Additions;
+
+namespace NORRIRA.Equipment.MIVOTO.InteractiveDebug
+{
+    internal class LteCpuInteractiveDebugChannel : InteractiveDebugChannelBase
+    {
+        #region Methods
+
+        #region Public
+
+        public LteCpuInteractiveDebugChannel(EquipmentChannelDescriptor descriptor, PersistentSettingsBase settings)
+            : base(descriptor, settings)
+        {
+        }
+
+        #endregion Public
+
+        #endregion Methods
+        #region Properties
+
+        #region Public
+
+        public override OldDataProviderId ChannelId
+        {
+            get { return OldDataProviderId.LteCpuInteractiveDebugChannelId; }
+        }
+
+        #endregion Public
+
+        #region Protected
+
+        protected override string InteractiveDebugServiceProviderType
+        {
+            get
+            {
+                return @"NORRIRA.Services.LteCpuIdbgServiceProvider";
+            }
+        }
+
+        #endregion Protected
+
+        #endregion Properties
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.ComponentModel;
+using NORRIRA.Configuration;
+using NORRIRA.Equipment.MIVOTO.TVP.Enums;
+
+namespace NORRIRA.Equipment.MIVOTO.Settings.PropertyItem
+{
+    /// <summary>
+    /// TVP Cas Probe Lte Esm Event Report.
+    /// </summary>
+    [Serializable]
+    [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpCasProbeLteEsmEventItem>))]
+    public class TvpCasProbeLteEsmEventItem : TvpProbePropertyItem
+    {
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        /// <param name="enabled">The probe enabled flag.</param>
+        public TvpCasProbeLteEsmEventItem(bool enabled)
+            : base(enabled, TvpProbeId.LteCasEsmEvent)
+        {
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.ComponentModel;
+using NORRIRA.Configuration;
+
+namespace NORRIRA.Equipment.MIVOTO.Settings.PropertyItem
+{
+    /// <summary>
+    /// Defines properties and behavior for TVP probes in the
+    /// <code>DTP.Layer2Messages.LteL1BchData</code> class.
+    /// </summary>
+    [Serializable]
+    [TypeConverter(typeof(BoolToEnumPropertyItemConverter<TvpLayer1ReportsLteProbeL1BchDataItem>))]
+    public class TvpLayer1ReportsLteProbeL1BchDataItem : TvpProbePropertyItem
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="TvpLayer1ReportsLteProbeL1BchDataItem"/> class.
+        /// </summary>
+        public TvpLayer1ReportsLteProbeL1BchDataItem()
+            : base(MIVOTO.TVP.Enums.TvpProbeId.LteL1BchData)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="TvpLayer1ReportsLteProbeL1BchDataItem"/> class.
+        /// </summary>
+        /// <param name="enabled">Sets the probe enabled state.</param>
+        public TvpLayer1ReportsLteProbeL1BchDataItem(Boolean enabled)
+            : base(enabled, MIVOTO.TVP.Enums.TvpProbeId.LteL1BchData)
+        {
+        }
+    }
+}

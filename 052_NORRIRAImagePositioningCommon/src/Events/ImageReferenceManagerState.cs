@@ -1,0 +1,8 @@
+namespace NORRIRA.ImagePositioning.Common.Events
+{
+	public enum ImageReferenceManagerState
+	{
+		Initialized,
+		ImageReferenceUpdated
+	}
+}

@@ -1,0 +1,10 @@
+namespace NORRIRA.ImagePositioning.Common
+{
+	public enum ImageReferencePointIdentity
+	{
+		TopLeft,
+		BottomLeft,
+		BottomRight,
+		TopRight
+	}
+}

@@ -1,0 +1,9 @@
+namespace NORRIRA.ImagePositioning.Common
+{
+	public enum ImageReferenceSource
+	{
+		None,
+		Image,
+		Tabfile
+	}
+}

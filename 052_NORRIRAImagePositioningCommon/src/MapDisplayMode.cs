@@ -1,0 +1,8 @@
+namespace NORRIRA.ImagePositioning.Common
+{
+	public enum MapDisplayMode
+	{
+		Aerial,
+		Road
+	}
+}

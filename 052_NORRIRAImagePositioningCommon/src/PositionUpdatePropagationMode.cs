@@ -1,0 +1,9 @@
+namespace NORRIRA.ImagePositioning.Common
+{
+	public enum PositionUpdatePropagationMode
+	{
+		Any,
+		PrimaryToSecondary,
+		SecondaryToPrimary
+	}
+}

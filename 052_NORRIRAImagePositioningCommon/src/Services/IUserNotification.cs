@@ -1,0 +1,7 @@
+namespace NORRIRA.ImagePositioning.Common.Services
+{
+	public interface IUserNotification
+	{
+		void Notify(string notificationText, string additionalInformation = "");
+	}
+}

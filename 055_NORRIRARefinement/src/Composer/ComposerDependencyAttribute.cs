@@ -1,0 +1,90 @@
+using System;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Refinement.Composer
+{
+    /// <summary>
+    /// The ComposerDependencyAttribute is used to indicate what input an IComposer
+    /// is dependent on. It is only possible to set either an MessageIdentity or a
+    /// InformationElementIdentity as a dependency.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public sealed class ComposerDependencyAttribute : Attribute
+    {
+        /// <summary>
+        /// Initializes a new instance of the ComposerDependencyAttribute.
+        /// </summary>
+        /// <param name="informationElementIdentity">The information element
+        /// identity that this IComposer is dependent on.</param>
+        public ComposerDependencyAttribute(InformationElementIdentity informationElementIdentity)
+        {
+            InformationElementIdentity = informationElementIdentity;
+            MessageIdentity = MessageIdentity.RilAnyMessage;
+            ServiceIdentity = ServiceIdentity.RilAnyIdentity;
+            Timeout = false;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the ComposerDependencyAttribute.
+        /// </summary>
+        /// <param name="messageIdentity">The message identity that this IComposer
+        /// is dependent on.</param>
+        public ComposerDependencyAttribute(MessageIdentity messageIdentity)
+        {
+            InformationElementIdentity = InformationElementIdentity.RilAnyInformationElement;
+            MessageIdentity = messageIdentity;
+            ServiceIdentity = ServiceIdentity.RilAnyIdentity;
+            Timeout = false;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the ComposerDependencyAttribute.
+        /// </summary>
+        /// <param name="serviceIdentity">The service identity that this IComposer
+        /// is dependent on.</param>
+        public ComposerDependencyAttribute(ServiceIdentity serviceIdentity)
+        {
+            InformationElementIdentity = InformationElementIdentity.RilAnyInformationElement;
+            MessageIdentity = MessageIdentity.RilAnyMessage;
+            ServiceIdentity = serviceIdentity;
+            Timeout = false;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the ComposerDependencyAttribute.
+        /// </summary>
+        /// <param name="timeout">The timeout value that this IComposer is
+        /// dependent on.</param>
+        public ComposerDependencyAttribute(bool timeout)
+        {
+            InformationElementIdentity = InformationElementIdentity.RilAnyInformationElement;
+            MessageIdentity = MessageIdentity.RilAnyMessage;
+            ServiceIdentity = ServiceIdentity.RilAnyIdentity;
+            Timeout = timeout;
+        }
+
+        /// <summary>
+        /// Gets the information element identity that the IComposer, that has this attribute attached,
+        /// is dependent on.
+        /// </summary>
+        public InformationElementIdentity InformationElementIdentity { get; private set; }
+
+        /// <summary>
+        /// Gets the message identity that the IComposer, that has this attribute attached,
+        /// is dependent on.
+        /// </summary>
+        public MessageIdentity MessageIdentity { get; private set; }
+
+        /// <summary>
+        /// Gets the service identity that the IComposer, that has this attribute attached,
+        /// is dependent on.
+        /// </summary>
+        public ServiceIdentity ServiceIdentity { get; private set; }
+
+        /// <summary>
+        /// Gets the timeout value that the IComposer, that has this attribute attached,
+        /// is dependent on.
+        /// </summary>
+        public bool Timeout { get; private set; }
+    }
+}

@@ -1,0 +1,21 @@
+namespace NORRIRA.Refinement.Composer
+{
+    using System.Collections.Generic;
+    using Core.Container;
+    using Domain.Refinement;
+
+    /// <summary>
+    /// Base class for implementing the IComposerResolver
+    /// </summary>
+    public abstract class ComposerResolver : BaseResolver, IComposerResolver
+    {
+        /// <summary>
+        /// Gets the composers.
+        /// </summary>
+        /// <value>
+        /// The composers.
+        /// </value>
+        public IEnumerable<IComposer> Composers => 
+            this.ResolveAll<IComposer>();
+    }
+}

@@ -1,0 +1,35 @@
+namespace NORRIRA.Refinement.Composer
+{
+	using System;
+
+	/// <summary>
+	/// Provides static methods for constructing composer tasks.
+	/// </summary>
+	public static class ComposerTaskBuilder
+	{
+		public static IComposerTask Receive<T>(Predicate<DataModel.IIdentifiable> predicate, ComposerHandler<T> handler)
+		{
+			return new ComposerTask<T>(predicate, handler);
+		}
+
+		public static IComposerTask Timeout(DataModel.UtcTime currentTime, TimeSpan timeSlice, ComposerHandler<Timeout> handler)
+		{
+			return new TimeoutComposerTask(currentTime, timeSlice, handler);
+		}
+
+		public static IComposerTask TimeoutOnNextMessage(ComposerHandler<Timeout> handler)
+		{
+			return new TimeoutComposerTask(handler);
+		}
+
+		public static IComposerTask Choice(params IComposerTask[] tasks)
+		{
+			return new ChoiceComposerTask(tasks);
+		}
+
+		public static IComposerTask Multi(params IComposerTask[] tasks)
+		{
+			return new MultiComposerTask(tasks);
+		}
+	}
+}

@@ -1,0 +1,21 @@
+namespace NORRIRA.Refinement.InformationElement
+{
+    using System;
+    using Domain.Refinement;
+
+    /// <summary>
+    /// A descriptor for an event data.
+    /// </summary>
+    /// <typeparam name="TValue">A unique type of the value represented by this
+    /// descriptor.</typeparam>
+    [ContextAttribute(ContextType.Internal)]
+    public abstract class EventDescriptor<TValue> : ConcreteInformationElementDescriptor<TValue>
+        where TValue : struct, IComparable<TValue>
+    {
+        /// <inheritdoc />
+        protected sealed override void OnAddUnits()
+        {
+            base.OnAddUnits();
+        }
+    }
+}

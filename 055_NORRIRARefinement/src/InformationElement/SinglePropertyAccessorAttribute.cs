@@ -1,0 +1,62 @@
+using System;
+using NORRIRA.Domain.Refinement;
+
+namespace NORRIRA.Refinement.InformationElement
+{
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true, Inherited = true)]
+    public class SinglePropertyAccessorAttribute : PropertyAccessorAttribute, IComparable<SinglePropertyAccessorAttribute>
+    {
+        /// <summary>
+        /// A key that is supposed be unique within the property accessors.
+        /// </summary>
+        public sealed override int Key
+        {
+            get
+            {
+                return key;
+            }
+            protected set
+            {
+                if (value < 0)
+                {
+                    throw new ArgumentOutOfRangeException("value", "must be a nonnegative integer");
+                }
+
+                key = value;
+            }
+        }
+
+        #region Functions
+
+        /// <summary>
+        /// Needed for sorting.
+        /// </summary>
+        /// <param name="other">Object to be compared with.</param>
+        /// <returns>Comaprison result.</returns>
+        public int CompareTo(SinglePropertyAccessorAttribute other)
+        {
+            return Key.CompareTo(other.Key);
+        }
+
+        #endregion
+
+        #region Constructors
+
+        public SinglePropertyAccessorAttribute(int key, string name, PropertyAccessorType propertyAccessorType)
+            : base(name, propertyAccessorType)
+        {
+            // Make sure key is not in the valid range.
+            this.key = Int32.MinValue;
+            Key = key;
+        }
+
+        #endregion
+
+        internal void SetName(string name)
+        {
+            base.Name = name;
+        }
+
+        private int key;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows;
+
+namespace NORRIRA.Refinement.Publisher
+{
+    public interface IContainerPublisherComponent
+    {
+        void Configure(PublisherSettingsBase settings);
+    }
+}

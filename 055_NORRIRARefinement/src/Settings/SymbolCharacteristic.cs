@@ -1,0 +1,29 @@
+using System;
+
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.Refinement.Settings
+{
+    /// <summary>
+    /// Represents a symbol type value range.
+    /// </summary>
+    [Serializable]
+    public class SymbolCharacteristic : SubRangeCharacteristic
+    {
+        #region public Members
+
+        /// <summary>
+        /// Gets the actual characteristic.
+        /// </summary>
+        public override ValueRangeCharacteristic RealCharacteristic
+        {
+            get
+            {
+                return new NORRIRA.Refinement.InformationElement.SymbolCharacteristic();
+            }
+        }
+
+        #endregion // public Members
+    }
+}

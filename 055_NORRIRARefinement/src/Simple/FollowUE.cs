@@ -1,0 +1,9 @@
+namespace NORRIRA.Refinement.Simple
+{
+    public class FollowUE : Evaluator
+    {
+        public FollowUE()
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Refinement.Simple
+{
+    public class TvpPilotSib : Evaluator
+    {
+        public TvpPilotSib()
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace NORRIRA.Equipment.Hybrid.LG.Pelrebex
+{
+    [Serializable]
+    public class LGPelrebexDescriptor: LGHybridDescriptor
+    {
+        internal LGPelrebexDescriptor()
+        { }
+    }
+}

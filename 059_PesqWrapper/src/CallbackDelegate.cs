@@ -1,0 +1,3 @@
+using System;
+
+internal delegate void CallbackDelegate(IntPtr data, int length);

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using NORRIRA.Domain.Route;
+
+namespace NORRIRA.Route.Position
+{
+   /// <summary>
+   /// Base class for a named collection of Waypoints.
+   /// </summary>
+   public abstract class WaypointGroupBase
+   {
+      public string Name
+      {
+         get { return this.name; }
+         protected set { this.name = value; }
+      }
+
+      public IEnumerable<IWaypoint> Waypoints { get { return this.waypoints; } }
+
+      protected List<IWaypoint> InternalWaypoints
+      {
+         get
+         {
+            return this.waypoints;
+         }
+      }
+
+      private readonly List<IWaypoint> waypoints;
+      private string name;
+   }
+}

@@ -1,0 +1,12 @@
+namespace NORRIRA.Route.Position
+{
+    /// <summary>
+    /// Raw is zero, so it is the value of an unassigned WaypointType.
+    /// </summary>
+    public enum WaypointType
+    {
+        Raw = 0,
+        Route = 1,
+        Track = 2,
+    }
+}

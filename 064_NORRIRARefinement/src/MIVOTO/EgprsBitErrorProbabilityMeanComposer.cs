@@ -1,0 +1,78 @@
+using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.IdentityRepository;
+using NORRIRA.InformationElement;
+using NORRIRA.Refinement.Composer.InformationElement.Context;
+using NORRIRA.Refinement.MIVOTO;
+using NORRIRA.Refinement.Shared;
+using NORRIRA.Refinement.Utility;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Context;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility.Exceptions;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.InformationElement.Context;
+using NORRIRA.Domain.Refinement.Utility.Exceptions;
+
+namespace NORRIRA.Refinement.MIVOTO
+{
+    [ComposerProducerIdentity(4083)]
+    [ComposerDependency(37123)]
+    public class EgprsBitErrorProbabilityMeanComposer : NORRIRA.Refinement.Shared.EgprsBitErrorProbabilityMeanComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Choice(base.BaseComposerTask,
+                                              ComposerTaskBuilder.Receive<TvpMphMeasurementReport>(msg => msg.IsMessage(MessageIdentity.TvpMphMeasurementReport), OnTvpMphMeasurementReportMessage));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new EgprsBitErrorProbabilityMeanComposer();
+        }
+
+        /// <summary>
+        /// Publishes one mean BEP per decoded report, and only when CV is not reported. Entries of
+        /// 32 or more are skipped.
+        /// </summary>
+        private void OnTvpMphMeasurementReportMessage(TvpMphMeasurementReport msg)
+        {
+            bool cvFlagHasBeenSet = false;
+            if (msg.TryDecodeMessage() && msg.OptionalBepType != null)
+            {
+                // A mean-total report carries a single value, so only the first entry is read.
+                if (msg.OptionalBepType.bepType.Total == (int)BepType.ReportingNumberOfMeanBep)
+                {
+                    if (msg.OptionalBepType.bepType.CV == (int)BepType.CvNotReported && msg.OptionalBepType.BEPValue.Count > 0 && msg.OptionalBepType.BEPValue[0] < 32)
+                    {
+                        cvFlagHasBeenSet = true;
+                        Create(msg.UtcTime, msg.OptionalBepType.BEPValue[0]);
+                    }
+                }
+                else
+                {
+                    // Otherwise each entry is a per-timeslot value. The kept ones are averaged
+                    // with integer division, e.g. 10, 13 and 40 give (10 + 13) / 2 = 11. Every
+                    // kept value is below 32, so the average fits the byte cast.
+                    uint sum = 0;
+                    int timeslotCount = 0;
+                    foreach (uint value in msg.OptionalBepType.BEPValue)
+                    {
+                        if( msg.OptionalBepType.bepType.CV == (int)BepType.CvNotReported && !cvFlagHasBeenSet && value < 32)
+                        {
+                            sum += value;
+                            ++timeslotCount;
+                        }
+                    }
+                    // Nothing is published when no entry passed the filter, which also keeps the
+                    // divisor non-zero.
+                    if (msg.OptionalBepType.bepType.CV == (int)BepType.CvNotReported && !cvFlagHasBeenSet && timeslotCount > 0)
+                    {
+                        Create(msg.UtcTime, (byte)(sum / (uint)timeslotCount));
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using ComposerHandler = NORRIRA.Refinement.Composer.ComposerHandler;
+using ComposerTaskBuilder = NORRIRA.Refinement.Composer.ComposerTaskBuilder;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.SonyCalvalin;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Shared;
+
+namespace NORRIRA.Refinement.MIVOTO
+{
+	/// <summary>
+	/// Reports the uplink MAC mode from GPRS TBF reports.
+	/// </summary>
+	[ComposerProducerIdentity(ProducerIdentity.NorriraSe)]
+	[ComposerDependency(MessageIdentity.TvpGprsTbfRpt)]
+	public class MacModeUplinkComposer : Shared.MacModeUplinkComposer
+	{
+		protected override NORRIRA.Refinement.Composer.IComposerTask OnActivate()
+		{
+			return
+				ComposerTaskBuilder.Choice(
+					ComposerTaskBuilder.Receive<TvpGprsTbfRpt>(msg => msg.IsMessage(MessageIdentity.TvpGprsTbfRpt), OnTvpGprsTbfRpt),
+					BaseComposerTask);
+		}
+
+		protected override IComposer OnCreateDefault()
+		{
+			return new MacModeUplinkComposer();
+		}
+
+		private void OnTvpGprsTbfRpt(TvpGprsTbfRpt msg)
+		{
+			if (msg.TryDecodeMessage())
+			{
+				// With no uplink TBF in the report, the MAC mode is marked out of context. Reports
+				// that fail to decode change nothing.
+				if ((msg.OptionalrrTbfUl != null) &&
+					(msg.OptionalrrTbfUl.OptionalTBF != null))
+				{
+					CreateIfChanged(msg.UtcTime, msg.OptionalrrTbfUl.OptionalTBF.tbfCommon.MACMode);
+				}
+				else
+				{
+					CreateOutOfContext(msg.UtcTime);
+				}
+			}
+		}
+	}
+}

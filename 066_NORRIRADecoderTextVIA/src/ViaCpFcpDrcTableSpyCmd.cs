@@ -1,0 +1,46 @@
+namespace NORRIRA.Decoder.Text.VIA
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.ApplicationIsolation;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages;
+    using NORRIRA.Decoder.Messages.VIA;
+    using NORRIRA.IdentityRepository;
+    using VIAMessageIdentity = NORRIRA.IdentityRepository.MessageIdentity;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message(VIAMessageIdentity.ViaCpFcpDrcTableSpyCmd)]
+    [DisplayName("CP FCP DRC Table Spy Command")]
+    public static class ViaCpFcpDrcTableSpyCmd
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.VIA.ViaCpFcpDrcTableSpyCmd message, FormatData formatData,
+                                          TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo messageMethod = TextUtility.GetFormatMessageMethod(gnga8s.qfuvok("", 49054), Assembly.GetExecutingAssembly());
+                if (messageMethod != null)
+                {
+                    messageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+                string commandEnabled = string.Empty;
+                commandEnabled = string.Format(gnga8s.qfuvok("", 54060), message.CommandEnabled);
+                formatData.AddField(gnga8s.qfuvok("", 29093), commandEnabled);
+            }
+        }
+
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool handled = false;
+            NORRIRA.Decoder.Messages.VIA.ViaCpFcpDrcTableSpyCmd decodedMessage = message as NORRIRA.Decoder.Messages.VIA.ViaCpFcpDrcTableSpyCmd;
+            if (decodedMessage != null)
+            {
+                FormatMessage(decodedMessage, formatData, context);
+                handled = true;
+            }
+            return handled;
+        }
+    }
+}

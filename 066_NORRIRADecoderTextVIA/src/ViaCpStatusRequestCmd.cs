@@ -1,0 +1,73 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.DecoderConfig;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.VIA;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.VIA
+{
+    /// <summary>
+    /// Provides formatting for the CP Status Request Command message.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message((MessageIdentity)57349)]
+    [DisplayName("CP Status Request Command")]
+    public static class ViaCpStatusRequestCmd
+    {
+        #region Static Methods
+
+        /// <summary>
+        /// Formats the specified CP Status Request Command message object into the format data structure.
+        /// </summary>
+        /// <param name="message">The message.</param>
+        /// <param name="formatData">The format data.</param>
+        /// <param name="context">The text decoder context.</param>
+        private static void FormatMessage(
+            Messages.VIA.ViaCpStatusRequestCmd message,
+            FormatData formatData,
+            TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                var method = TextUtility
+                    .GetFormatMessageMethod("FormatViaMessageIdentification", Assembly.GetExecutingAssembly());
+
+                if (method != null)
+                {
+                    method.Invoke(null, new object[] { message, formatData, context });
+                }
+            }
+        }
+
+        #endregion
+
+        #region Logic Handlers
+
+        /// <summary>
+        /// Formats the specified message.
+        /// </summary>
+        /// <param name="message">The message to be formatted.</param>
+        /// <param name="formatData">The format data.</param>
+        /// <param name="context">The context.</param>
+        /// <returns>Returns true, if the message type is recognized; otherwise, false.</returns>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            var returnValue = false;
+            var messageType = message as Messages.VIA.ViaCpStatusRequestCmd;
+
+            if (messageType != null)
+            {
+                ViaCpStatusRequestCmd.FormatMessage(messageType, formatData, context);
+                returnValue = true;
+            }
+
+            return returnValue;
+        }
+
+        #endregion
+    }
+}

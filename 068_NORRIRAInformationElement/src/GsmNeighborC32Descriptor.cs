@@ -1,0 +1,30 @@
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    /// <summary>
+    /// Configuration descriptor for the C32 list, with one entry per neighbour along the
+    /// number-of-neighbours dimension, shared through the single Instance.
+    /// </summary>
+    [Description(InformationElementIdentity.GsmNeighborC32Identity)]
+
+    [RadioTechnology(RadioTechnology.Gsm)]
+
+    [MiscCategory(MiscCategory.RadioTest)]
+
+    [MultiplePropertyAccessor(PropertyAccessorType.List, InformationElementDimensionIdentity.NumberOfNeighbors)]
+    public sealed class GsmNeighborC32Descriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    {
+        //Singleton used for configuration
+        private static readonly GsmNeighborC32Descriptor m_instance =
+            new GsmNeighborC32Descriptor();
+
+        public static GsmNeighborC32Descriptor Instance
+        {
+            get { return m_instance; }
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Messages.OnDeviceMtsi;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Shared;
+
+namespace NORRIRA.Refinement.OnDevice.Event.Misc
+{
+    /**
+     * @task:issue 30940 - Framework OD : The MtsiSessionCompletionComposer composer shall implement the Misc as On- Device Wrapper
+     */
+    [ComposerProducerIdentity(ProducerIdentity.OnDevice)]
+    [ComposerDependency(MessageIdentity.OnDeviceMtsiSessionEventReport)]
+    public class MtsiSessionCompletionComposer : Shared.MtsiSessionCompletionComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Choice(
+                ComposerTaskBuilder.Receive<OnDeviceSessionEventReport>(msg => msg.IsMessage(MessageIdentity.OnDeviceMtsiSessionEventReport), OnOnDeviceSessionEventReport),
+                this.SharedComposerTask);
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new MtsiSessionCompletionComposer();
+        }
+
+        private void OnOnDeviceSessionEventReport(OnDeviceSessionEventReport msg)
+        {
+            if (msg.TryDecodeMessage())
+            {
+                if (msg.SessionEvent == SessionEvent.SessionMaxHangupTimerExpiry)
+                {
+                    OnHangupTimeout(msg.UtcTime);
+                    return;
+                }
+
+                if (msg.SessionEvent == SessionEvent.SessionTerminationTimerExpiry)
+                {
+                    OnTimeout(msg.UtcTime);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace NORRIRA.Decoder.Text.Mtr
+{
+    using System;
+    using System.Text;
+    using System.CodeDom.Compiler;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.Mtr;
+
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeRankingValueMeasurement
+    {
+      	public static void FormatIE(this NORRIRA.Decoder.Messages.Mtr.IeRankingValueMeasurement ie, FormatData formatData, TextDecoderContext context)
+		{
+            formatData.AddField("Value", ie.Value);
+            formatData.AddField("NegativeValue", ie.NegativeValue);  
+            formatData.AddField("RankingType", ie.RankingType);   
+        }
+
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Mtr.IeRankingValueMeasurement ie)
+		{
+			System.String value = System.String.Empty;
+			
+			return value;
+		}
+
+
+		public static string GetName(this NORRIRA.Decoder.Messages.Mtr.IeRankingValueMeasurement ie)
+		{
+			return @"RankingValueMeasurement";
+		}
+	}
+}

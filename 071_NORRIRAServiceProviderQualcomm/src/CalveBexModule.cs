@@ -1,0 +1,15 @@
+namespace NORRIRA.ServiceProvider.Qualcomm
+{
+    /// <summary>
+    /// Defines the CalveBex module for the Qualcomm domain.
+    /// </summary>
+    public class CalveBexModule : QualcommModuleBase
+    {
+        /// <summary>Gets the data reduction type for this module.</summary>
+        /// <value>The type of the data reduction.</value>
+        protected override QualcommDataReductionType DataReductionType
+        {
+            get { return QualcommDataReductionType.Benchmarking; }
+        }
+    }
+}

@@ -1,0 +1,61 @@
+using System.ComponentModel;
+using System.Reflection;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Collection;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.DataModel;
+using NORRIRA.DataModel.Collection;
+using NORRIRA.DataModel.Measurement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Messages;
+using NORRIRA.Decoder.Text;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Text.SharedUtility.BitMaskTables;
+using NORRIRA.Decoder.Text.Pritatro;
+using NORRIRA.Decoder.Text.Pritatro.BitMaskTables;
+using NORRIRA.Decoder.Text.Pritatro.Tables;
+using NORRIRA.Decoder.Messages.Pritatro;
+
+namespace NORRIRA.Decoder.Text.Pritatro
+{
+    [MessageAttribute(MessageIdentity.PritatroCoverageReport)]
+    [DisplayName("Coverage Report")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class PritatroCoverageReport
+    {
+        #region format
+
+        private static void FormatMessage(global::NORRIRA.Decoder.Messages.Pritatro.PritatroCoverageReport message, FormatData formatData, TextDecoderContext context)
+        {
+            // Try decode the message
+            if (message.TryDecodeMessage())
+            {
+                // Retrieve format method defiend in main assemby for integration purpose
+                MethodInfo formatMessageMethod =
+                    TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+                if (formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                formatData.AddField("Status", string.Format("{0} ({1})", message.Status, PritatroCovStatusTable.Lookup(message.Status)));
+                IeStopSyncPattern.FormatIE(message.stopSyncPattern, formatData, context);
+            }
+        }
+
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+            global::NORRIRA.Decoder.Messages.Pritatro.PritatroCoverageReport aggregatedMessage = message as global::NORRIRA.Decoder.Messages.Pritatro.PritatroCoverageReport;
+            if (aggregatedMessage != null)
+            {
+                FormatMessage(aggregatedMessage, formatData, context);
+                formatted = true;
+            }
+            return formatted;
+        }
+
+        #endregion format
+    }
+}

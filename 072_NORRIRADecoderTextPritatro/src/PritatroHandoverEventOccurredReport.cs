@@ -1,0 +1,105 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.DataModel;
+using NORRIRA.DataModel.Probe;
+using NORRIRA.Decoder.Messages.Pritatro;
+using NORRIRA.Decoder.Text.Utility;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.SharedUtility.Utilities;
+using NORRIRA.Decoder.Text.L3;
+using NORRIRA.Decoder.Text.Pritatro.Tables;
+using NORRIRA.Decoder.Text.SharedUtility.Utilities;
+using NORRIRA.Decoder.Text.Pritatro;
+using NORRIRA.Decoder.Text.Pritatro.Tables;
+
+
+    /// <summary> 
+    /// AUTO GENERATED text decoder for NORRIRA.Decoder.Messages.Pritatro.PritatroHandoverEventOccurredReport
+    /// Message key is also known as message identifier
+    /// </summary>
+namespace NORRIRA.Decoder.Text.Pritatro
+{
+	/// <summary>
+	/// This message is used to report Handover Event occurs on the current network
+	/// </summary>
+	[Message(MessageIdentity.PritatroHandoverEventOccurredReport)]
+	[DisplayName(@"Handover Event Occurred Report")]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class PritatroHandoverEventOccurredReport
+	{
+		#region Private Methods
+		/// <summary>
+		/// Formats the fields of the decoded message.
+		/// </summary>
+		/// <param name="message">The message object which holds all data of the message</param>
+		/// <param name="formatData">The RTF builder used to build up text representastion of message</param>
+		/// <param name="context">The context object which holds information of smlog decoding process</param>
+		private static void FormatMessage(NORRIRA.Decoder.Messages.Pritatro.PritatroHandoverEventOccurredReport message, FormatData formatData, TextDecoderContext context)
+		{
+			if (message.TryDecodeMessage())
+			{
+
+				//For message that use old style decoder, it could have FormatFacts method
+				MethodInfo factFormater = TextUtility.GetFormatMessageMethod("FormatFacts", Assembly.GetExecutingAssembly());
+				if (factFormater != null)
+					factFormater.Invoke(null, new object[] { message, formatData, context });
+				formatData.AddField("New Rat", string.Format("{0} ({1})", message.NewRat, PritatroRatTable.Lookup(message.NewRat)));
+				formatData.AddField("New Freq", message.NewFreq);
+				if (message.NewCodeList != null)
+				{
+					formatData.BeginArray("New Code List", string.Empty);
+                    foreach (ushort newCode in message.NewCodeList)
+                    {
+                        formatData.BeginArrayItem(newCode == 0xFFFF ? "0xFFFF" : string.Format("{0}", newCode));
+                        formatData.EndArrayItem();
+                    }
+					formatData.EndArray();
+				}
+
+				formatData.AddField("Old Rat", string.Format("{0} ({1})", message.OldRat, PritatroRatTable.Lookup(message.OldRat)));
+				formatData.AddField("Old Freq", message.OldFreq);
+
+				if (message.OldCodeList != null)
+				{
+					formatData.BeginArray("Old Code List", string.Empty);
+                    foreach (ushort oldCode in message.OldCodeList)
+                    {
+                        formatData.BeginArrayItem(oldCode == 0xFFFF ? "0xFFFF" : string.Format("{0}", oldCode));
+                        formatData.EndArrayItem();
+                    }
+					formatData.EndArray();
+				}
+				IeStopSyncPattern.FormatIE(message.stopSyncPattern, formatData, context);
+
+			}
+		}
+
+		#endregion
+
+		/// <summary>
+		/// This function shall be invoked through reflection to perform text decoding operation.
+		/// If the function is not invoked, it means, contained decoder does not support the message object.
+		/// </summary>
+		/// <param name="message">The message to be decoded</param>
+		/// <param name="formatData">Format information of the decoded text</param>
+		/// <param name="context">Context of the text decoding, which calls the function.</param>
+		/// <returns>If the function invokes the format message, return true; else, return false</returns>
+		public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+		{
+			bool decoded = false;
+
+			// Make sure the message is handled by this message decoder
+			if (message as NORRIRA.Decoder.Messages.Pritatro.PritatroHandoverEventOccurredReport != null)
+			{
+				FormatMessage(message as NORRIRA.Decoder.Messages.Pritatro.PritatroHandoverEventOccurredReport,
+					formatData, context);
+				decoded = true;
+			}
+
+			return decoded;
+		}
+	}
+}

@@ -1,0 +1,30 @@
+#pragma warning disable 108
+namespace NORRIRA.Decoder.Text.Pelrebex
+{
+	using System.CodeDom.Compiler;
+	using System.Text;
+
+	using NORRIRA.Decoder.Messages.Pelrebex;
+	using NORRIRA.Decoder.Framework.Text;
+
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeT_DED_CHANNEL_TYPE
+	{
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Pelrebex.IeT_DED_CHANNEL_TYPE ie, FormatData formatData, TextDecoderContext context)
+		{
+		}
+
+		public static string GetValueText(this NORRIRA.Decoder.Messages.Pelrebex.IeT_DED_CHANNEL_TYPE ie)
+		{
+			string retVal = string.Empty;
+			retVal = string.Format("{0}", ie.dedChannelType);
+			return retVal;
+		}
+
+		public static string GetName(this NORRIRA.Decoder.Messages.Pelrebex.IeT_DED_CHANNEL_TYPE ie)
+		{
+			return "DED_CHANNEL_TYPE";
+		}
+	}
+}
+#pragma warning restore 108

@@ -1,0 +1,112 @@
+namespace NORRIRA.Equipment.Garterio
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Net;
+    using NORRIRA.Equipment.Frames.Garterio.Enums;
+    using NORRIRA.Equipment.Framework;
+    using NORRIRA.IdentityRepository;
+
+    [Serializable]
+    internal class GarterioDescriptor : EquipmentDescriptor
+    {
+        private int deviceId;
+        private ConnectionType connectionType;
+        private List<ModuleType> moduleTypes;
+        private IPAddress iPAddress;
+        private int remotePort;
+        private int localPort;
+
+        static GarterioDescriptor()
+        {
+            ModelModuleTable = new Dictionary<Identity, List<ModuleType>>
+            {
+                { IdentityRepository.Garterio.NT205X, new List<ModuleType> { ModuleType.LTEFDD850 } },
+            };
+        }
+
+        internal GarterioDescriptor()
+        {
+        }
+
+        internal static readonly Dictionary<Identity, List<ModuleType>> ModelModuleTable;
+
+        internal int DeviceId
+        {
+            get
+            {
+                return this.deviceId;
+            }
+
+            private set
+            {
+                this.deviceId = value;
+            }
+        }
+
+        internal ConnectionType ConnectionType
+        {
+            get
+            {
+                return this.connectionType;
+            }
+
+            private set
+            {
+                this.connectionType = value;
+            }
+        }
+
+        internal List<ModuleType> ModuleTypes
+        {
+            get
+            {
+                return this.moduleTypes;
+            }
+
+            private set
+            {
+                this.moduleTypes = value;
+            }
+        }
+
+        internal IPAddress IPAddress
+        {
+            get
+            {
+                return this.iPAddress;
+            }
+
+            private set
+            {
+                this.iPAddress = value;
+            }
+        }
+
+        internal int RemotePort
+        {
+            get
+            {
+                return this.remotePort;
+            }
+
+            private set
+            {
+                this.remotePort = value;
+            }
+        }
+
+        internal int LocalPort
+        {
+            get
+            {
+                return this.localPort;
+            }
+
+            private set
+            {
+                this.localPort = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,51 @@
+#pragma warning disable 1591
+#region Using Directives
+
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Data;
+using NORRIRA.Decoder.Text.Data.Tables;
+using NORRIRA.DataModel;
+using NORRIRA.DataModel.Attributes;
+
+#endregion
+
+namespace NORRIRA.Decoder.Text.Data
+{
+    /// <summary>
+    /// Static helper for formatting and analyzing HttpDeleteRequest messages.
+    /// </summary>
+    [Message((NORRIRA.IdentityRepository.MessageIdentity)541)]
+    [System.ComponentModel.DisplayName("HTTP Delete Request")]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class HttpDeleteRequest
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Data.HttpDeleteRequest message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                System.Reflection.MethodInfo formatMessageMethod =
+                    TextUtility.GetFormatMessageMethod("HttpRequest", System.Reflection.Assembly.GetExecutingAssembly());
+                if (formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new object[]{message, formatData, context});
+                }
+            }
+        }
+
+
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool handled = false;
+            NORRIRA.Decoder.Messages.Data.HttpDeleteRequest m = message as NORRIRA.Decoder.Messages.Data.HttpDeleteRequest;
+            if (m != null) 
+            { 
+                FormatMessage(m, formatData, context); 
+                handled = true; 
+            } 
+            return handled; 
+        }
+
+    }
+}
+#pragma warning restore 1591

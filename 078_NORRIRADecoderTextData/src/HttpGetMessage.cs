@@ -1,0 +1,44 @@
+using System.Text;
+
+using NORRIRA.Decoder.Text;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.Data;
+using NORRIRA.IdentityRepository;
+using System.Diagnostics.CodeAnalysis;
+
+namespace NORRIRA.Decoder.Text.Data
+{
+    [NORRIRA.Decoder.Framework.Text.Message(MessageIdentity.HttpGetMessage)]
+    public static class HttpGetMessage
+    {
+        [SuppressMessage("Microsoft.Usage", "CA1801", Justification = "Parameters not needed but signature must be this way")]
+        public static void FormatMessage(this Messages.Data.HttpGetMessage message, FormatData formatter, TextDecoderContext context)
+        {
+            // Add Session ID field.
+            formatter.AddField("Session ID", message.SessionIdentity);
+
+            // Add Received time (Unpresentable file time).
+            formatter.AddField("Received", string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0} {1}", message.Received.ToString(Unit.FileTime), Unit.FileTime.Name()));
+
+        }
+
+        public static bool FormatMessage(Message message, FormatData formatter, TextDecoderContext context)
+        {
+            bool retval = false;
+            Messages.Data.HttpGetMessage msg = message as Messages.Data.HttpGetMessage;
+            if (msg != null)
+            {
+                FormatMessage(msg, formatter, context);
+                retval = true;
+            }
+            return retval;
+        }
+
+        public static FormatMessageHandler CreateFormatMessageHandler()
+        {
+            return new FormatMessageHandler(FormatMessage);
+        }
+    }
+}

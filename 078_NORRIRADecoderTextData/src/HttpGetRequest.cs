@@ -1,0 +1,41 @@
+using System;
+using System.ComponentModel;
+using System.Text;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using System.Reflection;
+using NORRIRA.Decoder.SharedUtility;
+using NORRIRA.Decoder.Messages.Data.PPP;
+using NORRIRA.Decoder.Messages.Data.Tools;
+using NORRIRA.DataModel.Analysis;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.Data
+{
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message(IdentityMap.IpHttpGetRequest)]
+    [DisplayName("HTTP Get Request")]
+    public static class HttpGetRequest
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Data.HttpGetRequest message, FormatData formatData, TextDecoderContext context)
+        {
+                        if (message.TryDecodeMessage()) {
+                MethodInfo methodInfo = NORRIRA.Decoder.Framework.Text.TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Messages.Data", Assembly.GetExecutingAssembly());
+                if (methodInfo != null) {
+                    methodInfo.Invoke(null, new Object[] { message, formatData, context });
+                }
+            }
+        }
+        public static System.Boolean FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            System.Boolean decoded = false;
+            NORRIRA.Decoder.Messages.Data.HttpGetRequest specificMessage = message as NORRIRA.Decoder.Messages.Data.HttpGetRequest;
+            if (specificMessage != null)
+            {
+                FormatMessage(specificMessage, formatData, context);
+                decoded = true;
+            }
+            return decoded;
+        }
+    }
+}

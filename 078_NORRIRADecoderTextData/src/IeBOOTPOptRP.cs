@@ -1,0 +1,65 @@
+#pragma warning disable 162, 219, 414
+
+using System;
+using System.Linq;
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Data;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.DataModel.Messages;
+using NORRIRA.DataModel.Events;
+using NORRIRA.DataModel.Events.MobileEvents;
+using NORRIRA.DataModel.Events.CallEvents;
+using NORRIRA.DataModel.Events.GSM;
+using NORRIRA.DataModel.Events.UMTS;
+using NORRIRA.DataModel.Events.TDSCDMA;
+using NORRIRA.DataModel.Events.CDMA;
+using NORRIRA.DataModel.Events.EVDO;
+using NORRIRA.DataModel.Events.WCDMA;
+using NORRIRA.DataModel.Events.LTE;
+using NORRIRA.DataModel.Events.WIMAX;
+using NORRIRA.DataModel.Events.VoIP;
+using NORRIRA.DataModel.Events.WiFi;
+using NORRIRA.DataModel.Events.L1;
+using NORRIRA.DataModel.MessagePayload;
+using NORRIRA.DataModel.Events.RegisterEvents;
+using NORRIRA.Equipment.Frames.DataModel;
+
+namespace NORRIRA.Decoder.Text.Data
+{
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeBOOTPOptRP
+	{
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Data.IeBOOTPOptRP ie, FormatData formatData, TextDecoderContext context)
+		{
+			var formatType = FormatType.Value;
+			var strRootPath = new StringBuilder();
+			if (ie.RootPath != null)
+			{
+				foreach (byte b in ie.RootPath)
+				{
+					strRootPath.Append(String.Format("{0}", (char)b));
+				}
+				var strRootPathValue = strRootPath.ToString();
+				formatData.BeginArray("RootPath", strRootPathValue);
+				formatData.EndArray();
+			} // End of: if RootPath is not null
+
+		}
+
+		public static string GetValueText(this NORRIRA.Decoder.Messages.Data.IeBOOTPOptRP ie)
+		{
+			string strValue = string.Empty;
+			return strValue;
+		}
+
+		public static string GetName(this NORRIRA.Decoder.Messages.Data.IeBOOTPOptRP ie)
+		{
+			var strName = String.Empty;
+			return strName;
+
+		}
+	}
+
+}

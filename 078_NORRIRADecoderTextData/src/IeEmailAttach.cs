@@ -1,0 +1,33 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.Business;
+using NORRIRA.Business.Config;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Data;
+using NORRIRA.Decoder.Text.SharedUtility;
+
+namespace NORRIRA.Decoder.Text.Data
+{
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeEmailAttach
+	{
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Data.IeEmailAttach ie, FormatData formatData, TextDecoderContext context)
+		{
+			formatData.BeginIE("Email Attach", ie.emailAttach.GetValueText());
+			ie.emailAttach.FormatIE(formatData, context);
+			formatData.EndIE();
+		}
+
+		public static String GetValueText(this NORRIRA.Decoder.Messages.Data.IeEmailAttach ie)
+		{
+			return String.Empty;
+		}
+
+		public static String GetName(this NORRIRA.Decoder.Messages.Data.IeEmailAttach ie)
+		{
+			return "Email Attach";
+		}
+
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.Business;
+using NORRIRA.Business.Config;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Data;
+using NORRIRA.Decoder.Text.SharedUtility;
+
+namespace NORRIRA.Decoder.Text.Data
+{
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeFilename
+	{
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Data.IeFilename ie, FormatData formatData, TextDecoderContext context)
+		{
+			formatData.BeginIE("Filename", ie.fileNameText.GetValueText());
+			ie.fileNameText.FormatIE(formatData, context);
+			formatData.EndIE();
+		}
+
+		public static String GetValueText(this NORRIRA.Decoder.Messages.Data.IeFilename ie)
+		{
+			return String.Empty;
+		}
+
+		public static String GetName(this NORRIRA.Decoder.Messages.Data.IeFilename ie)
+		{
+			return "Filename";
+		}
+	}
+}

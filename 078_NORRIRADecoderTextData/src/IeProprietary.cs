@@ -1,0 +1,29 @@
+using System.CodeDom.Compiler;
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.Utility;
+using NORRIRA.Decoder.Messages.Data;
+using NORRIRA.Decoder.Text.SharedUtility;
+namespace NORRIRA.Decoder.Text.Data
+{
+	[GeneratedCode("MELVEVIK", "2.0 (C#.NET)")]
+	public static class IeProprietary
+	{
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Data.IeProprietary ie, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+		{
+			// Nothing to do for this IE
+		}
+
+		public static string GetValueText(this NORRIRA.Decoder.Messages.Data.IeProprietary ie)
+		{
+			// Value Format
+			string value = string.Empty;
+			return value;
+		}
+		
+		public static string GetName(this NORRIRA.Decoder.Messages.Data.IeProprietary ie)
+		{
+			return gnga8s.qfuvok("𐎎𐎈𐎖𐎐𐎖𐎜𐎞𐎒𐎜𐎎𐎁𐎖𐎜𐎔𐎝\u031c", 40121);
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.Business;
+using NORRIRA.Business.Config;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Data;
+
+namespace NORRIRA.Decoder.Text.Data
+{
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeRasBytesReceived
+	{
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Data.IeRasBytesReceived ie, FormatData formatData, TextDecoderContext context)
+		{
+			formatData.AddField("RAS Bytes Received", ie.RasBytesReceived);
+		}
+
+		public static String GetValueText(this NORRIRA.Decoder.Messages.Data.IeRasBytesReceived ie)
+		{
+			return String.Empty;
+		}
+
+		public static String GetName(this NORRIRA.Decoder.Messages.Data.IeRasBytesReceived ie)
+		{
+			return "RAS Bytes Received";
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Data;
+
+namespace NORRIRA.Decoder.Text.Data
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeSMSSend
+    {
+        public static void FormatIE(
+            this NORRIRA.Decoder.Messages.Data.IeSMSSend ie,
+            NORRIRA.Decoder.Framework.Text.FormatData formatData,
+            NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+        }
+        
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Data.IeSMSSend ie)
+        {
+            string valueText = string.Empty;
+            return valueText;
+        }
+        
+        public static string GetName(this NORRIRA.Decoder.Messages.Data.IeSMSSend ie)
+        {
+            return "SMSSend";
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Text.SharedUtility.Tables;
+using NORRIRA.Decoder.Text.Data.Tables;
+
+namespace NORRIRA.Decoder.Text.Data
+{
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeTCPOptEnd
+    {
+        /// <summary>
+        /// Format the IE IeTCPOptEnd message 
+        /// </summary>
+        /// <param name="formatData">interface which provides methods to build formatted output data</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Data.IeTCPOptEnd ie, FormatData formatData, TextDecoderContext context)
+        {
+        }
+
+        /// <summary>
+        /// Query type name of IeTCPOptEnd PDU included in protocol message TCPOptions
+        /// </summary>
+        /// <returns>IE type name for IeTCPOptEnd</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Data.IeTCPOptEnd ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Query field name of IeTCPOptEnd PDU included in protocol message TCPOptions
+        /// </summary>
+        /// <returns>IE type name for IeTCPOptEnd</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.Data.IeTCPOptEnd ie)
+        {
+            return "End of Option List";
+        }
+    }
+}

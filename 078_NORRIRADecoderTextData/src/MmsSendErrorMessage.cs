@@ -1,0 +1,62 @@
+using System.Diagnostics.CodeAnalysis;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Data;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.Data
+{
+    using Framework.MessageIdentification;
+    using System.Reflection;
+
+    /// <summary>
+    /// The MMS Send Error Message formatter.
+    /// </summary>
+    [Obfuscation(Exclude = true, Feature = "Renaming")]
+    [MessageAttribute(MessageIdentity.MmsSendError)]
+    public static class MmsSendErrorMessage
+    {
+        /// <summary>
+        /// Format an MmsSendErrorMessage.
+        /// </summary>
+        [SuppressMessage(
+            "Microsoft.Usage",
+            "CA1801",
+            Justification = "Parameters not needed but signature must be this way")]
+        public static void FormatMessage(
+            this Messages.Data.MmsSendErrorMessage message, FormatData formatter, TextDecoderContext context)
+        {
+            formatter.AddField(Resources.SessionIdentity, message.SessionIdentity);
+            DataUtility.FormatDataErrorMessage(message.Error, formatter);
+        }
+
+		/// <summary>
+		/// Format MmsSendErrorMessages
+		/// </summary>
+		/// <param name="message">The message to format</param>
+		/// <param name="formatter">The text format object</param>
+		/// <param name="context">DecodeContext containing mappings required to decode IEs</param>
+		/// <returns>True if the method has special formatting for this message, false otherwise</returns>
+		public static bool FormatMessage(DataModel.Message message, FormatData formatter, TextDecoderContext context)
+		{
+			bool bHasSpecialFormatting = false;
+
+			Messages.Data.MmsSendErrorMessage smsMessage = message as Messages.Data.MmsSendErrorMessage;
+
+			if (smsMessage != null)
+			{
+				FormatMessage(smsMessage, formatter, context);
+				bHasSpecialFormatting = true;
+			}
+
+			return bHasSpecialFormatting;
+		}
+
+        /// <summary>
+        /// Create a Format Message Handler for this message type.
+        /// </summary>
+        public static FormatMessageHandler CreateFormatMessageHandler()
+        {
+            return new FormatMessageHandler(FormatMessage);
+        }
+    }
+}

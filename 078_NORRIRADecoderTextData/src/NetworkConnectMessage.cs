@@ -1,0 +1,75 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Net;
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Data;
+using NORRIRA.Equipment.Frames.Data;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.Data
+{
+    using Framework.MessageIdentification;
+
+    /// <summary>
+    /// The Network Connect Message formatter.
+    /// </summary>
+    [MessageAttribute(MessageIdentity.NetworkConnect)]
+    public static class NetworkConnectMessage
+    {
+        /// <summary>
+        /// Format an NetworkConnectMessage.
+        /// </summary>
+        [SuppressMessage(
+            "Microsoft.Usage",
+            "CA1801",
+            Justification = "Parameters not needed but signature must be this way")]
+        public static void FormatMessage(
+            this Messages.Data.NetworkConnectMessage message, FormatData formatter, TextDecoderContext context)
+        {
+            formatter.AddField(Resources.SessionIdentity, message.SessionIdentity);
+            formatter.AddField(Resources.Mode, message.Mode);
+            formatter.AddField(
+                Resources.Status,
+                message.Status.Name());
+
+            formatter.BeginTable(string.Empty, Resources.LocalIpAddresses);
+            foreach (IPAddress address in message.LocalIPAddresses)
+            {
+                formatter.AddTableRow(address.SafeToString());
+            }
+
+            formatter.EndTable();
+        }
+
+		/// <summary>
+		/// Format NetworkConnectMessages
+		/// </summary>
+		/// <param name="message">The message to format</param>
+		/// <param name="formatter">The text format object</param>
+		/// <param name="context">DecodeContext containing mappings required to decode IEs</param>
+		/// <returns>True if the method has special formatting for this message, false otherwise</returns>
+		public static bool FormatMessage(DataModel.Message message, FormatData formatter, TextDecoderContext context)
+		{
+			bool bHasSpecialFormatting = false;
+
+			Messages.Data.NetworkConnectMessage smsMessage = message as Messages.Data.NetworkConnectMessage;
+
+			if (smsMessage != null)
+			{
+				FormatMessage(smsMessage, formatter, context);
+				bHasSpecialFormatting = true;
+			}
+
+			return bHasSpecialFormatting;
+		}
+
+        /// <summary>
+        /// Create a Format Message Handler for this message type.
+        /// </summary>
+        public static FormatMessageHandler CreateFormatMessageHandler()
+        {
+            return new FormatMessageHandler(FormatMessage);
+        }
+    }
+}

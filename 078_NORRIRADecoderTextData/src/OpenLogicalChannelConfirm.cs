@@ -1,0 +1,43 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Data;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.Data
+{
+  [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+  [Message(MessageIdentity.OpenLogicalChannelConfirm)]
+  [DisplayName("OpenLogicalChannelConfirm")]
+  public static class OpenLogicalChannelConfirm
+  {
+    private static void FormatMessage(NORRIRA.Decoder.Messages.Data.OpenLogicalChannelConfirm message, FormatData formatData, TextDecoderContext context)
+    {
+      if (!message.TryDecodeMessage())
+        return;
+      MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("", Assembly.GetExecutingAssembly());
+      if (formatMessageMethod == (MethodInfo) null)
+        return;
+      formatMessageMethod.Invoke((object) null, (object[]) new object[3]
+      {
+        (object) message,
+        (object) formatData,
+        (object) context
+      });
+    }
+
+    public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+    {
+      bool flag = false;
+      if (message is NORRIRA.Decoder.Messages.Data.OpenLogicalChannelConfirm message1)
+      {
+        OpenLogicalChannelConfirm.FormatMessage(message1, formatData, context);
+        flag = true;
+      }
+      return flag;
+    }
+  }
+}

@@ -1,0 +1,56 @@
+using System.Reflection;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Data;
+
+namespace NORRIRA.Decoder.Text.Data
+{
+    /// <summary>
+    /// Id = 435
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)"), MessageAttribute((IdentityRepository.MessageIdentity)435), DisplayName("PCM Report")]
+    public static class PcmReport
+    {
+                private static void FormatMessage(NORRIRA.Decoder.Messages.Data.PcmReport message,
+            NORRIRA.Decoder.Framework.Text.FormatData formatData,
+            NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo prepareMessage = TextUtility.GetFormatMessageMethod("SetDisplayStringMode", Assembly.GetExecutingAssembly());
+                if (prepareMessage != null)
+                {
+                    prepareMessage.Invoke(null, new object[] { message, formatData, context });
+                }
+                
+                if (message.OptionalpcmStatusReport != null)
+                {
+                    IePCMStatusReport.FormatIE(message.OptionalpcmStatusReport, formatData, context);
+                }
+                
+                if (message.OptionalpcmQueueReport != null)
+                {
+                    IePCMQueueReport.FormatIE(message.OptionalpcmQueueReport, formatData, context);
+                }
+                
+            }
+        }
+        
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            bool messageFound = false;
+            NORRIRA.Decoder.Messages.Data.PcmReport derivedMessage = message as NORRIRA.Decoder.Messages.Data.PcmReport;
+            if (derivedMessage != null)
+            {
+                PcmReport.FormatMessage(derivedMessage, formatData, context);
+                messageFound = true;
+            }
+            
+            return messageFound;
+        }
+    }
+}

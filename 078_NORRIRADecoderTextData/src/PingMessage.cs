@@ -1,0 +1,70 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Globalization;
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Data;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.Data
+{
+    using Framework.MessageIdentification;
+
+    /// <summary>
+    /// The Ping Message formatter.
+    /// </summary>
+    [MessageAttribute(MessageIdentity.Ping)]
+    public static class PingMessage
+    {
+        /// <summary>
+        /// Format a PingMessage.
+        /// </summary>
+        [SuppressMessage(
+            "Microsoft.Usage",
+            "CA1801",
+            Justification = "Parameters not needed but signature must be this way")]
+        public static void FormatMessage(
+            this Messages.Data.PingMessage message, FormatData formatter, TextDecoderContext context)
+        {
+            formatter.AddField(Resources.SessionIdentity, message.SessionIdentity);
+            formatter.AddField(
+                Resources.PacketSize,
+                string.Format(
+                    CultureInfo.InvariantCulture,
+                    Resources.DataCountAndUnit,
+                    message.PacketSize.ToString(DataModel.Unit.Bytes),
+                    DataModel.Unit.Bytes.ShortDescription()));
+            formatter.AddField(Resources.Delay, message.Delay);
+        }
+
+		/// <summary>
+		/// Format PingMessages
+		/// </summary>
+		/// <param name="message">The message to format</param>
+		/// <param name="formatter">The text format object</param>
+		/// <param name="context">DecodeContext containing mappings required to decode IEs</param>
+		/// <returns>True if the method has special formatting for this message, false otherwise</returns>
+		public static bool FormatMessage(DataModel.Message message, FormatData formatter, TextDecoderContext context)
+		{
+			bool bHasSpecialFormatting = false;
+
+			Messages.Data.PingMessage pingMessage = message as Messages.Data.PingMessage;
+
+			if (pingMessage != null)
+			{
+				FormatMessage(pingMessage, formatter, context);
+				bHasSpecialFormatting = true;
+			}
+
+			return bHasSpecialFormatting;
+		}
+
+        /// <summary>
+        /// Create a Format Message Handler for this message type.
+        /// </summary>
+        public static FormatMessageHandler CreateFormatMessageHandler()
+        {
+            return new FormatMessageHandler(FormatMessage);
+        }
+    }
+}

@@ -1,0 +1,121 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Reflection;
+using System.ComponentModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Message;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.Utility;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Text.Data.Tables;
+using NORRIRA.Decoder.Text.Data.InformationElementControllers;
+using NORRIRA.Decoder.Messages.Data;
+using NORRIRA.Decoder.Messages.SharedUtility.Tables;
+using NORRIRA.Decoder.Messages.SharedUtility.InformationElements;
+using NORRIRA.IdentityRepository;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Decoder.Text.Data
+{
+    /// <summary>
+    /// This type contains methods to decode a RtcpMessage. 
+    /// </summary>
+    [Message(MessageIdentity.PCM_RTCP_MSG), DisplayName("RTCP Message"), System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class RtcpMessage
+    {
+        /// <summary>
+        /// Format a RtcpMessage
+        /// </summary>
+        /// <param name="message">The RtcpMessage</param>
+        /// <param name="formatData">Format data of text decoder context</param>
+        /// <param name="context">Text decoder context</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Data.RtcpMessage message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                // Get the method of FormatMessage from concrete DataMessageController(e.g. RtcpDataMessageController) in current Assembly.
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+
+                // If do have this method, we execute this method to decode the concrete(e.g. RTCPDataMessage), then decode the common message.
+                if (formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                formatData.BeginIE(IeRTCPHeader.GetName(message.RTCPHeader), IeRTCPHeader.GetValueText(message.RTCPHeader));
+                IeRTCPHeader.FormatIE(message.RTCPHeader, formatData, context);
+                formatData.EndIE();
+            }
+        }
+        /// <summary>
+        /// Additional INFO's format in UI
+        /// </summary>
+        /// <param name="message">RTCPMessage to format</param>
+        /// <returns>Format string</returns>
+        public static string GetAdditionalInfoText(this NORRIRA.Decoder.Messages.Data.RtcpMessage message)
+        {
+            // Decode this message first
+            if (message.TryDecodeMessage())
+            {
+                string additionalInformation = string.Empty;
+
+                additionalInformation = string.Format(TextDecoderConstant.AdditionalInfo, PCM_RTCP_TYPETable.Lookup(message.RTCPHeader.Type));
+                return additionalInformation;
+            }
+
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Format a RtcpMessage
+        /// </summary>
+        /// <param name="message">The RtcpMessage</param>
+        /// <param name="formatData">Format data of text decoder context</param>
+        /// <param name="context">Text decoder context</param>
+        /// <returns>Whether format this RtcpMessage</returns>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            // Whether format this message
+            bool isFormatted = false;
+
+            NORRIRA.Decoder.Messages.Data.RtcpMessage rtcpMessage = message as NORRIRA.Decoder.Messages.Data.RtcpMessage;
+
+            if (rtcpMessage != null)
+            {
+                FormatMessage(rtcpMessage, formatData, context);
+                isFormatted = true;
+            }
+
+            return isFormatted;
+        }
+
+        /// <summary>
+        /// Get the additional information to show in message list
+        /// </summary>
+        /// <param name="message">Message to be got the Additional Infomation</param>
+        /// <returns>Additional info</returns>
+        public static string GetAdditionalInfoText(Message message)
+        {
+            string additionalInfo = string.Empty;
+
+            NORRIRA.Decoder.Messages.Data.RtcpMessage rtcpMessage = message as NORRIRA.Decoder.Messages.Data.RtcpMessage;
+            if (rtcpMessage != null)
+            {
+                additionalInfo = GetAdditionalInfoText(rtcpMessage);
+            }
+
+            return additionalInfo;
+        }
+
+        /// <summary>
+        /// Create the function to decode the additional info
+        /// </summary>
+        /// <returns>Create the function to decode the additional info</returns>
+        public static GetAdditionalInfoTextHandler CreateGetAdditionalInfoTextHandler()
+        {
+            return GetAdditionalInfoText;
+        }
+    }
+}

@@ -1,0 +1,120 @@
+using System.Linq;
+using System.Text;
+using System.Reflection;
+using System.ComponentModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Message;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.Utility;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Text.Data.Tables;
+using NORRIRA.Decoder.Text.Data.InformationElementControllers;
+using NORRIRA.Decoder.Messages.Data;
+using NORRIRA.Decoder.Messages.SharedUtility.Tables;
+using NORRIRA.IdentityRepository;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Decoder.Text.Data
+{
+    /// <summary>
+    /// This type contains methods to decode a RtspMessage.
+    /// </summary>
+    [Message(MessageIdentity.PCM_RTSP_MSG), DisplayName("RTSP Message"), System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class RtspMessage
+    {
+        /// <summary>
+        /// Format a RtspMessage
+        /// </summary>
+        /// <param name="message">The RtspMessage</param>
+        /// <param name="formatData">Format data of text decoder context</param>
+        /// <param name="context">Text decoder context</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Data.RtspMessage message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                // Get the method of FormatMessage from concrete DataMessageController (e.g. RTSPDataMessageController) in current Assembly.
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+
+                // If do have this method, we execute this method to decode the concrete (e.g. RTSPDataMessage), then decode the common message.
+                if (formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                formatData.BeginIE(IeRTSPHeader.GetName(message.RTSPHeader), IeRTSPHeader.GetValueText(message.RTSPHeader));
+                IeRTSPHeader.FormatIE(message.RTSPHeader, formatData, context);
+                formatData.EndIE();
+            }
+        }
+
+        /// <summary>
+        /// Additional INFO's format in UI
+        /// </summary>
+        /// <param name="message">RtspMessage to format</param>
+        /// <returns>Format string</returns>
+        public static string GetAdditionalInfoText(this NORRIRA.Decoder.Messages.Data.RtspMessage message)
+        {
+            // Decode this message first
+            if (message.TryDecodeMessage())
+            {
+                string additionalInformation = string.Empty;
+                additionalInformation = string.Format(TextDecoderConstant.AdditionalInfo,
+                    DataUtility.GetRTSPText(message.RTSPHeader));
+                return additionalInformation;
+            }
+
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Format a RtspMessage
+        /// </summary>
+        /// <param name="message">The RtspMessage</param>
+        /// <param name="formatData">Format data of text decoder context</param>
+        /// <param name="context">Text decoder context</param>
+        /// <returns>Whether format this RtspMessage</returns>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            // Whether format this message
+            bool isFormatted = false;
+
+            NORRIRA.Decoder.Messages.Data.RtspMessage rtspMessage = message as NORRIRA.Decoder.Messages.Data.RtspMessage;
+
+            if (rtspMessage != null)
+            {
+                FormatMessage(rtspMessage, formatData, context);
+                isFormatted = true;
+            }
+
+            return isFormatted;
+        }
+
+        /// <summary>
+        /// Get the additional information to show in message list
+        /// </summary>
+        /// <param name="message">Message to be got the Additional Infomation</param>
+        /// <returns>Additional info</returns>
+        public static string GetAdditionalInfoText(Message message)
+        {
+            string additionalInfo = string.Empty;
+
+            NORRIRA.Decoder.Messages.Data.RtspMessage rtspMessage = message as NORRIRA.Decoder.Messages.Data.RtspMessage;
+            if (rtspMessage != null)
+            {
+                additionalInfo = GetAdditionalInfoText(rtspMessage);
+            }
+
+            return additionalInfo;
+        }
+
+        /// <summary>
+        /// Create the function to decode the additional info
+        /// </summary>
+        /// <returns>Create the function to decode the additional info</returns>
+        public static GetAdditionalInfoTextHandler CreateGetAdditionalInfoTextHandler()
+        {
+            return GetAdditionalInfoText;
+        }
+    }
+}

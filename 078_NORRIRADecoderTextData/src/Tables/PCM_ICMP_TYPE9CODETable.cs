@@ -1,0 +1,29 @@
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+
+namespace NORRIRA.Decoder.Text.Data.Tables
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class PCM_ICMP_TYPE9CODETable
+    {
+        private static Dictionary<uint, string> table;
+
+        public static string Lookup(uint key)
+        {
+            string result = "";
+            if (!PCM_ICMP_TYPE9CODETable.table.TryGetValue(key, out result))
+            {
+                result = "Reserved";
+            }
+            return result;
+        }
+
+        static PCM_ICMP_TYPE9CODETable()
+        {
+            Dictionary<uint, string> dictionary = new Dictionary<uint, string>();
+            dictionary.Add(0u, "Router advertisement");
+            dictionary.Add(16u, "Does not route common traffic");
+            PCM_ICMP_TYPE9CODETable.table = dictionary;
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+
+namespace NORRIRA.Decoder.Text.Data.Tables
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class ServiceStatusFtpTableTable
+    {
+        private static Dictionary<uint, string> table;
+
+        public static string Lookup(uint key)
+        {
+            string value = string.Empty;
+            if (!table.TryGetValue(key, out value))
+            {
+                value = "";
+            }
+            return value;
+        }
+
+        static ServiceStatusFtpTableTable()
+        {
+            Dictionary<uint, string> entries = new Dictionary<uint, string>();
+            entries.Add(1u, "");
+            entries.Add(2u, "");
+            entries.Add(3u, "");
+            entries.Add(4u, "");
+            table = entries;
+        }
+    }
+}

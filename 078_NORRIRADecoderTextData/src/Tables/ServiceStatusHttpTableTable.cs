@@ -1,0 +1,55 @@
+namespace NORRIRA.Decoder.Text.Data.Tables
+{
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+    
+    
+    /// <summary>
+    /// &lt;anonymous&gt;
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class ServiceStatusHttpTableTable
+    {
+        
+        /// <summary>
+        /// Dictionary containing key/value pairs.
+        /// </summary>
+        private static System.Collections.Generic.Dictionary<uint, string> table;
+        
+        /// <summary>
+        /// Gets the value for the key supplied.
+        /// </summary>
+        /// <param name="key">A uint to lookup.</param>
+        /// <returns>The value for the key supplied.</returns>
+        public static string Lookup(uint key)
+        {
+            string value = string.Empty;
+            if ((table.TryGetValue(key, out value) == false))
+            {
+                value = "*** reserved ***";
+            }
+            return value;
+        }
+        
+        /// <summary>
+        /// Initializes the <see cref="ServiceStatusHttpTableTable"/> class.
+        /// </summary>
+        static ServiceStatusHttpTableTable()
+        {
+            System.Collections.Generic.Dictionary<uint, string> temp = new System.Collections.Generic.Dictionary<uint, string>() {
+                    {
+                        1,
+                        "Download started"},
+                    {
+                        2,
+                        "Download successful"},
+                    {
+                        3,
+                        "Download failed: Generic reason"},
+                    {
+                        4,
+                        "Download failed: No service"}};
+            table = temp;
+        }
+    }
+}

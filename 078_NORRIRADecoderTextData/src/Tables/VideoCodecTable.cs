@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+
+namespace NORRIRA.Decoder.Text.Data.Tables
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class VideoCodecTable
+    {
+        private static Dictionary<uint, string> table;
+        public static string Lookup(uint key)
+        {
+            string retval = String.Empty;
+            if (!table.TryGetValue(key, out retval))
+                retval = "Not found";
+
+            return retval;
+        }
+
+        static VideoCodecTable()
+        {
+            var dictionary = new Dictionary<uint, string>();
+            dictionary.Add(0, "Unknown");
+            dictionary.Add(1, "QuickTime");
+            dictionary.Add(2, "RealPlayer");
+            dictionary.Add(3, "Flash CS4");
+            table = dictionary;
+        }
+    }
+}

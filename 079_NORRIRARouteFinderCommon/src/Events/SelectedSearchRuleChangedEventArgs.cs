@@ -1,0 +1,23 @@
+namespace NORRIRA.RouteFinder.Common.Events
+{
+    /// <summary>
+    /// Represents event arguments to be handled by subscribers of
+    /// a SelectedSearchRuleChangedEvent.
+    /// </summary>
+    public class SelectedSearchRuleChangedEventArgs
+    {
+        /// <summary>
+        /// Backing field for <see cref="Rule"/>.
+        /// </summary>
+        private ISearchRule searchRule;
+
+        /// <summary>
+        /// Gets the user-selected search rule.
+        /// </summary>
+        public ISearchRule Rule
+        {
+            get { return searchRule; }
+            private set { searchRule = value; }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace NORRIRA.RouteFinder.Common
+{
+    using System;
+
+    /// <summary>
+    /// Defines the possible states of a search rule.
+    /// </summary>
+    [Flags]
+    public enum SearchRuleState
+    {
+        /// <summary>
+        /// None, the search rule has no state.
+        /// </summary>
+        None,
+
+        /// <summary>
+        /// Validation failed
+        /// </summary>
+        ValidationFailed = 1,
+
+        /// <summary>
+        /// Executing
+        /// </summary>
+        Executing = 2,
+    }
+}

@@ -1,0 +1,6 @@
+namespace NORRIRA.RouteFinder.Common.SearchRules
+{
+    public class UiMockSearchRule : SearchRuleBase
+    {
+    }
+}

@@ -1,0 +1,21 @@
+namespace NORRIRA.Business
+{
+    public enum CdmaSearcherStateValue
+    {
+        /// <summary>
+        /// Invalid is -1, so a zero default reads as SearcherRawInit, not as invalid.
+        /// </summary>
+        Invalid = -1,
+        SearcherRawInit = 0,
+        SearcherDeepSleep = 1,
+        SearcherCdmaInit = 2,
+        SearcherAcquisition = 3,
+        SearcherSync = 4,
+        SearcherSlew = 5,
+        SearcherPaging = 6,
+        SearcherSleep = 7,
+        SearcherTraffic = 8,
+        SearcherUnslew = 9,
+        SearcherPcg = 10
+    }
+}

@@ -1,0 +1,23 @@
+namespace NORRIRA.Business
+{
+    public enum CellFileErrorValue
+    {
+        /// <summary>
+        /// Zero means no error, so a default-initialised value reports success.
+        /// </summary>
+        None = 0,
+        NotValidCellFile = 1,
+        UnknownColumn = 2,
+        TooManyColumns = 3,
+        UnknownFileType = 4,
+        FileNotFound = 5,
+        ValueNotUnique = 6,
+        DuplicateCell = 7,
+        CellnameNotUnique = 8,
+        NoXmlSchemaFound = 9,
+        XmlSchemaValidationException = 10,
+        FormatException = 11,
+        XmlException = 12,
+        OverflowException = 13
+    }
+}

@@ -1,0 +1,12 @@
+namespace NORRIRA.Business
+{
+    public enum EpsAntennaCorrelationValue
+    {
+        /// <summary>
+        /// Ordered Low &lt; Medium &lt; High, so numeric comparison follows correlation level.
+        /// </summary>
+        Low = 0,
+        Medium = 1,
+        High = 2
+    }
+}

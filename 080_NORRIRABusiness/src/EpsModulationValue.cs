@@ -1,0 +1,13 @@
+namespace NORRIRA.Business
+{
+    public enum EpsModulationValue
+    {
+        Invalid = 0,
+        /// <summary>
+        /// Values equal bits per symbol: Qpsk 2, Qam16 4, Qam64 6.
+        /// </summary>
+        Qpsk = 2,
+        Qam16 = 4,
+        Qam64 = 6
+    }
+}

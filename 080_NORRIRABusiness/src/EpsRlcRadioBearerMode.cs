@@ -1,0 +1,13 @@
+namespace NORRIRA.Business
+{
+    /// <summary>
+    /// AcknowledgedMode is 0 here but 3 in WcdmaRlcRadioBearerMode; convert by name, not by cast.
+    /// </summary>
+    public enum EpsRlcRadioBearerMode
+    {
+        AcknowledgedMode = 0,
+        UnacknowledgedMode = 1,
+        TransparentMode = 2,
+        Invalid = 255
+    }
+}

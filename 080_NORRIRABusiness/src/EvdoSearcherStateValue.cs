@@ -1,0 +1,23 @@
+namespace NORRIRA.Business
+{
+    public enum EvdoSearcherStateValue
+    {
+        Invalid = -1,
+        Start = 0,
+        Acquisition = 1,
+        Synchronization = 2,
+        Idle = 3,
+        /// <summary>
+        /// Not contiguous: Traffic is 4, declared after the idle substates at 58 to 63.
+        /// </summary>
+        IdleSuspended = 58,
+        IdleBroadcast = 59,
+        IdleOfs = 60,
+        BroadcastAccess = 61,
+        Sleep = 62,
+        Reacquisition = 63,
+        Traffic = 4,
+        TrafficSuspended = 74,
+        TrafficOfs = 76
+    }
+}

@@ -1,0 +1,13 @@
+namespace NORRIRA.Business
+{
+    public enum GmmAttachTypeValue
+    {
+        /// <summary>
+        /// Implicit values from zero; None is the default for an unset field.
+        /// </summary>
+        None,
+        GprsAttach,
+        GprsAttachWhileImsiAttached,
+        CombinedGprsImsiAttach
+    }
+}

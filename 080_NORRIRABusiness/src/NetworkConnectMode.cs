@@ -1,0 +1,22 @@
+using System.ComponentModel;
+using NORRIRA.Configuration;
+
+namespace NORRIRA.Business
+{
+    /// <summary>
+    /// Display text comes from the resource keys below, so each key needs a matching entry in
+    /// Resources.
+    /// </summary>
+    [TypeConverter(typeof(EnumDescriptionConverter))]
+    public enum NetworkConnectMode
+    {
+        [LocalizedDescription("EnumRasMode", typeof(Properties.Resources))]
+        Ras,
+        [LocalizedDescription("EnumNdisMode", typeof(Properties.Resources))]
+        Ndis,
+        [LocalizedDescription("EnumBestMode", typeof(Properties.Resources))]
+        Best,
+        [LocalizedDescription("EnumWiFiMode", typeof(Properties.Resources))]
+        WiFi
+    }
+}

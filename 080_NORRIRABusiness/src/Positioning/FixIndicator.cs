@@ -1,0 +1,22 @@
+namespace NORRIRA.Business.Positioning
+{
+    /// <summary>
+    /// Used to describe the fix status.
+    /// </summary>
+    /// <remarks>Depends on the PositioningModule</remarks>
+    public enum FixIndicator
+    {
+        /// <summary>
+        /// Fix indicator not set.
+        /// </summary>
+        None = 0,
+        /// <summary>
+        /// The fix indicator is representing a two-dimensional fix.
+        /// </summary>
+        TwoDimensional = 1,
+        /// <summary>
+        /// The fix indicator is representing a three-dimensional fix.
+        /// </summary>
+        ThreeDimensional = 2,
+    }
+}

@@ -1,0 +1,49 @@
+namespace NORRIRA.Business.Positioning
+{
+    /// <summary>
+    /// The quality indicator corresponds to the Fix property in a normal NMEA GGA string
+    /// </summary>
+    public enum QualityIndicator
+    {
+        /// <summary>  
+        /// 0 = invalid
+        /// </summary>
+        FixNotAvailable = 0,
+        /// <summary>  
+        /// 1 = non-differential GPS
+        /// </summary>
+        GpsFix = 1,
+        /// <summary>  
+        /// 2 = differential GPS
+        /// </summary>
+        DifferentialGpsFix = 2,
+        /// <summary>  
+        /// 3 = PPS (Precise Position Service) fix
+        /// </summary>
+        PpsFix = 3,
+        /// <summary>  
+        /// 4 = real-time kinematic
+        /// </summary>
+        RealTimeKinematic = 4,
+        /// <summary> 
+        /// 5 = float real-time kinematic
+        /// </summary>
+        FloatRealTimeKinematic = 5,
+        /// <summary> 
+        /// 6 = estimated (dead reckoning mode, ADOP instead of DOP)
+        /// </summary>
+        DeadReckoning = 6,
+        /// <summary>  
+        /// 7 = manual input mode
+        /// </summary>
+        ManualInputMode = 7,
+        /// <summary>  
+        /// 8 = simulation mode
+        /// </summary>
+        SimulationMode = 8,
+        /// <summary> 
+        /// 9 = position accuracy reduced by WAAS/EGNOS (S2)
+        /// </summary>
+        Interpolated = 9
+    }
+}

@@ -1,0 +1,36 @@
+namespace NORRIRA.Business
+{
+    /// <summary>
+    /// The speechcodec represents the different audio codecs that are provided
+    /// for each respective service mode in GSM and UMTS.
+    /// 
+    /// GSM:
+    /// - GSM Full Rate Service
+    /// - GSM Enhanced Full Rate Service
+    /// - GSM Half Rate Service
+    /// - AMR Half Rate Service
+    /// - AMR Full Rate Service
+    /// 
+    /// WCDMA:
+    /// - AMR Narrow Band Service (N/A)
+    /// - AMR Wide Band Full Rate
+    /// - AMR Wide Band Half Rate (N/A)
+    /// </summary>
+    public enum SpeechCodecValue
+    {
+        Unknown = 0,
+        GsmFullRate = 1,
+        GsmEnhancedFullRate = 2,
+        GsmHalfRate = 3,
+        AmrFullRate = 4,
+        AmrHalfRate = 5,
+        AmrWideBandFullRate = 6,
+        AmrWideBandHalfRate = 7,
+        /// <summary>
+        /// Numbering differs from AudioCodecType, where G711aLaw is 5 and G711uLaw is 20; convert
+        /// by name, not by cast.
+        /// </summary>
+        G711aLaw = 8,
+        G711uLaw = 9
+    }
+}

@@ -1,0 +1,12 @@
+namespace NORRIRA.Business
+{
+    public enum TimeslotDirectionValue
+    {
+        /// <summary>
+        /// None is -1, so a zero default reads as Uplink, not None.
+        /// </summary>
+        None = -1,
+        Uplink = 0,
+        Downlink = 1
+    }
+}

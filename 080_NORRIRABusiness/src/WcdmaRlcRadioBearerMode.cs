@@ -1,0 +1,14 @@
+namespace NORRIRA.Business
+{
+    public enum WcdmaRlcRadioBearerMode
+    {
+        //values are set to match PLChannels
+        Invalid = 0,
+        /// <summary>
+        /// AcknowledgedMode is 3 here but 0 in EpsRlcRadioBearerMode; convert by name, not by cast.
+        /// </summary>
+        TransparentMode = 1,        
+        UnacknowledgedMode = 2,        
+        AcknowledgedMode = 3
+    }
+}

@@ -1,0 +1,13 @@
+namespace NORRIRA.Business
+{
+    public enum WcdmaScanCellType
+    {
+        /// <summary>
+        /// None is zero, so a default value reads as None.
+        /// </summary>
+        None = 0,
+        StrongestServing = 1,
+        NeighborToStrongest = 2,
+        Other = 3
+    }
+}

@@ -1,0 +1,52 @@
+using NORRIRA.Decoder.Messages.Qualcomm;
+using NORRIRA.Decoder.Text.Qualcomm.Tables;
+using System.Linq;
+
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+    /// <summary>
+    /// IeAntennaConfigurationPart1 module entity formatter
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeAntennaConfigurationPart1
+    {
+        /// <summary>
+        /// Formats the specified IE into the FormatData object.
+        /// </summary>
+        /// <param name="ie">The IE.</param>
+        /// <param name="formatData">The format data.</param>
+        /// <param name="context">The context.</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Qualcomm.IeAntennaConfigurationPart1 ie, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            formatData.AddField("TransmissionMode", ie.TransmissionMode);
+            {
+                string tmp;
+                if (ie.TxAntennaSelectionEnabled == null)
+                    tmp = "Field not present";
+                else
+                    tmp = string.Format("{0}", ie.TxAntennaSelectionEnabled);
+                formatData.AddField("TxAntennaSelectionEnabled", tmp);
+            }
+            if ((null != ie.OptionalTxAntennaSelectionControl))
+                formatData.AddField("TxAntennaSelectionControl", string.Format("{0}", TxAntennaSelectionControlTable.Lookup(ie.OptionalTxAntennaSelectionControl.Value)));
+        }
+
+        /// <summary>
+        /// Returns a formatted string representation of an IE.
+        /// </summary>
+        /// <returns></returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Qualcomm.IeAntennaConfigurationPart1 ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Returns the name of the IE.
+        /// </summary>
+        /// <returns></returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.Qualcomm.IeAntennaConfigurationPart1 ie)
+        {
+            return "IeAntennaConfigurationPart1";
+        }
+    } //end of IeAntennaConfigurationPart1 class
+} //end of NORRIRA.Decoder.Text.Qualcomm namespace

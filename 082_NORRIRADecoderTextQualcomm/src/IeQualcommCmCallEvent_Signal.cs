@@ -1,0 +1,59 @@
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+    using System.Linq;
+    using System.Text;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Text.L3;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.DataModel;
+    using NORRIRA.Business;
+
+    /// <summary>
+    /// Text Formatting for IieQualcommCmCallEvent_Signal IE
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class IeQualcommCmCallEvent_Signal
+    {
+        /// <summary>
+        /// Formats IE into a FormatData object
+        /// </summary>
+        /// <param name="ie">the message IE</param>
+        /// <param name="formatData">the FormatData object</param>
+        /// <param name="context">TextDecoder Context</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Qualcomm.IeQualcommCmCallEvent_Signal ie, FormatData formatData, TextDecoderContext context)
+        {
+			
+            /* Sub Fields */
+            if(ie.OptionalSIGNAL != null)
+			{
+                formatData.AddField("signalType", string.Format("{0} ({1})", ie.OptionalSIGNAL.signalType, NORRIRA.Decoder.Text.Qualcomm.Tables.QualcommSignalTypeTable.Lookup(ie.OptionalSIGNAL.signalType)));
+                formatData.AddField("alertPitch", string.Format("{0} ({1})", ie.OptionalSIGNAL.alertPitch, NORRIRA.Decoder.Text.Qualcomm.Tables.QualcommAlertPitchTable.Lookup(ie.OptionalSIGNAL.alertPitch)));
+				formatData.AddField("signal", ie.OptionalSIGNAL.signal);
+			}
+			
+
+        }
+
+        /// <summary>
+        /// Method to get the value text of the IE.  This will be displayed in the Hierarchy Window.
+        /// </summary>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Qualcomm.IeQualcommCmCallEvent_Signal ie)
+        {
+            
+			return string.Empty;
+        }
+
+        /// <summary>
+        /// Method to get the name of the IE.  This will be displayed in the Hierarchy Window.
+        /// </summary>
+        public static string GetName(this NORRIRA.Decoder.Messages.Qualcomm.IeQualcommCmCallEvent_Signal ie)
+        {
+            
+            return "IeQualcommCmCallEvent_Signal";
+        }
+
+
+    }
+}

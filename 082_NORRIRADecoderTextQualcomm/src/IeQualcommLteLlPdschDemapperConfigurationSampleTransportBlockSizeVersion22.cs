@@ -1,0 +1,127 @@
+using System;
+using System.Linq;
+using System.Text;
+using NORRIRA.Decoder.Messages.Qualcomm;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using System.CodeDom.Compiler;
+
+
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+public static class IeQualcommLteLlPdschDemapperConfigurationSampleTransportBlockSizeVersion22
+{
+
+
+    //!	Method that performs the formatting of the IE data.
+    public static void FormatIE(this NORRIRA.Decoder.Messages.Qualcomm.IeQualcommLteLlPdschDemapperConfigurationSampleTransportBlockSizeVersion22 ie, FormatData formatData, TextDecoderContext context)
+    {
+        formatData.AddField("TransportBlockSizeForStream0", ie.TransportBlockSizeForStream0); 
+        
+        {
+            string ieData = String.Empty;
+            
+            
+                
+                ieData = String.Format("{0}", NORRIRA.Decoder.Text.Qualcomm.Tables.LtePdschModulationForStreamTable.Lookup(ie.ModulationForStream0));
+            
+            
+            formatData.AddField("ModulationForStream0", ieData);
+        }
+        
+        {
+            string ieData = String.Empty;
+            
+            
+                
+                ieData = String.Format("{0}", (ie.TrafficToPilotRatio_x256 / 256.0));
+            
+            
+            formatData.AddField("TrafficToPilotRatio", ieData);
+        }
+        
+        formatData.AddField("TransportBlockSizeForStream1", ie.TransportBlockSizeForStream1); 
+        
+        {
+            string ieData = String.Empty;
+            
+            
+                
+                ieData = String.Format("{0}", NORRIRA.Decoder.Text.Qualcomm.Tables.LtePdschModulationForStreamTable.Lookup(ie.ModulationForStream1));
+            
+            
+            formatData.AddField("ModulationForStream1", ieData);
+        }
+        
+        {
+            string ieData = String.Empty;
+            
+            
+                
+                ieData = String.Format("{0}", ie.Pb, NORRIRA.Decoder.Text.Qualcomm.Tables.LteLlPdschMoreThanOneAntennaTable.Lookup(ie.Pb));
+            
+            
+            formatData.AddField("Pb", ieData);
+        }
+        
+        {
+            string ieData = String.Empty;
+            
+            
+                
+                ieData = String.Format("{0}", NORRIRA.Decoder.Text.Qualcomm.Tables.CarrierIndexTable.Lookup(ie.CarrierIndex));
+            
+            
+            formatData.AddField("CarrierIndex", ieData);
+        }
+        
+        {
+            string ieData = String.Empty;
+            
+            
+                
+                ieData = String.Format("{0}", ie.CsiRsExists);
+            
+            
+            formatData.AddField("CsiRsExists", ieData);
+        }
+        
+        {
+            string ieData = String.Empty;
+            
+            
+                
+                ieData = String.Format("{0}", ie.ZpCsiRsExists);
+            
+            
+            formatData.AddField("ZpCsiRsExists", ieData);
+        }
+        
+        {
+            string ieData = String.Empty;
+            
+            
+                
+                ieData = String.Format("{0}", ie.CsiRsSymbolSkipped);
+            
+            
+            formatData.AddField("CsiRsSymbolSkipped", ieData);
+        }
+
+
+    }
+
+    //!	Method that returns the value of the IE.
+    public static string GetValueText(this NORRIRA.Decoder.Messages.Qualcomm.IeQualcommLteLlPdschDemapperConfigurationSampleTransportBlockSizeVersion22 ie)
+    {
+        return String.Empty;
+    }
+
+    //!	Method that returns the name of the IE.
+    public static string GetName(this NORRIRA.Decoder.Messages.Qualcomm.IeQualcommLteLlPdschDemapperConfigurationSampleTransportBlockSizeVersion22 ie)
+    {
+        return "LlPdschDemapperConfiguration Sample TransportBlockSizeVersion22";
+    }
+}
+}

@@ -1,0 +1,54 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using System.Text;
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRAMessages = NORRIRA.Decoder.Messages.Qualcomm;
+
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+    /// <summary>
+    /// Defines a set of methods used to format a QualcommLteRrcIratReselFromEutranFailureEvent
+    /// message to text based on given format information.
+    /// </summary>
+    [MessageAttribute((MessageIdentity)20004)]
+    [DisplayName("LTE RRC IRAT Reselection From EUTRAN Failure Event")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class QualcommLteRrcIratReselFromEutranFailureEvent
+    {
+        private static void FormatMessage(NORRIRAMessages.QualcommLteRrcIratReselFromEutranFailureEvent message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMethod = TextUtility.GetFormatMessageMethod(TextUtility.FormatModuleNameComponent, Assembly.GetExecutingAssembly());
+                if (formatMethod != null)
+                    formatMethod.Invoke(null, new object[] { message, formatData, context });
+            }
+        }
+
+        /// <summary>
+        /// Formats the properties in the <see cref="T:NORRIRAMessages.QualcommLteRrcIratReselFromEutranFailureEvent"/> message
+        /// using the information in the provided format data.
+        /// </summary>
+        /// <param name="message">The message to format</param>
+        /// <param name="formatData">The format data containing format information.</param>
+        /// <param name="context">An instance of <see cref="TextDecoderContext"/></param>
+        /// <returns><c>True</c> if the message was formatted, <c>false</c> otherwise.</returns>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool messageFormatted = false;
+
+            NORRIRAMessages.QualcommLteRrcIratReselFromEutranFailureEvent qualcommLteRrcIratReselFromEutranFailureEventMessage = message as NORRIRAMessages.QualcommLteRrcIratReselFromEutranFailureEvent;
+            if (qualcommLteRrcIratReselFromEutranFailureEventMessage != null)
+            {
+                FormatMessage(qualcommLteRrcIratReselFromEutranFailureEventMessage, formatData, context);
+                messageFormatted = true;
+            }
+
+            return messageFormatted;
+        }
+    }
+}

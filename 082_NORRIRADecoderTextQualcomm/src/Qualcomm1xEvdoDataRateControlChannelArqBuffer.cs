@@ -1,0 +1,73 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.Qualcomm;
+
+
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+    [MessageAttribute((IdentityRepository.MessageIdentity)27020)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("EV-DO Data Rate Control Channel ARQ Buffer")]
+    public static class Qualcomm1xEvdoDataRateControlChannelArqBuffer
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Qualcomm.Qualcomm1xEvdoDataRateControlChannelArqBuffer message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                // When the format application encounters a new message it will see if the message type has a method called TryFormatMessageCustom.
+                // We invoke that method here if it exists.
+                MethodInfo formatMessageCustomMethod = TextUtility.GetFormatMessageMethod("TryFormatMessageCustom", Assembly.GetExecutingAssembly());
+
+                if (formatMessageCustomMethod != null)
+                {
+                    formatMessageCustomMethod.Invoke(null, new object[] 
+                    { 
+                        message, formatData, context
+                    });
+                }
+                
+                string indexStr = string.Empty;
+                if (message.Contents != null) 
+                {
+                    formatData.BeginArray("Contents", string.Empty);
+
+                    foreach (NORRIRA.Decoder.Messages.Qualcomm.IeQualcommEvDoDataRateControlChannelArqBufferContents element in message.Contents)
+                    {
+                        formatData.BeginArrayItem(indexStr);
+                            IeQualcommEvDoDataRateControlChannelArqBufferContents.FormatIE(
+                                element,
+                                formatData,
+                                context);
+                        formatData.EndArrayItem();
+                    }
+
+                    formatData.EndArray();
+                }
+            }
+
+            return;
+        }
+        
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+
+            bool ret = false;
+
+            if (message is NORRIRA.Decoder.Messages.Qualcomm.Qualcomm1xEvdoDataRateControlChannelArqBuffer)
+            {
+                FormatMessage((NORRIRA.Decoder.Messages.Qualcomm.Qualcomm1xEvdoDataRateControlChannelArqBuffer)message, formatData, context);
+                ret = true;
+            }
+
+            return ret;
+        }
+    }
+}

@@ -1,0 +1,74 @@
+namespace NORRIRA.Decoder.Text.Qualcomm {
+	using System.CodeDom.Compiler;
+	using System.ComponentModel;
+	using System.Reflection;
+
+	using NORRIRA.Decoder.Framework;
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.Decoder.Messages.Qualcomm;
+	using NORRIRA.DataModel;
+	using NORRIRA.IdentityRepository;
+	/// <summary>
+	/// Implements the text formatter class for message "EV-DO Traffic Channel Assignment".
+	/// </summary>
+    [DisplayName("EV-DO Traffic Channel Assignment"), MessageAttribute(MessageIdentity.Qualcomm1xEvdoTrafficChannelAssignment)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class Qualcomm1xEvdoTrafficChannelAssignment
+    {
+        #region Private Methods
+
+        /// <summary>
+        /// Formats incoming message and inserts into formatData
+        /// </summary>
+        /// <param name="message">Message to be formatted</param>
+        /// <param name="formatData">Format data</param>
+        /// <param name="context">The text decoder context</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Qualcomm.Qualcomm1xEvdoTrafficChannelAssignment message, FormatData formatData, TextDecoderContext context) 
+        {
+            if (message.TryDecodeMessage()) 
+			{
+				MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("Qualcomm.Lte", Assembly.GetExecutingAssembly());
+				if (formatMessageMethod != null)
+				{
+					formatMessageMethod.Invoke(null, new object[]{message, formatData, context});
+				}
+				// SoftHandoffCellCount
+				formatData.AddField("Soft Handoff Cell Count", message.SoftHandoffCellCount);
+				// DrcLength
+				formatData.AddField("DRC Length", message.DrcLength);
+				// drcChannelGain_dB_x2
+				formatData.AddField("drcChannelGain_dB_x2", string.Format("{0:0.#}", message.DrcChannelGain_dB_x2 / 2.0));
+				// ackChannelGain_dB_x2
+				formatData.AddField("ackChannelGain_dB_x2", string.Format("{0:0.#}", message.AckChannelGain_dB_x2 / 2.0));
+				// FrameOffset
+				formatData.AddField("Frame Offset", message.FrameOffset);
+            }
+        }
+
+        #endregion
+
+        #region Public Methods
+
+        /// <summary>
+        /// Formats the incoming message
+        /// </summary>
+        /// <param name="message">Message to be formatted</param>
+        /// <param name="formatData">Contains formatted text, title and summary</param>
+        /// <param name="context">Carries additional information required while decoding and formatting the message</param>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool decoded = false;
+            NORRIRA.Decoder.Messages.Qualcomm.Qualcomm1xEvdoTrafficChannelAssignment specificMessage = message as NORRIRA.Decoder.Messages.Qualcomm.Qualcomm1xEvdoTrafficChannelAssignment;
+
+            if (specificMessage != null)
+            {
+                FormatMessage(specificMessage, formatData, context);
+                decoded = true;
+            }
+
+            return decoded;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,83 @@
+using System.CodeDom.Compiler;
+using System.Text;
+using System.Reflection;
+
+using NORRIRA.IdentityRepository;
+using NORRIRA.DataModel;
+using NORRIRA.DataModel.Data;
+using NORRIRA.Business;
+using NORRIRA.Business.CellSites;
+using NORRIRA.Interfaces;
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.Decoder.Messages.Qualcomm;
+	using NORRIRA.Decoder.Messages.SharedUtility;
+	using NORRIRA.Decoder.Text.SharedUtility;
+
+
+	/// <summary>
+	/// Defines the Text decoder for the QualcommCallAnswerRequest message.
+	/// </summary>
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[Message(NORRIRA.Decoder.Messages.Qualcomm.QualcommCallAnswerRequest.MessageIdentity)]
+	[System.ComponentModel.DisplayName("Call Answer Request")]
+	public static class QualcommCallAnswerRequest
+	{
+		/// <summary>
+		/// Formats the message into readable text.
+		/// </summary>
+		/// <param name="message">The message.</param>
+		/// <param name="formatData">The formatted text.</param>
+		/// <param name="context">The context of the query.</param>
+		private static void FormatMessage(
+            NORRIRA.Decoder.Messages.Qualcomm.QualcommCallAnswerRequest message, 
+			NORRIRA.Decoder.Framework.Text.FormatData formatData, 
+			NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+		{
+			if (message.TryDecodeMessage())
+			{
+				var method = NORRIRA.Decoder.Framework.Text.TextUtility.GetFormatMessageMethod("Qualcomm.QualcommCallAnswerRequest", Assembly.GetExecutingAssembly());
+				if (method != null)
+				{
+					method.Invoke(null, new object[] { message, formatData, context });
+				}
+				formatData.AddField("Call ID", message.CallId);
+		
+			}
+
+
+		}
+
+
+
+		/// <summary>
+		/// The entry point the framework uses to format a message into readable text.
+		/// </summary>
+		/// <param name="message">The message.</param>
+		/// <param name="formatData">The formatted text.</param>
+		/// <param name="context">The context of the query.</param>
+		/// <returns>true if the formatting successful, otherwise false</returns>
+		public static bool FormatMessage(
+			NORRIRA.DataModel.Message message, 
+			NORRIRA.Decoder.Framework.Text.FormatData formatData, 
+			NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+		{
+			bool handled = false;
+
+			var typedMessage = message as NORRIRA.Decoder.Messages.Qualcomm.QualcommCallAnswerRequest;
+			if (typedMessage != null)
+			{
+				FormatMessage(typedMessage, formatData, context);
+				handled = true;
+			}
+
+			return handled;
+		}
+
+
+
+
+
+	}
+}

@@ -1,0 +1,64 @@
+namespace NORRIRA.Decoder.Text.Qualcomm {
+	using System.CodeDom.Compiler;
+	using System.ComponentModel;
+	using System.Reflection;
+
+	using NORRIRA.Decoder.Framework;
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.Decoder.Messages.Qualcomm;
+	using NORRIRA.DataModel;
+	using NORRIRA.IdentityRepository;
+	/// <summary>
+	/// Implements the text formatter class for message "Call End Request (CDMA)".
+	/// </summary>
+    [DisplayName("Call End Request (CDMA)"), MessageAttribute(MessageIdentity.QualcommCdmaCallEndRequest)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class QualcommCdmaCallEndRequest
+    {
+        #region Private Methods
+
+        /// <summary>
+        /// Formats incoming message and inserts into formatData
+        /// </summary>
+        /// <param name="message">Message to be formatted</param>
+        /// <param name="formatData">Format data</param>
+        /// <param name="context">The text decoder context</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Qualcomm.QualcommCdmaCallEndRequest message, FormatData formatData, TextDecoderContext context) 
+        {
+            if (message.TryDecodeMessage()) 
+			{
+				MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("Qualcomm.1xEv", Assembly.GetExecutingAssembly());
+				if (formatMessageMethod != null)
+				{
+					formatMessageMethod.Invoke(null, new object[]{message, formatData, context});
+				}
+            }
+        }
+
+        #endregion
+
+        #region Public Methods
+
+        /// <summary>
+        /// Formats the incoming message
+        /// </summary>
+        /// <param name="message">Message to be formatted</param>
+        /// <param name="formatData">Contains formatted text, title and summary</param>
+        /// <param name="context">Carries additional information required while decoding and formatting the message</param>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool decoded = false;
+            NORRIRA.Decoder.Messages.Qualcomm.QualcommCdmaCallEndRequest specificMessage = message as NORRIRA.Decoder.Messages.Qualcomm.QualcommCdmaCallEndRequest;
+
+            if (specificMessage != null)
+            {
+                FormatMessage(specificMessage, formatData, context);
+                decoded = true;
+            }
+
+            return decoded;
+        }
+
+        #endregion
+    }
+}

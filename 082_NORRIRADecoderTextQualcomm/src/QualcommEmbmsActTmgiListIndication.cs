@@ -1,0 +1,44 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+    /// <summary>
+    /// Message #20033 - eMBMS Active TMGI List Indication Event.
+    /// </summary>
+    [MessageAttribute(MessageIdentity.QualcommEmbmsActTmgiListIndication)]
+    [DisplayName("eMBMS Active TMGI List Indication Event")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class QualcommEmbmsActTmgiListIndication
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Qualcomm.QualcommEmbmsActTmgiListIndication message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                var formatMethod = TextUtility.GetFormatMessageMethod(gnga8s.qfuvok("", 25396), Assembly.GetExecutingAssembly());
+                if (formatMethod != null)
+                {
+                    formatMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                formatData.AddField(gnga8s.qfuvok("", 21923), message.NumberOfActiveeMbmsSessions);
+            }
+        }
+
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            var result = false;
+            var typedMessage = message as NORRIRA.Decoder.Messages.Qualcomm.QualcommEmbmsActTmgiListIndication;
+            if (typedMessage != null)
+            {
+                FormatMessage(typedMessage, formatData, context);
+                result = true;
+            }
+
+            return result;
+        }
+    }
+}

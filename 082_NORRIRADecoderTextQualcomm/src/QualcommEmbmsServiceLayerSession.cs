@@ -1,0 +1,49 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Qualcomm;
+using NORRIRA.Decoder.Text.Qualcomm.Tables;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+    #region QualcommEmbmsServiceLayerSession
+
+    /// <summary>
+    /// FormatMessage() for message QualcommEmbmsServiceLayerSession.
+    /// </summary>
+    [MessageAttribute(MessageIdentity.QualcommEmbmsServiceLayerSession)]
+    [DisplayName( "eMBMS Service Layer Session" )]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class QualcommEmbmsServiceLayerSession
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Qualcomm.QualcommEmbmsServiceLayerSession message, FormatData formatData, TextDecoderContext context)
+        {
+            // Construct DecodedMessage.
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo method = TextUtility.GetFormatMessageMethod("QualcommEmbmsServiceLayerSessionV0", Assembly.GetExecutingAssembly());
+                if (method != null)
+                    method.Invoke(null, new object[] { message, formatData, context });
+                formatData.AddField("Version", message.Version);
+            }
+        }
+
+        /// <summary>
+        /// Called by reflection from NORRIRA.Decoder.Text.Master.*.cs.
+        /// </summary>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            var theMessage = message as NORRIRA.Decoder.Messages.Qualcomm.QualcommEmbmsServiceLayerSession;
+            if (theMessage == null)
+                return false;
+
+            FormatMessage(theMessage, formatData, context);
+            return true;
+        }
+    }
+    #endregion //QualcommEmbmsServiceLayerSession
+}

@@ -1,0 +1,59 @@
+using System.ComponentModel;
+using System.Reflection;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Attributes;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Qualcomm;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Business;
+using NORRIRA.Decoder.Framework;
+
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+    /// <summary>
+    /// Text Decoder for QualcommErrorRecordRetrievalResponse
+    /// </summary>
+    [MessageAttribute(MessageIdentity.QualcommErrorRecordRetrievalResponse)]
+    [DisplayName("Error Record Retrieval")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class QualcommErrorRecordRetrievalResponse
+    {
+        /// <summary>
+        /// Formats the text for the QualcommErrorRecordRetrievalResponse message.
+        /// </summary>
+        /// <param name="message">The QualcommErrorRecordRetrievalResponse message</param>
+        /// <param name="formatData">The format data of the message</param>
+        /// <param name="context">The text decoder context</param>
+        private static void FormatMessage(Messages.Qualcomm.QualcommErrorRecordRetrievalResponse message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                // Invoke the Shared Utility FormatMessage
+                MethodInfo formatMessage = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.SharedUtility.SharedUtilityResponseCode", Assembly.GetExecutingAssembly());
+                if (formatMessage != null)
+                {
+                    formatMessage.Invoke(null, new object[] { message, formatData, context });
+                }
+            }
+        }
+
+        /// <summary>Formats the text for the QualcommErrorRecordRetrievalResponse message.</summary>
+        /// <param name="message">The QualcommErrorRecordRetrievalResponse message</param>
+        /// <param name="formatData">The format data of the message</param>
+        /// <param name="context">The text decoder context</param>
+        /// <returns>True, if the message was formatted; False, otherwise.</returns>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool retVal = false;
+            Messages.Qualcomm.QualcommErrorRecordRetrievalResponse specificMessage = message as Messages.Qualcomm.QualcommErrorRecordRetrievalResponse;
+            if (specificMessage != null)
+            {
+                FormatMessage(specificMessage, formatData, context);
+                retVal = true;
+            }
+            return retVal;
+        }
+    }
+}

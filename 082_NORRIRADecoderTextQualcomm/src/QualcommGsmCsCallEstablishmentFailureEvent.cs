@@ -1,0 +1,43 @@
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Reflection;
+using System.CodeDom.Compiler;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Log;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.Qualcomm.Tables;
+
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+    [Message(MessageIdentity.OTA_QUALCOMM_GSM_CS_CALL_ESTABLISHMENT_FAILURE_EVENT)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("GSM CS Call Establishment Failure Event")]
+    public static class QualcommGsmCsCallEstablishmentFailureEvent
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Qualcomm.QualcommGsmCsCallEstablishmentFailureEvent message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMethod = TextUtility.GetFormatMessageMethod(NORRIRA.Decoder.Text.Qualcomm.EnumMethods.FORMAT_FORMAT_MESSAGE, Assembly.GetExecutingAssembly());
+                if (formatMethod != null)
+                {
+                    formatMethod.Invoke(null, new object[]{message, formatData, context});
+                }
+            }
+        }
+
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+            NORRIRA.Decoder.Messages.Qualcomm.QualcommGsmCsCallEstablishmentFailureEvent messageT = message as NORRIRA.Decoder.Messages.Qualcomm.QualcommGsmCsCallEstablishmentFailureEvent;
+            if (messageT != null)
+            {
+                FormatMessage(messageT, formatData, context);
+                formatted = true;
+            }
+            return formatted;
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System.CodeDom.Compiler;
+using System.Text;
+using System.Reflection;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using Dm = NORRIRA.DataModel;
+
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [NORRIRA.Decoder.Framework.Text.MessageAttribute(IdentityRepository.MessageIdentity.QualcommHandsetEmulationLockedResponse)]
+    [System.ComponentModel.DisplayName("Handset Emulation Locked")]
+    public static class QualcommHandsetEmulationLockedResponse
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Qualcomm.QualcommHandsetEmulationLockedResponse message, NORRIRA.Decoder.Framework.Text.FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                ///<summary>
+                ///Message formatting
+                /// Common fields
+                /// Line Break
+                ///</summary>
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("QualcommConfigurableGetResponse", Assembly.GetExecutingAssembly());
+                if (formatMessageMethod != null)
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+            }
+        }
+
+        public static bool FormatMessage(Dm.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool isFormatted = false;
+            NORRIRA.Decoder.Messages.Qualcomm.QualcommHandsetEmulationLockedResponse msg = message as NORRIRA.Decoder.Messages.Qualcomm.QualcommHandsetEmulationLockedResponse;
+            if (msg != null)
+            {
+                FormatMessage(msg, formatData, context);
+                isFormatted = true;
+            }
+            return isFormatted;
+        }
+    }
+}

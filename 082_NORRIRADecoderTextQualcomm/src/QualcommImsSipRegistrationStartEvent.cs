@@ -1,0 +1,40 @@
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+
+    [Message(MessageIdentity.QualcommImsSipRegistrationStartEvent), DisplayName("IMS SIP Registration Start Event"), GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class QualcommImsSipRegistrationStartEvent
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Qualcomm.QualcommImsSipRegistrationStartEvent message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo methodInfo = TextUtility.GetFormatMessageMethod("IdentifiedNasMessageFormatter", Assembly.GetExecutingAssembly());
+                if (methodInfo == null)
+                {
+                    return;
+                }
+                methodInfo.Invoke(null, new object[] { message, formatData, context });
+            }
+        }
+
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool flag = false;
+            NORRIRA.Decoder.Messages.Qualcomm.QualcommImsSipRegistrationStartEvent msg = message as NORRIRA.Decoder.Messages.Qualcomm.QualcommImsSipRegistrationStartEvent;
+            if (msg != null)
+            {
+                FormatMessage(msg, formatData, context);
+                flag = true;
+            }
+            return flag;
+        }
+    }
+}

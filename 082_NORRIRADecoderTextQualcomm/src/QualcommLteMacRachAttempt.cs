@@ -1,0 +1,66 @@
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.Qualcomm;
+using NORRIRA.Decoder.Text.L3;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.IdentityRepository;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message(MessageIdentity.QualcommLteMacRachAttempt)]
+    [DisplayName("LTE MAC RACH Attempt")]
+    public static class QualcommLteMacRachAttempt
+    {
+        #region Private Methods
+
+        private static void FormatMessage(
+            NORRIRA.Decoder.Messages.Qualcomm.QualcommLteMacRachAttempt message,
+            FormatData formatData,
+            TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                var formatMessageMethod = TextUtility.GetFormatMessageMethod(
+                    Properties.Resources.TextDecoderMethodFormatMessage,
+#pragma warning disable 618
+                    Assembly.GetExecutingAssembly());
+#pragma warning restore 618
+
+                if (formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                // Decode and format the IEs
+                IeQualcommLteMacLogPacket.FormatIE(message.qualcommLteMacLogPacket, formatData, context);
+            }
+        }
+
+
+        #endregion
+
+
+        #region Public Methods
+
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            var result = false;
+            var castMessage = message as NORRIRA.Decoder.Messages.Qualcomm.QualcommLteMacRachAttempt;
+            if (castMessage != null)
+            {
+                FormatMessage(castMessage, formatData, context);
+                result = true;
+            }
+
+            return result;
+        }
+
+        #endregion
+    }
+}

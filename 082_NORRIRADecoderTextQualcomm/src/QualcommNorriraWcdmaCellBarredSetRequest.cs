@@ -1,0 +1,58 @@
+using System.Reflection;
+
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+using NORRIRA.DataModel;
+
+using NORRIRA.Decoder.Messages.Qualcomm;
+using NORRIRA.Decoder.Text.Qualcomm.Tables;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Business;
+using NORRIRA.Decoder.Framework.Info;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+
+namespace NORRIRA.Decoder.Text.Qualcomm {
+    [Message(MessageIdentity.QualcommNorriraWcdmaCellBarredSetRequest)]
+    [DisplayName("NORRIRA WCDMA Cell Barred Set Request")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class QualcommNorriraWcdmaCellBarredSetRequest
+    {
+
+        static void FormatMessage(global::NORRIRA.Decoder.Messages.Qualcomm.QualcommNorriraWcdmaCellBarredSetRequest message, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            
+            if (message.TryDecodeMessage())
+            {
+                System.Reflection.MethodInfo methodInfo = TextUtility.GetFormatMessageMethod(Constants.TextDecoder.MethodNames.FormatMessageOverlayName, System.Reflection.Assembly.GetExecutingAssembly());
+                
+                if (methodInfo != null)
+                {
+                    methodInfo.Invoke(null, new object[] { message, formatData, context });
+                }
+                formatData.BeginIE(NORRIRA.Decoder.Text.Qualcomm.IeNORRIRA_CELL_BARRED_MODE.GetName(message.Mode), NORRIRA.Decoder.Text.Qualcomm.IeNORRIRA_CELL_BARRED_MODE.GetValueText(message.Mode));
+                NORRIRA.Decoder.Text.Qualcomm.IeNORRIRA_CELL_BARRED_MODE.FormatIE(message.Mode, formatData, context);
+                formatData.EndIE();
+            }
+
+            
+        }
+
+        static public bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool found = false;
+
+            global::NORRIRA.Decoder.Messages.Qualcomm.QualcommNorriraWcdmaCellBarredSetRequest qualcommNorriraWcdmaCellBarredSetRequest = message as global::NORRIRA.Decoder.Messages.Qualcomm.QualcommNorriraWcdmaCellBarredSetRequest;
+            if (qualcommNorriraWcdmaCellBarredSetRequest != null)
+            {
+                QualcommNorriraWcdmaCellBarredSetRequest.FormatMessage(qualcommNorriraWcdmaCellBarredSetRequest, formatData, context);
+                found = true;
+            }
+				
+            return found;
+        }
+
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Attributes;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Qualcomm;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Business;
+using NORRIRA.Decoder.Framework;
+
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+    /// <summary>
+    /// Text Decoder for QualcommPortInputByteResponse
+    /// </summary>
+    [MessageAttribute(MessageIdentity.QualcommPortInputByteResponse)]
+    [DisplayName("Port Input Byte")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class QualcommPortInputByteResponse
+    {
+        /// <summary>
+        /// Formats the text for the QualcommPortInputByteResponse message.
+        /// </summary>
+        /// <param name="message">The QualcommPortInputByteResponse message</param>
+        /// <param name="formatData">The format data of the message</param>
+        /// <param name="context">The text decoder context</param>
+        private static void FormatMessage(Messages.Qualcomm.QualcommPortInputByteResponse message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                // Invoke the Shared Utility FormatMessage
+                MethodInfo formatMessage = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.SharedUtility.SharedUtilityResponseCode", Assembly.GetExecutingAssembly());
+                if (formatMessage != null)
+                {
+                    formatMessage.Invoke(null, new object[] { message, formatData, context });
+                }
+            }
+        }
+
+        /// <summary>Formats the text for the QualcommPortInputByteResponse message.</summary>
+        /// <param name="message">The QualcommPortInputByteResponse message</param>
+        /// <param name="formatData">The format data of the message</param>
+        /// <param name="context">The text decoder context</param>
+        /// <returns>True, if the message was formatted; False, otherwise.</returns>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool retVal = false;
+            Messages.Qualcomm.QualcommPortInputByteResponse specificMessage = message as Messages.Qualcomm.QualcommPortInputByteResponse;
+            if (specificMessage != null)
+            {
+                FormatMessage(specificMessage, formatData, context);
+                retVal = true;
+            }
+            return retVal;
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System.Reflection;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Qualcomm;
+using NORRIRA.Decoder.Text.Qualcomm.Tables;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[global::System.ComponentModel.DisplayName("RLC DL States")]
+	[global::NORRIRA.Decoder.Framework.Text.MessageAttribute((MessageIdentity)16671)]
+	public static class QualcommRlcDownlinkStates
+	{
+		/// <summary>
+		/// Decode the message and format it as readable text for display 
+		/// </summary>
+		/// <param name="message">The decoded message to format</param>
+		/// <param name="formatData">Text formatting data for the message</param>
+		/// <param name="context">Common text decoding data</param>
+		private static void FormatMessage(global::NORRIRA.Decoder.Messages.Qualcomm.QualcommRlcDownlinkStates message, FormatData formatData, TextDecoderContext context)
+		{
+			if (message.TryDecodeMessage())
+			{
+				var methodInfo = TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+				if (methodInfo != null)
+					methodInfo.Invoke(null, new object[] { message, formatData, context });
+				formatData.AddField("Number Logical Channels Downlink", message.NumLogicalChannelsDownlink);
+				var logicalChannelInfoMessageText = string.Empty;
+				if (message.LogicalChannelInfo != null)
+				{
+					formatData.BeginArray("Logical Channel Info", string.Empty);
+					foreach (var logicalChannelInfo in message.LogicalChannelInfo)
+					{
+						formatData.BeginArrayItem(logicalChannelInfoMessageText);
+						formatData.AddField("RLC Downlink id", logicalChannelInfo.RlcDownlinkId);
+						var logicalChannelInfoStatorLogpacketRlcstateText = string.Empty;
+						logicalChannelInfoStatorLogpacketRlcstateText = string.Format("({0}) {1}", logicalChannelInfo.RlcState, RlcDownlinkStateTable.Lookup(logicalChannelInfo.RlcState));
+						formatData.AddField("RLC State", logicalChannelInfoStatorLogpacketRlcstateText);
+						formatData.EndArrayItem();
+					}
+					formatData.EndArray();
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Format the message for display
+		/// </summary>
+		/// <param name="message">The message to format and display</param>
+		/// <param name="formatData">Text formatting data for the message</param>
+		/// <param name="context">Common text decoding data</param>
+		/// <returns>true if the message was handled by this formatter; otherwise false </returns>
+		public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+		{
+			var effectiveMessageHandled = false;
+			var effectiveMessage = message as global::NORRIRA.Decoder.Messages.Qualcomm.QualcommRlcDownlinkStates;
+			if (effectiveMessage != null)
+			{
+				FormatMessage(effectiveMessage, formatData, context);
+				effectiveMessageHandled = true;
+			}
+			return effectiveMessageHandled;
+		}
+		
+	}
+}

@@ -1,0 +1,61 @@
+using System.ComponentModel;
+using System.Reflection;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Qualcomm;
+using msg = NORRIRA.Decoder.Text.Qualcomm;
+
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+    [Message(IdentityRepository.MessageIdentity.QUALCOMM_TDSCDMA_L1_UL_PRACH_FPACH_CFG_CMD)]
+    [DisplayName("TD-SCDMA L1 UL PRACH FPACH Cfg Cmd")]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class QualcommTdscdmaL1UlPrachFpachCfgCmd
+    {
+        /// <summary>
+        /// Formats a QualcommTdscdmaL1UlPrachFpachCfgCmd message.
+        /// </summary>
+        /// <param name="message">The message to be formatted.</param>
+        /// <param name="formatData">The formatting information.</param>
+        /// <param name="context">The context to decode in.</param>
+        private static void FormatMessage(
+            NORRIRA.Decoder.Messages.Qualcomm.QualcommTdscdmaL1UlPrachFpachCfgCmd message,
+            FormatData formatData,
+            TextDecoderContext context)
+        {
+            if (!message.TryDecodeMessage())
+                return;
+
+            MethodInfo formatMethodInfo = TextUtility.GetFormatMessageMethod(@"Qualcomm", System.Reflection.Assembly.GetExecutingAssembly());
+            if (formatMethodInfo != null)
+            {
+                formatMethodInfo.Invoke(null, new object[] { message, formatData, context });
+            }
+
+                formatData.AddField(@"Version", message.Version);
+
+            if (message.OptionalVersion1 != null)
+                IeQualcommTdscdmaL1UlPrachFpachCfgCmdContentsVersion1.FormatIE(message.OptionalVersion1, formatData, context);
+
+        }
+
+        /// <summary>
+        /// Tries to format a message as a QualcommTdscdmaL1UlPrachFpachCfgCmd.
+        /// </summary>
+        /// <param name="message">The message to be formatted.</param>
+        /// <param name="formatData">The formatting information.</param>
+        /// <param name="context">The decoder context.</param>
+        /// <returns>True if message was an instance of QualcommTdscdmaL1UlPrachFpachCfgCmd and was formatted; false otherwise.</returns>
+        public static bool FormatMessage(DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool retValue = false;
+
+            if (message is NORRIRA.Decoder.Messages.Qualcomm.QualcommTdscdmaL1UlPrachFpachCfgCmd messageAsType)
+            {
+                FormatMessage(messageAsType, formatData, context);
+                retValue = true;
+            }
+
+            return retValue;
+        }
+    }
+}

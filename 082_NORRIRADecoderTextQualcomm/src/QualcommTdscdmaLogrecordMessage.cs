@@ -1,0 +1,64 @@
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Text.Qualcomm;
+using NORRIRA.Decoder.Text.SharedUtility.Tables;
+using NORRIRA.Decoder.Messages.Qualcomm;
+using NORRIRA.Decoder.Text;
+
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+    /// <summary>
+    /// This class defines the formatting methods for the <see cref="NORRIRA.Decoder.Messages.Qualcomm.QualcommLogrecordMessage"/>.
+    /// </summary>
+    public static class QualcommTdscdmaLogrecordMessage
+    {
+        /// <summary>
+        /// The format message method for the Qualcomm Tds Logrecord signaling message.
+        /// </summary>
+        /// <param name="message">The message that is in need of formatting.</param>
+        /// <param name="formatter">The formatter object that the message will be formatted to.</param>
+        /// <param name="context">The context of the decoder.</param>
+        /// <returns>A boolean whether the message was decoded.</returns>
+        public static bool FormatMessage(Message message, FormatData formatter, TextDecoderContext context)
+        {
+            bool succeeded = false;
+
+            NORRIRA.Decoder.Messages.Qualcomm.QualcommLogrecordMessage specificMessage = message as NORRIRA.Decoder.Messages.Qualcomm.QualcommLogrecordMessage;
+            if (specificMessage != null)
+            {
+                QualcommLogrecordMessage.FormatMessage(specificMessage, formatter, context);
+                succeeded = true;
+            }
+
+            return succeeded;
+        }
+
+        /// <summary>
+        /// This method is used to get the additional info text for the selected data in the UI.
+        /// </summary>
+        /// <param name="message">The message that is in need of formatting.</param>
+        /// <returns>Formatted data to be shown in the additional info box</returns>
+        public static string GetAdditionalInfoText(Message message)
+        {
+            string additionalInfo = string.Empty;
+            NORRIRA.Decoder.Messages.Qualcomm.QualcommLogrecordMessage specificMessage = message as NORRIRA.Decoder.Messages.Qualcomm.QualcommLogrecordMessage;
+            if (specificMessage != null)
+            {
+                additionalInfo = QualcommLogrecordMessage.GetAdditionalInfoText(specificMessage);
+            }
+
+            return additionalInfo;
+        }
+
+        /// <summary>
+        /// Method which Creates and assings delegate <see cref="FormatMessageHandler"/>to FormatMessage method. 
+        /// </summary>
+        /// <returns>Format message handler.</returns>
+        public static FormatMessageHandler CreateFormatMessageHandler()
+        {
+            return new FormatMessageHandler(FormatMessage);
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.DataModel;
+using DecoderMessages = NORRIRA.Decoder.Messages.Qualcomm;
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("TD-SCDMA Measurement SIB19")]
+    [MessageAttribute(0xE438)]
+    public static class QualcommTdscdmaMeasurementSib19
+    {
+        private static void FormatMessage(
+            DecoderMessages.QualcommTdscdmaMeasurementSib19 message,
+            FormatData formatData,
+            TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                System.Reflection.MethodInfo addition = 
+                    TextUtility
+                        .GetFormatMessageMethod(
+                            "Formatting.FormatMessageMethodName",
+                            System.Reflection.Assembly.GetExecutingAssembly());
+                if (addition != null)
+                {
+                    addition.Invoke(
+    					null,
+    					new Object[]
+    					{
+    						message,
+    						formatData,
+    						context
+    					});
+                }
+                formatData.AddField(
+					"Formatting.Version",
+					message.Version);
+                if (message.OptionalVersion1 != null)
+                {
+                    IeQualcommTdscdmaMeasurementSib19ContentsVersion1.FormatIE(
+                        message.OptionalVersion1,
+                        formatData,
+                        context);
+                }
+            }
+        }
+        public static bool FormatMessage(
+            Message message,
+            FormatData formatData,
+            TextDecoderContext context)
+        {
+            System.Boolean isFormatted = false;
+            DecoderMessages.QualcommTdscdmaMeasurementSib19 dmQTdscdmaMeasurementSib19 = message as DecoderMessages.QualcommTdscdmaMeasurementSib19;
+            if (dmQTdscdmaMeasurementSib19 != null)
+            {
+                FormatMessage(
+                    dmQTdscdmaMeasurementSib19,
+                    formatData,
+                    context);
+                isFormatted = true;
+            }
+            return isFormatted;
+        }
+    }
+}

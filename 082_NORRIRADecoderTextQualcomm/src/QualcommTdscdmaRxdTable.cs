@@ -1,0 +1,65 @@
+#pragma warning disable 1591
+#pragma warning disable 1573
+#pragma warning disable 0105
+
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Linq;
+    using System.Reflection;
+    using System.Text;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.CoreServices;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Binary;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Framework.Text.Rules;
+    using NORRIRA.Decoder.Messages.Qualcomm;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+
+    /// <summary>
+    /// TD-SCDMA RXD Table
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("TD-SCDMA RXD Table")]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.QualcommTdscdmaRxdTableText)]
+    public static class QualcommTdscdmaRxdTable
+    {
+        private static void FormatMessage(global::NORRIRA.Decoder.Messages.Qualcomm.QualcommTdscdmaRxdTable message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+
+                { 
+                    MethodInfo sectionMethod = TextUtility.GetFormatMessageMethod("Section_a0a7f8b9e7c14b178a3a5b1acd36a476", Assembly.GetExecutingAssembly());
+                    if (sectionMethod != null)
+                        sectionMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+                formatData.AddField("Version:", message.Version);
+            }
+        }
+
+        /// <summary>
+        /// Invoked from tree formatting. Switches on the message type to call the correct "FormatMessage" method.
+        /// </summary>
+        /// <param name="message">The message to be formatted.</param>
+        /// <param name="context">The current decode context to provide interfaces to system services for the decoders.</param>
+        /// <returns><c>True</c> if the message was formatted, otherwise <c>False</c>.</returns>
+        [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "0")]
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            var typedMessage = message as global::NORRIRA.Decoder.Messages.Qualcomm.QualcommTdscdmaRxdTable;
+            bool formatted = false;
+
+            if (typedMessage != null)
+            {
+                FormatMessage(typedMessage, formatData, context);
+                formatted = true;
+            }
+
+            return formatted;
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.DataModel;
+using DecoderMessages = NORRIRA.Decoder.Messages.Qualcomm;
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("TD-SCDMA TFW Tracking Mode")]
+    [MessageAttribute(0xE40F)]
+    public static class QualcommTdscdmaTfwTrackingMode
+    {
+        private static void FormatMessage(
+            DecoderMessages.QualcommTdscdmaTfwTrackingMode message,
+            FormatData formatData,
+            TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                System.Reflection.MethodInfo addition = 
+                    TextUtility
+                        .GetFormatMessageMethod(
+                            "Formatting.FormatMessageMethodName",
+                            System.Reflection.Assembly.GetExecutingAssembly());
+                if (addition != null)
+                {
+                    addition.Invoke(
+    					null,
+    					new Object[]
+    					{
+    						message,
+    						formatData,
+    						context
+    					});
+                }
+                formatData.AddField(
+					"Formatting.Version",
+					message.Version);
+            }
+        }
+        public static bool FormatMessage(
+            Message message,
+            FormatData formatData,
+            TextDecoderContext context)
+        {
+            System.Boolean isFormatted = false;
+            DecoderMessages.QualcommTdscdmaTfwTrackingMode dmQTdscdmaTfwTrackingMode = message as DecoderMessages.QualcommTdscdmaTfwTrackingMode;
+            if (dmQTdscdmaTfwTrackingMode != null)
+            {
+                FormatMessage(
+                    dmQTdscdmaTfwTrackingMode,
+                    formatData,
+                    context);
+                isFormatted = true;
+            }
+            return isFormatted;
+        }
+    }
+}

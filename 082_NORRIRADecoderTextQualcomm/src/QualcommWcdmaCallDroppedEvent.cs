@@ -1,0 +1,39 @@
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+    using System.Reflection;
+
+    [DisplayName("WCDMA Call Dropped Event"), GeneratedCode("EMPSL", "2.0 (C#.NET)"), Message(MessageIdentity.QualcommWcdmaCallDroppedEvent)]
+    public static class QualcommWcdmaCallDroppedEvent
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Qualcomm.QualcommWcdmaCallDroppedEvent message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo methodInfo = TextUtility.GetFormatMessageMethod("IdentifiedNasMessageFormatter", Assembly.GetExecutingAssembly());
+                if (methodInfo != null)
+                {
+                    methodInfo.Invoke(null, new object[] { message, formatData, context });
+                }
+            }
+        }
+
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool flag = false;
+            NORRIRA.Decoder.Messages.Qualcomm.QualcommWcdmaCallDroppedEvent msg = message as NORRIRA.Decoder.Messages.Qualcomm.QualcommWcdmaCallDroppedEvent;
+            if (msg != null)
+            {
+                FormatMessage(msg, formatData, context);
+                flag = true;
+            }
+            return flag;
+        }
+    }
+}

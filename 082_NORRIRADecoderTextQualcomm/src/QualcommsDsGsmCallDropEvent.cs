@@ -1,0 +1,46 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using System.Text;
+using System.Xml.Serialization;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Qualcomm;
+using NORRIRA.Decoder.Text.Qualcomm.Tables;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Decoder.Text.Qualcomm
+{
+    /// <summary> 
+    /// QualcommsDsGsmCallDropEvent
+    /// </summary>
+    [Message(MessageIdentity.QualcommsDsGsmCallDropEvent)]
+    [DisplayName("DS GSM Call Dropped Event")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class QualcommsDsGsmCallDropEvent
+    {
+        static void FormatMessage(NORRIRA.Decoder.Messages.Qualcomm.QualcommsDsGsmCallDropEvent message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo method = TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+                if (method != null) method.Invoke(null, new object[] { message, formatData, context });
+            }
+        }
+        
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool result = false;
+
+            NORRIRA.Decoder.Messages.Qualcomm.QualcommsDsGsmCallDropEvent foundMessage = message as NORRIRA.Decoder.Messages.Qualcomm.QualcommsDsGsmCallDropEvent;
+            if (foundMessage != null)
+            {
+                FormatMessage(foundMessage, formatData, context);
+                result = true;
+            }
+
+            return result;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+
+namespace NORRIRA.Decoder.Text.Qualcomm.Tables {
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class AQM_ModeTable {
+        private static Dictionary<uint, string> table;
+        
+        public static string Lookup(uint key) {
+            
+            string value = string.Empty;
+            
+            if (!(table.TryGetValue(key, out value)))
+            {
+                value = "";
+            }
+            
+            return value;
+        }
+        static AQM_ModeTable() {
+            Dictionary<uint, string> tmpTable = new Dictionary<uint, string>();
+            tmpTable.Add(0, "Normal Mode");
+            tmpTable.Add(1, "Degraded");
+            table = tmpTable;
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+
+namespace NORRIRA.Decoder.Text.Qualcomm.Tables
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class LteLlPdschMoreThanOneAntennaTable
+    {
+        private static Dictionary<UInt32, String> table;
+        
+        public static String Lookup(uint key)
+        {
+            String tableString = String.Empty;   //string to ensure initialization is given
+            if (!table.TryGetValue(key, out tableString))   //Attempt lookup in table
+                tableString = "";    //Return empty string
+            return tableString;
+        }
+        static LteLlPdschMoreThanOneAntennaTable()
+        {
+                        table = new Dictionary<UInt32, String>()
+            {
+                { 0, "TXD" },
+                { 1, "Reserved (formerly known as NxM OL SM)" },
+                { 2, "CL RANK 2" },
+                { 3, "MU-MIMO" }
+            };
+        }
+    }
+}

@@ -1,0 +1,46 @@
+namespace NORRIRA.Decoder.Text.Qualcomm.Tables
+{
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+
+    /// <summary>This class was auto-generated. Do NOT make modifications by hand.</summary>
+    [GeneratedCode(@"EMPSL", @"2.0 (C#.NET)")]
+    public static class MUP_AckNack_1282Table
+    {
+        /// <summary>
+        /// Dictionary to hold parsing data
+        /// </summary>
+        private static Dictionary<uint, string> table;
+
+        /// <summary>
+        /// Lookup method to retrieve a value from the internal translation dictionary.
+        /// </summary>
+        /// <param name="key">The number to be looked up in the dictionary.</param>
+        /// <returns>Translated string from the dictionary.</returns>
+        public static string Lookup(uint key)
+        {
+            string ret = string.Empty;
+            if (!table.TryGetValue(key, out ret))
+            {
+                ret = Properties.Resources.StringFormatDefaultNumber;
+            }
+
+            return ret;
+        }
+
+        /// <summary>
+        /// Type constructor to initialize all the translation arrays.
+        /// </summary>
+        static MUP_AckNack_1282Table()
+        {
+            Dictionary<uint, string> temp = new Dictionary<uint, string>();
+
+            temp.Add(0, Properties.Resources.Qualcomm_GALSAREN_EVDObacat_ackNack_Resolution_01280000);
+            temp.Add(1, Properties.Resources.Qualcomm_GALSAREN_EVDObacat_ackNack_Resolution_01280001);
+            {
+                table = temp;
+                return;
+            };
+        }
+    }
+}

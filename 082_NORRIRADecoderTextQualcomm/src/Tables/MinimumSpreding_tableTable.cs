@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.Qualcomm.Tables
+{
+    /// <summary>
+    /// This class is for supporting mapping the qualcomm spec. 
+    /// for example 0x13AC - qualcomm spec 80-V3163-21_F_LOG_CODES_INTERFACE_SPECIFICATION_(LCIS) on page 192.
+    /// The qualcomm spec is a specification for how qualcomm qxdm diag is built.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class MinimumSpreding_tableTable
+    {
+        //t_minimum_spreading_table
+        private static Dictionary<uint, string> table = new Dictionary<uint, string>()
+        {
+            {3, "SF2"},
+            {4, "SF4"},
+            {5, "SF8"},
+            {6, "SF16"},
+        };
+
+        public static string Lookup(uint key)
+        {
+            string returnValue = string.Empty;
+            if (!table.TryGetValue(key, out returnValue))
+            {
+                returnValue = "UNKNOWN";
+            }
+
+            return returnValue;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.Qualcomm.Tables
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class QualcommEvdoSessionStateTable
+    {
+        private static Dictionary<uint, string> table = new Dictionary<uint, string>()
+        			{
+        				{ 0u, "Closed" },
+                        { 1u, "Open" },
+                        { 2u, "Connected" },
+                        { 3u, "Setup" },
+                        { 4u, "DCC" },
+                        { 5u, "Released" }
+        			};
+
+        public static string Lookup(uint key)
+        {
+            string value = string.Empty;
+            if (!table.TryGetValue(key, out value))
+            {
+                value = "INVALID";
+            }
+            return value;
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.Qualcomm.Tables
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class QualcommTransmissionModeTable
+    {
+        private static Dictionary<uint, string> table = new Dictionary<uint, string>()
+        {
+            { 0u, "Closed Loop" },
+            { 1u, "Open Loop" }
+        };
+
+        public static string Lookup(uint key)
+        {
+            string value = string.Empty;
+            if (!table.TryGetValue(key, out value))
+            {
+                value = "INVALID";
+            }
+            return value;
+        }
+    }
+}

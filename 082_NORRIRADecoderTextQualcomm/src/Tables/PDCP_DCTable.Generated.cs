@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+
+namespace NORRIRA.Decoder.Text.Qualcomm.Tables
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class PDCP_DCTable
+    {
+        private static Dictionary<UInt32, String> table;
+        
+        public static String Lookup(uint key)
+        {
+            String tableString = String.Empty;   //string to ensure initialization is given
+            if (!table.TryGetValue(key, out tableString))   //Attempt lookup in table
+                tableString = "";    //Return empty string
+            return tableString;
+        }
+        static PDCP_DCTable()
+        {
+                        table = new Dictionary<UInt32, String>()
+            {
+                { 0, "Data" },
+                { 1, "Control" }
+            };
+        }
+    }
+}

@@ -1,0 +1,47 @@
+#region Using Directives
+
+using System.Collections.Generic;
+
+#endregion
+
+namespace NORRIRA.Decoder.Text.Qualcomm.Tables {
+    #region Q_GsmLayer1_GprsLogicalChannelTypeTable
+    
+    /// <summary>
+    /// This class is used to retrieve the report name using the code returned by the api.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class Q_GsmLayer1_GprsLogicalChannelTypeTable {
+        
+        private static Dictionary<uint, string> table;
+        
+        /// <summary>
+        /// If the code exists in the table it fetches the corresponding report name otherwise it returns a Hex string.
+        /// </summary>
+        /// <param name="code">The code fetched from the api.</param>
+        /// <returns>Returns the corresponding report name as a string.</returns>
+        public static string Lookup(uint key) {
+            string valueAsString = string.Empty;
+            
+			if (!table.TryGetValue(key, out valueAsString))
+			{
+				valueAsString = "0x" + key.ToString("X2");
+			}
+			
+			return valueAsString;
+        }
+        
+        static Q_GsmLayer1_GprsLogicalChannelTypeTable() {
+			table = new Dictionary<uint, string>();
+			table.Add(0, "SACCH");
+			table.Add(1, "SACCH Reassignment");
+			table.Add(2, "PACCH-X on PDTCH");
+			table.Add(3, "PDTCH-X");
+			table.Add(4, "PDTCH on PDCH");
+		}
+        
+    }
+    
+    #endregion
+
+}

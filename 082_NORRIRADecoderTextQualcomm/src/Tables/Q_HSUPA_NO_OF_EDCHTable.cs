@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Messages.Qualcomm;
+
+namespace NORRIRA.Decoder.Text.Qualcomm.Tables
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class Q_HSUPA_NO_OF_EDCHTable
+    {
+        private static Dictionary<uint, string> table;
+
+        static Q_HSUPA_NO_OF_EDCHTable()
+        {
+            table = new Dictionary<uint, string>();
+            table.Add(0, "1");
+            table.Add(1, "More than 1");
+            table.Add(2, "Retransmission");
+            table.Add(3, "Unknown");
+        }
+
+        public static string Lookup(uint key)
+        {
+            string value = string.Empty;
+
+            // Return Unknown if value is not found for this key
+            if (!table.TryGetValue(key, out value))
+            {
+                value = "Unknown";
+            }
+
+            return value;
+        }
+    }
+}

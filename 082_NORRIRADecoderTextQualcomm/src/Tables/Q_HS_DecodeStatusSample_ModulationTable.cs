@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+
+namespace NORRIRA.Decoder.Text.Qualcomm.Tables
+{
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class Q_HS_DecodeStatusSample_ModulationTable
+    {
+        private static Dictionary<uint, string> table;
+        public static string Lookup(uint key)
+        {
+            string value = String.Empty;
+            if (!table.TryGetValue(key, out value))
+            {
+                value = "Reserved";
+            }
+            return value; }
+        static Q_HS_DecodeStatusSample_ModulationTable()
+        {
+            table = new Dictionary<uint, string>()
+            {
+                {0x0, "QPSK"},
+                {0x1, "16 QAM"},
+                {0x3, "Modulation 3"}
+            };
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Messages.Qualcomm;
+
+namespace NORRIRA.Decoder.Text.Qualcomm.Tables
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class Q_True_FalseTable
+    {
+        private static Dictionary<uint, string> table;
+
+        static Q_True_FalseTable()
+        {
+            table = new Dictionary<uint, string>();
+            table.Add(0, "False");
+            table.Add(1, "True");
+        }
+
+        public static string Lookup(uint key)
+        {
+            string value = string.Empty;
+
+            // Return Unknown if value is not found for this key
+            if (!table.TryGetValue(key, out value))
+            {
+                value = "Unknown";
+            }
+
+            return value;
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+
+namespace NORRIRA.Decoder.Text.Qualcomm.Tables
+{
+  [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+  public static class QualcommRlpTxChannelTypeTable
+  {
+    private static Dictionary<UInt32, String> table;
+
+    static QualcommRlpTxChannelTypeTable()
+    {
+      table = new Dictionary<UInt32, String>()
+      {
+         {(UInt32)0, "Packet Data"},
+         {(UInt32)1, "DRC"}
+     };
+    }
+
+    public static String Lookup(UInt32 key)
+    {
+      String result = String.Empty;
+
+      if (table.TryGetValue(key, out result) == false)
+      {
+        result = "Table Not Defined.";
+      }
+      return result;
+    }
+  }
+}

@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.Qualcomm.Tables
+{
+    /// <summary>
+    /// A class containing the value map of the TfState_TableTable table
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class TfState_TableTable
+    {
+        /// <summary>
+        /// Map of key -> value pairs
+        /// </summary>
+        private static Dictionary<uint, string> table;
+        
+        /// <summary>
+        /// Function that returns the value of the string at the specified key. A recommended
+        /// mechanism for calling Lookup() is
+        /// 
+        /// string myString = TfState_TableTable.Lookup(1); 
+        /// 
+        /// This mapping is an enumeration mapping with the following possible values:
+        /// { 0, "NOT_INUSE(0)" },
+        /// { 1, "INUSE(1)" },
+        /// { 2, "PRELOAD(2)" },
+        /// </summary>
+        /// <param name="key">The key to get the value for</param>
+        /// <returns>The associated value for the key</returns>
+        public static string Lookup(uint key)
+        {
+            string value = string.Empty;
+            
+            if (!table.TryGetValue(key, out value))
+            {
+                value = "N/A";
+            }
+            
+            return value;
+        }
+        
+        /// <summary>
+        /// A static Table constructor that initializes the internal mapping table and populates it 
+        /// with key value pairs that represent this table's internal possible states
+        /// </summary>
+        static TfState_TableTable()
+        {
+            // Create the table
+            Dictionary<uint, string> tmp = new Dictionary<uint, string>();
+            // Populate it with the possible table values
+            //do not add "N/A" key because it is mapped to NULL.
+            tmp.Add((uint)0, "NOT_INUSE(0)");
+            tmp.Add((uint)1, "INUSE(1)");
+            tmp.Add((uint)2, "PRELOAD(2)");
+            
+            // Store the table as read-only
+            table = tmp;
+        }
+    }
+}

@@ -1,0 +1,40 @@
+#pragma warning disable 1591
+#pragma warning disable 1573
+
+namespace NORRIRA.Decoder.Text.Qualcomm.Tables
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+    using System.Linq;
+    using NORRIRA.Decoder.Messages.Qualcomm;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class tstdIndTable
+    {
+        private static Dictionary<global::NORRIRA.Decoder.Messages.Qualcomm.tstdInd, string> table;
+
+        /// <summary>
+        /// Lookup a "tstdInd".
+        /// </summary>
+        /// <param name="key">The key to lookup.</param>
+        /// <returns>The corresponding value.</returns>
+        public static string Lookup(global::NORRIRA.Decoder.Messages.Qualcomm.tstdInd key)
+        {
+            string value = string.Empty;
+            if (!table.TryGetValue(key, out value))
+                value = (Enum.IsDefined(typeof(global::NORRIRA.Decoder.Messages.Qualcomm.tstdInd), key)) ? Enum.GetName(typeof(global::NORRIRA.Decoder.Messages.Qualcomm.tstdInd), key) : "Unknown";
+            return value;
+        }
+
+        static tstdIndTable()
+        {
+            table = new Dictionary<global::NORRIRA.Decoder.Messages.Qualcomm.tstdInd, string>
+            {
+                {global::NORRIRA.Decoder.Messages.Qualcomm.tstdInd._0, "Timing In Sync"},
+                {global::NORRIRA.Decoder.Messages.Qualcomm.tstdInd._1, "Timing Out Of Sync"},
+            };
+        }
+
+    }
+}

@@ -1,0 +1,39 @@
+namespace NORRIRA.Decoder.Text.JalmeVik {
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.JalmeVik;
+    using NORRIRA.Decoder.Text.JalmeVik.Tables;
+    using NORRIRA.IdentityRepository;
+    using MessageBase = NORRIRA.DataModel.Message;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message(MessageIdentity.JALMEVIK_DATA_WIFI_TOTAL)]
+    [DisplayName("Wifi Data Transfer Change Report")]
+    public static class JalmeVikDataWifiTotal {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.JalmeVik.JalmeVikDataWifiTotal message, FormatData formatData, TextDecoderContext context) {
+            if (message.TryDecodeMessage()) {
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("EnodeB::RoutingIndication", Assembly.GetExecutingAssembly());
+            
+                if (formatMessageMethod != null) {
+                    formatMessageMethod.Invoke(null, new Object[] { message, formatData, context });
+                }
+            
+                formatData.AddField("Wifi Total Transmit", message.WifiTotalUl);
+                formatData.AddField("Wifi Total Receive", message.WifiTotalDl);
+            }
+        }
+
+        public static Boolean FormatMessage(MessageBase message, FormatData formatData, TextDecoderContext context) {
+            Boolean isMessageDecoded = false;
+            if (message is NORRIRA.Decoder.Messages.JalmeVik.JalmeVikDataWifiTotal) {
+                FormatMessage((NORRIRA.Decoder.Messages.JalmeVik.JalmeVikDataWifiTotal)message, formatData, context);
+                isMessageDecoded = true;
+            }
+            return isMessageDecoded;
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using System.Text;
+using System.Reflection;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Text.JalmeVik.Tables;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.JalmeVik
+{
+    [DisplayName("GSM Signal Strength Change Report")]
+    [MessageAttribute(MessageIdentity.JalmeVikGsmSignalStrength)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class JalmeVikGsmSignalStrength
+    {
+        /// <summary>
+        /// Perform the actual format of the message text string.
+        /// </summary>
+        /// <param name="message">The NORRIRA.Decoder.Messages.JalmeVik.JalmeVikGsmSignalStrength message to format.</param>
+        /// <param name="formatData">The format data.</param>
+        /// <param name="context">The text decoder context.</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.JalmeVik.JalmeVikGsmSignalStrength message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                System.Reflection.MethodInfo formatMessageInfo = TextUtility.GetFormatMessageMethod("FormatMessage", System.Reflection.Assembly.GetExecutingAssembly());
+                if (formatMessageInfo != null)
+                    //Call the base class FormatMessage method to add all the common message header data like timestamp, channel, version, etc.
+                    formatMessageInfo.Invoke(null, new object[] { message, formatData, context });
+
+                string GsmRxLev_STRING = String.Empty;
+                if (message.GsmRxLev != 85)
+                    GsmRxLev_STRING = String.Format("{0}", message.GsmRxLev);
+                else
+                    GsmRxLev_STRING = "Not Valid";
+                formatData.AddField("GsmRxLev", GsmRxLev_STRING);
+
+                string GsmRxQual_STRING = String.Empty;
+                if (message.GsmRxQual != 99)
+                    GsmRxQual_STRING = String.Format("{0}", message.GsmRxQual);
+                else
+                    GsmRxQual_STRING = "Not Valid";
+                formatData.AddField("GsmRxQual", GsmRxQual_STRING);
+            }
+        }
+
+        /// <summary>
+        /// Converts a <see cref="NORRIRA.DataModel.Message"/> to a <see cref="NORRIRA.Decoder.Framework.Text.FormatData"/> object.
+        /// </summary>
+        /// <param name="message">The message.</param>
+        /// <param name="formatData">The format data.</param>
+        /// <param name="context">The text decoder context.</param>
+        /// <returns>True if the message was formatted, false otherwise.</returns>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+            if (message is NORRIRA.Decoder.Messages.JalmeVik.JalmeVikGsmSignalStrength)
+            {
+                FormatMessage(message as NORRIRA.Decoder.Messages.JalmeVik.JalmeVikGsmSignalStrength, formatData, context);
+                formatted = true;
+            }
+            return formatted;
+        }
+    }
+}

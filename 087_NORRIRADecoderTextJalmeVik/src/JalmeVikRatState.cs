@@ -1,0 +1,39 @@
+namespace NORRIRA.Decoder.Text.JalmeVik {
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.JalmeVik;
+    using NORRIRA.Decoder.Text.JalmeVik.Tables;
+    using NORRIRA.IdentityRepository;
+    using MessageBase = NORRIRA.DataModel.Message;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message(MessageIdentity.JALMEVIK_RAT_STATE)]
+    [DisplayName("RAT State Change Report")]
+    public static class JalmeVikRatState {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.JalmeVik.JalmeVikRatState message, FormatData formatData, TextDecoderContext context) {
+            if (message.TryDecodeMessage()) {
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("EnodeB::TdmpOutgoingCallInitiationTimeout", Assembly.GetExecutingAssembly());
+            
+                if (formatMessageMethod != null) {
+                    formatMessageMethod.Invoke(null, new Object[] { message, formatData, context });
+                }
+                String itemString = String.Empty;
+                itemString = String.Format("{0}",(EJalmeVikRatStateTable.Lookup(message.RatState)));
+                formatData.AddField("Modem RAT", itemString);
+            }
+        }
+
+        public static Boolean FormatMessage(MessageBase message, FormatData formatData, TextDecoderContext context) {
+            Boolean isMessageDecoded = false;
+            if (message is NORRIRA.Decoder.Messages.JalmeVik.JalmeVikRatState) {
+                FormatMessage((NORRIRA.Decoder.Messages.JalmeVik.JalmeVikRatState)message, formatData, context);
+                isMessageDecoded = true;
+            }
+            return isMessageDecoded;
+        }
+    }
+}

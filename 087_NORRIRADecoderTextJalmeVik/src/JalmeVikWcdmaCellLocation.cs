@@ -1,0 +1,78 @@
+using System;
+using System.Text;
+using System.Reflection;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Text.JalmeVik.Tables;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.JalmeVik
+{
+    [DisplayName("WCDMA Cell Location Change Report")]
+    [MessageAttribute(MessageIdentity.JalmeVikWcdmaCellLocation)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class JalmeVikWcdmaCellLocation
+    {
+        /// <summary>
+        /// Perform the actual format of the message text string.
+        /// </summary>
+        /// <param name="message">The NORRIRA.Decoder.Messages.JalmeVik.JalmeVikWcdmaCellLocation message to format.</param>
+        /// <param name="formatData">The format data.</param>
+        /// <param name="context">The text decoder context.</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.JalmeVik.JalmeVikWcdmaCellLocation message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMessageInfo = TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+                if (formatMessageInfo != null)
+                    //Call the base class FormatMessage method to add all the common message header data like timestamp, channel, version, etc.
+                    formatMessageInfo.Invoke(null, new object[] { message, formatData, context });
+
+                formatData.AddField("WcdmaGalsaren", message.WcdmaGalsaren);
+                formatData.AddField("WcdmaMnc", message.WcdmaMnc);
+
+                string WcdmaLac_STRING;
+                if (message.WcdmaLac == -1)
+                    WcdmaLac_STRING = "Not Valid";
+                else
+                    WcdmaLac_STRING = String.Format("{0}", message.WcdmaLac);
+                formatData.AddField("WcdmaLac", WcdmaLac_STRING);
+
+                string WcdmaCi_STRING = String.Empty;
+                if (message.WcdmaCi == -1)
+                    WcdmaCi_STRING = "Not Valid";
+                else
+                    WcdmaCi_STRING = String.Format("{0}", message.WcdmaCi);
+                formatData.AddField("WcdmaCi", WcdmaCi_STRING);
+
+                string WcdmaSc_STRING = String.Empty;
+                if (message.WcdmaSc == -1)
+                    WcdmaSc_STRING = "Not Valid";
+                else
+                    WcdmaSc_STRING = String.Format("{0}", message.WcdmaSc);
+                formatData.AddField("WcdmaSc", WcdmaSc_STRING);
+            }
+        }
+
+        /// <summary>
+        /// Converts a <see cref="NORRIRA.DataModel.Message"/> to a <see cref="NORRIRA.Decoder.Framework.Text.FormatData"/> object.
+        /// </summary>
+        /// <param name="message">The message.</param>
+        /// <param name="formatData">The format data.</param>
+        /// <param name="context">The text decoder context.</param>
+        /// <returns>True if the message was formatted, false otherwise.</returns>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+            if (message is NORRIRA.Decoder.Messages.JalmeVik.JalmeVikWcdmaCellLocation)
+            {
+                FormatMessage(message as NORRIRA.Decoder.Messages.JalmeVik.JalmeVikWcdmaCellLocation, formatData, context);
+                formatted = true;
+            }
+            return formatted;
+        }
+    }
+}

@@ -1,0 +1,113 @@
+namespace NORRIRA.InformationElement.InformationElementBaseClasses
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.ObjectModel;
+    using System.Linq;
+
+    using NORRIRA.Business;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Core.Trace;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
+
+    public class InformationElementIReadOnlyListReceivedSignalCodePower<TIe>
+        : InformationElementIReadOnlyList<TIe, ReceivedSignalCodePower>
+        where TIe : InformationElement
+    {
+        public override bool IsValid(Int32 key, Unit unit)
+        {
+            var doubleValue = ToDouble(key, unit); 
+            return doubleValue != null;
+        }
+
+        protected InformationElementIReadOnlyListReceivedSignalCodePower(
+            IReadOnlyList<ReceivedSignalCodePower> value,
+            InformationElementDescriptor descriptor,
+            UtcTime utcTime,
+            ProviderCompoundIdentity providerInstanceIdentity)
+            : base(value, descriptor, utcTime, providerInstanceIdentity)
+            {}
+
+        protected InformationElementIReadOnlyListReceivedSignalCodePower(
+            IReadOnlyList<ReceivedSignalCodePower> value,
+            InformationElementDescriptor descriptor,
+            UtcTime utcTime,
+            ProviderCompoundIdentity providerInstanceIdentity,
+            Boolean withinContext)
+            : base(value, descriptor, utcTime, providerInstanceIdentity, withinContext)
+            {}
+
+        protected override Double? ItemToDouble(ReceivedSignalCodePower value, Unit unit)
+        {
+            if (value == null)
+            {
+                TraceWarning();
+                return null;
+            }
+
+            return value.ToDouble(unit);
+        }
+
+        protected override String ItemToString(ReceivedSignalCodePower value, Unit unit)
+        {
+            if (value == null)
+            {
+                TraceWarning();
+                return String.Empty;
+            }
+
+            return value.ToString(unit);
+        }
+
+        protected sealed override InformationElementContract ToContract()
+        {
+            return new InformationElementContract<Double?[]>(this, ExtractArray);
+        }
+
+        protected static ReadOnlyCollection<ReceivedSignalCodePower> AsReadOnlyCollection(
+            InformationElementContract<Double?[]> values)
+        {
+            if (true == values.InContext)
+            {
+                var temp =
+                    values.Value.Select(
+                        delegate(Double? value)
+                        {
+                            if (value == null)
+                            {
+                                return ReceivedSignalCodePower.InvalidValue;
+                            }
+
+                            return new ReceivedSignalCodePower(((Double)value), Unit.DecibelMilliWatt);
+                        })
+                    .ToList();
+
+                return temp.AsReadOnly();
+            }
+
+            return (null);
+        }
+
+        private Double?[] ExtractArray()
+        {
+            var returnValue = new List<Double?>(Value.Count);
+            returnValue.AddRange(
+                Value.Select(
+                    delegate(ReceivedSignalCodePower item)
+                    {
+                        return item.ToDouble(Unit.DecibelMilliWatt);
+                    }));
+
+            return returnValue.ToArray();
+        }
+
+        private void TraceWarning()
+        {
+            Tracer.Write(TraceCategory.Error, TraceEventType.Warning, "The value for the parameter, {0}, is null because the processor has been unable to generate a valid value. No processing will be done on this value.", Identity);
+        }
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.IO;
+using NORRIRA.DataModel;
+using NORRIRA.Equipment.Frames.Melvovo.Enums;
+using NORRIRA.Equipment.Frames.Melvovo.Items;
+
+namespace NORRIRA.Equipment.Frames.Melvovo.Commands
+{
+    [Serializable]
+    [CLSCompliant(false)]
+    public class HarqStatsFrame : MelvovoObjectFrame
+    {
+        private static Version currentVersion;
+
+        private HarqStatistics harqStatistics;
+        public HarqStatistics HarqStatistics
+        {
+            get { return this.harqStatistics; }
+            internal set { this.harqStatistics = value; }
+        }
+
+        internal static Version CurrentVersion
+        {
+            get { return currentVersion; }
+        }
+
+        /// <summary>
+        /// Deserializes the object using a specified version.
+        /// </summary>
+        /// <param name="input">A stream of data to derserializing the object from.</param>
+        /// <param name="serializedVersion">The version of the serialized data.</param>
+        protected override void Deserialize(Stream input, Version serializedVersion)
+        {
+            base.Deserialize(input, serializedVersion);
+
+            var reader = new BinaryReader(input);
+            
+            if (serializedVersion >= SerializeVersion.Version_1_0)
+            {
+                HarqStatistics = HarqStatistics.Deserialize(reader);
+            }
+        }
+
+        /// <summary>
+        /// Serializes the object using the latest version.
+        /// </summary>
+        /// <param name="output">The destination stream for serialized data.</param>
+        protected override void Serialize(Stream output)
+        {
+            base.Serialize(output);
+
+            var writer = new BinaryWriter(output);
+            HarqStatistics.Serialize(writer);
+        }
+
+        protected override int SerializeSize
+        {
+            get
+            {
+                return base.SerializeSize + this.HarqStatistics.SerializeSize();
+            }
+        }
+
+        static HarqStatsFrame()
+        {
+            currentVersion = SerializeVersion.Version_1_0;
+        }
+    }
+}

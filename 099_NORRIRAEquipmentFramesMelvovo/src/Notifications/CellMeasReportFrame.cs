@@ -1,0 +1,104 @@
+namespace NORRIRA.Equipment.Frames.Melvovo.Notifications
+{
+    using System;
+    using System.Workflow.ComponentModel;
+    using System.IO;
+    using NORRIRA.Decoder.Framework;
+    using Enums = NORRIRA.Equipment.Frames.Melvovo.Enums;
+    using Items = NORRIRA.Equipment.Frames.Melvovo.Items;
+
+    /// <summary>
+    /// Cell measurements frame serialize class
+    /// </summary>
+    [Serializable]
+    [CLSCompliant(false)]
+    public class CellMeasReportFrame : MelvovoObjectFrame
+    {
+        private static Version currentVersion;
+
+        private Items.CellMeasReport cellMeasReport;
+
+        /// <summary>
+        /// Gets or sets CellMeasReport
+        /// </summary>
+        public Items.CellMeasReport CellMeasReport
+        {
+            get
+            {
+                return cellMeasReport;
+            }
+
+            internal set
+            {
+                cellMeasReport = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets the current version used as a static property.
+        /// Property must be internal to be an indirect static property for object factory creator 
+        /// </summary>
+        internal static Version CurrentVersion
+        {
+            get { return CellMeasReportFrame.currentVersion; }
+        }
+
+        /// <summary>
+        /// Deserialize the frame
+        /// </summary>
+        /// <param name="input">Stream</param>
+        /// <param name="serializedVersion">Version</param>
+        protected override void Deserialize(System.IO.Stream input, System.Version serializedVersion)
+        {
+            base.Deserialize(input, serializedVersion);
+
+            // The reader is not disposed, because disposing a BinaryReader would also close the
+            // caller's stream.
+            BinaryReader reader = new BinaryReader(input);
+
+            // Every version from 1.0 on shares one layout, which the item reads itself. An older
+            // version leaves CellMeasReport null.
+            if (serializedVersion >= Enums.SerializeVersion.Version_1_0)
+            {
+                CellMeasReport = Items.CellMeasReport.Deserialize(reader);
+            }
+        }
+
+        /// <summary>
+        /// Serializes the frame
+        /// </summary>
+        /// <param name="output">Stream</param>
+        protected override void Serialize(System.IO.Stream output)
+        {
+            base.Serialize(output);
+
+            BinaryWriter writer = new BinaryWriter(output);
+
+            // CellMeasReport must be set before serializing. A null report throws a
+            // NullReferenceException here and in SerializeSize.
+            this.CellMeasReport.Serialize(writer);
+        }
+
+        /// <summary>
+        /// Gets serialization size
+        /// </summary>
+        protected override int SerializeSize
+        {
+            get
+            {
+                // The item reports its own size, so this stays in step with whatever the item's
+                // Serialize writes.
+                return base.SerializeSize + this.CellMeasReport.SerializeSize();
+            }
+        }
+
+        /// <summary>
+        /// static constructor
+        /// </summary>
+        static CellMeasReportFrame()
+        {
+            // New frames are always tagged 1.0, the only version this frame reads.
+            currentVersion = Enums.SerializeVersion.Version_1_0;
+        }
+    }
+}

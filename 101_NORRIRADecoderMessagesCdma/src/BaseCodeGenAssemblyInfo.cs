@@ -1,0 +1,5 @@
+using System;
+using System.Runtime.InteropServices;
+
+[assembly : CLSCompliant(false)]
+[assembly : ComVisible(false)]

@@ -1,0 +1,111 @@
+using System;
+using System.Text;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+using NORRIRA.DataModel;
+using NORRIRA.DataModel.Common;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Core.Interpretation;
+using NORRIRA.Core.Interpretation.Signaling;
+using NORRIRA.IdentityRepository;
+using NORRIRA.ProtocolHelper;
+using NORRIRA.Decoder.Messages.SharedUtility.Helper;
+
+namespace NORRIRA.Decoder.Messages.Cdma
+{
+ 	#region Message definition
+	/// <summary>
+	/// <p>
+	/// Protocol : Evdo Stream1<br>
+	/// Message URI : TEMSCDMAMessages.EvdoStream1ApplicationConfigurationRequest<br>
+	/// Description : Configuration Request Message<br>
+	/// </p>
+	/// <p>
+	/// Flags used:<br>
+	/// </p>
+	/// <p>
+	/// Message History:<br>
+	/// </p>
+	/// </summary>
+	[Serializable]
+	[MessageAttribute((MessageIdentity)27771)]
+	[ParentMessage(new byte[]
+	{
+		(byte)0x15,
+		(byte)0x50
+	}
+	, typeof(EvdoSignalingMessage))]
+	[MessagePath("Layer 3 Messages;CDMA;1xEV-DO;Stream1")]
+	[DisplayName("Configuration Request Message")]
+	[GeneratedCode("EMPSL","2.0 (C#.NET)")]
+	public partial class EvdoStream1ApplicationConfigurationRequest : EvdoSignalingMessage
+    {
+		#region Member variables
+
+		IeStreamApplication_ConfigurationRequest m_streamApplication_ConfigurationRequestField;
+
+		#endregion
+
+		#region Message decoding methods
+
+		protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+		{
+			// Check restrictions for creating this message
+
+			return DecodedMessage.InternalCreateMessage(manager, data, typeof(EvdoStream1ApplicationConfigurationRequest));
+		}
+
+		protected static Message CreateMessage(MessageIdentity identity, Frame data)
+		{
+			// Check restrictions for creating this message
+
+			return  new EvdoStream1ApplicationConfigurationRequest(identity, data);
+		}
+
+		#endregion
+
+		#region Message fields
+
+		public IeStreamApplication_ConfigurationRequest StreamApplication_ConfigurationRequest
+		{
+			get
+			{
+				return this.m_streamApplication_ConfigurationRequestField;
+			}
+			internal set
+			{
+				this.m_streamApplication_ConfigurationRequestField = value;
+			}
+		}
+
+		#endregion
+
+		#region Message protocol
+
+		public override Layer3Protocol Protocol
+		{
+			get
+			{
+				return Layer3Protocol.EvdoStream1;
+			}
+		}
+
+		#endregion
+
+		#region Message decoding
+
+		protected override internal void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			base.DecodeMessage(frame, cursor, context);
+
+			IeStreamApplication_ConfigurationRequest streamApplication_ConfigurationRequest = new IeStreamApplication_ConfigurationRequest();
+			streamApplication_ConfigurationRequest.Decode(frame, cursor, context);
+			this.StreamApplication_ConfigurationRequest = streamApplication_ConfigurationRequest;
+		}
+
+		#endregion
+	}
+	#endregion
+}

@@ -1,0 +1,54 @@
+namespace NORRIRA.Decoder.Messages.Cdma
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using NORRIRA.Decoder;
+    using NORRIRA.Decoder.Messages;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.DataModel;
+
+    //
+    // Xon Response Message 
+    //
+    [Serializable()]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [System.ComponentModel.DisplayName("Xon Response Message")]
+    [MessageAttribute(MessageIdentity.CdmaEvdoStream1ApplicationXonResponse)] // 0x6C76
+    [MessagePathAttribute("Layer 3 Messages;CDMA;1xEV-DO;Stream1")]
+    [ParentMessageAttribute(new byte[] { 0x15, 0x08 }, typeof(EvdoSignalingMessage))] // 21, 8
+    public class EvdoStream1ApplicationXonResponse : EvdoSignalingMessage
+    {
+        protected static NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(EvdoStream1ApplicationXonResponse));
+        }
+
+        protected static NORRIRA.DataModel.Message CreateMessage(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
+        {
+            return new EvdoStream1ApplicationXonResponse(identity, data);
+        }
+
+        protected EvdoStream1ApplicationXonResponse(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
+            : base(identity, data)
+        {
+            
+        }
+
+        public override Layer3Protocol Protocol
+        {
+            get
+            {
+                return Layer3Protocol.EvdoStream1;
+            }
+        }
+       
+        protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace NORRIRA.Refinement.Quavilor
+{
+	using NORRIRA.DataModel;
+	using NORRIRA.IdentityRepository;
+	using NORRIRA.Refinement.Composer;
+	using NORRIRA.Refinement.Shared;
+	using NORRIRA.Domain.Refinement;
+
+	/// <summary>
+	/// Registers the shared downlink maximum bitrate composer for the Quavilor binary log. It uses
+	/// the shared task.
+	/// </summary>
+	[ComposerProducerIdentity(ProducerIdentity.QuavilorBinaryLog)]
+	public class EpsBearerMaximumBitrateDownlinkComposer : NORRIRA.Refinement.Shared.EpsBearerMaximumBitrateDownlinkComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return base.SharedComposerTask;
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new EpsBearerMaximumBitrateDownlinkComposer();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.OnDeviceAbm;
+
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+[Serializable]
+public enum AbmSetAbmConfigurationResponseErrorCause
+{
+	None,
+	RatNotSupported
+}

@@ -1,0 +1,17 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.OnDeviceAbm;
+
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+[Serializable]
+public enum OnDeviceAbmLogId
+{
+	AbmDownlinkReport = 17,
+	AbmUplinkReport,
+	AbmEventReport,
+	ExtendedAbmReport,
+	SentPacketHeaderReport,
+	ReceivedPacketHeaderReport,
+	IntrusivenessReport
+}

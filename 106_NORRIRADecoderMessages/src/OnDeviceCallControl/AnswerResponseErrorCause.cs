@@ -1,0 +1,15 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.OnDeviceCallControl;
+
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+[Serializable]
+public enum AnswerResponseErrorCause
+{
+	None,
+	CallTypeNotSupported,
+	VideoCodecNotSupported,
+	AudioCodecNotSupported,
+	AudioCodecRateNotSupported
+}

@@ -1,0 +1,14 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.OnDeviceCallControl;
+
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+[Serializable]
+public enum CallType
+{
+	Voice = 1,
+	VoiceCs,
+	VoiceIp,
+	Video
+}

@@ -1,0 +1,14 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.OnDeviceCallControl;
+
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+[Serializable]
+public enum Client
+{
+	Native = 1,
+	PhoneModem,
+	QualcomIms,
+	Skype
+}

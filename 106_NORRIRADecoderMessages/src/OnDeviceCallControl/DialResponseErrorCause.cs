@@ -1,0 +1,16 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.OnDeviceCallControl;
+
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+[Serializable]
+public enum DialResponseErrorCause
+{
+	None,
+	CallTypeNotSupported,
+	VideoCodecNotSupported,
+	AudioCodecNotSupported,
+	AudioCodecRateNotSupported,
+	ClientNotSupported
+}

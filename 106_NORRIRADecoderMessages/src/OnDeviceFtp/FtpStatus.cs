@@ -1,0 +1,17 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.OnDeviceFtp;
+
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+[Serializable]
+public enum FtpStatus
+{
+	Pending = 1,
+	Running = 2,
+	Paused = 4,
+	Successful = 8,
+	Failed = 0x10,
+	Idle = 0x20,
+	RemovingFile = 0x40
+}

@@ -1,0 +1,75 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.CodeDom.Compiler;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.MessageProperty;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Messages.OnDeviceFtp
+{
+    /// <summary>
+    /// Represents a OnDeviceFtpDownloadStopRequest type message.
+    /// </summary>
+    [MessagePath("Mode Reports;OnDevice;FTP")]
+    [NORRIRA.Decoder.Framework.MessageIdentification.Message(MessageIdentity.OnDeviceFtpMessageType_DownloadStopRequest)]
+    [NORRIRA.Decoder.Framework.MessageIdentification.ParentMessage(new Byte[] { 0x11, 0x01 }, typeof(OnDeviceFtpMessage))]
+    [Serializable]
+    [DisplayName("FTP Download Stop Request")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class OnDeviceFtpDownloadStopRequest : OnDeviceFtpMessage
+    {
+        #region Members
+    
+        private Int64 id;
+
+        #endregion
+        
+        #region Constructor and MessageType Factory Methods
+
+        protected static new Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(OnDeviceFtpDownloadStopRequest));
+        }
+    
+        protected static new Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new OnDeviceFtpDownloadStopRequest(identity, data);
+        }
+    
+        protected OnDeviceFtpDownloadStopRequest(MessageIdentity identity, Frame data) :
+            base(identity, data)
+        {
+        }
+
+        #endregion
+        #region Properties
+    
+        /// <summary>
+        /// Gets or sets the Id value.
+        /// </summary>
+        public Int64 Id
+        {
+            get { return this.id; }
+            internal set { this.id = value; }
+        }
+
+        #endregion
+    
+        #region Message Decoder
+    
+        // Does not support presence-bits.
+        // Does not support partial decoding.
+        // Does not support embedded messages.
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);      
+      
+            this.Id = DataBitConverter.ToInt64LittleEndian(frame.Data, cursor);
+        }
+    
+        #endregion
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.OnDeviceGeneral;
+
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+[Serializable]
+public enum ClientType
+{
+	Pocket = 1,
+	TCC,
+	StatusMonitor,
+	ComponentTest
+}

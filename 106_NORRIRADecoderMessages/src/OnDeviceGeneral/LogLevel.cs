@@ -1,0 +1,16 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.OnDeviceGeneral;
+
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+[Serializable]
+public enum LogLevel
+{
+	VERBOSE = 2,
+	DEBUG,
+	INFO,
+	WARNING,
+	ERROR,
+	ASSERT
+}

@@ -1,0 +1,56 @@
+using System;
+using System.Text;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Utilities;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Messages.Sip;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.Xml;
+using IR=NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Messages.OnDevice;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.OnDeviceGeneral
+{
+    #region OnDeviceFreeServiceResponseSuccess Class
+    /// <summary>
+    /// Module                 : OnDevice/General
+    /// Binding Type           : Decoder
+    /// EMPTypeId              : 34911 
+    /// </summary>
+    [DisplayName("Free Service Response Success")]
+    [Message(IR::MessageIdentity.OnDevice_ODM_General_FreeServiceResponseSuccess)]
+    [ParentMessage(21, 2, typeof(GeneralOnDeviceMessage))]
+    [Serializable]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class OnDeviceFreeServiceResponseSuccess : GeneralOnDeviceMessage
+    {
+        #region Decoder
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, 
+            MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(OnDeviceFreeServiceResponseSuccess));
+        }
+
+        protected static Message CreateMessage(IdentityRepository.MessageIdentity identity, Frame data)
+        {
+            return new OnDeviceFreeServiceResponseSuccess(identity, data);
+        }
+
+        protected OnDeviceFreeServiceResponseSuccess(IdentityRepository.MessageIdentity identity, Frame data)
+            : base(identity, data)
+        {
+        }
+        
+        protected override internal void DecodeMessage(DataFrame frame, Cursor cursor,
+            DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+        #endregion
+    }
+    #endregion
+}

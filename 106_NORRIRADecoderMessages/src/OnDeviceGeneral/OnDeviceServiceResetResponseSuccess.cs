@@ -1,0 +1,42 @@
+namespace NORRIRA.Decoder.Messages.OnDeviceGeneral 
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>
+    /// Service Reset Response Success
+    /// </summary>
+    [System.Serializable()]
+    [NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute(new System.Byte[] {
+                1,
+                2}, typeof(NORRIRA.Decoder.Messages.OnDeviceGeneral.GeneralOnDeviceMessage))]
+    [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(identity = NORRIRA.IdentityRepository.MessageIdentity.GeneralOnDeviceServiceResetResponseSuccess)]
+    [DisplayName("Service Reset Response Success")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class OnDeviceServiceResetResponseSuccess : GeneralOnDeviceMessage
+    {
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(OnDeviceServiceResetResponseSuccess));
+        }
+
+        protected static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new OnDeviceServiceResetResponseSuccess(identity, data);
+        }
+
+        protected OnDeviceServiceResetResponseSuccess(MessageIdentity identity, Frame data) : 
+                base(identity, data)
+        {
+        }
+
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+    }
+}

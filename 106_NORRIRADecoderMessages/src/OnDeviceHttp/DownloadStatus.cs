@@ -1,0 +1,15 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.OnDeviceHttp;
+
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+[Serializable]
+public enum DownloadStatus
+{
+	Pending = 1,
+	Running = 2,
+	Paused = 4,
+	Successful = 8,
+	Failed = 0x10
+}

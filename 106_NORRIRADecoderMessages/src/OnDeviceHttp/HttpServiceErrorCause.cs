@@ -1,0 +1,19 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.OnDeviceHttp;
+
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+[Serializable]
+public enum HttpServiceErrorCause
+{
+	NoError,
+	HttpResponseError,
+	FileCreationFailure,
+	FailedToResolveDomainName,
+	ClientError,
+	ServerError,
+	DownloadManagerError,
+	ServicePaused,
+	UnknownError = 100
+}

@@ -1,0 +1,15 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.OnDeviceMtsi;
+
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+[Serializable]
+public enum MtsiAudioPlayFormatCode
+{
+	Reserved,
+	Pcm16bit8000Hz,
+	Pcm16bit16000Hz,
+	Pcm16bit44100Hz,
+	Pcm16bit48000Hz
+}

@@ -1,0 +1,17 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.OnDeviceMtsi;
+
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+[Serializable]
+public enum MtsiSipRegistrationResponseErrorCause
+{
+	None,
+	InvalidProxy,
+	InvalidDomainOrServerName,
+	InvalidUserName,
+	InvalidPassword,
+	UserDefinedSettingsNotPermitted,
+	ClientBasedSettingsNotPermitted
+}

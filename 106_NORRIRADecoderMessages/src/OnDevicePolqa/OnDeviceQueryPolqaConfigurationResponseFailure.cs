@@ -1,0 +1,42 @@
+namespace NORRIRA.Decoder.Messages.OnDevicePolqa
+{
+    using System;
+    using System.Text;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.IdentityRepository;
+
+
+    [Serializable]
+    [ParentMessage(new byte[] { 19, 3 }, typeof(OnDevicePolqaMessage))]
+    [Message(OnDevicePolqaMessageIdentities.OnDeviceQueryPolqaConfigurationResponseFailure)]
+    [System.ComponentModel.DisplayName("POLQA Query Configuration Response Failure")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public class OnDeviceQueryPolqaConfigurationResponseFailure : OnDevicePolqaMessage
+    {
+        protected new static NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, Cursor cursor, Frame data, NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(OnDeviceQueryPolqaConfigurationResponseFailure));
+        }
+
+        protected new static NORRIRA.DataModel.Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new OnDeviceQueryPolqaConfigurationResponseFailure(identity, data);
+        }
+
+        protected OnDeviceQueryPolqaConfigurationResponseFailure(MessageIdentity identity, Frame data) :
+                base(identity, data)
+        {
+        }
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+            {
+                OnDevicePolqaCause value;
+                value = new OnDevicePolqaCause();
+                value.Decode(frame, cursor, context) ;
+            }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.OnDevicePolqa;
+
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+[Serializable]
+public enum PolqaMeasurementMode
+{
+	MeasurementModeOff,
+	NarrowbandDLOnly,
+	SuperwidebandDLOnly,
+	ULOnly,
+	NarrowbandDLUL,
+	SuperwidebandDLUL,
+	NarrowbandULDL,
+	SuperwidebandULDL
+}

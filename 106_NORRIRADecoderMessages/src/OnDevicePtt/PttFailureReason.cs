@@ -1,0 +1,15 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.OnDevicePtt;
+
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+[Serializable]
+public enum PttFailureReason
+{
+	Unknown,
+	CallInProgress,
+	RecipientListEmpty,
+	RecipientInvalid,
+	NoCallInProgress
+}

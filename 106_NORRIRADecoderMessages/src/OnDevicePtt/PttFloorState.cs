@@ -1,0 +1,16 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.OnDevicePtt;
+
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+[Serializable]
+public enum PttFloorState
+{
+	Open,
+	InUse,
+	Granted,
+	Denied,
+	Revoked,
+	FullDuplexMode
+}

@@ -1,0 +1,14 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.OnDeviceYouTube;
+
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+[Serializable]
+public enum PlayerState
+{
+	Prebuffering = 1,
+	Reproducing,
+	Rebuffering,
+	VideoRequest
+}

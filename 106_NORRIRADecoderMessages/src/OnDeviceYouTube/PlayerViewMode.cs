@@ -1,0 +1,12 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.OnDeviceYouTube;
+
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+[Serializable]
+public enum PlayerViewMode
+{
+	FullScreenView,
+	SmallViewAdaptedForNorriraPocket
+}

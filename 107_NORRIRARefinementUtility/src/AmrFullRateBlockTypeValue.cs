@@ -1,0 +1,63 @@
+namespace NORRIRA.Refinement.Utility
+{
+    /// <summary>
+    /// The AMR Full Rate BlockType Value.
+    /// </summary>
+    public enum AmrFullRateBlockTypeValue
+    {
+        /// <summary>
+        /// Unknown.
+        /// </summary>
+        Unknown,
+
+        /// <summary>
+        /// Speech
+        /// </summary>
+        Speech,
+
+        /// <summary>
+        /// SID_FIRST, UNKNOWN flag
+        /// </summary>
+        SidFirstUnknown,
+
+        /// <summary>
+        /// SID_FIRST, ONSET flag
+        /// </summary>
+        SidFirstOnset,
+
+        /// <summary>
+        /// SID_FIRST, SID_UPDATE flag
+        /// </summary>
+        SidFirstSidUpdate,
+
+        /// <summary>
+        /// SID_UPDATE, UNKNOWN flag
+        /// </summary>
+        SidUpdateUnknown,
+
+        /// <summary>
+        /// SID_UPDATE, ONSET flag
+        /// </summary>
+        SidUpdateOnset,
+
+        /// <summary>
+        /// UNKNOWN, SID_UPDATE flag
+        /// </summary>
+        UnknownSidUpdate,
+
+        /// <summary>
+        /// UNKNOW, ONSET flag
+        /// </summary>
+        UnknownOnset,
+
+        /// <summary>
+        /// RATSCCH_MARKER, RATSCCH_MARKER flag
+        /// </summary>
+        Ratscch,
+
+        /// <summary>
+        /// FACCH or SACCH frame flag
+        /// </summary>
+        Facch,
+    }
+}

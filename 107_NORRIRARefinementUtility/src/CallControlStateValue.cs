@@ -1,0 +1,91 @@
+using System;
+
+namespace NORRIRA.Refinement.Utility
+{
+    /// <summary>
+    /// The values for L3 Call Control State.
+    /// </summary>
+    [CLSCompliant(true)]
+    public enum CallControlStateValue
+    {
+        /// <summary>
+        /// Null State.
+        /// </summary>
+        NullState = 0,
+
+        /// <summary>
+        /// Initiated.
+        /// </summary>
+        Initiated = 1,
+
+        /// <summary>
+        /// MM connection pending.
+        /// </summary>
+        MmConnectionPending = 2,
+
+        /// <summary>
+        /// MO call proceeding.
+        /// </summary>
+        MoCallProceeding = 3,
+
+        /// <summary>
+        /// Call delivered.
+        /// </summary>
+        CallDelivered = 4,
+
+        /// <summary>
+        /// Call present, added at release v4.5.
+        /// </summary>
+        CallPresent = 6,
+
+        /// <summary>
+        /// Call received.
+        /// </summary>
+        CallReceived = 7,
+
+        /// <summary>
+        /// Connect request.
+        /// </summary>
+        ConnectRequest = 8,
+
+        /// <summary>
+        /// MT call confirmed.
+        /// </summary>
+        MtCallConfirmed = 9,
+
+        /// <summary>
+        /// Active.
+        /// </summary>
+        Active = 10,
+
+        /// <summary>
+        /// Disconnect request.
+        /// </summary>
+        DisconnectRequest = 11,
+
+        /// <summary>
+        /// Disconnect indication.
+        /// </summary>
+        DisconnectIndication = 12,
+
+        /// <summary>
+        /// Active wait for re-establishment, added at release v4.2.
+        /// </summary>
+        ActiveWaitForReestablishment = 13,
+
+        /// <summary>
+        /// Release request.
+        /// </summary>
+        ReleaseRequest = 19,
+
+        /// <summary>
+        /// MO modify, added at release v6.10.
+        /// </summary>
+        MoModify = 26,
+
+        /// <summary>
+        /// MT modify, added at release v6.10.
+        /// </summary>
+        MtModify = 27,
+    }
+}

@@ -1,0 +1,43 @@
+namespace NORRIRA.Refinement.Utility
+{
+    /// <summary>
+    /// Define utility message constants.
+    /// </summary>
+    public static class Constants
+    {
+        /// <summary>
+        /// The number of milliseconds in a day.
+        /// </summary>
+        public const double MillisecondsInOneDay = 86400000.0;
+
+        /// <summary>
+        /// The GSM scanned index start.
+        /// </summary>
+        public const int GsmScannedIndexStart = 0;
+
+        /// <summary>
+        /// The GSM scanned index end.
+        /// </summary>
+        public const int GsmScannedIndexEnd = 847;
+
+        /// <summary>
+        /// The WCPDMA pilot scan start index.
+        /// </summary>
+        public const int WcdmaPilotScanStartIndex = 0;
+
+        /// <summary>
+        /// The WCPDMA pilot scan end index.
+        /// </summary>
+        public const int WcdmaPilotScanEndIndex = 10;
+
+        /// <summary>
+        /// The EPS scanned frequency start index.
+        /// </summary>
+        public const int EpsScannedFrequencyStartIndex = 0;
+
+        /// <summary>
+        /// The EPS scanned frequency end index.
+        /// </summary>
+        public const int EpsScannedFrequencyEndIndex = 11;
+    }
+}

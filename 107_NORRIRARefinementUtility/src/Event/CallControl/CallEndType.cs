@@ -1,0 +1,38 @@
+namespace NORRIRA.Refinement.Utility.Event.CallControl
+{
+    /// <summary>
+    /// Call end type
+    /// </summary>
+    public enum CallEndType
+    {
+        /// <summary>
+        /// Normal call end
+        /// </summary>
+        Normal,
+
+        /// <summary>
+        /// NWI release with cause user busy
+        /// </summary>
+        UserBusy,
+
+        /// <summary>
+        /// Technical drop reason: RRC connection release missing
+        /// </summary>
+        TechnicalDropReleaseMissing,
+
+        /// <summary>
+        /// Technical drop reason: Rrc connection release received for IMS call on Lower layer section.
+        /// </summary>
+        NotACallCompletedWithSignallingBearer,
+
+        /// <summary>
+        /// Technical drop reason: Rrc connection release received for IMS call on SDCCH section
+        /// </summary>
+        NotACallCompletedWithSdcch,
+
+        /// <summary>
+        /// Technical drop reason: SIP bye response missing
+        /// </summary>
+        TechnicalDropSipByeResponseMissing
+    }
+}

@@ -1,0 +1,15 @@
+namespace NORRIRA.Refinement.Utility.Event.Handover
+{
+    /// <summary>
+    /// Intersystem handover type
+    /// </summary>
+    public enum IntersystemHandoverType
+    {
+        /// <summary>
+        /// Unspecified is zero, so a default-initialized value reads as Unspecified.
+        /// </summary>
+        Unspecified,
+        PacketSwitchedHandover,
+        SrvccHandover
+    }
+}

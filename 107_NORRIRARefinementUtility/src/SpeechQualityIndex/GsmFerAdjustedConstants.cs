@@ -1,0 +1,60 @@
+#define CODE_ANALYSIS
+
+namespace NORRIRA.Refinement.Utility.SpeechQualityIndex
+{
+    using System.Diagnostics.CodeAnalysis;
+
+    /// <summary>
+    /// Holds one codec's frame-error adjustment constants. The setters are private, so the values
+    /// never change after construction.
+    /// </summary>
+    internal class GsmFerAdjustedConstants
+    {
+        /// <summary>
+        /// Every argument is stored exactly as passed, with no range, sign or zero checks.
+        /// </summary>
+        [SuppressMessage("Microsoft.Naming", "CA1704", Justification = "Consider a more meaningful name ...")]
+        internal GsmFerAdjustedConstants(int firstClassBits, double a, double b, double c, double d)
+        {
+            this.FirstClassBits = firstClassBits;
+            this.A = a;
+            this.B = b;
+            this.C = c;
+            this.D = d;
+        }
+
+        internal int FirstClassBits
+        {
+            get;
+            private set;
+        }
+
+        [SuppressMessage("Microsoft.Naming", "CA1704", Justification = "Consider a more meaningful name ...")]
+        internal double A
+        {
+            get;
+            private set;
+        }
+
+        [SuppressMessage("Microsoft.Naming", "CA1704", Justification = "Consider a more meaningful name ...")]
+        internal double B
+        {
+            get;
+            private set;
+        }
+
+        [SuppressMessage("Microsoft.Naming", "CA1704", Justification = "Consider a more meaningful name ...")]
+        internal double C
+        {
+            get;
+            private set;
+        }
+
+        [SuppressMessage("Microsoft.Naming", "CA1704", Justification = "Consider a more meaningful name ...")]
+        internal double D
+        {
+            get;
+            private set;
+        }
+    }
+}

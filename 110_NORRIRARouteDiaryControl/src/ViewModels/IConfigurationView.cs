@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace NORRIRA.RouteDiary.Control.ViewModels
+{
+    public interface IConfigurationView<T>
+    {
+        Task<T> Completed { get; }
+    }
+}

@@ -1,0 +1,48 @@
+namespace NORRIRA.Decoder.Text.Pctel
+{
+	using System.Text;
+
+	using NORRIRA.Decoder.Text.Internal;
+
+	[System.CodeDom.Compiler.GeneratedCode ("EMPSL", "2.0 (C#.NET)")]
+	public static class IeClarifyPilotBlockSequence
+	{
+		public static void FormatIE (this NORRIRA.Decoder.Messages.Pctel.IeClarifyPilotBlockSequence ie, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+		{
+			//===================================
+			// Block collection
+			//-------------
+			string subElementValueText = string.Empty;
+
+			if(ie.Blocks != null)
+			{
+				formatData.BeginArray("Blocks", string.Empty);
+
+				foreach(NORRIRA.Decoder.Messages.Pctel.IeClarifyPilotBlockSequence.BlocksElement element in ie.Blocks)
+				{
+					formatData.BeginArrayItem(subElementValueText);
+
+					formatData.BeginIE(element.Block.GetName(), element.Block.GetValueText());
+
+					element.Block.FormatIE(formatData, context);
+
+					formatData.EndIE();
+
+					formatData.EndArrayItem();
+				}
+
+				formatData.EndArray();
+			}
+		}
+
+		public static string GetValueText (this NORRIRA.Decoder.Messages.Pctel.IeClarifyPilotBlockSequence ie)
+		{
+			return string.Empty;
+		}
+
+		public static string GetName (this NORRIRA.Decoder.Messages.Pctel.IeClarifyPilotBlockSequence ie)
+		{
+			return "Clarify Pilot Block Sequence";
+		}
+	}
+}

@@ -1,0 +1,40 @@
+using System.CodeDom.Compiler;
+using System;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.IE;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Pctel;
+using NORRIRA.Decoder.Text.Pctel;
+
+
+
+namespace NORRIRA.Decoder.Text.Pctel
+{
+   [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+   public static class IeMessageAnchor
+   {
+
+ 
+      public static void FormatIE(this NORRIRA.Decoder.Messages.Pctel.IeMessageAnchor ie, FormatData formatData, TextDecoderContext context)
+      {
+
+         {
+
+            formatData.BeginIE(IeAsn1DerInteger.GetName(ie.Value), String.Format("Anchor {0}", ie.Value.Value));
+            IeAsn1DerInteger.FormatIE(ie.Value, formatData, context);
+            formatData.EndIE();
+
+         }
+      }
+
+      public static string GetValueText(this NORRIRA.Decoder.Messages.Pctel.IeMessageAnchor ie)
+      {
+         return string.Empty;
+      }
+
+      public static string GetName(this NORRIRA.Decoder.Messages.Pctel.IeMessageAnchor ie)
+      {
+         return "Message Anchor";
+      }
+   }
+}

@@ -1,0 +1,86 @@
+namespace NORRIRA.Decoder.Text.Pctel
+{
+	using System;
+	using System.CodeDom.Compiler;
+	using System.ComponentModel;
+	using System.Reflection;
+	using NORRIRA.DataModel;
+	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.Decoder.Text.Pctel.Tables;
+	using NORRIRA.IdentityRepository;
+	using NORRIRAMessage = NORRIRA.Decoder.Messages.Pctel.PctelBchTopNScanMessageRequest;
+
+	/// <summary>
+	/// PctelBchTopnScanMessageRequest Text Decoder
+	/// </summary>
+	[System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
+	[MessageAttribute(MessageIdentity.BCHTOPNSCAN)]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[DisplayName("BCH/TopN Scan Message Request")]
+	public static class PctelBchTopNScanMessageRequest
+	{
+		#region Private Methods
+
+		private static void FormatMessage(NORRIRAMessage message, FormatData formatData, TextDecoderContext context)
+		{
+			if (message.TryDecodeMessage())
+			{
+				// Label the text output based on the Message Identity attribute.
+				MethodInfo method = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.Pctel.PctelMessage", Assembly.GetExecutingAssembly());
+				if (method != null)
+				{
+					method.Invoke(null, new object[] { message, formatData, context });
+				}
+
+				formatData.AddField("MessageLength", message.MessageLength);
+				formatData.AddField("ScanGeneralHeaderElementId", message.ScanGeneralHeaderElementId);
+				formatData.AddField("ScanGeneralHeaderElementLength", message.ScanGeneralHeaderElementLength);
+				formatData.AddField("ScanNumber", message.ScanNumber);
+				string strBandToUse = String.Empty;
+				strBandToUse = string.Format("{0}", PctelBandCodesTable.Lookup(message.BandToUse));
+				formatData.AddField("BandToUse", strBandToUse);
+				formatData.AddField("ProtocolToScan", message.ProtocolToScan);
+				formatData.AddField("DataMode", message.DataMode);
+				formatData.AddField("Channel", message.Channel);
+				formatData.AddField("ChannelStyle", message.ChannelStyle);
+				formatData.AddField("ReturnBlock", message.ReturnBlock);
+				formatData.AddField("LoopCount", message.LoopCount);
+				formatData.AddField("BchTopNReqElementId", message.BchTopNReqElementId);
+				formatData.AddField("BchTopNReqElementLength", message.BchTopNReqElementLength);
+				formatData.AddField("NumberOfPilots", message.NumberOfPilots);
+				formatData.AddField("PnThreshold", message.PnThreshold);
+				formatData.AddField("L3MessageType", message.L3MessageType);
+				formatData.AddField("DwellingTime", message.DwellingTime);
+			}
+		}
+
+		#endregion
+
+		#region Public Methods
+
+		/// <summary>
+		/// FormatMessage
+		/// </summary>
+		/// <param name="message">message instance</param>
+		/// <param name="formatData">FormatData instance</param>
+		/// <param name="context">TextDecoderContext instance</param>
+		/// <returns>Return true if instance of NORRIRAMessage.</returns>
+		[System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
+		public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+		{
+			bool result = false;
+
+			NORRIRAMessage message12082 = message as NORRIRAMessage;
+			if (message12082 != null)
+			{
+				FormatMessage(message12082, formatData, context);
+				result = true;
+			}
+
+			return result;
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,70 @@
+using System;
+using System.Linq;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Pctel;
+
+namespace NORRIRA.Decoder.Text.Pctel
+{
+	[DisplayName("Enhanced Top N Signal Scan Data Message Response")]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+        [NORRIRA.Decoder.Framework.Text.Message(NORRIRA.IdentityRepository.MessageIdentity.PctelEnhancedTopNSignalScanDataMessageResponse)]
+        [global::System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
+        public static class PctelEnhancedTopNSignalScanDataMessageResponse
+	{
+                
+		private static void FormatMessage(NORRIRA.Decoder.Messages.Pctel.PctelEnhancedTopNSignalScanDataMessageResponse message, FormatData formatData, TextDecoderContext context)
+		{
+			// Invoke base type FormatMessage method
+			if (message.TryDecodeMessage())
+			{
+				var baseInfo = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.Pctel.PctelMessage", System.Reflection.Assembly.GetExecutingAssembly());
+
+				if (baseInfo != null)
+				{
+					baseInfo.Invoke(null, new object[] { message, formatData, context });
+				}
+
+				#region Output Message Fields
+				formatData.AddField("Status", String.Format("({0}) {1}", message.Status, Tables.DTI_STATUSTable.Lookup(message.Status)));
+				if (message.OptionalCORRECT != null)
+				{
+					formatData.AddField("Length", message.OptionalCORRECT.Length);
+					String contentsFormat = String.Empty;
+					if (message.OptionalCORRECT.Contents != null)
+					{
+						formatData.BeginArray("Contents", String.Empty);
+						foreach (var item in message.OptionalCORRECT.Contents)
+						{
+							formatData.BeginArrayItem(contentsFormat);
+							IeTlvElement.FormatIE(item, formatData, context);
+							formatData.EndArrayItem();
+						}
+						formatData.EndArray();
+					}
+				}
+				#endregion
+			}
+		}
+		#region Message Validation
+
+		[global::System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
+		public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+		{
+			bool supported = false;
+
+			var newMessage = message as NORRIRA.Decoder.Messages.Pctel.PctelEnhancedTopNSignalScanDataMessageResponse;
+			if (newMessage != null)
+			{
+				FormatMessage(newMessage, formatData, context);
+
+				supported = true;
+			}
+
+			return supported;
+		}
+
+		#endregion
+	}
+}

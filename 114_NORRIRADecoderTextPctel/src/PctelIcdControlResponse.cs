@@ -1,0 +1,83 @@
+namespace NORRIRA.Decoder.Text.Pctel
+{
+    using System.CodeDom;
+    using System.CodeDom.Compiler;
+    using System.Reflection;
+    using System.ComponentModel;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Common;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Messages.Pctel;
+    using NORRIRA.Decoder.Messages.Pctel.Tables;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using NORRIRA.Decoder.Messages.SharedUtility.Tables;
+    using NORRIRA.Decoder.Text.Pctel;
+    using NORRIRA.Decoder.Text.Pctel.Tables;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using NORRIRA.Decoder.Text.SharedUtility.Tables;
+    using NORRIRA.Decoder.Text.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Framework.Logger;
+    using NORRIRA.IdentityRepository;
+    using EMPSL;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Obfuscation(Feature = "renaming", Exclude = true)]
+    [DisplayName("Control Response")]
+    [Message(MessageIdentity.Pctel_Icd_ControlResponse)]
+    public static class PctelIcdControlResponse
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Pctel.PctelIcdControlResponse message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage() == false)
+            {
+                return;
+            }
+        
+            MethodInfo PctelAsn1DerGeneratedFormatMessageMethod = TextUtility.GetFormatMessageMethod(@"NORRIRA.Decoder.Text.Pctel.PctelAsn1DerMessage", Assembly.GetExecutingAssembly());
+            if (PctelAsn1DerGeneratedFormatMessageMethod != null)
+            {
+                PctelAsn1DerGeneratedFormatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+            }
+            
+            if (message.OptionalStatus != null)
+            {
+                formatData.BeginIE(IeResponseStatus.GetName(message.OptionalStatus), IeResponseStatus.GetValueText(message.OptionalStatus));
+                IeResponseStatus.FormatIE(message.OptionalStatus, formatData, context);
+                formatData.EndIE();
+            }
+            if (message.OptionalBody != null)
+            {
+                formatData.BeginIE(IeControlResponseBody.GetName(message.OptionalBody), IeControlResponseBody.GetValueText(message.OptionalBody));
+                IeControlResponseBody.FormatIE(message.OptionalBody, formatData, context);
+                formatData.EndIE();
+            }
+            if (message.OptionalAnchor != null)
+            {
+                formatData.BeginIE(IeMessageAnchor.GetName(message.OptionalAnchor), IeMessageAnchor.GetValueText(message.OptionalAnchor));
+                IeMessageAnchor.FormatIE(message.OptionalAnchor, formatData, context);
+                formatData.EndIE();
+            }
+            if (message.OptionalError != null)
+            {
+                formatData.BeginIE(NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.GetName(message.OptionalError), NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.GetValueText(message.OptionalError));
+                NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.FormatIE(message.OptionalError, formatData, context);
+                formatData.EndIE();
+            }
+        }
+
+        [Obfuscation(Feature = "renaming", Exclude = true)]
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+            NORRIRA.Decoder.Messages.Pctel.PctelIcdControlResponse specificMessage = message as NORRIRA.Decoder.Messages.Pctel.PctelIcdControlResponse;
+            if (specificMessage != null)
+            {
+                FormatMessage(specificMessage, formatData, context);
+                formatted = true;
+            }
+            return formatted;
+        }
+    }
+}

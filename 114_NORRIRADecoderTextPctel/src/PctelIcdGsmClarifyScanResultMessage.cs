@@ -1,0 +1,62 @@
+namespace NORRIRA.Decoder.Text.Pctel
+{
+    using System.CodeDom;
+    using System.CodeDom.Compiler;
+    using System.Reflection;
+    using System.ComponentModel;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Common;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Messages.Pctel;
+    using NORRIRA.Decoder.Messages.Pctel.Tables;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using NORRIRA.Decoder.Messages.SharedUtility.Tables;
+    using NORRIRA.Decoder.Text.Pctel;
+    using NORRIRA.Decoder.Text.Pctel.Tables;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using NORRIRA.Decoder.Text.SharedUtility.Tables;
+    using NORRIRA.Decoder.Text.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Framework.Logger;
+    using NORRIRA.IdentityRepository;
+    using EMPSL;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Obfuscation(Feature = "renaming", Exclude = true)]
+    [DisplayName("Gsm Clarify Scan Result")]
+    [Message(MessageIdentity.Pctel_Icd_GsmClarifyScanResult)]
+    public static class PctelIcdGsmClarifyScanResultMessage
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Pctel.PctelIcdGsmClarifyScanResultMessage message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage() == false)
+            {
+                return;
+            }
+        
+            MethodInfo PctelAsn1DerGeneratedFormatMessageMethod = TextUtility.GetFormatMessageMethod(@"NORRIRA.Decoder.Text.Pctel.PctelAsn1DerDataResponseMessage", Assembly.GetExecutingAssembly());
+            if (PctelAsn1DerGeneratedFormatMessageMethod != null)
+            {
+                PctelAsn1DerGeneratedFormatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+            }
+            
+            formatData.BeginIE(IeDataResponsInfo.GetName(message.Data), IeDataResponsInfo.GetValueText(message.Data));
+            IeDataResponsInfo.FormatIE(message.Data, formatData, context);
+            formatData.EndIE();
+        }
+
+        [Obfuscation(Feature = "renaming", Exclude = true)]
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+            NORRIRA.Decoder.Messages.Pctel.PctelIcdGsmClarifyScanResultMessage specificMessage = message as NORRIRA.Decoder.Messages.Pctel.PctelIcdGsmClarifyScanResultMessage;
+            if (specificMessage != null)
+            {
+                FormatMessage(specificMessage, formatData, context);
+                formatted = true;
+            }
+            return formatted;
+        }
+    }
+}

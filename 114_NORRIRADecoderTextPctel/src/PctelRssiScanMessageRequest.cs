@@ -1,0 +1,103 @@
+namespace NORRIRA.Decoder.Text.Pctel
+{
+    using System;
+    using System.Reflection;
+    using System.ComponentModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Text.Pctel.Tables;
+    using NORRIRA.IdentityRepository;
+    
+    [Message(MessageIdentity.PctelRssiScanMessageRequest)]
+    [DisplayName("RSSI Scan Message Request")]
+    [System.Reflection.Obfuscation(Feature = "renaming", ApplyToMembers=true, Exclude=true)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class PctelRssiScanMessageRequest
+    {
+        
+        /// <summary>
+        ///  Formats the decoded message fields.
+        /// </summary>
+        /// <param name="message">The decoded message</param>
+        /// <param name="formatData">The place to put the formatted message data</param>
+        /// <param name="context">The decoder context</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Pctel.PctelRssiScanMessageRequest message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod(@"NORRIRA.Decoder.Text.Pctel.PctelMessage", Assembly.GetExecutingAssembly());
+                if(formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new object[]{message, formatData, context});
+                }
+                Object valText;
+
+                valText = message.NumberOfDataBlocks;
+                formatData.AddField("NumberOfDataBlocks", valText);
+
+
+                valText = message.OutputMode;
+                formatData.AddField("OutputMode", valText);
+
+
+                valText = message.ScanNumber;
+                formatData.AddField("ScanNumber", valText);
+
+
+                valText = message.NumberOfChannels;
+                formatData.AddField("NumberOfChannels", valText);
+
+
+                string valTextConversionResult = string.Empty;
+                valTextConversionResult = string.Format("{0}", PctelBandCodesTable.Lookup(message.BandToUse));
+                formatData.AddField("BandToUse", valTextConversionResult, new object[0]);
+                valText = message.ProtocolToScan;
+                formatData.AddField("ProtocolToScan", valText);
+
+
+                valText = message.DataMode;
+                formatData.AddField("DataMode", valText);
+
+
+                string arrayMemberIndent = string.Empty;
+                if (message.Channels != null)
+                {
+                    formatData.BeginArray("Channels", string.Empty);
+                    foreach (var arrayMember in message.Channels)
+                    {
+                        formatData.BeginArrayItem(arrayMemberIndent);
+    
+                                valText = arrayMember.ChannelNumber;
+                                formatData.AddField("ChannelNumber", valText);
+
+
+                                valText = arrayMember.ChannelStyle;
+                                formatData.AddField("ChannelStyle", valText);
+    
+                        formatData.EndArrayItem();                }
+                    formatData.EndArray();
+                }
+            }
+        }
+
+		/// <summary>
+		///  Wrapper call to format the message
+		/// </summary>
+		/// <param name="message">The message to format</param>
+		/// <param name="formatData">The place to put the formatted message data</param>
+		/// <returns>True for success, false for failure</returns>
+        [System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            var msg = message as NORRIRA.Decoder.Messages.Pctel.PctelRssiScanMessageRequest;
+            bool result = false;
+            if (msg != null)
+            {
+                FormatMessage(msg, formatData, context);
+                result = true;
+            }
+            return result;
+        }
+
+	}
+}

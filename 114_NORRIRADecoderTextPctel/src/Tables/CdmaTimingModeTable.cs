@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using System.Text;
+
+namespace NORRIRA.Decoder.Text.Pctel.Tables
+{
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.MessageParsing;
+using NORRIRA.Decoder.Text.Pctel;
+using NORRIRA.Decoder.Messages.Pctel;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Messages.SharedUtility.InformationElements;
+using NORRIRA.IdentityRepository;
+using IeContent = NORRIRA.Decoder.Messages.Pctel;
+using IeGenericContent = NORRIRA.Decoder.Messages.SharedUtility.InformationElements;
+
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class CdmaTimingModeTable
+    {
+        private static Dictionary<uint, string> table = new Dictionary<uint, string>
+        {
+            {(uint)0, "GPSOnly" },
+            {(uint)1, "SyncCH" },
+            {(uint)2, "GPSPriority" },
+        };
+
+        public static string Lookup(uint key)
+        {
+            string r = string.Empty;
+            if (!table.TryGetValue(key, out r))
+            {
+                r = "Undefined value";
+            }
+            return r;
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+
+using NORRIRA.Core.Serialization;
+
+namespace NORRIRA.DataModel
+{
+  /// <summary>
+  /// Serialized through ChannelCategorySurrogate.
+  /// </summary>
+  [Surrogate(typeof(ChannelCategorySurrogate))]
+  public enum ChannelCategory
+  {
+    None,
+
+    AirInterface,
+
+    Data, // eg. ping, traceroute, ftp, http, and stream
+
+    Position,
+
+    Debug,
+
+    AT,
+
+    /// <summary>
+    /// Any use of Ndis is a compile error, and keeping the member stops the later values from
+    /// shifting.
+    /// </summary>
+    [Obsolete("Use NetworkConnectType on the Data category instead", true)]
+    Ndis,
+
+    Scan,
+
+    Command,
+
+    Audio,
+
+    IPSniff,
+
+    Pesq, //not used in NORRIRA Pocket
+
+    Filemark,
+
+    OnDevice,
+
+    Quality,
+
+    PerformanceCounter,
+
+    OnDeviceIPSniff,
+
+    Service
+  };
+}

@@ -1,0 +1,20 @@
+namespace NORRIRA.DataModel
+{
+  /// <summary>
+  /// This enumeration defines the state of a given data channel.
+  /// </summary>
+  public enum ChannelState
+  {
+    /// <summary>
+    /// Values follow declaration order, so add new states only at the end.
+    /// </summary>
+    None,
+    ReadyToActivate,
+    Activating,
+    Activated,
+    ActivationFailed,
+    ActiveStateLost,
+    Deactivating,
+    Deactivated
+  }
+}

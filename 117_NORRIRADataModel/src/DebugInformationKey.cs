@@ -1,0 +1,75 @@
+namespace NORRIRA.DataModel
+{
+  /// <summary>
+  /// Enumeration specifying the defined debug information keys. All debug information keys
+  /// must be encapsulated in the range given below.
+  /// </summary>
+  public enum DebugInformationKey
+  {
+    #region The actual debug information keys defined above the end mark
+
+    /// <summary>
+    /// No debug information key is specified.
+    /// </summary>
+    None,
+
+    /// <summary>
+    /// The begin of the range containing debug information keys.
+    /// </summary>
+    Begin = None,
+
+    /// <summary>
+    /// The block downlink vector is an embedded sequence in the downlink or it is extracted from a PDCH block downlink status message. Block indexes
+    /// starts at zero and the sequence length is determined by the signal element.
+    /// </summary>
+    GsmAmrBlockDownlinkVectorDebug,
+
+    /// <summary>
+    /// The block downlink vector is an embedded sequence in the downlink or it is extracted from a PDCH block downlink status message. Block indexes
+    /// starts at zero and the sequence length is determined by the signal element.
+    /// </summary>
+    GsmTchBlockDownlinkVectorDebug,
+
+    /// <summary>
+    /// A debug information key to reflect the "internal" cell change reported by a GSM phone.
+    /// </summary>
+    GsmCellChangeDebug,
+
+    /// <summary>
+    /// Debug key for the sqi
+    /// </summary>
+    GsmSqiDebug,
+
+    /// <summary>
+    /// Debug key for the mos in combination with the sqi
+    /// </summary>
+    GsmSqiMosDebug,
+
+    /// <summary>
+    /// Debug key for PDCH utilization
+    /// </summary>
+    PdchUtilizationDebug,
+
+    /// <summary>
+    /// Begin shares zero with None, so real keys run from 1 to End minus 1; End is 11 here.
+    /// </summary>
+    WcdmaPilotScanRendalorDebug,
+
+    EpsSpectrumScanCaltavelDebug,
+
+    WcdmaPilotScanTvpDebug,
+
+    /// <summary>
+    /// Add new keys after this one and before End, which then takes the next number and stays the
+    /// upper bound.
+    /// </summary>
+    CallControlEventGenerator,
+
+    /// <summary>
+    /// The end of the debug information key range.
+    /// </summary>
+    End
+
+    #endregion The actual debug information keys defined above the end mark
+  }
+}

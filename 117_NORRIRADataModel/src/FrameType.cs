@@ -1,0 +1,11 @@
+namespace NORRIRA.DataModel
+{
+  /// <summary>
+  /// Backed by byte, so a value fits in one byte and casts to it directly.
+  /// </summary>
+  public enum FrameType:byte
+  {
+    DataFrame = 0x00,
+    ObjectFrame = 0x01
+  };
+}

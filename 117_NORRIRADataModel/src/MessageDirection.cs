@@ -1,0 +1,12 @@
+namespace NORRIRA.DataModel
+{
+  /// <summary>
+  /// None is zero and is the default of an unset field.
+  /// </summary>
+  public enum MessageDirection
+  {
+    None,
+    Uplink,
+    Downlink
+  }
+}

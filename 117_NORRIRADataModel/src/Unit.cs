@@ -1,0 +1,118 @@
+namespace NORRIRA.DataModel
+{
+  public enum Unit
+  {
+    None = 0,
+
+    /// <summary>
+    /// Values are grouped by quantity in hundreds, e.g. speed 2xx and distance 3xx.
+    /// </summary>
+    LogarithmicBlockErrorRate = 3,
+    Percent = 4,
+
+    Raw = 100,
+
+    //
+    // Speed
+    //
+    MetersPerSecond = 200,
+    KilometersPerHour = 201,
+    MilesPerHour = 202,
+    Knots = 203,
+
+    //
+    // Distance
+    //
+    Meter = 300,
+    Kilometer = 301,
+    Mile = 302,
+    InternationalFoot = 303,
+    NauticalMile = 304,
+    Pixel = 305,
+
+    //
+    //  Surface
+    //
+    SquareMeters = 400,
+    SquareKilometers = 401,
+    SquareMiles = 402,
+    Hectares = 403,
+    Acres = 404,
+
+    //
+    //  Angle
+    //
+    DegreeMinuteSecond = 500,
+    DegreeMinute = 501,
+    DecimalDegree = 502,
+    Degree = 503,
+    CompassPoint = 504,
+    Radian = 505,
+
+    //
+    //  Power
+    //
+    DecibelMilliWatt = 600,
+    Decibel = 601,
+    Watt = 602,
+
+    //
+    //Bits per second
+    //
+
+    BitPerSecond = 700,
+    BytePerSecond = 701,
+    /// <summary>
+    /// In the rate, byte and bit groups the last digits are the decimal exponent: Kilobit 703 is
+    /// 700 plus 3.
+    /// </summary>
+    KilobitPerSecond = 703,
+    MegabitPerSecond = 706,
+    GigabitPerSecond = 709,
+    TerabitPerSecond = 712,
+
+
+    //
+    // Time
+    //
+    Milliseconds = 800,
+    Seconds = 801,
+    Minutes = 802,
+    Hours = 803,
+    Days = 804,
+
+
+    //
+    //Byte
+    //
+    Byte = 900,
+    Kilobyte = 903,
+    Megabyte = 906,
+    Gigabyte = 909,
+    Terabyte = 912,
+
+    //
+    //Frequency
+    //
+
+    Hertz = 913,
+    /// <summary>
+    /// These take 914 to 917 implicitly, inside the 900 range, so new Byte units must avoid those
+    /// numbers.
+    /// </summary>
+    Kilohertz,
+    Megahertz,
+    Gigahertz,
+    Terahertz,
+
+
+    //
+    //bit
+    //
+    Bit = 1101,
+    Kilobit = 1103,
+    Megabit = 1106,
+    Gigabit = 1109,
+    Terabit = 1112,
+  }
+}

@@ -1,0 +1,65 @@
+using System.Windows.Media;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    /// <summary />
+    /// <hidden />
+    [MultiplePropertyAccessor(PropertyAccessorType.ValueAccess, InformationElementDimensionIdentity.RadioFrequencyChannelOrSystemLink)]
+    [Description(InformationElementIdentity.CdmaCandidateSetIo)]
+    [MiscCategory(MiscCategory.CandidatePilotChannelEc_Io)]
+    [RadioTechnology(RadioTechnology.Cdma2000)]
+    [RadioTechnology(RadioTechnology.Gsm)]
+    [Group(GroupCategory.ServingChannel)]
+    [ContractType(typeof(InformationElementContract<double?[]>))]
+    public sealed class CdmaCandidateSetIoDescriptor
+        : ConcreteInformationElementDescriptor<double>
+    {
+        #region Singleton pattern
+
+        /// <summary> The one and only instance of this descriptor. </summary>
+        private static readonly CdmaCandidateSetIoDescriptor OneAndOnlyInstance;
+
+        /// <summary />
+        public static CdmaCandidateSetIoDescriptor Instance
+        {
+            get { return OneAndOnlyInstance; }
+        }
+
+        /// <summary />
+        static CdmaCandidateSetIoDescriptor()
+        {
+            OneAndOnlyInstance = new CdmaCandidateSetIoDescriptor();
+        }
+        #endregion
+
+        /// <summary />
+        /// <param name="contract" />
+        /// <returns />
+        protected override InformationElement FromContract(InformationElementContract contract)
+        {
+            return new CdmaCandidateSetIo((InformationElementContract<double?[]>) contract);
+        }
+
+        /// <summary />
+        protected override void OnAddUnits()
+        {
+            Add(Unit.Decibel, -125, -25, UnitOptions.DefaultSelectedUnit | UnitOptions.DisplayInOpposingDirection);
+        }
+
+        /// <summary />
+        /// <param name="unitDescriptor" />
+        protected override void OnPrepareUnit(UnitDescriptor<double> unitDescriptor)
+        {
+            unitDescriptor.ValueRange.Set(-125, -25);
+            unitDescriptor.ValueRange.AddSubRange(-40, -25, ResourceLocator.GoodDbValueText, Colors.Green);
+            unitDescriptor.ValueRange.AddSubRange(-60, -40, ResourceLocator.MarginalDbValueText, Colors.Yellow);
+            unitDescriptor.ValueRange.AddSubRange(-125, -60, ResourceLocator.MarginalDbValueText, Colors.Red);
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.DataModel;
+
+    public sealed class ModulationDownlink : InformationElement<ModulationDownlink, ModulationValue>
+    {
+        #region Overriden InformationElement interface.
+
+        public override int? ToInt32(int key, Unit unit)
+        {
+            return this.IsValid(key, unit) ? (int)this.Value : (int?)null;
+        }
+
+        public override string ToString(int key, Unit unit)
+        {
+            return this.IsValid() ? this.Value.StringValue() : string.Empty;
+        }
+        #endregion
+    }
+}

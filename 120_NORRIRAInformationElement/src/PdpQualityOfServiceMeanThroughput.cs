@@ -1,0 +1,16 @@
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.InformationElement.InformationElementBaseClasses;
+
+namespace NORRIRA.InformationElement
+{
+    public sealed class PdpQualityOfServiceMeanThroughput : InformationElementIReadOnlyListNullableByte<PdpQualityOfServiceMeanThroughput>
+    {
+        /// <summary>
+        /// A null item shows as empty text; any other code is looked up in
+        /// MeanThroughput_MsToNwTable.
+        /// </summary>
+        protected override string ItemToString(byte? value, Unit unit) => value == null ? String.Empty : MeanThroughput_MsToNwTable.Lookup((uint)value.Value);
+    }
+}

@@ -1,0 +1,48 @@
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+
+    /// <summary>
+    /// Registers radio priority for GSM and GPRS/EDGE. Its contract carries a nullable byte array,
+    /// and it is accessed per GprsEdgeTimeslotQualityLayer3 dimension.
+    /// </summary>
+    [RadioTechnology(RadioTechnology.Gsm)]
+    [RadioTechnology(RadioTechnology.GprsEdge)]
+    [ContractType(typeof(InformationElementContract<byte?[]>))]
+    [Description(InformationElementIdentity.OnAir_GSM_GPRS_PdpRadioPriority)]
+    [MultiplePropertyAccessor(PropertyAccessorType.Network, InformationElementDimensionIdentity.GprsEdgeTimeslotQualityLayer3)]
+    public sealed class PdpRadioPriorityDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    {
+        private static readonly PdpRadioPriorityDescriptor OneAndOnlyInstance;
+
+        public static PdpRadioPriorityDescriptor Instance
+        {
+            get
+            {
+                return OneAndOnlyInstance;
+            }
+        }
+
+        /// <summary>
+        /// The cast throws InvalidCastException unless the contract is
+        /// InformationElementContract&lt;byte?[]&gt;.
+        /// </summary>
+        protected override InformationElement FromContract(InformationElementContract contract)
+        {
+            return new PdpRadioPriority((InformationElementContract<byte?[]>)contract);
+        }
+
+        /// <summary>
+        /// Creates the single instance exposed by Instance.
+        /// </summary>
+        static PdpRadioPriorityDescriptor()
+        {
+            OneAndOnlyInstance = new PdpRadioPriorityDescriptor();
+        }
+    }
+}

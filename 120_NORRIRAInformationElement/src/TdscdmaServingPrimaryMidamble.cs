@@ -1,0 +1,43 @@
+namespace NORRIRA.InformationElement
+{
+    using DataModel;
+    using Domain.Refinement.Contract;
+    using Refinement.Contract;
+    using Refinement.InformationElement;
+    using System.Globalization;
+    using Description = Domain.Refinement.DescriptionAttribute;
+
+ //**************************************************************************************************************
+ /// <summary>
+ /// Describes the Primary Midamble of the Tdscdma cell. 
+ /// </summary>
+ //**************************************************************************************************************
+    public sealed class TdscdmaServingPrimaryMidamble : InformationElement<TdscdmaServingPrimaryMidamble, int>
+    {
+        public override int? ToInt32(int key, Unit unit)
+        {
+            if (this.IsValid(key, unit))
+            {
+                return Value;
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        public override string ToString(int key, Unit unit)
+        {
+            if (IsValid(key, unit))
+            {
+                int? nConvert = ToInt32(key, unit);
+                if (nConvert != null)
+                {
+                    return ((int)nConvert).ToString(CultureInfo.InvariantCulture);
+                }
+            }
+
+            return string.Empty;
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Globalization;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    public sealed class WcdmaSpreadingFactorDownlink : InformationElement<WcdmaSpreadingFactorDownlink, short>
+    {
+        public override int? ToInt32(int key, NORRIRA.DataModel.Unit unit)
+        {
+            // The short is widened to int. An invalid key or unit gives null rather than a number.
+            return IsValid(key, unit) ? (int)base.Value : (int?)null;
+        }
+
+        public override string ToString(int key, NORRIRA.DataModel.Unit unit)
+        {
+            // Invariant culture keeps the text independent of locale.
+            return IsValid(key, unit) ? base.Value.ToString(CultureInfo.InvariantCulture) : string.Empty;
+        }
+
+        protected override InformationElementContract ToContract()
+        {
+            return new InformationElementContract<short>(
+                this,
+                () => base.Value);
+        }
+    }
+}

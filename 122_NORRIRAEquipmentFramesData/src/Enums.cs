@@ -1,0 +1,95 @@
+namespace NORRIRA.Equipment.Frames.Data
+{
+    using System;
+
+    public enum MtsiStatus
+    {
+        UnknownStatus,
+        RegistrationTimeout,
+        SessionSetupTimeout,
+        SessionCompletionRtpTimeout,
+        SessionSetupIncoming,
+        SessionSetupOutgoing,
+        HangUpTimeout
+    }
+
+    public enum NetworkConnectStatus
+    {
+        None,
+        Failed,
+        Connected,
+        AlreadyConnected
+    }
+
+    public enum PingStatusType
+    {
+        None,
+        Success,
+        Timeout
+    }
+
+    public enum StreamingStateType
+    {
+        None,
+        Connecting,
+        Negotiating,
+        Opening,
+        Stopped,
+        Paused,
+        Prebuffering,
+        Reproducing,
+        Rebuffering,
+        Done,
+        Error
+    }
+
+    [Flags]
+    public enum VoipPesqLinkTypes
+    {
+        Downlink,
+        Uplink,
+        HDDownlink,
+        HDUplink
+    }
+
+    [Flags]
+    public enum VoipPesqMosAlgorithmTypes
+    {
+        Pace99,
+        P8621,
+        Pace01,
+        P862,
+        Pace,
+        Niqa,
+        MosOther = 8
+    }
+
+    public enum VoipPesqResultCodeType
+    {
+        Ok,
+        Silence,
+        SynchEstimation,
+        Timeout,
+        TA,
+        ResourceError,
+        GeneralError
+    }
+
+    public enum VoipStateType
+    {
+        None,
+        Idle,
+        Started,
+        StartError,
+        Stopped,
+        Registered,
+        Unregistered,
+        Incoming,
+        Connected,
+        Disconnected,
+        SamplePlaybackStarted,
+        SipError,
+        ChannelFaultedError,
+        LicenseCheckFailedError
+    }
+}

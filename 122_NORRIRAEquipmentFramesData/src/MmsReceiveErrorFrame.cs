@@ -1,0 +1,19 @@
+namespace NORRIRA.Equipment.Frames.Data
+{
+    using System;
+    using Business;
+    using IdentityRepository;
+
+    [Serializable]
+    public class MmsReceiveErrorFrame : DataObjectErrorFrame
+    {
+        public MmsReceiveErrorFrame(ErrorCause error) : this(ProducerIdentity.Unknown, error)
+        {
+        }
+
+        public MmsReceiveErrorFrame(ProducerIdentity producerIdentity, ErrorCause error)
+            : base(producerIdentity, MessageIdentity.MmsReceiveError, error)
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace NORRIRA.Equipment.Frames.Data
+{
+    using System;
+    using Business;
+    using IdentityRepository;
+
+    [Serializable]
+    public class MmsSendErrorFrame : DataObjectErrorFrame
+    {
+        public MmsSendErrorFrame(ErrorCause error)
+            : this(ProducerIdentity.Unknown, error)
+        {
+        }
+
+        public MmsSendErrorFrame(ProducerIdentity producerIdentity, ErrorCause error)
+            : base(producerIdentity, MessageIdentity.MmsSendError, error)
+        {
+        }
+    }
+}

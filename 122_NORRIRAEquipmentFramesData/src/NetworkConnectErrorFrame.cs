@@ -1,0 +1,19 @@
+namespace NORRIRA.Equipment.Frames.Data
+{
+    using System;
+    using Business;
+    using IdentityRepository;
+
+    [Serializable]
+    public class NetworkConnectErrorFrame : DataObjectErrorFrame
+    {
+        public NetworkConnectErrorFrame(ErrorCause error) : this(ProducerIdentity.Unknown, error)
+        {
+        }
+
+        public NetworkConnectErrorFrame(ProducerIdentity producerIdentity, ErrorCause error)
+            : base(producerIdentity, MessageIdentity.NetworkConnectError, error)
+        {
+        }
+    }
+}

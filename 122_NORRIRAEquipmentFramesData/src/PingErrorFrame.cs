@@ -1,0 +1,14 @@
+namespace NORRIRA.Equipment.Frames.Data
+{
+    using System;
+    using Business;
+    using IdentityRepository;
+
+    [Serializable]
+    public sealed partial class PingErrorFrame : DataObjectErrorFrame
+    {
+        public PingErrorFrame(ErrorCause error) : this(ProducerIdentity.Unknown, error)
+        {
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace NORRIRA.Equipment.Frames.Data
+{
+   using System;
+
+   using NORRIRA.IdentityRepository;
+   using Properties;
+   using NORRIRA.Business;
+
+   [Serializable]
+   public sealed partial class SocialNetworkErrorFrame : DataObjectErrorFrame
+   {
+      public SocialNetworkErrorFrame(ErrorCause error)
+         : this((ProducerIdentity)0, error)
+      {
+      }
+   }
+}

@@ -1,0 +1,53 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.IO;
+using NORRIRA.Business;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Equipment.Frames.Data
+{
+    [Serializable]
+    public sealed partial class StreamingFrame : DataPeriodicFrame
+    {
+        public StreamingFrame(FileSize payload, double realtimeVsqi, double mtqiScore, double instantPacketLoss)
+            : this(ApplicationIdentity.ChargingSystem, payload, realtimeVsqi, mtqiScore, instantPacketLoss)
+        {
+        }
+
+        public double RealTimeVsqi { get; private set; }
+
+        public double MtqiScore { get; private set; }
+
+        public double InstantPacketLoss { get; private set; }
+        
+        protected override void Serialize(Stream output)
+        {
+            base.Serialize(output);
+            var bw = new BinaryWriter(output);
+            bw.Write(RealTimeVsqi);
+            bw.Write(MtqiScore);
+            bw.Write(InstantPacketLoss);
+        }
+
+        protected override int SerializeSize
+        {
+            get { return base.SerializeSize + sizeof(double) + sizeof(double) + sizeof(double); }
+        }
+
+        protected override void Deserialize(Stream input, Version serializedVersion)
+        {
+            base.Deserialize(input, serializedVersion);
+            var br = new BinaryReader(input);
+            if (serializedVersion >= DataObjectFrame.Version1_0 && serializedVersion <= DataObjectFrame.Version1_3)
+            {
+                RealTimeVsqi = br.ReadDouble();
+                MtqiScore = br.ReadDouble();
+                InstantPacketLoss = br.ReadDouble();
+                return;
+            }
+
+            throw new ArgumentOutOfRangeException(nameof(serializedVersion), serializedVersion,
+                Properties.Resources.SerializedVersionNotSupported);
+        }
+    }
+}

@@ -1,0 +1,115 @@
+using System;
+using System.IO;
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Equipment.Frames.Data
+{
+    /// <summary>
+    /// This message is used by the DGW/EMM to inform the MES that a client
+    /// Tcp connection has exceeded the maximum idle time while connected to
+    /// the DGW/EMM.
+    /// </summary>
+    [Serializable]
+    public partial class TcpConnectionMaxIdleTimeExceededFrame : DataObjectFrame
+    {
+        /// <summary>
+        /// Constructs a new TcpConnectionMaxIdleTimeExceededFrame
+        /// </summary>
+        public TcpConnectionMaxIdleTimeExceededFrame()
+            : this(null, 0)
+        {
+        }
+
+        /// <summary>
+        /// Constructs a new TcpConnectionMaxIdleTimeExceededFrame
+        /// </summary>
+        /// <param name="duration">Max idle
+        /// time duration.</param>
+        /// <param name="sessionIdentity">Session identity</param>
+        public TcpConnectionMaxIdleTimeExceededFrame(
+            Duration duration, int sessionIdentity)
+            : this(0, duration, sessionIdentity)
+        {
+        }
+
+        /// <summary>
+        /// Constructs a new TcpConnectionMaxIdleTimeExceededFrame
+        /// </summary>
+        /// <param name="producerIdentity">Producer identity</param>
+        /// <param name="messageIdentity">Message identity</param>
+        /// <param name="highestSupportedVersion">Highest supported producer
+        /// version</param>
+        /// <param name="duration">Max idle time
+        /// duration</param>
+        /// <param name="sessionIdentity">Session identity</param>
+        public TcpConnectionMaxIdleTimeExceededFrame(
+            ProducerIdentity producerIdentity, MessageIdentity messageIdentity,
+            Version highestSupportedVersion, Duration duration, int sessionIdentity)
+            : base(producerIdentity, messageIdentity, highestSupportedVersion)
+        {
+            this.Duration = duration;
+            this.SessionIdentity = sessionIdentity;
+        }
+
+        /// <summary>
+        /// Max idle time duration.
+        /// </summary>
+        public Duration Duration
+        {
+            get;
+            internal set;
+        }
+
+        #region Serializable
+
+        /// <summary>
+        /// De-serializes the specified data from the stream.
+        /// </summary>
+        /// <remarks><para>This method will be called by the framework when
+        /// de-serializing the instance of <see
+        /// cref="TcpConnectionMaxIdleTimeExceededFrame"/>.</para>
+        /// </remarks>
+        /// <param name="input">The source stream.</param>
+        /// <param name="serializedVersion">The version of serialized data.
+        /// </param>
+        protected override void Deserialize(
+            Stream input, Version serializedVersion)
+        {
+            base.Deserialize(input, serializedVersion);
+
+            var reader = new BinaryReader(input);
+            this.Duration =
+                new Duration(reader.ReadDouble(), Unit.secondMicrosecond);
+        }
+
+        /// <summary>
+        /// Serializes the instance of <see
+        /// cref="TcpConnectionMaxIdleTimeExceededFrame"/> to a stream.
+        /// </summary>
+        /// <remarks><para>This method will be called by the framework when
+        /// serializing the instance of <see
+        /// cref="TcpConnectionMaxIdleTimeExceededFrame"/>.</para>
+        /// </remarks>
+        /// <param name="output">The destination stream.</param>
+        protected override void Serialize(Stream output)
+        {
+            base.Serialize(output);
+
+            var writer = new BinaryWriter(output);
+            double value =
+                this.Duration.ToDouble(Unit.secondMicrosecond).Value;
+            writer.Write(value);
+        }
+
+        /// <summary>
+        /// Gets the size of serialized data.
+        /// </summary>
+        protected override int SerializeSize
+        {
+            get { return base.SerializeSize + 8; }
+        }
+        #endregion
+    }
+}

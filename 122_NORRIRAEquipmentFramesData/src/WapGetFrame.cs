@@ -1,0 +1,18 @@
+namespace NORRIRA.Equipment.Frames.Data
+{
+    using System;
+    using NORRIRA.Business;
+    using NORRIRA.IdentityRepository;
+
+    [Serializable]
+    public sealed class WapGetFrame : DataPeriodicFrame
+    {
+        public WapGetFrame(FileSize payload) : this(0, payload)
+        {
+        }
+
+        public WapGetFrame(ProducerIdentity producerIdentity, FileSize payload) : base(producerIdentity, MessageIdentity.WapGet, payload)
+        {
+        }
+    }
+}

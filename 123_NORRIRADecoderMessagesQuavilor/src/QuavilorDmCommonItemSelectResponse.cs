@@ -1,0 +1,138 @@
+namespace NORRIRA.Decoder.Messages.Quavilor
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.ObjectModel;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Messages;
+    using NORRIRA.Decoder.Messages.Internal;
+    using NORRIRA.Decoder.Messages.Internal.Serialization;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Messages.L3Eps;
+    using NORRIRA.Decoder.Messages.Quavilor;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+
+    // 42763 -> Quavilor DM COMMON Item Select Response
+    
+
+    #region  DM COMMON Item Select Response class
+    
+    [Serializable()]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[Message((MessageIdentity) 42763)]    
+    [ParentMessage(new byte[]{0x00,0x11}, typeof(QuavilorMessage))]
+    [DisplayName("DM Common Item Select Response")]
+    public  class QuavilorDmCommonItemSelectResponse : QuavilorMessage
+    {    	
+        protected static NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(QuavilorDmCommonItemSelectResponse));
+        }
+
+        protected static NORRIRA.DataModel.Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new global::NORRIRA.Decoder.Messages.Quavilor.QuavilorDmCommonItemSelectResponse(identity, data);
+        }
+
+        protected QuavilorDmCommonItemSelectResponse(MessageIdentity identity, Frame data) : base(identity, data)
+        {
+            
+        }
+        // field BYTE_STR Variable field- TIMESTAMP
+		private NORRIRA.Decoder.Messages.Internal.Serialization.IeTimestamp m_timestamp;
+
+		public NORRIRA.Decoder.Messages.Internal.Serialization.IeTimestamp  timestamp {
+			get
+			{
+				return this.m_timestamp;
+			}
+			
+            internal set
+			{
+				this.m_timestamp = value;
+			}
+		}
+// field INT8U MANDATORY
+private byte m_numItem;
+		public byte NumItem {
+			get
+			{
+				return this.m_numItem;
+			}
+            internal set
+			{
+				this.m_numItem = value;
+			}
+		}
+// field CLASS OPTIONAL
+private TagItems m_optionalItems;
+		public TagItems OptionalItems {
+			get
+			{
+				return this.m_optionalItems;
+			}
+            internal set
+			{
+				this.m_optionalItems = value;
+			}
+		}
+
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+	         NORRIRA.Decoder.Messages.Internal.Serialization.IeTimestamp IeTimestamp = new NORRIRA.Decoder.Messages.Internal.Serialization.IeTimestamp();
+	         IeTimestamp.Decode(frame, cursor, context);
+	         this.timestamp = IeTimestamp;
+	         this.NumItem = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+	 		if (this.NumItem > 0 && this.NumItem < 255)
+	 		{
+	 		TagItems TagItems = new TagItems();
+	 		  TagItems.Decode(frame, cursor, context, this.NumItem);
+	 		  this.OptionalItems = TagItems;
+	 		}
+        }
+        [Serializable()]
+		[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+        
+		public   class TagItems
+		{
+			// field Array
+			// field ARR_FIELD
+private ReadOnlyCollection<BasicItemId> m_commonItems;
+		public ReadOnlyCollection<BasicItemId> CommonItems {
+			get
+			{
+				if (this.m_commonItems == null)
+					{
+						m_commonItems = new ReadOnlyCollection<BasicItemId>(new List<BasicItemId>());
+
+					}
+					return this.m_commonItems;
+			}
+            internal set
+			{
+				this.m_commonItems = value;
+			}
+		}
+	  public  void Decode(DataFrame frame, Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context, byte NumItem)
+	  {
+	
+	  	var lstCommonItems = new System.Collections.Generic.List<BasicItemId>(NumItem > 256 ? 256 : NumItem);
+	    
+	 	for (int i = 0; i < 256 && i < NumItem; i++)
+	 	{
+	 		lstCommonItems.Add((BasicItemId)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 8));
+	 	}
+	 	this.CommonItems = new ReadOnlyCollection<BasicItemId>(lstCommonItems);
+	 	
+	  }
+		}
+    }
+    
+    #endregion
+}

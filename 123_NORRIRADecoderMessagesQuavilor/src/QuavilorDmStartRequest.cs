@@ -1,0 +1,48 @@
+#region using
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.Core.SignalingAnalyzer;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.IdentityRepository;
+using System.ComponentModel;
+using NORRIRA.Business.SignalingAnalyzer.Chart;
+#endregion
+
+namespace NORRIRA.Decoder.Messages.Quavilor
+{
+/// <summary>
+/// DM Start Request
+/// The DM Start Request message has no parameters.
+/// </summary>
+[Serializable()]
+[DisplayName("DM Start Request")]
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+[MessageAttribute((MessageIdentity)42752)]
+[ParentMessageAttribute(new byte[] {0x00, 0x00}, typeof (QuavilorMessage))]
+public 
+ class QuavilorDmStartRequest:QuavilorMessage
+{
+#region Protected Methods
+protected static Message IdentifyMessage(HierarchyManager manager,
+	Cursor cursor, Frame data, MessageIdentificationContext context)
+{
+	return DecodedMessage.InternalCreateMessage(manager, data, typeof(QuavilorDmStartRequest));
+}
+protected static Message CreateMessage(MessageIdentity identity, Frame data)
+{
+	return new QuavilorDmStartRequest(identity, data);
+}
+protected QuavilorDmStartRequest(MessageIdentity identity, Frame data)
+: base( identity, data)
+{
+}
+#endregion
+protected internal  override void DecodeMessage(DataFrame frame, Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+{
+	base.DecodeMessage(frame, cursor, context);
+}
+
+}
+}

@@ -1,0 +1,18 @@
+namespace NORRIRA.Decoder.Messages.Quavilor
+{
+	///<summary>
+	///<para>This enum is auto generated. It is referenced in .messages file</para>
+	///<para>- Quavilor MS Operation Mode of version 9.2.1 or aboveNote the enums here starts with upper case, hence looked into NORRIRA2LTETerms to identify whether there is any alias available for this</para>
+	///</summary>
+	[System.Serializable()]
+	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public enum QuavilorMsOperationMode : int
+	{
+		MobileClassA = 0 
+		,MobileClassB = 1 
+		,MobileClassC = 2 
+		,MobileClassCCs = 3 
+		,MobileClassCPs = 4 
+		,MobileDisabled = 5 
+	}
+}

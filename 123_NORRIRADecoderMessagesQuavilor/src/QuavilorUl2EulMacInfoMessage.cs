@@ -1,0 +1,34 @@
+namespace NORRIRA.Decoder.Messages.Quavilor
+{
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Messages.Quavilor;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+
+    [Serializable]
+    [DisplayName("UL2 EUL Mac Info Message")]
+    [Message(MessageIdentity.QuavilorUl2EulMacInfoMessage)]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [ParentMessage(new[]{(byte)0x4, (byte)0x38}, typeof(QuavilorMessage))]
+    public partial class QuavilorUl2EulMacInfoMessage : QuavilorMessage
+    {
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(QuavilorUl2EulMacInfoMessage));
+        }
+
+        protected static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new QuavilorUl2EulMacInfoMessage(identity, data);
+        }
+
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+    }
+}

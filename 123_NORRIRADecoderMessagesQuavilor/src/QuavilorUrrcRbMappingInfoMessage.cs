@@ -1,0 +1,39 @@
+namespace NORRIRA.Decoder.Messages.Quavilor
+{
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Messages.Quavilor;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+
+    [Serializable]
+    [DisplayName("URRC RB Mapping Info Message")]
+    [Message(MessageIdentity.QuavilorUrrcRbMappingInfoMessage)]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [ParentMessage(new[]{(byte)0x4, (byte)0x21}, typeof(QuavilorMessage))]
+    public class QuavilorUrrcRbMappingInfoMessage : QuavilorMessage
+    {
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(QuavilorUrrcRbMappingInfoMessage));
+        }
+
+        protected static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new QuavilorUrrcRbMappingInfoMessage(identity, data);
+        }
+
+        protected QuavilorUrrcRbMappingInfoMessage(MessageIdentity identity, Frame data)
+            : base(identity, data)
+        {
+        }
+
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+    }
+}

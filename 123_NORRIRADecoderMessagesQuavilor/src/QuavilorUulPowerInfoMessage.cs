@@ -1,0 +1,39 @@
+namespace NORRIRA.Decoder.Messages.Quavilor
+{
+    using System;
+    using System.ComponentModel;
+    using System.Xml.Serialization;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Messages.Quavilor;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+
+    [Serializable]
+    [DisplayName("UUL Power Info Message")]
+    [Message(MessageIdentity.QuavilorUulPowerInfoMessage)]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [ParentMessage(new[]{(byte)0x4, (byte)0x2A}, typeof(QuavilorMessage))]
+    public class QuavilorUulPowerInfoMessage : QuavilorMessage
+    {
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(QuavilorUulPowerInfoMessage));
+        }
+
+        protected static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new QuavilorUulPowerInfoMessage(identity, data);
+        }
+
+        protected QuavilorUulPowerInfoMessage(MessageIdentity identity, Frame data)
+            : base(identity, data)
+        {
+        }
+
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace NORRIRA.Decoder.Messages.Quavilor
+{
+	///<summary>
+	///<para>This enum is auto generated. It is referenced in .messages file</para>
+	///<para>- RRC ASN Version of version 9.2.1 or above</para>
+	///</summary>
+	[System.Serializable()]
+	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public enum RrcAsnVersion : int
+	{
+		RrcDec840 = 0 
+		,RrcMar850 = 1 
+	}
+}

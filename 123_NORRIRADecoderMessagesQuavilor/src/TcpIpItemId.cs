@@ -1,0 +1,13 @@
+namespace NORRIRA.Decoder.Messages.Quavilor
+{
+	///<summary>
+	///<para>This enum is auto generated. It is referenced in .messages file</para>
+	///<para>- TCPIP item ids of version 9.2.1 or aboveNote the enums here starts with upper case, hence looked into NORRIRA2LTETerms to identify whether there is any alias available for this</para>
+	///</summary>
+	[System.Serializable()]
+	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public enum TcpIpItemId : int
+	{
+		TcpIpPacketDumpMessage = 0,
+	}
+}

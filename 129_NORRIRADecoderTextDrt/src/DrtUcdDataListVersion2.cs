@@ -1,0 +1,72 @@
+namespace NORRIRA.Decoder.Text.Drt
+{
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework.Messages;
+    using NORRIRA.Decoder.Framework.Messages.Text;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.Drt;
+    using NORRIRA.Decoder.Text.Drt;
+    using NORRIRA.IdentityRepository;
+
+    [MessageAttribute(MessageIdentity.DrtUcdData)]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    [global::System.ComponentModel.DisplayName("DRT UCD Data List v2")]
+    public static class DrtUcdDataListVersion2
+    {
+        /// <summary>
+        /// FormatMessage implements the Decoder Framework's message handler interface
+        /// </summary>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool handled = false;
+        
+            NORRIRA.Decoder.Messages.Drt.DrtUcdDataListVersion2 ThisMessage = message as NORRIRA.Decoder.Messages.Drt.DrtUcdDataListVersion2;
+            if (ThisMessage != null)
+            {
+                DrtUcdDataListVersion2.FormatMessage(ThisMessage, formatData, context);
+                handled = true;
+            }
+        
+            return handled;
+        }
+
+        /// <summary>
+        /// Custom FormatMessage implementation for DrtUcdDataListVersion2. 
+        /// </summary>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Drt.DrtUcdDataListVersion2 message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                System.Reflection.MethodInfo method = TextUtility.GetFormatMessageMethod("FormatMessage", System.Reflection.Assembly.GetExecutingAssembly());
+                if (method != null)
+                {
+                    method.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                {
+                    formatData.AddField("Task ID", message.TaskId);
+                }
+                {
+                    formatData.AddField("NumberOfUcdData", message.numberOfUcdData);
+                }
+                {
+                    string arraySeparator = string.Empty;
+                    if (message.UcdDataList != null)
+                    {
+                        formatData.BeginArray("UcdDataList", string.Empty);
+                        foreach (NORRIRA.Decoder.Messages.Drt.IeUcdData arrayItem in message.UcdDataList)
+                        {
+                            formatData.BeginArrayItem(arraySeparator);
+                            formatData.BeginIE(IeUcdData.GetName(arrayItem), IeUcdData.GetValueText(arrayItem));
+                            IeUcdData.FormatIE(arrayItem, formatData, context);
+                            formatData.EndIE();
+                            formatData.EndArrayItem();
+                        }
+                        formatData.EndArray();
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Drt;
+
+namespace NORRIRA.Decoder.Text.Drt
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeDlMapEncodingDataHarqCcIr
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Drt.IeDlMapEncodingDataHarqCcIr ie, FormatData formatData, TextDecoderContext context)
+        {
+            formatData.AddField("AckChIndex", ie.AckChIndex);
+            formatData.AddField("uiUIUC", ie.Diuc);
+            formatData.BeginIE(IeRepCodingIndType.GetName(ie.RepCodingInd), IeRepCodingIndType.GetValueText(ie.RepCodingInd));
+            IeRepCodingIndType.FormatIE(ie.RepCodingInd, formatData, context);
+            formatData.EndIE();
+            formatData.AddField("ucSlotPairIndex", ie.Spid);
+            formatData.AddField("ucACID", ie.Acid);
+            formatData.AddField("ucAI_SN", ie.AiSn);
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Drt.IeDlMapEncodingDataHarqCcIr ie)
+        {
+            return string.Empty;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.Drt.IeDlMapEncodingDataHarqCcIr ie)
+        {
+            return "IeDlMapEncodingDataHarqCcIr";
+        }
+
+    }
+
+}

@@ -1,0 +1,39 @@
+namespace NORRIRA.Decoder.Text.Drt
+{
+    using System.CodeDom.Compiler;
+    using System.Text;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.Drt;
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeDlMapHoActAnchorData
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Drt.IeDlMapHoActAnchorData ie, FormatData formatData, TextDecoderContext context)
+        {
+            formatData.AddField("ActivePreamble", ie.ActivePreamble);
+            formatData.AddField("AnchorCid", ie.AnchorCid);
+            formatData.AddField("Diuc", ie.Diuc);
+            formatData.AddField("OfdmaSymbolOffset", ie.OfdmaSymbolOffset);
+            formatData.BeginIE(IeRepCodingIndType.GetName(ie.RepCodingInd), IeRepCodingIndType.GetValueText(ie.RepCodingInd));
+            ie.RepCodingInd.FormatIE(formatData, context);
+            formatData.EndIE();
+            formatData.AddField("SubchannelOffset", ie.SubchannelOffset);
+            formatData.AddField("NumOfdmaSymbols", ie.NumOfdmaSymbols);
+            formatData.AddField("NumSubchannels", ie.NumSubchannels);
+            formatData.BeginIE(IeBoostingType.GetName(ie.Boosting), IeBoostingType.GetValueText(ie.Boosting));
+            ie.Boosting.FormatIE(formatData, context);
+            formatData.EndIE();
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Drt.IeDlMapHoActAnchorData ie)
+        {
+            return string.Empty;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.Drt.IeDlMapHoActAnchorData ie)
+        {
+            return "IeDlMapHoActAnchorData";
+        }
+
+    }
+
+}

@@ -1,0 +1,61 @@
+using Common.SmartSerializer.Helpers;
+using System;
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+using System.Text;
+using NORRIRA.Decoder.Framework.Bit;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.MetaData;
+using NORRIRA.Decoder.Messages.Drt;
+using AnFrame.Core.Diagnostics;
+
+using NORRIRA.Decoder.Text.Drt.Tables;
+
+
+namespace NORRIRA.Decoder.Text.Drt
+{
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeDlMapMacroRegionDataBasic
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Drt.IeDlMapMacroRegionDataBasic ie, FormatData formatData, TextDecoderContext context)
+        {
+            formatData.AddField("OFDMA Symbol Offset", ie.OfdmaSymbolOffset);
+            formatData.AddField("Subchannel Offset", ie.SubchannelOffset);
+            formatData.BeginIE( IeBoostingType.GetName( ie.Boosting ), IeBoostingType.GetValueText( ie.Boosting ) );
+            IeBoostingType.FormatIE( ie.Boosting, formatData, context);
+            formatData.EndIE();
+            formatData.AddField("Num. OFDMA Symbols", ie.NumOfdmaSymbols);
+            formatData.AddField("# of Subchannels", ie.NumSubchannels);
+            formatData.AddField("Packet Index", ie.PacketIndex);
+            formatData.BeginIE( IeMatrixIndType.GetName( ie.MatrixInd ), IeMatrixIndType.GetValueText( ie.MatrixInd ) );
+            IeMatrixIndType.FormatIE( ie.MatrixInd, formatData, context);
+            formatData.EndIE();
+            formatData.AddField("Num. Layers", ie.NumLayers);
+            formatData.AddField("Number of Dl Map Layer Data Basic", ie.numberOfDlMapLayerDataBasic);
+            var i19 = string.Empty;
+            if(ie.DlMapLayerDataBasicList != null)
+            {
+                formatData.BeginArray("Dl Map Layer Data Basic List", string.Empty);
+                foreach( var item in ie.DlMapLayerDataBasicList )
+                {
+                    formatData.BeginArrayItem( i19 );
+            formatData.BeginIE( IeDlMapLayerDataBasic.GetName( item ), IeDlMapLayerDataBasic.GetValueText( item ) );
+            IeDlMapLayerDataBasic.FormatIE( item, formatData, context);
+            formatData.EndIE();
+                    formatData.EndArrayItem();
+                }
+                formatData.EndArray();
+            }
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Drt.IeDlMapMacroRegionDataBasic ie)
+        {
+            return string.Empty;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.Drt.IeDlMapMacroRegionDataBasic ie)
+        {
+            return "Dl Map Macro Region Data Basic IE";
+        }
+    }
+}

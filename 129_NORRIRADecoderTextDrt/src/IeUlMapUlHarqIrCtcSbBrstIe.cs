@@ -1,0 +1,40 @@
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Drt;
+
+namespace NORRIRA.Decoder.Text.Drt
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeUlMapUlHarqIrCtcSbBrstIe
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Drt.IeUlMapUlHarqIrCtcSbBrstIe ie, FormatData formatData, TextDecoderContext context)
+        {
+            formatData.AddField("RCID", ie.Rcid);
+            formatData.AddField("DedicatedUlCntrlInd", ie.DedicatedUlCntrlInd);
+            formatData.BeginIE(IeUlMapDedicatedUlCntrlIe.GetName(ie.DedicatedUlCntrlIeInfo), IeUlMapDedicatedUlCntrlIe.GetValueText(ie.DedicatedUlCntrlIeInfo));
+            IeUlMapDedicatedUlCntrlIe.FormatIE(ie.DedicatedUlCntrlIeInfo, formatData, context);
+            formatData.EndIE();
+
+                formatData.AddField("ucNumEP", ie.NumEp);
+                formatData.AddField("ucNumSCH", ie.NumSch);
+                formatData.AddField("ucSlotPairIndex", ie.Spid);
+                formatData.AddField("ucACID", ie.Acid);
+
+             formatData.AddField("ucAI_SN", ie.AiSn);
+             formatData.AddField("AckDisable", ie.AckDisable);
+
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Drt.IeUlMapUlHarqIrCtcSbBrstIe ie)
+        {
+            return string.Empty;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.Drt.IeUlMapUlHarqIrCtcSbBrstIe ie)
+        {
+            return "IeUlMapUlHarqIrCtcSbBrstIe";
+        }
+
+    }
+
+}

@@ -1,0 +1,36 @@
+namespace NORRIRA.Decoder.Text.Drt.Tables
+{
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+    
+    /// <summary>
+    /// Represents a FRONT_PANEL_CONTable object.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class FRONT_PANEL_CONTable
+    {
+        private static Dictionary<uint, string> table;
+        
+        /// <summary>
+        /// Lookup the value of the input key.
+        /// </summary>
+        /// <param name="key">Input key.</param>        
+        public static string Lookup(uint key)
+        {
+            var result = string.Empty;
+            if(table.TryGetValue(key, out result) == false)
+            {
+                result = "Not Recognized";
+            }
+            
+            return result;
+        }
+        
+        static FRONT_PANEL_CONTable()
+        {
+            table = new Dictionary<uint, string>();
+            table.Add(0, "Front Panel USB"); 
+            table.Add(1, "Rear Panel Ethernet");
+        }
+    }
+}

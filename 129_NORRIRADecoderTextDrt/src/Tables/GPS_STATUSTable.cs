@@ -1,0 +1,43 @@
+namespace NORRIRA.Decoder.Text.Drt.Tables
+{
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+    
+    /// <summary>
+    /// Represents a GPS_STATUSTable object.
+    /// </summary>
+    ///
+    /// <example>
+    ///   <code language="cs">
+    ///   var gpsStatus = GPS_STATUSTable.Lookup(gpsStatusKey);
+    ///   </code>
+    /// </example>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class GPS_STATUSTable
+    {
+        private static Dictionary<uint, string> table;
+        
+        /// <summary>
+        /// Lookup the value of the input key.
+        /// </summary>
+        /// <param name="key">Input key.</param>        
+        /// <returns>string output.</returns>
+        public static string Lookup(uint key)
+        {
+            var result = string.Empty;
+            if(table.TryGetValue(key, out result) == false)
+            {
+                result = "Not Recognized";
+            }
+            
+            return result;
+        }
+        
+        static GPS_STATUSTable()
+        {
+            table = new Dictionary<uint, string>();
+            table.Add(0, "Available"); 
+            table.Add(1, "Unavailable"); 
+        }
+    }
+}

@@ -1,0 +1,106 @@
+#pragma warning disable 1591
+
+namespace NORRIRA.Decoder.Messages.Internal
+{
+	using System;
+	using System.CodeDom.Compiler;
+	using System.ComponentModel;
+	using System.Linq;
+	using System.Text;
+	using NORRIRA.Core;
+	using NORRIRA.DataModel;
+	using NORRIRA.Decoder.Framework;
+	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using NORRIRA.Decoder.Messages.L3;
+	using NORRIRA.Decoder.Messages.SharedUtility;
+	using NORRIRA.Decoder.Messages.Tup;
+	using NORRIRA.IdentityRepository;
+
+	/// <summary>
+	/// Class GsmKpiReport.
+	/// Implements the <see cref="NORRIRA.Decoder.Messages.Internal.InternalGsmMessage" />
+	/// </summary>
+	/// <seealso cref="NORRIRA.Decoder.Messages.Internal.InternalGsmMessage" />
+	[Serializable]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[Message(MessageIdentity.GsmKpiReport)]
+	[DisplayName("KPI Report")]
+	[ParentMessage(30, typeof(InternalGsmMessage))]
+	public class GsmKpiReport : InternalGsmMessage
+	{
+		/// <summary>
+		/// The contents
+		/// </summary>
+		private NORRIRA.Decoder.Messages.Internal.IeGsmProtocolReport_Contents contents__;
+
+		/// <summary>
+		/// Identifies the message.
+		/// </summary>
+		/// <param name="manager">The manager.</param>
+		/// <param name="cursor">The cursor.</param>
+		/// <param name="data">The data.</param>
+		/// <param name="context">The context.</param>
+		/// <returns>The message; otherwise null.</returns>
+		protected static new NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
+		{
+			return NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof(GsmKpiReport));
+		}
+
+		/// <summary>
+		/// Creates the message.
+		/// </summary>
+		/// <param name="identity">The identity.</param>
+		/// <param name="data">The data.</param>
+		/// <returns>The message.</returns>
+		protected static new NORRIRA.DataModel.Message CreateMessage(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
+		{
+			return new GsmKpiReport(identity, data);
+		}
+
+		/// <summary>
+		/// Prevents a default instance of the <see cref="GsmKpiReport" /> class from being created.
+		/// </summary>
+		/// <param name="identity">The message identity.</param>
+		/// <param name="data">The frame.</param>
+		protected GsmKpiReport(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : 
+				base(identity, data)
+		{
+		}
+
+		/// <summary>
+		/// Gets the contents.
+		/// </summary>
+		/// <value>The contents.</value>
+		public NORRIRA.Decoder.Messages.Internal.IeGsmProtocolReport_Contents contents
+		{
+			get
+			{
+				return contents__;
+			}
+
+			internal set
+			{
+                contents__ = value;
+			}
+		}
+
+		/// <summary>
+		/// Decodes the message.
+		/// </summary>
+		/// <param name="frame">The frame.</param>
+		/// <param name="cursor">The cursor.</param>
+		/// <param name="context">The context.</param>
+		protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+		{
+			
+			base.DecodeMessage(frame, cursor, context);
+
+			NORRIRA.Decoder.Messages.Internal.IeGsmProtocolReport_Contents contentsValue = new NORRIRA.Decoder.Messages.Internal.IeGsmProtocolReport_Contents();
+			contentsValue.Decode(frame, cursor, context);
+			contents = contentsValue;
+		}
+	}
+}
+
+
+#pragma warning restore 1591

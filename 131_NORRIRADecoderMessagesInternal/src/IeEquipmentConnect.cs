@@ -1,0 +1,37 @@
+using System;
+using System.Security.Permissions;
+using System.CodeDom.Compiler;
+using System.Text;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+namespace NORRIRA.Decoder.Messages.Internal
+{
+     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Serializable]
+    public class IeEquipmentConnect
+    {
+        private byte _reportVersion;
+        public byte ReportVersion
+        {
+            get
+            {
+                return this._reportVersion;
+            }
+            internal set
+            {
+                this._reportVersion = value;
+            }
+        }
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            this.ReportVersion = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+            if (this.ReportVersion > 2)
+            {
+                context.AddRangeFaultWarning("reportVersion", this.ReportVersion, "invalid report version", cursor.BitPosition - 8, cursor.BitPosition - 1);
+            }
+        }
+        public IeEquipmentConnect()
+        {
+        }
+    }
+}

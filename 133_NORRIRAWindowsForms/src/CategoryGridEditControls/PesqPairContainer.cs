@@ -1,0 +1,7 @@
+namespace NORRIRA.Windows.Forms.CategoryGridEditControls
+{
+    internal class PesqPairContainer
+    {
+        public bool Result { get; set; }
+    }
+}

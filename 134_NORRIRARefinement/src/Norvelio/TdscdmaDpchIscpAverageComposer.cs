@@ -1,0 +1,44 @@
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.Norvelio;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.Refinement.Norvelio
+{
+	[ComposerDependency(MessageIdentity.TdsCdmaDpchIscpV1)]
+	[ComposerProducerIdentity(ProducerIdentity.Norvelio)]
+	public class TdscdmaDpchIscpAverageComposer : Shared.TdscdmaDpchIscpAverageComposer
+	{
+		public TdscdmaDpchIscpAverageComposer()
+		{
+		}
+		
+		protected override IComposerTask OnActivate()
+		{
+			return ComposerTaskBuilder.Choice(BaseComposerTask, ComposerTaskBuilder.Receive((IIdentifiable msg) => msg.IsMessage(MessageIdentity.TdsCdmaDpchIscpV1), OnNorvelioDedicatedChannelConfigurationMessage));
+		}
+
+		protected override IComposer OnCreateDefault()
+		{
+			return new TdscdmaDpchIscpAverageComposer();
+		}
+		
+		/// <summary>
+		/// Decoded messages with dedicated physical channel parameters only mark the value out of
+		/// context. This handler never produces a number. Messages that fail to decode or lack
+		/// those parameters are ignored.
+		/// </summary>
+		private void OnNorvelioDedicatedChannelConfigurationMessage(NorvelioDedicatedChannelConfiguration msg)
+		{
+			if (msg.TryDecodeMessage()
+			    && msg.parameters != null
+			    && msg.parameters.OptionalDedicatedPhychParameters != null
+			)
+			{
+				CreateOutOfContext(msg.UtcTime);
+			}
+		}
+	}
+}

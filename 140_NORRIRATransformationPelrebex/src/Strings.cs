@@ -1,0 +1,4 @@
+namespace NORRIRA.Transformation.Pelrebex
+{
+  
+}

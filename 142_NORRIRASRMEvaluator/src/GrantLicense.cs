@@ -1,0 +1,12 @@
+using NORRIRA.Domain.License;
+
+namespace NORRIRA.SRMEvaluator
+{
+  public class GrantLicense : Domain.License.GrantLicense
+  {
+    internal GrantLicense(LicenseTicket ticket, string assemblyFullName)
+      : base(ticket, assemblyFullName)
+    { 
+    }
+  }
+}

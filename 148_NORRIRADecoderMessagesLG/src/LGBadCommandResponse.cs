@@ -1,0 +1,45 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+
+using NORRIRA.Core.Metrics;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Messages.LG
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Serializable]
+    [DisplayName("Bad Command Response")]
+    [ParentMessage((int)LGMessageParent.BadCommandResponse, typeof(LGMessageResponse))]
+    [Message((MessageIdentity)43782)]
+    [MessagePath("Debug;LG")]
+    public partial class LGBadCommandResponse : LGMessageResponse
+    {
+        
+        public override bool Internal
+        {
+            get
+            {
+                return true;
+            }
+        }
+
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(LGBadCommandResponse));
+        }
+        protected static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new LGBadCommandResponse(identity, data);
+        }
+
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+    }
+}

@@ -1,0 +1,26 @@
+namespace NORRIRA.Windows.Pinpoint.Common.IndoorData
+{
+    /// <summary>
+    /// Unknown is the zero value, so an unset format reads as Unknown.
+    /// </summary>
+    public enum FileFormat
+    { 
+        // Any unknown format.
+        Unknown,
+
+        // The legacy iBwave XML-style format.
+        iBwave,
+
+        // PocketPinpoint v7.3.
+        Pocket73,
+
+        // PocketPinpoint v11.
+        Pocket11Tpz,
+
+        // PocketPinpoint v11, writing using ZIP.
+        Pocket11Zip,
+
+        // Planning module tri file.
+        Trp,
+    }
+}

@@ -1,0 +1,16 @@
+namespace NORRIRA.AdbScreenControl.Commands
+{
+    /// <summary>
+    /// Triggers volume down button in mobile device
+    /// </summary>
+    public class VolumeDownCommand : IAdbInputCommand
+    {
+        /// <summary>
+        /// <inheritdoc/>
+        /// </summary>
+        public System.Threading.Tasks.Task ExecuteAsync(AdbHelper adbHelper)
+        {
+            return adbHelper.ExecuteCommandAsync("input keyevent KEYCODE_VOLUME_DOWN");
+        }
+    }
+}

@@ -1,0 +1,52 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.Text;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using System.Reflection;
+
+    [System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
+    [System.ComponentModel.DisplayName("ACTIVATE RB TEST MODE")]
+    [MessageAttribute(MessageIdentity.ACTIVATE_RB_TEST_MODE)]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class ActivateRbTestMode
+    {
+        static void FormatMessage(Messages.L3.ActivateRbTestMode message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMessageAttributeMethod = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.NasTestMessage", Assembly.GetExecutingAssembly());
+
+                if (formatMessageAttributeMethod != null)
+                {
+                    formatMessageAttributeMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                formatData.BeginIE(IeHexString_8bit.GetName(message.data), IeHexString_8bit.GetValueText(message.data));
+                IeHexString_8bit.FormatIE(message.data, formatData,  context);
+                formatData.EndIE();
+               
+            }
+        }
+
+        [System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool handled = false;
+            Messages.L3.ActivateRbTestMode specificMessage = message as Messages.L3.ActivateRbTestMode;
+
+            if (specificMessage != null)
+            {
+                FormatMessage(specificMessage, formatData , context);
+                handled = true;
+            }
+
+            return handled;
+        }
+
+    }
+}

@@ -1,0 +1,49 @@
+using System.Text;
+using System.ComponentModel;
+using System.Reflection;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.IdentityRepository;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Text.SharedUtility;
+namespace NORRIRA.Decoder.Text.L3
+{
+[MessageAttribute(MessageIdentity.ASSIGNMENT_COMPLETE)]
+[DisplayName("Assignment Complete")]
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+[Obfuscation(Feature = "renaming", Exclude = true)]
+public static class AssignmentComplete
+{
+    private static void FormatMessage(NORRIRA.Decoder.Messages.L3.AssignmentComplete message, FormatData formatData, TextDecoderContext context)
+    {
+        if (message.TryDecodeMessage())
+        {
+            MethodInfo formatRrMessage = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.RrMessage", Assembly.GetExecutingAssembly());
+            if (formatRrMessage != null)
+            {
+                formatRrMessage.Invoke(null, new object[] { message, formatData, context });
+            }
+
+            formatData.BeginIE(IeRrCause.GetName(message.RrCause), IeRrCause.GetValueText(message.RrCause));
+            IeRrCause.FormatIE(message.RrCause, (FormatData)formatData, (TextDecoderContext)context);
+            formatData.EndIE();
+        }
+    }
+
+    [Obfuscation(Feature="renaming", Exclude=true)]
+    public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+    {
+        bool retVal = false;
+        var decodedMessage = message as NORRIRA.Decoder.Messages.L3.AssignmentComplete;
+        if (decodedMessage != null)
+        {
+            FormatMessage(decodedMessage, formatData, context);
+            retVal = true;
+        }
+        return retVal;
+    }
+}
+}

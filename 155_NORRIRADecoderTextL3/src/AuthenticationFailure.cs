@@ -1,0 +1,53 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+
+
+
+namespace NORRIRA.Decoder.Text.L3
+{
+   [MessageAttribute(IdentityRepository.MessageIdentity.MM_AuthenticationFailure)]
+   [DisplayName("Authentication Failure")]
+   [Obfuscation(Feature = "renaming", Exclude = true)]
+   [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+   public static class AuthenticationFailure
+   {
+      private static void FormatMessage(Messages.L3.AuthenticationFailure message, FormatData formatData, TextDecoderContext context)
+      {
+         if (message.TryDecodeMessage())
+         {
+            MethodInfo baseTextMessageMethod = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.MmMessage", Assembly.GetExecutingAssembly());
+            if (baseTextMessageMethod != null)
+               baseTextMessageMethod.Invoke(null, new object[] { message, formatData, context });
+            
+            formatData.BeginIE(IeRejectCause.GetName(message.rejectCause), IeRejectCause.GetValueText(message.rejectCause));
+            IeRejectCause.FormatIE(message.rejectCause, formatData, context);
+            formatData.EndIE();
+            
+            if (message.OptionalauthenticationFailureParameter != null)
+            {
+               formatData.BeginIE(IeAuthenticationFailureParameter.GetName(message.OptionalauthenticationFailureParameter), IeAuthenticationFailureParameter.GetValueText(message.OptionalauthenticationFailureParameter));
+               IeAuthenticationFailureParameter.FormatIE(message.OptionalauthenticationFailureParameter, formatData, context);
+               formatData.EndIE();
+            }
+
+         }
+      }
+
+      [Obfuscation(Feature = "renaming", Exclude = true)]
+      public static bool FormatMessage(DataModel.Message message, FormatData formatData, TextDecoderContext context)
+      {
+         bool? retVal = false;
+         Messages.L3.AuthenticationFailure TheMessage = message as Messages.L3.AuthenticationFailure;
+         if (TheMessage != null)
+         {
+            FormatMessage(TheMessage, formatData, context);
+            retVal = true;
+         }
+         return retVal.Value;
+      }
+   }
+}

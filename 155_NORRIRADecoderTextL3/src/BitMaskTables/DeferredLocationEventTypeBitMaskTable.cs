@@ -1,0 +1,49 @@
+using System;
+using System.CodeDom.Compiler;
+namespace NORRIRA.Decoder.Text.L3.BitMaskTables
+{
+/// <summary>
+/// Lookup table for Type 'DeferredLocationEventTypeBitMaskTable'
+/// </summary>
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+public static class DeferredLocationEventTypeBitMaskTable
+{
+    /// <summary>
+    /// Lookup value for Bit 'bitNo'
+    /// </summary>
+    /// <param name="bitNo">Which bit</param>
+    /// <param name="value">The value to lookup</param>
+    /// <returns>String representation of enumerator value, otherwise empty string</returns>
+    /// <remarks>Will return an empty string if value is not defined for bit</remarks>
+    public static string Lookup(int bitNo, uint value)
+    {
+        if (value == 0)
+        {
+            return "Error";
+        }
+
+        int mask = 1<<bitNo;
+        if (mask == 128 && ((value & 128) == 128))
+        {
+            return "msAvailable";
+        }
+        if (mask == 64 && ((value & 64) == 64))
+        {
+            return "enteringIntoArea";
+        }
+        if (mask == 32 && ((value & 32) == 32))
+        {
+            return "leavingFromArea";
+        }
+        if (mask == 16 && ((value & 16) == 16))
+        {
+            return "beingInsideArea";
+        }
+        if (mask == 8 && ((value & 8) == 8))
+        {
+            return "periodicLDR";
+        }
+        return string.Empty;
+    }
+}
+}

@@ -1,0 +1,61 @@
+using System;
+using System.CodeDom.Compiler;
+namespace NORRIRA.Decoder.Text.L3.BitMaskTables
+{
+/// <summary>
+/// Lookup table for Type 'SupportedCodecBitmap8BitMaskTable'
+/// </summary>
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+public static class SupportedCodecBitmap8BitMaskTable
+{
+    /// <summary>
+    /// Lookup value for Bit 'bitNo'
+    /// </summary>
+    /// <param name="bitNo">Which bit</param>
+    /// <param name="value">The value to lookup</param>
+    /// <returns>String representation of enumerator value, otherwise empty string</returns>
+    /// <remarks>Will return an empty string if value is not defined for bit</remarks>
+    public static string Lookup(int bitNo, uint value)
+    {
+        if (value == 0)
+        {
+            return "Error";
+        }
+
+        int mask = 1<<bitNo;
+        if (mask == 1 && ((value & 1) == 1))
+        {
+            return "GSM FR";
+        }
+        if (mask == 2 && ((value & 2) == 2))
+        {
+            return "GSM HR";
+        }
+        if (mask == 4 && ((value & 4) == 4))
+        {
+            return "GSM EFR";
+        }
+        if (mask == 8 && ((value & 8) == 8))
+        {
+            return "FR AMR";
+        }
+        if (mask == 16 && ((value & 16) == 16))
+        {
+            return "HR AMR";
+        }
+        if (mask == 32 && ((value & 32) == 32))
+        {
+            return "UMTS AMR";
+        }
+        if (mask == 64 && ((value & 64) == 64))
+        {
+            return "UMTS AMR 2";
+        }
+        if (mask == 128 && ((value & 128) == 128))
+        {
+            return "TDMA EFR";
+        }
+        return string.Empty;
+    }
+}
+}

@@ -1,0 +1,35 @@
+using System.CodeDom.Compiler;
+
+
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.Utility;
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Text.L3
+{    
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeSysInfoType11_v7b0ext_IEs
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeSysInfoType11_v7b0ext_IEs ie, FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            if(ie.OptionalnewInterFreqCellList != null)
+            {
+                formatData.BeginIE("newInterFreqCellList", ie.OptionalnewInterFreqCellList.GetValueText());
+                {
+                    ie.OptionalnewInterFreqCellList.FormatIE(formatData, context);
+                }
+                formatData.EndIE();
+            }
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeSysInfoType11_v7b0ext_IEs ie)
+        {
+            return string.Empty;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeSysInfoType11_v7b0ext_IEs ie)
+        {
+            return "SysInfoType11_v7b0ext_IEs";
+        }
+    }
+}

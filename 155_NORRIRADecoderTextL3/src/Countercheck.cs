@@ -1,0 +1,130 @@
+using System;using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using NORRIRA.DataModel;
+using NORRIRA.DataModel.Condition;
+using NORRIRA.DataModel.Event;
+using NORRIRA.DataModel.Measurement;
+using NORRIRA.DataModel.Radio;
+using NORRIRA.DataModel.Statistic;
+using NORRIRA.DataModel.UserPrivilege;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Style;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Messages.SharedUtility.Style;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.IdentityRepository;
+namespace NORRIRA.Decoder.Text.L3
+{
+	[MessageAttribute(MessageIdentity.WcdmaRrcDcchDownlinkCounterCheck)]
+	[Obfuscation(Exclude=true, Feature="renaming")]
+	[DisplayName("Counter Check (DL-DCCH)")]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class Countercheck
+	{
+		#region Public Methods
+
+		[Obfuscation(Exclude=true, Feature="renaming")]
+		public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+		{
+		bool converted = false;
+	
+			if(message is NORRIRA.Decoder.Messages.L3.Countercheck)
+			{
+ 					FormatMessage((NORRIRA.Decoder.Messages.L3.Countercheck)message, formatData, context);
+					converted = true;
+			}			
+			return converted;
+		}
+
+		#endregion		
+
+		#region Private Methods
+
+		private static void FormatMessage(NORRIRA.Decoder.Messages.L3.Countercheck message, FormatData formatData, TextDecoderContext context)
+		{
+			if (message.TryDecodeMessage())
+			{
+			#region Call format method for base class
+				MethodInfo	methodInfo = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.WcdmaRrcDcchDownlinkMessage", Assembly.GetExecutingAssembly());
+				if (methodInfo != null)
+				{
+					methodInfo.Invoke(null, new object[] { message, formatData, context });
+				}
+			#endregion			
+				string tmpString = string.Empty;
+				if (message._choice_2 == 0)
+				{
+					tmpString = "r3";
+				}
+				else if (message._choice_2 == 1)
+				{
+					tmpString = "later-than-r3";
+				}
+				else
+				{
+					tmpString = "ERROR Unknown choice";
+				}
+				formatData.AddField("CounterCheck", tmpString);
+
+				#region Optionalr3
+
+				if (message.Optionalr3 != null)
+				{
+
+				#region message.counterCheck_r3
+
+				formatData.BeginIE("counterCheck-r3", IeCounterCheck_r3_IEs.GetValueText(message.Optionalr3.counterCheck_r3));
+				IeCounterCheck_r3_IEs.FormatIE(message.Optionalr3.counterCheck_r3, formatData, context);
+				formatData.EndIE();
+				#endregion
+
+				#region Optionalr3.OptionallaterNonCriticalExtensions
+
+				if (message.Optionalr3.OptionallaterNonCriticalExtensions != null)
+				{
+
+				#region CounterCheck_r3_add_ext
+
+				if (message.Optionalr3.OptionallaterNonCriticalExtensions.OptionalcounterCheck_r3_add_ext != null)
+				{
+					formatData.BeginIE("counterCheck-r3-add-ext", IeAsn1PerDynamicBitString.GetValueText(message.Optionalr3.OptionallaterNonCriticalExtensions.OptionalcounterCheck_r3_add_ext));
+					IeAsn1PerDynamicBitString.FormatIE(message.Optionalr3.OptionallaterNonCriticalExtensions.OptionalcounterCheck_r3_add_ext, formatData, context);
+					formatData.EndIE();
+				}
+				#endregion
+
+				if(message.Optionalr3.OptionallaterNonCriticalExtensions.OptionalnonCriticalExtensions != null)
+				{
+
+				}
+
+				}
+				#endregion
+
+				}
+				#endregion
+
+				#region Optionallater_than_r3
+
+				#region Optional.rrc_TransactionIdentifier
+
+				if (message.Optionallater_than_r3rrc_TransactionIdentifier != null)
+				{
+					formatData.BeginIE("rrc-TransactionIdentifier", IeRRC_TransactionIdentifier.GetValueText(message.Optionallater_than_r3rrc_TransactionIdentifier));
+					IeRRC_TransactionIdentifier.FormatIE(message.Optionallater_than_r3rrc_TransactionIdentifier, formatData, context);
+					formatData.EndIE();
+				}
+				#endregion
+
+				#endregion
+
+			}
+		}
+
+
+		#endregion
+	}
+}

@@ -1,0 +1,59 @@
+using System.ComponentModel;
+using System.Reflection;
+
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [Message(MessageIdentity.RcDiscoveryReject)]
+    [DisplayName("RC Discovery Reject")]
+    [Obfuscation(Exclude = true, Feature = "renaming")]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class DiscoveryReject
+    {
+         static private void FormatMessage(NORRIRA.Decoder.Messages.L3.DiscoveryReject message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo method = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.GaLlRcMessage", Assembly.GetExecutingAssembly());
+                if (method != null)
+                {
+                    method.Invoke(null, new object[] { message, formatData, context });
+                }
+				
+				if (message.Optionalcause != null) 
+				{
+					formatData.BeginIE(IeDiscoveryRejectCause.GetName(message.Optionalcause), IeDiscoveryRejectCause.GetValueText(message.Optionalcause));
+					IeDiscoveryRejectCause.FormatIE(message.Optionalcause, formatData, context);
+					formatData.EndIE();
+				}
+
+				if (message.Optionaltimer != null) 
+				{
+					formatData.BeginIE(IeTu3902Timer.GetName(message.Optionaltimer), IeTu3902Timer.GetValueText(message.Optionaltimer));
+					IeTu3902Timer.FormatIE(message.Optionaltimer, formatData, context);
+					formatData.EndIE();
+				}			
+            }
+        }
+        
+        [Obfuscation(Exclude = true, Feature="renaming")]
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool retVal = false;
+            NORRIRA.Decoder.Messages.L3.DiscoveryReject typeOfMessage = message as NORRIRA.Decoder.Messages.L3.DiscoveryReject;
+            if (typeOfMessage != null)
+            {
+                FormatMessage(typeOfMessage, formatData, context);
+                retVal = true;
+            }
+            return retVal;
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System.ComponentModel;
+using System.Reflection;
+
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [Message(MessageIdentity.CsrDownlinkDirectTransfer)]
+    [DisplayName("CSR Downlink Direct Transfer")]
+    [Obfuscation(Exclude = true, Feature = "renaming")]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class DownlinkDirectTransfer2
+    {
+         static private void FormatMessage(NORRIRA.Decoder.Messages.L3.DownlinkDirectTransfer2 message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo method = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.GaLlCsrMessage", Assembly.GetExecutingAssembly());
+                if (method != null)
+                {
+                    method.Invoke(null, new object[] { message, formatData, context });
+                }
+				
+				if (message.Optionalmsg!= null) 
+				{
+					formatData.BeginIE(IeGatL3Message.GetName(message.Optionalmsg), IeGatL3Message.GetValueText(message.Optionalmsg));
+					IeGatL3Message.FormatIE(message.Optionalmsg, formatData, context);
+					formatData.EndIE();
+				}				
+            }
+        }
+        
+        [Obfuscation(Exclude = true, Feature="renaming")]
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool retVal = false;
+            NORRIRA.Decoder.Messages.L3.DownlinkDirectTransfer2 typeOfMessage = message as NORRIRA.Decoder.Messages.L3.DownlinkDirectTransfer2;
+            if (typeOfMessage != null)
+            {
+                FormatMessage(typeOfMessage, formatData, context);
+                retVal = true;
+            }
+            return retVal;
+        }
+    }
+}

@@ -1,0 +1,73 @@
+#pragma warning disable 1591
+
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using System.Reflection.Emit;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.SharedUtility.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// GmmServiceReject class provides a format method called FormatMessage
+    /// to format the GmmServiceReject message.
+    /// </summary>
+    [MessageAttribute(MessageIdentity.GmmServiceReject)]
+    [GeneratedCode("MELVEVIK", "2.0 (C#.NET)")]
+    [DisplayName("Service Reject")]
+    [System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
+    public static class GmmServiceReject
+    {
+        /// <summary>
+        /// A FormatMessage method to format a GmmServiceReject message into shortline, detailedLine
+        /// </summary>
+        /// <param name="message">The message to be formatted</param>
+        /// <param name="formatData">The formatData class</param>
+        /// <param name="context">the TextDecoderContext</param>
+        private static void FormatMessage(Messages.L3.GmmServiceReject message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo methodFormatMessage = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.GmmMessage", Assembly.GetExecutingAssembly());
+                methodFormatMessage?.Invoke(null, new object[] { message, formatData, context });
+
+                formatData.BeginIE(IeGmmCause.GetName(message.gmmCause), IeGmmCause.GetValueText(message.gmmCause));
+                IeGmmCause.FormatIE(message.gmmCause, formatData, context);
+                formatData.EndIE();
+                if (message.OptionalT3346Value != null)
+                {
+                    formatData.BeginIE("T3346 Value", IeGprsTimer2.GetValueText(message.OptionalT3346Value));
+                    IeGprsTimer2.FormatIE(message.OptionalT3346Value, formatData, context);
+                    formatData.EndIE();
+                }
+            }
+        }
+
+        /// <summary>
+        /// A FormatMessage method to format a message into shortline, detailedLine and hexOffset.
+        /// </summary>
+        /// <param name="message">The message to be formatted</param>
+        /// <param name="formatData">The formatData class</param>
+        /// <param name="context">the TextDecoderContext</param>
+        [System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool returnValue = false;
+
+            Messages.L3.GmmServiceReject decodedMessage = message as Messages.L3.GmmServiceReject;
+
+            if (decodedMessage != null)
+            {
+                FormatMessage(decodedMessage, formatData, context);
+                returnValue = true;
+            }
+            
+            return returnValue;
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System.ComponentModel;
+using System.Reflection;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// Text class for HandoverToGeranIuModeCommand.
+    /// </summary>
+    [MessageAttribute( NORRIRA.IdentityRepository.MessageIdentity.HANDOVER_TO_GERAN_IU_MODE_COMMAND )]
+    [System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
+    [DisplayName ("Handover To GERAN Iu Mode Command")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class HandoverToGeranIuModeCommand
+    {
+        #region Format message
+        private static void FormatMessage( NORRIRA.Decoder.Messages.L3.HandoverToGeranIuModeCommand message, FormatData formatData, TextDecoderContext context )
+        {
+            if ( message.TryDecodeMessage() )
+            {
+                // Inherited from Rr message
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod( "NORRIRA.Decoder.Text.L3.RrMessage", System.Reflection.Assembly.GetExecutingAssembly() );
+                if ( formatMessageMethod != null )
+                {
+                    formatMessageMethod.Invoke( null, new object[] { message, formatData, context } );
+                }
+
+                // Mandatory IE IeGeran_RadioBearerReconfiguration
+                formatData.BeginIE( IeGeran_RadioBearerReconfiguration.GetName( message.radioBearerReconfiguration ), IeGeran_RadioBearerReconfiguration.GetValueText( message.radioBearerReconfiguration ) );
+                IeGeran_RadioBearerReconfiguration.FormatIE( message.radioBearerReconfiguration, formatData, context );
+                formatData.EndIE();
+
+            }
+        }
+
+        #endregion
+        [System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
+        public static bool FormatMessage( Message message, FormatData formatData, TextDecoderContext context )
+        {
+            bool formatted = false;
+
+            NORRIRA.Decoder.Messages.L3.HandoverToGeranIuModeCommand typedMessage = message as NORRIRA.Decoder.Messages.L3.HandoverToGeranIuModeCommand;
+            if ( typedMessage != null )
+            {
+                FormatMessage( typedMessage, formatData, context );
+                formatted = true;
+            }
+
+            return formatted;
+        }
+    }
+}

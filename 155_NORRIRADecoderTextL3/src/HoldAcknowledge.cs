@@ -1,0 +1,48 @@
+#region Using
+using System.Text;
+using System.Reflection;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.L3.StateMachines;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.MessageFraming;
+using NORRIRA.Decoder.Framework;
+#endregion
+namespace NORRIRA.Decoder.Text.L3
+{
+    [MessageAttribute(793)]
+    [System.ComponentModel.DisplayName("Hold Acknowledge")]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [System.Reflection.Obfuscation(Exclude = true, Feature = "renaming")]
+    public static class HoldAcknowledge
+    {
+        #region Methods
+        static void FormatMessage(NORRIRA.Decoder.Messages.L3.HoldAcknowledge message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod(@"NORRIRA.Decoder.Text.L3.CcMessage", Assembly.GetExecutingAssembly());
+                if (formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+
+
+            }
+        }
+
+        [System.Reflection.Obfuscation(Exclude = true, Feature = "renaming")]
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool decoded = false;
+            var decodedMessage = message as NORRIRA.Decoder.Messages.L3.HoldAcknowledge;
+            if (decodedMessage != null)
+            {
+                FormatMessage(decodedMessage, formatData, context);
+                decoded = true;
+            }
+            return decoded;
+        }
+        #endregion
+    }
+}

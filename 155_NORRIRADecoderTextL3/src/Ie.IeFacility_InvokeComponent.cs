@@ -1,0 +1,75 @@
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Text.L3.BitMaskTables;
+using NORRIRA.Decoder.Text.L3.Tables;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// NORRIRA 10UE formatter for ie IeFacility_InvokeComponent
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeFacility_InvokeComponent
+    {
+        /// <summary>
+        /// Format a value of type IeFacility_InvokeComponent
+        /// </summary>
+        /// <param name="ie">the inforamtion element</param>
+        /// <param name="formatData">formatter context</param>
+        /// <param name="context">decoder context</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeFacility_InvokeComponent ie, FormatData formatData, TextDecoderContext context)
+        {
+            // (BEGIN-CSHARP-STATEMENT)
+            //
+            // Determine which ie sequence union to use
+            //
+            if (ie.OptionalinvokeId != null)
+            {
+                // Format Sequence1
+                // NAME:= OptionalInvokeId
+                formatData.BeginIE(IeFacility_InvokeId.GetName(ie.OptionalinvokeId), IeFacility_InvokeId.GetValueText(ie.OptionalinvokeId)); IeFacility_InvokeId.FormatIE(ie.OptionalinvokeId, formatData, context); formatData.EndIE();
+            }
+            if (ie.OptionallinkedId != null)
+            {
+                // Format Sequence2
+                // NAME:= OptionalLinkedId
+                formatData.BeginIE(IeFacility_LinkedId.GetName(ie.OptionallinkedId), IeFacility_LinkedId.GetValueText(ie.OptionallinkedId)); IeFacility_LinkedId.FormatIE(ie.OptionallinkedId, formatData, context); formatData.EndIE();
+            }
+            if (ie.OptionaloperationCode != null)
+            {
+                // Format Sequence3
+                // NAME:= OptionalOperationCode
+                formatData.BeginIE(IeFacility_OperationCode.GetName(ie.OptionaloperationCode), IeFacility_OperationCode.GetValueText(ie.OptionaloperationCode)); IeFacility_OperationCode.FormatIE(ie.OptionaloperationCode, formatData, context); formatData.EndIE();
+            }
+            if (ie.OptionalparameterData != null)
+            {
+                // Format Sequence4
+                // NAME:= OptionalParameterData
+                formatData.BeginIE(NORRIRA.Decoder.Text.SharedUtility.IeHexString_8bit.GetName(ie.OptionalparameterData), NORRIRA.Decoder.Text.SharedUtility.IeHexString_8bit.GetValueText(ie.OptionalparameterData)); NORRIRA.Decoder.Text.SharedUtility.IeHexString_8bit.FormatIE(ie.OptionalparameterData, formatData, context); formatData.EndIE();
+            }
+            // (END-CSHARP-STATEMENT)
+        }
+
+        /// <summary>
+        /// Get a value string for the ie IeFacility_InvokeComponent
+        /// </summary>
+        /// <param name="ie">the information element</param>
+        /// <returns>message name</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeFacility_InvokeComponent ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Get a short message description for the information element IeFacility_InvokeComponent
+        /// </summary>
+        /// <param name="ie">the information element</param>
+        /// <returns>message name</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeFacility_InvokeComponent ie)
+        {
+            return "Invoke component";
+        }
+    }
+}

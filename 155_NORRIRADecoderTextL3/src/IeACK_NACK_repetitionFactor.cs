@@ -1,0 +1,32 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.CodeDom.Compiler;
+    using System.Text;
+
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages;
+    using NORRIRA.Decoder.Messages.L3;
+    
+    /// <summary>
+    /// AUTO GENERATED BASED ON API DESCRIPTION "ACK-NACK-repetitionFactor" IE
+    /// </summary> 
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeACK_NACK_repetitionFactor
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeACK_NACK_repetitionFactor ie, FormatData formatData, TextDecoderContext context)
+        {
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeACK_NACK_repetitionFactor ie)
+        {
+            string valText = string.Empty;
+            valText = string.Format("{0}", ie.ACK_NACK_repetitionFactor);
+            return valText;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeACK_NACK_repetitionFactor ie)
+        {
+            return "ACK_NACK_repetitionFactor";
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using System.CodeDom.Compiler;
+
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Messages.SharedUtility.Attributes;
+using NORRIRA.Decoder.Text.L3.Tables;
+
+namespace NORRIRA.Decoder.Text.L3 {
+    /// <summary>
+    /// Auto-generated method to convert this message to text.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeActivationTime {
+        /// <summary>
+        /// Format the layer 3 message to text using a format string.
+        /// Each instance of {X} within the format string is replaced with 
+        /// <see cref="IeActivationTime.GetValueText"/>.
+        /// </summary>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeActivationTime ie, FormatData formatData, TextDecoderContext context) {
+        }
+
+        /// <summary>
+        /// Return a text description of this type.
+        /// </summary>
+        /// <param name="ie">The <see cref="IeActivationTime"/> to return text description of.</param>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeActivationTime ie) {
+            string result = string.Empty;
+            result = String.Format("{0}", ie.ActivationTime);
+            return result;
+        }
+
+        /// <summary>
+        /// Return the name of this class.
+        /// </summary>
+        /// <param name="ie">The <see cref="IeActivationTime"/> that will provide the name.</param>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeActivationTime ie) {
+            return "ActivationTime";
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.L3;
+using System.Text;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text;
+namespace NORRIRA.Decoder.Text.L3
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeActiveSetUpdate_v6b0ext_IEs
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeActiveSetUpdate_v6b0ext_IEs ie, FormatData formatData, TextDecoderContext context)
+        {
+            if (ie.Optionalrl_AdditionInformation_list_v6b0ext != null)
+            {
+                formatData.BeginIE("rl-AdditionInformation-list-v6b0ext", IeRL_AdditionInformation_list_v6b0ext.GetValueText(ie.Optionalrl_AdditionInformation_list_v6b0ext));
+                IeRL_AdditionInformation_list_v6b0ext.FormatIE(ie.Optionalrl_AdditionInformation_list_v6b0ext, formatData, context);
+                formatData.EndIE();
+            }
+        }
+ 
+        /// <summary>
+        /// Gets the value text for the message
+        /// </summary>
+        /// <returns>The value text for the message</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeActiveSetUpdate_v6b0ext_IEs ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Gets the name of the message
+        /// </summary>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeActiveSetUpdate_v6b0ext_IEs ie)
+        {
+            return "ActiveSetUpdate_v6b0ext_IEs";
+        }
+    }
+}

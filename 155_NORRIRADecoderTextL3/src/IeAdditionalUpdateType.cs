@@ -1,0 +1,31 @@
+#pragma warning disable 1591
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.CodeDom.Compiler;
+    using System.Text;
+
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.DataModel;
+
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeAdditionalUpdateType
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeAdditionalUpdateType ie, FormatData formatData, TextDecoderContext context)
+        {
+			// AdditionalUpdateValue : INT32U
+			formatData.AddField(@"AdditionalUpdateValue", ie.AdditionalUpdateValue);
+        }
+        
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeAdditionalUpdateType ie)
+        {
+			return string.Empty;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeAdditionalUpdateType ie)
+        {
+            return "AdditionalUpdateType";
+        }
+    }
+}

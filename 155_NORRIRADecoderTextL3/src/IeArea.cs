@@ -1,0 +1,48 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+  using NORRIRA.Decoder.Framework.Text;
+  using NORRIRA.Decoder.Text.SharedUtility;
+  
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+  public static class IeArea
+  {
+    public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeArea ie, FormatData formatData, TextDecoderContext context)
+    {
+      string arrayName = string.Empty;
+      if (ie.AreaList != null)
+      {
+        formatData.BeginArray("AreaList", string.Empty);
+        foreach (NORRIRA.Decoder.Messages.L3.IeArea.AreaListElement element in ie.AreaList)
+        {
+          formatData.BeginArrayItem(arrayName);
+          if (element.OptionalareaType != null)
+          {
+            formatData.BeginIE(IeAreaType.GetName(element.OptionalareaType), IeAreaType.GetValueText(element.OptionalareaType));
+            IeAreaType.FormatIE(element.OptionalareaType, formatData, context);
+            formatData.EndIE();
+          }
+          if (element.OptionalINVALID != null)
+          {
+            formatData.AddField("Len", element.OptionalINVALID.Len);
+            if (element.OptionalINVALID.OptionalparameterData != null)
+            {
+              formatData.BeginIE(IeHexString_8bit.GetName(element.OptionalINVALID.OptionalparameterData), IeHexString_8bit.GetValueText(element.OptionalINVALID.OptionalparameterData));
+              IeHexString_8bit.FormatIE(element.OptionalINVALID.OptionalparameterData, formatData, context);
+              formatData.EndIE();
+            }
+          }
+          formatData.EndArrayItem();
+        }
+        formatData.EndArray();
+      }
+    }
+    public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeArea ie)
+    {
+      return string.Empty;
+    }
+    public static string GetName(this NORRIRA.Decoder.Messages.L3.IeArea ie)
+    {
+      return "Area";
+    }
+  }
+}

@@ -1,0 +1,49 @@
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.L3.Tables;
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// This class holds the collection of custom methods for decoding binary data
+    /// and extracting a string representation
+    /// </summary>
+    [GeneratedCode("MELVEVIK", "2.0 (C#.NET)")]
+    public static class IeBtsPowerControlParam
+    {
+        /// <summary>
+        /// This method provides a textual representation of type IeBtsPowerControlParam
+        /// </summary>
+        /// <param name="ie">Instance of the type containing the formatting extension</param>
+        /// <param name="formatData">Formatting data for the text decoder</param>        
+        /// <param name="context">Context for the text encoder</param>        
+        public static void FormatIE( this NORRIRA.Decoder.Messages.L3.IeBtsPowerControlParam ie, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            /* Decoding of IE 'P0'*/
+            formatData.AddField("P0", string.Format("{0} dB", (ie.P0 * 2)));
+            /* Decoding of IE 'PR mode'*/
+            formatData.AddField("PR mode", string.Format("({0}) {1}", ie.PrMode, PrModeTable.Lookup(ie.PrMode)));
+        }
+        
+        /// <summary>
+        /// This method provides a Value representation of type IeBtsPowerControlParam
+        /// </summary>
+        /// <param name="ie">Instance of the type containing the value extension</param>
+        /// <returns>Value representation of the type</returns>        
+        public static string GetValueText( this NORRIRA.Decoder.Messages.L3.IeBtsPowerControlParam ie)
+        {
+            return string.Empty;
+        }
+        
+        /// <summary>
+        /// This method gets the IE name of type IeBtsPowerControlParam
+        /// </summary>
+        /// <param name="ie">Instance of the type containing the value extension</param
+        /// <returns>IE name of the type</returns>
+        public static string GetName( this NORRIRA.Decoder.Messages.L3.IeBtsPowerControlParam ie)
+        {
+            return "Downlink power control parameters";
+        }
+        
+    }
+}

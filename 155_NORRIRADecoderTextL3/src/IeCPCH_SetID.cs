@@ -1,0 +1,41 @@
+using System.CodeDom.Compiler;
+using System.Text;
+
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// This is a text format decoder of the ASN.1 Information Element(typeReference) 'CPCH_SetID' defined in '3GPP TS 25.331'.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeCPCH_SetID
+    {
+        /// <summary>
+        /// Format the decoded ASN.1 Information Element data into a text format.
+        /// </summary>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeCPCH_SetID ie, FormatData formatData, TextDecoderContext context)
+        {
+		}
+
+        /// <summary>
+        /// Get the value text of the ASN.1 Information Element data into a text format.
+        /// </summary>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeCPCH_SetID ie)
+        {
+			string valueText = string.Empty;
+			valueText = string.Format("{0}", ie.CPCH_SetID);
+			return valueText;
+        }
+
+        /// <summary>
+        /// Get the item name of the ASN.1 Information Element data.
+        /// </summary>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeCPCH_SetID ie)
+        {
+            return "CPCH_SetID";
+        }
+
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Text;
+using NORRIRA.Decoder.Framework.Delegates;
+using NORRIRA.Decoder.Framework.Messages;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.IdentityRepository;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Messages.L3;
+namespace NORRIRA.Decoder.Text.L3
+{
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeCSICH_PowerOffset
+	{
+		public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeCSICH_PowerOffset ie, FormatData formatData, TextDecoderContext context) 
+		{
+		}
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeCSICH_PowerOffset ie)
+		{
+			string ieText = String.Empty;
+			ieText = String.Format("{0}", ie.CSICH_PowerOffset);
+			return ieText;
+		
+		}
+		public static string GetName(this NORRIRA.Decoder.Messages.L3.IeCSICH_PowerOffset ie)
+		{
+			return "CSICH_PowerOffset";
+		}
+	}
+}

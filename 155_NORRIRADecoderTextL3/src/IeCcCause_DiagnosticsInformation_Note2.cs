@@ -1,0 +1,26 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.CodeDom.Compiler;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.L3;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeCcCause_DiagnosticsInformation_Note2
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeCcCause_DiagnosticsInformation_Note2 ie, FormatData formatData, TextDecoderContext context)
+        {
+            formatData.AddField("Incompatible IEI", string.Format("{0} ({0:X2} hex)", ie.incompatibleIEI));
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeCcCause_DiagnosticsInformation_Note2 ie)
+        {
+            return string.Empty;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeCcCause_DiagnosticsInformation_Note2 ie)
+        {
+            return "CcCause_DiagnosticsInformation_Note2";
+        }
+    }
+}

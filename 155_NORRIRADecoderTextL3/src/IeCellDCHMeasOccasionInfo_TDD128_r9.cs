@@ -1,0 +1,40 @@
+using System;
+using System.Text;
+using NORRIRA.Decoder.Framework.Delegates;
+using NORRIRA.Decoder.Framework.Messages;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.IdentityRepository;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Messages.L3;
+namespace NORRIRA.Decoder.Text.L3
+{
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeCellDCHMeasOccasionInfo_TDD128_r9
+	{
+		public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeCellDCHMeasOccasionInfo_TDD128_r9 ie, FormatData formatData, TextDecoderContext context) 
+		{
+			string ieText = String.Empty;
+			if(ie._sequence_1 != null)
+			{
+				formatData.BeginArray("cellDCHMeasOccasionSequenceList", String.Empty);
+				foreach(var arrayItem in ie._sequence_1)
+				{
+					formatData.BeginArrayItem(ieText);
+					IeCellDCHMeasOccasionPattern_LCR.FormatIE(arrayItem, formatData, context);
+					formatData.EndArrayItem();
+				}
+				formatData.EndArray();
+			}
+		}
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeCellDCHMeasOccasionInfo_TDD128_r9 ie)
+		{
+			string ieText = String.Empty;
+			return ieText;
+		
+		}
+		public static string GetName(this NORRIRA.Decoder.Messages.L3.IeCellDCHMeasOccasionInfo_TDD128_r9 ie)
+		{
+			return "CellDCHMeasOccasionInfo_TDD128_r9";
+		}
+	}
+}

@@ -1,0 +1,46 @@
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Framework.Text;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.Text;
+    
+    /// <summary>
+    /// Code generator for L3 Formatter file
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class IeCellUpdate_vb50ext_IEs
+    {
+        /// <summary>
+        /// Format ie implementation.
+        /// </summary>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeCellUpdate_vb50ext_IEs ie, FormatData formatData, TextDecoderContext context)
+        {
+            if (ie.OptionalmeasuredResultsOnRACHEUTRAFreq != null)
+            {
+                formatData.BeginIE("measuredResultsOnRACHEUTRAFreq", IeMeasuredResultsOnRACH_EUTRAFreq.GetValueText(ie.OptionalmeasuredResultsOnRACHEUTRAFreq));
+                IeMeasuredResultsOnRACH_EUTRAFreq.FormatIE(ie.OptionalmeasuredResultsOnRACHEUTRAFreq, formatData, context);
+                formatData.EndIE();
+            }
+
+        }
+
+        /// <summary>
+        /// Get the NamedValue text representation.
+        /// </summary>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeCellUpdate_vb50ext_IEs ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Get the Name to display in the Tree.
+        /// </summary>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeCellUpdate_vb50ext_IEs ie)
+        {
+            return "CellUpdate_vb50ext_IEs";
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System.CodeDom.Compiler;
+using System.Text;
+
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Log;
+using NORRIRA.Decoder.Framework.Parse;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.L3.Tables;
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// This class contains extensions for the text display format of IeCellsForIntraFreqMeasList
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeCellsForIntraFreqMeasList
+    {
+        /// <summary>
+        /// Text formatter extension method for IeCellsForIntraFreqMeasList
+        /// </summary>
+        /// <param name="ie">This object instance</param>
+        public static void FormatIE(this global::NORRIRA.Decoder.Messages.L3.IeCellsForIntraFreqMeasList ie, FormatData formatData, TextDecoderContext context)        
+        {
+            string itemIndex = string.Empty;
+            if (ie._sequence_1 != null)
+            {
+                formatData.BeginArray(
+                    "CellsForIntraFreqMeasList",
+                    string.Empty);
+                foreach (global::NORRIRA.Decoder.Messages.L3.IeIntraFreqCellID item in ie._sequence_1)
+                {
+                    itemIndex = string.Format(
+                        "{0}",
+                        item.IntraFreqCellID);
+                    formatData.BeginArrayItem(itemIndex);
+                    formatData.EndArrayItem();
+                }
+                formatData.EndArray();
+            }
+        }
+
+        /// <summary>
+        /// Retrieves text to display in the value column of a StructuredLogItem
+        /// </summary>
+        /// <param name="ie">This object instance</param>
+        /// <returns>Value text</returns>
+        public static string GetValueText(this global::NORRIRA.Decoder.Messages.L3.IeCellsForIntraFreqMeasList ie)        
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Retrieves the non localized and unabbreviated name of the IE
+        /// </summary>
+        /// <param name="ie">This object instance</param>
+        /// <returns>Name of the IE</returns>
+        public static string GetName(this global::NORRIRA.Decoder.Messages.L3.IeCellsForIntraFreqMeasList ie)        
+        {
+            return "CellsForIntraFreqMeasList";
+        }
+    }
+}

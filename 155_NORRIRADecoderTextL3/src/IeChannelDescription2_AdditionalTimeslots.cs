@@ -1,0 +1,44 @@
+using System.CodeDom.Compiler;
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// This module contains functions for formatting the IeChannelDescription2_AdditionalTimeslots object.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeChannelDescription2_AdditionalTimeslots
+    {
+        /// <summary>
+        /// This function formats the IeChannelDescription2_AdditionalTimeslots object.
+        /// </summary>
+        /// <param name="ie">The IeChannelDescription2_AdditionalTimeslots object.</param>
+        /// <param name="formatData">The data object to format to.</param>
+        /// <param name="context">The context containing the structure of the definition file details.</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeChannelDescription2_AdditionalTimeslots ie, FormatData formatData, TextDecoderContext context)
+        {
+            formatData.AddField("additionalTimeslots", ie.additionalTimeslots);        }
+
+        /// <summary>
+        /// This function retrieves the value text of the IeChannelDescription2_AdditionalTimeslots object.
+        /// </summary>
+        /// <param name="ie">The IeChannelDescription2_AdditionalTimeslots object.</param>
+        /// <returns>The value text.</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeChannelDescription2_AdditionalTimeslots ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// This function retrieves the name of the IeChannelDescription2_AdditionalTimeslots object as it is known within the EMPS suite.
+        /// </summary>
+        /// <param name="ie">The IeChannelDescription2_AdditionalTimeslots object.</param>
+        /// <returns>The name of the IeChannelDescription2_AdditionalTimeslots object.</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeChannelDescription2_AdditionalTimeslots ie)
+        {
+            return "ChannelDescription2_AdditionalTimeslots";
+        }
+    }
+}

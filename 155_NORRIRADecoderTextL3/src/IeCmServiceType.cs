@@ -1,0 +1,33 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+using System.Text;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages;
+using NORRIRA.Decoder.Messages.Framework;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.Decoder.Messages.L3.Tables;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.DataModel;
+
+[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+public static class IeCmServiceType
+{
+	public static void FormatIE(this Messages.L3.IeCmServiceType ie, FormatData formatData, TextDecoderContext context)
+	{
+		string reverseLookupDescription = string.Empty;
+		reverseLookupDescription = string.Format("{0}",MmCmServiceTypeTable.Lookup(ie.ServiceType));
+		formatData.AddField("Service type", reverseLookupDescription);
+	}
+	public static string GetValueText(this Messages.L3.IeCmServiceType ie)
+	{
+		return string.Empty;
+	}
+	public static string GetName(this Messages.L3.IeCmServiceType ie)
+	{
+		return "CM service type";
+	}
+}
+}

@@ -1,0 +1,44 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.Text;
+    using System.CodeDom.Compiler;
+    using NORRIRA.Decoder.Framework.Information;
+    using NORRIRA.Decoder.Framework.Text;
+    
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeCommonDynamicTF_InfoList
+    {
+        public static void FormatIE(this global::NORRIRA.Decoder.Messages.L3.IeCommonDynamicTF_InfoList ie, FormatData formatData, TextDecoderContext context)
+        {
+            #region Sequence
+
+            {
+                string nameBase = string.Empty;
+                if (ie._sequence_1 != null)
+                {
+                    formatData.BeginArray("CommonDynamicTF-InfoList", string.Empty);
+                    foreach (global::NORRIRA.Decoder.Messages.L3.IeCommonDynamicTF_Info seq0 in ie._sequence_1)
+                    {
+                        formatData.BeginArrayItem(nameBase);
+                        global::NORRIRA.Decoder.Text.L3.IeCommonDynamicTF_Info.FormatIE(seq0, formatData, context);
+                        formatData.EndArrayItem();
+                    }
+
+                    formatData.EndArray();
+                }
+            }
+
+          #endregion Sequence
+        }
+
+        public static string GetValueText(this global::NORRIRA.Decoder.Messages.L3.IeCommonDynamicTF_InfoList ie)
+        {
+            return string.Empty;
+        }
+
+        public static string GetName(this global::NORRIRA.Decoder.Messages.L3.IeCommonDynamicTF_InfoList ie)
+        {
+            return "CommonDynamicTF_InfoList";
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    using NORRIRA.Decoder.Messages.Shared;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Messages.L3.Formatters;
+
+    using NORRIRA.Decoder.Text.SharedUtility;
+
+
+    /// <summary>
+    /// Formats IE 'CompressedModeMeasCapabFDDList3'
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class IeCompressedModeMeasCapabFDDList3
+    {
+
+        public static void FormatIE(this Messages.L3.IeCompressedModeMeasCapabFDDList3 ie, FormatData formatData, TextDecoderContext context)
+        {
+            String item_str = String.Empty;
+            if (ie._sequence_1 != null)
+            {
+                formatData.BeginArray("CompressedModeMeasCapabFDDList3", String.Empty);
+                foreach (Messages.L3.IeCompressedModeMeasCapabFDD3 item_loc in ie._sequence_1)
+                {
+                    formatData.BeginArrayItem(item_str);
+                    NORRIRA.Decoder.Text.L3.IeCompressedModeMeasCapabFDD3.FormatIE(item_loc, formatData, context);
+                    formatData.EndArrayItem();
+                }
+
+                formatData.EndArray();
+            }
+        }
+
+        public static string GetValueText(this Messages.L3.IeCompressedModeMeasCapabFDDList3 ie)
+        {
+            return String.Empty;
+        }
+
+        public static string GetName(this Messages.L3.IeCompressedModeMeasCapabFDDList3 ie)
+        {
+            return "CompressedModeMeasCapabFDDList3";
+        }
+
+    }
+}

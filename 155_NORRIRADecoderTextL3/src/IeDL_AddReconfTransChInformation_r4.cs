@@ -1,0 +1,96 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Text.L3.Tables;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using System;
+    using System.Linq;
+    using System.Text;
+    using System.CodeDom.Compiler;
+
+    ////
+    //// DL_AddReconfTransChInformation_r4                                                   [IE]
+    ////
+    /// <summary>
+    /// ASN.1 <i>DL_AddReconfTransChInformation_r4</i> message formatter
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeDL_AddReconfTransChInformation_r4
+    {
+        /// <summary>
+        /// Populate <see cref="FormatData"/> based on this <see cref="IeDL_AddReconfTransChInformation_r4"/> instance
+        /// </summary>
+        /// <param name="ie">The message or IE to be formatted</param>
+        /// <param name="formatData">The information to format</param>
+        /// <param name="context">The decoding context</param>
+        public static void FormatIE(
+            this NORRIRA.Decoder.Messages.L3.IeDL_AddReconfTransChInformation_r4 ie,
+            FormatData formatData,
+            TextDecoderContext context)
+        {
+            string dl_TransportChannelType = string.Empty;
+            dl_TransportChannelType = string.Format("{0}", DL_TrCH_TypeTable.Lookup(ie.dl_TransportChannelType));
+            formatData.AddField("dl-TransportChannelType", dl_TransportChannelType);
+            formatData.BeginIE("dl-transportChannelIdentity", IeTransportChannelIdentity.GetValueText(ie.dl_transportChannelIdentity));
+            IeTransportChannelIdentity.FormatIE(ie.dl_transportChannelIdentity, formatData, context);
+            formatData.EndIE();
+#pragma warning disable 162
+            string tfs_SignallingMode = string.Empty;
+            if (ie._choice_2 == 0)
+            {
+                tfs_SignallingMode = "explicit-config";
+            }
+            else if (ie._choice_2 == 1)
+            {
+                tfs_SignallingMode = "sameAsULTrCH";
+            }
+            else
+            {
+                tfs_SignallingMode = "ERROR Unknown choice";
+            }
+            formatData.AddField("tfs-SignallingMode", tfs_SignallingMode);
+#pragma warning restore 162
+            if (ie.Optionalexplicit_config != null)
+            {
+                formatData.BeginIE("explicit-config", IeTransportFormatSet.GetValueText(ie.Optionalexplicit_config));
+                IeTransportFormatSet.FormatIE(ie.Optionalexplicit_config, formatData, context);
+                formatData.EndIE();
+            }
+
+            if (ie.OptionalsameAsULTrCH != null)
+            {
+                formatData.BeginIE("sameAsULTrCH", IeUL_TransportChannelIdentity.GetValueText(ie.OptionalsameAsULTrCH));
+                IeUL_TransportChannelIdentity.FormatIE(ie.OptionalsameAsULTrCH, formatData, context);
+                formatData.EndIE();
+            }
+
+            if (ie.Optionaldch_QualityTarget != null)
+            {
+                formatData.BeginIE("dch-QualityTarget", IeQualityTarget.GetValueText(ie.Optionaldch_QualityTarget));
+                IeQualityTarget.FormatIE(ie.Optionaldch_QualityTarget, formatData, context);
+                formatData.EndIE();
+            }
+        }
+
+        /// <summary>
+        /// Convert <see cref="IeDL_AddReconfTransChInformation_r4"/> into a <see cref="String"/>
+        /// </summary>
+        /// <param name="ie">The message or IE to be formatted</param>
+        /// <returns>The <see cref="String"/> representation of the message contents</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeDL_AddReconfTransChInformation_r4 ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Get the constant IE name for <see cref="IeDL_AddReconfTransChInformation_r4"/>
+        /// </summary>
+        /// <param name="ie">The message or IE to be formatted</param>
+        /// <returns>The name of the IE as defined in the ASN.1 source</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeDL_AddReconfTransChInformation_r4 ie)
+        {
+            return "DL_AddReconfTransChInformation_r4";
+        }
+    }
+}

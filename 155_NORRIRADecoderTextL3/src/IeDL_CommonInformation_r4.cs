@@ -1,0 +1,122 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.Text;
+    using System.Linq;
+    using System.CodeDom.Compiler;
+
+    #region Information Element IeDL_CommonInformation_r4 [827]
+    ///<summary>Extension methods for IeDL_CommonInformation_r4 to allow it to be formatted for text output.</summary>
+    [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class IeDL_CommonInformation_r4
+    {
+        /// <summary>Formats the information element for text output.</summary>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeDL_CommonInformation_r4 ie, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            string messageText = "";
+
+            if (ie.Optionaldl_DPCH_InfoCommon != null)
+            {
+                formatData.BeginIE("dl-DPCH-InfoCommon", IeDL_DPCH_InfoCommon_r4.GetValueText(ie.Optionaldl_DPCH_InfoCommon));
+                IeDL_DPCH_InfoCommon_r4.FormatIE(ie.Optionaldl_DPCH_InfoCommon, formatData, context);
+                formatData.EndIE();
+            }
+
+            messageText = string.Empty;
+            if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.ChoiceDL_CommonInformation_r4.Modeinfo_PR_fdd) 
+			{
+				messageText = "fdd";
+			}
+			else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.ChoiceDL_CommonInformation_r4.Modeinfo_PR_tdd) 
+			{
+				messageText = "tdd";
+			}
+			else 
+			{
+				messageText = "ERROR Unknown choice";
+			}
+
+            formatData.AddField("modeSpecificInfo", messageText);
+
+            if (ie.Optionalfdd != null)
+            {
+                if (ie.Optionalfdd.OptionaldefaultDPCH_OffsetValue != null)
+                {
+                    formatData.BeginIE("defaultDPCH-OffsetValue", IeDefaultDPCH_OffsetValueFDD.GetValueText(ie.Optionalfdd.OptionaldefaultDPCH_OffsetValue));
+                    IeDefaultDPCH_OffsetValueFDD.FormatIE(ie.Optionalfdd.OptionaldefaultDPCH_OffsetValue, formatData, context);
+                    formatData.EndIE();
+                }
+                if (ie.Optionalfdd.Optionaldpch_CompressedModeInfo != null)
+                {
+                    formatData.BeginIE("dpch-CompressedModeInfo", IeDPCH_CompressedModeInfo.GetValueText(ie.Optionalfdd.Optionaldpch_CompressedModeInfo));
+                    IeDPCH_CompressedModeInfo.FormatIE(ie.Optionalfdd.Optionaldpch_CompressedModeInfo, formatData, context);
+                    formatData.EndIE();
+                }
+                if (ie.Optionalfdd.Optionaltx_DiversityMode.HasValue) 
+				{
+					messageText = string.Empty;
+					messageText = string.Format("{0}", NORRIRA.Decoder.Text.L3.Tables.TX_DiversityModeTable.Lookup(ie.Optionalfdd.Optionaltx_DiversityMode.Value));
+					formatData.AddField("tx-DiversityMode", messageText);
+				}
+                if (ie.Optionalfdd.Optionaldummy != null)
+                {
+                    formatData.BeginIE("dummy", IeSSDT_Information_r4.GetValueText(ie.Optionalfdd.Optionaldummy));
+                    IeSSDT_Information_r4.FormatIE(ie.Optionalfdd.Optionaldummy, formatData, context);
+                    formatData.EndIE();
+                }
+            }
+
+            if (ie.Optionaltdd != null)
+            {
+                messageText = string.Empty;
+                if (ie.Optionaltdd._choice_4 == NORRIRA.Decoder.Messages.L3.ChoiceDL_CommonInformation_r4.Optionaltdd._choice_tddPR_tdd384) 
+				{
+					messageText = "tdd384";
+				}
+				else if (ie.Optionaltdd._choice_4 == NORRIRA.Decoder.Messages.L3.ChoiceDL_CommonInformation_r4.Optionaltdd._choice_tddPR_tdd128) 
+				{
+					messageText = "tdd128";
+				}
+				else 
+				{
+					messageText = "ERROR Unknown choice";
+				}
+                formatData.AddField("tddOption", messageText);
+
+                if (ie.Optionaltdd.Optionaltstd_Indicator != null)
+                {
+                    if (ie.Optionaltdd.Optionaltstd_Indicator == (byte)0)
+                    {
+                        messageText = "False";
+                    }
+                    else
+                    {
+                        messageText = "True";
+                    }
+
+                    formatData.AddField("tstd-Indicator", messageText);
+                }
+
+                if (ie.Optionaltdd.OptionaldefaultDPCH_OffsetValue != null)
+                {
+                    formatData.BeginIE("defaultDPCH-OffsetValue", IeDefaultDPCH_OffsetValueTDD.GetValueText(ie.Optionaltdd.OptionaldefaultDPCH_OffsetValue));
+                    IeDefaultDPCH_OffsetValueTDD.FormatIE(ie.Optionaltdd.OptionaldefaultDPCH_OffsetValue, formatData, context);
+                    formatData.EndIE();
+                }
+            }
+
+        }
+        /// <summary>Gets the information element as a single line string.</summary>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeDL_CommonInformation_r4 ie)
+        {
+            string messageText = string.Empty;
+            return messageText;
+        }
+
+        /// <summary>Gets the information element name.</summary>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeDL_CommonInformation_r4 ie)
+        {
+            return "DL_CommonInformation_r4";
+        }
+    }
+    #endregion 
+}

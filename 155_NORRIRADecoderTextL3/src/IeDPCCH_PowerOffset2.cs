@@ -1,0 +1,49 @@
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.Decoder.Framework.Text;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// Text formatting extension for the NORRIRA.Decoder.Messages.L3.IeDPCCH_PowerOffset2 class.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeDPCCH_PowerOffset2
+    {
+        /// <summary>
+        /// Format an instance of the IeDPCCH_PowerOffset2 class.
+        /// </summary>
+        /// <param name="ie">Reference to the original IeDPCCH_PowerOffset2 object.</param>
+        /// <param name="formatData">Reference to text format data object.</param>
+        /// <param name="context">Reference to the text decoder context.</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeDPCCH_PowerOffset2 ie, FormatData formatData, TextDecoderContext context)
+        {
+        }
+
+        /// <summary>
+        /// Get text description of the value contained in an instance of the IeDPCCH_PowerOffset2 class.
+        /// </summary>
+        /// <param name="ie">Reference to the original IeDPCCH_PowerOffset2 object.</param>
+        /// <returns>Text description of the IE value.</returns>
+        /// <remarks>
+        /// This method is used during construction of the one line message summary.
+        /// </remarks>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeDPCCH_PowerOffset2 ie)
+        {
+			string valueText = string.Empty;
+			valueText = string.Format("{0}", 2 + ie.DPCCH_PowerOffset2 * 4);
+			return valueText;
+        }
+
+        /// <summary>
+        /// Get name of the IE.
+        /// </summary>
+        /// <param name="ie">Reference to the original IeDPCCH_PowerOffset2 object.</param>
+        /// <returns>Text name of the IE.</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeDPCCH_PowerOffset2 ie)
+        {
+            return "DPCCH_PowerOffset2";
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System.CodeDom.Compiler;
+
+using NORRIRA.Decoder.Text.L3.Tables;
+
+using NORRIRA.Decoder.Framework.Text;
+
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+  [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+  public static class IeDataIdentity
+  {
+    public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeDataIdentity ie, FormatData formatData, TextDecoderContext context)
+    {
+    }
+
+    public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeDataIdentity ie)
+    {
+      return string.Empty;
+    }
+
+    public static string GetName(this NORRIRA.Decoder.Messages.L3.IeDataIdentity ie)
+    {
+      return "DataIdentity";
+    }
+  }
+}

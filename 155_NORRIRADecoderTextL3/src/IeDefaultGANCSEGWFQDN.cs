@@ -1,0 +1,32 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.Text;
+    using System.CodeDom.Compiler;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using NORRIRA.Decoder.Text.L3;
+    using NORRIRA.Decoder.Messages.L3;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeDefaultGANCSEGWFQDN
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeDefaultGANCSEGWFQDN ie, FormatData formatData, TextDecoderContext context)
+        {
+            formatData.BeginIE("DNS Name", IeAccessPointName_DnsName.GetValueText(ie.Name));
+                    IeAccessPointName_DnsName.FormatIE(ie.Name, formatData, context);
+                    formatData.EndIE();
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeDefaultGANCSEGWFQDN ie)
+        {
+            return string.Empty;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeDefaultGANCSEGWFQDN ie)
+        {
+            return "Fully Qualified Domain/Host Name (FQDN)";
+        }
+    }
+
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Text;
+using NORRIRA.Decoder.Framework.Delegates;
+using NORRIRA.Decoder.Framework.Messages;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.IdentityRepository;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Messages.L3;
+namespace NORRIRA.Decoder.Text.L3
+{
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeEUTRA_TargetFreqInfoList_vb50ext
+	{
+		public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeEUTRA_TargetFreqInfoList_vb50ext ie, FormatData formatData, TextDecoderContext context) 
+		{
+			string ieText = String.Empty;
+			if(ie._sequence_1 != null)
+			{
+				formatData.BeginArray("EUTRA-TargetFreqInfoList-vb50ext", String.Empty);
+				foreach(var arrayItem in ie._sequence_1)
+				{
+					formatData.BeginArrayItem(ieText);
+					IeEUTRA_TargetFreqInfo_vb50ext.FormatIE(arrayItem, formatData, context);
+					formatData.EndArrayItem();
+				}
+				formatData.EndArray();
+			}
+		}
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeEUTRA_TargetFreqInfoList_vb50ext ie)
+		{
+			string ieText = String.Empty;
+			return ieText;
+		
+		}
+		public static string GetName(this NORRIRA.Decoder.Messages.L3.IeEUTRA_TargetFreqInfoList_vb50ext ie)
+		{
+			return "EUTRA_TargetFreqInfoList_vb50ext";
+		}
+	}
+}

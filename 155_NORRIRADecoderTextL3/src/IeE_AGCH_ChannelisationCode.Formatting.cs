@@ -1,0 +1,27 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.Text;
+    using global::NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.L3;
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeE_AGCH_ChannelisationCode
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeE_AGCH_ChannelisationCode ie, FormatData formatData, TextDecoderContext context)
+        {
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeE_AGCH_ChannelisationCode ie)
+        {
+            
+            string valueText = string.Empty;
+            valueText = string.Format("{0}", ie.E_AGCH_ChannelisationCode);
+            return valueText;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeE_AGCH_ChannelisationCode ie)
+        {
+            return "E_AGCH_ChannelisationCode";
+        }
+    }
+
+} // end of namespace NORRIRA.Decoder.Text.L3

@@ -1,0 +1,29 @@
+namespace NORRIRA.Decoder.Text.L3 {
+  using System.CodeDom.Compiler;
+  using NORRIRA.Decoder.Framework;
+  using NORRIRA.Decoder.Framework.Text;
+  using NORRIRA.Decoder.Messages.L3;
+
+  /// <summary>IE E-AGCH-Set-Config</summary>
+  [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+  public static class IeE_AGCH_Set_Config {
+    public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeE_AGCH_Set_Config ie, FormatData formatData, TextDecoderContext context) {
+      var sequence_1_tag = string.Empty;
+      if (ie._sequence_1 != null) {
+        formatData.BeginArray("E-AGCH-Set-Config", string.Empty);
+        foreach (var element in ie._sequence_1) {
+          formatData.BeginArrayItem(sequence_1_tag);
+          element.FormatIE(formatData, context);
+          formatData.EndArrayItem();
+        }
+        formatData.EndArray();
+      }
+    }
+    public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeE_AGCH_Set_Config ie) {
+      return string.Empty;
+    }
+    public static string GetName(this NORRIRA.Decoder.Messages.L3.IeE_AGCH_Set_Config ie) {
+      return "E_AGCH_Set_Config";
+    }
+  }
+}

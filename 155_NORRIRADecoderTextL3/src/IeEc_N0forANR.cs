@@ -1,0 +1,53 @@
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.Messages.L3;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.Decoder.Text.Messages.L3.Shared;
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// A helper class that provides the ability to perform operations on a IeEc_N0forANR'
+    /// decoded message in preparation for calling the core msg.cs code
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]    
+    public static class IeEc_N0forANR
+    {
+        /// <summary>
+        /// Method to format the IE _Ec_N0forANR HL3 message into the output lw1
+        /// </summary>
+        /// <param name="ie">The IE to format</param>
+        /// <param name="formatData">The formatter for Messaging</param>
+        /// <param name="context">The context for decoding</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeEc_N0forANR ie, FormatData formatData, TextDecoderContext context)
+        {
+            if (ie.Optionalec_N0 != null)
+            {
+                formatData.AddField("ec-N0", ie.Optionalec_N0);
+            }
+
+       }
+
+        
+        /// <summary>
+        /// Method to return the formatted text representation of _Ec_N0forANR value
+        /// </summary>
+        /// <param name="ie">The IE to get the text value from</param>
+        /// <returns>A string representation of the value</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeEc_N0forANR ie)
+        {
+            return string.Empty;
+        }
+        
+        /// <summary>
+        /// Method to return the IE name of the _Ec_N0forANR
+        /// </summary>
+        /// <param name="ie">The IE to get the name from</param>
+        /// <returns>A string of the IE Name</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeEc_N0forANR ie)
+        {
+            return "Ec_N0forANR";
+        }
+    }
+}

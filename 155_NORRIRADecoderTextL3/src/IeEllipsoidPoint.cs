@@ -1,0 +1,59 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System;
+    using System.Text;
+	using NORRIRA.Decoder.Framework.Diagnostics;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.L3;
+    
+    /// <summary>
+	/// Text decoding for EllipsoidPoint
+	/// </summary>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+	public static class IeEllipsoidPoint
+	{
+		/// <summary>
+		/// Formats the IE into human readable text.
+		/// </summary>
+		/// <param name="ie">The IE to be formatted.</param>
+		/// <param name="formatData">Format data structure to be filled.</param>
+		/// <param name="context">Current text decoding context.</param>
+		public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeEllipsoidPoint ie, FormatData formatData, TextDecoderContext context)
+		{
+			string _localenumvalue = String.Empty;
+			if (ie.latitudeSign == 0)
+			{
+				_localenumvalue = "north";
+			}
+			else if (ie.latitudeSign == 1)
+			{
+				_localenumvalue = "south";
+			}
+			else
+			{
+				_localenumvalue = "ERROR Unknown enum";
+			}
+			formatData.AddField("latitudeSign", _localenumvalue);
+			formatData.AddField("latitude", ie.latitude);
+			formatData.AddField("longitude", ie.longitude);
+		}
+		
+		/// <summary>
+		/// Returns a single text string of the value.
+		/// </summary>
+		/// <param name="ie">The IE to be evaluated.</param>
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeEllipsoidPoint ie)
+		{
+			return string.Empty;
+		}
+		
+		/// <summary>
+		/// Gets the name of this IE.
+		/// </summary>
+		/// <param name="ie">The IE to be evaluated.</param>
+		public static string GetName(this NORRIRA.Decoder.Messages.L3.IeEllipsoidPoint ie)
+		{
+			return "EllipsoidPoint";
+		}
+	}
+}

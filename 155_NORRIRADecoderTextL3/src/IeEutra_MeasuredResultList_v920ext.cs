@@ -1,0 +1,30 @@
+namespace NORRIRA.Decoder.Text.L3 {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class IeEutra_MeasuredResultList_v920ext {
+        
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeEutra_MeasuredResultList_v920ext ie, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context) {
+            string temp = string.Empty;
+			if ((ie._sequence_1 != null)) 
+			{
+				 formatData.BeginArray("Eutra-MeasuredResultList-v920ext", (object)(string.Empty)); 
+				foreach (NORRIRA.Decoder.Messages.L3.IeEutra_MeasuredResult_v920ext temp1 in ie._sequence_1) {
+					formatData.BeginArrayItem(temp);
+					NORRIRA.Decoder.Text.L3.IeEutra_MeasuredResult_v920ext.FormatIE(temp1, formatData, context);
+					formatData.EndArrayItem();
+				}
+				 formatData.EndArray(); 
+			}
+        }
+        
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeEutra_MeasuredResultList_v920ext ie) {
+            string temp = string.Empty;
+            return temp;
+        }
+        
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeEutra_MeasuredResultList_v920ext ie) {
+            return "Eutra_MeasuredResultList_v920ext";
+        }
+    }
+}

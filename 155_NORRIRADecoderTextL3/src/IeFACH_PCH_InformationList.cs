@@ -1,0 +1,36 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.Text;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Identity;
+    using NORRIRA.Decoder.Framework.Text;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class IeFACH_PCH_InformationList
+    {
+        public static void FormatIE(this global::NORRIRA.Decoder.Messages.L3.IeFACH_PCH_InformationList ie, FormatData formatData, TextDecoderContext context)
+        {
+            string arrayItemName = string.Empty;
+            if (ie._sequence_1 != null)
+            {
+                formatData.BeginArray("FACH-PCH-InformationList", string.Empty);
+                foreach (global::NORRIRA.Decoder.Messages.L3.IeFACH_PCH_Information _sequence_1e in ie._sequence_1)
+                {
+                    formatData.BeginArrayItem(arrayItemName);
+                    IeFACH_PCH_Information.FormatIE(_sequence_1e, formatData, context);
+                    formatData.EndArrayItem();
+                }
+                formatData.EndArray();
+            }
+        }
+        public static string GetValueText(this global::NORRIRA.Decoder.Messages.L3.IeFACH_PCH_InformationList ie)
+        {
+            return string.Empty;
+        }
+
+        public static string GetName(this global::NORRIRA.Decoder.Messages.L3.IeFACH_PCH_InformationList ie)
+        {
+            return "FACH_PCH_InformationList";
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Text;
+
+using NORRIRA.Decoder;
+using NORRIRA.Decoder.IO;
+using NORRIRA.Decoder.Text;
+using NORRIRA.Decoder.Text.L3;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.Decoder.Text.SharedUtility;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class IeFacility_Null
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeFacility_Null ie, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeFacility_Null ie)
+        {
+            return string.Empty;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeFacility_Null ie)
+        {
+            return "Null";
+        }
+    }
+}

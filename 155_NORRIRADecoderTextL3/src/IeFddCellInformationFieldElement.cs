@@ -1,0 +1,35 @@
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text;
+
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [System.CodeDom.Compiler.GeneratedCode("MELVEVIK", "2.0 (C#.NET)")]
+    public static class IeFddCellInformationFieldElement
+    {
+        // FddCellInformationFieldElement
+
+        /// <summary>
+        /// <para>Format an Information Element</para>
+        /// </summary>
+        public static void FormatIE(this Messages.L3.IeFddCellInformationFieldElement ie, FormatData formatData, TextDecoderContext context)
+        {
+            formatData.AddField("Diversity", ie.Diversity);
+            formatData.AddField("ScramblingCode", ie.ScramblingCode);
+        }
+
+        public static string GetValueText(this Messages.L3.IeFddCellInformationFieldElement ie)
+        {
+            return string.Empty;
+        }
+
+        public static string GetName(this Messages.L3.IeFddCellInformationFieldElement ie)
+        {
+            return "FddCellInformationFieldElement";
+        }
+
+
+
+    }
+}

@@ -1,0 +1,56 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.Text;
+    using System.CodeDom.Compiler;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.DataModel.UiCore;
+    using NORRIRA.DataModel.UiCore.Theme;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeGANSSGenericDataList_r9
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeGANSSGenericDataList_r9 ie,
+            NORRIRA.Decoder.Framework.Text.FormatData formatData,
+            NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+
+#line default
+#line hidden
+            string _sequence_1_index = string.Empty;
+            if(ie._sequence_1 != null)
+            {
+                formatData.BeginArray("GANSSGenericDataList-r9", string.Empty);
+                foreach(NORRIRA.Decoder.Messages.L3.IeGANSSGenericData_r9 ie1 in ie._sequence_1)
+                {
+                    formatData.BeginArrayItem(_sequence_1_index);
+                    IeGANSSGenericData_r9.FormatIE(ie1, formatData, context);
+                    formatData.EndArrayItem();
+                }
+                formatData.EndArray();
+            }
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeGANSSGenericDataList_r9 ie)
+        {
+#line default
+#line hidden
+
+            string txt = string.Empty;
+
+#line default
+#line hidden
+
+#line default
+#line hidden
+
+            return txt;
+        }
+        
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeGANSSGenericDataList_r9 ie)
+        {
+            return "GANSSGenericDataList_r9";
+        }
+
+    }
+}

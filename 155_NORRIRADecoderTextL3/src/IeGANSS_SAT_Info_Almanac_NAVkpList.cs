@@ -1,0 +1,39 @@
+using System.CodeDom.Compiler;
+using System.Text;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Framework.Text;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeGANSS_SAT_Info_Almanac_NAVkpList
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeGANSS_SAT_Info_Almanac_NAVkpList ie, FormatData formatData, TextDecoderContext context)
+        {
+            string tempString = string.Empty;
+            if(ie._sequence_1 != null)
+            {
+                formatData.BeginArray("GANSS-SAT-Info-Almanac-NAVkpList", string.Empty);
+                foreach(NORRIRA.Decoder.Messages.L3.IeGANSS_SAT_Info_Almanac_NAVkp tempSeqItem in ie._sequence_1)
+                {
+                    formatData.BeginArrayItem(tempString);
+                    NORRIRA.Decoder.Text.L3.IeGANSS_SAT_Info_Almanac_NAVkp.FormatIE(tempSeqItem, formatData, context);
+                    formatData.EndArrayItem();
+                }
+                formatData.EndArray();
+            }
+        }
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeGANSS_SAT_Info_Almanac_NAVkpList ie)
+        {
+            return string.Empty;
+        }
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeGANSS_SAT_Info_Almanac_NAVkpList ie)
+        {
+            return "GANSS_SAT_Info_Almanac_NAVkpList";
+        }
+    }
+}

@@ -1,0 +1,32 @@
+namespace NORRIRA.Decoder.Text.L3 {
+	using System.Text;
+
+	using Framework.Text;
+	using Messages;
+	using Messages.L3;
+
+	using Framework;
+
+	
+
+[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeGPS_MeasureInfo {
+		public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeGPS_MeasureInfo ie, FormatData formatData, TextDecoderContext context) {
+			formatData.BeginIE("gpsMsrSetList", IeSeqOfGPS_MsrSetElement.GetValueText(ie.gpsMsrSetList));
+			IeSeqOfGPS_MsrSetElement.FormatIE(ie.gpsMsrSetList, formatData, context);
+			formatData.EndIE();
+		}
+		
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeGPS_MeasureInfo ie) {
+			return string.Empty;
+		}
+
+		public static string GetName(this NORRIRA.Decoder.Messages.L3.IeGPS_MeasureInfo ie) {
+			return "GPS_MeasureInfo";
+		}
+	}
+	
+	
+
+	
+}

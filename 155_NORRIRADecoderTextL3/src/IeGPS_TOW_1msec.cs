@@ -1,0 +1,26 @@
+using System.CodeDom.Compiler;
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.SharedUtility;
+namespace NORRIRA.Decoder.Text.L3
+{
+    [GeneratedCode("EMPSL","2.0 (C#.NET)")]
+    public static class IeGPS_TOW_1msec
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeGPS_TOW_1msec ie, FormatData formatData, TextDecoderContext context)
+        {
+        }
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeGPS_TOW_1msec ie)
+        {
+            string value = string.Empty;
+            value = string.Format("{0}", ie.GPS_TOW_1msec);
+            return value;
+        }
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeGPS_TOW_1msec ie)
+        {
+            return "GPS_TOW_1msec";
+        }
+    } // class
+} // ns

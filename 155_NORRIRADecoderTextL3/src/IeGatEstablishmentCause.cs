@@ -1,0 +1,31 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.Text;
+    using System.CodeDom.Compiler;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using NORRIRA.Decoder.Text.L3;
+    using NORRIRA.Decoder.Text.L3.Tables;
+    using NORRIRA.Decoder.Messages.L3;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeGatEstablishmentCause
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeGatEstablishmentCause ie, FormatData formatData, TextDecoderContext context)
+        {
+            formatData.AddField("cause", string.Format("({0}) {1}", ie.cause, EstablishmentCauseTypeTable.Lookup(ie.cause)));
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeGatEstablishmentCause ie)
+        {
+            return string.Empty;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeGatEstablishmentCause ie)
+        {
+            return "Establishment Cause";
+        }
+    }
+
+}

@@ -1,0 +1,31 @@
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.L3.Tables;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.Decoder.Framework.Text;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.L3 {
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeGroupChannelDescription {
+        /// <summary>
+        /// Formats the contents of <c>this</c> as text, using the the text decoder context specified.
+        /// </summary>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeGroupChannelDescription ie, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context) 
+        {
+formatData.AddField("Length", ie.Length);
+IeChannelDescription.FormatIE(ie.cd, formatData, context);
+if(ie.OptionalmobileAllocationBitMap != null)
+{
+IeMobileAllocationBitMap.FormatIE(ie.OptionalmobileAllocationBitMap, formatData, context);
+}
+        }
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeGroupChannelDescription ie)
+        {
+            return string.Empty;
+        }
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeGroupChannelDescription ie)
+        {
+            return "Group Channel Description";
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System.CodeDom.Compiler;
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// This module contains functions for formatting the IeHandoverReference object.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeHandoverReference
+    {
+        /// <summary>
+        /// This function formats the IeHandoverReference object.
+        /// </summary>
+        /// <param name="ie">The IeHandoverReference object.</param>
+        /// <param name="formatData">The data object to format to.</param>
+        /// <param name="context">The context containing the structure of the definition file details.</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeHandoverReference ie, FormatData formatData, TextDecoderContext context)
+        {
+            formatData.AddField("Handover reference value", ie.value);        }
+
+        /// <summary>
+        /// This function retrieves the value text of the IeHandoverReference object.
+        /// </summary>
+        /// <param name="ie">The IeHandoverReference object.</param>
+        /// <returns>The value text.</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeHandoverReference ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// This function retrieves the name of the IeHandoverReference object as it is known within the EMPS suite.
+        /// </summary>
+        /// <param name="ie">The IeHandoverReference object.</param>
+        /// <returns>The name of the IeHandoverReference object.</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeHandoverReference ie)
+        {
+            return "Handover reference";
+        }
+    }
+}

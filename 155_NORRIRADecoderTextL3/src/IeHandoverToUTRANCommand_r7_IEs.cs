@@ -1,0 +1,283 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder;
+using NORRIRA.Decoder.Messages;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.Decoder.Messages.L3;
+namespace NORRIRA.Decoder.Text.L3
+{
+   [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+	public static class IeHandoverToUTRANCommand_r7_IEs
+	{
+		public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeHandoverToUTRANCommand_r7_IEs ie,FormatData formatData,TextDecoderContext context)
+		{
+			formatData.BeginIE("new-U-RNTI", IeU_RNTI_Short.GetValueText(ie.new_U_RNTI));
+			 IeU_RNTI_Short.FormatIE(ie.new_U_RNTI, formatData, context);
+			formatData.EndIE();
+			String str00;
+			if(ie.OptionalcipheringAlgorithm != null)
+			{
+				str00 = String.Empty;
+				str00 = String.Format("{0}", CipheringAlgorithm_r7Table.Lookup(ie.OptionalcipheringAlgorithm.Value));
+				formatData.AddField("cipheringAlgorithm", str00);
+			}
+			String str01;
+			str01 = String.Empty;
+			if (ie.supportForChangeOfUE_Capability == 0)
+			{
+				str01 = "False";
+			}
+			else
+			{
+				str01 = "True";
+			}
+			formatData.AddField("supportForChangeOfUE-Capability", str01);
+			if(ie.Optionalnew_H_RNTI != null)
+			{
+				formatData.BeginIE("new-H-RNTI", IeH_RNTI.GetValueText(ie.Optionalnew_H_RNTI));
+				 IeH_RNTI.FormatIE(ie.Optionalnew_H_RNTI, formatData, context);
+				formatData.EndIE();
+			}
+			if(ie.OptionalnewPrimary_E_RNTI != null)
+			{
+				formatData.BeginIE("newPrimary-E-RNTI", IeE_RNTI.GetValueText(ie.OptionalnewPrimary_E_RNTI));
+				 IeE_RNTI.FormatIE(ie.OptionalnewPrimary_E_RNTI, formatData, context);
+				formatData.EndIE();
+			}
+			if(ie.OptionalnewSecondary_E_RNTI != null)
+			{
+				formatData.BeginIE("newSecondary-E-RNTI", IeE_RNTI.GetValueText(ie.OptionalnewSecondary_E_RNTI));
+				 IeE_RNTI.FormatIE(ie.OptionalnewSecondary_E_RNTI, formatData, context);
+				formatData.EndIE();
+			}
+			String str10;
+			str10 = String.Empty;
+			if (ie._choice_2==0)
+			{
+				str10 = "complete";
+			}
+			else if (ie._choice_2==1)
+			{
+				str10 = "preconfiguration";
+			}
+			else
+			{
+				str10 = "ERROR Unknown choice";
+			}
+			formatData.AddField("specificationMode", str10);
+			if(ie.Optionalcomplete != null)
+			{
+				formatData.BeginIE("srb-InformationSetupList", IeSRB_InformationSetupList_r7.GetValueText(ie.Optionalcomplete.srb_InformationSetupList));
+				 IeSRB_InformationSetupList_r7.FormatIE(ie.Optionalcomplete.srb_InformationSetupList, formatData, context);
+				formatData.EndIE();
+				if(ie.Optionalcomplete.Optionalrab_InformationSetupList != null)
+				{
+					formatData.BeginIE("rab-InformationSetupList", IeRAB_InformationSetupList_r7.GetValueText(ie.Optionalcomplete.Optionalrab_InformationSetupList));
+					 IeRAB_InformationSetupList_r7.FormatIE(ie.Optionalcomplete.Optionalrab_InformationSetupList, formatData, context);
+					formatData.EndIE();
+				}
+				formatData.BeginIE("ul-CommonTransChInfo", IeUL_CommonTransChInfo_r4.GetValueText(ie.Optionalcomplete.ul_CommonTransChInfo));
+				 IeUL_CommonTransChInfo_r4.FormatIE(ie.Optionalcomplete.ul_CommonTransChInfo, formatData, context);
+				formatData.EndIE();
+				formatData.BeginIE("ul-AddReconfTransChInfoList", IeUL_AddReconfTransChInfoList_r7.GetValueText(ie.Optionalcomplete.ul_AddReconfTransChInfoList));
+				 IeUL_AddReconfTransChInfoList_r7.FormatIE(ie.Optionalcomplete.ul_AddReconfTransChInfoList, formatData, context);
+				formatData.EndIE();
+				formatData.BeginIE("dl-CommonTransChInfo", IeDL_CommonTransChInfo_r4.GetValueText(ie.Optionalcomplete.dl_CommonTransChInfo));
+				 IeDL_CommonTransChInfo_r4.FormatIE(ie.Optionalcomplete.dl_CommonTransChInfo, formatData, context);
+				formatData.EndIE();
+				formatData.BeginIE("dl-AddReconfTransChInfoList", IeDL_AddReconfTransChInfoList_r7.GetValueText(ie.Optionalcomplete.dl_AddReconfTransChInfoList));
+				 IeDL_AddReconfTransChInfoList_r7.FormatIE(ie.Optionalcomplete.dl_AddReconfTransChInfoList, formatData, context);
+				formatData.EndIE();
+				formatData.BeginIE("ul-DPCH-Info", IeUL_DPCH_Info_r7.GetValueText(ie.Optionalcomplete.ul_DPCH_Info));
+				 IeUL_DPCH_Info_r7.FormatIE(ie.Optionalcomplete.ul_DPCH_Info, formatData, context);
+				formatData.EndIE();
+				if(ie.Optionalcomplete.Optionalul_EDCH_Information != null)
+				{
+					formatData.BeginIE("ul-EDCH-Information", IeUL_EDCH_Information_r7.GetValueText(ie.Optionalcomplete.Optionalul_EDCH_Information));
+					 IeUL_EDCH_Information_r7.FormatIE(ie.Optionalcomplete.Optionalul_EDCH_Information, formatData, context);
+					formatData.EndIE();
+				}
+				if(ie.Optionalcomplete.Optionaldl_HSPDSCH_Information != null)
+				{
+					formatData.BeginIE("dl-HSPDSCH-Information", IeDL_HSPDSCH_Information_r7.GetValueText(ie.Optionalcomplete.Optionaldl_HSPDSCH_Information));
+					 IeDL_HSPDSCH_Information_r7.FormatIE(ie.Optionalcomplete.Optionaldl_HSPDSCH_Information, formatData, context);
+					formatData.EndIE();
+				}
+				formatData.BeginIE("dl-CommonInformation", IeDL_CommonInformation_r7.GetValueText(ie.Optionalcomplete.dl_CommonInformation));
+				 IeDL_CommonInformation_r7.FormatIE(ie.Optionalcomplete.dl_CommonInformation, formatData, context);
+				formatData.EndIE();
+				formatData.BeginIE("dl-InformationPerRL-List", IeDL_InformationPerRL_List_r7.GetValueText(ie.Optionalcomplete.dl_InformationPerRL_List));
+				 IeDL_InformationPerRL_List_r7.FormatIE(ie.Optionalcomplete.dl_InformationPerRL_List, formatData, context);
+				formatData.EndIE();
+				formatData.BeginIE("frequencyInfo", IeFrequencyInfo.GetValueText(ie.Optionalcomplete.frequencyInfo));
+				 IeFrequencyInfo.FormatIE(ie.Optionalcomplete.frequencyInfo, formatData, context);
+				formatData.EndIE();
+				if(ie.Optionalcomplete.Optionalmulti_frequencyInfo != null)
+				{
+					formatData.BeginIE("multi-frequencyInfo", IeMulti_frequencyInfo_LCR_r7.GetValueText(ie.Optionalcomplete.Optionalmulti_frequencyInfo));
+					 IeMulti_frequencyInfo_LCR_r7.FormatIE(ie.Optionalcomplete.Optionalmulti_frequencyInfo, formatData, context);
+					formatData.EndIE();
+				}
+			}
+			if(ie.Optionalpreconfiguration != null)
+			{
+				String str11;
+				str11 = String.Empty;
+				if (ie.Optionalpreconfiguration._choice_4==0)
+				{
+					str11 = "predefinedConfigIdentity";
+				}
+				else if (ie.Optionalpreconfiguration._choice_4==1)
+				{
+					str11 = "defaultConfig";
+				}
+				else
+				{
+					str11 = "ERROR Unknown choice";
+				}
+				formatData.AddField("preConfigMode", str11);
+				if(ie.Optionalpreconfiguration.OptionalpredefinedConfigIdentity != null)
+				{
+					formatData.BeginIE("predefinedConfigIdentity", IePredefinedConfigIdentity.GetValueText(ie.Optionalpreconfiguration.OptionalpredefinedConfigIdentity));
+					 IePredefinedConfigIdentity.FormatIE(ie.Optionalpreconfiguration.OptionalpredefinedConfigIdentity, formatData, context);
+					formatData.EndIE();
+				}
+				if(ie.Optionalpreconfiguration.OptionaldefaultConfig != null)
+				{
+					String str20;
+					str20 = String.Empty;
+					str20 = String.Format("{0}", DefaultConfigModeTable.Lookup(ie.Optionalpreconfiguration.OptionaldefaultConfig.defaultConfigMode));
+					formatData.AddField("defaultConfigMode", str20);
+					formatData.BeginIE("defaultConfigIdentity", IeDefaultConfigIdentity_r6.GetValueText(ie.Optionalpreconfiguration.OptionaldefaultConfig.defaultConfigIdentity));
+					 IeDefaultConfigIdentity_r6.FormatIE(ie.Optionalpreconfiguration.OptionaldefaultConfig.defaultConfigIdentity, formatData, context);
+					formatData.EndIE();
+				}
+				if(ie.Optionalpreconfiguration.Optionalrab_Info != null)
+				{
+					formatData.BeginIE("rab-Info", IeRAB_Info_Post.GetValueText(ie.Optionalpreconfiguration.Optionalrab_Info));
+					 IeRAB_Info_Post.FormatIE(ie.Optionalpreconfiguration.Optionalrab_Info, formatData, context);
+					formatData.EndIE();
+				}
+				String str21;
+				str21 = String.Empty;
+				if (ie.Optionalpreconfiguration._choice_6==0)
+				{
+					str21 = "fdd";
+				}
+				else if (ie.Optionalpreconfiguration._choice_6==1)
+				{
+					str21 = "tdd";
+				}
+				else
+				{
+					str21 = "ERROR Unknown choice";
+				}
+				formatData.AddField("modeSpecificInfo", str21);
+				if(ie.Optionalpreconfiguration.Optionalfdd != null)
+				{
+					formatData.BeginIE("ul-DPCH-Info", IeUL_DPCH_InfoPostFDD.GetValueText(ie.Optionalpreconfiguration.Optionalfdd.ul_DPCH_Info));
+					 IeUL_DPCH_InfoPostFDD.FormatIE(ie.Optionalpreconfiguration.Optionalfdd.ul_DPCH_Info, formatData, context);
+					formatData.EndIE();
+					formatData.BeginIE("dl-CommonInformationPost", IeDL_CommonInformationPost.GetValueText(ie.Optionalpreconfiguration.Optionalfdd.dl_CommonInformationPost));
+					 IeDL_CommonInformationPost.FormatIE(ie.Optionalpreconfiguration.Optionalfdd.dl_CommonInformationPost, formatData, context);
+					formatData.EndIE();
+					formatData.BeginIE("dl-InformationPerRL-List", IeDL_InformationPerRL_ListPostFDD.GetValueText(ie.Optionalpreconfiguration.Optionalfdd.dl_InformationPerRL_List));
+					 IeDL_InformationPerRL_ListPostFDD.FormatIE(ie.Optionalpreconfiguration.Optionalfdd.dl_InformationPerRL_List, formatData, context);
+					formatData.EndIE();
+					formatData.BeginIE("frequencyInfo", IeFrequencyInfoFDD.GetValueText(ie.Optionalpreconfiguration.Optionalfdd.frequencyInfo));
+					 IeFrequencyInfoFDD.FormatIE(ie.Optionalpreconfiguration.Optionalfdd.frequencyInfo, formatData, context);
+					formatData.EndIE();
+				}
+				if(ie.Optionalpreconfiguration.Optionaltdd != null)
+				{
+					String str30;
+					str30 = String.Empty;
+					if (ie.Optionalpreconfiguration.Optionaltdd._choice_8==0)
+					{
+						str30 = "tdd384";
+					}
+					else if (ie.Optionalpreconfiguration.Optionaltdd._choice_8==1)
+					{
+						str30 = "tdd128";
+					}
+					else if (ie.Optionalpreconfiguration.Optionaltdd._choice_8==2)
+					{
+						str30 = "tdd768";
+					}
+					else
+					{
+						str30 = "ERROR Unknown choice";
+					}
+					formatData.AddField("tdd", str30);
+					if(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd384 != null)
+					{
+						formatData.BeginIE("ul-DPCH-Info", IeUL_DPCH_InfoPostTDD.GetValueText(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd384.ul_DPCH_Info));
+						 IeUL_DPCH_InfoPostTDD.FormatIE(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd384.ul_DPCH_Info, formatData, context);
+						formatData.EndIE();
+						formatData.BeginIE("dl-InformationPerRL", IeDL_InformationPerRL_PostTDD.GetValueText(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd384.dl_InformationPerRL));
+						 IeDL_InformationPerRL_PostTDD.FormatIE(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd384.dl_InformationPerRL, formatData, context);
+						formatData.EndIE();
+						formatData.BeginIE("frequencyInfo", IeFrequencyInfoTDD.GetValueText(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd384.frequencyInfo));
+						 IeFrequencyInfoTDD.FormatIE(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd384.frequencyInfo, formatData, context);
+						formatData.EndIE();
+						formatData.BeginIE("primaryCCPCH-TX-Power", IePrimaryCCPCH_TX_Power.GetValueText(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd384.primaryCCPCH_TX_Power));
+						 IePrimaryCCPCH_TX_Power.FormatIE(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd384.primaryCCPCH_TX_Power, formatData, context);
+						formatData.EndIE();
+					}
+					if(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd128 != null)
+					{
+						formatData.BeginIE("ul-DPCH-Info", IeUL_DPCH_Info_r7.GetValueText(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd128.ul_DPCH_Info));
+						 IeUL_DPCH_Info_r7.FormatIE(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd128.ul_DPCH_Info, formatData, context);
+						formatData.EndIE();
+						formatData.BeginIE("dl-InformationPerRL", IeDL_InformationPerRL_PostTDD_LCR_r4.GetValueText(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd128.dl_InformationPerRL));
+						 IeDL_InformationPerRL_PostTDD_LCR_r4.FormatIE(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd128.dl_InformationPerRL, formatData, context);
+						formatData.EndIE();
+						formatData.BeginIE("frequencyInfo", IeFrequencyInfoTDD.GetValueText(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd128.frequencyInfo));
+						 IeFrequencyInfoTDD.FormatIE(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd128.frequencyInfo, formatData, context);
+						formatData.EndIE();
+						formatData.BeginIE("primaryCCPCH-TX-Power", IePrimaryCCPCH_TX_Power.GetValueText(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd128.primaryCCPCH_TX_Power));
+						 IePrimaryCCPCH_TX_Power.FormatIE(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd128.primaryCCPCH_TX_Power, formatData, context);
+						formatData.EndIE();
+						if(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd128.Optionalmulti_frequencyInfo != null)
+						{
+							formatData.BeginIE("multi-frequencyInfo", IeMulti_frequencyInfo_LCR_r7.GetValueText(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd128.Optionalmulti_frequencyInfo));
+							 IeMulti_frequencyInfo_LCR_r7.FormatIE(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd128.Optionalmulti_frequencyInfo, formatData, context);
+							formatData.EndIE();
+						}
+					}
+					if(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd768 != null)
+					{
+						formatData.BeginIE("ul-DPCH-Info", IeUL_DPCH_Info_r7.GetValueText(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd768.ul_DPCH_Info));
+						 IeUL_DPCH_Info_r7.FormatIE(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd768.ul_DPCH_Info, formatData, context);
+						formatData.EndIE();
+						formatData.BeginIE("dl-InformationPerRL", IeDL_InformationPerRL_List_r7.GetValueText(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd768.dl_InformationPerRL));
+						 IeDL_InformationPerRL_List_r7.FormatIE(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd768.dl_InformationPerRL, formatData, context);
+						formatData.EndIE();
+						formatData.BeginIE("frequencyInfo", IeFrequencyInfoTDD.GetValueText(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd768.frequencyInfo));
+						 IeFrequencyInfoTDD.FormatIE(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd768.frequencyInfo, formatData, context);
+						formatData.EndIE();
+						formatData.BeginIE("primaryCCPCH-TX-Power", IePrimaryCCPCH_TX_Power.GetValueText(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd768.primaryCCPCH_TX_Power));
+						 IePrimaryCCPCH_TX_Power.FormatIE(ie.Optionalpreconfiguration.Optionaltdd.Optionaltdd768.primaryCCPCH_TX_Power, formatData, context);
+						formatData.EndIE();
+					}
+				}
+			}
+			formatData.BeginIE("maxAllowedUL-TX-Power", IeMaxAllowedUL_TX_Power.GetValueText(ie.maxAllowedUL_TX_Power));
+			 IeMaxAllowedUL_TX_Power.FormatIE(ie.maxAllowedUL_TX_Power, formatData, context);
+			formatData.EndIE();
+		}
+		public static String GetValueText(this NORRIRA.Decoder.Messages.L3.IeHandoverToUTRANCommand_r7_IEs ie)
+		{
+			return String.Empty;
+		}
+
+		public static String GetName(this NORRIRA.Decoder.Messages.L3.IeHandoverToUTRANCommand_r7_IEs ie)
+		{
+			return "HandoverToUTRANCommand_r7_IEs";
+		}
+	}
+}

@@ -1,0 +1,52 @@
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.L3;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Messages.SharedUtility.AsnUtility;
+using NORRIRA.Decoder.Messages.L3;   
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")] 
+    public static class IeHorizontalAccuracy
+    {
+        /// <summary>Format the content of the IeHorizontalAccuracy, and attaches 
+        /// it to the FormatData</summary>
+        /// <param name="ie">the object to be formated</param>
+        /// <param name="formatData">the formatData that the information should
+        /// be attached to</param>
+        public static void FormatIE(
+            this NORRIRA.Decoder.Messages.L3.IeHorizontalAccuracy ie, 
+            Framework.Text.FormatData formatData, TextDecoderContext context)
+        {
+            string horizontalAccuracy = string.Empty;
+
+            if (ie.HorizontalAccuracy > 0x7F)
+            {
+                horizontalAccuracy = string.Format("Horizontal Accuracy {0}",(ie.HorizontalAccuracy & 0x7F));
+            }
+            else
+            {
+                horizontalAccuracy = "Horizontal Accuracy is not specified";
+            }
+
+            formatData.AddField("HorizontalAccuracy", horizontalAccuracy);
+        }
+
+        /// <summary>Gets the value text of the IeHorizontalAccuracy.</summary>
+        /// <param name="ie">the value to get the value text for</param>
+        /// <returns>The string value that represents the value of the IeHorizontalAccuracy</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeHorizontalAccuracy ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>Gets the name of this IeHorizontalAccuracy.</summary>
+        /// <param name="ie">the value to get the name for</param>
+        /// <returns>The string value that represents the name of the IeHorizontalAccuracy</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeHorizontalAccuracy ie)
+        {
+            return "Horizontal Accuracy";
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.L3.Information;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+	public static class IeIMEI
+	{
+#region Methods - Public
+
+		/// <summary>
+		/// Write the text for this IE.
+		/// </summary>
+		/// <param name="formatData">The <see cref="FormatData"/> where the formatted data is stored.</param>
+		public static void FormatIE (this NORRIRA.Decoder.Messages.L3.IeIMEI ie, FormatData formatData, TextDecoderContext context)
+		{
+			// sequence of
+			string fdata=string.Empty;
+			if (ie._sequence_1 != null) 
+			{
+				formatData.BeginArray("IMEI", 
+				                      String.Format(string.Empty));
+				foreach(NORRIRA.Decoder.Messages.L3.IeIMEI_Digit ie_sequence1 in ie._sequence_1)
+				{
+					fdata=String.Format("{0}", ie_sequence1.IMEI_Digit);
+					formatData.BeginArrayItem(fdata);
+					
+					formatData.EndArrayItem();
+				}
+				formatData.EndArray();
+			}
+		}
+		
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeIMEI ie)
+		{
+			string text = string.Empty;
+			return text;
+			
+		}
+		
+		public static string GetName(this NORRIRA.Decoder.Messages.L3.IeIMEI ie)
+		{
+			return "IMEI";
+		}
+		
+#endregion Methods - Public
+	}
+}

@@ -1,0 +1,55 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+	using System.Text;
+	using System.CodeDom.Compiler;
+
+	using NORRIRA.Decoder.Text;
+	using NORRIRA.Decoder.Framework;
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.Decoder.Messages;
+	using NORRIRA.Decoder.Messages.L3;
+
+	#region IE
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeInitialPriorityDelayList
+	{
+		/// <summary>
+		///  FormatIE
+		/// </summary>
+		public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeInitialPriorityDelayList ie, FormatData formatData, TextDecoderContext context) // InitialPriorityDelayList
+		{
+			string tmpString = string.Empty;
+
+			if (ie._sequence_1 != null)
+			{
+				formatData.BeginArray("InitialPriorityDelayList", string.Empty);
+
+				foreach (NORRIRA.Decoder.Messages.L3.IeNS_IP _item in ie._sequence_1)
+				{
+					tmpString = string.Format("{0}", _item.NS_IP);
+					formatData.BeginArrayItem(tmpString);
+					formatData.EndArrayItem();
+				}
+
+				formatData.EndArray();
+			}
+		}
+
+		/// <summary>
+		///  GetValueText
+		/// </summary>
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeInitialPriorityDelayList ie) // InitialPriorityDelayList
+		{
+			return string.Empty;
+		}
+
+		/// <summary>
+		///  GetName
+		/// </summary>
+		public static string GetName(this NORRIRA.Decoder.Messages.L3.IeInitialPriorityDelayList ie) // InitialPriorityDelayList
+		{
+			return "InitialPriorityDelayList";
+		}
+	}
+	#endregion
+}

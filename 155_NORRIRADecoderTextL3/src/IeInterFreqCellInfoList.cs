@@ -1,0 +1,55 @@
+using System.Collections.Generic;
+
+using System.CodeDom.Compiler;
+
+using NORRIRA.Decoder.Messages;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NeighborSet = System.Collections.Generic.Dictionary<uint?, NORRIRA.DataModel.Neighbor.MobilityNeighborSetData>;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+/// <summary>
+///  This IE includes the information elements received from the SIB11 or SIB11bis 
+///  in BCCH, neighbouring cells for inter frequency measurements and measured results 
+///  requirements.
+/// </summary>
+[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+public static class IeInterFreqCellInfoList
+{
+	public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeInterFreqCellInfoList ie, FormatData formatData, TextDecoderContext context)
+	{
+		if (ie.OptionalremovedInterFreqCellList != null) {
+
+			formatData.BeginIE("removedInterFreqCellList", IeRemovedInterFreqCellList.GetValueText(ie.OptionalremovedInterFreqCellList));
+			ie.OptionalremovedInterFreqCellList.FormatIE(formatData, context);
+			formatData.EndIE();
+		}
+		if (ie.OptionalnewInterFreqCellList != null) {
+
+			formatData.BeginIE("newInterFreqCellList", IeNewInterFreqCellList.GetValueText(ie.OptionalnewInterFreqCellList));
+			ie.OptionalnewInterFreqCellList.FormatIE(formatData, context);
+			formatData.EndIE();
+		}
+		if (ie.OptionalcellsForInterFreqMeasList != null) {
+
+			formatData.BeginIE("cellsForInterFreqMeasList", IeCellsForInterFreqMeasList.GetValueText(ie.OptionalcellsForInterFreqMeasList));
+			ie.OptionalcellsForInterFreqMeasList.FormatIE(formatData, context);
+			formatData.EndIE();
+		}
+	}
+
+
+	public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeInterFreqCellInfoList ie)
+	{
+		return string.Empty;
+	}
+
+	public static string GetName(this NORRIRA.Decoder.Messages.L3.IeInterFreqCellInfoList ie)
+	{
+		return "InterFreqCellInfoList";
+	}
+}
+
+} // NORRIRA.Decoder.Text.L3

@@ -1,0 +1,43 @@
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.Utility;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.L3.Tables;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeInterFreqEventList
+	{
+		public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeInterFreqEventList ie, FormatData formatData, TextDecoderContext context )
+		{
+
+			string primaryCPICH_InfoString = string.Empty;
+
+			if ( ie._sequence_1 != null )
+			{
+				formatData.BeginArray("InterFreqEventList", string.Empty);
+				foreach( var child in ie._sequence_1 )
+				{
+					formatData.BeginArrayItem(primaryCPICH_InfoString);
+					child.FormatIE(formatData, context);
+					formatData.EndArrayItem();
+				}
+				formatData.EndArray();
+			}
+
+		}
+
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeInterFreqEventList ie )
+		{
+			string textString = string.Empty;
+			return textString;
+		}
+
+		public static string GetName(this NORRIRA.Decoder.Messages.L3.IeInterFreqEventList ie )
+		{
+			return "InterFreqEventList";
+		}
+
+  	}
+}

@@ -1,0 +1,34 @@
+namespace NORRIRA.Decoder.Text.L3 {
+	using System.CodeDom.Compiler;
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.Decoder.Messages.L3;
+	
+	
+	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+	public static class IeInterFreqEventList_r11 {
+		
+		public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeInterFreqEventList_r11 ie, FormatData formatData, TextDecoderContext context) {
+			string label = string.Empty;
+			// if ie._sequence_1 != None then
+			if ((ie._sequence_1 != null)) {
+				formatData.BeginArray("InterFreqEventList-r11", string.Empty);
+				foreach(NORRIRA.Decoder.Messages.L3.IeInterFreqEvent_r11 item in ie._sequence_1) {
+					formatData.BeginArrayItem(label);
+					IeInterFreqEvent_r11.FormatIE(item, formatData, context);
+					formatData.EndArrayItem();
+				}
+				formatData.EndArray();
+			}
+		}
+		
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeInterFreqEventList_r11 ie) {
+			// return ''
+			return string.Empty;
+		}
+		
+		public static string GetName(this NORRIRA.Decoder.Messages.L3.IeInterFreqEventList_r11 ie) {
+			// return 'InterFreqEventList_r11'
+			return "InterFreqEventList_r11";
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Framework.Text;
+namespace NORRIRA.Decoder.Text.L3
+{
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeInterRATHandoverInfo_v390ext_IEs
+	{
+	 
+		/// <summary>
+		/// Formats the specified IE onto the formatData.
+		/// </summary>
+		public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeInterRATHandoverInfo_v390ext_IEs ie, FormatData formatData, TextDecoderContext context)
+		{
+			
+			
+			
+			if ( ie.Optionalue_RadioAccessCapability_v380ext != null )
+			{
+				formatData.BeginIE("ue-RadioAccessCapability-v380ext", (System.Object)IeUE_RadioAccessCapability_v380ext.GetValueText(ie.Optionalue_RadioAccessCapability_v380ext));
+				IeUE_RadioAccessCapability_v380ext.FormatIE(ie.Optionalue_RadioAccessCapability_v380ext, formatData, context);
+				formatData.EndIE();
+			}
+			
+			formatData.BeginIE("dl-PhysChCapabilityFDD-v380ext", (System.Object)IeDL_PhysChCapabilityFDD_v380ext.GetValueText(ie.dl_PhysChCapabilityFDD_v380ext));
+			IeDL_PhysChCapabilityFDD_v380ext.FormatIE(ie.dl_PhysChCapabilityFDD_v380ext, formatData, context);
+			formatData.EndIE();
+			
+		
+		}
+
+		/// <summary>
+		/// Returns the string representation of the 
+		/// </summary>
+		/// <returns>The value.</returns>
+		public static string GetValueText( this NORRIRA.Decoder.Messages.L3.IeInterRATHandoverInfo_v390ext_IEs ie )
+		{
+			return string.Empty;
+		}
+
+		/// <summary>
+		/// Returns the name of the 
+		/// </summary>
+		/// <returns>The value.</returns>
+		public static string GetName( this NORRIRA.Decoder.Messages.L3.IeInterRATHandoverInfo_v390ext_IEs ie )
+		{
+			return "InterRATHandoverInfo_v390ext_IEs";
+		}
+		
+		
+	}
+}

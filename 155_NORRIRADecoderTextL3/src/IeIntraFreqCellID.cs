@@ -1,0 +1,34 @@
+#pragma warning disable 1591
+
+namespace NORRIRA.Decoder.Text.L3 {
+    using System;
+    using System.Text;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Text.Utility;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.DataModel.Decoding;
+    using NORRIRA.DataModel.Measurement;
+    using NORRIRA.DataModel.Utility;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class IeIntraFreqCellID {
+        
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeIntraFreqCellID ie, FormatData formatData, TextDecoderContext context) {
+        }
+        
+        public static System.String GetValueText(this NORRIRA.Decoder.Messages.L3.IeIntraFreqCellID ie) {
+            String str = String.Empty;
+            str = String.Format("{0}", ie.IntraFreqCellID);
+            return str;
+        }
+        
+        public static System.String GetName(this NORRIRA.Decoder.Messages.L3.IeIntraFreqCellID ie) {
+            return "IntraFreqCellID";
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,57 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Text.SharedUtility;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+   [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+   public static class IeIntraFreqEventCriteriaListOnSecULFreq
+   {
+      /// <summary>
+      /// Format the IntraFreqEventCriteriaListOnSecULFreq Message (IE)
+      /// </summary>
+      /// <param name="ie"></param>
+      /// <param name="formatData"></param>
+      /// <param name="context"></param>
+      public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeIntraFreqEventCriteriaListOnSecULFreq ie, FormatData formatData, TextDecoderContext context)
+      {
+         formatData.BeginIE( "frequencyInfo", IeFrequencyInfo.GetValueText(ie.frequencyInfo));
+         IeFrequencyInfo.FormatIE(ie.frequencyInfo, formatData, context);
+         formatData.EndIE();
+         string itemText = String.Empty;
+         if (ie._sequence_1 != null)
+         {
+            formatData.BeginArray( "intraFreqEventCriteria", String.Empty);
+            foreach (NORRIRA.Decoder.Messages.L3.IeIntraFreqEventCriteriaOnSecULFreq item in ie._sequence_1)
+            {
+               formatData.BeginArrayItem(itemText);
+               IeIntraFreqEventCriteriaOnSecULFreq.FormatIE(item, formatData, context);
+               formatData.EndArrayItem();
+            }
+            formatData.EndArray();
+         }
+      }
+      
+      /// <summary>
+      /// Returns the IntraFreqEventCriteriaListOnSecULFreq Message value as a single line (IE)
+      /// </summary>
+      /// <param name="ie"></param>
+      public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeIntraFreqEventCriteriaListOnSecULFreq ie)
+      {
+         return String.Empty;
+      }
+      
+      /// <summary>
+      /// Returns the IntraFreqEventCriteriaListOnSecULFreq Message name (IE)
+      /// </summary>
+      /// <param name="ie"></param>
+      public static string GetName(this NORRIRA.Decoder.Messages.L3.IeIntraFreqEventCriteriaListOnSecULFreq ie)
+      {
+         return "IntraFreqEventCriteriaListOnSecULFreq";
+      }
+   }
+}

@@ -1,0 +1,42 @@
+#pragma warning disable 1591
+
+namespace NORRIRA.Decoder.Text.L3 {
+    using System;
+    using System.Text;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Text.Utility;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.DataModel.Decoding;
+    using NORRIRA.DataModel.Measurement;
+    using NORRIRA.DataModel.Utility;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class IeIntraFreqEventCriteriaList_LCR_r4 {
+        
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeIntraFreqEventCriteriaList_LCR_r4 ie, FormatData formatData, TextDecoderContext context) {
+            String str = String.Empty;
+            if (ie._sequence_1 != null) {
+                formatData.BeginArray("IntraFreqEventCriteriaList-LCR-r4", String.Empty);
+                foreach(NORRIRA.Decoder.Messages.L3.IeIntraFreqEventCriteria_LCR_r4 item in ie._sequence_1) {
+                    formatData.BeginArrayItem(str);
+                    IeIntraFreqEventCriteria_LCR_r4.FormatIE(item, formatData, context);
+                    formatData.EndArrayItem();
+                }
+                formatData.EndArray();
+            }
+        }
+        
+        public static String GetValueText(this NORRIRA.Decoder.Messages.L3.IeIntraFreqEventCriteriaList_LCR_r4 ie) {
+            return String.Empty;
+        }
+        
+        public static String GetName(this NORRIRA.Decoder.Messages.L3.IeIntraFreqEventCriteriaList_LCR_r4 ie) {
+            return "IntraFreqEventCriteriaList_LCR_r4";
+        }
+    }
+}
+
+#pragma warning restore 1591

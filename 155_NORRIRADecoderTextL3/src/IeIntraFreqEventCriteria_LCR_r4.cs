@@ -1,0 +1,44 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.L3;
+
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeIntraFreqEventCriteria_LCR_r4
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeIntraFreqEventCriteria_LCR_r4 ie, FormatData formatData, TextDecoderContext context)
+        {
+            formatData.BeginIE("event", IeIntraFreqEvent_LCR_r4.GetValueText(ie.event_));
+            IeIntraFreqEvent_LCR_r4.FormatIE(ie.event_, formatData, context);
+            formatData.EndIE();
+
+            formatData.BeginIE("hysteresis", IeHysteresis.GetValueText(ie.hysteresis));
+            IeHysteresis.FormatIE(ie.hysteresis, formatData, context);
+            formatData.EndIE();
+
+            String timeToTrigger_str = string.Empty;
+            timeToTrigger_str = string.Format("{0}", Tables.TimeToTriggerTable.Lookup(ie.timeToTrigger));
+            formatData.AddField("timeToTrigger", timeToTrigger_str);
+
+            NORRIRA.Decoder.Messages.L3.IeReportingCellStatus _IeReportingCellStatus = ie.OptionalreportingCellStatus;
+            if (_IeReportingCellStatus != null)
+            {
+                formatData.BeginIE("reportingCellStatus", IeReportingCellStatus.GetValueText(_IeReportingCellStatus));
+                IeReportingCellStatus.FormatIE(_IeReportingCellStatus, formatData, context);
+                formatData.EndIE();
+            }
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeIntraFreqEventCriteria_LCR_r4 ie)
+        {
+            return string.Empty;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeIntraFreqEventCriteria_LCR_r4 ie)
+        {
+            return "IntraFreqEventCriteria_LCR_r4";
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System.Windows;
+using System.CodeDom;
+using System.CodeDom.Compiler;
+using System.IO.Ports;
+using System.Text;
+using System.Xml.XPath;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using System.Xml.Serialization.Configuration;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.DataModel;
+
+#pragma warning disable 108
+#pragma warning disable 169
+
+namespace NORRIRA.Decoder.Text.L3 {
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeLayer2ControlField_FormatU {
+		public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeLayer2ControlField_FormatU ie, FormatData formatData, TextDecoderContext context)
+		{
+			if (ie.Optionalfucmd != null) {
+				IeLayer2ControlField_FormatU_CMD.FormatIE(ie.Optionalfucmd, formatData, context);
+			}
+			if (ie.Optionalfursp != null) {
+				IeLayer2ControlField_FormatU_RSP.FormatIE(ie.Optionalfursp, formatData, context);
+			}
+		}
+
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeLayer2ControlField_FormatU ie)
+		{
+			return string.Empty;
+		}
+
+		public static string GetName(this NORRIRA.Decoder.Messages.L3.IeLayer2ControlField_FormatU ie)
+		{
+			return "Layer2ControlField_FormatU";
+		}
+	} // End of IeLayer2ControlField_FormatU
+} // End of namespace

@@ -1,0 +1,36 @@
+using System.CodeDom.Compiler;
+using System.Linq;
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.SharedUtility;
+namespace NORRIRA.Decoder.Text.L3
+{
+    [GeneratedCode("EMPSL","2.0 (C#.NET)")]
+    public static class IeLocationRegistrationAccessClassBarredList
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeLocationRegistrationAccessClassBarredList ie, FormatData formatData, TextDecoderContext context)
+        {
+            string tmpStr = string.Empty;
+            if(ie._sequence_1 != null){
+                formatData.BeginArray("LocationRegistrationAccessClassBarredList", string.Empty);
+                foreach(AccessClassBarred tmpAccessClassBarred in ie._sequence_1)
+                {
+                    tmpStr = string.Format("{0}", Tables.AccessClassBarredTable.Lookup(tmpAccessClassBarred));
+                    formatData.BeginArrayItem(tmpStr);
+                    formatData.EndArrayItem();
+                }
+                formatData.EndArray();
+            }
+        }
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeLocationRegistrationAccessClassBarredList ie)
+        {
+            return string.Empty;
+        }
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeLocationRegistrationAccessClassBarredList ie)
+        {
+            return "LocationRegistrationAccessClassBarredList";
+        }
+    } // class
+} // ns

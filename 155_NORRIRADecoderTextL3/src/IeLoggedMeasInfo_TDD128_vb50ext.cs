@@ -1,0 +1,74 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.CodeDom.Compiler;
+    using System.Runtime.CompilerServices;
+    using System.Text;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using NORRIRA.Decoder.Text.SharedUtility.MAC;
+
+    /// <summary>
+    /// Handling text formatting of the IE.
+    ///
+    /// For background on how text formatting works, see AbstractTextDecoder.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeLoggedMeasInfo_TDD128_vb50ext
+    {
+        /// <summary>
+        /// TEXT formatting of an IE.
+        ///
+        /// Create a hierarchy of FormatData containing the significant data found in the IE.
+        /// </summary>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeLoggedMeasInfo_TDD128_vb50ext ie, FormatData formatData, TextDecoderContext context)
+        {
+            if (ie.OptionalloggedMeasServingCellMeas != null)
+            {
+                formatData.BeginIE("loggedMeasServingCellMeas", ie.OptionalloggedMeasServingCellMeas.GetValueText());
+				ie.OptionalloggedMeasServingCellMeas.FormatIE(formatData, context);
+            	formatData.EndIE();
+            }
+            if (ie.OptionalloggedMeasLocationInfo != null)
+            {
+                formatData.BeginIE("loggedMeasLocationInfo", ie.OptionalloggedMeasLocationInfo.GetValueText());
+				ie.OptionalloggedMeasLocationInfo.FormatIE(formatData, context);
+            	formatData.EndIE();
+            }
+            if (ie.OptionalloggedMeasInterRATNeighbourMeas != null)
+            {
+                formatData.BeginIE("loggedMeasInterRATNeighbourMeas", ie.OptionalloggedMeasInterRATNeighbourMeas.GetValueText());
+				ie.OptionalloggedMeasInterRATNeighbourMeas.FormatIE(formatData, context);
+            	formatData.EndIE();
+            }
+        }
+
+        /// <summary>
+        /// Extract value from the IE, and return a string with formatting specific for this type.
+        ///
+        /// This is used to display the value within the braces of the IE line in the Text Decoder Ouput, meaning
+        /// <pre>IE [value] {
+        /// </pre>
+        /// It is possible that some IE types will not have a useful value to display here, in which case an empty string is
+        /// acceptable.
+        /// </summary>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeLoggedMeasInfo_TDD128_vb50ext ie)
+        {
+			return string.Empty;
+        }
+
+        /// <summary>
+        /// Determine the name to be used for this IE when decoded.
+        ///
+        /// This is used as the first token in the TEXT decoded IE.
+        /// <pre>IE [value] {
+        /// </pre>
+        /// It is possible that some IE types could return an empty string if the IE name is never to be displayed, but this
+        /// should not be common.
+        /// </summary>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeLoggedMeasInfo_TDD128_vb50ext ie)
+        {
+            return "LoggedMeasInfo_TDD128_vb50ext";
+        }
+    }
+}

@@ -1,0 +1,115 @@
+using System;
+using System.Linq;
+using System.Text;
+
+
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.DataModel.Common;
+using NORRIRA.DataModel.MessageData;
+using NORRIRA.Decoder.Text.ASN1;
+using NORRIRA.Decoder.CommonUtility;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.NORRIRASpecialMessages.L3;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+	///<summary>
+	/// Text decoder IE object for IE type LoggedUTRACellInfo.
+	/// Shortened: LoggedUTRACellInfo.
+	/// DecoderMessages3GPP Release code: 4.
+	/// Version: 1.
+	///</summary>
+	
+	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+	public static class IeLoggedUTRACellInfo
+	{
+		///<summary>
+		/// The function that formats the IE message.
+		/// First the method starts an IE container. Then the method calls
+		/// AddField and BeginIE to add IE fields and child IEs
+		/// 	to the container.
+		/// Make sure that all the contained IE fields have corresponding getter methods
+		/// 	in the DataObjectVisitor.
+		/// Finally the method ends the IE container.
+		/// Sample code:
+		/// <code>
+		/// formatData.BeginIE("GSM RSSI");
+		/// string rssiText = getString(".8.*.G_GSMRSSI");
+		/// formatData.AddField("GMRSSI", rssiText);
+		/// formatData.EndIE();
+		/// </code>
+		///All the above code is emitted by the Message Template Generator
+		/// with the default message template files.
+		///</summary>
+		///<param name="ie">
+		/// The IE object to be formatted.
+		///</param>
+		///<param name="formatData">
+		/// Provides methods to get information from the message string and
+		/// buffers to store the formatted output.
+		///</param>
+		public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeLoggedUTRACellInfo ie, FormatData formatData, TextDecoderContext context)
+		{
+			formatData.BeginIE("plmn-Identity", IePLMN_Identity.GetValueText(ie.plmn_Identity));
+			IePLMN_Identity.FormatIE(ie.plmn_Identity, formatData, context);
+			formatData.EndIE();
+			formatData.BeginIE("cellIdentity", IeCellIdentity.GetValueText(ie.cellIdentity));
+			IeCellIdentity.FormatIE(ie.cellIdentity, formatData, context);
+			formatData.EndIE();
+			formatData.BeginIE("uarfcn", IeUARFCN.GetValueText(ie.uarfcn));
+			IeUARFCN.FormatIE(ie.uarfcn, formatData, context);
+			formatData.EndIE();
+		
+			if (ie.OptionalcellParametersID != null)
+			{
+				formatData.BeginIE("cellParametersID", IeCellParametersID.GetValueText(ie.OptionalcellParametersID));
+				IeCellParametersID.FormatIE(ie.OptionalcellParametersID, formatData, context);
+				formatData.EndIE();
+			}
+		
+			if (ie.OptionalprimaryScramblingCode != null)
+			{
+				formatData.BeginIE("primaryScramblingCode", IePrimaryScramblingCode.GetValueText(ie.OptionalprimaryScramblingCode));
+				IePrimaryScramblingCode.FormatIE(ie.OptionalprimaryScramblingCode, formatData, context);
+				formatData.EndIE();
+			}
+			//Sequence 1
+			
+		}
+		
+		///<summary>
+		/// The function that adds the String value associated with the
+		/// IE to the formatData object.
+		///</summary>
+		///<param name="ie">
+		/// The IE object to be formatted.
+		///</param>
+		///<returns>>
+		/// The String value associated with the IE message.
+		///</returns>
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeLoggedUTRACellInfo ie)
+		{
+			return "";
+			
+		}
+		
+		///<summary>
+		/// The function that adds the short name and value associated with the
+		/// IE to the formatData object.
+		///</summary>
+		///<param name="ie">
+		/// The IE object to be formatted.
+		///</param>
+		///<returns>>
+		/// The abbreviation name of the IE.
+		///</returns>
+		public static string GetName(this NORRIRA.Decoder.Messages.L3.IeLoggedUTRACellInfo ie)
+		{
+			return "LoggedUTRACellInfo";
+		}
+	}
+}

@@ -1,0 +1,34 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.CodeDom.Compiler;
+    using System.Text;
+    
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+	
+    using NORRIRA.Decoder.Framework.Common;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Common.Data;
+    using NORRIRA.Decoder.Text.L3.Tables;
+
+    
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeMAC_d_FlowIdentity
+    {
+        public static void FormatIE(this global::NORRIRA.Decoder.Messages.L3.IeMAC_d_FlowIdentity ie, FormatData formatData, TextDecoderContext context)
+        {
+        }
+
+        public static string GetValueText(this global::NORRIRA.Decoder.Messages.L3.IeMAC_d_FlowIdentity ie)
+        {
+            string _value_0_ = string.Empty;
+            _value_0_ = string.Format("{0}", ie.MAC_d_FlowIdentity);
+            return _value_0_;
+        }
+
+        public static string GetName(this global::NORRIRA.Decoder.Messages.L3.IeMAC_d_FlowIdentity ie)
+        {
+            return "MAC_d_FlowIdentity";
+        }
+    }
+}

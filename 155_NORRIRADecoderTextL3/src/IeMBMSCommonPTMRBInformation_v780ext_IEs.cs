@@ -1,0 +1,42 @@
+namespace NORRIRA.Decoder.Text.L3 {
+    using System.Text;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.L3;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class IeMBMSCommonPTMRBInformation_v780ext_IEs {
+        
+        /// <summary>
+        /// Format an IE into text.
+        /// </summary>
+        /// <param name="ie">The IE information.</param>
+        /// <param name="formatData">The IE formatting data.</param>
+        /// <param name="context">The decoding context of the IE to be formatted.</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeMBMSCommonPTMRBInformation_v780ext_IEs ie, FormatData formatData, TextDecoderContext context) {
+            if ((ie.Optionalmbsfn_TDDInformation_LCR != null)) {
+                formatData.BeginIE("mbsfn-TDDInformation-LCR", IeMBSFN_TDDInformation_LCR.GetValueText(ie.Optionalmbsfn_TDDInformation_LCR));
+                IeMBSFN_TDDInformation_LCR.FormatIE(ie.Optionalmbsfn_TDDInformation_LCR, formatData, context);
+                formatData.EndIE();
+            }
+        }
+        
+        /// <summary>
+        /// Get the IE value in text format.
+        /// </summary>
+        /// <param name="ie">The IE information.</param>
+        /// <returns>The value in text format.</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeMBMSCommonPTMRBInformation_v780ext_IEs ie) {
+            return string.Empty;
+        }
+        
+        /// <summary>
+        /// Return IE name.
+        /// </summary>
+        /// <param name="ie">The IE information.</param>
+        /// <returns>The name of the IE</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeMBMSCommonPTMRBInformation_v780ext_IEs ie) {
+            return "MBMSCommonPTMRBInformation_v780ext_IEs";
+        }
+    }
+}

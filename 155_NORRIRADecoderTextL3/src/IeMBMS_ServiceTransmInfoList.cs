@@ -1,0 +1,64 @@
+#pragma warning disable 0108, 1591, 0169, 3021, 0114
+namespace NORRIRA.Decoder.Text.L3
+{
+	using NORRIRA.Decoder.Text;
+	using NORRIRA.Decoder.Text.Extensions;
+	using NORRIRA.Decoder.Text.L3.Extensions;
+	using NORRIRA.Decoder.Framework;
+	using NORRIRA.Decoder.Framework.Collections;
+	using NORRIRA.Decoder.Framework.CompilerServices;
+	using NORRIRA.Decoder.Framework.Extensions;
+	using NORRIRA.Decoder.Framework.Extensions.Smart;
+	using NORRIRA.Decoder.Framework.Logging;
+	using NORRIRA.Decoder.Framework.Ontology;
+	using NORRIRA.Decoder.Framework.Sequencing;
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.Decoder.Framework.Tracing;
+	using NORRIRA.Decoder.Messages.L3;
+	using NORRIRA.Decoder.Messages.L3.Extensions;
+	using FormatData = NORRIRA.Decoder.Framework.Text.FormatData;
+	
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+	public static class IeMBMS_ServiceTransmInfoList
+	{
+        #region IeMBMS_ServiceTransmInfoList
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeMBMS_ServiceTransmInfoList ie, FormatData formatData, TextDecoderContext context)
+        {
+            // SEQUENCE OF
+            string name = string.Empty;
+            
+            if (ie._sequence_1 != null)
+            {
+                formatData.BeginArray("MBMS-ServiceTransmInfoList", string.Empty);
+                foreach (NORRIRA.Decoder.Messages.L3.IeMBMS_ServiceTransmInfo t in ie._sequence_1)
+                {
+                    formatData.BeginArrayItem(name);
+            
+                    t.FormatIE(formatData, context);
+                    formatData.EndArrayItem();
+                }
+                formatData.EndArray();
+            }
+        }
+
+        /// <summary>
+        /// Gets the value text for IeMBMS_ServiceTransmInfoList
+        /// </summary>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeMBMS_ServiceTransmInfoList ie)
+        {
+            // From ASN.1
+            string result = string.Empty;
+
+            return result;
+        }
+
+        /// <summary>
+        /// Gets the name for IeMBMS_ServiceTransmInfoList
+        /// </summary>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeMBMS_ServiceTransmInfoList ie)
+        {
+            return "MBMS_ServiceTransmInfoList";
+        }
+        #endregion
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Text;
+
+using NORRIRA.Decoder.Framework.Diagnostics;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.Utilities;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.L3;
+using NORRIRA.Decoder.Text.L3.Tables;
+using System.CodeDom.Compiler;
+
+
+namespace NORRIRA.Decoder.Text.L3{
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeMBSFN_TDDInformation
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeMBSFN_TDDInformation ie, FormatData formatData, TextDecoderContext context)
+        {
+            String iName = String.Empty;
+            if (ie._sequence_1 != null)
+            {
+                formatData.BeginArray("MBSFN-TDDInformation", String.Empty);
+                
+                foreach (NORRIRA.Decoder.Messages.L3.IeMBSFN_TDDTimeSlotInfo val in ie._sequence_1)
+                {
+                    formatData.BeginArrayItem(iName);
+                    IeMBSFN_TDDTimeSlotInfo.FormatIE(val,formatData, context);
+                    formatData.EndArrayItem();
+                }
+                formatData.EndArray();
+            }
+        }
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeMBSFN_TDDInformation ie)
+        {
+            return string.Empty;
+        }
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeMBSFN_TDDInformation ie)
+        {
+            return "MBSFN_TDDInformation";
+        }
+    }
+}

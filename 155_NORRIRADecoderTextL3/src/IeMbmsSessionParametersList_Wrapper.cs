@@ -1,0 +1,29 @@
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.L3.Tables;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.Decoder.Framework.Text;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.L3 {
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeMbmsSessionParametersList_Wrapper {
+        /// <summary>
+        /// Formats the contents of <c>this</c> as text, using the the text decoder context specified.
+        /// </summary>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeMbmsSessionParametersList_Wrapper ie, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context) 
+        {
+formatData.AddField("Length", ie.Length);
+formatData.BeginIE(IeMbmsSessionParametersList.GetName(ie.valuePart), (object)IeMbmsSessionParametersList.GetValueText(ie.valuePart));
+IeMbmsSessionParametersList.FormatIE(ie.valuePart, formatData, context);
+formatData.EndIE();
+        }
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeMbmsSessionParametersList_Wrapper ie)
+        {
+            return string.Empty;
+        }
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeMbmsSessionParametersList_Wrapper ie)
+        {
+            return "MbmsSessionParametersList_Wrapper";
+        }
+    }
+}

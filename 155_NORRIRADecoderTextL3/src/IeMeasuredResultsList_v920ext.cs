@@ -1,0 +1,49 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.Files;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class IeMeasuredResultsList_v920ext
+    {
+        #region FormatIE
+
+        public static void FormatIE( this NORRIRA.Decoder.Messages.L3.IeMeasuredResultsList_v920ext ie, FormatData formatData, TextDecoderContext context )
+        {
+    string index = String.Empty;
+            if ( ie._sequence_1 != null )
+            {
+                formatData.BeginArray("MeasuredResultsList-v920ext", String.Empty);
+
+                foreach ( NORRIRA.Decoder.Messages.L3.IeMeasuredResults_v920ext _sequence_1 in ie._sequence_1 )
+                {
+                    formatData.BeginArrayItem(index);
+                    IeMeasuredResults_v920ext.FormatIE(_sequence_1, formatData, context);
+            formatData.EndArrayItem();
+                }
+
+                formatData.EndArray();
+            }
+        }
+        #endregion
+
+        public static string GetValueText( this NORRIRA.Decoder.Messages.L3.IeMeasuredResultsList_v920ext ie )
+        {
+            string ieText = String.Empty;
+
+            return ieText;
+        }
+
+        public static string GetName( this NORRIRA.Decoder.Messages.L3.IeMeasuredResultsList_v920ext ie )
+        {
+            string ieName = "MeasuredResultsList_v920ext";
+
+            return ieName;
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Messages;
+using NORRIRA.Decoder.Messages;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.SharedUtility;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// Structural component of MeasurementCapability_vb70ext at PDU Message 
+	/// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeMeasurementCapability_vb70ext
+    {
+        /// <summary>
+        /// Formats an IE in a human readable text form suitable for information 
+        /// presentation to an operator.
+        /// </summary>
+        /// <param name="formatData">Outputstream to receive formatted data</param>
+        /// <param name="context">The decoding context</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeMeasurementCapability_vb70ext ie, FormatData formatData, TextDecoderContext context)
+        {
+            if(ie.OptionalwidebandRSRQFDDMeasurements != null)
+            {
+
+                formatData.BeginIE("widebandRSRQFDDMeasurements: true", NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.GetValueText(ie.OptionalwidebandRSRQFDDMeasurements));
+                NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.FormatIE(ie.OptionalwidebandRSRQFDDMeasurements, formatData, context);
+                formatData.EndIE();
+     
+            }
+
+            if(ie.OptionalwidebandRSRQTDDMeasurements != null)
+            {
+
+                formatData.BeginIE("widebandRSRQTDDMeasurements: true", NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.GetValueText(ie.OptionalwidebandRSRQTDDMeasurements));
+                NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.FormatIE(ie.OptionalwidebandRSRQTDDMeasurements, formatData, context);
+                formatData.EndIE();
+     
+            }
+        }
+
+		/// <summary>
+		/// Presents the effective value of an IE on a user presentable string form.
+		/// </summary>
+		/// <param name="ie">The subject IE</param>
+		/// <returns>A string</returns>
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeMeasurementCapability_vb70ext ie)
+		{
+			return string.Empty;
+		}
+
+		/// <summary>
+		/// The IE identity
+		/// </summary>
+		/// <param name="ie">The subject IE</param>
+		/// <returns>The IE:s name</returns>
+		public static string GetName(this NORRIRA.Decoder.Messages.L3.IeMeasurementCapability_vb70ext ie)
+		{
+			return "MeasurementCapability_vb70ext";
+		}
+    }
+}

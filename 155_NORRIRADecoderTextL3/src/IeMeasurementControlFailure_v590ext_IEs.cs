@@ -1,0 +1,35 @@
+#pragma warning disable
+/////////////////////////////////////////////////////////////////////////////
+//  Generated Code - Regular code regeneration will destroy any changes
+using System;
+using System.Text;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeMeasurementControlFailure_v590ext_IEs
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeMeasurementControlFailure_v590ext_IEs ie, FormatData formatData, TextDecoderContext context)
+        {
+            formatData.BeginIE("rrc-TransactionIdentifier-MSP-v590ext", IeRRC_TransactionIdentifier.GetValueText(ie.rrc_TransactionIdentifier_MSP_v590ext));
+            ie.rrc_TransactionIdentifier_MSP_v590ext.FormatIE(formatData, context);
+            formatData.EndIE();
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeMeasurementControlFailure_v590ext_IEs ie)
+        {
+            return String.Empty;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeMeasurementControlFailure_v590ext_IEs ie)
+        {
+            return "MeasurementControlFailure_v590ext_IEs";
+        }
+    }
+}
+#pragma warning restore

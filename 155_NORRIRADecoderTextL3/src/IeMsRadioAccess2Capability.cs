@@ -1,0 +1,27 @@
+using System.Text;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.L3;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeMsRadioAccess2Capability
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeMsRadioAccess2Capability ie, FormatData formatData, TextDecoderContext context)
+        {
+            IeMsRaCapabilityValuePartStruct.FormatIE(ie.contents, formatData, context);
+        }
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeMsRadioAccess2Capability ie)
+        {
+            return string.Empty;
+        }
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeMsRadioAccess2Capability ie)
+        {
+            return "MS Radio Access 2 Capability";
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System.CodeDom.Compiler;
+using System.Text;
+
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// This is a text format decoder of the ASN.1 Information Element(typeReference) 'MultiModeRAT_Capability_v680ext' defined in '3GPP TS 25.331'.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeMultiModeRAT_Capability_v680ext
+    {
+        /// <summary>
+        /// Format the decoded ASN.1 Information Element data into a text format.
+        /// </summary>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeMultiModeRAT_Capability_v680ext ie, FormatData formatData, TextDecoderContext context)
+        {
+			if (ie.OptionalsupportOfHandoverToGAN != null)
+			{
+				formatData.BeginIE("supportOfHandoverToGAN: doesSupportHandoverToGAN", NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.GetValueText(ie.OptionalsupportOfHandoverToGAN));
+				NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.FormatIE(ie.OptionalsupportOfHandoverToGAN, formatData, context);
+				formatData.EndIE();
+			}
+
+		}
+
+        /// <summary>
+        /// Get the value text of the ASN.1 Information Element data into a text format.
+        /// </summary>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeMultiModeRAT_Capability_v680ext ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Get the item name of the ASN.1 Information Element data.
+        /// </summary>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeMultiModeRAT_Capability_v680ext ie)
+        {
+            return "MultiModeRAT_Capability_v680ext";
+        }
+
+    }
+}

@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.Messages.L3;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.Decoder.Text.Messages.L3.Shared;
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// A helper class that provides the ability to perform operations on a IeNewInterFreqCellSI_List_HCS_RSCP'
+    /// decoded message in preparation for calling the core msg.cs code
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]    
+    public static class IeNewInterFreqCellSI_List_HCS_RSCP
+    {
+        /// <summary>
+        /// Method to format the IE _NewInterFreqCellSI_List_HCS_RSCP HL3 message into the output lw1
+        /// </summary>
+        /// <param name="ie">The IE to format</param>
+        /// <param name="formatData">The formatter for Messaging</param>
+        /// <param name="context">The context for decoding</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeNewInterFreqCellSI_List_HCS_RSCP ie, FormatData formatData, TextDecoderContext context)
+        {
+            string tempString_1 = String.Empty;
+            if (ie._sequence_1 != null)
+            {
+                formatData.BeginArray("NewInterFreqCellSI-List-HCS-RSCP", tempString_1);
+                foreach (var list in ie._sequence_1)
+                {
+                    formatData.BeginArrayItem(tempString_1);
+                    IeNewInterFreqCellSI_HCS_RSCP.FormatIE(list, formatData, context);
+                    formatData.EndArrayItem();
+                }
+
+                formatData.EndArray();
+            }
+        }
+
+        
+        /// <summary>
+        /// Method to return the formatted text representation of _NewInterFreqCellSI_List_HCS_RSCP value
+        /// </summary>
+        /// <param name="ie">The IE to get the text value from</param>
+        /// <returns>A string representation of the value</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeNewInterFreqCellSI_List_HCS_RSCP ie)
+        {
+            return string.Empty;
+        }
+        
+        /// <summary>
+        /// Method to return the IE name of the _NewInterFreqCellSI_List_HCS_RSCP
+        /// </summary>
+        /// <param name="ie">The IE to get the name from</param>
+        /// <returns>A string of the IE Name</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeNewInterFreqCellSI_List_HCS_RSCP ie)
+        {
+            return "NewInterFreqCellSI_List_HCS_RSCP";
+        }
+    }
+}

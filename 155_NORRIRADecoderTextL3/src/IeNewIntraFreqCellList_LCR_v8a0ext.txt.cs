@@ -1,0 +1,40 @@
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeNewIntraFreqCellList_LCR_v8a0ext
+	{
+		/// <summary>
+		/// Outputs the fields and values of IeNewIntraFreqCellList_LCR_v8a0ext to the specified field collection.
+		/// </summary>
+		public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeNewIntraFreqCellList_LCR_v8a0ext ie, FormatData formatData, TextDecoderContext context)
+		{
+			string val = string.Empty;
+			if (ie._sequence_1 != null)
+			{
+				formatData.BeginArray("NewIntraFreqCellList-LCR-v8a0ext", string.Empty);
+				foreach (var _fif_e in ie._sequence_1)
+				{
+					formatData.BeginArrayItem(val);
+					_fif_e.FormatIE(formatData:formatData, context:context);
+					formatData.EndArrayItem();
+				}
+
+				formatData.EndArray();
+			}
+		}
+
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeNewIntraFreqCellList_LCR_v8a0ext ie)
+		{
+			return string.Empty; 
+		}
+
+		public static string GetName(this NORRIRA.Decoder.Messages.L3.IeNewIntraFreqCellList_LCR_v8a0ext ie)
+		{
+			return "NewIntraFreqCellList_LCR_v8a0ext";
+		}
+	}
+}

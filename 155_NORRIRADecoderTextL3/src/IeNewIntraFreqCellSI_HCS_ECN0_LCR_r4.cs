@@ -1,0 +1,33 @@
+namespace NORRIRA.Decoder.Text.L3 {
+	using System.CodeDom.Compiler;
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.Decoder.Messages.L3;
+	
+	
+	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+	public static class IeNewIntraFreqCellSI_HCS_ECN0_LCR_r4 {
+		
+		public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeNewIntraFreqCellSI_HCS_ECN0_LCR_r4 ie, FormatData formatData, TextDecoderContext context) {
+			// if ie.OptionalintraFreqCellID != None then
+			if ((ie.OptionalintraFreqCellID != null)) {
+				formatData.BeginIE("intraFreqCellID", IeIntraFreqCellID.GetValueText(ie.OptionalintraFreqCellID));
+				IeIntraFreqCellID.FormatIE(ie.OptionalintraFreqCellID, formatData, context);
+				formatData.EndIE();
+			}
+			// add_ie(formatData, 'cellInfo', IeCellInfoSI_HCS_ECN0_LCR_r4.GetValueText(ie.cellInfo))
+			formatData.BeginIE("cellInfo", IeCellInfoSI_HCS_ECN0_LCR_r4.GetValueText(ie.cellInfo));
+			IeCellInfoSI_HCS_ECN0_LCR_r4.FormatIE(ie.cellInfo, formatData, context);
+			formatData.EndIE();
+		}
+		
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeNewIntraFreqCellSI_HCS_ECN0_LCR_r4 ie) {
+			// return ''
+			return string.Empty;
+		}
+		
+		public static string GetName(this NORRIRA.Decoder.Messages.L3.IeNewIntraFreqCellSI_HCS_ECN0_LCR_r4 ie) {
+			// return 'NewIntraFreqCellSI_HCS_ECN0_LCR_r4'
+			return "NewIntraFreqCellSI_HCS_ECN0_LCR_r4";
+		}
+	}
+}

@@ -1,0 +1,43 @@
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.L3;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Messages.SharedUtility.AsnUtility;
+using NORRIRA.Decoder.Messages.L3;   
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")] 
+    public static class IeNotificationToMSUser
+    {
+        /// <summary>Format the content of the IeNotificationToMSUser, and attaches 
+        /// it to the FormatData</summary>
+        /// <param name="ie">the object to be formated</param>
+        /// <param name="formatData">the formatData that the information should
+        /// be attached to</param>
+        public static void FormatIE(
+            this NORRIRA.Decoder.Messages.L3.IeNotificationToMSUser ie, 
+            Framework.Text.FormatData formatData, TextDecoderContext context)
+        {
+
+
+            formatData.AddField("Notification", string.Format("({0}) {1}", ie.Notification, Tables.NotificationTableTable.Lookup(ie.Notification)));
+        }
+
+        /// <summary>Gets the value text of the IeNotificationToMSUser.</summary>
+        /// <param name="ie">the value to get the value text for</param>
+        /// <returns>The string value that represents the value of the IeNotificationToMSUser</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeNotificationToMSUser ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>Gets the name of this IeNotificationToMSUser.</summary>
+        /// <param name="ie">the value to get the name for</param>
+        /// <returns>The string value that represents the name of the IeNotificationToMSUser</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeNotificationToMSUser ie)
+        {
+            return "Notification To MS User";
+        }
+    }
+}

@@ -1,0 +1,62 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+	using System.Text;
+
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.Decoder.Messages.L3;
+
+	// Begin generated code
+
+	/// <summary>
+	/// IE description formatting.
+	/// </summary>
+	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IePccchDescriptionListsStruct
+	{
+		/// <summary>
+		/// Formats the IE.
+		/// </summary>
+		/// <param name="ie">The IE.</param>
+		/// <param name="formatData">The formatting data.</param>
+		/// <param name="context">The decoder context.</param>
+		public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IePccchDescriptionListsStruct ie, FormatData formatData, TextDecoderContext context)
+		{
+			string strName = string.Empty;
+			if (ie.PccchDescriptionLists != null)
+			{
+				formatData.BeginArray("PCCCH Description", string.Empty);
+				foreach (NORRIRA.Decoder.Messages.L3.IePccchDescriptionStruct content in ie.PccchDescriptionLists)
+				{
+					formatData.BeginArrayItem(strName);
+					formatData.BeginIE(NORRIRA.Decoder.Text.L3.IePccchDescriptionStruct.GetName(content), NORRIRA.Decoder.Text.L3.IePccchDescriptionStruct.GetValueText(content));
+					content.FormatIE(formatData, context);
+					formatData.EndIE();
+					formatData.EndArrayItem();
+				}
+				formatData.EndArray();
+			}
+		}
+		
+		/// <summary>
+		/// Gets the description text.
+		/// </summary>
+		/// <param name="ie">The IE.</param>
+		/// <returns>The description text.</returns>
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IePccchDescriptionListsStruct ie)
+		{
+			return string.Empty;
+		}
+		
+		/// <summary>
+		/// Gets the IE name.
+		/// </summary>
+		/// <param name="ie">The IE.</param>
+		/// <returns>The IE name.</returns>
+		public static string GetName(this NORRIRA.Decoder.Messages.L3.IePccchDescriptionListsStruct ie)
+		{
+			return "PCCCH Description Lists";
+		}
+	}
+
+	// End generated code
+}

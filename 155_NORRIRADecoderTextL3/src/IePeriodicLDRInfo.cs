@@ -1,0 +1,43 @@
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.L3;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Messages.SharedUtility.AsnUtility;
+using NORRIRA.Decoder.Messages.L3;   
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")] 
+    public static class IePeriodicLDRInfo
+    {
+        /// <summary>Format the content of the IePeriodicLDRInfo, and attaches 
+        /// it to the FormatData</summary>
+        /// <param name="ie">the object to be formated</param>
+        /// <param name="formatData">the formatData that the information should
+        /// be attached to</param>
+        public static void FormatIE(
+            this NORRIRA.Decoder.Messages.L3.IePeriodicLDRInfo ie, 
+            Framework.Text.FormatData formatData, TextDecoderContext context)
+        {
+
+            formatData.AddField("reportingAmount", ie.reportingAmount);
+            formatData.AddField("reportingInterval", ie.reportingInterval);
+        }
+
+        /// <summary>Gets the value text of the IePeriodicLDRInfo.</summary>
+        /// <param name="ie">the value to get the value text for</param>
+        /// <returns>The string value that represents the value of the IePeriodicLDRInfo</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IePeriodicLDRInfo ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>Gets the name of this IePeriodicLDRInfo.</summary>
+        /// <param name="ie">the value to get the name for</param>
+        /// <returns>The string value that represents the name of the IePeriodicLDRInfo</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IePeriodicLDRInfo ie)
+        {
+            return "Periodic LDR Info";
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Text;
+
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Text.L3.Tables;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class IePhysicalChannelReconfiguration_v590ext_IEs
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IePhysicalChannelReconfiguration_v590ext_IEs ie, FormatData formatData, TextDecoderContext context)
+        {
+			if (ie.Optionaldl_TPC_PowerOffsetPerRL_List != null)
+			{
+				formatData.BeginIE("dl-TPC-PowerOffsetPerRL-List", ie.Optionaldl_TPC_PowerOffsetPerRL_List.GetValueText());
+				ie.Optionaldl_TPC_PowerOffsetPerRL_List.FormatIE(formatData, context);
+				formatData.EndIE();
+			}
+		}
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IePhysicalChannelReconfiguration_v590ext_IEs ie)
+        {
+            StringBuilder sb = new StringBuilder();
+            return sb.ToString();
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IePhysicalChannelReconfiguration_v590ext_IEs ie)
+        {
+            return @"PhysicalChannelReconfiguration_v590ext_IEs";
+        }
+	}
+}

@@ -1,0 +1,28 @@
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.L3.Tables;
+
+namespace NORRIRA.Decoder.Text.L3 {
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IePhysicalChannelReconfiguration_v7f0ext_IEs {
+		public static void FormatIE(
+				this NORRIRA.Decoder.Messages.L3.IePhysicalChannelReconfiguration_v7f0ext_IEs ie,
+				FormatData formatData,
+				TextDecoderContext context) {
+			if (ie.OptionalmimoParameters != null) {
+				formatData.BeginIE("mimoParameters", IeMIMO_Parameters_v7f0ext.GetValueText(ie.OptionalmimoParameters));
+				IeMIMO_Parameters_v7f0ext.FormatIE(ie.OptionalmimoParameters, formatData, context);
+				formatData.EndIE();
+			}
+
+		}
+
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IePhysicalChannelReconfiguration_v7f0ext_IEs ie) {
+			 return string.Empty;
+		}
+		public static string GetName(this NORRIRA.Decoder.Messages.L3.IePhysicalChannelReconfiguration_v7f0ext_IEs ie) {
+			return "PhysicalChannelReconfiguration_v7f0ext_IEs";
+		}
+	}
+}

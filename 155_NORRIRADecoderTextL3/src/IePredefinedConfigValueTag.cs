@@ -1,0 +1,26 @@
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IePredefinedConfigValueTag
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IePredefinedConfigValueTag ie, FormatData formatData, TextDecoderContext context)
+        {
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IePredefinedConfigValueTag ie)
+        {
+            string text = string.Empty;
+            text = string.Format("{0}", ie.PredefinedConfigValueTag);
+            return text;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IePredefinedConfigValueTag ie)
+        {
+            return "PredefinedConfigValueTag";
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System.Text;
+using nt=NORRIRA.Decoder.Text.SharedUtility;
+
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.Decoder.Text.SharedUtility;
+
+namespace NORRIRA.Decoder.Text.L3 {
+	[global::System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IePsCause {
+		public static void FormatIE(this global::NORRIRA.Decoder.Messages.L3.IePsCause ie, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context) {
+		}
+
+		/// <summary>
+		/// Always empty, so a parent header shows only the name.
+		/// </summary>
+		public static string GetValueText(this global::NORRIRA.Decoder.Messages.L3.IePsCause ie) {
+			return string.Empty;
+		}
+
+		/// <summary>
+		/// Label is the bare type name without spaces.
+		/// </summary>
+		public static string GetName(this global::NORRIRA.Decoder.Messages.L3.IePsCause ie) {
+			return "PsCause";
+		}
+	}
+}

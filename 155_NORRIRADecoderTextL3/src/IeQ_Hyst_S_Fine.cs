@@ -1,0 +1,38 @@
+using System;
+using NORRIRA.Decoder.Framework.Wcdma.L3;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.L3.Tables;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeQ_Hyst_S_Fine
+    {
+        //- choice field - //////////////////////////////////////////////////////
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeQ_Hyst_S_Fine ie,
+            FormatData formatData, TextDecoderContext context)
+        {
+        }
+        //------------------------------------------------------------------------
+
+        //- choice field value text - ///////////////////////////////////////////
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeQ_Hyst_S_Fine ie)
+        {
+            var strValue = String.Empty;
+            strValue = string.Format("{0}", ie.Q_Hyst_S_Fine);
+            return strValue;
+        }
+        //------------------------------------------------------------------------
+
+        //- Choice Enuerator naming -/////////////////////////////////////////////
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeQ_Hyst_S_Fine ie)
+        {
+            return "Q_Hyst_S_Fine";
+        }
+    }
+
+    //------------------------------------------------------------------------
+}

@@ -1,0 +1,36 @@
+using NORRIRA.Decoder.Framework.Text;
+using System;
+using System.Text;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeRAT_FDD_InfoList
+    {
+        public static void FormatIE(this global::NORRIRA.Decoder.Messages.L3.IeRAT_FDD_InfoList ie, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            String outputField = String.Empty;
+    		if (ie._sequence_1 != null)
+    		{
+    			formatData.BeginArray("RAT-FDD-InfoList", String.Empty);
+    			foreach (var element in ie._sequence_1)
+    			{
+    				formatData.BeginArrayItem(outputField);
+    				IeRAT_FDD_Info.FormatIE(element, formatData, context);
+    				formatData.EndArrayItem();
+    			}
+    			formatData.EndArray();
+    		}
+        }
+
+        public static string GetValueText(this global::NORRIRA.Decoder.Messages.L3.IeRAT_FDD_InfoList ie)
+        {
+            return String.Empty;
+        }
+
+        public static string GetName(this global::NORRIRA.Decoder.Messages.L3.IeRAT_FDD_InfoList ie)
+        {
+            return "RAT_FDD_InfoList";
+        }
+    }
+}

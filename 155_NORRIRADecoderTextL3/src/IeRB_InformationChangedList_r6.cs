@@ -1,0 +1,43 @@
+using System.CodeDom.Compiler;
+
+using NORRIRA.Decoder;
+using NORRIRA.Decoder.Text;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.SharedUtility;
+
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeRB_InformationChangedList_r6
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeRB_InformationChangedList_r6 ie, FormatData formatData, TextDecoderContext context)
+        {
+            string tmpStr = string.Empty;
+
+            if (ie._sequence_1 != null)
+            {
+                formatData.BeginArray("RB-InformationChangedList-r6", string.Empty);
+                foreach (var item in ie._sequence_1)
+                {
+                    formatData.BeginArrayItem(tmpStr);
+                    IeRB_InformationChanged_r6.FormatIE(item, formatData, context);
+                    formatData.EndArrayItem();
+                }
+                formatData.EndArray();
+            }
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeRB_InformationChangedList_r6 ie)
+        {
+            return string.Empty;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeRB_InformationChangedList_r6 ie)
+        {
+            return "RB_InformationChangedList_r6";
+        }
+    }
+}

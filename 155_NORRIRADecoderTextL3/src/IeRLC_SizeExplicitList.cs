@@ -1,0 +1,50 @@
+#pragma warning disable 719, 168, 1591, 1573, 162
+
+using System.CodeDom.Compiler;
+using System.Text;
+using User = NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Text.L3.Tables;
+using System.Windows.Forms;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository.L3;
+using NORRIRA.IdentityRepository.LTE;
+
+
+namespace NORRIRA.Decoder.Text.L3 
+{
+using User = NORRIRA.Decoder.Framework;
+
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+public static class IeRLC_SizeExplicitList
+{
+    public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeRLC_SizeExplicitList ie, User.Text.FormatData formatData, User.Text.TextDecoderContext context)
+    {
+        string text = string.Empty;
+        if (ie._sequence_1 != null)
+        {
+            formatData.BeginArray("RLC-SizeExplicitList", string.Empty);
+            foreach (NORRIRA.Decoder.Messages.L3.IeRLC_SizeInfo cPart in ie._sequence_1)
+            {
+                formatData.BeginArrayItem(text);
+                IeRLC_SizeInfo.FormatIE(cPart, formatData, context);
+                formatData.EndArrayItem();
+            }
+            formatData.EndArray();
+        }
+    }
+
+    public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeRLC_SizeExplicitList ie)
+    {
+         string text = string.Empty;
+
+         return text;
+    }
+
+    public static string GetName(this NORRIRA.Decoder.Messages.L3.IeRLC_SizeExplicitList ie)
+    {
+         return "RLC_SizeExplicitList";
+    }
+} // class IeRLC_SizeExplicitList
+} // namespace NORRIRA.Decoder.Text.L3

@@ -1,0 +1,35 @@
+using System.Net.NetworkInformation;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Text.L3.Tables;
+
+#pragma warning disable 1591
+
+namespace NORRIRA.Decoder.Text.L3
+{
+	[System.CodeDom.Compiler.GeneratedCode( "EMPSL", "2.0 (C#.NET)" )]
+	public static class IeRRCConnectionRequest_vb50ext_IEs
+	{
+		public static void FormatIE( this NORRIRA.Decoder.Messages.L3.IeRRCConnectionRequest_vb50ext_IEs ie, FormatData formatData, TextDecoderContext context )
+		{
+			if ( ie.OptionalmeasuredResultsOnRACHEUTRAFreq != null ) {
+				formatData.BeginIE( "measuredResultsOnRACHEUTRAFreq", IeMeasuredResultsOnRACH_EUTRAFreq.GetValueText( ie.OptionalmeasuredResultsOnRACHEUTRAFreq ) );
+				IeMeasuredResultsOnRACH_EUTRAFreq.FormatIE( ie.OptionalmeasuredResultsOnRACHEUTRAFreq, formatData, context );
+				formatData.EndIE();
+			}
+		}
+		public static string GetValueText( this NORRIRA.Decoder.Messages.L3.IeRRCConnectionRequest_vb50ext_IEs ie )
+		{
+			return string.Empty;
+		}
+		public static string GetName( this NORRIRA.Decoder.Messages.L3.IeRRCConnectionRequest_vb50ext_IEs ie )
+		{
+			return "RRCConnectionRequest_vb50ext_IEs";
+		}
+	}
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,33 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.Text;
+
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Text.L3.Tables;
+
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeRadioBearerReconfiguration_v7d0ext_IEs
+    {
+        public static void FormatIE(this Messages.L3.IeRadioBearerReconfiguration_v7d0ext_IEs ie, FormatData formatData, TextDecoderContext context)
+        {
+            #pragma warning disable 162
+            if (ie.Optionalul_EDCH_Information != null)
+            {
+                formatData.BeginIE("ul-EDCH-Information", ie.Optionalul_EDCH_Information.GetValueText());
+                ie.Optionalul_EDCH_Information.FormatIE(formatData, context);
+                formatData.EndIE();
+            }
+            #pragma warning restore 162
+        }
+
+        public static string GetValueText(this Messages.L3.IeRadioBearerReconfiguration_v7d0ext_IEs ie)
+        {
+            return string.Empty;
+        }
+
+        public static string GetName(this Messages.L3.IeRadioBearerReconfiguration_v7d0ext_IEs ie)
+        {
+            return "RadioBearerReconfiguration_v7d0ext_IEs";
+        }
+    }
+}

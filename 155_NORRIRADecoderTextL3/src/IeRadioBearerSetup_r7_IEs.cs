@@ -1,0 +1,284 @@
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Text.L3;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.Decoder.Messages.Shared;
+using NORRIRA.DataModel;
+using System.Collections.Generic;
+using NORRIRA.Decoder.Text.L3.IeLayout;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeRadioBearerSetup_r7_IEs
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeRadioBearerSetup_r7_IEs ie, FormatData formatData, TextDecoderContext context)
+        {
+            if(ie.OptionalintegrityProtectionModeInfo != null)
+            {
+                formatData.BeginIE("integrityProtectionModeInfo", IeIntegrityProtectionModeInfo_r7.GetValueText(ie.OptionalintegrityProtectionModeInfo));
+                IeIntegrityProtectionModeInfo_r7.FormatIE(ie.OptionalintegrityProtectionModeInfo, formatData, context);
+                formatData.EndIE();
+            }
+            if(ie.OptionalcipheringModeInfo != null)
+            {
+                formatData.BeginIE("cipheringModeInfo", IeCipheringModeInfo_r7.GetValueText(ie.OptionalcipheringModeInfo));
+                IeCipheringModeInfo_r7.FormatIE(ie.OptionalcipheringModeInfo, formatData, context);
+                formatData.EndIE();
+            }
+            if(ie.OptionalactivationTime != null)
+            {
+                formatData.BeginIE("activationTime", IeActivationTime.GetValueText(ie.OptionalactivationTime));
+                IeActivationTime.FormatIE(ie.OptionalactivationTime, formatData, context);
+                formatData.EndIE();
+            }
+            if(ie.Optionalnew_U_RNTI != null)
+            {
+                formatData.BeginIE("new-U-RNTI", IeU_RNTI.GetValueText(ie.Optionalnew_U_RNTI));
+                IeU_RNTI.FormatIE(ie.Optionalnew_U_RNTI, formatData, context);
+                formatData.EndIE();
+            }
+            if(ie.Optionalnew_C_RNTI != null)
+            {
+                formatData.BeginIE("new-C-RNTI", IeC_RNTI.GetValueText(ie.Optionalnew_C_RNTI));
+                IeC_RNTI.FormatIE(ie.Optionalnew_C_RNTI, formatData, context);
+                formatData.EndIE();
+            }
+            if(ie.Optionalnew_DSCH_RNTI != null)
+            {
+                formatData.BeginIE("new-DSCH-RNTI", IeDSCH_RNTI.GetValueText(ie.Optionalnew_DSCH_RNTI));
+                IeDSCH_RNTI.FormatIE(ie.Optionalnew_DSCH_RNTI, formatData, context);
+                formatData.EndIE();
+            }
+            if(ie.Optionalnew_H_RNTI != null)
+            {
+                formatData.BeginIE("new-H-RNTI", IeH_RNTI.GetValueText(ie.Optionalnew_H_RNTI));
+                IeH_RNTI.FormatIE(ie.Optionalnew_H_RNTI, formatData, context);
+                formatData.EndIE();
+            }
+            if(ie.OptionalnewPrimary_E_RNTI != null)
+            {
+                formatData.BeginIE("newPrimary-E-RNTI", IeE_RNTI.GetValueText(ie.OptionalnewPrimary_E_RNTI));
+                IeE_RNTI.FormatIE(ie.OptionalnewPrimary_E_RNTI, formatData, context);
+                formatData.EndIE();
+            }
+            if(ie.OptionalnewSecondary_E_RNTI != null)
+            {
+                formatData.BeginIE("newSecondary-E-RNTI", IeE_RNTI.GetValueText(ie.OptionalnewSecondary_E_RNTI));
+                IeE_RNTI.FormatIE(ie.OptionalnewSecondary_E_RNTI, formatData, context);
+                formatData.EndIE();
+            }
+            string rrc_StateIndicator = string.Empty;
+            rrc_StateIndicator = string.Format("{0}", RRC_StateIndicatorTable.Lookup(ie.rrc_StateIndicator));
+            formatData.AddField("rrc-StateIndicator", rrc_StateIndicator);
+            if(ie.Optionalutran_DRX_CycleLengthCoeff != null)
+            {
+                formatData.BeginIE("utran-DRX-CycleLengthCoeff", IeUTRAN_DRX_CycleLengthCoefficient_r7.GetValueText(ie.Optionalutran_DRX_CycleLengthCoeff));
+                IeUTRAN_DRX_CycleLengthCoefficient_r7.FormatIE(ie.Optionalutran_DRX_CycleLengthCoeff, formatData, context);
+                formatData.EndIE();
+            }
+            if(ie.Optionalura_Identity != null)
+            {
+                formatData.BeginIE("ura-Identity", IeURA_Identity.GetValueText(ie.Optionalura_Identity));
+                IeURA_Identity.FormatIE(ie.Optionalura_Identity, formatData, context);
+                formatData.EndIE();
+            }
+            string supportForChangeOfUE_Capability = string.Empty;
+            if(ie.OptionalsupportForChangeOfUE_Capability.HasValue == true)
+            {
+                supportForChangeOfUE_Capability = string.Empty;
+                if(ie.OptionalsupportForChangeOfUE_Capability == 0)
+                    supportForChangeOfUE_Capability = "False";
+                else supportForChangeOfUE_Capability = "True";
+                formatData.AddField("supportForChangeOfUE-Capability", supportForChangeOfUE_Capability);
+            }
+            if(ie.Optionalcn_InformationInfo != null)
+            {
+                formatData.BeginIE("cn-InformationInfo", IeCN_InformationInfo_r6.GetValueText(ie.Optionalcn_InformationInfo));
+                IeCN_InformationInfo_r6.FormatIE(ie.Optionalcn_InformationInfo, formatData, context);
+                formatData.EndIE();
+            }
+
+            string specificationMode = string.Empty;
+            if(ie._choice_2 == 0)
+                specificationMode = "complete";
+            else if(ie._choice_2 == 1)
+                specificationMode = "dummy";
+            else
+                specificationMode = "ERROR Unknown choice";
+            formatData.AddField("specificationMode", specificationMode);
+            if(ie.Optionalcomplete != null)
+            {
+                if(ie.Optionalcomplete.Optionalsrb_InformationSetupList != null)
+                {
+                    formatData.BeginIE("srb-InformationSetupList", IeSRB_InformationSetupList_r7.GetValueText(ie.Optionalcomplete.Optionalsrb_InformationSetupList));
+                    IeSRB_InformationSetupList_r7.FormatIE(ie.Optionalcomplete.Optionalsrb_InformationSetupList, formatData, context);
+                    formatData.EndIE();
+                }
+                if(ie.Optionalcomplete.Optionalrab_InformationSetupList != null)
+                {
+                    formatData.BeginIE("rab-InformationSetupList", IeRAB_InformationSetupList_r7.GetValueText(ie.Optionalcomplete.Optionalrab_InformationSetupList));
+                    IeRAB_InformationSetupList_r7.FormatIE(ie.Optionalcomplete.Optionalrab_InformationSetupList, formatData, context);
+                    formatData.EndIE();
+                }
+                if(ie.Optionalcomplete.Optionalrab_InformationReconfigList != null)
+                {
+                    formatData.BeginIE("rab-InformationReconfigList", IeRAB_InformationReconfigList.GetValueText(ie.Optionalcomplete.Optionalrab_InformationReconfigList));
+                    IeRAB_InformationReconfigList.FormatIE(ie.Optionalcomplete.Optionalrab_InformationReconfigList, formatData, context);
+                    formatData.EndIE();
+                }
+                if(ie.Optionalcomplete.Optionalrb_InformationReconfigList != null)
+                {
+                    formatData.BeginIE("rb-InformationReconfigList", IeRB_InformationReconfigList_r7.GetValueText(ie.Optionalcomplete.Optionalrb_InformationReconfigList));
+                    IeRB_InformationReconfigList_r7.FormatIE(ie.Optionalcomplete.Optionalrb_InformationReconfigList, formatData, context);
+                    formatData.EndIE();
+                }
+                if(ie.Optionalcomplete.Optionalrb_InformationAffectedList != null)
+                {
+                    formatData.BeginIE("rb-InformationAffectedList", IeRB_InformationAffectedList_r7.GetValueText(ie.Optionalcomplete.Optionalrb_InformationAffectedList));
+                    IeRB_InformationAffectedList_r7.FormatIE(ie.Optionalcomplete.Optionalrb_InformationAffectedList, formatData, context);
+                    formatData.EndIE();
+                }
+                if(ie.Optionalcomplete.Optionaldl_CounterSynchronisationInfo != null)
+                {
+                    formatData.BeginIE("dl-CounterSynchronisationInfo", IeDL_CounterSynchronisationInfo_r5.GetValueText(ie.Optionalcomplete.Optionaldl_CounterSynchronisationInfo));
+                    IeDL_CounterSynchronisationInfo_r5.FormatIE(ie.Optionalcomplete.Optionaldl_CounterSynchronisationInfo, formatData, context);
+                    formatData.EndIE();
+                }
+                string pdcp_ROHC_TargetMode = string.Empty;
+                if(ie.Optionalcomplete.Optionalpdcp_ROHC_TargetMode.HasValue == true)
+                {
+                    pdcp_ROHC_TargetMode = string.Empty;
+                    pdcp_ROHC_TargetMode = string.Format("{0}", PDCP_ROHC_TargetModeTable.Lookup(ie.Optionalcomplete.Optionalpdcp_ROHC_TargetMode.Value));
+                    formatData.AddField("pdcp-ROHC-TargetMode", pdcp_ROHC_TargetMode);
+                }
+                if(ie.Optionalcomplete.Optionalul_CommonTransChInfo != null)
+                {
+                    formatData.BeginIE("ul-CommonTransChInfo", IeUL_CommonTransChInfo_r4.GetValueText(ie.Optionalcomplete.Optionalul_CommonTransChInfo));
+                    IeUL_CommonTransChInfo_r4.FormatIE(ie.Optionalcomplete.Optionalul_CommonTransChInfo, formatData, context);
+                    formatData.EndIE();
+                }
+                if(ie.Optionalcomplete.Optionalul_deletedTransChInfoList != null)
+                {
+                    formatData.BeginIE("ul-deletedTransChInfoList", IeUL_DeletedTransChInfoList_r6.GetValueText(ie.Optionalcomplete.Optionalul_deletedTransChInfoList));
+                    IeUL_DeletedTransChInfoList_r6.FormatIE(ie.Optionalcomplete.Optionalul_deletedTransChInfoList, formatData, context);
+                    formatData.EndIE();
+                }
+                if(ie.Optionalcomplete.Optionalul_AddReconfTransChInfoList != null)
+                {
+                    formatData.BeginIE("ul-AddReconfTransChInfoList", IeUL_AddReconfTransChInfoList_r7.GetValueText(ie.Optionalcomplete.Optionalul_AddReconfTransChInfoList));
+                    IeUL_AddReconfTransChInfoList_r7.FormatIE(ie.Optionalcomplete.Optionalul_AddReconfTransChInfoList, formatData, context);
+                    formatData.EndIE();
+                }
+                if(ie.Optionalcomplete.Optionaldl_CommonTransChInfo != null)
+                {
+                    formatData.BeginIE("dl-CommonTransChInfo", IeDL_CommonTransChInfo_r4.GetValueText(ie.Optionalcomplete.Optionaldl_CommonTransChInfo));
+                    IeDL_CommonTransChInfo_r4.FormatIE(ie.Optionalcomplete.Optionaldl_CommonTransChInfo, formatData, context);
+                    formatData.EndIE();
+                }
+                if(ie.Optionalcomplete.Optionaldl_DeletedTransChInfoList != null)
+                {
+                    formatData.BeginIE("dl-DeletedTransChInfoList", IeDL_DeletedTransChInfoList_r7.GetValueText(ie.Optionalcomplete.Optionaldl_DeletedTransChInfoList));
+                    IeDL_DeletedTransChInfoList_r7.FormatIE(ie.Optionalcomplete.Optionaldl_DeletedTransChInfoList, formatData, context);
+                    formatData.EndIE();
+                }
+                if(ie.Optionalcomplete.Optionaldl_AddReconfTransChInfoList != null)
+                {
+                    formatData.BeginIE("dl-AddReconfTransChInfoList", IeDL_AddReconfTransChInfoList_r7.GetValueText(ie.Optionalcomplete.Optionaldl_AddReconfTransChInfoList));
+                    IeDL_AddReconfTransChInfoList_r7.FormatIE(ie.Optionalcomplete.Optionaldl_AddReconfTransChInfoList, formatData, context);
+                    formatData.EndIE();
+                }
+            }
+            if(ie.OptionalfrequencyInfo != null)
+            {
+                formatData.BeginIE("frequencyInfo", IeFrequencyInfo.GetValueText(ie.OptionalfrequencyInfo));
+                IeFrequencyInfo.FormatIE(ie.OptionalfrequencyInfo, formatData, context);
+                formatData.EndIE();
+            }
+            if(ie.Optionalmulti_frequencyInfo != null)
+            {
+                formatData.BeginIE("multi-frequencyInfo", IeMulti_frequencyInfo_LCR_r7.GetValueText(ie.Optionalmulti_frequencyInfo));
+                IeMulti_frequencyInfo_LCR_r7.FormatIE(ie.Optionalmulti_frequencyInfo, formatData, context);
+                formatData.EndIE();
+            }
+            if(ie.Optionaldtx_drx_TimingInfo != null)
+            {
+                formatData.BeginIE("dtx-drx-TimingInfo", IeDTX_DRX_TimingInfo_r7.GetValueText(ie.Optionaldtx_drx_TimingInfo));
+                IeDTX_DRX_TimingInfo_r7.FormatIE(ie.Optionaldtx_drx_TimingInfo, formatData, context);
+                formatData.EndIE();
+            }
+            if(ie.Optionaldtx_drx_Info != null)
+            {
+                formatData.BeginIE("dtx-drx-Info", IeDTX_DRX_Info_r7.GetValueText(ie.Optionaldtx_drx_Info));
+                IeDTX_DRX_Info_r7.FormatIE(ie.Optionaldtx_drx_Info, formatData, context);
+                formatData.EndIE();
+            }
+            if(ie.Optionalhs_scch_LessInfo != null)
+            {
+                formatData.BeginIE("hs-scch-LessInfo", IeHS_SCCH_LessInfo_r7.GetValueText(ie.Optionalhs_scch_LessInfo));
+                IeHS_SCCH_LessInfo_r7.FormatIE(ie.Optionalhs_scch_LessInfo, formatData, context);
+                formatData.EndIE();
+            }
+            if(ie.OptionalmimoParameters != null)
+            {
+                formatData.BeginIE("mimoParameters", IeMIMO_Parameters_r7.GetValueText(ie.OptionalmimoParameters));
+                IeMIMO_Parameters_r7.FormatIE(ie.OptionalmimoParameters, formatData, context);
+                formatData.EndIE();
+            }
+            if(ie.OptionalmaxAllowedUL_TX_Power != null)
+            {
+                formatData.BeginIE("maxAllowedUL-TX-Power", IeMaxAllowedUL_TX_Power.GetValueText(ie.OptionalmaxAllowedUL_TX_Power));
+                IeMaxAllowedUL_TX_Power.FormatIE(ie.OptionalmaxAllowedUL_TX_Power, formatData, context);
+                formatData.EndIE();
+            }
+            if(ie.Optionalul_DPCH_Info != null)
+            {
+                formatData.BeginIE("ul-DPCH-Info", IeUL_DPCH_Info_r7.GetValueText(ie.Optionalul_DPCH_Info));
+                IeUL_DPCH_Info_r7.FormatIE(ie.Optionalul_DPCH_Info, formatData, context);
+                formatData.EndIE();
+            }
+            if(ie.Optionalul_EDCH_Information != null)
+            {
+                formatData.BeginIE("ul-EDCH-Information", IeUL_EDCH_Information_r7.GetValueText(ie.Optionalul_EDCH_Information));
+                IeUL_EDCH_Information_r7.FormatIE(ie.Optionalul_EDCH_Information, formatData, context);
+                formatData.EndIE();
+            }
+            if(ie.Optionaldl_HSPDSCH_Information != null)
+            {
+                formatData.BeginIE("dl-HSPDSCH-Information", IeDL_HSPDSCH_Information_r7.GetValueText(ie.Optionaldl_HSPDSCH_Information));
+                IeDL_HSPDSCH_Information_r7.FormatIE(ie.Optionaldl_HSPDSCH_Information, formatData, context);
+                formatData.EndIE();
+            }
+            if(ie.Optionaldl_CommonInformation != null)
+            {
+                formatData.BeginIE("dl-CommonInformation", IeDL_CommonInformation_r7.GetValueText(ie.Optionaldl_CommonInformation));
+                IeDL_CommonInformation_r7.FormatIE(ie.Optionaldl_CommonInformation, formatData, context);
+                formatData.EndIE();
+            }
+            if(ie.Optionaldl_InformationPerRL_List != null)
+            {
+                formatData.BeginIE("dl-InformationPerRL-List", IeDL_InformationPerRL_List_r7.GetValueText(ie.Optionaldl_InformationPerRL_List));
+                IeDL_InformationPerRL_List_r7.FormatIE(ie.Optionaldl_InformationPerRL_List, formatData, context);
+                formatData.EndIE();
+            }
+            string mbms_PL_ServiceRestrictInfo = string.Empty;
+            if(ie.Optionalmbms_PL_ServiceRestrictInfo.HasValue == true)
+            {
+                mbms_PL_ServiceRestrictInfo = string.Empty;
+                mbms_PL_ServiceRestrictInfo = string.Format("{0}", MBMS_PL_ServiceRestrictInfo_r6Table.Lookup(ie.Optionalmbms_PL_ServiceRestrictInfo.Value));
+                formatData.AddField("mbms-PL-ServiceRestrictInfo", mbms_PL_ServiceRestrictInfo);
+            }
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeRadioBearerSetup_r7_IEs ie)
+        {
+            return string.Empty;
+        }
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeRadioBearerSetup_r7_IEs ie)
+        {
+            return "RadioBearerSetup_r7_IEs";
+        }
+    }
+}

@@ -1,0 +1,50 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.CodeDom.Compiler;
+
+    /// <summary>
+    /// 3GPP TS 25.331, IeRadioBearerSetup_v7f0ext_IEs
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeRadioBearerSetup_v7f0ext_IEs
+    {
+        /// <summary>
+        /// Individually Format the InformationElement
+        /// </summary>
+        /// <param name="ie">Information Element</param>
+        /// <param name="formatData">Format Data</param>
+        /// <param name="context">Decoding Context</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeRadioBearerSetup_v7f0ext_IEs ie, Framework.Text.FormatData formatData, Framework.Text.TextDecoderContext context)
+        {
+            // Generating code for optional element of sequence
+            // This particular Element Choice is: mimoParameters
+
+            if( ie.OptionalmimoParameters != null)
+            {
+            formatData.BeginIE("mimoParameters", IeMIMO_Parameters_v7f0ext.GetValueText(ie.OptionalmimoParameters));
+            IeMIMO_Parameters_v7f0ext.FormatIE(ie.OptionalmimoParameters, formatData, context);
+            formatData.EndIE();
+            }   // IfInitializedCheck
+        } // FormatIE
+
+        /// <summary>
+        /// Individually Retrieve the Value Text for the InformationElement
+        /// </summary>
+        /// <param name="ie">Information Element</param>
+        /// <returns>Decoded Text</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeRadioBearerSetup_v7f0ext_IEs ie)
+        {
+            return string.Empty;
+        } // GetValueText
+
+        /// <summary>
+        /// Retrieve the name of this InformationElement
+        /// </summary>
+        /// <param name="ie">Information Element</param>
+        /// <returns>The Expected Name</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeRadioBearerSetup_v7f0ext_IEs ie)
+        {
+            return "RadioBearerSetup_v7f0ext_IEs";
+        } // GetName
+    } // IeRadioBearerSetup_v7f0ext_IEs
+}

@@ -1,0 +1,37 @@
+using System.Text;
+using System.CodeDom.Compiler;
+
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+public static class IeRadioBearerSetup_v9c0ext_IEs
+{
+
+    public static void FormatIE(this  NORRIRA.Decoder.Messages.L3.IeRadioBearerSetup_v9c0ext_IEs ie, FormatData formatData, TextDecoderContext context)
+    { 
+        if (ie.Optionaldl_AddReconfTransChInfoList != null)
+        {
+            formatData.BeginIE("dl-AddReconfTransChInfoList", IeDL_AddReconfTransChInfoList_TDD128_v9c0ext.GetValueText(ie.Optionaldl_AddReconfTransChInfoList));
+      
+            IeDL_AddReconfTransChInfoList_TDD128_v9c0ext.FormatIE(ie.Optionaldl_AddReconfTransChInfoList, formatData, context);
+            formatData.EndIE();
+        }
+    }
+
+        public static string GetValueText(this  NORRIRA.Decoder.Messages.L3.IeRadioBearerSetup_v9c0ext_IEs ie)
+        {
+            string valueText = string.Empty;
+            return valueText;
+        }
+    
+    public static string GetName(this NORRIRA.Decoder.Messages.L3.IeRadioBearerSetup_v9c0ext_IEs ie)
+    {
+        return "RadioBearerSetup_v9c0ext_IEs";
+    }
+}
+} // NORRIRA.Decoder.Text.L3

@@ -1,0 +1,30 @@
+namespace NORRIRA.Decoder.Text.L3 {
+using System.CodeDom.Compiler;
+using System.Text;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using METext = NORRIRA.Decoder.Text.SharedUtility.METextUtility;
+
+[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+public static class IeRefLocation
+{
+    public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeRefLocation ie, FormatData formatData,
+            TextDecoderContext context)
+    {
+        formatData.BeginIE("threeDLocation", IeExt_GeographicalInformation.GetValueText(ie.threeDLocation));
+        IeExt_GeographicalInformation.FormatIE(ie.threeDLocation, formatData, context);
+        formatData.EndIE();
+    }
+
+    public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeRefLocation ie)
+    {
+        return string.Empty;
+    }
+
+    public static string GetName(this NORRIRA.Decoder.Messages.L3.IeRefLocation ie)
+    {
+        return "RefLocation";
+    }
+}
+}

@@ -1,0 +1,40 @@
+using System.CodeDom.Compiler;
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+
+    public static class IeSRB_InformationSetupList_r5
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeSRB_InformationSetupList_r5 ie, FormatData formatData, TextDecoderContext context)
+        {
+            string indexLabel = string.Empty;
+            if (ie._sequence_1 != null)
+            {
+                formatData.BeginArray("SRB-InformationSetupList-r5", string.Empty);
+                foreach (NORRIRA.Decoder.Messages.L3.IeSRB_InformationSetup_r5 item in ie._sequence_1)
+                {
+                    formatData.BeginArrayItem(indexLabel);
+                    IeSRB_InformationSetup_r5.FormatIE(item, formatData, context);
+                    formatData.EndArrayItem();
+                }
+                formatData.EndArray();
+            }
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeSRB_InformationSetupList_r5 ie)
+        {
+            return string.Empty;
+        }
+        
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeSRB_InformationSetupList_r5 ie)
+        {
+            return "SRB_InformationSetupList_r5";
+        }
+    }
+}

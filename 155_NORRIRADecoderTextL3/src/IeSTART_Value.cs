@@ -1,0 +1,49 @@
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.Decoder.Framework.Text;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// Text formatting extension for the NORRIRA.Decoder.Messages.L3.IeSTART_Value class.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeSTART_Value
+    {
+        /// <summary>
+        /// Format an instance of the IeSTART_Value class.
+        /// </summary>
+        /// <param name="ie">Reference to the original IeSTART_Value object.</param>
+        /// <param name="formatData">Reference to text format data object.</param>
+        /// <param name="context">Reference to the text decoder context.</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeSTART_Value ie, FormatData formatData, TextDecoderContext context)
+        {
+        }
+
+        /// <summary>
+        /// Get text description of the value contained in an instance of the IeSTART_Value class.
+        /// </summary>
+        /// <param name="ie">Reference to the original IeSTART_Value object.</param>
+        /// <returns>Text description of the IE value.</returns>
+        /// <remarks>
+        /// This method is used during construction of the one line message summary.
+        /// </remarks>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeSTART_Value ie)
+        {
+			string valueText = string.Empty;
+			valueText = string.Format("{0} ({0:X5} hex)", ie.START_Value);
+			return valueText;
+        }
+
+        /// <summary>
+        /// Get name of the IE.
+        /// </summary>
+        /// <param name="ie">Reference to the original IeSTART_Value object.</param>
+        /// <returns>Text name of the IE.</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeSTART_Value ie)
+        {
+            return "START_Value";
+        }
+    }
+}

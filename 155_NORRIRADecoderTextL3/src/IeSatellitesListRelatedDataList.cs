@@ -1,0 +1,37 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.Text;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.L3;
+
+[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeSatellitesListRelatedDataList
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeSatellitesListRelatedDataList ie, FormatData formatData, TextDecoderContext context)
+        {
+            string s0 = string.Empty;
+    
+            if (ie._sequence_1 != null)
+            {
+                formatData.BeginArray("SatellitesListRelatedDataList", "");
+                foreach(NORRIRA.Decoder.Messages.L3.IeSatellitesListRelatedData i0 in ie._sequence_1)
+                {
+                    formatData.BeginArrayItem(s0);
+                    IeSatellitesListRelatedData.FormatIE(i0, formatData, context);
+                    formatData.EndArrayItem();
+                }
+                formatData.EndArray();
+            }
+        }
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeSatellitesListRelatedDataList ie)
+        {
+            return string.Empty;
+        }
+    
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeSatellitesListRelatedDataList ie)
+        {
+            return "SatellitesListRelatedDataList";
+        }
+    }
+}

@@ -1,0 +1,44 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.CodeDom.Compiler;
+
+    using NORRIRA.Decoder;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Text;
+    using NORRIRA.Decoder.Messages;
+    using NORRIRA.Decoder.Text;
+
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Text.L3.Tables;
+	using NORRIRA.Decoder.Text.SharedUtility.Tables;
+
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeSignallingConnectionRelease_r3_IEs
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeSignallingConnectionRelease_r3_IEs ie, FormatData formatData, TextDecoderContext context)
+        {
+            formatData.BeginIE("rrc-TransactionIdentifier", IeRRC_TransactionIdentifier.GetValueText(ie.rrc_TransactionIdentifier));
+            IeRRC_TransactionIdentifier.FormatIE(ie.rrc_TransactionIdentifier, formatData, context);
+            formatData.EndIE();
+
+            {
+            string cn_DomainIdentityName = string.Empty;
+            cn_DomainIdentityName = string.Format("{0}", NORRIRA.Decoder.Text.L3.Tables.CN_DomainIdentityTable.Lookup(ie.cn_DomainIdentity));
+            formatData.AddField("cn-DomainIdentity", cn_DomainIdentityName);
+            }
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeSignallingConnectionRelease_r3_IEs ie)
+
+        {
+            return string.Empty;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeSignallingConnectionRelease_r3_IEs ie)
+        {
+            return "SignallingConnectionRelease_r3_IEs";
+        }
+    }
+}

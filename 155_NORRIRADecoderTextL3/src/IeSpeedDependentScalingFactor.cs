@@ -1,0 +1,33 @@
+using System;
+using System.Text;
+
+using NORRIRA.Decoder.Framework.Diagnostics;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.Utilities;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.L3;
+using NORRIRA.Decoder.Text.L3.Tables;
+using System.CodeDom.Compiler;
+
+
+namespace NORRIRA.Decoder.Text.L3{
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeSpeedDependentScalingFactor
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeSpeedDependentScalingFactor ie, FormatData formatData, TextDecoderContext context)
+        {
+        }
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeSpeedDependentScalingFactor ie)
+        {
+            String iName = String.Empty;
+            iName = String.Format(@"{0}", ie.SpeedDependentScalingFactor);
+            return iName;
+        }
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeSpeedDependentScalingFactor ie)
+        {
+            return "SpeedDependentScalingFactor";
+        }
+    }
+}

@@ -1,0 +1,131 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+	using NORRIRA.Decoder.Framework.Text;
+	using System;
+	using System.CodeDom.Compiler;
+
+	using NORRIRA.Decoder.Messages.L3;
+	using NORRIRA.Decoder.Framework;
+	
+	using NORRIRA.Decoder.Text.SharedUtility;
+	
+	/// <summary>	
+	/// Generated code. 
+	/// </summary>
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeSysInfoType11
+	{
+        /// <summary> 
+        /// Formats an SysInfoType11 object. 
+        /// 
+        /// System information blocks are the basic means to organize and distinguish the system information.
+        /// 9.1 Contents of a system information block SIB type 11
+        /// A message that can be scheduled on either the BCCH mapped to FACH or DCCH or (dynamic
+        /// BCCH), 
+        /// which it itself can not schedule.  It is either broadcasted on the cell or sent
+        /// dedicated to a specified UE.      
+        /// 
+        /// Type of SIB				11
+		/// Reference to table	9.2.1.68
+        /// </summary>
+        /// <param name="ie">The ie to decode.</param>
+        /// <param name="formatData">The data to format the result with.</param>
+        /// <param name="context">The handler context.</param>
+		public static void FormatIE( this NORRIRA.Decoder.Messages.L3.IeSysInfoType11 ie, FormatData formatData, TextDecoderContext context )
+		{
+			string sib12indicator = string.Empty; 
+			if (ie.sib12indicator == 0)
+			{
+				sib12indicator = "False";
+			}
+			else
+			{
+				sib12indicator = "True";
+			}
+			formatData.AddField("sib12indicator", sib12indicator);
+			if (ie.Optionalfach_MeasurementOccasionInfo != null)
+			{
+				formatData.BeginIE("fach-MeasurementOccasionInfo", IeFACH_MeasurementOccasionInfo.GetValueText(ie.Optionalfach_MeasurementOccasionInfo));
+				IeFACH_MeasurementOccasionInfo.FormatIE(ie.Optionalfach_MeasurementOccasionInfo, formatData, context);
+				formatData.EndIE();
+			}
+			formatData.BeginIE("measurementControlSysInfo", IeMeasurementControlSysInfo.GetValueText(ie.measurementControlSysInfo));
+			IeMeasurementControlSysInfo.FormatIE(ie.measurementControlSysInfo, formatData, context);
+			formatData.EndIE();
+			if (ie.Optionalv4b0NonCriticalExtensions != null)
+			{
+				if (ie.Optionalv4b0NonCriticalExtensions.OptionalsysInfoType11_v4b0ext != null)
+				{
+					formatData.BeginIE("sysInfoType11-v4b0ext", IeSysInfoType11_v4b0ext_IEs.GetValueText(ie.Optionalv4b0NonCriticalExtensions.OptionalsysInfoType11_v4b0ext));
+					IeSysInfoType11_v4b0ext_IEs.FormatIE(ie.Optionalv4b0NonCriticalExtensions.OptionalsysInfoType11_v4b0ext, formatData, context);
+					formatData.EndIE();
+				}
+				if (ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension != null)
+				{
+					formatData.BeginIE("sysInfoType11-v590ext", IeSysInfoType11_v590ext_IEs.GetValueText(ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension.sysInfoType11_v590ext));
+					IeSysInfoType11_v590ext_IEs.FormatIE(ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension.sysInfoType11_v590ext, formatData, context);
+					formatData.EndIE();
+					if (ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension.Optionalv690NonCriticalExtensions != null)
+					{
+						formatData.BeginIE("sysInfoType11-v690ext", IeSysInfoType11_v690ext_IEs.GetValueText(ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension.Optionalv690NonCriticalExtensions.sysInfoType11_v690ext));
+						IeSysInfoType11_v690ext_IEs.FormatIE(ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension.Optionalv690NonCriticalExtensions.sysInfoType11_v690ext, formatData, context);
+						formatData.EndIE();
+						if (ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension.Optionalv690NonCriticalExtensions.Optionalv6b0NonCriticalExtensions != null)
+						{
+							formatData.BeginIE("sysInfoType11-v6b0ext", IeSysInfoType11_v6b0ext_IEs.GetValueText(ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension.Optionalv690NonCriticalExtensions.Optionalv6b0NonCriticalExtensions.sysInfoType11_v6b0ext));
+							IeSysInfoType11_v6b0ext_IEs.FormatIE(ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension.Optionalv690NonCriticalExtensions.Optionalv6b0NonCriticalExtensions.sysInfoType11_v6b0ext, formatData, context);
+							formatData.EndIE();
+							if (ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension.Optionalv690NonCriticalExtensions.Optionalv6b0NonCriticalExtensions.Optionalv770NonCriticalExtensions != null)
+							{
+								formatData.BeginIE("sysInfoType11-v770ext", IeSysInfoType11_v770ext_IEs.GetValueText(ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension.Optionalv690NonCriticalExtensions.Optionalv6b0NonCriticalExtensions.Optionalv770NonCriticalExtensions.sysInfoType11_v770ext));
+								IeSysInfoType11_v770ext_IEs.FormatIE(ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension.Optionalv690NonCriticalExtensions.Optionalv6b0NonCriticalExtensions.Optionalv770NonCriticalExtensions.sysInfoType11_v770ext, formatData, context);
+								formatData.EndIE();
+								if (ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension.Optionalv690NonCriticalExtensions.Optionalv6b0NonCriticalExtensions.Optionalv770NonCriticalExtensions.Optionalv7b0NonCriticalExtensions != null)
+								{
+									formatData.BeginIE("sysInfoType11-v7b0ext", IeSysInfoType11_v7b0ext_IEs.GetValueText(ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension.Optionalv690NonCriticalExtensions.Optionalv6b0NonCriticalExtensions.Optionalv770NonCriticalExtensions.Optionalv7b0NonCriticalExtensions.sysInfoType11_v7b0ext));
+									IeSysInfoType11_v7b0ext_IEs.FormatIE(ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension.Optionalv690NonCriticalExtensions.Optionalv6b0NonCriticalExtensions.Optionalv770NonCriticalExtensions.Optionalv7b0NonCriticalExtensions.sysInfoType11_v7b0ext, formatData, context);
+									formatData.EndIE();
+									if (ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension.Optionalv690NonCriticalExtensions.Optionalv6b0NonCriticalExtensions.Optionalv770NonCriticalExtensions.Optionalv7b0NonCriticalExtensions.Optionalv860NonCriticalExtensions != null)
+									{
+										formatData.BeginIE("sysInfoType11-v860ext", IeSysInfoType11_v860ext_IEs.GetValueText(ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension.Optionalv690NonCriticalExtensions.Optionalv6b0NonCriticalExtensions.Optionalv770NonCriticalExtensions.Optionalv7b0NonCriticalExtensions.Optionalv860NonCriticalExtensions.sysInfoType11_v860ext));
+										IeSysInfoType11_v860ext_IEs.FormatIE(ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension.Optionalv690NonCriticalExtensions.Optionalv6b0NonCriticalExtensions.Optionalv770NonCriticalExtensions.Optionalv7b0NonCriticalExtensions.Optionalv860NonCriticalExtensions.sysInfoType11_v860ext, formatData, context);
+										formatData.EndIE();
+										if (ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension.Optionalv690NonCriticalExtensions.Optionalv6b0NonCriticalExtensions.Optionalv770NonCriticalExtensions.Optionalv7b0NonCriticalExtensions.Optionalv860NonCriticalExtensions.Optionalva80NonCriticalExtensions != null)
+										{
+											formatData.BeginIE("sysInfoType11-va80ext", IeSysInfoType11_va80ext_IEs.GetValueText(ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension.Optionalv690NonCriticalExtensions.Optionalv6b0NonCriticalExtensions.Optionalv770NonCriticalExtensions.Optionalv7b0NonCriticalExtensions.Optionalv860NonCriticalExtensions.Optionalva80NonCriticalExtensions.sysInfoType11_va80ext));
+											IeSysInfoType11_va80ext_IEs.FormatIE(ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension.Optionalv690NonCriticalExtensions.Optionalv6b0NonCriticalExtensions.Optionalv770NonCriticalExtensions.Optionalv7b0NonCriticalExtensions.Optionalv860NonCriticalExtensions.Optionalva80NonCriticalExtensions.sysInfoType11_va80ext, formatData, context);
+											formatData.EndIE();
+											object OptionalnonCriticalExtensions = ie.Optionalv4b0NonCriticalExtensions.Optionalv590NonCriticalExtension.Optionalv690NonCriticalExtensions.Optionalv6b0NonCriticalExtensions.Optionalv770NonCriticalExtensions.Optionalv7b0NonCriticalExtensions.Optionalv860NonCriticalExtensions.Optionalva80NonCriticalExtensions.OptionalnonCriticalExtensions;
+											
+										}
+									}
+								}
+							}
+						}
+					}
+				}
+			}
+        }
+        
+
+        /// <summary>
+        /// Get the value text for the generated string.
+        /// </summary>
+        /// <param name="ie">The ie to get the value text for.</param>
+        /// <returns>The value text.</returns>
+        public static string GetValueText( this NORRIRA.Decoder.Messages.L3.IeSysInfoType11 ie)
+        {
+        	return string.Empty;           
+        }
+        
+        /// <summary> 
+        /// Get the name for this ie. 
+        /// </summary>
+        /// <param name="ie">The ie to get the value text for.</param>
+        public static string GetName( this NORRIRA.Decoder.Messages.L3.IeSysInfoType11 ie )
+        {
+        	return "SysInfoType11";
+        }
+       
+	}	
+}

@@ -1,0 +1,56 @@
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.SharedUtility;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    #region IeSysInfoType15_5_v770ext_IEs
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeSysInfoType15_5_v770ext_IEs
+    {
+        #region Public Static Methods
+
+        /// <summary>
+        /// Format the specified IE.
+        /// </summary>
+        /// <param name="ie">The IE.</param>
+        /// <param name="formatData">User can specify the format type he needs from the following: 
+        ///         0: Simple: each info text is displayed separately, including IE name and IE value
+        ///         1: Detail: each info text is displayed separately, including IE name, IE value and all the inner level info 
+        ///         2: Xml: each info text is in XML format, including all the inner level info</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeSysInfoType15_5_v770ext_IEs ie, FormatData formatData, TextDecoderContext context)
+        {
+            // Write the optionalue-Positioning-OTDOA-AssistanceData-UEB-ext
+            if (ie.Optionalue_Positioning_OTDOA_AssistanceData_UEB_ext != null)
+            {
+                formatData.BeginIE("ue-Positioning-OTDOA-AssistanceData-UEB-ext", IeUE_Positioning_OTDOA_AssistanceData_UEB_ext.GetValueText(ie.Optionalue_Positioning_OTDOA_AssistanceData_UEB_ext));
+                IeUE_Positioning_OTDOA_AssistanceData_UEB_ext.FormatIE(ie.Optionalue_Positioning_OTDOA_AssistanceData_UEB_ext, formatData, context);
+                formatData.EndIE();
+            }
+        }
+
+        /// <summary>
+        /// This function generates proper value text for wrapper IE
+        /// </summary>
+        /// <param name="ie">The ie</param>
+        /// <returns>The value text</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeSysInfoType15_5_v770ext_IEs ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Get the IE name
+        /// </summary>
+        /// <param name="ie">The IE.</param>
+        /// <returns>The IE name</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeSysInfoType15_5_v770ext_IEs ie)
+        {
+            return "SysInfoType15_5_v770ext_IEs";
+        }
+
+        #endregion
+    }
+    #endregion
+}

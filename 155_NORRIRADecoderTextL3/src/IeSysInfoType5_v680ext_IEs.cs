@@ -1,0 +1,48 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.Text;
+
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.L3;
+
+    /// <summary>
+    /// IeSysInfoType5_v680ext_IEs inserter code.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class IeSysInfoType5_v680ext_IEs
+    {
+        /// <summary>
+        /// Adds this IE object's data to formatData.
+        /// </summary>
+        /// <param name="ie">The IE object to format.</param>
+        /// <param name="formatData">The FormatData reference to which data is added.</param>
+        /// <param name="context">The text decoder context.</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeSysInfoType5_v680ext_IEs ie, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            if (ie.Optionalhsdpa_CellIndicator != null)
+            {
+                formatData.BeginIE("hsdpa-CellIndicator: hsdpa-CapableCell", NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.GetValueText(ie.Optionalhsdpa_CellIndicator));
+                NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.FormatIE(ie.Optionalhsdpa_CellIndicator, formatData, context);
+                formatData.EndIE();
+            }
+        }
+
+        /// <summary>
+        /// Returns the short value text for this IE object.
+        /// </summary>
+        /// <param name="ie">The IE object.</param>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeSysInfoType5_v680ext_IEs ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Returns the name for this IE object.
+        /// </summary>
+        /// <param name="ie">The IE object.</param>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeSysInfoType5_v680ext_IEs ie)
+        {
+            return "SysInfoType5_v680ext_IEs";
+        }
+    }
+}

@@ -1,0 +1,57 @@
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.SharedUtility;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    #region IeSysInfoTypeSB1_v6b0ext
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeSysInfoTypeSB1_v6b0ext
+    {
+        #region Public Static Methods
+
+        /// <summary>
+        /// Format the specified IE.
+        /// </summary>
+        /// <param name="ie">The IE.</param>
+        /// <param name="formatData">User can specify the format type he needs from the following: 
+        ///         0: Simple: each info text is displayed separately, including IE name and IE value
+        ///         1: Detail: each info text is displayed separately, including IE name, IE value and all the inner level info 
+        ///         2: Xml: each info text is in XML format, including all the inner level info</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeSysInfoTypeSB1_v6b0ext ie, FormatData formatData, TextDecoderContext context)
+        {
+            // Write the optionalextSIBTypeInfoSchedulingInfo-List
+            if (ie.OptionalextSIBTypeInfoSchedulingInfo_List != null)
+            {
+                formatData.BeginIE("extSIBTypeInfoSchedulingInfo-List", IeExtSIBTypeInfoSchedulingInfo_List.GetValueText(ie.OptionalextSIBTypeInfoSchedulingInfo_List));
+                IeExtSIBTypeInfoSchedulingInfo_List.FormatIE(ie.OptionalextSIBTypeInfoSchedulingInfo_List, formatData, context);
+                formatData.EndIE();
+            }
+        }
+
+        /// <summary>
+        /// This function generates proper value text for wrapper IE
+        /// </summary>
+        /// <param name="ie">The ie</param>
+        /// <returns>The value text</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeSysInfoTypeSB1_v6b0ext ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Get the IE name
+        /// </summary>
+        /// <param name="ie">The IE.</param>
+        /// <returns>The IE name</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeSysInfoTypeSB1_v6b0ext ie)
+        {
+            return "SysInfoTypeSB1_v6b0ext";
+        }
+
+        #endregion
+    }
+    #endregion
+}

@@ -1,0 +1,33 @@
+using System.CodeDom.Compiler;
+using System.Text;
+using NORRIRA.Decoder.Framework.Messages;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.IdentityRepository.AccessPoint;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeSystemInfoAssistData_R98_ExpOTD
+	{
+		public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeSystemInfoAssistData_R98_ExpOTD ie, FormatData formatData, TextDecoderContext context)
+		{
+			formatData.BeginIE("SystemInfoAssistListR98-ExpOTD", IeSeqOfSystemInfoAssistBTS_R98_ExpOTD.GetValueText(ie.SystemInfoAssistListR98_ExpOTD));
+			IeSeqOfSystemInfoAssistBTS_R98_ExpOTD.FormatIE(ie.SystemInfoAssistListR98_ExpOTD, formatData, context);
+			formatData.EndIE();
+
+		}
+
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeSystemInfoAssistData_R98_ExpOTD ie)
+		{
+			return string.Empty;
+		}
+		public static string GetName(this NORRIRA.Decoder.Messages.L3.IeSystemInfoAssistData_R98_ExpOTD ie)
+		{
+			return "SystemInfoAssistData_R98_ExpOTD";
+		}
+	}
+}

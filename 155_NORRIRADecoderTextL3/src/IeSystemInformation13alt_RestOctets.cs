@@ -1,0 +1,31 @@
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.L3.Tables;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.Decoder.Framework.Text;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.L3 {
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeSystemInformation13alt_RestOctets {
+        /// <summary>
+        /// Formats the contents of <c>this</c> as text, using the the text decoder context specified.
+        /// </summary>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeSystemInformation13alt_RestOctets ie, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context) 
+        {
+formatData.AddField("PSI1_REPEAT_PERIOD", ie.PSI1_REPEAT_PERIOD);
+formatData.AddField("Pb", string.Format("-{0} dB", 2 * ie.Pb));
+formatData.AddField("TN", ie.TN);
+formatData.BeginIE("PBCCH frequency description", (object)IeFrequencyParameters.GetValueText(ie.PbcchFrequencyDescription));
+IeFrequencyParameters.FormatIE(ie.PbcchFrequencyDescription, formatData, context);
+formatData.EndIE();
+        }
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeSystemInformation13alt_RestOctets ie)
+        {
+            return string.Empty;
+        }
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeSystemInformation13alt_RestOctets ie)
+        {
+            return "Rest octets";
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System.Text;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// Decoding of IeSystemInformation16_RestOctets
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeSystemInformation16_RestOctets
+    {
+        /// <summary>Add formatted text (only relevant for text type decoders)</summary>
+        public static void FormatIE(this Messages.L3.IeSystemInformation16_RestOctets ie, FormatData formatData, TextDecoderContext context)
+        {
+            IeSI16_17_Rest.FormatIE(ie.rest, formatData, context);
+        }
+
+        public static string GetValueText(this Messages.L3.IeSystemInformation16_RestOctets ie)
+        {
+            return string.Empty;
+        }
+
+        public static string GetName(this Messages.L3.IeSystemInformation16_RestOctets ie)
+        {
+            return "Rest octets";
+        }
+    }
+}

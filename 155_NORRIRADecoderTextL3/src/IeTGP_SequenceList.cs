@@ -1,0 +1,46 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System;
+    using System.Text;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Framework.Metadata;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class IeTGP_SequenceList
+
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeTGP_SequenceList ie, FormatData formatData, TextDecoderContext context)
+        {
+            
+            // start SEQUENCE OF
+            String text_1 = string.Empty;
+            if (ie._sequence_1 != null)
+            {
+                 formatData.BeginArray("TGP-SequenceList", string.Empty); 
+                // loop index __t
+                 foreach (NORRIRA.Decoder.Messages.L3.IeTGP_Sequence __t in ie._sequence_1)
+                {
+                    // begin text
+                    formatData.BeginArrayItem(text_1);
+                	IeTGP_Sequence.FormatIE(__t, formatData, context);
+                	formatData.EndArrayItem();
+                }	
+                formatData.EndArray(); 
+            }
+        
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeTGP_SequenceList ie)
+        {
+            return string.Empty;
+        }
+        
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeTGP_SequenceList ie)
+        {
+            return "TGP_SequenceList";
+        }
+        
+    }
+
+
+}

@@ -1,0 +1,31 @@
+using System.CodeDom.Compiler;
+using System.Text;
+using NORRIRA.Decoder.Framework.Messages;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.IdentityRepository.AccessPoint;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeTOA_MeasurementsOfRef
+	{
+		public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeTOA_MeasurementsOfRef ie, FormatData formatData, TextDecoderContext context)
+		{
+			formatData.AddField("refQuality", ie.refQuality);
+			formatData.AddField("numOfMeasurements", ie.numOfMeasurements);
+		}
+
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeTOA_MeasurementsOfRef ie)
+		{
+			return string.Empty;
+		}
+		public static string GetName(this NORRIRA.Decoder.Messages.L3.IeTOA_MeasurementsOfRef ie)
+		{
+			return "TOA_MeasurementsOfRef";
+		}
+	}
+}

@@ -1,0 +1,37 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.CodeDom.Compiler;
+    using System.Linq;
+    using System.Text;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Text.L3.Tables;
+    using NORRIRA.Decoder.Text.SharedUtility;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeTP_FailureCause
+	{
+		public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeTP_FailureCause ie, FormatData formatData, TextDecoderContext context)
+		{
+			formatData.AddField("Cause value", string.Format("({0}) {1}", ie.cause, TP_FailureCauseTable.Lookup(ie.cause)));
+		}
+
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeTP_FailureCause ie)
+		{
+			string fragmentResult = string.Empty;
+
+			return fragmentResult;
+		}
+
+		public static string GetName(this NORRIRA.Decoder.Messages.L3.IeTP_FailureCause ie)
+		{
+			const string fragmentResult = "TP_FailureCause";
+
+			return fragmentResult;
+		}
+
+	}
+
+}

@@ -1,0 +1,32 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.Text;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Messages.L3;
+    using System.CodeDom.Compiler;
+    using ExtensionsNamespace;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.IdentityRepository.Metadata;
+    
+    /// <summary>This is a asn.1 defined IE.</summary>
+    [GeneratedCodeAttribute("EMPSL",  "2.0 (C#.NET)")]
+    public static class IeT_312
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeT_312 ie, FormatData formatData, TextDecoderContext context)
+        {
+        }
+
+        /// <summary>Returns the string representation of this message type.</summary>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeT_312 ie)
+        {
+            string ValueString = string.Empty;
+            ValueString=string.Format("{0}",ie.T_312); //EnumeratedLookup
+            return ValueString;
+        }
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeT_312 ie)
+        {
+            return "T_312";
+        }
+    }
+
+}

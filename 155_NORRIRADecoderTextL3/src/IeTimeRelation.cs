@@ -1,0 +1,36 @@
+using System.CodeDom.Compiler;
+using System.Text;
+using NORRIRA.Decoder.Framework.Messages;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.IdentityRepository.AccessPoint;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeTimeRelation
+	{
+		public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeTimeRelation ie, FormatData formatData, TextDecoderContext context)
+		{
+			formatData.AddField("gpsTOW", ie.gpsTOW);
+			if (ie.OptionalgsmTime != null)
+			{
+				formatData.BeginIE("gsmTime", IeGSMTime.GetValueText(ie.OptionalgsmTime));
+				IeGSMTime.FormatIE(ie.OptionalgsmTime, formatData, context);
+				formatData.EndIE();
+			}
+		}
+
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeTimeRelation ie)
+		{
+			return string.Empty;
+		}
+		public static string GetName(this NORRIRA.Decoder.Messages.L3.IeTimeRelation ie)
+		{
+			return "TimeRelation";
+		}
+	}
+}

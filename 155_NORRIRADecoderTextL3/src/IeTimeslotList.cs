@@ -1,0 +1,48 @@
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.Common.Framework;
+using NORRIRA.Decoder.Text.L3.Framework;
+using NORRIRA.Decoder.Text.Configuration;
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    using Tables = NORRIRA.Decoder.Text.L3.Tables;
+    using SharedUtility = NORRIRA.Decoder.Text.SharedUtility;
+    using CommonFramework = NORRIRA.Decoder.Text.Common.Framework;
+    using Configuration = NORRIRA.Decoder.Text.Configuration;
+    using IdentityRepository = NORRIRA.IdentityRepository;
+    using NORRIRA.DataModel;
+
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]public static class IeTimeslotList {
+
+
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeTimeslotList ie, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context){
+            {
+                string tempString_1 = string.Empty;
+                if(ie._sequence_1 != null){
+                    formatData.BeginArray("TimeslotList", string.Empty);
+                    foreach(NORRIRA.Decoder.Messages.L3.IeTimeslotNumber valueItem in ie._sequence_1){
+                        tempString_1 = string.Format("{0}", valueItem.TimeslotNumber);
+                        formatData.BeginArrayItem(tempString_1);
+                        formatData.EndArrayItem();
+                    }
+                    formatData.EndArray();
+                }
+            }
+        }
+
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeTimeslotList ie){
+            return string.Empty;
+        }
+
+
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeTimeslotList ie){
+            return "TimeslotList";
+        }
+
+    }
+}

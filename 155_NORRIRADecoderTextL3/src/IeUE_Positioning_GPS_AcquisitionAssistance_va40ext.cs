@@ -1,0 +1,51 @@
+#pragma warning disable 1591
+using NORRIRA.Decoder.Text.L3.DomainIE;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Transport;
+using NORRIRA.Decoder.Framework.Filter;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.L3;
+using System;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// Class representation of IE UE-Positioning-GPS-AcquisitionAssistance-va40ext
+    /// </summary>
+    /// <seealso cref="NORRIRA.Decoder.Messages.L3.IeUE_Positioning_GPS_AcquisitionAssistance_va40ext" />
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class IeUE_Positioning_GPS_AcquisitionAssistance_va40ext
+    {
+        /// <summary>
+        /// Format this IE.
+        /// </summary>
+        /// <param name='formatData'>Output.</param>
+        /// <param name='context'>Options used during decoding.</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeUE_Positioning_GPS_AcquisitionAssistance_va40ext ie, FormatData formatData, TextDecoderContext context)
+        {
+            formatData.BeginIE("satelliteInformationList", IeAcquisitionSatInfoList_va40ext.GetValueText(ie.satelliteInformationList));
+            ie.satelliteInformationList.FormatIE(formatData, context);
+            formatData.EndIE();
+        }
+        /// <summary>
+        /// Gets a text that indicates the value(s) in this IE.
+        /// </summary>
+        /// <returns>String representing the typical values within the IE.</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeUE_Positioning_GPS_AcquisitionAssistance_va40ext ie)
+        {
+            return string.Empty;
+        }
+        /// <summary>
+        /// Gets name of this IE.
+        /// </summary>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeUE_Positioning_GPS_AcquisitionAssistance_va40ext ie)
+        {
+            return @"UE_Positioning_GPS_AcquisitionAssistance_va40ext";
+        }
+
+    }
+}
+#pragma warning restore 1591

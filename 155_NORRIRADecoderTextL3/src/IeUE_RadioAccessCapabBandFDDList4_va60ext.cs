@@ -1,0 +1,37 @@
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using System.CodeDom.Compiler;
+namespace NORRIRA.Decoder.Text.L3
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeUE_RadioAccessCapabBandFDDList4_va60ext
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeUE_RadioAccessCapabBandFDDList4_va60ext ie, FormatData formatData, TextDecoderContext context)
+        {
+            string text1 = string.Empty;
+            if (ie._sequence_1 != null)
+            {
+                formatData.BeginArray("UE-RadioAccessCapabBandFDDList4-va60ext", text1);
+                foreach(NORRIRA.Decoder.Messages.L3.IeUE_RadioAccessCapabBandFDD4_va60ext ieitem in ie._sequence_1)
+                {
+                    formatData.BeginArrayItem(text1);
+                    NORRIRA.Decoder.Text.L3.IeUE_RadioAccessCapabBandFDD4_va60ext.FormatIE(ieitem, formatData, context);
+                    formatData.EndArrayItem();
+                }
+                formatData.EndArray();
+            }
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeUE_RadioAccessCapabBandFDDList4_va60ext ie)
+        {
+            string returnValue = string.Empty;
+            return returnValue;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeUE_RadioAccessCapabBandFDDList4_va60ext ie)
+        {
+            string returnValue = "UE_RadioAccessCapabBandFDDList4_va60ext";
+            return returnValue;        
+        }
+    }
+}

@@ -1,0 +1,176 @@
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeUL_DPCH_PowerControlInfo_r7
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeUL_DPCH_PowerControlInfo_r7 ie, FormatData formatData, TextDecoderContext context)
+        {
+            string UL_DPCH_PowerControlInfo_r7ValueText = string.Empty;
+
+            if (ie._choice_2 == 0)
+            {
+                UL_DPCH_PowerControlInfo_r7ValueText = "fdd";
+            }
+            else if (ie._choice_2 == 1)
+            {
+                UL_DPCH_PowerControlInfo_r7ValueText = "tdd";
+            }
+            else
+            {
+                UL_DPCH_PowerControlInfo_r7ValueText = "ERROR Unknown choice";
+            }
+
+            formatData.AddField("UL-DPCH-PowerControlInfo-r7", UL_DPCH_PowerControlInfo_r7ValueText);
+
+            if (ie.Optionalfdd != null)
+            {
+                formatData.BeginIE("dpcch-PowerOffset", IeDPCCH_PowerOffset.GetValueText(ie.Optionalfdd.dpcch_PowerOffset));
+                IeDPCCH_PowerOffset.FormatIE(ie.Optionalfdd.dpcch_PowerOffset, formatData, context);
+                formatData.EndIE();
+
+                formatData.BeginIE("pc-Preamble", IePC_Preamble.GetValueText(ie.Optionalfdd.pc_Preamble));
+                IePC_Preamble.FormatIE(ie.Optionalfdd.pc_Preamble, formatData, context);
+                formatData.EndIE();
+
+                formatData.BeginIE("sRB-delay", IeSRB_delay.GetValueText(ie.Optionalfdd.sRB_delay));
+                IeSRB_delay.FormatIE(ie.Optionalfdd.sRB_delay, formatData, context);
+                formatData.EndIE();
+
+                formatData.BeginIE("powerControlAlgorithm", IePowerControlAlgorithm.GetValueText(ie.Optionalfdd.powerControlAlgorithm));
+                IePowerControlAlgorithm.FormatIE(ie.Optionalfdd.powerControlAlgorithm, formatData, context);
+                formatData.EndIE();
+                if (ie.Optionalfdd.OptionaldeltaACK != null)
+                {
+                    formatData.BeginIE("deltaACK", IeDeltaACK.GetValueText(ie.Optionalfdd.OptionaldeltaACK));
+                    IeDeltaACK.FormatIE(ie.Optionalfdd.OptionaldeltaACK, formatData, context);
+                    formatData.EndIE();
+                }
+
+                if (ie.Optionalfdd.OptionaldeltaNACK != null)
+                {
+                    formatData.BeginIE("deltaNACK", IeDeltaNACK.GetValueText(ie.Optionalfdd.OptionaldeltaNACK));
+                    IeDeltaNACK.FormatIE(ie.Optionalfdd.OptionaldeltaNACK, formatData, context);
+                    formatData.EndIE();
+                }
+
+                if (ie.Optionalfdd.Optionalack_NACK_repetition_factor != null)
+                {
+                    formatData.BeginIE("ack-NACK-repetition-factor", IeACK_NACK_repetitionFactor.GetValueText(ie.Optionalfdd.Optionalack_NACK_repetition_factor));
+                    IeACK_NACK_repetitionFactor.FormatIE(ie.Optionalfdd.Optionalack_NACK_repetition_factor, formatData, context);
+                    formatData.EndIE();
+                }
+
+                formatData.BeginIE("harq-Preamble-Mode", IeHARQ_Preamble_Mode.GetValueText(ie.Optionalfdd.harq_Preamble_Mode));
+                IeHARQ_Preamble_Mode.FormatIE(ie.Optionalfdd.harq_Preamble_Mode, formatData, context);
+                formatData.EndIE();
+            }
+
+            if (ie.Optionaltdd != null)
+            {
+                if (ie.Optionaltdd.Optionalul_TargetSIR != null)
+                {
+                    formatData.BeginIE("ul-TargetSIR", IeUL_TargetSIR.GetValueText(ie.Optionaltdd.Optionalul_TargetSIR));
+                    IeUL_TargetSIR.FormatIE(ie.Optionaltdd.Optionalul_TargetSIR, formatData, context);
+                    formatData.EndIE();
+                }
+                string UL_OL_PC_SignallingValueText = string.Empty;
+
+                if (ie.Optionaltdd._choice_4 == 0)
+                {
+                    UL_OL_PC_SignallingValueText = "broadcast-UL-OL-PC-info";
+                }
+                else if (ie.Optionaltdd._choice_4 == 1)
+                {
+                    UL_OL_PC_SignallingValueText = "individuallySignalled";
+                }
+                else
+                {
+                    UL_OL_PC_SignallingValueText = "ERROR Unknown choice";
+                }
+
+                formatData.AddField("ul-OL-PC-Signalling", UL_OL_PC_SignallingValueText);
+                if (ie.Optionaltdd.Optionalbroadcast_UL_OL_PC_info != null)
+                {
+                }
+
+                if (ie.Optionaltdd.OptionalindividuallySignalled != null)
+                {
+                    string tddOptionValueText = string.Empty;
+
+                    if (ie.Optionaltdd.OptionalindividuallySignalled._choice_6 == 0)
+                    {
+                        tddOptionValueText = "tdd384";
+                    }
+                    else if (ie.Optionaltdd.OptionalindividuallySignalled._choice_6 == 1)
+                    {
+                        tddOptionValueText = "tdd768";
+                    }
+                    else if (ie.Optionaltdd.OptionalindividuallySignalled._choice_6 == 2)
+                    {
+                        tddOptionValueText = "tdd128";
+                    }
+                    else
+                    {
+                        tddOptionValueText = "ERROR Unknown choice";
+                    }
+
+                    formatData.AddField("tddOption", tddOptionValueText);
+
+                    if (ie.Optionaltdd.OptionalindividuallySignalled.Optionaltdd384 != null)
+                    {
+                        formatData.BeginIE("individualTS-InterferenceList", IeIndividualTS_InterferenceList.GetValueText(ie.Optionaltdd.OptionalindividuallySignalled.Optionaltdd384.individualTS_InterferenceList));
+                        IeIndividualTS_InterferenceList.FormatIE(ie.Optionaltdd.OptionalindividuallySignalled.Optionaltdd384.individualTS_InterferenceList, formatData, context);
+                        formatData.EndIE();
+
+                        formatData.BeginIE("dpch-ConstantValue", IeConstantValue.GetValueText(ie.Optionaltdd.OptionalindividuallySignalled.Optionaltdd384.dpch_ConstantValue));
+                        IeConstantValue.FormatIE(ie.Optionaltdd.OptionalindividuallySignalled.Optionaltdd384.dpch_ConstantValue, formatData, context);
+                        formatData.EndIE();
+                    }
+
+                    if (ie.Optionaltdd.OptionalindividuallySignalled.Optionaltdd768 != null)
+                    {
+                        formatData.BeginIE("individualTS-InterferenceList", IeIndividualTS_InterferenceList.GetValueText(ie.Optionaltdd.OptionalindividuallySignalled.Optionaltdd768.individualTS_InterferenceList));
+                        IeIndividualTS_InterferenceList.FormatIE(ie.Optionaltdd.OptionalindividuallySignalled.Optionaltdd768.individualTS_InterferenceList, formatData, context);
+                        formatData.EndIE();
+
+                        formatData.BeginIE("dpch-ConstantValue", IeConstantValue.GetValueText(ie.Optionaltdd.OptionalindividuallySignalled.Optionaltdd768.dpch_ConstantValue));
+                        IeConstantValue.FormatIE(ie.Optionaltdd.OptionalindividuallySignalled.Optionaltdd768.dpch_ConstantValue, formatData, context);
+                        formatData.EndIE();
+                    }
+
+                    if (ie.Optionaltdd.OptionalindividuallySignalled.Optionaltdd128 != null)
+                    {
+                        if (ie.Optionaltdd.OptionalindividuallySignalled.Optionaltdd128.OptionalbeaconPLEst != null)
+                        {
+                            string beaconPLEstValueText = string.Empty;
+                            beaconPLEstValueText = string.Format("{0}", Tables.BEACON_PL_EstTable.Lookup(ie.Optionaltdd.OptionalindividuallySignalled.Optionaltdd128.OptionalbeaconPLEst.Value));
+                            formatData.AddField("beaconPLEst", beaconPLEstValueText);
+                        }
+
+                        formatData.BeginIE("tpc-StepSize", IeTPC_StepSizeTDD.GetValueText(ie.Optionaltdd.OptionalindividuallySignalled.Optionaltdd128.tpc_StepSize));
+                        IeTPC_StepSizeTDD.FormatIE(ie.Optionaltdd.OptionalindividuallySignalled.Optionaltdd128.tpc_StepSize, formatData, context);
+                        formatData.EndIE();
+                    }
+
+                    formatData.BeginIE("primaryCCPCH-TX-Power", IePrimaryCCPCH_TX_Power.GetValueText(ie.Optionaltdd.OptionalindividuallySignalled.primaryCCPCH_TX_Power));
+                    IePrimaryCCPCH_TX_Power.FormatIE(ie.Optionaltdd.OptionalindividuallySignalled.primaryCCPCH_TX_Power, formatData, context);
+                    formatData.EndIE();
+                }
+            }
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeUL_DPCH_PowerControlInfo_r7 ie)
+        {
+            return string.Empty;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeUL_DPCH_PowerControlInfo_r7 ie)
+        {
+            return "UL_DPCH_PowerControlInfo_r7";
+        }
+    }
+}

@@ -1,0 +1,65 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using NORRIRA.Decoder.Text.L3;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+
+    #region LteText
+
+    /// <summary> Methods for displaying the  value parts of the IEs in the
+    /// messages.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeURAUpdateConfirm_v860ext_IEs
+    {
+        /// <summary>
+        /// Method for displaying the value parts of the IEs in the messages.
+        /// </summary>
+        /// <param name="ie">The IE to format.</param>
+        /// <param name="formatData">The format data.</param>
+        /// <param name="context">The text code context.</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeURAUpdateConfirm_v860ext_IEs ie, FormatData formatData, TextDecoderContext context)
+        {
+            if (ie.Optionalnew_H_RNTI != null)
+            {
+                formatData.BeginIE("new-H-RNTI", ie.Optionalnew_H_RNTI.GetValueText());
+                ie.Optionalnew_H_RNTI.FormatIE(formatData, context);
+                formatData.EndIE();
+            }
+            if (ie.OptionalnewPrimary_E_RNTI != null)
+            {
+                formatData.BeginIE("newPrimary-E-RNTI", ie.OptionalnewPrimary_E_RNTI.GetValueText());
+                ie.OptionalnewPrimary_E_RNTI.FormatIE(formatData, context);
+                formatData.EndIE();
+            }
+            if (ie.Optionaldummy != null)
+            {
+                formatData.BeginIE("dummy", ie.Optionaldummy.GetValueText());
+                ie.Optionaldummy.FormatIE(formatData, context);
+                formatData.EndIE();
+            }
+        }
+        /// <summary>
+        /// Method for getting the value text
+        /// </summary>
+        /// <param name="ie">The Ie object</param>
+        /// <returns>The value text</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeURAUpdateConfirm_v860ext_IEs ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Method for getting the sequence name
+        /// </summary>
+        /// <param name="ie">The Ie object</param>
+        /// <returns>The sequence name</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeURAUpdateConfirm_v860ext_IEs ie)
+        {
+            return "URAUpdateConfirm_v860ext_IEs";
+        }
+    }
+    #endregion
+}

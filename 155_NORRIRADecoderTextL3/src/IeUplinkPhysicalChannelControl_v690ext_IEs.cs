@@ -1,0 +1,41 @@
+namespace NORRIRA.Decoder.Text.L3 {
+    using System.Text;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Text.L3.Tables;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class IeUplinkPhysicalChannelControl_v690ext_IEs {
+        
+        /// <summary>
+        /// Format an IE into text.
+        /// </summary>
+        /// <param name="ie">The IE information.</param>
+        /// <param name="formatData">The IE formatting data.</param>
+        /// <param name="context">The decoding context of the IE to be formatted.</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeUplinkPhysicalChannelControl_v690ext_IEs ie, FormatData formatData, TextDecoderContext context) {
+            if (ie.OptionalbeaconPLEst.HasValue) {
+                formatData.AddField("beaconPLEst", string.Format("{0}", NORRIRA.Decoder.Text.L3.Tables.BEACON_PL_EstTable.Lookup(ie.OptionalbeaconPLEst.Value)));
+            }
+        }
+        
+        /// <summary>
+        /// Get the IE value in text format.
+        /// </summary>
+        /// <param name="ie">The IE information.</param>
+        /// <returns>The value in text format.</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeUplinkPhysicalChannelControl_v690ext_IEs ie) {
+            return string.Empty;
+        }
+        
+        /// <summary>
+        /// Return IE name.
+        /// </summary>
+        /// <param name="ie">The IE information.</param>
+        /// <returns>The name of the IE</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeUplinkPhysicalChannelControl_v690ext_IEs ie) {
+            return "UplinkPhysicalChannelControl_v690ext_IEs";
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// Format and decoding methods for ValidityInformation_9_1_57 (IEI : -)
+    ///        From TS44018_RR, section
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeValidityInformation_9_1_57
+    {
+        /// <summary>
+        /// This method parse and make a formatted text for IE 'ValidityInformation_9_1_57'
+        ///        From TS44018_RR, section
+        /// </summary>
+        /// <param name='ie'>Information Element to be formatted</param>
+        /// <param name='formatData'>FormatData object carrying the results of the formatting</param>
+        /// <param name='context'>Context for decoding state</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeValidityInformation_9_1_57 ie, FormatData formatData, TextDecoderContext context)
+        {
+            if (ie.OptionalGroupCallInfo != null)
+            {
+                formatData.AddField("GroupCallInfo", ie.OptionalGroupCallInfo);
+
+                formatData.AddField("Si10ter", ie.OptionalSi10ter);
+
+                formatData.AddField("Si10bis", ie.OptionalSi10bis);
+
+            }
+        }
+
+        /// <summary>
+        /// This method returns the value part in text format
+        ///        From TS44018_RR, section
+        /// </summary>
+        /// <param name='ie'>Information element whose value is to be formatted</param>
+        /// <returns>A text string representing the information element</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeValidityInformation_9_1_57 ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// This method returns the name of the information element
+        ///        From TS44018_RR, section
+        /// </summary>
+        /// <param name='ie'>Information element whose name is needed</param>
+        /// <returns>Name of the information element</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeValidityInformation_9_1_57 ie)
+        {
+            return "ValidityInformation_9_1_57";
+        }
+    }
+}

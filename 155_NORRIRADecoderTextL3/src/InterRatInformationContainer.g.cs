@@ -1,0 +1,44 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.CodeDom.Compiler;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Text.L3.Tables;
+    
+    
+    /// <summary>
+    /// InterRatInformationContainer
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeInterRatInformationContainer
+    {
+        /// <summary>
+        /// Format as text
+        /// </summary>
+        /// <param name="formatData">Format data</param>
+        /// <param name="context">Text decoding context</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeInterRatInformationContainer ie, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            formatData.BeginIE("Inter RAT Information Container Value Part", NORRIRA.Decoder.Text.L3.IeInterRATHandoverInfo.GetValueText(ie.interRATHandoverInfo));
+            NORRIRA.Decoder.Text.L3.IeInterRATHandoverInfo.FormatIE(ie.interRATHandoverInfo, formatData, context);
+            formatData.EndIE();
+        }
+        
+        /// <summary>
+        /// Compute the text display of the value of this IE
+        /// </summary>
+        /// <returns>Dispay text</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeInterRatInformationContainer ie)
+        {
+            return string.Empty;
+        }
+        
+        /// <summary>
+        /// Get display name
+        /// </summary>
+        /// <returns>Display name</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeInterRatInformationContainer ie)
+        {
+            return "Inter RAT Information Container";
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System.ComponentModel;
+using System.Reflection;
+
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [Message(MessageIdentity.RcKeepAlive)]
+    [DisplayName("RC Keep Alive")]
+    [Obfuscation(Exclude = true, Feature = "renaming")]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class KeepAlive
+    {
+         static private void FormatMessage(NORRIRA.Decoder.Messages.L3.KeepAlive message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo method = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.GaLlRcMessage", Assembly.GetExecutingAssembly());
+                if (method != null)
+                {
+                    method.Invoke(null, new object[] { message, formatData, context });
+                }
+            }
+        }
+        
+        [Obfuscation(Exclude = true, Feature="renaming")]
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool retVal = false;
+            NORRIRA.Decoder.Messages.L3.KeepAlive typeOfMessage = message as NORRIRA.Decoder.Messages.L3.KeepAlive;
+            if (typeOfMessage != null)
+            {
+                FormatMessage(typeOfMessage, formatData, context);
+                retVal = true;
+            }
+            return retVal;
+        }
+    }
+}

@@ -1,0 +1,63 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+	using System.Text;
+	using System.Reflection;
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.Decoder.Messages.L3;
+	using NORRIRA.DataModel;
+	using NORRIRA.IdentityRepository;
+	
+	/// <summary>
+	/// Message UI-CMD
+	/// </summary>
+	[NORRIRA.Decoder.Framework.Text.MessageAttribute((NORRIRA.IdentityRepository.MessageIdentity)7946)]
+	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[System.ComponentModel.DisplayName("UI-CMD")]
+	[System.Reflection.Obfuscation(Feature="renaming", Exclude=true)]
+	public static class L2UiCmd
+	{
+		
+		// This message extends message type L2Sdcch
+		private static void FormatMessage(NORRIRA.Decoder.Messages.L3.L2UiCmd message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+		{
+			if (message.TryDecodeMessage())
+			{
+				// Execute base message formatter, if available
+				MethodInfo mi = NORRIRA.Decoder.Framework.Text.TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.L2SdcchMessage", Assembly.GetExecutingAssembly());
+				if (mi != null)
+				{
+					mi.Invoke(null, new object[] { message, formatData, context });
+				}
+				
+				// IE: Optional Payload
+				if (message.Optionalpayload != null)
+				{
+					formatData.BeginIE(IeLayer2_Payload.GetName(message.Optionalpayload), IeLayer2_Payload.GetValueText(message.Optionalpayload));
+					IeLayer2_Payload.FormatIE(message.Optionalpayload, formatData, context);
+					formatData.EndIE();
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Create a textual representation of the message.
+		/// </summary>
+		/// <param name="message">Message to format.</param>
+		/// <param name="formatData">Format data object to use for storing output.</param>
+		/// <param name="context">Context information for the text decoder.</param>
+		/// <returns>true if the message was formatted</returns>
+		[System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
+		public static bool FormatMessage(NORRIRA.DataModel.Message message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+		{
+			bool decoded = false;
+			NORRIRA.Decoder.Messages.L3.L2UiCmd decMessage = message as NORRIRA.Decoder.Messages.L3.L2UiCmd;
+			if (decMessage != null)
+			{
+				FormatMessage(decMessage, formatData, context);
+				decoded = true;
+			}
+			return decoded;
+		}
+	}
+	
+}

@@ -1,0 +1,68 @@
+#region Using
+using System.Text;
+using System.Reflection;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.L3.StateMachines;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.MessageFraming;
+using NORRIRA.Decoder.Framework;
+#endregion
+namespace NORRIRA.Decoder.Text.L3
+{
+    [MessageAttribute(787)]
+    [System.ComponentModel.DisplayName("Modify Reject")]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [System.Reflection.Obfuscation(Exclude = true, Feature = "renaming")]
+    public static class ModifyReject
+    {
+        #region Methods
+        static void FormatMessage(NORRIRA.Decoder.Messages.L3.ModifyReject message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod(@"NORRIRA.Decoder.Text.L3.CcMessage", Assembly.GetExecutingAssembly());
+                if (formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+
+
+                formatData.BeginIE(IeBearerCapability.GetName(message.bearerCapability), IeBearerCapability.GetValueText(message.bearerCapability));
+                IeBearerCapability.FormatIE(message.bearerCapability, formatData, context);
+                formatData.EndIE();
+                formatData.BeginIE(IeCause.GetName(message.cause), IeCause.GetValueText(message.cause));
+                IeCause.FormatIE(message.cause, formatData, context);
+                formatData.EndIE();
+
+                if (message.OptionallowLayerComp != null)
+                {
+                    formatData.BeginIE(IeLowLayerComp.GetName(message.OptionallowLayerComp), IeLowLayerComp.GetValueText(message.OptionallowLayerComp));
+                    IeLowLayerComp.FormatIE(message.OptionallowLayerComp, formatData, context);
+                    formatData.EndIE();
+                }
+
+                if (message.OptionalhighLayerComp != null)
+                {
+                    formatData.BeginIE(IeHighLayerComp.GetName(message.OptionalhighLayerComp), IeHighLayerComp.GetValueText(message.OptionalhighLayerComp));
+                    IeHighLayerComp.FormatIE(message.OptionalhighLayerComp, formatData, context);
+                    formatData.EndIE();
+                }
+            }
+        }
+
+        [System.Reflection.Obfuscation(Exclude = true, Feature = "renaming")]
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool decoded = false;
+            var decodedMessage = message as NORRIRA.Decoder.Messages.L3.ModifyReject;
+            if (decodedMessage != null)
+            {
+                FormatMessage(decodedMessage, formatData, context);
+                decoded = true;
+            }
+            return decoded;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,63 @@
+using System.ComponentModel;
+using System.Reflection;
+using System.Text;
+using System.Xml.Serialization;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.Decoder.Text.SharedUtility;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Obfuscation(Feature = "renaming", Exclude = true)]
+    [DisplayName("Packet Serving Cell SI")]
+    [Message(NORRIRA.IdentityRepository.MessageIdentity.PacketServingCellSI)]
+    public static class PacketServingCellSI
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.L3.PacketServingCellSI message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                // Format decoded message
+                MethodInfo methodInfo = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.GprsRlcMacDownlinkMessage", Assembly.GetExecutingAssembly());
+                if (methodInfo != null)
+                    methodInfo.Invoke(null, new object[] { message, formatData, context });          
+                
+                formatData.BeginIE(IePageMode.GetName(message.pageMode), IePageMode.GetValueText(message.pageMode));
+                IePageMode.FormatIE(message.pageMode, formatData, context);
+                formatData.EndIE();
+                formatData.BeginIE("Container Data", IeHexString_8bit.GetValueText(message.ContainerData));
+                IeHexString_8bit.FormatIE(message.ContainerData, formatData, context);
+                formatData.EndIE();
+            }
+        }
+
+        /// <summary>
+        /// Formats the message.
+        /// </summary>
+        /// <param name="message">The message.</param>
+        /// <param name="formatData">The format data.</param>
+        /// <returns>True on format handled otherwise false</returns>
+        [Obfuscation(Feature = "renaming", Exclude = true)]
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool result = false;
+
+            NORRIRA.Decoder.Messages.L3.PacketServingCellSI msg = message as NORRIRA.Decoder.Messages.L3.PacketServingCellSI;
+            if (msg != null)
+            {
+                FormatMessage(msg, formatData, context);
+                // Mark result as format has handled
+                result = true;
+            }
+
+            return result;
+
+        }
+        
+    }
+}

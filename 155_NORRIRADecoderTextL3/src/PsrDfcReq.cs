@@ -1,0 +1,53 @@
+using System.Reflection;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    [Message(MessageIdentity.PSR_DFC_REQ_CODE)]
+    [Obfuscation(Exclude = true, Feature = "renaming")]
+    [System.ComponentModel.DisplayName("PSR DFC Req")]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class PsrDfcReq
+    {
+        static void FormatMessage(NORRIRA.Decoder.Messages.L3.PsrDfcReq message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.GaUdpMessage",
+                                                                                                System.Reflection.Assembly.GetExecutingAssembly());
+                if(formatMessageMethod!=null)
+                {
+                    formatMessageMethod.Invoke(null,new object[]{message,formatData,context});
+                }
+
+                if(message.Optionalrate!=null)
+                {
+                    formatData.BeginIE("rate", IeUserDataRate.GetValueText(message.Optionalrate));
+                    IeUserDataRate.FormatIE(message.Optionalrate, formatData, context);
+                    formatData.EndIE();
+                }
+                if(message.Optionalid!=null)
+                {
+                    formatData.BeginIE(IePacketFlowIdentifier.GetName(message.Optionalid),IePacketFlowIdentifier.GetValueText(message.Optionalid)) ;
+                    IePacketFlowIdentifier.FormatIE(message.Optionalid, formatData, context);
+                    formatData.EndIE();
+                }
+            }
+        }
+
+        [System.Reflection.Obfuscation(Exclude = true, Feature = "renaming")]
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool success = false;
+            NORRIRA.Decoder.Messages.L3.PsrDfcReq userMessage = message as NORRIRA.Decoder.Messages.L3.PsrDfcReq;
+            if (userMessage != null)
+            {
+                FormatMessage(userMessage, formatData, context);
+                success = true;
+            }
+            return success;
+        }
+    }
+}

@@ -1,0 +1,95 @@
+using System.ComponentModel;
+using System.Reflection;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using System.CodeDom.Compiler;
+namespace NORRIRA.Decoder.Text.L3
+{
+    [MessageAttribute(MessageIdentity.RadioBearerSetupComplete)]
+    [DisplayName("Radio Bearer Setup Complete (UL-DCCH)")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Obfuscation(Feature = "renaming", Exclude = true)]
+    public static class RadioBearerSetupComplete
+    {
+        private static void FormatMessage(Messages.L3.RadioBearerSetupComplete message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.WcdmaRrcDcchUplinkMessage", Assembly.GetExecutingAssembly());
+                if (formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+                formatData.BeginIE("rrc-TransactionIdentifier", IeRRC_TransactionIdentifier.GetValueText(message.rrc_TransactionIdentifier));
+                IeRRC_TransactionIdentifier.FormatIE(message.rrc_TransactionIdentifier, formatData, context);
+                formatData.EndIE();
+                if (message.Optionalul_IntegProtActivationInfo != null)
+                {
+                    formatData.BeginIE("ul-IntegProtActivationInfo", IeIntegrityProtActivationInfo.GetValueText(message.Optionalul_IntegProtActivationInfo));
+                    IeIntegrityProtActivationInfo.FormatIE(message.Optionalul_IntegProtActivationInfo, formatData, context);
+                    formatData.EndIE();
+                }
+                if (message.Optionalul_TimingAdvance != null)
+                {
+                    formatData.BeginIE("ul-TimingAdvance", IeUL_TimingAdvance.GetValueText(message.Optionalul_TimingAdvance));
+                    IeUL_TimingAdvance.FormatIE(message.Optionalul_TimingAdvance, formatData, context);
+                    formatData.EndIE();
+                }
+                if (message.Optionalstart_Value != null)
+                {
+                    formatData.BeginIE("start-Value", IeSTART_Value.GetValueText(message.Optionalstart_Value));
+                    IeSTART_Value.FormatIE(message.Optionalstart_Value, formatData, context);
+                    formatData.EndIE();
+                }
+                if (message.Optionalcount_C_ActivationTime != null)
+                {
+                    formatData.BeginIE("count-C-ActivationTime", IeActivationTime.GetValueText(message.Optionalcount_C_ActivationTime));
+                    IeActivationTime.FormatIE(message.Optionalcount_C_ActivationTime, formatData, context);
+                    formatData.EndIE();
+                }
+                if (message.Optionaldummy != null)
+                {
+                    formatData.BeginIE("dummy", IeRB_ActivationTimeInfoList.GetValueText(message.Optionaldummy));
+                    IeRB_ActivationTimeInfoList.FormatIE(message.Optionaldummy, formatData, context);
+                    formatData.EndIE();
+                }
+                if (message.Optionalul_CounterSynchronisationInfo != null)
+                {
+                    formatData.BeginIE("ul-CounterSynchronisationInfo", IeUL_CounterSynchronisationInfo.GetValueText(message.Optionalul_CounterSynchronisationInfo));
+                    IeUL_CounterSynchronisationInfo.FormatIE(message.Optionalul_CounterSynchronisationInfo, formatData, context);
+                    formatData.EndIE();
+                }
+                if (message.OptionallaterNonCriticalExtensions != null)
+                {
+                    if (message.OptionallaterNonCriticalExtensions.OptionalradioBearerSetupComplete_r3_add_ext != null)
+                    {
+                        formatData.BeginIE("radioBearerSetupComplete-r3-add-ext", NORRIRA.Decoder.Text.SharedUtility.IeAsn1PerDynamicBitString.GetValueText(message.OptionallaterNonCriticalExtensions.OptionalradioBearerSetupComplete_r3_add_ext));
+                        NORRIRA.Decoder.Text.SharedUtility.IeAsn1PerDynamicBitString.FormatIE(message.OptionallaterNonCriticalExtensions.OptionalradioBearerSetupComplete_r3_add_ext, formatData, context);
+                        formatData.EndIE();
+                    }
+                    if (message.OptionallaterNonCriticalExtensions.Optionalv770NonCriticalExtensions != null)
+                    {
+                        formatData.BeginIE("radioBearerSetupComplete-v770ext", IeRadioBearerSetupComplete_v770ext_IEs.GetValueText(message.OptionallaterNonCriticalExtensions.Optionalv770NonCriticalExtensions.radioBearerSetupComplete_v770ext));
+                        IeRadioBearerSetupComplete_v770ext_IEs.FormatIE(message.OptionallaterNonCriticalExtensions.Optionalv770NonCriticalExtensions.radioBearerSetupComplete_v770ext, formatData, context);
+                        formatData.EndIE();
+                    }
+                }
+            }
+        }
+
+        [Obfuscation(Feature = "renaming", Exclude = true)]
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+            Messages.L3.RadioBearerSetupComplete msg = message as Messages.L3.RadioBearerSetupComplete;
+            if (msg != null)
+            {
+                FormatMessage(msg, formatData, context);
+                formatted = true;
+            }
+            return formatted;
+        }
+    }
+}

@@ -1,0 +1,54 @@
+#region Using
+using System.Text;
+using System.Reflection;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.L3.StateMachines;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.MessageFraming;
+using NORRIRA.Decoder.Framework;
+#endregion
+namespace NORRIRA.Decoder.Text.L3
+{
+    [MessageAttribute(779)]
+    [System.ComponentModel.DisplayName("Recall")]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [System.Reflection.Obfuscation(Exclude = true, Feature = "renaming")]
+    public static class Recall
+    {
+        #region Methods
+        static void FormatMessage(NORRIRA.Decoder.Messages.L3.Recall message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod(@"NORRIRA.Decoder.Text.L3.CcMessage", Assembly.GetExecutingAssembly());
+                if (formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+
+
+                formatData.BeginIE(IeRecallType.GetName(message.recallType), IeRecallType.GetValueText(message.recallType));
+                IeRecallType.FormatIE(message.recallType, formatData, context);
+                formatData.EndIE();
+                formatData.BeginIE(IeFacility.GetName(message.facility), IeFacility.GetValueText(message.facility));
+                IeFacility.FormatIE(message.facility, formatData, context);
+                formatData.EndIE();
+            }
+        }
+
+        [System.Reflection.Obfuscation(Exclude = true, Feature = "renaming")]
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool decoded = false;
+            var decodedMessage = message as NORRIRA.Decoder.Messages.L3.Recall;
+            if (decodedMessage != null)
+            {
+                FormatMessage(decodedMessage, formatData, context);
+                decoded = true;
+            }
+            return decoded;
+        }
+        #endregion
+    }
+}

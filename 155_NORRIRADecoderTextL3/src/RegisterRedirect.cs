@@ -1,0 +1,154 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Text;
+using System.Reflection;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.L3.InformationElements;
+using NORRIRA.Decoder.Messages.SharedUtility.UtilityClasses;
+using NORRIRA.Decoder.Text.L3;
+using NORRIRA.DataModel;
+using NORRIRA.DataModel.LayerMessages;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// CodeGenerator for the text version of the message RegisterRedirect.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Obfuscation(Feature = "renaming", Exclude = true)]
+    [MessageAttribute(MessageIdentity.Rc_register_redirect)]
+    [DisplayName("RC Register Redirect")]
+    public static class RegisterRedirect
+    {
+
+        /// <summary>
+        /// Format the body of the message. If the formatdata.viewtype equals ViewType.Body the data will be
+        /// displayed as a body of the message.
+        /// If the formatdata.viewType equals ViewType.Tree the call to this method will come from the body,
+        /// after the name of the message, and the data will be formatted as a node in a tree view.
+        /// </summary>
+        /// <param name="message">The message to be formatted.</param>
+        /// <param name="formatData">Object containing formatting structures.</param>        /// 
+        /// <param name="context">Information about the object decoding context. Use context.CellInformation to 
+        /// retrieve information about the cell.</param>        /// 
+        private static void FormatMessage(NORRIRA.Decoder.Messages.L3.RegisterRedirect message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage()) // Always decode if decoded before
+            {
+                // -------- Formatting function in code behind ---------
+                // Find method for call to function
+                MethodInfo methodInfo =
+                        TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.GaLlRcMessage", Assembly.GetExecutingAssembly());
+                // If method is found, invoke method
+                if (methodInfo != null)
+                    methodInfo.Invoke(null, new object[] { message, formatData, context });
+
+                // ---------------- InformationElement ------------------
+                // Format InformationElement
+                if (message.Optionaladr != null)
+                {
+                    formatData.BeginIE(IeDefaultGANCSEGWIPaddress.GetName(message.Optionaladr),
+                        IeDefaultGANCSEGWIPaddress.GetValueText(message.Optionaladr));
+                    IeDefaultGANCSEGWIPaddress.FormatIE(message.Optionaladr, formatData, context);
+                    formatData.EndIE();
+                }
+
+                // Format InformationElement
+                if (message.OptionalseqwFqdn != null)
+                {
+                    formatData.BeginIE(IeDefaultGANCSEGWFQDN.GetName(message.OptionalseqwFqdn),
+                        IeDefaultGANCSEGWFQDN.GetValueText(message.OptionalseqwFqdn));
+                    IeDefaultGANCSEGWFQDN.FormatIE(message.OptionalseqwFqdn, formatData, context);
+                    formatData.EndIE();
+                }
+
+                // Format InformationElement
+                if (message.OptionaladrGanc != null)
+                {
+                    formatData.BeginIE(IeDefaultGANCIPaddress.GetName(message.OptionaladrGanc),
+                        IeDefaultGANCIPaddress.GetValueText(message.OptionaladrGanc));
+                    IeDefaultGANCIPaddress.FormatIE(message.OptionaladrGanc, formatData, context);
+                    formatData.EndIE();
+                }
+
+                // Format InformationElement
+                if (message.OptionalgancFqnd != null)
+                {
+                    formatData.BeginIE(IeDefaultGANCFQDN.GetName(message.OptionalgancFqnd),
+                        IeDefaultGANCFQDN.GetValueText(message.OptionalgancFqnd));
+                    IeDefaultGANCFQDN.FormatIE(message.OptionalgancFqnd, formatData, context);
+                    formatData.EndIE();
+                }
+
+                // Format InformationElement
+                if (message.OptionaltreeCellId != null)
+                {
+                    formatData.BeginIE(IeTreeGCellIdentity.GetName(message.OptionaltreeCellId),
+                        IeTreeGCellIdentity.GetValueText(message.OptionaltreeCellId));
+                    IeTreeGCellIdentity.FormatIE(message.OptionaltreeCellId, formatData, context);
+                    formatData.EndIE();
+                }
+
+                // Format InformationElement
+                if (message.OptionalgancPort != null)
+                {
+                    formatData.BeginIE(IeGANCTcpPortNumber.GetName(message.OptionalgancPort),
+                        IeGANCTcpPortNumber.GetValueText(message.OptionalgancPort));
+                    IeGANCTcpPortNumber.FormatIE(message.OptionalgancPort, formatData, context);
+                    formatData.EndIE();
+                }
+
+                // Format InformationElement
+                if (message.Optionalindicator != null)
+                {
+                    formatData.BeginIE(IeServingGANCTableIndicator.GetName(message.Optionalindicator),
+                        IeServingGANCTableIndicator.GetValueText(message.Optionalindicator));
+                    IeServingGANCTableIndicator.FormatIE(message.Optionalindicator, formatData, context);
+                    formatData.EndIE();
+                }
+
+                // Format InformationElement
+                if (message.Optionallist != null)
+                {
+                    formatData.BeginIE(IeGanPlmnList.GetName(message.Optionallist),
+                        IeGanPlmnList.GetValueText(message.Optionallist));
+                    IeGanPlmnList.FormatIE(message.Optionallist, formatData, context);
+                    formatData.EndIE();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Format the body of the message. If the formatdata.viewtype equals ViewType.Body the data will be
+        /// displayed as a body of the message. If the formatdata.viewType equals ViewType.Tree the call to this 
+        /// method will come from the body, after the name of the message, and the data will be formatted as a 
+        /// node in a tree view.
+        /// </summary>
+        /// <param name="message">Message object passed as a Message object.</param>
+        /// <param name="formatData">Object containing formatting structures.</param>        /// 
+        /// <param name="context">Information about the object decoding context. Use context.CellInformation to 
+        /// retrieve information about the cell.</param>
+        ///
+        /// <returns>True if the message is of type RegisterRedirect and have called the correct FormatMessage, 
+        /// otherwise false is returned.</returns>
+        [Obfuscation(Feature = "renaming", Exclude = true)]
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool dispatched = false;
+            NORRIRA.Decoder.Messages.L3.RegisterRedirect ConcreteMessage = message as NORRIRA.Decoder.Messages.L3.RegisterRedirect;
+
+            if (ConcreteMessage != null)
+            {
+                FormatMessage(ConcreteMessage, formatData, context);
+                dispatched = true;
+            }
+
+            return dispatched;
+        }
+
+    }
+}

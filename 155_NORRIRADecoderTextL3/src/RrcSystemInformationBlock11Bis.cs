@@ -1,0 +1,84 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+  using System.CodeDom.Compiler;
+  using System.ComponentModel;
+  using System.Reflection;
+  using System.Resources;
+  using System.Text;
+  using NORRIRA.DataModel;
+  using NORRIRA.Decoder.Framework;
+  using NORRIRA.Decoder.Framework.DataDecoding;
+  using NORRIRA.Decoder.Framework.MessageIdentification;
+  using NORRIRA.Decoder.Framework.Text;
+  using NORRIRA.Decoder.Messages.L3;
+  using NORRIRA.IdentityRepository;
+
+  [Message(MessageIdentity.RrcSystemInformationBlock11Bis)]
+  [DisplayName("System Information Message (SIB 11bis)")]
+  [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+  [Obfuscation(Feature = "renaming", Exclude = true)]
+  public static class RrcSystemInformationBlock11Bis
+  {
+    private static void FormatMessage(Messages.L3.RrcSystemInformationBlock11Bis message, FormatData formatData, TextDecoderContext context)
+    {
+      if (message.TryDecodeMessage())
+      {
+        MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.Layer3Message", Assembly.GetExecutingAssembly());
+        bool flag = formatMessageMethod != null;
+        if (flag)
+        {
+          formatMessageMethod.Invoke(null, new object[]{message, formatData, context});
+        }
+        IeSysInfoType11bis.FormatIE(message.contents, formatData, context);
+      }
+    }
+
+    public static string GetAdditionalInfoText(this Messages.L3.RrcSystemInformationBlock11Bis message)
+    {
+      bool flag = message.TryDecodeMessage();
+      if (flag)
+      {
+        string text = string.Empty;
+        bool flag2 = message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.ServingCellPhysicalId, 0u) != 0u;
+        if (flag2)
+        {
+          text = string.Format("SC: {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.ServingCellPhysicalId, 0u));
+        }
+        return text;
+      }
+      return string.Empty;
+    }
+
+    [Obfuscation(Feature = "renaming", Exclude = true)]
+    public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+    {
+      bool result = false;
+      Messages.L3.RrcSystemInformationBlock11Bis rrcSystemInformationBlock = message as Messages.L3.RrcSystemInformationBlock11Bis;
+      bool flag = rrcSystemInformationBlock != null;
+      if (flag)
+      {
+        RrcSystemInformationBlock11Bis.FormatMessage(rrcSystemInformationBlock, formatData, context);
+        result = true;
+      }
+      return result;
+    }
+
+    [Obfuscation(Feature = "renaming", Exclude = true)]
+    public static string GetAdditionalInfoText(Message message)
+    {
+      string result = string.Empty;
+      Messages.L3.RrcSystemInformationBlock11Bis rrcSystemInformationBlock = message as Messages.L3.RrcSystemInformationBlock11Bis;
+      bool flag = rrcSystemInformationBlock != null;
+      if (flag)
+      {
+        result = RrcSystemInformationBlock11Bis.GetAdditionalInfoText(rrcSystemInformationBlock);
+      }
+      return result;
+    }
+
+    public static GetAdditionalInfoTextHandler CreateGetAdditionalInfoTextHandler()
+    {
+      return new GetAdditionalInfoTextHandler(RrcSystemInformationBlock11Bis.GetAdditionalInfoText);
+    }
+  }
+}

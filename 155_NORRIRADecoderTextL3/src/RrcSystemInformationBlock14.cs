@@ -1,0 +1,113 @@
+using global::System;
+using System.ComponentModel;
+using System.Text;
+using System.Reflection;
+using System.CodeDom.Compiler;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.L3;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// Message definition for the SystemInformationBlockType14 message
+    /// </summary>
+    [System.ComponentModel.DisplayName("System Information Message (SIB 14)")]
+    [NORRIRA.Decoder.Framework.Text.Message(MessageIdentity.RrcSystemInformationBlock14)]
+    [global::System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    
+    public static class RrcSystemInformationBlock14 
+    {
+
+        private static void FormatMessage(NORRIRA.Decoder.Messages.L3.RrcSystemInformationBlock14 message, FormatData formatData, TextDecoderContext context) 
+        /// <summary>
+        /// Method used to process the context and format the IEs for display.
+        /// It provides the default text for the message, and should be used for most (if not all messages) unless
+        /// adding message specific context information.
+        /// </summary>
+        
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo methodInfo = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.Layer3Message", Assembly.GetExecutingAssembly());
+                if (methodInfo != null)
+                {
+                    methodInfo.Invoke(null, new object[] { message, formatData, context });
+                }
+    
+                IeSysInfoType14.FormatIE(message.contents, formatData, context);
+            }
+        }
+        
+        /// <summary>
+        /// Returns the ADD INFO text for the System Information Block 14 Message
+        /// </summary>
+        /// <param name="message">Message to extract the event info from</param>
+        /// <returns>Add Info text for the message</returns>
+        public static string GetAdditionalInfoText(this NORRIRA.Decoder.Messages.L3.RrcSystemInformationBlock14 message)
+        {
+            if (message.TryDecodeMessage())
+            {
+                string addInfo = string.Empty;
+    
+                if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.Sc) != 0)
+                {
+                    addInfo = string.Format("SC: {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.Sc));
+                }
+                return addInfo;
+            }
+            else
+            {
+                return string.Empty;
+            }
+        }
+              /// <summary>
+        /// Formats an RrcSystemInformationBlock14 message.
+        /// </summary>
+        /// <param name="message">The message.</param>
+        /// <param name="formatData">The format data.</param>
+        /// <param name="context">The context.</param>
+        /// <returns><c>true</c> if message was formatted, <c>false</c> otherwise.</returns>
+        [global::System.Reflection.Obfuscation(Exclude = true, Feature = "renaming")]
+       public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+          bool success = false;
+          
+          NORRIRA.Decoder.Messages.L3.RrcSystemInformationBlock14 msg = message as NORRIRA.Decoder.Messages.L3.RrcSystemInformationBlock14;
+          
+            if (msg != null)
+            {
+              FormatMessage(msg, formatData, context);
+              success = true;
+            }
+          return success;
+        }
+              /// <summary>
+        /// Gets the add info text for an RrcSystemInformationBlock14 message.
+        /// </summary>
+        /// <param name="message">The message.</param>
+        /// <returns>The additional info text.</returns>
+        [global::System.Reflection.Obfuscation(Exclude = true, Feature = "renaming")]
+       public static string GetAdditionalInfoText(Message message)
+        {
+          string addInfo = String.Empty;
+          
+          NORRIRA.Decoder.Messages.L3.RrcSystemInformationBlock14 msg = message as NORRIRA.Decoder.Messages.L3.RrcSystemInformationBlock14;
+          
+            if (msg != null)
+            {
+              addInfo = GetAdditionalInfoText(msg);
+            }
+          return addInfo;
+        }
+
+         public static GetAdditionalInfoTextHandler CreateGetAdditionalInfoTextHandler()
+        {
+            return RrcSystemInformationBlock14.GetAdditionalInfoText;
+        }
+    }
+}

@@ -1,0 +1,97 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// Implements the text message of message <see cref="NORRIRA.Decoder.Messages.L3.RrcSystemInformationBlock4" />.
+    /// </summary>
+    /// <remarks>
+    /// The text message format declares how the decoded message shall be presented in text
+    /// format.
+    /// </remarks>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [MessageAttribute(MessageIdentity.SystemInformationBlock4)]
+    [DisplayName(@"System Information Message (SIB 4)")]
+    [Obfuscation(Feature = "renaming", Exclude = true)]
+    public static class RrcSystemInformationBlock4
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.L3.RrcSystemInformationBlock4 message, FormatData formatData, TextDecoderContext context)
+        {
+            //
+            // Decode the message.
+            //
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo method = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.Layer3Message", Assembly.GetExecutingAssembly());
+                if (method != null)
+                {
+                    method.Invoke(null, new object[] { message, formatData, context });
+                }
+                //
+                // Format the container.
+                //
+                IeSysInfoType4.FormatIE(message.contents, formatData, context);
+            }
+        }
+
+        /// <summary>
+        /// Gets additional information text that is to be shown in the 'Message' column.
+        /// </summary>
+        public static String GetAdditionalInfoText(this NORRIRA.Decoder.Messages.L3.RrcSystemInformationBlock4 message)
+        {
+            if (message.TryDecodeMessage())
+            {
+                String text = String.Empty;
+                if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.PSC, 0) != 0)
+                    text = String.Format("SC: {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.PSC, 0));
+                return text;
+            }
+            else
+                return String.Empty;
+        }
+
+        #region Old generated code
+
+        // Methods for calling from .NET code.
+
+        [Obfuscation(Feature = "renaming", Exclude = true)]
+        public static Boolean FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            Boolean messageWasFormatted = false;
+            if (message is NORRIRA.Decoder.Messages.L3.RrcSystemInformationBlock4)
+            {
+                RrcSystemInformationBlock4.FormatMessage((NORRIRA.Decoder.Messages.L3.RrcSystemInformationBlock4)message, formatData, context);
+                messageWasFormatted = true;
+            }
+            return messageWasFormatted;
+        }
+
+        [Obfuscation(Feature = "renaming", Exclude = true)]
+        public static String GetAdditionalInfoText(Message message)
+        {
+            String additionalInfoText = String.Empty;
+            if (message is NORRIRA.Decoder.Messages.L3.RrcSystemInformationBlock4)
+            {
+                additionalInfoText = RrcSystemInformationBlock4.GetAdditionalInfoText((NORRIRA.Decoder.Messages.L3.RrcSystemInformationBlock4)message);
+            }
+            return additionalInfoText;
+        }
+
+        public static GetAdditionalInfoTextHandler CreateGetAdditionalInfoTextHandler()
+        {
+            return new GetAdditionalInfoTextHandler(RrcSystemInformationBlock4.GetAdditionalInfoText);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,74 @@
+#region Using Directives
+
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using System.Reflection;
+using System.Text;
+
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.MessageFactory;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.DataModel.DecodeMessages;
+
+#endregion
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// SM_STATUS
+    /// </summary>
+    /// <seealso cref="NORRIRA.Decoder.Messages.L3.SmStatus"/>
+    [Obfuscation(Feature = "renaming", Exclude = true)]
+    [Message(MessageIdentity.SM_SM_STATUS)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("SM Status")]
+    public static class SmStatus
+    {
+
+        private static void FormatMessage(NORRIRA.Decoder.Messages.L3.SmStatus message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo methodToFind = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.SmMessage", Assembly.GetExecutingAssembly());
+
+                if (methodToFind != null)
+                {
+                    methodToFind.Invoke(null, new object[] {
+						  (NORRIRA.Decoder.Messages.L3.SmMessage)message,
+						  formatData,
+						  context});
+                }
+
+				formatData.BeginIE(IeSmCause.GetName(message.smCause), IeSmCause.GetValueText(message.smCause));
+				IeSmCause.FormatIE(message.smCause, formatData, context);
+				formatData.EndIE();
+
+            }
+
+        }
+
+
+        /// <summary>
+        /// Returns formated output for <c>SM_STATUS</c> message
+        /// </summary>
+        /// <param name="message"><c>SM_STATUS</c> message to be formated.</param>
+        /// <param name="formatData">Output Format data.</param>
+        /// <param name="context">Output Format.</param>
+        /// <returns><c>true</c> if the message was formated; otherwise <c>false</c>.</returns>
+        [Obfuscation(Feature = "renaming", Exclude = true)]
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool bReturn = false;
+            NORRIRA.Decoder.Messages.L3.SmStatus localMessage = message as NORRIRA.Decoder.Messages.L3.SmStatus;
+            if (localMessage != null)
+            {
+                FormatMessage(localMessage, formatData, context);
+                bReturn = true;
+            }
+            return bReturn;
+        }
+    }
+}

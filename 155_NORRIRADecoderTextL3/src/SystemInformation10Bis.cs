@@ -1,0 +1,48 @@
+using System;
+using System.ComponentModel;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using System.Reflection;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+	[DisplayName("System Information Type 10bis")]
+	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[MessageAttribute(MessageIdentity.SystemInformation10Bis)]
+	[System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
+	public static class SystemInformation10Bis
+	{
+		private static void FormatMessage(NORRIRA.Decoder.Messages.L3.SystemInformation10Bis message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+		{
+			if (message.TryDecodeMessage())
+			{
+				System.Reflection.MethodInfo preFormatMethod = NORRIRA.Decoder.Framework.Text.TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.RrShortPduDownlinkMessage", System.Reflection.Assembly.GetExecutingAssembly());
+				if (preFormatMethod != null)
+				{
+					preFormatMethod.Invoke(null, new object[] { message, formatData, context });
+				}
+				formatData.BeginIE(IeSystemInformation10Bis_RestOctets.GetName(message.RestOctets), IeSystemInformation10Bis_RestOctets.GetValueText(message.RestOctets));
+				IeSystemInformation10Bis_RestOctets.FormatIE(message.RestOctets, formatData, context);
+				formatData.EndIE();
+			}
+		}
+		[System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
+		public static bool FormatMessage(
+				NORRIRA.DataModel.Message message,
+				NORRIRA.Decoder.Framework.Text.FormatData formatData,
+				NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+		{
+			bool handled = false;
+			NORRIRA.Decoder.Messages.L3.SystemInformation10Bis typedMessage = message as NORRIRA.Decoder.Messages.L3.SystemInformation10Bis;
+			if (typedMessage != null)
+			{
+				NORRIRA.Decoder.Text.L3.SystemInformation10Bis.FormatMessage(typedMessage, formatData, context);
+				handled = true;
+			}
+			return handled;
+		}
+	}
+}

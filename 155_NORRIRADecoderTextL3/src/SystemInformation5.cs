@@ -1,0 +1,64 @@
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using System;
+using System.Text;
+using System.ComponentModel;
+using NORRIRA.Decoder.Messages.L3;
+using System.CodeDom.Compiler;
+using System.Reflection;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+    /// <summary>
+    /// Holds methods that format the messages SystemInformation5.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [global::NORRIRA.Decoder.Framework.Text.MessageAttribute(IdentityRepository.MessageIdentity.SystemInformation5)]
+    [DisplayName("System Information Type 5")]
+    [global::System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
+    public static class SystemInformation5
+    {
+        /// <summary>
+        /// Formats a L3.SystemInformation5 into a string.
+        /// </summary>
+        /// <param name="message">The L3.SystemInformation5 which is to be formatted into a string.</param>
+        /// <param name="formatData">The variable where textual decoding of the messages will be stored.</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.L3.SystemInformation5 message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo customFormatMethod = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.RrMessage", Assembly.GetExecutingAssembly());
+                if (customFormatMethod != null)
+                {
+                    customFormatMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+                
+                formatData.BeginIE(IeNeighbourCellDescription.GetName(message.BcchFrequencyList), IeNeighbourCellDescription.GetValueText(message.BcchFrequencyList));
+                IeNeighbourCellDescription.FormatIE(message.BcchFrequencyList, formatData, context);
+                formatData.EndIE();
+            }
+        }
+
+        /// <summary>
+        /// Formats a object of type L3.SystemInformation5 into a text.
+        /// </summary>
+        /// <param name="message">The object to be formatted. Must be of type L3.SystemInformation5.</param>
+        /// <param name="formatData">Text formatting results are stored in this object.</param>
+        /// <param name="context">Stores decoding context information.</param>
+        /// <returns>Returns true if message was successfully formatted, otherwise false.</returns>
+        [global::System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool retval = false;
+
+            NORRIRA.Decoder.Messages.L3.SystemInformation5 decodedMessage = message as NORRIRA.Decoder.Messages.L3.SystemInformation5;
+            if (decodedMessage != null)
+            {
+                FormatMessage(decodedMessage, formatData, context);
+                retval = true;
+            }
+
+            return retval;
+        }
+    }
+}

@@ -1,0 +1,38 @@
+namespace NORRIRA.Decoder.Text.L3.Tables 
+{
+	using System;
+	using System.Collections.Generic;
+	using System.Text;
+	using System.CodeDom.Compiler;
+
+	/// <summary>
+	/// Code generated lookup table class BC_Coding.
+	/// </summary>
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class BC_CodingTable
+	{
+		/// <summary>
+		/// Looks up the value for a provided key. If value is missing, returns "Undefined value".
+		/// </summary>
+		/// <param name="key">The key to look up.</param>
+		/// <returns>If the value is missing, returns "Undefined value".</returns>
+		public static string Lookup(UInt32 key)
+		{
+			string output = string.Empty;
+			if (!table.TryGetValue(key, out output))
+			{
+				output = "Undefined value";
+			}
+			return output;
+		}
+
+		/// <summary>
+		/// Private table containing all strings.
+		/// </summary>
+		private static Dictionary<UInt32, string> table = new Dictionary<UInt32, string>
+		{
+			{ 0, "octet used for extension of information transfer capability" },
+			{ 1, "octet used for other extension of octet 3" }
+		};
+	}
+}

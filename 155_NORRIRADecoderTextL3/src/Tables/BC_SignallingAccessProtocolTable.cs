@@ -1,0 +1,42 @@
+namespace NORRIRA.Decoder.Text.L3.Tables 
+{
+	using System;
+	using System.Collections.Generic;
+	using System.Text;
+	using System.CodeDom.Compiler;
+
+	/// <summary>
+	/// Code generated lookup table class BC_SignallingAccessProtocol.
+	/// </summary>
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class BC_SignallingAccessProtocolTable
+	{
+		/// <summary>
+		/// Looks up the value for a provided key. If value is missing, returns "Reserved".
+		/// </summary>
+		/// <param name="key">The key to look up.</param>
+		/// <returns>If the value is missing, returns "Reserved".</returns>
+		public static string Lookup(UInt32 key)
+		{
+			string output = string.Empty;
+			if (!table.TryGetValue(key, out output))
+			{
+				output = "Reserved";
+			}
+			return output;
+		}
+
+		/// <summary>
+		/// Private table containing all strings.
+		/// </summary>
+		private static Dictionary<UInt32, string> table = new Dictionary<UInt32, string>
+		{
+			{ 1, "I.440/450" },
+			{ 2, "Reserved: was allocated in earlier phases of the protocol." },
+			{ 3, "Reserved: was allocated in earlier phases of the protocol." },
+			{ 4, "Reserved: was allocated in earlier phases of the protocol." },
+			{ 5, "Reserved: was allocated in earlier phases of the protocol." },
+			{ 6, "Reserved: was allocated in earlier phases of the protocol." }
+		};
+	}
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.L3.Tables
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class CBQ3Table
+    {
+    
+        public static string Lookup(UInt32 key)
+        {
+            string value = string.Empty;
+            if (!table.TryGetValue(key, out value))
+                value = "Undefined value";
+            return value;
+        }
+    
+        private static Dictionary<UInt32, string> table =
+            new Dictionary<UInt32, string> 
+            {
+                { 0, "Iu mode not supported"},
+                { 1, "Iu mode capable LorreVex barred"},
+                { 2, "Iu mode supported, cell not barred"},
+                { 3, "Iu mode supported, cell not barred"}
+            };
+    }
+    
+}

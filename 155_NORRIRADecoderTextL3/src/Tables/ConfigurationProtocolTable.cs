@@ -1,0 +1,39 @@
+namespace NORRIRA.Decoder.Text.L3.Tables
+{
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+
+    ///
+    /// Class representing Value table "Configuration Protocol"
+    /// 
+    /// EMP:ConstructorId=34901
+    /// EMP:RepresentationId=34707
+    ///
+
+    [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class ConfigurationProtocolTable
+    {
+        /// 
+        /// Returns the value for the given key
+        /// 
+        /// The value to lookup
+        /// The corresponding value text
+        public static string Lookup(uint key)
+        {
+            string value = string.Empty;
+
+            if (!table.TryGetValue(key, out value))
+            {
+                value = "(Interpreted as) PPP";
+            }
+
+            return value;
+        }
+
+        /// Dictionary containing structure member values
+        private static Dictionary<uint, string> table = new Dictionary<uint, string>()
+        {
+            { 0u, "PPP" },
+        };
+    }
+}

@@ -1,0 +1,44 @@
+namespace NORRIRA.Decoder.Text.L3.Tables
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Contains methods for retrieving an unsigned integer value's textual representation.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class DeliveryOfErroneousSDU_MsToNwTable
+    {
+        #region Fields
+
+        /// <summary>
+        /// The table used to resolve a value from a key.
+        /// </summary>
+        private static Dictionary<uint, string> table = new Dictionary<uint, string>()
+        {
+            {0x00, "Subscribed delivery of erroneous SDUs"}, {0x01, "No detect ('-')"}, {0x02, "Erroneous SDUs are delivered ('yes')"}, {0x03, "Erroneous SDUs are not delivered ('no')"}, {0x07, "Reserved"}
+        };
+        #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Retrieves a value's textual representation from a table.
+        /// </summary>
+        /// <param name="key">The value's key.</param>
+        /// <returns>The textual representation of the value.</returns>
+        public static string Lookup(uint key)
+        {
+            string value = String.Empty;
+
+            if (!table.TryGetValue(key, out value))
+            {
+                value = "The network shall return a negotiated value which is explicitly defined in this version of this protocol";
+            }
+
+            return value;
+        }
+        #endregion
+    }
+}

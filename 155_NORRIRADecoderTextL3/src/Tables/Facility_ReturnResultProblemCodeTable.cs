@@ -1,0 +1,26 @@
+#pragma warning disable 1591
+using System.Collections.Generic;
+
+namespace NORRIRA.Decoder.Text.L3.Tables
+{
+	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class Facility_ReturnResultProblemCodeTable
+	{
+		static Dictionary<uint,string> table = new Dictionary<uint, string>()
+		{
+			{0U,"Unrecognized invoke id"},
+			{1U,"Return result unexpected"},
+			{2U,"Mistyped parameter"},
+		};
+
+		public static string Lookup(uint key)
+		{
+			string output = string.Empty;
+			if (!table.TryGetValue(key, out output))
+			{
+				output = "Undefined value";
+			}
+			return output;
+		}
+	} // EOF
+} // EON

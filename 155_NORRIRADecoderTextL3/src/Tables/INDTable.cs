@@ -1,0 +1,28 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.L3.Tables
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class INDTable
+    {
+    
+        public static string Lookup(UInt32 key)
+        {
+            string value = string.Empty;
+            if (!table.TryGetValue(key, out value))
+                value = "The mobile station is allowed to continue in packet transfer mode";
+            return value;
+        }
+    
+        private static Dictionary<UInt32, string> table =
+            new Dictionary<UInt32, string> 
+            {
+                { 0, "The mobile station is not allowed to continue in packet transfer mode"}
+            };
+    }
+    
+}

@@ -1,0 +1,28 @@
+#pragma warning disable 1591
+using System.Collections.Generic;
+
+namespace NORRIRA.Decoder.Text.L3.Tables
+{
+	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class LCSFormatIndicatorTableTable
+	{
+		static Dictionary<uint,string> table = new Dictionary<uint, string>()
+		{
+			{0U,"logicalName"},
+			{1U,"e-mailAddress"},
+			{2U,"msisdn"},
+			{3U,"url"},
+			{4U,"sipUrl"},
+		};
+
+		public static string Lookup(uint key)
+		{
+			string output = string.Empty;
+			if (!table.TryGetValue(key, out output))
+			{
+				output = "ERROR Unknown enum";
+			}
+			return output;
+		}
+	} // EOF
+} // EON

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text;
+
+
+namespace NORRIRA.Decoder.Text.L3.Tables
+{
+    [System.CodeDom.Compiler.GeneratedCode("MELVEVIK", "2.0 (C#.NET)")]
+    public static class LanguageTable1Table
+    {
+        private static Dictionary<uint, string> table =
+            new Dictionary<uint, string>()
+            {
+                { (uint)(0), "GSM 7 bit default alphabet" },
+                { (uint)(1), "UCS2" },
+                
+                
+            };
+
+        public static string Lookup(uint key)
+        {
+            string val = string.Empty;
+            if(!table.TryGetValue(key, out val))
+            {
+               val = "Reserved";
+            }
+
+            return val;
+        }
+    }
+}

@@ -1,0 +1,29 @@
+#pragma warning disable 1591
+using System.Collections.Generic;
+
+namespace NORRIRA.Decoder.Text.L3.Tables
+{
+	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class LocationMethodTable
+	{
+		static Dictionary<uint,string> table = new Dictionary<uint, string>()
+		{
+			{0U,"msBasedEOTD"},
+			{1U,"msAssistedEOTD"},
+			{2U,"assistedGPS"},
+			{3U,"msBasedOTDOA"},
+			{4U,"assistedGANSS"},
+			{5U,"assistedGPSandGANSS"},
+		};
+
+		public static string Lookup(uint key)
+		{
+			string output = string.Empty;
+			if (!table.TryGetValue(key, out output))
+			{
+				output = "ERROR Unknown enum";
+			}
+			return output;
+		}
+	} // EOF
+} // EON

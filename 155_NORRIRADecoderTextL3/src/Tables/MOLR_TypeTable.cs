@@ -1,0 +1,30 @@
+#pragma warning disable 1591
+using System.Collections.Generic;
+
+namespace NORRIRA.Decoder.Text.L3.Tables
+{
+	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class MOLR_TypeTable
+	{
+		static Dictionary<uint,string> table = new Dictionary<uint, string>()
+		{
+			{0U,"locationEstimate"},
+			{1U,"assistanceData"},
+			{2U,"deCipheringKeys"},
+			{3U,"deferredMo-lrTTTPInitiation"},
+			{4U,"deferredMo-lrSelfLocationInitiation"},
+			{5U,"deferredMt-lrOrmo-lrTTTPLocationEstimate"},
+			{6U,"deferredMt-lrOrmo-lrCancellation"},
+		};
+
+		public static string Lookup(uint key)
+		{
+			string output = string.Empty;
+			if (!table.TryGetValue(key, out output))
+			{
+				output = "ERROR Unknown enum";
+			}
+			return output;
+		}
+	} // EOF
+} // EON

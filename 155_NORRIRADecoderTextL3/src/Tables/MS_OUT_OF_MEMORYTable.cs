@@ -1,0 +1,22 @@
+using System.Text;
+using System.Collections.Generic;
+using NORRIRA.Decoder.Contracts;
+using NORRIRA.Decoder.Shared;
+namespace NORRIRA.Decoder.Text.L3.Tables {
+	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class MS_OUT_OF_MEMORYTable {
+		public static string Lookup(uint key){
+			string result = string.Empty;
+			if(!table.TryGetValue(key, out result)){
+				result = "Undefined value";
+			}
+			return result;
+		}
+		private static Dictionary<uint, string> table = 
+			new Dictionary<uint, string>{
+				{ 0U, "The MS has enough memory" }, 
+				{ 1U, "The MS is running out of memory" }
+			
+			};
+	}
+}

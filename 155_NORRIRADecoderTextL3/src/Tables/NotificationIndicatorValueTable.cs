@@ -1,0 +1,39 @@
+namespace NORRIRA.Decoder.Text.L3.Tables
+{
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+
+    ///
+    /// Class representing Value table "Notification Indicator Value"
+    /// 
+    /// EMP:ConstructorId=37101
+    /// EMP:RepresentationId=45107
+    ///
+
+    [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class NotificationIndicatorValueTable
+    {
+        /// 
+        /// Returns the value for the given key
+        /// 
+        /// The value to lookup
+        /// The corresponding value text
+        public static string Lookup(uint key)
+        {
+            string value = string.Empty;
+
+            if (!table.TryGetValue(key, out value))
+            {
+                value = "Reserved";
+            }
+
+            return value;
+        }
+
+        /// Dictionary containing structure member values
+        private static Dictionary<uint, string> table = new Dictionary<uint, string>()
+        {
+            { 1u, "SRVCC handover cancelled, IMS session re-establishment required" },
+        };
+    }
+}

@@ -1,0 +1,24 @@
+#pragma warning disable 1591
+using System.Collections.Generic;
+
+namespace NORRIRA.Decoder.Text.L3.Tables
+{
+	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class OddEvenIndicatorTable
+	{
+		static Dictionary<uint,string> table = new Dictionary<uint, string>()
+		{
+			{0U,"Even number of address signals"},
+		};
+	
+		public static string Lookup(uint key)
+		{
+			string output = string.Empty;
+			if (!table.TryGetValue(key, out output))
+			{
+				output = "Odd number of address signals";
+			}
+			return output;
+		}
+	} // EOF
+} // EON

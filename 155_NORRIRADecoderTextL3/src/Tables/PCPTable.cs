@@ -1,0 +1,37 @@
+namespace NORRIRA.Decoder.Text.L3.Tables 
+{
+	using System;
+	using System.Collections.Generic;
+	using System.Text;
+	using System.CodeDom.Compiler;
+
+	/// <summary>
+	/// Code generated lookup table class PCP.
+	/// </summary>
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class PCPTable
+	{
+		/// <summary>
+		/// Looks up the value for a provided key. If value is missing, returns "The mobile station supports the Prolonged Clearing Procedure.".
+		/// </summary>
+		/// <param name="key">The key to look up.</param>
+		/// <returns>If the value is missing, returns "The mobile station supports the Prolonged Clearing Procedure.".</returns>
+		public static string Lookup(UInt32 key)
+		{
+			string output = string.Empty;
+			if (!table.TryGetValue(key, out output))
+			{
+				output = "The mobile station supports the Prolonged Clearing Procedure.";
+			}
+			return output;
+		}
+
+		/// <summary>
+		/// Private table containing all strings.
+		/// </summary>
+		private static Dictionary<UInt32, string> table = new Dictionary<UInt32, string>
+		{
+			{ 0, "The mobile station does not support the Prolonged Clearing Procedure." }
+		};
+	}
+}

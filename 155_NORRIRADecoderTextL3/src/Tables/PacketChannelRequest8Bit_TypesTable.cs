@@ -1,0 +1,48 @@
+namespace NORRIRA.Decoder.Text.L3.Tables
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Text;
+
+    /// <summary>
+    /// Provides methods regarding PacketChannelRequest8Bit_Types.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class PacketChannelRequest8Bit_TypesTable
+    {
+        /// <summary>
+        /// Gets the (text) value that corresponds to the specified key. If no such value can be
+        /// provided a default (text) value is returned.
+        /// </summary>
+        /// <param name="key">The key that is used to lookup the (text) value.</param>
+        /// <returns>The (text) value that corresponds to the specified key.</returns>
+        public static string Lookup(uint key)
+        {
+            string value = string.Empty;
+            if (!table.TryGetValue(key, out value))
+            {
+                value = "Unspecified";
+            }
+
+            return value;
+        }
+
+        /// <summary>
+        /// The lookup (key/value) table.
+        /// </summary>
+        private static Dictionary<uint, string> table = new Dictionary<uint, string>
+            {
+                {1, "One Phase Access Request"},
+                {0, "Short Access Request"},
+                {8, "Two Phase Access Request"},
+                {9, "Page Response"},
+                {10, "Cell Update"},
+                {11, "MM Procedure"},
+                {12, "Single Block Without TBF Establishment"},
+                {26, "One Phase Access Request in RLC unack mode"},
+                {27, "Dedicated channel request"},
+                {28, "Emergency call"},
+                {15, "Single block MBMS access"},
+            };
+    }
+}

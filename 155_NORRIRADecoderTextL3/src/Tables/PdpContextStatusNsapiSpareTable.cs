@@ -1,0 +1,25 @@
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+
+
+namespace NORRIRA.Decoder.Text.L3.Tables
+{
+    [GeneratedCodeAttribute( "EMPSL", "2.0 (C#.NET)")]
+    public static class PdpContextStatusNsapiSpareTable
+    {
+        public static string Lookup(uint key)
+        {
+             string value = string.Empty;
+             if (!table.TryGetValue(key, out value))
+             {
+                 value = "Spare in this version of the protocol.";
+             }
+             return value;
+        }
+
+        private static Dictionary<uint, string> table = new Dictionary<uint, string>
+            {
+                { 0x0, "Spare in this version of the protocol."  }
+            };
+    }
+}

@@ -1,0 +1,44 @@
+namespace NORRIRA.Decoder.Text.L3.Tables
+{
+    using System.Collections.Generic;
+    using System.Text;
+
+    /// <summary>
+    /// Provides methods regarding RR_PAGING_TYPE1_RO_PRIORITY.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class RR_PAGING_TYPE1_RO_PRIORITYTable
+    {
+        /// <summary>
+        /// Gets the (text) value that corresponds to the specified key. If no such value can be
+        /// provided a default (text) value is returned.
+        /// </summary>
+        /// <param name="key">The key that is used to lookup the (text) value.</param>
+        /// <returns>The (text) value that corresponds to the specified key.</returns>
+        public static string Lookup(uint key)
+        {
+            string value = string.Empty;
+            if (!table.TryGetValue(key, out value))
+            {
+                value = "Undefined value";
+            }
+
+            return value;
+        }
+
+        /// <summary>
+        /// The lookup (key/value) table.
+        /// </summary>
+        private static Dictionary<uint, string> table = new Dictionary<uint, string>
+            {
+                {0, "no priority applied"},
+                {1, "call priority level 4"},
+                {2, "call priority level 3"},
+                {3, "call priority level 2"},
+                {4, "call priority level 1"},
+                {5, "call priority level 0"},
+                {6, "call priority level B"},
+                {7, "call priority level A"},
+            };
+    }
+}

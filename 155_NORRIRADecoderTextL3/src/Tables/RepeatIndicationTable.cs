@@ -1,0 +1,40 @@
+namespace NORRIRA.Decoder.Text.L3.Tables 
+{
+	using System;
+	using System.Collections.Generic;
+	using System.Text;
+	using System.CodeDom.Compiler;
+
+	/// <summary>
+	/// Code generated lookup table class RepeatIndication.
+	/// </summary>
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class RepeatIndicationTable
+	{
+		/// <summary>
+		/// Looks up the value for a provided key. If value is missing, returns "Reserved".
+		/// </summary>
+		/// <param name="key">The key to look up.</param>
+		/// <returns>If the value is missing, returns "Reserved".</returns>
+		public static string Lookup(UInt32 key)
+		{
+			string output = string.Empty;
+			if (!table.TryGetValue(key, out output))
+			{
+				output = "Reserved";
+			}
+			return output;
+		}
+
+		/// <summary>
+		/// Private table containing all strings.
+		/// </summary>
+		private static Dictionary<UInt32, string> table = new Dictionary<UInt32, string>
+		{
+			{ 1, "Circular for successive selection mode 1 alternate mode 2" },
+			{ 2, "Support of fallback - mode 1 preferred, mode 2 selected if setup of mode 1 fails" },
+			{ 3, "reserved: was allocated in earlier phases of the protocol" },
+			{ 4, "Service change and fallback - mode 1 alternate mode 2, mode 2 prefered" }
+		};
+	}
+}

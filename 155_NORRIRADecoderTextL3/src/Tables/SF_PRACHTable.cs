@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+using ModelType = NORRIRA.Decoder.Messages.L3.SF_PRACH;
+
+namespace NORRIRA.Decoder.Text.L3.Tables
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class SF_PRACHTable
+    {
+        #region Lookup method
+        public static string Lookup(ModelType key)
+        {
+            string value = string.Empty;
+
+            if (!table.TryGetValue(key, out value))
+            {
+                if (System.Enum.IsDefined(typeof(ModelType), key))
+                {
+                    value = System.Enum.GetName(typeof(ModelType), key);
+                }
+                else
+                {
+                    value = "Undefined value";
+                }
+            }
+
+            return value;
+        }
+        #endregion
+
+        private static Dictionary<ModelType, string> table =
+            new Dictionary<ModelType, string>
+            {
+                { ModelType.SFpr32, "sfpr32" },
+                { ModelType.SFpr64, "sfpr64" },
+                { ModelType.SFpr128, "sfpr128" },
+                { ModelType.SFpr256, "sfpr256" }
+            };
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.CodeDom.Compiler;
+namespace NORRIRA.Decoder.Text.L3.Tables
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class SI18_NGM_PDTable
+    {
+    
+        public static string Lookup(UInt32 key)
+        {
+            string value = string.Empty;
+            if (!table.TryGetValue(key, out value))
+                value = "Reserved";
+            return value;
+        }
+    
+        private static Dictionary<UInt32, string> table =
+            new Dictionary<UInt32, string> 
+            {
+                { 1, "TIA/EIA-136"}
+            };
+    }
+}

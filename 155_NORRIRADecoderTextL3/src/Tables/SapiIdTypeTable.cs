@@ -1,0 +1,26 @@
+using System;
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.L3.Tables
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class SapiIdTypeTable
+    {
+        public static string Lookup(UInt32 key)
+        {
+            String value = String.Empty;
+            if (!table.TryGetValue(key, out value))
+                value = "Invalid";
+
+            return value;
+        }
+
+        static Dictionary<UInt32, String> table =
+            new Dictionary<UInt32, String>()
+            {
+                {0x0, "SAPI 0 (all other except SMS)"},
+                {0x3, "SAPI 3 (SMS)"},
+            };
+    }
+}

@@ -1,0 +1,39 @@
+namespace NORRIRA.Decoder.Text.L3.Tables 
+{
+	using System;
+	using System.Collections.Generic;
+	using System.Text;
+	using System.CodeDom.Compiler;
+
+	/// <summary>
+	/// Code generated lookup table class ScreeningIndicator.
+	/// </summary>
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class ScreeningIndicatorTable
+	{
+		/// <summary>
+		/// Looks up the value for a provided key. If value is missing, returns "Network provided".
+		/// </summary>
+		/// <param name="key">The key to look up.</param>
+		/// <returns>If the value is missing, returns "Network provided".</returns>
+		public static string Lookup(UInt32 key)
+		{
+			string output = string.Empty;
+			if (!table.TryGetValue(key, out output))
+			{
+				output = "Network provided";
+			}
+			return output;
+		}
+
+		/// <summary>
+		/// Private table containing all strings.
+		/// </summary>
+		private static Dictionary<UInt32, string> table = new Dictionary<UInt32, string>
+		{
+			{ 0, "User-provided, not screened" },
+			{ 1, "User-provided, verified and passed" },
+			{ 2, "User-provided, verified and failed" }
+		};
+	}
+}

@@ -1,0 +1,36 @@
+namespace NORRIRA.Decoder.Text.L3.Tables {
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class SibOFFTable {
+        
+        public static string Lookup(NORRIRA.Decoder.Messages.L3.SibOFF key) {
+            string returnValue = string.Empty;
+            if ((table.TryGetValue(key, out returnValue) == false)) {
+                if (System.Enum.IsDefined(typeof(NORRIRA.Decoder.Messages.L3.SibOFF), key)) {
+                    returnValue = System.Enum.GetName(typeof(NORRIRA.Decoder.Messages.L3.SibOFF), key);
+                }
+                else {
+                    returnValue = "Undefined value";
+                }
+            }
+            return returnValue;
+        }
+        
+        private static System.Collections.Generic.Dictionary<NORRIRA.Decoder.Messages.L3.SibOFF, string> table = new System.Collections.Generic.Dictionary<NORRIRA.Decoder.Messages.L3.SibOFF, string>() {
+                {NORRIRA.Decoder.Messages.L3.SibOFF.So2, "so2"},
+                {NORRIRA.Decoder.Messages.L3.SibOFF.So4, "so4"},
+                {NORRIRA.Decoder.Messages.L3.SibOFF.So6, "so6"},
+                {NORRIRA.Decoder.Messages.L3.SibOFF.So8, "so8"},
+                {NORRIRA.Decoder.Messages.L3.SibOFF.So10, "so10"},
+                {NORRIRA.Decoder.Messages.L3.SibOFF.So12, "so12"},
+                {NORRIRA.Decoder.Messages.L3.SibOFF.So14, "so14"},
+                {NORRIRA.Decoder.Messages.L3.SibOFF.So16, "so16"},
+                {NORRIRA.Decoder.Messages.L3.SibOFF.So18, "so18"},
+                {NORRIRA.Decoder.Messages.L3.SibOFF.So20, "so20"},
+                {NORRIRA.Decoder.Messages.L3.SibOFF.So22, "so22"},
+                {NORRIRA.Decoder.Messages.L3.SibOFF.So24, "so24"},
+                {NORRIRA.Decoder.Messages.L3.SibOFF.So26, "so26"},
+                {NORRIRA.Decoder.Messages.L3.SibOFF.So28, "so28"},
+                {NORRIRA.Decoder.Messages.L3.SibOFF.So30, "so30"},
+                {NORRIRA.Decoder.Messages.L3.SibOFF.So32, "so32"}};
+    }
+}

@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+using ModelType = NORRIRA.Decoder.Messages.L3.SystemSpecificCapUpdateReq_v590ext;
+
+namespace NORRIRA.Decoder.Text.L3.Tables
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class SystemSpecificCapUpdateReq_v590extTable
+    {
+        #region Lookup method
+        public static string Lookup(ModelType key)
+        {
+            string value = string.Empty;
+
+            if (!table.TryGetValue(key, out value))
+            {
+                if (System.Enum.IsDefined(typeof(ModelType), key))
+                {
+                    value = System.Enum.GetName(typeof(ModelType), key);
+                }
+                else
+                {
+                    value = "Undefined value";
+                }
+            }
+
+            return value;
+        }
+        #endregion
+
+        private static Dictionary<ModelType, string> table =
+            new Dictionary<ModelType, string>
+            {
+                { Messages.L3.SystemSpecificCapUpdateReq_v590ext.geranIu_v590ext_IEs, "geranIu" }
+            };
+    }
+}

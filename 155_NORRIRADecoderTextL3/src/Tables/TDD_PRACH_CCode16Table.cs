@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using NORRIRA.Decoder.Messages.L3;
+namespace NORRIRA.Decoder.Text.L3.Tables
+{
+[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+public static class TDD_PRACH_CCode16Table
+{
+	public static string Lookup(TDD_PRACH_CCode16 key)
+	{
+		string strValue = string.Empty;
+		
+		if(!table.TryGetValue(key, out strValue))
+		{
+		   if(Enum.IsDefined(typeof(TDD_PRACH_CCode16), key))
+		   {
+			  strValue = Enum.GetName(typeof(TDD_PRACH_CCode16), key);
+		   }
+		   else
+		   {
+			  strValue = "Undefined value";
+		   }
+		}
+		return strValue;
+	
+	}
+	
+	private static Dictionary<TDD_PRACH_CCode16, string> table = new Dictionary<TDD_PRACH_CCode16, string>		{
+	 { TDD_PRACH_CCode16.Cc16Minus1, "cc16-1" }, 
+	 { TDD_PRACH_CCode16.Cc16Minus2, "cc16-2" }, 
+	 { TDD_PRACH_CCode16.Cc16Minus3, "cc16-3" }, 
+	 { TDD_PRACH_CCode16.Cc16Minus4, "cc16-4" }, 
+	 { TDD_PRACH_CCode16.Cc16Minus5, "cc16-5" }, 
+	 { TDD_PRACH_CCode16.Cc16Minus6, "cc16-6" }, 
+	 { TDD_PRACH_CCode16.Cc16Minus7, "cc16-7" }, 
+	 { TDD_PRACH_CCode16.Cc16Minus8, "cc16-8" }, 
+	 { TDD_PRACH_CCode16.Cc16Minus9, "cc16-9" }, 
+	 { TDD_PRACH_CCode16.Cc16Minus10, "cc16-10" }, 
+	 { TDD_PRACH_CCode16.Cc16Minus11, "cc16-11" }, 
+	 { TDD_PRACH_CCode16.Cc16Minus12, "cc16-12" }, 
+	 { TDD_PRACH_CCode16.Cc16Minus13, "cc16-13" }, 
+	 { TDD_PRACH_CCode16.Cc16Minus14, "cc16-14" }, 
+	 { TDD_PRACH_CCode16.Cc16Minus15, "cc16-15" }, 
+	 { TDD_PRACH_CCode16.Cc16Minus16, "cc16-16" }
+	};
+}
+}

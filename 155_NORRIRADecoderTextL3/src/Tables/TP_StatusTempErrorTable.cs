@@ -1,0 +1,44 @@
+namespace NORRIRA.Decoder.Text.L3.Tables
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Contains methods for retrieving an unsigned integer value's textual representation.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class TP_StatusTempErrorTable
+    {
+        #region Fields
+
+        /// <summary>
+        /// The table used to resolve a value from a key.
+        /// </summary>
+        private static Dictionary<uint, string> table = new Dictionary<uint, string>()
+        {
+            {0x00, "Congestion"}, {0x01, "SME busy"}, {0x02, "No response from SME"}, {0x03, "Service rejected"}, {0x04, "Quality of service not available"}, {0x05, "Error in SME"}
+        };
+        #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Retrieves a value's textual representation from a table.
+        /// </summary>
+        /// <param name="key">The value's key.</param>
+        /// <returns>The textual representation of the value.</returns>
+        public static string Lookup(uint key)
+        {
+            string value = String.Empty;
+
+            if (!table.TryGetValue(key, out value))
+            {
+                value = "Reserved/SC specific";
+            }
+
+            return value;
+        }
+        #endregion
+    }
+}

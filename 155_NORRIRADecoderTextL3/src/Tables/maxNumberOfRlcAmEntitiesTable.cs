@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.L3.Tables
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class maxNumberOfRlcAmEntitiesTable
+    {
+    
+        public static string Lookup(UInt32 key)
+        {
+            string value = string.Empty;
+            if (!table.TryGetValue(key, out value))
+                value = "Reserved";
+            return value;
+        }
+    
+        private static Dictionary<UInt32, string> table =
+            new Dictionary<UInt32, string> 
+            {
+                { 0, "3 RLC-AM entities"},
+                { 1, "4 RLC-AM entities"},
+                { 2, "5 RLC-AM entities"},
+                { 3, "6 RLC-AM entities"},
+                { 4, "8 RLC-AM entities"}
+            };
+    }
+    
+}

@@ -1,0 +1,62 @@
+using System.Reflection;
+using System.Text;
+using System.ComponentModel;
+using NORRIRA.Decoder.Framework.Text;
+
+namespace NORRIRA.Decoder.Text.L3
+{
+  [NORRIRA.Decoder.Framework.Text.Message(NORRIRA.IdentityRepository.MessageIdentity.WcdmaL3DcchRrcDcchUplinkMessageTransportChannelReconfigurationFailure)]
+  [System.Reflection.Obfuscation(Feature="renaming", Exclude= true)]
+  [System.ComponentModel.DisplayName("Transport Channel Reconfiguration Failure (UL-DCCH)")]
+  [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+  public static class TransportChannelReconfigurationFailure
+  {
+    private static void FormatMessage(NORRIRA.Decoder.Messages.L3.TransportChannelReconfigurationFailure message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+    {
+      if ( message.TryDecodeMessage() )
+      {
+      MethodInfo formatNextMessageMethod = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.WcdmaRrcDcchUplinkMessage", Assembly.GetExecutingAssembly());
+      if ( formatNextMessageMethod != null )
+      {
+        formatNextMessageMethod.Invoke(null, new object[] { message, formatData, context });
+      }
+
+      formatData.BeginIE("rrc-TransactionIdentifier", NORRIRA.Decoder.Text.L3.IeRRC_TransactionIdentifier.GetValueText(message.rrc_TransactionIdentifier));
+      NORRIRA.Decoder.Text.L3.IeRRC_TransactionIdentifier.FormatIE(message.rrc_TransactionIdentifier, formatData, context);
+      formatData.EndIE();
+
+      formatData.BeginIE("failureCause", NORRIRA.Decoder.Text.L3.IeFailureCauseWithProtErr.GetValueText(message.failureCause));
+      NORRIRA.Decoder.Text.L3.IeFailureCauseWithProtErr.FormatIE(message.failureCause, formatData, context);
+      formatData.EndIE();
+
+      if (message.OptionallaterNonCriticalExtensions != null)
+      {
+      if (message.OptionallaterNonCriticalExtensions.OptionaltransportChannelReconfigurationFailure_r3_add_ext != null)
+      {
+        formatData.BeginIE("transportChannelReconfigurationFailure-r3-add-ext", NORRIRA.Decoder.Text.SharedUtility.IeAsn1PerDynamicBitString.GetValueText(message.OptionallaterNonCriticalExtensions.OptionaltransportChannelReconfigurationFailure_r3_add_ext));
+        NORRIRA.Decoder.Text.SharedUtility.IeAsn1PerDynamicBitString.FormatIE(message.OptionallaterNonCriticalExtensions.OptionaltransportChannelReconfigurationFailure_r3_add_ext, formatData, context);
+        formatData.EndIE();
+      }
+      
+      if (message.OptionallaterNonCriticalExtensions.OptionalnonCriticalExtensions != null)
+      {
+      }
+      
+      }
+      }
+	}
+    
+    [System.Reflection.Obfuscation(Feature="renaming", Exclude=true)]
+    public static bool FormatMessage(NORRIRA.DataModel.Message message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+    {
+      bool formatted = false;
+      NORRIRA.Decoder.Messages.L3.TransportChannelReconfigurationFailure convertedMsg = message as NORRIRA.Decoder.Messages.L3.TransportChannelReconfigurationFailure;
+      if ( convertedMsg != null )
+      {
+        FormatMessage(convertedMsg, formatData, context);
+        formatted = true;
+      }
+      return formatted;
+    }
+  }
+}

@@ -1,0 +1,46 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.CodeDom.Compiler;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Text.L3.Tables;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    
+    
+    /// <summary>
+    /// UeNetworkCapability
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeUeNetworkCapability
+    {
+        /// <summary>
+        /// Format as text
+        /// </summary>
+        /// <param name="formatData">Format data</param>
+        /// <param name="context">Text decoding context</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeUeNetworkCapability ie, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            formatData.AddField("Length", ie.Length);
+            formatData.BeginIE(NORRIRA.Decoder.Text.SharedUtility.IeHexString_8bit.GetName(ie.ValuePart), NORRIRA.Decoder.Text.SharedUtility.IeHexString_8bit.GetValueText(ie.ValuePart));
+            NORRIRA.Decoder.Text.SharedUtility.IeHexString_8bit.FormatIE(ie.ValuePart, formatData, context);
+            formatData.EndIE();
+        }
+        
+        /// <summary>
+        /// Compute the text display of the value of this IE
+        /// </summary>
+        /// <returns>Dispay text</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeUeNetworkCapability ie)
+        {
+            return string.Empty;
+        }
+        
+        /// <summary>
+        /// Get display name
+        /// </summary>
+        /// <returns>Display name</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeUeNetworkCapability ie)
+        {
+            return "UeNetworkCapability";
+        }
+    }
+}

@@ -1,0 +1,43 @@
+namespace NORRIRA.Decoder.Text.L3
+{
+    using System.CodeDom.Compiler;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Text.L3.Tables;
+    
+    
+    /// <summary>
+    /// UpdateType
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeUpdateType
+    {
+        /// <summary>
+        /// Format as text
+        /// </summary>
+        /// <param name="formatData">Format data</param>
+        /// <param name="context">Text decoding context</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeUpdateType ie, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            formatData.AddField("Follow-on request value", string.Format("({0}) {1}", ie.For, NORRIRA.Decoder.Text.L3.Tables.FollowOnRequestTable.Lookup(ie.For)));
+            formatData.AddField("Update Type Value", string.Format("({0}) {1}", ie.UpdateTypeValue, NORRIRA.Decoder.Text.L3.Tables.UpdateTypeValueTable.Lookup(ie.UpdateTypeValue)));
+        }
+        
+        /// <summary>
+        /// Compute the text display of the value of this IE
+        /// </summary>
+        /// <returns>Dispay text</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeUpdateType ie)
+        {
+            return string.Empty;
+        }
+        
+        /// <summary>
+        /// Get display name
+        /// </summary>
+        /// <returns>Display name</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3.IeUpdateType ie)
+        {
+            return "Update Type";
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+
+// Namespace should be InformationElement and not GsmIe for contracts to be forward-compatible.
+namespace NORRIRA.InformationElement
+{
+  public sealed class GprsMultislotClass : InformationElement<GprsMultislotClass, int>
+  {
+    public override int? ToInt32(int key, Unit unit)
+    {
+      return IsValid() ? (int?) Value : null;
+    }
+
+    public override string ToString(int key, Unit unit)
+    {
+      return IsValid() ? Value.ToString(CultureInfo.InvariantCulture) : String.Empty;
+    }
+  }
+}

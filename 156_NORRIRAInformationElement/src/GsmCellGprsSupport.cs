@@ -1,0 +1,32 @@
+using System.Xml.Serialization;
+using NORRIRA.DataModel;
+using NORRIRA.DataModel.Dal;
+using NORRIRA.Resource;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Business;
+
+namespace NORRIRA.InformationElement
+{
+    public sealed class GsmCellGprsSupport : InformationElement<GsmCellGprsSupport, bool>
+    {
+        public override int? ToInt32( int key, Unit unit )
+        {
+            if( IsValid( ))
+            {
+                return Value == false ? 0 : 1;
+            }
+
+            return null;
+        }
+        
+        public override string ToString( int key, Unit unit )
+        {
+            if( IsValid( ))
+            {
+                return Value == false ? Generated._42356 : Generated._27223;
+            }
+
+            return string.Empty;
+        }
+    }
+}

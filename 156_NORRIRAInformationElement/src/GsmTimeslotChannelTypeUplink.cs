@@ -1,0 +1,34 @@
+using System.Collections.ObjectModel;
+using System.Xml.Serialization;
+using NORRIRA.DataModel;
+using NORRIRA.DataModel.Dal;
+using NORRIRA.Resource;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Business;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    public sealed class GsmTimeslotChannelTypeUplink : InformationElement<GsmTimeslotChannelTypeUplink, ReadOnlyCollection<byte>>
+    {
+        public override bool IsKeyValid( int key )
+        {
+            if( base.IsKeyValid( key ) && Value.Count > key )
+            {
+                return true;
+            }
+
+            return false;
+        }
+
+        public override string ToString( int key, Unit unit )
+        {
+            if( IsValid( key, unit ))
+            {
+                return GsmTimeslotAndChannelType.ToString(( GsmChannelTypeValue ) Value[(int) key] );
+            }
+
+            return string.Empty;
+        }
+    }
+}

@@ -1,0 +1,132 @@
+using System;
+using NORRIRA.AutomaticLoading;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+
+namespace NORRIRA.InformationElement
+{
+  [ComposesInformationElement(InformationElementIdentity.MessageToThisMs)]
+  [ComposesInformationElement(InformationElementIdentity.TfiDownlink)]
+  [ComposesInformationElement(InformationElementIdentity.TfiUplink)]
+  public abstract class MessageToThisMsAndTfiComposer : Composer
+  {
+    #region Fields
+
+    private MessageToThisMs latestMessageToThisMs;
+    private TfiDownlink latestTfiDownlink;
+    private TfiUplink latestTfiUplink;
+
+    #endregion
+
+    #region MessageToThisMs
+
+    protected void CreateMessageToThisMs(UtcTime utcTime, bool value)
+    {
+      LatestMessageToThisMs = new MessageToThisMs(utcTime, ProviderInstanceIdentity, value);
+      Send(LatestMessageToThisMs);
+    }
+
+    /// <summary>
+    /// Specific report is not set in log.
+    /// </summary>
+    protected void CreateMessageToThisMsOutOfContext(UtcTime utcTime)
+    {
+      if ((LatestMessageToThisMs != null) && LatestMessageToThisMs.InContext)
+      {
+        LatestMessageToThisMs = new MessageToThisMs(utcTime, ProviderInstanceIdentity);
+        Send(LatestMessageToThisMs);
+      }
+    }
+
+    protected MessageToThisMs LatestMessageToThisMs
+    {
+      get { return latestMessageToThisMs; }
+      private set { latestMessageToThisMs = value; }
+    }
+
+    #endregion
+
+    #region Tfi downlink
+
+    protected void CreateTfiDownlinkIfChanged(UtcTime utcTime, byte value)
+    {
+      if ((null != LatestTfiDownlink) && LatestTfiDownlink.InContext)
+      {
+        byte information = LatestTfiDownlink.Value;
+        if (information.CompareTo(value) == 0)
+        {
+          return;
+        }
+      }
+
+      CreateTfiDownlink(utcTime, value);
+    }
+
+    /// <summary>
+    /// Specific report is not set in log.
+    /// </summary>
+    protected void CreateTfiDownlinkOutOfContext(UtcTime utcTime)
+    {
+      if ((null != LatestTfiDownlink) && LatestTfiDownlink.InContext)
+      {
+        LatestTfiDownlink = new TfiDownlink(utcTime, ProviderInstanceIdentity);
+        Send(LatestTfiDownlink);
+      }
+    }
+
+    protected TfiDownlink LatestTfiDownlink
+    {
+      get { return latestTfiDownlink; }
+      private set { latestTfiDownlink = value; }
+    }
+
+    #endregion
+
+    #region Tfi uplink
+
+    protected void CreateTfiUplinkIfChanged(UtcTime utcTime, byte value)
+    {
+      if ((LatestTfiUplink == null) || !LatestTfiUplink.InContext || (LatestTfiUplink.Value.CompareTo(value) != 0))
+      {
+        CreateTfiUplink(utcTime, value);
+      }
+    }
+
+    /// <summary>
+    /// Specific report is not set in log.
+    /// </summary>
+    protected void CreateTfiUplinkOutOfContext(UtcTime utcTime)
+    {
+      if ((LatestTfiUplink != null) && LatestTfiUplink.InContext)
+      {
+        LatestTfiUplink = new TfiUplink(utcTime, ProviderInstanceIdentity);
+        Send(LatestTfiUplink);
+      }
+    }
+
+    protected TfiUplink LatestTfiUplink
+    {
+      get { return latestTfiUplink; }
+      private set { latestTfiUplink = value; }
+    }
+
+    #endregion
+
+    #region Private methods
+
+    private void CreateTfiDownlink(UtcTime utcTime, byte value)
+    {
+      LatestTfiDownlink = new TfiDownlink(utcTime, ProviderInstanceIdentity, value);
+      Send(LatestTfiDownlink);
+    }
+
+    private void CreateTfiUplink(UtcTime utcTime, byte value)
+    {
+      LatestTfiUplink = new TfiUplink(utcTime, ProviderInstanceIdentity, value);
+      Send(LatestTfiUplink);
+    }
+
+    #endregion
+  }
+}

@@ -1,0 +1,28 @@
+namespace NORRIRA.InformationElement
+{
+    /// <summary>
+    /// The cell's network control value enumeration.
+    /// </summary>
+    public enum NetworkControlOrderValue
+    {
+        /// <summary>
+        /// Unknown value.
+        /// </summary>
+        Unknown = 255,
+
+        /// <summary>
+        /// NCO is not present in the system information
+        /// </summary>
+        NetworkControl0 = 0,
+
+        /// <summary>
+        /// NCO is present in the system information
+        /// </summary>
+        NetworkControl1 = 1,
+
+        /// <summary>
+        /// NCO is present in the system information. Enhanced measurement reporting also needed
+        /// </summary>
+        NetworkControl2 = 2,
+    } // public enum NetworkControlOrderValue
+} // namespace NORRIRA.InformationElement

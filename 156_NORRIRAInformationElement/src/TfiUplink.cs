@@ -1,0 +1,21 @@
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+
+// Namespace should be InformationElement and not GsmIe for contracts to be forward-compatible.
+namespace NORRIRA.InformationElement
+{
+  public sealed class TfiUplink : InformationElement<TfiUplink, byte>
+  {
+    public override int? ToInt32(int key, Unit unit)
+    {
+      return IsValid(key, unit) ? (int?) Value : null;
+    }
+
+    public override string ToString(int key, Unit unit)
+    {
+      int? value = ToInt32(key, unit);
+      return value.ToString();
+    }
+  }
+}

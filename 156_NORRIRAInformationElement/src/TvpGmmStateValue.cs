@@ -1,0 +1,38 @@
+namespace NORRIRA.InformationElement
+{
+    /// <summary>
+    /// The two-valued property GPRS GMM state value enumeration.
+    /// </summary>
+    public enum TvpGmmStateValue
+    {
+        /// <summary>
+        /// GMM state is DEREGISTERED.
+        /// </summary>
+        Deregistered,
+
+        /// <summary>
+        /// GMM state is DEREGISTERED.NO-CELL-AVAILABLE.
+        /// </summary>
+        NoNormalCell,
+
+        /// <summary>
+        /// GMM state is DEREGISTERED.ATTACH-PENDING.
+        /// </summary>
+        RegistrationInitiated,
+
+        /// <summary>
+        /// GMM state is REGISTERED.
+        /// </summary>
+        Registered,
+
+        /// <summary>
+        /// GMM state is DEREGISTERED.NORMAL-SERVICE.ROUTING-AREA-UPDATE-PENDING.
+        /// </summary>
+        RoutingAreaUpdateInitiated,
+
+        /// <summary>
+        /// GMM state is REGISTERED.DEREGISTER-PENDING.
+        /// </summary>
+        DeregistrationInitiated,
+    } // public enum TvpGmmStateValue
+} // namespace NORRIRA.InformationElement

@@ -1,0 +1,106 @@
+using System;
+using System.Text;
+using System.CodeDom.Compiler;
+
+using NORRIRA.Decoder;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.Drt;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.Drt
+{
+    [Serializable]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    
+    public class IeDlMapHoAnchorActData
+    {
+        #region Public Properties
+    
+        private UInt16 m_anchorPreamble;
+        public UInt16 AnchorPreamble
+        {
+            get { return m_anchorPreamble; }
+            internal set
+            {
+                m_anchorPreamble = value;
+            }
+        }
+        
+        private UInt16 m_anchorCid;
+        public UInt16 AnchorCid
+        {
+            get { return m_anchorCid; }
+            internal set
+            {
+                m_anchorCid = value;
+            }
+        }
+        
+        private UInt16 m_diuc;
+        public UInt16 Diuc
+        {
+            get { return m_diuc; }
+            internal set
+            {
+                m_diuc = value;
+            }
+        }
+        
+        private UInt16 m_ofdmaSymbolOffset;
+        public UInt16 OfdmaSymbolOffset
+        {
+            get { return m_ofdmaSymbolOffset; }
+            internal set
+            {
+                m_ofdmaSymbolOffset = value;
+            }
+        }
+        
+        private UInt16 m_subchannelOffset;
+        public UInt16 SubchannelOffset
+        {
+            get { return m_subchannelOffset; }
+            internal set
+            {
+                m_subchannelOffset = value;
+            }
+        }
+        
+        private IeRepCodingIndType m_repCodingInd;
+        public IeRepCodingIndType RepCodingInd
+        {
+            get { return m_repCodingInd; }
+            internal set
+            {
+                m_repCodingInd = value;
+            }
+        }
+        
+        #endregion Public Properties
+        #region Implementing IPayload related members
+        
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            AnchorPreamble = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
+            
+            AnchorCid = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
+            
+            Diuc = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
+            
+            OfdmaSymbolOffset = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
+            
+            SubchannelOffset = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
+            
+            IeRepCodingIndType repCodingInd;
+            repCodingInd = new IeRepCodingIndType();
+            repCodingInd.Decode(frame, cursor, context);
+            RepCodingInd = repCodingInd;
+            
+        }
+
+        #endregion Implementing IPayload related members
+    }
+
+   
+}

@@ -1,0 +1,50 @@
+namespace NORRIRA.Decoder.Messages.Drt
+{
+    using global::System;
+    using global::System.CodeDom.Compiler;
+    using global::System.Collections.Generic;
+    using global::System.Collections.ObjectModel;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+
+    /// <summary>
+    /// Represents the decoded <see cref="IeFeedbackType" /> element.
+    /// </summary>
+    [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    [global::System.Serializable]
+    public class IeFeedbackType
+    {
+        /// <summary>
+        /// Gets or sets the feedback.
+        /// </summary>
+        /// <value>The feedback.</value>
+        /// <seealso cref="NORRIRA.Decoder.Messages.Drt.IeFeedbackType.FEEDBACK"/>
+        public uint FEEDBACK
+        {
+            [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+            get;
+
+            [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+            internal set;
+        }
+
+        /// <summary>
+        /// Decodes the specified frame.
+        /// </summary>
+        /// <param name="frame">The frame.</param><param name="cursor">The cursor.</param><param name="context">The context.</param>
+        /// <seealso cref="NORRIRA.Decoder.Messages.Drt.IeFeedbackType.Decode(NORRIRA.DataModel.DataFrame,NORRIRA.DataModel.Cursor,NORRIRA.Decoder.Framework.DecoderContext)"/>
+        [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            FEEDBACK = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor);
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="NORRIRA.Decoder.Messages.Drt.IeFeedbackType.IeFeedbackType" /> class.
+        /// </summary>
+        [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+        public IeFeedbackType()
+        {
+        }
+    }
+}

@@ -1,0 +1,135 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.Drt
+{
+    [Serializable]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    #pragma warning disable 1591
+    public class IeLteMeasurementDataRec : Object
+    {
+        #region Protected Members
+        private UInt64 timestamp;
+        private UInt16 status;
+        private UInt16 channel;
+        private IeLteMeasurementEnable lteMeasurementEnable;
+        private IeLteMeasurementData lteMeasurementData;
+        #endregion
+
+
+        #region Public Properties
+
+        public UInt64 Timestamp
+        {
+            get
+            {
+                return timestamp;
+            }
+            internal set
+            {
+                timestamp = value;
+            }
+        }
+
+
+        public UInt16 Status
+        {
+            get
+            {
+                return status;
+            }
+            internal set
+            {
+                status = value;
+            }
+        }
+
+        public UInt16 Channel
+        {
+            get
+            {
+                return channel;
+            }
+            internal set
+            {
+                channel = value;
+            }
+        }
+        
+        public IeLteMeasurementEnable measurementEnable
+        {
+            get
+            {
+                return lteMeasurementEnable;
+            }
+            internal set
+            {
+                lteMeasurementEnable = value;
+            }
+        }
+
+        public IeLteMeasurementData  measurementData
+         {
+                get
+                {
+                    return lteMeasurementData;
+                }
+                internal set
+                {
+                    lteMeasurementData = value;
+                }
+         }
+
+        #endregion
+
+
+        #region Public method
+
+        /// <summary>
+        /// Decode the an item using the supplied context.
+        /// The Cursor Offset points to the caller's next item.
+        /// </summary>
+        /// <param name="frame">The data to search through</param>
+        /// <param name="cursor">A position marker to keep track as sub-items are decoded</param>
+        /// <param name="context">Supplies the context that a specific implementation of a decoder can use to track the decoding process.</param>
+        /// <remarks>
+        /// The decoding process is a collaboration between the caller and decodee.
+        /// Specifically the caller is to ensure it has all the bytes it needs to perform the decode.
+        /// The decodee is not to over-read.
+        /// Or stated differently: the decodee can under-read.
+        /// For example, if a the caller believes a sub-item has a defined length, it will the number
+        /// of frame bytes to the length and provide a disposable cursor to the sub-item with the supplier
+        /// frame bytes.
+        /// If the sub-item decoded uses less bytes then the caller believes, the caller will ignore
+        /// the remaining bytes.
+        /// However the sub-item must not decode using more bytes then the caller believes.
+        /// Therefore the caller must know the bounds of the sub-item it is calling Decode on.
+        /// Failing to understand these bounds will result in unpredictable results.
+        /// </remarks>
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context,Byte Version)
+        {
+
+            Timestamp = DataModel.DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor);
+            Status = DataModel.DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
+            Channel = DataModel.DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
+
+            measurementEnable = new IeLteMeasurementEnable();
+            measurementEnable.Decode(frame, cursor, context);
+            measurementData = new IeLteMeasurementData();
+            measurementData.Decode(frame, cursor, context,Version);
+        }
+        #endregion
+
+        #region Constructors
+        public IeLteMeasurementDataRec()
+        {
+        }
+        #endregion
+
+    }
+
+    #pragma warning restore 1591
+}

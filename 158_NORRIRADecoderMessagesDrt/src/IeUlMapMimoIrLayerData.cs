@@ -1,0 +1,102 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.Internal;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.Drt
+{
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)"), Serializable()]
+	public class IeUlMapMimoIrLayerData
+	{
+
+		private ushort rcid;
+		private ushort numEp;
+		private ushort spid;
+		private ushort acid;
+		private byte aiSn;
+
+		/// <summary>
+		/// Decoded value of _RCID field
+		/// </summary>
+		public ushort Rcid
+		{
+		get {
+			return rcid;
+		}
+		internal set {
+			this.rcid = value;
+		}
+		}
+
+		/// <summary>
+		/// Decoded value of _NUM_EP field
+		/// </summary>
+		public ushort NumEp
+		{
+		get {
+			return numEp;
+		}
+		internal set {
+			this.numEp = value;
+		}
+		}
+
+		/// <summary>
+		/// Decoded value of _SPID field
+		/// </summary>
+		public ushort Spid
+		{
+		get {
+			return spid;
+		}
+		internal set {
+			this.spid = value;
+		}
+		}
+
+		/// <summary>
+		/// Decoded value of _ACID field
+		/// </summary>
+		public ushort Acid
+		{
+		get {
+			return acid;
+		}
+		internal set {
+			this.acid = value;
+		}
+		}
+
+		/// <summary>
+		/// Decoded value of _AI_SN field
+		/// </summary>
+		public byte AiSn
+		{
+		get {
+			return aiSn;
+		}
+		internal set {
+			this.aiSn = value;
+		}
+		}
+
+		/// <summary>
+		/// Decode packet data and fill all public fields with decoded values
+		/// </summary>
+		/// <param name="frame">Frame contained packet content</param>
+		/// <param name="cursor">Cursor contained current position inside of frame</param>
+		/// <param name="context">Decoder service provider</param>
+		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			Rcid = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
+			NumEp = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
+			Spid = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
+			Acid = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
+			AiSn = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+		}
+
+
+	}
+}

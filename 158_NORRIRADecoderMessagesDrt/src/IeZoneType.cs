@@ -1,0 +1,38 @@
+namespace NORRIRA.Decoder.Messages.Drt
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Messages.Drt;
+    using NORRIRA.Decoder.Messages.Drt.EmpInterfaces;
+    using NORRIRA.Decoder.Messages.Internal.Registration;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    
+    
+    [Serializable()]
+    [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public class IeZoneType
+    {
+        
+        public uint ZONE
+        {
+            get
+            {
+                return this.m_zone;
+            }
+            internal set
+            {
+                this.m_zone = value;
+            }
+        }
+
+        public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            this.ZONE = NORRIRA.DataModel.DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor);
+        }
+
+
+        uint m_zone;
+    }
+}

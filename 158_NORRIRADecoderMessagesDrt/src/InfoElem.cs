@@ -1,0 +1,111 @@
+using System;
+using System.CodeDom.Compiler;
+namespace NORRIRA.Decoder.Messages.Drt
+{
+  #region DrtStatus : int
+  [Serializable]
+  [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+  public enum DrtStatus : int
+  {
+    NotPhaseLockedToGps = 0,
+    PhaseLockedToGps = 1,
+  }
+  #endregion
+
+  #region Bandwidth : int
+  [Serializable]
+  [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+  public enum Bandwidth : int
+  {
+    AutoSelect = 0,
+    Bandwidth1p4Mhz = 1,
+    Bandwidth3Mhz = 2,
+    Bandwidth5Mhz = 3,
+    Bandwidth10Mhz = 4,
+    Bandwidth15Mhz = 5,
+    Bandwidth20Mhz = 6,
+  }
+  #endregion
+
+  #region CyclicPrefix : int
+  [Serializable]
+  [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+  public enum CyclicPrefix : int
+  {
+    CyclicPrefixAutoSelect = 0,
+    CyclicPrefixNormal = 1,
+    CyclicPrefixExtended = 2,
+  }
+  #endregion
+
+  #region Duplexing : int
+  [Serializable]
+  [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+  public enum Duplexing : int
+  {
+    DuplexingAutoSelect = 0,
+    DuplexingFdd = 1,
+    DuplexingTDD = 2,
+  }
+  #endregion
+
+  #region TxPorts : int
+  [Serializable]
+  [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+  public enum TxPorts : int
+  {
+    TxPortsAutoSelect = 0,
+    TxPorts1 = 1,
+    TxPorts2 = 2,
+    TxPorts4 = 3,
+  }
+  #endregion
+
+  #region DetectionMode : int
+  /// <summary>
+  /// New Detection Mode flag for tracking the new searching for preamble algorithm.  
+  /// </summary>
+  [Serializable]
+  [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+  public enum DetectionMode : int
+  {
+    FastMode = 0,
+    RobustMode = 1,
+    ReservedMode = 2,
+  }
+  #endregion
+
+
+  #region NoYesBit : int
+  [Serializable]
+  [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+  public enum NoYesBit : int
+  {
+    No = 0,
+    Yes = 1,
+  }
+  #endregion
+
+  #region OperationMode : int
+  [Serializable]
+  [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+  public enum OperationMode : int
+  {
+    Normal = 0,
+    Enhanced = 1,
+    Survey = 2,
+  }
+  #endregion
+
+  #region OperationModeWcdma : int
+  [Serializable]
+  [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+  public enum OperationModeWcdma : int
+  {
+    Normal = 0,
+    Enhanced = 1,
+    Survey = 2,
+  }
+  #endregion
+
+}

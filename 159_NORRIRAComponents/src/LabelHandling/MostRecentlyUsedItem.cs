@@ -1,0 +1,18 @@
+using NORRIRA.DataModel.MetaTable;
+
+namespace NORRIRA.Components.LabelHandling
+{
+    /// <summary>
+    /// Both values are fixed by the constructor and stored as given.
+    /// </summary>
+    public class MostRecentlyUsedItem
+    {
+        public MostRecentlyUsedItem(System.DateTime time, LabelItem item)
+        {
+            this.Time = time;
+            this.Item = item;
+        }
+        public System.DateTime Time { get; private set; }
+        public LabelItem Item { get; private set; }
+    }
+}

@@ -1,0 +1,41 @@
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Text;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Messages.Internal;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.DataModel;
+
+    [Serializable, GeneratedCode("EMPSL", "2.0 (C#.NET)"), Message(MessageIdentity.ScN11Hi_AgentUeVersionQuery)]
+    [ParentMessage(32, typeof(HiSiliconCommandRequestMessage))]
+    [DisplayName("Agent UE Version Query")]
+    [MessagePath("Mode Reports;HiSilicon;LTE/TDS Status;LTE SingleMode Messages")]
+    public class HiSiliconAgentUeVersionQueryVersion1 : HiSiliconCommandRequestMessage
+    {
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(HiSiliconAgentUeVersionQueryVersion1));
+        }
+
+        protected static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new HiSiliconAgentUeVersionQueryVersion1(identity, data);
+        }
+
+        protected HiSiliconAgentUeVersionQueryVersion1(MessageIdentity identity, Frame data) : base(identity, data)
+        {
+        }
+
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.DataModel.Visitors;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Messages.Sip;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.L3EPS;
+
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+    [Serializable, System.ComponentModel.DisplayName("EMM Authentication Response")]
+    [ParentMessageAttribute(66916, typeof(HiSiliconReportedDataMessage))]
+    [MessageAttribute(64100), System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [MessagePathAttribute("Mode Reports;HiSilicon;LTE/TDS Status;LTE Event Messages")]
+    public class HiSiliconEmmAuthenticationResponse: HiSiliconReportedDataMessage
+    {
+
+	///
+	/// <summary>Static method to identify the messages</summary>
+	//
+	new protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+	{
+	    unchecked
+	    {
+		unchecked
+		{
+		    return DecodedMessage.InternalCreateMessage(manager, data, typeof(HiSiliconEmmAuthenticationResponse));
+		}		
+	    }
+	}
+
+	///
+	/// <summary>Static method to create the message and set the frame</summary>
+	//
+	new protected static Message CreateMessage(MessageIdentity identity, Frame data)
+	{
+	    unchecked
+	    {
+		unchecked
+		{
+		    return new HiSiliconEmmAuthenticationResponse(identity, data);
+		}		
+	    } 
+	} 
+	///
+	/// <summary>Constructor</summary>
+	/// <param name="identity">MessageIdentity for this Message</param>
+	/// <param name="data">Reference to frame</param>
+	///
+	protected HiSiliconEmmAuthenticationResponse(MessageIdentity identity, Frame data):base(identity, data)
+	{
+	}
+
+#region Decode Message
+	/// <summary>Method used to Decode Message</summary>
+	/// <param name="frame">Message Data Frame</param>
+	/// <param name="cursor">Curson of the Data Frame</param>
+	/// <param name="context">DecoderContext containing all the decoders information</param>
+	///
+	protected internal override void DecodeMessage (DataFrame frame, Cursor cursor, DecoderContext context)
+	{
+	    unchecked
+	    {
+		unchecked
+		{
+		    base.DecodeMessage(frame, cursor, context);
+		}		
+	    }
+	}
+#endregion
+
+#region Temporary Local Variables
+#endregion
+    }
+}

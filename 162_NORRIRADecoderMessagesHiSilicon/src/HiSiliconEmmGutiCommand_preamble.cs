@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+	[Serializable]
+	[MessagePath("Mode Reports;HiSilicon;LTE/TDS Status;LTE Event Messages")]
+	[DisplayName("EMM GUTI Command")]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[MessageAttribute(MessageIdentity.HiSiliconEmmGutiCommand)]
+	[ParentMessage(66910, typeof(HiSiliconReportedDataMessage))]
+	public partial class HiSiliconEmmGutiCommand : HiSiliconReportedDataMessage
+	{
+        /// <summary>
+        /// Constructor. Do not use except from CreateMessage.
+        /// </summary>
+        /// <param name="identity">Message identity</param>
+        /// <param name="data">The decoded data frame</param>
+        protected HiSiliconEmmGutiCommand(MessageIdentity identity, Frame data) : base(identity, data)
+        {
+        }
+	}
+}

@@ -1,0 +1,37 @@
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.IdentityRepository;
+
+    [DisplayName("EMM GUTI Complete")]
+    [Serializable]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [MessagePathAttribute("Mode Reports;HiSilicon;LTE/TDS Status;LTE Event Messages")]
+    [ParentMessageAttribute(0x1055f, typeof(HiSiliconReportedDataMessage))]
+    [MessageAttribute(MessageIdentity.HiSiliconEmmGutiComplete)]
+    public class HiSiliconEmmGutiComplete : HiSiliconReportedDataMessage
+    {
+        protected static global::NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, global::NORRIRA.DataModel.Cursor cursor, global::NORRIRA.DataModel.Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(HiSiliconEmmGutiComplete));
+        }
+
+        protected static global::NORRIRA.DataModel.Message CreateMessage(MessageIdentity identity, global::NORRIRA.DataModel.Frame data)
+        {
+            return new HiSiliconEmmGutiComplete(identity, data);
+        }
+
+        protected HiSiliconEmmGutiComplete(MessageIdentity identity, global::NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
+        protected internal override void DecodeMessage(global::NORRIRA.DataModel.DataFrame frame, global::NORRIRA.DataModel.Cursor cursor, global::NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+    }
+}

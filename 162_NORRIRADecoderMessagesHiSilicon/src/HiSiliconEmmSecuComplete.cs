@@ -1,0 +1,42 @@
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.IdentityRepository;
+
+    [DisplayName("EMM Security Complete")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [MessagePath("Mode Reports;HiSilicon;LTE/TDS Status;LTE Event Messages")]
+    [Message(MessageIdentity.Hisi_Emm_Secu_Complete)]
+    [ParentMessage(66919, typeof(HiSiliconReportedDataMessage))]
+    [System.Serializable]
+    public class HiSiliconEmmSecuComplete : HiSiliconReportedDataMessage
+    {
+        protected static new Message IdentifyMessage(
+            HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(
+                manager, data, typeof(HiSiliconEmmSecuComplete));
+        }
+
+        protected static new Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new HiSiliconEmmSecuComplete(identity, data);
+        }
+
+        protected HiSiliconEmmSecuComplete(MessageIdentity identity, Frame data)
+            : base(identity, data)
+        {
+        }
+
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+    }
+}

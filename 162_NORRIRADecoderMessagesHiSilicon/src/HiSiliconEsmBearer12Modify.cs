@@ -1,0 +1,45 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+      
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+    /// <summary>
+    /// Represents a HiSilicon ESM Bearer 12 Modify.
+    /// </summary>
+    [Message((MessageIdentity)64133)]
+    [ParentMessage(66949, typeof(HiSiliconReportedDataMessage))]
+    [DisplayName("ESM Bearer 12 Modify")]
+    [MessagePath("Mode Reports;HiSilicon;LTE/TDS Status;LTE Event Messages")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Serializable]
+    public class HiSiliconEsmBearer12Modify : HiSiliconReportedDataMessage
+    {
+        protected static Message IdentifyMessage(HierarchyManager manager,
+                                                 Cursor cursor,
+                                                 Frame data,
+                                                 MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(HiSiliconEsmBearer12Modify));
+        }
+        
+        protected static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new HiSiliconEsmBearer12Modify(identity, data);
+        }
+        
+        protected HiSiliconEsmBearer12Modify(MessageIdentity identity, Frame data) : 
+                base(identity, data)
+        {
+        }
+        
+        protected internal override void DecodeMessage(DataFrame frame,
+                                                       Cursor cursor,
+                                                       NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+    }
+}

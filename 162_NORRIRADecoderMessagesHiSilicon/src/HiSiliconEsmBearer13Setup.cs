@@ -1,0 +1,45 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+      
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+    /// <summary>
+    /// Represents a HiSilicon ESM Bearer 13 Setup.
+    /// </summary>
+    [Message((MessageIdentity)64135)]
+    [ParentMessage(66951, typeof(HiSiliconReportedDataMessage))]
+    [DisplayName("ESM Bearer 13 Setup")]
+    [MessagePath("Mode Reports;HiSilicon;LTE/TDS Status;LTE Event Messages")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Serializable]
+    public class HiSiliconEsmBearer13Setup : HiSiliconReportedDataMessage
+    {
+        protected static Message IdentifyMessage(HierarchyManager manager,
+                                                 Cursor cursor,
+                                                 Frame data,
+                                                 MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(HiSiliconEsmBearer13Setup));
+        }
+        
+        protected static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new HiSiliconEsmBearer13Setup(identity, data);
+        }
+
+        protected HiSiliconEsmBearer13Setup(MessageIdentity identity, Frame data) :
+                base(identity, data)
+        {
+        }
+        
+        protected internal override void DecodeMessage(DataFrame frame,
+                                                       Cursor cursor,
+                                                       NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+    }
+}

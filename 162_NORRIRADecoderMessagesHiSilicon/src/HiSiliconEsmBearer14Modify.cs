@@ -1,0 +1,37 @@
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.IdentityRepository;
+
+    [System.Serializable()]
+    [DisplayName("ESM Bearer 14 Modify")]
+    [ParentMessageAttribute(66955, typeof(HiSiliconReportedDataMessage))]
+    [MessagePathAttribute("Mode Reports;HiSilicon;LTE/TDS Status;LTE Event Messages")]
+    [MessageAttribute(MessageIdentity.GenericHiSiliconEsmBearer14Modify_Id)]
+    [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public class HiSiliconEsmBearer14Modify : HiSiliconReportedDataMessage
+    {
+        protected static NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
+        {
+            return NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof(HiSiliconEsmBearer14Modify));
+        }
+        
+        protected static NORRIRA.DataModel.Message CreateMessage(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
+        {
+            return new HiSiliconEsmBearer14Modify(identity, data);
+        }
+        
+        protected HiSiliconEsmBearer14Modify(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : 
+                base(identity, data)
+        {
+        }
+        
+        protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+    }
+}

@@ -1,0 +1,41 @@
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Text;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Messages.Internal;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.DataModel;
+
+    [Serializable, GeneratedCode("EMPSL", "2.0 (C#.NET)"), Message(MessageIdentity.ScN11Hi_GprsDataTmslTtfdlCnf)]
+    [ParentMessage(22144381, typeof(HiSiliconCommandResponseMessage))]
+    [DisplayName("GPRS Data Timeslots TTF-DL Confirmation")]
+    [MessagePath("Mode Reports;HiSilicon;GU Status;GSM Messages")]
+    public class HiSiliconGPRSDataTimeslotsTTFDLCnf : HiSiliconCommandResponseMessage
+    {
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(HiSiliconGPRSDataTimeslotsTTFDLCnf));
+        }
+
+        protected static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new HiSiliconGPRSDataTimeslotsTTFDLCnf(identity, data);
+        }
+
+        protected HiSiliconGPRSDataTimeslotsTTFDLCnf(MessageIdentity identity, Frame data) : base(identity, data)
+        {
+        }
+
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+
+        }
+    }
+}

@@ -1,0 +1,100 @@
+using System;
+using System.Text;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageContainer;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder;
+using NORRIRA.Decoder.Messages.Sip;
+using NORRIRA.Decoder.Messages.Internal;
+using NORRIRA.Decoder.Framework.Messages;
+using NORRIRA.Decoder.Messages.L3Eps;
+using NORRIRA.Decoder.Interfaces;
+using NORRIRA.Decoder.Framework.Exceptions;
+
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+  /// <summary>
+  /// Message decoder class: GPRS PDP Context NAS QOS Request
+  /// </summary>
+  [Serializable()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+  [MessageIdentification.Message((global::NORRIRA.IdentityRepository.MessageIdentity)64598)]
+  [global::System.ComponentModel.DisplayName("GPRS PDP Context NAS QOS Request")]
+  [MessageIdentification.ParentMessage((uint)22340979u, typeof(HiSilicon.HiSiliconCommandRequestMessage))]
+  [MessageIdentification.MessagePath(@"Mode Reports;HiSilicon;GU Status;GSM Messages")]
+  public class HiSiliconGPRSPDPContextNASQOSReq : HiSilicon.HiSiliconCommandRequestMessage
+  {
+    // PDP Context NAS QOS Request
+    private UInt32 m_data;
+
+
+    #region Static Method IdentifyMessage
+    new protected static global::NORRIRA.DataModel.Message IdentifyMessage(global::NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, global::NORRIRA.DataModel.Cursor cursor, global::NORRIRA.DataModel.Frame data, global::NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
+    {
+            return global::NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof(HiSiliconGPRSPDPContextNASQOSReq));
+        }
+        #endregion
+
+    #region Static Method CreateMessage
+    new protected static global::NORRIRA.DataModel.Message CreateMessage(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame data)
+    {
+            return new global::NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGPRSPDPContextNASQOSReq(identity, data);
+        }
+        #endregion
+
+    #region Construction
+    protected HiSiliconGPRSPDPContextNASQOSReq(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame data) : base(identity, data)
+    {
+        }
+        #endregion
+
+    #region Properties
+
+        //*******************************************************************
+        /// <summary>PDP Context NAS QOS Request</summary>
+        //*******************************************************************
+    public UInt32 Data
+    {
+            get
+            {
+                return m_data;
+            }
+            internal set
+            {
+                m_data = value;
+            }
+        }
+
+        #endregion
+   
+
+    #region Message decoding
+    //*******************************************************************
+    /// <summary>
+    ///   Performs the message decoding
+    /// </summary>
+    /// 
+    /// <param name="frame">
+    ///     Contains the frame with data
+    /// </param>
+    /// <param name="cursor">
+    ///     Contains the position of the next byte in the <paramref name="frame"/> to decode
+    /// </param>
+    /// <param name="context">
+    ///     Contains the decoder context
+    /// </param>
+    /// 
+    /// <remarks>
+    ///   Decode the incoming data and initialize this instance properties.
+    /// </remarks>
+    //*******************************************************************
+    override protected internal void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, DecoderContext context)
+    {
+            base.DecodeMessage(frame, cursor, context);
+            Data = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor);
+        }
+    #endregion
+}
+}

@@ -1,0 +1,39 @@
+using System;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.MessageParsing;
+using NORRIRA.IdentityRepository;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Serializable]
+    [Message(64545), ParentMessage(22144353, typeof(HiSiliconCommandResponseMessage))]
+    [MessagePath("Mode Reports;HiSilicon;GU Status;GSM Messages"), DisplayName("GPRS RLC Data Throughput Uplink Confirmation")]
+    public class HiSiliconGuGprsRlcDataThroughputUplinkConfirmation : HiSiliconCommandResponseMessage
+    {
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(HiSiliconGuGprsRlcDataThroughputUplinkConfirmation));
+        }
+
+        protected static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new HiSiliconGuGprsRlcDataThroughputUplinkConfirmation(identity, data);
+        }
+
+        protected HiSiliconGuGprsRlcDataThroughputUplinkConfirmation(MessageIdentity identity, Frame data) :
+            base(identity, data)
+        {
+        }
+
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+    }
+}

@@ -1,0 +1,44 @@
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+    using System;
+    using System.ComponentModel;
+    using NORRIRA.Core;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using NORRIRA.Decoder.Messages.Internal;
+    using NORRIRA.Decoder.Messages.Common;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+
+    [Serializable, DisplayName("L2 MAC Release Success")]
+    [ParentMessageAttribute(66988, typeof(HiSiliconReportedDataMessage)),
+    MessageAttribute((MessageIdentity)64172), 
+    MessagePathAttribute("Mode Reports;HiSilicon;LTE/TDS Status;LTE Event Messages")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public class HiSiliconL2MacReleaseSucceed : HiSiliconReportedDataMessage
+    {
+        
+        protected static new Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(HiSiliconL2MacReleaseSucceed));
+        }
+        
+        protected static new Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new HiSiliconL2MacReleaseSucceed(identity, data);
+        }
+        
+        protected HiSiliconL2MacReleaseSucceed(MessageIdentity identity, Frame data):base(identity, data)
+        {
+        }
+
+        /// <summary>
+        /// Decode this message.
+        /// </summary>
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+    }
+}

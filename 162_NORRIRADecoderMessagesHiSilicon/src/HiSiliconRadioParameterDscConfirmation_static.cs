@@ -1,0 +1,35 @@
+using System.CodeDom.Compiler;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+	public partial class HiSiliconRadioParameterDscConfirmation
+	{  
+	    /// <summary>
+        /// Identifies the decoded messages and specifies the parent message
+        /// </summary>
+        /// <param name="manager">The hierarchy manager keeps track of the parents of a message</param>
+        /// <param name="data">The decoded data frame</param>
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            // The type argument must be this class. If it differs from the type CreateMessage
+            // builds, identification and creation disagree.
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(HiSiliconRadioParameterDscConfirmation));
+        }
+		
+		/// <summary>
+        /// Create a decoded message
+        /// </summary>
+        /// <param name="identity">The message identification code</param>
+        /// <param name="data">The decoded data frame</param>
+        protected static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            // The constructor is protected, so this factory is how the framework gets an instance.
+            // Both arguments are passed through as given.
+            return new HiSiliconRadioParameterDscConfirmation(identity, data);
+        }
+	}
+}

@@ -1,0 +1,51 @@
+using System;
+using System.ComponentModel;
+using System.Text;
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+    /// <remarks>
+    /// This is a MessageDefinition for the message with MId 64050.
+    /// Describes the unique properties for the message HiSiliconRrcG2LHandoverStart.
+    /// </remarks>
+    [DisplayName("RRC GERAN To LTE Handover Start")]
+    [Message(MessageIdentity.HiSiliconRrcG2LHandoverStart)]
+    [ParentMessage(66866, typeof(HiSiliconReportedDataMessage))]
+    [MessagePath("Mode Reports;HiSilicon;LTE/TDS Status;LTE Event Messages")]
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public class HiSiliconRrcG2LHandoverStart : HiSiliconReportedDataMessage
+    {
+        #region Construction
+
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(HiSiliconRrcG2LHandoverStart));
+        }
+
+        protected static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new HiSiliconRrcG2LHandoverStart(identity, data);
+        }
+
+        protected HiSiliconRrcG2LHandoverStart(MessageIdentity identity, Frame data) : base(identity, data)
+        {
+        }
+
+        #endregion
+
+        #region IP Decoding
+
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+
+        #endregion
+    }
+}

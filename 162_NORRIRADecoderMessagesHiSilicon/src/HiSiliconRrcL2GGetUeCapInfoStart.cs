@@ -1,0 +1,56 @@
+using System;
+using System.Text;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Core;
+using NORRIRA.HiSilicon.Shared.Messages;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.SusUsfFactory;
+using NORRIRA.HiSilicon.Shared;
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+        [Serializable()]
+        [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+        [MessagePath("Mode Reports;HiSilicon;LTE/TDS Status;LTE Event Messages")]
+        [MessageAttribute(MessageIdentity.HiSiliconTrrcOmEvtL2GGetUeCapInfoStart)]
+        [ParentMessageAttribute(0x10544u, typeof(HiSiliconReportedDataMessage))]
+        [DisplayName("RRC LTE To GERAN Get UE Capability Info Start")]
+        public class HiSiliconRrcL2GGetUeCapInfoStart : HiSiliconReportedDataMessage
+        {
+            
+            /// <summary>
+            /// IdentifyMessage
+            /// </summary>
+            protected static new NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, Cursor cursor, NORRIRA.DataModel.Frame data, MessageIdentificationContext context)
+            {
+                return DecodedMessage.InternalCreateMessage(manager, data, typeof(HiSiliconRrcL2GGetUeCapInfoStart));
+            }
+
+            /// <summary>
+            /// CreateMessage
+            /// </summary>
+            protected static new NORRIRA.DataModel.Message CreateMessage(MessageIdentity identity, NORRIRA.DataModel.Frame data)
+            {
+                return new HiSiliconRrcL2GGetUeCapInfoStart(identity, data);
+            }
+
+            protected HiSiliconRrcL2GGetUeCapInfoStart(MessageIdentity identity, NORRIRA.DataModel.Frame data) : 
+                    base(identity, data)
+            {
+            }
+            
+            /// <summary>
+            /// DecodeMessage
+            /// </summary>
+            protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+            {
+                base.DecodeMessage(frame, cursor, context);
+            }
+
+            
+        }
+}

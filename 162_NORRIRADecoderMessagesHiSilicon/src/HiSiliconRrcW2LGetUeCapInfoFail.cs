@@ -1,0 +1,37 @@
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.IdentityRepository;
+
+    [System.Serializable()]
+    [DisplayName("RRC UTRA To LTE Get UE Capability Info Fail")]
+    [ParentMessageAttribute(66844, typeof(HiSiliconReportedDataMessage))]
+    [MessagePathAttribute("Mode Reports;HiSilicon;LTE/TDS Status;LTE Event Messages")]
+    [MessageAttribute(MessageIdentity.GenericHiSiliconRrcW2LGetUeCapInfoFail_Id)]
+    [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public class HiSiliconRrcW2LGetUeCapInfoFail : HiSiliconReportedDataMessage
+    {
+        protected static NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
+        {
+            return NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof(HiSiliconRrcW2LGetUeCapInfoFail));
+        }
+        
+        protected static NORRIRA.DataModel.Message CreateMessage(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
+        {
+            return new HiSiliconRrcW2LGetUeCapInfoFail(identity, data);
+        }
+        
+        protected HiSiliconRrcW2LGetUeCapInfoFail(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : 
+                base(identity, data)
+        {
+        }
+        
+        protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+    }
+}

@@ -1,0 +1,61 @@
+#region using statement
+using System;
+using System.Text;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+
+using NORRIRA.Decoder.Framework;
+using NORRIRA.DataModel;
+using NORRIRA.DataModel.BasicDataTypes;
+using NORRIRA.DataModel.ValueDescription;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Messages.Internal;
+using NORRIRA.Decoder.Messages.Sip;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.L3Eps;
+using NORRIRA.Decoder.Messages.HiSilicon;
+#endregion
+
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+    #region class HiSiliconRrcW2LHandoverSucceed
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Serializable]
+    [Message(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconRrcW2LHandoverSucceed)]
+    [ParentMessage(0x10518, typeof(HiSiliconReportedDataMessage))]
+    [MessagePath("Mode Reports;HiSilicon;LTE/TDS Status;LTE Event Messages")]
+    [DisplayName("RRC UTRA To LTE Handover Success")]
+    public class HiSiliconRrcW2LHandoverSucceed :
+        HiSiliconReportedDataMessage
+    {
+        #region Message Identification
+        protected static NORRIRA.DataModel.Message IdentifyMessage( 
+            NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, 
+            Cursor cursor, 
+            Frame data, 
+            NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)            
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(HiSiliconRrcW2LHandoverSucceed));
+        }
+
+
+        protected static NORRIRA.DataModel.Message CreateMessage(NORRIRA.IdentityRepository.MessageIdentity identity, Frame data)
+        {
+            return new HiSiliconRrcW2LHandoverSucceed(identity, data);
+        }
+
+        protected HiSiliconRrcW2LHandoverSucceed(NORRIRA.IdentityRepository.MessageIdentity identity,
+            Frame data)
+            : base(identity, data)
+        {
+        }
+        #endregion
+        #region Message Decoding
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+        #endregion
+    }
+    #endregion
+}

@@ -1,0 +1,41 @@
+using System;
+using System.ComponentModel;
+using System.Text;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+    [Message((NORRIRA.IdentityRepository.MessageIdentity)64029)]
+    [DisplayName("RRC UTRA To LTE PLMN Search Start")]
+    [MessagePath(@"Mode Reports;HiSilicon;LTE/TDS Status;LTE Event Messages")]
+    [ParentMessage(66845, typeof(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconReportedDataMessage))]
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public class HiSiliconRrcW2LPlmnSearchStart : HiSiliconReportedDataMessage
+    {
+        #region Identification methods
+
+        protected static new Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(HiSiliconRrcW2LPlmnSearchStart));
+        }
+
+        protected static new Message CreateMessage(NORRIRA.IdentityRepository.MessageIdentity identity, Frame data)
+        {
+            return new HiSiliconRrcW2LPlmnSearchStart(identity, data);
+        }
+
+        #endregion
+
+        protected HiSiliconRrcW2LPlmnSearchStart(NORRIRA.IdentityRepository.MessageIdentity identity, Frame data) :
+			base(identity, data)
+		{
+		}
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+    }
+}

@@ -1,0 +1,56 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Messages.Internal;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+	using System.ComponentModel;
+	[Serializable]
+	[ParentMessage(67852, typeof(HiSiliconReportedDataMessage))]
+	[Message(LteLTieHiMessageIdentities.TrrcOmEvtRrcConnectionReleaseComplete)]
+	[DisplayName("T-RRC Event RRC Connection Release Complete")]
+	[MessagePath("Mode Reports;HiSilicon;LTE/TDS Status;TD-SCDMA Event Messages")]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class HiSiliconTrrcOmEvtRrcConnectionReleaseComplete : HiSiliconReportedDataMessage
+	{
+		#region " Wrapper functions "
+
+		protected new static Message IdentifyMessage(HierarchyManager manager,
+			Cursor cursor, Frame data, MessageIdentificationContext context)
+		{
+			return DecodedMessage.InternalCreateMessage(manager, data,
+				typeof(HiSiliconTrrcOmEvtRrcConnectionReleaseComplete));
+		}
+
+		protected new static Message CreateMessage(MessageIdentity identity, Frame data)
+		{
+			return new HiSiliconTrrcOmEvtRrcConnectionReleaseComplete(identity, data);
+		}
+
+		#endregion
+
+		#region " Constructors "
+
+		/// <summary>
+		/// Constructor based on messageidentity and dataframe
+		/// </summary>
+		protected HiSiliconTrrcOmEvtRrcConnectionReleaseComplete(MessageIdentity identity, Frame data)
+			: base(identity, data)
+		{
+		}
+		#endregion
+
+
+		/// <summary>
+		/// Internal decoder
+		/// </summary>
+		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			base.DecodeMessage(frame, cursor, context);
+		}
+	}
+}

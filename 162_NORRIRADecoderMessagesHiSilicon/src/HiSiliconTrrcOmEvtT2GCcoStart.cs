@@ -1,0 +1,46 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+	[MessageIdentification.Message((MessageIdentity) 64261), MessageIdentification.ParentMessage(67904, typeof (HiSiliconReportedDataMessage)), MessageIdentification.MessagePath("Mode Reports;HiSilicon;LTE/TDS Status;TD-SCDMA Event Messages"), Serializable]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[DisplayName("T-RRC Event T2 G Cell Change Order Start")]
+	public class HiSiliconTrrcOmEvtT2GCcoStart : HiSiliconReportedDataMessage
+	{
+		#region Identification
+		
+		protected static new Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+		{
+			
+			return InternalCreateMessage(manager, data, typeof(HiSiliconTrrcOmEvtT2GCcoStart));
+		}
+		
+		protected static new Message CreateMessage(MessageIdentity identity, Frame data)
+		{
+			return new HiSiliconTrrcOmEvtT2GCcoStart(identity, data);
+		}
+		
+		protected HiSiliconTrrcOmEvtT2GCcoStart(MessageIdentity identity, Frame data) : base(identity, data)
+		{
+		}
+		
+		#endregion
+		
+		#region Decoding
+		
+		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			
+			base.DecodeMessage(frame, cursor, context);
+		}
+		
+		#endregion
+	}
+}

@@ -1,0 +1,118 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Diagnostics;
+using NORRIRA.Decoder.Messages.HiSilicon;
+using NORRIRA.Decoder.Messages.HiSilicon.Utilities;
+using NORRIRA.Decoder.Messages.HiSilicon.Resources;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.Serialization;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.MessageIdentification.Resources;
+using NORRIRA.Decoder.Framework.MessageIdentification.Context;
+using NORRIRA.IdentityRepository;
+
+
+using NORRIRA.Decoder.Messages.Sip;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.L3.Resources;
+
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+    /// <summary>
+	/// <para>Handover latency, included in the UE Handover Latency Confirmation message.</para>
+    /// </summary>
+
+    [DisplayName("UE Handover Latency Confirmation")]
+    [MessageAttribute((MessageIdentity)65323)]
+    [ParentMessage(3592, typeof(global::NORRIRA.Decoder.Messages.HiSilicon.HiSiliconCommandResponseMessage))]
+    [MessagePath("Debug;Mode Reports;HiSilicon")]
+	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Serializable]
+    public class HiSiliconUeHandoverLatencyConfirmation : HiSiliconCommandResponseMessage
+    {
+        #region Properties
+
+        public override bool Internal
+        {
+            get
+            {
+                return true;
+            }
+        }
+        #endregion  // Properties
+        #region Protected Static Methods
+
+        /// <summary>
+        /// Determines if the data matches this message and creates a
+        /// HiSiliconUeHandoverLatencyConfirmation
+        /// </summary>
+        /// <param name="manager"></param>
+        /// <param name="cursor"></param>
+        /// <param name="data"></param>
+        /// <param name="context"></param>
+        /// <returns></returns>
+        protected static Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(HiSiliconUeHandoverLatencyConfirmation));
+        }
+
+	    /// <summary>
+	    /// Creates an instance of a HiSiliconUeHandoverLatencyConfirmation.
+	    /// </summary>
+	    /// <remarks>
+	    /// This method is used by <c>NORRIRA.Messages.HiSilicon.HiSiliconUeHandoverLatencyConfirmation</c>. HiSiliconUeHandoverLatencyConfirmations are identified using a <see cref="MessageIdentificationRule"/>
+	    /// created from a message factory. This method is supplied to the message decoding
+	    /// mechanism when the message identification rule is created.  This method creates
+	    /// the actual instance of a HiSiliconUeHandoverLatencyConfirmation.  When the message identification rules are processed and
+	    /// a HiSiliconUeHandoverLatencyConfirmation is identified, this method will be called to create it.  Since the actual construction
+	    /// of the message is left to derived classes, we need a way to ask those derived classes to
+	    /// create HiSiliconUeHandoverLatencyConfirmations, and that is done through this method.
+	    /// </remarks>
+	    /// <param name="identity">Identity of the messageF</param>
+	    /// <param name="data">Frame containing the raw data from which the message is
+	    /// created.</param>
+	    /// <returns>Returns an instance of the message.</returns>
+	    protected static Message CreateMessage(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
+	    {
+		    return new HiSiliconUeHandoverLatencyConfirmation(identity, data);
+	    }
+        #endregion  // Protected Static Methods
+
+        #region Instance Constructor
+
+	    /// <summary>
+	    /// Constructs an instance of a HiSiliconUeHandoverLatencyConfirmation
+	    /// </summary>
+	    /// <param name="identity">
+	    /// Message identity
+	    /// </param>
+	    /// <param name="data">
+	    /// Byte array containing message raw data
+	    /// </param>
+	    protected HiSiliconUeHandoverLatencyConfirmation(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
+		    : base(identity, data)
+	    {
+	    }
+		#endregion  // Instance Constructor
+		#region Static Methods
+		#endregion Static Methods
+
+		#region Protected Internal Methods
+
+		/// <summary>
+		/// Decodes the message.
+		/// </summary>
+		/// <param name="frame">The <see cref="DataFrame"/> from which to read the message.</param>
+		protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+
+			 
+
+			
+        }
+        #endregion  // Protected Internal Methods
+    }
+}

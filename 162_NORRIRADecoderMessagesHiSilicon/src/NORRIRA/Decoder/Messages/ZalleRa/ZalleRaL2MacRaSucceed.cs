@@ -1,0 +1,92 @@
+using System;
+using System.Linq;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Messages.ZalleRa;
+using NORRIRA.Decoder.Messages.SharedUtility.EMPSL;
+using NORRIRA.IdentityRepository;
+using DecoderChips = NORRIRA.DataModel.DecoderChips;
+using ValueFormat = NORRIRA.Decoder.Framework.MessageIdentification.ValueFormat;
+//Use Alias to allow safe change of language
+
+namespace NORRIRA.Decoder.Messages.ZalleRa
+{
+    ///<summary>
+    ///  <p>
+    /// This message is to report Random Access.
+    /// </p>
+    /// </summary>
+    [MessageAttribute(MessageIdentity.ZalleRaL2MacRaSucceed)]
+    [ParentMessageAttribute(66990, typeof(NORRIRA.Decoder.Messages.ZalleRa.ZalleRaReportedDataMessage))]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("L2 MAC Random Access Success")]
+    [MessagePathAttribute("Mode Reports;ZalleRa;LTE/TDS Status;LTE Event Messages")]
+    [Serializable()]
+    public class ZalleRaL2MacRaSucceed : ZalleRaReportedDataMessage
+    {
+
+        #region Event and Log Packet - For Internal Use Only
+
+        //
+        // Method     : IdentifyMessage
+        // Description: Identify this event or log message from data.
+        protected static new NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(ZalleRaL2MacRaSucceed));
+        }
+
+
+
+        //
+        // Method     : CreateMessage
+        // Description: Create the Message instance.
+        //
+        protected static new NORRIRA.DataModel.Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+          
+            return new NORRIRA.Decoder.Messages.ZalleRa.ZalleRaL2MacRaSucceed(identity, data);
+        }
+
+
+        //
+        // Method     : ZalleRaL2MacRaSucceed(Constructor)
+        // Description: Create the Message instance by identity and data
+        //
+        protected ZalleRaL2MacRaSucceed(MessageIdentity identity, Frame data) : base (identity, data)
+        {
+
+        }
+
+        #endregion
+
+
+        #region Event Implementation - For Internal Use Only
+
+        ///<summary>
+        /// Decode the message from frame.
+        /// It must be called before the message is used.
+        ///</summary>
+        ///<param name="frame">The frame contains the decoded message.</param>
+        ///<param name="cursor">A cursor pointing the position of the message in the frame.</param>
+        ///<param name="context">The decoder context which contains the message database and context provider.</param>
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+        #endregion
+        #region User Extension Zone
+
+        //Add public, protected, internal, private methods, constructors and destructor 
+
+        #endregion
+
+
+
+    }//End of ZalleRaL2MacRaSucceed
+
+}

@@ -1,0 +1,112 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Linq;
+using System.Text;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.MessageIdentification.Utility;
+using NORRIRA.Decoder.Framework.Processing;
+using NORRIRA.Decoder.Framework.Utility;
+using NORRIRA.Core;
+using NORRIRA.Core.Extensions;
+using NORRIRA.Decoder.Messages.L3.Messages.Bcch;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.L3.Messages.Ccch;
+using NORRIRA.Decoder.Messages.L3.Messages.Dcch;
+using NORRIRA.Decoder.Messages.L3.Messages.Dcch.IRat;
+using NORRIRA.Decoder.Messages.L3.IE.Rrc;
+using NORRIRA.Decoder.Messages.L3.Enumerations;
+using NORRIRA.Decoder.Messages.L3.Enumerations.Rrc;
+using NORRIRA.Decoder.Messages.Internal.Messages;
+using NORRIRA.Decoder.Messages.SharedUtility.Columns.ParamIDs;
+using NORRIRA.Decoder.Messages.SharedUtility.Enumerations;
+using NORRIRA.Decoder.Messages.L2.MacLte.Messages.Pdsch;
+#region Additional Namespaces
+
+#endregion
+
+namespace NORRIRA.Decoder.Messages.HiSilicon
+{
+    [Serializable]
+    [Framework.MessageIdentification.ParentMessage(811204610, typeof(HiSiliconReportedDataMessage))]
+    [DisplayName("Physical DT Corr Info Ind Within")]
+    [Framework.MessageIdentification.Message((MessageIdentity)0xFFDE)]
+    [Framework.MessageIdentification.MessagePath(@"Mode Reports;HiSilicon;LTE/TDS Status;LTE Messages")]
+    [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public class PhyDtCorrInfoIndWthn : HiSiliconReportedDataMessage
+    {
+
+        #region Constructors
+        //Constructor that serves as a mechanism to instantiate the message from Frames in the Framework
+        protected PhyDtCorrInfoIndWthn(MessageIdentity identity, Frame data)
+            : base(identity, data)
+        {
+        }
+        #endregion
+
+        #region Framework Methods
+
+        /// <summary>
+        /// Identifies the message.<br />
+        /// <br />
+        /// This would only be hit if there is a <see cref="Framework.MessageIdentification.ParentMessageAttribute"/> defined 
+        /// .<br />
+        /// <br />
+        /// </summary>
+        /// <param name="manager"><see cref="HierarchyManager"/> to be used for <see cref="Framework.MessageIdentification.ParentMessageAttribute"/> identification</param>
+        /// <param name="cursor"><see cref="Cursor"/> positioned at the start of the <see cref="Message"/></param>
+        /// <param name="data"><see cref="Frame"/> that the <see cref="Message"/> is contained within</param>
+        /// <param name="context"><see cref="MessageIdentificationContext"/> to increase the performance of the identification process</param>
+        /// <returns>A <see cref="Message"/> object representing the protocol message that was identified</returns>
+        [SuppressMessage("Microsoft.Naming", "CA1716:IdentifiersShouldNotMatchKeywords", MessageId = "data")]
+        [SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "There needs to be the ability to handle multiple different protocol message versions")]
+        protected new static Message IdentifyMessage(HierarchyManager manager, DataModel.Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(PhyDtCorrInfoIndWthn));
+        }
+
+        /// <summary>
+        /// Creates an instance of the <see cref="PhyDtCorrInfoIndWthn"/> class from the <see cref="Frame"/>
+        /// containing its values.
+        /// </summary>
+        /// <remarks>
+        /// This has to be overloaded and not be the constructor as the expected signatures are different.
+        /// </remarks>
+        /// <param name="identity">Message's actual <see cref="MessageIdentity"/> using it for identification</param>
+        /// <param name="data">A Frame that contains the decoded message's values</param>
+        /// <returns>
+        /// On success then an instance of the <see cref="PhyDtCorrInfoIndWthn" /> class, otherwise
+        /// <c>null</c> on failure.
+        /// </returns>
+        [SuppressMessage("Microsoft.Naming", "CA1716:IdentifiersShouldNotMatchKeywords", MessageId = "data")]
+        [SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "There needs to be the ability to handle multiple versions of the message")]
+        protected new static DataModel.Message CreateMessage(MessageIdentity identity, DataModel.Frame data)
+        {
+            return new PhyDtCorrInfoIndWthn(identity, data);
+        }
+
+        #endregion
+
+        #region Decoding
+
+        /// <summary>
+        /// Decodes the <see cref="PhyDtCorrInfoIndWthn"/> class from the <see cref="Frame"/>.
+        /// </summary>
+        /// <param name="frame">The Frame to decode the required information from</param>
+        /// <param name="cursor">Initial reading location to begin decoding from</param>
+        /// <param name="context">The decoder context to be used when decoding the version</param>
+        [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults", Justification = "Message base decoder is still valid if we do nothing further")]
+        [SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "There needs to be the ability to handle multiple different versions of the message")]
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        [CLSCompliant(false)]
+        protected internal override void DecodeMessage(DataModel.DataFrame frame, DataModel.Cursor cursor, DecoderContext context)
+        {
+            // Message Base Decoder
+            base.DecodeMessage(frame, cursor, context);
+        }
+        #endregion
+    }
+}

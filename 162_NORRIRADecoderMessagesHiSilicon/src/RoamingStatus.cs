@@ -1,0 +1,22 @@
+namespace NORRIRA.Decoder.Messages.HiSilicon {
+	using System;
+	using System.Xml.Serialization;
+	using System.CodeDom.Compiler;
+	
+	[Serializable()]
+	[GeneratedCode("EMPSL","2.0 (C#.NET)")]
+	public enum RoamingStatus : long {
+
+		NotRegAndNotSearching = 0,
+
+		RegHplmn = 1,
+
+		NotRegButSearching = 2,
+
+		RegDenied = 3,
+
+		Unknown = 4,
+
+		Roaming = 5
+	} // RoamingStatus
+} // NORRIRA.Decoder.Messages.HiSilicon

@@ -1,0 +1,48 @@
+namespace NORRIRA.Decoder.Messages.HiSilicon {
+	using System;
+	using System.Xml.Serialization;
+	using System.CodeDom.Compiler;
+	
+	[Serializable()]
+	[GeneratedCode("EMPSL","2.0 (C#.NET)")]
+	public enum SpeechCodec {
+
+		SignalingModeOnly = 0,
+
+		FR = 1,
+
+		EFR = 2,
+
+		AFS = 3,
+
+		/// <summary>
+		/// As the document said, CSD 2400 support EFR
+		/// </summary>
+		CSD2400 = 4,
+
+		/// <summary>
+		/// As the document said, CSD 4800 support FR
+		/// </summary>
+		CSD4800 = 5,
+
+		/// <summary>
+		/// As the document said, CSD 9600 support FR
+		/// </summary>
+		CSD9600 = 6,
+
+		/// <summary>
+		/// As the document said, CSD 14400 support 13Bits
+		/// </summary>
+		CSD14400 = 7,
+
+		HR = 8,
+
+		AHR = 9,
+
+		H24 = 10,
+
+		H48 = 11,
+
+		WFS = 12
+	} // SpeechCodec
+} // NORRIRA.Decoder.Messages.HiSilicon

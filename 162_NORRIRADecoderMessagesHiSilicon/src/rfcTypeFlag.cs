@@ -1,0 +1,24 @@
+namespace NORRIRA.Decoder.Messages.HiSilicon {
+	using System;
+	using System.Xml.Serialization;
+	using System.CodeDom.Compiler;
+	
+	
+	/// <summary>
+	/// compression flag variable
+	/// </summary>
+	[Serializable()]
+	[GeneratedCode("EMPSL","2.0 (C#.NET)")]
+	public enum rfcTypeFlag {
+
+		/// <summary>
+		/// RFC 2507
+		/// </summary>
+		RFC2507 = 0,
+
+		/// <summary>
+		/// RFC 3095
+		/// </summary>
+		RFC3095 = 1
+	} // rfcTypeFlag
+} // NORRIRA.Decoder.Messages.HiSilicon

@@ -1,0 +1,17 @@
+namespace NORRIRA.Configuration
+{
+    /// <summary>
+    /// Indication of how many items may be selected.
+    /// </summary>
+    public enum SelectionType
+    {
+        /// <summary>
+        /// Zero, so it is the default value of an unset SelectionType.
+        /// </summary>
+        None = 0,
+
+        Single = 1,
+
+        Multiple = 2
+    }
+}

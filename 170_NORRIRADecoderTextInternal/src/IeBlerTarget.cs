@@ -1,0 +1,25 @@
+using System.Text;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+namespace NORRIRA.Decoder.Text.Internal
+{
+	[global::System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeBlerTarget
+	{
+		public static void FormatIE(this global::NORRIRA.Decoder.Messages.Internal.IeBlerTarget ie, FormatData formatData, TextDecoderContext context)
+		{
+			formatData.AddField("ReportVersion", ie.ReportVersion);
+			formatData.AddField("target", ie.target);
+		}
+
+		public static string GetValueText(this global::NORRIRA.Decoder.Messages.Internal.IeBlerTarget ie)
+		{
+			return string.Empty;
+		}
+		
+		public static string GetName(this global::NORRIRA.Decoder.Messages.Internal.IeBlerTarget ie)
+		{
+			return "ie_BlerTarget";
+		}
+	}
+}

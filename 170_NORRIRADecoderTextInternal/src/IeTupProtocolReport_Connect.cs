@@ -1,0 +1,44 @@
+using System.Text;
+using System.CodeDom.Compiler;
+using Norrira.Decoder.Messages.Internal;
+using NORRIRA.Decoder.Messages.Internal;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework;
+
+namespace NORRIRA.Decoder.Text.Internal
+{
+    /// <summary>
+    /// Static Class. Provides methods for formatting the ProductSpecDocComments.IeTupProtocolReport_Connect information element into text format.  <para>Information element holding a set of define connect configuration</para>/> 
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeTupProtocolReport_Connect
+    {
+        /// <summary>
+        /// Formats the IeTupProtocolReport_Connect Information Element and its sub IEs.
+        /// </summary>
+        /// <param name="ie">The type object containing the Information Element data to be formatted.</param>
+        /// <param name="formatData">The formatData object handling the log information.</param>
+        /// <param name="context">The</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Internal.IeTupProtocolReport_Connect ie, FormatData formatData, TextDecoderContext context)
+        {
+        }
+
+        /// <summary>
+        /// Gets the text value of this Information Element.
+        /// </summary>
+        /// <param name="ie">The information element object containing the value information to return.</param>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Internal.IeTupProtocolReport_Connect ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Gets the text value name of this Information Element.
+        /// </summary>
+        /// <param name="ie">The information element object containing the value information to return.</param>
+        public static string GetName(this NORRIRA.Decoder.Messages.Internal.IeTupProtocolReport_Connect ie)
+        {
+            return "IeTupProtocolReport_Connect";
+        }
+    }
+}

@@ -1,0 +1,23 @@
+  using NORRIRA.Decoder.Messages.Internal;
+  using System.CodeDom.Compiler;
+  using NORRIRA.Decoder.Framework.Text;
+
+  namespace NORRIRA.Decoder.Text.Internal
+  {
+      [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+      public static class IeTupProtocolReport_ForcedRat
+      {
+          public static void FormatIE(this NORRIRA.Decoder.Messages.Internal.IeTupProtocolReport_ForcedRat ie, FormatData formatData, TextDecoderContext context)
+          {
+              formatData.AddField("Forced RAT",ie.Rat);
+          }
+
+          public static string GetValueText(this NORRIRA.Decoder.Messages.Internal.IeTupProtocolReport_ForcedRat ie){
+              return string.Empty;
+          }
+
+          public static string GetName(this NORRIRA.Decoder.Messages.Internal.IeTupProtocolReport_ForcedRat ie){
+              return "Forced RAT";
+          }
+      }
+}

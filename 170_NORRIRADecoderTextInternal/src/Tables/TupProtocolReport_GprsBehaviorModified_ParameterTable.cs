@@ -1,0 +1,31 @@
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.Internal.Tables
+{
+	[
+	GeneratedCode( "EMPSL", "2.0 (C#.NET)" ),
+	]
+	public static class TupProtocolReport_GprsBehaviorModified_ParameterTable
+	{
+		private static Dictionary<uint, string> table = new Dictionary <uint, string>
+		{
+			{ (uint)1, "Gprs Mode" },
+			{ (uint)2, "Edge Mode" },
+			{ (uint)3, "Multislot Class" },
+			{ (uint)4, "ECSD Mode" },
+		};
+
+		static public string Lookup( uint key )
+		{
+			string ret = string.Empty;
+
+			if( !table.TryGetValue( key, out ret ) )
+			{
+				ret = "Unknown";
+			}
+
+			return ret;
+		}
+	}
+}

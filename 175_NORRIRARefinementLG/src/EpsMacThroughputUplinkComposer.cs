@@ -1,0 +1,59 @@
+namespace NORRIRA.Refinement.LG
+{
+    using Business;
+    using DataModel;
+    using Decoder.Messages.LG;
+    using IdentityRepository;
+
+    using Composer;
+    using Utility;
+
+    /// <summary>
+    /// Uplink counterpart of the downlink MAC throughput composer, reading the uplink byte count
+    /// and uplink MAC state.
+    /// </summary>
+    [ComposerProducerIdentity(ProducerIdentity.LG_LTE_eNodeB_Adapter)]
+    [ComposerDependency(MessageIdentity.LgLteMacThroughput)]
+    [ComposerDependency(MessageIdentity.LgLteMacState)]
+    public class EpsMacThroughputUplinkComposer : Shared.EpsMacThroughputUplinkComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Choice(Receive((IIdentifiable msg) => msg.IsMessage(MessageIdentity.LgLteMacThroughput), OnLGLteMacThroughputMessage),
+                Receive((IIdentifiable msg) => msg.IsMessage(MessageIdentity.LgLteMacState), OnLGLteMacStateMessage), BaseComposerTask);
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new EpsMacThroughputUplinkComposer();
+        }
+
+        private void OnLGLteMacThroughputMessage(LGLteMacThroughput msg)
+        {
+            // Dropped unless the latest radio technology is valid LTE and the RRC state is in
+            // context and not idle.
+            if (!msg.TryDecodeMessage() || !LatestRadioTechnology.IsNotNullAndIsValid() || LatestRadioTechnology.Value != IdentityRepository.RadioTechnology.Lte 
+                || !LatestEpsRrcState.IsNotNullAndInContext() || LatestEpsRrcState.Value == Business.EpsRrcStateValue.Idle)
+            {
+                return;
+            }
+            // Bytes times 8: 2,000 uplink bytes gives 16,000.
+            Throughput throughput = new Throughput(msg.DorbeTraTotalBytes * 8, Unit.Mbps);
+            Create(msg.UtcTime, throughput);
+        }
+
+        private void OnLGLteMacStateMessage(LGLteMacState msg)
+        {
+            if (!msg.TryDecodeMessage())
+            {
+                return;
+            }
+            // Only an Active uplink MAC state creates an out-of-context sample.
+            if (msg.DorbeTraState != DorbeTraState.Active)
+            {
+                return;
+            }
+            CreateOutOfContext(msg.UtcTime);
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using NORRIRA.Decoder.Messages.LG;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Shared;
+
+namespace NORRIRA.Refinement.LG
+{
+    /// <summary>
+    /// All handling comes from the base composer task. This class only binds that task to this
+    /// producer.
+    /// </summary>
+    [ComposerProducerIdentity(ProducerIdentity.LgCom)]
+    public class EpsTransmissionModeComposer : Shared.EpsTransmissionModeComposer
+    {
+        protected override Composer.IComposerTask OnActivate()
+        {
+            return BaseComposerTask;
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new EpsTransmissionModeComposer();
+        }
+    }
+}

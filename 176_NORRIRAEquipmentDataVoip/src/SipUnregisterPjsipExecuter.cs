@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using Microsoft.Practices.EnterpriseLibrary.Validation;
+using NORRIRA.Business;
+using NORRIRA.Domain.License;
+using NORRIRA.Domain.ServiceModel;
+using NORRIRA.Equipment.Data.Voip.Properties;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Services;
+using NORRIRA.Services.Settings;
+using NORRIRA.ServiceModel;
+using NORRIRA.Decoder.Data;
+using NORRIRA.Equipment.Framework;
+
+namespace NORRIRA.Equipment.Data.Voip
+{
+    [Serializable]
+    public class SipUnregisterPjsipExecuter : BaseDataExecuter<SipUnregisterSettings, SessionResult>, ISipUnregisterExecuter
+    {
+        #region Construction
+
+        [CLSCompliant(false)]
+        public SipUnregisterPjsipExecuter(DataChannelDescriptor dataChannelDescriptor, DataServiceMediator mediator)
+            : base(dataChannelDescriptor, mediator, (ServiceIdentity)Identity.SipUnregisterExecuter)
+        {
+        }
+
+        #endregion
+
+        #region Member Functions
+
+        public override ValidationResults CanStart(SipUnregisterSettings settings)
+        {
+            ValidationResults results = new ValidationResults();
+
+            if (!SipClientMediator.Instance.IsClientStarted || SipClientMediator.Instance.CurrentClient != SipClient.Pjsip)
+                results.AddResult(new ValidationResult(string.Format(CultureInfo.CurrentCulture, Resources.VoipNoClient), this, string.Empty, null, null));
+
+            results.AddAllResults(base.CanStart(settings));
+            return results;
+        }
+
+        public override SessionResult Start(SessionContext<SipUnregisterSettings> sessionContext)
+        {
+            using (SipUnregisterExecuterPjsipSession session = new SipUnregisterExecuterPjsipSession(sessionContext, Mediator, ChannelDescriptor.ProviderInstanceIdentity, WriteCallback))
+            {
+                return session.Start();
+            }
+        }
+
+        
+        public override int MaxConcurrentSessions => 1;
+
+        public override string ExecuterLabel => NORRIRA.Equipment.Data.Voip.Properties.Resources.PjsipDisplayName;
+
+        public override void RegisterService(IServiceFactory factory, List<ServiceIdentity> services)
+        {
+            factory.RegisterExecuter<ISipUnregisterExecuter>(this);
+            services.Add(ServiceIdentity);
+        }
+
+        #endregion
+    }
+}

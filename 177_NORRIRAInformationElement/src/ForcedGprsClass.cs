@@ -1,0 +1,25 @@
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.IdentityRepository;
+using System;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    public sealed class ForcedGprsClass : InformationElement<ForcedGprsClass, byte>
+    {
+        public override string ToString(int key, Unit unit)
+        {
+            return IsValid() ? Behavior.StringValue() : String.Empty;
+        }
+
+        public override int? ToInt32(int key, Unit unit)
+        {
+            return IsValid() ? Value : (int?)null;
+        }
+
+        public MobileBehaviorModified Behavior { get { return (MobileBehaviorModified)Value; } }
+    }
+}

@@ -1,0 +1,85 @@
+namespace NORRIRA.Decoder.Messages.Datang
+{
+
+	using System;
+	using System.CodeDom;
+	using System.CodeDom.Compiler;
+	using System.ComponentModel;
+	using NORRIRA.DataModel;
+	using NORRIRA.Decoder.Framework;
+	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using NORRIRA.IdentityRepository;
+	
+	/// <summary>
+	/// SS/TPC/TFCI
+	/// </summary>
+	[Serializable()]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[MessageAttribute(MessageIdentity.DATANG_SS_TPC_TFCI)]
+	[DisplayName("SS/TPC/TFCI")]
+	[ParentMessage(13, typeof(DatangOtherRadioParametersIndicationFromUe))]
+	public class DatangSsTpcTfci : DatangOtherRadioParametersIndicationFromUe
+	{
+		#region Fields
+	
+		private IeOtherRadioParameters radioParameters;
+	
+		#endregion // Fields
+	
+	
+		#region Properties
+		
+		public IeOtherRadioParameters parameters
+		{
+			get
+			{
+				return this.radioParameters;
+			}
+			internal set
+			{
+				this.radioParameters = value;
+			}
+		}
+	
+		#endregion // Properties
+		
+	
+		#region Methods
+		
+		/// <summary>
+		/// IdentifyMessage - Method called by framework to identify specific instances of messages
+		/// </summary> 
+		protected static NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, MessageIdentificationContext context)
+		{
+			return DecodedMessage.InternalCreateMessage(manager, data, typeof(DatangSsTpcTfci));
+		}
+	
+		/// <summary>
+		/// Create a message instance.
+		/// </summary>
+		protected static NORRIRA.DataModel.Message CreateMessage(MessageIdentity identity, Frame data)
+		{
+			return new DatangSsTpcTfci(identity, data);
+		}
+	
+		/// <summary>
+		/// Message constructor
+		/// </summary>
+		protected DatangSsTpcTfci(MessageIdentity identity, Frame data) : base(identity, data)
+		{
+		}
+	
+		/// <summary>
+		/// Decode message
+		/// </summary>
+		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			base.DecodeMessage(frame, cursor, context);
+			IeOtherRadioParameters parameters = new IeOtherRadioParameters();
+			parameters.Decode(frame, cursor, context, this.ParameterLength);
+			this.parameters = parameters;
+		}
+	
+		#endregion // Methods
+	}
+}

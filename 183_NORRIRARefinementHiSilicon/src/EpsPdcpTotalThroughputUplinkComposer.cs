@@ -1,0 +1,75 @@
+namespace NORRIRA.Refinement.HiSilicon
+{
+    #region Using Directives
+
+
+    using NORRIRA.Business;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.HiSilicon.Shared;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.Shared;
+
+    using AccessType = NORRIRA.Domain.Refinement.AccessType;
+
+    #endregion
+
+    /// <summary>
+    /// Emits total uplink PDCP throughput from either the plain or the carrier-aggregation layer-2
+    /// throughput report.
+    /// </summary>
+    [ComposerDependency(MessageIdentity.HiSilicon_UELayer2Throughput)]
+    [ComposerDependency(MessageIdentity.HiSilicon_UELayer2Throughput_CA)]
+    [ComposerProducerIdentity(ProducerIdentity.FirstProducer)]
+    public class EpsPdcpTotalThroughputUplinkComposer : Shared.EpsPdcpTotalThroughputUplinkComposer
+    {
+        #region Overridden Methods
+
+        protected override IComposerTask OnActivate()
+        {
+            // The base task for vendors that report only total throughput runs alongside the two
+            // vendor report handlers.
+            return ComposerTaskBuilder.Choice(
+                    ComposerTaskBuilder.Receive<HiSiliconUeLayer2Throughput>(
+                        msg => msg.IsMessage(MessageIdentity.HiSilicon_UELayer2Throughput),
+                        this.OnHiSiliconUeLayer2Throughput),
+                    ComposerTaskBuilder.Receive<HiSiliconUeLayer2ThroughputCa>(
+                        msg => msg.IsMessage(MessageIdentity.HiSilicon_UELayer2Throughput_CA),
+                        this.OnHiSiliconUeLayer2ThroughputCa),
+                    this.VendorWithOnlyTotalThroughputComposerTask);
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new EpsPdcpTotalThroughputUplinkComposer();
+        }
+
+        #endregion
+
+        #region Methods
+
+        private void OnHiSiliconUeLayer2Throughput(HiSiliconUeLayer2Throughput msg)
+        {
+            // Reports that fail to decode produce no sample.
+            if (msg.TryDecodeMessage())
+            {
+                // The reported value is used as kbit/s with no scaling.
+                this.Create(msg.UtcTime, new Throughput(msg.PdcpUplinkThroughput, Unit.KiloBitPerSecond));
+            }
+        }
+
+        private void OnHiSiliconUeLayer2ThroughputCa(HiSiliconUeLayer2ThroughputCa msg)
+        {
+            if (msg.TryDecodeMessage())
+            {
+                // With carrier aggregation the total is read from the nested block as is; no
+                // per-carrier summing happens here.
+                this.Create(msg.UtcTime, new Throughput(msg.Layer2ThroughputCa.PdcpUplinkThroughput, Unit.KiloBitPerSecond));
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,84 @@
+namespace NORRIRA.Refinement.HiSilicon
+{
+    using System.Diagnostics.CodeAnalysis;
+    using NORRIRA.Business;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Messages;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.InformationElement;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.Shared;
+	using NORRIRA.HiSilicon.Shared.MessageTypes;
+
+    /// <summary>
+    /// Both message identities checked in OnActivate are declared here.
+    /// </summary>
+    [ComposerProducerIdentity(ProducerIdentities.HiSilicon)]
+    [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Testability")]
+    [ComposerDependency(MessageTypeConstants.HiSiliconLteTimingAdvanceInformation)]
+    [ComposerDependency(MessageTypeConstants.HiSiliconLteMeasurementInformationTasCa)]
+    public class EpsTimingAdvanceComposer : NORRIRA.Refinement.Shared.EpsTimingAdvanceComposer
+    {
+        #region Constructors [C#]
+
+        public EpsTimingAdvanceComposer()
+            : base()
+        {
+        }
+
+        #endregion
+
+        #region Methods
+
+        protected override IComposerTask OnActivate()
+        {
+            IComposerTask[] thisArray93 = new IComposerTask[3]{ComposerTaskBuilder.Receive<HiSiliconLteTimingAdvanceInformation>(delegate(IIdentifiable msg)
+            		{
+            		    return msg.IsMessage(MessageTypeConstants.HiSiliconLteTimingAdvanceInformation);
+            		}, new ComposerHandler<HiSiliconLteTimingAdvanceInformation>(OnHiSiliconLteTimingAdvanceInformation)), 
+            		ComposerTaskBuilder.Receive<HiSiliconLteTimingAdvanceInformationCa>(delegate(IIdentifiable msg)
+            		{
+            		    // The carrier-aggregation handler is selected by the
+            		    // HiSiliconLteMeasurementInformationTasCa identity, the same constant
+            		    // declared in the attributes, so the two must be changed together.
+            		    return msg.IsMessage(MessageTypeConstants.HiSiliconLteMeasurementInformationTasCa);
+            		}, new ComposerHandler<HiSiliconLteTimingAdvanceInformationCa>(OnHiSiliconLteTimingAdvanceInformationCa)), 
+            		this.BaseComposerTask};
+            return ComposerTaskBuilder.Choice(thisArray93);
+        }
+
+        protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault()
+        {
+            return new EpsTimingAdvanceComposer();
+        }
+
+        /// <summary>
+        /// Timing advance is created for every decoded message, with no RRC state check and no
+        /// change filter. A message whose TAInformation is null yields nothing.
+        /// </summary>
+        private void OnHiSiliconLteTimingAdvanceInformation(HiSiliconLteTimingAdvanceInformation msg)
+        {
+            if (msg.TryDecodeMessage() && msg.TAInformation != null)
+            {
+                int taValue = msg.TAInformation.TaValue;
+                base.Create(msg.UtcTime, taValue);
+            }
+        }
+
+        /// <summary>
+        /// This follows the same rule as the single-carrier handler, reading TaValue from
+        /// TAInformationCa and skipping the message when that is null.
+        /// </summary>
+        private void OnHiSiliconLteTimingAdvanceInformationCa(HiSiliconLteTimingAdvanceInformationCa msg)
+        {
+            if (msg.TryDecodeMessage() && msg.TAInformationCa != null)
+            {
+                int taValue = msg.TAInformationCa.TaValue;
+                base.Create(msg.UtcTime, taValue);
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,70 @@
+namespace NORRIRA.Refinement.HiSilicon.Hspa
+{
+    using System.Collections.Generic;
+    using NORRIRA.Decoder.HiSilicon.Messages;
+    using NORRIRA.Decoder.Messages.HiSilicon;
+    using NORRIRA.IdentityRepository.Vendor.HiSilicon;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.Shared;
+    using MessageId = NORRIRA.IdentityRepository.MessageIdentity;
+
+    /// <summary>
+    /// Composes an Hspa Hs Scch Midamble Allocation Mode InfoItem.
+    /// </summary>
+    [ComposerProducerIdentity(HiSiliconIdentity.Producer)]
+    [ComposerDependency(HiSiliconIdentity.Message.HiSiliconInterlayerTdsHspdschConfigReqInformation)]
+    public class HspaHsScchMidambleAllocationModeComposer : NORRIRA.Refinement.Shared.HspaHsScchMidambleAllocationModeComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            // Pairs the shared task with the HiSilicon HS-PDSCH config request handler.
+            return ComposerTaskBuilder.Choice(
+                this.SharedComposerTask,
+                ComposerTaskBuilder.Receive<HiSiliconInterlayerTdsHspdschConfigReqInformation>(
+                    msg => msg.IsMessage(HiSiliconIdentity.Message.HiSiliconInterlayerTdsHspdschConfigReqInformation),
+                    OnHiSiliconInterlayerTdsHspdschConfigReqInformation));
+        }
+
+        /// <summary>
+        /// Returns a new instance of this HiSilicon type rather than of the shared base type.
+        /// </summary>
+        protected override NORRIRA.Domain.Refinement.IComposer OnCreateDefault()
+        {
+            return new HspaHsScchMidambleAllocationModeComposer();
+        }
+
+        /// <summary>
+        /// This method handles HiSiliconInterlayerTdsHspdschConfigReqInformation messages.
+        /// </summary>
+        /// <param name="msg">Hi Silicon Interlayer Tds Hspdsch Config Req Information</param>
+        private void OnHiSiliconInterlayerTdsHspdschConfigReqInformation(HiSiliconInterlayerTdsHspdschConfigReqInformation msg)
+        {
+            // No output on decode failure or missing HsdpaInfo, not even an out-of-context value.
+            if (!msg.TryDecodeMessage() || msg.HsdpaInfo == null)
+            {
+                return;
+            }
+
+            var midambleAllocationMode = new List<byte>();
+            // Only the first HsdpaInfo entry is examined. Without an HS-SCCH list nothing is
+            // published.
+            if (msg.HsdpaInfo[0].OptionalHsscchInfo == null)
+            {
+                return;
+            }
+
+            foreach (var info in msg.HsdpaInfo[0].OptionalHsscchInfo)
+            {
+                // One byte per entry that carries HsScchInfo, in list order. Unlike the
+                // configuration value, the mode has no range check.
+                if (info.HsScchInfo != null)
+                {
+                    midambleAllocationMode.Add((byte)info.HsScchInfo.MidambleAllocationMode);
+                }
+            }
+
+            // An empty list is still passed on when no entry had HsScchInfo.
+            this.CreateIfChanged(msg.UtcTime, midambleAllocationMode);
+        }
+    }
+}

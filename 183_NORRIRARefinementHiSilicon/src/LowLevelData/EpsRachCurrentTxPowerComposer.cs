@@ -1,0 +1,49 @@
+using NORRIRA.Decoder.Messages.HiSilicon;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.InformationElement.LowLevelData;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Shared;
+
+namespace NORRIRA.Refinement.HiSilicon.LowLevelData
+{
+    /// <summary>
+    /// Current transmit power is fed from two messages: CurrPreamblePower from the RA info message
+    /// and PrachTransPower from the uplink random-access message.
+    /// </summary>
+    [ComposerDependency(MessageIdentities.HiSilicon.LTE_DT_CMDID_UE_RA_INFO)]
+    [ComposerProducerIdentity(ProducerIdentities.NORRIRA.PHONE_FOR_TERMINALS_AND_DIVER_SOLUTIONS)]
+    [ComposerDependency(MessageIdentities.HiSilicon.LTE_UL_RANDOM_ACCESS_INFORMATION)]
+    public class EpsRachCurrentTxPowerComposer : NORRIRA.Refinement.Shared.EpsRachCurrentTxPowerComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Choice(
+                BaseComposerTask,
+                ComposerTaskBuilder.Receive<HiSiliconLteDtCmdIdUeRaInfo>(msg => msg.IsMessage(MessageIdentities.HiSilicon.LTE_DT_CMDID_UE_RA_INFO), OnHiSiliconLteDtCmdIdUeRaInfo),
+                ComposerTaskBuilder.Receive<HiSiliconLteUlRandomAccessInformation>(msg => msg.IsMessage(MessageIdentities.HiSilicon.LTE_UL_RANDOM_ACCESS_INFORMATION), OnHiSiliconLteUlRandomAccessInformation));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new EpsRachCurrentTxPowerComposer();
+        }
+
+        private void OnHiSiliconLteDtCmdIdUeRaInfo(HiSiliconLteDtCmdIdUeRaInfo msg)
+        {
+            // A message that decodes but has no RA block is dropped without emitting.
+            if (msg.TryDecodeMessage() && msg.RaInfo != null)
+            {
+                this.Create(msg.UtcTime, msg.RaInfo.CurrPreamblePower);
+            }
+        }
+
+        private void OnHiSiliconLteUlRandomAccessInformation(HiSiliconLteUlRandomAccessInformation msg)
+        {
+            if (msg.TryDecodeMessage() && msg.RandomAccessInformation != null)
+            {
+                // Uses Create, so each message emits even when the power is unchanged.
+                this.Create(msg.UtcTime, msg.RandomAccessInformation.PrachTransPower);
+            }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using NORRIRA.Decoder.Messages.HiSilicon;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.InformationElement.LowLevelData;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Shared;
+
+namespace NORRIRA.Refinement.HiSilicon.LowLevelData
+{
+    /// <summary>
+    /// Reports the preamble transmit count of the current random-access attempt, read from
+    /// CurrPreambleTxNum.
+    /// </summary>
+    [ComposerProducerIdentity(ProducerIdentities.NORRIRA.PHONE_FOR_TERMINALS_AND_DIVER_SOLUTIONS)]
+    [ComposerDependency(MessageIdentities.HiSilicon.LTE_DT_CMDID_UE_RA_INFO)]
+    public class EpsRachNumberOfTransmitsComposer : NORRIRA.Refinement.Shared.EpsRachNumberOfTransmitsComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Choice(
+                BaseComposerTask,
+                ComposerTaskBuilder.Receive<HiSiliconLteDtCmdIdUeRaInfo>(msg => msg.IsMessage(MessageIdentities.HiSilicon.LTE_DT_CMDID_UE_RA_INFO), OnHiSiliconLteDtCmdIdUeRaInfo));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new EpsRachNumberOfTransmitsComposer();
+        }
+
+        private void OnHiSiliconLteDtCmdIdUeRaInfo(HiSiliconLteDtCmdIdUeRaInfo msg)
+        {
+            // A message that fails to decode or has no RA block is skipped. The count is cast to
+            // int and emitted through CreateIfChanged.
+            if (msg.TryDecodeMessage() && msg.RaInfo != null)
+            {
+                this.CreateIfChanged(msg.UtcTime, (int)msg.RaInfo.CurrPreambleTxNum);
+            }
+        }
+    }
+}

@@ -1,0 +1,103 @@
+using System.Collections.Generic;
+using NORRIRA.Decoder.Messages.HiSilicon;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Shared;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.Refinement.HiSilicon.LowLevelData
+{
+    [ComposerDependency(DecoderMessage.HiSiliconInterlayerTdsCrlcConfigReqInformationIdentity)]
+    [ComposerDependency(DecoderMessage.HiSiliconUeTdsLTwoRadioBearerInformationIdentity)]
+    [ComposerProducerIdentity(ProducerIdentity.HiSilicon)]
+    public class TdscdmaRadioBearerModeDownlinkComposer : Shared.TdscdmaRadioBearerModeDownlinkComposer
+    {
+        /// <summary>
+        /// Latest downlink mode per radio bearer identity. A repeated identity overwrites its
+        /// entry, and every emission sends the whole table.
+        /// </summary>
+        private readonly Dictionary<byte, TdscdmaRadioBearerModeValue> currentModes;
+
+        public TdscdmaRadioBearerModeDownlinkComposer()
+        {
+            currentModes = new Dictionary<byte, TdscdmaRadioBearerModeValue>();
+        }
+
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Choice(ComposerTaskBuilder.Receive<HiSiliconInterlayerTdsCrlcConfigReqInformation>(
+                msg => msg.IsMessage(DecoderMessage.HiSiliconInterlayerTdsCrlcConfigReqInformationIdentity),
+                OnHiSiliconInterlayerTdsCrlcConfigReqInformation),
+                ComposerTaskBuilder.Receive<HiSiliconUeTdsLTwoRadioBearerInformation>(
+                msg => msg.IsMessage(DecoderMessage.HiSiliconUeTdsLTwoRadioBearerInformationIdentity),
+                OnHiSiliconUeTdsLTwoRadioBearerInformation),
+                BaseComposerTask);
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new TdscdmaRadioBearerModeDownlinkComposer();
+        }
+
+        /// <summary>
+        /// Dropping every bearer here keeps old entries out of the next table sent.
+        /// </summary>
+        protected override void OnOutOfContext(InformationElement informationElement)
+        {
+            currentModes.Clear();
+        }
+
+        private void OnHiSiliconInterlayerTdsCrlcConfigReqInformation(HiSiliconInterlayerTdsCrlcConfigReqInformation msg)
+        {
+            if (msg.TryDecodeMessage())
+            {
+                // The config request overwrites the entry for its bearer, then the full table is
+                // re-emitted.
+                currentModes[msg.rbIdentity] = (TdscdmaRadioBearerModeValue)msg.upMode;
+                CreateFromDictionary(msg.UtcTime, currentModes);
+            }
+        }
+
+        private void OnHiSiliconUeTdsLTwoRadioBearerInformation(HiSiliconUeTdsLTwoRadioBearerInformation msg)
+        {
+            if (msg.TryDecodeMessage())
+            {
+                // A null list or a zero count updates nothing, but the current table is still
+                // emitted below.
+                if (msg.RbInfo != null && msg.RbNum > 0)
+                {
+                    // RbNum bounds the loop, so RbInfo must hold at least RbNum entries.
+                    for (int i = 0; i < msg.RbNum; i++)
+                    {
+                        var rbInfo = msg.RbInfo[i];
+                        var rlcRbId = rbInfo.RlcRbId;
+                        // A mode outside these three cases leaves that bearer's existing entry
+                        // unchanged.
+                        switch (rbInfo.RbDlMode)
+                        {
+                            case RbModeTwo.RLC_UM_MD:
+                                {
+                                    currentModes[rlcRbId] = TdscdmaRadioBearerModeValue.UnacknowledgedMode;
+                                    break;
+                                }
+                            case RbModeTwo.RLC_AM_MD:
+                                {
+                                    currentModes[rlcRbId] = TdscdmaRadioBearerModeValue.AcknowledgedMode;
+                                    break;
+                                }
+                            case RbModeTwo.RLC_TM_MD:
+                                {
+                                    currentModes[rlcRbId] = TdscdmaRadioBearerModeValue.Transparent;
+                                    break;
+                                }
+                        }
+                    }
+                }
+                // Emitted even when nothing changed, so every decoded message repeats the current
+                // table.
+                CreateFromDictionary(msg.UtcTime, currentModes);
+            }
+        }
+    }
+}

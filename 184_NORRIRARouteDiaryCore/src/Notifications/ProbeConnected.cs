@@ -1,0 +1,28 @@
+using NORRIRA.RouteDiary.Core.Contracts;
+using NORRIRA.RouteDiary.Core.Properties;
+using System.Globalization;
+
+namespace NORRIRA.RouteDiary.Core.Notifications
+{
+    public partial class ProbeConnected : Notification
+    {
+        private const int ProbeNameIndex = 0;
+        private string probeName;
+
+        public static Notification Parse(string serialized)
+        {
+            var parameters = GetParameters(serialized);
+            return new ProbeConnected(parameters[ProbeNameIndex]);
+        }
+
+        public override string ToString()
+        {
+            return string.Format(CultureInfo.InvariantCulture, "{0} {1}", Resources.ProbeConnected, ProbeName);
+        }
+
+        public string ProbeName
+        {
+            get { if (string.IsNullOrEmpty(probeName)) probeName = TryGetParameterFromSerializedValue(ProbeNameIndex); return probeName; }
+        }
+    }
+}

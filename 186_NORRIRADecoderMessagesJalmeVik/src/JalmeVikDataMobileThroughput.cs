@@ -1,0 +1,92 @@
+namespace NORRIRA.Decoder.Messages.JalmeVik
+{
+	using System;
+	using System.CodeDom.Compiler;
+	using System.ComponentModel;
+	using System.Text;
+
+	using NORRIRA.DataModel;
+	using NORRIRA.Decoder.Framework;
+	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using NORRIRA.IdentityRepository;
+
+	/// <summary>Message for MobileThroughput entity.</summary>
+	[Serializable]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[DisplayName("Mobile Throughput Change Report")]
+	[MessageAttribute((MessageIdentity)61954)]
+	[ParentMessage(61954, typeof(JalmeVikDataMessage))]
+	public class JalmeVikDataMobileThroughput : JalmeVikDataMessage
+	{
+		/// <summary>Property backing field for <see cref="MobileThroughputUl"/>.</summary>
+		private int _MobileThroughputUl;
+		
+		/// <summary>Property backing field for <see cref="MobileThroughputDl"/>.</summary>
+		private int _MobileThroughputDl;
+		
+		/// <summary>Method is used to identify the packet and if the identity is unknown then returns DecodedMessage.</summary>
+		/// <param name="manager">Current identification manager.</param>
+		/// <param name="cursor">Position in frame where the identification should begin.</param>
+		/// <param name="data">Message frame.</param>
+		/// <param name="context">Specifies the mode of identification.</param>
+		/// <returns>Message derived object if identification was successful, otherwise null.</returns>
+		protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+		{
+			return DecodedMessage.InternalCreateMessage(manager, data, typeof(JalmeVikDataMobileThroughput));
+		}
+		
+		/// <summary>Identified messages pass through this function when there is no inherited message detected.</summary>
+		/// <param name="identity">The message identity associated with this message.</param>
+		/// <param name="data">Message may use the provided frame to decode complex properties or to reconstruct split messages.</param>
+		/// <returns>Created message.</returns>
+		protected static Message CreateMessage(MessageIdentity identity, Frame data)
+		{
+			return new JalmeVikDataMobileThroughput(identity, data);
+		}
+		
+		/// <summary>Constructor.</summary>
+		/// <param name="identity">Message identity.</param>
+		/// <param name="data">Message frame.</param>
+		protected JalmeVikDataMobileThroughput(MessageIdentity identity, Frame data) : 
+				base(identity, data)
+		{
+		}
+		
+		/// <summary>Gets the MobileThroughputUl.</summary>
+		public int MobileThroughputUl
+		{
+			get
+			{
+				return this._MobileThroughputUl;
+			}
+			internal set
+			{
+				this._MobileThroughputUl = value;
+			}
+		}
+
+		/// <summary>Gets the MobileThroughputDl.</summary>
+		public int MobileThroughputDl
+		{
+			get
+			{
+				return this._MobileThroughputDl;
+			}
+			internal set
+			{
+				this._MobileThroughputDl = value;
+			}
+		}
+		
+		/// <summary>The method should implement the decoding process.</summary>
+		/// <param name="frame">Frame that contains data.</param>
+		/// <param name="cursor">Position in frame where the decoding should begin.</param>
+		/// <param name="context">Specifies the mode of decoding.</param>
+		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			base.DecodeMessage(frame, cursor, context);
+			this.MobileThroughputUl = DataBitConverter.ToInt32LittleEndian(frame.Data, cursor);
+			this.MobileThroughputDl = DataBitConverter.ToInt32LittleEndian(frame.Data, cursor);
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using Microsoft.Practices.Unity;
+using NORRIRA.Utility;
+using NORRIRA.Equipment.QualityMeasurement;
+using NORRIRA.Equipment.QualityMeasurement.Utils.Logging;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Equipment.QualityMeasurement.Utils
+{
+    public interface IVoiceQualityMeasurementSchedulerLink
+    {
+        /// <summary>
+        /// Try pattern: the returned bool tells whether a scheduler was found for the identity.
+        /// </summary>
+        bool TryGetScheduler(Identity identity, out VoiceQualityMeasurementScheduler scheduler);
+    }
+}

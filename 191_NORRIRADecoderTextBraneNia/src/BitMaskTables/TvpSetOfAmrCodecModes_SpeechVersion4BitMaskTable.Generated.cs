@@ -1,0 +1,52 @@
+using System.Linq;
+using System.Text;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.BraneNia.BitMaskTables
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class TvpSetOfAmrCodecModes_SpeechVersion4BitMaskTable
+    {
+        public static string Lookup(int bitNo, uint value)
+        {
+            if (value == 0u)
+            {
+                return StringDecryptor.Decrypt("", 25032);
+            }
+            int num = (1 << bitNo);
+            if (num == 128 && (value & 0x80) == 128u)
+            {
+                return StringDecryptor.Decrypt("", 21686);
+            }
+            if (num == 64 && (value & 0x40) == 64u)
+            {
+                return StringDecryptor.Decrypt("", 21686);
+            }
+            if (num == 32 && (value & 0x20) == 32u)
+            {
+                return StringDecryptor.Decrypt("", 21686);
+            }
+            if (num == 16 && (value & 0x10) == 16u)
+            {
+                return StringDecryptor.Decrypt("", 43864);
+            }
+            if (num == 8 && (value & 8u) == 8u)
+            {
+                return StringDecryptor.Decrypt("", 47048);
+            }
+            if (num == 4 && (value & 4u) == 4u)
+            {
+                return StringDecryptor.Decrypt("", 1242);
+            }
+            if (num == 2 && (value & 2u) == 2u)
+            {
+                return StringDecryptor.Decrypt("", 30295);
+            }
+            if (num == 1 && (value & 1u) == 1u)
+            {
+                return StringDecryptor.Decrypt("", 8593);
+            }
+            return string.Empty;
+        }
+    }
+}

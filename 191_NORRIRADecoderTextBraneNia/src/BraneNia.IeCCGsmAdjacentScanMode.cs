@@ -1,0 +1,50 @@
+using System.Text;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.L3;
+using NORRIRA.Decoder.Text.L3Eps;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Text.Internal;
+using NORRIRA.Decoder.Text.BraneNia.Tables;
+using NORRIRA.Decoder.Text.BraneNia.BitMaskTables;
+using L3Types = NORRIRA.Decoder.Messages.L3;
+using L3EpsTypes = NORRIRA.Decoder.Messages.L3Eps;
+using SharedUtilityTypes = NORRIRA.Decoder.Messages.SharedUtility;
+using BraneNiaTypes = NORRIRA.Decoder.Messages.BraneNia;
+
+namespace NORRIRA.Decoder.Text.BraneNia
+{
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeCCGsmAdjacentScanMode
+	{
+		public static void FormatIE(this BraneNiaTypes.IeCCGsmAdjacentScanMode ie, FormatData formatData, TextDecoderContext context)
+		{
+			formatData.AddField("IELength", ie.IELength);
+
+			// LOOKUP begin - field ScanMode
+			formatData.BeginBitmaskTable(ie.ScanMode, "ScanMode", ie.ScanMode == 0 ? BitMaskTables.GsmAdjacentScanModeBitMaskTable.Lookup(0, ie.ScanMode) : string.Empty);
+
+			if (ie.ScanMode != 0)
+			{
+				for (int i = 7; i >= 0; i--)
+				{
+					formatData.AddComment(BitMaskTables.GsmAdjacentScanModeBitMaskTable.Lookup(i, ie.ScanMode));
+				}
+			}
+
+			formatData.EndBitmaskTable();
+			// LOOKUP end
+		}
+
+		public static string GetValueText(this BraneNiaTypes.IeCCGsmAdjacentScanMode ie)
+		{
+			return string.Empty;
+		}
+
+		public static string GetName(this BraneNiaTypes.IeCCGsmAdjacentScanMode ie)
+		{
+			return "ScanMode";
+		}
+	}
+}

@@ -1,0 +1,39 @@
+using System.Text;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.L3;
+using NORRIRA.Decoder.Text.L3Eps;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Text.Internal;
+using NORRIRA.Decoder.Text.BraneNia.Tables;
+using NORRIRA.Decoder.Text.BraneNia.BitMaskTables;
+using L3Types = NORRIRA.Decoder.Messages.L3;
+using L3EpsTypes = NORRIRA.Decoder.Messages.L3Eps;
+using SharedUtilityTypes = NORRIRA.Decoder.Messages.SharedUtility;
+using BraneNiaTypes = NORRIRA.Decoder.Messages.BraneNia;
+
+namespace NORRIRA.Decoder.Text.BraneNia
+{
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeTvpAccessClass
+	{
+		public static void FormatIE(this BraneNiaTypes.IeTvpAccessClass ie, FormatData formatData, TextDecoderContext context)
+		{
+			formatData.AddField("IELength", ie.IELength);
+			formatData.AddField("AccessClassBit15-8", ie.AccessClassBit15_8);
+
+			formatData.AddField("AccessClassBit7-0", ie.AccessClassBit7_0);
+		}
+
+		public static string GetValueText(this BraneNiaTypes.IeTvpAccessClass ie)
+		{
+			return string.Empty;
+		}
+
+		public static string GetName(this BraneNiaTypes.IeTvpAccessClass ie)
+		{
+			return "Tvp Access Class";
+		}
+	}
+}

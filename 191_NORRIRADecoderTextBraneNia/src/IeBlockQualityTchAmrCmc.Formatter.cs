@@ -1,0 +1,46 @@
+namespace NORRIRA.Decoder.Text.BraneNia {
+	using global::System.CodeDom.Compiler;
+	using StringTable = global::NORRIRA.Decoder.Text.BraneNia.Strings;
+
+	///<summary>
+		///Encoding from the data model element IE_Vec.<br/>
+		///</summary>
+		[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+		public static class IeBlockQualityTchAmrCmc {
+			///<summary>
+				///Does the decoding/analysis of this element and stores the result<br/>				///in a data structure. This function is static<br/>				///and can also be called without active encoder state.<br/>				///</summary>
+				///<param name="ie">The element to format for decoder output.</param>
+				///<param name="formatData">FormatData object.</param>
+				///<param name="context">TextDecoderContext will maintain internal encoder state.</param>
+				public static void FormatIE(this global::NORRIRA.Decoder.Messages.BraneNia.IeBlockQualityTchAmrCmc ie, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context) {
+					formatData.AddField(StringTable.qfuvok("", 12481), ie.Length);
+					{ // Format IE_Vec CodecModeArray
+				string label = string.Empty;
+					if (ie.codecModeArray != null) {
+						formatData.BeginArray(StringTable.qfuvok("", 33119), string.Empty);
+						{ // Format the loop element CodecModeArray
+								foreach (global::NORRIRA.Decoder.Messages.BraneNia.TvpAmrCodecMode element2 in ie.codecModeArray) {
+									label = string.Format(StringTable.qfuvok("", 24435), NORRIRA.Decoder.Text.BraneNia.Tables.TvpAmrCodecModeTable.Lookup(element2));
+									formatData.BeginArrayItem(label);
+									formatData.EndArrayItem();
+								}
+						}
+						formatData.EndArray();
+					}
+				}
+				}///<summary>
+				///Creates a string representation of this element<br/>				///in practical a hexadecimal string.<br/>				///</summary>
+				///<param name="ie">The element to format for decoder output.</param>
+				public static string GetValueText(this global::NORRIRA.Decoder.Messages.BraneNia.IeBlockQualityTchAmrCmc ie) {
+					return string.Empty;
+				}
+			
+				/// <summary>
+				/// Returns this element name if any, otherwise null.<br />
+				/// </summary>
+				/// <param name="ie">The element to format for decoder output.</param>
+				public static string GetName(this global::NORRIRA.Decoder.Messages.BraneNia.IeBlockQualityTchAmrCmc ie) {
+					return StringTable.qfuvok("", 31958);
+				}
+			}
+}

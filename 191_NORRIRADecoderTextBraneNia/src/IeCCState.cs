@@ -1,0 +1,47 @@
+namespace NORRIRA.Decoder.Text.BraneNia
+{
+    using System.CodeDom.Compiler;
+    using NORRIRA.Decoder.Framework.Text;
+    using Tables = NORRIRA.Decoder.Text.BraneNia.Tables;
+    using TypeMessages = NORRIRA.Decoder.Messages;
+
+    /// <summary>
+    /// This part of the class implements the Text Decoding parts.
+    /// Add the user defined functions and overloads in this classes in a different file.
+    /// This will help in regenerating and updating the Text Decoding layer.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeCCState
+    {
+        /// <summary>
+        /// Add the IE fields in to the passed format data.
+        /// </summary>
+        /// <param name="ie">The information element.</param>
+        /// <param name="formatData">The format data.</param>
+        /// <param name="context">The decoding context.</param>
+        public static void FormatIE(this TypeMessages.BraneNia.IeCCState ie, FormatData formatData, TextDecoderContext context)
+        {
+            formatData.AddField("CcState", string.Format("{0}-{1}", ie.CcState, Tables.CCStateTypeTable.Lookup(ie.CcState)));
+        }
+
+        /// <summary>
+        /// Gets the value of the information element as string.
+        /// </summary>
+        /// <param name="ie">The information element.</param>
+        /// <returns>The value as string.</returns>
+        public static string GetValueText(this TypeMessages.BraneNia.IeCCState ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Returns the name of CC State.
+        /// </summary>
+        /// <param name="ie">The information element.</param>
+        /// <returns>The name of CC State.</returns>
+        public static string GetName(this TypeMessages.BraneNia.IeCCState ie)
+        {
+            return "CC State";
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.BasicTypes;
+using NORRIRA.Decoder.Messages.BraneNia;
+using NORRIRA.Decoder.Text.L3Eps;
+using NORRIRA.Decoder.Text.SharedUtility;
+namespace NORRIRA.Decoder.Text.BraneNia
+{
+    // Disable warning "Missing XML comment for publicly visible type"
+    // as there is no interface documentation for Events and functions.
+    
+#pragma warning disable 1591
+
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeCasLockPlmnCtrl
+	{
+		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeCasLockPlmnCtrl ie, FormatData formatData, TextDecoderContext context)
+		{
+			if (ie.Optionalresult != null)
+			{
+				formatData.BeginIE(ie.Optionalresult.GetName(), ie.Optionalresult.GetValueText());
+				ie.Optionalresult.FormatIE(formatData, context);
+				formatData.EndIE();
+			}
+			
+			if (ie.OptionaldefSetting != null)
+			{
+				formatData.BeginIE(ie.OptionaldefSetting.GetName(), ie.OptionaldefSetting.GetValueText());
+				ie.OptionaldefSetting.FormatIE(formatData, context);
+				formatData.EndIE();
+			}
+
+			if (ie.OptionaltvpPlmn != null)
+			{
+				formatData.BeginIE(ie.OptionaltvpPlmn.GetName(), ie.OptionaltvpPlmn.GetValueText());
+				ie.OptionaltvpPlmn.FormatIE(formatData, context);
+				formatData.EndIE();
+			}
+		}
+
+		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeCasLockPlmnCtrl ie) 
+		{
+			return string.Empty;
+
+		}
+		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeCasLockPlmnCtrl ie) 
+		{
+			return "CasLockPlmnCtrl";
+			}
+		
+	}
+}

@@ -1,0 +1,92 @@
+using System;
+using System.Text;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.BraneNia;
+using NORRIRA.Decoder.Text.BraneNia;
+using NORRIRA.Decoder.Text.BraneNia.Tables;
+using NORRIRA.Decoder.Text.SharedUtility.Internal;
+using NORRIRA.Decoder.Text.Internal;
+using NORRIRA.Decoder.Framework.Rendering;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.DataModel.Messages.FlatView;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.L3;
+
+
+namespace NORRIRA.Decoder.Text.BraneNia 
+{
+	/// <summary>
+	/// Provides text decoding services for <c>IeCasSpeechCapabilityCtrl</c>
+	/// </summary>
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeCasSpeechCapabilityCtrl
+	{
+		/// <summary>
+		/// 	Creates formatted text representation for an instance of <see cref = "NORRIRA.Decoder.Messages.BraneNia.IeCasSpeechCapabilityCtrl"/>
+		/// </summary>
+		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeCasSpeechCapabilityCtrl ie, FormatData formatData, TextDecoderContext context)
+		{
+			if (null != ie.Optionalresult)
+			{
+				formatData.BeginIE(IeCCResultCodeIE.GetName(ie.Optionalresult), IeCCResultCodeIE.GetValueText(ie.Optionalresult));
+				IeCCResultCodeIE.FormatIE(ie.Optionalresult, formatData, context);
+				formatData.EndIE();
+			}
+			
+			if (null != ie.OptionaldefSetting)
+			{
+				formatData.BeginIE(IeCCDefaultSetting.GetName(ie.OptionaldefSetting), IeCCDefaultSetting.GetValueText(ie.OptionaldefSetting));
+				IeCCDefaultSetting.FormatIE(ie.OptionaldefSetting, formatData, context);
+				formatData.EndIE();
+			}
+			
+			if (null != ie.OptionalcurrCapability)
+			{
+				formatData.BeginIE("Current System Capability", IeCCGsmVoiceCodecSupport.GetValueText(ie.OptionalcurrCapability));
+				IeCCGsmVoiceCodecSupport.FormatIE(ie.OptionalcurrCapability, formatData, context);
+				formatData.EndIE();
+			}
+			
+			if (null != ie.OptionalhwCapability)
+			{
+				formatData.BeginIE("Hardware System Capability", IeCCGsmVoiceCodecSupport.GetValueText(ie.OptionalhwCapability));
+				IeCCGsmVoiceCodecSupport.FormatIE(ie.OptionalhwCapability, formatData, context);
+				formatData.EndIE();
+			}
+			
+			if (null != ie.OptionalGsmVoiceCodecsCurrentList)
+			{
+				formatData.BeginIE("GSM Current", IeCCVoiceCodecSupportList.GetValueText(ie.OptionalGsmVoiceCodecsCurrentList));
+				IeCCVoiceCodecSupportList.FormatIE(ie.OptionalGsmVoiceCodecsCurrentList, formatData, context);
+				formatData.EndIE();
+			}
+			
+			if (null != ie.OptionalSupportedUmtsVoiceCodecList)
+			{
+				formatData.BeginIE("UMTS Current", IeCCVoiceCodecSupportList.GetValueText(ie.OptionalSupportedUmtsVoiceCodecList));
+				IeCCVoiceCodecSupportList.FormatIE(ie.OptionalSupportedUmtsVoiceCodecList, formatData, context);
+				formatData.EndIE();
+			}
+			
+			if (null != ie.OptionalHardwareUmtsVoiceCodecCapabilityList)
+			{
+				formatData.BeginIE("Hardware UMTS", IeCCVoiceCodecSupportList.GetValueText(ie.OptionalHardwareUmtsVoiceCodecCapabilityList));
+				IeCCVoiceCodecSupportList.FormatIE(ie.OptionalHardwareUmtsVoiceCodecCapabilityList, formatData, context);
+				formatData.EndIE();
+			}
+		}
+		
+		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeCasSpeechCapabilityCtrl ie){
+			
+			return String.Empty;
+			
+		}
+				
+		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeCasSpeechCapabilityCtrl ie){
+			
+			return "IeCasSpeechCapabilityCtrl";
+		}
+	}
+}

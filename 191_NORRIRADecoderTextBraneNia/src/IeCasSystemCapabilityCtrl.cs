@@ -1,0 +1,71 @@
+using System;
+using System.Text;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.BraneNia;
+using NORRIRA.Decoder.Text.BraneNia;
+using NORRIRA.Decoder.Text.BraneNia.Tables;
+using NORRIRA.Decoder.Text.SharedUtility.Internal;
+using NORRIRA.Decoder.Text.Internal;
+using NORRIRA.Decoder.Framework.Rendering;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.DataModel.Messages.FlatView;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.L3;
+
+
+namespace NORRIRA.Decoder.Text.BraneNia 
+{
+	/// <summary>
+	/// Provides text decoding services for <c>IeCasSystemCapabilityCtrl</c>
+	/// </summary>
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeCasSystemCapabilityCtrl
+	{
+		/// <summary>
+		/// 	Creates formatted text representation for an instance of <see cref = "NORRIRA.Decoder.Messages.BraneNia.IeCasSystemCapabilityCtrl"/>
+		/// </summary>
+		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeCasSystemCapabilityCtrl ie, FormatData formatData, TextDecoderContext context)
+		{
+			if (null != ie.Optionalresult)
+			{
+				formatData.BeginIE(IeCCResultCodeIE.GetName(ie.Optionalresult), IeCCResultCodeIE.GetValueText(ie.Optionalresult));
+				IeCCResultCodeIE.FormatIE(ie.Optionalresult, formatData, context);
+				formatData.EndIE();
+			}
+			
+			if (null != ie.OptionaldefSetting)
+			{
+				formatData.BeginIE(IeCCDefaultSetting.GetName(ie.OptionaldefSetting), IeCCDefaultSetting.GetValueText(ie.OptionaldefSetting));
+				IeCCDefaultSetting.FormatIE(ie.OptionaldefSetting, formatData, context);
+				formatData.EndIE();
+			}
+			
+			if (null != ie.OptionalcurrCapability)
+			{
+				formatData.BeginIE("Current System Capability", IeCCGsmSystemCapability.GetValueText(ie.OptionalcurrCapability));
+				IeCCGsmSystemCapability.FormatIE(ie.OptionalcurrCapability, formatData, context);
+				formatData.EndIE();
+			}
+			
+			if (null != ie.OptionalhwCapability)
+			{
+				formatData.BeginIE("Hardware System Capability", IeCCGsmSystemCapability.GetValueText(ie.OptionalhwCapability));
+				IeCCGsmSystemCapability.FormatIE(ie.OptionalhwCapability, formatData, context);
+				formatData.EndIE();
+			}
+		}
+		
+		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeCasSystemCapabilityCtrl ie){
+			
+			return String.Empty;
+			
+		}
+				
+		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeCasSystemCapabilityCtrl ie){
+			
+			return "IeCasSystemCapabilityCtrl";
+		}
+	}
+}

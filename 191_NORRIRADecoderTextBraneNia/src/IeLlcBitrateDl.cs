@@ -1,0 +1,67 @@
+namespace NORRIRA.Decoder.Text.BraneNia
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.CodeDom.Compiler;
+    using System.Text;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Messages.L3Eps;
+    using NORRIRA.Decoder.Messages.L3Ps;
+    using NORRIRA.Decoder.Messages.BraneNia;
+    using NORRIRA.Decoder.Messages.L1;
+    using NORRIRA.Decoder.Text.L3;
+    using NORRIRA.Decoder.Text.L3Ps;
+    using NORRIRA.Decoder.Text.L3Eps;
+    using NORRIRA.Decoder.Messages.L3.Tables;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using NORRIRA.Decoder.Text.BraneNia;
+    using NORRIRA.Decoder.Text.Internal;
+
+    /// <summary>
+    /// Class with text formatting extension methods for IeLlcBitrateDl
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeLlcBitrateDl
+    {
+        /// <summary>
+        /// Composes a formatted single line string representation of the IeLlcBitrateDl ECI_PLUGIN_DOCSTRING_CLASS_FIELD
+        /// </summary>
+        /// <param name="ie">The ECI plugin docstring function parameter</param>
+        /// <param name="formatData">The format data.</param>
+        /// <param name="context">The decoder context.</param>
+        public static void FormatIE(this global::NORRIRA.Decoder.Messages.BraneNia.IeLlcBitrateDl ie, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+                formatData.AddField("CollectionTime", ie.CollectionTime);
+                if (ie.OptionalCONTAINS_DATA != null)
+                {
+                    formatData.AddField("NrOfCRCerrors", ie.OptionalCONTAINS_DATA.NrOfCRCerrors);
+                    formatData.AddField("NrOfBlocks", ie.OptionalCONTAINS_DATA.NrOfBlocks);
+                    formatData.AddField("NrOfBits", ie.OptionalCONTAINS_DATA.NrOfBits);
+                }
+        }
+
+        /// <summary>
+        /// Composes a formatted string representation of the IeLlcBitrateDl value
+        /// </summary>
+        /// <param name="ie">The ECI plugin docstring function parameter</param>
+        /// <returns>
+        /// The formatted class.
+        /// </returns>
+        public static string GetValueText(this global::NORRIRA.Decoder.Messages.BraneNia.IeLlcBitrateDl ie)
+        {
+                return string.Empty;
+        }
+
+        /// <summary>
+        /// Gets the name of the IeLlcBitrateDlMT12ECITYPE
+        /// </summary>
+        /// <param name="ie">The ECI plugin docstring function parameter</param>
+        /// <returns>
+        /// The name of the IE
+        /// </returns>
+        public static string GetName(this global::NORRIRA.Decoder.Messages.BraneNia.IeLlcBitrateDl ie)
+        {
+                return "IeLlcBitrateDl";
+        }
+    }
+}

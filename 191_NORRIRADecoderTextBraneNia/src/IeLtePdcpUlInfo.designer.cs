@@ -1,0 +1,30 @@
+using System.Text;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Messages;
+using NORRIRA.Decoder.Framework.Text;
+using V = NORRIRA.Decoder.Messages.BraneNia;
+using T = NORRIRA.Decoder.Text.BraneNia.Tables;
+
+namespace NORRIRA.Decoder.Text.BraneNia
+{
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeLtePdcpUlInfo
+	{
+		public static void FormatIE(this V.IeLtePdcpUlInfo ie, FormatData formatData, TextDecoderContext context)
+		{
+			formatData.AddField("Length", ie.Length);
+			formatData.AddField("Number Of RBs", ie.NumberOfRBs);
+		}
+
+		public static string GetValueText(this V.IeLtePdcpUlInfo ie)
+		{
+			return string.Empty;
+		}
+
+		public static string GetName(this V.IeLtePdcpUlInfo ie)
+		{
+			return "LTE PDCP UL Info";
+		}
+	}
+}

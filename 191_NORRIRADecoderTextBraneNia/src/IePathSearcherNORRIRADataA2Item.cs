@@ -1,0 +1,58 @@
+namespace NORRIRA.Decoder.Text.BraneNia
+{
+    #region Namespace Imports
+
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Text;
+
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Utility;
+    using NORRIRA.Decoder.Framework.Text;
+
+    #endregion
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IePathSearcherNORRIRADataA2Item
+    {
+        #region Information Element Formatting
+
+        /// <summary>
+        /// Formats an information element stored in an information field.
+        /// </summary>
+        /// <param name="ie">IE reference.</param>
+        /// <param name="formatData">A <see cref="FormatData"/> instance.</param>
+        /// <param name="context">An <see cref="TextDecoderContext"/> instance.</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IePathSearcherNORRIRADataA2Item ie, FormatData formatData, TextDecoderContext context)
+        {
+            formatData.AddField(@"Slot Offset", ie.SlotOffset);
+            formatData.AddField(@"Q-Chip Offset", ie.Q_ChipOffset);
+            formatData.BeginIE(@"RSCP", IeTvpFloatLittleEndian_IEEE754_dBm.GetValueText(ie.RSCP));
+            IeTvpFloatLittleEndian_IEEE754_dBm.FormatIE(ie.RSCP, formatData, context);
+            formatData.EndIE();
+        }
+
+        /// <summary>
+        /// Gets the value of an information element in a formatted string.
+        /// </summary>
+        /// <param name="ie">IE reference.</param>
+        /// <returns>Value of an information element in a formatted string</returns>>
+        public static String GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IePathSearcherNORRIRADataA2Item ie)
+        {
+            return String.Empty;
+        }
+
+        /// <summary>
+        /// Gets the information element name.
+        /// </summary>
+        /// <param name="ie">IE reference.</param>
+        /// <returns>Information element name.</returns>
+        public static String GetName(this NORRIRA.Decoder.Messages.BraneNia.IePathSearcherNORRIRADataA2Item ie)
+        {
+            return @"Item";
+        }
+
+        #endregion
+    }
+}

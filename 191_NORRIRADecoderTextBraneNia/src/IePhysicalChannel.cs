@@ -1,0 +1,24 @@
+using System.CodeDom.Compiler;
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Files.MessageParser;
+using NORRIRA.Decoder.Messages.BraneNia;
+
+namespace NORRIRA.Decoder.Text.BraneNia {
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IePhysicalChannel
+	{
+		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IePhysicalChannel ie, FormatData formatData, TextDecoderContext context) {
+			formatData.AddField("Length", ie.Length);
+
+		}
+
+		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IePhysicalChannel ie) {
+			return string.Empty;
+		}
+
+		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IePhysicalChannel ie) {
+			return "Physical Channel";
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using System.CodeDom.Compiler;
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.BraneNia;
+
+namespace NORRIRA.Decoder.Text.BraneNia
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeTCAI_Licensing
+    {
+        public static void FormatIE(this global::NORRIRA.Decoder.Messages.BraneNia.IeTCAI_Licensing ie, FormatData formatData, TextDecoderContext context) { }
+        public static string GetValueText(this global::NORRIRA.Decoder.Messages.BraneNia.IeTCAI_Licensing ie) { return string.Empty; }
+
+        public static string GetName(this global::NORRIRA.Decoder.Messages.BraneNia.IeTCAI_Licensing ie) { return "IeTCAI_Licensing"; }
+    }
+}

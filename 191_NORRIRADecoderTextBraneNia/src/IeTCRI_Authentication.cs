@@ -1,0 +1,45 @@
+namespace NORRIRA.Decoder.Text.BraneNia
+{
+    using System.CodeDom.Compiler;
+    using NORRIRA.Decoder.Framework.Text;
+    using TypeMessages = NORRIRA.Decoder.Messages;
+
+    /// <summary>
+    /// This part of the class implements the Text Decoding parts.
+    /// Add the user defined functions and overloads in this classes in a different file.
+    /// This will help in regenerating and updating the Text Decoding layer.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeTCRI_Authentication
+    {
+        /// <summary>
+        /// Add the IE fields in to the passed format data.
+        /// </summary>
+        /// <param name="ie">The information element.</param>
+        /// <param name="formatData">The format data.</param>
+        /// <param name="context">The decoding context.</param>
+        public static void FormatIE(this TypeMessages.BraneNia.IeTCRI_Authentication ie, FormatData formatData, TextDecoderContext context)
+        {
+        }
+
+        /// <summary>
+        /// Gets the value of authentication IE as a string.
+        /// </summary>
+        /// <param name="ie">The information element.</param>
+        /// <returns>The value as string</returns>
+        public static string GetValueText(this TypeMessages.BraneNia.IeTCRI_Authentication ie) 
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Returns the name of IeTCRI_Authentication.
+        /// </summary>
+        /// <param name="ie">The information element.</param>
+        /// <returns>The name of IeTCRI_Authentication.</returns>
+        public static string GetName(this TypeMessages.BraneNia.IeTCRI_Authentication ie)
+        {
+            return "Authentication";
+        }
+    }
+}

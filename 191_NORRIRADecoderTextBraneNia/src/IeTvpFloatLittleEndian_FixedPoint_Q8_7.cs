@@ -1,0 +1,29 @@
+namespace NORRIRA.Decoder.Text.BraneNia
+{
+    using System;
+    using System.Text;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Messages.BraneNia;
+    using NORRIRA.Decoder.Framework.Text;
+
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeTvpFloatLittleEndian_FixedPoint_Q8_7
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeTvpFloatLittleEndian_FixedPoint_Q8_7 ie, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeTvpFloatLittleEndian_FixedPoint_Q8_7 ie)
+        {
+            string valueString = string.Empty;
+
+            valueString = String.Format("{0}", ie.value_x1K / 1000.0);
+            return valueString;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeTvpFloatLittleEndian_FixedPoint_Q8_7 ie)
+        {
+            return "runWay";
+        }
+    }
+}

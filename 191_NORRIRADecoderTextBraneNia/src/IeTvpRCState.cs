@@ -1,0 +1,28 @@
+namespace NORRIRA.Decoder.Text.BraneNia
+{
+    using System.Linq;
+    using System.Text;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Messages.BraneNia;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Text.BraneNia.Tables;
+
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeTvpRCState
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRCState ie, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            formatData.AddField("state", string.Format("{0} ({1})", ie.State, TvpRCStateTypeTable.Lookup(ie.State)));
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRCState ie)
+        {
+            return string.Empty;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRCState ie)
+        {
+            return "rcState";
+        }
+    }
+}

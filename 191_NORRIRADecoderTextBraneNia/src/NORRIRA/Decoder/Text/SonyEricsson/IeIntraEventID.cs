@@ -1,0 +1,66 @@
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Framework;
+using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Text.SonyEricsson.Tables;
+using NORRIRA.DataModel.Utilities;
+
+
+namespace NORRIRA.Decoder.Text.SonyEricsson
+{
+   [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+   public static class IeIntraEventID
+   {
+      #region Public Methods
+
+      /// <summary>
+      ///    This method populates the format data for the IeIntraEventID
+      ///    information element.            
+      /// </summary>
+      /// 
+      /// <param name="ie">      IE object to process                               </param>
+      /// <param name="formatData">The formatData to User Control Text Format </param>
+      /// <param name="context">  Decoder context                                   </param>
+      ///                       
+      public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeIntraEventID ie, FormatData formatData, TextDecoderContext context)
+      {
+         formatData.AddField(GetName(ie), string.Format("{0} ({1})", ie.id, TVPIntraEventIDTypeTable.Lookup(ie.id)));
+      }
+
+      #endregion
+
+      #region Private Methods
+
+      /// <summary>
+      ///    Returns the value text for this parameter.
+      /// </summary>
+      /// 
+      /// <param name="ie"> The IE to get the value text for. </param>
+      ///          
+      /// <returns>  Returns the value text string </returns>
+      ///          
+      public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeIntraEventID ie)
+      {
+         string textString = string.Empty;
+
+         return textString;
+      }
+
+      /// <summary>
+      ///    Returns the name of the IE.
+      /// </summary>
+      /// 
+      /// <param name="ie"> The IE to get the value text for. </param>
+      ///          
+      /// <returns>  Returns the name of the IE. </returns>
+      ///          
+      public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeIntraEventID ie)
+      {
+         const string name = "Intra Event ID";
+
+         return name;
+      }
+
+      #endregion
+   }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.SonyEricsson.Tables
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class CCTypeOfNumberTable
+    {
+
+        private static Dictionary<NORRIRA.Decoder.Messages.SonyEricsson.CCTypeOfNumber, string> table;
+
+        public static string Lookup(NORRIRA.Decoder.Messages.SonyEricsson.CCTypeOfNumber key)
+        {
+            string value = string.Empty;
+
+            if ((table.TryGetValue(key, out value) == false))
+            {
+                if (Enum.IsDefined(typeof(NORRIRA.Decoder.Messages.SonyEricsson.CCTypeOfNumber), key))
+                {
+                    value = Enum.GetName(typeof(NORRIRA.Decoder.Messages.SonyEricsson.CCTypeOfNumber), key);
+
+                    return value;
+                }
+                else
+                {
+                    value = "?";
+                }
+            }
+        	return value;
+        }
+
+
+        static CCTypeOfNumberTable()
+        {
+            var t = new Dictionary<NORRIRA.Decoder.Messages.SonyEricsson.CCTypeOfNumber, string>();
+            t.Add((NORRIRA.Decoder.Messages.SonyEricsson.CCTypeOfNumber)0, "Unknown with standard network access identifier (SNAI)");
+            t.Add((NORRIRA.Decoder.Messages.SonyEricsson.CCTypeOfNumber)1,"International");
+            t.Add((NORRIRA.Decoder.Messages.SonyEricsson.CCTypeOfNumber)2, "National");
+            t.Add((NORRIRA.Decoder.Messages.SonyEricsson.CCTypeOfNumber)3, "Subscriber");
+            t.Add((NORRIRA.Decoder.Messages.SonyEricsson.CCTypeOfNumber)4, "Alphanumeric");
+            t.Add((NORRIRA.Decoder.Messages.SonyEricsson.CCTypeOfNumber)5, "Abbreviated number");
+            t.Add((NORRIRA.Decoder.Messages.SonyEricsson.CCTypeOfNumber)6, "Reserved for extension");
+            table = t;
+        }
+
+    }
+}

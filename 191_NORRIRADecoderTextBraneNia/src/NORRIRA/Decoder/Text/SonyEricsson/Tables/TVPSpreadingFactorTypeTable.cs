@@ -1,0 +1,50 @@
+namespace NORRIRA.Decoder.Text.SonyEricsson.Tables
+{
+    using System.Collections.Generic;
+    using System.CodeDom.Compiler;
+
+    /// <summary>
+    /// You should never modify the code in this file because it is auto generated
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class TVPSpreadingFactorTypeTable
+    {
+        /// <summary>
+        /// A static field that is used as a lookup table
+        /// </summary>
+        private static Dictionary<uint, string> table;
+
+        /// <summary>
+        /// Try to decode the value through a lookup table
+        /// </summary>
+        /// <param name="key">The value to decode</param>
+        public static string Lookup(uint key)
+        {
+            string value = string.Empty;
+            if (!table.TryGetValue(key, out value))
+            {
+				value = StringDecryptor.Decrypt("", 17706);
+            }
+            
+            return value;
+        }
+        
+        /// <summary>
+        /// Create the lookup table for TVPSpreadingFactorTypeTable
+        /// </summary>
+        static TVPSpreadingFactorTypeTable()
+        {
+            Dictionary<uint, string> temp = new Dictionary<uint, string>();
+            
+            temp.Add(0, StringDecryptor.Decrypt("", 29228));
+            temp.Add(1, StringDecryptor.Decrypt("", 43150));
+            temp.Add(2, StringDecryptor.Decrypt("ϾϹ", 975));
+            temp.Add(3, StringDecryptor.Decrypt("", 8947));
+            temp.Add(4, StringDecryptor.Decrypt("", 5289));
+            temp.Add(5, StringDecryptor.Decrypt("", 53083));
+            temp.Add(6, StringDecryptor.Decrypt("", 38151));
+            temp.Add(7, StringDecryptor.Decrypt("", 63801));
+            table = temp;
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System.CodeDom.Compiler;
+using System.Reflection;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Decoder.Text.SonyEricsson
+{
+	/// <summary>
+	/// Class for message OnPlayerStoppedCause
+	/// </summary>
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.ONPLAYERSTOPPEDCAUSE)]
+	[System.ComponentModel.DisplayName("Player Stopped")]
+	public static class TvpPOnPlayerStoppedCause
+	{
+		private static void FormatMessage(NORRIRA.Decoder.Messages.SonyEricsson.TvpPOnPlayerStoppedCause message, FormatData formatData, TextDecoderContext context)
+		{
+			if(message.TryDecodeMessage())
+            {
+				MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+				if(formatMessageMethod != null)
+                {
+					formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+				}
+				formatData.AddField("data", message.data);
+			}
+		}
+
+		/// <summary>
+		/// API for decoding and formatting Ie
+		/// </summary>
+		/// <param name="message">The message</param>
+		/// <param name="formatData">Formating configuration</param>
+		/// <param name="context">Decoder context</param>
+
+		public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+			bool result = false;
+			NORRIRA.Decoder.Messages.SonyEricsson.TvpPOnPlayerStoppedCause typedMessage = message as NORRIRA.Decoder.Messages.SonyEricsson.TvpPOnPlayerStoppedCause;
+			if(typedMessage != null)
+            {
+				FormatMessage(typedMessage, formatData, context);
+				result = true;
+			}
+			return result;
+		}
+	}
+}

@@ -1,0 +1,46 @@
+using System.Reflection;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.SonyEricsson;
+
+namespace NORRIRA.Decoder.Text.SonyEricsson
+{
+  public static class TvpWcdmaRrcSystemInformationMessage
+  {
+    public static void FormatMessage(this NORRIRA.Decoder.Messages.SonyEricsson.TvpWcdmaRrcSystemInformationMessage message, FormatData formatter, TextDecoderContext context)
+    {
+      if (message.TryDecodeMessage())
+      {
+        MethodInfo variant = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.L3.Layer3Message", Assembly.GetExecutingAssembly());
+        if (variant != null)
+        {
+          variant.Invoke(null, new object[] { message, formatter, context });
+        }
+
+        formatter.AddField("UARFCN", message.TvpSibPreamble.UarfcnDl);
+        formatter.AddField("Primary Scrambling Code", message.TvpSibPreamble.PrimaryScramblingCode);
+      }
+    }
+
+    public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatter, TextDecoderContext context)
+    {
+      bool decoded = false;
+      var decodedMessage = message as NORRIRA.Decoder.Messages.SonyEricsson.TvpWcdmaRrcSystemInformationMessage;
+      if (decodedMessage != null)
+      {
+        FormatMessage(decodedMessage, formatter, context);
+        decoded = true;
+      }
+
+      return decoded;
+    }
+
+    /// <summary>
+    /// Create a <see cref="FormatMessageHandler"/>
+    /// </summary>
+    /// <returns>The <see cref="FormatMessageHandler"/></returns>
+    public static FormatMessageHandler CreateFormatMessageHandler()
+    {
+      return new FormatMessageHandler(FormatMessage);
+    }
+  }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+
+namespace NORRIRA.Decoder.Text.BraneNia.Tables
+{
+	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class CallHeldTypesTable
+	{
+		private static Dictionary<uint, string> table =  new Dictionary<uint, string>()
+		{ {	(uint)0, ""}};
+
+		public static string Lookup(uint key)
+		{
+			string res = String.Empty;
+			if (false == table.TryGetValue(key, out res))
+			{
+				res = TableStrings.illegalValue;
+			}
+			return res;
+		}
+	}
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+
+namespace NORRIRA.Decoder.Text.BraneNia.Tables
+{
+    /// <summary>
+    /// Lookup table for PduTypeTypeTable.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class PduTypeTypeTable
+    {
+        /// <summary>
+        /// Dictionary of key-value pairs.
+        /// </summary>
+        private static Dictionary<UInt32, string> table;
+
+        /// <summary>
+        /// Lookup for the specified key returns its value.
+        /// </summary>
+        /// <param name="key">Key to lookup.</param>
+        /// <returns>Value of the key.</returns>
+        public static string Lookup(UInt32 key)
+        {
+            string name = string.Empty;
+
+            if (!table.TryGetValue(key, out name))
+            {
+                name = "NA";
+            }
+
+            return name;
+        }
+
+        /// <summary>
+        /// Initializes static members of the <see cref="PduTypeTypeTable"/> class.
+        /// </summary>
+        static PduTypeTypeTable()
+        {
+            Dictionary<UInt32, string> values = new Dictionary<UInt32, string>();
+            values.Add(0, "PDU Type-0");
+            values.Add(1, "PDU Type-1");
+            values.Add(2, "PDU Type-2");
+            table = values;
+        }
+    }
+}

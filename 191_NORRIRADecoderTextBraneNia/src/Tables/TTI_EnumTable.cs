@@ -1,0 +1,45 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+
+namespace NORRIRA.Decoder.Text.BraneNia.Tables
+{
+    #region Imports
+
+    using SharedUtility;
+
+    using NORRIRA.Decoder.Text.Internal;
+
+    #endregion
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class TTI_EnumTable
+	{
+		
+		private static Dictionary<UInt32, string> table;
+		
+		public static string Lookup(UInt32 key)
+		{
+			string retVal = String.Empty;
+			if (!table.TryGetValue(key, out retVal))
+			{
+				retVal = "Reserved";
+			}
+            return retVal;
+		}
+
+        static TTI_EnumTable()
+        {
+            table = new Dictionary<uint, string>
+            {
+
+					{ 0, "10 ms" },
+					{ 1, "20 ms" },
+					{ 2, "40 ms" },
+					{ 3, "80 ms" },
+
+                };
+        }
+	}
+}

@@ -1,0 +1,39 @@
+namespace NORRIRA.Decoder.Text.BraneNia.Tables
+{
+    using System;
+    using System.Collections.Generic;
+    using System.CodeDom.Compiler;
+
+    /// <summary>
+    /// Static helper class for retrieving textual information for common Cpp enum types for L3 signaling messages
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class TVPMinSpreadingFactorTypeTable
+    {
+        /// <summary>
+        /// Repository for enum string table.
+        /// </summary>
+        private static Dictionary<uint, string> table = new Dictionary<uint, string>()
+        {
+            { 0, "Event 1A or event 1J triggered before hard split" },
+            { 1, "Event 1J triggered for E-DCH MAC-d flow" }, { 2, "Event 1A triggered for E-DCH MAC-d flow" },
+            { 3, "Contention Resolution" }, { 4, "TTI Reconfiguration" }, { 5, "Completion of E-DCH restart procedure" }, { 6, "Completion of E-DCH serving cell change" },
+        };
+
+        /// <summary>
+        /// This method looks up the given enum value and returns its textual string.
+        /// </summary>
+        /// <param name="key">Enum value</param>
+        /// <returns>It returns the corresponding enum string</returns>
+        public static string Lookup(uint key)
+        {
+            string enumString = string.Empty;
+            // Get, look up the enum string from the dictionary
+            if (!table.TryGetValue(key, out enumString)) // Not already existing
+            {
+                enumString = "Unknown";
+            }
+            return enumString;
+        }
+    }
+}

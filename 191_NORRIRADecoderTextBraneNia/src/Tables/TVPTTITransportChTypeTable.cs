@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+
+namespace NORRIRA.Decoder.Text.BraneNia.Tables
+{
+    /// <summary>
+    /// Lookup table for TVPTTITransportChTypeTable.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class TVPTTITransportChTypeTable
+    {
+        /// <summary>
+        /// Dictionary of key-value pairs.
+        /// </summary>
+        private static Dictionary<UInt32, string> table;
+
+        /// <summary>
+        /// Lookup for the specified key returns its value.
+        /// </summary>
+        /// <param name="key">Key to lookup.</param>
+        /// <returns>Value of the key.</returns>
+        public static string Lookup(UInt32 key)
+        {
+            string name = string.Empty;
+
+            if (!table.TryGetValue(key, out name))
+            {
+                name = "Unknown";
+            }
+
+            return name;
+        }
+
+        /// <summary>
+        /// Initializes static members of the <see cref="TVPTTITransportChTypeTable"/> class.
+        /// </summary>
+        static TVPTTITransportChTypeTable()
+        {
+            Dictionary<UInt32, string> values = new Dictionary<UInt32, string>();
+            values.Add(0, "BCH");
+            values.Add(1, "PCH");
+            values.Add(2, "AICH");
+            values.Add(3, "CPICH");
+            values.Add(4, "Unknown");
+            values.Add(5, "CPICH-STTD");
+            table = values;
+        }
+    }
+}

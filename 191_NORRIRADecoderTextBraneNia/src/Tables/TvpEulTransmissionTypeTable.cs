@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+
+namespace NORRIRA.Decoder.Text.BraneNia.Tables
+{
+    /// <summary>
+    /// Lookup table for TvpEulTransmissionTypeTable.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class TvpEulTransmissionTypeTable
+    {
+        /// <summary>
+        /// Dictionary of key-value pairs.
+        /// </summary>
+        private static Dictionary<UInt32, string> table;
+
+        /// <summary>
+        /// Lookup for the specified key returns its value.
+        /// </summary>
+        /// <param name="key">Key to lookup.</param>
+        /// <returns>Value of the key.</returns>
+        public static string Lookup(UInt32 key)
+        {
+            string name = string.Empty;
+
+            if (!table.TryGetValue(key, out name))
+            {
+                name = "Unknown";
+            }
+
+            return name;
+        }
+
+        /// <summary>
+        /// Initializes static members of the <see cref="TvpEulTransmissionTypeTable"/> class.
+        /// </summary>
+        static TvpEulTransmissionTypeTable()
+        {
+            Dictionary<UInt32, string> values = new Dictionary<UInt32, string>();
+            values.Add(0, "Transmission");
+            values.Add(1, "None");
+            values.Add(2, "Retransmission - 1");
+            values.Add(3, "Retransmission - 2");
+            table = values;
+        }
+    }
+}

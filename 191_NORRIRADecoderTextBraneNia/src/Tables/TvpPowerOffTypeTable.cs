@@ -1,0 +1,39 @@
+namespace NORRIRA.Decoder.Text.BraneNia.Tables
+{
+    using System.CodeDom.Compiler;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Defines the <see cref="TvpPowerOffTypeTable" />.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class TvpPowerOffTypeTable
+    {
+        /// <summary>
+        /// Defines the table.
+        /// </summary>
+        private static Dictionary<uint, string> table;
+
+        /// <summary>
+        /// Lookups the specified key.
+        /// </summary>
+        /// <param name="key">The key<see cref="uint"/>.</param>
+        /// <returns>The <see cref="string"/>.</returns>
+        public static string Lookup(uint key)
+        {
+            var str = string.Empty; 
+            if (!TvpPowerOffTypeTable.table.TryGetValue(key, out str)) str = "UNKNOWN";
+            return str;
+        }
+
+        /// <summary>
+        /// Initializes static members of the <see cref="TvpPowerOffTypeTable"/> class.
+        /// </summary>
+        static TvpPowerOffTypeTable()
+        {
+            TvpPowerOffTypeTable.table = new Dictionary<uint, string>();
+            TvpPowerOffTypeTable.table.Add(0u, "PowerOn");
+            TvpPowerOffTypeTable.table.Add(1u, "PowerOff");
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Serialization;
+using NORRIRA.Decoder.Framework;
+
+namespace NORRIRA.Decoder.Text.BraneNia.Tables
+{
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class format0Orformat1ADifferentiationTypeTable
+    {
+        /// <summary>
+        /// A dictionary lookup for Format0Orformat1aDifferentiationType which is divided into two:
+        /// FormatType0: 0,
+        /// FormatType1A: 1,
+        /// </summary>
+        private static Dictionary<UInt32, string> table;
+
+        /// <summary>
+        /// Tries to get a string from the table based on the given key
+        /// </summary>
+        /// <param name="key"> The key to look up </param>
+        /// <returns>The string in the table, or "Invalid" if key is not in the table. </returns>
+        public static string Lookup(UInt32 key)
+        {
+            string result = string.Empty;
+            if (!table.TryGetValue(key, out result))
+            {
+                result = "Invalid";
+            }
+            return result;
+        }
+        //Static constructor
+        static format0Orformat1ADifferentiationTypeTable()
+        {
+            Dictionary<UInt32, string> temp = new Dictionary<UInt32, string>();
+			temp.Add(0, "Format Type 0");
+			temp.Add(1, "Format Type 1A");
+            table = temp;
+        }
+    }
+}

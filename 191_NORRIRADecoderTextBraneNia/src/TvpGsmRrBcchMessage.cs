@@ -1,0 +1,52 @@
+using System.Reflection;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3.InformationElements;
+using NORRIRA.Decoder.Messages.BraneNia;
+
+namespace NORRIRA.Decoder.Text.BraneNia
+{
+    public static class TvpGsmRrBcchMessage
+    {
+        public static void FormatMessage(this Messages.BraneNia.TvpGsmRrBcchMessage message, FormatData formatter, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                var method = TextUtility.GetFormatMessageMethod(nameof(FormatMessage), Assembly.GetExecutingAssembly());
+
+                if (method != null)
+                {
+                    method.Invoke(null, new object[] { message, formatter, context });
+
+
+                }
+
+                formatter.AddField("Channel Number: ", IeARFCN_16Bit.GetValueText(message.Arfcn));
+
+                if(message.OptionalLayer2PseudoLength.HasValue)
+                {
+                    formatter.AddField("Layer 2 Pseudo Length: ", message.OptionalLayer2PseudoLength.Value);
+                }
+            }
+        }
+
+        public static bool FormatMessage(DataModel.Message message, FormatData formatter, TextDecoderContext context)
+        {
+            var formatted = false;
+            var msg = message as Messages.BraneNia.TvpGsmRrBcchMessage;
+
+            if (msg != null)
+            {
+                FormatMessage(msg, formatter, context);
+                formatted = true;
+            }
+
+            return formatted;
+        }
+
+        public static FormatMessageHandler CreateFormatMessageHandler()
+        {
+            return FormatMessage;
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System.CodeDom.Compiler;
+using System.Text;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.IdentityRepository;
+using MESSAGE_IEDEF = NORRIRA.Decoder.Messages.BraneNia.TvpPMtrEvent;
+using NORRIRA.Decoder.Messages.Internal;
+using System.ComponentModel;
+using System.Reflection;
+using NORRIRA.Decoder.Text.L3.IE;
+using NORRIRA.Decoder.Messages.Internal.Type;
+
+
+namespace NORRIRA.Decoder.Text.BraneNia
+{
+    [Message(MessageIdentity.TVP_P_MTR_EVENT)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("MTR Event")]
+    public static class TvpPMtrEvent
+    {
+        static void FormatMessage(MESSAGE_IEDEF message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                var methodInfo = TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+                if (methodInfo != null)
+                {
+                    methodInfo.Invoke(
+                        null,
+                        new object[] { message, formatData, context });
+                }
+
+                if (message.Optionalrequest != null)
+                {
+                    formatData.BeginIE(
+                        IeMTRRequestStatus.GetName(message.Optionalrequest),
+                        IeMTRRequestStatus.GetValueText(message.Optionalrequest));
+
+                    IeMTRRequestStatus.FormatIE(message.Optionalrequest, formatData, context);
+
+                    formatData.EndIE();
+                }
+
+            }
+        }
+
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool retVal = false;
+            var typedMessage = message as MESSAGE_IEDEF;
+            if (typedMessage != null)
+            {
+                FormatMessage(typedMessage, formatData, context);
+
+                retVal = true;
+            }
+
+            return retVal;
+        }
+
+    }
+}

@@ -1,0 +1,54 @@
+using System.CodeDom.Compiler;
+using System.Text;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.IdentityRepository;
+using MESSAGE_IEDEF = NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiUserAgentRegisterOnError;
+using NORRIRA.Decoder.Messages.Internal;
+using System.ComponentModel;
+using System.Reflection;
+using NORRIRA.Decoder.Text.L3.IE;
+using NORRIRA.Decoder.Messages.Internal.Type;
+
+
+namespace NORRIRA.Decoder.Text.BraneNia
+{
+    [Message(MessageIdentity.TVP_P_MTSI_USER_AGENT_REGISTER_ON_ERROR)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("MTSI Register Error")]
+    public static class TvpPMtsiUserAgentRegisterOnError
+    {
+        static void FormatMessage(MESSAGE_IEDEF message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                var methodInfo = TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+                if (methodInfo != null)
+                {
+                    methodInfo.Invoke(
+                        null,
+                        new object[] { message, formatData, context });
+                }
+
+                formatData.AddField("data_buffer", message.data);
+            }
+        }
+
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool retVal = false;
+            var typedMessage = message as MESSAGE_IEDEF;
+            if (typedMessage != null)
+            {
+                FormatMessage(typedMessage, formatData, context);
+
+                retVal = true;
+            }
+
+            return retVal;
+        }
+
+    }
+}

@@ -1,0 +1,57 @@
+namespace NORRIRA.Decoder.Text.BraneNia
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Text;
+    using NORRIRA.DataModel.Messages.L3;
+    using NORRIRA.DataModel.Messages.L3Eps;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Messages.L3Eps;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using NORRIRA.Decoder.Messages.BraneNia;
+    using NORRIRA.Decoder.Text.L3;
+    using NORRIRA.Decoder.Text.L3Eps;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>Extension class for decode information element class IeTimeSlotInfoByte</summary>
+    [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class IeTimeSlotInfoByte
+    {
+        /// <summary>Format object with formatted values for the Text Decoder.</summary>
+        /// <param name="ie">The IE.</param>
+        /// <param name="formatData">FormatData object to add fields to.</param>
+        /// <param name="context">The top level context in which this IE is running.</param>
+        public static void FormatIE(
+            this NORRIRA.Decoder.Messages.BraneNia.IeTimeSlotInfoByte ie,
+            NORRIRA.Decoder.Framework.Text.FormatData formatData,
+            NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            formatData.AddField("Ts7", ie.Ts7);
+            formatData.AddField("Ts6", ie.Ts6);
+            formatData.AddField("Ts5", ie.Ts5);
+            formatData.AddField("Ts4", ie.Ts4);
+            formatData.AddField("Ts3", ie.Ts3);
+            formatData.AddField("Ts2", ie.Ts2);
+            formatData.AddField("Ts1", ie.Ts1);
+            formatData.AddField("Ts0", ie.Ts0);
+        }
+
+        /// <summary>Get value text.</summary>
+        /// <param name="ie">The IE.</param>
+        /// <returns>String value.</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeTimeSlotInfoByte ie)
+        {
+            return string.Empty;
+        }
+        
+        /// <summary>Get name of the IE.</summary>
+        /// <param name="ie">The IE.</param>
+        /// <returns>Name</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeTimeSlotInfoByte ie)
+        {
+            return "BraneNia_TimeSlotInfoByte";
+        }
+    }
+}

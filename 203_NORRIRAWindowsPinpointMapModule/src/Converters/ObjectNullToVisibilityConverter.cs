@@ -1,0 +1,19 @@
+using System;
+using System.Windows;
+using System.Windows.Data;
+
+namespace NORRIRA.Windows.PinpointMapModule.Converters
+{
+    public class ObjectNullToVisibilityConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            return value == null ? Visibility.Collapsed : Visibility.Visible;
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            throw new NotImplementedException();
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace NORRIRA.Common.LANSARO.Enums
+{
+	public enum PilotWindowMode
+	{
+		Offset,
+		Centered,
+		Edge
+	}
+}

@@ -1,0 +1,9 @@
+namespace NORRIRA.Common.LANSARO.Gps
+{
+	public enum CurrentMode
+	{
+		OnlyOneResponse,
+		NewData,
+		StopSendingData
+	}
+}

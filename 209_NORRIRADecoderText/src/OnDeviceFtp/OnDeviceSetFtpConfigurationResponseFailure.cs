@@ -1,0 +1,52 @@
+namespace NORRIRA.Decoder.Text.OnDeviceFtp
+{
+    using System.ComponentModel;
+    using System.Reflection;
+    using System.Text;
+    using System.CodeDom.Compiler;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Messages.OnDeviceFtp;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using NORRIRA.IdentityRepository;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("Set FTP Configuration Response Failure")]
+    [Message(MessageIdentity.OnDeviceSetFtpConfigurationResponseFailure)]
+    public static class OnDeviceSetFtpConfigurationResponseFailure
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.OnDeviceFtp.OnDeviceSetFtpConfigurationResponseFailure message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                var mthd = TextUtility.GetFormatMessageMethod(MessageIdentity.OnDeviceFtpSessionHeader.ToString(), Assembly.GetExecutingAssembly());
+                if (mthd != null)
+                    mthd.Invoke(null, new object[] { message, formatData, context });
+
+                string errorCode = string.Empty;
+                errorCode = string.Format("{0}", message.ErrorCode);
+                formatData.AddField("Error Code", errorCode);
+
+                formatData.AddField("Error Details length", message.ErrorDetailsLength);
+                if (message.OptionalErrorDetails != null)
+                {
+                    formatData.BeginIE(IeUtf8StringNullTerminated.GetName(message.OptionalErrorDetails), IeUtf8StringNullTerminated.GetValueText(message.OptionalErrorDetails));
+                    IeUtf8StringNullTerminated.FormatIE(message.OptionalErrorDetails, formatData, context);
+                    formatData.EndIE();
+                }
+            }
+        }
+    
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool isMessageSupported = false;
+            if (message is NORRIRA.Decoder.Messages.OnDeviceFtp.OnDeviceSetFtpConfigurationResponseFailure)
+            {
+                FormatMessage((NORRIRA.Decoder.Messages.OnDeviceFtp.OnDeviceSetFtpConfigurationResponseFailure)message, formatData, context);
+                isMessageSupported = true;
+            }
+            return isMessageSupported;
+        }
+    }    
+}

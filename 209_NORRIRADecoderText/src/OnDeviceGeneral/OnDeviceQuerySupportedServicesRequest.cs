@@ -1,0 +1,39 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using NORRIRA.Decoder.Messages.OnDeviceGeneral;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Decoder.Text.OnDeviceGeneral
+{
+    [MessageAttribute(IdentityRepository.MessageIdentity.OnDeviceGeneral_QuerySupportedServicesRequest)]
+    [DisplayName("Query Supported Services Request")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class OnDeviceQuerySupportedServicesRequest
+    {
+        static void FormatMessage(NORRIRA.Decoder.Messages.OnDeviceGeneral.OnDeviceQuerySupportedServicesRequest message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                var basebaseMethod = TextUtility.GetFormatMessageMethod("BaseDecodeRule", Assembly.GetExecutingAssembly());
+                if (basebaseMethod != null)
+                {
+                    basebaseMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+            }
+        }
+
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool decodeResult = false;
+            NORRIRA.Decoder.Messages.OnDeviceGeneral.OnDeviceQuerySupportedServicesRequest castedMessage = message as NORRIRA.Decoder.Messages.OnDeviceGeneral.OnDeviceQuerySupportedServicesRequest;
+            if (castedMessage != null)
+            {
+                FormatMessage(castedMessage, formatData, context);
+                decodeResult = true;
+            }
+            return decodeResult;
+        }
+    }
+}

@@ -1,0 +1,63 @@
+#pragma warning disable 1591
+namespace NORRIRA.Decoder.Text.OnDeviceHttp
+{
+	using System;
+	using System.Text;
+	using System.Functional;
+	using NORRIRA.Decoder.Framework;
+	using NORRIRA.Decoder.Framework.Text;
+	using Datasource = global::NORRIRA.DataModel.Datasource;
+	using DatasourceType = global::NORRIRA.DataModel.DatasourceType;
+	using ExportedType = global::NORRIRA.DataModel.ExportedType;
+	using Message = global::NORRIRA.DataModel.Message;
+	using Reflection = global::System.Reflection;
+	using IntPtr = global::System.IntPtr;
+	using Guid = global::System.Guid;
+	using Convert = global::System.Convert;
+	using ByteArrayUtil = global::NORRIRA.Decoder.Framework.ByteArrayUtil;
+	using global::NORRIRA.Decoder.Text.SharedUtility;
+	using System.Runtime.InteropServices;
+	using System.Reflection;
+	using System.ComponentModel;
+
+	/// <summary>Formatter for HTTP Get Stop Response Failure messages</summary>
+	[DisplayName("HTTP Get Stop Response Failure")]
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+	[MessageAttribute(Identity=0x8DC5)]
+	public static class OnDeviceHttpGetStopResponseFailure
+	{
+		private static void FormatMessage(global::NORRIRA.Decoder.Messages.OnDeviceHttp.OnDeviceHttpGetStopResponseFailure message, FormatData formatData, TextDecoderContext context)
+		{
+			if(message.TryDecodeMessage())
+			{
+				var formatMessage = TextUtility.GetFormatMessageMethod(NORRIRA.Decoder.Text.OnDeviceAbm.gnga8s.qfuvok("", 39323), Assembly.GetExecutingAssembly());
+				if (formatMessage != null) {
+					formatMessage.Invoke(null, new object[] { message, formatData, context });
+				}
+				formatData.AddField( NORRIRA.Decoder.Text.OnDeviceAbm.gnga8s.qfuvok("", 4476), message.ReasonLength);
+				if (message.OptionalReason != null) {
+					formatData.BeginIE(SharedUtility.IeUtf8StringNullTerminated.GetName(message.OptionalReason), SharedUtility.IeUtf8StringNullTerminated.GetValueText(message.OptionalReason));
+					SharedUtility.IeUtf8StringNullTerminated.FormatIE(message.OptionalReason, formatData, context);
+					formatData.EndIE();
+				}
+			}
+		}
+		
+		/// <summary>Performs formatting if the message is supported by this class</summary>
+        /// <param name="message">Message to format</param>
+		/// <param name="formatData">Text format data</param>
+		/// <param name="context">Text decoder context</param>
+        /// <returns>True if formatting was performed, otherwise false</returns>
+		public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context) {
+			bool result = false;
+			var translatedMessage = message as global::NORRIRA.Decoder.Messages.OnDeviceHttp.OnDeviceHttpGetStopResponseFailure;
+			if (translatedMessage != null)
+			{
+				FormatMessage(translatedMessage, formatData, context);
+				result = true;
+			}
+			return result;
+		}
+	}
+}
+#pragma warning restore 1591

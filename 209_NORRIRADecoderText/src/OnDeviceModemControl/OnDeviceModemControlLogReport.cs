@@ -1,0 +1,75 @@
+using System.Reflection;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+
+using NORRIRA.IdentityRepository;
+
+using NORRIRA.Decoder.Messages.OnDeviceModemControl;
+using NORRIRA.Decoder.Framework.Text;
+
+namespace NORRIRA.Decoder.Text.OnDeviceModemControl
+{
+    /// <summary>
+    /// This decoder processes messages of type OnDeviceModemControlLogReport(0X8B89).
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message(MessageIdentity.OnDeviceModemControlLogReport)]
+    [DisplayName("Modem Control Log Report")]
+    public static class OnDeviceModemControlLogReport
+    {
+        #region Private method
+        private static void FormatMessage(NORRIRA.Decoder.Messages.OnDeviceModemControl.OnDeviceModemControlLogReport message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                System.Reflection.MethodInfo mi = NORRIRA.Decoder.Framework.Text.TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.OnDevice.Specific.OnDeviceSpecificMessageDecoder", Assembly.GetExecutingAssembly());
+
+                if (mi != null)
+                {
+                    mi.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                formatData.AddField("1 ModemService", message.ModemService);
+                formatData.AddField("2 PDUSize", message.PDUSize);
+
+                string element = string.Empty;
+
+                if (message.ControlPDU != null)
+                {
+                    formatData.BeginArray("ControlPDU", string.Empty);
+                    foreach (byte item in message.ControlPDU)
+                    {
+                        element = string.Format(" {0}", item);
+                        formatData.BeginArrayItem(element);
+                        formatData.EndArrayItem();
+                    }
+                    formatData.EndArray();
+                }
+            }
+        }
+        #endregion
+        #region Public method
+        /// <summary>
+        /// Convert an data structure into formatted text by decoding the content.
+        /// </summary>
+        /// <param name="message">The data structure which need to be converted.</param>
+        /// <param name="formatData">Format data for containing insert text and properties.</param>
+        /// <param name="context">Stores text decoder context data.</param>
+        /// <returns>Flag for message processed or not</returns>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool processed = false;
+            NORRIRA.Decoder.Messages.OnDeviceModemControl.OnDeviceModemControlLogReport actualMessage = message as NORRIRA.Decoder.Messages.OnDeviceModemControl.OnDeviceModemControlLogReport;
+
+            if (actualMessage != null)
+            {
+                FormatMessage(actualMessage, formatData, context);
+
+                processed = true;
+            }
+
+            return processed;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,54 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using System.Text;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.OnDeviceMtsi;
+using NORRIRA.Decoder.Text.OnDeviceMtsi.Tables;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.OnDeviceMtsi
+{
+	/// <summary>
+	/// SIP Registration Response Success
+	/// </summary>
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("SIP Registration Response Success")]
+	[Message(MessageIdentity.OnDeviceSipRegistrationResponseSuccess)]
+	public static class OnDeviceSipRegistrationResponseSuccess
+	{
+		private static void FormatMessage(NORRIRA.Decoder.Messages.OnDeviceMtsi.OnDeviceSipRegistrationResponseSuccess message, FormatData formatData, TextDecoderContext context)
+		{
+			if (message.TryDecodeMessage())
+			{
+				var formatMethod = TextUtility.GetFormatMessageMethod("FormatMessage", System.Reflection.Assembly.GetExecutingAssembly());
+				if (formatMethod != null)
+				{
+					formatMethod.Invoke(null, new object[] { message, formatData, context });
+				}
+
+				
+				string errorCauseText = string.Empty;
+				{
+					errorCauseText = string.Format(SharedUtility.GetResourceString("$TextMessageFormat"), message.ErrorCause);
+				}
+
+				formatData.AddField("Error Cause", errorCauseText);
+			}
+		}
+
+		public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+		{
+			bool isHandled = false;
+			NORRIRA.Decoder.Messages.OnDeviceMtsi.OnDeviceSipRegistrationResponseSuccess thisMessage = message as NORRIRA.Decoder.Messages.OnDeviceMtsi.OnDeviceSipRegistrationResponseSuccess;
+			if (thisMessage != null)
+			{
+				FormatMessage(thisMessage, formatData, context);
+				isHandled = true;
+			}
+
+			return isHandled;
+		}
+	}
+}

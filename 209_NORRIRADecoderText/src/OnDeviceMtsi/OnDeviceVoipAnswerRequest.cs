@@ -1,0 +1,110 @@
+ 
+using System.Collections.Generic; 
+ 
+ 
+using System.Text; 
+ 
+using System.ComponentModel;  
+ 
+using System.Reflection; 
+ 
+using NORRIRA.DataModel; 
+ 
+using NORRIRA.Decoder.Framework; 
+ 
+using NORRIRA.Decoder.Framework.Text; 
+ 
+using NORRIRA.Decoder.Messages.OnDeviceMtsi; 
+ 
+using NORRIRA.IdentityRepository; 
+ 
+ 
+ 
+namespace NORRIRA.Decoder.Text.OnDeviceMtsi 
+{ 
+    /// <summary> 
+    /// Decodes On Device message VoipAnswerRequest. 
+    /// </summary> 
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")] 
+    [DisplayName("VoIP Answer Request")] 
+    [NORRIRA.Decoder.Framework.Text.MessageAttribute(MessageIdentity.OnDeviceVoipAnswerRequest)] 
+    public static class OnDeviceVoipAnswerRequest 
+    {
+        #region IE Decode Methods 
+         
+        // List of all Information Elements: 
+     
+        //   Audio Codec                                    OnDeviceMtsi::IeAudioCodec (mandatory)
+        //   Optional Audio Codec Rate AMR-NB               OnDeviceMtsi::IeAudioCodecRateAmrNb (optional)
+        //   Optional Audio Codec Rate AMR-WB               OnDeviceMtsi::IeAudioCodecRateAmrWb (optional)
+        //   Optional Audio Codec Rate EVRC-B               OnDeviceMtsi::IeAudioCodecRateEvrcB (optional) 
+         
+        #endregion 
+     
+        #region Message Format Method 
+ 
+        private static void FormatMessage(NORRIRA.Decoder.Messages.OnDeviceMtsi.OnDeviceVoipAnswerRequest message, FormatData formatData, TextDecoderContext context) 
+        { 
+            if (message.TryDecodeMessage()) 
+            { 
+                // Run base version of this method 
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("OnDeviceAbm", Assembly.GetExecutingAssembly()); 
+                if (formatMessageMethod != null) 
+                { 
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context }); 
+                } 
+     
+                // Add message fields to the DataView 
+                formatData.AddField("AudioCodec", string.Format("{0}", message.AudioCodec)); 
+     
+                // IE: Optional Audio Codec Rate AMR-NB 
+                if (message.OptionalAudioCodecRateAmrNb != null) 
+                { 
+                    IeAudioCodecRateAmrNb.FormatIE(message.OptionalAudioCodecRateAmrNb, formatData, context); 
+                } 
+     
+                // IE: Optional Audio Codec Rate AMR-WB 
+                if (message.OptionalAudioCodecRateAmrWb != null) 
+                { 
+                    IeAudioCodecRateAmrWb.FormatIE(message.OptionalAudioCodecRateAmrWb, formatData, context); 
+                } 
+     
+                // IE: Optional Audio Codec Rate EVRC-B 
+                if (message.OptionalAudioCodecRateEvrcB != null) 
+                { 
+                    IeAudioCodecRateEvrcB.FormatIE(message.OptionalAudioCodecRateEvrcB, formatData, context); 
+                } 
+            } 
+        } 
+         
+        #endregion 
+     
+        #region Run Format Method 
+ 
+        /// <summary> 
+        /// Attempts to format the specified message. 
+        /// </summary> 
+        /// <param name="message">The message.</param> 
+        /// <param name="formatData">Additional decoding information.</param> 
+        /// <param name="context">The text decoding context.</param>  
+        /// <returns>True if the message was formatted; otherwise, false to format the message by default.</returns> 
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context) 
+        { 
+            bool result = false; 
+                 
+            // Cast the message to a my message class 
+            NORRIRA.Decoder.Messages.OnDeviceMtsi.OnDeviceVoipAnswerRequest myMessage = message as NORRIRA.Decoder.Messages.OnDeviceMtsi.OnDeviceVoipAnswerRequest; 
+     
+            // Call the class to perform the formatting 
+            if (myMessage != null) 
+            { 
+                FormatMessage(myMessage, formatData, context); 
+                result = true; 
+            } 
+     
+            return result; 
+        } 
+         
+        #endregion 
+    } 
+} 

@@ -1,0 +1,38 @@
+#region Using Directives
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using System;
+using System.Diagnostics.CodeAnalysis;
+#endregion
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+    [SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity")]
+    [SuppressMessage("Microsoft.Design", "CA1034:NestedTypesShouldNotBeVisible")]
+    [SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods")]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Serializable()]
+    public class IeNORRIRA_CELL_SELECTION_TYPE
+    {
+        #region Properties
+
+        // Gets and sets selectionType
+        public byte selectionType
+        {
+            get { return m_selectionType; }
+            internal set { m_selectionType = value; }
+        }
+        private byte m_selectionType;
+
+        #endregion Properties
+
+
+        #region Methods
+
+        // Decoding IE
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            selectionType = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+        }
+        #endregion
+    }
+}

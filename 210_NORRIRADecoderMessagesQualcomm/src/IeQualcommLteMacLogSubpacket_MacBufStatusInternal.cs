@@ -1,0 +1,16 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+    [Serializable]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class IeQualcommLteMacLogSubpacket_MacBufStatusInternal 
+    {
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+        }
+    }
+}

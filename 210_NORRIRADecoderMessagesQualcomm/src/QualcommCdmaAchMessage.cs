@@ -1,0 +1,80 @@
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Messages.Cdma;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>Defines the <see cref="QualcommCdmaAchMessage"/> type</summary>
+    [Serializable]
+    [Message(MessageIdentity.Undefined)]
+    [ParentMessageAttribute(0x1004, typeof(QualcommLogrecordMessage))]
+    public class QualcommCdmaAchMessage : QualcommLogrecordMessage
+    {
+        /// <summary>Initializes a new instance of the <see cref="QualcommCdmaAchMessage"/> class.</summary>
+        protected QualcommCdmaAchMessage(MessageIdentity identity, Frame frame)
+            : base(identity, frame)
+        {
+        }
+
+        /// <summary>The IdentifyMessage</summary>
+        /// <param name="manager">The manager<see cref="HierarchyManager"/></param>
+        /// <param name="cursor">The cursor<see cref="Cursor"/></param>
+        /// <param name="frame">The frame<see cref="Frame"/></param>
+        /// <param name="originalContext">The originalContext<see cref="MessageIdentificationContext"/></param>
+        /// <returns>The <see cref="Message"/></returns>
+        [SuppressMessage("Microsoft.Usage", "CA1801", Justification = "Parameter manager not needed but signature must be this way")]
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame frame, MessageIdentificationContext originalContext)
+        {
+            // The root type is set before the relayed lookup, so identification runs in the CDMA
+            // layer-3 hierarchy.
+            originalContext.SetActiveRelayedDecoderRootType(typeof(CdmaLayer3Message));
+
+            DataFrame dataFrame = frame as DataFrame;
+            // Without a cursor from the caller, a fresh one is sized to the frame length; the
+            // frame must be a DataFrame.
+            if (cursor == null)
+            {
+                cursor = new Cursor<byte>(dataFrame.Length);
+            }
+
+            // The skip comes before PayloadStart is taken, so the payload begins after the subtype
+            // byte. Its value is not examined.
+            cursor.BitPosition += 8; // skip subtype
+
+            CdmaLayer3IdentificationContext context = new CdmaLayer3IdentificationContext(
+                originalContext,
+                CreateMessage(MessageIdentity.Undefined, frame));
+
+            // Log code 0x1004 is the access channel, so everything relayed from it is tagged
+            // uplink.
+            context.Direction = MessageDirection.FromMobile;
+            context.PayloadStart = cursor.BitPosition;
+            return CdmaLayer3Message.IdentifyMessage(context.RelayedHierarchyManager, cursor, dataFrame, context, typeof(Layer3AchMessage));
+        }
+
+        /// <summary>The CreateMessage</summary>
+        /// <param name="identity">The identity<see cref="MessageIdentity"/></param>
+        /// <param name="frame">The frame<see cref="Frame"/></param>
+        /// <returns>The <see cref="Message"/></returns>
+        protected static Message CreateMessage(MessageIdentity identity, Frame frame)
+        {
+            return new QualcommCdmaAchMessage(identity, frame);
+        }
+
+        /// <summary>The DecodeMessage</summary>
+        /// <param name="frame">The frame<see cref="DataFrame"/></param>
+        /// <param name="cursor">The cursor<see cref="Cursor"/></param>
+        /// <param name="context">The context<see cref="DecoderContext"/></param>
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+            // Mirrors the skip in IdentifyMessage, keeping field decoding aligned with
+            // PayloadStart.
+            cursor.BitPosition += 8; // skip subtype
+        }
+    }
+}

@@ -1,0 +1,111 @@
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+    using System.CodeDom.Compiler;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>
+    /// This is a UMTS diagnostics response message. It returns Qualcomm DRX Mode, dual UE
+    /// log record.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [MessageAttribute(16388)]
+    [ParentMessageAttribute(16388, typeof(QualcommWcdmaLogrecordMessage))]
+    [System.ComponentModel.DisplayName("DRX Mode, dual UE")]
+    [System.Serializable]
+    public class QualcommDrxMode2 : QualcommWcdmaLogrecordMessage
+    {
+        private ushort m_drxCycleNum;
+        private byte m_piBit;
+        /// <summary>
+        /// This method will return a complete message type from message identification
+        /// </summary>
+        /// <param name="manager">Identifies and manages the sub/super messages to any messages being created.</param>
+        /// <param name="cursor">The cursor being used to decoding the messages.</param>
+        /// <param name="data">The frame containing the messages to identify.</param>
+        /// <param name="context">An utility to generate warnings and errors during message identification.
+        /// (See <see cref="MessageIdentificationContext"/>)</param>
+        /// <returns>A message object.</returns>
+        [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+        protected static NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(QualcommDrxMode2));
+        }
+
+        /// <summary>
+        /// Protected Message Factory Method that takes the <see cref="MessageIdentity"/>
+        /// and the binary <see cref="Frame"/> in order to return a concrete instantiated
+        /// object of type <see cref="NORRIRA.DataModel.Message"/>
+        /// </summary>
+        /// <param name="identity">The message's identity</param>
+        /// <param name="data">The binary data of the message</param>
+        /// <returns>The decoded message object</returns>
+        [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+        protected static NORRIRA.DataModel.Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new QualcommDrxMode2(identity, data);
+        }
+
+        /// <summary>
+        /// Protected constructor used to create the object from the given identity and
+        /// binary data.
+        /// </summary>
+        /// <param name="identity">The message's identity.</param>
+        /// <param name="data">The binary data of the messages.</param>
+        [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+        protected QualcommDrxMode2(MessageIdentity identity, Frame data)
+            : base(identity, data)
+        {
+        }
+        /// <summary>
+        /// DRX cycle num.
+        /// </summary>
+        [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+        public ushort DrxCycle_Num
+        {
+            get
+            {
+                return this.m_drxCycleNum;
+            }
+            internal set
+            {
+                this.m_drxCycleNum = value;
+            }
+        }
+        /// <summary>
+        /// Pi bit
+        /// </summary>
+        [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+        public byte Pi_Bit
+        {
+            get
+            {
+                return this.m_piBit;
+            }
+            internal set
+            {
+                this.m_piBit = value;
+            }
+        }
+        /// <summary>
+        /// Decodes the message body of this message and all fields depending on it. This will only
+        /// decode the message's specific data, such as its log packet id.
+        /// </summary>
+        /// <param name="frame">The frame object containing all the binary data of this message.</param>
+        /// <param name="cursor">A cursor used specifically when decoding this message.</param>
+        /// <param name="context">The context object to use when decoding this message. The
+        /// context can be used to provide warnings and errors and alerts the decoder
+        /// of this message of any important information outside this message
+        /// itself that it might need, such as a log packet version. (See <see cref="DecoderContext"/>)</param>
+        [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+        protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+            this.DrxCycle_Num = NORRIRA.DataModel.DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
+            this.Pi_Bit = NORRIRA.DataModel.DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+            cursor.Move(32);
+        }
+    }
+}

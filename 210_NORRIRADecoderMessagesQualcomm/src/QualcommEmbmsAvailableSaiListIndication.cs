@@ -1,0 +1,73 @@
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Messages.Qualcomm;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using NORRIRA.IdentityRepository;
+    
+    
+    /// <summary>
+    /// Description of QualcommEmbmsAvailableSaiListIndication.
+    /// </summary>
+    [ParentMessageAttribute(((ushort)(2542)), typeof(QualcommEventReportResponseMessage))]
+    [MessageAttribute(((NORRIRA.IdentityRepository.MessageIdentity)(20037)))]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Serializable()]
+    [MessagePathAttribute("Mode Reports;Qualcomm;LTE;Events")]
+    [DisplayName("eMBMS Available SAI List Indication Event")]
+    public class QualcommEmbmsAvailableSaiListIndication : NORRIRA.Decoder.Messages.Qualcomm.QualcommEventReportResponseMessage
+    {
+        
+        /// <summary>
+        /// msg_id:IdentifyMessage
+        /// </summary>
+        protected static NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
+        {
+            return NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof(QualcommEmbmsAvailableSaiListIndication));
+        }
+        
+        /// <summary>
+        /// msg_id:CreateMessage
+        /// </summary>
+        protected static NORRIRA.DataModel.Message CreateMessage(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
+        {
+            return new QualcommEmbmsAvailableSaiListIndication(identity, data);
+        }
+
+        private byte numSais;
+        
+        /// <summary>
+        /// The event report message constructor.
+        /// </summary>
+        protected QualcommEmbmsAvailableSaiListIndication(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : 
+                base(identity, data)
+        {
+        }
+        
+        public byte NumSais
+        {
+            get
+            {
+                return numSais;
+            }
+            internal set
+            {
+                numSais = value;
+            }
+        }
+        
+        /// <summary>
+        /// msg_id:DecodeMessage
+        /// </summary>
+        protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+            this.NumSais = NORRIRA.DataModel.DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+        }
+    }
+}

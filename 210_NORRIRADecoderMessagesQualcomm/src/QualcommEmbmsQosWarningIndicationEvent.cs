@@ -1,0 +1,187 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+
+	/// <summary>
+	/// Identity: (20032, 1)
+	/// </summary>
+	[ParentMessage(2227, typeof(QualcommEventReportResponseMessage))]
+	[Message((MessageIdentity)(20032))]
+	[MessagePath("Mode Reports;Qualcomm;LTE;Events")]
+	[Serializable]
+	[DisplayName("eMBMS Qos Warning Indication Event")]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class QualcommEmbmsQosWarningIndicationEvent : NORRIRA.Decoder.Messages.Qualcomm.QualcommEventReportResponseMessage
+	{
+
+
+		/// <summary>
+		/// Private storage for 
+		/// <see cref="QualcommEmbmsQosWarningIndicationEvent.Reason">
+		/// Reason
+		/// </see>
+		/// </summary>
+		private System.Byte m_reason;
+
+		/// <summary>
+		/// Private storage for 
+		/// <see cref="QualcommEmbmsQosWarningIndicationEvent.NumberOfAffectedSessions">
+		/// Number of Affected Sessions
+		/// </see>
+		/// </summary>
+		private System.Byte m_numberOfAffectedSessions;
+
+
+
+		#region Message factory
+
+
+
+		/// <summary>
+		/// Creates and identifies an instance of 
+		/// <see cref="QualcommEmbmsQosWarningIndicationEvent"/>
+		/// </summary>
+		/// <remarks>
+		/// For internal use only.
+		/// WARNING! THIS METHOD IS REFERENCED BY ITS NAME FROM THE FILE 
+		/// "NORRIRA\Lib\Decoder\Messages\Messagefactory\Qualcomm.MessageDefinitions.cs"
+		/// </remarks>
+		/// <param name="manager">
+		/// The hierarchy manager that will decompose the data.
+		/// </param>
+		/// <param name="cursor">
+		/// The cursor governing the current position in the data.
+		/// </param>
+		/// <param name="data">
+		/// The actual data.
+		/// </param>
+		/// <param name="context">
+		/// The context for the ongoing message.
+		/// </param>
+		/// <returns>
+		/// The message identified.
+		/// </returns>
+		protected static new NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
+		{
+			return NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof(NORRIRA.Decoder.Messages.Qualcomm.QualcommEmbmsQosWarningIndicationEvent));
+		}
+
+
+		/// <summary>
+		/// Creates an instance of 
+		/// <see cref="QualcommEmbmsQosWarningIndicationEvent"/>
+		/// </summary>
+		/// <remarks>
+		///	For internal use only.
+		///	WARNING! THIS METHOD IS REFERENCED BY ITS NAME FROM THE FILE 
+		///	"NORRIRA\Lib\Decoder\Messages\Messagefactory\Qualcomm.MessageDefinitions.cs"
+		/// </remarks>
+		/// <param name="identity">
+		/// The message identity
+		/// </param>
+		/// <param name="data">
+		/// The frame
+		/// </param>
+		/// <returns>
+		/// The decoded message
+		/// </returns>
+		protected static new NORRIRA.DataModel.Message CreateMessage(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
+		{
+			return new NORRIRA.Decoder.Messages.Qualcomm.QualcommEmbmsQosWarningIndicationEvent(identity, data);
+		}
+
+
+
+		#endregion
+
+
+		/// <summary>
+		/// Default initializing constructor.
+		/// </summary>
+		/// <param name="identity">
+		/// The identity given to the message (generated from the guide file)
+		/// </param>
+		/// <param name="data">
+		/// The data contained in the message.
+		/// </param>
+		protected QualcommEmbmsQosWarningIndicationEvent(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
+			: base (identity, data)
+		{
+		}
+
+
+
+		/// <summary>
+		/// Contains the value of Reason.
+		/// </summary>
+		public System.Byte Reason
+		{
+			get
+			{
+				return this.m_reason;
+			}
+
+			internal set
+			{
+				this.m_reason = value;
+			}
+
+		} // Reason
+
+
+		/// <summary>
+		/// Contains the value of Number of Affected Sessions.
+		/// </summary>
+		public System.Byte NumberOfAffectedSessions
+		{
+			get
+			{
+				return this.m_numberOfAffectedSessions;
+			}
+
+			internal set
+			{
+				this.m_numberOfAffectedSessions = value;
+			}
+
+		} // NumberOfAffectedSessions
+
+
+#region Decoding
+
+
+		/// <summary>
+		/// Decodes the message.
+		/// </summary>
+		/// <param name="frame">
+		/// The frame containing the data.
+		/// </param>
+		/// <param name="cursor">
+		/// The cursor governing the current position in the frame.
+		/// </param>
+		/// <param name="context">
+		/// The decoding context.
+		/// </param>
+		protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+		{
+			// Decode the information contained in our base.
+			base.DecodeMessage(frame, cursor, context);
+			
+			this.Reason = NORRIRA.DataModel.DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+			this.NumberOfAffectedSessions = NORRIRA.DataModel.DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+		}
+
+
+#endregion
+
+} // QualcommEmbmsQosWarningIndicationEvent
+
+}

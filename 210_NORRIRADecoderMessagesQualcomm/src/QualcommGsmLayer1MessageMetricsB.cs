@@ -1,0 +1,55 @@
+using System;
+using System.Text;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"), MessageAttribute(MessageIdentityTable.QualcommGsmLayer1MessageMetricsB), ParentMessageAttribute(21070, typeof(QualcommGsmLogrecordMessage)), Serializable()]
+	[DisplayName("GSM L1 Message Metrics (TS2)")]
+	public class QualcommGsmLayer1MessageMetricsB : QualcommGsmLogrecordMessage
+	{
+		private IeQ_GsmLayer1MessageMetricsContents emt;
+		protected static new Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+		{
+			#line 153 "NORRIRA_Automation/EMP Messages/Decoder/NORRIRA.DecoderMessages/Qualcomm/QualcommGsmLayer1MessageMetricsB.Pvt.cs"
+			return DecodedMessage.InternalCreateMessage(manager, data, typeof(QualcommGsmLayer1MessageMetricsB));
+		}
+		protected static new Message CreateMessage(MessageIdentity identity, Frame data)
+		{
+			return new QualcommGsmLayer1MessageMetricsB(identity, data);
+		}
+		protected QualcommGsmLayer1MessageMetricsB(MessageIdentity identity, Frame data)
+			: base(identity, data) {}
+		
+		public IeQ_GsmLayer1MessageMetricsContents contents
+		{
+			get
+			{
+				return emt;
+			}
+			internal set
+			{
+				emt = value;
+			}
+		}
+		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			#line 138 "NORRIRA_Automation/EMP Messages/Decoder/NORRIRA.DecoderMessages/Qualcomm/QualcommGsmLayer1MessageMetricsB.Pvt.cs"
+			base.DecodeMessage(frame, cursor, context);
+			#line 137 "NORRIRA_Automation/EMP Messages/Decoder/NORRIRA.DecoderMessages/Qualcomm/QualcommGsmLayer1MessageMetricsB.Pvt.cs"
+			{
+				IeQ_GsmLayer1MessageMetricsContents __contents__;
+
+				__contents__ = new IeQ_GsmLayer1MessageMetricsContents();
+				__contents__.Decode(frame, cursor, context);
+				contents = __contents__;
+			}
+		}
+	}
+}

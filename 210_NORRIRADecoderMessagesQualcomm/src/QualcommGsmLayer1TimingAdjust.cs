@@ -1,0 +1,53 @@
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.DataModel;
+    
+
+    /// <summary>
+    /// Logrecord 20595 (0x5073): GSM Layer 1 Timing Adjust (Qualcomm, generated)
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [global::System.Serializable]
+    [DisplayName("GSM Layer 1 Timing Adjust")]
+    [ParentMessage(20595, typeof(QualcommGsmLogrecordMessage))]
+    [Message(QualcommGsmLogrecordMessageIdentity.GsmL1TimingAdjust)]
+    [MessagePath("Debug;Qualcomm")]
+    public class QualcommGsmLayer1TimingAdjust : QualcommGsmLogrecordMessage
+    {
+        protected static DataModel.Message IdentifyMessage(HierarchyManager manager, Cursor cursor, DataModel.Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(QualcommGsmLayer1TimingAdjust));
+        }
+
+        protected static DataModel.Message CreateMessage(MessageIdentity identity, DataModel.Frame data)
+        {
+            return new QualcommGsmLayer1TimingAdjust(identity, data);
+        }
+    
+        protected QualcommGsmLayer1TimingAdjust(MessageIdentity identity, DataModel.Frame data)
+            : base(identity, data)
+        {
+        }
+    
+        protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+    
+        }
+        
+        public override bool Internal
+        {
+            get
+            {
+                return true;
+            }
+        }
+    }
+}

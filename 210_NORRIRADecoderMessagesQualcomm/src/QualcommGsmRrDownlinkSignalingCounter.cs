@@ -1,0 +1,62 @@
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Text;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Messages.Qualcomm;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Messages.L3Eps;
+    using NORRIRA.Decoder.Messages.Cdma;
+    using NORRIRA.Decoder.Messages.Sip;
+    using NORRIRA.Decoder.Messages.Data;
+    using NORRIRA.Decoder.Messages.Internal;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+    
+    
+    [Serializable()]
+    [DisplayName("GSM RR DSC Report")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [ParentMessage(20792, typeof(QualcommGsmLogrecordMessage))]
+    [Message(((MessageIdentity)(34360)))]
+    public class QualcommGsmRrDownlinkSignalingCounter : QualcommGsmLogrecordMessage
+    {
+        private uint egf;
+        
+        protected static new NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return InternalCreateMessage(manager, data, typeof(QualcommGsmRrDownlinkSignalingCounter));
+        }
+        
+        protected static new Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new QualcommGsmRrDownlinkSignalingCounter(identity, data);
+        }
+        
+        protected QualcommGsmRrDownlinkSignalingCounter(MessageIdentity identity, Frame data) : 
+                base(identity, data)
+        {
+        }
+        
+        public uint DSC_Counter
+        {
+            get
+            {
+                return this.egf;
+            }
+            internal set
+            {
+                this.egf = value;
+            }
+        }
+        
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+            this.DSC_Counter = NORRIRA.DataModel.DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor);
+        }
+    }
+}

@@ -1,0 +1,92 @@
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+	using System;
+	using System.ComponentModel;
+	using NORRIRA.Decoder.Framework;
+	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using NORRIRA.Decoder.Messages.Data;
+	using NORRIRA.DataModel;
+	using NORRIRA.IdentityRepository;
+
+	/// <summary>
+	/// This message logs the Session Terminated event during IMS call
+	/// </summary>
+	[Serializable]
+	[Message(MessageIdentity.QualcommImsSipSessionTerminatedEventId)]
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+	[ParentMessage(1431, typeof(QualcommEventReportResponseMessage))]
+	[DisplayName("IMS SIP Session Terminated Event")]
+	[MessagePath(@"Mode Reports;Qualcomm;IMS;Events")]
+	public class QualcommImsSipSessionTerminatedEvent : QualcommEventReportResponseMessage
+	{
+		/// <summary>
+		/// This is the Call Identifier field for the Terminated message
+		/// </summary>
+		private uint _sipCallID=0;
+
+		/// <summary>
+		/// This method unpacks raw data to create message structure
+		/// </summary>
+		protected static NORRIRA.DataModel.Message IdentifyMessage(global::NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, global::NORRIRA.DataModel.Cursor cursor, global::NORRIRA.DataModel.Frame data, global::NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
+		{
+			// Identification reads nothing from the cursor or the context. The framework builds
+			// this type straight from the frame.
+			return global::NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, 
+				typeof(QualcommImsSipSessionTerminatedEvent));
+		}
+
+		/// <summary>
+		/// This method create instance of current class
+		/// </summary>
+		protected static NORRIRA.DataModel.Message CreateMessage(global::NORRIRA.IdentityRepository.MessageIdentity identity,
+		    global::NORRIRA.DataModel.Frame data)
+		{
+			// The framework calls this factory. The constructor is protected, so instances come
+			// only from here or from subclasses.
+			return new  global::NORRIRA.Decoder.Messages.Qualcomm.QualcommImsSipSessionTerminatedEvent(identity, data);
+		}
+
+		/// <summary>
+		/// This method initializes Qualcomm Ims Sip Session Terminated Event
+		/// </summary>
+		protected QualcommImsSipSessionTerminatedEvent(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame data)
+			: base(identity, data)
+		{
+		}
+
+        #region Public Properties
+
+        /// <summary>
+        /// This is the Call Identifier field for the Terminated message
+        /// </summary>
+        [DisplayName("Sip Call Id")]
+        [MessageField(1, FieldType.Value255, FieldSubType.UInt32, 0, 4)]
+        public uint SipCallId
+        {
+            get
+            {
+                return this._sipCallID;
+            }
+            // The setter is internal, so only decoding code in this assembly assigns the id.
+            // Consumers see it as read-only.
+            internal set
+            {
+                this._sipCallID = value;
+            }
+        }
+        #endregion
+
+        /// <summary>
+		/// This method decodes byte array to fields
+		/// </summary>
+		protected internal override void DecodeMessage(DataFrame frame, NORRIRA.DataModel.Cursor cursor, DecoderContext context)
+		{
+			// Keep the base decode ahead of the field read, because they share one cursor.
+			base.DecodeMessage(frame, cursor, context);
+
+			// Reads four bytes, little-endian, so bytes 01 00 00 00 give call id 1. If this never
+			// runs, the id stays 0.
+			this.SipCallId = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor);
+		}
+	}
+}

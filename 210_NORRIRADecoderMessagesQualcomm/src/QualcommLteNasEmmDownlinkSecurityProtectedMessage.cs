@@ -1,0 +1,72 @@
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics.CodeAnalysis;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>Defines the <see cref="QualcommLteNasEmmDownlinkSecurityProtectedMessage"/> type</summary>
+    [Serializable]
+    [Message(MessageIdentity.QualcommLteNasEmmDownlinkSecurityProtectedMessage)]
+    [MessagePath("Debug;Qualcomm;LTE")]
+    [DisplayName("LTE NAS EMM DL Security Protected Message")]
+    [ParentMessageAttribute(0xB0EA, typeof(QualcommLogrecordMessage))]
+    public class QualcommLteNasEmmDownlinkSecurityProtectedMessage : QualcommLogrecordMessage
+    {
+        /// <summary>Gets a value indicating whether Internal</summary>
+        public override bool Internal
+        {
+            // Every instance reports Internal as true; no field of the record is consulted.
+            get
+            {
+                return true;
+            }
+        }
+
+        /// <summary>Initializes a new instance of the <see cref="QualcommLteNasEmmDownlinkSecurityProtectedMessage"/> class.</summary>
+        protected QualcommLteNasEmmDownlinkSecurityProtectedMessage(MessageIdentity identity, Frame frame)
+            : base(identity, frame)
+        {
+        }
+
+        /// <summary>The IdentifyMessage</summary>
+        /// <param name="manager">The manager<see cref="HierarchyManager"/></param>
+        /// <param name="cursor">The cursor<see cref="Cursor"/></param>
+        /// <param name="frame">The frame<see cref="Frame"/></param>
+        /// <param name="originalContext">The originalContext<see cref="MessageIdentificationContext"/></param>
+        /// <returns>The <see cref="Message"/></returns>
+        [SuppressMessage("Microsoft.Usage", "CA1801", Justification = "Parameter manager not needed but signature must be this way")]
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame frame, MessageIdentificationContext originalContext)
+        {
+            // Cursor and context are not used: records under log code 0xB0EA become this type
+            // directly, with no relay to a layer-3 decoder. Only the log code and this type tell
+            // the downlink variant apart from the uplink one.
+            return DecodedMessage.InternalCreateMessage(manager, frame, typeof(QualcommLteNasEmmDownlinkSecurityProtectedMessage));
+        }
+
+        /// <summary>The CreateMessage</summary>
+        /// <param name="identity">The identity<see cref="MessageIdentity"/></param>
+        /// <param name="frame">The frame<see cref="Frame"/></param>
+        /// <returns>The <see cref="Message"/></returns>
+        protected static Message CreateMessage(MessageIdentity identity, Frame frame)
+        {
+            // The constructor is protected, so instances come only from this factory or from
+            // InternalCreateMessage above.
+            return new QualcommLteNasEmmDownlinkSecurityProtectedMessage(identity, frame);
+        }
+
+        /// <summary>The DecodeMessage</summary>
+        /// <param name="frame">The frame<see cref="DataFrame"/></param>
+        /// <param name="cursor">The cursor<see cref="Cursor"/></param>
+        /// <param name="context">The context<see cref="DecoderContext"/></param>
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            // Only the base log-record header is decoded here; the NAS payload itself is not read,
+            // and the cursor stays wherever the base decode leaves it.
+            base.DecodeMessage(frame, cursor, context);
+        }
+    }
+}

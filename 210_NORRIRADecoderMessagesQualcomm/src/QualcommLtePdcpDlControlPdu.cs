@@ -1,0 +1,47 @@
+using System;
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+    [global::System.Serializable()]
+    [global::NORRIRA.Decoder.Framework.MessageIdentification.ParentMessage(45218, typeof(QualcommLteLogrecordMessage))]
+    [global::NORRIRA.Decoder.Framework.MessageIdentification.Message(global::NORRIRA.IdentityRepository.MessageIdentity.QualcommLtePdcpDlControlPdu)]
+    [global::System.ComponentModel.DisplayName("PDCP DL Control PDU")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public class QualcommLtePdcpDlControlPdu : QualcommLteLogrecordMessage
+    {
+        private NORRIRA.Decoder.Messages.Qualcomm.IeLtePdcpLogPacketStructure contents;
+        protected static new NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
+        {
+            return NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof(NORRIRA.Decoder.Messages.Qualcomm.QualcommLtePdcpDlControlPdu));
+        }
+
+        protected static new NORRIRA.DataModel.Message CreateMessage(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
+        {
+            return new NORRIRA.Decoder.Messages.Qualcomm.QualcommLtePdcpDlControlPdu(identity, data);
+        }
+
+        protected QualcommLtePdcpDlControlPdu(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
+        public NORRIRA.Decoder.Messages.Qualcomm.IeLtePdcpLogPacketStructure Contents
+        {
+            get
+            {
+                return this.contents;
+            }
+
+            internal set
+            {
+                this.contents = value;
+            }
+        }
+
+        protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+            NORRIRA.Decoder.Messages.Qualcomm.IeLtePdcpLogPacketStructure contents = new NORRIRA.Decoder.Messages.Qualcomm.IeLtePdcpLogPacketStructure();
+            contents.Decode(frame, cursor, context);
+            this.Contents = contents;
+        }
+    }
+}

@@ -1,0 +1,73 @@
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Messages.Qualcomm;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using NORRIRA.IdentityRepository;
+    
+    
+    /// <summary>
+    /// Description of QualcommLteRrcRadioLinkFailureEvent.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [MessageAttribute(((NORRIRA.IdentityRepository.MessageIdentity)(20007)))]
+    [ParentMessageAttribute(((ushort)(1608)), typeof(QualcommEventReportResponseMessage))]
+    [Serializable()]
+    [MessagePathAttribute("Mode Reports;Qualcomm;LTE;Events")]
+    [DisplayName("LTE RRC Radio Link Failure Event")]
+    public class QualcommLteRrcRadioLinkFailureEvent : NORRIRA.Decoder.Messages.Qualcomm.QualcommEventReportResponseMessage
+    {
+        
+        /// <summary>
+        /// msg_id:IdentifyMessage
+        /// </summary>
+        protected static NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
+        {
+            return NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof(QualcommLteRrcRadioLinkFailureEvent));
+        }
+        
+        /// <summary>
+        /// msg_id:CreateMessage
+        /// </summary>
+        protected static NORRIRA.DataModel.Message CreateMessage(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
+        {
+            return new QualcommLteRrcRadioLinkFailureEvent(identity, data);
+        }
+
+        private ushort counter;
+        
+        /// <summary>
+        /// The event report message constructor.
+        /// </summary>
+        protected QualcommLteRrcRadioLinkFailureEvent(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : 
+                base(identity, data)
+        {
+        }
+        
+        public ushort Counter
+        {
+            get
+            {
+                return counter;
+            }
+            internal set
+            {
+                counter = value;
+            }
+        }
+        
+        /// <summary>
+        /// msg_id:DecodeMessage
+        /// </summary>
+        protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+            this.Counter = NORRIRA.DataModel.DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
+        }
+    }
+}

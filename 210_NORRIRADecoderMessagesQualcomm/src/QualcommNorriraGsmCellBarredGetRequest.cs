@@ -1,0 +1,65 @@
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using NORRIRA;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.IdentityRepository;
+    
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Serializable()]
+    [MessageAttribute(0x5516)]
+    [ParentMessageAttribute(new ushort[] {
+            252, 
+            515}, typeof(QualcommDiagnosticsSubsystemRequestMessage))]
+    [DisplayName("NORRIRA GSM Cell Barred Get Request")]
+    [MessagePathAttribute("Debug;Qualcomm;NORRIRA")]
+    public class QualcommNorriraGsmCellBarredGetRequest : QualcommDiagnosticsSubsystemRequestMessage
+    {
+        
+        /// <summary> Get or set the  Internal
+        /// </summary>
+        public override bool Internal
+        {
+            get
+            {
+                return true;
+            }
+        }
+        
+        protected static NORRIRA.DataModel.Message IdentifyMessage(
+            NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, 
+            NORRIRA.DataModel.Cursor cursor, 
+            NORRIRA.DataModel.Frame data, 
+            NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(QualcommNorriraGsmCellBarredGetRequest));
+        }
+        
+        protected static NORRIRA.DataModel.Message CreateMessage(
+            NORRIRA.IdentityRepository.MessageIdentity identity, 
+            NORRIRA.DataModel.Frame data)
+        {
+            return new QualcommNorriraGsmCellBarredGetRequest(identity, data);
+        }
+        
+        protected QualcommNorriraGsmCellBarredGetRequest(
+            NORRIRA.IdentityRepository.MessageIdentity identity, 
+            NORRIRA.DataModel.Frame data) : 
+                base(identity, data)
+        {
+        }
+        
+        protected internal override void DecodeMessage(
+            NORRIRA.DataModel.DataFrame frame, 
+            NORRIRA.DataModel.Cursor cursor, 
+            NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+    }
+}

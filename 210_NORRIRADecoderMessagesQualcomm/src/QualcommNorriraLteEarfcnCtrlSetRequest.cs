@@ -1,0 +1,85 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+    /// <summary>
+    /// NORRIRA LTE EARFCN Lock Set Request
+    /// </summary>
+    [Serializable]
+    [ParentMessage(new ushort[] { 0xFC, 0x0402 }, typeof(QualcommDiagnosticsSubsystemRequestMessage))]
+    [Message((MessageIdentity)QualcommMessageIdentity.NorriraLteEarfcnCtrlSetRequest)]
+    [DisplayName("NORRIRA LTE EARFCN Lock Set Request")]
+    [MessagePath("Debug;Qualcomm;NORRIRA")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class QualcommNorriraLteEarfcnCtrlSetRequest : QualcommDiagnosticsSubsystemRequestMessage
+    {
+        /// <summary>
+        /// Should this message be hidden from the user.
+        /// </summary>
+        public override bool Internal { get { return true; } }
+
+        /// <summary>
+        /// Internal only constructor used by the decoder to create a message from the file.
+        /// </summary>
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(QualcommNorriraLteEarfcnCtrlSetRequest));
+        }
+
+        /// <summary>
+        /// Constructor for the message.
+        /// </summary>
+        protected static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new QualcommNorriraLteEarfcnCtrlSetRequest(identity, data);
+        }
+
+        /// <summary>
+        /// Internal only constructor for the specific message. This constructor is used by the
+        /// decoder to create the message and should not be used outside the message class.
+        /// </summary>
+        protected QualcommNorriraLteEarfcnCtrlSetRequest(MessageIdentity identity, Frame data)
+            : base(identity, data)
+        {
+        }
+
+        /// <summary>
+        /// Gets the field "selectionType". 
+        /// </summary>
+        /// <value>The possible values are defined in the enumeration <see cref="NorriraLteEarfcnSelectionType"/>.</value>
+        public NorriraLteEarfcnSelectionType selectionType 
+        {
+            get;
+            internal set;
+        }
+
+        /// <summary>
+        /// Gets the field "optionalEarfcn". 
+        /// </summary>
+        public ushort? OptionalEarfcn 
+        {
+            get;
+            internal set;
+        }
+
+        /// <summary>
+        /// Decodes the frame into this message.
+        /// </summary>
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+            uint tempselectionType = DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 8);
+            selectionType = (NorriraLteEarfcnSelectionType)tempselectionType;
+            if (selectionType != NorriraLteEarfcnSelectionType.NoChangeMeasuredOnly)
+            {
+                OptionalEarfcn = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
+            }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Text;
+using System.ComponentModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.DataModel;
+using NORRIRA.DataModel.Converters;
+using NORRIRA.Core;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+[System.Serializable()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+[NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(MessageIdentity.QualcommPilotSetsRequestEnum)]
+[NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute((byte)64, typeof(NORRIRA.Decoder.Messages.Qualcomm.QualcommDiagnosticsRequestMessage))]
+[DisplayName("Pilot Sets Request")]
+public class QualcommPilotSetsRequest : NORRIRA.Decoder.Messages.Qualcomm.QualcommDiagnosticsRequestMessage
+{
+#region "Methods"
+protected static new NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
+{
+    return DecodedMessage.InternalCreateMessage(manager, data, typeof(NORRIRA.Decoder.Messages.Qualcomm.QualcommPilotSetsRequest));
+}
+protected static NORRIRA.DataModel.Message CreateMessage(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
+{
+    return new QualcommPilotSetsRequest(identity, data);
+}
+protected QualcommPilotSetsRequest(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) :
+    base(identity, data)
+{
+}
+#endregion
+protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, Cursor cursor, DecoderContext context)
+{
+    base.DecodeMessage(frame, cursor, context);
+}
+}
+}

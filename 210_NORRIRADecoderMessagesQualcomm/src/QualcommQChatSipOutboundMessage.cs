@@ -1,0 +1,81 @@
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics.CodeAnalysis;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Messages.Sip;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Messages.L3Eps;
+    using NORRIRA.Decoder.Messages.Cdma;
+    using NORRIRA.Decoder.Messages.Data;
+
+    /// <summary>
+    /// Brew QChat Sip Outbound
+    /// </summary>
+    [SuppressMessage("Microsoft.Maintainability", "CA1501", Justification = "Message Hierarchy requires classes to be nested this way.")]
+    [ParentMessage(257, typeof(QualcommBrewHeaderMessage))]
+    [DisplayName("QChat Sip Outbound")]
+    [MessagePath(@"Mode Reports;Qualcomm;Brew;QChat")]
+    [Message(MessageIdentity.QualcommQChatSipOutbound)]
+    [Serializable]
+    public class QualcommQChatSipOutboundMessage : QualcommBrewHeaderMessage
+    {
+        /// <summary>
+        /// Initializes a new instance of the QualcommQChatSipOutboundMessage class.
+        /// </summary>
+        /// <param name="identity">Message identity</param>
+        /// <param name="data">Frame containing the message</param>
+        protected QualcommQChatSipOutboundMessage(MessageIdentity identity, Frame data)
+            : base(identity, data)
+        {
+        }
+
+        #region Message Identification
+
+        /// <summary>
+        /// Identify message
+        /// </summary>
+        /// <param name="manager">Hierarchy manager to set the parent create the object</param>
+        /// <param name="cursor">Cursor pointing to the data</param>
+        /// <param name="frame">Frame containing the message</param>
+        /// <param name="originalContext">Context for identification. Starts with no message type and will include the type once it is determined</param>
+        /// <returns>Message</returns>
+        [SuppressMessage("Microsoft.Usage", "CA1801", Justification = "Parameter manager not needed but signature must be this way")]        
+        [SuppressMessage("StyleCop.CSharp.ReadabilityRules", "SA1126:PrefixCallsCorrectly", Justification = "Reviewed. Suppression is OK here.")]
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame frame, MessageIdentificationContext originalContext)
+        {
+            originalContext.SetActiveRelayedDecoderRootType(typeof(SipBaseMessage));
+            DataFrame dataFrame = frame as DataFrame;
+            if (cursor == null && dataFrame != null)
+            {
+                cursor = new Cursor<byte>(dataFrame.Length, false);
+            }
+
+            cursor.BitPosition = 264;
+            var sipContext = new SipMessageIdentificationContext(originalContext, CreateMessage(MessageIdentity.Unknown, frame));
+
+            sipContext.Direction = MessageDirection.Outgoing;
+            sipContext.PayloadStart = cursor.BitPosition;
+            sipContext.RequestMethod = RequestMethod.Bye; // To force the hash to be dependent on call unique information                                                                                                   
+
+            return SipBaseMessage.RelayedIdentifyMessage(sipContext.RelayedHierarchyManager, cursor, frame, sipContext) ?? DecodedMessage.InternalCreateMessage(manager, frame, typeof(QualcommQChatSipOutboundMessage));
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Creates the message
+        /// </summary>
+        /// <param name="identity">The message identity</param>
+        /// <param name="data">The frame</param>
+        /// <returns>QualcommQChatSipOutboundMessage message</returns>
+        protected static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new QualcommQChatSipOutboundMessage(identity, data);
+        }
+    }
+}

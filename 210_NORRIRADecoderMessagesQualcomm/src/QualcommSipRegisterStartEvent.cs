@@ -1,0 +1,58 @@
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Messages.Qualcomm;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using NORRIRA.IdentityRepository;
+    
+    
+    /// <summary>
+    /// Description of QualcommSipRegisterStartEvent.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [ParentMessageAttribute(((ushort)(1136)), typeof(QualcommEventReportResponseMessage))]
+    [MessageAttribute(((NORRIRA.IdentityRepository.MessageIdentity)(19982)))]
+    [Serializable()]
+    [MessagePathAttribute("Mode Reports;Qualcomm;IMS;Events")]
+    [DisplayName("SIP Register Start Event")]
+    public class QualcommSipRegisterStartEvent : NORRIRA.Decoder.Messages.Qualcomm.QualcommEventReportResponseMessage
+    {
+        
+        /// <summary>
+        /// msg_id:IdentifyMessage
+        /// </summary>
+        protected static NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
+        {
+            return NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof(QualcommSipRegisterStartEvent));
+        }
+        
+        /// <summary>
+        /// msg_id:CreateMessage
+        /// </summary>
+        protected static NORRIRA.DataModel.Message CreateMessage(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
+        {
+            return new QualcommSipRegisterStartEvent(identity, data);
+        }
+        
+        /// <summary>
+        /// The event report message constructor.
+        /// </summary>
+        protected QualcommSipRegisterStartEvent(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : 
+                base(identity, data)
+        {
+        }
+        
+        /// <summary>
+        /// msg_id:DecodeMessage
+        /// </summary>
+        protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+    }
+}

@@ -1,0 +1,93 @@
+#region Using Directives
+
+using System;
+using System.ComponentModel;
+
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Messages;
+using NORRIRA.Decoder.Messages.Qualcomm;
+
+#endregion // Using Directives
+
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+    /// <summary>
+    /// Summary description for QualcommTdscdmaFwEhichDecodingResults.
+    /// </summary>
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    [System.ComponentModel.DisplayName("TD-SCDMA FW E-HICH Decoding Results")]
+    [ParentMessage(53523, typeof(QualcommTdscdmaLogrecordMessage))]
+    [Message(unchecked((IdentityRepository.MessageIdentity)3647))]
+    public class QualcommTdscdmaFwEhichDecodingResults : QualcommTdscdmaLogrecordMessage
+    {
+        /// <summary>
+        /// Identifies a QualcommTdscdmaFwEhichDecodingResults message.
+        /// </summary>
+        /// <param name="manager">The hierarchy manager for the message.</param>
+        /// <param name="cursor">The cursor.</param>
+        /// <param name="data">The data to be analyzed</param>
+        /// <returns>The created message.</returns>
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            // Push the message onto the stack...
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(QualcommTdscdmaFwEhichDecodingResults));
+        }
+        
+        /// <summary>
+        /// Creates a specific instance of the message class.
+        /// </summary>
+        protected static Message CreateMessage(IdentityRepository.MessageIdentity identity, Frame data)
+        {
+            return new QualcommTdscdmaFwEhichDecodingResults(identity, data);
+        }
+        
+        /// <summary>
+        /// Creates an instance of this class.
+        /// </summary>
+        protected QualcommTdscdmaFwEhichDecodingResults(IdentityRepository.MessageIdentity identity, Frame data) : base(identity, data)
+        {
+            // Just call the base class...
+        }
+        
+        #region Private Fields
+        private System.Byte version;
+        #endregion // Private Fields
+        
+        #region Public Properties
+
+        /// <summary>
+        /// Gets Version of this message.
+        /// </summary>
+        public System.Byte Version
+        {
+            get { return this.version; }
+            internal set { this.version = value; }
+        }
+
+        #endregion // Public Properties
+
+        #region Overridden Methods
+
+        /// <summary>
+        /// Decodes the data associated this message.
+        /// </summary>
+        /// <param name="frame">The frame.</param>
+        /// <param name="cursor">The cursor.</param>
+        /// <param name="context">The context.</param>
+        protected override internal void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            // Decode the base first, since decoding is either encoding dependent or typically occurs 
+            // in little endian order.
+            base.DecodeMessage(frame, cursor, context);
+
+            // Decode our fields in big-endian mode...
+            this.Version = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+
+        }
+        #endregion // Overridden Methods
+    }
+
+}

@@ -1,0 +1,194 @@
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>
+    /// The QualcommTdscdmaRrcSignalingMessage is a subclass of the QualcommLogrecordMessage.
+    /// This messages are coming in from the DataIndication message.
+    /// </summary>
+    [ParentMessage(53475, typeof(QualcommLogrecordMessage))]
+    [Message((MessageIdentity)0)]
+    [Serializable]
+    public class QualcommTdscdmaRrcSignalingMessage : QualcommLogrecordMessage
+    {
+        private IeQualcommTdscdmaRrcSignalingPreamble qualcommHeader;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="QualcommTdscdmaRrcSignalingMessage"/> class.
+        /// This is for subclass initialization
+        /// </summary>
+        /// <param name="identity">The message identity specific to the message.</param>
+        /// <param name="frame">The parent frame of the message.</param>
+        protected QualcommTdscdmaRrcSignalingMessage(
+            MessageIdentity identity,
+            Frame frame)
+            : base(identity, frame)
+        {
+        }
+
+        #region Identification and Creation        
+        /// <summary>
+        /// This method is used for identification of the message for the message hierarchy.
+        /// </summary>
+        /// <param name="cursor">The cursor.</param>
+        /// <param name="manager">The manager.</param>
+        /// <param name="frame">The frame.</param>
+        /// <param name="originalContext">The original context.</param>
+        /// <returns>Message: returns Message QualcommTdscdmaRrcSignalingMessage</returns>
+        [SuppressMessage(
+            "Microsoft.Usage",
+            "CA1801",
+            Justification = "Parameter manager not needed but signature must be this way")]
+        protected static Message IdentifyMessage(
+            HierarchyManager manager,
+            Cursor cursor,
+            Frame frame,
+            MessageIdentificationContext originalContext)
+        {
+            // A direct cast is used, so a frame that is not a DataFrame throws here. This method
+            // catches nothing.
+            DataFrame dataFrame = (DataFrame)frame;
+            cursor = cursor ?? new Cursor<byte>(dataFrame.Length);
+
+            Layer3IdentificationContext relayedContext = new Layer3IdentificationContext(originalContext, CreateMessage(0, frame));
+
+            // Not the sequence number, but the Channel type of the RRC PDU:
+            // 0 - UL CCCH
+            // 1 - UL DCCH
+            // 2 - DL CCCH
+            // 3 - DL DCCH
+            // 4 - BCCH BCH
+            // 5 - BCCH FACH
+            // 6 - PCCH
+            // 7 - MCCH
+            // 9 - (Undocumented) MASTERINFORMATIONBLOCK SIB7
+            cursor.BitPosition += 8;
+            // The channel byte follows the 8 skipped bits. The 24 reserved bits after it are
+            // skipped too, so the cursor lands on the RRC PDU.
+            byte qualcommChannel = dataFrame.Data.ToByteLittleEndian(cursor);
+            cursor.BitPosition += 24; // Reserved
+
+            // PayloadStart must be set before relaying, so the Layer 3 decoder starts at the RRC
+            // PDU and not at the preamble.
+            relayedContext.PayloadStart = cursor.BitPosition;
+
+            // Direction is set for every channel, including those that have no WCDMA RRC root
+            // type.
+            relayedContext.Direction = DirectionFromChannelType(qualcommChannel);
+            Type rootType = RootTypeFromChannelType(qualcommChannel);
+            // Channels 0 to 7 go to the WCDMA RRC decoders, and 9 and 10 get dedicated messages.
+            // Any other value returns null, so this type does not identify the record.
+            if (rootType != null)
+            {
+                return Layer3Message.IdentifyMessage(relayedContext.RelayedHierarchyManager, cursor, dataFrame, relayedContext, rootType);
+            }
+
+            switch (qualcommChannel)
+            {
+                case 9:
+                    return DecodedMessage.InternalCreateMessage(manager, frame, typeof(QualcommBcchBchChannel9Message));
+                case 10:
+                    return DecodedMessage.InternalCreateMessage(manager, frame, typeof(QualcommBcchBchChannel10Message));
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Only channels 0 and 1 are uplink. Every other value, including unknown ones, counts as
+        /// downlink.
+        /// </summary>
+        private static MessageDirection DirectionFromChannelType(byte qualcommChannel)
+        {
+            switch (qualcommChannel)
+            {
+                case 0:
+                case 1:
+                    return MessageDirection.Uplink;
+                default:
+                    return MessageDirection.Downlink;
+            }
+        }
+
+        /// <summary>
+        /// Null means there is no WCDMA RRC root type for the channel, and the caller then tries
+        /// its own channel switch.
+        /// </summary>
+        private static Type RootTypeFromChannelType(byte qualcommChannel)
+        {
+            switch (qualcommChannel)
+            {
+                case 0:
+                    return typeof(WcdmaRrcCcchUplinkMessage);
+                case 1:
+                    return typeof(WcdmaRrcDcchUplinkMessage);
+                case 2:
+                    return typeof(WcdmaRrcCcchDownlinkMessage);
+                case 3:
+                    return typeof(WcdmaRrcDcchDownlinkMessage);
+                case 4:
+                    return typeof(WcdmaRrcBcchBchDownlinkMessage);
+                case 5:
+                    return typeof(WcdmaRrcBcchFachDownlinkMessage);
+                case 6:
+                    return typeof(WcdmaRrcPcchDownlinkMessage);
+                case 7:
+                    return typeof(WcdmaRrcMcchMessage);
+                default:
+                    return null;
+            }
+        }
+
+        /// <summary>
+        /// This method create a new message from this type. The newly created message must be part of
+        /// the message hierarchy. This method creates the concrete message type for the identity.
+        /// </summary>
+        /// <param name="identity">The identity of the message to create.</param>
+        /// <param name="frame">The parent frame of the message.</param>
+        /// <returns>The new concrete message for this type.</returns>
+        protected static Message CreateMessage(MessageIdentity identity, Frame frame)
+        {
+            return new QualcommTdscdmaRrcSignalingMessage(identity, frame);
+        }
+
+        #endregion Identification and Creation
+
+        /// <summary>
+        /// This is the entry point into the decode chain
+        /// </summary>
+        /// <param name="frame">The frame being decoded</param>
+        /// <param name="cursor">Points to the first bit in the message</param>
+        /// <param name="context">Holds state information for the whole decode, not just this message</param>
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+
+
+            // Only the preamble is kept. This message writes nothing into the decoder context.
+            IeQualcommTdscdmaRrcSignalingPreamble rrcSignalingPreamble = new IeQualcommTdscdmaRrcSignalingPreamble();
+            rrcSignalingPreamble.Decode(frame, cursor, context);
+
+            this.QualcommHeader = rrcSignalingPreamble;
+        }
+
+        /// <summary>
+        /// Gets the signaling preamble that is in the message signaling header.
+        /// Qualcomm Tdscdma Rrc signaling message header.
+        /// </summary>
+        public IeQualcommTdscdmaRrcSignalingPreamble QualcommHeader
+        {
+            get
+            {
+                return this.qualcommHeader;
+            }
+
+            private set { this.qualcommHeader = value; }
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Core;
+using System.Xml.XPath;
+using EMP.Core;
+using System;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+    ///<summary>
+    ///Multicarrier EUL E-TFC Restriction Log Packet
+    ///</summary>
+    [Serializable()]
+    [System.ComponentModel.DisplayName("Multicarrier EUL E-TFC Restriction Log Packet")]
+    [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.WcdmaMulticarrierEulETfcRestrictionLogPacket), NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute(17245, typeof(QualcommWcdmaLogrecordMessage))]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class QualcommWcdmaMulticarrierEulETfcRestrictionLogPacket : NORRIRA.Decoder.Messages.Qualcomm.QualcommWcdmaLogrecordMessage
+    {
+
+        protected static NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, Cursor cursor, NORRIRA.DataModel.Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(NORRIRA.Decoder.Messages.Qualcomm.QualcommWcdmaMulticarrierEulETfcRestrictionLogPacket));
+        }
+
+        protected static NORRIRA.DataModel.Message CreateMessage(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
+        {
+            return new NORRIRA.Decoder.Messages.Qualcomm.QualcommWcdmaMulticarrierEulETfcRestrictionLogPacket(identity, data);
+        }
+
+        protected QualcommWcdmaMulticarrierEulETfcRestrictionLogPacket(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
+            : base(identity, data)
+        {
+        }
+
+        /// <summary>
+        /// Decodes the message.
+        /// </summary>
+        /// <param name="frame">The frame that the message belongs to</param>
+        /// <param name="cursor">The cursor used by the message</param>
+        protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+
+        }
+    }
+}

@@ -1,0 +1,64 @@
+namespace NORRIRA.Decoder.Text.Caltavel
+{
+    using System.Reflection;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.Caltavel;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>
+    /// Static class for formatting the message.
+    /// </summary>
+    [System.ComponentModel.DisplayName("Configure Receiver")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    [Message(MessageIdentity.OttawaOutputConfigureReceiver)]
+    public static class CaltavelConfigureReceiver
+    {
+        /// <summary>
+        /// Wrapper to provide custom formatting for the CaltavelConfigureReceiver message.
+        /// </summary>
+        /// <param name="message">Message for formatting.</param>
+        /// <param name="formatData">FormatData object to use for formatting.</param>
+        /// <param name="context">Holds additional information that may be used by the plugin during decoding.</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Caltavel.CaltavelConfigureReceiver message, FormatData formatData, TextDecoderContext context)
+        {
+            // Verify we have the correct message
+            if (message.TryDecodeMessage())
+            {
+            
+                // Check to see if there is any user specific message formatting
+                MethodInfo methodInfo = TextUtility.GetFormatMessageMethod("FormatMessage", System.Reflection.Assembly.GetExecutingAssembly());
+                if (null != methodInfo)
+                {
+                    methodInfo.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                formatData.AddField("Schema", message.Schema);
+                formatData.AddField("NumTasks", message.NumTasks);
+                IeTaskConfigurationBlockArray.FormatIE(message.TaskConfigBlocks, formatData, context);
+            }
+        }
+
+        /// <summary>
+        /// This is the entry point called by the ICD loader to decode the Data Model messages.
+        /// Checks if the input message object to this method is an instance of CaltavelConfigureReceiver
+        /// class and if yes, formats the message. 
+        /// </summary>
+        /// <param name="message">Message for formatting.</param>
+        /// <param name="formatData">FormatData object to use for formatting.</param>
+        /// <param name="context">Holds additional information that may be used by the plugin during decoding.</param>
+        /// <returns>Returns a value indicating whether the message was formatted.</returns>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+            NORRIRA.Decoder.Messages.Caltavel.CaltavelConfigureReceiver messageObject = message as NORRIRA.Decoder.Messages.Caltavel.CaltavelConfigureReceiver;
+            if (null != messageObject)
+            {
+                FormatMessage(messageObject, formatData, context);
+                formatted = true;
+            }
+
+            return formatted;
+        }
+    }
+}

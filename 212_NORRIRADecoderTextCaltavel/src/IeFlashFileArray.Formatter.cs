@@ -1,0 +1,88 @@
+#pragma warning disable 0108
+
+using System.Text;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Codecs;
+using NORRIRA.DataModel;
+using NORRIRA.DataInterpreter;
+using NORRIRA.Decoder.Messages.Caltavel;
+
+namespace NORRIRA.Decoder.Text.Caltavel
+{
+    /// <summary>
+    /// This is an auto-generated class that contains the formatting methods for the IeFlashFileArray class.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeFlashFileArray
+    {
+
+        /// <summary>
+        /// This is a custom format method to add our formatted fields to the output table.
+        /// </summary>
+        /// <param name="ie">The IE.</param>
+        /// <param name="formatData">The format data.</param>
+        /// <param name="context">The current decode context.</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Caltavel.IeFlashFileArray ie, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            #line 1 "Classes\Caltavel\ConfigureReceiver.cs"
+            string flashFilesStructName = string.Empty;
+            #line hidden
+
+            #line 1 "Classes\Caltavel\ConfigureReceiver.cs"
+            if (ie.FlashFiles != null)
+            #line hidden
+            #line 1 "Classes\Caltavel\ConfigureReceiver.cs"
+            {
+                #line hidden
+                #line 1 "Classes\Caltavel\ConfigureReceiver.cs"
+                formatData.BeginArray(null, string.Empty);
+                #line hidden
+
+                #line 1 "Classes\Caltavel\ConfigureReceiver.cs"
+                foreach (NORRIRA.Decoder.Messages.Caltavel.IeFlashFileElement flashFileElement in ie.FlashFiles)
+                #line hidden
+                #line 1 "Classes\Caltavel\ConfigureReceiver.cs"
+                {
+                    #line hidden
+                    #line 1 "Classes\Caltavel\ConfigureReceiver.cs"
+                    formatData.BeginArrayItem(flashFilesStructName);
+                    #line hidden
+
+                    #line 1 "Classes\Caltavel\ConfigureReceiver.cs"
+                    NORRIRA.Decoder.Text.Caltavel.IeFlashFileElement.FormatIE(flashFileElement, formatData, context);
+                    #line hidden
+
+                    #line 1 "Classes\Caltavel\ConfigureReceiver.cs"
+                    formatData.EndArrayItem();
+                    #line hidden
+                }
+                #line 1 "Classes\Caltavel\ConfigureReceiver.cs"
+                formatData.EndArray();
+                #line hidden
+            }
+        }
+
+        /// <summary>
+        /// Gets the value text.
+        /// </summary>
+        /// <param name="ie">The IE.</param>
+        /// <returns></returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Caltavel.IeFlashFileArray ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Gets the name.
+        /// </summary>
+        /// <param name="ie">The IE.</param>
+        /// <returns></returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.Caltavel.IeFlashFileArray ie)
+        {
+            return "Flash Files";
+        }
+
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Equipment.DRT.Message
+{
+	[Serializable]
+	public class StopPilotMessage : Message
+	{
+		[CLSCompliant(false)]
+		public const ushort StopPilotMessageId = (ushort)515;
+
+		private ShortField taskId;
+
+		public static int SizeOfFields
+		{
+			get
+			{
+				int num = 0;
+				return num + ShortField.SizeOf;
+			}
+		}
+
+		public short TaskId
+		{
+			get
+			{
+				return taskId.Value;
+			}
+			set
+			{
+				taskId.Value = value;
+			}
+		}
+
+		private void SetupFields()
+		{
+			taskId = new ShortField(this);
+		}
+	}
+}

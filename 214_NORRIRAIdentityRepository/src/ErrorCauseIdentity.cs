@@ -1,0 +1,513 @@
+namespace NORRIRA.IdentityRepository
+{
+    /// <summary>
+    ///     The cause identity.
+    /// </summary>
+    public enum ErrorCauseIdentity
+    {
+        /// <summary>
+        ///     The default
+        /// </summary>
+        Unknown = 0x00000000,
+
+        /// <summary>
+        ///     The general timeout
+        /// </summary>
+        Timeout = 0x00000001,
+
+        /// <summary>
+        ///     Access Denied,
+        /// </summary>
+        AccessDenied = 0x00000002,
+
+        /// <summary>
+        ///     Generic error caused as a result of invalid parameters
+        /// </summary>
+        InvalidParameters = 0x00000003,
+
+        /// <summary>
+        ///     The validation failed
+        /// </summary>
+        ValidationFailed = 0x00000004,
+
+        /// <summary>
+        ///     I/O Error
+        /// </summary>
+        IOError = 0x000000FF,
+
+        /// <summary>
+        ///     The authentication failed.
+        /// </summary>
+        AuthenticationFailed = 0x00000100,
+
+        /// <summary>
+        ///     The equipment communication failure.
+        /// </summary>
+        EquipmentCommunicationFailure = 0x00001000,
+
+        /// <summary>
+        ///     The SIM switch failed (e.g. AIRCard 401)
+        /// </summary>
+        SimSwitchFailed = 0x00001001,
+
+        /// <summary>
+        ///     Activation exceeded for the user
+        /// </summary>
+        ActivationCountExceeded = 0x00001002,
+
+        /// <summary>
+        ///     The no IP connection.
+        /// </summary>
+        NoIPConnection = 0x00002000,
+
+        /// <summary>
+        ///     The dns lookup failure.
+        /// </summary>
+        DnsLookupFailure = 0x00002001,
+
+        /// <summary>
+        ///     The socket error.
+        /// </summary>
+        SocketError = 0x00002002,
+
+        /// <summary>
+        ///     The adding IP route failed.
+        /// </summary>
+        AddingIPRouteFailed = 0x00002003,
+
+        /// <summary>
+        ///     The RAS failure.
+        /// </summary>
+        RasFailure = 0x00002004,
+
+        /// <summary>
+        ///     The NDIS failure.
+        /// </summary>
+        NdisFailure = 0x00002005,
+
+        /// <summary>
+        ///     The HTTP failure.
+        /// </summary>
+        HttpFailure = 0x00002006,
+
+        /// <summary>
+        ///     The FTP failure.
+        /// </summary>
+        FtpFailure = 0x00002007,
+
+        /// <summary>
+        ///     The streaming failure.
+        /// </summary>
+        StreamingFailure = 0x00002008,
+
+        /// <summary>
+        ///     The WAP connect failure.
+        /// </summary>
+        WapConnectFailure = 0x00002009,
+
+        /// <summary>
+        ///     The WAP failure.
+        /// </summary>
+        WapFailure = 0x0000200A,
+
+        /// <summary>
+        ///     The WAP disconnect failure.
+        /// </summary>
+        WapDisconnectFailure = 0x0000200B,
+
+        /// <summary>
+        ///     The MMS connect failure.
+        /// </summary>
+        MmsConnectFailure = 0x0000200C,
+
+        /// <summary>
+        ///     The MMS failure.
+        /// </summary>
+        MmsFailure = 0x0000200D,
+
+        /// <summary>
+        ///     The MMS disconnect failure.
+        /// </summary>
+        MmsDisconnectFailure = 0x0000200E,
+
+        /// <summary>
+        ///     The email login failure.
+        /// </summary>
+        EmailLoginFailure = 0x0000200F,
+
+        /// <summary>
+        ///     The in-session email failure.
+        /// </summary>
+        EmailFailure = 0x00002010,
+
+        /// <summary>
+        ///     The email logout failure.
+        /// </summary>
+        EmailLogoutFailure = 0x00002011,
+
+        /// <summary>
+        ///     The send SMS failure.
+        /// </summary>
+        SendSmsFailure = 0x00002012,
+
+        /// <summary>
+        ///     The UDP failure.
+        /// </summary>
+        UdpFailure = 0x00002013,
+
+        /// <summary>
+        ///     The VOIP failure.
+        /// </summary>
+        VoipFailure = 0x00002014,
+
+        /// <summary>
+        ///     The network bandwidth.
+        /// </summary>
+        NetworkBandwidth = 0x00002015,
+
+        /// <summary>
+        ///     The device already connected.
+        /// </summary>
+        DeviceAlreadyConnected = 0x00002016,
+
+        /// <summary>
+        ///     API:PTT Start Call Failure
+        /// </summary>
+        PttStartCallFailure = 0x00002017,
+
+        /// <summary>
+        ///     API:PTT End Call Failure
+        /// </summary>
+        PttEndCallFailure = 0x00002018,
+
+        /// <summary>
+        ///     API:PTT Request Floor Failure
+        /// </summary>
+        PttRequestFloorFailure = 0x00002019,
+
+        /// <summary>
+        ///     API:PTT Release Floor Failure
+        /// </summary>
+        PttReleaseFloorFailure = 0x0000201A,
+
+        /// <summary>
+        ///     API:PTT Send Alert Failure
+        /// </summary>
+        PttSendAlertFailure = 0x0000201B,
+
+        /// <summary>
+        ///     API:PTT Receive Alert Failure
+        /// </summary>
+        PttReceiveAlertFailure = 0x0000201C,
+
+        /// <summary>
+        ///     API:PTT Add Recipient Failure
+        /// </summary>
+        PttAddRecipientFailure = 0x0000201D,
+
+        /// <summary>
+        ///     API:PTT Simulate Pressing PTT Button Failure
+        /// </summary>
+        PttPressPttButtonFailure = 0x0000201E,
+
+        /// <summary>
+        ///     The internet explorer failure.
+        /// </summary>
+        InternetExplorerFailure = 0x0000201F,
+
+        /// <summary>
+        ///     The ping failure.
+        /// </summary>
+        PingFailure = 0x00002020,
+
+        /// <summary>
+        ///     The receive SMS failure.
+        /// </summary>
+        ReceiveSmsFailure = 0x00002021,
+
+        /// <summary>
+        ///     The trace route failure.
+        /// </summary>
+        TraceRouteFailure = 0x00002022,
+
+        /// <summary>
+        ///     The endpoint not available.
+        /// </summary>
+        EndpointNotAvailable = 0x00002023,
+
+        /// <summary>
+        ///     The server connection failed.
+        /// </summary>
+        ServerConnectionFailed = 0x00002024,
+
+        /// <summary>
+        ///     The you tube failure.
+        /// </summary>
+        YouTubeFailure = 0x00002025,
+
+        /// <summary>
+        ///     The social network failure.
+        /// </summary>
+        SocialNetworkFailure = 0x00002026,
+
+        /// <summary>
+        ///     API:PTT Enable Failure
+        /// </summary>
+        PttEnableFailure = 0x00002027,
+
+        /// <summary>
+        ///     API:PTT Disable Failure
+        /// </summary>
+        PttDisableFailure = 0x00002028,
+
+        /// <summary>
+        ///     API:PTT Start Team Call Failure
+        /// </summary>
+        PttStartTeamCallFailure = 0x00002029,
+
+        /// <summary>
+        ///     The ip sniffer failure.
+        /// </summary>
+        IpSnifferFailure = 0x0000202A,
+
+        /// <summary>
+        ///     Connected user Facebook failure
+        /// </summary>
+        FacebookFailure = 0x0000202B,
+
+        /// <summary>
+        ///     Connected user Instagram failure
+        /// </summary>
+        InstagramFailure = 0x0000202C,
+
+        /// <summary>
+        ///     The binding the interface with corresponding IP failed
+        /// </summary>
+        LocalBindingInterfaceLookupFailure = 0x0000202D,
+
+        /// <summary>
+        ///     Connected user Twitter failure
+        /// </summary>
+        TwitterFailure = 0x0000202E,
+
+        /// <summary>
+        ///     Connected user Skype failure
+        /// </summary>
+        SkypeFailure = 0x0000202F,
+
+        /// <summary>
+        ///     Connected user WhatsApp failure
+        /// </summary>
+        WhatsAppFailure = 0x00002030,
+
+        /// <summary>
+        ///     Connected user Dropbox failure
+        /// </summary>
+        DropboxFailure = 0x00002031,
+
+        /// <summary>
+        /// The turn off failure.
+        /// </summary>
+        PowerOffFailure = 0x00003000,
+
+        /// <summary>
+        /// The turn on failure.
+        /// </summary>
+        PowerOnFailure = 0x00003001,
+
+        /// <summary>
+        /// The restart failure.
+        /// </summary>
+        RestartFailure = 0x00003002,
+
+        /// <summary>
+        /// API: Primary SIM Switch Failure
+        /// </summary>
+        SimSwitchFailure = 0x00003003,
+
+        /// <summary>
+        /// Used within the phone to return concrete cause for "SIM Switch failed"
+        /// </summary>
+        SimSwitchConcreteFailure = 0x00003004,
+
+        /// <summary>
+        /// API:CPICH Scan Failure
+        /// </summary>
+        CpichScanFailure = 0x00004000,
+
+        /// <summary>
+        /// API:Enhanced Power Scan Failure
+        /// </summary>
+        EnhancedPowerScanFailure = 0x00004001,
+
+        /// <summary>
+        /// API:Narrowband Interference Scan Failure
+        /// </summary>
+        NarrowbandInterferenceScanFailure = 0x00004002,
+
+        /// <summary>
+        /// API:Network Scan Failure
+        /// </summary>
+        NetworkScanFailure = 0x00004003,
+
+        /// <summary>
+        /// API:Pilot Scan Failure
+        /// </summary>
+        PilotScanFailure = 0x00004004,
+
+        /// <summary>
+        /// API:PN Scan Failure
+        /// </summary>
+        PnScanFailure = 0x00004005,
+
+        /// <summary>
+        /// API:Preamble Scan Failure
+        /// </summary>
+        PreambleScanFailure = 0x00004006,
+
+        /// <summary>
+        /// API:RS Scan Failure
+        /// </summary>
+        RsScanFailure = 0x00004007,
+
+        /// <summary>
+        /// API:RSSI Scan Failure
+        /// </summary>
+        RssiScanFailure = 0x00004008,
+
+        /// <summary>
+        /// API:Signal Scan Failure
+        /// </summary>
+        SignalScanFailure = 0x00004009,
+
+        /// <summary>
+        /// API:Spectrum Scan Failure
+        /// </summary>
+        SpectrumScanFailure = 0x0000400A,
+
+        /// <summary>
+        /// API:Time Slot Scan Failure
+        /// </summary>
+        TimeslotScanFailure = 0x0000400B,
+
+        /// <summary>
+        /// The answer failure.
+        /// </summary>
+        AnswerFailure = 0x00005000,
+
+        /// <summary>
+        /// The dial failure.
+        /// </summary>
+        DialFailure = 0x00005001,
+
+        /// <summary>
+        /// The hang up failure.
+        /// </summary>
+        HangUpFailure = 0x00005002,
+
+        /// <summary>
+        /// The PESQ failure.
+        /// </summary>
+        PesqFailure = 0x00005003,
+
+        /// <summary>
+        /// The video dial failure.
+        /// </summary>
+        VideoDialFailure = 0x00005004,
+
+        /// <summary>
+        /// The VOIP answer failure.
+        /// </summary>
+        VoipAnswerFailure = 0x00005005,
+
+        /// <summary>
+        /// The VOIP dial failure.
+        /// </summary>
+        VoipDialFailure = 0x00005006,
+
+        /// <summary>
+        /// The VOIP hang up failure.
+        /// </summary>
+        VoipHangUpFailure = 0x00005007,
+
+        /// <summary>
+        /// The VOIP voice quality failure.
+        /// </summary>
+        VoipVoiceQualityFailure = 0x00005008,
+
+        /// <summary>
+        /// The voice quality failure.
+        /// </summary>
+        VoiceQualityFailure = 0x00005009,
+
+        /// <summary>
+        /// The voice quality failure due to the mobile call terminated/Blocked.
+        /// </summary>
+        VoiceQualityFailureMobileTerminatedBlock = 0x0000500A,
+
+        /// <summary>
+        /// The voice quality failure due to the device restart sequence order.
+        /// </summary>
+        VoiceQualityFailureRestartSequenceOrder = 0x0000500B,
+
+        /// <summary>
+        /// The voice quality failure due to the failure to stop a voice call.
+        /// </summary>
+        VoiceQualityFailureFailedToStop = 0x0000500C,
+
+        /// <summary>
+        /// The voice quality failure due to the recording device not being found.
+        /// </summary>
+        VoiceQualityFailureAcuNotFound = 0x0000500D,
+
+        /// <summary>
+        /// The voice quality failure due to the failure to open recording device.
+        /// </summary>
+        VoiceQualityFailureAcuUnableToOpen = 0x0000500E,
+
+        /// <summary>
+        /// Acuetick Valet not responding to commands
+        /// </summary>
+        VoiceQualityFailureAcuNoResponseFromDevice = 0x0000500F,
+
+        /// <summary>
+        /// The video quality failure.
+        /// </summary>
+        VideoQualityFailure = 0x000050A0,
+
+        /// <summary>
+        /// The audio recording failure.
+        /// </summary>
+        AudioRecordFailure = 0x000050A1,
+
+        /// <summary>
+        /// The audio playback failure.
+        /// </summary>
+        AudioPlayFailure = 0x000050A2,
+
+        /// <summary>
+        /// The AT failure.
+        /// </summary>
+        ATFailure = 0x00006000,
+
+        /// <summary>
+        /// The on device failure response.
+        /// </summary>
+        OnDeviceFailureResponse = 0x00006001,
+
+        /// <summary>
+        /// The script engine failure,
+        /// </summary>
+        Scripting = 0x00006002,
+
+        /// <summary>
+        /// The SIP registration failure.
+        /// </summary>
+        SipRegistrationFailure = 0x00007000,
+
+        /// <summary>
+        /// The SIP de-registration failure.
+        /// </summary>
+        SipDeregistrationFailure = 0x00007001,
+    }
+}

@@ -1,0 +1,475 @@
+using System.Runtime.InteropServices;
+using NORRIRA.Core.Serialization;
+
+namespace NORRIRA.IdentityRepository
+{
+    /// <summary>
+    /// Serialization goes through ProducerIdentitySurrogate, and ComVisible exposes the enum to
+    /// COM. Recorded data is tagged by number, not name, so a member may be renamed or moved but
+    /// must keep its value. Every value here is at most 0xFFFF.
+    /// </summary>
+    [SurrogateAttribute(typeof(ProducerIdentitySurrogate))]
+    [ComVisible(true)]
+    public enum ProducerIdentity
+    {
+        //None
+        None = 0x0,
+
+        //NMEA 183 v3.0
+        NMEA = 1,
+
+        //GSM Temporary
+        TmpGsmLayer3 = 4,
+        /// <summary>
+        /// This run mixes decimal and hex. 0xB to 0xE are 11 to 14, so 7 and 10 are the only values
+        /// between 4 and 14 not assigned.
+        /// </summary>
+        TmpChannelRequestReport = 5,
+        TmpImmediateAssignReport = 6,
+        TmpPagingReportOwn = 8,
+        TmpPagingReportDummy = 9,
+        TmpDedicatedSysInfoReport = 0xB,
+        TmpMeasurementReport = 0xC,
+        TmpPhysicalInfoReport = 0xD,
+        TmpHandoverAccessReport = 0xE,
+
+        //GSM Temporary, Phase 2
+        TmpOwnPagingReportExt = 105,
+        /// <summary>
+        /// The Phase 2 reports use 105 to 116 in decimal, and 107 to 111 are not assigned.
+        /// </summary>
+        TmpDummyPagingReportExt = 106,
+        TmpSyncReportExt = 112,
+        TmpBcchReportPhase2B = 113,
+        TmpOwnPagingReportPhase2 = 114,
+        TmpDummyPagingReportPhase2 = 115,
+        TmpImmediateAssignReportPhase2 = 116,
+
+        //TMP GSM Mobile Station Test Equipment
+        TmpGsmScanReport   = 165,
+        /// <summary>
+        /// GsmProtocolReport has no Tmp prefix but takes 167, inside this 165 to 168 run.
+        /// </summary>
+        TmpGsmDisplayReport    = 166,
+        GsmProtocolReport = 167,
+        TmpGsmStatusReport   = 168,
+
+        //TMP GSM Base Station Test Equipment
+        TmpBaReport = 203,
+
+        //GSM Ericsson Message Tester MTR 5333
+        GsmUplinkEricssonMtr = 256,
+
+        //GSM TVP Internal messages
+        TvpGsmReqInternal = 257,
+        TvpGsmRspInternal = 258,
+
+        //TUP GSM L2
+        TupGsmL2Fch             = 272,
+        /// <summary>
+        /// The L2 channels run from 272 (0x110) to 282 (0x11A). 273 and 276 are not assigned.
+        /// </summary>
+        TupGsmL2Bcch            = 274,
+        TupGsmL2Pch             = 275,
+        TupGsmL2Agch            = 277,
+        TupGsmL2SacchUL      = 278,
+        TupGsmL2SacchDl      = 279,
+        TupGsmL2SdcchFacchUL = 280,
+        TupGsmL2SdcchFacchDl = 281,
+        TupGsmL2Cbch            = 282,
+
+        //TUP GSM L3
+        TupGsmL3Sch             = 289,
+        /// <summary>
+        /// The L3 values start at 289 (0x121) and the decimal run ends at 303 (0x12F). That is
+        /// directly below the hex protocol report block, which starts at 0x130 (304).
+        /// </summary>
+        TupGsmL3Rach            = 292,
+        TupGsmL3SacchUL      = 294,
+        TupGsmL3SacchDl      = 295,
+        TupGsmL3SdcchFacchUL = 296,
+        TupGsmL3SdcchFacchDl = 297,
+        TupGsmL3Cbch            = 298,
+
+        TupGsmL3FacchUL         = 299,
+
+        TupGsmL3PxcchOtherUL = 300,
+        TupGsmL3PxcchOtherDl = 301,
+        TupGsmL3PrachUL         = 302,
+        TupGsmL3PxcchPsiDl      = 303,
+
+        //TUP GSM Protocol Report
+        TupGsmPrNoServiceMode                      = 0x130,
+        TupGsmPrIdleMode                           = 0x131,
+        TupGsmPrDedicatedMode                      = 0x132,
+        TupGsmPrBlockQualityIdleMode               = 0x133,
+        TupGsmPrBlockQualityDedicatedMode          = 0x134,
+        TupGsmPrCellReselectionCriteriaGen2        = 0x135,
+        /// <summary>
+        /// 310 in decimal equals 0x136, so this member fills the slot between 0x135 and 0x137 in an
+        /// otherwise hex run.
+        /// </summary>
+        TupGsmPrCellReselectionCriteria            = 310,
+        TupGsmPrBurstQualityDedicatedMode          = 0x137,
+        TupGsmPrPdchUL                             = 0x138,
+        TupGsmPrPdchDl                             = 0x139,
+        TupGsmPrBurstQualityIdleMode               = 0x13a,
+        TupGsmPrMeasurementGen2                    = 0x13B,
+        TupGsmPrDataProtocolRlpUL                  = 0x13C,
+        TupGsmPrDataProtocolRlpDl                  = 0x13D,
+        TupGsmPrDataProtocolL2RUl                  = 0x13E,
+        TupGsmPrDataProtocolL2RDl                  = 0x13F,
+
+              /// <summary>
+              /// The event reports take 0x140 to 0x14A (320 to 330). The L3 packet channel entries
+              /// resume at 0x150.
+              /// </summary>
+              TupGsmErCallControlState       = 0x140,
+              TupGsmErChannel                = 0x141,
+              TupGsmErCell                   = 0x142,
+              TupGsmErAdditionalEventInfo    = 0x143,
+              TupGsmErChannelMode            = 0x144,
+              TupGsmErBaList                 = 0x145,
+              TupGsmErGmmState               = 0x146,
+              TupGsmErRrState                = 0x147,
+              TupGsmErPdpContext             = 0x148,
+              TupGsmErPacketChannel          = 0x149,
+              TupGsmErChannelTimingDiff      = 0x14A,
+
+              TupGsmL3PxcchPpgDl             = 0x150,
+              TupGsmL3PxcchPcaUL             = 0x151,
+              TupGsmL3PtcchDl                = 0x152,
+              TupGsmL3PtcchUL                = 0x153,
+              TupGsmL3Pdtch                  = 0x154,
+              TupGsmL3PxcchPdcbUL            = 0x155,
+              TupGsmL3PxcchPdcbDl            = 0x156,
+              TupGsmL3LlcControl             = 0x157,
+              TupGsmL3LlcData                = 0x158,
+
+              /// <summary>
+              /// 0x159 follows 0x158. The data protocol reports resume at 0x160, so 0x15A to 0x15F
+              /// are not assigned.
+              /// </summary>
+              TupGsmL3AmrRatscch             = 0x159,
+
+              TupGsmPrDataProtocolLlcUL      = 0x160,
+              TupGsmPrDataProtocolLlcDl      = 0x161,
+              TupGsmPrDataProtocolRlcUL      = 0x162,
+              TupGsmPrDataProtocolRlcDl      = 0x163,
+              TupGsmPrDataProtocolSndcpUL    = 0x164,
+              TupGsmPrDataProtocolSndcpDl    = 0x165,
+
+              TupGsmPrCiReport               = 0x166,
+
+
+        // MTE reports
+        TupGsmAtiDebugTextInformation       = 0x1ff,
+
+        //TUP GSM Scanner
+        TupGsmScanRpt           = 0x201,
+        TupGsmScanNeighborRpt   = 0x202,
+        TupGsmScanBurstSampleRpt    = 0x203,
+
+        /// <summary>
+        /// This UMTS member is listed with the GSM scanner reports and takes 0x204 (516), the next
+        /// value after them.
+        /// </summary>
+        PcGeneratedMessageLayer3Umts    = 0x204,
+
+        //TUP GSM Display
+        TupGsmDisplayRpt            = 0x401,
+
+        //MTU GSM
+        MtuGsmImprovedIdleModeRpt   = 0x501,
+        MtuGsmCiIdleRpt             = 0x502,
+        MtuGsmCiDedicatedRpt        = 0x503,
+        MtuGsmGprsPredictRpt        = 0x504,
+        MtuGsmDscRpt                = 0x505,
+
+        MtuGsmReport                = 0x506,
+        MtuHeader                   = 0x507,
+        MtuMobileDef                = 0x508,
+
+        //TUP GSM Generic Frame Reports
+        NokiaGenericV34     = 0xff0,
+        /// <summary>
+        /// The generic frame and vendor GSM producers fill 0xff0 to 0xfff (4080 to 4095), all
+        /// except 0xff4 and 0xff5. 0xfff is the last value below the WCDMA range that starts at
+        /// 0x1000.
+        /// </summary>
+        NokiaGenericV32     = 0xff1,
+        QualcommGenericFrame     = 0xff2,
+        TvpGenericFrameWithHeader     = 0xff3,
+        NokiaGenericV31     = 0xff6,
+        NokiaGenericV3      = 0xff7,
+
+        NokiaGsmCompactV2   = 0xff8,
+        PctelGsmScanner     = 0xff9,
+        QualcommGsmVersion  = 0xffa,
+        NokiaGsmCompact     = 0xffb,
+
+        QualcommGsm         = 0xffc,
+        TvpGsmReport            = 0xffd,
+        NokiaGsm            = 0xffe,
+        PritatroGsm         = 0xfff,
+
+        //TUP WCDMA LogBucket 1
+        TupWcdmaLb1RlcAmHeader         = 0x1014,
+        /// <summary>
+        /// In the WCDMA log bucket values, the third hex digit is the bucket number. Bucket 1 is
+        /// 0x101x, bucket 4 is 0x104x and bucket 15 is 0x10Fx.
+        /// </summary>
+        TupWcdmaLb1RlcAmControl        = 0x1015,
+        TupWcdmaLb1RlcUmHeader         = 0x1016,
+
+        //TUP WCDMA LogBucket 2
+        TupWcdmaLb2RrcBcch             = 0x1020,
+        TupWcdmaLb2RrcPcch             = 0x1021,
+        TupWcdmaLb2RrcDcch             = 0x1022,
+        TupWcdmaLb2RrcCcch             = 0x1023,
+        TupWcdmaLb2RrcSysInfo          = 0x1024,
+        TupWcdmaLb2Nas                 = 0x1025,
+        TupWcdmaLb2NasSysInfo          = 0x1026,
+        TupWcdmaLb2CpichCellSearch     = 0x1027,
+
+        //TUP WCDMA LogBucket 3
+        TupWcdmaLb3NoServiceMode                   = 0x1030,
+        TupWcdmaLb3MeasurementReport               = 0x1031,
+        TupWcdmaLb3TfciReport                      = 0x1032,
+        TupWcdmaLb3RlcStatusReport                 = 0x1033,
+        TupWcdmaLb3TransportChannelStatusReport    = 0x1034,
+        TupWcdmaLb3BlerReport                      = 0x1035,
+        TupWcdmaLb3LogChannelRlcAmpDuReport        = 0x1036,
+        TupWcdmaLb3LogChannelRlcAmsDuReport        = 0x1037,
+
+        // TUP WCDMA LogBucket 4
+        TupWcdmaLb4RrcStateReport       = 0x1040,
+        TupWcdmaLb4CellReport           = 0x1041,
+        TupWcdmaLb4AdditionalEventInfo  = 0x1042,
+
+        //TUP WCDMA LogBucket 15
+        TupWcdmaLb15DebugText             = 0x10F0,
+
+        //TUP WCDMA Scanner
+        PctelWcdmaScanner             = 0x2000,
+
+        //TUP WCDMA Generic Frame Reports 
+        InternalWcdma         = 0x2001,
+        /// <summary>
+        /// The WCDMA generic frame producers are contiguous from 0x2001 to 0x2022. A new one would
+        /// take 0x2023.
+        /// </summary>
+        TccWcdmaJPhone        = 0x2002, 
+        S2Wcdma               = 0x2003,
+        QualcommWcdmaLr       = 0x2004,
+        QualcommWcdmaPd       = 0x2005,
+        QualcommWcdmaVersion  = 0x2006,
+        QualcommWcdmaAplFdm   = 0x2007,
+        PritatroWcdma         = 0x2008,
+        NokiaWcdma            = 0x2009,
+        TvpWcdmaReport            = 0x200A,
+        NokiaWcdmaCompact     = 0x200B,
+        RodeSchwarzWcdmaScanner = 0x200C,
+        TvpWcdmaPrintSrvReport        = 0x200D,
+        QualcommWcdmaStatus   = 0x200E,
+        WcdmaConvertedHiddenReport    = 0x200F,
+        TvpWcdmaReqInternal       = 0x2010,
+        TvpWcdmaRspInternal       = 0x2011,
+        MtuWcdmaReport        = 0x2012,
+        TvpWcdmaPrintAppSrvReport     = 0x2013,
+        NokiaWcdmaCompactV2   = 0x2014,
+        PritatroWcdmaNoSib    = 0x2015,
+        QualcommWcdmaLrNoSib  = 0x2016,
+        TvpWcdmaIdbgReport        = 0x2017,
+        TvpWcdmaIdbgAccReport         = 0x2018,
+        TvpWcdmaIdbgAppReport         = 0x2019,
+        TvpWcdmaPrintAccSrvReport     = 0x201A,
+        TvpWcdmaSeqErrorReport        = 0x201B,
+        TvpWcdmaPrintAccCpuSrvReport  = 0x201C,
+        TvpWcdmaPrintLteCpuSrvReport  = 0x201D,
+        TvpWcdmaPrintDatCpuSrvReport  = 0x201E,
+        TvpWcdmaIdbgAccCpuReport      = 0x201F,
+        TvpWcdmaIdbgLteCpuReport      = 0x2020,
+        TvpWcdmaIdbgDatCpuReport      = 0x2021,
+        TvpWcdmaTvpATReport           = 0x2022, 
+
+        //Data 
+        DataReport            = 0x3000,
+        IPSniffer             = 0x3001,
+        H245Report            = 0x3002,
+        AtCommandResponse     = 0x3003,
+        DataObjectReport      = 0x3004,
+        DataNetworkSettings   = 0x3005,
+
+        //PESQ GSM
+        PesqGsm               = 0x3100,
+
+        //PESQ WCDMA
+        PesqWcdma             = 0x3200,
+
+        //NORRIRA WiFi
+        NorriraWiFi              = 0x3300,
+
+        //Pocket 
+        PocketValueElements   = 0x3301,
+        /// <summary>
+        /// The Pocket values continue from the WiFi value 0x3300 instead of starting their own
+        /// 0x3400 block.
+        /// </summary>
+        PocketEvents          = 0x3302,
+
+        //TUP CDMA
+        InternalCdma          = 0x4000,
+        QualcommCdmaLogrecord = 0x4001,
+        QualcommCdmaDiagRsp   = 0x4002,
+        PctelCdma             = 0x4003,
+        MtuCdma               = 0x4004,
+        CdmaFollowUe          = 0x4005,
+
+        /// <summary>
+        /// PsqmOld takes 0x5000 and the PSQM block starts at 0x5005, so 0x5001 to 0x5004 are not
+        /// assigned.
+        /// </summary>
+        PsqmOld               = 0x5000,
+
+        //PSOM PSQM
+        Psqm                = 0x5005,
+        PsqmAqmListen       = 0x5006,
+        PsqmAqmTalk         = 0x5007,
+        PsqmMODataLog       = 0x5008,
+        PsqmHttpDataLog     = 0x5009,
+        PsqmTestNodeLog     = 0x500a,
+        PsqmSmsSendLog      = 0x500b,
+        PsqmSmsReceiveLog   = 0x500c,
+        PsqmPesq            = 0x500d,
+        PsqmFrequentAqm     = 0x500e,
+        PsqmGpslog          = 0x500f,
+
+        // WiMAX
+        InternalWimax = 0x6000,
+        DrtWimaxScanReport = 0x6001,
+
+        // LTE.
+        InternalLte = 0x6100,
+        DrtLteScanReport = 0x6101,
+
+        //Common 61
+        DrtScan               = 0x6002,
+        /// <summary>
+        /// DrtScan and DrtPosition are listed after LTE, but their values 0x6002 and 0x6003
+        /// continue the WiMAX run. CaltavelScanReports (0x6230) is likewise listed before the TDSCDMA
+        /// values 0x6200 to 0x6211 although it is above them. Only the number counts, not where a
+        /// member is listed.
+        /// </summary>
+        DrtPosition           = 0x6003,
+
+        //Caltavel       
+        CaltavelScanReports     = 0x6230,
+
+        //TDSCDMA LogBucket 1
+        InternalTdscdma       = 0x6200,
+        DatangGeneric         = 0x6201,
+        DatangGeneratedL3     = 0x6202,
+
+        //TDSCDMA LogBucket 2
+        PelrebexGeneric       = 0x6210,
+        PelrebexGeneratedL3   = 0x6211,
+
+        DsPicPcm              = 0x7000,
+
+        //TUP WCDMA Generic Container
+        TvpWcdmaReportOld     = 0x8000,
+
+        //TUP GSM Generic Container
+        TvpGsmReportOld       = 0x8001,
+
+        OnDevice              = 0x8800,  // Used when getting classified on device by Moto/Zero/Dono etc.
+        OnDeviceObject        = 0x8801,  // Used when getting data from the on device object...
+
+        PctelScan             = 0x9000,
+        PctelPosition         = 0x9001,
+        PctelApiScan          = 0x9002,
+        PctelApiPosition      = 0x9003,
+        PctelPositionOld      = 0x9004,
+        PctelAsn1DerScan      = 0x9005,
+
+        VentureScan           = 0x9100,
+        VenturePosition       = 0x9101,
+
+        iDEN                  = 0xA000,
+        Dorleren                = 0xB000,
+        TravelPilot           = 0xB100,
+        Filemark              = 0xC000,
+        Pinpoint              = 0xC001,
+        PerformanceCounter    = 0xC002,
+        SystemEvent           = 0xC003,
+        Intel                 = 0xD000,
+        IntelTrace            = 0xD001,
+        TupGenericIframeLog   = 0xFF01,
+        TupGsmIframeLog       = 0XFF02,
+        TupWcdmaIframeLog     = 0XFF03,
+        TupGsmGenericLogRpt   = 0xFF04, 
+        TvpGenericReport      = 0xFF05,
+        /// <summary>
+        /// These two are listed among the 0xFFxx values but lie below them, at 0xF011 and 0xF014.
+        /// </summary>
+        MtuFilemark           = 0xF011,
+        MtuFilemarkUnicode    = 0xF014,
+
+        TvpCommandReq         = 0xFF20,
+        TvpCommandAck         = 0xFF21,
+        MontyLog              = 0xFF22,
+        TvpCommandAckError    = 0xFF23,
+        TvpCommandTimeout     = 0xFF24,
+        // LTE
+        PcGeneratedMessageLayer3Eps = 0xFF25,
+        QuavilorDiagnostic     = 0xff26,
+        RendalorScan           = 0xff27,
+        RendalorPosition       = 0xff28,
+        // CDMA
+        PcGeneratedMessageLayer3Cdma = 0xFF29,
+        /// <summary>
+        /// 0xFF30 follows 0xFF29 in the listing, so 0xFF2A to 0xFF2F are not assigned.
+        /// </summary>
+        LGAirInterface           = 0xFF30,     // LG Handsets Air Interface version 1 and 2.
+        RohdeSchwarzScan         = 0xFF31,     //R&S Scan
+        TagAndValueGenericFrame  = 0xFF32,   //Tag And Value Generic Frame
+        MelvovoAirInterface      = 0xFF33,     // Melvovo Air Interface 
+        AltairAirInterface       = 0xFF34,     // Altair Air Interface
+        VIAAirInterface          = 0xFF35,     // VIA Air Interface
+        AudioQuality             = 0xFF36,     // Audio Quality
+        AudioQualityLegacyDataObject = 0xFF37, // Audio Quality Legacy Data Object
+        GarterioScan             = 0xFF38,     // Garterio Scan
+        HiSiliconGenericFrame    = 0xFF39,     // HiSilicon Generic Frame
+        /// <summary>
+        /// JalmeVik continues directly from 0xFF39. The IMS entry then starts at 0xFF40.
+        /// </summary>
+        JalmeVik           = 0xFF3A,
+        JalmeVikData       = 0xFF3B,     // Data Object Container for the TBR
+        // IMS
+        QualcommIms              = 0xFF40,     // IMS Qualcomm
+        // IP only (transport and network) (Common)
+        PcGeneratedMessageIp    = 0xFF41,
+
+        // OBSERVED SERVICES
+        Service               = 0xFFD0,
+
+        // HERC
+        RefinementGlobal      = 0xFFF0,
+        /// <summary>
+        /// The Refinement producers and Scripting take 0xFFF0 to 0xFFF4 as one run.
+        /// </summary>
+        RefinementAirInterface= 0xFFF1,
+        RefinementData        = 0xFFF2,
+        RefinementPositioning = 0xFFF3,
+        Scripting             = 0xFFF4,
+
+        // Unit test related.
+        PerformanceTest       = 0xFFFE,
+        /// <summary>
+        /// 0xFFFF (65535) is the largest value here, so nothing can be added above it without
+        /// leaving the range every other member keeps.
+        /// </summary>
+        UnitTest              = 0xFFFF
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using NORRIRA.Core.Serialization;
+
+namespace NORRIRA.IdentityRepository
+{
+    /// <summary>
+    /// Each technology is a single bit, so values combine. For example, Gsm | Wcdma = 2 | 32 = 34,
+    /// and None (0) means no bit is set.
+    /// </summary>
+    [SurrogateAttribute(typeof(RadioTechnologySurrogate))]
+    [Flags]
+    public enum RadioTechnology
+    {
+        None = 0,
+        Cdma = 1 << 0,      
+        Gsm = 1 << 1,       
+        Iden = 1 << 2,      
+        Lte = 1 << 3,       
+        Tdscdma = 1 << 4,   
+        Wcdma = 1 << 5,   
+        Wifi = 1 << 6,   
+        Wimax = 1 << 7,
+        Evdo = 1 << 8,
+        Amps = 1 << 9,
+        UnitTest1 = 1 << 26,
+        UnitTest2 = 1 << 27
+    }
+}

@@ -1,0 +1,176 @@
+using System;
+using NORRIRA.Core.Serialization;
+
+namespace NORRIRA.IdentityRepository
+{
+    /// <summary>
+    /// Serialization goes through ServiceIdentitySurrogate. The high hex digit groups the actions:
+    /// 0x1000 voice, 0x2000 data, 0x3000 scans, 0x4000 hardware and 0x5000 scanning.
+    /// </summary>
+    [SurrogateAttribute(typeof(ServiceIdentitySurrogate))]
+    public enum ServiceIdentity
+    {
+        None = 0,
+
+        Activate = 1,
+        Deactivate = 2,
+        ActivateAll = 3,
+        DeactivateAll = 4,
+        Duration = 5,
+        PowerOn = 6,
+        PowerOff = 7,
+        Restart = 8,
+        SimSwitch = 9,
+        SimSwitchConcrete = 10,
+        LogConfiguration = 11,
+        
+        /// <summary>
+        /// Scripting continues the general actions 1 to 11 with 12.
+        /// </summary>
+        Scripting = 12,
+
+        // Voice
+        Dial = 0x1000,
+        HangUp = 0x1001,
+        Answer = 0x1002,
+        VideoDial = 0x1003,
+        Pesq = 0x1004,
+        VoiceQuality = 0x1005,
+
+        VideoAdd = 0x1006,
+        VideoAccept = 0x1007,
+        VideoAnswer = 0x1008,
+        VideoRemove = 0x1009,
+
+        VideoQuality = 0x100a,
+
+        AudioRecord = 0x100b,
+        AudioPlay = 0x100c,
+
+
+        // Data
+        EmailReceive = 0x2000,
+        EmailSend = 0x2001,
+        FtpDownload = 0x2002,
+        FtpUpload = 0x2003,
+        HttpGet = 0x2004,
+        MmsNotification = 0x2005,
+        MmsReceiveConcrete = 0x2006,
+        MmsReceive = 0x2007,
+        MmsSend = 0x2008,
+        NetworkConnect = 0x2009,
+        NetworkDisconnect = 0x200A,
+        Ping = 0x200B,
+        PSAttach = 0x200C,
+        PSDetach = 0x200D,
+        SmsReceive = 0x200E,
+        SmsSend = 0x200F,
+        StartIPSniffing = 0x2010,
+        StopIPSniffing = 0x2011,
+        Streaming = 0x2012,
+        Udp = 0x2013,
+        WapGet = 0x2014,
+        WapStreaming = 0x2015,
+        SipRegister = 0x2016,
+        SipUnregister = 0x2017,
+
+        /// <summary>
+        /// Passing false keeps use of these members a compiler warning instead of an error, so
+        /// existing callers still build.
+        /// </summary>
+        [Obsolete("This should not be used after Common Voice Services for CS and IP but needed for backwards compability", false)]
+        VoipDial = 0x2018,
+        [Obsolete("This should not be used after Common Voice Services for CS and IP but needed for backwards compability", false)]
+        VoipHangUp = 0x2019,
+        /// <summary>
+        /// VoipVoiceQuality sits among the obsolete Voip members but carries no Obsolete attribute.
+        /// </summary>
+        VoipVoiceQuality = 0x201A,
+        [Obsolete("This should not be used after Common Voice Services for CS and IP but needed for backwards compability", false)]
+        VoipAnswer = 0x201B,
+
+        NetworkBandwidth = 0x201C,
+        AvailableBandwidthMeasurement = 0x201D,
+
+        HttpPost = 0x201E,
+        PttStartCall = 0x201F,
+        PttEndCall = 0x2020,
+        PttRequestFloor = 0x2021,
+        PttReleaseFloor = 0x2022,
+        PttSendAlert = 0x2023,
+        PttReceiveAlert = 0x2024,
+        PttAddRecipient = 0x2025,
+        PttPressPttButton = 0x2026,
+        PttEnable = 0x2027,
+        PttDisable = 0x2028,
+        PttStartTeamCall = 0x2029,
+        SocialNetwork = 0x202A,
+        TraceRoute = 0x202B,
+        FacebookLogon = 0x202C,
+        Facebook = 0x202D,
+        FacebookLogoff = 0x202E,
+        InstagramLogon = 0x202F,
+        Instagram = 0x2030,
+        InstagramLogoff = 0x2031,
+        TwitterLogon = 0x2032,
+        Twitter = 0x2033,
+        TwitterLogoff = 0x2034,
+        ResolveDomainName = 0x2035,
+        SkypeLogon = 0x2036,
+        Skype = 0x2037,
+        SkypeLogoff = 0x2038,
+        WhatsApp = 0x2039,
+        DropboxLogon = 0x203A,
+        Dropbox = 0x203B,
+        DropboxLogoff = 0x203C,
+
+
+        // WCDMA
+        CpichScan = 0x3000,
+        /// <summary>
+        /// The WCDMA, GSM and CDMA scans share one run, from 0x3000 to 0x300c. A new scan would
+        /// take 0x300d.
+        /// </summary>
+        PreambleScan = 0x3001,
+        PnScan = 0x3002,
+        RsScan = 0x3003,
+        PilotScan = 0x3004,
+        EnhancedPowerScan = 0x3005,
+        NarrowbandInterferenceScan = 0x3006,
+        NetworkScan = 0x3007,
+        RssiScan = 0x3008,
+        SignalScan = 0x3009,
+        SpectrumScan = 0x300a,
+
+        // GSM
+        TimeslotScan = 0x300b,
+
+        // CDMA
+        CodeDomainScan = 0x300c,
+
+        // Hardware
+        AtService = 0x4000,
+        AdbService = 0x4001,
+
+        // Scanning
+        FmSchedule = 0x5000,
+
+        // Unit test related
+        UnitTest1 = 0x0FFFFF9B,
+        /// <summary>
+        /// These members take implicit values, each one greater than the last. UnitTest1 is
+        /// 0x0FFFFF9B (268435355) and UnitTest4 ends at 0x0FFFFFA5, so inserting a member shifts
+        /// every member after it.
+        /// </summary>
+        UnitTest2,
+        UnitTest3,
+        UnitTestSharedService,
+        UnitTestComp1,
+        UnitTestComp2,
+        UnitTestComp3,
+        UnitTestComp4,
+        UnitTestCompOne,
+        UnitTestCompTwo,
+        UnitTest4
+    }
+}

@@ -1,0 +1,82 @@
+using NORRIRA.Core.Extension;
+using NORRIRA.DataModel;
+using NORRIRA.Domain;
+
+namespace NORRIRA.Decoder.Framework
+{
+	/// <summary>
+	/// Describes a boolean-item which can be saved for a TextDecoderContext or the DecoderContext.
+	/// </summary>
+	public enum DecoderContextInformationBoolean
+	{
+		/// <summary>
+		/// True if the message was missing rest octets at the end.
+		/// </summary>
+		MessageMissingRestOctets,
+
+		/// <summary>
+		/// True if the message was sent to this mobile.
+		/// </summary>
+		MessageToThisMobile,
+
+		/// <summary>
+		/// True if the message was sent from the serving cell.
+		/// </summary>
+		IsMessageFromServingCell,
+
+		/// <summary>
+		/// True if the GSM layer 2 header's length(L) field has bit M not set.
+		/// </summary>
+		GsmLayer2LengthFieldBitM,
+
+		/// <summary>
+		/// True if the frame contains a GSM Layer 2 header -and- the GSM Layer 2 header has an SAPI of 3.
+		/// </summary>
+		GsmLayer2Response,
+		
+		/// <summary>
+		/// Whether or not a Uplink Media Control/Acknowledgement message is using 11 bit RLC blocks
+		/// </summary>
+		PacketControlAcknowledgement11BitCompressed,
+		
+		/// <summary>
+		/// Whether or not messages with too long messages should have a hex dump added to the Message field
+		/// </summary>
+		MessageTextShouldContainHexDump,
+
+		/// <summary>
+		/// Whether or not extensive TVP header should be shown
+		/// </summary>
+		ShowExtensiveTvpHeader,
+
+		/// <summary>
+		/// Whether or not the message has been truncated
+		/// </summary>
+		IsMessageTruncated,
+
+		/// <summary>
+		/// Whether or not extensive Quavilor EAM header should be shown
+		/// </summary>
+		ShowExtensiveQuavilorHeader,
+
+		/// <summary>
+		/// Whether or not extensive OnDevice header should be shown
+		/// </summary>
+		ShowExtensiveOnDeviceHeader,
+
+		/// <summary>
+		/// Whether or not performance trace fields are shown
+		/// </summary>
+		ShowPerformanceTraceFields,
+
+		/// <summary>
+		/// Whether or not this CDMA pseudo-message includes a Layer 2 header.
+		/// </summary>
+		CdmaLayer2HeaderIncluded,
+
+		/// <summary>
+		/// Whether or not this message was generated from an IP message
+		/// </summary>
+		GeneratedFromIpMessage,
+	}
+}

@@ -1,0 +1,71 @@
+using System;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Decoder;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Domain.Decoder.Classification;
+
+namespace NORRIRA.Decoder.Framework.MessageIdentification
+{
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
+    public sealed class ParentMessageAttribute : Attribute
+    {
+		public const string IdentifyMessageHandler = "IdentifyMessage";
+        #region Constructors
+        public ParentMessageAttribute(byte value, Type parentType)
+			: this((IComparable) value, parentType)
+        {}
+        public ParentMessageAttribute(short value, Type parentType)
+			: this((IComparable)value, parentType)
+		{ }
+		public ParentMessageAttribute(int value, Type parentType)
+			: this((IComparable)value, parentType)
+        { }
+        public ParentMessageAttribute(long value, Type parentType)
+			: this((IComparable)value, parentType)
+		{ }
+        public ParentMessageAttribute(Double value, Type parentType)
+			: this((IComparable)value, parentType)
+		{ }
+        public ParentMessageAttribute(Single value, Type parentType)
+			: this((IComparable)value, parentType)
+		{ }
+        public ParentMessageAttribute(String value, Type parentType)
+			: this((IComparable)value, parentType)
+		{ }
+        public ParentMessageAttribute(Boolean value, Type parentType)
+			: this((IComparable)value, parentType)
+        { }
+        public ParentMessageAttribute(Byte[] value, Type parentType)
+			: this((IComparable)null, parentType)
+        {
+            this.Value = new ArrayComparer(value);
+        }
+        [CLSCompliant(false)]
+        public ParentMessageAttribute(UInt16[] value, Type parentType)
+			: this((IComparable)null, parentType)
+        {
+            this.Value = new ArrayComparer(value);
+        }
+        #endregion
+
+        private IComparable value;
+		private Type parentType;
+		private IdentifyMessageHandler identifyMessage;
+        
+
+        public IComparable Value { get { return value; } private set { this.value = value; } }
+        public Type ParentType { get { return parentType; } internal set { parentType = value; } }
+        public IdentifyMessageHandler Identify { get { return identifyMessage; } set { identifyMessage = value; } }
+
+        internal Type ChildType { get { return childType; } set { childType = value; } }
+		private ParentMessageAttribute(IComparable value, Type parentType)
+		{
+			this.Value = value;
+			this.ParentType = parentType;
+			this.Identify = (m, c, d, ct) => null;
+		}
+		private Type childType;
+
+    }
+}

@@ -1,0 +1,88 @@
+#region Using Directives
+
+using System;
+using System.ComponentModel;
+using System.Configuration;
+using System.Resources;
+using System.Runtime.Serialization;
+using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
+using NORRIRA.Configuration;
+using NORRIRA.Equipment.Framework.Settings;
+using NORRIRA.Equipment.Nokia.Properties;
+
+#endregion
+
+namespace NORRIRA.Equipment.Nokia.Settings
+{
+	[Serializable]
+	[SettingsProvider(typeof(PersistentSettingsProvider))]
+	public class SectorLockSettings : EquipmentSettings
+	{
+		private const int SectorLockRelease = 0;
+
+		public SectorLockSettings()
+			: base()
+		{
+		}
+
+		public override string ToString()
+		{
+			return string.Empty;
+		}
+
+		[Browsable(true)]
+		[LocalizedDisplayName("EnableSectorLock", typeof(Resources))]
+		[RefreshProperties(RefreshProperties.All)]
+		[LocalizedDescription("EnableSectorLockDescription", typeof(Resources))]
+		[LocalizedCategory("SectorLockControl", typeof(Resources))]
+		[TypeConverter(typeof(EnumDescriptionConverter))]
+		[UserScopedSetting()]
+		public ControlState EnableSectorLock
+		{
+			get { return (ControlState)this["EnableSectorLock"]; }
+			set { this["EnableSectorLock"] = value; }
+		}
+
+		[Browsable(false)]
+		[UserScopedSetting()]
+		public bool IsSectorLockEnabled
+		{
+			get { return this.EnableSectorLock == ControlState.Enabled; }
+		}
+
+		[Browsable(true)]
+		[LocalizedDisplayName("Uarfcn", typeof(Resources))]
+		[LocalizedDescription("UarfcnDescription", typeof(Resources))]
+		[LocalizedCategory("SectorLockControl", typeof(Resources))]
+		[TypeConverter(typeof(IntConverter))]
+		[UserScopedSetting()]
+		[ReadOnlyDependency("IsSectorLockEnabled", false, typeof(EqualityDependencyEvaluator))]
+		[RangeValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive,
+			MessageTemplateResourceName = "UarfcnValidation", MessageTemplateResourceType = typeof(Resources))]
+		public int Uarfcn
+		{
+			get { return (int)this["Uarfcn"]; }
+			set { this["Uarfcn"] = value; }
+		}
+
+		[Browsable(true)]
+		[LocalizedDisplayName("ScramblingCode", typeof(Resources))]
+		[LocalizedDescription("ScramblingCodeDescription", typeof(Resources))]
+		[LocalizedCategory("SectorLockControl", typeof(Resources))]
+		[TypeConverter(typeof(IntConverter))]
+		[UserScopedSetting()]
+		[ReadOnlyDependency("IsSectorLockEnabled", false, typeof(EqualityDependencyEvaluator))]
+		[RangeValidator(0, RangeBoundaryType.Inclusive, 511, RangeBoundaryType.Inclusive,
+			MessageTemplateResourceName = "ScramblingCode_Validation", MessageTemplateResourceType = typeof(Resources))]
+		public int ScramblingCode
+		{
+			get { return (int)this["ScramblingCode"]; }
+			set { this["ScramblingCode"] = value; }
+		}
+
+		protected SectorLockSettings(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+			: base(info, context)
+		{
+		}
+	}
+}

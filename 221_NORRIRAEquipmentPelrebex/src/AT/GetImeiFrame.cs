@@ -1,0 +1,24 @@
+using NORRIRA.Business;
+using NORRIRA.Equipment.AT;
+using Utilities;
+using System;
+using NORRIRA.Equipment.Pelrebex.commands.errors;
+using NORRIRA.Equipment.Pelrebex.Additions;
+
+
+namespace NORRIRA.Equipment.Pelrebex.AT
+{
+    /// <summary>
+    /// Class that describes the base frame used when sending an at+cgsn command to the device.
+    /// </summary>
+    [Serializable]
+    public class GetImeiFrame : CommandFrame
+    {
+        private static readonly string GetImeiString;
+
+        static GetImeiFrame()
+        {
+            GetImeiString = "at+cgsn";
+        }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using NORRIRA.Equipment.AT;
+
+namespace NORRIRA.Equipment.Pelrebex.AT
+{
+    [Serializable]
+    public class GetModemVersionFrame : CommandFrame
+    {
+        private static readonly string GetModemVersionString = @"AT^SModem=2";
+    }
+}

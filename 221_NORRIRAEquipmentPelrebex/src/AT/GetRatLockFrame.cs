@@ -1,0 +1,24 @@
+using NORRIRA.Business;
+using NORRIRA.Equipment.AT;
+using NORRIRA.Equipment.Pelrebex.commands;
+using NORRIRA.Equipment.Pelrebex.commands.errors;
+using Utilities;
+using System;
+using NORRIRA.Equipment.Pelrebex.Additions;
+
+namespace NORRIRA.Equipment.Pelrebex.AT
+{
+    /// <summary>
+    /// The frame used for queries to the device regarding the current rat lock setting.
+    /// </summary>
+    [Serializable]
+    public class GetRatLockFrame : CommandFrame
+    {
+        private static readonly string GetRatLockString;
+
+        static GetRatLockFrame()
+        {
+            GetRatLockString = "at+krat?";
+        }
+    }
+}

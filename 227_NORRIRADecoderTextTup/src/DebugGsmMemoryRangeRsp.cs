@@ -1,0 +1,64 @@
+using System;
+using System.Reflection;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Messages.Tup;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.Tup
+{
+	[MessageAttribute(MessageIdentity.DebugGsmMemoryRangeRsp), DisplayName("DBG_GSM_MEMORY_RANGE_RSP"), GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class DebugGsmMemoryRangeRsp
+	{
+		private static void FormatMessage(NORRIRA.Decoder.Messages.Tup.DebugGsmMemoryRangeRsp message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+		{
+			if (!message.TryDecodeMessage())
+			{
+				return;
+			}
+			MethodInfo formatMessageMethod = NORRIRA.Decoder.Framework.Text.TextUtility.GetFormatMessageMethod("", Assembly.GetExecutingAssembly());
+			if (formatMessageMethod != null)
+			{
+				formatMessageMethod.Invoke(null, new object[]
+				{
+					message,
+					formatData,
+					context
+				});
+			}
+			formatData.BeginIE(IeGenericResponseResult.GetName(message.result), IeGenericResponseResult.GetValueText(message.result));
+			IeGenericResponseResult.FormatIE(message.result, formatData, context);
+			formatData.EndIE();
+			if (message.MemoryRange == null)
+			{
+				return;
+			}
+			formatData.BeginArray("", "");
+			foreach (NORRIRA.Decoder.Messages.Tup.DebugGsmMemoryRangeRsp.MemoryRangeElement current in message.MemoryRange)
+			{
+				formatData.BeginArrayItem("");
+				formatData.AddField("", current.Type);
+				formatData.AddField("", current.LowestAddress);
+				formatData.AddField("", current.HighestAddress);
+				formatData.EndArrayItem();
+			}
+			formatData.EndArray();
+		}
+
+		public static bool FormatMessage(NORRIRA.DataModel.Message message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+		{
+			bool result = false;
+			NORRIRA.Decoder.Messages.Tup.DebugGsmMemoryRangeRsp debugGsmMemoryRangeRsp = message as NORRIRA.Decoder.Messages.Tup.DebugGsmMemoryRangeRsp;
+			if (debugGsmMemoryRangeRsp != null)
+			{
+				NORRIRA.Decoder.Text.Tup.DebugGsmMemoryRangeRsp.FormatMessage(debugGsmMemoryRangeRsp, formatData, context);
+				result = true;
+			}
+			return result;
+		}
+	}
+}

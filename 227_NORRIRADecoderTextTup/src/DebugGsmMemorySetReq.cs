@@ -1,0 +1,81 @@
+using System;
+using System.Reflection;
+using System.CodeDom.Compiler;
+using System.Text;
+using System.ComponentModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Decoder.Text.Tup
+{
+    /// <summary>
+    /// A static class that defines the formatter for the
+    /// DBG_GSM_MEMORY_SET_REQ message.
+    /// </summary>
+    [NORRIRA.Decoder.Framework.Text.Message(IdentityRepository.MessageIdentity.DBG_GSM_MEMORY_SET_REQ)] // OSI Identifier: 0xA2BC
+    [DisplayName("DBG_GSM_MEMORY_SET_REQ")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class DebugGsmMemorySetReq
+    {
+        /// <summary>
+        /// A method that formats the DBG_GSM_MEMORY_SET_REQ message.
+        /// </summary>
+        /// <param name="message">The message object that should be formatted.</param>
+        /// <param name="formatData">The structure that holds all formatted message data.</param>
+        /// <param name="context">The context of the decoder.</param>
+        static void FormatMessage(Messages.Tup.DebugGsmMemorySetReq message, FormatData formatData, TextDecoderContext context)
+        {
+            // Make sure that the received buffer is of correct type.
+            if (message.TryDecodeMessage() == false)
+            {
+                return;
+            }
+
+            MethodInfo sharedFormatMethod = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.Tup.Common.DebugGsmMemorySetReq", Assembly.GetExecutingAssembly());
+            if (sharedFormatMethod != null)
+            {
+                sharedFormatMethod.Invoke(null, new object[] { message, formatData, context });
+            }
+
+            formatData.AddField("Type", message.Type);
+            formatData.AddField("Address", message.Address);
+            string tempString = string.Empty;
+            if ( message.Data != null )
+            {
+                formatData.BeginArray("Data", string.Empty);
+                foreach (byte iTemp in message.Data)
+                {
+                    tempString = string.Format("0x{0:X2}", iTemp);
+                    formatData.BeginArrayItem(tempString);
+                    formatData.EndArrayItem();
+                }
+                formatData.EndArray();
+            }
+        }
+
+        /// <summary>
+        /// A method that formats the DBG_GSM_MEMORY_SET_REQ message.
+        /// </summary>
+        /// <remarks>
+        /// This method is used by the library to format the message. Do not remove or modify this method.
+        /// </remarks>
+        /// <param name="message">The message object that should be formatted.</param>
+        /// <param name="formatData">The structure that holds all formatted message data.</param>
+        /// <param name="context">The context of the decoder.</param>
+        /// <returns>True if the message was formatted, otherwise false.</returns>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool retVal = false;
+
+            if (message is Messages.Tup.DebugGsmMemorySetReq)
+            {
+                FormatMessage((Messages.Tup.DebugGsmMemorySetReq) message, formatData, context);
+                retVal = true;
+            }
+
+            return retVal;
+        }
+    }
+}

@@ -1,0 +1,42 @@
+using System.CodeDom.Compiler;
+using System.Text;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.Signalling;
+using NORRIRA.Decoder.Messages.Tup;
+using NORRIRA.Decoder.Framework.Text;
+
+namespace NORRIRA.Decoder.Text.Tup
+{
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeBurstQualityTCH_F1
+	{
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Tup.IeBurstQualityTCH_F1 ie, FormatData formatData, TextDecoderContext context)
+		{
+			// **********************************
+			// ******* block                 *******
+			// **********************************
+			string arrayIndexStr = string.Empty;
+			if(ie.block != null)
+			{
+				formatData.BeginArray("tch_Sch1ul", string.Empty);
+				foreach(NORRIRA.Decoder.Messages.Tup.IeBurstQualityTCH_F1Element el in ie.block)
+				{
+					arrayIndexStr = string.Format("{0}/{1}", el.strength, el.metricMid);
+					formatData.BeginArrayItem(arrayIndexStr);
+					formatData.EndArrayItem();
+				}
+				formatData.EndArray();
+			}
+		}
+
+		public static string GetValueText(this NORRIRA.Decoder.Messages.Tup.IeBurstQualityTCH_F1 ie)
+		{
+			return string.Empty;
+		}
+
+		public static string GetName(this NORRIRA.Decoder.Messages.Tup.IeBurstQualityTCH_F1 ie)
+		{
+			return "BurstQualityTCH_F1";
+		}
+	} //< BurstQualityTCH_F1
+} //< Namespace

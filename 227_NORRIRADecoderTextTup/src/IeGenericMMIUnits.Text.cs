@@ -1,0 +1,66 @@
+namespace NORRIRA.Decoder.Text.Tup
+{
+    using System.CodeDom.Compiler;
+    using System.Text;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Framework.Text.Providers;
+    using NORRIRA.Decoder.Messages.Tup;
+    using NORRIRA.Decoder.Text.SharedUtility;
+
+    /// <summary>
+    /// The Text Formatter for the <see cref="IeGenericMMIUnits"/> object.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static partial class IeGenericMMIUnits
+    {
+        /// <summary>
+        /// The Text Formatter for the <see cref="IeGenericMMIUnits"/> object.
+        /// </summary>
+        /// <param name="ie">
+        ///	The <see cref="IeGenericMMIUnits"/> instance to format.
+        /// </param>
+        /// <param name="formatData">
+        /// The FormatData to populate. 
+        /// IMPORTANT: Do NOT handle cleanup of FormatData, it is being used and then disposed by CallTrace.
+        /// </param>
+        /// <param name="context">
+        /// The context for decode. This is passed from the engine.
+        /// </param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Tup.IeGenericMMIUnits ie, FormatData formatData, TextDecoderContext context)
+        {
+            formatData.AddField("Key", ie.Key);
+            formatData.AddField("Display", ie.Display);
+            formatData.AddField("LED", ie.LED);
+            formatData.AddField("Audio", ie.Audio);
+            formatData.AddField("Reserved", ie.Reserved);
+        }
+
+        /// <summary>
+        /// Generates the readable text for the value of the Information Element.
+        /// </summary>
+        /// <param name="ie">
+        /// The Information Element object.
+        /// </param>
+        /// <returns>
+        /// A value formatted for text display.
+        /// </returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Tup.IeGenericMMIUnits ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Generates the readable text of the InformationElement's name.
+        /// </summary>
+        /// <param name="ie">
+        /// The Information Element object.
+        /// </param>
+        /// <returns>
+        /// A label formatted for text display.
+        /// </returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.Tup.IeGenericMMIUnits ie)
+        {
+            return "MMI Units";
+        }
+    }
+}

@@ -1,0 +1,47 @@
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Tup;
+using Tup = NORRIRA.Decoder.Text.Tup;
+
+namespace NORRIRA.Decoder.Text.Tup
+{
+    /// <summary>
+    /// This class is used to decode IE of type IeScanChannelRange.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeScanChannelRange
+    {
+        /// <summary>
+        /// This method decodes IeScanChannelRange object.
+        /// </summary>
+        /// <param name="ie">IeScanChannelRange object.</param>
+        /// <param name="formatData">Created FormatData object.</param>
+        /// <param name="context">Provide context for decoding message.</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Tup.IeScanChannelRange ie, FormatData formatData, TextDecoderContext context)
+        {
+            formatData.AddField("Length", ie.Length);
+            formatData.AddField("LowChannel", ie.LowChannel);
+            formatData.AddField("HighChannel", ie.HighChannel);
+        }
+
+        /// <summary>
+        /// This method gets the formatted string value of the IeScanChannelRange object.
+        /// </summary>
+        /// <param name="ie">IeScanChannelRange object.</param>
+        /// <returns>Return the formatted string value of the IeScanChannelRange object.</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Tup.IeScanChannelRange ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// This method gets a value indicating the name of the IeScanChannelRange object.
+        /// </summary>
+        /// <param name="ie">IeScanChannelRange object.</param>
+        /// <returns>Return the name of the IeScanChannelRange object.</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.Tup.IeScanChannelRange ie)
+        {
+            return @"Scan Channel Range";
+        }
+    }
+}

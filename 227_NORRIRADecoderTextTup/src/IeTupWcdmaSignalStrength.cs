@@ -1,0 +1,63 @@
+using System.Linq;
+
+using System.Text;
+
+
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.Utility;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.Tup;
+
+using NORRIRA.Decoder.Messages.L3.Tables;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.DataModel;
+namespace NORRIRA.Decoder.Text.Tup
+{ 
+[GeneratedCode("EMPSL","2.0 (C#.NET)")]
+public static class IeTupWcdmaSignalStrength
+{
+        /// <summary>
+        /// Writes a text representation of Information Element into formatData instance.
+        /// </summary>
+        /// <param name="ie">Information Element to be formatted.</param>
+        /// <param name="formatData">Text format data.</param>
+        /// <param name="context">Shared context between other decode steps.</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Tup.IeTupWcdmaSignalStrength ie, FormatData formatData, TextDecoderContext context)
+{
+
+            string value = string.Empty;
+            if (ie.Value == -128){
+            value = "No Measurement";
+            }
+            else{
+            value = string.Format("{0}", ie.Value);
+            }
+            formatData.AddField("RSCP Value (RSSI*16)", value);
+
+        }
+
+        /// <summary>
+        /// Gets a text representation of Information Element data.
+        /// </summary>
+        /// <param name="ie">Information Element from which text is created.</param>
+        /// <returns>Value text.</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Tup.IeTupWcdmaSignalStrength ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Gets some short summary of Information Element parameters.
+        /// </summary>
+        /// <param name="ie">Information Element from which text is created.</param>
+        /// <returns>Name text.</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.Tup.IeTupWcdmaSignalStrength ie)
+        {
+            return "RSCP Value (RSSI*16)";
+        }
+}
+
+}

@@ -1,0 +1,48 @@
+namespace NORRIRA.Decoder.Text.Tup
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.IdentityRepository;
+    using DataModel = NORRIRA.DataModel;
+    
+    
+    [MessageAttribute(MessageIdentity.TupWcdmaLogicalChannelReportRlcAmPdu)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("Logical Channel Report RLC - AM PDU")]
+    public static class LogicalChannelReportRlcAmPdu
+    {
+        #region Logical Channel Report RLC - AM PDU for TUP_WCDMA
+        /// <summary>
+        /// This function formats a message of type Logical Channel Report RLC - AM PDU.
+        /// </summary>
+        /// <param name="message">Message to format.</param>
+        /// <param name="formatData">Response format.</param>
+        /// <param name="context">Text decoder context.</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Tup.LogicalChannelReportRlcAmPdu message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatExternalMessageMethod = TextUtility.GetFormatMessageMethod("ExtendedFormatMessage", Assembly.GetExecutingAssembly());
+                if (formatExternalMessageMethod != null)
+                {
+                    formatExternalMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+                Text.Tup.IeLogicalChannelReportContents.FormatIE(message.contents, formatData, context);
+            }
+        }
+        #endregion
+        public static bool FormatMessage(DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool result = false;
+            NORRIRA.Decoder.Messages.Tup.LogicalChannelReportRlcAmPdu msg = message as NORRIRA.Decoder.Messages.Tup.LogicalChannelReportRlcAmPdu;
+            if (msg != null)
+            {
+                FormatMessage(msg, formatData, context);
+                result = true;
+            }
+            return result;
+        }
+    }
+}

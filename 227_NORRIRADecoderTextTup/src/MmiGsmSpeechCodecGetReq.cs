@@ -1,0 +1,59 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Text.Tup;
+using NORRIRA.IdentityRepository;
+using System.Text;
+using System.Reflection;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Messages.Tup;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Text.L3;
+
+namespace NORRIRA.Decoder.Text.Tup
+{
+  [DisplayName("MMI_GSM_SPEECH_CODEC_GET_REQ")]
+  [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+  [Message((MessageIdentity) 41518)]
+  public static class MmiGsmSpeechCodecGetReq
+  {
+    private static void FormatMessage(
+      NORRIRA.Decoder.Messages.Tup.MmiGsmSpeechCodecGetReq message,
+      FormatData formatData,
+      TextDecoderContext context)
+    {
+      if (message.TryDecodeMessage())
+      {
+        MethodInfo getFormatMessageMethod = TextUtility.GetFormatMessageMethod("MMI_GSM_SPEECH_CODEC_GET_REQ", Assembly.GetExecutingAssembly());
+
+        if (getFormatMessageMethod != null)
+        {
+          getFormatMessageMethod.Invoke((object) null, new object[3]
+          {
+            (object) message,
+            (object) formatData,
+            (object) context
+          });
+        }
+      }
+    }
+
+    public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+    {
+      bool flag = false;
+      NORRIRA.Decoder.Messages.Tup.MmiGsmSpeechCodecGetReq mmiGsmSpeechCodecGetReq = message as NORRIRA.Decoder.Messages.Tup.MmiGsmSpeechCodecGetReq;
+
+      if (mmiGsmSpeechCodecGetReq != null)
+      {
+        MmiGsmSpeechCodecGetReq.FormatMessage(mmiGsmSpeechCodecGetReq, formatData, context);
+        flag = true;
+      }
+
+      return flag;
+    }
+  }
+}

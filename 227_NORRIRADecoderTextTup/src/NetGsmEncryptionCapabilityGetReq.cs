@@ -1,0 +1,66 @@
+using System.Text;
+using System.Reflection;
+
+using NORRIRA.Decoder.Framework.Text;
+using MivotoServerSm.MessageIdentification;
+using NORRIRA.Decoder.Messages.Tup;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Text.Tup
+{
+    /// <summary>
+    /// Formats command NET_GSM_ENCRYPTION_CAPABILITY_GET_REQ.
+    /// </summary>
+    [NORRIRA.Decoder.Framework.Text.MessageAttribute(
+        IdentityRepository.MessageIdentity.NET_GSM_ENCRYPTION_CAPABILITY_GET_REQ),
+    System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)"),
+    System.ComponentModel.DisplayName("NET_GSM_ENCRYPTION_CAPABILITY_GET_REQ")]
+    public static class NetGsmEncryptionCapabilityGetReq
+    {
+        #region Private members
+        private static void FormatMessage(
+            NORRIRA.Decoder.Messages.Tup.NetGsmEncryptionCapabilityGetReq message,
+
+            NORRIRA.Decoder.Framework.Text.FormatData formatData,
+            NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo appSpecificFormatMethod =
+                    TextUtility.GetFormatMessageMethod(
+                        TextUtility.APP_SPECIFIC_FORMAT_METHOD_NAME,
+                        Assembly.GetExecutingAssembly());
+
+                if (appSpecificFormatMethod != null)
+                {
+                    appSpecificFormatMethod.Invoke(
+                        null, new object[] { message, formatData, context });
+                }
+            }
+        }
+        #endregion
+
+        #region Public members
+        public static bool FormatMessage(
+            NORRIRA.DataModel.Message message,
+            NORRIRA.Decoder.Framework.Text.FormatData formatData,
+            NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            bool formattedMessage = false;
+            NORRIRA.Decoder.Messages.Tup.NetGsmEncryptionCapabilityGetReq typedMessage =
+                message as NORRIRA.Decoder.Messages.Tup.NetGsmEncryptionCapabilityGetReq;
+
+            if (typedMessage != null)
+            {
+                FormatMessage(typedMessage, formatData, context);
+                formattedMessage = true;
+            }
+            return formattedMessage;
+        }
+        #endregion
+    }
+}

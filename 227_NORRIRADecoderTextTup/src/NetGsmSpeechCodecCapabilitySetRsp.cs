@@ -1,0 +1,75 @@
+using System.Text;
+using System.Reflection;
+
+using NORRIRA.Decoder.Framework.Text;
+using MivotoServerSm.MessageIdentification;
+using NORRIRA.Decoder.Messages.Tup;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Text.Tup
+{
+    /// <summary>
+    /// Formats command NET_GSM_SPEECH_CODEC_CAPABILITY_SET_RSP.
+    /// </summary>
+    [NORRIRA.Decoder.Framework.Text.MessageAttribute(
+        IdentityRepository.MessageIdentity.NET_GSM_SPEECH_CODEC_CAPABILITY_SET_RSP),
+    System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)"),
+    System.ComponentModel.DisplayName("NET_GSM_SPEECH_CODEC_CAPABILITY_SET_RSP")]
+    public static class NetGsmSpeechCodecCapabilitySetRsp
+    {
+        #region Private members
+        private static void FormatMessage(
+            NORRIRA.Decoder.Messages.Tup.NetGsmSpeechCodecCapabilitySetRsp message,
+
+            NORRIRA.Decoder.Framework.Text.FormatData formatData,
+            NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo appSpecificFormatMethod =
+                    TextUtility.GetFormatMessageMethod(
+                        TextUtility.APP_SPECIFIC_FORMAT_METHOD_NAME,
+                        Assembly.GetExecutingAssembly());
+
+                if (appSpecificFormatMethod != null)
+                {
+                    appSpecificFormatMethod.Invoke(
+                        null, new object[] { message, formatData, context });
+                }
+
+                formatData.BeginIE(
+                    IeGenericResponseResult.GetName(message.result),
+                    IeGenericResponseResult.GetValueText(message.result));
+
+                IeGenericResponseResult.FormatIE(
+                    message.result, formatData, context);
+
+                formatData.EndIE();
+            }
+        }
+        #endregion
+
+        #region Public members
+        public static bool FormatMessage(
+            NORRIRA.DataModel.Message message,
+            NORRIRA.Decoder.Framework.Text.FormatData formatData,
+            NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            bool formattedMessage = false;
+            NORRIRA.Decoder.Messages.Tup.NetGsmSpeechCodecCapabilitySetRsp typedMessage =
+                message as NORRIRA.Decoder.Messages.Tup.NetGsmSpeechCodecCapabilitySetRsp;
+
+            if (typedMessage != null)
+            {
+                FormatMessage(typedMessage, formatData, context);
+                formattedMessage = true;
+            }
+            return formattedMessage;
+        }
+        #endregion
+    }
+}

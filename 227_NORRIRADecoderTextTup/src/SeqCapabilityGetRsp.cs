@@ -1,0 +1,71 @@
+#pragma warning disable 1591
+
+namespace NORRIRA.Decoder.Text.Tup {
+    using System.Reflection;
+    using NORRIRA.Framework;
+    using NORRIRA.Messages;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.Tup;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Messages.Core;
+    using NORRIRA.DataModel;
+    
+    
+    /// <summary>
+    /// Class containing TextDecoder implementation of message SEQ_CAPABILITY_GET_RSP
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    [NORRIRA.Decoder.Framework.Text.MessageAttribute(MessageIdentity.SEQ_CAPABILITY_GET_RSP)]
+    [System.ComponentModel.DisplayName("SEQ_CAPABILITY_GET_RSP")]
+    public static class SeqCapabilityGetRsp {
+        
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Tup.SeqCapabilityGetRsp message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context) {
+			
+			if (!message.TryDecodeMessage()) {
+				return;
+			}
+
+			MethodInfo myTextUtilityMethod = TextUtility.GetFormatMessageMethod(MessageBase.MESSAGE_FORMAT_METHOD_NAME, Assembly.GetExecutingAssembly());
+			
+            if (myTextUtilityMethod != null) {
+				myTextUtilityMethod.Invoke(
+					null,
+					new object[] {
+								 message,
+								formatData,
+								context}
+					);
+            }
+
+			// IE 'result'
+			formatData.BeginIE(IeGenericResponseResult.GetName((int) message.result), IeGenericResponseResult.GetValueText((int) message.result));
+			IeGenericResponseResult.FormatIE((int) message.result, formatData, context);
+			formatData.EndIE();
+
+			// IE 'optional'
+			if (message.OptionalVALID != null) {
+				formatData.AddField("SequenceVersion", message.OptionalVALID.SequenceVersion);
+				formatData.AddField("MaxSequenceNumber", message.OptionalVALID.MaxSequenceNumber);
+				formatData.AddField("MaxOperationNumber", message.OptionalVALID.MaxOperationNumber);
+			}
+        }
+        
+        /// <summary>
+        /// Called once for each message, and give a possibility for text decoder
+        /// to add additional unstructured information to the output
+        /// </summary>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context) {
+			bool retValue = false;
+			
+			if (message is NORRIRA.Decoder.Messages.Tup.SeqCapabilityGetRsp) {
+				NORRIRA.Decoder.Messages.Tup.SeqCapabilityGetRsp myMessage = (NORRIRA.Decoder.Messages.Tup.SeqCapabilityGetRsp)message;
+				FormatMessage(myMessage, formatData, context);
+				retValue = true;
+			}
+			
+            return retValue;
+		}
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,53 @@
+using System.Text;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Tup;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.Tup
+{
+    [
+         Message((MessageIdentity)0xA120), // SEQ_DELAY_MSG_RSP
+
+         DisplayName("SEQ_DELAY_MSG_RSP"),
+         GeneratedCode("EMPSL", "2.0 (C#.NET)")
+    ]
+    public static class SeqDelayMsgRsp
+    {
+        /// <summary>
+        /// Formats the given message using IeTypes.
+        /// </summary>
+        /// <param name="message"></param>
+        /// <param name="formatData"></param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Tup.SeqDelayMsgRsp message, FormatData formatData, TextDecoderContext context)
+        {
+            MethodInfo formatMethod;
+
+            if (message.TryDecodeMessage())
+            {
+                formatMethod = TextUtility.GetFormatMessageMethod("SeqDelayMsgRsp", Assembly.GetExecutingAssembly());
+                if (formatMethod != null)
+                {
+                    formatMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+                formatData.BeginIE(IeGenericResponseResult.GetName(message.result), IeGenericResponseResult.GetValueText(message.result));
+                IeGenericResponseResult.FormatIE(message.result, formatData, context);
+                formatData.EndIE();
+            }
+        }
+
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool retVal = false;
+            NORRIRA.Decoder.Messages.Tup.SeqDelayMsgRsp typedMessage = message as NORRIRA.Decoder.Messages.Tup.SeqDelayMsgRsp;
+            if (typedMessage != null)
+            {
+                SeqDelayMsgRsp.FormatMessage(typedMessage, formatData, context);
+                retVal = true;
+            }
+            return retVal;
+        }
+    }
+}

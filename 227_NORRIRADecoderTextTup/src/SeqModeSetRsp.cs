@@ -1,0 +1,58 @@
+namespace NORRIRA.Decoder.Text.Tup
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.Tup;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>
+    /// Formatting code for SEQ_MODE_SET_RSP.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("SEQ_MODE_SET_RSP")]
+    [Message(MessageIdentity.SeqModeSetRsp)]
+    public static class SeqModeSetRsp
+    {
+        /// <summary>
+        /// Formats the message SEQ_MODE_SET_RSP.
+        /// </summary>
+        /// <param name="message">A decoded representation of the message.</param>
+        /// <param name="formatData">Contains information about the formatted text.</param>
+        /// <param name="context"> Text decoding context.</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Tup.SeqModeSetRsp message, FormatData formatData, TextDecoderContext context)
+        {
+            if (!message.TryDecodeMessage())
+            {
+                return;
+            }
+
+            MethodInfo methodInfo = TextUtility.GetFormatMessageMethod(@"E_TUP_AIRMTX_MMI__4AKnKrEPCiuvu;81", Assembly.GetExecutingAssembly());
+            if (methodInfo != null)
+            {
+                methodInfo.Invoke(null, new object[] { message, formatData, context });
+            }
+
+            formatData.BeginIE(IeGenericResponseResult.GetName(message.result), IeGenericResponseResult.GetValueText(message.result));
+            IeGenericResponseResult.FormatIE(message.result, formatData, context);
+            formatData.EndIE();
+        }
+        
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool messageFormatted = false;
+
+            NORRIRA.Decoder.Messages.Tup.SeqModeSetRsp messageInternal = message as NORRIRA.Decoder.Messages.Tup.SeqModeSetRsp;
+            if (messageInternal != null)
+            {
+                FormatMessage(messageInternal, formatData, context);
+                messageFormatted = true;
+            }
+            
+            return messageFormatted;
+        }
+    }
+}

@@ -1,0 +1,44 @@
+namespace NORRIRA.Decoder.Text.Tup
+{ 
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics.Contracts;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.Tup;
+    using NORRIRA.IdentityRepository;
+
+    [Message(MessageIdentity.TUP_SEQ_WAIT_EVENT_REQ)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("SEQ_WAIT_EVENT_REQ")]
+    public static class SeqWaitEventReq
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Tup.SeqWaitEventReq message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo method = TextUtility.GetFormatMessageMethod(RuntimeProperties.Id, Assembly.GetExecutingAssembly());
+                if (method != null)
+                {
+                    method.Invoke(null, new object[] { message, formatData, context });
+                }
+                formatData.AddField("ReadNextOp", message.ReadNextOp);
+                formatData.AddField("GotoIndex", message.GotoIndex);
+                formatData.AddField("EventType", message.EventType);
+            }
+        }
+
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+            NORRIRA.Decoder.Messages.Tup.SeqWaitEventReq tupMessage = message as NORRIRA.Decoder.Messages.Tup.SeqWaitEventReq;
+            if ((tupMessage != null))
+            {
+                FormatMessage(tupMessage, formatData, context);
+                formatted = true;
+            }
+            return formatted;
+        }
+    }
+}

@@ -1,0 +1,50 @@
+namespace NORRIRA.Decoder.Text.Tup
+{ 
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics.Contracts;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.Tup;
+    using NORRIRA.IdentityRepository;
+
+    [Message(MessageIdentity.TUP_SMF_SCAN_MODE_SET_RSP)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("SMF_SCAN_MODE_SET_RSP")]
+    public static class SmfScanModeSetRsp
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Tup.SmfScanModeSetRsp message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo method = TextUtility.GetFormatMessageMethod(RuntimeProperties.Id, Assembly.GetExecutingAssembly());
+                if (method != null)
+                {
+                    method.Invoke(null, new object[] { message, formatData, context });
+                }
+                formatData.BeginIE(IeGenericResponseResult.GetName(message.result), IeGenericResponseResult.GetValueText(message.result));
+                IeGenericResponseResult.FormatIE(message.result, formatData, context);
+                formatData.EndIE();
+                if ((message.OptionalERR != null))
+                {
+                    formatData.AddField("IEI", message.OptionalERR.IEI);
+                    formatData.AddField("DataLength", message.OptionalERR.DataLength);
+                    formatData.AddField("IEIIndex", message.OptionalERR.IEIIndex);
+                }
+            }
+        }
+
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+            NORRIRA.Decoder.Messages.Tup.SmfScanModeSetRsp tupMessage = message as NORRIRA.Decoder.Messages.Tup.SmfScanModeSetRsp;
+            if ((tupMessage != null))
+            {
+                FormatMessage(tupMessage, formatData, context);
+                formatted = true;
+            }
+            return formatted;
+        }
+    }
+}

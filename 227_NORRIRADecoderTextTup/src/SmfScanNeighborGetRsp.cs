@@ -1,0 +1,52 @@
+namespace NORRIRA.Decoder.Text.Tup
+{ 
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics.Contracts;
+    using System.Reflection;
+    using System.Runtime.CompilerServices;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.Tup;
+    using NORRIRA.IdentityRepository;
+
+    [Message(MessageIdentity.TUP_SMF_SCAN_NEIGHBOUR_GET_RSP)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("SMF_SCAN_NEIGHBOUR_GET_RSP")]
+    public static class SmfScanNeighborGetRsp
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Tup.SmfScanNeighborGetRsp message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo method = TextUtility.GetFormatMessageMethod(RuntimeProperties.Id, Assembly.GetExecutingAssembly());
+                if (method != null)
+                {
+                    method.Invoke(null, new object[] { message, formatData, context });
+                }
+                formatData.BeginIE(IeGenericResponseResult.GetName(message.result), IeGenericResponseResult.GetValueText(message.result));
+                IeGenericResponseResult.FormatIE(message.result, formatData, context);
+                formatData.EndIE();
+                if ((message.OptionalVALID != null))
+                {
+                    formatData.AddField("ScanMode", message.OptionalVALID.ScanMode);
+                    formatData.AddField("DedicatedMode", message.OptionalVALID.DedicatedMode);
+                    formatData.AddField("IdleMode", message.OptionalVALID.IdleMode);
+                    formatData.AddField("NoServiceMode", message.OptionalVALID.NoServiceMode);
+                    formatData.AddField("Reserved", message.OptionalVALID.Reserved);
+                }
+            }
+        }
+
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+            NORRIRA.Decoder.Messages.Tup.SmfScanNeighborGetRsp tupMessage = message as NORRIRA.Decoder.Messages.Tup.SmfScanNeighborGetRsp;
+            if ((tupMessage != null))
+            {
+                FormatMessage(tupMessage, formatData, context);
+                formatted = true;
+            }
+            return formatted;
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.Tup.Tables
+{
+	/// <summary>
+	/// Table class for PDCH_Block_Indication_UL
+	/// </summary>
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class PdchBlockIndicationULTable
+	{
+		/// <summary>
+		/// Table dictionary for looking up int key to string translations.
+		/// </summary>
+		private static Dictionary<uint, string> table = new Dictionary<uint, string>
+		{
+							{
+							0,  "GOOD"},
+										{
+							2, "ERROR"
+							},
+				};
+
+		/// <summary>
+		/// Lookup method to translate an int to a string.
+		/// </summary>
+		/// <param name="key">Int key for which to look up the string representation.</param>
+		/// <returns>String representation of the specified key.</returns>
+		public static string Lookup(uint key)
+		{
+			string result = string.Empty;
+			if( !table.TryGetValue( key, out result ) )
+				result = "[Invalid Key]";
+			return result;
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Messages.Tup;
+using NORRIRA.Decoder.Framework.Text;
+
+namespace NORRIRA.Decoder.Text.Tup.Tables
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class SIDTable
+    {
+        private static Dictionary<uint, string> table;
+
+        public static string Lookup(uint key)
+        {
+            string value = String.Empty;
+            
+            if (!table.TryGetValue(key, out value))
+                value = "RESERVED FOR FUTURE USE";
+
+            return value;
+        }
+		
+        static SIDTable()
+        {
+            table = new Dictionary<uint, string>();
+            
+            table.Add(0, "Silence Descriptor");
+            table.Add(1, "Valid speech frame");
+            table.Add(2, "Invalid speech frame");
+            table.Add(3, "Lost speech frame");
+            
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Messages.Tup;
+using NORRIRA.Decoder.Framework.Text;
+
+namespace NORRIRA.Decoder.Text.Tup.Tables
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class TupMptAuxStateTable
+    {
+        private static Dictionary<uint, string> table;
+
+        public static string Lookup(uint key)
+        {
+            string value = String.Empty;
+            
+            if (!table.TryGetValue(key, out value))
+            {
+                value = "RESERVED FOR FUTURE USE";
+            }
+
+            return value;
+        }
+		
+        static TupMptAuxStateTable()
+        {
+            table = new Dictionary<uint, string>();
+            
+            table.Add(0, "NORMAL");
+            table.Add(1, "PRE_DTMF");
+            table.Add(2, "POST_DTMF");
+            table.Add(3, "CALL_HOLD");
+            
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace NORRIRA.Decoder.Text.Tup.Tables {
+    using System;
+    using System.Collections.Generic;
+    using System.Text;
+    using CodeDom = System.CodeDom.Compiler;
+    using Tb=NORRIRA.Decoder.Messages.Tup.Builder.Tables;
+    
+    /// <summary>
+    /// This is a manually populated table for embedded C# code.
+    /// </summary>
+    [CodeDom.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class TvpDataIdTypeTable {
+        
+        /// <summary>
+        /// This is the Value/String table for the table.
+        /// </summary>
+        private static Dictionary<uint, string> table = new Dictionary<uint, string> {
+                { 1, "User Request" },
+                { 2, "Static Column" },
+        };
+        
+        /// <summary>
+        /// This returns the value of key in the passed table.
+        /// </summary>
+        /// <param name="key">This is the key to lookup the value for in the table.</param>
+        /// <returns>The lookup value of key in the expected table.</returns>
+        public static string Lookup(uint key) {
+            // Locate the value as a string, if not found, return a default value.
+            string sv = string.Empty;
+            if (!table.TryGetValue(key, out sv)) {
+                sv = "reserved";
+            }
+            // Done
+            return sv;
+        }
+    }
+}

@@ -1,0 +1,66 @@
+#pragma warning disable 1591
+
+namespace NORRIRA.Decoder.Text.Tup
+{
+    using System.Xml.Serialization;
+    using System.Xml.Schema;
+    using NORRIRA.Decoder;
+    using NORRIRA.Decoder.Messages;
+    using NORRIRA.Decoder.Messages.Tup;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+    using System.Text;
+    using System.CodeDom.Compiler;
+    using System.Reflection;
+    using System.ComponentModel;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+
+    
+    [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+
+    [MessageAttribute(MessageIdentity.TupBlockQualityReportIdle)]
+    [DisplayName("Block Quality Report - Idle")]
+    public static class TupBlockQualityReportIdle
+    {
+      private static void FormatMessage(NORRIRA.Decoder.Messages.Tup.TupBlockQualityReportIdle message, FormatData formatData, TextDecoderContext context)
+      {
+        if (message.TryDecodeMessage() == true)
+        {
+          var methodInfo = TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+          if (methodInfo != null) methodInfo.Invoke(null, new object[] { message, formatData, context });
+            if (message.Optionalbcch != null)
+            {
+            formatData.BeginIE(IeBlockQualityReportIdleBcch.GetName(message.Optionalbcch), IeBlockQualityReportIdleBcch.GetValueText(message.Optionalbcch));
+            IeBlockQualityReportIdleBcch.FormatIE(message.Optionalbcch, formatData, context);
+            formatData.EndIE();
+            }
+            if (message.Optionalpbcch != null)
+            {
+            formatData.BeginIE(IeBlockQualityReportIdlePbcch.GetName(message.Optionalpbcch), IeBlockQualityReportIdlePbcch.GetValueText(message.Optionalpbcch));
+            IeBlockQualityReportIdlePbcch.FormatIE(message.Optionalpbcch, formatData, context);
+            formatData.EndIE();
+            }
+        }
+      }      
+      /// <summary>
+      /// Formats the content of the message
+      /// </summary>
+      /// <param name="message">The decoded message</param>
+      /// <param name="formatData">The format data to use for formatting</param>
+      /// <param name="context">The context to use for the formatting</param>
+      /// <returns>True if the format was successful</returns>
+      public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+      {
+        bool success = false;
+        NORRIRA.Decoder.Messages.Tup.TupBlockQualityReportIdle spesificMessage = message as NORRIRA.Decoder.Messages.Tup.TupBlockQualityReportIdle;
+        if(spesificMessage != null)
+        {   
+          FormatMessage(spesificMessage, formatData, context);
+          success = true;
+        }
+        return success;
+      }
+    }
+}
+#pragma warning restore 1591

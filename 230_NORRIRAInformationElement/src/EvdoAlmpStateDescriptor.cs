@@ -1,0 +1,48 @@
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    /// <summary>
+    /// IE Desciptor
+    /// </summary>
+    [MeasurementCategory(MeasurementCategory.NoSeries)]
+    [Group(GroupCategory.NotApplicable)]
+    [SinglePropertyAccessor]
+    [MiscCategory(MiscCategory.Events | MiscCategory.NetworkInfo | MiscCategory.StateTransition)]
+    [Description(InformationElementIdentity.EVDO_ALMP_STATE)]
+    [RadioTechnology(RadioTechnology.Evdo)]
+    public sealed class EvdoAlmpStateDescriptor : ConcreteInformationElementDescriptor<byte>
+    {
+        /// <summary>
+        /// Single shared descriptor, created during static initialization. Instance always returns
+        /// it.
+        /// </summary>
+        private static readonly EvdoAlmpStateDescriptor OneAndOnlyInstance = new EvdoAlmpStateDescriptor();
+
+        public static EvdoAlmpStateDescriptor Instance
+        {
+            get
+            {
+                return OneAndOnlyInstance;
+            }
+        }
+
+        /// <summary>
+        /// Declares one simple unit covering 0 to 5.
+        /// </summary>
+        protected sealed override void OnAddUnits()
+        {
+            Add(Unit.Simple, 0, 5, UnitOptions.Default);
+        }
+
+        protected override void OnPrepareUnit(UnitDescriptor<byte> unitDescriptor)
+        {
+            // This range must match the bounds in OnAddUnits. If one is changed, change the other
+            // as well.
+            unitDescriptor.ValueRange.Set(0, 5);
+        }
+    }
+}

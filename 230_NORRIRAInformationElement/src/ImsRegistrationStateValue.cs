@@ -1,0 +1,14 @@
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    public enum ImsRegistrationStateValue
+    {
+        Registered = 0,
+        Deregistered = 1,
+    }
+}

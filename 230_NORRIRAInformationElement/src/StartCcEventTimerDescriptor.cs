@@ -1,0 +1,27 @@
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Domain.Refinement;
+
+namespace NORRIRA.InformationElement
+{
+    [DescriptionAttribute(InformationElementIdentity.StartCcEventTimer)]
+    [MiscCategory(MiscCategory.NetworkLaneProtocolStates)]
+    [Group(GroupCategory.Undefined)]
+    [SinglePropertyAccessor(PropertyAccessorType.Scalar)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.GsmCat1Ue)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.GsmEcsdUe)]
+    public sealed class StartCcEventTimerDescriptor : ConcreteInformationElementDescriptor<short>
+    {
+        private static readonly StartCcEventTimerDescriptor m_instance = new StartCcEventTimerDescriptor();
+
+        public static StartCcEventTimerDescriptor Instance
+        {
+            get
+            {
+                return m_instance;
+            }
+        }
+    }
+}

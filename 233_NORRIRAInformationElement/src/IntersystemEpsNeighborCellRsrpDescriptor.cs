@@ -1,0 +1,34 @@
+using System.Diagnostics.CodeAnalysis;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Domain.Refinement;
+
+namespace NORRIRA.InformationElement {
+    /// <summary>
+    /// Values are read per neighbour. The element is tagged for WCDMA, GSM, TD-SCDMA and both CDMA
+    /// technologies.
+    /// </summary>
+    [ NORRIRA.DataModel.RadioTechnology( RadioTechnology.Wcdma ), NORRIRA.DataModel.RadioTechnology( RadioTechnology.Gsm ), NORRIRA.DataModel.RadioTechnology( RadioTechnology.Tdscdma ), MultiplePropertyAccessor(PropertyAccessorType.BeginRead, NORRIRA.Refinement.InformationElement.InformationElementDimensionIdentity.Neighbor), Description(InformationElementIdentity.IntersystemEpsNeighborCellRsrp), NORRIRA.Refinement.InformationElement.Group(GroupCategory.None), NORRIRA.DataModel.MeasurementCategory(MeasurementCategory.Signaling), NORRIRA.Refinement.InformationElement.MiscCategory( MiscCategory.Measured ), NORRIRA.DataModel.RadioTechnology( RadioTechnology.CdmaA1x ), NORRIRA.DataModel.RadioTechnology( RadioTechnology.CdmaEvdo )]public sealed  class IntersystemEpsNeighborCellRsrpDescriptor : ConcreteInformationElementDescriptor<double> {
+    public IntersystemEpsNeighborCellRsrpDescriptor ()
+        : base (InformationElementIdentity.IntersystemEpsNeighborCellRsrp, 1, typeof (IntersystemEpsNeighborCellRsrp)) {
+    }
+
+/// <summary>
+/// One shared instance, set before Instance can return it.
+/// </summary>
+public static IntersystemEpsNeighborCellRsrpDescriptor Instance {get { return OneAndOnlyInstance; } }
+private static readonly IntersystemEpsNeighborCellRsrpDescriptor OneAndOnlyInstance = new IntersystemEpsNeighborCellRsrpDescriptor ();
+
+protected override void OnAddUnits() {
+                // dBm is the only unit, default and native, with the range -180 to 25.
+                // OnPrepareUnit repeats these bounds, so keep both equal.
+                Add(NORRIRA.DataModel.Unit.Decibelmilliwatt, -180D, 25D, NORRIRA.DataModel.UnitOptions.Default | NORRIRA.DataModel.UnitOptions.Native);
+
+            }
+
+protected override void OnPrepareUnit(UnitDescriptor<double> unitDescriptor) {
+                unitDescriptor.ValueRange.Set(-180, 25);
+            }
+}
+}

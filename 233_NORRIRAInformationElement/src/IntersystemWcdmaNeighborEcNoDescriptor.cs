@@ -1,0 +1,58 @@
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Utility;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Domain.Refinement;
+
+namespace NORRIRA.InformationElement
+{
+    /// <summary>
+    /// FromContract casts to InformationElementContract&lt;double?[]&gt;, so this ContractType and
+    /// that cast must name the same type, or building from a contract throws InvalidCastException.
+    /// The unit range runs from EcNo.MinValue to EcNo.MaxValue in hundredths of a decibel, with
+    /// negative numbers allowed. A bound that does not convert falls back to 0.
+    /// </summary>
+    [ContractType(typeof(InformationElementContract<double?[]>))]
+    [MiscCategory(MiscCategory.Measurements)]
+    [RadioTechnology(RadioTechnology.WCDMA)]
+    [RadioTechnology(RadioTechnology.GSM)]
+    [Description(InformationElementIdentity.IntersystemWcdmaNeighborEcNo)]
+    [MultiplePropertyAccessor(PropertyAccessorType.Range, InformationElementDimensionIdentity.IntersystemWcdmaNeighbor)]
+
+    /// <summary>
+    /// Ec/No of intersystem WCDMA neighbor.
+    /// </summary>
+    public sealed class IntersystemWcdmaNeighborEcNoDescriptor : ConcreteInformationElementDescriptor<double>
+    {
+        /// <summary>
+        /// Set once by the static constructor, which runs before Instance is first read.
+        /// </summary>
+        private static readonly IntersystemWcdmaNeighborEcNoDescriptor OneAndOnlyInstance;
+
+        /// <summary>
+        /// Singleton instance of this descriptor.
+        /// </summary>
+        public static IntersystemWcdmaNeighborEcNoDescriptor Instance => OneAndOnlyInstance;
+
+        /// <summary>
+        /// Creates an information element from provided contract.
+        /// </summary>
+        /// <param name="informationElementContract">Contract used to create information element containing correct values.</param>
+        /// <returns>Information element containing values contained in contract.</returns>
+        protected override NORRIRA.Domain.Refinement.InformationElement FromContract(InformationElementContract informationElementContract) => new IntersystemWcdmaNeighborEcNo((InformationElementContract<double?[]>)informationElementContract);
+
+        /// <summary>
+        /// Adds units to this descriptor.
+        /// All units contained in this descriptor must be valid to use for this IE.
+        /// </summary>
+        protected override void OnAddUnits() => Add(Unit.DecibelsPerHundred, EcNo.MinValue.ToDouble(Unit.DecibelsPerHundred) ?? 0, EcNo.MaxValue.ToDouble(Unit.DecibelsPerHundred) ?? 0, UnitOptions.NegativeNumbers);
+
+        /// <summary>
+        /// Statically initialize this class.
+        /// </summary>
+        static IntersystemWcdmaNeighborEcNoDescriptor() => OneAndOnlyInstance = new IntersystemWcdmaNeighborEcNoDescriptor();
+    }
+}

@@ -1,0 +1,17 @@
+namespace NORRIRA.Equipment.AT
+{
+	/// <summary>
+	/// 이 Enum 값은 ATCommand의 종류 수를 의미하지 않으며, 단지 구분만 하기 위한 값이다.
+	/// </summary>
+	public enum FrameId
+	{
+		/// <summary>
+		/// None is 0, so an unset FrameId reads as None.
+		/// </summary>
+		None,
+		Command, Response, //프레임이 Receive 되었다는 관점에서 Command는 Tx, Response는 Rx(Modem Port Logging Window에서의 직관적인 구분을 위해 색 표현은 반대로 되어 있음)
+		Status,
+		Repeat,
+		EscapeCode
+	}
+}

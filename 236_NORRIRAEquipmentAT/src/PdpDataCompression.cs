@@ -1,0 +1,73 @@
+namespace NORRIRA.Equipment.AT
+{
+	#region
+
+	#endregion
+
+	public enum PdpType
+	{
+		/// <summary>
+		/// Numbering starts at 1, so a default (0) PdpType has no named member.
+		/// </summary>
+		X25 = 1,
+		IP,
+		IPV6,
+		IPV4V6,
+		OSPIH,
+		PPP
+	}
+
+	public enum PdpDataCompression
+	{
+		Off = 0,
+		On,
+		V42Bis,
+		V44
+	}
+
+	public enum PdpHeaderCompression
+	{
+		Off = 0,
+		On,
+		Rfc1144,
+		Rfc2507,
+		Rfc3095
+	}
+
+	public enum PortRetainability
+	{
+		/// <summary>
+		/// PortInvalid is 0, so an unset value reads as invalid.
+		/// </summary>
+		PortInvalid = 0,
+		AlwaysOpen,
+		CloseOnRelease
+	}
+
+	public enum QualityOfServiceTrafficClass
+	{
+		Conversational = 0,
+		Streaming,
+		Interactive,
+		Background,
+		SubscribedValue
+	}
+
+	public enum RegistrationStatus
+	{
+		/// <summary>
+		/// Member order fixes the values 0 to 10. Inserting a member shifts every later value.
+		/// </summary>
+		NotRegistered = 0,
+		Registered,
+		Searching,
+		Denied,
+		Unknown,
+		Roaming,
+		SMSOnly,
+		SMSOnlyRoaming,
+		EmergencyOnly,
+		CSFB,
+		CSFBRoaming
+	}
+}

@@ -1,0 +1,20 @@
+namespace NORRIRA.Equipment.Frames.QualityMeasurement.Enums
+{
+    /// <summary>
+    /// The numbers are fixed, not list order. Invalid is the zero default.
+    /// </summary>
+    public enum MediaSource : int
+    {
+        AcuR2 = 5,
+        Aqm = 6,
+        F3607 = 7,
+        Invalid = 0,
+        Mtp4 = 9,
+        ODM = 3,
+        Pjsip = 1,
+        Rmu = 10,
+        Terratec = 4,
+        MeltaFen = 2,
+        CallGenerator = 8
+    }
+}

@@ -1,0 +1,41 @@
+using NORRIRA.InformationElement.Domain;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    [MultidimensionalPropertyAccessor(PropertyAccessorType.OneToOne, 0, InformationElementDimensionIdentity.Direction)]
+    [MultidimensionalPropertyAccessor(PropertyAccessorType.OneToOne, 1, InformationElementDimensionIdentity.HsdpaProcessIdentity)]
+    [Description(InformationElementIdentity.HspaDschNackCount)]
+    [MeasurementCategory(MeasurementCategory.NoCategory)]
+    [Group(GroupCategory.NoGroup)]
+    [RadioTechnology(RadioTechnology.RadioTechnologyHsdpa)]
+    [RadioTechnology(RadioTechnology.RadioTechnologyHspad)]
+    [MiscCategory(MiscCategory.InformationSeries)]
+    public sealed class HspaDschNackCountDescriptor : ConcreteInformationElementDescriptor<int>
+    {
+        private static readonly HspaDschNackCountDescriptor OneAndOnlyInstance;
+
+        public static HspaDschNackCountDescriptor Instance
+        {
+            get { return OneAndOnlyInstance; }
+        }
+
+        protected sealed override void OnAddUnits()
+        {
+            Add(Unit.Number, 0, 100, UnitOptions.Integral);
+        }
+
+        protected override void OnPrepareUnit(UnitDescriptor<int> unitDescriptor)
+        {
+            unitDescriptor.ValueRange.Set(0, 100);
+        }
+
+        static HspaDschNackCountDescriptor()
+        {
+            OneAndOnlyInstance = new HspaDschNackCountDescriptor();
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    [MultidimensionalPropertyAccessor(PropertyAccessorType.OneToMany, 0, InformationElementDimensionIdentity.Direction)]
+    [MultidimensionalPropertyAccessor(PropertyAccessorType.OneToMany, 1, InformationElementDimensionIdentity.HsdpaProcessIdentity)]
+    [Description(InformationElementIdentity.HspaDschNackRate)]
+    [MeasurementCategory(MeasurementCategory.NoCategory)]
+    [Group(GroupCategory.NoGroup)]
+    [RadioTechnology(RadioTechnology.RadioTechnologyHsdpa)]
+    [RadioTechnology(RadioTechnology.RadioTechnologyHspad)]
+    [MiscCategory(MiscCategory.InformationSeries)]
+    public sealed class HspaDschNackRateDescriptor : PercentageDescriptorBase
+    {
+        private static readonly HspaDschNackRateDescriptor OneAndOnlyInstance;
+
+        public static HspaDschNackRateDescriptor Instance
+        {
+            get { return OneAndOnlyInstance; }
+        }
+
+        static HspaDschNackRateDescriptor()
+        {
+            OneAndOnlyInstance = new HspaDschNackRateDescriptor();
+        }
+    } // class HspaDschNackRateDescriptor
+}

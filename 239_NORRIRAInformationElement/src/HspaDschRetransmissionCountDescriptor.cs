@@ -1,0 +1,40 @@
+using NORRIRA.InformationElement.Domain;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    [MultiplePropertyAccessor(PropertyAccessorType.OneToOne, InformationElementDimensionIdentity.Direction)]
+    [Description(InformationElementIdentity.HspaDschRetransmissionCount)]
+    [MeasurementCategory(MeasurementCategory.NoCategory)]
+    [Group(GroupCategory.NoGroup)]
+    [RadioTechnology(RadioTechnology.RadioTechnologyHsdpa)]
+    [RadioTechnology(RadioTechnology.RadioTechnologyHspad)]
+    [MiscCategory(MiscCategory.InformationSeries)]
+    public sealed class HspaDschRetransmissionCountDescriptor : ConcreteInformationElementDescriptor<int>
+    {
+        private static readonly HspaDschRetransmissionCountDescriptor OneAndOnlyInstance;
+        
+        public static HspaDschRetransmissionCountDescriptor Instance
+        {
+            get { return OneAndOnlyInstance; }
+        }
+
+        protected sealed override void OnAddUnits()
+        {
+            Add(Unit.Number, 0, 100, UnitOptions.Integral);
+        }
+
+        protected override void OnPrepareUnit(UnitDescriptor<int> unitDescriptor)
+        {
+            unitDescriptor.ValueRange.Set(0, 100);
+        }
+
+        static HspaDschRetransmissionCountDescriptor()
+        {
+            OneAndOnlyInstance = new HspaDschRetransmissionCountDescriptor();
+        }
+    }
+}

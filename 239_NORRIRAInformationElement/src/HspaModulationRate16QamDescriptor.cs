@@ -1,0 +1,39 @@
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Utility;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.InformationElement
+{
+    /// <summary>
+    /// Describes the 16QAM rate as percentages over two dimensions: 0 is the carrier and 1 is the
+    /// stream. The composer builds keys with the QPSK descriptor, so these dimensions must stay the
+    /// same as that descriptor's.
+    /// </summary>
+    [DescriptionAttribute( InformationElementIdentity.HspaModulationRate16Qam )]
+    [MeasurementCategoryAttribute( MeasurementCategory.Modulation )]
+    [MiscCategoryAttribute( MiscCategory.Hspa )]
+    [RadioTechnologyAttribute( RadioTechnology.WcdmaGsmTdscdma )]
+    [RadioTechnologyAttribute( RadioTechnology.Wcdma )]
+    [GroupAttribute( GroupCategory.Uncategorized )]
+    [MultidimensionalPropertyAccessor( PropertyAccessorType.Percentage, 0, InformationElementDimensionIdentity.Number )]
+    [MultidimensionalPropertyAccessor( PropertyAccessorType.Percentage, 1, InformationElementDimensionIdentity.Index )]
+    public sealed class HspaModulationRate16QamDescriptor : PercentageDescriptorBase
+    {
+        private static readonly HspaModulationRate16QamDescriptor OneAndOnlyInstance;
+
+        public static HspaModulationRate16QamDescriptor Instance
+        {
+            get { return OneAndOnlyInstance; }
+        }
+
+        /// <summary>
+        /// The single instance is created once in the static constructor. Instance returns it.
+        /// </summary>
+        static HspaModulationRate16QamDescriptor()
+        {
+            OneAndOnlyInstance = new HspaModulationRate16QamDescriptor();
+        }
+    }
+}

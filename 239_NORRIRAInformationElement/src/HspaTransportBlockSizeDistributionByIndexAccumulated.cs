@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+
+
+
+
+namespace NORRIRA.InformationElement
+{
+    /// <summary>
+    /// Defines the information element.
+    /// </summary>
+    /// <seealso cref="HspaTransportBlockSizeDistributionBase{V}" />
+    public sealed class HspaTransportBlockSizeDistributionByIndexAccumulated : HspaTransportBlockSizeDistributionBase<HspaTransportBlockSizeDistributionByIndexAccumulated>, 
+        IHspaTransportBlockSizeDistribution
+    {
+        /// <summary>
+        /// Gets the value as a read-only.
+        /// </summary>
+        /// <value>The value.</value>
+        IReadOnlyDictionary<int, int> IHspaTransportBlockSizeDistribution.Value => Value;
+    }
+}

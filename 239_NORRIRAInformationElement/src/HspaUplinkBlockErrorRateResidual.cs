@@ -1,0 +1,27 @@
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    public sealed class HspaUplinkBlockErrorRateResidual : InformationElement<HspaUplinkBlockErrorRateResidual, PercentageValue>
+    {
+        public override double? ToDouble(int key, Unit unit)
+        {
+            if (IsValid(key, unit))
+            {
+                return Value.ToDouble(unit);
+            }
+            return null;
+        }
+
+        public override string ToString(int key, Unit unit)
+        {
+            if (!IsValid(key, unit))
+            {
+                return string.Empty;
+            }
+            return Value.ToString(unit);
+        }
+    }
+}

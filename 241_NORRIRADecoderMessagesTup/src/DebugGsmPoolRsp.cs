@@ -1,0 +1,150 @@
+using System;
+using System.Text;
+using System.ComponentModel;
+
+using NORRIRA.Decoder;
+using NORRIRA.Decoder.Messages;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.IdentityRepository;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Decoder.Messages.Tup
+{
+	/// <summary>
+	/// Pool response RSP
+	/// </summary>
+	[Serializable]
+	[Message(MessageIdentity.ID_DBG_GSM_POOL_RSP)]
+	[ParentMessage(new byte[] { 15, 129 }, typeof(GsmIframe))]
+	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[DisplayName("DBG_GSM_POOL_RSP")]
+	public class DebugGsmPoolRsp : GsmIframe
+	{
+		#region Attributes (4) 
+
+		private IeGenericResponseResult genericResult;
+		private ushort totalPoolSize;
+		private ushort currentlyUsedPoolSize;
+		private ushort maxUsedPoolSize;
+
+		#endregion Attributes 
+
+		#region Constructors (1) 
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="DebugGsmPoolRsp"/> class.
+		/// </summary>
+		/// <param name="identity">Message identity</param>
+		/// <param name="data">Byte array with encoded message data</param>
+		protected DebugGsmPoolRsp(MessageIdentity identity, Frame data) : base(identity, data) { }
+
+		#endregion Constructors 
+
+		#region Properties (4) 
+
+		/// <summary>
+		/// Gets or sets the result.
+		/// </summary>
+		/// <value>
+		/// The result.
+		/// </value>
+		public IeGenericResponseResult result
+		{ 
+			get { return this.genericResult; }
+			internal set { this.genericResult = value; }
+		}
+
+		/// <summary>
+		/// Gets or sets the TotalPoolSize.
+		/// </summary>
+		/// <value>
+		/// The TotalPoolSize.
+		/// </value>
+		public ushort TotalPoolSize
+		{ 
+			get { return this.totalPoolSize; }
+			internal set { this.totalPoolSize = value; }
+		}
+
+		/// <summary>
+		/// Gets or sets the CurrentlyUsedPoolSize.
+		/// </summary>
+		/// <value>
+		/// The CurrentlyUsedPoolSize.
+		/// </value>
+		public ushort CurrentlyUsedPoolSize
+		{ 
+			get { return this.currentlyUsedPoolSize; }
+			internal set { this.currentlyUsedPoolSize = value; }
+		}
+
+		/// <summary>
+		/// Gets or sets the MaxUsedPoolSize.
+		/// </summary>
+		/// <value>
+		/// The MaxUsedPoolSize.
+		/// </value>
+		public ushort MaxUsedPoolSize
+		{ 
+			get { return this.maxUsedPoolSize; }
+			internal set { this.maxUsedPoolSize = value; }
+		}
+
+		#endregion Properties 
+
+		#region Methods (4) 
+
+		// Public Methods (2) 
+
+		/// <summary>
+		/// Decodes the message.
+		/// </summary>
+		/// <param name="frame">The frame.</param>
+		/// <param name="cursor">The cursor.</param>
+		/// <param name="context">The context.</param>
+		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			base.DecodeMessage(frame, cursor, context);
+			IeGenericResponseResult tmp_result = new IeGenericResponseResult();
+			tmp_result.Decode(frame, cursor, context);
+			this.result = tmp_result;
+			this.TotalPoolSize = DataBitConverter.ToUInt16BigEndian(frame.Data, cursor);
+			this.CurrentlyUsedPoolSize = DataBitConverter.ToUInt16BigEndian(frame.Data, cursor);
+			this.MaxUsedPoolSize = DataBitConverter.ToUInt16BigEndian(frame.Data, cursor);
+
+		}
+
+		// Protected Static Methods (2) 
+
+		/// <summary>
+		/// Identifies the message.
+		/// </summary>
+		/// <param name="manager">The manager.</param>
+		/// <param name="cursor">The cursor.</param>
+		/// <param name="data">The data.</param>
+		/// <param name="context">The context.</param>
+		/// <returns></returns>
+		protected static NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
+		{
+			return DecodedMessage.InternalCreateMessage(manager, data, typeof(DebugGsmPoolRsp));
+
+		}
+		/// <summary>
+		/// Creates the message.
+		/// </summary>
+		/// <param name="identity">The identity.</param>
+		/// <param name="data">The data.</param>
+		/// <returns></returns>
+		protected static NORRIRA.DataModel.Message CreateMessage(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
+		{
+			
+			return new DebugGsmPoolRsp(identity, data);
+
+		}
+
+		#endregion Methods 
+
+	}
+}

@@ -1,0 +1,53 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.DataModel;
+using System.ComponentModel;
+using NORRIRA.DataModel;
+using System.Collections.ObjectModel;
+
+namespace NORRIRA.Decoder.Messages.Tup
+{
+    /// <summary>
+    /// Description of IeGenericAR1.
+    /// </summary>
+    [Serializable]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class IeGenericAR1
+    {
+        #region private declarations
+        ReadOnlyCollection<byte> m_aR1;
+        #endregion
+
+        #region public properties
+        public ReadOnlyCollection<byte> AR1
+        {
+            get
+            {
+                if (this.m_aR1 == null)
+                {
+                    var internalList = new List<byte>();
+                    this.m_aR1 = new ReadOnlyCollection<byte>(internalList);
+                }
+                return this.m_aR1;
+            }
+            internal set
+            {
+                this.m_aR1 = value;
+            }
+        }
+        #endregion
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            List<byte> internalList = new List<byte>(16);
+            for (int i = 0; i < 16; i++)
+                internalList.Add(DataBitConverter.ToByteBigEndian(frame.Data, cursor));
+
+            this.AR1 = new ReadOnlyCollection<byte>(internalList);
+        }
+    }
+
+
+}

@@ -1,0 +1,56 @@
+namespace NORRIRA.Decoder.Messages.Tup
+{
+	using System;
+	using System.CodeDom.Compiler;
+	using NORRIRA.Decoder.Framework;
+	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using NORRIRA.DataModel;
+	using NORRIRA.IdentityRepository;
+
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")] 
+	[System.ComponentModel.DisplayName("MMI_CALL_START_RSP")]
+	[Serializable]
+	[ParentMessageAttribute(new byte[] {
+				32,
+				145}, typeof(GenericIframe))]
+	[MessageAttribute((MessageIdentity)41291)]
+	public class MmiCallStartRsp : GenericIframe
+	{
+		private IeGenericResponseResult resultField;
+		
+		protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+		{
+			return DecodedMessage.InternalCreateMessage(manager, data, typeof(MmiCallStartRsp));
+		}
+		
+		protected static Message CreateMessage(MessageIdentity identity, Frame data)
+		{
+			return new MmiCallStartRsp(identity, data);
+		}
+		
+		protected MmiCallStartRsp(MessageIdentity identity, Frame data) : 
+				base(identity, data)
+		{
+		}
+		
+		public IeGenericResponseResult result
+		{
+			get
+			{
+				return resultField;
+			}
+			internal set
+			{
+				resultField = value;
+			}
+		}
+		
+		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			base.DecodeMessage(frame, cursor, context);
+			IeGenericResponseResult resultValue = new IeGenericResponseResult();
+			resultValue.Decode(frame, cursor, context);
+			result = resultValue;
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Text;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Messages;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.Tup
+{
+    [Serializable()]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [ParentMessage(new byte[] { 2, 2 }, typeof(GsmIframe))]
+    [Message(MessageIdentity.MMI_GSM_POWER_CLASS_GET_REQ)]
+    [DisplayName("MMI_GSM_POWER_CLASS_GET_REQ")]
+    public class MmiGsmPowerClassGetReq : GsmIframe
+    {
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(MmiGsmPowerClassGetReq));
+        }
+
+        protected static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new MmiGsmPowerClassGetReq(identity, data);
+        }
+
+        protected MmiGsmPowerClassGetReq(MessageIdentity identity, Frame data) :
+            base(identity, data)
+        {
+        }
+
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, Framework.DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+
+        }
+    }
+}

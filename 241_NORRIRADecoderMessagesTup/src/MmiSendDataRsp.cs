@@ -1,0 +1,60 @@
+using System;
+using System.Text;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace NORRIRA.Decoder.Messages.Tup
+{
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [System.Serializable]
+    [global::NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(global::NORRIRA.IdentityRepository.MessageIdentity.MMI_SEND_DATA_RSP)]
+    [System.ComponentModel.DisplayName("MMI_SEND_DATA_RSP")]
+    [global::NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute(new byte[] {0x20, 0x87}, typeof(global::NORRIRA.Decoder.Messages.Tup.GenericIframe))]
+    public class MmiSendDataRsp : GenericIframe
+    {
+        protected static global::NORRIRA.DataModel.Message IdentifyMessage(global::NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, global::NORRIRA.DataModel.Cursor cursor, global::NORRIRA.DataModel.Frame data, global::NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
+        {
+            #line 25 
+            return global::NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof(MmiSendDataRsp));
+        }
+
+        protected static global::NORRIRA.DataModel.Message CreateMessage(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame data)
+        {
+            #line 26 
+            return new MmiSendDataRsp(identity, data);
+        }
+        protected MmiSendDataRsp(global::NORRIRA.IdentityRepository.MessageIdentity identity, 
+           global::NORRIRA.DataModel.Frame data) : 
+            base(identity, data)
+        {
+            #line 33 
+        }
+
+        private IeGenericResponseResult resultField;
+
+        public IeGenericResponseResult result
+        {
+            get
+            {
+                #line 41 
+                return this.resultField;
+            }
+            internal set
+            {
+                #line 39 
+                resultField = value;
+            }
+        }
+
+        #line 46 
+        protected internal override void DecodeMessage(global::NORRIRA.DataModel.DataFrame frame, global::NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            #line 47 
+            base.DecodeMessage(frame, cursor, context);
+            IeGenericResponseResult o_result = new IeGenericResponseResult();
+            o_result.Decode(frame, cursor, context);
+            result = o_result;
+        }
+    }
+}

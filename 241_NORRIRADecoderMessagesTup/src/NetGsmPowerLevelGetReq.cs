@@ -1,0 +1,44 @@
+using System;
+using System.Text;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Messages;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.Tup
+{
+    [Serializable()]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [ParentMessage(new byte[] { 8, 16 }, typeof(GsmIframe))]
+    [Message(MessageIdentity.NET_GSM_POWER_LEVEL_GET_REQ)]
+    [DisplayName("NET_GSM_POWER_LEVEL_GET_REQ")]
+    public class NetGsmPowerLevelGetReq : GsmIframe
+    {
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(NetGsmPowerLevelGetReq));
+        }
+
+        protected static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new NetGsmPowerLevelGetReq(identity, data);
+        }
+
+        protected NetGsmPowerLevelGetReq(MessageIdentity identity, Frame data) :
+            base(identity, data)
+        {
+        }
+
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, Framework.DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Text;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+
+namespace NORRIRA.Decoder.Messages.Tup
+{
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [System.Serializable]
+    [global::NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(global::NORRIRA.IdentityRepository.MessageIdentity.RSP_TIMEOUT)]
+    [System.ComponentModel.DisplayName("RSP_TIMEOUT")]
+    [global::NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute(0, typeof(global::NORRIRA.Decoder.Messages.Tup.GenericIframeTimeoutMessage))]
+    public class RspTimeout : GenericIframeTimeoutMessage
+    {
+        protected static global::NORRIRA.DataModel.Message IdentifyMessage(global::NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, global::NORRIRA.DataModel.Cursor cursor, global::NORRIRA.DataModel.Frame data, global::NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
+        {
+            #line 26 
+            return global::NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof(RspTimeout));
+        }
+
+        protected static global::NORRIRA.DataModel.Message CreateMessage(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame data)
+        {
+            #line 27 
+            return new RspTimeout(identity, data);
+        }
+
+        #line 30 
+        protected RspTimeout(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
+        #line 37 
+        protected internal override void DecodeMessage(global::NORRIRA.DataModel.DataFrame frame, global::NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            #line 38 
+            base.DecodeMessage(frame, cursor, context);
+        }
+    }
+}

@@ -1,0 +1,39 @@
+namespace NORRIRA.Decoder.Messages.Tup
+{
+	using System;
+	using System.CodeDom.Compiler;
+	using NORRIRA.Decoder.Framework;
+	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using NORRIRA.DataModel;
+	using NORRIRA.IdentityRepository;
+
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")] 
+	[System.ComponentModel.DisplayName("SEQ_SIGNAL_REQ")]
+	[Serializable]
+	[ParentMessageAttribute(new byte[] {
+				16,
+				14}, typeof(GenericIframe))]
+	[MessageAttribute((MessageIdentity)41253)]
+	public class SeqSignalReq : GenericIframe
+	{
+		protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+		{
+			return DecodedMessage.InternalCreateMessage(manager, data, typeof(SeqSignalReq));
+		}
+		
+		protected static Message CreateMessage(MessageIdentity identity, Frame data)
+		{
+			return new SeqSignalReq(identity, data);
+		}
+		
+		protected SeqSignalReq(MessageIdentity identity, Frame data) : 
+				base(identity, data)
+		{
+		}
+		
+		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			base.DecodeMessage(frame, cursor, context);
+		}
+	}
+}

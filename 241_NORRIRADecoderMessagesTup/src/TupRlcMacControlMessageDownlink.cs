@@ -1,0 +1,69 @@
+namespace NORRIRA.Decoder.Messages.Tup
+{
+	using System;
+	using NORRIRA.DataModel;
+	using NORRIRA.Decoder.Framework;
+	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using NORRIRA.Decoder.Messages.L3;
+	using NORRIRA.IdentityRepository;
+
+	[Serializable]
+	[Message(MessageIdentity.TUP_RLC_MAC_CONTROL_DOWN)]
+	[ParentMessage(301, typeof(TupMessage))]
+	public partial class TupRlcMacControlMessageDownlink : TupMessage
+	{
+		private IeMacHeaderDL header;
+
+		public IeMacHeaderDL Header
+		{
+			get
+			{
+				return this.header;
+			}
+
+			private set
+			{
+				this.header = value;
+			}
+		}
+
+		protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame frame, MessageIdentificationContext originalContext)
+		{
+			Message result = null;
+			DataFrame dataFrame = frame as DataFrame;
+
+			if (cursor != null)
+			{
+				Layer3IdentificationContext context = new Layer3IdentificationContext(originalContext, CreateMessage(MessageIdentity.TUP_RLC_MAC_CONTROL_DOWN, frame));
+				IeMacHeaderDL header = new IeMacHeaderDL();
+				header.Decode(dataFrame, cursor, new DecoderContext());
+				context.PayloadStart = cursor.BitPosition;
+				context.Direction = MessageDirection.Reverse;
+				result = Layer3Message.IdentifyMessage(context.RelayedHierarchyManager, cursor, frame, context, typeof(GprsRlcMacDownlinkMessage));
+
+				if (null == result)
+				{
+					result = DecodedMessage.InternalCreateMessage(manager, dataFrame, typeof(TupRlcMacControlMessageDownlink));
+				}
+			}
+			else
+			{
+				throw new ArgumentNullException("cursor");
+			}
+
+			return result;
+		}
+
+		protected static Message CreateMessage(MessageIdentity identity, Frame frame)
+		{
+			return new TupRlcMacControlMessageDownlink(identity, frame);
+		}
+
+		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			base.DecodeMessage(frame, cursor, context);
+			this.Header = new IeMacHeaderDL();
+			this.Header.Decode(frame, cursor, context);
+		}
+	}
+}

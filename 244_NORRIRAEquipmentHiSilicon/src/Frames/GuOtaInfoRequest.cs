@@ -1,0 +1,33 @@
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.HiSilicon.Shared;
+
+namespace NORRIRA.Equipment.HiSilicon.Frames
+{
+    [Serializable]
+    public class GuOtaInfoRequest : HiSiliconRequestFrame
+    {
+        #region properties
+        public UIntField OnOff
+        {
+            get;
+
+            private set;
+        }
+        #endregion
+
+        #region constructors
+
+        internal GuOtaInfoRequest(int size, uint messageId, CatType catType, byte catMode, byte catUe, ushort paramSize, byte onOff)
+            : base(size, messageId, catType, catMode, catUe, paramSize)
+        {
+            InternalCreate(onOff);
+        }
+        private void InternalCreate(byte onOff)
+        {
+            OnOff = new UIntField(this);
+            OnOff.Value = onOff;
+        }
+        #endregion
+    }
+}

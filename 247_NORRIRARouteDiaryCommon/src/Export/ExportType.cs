@@ -1,0 +1,4 @@
+namespace NORRIRA.RouteDiary.Common.Export
+{
+  public enum ExportType { Html, LocalRepository }
+}

@@ -1,0 +1,9 @@
+namespace NORRIRA.RouteDiary.Common
+{
+  public enum NoteState
+  {
+    New,
+    Committed,
+    Edited,
+  }
+}

@@ -1,0 +1,29 @@
+#region
+
+using Microsoft.Practices.Unity;
+using NORRIRA.Domain.DataReduction;
+using NORRIRA.Transformation.Data;
+
+#endregion
+
+namespace NORRIRA.ServiceProvider.Data
+{
+    /// <summary>
+    ///     Describes a CPS module.
+    ///     A CPS module differentiates from the base module for certain dependencies.
+    /// </summary>
+    public class CPSModule : Module
+    {
+        #region Protected Methods
+
+        /// <summary>
+        ///     Overrides the base method for use with CPS
+        /// </summary>
+        protected override void OnRegisterTransformation(IUnityContainer container)
+        {
+            container.RegisterType<ITransformationProvider, RealtimeOnlyTransformationProvider>();
+        }
+
+        #endregion
+    }
+}

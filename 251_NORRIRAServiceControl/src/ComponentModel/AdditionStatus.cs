@@ -1,0 +1,9 @@
+namespace NORRIRA.ServiceControl.ComponentModel
+{
+    public enum AdditionStatus
+    {
+        Started,
+        Completed,
+        Error
+    }
+}

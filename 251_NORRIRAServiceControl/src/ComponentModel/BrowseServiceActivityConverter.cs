@@ -1,0 +1,6 @@
+namespace NORRIRA.ServiceControl.ComponentModel
+{
+    public class BrowseServiceActivityConverter : BrowseActivityConverter<ServiceControlActivity>
+    {
+    }
+}

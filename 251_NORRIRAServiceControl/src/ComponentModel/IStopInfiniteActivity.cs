@@ -1,0 +1,11 @@
+namespace NORRIRA.ServiceControl.ComponentModel
+{
+    using System;
+
+    public interface IStopInfiniteActivity
+    {
+        Type MatchingStartType { get; }
+
+        string StartInfiniteServiceActivity { get; }
+    }
+}

@@ -1,0 +1,23 @@
+namespace NORRIRA.ServiceControl.ComponentModel
+{
+    using NORRIRA.ServiceControl.Conditions;
+    using NORRIRA.ServiceControl.UserInterface.Designer;
+
+    using Microsoft.Practices.EnterpriseLibrary.Validation;
+
+    using System.Resources;
+
+    using System.Workflow.Activities;
+    using System.Workflow.ComponentModel;
+    using System.Workflow.ComponentModel.Design;
+    /*
+     * Used to wrap around the SequenceActivity
+     */
+    public class SequenceActivityWrapper : ActivityWrapper<SequenceActivity> {
+        public SequenceActivityWrapper(SequenceActivity activity)
+            : base(activity) {
+        }
+    }
+
+
+}

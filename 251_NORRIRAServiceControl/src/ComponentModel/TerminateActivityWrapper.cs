@@ -1,0 +1,9 @@
+using System.Workflow.ComponentModel;
+
+namespace NORRIRA.ServiceControl.ComponentModel
+{
+    public class TerminateActivityWrapper : ActivityWrapper<TerminateActivity>
+    {
+        public TerminateActivityWrapper(TerminateActivity activity) : base(activity) { }
+    }
+}

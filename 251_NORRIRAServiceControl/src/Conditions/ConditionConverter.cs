@@ -1,0 +1,6 @@
+namespace NORRIRA.ServiceControl.Conditions
+{
+    public class ConditionConverter : ConditionConverterBase
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace NORRIRA.ServiceControl.Conditions
+{
+    public enum LogicalOperator
+    {
+        Equals,
+        NotEquals
+    }
+}

@@ -1,0 +1,13 @@
+namespace NORRIRA.ServiceControl.Conditions
+{
+    using System.Workflow.ComponentModel.Compiler;
+    using ServiceControl.ComponentModel;
+
+    /// <summary>
+    /// Validates the activity that has a timer
+    /// </summary>
+    public class TimeActivityConditionValidator : ActivityValidatorBase
+    {
+
+    }
+}

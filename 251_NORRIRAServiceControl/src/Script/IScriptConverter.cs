@@ -1,0 +1,9 @@
+namespace NORRIRA.ServiceControl.Script
+{
+    using System.Xml;
+
+    internal interface IScriptConverter
+    {
+        XmlDocument ConvertScript(XmlDocument source);
+    }
+}

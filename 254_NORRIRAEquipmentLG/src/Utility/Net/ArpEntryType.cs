@@ -1,0 +1,13 @@
+namespace NORRIRA.Equipment.LG.Utility.Net
+{
+    public enum ArpEntryType : byte
+    {
+        /// <summary>
+        /// Stored as a byte; values start at 1, so 0 names no member.
+        /// </summary>
+        Other = 1,
+        Invalid,
+        Dynamic,
+        Static
+    }
+}

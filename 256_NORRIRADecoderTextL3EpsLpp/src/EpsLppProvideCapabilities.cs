@@ -1,0 +1,107 @@
+namespace NORRIRA.Decoder.Text.L3EpsLpp
+{
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Decoder.Framework.Text;
+    using System.Reflection;
+    using System;
+    using System.Text;
+    using System.ComponentModel;
+    using System.CodeDom.Compiler;
+
+    #region Text Formatters
+
+
+    #region EpsLppProvideCapabilities
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    [Message(MessageIdentity.EpsLppProvideCapabilities)]
+    [DisplayName("Provide Capabilities")]
+    public static class EpsLppProvideCapabilities
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.L3EpsLpp.EpsLppProvideCapabilities message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMessage = TextUtility.GetFormatMessageMethod("", System.Reflection.Assembly.GetExecutingAssembly ());
+
+                if (formatMessage != null)
+                {
+                    formatMessage.Invoke(null, new Object[] { message, formatData, context });
+                }
+
+                String transactionIdentifierChoiceText = String.Empty;
+                switch (message._choice_2)
+                {
+                    case 0:
+                        transactionIdentifierChoiceText = "TransactionID";
+                        break;
+                    case 1:
+                        transactionIdentifierChoiceText = "Endc_only";
+                        break;
+                    default:
+                        transactionIdentifierChoiceText = "Unknown";
+                        break;
+                }
+                formatData.AddField("TransactionIdentifier", transactionIdentifierChoiceText);
+
+                if (message.Optionalc1 != null)
+                {
+                    String optionalc1ChoiceText = String.Empty;
+                    switch (message.Optionalc1._choice_4)
+                    {
+                        case 0:
+                            optionalc1ChoiceText = "OptionalprovideCapabilities-r9";
+                            break;
+                        case 1:
+                            optionalc1ChoiceText = "OptionallateNonCriticalExtension";
+                            break;
+                        case 2:
+                            optionalc1ChoiceText = "OptionalnonCriticalExtension";
+                            break;
+                        case 3:
+                            optionalc1ChoiceText = "Optionalspare";
+                            break;
+                        default:
+                            optionalc1ChoiceText = "Unknown";
+                            break;
+                    }
+                    formatData.AddField("Optionalc1.Choice", optionalc1ChoiceText);
+
+                    if (message.Optionalc1.OptionalprovideCapabilities_r9 != null)
+                    {
+                        formatData.BeginIE("OptionalprovideCapabilities-r9", IeProvideCapabilities_r9_IEs.GetValueText(message.Optionalc1.OptionalprovideCapabilities_r9));
+                        IeProvideCapabilities_r9_IEs.FormatIE(message.Optionalc1.OptionalprovideCapabilities_r9, formatData, context);
+                        formatData.EndIE();
+                    }
+
+                    Object Optionalspare3temp = message.Optionalc1.Optionalspare3;
+
+                    Object Optionalspare2temp = message.Optionalc1.Optionalspare2;
+
+                    Object Optionalspare1temp = message.Optionalc1.Optionalspare1;
+
+                }
+
+                Object OptionalcriticalExtensionsFuturetemp = message.OptionalcriticalExtensionsFuture;
+
+            }
+        }
+
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+            NORRIRA.Decoder.Messages.L3EpsLpp.EpsLppProvideCapabilities m = message as NORRIRA.Decoder.Messages.L3EpsLpp.EpsLppProvideCapabilities;
+
+            if(m != null)
+            {
+                FormatMessage(m, formatData, context);
+                formatted = true;
+            }
+            return formatted;
+        }
+    }
+    #endregion
+
+
+
+    #endregion
+}

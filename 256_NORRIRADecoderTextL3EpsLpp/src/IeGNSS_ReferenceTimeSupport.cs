@@ -1,0 +1,49 @@
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.SharedUtility;
+
+namespace NORRIRA.Decoder.Text.L3EpsLpp
+{
+    using System.Text;
+    using System.CodeDom.Compiler;
+
+    [GeneratedCode("MELVEVIK", "2.0 (C#.NET)")]
+    public static class IeGNSS_ReferenceTimeSupport
+    {
+        ///<summary>
+		///Extension method to format an IE
+		///</summary>
+		///<param name="ie">Target IE</param>
+        ///<param name="formatData">Format data for logging of this IE</param>
+        ///<param name="context">Decoding context</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3EpsLpp.IeGNSS_ReferenceTimeSupport ie, FormatData formatData, TextDecoderContext context)
+        {
+            formatData.BeginIE("gnss-SystemTime", IeGNSS_ID_Bitmap.GetValueText(ie.gnss_SystemTime));
+            IeGNSS_ID_Bitmap.FormatIE(ie.gnss_SystemTime, formatData, context);
+            formatData.EndIE();
+            if (ie.Optionalfta_Support != null)
+            {
+                formatData.BeginIE("fta-Support", IeAccessTypes.GetValueText(ie.Optionalfta_Support));
+                IeAccessTypes.FormatIE(ie.Optionalfta_Support, formatData, context);
+                formatData.EndIE();
+            }
+            if (ie.OptionalExtension != null)
+            {
+                NORRIRA.Decoder.Text.SharedUtility.IeAsn1PerUnknownExtensionAddition.FormatIE(ie.OptionalExtension.UnknownExtensionAddition, formatData, context);
+            }
+        }
+        
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3EpsLpp.IeGNSS_ReferenceTimeSupport ie)
+        {
+            return string.Empty;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.L3EpsLpp.IeGNSS_ReferenceTimeSupport ie)
+        {
+            return "IE-GNSS-ReferenceTimeSupport";
+        }
+
+
+        
+    
+    }
+}

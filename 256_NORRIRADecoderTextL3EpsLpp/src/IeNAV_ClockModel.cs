@@ -1,0 +1,54 @@
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3EpsLpp;
+using NORRIRA.Decoder.Text.SharedUtility;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Text.L3EpsLpp
+{
+    /// <summary>
+    /// Class containing static methods to format the IE NAV-ClockModel
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeNAV_ClockModel
+    {
+        /// <summary>
+        /// Formats an instance of the IE NAV-ClockModel
+        /// </summary>
+        /// <param name="ie">The IE instance</param>
+        /// <param name="formatData">A FormatData object for formatting the output</param>
+        /// <param name="context">The decoder context</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3EpsLpp.IeNAV_ClockModel ie, FormatData formatData, TextDecoderContext context)
+        {
+            formatData.AddField("navToc", ie.navToc);
+            formatData.AddField("navaf2", ie.navaf2);
+            formatData.AddField("navaf1", ie.navaf1);
+            formatData.AddField("navaf0", ie.navaf0);
+            formatData.AddField("navTgd", ie.navTgd);
+            if (ie.OptionalExtension != null)
+            {
+                ie.OptionalExtension.UnknownExtensionAddition.FormatIE(formatData, context);
+            }
+    
+        }
+
+        /// <summary>
+        /// Gets a string to be used as the decoded IE value
+        /// </summary>
+        /// <param name="ie">The IE instance</param>
+        /// <returns>A string representing the IE's value</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3EpsLpp.IeNAV_ClockModel ie)
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// Gets the name to be used for this IE when formatted
+        /// </summary>
+        /// <param name="ie">The IE instance</param>
+        /// <returns>A string containing the name of the IE</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3EpsLpp.IeNAV_ClockModel ie)
+        {
+            return "NAV-ClockModel";
+        }
+    }
+}

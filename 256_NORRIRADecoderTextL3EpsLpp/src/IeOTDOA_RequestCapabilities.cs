@@ -1,0 +1,43 @@
+namespace NORRIRA.Decoder.Text.L3EpsLpp
+{
+    using System;
+    using System.Text;
+    using System.Workflow.ComponentModel.Serialization;
+    using System.Workflow.ComponentModel;
+    using System.Workflow.ComponentModel.Design;
+    using System.Workflow.Runtime;
+    using System.Workflow.Activities;
+    using System.Workflow.Activities.Rules;
+    using System.CodeDom;
+    using System.CodeDom.Compiler;
+
+    using NORRIRA.Decoder.Framework.Binary;
+    using NORRIRA.Decoder.Framework.Text;
+#if PDML
+    using NORRIRA.Decoder.Framework.Xml;
+#endif
+    using NORRIRA.Decoder.Messages.L3EpsLpp;
+    using NORRIRA.Decoder.Text.SharedUtility;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeOTDOA_RequestCapabilities
+    {
+        public static void FormatIE(this Messages.L3EpsLpp.IeOTDOA_RequestCapabilities ie, FormatData formatData, TextDecoderContext context)
+        {
+            if (ie.OptionalExtension != null)
+            {
+                ie.OptionalExtension.UnknownExtensionAddition.FormatIE(formatData, context);
+            }
+        }
+
+        public static string GetValueText(this Messages.L3EpsLpp.IeOTDOA_RequestCapabilities ie)
+        {
+            return String.Empty;
+        }
+
+        public static string GetName(this Messages.L3EpsLpp.IeOTDOA_RequestCapabilities ie)
+        {
+            return "IeOTDOA_RequestCapabilities";
+        }
+    }
+}

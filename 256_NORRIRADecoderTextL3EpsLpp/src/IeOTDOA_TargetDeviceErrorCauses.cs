@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages;
+using NORRIRA.Decoder.Messages.L3EpsLpp;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Text;
+using NORRIRA.Decoder.Text.SharedUtility;
+
+namespace NORRIRA.Decoder.Text.L3EpsLpp
+{
+	/// <summary>Text formatting for IE OTDOA-TargetDeviceErrorCauses</summary>
+	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeOTDOA_TargetDeviceErrorCauses
+	{
+		public static void FormatIE( this NORRIRA.Decoder.Messages.L3EpsLpp.IeOTDOA_TargetDeviceErrorCauses ie, FormatData formatData, TextDecoderContext context )
+		{
+			formatData.AddField( "extensionMarker0" , ie.extensionMarker0 );
+
+			if( null != ie.Optionalcause )
+			{
+				String localString = String.Empty;
+
+				if( ie.Optionalcause != null )
+				{
+					if( ie.Optionalcause.GetValueOrDefault() == (byte)0 && ie.Optionalcause != null )
+					{
+						localString = @"undefinedCause";
+					}
+					else if( ie.Optionalcause.HasValue && ie.Optionalcause.GetValueOrDefault() == (byte)1 )
+					{
+						localString = @"requestedMeasurementNotAvailable";
+					}
+					else if( ie.Optionalcause.HasValue && ie.Optionalcause.GetValueOrDefault() == (byte)2 )
+					{
+						localString = @"notServingCell";
+					}
+					else if( ie.Optionalcause.HasValue && ie.Optionalcause.GetValueOrDefault() == (byte)3 )
+					{
+						localString = @"assistanceDataMissing";
+					}
+					else if( ie.Optionalcause.HasValue && ie.Optionalcause.GetValueOrDefault() == (byte)4 )
+					{
+						localString = @"notSufficientOTDOA-Assistancedata";
+					}
+					else
+					{
+						localString = @"??";
+					}
+				}
+
+				formatData.AddField( "optionalcause" , localString );
+			}
+
+			if( null != ie.OptionalcauseExtension )
+			{
+				formatData.BeginIE( @"optionalcauseeo_pa" , @"OptionalcauseExtension" );
+				IeAsn1PerSemiConstrainedWholeNumber.FormatIE( ie.OptionalcauseExtension, formatData, context );
+				formatData.EndIE();
+			}
+
+
+			// Present if handling of the extension (......) is present (not an empty extension) in the extensible IE.
+			if( ie.OptionalExtension != null )
+			{
+				IeAsn1PerUnknownExtensionAddition.FormatIE( ie.OptionalExtension.UnknownExtensionAddition, formatData, context );
+			}
+		}
+		public static string GetValueText( this NORRIRA.Decoder.Messages.L3EpsLpp.IeOTDOA_TargetDeviceErrorCauses ie )
+		{
+			return String.Empty;
+		}
+		public static string GetName( this NORRIRA.Decoder.Messages.L3EpsLpp.IeOTDOA_TargetDeviceErrorCauses ie )
+		{
+			return @"IeOTDOA_TargetDeviceErrorCauses";
+		}
+	}
+}

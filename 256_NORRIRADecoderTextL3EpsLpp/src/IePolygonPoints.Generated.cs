@@ -1,0 +1,55 @@
+namespace NORRIRA.Decoder.Text.L3EpsLpp
+{
+    using System;
+    using System.Text;
+    using NORRIRA.Decoder.Framework.Text;
+    
+    
+    /// <summary>
+    /// Provides extension methods for <see cref="PolygonPoints"/> IE.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class IePolygonPoints
+    {
+        /// <summary>
+        /// Formats the IE to the supplied format data.
+        /// </summary>
+        /// <param name="ie">The instance to be extended.</param>
+        /// <param name="formatData">The format data.</param>
+        /// <param name="context">The text decoder context.</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3EpsLpp.IePolygonPoints ie, FormatData formatData, TextDecoderContext context)
+        {
+			String latitudeSignComment = String.Empty;
+			switch (ie.latitudeSign)
+			{
+			case 0:	latitudeSignComment = " (0:north)"; break;
+			case 1:	latitudeSignComment = " (1:south)"; break;
+			default:	latitudeSignComment = " (unknown)"; break;
+			}
+			formatData.AddField("latitudeSign", latitudeSignComment);
+			
+			
+			formatData.AddField("degreesLatitude", ie.degreesLatitude);
+			formatData.AddField("degreesLongitude", ie.degreesLongitude);
+        }
+
+        /// <summary>
+        /// Gets the IE's text value that can be displayed in a summary or log list view.
+        /// </summary>
+        /// <returns>A string containing the IE's value</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3EpsLpp.IePolygonPoints ie)
+        {
+            string value = string.Empty;
+            return value;
+        }
+
+        /// <summary>
+        /// Gets the IE's name that can be displayed in a summary or log list view.
+        /// </summary>
+        /// <returns>A string containing the IE's name</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3EpsLpp.IePolygonPoints ie)
+        {
+            return "polygonPoints";
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using System; 
+
+using NORRIRA.DataModel;
+
+using NORRIRA.Equipment.LANSARO.Application.Enums;
+
+namespace NORRIRA.Equipment.LANSARO.Application
+{
+	/// <summary>
+	/// This class handles implementation of the messages for the Code Domain Scan Data Message.
+	/// </summary>
+	[Serializable]
+	public class CodeDomainScanDataMessage : Message
+	{
+		#region Constants
+
+		/// <summary>
+		/// The operation code for this message.
+		/// </summary>
+		[CLSCompliant(false)]
+		public const ushort CodeDomainScanDataMessageOperationCode = 0x120B;
+
+		#endregion
+
+		#region Constructors
+
+		/// <summary>
+		/// Constructs a new instance of a message using the specified <paramref name="value"/>.
+		/// </summary>
+		/// <param name="value">The byte array which defines the message to be constructed.</param>
+		/// <param name="size">The size of the message.</param>
+		protected CodeDomainScanDataMessage(byte[] value, int size)
+			: base(value, size, Direction.ReceiverToServer)
+		{
+		}
+
+		/// <summary>
+		/// Constructs a new instance of a message.
+		/// </summary>
+		/// <param name="size">The size of this message.</param>
+		protected CodeDomainScanDataMessage(int size)
+			: base(size, CodeDomainScanDataMessageOperationCode, Direction.ServerToReceiver)
+		{
+		}
+
+		#endregion
+	}
+}

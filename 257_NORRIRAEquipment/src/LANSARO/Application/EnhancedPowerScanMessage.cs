@@ -1,0 +1,34 @@
+#region Using Directives
+
+using System;
+using NORRIRA.Equipment.LANSARO.Application.Enums;
+
+#endregion
+
+namespace NORRIRA.Equipment.LANSARO.Application
+{
+  [ Serializable ]
+  [ CLSCompliant( false ) ]
+
+  public abstract class EnhancedPowerScanMessage : EnhancedMessage
+  {
+    #region Constants
+
+    public const UInt16 EnhancedPowerScanMessageOperationCode = 0x8201;
+
+    #endregion
+
+    #region Constructors
+
+    protected EnhancedPowerScanMessage( Byte[] value, Int32 size )
+      : base( value, size, Direction.ReceiverToServer )
+    {
+    }
+
+    protected EnhancedPowerScanMessage( Int32 size )
+      : base( size, EnhancedPowerScanMessageOperationCode, Direction.ServerToReceiver )
+    {
+    }
+    #endregion
+  }
+}

@@ -1,0 +1,26 @@
+#region Using Directives
+
+using System;
+
+#endregion
+
+namespace NORRIRA.Equipment.LANSARO.Application.Request
+{
+	[ Serializable ]
+
+	public class ResetRequest : ResetMessage
+	{
+		#region Constructors
+
+		public ResetRequest( )
+		{
+
+		}
+
+		#endregion
+
+		#region Public methods
+
+		#endregion
+	}
+}

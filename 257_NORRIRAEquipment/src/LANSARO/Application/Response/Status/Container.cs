@@ -1,0 +1,56 @@
+using System;
+
+namespace NORRIRA.Equipment.LANSARO.Application.Response.Status
+{
+    [Serializable]
+    public class Container
+    {
+        private short statusCode;
+
+		internal Container(short statusCode)
+        {
+			StatusCode = statusCode;
+		}
+
+        internal bool Succeeded()
+        {
+			return Evaluator.Succeeded(StatusCode);
+		}
+
+        internal bool Succeeded(short operationCode)
+        {
+			return Evaluator.Succeeded(StatusCode, operationCode);
+		}
+
+        internal bool Failed()
+        {
+			return Evaluator.Failed(StatusCode);
+		}
+
+        internal bool Failed(short operationCode)
+        {
+			return Evaluator.Failed(StatusCode, operationCode);
+        }
+
+        internal ChannelOrFrequencyOrCodeChannelOrPilotNumber ChannelOrFrequencyOrCodeChannelOrPilotNumber
+        {
+            get { return (ChannelOrFrequencyOrCodeChannelOrPilotNumber)StatusCode; }
+        }
+
+        internal Layer3Message Layer3Message
+        {
+            get { return (Layer3Message)StatusCode; }
+        }
+
+        internal NORRIRA.Common.LANSARO.Codes.MessageStatus MessageStatus
+        {
+            get { return (NORRIRA.Common.LANSARO.Codes.MessageStatus)StatusCode; }
+        }
+
+        internal short StatusCode
+        {
+            get { return statusCode; }
+            set { statusCode = value; }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using NORRIRA.Equipment.LANSARO.Application.Enums;
+
+namespace NORRIRA.Equipment.LANSARO.Application
+{
+	[Serializable]
+	public abstract class SpectrumAnalysisMessage : Message
+	{
+		[CLSCompliant(false)]
+		public new const ushort SpectrumAnalysisMessageOperationCode = 515;
+
+		protected SpectrumAnalysisMessage(byte[] value, int size)
+			: base(value, size, Direction.ReceiverToServer)
+		{
+		}
+
+		protected SpectrumAnalysisMessage(int size)
+			: base(size, 515, Direction.ServerToReceiver)
+		{
+		}
+	}
+}

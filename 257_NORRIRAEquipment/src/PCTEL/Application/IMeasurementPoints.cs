@@ -1,0 +1,7 @@
+namespace NORRIRA.Equipment.PCTEL.Application
+{
+    public interface IMeasurementPoints
+    {
+        short NumbersRemaining { get; }
+    }
+}

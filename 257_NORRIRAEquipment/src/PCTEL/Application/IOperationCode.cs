@@ -1,0 +1,10 @@
+using System;
+
+namespace NORRIRA.Equipment.PCTEL.Application
+{
+    [CLSCompliant(false)]
+    public interface IOperationCode
+    {
+        ushort OperationCode { get; }
+    }
+}

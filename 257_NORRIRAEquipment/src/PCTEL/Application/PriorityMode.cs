@@ -1,0 +1,8 @@
+namespace NORRIRA.Equipment.PCTEL.Application
+{
+    public enum PriorityMode
+    {
+        Tracking = 0,
+        Acquisition = 1,
+    };
+}

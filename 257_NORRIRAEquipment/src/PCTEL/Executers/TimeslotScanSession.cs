@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Ccr.Core;
+using NORRIRA.Business;
+using NORRIRA.Common.PCTEL.Codes;
+using NORRIRA.Configuration;
+using NORRIRA.Core;
+using NORRIRA.Core.Trace;
+using NORRIRA.Equipment.PCTEL.ApiDevices;
+using NORRIRA.Equipment.PCTEL.Application;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Request;
+using NORRIRA.Equipment.PCTEL.Application.Response.Status;
+using NORRIRA.Equipment.PCTEL.Settings;
+using NORRIRA.Equipment.PCTEL.Utility;
+using NORRIRA.Services.Settings;
+using NORRIRA.ServiceModel;
+
+namespace NORRIRA.Equipment.PCTEL.Executers
+{
+  public class TimeslotScanSession : PCTELServiceExecuterSession<TimeslotScanSettings>
+  {
+    private const int RequestTimeOut = 1000;
+
+    protected override IEnumerator<ITask> InternalStartScan(
+      SessionContext<TimeslotScanSettings> sessionContext)
+    {
+      Container status = null;
+      TimeslotScanSettings settings = sessionContext.Settings;
+      BandChannel channelToScan = settings.SelectedBandChannel;
+      TimeslotScanContextSettings contextSettings = ((PersistentSettingsBase) settings).ContextSettings as TimeslotScanContextSettings;
+      TimeslotScanRequestBase request = null;
+      ProtocolCode protocolCode = channelToScan.TechnologyDescriptor.ToProtocolCode();
+      short scanNumber = AddScanNumber(LegacyScanListNumberIdentifier.TimeslotScan, protocolCode, sessionContext.SessionIdentity);
+      try
+      {
+        if (contextSettings.PctelIdentifier == PctelIdentifier.EX)
+          request = new Application.EX.Request.TimeslotScanRequest(scanNumber);
+        else
+          request = new Application.LX.Request.TimeslotScanRequest(scanNumber);
+        request.CompressionRate = contextSettings.CompressionRate;
+        request.BandToUse = channelToScan.BandDescriptor.ToRfDeviceBandCode();
+        request.ProtocolToScan = ProtocolCode.Wcdma;
+        request.DataMode = DataModes.Rssi;
+        request.Channel = (short) channelToScan.Descriptor.ChannelNumber;
+        request.ChannelStyle = ChannelStyle.Normal;
+      }
+      catch (ArgumentOutOfRangeException ex)
+      {
+        Trace(TraceEventType.Error, "Failed to build request.", ex.ToString());
+        RemoveScanNumber(scanNumber);
+        request = null;
+      }
+      if (request != null)
+      {
+        ScanChannel.RequestPort.Post((Message) request);
+        yield return ScanChannel.RequestStatusPort.Receive(new Handler<MessageStatus>(s => status = new Container((short) s)));
+      }
+      else
+      {
+        status = new Container((short) MessageStatus.InvalidRequest);
+      }
+      PostStatus(status);
+    }
+  }
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Configuration;
+using NORRIRA.Configuration;
+using Microsoft.Practices.EnterpriseLibrary.Validation;
+using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
+using NORRIRA.Equipment.PCTEL.Application;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Option;
+using NORRIRA.Equipment.PCTEL.Properties;
+using NORRIRA.Services.Settings;
+using NORRIRA.Services.Scan.Enums;
+
+namespace NORRIRA.Equipment.PCTEL.Settings
+{
+    [Serializable]
+    [SettingsProvider(typeof(PersistentSettingsProvider))]
+    public class CpichScanEXSettings : CpichScanSettingsBase
+    {
+        public CpichScanEXSettings(Guid identity, ISettingsHelper helper)
+            : base(identity, helper)
+        {
+        }
+
+        public override string SettingsDisplayName
+        {
+            get
+            {
+                return Resources.StringPCTELEXDisplayName;
+            }
+        }
+
+        public override string SettingsDescription
+        {
+            get
+            {
+                return Resources.StringPCTELEXDescription;
+            }
+        }
+
+        public override ValidationResults OnValidate()
+        {
+            ValidationResults ValidationResults = new ValidationResults();
+
+            if (SystemInformation)
+            {
+                if (!SettingsHelper.HasWcdmaCapability(WcdmaProtocolOption.BchDecoding))
+                {
+                    ValidationResults.AddResult(new ValidationResult(Resources.StringValidationBchDecoding, this, "SystemInformation", string.Empty, null));
+                }
+
+                if (MeasurementMode == NORRIRA.Services.Scan.Enums.MeasurementMode.Extended &&
+                    !SettingsHelper.HasWcdmaCapability(WcdmaProtocolOption.ExtendedBchDecodingDynamicRange))
+                {
+                    ValidationResults.AddResult(new ValidationResult(Resources.StringValidationExtendedBchDecodingDynamicRange, this, "MeasurementMode", string.Empty, null));
+                }
+            }
+            else if (MeasurementMode == NORRIRA.Services.Scan.Enums.MeasurementMode.Extended &&
+                     !SettingsHelper.HasWcdmaCapability(WcdmaProtocolOption.ExtendedDynamicRange))
+            {
+                ValidationResults.AddResult(new ValidationResult(Resources.StringValidationExtendedDynamicRange, this, "MeasurementMode", string.Empty, null));
+            }
+
+            return ValidationResults;
+        }
+
+        protected override ScanBaseSettings OnCreateScanSet(Guid identity)
+        {
+            return new CpichScanEXSettings(identity, SettingsHelper);
+        }
+    }
+}

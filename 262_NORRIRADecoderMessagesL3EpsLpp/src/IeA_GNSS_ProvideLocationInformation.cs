@@ -1,0 +1,130 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Decoder.Messages.L3EpsLpp
+{
+[Serializable()]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class IeA_GNSS_ProvideLocationInformation
+	{
+#region Fields
+
+		byte _ellipsis_value;
+		IeAsn1OptionalBitmap _BitmapOfOptionalFlags_value;
+		IeGNSS_SignalMeasurementInformation _OptionalgnssSignalMeasurementInformation;
+		IeGNSS_LocationInformation _OptionalgnssLocationInformation;
+		IeA_GNSS_Error _OptionalgnssError;
+		TagExtension _OptionalExtension_value;
+#endregion
+
+#region Parameters
+
+		public byte ellipsis 
+		{
+			get { return _ellipsis_value; }
+			internal set
+			{
+				_ellipsis_value = value;
+			}
+		}
+		public IeAsn1OptionalBitmap BitmapOfOptionalFlags 
+		{
+			get { return _BitmapOfOptionalFlags_value; }
+			internal set { _BitmapOfOptionalFlags_value = value; }
+		}
+
+		public IeGNSS_SignalMeasurementInformation Optionalgnss_SignalMeasurementInformation 
+		{
+			get { return _OptionalgnssSignalMeasurementInformation; }
+			internal set { _OptionalgnssSignalMeasurementInformation = value; }
+		}
+
+		public IeGNSS_LocationInformation Optionalgnss_LocationInformation 
+		{
+			get { return _OptionalgnssLocationInformation; }
+			internal set { _OptionalgnssLocationInformation = value; }
+		}
+
+		public IeA_GNSS_Error Optionalgnss_Error 
+		{
+			get { return _OptionalgnssError; }
+			internal set { _OptionalgnssError = value; }
+		}
+
+		public TagExtension OptionalExtension 
+		{
+			get { return _OptionalExtension_value; }
+			internal set { _OptionalExtension_value = value; }
+		}
+#endregion
+
+		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			ellipsis = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+
+			var BitmapOfOptionalFlags_value = new IeAsn1OptionalBitmap();
+			BitmapOfOptionalFlags_value.Decode(frame, cursor, context, 3 );
+			BitmapOfOptionalFlags = BitmapOfOptionalFlags_value;
+
+			if (BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(0)) {
+				var gnss_SignalMeasurementInformation = new IeGNSS_SignalMeasurementInformation();gnss_SignalMeasurementInformation.Decode(frame, cursor, context);this.Optionalgnss_SignalMeasurementInformation = gnss_SignalMeasurementInformation;
+			}
+			if (BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(1)) {
+				var gnss_LocationInformation = new IeGNSS_LocationInformation();gnss_LocationInformation.Decode(frame, cursor, context);this.Optionalgnss_LocationInformation = gnss_LocationInformation;
+			}
+			if (BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(2)) {
+				var gnss_Error = new IeA_GNSS_Error();gnss_Error.Decode(frame, cursor, context);this.Optionalgnss_Error = gnss_Error;
+			}
+			if (ellipsis == 1) 
+			{
+				OptionalExtension = new TagExtension (); OptionalExtension.Decode(frame, cursor, context);
+			}
+		}
+		[Serializable()]
+		[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+		public class TagExtension
+		{
+#region Fields
+			private IeAsn1NormallySmallNonNegativeWholeNumber _BitmapLength;
+			private IeAsn1OptionalBitmap _OptionalBitmap;
+			private IeAsn1PerUnknownExtensionAddition _UnknownExtensionAddition_value;
+#endregion
+
+#region Parameters
+			public IeAsn1NormallySmallNonNegativeWholeNumber BitmapLength 
+			{
+				get { return _BitmapLength; }
+				internal set { _BitmapLength = value; }
+			}
+			public IeAsn1OptionalBitmap BitmapOfOptionalFlagsExtension 
+			{
+				get { return _OptionalBitmap; }
+				internal set { _OptionalBitmap = value; }
+			}
+			public IeAsn1PerUnknownExtensionAddition UnknownExtensionAddition 
+			{
+				get { return _UnknownExtensionAddition_value; }
+				internal set { _UnknownExtensionAddition_value = value; }
+			}
+#endregion
+
+		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+			{
+				var BitmapLength = new IeAsn1NormallySmallNonNegativeWholeNumber ();
+				BitmapLength.Decode(frame, cursor, context);
+				this.BitmapLength = BitmapLength;
+
+				var BitmapOfOptionalFlagsExtension = new IeAsn1OptionalBitmap ();
+				BitmapOfOptionalFlagsExtension.Decode (frame, cursor, context, (int)(BitmapLength.Value+1));
+				this.BitmapOfOptionalFlagsExtension = BitmapOfOptionalFlagsExtension;
+
+				var UnknownExtensionAddition = new IeAsn1PerUnknownExtensionAddition ();
+				UnknownExtensionAddition.Decode (frame, cursor, context, BitmapOfOptionalFlagsExtension, 0);
+				this.UnknownExtensionAddition = UnknownExtensionAddition;
+		}
+	}
+	}
+}

@@ -1,0 +1,128 @@
+using System;
+using System.CodeDom.Compiler;
+
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.L3EpsLpp
+{
+	[Serializable()]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class IeResponseTime
+	{
+		private byte _ellipsis;
+		
+		private byte _time;
+		
+		private IeResponseTime.TagExtension _optionalExtension;
+		
+		public byte ellipsis
+		{
+			get
+			{
+				return _ellipsis;
+			}
+			internal set
+			{
+				_ellipsis = value;
+			}
+		}
+		
+		public byte time
+		{
+			get
+			{
+				return _time;
+			}
+			internal set
+			{
+				_time = value;
+			}
+		}
+		
+		public IeResponseTime.TagExtension OptionalExtension
+		{
+			get
+			{
+				return _optionalExtension;
+			}
+			internal set
+			{
+				_optionalExtension = value;
+			}
+		}
+		
+		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			// Ellipsis flag
+			ellipsis = (byte) frame.Data.ToUInt32BigEndian(cursor, 1);
+			// time
+			time = (byte) (frame.Data.ToUInt32BigEndian(cursor, 7) + 1);
+			if (ellipsis == 1) {
+				IeResponseTime.TagExtension extension = new IeResponseTime.TagExtension();
+				extension.Decode(frame, cursor, context);
+				OptionalExtension = extension;
+			}
+		}
+		[Serializable()]
+		[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+		public class TagExtension
+		{
+			private IeAsn1NormallySmallNonNegativeWholeNumber _bitmapLength;
+			
+			private IeAsn1OptionalBitmap _optionalBitmap;
+			
+			private IeAsn1PerUnknownExtensionAddition _unknownExtensionAddition;
+			
+			public IeAsn1NormallySmallNonNegativeWholeNumber BitmapLength
+			{
+				get
+				{
+					return _bitmapLength;
+				}
+				internal set
+				{
+					_bitmapLength = value;
+				}
+			}
+			
+			public IeAsn1OptionalBitmap BitmapOfOptionalFlagsExtension
+			{
+				get
+				{
+					return _optionalBitmap;
+				}
+				internal set
+				{
+					_optionalBitmap = value;
+				}
+			}
+			
+			public IeAsn1PerUnknownExtensionAddition UnknownExtensionAddition
+			{
+				get
+				{
+					return _unknownExtensionAddition;
+				}
+				internal set
+				{
+					_unknownExtensionAddition = value;
+				}
+			}
+			
+			public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+			{
+				IeAsn1NormallySmallNonNegativeWholeNumber bitmapLength = new IeAsn1NormallySmallNonNegativeWholeNumber();
+				bitmapLength.Decode(frame, cursor, context);
+				BitmapLength = bitmapLength;
+				IeAsn1OptionalBitmap optionalBitmap = new IeAsn1OptionalBitmap();
+				optionalBitmap.Decode(frame, cursor, context, BitmapLength.Value + 1);
+				BitmapOfOptionalFlagsExtension = optionalBitmap;
+				IeAsn1PerUnknownExtensionAddition unknown = new IeAsn1PerUnknownExtensionAddition();
+				unknown.Decode(frame, cursor, context, BitmapOfOptionalFlagsExtension, 0);
+				UnknownExtensionAddition = unknown;
+			}
+		}
+	}
+}

@@ -1,0 +1,77 @@
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.DataModel;
+
+
+
+namespace NORRIRA.InformationElement
+{
+[Description ( InformationElementIdentity.WcdmaFingerSc )]
+[MeasurementCategory ( MeasurementCategory.Radio )]
+[MiscCategory ( MiscCategory.Finger )]
+[ContractType ( typeof ( InformationElementContract <System.Collections.Generic.IDictionary <int , short>>
+		) )]
+[MultidimensionalPropertyAccessor ( PropertyAccessorType.Set , (int) Refinement.InformationElement.InformationElementDimensionIdentity.Position , InformationElementDimensionIdentity.Finger )]
+[MultidimensionalPropertyAccessor ( PropertyAccessorType.Set , (int) Refinement.InformationElement.InformationElementDimensionIdentity.Cell , InformationElementDimensionIdentity.ActiveSetFinger )]
+[MultidimensionalPropertyAccessor ( PropertyAccessorType.Set , (int) Refinement.InformationElement.InformationElementDimensionIdentity.Set , InformationElementDimensionIdentity.MultiCellMultiFinger )]
+[RadioTechnology ( RadioTechnology.WCDMA )]
+[Group ( GroupCategory.None )]
+public sealed class WcdmaFingerScDescriptor : ConcreteInformationElementDescriptor <short>
+{
+#region Fields
+
+private static readonly WcdmaFingerScDescriptor OneAndOnlyInstance =
+		new WcdmaFingerScDescriptor ();
+
+#endregion
+#region Properties
+
+public static WcdmaFingerScDescriptor Instance
+{
+get
+{
+return OneAndOnlyInstance;
+}
+}
+
+#endregion
+#region Methods
+
+protected override Domain.Refinement.InformationElement FromContract (
+	InformationElementContract informationElementContract
+	)
+{
+return new WcdmaFingerSc ( ( InformationElementContract <System.Collections.Generic.IDictionary <int , short>> ) informationElementContract );
+}
+
+//---------
+
+protected override void OnAddUnits ()
+{
+Add (
+	Unit.One ,
+	(short) 0 ,
+	(short) 511 ,
+	UnitOptions.IsDefault | UnitOptions.IsRecommended
+	);
+}
+
+//---------
+
+protected override void OnPrepareUnit (
+	UnitDescriptor <short> unitDescriptor
+	)
+{
+unitDescriptor.ValueRange.Set (
+	(short) 0 ,
+	(short) 511
+	);
+}
+
+#endregion
+}
+}

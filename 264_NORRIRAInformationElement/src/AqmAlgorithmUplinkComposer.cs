@@ -1,0 +1,101 @@
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+
+namespace NORRIRA.InformationElement
+{
+    /// <summary>
+    /// A composer base that is supposed to be used to compose <see cref="AqmAlgorithmUplink"/> information elements. It only defines the least common methods needed.
+    /// 
+    /// The composer produces a new <see cref="AqmAlgorithmUplink"/> information element using any of the <see cref="CreateIfChanged(NORRIRA.DataModel.UtcTime, NORRIRA.Business.AqmAlgorithmType)"/>
+    /// or <see cref="CreateOutOfContext(NORRIRA.DataModel.UtcTime)"/> methods. You can pick the <see cref="NORRIRA.Domain.Refinement.InformationElement"/> instance itself using the <see cref="LatestAqmAlgorithm"/> 
+    /// property.
+    /// </summary>
+    [ComposesInformationElement((int)InformationElementIdentity.AqmAlgorithmUplink)]
+    public abstract class AqmAlgorithmUplinkComposer : global::NORRIRA.Refinement.Composer.Composer
+    {
+        #region Private fields
+
+        /// <summary>
+        /// Field supporting <see cref="LatestAqmAlgorithm"/>.
+        /// </summary>
+        private AqmAlgorithmUplink _latestAqmAlgorithm;
+
+        #endregion
+
+        #region Utility methods
+
+        /// <summary>
+        /// A utility method that creates a out of context <see cref="AqmAlgorithmUplink"/> if the latest <see cref="AqmAlgorithmUplink"/> is valid. The purpose of this method is to avoid creating
+        /// inique out of contexts for each change instance and by that drop in contexts. Do not use this method to try to disconnect a device (i.e. a provider), use 
+        /// <see cref="Refinement.Composer.Composer.Purge"/> for one single device or <see cref="Refinement.Composer.Composer.Purge()"/> for all.
+        /// </summary>
+        /// <param name="utcTime">The time stamp to use.</param>
+        protected void CreateOutOfContext(UtcTime utcTime)
+        {
+            // Only an existing, in-context element is closed. Repeated calls send at most one
+            // out-of-context element, and none while there is no latest element.
+            if (LatestAqmAlgorithm != null && LatestAqmAlgorithm.InContext)
+            {
+                // The element built without a value marks the loss of context. Keeping it as
+                // latest forces the next CreateIfChanged to send, even for an unchanged value.
+                LatestAqmAlgorithm = new AqmAlgorithmUplink(utcTime, ProviderInstanceIdentity);
+                Send(LatestAqmAlgorithm);
+            }
+        }
+
+        /// <summary>
+        /// A utility method that causes a new <see cref="AqmAlgorithmUplink"/> to be created from the input <paramref name="value"/> argument should that argument 
+        /// be new (i.e. the current <see cref="LatestAqmAlgorithm"/> is not present or different from the input <paramref name="value"/>).
+        /// </summary>
+        /// <param name="utcTime">The time stamp to use when creating.</param>
+        /// <param name="value">The value to create a new information element for (if the latest is out of context or has the different value).</param>
+        protected void CreateIfChanged(UtcTime utcTime, AqmAlgorithmType value)
+        {
+            // Sending is skipped only when the latest is in context and holds an equal value. For
+            // inputs A, A, B two elements are sent. After CreateOutOfContext, a repeated A is sent
+            // again.
+            if (LatestAqmAlgorithm != null 
+                && LatestAqmAlgorithm.InContext
+                && LatestAqmAlgorithm.Value.CompareTo(value) == 0)
+            {
+                // Nothing to do here sincet the latest value is the same as the input value
+                return;
+            }
+
+            Create(utcTime, value);
+        }
+
+        /// <summary>
+        /// Gets the latest composed <see cref="AqmAlgorithmUplink"/> information element. It might be null if no message was composed 
+        /// after <see cref="Refinement.Composer.Composer.Purge()"/> was performed.
+        /// </summary>
+        protected AqmAlgorithmUplink LatestAqmAlgorithm
+        {
+            get { return _latestAqmAlgorithm; }
+            // Private, so only Create and CreateOutOfContext replace the latest element. Derived
+            // composers only read it.
+            private set { _latestAqmAlgorithm = value; }
+        }
+
+        #endregion
+
+        #region Private methods
+
+        /// <summary>
+        /// Creates a new information element and composes it with this composer.
+        /// </summary>
+        /// <param name="utcTime">The time stamp of the new information element.</param>
+        /// <param name="value">The value of the new information element.</param>
+        private void Create(UtcTime utcTime, AqmAlgorithmType value)
+        {
+            // Latest is set before Send. If Send throws, latest already holds this value, and a
+            // retry with the same value is skipped.
+            LatestAqmAlgorithm = new AqmAlgorithmUplink(utcTime, ProviderInstanceIdentity, value);
+            Send(LatestAqmAlgorithm);
+        }
+
+        #endregion
+    }
+}

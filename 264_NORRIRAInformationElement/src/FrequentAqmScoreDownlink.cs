@@ -1,0 +1,117 @@
+using System.Globalization;
+using System.Windows.Media;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    public sealed class FrequentAqmScoreDownlink : InformationElement<FrequentAqmScoreDownlink, double>
+    {
+        public override double? ToDouble(int key, Unit unit)
+        {
+            return IsValid() ? Value : (double?)null;
+        }
+
+        public override string ToString(int key, Unit unit)
+        {
+            string s = string.Empty;
+
+            if (IsValid())
+            {
+                s = string.Format(CultureInfo.InvariantCulture, "{0:0.# MOS}", Value);
+            }
+
+            return s;
+        }
+
+    }
+
+	[ComposesInformationElement((uint)InformationElementIdentity.FrequentAqmScoreDownlink)]
+	public abstract class FrequentAqmScoreDownlinkComposer : Composer
+	{
+        #region Construction
+
+		protected FrequentAqmScoreDownlinkComposer()
+		{
+		}
+
+		protected void Create(UtcTime utcTime, double value)
+		{
+            LatestFrequentAqmScoreDownlink = new FrequentAqmScoreDownlink(utcTime, ProviderInstanceIdentity, value);
+            Send(LatestFrequentAqmScoreDownlink);
+		}
+
+		protected void CreateOutOfContext(UtcTime utcTime)
+		{
+            // Generate information element when out of context?
+			if (LatestFrequentAqmScoreDownlink != null && LatestFrequentAqmScoreDownlink.InContext)
+			{
+                LatestFrequentAqmScoreDownlink = new FrequentAqmScoreDownlink(utcTime, ProviderInstanceIdentity);
+                Send(LatestFrequentAqmScoreDownlink);
+			}
+		}
+
+		#endregion
+
+        #region Member Access Methods
+
+		protected FrequentAqmScoreDownlink LatestFrequentAqmScoreDownlink
+		{
+			get { return _FrequentAqmScoreDownlink; }
+			private set { _FrequentAqmScoreDownlink = value; }
+        }
+
+		#endregion
+       
+        #region Data Members
+	    private FrequentAqmScoreDownlink _FrequentAqmScoreDownlink;
+		#endregion
+	}
+
+	[Description(InformationElementIdentity.FrequentAqmScoreDownlink)]
+	[MiscCategory(MiscCategory.Audio)]
+	[SinglePropertyAccessor(PropertyAccessorType.UplinkAndDownlinkPacket)]
+	[DataModel.MeasurementCategory(MeasurementCategory.Speech)]
+	[Group(GroupCategory.Undefined)]
+	[DataModel.MeasurementCategory(MeasurementCategory.Undefined)]
+	public sealed class FrequentAqmScoreDownlinkDescriptor : ConcreteInformationElementDescriptor<double>
+	{
+        #region One And Only Instance .............................
+
+        public static FrequentAqmScoreDownlinkDescriptor Instance
+        {
+            get { return OneAndOnlyInstance; }
+        }
+
+		private static readonly FrequentAqmScoreDownlinkDescriptor OneAndOnlyInstance;
+		#endregion
+
+        #region InformationElementDescriptor Members
+
+        protected sealed override void OnAddUnits()
+	    {
+		    Add(eu.dB, 0, 5, UnitOptions.Time | UnitOptions.Values);
+	    }
+
+	    protected override void OnPrepareUnit(UnitDescriptor<double> unitDescriptor)
+	    {
+	        unitDescriptor.ValueRange.Set(0, 5);
+	        unitDescriptor.ValueRange.AddSubRange(0, 1.5, "Bad", Colors.Red);
+	        unitDescriptor.ValueRange.AddSubRange(1.5, 2.5, "Poor", Colors.Yellow);
+	        unitDescriptor.ValueRange.AddSubRange(2.5, 3.5, "Fair", Colors.LightGreen);
+            unitDescriptor.ValueRange.AddSubRange(3.5, 5, "Excellent", Colors.Green);
+	    }
+        #endregion
+
+        #region Construction .........................................
+
+        static FrequentAqmScoreDownlinkDescriptor()
+        {
+            OneAndOnlyInstance = new FrequentAqmScoreDownlinkDescriptor();
+        }
+        #endregion
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using System.CodeDom.Compiler;
+
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3Eps;
+
+namespace NORRIRA.Decoder.Text.L3Eps
+{
+    using NORRIRA.Decoder.Text.L3Eps.Tables;
+    using NORRIRA.Decoder.Text.SharedUtility;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeInterFreqCarrierFreqList
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3Eps.IeInterFreqCarrierFreqList ie, FormatData formatData, TextDecoderContext context)
+        {
+            string indexName = String.Empty;
+
+            if (ie._sequence_1 != null)
+            {
+                formatData.BeginArray("InterFreqCarrierFreqInfoExt", String.Empty);
+
+                foreach (NORRIRA.Decoder.Messages.L3Eps.IeInterFreqCarrierFreqInfo i in ie._sequence_1)
+                {
+                    formatData.BeginArrayItem(indexName);
+                    IeInterFreqCarrierFreqInfo.FormatIE(i, formatData, context);
+                    formatData.EndArrayItem();
+                }
+
+                formatData.EndArray();
+            }
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3Eps.IeInterFreqCarrierFreqList ie)
+        {
+            return String.Empty;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.L3Eps.IeInterFreqCarrierFreqList ie)
+        {
+            return "InterFreqCarrierFreqInfoExt";
+        }
+    }
+}

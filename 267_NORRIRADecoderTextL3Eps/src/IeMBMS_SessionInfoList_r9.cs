@@ -1,0 +1,40 @@
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Messages.L3Eps;
+using NORRIRA.Decoder.Framework.Text;
+
+namespace NORRIRA.Decoder.Text.L3Eps
+{
+    [GeneratedCode ( "EMPSL", "2.0 (C#.NET)" ) ]
+    public static class IeMBMS_SessionInfoList_r9
+    {
+        public static void FormatIE ( this NORRIRA.Decoder.Messages.L3Eps.IeMBMS_SessionInfoList_r9 ie, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context )
+        {
+            if ( ie._sequence_1 == null ) return;
+
+            formatData.BeginArray ( "_sequence_1", string.Empty );
+
+            foreach ( NORRIRA.Decoder.Messages.L3Eps.IeMBMS_SessionInfo_r9 child in ie._sequence_1 )
+            {
+                formatData.BeginArrayItem ( string.Empty );
+
+                IeMBMS_SessionInfo_r9.FormatIE ( child, formatData, context );
+
+                formatData.EndArrayItem ();
+            }
+
+            formatData.EndArray ();
+        }
+
+        public static string GetValueText ( this NORRIRA.Decoder.Messages.L3Eps.IeMBMS_SessionInfoList_r9 ie )
+        {
+            string text = string.Empty;
+
+            return text;
+        }
+
+        public static string GetName ( this NORRIRA.Decoder.Messages.L3Eps.IeMBMS_SessionInfoList_r9 ie )
+        {
+            return "MBMS_SessionInfoList_r9";
+        }
+    }
+}

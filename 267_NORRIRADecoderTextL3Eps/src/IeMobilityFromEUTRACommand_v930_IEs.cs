@@ -1,0 +1,43 @@
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3Eps;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Text.L3;
+
+namespace NORRIRA.Decoder.Text.L3Eps
+{
+    // MobilityFromEUTRACommand-v930-IEs
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class IeMobilityFromEUTRACommand_v930_IEs
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3Eps.IeMobilityFromEUTRACommand_v930_IEs ie, FormatData formatData, TextDecoderContext context)
+        {
+
+            if (ie.OptionallateNonCriticalExtension != null)
+            {
+                formatData.BeginIE("lateNonCriticalExtension", NORRIRA.Decoder.Text.SharedUtility.IeAsn1PerDynamicOctetString.GetValueText(ie.OptionallateNonCriticalExtension.lateNonCriticalExtension));
+                NORRIRA.Decoder.Text.SharedUtility.IeAsn1PerDynamicOctetString.FormatIE(ie.OptionallateNonCriticalExtension.lateNonCriticalExtension, formatData, context);
+                formatData.EndIE();
+            }
+
+            if (ie.OptionalnonCriticalExtension != null)
+            {
+                formatData.BeginIE("nonCriticalExtension", NORRIRA.Decoder.Text.L3Eps.IeMobilityFromEUTRACommand_v960_IEs.GetValueText(ie.OptionalnonCriticalExtension));
+                NORRIRA.Decoder.Text.L3Eps.IeMobilityFromEUTRACommand_v960_IEs.FormatIE(ie.OptionalnonCriticalExtension, formatData, context);
+                formatData.EndIE();
+            }
+        }
+        
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3Eps.IeMobilityFromEUTRACommand_v930_IEs ie)
+        {
+            return string.Empty;
+        }
+        
+        public static string GetName(this NORRIRA.Decoder.Messages.L3Eps.IeMobilityFromEUTRACommand_v930_IEs ie)
+        {
+            return "MobilityFromEUTRACommand-v930-IEs";
+        }
+    }
+    
+}

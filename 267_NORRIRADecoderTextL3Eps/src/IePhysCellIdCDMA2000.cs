@@ -1,0 +1,28 @@
+namespace NORRIRA.Decoder.Text.L3Eps
+{
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.L3Eps;
+    using NORRIRA.Decoder.Text.SharedUtility;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class IePhysCellIdCDMA2000
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3Eps.IePhysCellIdCDMA2000 ie, FormatData formatData, TextDecoderContext context)
+        {
+            
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3Eps.IePhysCellIdCDMA2000 ie)
+        {
+            string valuetext = string.Empty;
+            valuetext = string.Format("{0}", ie.PhysCellIdCDMA2000);
+            return valuetext;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.L3Eps.IePhysCellIdCDMA2000 ie)
+        {
+            return "physCellIdCDMA2000";
+        }
+    }
+}

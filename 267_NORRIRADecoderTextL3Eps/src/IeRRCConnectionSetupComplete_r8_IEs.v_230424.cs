@@ -1,0 +1,62 @@
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3Eps;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Text.L3;
+using NORRIRA.Decoder.Text.L3Eps.Tables;
+using NORRIRA.Decoder.Text.SharedUtility;
+
+namespace NORRIRA.Decoder.Text.L3Eps
+{
+    /// <summary>
+    ///  decoder-script produced file
+    /// </summary>
+    // A generated C# static class with extension methods providing formated information
+    // for IeRRCConnectionSetupComplete_r8_IEs objects
+
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeRRCConnectionSetupComplete_r8_IEs
+    {
+         public static void FormatIE(
+            this NORRIRA.Decoder.Messages.L3Eps.IeRRCConnectionSetupComplete_r8_IEs ie,
+             FormatData formatData,
+            TextDecoderContext context)
+        {
+
+            formatData.AddField("SelectedPLMN_Identity", ie.selectedPLMN_Identity);
+
+
+            if (ie.OptionalregisteredMME != null)
+            {
+                formatData.BeginIE("RegisteredMME", IeRegisteredMME.GetValueText(ie.OptionalregisteredMME));
+                IeRegisteredMME.FormatIE(ie.OptionalregisteredMME, formatData, context);
+                formatData.EndIE();
+            }
+
+            formatData.BeginIE("DedicatedInfoNAS", NORRIRA.Decoder.Text.SharedUtility.IeDedicatedInfoNAS.GetValueText(ie.dedicatedInfoNAS));
+            NORRIRA.Decoder.Text.SharedUtility.IeDedicatedInfoNAS.FormatIE(ie.dedicatedInfoNAS, formatData, context);
+            formatData.EndIE();
+
+
+            if (ie.OptionalnonCriticalExtension != null)
+            {
+                formatData.BeginIE("NonCriticalExtension", IeRRCConnectionSetupComplete_v8a0_IEs.GetValueText(ie.OptionalnonCriticalExtension));
+                IeRRCConnectionSetupComplete_v8a0_IEs.FormatIE(ie.OptionalnonCriticalExtension, formatData, context);
+                formatData.EndIE();
+            }
+
+
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3Eps.IeRRCConnectionSetupComplete_r8_IEs ie)
+        {
+            return "";
+        }
+
+
+        public static string GetName(this NORRIRA.Decoder.Messages.L3Eps.IeRRCConnectionSetupComplete_r8_IEs ie)
+        {
+            return "IeRRCConnectionSetupComplete_r8_IEs";
+        }
+
+    }//end static class IeRRCConnectionSetupComplete_r8_IEs
+}// end namespace NORRIRA.Decoder.Text.L3Eps

@@ -1,0 +1,40 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.L3Eps;
+using NORRIRA.Decoder.Text.L3Eps.Tables;
+using NORRIRA.Decoder.Text.SharedUtility;
+namespace NORRIRA.Decoder.Text.L3Eps
+{
+    /// <summary>Provides NAS Text Formatting for the IeShortMac class.</summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeShortMac
+    {
+        /// <summary>Adds fields, subitems, and bytes to a FormatData instance for a message IE.</summary>
+        /// <param name="ie">The IE to extract fields from.</param>
+        /// <param name="formatData">The FormatData instance to which properties are added.</param>
+        /// <param name="context">The decoding context for the message containing the IE.</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.L3Eps.IeShortMac ie, FormatData formatData, TextDecoderContext context)
+        {
+        }
+
+        /// <summary>Gets the value text of the IE for display in the message list.</summary>
+        /// <param name="ie">The IE to get the value text from.</param>
+        /// <returns>System.String that represents the value text.</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.L3Eps.IeShortMac ie)
+        {
+            string temp_shortMACValue = string.Empty;
+            temp_shortMACValue = string.Format("{0}", ie.ShortMacValue);
+            return temp_shortMACValue;
+        }
+
+        /// <summary>Gets the name of the IE for display in the message detail tree.</summary>
+        /// <param name="ie">The IE to get the name from.</param>
+        /// <returns>System.String that represents the name.</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.L3Eps.IeShortMac ie)
+        {
+            return "Short MAC";
+        }
+    }
+}

@@ -1,0 +1,42 @@
+namespace NORRIRA.Decoder.Text.L3Eps
+{
+   using System;
+   using NORRIRA.Decoder.Framework.Text;
+   using CodeDom = System.CodeDom.Compiler;
+ 
+
+   [CodeDom.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+   
+   static public class IeThresholdGERAN
+   {
+
+
+      static public void FormatIE(
+         this NORRIRA.Decoder.Messages.L3Eps.IeThresholdGERAN ie,
+         FormatData formatData,
+         TextDecoderContext context)
+      {
+         {   
+
+         }
+      }
+      static public string GetValueText(
+        this NORRIRA.Decoder.Messages.L3Eps.IeThresholdGERAN ie )
+      {
+         {
+
+            string strValue = String.Empty;
+            strValue = String.Format("{0}", ie.ThresholdGERAN);
+            return strValue;
+         }
+      }
+      static public string GetName(
+         this NORRIRA.Decoder.Messages.L3Eps.IeThresholdGERAN ie )
+      {
+         {
+
+            return "ThresholdGERAN" ;
+         }
+      }
+   }
+}

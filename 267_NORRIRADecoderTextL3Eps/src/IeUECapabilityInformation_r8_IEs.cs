@@ -1,0 +1,47 @@
+namespace NORRIRA.Decoder.Text.L3Eps
+{
+	using System.CodeDom.Compiler;
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.Decoder.Messages.L3Eps;
+	using NORRIRA.Decoder.SupportedMessages;
+
+	#region Namespace(s)
+
+	using NORRIRA.Decoder.Text.SharedUtility;
+
+	#endregion
+
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeUECapabilityInformation_r8_IEs
+	{
+		#region Methods
+
+		public static void FormatIE(this NORRIRA.Decoder.Messages.L3Eps.IeUECapabilityInformation_r8_IEs ie, FormatData formatData, TextDecoderContext context)
+		{
+			// IE specific
+			formatData.BeginIE("ue_CapabilityRAT_ContainerList", IeUE_CapabilityRAT_ContainerList.GetValueText(ie.ue_CapabilityRAT_ContainerList));
+			IeUE_CapabilityRAT_ContainerList.FormatIE(ie.ue_CapabilityRAT_ContainerList, formatData, context);
+			formatData.EndIE();
+
+
+			if (ie.OptionalnonCriticalExtension != null)
+			{
+				// IE specific
+				formatData.BeginIE("OptionalnonCriticalExtension", IeUECapabilityInformation_v8a0_IEs.GetValueText(ie.OptionalnonCriticalExtension));
+				IeUECapabilityInformation_v8a0_IEs.FormatIE(ie.OptionalnonCriticalExtension, formatData, context);
+				formatData.EndIE();
+			}
+
+
+		}
+
+		public static string GetName(this NORRIRA.Decoder.Messages.L3Eps.IeUECapabilityInformation_r8_IEs ie)
+		{
+			return "UECapabilityInformation-r8-IEs";
+		}
+
+		public static string GetValueText(this NORRIRA.Decoder.Messages.L3Eps.IeUECapabilityInformation_r8_IEs ie) { return (string.Empty); }
+
+		#endregion
+	}
+}

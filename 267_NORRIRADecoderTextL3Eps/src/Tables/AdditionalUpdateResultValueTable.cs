@@ -1,0 +1,36 @@
+namespace NORRIRA.Decoder.Text.L3Eps.Tables
+{
+    using System;
+    using System.Collections.Generic;
+    using System.CodeDom.Compiler;
+    using NORRIRA.Decoder.Messages.L3Eps;
+    
+    
+    [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public static class AdditionalUpdateResultValueTable
+    {
+        private static Dictionary<AdditionalUpdateResultValue, string> table;
+        public static string Lookup(AdditionalUpdateResultValue key)
+        {
+            string result = string.Empty;
+            if (table.TryGetValue(key, out result))
+                return result;
+            else
+            if (Enum.IsDefined(typeof(AdditionalUpdateResultValue), key))
+                result = Enum.GetName(typeof(AdditionalUpdateResultValue), key);
+            else
+                result = "";
+            return result;
+        }
+        static AdditionalUpdateResultValueTable()
+        {
+            Dictionary<AdditionalUpdateResultValue, string> result = new Dictionary<AdditionalUpdateResultValue,
+                string>();
+            result.Add(AdditionalUpdateResultValue.NO_ADDITIONAL_INFORMATION, "No additional information");
+            result.Add(AdditionalUpdateResultValue.CSFB_NOT_PREFERRED, "CSFB not preferred");
+            result.Add(AdditionalUpdateResultValue.SMS_ONLY, "SMS only");
+            result.Add(AdditionalUpdateResultValue.RESERVED, "?");
+            table = result;
+        }
+    }
+}

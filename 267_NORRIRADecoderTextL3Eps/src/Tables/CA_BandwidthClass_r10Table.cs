@@ -1,0 +1,54 @@
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using NORRIRA.Decoder.Messages.L3Eps;
+
+namespace NORRIRA.Decoder.Text.L3Eps.Tables
+{
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class CA_BandwidthClass_r10Table
+	{
+		private static Dictionary<CA_BandwidthClass_r10, string> table = new Dictionary<CA_BandwidthClass_r10, string>
+		{
+			{
+				CA_BandwidthClass_r10.BWClassA_r10,
+				"F"
+			},
+			{
+				CA_BandwidthClass_r10.BWClassB_r10,
+				"E"
+			},
+			{
+				CA_BandwidthClass_r10.BWClassC_r10,
+				"D"
+			},
+			{
+				CA_BandwidthClass_r10.BWClassD_r10,
+				"B"
+			},
+			{
+				CA_BandwidthClass_r10.BWClassE_r10,
+				"C"
+			},
+			{
+				CA_BandwidthClass_r10.BWClassF_r10,
+				"RFU"
+			}
+		};
+
+		public static string Lookup(CA_BandwidthClass_r10 key)
+		{
+			string value = string.Empty;
+			if (!table.TryGetValue(key, out value))
+			{
+				if (System.Enum.IsDefined(typeof(CA_BandwidthClass_r10), key))
+				{
+					return System.Enum.GetName(typeof(CA_BandwidthClass_r10), key);
+				}
+
+				value = "Undefined";
+			}
+
+			return value;
+		}
+	}
+}

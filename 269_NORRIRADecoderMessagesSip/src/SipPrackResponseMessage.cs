@@ -1,0 +1,76 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Messages.Sip
+{
+    /// <summary>
+    /// Decoded representation of an PRACK response
+    /// </summary>
+    [Serializable]
+    [ParentMessage(new byte[] { 2, 9 }, typeof(SipBaseMessage))]
+    [Message(SipMessageIdentities.PrackResponse)]
+    [DisplayName("SIP PRACK Response")]
+    public partial class SipPrackResponseMessage : SipResponseMessage
+    {
+        #region create and identify
+
+        /// <summary>
+        /// Creates SipPrackResponseMessage instance from the given frame
+        /// </summary>
+        /// <param name="manager">The manager.</param>
+        /// <param name="cursor">The cursor.</param>
+        /// <param name="frame">The frame.</param>
+        /// <param name="context">Identification context.</param>
+        /// <returns>
+        /// Decoded message or null if the message could not be identified
+        /// </returns>
+        [SuppressMessage(
+            "Microsoft.Usage",
+            "CA1801",
+            Justification = "Parameters not needed but signature must be this way")]
+        protected static Message IdentifyMessage(
+            HierarchyManager manager,
+            Cursor cursor,
+            Frame frame,
+            MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, frame, typeof(SipPrackResponseMessage));
+        }
+
+        /// <summary>
+        /// Creates SipPrackResponseMessage instance from the given message id
+        /// </summary>
+        /// <param name="identity">The id.</param>
+        /// <param name="frame">The frame.</param>
+        /// <returns>
+        /// A message instance
+        /// </returns>
+        protected static Message CreateMessage(MessageIdentity identity, Frame frame)
+        {
+            return new SipPrackResponseMessage(identity, frame);
+        }
+
+        #endregion
+
+        #region decode
+
+        /// <summary>
+        /// Decodes message from the decode buffer.
+        /// </summary>
+        /// <param name="frame">The frame containing the message data.</param>
+        /// <param name="cursor">The cursor indicating the next byte where the decoding should continue.</param>
+        /// <param name="context">Decoding context.</param>
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+        }
+
+        #endregion
+    }
+}

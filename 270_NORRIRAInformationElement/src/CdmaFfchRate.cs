@@ -1,0 +1,64 @@
+namespace NORRIRA.InformationElement
+{
+  using System;
+  using System.Globalization;
+  using DataModel;
+  using Refinement.InformationElement;
+
+  public sealed class CdmaFfchRate : InformationElement<CdmaFfchRate, byte>
+  {
+    public override Nullable<Int32> ToInt32(Int32 key, Unit unit)
+    {
+      // An invalid item gives null rather than a number. Zero is a valid rate, so null is how
+      // callers tell a missing rate from a real zero.
+      return IsValid() ? (Int32)Value : (Nullable<Int32>)null;
+    }
+
+    public override String ToString(Int32 key, Unit unit)
+    {
+      // Invariant culture keeps the text the same on every locale. An invalid item gives an empty
+      // string.
+      return IsValid() ? Value.ToString(CultureInfo.InvariantCulture) : String.Empty;
+    }
+  }
+
+  #region Attributes
+
+  #region InformationElement
+
+  [MiscCategory(MiscCategory.LTE_Cdma)]
+  [RadioTechnology(RadioTechnology.Cdma)]
+  [RadioTechnology(RadioTechnology.Lte)]
+  [SinglePropertyAccessor(Domain.Refinement.PropertyAccessorType.Latest)]
+  [Domain.Refinement.Description(IdentityRepository.InformationElementIdentity.CdmaFfchRate)]
+  public sealed class CdmaFfchRateDescriptor : ConcreteInformationElementDescriptor<byte>
+  {
+    private static readonly CdmaFfchRateDescriptor OneAndOnlyInstance;
+
+    public static CdmaFfchRateDescriptor Instance
+    {
+      get { return OneAndOnlyInstance; }
+    }
+
+    protected override void OnAddUnits()
+    {
+      // Rates span 0 to 5 with no unit. OnPrepareUnit repeats these bounds, so both must change
+      // together.
+      this.Add(Unit.None, 0, 5, (UnitOptions.Local | UnitOptions.Default));
+    }
+
+    protected override void OnPrepareUnit(UnitDescriptor<byte> unitDescriptor)
+    {
+      unitDescriptor.ValueRange.Set(0, 5);
+    }
+
+    static CdmaFfchRateDescriptor()
+    {
+      OneAndOnlyInstance = new CdmaFfchRateDescriptor();
+    }
+  }
+
+  #endregion
+
+  #endregion // Attributes
+}

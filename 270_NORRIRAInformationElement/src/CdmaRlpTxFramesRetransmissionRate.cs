@@ -1,0 +1,43 @@
+using NORRIRA.Domain.Refinement;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Exceptions;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    /// <summary>
+    /// The number of retransmitted MAC frames divided by (the total number of transmitted plus retransmitted MAC frames x 100) in percent (in MAC Layer).
+    /// </summary>
+    public sealed class CdmaRlpTxFramesRetransmissionRate : InformationElement<CdmaRlpTxFramesRetransmissionRate, PercentageValue>
+    {
+        /// <summary>
+        /// Returns this object as a double object using the provided unit.
+        /// </summary>
+        /// <param name="unit">The unit to be used.</param>
+        /// <returns>This object as a double object using the provided unit.</returns>
+        public override double? ToDouble(int key, Unit unit)
+        {
+            // Validity depends on both key and unit here. An invalid request returns null before
+            // Value is touched.
+            if (!this.IsValid(key, unit))
+            {
+                return null;
+            }
+            return this.Value.ToDouble(unit);
+        }
+
+        /// <summary>
+        /// Returns the formatted string of the Value property
+        /// </summary>
+        public override string ToString(int key, Unit unit)
+        {
+            if (!this.IsValid(key, unit))
+            {
+                return string.Empty;
+            }
+            return this.Value.ToString(unit);
+        }
+    }
+}

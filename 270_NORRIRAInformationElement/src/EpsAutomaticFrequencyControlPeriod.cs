@@ -1,0 +1,20 @@
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    public sealed class EpsAutomaticFrequencyControlPeriod
+        : InformationElement<EpsAutomaticFrequencyControlPeriod, Duration>
+    {
+        public override double? ToDouble(int key, Unit unit)
+        {
+            return IsValid(key, unit) ? Value.ToDouble(unit) : default(double?);
+        }
+
+        public override string ToString(int key, Unit unit)
+        {
+            return IsValid(key, unit) ? Value.ToString(unit, 1) : string.Empty;
+        }
+    }
+}

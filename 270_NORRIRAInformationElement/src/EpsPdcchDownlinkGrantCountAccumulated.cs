@@ -1,0 +1,51 @@
+namespace NORRIRA.InformationElement
+{
+#region Using Directives
+
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+#endregion
+
+/// <summary>
+/// The eps pdcch downlink grant count accumulated.
+/// </summary>
+public sealed class EpsPdcchDownlinkGrantCountAccumulated : InformationElement<EpsPdcchDownlinkGrantCountAccumulated, int>
+{
+/// <summary>
+        /// Converts this <see cref="EpsPdcchDownlinkGrantCountAccumulated"/> instance to a <see cref="Int32"/>  in a target <see cref="Unit"/> .
+        /// </summary>
+        /// <param name="key">The key.</param>
+        /// <param name="unit">The target <see cref="Unit"/> .</param>
+        /// <returns>TargetValueNullable.</returns>
+public override int? ToInt32(int key, Unit unit)
+        {
+            // An invalid key or unit yields null rather than a number, so callers can tell a
+            // missing value from a count of zero.
+            return this.IsValid(key, unit)
+                       ? (int?)this.Value
+                       : null;
+        }
+/// <summary>
+        /// Converts this <see cref="EpsPdcchDownlinkGrantCountAccumulated"/> instance to a string in a target <see cref="Unit"/> .
+        /// </summary>
+        /// <param name="key">The key.</param>
+        /// <param name="unit">The target <see cref="Unit"/> .</param>
+        /// <returns>A <see cref="String"/>  containing the raw numeric value of this item in a given <see cref="Unit"/> .</returns>
+public override string ToString(int key, Unit unit)
+        {
+            // The invariant culture keeps the text the same whatever the current thread culture.
+            // An invalid key or unit gives an empty string instead of digits.
+            return this.IsValid(key, unit)
+                       ? this.Value.ToString(CultureInfo.InvariantCulture)
+                       : string.Empty;
+        }
+}
+}

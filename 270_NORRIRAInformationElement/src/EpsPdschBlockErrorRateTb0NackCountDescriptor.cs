@@ -1,0 +1,46 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Xml.Serialization;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+  /// <summary>
+  /// Defines an information element descriptor for EPS data for the number of negatively acknowledged HARQ feedback for the current EPS Physical Downlink Shared Channel (PDSCH) Block corresponding to transport T0.
+  /// </summary>
+  [SinglePropertyAccessor(PropertyAccessorType.GeneralPropertyAccess)]
+  [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Lte)]
+  [Description(InformationElementIdentity.EpsPdschBlockErrorRateTb0NackCount)]
+  [MiscCategory(MiscCategory.General)]
+  public sealed class EpsPdschBlockErrorRateTb0NackCountDescriptor : ConcreteInformationElementDescriptor<int>
+  {
+    /// <summary>
+    /// A static instance of this information element descriptor.
+    /// </summary>
+    private static readonly EpsPdschBlockErrorRateTb0NackCountDescriptor instance;
+
+    /// <summary>
+    /// Initializes static members of the <see cref="EpsPdschBlockErrorRateTb0NackCountDescriptor"/> class.
+    /// </summary>
+    static EpsPdschBlockErrorRateTb0NackCountDescriptor()
+    {
+      instance = new EpsPdschBlockErrorRateTb0NackCountDescriptor();
+    }
+
+    /// <summary>
+    /// Gets a static instance of this information element descriptor.
+    /// </summary>
+    /// <value>
+    /// The Instance.
+    /// </value>
+    public static EpsPdschBlockErrorRateTb0NackCountDescriptor Instance
+    {
+      get
+      {
+        return instance;
+      }
+    }
+  }
+}

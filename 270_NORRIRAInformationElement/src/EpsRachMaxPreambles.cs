@@ -1,0 +1,27 @@
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using System.Globalization;
+    using NORRIRA.DataModel;
+    using DataModel = NORRIRA.DataModel;
+    using Refinement = NORRIRA.Refinement.InformationElement;
+    using Utilities = NORRIRA.Refinement.Extensibility.Utilities;
+
+
+    public sealed partial class EpsRachMaxPreambles : Refinement.InformationElement<EpsRachMaxPreambles, Int32>
+    {
+        public override int? ToInt32(int key, Unit unit)
+        {
+            if (this.IsValid(key, unit))
+                return this.Value;
+            return null;
+        }
+
+        public override string ToString(int key, Unit unit)
+        {
+            if (this.IsValid(key, unit))
+                return this.Value.ToString(CultureInfo.InvariantCulture);
+            return String.Empty;
+        }
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    /// <summary>
+    /// Describes the EpsRlcDownlinkHandoverInterruptionTime.
+    /// </summary>
+    [Description((Int32)InformationElementId.EpsRlcDownlinkHandoverInterruptionTime)]
+    [RadioTechnology(RadioTechnology.Lte)]
+    [MiscCategory(MiscCategory.LayerTwo)]
+    [SinglePropertyAccessor(PropertyAccessorType.AsDouble)]
+    public sealed class EpsRlcDownlinkHandoverInterruptionTimeDescriptor : 
+        ConcreteInformationElementDescriptor<Double>
+    {
+        #region Fields
+
+        /// <summary>
+        /// Holds the monostate instance of this class.
+        /// </summary>
+        private static readonly EpsRlcDownlinkHandoverInterruptionTimeDescriptor OneAndOnlyInstance = new EpsRlcDownlinkHandoverInterruptionTimeDescriptor();
+        #endregion Fields
+
+        /// <summary>
+        /// Gets an instance of the descriptor.
+        /// </summary>
+        public static EpsRlcDownlinkHandoverInterruptionTimeDescriptor Instance
+        {
+            get
+            {
+                return OneAndOnlyInstance;
+            }
+        }
+
+        /// <summary>
+        /// Adds the units applicable for this information element.
+        /// </summary>
+        protected override void OnAddUnits()
+        {
+            // MillisecondOfDay is the only unit registered, with a 0 to 1000 range, marked
+            // numerical and able to have a map.
+            base.Add(Unit.MillisecondOfDay, 0.0, 1000, (UnitOptions.None | UnitOptions.Numerical | UnitOptions.CanHaveMap));
+        }
+
+        protected override void OnPrepareUnit(UnitDescriptor<Double> unitDescriptor)
+        {
+            // Sets the same 0 to 1000 range as OnAddUnits. Keep the two in step when either
+            // changes.
+            unitDescriptor.ValueRange.Set(0.0, 1000);
+        }
+    }
+}

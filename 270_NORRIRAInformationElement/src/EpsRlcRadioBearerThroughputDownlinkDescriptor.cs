@@ -1,0 +1,39 @@
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.Domain.Refinement.Parser;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Serializer;
+    using NORRIRA.Refinement.Utility;
+
+    /// <summary>
+    /// Per-bearer values are exposed as several double properties along the LTE throughput link
+    /// dimension.
+    /// </summary>
+    [DescriptionAttribute(IE.EpsRlcRadioBearerThroughputDownlinkIdenity)]
+    [MiscCategoryAttribute(MiscCategory.BearerTraffic)]
+    [ContractType(typeof(InformationElementContract<double?[]>))]
+    [MultiplePropertyAccessor(PropertyAccessorType.Double, IESD.LteThroughputLinkDimension)]    
+    public sealed class EpsRlcRadioBearerThroughputDownlinkDescriptor : EpsThroughputDescriptorBase
+    {
+        /// <summary>
+        /// Single shared instance; callers reach it through Instance.
+        /// </summary>
+        static readonly EpsRlcRadioBearerThroughputDownlinkDescriptor OneAndOnlyInstance = new EpsRlcRadioBearerThroughputDownlinkDescriptor();
+
+        public static EpsRlcRadioBearerThroughputDownlinkDescriptor Instance { get { return OneAndOnlyInstance; } }
+
+        /// <summary>
+        /// Rebuilds an element from a stored contract. The cast must match the ContractType
+        /// attribute above, or it throws InvalidCastException.
+        /// </summary>
+        protected override InformationElement FromContract(InformationElementContract informationElementContract)
+        {
+            return new EpsRlcRadioBearerThroughputDownlink((InformationElementContract<double?[]>)informationElementContract);
+        }
+    }
+}

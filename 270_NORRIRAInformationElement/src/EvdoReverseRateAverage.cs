@@ -1,0 +1,21 @@
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Business;
+    using NORRIRA.DataModel;
+    using NORRIRA.Refinement.InformationElement;
+
+    public sealed class EvdoReverseRateAverage : InformationElement<EvdoReverseRateAverage, Throughput>
+    {
+        public override double? ToDouble(int key, Unit unit)
+        {
+            // An invalid element yields null here and an empty string from ToString, never a
+            // number.
+            return IsValid() ? (double?)Value.ToDouble(unit) : null;
+        }
+
+        public override string ToString(int key, Unit unit)
+        {
+            return IsValid() ? Value.ToString(unit) : string.Empty;
+        }
+    }
+}

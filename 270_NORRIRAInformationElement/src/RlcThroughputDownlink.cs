@@ -1,0 +1,37 @@
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    public sealed class RlcThroughputDownlink : InformationElement<RlcThroughputDownlink, Throughput>
+    {
+        /// <summary>
+        /// Valid only when the base check passes and the Throughput value itself reports valid.
+        /// </summary>
+        public override bool IsValid(int key, Unit unit)
+        {
+            return base.IsValid(key, unit) && this.Value.IsValid;
+        }
+        /// <summary>
+        /// Invalid elements give null here and empty text in ToString.
+        /// </summary>
+        public override double? ToDouble(int key, Unit unit)
+        {
+            if (!this.IsValid(key, unit))
+            {
+                return null;
+            }
+            return this.Value.ToDouble(unit);
+        }
+        public override string ToString(int key, Unit unit)
+        {
+            if (!this.IsValid(key, unit))
+            {
+                return string.Empty;
+            }
+            return this.Value.ToString(unit);
+        }
+    }
+}

@@ -1,0 +1,40 @@
+namespace NORRIRA.InformationElement
+{
+    using System.Resources;
+    using System.Windows.Media;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.InformationElement;
+
+    #region Doc
+    /// <summary>
+    /// Represents a descriptor for a TDSCDMA HSPDSCH Carrier to Interference-and-Noise Weakest InformationElement.
+    /// </summary>
+    /// <seealso cref="NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor{int}" />
+    #endregion
+    [RadioTechnology(RadioTechnology.Tdscdma)]
+    [MiscCategory(MiscCategory.Telemetry)]
+    [Description(InformationElementIdentity.TdscdmaHsPdschCiWorst)]
+    [SinglePropertyAccessor(PropertyAccessorType.Int32)]
+    public sealed class TdscdmaHsPdschCiWorstDescriptor : ConcreteInformationElementDescriptor<int>
+    {
+        #region Singleton
+        private static readonly TdscdmaHsPdschCiWorstDescriptor m_instance = new TdscdmaHsPdschCiWorstDescriptor();
+
+        public static TdscdmaHsPdschCiWorstDescriptor Instance { get { return m_instance; } }
+        #endregion Singleton
+
+        #region Implementation
+        protected override void OnAddUnits()
+        {
+            Add(Unit.Decibel, UnitOptions.Selectable);
+        }
+
+        protected override void OnPrepareUnit(UnitDescriptor<int> unitDescriptor)
+        {
+            unitDescriptor.ValueRange.Set(-30, 60, Colors.Green);
+        }
+        #endregion Implementation
+    }
+}

@@ -1,0 +1,59 @@
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+using Colors=System.Windows.Media.Colors;
+
+namespace NORRIRA.InformationElement
+{
+    #region TdscdmaHsScchSirDescriptor
+    
+    /// <summary>
+    /// This is the TdscdmaHsScchSir InformationElement descriptor class.
+    /// </summary>
+    [DescriptionAttribute((NORRIRA.IdentityRepository.InformationElementIdentity)36978)]
+    [RadioTechnologyAttribute((NORRIRA.IdentityRepository.RadioTechnology)16)]
+    [SinglePropertyAccessorAttribute((NORRIRA.Domain.Refinement.PropertyAccessorType)4)]
+    [MiscCategoryAttribute((NORRIRA.Domain.Refinement.MiscCategory)22)]
+    public sealed class TdscdmaHsScchSirDescriptor : Refinement.InformationElement.ConcreteInformationElementDescriptor<double>
+    {
+        #region public static Instance
+
+        /// <summary>
+        /// Global singleton instance.
+        /// </summary>
+        public static TdscdmaHsScchSirDescriptor Instance
+        {
+            get { return m_instance; }
+        }
+
+        #endregion
+        #region private overriden methods
+
+        /// <summary>
+        /// Adds units to this InformationElementDescriptor. The method is automatically called on construction.
+        /// </summary>
+        protected override void OnAddUnits()
+        {
+            Add((NORRIRA.DataModel.Unit)601, (NORRIRA.DataModel.UnitOptions)NORRIRA.DataModel.UnitOptions.Default);
+        }
+
+        /// <summary>
+        /// The method is used to prepare a UnitDescriptor object. The method is automatically called on construction.
+        /// </summary>
+        /// <param name="unitDescriptor"></param>
+        protected override void OnPrepareUnit(Refinement.InformationElement.UnitDescriptor<double> unitDescriptor)
+        {
+            unitDescriptor.ValueRange.Set(-20.0,20.0,Colors.Green);
+        }
+        #endregion
+    #region private attributes
+        private static readonly TdscdmaHsScchSirDescriptor m_instance;
+        #endregion
+        static TdscdmaHsScchSirDescriptor()
+        {
+            m_instance = new TdscdmaHsScchSirDescriptor();
+        }
+    }
+    #endregion
+    
+}

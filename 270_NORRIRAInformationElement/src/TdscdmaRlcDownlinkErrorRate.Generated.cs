@@ -1,0 +1,28 @@
+namespace NORRIRA.InformationElement
+{
+    using System.Collections.ObjectModel;
+    using NORRIRA.Business;
+    using NORRIRA.DataModel;
+    using NORRIRA.DataModel.Framework;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Telephony;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Utility;
+
+    public sealed class TdscdmaRlcDownlinkErrorRate : InformationElement<TdscdmaRlcDownlinkErrorRate, ReadOnlyCollection<PercentageValue>> /*information-element-header-block-end*/
+    {
+        public override double? ToDouble(int key, Unit unit)
+        {
+            /*information-element-to-double-key-unit-block-start*/
+            return !this.IsValid(key, unit) ? (double?) null : Value[ConvertKey(key)].ToDouble(unit)/*information-element-to-double-key-unit-block-end*/;
+        }
+
+        public override string ToString(int key, Unit unit)
+        {
+            /*information-element-to-string-key-unit-block-start*/
+            /*information-element-to-string-key-unit-block-end*/
+
+            return !this.IsValid(key, unit) ? string.Empty : Value[ConvertKey(key)].ToString(unit);
+        }
+    }
+}

@@ -1,0 +1,73 @@
+using System;
+using System.Windows.Media;
+using NORRIRA.Core;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Domain.Refinement.Node;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElementIdentity;
+using UnitIdentity = NORRIRA.IdentityRepository.UnitIdentity;
+
+namespace NORRIRA.InformationElement
+{
+    [Description(InformationElementIdentity.TdscdmaTransportChannelBlerDownlink)]
+    [RadioTechnology(RadioTechnology.Tdscdma)]
+    [ContractType(typeof(InformationElementContract<double?[]>))]
+    [MultiplePropertyAccessor(PropertyAccessorType.MultiIndexer, InformationElementDimensionIdentity.TdscdmaTransportChannel)]
+    [MiscCategory(MiscCategory.AccessibilityAndRetainability)]
+    public sealed class TdscdmaTransportChannelBlerDownlinkDescriptor : PercentageDescriptorBase
+    {
+        private static readonly TdscdmaTransportChannelBlerDownlinkDescriptor OneAndOnlyInstance;
+
+        public static TdscdmaTransportChannelBlerDownlinkDescriptor Instance
+        {
+            get { return OneAndOnlyInstance; }
+        }
+
+        protected override NORRIRA.Domain.Refinement.InformationElement FromContract(InformationElementContract informationElementContract)
+        {
+            return new TdscdmaTransportChannelBlerDownlink((InformationElementContract<double?[]>)informationElementContract);
+        }
+
+        protected override void AddAdditionalUnits()
+        {
+            Add(NORRIRA.DataModel.Unit.Percent);
+        }
+
+        protected override void OnPrepareUnit(UnitDescriptor<double> unitDescriptor)
+        {
+            unitDescriptor.ValueRange.Set(0, 100);
+            unitDescriptor.ValueRange.AddSubRange(0, 20, "", Colors.Green);
+            unitDescriptor.ValueRange.AddSubRange(20, 50, "", Colors.Yellow);
+            unitDescriptor.ValueRange.AddSubRange(50, 100, "", Colors.Red);
+        }
+
+        static TdscdmaTransportChannelBlerDownlinkDescriptor()
+        {
+            OneAndOnlyInstance = new TdscdmaTransportChannelBlerDownlinkDescriptor();
+        }
+
+        protected override bool OnConvertUnit(double sourceValue, NORRIRA.DataModel.Unit sourceUnit, NORRIRA.DataModel.Unit newUnit, out double newValue)
+        {
+            bool result = false;
+            newValue = 0;
+
+            try
+            {
+                var rawValue = UtranTransportChannelBlockErrorRateConverter.ConvertToRaw(sourceValue, sourceUnit);
+                newValue = UtranTransportChannelBlockErrorRateConverter.ConvertFromRaw(rawValue, newUnit);
+                result = true;
+            }
+            catch (ArgumentException exception)
+            {
+                // Not supported
+            }
+
+            return result;
+        }
+    }
+}

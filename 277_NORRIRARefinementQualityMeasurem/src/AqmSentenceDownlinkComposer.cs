@@ -1,0 +1,49 @@
+using System.IO;
+using NORRIRA.Decoder.Messages.QualityMeasurement;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Shared;
+
+namespace NORRIRA.Refinement.QualityMeasurement
+{
+    [ComposerDependencyAttribute(MessageIdentity.AudioMosDownlink)]
+    [ComposerDependencyAttribute(MessageIdentity.SessionStatus)]
+    [ComposerProducerIdentityAttribute(ProducerIdentity.NORRIRA)]
+    public class AqmSentenceDownlinkComposer : Shared.AqmSentenceDownlinkComposer
+    {
+        public AqmSentenceDownlinkComposer()
+        {
+        }
+
+
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Choice(
+                ComposerTaskBuilder.Receive<AudioMosDownlinkMessage>(ie => ie.IsMessage(MessageIdentity.AudioMosDownlink), OnAudioMosDownlinkMessage),
+                ComposerTaskBuilder.Receive<SessionStatusMessage>(ie => ie.IsMessage(MessageIdentity.SessionStatus), OnSessionStatusMessage),
+                SharedComposerTask);
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new AqmSentenceDownlinkComposer();
+        }
+
+        private void OnAudioMosDownlinkMessage(AudioMosDownlinkMessage msg)
+        {
+            if (msg.TryDecodeMessage())
+            {
+                CreateIfChanged(msg.UtcTime, Path.GetFileName(msg.AudioReferenceName));
+            }
+        }
+
+        private void OnSessionStatusMessage(SessionStatusMessage msg)
+        {
+            if (msg.Status == NORRIRA.Equipment.Frames.QualityMeasurement.Enums.SessionStatus.Stop)
+            {
+                CreateOutOfContext(msg.UtcTime);
+            }
+        }
+    }
+}

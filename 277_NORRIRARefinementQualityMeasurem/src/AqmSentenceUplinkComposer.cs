@@ -1,0 +1,48 @@
+using System.IO;
+using NORRIRA.Decoder.Messages.QualityMeasurement;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Shared;
+
+namespace NORRIRA.Refinement.QualityMeasurement
+{
+    [ComposerDependencyAttribute(MessageIdentity.AudioMosUplink)]
+    [ComposerDependencyAttribute(MessageIdentity.SessionStatus)]
+    [ComposerProducerIdentityAttribute(ProducerIdentity.NORRIRA)]
+    public class AqmSentenceUplinkComposer : Shared.AqmSentenceUplinkComposer
+    {
+        public AqmSentenceUplinkComposer()
+        {
+        }
+
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Choice(
+                ComposerTaskBuilder.Receive<AudioMosUplinkMessage>(ie => ie.IsMessage(MessageIdentity.AudioMosUplink), OnAudioMosUplinkMessage),
+                ComposerTaskBuilder.Receive<SessionStatusMessage>(ie => ie.IsMessage(MessageIdentity.SessionStatus), OnSessionStatusMessage),
+                SharedComposerTask);
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new AqmSentenceUplinkComposer();
+        }
+
+        private void OnAudioMosUplinkMessage(AudioMosUplinkMessage msg)
+        {
+            if (msg.TryDecodeMessage())
+            {
+                CreateIfChanged(msg.UtcTime, Path.GetFileName(msg.AudioReferenceName));
+            }
+        }
+
+        private void OnSessionStatusMessage(SessionStatusMessage msg)
+        {
+            if (msg.Status == NORRIRA.Equipment.Frames.QualityMeasurement.Enums.SessionStatus.Stop)
+            {
+                CreateOutOfContext(msg.UtcTime);
+            }
+        }
+    }
+}

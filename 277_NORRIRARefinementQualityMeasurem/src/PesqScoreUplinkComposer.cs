@@ -1,0 +1,133 @@
+using NORRIRA.Refinement.Shared;
+
+namespace NORRIRA.Refinement.QualityMeasurement
+{
+    #region Using Directives
+
+    using NORRIRA.Business;
+    using NORRIRA.Decoder.Messages.QualityMeasurement;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Equipment.Frames.QualityMeasurement.Enums;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Services.Logging;
+    using NORRIRA.InformationElement.Layer3;
+    using NORRIRA.Refinement.Utility;
+    using NORRIRA.InformationElement;
+
+    #endregion
+
+    /// <summary>
+    /// Gsm Pesq Score Uplink Composer.
+    /// </summary>
+    [ComposerDependency(MessageIdentity.AudioMosUplinkMgw)]
+    [ComposerDependency(MessageIdentity.LocalSessionStatus)]
+    [ComposerDependency(InformationElementIdentity.RadioTechnology)]
+    [ComposerProducerIdentity(ProducerIdentity.AqmDecoder)]
+    public class PesqScoreUplinkComposer : global::NORRIRA.Refinement.Shared.PesqScoreUplinkComposer
+    {
+        #region Fields
+
+        /// <summary>
+        /// Starts as GSM, so a score that comes before any RadioTechnology element is tagged with
+        /// the bearer for GSM. SessionStop does not reset it, so it holds the last technology seen
+        /// for the life of the instance.
+        /// </summary>
+        RadioTechnology latestRadioTechnology = RadioTechnology.GSM;
+
+        #endregion
+
+        /// <summary>
+        /// Creates a new IServiceToComposer-implementing instance that specifies what the ComposerTask will do.
+        /// </summary>
+        /// <returns>IServiceToComposer-implementing instance</returns>
+        protected override IComposerTask OnActivate()
+        {
+            // The RadioTechnology receive only updates state and never produces a result. Only the
+            // audio and session messages create results.
+            return ComposerTaskBuilder.Choice(
+                ////////////////////////////////////////////////////////////////////////
+                // MESSAGE AudioMosUplink
+                ////////////////////////////////////////////////////////////////////////
+                ComposerTaskBuilder.Receive<AudioMosUplinkMessage>(
+                    msg => msg.IsMessage(MessageIdentity.AudioMosUplinkMgw),
+                    OnAudioMosUplinkMessage),
+                ////////////////////////////////////////////////////////////////////////
+                // MESSAGE SessionStatus
+                ////////////////////////////////////////////////////////////////////////
+                ComposerTaskBuilder.Receive<SessionStatusMessage>(
+                    msg => msg.IsMessage(MessageIdentity.LocalSessionStatus),
+                    OnSessionStatusMessage),
+                ////////////////////////////////////////////////////////////////////////
+                // IE RadioTechnology
+                ////////////////////////////////////////////////////////////////////////
+                ComposerTaskBuilder.Receive<RadioTechnology>(
+                    ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology),
+                    OnRadioTechnology),
+                ////////////////////////////////////////////////////////////////////////
+                // Default, to avoid stuck and timeout
+                ////////////////////////////////////////////////////////////////////////
+                base.BaseComposerTask);
+        }
+
+        /// <summary>
+        /// Creates a new IComposer (default implementation).
+        /// </summary>
+        /// <returns>A new IComposer instance.</returns>
+        /// <remarks>for example, new Composer(new Composer1());</remarks>
+        protected override IComposer OnCreateDefault()
+        {
+            // A new instance starts again from GSM. It does not take the radio technology of the
+            // one that made it.
+            return new PesqScoreUplinkComposer();
+        }
+
+        private void OnAudioMosUplinkMessage(AudioMosUplinkMessage msg)
+        {
+            // A message that fails to decode produces nothing: no score and no out-of-context
+            // mark.
+            if (!msg.TryDecodeMessage()) // Ignore error message
+            {
+                return;
+            }
+
+            // The same uplink message feeds the POLQA composer as well. Only P.862 sequence
+            // results count here. Any other algorithm or result type marks the PESQ result out of
+            // context.
+            if (msg.MosAlgorithm == MosAlgorithmType.P862 && msg.ResultType == MosResultType.SeqResult)
+            {
+                // The bearer comes from the message source together with the latest radio
+                // technology. A RadioTechnology element must arrive before the score to affect its
+                // tag.
+                this.Create(msg.UtcTime,
+                    new AqmMosData(new Mos(msg.MosValue),
+                    Utility.GetMediaBearerType(msg.Source, latestRadioTechnology)));
+            }
+            else
+            {
+                this.CreateOutOfContext(msg.UtcTime);
+            }
+        }
+
+        private void OnSessionStatusMessage(SessionStatusMessage msg)
+        {
+            // Only SessionStop is acted on, and every other session status is ignored. Stopping
+            // marks the score out of context.
+            if (msg.Status == SessionStatus.SessionStop)
+            {
+                this.CreateOutOfContext(msg.UtcTime);
+
+                return;
+            }
+        }
+
+        private void OnRadioTechnology(RadioTechnology ie)
+        {
+            // Each element overwrites the last with no check, so only the most recent technology
+            // is used for tagging.
+            this.latestRadioTechnology = ie;
+        }
+
+    }
+}

@@ -1,0 +1,21 @@
+namespace NORRIRA.Notification.ServiceControl {
+    /// <summary>
+    /// Marks a step in a start or stop sequence.
+    /// </summary>
+    public enum SequencePosition
+    {
+        None = 0,
+        /// <summary>
+        /// Begins step.
+        /// </summary>
+        Begin,
+        /// <summary>
+        /// Ends step.
+        /// </summary>
+        End,
+        /// <summary>
+        /// Fails step.
+        /// </summary>
+        Fail
+    };
+}

@@ -1,0 +1,17 @@
+using System.ComponentModel;
+
+namespace NORRIRA.AcuR2Api.Data
+{
+    /// <summary>
+    /// Controls UE audio capture
+    /// </summary>
+    [TypeConverter(typeof(EnumDescriptionConverter))]
+    public enum RecordCommand
+    {
+        [Description("Off")]
+        Off = 0,
+
+        [Description("On")]
+        On = 1,
+    }
+}

@@ -1,0 +1,12 @@
+using System.ComponentModel;
+
+namespace NORRIRA.AcuR2Api.Messages
+{
+    [TypeConverter(typeof(EnumDescriptionConverter))]
+    public enum MessageDirectionCode
+    {
+        Invalid = 0,
+        ToAcmDevice = 0x414D,
+        FromAcmDevice  = 0x4D41,
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Linq;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.Business;
+
+namespace NORRIRA.InformationElement
+{
+	/// <summary>
+	/// Class representing information element EpsCellReselectionPriorityIntraFrequency (0xC022)
+	/// </summary>
+	public sealed class EpsCellReselectionPriorityIntraFrequency : InformationElement<EpsCellReselectionPriorityIntraFrequency, byte>
+	{
+
+		/// <summary>
+		/// Convert the value to a 32 bit integer
+		/// </summary>
+		/// <param name="key">
+		/// A key (i.e. index) to get the correct element from a message
+		/// </param>
+		/// <param name="unit">
+		/// Unit
+		/// </param>
+		/// <returns>
+		/// Value converted to a 32 bit integer; else null
+		/// </returns>
+		[SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1", Justification = "Method 'IsValid' does a null check on the parameter 'unit'.")]
+		public override int? ToInt32(int key, Unit unit)
+		{
+			// When IsValid fails the result is null, not 0. A caller can then tell a missing value
+			// from a priority of 0.
+			if (!this.IsValid(key, unit))
+				return null;
+
+			// A byte always fits in an int. The result lies within 0..255, and the descriptor
+			// declares 0..7.
+			return (int)this.Value;
+		}
+
+		/// <summary>
+		/// Convert the value to a string
+		/// </summary>
+		/// <param name="key">
+		/// A key (i.e. index) to get the correct element from a message
+		/// </param>
+		/// <param name="unit">
+		/// Unit
+		/// </param>
+		/// <returns>
+		/// Value converted to a string; else <see cref="string.Empty"/>
+		/// </returns>
+		[SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", MessageId = "1", Justification = "Method 'IsValid' does a null check on the parameter 'unit'.")]
+		public override string ToString(int key, Unit unit)
+		{
+			// Returns an empty string on failure, the string counterpart of the null from ToInt32.
+			if (!this.IsValid(key, unit))
+				return string.Empty;
+
+			// Invariant culture makes the digits independent of the current thread culture.
+			return Value.ToString(System.Globalization.CultureInfo.InvariantCulture);
+		}
+	}
+}

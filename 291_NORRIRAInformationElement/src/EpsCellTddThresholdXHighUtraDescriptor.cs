@@ -1,0 +1,44 @@
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.InformationElement;
+
+    [Description((InformationElementIdentity)49183)]
+    [Group((GroupCategory)0)]
+    [MeasurementCategory((MeasurementCategory)0)]
+    [MiscCategory((MiscCategory)25)]
+    [RadioTechnology((RadioTechnology)8)]
+    [MultiplePropertyAccessor((PropertyAccessorType)2, (InformationElementDimensionIdentity)53)]
+    public sealed partial class EpsCellTddThresholdXHighUtraDescriptor : ConcreteInformationElementDescriptor<byte>
+    {
+        /// <summary>
+        /// Single shared descriptor, assigned once by the static constructor.
+        /// </summary>
+        private static readonly EpsCellTddThresholdXHighUtraDescriptor OneAndOnlyInstance;
+
+        public static EpsCellTddThresholdXHighUtraDescriptor Instance
+        {
+            get { return OneAndOnlyInstance; }
+        }
+
+        protected sealed override void OnAddUnits()
+        {
+            // Values use the DoubleBitHex unit from 0 to 62 and are used for both display and
+            // statistics.
+            this.Add(Unit.DoubleBitHex, (byte)0, (byte)62, UnitOptions.Display | UnitOptions.Statistics);
+        }
+
+        protected override void OnPrepareUnit(UnitDescriptor<byte> unitDescriptor)
+        {
+            // These bounds match the unit added in OnAddUnits, so change both together.
+            unitDescriptor.ValueRange.Set((byte)0, (byte)62);
+        }
+
+        static EpsCellTddThresholdXHighUtraDescriptor()
+        {
+            OneAndOnlyInstance = new EpsCellTddThresholdXHighUtraDescriptor();
+        }
+    }
+}

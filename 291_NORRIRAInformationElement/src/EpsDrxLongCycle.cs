@@ -1,0 +1,30 @@
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using System.Globalization;
+    using NORRIRA.DataModel;
+    using NORRIRA.Refinement.InformationElement;
+
+    public sealed class EpsDrxLongCycle : InformationElement<EpsDrxLongCycle, int>
+    {
+        public override int? ToInt32(int key, Unit unit)
+        {
+            if (!this.IsValid(key, unit))
+            {
+                return default(int?);
+            }
+
+            return new int?(this.Value);
+        }
+
+        public override string ToString(int key, Unit unit)
+        {
+            if (!this.IsValid(key, unit))
+            {
+                return string.Empty;
+            }
+
+            return this.Value.ToString((IFormatProvider)CultureInfo.InvariantCulture);
+        }
+    }
+}

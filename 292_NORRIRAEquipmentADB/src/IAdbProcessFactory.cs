@@ -1,0 +1,7 @@
+namespace NORRIRA.Equipment.ADB
+{
+    public interface IAdbProcessFactory
+    {
+        IAdbProcess CreateAdbProcess();
+    }
+}

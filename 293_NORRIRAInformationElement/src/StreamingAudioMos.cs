@@ -1,0 +1,36 @@
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    public sealed class StreamingAudioMos : InformationElement<StreamingAudioMos, double>
+    {
+        public override string ToString(int key, Unit unit)
+        {
+            if (!IsValid())
+            {
+                return string.Empty;
+            }
+
+            return AudioMos.ToString("", CultureInfo.InvariantCulture);
+        }
+
+        public double AudioMos
+        {
+            get { return Value; }
+        }
+
+        protected override void Publish()
+        {
+            Publish<StreamingAudioMos>(this);
+        }
+        protected override InformationElementContract ToContract()
+        {
+            return new InformationElementContract<double>(this, () => Value);
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace NORRIRA.InformationElement
+{
+    using System.Globalization;
+    using NORRIRA.DataModel;
+    using NORRIRA.Refinement.InformationElement;
+
+    /// <summary>
+    /// Provides methods for handling streaming reproduction cutoff ratio information element
+    /// </summary>
+    public sealed class StreamingReproductionCutoffRatio : InformationElement<StreamingReproductionCutoffRatio, double>
+    {
+        /// <summary>
+        /// Returns a string representation of the streaming reproduction cutoff ratio information element
+        /// </summary>
+        /// <param name="key">The debug view key (not used)</param>
+        /// <param name="unit">The debug view unit (not used)</param>
+        /// <returns>A string representation of the streaming reproduction cutoff ratio information element</returns>
+        public override string ToString(int key, Unit unit)
+        {
+            return IsValid() ? Value.ToString("", CultureInfo.InvariantCulture) : string.Empty;
+        }
+    }
+}

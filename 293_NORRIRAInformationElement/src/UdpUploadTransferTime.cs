@@ -1,0 +1,34 @@
+using System;
+
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.DataModel;
+using NORRIRA.Business;
+
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    /// <summary>
+    /// Transfer time of a UDP upload, held as a Duration. When not valid it gives null or an empty
+    /// string.
+    /// </summary>
+    public sealed class UdpUploadTransferTime : InformationElement<UdpUploadTransferTime, Duration>
+    {
+        #region -- Interface InformationElement --
+
+        public override double? ToDouble(int key, Unit unit)
+        {
+            return IsValid(key, unit) ? Value.ToDouble(unit) : (double?)null;
+        }
+
+        public override string ToString(int key, Unit unit)
+        {
+            // Duration is formatted with an extra argument of 1, unlike the FileSize and
+            // Throughput elements.
+            return IsValid(key, unit) ? Value.ToString(unit, 1) : String.Empty;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,27 @@
+namespace NORRIRA.InformationElement
+{
+  using System.Globalization;
+
+  using NORRIRA.Refinement.Hint;
+  using NORRIRA.Refinement.InformationElement;
+
+  public sealed class VoipJitterBufferOverruns : InformationElement<VoipJitterBufferOverruns, double>
+  {
+    private static string UsageInPercentFormat;
+
+    public override double? ToDouble(int key, DataModel.Unit unit)
+    {
+      return IsValid(key, unit) ? (double?)Value : null;
+    }
+
+    public override string ToString(int key, DataModel.Unit unit)
+    {
+      return IsValid() ? string.Format(CultureInfo.InvariantCulture, UsageInPercentFormat, Value) : string.Empty;
+    }
+
+    static VoipJitterBufferOverruns()
+    {
+      UsageInPercentFormat = TranslationHint.DisplayString(TranslationKeys.UsageInPercentFormat, "%2.1f%%");
+    }
+  }
+}

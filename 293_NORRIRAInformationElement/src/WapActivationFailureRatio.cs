@@ -1,0 +1,23 @@
+namespace NORRIRA.InformationElement
+{
+    using System.Globalization;
+    using NORRIRA.DataModel;
+    using NORRIRA.Refinement.InformationElement;
+
+    /// <summary>
+    /// Provides methods for handling WAP activation failure ratio information element
+    /// </summary>
+    public sealed class WapActivationFailureRatio : InformationElement<WapActivationFailureRatio, double>
+    {
+        /// <summary>
+        /// Returns a string representation of the WAP activation failure ratio information element
+        /// </summary>
+        /// <param name="key">The debug view key (not used)</param>
+        /// <param name="unit">The debug view unit (not used)</param>
+        /// <returns>A string representation of the WAP activation failure ratio information element</returns>
+        public override string ToString(int key, Unit unit)
+        {
+            return IsValid() ? Value.ToString("", CultureInfo.InvariantCulture) : string.Empty;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace NORRIRA.InformationElement
+{
+    public enum CdmaPilotSetCellTypeValue
+    {
+        Active,
+        Candidate,
+        Neighbor
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using NORRIRA.ServiceModel;
+
+namespace NORRIRA.Services.Data
+{
+    /// <summary>
+    /// Represents the execution summary information of a service.
+    /// </summary>  
+    public class PttAddRecipientExecutionSummary : ServiceExecutionSummary
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PttAddRecipientExecutionSummary"/> class.
+        /// </summary>
+        public PttAddRecipientExecutionSummary()
+        {
+        }
+        
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PttAddRecipientExecutionSummary"/> class using a given <see cref="SessionResult"/> object.
+        /// </summary>
+        /// <param name="result">An <see cref="SessionResult"/> object that is specified to initialize the service summary.</param>
+        /// <exception cref="ArgumentNullException"><paramref name="result"/> is null.</exception>
+        public PttAddRecipientExecutionSummary(SessionResult result)
+        {
+            if (result == null)
+            {
+                throw new ArgumentNullException("result");
+            }
+        }
+    }
+}

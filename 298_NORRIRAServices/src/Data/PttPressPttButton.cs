@@ -1,0 +1,51 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using NORRIRA.Domain.License;
+using NORRIRA.Domain.ServiceModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.ServiceModel;
+using NORRIRA.ServiceModel.Resources;
+using NORRIRA.Services.Properties;
+using NORRIRA.Services.Settings;
+
+namespace NORRIRA.Services.Data
+{
+    /// <summary>
+    /// Represents the concrete service of ptt press PTT button service.
+    /// </summary>
+    [LicenseProvider(typeof(LicenseProvider))]    
+    [ServiceIdentityLicense((ServiceIdentity)(Int32)BuiltInIdentity.PressPttButton)]
+    [Service("PttPressPttButtonServiceDescription", typeof(Resources), ServiceCategories.Network, typeof(PttPressPttButtonSettings))]
+    [ToolboxBitmap(typeof(ResourceFinder), PttPressPttButton.Bitmap)]
+    [ServiceIdentity((ServiceIdentity)(Int32)BuiltInIdentity.PressPttButton)]
+    public class PttPressPttButton : ConcreteService<IPttPressPttButtonExecuter, SessionResult, PttPressPttButtonSettings, PttPressPttButtonSettings>
+    {
+        /// <summary>
+        /// Name of the bitmap that is displayed for the service.
+        /// </summary>
+        public const String Bitmap = "ServicesVoiceCon.png";
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PttPressPttButton"/> class.
+        /// </summary>       
+        public PttPressPttButton(
+            IPttPressPttButtonExecuter[] executer,
+            Identity providerInstanceIdentity,
+            ServiceSessionFactory sessionFactory,
+            IServiceManager manager)
+            : base(executer, providerInstanceIdentity, sessionFactory, manager, null)
+        {
+        }
+
+        /// <summary>
+        /// Creates the instance of execution summary based on the action result.
+        /// </summary>
+        /// <param name="result">An object that identifies the result of a service operation.</param>
+        /// <returns>An object that contains information about the service execution summary.</returns>
+        protected override ServiceExecutionSummary OnExecutionSummary(SessionResult result)
+        {
+            return new PttPressPttButtonExecutionSummary(result);
+        }
+    }
+}

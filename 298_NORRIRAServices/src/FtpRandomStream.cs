@@ -1,0 +1,9 @@
+using System.IO.Compression;
+
+namespace NORRIRA.Services
+{
+    internal class FtpRandomStream : RandomStream
+    {
+        public FtpRandomStream(long length) : base(length) { }
+    }
+}

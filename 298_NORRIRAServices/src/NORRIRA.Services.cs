@@ -1,0 +1,224 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+
+using NORRIRA.Business;
+using NORRIRA.Configuration;
+using NORRIRA.Core;
+using NORRIRA.Core.Collections;
+using NORRIRA.Core.Extensions;
+using NORRIRA.Core.Serialization;
+using NORRIRA.Domain;
+using NORRIRA.Domain.License;
+using NORRIRA.IdentityRepository;
+using NORRIRA.ServiceModel;
+using NORRIRA.ServiceModel.Design;
+using NORRIRA.ServiceModel.Laboratory;
+using NORRIRA.DataModel;
+
+using NORRIRA.Services.Bindings;
+using NORRIRA.Services.DataSession;
+using NORRIRA.Services.Descriptors;
+using NORRIRA.Services.Miscellaneous;
+using NORRIRA.Services.Settings;
+
+using NORRIRA.ServiceModel.Resources;
+using NORRIRA.Services.Converters;
+
+namespace NORRIRA.Services
+{
+    [Surrogate(typeof(RegistrationSettingsTypeSurrogate))]
+    public enum RegistrationSettingsType
+    {
+        /// <summary>
+        /// Specifies enum value for client side mode type.
+        /// </summary>
+        ClientBased,
+
+        /// <summary>
+        /// Specifies enum value for user defined mode type.
+        /// </summary>
+        UserDefined
+    }
+
+    #region From NORRIRA VoIP SIP Client
+
+    [Flags]
+    [Surrogate(typeof(SipClientsSurrogate))]
+    public enum SipClients
+    {
+        Pjsip = 1,
+
+        Meltafen = 2
+    }
+
+    public enum ProtocolType
+    {
+        Ipv4,
+
+        Ipv6
+    }
+    #endregion
+
+    public static class VoiceQualityResultPropertyLabel
+    {
+        public const string PhoneNumber = "PhoneNumber";
+        public const string LogIndex = "LogIdx";
+        public const string SynchTime = "SynchTime";
+        public const string CapturedAudioFiles = "CapturedAudioFiles";
+        public const string SubCause = "SubCause";
+    }
+
+    [TypeConverter(typeof(EnumDescriptionConverter))]
+    [Surrogate(typeof(NetworkBandwidthDirectionSurrogate))]
+    public enum NetworkBandwidthDirection
+    {
+        /// <summary>
+        /// Indicates the measurements with a direction from another partner device to NORRIRA device.
+        /// </summary>
+        [LocalizedDescription("EnumUdpTypeReceive", typeof(Properties.Resources))]
+        Receive = 0,
+
+        /// <summary>
+        /// Indicates the measurements with a direction from NORRIRA device to another partner device.
+        /// </summary>
+        [LocalizedDescription("EnumUdpTypeSend", typeof(Properties.Resources))]
+        Send = 1,
+
+        /// <summary>
+        /// Indicates the measurements with both directions Send and Receive.
+        /// </summary>
+        [LocalizedDescription("EnumUdpTypeFullDuplex", typeof(Properties.Resources))]
+        FullDuplex = 2
+    }
+
+    [TypeConverter(typeof(EnumDescriptionConverter))]
+    [Surrogate(typeof(StreamingMeasurementModeSurrogate))]
+    public enum StreamingMeasurementMode
+    {
+        [LocalizedDescription("EnumMeasurementModeNormal", typeof(Properties.Resources))]
+        Normal = 0,
+
+        [LocalizedDescription("EnumMeasurementModeLive", typeof(Properties.Resources))]
+        Live = 1
+    }
+
+    /// <summary>
+    /// Determines the source of the streaming test.
+    /// </summary>
+    public static class StreamingType
+    {
+		public const string LegacyHttpPcExecuterLabel = "VQMON";
+        public const string LegacyRtpPcExecuterLabel = "MUMCA";
+        public const string RtpPcExecuterLabel = "RTP PC";
+        public const string HttpPcExecuterLabel = "HTTP PC";
+        public const string HttpUeExecuterLabel = "HTTP UE";
+    }
+
+    #region Selection of Video Quality to Measure on
+    [Surrogate(typeof(VideoQualitySurrogate))]
+    [TypeConverter(typeof(EnumDescriptionConverter))]
+    public enum VideoQuality
+    {
+        [LocalizedDescription("EnumVideoQualityDefault", typeof(Properties.Resources))]
+        Default = 0,
+
+        [LocalizedDescription("EnumVideoQualityHighDefinition", typeof(Properties.Resources))]
+        HighDefinition = 1
+    }
+    #endregion
+
+    #region FTP Firewall Support
+
+    [Surrogate(typeof(FtpFirewallModeSurrogate))]
+    public enum FtpFirewallMode
+    {
+        PASV = 0,
+
+        PORT = 1
+    }
+
+    #endregion
+
+    public static class IPSniffingClient
+    {
+        public const string PCExecuterLabel = "PC";
+
+		public const string OdmExecuterLabel = "ODM";
+    }
+
+    [Surrogate(typeof(IPSniffingFilterSurrogate))]
+    public enum IPSniffingFilter
+    {
+        Optimized,
+
+        HeadersOnly,
+
+        None
+    }
+
+    [TypeConverter(typeof(EnumDescriptionConverter))]
+    [Surrogate(typeof(IPSniffingPacketSizeSurrogate))]
+    public enum IPSniffingPacketSize
+    {
+        [LocalizedDescription("IPSniffingPacketSize64", typeof(Properties.Resources))]
+        Bytes64 = 64,
+
+        [LocalizedDescription("IPSniffingPacketSize128", typeof(Properties.Resources))]
+        Bytes128 = 128,
+
+        [LocalizedDescription("IPSniffingPacketSize192", typeof(Properties.Resources))]
+        Bytes192 = 192,
+
+        [LocalizedDescription("IPSniffingPacketSize256", typeof(Properties.Resources))]
+        Bytes256 = 256,
+
+        [LocalizedDescription("IPSniffingPacketSizeFull", typeof(Properties.Resources))]
+        FullPacketSize = int.MaxValue,
+    }
+
+    #region Pesq Measurement Type
+
+    /// <summary>
+    /// Defines the measurment type of PESQ measurement service.
+    /// </summary>
+    [Surrogate(typeof(PesqMeasurementReceiverTypeSurrogate))]
+    public enum PesqMeasurementReceiverType
+    {
+        /// <summary>
+        /// Invalid status for PESQ measurement.
+        /// </summary>
+        [LocalizedDescription("Invalid", typeof(Properties.Resources))]
+        Invalid     = 0,
+
+        /// <summary>
+        /// Mobile to fixed measurement.
+        /// </summary>
+        [LocalizedDescription("EnumPesqMeasTypeM2F", typeof(Properties.Resources))]
+        M2F         = 1,
+
+        /// <summary>
+        /// Mobile to remote measurement.
+        /// </summary>
+        [LocalizedDescription("EnumPesqMeasTypeMRU", typeof(Properties.Resources))]
+        MRU         = 2,
+
+        /// <summary>
+        /// Mobile to mobile measurement.
+        /// </summary>
+        [LocalizedDescription("EnumPesqMeasTypeM2M", typeof(Properties.Resources))]
+        M2M         = 3
+    }
+    #endregion
+}
+
+namespace NORRIRA.ServiceModel
+{
+    public enum VoiceQualityFailureSubCause
+    {
+        Unknown = 0,
+
+        MobileTerminatedBlock = 4,
+        RestartSequenceOrder  = 10
+    }
+}

@@ -1,0 +1,44 @@
+namespace NORRIRA.InformationElement {
+    using NORRIRA.Business;
+    using NORRIRA.DataModel;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.InformationElement;
+    
+    /// <summary>
+    /// Information element composer
+    /// </summary>
+    [ComposesInformationElementAttribute(NORRIRA.IdentityRepository.InformationElementIdentity.EpsMacRandomAccessPreambleTime)]
+    public abstract class EpsMacRandomAccessPreambleTimeComposer : Composer {
+        /// <summary>
+        /// Create a new information element. Use this method if
+        /// you don't need to check if the value has really changed.
+        /// </summary>
+        protected void Create(UtcTime utcTime, Duration value) {
+            // No comparison with the latest value is made, so every call sends an element, even
+            // one equal to the last.
+            LatestEpsMacRandomAccessPreambleTime = new EpsMacRandomAccessPreambleTime(utcTime, this.ProviderInstanceIdentity, value);
+            Send(LatestEpsMacRandomAccessPreambleTime);
+        }
+        
+        /// <summary>
+        /// Create a new out-of-context information element if the latest one is still in context.
+        /// </summary>
+        protected void CreateOutOfContext(UtcTime utcTime) {
+            // Only an in-context latest element leads to a valueless element being sent. Before
+            // any Create the latest is null and nothing is sent.
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(this.LatestEpsMacRandomAccessPreambleTime)) {
+                this.LatestEpsMacRandomAccessPreambleTime = new EpsMacRandomAccessPreambleTime(utcTime, this.ProviderInstanceIdentity);
+                Send(LatestEpsMacRandomAccessPreambleTime);
+            }
+        }
+        
+        /// <summary>
+        /// Remembers the latest information element that was sent to the actual channel so that
+        /// we can check if the value has changed since last time or not.
+        /// </summary>
+        protected EpsMacRandomAccessPreambleTime LatestEpsMacRandomAccessPreambleTime {
+            // Assigned only by Create and CreateOutOfContext.
+            get; private set;
+        }
+    }
+}

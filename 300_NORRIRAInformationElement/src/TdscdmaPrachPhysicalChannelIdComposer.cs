@@ -1,0 +1,58 @@
+namespace NORRIRA.InformationElement
+{
+  using System;
+  using NORRIRA.IdentityRepository;
+  using NORRIRA.DataModel;
+  using NORRIRA.Domain.Refinement;
+  using NORRIRA.Refinement.Composer;
+
+  /// <summary>
+  /// Abstract base class for composing TdscdmaPrachPhysicalChannelId messages from events in source domain.
+  /// </summary>
+  [ComposesInformationElement(InformationElementIdentity.TdscdmaPrachPhysicalChannelId)]
+  public abstract class TdscdmaPrachPhysicalChannelIdComposer : Composer
+  {
+    /// <summary>
+    /// Initializes a new instance of the <see cref="TdscdmaPrachPhysicalChannelIdComposer" /> class.
+    /// </summary>
+    protected TdscdmaPrachPhysicalChannelIdComposer()
+    {
+    }
+
+    /// <summary>
+    /// Gets the latest TdscdmaPrachPhysicalChannelId information element, that this composer has sent,
+    /// regardless of if it is still considered valid.
+    /// </summary>
+    protected TdscdmaPrachPhysicalChannelId LatestTdscdmaPrachPhysicalChannelId { get; private set; }
+
+    /// <summary>
+    /// Creates the new information element if the value differs from that of the latest created.
+    /// </summary>
+    /// <param name="utcTime">The UTC time.</param>
+    /// <param name="value">The value.</param>
+    protected void CreateIfChanged(UtcTime utcTime, int value)
+    {
+      if ((InformationElement.IsNotNullAndInContext(LatestTdscdmaPrachPhysicalChannelId)) &&	(LatestTdscdmaPrachPhysicalChannelId.Value.CompareTo(value) == 0))
+      {
+        return;
+      }
+
+      LatestTdscdmaPrachPhysicalChannelId = new TdscdmaPrachPhysicalChannelId(utcTime, ProviderInstanceIdentity, value);
+      Send(LatestTdscdmaPrachPhysicalChannelId);
+    }
+
+    /// <summary>
+    /// Creates a new information element if the latest created is in context, in which case it
+    /// create the new information element out of context.
+    /// </summary>
+    /// <param name="utcTime">The UTC time.</param>
+    protected void CreateOutOfContext(UtcTime utcTime)
+    {
+      if (InformationElement.IsNotNullAndInContext(LatestTdscdmaPrachPhysicalChannelId))
+      {
+        LatestTdscdmaPrachPhysicalChannelId = new TdscdmaPrachPhysicalChannelId(utcTime, ProviderInstanceIdentity);
+        Send(LatestTdscdmaPrachPhysicalChannelId);
+      }
+    }
+  }
+}

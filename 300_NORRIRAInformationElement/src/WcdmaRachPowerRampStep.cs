@@ -1,0 +1,24 @@
+namespace NORRIRA.InformationElement
+{
+  using System.Globalization;
+  using NORRIRA.DataModel;
+  using NORRIRA.Refinement.InformationElement;
+
+  /// <summary>
+  /// Value container class for the WCDMA RACH Power Ramp Step information element.
+  /// </summary>
+  public sealed class WcdmaRachPowerRampStep : InformationElement<WcdmaRachPowerRampStep, short>
+  {
+    /// <inheritdoc />
+    public override int? ToInt32(int key, Unit unit)
+    {
+      return IsValid(key, unit) ? Value : default(int?);
+    }
+
+    /// <inheritdoc />
+    public override string ToString(int key, Unit unit)
+    {
+      return IsValid(key, unit) ? Value.ToString(CultureInfo.InvariantCulture) : string.Empty;
+    }
+  }
+}

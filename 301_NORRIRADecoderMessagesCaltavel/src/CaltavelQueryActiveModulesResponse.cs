@@ -1,0 +1,61 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Messages;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+
+namespace NORRIRA.Decoder.Messages.Caltavel
+{
+    [MessageIdentification.MessagePathAttribute("Debug;Mode Reports;Caltavel")]
+    [MessageIdentification.MessageAttribute(MessageIdentity.CaltavelQueryActiveModulesResponse)]
+    [MessageIdentification.ParentMessageAttribute(new ushort[] { 1, 1 }, typeof(CaltavelMessage))]
+    [System.ComponentModel.DisplayName("Query Active Modules Response")]
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public partial class CaltavelQueryActiveModulesResponse : CaltavelMessage
+    {
+        public override bool Internal
+        {
+            get
+            {
+                return true;
+            }
+        }
+        protected static NORRIRA.DataModel.Message IdentifyMessage(MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, MessageIdentification.MessageIdentificationContext context)
+        {
+            return MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof(CaltavelQueryActiveModulesResponse));
+        }
+        protected static NORRIRA.DataModel.Message CreateMessage(MessageIdentity identity, NORRIRA.DataModel.Frame data)
+        {
+            return new CaltavelQueryActiveModulesResponse(identity, data);
+        }
+        
+        
+        public CaltavelReturnCodes errorCode
+        {
+            get;
+            internal set;
+        }
+        
+        public ushort ModuleMask
+        {
+            get;
+            internal set;
+        }
+        /// <summary>
+        /// Decodes this message from the provided frame.
+        /// </summary>
+        /// <param name="frame">The frame containing the message to be decoded.</param>
+        /// <param name="cursor">The cursor indicating where in the frame the message begins.</param>
+        /// <param name="context">The context in which message decoding is being performed.</param>
+        protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+            int tmp0 = ((int)(NORRIRA.DataModel.DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 16)));
+            this.errorCode = ((CaltavelReturnCodes)(tmp0));
+            this.ModuleMask = NORRIRA.DataModel.DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace NORRIRA.Equipment.WiFi
+{
+    using System;
+    using System.Net.NetworkInformation;
+
+    using NORRIRA.DataModel;
+    using NORRIRA.Equipment.Framework;
+    using NORRIRA.IdentityRepository;
+
+    [Serializable]
+    public class WiFiNetworkCardChannelDescriptor : EquipmentChannelDescriptor
+    {
+        internal WiFiNetworkCardChannelDescriptor(NetworkInterface networkInterface)
+            : base(ChannelCategory.Data, ProducerIdentity.Signalling)
+        {
+            NetworkInterface = networkInterface;
+        }
+
+        internal NetworkInterface NetworkInterface { get; private set; }
+    }
+}

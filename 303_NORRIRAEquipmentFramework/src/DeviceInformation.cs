@@ -1,0 +1,190 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Xml.Serialization;
+
+namespace NORRIRA.Equipment.Framework {
+	
+	[Serializable()]
+	public class DeviceInformation {
+        string m_vendorId;
+        string m_productId;
+        string m_vendor;
+        string m_product;
+        string m_family;
+        string m_deviceId;
+        string m_parentDeviceId;
+        string m_locationPaths;
+        bool m_isPredefinedDevice;
+        DetectStatus m_detectStatus;
+        IList<DeviceChannelInformation> m_channels;
+		/// <summary>
+		/// A new device is predefined, has no detect status and has an empty, growable channel
+		/// list.
+		/// </summary>
+		public DeviceInformation() {
+		    VendorId =
+		    ProductId =
+		    Vendor =
+		    Product =
+		    Family =
+		    DeviceId =
+		    ParentDeviceId =
+		    LocationPaths =
+                string.Empty;
+		    IsPredefinedDevice = true;
+		    DetectStatus = DetectStatus.None;
+		    Channels = new List<DeviceChannelInformation>();
+		}
+
+        public override bool Equals(object obj) {
+            // DetectStatus is not compared, so devices that differ only in status are equal.
+            // Channels must match in the same order.
+            if (null != obj && GetType() == obj.GetType()) {
+                if (Object.ReferenceEquals(this, obj)) { return true; }
+
+                var otherDeviceInformation = obj as DeviceInformation;
+
+                return DeviceId == otherDeviceInformation.DeviceId
+                       && Family == otherDeviceInformation.Family
+                       && IsPredefinedDevice == otherDeviceInformation.IsPredefinedDevice
+                       && LocationPaths == otherDeviceInformation.LocationPaths
+                       && ParentDeviceId == otherDeviceInformation.ParentDeviceId
+                       && Product == otherDeviceInformation.Product
+                       && ProductId == otherDeviceInformation.ProductId
+                       && Vendor == otherDeviceInformation.Vendor
+                       && this.VendorId == otherDeviceInformation.VendorId
+                       && CompareChannels(otherDeviceInformation.Channels);
+            }
+
+            return false;
+        }
+            
+        /// <summary>
+        /// Uses the same field-XOR scheme as DeviceChannelInformation. The channel list contributes
+        /// the list object's own hash, not the hashes of its channels.
+        /// </summary>
+        public override int GetHashCode() {
+            int result = base.GetHashCode();
+            var sFlags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly;
+            var fieldList = typeof(DeviceInformation).GetFields(sFlags);
+            for (int i = 0; i < fieldList.Length; ++i) {
+                var fi = fieldList[i];
+                var value = fi.GetValue(this);
+                if (value == null) { continue; }
+                result ^= value.GetHashCode();
+            }
+            return result;
+        }
+
+        public string VendorId {
+            get { return m_vendorId; }
+            set {
+                m_vendorId = value;
+            }
+        }
+
+        public string ProductId {
+            get { return m_productId; }
+            set {
+                m_productId = value;
+            }
+        }
+
+        public string Vendor {
+            get { return m_vendor; }
+            set {
+                m_vendor = value;
+            }
+        }
+
+        public string Product {
+            get { return m_product; }
+            set {
+                m_product = value;
+            }
+        }
+
+        public string Family {
+            get { return m_family; }
+            set {
+                m_family = value;
+            }
+        }
+
+        public string DeviceId {
+            get { return m_deviceId; }
+            set {
+                m_deviceId = value;
+            }
+        }
+
+        public string ParentDeviceId {
+            get { return m_parentDeviceId; }
+            set {
+                m_parentDeviceId = value;
+            }
+        }
+
+        public string LocationPaths {
+            get { return m_locationPaths; }
+            set {
+                m_locationPaths = value;
+            }
+        }
+
+        public bool IsPredefinedDevice {
+            get { return m_isPredefinedDevice; }
+            set {
+                m_isPredefinedDevice = value;
+            }
+        }
+
+        [DefaultValue(DetectStatus.None)]
+        public DetectStatus DetectStatus {
+            get { return m_detectStatus; }
+            set {
+                m_detectStatus = value;
+            }
+        }
+
+        /// <summary>
+        /// XmlSerializer cannot handle the interface-typed list, so channels are serialized through
+        /// ChannelArray.
+        /// </summary>
+        [XmlIgnore]
+        public IList<DeviceChannelInformation> Channels {
+            get { return m_channels; }
+            set
+            {
+                m_channels = value;
+            }
+        }
+
+        /// <summary>
+        /// The getter returns a new copy each time, so edits to that copy do not reach Channels.
+        /// The setter stores the array itself, which leaves Channels fixed-size: a later Add throws
+        /// NotSupportedException. Setting null makes this getter throw.
+        /// </summary>
+        public DeviceChannelInformation[] ChannelArray {
+            get {
+                return Channels.ToArray();
+            }
+            set {
+                Channels = value;
+            }
+        }
+
+        /// <summary>
+        /// The count check comes first so that otherChannels[i] stays in range. Comparison is by
+        /// position, so the same channels in a different order are unequal.
+        /// </summary>
+        bool CompareChannels(IList<DeviceChannelInformation> otherChannels) {
+            return Channels.Count == otherChannels.Count &&
+                   !Channels.Where((t, i) => !t.Equals(otherChannels[i])).Any();
+        }
+
+	}
+
+}

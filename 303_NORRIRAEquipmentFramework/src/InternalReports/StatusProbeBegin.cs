@@ -1,0 +1,10 @@
+using System;
+
+namespace NORRIRA.Equipment.Framework.InternalReports
+{
+    [Serializable]
+    public class StatusProbeBegin : InternalReport
+    {
+        private static new int SizeOf { get { return 0; } }
+    }
+}

@@ -1,0 +1,191 @@
+using NORRIRA.Core;
+using NORRIRA.DataModel;
+using NORRIRA.ServiceModel;
+
+namespace NORRIRA.Equipment.Framework
+{
+    public enum CallState
+    {
+        Unknown, 
+        Idle,
+        Active,
+        OriginatingCall,
+        IncomingCall
+    }
+    
+    public enum DetectMode
+    {
+        None,
+        EnableDetection,
+        DisableDetection
+    }
+  
+    public enum DetectionResult
+    {
+        Detected,
+        Failed,
+        Canceled,
+        PeriodicDetected
+    }
+    
+    [System.Flags]
+    public enum DetectStatus
+    {
+        None = 0,
+        Unchanged = 1,
+        Attached = 2,
+        Detached = 4
+    }
+   
+    public static class EquipmentPropertyLabels
+    {        
+        public const string DeviceIdentity = "DeviceIdentity";        
+        public const string Parent = "Parent";        
+        public const string LocationPaths = "LocationPaths";       
+        public const string IMEI = "IMEI";        
+        public const string IMSI = "IMSI";
+        
+        public const string Revision = "Revision";
+        public const string AndroidSerialNumber = "AndroidSerialNumber";
+        public const string BuildDate = "BuildDate";
+        public const string BuildVersion = "BuildVersion";
+        public const string ManufacturerModelName = "ManufacturerModelName";
+        public const string ManufacturerRevision = "ManufacturerRevision";
+        public const string DiagnosticModelName = "DiagnosticModelName";
+        public const string DiagnosticRevision = "DiagnosticRevision";
+        public const string OnDeviceSupportedApk = "OnDeviceSupportedApk";
+        public const string SupportedRadioTechnologies = "SupportedRadioTechnologies";
+        public const string AvailableRadioTechnologies = "AvailableRadioTechnologies";
+    }
+
+    public interface IDetector : System.IDisposable
+    {
+        void StartDetection(NORRIRA.Business.DeviceInformation deviceInformation, System.Action<DetectionInformation> responseHandler);
+
+        void StopDetection();
+
+        string Family { get; set; }
+
+        string FriendlyName { get; set; }                
+    }
+
+    public interface IDeviceManager : System.IDisposable
+    {        
+        bool Start(System.Action<DeviceManagerNotification> handler);
+
+        void Stop();
+
+        void Detect();
+
+        void Refresh();
+    }
+    
+    public interface IEquipmentMonitor
+    {        
+        bool CanStartService(NORRIRA.IdentityRepository.ServiceIdentity identity);
+        
+        bool IsServiceStarted(NORRIRA.IdentityRepository.ServiceIdentity identity);
+        
+        bool Subscribe(NORRIRA.DataModel.ChannelCategory channelCategory, System.Collections.Generic.IList<NORRIRA.IdentityRepository.MessageIdentity> messageList, System.Action<NORRIRA.DataModel.Message> action);
+        
+        void Unsubscribe(System.Action<NORRIRA.DataModel.Message> action);
+        
+        void Unsubscribe(NORRIRA.DataModel.ChannelCategory channelCategory, System.Action<NORRIRA.DataModel.Message> action);
+        
+        NORRIRA.Equipment.Framework.CallState CcState { get; }
+        
+        NORRIRA.Business.CallDirection ActiveCallDirection { get; }
+        
+        NORRIRA.IdentityRepository.ServiceIdentity LastStartedVoiceService { get; }        
+
+        event System.EventHandler CcStateChanged;
+    }
+    
+    public interface IGpsProvider
+    {
+        string PortName { get; }
+
+        void Start();
+
+        void Stop();
+
+        event System.EventHandler<DataReceivedEventArgs> DataReceived;
+    }
+    
+    public interface IPortLayer
+    {        
+        bool Open();
+        
+        void Close();
+
+        bool Write(byte[] buffer, int offset, int count);
+
+        bool Write(string text);
+        
+        void StartRead();
+
+        void StopRead();
+
+        int Capacity { get; set; }
+
+        string Name { get; set; }
+
+        void DiscardInBuffer();
+
+        void DiscardOutBuffer();        
+                
+        event System.EventHandler<DataReceivedEventArgs> DataReceived;
+        
+        event System.EventHandler<ErrorReceivedEventArgs> ErrorReceived;
+    }    
+}
+
+namespace NORRIRA.Equipment.Framework.InternalReports
+{
+    
+    public enum DisconnectCause
+    {        
+        Unspecified,
+        CableDisconnection,
+        Timeout,
+        DiagnosticMalfunction
+    }
+    public enum MasterSlave
+    {
+        Master,
+        Slave
+    }
+    [System.SerializableAttribute()]
+    public class ProtocolFramesMissingReport : NORRIRA.DataModel.InternalReport
+    {
+        private readonly NORRIRA.DataModel.UShortField previousRecord;
+
+        private readonly NORRIRA.DataModel.UShortField currentRecord;
+
+        private readonly NORRIRA.DataModel.UShortField slaveErrorIndications;
+    }
+    
+    public enum ReportType
+    {        
+        DeviceConnect = 1,
+        DeviceDisconnect = 2,
+        ATCommand = 3,
+        ATResponse = 4,
+        DialAttempt = 5,
+        HangUp = 6,
+        ProtocolFramesMissing = 7,
+        ProtocolPerformance = 8,
+        NoDataReceivedTimeout = 9,
+        StatusProbeBegin = 10,
+        StatusProbeEnd = 11,
+        RouteStart = 12,
+        CdmaFollowUeAnalyzeParameters = 16,
+        CdmaPilotIncrementSettings = 17,
+        CdmaFilterLevel = 18,
+        GsmKpiStart = 32,       
+        GsmKpiEnd = 33,
+        GsmKpiReport = 34,
+        BandLockReport = 35,
+        RatLockReport = 36
+    }
+}

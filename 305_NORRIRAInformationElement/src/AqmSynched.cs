@@ -1,0 +1,23 @@
+namespace NORRIRA.InformationElement
+{
+    using Contract;
+    using DataModel;
+    using Domain.Refinement;
+    using DomainContract = Domain.Refinement.Contract;
+    using IdentityRepository;
+    using Refinement.InformationElement;
+    using RefinementContract = Refinement.Contract;
+
+    public sealed class AqmSynched : Event<AqmSynched, NotApplicable>
+    {
+        public override string ToString()
+        {
+            return string.Empty;
+        }
+
+        protected override DomainContract.InformationElementContract ToContract()
+        {
+            return new RefinementContract.NoValueEventContract(this);
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.Utility.Event.CellReselection;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.IdentityRepository;
+
+
+namespace NORRIRA.InformationElement
+{
+    [ComposesInformationElementAttribute(InformationElementIdentity.CellReselectionToUtran)]
+    public abstract class CellReselectionToUtranComposer
+        : Composer
+    {
+        #region Methods
+        /// <summary>
+        /// Stamps the value with the given time and this composer's provider identity before
+        /// sending; the attribute above must name this same element.
+        /// </summary>
+        protected void Create(UtcTime utcTime, CellReselectionInformation value)
+        {
+            Send(new CellReselectionToUtran(utcTime, ProviderInstanceIdentity, value));
+        }
+        #endregion //Methods
+    } //class CellReselectionToUtranComposer
+} // namespace NORRIRA.InformationElement

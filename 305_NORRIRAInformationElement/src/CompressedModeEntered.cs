@@ -1,0 +1,15 @@
+namespace NORRIRA.InformationElement
+{
+    using DataModel;
+    using Domain.Refinement;
+    using Refinement.Contract;
+    using Refinement.InformationElement;
+
+    public sealed class CompressedModeEntered : Event<CompressedModeEntered, NotApplicable>
+    {
+        public override string ToString()
+        {
+            return string.Empty;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.InformationElement;
+
+    /// <summary>
+    /// The EpsRachSuccess InformationElement.
+    /// </summary>
+    public sealed class EpsRachSuccess : Event<EpsRachSuccess, NotApplicable>
+    {
+        /// <summary>
+        /// Gets a human readable representation of the value.
+        /// </summary>
+        /// <returns>The value as a string.</returns>
+        public override string ToString()
+        {
+            return string.Empty;
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Business;
+using NORRIRA.DataModel.Message;
+using NORRIRA.Refinement.Utility.Event.Handoff;
+
+namespace NORRIRA.InformationElement
+{
+    /// <summary>
+    /// ContractType must stay EventContract&lt;short[], short[]&gt; to match what the event's
+    /// ToContract builds.
+    /// </summary>
+    [ContractType(typeof(EventContract<short[], short[]>))]
+    [RadioTechnology(RadioTechnology.Evdo)]
+    [MiscCategory(MiscCategory.NestedHandoff)]
+    [Group(GroupCategory.SignalingMessage)]
+    [Description(InformationElementIdentity.EvdoHandoff3Actives)]
+    [SinglePropertyAccessor(PropertyAccessorType.ChannelNumberAndPilotPn)]
+    public sealed class EvDoHandoff3ActivesDescriptor : EventDescriptor<NotApplicable>
+    {
+        /// <summary>
+        /// One shared instance, since the descriptor keeps no per-event state.
+        /// </summary>
+        private static readonly EvDoHandoff3ActivesDescriptor OneAndOnlyInstance = new EvDoHandoff3ActivesDescriptor();
+
+        public static EvDoHandoff3ActivesDescriptor Instance
+        {
+            get { return OneAndOnlyInstance; }
+        }
+
+        /// <summary>
+        /// The cast throws InvalidCastException if the contract is of any other type, so both sides
+        /// must change together.
+        /// </summary>
+        protected override NORRIRA.Domain.Refinement.InformationElement FromContract(InformationElementContract contract)
+        {
+            return new EvDoHandoff3Actives(
+                (EventContract<short[], short[]>)contract);
+        }
+    }
+}

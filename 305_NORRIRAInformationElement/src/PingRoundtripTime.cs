@@ -1,0 +1,64 @@
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Business;
+    using System;
+    using System.Text;
+    using NORRIRA.DataModel;
+    using NORRIRA.Refinement.Utility;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Refinement.Utility.TestCommand;
+    using System.Globalization;
+    
+    public sealed class PingRoundtripTime : Event<PingRoundtripTime, PingInformation>
+    {
+        public override string ToString()
+        {
+            StringBuilder stringBuilder = new StringBuilder();
+            if (InContext)
+            {
+                stringBuilder.Append("");
+                stringBuilder.AppendLine(RoundtripTime.TotalSeconds.ToString(CultureInfo.InvariantCulture));
+                if (PingSize != null)
+                {
+                    stringBuilder.Append("");
+                    stringBuilder.AppendLine(PingSize.ToString(Unit.Byte));
+                }
+                if (Address != null)
+                {
+                    stringBuilder.Append("");
+                    stringBuilder.AppendLine(Address.Address);
+                }
+            }
+
+            return stringBuilder.ToString();
+        }
+
+        [ExportedProperty]
+        public TimeSpan RoundtripTime
+        {
+            get
+            {
+                return Value.Time;
+            }
+        }
+
+        [ExportedProperty]
+        public FileSize PingSize
+        {
+            get
+            {
+                return Value.PingSize;
+            }
+        }
+
+        [ExportedProperty]
+        public NetworkAddress Address
+        {
+            get
+            {
+                return Value.Address;
+            }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+	public sealed class SmsError : Event<SmsError, NotApplicable>
+	{
+		public override string ToString()
+		{
+			return string.Empty;
+		}
+	}
+}

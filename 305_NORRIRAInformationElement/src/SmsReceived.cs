@@ -1,0 +1,13 @@
+using System.Globalization;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+	public sealed class SmsReceived : Event<SmsReceived, string>
+	{
+		public override string ToString()
+		{
+			return Value.ToString(CultureInfo.InvariantCulture);
+		}
+	}
+}

@@ -1,0 +1,26 @@
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+	[Description(InformationElementIdentity.SmsReceivedIdentity)]
+	[RadioTechnology(RadioTechnology.Gsm)]
+	[RadioTechnology(RadioTechnology.WcdmaFdd)]
+	[RadioTechnology(RadioTechnology.LteFdd)]
+	[RadioTechnology(RadioTechnology.Cdma)]
+	[RadioTechnology(RadioTechnology.TdScdma)]
+	[RadioTechnology(RadioTechnology.LteTdd)]
+	[MiscCategory(MiscCategory.Miscellaneous)]
+	[Group(GroupCategory.Group00)]
+	[SinglePropertyAccessor(PropertyAccessorType.Readable)]
+	public sealed class SmsReceivedDescriptor : EventDescriptor<NotApplicable>
+	{
+		static readonly SmsReceivedDescriptor OneAndOnlyInstance = new SmsReceivedDescriptor();
+		public static SmsReceivedDescriptor Instance
+		{
+			get { return OneAndOnlyInstance; }
+		}
+	}
+}

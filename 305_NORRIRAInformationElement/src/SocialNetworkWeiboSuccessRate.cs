@@ -1,0 +1,16 @@
+using System.Globalization;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    public sealed class SocialNetworkWeiboSuccessRate: Event<SocialNetworkWeiboSuccessRate, double>
+    {
+        public override string ToString()
+        {
+            return Value.ToString (CultureInfo.InvariantCulture);
+        }
+
+        [ExportedProperty]
+        public double PostSuccessRate { get { return Value; } }
+    }
+}

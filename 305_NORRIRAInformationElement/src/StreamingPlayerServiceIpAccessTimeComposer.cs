@@ -1,0 +1,16 @@
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.InformationElement.InternalProviderIdentity;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.InformationElement
+{
+    [ComposesInformationElement(ProviderIdentity.PlayerServiceIpAccessTime)]
+    public abstract class StreamingPlayerServiceIpAccessTimeComposer : Composer
+    {
+        protected void Create(UtcTime utcTime,Duration value)
+        {
+            Send(new StreamingPlayerServiceIpAccessTime(utcTime,ProviderInstanceIdentity,value));
+        }
+    }
+}

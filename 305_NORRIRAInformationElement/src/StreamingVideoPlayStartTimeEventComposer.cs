@@ -1,0 +1,6 @@
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.IdentityRepository;
+namespace NORRIRA.InformationElement { [Refinement.Composer.ComposesInformationElement(InformationElementIdentity.StreamingVideoPlayStartTime)] public abstract class StreamingVideoPlayStartTimeComposer:Refinement.Composer.Composer { protected void Create(DataModel.UtcTime utcTime, Business.Duration value){Send(new StreamingVideoPlayStartTime(utcTime,ProviderInstanceIdentity,value));}}}

@@ -1,0 +1,38 @@
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.Custom.Converters;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Services.Decoder.Text.L3.Tree;
+
+namespace NORRIRA.InformationElement
+{
+  [SinglePropertyAccessor(Int32.MaxValue, "TcpDownloadError", PropertyAccessorType.Event)]
+  [Description(InformationElementIdentity.TcpDownloadError)]
+  [MeasurementCategory(MeasurementCategory.Tm700Lte)]
+  [MiscCategory(MiscCategory.EventList)]
+  public sealed class TcpDownloadErrorDescriptor
+    : EventDescriptor<NotApplicable>
+  {
+    #region Public Properties
+    public static TcpDownloadErrorDescriptor Instance
+    {
+      get { return TcpDownloadErrorDescriptor.OneAndOnlyInstance; }
+    }
+    #endregion
+
+    #region Private Fields
+    private const String InformationElementName = "TcpDownloadError";
+    private static readonly TcpDownloadErrorDescriptor OneAndOnlyInstance;
+    #endregion
+
+    #region Constructor
+    static TcpDownloadErrorDescriptor()
+    {
+      TcpDownloadErrorDescriptor.OneAndOnlyInstance = new TcpDownloadErrorDescriptor();
+    }
+    #endregion
+  }
+}

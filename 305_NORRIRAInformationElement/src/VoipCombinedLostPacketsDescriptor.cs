@@ -1,0 +1,5 @@
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.IdentityRepository;
+namespace NORRIRA.InformationElement { [MiscCategory(MiscCategory.Voip)][DataModel.MeasurementCategory(DataModel.MeasurementCategory.MeasurementInstanceActive)][SinglePropertyAccessor(int.MaxValue,"VoipCombinedLostPackets",PropertyAccessorType.Value)][Refinement.Contract.ContractType(typeof(Refinement.Contract.EventContract<int>))][Description(InformationElementIdentity.VoipCombinedLostPackets)] public sealed class VoipCombinedLostPacketsDescriptor:EventDescriptor<NotApplicable> { private static readonly VoipCombinedLostPacketsDescriptor OneAndOnlyInstance=new VoipCombinedLostPacketsDescriptor(); public static VoipCombinedLostPacketsDescriptor Instance{get{return OneAndOnlyInstance;}}private const string InformationElementName="VoipCombinedLostPackets";protected override Domain.Refinement.InformationElement FromContract(InformationElementContract contract){return new VoipCombinedLostPackets((Refinement.Contract.EventContract<int>)(object)contract);}}}

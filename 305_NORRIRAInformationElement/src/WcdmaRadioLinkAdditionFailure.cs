@@ -1,0 +1,34 @@
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+using NORRIRA.Refinement.Utility.Event.Handover;
+
+namespace NORRIRA.InformationElement
+{
+    #region information element
+
+    /// <summary>
+    /// Failure to add a radio link, carrying a SoftHandoverFailureInformation. Its Data builds the
+    /// contract that the descriptor casts back to ComplexEventContract.
+    /// </summary>
+    public sealed class WcdmaRadioLinkAdditionFailure : Event<WcdmaRadioLinkAdditionFailure, SoftHandoverFailureInformation>
+    {
+        public override String ToString()
+        {
+            return Value.ToString();
+        }
+
+        [ExportedProperty]
+        public SoftHandoverFailureValue SoftHandoverFailure { get { return Value.SoftHandoverFailure; } }
+
+        protected override InformationElementContract ToContract()
+        {
+            return Value.Data.ToContract(this);
+        }
+    }
+    
+    #endregion
+}

@@ -1,0 +1,260 @@
+using System;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.AttributeValidaitons;
+using NORRIRA.Decoder.Framework.Decoding;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Exceptions;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.IdentityRepository;
+using NORRIRA.DataModel;
+namespace NORRIRA.Decoder.Messages.L3Eps
+{
+	[Serializable()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+	[ParentMessageAttribute(10, typeof(EpsRrcDcchDownlinkMessage))]
+	[MessageAttribute(MessageIdentity.EPS_LTE_RRC_LogMeasConfig_DL_DCCH)]
+	[System.ComponentModel.DisplayName("Logged Measurement Configuration (DL-DCCH)")]
+	public class EpsLoggedMeasurementConfiguration : EpsRrcDcchDownlinkMessage
+	{
+		protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+		{
+			Message msg = InternalCreateMessage(manager, data, typeof(EpsLoggedMeasurementConfiguration));
+			return msg;
+		}
+		
+		protected static  Message CreateMessage(MessageIdentity identity, Frame data)
+		{
+			return new EpsLoggedMeasurementConfiguration(identity, data);
+		}
+		
+		protected EpsLoggedMeasurementConfiguration(MessageIdentity identity, Frame data) : base(identity, data)
+		{
+		}
+
+		private byte _fieldchoice_2;
+		
+		public byte _choice_2
+		{
+			internal set
+			{
+				_fieldchoice_2 = value;
+			}
+			get
+			{
+				return _fieldchoice_2;
+			}
+		}
+		
+		private EpsLoggedMeasurementConfiguration.Tagc1 _fieldc1;
+		
+		public EpsLoggedMeasurementConfiguration.Tagc1 Optionalc1
+		{
+			internal set
+			{
+				_fieldc1 = value;
+			}
+			get
+			{
+				return _fieldc1;
+			}
+		}
+		
+		private EpsLoggedMeasurementConfiguration.TagcriticalExtensionsFuture _fieldcriticalExtensionsFuture;
+		
+		public EpsLoggedMeasurementConfiguration.TagcriticalExtensionsFuture OptionalcriticalExtensionsFuture
+		{
+			internal set
+			{
+				_fieldcriticalExtensionsFuture = value;
+			}
+			get
+			{
+				return _fieldcriticalExtensionsFuture;
+			}
+		}
+		
+		internal protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			base.DecodeMessage(frame, cursor, context);
+			_choice_2 = ((byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1)));
+			switch (_choice_2)
+			{
+			    default:
+			    {
+			        return;
+			    }
+			    case 0:
+			    {
+			        EpsLoggedMeasurementConfiguration.Tagc1 structc11 = new EpsLoggedMeasurementConfiguration.Tagc1();
+			        structc11.Decode(frame, cursor, context);
+			        Optionalc1 = structc11;
+			        return;
+			    }
+			    case 1:
+			    {
+			        EpsLoggedMeasurementConfiguration.TagcriticalExtensionsFuture structcriticalExtensionsFuture1 = new EpsLoggedMeasurementConfiguration.TagcriticalExtensionsFuture();
+			        structcriticalExtensionsFuture1.Decode(frame, cursor, context);
+			        OptionalcriticalExtensionsFuture = structcriticalExtensionsFuture1;
+			        return;
+			    }
+			}
+		}
+		
+		[Serializable()]
+		[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+		public class Tagc1
+		{
+			private byte _fieldchoice_4;
+			
+			public byte _choice_4
+			{
+				internal set
+				{
+					_fieldchoice_4 = value;
+				}
+				get
+				{
+					return _fieldchoice_4;
+				}
+			}
+			
+			private IeLoggedMeasurementConfiguration_r10_IEs _fieldloggedMeasurementConfiguration_r10;
+			
+			public IeLoggedMeasurementConfiguration_r10_IEs OptionalloggedMeasurementConfiguration_r10
+			{
+				internal set
+				{
+					_fieldloggedMeasurementConfiguration_r10 = value;
+				}
+				get
+				{
+					return _fieldloggedMeasurementConfiguration_r10;
+				}
+			}
+			
+			private EpsLoggedMeasurementConfiguration.Tagc1.Tagspare3 _fieldspare3;
+			
+			public EpsLoggedMeasurementConfiguration.Tagc1.Tagspare3 Optionalspare3
+			{
+				internal set
+				{
+					_fieldspare3 = value;
+				}
+				get
+				{
+					return _fieldspare3;
+				}
+			}
+			
+			private EpsLoggedMeasurementConfiguration.Tagc1.Tagspare2 _fieldspare2;
+			
+			public EpsLoggedMeasurementConfiguration.Tagc1.Tagspare2 Optionalspare2
+			{
+				internal set
+				{
+					_fieldspare2 = value;
+				}
+				get
+				{
+					return _fieldspare2;
+				}
+			}
+			
+			private EpsLoggedMeasurementConfiguration.Tagc1.Tagspare1 _fieldspare1;
+			
+			public EpsLoggedMeasurementConfiguration.Tagc1.Tagspare1 Optionalspare1
+			{
+				internal set
+				{
+					_fieldspare1 = value;
+				}
+				get
+				{
+					return _fieldspare1;
+				}
+			}
+			
+			public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+			{
+				_choice_4 = ((byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2)));
+				switch (_choice_4)
+				{
+				    case 0:
+				    {
+				        IeLoggedMeasurementConfiguration_r10_IEs structloggedMeasurementConfiguration_r101 = new IeLoggedMeasurementConfiguration_r10_IEs();
+				        structloggedMeasurementConfiguration_r101.Decode(frame, cursor, context);
+				        OptionalloggedMeasurementConfiguration_r10 = structloggedMeasurementConfiguration_r101;
+				        return;
+				    }
+				    case 1:
+				    {
+				        EpsLoggedMeasurementConfiguration.Tagc1.Tagspare3 structspare31 = new EpsLoggedMeasurementConfiguration.Tagc1.Tagspare3();
+				        structspare31.Decode(frame, cursor, context);
+				        Optionalspare3 = structspare31;
+				        return;
+				    }
+				    case 2:
+				    {
+				        EpsLoggedMeasurementConfiguration.Tagc1.Tagspare2 structspare21 = new EpsLoggedMeasurementConfiguration.Tagc1.Tagspare2();
+				        structspare21.Decode(frame, cursor, context);
+				        Optionalspare2 = structspare21;
+				        return;
+				    }
+				    case 3:
+				    {
+				        EpsLoggedMeasurementConfiguration.Tagc1.Tagspare1 structspare11 = new EpsLoggedMeasurementConfiguration.Tagc1.Tagspare1();
+				        structspare11.Decode(frame, cursor, context);
+				        Optionalspare1 = structspare11;
+				        return;
+				    }
+				    default:
+				    {
+				        return;
+				    }
+				}
+			}
+			
+			[Serializable()]
+			[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+			public class Tagspare3
+			{
+				public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+				{
+				}
+			}
+			
+			[Serializable()]
+			[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+			public class Tagspare2
+			{
+				public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+				{
+				}
+			}
+			
+			[Serializable()]
+			[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+			public class Tagspare1
+			{
+				public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+				{
+				}
+			}
+			
+			public Tagc1()
+			{
+			}
+		}
+		
+		[Serializable()]
+		[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+		public class TagcriticalExtensionsFuture
+		{
+			public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+			{
+			}
+		}
+	}
+}

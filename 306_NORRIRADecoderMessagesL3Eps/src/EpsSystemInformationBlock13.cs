@@ -1,0 +1,62 @@
+namespace NORRIRA.Decoder.Messages.L3Eps
+{
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics.CodeAnalysis;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>
+    /// A decoded message handling System Information block 13
+    /// </summary>
+    [MessageAttribute(MessageIdentity.LteRrcEpsSystemInformationBlockType13)]
+    [ParentMessage(3, typeof(EpsSystemInformationBlockMessage))]
+    [DisplayName("System Information Block 13")]
+    [Serializable]
+    public class EpsSystemInformationBlock13 : EpsSystemInformationBlockMessage
+    {
+        /// <summary>
+        /// Identifies the message based on a data cursor.
+        /// </summary>
+        /// <param name="manager">Hierarchy manager.</param>
+        /// <param name="cursor">Data cursor.</param>
+        /// <param name="data">Frame the cursor operates on.</param>
+        /// <param name="context">The message identification context.</param>
+        /// <returns>The message; Null otherwise.</returns>
+        [SuppressMessage("Microsoft.Usage", "CA1801", Justification = "Some parameters are not used but the signature must be this way")]
+        protected static new Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return InternalCreateMessage(manager, data, typeof(EpsSystemInformationBlock13));
+        }
+
+        /// <summary>
+        /// Creates a message based on a message identity.
+        /// </summary>
+        /// <param name="identity">The message identity.</param>
+        /// <param name="data">The data associated with the message.</param>
+        /// <returns>The created message.</returns>
+        protected static new Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new EpsSystemInformationBlock13(identity, ObjectFrame.CreateFrame<EpsSystemInformationBlock13Frame>(data as ObjectFrame));
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="EpsSystemInformationBlock13"/> class.
+        /// </summary>
+        /// <param name="identity">The message identity.</param>
+        /// <param name="data">The data associated with the message.</param>
+        protected EpsSystemInformationBlock13(MessageIdentity identity, Frame data)
+            : base(identity, data)
+        {
+        }
+
+        /// <summary>
+        /// Gets the system information block 13
+        /// </summary>
+        public IeSystemInformationBlockType13_r9 Sib13
+        {
+            get { return (this.Frame as EpsSystemInformationBlock13Frame).Sib13; }
+        }
+    }
+}

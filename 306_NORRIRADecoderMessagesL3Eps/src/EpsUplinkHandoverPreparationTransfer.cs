@@ -1,0 +1,160 @@
+using System;
+using System.Text;
+using System.ComponentModel;
+using System.Workflow.ComponentModel;
+using System.Workflow.ComponentModel.Design;
+
+using NORRIRA.Core;
+using NORRIRA.DataModel;
+
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Common;
+using NORRIRA.Decoder.Common.Components;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.L3Eps
+{
+	[Serializable()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL","2.0 (C#.NET)")]
+	[DisplayName("UL Handover Preparation Transfer (UL-DCCH)")]
+	[ParentMessage(8, typeof(EpsRrcDcchUplinkMessage))]
+	[Message(MessageIdentity.LTE_RRC_UL_DCCH_UlHandoverPreparationTransfer)]
+	public class EpsUplinkHandoverPreparationTransfer : EpsRrcDcchUplinkMessage
+	{
+		protected static new Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+		{
+			return DecodedMessage.InternalCreateMessage(manager, data, typeof(EpsUplinkHandoverPreparationTransfer));
+		}
+		
+		protected static new Message CreateMessage(MessageIdentity identity, Frame data)
+		{
+			return new EpsUplinkHandoverPreparationTransfer(identity, data);
+		}
+		
+		protected EpsUplinkHandoverPreparationTransfer(MessageIdentity identity, Frame data) : base(identity, data)
+		{
+		}
+		[Serializable()]
+		[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL","2.0 (C#.NET)")]
+		public class Tagc1
+		{
+			[Serializable()]
+			[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL","2.0 (C#.NET)")]
+			public class Tagspare3
+			{
+				public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+				{
+				}
+				
+				public Tagspare3()
+				{
+				}
+			}
+			[Serializable()]
+			[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL","2.0 (C#.NET)")]
+			public class Tagspare2
+			{
+				public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+				{
+				}
+				
+				public Tagspare2()
+				{
+				}
+			}
+			[Serializable()]
+			[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL","2.0 (C#.NET)")]
+			public class Tagspare1
+			{
+				public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+				{
+				}
+				
+				public Tagspare1()
+				{
+				}
+			}
+			private Byte choice_4; public Byte _choice_4 {get{return this.choice_4;} internal set{this.choice_4 = value;} }
+			private IeULHandoverPreparationTransfer_r8_IEs ulHandoverPreparationTransfer_r8; public IeULHandoverPreparationTransfer_r8_IEs OptionalulHandoverPreparationTransfer_r8 {get{return this.ulHandoverPreparationTransfer_r8;} internal set{this.ulHandoverPreparationTransfer_r8 = value;} }
+			private Tagc1.Tagspare3 spare3; public Tagc1.Tagspare3 Optionalspare3 {get{return this.spare3;} internal set{this.spare3 = value;} }
+			private Tagc1.Tagspare2 spare2; public Tagc1.Tagspare2 Optionalspare2 {get{return this.spare2;} internal set{this.spare2 = value;} }
+			private Tagc1.Tagspare1 spare1; public Tagc1.Tagspare1 Optionalspare1 {get{return this.spare1;} internal set{this.spare1 = value;} }
+			
+			public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+			{
+				_choice_4 = (Byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
+				switch (_choice_4)
+				{
+				
+				case 0:
+					IeULHandoverPreparationTransfer_r8_IEs ulHandoverPreparationTransfer_r8 = new IeULHandoverPreparationTransfer_r8_IEs();
+					ulHandoverPreparationTransfer_r8.Decode(frame, cursor, context);
+					OptionalulHandoverPreparationTransfer_r8 = ulHandoverPreparationTransfer_r8;
+				
+					break;
+				case 1:
+					Tagc1.Tagspare3 spare3 = new Tagc1.Tagspare3();
+					spare3.Decode(frame, cursor, context);
+					Optionalspare3 = spare3;
+				
+					break;
+				case 2:
+					Tagc1.Tagspare2 spare2 = new Tagc1.Tagspare2();
+					spare2.Decode(frame, cursor, context);
+					Optionalspare2 = spare2;
+				
+					break;
+				case 3:
+					Tagc1.Tagspare1 spare1 = new Tagc1.Tagspare1();
+					spare1.Decode(frame, cursor, context);
+					Optionalspare1 = spare1;
+				
+					break;
+				default:
+					break;
+				
+				}
+			}
+		
+		}
+		[Serializable()]
+		[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL","2.0 (C#.NET)")]
+		public class TagcriticalExtensionsFuture
+		{
+			public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+			{
+			}
+		
+		}
+		private Tagc1 c1; public Tagc1 Optionalc1 {get{return this.c1;} internal set{this.c1 = value;} }
+		private TagcriticalExtensionsFuture criticalExtensionsFuture; public TagcriticalExtensionsFuture OptionalcriticalExtensionsFuture {get{return this.criticalExtensionsFuture;} internal set{this.criticalExtensionsFuture = value;} }
+		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			base.DecodeMessage(frame, cursor, context);
+			_choice_2 = (Byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+			switch (_choice_2)
+			{
+			
+			case 0:
+				Tagc1 c1 = new Tagc1();
+				c1.Decode(frame, cursor, context);
+				Optionalc1 = c1;
+				
+				break;
+			case 1:
+				TagcriticalExtensionsFuture criticalExtensionsFuture = new TagcriticalExtensionsFuture();
+				criticalExtensionsFuture.Decode(frame, cursor, context);
+				OptionalcriticalExtensionsFuture = criticalExtensionsFuture;
+				
+				break;
+			default:
+				break;
+			
+			}
+		}
+		
+		private Byte choice_2; public Byte _choice_2 {get{return this.choice_2;} internal set{this.choice_2 = value;} }
+	}
+}

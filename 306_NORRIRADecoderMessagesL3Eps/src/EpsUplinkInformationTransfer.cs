@@ -1,0 +1,274 @@
+using System;
+using System.ComponentModel;
+using System.Text;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.LogMessages.Exception;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using NORRIRA.Decoder.Messages.L3Eps;
+
+
+namespace NORRIRA.Decoder.Messages.L3Eps
+{
+	[Serializable()]
+	[GeneratedCode("EMPSL","2.0 (C#.NET)")]
+	[ParentMessageAttribute(9,typeof(EpsRrcDcchUplinkMessage))]
+	[MessageAttribute(MessageIdentity.Rrc_Eps_UplinkInformationTransfer)]
+	[DisplayName("UL Information Transfer (UL-DCCH)")]
+	public class EpsUplinkInformationTransfer : EpsRrcDcchUplinkMessage
+	{
+		
+		private byte m_choice_2;
+		
+		private EpsUplinkInformationTransfer.Tagc1 m_Optionalc1;
+		
+		private EpsUplinkInformationTransfer.TagcriticalExtensionsFuture m_OptionalcriticalExtensionsFuture;
+		
+		
+		protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context) { 
+			return DecodedMessage.InternalCreateMessage(manager, data, typeof(EpsUplinkInformationTransfer));
+		}
+		
+		protected static Message CreateMessage(MessageIdentity identity, Frame data) { 
+			return new EpsUplinkInformationTransfer(identity, data);
+		}
+		
+		protected EpsUplinkInformationTransfer(MessageIdentity identity, Frame data) : 
+				base(identity, data)
+		{
+		}
+        /// <summary>
+        ///Getter/Setter for _choice_2
+        ///</summary>
+        public byte _choice_2
+        {
+            get
+            {
+                return m_choice_2;
+            }
+            internal set
+            {
+                m_choice_2 = value;
+            }
+        }
+        /// <summary>
+        ///Getter/Setter for Optionalc1
+        ///</summary>
+        public EpsUplinkInformationTransfer.Tagc1 Optionalc1
+        {
+            get
+            {
+                return m_Optionalc1;
+            }
+            internal set
+            {
+                m_Optionalc1 = value;
+            }
+        }
+        /// <summary>
+        ///Getter/Setter for OptionalcriticalExtensionsFuture
+        ///</summary>
+        public EpsUplinkInformationTransfer.TagcriticalExtensionsFuture OptionalcriticalExtensionsFuture
+        {
+            get
+            {
+                return m_OptionalcriticalExtensionsFuture;
+            }
+            internal set
+            {
+                m_OptionalcriticalExtensionsFuture = value;
+            }
+        }
+        
+        
+        protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+            {
+                this._choice_2 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+                switch (this._choice_2)
+                {
+                    case 0:
+                    {
+                        Tagc1 l_Optionalc1;
+                        l_Optionalc1 = new EpsUplinkInformationTransfer.Tagc1();
+                        l_Optionalc1.Decode(frame, cursor, context);
+                        Optionalc1 = l_Optionalc1;
+                        break;
+                    }
+                    case 1:
+                    {
+                        TagcriticalExtensionsFuture l_OptionalcriticalExtensionsFuture;
+                        l_OptionalcriticalExtensionsFuture = new EpsUplinkInformationTransfer.TagcriticalExtensionsFuture();
+                        l_OptionalcriticalExtensionsFuture.Decode(frame, cursor, context);
+                        OptionalcriticalExtensionsFuture = l_OptionalcriticalExtensionsFuture;
+                        break;
+                    }
+                }
+            }
+        }
+        
+        [Serializable()]
+        [GeneratedCode("EMPSL","2.0 (C#.NET)")]
+        public class Tagc1
+        {
+            
+            private byte m_choice_4;
+            
+            private IeULInformationTransfer_r8_IEs m_OptionalulInformationTransfer_r8;
+            
+            private Tagspare3 m_Optionalspare3;
+            
+            private Tagspare2 m_Optionalspare2;
+            
+            private Tagspare1 m_Optionalspare1;
+            /// <summary>
+            ///Getter/Setter for _choice_4
+            ///</summary>
+            public byte _choice_4
+            {
+                get
+                {
+                    return m_choice_4;
+                }
+                internal set
+                {
+                    m_choice_4 = value;
+                }
+            }
+            /// <summary>
+            ///Getter/Setter for OptionalulInformationTransfer_r8
+            ///</summary>
+            public IeULInformationTransfer_r8_IEs OptionalulInformationTransfer_r8
+            {
+                get
+                {
+                    return m_OptionalulInformationTransfer_r8;
+                }
+                internal set
+                {
+                    m_OptionalulInformationTransfer_r8 = value;
+                }
+            }
+            /// <summary>
+            ///Getter/Setter for Optionalspare3
+            ///</summary>
+            public Tagspare3 Optionalspare3
+            {
+                get
+                {
+                    return m_Optionalspare3;
+                }
+                internal set
+                {
+                    m_Optionalspare3 = value;
+                }
+            }
+            /// <summary>
+            ///Getter/Setter for Optionalspare2
+            ///</summary>
+            public Tagspare2 Optionalspare2
+            {
+                get
+                {
+                    return m_Optionalspare2;
+                }
+                internal set
+                {
+                    m_Optionalspare2 = value;
+                }
+            }
+            /// <summary>
+            ///Getter/Setter for Optionalspare1
+            ///</summary>
+            public Tagspare1 Optionalspare1
+            {
+                get
+                {
+                    return m_Optionalspare1;
+                }
+                internal set
+                {
+                    m_Optionalspare1 = value;
+                }
+            }
+
+            public void Decode(NORRIRA.DataModel.DataFrame frame, Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+            {
+                this._choice_4 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
+                switch (this._choice_4)
+                {
+                    case 0:
+                    {
+                        IeULInformationTransfer_r8_IEs l_OptionalulInformationTransfer_r8;
+                        l_OptionalulInformationTransfer_r8 = new IeULInformationTransfer_r8_IEs();
+                        l_OptionalulInformationTransfer_r8.Decode(frame, cursor, context);
+                        OptionalulInformationTransfer_r8 = l_OptionalulInformationTransfer_r8;
+                        break;
+                    }
+                    case 1:
+                    {
+                        Tagspare3 l_Optionalspare3;
+                        l_Optionalspare3 = new EpsUplinkInformationTransfer.Tagc1.Tagspare3();
+                        l_Optionalspare3.Decode(frame, cursor, context);
+                        Optionalspare3 = l_Optionalspare3;
+                        break;
+                    }
+                    case 2:
+                    {
+                        Tagspare2 l_Optionalspare2;
+                        l_Optionalspare2 = new EpsUplinkInformationTransfer.Tagc1.Tagspare2();
+                        l_Optionalspare2.Decode(frame, cursor, context);
+                        Optionalspare2 = l_Optionalspare2;
+                        break;
+                    }
+                    case 3:
+                    {
+                        Tagspare1 l_Optionalspare1;
+                        l_Optionalspare1 = new EpsUplinkInformationTransfer.Tagc1.Tagspare1();
+                        l_Optionalspare1.Decode(frame, cursor, context);
+                        Optionalspare1 = l_Optionalspare1;
+                        break;
+                    }
+                }
+            }
+            [Serializable()]
+            [GeneratedCode("EMPSL","2.0 (C#.NET)")]
+            public class Tagspare3
+            {
+                public void Decode(NORRIRA.DataModel.DataFrame frame, Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+                {
+                }
+            }
+            [Serializable()]
+            [GeneratedCode("EMPSL","2.0 (C#.NET)")]
+            public class Tagspare2
+            {
+                public void Decode(NORRIRA.DataModel.DataFrame frame, Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+                {
+                }
+            }
+            [Serializable()]
+            [GeneratedCode("EMPSL","2.0 (C#.NET)")]
+            public class Tagspare1
+            {
+                public void Decode(NORRIRA.DataModel.DataFrame frame, Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+                {
+                }
+            }
+        }
+        
+        [Serializable()]
+        [GeneratedCode("EMPSL","2.0 (C#.NET)")]
+        public class TagcriticalExtensionsFuture
+        {
+
+            public void Decode(NORRIRA.DataModel.DataFrame frame, Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+
+namespace NORRIRA.Decoder.Messages.L3Eps
+{
+    [Serializable]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class IeCellGlobalIdEUTRA
+    {
+        public IePLMN_Identity plmn_Identity
+        {
+            get;
+            internal set;
+        }
+
+        public IeCellIdentity cellIdentity
+        {
+            get;
+            internal set;
+        }
+
+        /// <summary>
+        /// Decodes the ASN.1 Type into the tree structure
+        /// </summary>
+        /// <param name="frame">The complete frame that was decoded</param>
+        /// <param name="cursor">The current cursor position</param>
+        /// <param name="context">Decoder context for the session</param>
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            IePLMN_Identity plmnIdentity = new IePLMN_Identity();
+            plmnIdentity.Decode(frame, cursor, context);
+            this.plmn_Identity = plmnIdentity;
+
+            IeCellIdentity cellIdentityValue = new IeCellIdentity();
+            cellIdentityValue.Decode(frame, cursor, context);
+            this.cellIdentity = cellIdentityValue;
+        }
+    }
+}

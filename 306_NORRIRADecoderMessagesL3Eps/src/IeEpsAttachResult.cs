@@ -1,0 +1,42 @@
+using System;
+using System.Text;
+using System.CodeDom.Compiler;
+
+using NORRIRA.Decoder.Framework;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Core;
+
+namespace NORRIRA.Decoder.Messages.L3Eps
+{
+    /// <summary>
+    /// 9.9.3.10	EPS attach result
+    /// Defined in  3GPP TS 24.301 version 10.1.0 Release 10
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)"), Serializable()]
+    public class IeEpsAttachResult
+    {
+        /// <summary>
+        /// 9.9.3.10.1	EPS attach result value
+        /// </summary>
+        private byte epsAttachResultValue;
+        public byte EpsAttachResultValue
+        {
+            get { return epsAttachResultValue; }
+            internal set { epsAttachResultValue = value; }
+        }
+
+        /// <summary>
+        /// Decodes message.
+        /// </summary>
+        /// <param name="frame">Frame containing the data.</param>
+        /// <param name="cursor">Current cursor in the frame to start reading data from.</param>
+        /// <param name="context">Decoder context.</param>
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            cursor.Move(1);
+            this.EpsAttachResultValue = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3);
+
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace NORRIRA.Decoder.Messages.L3Eps
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Text;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    
+    [Serializable]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class IeTimingAdvanceCommand
+    {
+        
+        private byte m_timingAdvanceCommand;
+        
+        public byte TimingAdvanceCommand
+        {
+            get {
+                return this.m_timingAdvanceCommand;
+            }
+            internal set {
+                this.m_timingAdvanceCommand = value;
+            }
+        }
+        
+        public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            cursor.Move(2);
+            this.TimingAdvanceCommand = ((byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 6)));
+        }
+        
+        public IeTimingAdvanceCommand()
+        {
+        }
+    }
+}

@@ -1,0 +1,86 @@
+namespace NORRIRA.Decoder.Messages.L3Eps
+{    
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics.CodeAnalysis;
+    using NORRIRA.Business;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using NORRIRA.IdentityRepository;
+    
+    [Serializable()]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("Modify EPS Bearer Context Reject")]
+    [ParentMessageAttribute(new byte[] { 2, 203 }, typeof(EpsSmMessage))]
+    [MessageAttribute(MessageIdentity.ModifyEpsBearerContextReject)]
+    public class ModifyEpsBearerContextReject : EpsSmMessage
+    {
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, (Frame)data, typeof(ModifyEpsBearerContextReject));
+        }
+
+        protected static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new ModifyEpsBearerContextReject(identity, data);
+        }
+
+        protected ModifyEpsBearerContextReject(MessageIdentity identity, Frame data)
+            : base(identity, data)
+        {
+        }
+
+        private IeESMCause causeField;
+
+        public IeESMCause cause
+        {
+            get
+            {
+                return this.causeField;
+            }
+			internal set
+            {
+                this.causeField = value;
+            }
+        }
+        
+        private IeProtocolConfigurationOptions optionalProtocolConfigOptField;
+
+        public IeProtocolConfigurationOptions OptionalProtocolConfigOpt
+        {
+            get
+            {
+                return this.optionalProtocolConfigOptField;
+            }
+			internal set
+            {
+                this.optionalProtocolConfigOptField = value;
+            }
+        }
+        
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+			base.DecodeMessage(frame, cursor, context);
+            IeESMCause cause = new IeESMCause();
+            cause.Decode(frame, cursor, context);
+            this.cause = cause;
+            bool isDynamicOrTLVPartExist = false;
+            if (!(isDynamicOrTLVPartExist))
+            {
+                if ((null == this.OptionalProtocolConfigOpt) 
+                            && DataBitConverter.TryBitsBigEndian(frame.Data, cursor, 8, 39))
+                {
+                    // Decode value element.
+                    IeProtocolConfigurationOptions optionalProtocolConfigOpt = new IeProtocolConfigurationOptions();
+                    optionalProtocolConfigOpt.Decode(frame, cursor, context);
+                    this.OptionalProtocolConfigOpt = optionalProtocolConfigOpt;
+                }
+                
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace NORRIRA.Equipment.Frames.OnDevice.Enums
+{
+	public enum MosResultType
+	{
+		Ok,
+		Silence,
+		HighSilencePercentage
+	}
+}

@@ -1,0 +1,56 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Cdma;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.Cdma
+{
+    /// <summary>
+    /// Provides extension methods for the <see cref="CdmaGcsna1xParametersRequest"/> class.
+    /// </summary>
+    [MessageAttribute(MessageIdentity.CdmaGcsna1xParametersRequest)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("GCSNA 1x Parameters Request")]
+    public static class CdmaGcsna1xParametersRequest
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Cdma.CdmaGcsna1xParametersRequest message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo customFormatMethod = TextUtility.GetFormatMessageMethod("Custom", Assembly.GetExecutingAssembly());
+                if (customFormatMethod != null)
+                {
+                    customFormatMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+                IeGcsna1xParametersRequest.FormatIE(message.Contents, formatData, context);
+            }
+        }
+
+        /// <summary>
+        /// Formats the specified <see cref="Message"/>.
+        /// </summary>
+        /// <param name="message">A <see cref="Message"/> to format.</param>
+        /// <param name="formatData">An object in which formatted data is written.</param>
+        /// <param name="context">Information relevant to text decoding.</param>
+        /// <returns><see langword="true"/> if a message-specific implementation for text formatting is present; otherwise, <see langword="false"/>.</returns>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+
+            NORRIRA.Decoder.Messages.Cdma.CdmaGcsna1xParametersRequest messageData = message as NORRIRA.Decoder.Messages.Cdma.CdmaGcsna1xParametersRequest;
+
+            if (messageData != null)
+            {
+                FormatMessage(messageData, formatData, context);
+                formatted = true;
+            }
+
+            return formatted;
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System.Reflection;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Cdma;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.Cdma
+{
+    [Message(MessageIdentity.EvdoAirLinkManagementProtocolConfigurationRequest)]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    [System.ComponentModel.DisplayName("Configuration Request Message")]
+    public static class EvdoAirLinkManagementProtocolConfigurationRequest
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Cdma.EvdoAirLinkManagementProtocolConfigurationRequest message, FormatData formatData, TextDecoderContext context)
+        {
+			if (message.TryDecodeMessage())
+			{
+				MethodInfo methodInfo = Framework.Text.TextUtility.GetFormatMessageMethod("Custom", System.Reflection.Assembly.GetExecutingAssembly());
+				if (methodInfo != null)
+				{
+					methodInfo.Invoke(null, new object[]{ message, formatData, context});
+				}
+
+				formatData.AddField("TransactionID", message.TransactionID);
+				if (message.OptionalINCL_AttributeRecord_ConfigurationRequest != null)
+				{
+					formatData.BeginIE(IeAttributeRecord.GetName(message.OptionalINCL_AttributeRecord_ConfigurationRequest.AttributeRecord), IeAttributeRecord.GetValueText(message.OptionalINCL_AttributeRecord_ConfigurationRequest.AttributeRecord));
+					IeAttributeRecord.FormatIE(message.OptionalINCL_AttributeRecord_ConfigurationRequest.AttributeRecord, formatData, context);
+					formatData.EndIE();
+				}
+			}
+        }
+        public static bool FormatMessage(DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool decoded = false;
+            NORRIRA.Decoder.Messages
+.Cdma.EvdoAirLinkManagementProtocolConfigurationRequest msg = message as NORRIRA.Decoder.Messages
+.Cdma.EvdoAirLinkManagementProtocolConfigurationRequest;
+            if (msg != null)
+            {
+                FormatMessage(msg, formatData, context);
+                decoded = true;
+            }
+
+            return decoded;
+        }
+    }
+}

@@ -1,0 +1,46 @@
+namespace NORRIRA.Decoder.Text.Cdma
+{
+using System.Reflection;
+using NORRIRA.DataModel;
+using NORRIRA.DataModel.Database;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.Protocol;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Messages.Cdma;
+
+[System.ComponentModel.DisplayName("Configuration Request Message"), MessageAttribute((MessageIdentity)27693), global::System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+public static class EvdoConnectedStateProtocolConfigurationRequest
+{
+	private static void FormatMessage(NORRIRA.Decoder.Messages.Cdma.EvdoConnectedStateProtocolConfigurationRequest message, FormatData formatData, TextDecoderContext context)
+	{
+		if (message.TryDecodeMessage())
+		{
+			MethodInfo baseMethod = TextUtility.GetFormatMessageMethod("gnga8s.qfuvok(\"\", 54440)", Assembly.GetExecutingAssembly());
+			if (baseMethod != null)
+			{
+                baseMethod.Invoke(null, new object[] { message, formatData, context });
+			}
+			formatData.AddField("gnga8s.qfuvok(\"\", 13453)", message.TransactionID);
+			if (message.OptionalINCL_AttributeRecord_ConfigurationRequest != null)
+			{
+				formatData.BeginIE(IeAttributeRecord.GetName(message.OptionalINCL_AttributeRecord_ConfigurationRequest.AttributeRecord), IeAttributeRecord.GetValueText(message.OptionalINCL_AttributeRecord_ConfigurationRequest.AttributeRecord));
+				IeAttributeRecord.FormatIE(message.OptionalINCL_AttributeRecord_ConfigurationRequest.AttributeRecord, formatData, context);
+				formatData.EndIE();
+			}
+		}
+	}
+
+	public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+	{
+		bool result = false;
+		NORRIRA.Decoder.Messages.Cdma.EvdoConnectedStateProtocolConfigurationRequest evdoConnectedStateProtocolConfigurationRequest = message as NORRIRA.Decoder.Messages.Cdma.EvdoConnectedStateProtocolConfigurationRequest;
+		if (evdoConnectedStateProtocolConfigurationRequest != null)
+		{
+			EvdoConnectedStateProtocolConfigurationRequest.FormatMessage(evdoConnectedStateProtocolConfigurationRequest, formatData, context);
+			result = true;
+		}
+		return result;
+	}
+}
+}

@@ -1,0 +1,42 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using System.Text;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Cdma;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Text.Cdma
+{
+    [Message(MessageIdentity.EvdoForwardTrafficChannelMacProtocolFixedModeXoff)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("Fixed Mode Xoff Message")]
+    public static class EvdoForwardTrafficChannelMacProtocolFixedModeXoff
+    {
+        private static void FormatMessage(global::NORRIRA.Decoder.Messages.Cdma.EvdoForwardTrafficChannelMacProtocolFixedModeXoff message,FormatData formatData,TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo makerMethod = TextUtility.GetFormatMessageMethod(TextMessageConst.InformationElementFormatFuncName, Assembly.GetExecutingAssembly());
+                if (makerMethod != null)
+                {
+                    makerMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+            }
+        }
+
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            var ret = false;
+            var vFixedModeXoff = message as global::NORRIRA.Decoder.Messages.Cdma.EvdoForwardTrafficChannelMacProtocolFixedModeXoff;
+            if (vFixedModeXoff != null)
+            {
+                FormatMessage(vFixedModeXoff, formatData, context);
+                ret = true;
+            }
+            return ret;
+        }
+    }
+}

@@ -1,0 +1,64 @@
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Cdma;
+using NORRIRA.DataModel;
+using MessageIdentity = NORRIRA.IdentityRepository.MessageIdentity;
+namespace NORRIRA.Decoder.Text.Cdma
+{
+    /// <summary>Configuration Response Message</summary>
+    /// <remarks>DO Idle State Protocol, Forward Rev0</remarks>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("Configuration Response Message")]
+    [Message(MessageIdentity.IdleStateProtocolConfigurationResponse)]
+    public static class EvdoIdleStateProtocolConfigurationResponse
+    {
+        /// <summary>Message text formatting method for  Configuration Response Message</summary>
+        /// <param name="message">Configuration Response Message</param>
+        /// <param name="formatData">Text formatting data container</param>
+        /// <param name="context">Text decoder context</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Cdma.EvdoIdleStateProtocolConfigurationResponse message, FormatData formatData, TextDecoderContext context)
+        {
+            if (!message.TryDecodeMessage())
+            {
+                return;
+            }
+            MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("Enhanced Messages", Assembly.GetExecutingAssembly());
+            if (formatMessageMethod != null)
+            {
+                formatMessageMethod.Invoke(null, new object[3] {
+                    (object) message,
+                    (object) formatData,
+                    (object) context
+                });
+            }
+            formatData.AddField("Transaction ID", message.TransactionID);
+            if (message.OptionalINCL_AttributeRecord_ConfigurationResponse != null)
+            {
+                formatData.BeginIE(IeIdleStateProtocol_AttributeRecord.GetName(message.OptionalINCL_AttributeRecord_ConfigurationResponse.AttributeRecord), IeIdleStateProtocol_AttributeRecord.GetValueText(message.OptionalINCL_AttributeRecord_ConfigurationResponse.AttributeRecord));
+                IeIdleStateProtocol_AttributeRecord.FormatIE(message.OptionalINCL_AttributeRecord_ConfigurationResponse.AttributeRecord, formatData, context);
+                formatData.EndIE();
+            }
+        }
+
+        /// <summary>Text formatter for  Configuration Response Message</summary>
+        /// <param name="message">Configuration Response Message</param>
+        /// <param name="formatData">Text formatting data container</param>
+        /// <param name="context">Text decoder context</param>
+        /// <returns>True if this decoder could format the specified message; otherwise false.</returns>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool result = false;
+            if (message is NORRIRA.Decoder.Messages.Cdma.EvdoIdleStateProtocolConfigurationResponse evdoIdleStateProtocolConfigurationResponse)
+            {
+                FormatMessage(evdoIdleStateProtocolConfigurationResponse,
+                    formatData,
+                    context);
+                result = true;
+            }
+            return result;
+        }
+    }
+}

@@ -1,0 +1,51 @@
+namespace NORRIRA.Decoder.Text.Cdma
+{
+    using System.ComponentModel;
+    using System.Reflection;
+    using System.Text;
+
+    using NORRIRA.Decoder.Framework.EmulatedObjectModel;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+
+    [MessageAttribute(MessageIdentity.KeyExchangeProtocolKeyRequest)]
+    [DisplayName("Key Request Message")]
+    
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class EvdoKeyExchangeProtocolKeyRequest
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Cdma.EvdoKeyExchangeProtocolKeyRequest message, NORRIRA.Decoder.Framework.Text.FormatData formatData, TextDecoderContext context)
+        {
+            
+            
+            
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo methodInfo = TextUtility.GetFormatMessageMethod(EmulatedConstants.GENERATED_METHOD + TechnologyConstants.CDMA_DECODER_PREFIX, Assembly.GetExecutingAssembly());
+                if (methodInfo != null)
+                    methodInfo.Invoke(null,new object[]{ message, formatData, context});
+                formatData.BeginIE(EmulatedConstants.REGISTRY_KEY_REQUEST, IeKeyRequestResponse.GetValueText(message.KeyRequest));
+                IeKeyRequestResponse.FormatIE(message.KeyRequest, formatData, context);
+                formatData.EndIE();
+            }
+        }
+
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, NORRIRA.Decoder.Framework.Text.FormatData formatData, TextDecoderContext context)
+        {
+            
+            
+            bool retVal = false;
+            if (message is NORRIRA.Decoder.Messages.Cdma.EvdoKeyExchangeProtocolKeyRequest decodedMsg)
+            {
+                FormatMessage(decodedMsg, formatData, context);
+                retVal = true;
+            }
+
+            return retVal;
+        }
+    }
+}

@@ -1,0 +1,58 @@
+namespace NORRIRA.Decoder.Text.Cdma
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.Cdma;
+
+    /// <summary>
+    /// Text Formatter for Message "Key Response Message"
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("Key Response Message")]
+    [Message(NORRIRA.IdentityRepository.MessageIdentity.EVDO_KeyExchangeProtocol_KeyResponse)]
+    public static class EvdoKeyExchangeProtocolKeyResponse
+    {
+        /// <summary>
+        /// Text formatter/decoder for Message Key Response Message
+        /// </summary>
+        /// <param name="message">Message to be text formatted</param>
+        /// <param name="formatData">Collection of formatted data associated with this Message</param>
+        /// <param name="context">Provides reference to Context object(s) that provide additional computation space</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Cdma.EvdoKeyExchangeProtocolKeyResponse message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                var formatMessageMethod = TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+                if (formatMessageMethod != null)
+                {
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+                formatData.BeginIE("Key Response", IeKeyRequestResponse.GetValueText(message.KeyResponse));
+                IeKeyRequestResponse.FormatIE(message.KeyResponse, formatData, context);
+                formatData.EndIE();
+            }
+        }
+
+        /// <summary>
+        /// Text formatter/decoder for Message "Key Response Message"
+        /// </summary>
+        /// <param name="message">Message to be text formatted</param>
+        /// <param name="formatData">Collection of formatted data associated with this Message</param>
+        /// <param name="context">Provides reference to Context object(s) that provide additional computation space</param>
+        /// <returns>True when the message is handled by this method</returns>
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool handled = false;
+            var target = message as NORRIRA.Decoder.Messages.Cdma.EvdoKeyExchangeProtocolKeyResponse;
+            if ((target != null))
+            {
+                FormatMessage(target, formatData, context);
+                handled = true;
+            }
+            return handled;
+        }
+    }
+}

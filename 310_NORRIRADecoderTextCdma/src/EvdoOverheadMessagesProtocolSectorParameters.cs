@@ -1,0 +1,53 @@
+namespace NORRIRA.Decoder.Text.Cdma
+{
+    using System;
+    using System.Reflection;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.Cdma;
+    using NORRIRA.DataModel;
+
+    #region Message Declaration
+        
+    [DisplayName("Sector Parameters Message")]
+    [GeneratedCode(CodeObjects.CodeGenerator, CodeObjects.Version)]
+    [Message(MessageIdentity.MessageTypeID_106746192)]
+    public static class EvdoOverheadMessagesProtocolSectorParameters
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Cdma.EvdoOverheadMessagesProtocolSectorParameters message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo mi = TextUtility.GetFormatMessageMethod(CodeObjects.FormatMessageMethodName, Assembly.GetExecutingAssembly());
+                if (mi != null)
+                {
+                    mi.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                formatData.BeginIE(IeSectorParameters.GetName(message.SectorParameters), IeSectorParameters.GetValueText(message.SectorParameters));
+                IeSectorParameters.FormatIE(message.SectorParameters, formatData, context);
+                formatData.EndIE();
+            }
+
+        }
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+
+            NORRIRA.Decoder.Messages.Cdma.EvdoOverheadMessagesProtocolSectorParameters msg = message as NORRIRA.Decoder.Messages.Cdma.EvdoOverheadMessagesProtocolSectorParameters;
+            if (msg != null)
+            {
+                FormatMessage(msg, formatData, context);
+                formatted = true;
+            }
+
+            return formatted;
+        }
+    }
+
+    #endregion
+}

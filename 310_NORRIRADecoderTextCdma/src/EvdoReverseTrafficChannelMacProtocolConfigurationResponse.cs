@@ -1,0 +1,55 @@
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Cdma;
+using NORRIRA.DataModel;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using System.Reflection;
+
+namespace NORRIRA.Decoder.Text.Cdma
+{
+  [MessageAttribute((NORRIRA.IdentityRepository.MessageIdentity)27664)]
+  [DisplayName("Configuration Response Message")]
+  [GeneratedCode(tool: "EMPSL", version: "2.0 (C#.NET)")]
+  public static class EvdoReverseTrafficChannelMacProtocolConfigurationResponse
+  {
+    private static void FormatMessage(
+        NORRIRA.Decoder.Messages.Cdma.EvdoReverseTrafficChannelMacProtocolConfigurationResponse message, 
+        FormatData formatData, 
+        TextDecoderContext context)
+    {
+      if (message.TryDecodeMessage() == false)
+      {
+        return;
+      }
+      var TransactionUID = TextUtility.GetFormatMessageMethod("TransactionUID", Assembly.GetExecutingAssembly());
+      if (TransactionUID != null)
+      {
+        TransactionUID.Invoke(null, new object[] { message, formatData, context });
+      }
+      formatData.AddField("TransactionID", message.TransactionID);
+      if (message.OptionalINCL_AttributeRecord_ConfigurationResponse != null)
+      {
+        formatData.BeginIE(IeReverseTrafficChannelMAC_ProtocolAttributeRecord.GetName(
+                message.OptionalINCL_AttributeRecord_ConfigurationResponse.AttributeRecord),
+                IeReverseTrafficChannelMAC_ProtocolAttributeRecord.GetValueText(
+                message.OptionalINCL_AttributeRecord_ConfigurationResponse.AttributeRecord));
+        IeReverseTrafficChannelMAC_ProtocolAttributeRecord.FormatIE(
+                message.OptionalINCL_AttributeRecord_ConfigurationResponse.AttributeRecord, formatData, context);
+        formatData.EndIE();
+      }
+    }
+
+    public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+    {
+      bool result = false;
+
+      var _message = message as Messages.Cdma.EvdoReverseTrafficChannelMacProtocolConfigurationResponse;
+      if (_message != null)
+      {
+        FormatMessage(_message, formatData, context);
+        result = true;
+      }
+      return result;
+    }
+  }
+}

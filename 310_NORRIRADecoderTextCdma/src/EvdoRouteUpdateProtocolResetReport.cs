@@ -1,0 +1,39 @@
+using System.Reflection;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Messages.Cdma;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.Cdma {
+    /// <summary>
+    /// Formats a Reset Report Message.
+    /// </summary>
+    [MessageAttribute(MessageIdentity.EvdoRouteUpdateProtocolResetReport)]
+    [DisplayName("Reset Report Message")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class EvdoRouteUpdateProtocolResetReport {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Cdma.EvdoRouteUpdateProtocolResetReport message, FormatData formatData, TextDecoderContext context) {
+            if (message.TryDecodeMessage()) {
+                MethodInfo methodInfo = TextUtility.GetFormatMessageMethod(DecoderDefinitions.DecoderSourceId, System.Reflection.Assembly.GetExecutingAssembly());
+                
+                if (methodInfo != null)
+                {
+                    methodInfo.Invoke(null, new object[] { message, formatData, context });
+                }
+            }
+        }
+
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context) {
+            bool returnValue = false;
+            NORRIRA.Decoder.Messages.Cdma.EvdoRouteUpdateProtocolResetReport matchingMessage = message as NORRIRA.Decoder.Messages.Cdma.EvdoRouteUpdateProtocolResetReport;
+            if (matchingMessage != null) {
+                FormatMessage(matchingMessage, formatData, context);
+                returnValue = true;
+            }
+            return returnValue;
+        }
+    }
+}

@@ -1,0 +1,53 @@
+namespace NORRIRA.Decoder.Text.Cdma
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Framework.Text.TypeSupport;
+    using NORRIRA.Decoder.Messages.Cdma;
+    using NORRIRA.IdentityRepository;
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message(MessageIdentity.EvdoPluginSessionConfigurationProtocolUnlockConfigurationAck)]
+    [DisplayName("UnLock Configuration Ack Message")]
+    public static class EvdoSessionConfigurationProtocolUnlockConfigurationAck
+    {
+        private static void FormatMessage(Messages.Cdma.EvdoSessionConfigurationProtocolUnlockConfigurationAck message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage() == true)
+            {
+                var messageDetailFormatMethod = TextUtility.GetFormatMessageMethod(Strings.MessageDetailsMethodName, Assembly.GetExecutingAssembly());
+                if (messageDetailFormatMethod != null)
+                {
+                    messageDetailFormatMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                formatData.AddField(Strings.TransactionIDFieldName, message.TransactionID);
+            }
+        }
+
+        /// <summary>
+        /// Formats the specified message into the Data Model.
+        /// </summary>
+        /// <param name="message">The message.</param>
+        /// <param name="formatData">The format data.</param>
+        /// <returns>
+        /// 	<c>true</c> if the specified message is formatted to the data model; <c>false</c> if not.
+        /// </returns>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool ret_val = false;
+
+            Messages.Cdma.EvdoSessionConfigurationProtocolUnlockConfigurationAck concreteMessage = message as Messages.Cdma.EvdoSessionConfigurationProtocolUnlockConfigurationAck;
+            if (concreteMessage != null)
+            {
+                EvdoSessionConfigurationProtocolUnlockConfigurationAck.FormatMessage(concreteMessage, formatData, context);
+                ret_val = true;
+            }
+
+            return ret_val;
+        }
+    }
+}

@@ -1,0 +1,51 @@
+namespace NORRIRA.Decoder.Text.Cdma
+{
+    using System;
+    using System.Reflection;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.Cdma;
+    using NORRIRA.DataModel;
+
+    #region Message Declaration
+        
+    [DisplayName("Location Notification Message")]
+    [GeneratedCode(CodeObjects.CodeGenerator, CodeObjects.Version)]
+    [Message(MessageIdentity.MessageTypeID_107124082)]
+    public static class EvdoStream1ApplicationLocationNotification
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Cdma.EvdoStream1ApplicationLocationNotification message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo mi = TextUtility.GetFormatMessageMethod(CodeObjects.FormatMessageMethodName, Assembly.GetExecutingAssembly());
+                if (mi != null)
+                {
+                    mi.Invoke(null, new object[] { message, formatData, context });
+                }
+                formatData.BeginIE(IeStreamApplication_LocationNotification.GetName(message.StreamApplication_LocationNotification), IeStreamApplication_LocationNotification.GetValueText(message.StreamApplication_LocationNotification));
+                IeStreamApplication_LocationNotification.FormatIE(message.StreamApplication_LocationNotification, formatData, context);
+                formatData.EndIE();
+            }
+        }
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+
+            NORRIRA.Decoder.Messages.Cdma.EvdoStream1ApplicationLocationNotification msg = message as NORRIRA.Decoder.Messages.Cdma.EvdoStream1ApplicationLocationNotification;
+            if (msg != null)
+            {
+                FormatMessage(msg, formatData, context);
+                formatted = true;
+            }
+
+            return formatted;
+        }
+    }
+
+    #endregion
+}

@@ -1,0 +1,49 @@
+namespace NORRIRA.Decoder.Text.Cdma
+{
+    using System;
+    using System.Reflection;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.Cdma;
+    using NORRIRA.DataModel;
+
+    #region Message Declaration
+        
+    [DisplayName("Location Request Message")]
+    [GeneratedCode(CodeObjects.CodeGenerator, CodeObjects.Version)]
+    [Message(MessageIdentity.MessageTypeID_107124001)]
+    public static class EvdoStream1ApplicationLocationRequest
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Cdma.EvdoStream1ApplicationLocationRequest message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo mi = TextUtility.GetFormatMessageMethod(CodeObjects.FormatMessageMethodName, Assembly.GetExecutingAssembly());
+                if (mi != null)
+                {
+                    mi.Invoke(null, new object[] { message, formatData, context });
+                }
+            }
+
+        }
+        public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+
+            NORRIRA.Decoder.Messages.Cdma.EvdoStream1ApplicationLocationRequest msg = message as NORRIRA.Decoder.Messages.Cdma.EvdoStream1ApplicationLocationRequest;
+            if (msg != null)
+            {
+                FormatMessage(msg, formatData, context);
+                formatted = true;
+            }
+
+            return formatted;
+        }
+    }
+
+    #endregion
+}

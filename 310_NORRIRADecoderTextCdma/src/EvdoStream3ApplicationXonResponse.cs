@@ -1,0 +1,49 @@
+namespace NORRIRA.Decoder.Text.Cdma {
+    
+    
+    /// <summary>
+    /// Message formatter for type Evdo_Stream3_Application_XonResponseType
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    [NORRIRA.Decoder.Framework.Text.MessageAttribute((NORRIRA.IdentityRepository.MessageIdentity)27796)]
+    [System.ComponentModel.DisplayNameAttribute("Xon Response Message")]
+    public static class EvdoStream3ApplicationXonResponse {
+        
+        /// <summary>
+        /// Formatter for message EvDo Stream3_Application_Xon_Response, <see cref="NORRIRA.Decoder.Messages.Cdma.Evdo_Stream3_Application_XonResponseType"/>
+        /// </summary>
+        /// <param name="message">Message to format</param>
+        /// <param name="formatData">Formatter data to be populated with message information</param>
+        /// <param name="context">Decoder context to be used during format</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.Cdma.EvdoStream3ApplicationXonResponse message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context) {
+            // Decode message fields
+            if (message.TryDecodeMessage()) {
+                System.Reflection.MethodInfo formatMethod = NORRIRA.Decoder.Framework.Text.TextUtility.GetFormatMessageMethod("EvDo RLP", System.Reflection.Assembly.GetExecutingAssembly());
+                if ((formatMethod != null)) {
+                    formatMethod.Invoke(null, new object[] {
+                                message,
+                                formatData,
+                                context});
+                }
+            }
+        }
+        
+        /// <summary>
+        /// Auto generated formatter for Evdo_Stream3_Application_XonResponseType
+        /// </summary>
+        /// <param name="message">Message to format</param>
+        /// <param name="formatData">Formatter data to be populated with IE information</param>
+        /// <param name="context">Decoder context to be used during format</param>
+        /// <returns>True if the message was of this type and has been formatted, otherwise false</returns>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context) {
+            bool messageUnKnown = false;
+            NORRIRA.Decoder.Messages.Cdma.EvdoStream3ApplicationXonResponse Stream3_Application_XonResponse = (message as NORRIRA.Decoder.Messages.Cdma.EvdoStream3ApplicationXonResponse);
+            if ((Stream3_Application_XonResponse != null)) {
+                FormatMessage(Stream3_Application_XonResponse, formatData, context);
+                messageUnKnown = true;
+            }
+
+            return messageUnKnown;
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.UmtsIdentity;
+using NORRIRA.Decoder.Messages.Cdma;
+using NORRIRA.Decoder.IdentityRepository;
+using NORRIRA.Decoder.Context;
+namespace NORRIRA.Decoder.Text.Cdma
+{
+    /// <summary>
+    /// Latin ie
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeLatin
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Cdma.IeLatin ie, FormatData formatData, TextDecoderContext context)
+        {
+            StringBuilder sb = new StringBuilder();
+            if (ie.NUM_FIELDS_ARRAY != null)
+            {
+                foreach (var item in ie.NUM_FIELDS_ARRAY)
+                {
+                    sb.Append(String.Format("{0}", (char)item));
+                }
+            }
+            string textValue = sb.ToString();
+            if (ie.NUM_FIELDS_ARRAY != null)
+            {
+                formatData.BeginArray("NUM_FIELDS_ARRAY", textValue);
+                formatData.EndArray();
+            }
+        }
+
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Cdma.IeLatin ie)
+        {
+            return String.Empty;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.Cdma.IeLatin ie)
+        {
+            return "NUM_FIELDS_ARRAY";
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System.Text;
+
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Cdma;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Decoder.Text.Cdma
+{
+   /// <summary>
+   /// Contains functions for decoding of Layer3RtchMessage.
+   /// </summary>
+   public static class Layer3RtchMessage
+   {
+      /// <summary>
+      /// Decodes specified message.
+      /// </summary>
+      /// <param name="message">Raw Message.</param>
+      /// <param name="formatData"><see cref="FormatData"/> instance to receive decoded data.</param>
+      /// <param name="context">Context for Text decoding.</param>
+      /// <returns><c>true</c> if the message was recognized as a <see cref="NORRIRA.Decoder.Messages.Cdma.Layer3RtchMessage"/>.</returns>
+      public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
+      {
+         bool messageHandled = false;
+
+         var layer3RtchMessage = message as NORRIRA.Decoder.Messages.Cdma.Layer3RtchMessage;
+         if (layer3RtchMessage != null)
+         {
+            FormatMessage(layer3RtchMessage, formatData, context);
+            messageHandled = true;
+         }
+
+         return messageHandled;
+      }
+
+      [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA1801:ReviewUnusedParameters", Justification = "Parameter context not needed but signature must be this way")]
+      /// <summary>
+      /// Decodes specified message.
+      /// </summary>
+      /// <param name="message">Message which shall be decoded.</param>
+      /// <param name="formatData"><see cref="FormatData"/> instance to receive decoded data.</param>
+      /// <param name="context">Context for Text decoding.</param>
+      public static void FormatMessage(this NORRIRA.Decoder.Messages.Cdma.Layer3RtchMessage message, FormatData formatData, TextDecoderContext context)
+      {
+         if (message.TryDecodeMessage())
+            formatData.AddField("MessageCode", message.MessageCode);
+      }
+   }
+}

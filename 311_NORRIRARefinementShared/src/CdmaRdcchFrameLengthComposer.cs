@@ -1,0 +1,41 @@
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.InformationElement;
+
+namespace NORRIRA.Refinement.Shared
+{
+    /// <summary>
+    /// This composer creates CDMA RDCCH FrameLength Information Elements given CDMA RDCCH FrameLength log packets.
+    /// </summary>
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
+    public abstract class CdmaRdcchFrameLengthComposer : InformationElement.CdmaRdcchFrameLengthComposer
+    {
+        /// <summary>
+        /// Each receiver here is matched by a ComposerDependency on the class. When handling
+        /// another element, add both together.
+        /// </summary>
+        protected IComposerTask BaseComposerTask
+        {
+            get
+            {
+                return ComposerTaskBuilder.Choice(
+                    ComposerTaskBuilder.Receive<InformationElement.EquipmentDisconnect>
+                    (ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect));
+            }
+        }
+
+        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        {
+            // Invalid disconnects are skipped, and the current value stays open.
+            if (!ie.IsValid())
+            {
+                return;
+            }
+
+            // The value ends at the time carried by the disconnect.
+            CreateOutOfContext(ie.UtcTime);
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.InformationElement;
+using NORRIRA.Refinement.Composer;
+
+namespace NORRIRA.Refinement.Shared
+{
+    [ComposerDependency(InformationElementIdentity.UeProcessInfoIP)]
+    public abstract class CdmaScannedCodeDomainComposer : NORRIRA.InformationElement.CdmaScannedCodeDomainComposer
+    {
+        protected IComposerTask BaseComposerTask
+        {
+            get
+            {
+                return ComposerTaskBuilder.Choice(
+                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(
+                        ie => ie.IsInformationElement(InformationElementIdentity.UeProcessInfoIP),
+                        OnEquipmentDisconnect));
+            }
+        }
+
+        private void OnEquipmentDisconnect(EquipmentDisconnect ie)
+        {
+            CreateAllOutOfContext(ie.UtcTime);
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.InformationElement;
+using NORRIRA.Refinement.Composer;
+
+namespace NORRIRA.Refinement.Shared
+{
+    [ComposerDependency(InformationElementIdentity.UeProcessInfoIP)]
+    public abstract class EpsMacRandomAccessTimeComposer : NORRIRA.InformationElement.EpsMacRandomAccessTimeComposer
+    {
+        protected IComposerTask SharedComposerTask
+        {
+            get
+            {
+                return ComposerTaskBuilder.Choice(
+                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(
+                        ie => ie.IsInformationElement(InformationElementIdentity.UeProcessInfoIP),
+                        OnEquipmentDisconnect));
+            }
+        }
+
+        private void OnEquipmentDisconnect(EquipmentDisconnect ie)
+        {
+            CreateOutOfContext(ie.UtcTime);
+        }
+    }
+}

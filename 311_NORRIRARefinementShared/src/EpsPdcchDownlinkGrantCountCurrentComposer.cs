@@ -1,0 +1,47 @@
+using NORRIRA.Business;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.InformationElement;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Refinement.Shared
+{
+    /// <summary>
+    /// This class outputs the unsigned integer in the EpsPdcchDownlinkGrantCountCurrent info-element.
+    /// </summary>
+    [ComposerDependency(EpsRrcState.Identity)]
+    [ComposerDependency(EquipmentDisconnect.Identity)]
+    public abstract class EpsPdcchDownlinkGrantCountCurrentComposer : NORRIRA.InformationElement.EpsPdcchDownlinkGrantCountCurrentComposer
+    {
+        protected EpsRrcState LatestEpsRrcState { get; private set; }
+
+        protected IComposerTask SharedComposerTask
+        {
+            get
+            {
+                return ComposerTaskBuilder.Choice(
+                    ComposerTaskBuilder.Receive<EpsRrcState>(ie => ie.IsInformationElement(EpsRrcState.Identity), OnEpsRrcState),
+                    ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(EquipmentDisconnect.Identity), OnEquipmentDisconnect)
+                );
+            }
+        }
+
+        private void OnEpsRrcState(EpsRrcState ie)
+        {
+            // Any state but Camped, or one out of context, marks the output invalid; a Camped
+            // state does not restore it here.
+            if (!ie.InContext || ie.Value != EpsRrcStateValue.Camped)
+            {
+                CreateOutOfContext(ie.UtcTime);
+            }
+            // Kept even for non-Camped states, so derived classes always see the most recent
+            // state.
+            LatestEpsRrcState = ie;
+        }
+
+        private void OnEquipmentDisconnect(EquipmentDisconnect ie)
+        {
+            CreateOutOfContext(ie.UtcTime);
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+
+namespace NORRIRA.Refinement.Shared
+{
+    [ComposerDependency((InformationElementIdentity)Identity.EquipmentDisconnect)]
+    public abstract class EpsPssPeakPositionComposer : NORRIRA.InformationElement.EpsPssPeakPositionComposer
+    {
+        protected IComposerTask SharedComposerTask
+        {
+            get 
+            {
+                return ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(Identity.EquipmentDisconnect), OnEquipmentDisconnect);
+            }
+        }
+
+        /// <summary>
+        /// Only an equipment disconnect clears the peak position here; no other shared message
+        /// does.
+        /// </summary>
+        private void OnEquipmentDisconnect(EquipmentDisconnect ie)
+        {
+            this.CreateOutOfContext(ie.UtcTime);
+        }
+    }
+}

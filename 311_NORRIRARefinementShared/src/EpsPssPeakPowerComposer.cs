@@ -1,0 +1,26 @@
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+
+namespace NORRIRA.Refinement.Shared
+{
+    [ComposerDependency((InformationElementIdentity)Identity.EquipmentDisconnect)]
+    public abstract class EpsPssPeakPowerComposer : NORRIRA.InformationElement.EpsPssPeakPowerComposer
+    {
+        protected IComposerTask SharedComposerTask
+        {
+            get 
+            {
+                return ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(Identity.EquipmentDisconnect), OnEquipmentDisconnect);
+            }
+        }
+
+        /// <summary>
+        /// Only an equipment disconnect clears the peak power here; no other shared message does.
+        /// </summary>
+        private void OnEquipmentDisconnect(EquipmentDisconnect ie)
+        {
+            this.CreateOutOfContext(ie.UtcTime);
+        }
+    }
+}

@@ -1,0 +1,101 @@
+using NORRIRA.Business;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.InformationElement;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+using EpsDuplexMode = NORRIRA.InformationElement.EpsDuplexMode;
+using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;
+
+namespace NORRIRA.Refinement.Shared
+{
+    /// <summary>
+    /// Refinement for EpsTddNcceComposer
+    /// </summary>
+    [ComposerDependency(InformationElementIdentity.RadioTechnology)]
+    [ComposerDependency(InformationElementIdentity.EpsDuplexMode)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
+    public abstract class EpsTddNcceComposer : NORRIRA.InformationElement.EpsTddNcceComposer
+    {
+        #region IComposer
+        /// <summary>
+        /// Gets the composer task.
+        /// </summary>
+        protected IComposerTask BaseComposerTask
+        {
+            get
+            {
+                var rrcStateTask = ComposerTaskBuilder.Receive<EpsDuplexMode>(ie => ie.IsInformationElement(InformationElementIdentity.EpsDuplexMode), OnEpsDuplexMode);
+                var radioTechTask = ComposerTaskBuilder.Receive<RadioTechnology>(ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology), OnRadioTechnologyChange);
+                var equipDisconTask = ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect);
+                // The three identities received here are the same three declared in the
+                // ComposerDependency attributes on the class.
+                return ComposerTaskBuilder.Choice(rrcStateTask, radioTechTask, equipDisconTask);
+            }
+        }
+        #endregion
+        #region Composer logic
+        /// <summary>
+        /// Validates if the RadioTechnology is not LTE. If not, this <code>EpsTddNcce</code> 
+        /// is never fully formed and thus out of context.
+        /// </summary>
+        /// <param name="ie">Radio Technology object</param>
+        private void OnRadioTechnologyChange(RadioTechnology ie)
+        {
+            // A null or out-of-context element is handled like a non-LTE technology: both mark the
+            // element out of context. Only an in-context LTE value leaves the current output
+            // untouched.
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie))
+            {
+                // Doesn't make sense to send any EpsTddNcce out since this grid is only about LTE
+                if (ie.Value != IdentityRepository.RadioTechnology.Lte)
+                {
+                    base.CreateOutOfContext(ie.UtcTime);
+                }
+            }
+            else
+            {
+                base.CreateOutOfContext(ie.UtcTime);
+            }
+
+            // Otherwise the registration is about LTE, can't do anything, so just return now.
+            return;
+        }
+        /// <summary>
+        /// Validates if the <code>EquipmentDisconnect</code> 
+        ///  <code>EpsTddNcce</code> means nothing in case it's not LTE.
+        /// </summary>
+        /// <param name="ie">EquipmentDisconnect object</param>
+        private void OnEquipmentDisconnect(EquipmentDisconnect ie)
+        {
+            // There exist a <code>PositionBasedEventBit</code> about Equipment Disconnection. It is not necessarily the case that the EpsTddNcce (bit) goes to zero just after that. However,
+            // the grid/IE is about EpsTddNcce so it should be as up to date as possible to be a valid representation of the population.
+            base.CreateOutOfContext(ie.UtcTime);
+            // A disconnect always marks the element out of context, whatever technology or duplex
+            // mode came before. The class keeps no state, so there is nothing to reset here.
+            return;
+        }
+        /// <summary>
+        /// Validates if the  DuplexMode is valid and equal to FDD
+        /// </summary>
+        /// <param name="ie">Eps Duplex Mode</param>
+        private void OnEpsDuplexMode(EpsDuplexMode ie)
+        {
+            // This check tests validity, not context. An invalid duplex mode produces nothing, and
+            // neither does a valid TDD value. Only a valid FDD value marks the element out of
+            // context.
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie))
+            {
+                // Fdd == 0 so the condition is checking if it's FDD (this is about LTE but FDD so useless to send the EpsTddNcce out)
+                if (ie.Value == NORRIRA.Business.EpsDuplexMode.Fdd)
+                {
+                    base.CreateOutOfContext(ie.UtcTime);
+                }
+            }
+            // Otherwise the registration is not known to be FDD, can't do anything so just return now
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,93 @@
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.InformationElement;
+using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;
+
+namespace NORRIRA.Refinement.Shared
+{
+    /// <summary>
+    /// The value becomes out of context when the device leaves LTE or the RRC state is anything but
+    /// idle.
+    /// </summary>
+    [ComposerDependency(InformationElementIdentity.EpsRrcState)]
+    [ComposerDependency(InformationElementIdentity.RadioTechnology)]
+    public abstract class EpsUeAverageTransmitPowerComposer : NORRIRA.InformationElement.EpsUeAverageTransmitPowerComposer
+    {
+        /// <summary>
+        /// Gets the base LTE (RRC IDLE, EMM DEREGISTERED) specific composer task
+        /// </summary>
+        protected IComposerTask SharedComposerTask
+        {
+            get
+            {
+                // Both receives go to one Choice, and a new task is built on each read of this
+                // property.
+                IComposerTask[] tasks = new IComposerTask[2];
+
+                tasks[0] = ComposerTaskBuilder.Receive<RadioTechnology>
+                    (
+                        ie => ie.IsInformationElement(InformationElementIdentity.RadioTechnology),
+                        OnRadioTechnologyChange
+                    );
+
+                tasks[1] = ComposerTaskBuilder.Receive<EpsRrcState>
+                    (
+                        ie => ie.IsInformationElement(InformationElementIdentity.EpsRrcState),
+                        OnEpsRrcState
+                    );
+
+                return ComposerTaskBuilder.Choice(tasks);
+            }
+        }
+
+        /// <summary>
+        /// Gets the LatestEpsRrcState
+        /// </summary>
+        protected EpsRrcState LatestEpsRrcState { get; private set; }
+
+        /// <summary>
+        /// When RadioTechnology changes, creates an out-of-context value unless the technology is LTE.
+        /// </summary>
+        /// <param name="ie">a RadioTechnology instance</param>
+        private void OnRadioTechnologyChange(RadioTechnology ie)
+        {
+            // A null or out-of-context technology counts as not LTE. Returning to LTE creates
+            // nothing here.
+            if (NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndInContext(ie))
+            {
+                if (ie.Value != IdentityRepository.RadioTechnology.Lte)
+                {
+                    CreateOutOfContext(ie.UtcTime);
+                }
+            }
+            else
+            {
+                CreateOutOfContext(ie.UtcTime);
+            }
+        }
+
+        /// <summary>
+        /// When EpsRrcState changes, creates an out-of-context value unless the state is idle, and stores the state.
+        /// </summary>
+        /// <param name="ie">a EpsRrcState instance</param>
+        private void OnEpsRrcState(EpsRrcState ie)
+        {
+            // An out-of-context state counts as not idle.
+            if (ie.InContext && ie.Value == EpsRrcStateValue.Idle)
+            {
+                LatestEpsRrcState = ie;
+            }
+            else
+            {
+                CreateOutOfContext(ie.UtcTime);
+                // Stored only after CreateOutOfContext runs, so LatestEpsRrcState still holds the
+                // previous state during that call.
+                LatestEpsRrcState = ie;
+            }
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System.Workflow.ComponentModel;
+using NORRIRA.Application.DataModel;
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.DataModel.DecoderRoot;
+using NORRIRA.DataModel.Refinement;
+using NORRIRA.DataModel.Refinement.ComposerRoot;
+using NORRIRA.DataModel.Refinement.PresenterRoot;
+using NORRIRA.Interface.Business;
+using NORRIRA.InformationElement;
+using NORRIRA.InformationElement.General;
+using NORRIRA.InformationElement.Speech;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.Refinement.Shared
+{
+    /// <summary>
+    /// Declares the EquipmentDisconnect dependency that the receive branch below filters on; keep
+    /// the two identities in step.
+    /// </summary>
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
+    public abstract class FrequentAqmScoreUplinkComposer : NORRIRA.InformationElement.FrequentAqmScoreUplinkComposer
+    {
+        /// <summary>
+        /// Only one branch for now; an override can add more receive branches.
+        /// </summary>
+        protected virtual IComposerTask SharedComposerTask
+        {
+            get { return ComposerTaskBuilder.Choice(new IComposerTask[] 
+            { 
+                ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect)
+            }
+                ); }
+        }
+
+        private void OnEquipmentDisconnect(EquipmentDisconnect ie)
+        {
+            // Uses the disconnect's own UTC time for the out-of-context mark.
+            CreateOutOfContext(ie.UtcTime);
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.InformationElement;
+using NORRIRA.InformationElement.EventStatistics;
+using NORRIRA.InformationElement.Finger;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.SharedUtility;
+using NORRIRA.Tools;
+
+namespace NORRIRA.Refinement.Shared
+{
+    /// <summary>
+    /// This shared base holds only the disconnect rule. The task and handler are virtual, so a
+    /// subclass can replace or extend them.
+    /// </summary>
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
+    public abstract class HsDschRetransmissionRateComposer : NORRIRA.InformationElement.HsDschRetransmissionRateComposer
+    {
+        protected HsDschRetransmissionRateComposer()
+        {
+        }
+
+        protected virtual IComposerTask BaseComposerTask
+        {
+            get
+            {
+                return ComposerTaskBuilder.Choice(
+									ComposerTaskBuilder.Receive<EquipmentDisconnect>(ie => ie.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect));
+            }
+        }
+
+        /// <summary>
+        /// A disconnect emits no value. It ends the context at the disconnect's own time.
+        /// </summary>
+        protected virtual void OnEquipmentDisconnect(EquipmentDisconnect ie)
+        {
+            CreateOutOfContext(ie.UtcTime);
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.InformationElement;
+using NORRIRA.Refinement.Composer;
+
+namespace NORRIRA.Refinement.Shared
+{
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
+    public abstract class IntersystemEpsNeighborCellRssiComposer : NORRIRA.InformationElement.IntersystemEpsNeighborCellRssiComposer
+    {
+        /// <summary>
+        /// Derived composers include this task so that a disconnect marks the neighbour RSSI out of
+        /// context rather than keeping a stale value.
+        /// </summary>
+        protected IComposerTask SharedComposerTask =>
+            ComposerTaskBuilder.Choice(
+                ComposerTaskBuilder.Receive<EquipmentDisconnect>(_ => _.IsInformationElement(InformationElementIdentity.EquipmentDisconnect), OnEquipmentDisconnect));
+
+        private void OnEquipmentDisconnect(EquipmentDisconnect ie)
+        {
+            CreateOutOfContext(ie.UtcTime);
+        }
+    }
+}

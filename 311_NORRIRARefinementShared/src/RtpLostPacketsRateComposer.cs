@@ -1,0 +1,47 @@
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.Composer;
+
+namespace NORRIRA.Refinement.Shared
+{
+    /// <summary>
+    /// Both identities are required because either one ends the lost packet values in the task
+    /// below.
+    /// </summary>
+    [ComposerDependency(requiredIdentity: IdentityRepository.InformationElementIdentity.VoipEnd)]
+    [ComposerDependency(requiredIdentity: IdentityRepository.InformationElementIdentity.VoipError)]
+    public abstract class RtpLostPacketsRateComposer : InformationElement.RtpLostPacketsRateComposer
+    {
+        protected virtual IComposerTask SharedComposerTask
+        {
+            get
+            {
+                // An error closes the rates just as a normal end does, each at the received
+                // element's UTC time.
+                return ComposerTaskBuilder.Choice(
+                    ComposerTaskBuilder.Receive<InformationElement.VoipEnd>(
+                        ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.VoipEnd),
+                        (InformationElement.VoipEnd ie) =>
+                        {
+                            CreateOutOfContext(ie.UtcTime);
+                            return;
+                        }),
+                    ComposerTaskBuilder.Receive<InformationElement.VoipError>(
+                        ie => ie.IsInformationElement(NORRIRA.IdentityRepository.InformationElementIdentity.VoipError),
+                        (InformationElement.VoipError ie) =>
+                        {
+                            CreateOutOfContext(ie.UtcTime);
+                            return;
+                        }));
+            }
+        }
+
+        /// <summary>
+        /// Audio and video rates are always closed together with the same timestamp.
+        /// </summary>
+        private void CreateOutOfContext(NORRIRA.DataModel.UtcTime utcTime)
+        {
+            CreateRtpLostPacketsRateAudioOutOfContext(utcTime);
+            CreateRtpLostPacketsRateVideoOutOfContext(utcTime);
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using NORRIRA.Business.TdScdma;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Domain;
+using NORRIRA.InformationElement;
+using NORRIRA.Refinement.Composer;
+
+namespace NORRIRA.Refinement.Shared
+{
+    /// <summary>
+    /// TdscdmaRlcDownlinkErrorRate composer.
+    /// </summary>
+    [ComposerDependency(IdentityRepository.InformationElementIdentity.EquipmentDisconnectInformationElement)]
+    public abstract class TdscdmaRlcDownlinkErrorRateComposer : NORRIRA.InformationElement.TdscdmaRlcDownlinkErrorRateComposer
+    {
+        /// <summary>
+        /// Base handling for derived composers: an equipment disconnect ends the RLC downlink error
+        /// rate with an out-of-context sample at the disconnect time.
+        /// </summary>
+        protected IComposerTask BaseComposerTask
+        {
+            get
+            {
+                return ComposerTaskBuilder.Choice(                 
+                    ComposerTaskBuilder.Receive(
+                        (IIdentifiable ie) => ie.IsInformationElement(IdentityRepository.InformationElementIdentity.EquipmentDisconnectInformationElement),
+                        (EquipmentDisconnect ie) => OnEquipmentDisconnect(ie)));
+            }
+        }
+
+        private void OnEquipmentDisconnect(EquipmentDisconnect ie)
+        {
+            this.CreateOutOfContext(ie.UtcTime);
+        }
+    }
+}

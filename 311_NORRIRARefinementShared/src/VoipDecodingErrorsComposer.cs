@@ -1,0 +1,43 @@
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.Composer;
+
+namespace NORRIRA.Refinement.Shared
+{
+    /// <summary>
+    /// These two dependencies match the two element types the task below listens for.
+    /// </summary>
+    [ComposerDependency(requiredIdentity: IdentityRepository.InformationElementIdentity.VoipError)]
+    [ComposerDependency(requiredIdentity: IdentityRepository.InformationElementIdentity.VoipEnd)]
+    public abstract class VoipDecodingErrorsComposer : InformationElement.VoipDecodingErrorsComposer
+    {
+        protected VoipDecodingErrorsComposer()
+        {
+        }
+
+        /// <summary>
+        /// Either a VoipEnd or a VoipError ends the value at that element's time, so a call that
+        /// ends in error is closed the same way as one that finishes.
+        /// </summary>
+        protected virtual IComposerTask BaseComposerTask
+        {
+            get
+            {
+                return ComposerTaskBuilder.Choice(
+                    ComposerTaskBuilder.Receive<InformationElement.VoipEnd>(
+                        ie => ie.IsInformationElement(IdentityRepository.InformationElementIdentity.VoipEnd),
+                        (InformationElement.VoipEnd ie) =>
+                        {
+                            CreateOutOfContext(ie.UtcTime);
+                            return;
+                        }),
+                    ComposerTaskBuilder.Receive<InformationElement.VoipError>(
+                        ie => ie.IsInformationElement(IdentityRepository.InformationElementIdentity.VoipError),
+                        (InformationElement.VoipError ie) =>
+                        {
+                            CreateOutOfContext(ie.UtcTime);
+                            return;
+                        }));
+            }
+        }
+    }
+}

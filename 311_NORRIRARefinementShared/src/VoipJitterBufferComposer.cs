@@ -1,0 +1,41 @@
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.Composer;
+
+namespace NORRIRA.Refinement.Shared
+{
+    /// <summary>
+    /// Lists the same two identities that the task below filters on.
+    /// </summary>
+    [ComposerDependency(requiredIdentity: IdentityRepository.InformationElementIdentity.VoipEnd)]
+    [ComposerDependency(requiredIdentity: IdentityRepository.InformationElementIdentity.VoipError)]
+    public abstract class VoipJitterBufferComposer : InformationElement.VoipJitterBufferComposer
+    {
+        protected VoipJitterBufferComposer()
+        {
+        }
+
+        protected virtual IComposerTask BaseComposerTask
+        {
+            get
+            {
+                // A call that ends with an error closes the jitter buffer value just as a normal
+                // end does, each at the received element's time.
+                return ComposerTaskBuilder.Choice(
+                    ComposerTaskBuilder.Receive<InformationElement.VoipEnd>(
+                        ie => ie.IsInformationElement(IdentityRepository.InformationElementIdentity.VoipEnd),
+                        (InformationElement.VoipEnd ie) =>
+                        {
+                            CreateOutOfContext(ie.UtcTime);
+                            return;
+                        }),
+                    ComposerTaskBuilder.Receive<InformationElement.VoipError>(
+                        ie => ie.IsInformationElement(IdentityRepository.InformationElementIdentity.VoipError),
+                        (InformationElement.VoipError ie) =>
+                        {
+                            CreateOutOfContext(ie.UtcTime);
+                            return;
+                        }));
+            }
+        }
+    }
+}

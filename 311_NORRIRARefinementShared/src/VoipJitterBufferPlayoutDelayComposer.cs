@@ -1,0 +1,41 @@
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.Composer;
+
+namespace NORRIRA.Refinement.Shared
+{
+    /// <summary>
+    /// Mirrors the two identities received below, VoipEnd and VoipError.
+    /// </summary>
+    [ComposerDependency(requiredIdentity: IdentityRepository.InformationElementIdentity.VoipEnd)]
+    [ComposerDependency(requiredIdentity: IdentityRepository.InformationElementIdentity.VoipError)]
+    public abstract class VoipJitterBufferPlayoutDelayComposer : InformationElement.VoipJitterBufferPlayoutDelayComposer
+    {
+        protected VoipJitterBufferPlayoutDelayComposer()
+        {
+        }
+
+        protected virtual IComposerTask BaseComposerTask
+        {
+            get
+            {
+                // Either element closes the playout delay value at its own UTC time; whichever of
+                // the two arrives, the result is the same.
+                return ComposerTaskBuilder.Choice(
+                    ComposerTaskBuilder.Receive<InformationElement.VoipEnd>(
+                        ie => ie.IsInformationElement(IdentityRepository.InformationElementIdentity.VoipEnd),
+                        (InformationElement.VoipEnd ie) =>
+                        {
+                            CreateOutOfContext(ie.UtcTime);
+                            return;
+                        }),
+                    ComposerTaskBuilder.Receive<InformationElement.VoipError>(
+                        ie => ie.IsInformationElement(IdentityRepository.InformationElementIdentity.VoipError),
+                        (InformationElement.VoipError ie) =>
+                        {
+                            CreateOutOfContext(ie.UtcTime);
+                            return;
+                        }));
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+  public sealed class EpsAnrInterratLteActivated : InformationElement<EpsAnrInterratLteActivated, EpsAnrInterratLteActivatedValue>
+  {
+    public override string ToString(int key, Unit unit)
+    {
+      return IsValid(key, unit) ? Value.ToString() : string.Empty;
+    }
+  }
+}

@@ -1,0 +1,17 @@
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+  public sealed class EpsAnrIntrafrequencyLteActivated : InformationElement<EpsAnrIntrafrequencyLteActivated, EpsAnrIntrafrequencyLteActivatedValue>
+  {
+    public override string ToString(int key, Unit unit)
+    {
+
+      return IsValid(key, unit)
+               ? Value.ToString()
+               : string.Empty;
+    }
+  }
+}

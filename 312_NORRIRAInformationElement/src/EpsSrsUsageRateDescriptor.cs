@@ -1,0 +1,24 @@
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    [RadioTechnology(RadioTechnology.Lte)]
+    [MeasurementCategory(MeasurementCategory.Scanner)]
+    [SinglePropertyAccessor(PropertyAccessorType.Double)]
+    [MiscCategory(MiscCategory.RadioMeasurement)]
+    [Group(GroupCategory.Radio)]
+    [Description(57410u)]
+    public sealed class EpsSrsUsageRateDescriptor : PercentageDescriptorBase
+    {
+        private static readonly EpsSrsUsageRateDescriptor OneAndOnlyInstance;
+        public static EpsSrsUsageRateDescriptor Instance => OneAndOnlyInstance;
+
+        static EpsSrsUsageRateDescriptor()
+        {
+            OneAndOnlyInstance = new EpsSrsUsageRateDescriptor();
+        }
+    }
+}

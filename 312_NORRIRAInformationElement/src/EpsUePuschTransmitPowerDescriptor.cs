@@ -1,0 +1,45 @@
+namespace NORRIRA.InformationElement
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.Linq;
+
+    using NORRIRA.Refinement.InformationElement;
+
+    using NORRIRA.Business.Lte;
+    using DataModel;
+
+    using Domain.Refinement;
+
+    using IdentityRepository;
+
+    using Refinement;
+
+    using Color = System.Windows.Media.Color;
+
+    [Description(InformationElementIdentity.EpsUePuschTransmitPower)]
+    [RadioTechnology(RadioTechnology.EpsLong)]
+    [MiscCategory(MiscCategory.EpsLteMeasurement)]
+    [SinglePropertyAccessor(PropertyAccessorType.Value)]
+    public sealed class EpsUePuschTransmitPowerDescriptor : ConcreteInformationElementDescriptor<double>
+    {
+        private static readonly EpsUePuschTransmitPowerDescriptor m_instance;
+
+        static EpsUePuschTransmitPowerDescriptor()
+        {
+            m_instance = new EpsUePuschTransmitPowerDescriptor();
+        }
+
+        public static EpsUePuschTransmitPowerDescriptor Instance
+        {
+            get
+            {
+                return m_instance;
+            }
+        }
+
+        protected override void OnAddUnits()
+        {
+            this.Add(Unit.DecibelMilliwatt, TxPowerRangeDecibelMilliwatt.Min, TxPowerRangeDecibelMilliwatt.Max, UnitOptions.Floor);
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using NORRIRA.DataModel;
+using NORRIRA.DataModel.Attributes;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+	[SinglePropertyAccessor(PropertyAccessorType.SingleConstant)]
+	[MiscCategory(MiscCategory.MagicPhone)]
+	[Description(InformationElementIdentity.TdscdmaVoiceFrameErrorRate)]
+	[RadioTechnology(RadioTechnology.Tdscdma)]
+	public sealed class TdscdmaVoiceFrameErrorRateDescriptor : PercentageDescriptorBase
+	{
+		private static readonly TdscdmaVoiceFrameErrorRateDescriptor OneAndOnlyInstance = new TdscdmaVoiceFrameErrorRateDescriptor();
+		
+		/// <summary> Gets the singleton instance. </summary>
+		public static TdscdmaVoiceFrameErrorRateDescriptor Instance { get { return OneAndOnlyInstance; } }
+	}
+}

@@ -1,0 +1,13 @@
+using System.Globalization;
+
+namespace NORRIRA.InformationElement {
+    public sealed class TdscdmaDchSir : NORRIRA.Refinement.InformationElement.InformationElement<TdscdmaDchSir, double> {
+        public override double? ToDouble(int key, NORRIRA.DataModel.Unit unit) {
+            return base.IsValid(key, unit) ? (double?)Value : null;
+        }
+
+        public override string ToString(int key, NORRIRA.DataModel.Unit unit) {
+            return ToDouble(key, unit)?.ToString(CultureInfo.InvariantCulture) ?? string.Empty;
+        }
+    }
+}

@@ -1,0 +1,77 @@
+using System.Windows.Media;
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+  /// <summary>
+  /// Information element descriptor
+  /// </summary>
+  [MiscCategory(MiscCategory.ModemRadioTransmissionAndReception)]
+  [SinglePropertyAccessor(PropertyAccessorType.Value)]
+  [RadioTechnology(RadioTechnology.Tdscdma)]
+  [Description(InformationElementIdentity.TdscdmaDpchIscpWostServingBtsPrimarySyncChannel)]
+  public sealed class TdscdmaDpchIscpWorstDescriptor : ConcreteInformationElementDescriptor<double>
+  {
+    #region Fields
+
+    private static readonly TdscdmaDpchIscpWorstDescriptor m_instance;
+
+    #endregion
+
+    #region Properties
+
+    public static TdscdmaDpchIscpWorstDescriptor Instance
+    {
+      get
+      {
+        return m_instance;
+      }
+    }
+
+    #endregion
+
+    #region ConcreteInformationElementDescriptor overrides
+
+    protected override void OnAddUnits()
+    {
+      Add(Unit.DBm, UnitOptions.Default);
+
+      return;
+    }
+
+    protected override void OnPrepareUnit(UnitDescriptor<double> unitDescriptor)
+    {
+      unitDescriptor.ValueRange.Set(-116d, -25d);
+      unitDescriptor.ValueRange.AddSubRange(
+        -116d,
+        -100d,
+        "IERedColorHex",
+        Colors.Red);
+      unitDescriptor.ValueRange.AddSubRange(
+        -100d,
+        -85d,
+        "IEYellowColorHex",
+        Colors.Yellow);
+      unitDescriptor.ValueRange.AddSubRange(
+        -85d,
+        -25d,
+        "IEGreenColorHex",
+        Colors.Green);
+    }
+
+    #endregion
+
+    #region Constructors
+
+    static TdscdmaDpchIscpWorstDescriptor()
+    {
+      m_instance = new TdscdmaDpchIscpWorstDescriptor();
+    }
+
+    #endregion
+  }
+}

@@ -1,0 +1,8 @@
+namespace NORRIRA.Equipment.Quavilor.C2xx
+{
+    public enum DmTransferType
+    {
+        API,
+        Serial
+    }
+}

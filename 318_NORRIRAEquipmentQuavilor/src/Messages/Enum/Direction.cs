@@ -1,0 +1,9 @@
+namespace NORRIRA.Equipment.Quavilor.Messages.Enum
+{
+    public enum Direction
+    {
+        ToDiagnosticMonitor,
+        ToMobileTerminal,
+        ToInternal
+    }
+}

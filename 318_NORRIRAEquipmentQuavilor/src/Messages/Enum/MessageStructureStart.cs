@@ -1,0 +1,8 @@
+namespace NORRIRA.Equipment.Quavilor.Messages.Enum
+{
+    public enum MessageStructureStart
+    {
+        ControlMessageFrame,
+        HdlcMessageFrame
+    }
+}

@@ -1,0 +1,81 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using NORRIRA.DataModel;
+using NORRIRA.Equipment.Quavilor.Messages.Ipc.DM.Enum;
+
+namespace NORRIRA.Equipment.Quavilor.Messages.Ipc.DM.Edge
+{
+    /// <summary>
+    /// Reply to an item select: a timestamp, a one-byte count, then one byte per item id.
+    /// </summary>
+    [Serializable]
+    class EdgeItemSelectResponse : DmControlMessage
+    {
+        private UIntField m_timeStamp;
+        private ByteField m_numberOfItems;
+        private List<ByteField> m_items; 
+
+        internal EdgeItemSelectResponse(Byte[] value, int size)
+            : base(value, size)
+        {
+            SetupFields();
+        }
+
+        internal UInt32 Timestamp
+        {
+            get
+            {
+                return m_timeStamp.Value;
+            }
+        }
+
+        internal Byte NumberOfItems
+        {
+            get
+            {
+                return m_numberOfItems.Value;
+            }
+        }
+
+        /// <summary>
+        /// Builds a new list on each call. A byte with no matching enum member is cast through
+        /// unchanged.
+        /// </summary>
+        internal IEnumerable<EdgeDataOutCommandType> Items
+        {
+            get
+            {
+                var responses = new List<EdgeDataOutCommandType>(m_items.Count);
+                
+                foreach (var edgeData in m_items)
+                {
+                    responses.Add((EdgeDataOutCommandType)edgeData.Value); 
+                }
+
+                return responses; 
+            }
+        }
+
+        private void SetupFields()
+        {
+            m_timeStamp = new UIntField(this);
+            m_numberOfItems = new ByteField(this);
+
+            // NumberOfItems reads m_numberOfItems, so it must come after that field is created. A
+            // count of 0 or 255 gives no item bytes.
+            if (NumberOfItems <= 0 || NumberOfItems == 255)
+            {
+                m_items = new List<ByteField>(0);
+                return;
+            }
+
+            m_items = new List<ByteField>(NumberOfItems);
+            
+            for (int index = 0; index < NumberOfItems; index++)
+            {
+                m_items.Add(new ByteField(this));
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace NORRIRA.Equipment.Quavilor.Messages.Ipc.DM.Enum
+{
+    public enum CommonDataOutCommandType : byte
+    {
+        BasicInformation,
+        CellInformation,
+        DataInformation
+    }
+}

@@ -1,0 +1,8 @@
+namespace NORRIRA.Equipment.Quavilor.Messages.Ipc.DM.Enum
+{
+    public enum NumberOfItemStatus : byte
+    {
+        AllDisabled,
+        AllEnabled = 255
+    }
+}

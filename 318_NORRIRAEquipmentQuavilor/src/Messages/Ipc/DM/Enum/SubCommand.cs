@@ -1,0 +1,14 @@
+namespace NORRIRA.Equipment.Quavilor.Messages.Ipc.DM.Enum
+{
+    public enum SubCommand
+    {
+        ControlMsg,
+        CommonDataOut,
+        LteDataOut,
+        EdgeDataOut,
+        HspaDataOut,
+        TraceDataOut,
+        Reserved,
+        HexDumpMessage
+    }
+}

@@ -1,0 +1,137 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using NORRIRA.DataModel;
+using NORRIRA.Equipment.Quavilor.Messages.Ipc.DM.Enum;
+
+namespace NORRIRA.Equipment.Quavilor.Messages.Ipc.DM.Lte
+{
+    //Ipc.DM_lte_item_refresh_req
+    [Serializable]
+    class LteItemRefreshRequest : DmControlMessage
+    {
+
+        /// <summary>
+        /// Fields are created in wire order and each reads from the frame as it is built:
+        /// timestamp, then the count byte, then one byte per item. Reordering these lines changes
+        /// which bytes each field gets.
+        /// </summary>
+        private UIntField m_timeStamp;
+        //According to v3.2 doc, this pakge has to be handled together as the 'Lte Item Select' package... 
+        //hence the 'NumberOfItems' field still exists in the package (even if 0x03 command type doesn't need it).
+        private ByteField m_numberOfItems;
+        //A list of DM 'LTE item Refresh structures' where each structure has a 'LTE PHY Info/Throughput type'
+        //and the 'enum' "Throughput" indicatin to enable. 
+        private List<ByteField> m_items;
+
+        /// <summary>
+        /// Receive path: the base frame takes the raw bytes, and SetupFields reads the layout from
+        /// them.
+        /// </summary>
+        internal LteItemRefreshRequest(byte[] value, int size) : base(value, size)
+        {
+            SetupFields();
+        }
+
+        //This is assumed to be the phone's tick count as it is received from a request from the phone (not locally created)
+        internal uint Timestamp
+        {
+            get
+            {
+                return m_timeStamp.Value;
+            }
+            private set
+            {
+                m_timeStamp.Value = value;
+            }
+        }
+
+        internal byte NumberOfItems
+        {
+            get
+            {
+                return m_numberOfItems.Value;
+            }
+            private set
+            {
+                m_numberOfItems.Value = value;
+            }
+        }
+
+        /// <summary>
+        /// Builds a new list on every call, so changes to the result never reach the message. Bytes
+        /// are cast to LteDataOutCommandType unchecked, so unknown codes come through as plain
+        /// numbers.
+        /// </summary>
+        internal IEnumerable<LteDataOutCommandType> Items
+        {
+            get
+            {
+                var _items = new List<LteDataOutCommandType>(m_items.Count);
+                for (int i = 0; i < m_items.Count; i++)
+                {
+                    _items.Add((LteDataOutCommandType)m_items[i].Value);
+                }
+
+                return _items;
+            }
+        }
+
+        private void SetupFields(IEnumerable<LteDataOutCommandType> items)
+        {
+            m_timeStamp = new UIntField(this);
+
+            m_numberOfItems = new ByteField(this);
+
+            m_items = new List<ByteField>(items.Count());
+            foreach (var item in items)
+            {
+                var st_item = new ByteField(this);
+                st_item.Value = (byte)item;
+                m_items.Add(st_item);
+            }
+        }
+
+        private void SetupFields()
+        {
+            //Try create the message from raw package (we are the reciever).
+            m_timeStamp = new UIntField(this);
+
+            m_numberOfItems = new ByteField(this);
+
+            // A count of 0x00 or 0xFF means no item bytes follow. Without this check, 0xFF would
+            // read 255 entries.
+            if (NumberOfItems == 0x00 || NumberOfItems == 0xFF) //all disabled or all enabled
+            {
+                m_items = new List<ByteField>(0);
+            }
+            else
+            {
+                m_items = new List<ByteField>(NumberOfItems);
+                // Any other count N reads exactly N one-byte items. For example, a count of 2
+                // consumes the two bytes after the count.
+                for (int i = 0; i < m_numberOfItems.Value; i++)
+                {
+                    m_items.Add(new ByteField(this));
+                }
+            }
+        }
+
+        private void SetupFields(NumberOfItemStatus status)
+        {
+            m_timeStamp = new UIntField(this);
+
+            m_numberOfItems = new ByteField(this);
+
+            if (status == NumberOfItemStatus.AllDisabled || status == NumberOfItemStatus.AllEnabled)
+            {
+                m_items = new List<ByteField>(0);
+            }
+        }
+
+        private static int SizeOfFields(int length)
+        {
+            return UIntField.SizeOf + ByteField.SizeOf + length * ByteField.SizeOf;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Equipment.Quavilor.Messages.Ipc.DM.Enum;
+namespace NORRIRA.Equipment.Quavilor.Messages.Ipc.DM
+{
+    [Serializable]
+    internal class StopRequest : DmControlMessage
+    {
+        internal StopRequest(byte msgSeq) : 
+            base(msgSeq, (ControlCommandType)Enum.ControlCommandType.Stop)
+        {
+
+        }
+
+        internal StopRequest(byte[] value, int size) : 
+            base(value, size)
+        {
+
+        }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+
+namespace NORRIRA.ServiceModel
+{
+	[Serializable]
+	public class StartFailedServiceInformation : ServiceInformation
+	{
+		#region Constructors
+		protected StartFailedServiceInformation( NORRIRA.Domain.ServiceModel.ServiceExecutionSummary summary )
+			: base( NORRIRA.Domain.ServiceModel.ServiceAction.StartFailed, summary )
+		{
+		}
+		#endregion
+
+		#region Properties
+		#endregion
+
+		#region Functions
+		private void AddSettings( Domain.ServiceModel.IServiceSettingsSet settingsSet )
+		{
+			foreach( Tuple<String, Object> property in settingsSet.ExportedProperties )
+			{
+				this.SetSetting( property.Item1, property.Item2 );
+			}
+		}
+		#endregion
+
+		#region Fields
+		#endregion
+	}
+}

@@ -1,0 +1,69 @@
+using System.Reflection;
+
+using NORRIRA.Decoder.Messages.Rendalor.Common;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.Rendalor.Common
+{
+    /// <summary>
+    /// This class contain extension method for NORRIRA.Decoder.Messages.Rendalor.Common.RendalorMeasurementIdQuery
+    /// with an occurrence of text format extension method RendalorMeasurementIdQuery.FormatMessage.
+    /// </summary>
+    [Message(MessageIdentity.RendalorMeasurementIdQuery)]
+    public static class RendalorMeasurementIdQuery
+    {
+        /// <summary>
+        /// Decodes and formats the message a human readable format.
+        /// </summary>
+        /// <param name="message">The message to be displayed.</param>
+        /// <param name="formatter">The format writer.</param>
+        /// <param name="context">The context.</param>
+        public static void FormatMessage(this NORRIRA.Decoder.Messages.Rendalor.Common.RendalorMeasurementIdQuery message, 
+            FormatData formatter, 
+            TextDecoderContext context)
+        {
+            MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod(
+                TextUtility.GetTextDecoderMessageIdFromType(message.GetType()),
+                Assembly.GetExecutingAssembly());
+            if (formatMessageMethod != null)
+            {
+                formatMessageMethod.Invoke(null, new object[] { message, formatter, context });
+            }
+        }
+
+        /// <summary>
+        /// A method that correlates to <see cref="FormatMessageHandler"/> and thereby used to format
+        /// a <see cref="RendalorMeasurementIdQuery"/>.
+        /// </summary>
+        /// <param name="message">The message to format. Should be of type <see cref="RendalorMeasurementIdQuery"/>.</param>
+        /// <param name="formatter">The text formatter to append the printed message to.</param>
+        /// <param name="context">Context for current parsing.</param>
+        /// <returns>True if the method can format the incoming message, othewise false.</returns>
+        public static bool FormatMessage(Message message, FormatData formatter, TextDecoderContext context)
+        {
+            bool messageMatch = false;
+
+            NORRIRA.Decoder.Messages.Rendalor.Common.RendalorMeasurementIdQuery decodedMessage =
+                    message as NORRIRA.Decoder.Messages.Rendalor.Common.RendalorMeasurementIdQuery;
+            if (decodedMessage != null)
+            {
+                FormatMessage(decodedMessage, formatter, context);
+                messageMatch = true;
+            }
+
+            return messageMatch;
+        }
+
+        /// <summary>
+        /// Factory method responsible of creating a FormatMessageHandler.
+        /// </summary>
+        /// <returns>FormatMessageHandler instance</returns>
+        public static FormatMessageHandler CreateFormatMessageHandler()
+        {
+            return FormatMessage;
+        }
+    }
+}

@@ -1,0 +1,41 @@
+namespace NORRIRA.Decoder.Text.Rendalor.Common
+{
+    using Messages = NORRIRA.Decoder.Messages.Rendalor.Common;
+
+    [global::NORRIRA.Decoder.Framework.Text.MessageAttribute(global::NORRIRA.IdentityRepository.MessageIdentity.RendalorOptionInformationResponse)]
+    public static class RendalorOptionInformationResponse
+    {
+        public static void FormatMessage(this Messages.RendalorOptionInformationResponse message, global::NORRIRA.Decoder.Framework.Text.FormatData formatter, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            System.Reflection.MethodInfo dynMethod = global::NORRIRA.Decoder.Framework.Text.TextUtility.GetFormatMessageMethod("FormatIE", typeof(RendalorOptionInformationResponse).Assembly);
+            if (dynMethod != null)
+            {
+                dynMethod.Invoke(null, new object[]
+					{
+						message,
+						formatter,
+						context
+					});
+            }
+            formatter.AddField(TextResources.NumberOfFingers.Localize(), message.NumberOfFingers);
+            formatter.AddField(TextResources.Diversity.Localize(), message.Diversity);
+        }
+
+        public static bool FormatMessage(global::NORRIRA.DataModel.Message message, global::NORRIRA.Decoder.Framework.Text.FormatData formatter, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            bool retVal = false;
+            Messages.RendalorOptionInformationResponse ie = message as Messages.RendalorOptionInformationResponse;
+            if (ie != null)
+            {
+                FormatMessage(ie, formatter, context);
+                retVal = true;
+            }
+            return retVal;
+        }
+
+        public static global::NORRIRA.Decoder.Framework.Text.FormatMessageHandler CreateFormatMessageHandler()
+        {
+            return new global::NORRIRA.Decoder.Framework.Text.FormatMessageHandler(FormatMessage);
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Rendalor.SpecifiedBts;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Messages;
+
+namespace NORRIRA.Decoder.Text.Rendalor.SpecifiedBts
+{
+    [Message(MessageIdentity.RendalorSSchDataRequestQuery)]
+    public static class RendalorSSchDataRequestQuery
+    {
+        public static void FormatMessage(
+            this global::NORRIRA.Decoder.Messages.Rendalor.SpecifiedBts.RendalorSSchDataRequestQuery message,
+            FormatData formatter,
+            TextDecoderContext context)
+        {
+            System.Reflection.MethodInfo method = TextUtility.GetFormatMessageMethod(@"SharedUtility", System.Reflection.Assembly.GetExecutingAssembly());
+            if (method != null)
+            {
+                method.Invoke(null, new object[] { message, formatter, context });
+            }
+        }
+
+        public static bool FormatMessage(NORRIRA.DataModel.Message message,
+            FormatData formatter,
+            TextDecoderContext context)
+        {
+            bool result = false;
+            global::NORRIRA.Decoder.Messages.Rendalor.SpecifiedBts.RendalorSSchDataRequestQuery concreteMessage =
+                message as global::NORRIRA.Decoder.Messages.Rendalor.SpecifiedBts.RendalorSSchDataRequestQuery;
+
+            if(concreteMessage != null)
+            {
+                FormatMessage(concreteMessage, formatter, context);
+            result = true;
+}
+            return result;
+        }
+
+        public static FormatMessageHandler CreateFormatMessageHandler()
+        {
+            return FormatMessage;
+        }
+    }
+}

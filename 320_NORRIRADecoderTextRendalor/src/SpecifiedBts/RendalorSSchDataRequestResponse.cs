@@ -1,0 +1,70 @@
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.Rendalor;
+using NORRIRA.Decoder.Messages.Rendalor.SpecifiedBts;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Messages;
+
+namespace NORRIRA.Decoder.Text.Rendalor.SpecifiedBts
+{
+    [Message(MessageIdentity.RendalorSSchDataRequestResponse)]
+    public static class RendalorSSchDataRequestResponse
+    {
+        public static void FormatMessage(
+            this global::NORRIRA.Decoder.Messages.Rendalor.SpecifiedBts.RendalorSSchDataRequestResponse message,
+            FormatData formatter,
+            TextDecoderContext context)
+        {
+            System.Reflection.MethodInfo method = TextUtility.GetFormatMessageMethod(@"SharedUtility", System.Reflection.Assembly.GetExecutingAssembly());
+            if (method != null)
+            {
+                method.Invoke(null, new object[] { message, formatter, context });
+            }
+            formatter.AddField(@"NumberOfMeasuredChannels", message.NumberOfMeasuredChannels);
+            formatter.AddField(@"No", message.No);
+            if(message.NumberOfMeasuredChannels>0)
+            {
+            formatter.BeginArray(@"ChannelMeasurementList", string.Empty);
+
+                foreach(SchDataChannelMeasurement ii_0 in message.ChannelMeasurementList)
+                {
+                    formatter.BeginArrayItem(string.Empty);
+
+                formatter.AddField(@"ScramblingCode", ii_0.ScramblingCode);
+                formatter.AddField(@"PrimarySecondaryCode", ii_0.PrimarySecondaryCode);
+                formatter.AddField(@"SlotFormat", ii_0.SlotFormat);
+                formatter.AddField(@"CodeNumber", ii_0.CodeNumber);
+                formatter.AddField(@"CpichRscp", ii_0.CpichRscp);
+                formatter.AddField(@"PschRscp", ii_0.PschRscp);
+                formatter.AddField(@"PschEcNo", ii_0.PschEcNo);
+                formatter.AddField(@"SSchRscp", ii_0.SSchRscp);
+                formatter.AddField(@"SSchEcNo", ii_0.SSchEcNo);
+
+                    formatter.EndArrayItem();
+            }
+            formatter.EndArray();
+        }
+        }
+
+        public static bool FormatMessage(NORRIRA.DataModel.Message message,
+            FormatData formatter,
+            TextDecoderContext context)
+        {
+            bool result = false;
+            global::NORRIRA.Decoder.Messages.Rendalor.SpecifiedBts.RendalorSSchDataRequestResponse concreteMessage =
+                message as global::NORRIRA.Decoder.Messages.Rendalor.SpecifiedBts.RendalorSSchDataRequestResponse;
+
+            if(concreteMessage != null)
+            {
+                FormatMessage(concreteMessage, formatter, context);
+            result = true;
+}
+            return result;
+        }
+
+        public static FormatMessageHandler CreateFormatMessageHandler()
+        {
+            return FormatMessage;
+        }
+    }
+}

@@ -1,0 +1,92 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using NORRIRA.Core;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Messages.VIA
+{
+	/// <summary>
+	/// The VIAEtsCpSpyCommandMessage class is used to parse a VIA internal 
+	/// ETS Control Plane Spy Command message frame.
+	/// </summary>
+	[Message(MessageIdentity.Unknown)]
+	[ParentMessage(101, typeof(VIAEtsCommandMessage))]
+	[MessagePath("Mode Reports;VIA")]
+	[Serializable]
+	public class VIAEtsCpSpyCommandMessage : VIAEtsCommandMessage
+	{
+		ushort spyId;
+
+		/// <summary>
+		/// Gets the ETS Spy Command message identifier.
+		/// </summary>
+		public ushort SpyId
+		{
+			get
+			{
+				return this.spyId;
+			}
+
+			internal set
+			{
+				this.spyId = value;
+			}
+		}
+
+		/// <summary>
+		/// Decodes the ETS Control Plane Spy Command frame.
+		/// </summary>
+		/// <param name="frame">The frame to decode.</param>
+		/// <param name="cursor">The cursor.</param>
+		/// <param name="context">The decoding context.</param>
+		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			base.DecodeMessage(frame, cursor, context);
+
+			SpyId = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
+		}
+
+		/// <summary>
+		/// Identifies the message type.
+		/// </summary>
+		/// <param name="manager">The hierarchy manager.</param>
+		/// <param name="cursor">The cursor to track the frame position.</param>
+		/// <param name="frame">The frame to identify.</param>
+		/// <param name="context">The context.</param>
+		/// <returns>The potentially identified message.</returns>
+		[SuppressMessage("Microsoft.Design", "CA1011", Justification = "Parameter message could be base type but must be this way")]
+		[SuppressMessage("Microsoft.Usage", "CA1801", Justification = "Parameter context not needed but signature must be this way")]
+		protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame frame, MessageIdentificationContext context)
+		{
+			DataFrame dataFrame = frame as DataFrame;
+
+			if (cursor == null)
+			{
+				throw new ArgumentNullException(FrameworkConstants.cursorParameterName);
+			}
+
+			int eventMessageId = DataBitConverter.ToUInt16LittleEndian(dataFrame.Data, cursor);
+			context.PayloadStart = cursor.BitPosition;
+
+			return InternalIdentifyMessage(manager, frame, cursor, typeof(VIAEtsCpSpyCommandMessage), context, eventMessageId);
+		}
+
+		static protected Message CreateMessage(MessageIdentity identity, Frame frame)
+		{
+			return new VIAEtsCpSpyCommandMessage(identity, frame);
+		}
+
+		/// <summary>
+		/// Initializes a new instance of the <see cref="VIAEtsCpSpyCommandMessage"/> class.
+		/// </summary>
+		/// <param name="identity">The identity.</param>
+		/// <param name="frame">The frame to decode.</param>
+		protected VIAEtsCpSpyCommandMessage(MessageIdentity identity, Frame frame)
+			: base(identity, frame)
+		{
+		}
+	}
+}

@@ -1,0 +1,53 @@
+using System;
+using NORRIRA.Core.Decoder.Execution.ExecutionPlan;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Messages.VIA
+{
+  [Serializable]
+  [ParentMessage(6456, typeof (VIAEtsCpSpyCommandMessage))]
+  [Message(57388)]
+  [System.ComponentModel.DisplayName("CP FCP PAF DPA RLP Stat Spy Command")]
+  [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+  public class ViaCpFcpPafDpaRlpStatSpyCmd : VIAEtsCpSpyCommandMessage
+  {
+    private ViaCommonFlag commandEnabled;
+
+    protected new static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+    {
+      return DecodedMessage.InternalCreateMessage(manager, data, typeof (ViaCpFcpPafDpaRlpStatSpyCmd));
+    }
+
+    protected new static Message CreateMessage(MessageIdentity identity, Frame data)
+    {
+      return (Message) new ViaCpFcpPafDpaRlpStatSpyCmd(identity, data);
+    }
+
+    protected ViaCpFcpPafDpaRlpStatSpyCmd(MessageIdentity identity, Frame data)
+      : base(identity, data)
+    {
+    }
+
+    public ViaCommonFlag CommandEnabled
+    {
+      get
+      {
+        return commandEnabled;
+      }
+      internal set
+      {
+        commandEnabled = value;
+      }
+    }
+
+    protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+    {
+      base.DecodeMessage(frame, cursor, context);
+      uint uint32BigEndian = DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 8);
+      CommandEnabled = (ViaCommonFlag) uint32BigEndian;
+    }
+  }
+}

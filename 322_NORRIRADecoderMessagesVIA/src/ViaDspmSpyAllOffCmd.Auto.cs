@@ -1,0 +1,33 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+
+namespace NORRIRA.Decoder.Messages.VIA
+{
+	//DSPM Spy All Off Command, NO_CATEGORY
+	[Message((NORRIRA.IdentityRepository.MessageIdentity)0xE02A)]
+	[ParentMessage(0x00, typeof(VIAEtsDspmSpyCommandMessage))]
+	[global::System.ComponentModel.DisplayName("DSPM Spy All Off Command")]
+	[Serializable]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class ViaDspmSpyAllOffCmd : VIAEtsDspmSpyCommandMessage
+	{
+		[GeneratedCode("EMPSL", "2.0 (C#.NET)")] protected static NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, MessageIdentificationContext context)
+		{
+			return DecodedMessage.InternalCreateMessage(manager, data, typeof(ViaDspmSpyAllOffCmd));
+		}
+
+		[GeneratedCode("EMPSL", "2.0 (C#.NET)")] protected static NORRIRA.DataModel.Message CreateMessage(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
+		{
+			return new ViaDspmSpyAllOffCmd(identity, data);
+		}
+		
+		[GeneratedCode("EMPSL", "2.0 (C#.NET)")] protected ViaDspmSpyAllOffCmd(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data){}
+		
+		protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, DecoderContext context)
+		{
+			base.DecodeMessage(frame, cursor, context);
+		}
+	}
+}

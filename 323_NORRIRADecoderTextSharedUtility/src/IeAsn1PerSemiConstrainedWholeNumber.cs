@@ -1,0 +1,31 @@
+using System.Text;
+
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Text.SharedUtility
+{
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeAsn1PerSemiConstrainedWholeNumber
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.SharedUtility.IeAsn1PerSemiConstrainedWholeNumber ie, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+			formatData.AddField( "value", ie.value );
+        }
+
+        /// <summary>
+        /// Returns text of only value of given IE.
+        /// </summary>
+        /// <param name="ie">Instance of IeAsn1PerSemiConstrainedWholeNumber.</param>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.SharedUtility.IeAsn1PerSemiConstrainedWholeNumber ie)
+        {
+            return string.Empty;
+        }
+
+        public static string GetName(this NORRIRA.Decoder.Messages.SharedUtility.IeAsn1PerSemiConstrainedWholeNumber ie)
+        {
+            return "IeAsn1PerSemiConstrainedWholeNumber";
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace NORRIRA.Decoder.Text.SharedUtility
+{
+	using NORRIRA.Decoder.Framework.Text;
+	using System.CodeDom.Compiler;
+	using NORRIRA.Decoder.Messages.SharedUtility;
+	using System.Text;
+
+	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+	public static class IeAsn1PerUTF8String
+	{
+
+	public static void FormatIE(this NORRIRA.Decoder.Messages.SharedUtility.IeAsn1PerUTF8String ie, FormatData formatData, TextDecoderContext context)
+			{
+			}
+
+	public static string GetValueText(this NORRIRA.Decoder.Messages.SharedUtility.IeAsn1PerUTF8String ie)
+			{
+			string valueText = string.Empty;
+			valueText = string.Format("{0}", new object[]
+			{
+			Encoding.UTF8.GetString(ie.Buffer.Buffer)
+			});
+			return valueText;
+			}
+
+	public static string GetName(this NORRIRA.Decoder.Messages.SharedUtility.IeAsn1PerUTF8String ie)
+			{
+				return "Asn1Per UTF8 String";
+			}
+	}
+}

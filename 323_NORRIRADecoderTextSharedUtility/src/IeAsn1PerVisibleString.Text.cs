@@ -1,0 +1,32 @@
+namespace NORRIRA.Decoder.Text.SharedUtility
+{
+	using NORRIRA.Decoder.Framework.Text;
+	using System.CodeDom.Compiler;
+	using NORRIRA.Decoder.Messages.SharedUtility;
+	using System.Text;
+
+	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+	public static class IeAsn1PerVisibleString
+	{
+
+	public static void FormatIE(this NORRIRA.Decoder.Messages.SharedUtility.IeAsn1PerVisibleString ie, FormatData formatData, TextDecoderContext context)
+			{
+			}
+
+	public static string GetValueText(this NORRIRA.Decoder.Messages.SharedUtility.IeAsn1PerVisibleString ie)
+			{
+			string valueText = string.Empty;
+
+			valueText = string.Format("{0}", new object[]
+			{
+			Encoding.ASCII.GetString(ie.Buffer.CharArray)
+			});
+			return valueText;
+			}
+
+	public static string GetName(this NORRIRA.Decoder.Messages.SharedUtility.IeAsn1PerVisibleString ie)
+			{
+				return "Asn1Per Visible String";
+			}
+	}
+}

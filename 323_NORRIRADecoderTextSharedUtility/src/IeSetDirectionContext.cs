@@ -1,0 +1,34 @@
+using System.Text;
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Text;
+
+namespace NORRIRA.Decoder.Text.SharedUtility
+{	
+	[GeneratedCode("EMPSL","2.0 (C#.NET)")]	
+    public static class IeSetDirectionContext
+	{
+		public static void FormatIE(this NORRIRA.Decoder.Messages.SharedUtility.IeSetDirectionContext ie, FormatData formatData, TextDecoderContext context)
+		{
+			{; 
+				;
+			}
+		}
+		
+		public static string GetValueText(this NORRIRA.Decoder.Messages.SharedUtility.IeSetDirectionContext ie)
+		{
+			;
+					
+			return string.Empty; 
+		}
+
+		public static string GetName(this NORRIRA.Decoder.Messages.SharedUtility.IeSetDirectionContext ie)
+		{			
+			;
+			return "Set Direction Context";
+		}
+
+	}
+}

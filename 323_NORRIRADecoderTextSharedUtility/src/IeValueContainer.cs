@@ -1,0 +1,30 @@
+namespace NORRIRA.Decoder.Text.SharedUtility
+{
+	using System.Text;
+	using System.CodeDom.Compiler;
+	using NORRIRA.Decoder.Messages.SharedUtility;
+	using NORRIRA.Decoder.Framework;
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.Decoder.Framework.ASN1;
+	using NORRIRA.Decoder.Text;
+	using NORRIRA.Decoder.Text.SharedUtility.Tables;
+
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class IeValueContainer
+	{
+		public static void FormatIE(this NORRIRA.Decoder.Messages.SharedUtility.IeValueContainer ie, FormatData formatData, TextDecoderContext context)
+		{
+			formatData.AddField("Value", ie.Value);
+		}
+
+		public static string GetValueText(this NORRIRA.Decoder.Messages.SharedUtility.IeValueContainer ie)
+		{
+			return string.Empty;
+		}
+
+		public static string GetName(this NORRIRA.Decoder.Messages.SharedUtility.IeValueContainer ie)
+		{
+            return "Value Container";
+		}
+	}
+}

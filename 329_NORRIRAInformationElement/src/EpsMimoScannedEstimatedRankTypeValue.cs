@@ -1,0 +1,18 @@
+namespace NORRIRA.InformationElement
+{
+    /// <summary> Available EPS MIMO scanned estimated rank types. </summary>
+    public enum EpsMimoScannedEstimatedRankTypeValue
+    {
+        /// <summary> The estimated rank type is unknown. </summary>
+        Unknown,
+
+        /// <summary> The estimated rank type is open loop. </summary>
+        OpenLoop,
+
+        /// <summary> The estimated rank type is closed loop. </summary>
+        ClosedLoop,
+
+        /// <summary> The estimated rank type is both open- and closed loop. </summary>
+        Both,
+    }
+}

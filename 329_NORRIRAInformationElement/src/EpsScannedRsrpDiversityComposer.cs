@@ -1,0 +1,51 @@
+namespace NORRIRA.InformationElement
+{
+    using System.Collections.Generic;
+
+    using global::NORRIRA.Business;
+    using global::NORRIRA.DataModel;
+    using global::NORRIRA.Domain.Refinement;
+    using global::NORRIRA.Domain.Refinement.Administration;
+    using global::NORRIRA.IdentityRepository;
+    using global::NORRIRA.Refinement.Composer;
+    
+    /// <summary>
+    /// Abstract implementation of a <see cref="Composer"/> that can compose the <see cref="EpsScannedRsrpDiversity"/> InformationElement.
+    /// </summary>
+    [ComposesInformationElement(InformationElementIdentities.EpsScannedRsrpDiversity)]
+    public abstract class EpsScannedRsrpDiversityComposer : Composer
+    {
+        /// <summary>
+        /// Gets the latest composed InformationElement.
+        /// </summary>
+        protected EpsScannedRsrpDiversity LatestEpsScannedRsrpDiversity { get; private set; } = null;
+
+        /// <summary>
+        /// Creates an InformationElement, based upon the specified information.
+        /// </summary>
+        /// <param name="utcTime">The UTC time.</param>
+        /// <param name="values">The values.</param>
+        protected void Create(UtcTime utcTime, IReadOnlyDictionary<int, EpsRsrp> values)
+        {
+            // There is no null or empty check. Whatever is passed is always sent as an in-context
+            // element, unlike the delay spread and bandwidth composers.
+            LatestEpsScannedRsrpDiversity = new EpsScannedRsrpDiversity(utcTime, ProviderInstanceIdentity, values);
+            Send(LatestEpsScannedRsrpDiversity);
+        }
+
+        /// <summary>
+        /// Creates an out of context InformationElement.
+        /// </summary>
+        /// <param name="utcTime">The UTC time.</param>
+        protected void CreateOutOfContext(UtcTime utcTime)
+        {
+            // Sends only on a transition from in context. A call before any element exists, or
+            // while already out of context, sends nothing.
+            if (LatestEpsScannedRsrpDiversity != null && LatestEpsScannedRsrpDiversity.InContext)
+            {
+                LatestEpsScannedRsrpDiversity = new EpsScannedRsrpDiversity(utcTime, ProviderInstanceIdentity);
+                Send(LatestEpsScannedRsrpDiversity);
+            }
+        }
+    }
+}

@@ -1,0 +1,105 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    public sealed class WcdmaScannedAggregatedEbIo :
+        InformationElement<WcdmaScannedAggregatedEbIo, IReadOnlyDictionary<int, double>>
+    {
+        #region Public Interface
+
+        /// <summary>
+        /// Gets all possible keys of this information element.
+        /// </summary>
+        /// <remarks>
+        /// An information element may or may not have a sparse key space for it's elements; 
+        /// those elements with the key space may be invalid.
+        /// </remarks>
+        public override IEnumerable<int> PossibleKeys
+        {
+            get
+            {
+                return InContext ? Value.Keys : new Collection<int>();
+            }
+        }
+
+        /// <summary>
+        /// Determines whether the given key is valid for this <see cref="InformationElement"/>.
+        /// </summary>
+        /// <param name="key">
+        /// The key.
+        /// </param>
+        /// <returns>
+        /// <c>true</c> if this <see cref="InformationElement"/>
+        /// has the element key; otherwise, <c>false</c>.
+        /// </returns>
+        public override bool IsKeyValid(int key)
+        {
+            return InContext && IsKeyInRange(key);
+        }
+
+        /// <summary>
+        /// Converts the <see cref="InformationElement"/> to a <see cref="double"/> for a given key and unit.
+        /// </summary>
+        /// <param name="key">
+        /// The key.
+        /// </param>
+        /// <param name="unit">
+        /// The unit.
+        /// </param>
+        /// <returns>
+        /// The double value.
+        /// </returns>
+        public override double? ToDouble(int key, Unit unit)
+        {
+            if (InContext)
+            {
+                double value;
+                if (Value.TryGetValue(key, out value))
+                {
+                    return value;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Converts the <see cref="InformationElement"/> to a <see cref="string"/> for a given key and unit.
+        /// </summary>
+        /// <param name="key">
+        /// The key.
+        /// </param>
+        /// <param name="unit">
+        /// The unit.
+        /// </param>
+        /// <returns>
+        /// The string value.
+        /// </returns>
+        public override string ToString(int key, Unit unit)
+        {
+            if (InContext)
+            {
+                double value;
+                if (Value.TryGetValue(key, out value))
+                {
+                    return value.ToString(CultureInfo.InvariantCulture);
+                }
+            }
+            return string.Empty;
+        }
+
+        #endregion
+
+        #region Implementation
+
+        private bool IsKeyInRange(int key)
+        {
+            return Value.ContainsKey(key);
+        }
+
+        #endregion        
+    }
+}

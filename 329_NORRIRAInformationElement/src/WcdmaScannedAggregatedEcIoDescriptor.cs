@@ -1,0 +1,80 @@
+using System.Windows.Media;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    [MultidimensionalPropertyAccessor(PropertyAccessorType.Multidimensional, 0, InformationElementDimensionIdentity.UarfcnDimension)]
+    [MultidimensionalPropertyAccessor(PropertyAccessorType.Multidimensional, 1, InformationElementDimensionIdentity.PilotDimension)]
+    [RadioTechnology(RadioTechnology.Wcdma)]
+    [Description(InformationElementIdentity.WcdmaScannedAggregatedEcIo)]
+    [MeasurementCategory(MeasurementCategory.Scanning)]
+    public sealed class WcdmaScannedAggregatedEcIoDescriptor
+    :
+        ConcreteInformationElementDescriptor<double>
+    {
+        #region Public Interface
+
+        /// <summary>
+        /// Provides the one and only instance of this class.
+        /// </summary>
+        public static WcdmaScannedAggregatedEcIoDescriptor Instance
+        {
+            get
+            {
+                return OneAndOnlyInstance;
+            }
+        }
+
+        #endregion
+
+        #region Protected Interface
+
+        /// <summary>
+        /// Creates information element units.
+        /// </summary>
+        /// <remarks>
+        /// Derived classes would typically call <see cref="ConcreteInformationElementDescriptor{TValue}.Add(NORRIRA.DataModel.Unit,double,double,NORRIRA.DataModel.UnitOptions)" />
+        /// one or more times to setup
+        /// one or more units for their information  element. 
+        /// The range values specified for each unit 
+        /// are what the <see cref="ConcreteInformationElementDescriptor{TValue}"/> instance uses by default
+        /// when it invokes <see cref="OnPrepareUnit"/>.
+        /// </remarks>
+        protected sealed override void OnAddUnits()
+        {
+            Add(Unit.Decibel_, -30, 0, UnitOptions.ReadOnly);
+        }
+
+        /// <summary>
+        /// Prepares a unit for use. 
+        /// </summary>
+        /// <param name="unitDescriptor">
+        /// The unit decriptor.
+        /// </param>
+        protected override void OnPrepareUnit(UnitDescriptor<double> unitDescriptor)
+        {
+            unitDescriptor.ValueRange.Set(-30, 0);
+            unitDescriptor.ValueRange.AddSubRange(-30, -15, OtherStringTables.RangeLowName, Colors.Red);
+            unitDescriptor.ValueRange.AddSubRange(-15, -10, OtherStringTables.RangeMidName, Colors.Yellow);
+            unitDescriptor.ValueRange.AddSubRange(-10, 0, OtherStringTables.RangeHighName, Colors.Green);
+        }
+
+        #endregion
+
+        #region Implementation
+
+        // Static initialisation
+        static WcdmaScannedAggregatedEcIoDescriptor()
+        {
+            OneAndOnlyInstance = new WcdmaScannedAggregatedEcIoDescriptor();
+        }
+
+        // One and only instance of this class.
+        private static readonly WcdmaScannedAggregatedEcIoDescriptor OneAndOnlyInstance;
+
+        #endregion
+    }
+}

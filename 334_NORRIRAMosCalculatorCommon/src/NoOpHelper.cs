@@ -1,0 +1,11 @@
+using System.Windows.Workflow.ComponentModel;
+
+namespace NORRIRA.MosCalculator.Common
+{
+    class NoOpHelper
+    {
+        public static void Run(int value)
+        {
+        }
+    }
+}

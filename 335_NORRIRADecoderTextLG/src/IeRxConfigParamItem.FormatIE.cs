@@ -1,0 +1,48 @@
+namespace NORRIRA.Decoder.Text.LG
+{
+    using System.CodeDom.Compiler;
+    using NORRIRA.DataModel.Android;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Text.L3;
+    using NORRIRA.Decoder.Messages.LG;
+    using LgDeviceType = global::NORRIRA.DataModel.Android.LgDeviceType;
+
+    /// <summary>
+    /// Static class with one static method "FormatIE" that will output
+    /// the given IeRxConfigParamItem instance's contents to the given
+    /// FormatData object.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeRxConfigParamItem
+    {
+        public static void FormatIE(this NORRIRA.Decoder.Messages.LG.IeRxConfigParamItem ie, FormatData formatData, TextDecoderContext context)
+        {
+            string formatted_Mode = string.Empty;
+            formatted_Mode = string.Format(NORRIRA.Decoder.ApplicationResources.StringResourceProvider.Provider.ResolveString(3), ie.Mode);
+            formatData.AddField(NORRIRA.Decoder.ApplicationResources.StringResourceProvider.Provider.ResolveString(8), formatted_Mode);
+            formatData.AddField(NORRIRA.Decoder.ApplicationResources.StringResourceProvider.Provider.ResolveString(9), ie.RbId);
+            formatData.AddField(NORRIRA.Decoder.ApplicationResources.StringResourceProvider.Provider.ResolveString(2), ie.LcId);
+            formatData.AddField(NORRIRA.Decoder.ApplicationResources.StringResourceProvider.Provider.ResolveString(7), ie.TmrStatusProhibit);
+            formatData.AddField(NORRIRA.Decoder.ApplicationResources.StringResourceProvider.Provider.ResolveString(6), ie.TmrReordering);
+            formatData.AddField(NORRIRA.Decoder.ApplicationResources.StringResourceProvider.Provider.ResolveString(5), ie.SnSize);
+        }
+        
+        /// <summary>
+        /// Gets the value text for the specified IeRxConfigParamItem in sentence case.
+        /// </summary>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.LG.IeRxConfigParamItem ie)
+        {
+            return string.Empty;
+        }
+        
+        /// <summary>
+        /// Gets the element name for the specified IeRxConfigParamItem.
+        /// </summary>
+        public static string GetName(this NORRIRA.Decoder.Messages.LG.IeRxConfigParamItem ie)
+        {
+            return NORRIRA.Decoder.ApplicationResources.StringResourceProvider.Provider.ResolveString(1);
+        }
+    }
+}

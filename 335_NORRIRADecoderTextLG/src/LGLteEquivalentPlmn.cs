@@ -1,0 +1,71 @@
+namespace NORRIRA.Decoder.Text.LG
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using System.Workflow.ComponentModel.Compiler;
+    using System.Windows;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages;
+    using NORRIRA.Decoder.Text;
+    using NORRIRA.Decoder.Messages.LG;
+    using NORRIRA.Decoder.Text.LG.Tables;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+    
+    
+    /// <summary>
+    /// This message provides information about the PLMN(Public Land Mobile Network) information that  is taken for UE connected to the camped cell.
+    /// </summary>
+    [Message(MessageIdentity.LGLteEquivalentPlmn)]
+    [DisplayName("LTE Equivalent PLMN")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class LGLteEquivalentPlmn
+    {
+        
+        /// <summary>
+        /// A function to format the contents of the message aesthetically in to <paramref name="formatData"/>.
+        /// </summary>
+        /// <param name="message">The message to be formatted.</param>
+        /// <param name="formatData">The object used to contain the Text Decoder output.</param>
+        /// <param name="context">The <see cref="TextDecoderContext"/>.</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.LG.LGLteEquivalentPlmn message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatExtensionMethod = TextUtility.GetFormatMessageMethod(@"GetDisplayData", Assembly.GetExecutingAssembly());
+                if (formatExtensionMethod != null)
+                {
+                    formatExtensionMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+                formatData.AddField(@"Number Of PLMN in List", message.NumberOfPlmnInList);
+                formatData.BeginIE(IePlmnList.GetName(message.PlmnList), IePlmnList.GetValueText(message.PlmnList));
+                IePlmnList.FormatIE(message.PlmnList, formatData, context);
+                formatData.EndIE();
+            }
+        }
+        
+        /// <summary>
+        /// A function to format the contents of the message into human readable format.
+        /// </summary>
+        /// <param name="message">The message to be formatted.</param>
+        /// <param name="formatData">The object used to contain the Text Decoder output.</param>
+        /// <param name="context">The <see cref="TextDecoderContext"/>.</param>
+        /// <returns>
+        /// Returns true in the message was successfully formatted, otherwise returns false.
+        /// </returns>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            bool messageFormatted = false;
+            NORRIRA.Decoder.Messages.LG.LGLteEquivalentPlmn casted = ((message as NORRIRA.Decoder.Messages.LG.LGLteEquivalentPlmn));
+            if (casted != null)
+            {
+                FormatMessage(casted, formatData, context);
+                messageFormatted = true;
+            }
+            return messageFormatted;
+        }
+    }
+}

@@ -1,0 +1,77 @@
+namespace NORRIRA.Decoder.Text.LG
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using System.Windows;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.LG;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+    
+    
+    /// <summary>
+    /// This message provides LTE RLC configuration
+    /// </summary>
+    [Message(MessageIdentity.LGLteRlcRxConfiguration)]
+    [DisplayName("LTE RLC Rx Configuration")]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class LGLteRlcRxConfiguration
+    {
+        
+        /// <summary>
+        /// A function to format the contents of the message aesthetically in to <paramref name="formatData"/>.
+        /// </summary>
+        /// <param name="message">The message to be formatted.</param>
+        /// <param name="formatData">The object used to contain the Text Decoder output.</param>
+        /// <param name="context">The <see cref="TextDecoderContext"/>.</param>
+        private static void FormatMessage(NORRIRA.Decoder.Messages.LG.LGLteRlcRxConfiguration message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatExtensionMethod = TextUtility.GetFormatMessageMethod(@"GetDisplayData", Assembly.GetExecutingAssembly());
+                if (formatExtensionMethod != null)
+                {
+                    formatExtensionMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+                formatData.AddField(@"numRb", message.NumRb);
+                if (message.RxConfigParam != null)
+                {
+                    formatData.BeginArray(@"RxConfigParam", string.Empty);
+                    foreach (NORRIRA.Decoder.Messages.LG.IeRxConfigParamItem rxConfigParam in message.RxConfigParam)
+                    {
+                        formatData.BeginArrayItem(string.Empty);
+                        formatData.BeginIE(IeRxConfigParamItem.GetName(rxConfigParam), IeRxConfigParamItem.GetValueText(rxConfigParam));
+                        IeRxConfigParamItem.FormatIE(rxConfigParam, formatData, context);
+                        formatData.EndIE();
+                        formatData.EndArrayItem();
+                    }
+                    formatData.EndArray();
+                }
+            }
+        }
+        
+        /// <summary>
+        /// A function to format the contents of the message into human readable format.
+        /// </summary>
+        /// <param name="message">The message to be formatted.</param>
+        /// <param name="formatData">The object used to contain the Text Decoder output.</param>
+        /// <param name="context">The <see cref="TextDecoderContext"/>.</param>
+        /// <returns>
+        /// Returns true in the message was successfully formatted, otherwise returns false.
+        /// </returns>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+        {
+            bool messageFormatted = false;
+            NORRIRA.Decoder.Messages.LG.LGLteRlcRxConfiguration casted = ((message as NORRIRA.Decoder.Messages.LG.LGLteRlcRxConfiguration));
+            if (casted != null)
+            {
+                FormatMessage(casted, formatData, context);
+                messageFormatted = true;
+            }
+            return messageFormatted;
+        }
+    }
+}

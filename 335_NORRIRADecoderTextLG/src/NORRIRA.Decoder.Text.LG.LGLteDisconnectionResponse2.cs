@@ -1,0 +1,60 @@
+namespace NORRIRA.Decoder.Text.LG
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using System.Text;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Interfaces;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Messages.LG;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using NORRIRA.Decoder.Text.L3;
+    using NORRIRA.Decoder.Text.L3Eps;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using NORRIRA.Decoder.Text.Internal;
+    using NORRIRA.IdentityRepository;
+    [MessageAttribute((MessageIdentity)(((int)(MessageSubset.LG)) + ((int)(DecodedMessageType.Type_LgLteDisconnectionResponse2))))]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("LTE UE Disconnection Response 2")]
+    public static class LGLteDisconnectionResponse2
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.LG.LGLteDisconnectionResponse2 message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+                if (null != formatMessageMethod)
+                {
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                String emptyString = string.Empty;
+                emptyString = string.Format(Texts.FieldFormat_Hexadecimal, message.AttachEnable);
+                formatData.AddField(LteDisconnectionResponse2Text.FieldText_AttachEnable_LTE, emptyString);
+            }
+        }
+
+        /// <summary>
+        /// Format a message of the specified type. Return true if the message type is
+        /// handled by this formatter.
+        /// </summary>
+        public static bool FormatMessage(
+            NORRIRA.DataModel.Message message,
+            FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+
+            NORRIRA.Decoder.Messages.LG.LGLteDisconnectionResponse2 m = message as NORRIRA.Decoder.Messages.LG.LGLteDisconnectionResponse2;
+            if (null != m)
+            {
+                FormatMessage(m, formatData, context);
+                formatted = true;
+            }
+            return formatted;
+        }
+    }
+}

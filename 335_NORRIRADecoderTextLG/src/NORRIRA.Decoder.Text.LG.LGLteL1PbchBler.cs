@@ -1,0 +1,58 @@
+namespace NORRIRA.Decoder.Text.LG
+{
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using System.Text;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Interfaces;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.L3;
+    using NORRIRA.Decoder.Messages.LG;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using NORRIRA.Decoder.Text.L3;
+    using NORRIRA.Decoder.Text.L3Eps;
+    using NORRIRA.Decoder.Text.SharedUtility;
+    using NORRIRA.Decoder.Text.Internal;
+    using NORRIRA.IdentityRepository;
+    [MessageAttribute((MessageIdentity)(((int)(MessageSubset.LG)) + ((int)(DecodedMessageType.Type_LgLteL1PbchBler))))]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [DisplayName("LTE L1 PBCH BLER")]
+    public static class LGLteL1PbchBler
+    {
+        private static void FormatMessage(NORRIRA.Decoder.Messages.LG.LGLteL1PbchBler message, FormatData formatData, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod("FormatMessage", Assembly.GetExecutingAssembly());
+                if (null != formatMessageMethod)
+                {
+                    formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
+                }
+
+                formatData.AddField(LgLteL1PhyPbchBlerText.FieldName_TotalTransportBlockCount, message.TotalTransportBlockCount);
+                formatData.AddField(LgLteL1PhyPbchBlerText.FieldName_ErrorTransportBlockCount, message.ErrorTransportBlockCount);
+            }
+        }
+
+        /// <summary>
+        /// Format a message of the specified type. Return true if the message type is
+        /// handled by this formatter.
+        /// </summary>
+        public static bool FormatMessage(
+            NORRIRA.DataModel.Message message,
+            FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+
+            NORRIRA.Decoder.Messages.LG.LGLteL1PbchBler m = message as NORRIRA.Decoder.Messages.LG.LGLteL1PbchBler;
+            if (null != m)
+            {
+                FormatMessage(m, formatData, context);
+                formatted = true;
+            }
+            return formatted;
+        }
+    }
+}

@@ -1,0 +1,30 @@
+namespace NORRIRA.Decoder.Text.LG.Tables
+{
+    using System.Collections.Generic;
+    using System.CodeDom.Compiler;
+
+    #pragma warning disable 1591
+
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class UeVersionInformationModeOptionTable
+    {
+        private static Dictionary<uint, string> table = new Dictionary<uint, string>
+        {
+            {0x00, "Normal"},
+            {0x01, "Hurry Up"},
+            {0x02, "Slow Down"}
+        };
+
+        public static string Lookup(uint key)
+        {
+            string value = string.Empty;
+            if (!table.TryGetValue(key, out value))
+            {
+                value = "(unknown)";
+            }
+            return value;
+        }
+    }
+
+    #pragma warning restore 1591
+}

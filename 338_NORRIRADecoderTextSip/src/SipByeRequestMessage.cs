@@ -1,0 +1,86 @@
+namespace NORRIRA.Decoder.Text.Sip
+{
+    using System.Reflection;
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Messages.Sip;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>
+    /// This is an extensions class of the sipByeRequestMessage class
+    /// </summary>
+    [MessageAttribute(MessageIdentity.SipByeRequest)]
+    [System.ComponentModel.DisplayName("SIP BYE Request")]
+    public static class SipByeRequestMessage
+    {
+        /// <summary>
+        /// This method decodes the message in Textform
+        /// </summary>
+        /// <param name="message">The message to decode</param>
+        /// <param name="formatter">The format data to decode</param>
+        /// <param name="context">Decoder context to work with</param>
+        [System.Diagnostics.CodeAnalysis.SuppressMessage(
+            "Microsoft.Usage",
+            "CA1801",
+            Justification = "Some parameters not needed but signature must be this way")]
+        public static void FormatMessage(this NORRIRA.Decoder.Messages.Sip.SipByeRequestMessage message, FormatData formatter, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                MethodInfo sipTextMethodInfo = TextUtility.GetFormatMessageMethod("SIP", Assembly.GetExecutingAssembly());
+                if (sipTextMethodInfo != null)
+                {
+                    sipTextMethodInfo.Invoke(null, new object[] { message, formatter, context });
+                }
+            }
+        }
+
+        /// <summary>
+        /// This method decodes message in text form without instatiate of class
+        /// </summary>
+        /// <param name="message">The message to decode</param>
+        /// <param name="formatter">The format data to decode</param>
+        /// <param name="context">The decoder context</param>
+        /// <returns>True, if a suitable decoder for the message exists</returns>
+        public static bool FormatMessage(Message message, FormatData formatter, TextDecoderContext context)
+        {
+            bool result = false;
+            var messageToDecode = message as NORRIRA.Decoder.Messages.Sip.SipByeRequestMessage;
+            if (messageToDecode != null)
+            {
+                FormatMessage(messageToDecode, formatter, context);
+                result = true;
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        /// Creates a new instance of <see cref="FormatMessageHandler"/> delegate
+        /// </summary>
+        /// <returns>An instance of <see cref="FormatMessageHandler"/> delegate that target the appropriate method</returns>
+        public static FormatMessageHandler CreateFormatMessageHandler()
+        {
+            return FormatMessage;
+        }
+
+        /// <summary>
+        /// Get additonal info message
+        /// </summary>
+        /// <param name="message">Message to display</param>
+        /// <returns>Get additional info message</returns>
+        public static string GetAdditionalInfoText(Message message)
+        {
+            return SipRequestMessage.GetAdditionalInfoText(message);
+        }
+
+        /// <summary>
+        /// Creates a new instance of <see cref="GetAdditionalInfoTextHandler"/> delegate
+        /// </summary>
+        /// <returns>An instance of <see cref="GetAdditionalInfoText"/> delegate that target the appropriate method</returns>
+        public static GetAdditionalInfoTextHandler CreateGetAdditionalInfoTextHandler()
+        {
+            return (message) => GetAdditionalInfoText(message);
+        }
+    }
+}

@@ -1,0 +1,86 @@
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Reflection;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.Text.Experimental;
+using NORRIRA.Decoder.Framework.Utility;
+using NORRIRA.Decoder.Messages.Sip;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Text.Sip
+{
+    /// <summary>
+    ///     Class containing static methods that create FormatMessage and AdditionalInfo
+    ///     delegates based on a sip update request message.
+    /// </summary>
+    [MessageAttribute(SipMessageIdentity.SipUpdateRequestMessage)]
+    [DisplayName("SIP UPDATE Request")]
+    public static class SipUpdateRequestMessage
+    {
+        /// <summary>
+        ///     Formats the content of the sip update request message.
+        /// </summary>
+        /// <param name="message">Sip update request message</param>
+        /// <param name="formatter">Format data to use for formatting</param>
+        /// <param name="context">Message context</param>
+        [SuppressMessage("Microsoft.Usage", "CA1801", Justification = "Some parameters not needed but signature must be this way")]
+        public static void FormatMessage(this NORRIRA.Decoder.Messages.Sip.SipUpdateRequestMessage message, FormatData formatter, TextDecoderContext context)
+        {
+            if (message.TryDecodeMessage())
+            {
+                var method = TextUtility.GetFormatMessageMethod(
+                            Resources.SipRequestMessage,
+                            Assembly.GetExecutingAssembly());
+                method?.Invoke(null, new object[] { message, formatter, context });
+            }
+        }
+
+        /// <summary>
+        ///     Formats the content of the sip update request message.
+        /// </summary>
+        /// <param name="message">Sip update request message</param>
+        /// <param name="formatter">Format data to use for formatting</param>
+        /// <param name="context">Message context</param>
+        /// <returns>true if the handler processed the message, otherwise false.</returns>
+        public static bool FormatMessage(DataModel.Message message, FormatData formatter, TextDecoderContext context)
+        {
+            bool result = false;
+            var msg = message as NORRIRA.Decoder.Messages.Sip.SipUpdateRequestMessage;
+            if (msg != null)
+            {
+                FormatMessage(msg, formatter, context);
+                result = true;
+            }
+
+            return result;
+        }
+
+        /// <summary>
+        ///     Creates the format message delegate.
+        /// </summary>
+        /// <returns>A format message handler delegate.</returns>
+        public static FormatMessageHandler CreateFormatMessageHandler()
+        {
+            return FormatMessage;
+        }
+
+        /// <summary>
+        ///     Gets the additional information text.
+        /// </summary>
+        /// <param name="message">Sip update request message</param>
+        /// <returns>Additional information string</returns>
+        public static string GetAdditionalInfoText(DataModel.Message message)
+        {
+            return SipRequestMessage.GetAdditionalInfoText(message);
+        }
+
+        /// <summary>
+        ///     Creates the get additional info text delegate.
+        /// </summary>
+        /// <returns>A get additional info text delegate.</returns>
+        public static GetAdditionalInfoTextHandler CreateGetAdditionalInfoTextHandler()
+        {
+            return GetAdditionalInfoText;
+        }
+    }
+}

@@ -1,0 +1,95 @@
+/**************************************************************************
+ *  THIS IS A GENERATED FILE   --     DO  NOT CHANGE 
+ *************************************************************************/
+namespace NORRIRA.Decoder.Text.Datang.BitMaskTables
+{
+using System.CodeDom;
+using System.CodeDom.Compiler;
+using System.Text;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Collections;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Framework.Text.Attributes;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Messages.SharedUtility.IeList;
+using NORRIRA.Decoder.Text.Datang;
+using NORRIRA.Decoder.Text.Datang.BitMaskTables;
+using NORRIRA.Decoder.Text.Datang.Tables;
+using NORRIRA.Decoder.Text.SharedUtility;
+using NORRIRA.Decoder.Text.SharedUtility.IeList;
+
+/// <summary>
+/// Conversion bit mask table values
+/// </summary>
+[GeneratedCode("EMPSL","2.0 (C#.NET)")]
+public static class HsScchTimeslotBitMaskTable
+{
+    /// <summary>
+    /// Perform a conversion table lookup
+    /// </summary>
+    /// <param name="bitNo">bit number to run query for</param>
+    /// <param name="value">numeric value to run lookup against</param>
+    /// <returns>Returns a string representing the value if the bitNo is true
+    /// in 'value'; otherwise return string.Empty</returns>
+    /// <remarks>
+    /// <para>The bitNo should be treated as a power of 2.(0=1; 1=2; 2=4; 3=8;...)
+    /// </para>
+    /// <para>The caller needs to know the size that is being used for evaluation.
+    /// </para>
+    /// <para>If you have more than 32 bits, then order needs to be moved
+    /// to a ULONG</para>
+    /// </remarks>
+    public static string Lookup(int bitNo,uint value)
+    {
+        // determine bit mask value
+        int mask = 1 << bitNo;
+        // NOTE:: any numerics in "case" statement are based on 2^#.  Meaning
+        // 2 represents the bit 1, 4 represents the bit 2, 8 represents the bit 3, ...
+        switch (mask)
+        {
+            case 1: // bit position 0
+                    // bit position 0 set?
+                    if ((value & 1) == 1)
+                    {
+                        // return string to caller
+                        return "TS_0";
+                    }
+                    break;
+            case 2: // bit position 1
+                    // bit position 1 set?
+                    if ((value & 2) == 2)
+                    {
+                        // return string to caller
+                        return "TS_1";
+                    }
+                    break;
+            case 4: // bit position 2
+                    // bit position 2 set?
+                    if ((value & 4) == 4)
+                    {
+                        // return string to caller
+                        return "TS_2";
+                    }
+                    break;
+            case 8: // bit position 3
+                    // bit position 3 set?
+                    if ((value & 8) == 8)
+                    {
+                        // return string to caller
+                        return "TS_3";
+                    }
+                    break;
+            case 16: // bit position 4
+                    // bit position 4 set?
+                    if ((value & 16) == 16)
+                    {
+                        // return string to caller
+                        return "TS_4";
+                    }
+                    break;
+        }
+        return string.Empty;
+    }
+}
+}

@@ -1,0 +1,64 @@
+namespace NORRIRA.Decoder.Text.Datang
+{
+	using System;
+	using System.Reflection;
+	using System.ComponentModel;
+	using System.CodeDom.Compiler;
+
+	using NORRIRA.Decoder.Framework.Text;
+	using NORRIRA.DataModel;
+	using NORRIRA.Tools;
+
+	/// <summary>
+	/// Class DatangReleaseIndicationFromUe.
+	/// </summary>
+	[DisplayName("Release Indication")]
+	[MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.DatangReleaseIndicationFromUe)]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public static class DatangReleaseIndicationFromUe
+	{
+		/// <summary>
+		/// Format message.
+		/// </summary>
+		/// <param name="message">The messeage.</param>
+		/// <param name="formatData">The format data.</param>
+		/// <param name="context">The context.</param>
+		private static void FormatMessage(NORRIRA.Decoder.Messages.Datang.DatangReleaseIndicationFromUe message,
+			FormatData formatData, TextDecoderContext context)
+		{
+			if(message.TryDecodeMessage())
+			{
+				MethodInfo methodInfo = TextUtility.GetFormatMessageMethod("parameters", Assembly.GetExecutingAssembly());
+				if(null != methodInfo)
+				{
+					methodInfo.Invoke(null, new object[] { message, formatData, context });
+				}
+
+				formatData.AddField("Device Type", message.DeviceType);
+				formatData.AddField("Error Cause", message.ErrorCause);
+			}
+		}
+
+
+		/// <summary>
+		/// Format message.
+		/// </summary>
+		/// <param name="message">The messeage.</param>
+		/// <param name="formatData">The format data.</param>
+		/// <param name="context">The context.</param>
+		public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData,
+			TextDecoderContext context)
+		{
+			bool ok = false;
+			var _message = message as NORRIRA.Decoder.Messages.Datang.DatangReleaseIndicationFromUe;
+
+			if(_message != null)
+			{
+				FormatMessage(_message, formatData, context);
+				ok = true;
+			}
+
+			return ok;
+		}
+	}
+}

@@ -1,0 +1,49 @@
+using NORRIRA.Decoder.Messages.Norvelio;
+using NORRIRA.Decoder.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Text.Norvelio
+{
+    /// <summary>
+    /// This class provides text formatting functions for the IeGsmDedicatedMeasurementInformation IE object.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeGsmDedicatedMeasurementInformation
+    {
+        /// <summary>
+        /// This function does the formatted printout for the IeGsmDedicatedMeasurementInformation IE.
+        /// </summary>
+        /// <param name="ie">IE object to print</param>
+        /// <param name="formatData">Text formatting object</param>
+        /// <param name="context">Text decoding context object</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeGsmDedicatedMeasurementInformation ie, FormatData formatData, TextDecoderContext context)
+{
+formatData.AddField("RxqualFull", ie.RxqualFull);
+formatData.AddField("RxqualSub", ie.RxqualSub);
+formatData.AddField("TimingAdvance", ie.TimingAdvance);
+formatData.AddField("PowerClass", ie.PowerClass);
+formatData.AddField("RxlevFull", ie.RxlevFull);
+formatData.AddField("RxlevSub", ie.RxlevSub);
+formatData.AddField("Fer", ie.Fer);
+formatData.AddField("Bler", ie.Bler);
+}
+        /// <summary>
+        /// This function does the value-only printout for the IeGsmDedicatedMeasurementInformation IE.
+        /// </summary>
+        /// <param name="ie">IE object to print</param>
+        /// <returns>Decoded IE value string</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeGsmDedicatedMeasurementInformation ie)
+{
+return string.Empty;
+}
+        /// <summary>
+        /// This function returns the name of the IE object.
+        /// </summary>
+        /// <param name="ie">IE object</param>
+        /// <returns>Name</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeGsmDedicatedMeasurementInformation ie) {
+            return "GsmDedicatedMeasurementInformation";
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using NORRIRA.Decoder.Messages.Norvelio;
+using NORRIRA.Decoder.Text;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Text.Norvelio
+{
+    /// <summary>
+    /// This class provides text formatting functions for the IeUeId IE object.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class IeUeId
+    {
+        /// <summary>
+        /// This function does the formatted printout for the IeUeId IE.
+        /// </summary>
+        /// <param name="ie">IE object to print</param>
+        /// <param name="formatData">Text formatting object</param>
+        /// <param name="context">Text decoding context object</param>
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeUeId ie, FormatData formatData, TextDecoderContext context)
+{
+formatData.BeginIE("Imei", IeUeIdStruct.GetValueText(ie.Imei));
+IeUeIdStruct.FormatIE(ie.Imei, formatData, context);
+formatData.EndIE();
+formatData.BeginIE("Imsi", IeUeIdStruct.GetValueText(ie.Imsi));
+IeUeIdStruct.FormatIE(ie.Imsi, formatData, context);
+formatData.EndIE();
+formatData.BeginIE("Tmsi", IeUeIdStruct.GetValueText(ie.Tmsi));
+IeUeIdStruct.FormatIE(ie.Tmsi, formatData, context);
+formatData.EndIE();
+formatData.BeginIE("Ptmsi", IeUeIdStruct.GetValueText(ie.Ptmsi));
+IeUeIdStruct.FormatIE(ie.Ptmsi, formatData, context);
+formatData.EndIE();
+}
+        /// <summary>
+        /// This function does the value-only printout for the IeUeId IE.
+        /// </summary>
+        /// <param name="ie">IE object to print</param>
+        /// <returns>Decoded IE value string</returns>
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeUeId ie)
+{
+return string.Empty;
+}
+        /// <summary>
+        /// This function returns the name of the IE object.
+        /// </summary>
+        /// <param name="ie">IE object</param>
+        /// <returns>Name</returns>
+        public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeUeId ie) {
+            return "UeId";
+        }
+    }
+}

@@ -1,0 +1,34 @@
+#region using
+
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+
+#endregion
+
+namespace NORRIRA.Decoder.Text.Norvelio.Tables
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public static class AccessErrorCauseTable
+    {
+        private static Dictionary<uint, string> table;
+
+        static AccessErrorCauseTable()
+        {
+            table = new Dictionary<uint, string>
+            {
+                { 0, "Internal failure" }, { 1, "Timer expired" }
+            };
+        }
+
+        public static string Lookup(uint key)
+        {
+            var value = string.Empty;
+            if (!table.TryGetValue(key, out value))
+            {
+                value = "n/a";
+            }
+
+            return value;
+        }
+    }
+}

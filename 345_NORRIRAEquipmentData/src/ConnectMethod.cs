@@ -1,0 +1,32 @@
+using Dart.PowerTCP.Ftp;
+using NORRIRA.Configuration;
+using NORRIRA.Core;
+using NORRIRA.Business;
+using NORRIRA.Services.Settings;
+using NORRIRA.Services;
+
+namespace NORRIRA.Equipment.Data
+{
+    /// <summary>
+    /// Tells how the connection in use was obtained. Only WasAlreadyConnectedByUs allows reuse when
+    /// the connection state reads closed.
+    /// </summary>
+    public enum ConnectMethod
+    {
+        /// <summary>
+        /// Connected by the embedded client that is currently active
+        /// </summary>
+        ConnectedNowByUs = 0,
+
+        /// <summary>
+        /// Was already connected when we tried to establish, and it was recycleable
+        /// </summary>
+        WasAlreadyConnected = 1,
+
+        /// <summary>
+        /// Was already connected when we tried to establish, but it was made by our embedded client, we assume
+        /// we can still use it even when the state of the connection is closed
+        /// </summary>
+        WasAlreadyConnectedByUs = 2,
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using NORRIRA.Core.Trace;
+
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Equipment.Data
+{
+    /// <summary>
+    /// Bit flags: combine IP and Message with OR. None means no capability.
+    /// </summary>
+    [Flags]
+    public enum DataServiceCapabilities
+    {
+        None = 0x00,
+        IP   = 0x01,
+        Message = 0x02
+    }
+}

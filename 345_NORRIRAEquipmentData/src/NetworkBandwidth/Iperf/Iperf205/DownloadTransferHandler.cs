@@ -1,0 +1,60 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+
+using NORRIRA.Services;
+using NORRIRA.Services.Settings;
+using NORRIRA.Core.Trace;
+using NORRIRA.Business;
+using NORRIRA.ServiceModel;
+using NORRIRA.Equipment.Frames.Data;
+using NORRIRA.Domain.ServiceModel;
+using NORRIRA.Equipment.Data.NetworkBandwidth.Iperf.Utility;
+
+namespace NORRIRA.Equipment.Data.NetworkBandwidth.Iperf.Iperf205
+{
+    public class DownloadTransferHandler
+        : TransferBase
+    {
+        public DownloadTransferHandler(Action<DataObjectFrame> writeCallback,
+                                       Action<SessionContext<NetworkBandwidthSettings>, string> updateProgressBarCallback,
+                                       IPAddress localIp,
+                                       NetworkBandwidthSettings settings,
+                                       string executableFilePath,
+                                       Action<ErrorCause> reportErrorCallback,
+                                       IPAddress mediatorLocalIpAddress)
+            : base(writeCallback,
+                   updateProgressBarCallback,
+                   localIp, settings,
+                   executableFilePath,
+                   reportErrorCallback,
+                   NetworkBandwidthDirection.Download, mediatorLocalIpAddress)
+        {
+        }
+
+        public void StartDownload(SessionContext<NetworkBandwidthSettings> sessionContext, object state)
+        {
+            if (Protocol == TransportLayerProtocol.Tcp)
+            {
+                this.TcpParser = new TcpParser(Direction);
+            }
+            else
+            {
+                this.UdpParser = new UdpParser();
+            }
+
+            string localSettings = ParseLocalSettings(RemoteAddress,
+                                                      ServerPort,
+                                                      Protocol,
+                                                      Duration,
+                                                      NetworkBandwidthDirection.Download,
+                                                      MaximumSegmentSize,
+                                                      WindowSize,
+                                                      Bandwidth,
+                                                      BufferSize,
+                                                      PacketSize);
+
+            RunProcess(sessionContext, localSettings, FilePath);
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace NORRIRA.Equipment.Data
+{
+    /// <summary>
+    /// Shared numbering: 0x0000-0x0003 general, 0x1000 equipment communication, 0x2000 and up
+    /// service-specific.
+    /// </summary>
+    public enum NetworkConnectErrorType
+    {
+        Unknown = 0x0000,
+        Timeout = 0x0001,
+        NoIPConnection = 0x2000,
+        InvalidParameters = 0x0003,
+        AccessDenied = 0x0002,
+        EquipmentCommunicationFailure = 0x1000,
+        RasFailure = 0x2004,
+        NdisFailure = 0x2005,
+        DeviceAlreadyConnected = 0x2016,
+    }
+}

@@ -1,0 +1,12 @@
+namespace NORRIRA.Equipment.Data
+{
+    using NORRIRA.IdentityRepository;
+
+    internal static class PingErrorCause
+    {
+        public static ErrorCauseIdentity Create(this PingErrorType value)
+        {
+            return value;
+        }
+    }
+}

@@ -1,0 +1,71 @@
+#pragma warning disable 1591
+
+namespace NORRIRA.Equipment.Datang.Message
+{
+    using System;
+    using System.Text;
+    
+    using NORRIRA.Core;
+    using NORRIRA.Equipment.Datang;
+    using NORRIRA.Equipment.Datang.Configuration;
+    
+    internal class StartLogging : IMessage
+    {
+
+        private const string ErrorString = "ERROR";
+
+        private static byte[] responseHeader;
+
+        private static Data request;
+
+        /// <summary>
+        /// Gets バイト列を取得します。
+        /// </summary>
+        public Data Request
+        {
+            get {
+                return request;
+            }
+        }
+
+        /// <summary>
+        /// Bool値で、有効であるかを返します。
+        /// </summary>
+        /// <param name="data">This is object of Data</param>
+        /// <returns>True if the data is verifies otherwise false</returns>
+        public bool Verify(Data data)
+        {
+            bool ret = false;
+            if (this.IsResponse(data) && (data.IndexOf(Encoding.ASCII.GetBytes(Resources.ResultStringParseErrorInMessage)) == -1))
+            {
+                ret = true;
+            }
+            return ret;
+        }
+        
+        /// <summary>
+        /// Bool値で、メッセージが応答であるかを返します。
+        /// </summary>
+        /// <param name="data">This is object of Data</param>
+        /// <returns>True if the data is response otherwise false</returns>
+        public bool IsResponse(Data data)
+        {
+            if (0 > data.IndexOf(responseHeader))
+            {
+                return false;
+            }
+            return true;
+        }
+        
+        static StartLogging()
+        {
+            byte[] responseHeaderTmp = new byte[2];
+            
+            responseHeaderTmp[0] = ((byte)(13));
+            responseHeaderTmp[1] = ((byte)(10));
+            responseHeader = responseHeaderTmp;
+
+            request = new Data(Encoding.ASCII.GetBytes(Resources.StartLogFile));
+        }
+    }
+}

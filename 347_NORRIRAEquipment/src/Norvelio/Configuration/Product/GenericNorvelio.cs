@@ -1,0 +1,13 @@
+using NORRIRA.Core;
+using NORRIRA.DataModel;
+using NORRIRA.Equipment.Framework;
+using NORRIRA.Equipment.Pesq;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Equipment.Norvelio.Configuration.Product {
+	internal class GenericNorvelio : BaseProduct {
+		public override bool IsKindOf(string model) {
+			return false;
+		}
+	}
+}

@@ -1,0 +1,27 @@
+using NORRIRA.Configuration;
+using NORRIRA.Domain.Properties;
+
+namespace NORRIRA.Domain.Addition
+{
+    /// <summary>
+    /// Normal is zero and so the default. Each label comes from the Resources entry named in its
+    /// attribute, so a key must match an existing resource entry.
+    /// </summary>
+    public enum CellBarredOption
+    {
+        [LocalizedDescription("EnumNormal", typeof(Resources))]
+        Normal = 0,
+        [LocalizedDescription("EnumAllCells", typeof(Resources))]
+        AllCells,
+        [LocalizedDescription("EnumOnlyCellsBarred", typeof(Resources))]
+        OnlyCellsBarred,
+        [LocalizedDescription("EnumOnlyCellsReserved", typeof(Resources))]
+        OnlyCellsReserved,
+        [LocalizedDescription("EnumOnlyOperator", typeof(Resources))]
+        OnlyOperator,
+        [LocalizedDescription("EnumOnlyFuture", typeof(Resources))]
+        OnlyFuture,
+        [LocalizedDescription("EnumOnlyCellsBarredOrReserved", typeof(Resources))]
+        OnlyCellsBarredOrReserved
+    }
+}

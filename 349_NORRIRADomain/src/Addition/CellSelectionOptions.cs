@@ -1,0 +1,23 @@
+using System;
+using NORRIRA.Configuration;
+
+namespace NORRIRA.Domain.Addition
+{
+    /// <summary>
+    /// Flags: an option set is a bitwise OR of these, e.g. ChannelOnly | ChannelRange = 0x21.
+    /// </summary>
+    [Flags]
+    public enum CellSelectionOptions
+    {
+        ChannelOnly = 0x01,
+        CodeOnly = 0x02,
+        ChannelAndSameCodeOnAll = 0x04,
+        ChannelAndDifferentCodeOnEach = 0x08,
+        ChannelAndDifferentMultipleCodeOnEach = 0x10,
+        ChannelRange = 0x20,
+        NoBsicOnChannel = 0x40,
+        OnlyOneUarfcnWhenUsingScList = 0x80,
+        DisableHandover = 0x100
+        // Note: Make sure that DisableHandover is always last.
+    }
+}

@@ -1,0 +1,17 @@
+using System.ComponentModel;
+using NORRIRA.Configuration;
+using NORRIRA.Domain.Properties;
+
+namespace NORRIRA.Domain.Addition
+{
+    /// <summary>
+    /// Values are explicitly 0 and 1, and the converter shows localized descriptions instead of
+    /// member names.
+    /// </summary>
+    [TypeConverter(typeof (EnumDescriptionConverter))]
+    public enum PhoneFunctionality
+    {
+        [LocalizedDescription("EnumPhoneFunctionalityMinimum", typeof (Resources))] Minimum = 0,
+        [LocalizedDescription("EnumPhoneFunctionalityFull", typeof (Resources))] Full = 1
+    }
+}

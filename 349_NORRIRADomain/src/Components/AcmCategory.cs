@@ -1,0 +1,14 @@
+namespace NORRIRA.Domain.Components
+{
+    /// <summary>
+    /// None is first, so it is the default value (0).
+    /// </summary>
+    public enum AcmCategory
+    {
+        None,
+        AcuR2, /* Used by System Loader, should be named ACU-R2 */
+        PhoneMifAcm, /* Used by SuperDongle and ODM */
+        MiniCardAcm, /* Used by TA2 and Pinpoint */
+        Rmu
+    }
+}

@@ -1,0 +1,12 @@
+namespace NORRIRA.Domain.Components
+{
+    /// <summary>
+    /// This name matches the NORRIRA.Domain.Addition namespace, so qualify it where both are in scope.
+    /// </summary>
+    public enum Addition
+    {
+        None, // Used when only a pure phone
+        First, // Used when only one addition
+        Second
+    }
+}

@@ -1,0 +1,55 @@
+using System;
+using System.ComponentModel;
+
+namespace NORRIRA.Domain.Components
+{
+    /// <summary>
+    /// The overall state of the system, live,recording, post-processing ...
+    /// </summary>
+    [Flags]
+    public enum SystemState
+    {
+        /// <summary>
+        /// Unknown state, us with caution
+        /// </summary>
+        None = 0x0,
+        /// <summary>
+        /// System is running, but no mode has been activated
+        /// </summary>
+        Idle = 0x1,
+        /// <summary>
+        /// Live system
+        /// </summary>
+        Live = 0x2,
+        /// <summary>
+        /// Post-processing is active
+        /// </summary>
+        PostProcessing = 0x4,
+        /// <summary>
+        /// System is recording
+        /// </summary>
+        Recording = 0x8,
+        /// <summary>
+        /// System is in the process of loading a route
+        /// </summary>
+        Loading = 0x10,
+    }
+
+
+    /// <summary>
+    /// Monitors and dispatches changes in system state
+    /// </summary>
+    public interface ISystemState : INotifyPropertyChanged
+    {
+        /// <summary>
+        /// Current state of the system
+        /// </summary>
+        SystemState CurrentState { get; }
+
+        /// <summary>
+        /// Previous state of the system, i.e. CurrentState before
+        /// the last change.
+        /// </summary>
+        SystemState PreviousState { get; }
+    }
+}

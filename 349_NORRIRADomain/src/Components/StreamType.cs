@@ -1,0 +1,12 @@
+namespace NORRIRA.Domain.Components
+{
+    /// <summary>
+    /// NotApplicable is value 0, so it is the default of an unset StreamType.
+    /// </summary>
+    public enum StreamType
+    {
+        NotApplicable,
+        Stream1,
+        Stream2,
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Concurrent;
+using Microsoft.Practices.Prism.PubSubEvents;
+
+namespace NORRIRA.Domain.Notification
+{
+    public class ConcurrentEventAggregator : IEventAggregator
+    {
+        private readonly ConcurrentDictionary<Type, EventBase> events;
+
+        public ConcurrentEventAggregator()
+        {
+            events = new ConcurrentDictionary<Type, EventBase>();
+        }
+    }
+}

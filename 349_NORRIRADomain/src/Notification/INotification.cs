@@ -1,0 +1,5 @@
+namespace NORRIRA.Domain.Notification
+{
+    public interface INotification
+    { }
+}

@@ -1,0 +1,24 @@
+namespace NORRIRA.Domain.Notification
+{
+    /// <summary>
+    /// UIThread is 1 and BackgroundThread is 2 despite the declaration order, so keep these
+    /// numbers.
+    /// </summary>
+    public enum ThreadCallbackContext
+    {
+        /// <summary>
+        /// Runs on the thread of the publisher
+        /// </summary>
+        PublisherThread = 0,
+
+        /// <summary>
+        /// Runs on a background thread
+        /// </summary>
+        BackgroundThread = 2,
+
+        /// <summary>
+        /// Retrieves the user interface dispatcher of the application, runs on UI thread
+        /// </summary>
+        UIThread = 1,
+    }
+}

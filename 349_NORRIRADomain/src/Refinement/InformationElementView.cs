@@ -1,0 +1,37 @@
+using NORRIRA.Business;
+using NORRIRA.Core;
+using NORRIRA.DataModel;
+using NORRIRA.DataModel.Serialization;
+using NORRIRA.Domain.Base;
+using NORRIRA.IdentityRepository;
+namespace NORRIRA.Domain.Refinement
+{
+    public abstract class InformationElementView
+    {
+        private int key;
+        private Unit unit;
+
+        protected int Key
+        {
+            get
+            {
+                return key;
+            }
+            private set
+            {
+                key = value;
+            }
+        }
+
+        protected Unit Unit
+        {
+            get { return unit; }
+            private set
+            {
+                unit = value;
+            }
+        }
+
+        internal abstract void UpdateView<TIe>(TIe item) where TIe : InformationElement;
+    }
+}

@@ -1,0 +1,17 @@
+namespace NORRIRA.Domain.Route
+{
+    public enum RouteOpenCause
+    {
+        /// <summary>
+        /// Unknown is 0, the default when no cause is set.
+        /// </summary>
+        Unknown,
+        FileNotFound,
+        WrongFormat,
+        AccessDenied,
+        NoCertificate,
+        NoLicense,
+        PathTooLong,
+        AlreadyOpen
+    }
+}

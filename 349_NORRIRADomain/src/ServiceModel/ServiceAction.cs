@@ -1,0 +1,31 @@
+using NORRIRA.Core.Serialization;
+namespace NORRIRA.Domain.ServiceModel
+{
+    /// <summary>
+    /// Available actions for a <see cref="DataModel.Service"/>.
+    /// </summary>
+    [Surrogate(typeof(ServiceActionSurrogate))]
+    public enum ServiceAction
+    {
+        /// <summary>
+        /// No action is specified.
+        /// </summary>
+        None = 0,
+        /// <summary>
+        /// Start action.
+        /// </summary>
+        Start,
+        /// <summary>
+        /// Stop action.
+        /// </summary>
+        Stop,
+        /// <summary>
+        /// Cancel action.
+        /// </summary>
+        Cancel,
+        /// <summary>
+        /// Start service failed
+        /// </summary>
+        StartFailed
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+namespace NORRIRA.Domain.ServiceModel
+{
+    /// <summary>
+    /// <see cref="IService"/> categories.
+    /// </summary>
+    [Flags]
+    public enum ServiceCategories
+    {
+        /// <summary>
+        /// No service.
+        /// </summary>
+        None = 0,
+
+        /// <summary>
+        /// Voice services, such as call setup, etc.
+        /// </summary>
+        Voice = (1 << 0),
+
+        /// <summary>
+        /// IP services, such as HTTP, SMTP, Ping, traceroute, etc.
+        /// </summary>
+        IP = (1 << 1),
+
+        /// <summary>
+        /// Scanning services.
+        /// </summary>
+        Scan = (1 << 2),
+
+        /// <summary>
+        /// Position services, such as raw NMEA forwarding.
+        /// </summary>
+        Position = (1 << 3),
+
+        /// <summary>
+        /// Messaging services.
+        /// </summary>
+        Messaging = (1 << 4),
+
+        /// <summary>
+        /// Video services.
+        /// </summary>
+        Video = (1 << 5),
+
+        /// <summary>
+        /// Control services.
+        /// </summary>
+        Control = (1 << 6),
+        /// <summary>
+        /// Internal service, only used internally.
+        /// </summary>
+        Internal = (1 << 24),
+        /// <summary>
+        /// Unit test service
+        /// </summary>
+        UnitTest = (1 << 25),
+        /// <summary>
+        /// All services.
+        /// </summary>
+        All = (Voice | IP | Scan | Position | Messaging | Video | Control)
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using NORRIRA.Core.Serialization;
+namespace NORRIRA.Domain.ServiceModel
+{
+    /// <summary>
+    /// Represents the service provider type.
+    /// </summary>
+    [Serializable]
+    [Surrogate(typeof(ServiceProviderTypeSurrogate))]
+    public enum ServiceProviderType
+    {
+        /// <summary>
+        /// Unknown service provider type.
+        /// </summary>
+        Unknown,
+        /// <summary>
+        /// An internal service provider, usually the NORRIRA service provider.
+        /// </summary>
+        Internal,
+        /// <summary>
+        /// An external service provider, equipment.
+        /// </summary>
+        Equipment
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using NORRIRA.Core.Serialization;
+namespace NORRIRA.Domain.ServiceModel
+{
+    /// <summary>
+    /// The status of a completed <see cref="IService"/>.
+    /// </summary>
+    [Serializable]
+    [Surrogate(typeof(ServiceStatusSurrogate))]
+    public enum ServiceStatus
+    {
+        /// <summary>
+        /// No action occured.
+        /// </summary>
+        None,
+        /// <summary>
+        /// An error occured.
+        /// </summary>
+        Error,
+        /// <summary>
+        /// The action was executed succesfully.
+        /// </summary>
+        Executed,
+        /// <summary>
+        /// The service was user stopped.
+        /// </summary>
+        UserStopped,
+        /// <summary>
+        /// The service was stopped due to a completed duration criteria.
+        /// </summary>
+        DurationStopped,
+        /// <summary>
+        /// The service was stopped due event criteria.
+        /// </summary>
+        EventStopped,
+        /// <summary>
+        /// Action is not applicable for any repsonce.
+        /// </summary>
+        NotApplicable,
+        /// <summary>
+        /// The service was stopped due to service provider restart.
+        /// </summary>
+        ServiceProviderRestartStopped,
+        /// <summary>
+        /// The service was stopped due to application close.
+        /// </summary>
+        ApplicationRestartStopped
+    }
+}

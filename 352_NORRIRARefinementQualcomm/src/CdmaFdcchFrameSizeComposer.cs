@@ -1,0 +1,129 @@
+using NORRIRA.Business;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Messages.Qualcomm;
+using NORRIRA.DataModel;
+using NORRIRA.Domain;
+using NORRIRA.Domain.Decoder;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Qualcomm;
+using NORRIRA.Refinement.Qualcomm.Composer;
+using NORRIRA.Refinement.Qualcomm.Utility;
+using NORRIRA.Refinement.Qualcomm.Utility.LogEvent;
+using NORRIRA.Refinement.Qualcomm.InformationElement;
+using NORRIRA.Refinement.Qualcomm.InformationElementFactory;
+using NORRIRA.Refinement.Qualcomm.Business;
+using NORRIRA.Refinement.Shared;
+using NORRIRA.Refinement.Utility;
+using InformationElements = NORRIRA.InformationElement;
+
+namespace NORRIRA.Refinement.Qualcomm
+{
+    [ComposerDependencyAttribute(LogMessage.QualcommServiceConfiguration)]
+    [ComposerDependencyAttribute(LogMessage.QualcommStatusSnapshotResponse)]
+    [ComposerProducerIdentityAttribute(ProducerDefinition.ProducerQualcCdmaEngine)]
+    public class CdmaFdcchFrameSizeComposer : Shared.CdmaFdcchFrameSizeComposer
+    {
+        /// <summary>
+        /// MinFrameSize
+        /// </summary>
+        private const int MinFrameSize = 0;
+
+        /// <summary>
+        /// MaxFrameSize
+        /// </summary>
+        private const int MaxFrameSize = 3;
+
+        /// <summary>
+        /// CdmaFdcchFrameSizeComposer Constructor.
+        /// </summary>
+        public CdmaFdcchFrameSizeComposer()
+            : base()
+        {
+
+        }
+
+        /// <summary>
+        /// OnActivate Over riden for Receiving Message Package
+        /// </summary>
+        /// <returns>
+        /// IComposerTask
+        /// </returns>
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Choice(new IComposerTask[] {
+                                                 
+                ComposerTaskBuilder.Receive<QualcommServiceConfiguration>
+                    (delegate(IIdentifiable msg) 
+                    {
+                        return msg.IsMessage(LogMessage.QualcommServiceConfiguration);
+                    },
+                    delegate(QualcommServiceConfiguration msg) 
+                    {
+                        OnQualcommServiceConfiguration(msg);
+                    })
+            ,
+            ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>
+                    (delegate(IIdentifiable msg) 
+                    {
+                        return msg.IsMessage(LogMessage.QualcommStatusSnapshotResponse);
+                    },
+                    delegate(QualcommStatusSnapshotResponse msg) 
+                    {
+                        OnQualcommStatusSnapshotResponse(msg);
+                    })
+            ,
+            this.BaseComposerTask});
+        }
+
+        /// <summary>
+        /// OnCreateDefault
+        /// </summary>
+        /// <returns>
+        /// IComposer.
+        /// </returns>
+        protected override IComposer OnCreateDefault()
+        {
+            return new CdmaFdcchFrameSizeComposer();
+        }
+
+        /// <summary>
+        /// OnQualcommServiceConfiguration
+        /// </summary>
+        /// <param name="msg">
+        /// msg
+        /// </param>
+        private void OnQualcommServiceConfiguration(QualcommServiceConfiguration msg)
+        {
+            if (msg.TryDecodeMessage())
+            {
+                if (msg.DCCH_FRAME_SIZE >= MinFrameSize && msg.DCCH_FRAME_SIZE <= MaxFrameSize)
+                {
+                    CreateIfChanged(msg.UtcTime, (FrameSizeValue)msg.DCCH_FRAME_SIZE);
+                }
+                else
+                {
+                    this.CreateOutOfContext(msg.UtcTime);
+                }
+            }
+        }
+
+        /// <summary>
+        /// OnQualcommStatusSnapshotResponse
+        /// </summary>
+        /// <param name="msg">
+        /// msg
+        /// </param>
+        private void OnQualcommStatusSnapshotResponse(QualcommStatusSnapshotResponse msg)
+        {
+            if (msg.TryDecodeMessage() == true && LatestCdmaRfMode.IsNotNullAndInContext())
+            {
+                if (LatestCdmaRfMode.Value == NORRIRA.Business.CdmaRfModeValue.Active)
+                {
+                    this.CreateOutOfContext(msg.UtcTime);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,84 @@
+namespace NORRIRA.Refinement.Qualcomm
+{
+    using NORRIRA.Business;
+    using NORRIRA.Decoder.Messages.Qualcomm;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.InformationElement;
+    using NORRIRA.Refinement.Qualcomm.ActiveSet;
+    using NORRIRA.Refinement.Composer;
+
+    [ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
+    [ComposerDependency(MessageIdentity.Qualcomm_StatusSnapshotResponse)]    // required for some phones where ServiceConfiguration always shows supplementary channel
+    [ComposerDependency(MessageIdentity.Qualcomm_ReversePowerControlObsolete)]
+    [ComposerDependency(MessageIdentity.Qualcomm_ServiceConfiguration)]
+    public class CdmaRdcchRadioConfigurationComposer : NORRIRA.Refinement.Shared.CdmaRdcchRadioConfigurationComposer
+    {
+        private const byte MinValueRadioConfiguration = 1;
+        private const byte MaxValueRadioConfiguration = 9;
+
+        #region CreateComposer
+
+        protected override NORRIRA.Refinement.Composer.IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Choice(new[] {
+                ComposerTaskBuilder.Receive<QualcommServiceConfiguration>(
+                    msg => msg.IsMessage( MessageIdentity.Qualcomm_ServiceConfiguration ),
+                    OnQualcommServiceConfiguration),
+                ComposerTaskBuilder.Receive<QualcommReversePowerControlObsolete>(
+                    msg => msg.IsMessage( MessageIdentity.Qualcomm_ReversePowerControlObsolete ),
+                    OnQualcommReversePowerControlObsolete),
+                ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
+                    msg => msg.IsMessage( MessageIdentity.Qualcomm_StatusSnapshotResponse ),
+                    OnQualcommStatusSnapshotResponse),
+                BaseComposerTask});
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new CdmaRdcchRadioConfigurationComposer();
+        }
+
+        #endregion
+
+        #region Handler
+
+        private void OnQualcommServiceConfiguration(QualcommServiceConfiguration msg)
+        {
+            if (!msg.TryDecodeMessage())
+            {
+                return;
+            }
+
+            if (msg.REV_CH_RC.DCCH_RC >= MinValueRadioConfiguration &&
+                msg.REV_CH_RC.DCCH_RC <= MaxValueRadioConfiguration)
+            {
+                CreateIfChanged(msg.UtcTime, msg.REV_CH_RC.DCCH_RC);
+            }
+            else
+            {
+                CreateOutOfContext(msg.UtcTime);
+            }
+        }
+
+        private void OnQualcommReversePowerControlObsolete(QualcommReversePowerControlObsolete msg)
+        {
+            if (msg.TryDecodeMessage())
+            {
+                CreateIfChanged(msg.UtcTime, msg.REV_CH_RC.DCCH_RC);
+            }
+        }
+
+        private void OnQualcommStatusSnapshotResponse(QualcommStatusSnapshotResponse msg)
+        {
+            if (msg.TryDecodeMessage() &&
+                LatestCdmaRfMode.IsNotNullAndInContext() &&
+                LatestCdmaRfMode.Value == CdmaRfModeValue.EVDO)
+            {
+                CreateOutOfContext(msg.UtcTime);
+            }
+        }
+
+        #endregion
+    }
+}

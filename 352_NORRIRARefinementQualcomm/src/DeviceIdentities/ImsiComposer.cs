@@ -1,0 +1,54 @@
+namespace NORRIRA.Refinement.Qualcomm.DeviceIdentities
+{
+	using System.Linq;
+	using System.Text;
+
+	using NORRIRA.DataModel;
+	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using NORRIRA.Decoder.Messages.Qualcomm;
+	using NORRIRA.Domain.Refinement;
+	using NORRIRA.IdentityRepository;
+	using NORRIRA.Refinement.Composer;
+
+	[ComposerDependency(MessageIdentity.QualcommAdditionalStatusResponse)]
+	[ComposerProducerIdentity(ProducerIdentity.Qualcomm)]
+	public class ImsiComposer : Shared.ImsiComposer
+	{
+		protected override IComposerTask OnActivate()
+		{
+			return ComposerTaskBuilder.Choice(
+				ComposerTaskBuilder.Receive<QualcommAdditionalStatusResponse>(
+					msg => msg.IsMessage(MessageIdentity.QualcommAdditionalStatusResponse),
+					this.OnQualcommAdditionalStatusResponse),
+				this.BaseComposerTask);
+		}
+
+		protected override IComposer OnCreateDefault()
+		{
+			return new ImsiComposer();
+		}
+
+		private void OnQualcommAdditionalStatusResponse(QualcommAdditionalStatusResponse msg)
+		{
+			if (msg.TryDecodeMessage())
+			{
+				if (msg.Optionalimsi != null && msg.Optionalimsi.OptionalIMSI != null)
+				{
+					StringBuilder imsi = new StringBuilder();
+
+					// Each octet is appended as its decimal text with no separator. For example,
+					// octets 2, 4, 10 give "2410", so the result has one digit per octet only if
+					// every octet is 0–9.
+					foreach (byte octet in msg.Optionalimsi.OptionalIMSI.Identity)
+					{
+						imsi.Append(octet);
+					}
+
+					// The message's UTC time is passed with the built string. An empty Identity
+					// passes an empty string.
+					this.CreateIfChanged(msg.UtcTime, imsi.ToString());
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,31 @@
+using NORRIRA.Business;
+using NORRIRA.Refinement.Utility.Basic;
+using NORRIRA.Refinement.Utility.Business;
+
+using NORRIRA.DataModel;
+
+using NORRIRA.Decoder.Messages.Qualcomm;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Shared;
+using NORRIRA.Refinement.Composer;
+
+
+namespace NORRIRA.Refinement.Qualcomm.LowLevelData
+{
+    [ComposerProducerIdentity((ProducerIdentity)4082)]
+    public class TdscdmaRlcTotalThroughputDownlinkComposer : NORRIRA.Refinement.Shared.TdscdmaRlcTotalThroughputDownlinkComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            // The task comes from the base class. This class only supplies the producer identity
+            // and the factory.
+            return TdscdmaRlcTotalThroughputDownlinkTask;
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new TdscdmaRlcTotalThroughputDownlinkComposer();
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Messages.Qualcomm;
+using NORRIRA.DataModel;
+using NORRIRA.DataModel.RepositoryInterfaces.Refinement;
+using NORRIRA.Domain;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.InformationElement;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Shared;
+
+namespace NORRIRA.Refinement.Qualcomm.MsBehavior
+{
+    [ComposerProducerIdentity(IdentityRepository.ProducerIdentity.Internal)]
+    [ComposerDependency(IdentityRepository.MessageIdentity.QualcommNorriraWcdmaCellBarredGetResponse)]
+    public class WcdmaCellBarredControlComposer : NORRIRA.Refinement.Shared.WcdmaCellBarredControlComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Choice
+            (    
+                BaseComposerTask,
+                
+                ComposerTaskBuilder.Receive<QualcommNorriraWcdmaCellBarredGetResponse> 
+                (
+                    msg => msg.IsMessage(IdentityRepository.MessageIdentity.QualcommNorriraWcdmaCellBarredGetResponse), OnQualcommNorriraWcdmaCellBarredGetResponse
+                )
+            );
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new WcdmaCellBarredControlComposer();
+        }
+
+        void OnQualcommNorriraWcdmaCellBarredGetResponse(QualcommNorriraWcdmaCellBarredGetResponse msg)
+        {
+            if (msg.TryDecodeMessage() && msg.result.code == 0)
+            {
+                if (msg.DEFAULT.mode == msg.CURRENT.mode)
+                {
+                    CreateOutOfContext(msg.UtcTime);
+                }
+                else
+                {
+                    CreateIfChanged(msg.UtcTime, MobileBehaviorModified.Set);
+                }
+            }
+        }
+    }
+}

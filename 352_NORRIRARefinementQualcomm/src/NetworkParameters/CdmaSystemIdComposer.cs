@@ -1,0 +1,88 @@
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.Composer;
+using Repository=NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Messages.Qualcomm;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+namespace NORRIRA.Refinement.Qualcomm.NetworkParameters
+{
+    [ComposerDependencyAttribute(Repository.MessageIdentity.Qualcomm_QualcommStatusSnapshotResponse)]
+    [ComposerProducerIdentityAttribute(Repository.ProducerIdentity.MvsNrtQuallcommProducerId)]
+    [ComposerDependencyAttribute(Repository.MessageIdentity.Qualcomm_QualcommIS2000StatusResponse)]
+    [ComposerDependencyAttribute(Repository.MessageIdentity.Qualcomm_QualcommStatusResponse)]
+    public class CdmaSystemIdComposer : Shared.CdmaSystemIdComposer
+    {
+        /// <summary>
+        /// Upper bound for a system id. A SID above it is reported out of context rather than
+        /// recorded.
+        /// </summary>
+        private const ushort MaxSystemId = 65535;
+
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Choice(
+                this.BaseComposerTask,
+                ComposerTaskBuilder.Receive<QualcommStatusResponse>(
+                        (msg) => msg.IsMessage(Repository.MessageIdentity.Qualcomm_QualcommStatusResponse),
+                        OnQualcommStatusResponse),
+                ComposerTaskBuilder.Receive<QualcommIS2000StatusResponse>(
+                        (msg) => msg.IsMessage(Repository.MessageIdentity.Qualcomm_QualcommIS2000StatusResponse),
+                        OnQualcommIs2000StatusResponse),
+                ComposerTaskBuilder.Receive<QualcommStatusSnapshotResponse>(
+                        (msg) => msg.IsMessage(Repository.MessageIdentity.Qualcomm_QualcommStatusSnapshotResponse),
+                        OnQualcommStatusSnapshotResponse)
+            );
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new CdmaSystemIdComposer();
+        }
+
+        /// <summary>
+        /// All three handlers share one flow: skip undecodable or empty messages, record the SID
+        /// widened to int if it changed, and otherwise mark it out of context.
+        /// </summary>
+        private void OnQualcommStatusResponse(QualcommStatusResponse msg)
+        {
+            if (!msg.TryDecodeMessage() || msg.OptionalContents == null)
+                return;
+
+            ushort sid = msg.OptionalContents.SID;
+            if (sid <= MaxSystemId)
+                base.CreateIfChanged(msg.UtcTime, (int)sid);
+            else
+                this.CreateOutOfContext(msg.UtcTime);
+        }
+
+        /// <summary>
+        /// The decode and null checks are split here but behave like the combined check in the
+        /// other handlers, returning without any record.
+        /// </summary>
+        private void OnQualcommIs2000StatusResponse(QualcommIS2000StatusResponse msg)
+        {
+            if (!msg.TryDecodeMessage())
+                return;
+            if (msg.OptionalContents == null)
+                return;
+
+            ushort sid = msg.OptionalContents.SID;
+            if (sid <= MaxSystemId)
+                CreateIfChanged(msg.UtcTime, (int)sid);
+            else
+                this.CreateOutOfContext(msg.UtcTime);
+        }
+
+        private void OnQualcommStatusSnapshotResponse(QualcommStatusSnapshotResponse msg)
+        {
+            if (msg.TryDecodeMessage() == false || msg.OptionalContents == null)
+                return;
+
+            ushort sid = msg.OptionalContents.SID;
+            if (sid <= MaxSystemId)
+                CreateIfChanged(msg.UtcTime, (int)sid);
+            else
+                this.CreateOutOfContext(msg.UtcTime);
+        }
+    }
+}

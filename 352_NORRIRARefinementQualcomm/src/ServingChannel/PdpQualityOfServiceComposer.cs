@@ -1,0 +1,26 @@
+using NORRIRA.Business;
+using NORRIRA.Composer;
+using NORRIRA.Domain;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Shared;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Refinement.Qualcomm.ServingChannel
+{
+    [ComposerProducerIdentity(ProducerIdentity.InformationModemQualcommUmts)]
+    public class PdpQualityOfServiceComposer : Shared.PdpQualityOfServiceComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            // Adds no Qualcomm-specific messages, so PDP quality of service comes entirely from
+            // the shared base behaviour.
+            return BaseComposerTask;
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new PdpQualityOfServiceComposer();
+        }
+    }
+}

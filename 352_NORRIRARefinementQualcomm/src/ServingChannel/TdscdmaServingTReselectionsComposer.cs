@@ -1,0 +1,66 @@
+using NORRIRA.Decoder.Messages.Qualcomm;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.ServingChannel;
+using NORRIRA.InformationElement;
+using NORRIRA.InformationElement.ServingChannel;
+using NORRIRA.InformationElement.Domain;
+using NORRIRA.Core;
+
+namespace NORRIRA.Refinement.Qualcomm.ServingChannel
+{
+    /// <summary>
+    /// Reports the serving cell reselection timer in seconds, taken from the cell reselection
+    /// configuration message.
+    /// </summary>
+    [ComposerDependency(MessageIdentity.QualcommTdscdmaCellReselectionConfiguration)]
+    [ComposerProducerIdentity(ProducerIdentity.NorriraMobile)]
+    public class TdscdmaServingTReselectionsComposer : NORRIRA.Refinement.Shared.TdscdmaServingTReselectionsComposer
+    {
+        /// <summary>
+        /// Called when my dependencies are ready.
+        /// </summary>
+        /// <returns>Returns a task that can receive messages, and that create information elements.</returns>
+        protected override IComposerTask OnActivate()
+        {
+            // The configuration message is listed first in the choice, and BaseComposerTask is the
+            // other branch.
+            return ComposerTaskBuilder.Choice(
+
+                ComposerTaskBuilder.Receive<QualcommTdscdmaCellReselectionConfiguration>(msg => msg.IsMessage(MessageIdentity.QualcommTdscdmaCellReselectionConfiguration), OnQualcommTdscdmaCellReselectionConfiguration),
+
+                BaseComposerTask
+                
+                );
+        }
+
+        /// <summary>
+        /// Called to create a default instance of this composer.
+        /// This is required when a composer is used as a composer task.
+        /// </summary>
+        /// <returns>Returns a new default instance of this composer.</returns>
+        protected override IComposer OnCreateDefault()
+        {
+            return new TdscdmaServingTReselectionsComposer();
+        }
+
+        /// <summary>
+        /// Called when a <see cref="QualcommTdscdmaCellReselectionConfiguration"/> has been received.
+        /// </summary>
+        /// <param name="msg">The received message.</param>
+        private void OnQualcommTdscdmaCellReselectionConfiguration(QualcommTdscdmaCellReselectionConfiguration msg)
+        {
+            // The radio technology check comes first, so decoding is skipped unless the latest
+            // technology is TD-SCDMA.
+            if (LatestRadioTechnology == RadioTechnology.TdScdma && msg.TryDecodeMessage())
+            {
+                // Milliseconds are cast to int and then divided by 1000 with integer division,
+                // which truncates. For example, 2500 gives 2 and 999 gives 0.
+                if (msg.OptionalVersion1 != null)
+                    CreateIfChanged(msg.UtcTime, (int)msg.OptionalVersion1.tresel_ms / 1000);
+            }
+        }
+    }
+}

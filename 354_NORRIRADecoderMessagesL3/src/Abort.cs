@@ -1,0 +1,79 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.IdentityRepository;
+
+/// <summary>
+    /// This message is sent by the transmitting side to initiate the release of an MM connection.
+    /// </summary>
+    [Serializable]
+    [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    [Obfuscation(Feature = "renaming", Exclude = true)]
+    [MessageAttribute((MessageIdentity
+                )1321)]
+    [ParentMessageAttribute(new byte[] {
+            ((byte)(5)),
+            ((byte)(41))}, typeof(MmMessage))]
+    [DisplayName("Abort")]
+    public class Abort : MmMessage
+    {
+        /// <summary>
+        /// Internal - Identify a message as type Abort from a given data frame
+        /// </summary>
+        /// <param name="manager">HierarchyManager containing</param>
+        /// <param name="cursor">Cursor same as in interface</param>
+        /// <param name="data">Frame same as in interface</param>
+        /// <param name="context">MessageIdentificationContext same as in interface</param>
+        /// <returns>Message with Identified encapsulated to the correct type</returns>
+        protected static new NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(NORRIRA.Decoder.Messages.L3.Abort));
+        }
+
+/// <summary>
+        /// Internal - Create a message from an identity
+        /// </summary>
+        /// <param name="identity">Factory </param>
+        /// <param name="data">Frame same as in interface</param>
+        /// <returns>Message with Identified encapsulated to the correct type</returns>
+        protected static new NORRIRA.DataModel.Message CreateMessage(MessageIdentity identity, NORRIRA.DataModel.Frame data)
+        {
+            return new NORRIRA.Decoder.Messages.L3.Abort(identity, data);
+        }
+
+/// <summary>
+        /// Constructor for Derived Types
+        /// </summary>
+        /// <param name="identity">The message identity <see cref="MessageIdentity"/>.</param>
+        /// <param name="data">The message data <see cref="Frame"/>.</param>
+        protected Abort(MessageIdentity
+            identity, NORRIRA.DataModel.Frame data) :
+                base(identity, data)
+        {
+        }
+
+public
+            IeRejectCause rejectCause { get; internal set; }
+        
+        /// <summary>
+        /// Decode the Parameters of the Message
+        /// </summary>
+        /// <param name="frame">The frame <see cref="DataFrame"/>.</param>
+        /// <param name="cursor">The cursor <see cref="Cursor"/>.</param>
+        /// <param name="context">current context <see cref="DecoderContext"/>.</param>
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext
+                                                                                            context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+            IeRejectCause decodedRejectCause = new IeRejectCause();
+            decodedRejectCause.Decode(frame, cursor, context);
+rejectCause = decodedRejectCause;
+        }/*Decode*/
+    }/*AbortClass*/
+}/*NORRIRA.Decoder.Messages.L3NameSpace*/

@@ -1,0 +1,109 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.IdentityRepository;
+
+/// <summary>
+    /// This message is sent by the network to initiate authentication.
+    /// </summary>
+    [Serializable]
+    [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    [Obfuscation(Feature = "renaming", Exclude = true)]
+    [MessageAttribute((MessageIdentity
+                )1298)]
+    [ParentMessageAttribute(new byte[] {
+            ((byte)(5)),
+            ((byte)(18))}, typeof(MmMessage))]
+    [DisplayName("Authentication Request")]
+    public class AuthenticationRequest : MmMessage
+    {
+        /// <summary>
+        /// Internal - Identify a message as type AuthenticationRequest from a given data frame
+        /// </summary>
+        /// <param name="manager">HierarchyManager containing</param>
+        /// <param name="cursor">Cursor same as in interface</param>
+        /// <param name="data">Frame same as in interface</param>
+        /// <param name="context">MessageIdentificationContext same as in interface</param>
+        /// <returns>Message with Identified encapsulated to the correct type</returns>
+        protected static new NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(NORRIRA.Decoder.Messages.L3.AuthenticationRequest));
+        }
+
+/// <summary>
+        /// Internal - Create a message from an identity
+        /// </summary>
+        /// <param name="identity">Factory </param>
+        /// <param name="data">Frame same as in interface</param>
+        /// <returns>Message with Identified encapsulated to the correct type</returns>
+        protected static new NORRIRA.DataModel.Message CreateMessage(MessageIdentity identity, NORRIRA.DataModel.Frame data)
+        {
+            return new NORRIRA.Decoder.Messages.L3.AuthenticationRequest(identity, data);
+        }
+
+/// <summary>
+        /// Constructor for Derived Types
+        /// </summary>
+        /// <param name="identity">The message identity <see cref="MessageIdentity"/>.</param>
+        /// <param name="data">The message data <see cref="Frame"/>.</param>
+        protected AuthenticationRequest(MessageIdentity
+            identity, NORRIRA.DataModel.Frame data) :
+                base(identity, data)
+        {
+        }
+
+public
+            IeSpareHalfOctet spareHalfOctet { get; internal set; }
+
+public
+            IeCipheringKeySequenceNumber cipheringKeySequenceNumber { get; internal set; }
+
+public
+            IeAuthenticationParameterRAND authenticationParameterRAND { get; internal set; }
+
+public
+            IeAuthenticationParameterAUTN OptionalauthenticationParameterAUTN { get; internal set; }
+        
+        /// <summary>
+        /// Decode the Parameters of the Message
+        /// </summary>
+        /// <param name="frame">The frame <see cref="DataFrame"/>.</param>
+        /// <param name="cursor">The cursor <see cref="Cursor"/>.</param>
+        /// <param name="context">current context <see cref="DecoderContext"/>.</param>
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext
+                                                                                            context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+            IeSpareHalfOctet decodedSpareHalfOctet = new IeSpareHalfOctet();
+            decodedSpareHalfOctet.Decode(frame, cursor, context);
+spareHalfOctet = decodedSpareHalfOctet;
+            IeCipheringKeySequenceNumber decodedCipheringKeySequenceNumber = new IeCipheringKeySequenceNumber();
+            decodedCipheringKeySequenceNumber.Decode(frame, cursor, context);
+cipheringKeySequenceNumber = decodedCipheringKeySequenceNumber;
+            IeAuthenticationParameterRAND decodedAuthenticationParameterRAND = new IeAuthenticationParameterRAND();
+            decodedAuthenticationParameterRAND.Decode(frame, cursor, context);
+authenticationParameterRAND = decodedAuthenticationParameterRAND;
+            bool optionalsExistenceStatus_ = false;
+            while (!optionalsExistenceStatus_)
+            {
+                if (this.OptionalauthenticationParameterAUTN == null 
+                    && DataBitConverter.TryBitsBigEndian(frame.Data, cursor, 8, 32)) 
+                {
+                    IeAuthenticationParameterAUTN decodedAuthenticationParameterAUTN = new IeAuthenticationParameterAUTN();
+                    decodedAuthenticationParameterAUTN.Decode(frame, cursor, context);
+OptionalauthenticationParameterAUTN = decodedAuthenticationParameterAUTN;
+                }
+                else
+                {
+                    optionalsExistenceStatus_ = true;
+                }
+            }/*OptionalsParsingWhileLoop*/
+        }/*Decode*/
+    }/*AuthenticationRequestClass*/
+}/*NORRIRA.Decoder.Messages.L3NameSpace*/

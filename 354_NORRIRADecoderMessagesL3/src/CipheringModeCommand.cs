@@ -1,0 +1,103 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.IdentityRepository;
+    
+    /// <summary>
+    /// 3GPP 44.018: 9.1.7 Ciphering Mode Command
+    /// </summary>
+    [Obfuscation(Feature = "renaming", Exclude = true)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message((MessageIdentity)1589)]
+    [DisplayName("Ciphering Mode Command")]
+    [Serializable]
+    [ParentMessage(new byte[] { 
+            6, 
+            0, 
+            53}, typeof(RrMessage))]
+    //// EMPSL-Dyn: Decoder.Messages.EMPSL.L3.CipheringModeCommand
+    public class CipheringModeCommand : RrMessage
+    {
+        #region Constructors and Destructors
+        /// <summary>
+        /// Identifies the message.
+        /// </summary>
+        /// <param name="manager">The Manager.</param>
+        /// <param name="cursor">The cursor.</param>
+        /// <param name="data">The data.</param>
+        /// <param name="context">The context.</param>
+        /// <returns>A Message or null.</returns>
+        protected static NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
+        {
+            return NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof(CipheringModeCommand));
+        }
+        
+        /// <summary>
+        /// Creates the message.
+        /// </summary>
+        /// <param name="identity">The identity.</param>
+        /// <param name="data">The data.</param>
+        /// <returns>A Message.</returns>
+        protected static NORRIRA.DataModel.Message CreateMessage(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
+        {
+            return new CipheringModeCommand(identity, data);
+        }
+        
+        /// <summary>
+        /// Prevents a default instance of the <see cref="CipheringModeCommand"/> class from being created.
+        /// </summary>
+        /// <remarks>
+        /// Since messages are descendant from Message, this constructor should never be called, since
+        /// the preferred method of creation is via the Identify and Create functions.
+        /// </remarks>
+        /// <param name="identity">the identity</param>
+        /// <param name="data">the data</param>
+        protected CipheringModeCommand(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
+            : base(identity, data)
+        {
+        }
+        #endregion
+        #region Public Members
+        /// <summary>
+        /// Gets or sets the CipherResponse element
+        /// </summary>
+        //// EMPSL-Dyn: Cell.3GPP.GSM.L3.RR.CipherResponse
+        public IeCipherResponse CipherResponse { get; internal set; }
+        
+        /// <summary>
+        /// Gets or sets the CipherModeSetting element
+        /// </summary>
+        //// EMPSL-Dyn: Cell.3GPP.GSM.L3.RR.CipherModeSetting
+        public IeCipherModeSetting CipherModeSetting { get; internal set; }
+        #endregion
+        #region Non-Public Members
+        /// <summary>
+        /// Gets the Message Data
+        /// </summary>
+        /// <param name="frame">the data Frame</param>
+        /// <param name="cursor">the Cursor</param>
+        /// <param name="context">the decoding context</param>
+        //// EMPSL-Dyn: Decoder.Messages.EMPSL.L3.CipheringModeCommand.DecodeMessage
+        protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+            //// ******** Element: CipherResponse
+            //// EMPSL-Dyn: Cell.3GPP.GSM.L3.RR.CipherResponse.Decode
+            IeCipherResponse cipherResponse = new IeCipherResponse();
+            cipherResponse.Decode(frame, cursor, context);
+            this.CipherResponse = cipherResponse;
+
+            //// ******** Element: CipherModeSetting
+            //// EMPSL-Dyn: Cell.3GPP.GSM.L3.RR.CipherModeSetting.Decode
+            IeCipherModeSetting cipherModeSetting = new IeCipherModeSetting();
+            cipherModeSetting.Decode(frame, cursor, context);
+            this.CipherModeSetting = cipherModeSetting;
+        }
+        #endregion
+    }
+}

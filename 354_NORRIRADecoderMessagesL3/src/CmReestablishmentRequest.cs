@@ -1,0 +1,125 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Reflection;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.MessageIdentification;
+    using NORRIRA.IdentityRepository;
+
+/// <summary>
+    /// This message is sent by the requesting mobile station   side to initiate the establishment of a new MM   connection.
+    /// </summary>
+    [Serializable]
+    [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    [Obfuscation(Feature = "renaming", Exclude = true)]
+    [MessageAttribute((MessageIdentity
+                )1320)]
+    [ParentMessageAttribute(new byte[] {
+            ((byte)(5)),
+            ((byte)(40))}, typeof(MmMessage))]
+    [DisplayName("CM Re-establishment Request")]
+    public class CmReestablishmentRequest : MmMessage
+    {
+        /// <summary>
+        /// Internal - Identify a message as type CmReestablishmentRequest from a given data frame
+        /// </summary>
+        /// <param name="manager">HierarchyManager containing</param>
+        /// <param name="cursor">Cursor same as in interface</param>
+        /// <param name="data">Frame same as in interface</param>
+        /// <param name="context">MessageIdentificationContext same as in interface</param>
+        /// <returns>Message with Identified encapsulated to the correct type</returns>
+        protected static new NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(NORRIRA.Decoder.Messages.L3.CmReestablishmentRequest));
+        }
+
+/// <summary>
+        /// Internal - Create a message from an identity
+        /// </summary>
+        /// <param name="identity">Factory </param>
+        /// <param name="data">Frame same as in interface</param>
+        /// <returns>Message with Identified encapsulated to the correct type</returns>
+        protected static new NORRIRA.DataModel.Message CreateMessage(MessageIdentity identity, NORRIRA.DataModel.Frame data)
+        {
+            return new NORRIRA.Decoder.Messages.L3.CmReestablishmentRequest(identity, data);
+        }
+
+/// <summary>
+        /// Constructor for Derived Types
+        /// </summary>
+        /// <param name="identity">The message identity <see cref="MessageIdentity"/>.</param>
+        /// <param name="data">The message data <see cref="Frame"/>.</param>
+        protected CmReestablishmentRequest(MessageIdentity
+            identity, NORRIRA.DataModel.Frame data) :
+                base(identity, data)
+        {
+        }
+
+public
+            IeSpareHalfOctet spareHalfOctet { get; internal set; }
+
+public
+            IeCipheringKeySequenceNumber cipheringKeySequenceNumber { get; internal set; }
+
+public
+            IeMobileStationClassmark2 mobileStationClassmark { get; internal set; }
+
+public
+            IeMobileIdentity mobileIdentity { get; internal set; }
+
+public
+            IeLocationAreaIdentification OptionallocationAreaIdentification { get; internal set; }
+
+public
+            IeDeviceProperties OptionalDeviceProperties { get; internal set; }
+        
+        /// <summary>
+        /// Decode the Parameters of the Message
+        /// </summary>
+        /// <param name="frame">The frame <see cref="DataFrame"/>.</param>
+        /// <param name="cursor">The cursor <see cref="Cursor"/>.</param>
+        /// <param name="context">current context <see cref="DecoderContext"/>.</param>
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext
+                                                                                            context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+            IeSpareHalfOctet decodedSpareHalfOctet = new IeSpareHalfOctet();
+            decodedSpareHalfOctet.Decode(frame, cursor, context);
+spareHalfOctet = decodedSpareHalfOctet;
+            IeCipheringKeySequenceNumber decodedCipheringKeySequenceNumber = new IeCipheringKeySequenceNumber();
+            decodedCipheringKeySequenceNumber.Decode(frame, cursor, context);
+cipheringKeySequenceNumber = decodedCipheringKeySequenceNumber;
+            IeMobileStationClassmark2 decodedMobileStationClassmark = new IeMobileStationClassmark2();
+            decodedMobileStationClassmark.Decode(frame, cursor, context);
+mobileStationClassmark = decodedMobileStationClassmark;
+            IeMobileIdentity decodedMobileIdentity = new IeMobileIdentity();
+            decodedMobileIdentity.Decode(frame, cursor, context);
+mobileIdentity = decodedMobileIdentity;
+            bool optionalsExistenceStatus_ = false;
+            while (!optionalsExistenceStatus_)
+            {
+                if (this.OptionallocationAreaIdentification == null 
+                    && DataBitConverter.TryBitsBigEndian(frame.Data, cursor, 8, 19)) 
+                {
+                    IeLocationAreaIdentification decodedLocationAreaIdentification = new IeLocationAreaIdentification();
+                    decodedLocationAreaIdentification.Decode(frame, cursor, context);
+OptionallocationAreaIdentification = decodedLocationAreaIdentification;
+                }
+                else if (this.OptionalDeviceProperties == null 
+                    && DataBitConverter.TryBitsBigEndian(frame.Data, cursor, 4, 13)) 
+                {
+                    IeDeviceProperties decodedDeviceProperties = new IeDeviceProperties();
+                    decodedDeviceProperties.Decode(frame, cursor, context);
+OptionalDeviceProperties = decodedDeviceProperties;
+                }
+                else
+                {
+                    optionalsExistenceStatus_ = true;
+                }
+            }/*OptionalsParsingWhileLoop*/
+        }/*Decode*/
+    }/*CmReestablishmentRequestClass*/
+}/*NORRIRA.Decoder.Messages.L3NameSpace*/

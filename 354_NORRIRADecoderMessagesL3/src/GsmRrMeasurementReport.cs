@@ -1,0 +1,68 @@
+using NORRIRA.Core.HelperFunction;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.IdentityRepository;
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using NORRIRA.Decoder.Framework.DataModelHelper;
+using NORRIRA.Core.Helper;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    /// <summary>
+    /// _summary_
+    /// </summary>
+    [Serializable]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [MessageAttribute(MessageIdentity.GSM_L3_RR_MEASUREMENT_REPORT)]
+    [ParentMessageAttribute(new byte[] { 0x06, 0x00, 0x15 }, typeof(RrMessage))]
+    [DisplayName("Measurement Report")]
+    [Obfuscation(Feature = "renaming", Exclude = true)]
+    public class GsmRrMeasurementReport : RrMessage
+    {
+        /// <summary>
+        /// _summary_
+        /// </summary>
+        protected GsmRrMeasurementReport(MessageIdentity identity, Frame data): base(identity, data)
+        {
+        }
+
+
+        /// <summary>
+        /// _summary_
+        /// </summary>
+        public IeMeasurementResults Results { get; internal set; }
+
+        /// <summary>
+        /// _summary_
+        /// </summary>
+        protected new static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(GsmRrMeasurementReport));
+        }
+
+        /// <summary>
+        /// _summary_
+        /// </summary>
+        protected new static Message CreateMessage(MessageIdentity identity, Frame data)
+        {
+            return new GsmRrMeasurementReport(identity, data);
+        }
+
+        /// <summary>
+        /// _summary_
+        /// </summary>
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+
+            IeMeasurementResults results = new IeMeasurementResults();
+            results.Decode(frame, cursor, context);
+            this.Results = results;
+        }
+    }
+}

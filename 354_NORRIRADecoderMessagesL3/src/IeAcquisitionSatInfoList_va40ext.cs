@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    /// <summary>
+    /// AcquisitionSatInfoList-va40ext SEQUENCE
+    /// </summary>
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    
+    public class IeAcquisitionSatInfoList_va40ext
+    {
+
+        #region Encoded Fields (in order)
+        /// <summary>
+        /// AcquisitionSatInfo-va40ext SEQUENCE OF
+        /// </summary>
+        public byte _sequence_1_size { get; internal set; }
+
+        private ReadOnlyCollection<IeAcquisitionSatInfo_va40ext> m__sequence_1;
+
+        public ReadOnlyCollection<IeAcquisitionSatInfo_va40ext> _sequence_1 {
+            get {
+                if (m__sequence_1 == null)
+                {
+                        
+                            m__sequence_1 = new ReadOnlyCollection<IeAcquisitionSatInfo_va40ext>(new List<IeAcquisitionSatInfo_va40ext>());
+                            
+
+                }
+                return m__sequence_1;
+            }
+            internal set {m__sequence_1 = value;}
+        }
+        #endregion
+
+
+        #region Decoder
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+
+
+            //AcquisitionSatInfoList-va40ext
+            this._sequence_1_size = (byte)((byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4) + 1);
+            int localMaxOccurrence = Math.Min((int)this._sequence_1_size, 16);
+            var locallist = new List<IeAcquisitionSatInfo_va40ext>(localMaxOccurrence);
+            for(int i=0; i < 16 && i < _sequence_1_size; i++)
+            {
+                var localElement = new IeAcquisitionSatInfo_va40ext();
+                localElement.Decode(frame, cursor, context);
+                locallist.Add(localElement);
+            }
+            this._sequence_1 = new ReadOnlyCollection<IeAcquisitionSatInfo_va40ext>(locallist);
+
+	    }
+	    #endregion
+    }
+}

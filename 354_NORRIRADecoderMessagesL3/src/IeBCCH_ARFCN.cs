@@ -1,0 +1,28 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+	using System;
+	using System.Text;
+
+	using NORRIRA.DataModel;
+	using NORRIRA.DataModel.Common;
+	using System.CodeDom.Compiler;
+	using NORRIRA.Decoder.Framework;
+	using NORRIRA.Decoder.Messages.SharedUtility;
+
+	[Serializable()]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class IeBCCH_ARFCN 
+	{
+	
+		public ushort BCCH_ARFCN
+		{
+			get;
+			internal set;
+		} 
+		
+		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context) {
+	
+			BCCH_ARFCN = (ushort)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 10);
+		}
+	}
+}

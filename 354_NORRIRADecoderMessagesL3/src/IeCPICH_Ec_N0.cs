@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    [Serializable]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class IeCPICH_Ec_N0
+    {
+        #region Properties
+
+        /// <summary>
+        /// cpich-Ec-N0,8, &#9;INTEGER (0..63),0
+        /// </summary>
+        public byte CPICH_Ec_N0 { get; internal set; }
+        #endregion
+
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            #region Decode
+            CPICH_Ec_N0 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 6);
+            #endregion
+        }
+    }
+}

@@ -1,0 +1,37 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using System;
+
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class IeCellSelectionIndicatorAfterReleaseOfAllTchAndSdcch
+    {
+        public byte Length
+        {
+            get;
+            internal set;
+        }
+
+        public NORRIRA.Decoder.Messages.L3.IeCellSelectionIndicatorAfterReleaseOfAllTchAndSdcchValuePart ValuePart
+        {
+            get;
+            internal set;
+        }
+
+        public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            this.Length = NORRIRA.DataModel.DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+            cursor.PushBitLimit((int)this.Length * 8);
+            try
+            {
+                NORRIRA.Decoder.Messages.L3.IeCellSelectionIndicatorAfterReleaseOfAllTchAndSdcchValuePart iE_CellSelectionIndicatorAfterReleaseOfAllTchAndSdcchValuePart = new NORRIRA.Decoder.Messages.L3.IeCellSelectionIndicatorAfterReleaseOfAllTchAndSdcchValuePart();
+                iE_CellSelectionIndicatorAfterReleaseOfAllTchAndSdcchValuePart.Decode(frame, cursor, context);
+                this.ValuePart = iE_CellSelectionIndicatorAfterReleaseOfAllTchAndSdcchValuePart;
+            }
+            finally
+            {
+                cursor.PopBitLimit();
+            }
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Text;
+using NORRIRA.DataModel;
+using NORRIRA.Core;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    [Serializable()]
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+	public partial  class IeCellUpdateConfirm_v7f0ext_IEs 
+	{
+		public NORRIRA.Decoder.Messages.SharedUtility.IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set; }
+		public IeMIMO_Parameters_v7f0ext OptionalmimoParameters { get; internal set; }
+		 
+	#region Methods
+		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			
+			NORRIRA.Decoder.Messages.SharedUtility.IeAsn1OptionalBitmap lBitmapOfOptionalFlags = new NORRIRA.Decoder.Messages.SharedUtility.IeAsn1OptionalBitmap();
+			lBitmapOfOptionalFlags.Decode(frame, cursor, context, 1);
+			BitmapOfOptionalFlags = lBitmapOfOptionalFlags;
+			 
+			if(this.BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(0)) 
+			{
+				IeMIMO_Parameters_v7f0ext lOptionalmimoParameters = new IeMIMO_Parameters_v7f0ext();
+				lOptionalmimoParameters.Decode(frame, cursor, context);
+				OptionalmimoParameters = lOptionalmimoParameters;
+				
+			}
+			
+		}
+	#endregion
+	}
+}

@@ -1,0 +1,21 @@
+using NORRIRA.Decoder.Framework;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using System;
+    using System.CodeDom.Compiler;
+
+    [SerializableAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public class IeConnectivityType
+    {
+        public byte ConnectivityTypeValue { get; internal set; }
+
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            ConnectivityTypeValue = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+        }
+    }
+}

@@ -1,0 +1,99 @@
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.DataModel;
+using System;
+using System.CodeDom.Compiler;
+using System.Workflow.ComponentModel;
+
+using System.Xml.Serialization;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+[Serializable()]
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+public class IeDL_AddReconfTransChInformation_r4
+{
+    
+    public IeAsn1OptionalBitmap BitmapOfOptionalFlags
+    {
+        get;
+        internal set;
+    }
+    
+    public DL_TrCH_Type dl_TransportChannelType
+    {
+        get;
+        internal set;
+    }
+    
+    public IeTransportChannelIdentity dl_transportChannelIdentity
+    {
+        get;
+        internal set;
+    } 
+    public byte _choice_2
+    {
+        get;
+        internal set;
+    }
+    
+    public IeTransportFormatSet Optionalexplicit_config
+    {
+        get;
+        internal set;
+    }
+    
+    public IeUL_TransportChannelIdentity OptionalsameAsULTrCH
+    {
+        get;
+        internal set;
+    }
+    
+    public IeQualityTarget Optionaldch_QualityTarget
+    {
+        get;
+        internal set;
+    }
+
+    public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+    {
+        IeAsn1OptionalBitmap _BitmapOfOptionalFlags = new IeAsn1OptionalBitmap();
+        _BitmapOfOptionalFlags.Decode(frame, cursor, context, 1);
+        this.BitmapOfOptionalFlags = _BitmapOfOptionalFlags;
+        
+        int _tmp_dl_TransportChannelType = (int)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+        this.dl_TransportChannelType = (DL_TrCH_Type)_tmp_dl_TransportChannelType;
+
+        IeTransportChannelIdentity _dl_transportChannelIdentity = new IeTransportChannelIdentity();
+        _dl_transportChannelIdentity.Decode(frame, cursor, context);
+        this.dl_transportChannelIdentity = _dl_transportChannelIdentity;                        
+
+        _choice_2 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+
+        switch(this._choice_2)
+        {
+            case 0:
+            {
+                IeTransportFormatSet _Optionalexplicit_config = new IeTransportFormatSet();
+                _Optionalexplicit_config.Decode(frame, cursor, context);
+                this.Optionalexplicit_config = _Optionalexplicit_config;
+                break;
+            }
+            case 1:
+            {
+                IeUL_TransportChannelIdentity _OptionalsameAsULTrCH = new IeUL_TransportChannelIdentity();
+                _OptionalsameAsULTrCH.Decode(frame, cursor, context);
+                this.OptionalsameAsULTrCH = _OptionalsameAsULTrCH;
+                break;
+            }
+        }
+        
+        if (this.BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(0))
+        {
+            IeQualityTarget _Optionaldch_QualityTarget = new IeQualityTarget();
+            _Optionaldch_QualityTarget.Decode(frame, cursor, context);
+            this.Optionaldch_QualityTarget = _Optionaldch_QualityTarget;
+        }
+    }
+}
+}

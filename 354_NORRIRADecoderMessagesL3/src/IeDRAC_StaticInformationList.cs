@@ -1,0 +1,50 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Collections.Generic;
+using System.Text;
+
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Framework;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+
+[Serializable]
+[System.CodeDom.Compiler.GeneratedCodeAttribute ("EMPSL", "2.0 (C#.NET)") ]
+public class IeDRAC_StaticInformationList
+{
+	public byte _sequence_1_size { get; internal set; }
+	private ReadOnlyCollection<IeDRAC_StaticInformation> m__sequence_1;
+	public ReadOnlyCollection<IeDRAC_StaticInformation> _sequence_1
+	{
+		get
+		{
+			if (m__sequence_1 == null)
+			{
+				m__sequence_1 = new ReadOnlyCollection<IeDRAC_StaticInformation>( new List<IeDRAC_StaticInformation>( ) );
+			}
+			return m__sequence_1;
+		}
+		internal set
+		{
+			m__sequence_1 = value;
+		}
+	}
+
+	public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+	{
+		//extracting sequence-of item count
+		_sequence_1_size = (byte)((byte) DataBitConverter.ToUInt32BigEndian( frame.Data, cursor, 5 ) + 1);
+		int list_count = _sequence_1_size > 32 ? 32 : _sequence_1_size;
+		var c = new List<IeDRAC_StaticInformation>( list_count );
+		for (int loop = 0; loop < 32 && loop < _sequence_1_size; loop ++)
+		{
+			var t = new IeDRAC_StaticInformation ();
+			t.Decode( frame, cursor, context );
+			c.Add( t );
+		}
+		_sequence_1 = new ReadOnlyCollection<IeDRAC_StaticInformation>( c );
+	}
+}
+}

@@ -1,0 +1,24 @@
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using T = NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public class IeDownlinkTfi
+    {
+        public byte TFI
+        {
+            get;
+            internal set;
+        }
+
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            this.TFI = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 5);
+        }
+    }
+}

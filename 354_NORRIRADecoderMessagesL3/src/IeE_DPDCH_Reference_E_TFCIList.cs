@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using System.Collections.ObjectModel;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    // Decoding Steps for Shared Types
+    [Serializable]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class IeE_DPDCH_Reference_E_TFCIList
+    {
+        // SEQUENCE OF Fields
+        private ReadOnlyCollection<IeE_DPDCH_Reference_E_TFCI> m__sequence_1;
+        
+        public byte _sequence_1_size
+        {
+            get; internal set;
+        }
+        
+        public ReadOnlyCollection<IeE_DPDCH_Reference_E_TFCI> _sequence_1
+        {
+            get { if (m__sequence_1==null) { m__sequence_1 = new ReadOnlyCollection<IeE_DPDCH_Reference_E_TFCI>(new List<IeE_DPDCH_Reference_E_TFCI>()); } return m__sequence_1; }
+            internal set { m__sequence_1=value; }
+        }
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            this._sequence_1_size = (byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3) + (1));
+            int _sequence_1Capacity;
+            if (_sequence_1_size > 8) 
+            {
+                _sequence_1Capacity = 8; 
+            }
+            else 
+            {
+                _sequence_1Capacity = _sequence_1_size;
+            }
+            List<IeE_DPDCH_Reference_E_TFCI> items = new List<IeE_DPDCH_Reference_E_TFCI>(_sequence_1Capacity);
+            for (int i = 0; i < 8 && i < _sequence_1_size; i++)
+            {
+                IeE_DPDCH_Reference_E_TFCI item = new IeE_DPDCH_Reference_E_TFCI();
+                item.Decode(frame, cursor, context);
+                items.Add(item);
+            }
+            this._sequence_1 = new ReadOnlyCollection<IeE_DPDCH_Reference_E_TFCI>(items);
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Attributes;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.DataModel.MessageStatistics;
+using NORRIRA.DataModel.StatisticLaboratory;
+using NORRIRA.DataModel.Statistics;
+using NORRIRA.DataModel.Charting;
+using NORRIRA.DataModel.Utilities;
+using NORRIRA.DataModel.GpsFramework;
+using NORRIRA.DataModel.Settings;
+using NORRIRA.DataModel.Converter;
+using NORRIRA.DataModel.Identity;
+using NORRIRA.Decoder.Messages.GenericMessages;
+using NORRIRA.Decoder.Messages.LteRrcV621Messages;
+using NORRIRA.Decoder.Messages.LteRrcV940Messages;
+using NORRIRA.Decoder.Messages.LteRrcV1020Messages;
+using NORRIRA.Decoder.Messages.LteRrcV11020Messages;
+using NORRIRA.Decoder.Messages.SmartPhoneMessages;
+using NORRIRA.Decoder.Messages.EvdoMessages;
+using NORRIRA.Decoder.Messages.LteNbr2Messages;
+using NORRIRA.Decoder.Messages.LteRrcMessages;
+using NORRIRA.Decoder.Messages.CdmaMessages;
+using NORRIRA.Decoder.Messages.TdScdmaMessages;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[Serializable()]
+	public class IeFDPCH_SlotFormat 
+	{
+		public byte FDPCH_SlotFormat
+		{
+			get; internal set;
+		}
+		public void Decode (NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, DecoderContext context)
+		{
+			FDPCH_SlotFormat = (byte)(NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4));
+		}
+	}
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+using System.Linq;
+using System.Text;
+using System.Collections.ObjectModel;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    [GeneratedCode("EMPSL","2.0 (C#.NET)")]
+    [Serializable]
+    public class IeGANSSGenericMeasurementInfo_v860ext
+    {
+        public byte _sequence_1_size { get; internal set; }
+
+        private ReadOnlyCollection<IeGANSSMeasurementSignalList_v860ext> m__sequence_1;
+        public ReadOnlyCollection<IeGANSSMeasurementSignalList_v860ext> _sequence_1 
+        { 
+            get
+            {
+                if(m__sequence_1 == null)
+                {
+                    m__sequence_1 = new ReadOnlyCollection<IeGANSSMeasurementSignalList_v860ext>(new List<IeGANSSMeasurementSignalList_v860ext>());
+                }
+                return m__sequence_1;
+            }
+            internal set
+            {
+                m__sequence_1 = value;
+            }
+        }
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            _sequence_1_size = (byte)((byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3) + 1);
+             int sizeOfSequence1 = (_sequence_1_size>8)?8: _sequence_1_size;
+             List<IeGANSSMeasurementSignalList_v860ext> seqT_sequence_1 = new List<IeGANSSMeasurementSignalList_v860ext>(sizeOfSequence1);
+            for(int i=0 ; i < Math.Min(8, (int)_sequence_1_size); i++)
+            {
+                var item = new IeGANSSMeasurementSignalList_v860ext();
+                item.Decode(frame, cursor, context);
+                seqT_sequence_1.Add(item);
+             }
+            _sequence_1 = new ReadOnlyCollection<IeGANSSMeasurementSignalList_v860ext>(seqT_sequence_1);
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Core;
+using NORRIRA.Business;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+
+	[Serializable]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class IeGPSTOWAssist
+	{
+        public byte _tmp_size { get; internal set; }
+        private ReadOnlyCollection<IeGPSTOWAssistElement> m__tmp;
+        public ReadOnlyCollection<IeGPSTOWAssistElement> _tmp{
+            get {
+                if (m__tmp == null){
+                    m__tmp = new ReadOnlyCollection<IeGPSTOWAssistElement>(new List<IeGPSTOWAssistElement>());
+                }
+                return m__tmp;
+            }
+            internal set {
+                m__tmp = value;
+            }
+        }
+
+		#region Decode
+		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			_tmp_size = (byte)((byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4) + 1));
+			int capacity = (_tmp_size > 12 ? 12 : _tmp_size);
+			List<IeGPSTOWAssistElement> localTmp = new List<IeGPSTOWAssistElement>(capacity);
+			for (int i1 = 0; i1 < 12 && i1 < _tmp_size; i1++) {
+				var tmp = new IeGPSTOWAssistElement();
+				tmp.Decode(frame, cursor, context);
+				localTmp.Add(tmp);
+
+			}
+			_tmp = new ReadOnlyCollection<IeGPSTOWAssistElement>(localTmp);
+		}
+		#endregion
+	}
+	
+	
+}

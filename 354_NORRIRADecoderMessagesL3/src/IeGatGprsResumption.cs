@@ -1,0 +1,33 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Text;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+namespace NORRIRA.Decoder.Messages.L3
+{
+[Serializable]
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+public class IeGatGprsResumption
+{
+    public Byte Length { get; internal set; }
+
+    public Byte Spare { get; internal set; }
+
+    public IeGprsResumption resumption { get; internal set; }
+
+
+	public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+	{
+        Length = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+
+        Spare = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4);
+
+        var instance = new IeGprsResumption();
+
+        instance.Decode(frame, cursor, context);
+
+        resumption = instance;
+  	}
+}
+
+}

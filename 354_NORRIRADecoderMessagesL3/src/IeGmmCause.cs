@@ -1,0 +1,29 @@
+using System;
+using System.Workflow.ComponentModel;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.IEs;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    /// <summary>
+    /// <para>IeGmmCause</para>
+    /// </summary>
+    [SerializableAttribute()]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public partial class IeGmmCause
+    {
+
+        public byte CauseValue { get; internal set; }
+
+        ///<summary>
+        /// Operation to decode the content of the information element.
+        ///</summary>
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+
+            CauseValue = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+        }
+    }
+}

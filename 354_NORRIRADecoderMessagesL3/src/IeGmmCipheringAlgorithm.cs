@@ -1,0 +1,28 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Messages.L3.Util;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+	
+	[Serializable]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class IeGmmCipheringAlgorithm
+	{
+		
+		public byte TypeOfAlgorithm
+		{
+			get;
+			internal set;
+		}
+		
+		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			cursor.Move(1);
+			TypeOfAlgorithm = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3);
+		}
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Text;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Framework;
+using System.CodeDom.Compiler;
+using NORRIRA.Business.LogManager;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Serializable]
+    public class IeHSDSCH_physical_layer_category
+    {
+        public byte HSDSCH_physical_layer_category { get; internal set; }
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            this.HSDSCH_physical_layer_category = Convert.ToByte((byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 6) + 1);
+        }
+    }
+}

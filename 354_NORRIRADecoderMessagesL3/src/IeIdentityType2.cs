@@ -1,0 +1,34 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Messages.L3.Util;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+	
+	[Serializable]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class IeIdentityType2
+	{
+		
+		public byte Spare
+		{
+			get;
+			internal set;
+		}
+		
+		public byte TypeOfIdentity
+		{
+			get;
+			internal set;
+		}
+		
+		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			Spare = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+			TypeOfIdentity = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3);
+		}
+	}
+}

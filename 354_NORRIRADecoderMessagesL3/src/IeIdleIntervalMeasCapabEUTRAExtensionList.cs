@@ -1,0 +1,46 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+	[Serializable]
+	[System.CodeDom.Compiler.GeneratedCode("MELVEVIK", "2.0 (C#.NET)")]
+	public class IeIdleIntervalMeasCapabEUTRAExtensionList
+	{
+		private ReadOnlyCollection<IeIdleIntervalMeasCapabEUTRAExtension> m__sequence_1;
+		public Byte _sequence_1_size { get; internal set; }
+		public ReadOnlyCollection<IeIdleIntervalMeasCapabEUTRAExtension> _sequence_1
+		{
+			get
+			{
+				if (m__sequence_1 == null)
+				{
+					m__sequence_1 = new ReadOnlyCollection<IeIdleIntervalMeasCapabEUTRAExtension>(new List<IeIdleIntervalMeasCapabEUTRAExtension> ());
+				}
+				return m__sequence_1;
+			}
+			internal set { m__sequence_1 = value; }
+		}
+
+		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+
+		    this._sequence_1_size = (byte) (DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4) + 1);
+
+		    var _sequence_1Size = ((this._sequence_1_size > 16) ? 16 : this._sequence_1_size);
+		    var _sequence_1IE = new List<IeIdleIntervalMeasCapabEUTRAExtension>(_sequence_1Size);
+
+		    for (var _sequence_1Value = 0; _sequence_1Value < 16 && _sequence_1Value < this._sequence_1_size; ++_sequence_1Value)
+		    {
+		        var _sequence_1 = new IeIdleIntervalMeasCapabEUTRAExtension ();
+		        _sequence_1.Decode (frame, cursor, context);
+		        _sequence_1IE.Add(_sequence_1);
+		    }
+		    this._sequence_1 = new ReadOnlyCollection<IeIdleIntervalMeasCapabEUTRAExtension> (_sequence_1IE);
+		}
+	}
+}

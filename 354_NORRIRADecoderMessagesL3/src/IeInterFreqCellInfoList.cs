@@ -1,0 +1,49 @@
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [System.Serializable]
+    public class IeInterFreqCellInfoList
+    {
+        public IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set; }
+
+        public IeRemovedInterFreqCellList OptionalremovedInterFreqCellList { get; internal set; }
+
+        public IeNewInterFreqCellList OptionalnewInterFreqCellList { get; internal set; }
+
+        public IeCellsForInterFreqMeasList OptionalcellsForInterFreqMeasList { get; internal set; }
+
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            var bitmapOfOptionalFlags = new IeAsn1OptionalBitmap();
+            bitmapOfOptionalFlags.Decode(frame, cursor, context, 3);
+            this.BitmapOfOptionalFlags = bitmapOfOptionalFlags;
+
+            if(BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(0))
+            {
+                var removedInterFreqCellList = new IeRemovedInterFreqCellList();
+                removedInterFreqCellList.Decode(frame, cursor, context);
+                this.OptionalremovedInterFreqCellList = removedInterFreqCellList;
+            }
+
+            if(BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(1))
+            {
+                var newInterFreqCellList = new IeNewInterFreqCellList();
+                newInterFreqCellList.Decode(frame, cursor, context);
+                this.OptionalnewInterFreqCellList = newInterFreqCellList;
+            }
+
+            if(BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(2))
+            {
+                var cellsForInterFreqMeasList = new IeCellsForInterFreqMeasList();
+                cellsForInterFreqMeasList.Decode(frame, cursor, context);
+                this.OptionalcellsForInterFreqMeasList = cellsForInterFreqMeasList;
+            }
+
+        }
+
+    }
+}

@@ -1,0 +1,27 @@
+namespace NORRIRA.Decoder.Messages.L3 {
+	using System;
+	using System.CodeDom.Compiler;
+	using NORRIRA.Decoder.Framework;
+	using NORRIRA.DataModel;
+
+	// InterFreqReportingCriteria-r10 ::= SEQUENCE {
+	//     interFreqEventList InterFreqEventList-r10 OPTIONAL
+	// }
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[Serializable]
+	public class IeInterFreqReportingCriteria_r10 {
+		public SharedUtility.IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set; }
+		public IeInterFreqEventList_r10 OptionalinterFreqEventList { get; internal set; }
+
+		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context) {
+			SharedUtility.IeAsn1OptionalBitmap value_ = new SharedUtility.IeAsn1OptionalBitmap();
+			value_.Decode(frame, cursor, context, /*length:*/1);
+			BitmapOfOptionalFlags = value_;
+			if(BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(0) /*Value of the parameter is present*/) {
+				IeInterFreqEventList_r10 value_1 = new IeInterFreqEventList_r10();
+				value_1.Decode(frame, cursor, context);
+				OptionalinterFreqEventList = value_1;
+			}
+		}
+	}
+}

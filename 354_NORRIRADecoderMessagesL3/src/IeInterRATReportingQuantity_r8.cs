@@ -1,0 +1,35 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using System;
+    using System.Text;
+    using System.Workflow.ComponentModel;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Framework.Attributes;
+
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class IeInterRATReportingQuantity_r8
+    {
+        public byte utran_EstimatedQuality { get; internal set; }
+        public byte _choice_2 { get; internal set; }
+        public System.Nullable<byte> Optionalgsm_Carrier_RSSI { get; internal set; }
+        public System.Nullable<byte> OptionalreportingQuantity { get; internal set; }
+
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            this.utran_EstimatedQuality = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+            _choice_2 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+            switch (_choice_2)
+            {
+                case 0:
+                    this.Optionalgsm_Carrier_RSSI = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+                    break;
+
+                case 1:
+                    this.OptionalreportingQuantity = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+                    break;
+            }
+        }
+    }
+}

@@ -1,0 +1,151 @@
+using System;
+
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Attributes;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.DataModel.MessageStatistics;
+using NORRIRA.DataModel.StatisticLaboratory;
+using NORRIRA.DataModel.Statistics;
+using NORRIRA.DataModel.Charting;
+using NORRIRA.DataModel.Utilities;
+using NORRIRA.DataModel.GpsFramework;
+using NORRIRA.DataModel.Settings;
+using NORRIRA.DataModel.Converter;
+using NORRIRA.DataModel.Identity;
+using NORRIRA.Decoder.Messages.GenericMessages;
+using NORRIRA.Decoder.Messages.LteRrcV621Messages;
+using NORRIRA.Decoder.Messages.LteRrcV940Messages;
+using NORRIRA.Decoder.Messages.LteRrcV1020Messages;
+using NORRIRA.Decoder.Messages.LteRrcV11020Messages;
+using NORRIRA.Decoder.Messages.SmartPhoneMessages;
+using NORRIRA.Decoder.Messages.EvdoMessages;
+using NORRIRA.Decoder.Messages.LteNbr2Messages;
+using NORRIRA.Decoder.Messages.LteRrcMessages;
+using NORRIRA.Decoder.Messages.CdmaMessages;
+using NORRIRA.Decoder.Messages.TdScdmaMessages;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[Serializable()]
+	public class IeIntraFreqEvent_r6 
+	{
+		public byte _choice_2
+		{
+			get; internal set;
+		}
+		public IeEvent1a_r4 Optionale1a
+		{
+			get; internal set;
+		}
+		public IeEvent1b_r4 Optionale1b
+		{
+			get; internal set;
+		}
+		public IeEvent1c Optionale1c
+		{
+			get; internal set;
+		}
+		public IeEvent1d Optionale1d
+		{
+			get; internal set;
+		}
+		public IeEvent1e_r6 Optionale1e
+		{
+			get; internal set;
+		}
+		public IeEvent1f_r6 Optionale1f
+		{
+			get; internal set;
+		}
+		public IeIntraFreqEvent_r6.Tage1g Optionale1g
+		{
+			get; internal set;
+		}
+		public IeThresholdUsedFrequency_r6 Optionale1h
+		{
+			get; internal set;
+		}
+		public IeThresholdUsedFrequency_r6 Optionale1i
+		{
+			get; internal set;
+		}
+		public IeEvent1j_r6 Optionale1j
+		{
+			get; internal set;
+		}
+		public void Decode (NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, DecoderContext context)
+		{
+			_choice_2 = (byte)(NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4));
+			if (_choice_2 == 0)
+			{
+				IeEvent1a_r4 _Optionale1a = new IeEvent1a_r4();
+				_Optionale1a.Decode(frame, cursor, context);
+				Optionale1a = _Optionale1a;
+			}
+			if (_choice_2 == 1)
+			{
+				IeEvent1b_r4 _Optionale1b = new IeEvent1b_r4();
+				_Optionale1b.Decode(frame, cursor, context);
+				Optionale1b = _Optionale1b;
+			}
+			if (_choice_2 == 2)
+			{
+				IeEvent1c _Optionale1c = new IeEvent1c();
+				_Optionale1c.Decode(frame, cursor, context);
+				Optionale1c = _Optionale1c;
+			}
+			if (_choice_2 == 3)
+			{
+				IeEvent1d _Optionale1d = new IeEvent1d();
+				_Optionale1d.Decode(frame, cursor, context);
+				Optionale1d = _Optionale1d;
+			}
+			if (_choice_2 == 4)
+			{
+				IeEvent1e_r6 _Optionale1e = new IeEvent1e_r6();
+				_Optionale1e.Decode(frame, cursor, context);
+				Optionale1e = _Optionale1e;
+			}
+			if (_choice_2 == 5)
+			{
+				IeEvent1f_r6 _Optionale1f = new IeEvent1f_r6();
+				_Optionale1f.Decode(frame, cursor, context);
+				Optionale1f = _Optionale1f;
+			}
+			if (_choice_2 == 6)
+			{
+				IeIntraFreqEvent_r6.Tage1g _Optionale1g = new IeIntraFreqEvent_r6.Tage1g();
+				_Optionale1g.Decode(frame, cursor, context);
+				Optionale1g = _Optionale1g;
+			}
+			if (_choice_2 == 7)
+			{
+				IeThresholdUsedFrequency_r6 _Optionale1h = new IeThresholdUsedFrequency_r6();
+				_Optionale1h.Decode(frame, cursor, context);
+				Optionale1h = _Optionale1h;
+			}
+			if (_choice_2 == 8)
+			{
+				IeThresholdUsedFrequency_r6 _Optionale1i = new IeThresholdUsedFrequency_r6();
+				_Optionale1i.Decode(frame, cursor, context);
+				Optionale1i = _Optionale1i;
+			}
+			if (_choice_2 == 9)
+			{
+				IeEvent1j_r6 _Optionale1j = new IeEvent1j_r6();
+				_Optionale1j.Decode(frame, cursor, context);
+				Optionale1j = _Optionale1j;
+			}
+		}
+		[Serializable()]
+		[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+		public class Tage1g 
+		{
+			public void Decode (NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, DecoderContext context)
+			{
+			}
+		}
+	}
+}

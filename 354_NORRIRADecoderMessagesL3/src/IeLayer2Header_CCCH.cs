@@ -1,0 +1,28 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Text;
+using NORRIRA.DataModel;
+using NORRIRA.DataModel.Messages.Ie;
+using NORRIRA.DataModel.Messages;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.DSGateway.Common;
+using NORRIRA.DSGateway.Common.Messages.Ie;
+using NORRIRA.DSGateway.Common.Logger;
+using NORRIRA.DSGateway.BaseDefinitions;
+
+ 
+namespace NORRIRA.Decoder.Messages.L3
+{
+    [Serializable]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class IeLayer2Header_CCCH
+    {
+public IeLayer2LengthField lengthField { get; internal set; }
+public  void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+{
+    IeLayer2LengthField lengthField = new IeLayer2LengthField();
+    lengthField.Decode(frame, cursor, context);
+    this.lengthField = lengthField;
+}
+    }
+}

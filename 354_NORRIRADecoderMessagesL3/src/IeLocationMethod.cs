@@ -1,0 +1,31 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using System;
+
+    #region IE LocationMethod
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class IeLocationMethod
+    {
+        public byte Length { get; internal set; }
+        public byte LocationMethod { get; internal set; }
+        /// <summary>
+        /// Decode this message
+        /// </summary>
+        /// <param name="frame">The frame containing the PDU</param>
+        /// <param name="cursor">Current bit position</param>
+        /// <param name="context">Decoder context</param>
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            // Hex Length
+            Length = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+            if (Length < 1 || Length > 1) { context.AddRangeFaultWarning("Length", Length, "[1]", cursor.BitPosition - 8, cursor.BitPosition - 1); }
+            // Octet 3
+            LocationMethod = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+        }
+    }
+    #endregion IE LocationMethod
+}

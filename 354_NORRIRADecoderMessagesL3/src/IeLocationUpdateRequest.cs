@@ -1,0 +1,29 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using System;
+
+    #region IE LocationUpdateRequest
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class IeLocationUpdateRequest
+    {
+        public byte Length { get; internal set; }
+        /// <summary>
+        /// Decode this message
+        /// </summary>
+        /// <param name="frame">The frame containing the PDU</param>
+        /// <param name="cursor">Current bit position</param>
+        /// <param name="context">Decoder context</param>
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            // Hex Length
+            Length = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+
+            if (Length > 0) { context.AddRangeFaultWarning("Length", Length, "[0]", cursor.BitPosition - 8, cursor.BitPosition - 1); }
+        }
+    }
+    #endregion IE LocationUpdateRequest
+}

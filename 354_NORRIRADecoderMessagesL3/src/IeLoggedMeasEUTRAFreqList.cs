@@ -1,0 +1,55 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Text;
+    using NORRIRA.Core;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using System.Collections.ObjectModel;
+    
+    
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public class IeLoggedMeasEUTRAFreqList
+    {
+        public byte @_sequence_1_size
+        {
+            get;
+            internal set;
+        }
+
+        private ReadOnlyCollection<IeLoggedMeasEUTRAFreqInfo> m__sequence_1;
+        public ReadOnlyCollection<IeLoggedMeasEUTRAFreqInfo> @_sequence_1
+        {
+            get
+            {
+                if (m__sequence_1 == null)
+                {
+                    m__sequence_1 = new ReadOnlyCollection<IeLoggedMeasEUTRAFreqInfo>(new List<IeLoggedMeasEUTRAFreqInfo>());
+                }
+                
+                return m__sequence_1;
+            }
+            internal set
+            {
+                m__sequence_1 = value;
+            }
+        }
+
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            @_sequence_1_size = (byte)((byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3) + 1);
+            
+            List<IeLoggedMeasEUTRAFreqInfo> new_sequence_1 = new List<IeLoggedMeasEUTRAFreqInfo>(@_sequence_1_size > 8 ? 8 : @_sequence_1_size);
+            for (int i = 0; i < 8 && i < @_sequence_1_size; i++)
+            {
+                IeLoggedMeasEUTRAFreqInfo _tmp = new IeLoggedMeasEUTRAFreqInfo();
+                _tmp.Decode(frame, cursor, context);
+                new_sequence_1.Add(_tmp);
+            }
+            @_sequence_1 = new ReadOnlyCollection<IeLoggedMeasEUTRAFreqInfo>(new_sequence_1);
+        }
+    }
+}

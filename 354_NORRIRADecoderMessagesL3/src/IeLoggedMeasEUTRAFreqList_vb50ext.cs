@@ -1,0 +1,49 @@
+#pragma warning disable 1591
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using NORRIRA.Decoder.Framework;
+    using System;
+    using System.Text;
+    using System.Collections.Generic;
+    using NORRIRA.DataModel;
+    using System.CodeDom.Compiler;
+    using System.Collections.ObjectModel;
+    
+    /// <summary>
+    /// Generated based on 3GPP TS 25.331 V12.2.0 (2014-12) protocol specification.
+    /// </summary>
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)"), Serializable()]
+    public class IeLoggedMeasEUTRAFreqList_vb50ext
+    {
+        public byte _sequence_1_size { get; internal set; }
+        ReadOnlyCollection<IeLoggedMeasEUTRAFreqInfo_vb50ext> m__sequence_1;
+        public ReadOnlyCollection<IeLoggedMeasEUTRAFreqInfo_vb50ext> _sequence_1
+        { 
+            get
+            {
+                if (this.m__sequence_1 == null)
+                    this.m__sequence_1 = new ReadOnlyCollection<IeLoggedMeasEUTRAFreqInfo_vb50ext>(new List<IeLoggedMeasEUTRAFreqInfo_vb50ext>());
+                return this.m__sequence_1;
+            }
+            internal set { m__sequence_1 = value; }
+        }
+
+        // 10.3.7.50
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            this._sequence_1_size = (byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3) + (byte)1);
+            int capacity = (long)this._sequence_1_size > 8? 8 : this._sequence_1_size;
+
+            List<IeLoggedMeasEUTRAFreqInfo_vb50ext> _sequence_1 = new List<IeLoggedMeasEUTRAFreqInfo_vb50ext>(capacity);
+            for (int i = 0; i < 8 && i < this._sequence_1_size; ++i)
+            {
+                IeLoggedMeasEUTRAFreqInfo_vb50ext _item = new IeLoggedMeasEUTRAFreqInfo_vb50ext();
+                _item.Decode(frame, cursor, context);
+                _sequence_1.Add(_item);
+            }
+            this._sequence_1 = new ReadOnlyCollection<IeLoggedMeasEUTRAFreqInfo_vb50ext>(_sequence_1);
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,58 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Text;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.Interface;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.SignalData.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+	[Serializable]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class IeLoggedMeasInterfreqInfo_FDD
+	{
+		
+		private ReadOnlyCollection<IeLoggedMeasNeighbourInfo_FDD> m__sequence_1; 
+		
+		public IeFrequencyInfo frequencyInfo { get; internal set; } 
+		
+		public Byte _sequence_1_size { get; internal set; } 
+		
+		public ReadOnlyCollection<IeLoggedMeasNeighbourInfo_FDD> _sequence_1
+		{
+		get 
+		{ 
+		if (m__sequence_1 == null)
+		{
+		m__sequence_1 = new ReadOnlyCollection<IeLoggedMeasNeighbourInfo_FDD>(new List<IeLoggedMeasNeighbourInfo_FDD>());;
+		}
+			return m__sequence_1; 
+		}
+			internal set { m__sequence_1 = value; }
+		}
+		
+		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			// Element frequencyInfo 
+			IeFrequencyInfo pfrequencyInfo = new IeFrequencyInfo();
+			pfrequencyInfo.Decode(frame, cursor, context);
+			frequencyInfo = pfrequencyInfo;
+			// Element _sequence_1Size 
+			UInt32 _sequence_1SizeTemp = DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3);
+			_sequence_1_size = (Byte)(_sequence_1SizeTemp + 1);
+			List<IeLoggedMeasNeighbourInfo_FDD> _sequence_1List = new List<IeLoggedMeasNeighbourInfo_FDD>((_sequence_1_size > 8 ? 8 : _sequence_1_size));
+			for (int i = 0; i < 8 && i < _sequence_1_size; i++)
+			{
+				// Element _sequence_1 
+				IeLoggedMeasNeighbourInfo_FDD t_sequence_1 = new IeLoggedMeasNeighbourInfo_FDD();
+				t_sequence_1.Decode(frame, cursor, context);
+				_sequence_1List.Add(t_sequence_1);
+			}
+			_sequence_1 = new ReadOnlyCollection<IeLoggedMeasNeighbourInfo_FDD>(_sequence_1List);
+		}
+	}
+}

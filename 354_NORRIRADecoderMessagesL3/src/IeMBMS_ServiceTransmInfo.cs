@@ -1,0 +1,27 @@
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [System.SerializableAttribute()]
+    public class IeMBMS_ServiceTransmInfo
+    {
+        public System.Byte start
+        {
+            get;
+            internal set;
+        }
+        public System.UInt16 duration
+        {
+            get;
+            internal set;
+        }
+    
+        public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            start = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+            duration = (System.UInt16)(DataBitConverter.ToByteBigEndian(frame.Data, cursor)+1);
+        }
+    }
+}

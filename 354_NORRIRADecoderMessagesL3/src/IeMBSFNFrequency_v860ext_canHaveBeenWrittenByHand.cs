@@ -1,0 +1,6 @@
+using System.CodeDom.Compiler;
+using System.Workflow.ComponentModel;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+}

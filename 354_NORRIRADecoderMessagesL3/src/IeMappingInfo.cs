@@ -1,0 +1,58 @@
+using System;
+using System.Collections.Generic;
+using System.Text;
+using NORRIRA.Core;
+using NORRIRA.Core.LayerManagementLibrary;
+using NORRIRA.Decoder.DecoderIoC;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder;
+using NORRIRA.Decoder.Framework.Exceptions;
+using NORRIRA.Decoder.FrameworkB;
+using NORRIRA.Decoder.Messages;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Decoder.Messages.L3.Util;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.Controller;
+using NORRIRA.Decoder.Messages.Common;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+	/// <summary>
+	/// Class to contain message IE declarations
+	/// </summary>
+	[Serializable()]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class IeMappingInfo
+	{
+		private System.Collections.ObjectModel.ReadOnlyCollection<IeMapping> m__sequence_1;
+
+		public byte _sequence_1_size { get; internal set; }
+		public System.Collections.ObjectModel.ReadOnlyCollection<IeMapping> _sequence_1 
+		{
+			get 
+			{
+				if (m__sequence_1 == null) 
+				{
+					m__sequence_1 = new System.Collections.ObjectModel.ReadOnlyCollection<IeMapping>(new List<IeMapping>());
+				}
+				return m__sequence_1;
+			}
+			internal set { m__sequence_1 = value; }
+		}
+		
+		
+		public void Decode( DataFrame frame, Cursor cursor, DecoderContext context )
+		{
+			_sequence_1_size = (byte)((byte)DataBitConverter.ToUInt32BigEndian( frame.Data, cursor, 4 ) + 1);
+			List<IeMapping> _loc_array_1 = new List<IeMapping>( (_sequence_1_size > 16) ? 16 : _sequence_1_size );
+			for ( int _loc_i_1 = 0; (_loc_i_1 < 16 && _loc_i_1 < _sequence_1_size); _loc_i_1++) {
+				IeMapping _loc_arrayEntry_1 = new IeMapping();
+				_loc_arrayEntry_1.Decode( frame, cursor, context );
+				_loc_array_1.Add( _loc_arrayEntry_1 );
+			}
+			_sequence_1 = new System.Collections.ObjectModel.ReadOnlyCollection<IeMapping>(_loc_array_1);
+		}
+	}
+}

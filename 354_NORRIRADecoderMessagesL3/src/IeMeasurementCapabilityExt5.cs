@@ -1,0 +1,39 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+
+    /// <summary>
+    ///IeMeasurementCapabilityExt5 contains PDU/IE class representation for the asn.1 Information Element MeasurementCapabilityExt5.
+    ///</summary>
+    [Serializable]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class IeMeasurementCapabilityExt5
+    {
+        public IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set; }
+        /// <summary>
+        /// OptionalcompressedModeMeasCapabEUTRAList.
+        /// </summary>
+        public IeCompressedModeMeasCapabEUTRAList2 OptionalcompressedModeMeasCapabEUTRAList { get; internal set; }
+
+        /// <summary>
+        /// This method is used to decode IeMeasurementCapabilityExt5 from the input bit stream.
+        /// </summary>
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            IeAsn1OptionalBitmap _bitmapOfOptionalFlags_ = new IeAsn1OptionalBitmap();
+            _bitmapOfOptionalFlags_.Decode(frame, cursor, context, 1);
+            this.BitmapOfOptionalFlags = _bitmapOfOptionalFlags_;
+            if (this.BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(0))
+            {
+                IeCompressedModeMeasCapabEUTRAList2 _optionalcompressedModeMeasCapabEUTRAList_ = new IeCompressedModeMeasCapabEUTRAList2();
+                _optionalcompressedModeMeasCapabEUTRAList_.Decode(frame, cursor, context);
+                this.OptionalcompressedModeMeasCapabEUTRAList = _optionalcompressedModeMeasCapabEUTRAList_;
+            }
+        }
+    }
+    }

@@ -1,0 +1,29 @@
+using System;
+using System.Text;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.DataModel;
+using NORRIRA; 
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+[Serializable]
+[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+public class IeMeasurementReport_v5b0ext_IEs 
+{
+   // 1 bitFlags --------------
+   public IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set; }
+   public IeInterRATCellInfoIndication OptionalinterRATCellInfoIndication { get; internal set; }
+
+   public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+   {
+         // ---------------decode Optional bitMap--------------
+         var BitmapOfOptionalFlags = new IeAsn1OptionalBitmap();BitmapOfOptionalFlags.Decode(frame, cursor, context, 1);this.BitmapOfOptionalFlags = BitmapOfOptionalFlags;
+         if(BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(0))
+         {
+               var interRATCellInfoIndication = new IeInterRATCellInfoIndication();interRATCellInfoIndication.Decode(frame, cursor, context);
+               OptionalinterRATCellInfoIndication = interRATCellInfoIndication;
+         }
+   }
+}
+}

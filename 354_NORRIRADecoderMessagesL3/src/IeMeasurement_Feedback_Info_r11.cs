@@ -1,0 +1,81 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[Serializable()]
+	public class IeMeasurement_Feedback_Info_r11
+	{
+		public byte _choice_2 {get; internal set;}
+		public Tagfdd Optionalfdd {get; internal set;}
+		public Tagtdd Optionaltdd {get; internal set;}
+		
+		[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+		[Serializable()]
+		public class Tagfdd
+		{
+			public IeAsn1OptionalBitmap BitmapOfOptionalFlagsfdd {get; internal set;}
+			public IeMeasurementPowerOffset measurementPowerOffset {get; internal set;}
+			public Feedback_cycle_r7 feedback_cycle {get; internal set;}
+			public IeCQI_RepetitionFactor cqi_RepetitionFactor {get; internal set;}
+			public IeCQI_RepetitionFactor Optionalcqi_RepetitionFactor_Assisting {get; internal set;}
+			public IeDeltaCQI_r11 deltaCQI {get; internal set;}
+			public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+			{
+				IeAsn1OptionalBitmap _tmp_BitmapOfOptionalFlagsfdd = new IeAsn1OptionalBitmap();
+				_tmp_BitmapOfOptionalFlagsfdd.Decode(frame, cursor, context, 1);
+				BitmapOfOptionalFlagsfdd = _tmp_BitmapOfOptionalFlagsfdd;
+				IeMeasurementPowerOffset _tmp_measurementPowerOffset = new IeMeasurementPowerOffset();
+				_tmp_measurementPowerOffset.Decode(frame, cursor, context);
+				measurementPowerOffset = _tmp_measurementPowerOffset;
+				int _tmp_feedback_cycle = (int)NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4);
+				feedback_cycle = (Feedback_cycle_r7)_tmp_feedback_cycle;
+				IeCQI_RepetitionFactor _tmp_cqi_RepetitionFactor = new IeCQI_RepetitionFactor();
+				_tmp_cqi_RepetitionFactor.Decode(frame, cursor, context);
+				cqi_RepetitionFactor = _tmp_cqi_RepetitionFactor;
+				if (BitmapOfOptionalFlagsfdd.BitFlagIsValidAndEnabled(0))
+				{
+					IeCQI_RepetitionFactor _tmp_cqi_RepetitionFactor_Assisting = new IeCQI_RepetitionFactor();
+					_tmp_cqi_RepetitionFactor_Assisting.Decode(frame, cursor, context);
+					Optionalcqi_RepetitionFactor_Assisting = _tmp_cqi_RepetitionFactor_Assisting;
+				}
+				IeDeltaCQI_r11 _tmp_deltaCQI = new IeDeltaCQI_r11();
+				_tmp_deltaCQI.Decode(frame, cursor, context);
+				deltaCQI = _tmp_deltaCQI;
+			}
+		}
+		
+		[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+		[Serializable()]
+		public class Tagtdd
+		{
+			public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+			{
+			}
+		}
+		
+		public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+		{
+			_choice_2 = (byte)NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+			switch (_choice_2)
+			{
+				case (byte)0:
+				{
+					Tagfdd _tmp_fdd = new Tagfdd();
+					_tmp_fdd.Decode(frame, cursor, context);
+					Optionalfdd = _tmp_fdd;
+					break;
+				}
+				case (byte)1:
+				{
+					Tagtdd _tmp_tdd = new Tagtdd();
+					_tmp_tdd.Decode(frame, cursor, context);
+					Optionaltdd = _tmp_tdd;
+					break;
+				}
+			}
+		}
+	}
+}

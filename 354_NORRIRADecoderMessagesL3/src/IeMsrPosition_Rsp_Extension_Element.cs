@@ -1,0 +1,43 @@
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+	/// <remarks>
+	/// Generated from EMPSL version 2.0
+	/// </remarks>
+	[Serializable]
+	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class IeMsrPosition_Rsp_Extension_Element
+	{
+	    public byte bOpt
+	    {
+	        get;
+	        internal set;
+	    }
+
+	    public IeAsn1OpenType Optionalextension
+	    {
+	        get;
+	        internal set;
+	    }
+
+	    /// <summary>
+	    /// Decode the data-frame.
+	    /// </summary>
+	    /// <param name="frame">Data-frame to be decoded.</param>
+	    /// <param name="cursor">Cursor from where the datafield appears.</param>
+	    /// <param name="context">Holds the client context in which decoding is going on.</param>
+		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context, byte bOpt)
+		{
+this.bOpt = bOpt;
+if(this.bOpt == 1)
+{
+var decoder_extension = new IeAsn1OpenType();
+decoder_extension.Decode(frame, cursor, context);
+Optionalextension = decoder_extension;
+}
+		}
+	}
+}

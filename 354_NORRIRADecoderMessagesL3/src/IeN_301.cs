@@ -1,0 +1,16 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Messages.SharedUtility;
+namespace NORRIRA.Decoder.Messages.L3
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)"), Serializable()]
+    public class IeN_301
+    {
+        public byte N_301 { get; internal set; }
+
+        public void Decode(DataModel.DataFrame frame, DataModel.Cursor cursor, Decoder.Framework.DecoderContext context)
+        {
+            N_301 = (byte)(DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3));
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+    using NORRIRA.Business;
+    using NORRIRA.Core.IEIContainer;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using NORRIRA.DataModel;
+    
+    
+    [System.SerializableAttribute()]
+    [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public class IeN_AccessFails
+    {
+        
+        public byte N_AccessFails { get; internal set; }
+
+        public void Decode(
+                    NORRIRA.DataModel.DataFrame frame,
+                    NORRIRA.DataModel.Cursor cursor,
+                    NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+        	N_AccessFails = (byte)((byte)NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 6)+1);                                                                                
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Text;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Serializable]
+    public class IeNasPriorityLevel
+    {
+        public byte Spare { get; internal set; }
+        public byte CallPriority { get; internal set; }
+
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            Spare = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+            CallPriority = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3);
+        }
+    }
+
+}

@@ -1,0 +1,46 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using System;
+    using System.CodeDom.Compiler;
+    
+    /// <Description>
+    /// New inter frequency cell with SIB information including HCS, RSCP and LCR Mode[edit | edit source]Modify description
+    /// Information element
+    /// IE name	New inter frequency cell with SIB information including HCS, RSCP and LCR Mode
+    /// IE type and refer-ence	ASN.1 extension
+    /// Semantics description
+    /// </Description>
+    [SerializableAttribute()]
+    [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public class IeNewInterFreqCellSI_HCS_RSCP_LCR_r4
+    {
+        public NORRIRA.Decoder.Messages.SharedUtility.IeAsn1OptionalBitmap BitmapOfOptionalFlags {get; internal set;}
+        public NORRIRA.Decoder.Messages.L3.IeInterFreqCellID OptionalinterFreqCellID {get; internal set;} //Presence:O Opentype:MP
+        public NORRIRA.Decoder.Messages.L3.IeFrequencyInfo OptionalfrequencyInfo {get; internal set;} //Presence:O Opentype:MP
+        public NORRIRA.Decoder.Messages.L3.IeCellInfoSI_HCS_RSCP_LCR_r4 cellInfo {get; internal set;}
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            NORRIRA.Decoder.Messages.SharedUtility.IeAsn1OptionalBitmap TempBitmapOfOptionalFlags = new NORRIRA.Decoder.Messages.SharedUtility.IeAsn1OptionalBitmap();
+            TempBitmapOfOptionalFlags.Decode(frame, cursor, context, 2);
+            BitmapOfOptionalFlags = TempBitmapOfOptionalFlags;
+            if(BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(0))
+            {
+                NORRIRA.Decoder.Messages.L3.IeInterFreqCellID TempinterFreqCellID = new NORRIRA.Decoder.Messages.L3.IeInterFreqCellID();
+                TempinterFreqCellID.Decode(frame, cursor, context);
+                OptionalinterFreqCellID = TempinterFreqCellID;
+            }
+            if(BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(1))
+            {
+                NORRIRA.Decoder.Messages.L3.IeFrequencyInfo TempfrequencyInfo = new NORRIRA.Decoder.Messages.L3.IeFrequencyInfo();
+                TempfrequencyInfo.Decode(frame, cursor, context);
+                OptionalfrequencyInfo = TempfrequencyInfo;
+            }
+            NORRIRA.Decoder.Messages.L3.IeCellInfoSI_HCS_RSCP_LCR_r4 TempcellInfo = new NORRIRA.Decoder.Messages.L3.IeCellInfoSI_HCS_RSCP_LCR_r4();
+            TempcellInfo.Decode(frame, cursor, context);
+            cellInfo = TempcellInfo;
+        }
+    }
+}

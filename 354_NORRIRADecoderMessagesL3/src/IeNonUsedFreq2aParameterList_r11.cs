@@ -1,0 +1,55 @@
+using System;
+using System.CodeDom.Compiler;
+
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Framework;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    [Serializable()]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class IeNonUsedFreq2aParameterList_r11
+    {
+        public byte _sequence_1_size
+        {
+            get;
+            internal set;
+        }
+        private System.Collections.ObjectModel.ReadOnlyCollection<IeNonUsedFreq2aParameter_r11> m__sequence_1 = null;
+        public System.Collections.ObjectModel.ReadOnlyCollection<IeNonUsedFreq2aParameter_r11> _sequence_1
+        {
+            get
+            {
+                if (m__sequence_1 == null)
+                {
+                    m__sequence_1 = new System.Collections.ObjectModel.ReadOnlyCollection<IeNonUsedFreq2aParameter_r11>(new System.Collections.Generic.List<IeNonUsedFreq2aParameter_r11>());
+                }
+
+                return m__sequence_1;
+            }
+            internal set
+            {
+                m__sequence_1 = value;
+            }
+        }
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            _sequence_1_size = (byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3) + 1); // '000'B
+            int _sequence_1_count = _sequence_1_size;
+            const int _sequence_1_countMax = 8;
+
+            if ((long)_sequence_1_count > _sequence_1_countMax)
+                _sequence_1_count = _sequence_1_countMax;
+
+            System.Collections.Generic.List<IeNonUsedFreq2aParameter_r11> list = new System.Collections.Generic.List<IeNonUsedFreq2aParameter_r11>(_sequence_1_count);
+            for (int i = 0; i < _sequence_1_countMax && i < _sequence_1_size; ++i)
+            {
+                IeNonUsedFreq2aParameter_r11 _sequence_1_item = new IeNonUsedFreq2aParameter_r11();
+                _sequence_1_item.Decode(frame, cursor, context);
+                list.Add(_sequence_1_item);
+            }
+            _sequence_1 = new System.Collections.ObjectModel.ReadOnlyCollection<IeNonUsedFreq2aParameter_r11>(list);
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+	[System.Serializable]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class IeNotificationToMSUser
+	{
+		public byte Length { get; internal set; }
+		public byte Notification { get; internal set; }
+		
+		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			this.Length = frame.Data.ToByteBigEndian(cursor);
+			this.Notification = frame.Data.ToByteBigEndian(cursor);
+		}
+	}
+}

@@ -1,0 +1,60 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.ObjectModel;
+    using System.CodeDom.Compiler;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    
+    
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Serializable()]
+    public class IePDSCH_SysInfoList
+    {
+        
+        private ReadOnlyCollection<IePDSCH_SysInfo> m__sequence_1;
+        
+        public byte _sequence_1_size { get; internal set; }
+        
+        public ReadOnlyCollection<IePDSCH_SysInfo> _sequence_1
+        {
+            get
+            {
+                if ((this.m__sequence_1 == null))
+                {
+                    this.m__sequence_1 = new ReadOnlyCollection<IePDSCH_SysInfo>(new List<IePDSCH_SysInfo>());
+                }
+                return this.m__sequence_1;
+            }
+            internal set
+            {
+                this.m__sequence_1 = value;
+            }
+        }
+        
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            this._sequence_1_size = ((byte)((DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3) + 1)));
+            int igeneratedVar0;
+            if ((((int)(this._sequence_1_size)) > 8))
+            {
+                igeneratedVar0 = 8;
+            }
+            else
+            {
+                igeneratedVar0 = ((int)(this._sequence_1_size));
+            }
+            List<IePDSCH_SysInfo> igeneratedVar1 = new List<IePDSCH_SysInfo>(igeneratedVar0);
+            for (int igeneratedVar2 = 0; ((igeneratedVar2 < 8) 
+                        && (igeneratedVar2 < this._sequence_1_size)); igeneratedVar2++)
+            {
+                IePDSCH_SysInfo igeneratedVar3 = new IePDSCH_SysInfo();
+                igeneratedVar3.Decode(frame, cursor, context);
+                igeneratedVar1.Add(igeneratedVar3);
+            }
+            this._sequence_1 = new ReadOnlyCollection<IePDSCH_SysInfo>(igeneratedVar1);
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Text;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Framework;
+using System.CodeDom.Compiler;
+using NORRIRA.Business.LogManager;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Serializable]
+    public class IePELVAVEL_Configuration
+    {
+        public byte pelvavel_Category { get; internal set; }
+        public IePELVAVEL_AccessClassBarredList pelvavel_AccessClassBarredList { get; internal set; }
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            this.pelvavel_Category = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
+            IePELVAVEL_AccessClassBarredList iePELVAVEL_AccessClassBarredList = new IePELVAVEL_AccessClassBarredList();
+            iePELVAVEL_AccessClassBarredList.Decode(frame, cursor, context);
+            this.pelvavel_AccessClassBarredList = iePELVAVEL_AccessClassBarredList;
+        }
+    }
+}

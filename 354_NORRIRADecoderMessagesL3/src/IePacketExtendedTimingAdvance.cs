@@ -1,0 +1,29 @@
+using System;
+using System.Text;
+using System.Xml.Serialization;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    /// <summary>
+    /// Lib Reference : System_Core
+    /// </summary>
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public class IePacketExtendedTimingAdvance
+    {
+        
+        public System.Byte extendedTimingAdvance
+        {
+            get;
+            internal set;
+        }
+        
+        public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            #region integer
+            this.extendedTimingAdvance = (System.Byte)NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
+            #endregion integer
+            
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+	[System.Serializable]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class IePlmnListPrioritized
+	{
+		public byte Length { get; internal set; }
+		
+		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			this.Length = frame.Data.ToByteBigEndian(cursor);
+			if (this.Length > 0)
+			{
+				context.AddRangeFaultWarning("Length", this.Length, "[0]", cursor.BitPosition - 8, cursor.BitPosition - 1);
+			}
+		}
+	}
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Security.Permissions;
+using System.Security;
+using System.Workflow.ComponentModel;
+using System.Workflow.ComponentModel.Design;
+using System.Workflow.ComponentModel.Serialization;
+using System.Windows.Input;
+using System.CodeDom.Compiler;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Framework.Extensions;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    [Serializable, GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class IePowerOffsetTPC_pdpdch
+    {
+        public byte PowerOffsetTPC_pdpdch { get; internal set; }
+
+
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            // The raw 5-bit value, 0 to 31, is stored as read. No bias is subtracted here, unlike
+            // the measurement power offset.
+            PowerOffsetTPC_pdpdch = (byte)frame.Data.ToUInt32BigEndian(cursor, 5); //5 bits
+        }
+    }
+}

@@ -1,0 +1,47 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+  [System.Serializable]
+  [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+  public class IePrivateExtensionList
+  {
+    public byte _tmp_size {get; internal set;}
+    private System.Collections.ObjectModel.ReadOnlyCollection<global::NORRIRA.Decoder.Messages.L3.IePrivateExtension> m__tmp;
+    public System.Collections.ObjectModel.ReadOnlyCollection<global::NORRIRA.Decoder.Messages.L3.IePrivateExtension> _tmp
+    {
+      get
+      {
+        if (m__tmp == null)
+        {
+          m__tmp = new System.Collections.ObjectModel.ReadOnlyCollection<global::NORRIRA.Decoder.Messages.L3.IePrivateExtension>(new System.Collections.Generic.List<global::NORRIRA.Decoder.Messages.L3.IePrivateExtension>());
+        }
+        return m__tmp;
+      }
+      internal set { m__tmp = value; }
+    }
+    
+    public void Decode(
+      global::NORRIRA.DataModel.DataFrame frame, 
+      global::NORRIRA.DataModel.Cursor cursor, 
+      global::NORRIRA.Decoder.Framework.DecoderContext context)
+    {
+      _tmp_size = (byte)((byte)global::NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4) + (uint)1);
+      int _tmp_ctrLimit;
+      if (_tmp_size > 10)
+      {
+        _tmp_ctrLimit = 10;
+      }
+      else
+      {
+        _tmp_ctrLimit = _tmp_size;
+      }
+      System.Collections.Generic.List<global::NORRIRA.Decoder.Messages.L3.IePrivateExtension> _tmp_fieldSequence = new System.Collections.Generic.List<global::NORRIRA.Decoder.Messages.L3.IePrivateExtension>(_tmp_ctrLimit);
+      for (int _tmp_ctr = 0; _tmp_ctr < 10 && _tmp_ctr < _tmp_size; _tmp_ctr++)
+      {
+        global::NORRIRA.Decoder.Messages.L3.IePrivateExtension element = new global::NORRIRA.Decoder.Messages.L3.IePrivateExtension();
+        element.Decode(frame, cursor, context);
+        _tmp_fieldSequence.Add(element);
+      }
+      _tmp = new System.Collections.ObjectModel.ReadOnlyCollection<global::NORRIRA.Decoder.Messages.L3.IePrivateExtension>(_tmp_fieldSequence);
+    }
+  }
+}

@@ -1,0 +1,16 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+
+    [Serializable]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class IePsCause
+    {
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+        }
+    }
+}

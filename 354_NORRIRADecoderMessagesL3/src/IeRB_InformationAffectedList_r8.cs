@@ -1,0 +1,35 @@
+using System.CodeDom.Compiler;
+using System.Diagnostics.CodeAnalysis;
+using System.Collections.ObjectModel;
+using System.Collections.Generic;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[System.Serializable]
+	public class IeRB_InformationAffectedList_r8
+	{
+		private ReadOnlyCollection<IeRB_InformationAffected_r8> m__sequence_1;
+		
+		public byte _sequence_1_size { get; internal set; }
+		public ReadOnlyCollection<IeRB_InformationAffected_r8> _sequence_1 { get {if (m__sequence_1 == null) {m__sequence_1 = new ReadOnlyCollection<IeRB_InformationAffected_r8>(new List<IeRB_InformationAffected_r8>());} return m__sequence_1;} internal set {m__sequence_1 = value;} }
+		
+		public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+		{
+			this._sequence_1_size = (byte)(NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 5) + 1);
+			var arrayProb = (this._sequence_1_size > 32) ? 32 : this._sequence_1_size;
+			var _sequence_1TempValue = new List<IeRB_InformationAffected_r8>(arrayProb);
+			
+			for (int index = 0; index < 32 && index < this._sequence_1_size; index++)
+			{
+				var _sequence_1TempItem = new IeRB_InformationAffected_r8();
+				_sequence_1TempItem.Decode(frame, cursor, context);
+				_sequence_1TempValue.Add(_sequence_1TempItem);
+			}
+			
+			this._sequence_1 = new ReadOnlyCollection<IeRB_InformationAffected_r8>(_sequence_1TempValue);
+		}
+		
+	} // End of class IeRB_InformationAffectedList_r8
+	
+} // End of namespace NORRIRA.Decoder.Messages.L3

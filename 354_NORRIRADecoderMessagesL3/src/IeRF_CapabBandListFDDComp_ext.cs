@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    /// <summary>
+    /// IE RF_CapabBandListFDDComp_ext
+    /// </summary>
+    [System.Serializable, System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public class IeRF_CapabBandListFDDComp_ext
+    {
+        private ReadOnlyCollection<RF_CapabBandFDDComp> m__sequence_1;
+        public byte _sequence_1_size { get; internal set; }
+        public ReadOnlyCollection<RF_CapabBandFDDComp> _sequence_1 { get { if (m__sequence_1 == null) { m__sequence_1 = new ReadOnlyCollection<RF_CapabBandFDDComp>( new List<RF_CapabBandFDDComp>()); } return m__sequence_1;} internal set{ m__sequence_1 = value;}}
+        /// <summary>
+        /// Decodes a IeRF_CapabBandListFDDComp_ext
+        /// </summary>
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            // A 4-bit count plus one gives 1 to 16, but at most 15 entries are read, so a size of
+            // 16 leaves _sequence_1_size one above _sequence_1.Count.
+            _sequence_1_size = (byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4) + 1);
+            int ___sequence_1_count_ = (15 <= _sequence_1_size) ? 15 : _sequence_1_size;
+            List<RF_CapabBandFDDComp> vars_sequence_1 = new List<RF_CapabBandFDDComp>(___sequence_1_count_);
+            for (int _loopCount = 0; (_loopCount < 15) && (_loopCount < _sequence_1_size); _loopCount += 1)
+            {
+                // Each entry is a 2-bit value, 0 to 3, cast to the enum; the cast does not check
+                // for a defined member.
+                var vartmp_sequence_1 = (RF_CapabBandFDDComp)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2));
+                vars_sequence_1.Add(vartmp_sequence_1);
+            }
+            this._sequence_1 = new ReadOnlyCollection<RF_CapabBandFDDComp>(vars_sequence_1);
+        }
+    }
+}

@@ -1,0 +1,35 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using System;
+    using System.Text;
+    using System.CodeDom.Compiler;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+    using NORRIRA.Decoder.Framework;
+
+    [Serializable]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class IeRRCConnectionSetupComplete_v4b0ext_IEs
+    {
+        public IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set;}
+
+        public IeUE_RadioAccessCapability_v4b0ext Optionalue_RadioAccessCapability_v4b0ext { get; internal set;}
+
+
+
+        public void Decode (DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+
+            var bitmapOfOptionalFlags = new IeAsn1OptionalBitmap ();
+            bitmapOfOptionalFlags.Decode (frame, cursor, context, 1);
+            this.BitmapOfOptionalFlags = bitmapOfOptionalFlags;
+
+            if (this.BitmapOfOptionalFlags.BitFlagIsValidAndEnabled (0)) {
+                var opt = new IeUE_RadioAccessCapability_v4b0ext ();
+                opt.Decode (frame, cursor, context);
+                Optionalue_RadioAccessCapability_v4b0ext = opt;
+            }
+  
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.DataModel;
+using System;
+using System.Text;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    [Serializable]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")] 
+    public class IeRRCConnectionSetupComplete_vb50ext_IEs
+    {
+       
+        public IeAsn1OptionalBitmap BitmapOfOptionalFlags
+        {get; internal set; }
+        
+        
+        public IeDummyIE OptionalconnEstFailInfoAvailable 
+        {get; internal set; }
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+IeAsn1OptionalBitmap
+ bitmapOfOptionalFlags = new IeAsn1OptionalBitmap
+();
+bitmapOfOptionalFlags.Decode(frame, cursor, context, 1);
+BitmapOfOptionalFlags = bitmapOfOptionalFlags;
+
+if ( BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(0))
+{
+IeDummyIE
+ optionalconnEstFailInfoAvailable = new IeDummyIE
+();
+optionalconnEstFailInfoAvailable.Decode(frame, cursor, context);
+OptionalconnEstFailInfoAvailable = optionalconnEstFailInfoAvailable;
+
+}
+        }
+    }
+}

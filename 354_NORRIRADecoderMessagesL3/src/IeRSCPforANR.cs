@@ -1,0 +1,38 @@
+using System;
+
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    [Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public class IeRSCPforANR
+    {
+        #region Properties
+
+        public IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set; }
+        public sbyte? OptionalrSCP { get; internal set; }
+
+        #endregion Properties
+        #region Encoding/Decoding Methods
+
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            var tmpBitmapOfOptionalFlags = new IeAsn1OptionalBitmap();
+            tmpBitmapOfOptionalFlags.Decode(frame, cursor, context, 1);
+            BitmapOfOptionalFlags = tmpBitmapOfOptionalFlags;
+
+            if (BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(0))
+            {
+                var _optionalrSCP = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 7) - 120;
+                OptionalrSCP = (sbyte)(_optionalrSCP);
+            }
+        }
+
+        #endregion Encoding/Decoding Methods
+        #region Choice/Enumerations/Nested Classes
+        #endregion Choice/Enumerations/Nested Classes
+    }
+}

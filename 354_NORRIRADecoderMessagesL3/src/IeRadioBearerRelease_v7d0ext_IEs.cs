@@ -1,0 +1,41 @@
+using System;
+using System.Text;
+
+using NORRIRA.Decoder.Framework;
+using NORRIRA.DataModel;
+using NORRIRA.Core;
+using NORRIRA.Decoder.Framework.Layer3RouteWise;
+using NORRIRA.IdentityRepository;
+
+using NORRIRA.Decoder.Messages.RrcMessages;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+[Serializable()]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("MELVEVIK", "2.0 (C#.NET)")]
+public class IeRadioBearerRelease_v7d0ext_IEs
+{
+    #region [Fields]
+    public IeAsn1OptionalBitmap BitmapOfOptionalFlags
+        { get; internal set; }
+    public IeUL_EDCH_Information_ext Optionalul_EDCH_Information
+        { get; internal set; }
+    #endregion
+
+    #region [Public Methods]
+    public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+    {
+        IeAsn1OptionalBitmap ieBitmapOfOptionalFlags_1 = new IeAsn1OptionalBitmap();
+        ieBitmapOfOptionalFlags_1.Decode(frame, cursor, context, 1);
+        this.BitmapOfOptionalFlags = ieBitmapOfOptionalFlags_1;
+        if (this.BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(0))
+        {
+            IeUL_EDCH_Information_ext ieOptionalul_EDCH_Information_1 = new IeUL_EDCH_Information_ext();
+            ieOptionalul_EDCH_Information_1.Decode(frame, cursor, context);
+            this.Optionalul_EDCH_Information = ieOptionalul_EDCH_Information_1;
+        }
+    }
+    #endregion
+}
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Text;
+using System.CodeDom.Compiler;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    /// <summary>
+    /// IeRadioBearerRelease_v7f0ext_IEs Information Element
+    /// </summary>
+    [Serializable]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class IeRadioBearerRelease_v7f0ext_IEs
+    {
+        /// <summary>
+        /// property BitmapOfOptionalFlags
+        /// </summary>
+        public IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set;}
+
+        /// <summary>
+        /// property OptionalmimoParameters
+        /// </summary>
+        public IeMIMO_Parameters_v7f0ext OptionalmimoParameters { get; internal set;}
+
+        /// <summary>
+        /// Decode IeRadioBearerRelease_v7f0ext_IEs information element.
+        /// </summary>
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            IeAsn1OptionalBitmap bitmapOfOptionalFlags = new IeAsn1OptionalBitmap();
+            bitmapOfOptionalFlags.Decode(frame, cursor, context, 1);
+            this.BitmapOfOptionalFlags = bitmapOfOptionalFlags;
+            if (BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(0))
+            {
+                IeMIMO_Parameters_v7f0ext optionalmimoParameters = new IeMIMO_Parameters_v7f0ext();
+                optionalmimoParameters.Decode(frame, cursor, context);
+                this.OptionalmimoParameters = optionalmimoParameters;
+            }
+        }
+    }
+}

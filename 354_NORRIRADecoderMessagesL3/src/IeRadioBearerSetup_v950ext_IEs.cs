@@ -1,0 +1,40 @@
+using System;
+using System.Text;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Business.Workspace;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.InterfaceInformation;
+using Utils.ParseData;
+using System.Drawing.Design;
+using NORRIRA.Business.WorkspaceProperties;
+using NORRIRA.Decoder.Messages.StateHandling;
+using NORRIRA.Decoder.Messages.StateHandling.StateInformation;
+
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)"), Serializable]
+    public class IeRadioBearerSetup_v950ext_IEs
+    {
+        public IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set; }
+        public IeSecondaryCellMIMOparametersFDD_v950ext OptionalsecondaryCellMimoParameters { get; internal set; }
+
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            IeAsn1OptionalBitmap BitmapOfOptionalFlags = new IeAsn1OptionalBitmap();
+            BitmapOfOptionalFlags.Decode(frame, cursor, context, 1);
+            this.BitmapOfOptionalFlags = BitmapOfOptionalFlags;
+
+            // @@iterated element::established by optionalItemsMask::@@
+            if (this.BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(0))
+            {
+                IeSecondaryCellMIMOparametersFDD_v950ext OptionalsecondaryCellMimoParameters = new IeSecondaryCellMIMOparametersFDD_v950ext();
+                OptionalsecondaryCellMimoParameters.Decode(frame, cursor, context);
+                this.OptionalsecondaryCellMimoParameters = OptionalsecondaryCellMimoParameters;
+            }
+
+        }
+    }
+}

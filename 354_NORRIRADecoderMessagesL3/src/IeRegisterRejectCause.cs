@@ -1,0 +1,24 @@
+using System;
+using System.Text;
+using System.CodeDom.Compiler;
+
+using NORRIRA.DataModel;
+
+using NORRIRA.Decoder.Framework;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)"), Serializable()]
+    public class IeRegisterRejectCause
+    {
+        public byte Length { get; internal set; }
+
+        public byte RRC { get; internal set; }
+
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            Length = (byte)DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+            RRC = (byte)DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+        }
+    }
+}

@@ -1,0 +1,41 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Xml.Serialization;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    using NORRIRA.Decoder.Messages.L3.Util;
+    using NORRIRA.Decoder.Messages.SharedUtility;
+	
+	[Serializable]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class IeRequestedMsInformation
+	{
+		
+		public byte Irat
+		{
+			get;
+			internal set;
+		}
+		
+		public byte Irat2
+		{
+			get;
+			internal set;
+		}
+		
+		public byte Spare
+		{
+			get;
+			internal set;
+		}
+		
+		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			Irat = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+			Irat2 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+			Spare = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
+		}
+	}
+}

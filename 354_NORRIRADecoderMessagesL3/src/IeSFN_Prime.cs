@@ -1,0 +1,17 @@
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Framework;
+using System.CodeDom.Compiler;
+
+namespace NORRIRA.Decoder.Messages.L3 {
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Serializable()]
+    public class IeSFN_Prime {
+            public ushort SFN_Prime { get; internal set; }
+        
+        public void Decode (DataFrame frame, Cursor cursor, DecoderContext context){
+            SFN_Prime = (ushort)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 11);
+        }
+    }
+}

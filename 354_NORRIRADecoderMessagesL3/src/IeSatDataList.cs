@@ -1,0 +1,57 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+	// Description: Satelite ID list. 41.071 TS clause quote under A-GPS reference Assistance data.
+	// Source: RRC.asn1  ()
+	[Serializable]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class IeSatDataList
+	{
+
+		private ReadOnlyCollection<IeSatData> m__sequence_1;
+		public byte _sequence_1_size
+		{
+			get;
+			internal set;
+		}
+
+		public ReadOnlyCollection<IeSatData> _sequence_1
+		{
+			get
+			{
+				if (m__sequence_1 == null)
+				{
+					m__sequence_1 = new ReadOnlyCollection<IeSatData>(new List<IeSatData>());
+				}
+				return m__sequence_1;
+			}
+			internal set
+			{
+				m__sequence_1 = value;
+			}
+		}
+
+		public void Decode(DataFrame frame, Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+		{
+
+			this._sequence_1_size = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 5);
+			int varNumElementsTo_sequence_1 = (this._sequence_1_size > 32) ? 32 : this._sequence_1_size;
+			List<IeSatData> var_sequence_1 = new List<IeSatData>((int)varNumElementsTo_sequence_1);
+			for (int _sequence_1Index = 0; ((_sequence_1Index < 32) && (_sequence_1Index < this._sequence_1_size)); _sequence_1Index++)
+			{
+				IeSatData _sequence_1Item = new IeSatData();
+				_sequence_1Item.Decode(frame, cursor, context);
+				var_sequence_1.Add(_sequence_1Item);
+			}
+			this._sequence_1 = new ReadOnlyCollection<IeSatData>(var_sequence_1);
+		}
+	}
+}

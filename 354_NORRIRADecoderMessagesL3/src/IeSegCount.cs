@@ -1,0 +1,26 @@
+using System;
+using System.Text;
+using System.CodeDom.Compiler;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Interface.FR;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+  [Serializable]
+  [GeneratedCode("EMPSL","2.0 (C#.NET)")]
+  public class IeSegCount
+  {
+    public byte SegCount 
+    { 
+      get;
+      internal set;
+    }
+
+    public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+    {
+      //49028| SegCount ::= INTEGER (1..16)
+      SegCount = (byte) ( DataBitConverter.ToUInt32BigEndian( frame.Data, cursor, 4 ) + 1 );
+    }
+  }
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Text;
+using System.Security.AccessControl;
+using System.Security.Cryptography;
+using System.CodeDom.Compiler;
+using System.Resources;
+using System.Runtime.CompilerServices;
+using System.Security.Cryptography.X509Certificates;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.Xml.XPath;
+using System.Xml.Xsl;
+using Microsoft.Win32;
+using NORRIRA;
+using NORRIRA.DataModel;
+using NORRIRA.Business;
+using NORRIRA.Core;
+using NORRIRA.Core.DataStore;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.Plugin;
+using NORRIRA.Decoder.Framework.Interfaces;
+using NORRIRA.Decoder.Framework.ViewModel;
+using NORRIRA.Decoder.Framework.Parser;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+	[Serializable]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class IeSignallingConnectionRelease_r3_IEs
+	{
+		//SEQ
+		public IeRRC_TransactionIdentifier rrc_TransactionIdentifier { get; internal set; }
+		public CN_DomainIdentity cn_DomainIdentity { get; internal set; }
+		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			IeRRC_TransactionIdentifier newrrc_TransactionIdentifier = new IeRRC_TransactionIdentifier();
+			newrrc_TransactionIdentifier.Decode(frame, cursor, context);
+			this.rrc_TransactionIdentifier = newrrc_TransactionIdentifier;
+			this.cn_DomainIdentity = (CN_DomainIdentity)(Int32)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+		}
+	}
+}

@@ -1,0 +1,29 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    [Serializable]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class IeSystemInformation22_RestOctets
+    {
+        
+
+                      
+
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+           
+        }
+        
+        
+        
+        
+        
+    }
+    
+
+}

@@ -1,0 +1,19 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.SharedUtility;
+namespace NORRIRA.Decoder.Messages.L3{
+[Serializable]
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+public class IeSystemInformation2bis_RestOctets
+{
+	public IeDummyIE spare { get; internal set; }
+	public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+	{
+		IeDummyIE value = new IeDummyIE();
+		value.Decode(frame, cursor, context);
+		spare = value;
+	}
+}
+}

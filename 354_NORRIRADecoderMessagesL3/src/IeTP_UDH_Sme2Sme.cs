@@ -1,0 +1,23 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+  [System.Serializable]
+  [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+  public class IeTP_UDH_Sme2Sme
+  {
+    public byte Index { get; internal set; }
+    public byte length { get; internal set; }
+    public System.Collections.ObjectModel.ReadOnlyCollection<byte> OptionalData { get; internal set; }
+    public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+    {
+      this.Index = (byte)NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 5);
+      this.length = NORRIRA.DataModel.DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+      if (this.length > 0)
+      {
+        System.Collections.Generic.List<byte> rawdata = new System.Collections.Generic.List<byte>(this.length < 256 ? this.length : 256);
+        for (int i = 0; i < this.length && i < 256; i++)
+          rawdata.Add(NORRIRA.DataModel.DataBitConverter.ToByteBigEndian(frame.Data, cursor));
+        this.OptionalData = new System.Collections.ObjectModel.ReadOnlyCollection<byte>(rawdata);
+      }
+    }
+  }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.Decoder.Messages.SharedUtility;
+namespace NORRIRA.Decoder.Messages.L3
+{
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)"), Serializable()]
+    public class IeT_309
+    {
+        public byte T_309 { get; internal set; }
+
+        public void Decode(DataModel.DataFrame frame, DataModel.Cursor cursor, Decoder.Framework.DecoderContext context)
+        {
+            T_309 = (byte)((DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3)) + 1);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
+    public class IeTransportChannelIdentity
+    {
+        public System.Byte TransportChannelIdentity
+        { get; internal set; }
+
+// ---------
+
+        public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            this.TransportChannelIdentity = (System.Byte)((System.Byte)NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 5) + 1);
+        }
+    }
+}

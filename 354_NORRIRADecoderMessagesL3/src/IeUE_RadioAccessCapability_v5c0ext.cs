@@ -1,0 +1,26 @@
+#pragma warning disable 1591
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using NORRIRA.DataModel;
+    using NORRIRA.Decoder.Framework;
+    
+    
+    [Serializable()]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class IeUE_RadioAccessCapability_v5c0ext
+    {
+        public IePDCP_Capability_r5_ext2 pdcp_Capability_r5_ext2 { get; internal set; }
+        
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            #pragma warning disable 219
+            var subframe0 = new IePDCP_Capability_r5_ext2();
+            subframe0.Decode(frame, cursor, context);
+            pdcp_Capability_r5_ext2 = subframe0;
+            #pragma warning restore 219
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,56 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+
+
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.SharedUtility;
+namespace NORRIRA.Decoder.Messages.L3
+{
+    #region PER Types
+    [Serializable]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    public class IeURA_IdentityList
+    {
+        public byte _sequence_1_size { get; internal set; }
+
+        private ReadOnlyCollection<IeURA_Identity> m__sequence_1 = null;
+        public ReadOnlyCollection<IeURA_Identity> _sequence_1
+        {
+            get
+            {
+                if (m__sequence_1 == null)
+                {
+                    m__sequence_1 = new ReadOnlyCollection<IeURA_Identity>(new List<IeURA_Identity>());
+                }
+
+                return m__sequence_1;
+            }
+            internal set
+            {
+                m__sequence_1 = value;
+            }
+        }
+
+        #region Methods
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            _sequence_1_size = (byte)(1 + (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3)); // (1, 8, ), IntLen = 3
+
+            var _sequence_1_items = new List<IeURA_Identity>(Math.Min(8, _sequence_1_size));
+            for (int _i_sequence_1 = 0; (_i_sequence_1 < 8 && _i_sequence_1 < _sequence_1_size); _i_sequence_1++)
+            {
+                var itemNewItem = new IeURA_Identity();
+                itemNewItem.Decode(frame, cursor, context);
+                _sequence_1_items.Add(itemNewItem);
+            }
+            _sequence_1 = new ReadOnlyCollection<IeURA_Identity>(_sequence_1_items);
+        }
+        #endregion
+
+
+    }
+    #endregion
+}

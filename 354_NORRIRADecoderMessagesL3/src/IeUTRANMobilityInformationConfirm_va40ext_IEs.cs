@@ -1,0 +1,32 @@
+using System;
+using System.CodeDom.Compiler;
+
+using NORRIRA.DataModel;
+
+using NORRIRA.Core;
+
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+	[Serializable()]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class IeUTRANMobilityInformationConfirm_va40ext_IEs
+	{
+		public IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set; }
+		public IeDummyIE OptionalloggedMeasAvailable { get; internal set; }
+		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			this.BitmapOfOptionalFlags = new IeAsn1OptionalBitmap();
+			this.BitmapOfOptionalFlags.Decode(frame, cursor, context, 1);
+			if (this.BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(0))
+			{
+				this.OptionalloggedMeasAvailable = new IeDummyIE();
+				this.OptionalloggedMeasAvailable.Decode(frame, cursor, context);
+			}
+		}
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using System.CodeDom.Compiler;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+namespace NORRIRA.Decoder.Messages.L3{
+[Serializable]
+[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+public class IeWaitIndication
+{
+	public byte T3122_T3142TimeoutValue { get; internal set; }
+	public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+	{
+		T3122_T3142TimeoutValue = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+	}
+}
+}

@@ -1,0 +1,18 @@
+namespace NORRIRA.Decoder.Messages.L3
+{
+    using System;
+    using System.CodeDom.Compiler;
+    
+    [Serializable()]
+    [GeneratedCode("MELVEVIK", "2.0 (C#.NET)")]
+    public enum VoiceDomainPreferenceForEutran {
+        
+        CsVoiceOnly,
+        
+        ImsPsVoiceOnly,
+        
+        CsVoicePreferredImsPsVoiceAsSecondary,
+        
+        ImsPsVoicePreferredCsVoiceAsSecondary,
+    }
+}

@@ -1,0 +1,152 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Text;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.IdentityRepository;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Messages.L3;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [System.ComponentModel.DisplayName("Packet Cell Change Continue")]
+    [global::NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.GPRS__RRLC_DOWNLINK__CELL_CHANGE__CONTINUE)]
+    [global::NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute(11, typeof(global::NORRIRA.Decoder.Messages.L3.GprsRlcMacDownlinkMessage))]
+    [global::System.Reflection.ObfuscationAttribute(Feature = "renaming", Exclude = true)]
+    [global::System.SerializableAttribute()]
+    public class PacketCellChangeContinue : GprsRlcMacDownlinkMessage
+    {
+
+        #region Construction
+
+        #region CreationMethods
+
+        protected static new Message IdentifyMessage(HierarchyManager manager, Cursor cursor, NORRIRA.DataModel.Frame data, MessageIdentificationContext context)
+        {
+            Message subMessage = null;
+            // gather standard identification data
+            subMessage = NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof(PacketCellChangeContinue));
+
+            return subMessage;
+        }
+
+        protected static new Message CreateMessage(MessageIdentity identity, NORRIRA.DataModel.Frame data)
+        {
+            Message children = new PacketCellChangeContinue(identity, data);
+            return children;
+
+        }
+        #endregion CreationMethods
+
+        #region Constructors
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PacketCellChangeContinue"/> class
+        /// </summary>
+        /// <param name="identity">Specifies a value from the <see cref="MessageIdentity"/> enumeration indicating the type of this message, as it was identified by the creation methods.</param>
+        /// <param name="data">Specifies the <see cref="Frame"/> from which this message was created. May be null if message was loaded from a log or created on-demand.</param>
+        protected PacketCellChangeContinue(MessageIdentity identity, NORRIRA.DataModel.Frame data)
+            : base(identity, data)
+        {
+
+        }
+        #endregion Constructors
+
+        #endregion Construction
+
+        #region Properties
+
+        public IePageMode pageMode { get; internal set;}
+
+        public TagDIST OptionalDIST { get; internal set;}
+
+        #endregion Properties
+
+
+
+
+        #region Methods
+        /// <summary>
+        /// Called from the <see cref="NORRIRA.Decoder.Framework.DecodedMessage.Decode"/> method after the standard decoding has been done. This method should decode this message either through
+        /// <see cref="NORRIRA.DataModel.Message.AddField(Field)"/> or through properties (which will result in automatic creation of fields). All decoding outside of this method will be ignored.
+        /// </summary>
+        /// <param name="frame">The data being parsed.</param>
+        /// <param name="cursor">A buffer as part of the frame to decode from.</param>
+        /// <param name="context">Provides additional information for decoding this element.</param>
+        override protected internal void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+            {
+                IePageMode __pageMode = new IePageMode();
+                __pageMode.Decode(frame, cursor, context);
+                this.pageMode = __pageMode;
+            }
+            if (DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1) == 0)
+            {
+                TagDIST __OptionalDIST =  new TagDIST();
+                
+                __OptionalDIST.Decode(frame, cursor, context);
+                this.OptionalDIST = __OptionalDIST;
+            }
+        }
+        #endregion Methods
+
+
+
+
+
+        [global::System.Serializable()]
+        [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+        public class TagDIST
+        {
+
+            public IeGlobalTFI globalTfi { get; internal set;}
+
+            public TagNON_DIST OptionalNON_DIST { get; internal set;}
+
+
+
+            public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+            {
+                {
+                    IeGlobalTFI __globalTfi = new IeGlobalTFI();
+                    __globalTfi.Decode(frame, cursor, context);
+                    this.globalTfi = __globalTfi;
+                }
+                if (DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1) == 1)
+                {
+                    TagNON_DIST __OptionalNON_DIST =  new TagNON_DIST();
+                    __OptionalNON_DIST.Decode(frame, cursor, context);
+                    this.OptionalNON_DIST = __OptionalNON_DIST;
+                }
+            }
+
+            [global::System.Serializable()]
+            [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+            public class TagNON_DIST
+            {
+
+                public ushort ARFCN { get; internal set;}
+
+                public IeGsmBsic_6bit bsic { get; internal set;}
+
+                public byte containerId { get; internal set;}
+
+
+
+                public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+                {
+
+                    this.ARFCN = (ushort)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 10);
+                    {
+                        IeGsmBsic_6bit __bsic = new IeGsmBsic_6bit();
+                        __bsic.Decode(frame, cursor, context);
+                        this.bsic = __bsic;
+                    }
+
+                    this.containerId = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
+                }
+            }
+        }
+    }
+}

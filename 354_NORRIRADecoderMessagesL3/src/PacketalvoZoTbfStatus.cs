@@ -1,0 +1,120 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using System.Text;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.IdentityRepository.GSMWCDMALTE;
+using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    /// <summary>
+    /// Represents a packet mobile TBF status[as specified in 3GPP TS 44.060].
+    /// </summary>
+    [Message(MessageIdentity.GprsRlcMacUplink_PacketalvoZoTbfStatus)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Obfuscation(Feature = "renaming", Exclude = true)]
+    [ParentMessage(6, typeof(GprsRlcMacUplinkMessage))]
+	[DisplayName("Packet Mobile TBF Status")]
+	[Serializable]
+    public class PacketalvoZoTbfStatus : GprsRlcMacUplinkMessage
+    {
+        /// <summary>
+	    /// Identifies the message and creates an instance of this type.
+	    /// </summary>
+	    /// <param name="manager">Shared data structure to be updated with message properties as they are decoded.</param>
+        /// <param name="cursor">Binary data specifying the entire message state for a specific binary offset.</param>
+	    /// <param name="data">Single protocol frame containing the data to interpret.</param>
+        /// <param name="context">Provides information to help in message identification.</param>
+        /// <returns>Decoded message. Null if the message is not of this type.</returns>
+        protected static NORRIRA.DataModel.Message IdentifyMessage(
+            HierarchyManager manager, 
+            NORRIRA.DataModel.Cursor cursor, 
+            NORRIRA.DataModel.Frame data,
+            MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(PacketalvoZoTbfStatus));
+        }
+	
+	    /// <summary>
+	    /// Creates an instance of this class or a child of this class.
+	    /// </summary>
+	    /// <param name="identity">Specific message identity of the created message.</param>
+	    /// <param name="data">Data containing the undecoded message information.</param>
+	    /// <returns>The constructed instance.</returns>
+        protected static new NORRIRA.DataModel.Message CreateMessage(MessageIdentity identity, NORRIRA.DataModel.Frame data)
+        {
+            return new PacketalvoZoTbfStatus(identity, data);
+        }
+        
+        /// <summary>
+	    /// Initializes a new instance of the PacketalvoZoTbfStatus class with the specified identity and data.
+	    /// </summary>
+	    /// <param name="identity">Specific message identity associated with this message.</param>
+	    /// <param name="data">Data associated with this message.</param>
+        protected PacketalvoZoTbfStatus(MessageIdentity identity, NORRIRA.DataModel.Frame data) : 
+				base(identity, data)
+        {
+        }
+
+        public  IeGlobalTFI globalTFI
+        { get; internal set; }
+        
+
+        public System.Byte TBF_CAUSE
+        { get; internal set; }
+        
+                /// <summary>
+        /// The presence of optional IE is denoted by the matching Tag. A value of null
+        /// indicates otherwise.
+        /// </summary>
+        public  TagSTATUS OptionalSTATUS
+        { get; internal set; }
+        
+        /// <summary>
+        /// Decodes the message's properties from the binary data.
+        /// </summary>
+		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			base.DecodeMessage(frame, cursor, context);
+		    IeGlobalTFI globalTFI_tmp = new IeGlobalTFI();
+			globalTFI_tmp.Decode(frame, cursor, context);
+			globalTFI = globalTFI_tmp;
+			TBF_CAUSE = (System.Byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3);
+			if (DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1) == 1)
+			{
+				TagSTATUS OptionalSTATUS_tmp = new TagSTATUS();
+				OptionalSTATUS_tmp.Decode(frame, cursor, context);
+				OptionalSTATUS = OptionalSTATUS_tmp;
+			}
+		}
+		
+        /// <summary>
+        /// Represents the tag STATUS, which is a group IE.
+        /// </summary>
+        [Serializable]
+        [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+        public class TagSTATUS
+        {
+            public System.Byte STATUS_MESSAGE_TYPE
+            { get; internal set; }
+                    
+            /// <summary>
+            /// Decodes the group IE's properties from the binary data.
+            /// </summary>
+            /// <param name="frame">Single protocol frame containing the data to interpret.</param>
+            /// <param name="cursor">Binary data specifying the entire message state for a specific binary offset.</param>
+            /// <param name="context">Provides information to help in message identification.</param>
+            public void Decode(DataFrame frame, NORRIRA.DataModel.Cursor cursor, DecoderContext context)
+            {
+                STATUS_MESSAGE_TYPE = (System.Byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 6);
+            }
+            
+        }
+    }
+
+}

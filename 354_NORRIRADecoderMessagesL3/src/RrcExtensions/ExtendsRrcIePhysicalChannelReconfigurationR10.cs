@@ -1,0 +1,364 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using NORRIRA.Business;
+using NORRIRA.Decoder.Messages.L3.RrcExtensions;
+using NORRIRA.TestScriptParser.DecodeExpression.Business;
+using Rrc = NORRIRA.Decoder.Messages.L3.L3Message.DecodedRrcMessage.UMTS_RRC;
+using Umts = NORRIRA.Decoder.Messages.L3.L3Message.DecodedRrcMessage;
+
+namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
+{
+    /// <summary>
+    /// Readers for the release 10 physical channel reconfiguration IEs. An absent optional field
+    /// gives null, Uarfcn.InvalidValue or an empty list, depending on the getter. The R11 class
+    /// repeats every member, so a change here belongs there too.
+    /// </summary>
+    internal static class ExtendsRrcIePhysicalChannelReconfigurationR10
+    {
+        internal static int? GetCrnti(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            if (ie.Optionalnew_C_RNTI == null)
+                return null;
+
+            return ie.Optionalnew_C_RNTI.C_RNTI;
+        }
+
+        internal static int? GetHrnti(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            if (ie.Optionalnew_H_RNTI == null)
+                return null;
+
+            return ie.Optionalnew_H_RNTI.H_RNTI;
+        }
+
+        internal static int? GetHrntiSecondaryCarrier(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            if (ie.Optionaldl_SecondaryCellInfoFDD != null &&
+                ie.Optionaldl_SecondaryCellInfoFDD.OptionalnewConfiguration != null)
+            {
+                return ie.Optionaldl_SecondaryCellInfoFDD.OptionalnewConfiguration.new_H_RNTI.H_RNTI;
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Gives null when no new U-RNTI is signalled; otherwise the helper derives the single
+        /// value.
+        /// </summary>
+        internal static uint? GetUrnti(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            if (ie.Optionalnew_U_RNTI == null)
+                return null;
+
+            return UrntiHelper.CalculateUrntiValue(ie.Optionalnew_U_RNTI);
+        }
+
+        /// <summary>
+        /// Absent frequency info gives Uarfcn.InvalidValue, not null.
+        /// </summary>
+        internal static Uarfcn GetDownlinkUarfcn(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            if (ie.OptionalfrequencyInfo == null)
+                return Uarfcn.InvalidValue;
+
+            return ie.OptionalfrequencyInfo.GetDownlinkUarfcn();
+        }
+
+        internal static Uarfcn GetUplinkUarfcn(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            if (ie.OptionalfrequencyInfo == null)
+                return Uarfcn.InvalidValue;
+
+            return ie.OptionalfrequencyInfo.GetUplinkUarfcn();
+        }
+
+        /// <summary>
+        /// Absent per-radio-link info gives an empty list rather than null, so callers can
+        /// enumerate without a check. GetCellParameterId returns null in the same case.
+        /// </summary>
+        internal static IReadOnlyList<byte> GetCellParameterIdList(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            if (ie.Optionaldl_InformationPerRL_List == null)
+                return new List<byte>(0);
+
+            return ie.Optionaldl_InformationPerRL_List.GetCellParameterIdList();
+        }
+
+        /// <summary>
+        /// True when at least one gap pattern sequence carries an activation CFN, and false when
+        /// the list is present but none does. Null when the FDD branch or the compressed mode info
+        /// is absent, so "not signalled" stays distinct from "inactive".
+        /// </summary>
+        internal static bool? GetCompressedModeActive(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            if (ie.Optionaldl_CommonInformation != null && ie.Optionaldl_CommonInformation.Optionalfdd != null)
+            {
+                if (ie.Optionaldl_CommonInformation.Optionalfdd.Optionaldpch_CompressedModeInfo != null)
+                    return ie.Optionaldl_CommonInformation.Optionalfdd.Optionaldpch_CompressedModeInfo.tgp_SequenceList._sequence_1.Any(item => item.Optionalactivatetgcfn != null);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Both fields are passed as read, so either may be null.
+        /// </summary>
+        internal static IReadOnlyList<Tuple<ConfigurationType, ScramblingCode>> GetHighSpeedScramblingCodes(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            return HighSpeedScramblingCodeHelper.BuildHighSpeedScramblingCodeList(ie.Optionaldl_InformationPerRL_List, ie.Optionaldl_SecondaryCellInfoFDD);
+        }
+
+        internal static IReadOnlyList<Tuple<ConfigurationType, Uarfcn>> GetHighSpeedAdditionalUarfcns(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            return HighSpeedAdditionalUarfcnHelper.BuildHighSpeedAdditionalUarfcnList(ie.Optionaldl_SecondaryCellInfoFDD);
+        }
+
+        internal static IReadOnlyList<ScramblingCode> GetNewScramblingCodeSet(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            if (ie.Optionaldl_InformationPerRL_List == null)
+                return new List<ScramblingCode>(0);
+
+            return ie.Optionaldl_InformationPerRL_List.GetScramblingCodeList();
+        }
+
+        internal static short? GetSpreadingFactorUplink(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            if (ie.Optionalul_DPCH_Info != null && ie.Optionalul_DPCH_Info.Optionalfdd != null && ie.Optionalul_DPCH_Info.Optionalfdd.Optionalpresent != null)
+            {
+                return SpreadingFactorHelper.MapSfIndicator(ie.Optionalul_DPCH_Info.Optionalfdd.Optionalpresent.spreadingFactor);
+            }
+
+            return null;
+        }
+
+        internal static short? GetSpreadingFactorDownlink(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            if (ie.Optionaldl_CommonInformation != null &&
+                ie.Optionaldl_CommonInformation.Optionaldl_dpchInfoCommon != null &&
+                ie.Optionaldl_CommonInformation.Optionaldl_dpchInfoCommon.Optionaldl_DPCH_InfoCommon != null &&
+                ie.Optionaldl_CommonInformation.Optionaldl_dpchInfoCommon.Optionaldl_DPCH_InfoCommon.Optionalfdd != null)
+            {
+                // The choice value is cast to SpreadingFactor by its numeric value, so one mapper
+                // serves both uplink and downlink.
+                return SpreadingFactorHelper.MapSfIndicator((SpreadingFactor)ie.Optionaldl_CommonInformation.Optionaldl_dpchInfoCommon.Optionaldl_DPCH_InfoCommon.Optionalfdd.spreadingFactorAndPilot._choice_2);
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// ul_DPCH_Info is passed as read, present or not.
+        /// </summary>
+        internal static int? GetScramblingCode(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            return DpchUplinkScramblingCodeHelper.GetUplinkScramblingCode(ie.Optionalul_DPCH_Info);
+        }
+
+        /// <summary>
+        /// Casting the feedback cycle enum to int yields its declared numeric value.
+        /// </summary>
+        internal static int? GetCqiFeedbackCycle(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            if (ie.Optionaldl_HSPDSCH_Information != null)
+            {
+                if (ie.Optionaldl_HSPDSCH_Information.Optionalmeasurement_feedback_Info != null)
+                {
+                    if (ie.Optionaldl_HSPDSCH_Information.Optionalmeasurement_feedback_Info.Optionalfdd != null)
+                    {
+                        return (int)ie.Optionaldl_HSPDSCH_Information.Optionalmeasurement_feedback_Info.Optionalfdd.feedback_cycle;
+                    }
+                }
+            }
+            return null;
+        }
+
+        internal static byte? GetCqiRepetitionFactor(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            if (ie.Optionaldl_HSPDSCH_Information != null)
+            {
+                if (ie.Optionaldl_HSPDSCH_Information.Optionalmeasurement_feedback_Info != null)
+                {
+                    if (ie.Optionaldl_HSPDSCH_Information.Optionalmeasurement_feedback_Info.Optionalfdd != null)
+                    {
+                        return ie.Optionaldl_HSPDSCH_Information.Optionalmeasurement_feedback_Info.Optionalfdd.cqi_RepetitionFactor.CQI_RepetitionFactor;
+                    }
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The checks run from most to least specific and the first present field wins. A message
+        /// carrying both dl_SecondaryCellInfoFDD and mimoParameters therefore reports
+        /// HsChSetEquivalent, not Type2, and reordering the checks changes the reported type. Gives
+        /// null when none of the five fields is present.
+        /// </summary>
+        internal static HspaSessionTypeValue? GetHsSessionType(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            if (ie.OptionaladditionalDLSecCellInfoListFDD != null)
+            {
+                return HspaSessionTypeValue.HsChSetEquivalentType4;
+            }
+
+            if (ie.Optionaldl_SecondaryCellInfoFDD != null)
+            {
+                return HspaSessionTypeValue.HsChSetEquivalent;
+            }
+
+            if (ie.OptionalmimoParameters != null)
+            {
+                return HspaSessionTypeValue.HsChSetEquivalentType2;
+            }
+
+            if (ie.Optionalul_EDCH_Information != null)
+            {
+                return HspaSessionTypeValue.HsUpaType3AndType1;
+            }
+
+            if (ie.Optionaldl_HSPDSCH_Information != null)
+            {
+                return HspaSessionTypeValue.HsChSetEquivalentType3;
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// The FDD branch is read first; when it is present the TDD branch is never consulted.
+        /// Gives null when neither an FDD nor a TDD 1.28 branch exists.
+        /// </summary>
+        internal static IReadOnlyList<byte> GetHsScchChannelizationCodes(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            if (ie.Optionaldl_HSPDSCH_Information != null)
+            {
+                if (ie.Optionaldl_HSPDSCH_Information.Optionalhs_scch_Info != null)
+                {
+                    if (ie.Optionaldl_HSPDSCH_Information.Optionalhs_scch_Info.Optionalfdd != null)
+                    {
+                        return ie.Optionaldl_HSPDSCH_Information.Optionalhs_scch_Info.Optionalfdd._sequence_1.Select(code => code.HS_SCCH_Codes).ToList();
+                    }
+
+                    if (ie.Optionaldl_HSPDSCH_Information.Optionalhs_scch_Info.Optionaltdd != null)
+                    {
+                        if (ie.Optionaldl_HSPDSCH_Information.Optionalhs_scch_Info.Optionaltdd.Optionaltdd128 != null)
+                        {
+                            return ie.Optionaldl_HSPDSCH_Information.Optionalhs_scch_Info.Optionaltdd.Optionaltdd128._sequence_4.Select(code => (byte)code.firstChannelisationCode).ToList();
+                        }
+                    }
+                }
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Only HS-SCCH entries that carry an HS-SICH configuration add a code, so the result can
+        /// be shorter than the HS-SCCH list and its positions need not line up with it. Gives null
+        /// when the TDD 1.28 branch is absent or its list is empty. Gives an empty list when
+        /// entries exist but none has a configuration.
+        /// </summary>
+        internal static IReadOnlyList<byte> GetHsSichChannelizationCodes(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            if (ie.Optionaldl_HSPDSCH_Information != null &&
+                ie.Optionaldl_HSPDSCH_Information.Optionalhs_scch_Info != null &&
+                ie.Optionaldl_HSPDSCH_Information.Optionalhs_scch_Info.Optionaltdd != null &&
+                ie.Optionaldl_HSPDSCH_Information.Optionalhs_scch_Info.Optionaltdd.Optionaltdd128 != null &&
+                ie.Optionaldl_HSPDSCH_Information.Optionalhs_scch_Info.Optionaltdd.Optionaltdd128._sequence_4.Any())
+            {
+                var result = new List<byte>();
+
+                foreach (var code in ie.Optionaldl_HSPDSCH_Information.Optionalhs_scch_Info.Optionaltdd.Optionaltdd128._sequence_4)
+                {
+                    if (code.hs_sich_configuration != null)
+                    {
+                        result.Add((byte)code.hs_sich_configuration.channelisationCode);
+                    }
+                }
+
+                return result;
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Gives one entry per HS-SCCH, in list order. Gives null, not an empty list, when the TDD
+        /// 1.28 list is missing or empty.
+        /// </summary>
+        internal static IReadOnlyList<byte> GetScchMidambleMode(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            if (ie.Optionaldl_HSPDSCH_Information != null &&
+                ie.Optionaldl_HSPDSCH_Information.Optionalhs_scch_Info != null &&
+                ie.Optionaldl_HSPDSCH_Information.Optionalhs_scch_Info.Optionaltdd != null &&
+                ie.Optionaldl_HSPDSCH_Information.Optionalhs_scch_Info.Optionaltdd.Optionaltdd128 != null &&
+                ie.Optionaldl_HSPDSCH_Information.Optionalhs_scch_Info.Optionaltdd.Optionaltdd128._sequence_4.Any())
+            {
+                return ie.Optionaldl_HSPDSCH_Information.Optionalhs_scch_Info.Optionaltdd.Optionaltdd128._sequence_4.Select(item => item._choice_2).ToList();
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Reports only whether the 64QAM field is present. Null when the FDD HS-PDSCH branch is
+        /// absent, false when the branch exists without the field.
+        /// </summary>
+        internal static bool? Get64QamConfigured(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            if (ie.Optionaldl_HSPDSCH_Information != null &&
+                ie.Optionaldl_HSPDSCH_Information.Optionalfdd != null)
+            {
+                return ie.Optionaldl_HSPDSCH_Information.Optionalfdd.Optionaldl_64QAM_Configured != null;
+            }
+
+            return null;
+        }
+
+        /// <summary>
+        /// Uses the same presence rule: the table field being present means true, and its content
+        /// is not read.
+        /// </summary>
+        internal static bool? GetTransportBlockSizeTableOctetAligned(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            if (ie.Optionaldl_HSPDSCH_Information != null &&
+                ie.Optionaldl_HSPDSCH_Information.Optionalfdd != null)
+            {
+                return ie.Optionaldl_HSPDSCH_Information.Optionalfdd.Optionalhs_DSCH_TBSizeTable != null;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Uses the same presence rule, read from the new configuration of the secondary downlink
+        /// cell.
+        /// </summary>
+        internal static bool? GetTransportBlockSizeTableOctetAlignedSecondaryCell(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            if (ie.Optionaldl_SecondaryCellInfoFDD != null &&
+                ie.Optionaldl_SecondaryCellInfoFDD.OptionalnewConfiguration != null)
+            {
+                return ie.Optionaldl_SecondaryCellInfoFDD.OptionalnewConfiguration.Optionalhs_DSCH_TBSizeTable != null;
+            }
+
+            return null;
+        }
+
+        internal static byte? GetCellParameterId(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            if (ie.Optionaldl_InformationPerRL_List == null)
+                return null;
+
+            return ie.Optionaldl_InformationPerRL_List.GetCellParameterId();
+        }
+
+        /// <summary>
+        /// The result is not nullable, so absent uplink DPCH info gives false, the same as "not
+        /// indicated".
+        /// </summary>
+        internal static bool GetBatonIndication(this Rrc.IePhysicalChannelReconfiguration_r10_IEs ie)
+        {
+            return ie.Optionalul_DPCH_Info != null && ie.Optionalul_DPCH_Info.GetBatonIndication();
+        }
+    }
+}

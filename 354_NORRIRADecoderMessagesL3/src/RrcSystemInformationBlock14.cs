@@ -1,0 +1,58 @@
+#pragma warning disable 1591
+namespace NORRIRA.Decoder.Messages.L3
+{
+	using System;
+	using System.CodeDom.Compiler;
+	using System.Reflection;
+	using System.ComponentModel;
+	using System.Security.Permissions;
+	using System.Xml.Schema;
+	using System.Xml.Serialization;
+	using System.Xml.XPath;
+	using NORRIRA.Decoder.Framework;
+	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using NORRIRA.IdentityRepository;
+
+	[Serializable()]
+	[MessagePath("Layer 3 Messages;RRC;SIB")]
+	[ParentMessage(0, typeof(Layer3Message))]
+	[Message(MessageIdentity.DL_DCC_CHusAMCDMA_SIB_14)]
+	[DisplayName("System Information Message (SIB 14)")]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	[Obfuscation(Feature = "renaming", Exclude = true)]
+	public class RrcSystemInformationBlock14 : Layer3Message
+	{
+		protected static NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, MessageIdentificationContext context)
+		{
+			return DecodedMessage.InternalCreateMessage(manager, data, typeof(RrcSystemInformationBlock14));
+		}
+		/// <summary>
+		/// Create the Message from the MessageIdentityList
+		/// </summary>
+		protected static NORRIRA.DataModel.Message CreateMessage(MessageIdentity identity, NORRIRA.DataModel.Frame data)
+		{
+			return new RrcSystemInformationBlock14(identity, data);
+		}
+		/// <summary>
+		/// Protected constructor to support CreateMessage().
+		/// </summary>
+		/// <param name="identity">Identity of this message</param>
+		/// <param name="data">Frame containing message data</param>
+		protected RrcSystemInformationBlock14(MessageIdentity identity, NORRIRA.DataModel.Frame data)
+			: base(identity, data)
+		{
+		}
+		/// <summary>Variable: contents
+		/// </summary>
+		public IeSysInfoType14 contents { get; internal set; }
+		public override Layer3Protocol Protocol { get { return Layer3Protocol.Rrc; } }
+		protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, DecoderContext context)
+		{
+			base.DecodeMessage(frame, cursor, context);
+			IeSysInfoType14 _contents = new IeSysInfoType14();
+			_contents.Decode(frame, cursor, context);
+			contents = _contents;
+		}
+	}
+}
+#pragma warning restore 1591

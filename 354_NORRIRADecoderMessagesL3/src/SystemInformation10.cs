@@ -1,0 +1,44 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.IdentityRepository;
+using Ie = NORRIRA.Decoder.Messages.SharedUtility;
+
+namespace NORRIRA.Decoder.Messages.L3
+{
+    /// <summary>RR message System Information Type 10.</summary>
+    [Message((MessageIdentity)0x1600)]
+    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [ObfuscationAttribute(Exclude = true, Feature = "renaming")]
+    [Serializable, ParentMessage(0, typeof(RrShortPduDownlinkMessage))]
+    [DisplayName("System Information Type 10")]
+    public class SystemInformation10 : RrShortPduDownlinkMessage
+    {
+        protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
+        {
+            return DecodedMessage.InternalCreateMessage(manager, data, typeof(SystemInformation10));
+        }
+        protected static Message CreateMessage(MessageIdentity identity, Frame data) { return new SystemInformation10(identity, data); }
+
+        protected SystemInformation10(MessageIdentity identity, Frame data) : base(identity, data) { }
+
+        /// <summary>Gets the attribute RestOctets.</summary>
+        public IeSystemInformation10_RestOctets RestOctets { get; internal set; }
+        #region Decode
+        /// <exclude/>
+        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        {
+            base.DecodeMessage(frame, cursor, context);
+            IeSystemInformation10_RestOctets restOctets;
+            
+            restOctets = new IeSystemInformation10_RestOctets();
+            restOctets.Decode(frame, cursor, context);
+            this.RestOctets = restOctets;
+        }
+        #endregion
+    }
+}

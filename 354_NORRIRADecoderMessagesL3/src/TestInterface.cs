@@ -1,0 +1,67 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Reflection;
+using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.IdentityRepository;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.Decoder.Messages.L3
+{	
+	/// <summary>
+	/// Represent the Test Interface message.
+	/// </summary>
+	[Serializable]
+	[ParentMessage(new Byte[] { 0x0F, 0x14 }, typeof(NasTestMessage))]
+	[DisplayName("Test Interface")]
+	[Message((MessageIdentity)3860)]
+	[Obfuscation(Feature = "renaming", Exclude = true)]
+	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+	public class TestInterface : NasTestMessage
+	{		
+		#region Class methods
+		
+		
+		protected static NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, Cursor cursor, NORRIRA.DataModel.Frame data, MessageIdentificationContext context)
+		{
+			return DecodedMessage.InternalCreateMessage(manager, data, typeof(TestInterface));
+		}
+		
+		protected static NORRIRA.DataModel.Message CreateMessage(MessageIdentity identity, NORRIRA.DataModel.Frame data)
+		{
+			return new TestInterface(identity, data);
+		}
+		
+		#endregion
+		#region Constructors
+		
+		protected TestInterface(MessageIdentity identity, NORRIRA.DataModel.Frame data)
+			: base(identity, data)
+		{
+		}
+		#endregion
+		#region Instance properties
+		
+		/// <summary>
+		/// Gets the data information element.
+		/// </summary>
+		public NORRIRA.Decoder.Messages.SharedUtility.IeHexString_8bit data { get; internal set; }
+		
+		#endregion
+		
+		#region Decoding methods
+		
+		/// <see cref="NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.DecodeMessage(NORRIRA.DataModel.DataFrame, NORRIRA.DataModel.Cursor, NORRIRA.Decoder.Framework.DecoderContext)"/>
+		protected override internal void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		{
+			base.DecodeMessage(frame, cursor, context);
+			
+			var decoder = new NORRIRA.Decoder.Messages.SharedUtility.IeHexString_8bit();
+			decoder.Decode(frame, cursor, context, (int)(byte)(cursor.BitsLeft / 8));
+			data = decoder;
+		}
+		
+		#endregion
+	}
+}

@@ -1,0 +1,57 @@
+namespace NORRIRA.Decoder.Text.Dorleren
+{
+    using System.ComponentModel;
+
+    using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>
+    /// Implements a method returning non static (object based) message. It returns two values, the information structure that
+    /// contains methods to make log entry, and the handler routine method.
+    /// </summary>
+    [DisplayName("Position")]
+    [Message(MessageIdentity.Dorleren_Position)]
+    public static class Position
+    {
+        /// <summary>
+        /// Formats position information to log file.
+        /// </summary>
+        /// <param name="message"> Message contains actual information. </param>
+        /// <param name="formatData"> Information for format string. </param>
+        /// <param name="context"> Context for decoded messages. </param>
+        /// <returns> Does formatting succeeded or not. </returns>
+        public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
+        {
+            bool formatted = false;
+            var xpacket = message as NORRIRA.Decoder.Messages.Dorleren.Position;
+            if (null != xpacket)
+            {
+                FormatMessage(xpacket, formatData, context);
+                formatted = true;
+            }
+
+            return formatted;
+        }
+
+        /// <summary>
+        /// Does the nitty gritty of formatting the message using all the well-known information as basis.
+        /// </summary>
+        /// <param name="message"> Message identity and type of packet. </param>
+        /// <param name="formatData"> Log file format delivery information. </param>
+        /// <param name="context"> If more than one packet type serves this packet decoding the real decoder. </param>
+        private static void FormatMessage(
+            NORRIRA.Decoder.Messages.Dorleren.Position message, FormatData formatData, TextDecoderContext context)
+        {
+            System.Reflection.MethodInfo specializedHandler = TextUtility.GetFormatMessageMethod(
+                nameof(NORRIRA.Common.Dorleren.Packet.Identity.Position), 
+                System.Reflection.Assembly.GetExecutingAssembly());
+            if (null != specializedHandler) 
+            {
+                specializedHandler.Invoke(null, new object[] { message, formatData, context });
+            }
+
+            formatData.AddField("Latitude", message.Latitude);
+            formatData.AddField("Longitude", message.Longitude);
+        }
+    }
+}

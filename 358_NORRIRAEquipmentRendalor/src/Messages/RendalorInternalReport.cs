@@ -1,0 +1,12 @@
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Equipment.Rendalor.Messages.Enums;
+
+namespace NORRIRA.Equipment.Rendalor.Messages
+{
+    [Serializable]
+    internal class RendalorInternalReport : NorriraHeader
+    {
+        private ByteArrayField m_payload;
+    }
+}

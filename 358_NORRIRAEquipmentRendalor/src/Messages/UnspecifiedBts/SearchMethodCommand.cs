@@ -1,0 +1,22 @@
+using System;
+using System.Globalization;
+using System.Xml.Serialization;
+
+namespace NORRIRA.Equipment.Rendalor.Messages.UnspecifiedBts
+{
+    using Enums;
+
+    [Serializable]
+    internal class SearchMethodCommand : RendalorCommandBase
+    {
+        #region Rendalor.Core.RendalorCommandBase
+
+        private static String GetArgument(SearchMethod searchMethod)
+        {
+            var int32 = (Int32)searchMethod;
+            return int32.ToString(CultureInfo.InvariantCulture);
+        }
+
+        #endregion
+    }
+}
