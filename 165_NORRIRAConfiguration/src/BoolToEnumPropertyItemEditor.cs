@@ -23,7 +23,7 @@ namespace NORRIRA.Configuration
 
             if (currentItem != null)
             {
-                var items = new SelectableItemCollection<SelectableItem<string>>(allowMultiSelect: true);
+                var items = new SelectableItemCollection<SelectableItem<string>>(supportINotifyPropertyChanged: true);
                 items.Add(new SelectableItem<string>(currentItem.Enabled, Resources.StringYesDescription));
                 items.Add(new SelectableItem<string>(!currentItem.Enabled, Resources.StringNoDescription));
 

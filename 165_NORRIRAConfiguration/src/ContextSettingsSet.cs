@@ -4,7 +4,6 @@ namespace NORRIRA.Configuration
     using System.Configuration;
     using System.Runtime.Serialization;
 
-    using NORRIRA.Authentication;
 
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]

@@ -1,4 +1,3 @@
-using NORRIRA.Authentication;
 
 namespace NORRIRA.Configuration
 {

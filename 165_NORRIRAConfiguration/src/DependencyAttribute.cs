@@ -82,6 +82,10 @@ namespace NORRIRA.Configuration
                 });
         }
 
+        protected DependencyAttribute()
+        {
+        }
+
         protected DependencyAttribute(string propertyName, object value1, object value2, Type evaluatorType)
         {
             if (!(value1 == null || value1 is IComparable))

@@ -4,7 +4,6 @@ namespace NORRIRA.Configuration
     using System.ComponentModel;
     using System.Runtime.Serialization;
 
-    using NORRIRA.Authentication;
 
     [Serializable]
     public class EnumItem : ISelectable, INotifyPropertyChanged

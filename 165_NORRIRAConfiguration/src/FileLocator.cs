@@ -5,7 +5,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using NORRIRA.Authentication;
+using NORRIRA.Configuration.Properties;
 using NORRIRA.Configuration.Settings;
 
 namespace NORRIRA.Configuration

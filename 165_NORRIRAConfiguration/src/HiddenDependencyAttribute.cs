@@ -19,7 +19,7 @@ namespace NORRIRA.Configuration
         /// <param name="value">dependency value</param>
         /// <param name="evaluatorType">ICustomDependencyEvaluator implementation type for evaluating dependency values</param>
         public HiddenDependencyAttribute(string propertyName, object value, Type evaluatorType)
-           : base(propertyName, value, null, evaluatorType, null)
+           : base(propertyName, value, null, evaluatorType, (Attribute)null)
         {
         }
 
@@ -31,7 +31,7 @@ namespace NORRIRA.Configuration
         /// <param name="upperValue">upper threshold valuer</param>
         /// <param name="evaluatorType">ICustomDependencyEvaluator implementation type for evaluating dependency values</param>
         public HiddenDependencyAttribute(string propertyName, object lowerValue, object upperValue, Type evaluatorType)
-            : base(propertyName, lowerValue, upperValue, evaluatorType, null)
+            : base(propertyName, lowerValue, upperValue, evaluatorType, (Attribute)null)
         {
         }
         #endregion

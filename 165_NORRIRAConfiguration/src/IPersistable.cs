@@ -1,6 +1,5 @@
 using System.ComponentModel;
 
-using NORRIRA.Authentication;
 
 namespace NORRIRA.Configuration
 {

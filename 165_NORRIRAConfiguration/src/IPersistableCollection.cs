@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using NORRIRA.Authentication;
 
 namespace NORRIRA.Configuration
 {

@@ -588,6 +588,14 @@ namespace NORRIRA.Configuration
         #region Constructors
 
         /// <summary>
+        /// Initializes a new instance of the <see cref="PersistentSettingsBase"/> class with the default settings key.
+        /// </summary>
+        protected PersistentSettingsBase()
+            : this(string.Empty)
+        {
+        }
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="PersistentSettingsBase"/> class.
         /// </summary>
         /// <param name="instanceIdentity"> The instance identity. </param>
@@ -625,7 +633,7 @@ namespace NORRIRA.Configuration
 
             if (!this.suspendNotification)
             {
-                if (this.PropertyValidation == PropertyValidation.On)
+                if (this.PropertyValidation == PropertyValidation.ThrowException)
                 {
                     // First perform validations, if performed and if results NOT valid throw exception to cancel the property change event that has been made.
                     var myValidationResults = this.Validate();
@@ -654,7 +662,7 @@ namespace NORRIRA.Configuration
         /// <param name="e">The <see cref="System.Configuration.SettingsLoadedEventArgs" /> instance containing the event data.</param>
         protected override void OnSettingsLoaded(object sender, SettingsLoadedEventArgs e)
         {
-            if (this.PropertyValidation == PropertyValidation.On)
+            if (this.PropertyValidation == PropertyValidation.ThrowException)
             {
                 // First, determine if all loaded values are valid or not.
                 ValidationResults myValidationResults = this.Validate();
@@ -746,7 +754,7 @@ namespace NORRIRA.Configuration
         /// <param name="e">The <see cref="CancelEventArgs"/> instance containing the event data.</param>
         protected override void OnSettingsSaving(object sender, CancelEventArgs e)
         {
-            if (this.PropertyValidation == PropertyValidation.On)
+            if (this.PropertyValidation == PropertyValidation.ThrowException)
             {
                 ValidationResults validationResults = this.Validate();
                 e.Cancel = !validationResults.IsValid;

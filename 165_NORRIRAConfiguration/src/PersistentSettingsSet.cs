@@ -20,7 +20,7 @@ namespace NORRIRA.Configuration
 {
 	[Serializable()]
 	[SettingsProvider(typeof(PersistentSettingsProvider))]
-	public abstract class PersistentSettingsSet : PersistentSettingsBase, IPersistableCollection<INameIdentity, INameIdentity>, INotifyCollectionChanged
+	public abstract class PersistentSettingsSet : PersistentSettingsBase, INameIdentity, IPersistableCollection<INameIdentity, INameIdentity>, INotifyCollectionChanged
 	{
 		public const string DefaultLabel = "Default";
 		public const string DefaultDescription = "Default Settings";
@@ -41,6 +41,29 @@ namespace NORRIRA.Configuration
 		{
 			DefaultIdentity = new Guid(DefaultIdentityString);
 			TemporaryIdentity = new Guid(TemporaryIdentityString);
+		}
+
+		protected PersistentSettingsSet()
+		{
+			this.Initialize();
+		}
+
+		protected PersistentSettingsSet(Guid identity)
+			: base(identity.ToString())
+		{
+			this.Initialize();
+		}
+
+		protected PersistentSettingsSet(SerializationInfo info, StreamingContext context)
+			: base(info, context)
+		{
+			this.Initialize();
+		}
+
+		private void Initialize()
+		{
+			this.collectionChangedHandler = delegate { };
+			this.sets = new Lazy<ConcurrentDictionary<Guid, PersistentSettingsSet>>(this.OnLoadSettingsSets, LazyThreadSafetyMode.ExecutionAndPublication);
 		}
 
 		protected abstract PersistentSettingsSet OnCreateSet(Guid identity);
@@ -371,19 +394,19 @@ namespace NORRIRA.Configuration
 			{
 				if (string.IsNullOrEmpty(label))
 				{
-					throw new ArgumentException(Properties.Resources.CannotBeNullOrEmpty, "label");
+					throw new ArgumentException(Configuration.Properties.Resources.CannotBeNullOrEmpty, "label");
 				}
 				if (string.IsNullOrEmpty(description))
 				{
-					throw new ArgumentException(Properties.Resources.CannotBeNullOrEmpty, "description");
+					throw new ArgumentException(Configuration.Properties.Resources.CannotBeNullOrEmpty, "description");
 				}
 				if (label == "Default")
 				{
-					throw new ArgumentException(Properties.Resources.CannotBeDefault, "label");
+					throw new ArgumentException(Configuration.Properties.Resources.CannotBeDefault, "label");
 				}
 				if (this.HasSet(label))
 				{
-					throw new ArgumentException(Properties.Resources.MustBeUnique, "label");
+					throw new ArgumentException(Configuration.Properties.Resources.MustBeUnique, "label");
 				}
 
 				var identity = Guid.NewGuid();
@@ -398,7 +421,7 @@ namespace NORRIRA.Configuration
 				}
 				return set;
 			}
-			throw new InvalidOperationException(Properties.Resources.OperationDefaultOnly);
+			throw new InvalidOperationException(Configuration.Properties.Resources.OperationDefaultOnly);
 		}
 
 		/// <exception cref="InvalidOperationException">Operation not allowed, default settings set only.</exception>
@@ -408,27 +431,27 @@ namespace NORRIRA.Configuration
 		{
 			if (this.Identity != DefaultIdentity)
 			{
-				throw new InvalidOperationException(Properties.Resources.OperationDefaultOnly);
+				throw new InvalidOperationException(Configuration.Properties.Resources.OperationDefaultOnly);
 			}
 			if (string.IsNullOrEmpty(label))
 			{
-				throw new ArgumentException(Properties.Resources.CannotBeNullOrEmpty, "label");
+				throw new ArgumentException(Configuration.Properties.Resources.CannotBeNullOrEmpty, "label");
 			}
 			if (string.IsNullOrEmpty(description))
 			{
-				throw new ArgumentException(Properties.Resources.CannotBeNullOrEmpty, "description");
+				throw new ArgumentException(Configuration.Properties.Resources.CannotBeNullOrEmpty, "description");
 			}
 			if (source == null)
 			{
-				throw new ArgumentNullException(Properties.Resources.CannotBeNullOrEmpty);
+				throw new ArgumentNullException(Configuration.Properties.Resources.CannotBeNullOrEmpty);
 			}
 			if (label == "Default")
 			{
-				throw new ArgumentException(Properties.Resources.CannotBeDefault, "label");
+				throw new ArgumentException(Configuration.Properties.Resources.CannotBeDefault, "label");
 			}
 			if (this.HasSet(label))
 			{
-				throw new ArgumentException(Properties.Resources.MustBeUnique, "label");
+				throw new ArgumentException(Configuration.Properties.Resources.MustBeUnique, "label");
 			}
 
 			var identity = Guid.NewGuid();
@@ -455,7 +478,7 @@ namespace NORRIRA.Configuration
 			}
 			if (this.Identity != DefaultIdentity)
 			{
-				throw new InvalidOperationException(Properties.Resources.OperationDefaultOnly);
+				throw new InvalidOperationException(Configuration.Properties.Resources.OperationDefaultOnly);
 			}
 
 			base.Save();

@@ -180,7 +180,7 @@ namespace NORRIRA.Configuration
 			if (LowerBound.CompareTo(UpperBound) > 0)
 			{
 				message = string.Format(CultureInfo.InvariantCulture,
-					Resources.StringRangeDependencyValidaton, LowerBound.ToString(), UpperBound.ToString());
+					Resources.StringRangeDependencyValidaton, currentTarget?.GetType(), key, LowerBound.ToString(), UpperBound.ToString());
 			}
 			else
 			{
@@ -193,7 +193,7 @@ namespace NORRIRA.Configuration
 				if (!results.IsValid)
 				{
 					message = string.Format(CultureInfo.InvariantCulture, 
-						Resources.StringRangeDependencyValidaton, LowerBound.ToString(), UpperBound.ToString());
+						Resources.StringRangeDependencyValidaton, currentTarget?.GetType(), key, LowerBound.ToString(), UpperBound.ToString());
 
 					this.LogValidationResult(validationResults, message, currentTarget, key);
 				}

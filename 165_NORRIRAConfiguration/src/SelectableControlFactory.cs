@@ -43,7 +43,7 @@ namespace NORRIRA.Configuration
             ISelectableControl result = null;
             switch(selectionType)
             {
-                case SelectionType.Empty:
+                case SelectionType.None:
                     throw new ArgumentException("Selection type must be set to a value.");
                 default:
             	    break;

@@ -55,6 +55,15 @@ namespace NORRIRA.Configuration
         #region Constructors
 
         /// <summary>
+        /// Constructor for an item that is selected.
+        /// </summary>
+        /// <param name="item">The item</param>
+        public SelectableItem(T item)
+            : this(true, item)
+        {
+        }
+
+        /// <summary>
         /// Constructor
         /// </summary>
         /// <param name="selected">Flag indicating whether the item is selected</param>

@@ -134,6 +134,13 @@ namespace NORRIRA.Configuration
         {
         }
 
+        /// <summary> Initializes a new instance of the SelectableItemCollection class. </summary>
+        /// <param name="supportINotifyPropertyChanged"> Indicates whether the collection supports change events from the items. </param>
+        public SelectableItemCollection(bool supportINotifyPropertyChanged)
+            : base(new InternalSelectableItemCollection<T>(supportINotifyPropertyChanged))
+        {
+        }
+
         #endregion
 
         #endregion

@@ -98,7 +98,7 @@ namespace NORRIRA.Configuration
         /// <returns>true if item is found in the collection; otherwise, false.</returns>
         public bool Contains(T item)
         {
-            var ct = from it in this where it.Item.CompareTo(item) == 0 select it;
+            var ct = from SelectableItem<T> it in this where it.Item.CompareTo(item) == 0 select it;
 
             return ct.Count() > 0;
         }

@@ -1,7 +1,7 @@
 using System;
+using NORRIRA.Authentication;
 using System.Security.Cryptography;
 using System.Text;
-using NORRIRA.Authentication;
 
 namespace NORRIRA.Configuration
 {

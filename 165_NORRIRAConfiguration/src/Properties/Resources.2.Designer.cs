@@ -9,47 +9,8 @@ namespace NORRIRA.Configuration.Properties {
     // class via a tool like ResGen or Visual Studio.
     // To add or remove a member, edit your .ResX file then rerun ResGen
     // with the /str option, or rebuild your VS project.
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     
     internal partial class Resources {
-        
-        private static global::System.Resources.ResourceManager resourceMan;
-        
-        private static global::System.Globalization.CultureInfo resourceCulture;
-        
-        [global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Performance", "CA1811:AvoidUncalledPrivateCode")]
-        internal Resources() {
-        }
-        
-        /// <summary>
-        ///   Returns the cached ResourceManager instance used by this class.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Resources.ResourceManager ResourceManager {
-            get {
-                if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("NORRIRA.Configuration.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
-                }
-                return resourceMan;
-            }
-        }
-        
-        /// <summary>
-        ///   Overrides the current thread's CurrentUICulture property for all
-        ///   resource lookups using this strongly typed resource class.
-        /// </summary>
-        [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
-        internal static global::System.Globalization.CultureInfo Culture {
-            get {
-                return resourceCulture;
-            }
-            set {
-                resourceCulture = value;
-            }
-        }
         
         /// <summary>
         ///   Looks up a localized string similar to File not found..
@@ -219,46 +180,6 @@ namespace NORRIRA.Configuration.Properties {
         internal static string StringObservableConfigurationContainerSelectSettings {
             get {
                 return ResourceManager.GetString("StringObservableConfigurationContainerSelectSettings", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized string similar to SettingsParametersContainer&apos;s Parameters must contain a &apos;#NAME&apos; key. This key is allowed only to be the name of the container.
-        ///If you need to persist a name, use other key names..
-        /// </summary>
-        internal static string StringSettingsParametersContainerParameters_must_contain_a__NAME_key {
-            get {
-                return ResourceManager.GetString("StringSettingsParametersContainerParameters_must_contain_a__NAME_key", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized string similar to SettingsParametersContainer&apos;s Parameters must contain a &apos;#TYPEIDENTITY&apos; key with a string or a value for name.
-        ///This is maintained by the SettingsParametersContainer and should be used to identify a container type..
-        /// </summary>
-        internal static string StringSettingsParametersContainerParameters_must_contain_a__TYPEIDENTITY_key {
-            get {
-                return ResourceManager.GetString("StringSettingsParametersContainerParameters_must_contain_a__TYPEIDENTITY_key", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized string similar to SettingsParametersContainer&apos;s Parameters must contain a &apos;#INSTANCEIDENTITY&apos; key with a valid Guid value.
-        ///This is maintained by the SettingsParametersContainer and should be used to identify a container type..
-        /// </summary>
-        internal static string StringSettingsParametersContainerParameters_must_contain_a__IDENTITY_key {
-            get {
-                return ResourceManager.GetString("StringSettingsParametersContainerParameters_must_contain_a__IDENTITY_key", resourceCulture);
-            }
-        }
-        
-        /// <summary>
-        ///   Looks up a localized string similar to SettingsParametersContainer&apos;s Parameters can only contain string or primitive values, such as Guids, DateTime, integers, booloeans and so on. This is due to serialization constraints. For collection of values, use one of the supported collection types such as &apos;ImmutableList&lt;T&gt;&apos; where T is a primitive value..
-        /// </summary>
-        internal static string StringSettingsParametersContainerParameters_can_only_contain_strings_or_value_types {
-            get {
-                return ResourceManager.GetString("StringSettingsParametersContainerParameters_can_only_contain_strings_or_value_types" +
-                        "", resourceCulture);
             }
         }
         

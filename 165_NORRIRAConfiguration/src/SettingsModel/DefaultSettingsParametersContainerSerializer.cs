@@ -42,7 +42,7 @@ namespace NORRIRA.Configuration.SettingsModel
 
         public string GetContainerTypeIdentity(TextReader reader)
         {
-            return OnGetContainerTypeIdentity(SettingsParametersContainer.PropertyNames.TypeIdentity, reader);
+            return OnGetContainerTypeIdentity(SettingsParametersContainer.TypeIdentityProperty, reader);
         }
 
         protected abstract string OnGetContainerTypeIdentity(string typeIdentityProperty, TextReader reader);

@@ -61,7 +61,7 @@ namespace NORRIRA.Configuration.SettingsModel
 
 		public SettingsParameterMetadata<TSettingsParameters> WithBusinessObjectValidator()
 		{
-            return WithValidator(new BusinessObjectValidator(propertyExpression.PropertyType()));
+            return WithValidator(new BusinessObjectValidator(propertyExpression.PropertyType(), string.Empty));
         }
 
         private void CreateObjectValidator()

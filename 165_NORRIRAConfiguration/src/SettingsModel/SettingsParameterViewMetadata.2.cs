@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
-using NORRIRA.Configuration.Json;
-using NORRIRA.Configuration.SettingsModel.Utilities;
-using NORRIRA.Configuration.SettingsModel.Visuals.PropertyEditors;
 using System.ComponentModel;
 
 namespace NORRIRA.Configuration.SettingsModel

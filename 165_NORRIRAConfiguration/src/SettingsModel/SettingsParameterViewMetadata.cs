@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using System.Linq.Expressions;
-using NORRIRA.Configuration.Json;
-using NORRIRA.Configuration.SettingsModel.Utilities;
 
 namespace NORRIRA.Configuration.SettingsModel
 {

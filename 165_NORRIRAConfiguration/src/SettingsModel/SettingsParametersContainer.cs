@@ -635,6 +635,16 @@ namespace NORRIRA.Configuration.SettingsModel
         private readonly TSettingsParameters settingsParameters;
 
         /// <summary>
+        /// Initializes a new instance of the <see cref="SettingsParametersValidator{TSettingsParameters}"/> class.
+        /// </summary>
+        /// <param name="settingsParameters">The settings parameters this validator validates.</param>
+        public SettingsParametersValidator(TSettingsParameters settingsParameters)
+        {
+            this.settingsParameters = settingsParameters;
+            this.items = new List<ValidatorItem>();
+        }
+
+        /// <summary>
         /// Performs validation and returns results.
         /// </summary>
         /// <returns>

@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using NORRIRA.Configuration.SettingsModel.Export;
-using NORRIRA.Configuration.SettingsModel.Properties;
+using NORRIRA.Configuration.Properties;
 
 namespace NORRIRA.Configuration.SettingsModel
 {

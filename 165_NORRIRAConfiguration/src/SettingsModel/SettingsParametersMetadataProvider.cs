@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
-using NORRIRA.Configuration.Json;
 
 namespace NORRIRA.Configuration.SettingsModel
 {
@@ -53,11 +52,11 @@ namespace NORRIRA.Configuration.SettingsModel
         internal TSettingsParameters CreateParameters(SettingsParametersContainer container)
         {
             var settingsParameters = parametersFactory()
-                .WithContainer(container)
-                .WithValidator(CreateValidator)
-                .WithDefaultValueProvider(externalSettingsProvider.Value ?? defaultValueProvider.Value)
-                .WithExportFactory(this);
-            return settingsParameters.OnInitialize();
+                .WithContainer<TSettingsParameters>(container)
+                .WithValidator<TSettingsParameters>(CreateValidator)
+                .WithDefaultValueProvider<TSettingsParameters>(externalSettingsProvider.Value ?? defaultValueProvider.Value)
+                .WithExportFactory<TSettingsParameters>(this);
+            return settingsParameters.OnInitialize<TSettingsParameters>();
         }
 
         /// <summary>

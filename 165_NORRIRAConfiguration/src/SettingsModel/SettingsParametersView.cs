@@ -4,6 +4,7 @@ namespace NORRIRA.Configuration.SettingsModel {
     using System.ComponentModel;
     using System.Linq;
     using System.Runtime.CompilerServices;
+    using DependencyAttribute = NORRIRA.Configuration.DependencyAttribute;
     using System.Threading;
 
     using Microsoft.Practices.EnterpriseLibrary.Validation;

@@ -10,6 +10,12 @@ namespace NORRIRA.Configuration.SettingsModel
 	[ExcludeFromCodeCoverage]
 	internal partial class SettingsViewPropertyDescriptor<TSettingsParameters, TPropertyType> : SettingsViewPropertyDescriptor<TSettingsParameters> where TSettingsParameters : SettingsParameters
 	{
+		public SettingsViewPropertyDescriptor(Expression<Func<TSettingsParameters, object>> targetPropertySelector, TSettingsParameters parameters, SettingsParametersView<TSettingsParameters> view)
+			: base(targetPropertySelector.PropertyName(), parameters, view)
+		{
+			targetPropertyGetter = targetPropertySelector.Compile();
+		}
+
 		public override bool CanResetValue(object component)
 		{
 			return false;

@@ -1,0 +1,32 @@
+// Stand-in for Enterprise Library's ObjectValidator, written from the project's callers.
+using System;
+
+namespace Microsoft.Practices.EnterpriseLibrary.Validation.Validators
+{
+    /// <summary>Validates an object with the validators its type declares for a rule set.</summary>
+    public class ObjectValidator : Validator
+    {
+        private readonly Type targetType;
+        private readonly string targetRuleset;
+
+        public ObjectValidator(Type targetType, string targetRuleset)
+            : base(null, null)
+        {
+            this.targetType = targetType;
+            this.targetRuleset = targetRuleset;
+        }
+
+        public override void DoValidate(object objectToValidate, object currentTarget, string key, ValidationResults validationResults)
+        {
+            if (objectToValidate != null)
+            {
+                ValidationFactory.CreateValidator(targetType, targetRuleset).DoValidate(objectToValidate, objectToValidate, null, validationResults);
+            }
+        }
+
+        protected override string DefaultMessageTemplate
+        {
+            get { return null; }
+        }
+    }
+}
