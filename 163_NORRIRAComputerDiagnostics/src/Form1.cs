@@ -133,11 +133,11 @@ namespace NORRIRA.ComputerDiagnostics
         {
             switch (statusType)
             {
-                case StatusType.NotExecuted:
+                case StatusType.NotRun:
                     return Color.LightGray;
-                case StatusType.Green:
+                case StatusType.Ok:
                     return Color.Green;
-                case StatusType.Red:
+                case StatusType.NotOk:
                     if (isFixable)
                     {
                         return Color.Orange;
@@ -159,11 +159,11 @@ namespace NORRIRA.ComputerDiagnostics
         {
             switch (statusType)
             {
-                case StatusType.NotExecuted:
+                case StatusType.NotRun:
                     return "";
-                case StatusType.Green:
+                case StatusType.Ok:
                     return Properties.Resources.GreenStatus;
-                case StatusType.Red:
+                case StatusType.NotOk:
                     if (isFixable)
                     {
                         return Properties.Resources.OrangeStatus;

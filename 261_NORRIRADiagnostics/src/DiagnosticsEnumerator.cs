@@ -38,7 +38,7 @@ namespace NORRIRA.Diagnostics
                 // Step 4:
                 // As we only consider Hardware objects and not
                 // soft Diagnostics objects
-                if (CategoryType.Soft !=
+                if (CategoryType.None !=
                     DiagnosticsFactory.GetInstance(diag).Category)
                 {
                     // Step 5 -> Add-

@@ -33,7 +33,7 @@ namespace NORRIRA.Diagnostics
         {
             CheckCondition checkCondition = new CheckCondition();
             checkCondition.CheckOS();
-            StatusText = checkCondition.OSVersion == OSType.WindowsXP
+            StatusText = checkCondition.OSVersion == OSType.XP
                              ? Resources.ConfigurationNotRunXP
                              : Resources.ConfigurationNotRun;
             Status = StatusType.NotRun;

@@ -148,6 +148,11 @@ namespace NORRIRA.Diagnostics
             {
                 textReport = StringDecoder.Decode("́̍̎̏̐ͣ͠", 1943);
             }
+            catch (NotImplementedException)
+            {
+                // No WMI on this machine (Mono's System.Management does not query): say so.
+                textReport += "System information: WMI is not available on this machine." + Environment.NewLine;
+            }
             return textReport;
         }
 

@@ -87,10 +87,10 @@ namespace Ascom.Pocket.Log.Parser
 				case 0:
 					if (allFilesInCurrentFolder)
 					{
-						// The trailing backslash lets outputFolder.FullName be prefixed directly
+						// The trailing separator lets outputFolder.FullName be prefixed directly
 						// to a file name below.
-						inputFolder = new DirectoryInfo(Environment.CurrentDirectory + @"\");
-						outputFolder = new DirectoryInfo(Environment.CurrentDirectory + @"\");
+						inputFolder = new DirectoryInfo(Environment.CurrentDirectory + Path.DirectorySeparatorChar);
+						outputFolder = new DirectoryInfo(Environment.CurrentDirectory + Path.DirectorySeparatorChar);
 					}
 					else
 					{
@@ -100,14 +100,14 @@ namespace Ascom.Pocket.Log.Parser
 					break;
 				case 1:
 					inputPath = paths[paths.Length - 1].ToString();
-					inputFolder = new DirectoryInfo(inputPath + @"\");
-					outputFolder = new DirectoryInfo(inputPath + @"\");
+					inputFolder = new DirectoryInfo(inputPath + Path.DirectorySeparatorChar);
+					outputFolder = new DirectoryInfo(inputPath + Path.DirectorySeparatorChar);
 					break;
 				case 2:
 					inputPath = paths[paths.Length - 2].ToString();
 					outputPath = paths[paths.Length - 1].ToString();
-					inputFolder = new DirectoryInfo(inputPath + @"\");
-					outputFolder = new DirectoryInfo(outputPath + @"\");
+					inputFolder = new DirectoryInfo(inputPath + Path.DirectorySeparatorChar);
+					outputFolder = new DirectoryInfo(outputPath + Path.DirectorySeparatorChar);
 					break;
 				default:
 					PrintUsage();

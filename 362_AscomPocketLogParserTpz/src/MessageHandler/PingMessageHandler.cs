@@ -1,6 +1,5 @@
 using System;
 
-using Ascom.Pocket.Log.Parser.Tpz.Entities;
 using Ascom.Pocket.Log.Parser.Tpz.Gsm;
 using Ascom.Pocket.Log.Parser.Tpz.Gsm.DataLog;
 using Ascom.Pocket.Log.Parser.Tpz.Cdma;

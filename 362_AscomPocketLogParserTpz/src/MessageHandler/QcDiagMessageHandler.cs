@@ -1,4 +1,3 @@
-using Ascom.Pocket.Log.Parser.Tpz.Entities;
 
 namespace Ascom.Pocket.Log.Parser.Tpz.MessageHandler
 {

@@ -1,5 +1,4 @@
 using System;
-using Ascom.Pocket.Log.Parser.Tpz.Entities;
 using Ascom.Pocket.Log.Parser.Tpz.Gsm.DataLog;
 using System.Collections.Generic;
 using Ascom.Pocket.Log.Parser.Tpz.Gsm;

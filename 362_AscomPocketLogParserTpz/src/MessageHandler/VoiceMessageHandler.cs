@@ -1,4 +1,3 @@
-using Ascom.Pocket.Log.Parser.Tpz.Entities;
 using Ascom.Pocket.Log.Parser.Tpz.Gsm;
 using Ascom.Pocket.Log.Parser.Tpz.Gsm.DataLog;
 using Ascom.Pocket.Log.Parser.Tpz.Cdma;
