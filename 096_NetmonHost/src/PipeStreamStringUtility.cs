@@ -26,7 +26,7 @@ namespace NetmonHost
             while ((numberOfBytesRead = ReadWithTimeout(buffer, 0, MaxBytesToReadOrWrite, timeout)) > 0)
             {
                 builder.Append(streamEncoding.GetString(buffer, 0, numberOfBytesRead));
-                if (stream.IsMessageComplete)
+                if (stream.ReadMode != PipeTransmissionMode.Message || stream.IsMessageComplete)
                 {
                     break;
                 }

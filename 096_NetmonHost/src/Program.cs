@@ -41,6 +41,11 @@ namespace NetmonHost
                             Log("Starting read");
                             var readString = streamString.ReadString(KeepAliveTimeout);
                             Log("Read: {0}", readString);
+                            if (readString.Length == 0)
+                            {
+                                // The service closed the pipe (on Mono, IsConnected stays true after that)
+                                break;
+                            }
                             var commandTokens = readString.Split(' ');
 
                             var command = commandTokens.FirstOrDefault();
@@ -116,6 +121,12 @@ namespace NetmonHost
 
         private static NamedPipeServerStream CreateServerStream(string pipeName)
         {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                // Mono makes named pipes of Unix sockets there: no access rules and no message mode
+                return new NamedPipeServerStream(pipeName, PipeDirection.InOut, 10, PipeTransmissionMode.Byte, PipeOptions.WriteThrough, 0x400, 0x400);
+            }
+
             var pipeSecurity = new PipeSecurity();
             pipeSecurity.AddAccessRule(new PipeAccessRule(new SecurityIdentifier(WellKnownSidType.WorldSid, null),
                 PipeAccessRights.ReadData | PipeAccessRights.WriteData | PipeAccessRights.ReadAttributes |

@@ -73,7 +73,15 @@ namespace NORRIRA.Netmon.Service
 
             foreach (var process in this.processHosts.Values)
             {
-                process.Pipe.WriteString(string.Format(CultureInfo.InvariantCulture, "{0} {1}", StopCommandString, process.PipeName));
+                try
+                {
+                    process.Pipe.WriteString(string.Format(CultureInfo.InvariantCulture, "{0} {1}", StopCommandString, process.PipeName));
+                }
+                catch (System.IO.IOException)
+                {
+                    // The host is gone already: killed when its client's pipe broke, or ended on its keep-alive timeout
+                }
+
                 process.Dispose();
             }
 
@@ -136,6 +144,12 @@ namespace NORRIRA.Netmon.Service
                 while (clientStream.IsConnected)
                 {
                     var line = commandPipe.ReadString(KeepAliveLimit);
+                    if (line.Length == 0)
+                    {
+                        // The client closed the pipe (on Mono, IsConnected stays true after that)
+                        break;
+                    }
+
                     var tokens = line.Split(new[] { ' ' });
                     if (tokens.Any())
                     {
@@ -396,6 +410,12 @@ namespace NORRIRA.Netmon.Service
         /// method to assume ownership of the instance and correctly dispose it when finished.  </returns>
         private static NamedPipeServerStream CreateServerStream(string pipeName)
         {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                // Mono makes named pipes of Unix sockets there: no access rules and no message mode
+                return new NamedPipeServerStream(pipeName, PipeDirection.InOut, 10, PipeTransmissionMode.Byte, PipeOptions.WriteThrough, 1024, 1024);
+            }
+
             var security = new PipeSecurity();
             security.AddAccessRule(new PipeAccessRule(new SecurityIdentifier(WellKnownSidType.WorldSid, null), PipeAccessRights.ReadWrite | PipeAccessRights.CreateNewInstance | PipeAccessRights.ReadPermissions, AccessControlType.Allow));
 

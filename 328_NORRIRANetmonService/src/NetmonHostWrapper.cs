@@ -123,7 +123,10 @@ namespace NORRIRA.Netmon.Service
                 {
                     //// The handler has now been instantiated and we know the PID of its host process.
                     this.ProcessId = this.process.Id;
-                    this.clientPipe.ReadMode = PipeTransmissionMode.Message;
+                    if (Environment.OSVersion.Platform != PlatformID.Unix)
+                    {
+                        this.clientPipe.ReadMode = PipeTransmissionMode.Message;
+                    }
                     this.pipeStream = new PipeStreamStringUtility(this.clientPipe);
                 }
             }
@@ -168,7 +171,7 @@ namespace NORRIRA.Netmon.Service
         private static string GetExecutingDirectory()
         {
             string strPath;
-            strPath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+            strPath = Path.GetDirectoryName(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
             
             if (strPath != null)
             {

@@ -63,7 +63,7 @@ namespace NORRIRA.Netmon
                     break;
                 }
             }
-            while (!this.stream.IsMessageComplete);
+            while (this.stream.ReadMode == PipeTransmissionMode.Message && !this.stream.IsMessageComplete);
 
             return readBuffer.ToString();
         }
