@@ -49,7 +49,8 @@ namespace NORRIRA.AdbScreenControl
         {
             return Task.Factory.StartNew(() =>
             {
-                using (var process = StartAdbProcess(commandString, deviceId))
+                // Input commands run in the device shell, as "adb shell input ...".
+                using (var process = StartAdbProcess("shell " + commandString, deviceId))
                 {
                     process.WaitForExit();
                 }

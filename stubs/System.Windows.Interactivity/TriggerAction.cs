@@ -1,0 +1,52 @@
+// Stand-in for the Blend SDK's System.Windows.Interactivity, which is not served here.
+// It gives only what the project's actions call: an action attached to a DependencyObject
+// (AssociatedObject), and the Invoke that a trigger holding it runs when it fires.
+using System;
+
+namespace System.Windows.Interactivity
+{
+    public abstract class TriggerAction : DependencyObject
+    {
+        private readonly Type associatedObjectTypeConstraint;
+        private DependencyObject associatedObject;
+
+        internal TriggerAction(Type associatedObjectTypeConstraint)
+        {
+            this.associatedObjectTypeConstraint = associatedObjectTypeConstraint;
+        }
+
+        protected DependencyObject AssociatedObject
+        {
+            get { return this.associatedObject; }
+        }
+
+        public void Attach(DependencyObject dependencyObject)
+        {
+            if (dependencyObject != null && !this.associatedObjectTypeConstraint.IsInstanceOfType(dependencyObject))
+            {
+                throw new InvalidOperationException("The action cannot be attached to an object of type " + dependencyObject.GetType().Name + ".");
+            }
+            this.associatedObject = dependencyObject;
+        }
+
+        public void Detach()
+        {
+            this.associatedObject = null;
+        }
+
+        protected abstract void Invoke(object parameter);
+    }
+
+    public abstract class TriggerAction<T> : TriggerAction where T : DependencyObject
+    {
+        protected TriggerAction()
+            : base(typeof(T))
+        {
+        }
+
+        protected new T AssociatedObject
+        {
+            get { return (T)base.AssociatedObject; }
+        }
+    }
+}
