@@ -23,6 +23,15 @@ namespace NORRIRA.Core.Communication
         private readonly IUnityContainer container;
         #endregion
 
+        /// <summary>
+        /// Initializes a new instance whose service instances the container creates.
+        /// </summary>
+        public ContainerServiceHost(IUnityContainer container, params Uri[] baseAddresses)
+            : base(typeof(TImplementation), baseAddresses)
+        {
+            this.container = container;
+        }
+
         #region Methods
         /// <summary>
         /// The OnOpen method

@@ -25,6 +25,15 @@ namespace NORRIRA.Core.Communication
 
         #endregion
 
+        /// <summary>
+        /// Initializes a new instance whose service instances the container creates.
+        /// </summary>
+        public ContainerWebServiceHost(IUnityContainer container, params Uri[] baseAddresses)
+            : base(typeof(TImplementation), baseAddresses)
+        {
+            this.container = container;
+        }
+
         #region Public Methods and Operators
 
         /// <summary>

@@ -37,6 +37,7 @@ namespace NORRIRA.Core.Container
 				if (section != null)
 				{
 					section.Configure(container, containerName);
+					result = true;
 				}
 			}
 			catch (Exception ex)

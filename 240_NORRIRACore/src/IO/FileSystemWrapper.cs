@@ -27,7 +27,7 @@ namespace NORRIRA.Core.IO
 		/// <returns>The list of filenames from the directory.</returns>
 		public string[] GetFiles(string path, string pattern)
 		{
-			return Directory.GetFiles(path, pattern);
+			return System.IO.Directory.GetFiles(path, pattern);
 		}
 
 		/// <summary>
@@ -42,7 +42,7 @@ namespace NORRIRA.Core.IO
 		/// </remarks>
 		public string[] GetDirectories(string path, string pattern)
 		{
-			return Directory.GetDirectories(path, pattern);
+			return System.IO.Directory.GetDirectories(path, pattern);
 		}
 
 		/// <summary>
@@ -54,7 +54,7 @@ namespace NORRIRA.Core.IO
 		/// </returns>
 		public string GetParentDirectory(string path)
 		{
-			return Directory.GetParent(path).FullName;
+			return System.IO.Directory.GetParent(path).FullName;
 		}
 
 		/// <summary>
@@ -65,7 +65,7 @@ namespace NORRIRA.Core.IO
 		/// <returns>True if the folder exists, false if not.</returns>
 		public bool DirectoryExists(string path)
 		{
-			return Directory.Exists(path);
+			return System.IO.Directory.Exists(path);
 		}
 
 		/// <summary>
@@ -76,7 +76,7 @@ namespace NORRIRA.Core.IO
 		/// <returns>True if the file exists, false otherwise.</returns>
 		public bool FileExists(string path)
 		{
-			return File.Exists(path);
+			return System.IO.File.Exists(path);
 		}
 
 		/// <summary>
@@ -86,7 +86,7 @@ namespace NORRIRA.Core.IO
 		/// <param name="path">The folder path to ensure existence of</param>
 		public void CreateDirectory(string path)
 		{
-			Directory.CreateDirectory(path);
+			System.IO.Directory.CreateDirectory(path);
 		}
 
 		/// <summary>
@@ -96,7 +96,7 @@ namespace NORRIRA.Core.IO
 		/// <returns>The file stream.</returns>
 		public FileStream CreateFile(string path)
 		{
-			return File.Create(path);
+			return System.IO.File.Create(path);
 		}
 
 		/// <summary>
@@ -109,7 +109,7 @@ namespace NORRIRA.Core.IO
 		/// <returns>Stream to read the file from.</returns>
 		public Stream OpenFile(string fileName, FileMode mode, FileAccess access, FileShare share)
 		{
-			return File.Open(fileName, mode, access, share);
+			return System.IO.File.Open(fileName, mode, access, share);
 		}
 
 		/// <summary>
@@ -118,7 +118,7 @@ namespace NORRIRA.Core.IO
 		/// <param name="fileName">The file to delete</param>
 		public void DeleteFile(string fileName)
 		{
-			File.Delete(fileName);
+			System.IO.File.Delete(fileName);
 		}
 
 		/// <summary>

@@ -9,6 +9,7 @@ using System.Threading;
 using NORRIRA.Core.Pipe.Instrumentation;
 using NORRIRA.Core.Properties;
 using NORRIRA.Core.Trace;
+using TraceEventType = NORRIRA.Core.Trace.TraceEventType;
 
 namespace NORRIRA.Core.Pipe
 {

@@ -330,5 +330,103 @@ namespace NORRIRA.Core.Properties
                 return ResourceManager.GetString("StringWorkItemInvalidOperationException", resourceCulture);
             }
         }
+            /// <summary>
+        ///   Looks up a localized string similar to The value cannot be null.
+        /// </summary>
+        internal static string StringCannotBeNull {
+            get {
+                return ResourceManager.GetString("StringCannotBeNull", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to &lt;
+        /// </summary>
+        internal static string StringTracerCompilerGeneratedIndicator {
+            get {
+                return ResourceManager.GetString("StringTracerCompilerGeneratedIndicator", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Failed to trace the message "{0}": {1}
+        /// </summary>
+        internal static string StringTracerExceptionMessage {
+            get {
+                return ResourceManager.GetString("StringTracerExceptionMessage", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to The work item failed: {0}
+        /// </summary>
+        internal static string StringWorkItemException {
+            get {
+                return ResourceManager.GetString("StringWorkItemException", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to The activation context handler cannot be null.
+        /// </summary>
+        internal static string StringAppActivationCtxHandlerNotNull {
+            get {
+                return ResourceManager.GetString("StringAppActivationCtxHandlerNotNull", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Failed to create the activation context for {0}; error {1}.
+        /// </summary>
+        internal static string StringAppActivationCtxCreationFailed {
+            get {
+                return ResourceManager.GetString("StringAppActivationCtxCreationFailed", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Uncaught SEH exception: {0}
+        /// </summary>
+        internal static string UncaughtSEHException {
+            get {
+                return ResourceManager.GetString("UncaughtSEHException", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to {0} should not be null.
+        /// </summary>
+        internal static string EntityShouldNotBeNull {
+            get {
+                return ResourceManager.GetString("EntityShouldNotBeNull", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Failed to convert the file from base 64.
+        /// </summary>
+        internal static string ErrorConvertBase64File {
+            get {
+                return ResourceManager.GetString("ErrorConvertBase64File", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to The file exists and may not be overwritten.
+        /// </summary>
+        internal static string FileExistsAndOverwriteFalse {
+            get {
+                return ResourceManager.GetString("FileExistsAndOverwriteFalse", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to {0} is not assignable to {1}.
+        /// </summary>
+        internal static string NotAssignableException {
+            get {
+                return ResourceManager.GetString("NotAssignableException", resourceCulture);
+            }
+        }
     }
 }

@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using Microsoft.Practices.Unity;
 using NORRIRA.Core.Trace;
+using TraceEventType = NORRIRA.Core.Trace.TraceEventType;
 
 namespace NORRIRA.Core.Serialization
 {

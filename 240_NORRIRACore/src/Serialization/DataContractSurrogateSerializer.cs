@@ -95,7 +95,7 @@ namespace NORRIRA.Core.Serialization
       Collection<Type> knownTypes = new Collection<Type>();
       surrogate.GetKnownCustomDataTypes(knownTypes);
 
-      DataContractSerializer serializer = new DataContractSerializer(obj.GetType(), knownTypes, Int32.MaxValue, false, false, surrogate);
+      System.Runtime.Serialization.DataContractSerializer serializer = new System.Runtime.Serialization.DataContractSerializer(obj.GetType(), knownTypes, Int32.MaxValue, false, false, surrogate);
       try
       {
         serializer.WriteObject(writer, obj);
@@ -182,7 +182,7 @@ namespace NORRIRA.Core.Serialization
       surrogate.GetKnownCustomDataTypes(knownTypes);
 
       DataContractResolver resolver = null;
-      DataContractSerializer serializer = new DataContractSerializer(type, knownTypes, Int32.MaxValue, false, false, surrogate, resolver);
+      System.Runtime.Serialization.DataContractSerializer serializer = new System.Runtime.Serialization.DataContractSerializer(type, knownTypes, Int32.MaxValue, false, false, surrogate, resolver);
 
       return serializer.ReadObject(reader);
     }

@@ -104,7 +104,7 @@ namespace NORRIRA.Core.Trace
 
         private void Initialize(TraceCategory category)
         {
-            this.StartLogicalOperation(category);
+            StartLogicalOperation(category);
             if (IsTracingEnabled())
             {
                 this.stopwatch = Stopwatch.StartNew();

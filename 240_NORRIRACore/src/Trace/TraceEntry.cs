@@ -19,6 +19,12 @@ namespace NORRIRA.Core.Trace
         public TraceEntry() : base() { }
 
         /// <summary>
+        /// Initializes a new instance of the TraceEntry class with its content, under one category.
+        /// </summary>
+        public TraceEntry(object message, TraceCategory category, TracePriority priority, int eventId, TraceEventType severity, string title, IDictionary<string, object> properties)
+            : base(message, Convert(new[] { category }), (int)priority, eventId, (System.Diagnostics.TraceEventType)severity, title, properties) { }
+
+        /// <summary>
         /// Gets or sets the service provider label.
         /// </summary>
         public string ServiceProviderLabel

@@ -5,6 +5,7 @@ namespace NORRIRA.Core.Utilities
     using System.Runtime.InteropServices;
     using NORRIRA.Core;
 
+    using Properties;
     using Trace;
 
     /// <summary>

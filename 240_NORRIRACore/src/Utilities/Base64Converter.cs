@@ -3,6 +3,7 @@ namespace NORRIRA.Core.Utilities
     using System;
     using System.IO;
 
+    using Properties;
     using Trace;
     using Microsoft.Ccr.Core;
 

@@ -2,6 +2,7 @@ namespace NORRIRA.Core.Utilities
 {
     using System;
     using System.Globalization;
+    using Properties;
 
     /// <summary>
     /// Routines for performing argument validation/enforcement, usable in line by class code.

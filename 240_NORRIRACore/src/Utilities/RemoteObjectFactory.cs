@@ -89,7 +89,7 @@ namespace NORRIRA.Core.Utilities
                 this.configurationFile = configurationFile;
             else
             {
-                Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+                System.Configuration.Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
 
                 this.configurationFile = config.FilePath;
             }

@@ -1,5 +1,6 @@
 namespace NORRIRA.Core.Utilities
 {
+    using System;
     using Microsoft.Win32.SafeHandles;
 
     internal class SafeActivationContextHandle : SafeHandleZeroOrMinusOneIsInvalid
@@ -13,6 +14,12 @@ namespace NORRIRA.Core.Utilities
         private SafeActivationContextHandle()
             : base(true)
         {
+        }
+
+        internal SafeActivationContextHandle(IntPtr handle, bool authoritative)
+            : base(authoritative)
+        {
+            SetHandle(handle);
         }
     }
 }

@@ -1,0 +1,10 @@
+namespace NORRIRA.Core.Synchronization
+{
+    public sealed partial class DispatcherFactory
+    {
+        private DispatcherFactory()
+            : base("NORRIRA Dispatcher")
+        {
+        }
+    }
+}

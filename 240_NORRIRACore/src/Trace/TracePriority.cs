@@ -1,0 +1,10 @@
+namespace NORRIRA.Core.Trace
+{
+    /// <summary>
+    /// Priority of a trace entry.
+    /// </summary>
+    public enum TracePriority
+    {
+        Normal,
+    }
+}

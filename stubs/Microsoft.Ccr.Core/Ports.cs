@@ -1,0 +1,221 @@
+// Stand-in for the Concurrency and Coordination Runtime (Microsoft.Ccr.Core): ports that queue posted items and hand them to
+// the receivers activated on them, which run their handlers as tasks on a dispatcher queue.
+using System;
+using System.Collections.Generic;
+
+namespace Microsoft.Ccr.Core
+{
+    public delegate void Handler();
+
+    public delegate void Handler<T0>(T0 parameter0);
+
+    /// <summary>
+    /// A port that takes items of any type.
+    /// </summary>
+    public interface IPort
+    {
+        void PostUnknownType(object item);
+
+        bool TryPostUnknownType(object item);
+    }
+
+    /// <summary>
+    /// A queue of items of type <typeparamref name="T"/>: a posted item goes to the first receiver activated on the port,
+    /// or waits in the port until one is.
+    /// </summary>
+    public class Port<T> : IPort
+    {
+        private readonly Queue<T> items = new Queue<T>();
+        private readonly List<Receiver<T>> receivers = new List<Receiver<T>>();
+        private readonly object sync = new object();
+
+        public int ItemCount
+        {
+            get { lock (sync) return items.Count; }
+        }
+
+        public void Post(T item)
+        {
+            Receiver<T> receiver;
+            lock (sync)
+            {
+                receiver = TakeReceiver();
+                if (receiver == null)
+                {
+                    items.Enqueue(item);
+                    return;
+                }
+            }
+
+            receiver.Deliver(item);
+        }
+
+        public bool Test(out T item)
+        {
+            lock (sync)
+            {
+                if (items.Count > 0)
+                {
+                    item = items.Dequeue();
+                    return true;
+                }
+            }
+
+            item = default(T);
+            return false;
+        }
+
+        public void PostUnknownType(object item)
+        {
+            Post((T)item);
+        }
+
+        public bool TryPostUnknownType(object item)
+        {
+            if (!(item is T) && item != null)
+                return false;
+            Post((T)item);
+            return true;
+        }
+
+        internal void Attach(Receiver<T> receiver)
+        {
+            var pending = new List<T>();
+            lock (sync)
+            {
+                receivers.Add(receiver);
+                while (items.Count > 0 && receivers.Contains(receiver))
+                {
+                    pending.Add(items.Dequeue());
+                    if (!receiver.Persist)
+                        receivers.Remove(receiver);
+                }
+            }
+
+            foreach (T item in pending)
+                receiver.Deliver(item);
+        }
+
+        private Receiver<T> TakeReceiver()
+        {
+            if (receivers.Count == 0)
+                return null;
+            Receiver<T> receiver = receivers[0];
+            if (!receiver.Persist)
+                receivers.RemoveAt(0);
+            return receiver;
+        }
+    }
+
+    /// <summary>
+    /// A set of ports, one for each item type; an item is posted to the port of its type.
+    /// </summary>
+    public class PortSet<T0, T1> : IPort
+    {
+        public PortSet()
+        {
+            P0 = new Port<T0>();
+            P1 = new Port<T1>();
+        }
+
+        public Port<T0> P0 { get; private set; }
+
+        public Port<T1> P1 { get; private set; }
+
+        public void Post(T0 item) { P0.Post(item); }
+
+        public void Post(T1 item) { P1.Post(item); }
+
+        public void PostUnknownType(object item)
+        {
+            if (!TryPostUnknownType(item))
+                throw new InvalidOperationException("No port of this port set takes items of type " + item.GetType());
+        }
+
+        public bool TryPostUnknownType(object item)
+        {
+            return P0.TryPostUnknownType(item) || P1.TryPostUnknownType(item);
+        }
+
+        public static implicit operator Port<T0>(PortSet<T0, T1> portSet) { return portSet.P0; }
+
+        public static implicit operator Port<T1>(PortSet<T0, T1> portSet) { return portSet.P1; }
+    }
+
+    /// <summary>
+    /// A set of three ports, one for each item type.
+    /// </summary>
+    public class PortSet<T0, T1, T2> : IPort
+    {
+        public PortSet()
+        {
+            P0 = new Port<T0>();
+            P1 = new Port<T1>();
+            P2 = new Port<T2>();
+        }
+
+        public Port<T0> P0 { get; private set; }
+
+        public Port<T1> P1 { get; private set; }
+
+        public Port<T2> P2 { get; private set; }
+
+        public void Post(T0 item) { P0.Post(item); }
+
+        public void Post(T1 item) { P1.Post(item); }
+
+        public void Post(T2 item) { P2.Post(item); }
+
+        public void PostUnknownType(object item)
+        {
+            if (!TryPostUnknownType(item))
+                throw new InvalidOperationException("No port of this port set takes items of type " + item.GetType());
+        }
+
+        public bool TryPostUnknownType(object item)
+        {
+            return P0.TryPostUnknownType(item) || P1.TryPostUnknownType(item) || P2.TryPostUnknownType(item);
+        }
+    }
+
+    /// <summary>
+    /// A set of four ports, one for each item type.
+    /// </summary>
+    public class PortSet<T0, T1, T2, T3> : IPort
+    {
+        public PortSet()
+        {
+            P0 = new Port<T0>();
+            P1 = new Port<T1>();
+            P2 = new Port<T2>();
+            P3 = new Port<T3>();
+        }
+
+        public Port<T0> P0 { get; private set; }
+
+        public Port<T1> P1 { get; private set; }
+
+        public Port<T2> P2 { get; private set; }
+
+        public Port<T3> P3 { get; private set; }
+
+        public void Post(T0 item) { P0.Post(item); }
+
+        public void Post(T1 item) { P1.Post(item); }
+
+        public void Post(T2 item) { P2.Post(item); }
+
+        public void Post(T3 item) { P3.Post(item); }
+
+        public void PostUnknownType(object item)
+        {
+            if (!TryPostUnknownType(item))
+                throw new InvalidOperationException("No port of this port set takes items of type " + item.GetType());
+        }
+
+        public bool TryPostUnknownType(object item)
+        {
+            return P0.TryPostUnknownType(item) || P1.TryPostUnknownType(item) || P2.TryPostUnknownType(item) || P3.TryPostUnknownType(item);
+        }
+    }
+}
