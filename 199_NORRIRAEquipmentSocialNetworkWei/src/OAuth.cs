@@ -9,7 +9,6 @@ using NORRIRA.Equipment.SocialNetwork.Weibo.Entity.Account;
 using NORRIRA.Equipment.SocialNetwork.Weibo.Entity.OAuth;
 using NORRIRA.Equipment.SocialNetwork.Weibo.Entity.User;
 using NORRIRA.Equipment.SocialNetwork.Weibo.Enums;
-using NORRIRA.Equipment.SocialNetwork.Weibo.Interface.OAuth;
 using NORRIRA.Equipment.SocialNetwork.Weibo.Utility;
 
 namespace NORRIRA.Equipment.SocialNetwork.Weibo

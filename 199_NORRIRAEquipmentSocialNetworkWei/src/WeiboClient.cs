@@ -111,7 +111,7 @@ namespace NORRIRA.Equipment.SocialNetwork.Weibo
             if (command.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ||
                 command.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
             {
-                url = new Uri(command);
+                url = Constant.GetFullApiUrl(command, false);
             }
             else
             {
@@ -136,7 +136,7 @@ namespace NORRIRA.Equipment.SocialNetwork.Weibo
             if (command.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ||
                 command.StartsWith("https://", StringComparison.OrdinalIgnoreCase))
             {
-                url = new Uri(command);
+                url = Constant.GetFullApiUrl(command, false);
             }
             else
             {

@@ -78,6 +78,16 @@ namespace NORRIRA.Equipment.SocialNetwork.Weibo
         }
 
         /// <summary>
+        /// Error reported by the web service: its code, message and the request that failed.
+        /// </summary>
+        public WeiboException(ErrorCode error, string message, string request)
+            : base(message)
+        {
+            this.Error = error;
+            this.Request = request;
+        }
+
+        /// <summary>
         /// 获取请求地址
         /// </summary>
         public string Request

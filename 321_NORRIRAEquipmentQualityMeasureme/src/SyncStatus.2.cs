@@ -11,6 +11,15 @@ namespace NORRIRA.Equipment.QualityMeasurement.Common.AudioSync
         DeadReckoning = 3,
         SyncLost = 4,
         OutOfRecordingWindow = 5,
-        AudioCorrupted = 6
+        AudioCorrupted = 6,
+        // Used by the TVP voice quality session (048) and the AQM event composer (277); numbered after the above.
+        GotSync,
+        PossibleSync,
+        SyncFound,
+        ClockUpdateReportedToEsOk,
+        ClockUpdateReportedToEsLost,
+        ClockValidPercentageReportedToEsOk,
+        ClockValidPercentageReportedToEsLost,
+        ClockValidTakeOverPercentageReportedToEsLost
     }
 }

@@ -1,5 +1,4 @@
 using System.Linq;
-using NORRIRA.Equipment.SocialNetwork.Weibo.Base;
 using NORRIRA.Equipment.SocialNetwork.Weibo.Utility;
 
 namespace NORRIRA.Equipment.SocialNetwork.Weibo.Interface
