@@ -30,7 +30,7 @@ public class WPSClient : IDisposable
 	}
 
 	[UnmanagedFunctionPointer (CallingConvention.Cdecl)]
-	delegate void CallBackDef (t_func_id func_id, IntPtr hobj, WPSClient client, IntPtr data);
+	delegate void CallBackDef (t_func_id func_id, IntPtr hobj, IntPtr client, IntPtr data);
 
 
 	//---Constants---
@@ -187,13 +187,13 @@ public class WPSClient : IDisposable
 	static extern unsafe int GetModuleFileName (IntPtr hModule, byte *lpFilename, int nSize);
 
 	[DllImport (WPSDll, CallingConvention = CallingConvention.Cdecl)]
-	static extern int wps_open (ref IntPtr hwps, WPSClient client, SessionMode mode);
+	static extern int wps_open (ref IntPtr hwps, IntPtr client, SessionMode mode);
 
 	[DllImport (WPSDll, CallingConvention = CallingConvention.Cdecl)]
 	static extern int wps_close (IntPtr hwps);
 
 	[DllImport (WPSDll, CallingConvention = CallingConvention.Cdecl)]
-	static extern int wps_reg_callback_func (IntPtr hwps, t_func_id func_id, CallBackDef callback, object dummy);
+	static extern int wps_reg_callback_func (IntPtr hwps, t_func_id func_id, CallBackDef callback, [MarshalAs (UnmanagedType.IUnknown)] object dummy);
 
 	[DllImport (WPSDll, CallingConvention = CallingConvention.Cdecl)]
 	static extern int wps_bind (IntPtr hwps, string addr, ushort port);
@@ -282,6 +282,8 @@ public class WPSClient : IDisposable
 	ushort localPort;
 	string proxyAddress;
 	WAPHeaderEncodingVersion headerEncVersion;
+	// A class without layout cannot go to native code, so the library is given a handle to this client.
+	IntPtr self;
 
 	//---WPSConnection class constructors & destrucror---
 
@@ -295,6 +297,7 @@ public class WPSClient : IDisposable
 		// doubles as scratch for the SAR flag. Read results are not checked, so a failed read
 		// leaves the field at -1.
 		int encVersion = -1;
+		self = GCHandle.ToIntPtr (GCHandle.Alloc (this, GCHandleType.Weak));
 		Init (SessionMode.WPS_MODE_CO);
 		Bind ("", 0);
 		wps_get_prm (hWPS, t_wps_layer.layer_solsaren, (int) 0, ref encVersion);
@@ -366,6 +369,8 @@ public class WPSClient : IDisposable
 			wps_close (hWPS);
 			hWPS = IntPtr.Zero;
 		}
+		if (self != IntPtr.Zero)
+			GCHandle.FromIntPtr (self).Free ();
 		disposed = true;
 	}
 
@@ -677,7 +682,7 @@ public class WPSClient : IDisposable
 		if (hWPS != IntPtr.Zero && checkError (wps_close (hWPS)) == 0)
 			hWPS = IntPtr.Zero;
 
-		if (hWPS == IntPtr.Zero && checkError (wps_open (ref hWPS, this, mode)) == 0) {
+		if (hWPS == IntPtr.Zero && checkError (wps_open (ref hWPS, self, mode)) == 0) {
 			state = ClientState.WPS_STATE_NULL;
 			// A new handle is unbound, so the next Bind must run.
 			bindRequired = true;
@@ -1051,8 +1056,9 @@ public class WPSClient : IDisposable
 		return b;
 	}
 
-	private static void CallBack (t_func_id func_id, IntPtr hobj, WPSClient client, IntPtr data)
+	private static void CallBack (t_func_id func_id, IntPtr hobj, IntPtr clientHandle, IntPtr data)
 	{
+		WPSClient client = (WPSClient) GCHandle.FromIntPtr (clientHandle).Target;
 		switch (func_id) {
 
 			// Event onConnect. On server findind Connect indication

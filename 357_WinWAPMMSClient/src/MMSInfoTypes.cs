@@ -214,6 +214,7 @@ namespace WinWAPMMSClient
     public enum TMMSComposeError
     {
         MMS_ERR_SUCCESS          = 0,
+        MMS_ERR_OK               = MMS_ERR_SUCCESS,
         MMS_ERR_INVALID_ARG      = 1,
         MMS_ERR_NOMEMORY         = 2,
         MMS_ERR_HEADER_MISSED    = 3,

@@ -92,7 +92,7 @@ namespace WinWAPMMSClient
         [DllImport("mmsstack.dll")]
         private static extern TMMSClientError mmss_get_connection_param(IntPtr conn, int param_id, ref int val);
         [DllImport("mmsstack.dll")]
-        private static extern TMMSClientError mmss_connect2(ref CONN_INFO2 ci, ref IntPtr conn, MMSClient context);
+        private static extern TMMSClientError mmss_connect2(ref CONN_INFO2 ci, ref IntPtr conn, IntPtr context);
         [DllImport("mmsstack.dll")]
         private static extern TMMSClientError mmss_send_message(IntPtr conn, ref MMS_INFO minfo, ref REPLY_INFO reply);
         [DllImport("mmsstack.dll")]
@@ -121,7 +121,7 @@ namespace WinWAPMMSClient
         /// Must match the calling convention the native library uses for the callback.
         /// </summary>
         [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-        private delegate void CallBackDef ([In]MMSClient context, [In]IntPtr data);
+        private delegate void CallBackDef ([In]IntPtr context, [In]IntPtr data);
         enum CALLBACK_REASON {
             reason_connect_ok,
             reason_connect_redirect,
@@ -225,7 +225,7 @@ namespace WinWAPMMSClient
             public TMMSClientError code;
         };
         struct REPLY_INFO {
-            public MMSClient client;
+            public IntPtr client;
             public CALLBACK_REASON reason;
             public RESULT_TYPE type;
             public IntPtr    result;
@@ -266,6 +266,8 @@ namespace WinWAPMMSClient
         private String logFileName;
         private MMSMessage lastReply = null;
         private IntPtr connection;
+        // A class without layout cannot go to native code, so the library is given a handle to this client.
+        private GCHandle self;
         /// <summary>
         /// Must be set before Connect, which decides from it whether to register the callback. Send
         /// and Retrieve read it again to decide whether to decode the reply themselves.
@@ -350,7 +352,8 @@ namespace WinWAPMMSClient
             }
             // This instance is passed as context and comes back as the first argument of CallBack,
             // which is how the static callback finds the client to raise events on.
-            TMMSClientError err = mmss_connect2 (ref ci, ref connection, this);
+            self = GCHandle.Alloc (this);
+            TMMSClientError err = mmss_connect2 (ref ci, ref connection, GCHandle.ToIntPtr (self));
             if (err != TMMSClientError.Success) {
                 isConnected = false; 	// reset it
             }
@@ -454,6 +457,9 @@ namespace WinWAPMMSClient
             // returned.
             connection = IntPtr.Zero;
             isConnected = false;
+            if (self.IsAllocated) {
+                self.Free();
+            }
             return err;
         }
         /// <summary>
@@ -576,7 +582,8 @@ namespace WinWAPMMSClient
         /// Static so one delegate type serves all instances. The owning client arrives as the
         /// context argument supplied to mmss_connect2.
         /// </summary>
-        private static unsafe void CallBack (MMSClient client, IntPtr data) {
+        private static unsafe void CallBack (IntPtr context, IntPtr data) {
+            MMSClient client = (MMSClient) GCHandle.FromIntPtr (context).Target;
             REPLY_INFO ri = (REPLY_INFO) Marshal.PtrToStructure (data, typeof (REPLY_INFO));
             // Points into the local copy, not native memory. The payload structures are read by
             // overlaying them on the slots from result onward. A local is never moved by the
