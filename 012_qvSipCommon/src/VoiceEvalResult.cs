@@ -126,6 +126,7 @@ namespace qvSipCommon
         Maximize,
         Normal,
         Hide,
-        Show
+        Show,
+        Close
     }
 }

@@ -97,7 +97,7 @@ namespace qvSipVoiceEvaluator
                 fAsyncPesq.EvalThreadPriority = evalThreadPriority;
                 // If Init fails, recordings still run on their timers but are never scored.
                 ePesqRetVal retVal = fAsyncPesq.Init(fReferenceWavFileName);
-                if (retVal == ePesqRetVal.OK)
+                if (retVal == ePesqRetVal.Success)
                     fAsyncPesq.CallBack += asyncPesq_CallBack;
                 else
                 {
@@ -165,7 +165,7 @@ namespace qvSipVoiceEvaluator
                 fEvalTimer = null;
                 fRecPlayControl.StopRecording(fStreamRecordCounter);
                 string voiceEvalFullName = Path.GetFullPath(fCurrentRecordFile);
-                var voEvResult = new VoiceEvalResult(eLink.Downlink, eResultCode.VoiceEvalFailed, 0.0f, eMosAlgo.PESQ, 1.0f, -99.0f, 0, 0, voiceEvalFullName);
+                var voEvResult = new VoiceEvalResult(eLink.DL, eResultCode.GeneralError, 0.0f, eMosAlgo.P862, 1.0f, -99.0f, 0, 0, voiceEvalFullName);
                 fCurrentRecordFile = string.Empty;
                 DoCallBack(voEvResult);
             }
@@ -234,16 +234,16 @@ namespace qvSipVoiceEvaluator
             Log(string.Concat("PESQ result callback status: ", status));
             // The file name is cleared once used, so each recording gives at most one result.
             // Results with any other status give no callback.
-            if (status == ePesqRetVal.OK && !string.IsNullOrEmpty(fCurrentRecordFile))
+            if (status == ePesqRetVal.Success && !string.IsNullOrEmpty(fCurrentRecordFile))
             {
                 string voiceEvalFullName = Path.GetFullPath(fCurrentRecordFile);
                 fCurrentRecordFile = string.Empty;
                 // Starts as failed and is upgraded below only if the score and gain are plausible.
-                VoiceEvalResult voEvResult = new VoiceEvalResult(eLink.Downlink, eResultCode.VoiceEvalFailed, result.Gain,
-                    eMosAlgo.PESQ, result.PesqLq, result.PesqScore, result.Delay, fStreamRecordCounter, voiceEvalFullName);
+                VoiceEvalResult voEvResult = new VoiceEvalResult(eLink.DL, eResultCode.GeneralError, result.Gain,
+                    eMosAlgo.P862, result.PesqLq, result.PesqScore, result.Delay, fStreamRecordCounter, voiceEvalFullName);
                 if (result.PesqScore > 1.0f && result.Gain > -100.0f)
                 {
-                    voEvResult.ResultCode = eResultCode.OK;
+                    voEvResult.ResultCode = eResultCode.Okay;
                     // A delay outside -80..1000 realigns the recording schedule.
                     if (result.Delay < -80 || result.Delay > 1000)
                     {
@@ -263,7 +263,7 @@ namespace qvSipVoiceEvaluator
                     }
                 }
                 else
-                    voEvResult.ResultCode = eResultCode.VoiceEvalInvalid;
+                    voEvResult.ResultCode = eResultCode.Silence;
 
                 DoCallBack(voEvResult);
             }

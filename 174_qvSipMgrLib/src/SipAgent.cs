@@ -68,7 +68,7 @@ namespace qvSipMgrLib
 
 		private void InnerDuplexChannel_Faulted(object sender, EventArgs e)
 		{
-			fServiceCallback.OnStateChange(Id, EAgentEvent.EAgentEvent_Error, null);
+			fServiceCallback.OnStateChange(Id, EAgentEvent.ChannelFaultedError, null);
 		}
 
 		public object UserTag { get; set; }
@@ -140,11 +140,11 @@ namespace qvSipMgrLib
 					}
 					if (ok)
 					{
-						fServiceCallback.OnStateChange(Id, EAgentEvent.EAgentEvent_StartUp, null);
+						fServiceCallback.OnStateChange(Id, EAgentEvent.Started, null);
 						return;
 					}
 				}
-				fServiceCallback.OnStateChange(Id, EAgentEvent.EAgentEvent_StartUpFailed, null);
+				fServiceCallback.OnStateChange(Id, EAgentEvent.StartError, null);
 			});
 		}
 
@@ -169,7 +169,7 @@ namespace qvSipMgrLib
 				}
 				fAgentProcess = null;
 			}
-			fServiceCallback.OnStateChange(Id, EAgentEvent.EAgentEvent_Shutdown, null);
+			fServiceCallback.OnStateChange(Id, EAgentEvent.Stopped, null);
 			CreateAgentClient();
 		}
 

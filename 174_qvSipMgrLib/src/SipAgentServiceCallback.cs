@@ -21,11 +21,11 @@ namespace qvSipMgrLib
             ResetPing(0);
             switch (evt)
             {
-                case EAgentEvent.EAgentEvent_StartUp:
+                case EAgentEvent.Started:
                     fAgentStarted = true;
                     break;
 
-                case EAgentEvent.EAgentEvent_Shutdown:
+                case EAgentEvent.Stopped:
                     fAgentStarted = false;
                     break;
             }

@@ -8,7 +8,7 @@ namespace qvSipAgent
 	/// <summary>
 	/// Service contract for agent service
 	/// </summary>
-	[ServiceContract(Namespace = "http://sipagent.example/qvSipAgent/2010/01", CallbackContract = typeof(ISIPPhoneAgentCallBack))]
+	[ServiceContract(Namespace = "http://www.calvebex.ch/qvSipAgent/2010/01", CallbackContract = typeof(ISIPPhoneAgentCallBack))]
 	public interface ISIPPhoneAgent
 	{
 		/// <summary>

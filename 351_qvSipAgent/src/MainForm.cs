@@ -594,7 +594,7 @@ namespace qvSipAgent
 			// errMsg is always set, and aePlayStart is sent even when the clip failed to start.
 			// The return value is true only for eeNoError.
 			errMsg = ee.ToString();
-			fPhone.Agent.SendLiveState(EAgentEvent.aePlayStart, DateTime.Now.ToString());
+			fPhone.Agent.SendLiveState(EAgentEvent.SamplePlaybackStarted, DateTime.Now.ToString());
 			return (ee == EMediaFileError.eeNoError);
 		}
 
@@ -621,14 +621,14 @@ namespace qvSipAgent
 			// The extension is stripped, so "rec.wav" becomes "rec". The Start marker is sent only
 			// after recording has begun.
 			fPhone.Phone.StartRecording(Path.ChangeExtension(wavFileName, null), 0, 0, 0);
-			SendSpeechMarker(MarkerType.Start, streamRecordCounter);
+			SendSpeechMarker(MarkerType.StartSpeechSample, streamRecordCounter);
 		}
 
 		public void StopRecording(uint streamRecordCounter)
 		{
 			fPhone.Phone.StopRecording();
 			// The same counter is passed to both markers so the receiver can pair Start with End.
-			SendSpeechMarker(MarkerType.End, streamRecordCounter);
+			SendSpeechMarker(MarkerType.StopSpeechSample, streamRecordCounter);
 		}
 
 		public void Log(string msg)

@@ -16,7 +16,7 @@ using qvSipVoiceEvaluator;
 
 namespace qvSipAgent
 {
-    public class SoftPhone : ISoftPhone
+    public partial class SoftPhone : ISoftPhone
     {
         #region prop.
 
@@ -111,13 +111,13 @@ namespace qvSipAgent
         {
             switch (codec)
             {
-                // Automatic hands codec choice back to the selection manager, and v is ignored.
-                case ECodecTypes.Automatic:
+                // Auto hands codec choice back to the selection manager, and v is ignored.
+                case ECodecTypes.Auto:
                     this.Phone.Settings.set_Value("codecs:codec_selection_manager:enable", "1");
                     this.Phone.Settings.Apply();
                     break;
 
-                case ECodecTypes.AmrNb:
+                case ECodecTypes.Narrow:
                     // The selection manager is turned off before a fixed mode is set. v is passed
                     // as its decimal text, so 7 becomes "7".
                     this.Phone.Settings.set_Value("codecs:codec_selection_manager:enable", "0");
@@ -125,13 +125,13 @@ namespace qvSipAgent
                     this.Phone.SetAudioCodecParameter("amrnb", "mode", v.ToString());
                     break;
 
-                case ECodecTypes.G722:
+                case ECodecTypes.Wide:
                     this.Phone.Settings.set_Value("codecs:codec_selection_manager:enable", "0");
                     this.Phone.Settings.Apply();
                     this.Phone.SetAudioCodecParameter("g722_2_wb", "mode", v.ToString());
                     break;
                 default:
-                    // Any codec other than Automatic, AmrNb or G722 throws, and no settings
+                    // Any codec other than Auto, Narrow or Wide throws, and no settings
                     // change.
                     throw new ArgumentOutOfRangeException("codec");
             }
@@ -168,7 +168,7 @@ namespace qvSipAgent
                 TaggedStringItems data = new TaggedStringItems();
                 data.Add("LicenseState", State.LicenseState.ToString());
                 data.Add("ErrorCode", State.ErrorCode.ToString());
-                fAgent.SendLiveState(EAgentEvent.LicenseError, data.ToString());
+                fAgent.SendLiveState(EAgentEvent.LicenseCheckFailedError, data.ToString());
             }
         }
 
@@ -304,16 +304,16 @@ namespace qvSipAgent
                 switch (status)
                 {
                     case EAccountStatus.AccountStatusCanDial:
-                        fAgent.SendLiveState(EAgentEvent.AccountCanDial, string.Empty);
+                        fAgent.SendLiveState(EAgentEvent.Registered, string.Empty);
                         break;
                     case EAccountStatus.AccountStatusNotRegistered:
-                        fAgent.SendLiveState(EAgentEvent.RegistrationFails, string.Empty);
+                        fAgent.SendLiveState(EAgentEvent.Unregistered, string.Empty);
                         break;
                     case EAccountStatus.AccountStatusRegistrationErrorOccurredOnListen:
                         TaggedStringItems data = new TaggedStringItems();
                         data.Add("SipResponseCode", sipResponseCode.ToString());
                         data.Add("SipResponseReason", sipResponseReason);
-                        fAgent.SendLiveState(EAgentEvent.RegistrationError, data.ToString());
+                        fAgent.SendLiveState(EAgentEvent.SipError, data.ToString());
                         break;
                 }
         }
@@ -358,7 +358,7 @@ namespace qvSipAgent
                 TaggedStringItems data = new TaggedStringItems();
                 data.Add("RemoteAddress", call.RemoteAddress);
                 data.Add("RemoteDisplayName", call.RemoteDisplayName);
-                fAgent.SendLiveState(EAgentEvent.CallConnected, data.ToString());
+                fAgent.SendLiveState(EAgentEvent.Connected, data.ToString());
                 // The incoming flag is cleared on connect and on disconnect. It is true only while
                 // an accepted incoming call is pending.
                 fIncomingFlag = false;
@@ -405,7 +405,7 @@ namespace qvSipAgent
                 // The call is stored before notifying the controller, so IncomingFlag and
                 // CallStatus already reflect it when the event is handled.
                 fIncomingFlag = true;
-                fAgent.SendLiveState(EAgentEvent.CallIncomingAccepted, data.ToString());
+                fAgent.SendLiveState(EAgentEvent.Incomming, data.ToString());
             }
         }
 
@@ -416,7 +416,7 @@ namespace qvSipAgent
             TaggedStringItems data = new TaggedStringItems();
             data.Add("Reason", reason.ToString());
             data.Add("CallStatus", call.Status.ToString());
-            fAgent.SendLiveState(EAgentEvent.CallDisconnected, data.ToString());
+            fAgent.SendLiveState(EAgentEvent.Disconnected, data.ToString());
             // The call is deleted and fCall is cleared here, so that the next incoming call is
             // accepted again.
             Phone.Calls.Delete(call);
@@ -496,7 +496,7 @@ namespace qvSipAgent
                 EMediaFileError ret = default(EMediaFileError);
                 // The result code is only logged. The caller has already returned and never sees a
                 // failure.
-                Phone.StartStreamingSoundClip(name, ref ret, true, false);
+                Phone.StartStreamingSoundClip(name, out ret, true, false);
                 Log(Level.Debug, "Streaming feed state : " + ret);
             });
         }

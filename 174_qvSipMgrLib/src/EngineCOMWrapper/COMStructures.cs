@@ -29,10 +29,10 @@ namespace qvSipMgrLib.EngineCOMWrapper
 
 		public COMVoiceEvalResult(VoiceEvalResult result)
 		{
-			Link = result.Link;
-			ResultCode = result.ResultCode;
+			Link = (eCOMLink)result.Link;
+			ResultCode = (eCOMResultCode)result.ResultCode;
 			Gain = result.Gain;
-			MosAlgo = result.MosAlgo;
+			MosAlgo = (eCOMMosAlgo)result.MosAlgo;
 			MosValue = result.MosValue;
 			P862 = result.P862;
 			Delay = result.Delay;
@@ -140,7 +140,7 @@ namespace qvSipMgrLib.EngineCOMWrapper
 
 		public COMSpeechMarker(Marker<uint> marker)
 		{
-			MType = marker.MType;
+			MType = (ECOMMarkerType)marker.MType;
 			Id = marker.Id;
 			Data = marker.Data;
 		}
