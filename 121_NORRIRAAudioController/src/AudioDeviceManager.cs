@@ -35,6 +35,19 @@ namespace NORRIRA.AudioController
         private const string TempPath = @"C:\Temp\";
         private const int MaxChannel = 4;
 
+        // The external player and recorder: the AQM module, started with its command line
+        // "<process name> play|record <device> <rate> <volume>|left|right <file> <trace>".
+        internal const string DmxExternalProvider = "NORRIRA.AqmModule.exe";
+        internal const string AqmPlayArgument = "{0} {1} {2} {3} {4} {5} {6}";
+        internal const string AqmRecordArgument = "{0} {1} {2} {3} {4} {5}";
+        internal const string DmxPlayProcessPrefix = "play";
+        internal const string DmxRecordProcessPrefix = "record";
+        internal const string DmxLeftChannel = "left";
+        internal const string DmxRightChannel = "right";
+        // Names of the stereo pairs 1/2 and 3/4 of a four-channel device.
+        internal const string DmxPlayChannel1Keyword = "1/2";
+        internal const string DmxPlayChannel2Keyword = "3/4";
+
         public void Dispose()
         {
             Dispose(true);

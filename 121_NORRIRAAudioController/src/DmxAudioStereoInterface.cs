@@ -4,7 +4,6 @@ namespace NORRIRA.AudioController
     using System.Collections.ObjectModel;
     using System.Runtime.InteropServices;
     using System.Threading;
-    using NORRIRA.AudioController.Helper;
 
     /// <summary>
     /// Serves as a dispatcher to handle audio I/O operations.

@@ -7,6 +7,17 @@ namespace NORRIRA.Global
     /// </summary>
     public class AppDomainInformation
     {
+        public AppDomainInformation()
+        {
+        }
+
+        public AppDomainInformation(string name, string configurationFile, string assemblyName)
+        {
+            Name = name;
+            ConfigurationFile = configurationFile;
+            AssemblyName = assemblyName;
+        }
+
         /// <summary>
         /// The setters are private, so these fields stay null unless this class assigns them, and
         /// callers can only read them.
