@@ -52,6 +52,14 @@ namespace Microsoft.Practices.EnterpriseLibrary.Common.Instrumentation
     }
 
     /// <summary>
+    /// Makes the name of a performance counter instance from a suffix.
+    /// </summary>
+    public interface IPerformanceCounterNameFormatter
+    {
+        string CreateName(string nameSuffix);
+    }
+
+    /// <summary>
     /// One performance counter of a category, written for each of the given instances.
     /// </summary>
     public class EnterpriseLibraryPerformanceCounter

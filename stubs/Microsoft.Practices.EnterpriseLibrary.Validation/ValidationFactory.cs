@@ -43,6 +43,19 @@ namespace Microsoft.Practices.EnterpriseLibrary.Validation
 
             var typeValidators = CreateValidators(targetType, targetType, targetType, ruleset);
 
+            if (targetType.IsDefined(typeof(HasSelfValidationAttribute), false))
+            {
+                foreach (MethodInfo method in targetType.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance))
+                {
+                    ParameterInfo[] parameters = method.GetParameters();
+                    if (method.ReturnType == typeof(void) && parameters.Length == 1 && parameters[0].ParameterType == typeof(ValidationResults)
+                        && method.GetCustomAttributes(typeof(SelfValidationAttribute), false).Cast<SelfValidationAttribute>().Any(a => a.Ruleset == ruleset))
+                    {
+                        typeValidators.Add(new SelfValidationValidator(method));
+                    }
+                }
+            }
+
             var propertyValidators = new List<KeyValuePair<PropertyInfo, Validator>>();
             foreach (PropertyInfo property in targetType.GetProperties(BindingFlags.Public | BindingFlags.Instance))
             {
