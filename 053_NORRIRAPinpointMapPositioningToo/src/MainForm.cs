@@ -149,7 +149,7 @@ namespace NORRIRA.PinpointMap.PositioningTool
                 if (PosToolSettings.ConvertImage)
                 {
                     string mapDirectory = Path.GetFileNameWithoutExtension(m_openFileDialog.FileName);
-                    string[] mapFiles = Directory.GetFiles(PosToolSettings.OutputFolderPath + "\\" + mapDirectory, "*.jpg");
+                    string[] mapFiles = Directory.GetFiles(PosToolSettings.OutputFolderPath + Path.DirectorySeparatorChar + mapDirectory, "*.jpg");
 
                     foreach (string map in mapFiles)
                     {

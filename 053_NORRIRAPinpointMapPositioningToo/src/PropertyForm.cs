@@ -62,7 +62,7 @@ namespace NORRIRA.PinpointMap.PositioningTool
         {
             if (m_folderBrowserDialog.ShowDialog() == DialogResult.OK)
             {
-                Func<System.Data.DataRow, bool> isWritableRule = f => f.Field<string>("AcceptControlType") == "Allow" && f.Field<string>("FileSystemRights") == "FullControl" | f.Field<string>("FileSystemRights").Contains("Write") | f.Field<string>("FileSystemRights").Contains("Modify");
+                Func<System.Data.DataRow, bool> isWritableRule = f => f.Field<string>("AccessControlType") == "Allow" && f.Field<string>("FileSystemRights") == "FullControl" | f.Field<string>("FileSystemRights").Contains("Write") | f.Field<string>("FileSystemRights").Contains("Modify");
                 if (DataHelper.IsFolderWritable(m_folderBrowserDialog.SelectedPath, isWritableRule))
                 {
                     m_outputTextBox.Text = m_folderBrowserDialog.SelectedPath;

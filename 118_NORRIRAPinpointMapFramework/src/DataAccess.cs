@@ -20,9 +20,8 @@ namespace NORRIRA.PinpointMap.Framework
             var waypointfile = string.Empty;
             var mapPropertiesFile = string.Empty;
             var mapFile = string.Empty;
-            DataHelper.ZipAndCopyFiles(unzipDirectory, zipArchive, workingDirectory, unzip);
 
-            var files = DataHelper.FileInfo(workingDirectory, f => f.Extension == ".txt" && f.Name == "Desktop.ini" && f.Length > 0);
+            var files = DataHelper.FileInfo(workingDirectory, f => f.Extension == ".xml" && f.Name == "Content.xml" && f.Length > 0);
             if (files.Count() == 0)
                 throw new IOException(Resources.NoFilesFoundInWorkingDirectory);
 
@@ -51,13 +50,14 @@ namespace NORRIRA.PinpointMap.Framework
                     mapFile = Path.ChangeExtension(mapFile, ".JPG");
 
                 SaveTabFile(mapPositionData, mapPropertiesFile, mapFile);
+                DataHelper.ZipAndCopyFiles(unzipDirectory, zipArchive, workingDirectory, unzip);
             }
             backgroundWorker.ReportProgress(100);
         }
 
         private static string ContentFilePath(string directory, string name)
         {
-            var path = directory + @"\" + name;
+            var path = directory + Path.DirectorySeparatorChar + name;
             var baseDirectory = Path.GetFullPath(directory).TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar;
             if (!Path.GetFullPath(path).StartsWith(baseDirectory, StringComparison.OrdinalIgnoreCase))
                 throw new IOException("File name is outside the content folder: " + name);
@@ -86,13 +86,13 @@ namespace NORRIRA.PinpointMap.Framework
             var filename = Path.GetFileName(mapFile);
             var tabimage1 = new TabFileImagePoint(new Point(0, 0), values[0].GeoPosition.Latitude, values[0].GeoPosition.Longitude);
             var tabimage2 = new TabFileImagePoint(new Point(value.Width, 0), values[1].GeoPosition.Latitude, values[1].GeoPosition.Longitude);
-            var tabimage3 = new TabFileImagePoint(new Point(value.Width, value.Height), values[2].GeoPosition.Latitude, values[2].GeoPosition.Longitude);
-            var tabimage4 = new TabFileImagePoint(new Point(0, value.Height), values[3].GeoPosition.Latitude, values[3].GeoPosition.Longitude);
+            var tabimage3 = new TabFileImagePoint(new Point(value.Width, value.Height), values[3].GeoPosition.Latitude, values[3].GeoPosition.Longitude);
+            var tabimage4 = new TabFileImagePoint(new Point(0, value.Height), values[2].GeoPosition.Latitude, values[2].GeoPosition.Longitude);
             var tabfile = new TabFileWriter(filename, tabimage1, tabimage2, tabimage4, tabimage3);
 
             try
             {
-                tabfile.Write(Path.GetDirectoryName(mapFile) + "\\" + filename.Remove(filename.Length - 4) + ".TAB");
+                tabfile.Write(Path.GetDirectoryName(mapFile) + Path.DirectorySeparatorChar + filename.Remove(filename.Length - 4) + ".TAB");
             }
             catch (IOException ex)
             {
@@ -174,6 +174,10 @@ namespace NORRIRA.PinpointMap.Framework
 
                 reader.Dispose();
                 writer.Dispose();
+
+                var tempLogFile = new FileInfo(tempFileName);
+                tempLogFile.CopyTo(fileName, true);
+                tempLogFile.Delete();
             }
             catch (IOException ex)
             {

@@ -17,13 +17,13 @@ namespace NORRIRA.PinpointMap.Framework
     {
         public static string UnzipFile (string zipDirectory, string folder)
         {
-            DirectoryInfo directoryTempPath = new DirectoryInfo(Path.GetTempPath()+"NORRIRAPinpointMapStudio_Unzip_");
+            DirectoryInfo directoryTempPath = new DirectoryInfo(Path.GetTempPath()+"Unziped");
 
             DirectoryInfo directoryUnzipFolder = null;
 
             if (directoryTempPath.Exists)
             {
-                directoryUnzipFolder = new DirectoryInfo(directoryTempPath.ToString() + @"\" + folder);
+                directoryUnzipFolder = new DirectoryInfo(directoryTempPath.ToString() + Path.DirectorySeparatorChar + folder);
 
                 if (directoryUnzipFolder.Exists)
                 {
@@ -49,7 +49,7 @@ namespace NORRIRA.PinpointMap.Framework
             StringBuilder sbContentFileName = new StringBuilder();
 
             sbContentFileName.Append(unzipDirectory);
-            sbContentFileName.Append(@"\Content.xml");
+            sbContentFileName.Append(Path.DirectorySeparatorChar + "Content.xml");
 
             Content content = ContentFileReader.ReadContent(sbContentFileName.ToString());
 
@@ -65,7 +65,7 @@ namespace NORRIRA.PinpointMap.Framework
                 }
 
                 StringBuilder sbMapPropertiesFileName = new StringBuilder(unzipDirectory);
-                sbMapPropertiesFileName.Append(@"\");
+                sbMapPropertiesFileName.Append(Path.DirectorySeparatorChar);
                 sbMapPropertiesFileName.Append(content.MapPropertiesFileName);
 
                 MapProperties mapProperties = MapPropertiesFileReader.ReadMapProperties(sbMapPropertiesFileName.ToString());
@@ -87,7 +87,7 @@ namespace NORRIRA.PinpointMap.Framework
         {
             StringBuilder sbMapFileName = new StringBuilder();
             sbMapFileName.Append(unzipDirectory);
-            sbMapFileName.Append(@"\Content.xml");
+            sbMapFileName.Append(Path.DirectorySeparatorChar + "Content.xml");
 
             Content content = ContentFileReader.ReadContent(sbMapFileName.ToString());
             string mapFileName = String.Empty;
@@ -100,7 +100,7 @@ namespace NORRIRA.PinpointMap.Framework
                 }
 
                 StringBuilder sbMapPropertiesFileName = new StringBuilder(unzipDirectory);
-                sbMapPropertiesFileName.Append(@"\");
+                sbMapPropertiesFileName.Append(Path.DirectorySeparatorChar);
                 sbMapPropertiesFileName.Append(content.MapFileName);
 
                 mapFileName =  sbMapPropertiesFileName.ToString();
@@ -121,7 +121,7 @@ namespace NORRIRA.PinpointMap.Framework
             StringBuilder sbContentFileName = new StringBuilder();
 
             sbContentFileName.Append(unzipDirectory);
-            sbContentFileName.Append(@"\Content.xml");
+            sbContentFileName.Append(Path.DirectorySeparatorChar + "Content.xml");
 
             Content content = ContentFileReader.ReadContent(sbContentFileName.ToString());
 
@@ -136,7 +136,7 @@ namespace NORRIRA.PinpointMap.Framework
                 }
 
                 StringBuilder sbWaypointFIleName = new StringBuilder(unzipDirectory);
-                sbWaypointFIleName.Append(@"\");
+                sbWaypointFIleName.Append(Path.DirectorySeparatorChar);
                 sbWaypointFIleName.Append(content.WaypointFileName);
 
                 waypoints = WaypointFileReader.ReadWaypoints(sbWaypointFIleName.ToString());
@@ -151,10 +151,10 @@ namespace NORRIRA.PinpointMap.Framework
             try
             {
                 positionValue = positionValue.ToUpper(CultureInfo.InvariantCulture);
-                positionValue = positionValue.Replace("S", "");
+                positionValue = positionValue.Replace("S", "-");
                 positionValue = positionValue.Replace("W", "-");
                 positionValue = positionValue.Replace("N", "");
-                positionValue = positionValue.Replace("E", "-");
+                positionValue = positionValue.Replace("E", "");
 
                 CultureInfo inCx = CultureInfo.GetCultureInfo("en-US");
                 double result;
@@ -183,7 +183,7 @@ namespace NORRIRA.PinpointMap.Framework
                                                        where filterCriteria(access)
                                                        select access;
 
-            if (results.AsDataView().Count > 0)
+            if (results.Count() > 0)
                 return true;
             else
                 return false;
@@ -213,7 +213,7 @@ namespace NORRIRA.PinpointMap.Framework
         {
             foreach (FileInfo fi in FileInfo(workingDirectory, f => f.Name.EndsWith(".img", StringComparison.Ordinal)))
             {
-               fi.Replace(fi.FullName.Replace(".img", ".jpg"), workingDirectory + @"\" + fi.Name.Replace(".jpg", ".map"));
+               fi.Replace(fi.FullName.Replace(".img", ".jpg"), workingDirectory + Path.DirectorySeparatorChar + fi.Name.Replace(".jpg", ".map"));
             }
 
             foreach (FileInfo fi in FileInfo(workingDirectory, f => f.Name.EndsWith(".map", StringComparison.Ordinal)))
@@ -246,7 +246,7 @@ namespace NORRIRA.PinpointMap.Framework
 
                     if (!IsFolderWritable(toDirectory, funcAccess))
                     {
-                        string subDirectoryName = Path.GetFileName(ziparchiveName).Replace(".ppmapz", String.Empty);
+                        string subDirectoryName = Path.GetFileNameWithoutExtension(ziparchiveName);
 
                         Func<string, bool> funcExt = delegate (string f)
                         {
@@ -267,7 +267,7 @@ namespace NORRIRA.PinpointMap.Framework
                         {
                             string fileName = Path.GetFileName(s);
 
-                            string destFile = Path.Combine(toDirectory+@"\"+subDirectoryName, fileName);
+                            string destFile = Path.Combine(toDirectory+Path.DirectorySeparatorChar+subDirectoryName, fileName);
                                            
                             System.IO.File.Copy(s, destFile, true);
                         }
@@ -348,6 +348,10 @@ namespace NORRIRA.PinpointMap.Framework
                         }
                     }
             }
+            catch (PlatformNotSupportedException)
+                {
+                    // No Windows access rules on this platform: no rule denies writing.
+                }
             catch (System.FieldAccessException)
                 {
                     DataRow accessRow = rulesTable.NewRow();
