@@ -399,6 +399,19 @@ namespace NORRIRA.Configuration
         }
 
         /// <summary>
+        /// Gets the settings context, holding the current settings key under which the provider stores the settings.
+        /// </summary>
+        [Browsable(false)]
+        public override SettingsContext Context
+        {
+            get
+            {
+                base.Context[SettingsDefines.SettingsKey] = this.SettingsKey;
+                return base.Context;
+            }
+        }
+
+        /// <summary>
         /// Gets or sets whether the settings are validated on each change, load and save.
         /// </summary>
         [Browsable(false)]

@@ -55,7 +55,7 @@ namespace NORRIRA.Configuration {
                 throw new ArgumentNullException("context");
             }
 
-            RecurseResetSettings(context["SettingsType"] as Type, context["SettingsKey"] as string);
+            RecurseResetSettings(context[SettingsDefines.SettingsClassType] as Type, context["SettingsKey"] as string);
         }
 
         public void Upgrade(SettingsContext context, SettingsPropertyCollection properties) {
@@ -65,7 +65,7 @@ namespace NORRIRA.Configuration {
 
             store.SetSaveFileName(context);       
 
-            RecurseUpgradeSettings(context["SettingsType"] as Type,
+            RecurseUpgradeSettings(context[SettingsDefines.SettingsClassType] as Type,
                 context["SettingsKey"] as string,
                 properties);
         }
@@ -112,7 +112,7 @@ namespace NORRIRA.Configuration {
             string settingsKey = context["SettingsKey"] as string;
             store.SetSaveFileName(context);
 
-            var values = RecurseGetSettings(context["SettingsType"] as Type,
+            var values = RecurseGetSettings(context[SettingsDefines.SettingsClassType] as Type,
                 settingsKey,
                 collection,
                 new SettingsPropertyValueCollection());
@@ -205,7 +205,7 @@ namespace NORRIRA.Configuration {
 
             var context = new SettingsContext();
             context.Add("SettingsType", settingsType);
-            context.Add("SettingsTypeName", settingsType.FullName);
+            context.Add(SettingsDefines.GroupName, settingsType.FullName);
             context.Add("SettingsKey", settingsKey);
             return OnReadProperties(context, properties,
                                    baseValues,
@@ -236,7 +236,7 @@ namespace NORRIRA.Configuration {
             }
 
             var settingsContext = new SettingsContext();
-            settingsContext.Add("SettingsTypeName", settingsType.FullName);
+            settingsContext.Add(SettingsDefines.GroupName, settingsType.FullName);
             settingsContext.Add("SettingsType", settingsType);
             if(settingsKey != null && settingsKey.Length > 0) {
                 settingsContext.Add("SettingsKey", settingsKey);
@@ -272,7 +272,7 @@ namespace NORRIRA.Configuration {
             }
 
             var settingsContext = new SettingsContext();
-            settingsContext.Add("SettingsTypeName", settingsType.FullName);
+            settingsContext.Add(SettingsDefines.GroupName, settingsType.FullName);
             settingsContext.Add("SettingsType", settingsType);
             if(String.IsNullOrEmpty(settingsKey) == false) {
                 settingsContext.Add("SettingsKey", settingsKey);

@@ -31,6 +31,10 @@ namespace NORRIRA.Configuration
             return base.CreateTemporarySet() as T;
         }
 
+        protected PersistentSettingsSet()
+        {
+        }
+
         protected PersistentSettingsSet(Guid identity)
             : base(identity)
         {

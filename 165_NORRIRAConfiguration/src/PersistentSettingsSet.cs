@@ -800,6 +800,7 @@ namespace NORRIRA.Configuration
 
 			if (this.IsDefaultSet)
 			{
+				RootSetTable.Instance.AddRootSet(this);
 				foreach (var identity in this.StoredIdentities)
 				{
 					var set = this.CreateSetAndUpdateContextSettings(identity);

@@ -78,7 +78,7 @@ namespace NORRIRA.Configuration
             this.saveFilename = GetConfigFileName(context);
             this.fileMap = new System.Configuration.ExeConfigurationFileMap()
             {
-                ExeConfigFilename = DefaultSettingsFileLocator.GetExeFilePath(context["ProviderType"] as Type, this.appConfigPath, string.Format(CultureInfo.InvariantCulture, "{0}{1}", context["GroupName"] as string, PersistentSettingsConstants.ExtensionName)),
+                ExeConfigFilename = DefaultSettingsFileLocator.GetExeFilePath(context[SettingsDefines.SettingsClassType] as Type, this.appConfigPath, string.Format(CultureInfo.InvariantCulture, "{0}{1}", context["GroupName"] as string, PersistentSettingsConstants.ExtensionName)),
                 LocalUserConfigFilename = System.IO.Path.Combine(this.userConfigPath, saveFilename),
                 RoamingUserConfigFilename = System.IO.Path.Combine(this.userConfigPath, saveFilename)
             };
@@ -164,7 +164,7 @@ namespace NORRIRA.Configuration
         /// <param name="collection">The collection.</param>
         public void SetPropertyValues(SettingsContext context, SettingsPropertyValueCollection collection)
         {
-            System.Configuration.Configuration config = ConfigurationManager.OpenMappedExeConfiguration(this.fileMap, ConfigurationUserLevel.PerUserRoamingAndLocal);
+            System.Configuration.Configuration config = ConfigurationManager.OpenMappedExeConfiguration(this.fileMap, ConfigurationUserLevel.PerUserRoaming);
             string sectionName = GetSectionName(context);
 
             ClientSettingsSection group = config.GetSection(string.Format(CultureInfo.InvariantCulture, "{0}/{1}", PersistentSettingsConstants.DefaultSettingsGroupName, sectionName)) as ClientSettingsSection;
@@ -338,7 +338,7 @@ namespace NORRIRA.Configuration
 
             if (appconfig != null)
             {
-                if (appconfig.HasFile)
+                if (File.Exists(appconfig.FilePath))
                 {
                     ConfigurationSectionGroup group = appconfig.GetSectionGroup(PersistentSettingsConstants.DefaultSettingsGroupName);
                     ClientSettingsSection section = group.Sections.Cast<ConfigurationSection>().Where(sec => sec.SectionInformation.Name == sectionName).FirstOrDefault() as ClientSettingsSection;
@@ -360,7 +360,7 @@ namespace NORRIRA.Configuration
             string settingsKey = GetConfigFileName(context);
             System.Configuration.ExeConfigurationFileMap fileMap = new ExeConfigurationFileMap()
             {
-                ExeConfigFilename = DefaultSettingsFileLocator.GetExeFilePath(context["ProviderType"] as Type, this.appConfigPath, settingsKey),
+                ExeConfigFilename = DefaultSettingsFileLocator.GetExeFilePath(context["SettingsType"] as Type, this.appConfigPath, settingsKey),
                 LocalUserConfigFilename = System.IO.Path.Combine(userConfigPath, settingsKey),
                 RoamingUserConfigFilename = System.IO.Path.Combine(userConfigPath, settingsKey)
             };
@@ -372,7 +372,7 @@ namespace NORRIRA.Configuration
         private XmlNode SerializeToXmlElement(SettingsProperty setting, SettingsPropertyValue value)
         {
             XmlDocument doc = new XmlDocument();
-            XmlElement parentNode = doc.CreateElement("serializedValue");
+            XmlElement parentNode = doc.CreateElement("value");
 
             string serializedValue = value.SerializedValue as String;
             byte[] serializedBytes = null;

@@ -1,10 +1,34 @@
+using System;
+using System.Configuration;
+using System.IO;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using NORRIRA.Configuration;
 using Xunit;
 
+namespace System.Runtime.CompilerServices
+{
+    [AttributeUsage(AttributeTargets.Method)]
+    internal sealed class ModuleInitializerAttribute : Attribute
+    {
+    }
+}
+
 namespace Program.Tests
 {
+    internal static class UserConfigFolder
+    {
+        /// <summary>
+        /// FileLocator takes the user config folder from LOCALAPPDATA once, when first used: point it at a temp folder
+        /// before any test runs.
+        /// </summary>
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void PointAtTempFolder()
+        {
+            Environment.SetEnvironmentVariable("LOCALAPPDATA", Path.Combine(Path.GetTempPath(), "ProgramTests-" + Guid.NewGuid().ToString("N")));
+        }
+    }
+
     public class ConfigurationTests
     {
         public class HostSettings
@@ -43,6 +67,40 @@ namespace Program.Tests
 
             Assert.NotEqual("secret value", encrypted);
             Assert.Equal("secret value", encrypted.Decrypt());
+        }
+
+        [SettingsProvider(typeof(PersistentSettingsProvider))]
+        public class CounterSettings : PersistentSettingsBase
+        {
+            public CounterSettings(string settingsKey)
+                : base(settingsKey)
+            {
+            }
+
+            [UserScopedSetting]
+            [DefaultSettingValue("3")]
+            public int Count
+            {
+                get { return (int)this["Count"]; }
+                set { this["Count"] = value; }
+            }
+        }
+
+        [Fact]
+        public void SavedSettingsAreReadBackByANewInstanceOfTheSameKeyOnly()
+        {
+            string key = Guid.NewGuid().ToString();
+            new CounterSettings(key) { Count = 41 }.Save();
+            new CounterSettings(key) { Count = 42 }.Save();
+
+            Assert.Equal(42, new CounterSettings(key).Count);
+            Assert.Equal(3, new CounterSettings(Guid.NewGuid().ToString()).Count);
+        }
+
+        [Fact]
+        public void DefaultValueIsReadWhenNoSettingsFileExists()
+        {
+            Assert.Equal(3, new CounterSettings(Guid.NewGuid().ToString()).Count);
         }
     }
 }
