@@ -15,6 +15,23 @@ namespace NORRIRA.DataModel
     public sealed class Cursor<T> : Cursor where T : struct
     {
         /// <summary>
+        /// Initializes an instance of the <see cref="Cursor{T}"/> class positioned at the start of <paramref name="length"/> elements.
+        /// </summary>
+        /// <param name="length">Length limit, in elements.</param>
+        public Cursor(int length) : this(length, false)
+        {
+        }
+
+        /// <summary>
+        /// Initializes an instance of the <see cref="Cursor{T}"/> class positioned at the start.
+        /// </summary>
+        /// <param name="length">Length limit.</param>
+        /// <param name="useBitIndexing">If a value is <see langword="true"/>, the <paramref name="length"/> is the number of bits; otherwise number of elements.</param>
+        public Cursor(int length, bool useBitIndexing) : this(0, length, useBitIndexing)
+        {
+        }
+
+        /// <summary>
         /// Initializes an instance of the <see cref="Cursor{T}"/> class.
         /// </summary>
         /// <param name="startPosition">The starting position of the cursor.</param>

@@ -24,6 +24,17 @@ namespace NORRIRA.DataModel
 
         #endregion Private Fields
 
+        #region Constructors
+        /// <summary>
+        /// Keeps the serialized object until a handler reads it into a frame of its own type.
+        /// </summary>
+        internal DeserializedObjectFrame(Stream objectStream, Version serializeVersion)
+            : base(NORRIRA.IdentityRepository.MessageIdentity.None, serializeVersion)
+        {
+            this.objectStream = objectStream;
+        }
+        #endregion Constructors
+
         #region Public Methods
         public void Dispose()
         {

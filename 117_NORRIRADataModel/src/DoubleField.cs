@@ -3,10 +3,7 @@
 using System;
 using System.Text;
 
-using NORRIRA.Core.Attributes;
-using NORRIRA.Core.Runtime.Serialization;
 using NORRIRA.Core.Serialization;
-using NORRIRA.DataModel.Primitives;
 
 #endregion
 

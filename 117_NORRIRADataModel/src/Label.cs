@@ -1,10 +1,7 @@
 #region Using directives
 using System;
 
-using NORRIRA.Core.Attributes;
-using NORRIRA.Core.Runtime.Serialization;
 using NORRIRA.Core.Serialization;
-using NORRIRA.DataModel.Primitives;
 
 #endregion
 

@@ -219,11 +219,31 @@ namespace NORRIRA.DataModel
             get { return true; }
         }       
 
+        #region Constructors
+        /// <summary>
+        /// Initializes a message that tells its place (index) among the count of messages sent together.
+        /// </summary>
+        protected BaseMessage(MessageIdentity identity, ProducerIdentity producerIdentity, ProviderCompoundIdentity providerInstanceIdentity, UtcTime time, short index, short count)
+            : base(identity, new BaseFrame(producerIdentity, time, index, count))
+        {
+            this.ProviderInstanceIdentity = providerInstanceIdentity;
+        }
+        #endregion
+
         #region Members
 
         [Serializable]
         private class BaseFrame : DataFrame
         {
+            internal BaseFrame(ProducerIdentity producerIdentity, UtcTime time, short index, short count)
+                : base(producerIdentity, new Data(2 * ShortField.SizeOf, 2 * ShortField.SizeOf), time)
+            {
+                this.index = new ShortField(this);
+                this.count = new ShortField(this);
+                this.Index = index;
+                this.Count = count;
+            }
+
             internal Int16 Index
             {
                 get { return this.index.Value; }
@@ -312,7 +332,7 @@ namespace NORRIRA.DataModel
         public int SessionIdentity
         {
             get { return this.sessionIdentity; }
-            internal set 
+            protected internal set 
             {
                 this.sessionIdentity = value;
             }
@@ -616,6 +636,15 @@ namespace NORRIRA.DataModel
             this.EndCursor = this.Length;
         }
         #endregion
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="DataFrame"/> class holding <paramref name="size"/> zero bytes.
+        /// </summary>
+        /// <param name="size">The size.</param>
+        public DataFrame(int size)
+            : this(new Data(size, size))
+        {
+        }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="DataFrame"/> class.

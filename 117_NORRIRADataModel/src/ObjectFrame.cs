@@ -20,12 +20,19 @@ namespace NORRIRA.DataModel
 
         #region Constructors
         /// <summary>
+        /// Constructor for frames that <see cref="ObjectFrame.CreateFrame{T}"/> fills from a received frame.
+        /// </summary>
+        protected ObjectFrame()
+        {
+        }
+
+        /// <summary>
         /// Cosntructor for derived types
         /// </summary>
         /// <param name="theObject">an instance of an object</param>
         /// <param name="highestSupportedVersion">Highest supported version</param>
         protected ObjectFrame(T theObject, Version highestSupportedVersion)
-            : this(null, theObject, highestSupportedVersion)
+            : this(MessageIdentity.None, theObject, highestSupportedVersion)
         { }
 
         /// <summary>

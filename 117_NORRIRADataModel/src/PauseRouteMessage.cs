@@ -22,5 +22,16 @@ namespace NORRIRA.DataModel
             : this(ProducerIdentity.None, providerInstanceIdentity, time)
         {
         }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PauseRouteMessage" /> class.
+        /// </summary>
+        /// <param name="producerIdentity">The producer identity.</param>
+        /// <param name="providerInstanceIdentity">The source identity.</param>
+        /// <param name="time">The time.</param>
+        public PauseRouteMessage(ProducerIdentity producerIdentity, ProviderCompoundIdentity providerInstanceIdentity, UtcTime time)
+            : base(MessageIdentity.PauseRoute, producerIdentity, providerInstanceIdentity, time)
+        {
+        }
     }
 }

@@ -4,10 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 
-using NORRIRA.Core.Attributes;
-using NORRIRA.Core.Runtime.Serialization;
 using NORRIRA.Core.Serialization;
-using NORRIRA.DataModel.Primitives;
 
 #endregion
 

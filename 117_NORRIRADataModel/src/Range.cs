@@ -198,6 +198,22 @@ namespace NORRIRA.DataModel
 
 			return false;
 		}
+
+		/// <summary>
+		/// True when this range lies within the given range.
+		/// </summary>
+		private bool Included(Range<T> range)
+		{
+			return Min.CompareTo(range.Min) >= 0 && Max.CompareTo(range.Max) <= 0;
+		}
+
+		/// <summary>
+		/// True when the given range lies within this range.
+		/// </summary>
+		private bool Includes(Range<T> range)
+		{
+			return Min.CompareTo(range.Min) <= 0 && Max.CompareTo(range.Max) >= 0;
+		}
 		#endregion
 	}
 }

@@ -17,5 +17,10 @@ namespace NORRIRA.DataModel
             : this(default(ProducerIdentity), providerInstanceIdentity, time)
         {
         }
+
+        public ResumeRouteMessage(ProducerIdentity producerIdentity, ProviderCompoundIdentity providerInstanceIdentity, UtcTime time)
+            : base((MessageIdentity) MessageIdentity.ResumeFrameworkRouteMessage, producerIdentity, providerInstanceIdentity, time)
+        {
+        }
     }
 }

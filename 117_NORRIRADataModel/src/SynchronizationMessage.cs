@@ -10,6 +10,12 @@ namespace NORRIRA.DataModel
         {
         }
 
+        public SynchronizationMessage(ProducerIdentity producerIdentity, ProviderCompoundIdentity providerInstanceIdentity, UtcTime time, Identity identity, short index, short count)
+            : base(MessageIdentity.Synchronization, producerIdentity, providerInstanceIdentity, time, index, count)
+        {
+            this.synchronizationIdentity = identity;
+        }
+
         public Identity SynchronizationIdentity
         {
             get { return synchronizationIdentity; }

@@ -50,7 +50,7 @@ namespace NORRIRA.DataModel
                                          { (int) ObsoleteTechnologyCategory.Lte, RadioTechnology.Lte },
                                          { (int) ObsoleteTechnologyCategory.Evdo, RadioTechnology.Evdo },
                                          { (int) ObsoleteTechnologyCategory.Wifi, RadioTechnology.Wifi },
-                                         { (int) ObsoleteTechnologyCategory.UnitTest, RadioTechnology.UnitTest }
+                                         { (int) ObsoleteTechnologyCategory.UnitTest, RadioTechnology.UnitTest1 }
                                      };
         }
 

@@ -50,6 +50,14 @@ namespace NORRIRA.DataModel
         #region Protected Constructors
 
         /// <summary>
+        /// Initializes a new instance of the <see cref="Term"/> class without content.
+        /// </summary>
+        protected Term()
+            : this(string.Empty)
+        {
+        }
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="Term"/> class.
         /// </summary>
         /// <param name="content">The term string.</param>

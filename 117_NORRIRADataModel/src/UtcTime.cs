@@ -315,6 +315,13 @@ namespace NORRIRA.DataModel
         }
 
         /// <summary>
+        /// Constructor for the current time of <see cref="TimeProvider.Current"/> in the local time zone.
+        /// </summary>
+        public UtcTime() : this(TimeProvider.Current.UtcNow)
+        {
+        }
+
+        /// <summary>
         /// Constructor
         /// </summary>
         /// <exception cref="ArgumentException">Throws if <paramref name="dateTime"/> Kind is not <see cref="DateTimeKind.Utc"/></exception>

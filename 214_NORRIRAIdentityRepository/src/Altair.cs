@@ -19,6 +19,15 @@ namespace NORRIRA.IdentityRepository
         private static readonly UniqueIdentity DcE3800Unique = new UniqueIdentity(DcE3800, 0, @"DC-E3800", AltairManufacturer);
         private static readonly UniqueIdentity AlrU270Unique = new UniqueIdentity(AlrU270, 0, @"ALR-U270", AltairManufacturer);
 
+        private Altair()
+            : base(new FamilyIdentity(Family, "Altair"))
+        {
+            Add(GenericUnique, true);
+            Add(DcE3100Unique);
+            Add(DcE3800Unique);
+            Add(AlrU270Unique);
+        }
+
         internal static Altair CreateInstance()
         {
             return new Altair();

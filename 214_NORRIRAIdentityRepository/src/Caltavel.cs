@@ -14,6 +14,13 @@ namespace NORRIRA.IdentityRepository
         private static readonly UniqueIdentity CaltavelUnique = new UniqueIdentity(Generic, 0, @"Caltavel", CaltavelManufacturer);
         private static readonly UniqueIdentity iScanUnique = new UniqueIdentity(iScan, 0, @"Radiosurveyor(iScan)", CaltavelManufacturer);
 
+        private Caltavel()
+            : base(new FamilyIdentity(Family, "Caltavel"))
+        {
+            Add(CaltavelUnique, true);
+            Add(iScanUnique);
+        }
+
         internal static Caltavel CreateInstance()
         {
             return new Caltavel();

@@ -11,6 +11,12 @@ namespace NORRIRA.IdentityRepository
 
         private static readonly UniqueIdentity SSHUnique = new UniqueIdentity(SSH, "SSH", SSHManufacture);
 
+        private Component()
+            : base(new FamilyIdentity(Family, "Component"))
+        {
+            Add(SSHUnique);
+        }
+
         internal static Component CreateInstance()
         {
             return new Component();

@@ -18,6 +18,15 @@ namespace NORRIRA.IdentityRepository
         private static readonly UniqueIdentity DRT4301LteUnique = new UniqueIdentity(DRT4301LTE, 0, @"DRT 4301 LTE", DRTManufacturer);
         private static readonly UniqueIdentity DRT4311BUnique = new UniqueIdentity(DRT4311B, 0, @"DRT 4311B", DRTManufacturer);
 
+        private DRT()
+            : base(new FamilyIdentity(Family, "DRT"))
+        {
+            Add(DRTUnique, true);
+            Add(DRT4301WimaxUnique);
+            Add(DRT4301LteUnique);
+            Add(DRT4311BUnique);
+        }
+
         internal static DRT CreateInstance()
         {
             return new DRT();

@@ -11,6 +11,12 @@ namespace NORRIRA.IdentityRepository
 
         private static readonly UniqueIdentity GenericUnique = new UniqueIdentity(Generic, @"Generic", DataOnlyManufacturer);
 
+        private DataOnly()
+            : base(new FamilyIdentity(Family, "DataOnly"))
+        {
+            Add(GenericUnique, true);
+        }
+
         internal static DataOnly CreateInstance()
         {
             return new DataOnly();

@@ -18,6 +18,15 @@ namespace NORRIRA.IdentityRepository
         private static readonly UniqueIdentity LC8142Unique = new UniqueIdentity(LC8142, 0, @"LC4442", DatangManufacturer);
         private static readonly UniqueIdentity LC8143Unique = new UniqueIdentity(LC8143, 0, @"LC4443", DatangManufacturer);
 
+        private Datang()
+            : base(new FamilyIdentity(Family, "Datang"))
+        {
+            Add(DatangUnique, true);
+            Add(LC8130Unique);
+            Add(LC8142Unique);
+            Add(LC8143Unique);
+        }
+
         internal static Datang CreateInstance()
         {
             return new Datang();

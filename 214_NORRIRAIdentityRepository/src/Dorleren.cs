@@ -12,6 +12,13 @@ namespace NORRIRA.IdentityRepository
         private static readonly UniqueIdentity DorlerenUnique = new UniqueIdentity(Generic, Generic.Value, Manufacturer);
         private static readonly UniqueIdentity Usb18Unique = new UniqueIdentity(Usb18, Usb18.Value, Manufacturer);
         
+        private Dorleren()
+            : base(new FamilyIdentity(Family, "Dorleren"))
+        {
+            Add(DorlerenUnique, true);
+            Add(Usb18Unique);
+        }
+
         internal static Dorleren CreateInstance() { return new Dorleren(); }
     }
 }

@@ -930,6 +930,256 @@ namespace NORRIRA.IdentityRepository
         IBuildNetViewer = 1504,
 
         /// <summary>
+        /// Written for issue 3: features that the programs' capability and licence tables name and that
+        /// stood nowhere. They take free numbers from 2000, below the test members.
+        /// </summary>
+        [Description("AplReceiveOnly")]
+        AplReceiveOnly = 2000,
+
+        [Description("AvdExpertise")]
+        AvdExpertise = 2001,
+
+        [Description("AvdInfoRelay")]
+        AvdInfoRelay = 2002,
+
+        [Description("AvdScheduler")]
+        AvdScheduler = 2003,
+
+        [Description("AvdSchedulerAdmin")]
+        AvdSchedulerAdmin = 2004,
+
+        [Description("BgsExpandTxPwr")]
+        BgsExpandTxPwr = 2005,
+
+        [Description("BgsLookIn")]
+        BgsLookIn = 2006,
+
+        [Description("BgsNplReport")]
+        BgsNplReport = 2007,
+
+        [Description("BgsScanRep")]
+        BgsScanRep = 2008,
+
+        [Description("EpsPreprocessMakeCatalog")]
+        EpsPreprocessMakeCatalog = 2009,
+
+        [Description("EpsPropAnalysis")]
+        EpsPropAnalysis = 2010,
+
+        [Description("External")]
+        External = 2011,
+
+        [Description("FrqClearance")]
+        FrqClearance = 2012,
+
+        [Description("InterferenceCtrl")]
+        InterferenceCtrl = 2013,
+
+        [Description("KeplerBrw")]
+        KeplerBrw = 2014,
+
+        [Description("LICENSED_ACTIVE_DAS_FEATURE_LICENSE_ROUTE_DIARY")]
+        LICENSED_ACTIVE_DAS_FEATURE_LICENSE_ROUTE_DIARY = 2015,
+
+        [Description("LICENSED_CDMA_FEATURE_LICENSE_ROUTE_DAIRY")]
+        LICENSED_CDMA_FEATURE_LICENSE_ROUTE_DAIRY = 2016,
+
+        [Description("LICENSED_EBS_FEATURE_LICENSE_ROUTE_DIARY")]
+        LICENSED_EBS_FEATURE_LICENSE_ROUTE_DIARY = 2017,
+
+        [Description("LICENSED_LTE_FEATURE_LICENSE_ROUTE_DAIRY")]
+        LICENSED_LTE_FEATURE_LICENSE_ROUTE_DAIRY = 2018,
+
+        [Description("LICENSED_PASSIVE_DAS_FEATURE_LICENSE_ROUTE_DIARY")]
+        LICENSED_PASSIVE_DAS_FEATURE_LICENSE_ROUTE_DIARY = 2019,
+
+        [Description("LICENSED_PMR_FEATURE_LICENSE_ROUTE_DAIRY")]
+        LICENSED_PMR_FEATURE_LICENSE_ROUTE_DAIRY = 2020,
+
+        [Description("LICENSED_UMTS_FEATURE_LICENSE_ROUTE_DAIRY")]
+        LICENSED_UMTS_FEATURE_LICENSE_ROUTE_DAIRY = 2021,
+
+        [Description("LICENSED_UNLICENSED_POWER_FEATURE_LICENSE_ROUTE_DIARY")]
+        LICENSED_UNLICENSED_POWER_FEATURE_LICENSE_ROUTE_DIARY = 2022,
+
+        [Description("LICENSED_UWB_FEATURE_LICENSE_ROUTE_DIARY")]
+        LICENSED_UWB_FEATURE_LICENSE_ROUTE_DIARY = 2023,
+
+        [Description("MaintenanceMode")]
+        MaintenanceMode = 2024,
+
+        [Description("MapViewGsm")]
+        MapViewGsm = 2025,
+
+        [Description("MapViewLte")]
+        MapViewLte = 2026,
+
+        [Description("MapViewLteFdd")]
+        MapViewLteFdd = 2027,
+
+        [Description("MapViewLteTdd")]
+        MapViewLteTdd = 2028,
+
+        [Description("MapViewNr")]
+        MapViewNr = 2029,
+
+        [Description("MapViewTdscdma")]
+        MapViewTdscdma = 2030,
+
+        [Description("MapViewWcdma")]
+        MapViewWcdma = 2031,
+
+        [Description("MapViewWcdmaFdd")]
+        MapViewWcdmaFdd = 2032,
+
+        [Description("MapViewWcdmaTdd")]
+        MapViewWcdmaTdd = 2033,
+
+        [Description("MobileRadioService")]
+        MobileRadioService = 2034,
+
+        [Description("MonObjBrw")]
+        MonObjBrw = 2035,
+
+        [Description("MonObjBrwEdit")]
+        MonObjBrwEdit = 2036,
+
+        [Description("NearParam")]
+        NearParam = 2037,
+
+        [Description("PRODUCT_FEATURE_LICENSE_NAVIGATION")]
+        PRODUCT_FEATURE_LICENSE_NAVIGATION = 2038,
+
+        [Description("PRODUCT_FEATURE_LICENSE_ROUTE_DIARY")]
+        PRODUCT_FEATURE_LICENSE_ROUTE_DIARY = 2039,
+
+        [Description("PlsAppFigure")]
+        PlsAppFigure = 2040,
+
+        [Description("PlsInfoServices")]
+        PlsInfoServices = 2041,
+
+        [Description("ProbeRohdeSchwarzTsm")]
+        ProbeRohdeSchwarzTsm = 2042,
+
+        [Description("RouteConcat")]
+        RouteConcat = 2043,
+
+        [Description("RoutePause")]
+        RoutePause = 2044,
+
+        [Description("RouteUtility")]
+        RouteUtility = 2045,
+
+        [Description("RouteUtilityAnt")]
+        RouteUtilityAnt = 2046,
+
+        [Description("RouteUtilityCdmaExtended")]
+        RouteUtilityCdmaExtended = 2047,
+
+        [Description("RouteUtilityCdmaOneX")]
+        RouteUtilityCdmaOneX = 2048,
+
+        [Description("RouteUtilityEvdo")]
+        RouteUtilityEvdo = 2049,
+
+        [Description("RouteUtilityGsm")]
+        RouteUtilityGsm = 2050,
+
+        [Description("RouteUtilityGsmExtended")]
+        RouteUtilityGsmExtended = 2051,
+
+        [Description("RouteUtilityLte")]
+        RouteUtilityLte = 2052,
+
+        [Description("RouteUtilityNmt")]
+        RouteUtilityNmt = 2053,
+
+        [Description("RouteUtilityTdma")]
+        RouteUtilityTdma = 2054,
+
+        [Description("RouteUtilityUmts")]
+        RouteUtilityUmts = 2055,
+
+        [Description("RouteUtilityWriteEncrypted")]
+        RouteUtilityWriteEncrypted = 2056,
+
+        [Description("RouteUtilityWriteTrp")]
+        RouteUtilityWriteTrp = 2057,
+
+        [Description("RpaEditor")]
+        RpaEditor = 2058,
+
+        [Description("RpaRadioForm")]
+        RpaRadioForm = 2059,
+
+        [Description("Sigma")]
+        Sigma = 2060,
+
+        [Description("SigmaHousingAutoUpdate")]
+        SigmaHousingAutoUpdate = 2061,
+
+        [Description("SmtpGateway")]
+        SmtpGateway = 2062,
+
+        [Description("StarEd")]
+        StarEd = 2063,
+
+        [Description("StarHlp")]
+        StarHlp = 2064,
+
+        [Description("StarSc")]
+        StarSc = 2065,
+
+        [Description("TdnAtnTCombined")]
+        TdnAtnTCombined = 2066,
+
+        [Description("TidcArchive")]
+        TidcArchive = 2067,
+
+        [Description("TidcCollect")]
+        TidcCollect = 2068,
+
+        [Description("TidcImport")]
+        TidcImport = 2069,
+
+        [Description("TidcMobile")]
+        TidcMobile = 2070,
+
+        [Description("TidcSeats")]
+        TidcSeats = 2071,
+
+        [Description("TidcWeb")]
+        TidcWeb = 2072,
+
+        [Description("TirsBgsRep")]
+        TirsBgsRep = 2073,
+
+        [Description("TirsDataReport")]
+        TirsDataReport = 2074,
+
+        [Description("TirsNis")]
+        TirsNis = 2075,
+
+        [Description("TirsSmtp")]
+        TirsSmtp = 2076,
+
+        [Description("UuisExpertise")]
+        UuisExpertise = 2077,
+
+        [Description("UuisInfoRelay")]
+        UuisInfoRelay = 2078,
+
+        [Description("UuisSeats")]
+        UuisSeats = 2079,
+
+        [Description("ViattBrw")]
+        ViattBrw = 2080,
+
+        [Description("WebMap")]
+        WebMap = 2081,
+
+        /// <summary>
         /// The test members sit at 65530 to 65534, far above the highest feature value of 1504.
         /// 65534 is 0xFFFE, so all five still fit an unsigned 16-bit field, and 65535 is not
         /// declared.

@@ -26,7 +26,7 @@ namespace NORRIRA.IdentityRepository
 
 		private static FeatureInformation Create(string name, bool counted = false, string role = "")
 		{
-			return new FeatureInformation(name, counted, false, role);
+			return FeatureInformation.Create(name, counted, role);
 		}
 
 		static FeatureIdentityExtensions()

@@ -36,6 +36,13 @@ namespace NORRIRA.IdentityRepository
 
 		#region Constructors
 
+		private Garterio()
+			: base(new FamilyIdentity(Family, "Garterio"))
+		{
+			Add(GarterioGeneric, true);
+			Add(GarterioNT205X);
+		}
+
 		internal static Garterio CreateInstance()
 		{
 			return new Garterio();

@@ -26,6 +26,20 @@ namespace NORRIRA.IdentityRepository
         private static readonly UniqueIdentity P7L06Unique = new UniqueIdentity(P7L06, 0, "GALVORIO P7-L06", HiSiliconManufacturer);
         private static readonly UniqueIdentity M7Unique = new UniqueIdentity(M7, 0, "GALVORIO M7", HiSiliconManufacturer);
 
+        private HiSilicon()
+            : base(new FamilyIdentity(Family, "HiSilicon"))
+        {
+            Add(GenericUnique, true);
+            Add(E398sUnique);
+            Add(GenericBalong710Unique);
+            Add(E3276Unique);
+            Add(E5375Unique);
+            Add(E5776Unique);
+            Add(AscendD25000Unique);
+            Add(P7L06Unique);
+            Add(M7Unique);
+        }
+
         internal static HiSilicon CreateInstance() { return new HiSilicon(); }
     }
 }

@@ -13,6 +13,43 @@ namespace NORRIRA.IdentityRepository
         public Identity(Guid identity)
         {
             guid = identity;
+            value = null;
+        }
+
+        /// <summary>
+        /// A GUID text (with or without braces) gives that GUID; any other text, such as a model name,
+        /// gives the same name-based GUID on every machine (MD5 of the UTF-8 text, RFC 4122 version 3).
+        /// </summary>
+        public Identity(string identity)
+        {
+            if (identity == null)
+            {
+                throw new ArgumentNullException("identity");
+            }
+
+            Guid parsed;
+            value = null;
+            if (!Guid.TryParse(identity, out parsed))
+            {
+                value = identity;
+                using (var md5 = System.Security.Cryptography.MD5.Create())
+                {
+                    byte[] hash = md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes(identity));
+                    hash[7] = (byte)((hash[7] & 0x0F) | 0x30);
+                    hash[8] = (byte)((hash[8] & 0x3F) | 0x80);
+                    parsed = new Guid(hash);
+                }
+            }
+
+            guid = parsed;
+        }
+
+        /// <summary>
+        /// The text the identity was made from where that was not a GUID; else the GUID text.
+        /// </summary>
+        public string Value
+        {
+            get { return value ?? guid.ToString(); }
         }
 
         public override int GetHashCode()
@@ -100,5 +137,6 @@ namespace NORRIRA.IdentityRepository
         }
 
         private readonly Guid guid;
+        private readonly string value;
     }
 }

@@ -208,6 +208,19 @@ namespace NORRIRA.IdentityRepository
 
 		#region Private Part
 
+		/// <summary>
+		/// The identity of a provider instance on the live route.
+		/// </summary>
+		public ProviderCompoundIdentity(Identity providerInstanceIdentity)
+			: this(LiveRouteIdentity, providerInstanceIdentity)
+		{
+		}
+
+		private ProviderCompoundIdentity()
+			: this(Identity.Empty, Identity.Empty)
+		{
+		}
+
 		static ProviderCompoundIdentity()
 		{
 			LiveRouteIdentity = Identity.Empty;

@@ -9,7 +9,7 @@ namespace NORRIRA.IdentityRepository
     /// renaming of retired enum names, and default settings-set identifiers. All tables are built
     /// once and are not changed by this class afterwards.
     /// </summary>
-    public static class InformationElementIdentityExtensions
+    public static partial class InformationElementIdentityExtensions
     {
         /// <summary>
         /// Keys and values are enum member names produced by ToString(), not display names, so they

@@ -49,6 +49,29 @@ namespace NORRIRA.IdentityRepository
         private static readonly UniqueIdentity Coolpad5860EUnique = new UniqueIdentity(Coolpad5860E, 0, "Device interface", CoolpadManufacturer);
         internal static readonly UniqueIdentity UM1000Unique = new UniqueIdentity(UM1000, 0, "LTE UML297", PritatroManufacturer);
 
+        private LG()
+            : base(new FamilyIdentity(Family, "LG"))
+        {
+            Add(LGUnique, true);
+            Add(VL600Unique);
+            Add(AD600Unique);
+            Add(G7Unique);
+            Add(G13Unique);
+            Add(XenonUnique);
+            Add(XenonEthernetUnique);
+            Add(GenericEthernetUnique);
+            Add(MS910Unique);
+            Add(FM300Unique);
+            Add(LD611Unique);
+            Add(GctGenericUnique);
+            Add(Clu1100UUUnique);
+            Add(M92xUnique);
+            Add(M920Unique);
+            Add(M921Unique);
+            Add(Coolpad5860EUnique);
+            Add(UM1000Unique);
+        }
+
         internal static LG CreateInstance() { return new LG(); }
     }
 }

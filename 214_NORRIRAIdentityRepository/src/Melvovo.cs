@@ -48,6 +48,15 @@ namespace NORRIRA.IdentityRepository
 
         #region Constructors
 
+        private Melvovo()
+            : base(new FamilyIdentity(Family, "Melvovo"))
+        {
+            Add(GenericUnique, true);
+            Add(SQN3010AUnique);
+            Add(SQN3120Unique);
+            Add(Sqn31X0Unique);
+        }
+
         internal static Melvovo CreateInstance()
         {
             return new Melvovo();

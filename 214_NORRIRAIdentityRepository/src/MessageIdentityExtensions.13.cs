@@ -3,8 +3,6 @@ namespace NORRIRA.IdentityRepository
     using System;
     using System.Collections.Generic;
 
-    using NORRIRA.Core.Extensions;
-    using NORRIRA.Core.Model;
 
     public static partial class MessageIdentityExtensions
     {

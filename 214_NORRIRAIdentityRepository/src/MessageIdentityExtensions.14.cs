@@ -1,4 +1,3 @@
-using NORRIRA.MaRT.Core;
 
 namespace NORRIRA.IdentityRepository
 {

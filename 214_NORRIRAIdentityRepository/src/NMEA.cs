@@ -21,6 +21,12 @@ namespace NORRIRA.IdentityRepository
         
         private static readonly UniqueIdentity NmeaUnique = new UniqueIdentity(Generic, "NMEA", "NMEA");
 
+        private NMEA()
+            : base(new FamilyIdentity(Family, "NMEA"))
+        {
+            Add(NmeaUnique, true);
+        }
+
         internal static NMEA CreateInstance()
         {
             return new NMEA();

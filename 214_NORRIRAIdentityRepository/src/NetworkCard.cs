@@ -18,6 +18,15 @@ namespace NORRIRA.IdentityRepository
         private static readonly UniqueIdentity WlanUnique = new UniqueIdentity(WLAN, "Network card (WLAN)", NetworkCardManufacturer);
         private static readonly UniqueIdentity BluetoothUnique = new UniqueIdentity(Bluetooth, "Network card (Bluetooth)", NetworkCardManufacturer);
 
+        private NetworkCard()
+            : base(new FamilyIdentity(Family, "NetworkCard"))
+        {
+            Add(GenericUnique, true);
+            Add(EthernetUnique);
+            Add(WlanUnique);
+            Add(BluetoothUnique);
+        }
+
         internal static NetworkCard CreateInstance()
         {
             return new NetworkCard();

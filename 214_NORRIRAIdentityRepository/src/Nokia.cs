@@ -55,6 +55,28 @@ namespace NORRIRA.IdentityRepository
         private static readonly UniqueIdentity NokiaC5Unique = new UniqueIdentity(NokiaC5, 0, "Nokia C5.xx",  NokiaManufacturer);
         private static readonly UniqueIdentity NokiaC7Unique = new UniqueIdentity(NokiaC7, 0, "Nokia C7",  NokiaManufacturer);
 
+        private Nokia()
+            : base(new FamilyIdentity(Family, "Nokia"))
+        {
+            Add(NokiaUnique, true);
+            Add(NokiaN95Unique);
+            Add(Nokia6120Unique);
+            Add(Nokia6121Unique);
+            Add(NokiaN96Unique);
+            Add(Nokia6720Unique);
+            Add(Nokia6086Unique);
+            Add(Nokia7376Unique);
+            Add(NokiaN75Unique);
+            Add(Nokia6680Unique);
+            Add(Nokia6651Unique);
+            Add(Nokia6230Unique);
+            Add(Nokia6280Unique);
+            Add(Nokia6630Unique);
+            Add(Nokia6125Unique);
+            Add(NokiaC5Unique);
+            Add(NokiaC7Unique);
+        }
+
         internal static Nokia CreateInstance()
         {
             return new Nokia();

@@ -20,6 +20,12 @@ namespace NORRIRA.IdentityRepository
 
         private static readonly UniqueIdentity TcpSimulatorUnique = new UniqueIdentity(TcpSimulator, "NORRIRA Simulator TCP", AscomManufacturer);
 
+        private OnDevice()
+            : base(new FamilyIdentity(Family, "OnDevice"))
+        {
+            Add(TcpSimulatorUnique);
+        }
+
         internal static OnDevice CreateInstance()
         {
             return new OnDevice();

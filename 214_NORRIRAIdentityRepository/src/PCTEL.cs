@@ -414,6 +414,49 @@ namespace NORRIRA.IdentityRepository
         
         #region Constructors
 
+        private PCTEL()
+            : base(new FamilyIdentity(Family, "PCTEL"))
+        {
+            Add(GenericUnique, true);
+            Add(ExWcdmaGsmUnique);
+            Add(ExWcdmaUnique);
+            Add(ExCdmaUnique);
+            Add(ExLteUnique);
+            Add(ExTdScdmaUnique);
+            Add(ExTdScdmaGsmUnique);
+            Add(ExLteEvdoUnique);
+            Add(ExTdLteUnique);
+            Add(ExSharedUnique);
+            Add(ExFlexSharedUnique);
+            Add(LxWcdmaUnique);
+            Add(LxGsmUnique);
+            Add(LxCdmaUnique);
+            Add(LxEvDoUnique);
+            Add(LxSharedUnique);
+            Add(PctGsmUnique);
+            Add(PctWcdmaUnique);
+            Add(PctSharedUnique);
+            Add(MXLteWcdmaGsmUnique);
+            Add(MXLteEvdoUnique);
+            Add(MXLteUnique);
+            Add(MXWcdmaGsmUnique);
+            Add(MXLteWcdmaUnique);
+            Add(MXEvdoUnique);
+            Add(MXEvdoWcdmaGsmUnique);
+            Add(MXLteEvdoWcdmaGsmUnique);
+            Add(MXLteCdmaWcdmaGsmUnique);
+            Add(MXLteEvdoWcdmaUnique);
+            Add(MXSharedUnique);
+            Add(CxWcdmaGsmUnique);
+            Add(CxWcdmaUnique);
+            Add(CxGsmUnique);
+            Add(CxTdScdmaUnique);
+            Add(CxTdScdmaGsmUnique);
+            Add(CxSharedUnique);
+            Add(IBFlexUnique);
+            Add(MXFlexUnique);
+        }
+
         /// <summary>
         /// Creating instance of PCTEL via code only (no serialization)
         /// </summary>

@@ -13,6 +13,13 @@ namespace NORRIRA.IdentityRepository
         private static readonly UniqueIdentity PelrebexUnique = new UniqueIdentity(Generic, 0, Generic.Value, PelrebexManufacturer);
         private static readonly UniqueIdentity iPhoneUnique = new UniqueIdentity(iPhone, 0, iPhone.Value, AppleManufacturer);
 
+        private Pelrebex()
+            : base(new FamilyIdentity(Family, "Pelrebex"))
+        {
+            Add(PelrebexUnique, true);
+            Add(iPhoneUnique);
+        }
+
         internal static Pelrebex CreateInstance() { return new Pelrebex(); }
     }
 }

@@ -63,6 +63,20 @@ namespace NORRIRA.IdentityRepository
         private static readonly UniqueIdentity E1000Unique = new UniqueIdentity(E1000, 620, "Pritatro E1000", PritatroManufacturer);
         private static readonly UniqueIdentity E1070Unique = new UniqueIdentity(E1070, 624, "Pritatro E1070", PritatroManufacturer);
 
+        private Pritatro()
+            : base(new FamilyIdentity(Family, "Pritatro"))
+        {
+            Add(PritatroUnique, true);
+            Add(I355Unique);
+            Add(I580Unique);
+            Add(I365Unique);
+            Add(Razr2_V9Unique);
+            Add(Razr2_V9xUnique);
+            Add(Razr_V3xxUnique);
+            Add(E1000Unique);
+            Add(E1070Unique);
+        }
+
         internal static Pritatro CreateInstance()
         {
             return new Pritatro();

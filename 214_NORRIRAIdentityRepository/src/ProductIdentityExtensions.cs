@@ -1,4 +1,3 @@
-using NORRIRA.Core.KeyManagement;
 
 namespace NORRIRA.IdentityRepository
 {

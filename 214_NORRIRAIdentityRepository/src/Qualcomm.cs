@@ -1,5 +1,4 @@
 using NORRIRA.Core;
-using NORRIRA.Core.DataModels;
 
 namespace NORRIRA.IdentityRepository
 {
@@ -10,6 +9,16 @@ namespace NORRIRA.IdentityRepository
 	[FamilyType]
 	public sealed partial class Qualcomm : Family
 	{
+		/// <summary>
+		/// Identity of the Qualcomm family.
+		/// </summary>
+		public static readonly Identity Family = new Identity("Qualcomm");
+
+		private Qualcomm()
+			: base(new FamilyIdentity(Family, "Qualcomm"))
+		{
+		}
+
 		/// <summary>
 		/// Creates the instance.
 		/// </summary>

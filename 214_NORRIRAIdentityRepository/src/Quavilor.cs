@@ -21,7 +21,7 @@ namespace NORRIRA.IdentityRepository
         /// <summary>
         /// Identity that defines the Quavilor family.
         /// </summary>
-        public static readonly Identity Family = new Identity();
+        public static readonly Identity Family = new Identity(QuavilorManufacturer);
 
         /// <summary>
         /// Identity that defines generic Quavilor ODM.
@@ -397,6 +397,67 @@ namespace NORRIRA.IdentityRepository
         private static readonly UniqueIdentity SmG930FUnique = new UniqueIdentity(SmG930F, 0);
         private static readonly UniqueIdentity SmG935FUnique = new UniqueIdentity(SmG935F, 0);
         private static readonly UniqueIdentity SmT815OdmUnique = new UniqueIdentity(SmT815Odm, 0);
+
+        private Quavilor()
+            : base(new FamilyIdentity(Family, "Quavilor"))
+        {
+            Add(ShvE210lUnique);
+            Add(ShvE210sUnique);
+            Add(QuavilorUnique, true);
+            // SmG920W8Odm, SmG920IOdm, SmG928COdm, SmG890AOdm, SmN920TOdm, SmN920IOdm and SmN920COdm are made from
+            // the same model names as their devices, so they are the same identities and stand here once.
+            Add(GtB3710Unique);
+            Add(UsbLteUnique);
+            Add(R900Unique);
+            Add(GtB3730Unique);
+            Add(GtB3740Unique);
+            Add(SghA305Unique);
+            Add(SghA307Unique);
+            Add(SchR910Unique);
+            Add(Cmc221Unique);
+            Add(Y4000Unique);
+            Add(SchR920Unique);
+            Add(SchI510Unique);
+            Add(SchR930Unique);
+            Add(SchR940Unique);
+            Add(SchR820Unique);
+            Add(AndroidLteUnique);
+            Add(AndroidLteBUnique);
+            Add(SchI405Unique);
+            Add(SghT399Unique);
+            Add(S222Unique);
+            Add(ShvE300kUnique);
+            Add(SmG920FUnique);
+            Add(SmG925FUnique);
+            Add(SmG928FUnique);
+            Add(SmG920TUnique);
+            Add(SmG925TUnique);
+            Add(SmG928TUnique);
+            Add(SmG920AUnique);
+            Add(SmG925AUnique);
+            Add(SmG928AUnique);
+            Add(SmG920W8Unique);
+            Add(SmG925W8Unique);
+            Add(SmG928W8Unique);
+            Add(SmG920IUnique);
+            Add(SmG925IUnique);
+            Add(SmG928IUnique);
+            Add(SmN920AUnique);
+            Add(SmN920TUnique);
+            Add(SmN920FUnique);
+            Add(SmN920IUnique);
+            Add(AndroidLteBOdmUnique);
+            Add(SmG920FOdmUnique);
+            Add(SmG925FOdmUnique);
+            Add(SmN920CUnique);
+            Add(SmG928CUnique);
+            Add(SmN9208Unique);
+            Add(SmG928FOdmUnique);
+            Add(SmG890AUnique);
+            Add(SmG930FUnique);
+            Add(SmG935FUnique);
+            Add(SmT815OdmUnique);
+        }
 
         internal static Quavilor CreateInstance()
         {

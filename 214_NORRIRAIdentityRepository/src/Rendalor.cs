@@ -18,6 +18,15 @@ namespace NORRIRA.IdentityRepository
         private static readonly UniqueIdentity Ml874XUnique = new UniqueIdentity(ML874x, 0, @"ML874X", RendalorManufacturer);
         private static readonly UniqueIdentity Ml8780AUnique = new UniqueIdentity(ML8780A, 0, @"ML8780A", RendalorManufacturer);
 
+        private Rendalor()
+            : base(new FamilyIdentity(Family, "Rendalor"))
+        {
+            Add(RendalorUnique, true);
+            Add(Ml8720CUnique);
+            Add(Ml874XUnique);
+            Add(Ml8780AUnique);
+        }
+
         internal static Rendalor CreateInstance()
         {
             return new Rendalor();

@@ -85,12 +85,19 @@ namespace NORRIRA.IdentityRepository
             get { return UnknownFamilyClassField.GenericModel; }
         }
 
+        Repository()
+        {
+            families = new List<Family>();
+            identityDescriptors = new IdentityDescriptorDictionary();
+            Initialize();
+        }
+
         void Initialize()
         {
             var familtClasses = Assembly.GetExecutingAssembly().GetTypes()
                 .Select(t => new {t, attributes = t.GetCustomAttributes(typeof (FamilyTypeAttribute), false)})
                 .Where(t => t.attributes.Any())
-                .Select(t => new {t, methodInfo = t.t.GetMethod("Family", BindingFlags.Static | BindingFlags.NonPublic)})
+                .Select(t => new {t, methodInfo = t.t.GetMethod("CreateInstance", BindingFlags.Static | BindingFlags.NonPublic)})
                 .Where(t => t.methodInfo != null)
                 .Select(t => new {t, family = t.methodInfo.Invoke(null, null) as Family})
                 .Where(t => t.family != null)

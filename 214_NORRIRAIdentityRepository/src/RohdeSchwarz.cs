@@ -26,6 +26,15 @@ namespace NORRIRA.IdentityRepository
         private static readonly UniqueIdentity TsmwWcdmaUnique = 
             new UniqueIdentity(TsmwWcdma, 0, "TSMW WCDMA", RohdeSchwarzManufacturer);
 
+        private RohdeSchwarz()
+            : base(new FamilyIdentity(Family, "RohdeSchwarz"))
+        {
+            Add(RohdeSchwarzUnique, true);
+            Add(TsmwLteUnique);
+            Add(TsmwLteWcdmaUnique);
+            Add(TsmwWcdmaUnique);
+        }
+
         // Create an instance of this family
         internal static RohdeSchwarz CreateInstance()
         {

@@ -49,6 +49,19 @@ namespace NORRIRA.IdentityRepository
         private static readonly UniqueIdentity TrpMonitorMasterUnique =
             new UniqueIdentity(TrpMonitorMaster, 0, "TRP Monitor Master", RouteReaderManufacturer);
 
+        private RouteReader()
+            : base(new FamilyIdentity(Family, "RouteReader"))
+        {
+            Add(TrpInvestigationUnique);
+            Add(TrpPocketUnique);
+            Add(TrpSymphonyUnique);
+            Add(MtuUnique);
+            Add(CompoundUnique);
+            Add(MtrUnique);
+            Add(MdmUnique);
+            Add(TrpMonitorMasterUnique);
+        }
+
         // Create an instance of this family
         internal static RouteReader CreateInstance()
         {

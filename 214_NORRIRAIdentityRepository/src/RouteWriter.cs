@@ -32,6 +32,15 @@ namespace NORRIRA.IdentityRepository
             new UniqueIdentity(ConcatTrp, 0, "Concat TRP Writer", RouteWriterManufacturer);
 
 
+        private RouteWriter()
+            : base(new FamilyIdentity(Family, "RouteWriter"))
+        {
+            Add(TrpUnique);
+            Add(EncryptedTrpUnique);
+            Add(PauseTrpUnique);
+            Add(ConcatTrpUnique);
+        }
+
         // Create an instance of this family
         internal static RouteWriter CreateInstance()
         {

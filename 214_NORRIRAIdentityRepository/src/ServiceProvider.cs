@@ -50,6 +50,16 @@ namespace NORRIRA.IdentityRepository
 
 		#region Constructors
 
+		private ServiceProvider()
+			: base(new FamilyIdentity(Family, "ServiceProvider"))
+		{
+			Add(PinpointUnique);
+			Add(FilemarkUnique);
+			Add(PerformanceCounterUnique);
+			Add(SystemEventUnique);
+			Add(MtuPositionUnique);
+		}
+
 		internal static ServiceProvider CreateInstance()
 		{
 			return new ServiceProvider();

@@ -11,6 +11,14 @@ namespace NORRIRA.IdentityRepository
         {
         }
 
+        /// <summary>
+        /// The model is the identity's own text; no manufacturer is named.
+        /// </summary>
+        public UniqueIdentity(Identity identity, int surrogateIdentity)
+            : this(identity, surrogateIdentity, identity.Value, string.Empty)
+        {
+        }
+
         public UniqueIdentity(Identity identity, int surrogateIdentity, string model, string manufacturer)
             : base(identity, surrogateIdentity)
         {

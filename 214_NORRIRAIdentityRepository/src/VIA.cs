@@ -40,6 +40,14 @@ namespace NORRIRA.IdentityRepository
 
         #region Constructors
 
+        private VIA()
+            : base(new FamilyIdentity(Family, "VIA"))
+        {
+            Add(GenericUnique, true);
+            Add(CBP7Unique);
+            Add(Coolpad5860EUnique);
+        }
+
         internal static VIA CreateInstance()
         {
             return new VIA();

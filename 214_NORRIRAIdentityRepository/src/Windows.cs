@@ -27,6 +27,12 @@ namespace NORRIRA.IdentityRepository
 
 		#region Constructors
 
+		private Windows()
+			: base(new FamilyIdentity(Family, "Windows"))
+		{
+			Add(LocationSensorUnique);
+		}
+
 		internal static Windows CreateInstance()
 		{
 			return new Windows();

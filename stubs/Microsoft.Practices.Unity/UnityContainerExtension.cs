@@ -23,6 +23,11 @@ namespace Microsoft.Practices.Unity
 
         internal global::Unity.Extension.UnityContainerExtension Adapter { get; private set; }
 
+        /// <summary>
+        /// The container's build strategies, as the extension sees them while it is initialized.
+        /// </summary>
+        protected ExtensionContext Context { get; private set; }
+
         internal void Attach(IUnityContainer owner)
         {
             container = owner;
@@ -51,6 +56,7 @@ namespace Microsoft.Practices.Unity
 
             protected override void Initialize()
             {
+                owner.Context = new ExtensionContext(Context);
                 owner.Initialize();
             }
 

@@ -1,0 +1,19 @@
+namespace NORRIRA.IdentityRepository
+{
+    /// <summary>
+    /// Named producer identities that frame and equipment code hands to its frames.
+    /// </summary>
+    public static class ProducerIdentities
+    {
+        /// <summary>
+        /// No producer.
+        /// </summary>
+        public const ProducerIdentity None = ProducerIdentity.None;
+
+        /// <summary>
+        /// Frames made by the PESQ service equipment (log index and error frames). No number for it is
+        /// given in the code; it is taken as the PSQM block's PESQ producer.
+        /// </summary>
+        public const ProducerIdentity EQUIPMENT_PESQ_SERVICE = ProducerIdentity.PsqmPesq;
+    }
+}

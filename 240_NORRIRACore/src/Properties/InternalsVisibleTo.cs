@@ -1,0 +1,4 @@
+using System.Runtime.CompilerServices;
+
+// The data model reads Data's buffer without a copy (Data.GetInternalDataUnsafe).
+[assembly: InternalsVisibleTo("NORRIRA.DataModel")]
