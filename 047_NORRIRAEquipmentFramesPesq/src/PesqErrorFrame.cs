@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Frames.Pesq
 {
@@ -22,6 +23,23 @@ namespace NORRIRA.Equipment.Frames.Pesq
         public PesqErrorFrame(string msg)
             : this(NORRIRA.IdentityRepository.ProducerIdentities.EQUIPMENT_PESQ_SERVICE, msg)
         {
+        }
+
+        /// <summary>
+        /// Creates an empty PesqErrorFrame, to be read from a serialized frame.
+        /// </summary>
+        public PesqErrorFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
+        /// <summary>
+        /// Creates a new PesqErrorFrame from the given producer.
+        /// </summary>
+        public PesqErrorFrame(ProducerIdentity producerIdentity, string msg)
+            : base(producerIdentity, MessageIdentity.PESQ_ERROR, m_version1_0)
+        {
+            ErrorMessage = msg;
         }
 
         /// <summary>
@@ -58,7 +76,7 @@ namespace NORRIRA.Equipment.Frames.Pesq
             get
             {
                 return base.SerializeSize
-                    + ObjectFrameSerializationHelper.SerializeSize(ErrorMessage) + 4;
+                    + ObjectFrameSerializationHelper.SerializeSize(ErrorMessage);
             }
         }
     }

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Frames.Pesq
 {
@@ -23,6 +24,25 @@ namespace NORRIRA.Equipment.Frames.Pesq
         public PesqLogIndexFrame(string phoneNumber, int logIndex, string pesqModuleSerialNumber)
             : this(NORRIRA.IdentityRepository.ProducerIdentities.EQUIPMENT_PESQ_SERVICE, phoneNumber, logIndex, pesqModuleSerialNumber)
         {
+        }
+
+        /// <summary>
+        /// Creates an empty PesqLogIndexFrame, to be read from a serialized frame.
+        /// </summary>
+        public PesqLogIndexFrame()
+            : this(ProducerIdentity.None, null, 0, null)
+        {
+        }
+
+        /// <summary>
+        /// Creates a new PesqLogIndexFrame from the given producer.
+        /// </summary>
+        public PesqLogIndexFrame(ProducerIdentity producerIdentity, string phoneNumber, int logIndex, string pesqModuleSerialNumber)
+            : base(producerIdentity, MessageIdentity.PesqLogIndex, m_version1_0)
+        {
+            PhoneNumber = phoneNumber;
+            LogIndex = logIndex;
+            PesqModuleSerialNumber = pesqModuleSerialNumber;
         }
 
         /// <summary>

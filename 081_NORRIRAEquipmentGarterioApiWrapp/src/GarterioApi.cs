@@ -102,7 +102,7 @@ namespace NORRIRA.Equipment.Garterio.ApiWrapper
 
         public bool ConnectScanner(int deviceId, ModuleType moduleType, IPAddress ipAddress, int remotePort, int localPort)
         {
-            return ConnectScanner(deviceId, moduleType, ConnectionType.Udp, ipAddress, remotePort, localPort);
+            return ConnectScanner(deviceId, moduleType, ConnectionType.Lan, ipAddress, remotePort, localPort);
         }
 
         public bool ConnectScanner(int deviceId, ModuleType moduleType, ConnectionType connectionType, IPAddress ipAddress, int remotePort, int localPort)
@@ -136,7 +136,7 @@ namespace NORRIRA.Equipment.Garterio.ApiWrapper
 
         public GarterioDeviceStatusFrame GetScannerStatus(IPAddress ipAddress, int remotePort, int localPort)
         {
-            return GetScannerStatus(ConnectionType.Udp, ipAddress, remotePort, localPort);
+            return GetScannerStatus(ConnectionType.Lan, ipAddress, remotePort, localPort);
         }
 
         public GarterioDeviceStatusFrame GetScannerStatus(ConnectionType connectionType, IPAddress ipAddress, int remotePort, int localPort)
@@ -199,10 +199,10 @@ namespace NORRIRA.Equipment.Garterio.ApiWrapper
         {
             switch (frame.ScanType)
             {
-                case RssiScanType.ModelCalibration:
+                case RssiScanType.ChannelScan:
                     Tracer.Write(TraceCategory.EquipmentInterface, TraceEventType.Information, "ModelCalibration StartRssiScan");
                     return StartModelCalibrationScan(frame);
-                case RssiScanType.FullBand:
+                case RssiScanType.FullBandScan:
                     Tracer.Write(TraceCategory.EquipmentInterface, TraceEventType.Information, "FullBand StartRssiScan");
                     return StartCWFullBandScan(frame);
                 default:
@@ -215,10 +215,10 @@ namespace NORRIRA.Equipment.Garterio.ApiWrapper
         {
             switch (scanType)
             {
-                case RssiScanType.FullBand:
+                case RssiScanType.FullBandScan:
                     Tracer.Write(TraceCategory.EquipmentInterface, TraceEventType.Information, "FullBand StopRssiScan");
                     return StopCWFullBandScan(deviceId);
-                case RssiScanType.ModelCalibration:
+                case RssiScanType.ChannelScan:
                     Tracer.Write(TraceCategory.EquipmentInterface, TraceEventType.Information, "ModelCalibration StopRssiScan");
                     return StopModelCalibrationScan(deviceId);
             }
@@ -297,7 +297,7 @@ namespace NORRIRA.Equipment.Garterio.ApiWrapper
                 case LteSignalScanType.CellCoverageScan:
                     Tracer.Write(TraceCategory.EquipmentInterface, TraceEventType.Information, "StartCellCoverageScan");
                     return StartLteCellCoverageScan(frame);
-                case LteSignalScanType.PilotFullBandScan:
+                case LteSignalScanType.FullBandScan:
                     Tracer.Write(TraceCategory.EquipmentInterface, TraceEventType.Information, "StartPilotFullBandScan");
                     return StartLtePilotFullBandScan(frame);
                 default:
@@ -309,7 +309,7 @@ namespace NORRIRA.Equipment.Garterio.ApiWrapper
         {
             switch (scanType)
             {
-                case LteSignalScanType.PilotFullBandScan:
+                case LteSignalScanType.FullBandScan:
                     Tracer.Write(TraceCategory.EquipmentInterface, TraceEventType.Information, "StopPilotFullBandScan");
                     return StopLtePilotFullBandScan(deviceId);
                 case LteSignalScanType.CellCoverageScan:
@@ -475,9 +475,9 @@ namespace NORRIRA.Equipment.Garterio.ApiWrapper
             response.CoChannelDetectionMeasurement = args.CoChannelDetectionMeasurement;
             response.RBMeasurement = args.RBMeasurement;
             response.MultiPathMeasurement = args.MultiPathMeasurement;
-            response.FrameStructureType = args.FrameStructureType;
+            response.FrameStructureType = (LteFrameStructureType)args.FrameStructureType;
             response.FourAntennaMeasurement = args.FourAntennaMeasurement;
-            response.MeasureBandwidth = args.MeasureBandwidth;
+            response.MeasureBandwidth = (LteScanMeasureBandwidth)args.MeasureBandwidth;
 
             var scanResponseDataList = new List<LteScanResponseData>();
 
@@ -840,7 +840,7 @@ namespace NORRIRA.Equipment.Garterio.ApiWrapper
                 args.ScanNumb = (ushort)frame.CommonProperties.ScanNumber;
                 args.Reserved = new byte[6];
                 args.TopNumber = (uint)frame.TopNumber;
-                args.SortType = frame.SortType;
+                args.SortType = (LTEPilotScanSortType)frame.SortType;
                 args.SIBMessages = (uint)frame.SIBMessages;
                 args.PSSMeasurement = frame.PSSMeasurement;
                 args.SSSMeasurement = frame.SSSMeasurement;
@@ -850,11 +850,11 @@ namespace NORRIRA.Equipment.Garterio.ApiWrapper
                 args.BCHMeasurement = frame.BCHMeasurement;
                 args.CoChannelDetectionMeasurement = frame.CoChannelDetectionMeasurement;
                 args.MultiPathMeasurement = frame.MultiPathMeasurement;
-                args.FrameStructureType = frame.FrameStructureType;
+                args.FrameStructureType = (LTEPilotScanFrameStructureType)frame.FrameStructureType;
                 args.UpLinkDownlinkConfiguration = frame.UpLinkDownlinkConfiguration;
                 args.SpecialSubframeConfiguration = frame.SpecialSubframeConfiguration;
                 args.FourAntennaMeasurement = frame.FourAntennaMeasurement;
-                args.MeasureBandwidth = frame.MeasureBandwidth;
+                args.MeasureBandwidth = (LTEPilotScanMeasureBandwidth)frame.MeasureBandwidth;
                 args.DataBlockCount = (ushort)frame.FullBandRequestDataList.DataList.Count;
                 int dataBlockSize = Marshal.SizeOf(typeof(LTEPilotFullBandScanReqDataBlock));
                 var dataBlockPtr = Marshal.AllocHGlobal(Convert.ToInt32(dataBlockSize * args.DataBlockCount));
@@ -933,7 +933,7 @@ namespace NORRIRA.Equipment.Garterio.ApiWrapper
                 args.ScanNumb = (ushort)frame.CommonProperties.ScanNumber;
                 args.Reserved = new byte[6];
                 args.TopNumber = (uint)frame.TopNumber;
-                args.SortType = frame.SortType;
+                args.SortType = (LTEPilotScanSortType)frame.SortType;
                 args.SIBMessages = (uint)frame.SIBMessages;
                 args.PSSMeasurement = frame.PSSMeasurement;
                 args.SSSMeasurement = frame.SSSMeasurement;
@@ -944,11 +944,11 @@ namespace NORRIRA.Equipment.Garterio.ApiWrapper
                 args.CoChannelDetectionMeasurement = frame.CoChannelDetectionMeasurement;
                 args.RBMeasurement = frame.RBMeasurement;
                 args.MultiPathMeasurement = frame.MultiPathMeasurement;
-                args.FrameStructureType = frame.FrameStructureType;
+                args.FrameStructureType = (LTEPilotScanFrameStructureType)frame.FrameStructureType;
                 args.UpLinkDownlinkConfiguration = frame.UpLinkDownlinkConfiguration;
                 args.SpecialSubframeConfiguration = frame.SpecialSubframeConfiguration;
                 args.FourAntennaMeasurement = frame.FourAntennaMeasurement;
-                args.MeasureBandwidth = frame.MeasureBandwidth;
+                args.MeasureBandwidth = (LTEPilotScanMeasureBandwidth)frame.MeasureBandwidth;
 
                 args.RBCount = 0;
                 args.RBIndex = new bool[120];
@@ -1056,11 +1056,11 @@ namespace NORRIRA.Equipment.Garterio.ApiWrapper
         {
             switch (scanType)
             {
-                case RssiScanType.FullBand:
+                case RssiScanType.FullBandScan:
                     NativeMethods.OnCWFullBandScanDataReceived(delegateRssiScanRawDataReceived);
                     NativeMethods.OnCWScanCalculatedDataReceived(delegateRssiFullBandScanCalculatedDataReceived);
                     break;
-                case RssiScanType.ModelCalibration:
+                case RssiScanType.ChannelScan:
                     NativeMethods.OnModelEmendScanDataReceived(delegateRssiScanRawDataReceived);
                     NativeMethods.OnCWScanCalculatedDataReceived(delegateRssiModelCalibrationScanCalculatedDataReceived);
                     break;

@@ -68,7 +68,12 @@ namespace NORRIRA.DataModel
     /// <summary>
     /// The end of the debug information key range.
     /// </summary>
-    End
+    End,
+
+    // Other names the code uses for the marks above.
+    Unknown = None,
+
+    Count = End
 
     #endregion The actual debug information keys defined above the end mark
   }

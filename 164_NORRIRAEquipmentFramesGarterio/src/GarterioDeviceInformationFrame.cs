@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.Garterio.Enums;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Frames.Garterio
 {
@@ -10,6 +11,14 @@ namespace NORRIRA.Equipment.Frames.Garterio
     [CLSCompliant(false)]
     public class GarterioDeviceInformationFrame : GarterioApiObjectFrame
     {
+        /// <summary>
+        /// A frame of this kind at the default version; its fields are set by the sender or read by Deserialize.
+        /// </summary>
+        public GarterioDeviceInformationFrame()
+            : base(MessageIdentity.GarterioDeviceInformation, DefaultVersion)
+        {
+        }
+
         private int deviceId;
         private string serialNumber;
         private string hardwareVersion;

@@ -3,6 +3,7 @@ namespace NORRIRA.Equipment.Frames.Garterio
     using System;
     using System.IO;
     using NORRIRA.Equipment.Frames.Garterio.Enums;
+    using NORRIRA.IdentityRepository;
 
     /// <summary>
     /// A GarterioDeviceStatusFrame can indicate current connection status of TICS by its device identifier.
@@ -10,6 +11,14 @@ namespace NORRIRA.Equipment.Frames.Garterio
     [System.Serializable]
     public class GarterioDeviceStatusFrame : GarterioApiObjectFrame
     {
+        /// <summary>
+        /// A frame of this kind at the default version; its fields are set by the sender or read by Deserialize.
+        /// </summary>
+        public GarterioDeviceStatusFrame()
+            : base(MessageIdentity.GarterioDeviceStatus, DefaultVersion)
+        {
+        }
+
         #region Member variables
         /// <summary>
         /// Device Identifier.

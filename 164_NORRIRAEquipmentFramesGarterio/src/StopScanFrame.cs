@@ -3,6 +3,7 @@ namespace NORRIRA.Equipment.Frames.Garterio
     using System;
     using System.IO;
     using NORRIRA.Equipment.Frames.Garterio.Enums;
+    using NORRIRA.IdentityRepository;
 
     /// <summary>
     /// A StopScanFrame is an API frame to stop short duration spectrum scan measuring.
@@ -32,6 +33,17 @@ namespace NORRIRA.Equipment.Frames.Garterio
         public StopScanFrame()
             : this(-1, -1, false)
         {
+        }
+
+        /// <summary>
+        /// A stop-scan frame for the given device and scan with the scan's status.
+        /// </summary>
+        public StopScanFrame(Int32 deviceId, Int32 scanId, Boolean status)
+            : base(MessageIdentity.GarterioStopScan, DefaultVersion)
+        {
+            _deviceId = deviceId;
+            _scanId = scanId;
+            _status = status;
         }
 
         #region Properties

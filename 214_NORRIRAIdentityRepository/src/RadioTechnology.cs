@@ -23,6 +23,10 @@ namespace NORRIRA.IdentityRepository
         Evdo = 1 << 8,
         Amps = 1 << 9,
         UnitTest1 = 1 << 26,
-        UnitTest2 = 1 << 27
+        UnitTest2 = 1 << 27,
+        // Other names the code uses for the values above.
+        Unknown = None,
+        Cdma2000 = Cdma,
+        TdScdma = Tdscdma
     }
 }

@@ -24,7 +24,12 @@ namespace NORRIRA.Equipment.Frames.Garterio.Enums
         /// </summary>
         Usb,
         Lan,
-        UsbSerial
+        UsbSerial,
+
+        /// <summary>
+        /// The scanner's own default link, used when no address is given.
+        /// </summary>
+        Default
     }
     /// <summary>
     /// The enum for the device support module. This enum can operate the bit flag
@@ -105,7 +110,20 @@ namespace NORRIRA.Equipment.Frames.Garterio.Enums
         /// This is the highest code defined here. A received number above it, or 0x0C, has no named
         /// member.
         /// </summary>
-        TdscdmaGsmLte = 0x0000000E
+        TdscdmaGsmLte = 0x0000000E,
+
+        // The scanner modules that the API wrapper connects; the code gives them no numbers, so they follow on.
+        Ddm = 0x00000010,
+        DdmTest = 0x00000011,
+        Sddm = 0x00000012,
+        Lte = 0x00000013,
+        LteCatI = 0x00000014,
+        Edd = 0x00000015,
+        Sdd = 0x00000016,
+        EddCdma1X = 0x00000017,
+        Wcdm = 0x00000018,
+        LteFdd = 0x00000019,
+        LteTdd = 0x0000001A
     }
 
 
@@ -178,7 +196,12 @@ namespace NORRIRA.Equipment.Frames.Garterio.Enums
         /// <summary>
         /// Enhance DSP demodulation mode.
         /// </summary>
-        Demodulation
+        Demodulation,
+
+        /// <summary>
+        /// No mode chosen; below the written values so that they keep their numbers.
+        /// </summary>
+        None = -1
     }
     /// <summary>
     /// The enum for the Protocol type.
@@ -239,7 +262,20 @@ namespace NORRIRA.Equipment.Frames.Garterio.Enums
         /// <summary>
         /// The FDDLTE protocol type
         /// </summary>
-        FDDLTE
+        FDDLTE,
+
+        // The protocols the API wrapper sends for its scanner modules (Normal for the others); no numbers are given.
+        Normal,
+        DdmTest,
+        Sddm,
+        Lte,
+        LteCatI,
+        Edd,
+        Sdd,
+        EddCdma1X,
+        Wcdm,
+        LteFdd,
+        LteTdd
     }
 
 
@@ -366,7 +402,12 @@ namespace NORRIRA.Equipment.Frames.Garterio.Enums
         /// <summary>
         /// FDD
         /// </summary>
-        FDD
+        FDD,
+
+        /// <summary>
+        /// No frame structure chosen; below the written values so that they keep their numbers.
+        /// </summary>
+        None = -1
     }
 
     /// <summary>

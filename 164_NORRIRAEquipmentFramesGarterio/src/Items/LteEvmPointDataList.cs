@@ -18,6 +18,14 @@ namespace NORRIRA.Equipment.Frames.Garterio.Items
 	{
 		#region Construction
 		/// <summary>
+		/// An empty list, stamped with version 1.0.
+		/// </summary>
+		public LteEvmPointDataList()
+			: this(new List<LteEvmPointData>().AsReadOnly())
+		{
+		}
+
+		/// <summary>
 		/// New lists are stamped with version 1.0.
 		/// </summary>
 		public LteEvmPointDataList(ReadOnlyCollection<LteEvmPointData> evmPointDatas)

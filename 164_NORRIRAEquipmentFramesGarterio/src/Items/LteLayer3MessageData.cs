@@ -15,6 +15,14 @@ namespace NORRIRA.Equipment.Frames.Garterio.Items
         #region Constructors
 
         /// <summary>
+        /// An empty message at version 1.0, whose fields the API wrapper sets.
+        /// </summary>
+        public LteLayer3MessageData()
+            : this(0, 0, 0, new List<byte>().AsReadOnly())
+        {
+        }
+
+        /// <summary>
         /// Initializes a new instance of the LteLayer3MessageData class.
         /// </summary>      
         /// <param name="msgType">The message type.</param>

@@ -18,6 +18,14 @@ namespace NORRIRA.Equipment.Frames.Garterio.Items
 	{
 		#region Construction
 		/// <summary>
+		/// An empty list, stamped with version 1.0.
+		/// </summary>
+		public LteScanMeasurementDataList()
+			: this(new List<LteScanMeasurementData>().AsReadOnly())
+		{
+		}
+
+		/// <summary>
 		/// New lists are stamped with version 1.0.
 		/// </summary>
 		public LteScanMeasurementDataList(ReadOnlyCollection<LteScanMeasurementData> scanMeasurementDatas)

@@ -27,6 +27,14 @@ namespace NORRIRA.Equipment.Frames.Garterio.Items
         /// <param name="physicalBroadcastChannel">The Physical Broadcast Channel measurement result.</param>
         /// <param name="broadcastChannel">Broadcast channel data.</param>
         /// <param name="resourceBlock">Time/Frequency plot data.</param>
+        /// <summary>
+        /// An empty result at version 1.0, whose parts the API wrapper sets one by one.
+        /// </summary>
+        public LteScanResponseData()
+            : this(0, 0, null, null, null, null, null, null, null, null, null, null, null)
+        {
+        }
+
         public LteScanResponseData(int frequency, int cellId, LteScanMeasurementData primarySynchronizationSignal, LteScanMeasurementData secondarySynchronizationSignal, LteScanMeasurementDataList referenceSignals, LteTddTimeslotData tddTimeSlotData, LteFddTimeslotData fddTimeSlotData, LteLayer3MessageDataList layer3MessageDatas, LteScanMeasurementData physicalDownlinkControlChannel, LteScanMeasurementData physicalDownlinkSharedChannel, LteScanMeasurementData physicalBroadcastChannel, LteBchData broadcastChannel, LteRbData resourceBlock)
         {
             // New instances are stamped 1.0; Deserialize replaces this with the version bytes it

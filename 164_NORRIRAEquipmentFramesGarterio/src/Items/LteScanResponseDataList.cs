@@ -4,7 +4,6 @@ namespace NORRIRA.Equipment.Frames.Garterio.Items
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using System.IO;
-    using NORRIRA.Core.Extensions;
     using NORRIRA.DataModel;
     using NORRIRA.Equipment.Frames.Garterio.Enums;
 
@@ -18,6 +17,15 @@ namespace NORRIRA.Equipment.Frames.Garterio.Items
         private const int serializeSize = 2;
 
         private Version currentVersion;
+
+        /// <summary>
+        /// New lists are stamped with version 1.0.
+        /// </summary>
+        public LteScanResponseDataList(ReadOnlyCollection<LteScanResponseData> scanResponseDatas)
+        {
+            this.currentVersion = SerializeVersion.Version_1_0;
+            this.ScanResponseDatas = scanResponseDatas;
+        }
 
         /// <summary>
         /// Gets the data list.

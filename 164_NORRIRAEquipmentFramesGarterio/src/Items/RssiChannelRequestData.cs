@@ -32,6 +32,16 @@ namespace NORRIRA.Equipment.Frames.Garterio.Items
         }
 
         /// <summary>
+        /// A channel request for the given frequency and measured bandwidth, at version 1.0.
+        /// </summary>
+        public RssiChannelRequestData(int frequency, int measuredBandwidth)
+            : this()
+        {
+            this.frequency = frequency;
+            this.measuredBandwidth = measuredBandwidth;
+        }
+
+        /// <summary>
         /// Reads the version header, then frequency and bandwidth as Int32 values. Below version
         /// 1.0 both remain 0.
         /// </summary>

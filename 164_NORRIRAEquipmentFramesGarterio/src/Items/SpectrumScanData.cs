@@ -3,7 +3,6 @@ namespace NORRIRA.Equipment.Frames.Garterio.Items
     using System;
     using System.Collections.ObjectModel;
     using System.IO;
-    using NORRIRA.Core.Extensions;
     using NORRIRA.DataModel;
     using NORRIRA.Equipment.Frames.Garterio.Enums;
 
@@ -119,6 +118,15 @@ namespace NORRIRA.Equipment.Frames.Garterio.Items
         private const int serializeSize = 2;
 
         private Version currentVersion;
+
+        /// <summary>
+        /// New lists are stamped with version 1.0.
+        /// </summary>
+        public SpectrumScanDataBlockList(ReadOnlyCollection<SpectrumScanDataBlock> spectrumScanDataBlocks)
+        {
+            this.currentVersion = SerializeVersion.Version_1_0;
+            this.SpectrumScanDataBlocks = spectrumScanDataBlocks;
+        }
 
         /// <summary>
         /// Gets the spectrum scan data.

@@ -3,7 +3,6 @@ namespace NORRIRA.Equipment.Frames.Garterio.Items
     using System;
     using System.Collections.ObjectModel;
     using System.IO;
-    using NORRIRA.Core.Extensions;
     using NORRIRA.DataModel;
     using NORRIRA.Equipment.Frames.Garterio.Enums;
 
@@ -127,6 +126,23 @@ namespace NORRIRA.Equipment.Frames.Garterio.Items
         private const int serializeSize = 2;
 
         private Version currentVersion;
+
+        /// <summary>
+        /// An empty list, stamped with version 1.0.
+        /// </summary>
+        public SignalFullBandRequestDataList()
+            : this(new System.Collections.Generic.List<SignalFullBandRequestData>().AsReadOnly())
+        {
+        }
+
+        /// <summary>
+        /// New lists are stamped with version 1.0.
+        /// </summary>
+        public SignalFullBandRequestDataList(ReadOnlyCollection<SignalFullBandRequestData> dataList)
+        {
+            this.currentVersion = SerializeVersion.Version_1_0;
+            this.DataList = dataList;
+        }
 
         /// <summary>
         /// Gets the data list.

@@ -18,6 +18,15 @@ namespace NORRIRA.Equipment.Frames.Garterio.Items
             internal set { spectrumScanRequestDataBlocks = value; }
         }
 
+        /// <summary>
+        /// New lists are stamped with version 1.0.
+        /// </summary>
+        public SpectrumScanRequestDataBlockList(ReadOnlyCollection<SpectrumScanRequestDataBlock> spectrumScanRequestDataBlocks)
+        {
+            this.currentVersion = SerializeVersion.Version_1_0;
+            this.SpectrumScanRequestDataBlocks = spectrumScanRequestDataBlocks;
+        }
+
 
         /// <summary>
         /// Reads the two-byte version header, then the block list through the shared helper. Below

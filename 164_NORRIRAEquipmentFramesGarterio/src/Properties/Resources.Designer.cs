@@ -91,5 +91,299 @@ namespace NORRIRA.Equipment.Frames.Garterio.Properties {
                 return ResourceManager.GetString("EnumSampleModeNone", resourceCulture);
             }
         }
+        
+        internal static string EnumConnectionTypeLan {
+            get {
+                return ResourceManager.GetString("EnumConnectionTypeLan", resourceCulture);
+            }
+        }
+        
+        internal static string EnumConnectionTypeUsb {
+            get {
+                return ResourceManager.GetString("EnumConnectionTypeUsb", resourceCulture);
+            }
+        }
+        
+        internal static string EnumConnectionTypeUsbSerial {
+            get {
+                return ResourceManager.GetString("EnumConnectionTypeUsbSerial", resourceCulture);
+            }
+        }
+        
+        internal static string EnumDemodulationModeDemodulation {
+            get {
+                return ResourceManager.GetString("EnumDemodulationModeDemodulation", resourceCulture);
+            }
+        }
+        
+        internal static string EnumDemodulationModeGeneral {
+            get {
+                return ResourceManager.GetString("EnumDemodulationModeGeneral", resourceCulture);
+            }
+        }
+        
+        internal static string EnumFrequencyBandB1800MHz {
+            get {
+                return ResourceManager.GetString("EnumFrequencyBandB1800MHz", resourceCulture);
+            }
+        }
+        
+        internal static string EnumFrequencyBandB1900MHz {
+            get {
+                return ResourceManager.GetString("EnumFrequencyBandB1900MHz", resourceCulture);
+            }
+        }
+        
+        internal static string EnumFrequencyBandB2010MHz {
+            get {
+                return ResourceManager.GetString("EnumFrequencyBandB2010MHz", resourceCulture);
+            }
+        }
+        
+        internal static string EnumFrequencyBandB2100MHz {
+            get {
+                return ResourceManager.GetString("EnumFrequencyBandB2100MHz", resourceCulture);
+            }
+        }
+        
+        internal static string EnumFrequencyBandB2300MHz {
+            get {
+                return ResourceManager.GetString("EnumFrequencyBandB2300MHz", resourceCulture);
+            }
+        }
+        
+        internal static string EnumFrequencyBandB2545MHz {
+            get {
+                return ResourceManager.GetString("EnumFrequencyBandB2545MHz", resourceCulture);
+            }
+        }
+        
+        internal static string EnumFrequencyBandB2570MHz {
+            get {
+                return ResourceManager.GetString("EnumFrequencyBandB2570MHz", resourceCulture);
+            }
+        }
+        
+        internal static string EnumFrequencyBandB2620MHz {
+            get {
+                return ResourceManager.GetString("EnumFrequencyBandB2620MHz", resourceCulture);
+            }
+        }
+        
+        internal static string EnumFrequencyBandB800MHz {
+            get {
+                return ResourceManager.GetString("EnumFrequencyBandB800MHz", resourceCulture);
+            }
+        }
+        
+        internal static string EnumFrequencyBandB850MHz {
+            get {
+                return ResourceManager.GetString("EnumFrequencyBandB850MHz", resourceCulture);
+            }
+        }
+        
+        internal static string EnumFrequencyBandB900MHz {
+            get {
+                return ResourceManager.GetString("EnumFrequencyBandB900MHz", resourceCulture);
+            }
+        }
+        
+        internal static string EnumLteFrameStructureTypeFDD {
+            get {
+                return ResourceManager.GetString("EnumLteFrameStructureTypeFDD", resourceCulture);
+            }
+        }
+        
+        internal static string EnumLteFrameStructureTypeTDD {
+            get {
+                return ResourceManager.GetString("EnumLteFrameStructureTypeTDD", resourceCulture);
+            }
+        }
+        
+        internal static string EnumLteScanMeasureBW10MHz {
+            get {
+                return ResourceManager.GetString("EnumLteScanMeasureBW10MHz", resourceCulture);
+            }
+        }
+        
+        internal static string EnumLteScanMeasureBW1400KHz {
+            get {
+                return ResourceManager.GetString("EnumLteScanMeasureBW1400KHz", resourceCulture);
+            }
+        }
+        
+        internal static string EnumLteScanMeasureBW15MHz {
+            get {
+                return ResourceManager.GetString("EnumLteScanMeasureBW15MHz", resourceCulture);
+            }
+        }
+        
+        internal static string EnumLteScanMeasureBW20MHz {
+            get {
+                return ResourceManager.GetString("EnumLteScanMeasureBW20MHz", resourceCulture);
+            }
+        }
+        
+        internal static string EnumLteScanMeasureBW3MHz {
+            get {
+                return ResourceManager.GetString("EnumLteScanMeasureBW3MHz", resourceCulture);
+            }
+        }
+        
+        internal static string EnumLteScanMeasureBW5MHz {
+            get {
+                return ResourceManager.GetString("EnumLteScanMeasureBW5MHz", resourceCulture);
+            }
+        }
+        
+        internal static string EnumLteSignalScanTypeCellCoverage {
+            get {
+                return ResourceManager.GetString("EnumLteSignalScanTypeCellCoverage", resourceCulture);
+            }
+        }
+        
+        internal static string EnumLteSignalScanTypeFullBand {
+            get {
+                return ResourceManager.GetString("EnumLteSignalScanTypeFullBand", resourceCulture);
+            }
+        }
+        
+        internal static string EnumModuleTypeCdma2000 {
+            get {
+                return ResourceManager.GetString("EnumModuleTypeCdma2000", resourceCulture);
+            }
+        }
+        
+        internal static string EnumModuleTypeCdma856 {
+            get {
+                return ResourceManager.GetString("EnumModuleTypeCdma856", resourceCulture);
+            }
+        }
+        
+        internal static string EnumModuleTypeCdma95 {
+            get {
+                return ResourceManager.GetString("EnumModuleTypeCdma95", resourceCulture);
+            }
+        }
+        
+        internal static string EnumModuleTypeCommonNetwork {
+            get {
+                return ResourceManager.GetString("EnumModuleTypeCommonNetwork", resourceCulture);
+            }
+        }
+        
+        internal static string EnumModuleTypeFddLte {
+            get {
+                return ResourceManager.GetString("EnumModuleTypeFddLte", resourceCulture);
+            }
+        }
+        
+        internal static string EnumModuleTypeGsm {
+            get {
+                return ResourceManager.GetString("EnumModuleTypeGsm", resourceCulture);
+            }
+        }
+        
+        internal static string EnumModuleTypeGsmTdscdma {
+            get {
+                return ResourceManager.GetString("EnumModuleTypeGsmTdscdma", resourceCulture);
+            }
+        }
+        
+        internal static string EnumModuleTypeTddFddLte {
+            get {
+                return ResourceManager.GetString("EnumModuleTypeTddFddLte", resourceCulture);
+            }
+        }
+        
+        internal static string EnumModuleTypeTddLte {
+            get {
+                return ResourceManager.GetString("EnumModuleTypeTddLte", resourceCulture);
+            }
+        }
+        
+        internal static string EnumModuleTypeTdscdma {
+            get {
+                return ResourceManager.GetString("EnumModuleTypeTdscdma", resourceCulture);
+            }
+        }
+        
+        internal static string EnumModuleTypeTdscdmaGsmLte {
+            get {
+                return ResourceManager.GetString("EnumModuleTypeTdscdmaGsmLte", resourceCulture);
+            }
+        }
+        
+        internal static string EnumModuleTypeWcdma {
+            get {
+                return ResourceManager.GetString("EnumModuleTypeWcdma", resourceCulture);
+            }
+        }
+        
+        internal static string EnumModuleTypeWimax {
+            get {
+                return ResourceManager.GetString("EnumModuleTypeWimax", resourceCulture);
+            }
+        }
+        
+        internal static string EnumModuleTypeWlan {
+            get {
+                return ResourceManager.GetString("EnumModuleTypeWlan", resourceCulture);
+            }
+        }
+        
+        internal static string EnumSubModuleTypeGSM {
+            get {
+                return ResourceManager.GetString("EnumSubModuleTypeGSM", resourceCulture);
+            }
+        }
+        
+        internal static string EnumSubModuleTypeIS2000 {
+            get {
+                return ResourceManager.GetString("EnumSubModuleTypeIS2000", resourceCulture);
+            }
+        }
+        
+        internal static string EnumSubModuleTypeIS856 {
+            get {
+                return ResourceManager.GetString("EnumSubModuleTypeIS856", resourceCulture);
+            }
+        }
+        
+        internal static string EnumSubModuleTypeIS95 {
+            get {
+                return ResourceManager.GetString("EnumSubModuleTypeIS95", resourceCulture);
+            }
+        }
+        
+        internal static string EnumSubModuleTypeLTE {
+            get {
+                return ResourceManager.GetString("EnumSubModuleTypeLTE", resourceCulture);
+            }
+        }
+        
+        internal static string EnumSubModuleTypeTDSCDMA {
+            get {
+                return ResourceManager.GetString("EnumSubModuleTypeTDSCDMA", resourceCulture);
+            }
+        }
+        
+        internal static string EnumSubModuleTypeWCDMA {
+            get {
+                return ResourceManager.GetString("EnumSubModuleTypeWCDMA", resourceCulture);
+            }
+        }
+        
+        internal static string EnumSubModuleTypeWIMAX {
+            get {
+                return ResourceManager.GetString("EnumSubModuleTypeWIMAX", resourceCulture);
+            }
+        }
+        
+        internal static string EnumSubModuleTypeWLAN {
+            get {
+                return ResourceManager.GetString("EnumSubModuleTypeWLAN", resourceCulture);
+            }
+        }
     }
 }

@@ -7,6 +7,7 @@ namespace NORRIRA.Equipment.Frames.Garterio.Request
 
     using NORRIRA.Equipment.Frames.Garterio.Enums;
     using NORRIRA.Equipment.Frames.Garterio.Items;
+    using NORRIRA.IdentityRepository;
 
     #endregion
 
@@ -16,6 +17,14 @@ namespace NORRIRA.Equipment.Frames.Garterio.Request
     [Serializable]
     public class RssiScanRequestFrame : GarterioApiRequestFrame
     {
+        /// <summary>
+        /// A frame of this kind at the default version; its fields are set by the sender or read by Deserialize.
+        /// </summary>
+        public RssiScanRequestFrame()
+            : base(MessageIdentity.GarterioRssiScanRequest, DefaultVersion)
+        {
+        }
+
         #region Fields
         /// <summary>
         /// rssi scan type.

@@ -16,6 +16,14 @@ namespace NORRIRA.Equipment.Frames.Garterio.Request
     [Serializable]
     public class SignalScanRequestFrame : GarterioApiRequestFrame
     {
+        /// <summary>
+        /// A frame of this kind at the default version; its fields are set by the sender or read by Deserialize.
+        /// </summary>
+        public SignalScanRequestFrame()
+            : base(MessageIdentity.GarterioSignalScanRequest, DefaultVersion)
+        {
+        }
+
         private LteSignalScanType scanType;
 
         /// <summary>
@@ -56,7 +64,7 @@ namespace NORRIRA.Equipment.Frames.Garterio.Request
 
         private bool fourAntennaMeasurement;
 
-        private LteScanMeasureBandwidth measureBandwidth = LteScanMeasureBandwidth.Frequency20MHz;
+        private LteScanMeasureBandwidth measureBandwidth = LteScanMeasureBandwidth.BW20MHz;
 
         /// <summary>
         /// Both lists are null until assigned or deserialized. Serialize and SerializeSize

@@ -16,6 +16,14 @@ namespace NORRIRA.Equipment.Frames.Garterio.Request
     [Serializable]
     public class SpectrumScanRequestFrame : GarterioApiRequestFrame
     {
+        /// <summary>
+        /// A frame of this kind at the default version; its fields are set by the sender or read by Deserialize.
+        /// </summary>
+        public SpectrumScanRequestFrame()
+            : base(MessageIdentity.GarterioSpectrumScanRequest, DefaultVersion)
+        {
+        }
+
         private ProtocolType protocol;
 
         private short numberOfSweep;

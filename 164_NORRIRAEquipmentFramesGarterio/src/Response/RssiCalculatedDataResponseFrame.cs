@@ -7,6 +7,7 @@ namespace NORRIRA.Equipment.Frames.Garterio.Response
 
     using NORRIRA.Equipment.Frames.Garterio.Enums;
     using NORRIRA.Equipment.Frames.Garterio.Items;
+    using NORRIRA.IdentityRepository;
 
     #endregion
 
@@ -16,6 +17,14 @@ namespace NORRIRA.Equipment.Frames.Garterio.Response
     [Serializable]
     public class RssiCalculatedDataResponseFrame : GarterioApiResponseFrame
     {
+        /// <summary>
+        /// A frame of this kind at the default version; its fields are set by the sender or read by Deserialize.
+        /// </summary>
+        public RssiCalculatedDataResponseFrame()
+            : base(MessageIdentity.GarterioRssiScanCalculatedDataResponse, DefaultVersion)
+        {
+        }
+
         #region Constant
         /// <summary>
         /// Marks a longitude or latitude as unknown. 255 lies outside any real coordinate (latitude

@@ -7,6 +7,7 @@ namespace NORRIRA.Equipment.Frames.Garterio.Response
 
     using NORRIRA.Equipment.Frames.Garterio.Enums;
     using NORRIRA.Equipment.Frames.Garterio.Items;
+    using NORRIRA.IdentityRepository;
 
     #endregion
 
@@ -16,6 +17,14 @@ namespace NORRIRA.Equipment.Frames.Garterio.Response
     [Serializable]
     public class RssiRawDataResponseFrame : GarterioApiResponseFrame
     {
+        /// <summary>
+        /// A frame of this kind at the default version; its fields are set by the sender or read by Deserialize.
+        /// </summary>
+        public RssiRawDataResponseFrame()
+            : base(MessageIdentity.GarterioRssiScanRawDataResponse, DefaultVersion)
+        {
+        }
+
         #region Fields
 
         /// <summary>

@@ -4,6 +4,7 @@ namespace NORRIRA.Equipment.Frames.Garterio.Response
     using System.IO;
     using NORRIRA.Equipment.Frames.Garterio.Enums;
     using NORRIRA.Equipment.Frames.Garterio.Items;
+    using NORRIRA.IdentityRepository;
 
     /// <summary>
     /// A SignalScanDataResponseFrame is a GarterioApiResponseFrame. It contains a LTE signal scan data from TICS.
@@ -11,6 +12,14 @@ namespace NORRIRA.Equipment.Frames.Garterio.Response
     [System.Serializable]
     public class SignalScanDataResponseFrame : GarterioApiResponseFrame
     {
+        /// <summary>
+        /// A frame of this kind at the default version; its fields are set by the sender or read by Deserialize.
+        /// </summary>
+        public SignalScanDataResponseFrame()
+            : base(MessageIdentity.GarterioSignalScanDataResponse, DefaultVersion)
+        {
+        }
+
         #region Member variables
         /// <summary>
         /// System Information Block(SIB) messages.
@@ -444,6 +453,14 @@ namespace NORRIRA.Equipment.Frames.Garterio.Response
     [System.Serializable]
     public class SpectrumScanResponseFrame : GarterioApiResponseFrame
     {
+        /// <summary>
+        /// A frame of this kind at the default version; its fields are set by the sender or read by Deserialize.
+        /// </summary>
+        public SpectrumScanResponseFrame()
+            : base(MessageIdentity.GarterioSpectrumScanDataResponse, DefaultVersion)
+        {
+        }
+
         #region Member variables
         /// <summary>
         /// List of frequency, including MIN, MAX, AVE, STD.

@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Linq;
 using System.Text;
 using NORRIRA.Equipment.Garterio.ApiWrapper;
-using NORRIRA.DataModel.MS;
 using NORRIRA.Equipment.Frames.Garterio;
 
 
