@@ -17,6 +17,7 @@ namespace NORRIRA.IdentityRepository
 		private Qualcomm()
 			: base(new FamilyIdentity(Family, "Qualcomm"))
 		{
+			AddModels();
 		}
 
 		/// <summary>

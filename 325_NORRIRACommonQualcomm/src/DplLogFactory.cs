@@ -83,7 +83,7 @@ namespace NORRIRA.Common.Qualcomm
                         foreach (var s in result.Split(','))
                         {
                             byte value;
-                            if (byte.TryParse(s, out value))
+                            if (byte.TryParse(s, NumberStyles.HexNumber, CultureInfo.InvariantCulture, out value))
                             {
                                 Tracer.Write(TraceCategory.Device, TraceEventType.Verbose, "Parse DPLID {0} for device ({1})", value, identity);
                                 list.Add(value);
