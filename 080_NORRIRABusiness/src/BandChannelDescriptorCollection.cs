@@ -10,7 +10,6 @@ using NORRIRA.Configuration;
 using NORRIRA.Core;
 using NORRIRA.Core.Serialization;
 using NORRIRA.Core.Trace;
-using NORRIRA.Core.Validation;
 
 namespace NORRIRA.Business
 {
@@ -237,7 +236,7 @@ namespace NORRIRA.Business
         /// <returns>Grouped string</returns>
         public string ToStringGrouped()
         {
-            IEnumerable<BandChannelDescriptor> selected = this.ToList()
+            IEnumerable<BandChannelDescriptor> selected = this.ToList<SelectableItem<BandChannelDescriptor>>()
                 .Where(item => item.Selected)
                 .Select(item => item.Item);
 

@@ -55,6 +55,20 @@ namespace NORRIRA.Business
             this.TechnologyDescriptor = technology;
         }
 
+        /// <summary>
+        /// A band whose center frequency step and bandwidth are not given (both invalid).
+        /// </summary>
+        public BandDescriptor(Guid identity, Name name, TechnologyDescriptor technology)
+            : this(identity, name, Frequency.InvalidValue, Frequency.InvalidValue, technology)
+        {
+        }
+
+        public BandDescriptor()
+        {
+            this.CenterFrequencyStep = Frequency.InvalidValue;
+            this.Bandwidth = Frequency.InvalidValue;
+        }
+
         #endregion
 
         #region Property Declaration(s)

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Core.Serialization;
 using NORRIRA.DataModel;
-using NORRIRA.Core.Collections;
 using System.Collections.ObjectModel;
 using NORRIRA.Configuration;
 using NORRIRA.Core;

@@ -11,6 +11,8 @@ namespace NORRIRA.Business
     [Surrogate(typeof(BandTypeSurrogate))]
     public enum BandType
     {
+        Downlink = 0,
+        Uplink = 1,
         /// <summary>
         /// Signals arriving on its reception frequency band send through the
         /// opposing frequency band. Thus two paired bands are needed for full-duplex
@@ -25,6 +27,8 @@ namespace NORRIRA.Business
         /// <para>Like in WLAN or local radio systems.</para>
         /// </summary>
         Single = 3,
+        Generic = 4,
+        Multicast = 5,
         /// <summary>
         /// The <see cref="BandType"/> is unknown, should only be used for runtime purposes.
         /// </summary>

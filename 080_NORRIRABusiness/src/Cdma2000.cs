@@ -1,8 +1,6 @@
 using System;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Core.Messaging;
-using NORRIRA.IdentityRepository.Protocols;
 
 namespace NORRIRA.Business
 {
@@ -128,7 +126,7 @@ namespace NORRIRA.Business
 						double frequencyStepValue = frequencyStepValueNullable.Value;
 						double frequencyDownlinkOffsetValue = frequencyDownlinkOffsetValueNullable.Value;
 
-						retVal = new Frequency((frequencyStepValue * (channel - this.ChannelOffset)) + frequencyDownlinkOffsetValue);
+						retVal = new Frequency((frequencyStepValue * (channel - this.ChannelOffset)) + frequencyDownlinkOffsetValue, Unit.Megahertz);
 					}
 				}
 			} else if (direction == MessageDirection.Uplink) {
@@ -141,7 +139,7 @@ namespace NORRIRA.Business
 						double frequencyStepValue = frequencyStepValueNullable.Value;
 						double frequencyUplinkOffsetValue = frequencyUplinkOffsetValueNullable.Value;
 
-						retVal = new Frequency((frequencyStepValue * (channel - this.ChannelOffset)) + frequencyUplinkOffsetValue);
+						retVal = new Frequency((frequencyStepValue * (channel - this.ChannelOffset)) + frequencyUplinkOffsetValue, Unit.Megahertz);
 					}
 				}
 			}

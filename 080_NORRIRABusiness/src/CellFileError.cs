@@ -89,7 +89,7 @@ namespace NORRIRA.Business
         /// <param name="lineNumber">Mostly used for format errors. The line number which contains the error.</param>
         /// <param name="error">Mostly used for format errors. The error that has ocurred while synchronizing a cell file.</param>
         public CellFileError(string filename, int lineNumber, CellFileErrorValue error)
-            : this(filename, lineNumber, -1, error)
+            : this(filename, lineNumber, -1, error, null)
         {
         }
 

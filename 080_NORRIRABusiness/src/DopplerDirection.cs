@@ -8,6 +8,8 @@ namespace NORRIRA.Business
         Invalid = int.MinValue,
         Leaving = -1,
         Stationary = 0,
-        Approaching = 1
+        Approaching = 1,
+        MovingAway = Leaving,
+        ApproachingTowards = Approaching
     }
 }

@@ -3,7 +3,6 @@ namespace NORRIRA.Business
     using System;
     using System.Collections.Generic;
 
-    using Core.AdHoc;
 
     using DataModel;
     using Business;

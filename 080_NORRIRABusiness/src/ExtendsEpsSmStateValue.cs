@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using NORRIRA.Business.Resources;
 
 namespace NORRIRA.Business
 {

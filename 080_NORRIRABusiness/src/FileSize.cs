@@ -68,6 +68,14 @@ namespace NORRIRA.Business
         }
 
         /// <summary>
+        /// Creates a new instance of <see cref="FileSize"/> from a text such as "12", "1.5 MB" or "2GB".
+        /// </summary>
+        public FileSize(string value)
+        {
+            sizeInBytes = ConvertToSizeInBytes(value);
+        }
+
+        /// <summary>
         /// Creates a new instance of <see cref="FileSize"/> with the given size.
         /// </summary>
         /// <param name="value">A number of file size.</param>

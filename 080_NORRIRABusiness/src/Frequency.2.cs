@@ -11,7 +11,7 @@ namespace NORRIRA.Business
 {
     [Serializable]
     [Surrogate(typeof(FrequencySurrogate))]
-    public sealed class Frequency : BusinessEntity<Frequency>, ICloneable<Frequency>
+    public sealed partial class Frequency : BusinessEntity<Frequency>, ICloneable<Frequency>
     {
         private static readonly HashSet<Unit> SupportedUnits = new HashSet<Unit>
         {

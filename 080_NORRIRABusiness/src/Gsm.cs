@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Linq;
 
 using NORRIRA.Core;
-using NORRIRA.Core.Configuration;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 

@@ -1,6 +1,5 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Descriptors;
 
 namespace NORRIRA.Business
 {

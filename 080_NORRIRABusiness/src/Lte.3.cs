@@ -1,7 +1,4 @@
 using NORRIRA.Core;
-using NORRIRA.Core.Events;
-using NORRIRA.Core.Extensions;
-using NORRIRA.Core.ViewModel.Modems.Ilti.ServingMeasurements;
 
 namespace NORRIRA.Business
 {

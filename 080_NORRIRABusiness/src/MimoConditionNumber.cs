@@ -49,7 +49,7 @@ namespace NORRIRA.Business
                 return InvalidValue;
             }
 
-            return new MimoConditionNumber(this);
+            return new MimoConditionNumber(this.conditionNumber.Value);
         }
 
         /// <summary>

@@ -18,6 +18,11 @@ namespace NORRIRA.Business
 
         protected abstract SelectableItemCollection<SelectableItem<T>> Create();
 
+        protected SelectableItemCollectionSurrogate()
+            : this(new List<SelectableItemSurrogate<TS>>())
+        {
+        }
+
         protected SelectableItemCollectionSurrogate(IList<SelectableItemSurrogate<TS>> items)
         {
             this.items = items;

@@ -3,7 +3,6 @@ namespace NORRIRA.Business
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using NORRIRA.Core.Definitions;
     internal class SingleBand : ISingleBand
     {
         private readonly BandDirections direction;

@@ -3,7 +3,6 @@ namespace NORRIRA.Business
     using System;
     using System.Collections.Generic;
     using NORRIRA.DataModel;
-    using NORRIRA.Core.Definitions;
 
     using NORRIRA.Business.Properties;
 

@@ -2,7 +2,6 @@ namespace NORRIRA.Business
 {
     using System;
     using System.Linq;
-    using NORRIRA.Core.Definitions;
     using System.Collections.Generic;
 
     /// <summary>

@@ -315,6 +315,23 @@ namespace NORRIRA.Business
     #endregion
 
     #region Construtor
+    /// <summary>
+    /// Builds an instance of a derived technology (Gsm, Lte, ...) from its static TechnologyDescriptor and AllBands.
+    /// </summary>
+    protected Technology()
+    {
+      var type = GetType();
+      var descriptorProperty = type.GetProperty( "TechnologyDescriptor", BindingFlags.Public | BindingFlags.Static );
+      this.descriptor = descriptorProperty != null ? (TechnologyDescriptor)descriptorProperty.GetValue( null, null ) : null;
+      this.Bands = new BandCollection();
+      var bandsProperty = type.GetProperty( "AllBands", BindingFlags.Public | BindingFlags.Static );
+      var allBands = bandsProperty != null ? (BandCollection)bandsProperty.GetValue( null, null ) : null;
+      if ( allBands != null )
+      {
+        this.Bands.AddRange( allBands );
+      }
+    }
+
     public Technology( TechnologyDescriptor descriptor )
     {
       this.descriptor = descriptor;            

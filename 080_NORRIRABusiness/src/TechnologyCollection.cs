@@ -4,6 +4,7 @@ namespace NORRIRA.Business
     using System.Collections;
     using System.Collections.Generic;
     using System.Linq;
+    using NORRIRA.IdentityRepository;
 
     [Serializable]
     public class TechnologyCollection : DescriptableCollection<Technology, TechnologyDescriptor>, ITechnologyCollection, IReadOnlyCollection<Technology>, IEnumerable<Technology>, IEnumerable

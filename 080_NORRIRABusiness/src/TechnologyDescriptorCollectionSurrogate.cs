@@ -4,7 +4,6 @@ namespace NORRIRA.Business
 
     using System.Runtime.Serialization;
     using NORRIRA.Configuration;
-    using NORRIRA.Configuration.Serialization;
     using NORRIRA.IdentityRepository;
 
     #endregion

@@ -1,5 +1,4 @@
 using System;
-using NORRIRA.Core.Validation;
 using NORRIRA.DataModel;
 
 namespace NORRIRA.Business

@@ -70,10 +70,13 @@ namespace NORRIRA.DataModel
     /// </summary>
     End,
 
-    // Other names the code uses for the marks above.
+    /// <summary>
+    /// Marks a key that is not set (the same as None).</summary>
     Unknown = None,
 
-    Count = End
+    /// <summary>
+    /// Marks the end of the keys, after End, so that no list of the values holds End twice.</summary>
+    Count
 
     #endregion The actual debug information keys defined above the end mark
   }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using NORRIRA.Core.Localization;
 
 namespace NORRIRA.Business.Eps
 {

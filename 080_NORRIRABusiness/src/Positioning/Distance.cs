@@ -19,6 +19,11 @@ namespace NORRIRA.Business.Positioning
             return base.CompareTo( other );
         }
 
+        public Distance( double? meters )
+            : this( meters, Unit.Meter )
+        {
+        }
+
         public Distance( double? value, Unit unit )
             : base( value, unit )
         {

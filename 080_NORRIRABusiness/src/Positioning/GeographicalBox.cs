@@ -3,7 +3,6 @@ using System.Linq;
 
 using NORRIRA.DataModel;
 
-using m = NORRIRA.Core.EventManager;
 
 
 namespace NORRIRA.Business.Positioning

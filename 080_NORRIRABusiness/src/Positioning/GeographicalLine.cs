@@ -2,13 +2,11 @@ using System;
 using System.Linq;
 
 using NORRIRA.Business;
-using NORRIRA.Business.Reporting;
 
 using NORRIRA.DataModel;
 
 using NORRIRA.Configuration;
 
-using Event = NORRIRA.Core.EventManager;
 
 using NORRIRA.Business.Properties;
 
@@ -42,6 +40,11 @@ namespace NORRIRA.Business.Positioning
         /// </summary>
         /// <param name="startPoint">Start point.</param>
         /// <param name="endPoint">End point.</param>
+        public GeographicalLine()
+            : this(GeographicalPosition.Invalid, GeographicalPosition.Invalid)
+        {
+        }
+
         public GeographicalLine(GeographicalPosition startPoint, GeographicalPosition endPoint)         
 		{
             if (startPoint == null)

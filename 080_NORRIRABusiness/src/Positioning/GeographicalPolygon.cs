@@ -428,6 +428,11 @@ namespace NORRIRA.Business.Positioning
         /// positions linked sequentially to the next one, and the last one to the first one
         /// </summary>
         /// <param name="capacity">Initial capacity for the collection of geographical position</param>
+        public GeographicalPolygon()
+            : this(3)
+        {
+        }
+
         protected GeographicalPolygon(
             int capacity)
         {

@@ -5,7 +5,6 @@ namespace NORRIRA.Business.Positioning
     using System.Runtime.Serialization;
     using NORRIRA.Configuration;
     using NORRIRA.Core.Serialization;
-    using NORRIRA.Configuration.Serialization;
 
     #endregion
 

@@ -29,5 +29,7 @@ namespace NORRIRA.Business.Positioning
         /// The two lines overlap and are co-incident. The lines are having different direction.
         /// </summary>
         CoincidentReversed = 4,
+
+        CoincidentOpposite = CoincidentReversed,
     }
 }

@@ -65,7 +65,7 @@ namespace NORRIRA.Business.Positioning
                     this.DecimalDegree = value;
                     break;
                 case NORRIRA.DataModel.Unit.Radian:
-                    this.DecimalDegree = Radian.ToDecimalDegree(value);
+                    this.DecimalDegree = Positioning.Radian.ToDecimalDegree(value);
                     break;
             }
         }
@@ -165,7 +165,7 @@ namespace NORRIRA.Business.Positioning
         /// <returns>decimal degree</returns>
         private static double? ParseDecimalDegree(string value)
         {
-            Regex decimalDegreeRegex = new Regex(@"\s*([-|+|n|N|s|S]?)\s*(\d*\.?\d*)\s*([n|N|s|S]?)", RegexOptions.IgnoreCase | RegexOptions.Compiled);
+            Regex decimalDegreeRegex = new Regex(@"\s*(?<FirstDirectionLetter>[-|+|n|N|s|S]?)\s*(?<DecimalValue>\d*\.?\d*)\s*(?<SecondDirectionLetter>[n|N|s|S]?)", RegexOptions.IgnoreCase | RegexOptions.Compiled);
 
             Match match = decimalDegreeRegex.Match(value);
 
@@ -212,7 +212,7 @@ namespace NORRIRA.Business.Positioning
         /// <returns>decimal degree</returns>
         private static double? ParseDegreeMinute(string value)
         {
-            Regex degreeMinuteRegex = new Regex(@"^\s*([n|s]{1}|[n|N|s|S]{0,1}[-|+]{0,1})?\s*(\d*\.?\d*)[^\d\.\s]{0,2}\s*(\d*\.?\d*)?\s*[^\d\.\s]*\s*(\d*\.?\d*)?\s*([n|s]{1}|[n|S|s|N]{1}|[-|+]{0,1})?",
+            Regex degreeMinuteRegex = new Regex(@"^\s*(?<FirstDirectionLetter>[n|s]{1}|[n|N|s|S]{0,1}[-|+]{0,1})?\s*(?<DecimalValue>\d*\.?\d*)[^\d\.\s]{0,2}\s*(?<MinuteValue>\d*\.?\d*)?\s*[^\d\.\s]*\s*(\d*\.?\d*)?\s*(?<SecondDirectionLetter>[n|s]{1}|[n|S|s|N]{1}|[-|+]{0,1})?",
                                        RegexOptions.IgnoreCase | RegexOptions.Compiled);
 
             Match match = degreeMinuteRegex.Match(value);
@@ -258,7 +258,7 @@ namespace NORRIRA.Business.Positioning
         /// <returns>decimal degree</returns>
         private static double? ParseDegreeMinuteSecond(string value)
         {
-            Regex degreeMinuteSecondRegex = new Regex(@"^\s*([n|s]{1}|[n|N|s|S]{0,1}[-|+]{0,1})?\s*(\d*\.?\d*)[^\d\.\s]{0,2}\s*(\d*\.?\d*)?[^\d\.\s]{0,2}\s*(\d*\.?\d*)?[^\d\.\s]*\s*(\d*\.?\d*)?\s*([n|s]{1}|[n|S|s|N]{1}|[-|+]{0,1})?",
+            Regex degreeMinuteSecondRegex = new Regex(@"^\s*(?<FirstDirectionLetter>[n|s]{1}|[n|N|s|S]{0,1}[-|+]{0,1})?\s*(?<DecimalValue>\d*\.?\d*)[^\d\.\s]{0,2}\s*(?<MinuteValue>\d*\.?\d*)?[^\d\.\s]{0,2}\s*(?<SecondValue>\d*\.?\d*)?[^\d\.\s]*\s*(\d*\.?\d*)?\s*(?<SecondDirectionLetter>[n|s]{1}|[n|S|s|N]{1}|[-|+]{0,1})?",
                                              RegexOptions.IgnoreCase | RegexOptions.Compiled);
             Match match = degreeMinuteSecondRegex.Match(value);
 

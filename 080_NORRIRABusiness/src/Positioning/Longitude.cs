@@ -38,7 +38,7 @@ namespace NORRIRA.Business.Positioning
             switch (unit)
             {
                 case Unit.Radian:
-                    DecimalDegree = Radian.ToDecimalDegree(value);
+                    DecimalDegree = Positioning.Radian.ToDecimalDegree(value);
                     break;
                 case Unit.Decimal:
                     DecimalDegree = value;
