@@ -3,6 +3,7 @@ using System.IO;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.Garterio.Response;
+using NORRIRA.Equipment.Frames.PCTEL.Response;
 using NORRIRA.Equipment.Frames.Pesq;
 using NORRIRA.IdentityRepository;
 using Xunit;
@@ -89,6 +90,53 @@ namespace Program.Tests
             var item = Assert.Single(frame.RawDataList.DataList);
             Assert.Equal(1850000, item.Frequency);
             Assert.Equal(new[] { -71.5f, -80.25f }, item.RSSIs);
+            Assert.Equal(bytes.Length, frame.Size);
+        }
+
+        [Fact]
+        public void PctelTopNPilotResponseFrameIsReadFromItsLayout()
+        {
+            // Frame header 1.0, the frame's own version bytes, the common response properties
+            // (version, device id, scan id, scan type, protocol, band, loop count, GPS seconds,
+            // timestamps), then one channel pilot block: version, channel info, status, Io as a
+            // 1.1 float value, no timeslot data and one 1.1 pilot data block with pilot id, status,
+            // two data mode blocks (Ec/Io as a float value, time offset as an integer value) and
+            // no layer 3 messages.
+            byte[] bytes = ObjectFrameBytes(new Version(1, 0), w =>
+            {
+                w.Write((byte)1); w.Write((byte)0);
+                w.Write((byte)1); w.Write((byte)0); w.Write(3); w.Write(7); w.Write((byte)5);
+                w.Write((ushort)2); w.Write((ushort)1); w.Write(9u); w.Write(1000u); w.Write(0u); w.Write(0u);
+                w.Write(1);
+                w.Write((byte)1); w.Write((byte)0);
+                w.Write((byte)1); w.Write((byte)0); w.Write((byte)0); w.Write((ushort)10700);
+                w.Write(0u);
+                w.Write((byte)1); w.Write((byte)1); w.Write((byte)0); w.Write(-95.5f);
+                w.Write(0);
+                w.Write(1);
+                w.Write((byte)1); w.Write((byte)1); w.Write((ushort)311); w.Write((byte)1);
+                w.Write(2);
+                w.Write((byte)1); w.Write((byte)0); w.Write(1u); w.Write(1u);
+                w.Write((byte)1); w.Write((byte)1); w.Write((byte)0); w.Write(-7.25f);
+                w.Write((byte)1); w.Write((byte)0); w.Write(4u); w.Write(2u);
+                w.Write((byte)1); w.Write((byte)1); w.Write((byte)0); w.Write(1234u);
+                w.Write(0);
+            });
+
+            TopNPilotResponseFrame frame = Parse<TopNPilotResponseFrame>(bytes);
+
+            Assert.Equal(3, frame.CommonProperties.DeviceId);
+            Assert.Equal(7, frame.CommonProperties.ScanId);
+            var channel = Assert.Single(frame.ChannelBlocks);
+            Assert.Equal(10700, channel.Channel.ChannelId);
+            Assert.Equal(-95.5f, channel.Io.Value);
+            var pilot = Assert.Single(channel.DataBlocks);
+            Assert.Equal(311, pilot.PilotId);
+            Assert.Equal(2, pilot.DataModeBlocks.Count);
+            Assert.Equal(1u, pilot.DataModeBlocks[0].DataMode);
+            Assert.Equal(-7.25f, pilot.DataModeBlocks[0].FloatValue.Value);
+            Assert.Equal(4u, pilot.DataModeBlocks[1].DataMode);
+            Assert.Equal(1234u, pilot.DataModeBlocks[1].IntegerValue.Value);
             Assert.Equal(bytes.Length, frame.Size);
         }
     }

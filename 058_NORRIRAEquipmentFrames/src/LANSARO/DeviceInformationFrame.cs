@@ -8,6 +8,8 @@ namespace NORRIRA.Equipment.Frames.LANSARO
     using NORRIRA.Equipment.Frames.LANSARO.Enums;
     using NORRIRA.Equipment.Frames.LANSARO.Items;
     using NORRIRA.IdentityRepository;
+    using NORRIRA.Equipment.Frames.PCTEL.Enums;
+    using NORRIRA.Equipment.Frames.PCTEL.Items;
 
     /// <summary>
     /// Device identity and capability frame. Every field is rebuilt only by Deserialize, so
@@ -17,7 +19,12 @@ namespace NORRIRA.Equipment.Frames.LANSARO
     [CLSCompliant( false )]
     public class DeviceInformationFrame : LansaroApiObjectFrame
     {
-        internal static Version DefaultVersion = NORRIRA.Equipment.Frames.LANSARO.Enums.SerializeVersion.Version_1_0;
+        internal static Version DefaultVersion = NORRIRA.Equipment.Frames.PCTEL.Enums.SerializeVersion.Version_1_0;
+
+        public DeviceInformationFrame()
+            : base(MessageIdentity.DeviceInformation, DefaultVersion)
+        {
+        }
 
         #region Field
 
@@ -201,7 +208,7 @@ namespace NORRIRA.Equipment.Frames.LANSARO
 
             // For a serialized version below 1.0 nothing is read and every field keeps its current
             // value.
-            if( serializedVersion >= NORRIRA.Equipment.Frames.LANSARO.Enums.SerializeVersion.Version_1_0 )
+            if( serializedVersion >= NORRIRA.Equipment.Frames.PCTEL.Enums.SerializeVersion.Version_1_0 )
             {
                 this.DeviceId = reader.ReadInt32();
                 this.UsbConnectionString = ObjectFrameSerializationHelper.DeserializeString( reader );

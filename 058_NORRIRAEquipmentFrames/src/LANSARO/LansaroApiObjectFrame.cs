@@ -6,6 +6,8 @@ namespace NORRIRA.Equipment.Frames.LANSARO
     using NORRIRA.Common.LANSARO;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
+    using NORRIRA.Equipment.Frames.PCTEL.Enums;
+    using NORRIRA.Equipment.Frames.PCTEL.Items;
 
     /// <summary>
     /// Own serialized form is the Version as two bytes, major then minor.
@@ -13,7 +15,7 @@ namespace NORRIRA.Equipment.Frames.LANSARO
     [Serializable]
     public abstract class LansaroApiObjectFrame : ComplexObjectFrame
     {
-        private static Version m_defaultVersion = NORRIRA.Equipment.Frames.LANSARO.Enums.SerializeVersion.Version_1_0;
+        private static Version m_defaultVersion = NORRIRA.Equipment.Frames.PCTEL.Enums.SerializeVersion.Version_1_0;
 
         protected LansaroApiObjectFrame( MessageIdentity messageIdentity, Version version )
             : base( messageIdentity, version )

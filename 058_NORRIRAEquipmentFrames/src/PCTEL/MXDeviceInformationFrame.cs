@@ -5,6 +5,8 @@ using System.Linq;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
 using NORRIRA.Equipment.Frames.PCTEL.Items;
+using NORRIRA.Equipment.Frames.LANSARO;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 namespace NORRIRA.Equipment.Frames.PCTEL
 {
@@ -13,12 +15,17 @@ namespace NORRIRA.Equipment.Frames.PCTEL
     /// </summary>
     [Serializable]
     [CLSCompliant(false)]
-    public class MXDeviceInformationFrame : PctelApiObjectFrame
+    public class MXDeviceInformationFrame : LansaroApiObjectFrame
     {
         /// <summary>
         /// Default version of all structures
         /// </summary>
         internal static Version DefaultVersion = SerializeVersion.Version_1_0;
+
+        public MXDeviceInformationFrame()
+            : base(NORRIRA.IdentityRepository.MessageIdentity.MXDeviceInformation, DefaultVersion)
+        {
+        }
 
         #region Public members
 

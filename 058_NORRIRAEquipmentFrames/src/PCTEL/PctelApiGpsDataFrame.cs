@@ -3,11 +3,12 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
-using NORRIRA.Common.PCTEL.Gps;
+using NORRIRA.Common.LANSARO.Gps;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.ApplicationLayer.PCTEL;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
 using NORRIRA.Equipment.Frames.PCTEL.Items;
+using NORRIRA.Equipment.Frames.LANSARO;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 namespace NORRIRA.Equipment.Frames.PCTEL
 {
@@ -16,7 +17,7 @@ namespace NORRIRA.Equipment.Frames.PCTEL
     /// </summary>
     [Serializable]
     [CLSCompliant(false)]
-    public class PctelApiGpsDataFrame : PctelApiObjectFrame
+    public class PctelApiGpsDataFrame : LansaroApiObjectFrame
     {
         /// <summary>
         /// Device id
@@ -314,5 +315,10 @@ namespace NORRIRA.Equipment.Frames.PCTEL
         /// Default version of all structures
         /// </summary>
         internal static Version m_defaultVersion = SerializeVersion.Version_1_0;
+
+        public PctelApiGpsDataFrame()
+            : base(NORRIRA.IdentityRepository.MessageIdentity.GpsData, m_defaultVersion)
+        {
+        }
     }
 }

@@ -2,12 +2,24 @@ using System;
 using System.IO;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
+using NORRIRA.Equipment.Frames.LANSARO;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 namespace NORRIRA.Equipment.Frames.PCTEL {
 	[CLSCompliant( false )]
 	[Serializable]
-	public partial class StopScanFrame : PctelApiObjectFrame {
+	public partial class StopScanFrame : LansaroApiObjectFrame {
 		internal static Version m_defaultVersion = SerializeVersion.Version_1_0;
+
+		/// <summary>
+		/// A stop-scan frame for the given device and scan with the stop status.
+		/// </summary>
+		public StopScanFrame( int deviceId, int scanId, ApiStatus apiStatus )
+			: base( NORRIRA.IdentityRepository.MessageIdentity.PctelStopScan, m_defaultVersion ) {
+			DeviceId = deviceId;
+			ScanId = scanId;
+			ApiStatus = apiStatus;
+		}
 
 		#region Fields
 

@@ -1,6 +1,8 @@
 namespace NORRIRA.Equipment.Frames.LANSARO.Enums
 {
     using System.Collections.Generic;
+    using NORRIRA.Equipment.Frames.PCTEL.Enums;
+    using NORRIRA.Equipment.Frames.PCTEL.Items;
 
     /// <summary>
     /// Extends the run scan mode.

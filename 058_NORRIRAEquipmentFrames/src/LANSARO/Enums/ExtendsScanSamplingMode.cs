@@ -3,6 +3,8 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Enums
     using System;
     using System.Collections.Generic;
     using System.Diagnostics.CodeAnalysis;
+    using NORRIRA.Equipment.Frames.PCTEL.Enums;
+    using NORRIRA.Equipment.Frames.PCTEL.Items;
 
     /// <summary>
     /// Extends the scan sampling mode.

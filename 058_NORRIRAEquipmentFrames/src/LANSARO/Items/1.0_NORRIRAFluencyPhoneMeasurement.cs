@@ -5,10 +5,11 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
 	using System.IO;
 	using System.Collections.ObjectModel;
 
-	using NORRIRA.Common.LANSARO.LayerThreeMessages;
 	using NORRIRA.DataModel;
 	using NORRIRA.Equipment.Frames.LANSARO.Enums;
 	using NORRIRA.IdentityRepository;
+	using NORRIRA.Equipment.Frames.PCTEL.Enums;
+	using NORRIRA.Equipment.Frames.PCTEL.Items;
 
 	/// <summary>
 	/// One sub-band's LTE quality values with its per-RF-path blocks. In version 1.0 all four

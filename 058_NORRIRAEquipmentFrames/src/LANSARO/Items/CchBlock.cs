@@ -7,6 +7,8 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
 
     using NORRIRA.DataModel;
     using NORRIRA.Equipment.Frames.LANSARO.Enums;
+    using NORRIRA.Equipment.Frames.PCTEL.Enums;
+    using NORRIRA.Equipment.Frames.PCTEL.Items;
 
     /// <summary>
     /// The Color Code channel

@@ -4,6 +4,8 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
     using System.Diagnostics.CodeAnalysis;
     using System.IO;
     using NORRIRA.Equipment.Frames.LANSARO.Enums;
+    using NORRIRA.Equipment.Frames.PCTEL.Enums;
+    using NORRIRA.Equipment.Frames.PCTEL.Items;
 
     /// <summary>
     /// The CchDataValue class.

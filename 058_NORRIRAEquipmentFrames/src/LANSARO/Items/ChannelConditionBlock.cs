@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using System.Linq;
 using NORRIRA.Equipment.Frames.LANSARO.Enums;
+using NORRIRA.Equipment.Frames.PCTEL.Enums;
+using NORRIRA.Equipment.Frames.PCTEL.Items;
 
 namespace NORRIRA.Equipment.Frames.LANSARO.Items
 {
@@ -42,6 +44,14 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
         private float? _etputL2OL2;
 
         #endregion
+
+        /// <summary>
+        /// A block with CQIs and condition 0 and no throughputs, as Deserialize gives for a
+        /// version below 1.0.
+        /// </summary>
+        public ChannelConditionBlock() : this(0, 0, 0, 0, 0, 0, 0, null, null, null, null, null, null)
+        {
+        }
 
         /// <summary>
         /// Initializes a new instance of the ChannelConditionBlock class.

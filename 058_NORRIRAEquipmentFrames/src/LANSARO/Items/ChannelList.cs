@@ -4,6 +4,8 @@ using System.Collections.ObjectModel;
 using System.IO;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.LANSARO.Enums;
+using NORRIRA.Equipment.Frames.PCTEL.Enums;
+using NORRIRA.Equipment.Frames.PCTEL.Items;
 
 namespace NORRIRA.Equipment.Frames.LANSARO.Items
 {
@@ -31,6 +33,13 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
         private ReadOnlyCollection<ChannelInfo> _channels;
 
         #endregion
+
+        /// <summary>
+        /// An empty channel list with protocol and band code 0.
+        /// </summary>
+        public ChannelList() : this(0, 0, new List<ChannelInfo>().AsReadOnly())
+        {
+        }
 
         /// <summary>
         /// Initializes a new instance of the ChannelList class.

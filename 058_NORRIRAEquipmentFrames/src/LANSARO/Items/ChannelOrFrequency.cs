@@ -2,6 +2,8 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
 {
     using System;
     using System.IO;
+    using NORRIRA.Equipment.Frames.PCTEL.Enums;
+    using NORRIRA.Equipment.Frames.PCTEL.Items;
 
     [Serializable]
     [CLSCompliant(false)]
@@ -13,7 +15,7 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
 
         public ChannelOrFrequency(ChannelList optionalChannelList, FrequencyList optionalFrequencyList)
         {
-            this.currentVersion = Enums.SerializeVersion.Version_1_0;
+            this.currentVersion = SerializeVersion.Version_1_0;
             if (optionalChannelList != null && optionalFrequencyList != null)
             {
                 throw new ArgumentException();
@@ -94,7 +96,7 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
             Version version = new Version(reader.ReadByte(), reader.ReadByte());
             ChannelList optionalChannelList = null;
             FrequencyList optionalFrequencyList = null;
-            if (version >= Enums.SerializeVersion.Version_1_0)
+            if (version >= SerializeVersion.Version_1_0)
             {
                 bool flag = reader.ReadBoolean();
                 if (flag)

@@ -3,6 +3,8 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
     using System;
     using System.IO;
     using NORRIRA.Equipment.Frames.LANSARO.Enums;
+    using NORRIRA.Equipment.Frames.PCTEL.Enums;
+    using NORRIRA.Equipment.Frames.PCTEL.Items;
 
     [CLSCompliant(false), Serializable]
     public class CommonResponseProperties : SerializableItem
@@ -24,7 +26,7 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
 
         public CommonResponseProperties(int deviceId, int scanId, ScanType scanType, ushort protocolCode, ushort bandCode, uint loopCount, uint gpsSeconds, uint timestamp, uint extendedTimestamp)
         {
-            this.m_currentVersion = Enums.SerializeVersion.Version_1_0;
+            this.m_currentVersion = SerializeVersion.Version_1_0;
             this.DeviceId = deviceId;
             this.ScanId = scanId;
             this.ScanType = scanType;
@@ -156,7 +158,7 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
             uint gpsSeconds = 0;
             uint timestamp = 0;
             uint extendedTimestamp = 0;
-            if (version >= Enums.SerializeVersion.Version_1_0)
+            if (version >= SerializeVersion.Version_1_0)
             {
                 deviceId = reader.ReadInt32();
                 scanId = reader.ReadInt32();

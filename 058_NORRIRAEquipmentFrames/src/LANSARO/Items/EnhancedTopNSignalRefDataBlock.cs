@@ -6,6 +6,8 @@ using System.IO;
 using System.Collections.ObjectModel;
 
 using NORRIRA.Equipment.Frames.LANSARO.Enums;
+using NORRIRA.Equipment.Frames.PCTEL.Enums;
+using NORRIRA.Equipment.Frames.PCTEL.Items;
 
 using DataSerializeHelper = NORRIRA.DataModel.ObjectFrameSerializationHelper;
 

@@ -6,6 +6,8 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.LANSARO.Enums;
+using NORRIRA.Equipment.Frames.PCTEL.Enums;
+using NORRIRA.Equipment.Frames.PCTEL.Items;
 using Version = System.Version;
 
 namespace NORRIRA.Equipment.Frames.LANSARO.Items

@@ -3,6 +3,8 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
     using Enums;
     using System;
     using System.IO;
+    using NORRIRA.Equipment.Frames.PCTEL.Enums;
+    using NORRIRA.Equipment.Frames.PCTEL.Items;
 
     /// <summary>
     /// Represents a single integer sampled value with associated statistics, doing average count if needed.
@@ -21,6 +23,14 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
         private float? standardDeviation;
         private uint? minSampleValue;
         private uint? maxSampleValue;
+
+        /// <summary>
+        /// A single sample of 0 (average counter 1, no statistics).
+        /// </summary>
+        public IntSampledValue()
+            : this(DefaultAverageCounter, 0, null, null, null)
+        {
+        }
 
         /// <summary>
         /// Initializes a new instance of the <see cref="IntSampledValue"/> class.

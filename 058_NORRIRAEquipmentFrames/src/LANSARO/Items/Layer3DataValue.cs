@@ -3,6 +3,8 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
     using Enums;
     using System;
     using System.IO;
+    using NORRIRA.Equipment.Frames.PCTEL.Enums;
+    using NORRIRA.Equipment.Frames.PCTEL.Items;
 
     /// <summary>
     /// Represents a Layer3 message received over the air.
@@ -14,6 +16,12 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
         // Fields.
         private Version m_currentVersion;
         private byte[] m_data;
+
+        public Layer3DataValue(byte[] data)
+        {
+            m_currentVersion = SerializeVersion.Version_1_0;
+            m_data = data;
+        }
 
         /// <summary>
         /// Gets the Layer3DataValue data.

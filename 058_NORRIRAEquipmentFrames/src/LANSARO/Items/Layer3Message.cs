@@ -9,6 +9,8 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
 
 	using NORRIRA.DataModel;
 	using NORRIRA.Equipment.Frames.LANSARO.Enums;
+	using NORRIRA.Equipment.Frames.PCTEL.Enums;
+	using NORRIRA.Equipment.Frames.PCTEL.Items;
 
 	/// <summary>
 	/// Identifies a Layer3 Message.

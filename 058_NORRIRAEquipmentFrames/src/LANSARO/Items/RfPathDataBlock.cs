@@ -6,6 +6,8 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
 
 	using NORRIRA.DataModel;
 	using NORRIRA.Equipment.Frames.LANSARO.Enums;
+	using NORRIRA.Equipment.Frames.PCTEL.Enums;
+	using NORRIRA.Equipment.Frames.PCTEL.Items;
 
 	using LANSAROServerId = System.UInt32;
 
@@ -68,7 +70,7 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
 		{
 			// New blocks always use 1.1, the layout with a selector byte. Only Deserialize can
 			// give an instance another version.
-			this.m_currentVersion = LANSARO.Enums.SerializeVersion.Version_1_1;
+			this.m_currentVersion = SerializeVersion.Version_1_1;
 			this.RfPathIndex = rfPathIndex;
 			this.OptionalRsrq = optionalRsrq;
 			this.OptionalRsrp = optionalRsrp;

@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.LANSARO.Enums;
+using NORRIRA.Equipment.Frames.PCTEL.Enums;
+using NORRIRA.Equipment.Frames.PCTEL.Items;
 
 namespace NORRIRA.Equipment.Frames.LANSARO.Items
 {

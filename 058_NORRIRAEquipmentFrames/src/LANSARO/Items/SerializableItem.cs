@@ -3,6 +3,8 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
     using System;
     using System.Diagnostics.CodeAnalysis;
     using System.IO;
+    using NORRIRA.Equipment.Frames.PCTEL.Enums;
+    using NORRIRA.Equipment.Frames.PCTEL.Items;
 
     /// <summary>
     /// Serializable Item.

@@ -3,6 +3,8 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
     using Enums;
     using System;
     using System.IO;
+    using NORRIRA.Equipment.Frames.PCTEL.Enums;
+    using NORRIRA.Equipment.Frames.PCTEL.Items;
 
     /// <summary>
     /// Represents a part of the band that shall be sampled.

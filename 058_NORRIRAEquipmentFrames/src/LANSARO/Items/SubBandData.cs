@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.LANSARO.Enums;
+using NORRIRA.Equipment.Frames.PCTEL.Enums;
+using NORRIRA.Equipment.Frames.PCTEL.Items;
 
 namespace NORRIRA.Equipment.Frames.LANSARO.Items
 {
@@ -18,6 +20,20 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
         /// stream.
         /// </summary>
         Version m_currentVersion;
+
+        /// <summary>
+        /// A default sub-band config and no sub-band data blocks.
+        /// </summary>
+        public SubBandData() : this(new SubBandConfig(), new List<SubBandDataBlock>().AsReadOnly())
+        {
+        }
+
+        public SubBandData(SubBandConfig subBandConfig, System.Collections.ObjectModel.ReadOnlyCollection<SubBandDataBlock> subBandDataBlocks)
+        {
+            m_currentVersion = SerializeVersion.Version_1_0;
+            SubBandConfig = subBandConfig;
+            SubBandDataBlocks = subBandDataBlocks;
+        }
 
         /// <summary>
         /// Gets the SubBandConfig frame.

@@ -5,6 +5,8 @@ namespace NORRIRA.Equipment.Frames.LANSARO.Items
     using System.IO;
 
     using NORRIRA.Equipment.Frames.LANSARO.Enums;
+    using NORRIRA.Equipment.Frames.PCTEL.Enums;
+    using NORRIRA.Equipment.Frames.PCTEL.Items;
 
     /// <summary>
     /// Value Base Class.

@@ -5,8 +5,8 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Enums
     [Serializable, Flags, CLSCompliant(false)]
     public enum PresentValues : ushort
     {
-        Max = 4,
-        Min = 2,
+        MaxValue = 4,
+        MinValue = 2,
         None = 0,
         StandardDeviation = 1
     }

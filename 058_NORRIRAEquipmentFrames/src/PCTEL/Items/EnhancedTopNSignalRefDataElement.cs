@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using NORRIRA.DataModel;
+using NORRIRA.Equipment.Frames.LANSARO;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 namespace NORRIRA.Equipment.Frames.PCTEL.Items
 {

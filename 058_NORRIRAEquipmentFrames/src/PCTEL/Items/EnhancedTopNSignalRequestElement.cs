@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
+using NORRIRA.Equipment.Frames.LANSARO;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 namespace NORRIRA.Equipment.Frames.PCTEL.Items
 {

@@ -5,7 +5,7 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Items {
     /// </summary>
     [System.Serializable]
     [System.CLSCompliant(false)]
-    public class CommonRequestProperties : NORRIRA.Equipment.Frames.PCTEL.Items.SerializableItem {
+    public class CommonRequestProperties : NORRIRA.Equipment.Frames.LANSARO.Items.SerializableItem {
         private System.Version m_currentVersion;
         private int m_deviceId;
         private int m_scanId;
@@ -174,18 +174,18 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Items {
     /// </summary>
     [System.Serializable]
     [System.CLSCompliant(false)]
-    public class ChannelPilotBlock : NORRIRA.Equipment.Frames.PCTEL.Items.SerializableItem {
+    public class ChannelPilotBlock : NORRIRA.Equipment.Frames.LANSARO.Items.SerializableItem {
         /// <summary>
         /// Always 1.0. Deserialize does not keep the version it read, so re-serializing always
         /// writes a 1.0 header.
         /// </summary>
         private System.Version currentVersion;
-        private NORRIRA.Equipment.Frames.PCTEL.Items.ChannelInfo m_channel;
+        private NORRIRA.Equipment.Frames.LANSARO.Items.ChannelInfo m_channel;
         private uint m_status;
-        private NORRIRA.Equipment.Frames.PCTEL.Items.FloatSampledValue m_io;
+        private NORRIRA.Equipment.Frames.LANSARO.Items.FloatSampledValue m_io;
         private System.Collections.ObjectModel.ReadOnlyCollection<float> m_timeslotData;
-        private System.Collections.ObjectModel.ReadOnlyCollection<NORRIRA.Equipment.Frames.PCTEL.Items.TopNPilotDataBlock> m_dataBlocks;
-        public ChannelPilotBlock(NORRIRA.Equipment.Frames.PCTEL.Items.ChannelInfo channel, uint status, NORRIRA.Equipment.Frames.PCTEL.Items.FloatSampledValue io, System.Collections.ObjectModel.ReadOnlyCollection<float> timeslotData, System.Collections.ObjectModel.ReadOnlyCollection<NORRIRA.Equipment.Frames.PCTEL.Items.TopNPilotDataBlock> dataBlocks) {
+        private System.Collections.ObjectModel.ReadOnlyCollection<NORRIRA.Equipment.Frames.LANSARO.Items.TopNPilotDataBlock> m_dataBlocks;
+        public ChannelPilotBlock(NORRIRA.Equipment.Frames.LANSARO.Items.ChannelInfo channel, uint status, NORRIRA.Equipment.Frames.LANSARO.Items.FloatSampledValue io, System.Collections.ObjectModel.ReadOnlyCollection<float> timeslotData, System.Collections.ObjectModel.ReadOnlyCollection<NORRIRA.Equipment.Frames.LANSARO.Items.TopNPilotDataBlock> dataBlocks) {
             this.currentVersion = NORRIRA.Equipment.Frames.PCTEL.Enums.SerializeVersion.Version_1_0;
             this.Channel = channel;
             this.Status = status;
@@ -193,7 +193,7 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Items {
             this.TimeslotData = timeslotData;
             this.DataBlocks = dataBlocks;
         }
-        public NORRIRA.Equipment.Frames.PCTEL.Items.ChannelInfo Channel {
+        public NORRIRA.Equipment.Frames.LANSARO.Items.ChannelInfo Channel {
             get {
                 return this.m_channel;
             }
@@ -209,7 +209,7 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Items {
                 this.m_status = value;
             }
         }
-        public NORRIRA.Equipment.Frames.PCTEL.Items.FloatSampledValue Io {
+        public NORRIRA.Equipment.Frames.LANSARO.Items.FloatSampledValue Io {
             get {
                 return this.m_io;
             }
@@ -233,7 +233,7 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Items {
                 return ((ushort)(this.DataBlocks.Count));
             }
         }
-        public System.Collections.ObjectModel.ReadOnlyCollection<NORRIRA.Equipment.Frames.PCTEL.Items.TopNPilotDataBlock> DataBlocks {
+        public System.Collections.ObjectModel.ReadOnlyCollection<NORRIRA.Equipment.Frames.LANSARO.Items.TopNPilotDataBlock> DataBlocks {
             get {
                 return this.m_dataBlocks;
             }
@@ -249,23 +249,23 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Items {
             int majorVersion = ((int)(reader.ReadByte()));
             int minorVersion = ((int)(reader.ReadByte()));
             System.Version version = new System.Version(majorVersion, minorVersion);
-            NORRIRA.Equipment.Frames.PCTEL.Items.ChannelInfo channel = new NORRIRA.Equipment.Frames.PCTEL.Items.ChannelInfo();
+            NORRIRA.Equipment.Frames.LANSARO.Items.ChannelInfo channel = new NORRIRA.Equipment.Frames.LANSARO.Items.ChannelInfo();
             uint status = 0;
-            NORRIRA.Equipment.Frames.PCTEL.Items.FloatSampledValue io = new NORRIRA.Equipment.Frames.PCTEL.Items.FloatSampledValue();
+            NORRIRA.Equipment.Frames.LANSARO.Items.FloatSampledValue io = new NORRIRA.Equipment.Frames.LANSARO.Items.FloatSampledValue();
             // Empty lists rather than null, so a record below version 1.0 still gives callers
             // collections they can enumerate.
             System.Collections.ObjectModel.ReadOnlyCollection<float> timeslotData = new System.Collections.Generic.List<float>().AsReadOnly();
-            System.Collections.ObjectModel.ReadOnlyCollection<NORRIRA.Equipment.Frames.PCTEL.Items.TopNPilotDataBlock> dataBlocks = new System.Collections.Generic.List<NORRIRA.Equipment.Frames.PCTEL.Items.TopNPilotDataBlock>().AsReadOnly();
+            System.Collections.ObjectModel.ReadOnlyCollection<NORRIRA.Equipment.Frames.LANSARO.Items.TopNPilotDataBlock> dataBlocks = new System.Collections.Generic.List<NORRIRA.Equipment.Frames.LANSARO.Items.TopNPilotDataBlock>().AsReadOnly();
             if ((version >= NORRIRA.Equipment.Frames.PCTEL.Enums.SerializeVersion.Version_1_0)) {
-                channel = NORRIRA.Equipment.Frames.PCTEL.Items.ChannelInfo.Deserialize(reader);
+                channel = NORRIRA.Equipment.Frames.LANSARO.Items.ChannelInfo.Deserialize(reader);
                 status = reader.ReadUInt32();
-                io = NORRIRA.Equipment.Frames.PCTEL.Items.FloatSampledValue.Deserialize(reader);
+                io = NORRIRA.Equipment.Frames.LANSARO.Items.FloatSampledValue.Deserialize(reader);
                 // Timeslot values are stored as doubles on the wire and narrowed back to float
                 // here. Precision beyond float is dropped.
                 timeslotData = NORRIRA.DataModel.ObjectFrameSerializationHelper.DeserializeList(reader, delegate (System.IO.BinaryReader binaryReader) {
                     return ((float)(binaryReader.ReadDouble()));
                 }).AsReadOnly();
-                dataBlocks = NORRIRA.DataModel.ObjectFrameSerializationHelper.DeserializeList(reader, NORRIRA.Equipment.Frames.PCTEL.Items.TopNPilotDataBlock.Deserialize).AsReadOnly();
+                dataBlocks = NORRIRA.DataModel.ObjectFrameSerializationHelper.DeserializeList(reader, NORRIRA.Equipment.Frames.LANSARO.Items.TopNPilotDataBlock.Deserialize).AsReadOnly();
             }
             return new NORRIRA.Equipment.Frames.PCTEL.Items.ChannelPilotBlock(channel, status, io, timeslotData, dataBlocks);
         }
@@ -280,7 +280,7 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Items {
                 // to match.
                 writer.Write(((double)(item)));
             });
-            NORRIRA.DataModel.ObjectFrameSerializationHelper.Serialize(writer, this.DataBlocks, delegate (System.IO.BinaryWriter binaryWriter, NORRIRA.Equipment.Frames.PCTEL.Items.TopNPilotDataBlock item) {
+            NORRIRA.DataModel.ObjectFrameSerializationHelper.Serialize(writer, this.DataBlocks, delegate (System.IO.BinaryWriter binaryWriter, NORRIRA.Equipment.Frames.LANSARO.Items.TopNPilotDataBlock item) {
                 item.Serialize(binaryWriter);
             });
         }
@@ -290,7 +290,7 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Items {
             // counts for the list itself.
             return (((((2 + this.Channel.SerializeSize()) + 4) + this.Io.SerializeSize()) + NORRIRA.DataModel.ObjectFrameSerializationHelper.SerializeSize(this.TimeslotData, delegate (float item) {
                 return 8;
-            })) + NORRIRA.DataModel.ObjectFrameSerializationHelper.SerializeSize(this.DataBlocks, delegate (NORRIRA.Equipment.Frames.PCTEL.Items.TopNPilotDataBlock item) {
+            })) + NORRIRA.DataModel.ObjectFrameSerializationHelper.SerializeSize(this.DataBlocks, delegate (NORRIRA.Equipment.Frames.LANSARO.Items.TopNPilotDataBlock item) {
                 return item.SerializeSize();
             }));
         }

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
+using NORRIRA.Equipment.Frames.LANSARO;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 namespace NORRIRA.Equipment.Frames.PCTEL.Items
 {
@@ -9,6 +11,13 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Items
     public partial class ProtocolOptionListItem
     {
         private System.Version m_currentVersion = SerializeVersion.Version_1_0;
+
+        public ProtocolOptionListItem(UInt32 optionCode, UInt32 protocolCode, UInt32 bandCode)
+        {
+            OptionCode = optionCode;
+            ProtocolCode = protocolCode;
+            BandCode = bandCode;
+        }
 
         public UInt32 OptionCode { get; internal set; }
 

@@ -7,6 +7,8 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Items
     using System.Collections.ObjectModel;
     using System.IO;
     using NORRIRA.DataModel;
+    using NORRIRA.Equipment.Frames.LANSARO;
+    using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 
     [Serializable]

@@ -5,6 +5,8 @@ using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.PCTEL.Items;
 using NORRIRA.IdentityRepository;
 using System.IO;
+using NORRIRA.Equipment.Frames.LANSARO;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 namespace NORRIRA.Equipment.Frames.PCTEL.Request
 {
@@ -40,6 +42,11 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Request
         private bool m_useStackMode;
 
         internal static Version m_defaultVersion = NORRIRA.Equipment.Frames.PCTEL.Enums.SerializeVersion.Version_1_0;
+
+        public ColorCodeRequestFrame()
+            : base(MessageIdentity.RequestColorCodeMode, m_defaultVersion)
+        {
+        }
 
         public ChannelList Channels { get { return m_channels; } internal set { m_channels = value; } }
 

@@ -3,6 +3,8 @@ using System.IO;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
 using NORRIRA.Equipment.Frames.PCTEL.Items;
 using NORRIRA.IdentityRepository;
+using NORRIRA.Equipment.Frames.LANSARO;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 namespace NORRIRA.Equipment.Frames.PCTEL.Request
 {
@@ -15,6 +17,11 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Request
     public class EnhancedPowerScanRequestFrame : PctelApiRequestFrame
     {
         internal static Version m_defaultVersion = SerializeVersion.Version_1_0;
+
+        public EnhancedPowerScanRequestFrame()
+            : base(MessageIdentity.EnhancedPowerScanRequest, m_defaultVersion)
+        {
+        }
 
         /// <summary>
         /// These fields are [NonSerialized], so only Serialize and Deserialize carry them.

@@ -4,6 +4,8 @@ using NORRIRA.Equipment.Frames.PCTEL.Items;
 using NORRIRA.IdentityRepository;
 using System.IO;
 using NORRIRA.Equipment.Frames.PCTEL.Properties;
+using NORRIRA.Equipment.Frames.LANSARO;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 namespace NORRIRA.Equipment.Frames.PCTEL.Request
 {
@@ -24,6 +26,11 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Request
         private EnhancedTopNSignalRefRequestElement m_refRequest;
 
         internal static Version m_defaultVersion = SerializeVersion.Version_1_0;
+
+        public EnhancedTopNSignalRequestFrame()
+            : base(MessageIdentity.RequestEnhancedTopNSignalScan, m_defaultVersion)
+        {
+        }
 
         public EnhancedTopNSignalRequestElement EnhancedTopNSignalRequestElement { get { return m_enhancedTopNSignalRequestElement; } internal set { m_enhancedTopNSignalRequestElement = value; } }
 

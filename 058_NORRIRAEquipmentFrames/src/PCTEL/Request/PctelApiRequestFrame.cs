@@ -1,14 +1,16 @@
 using System;
-using NORRIRA.Common.PCTEL;
+using NORRIRA.Common.LANSARO;
 using NORRIRA.Equipment.Frames.PCTEL.Items;
 using NORRIRA.IdentityRepository;
 using System.IO;
+using NORRIRA.Equipment.Frames.LANSARO;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 namespace NORRIRA.Equipment.Frames.PCTEL.Request
 {
     [Serializable]
     [CLSCompliant(false)]
-    public abstract class PctelApiRequestFrame : PctelApiObjectFrame
+    public abstract class PctelApiRequestFrame : LansaroApiObjectFrame
     {
         [NonSerialized]
         private CommonRequestProperties m_commonProperties;

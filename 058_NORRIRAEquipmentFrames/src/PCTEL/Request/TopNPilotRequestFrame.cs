@@ -5,6 +5,8 @@ using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
 using NORRIRA.Equipment.Frames.PCTEL.Items;
 using NORRIRA.Equipment.Frames.PCTEL.Response;
+using NORRIRA.Equipment.Frames.LANSARO;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 namespace NORRIRA.Equipment.Frames.PCTEL.Request
 {
@@ -22,6 +24,11 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Request
         /// DefaultSerializeVersion.
         /// </summary>
         static Version defaultVersion = SerializeVersion.Version_1_1;
+
+        public TopNPilotRequestFrame()
+            : base(NORRIRA.IdentityRepository.MessageIdentity.TopNPilotScanRequest, defaultVersion)
+        {
+        }
 
         [NonSerialized]
         byte correlationTaps;
@@ -253,7 +260,7 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Request
                     + 1 //TimingMode
                     + 2 //ChipWindowSize
                     + 4 //pnThreshold
-                    + (SerializeVersion >= SerializeVersion.Version_1_1
+                    + (Version >= SerializeVersion.Version_1_1
                                ?  4 //DwellingTime
                                   + ObjectFrameSerializationHelper.SerializeSize(this.Layer3MessageTypes, item => 4) //Layer3MessageTypes
                                : 0);

@@ -3,6 +3,8 @@ using System.IO;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
 using NORRIRA.Equipment.Frames.PCTEL.Items;
 using NORRIRA.IdentityRepository;
+using NORRIRA.Equipment.Frames.LANSARO;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 namespace NORRIRA.Equipment.Frames.PCTEL.Request
 {
@@ -16,6 +18,11 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Request
     public class TopNSignalScanRequestFrame : PctelApiRequestFrame
     {
         internal static Version m_defaultVersion = SerializeVersion.Version_1_0;
+
+        public TopNSignalScanRequestFrame()
+            : base(MessageIdentity.RequestTopNSignalScan, m_defaultVersion)
+        {
+        }
 
         /// <summary>
         /// The threshold is written as a 4-byte IEEE single, so it keeps about seven significant

@@ -8,6 +8,8 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Response
     using Items;
 
     using NORRIRA.DataModel;
+    using NORRIRA.Equipment.Frames.LANSARO;
+    using NORRIRA.Equipment.Frames.LANSARO.Items;
 
     /// <summary>
     /// This is a PCTEL enhanced power scan response.
@@ -20,6 +22,11 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Response
         /// Default Serialize Version
         /// </summary>
         internal static Version m_defaultVersion=SerializeVersion.Version_1_0;
+
+        public EnhancedPowerScanResponseFrame()
+            : base(NORRIRA.IdentityRepository.MessageIdentity.PctelEnhancedPowerScanResponse, m_defaultVersion)
+        {
+        }
 
         /// <summary>
         /// The frequency that the scanner is scanning on

@@ -5,6 +5,8 @@ using System.IO;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
 using NORRIRA.Equipment.Frames.PCTEL.Items;
+using NORRIRA.Equipment.Frames.LANSARO;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 namespace NORRIRA.Equipment.Frames.PCTEL.Response
 {
@@ -20,6 +22,11 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Response
         /// Version 1.1 is the layout in which the optional blocks are preceded by a presence byte.
         /// </summary>
         internal static Version m_defaultVersion = SerializeVersion.Version_1_1;
+
+        public EnhancedTopNSignalResponseFrame()
+            : base(NORRIRA.IdentityRepository.MessageIdentity.EnhancedTopNSignalStrengthScanResponse, m_defaultVersion)
+        {
+        }
 
         #region Fields
         [NonSerialized]

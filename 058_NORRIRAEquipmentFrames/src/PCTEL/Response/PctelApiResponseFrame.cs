@@ -3,7 +3,9 @@ using System.IO;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
 using NORRIRA.Equipment.Frames.PCTEL.Items;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Common.PCTEL;
+using NORRIRA.Common.LANSARO;
+using NORRIRA.Equipment.Frames.LANSARO;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 namespace NORRIRA.Equipment.Frames.PCTEL.Response
 {
@@ -13,7 +15,7 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Response
     /// </summary>
     [Serializable]
     [CLSCompliant(false)]
-    public abstract class PctelApiResponseFrame : PctelApiObjectFrame
+    public abstract class PctelApiResponseFrame : LansaroApiObjectFrame
     {
         [NonSerialized]
         private CommonResponseProperties m_commonProperties;

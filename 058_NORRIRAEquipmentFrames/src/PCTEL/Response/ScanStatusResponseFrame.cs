@@ -2,6 +2,8 @@ using System;
 using System.IO;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
+using NORRIRA.Equipment.Frames.LANSARO;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 namespace NORRIRA.Equipment.Frames.PCTEL.Response
 {
@@ -10,6 +12,17 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Response
     public partial class ScanStatusResponseFrame : PctelApiResponseFrame
     {
         internal static Version m_defaultVersion = SerializeVersion.Version_1_0;
+
+        /// <summary>
+        /// A scan status response for the given device and scan; the ids go into the common properties.
+        /// </summary>
+        public ScanStatusResponseFrame(int deviceId, int scanId, ApiStatus apiStatus)
+            : base(NORRIRA.IdentityRepository.MessageIdentity.PctelScanStatusResponse, m_defaultVersion)
+        {
+            CommonProperties.DeviceId = deviceId;
+            CommonProperties.ScanId = scanId;
+            ApiStatus = apiStatus;
+        }
 
 
         #region Fields

@@ -5,6 +5,8 @@ using System.IO;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
 using NORRIRA.Equipment.Frames.PCTEL.Items;
+using NORRIRA.Equipment.Frames.LANSARO;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 namespace NORRIRA.Equipment.Frames.PCTEL.Response
 {
@@ -17,6 +19,11 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Response
     public class SpectrumAnalysisResponseFrame : PctelApiResponseFrame
     {
         internal static Version m_defaultVersion = SerializeVersion.Version_1_0;
+
+        public SpectrumAnalysisResponseFrame()
+            : base(NORRIRA.IdentityRepository.MessageIdentity.PctelSpectrumAnalysisScanResponse, m_defaultVersion)
+        {
+        }
 
 
         #region Fields

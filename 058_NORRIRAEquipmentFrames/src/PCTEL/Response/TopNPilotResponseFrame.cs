@@ -4,6 +4,8 @@ using System.IO;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
 using NORRIRA.Equipment.Frames.PCTEL.Items;
+using NORRIRA.Equipment.Frames.LANSARO;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 namespace NORRIRA.Equipment.Frames.PCTEL.Response
 {
@@ -18,6 +20,11 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Response
         /// Default Serialize Version
         /// </summary>
         internal static Version m_defaultVersion = SerializeVersion.Version_1_0;
+
+        public TopNPilotResponseFrame()
+            : base(NORRIRA.IdentityRepository.MessageIdentity.PctelTopNPilotResponse, m_defaultVersion)
+        {
+        }
 
         /// <summary>
         /// Channel block information returned from the response.

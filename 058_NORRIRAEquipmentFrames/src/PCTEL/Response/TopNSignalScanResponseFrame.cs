@@ -5,6 +5,8 @@ using System.IO;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
 using NORRIRA.Equipment.Frames.PCTEL.Items;
+using NORRIRA.Equipment.Frames.LANSARO;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 namespace NORRIRA.Equipment.Frames.PCTEL.Response {
 	[CLSCompliant( false )]
@@ -15,6 +17,11 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Response {
 		/// from older versions.
 		/// </summary>
 		internal static Version m_defaultVersion = SerializeVersion.Version_1_0;
+
+		public TopNSignalScanResponseFrame()
+			: base(NORRIRA.IdentityRepository.MessageIdentity.PctelTopNSignalScanResponse, m_defaultVersion)
+		{
+		}
 
 		#region Fields
 
