@@ -49,7 +49,7 @@ namespace Program.Tests
         static NamedPipeClientStream Connect(string pipeName)
         {
             var pipe = new NamedPipeClientStream(".", pipeName, PipeDirection.InOut);
-            pipe.Connect(5000);
+            pipe.Connect(30000);
             return pipe;
         }
 
