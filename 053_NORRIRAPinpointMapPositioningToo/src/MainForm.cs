@@ -761,6 +761,8 @@ namespace NORRIRA.PinpointMap.PositioningTool
                     temporaryResult.Hash      = item.Hash;
                     temporaryResult.Latitude  = item.Latitude;
                     temporaryResult.Longitude = item.Longitude;
+                    temporaryResult.FriendlyLatitude  = item.FriendlyLatitude;
+                    temporaryResult.FriendlyLongitude = item.FriendlyLongitude;
                     temporaryResult.Width     = item.Width;
 
                     temporaryResult.PositionDataExists = item.PositionDataExists;

@@ -10,6 +10,8 @@ using System.Text;
 using Ionic.Zip;
 using NORRIRA.PinpointMap.Framework;
 using NORRIRA.PinpointMap.MtuLogfile;
+using NORRIRA.PinpointMap.PositioningTool;
+using NORRIRA.PinpointMap.PositioningTool.Settings;
 using Xunit;
 
 namespace Program.Tests
@@ -199,6 +201,31 @@ namespace Program.Tests
 
             var copied = Directory.GetFiles(Path.Combine(outDir, "MapPoints")).Select(Path.GetFileName).OrderBy(n => n, StringComparer.OrdinalIgnoreCase);
             Assert.Equal(new[] { "Content.xml", "map.jpg", "map.TAB", "MapProperties.xml", "Waypoints.xml" }, copied, StringComparer.OrdinalIgnoreCase);
+        }
+
+        [Fact]
+        public void PropertiesAndStartSettingsAreSavedAndReadBackWhereNoneWereStored()
+        {
+            // Nothing stored yet: the checkboxes read unchecked and no map is remembered.
+            var settings = new PositioningToolSettings();
+            Assert.False(settings.UnzipArchive);
+            Assert.False(settings.ConvertImage);
+            Assert.Empty(settings.MapProperties);
+
+            // What PropertyForm's OK and Start write, as the next Start and Open read it.
+            settings.UnzipArchive = true;
+            settings.ConvertImage = true;
+            settings.OutputFolderPath = outDir;
+            settings.MapProperties.Add(new MapPropertyEntry { Hash = "map", FriendlyLatitude = "N5954.0000", Latitude = Lat0, Width = 40, PositionDataExists = true });
+            settings.Save();
+
+            var read = new PositioningToolSettings();
+            Assert.True(read.UnzipArchive);
+            Assert.True(read.ConvertImage);
+            Assert.Equal(outDir, read.OutputFolderPath);
+            var entry = Assert.Single(read.MapProperties);
+            Assert.Equal("N5954.0000", entry.FriendlyLatitude);
+            Assert.Equal(Lat0, entry.Latitude, 6);
         }
 
         [Fact]

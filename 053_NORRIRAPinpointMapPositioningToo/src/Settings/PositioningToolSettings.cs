@@ -29,8 +29,7 @@ namespace NORRIRA.PinpointMap.PositioningTool.Settings
         {
             get
             {
-                // This unboxing cast throws if the stored value is null, since no default value is
-                // declared here.
+                // No default value is declared here, so with none stored the setting reads false.
                 return ((bool)this["UnzipArchive"]);
             }
             set
