@@ -18,6 +18,16 @@ namespace NORRIRA.Business
         /// <summary>
         /// Call direction is Mobile Terminated.
         /// </summary>
-        MobileTerminated
+        MobileTerminated,
+
+        /// <summary>
+        /// Speech sent from the mobile (uplink).
+        /// </summary>
+        Upload,
+
+        /// <summary>
+        /// Speech received by the mobile (downlink).
+        /// </summary>
+        Downlink
     }
 }

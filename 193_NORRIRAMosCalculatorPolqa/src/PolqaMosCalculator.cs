@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Threading;
+using NORRIRA.Business;
 using NORRIRA.Core.Trace;
 using NORRIRA.MosCalculator.Common;
 using NORRIRA.MosCalculator.Common.AlgorithmSpecific.Polqa;

@@ -49,6 +49,70 @@ namespace NORRIRA.MosCalculator.Common
         /// <summary>
         /// Ljudfilen kunde inte öppnas
         /// </summary>
-        FileOpenFailed
+        FileOpenFailed,
+        /// <summary>
+        /// Allmänt fel i MOS-beräkningen
+        /// </summary>
+        MosCalculatorGeneralError,
+        /// <summary>
+        /// Inspelningen är för tyst för POLQA
+        /// </summary>
+        PolqaRecordingToSilent,
+        /// <summary>
+        /// Inspelningen är kortare än referensen och förvakten
+        /// </summary>
+        PolqaAudioMismatch,
+        /// <summary>
+        /// POLQA-beräkningen misslyckades
+        /// </summary>
+        PolqaCalculationError,
+        /// <summary>
+        /// Referensfilen har mer ljud än inspelningen
+        /// </summary>
+        PolqaReferenceLongerThanDegraded,
+        /// <summary>
+        /// Inspelningen har mer ljud än referensfilen
+        /// </summary>
+        PolqaDegradedLongerThanReference,
+        /// <summary>
+        /// Inspelningen kunde inte läsas
+        /// </summary>
+        DegradedFileLoadError,
+        /// <summary>
+        /// Referens och inspelning har olika samplingsfrekvens
+        /// </summary>
+        ReferenceAndDegradedRecordingHasDifferentSampleRate,
+        /// <summary>
+        /// Inspelningen är tyst
+        /// </summary>
+        SilentRecording,
+        /// <summary>
+        /// Inspelningen är för kort
+        /// </summary>
+        DegradedAudioTooShort,
+        /// <summary>
+        /// Fel i algoritmens insticksmodul
+        /// </summary>
+        AlgorithmPluginError,
+        /// <summary>
+        /// Signalen är förskjuten
+        /// </summary>
+        ShiftedSignalError,
+        /// <summary>
+        /// Inspelningen börjar för tidigt
+        /// </summary>
+        RecordingStartsTooEarly,
+        /// <summary>
+        /// Inspelningen slutar för sent
+        /// </summary>
+        RecordingEndsTooLate,
+        /// <summary>
+        /// Ljudfilen har för hög tyst andel
+        /// </summary>
+        TooMuchSilence,
+        /// <summary>
+        /// Mos är inte korrekt
+        /// </summary>
+        InvalidMosValue
     }
 }

@@ -23,7 +23,23 @@ namespace NORRIRA.MosCalculator.Common
         /// <summary>
         /// POLQA SWB mos algorithm
         /// </summary>
-        PolqaSuperWideband
+        PolqaSuperWideband,
+        /// <summary>
+        /// PESQ mos algorithm, the name the calculator pool uses (the same value as Pesq)
+        /// </summary>
+        PESQ = Pesq,
+        /// <summary>
+        /// POLQA mos algorithm, the name the calculator pool uses (the same value as PolqaSuperWideband)
+        /// </summary>
+        POLQA = PolqaSuperWideband,
+        /// <summary>
+        /// Narrow band, eSQ: POLQA in narrowband mode (the same value as PolqaNarrowband)
+        /// </summary>
+        Nesq = PolqaNarrowband,
+        /// <summary>
+        /// P.862.1 mos algorithm, calculated by the POLQA calculator
+        /// </summary>
+        P862_1 = 4
     }
 
     /// <summary>
@@ -46,7 +62,19 @@ namespace NORRIRA.MosCalculator.Common
         /// <summary>
         /// Error with host process or bus manager
         /// </summary>
-        ManagerError = 4
+        ManagerError = 4,
+        /// <summary>
+        /// The POLQA calculator could not read the reference file
+        /// </summary>
+        PolqaMosCalculatorReferenceFileDoesNotExist = 5,
+        /// <summary>
+        /// The PESQ calculator could not read the reference file
+        /// </summary>
+        PesqReferenceLoadError = 6,
+        /// <summary>
+        /// The PESQ algorithm could not process the reference file
+        /// </summary>
+        PesqProcessReferenceError = 7
 
     }
 
@@ -66,7 +94,15 @@ namespace NORRIRA.MosCalculator.Common
         /// <summary>
         /// Validated by audio
         /// </summary>
-        Audio
+        Audio,
+        /// <summary>
+        /// Synchronized by the POLQA transposition search
+        /// </summary>
+        TranspositionSearch,
+        /// <summary>
+        /// Synchronized by sound
+        /// </summary>
+        Sound_Sync
     }
 
     public interface IMosCalculator : IDisposable

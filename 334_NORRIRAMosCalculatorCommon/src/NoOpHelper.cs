@@ -1,5 +1,3 @@
-using System.Windows.Workflow.ComponentModel;
-
 namespace NORRIRA.MosCalculator.Common
 {
     class NoOpHelper

@@ -196,6 +196,7 @@ namespace NORRIRA.Core.Trace
         ModuleData,
         ModuleInformation,
         Monitoring,
+        MosCalculation,
         NokiaAt,
         None,
         NORRIRA,

@@ -52,6 +52,10 @@ namespace NORRIRA.MosCalculator.Common.AlgorithmSpecific.Polqa
         /// <summary>
         /// Undefined error, should not happen
         /// </summary>
-        PolqaUndefined = 99
+        PolqaUndefined = 99,
+        /// <summary>
+        /// General error, the calculator's value before the Polqa library has answered
+        /// </summary>
+        PolqaErrorGeneral = 100
     }
 }
