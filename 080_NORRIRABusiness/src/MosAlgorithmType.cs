@@ -9,6 +9,12 @@ namespace NORRIRA.Business
         P8621,
         P863Narrowband,
         P863SuperWideband,
-        Nonintrusive
+        Nonintrusive,
+
+        /// <summary>
+        /// PESQ (ITU-T P.862), the default of the on-device AQM MOS frame. No number is given in the code;
+        /// it follows the others.
+        /// </summary>
+        Pesq
     }
 }

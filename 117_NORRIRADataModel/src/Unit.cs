@@ -132,6 +132,7 @@ namespace NORRIRA.DataModel
     PERCENT = Percent,
     Percentage = Percent,
     Meters = Meter,
+    Kilometre = Kilometer,
     Foot = InternationalFoot,
     Pixels = Pixel,
     SqMeter = SquareMeters,
@@ -194,5 +195,12 @@ namespace NORRIRA.DataModel
     bits = Bit,
     kbits = Kilobit,
     Tbits = Terabit,
+    B = Byte,
+    Octets = Byte,
+    BytesPerSecond = BytePerSecond,
+    BitsPerSecond = BitPerSecond,
+    secondMicrosecond = Seconds,
+    mdBm = DecibelMilliWatt,
+    Decibel_milliwatt = DecibelMilliWatt,
   }
 }

@@ -29,6 +29,22 @@ namespace NORRIRA.ServiceProvider.Frames.Pinpoint
         static readonly Version Version1_0 = new Version(1, 0);
 
         /// <summary>
+        /// Initializes a new, empty <see cref="PinpointFrame"/>, to be read from a serialized frame.
+        /// </summary>
+        public PinpointFrame()
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new <see cref="PinpointFrame"/> that holds the position.
+        /// </summary>
+        /// <param name="position">The pinpointed position.</param>
+        public PinpointFrame(GeographicalPosition position)
+            : base(NORRIRA.IdentityRepository.MessageIdentity.PinpointCurrent, position, Version1_0)
+        {
+        }
+
+        /// <summary>
         /// Gets the size of the serialize.
         /// </summary>
         /// <value>The size of the serialize.</value>

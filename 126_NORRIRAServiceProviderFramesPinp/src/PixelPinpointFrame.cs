@@ -35,6 +35,22 @@ namespace NORRIRA.ServiceProvider.Frames.Pinpoint
         static readonly Version m_version1_0 = new Version(1, 0);
 
         /// <summary>
+        /// Initializes a new, empty <see cref="PixelPinpointFrame"/>, to be read from a serialized frame.
+        /// </summary>
+        public PixelPinpointFrame()
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new <see cref="PixelPinpointFrame"/> that holds the pixel pinpoint.
+        /// </summary>
+        /// <param name="pixelPinpoint">The pixel position and the image it is on.</param>
+        public PixelPinpointFrame(PixelPinpointObject pixelPinpoint)
+            : base(MessageIdentity.PixelPinpointCurrent, pixelPinpoint, m_version1_0)
+        {
+        }
+
+        /// <summary>
         /// Gets the size of the serialize.
         /// </summary>
         /// <value>The size of the serialize.</value>

@@ -8862,6 +8862,8 @@ namespace NORRIRA.IdentityRepository
         AudioMosDownlink = 56832,
         AudioMosUplink = 56833,
         SessionStatus = 56834,
+        PeriodicSyncStatus = 56835,
+        MtBlock = 56836,
         SpeechInterruptionDownlink = 56837,
         ViaCpConfigurationInfoCmd = 57345,
         ViaCpConfigurationInfoRsp = 57346,

@@ -36,6 +36,34 @@ namespace NORRIRA.Equipment.Frames.QualityMeasurement
 
         #endregion
 
+        #region Constructors
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="AudioMosBaseFrame"/> class.
+        /// </summary>
+        protected AudioMosBaseFrame(ProducerIdentity producerIdentity, MessageIdentity messageIdentity, UtcTime frameUtcTime, MediaSource source, MosAlgorithmType mosAlgorithm, MosResultType resultType, double mosValue, string audioReferenceName, double? volume, double? delay, double? voiceActivity, double? maxContinuousMutingPercentage, double? delayJitter, SyncStatus? lastSyncStatus, SyncStatus? currentSyncStatus, double? maxLevel, double? speechPathDelay, SyncPlayResult? syncPlayResult, CallDirection? callDirection)
+            : base(producerIdentity, messageIdentity, CurrentVersion, frameUtcTime)
+        {
+            Source = source;
+            MosAlgorithm = mosAlgorithm;
+            ResultType = resultType;
+            MosValue = mosValue;
+            AudioReferenceName = audioReferenceName;
+            Volume = volume;
+            Delay = delay;
+            VoiceActivity = voiceActivity;
+            MaxContinuousMutingPercentage = maxContinuousMutingPercentage;
+            DelayJitter = delayJitter;
+            LastSyncStatus = lastSyncStatus;
+            CurrentSyncStatus = currentSyncStatus;
+            MaxLevel = maxLevel;
+            SpeechPathDelay = speechPathDelay;
+            SyncPlayResult = syncPlayResult;
+            CallDirection = callDirection;
+        }
+
+        #endregion
+
         #region Properties
 
         /// <summary>

@@ -13,6 +13,11 @@ namespace NORRIRA.Equipment.Frames.QualityMeasurement
     [Serializable]
     public class AudioMosDownlinkFrame : AudioMosBaseFrame
     {
+        public AudioMosDownlinkFrame()
+            : this(new UtcTime(), MediaSource.Invalid, MosAlgorithmType.None, MosResultType.Invalid, 0.0, null, new UtcTime(), new UtcTime())
+        {
+        }
+
         public AudioMosDownlinkFrame(UtcTime frameUtcTime, MediaSource source, MosAlgorithmType mosAlgorithm, MosResultType resultType, double mosValue, string speechReferenceName, UtcTime calculationStartTime, UtcTime calculationStopTime, double? volume = null, double? delay = null, double? voiceActivity = null, double? maxContinuousMutingPercentage = null, double? delayJitter = null, SyncStatus? lastSyncStatus = null, SyncStatus? currentSyncStatus = null, double? maxLevel = null, double? speechPathDelay = null, SyncPlayResult? syncPlayResult = null, CallDirection? callDirection = null)
             : this(ProducerIdentities.None, frameUtcTime, source, mosAlgorithm, resultType, mosValue, speechReferenceName, calculationStartTime, calculationStopTime, volume, delay, voiceActivity, maxContinuousMutingPercentage, delayJitter, lastSyncStatus, currentSyncStatus, maxLevel, speechPathDelay, syncPlayResult, callDirection)
         {

@@ -22,6 +22,26 @@ namespace NORRIRA.Equipment.Frames.QualityMeasurement
         {
         }
 
+        public PeriodicSyncStatusFrame()
+            : this(new UtcTime(), default(SyncStatus), 0.0, 0, 0.0, 0, 0.0, 0)
+        {
+        }
+
+        public PeriodicSyncStatusFrame(ProducerIdentity producerIdentity, UtcTime frameUtcTime, SyncStatus audioSyncronizationState,
+                                       double layer1Quality, long layer1Correction,
+                                       double layer2Quality, long layer2Correction,
+                                       double layer3Quality, long layer3Correction)
+            : base(producerIdentity, MessageIdentities.PeriodicSyncStatus, CurrentVersion, frameUtcTime)
+        {
+            AudioSyncronizationState = audioSyncronizationState;
+            Layer1Quality = layer1Quality;
+            Layer1Correction = layer1Correction;
+            Layer2Quality = layer2Quality;
+            Layer2Correction = layer2Correction;
+            Layer3Quality = layer3Quality;
+            Layer3Correction = layer3Correction;
+        }
+
         public SyncStatus AudioSyncronizationState { get; private set; }
         public double Layer1Quality { get; private set; }
         public long Layer1Correction { get; private set; }

@@ -16,6 +16,17 @@ namespace NORRIRA.Equipment.Frames.QualityMeasurement
         {
         }
 
+        public SessionStatusFrame()
+            : this(new UtcTime(), SessionStatus.Invalid)
+        {
+        }
+
+        public SessionStatusFrame(ProducerIdentity producerIdentity, UtcTime frameUtcTime, SessionStatus status)
+            : base(producerIdentity, MessageIdentities.SessionStatus, CurrentVersion, frameUtcTime)
+        {
+            Status = status;
+        }
+
         public SessionStatus Status { get; private set; }
 
         protected override void Deserialize(Stream input, Version serializedVersion)

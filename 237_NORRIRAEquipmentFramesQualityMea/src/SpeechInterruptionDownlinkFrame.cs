@@ -14,6 +14,16 @@ namespace NORRIRA.Equipment.Frames.QualityMeasurement
         public static readonly ushort InvalidFramePower;
         private ushort referenceFramePower;
         private ushort degradedFramePower;
+            public SpeechInterruptionDownlinkFrame()
+                : this(new NORRIRA.DataModel.UtcTime(), InvalidFramePower, InvalidFramePower)
+            {
+            }
+            public SpeechInterruptionDownlinkFrame(NORRIRA.DataModel.UtcTime frameUtcTime, ushort referenceFramePower, ushort degradedFramePower)
+                : base(NORRIRA.IdentityRepository.ProducerIdentities.None, NORRIRA.IdentityRepository.MessageIdentities.SpeechInterruptionDownlink, CurrentVersion, frameUtcTime)
+            {
+                this.ReferenceFramePower = referenceFramePower;
+                this.DegradedFramePower = degradedFramePower;
+            }
             public ushort ReferenceFramePower
             {
                 get

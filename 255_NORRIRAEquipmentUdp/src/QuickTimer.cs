@@ -31,6 +31,27 @@ namespace NORRIRA.Equipment.Udp
             m_worker.DoWork += OnUpdateTimer;
         }
         /// <summary>
+        /// A timer that only measures time, between StartNS and StopNS.
+        /// </summary>
+        public QuickTimer()
+        {
+            m_timer = new Stopwatch();
+        }
+        /// <summary>
+        /// Starts measuring.
+        /// </summary>
+        public void StartNS()
+        {
+            m_timer.Start();
+        }
+        /// <summary>
+        /// Stops measuring.
+        /// </summary>
+        public void StopNS()
+        {
+            m_timer.Stop();
+        }
+        /// <summary>
         /// 开始timer
         /// </summary>
         public void Start()

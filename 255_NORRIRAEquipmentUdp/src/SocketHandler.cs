@@ -3,6 +3,8 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Linq;
+using System.Threading;
+using Microsoft.Ccr.Core;
 using NORRIRA.Business;
 using NORRIRA.Core;
 
@@ -34,6 +36,16 @@ namespace NORRIRA.Equipment.Udp
         /// The content of the Udp data packet
         /// </summary>
         private Byte[] m_udpPayload;
+
+        /// <summary>
+        /// The tcp data received, or handed in by FakeTcpReceive, that ReceiveTcp has not returned yet
+        /// </summary>
+        private readonly Port<string> m_tcpDataPort = new Port<string>();
+
+        /// <summary>
+        /// The queue that runs the receive and timeout handlers of ReceiveTcp
+        /// </summary>
+        private readonly DispatcherQueue m_queue = new DispatcherQueue();
 
         #endregion
 
@@ -94,6 +106,43 @@ namespace NORRIRA.Equipment.Udp
         /// The remote ip address.
         /// </value>
         public IPAddress RemoteIPAddress { get; set; }
+
+        /// <summary>
+        /// Gets or sets the remote tcp port of the control connection.
+        /// </summary>
+        public int RemoteTcpPort { get; set; }
+
+        /// <summary>
+        /// Gets the UDP socket for sending udp data.
+        /// </summary>
+        public Socket UdpSendSocket
+        {
+            get { return m_udpSendSocket; }
+        }
+
+        /// <summary>
+        /// Gets the UDP socket for receiving udp data.
+        /// </summary>
+        public Socket UdpReceiveSocket
+        {
+            get { return m_udpReceiveSocket; }
+        }
+
+        /// <summary>
+        /// Gets the remote end point the udp data is sent to: the remote udp receive port.
+        /// </summary>
+        public EndPoint RemoteUdpSendEndPoint
+        {
+            get { return new IPEndPoint(this.RemoteIPAddress, this.RemoteUdpReceivePort); }
+        }
+
+        /// <summary>
+        /// Gets the remote end point the udp data comes from: the remote udp send port.
+        /// </summary>
+        public EndPoint RemoteUdpReceiveEndPoint
+        {
+            get { return new IPEndPoint(this.RemoteIPAddress, this.RemoteUdpSendPort); }
+        }
 
         #endregion
 
@@ -760,6 +809,184 @@ namespace NORRIRA.Equipment.Udp
                 m_udpSendSocket.Close();
                 m_udpSendSocket = null;
             }
+        }
+
+        /// <summary>
+        /// Creates the tcp socket of the control connection on the local address and tcp port.
+        /// </summary>
+        public void InitializeTcp()
+        {
+            if (m_tcpClientSocket != null)
+            {
+                m_tcpClientSocket.Close();
+            }
+
+            m_tcpClientSocket = new Socket(this.LocalIPAddress.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
+            m_tcpClientSocket.Bind(new IPEndPoint(this.LocalIPAddress, this.LocalTcpPort));
+        }
+
+        /// <summary>
+        /// Connects the control connection to the remote address and tcp port.
+        /// </summary>
+        /// <returns>True if the connection is made.</returns>
+        public bool ConnectTcp()
+        {
+            try
+            {
+                m_tcpClientSocket.Connect(new IPEndPoint(this.RemoteIPAddress, this.RemoteTcpPort));
+            }
+            catch (SocketException)
+            {
+                if (ClientMode)
+                {
+                    this.ExceptionCallback("SocketException during connection");
+                }
+            }
+
+            return m_tcpClientSocket.Connected;
+        }
+
+        /// <summary>
+        /// Sends the given data over the control connection.
+        /// </summary>
+        /// <param name="dataToSend">The data to send.</param>
+        public void SendTcp(string dataToSend)
+        {
+            try
+            {
+                m_tcpClientSocket.Send(Encoding.UTF8.GetBytes(dataToSend));
+            }
+            catch (SocketException)
+            {
+                if (ClientMode)
+                {
+                    this.ExceptionCallback("SocketException during sending");
+                }
+            }
+        }
+
+        /// <summary>
+        /// Hands data to ReceiveTcp as if it came over the control connection.
+        /// </summary>
+        /// <param name="data">The data.</param>
+        public void FakeTcpReceive(string data)
+        {
+            m_tcpDataPort.Post(data);
+        }
+
+        /// <summary>
+        /// Receives data over the control connection; the given arbiter (a timeout) may hand in other data by FakeTcpReceive.
+        /// </summary>
+        /// <param name="arbiter">The arbiter to activate while waiting.</param>
+        /// <returns>The data received.</returns>
+        public string ReceiveTcp(ITask arbiter)
+        {
+            Arbiter.Activate(m_queue, arbiter);
+            ReceiveTcpData(FakeTcpReceive);
+
+            string data = string.Empty;
+            using (ManualResetEvent received = new ManualResetEvent(false))
+            {
+                Arbiter.Activate(m_queue, Arbiter.Receive(false, m_tcpDataPort, d => { data = d; received.Set(); }));
+                received.WaitOne();
+            }
+
+            return data;
+        }
+
+        /// <summary>
+        /// Receives data over the control connection once the receive port gets an item, until the timeout port gets one.
+        /// </summary>
+        /// <param name="receivePort">The port that starts the receiving.</param>
+        /// <param name="queue">The queue that runs the handlers.</param>
+        /// <param name="timeoutPort">The timeout port.</param>
+        /// <returns>The data received, or an empty string at the timeout.</returns>
+        public string ReceiveTcp(Port<bool> receivePort, DispatcherQueue queue, Port<DateTime> timeoutPort)
+        {
+            string data = string.Empty;
+            using (ManualResetEvent received = new ManualResetEvent(false))
+            {
+                Arbiter.Activate(queue,
+                    Arbiter.Receive(false, receivePort, start => ReceiveTcpData(FakeTcpReceive)),
+                    Arbiter.Choice(
+                        Arbiter.Receive(false, m_tcpDataPort, d => { data = d; received.Set(); }),
+                        Arbiter.Receive(false, timeoutPort, time => received.Set())));
+                received.WaitOne();
+            }
+
+            return data;
+        }
+
+        /// <summary>
+        /// Receives the remote udp ports over the control connection.
+        /// </summary>
+        /// <returns>True if a remote udp port was received.</returns>
+        public bool ConfigureUdp()
+        {
+            Port<bool> receive = new Port<bool>();
+            Port<DateTime> timer = TimerCountdown.Start(receive, 5000);
+            receive.Post(true);
+
+            string reply = ReceiveTcp(receive, m_queue, timer);
+            foreach (string field in reply.Split(';'))
+            {
+                int port;
+                if (field.StartsWith("UDPSENDPORT:", StringComparison.Ordinal) && int.TryParse(field.Substring(12), out port))
+                {
+                    this.RemoteUdpSendPort = port;
+                }
+                else if (field.StartsWith("UDPRECEIVEPORT:", StringComparison.Ordinal) && int.TryParse(field.Substring(15), out port))
+                {
+                    this.RemoteUdpReceivePort = port;
+                }
+            }
+
+            return this.RemoteUdpSendPort != 0 || this.RemoteUdpReceivePort != 0;
+        }
+
+        /// <summary>
+        /// Creates the udp send and receive sockets on the local address and udp ports, in nonblocking mode.
+        /// </summary>
+        public void InitializeUdp()
+        {
+            if (m_udpSendSocket != null)
+            {
+                m_udpSendSocket.Close();
+            }
+
+            if (m_udpReceiveSocket != null)
+            {
+                m_udpReceiveSocket.Close();
+            }
+
+            m_udpSendSocket = new Socket(this.LocalIPAddress.AddressFamily, SocketType.Dgram, ProtocolType.Udp);
+            m_udpReceiveSocket = new Socket(this.LocalIPAddress.AddressFamily, SocketType.Dgram, ProtocolType.Udp);
+            try
+            {
+                m_udpSendSocket.Bind(new IPEndPoint(this.LocalIPAddress, this.LocalUdpSendPort));
+                m_udpReceiveSocket.Bind(new IPEndPoint(this.LocalIPAddress, this.LocalUdpReceivePort));
+            }
+            catch (SocketException)
+            {
+                if (ClientMode)
+                {
+                    this.ExceptionCallback("SocketException during binding");
+                }
+            }
+
+            m_udpSendSocket.Blocking = false;
+            m_udpReceiveSocket.Blocking = false;
+        }
+
+        /// <summary>
+        /// Checks that the udp sockets are bound and the remote address is known.
+        /// </summary>
+        /// <returns>True if udp data can be sent and received.</returns>
+        public bool ConnectUdp()
+        {
+            return m_udpSendSocket != null && m_udpSendSocket.IsBound &&
+                m_udpReceiveSocket != null && m_udpReceiveSocket.IsBound &&
+                this.RemoteIPAddress != null;
         }
 
         /// <summary>

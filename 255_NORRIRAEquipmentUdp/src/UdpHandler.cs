@@ -75,6 +75,8 @@ namespace NORRIRA.Equipment.Udp
             DataProgressCallback = dataProgressCallback;
             ExceptionCallback = exceptionCallback;
             m_socketHandler = new SocketHandler(localIPAddress, exceptionCallback, localUdpSendPort, localUdpReceivePort, localTcpPort);
+            m_socketHandler.RemoteIPAddress = IPAddress.Parse(remoteAddress.ToString());
+            m_socketHandler.RemoteTcpPort = tcpPort.Port;
             m_stopWatchSend = new Stopwatch();
             m_stopWatchReceive = new Stopwatch();
             m_currentTime = new Stopwatch();

@@ -4,6 +4,8 @@ namespace NORRIRA.Equipment.Udp {
     /// </summary>
     public enum UdpMode2 {
         Manual,
-        Automatic
+        Automatic,
+        KeepAlive,
+        OneAtATime
     }
 }

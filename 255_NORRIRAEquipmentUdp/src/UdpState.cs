@@ -22,6 +22,8 @@ namespace NORRIRA.Equipment.Udp {
         SendTcp,
         ReceiveTcp,
         SendUdpPorts,
-        SendNatPacket
+        SendNatPacket,
+        SessionSummarySent,
+        SummaryReceived
     }
 }

@@ -57,6 +57,7 @@ namespace NORRIRA.Equipment.Udp {
 		long bestPacketsReceive;
 		long bestPacketsSend;
 		long bestTransferTime;
+		string testStatus;
 		public int PacketsOutOfOrder {
 			get { return packetsOutOfOrder; }
 			set { packetsOutOfOrder = value; }
@@ -176,6 +177,10 @@ namespace NORRIRA.Equipment.Udp {
 		public long BestTransferTime {
 			get { return bestTransferTime; }
 			set { bestTransferTime = value; }
+		}
+		public string TestStatus {
+			get { return testStatus; }
+			set { testStatus = value; }
 		}
 	}
 }

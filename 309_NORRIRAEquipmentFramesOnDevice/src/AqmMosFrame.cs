@@ -92,6 +92,16 @@ namespace NORRIRA.Equipment.Frames.OnDevice
 		{
 		}
 
+		public AqmMosFrame(ProducerIdentity producerIdentity, int delay, MosAlgorithmType mosAlgorithm, MosResultType resultType, double mosValue, int speechReferenceIndex)
+			: base(producerIdentity, MessageIdentity.OnDeviceAqmMosMessage, Version10)
+		{
+			Delay = delay;
+			MosAlgorithm = mosAlgorithm;
+			ResultType = resultType;
+			MosValue = mosValue;
+			SpeechReferenceIndex = speechReferenceIndex;
+		}
+
 		protected override void Deserialize(Stream input, Version serializedVersion)
 		{
 			base.Deserialize(input, serializedVersion);

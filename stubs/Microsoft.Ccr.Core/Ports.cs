@@ -65,6 +65,15 @@ namespace Microsoft.Ccr.Core
             return false;
         }
 
+        /// <summary>
+        /// Removes and returns the first item waiting in the port, or null when there is none.
+        /// </summary>
+        public object Test()
+        {
+            T item;
+            return Test(out item) ? (object)item : null;
+        }
+
         public void PostUnknownType(object item)
         {
             Post((T)item);
@@ -94,6 +103,11 @@ namespace Microsoft.Ccr.Core
 
             foreach (T item in pending)
                 receiver.Deliver(item);
+        }
+
+        internal void Detach(Receiver<T> receiver)
+        {
+            lock (sync) receivers.Remove(receiver);
         }
 
         private Receiver<T> TakeReceiver()

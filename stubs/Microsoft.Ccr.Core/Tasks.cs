@@ -1,4 +1,5 @@
-// Stand-in for the Concurrency and Coordination Runtime (Microsoft.Ccr.Core): tasks, receivers and the Arbiter that activates them.
+// Stand-in for the Concurrency and Coordination Runtime (Microsoft.Ccr.Core): tasks, receivers, choices, iterative tasks and the
+// Arbiter that activates them.
 using System;
 using System.Collections.Generic;
 
@@ -61,10 +62,12 @@ namespace Microsoft.Ccr.Core
     /// <summary>
     /// Waits on a port; once activated, each item the port gives it (one item unless persistent) runs the handler as a task.
     /// </summary>
-    public class Receiver<T> : ITask, IActivatable
+    public class Receiver<T> : ITask, IActivatable, IAwaitable, IChoiceBranch
     {
         private readonly Port<T> port;
         private readonly Handler<T> handler;
+        private Choice choice;
+        private Action continuation;
 
         public Receiver(bool persist, Port<T> port, Handler<T> handler)
         {
@@ -90,13 +93,205 @@ namespace Microsoft.Ccr.Core
 
         internal void Deliver(T item)
         {
-            TaskQueue.Enqueue(new Task<T>(item, handler));
+            Action done = continuation;
+            if (choice != null)
+            {
+                if (!choice.Claim(this))
+                {
+                    // Another branch of the choice won: the item stays in the port.
+                    port.Post(item);
+                    return;
+                }
+
+                done = choice.Continuation;
+            }
+
+            Handler<T> run = value =>
+            {
+                handler(value);
+                if (done != null)
+                    done();
+            };
+            if (TaskQueue == null)
+                run(item);
+            else
+                TaskQueue.Enqueue(new Task<T>(item, run));
+        }
+
+        void IAwaitable.Await(DispatcherQueue queue, Action done)
+        {
+            if (TaskQueue == null)
+                TaskQueue = queue;
+            continuation = done;
+            Activate();
+        }
+
+        void IChoiceBranch.Arm(Choice owner, DispatcherQueue queue)
+        {
+            choice = owner;
+            TaskQueue = queue;
+            Activate();
+        }
+
+        void IChoiceBranch.Disarm()
+        {
+            port.Detach(this);
         }
     }
 
     internal interface IActivatable
     {
         void Activate();
+    }
+
+    /// <summary>
+    /// A task an iterator can yield: it calls back once its handler has run.
+    /// </summary>
+    internal interface IAwaitable
+    {
+        void Await(DispatcherQueue queue, Action done);
+    }
+
+    internal interface IChoiceBranch
+    {
+        void Arm(Choice owner, DispatcherQueue queue);
+
+        void Disarm();
+    }
+
+    /// <summary>
+    /// Waits on several receivers: the first that gets an item runs its handler, the others are removed from their ports.
+    /// </summary>
+    public class Choice : ITask, IActivatable, IAwaitable
+    {
+        private readonly ITask[] branches;
+        private int claimed;
+
+        public Choice(params ITask[] branches)
+        {
+            this.branches = branches;
+        }
+
+        public DispatcherQueue TaskQueue { get; set; }
+
+        internal Action Continuation { get; private set; }
+
+        public IEnumerator<ITask> Execute()
+        {
+            Activate();
+            return null;
+        }
+
+        public void Activate()
+        {
+            foreach (ITask branch in branches)
+            {
+                if (System.Threading.Volatile.Read(ref claimed) != 0)
+                    break;
+                ((IChoiceBranch)branch).Arm(this, TaskQueue);
+            }
+        }
+
+        void IAwaitable.Await(DispatcherQueue queue, Action done)
+        {
+            if (TaskQueue == null)
+                TaskQueue = queue;
+            Continuation = done;
+            Activate();
+        }
+
+        internal bool Claim(ITask winner)
+        {
+            if (System.Threading.Interlocked.Exchange(ref claimed, 1) != 0)
+                return false;
+            foreach (ITask branch in branches)
+                if (branch != winner)
+                    ((IChoiceBranch)branch).Disarm();
+            return true;
+        }
+    }
+
+    /// <summary>
+    /// Gives the iterator that an <see cref="IterativeTask"/> runs.
+    /// </summary>
+    public delegate IEnumerator<ITask> IteratorHandler();
+
+    /// <summary>
+    /// Runs an iterator: each task it yields is awaited (a receiver or choice until its handler has run, a nested
+    /// iterative task until its iterator ends) before the iterator goes on.
+    /// </summary>
+    public class IterativeTask : ITask
+    {
+        private readonly IteratorHandler handler;
+
+        public IterativeTask(IteratorHandler handler)
+        {
+            this.handler = handler;
+        }
+
+        public DispatcherQueue TaskQueue { get; set; }
+
+        public IEnumerator<ITask> Execute()
+        {
+            new IteratorRunner(handler(), TaskQueue, null).Step();
+            return null;
+        }
+
+        internal IEnumerator<ITask> CreateIterator()
+        {
+            return handler();
+        }
+    }
+
+    internal sealed class IteratorRunner
+    {
+        private readonly IEnumerator<ITask> iterator;
+        private readonly DispatcherQueue queue;
+        private readonly Action done;
+
+        internal IteratorRunner(IEnumerator<ITask> iterator, DispatcherQueue queue, Action done)
+        {
+            this.iterator = iterator;
+            this.queue = queue;
+            this.done = done;
+        }
+
+        internal void Step()
+        {
+            while (true)
+            {
+                if (iterator == null || !iterator.MoveNext())
+                {
+                    if (iterator != null)
+                        iterator.Dispose();
+                    if (done != null)
+                        done();
+                    return;
+                }
+
+                ITask next = iterator.Current;
+                if (next == null)
+                    continue;
+
+                var nested = next as IterativeTask;
+                if (nested != null)
+                {
+                    new IteratorRunner(nested.CreateIterator(), queue, Step).Step();
+                    return;
+                }
+
+                var awaitable = next as IAwaitable;
+                if (awaitable != null)
+                {
+                    awaitable.Await(queue, Step);
+                    return;
+                }
+
+                if (next.TaskQueue == null)
+                    next.TaskQueue = queue;
+                next.Execute();
+            }
+        }
     }
 
     /// <summary>
@@ -107,6 +302,11 @@ namespace Microsoft.Ccr.Core
         public static Receiver<T> Receive<T>(bool persist, Port<T> port, Handler<T> handler)
         {
             return new Receiver<T>(persist, port, handler);
+        }
+
+        public static Choice Choice(params ITask[] branches)
+        {
+            return new Choice(branches);
         }
 
         public static void Activate(DispatcherQueue dispatcherQueue, params ITask[] tasks)

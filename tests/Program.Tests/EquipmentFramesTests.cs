@@ -139,5 +139,118 @@ namespace Program.Tests
             Assert.Equal(1234u, pilot.DataModeBlocks[1].IntegerValue.Value);
             Assert.Equal(bytes.Length, frame.Size);
         }
+
+        [Fact]
+        public void QualityMeasurementAudioMosDownlinkFrameIsReadFromItsLayout()
+        {
+            // Version 1.1: media source, MOS algorithm, result type, MOS value as a float, the audio
+            // reference name, optional fields (id byte, value) up to a zero byte, then the start and
+            // stop times of the calculation as DateTime binaries.
+            DateTime start = new DateTime(2026, 3, 1, 12, 0, 0, DateTimeKind.Utc);
+            byte[] bytes = ObjectFrameBytes(new Version(1, 1), w =>
+            {
+                w.Write(6); w.Write(3); w.Write(1); w.Write(3.5f);
+                WriteString(w, "ref_f1.wav");
+                w.Write((byte)2); w.Write(-26.0);
+                w.Write((byte)11); w.Write((byte)2);
+                w.Write((byte)0);
+                w.Write(start.ToBinary()); w.Write(start.AddSeconds(8).ToBinary());
+            });
+
+            var frame = Parse<NORRIRA.Equipment.Frames.QualityMeasurement.AudioMosDownlinkFrame>(bytes);
+
+            Assert.Equal(NORRIRA.Equipment.Frames.QualityMeasurement.Enums.MediaSource.Aqm, frame.Source);
+            Assert.Equal(NORRIRA.Business.MosAlgorithmType.P863SuperWideband, frame.MosAlgorithm);
+            Assert.Equal(NORRIRA.Equipment.Frames.QualityMeasurement.Enums.MosResultType.Ok, frame.ResultType);
+            Assert.Equal(3.5, frame.MosValue);
+            Assert.Equal("ref_f1.wav", frame.AudioReferenceName);
+            Assert.Equal(-26.0, frame.Volume);
+            Assert.Null(frame.Delay);
+            Assert.Equal(NORRIRA.Business.CallDirection.MobileTerminated, frame.CallDirection);
+            Assert.Equal(start.AddSeconds(8), frame.CalculationStopTime.Time);
+            Assert.Equal(bytes.Length, frame.Size);
+        }
+
+        [Fact]
+        public void OnDeviceAqmMosFrameIsReadFromItsLayout()
+        {
+            // Version 1.0: service instance byte, delay, MOS algorithm, result type, MOS value as a
+            // float and the speech reference index.
+            byte[] bytes = ObjectFrameBytes(new Version(1, 0), w =>
+            {
+                w.Write((byte)2); w.Write(180); w.Write(2); w.Write(1); w.Write(4.25f); w.Write(7);
+            });
+
+            var frame = Parse<NORRIRA.Equipment.Frames.OnDevice.AqmMosFrame>(bytes);
+
+            Assert.Equal(2, frame.ServiceInstanceIdentity);
+            Assert.Equal(180, frame.Delay);
+            Assert.Equal(NORRIRA.Business.MosAlgorithmType.P863Narrowband, frame.MosAlgorithm);
+            Assert.Equal(NORRIRA.Equipment.Frames.OnDevice.Enums.MosResultType.Silence, frame.ResultType);
+            Assert.Equal(4.25, frame.MosValue);
+            Assert.Equal(7, frame.SpeechReferenceIndex);
+            Assert.Equal(bytes.Length, frame.Size);
+        }
+
+        [Fact]
+        public void PinpointFrameIsReadFromItsLayout()
+        {
+            // Version 1.0: latitude, longitude (double.MinValue for none) and the altitude in kilometres.
+            byte[] bytes = ObjectFrameBytes(new Version(1, 0), w =>
+            {
+                w.Write(59.3293); w.Write(double.MinValue); w.Write(0.25);
+            });
+
+            var frame = Parse<NORRIRA.ServiceProvider.Frames.Pinpoint.PinpointFrame>(bytes);
+
+            Assert.Equal(59.3293, frame.Object.Latitude.ToDouble());
+            Assert.False(frame.Object.Longitude.Valid);
+            Assert.Equal(250.0, frame.Object.Altitude.ToDouble(Unit.Meter));
+            Assert.Equal(bytes.Length, frame.Size);
+        }
+
+        [Fact]
+        public void RohdeSchwarzVersionInformationFrameIsReadFromItsLayout()
+        {
+            // Version 1.1: main, sub, major, minor, patch, QFE, basic and application interface
+            // versions as integers, then the information text.
+            byte[] bytes = ObjectFrameBytes(new Version(1, 1), w =>
+            {
+                foreach (int part in new[] { 3, 1, 20, 4, 7, 0, 12, 5 }) { w.Write(part); }
+                WriteString(w, "TSMW 3.1");
+            });
+
+            var frame = Parse<NORRIRA.Equipment.Frames.RohdeSchwarz.VersionInformationFrame>(bytes);
+
+            Assert.Equal(3, frame.MainVersion);
+            Assert.Equal(20, frame.MajorVersion);
+            Assert.Equal(7, frame.PatchVersion);
+            Assert.Equal(5, frame.ApplicationInterfaceVersion);
+            Assert.Equal("TSMW 3.1", frame.Information);
+            Assert.Equal(bytes.Length, frame.Size);
+        }
+
+        [Fact]
+        public void DataMmsSendFrameIsReadFromItsLayout()
+        {
+            // Version 1.3: the data frame base reads nothing at this version, then the MMS identity
+            // as 16 Guid bytes, the recipient's number, the size in bytes and the transfer time in ms.
+            Guid mms = Guid.NewGuid();
+            byte[] bytes = ObjectFrameBytes(new Version(1, 3), w =>
+            {
+                w.Write(mms.ToByteArray());
+                WriteString(w, "+46709876543");
+                w.Write(30000u);
+                w.Write(1500);
+            });
+
+            var frame = Parse<NORRIRA.Equipment.Frames.Data.MmsSendFrame>(bytes);
+
+            Assert.Equal(mms, frame.MmsIdentity);
+            Assert.Equal("+46709876543", frame.ToPhoneNumber.Content);
+            Assert.Equal(30000.0, frame.MmsSize.ToDouble(Unit.Byte));
+            Assert.Equal(TimeSpan.FromMilliseconds(1500), frame.TransferTime);
+            Assert.Equal(bytes.Length, frame.Size);
+        }
     }
 }

@@ -31,5 +31,15 @@ namespace NORRIRA.Equipment.Frames.QualityMeasurement
             : this(ProducerIdentities.None, frameUtcTime)
         {
         }
+
+        public MtBlockFrame()
+            : this(new UtcTime())
+        {
+        }
+
+        public MtBlockFrame(ProducerIdentity producerIdentity, UtcTime frameUtcTime)
+            : base(producerIdentity, MessageIdentities.MtBlock, CurrentVersion, frameUtcTime)
+        {
+        }
     }
 }
