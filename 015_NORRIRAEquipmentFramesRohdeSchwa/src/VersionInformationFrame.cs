@@ -115,9 +115,9 @@ namespace NORRIRA.Equipment.Frames.RohdeSchwarz
 			get
 			{
 				int size = 0;
-				if (base.SerializeVersion >= Shared.SerializeVersion.Version_1_0)
+				if (base.FrameSerializeVersion >= Shared.SerializeVersion.Version_1_0)
 				size+=sizeof(int) * 8;
-				if (base.SerializeVersion >= Shared.SerializeVersion.Version_1_1)
+				if (base.FrameSerializeVersion >= Shared.SerializeVersion.Version_1_1)
 				size += Information.SerializeSize();
 				return size;
 			}

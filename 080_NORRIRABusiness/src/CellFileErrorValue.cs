@@ -18,6 +18,19 @@ namespace NORRIRA.Business
         XmlSchemaValidationException = 10,
         FormatException = 11,
         XmlException = 12,
-        OverflowException = 13
+        OverflowException = 13,
+        // Other names the code uses for the values above.
+        NotACellFile = NotValidCellFile,
+        UnknownColumnHeader = UnknownColumn,
+        MissingColumnHeader = TooManyColumns,
+        InvalidFileType = UnknownFileType,
+        NonUniqueCell = ValueNotUnique,
+        DuplicateCellId = DuplicateCell,
+        CellfileVersionNotDefined = NoXmlSchemaFound,
+        CellfileVersionNotSupported = NoXmlSchemaFound,
+        ErrorInCellfileSchemaValidationFailed = XmlSchemaValidationException,
+        CellfileInformationNotValidForSystem = FormatException,
+        ErrorInCellfile = XmlException,
+        CellParameterValueOutOfRange = OverflowException
     }
 }

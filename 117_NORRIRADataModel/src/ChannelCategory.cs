@@ -49,6 +49,11 @@ namespace NORRIRA.DataModel
 
     OnDeviceIPSniff,
 
-    Service
+    Service,
+
+    ServicesDelegation, // a server connector's channel that delegates services
+
+    // Another name the code uses for None.
+    Unknown = None
   };
 }

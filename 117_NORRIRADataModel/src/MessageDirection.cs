@@ -7,6 +7,9 @@ namespace NORRIRA.DataModel
   {
     None,
     Uplink,
-    Downlink
+    Downlink,
+
+    // Another name the code uses for None.
+    Unknown = None
   }
 }

@@ -7,6 +7,12 @@ namespace NORRIRA.DataModel
   {
     None,
     Decoded,
-    Failed
+    Failed,
+
+    // Set while a message is not yet decoded.
+    Decoding,
+
+    // Another name the code uses for Failed.
+    DecodingFailed = Failed
   }
 }

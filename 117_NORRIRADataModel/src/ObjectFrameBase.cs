@@ -105,6 +105,14 @@ namespace NORRIRA.DataModel
         }
 
         /// <summary>
+        /// Gets the same version as <see cref="SerializeVersion"/>, for derived frames of other assemblies.
+        /// </summary>
+        protected Version FrameSerializeVersion
+        {
+            get { return this.serializeVersion; }
+        }
+
+        /// <summary>
         /// Gets the number of bytes that <see cref="Serialize"/> writes.
         /// </summary>
         protected abstract int SerializeSize { get; }

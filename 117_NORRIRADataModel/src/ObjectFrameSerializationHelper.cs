@@ -8,11 +8,11 @@ using NORRIRA.Core;
 
 namespace NORRIRA.DataModel
 {
-    public sealed class ObjectFrameSerializationHelper
+    public static class ObjectFrameSerializationHelper
     {
         private const int GuidLength = 16;
 
-        public static void Serialize(Stream output, string value)
+        public static void Serialize(this Stream output, string value)
         {
             BinaryWriter writer = new BinaryWriter(output);
             byte[] utf8Bytes = Encoding.UTF8.GetBytes(value);
@@ -20,7 +20,7 @@ namespace NORRIRA.DataModel
             writer.Write(utf8Bytes);
         }
 
-        public static void Serialize(Stream output, IPAddress value)
+        public static void Serialize(this Stream output, IPAddress value)
         {
             BinaryWriter writer = new BinaryWriter(output);
             byte[] utf8Bytes;
@@ -37,18 +37,18 @@ namespace NORRIRA.DataModel
             writer.Write(utf8Bytes);
         }
 
-        public static void Serialize(Stream output, Guid value)
+        public static void Serialize(this Stream output, Guid value)
         {
             BinaryWriter writer = new BinaryWriter(output);
             writer.Write(value.ToByteArray());
         }
 
-        public static int SerializeSize(string value)
+        public static int SerializeSize(this string value)
         {
             return 4 + Encoding.UTF8.GetByteCount(value);
         }
 
-        public static int SerializeSize(IPAddress value)
+        public static int SerializeSize(this IPAddress value)
         {
             return 1 + (value != null ? value.GetAddressBytes().Length : 0);
         }
@@ -58,14 +58,14 @@ namespace NORRIRA.DataModel
             return GuidLength;
         }
 
-        public static string DeserializeString(Stream input)
+        public static string DeserializeString(this Stream input)
         {
             BinaryReader reader = new BinaryReader(input);
             int length = reader.ReadInt32();
             return Encoding.UTF8.GetString(reader.ReadBytes(length));
         }
 
-        public static IPAddress DeserializeIPAddress(Stream input)
+        public static IPAddress DeserializeIPAddress(this Stream input)
         {
             BinaryReader reader = new BinaryReader(input);
             byte length = reader.ReadByte();
@@ -78,20 +78,20 @@ namespace NORRIRA.DataModel
             return ipAddress;
         }
 
-        public static Guid DeserializeGuid(Stream input)
+        public static Guid DeserializeGuid(this Stream input)
         {
             BinaryReader reader = new BinaryReader(input);
             return new Guid(reader.ReadBytes(GuidLength));
         }
 
-        public static void Serialize(BinaryWriter writer, string value)
+        public static void Serialize(this BinaryWriter writer, string value)
         {
             byte[] strBytes = Encoding.UTF8.GetBytes(value);
             writer.Write(strBytes.Length);
             writer.Write(strBytes);
         }
 
-        public static string DeserializeString(BinaryReader reader)
+        public static string DeserializeString(this BinaryReader reader)
         {
             int strLength = reader.ReadInt32();
             return Encoding.UTF8.GetString(reader.ReadBytes(strLength));

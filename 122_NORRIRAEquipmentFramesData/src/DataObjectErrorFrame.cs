@@ -13,6 +13,12 @@ namespace NORRIRA.Equipment.Frames.Data
    {
       private ErrorCause error;
 
+      protected DataObjectErrorFrame(ProducerIdentity producerIdentity, MessageIdentity messageIdentity, ErrorCause error)
+         : base(producerIdentity, messageIdentity)
+      {
+         this.Error = error;
+      }
+
       public ErrorCause Error
       {
          get

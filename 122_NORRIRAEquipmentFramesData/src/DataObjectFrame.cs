@@ -44,6 +44,16 @@ namespace NORRIRA.Equipment.Frames.Data
             : base(producerIdentity, messageIdentity, highestSupportedVersion, 0) //0 = not a containing frame
         {
         }
+
+        /// <summary>
+        /// Contructs a data frame of the current version.
+        /// </summary>
+        /// <param name="producerIdentity">the producer</param>
+        /// <param name="messageIdentity">the message the frame carries</param>
+        protected DataObjectFrame(ProducerIdentity producerIdentity, MessageIdentity messageIdentity)
+            : this(producerIdentity, messageIdentity, CurrentVersion)
+        {
+        }
         #endregion
 
         #region ObjectFrame overrides

@@ -19,13 +19,18 @@ namespace NORRIRA.Equipment.Frames.Data
 
       private int serviceType;
 
+      public DataPayloadFrame()
+         : this(ProducerIdentity.None, null, TransportType.Tcp, IPPacketDirection.None, 0, 0)
+      {
+      }
+
       public DataPayloadFrame(FileSize payload, int serviceType, int sessionIdentity)
-         : this((ProducerIdentity)0, payload, TransportType.Tcp, IPPacketDirection.Inbound, serviceType, sessionIdentity)
+         : this((ProducerIdentity)0, payload, TransportType.Tcp, IPPacketDirection.Downlink, serviceType, sessionIdentity)
       {
       }
 
       public DataPayloadFrame(FileSize payload, int serviceType, int sessionIdentity, UtcTime utcTime)
-         : this((ProducerIdentity)0, payload, TransportType.Tcp, IPPacketDirection.Inbound, serviceType, sessionIdentity, utcTime)
+         : this((ProducerIdentity)0, payload, TransportType.Tcp, IPPacketDirection.Downlink, serviceType, sessionIdentity, utcTime)
       {
       }
 
@@ -40,12 +45,12 @@ namespace NORRIRA.Equipment.Frames.Data
       }
 
       public DataPayloadFrame(ProducerIdentity producerIdentity, FileSize payload, TransportType protocol, IPPacketDirection direction, int serviceType, int sessionIdentity)
-         : this(producerIdentity, DataObjectFrameTag.DataObjectPayloadFrame, payload, protocol, direction, serviceType, sessionIdentity)
+         : this(producerIdentity, MessageIdentity.DataPayloadMessage, payload, protocol, direction, serviceType, sessionIdentity)
       {
       }
 
       public DataPayloadFrame(ProducerIdentity producerIdentity, FileSize payload, TransportType protocol, IPPacketDirection direction, int serviceType, int sessionIdentity, UtcTime utcTime)
-         : this(producerIdentity, DataObjectFrameTag.DataObjectPayloadFrame, payload, protocol, direction, serviceType, sessionIdentity, utcTime)
+         : this(producerIdentity, MessageIdentity.DataPayloadMessage, payload, protocol, direction, serviceType, sessionIdentity, utcTime)
       {
       }
 

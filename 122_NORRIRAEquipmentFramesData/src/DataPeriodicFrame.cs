@@ -32,6 +32,11 @@ namespace NORRIRA.Equipment.Frames.Data
          this.Payload = payload;
       }
       
+      protected DataPeriodicFrame(ProducerIdentity producerIdentity, MessageIdentity messageIdentity, FileSize payload)
+         : this(producerIdentity, messageIdentity, CurrentVersion, payload)
+      {
+      }
+      
       protected override void Deserialize(Stream input, Version serializedVersion)
       {
          base.Deserialize(input, serializedVersion);

@@ -19,6 +19,27 @@ namespace NORRIRA.Equipment.Frames.Data
 
       private int serviceType;
 
+      /// <summary>
+      /// An empty frame, to be read from a serialized frame.
+      /// </summary>
+      public DataServicesKpiMarkerFrame()
+         : base(ProducerIdentity.None, MessageIdentity.DataServicesKpiMarkerMessage)
+      {
+      }
+
+      /// <summary>
+      /// A KPI marker seen at the given time in the given session, from the given source address.
+      /// </summary>
+      public DataServicesKpiMarkerFrame(ProducerIdentity producerIdentity, UtcTime utcTime, DataServicesKpiMarker kpiMarker, int serviceType, int sessionIdentity, IPAddress sourceAddress)
+         : base(producerIdentity, MessageIdentity.DataServicesKpiMarkerMessage)
+      {
+         this.UtcTime = utcTime;
+         this.KpiMarker = kpiMarker;
+         this.ServiceType = serviceType;
+         this.SessionIdentity = sessionIdentity;
+         this.SourceAddress = sourceAddress;
+      }
+
       public IPAddress SourceAddress
       {
          get

@@ -11,11 +11,19 @@ namespace NORRIRA.Equipment.Frames.Data
     public sealed class EmailReceiveErrorFrame : DataObjectErrorFrame
     {
         /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public EmailReceiveErrorFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
+        /// <summary>
         /// Create EmailRceiveErrorFrame.
         /// </summary>
         /// <param name="error">The ErrorCause.</param>
         public EmailReceiveErrorFrame(ErrorCause error)
-            : this(ProducerIdentity.TmInternalsProducer, error) { }
+            : this(ProducerIdentity.None, error) { }
         /// <summary>
         /// Create EmailRceiveErrorFrame.
         /// </summary>

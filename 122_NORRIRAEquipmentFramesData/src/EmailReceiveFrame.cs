@@ -11,11 +11,19 @@ namespace NORRIRA.Equipment.Frames.Data
     public sealed class EmailReceiveFrame : DataPeriodicFrame
     {
         /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public EmailReceiveFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
+        /// <summary>
         /// Create EmailReceiveFrame.
         /// </summary>	
         /// <param name="payload">Total size of received payload.</param>
         public EmailReceiveFrame(FileSize payload)
-            : this(ProducerIdentity.TmInternalsProducer, payload) { }
+            : this(ProducerIdentity.None, payload) { }
         /// <summary>
         /// Create EmailReceiveFrame.
         /// </summary>	

@@ -11,11 +11,19 @@ namespace NORRIRA.Equipment.Frames.Data
     public sealed class EmailSendErrorFrame : DataObjectErrorFrame
     {
 		/// <summary>
+		/// An empty frame, to be read from a serialized frame.
+		/// </summary>
+		public EmailSendErrorFrame()
+			: this(ProducerIdentity.None, null)
+		{
+		}
+
+		/// <summary>
 		/// Create EmailSendErrorFrame.
 		/// </summary>
 		/// <param name="error">The ErrorCause.</param>
 		public EmailSendErrorFrame(ErrorCause error)
-			: this(ProducerIdentity.TmInternalsProducer, error) 
+			: this(ProducerIdentity.None, error) 
         { 
 
 

@@ -10,12 +10,20 @@ namespace NORRIRA.Equipment.Frames.Data
 	[Serializable]
     public sealed class EmailSendFrame : DataPeriodicFrame
     {
+        /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public EmailSendFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
 		/// <summary>
 		/// Create EmailSendFrame.
 		/// </summary>	
 		/// <param name="payload">Total size of sent payload.</param>
         public EmailSendFrame(FileSize payload)
-            : this(ProducerIdentity.TmInternalsProducer, payload) { }
+            : this(ProducerIdentity.None, payload) { }
 		
 		/// <summary>
 		/// Create EmailSendFrame.

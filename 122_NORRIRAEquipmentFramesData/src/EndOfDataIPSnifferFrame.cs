@@ -19,5 +19,10 @@ namespace NORRIRA.Equipment.Frames.Data
             : this(ProducerIdentity.None)
         {
         }
+
+        public EndOfDataIPSnifferFrame(ProducerIdentity producerIdentity)
+            : base(producerIdentity, MessageIdentity.EndOfGprsIPSniffer)
+        {
+        }
     }
 }

@@ -11,11 +11,19 @@ namespace NORRIRA.Equipment.Frames.Data
     public sealed class FtpDownloadErrorFrame : DataObjectErrorFrame
     {
 		/// <summary>
+		/// An empty frame, to be read from a serialized frame.
+		/// </summary>
+		public FtpDownloadErrorFrame()
+			: this(ProducerIdentity.None, null)
+		{
+		}
+
+		/// <summary>
 		/// Create FtpDownloadErrorFrame.
 		/// </summary>
 		/// <param name="error">The ErrorCause.</param>
 		public FtpDownloadErrorFrame(ErrorCause error)
-			: this(ProducerIdentity.TmInternalsProducer, error) 
+			: this(ProducerIdentity.None, error) 
         { 
             
 

@@ -11,6 +11,14 @@ namespace NORRIRA.Equipment.Frames.Data
 	public sealed class FtpDownloadFrame : DataPeriodicFrame
 	{
 		/// <summary>
+		/// An empty frame, to be read from a serialized frame.
+		/// </summary>
+		public FtpDownloadFrame()
+			: this(ProducerIdentity.None, null)
+		{
+		}
+
+		/// <summary>
 		/// Create FtpDownloadFrame.
 		/// </summary>	
 		/// <param name="producerIdentity">Producer of the message.</param>

@@ -13,13 +13,19 @@ namespace NORRIRA.Equipment.Frames.Data
    {
       private IPServiceClientState state;
 
-      public FtpDownloadStateFrame() : this(IPServiceClientState.Starts)
+      public FtpDownloadStateFrame() : this(IPServiceClientState.Idle)
       {
       }
 
       public FtpDownloadStateFrame(IPServiceClientState state)
          : this((ProducerIdentity)0, state)
       {
+      }
+
+      public FtpDownloadStateFrame(ProducerIdentity producerIdentity, IPServiceClientState state)
+         : base(producerIdentity, MessageIdentity.FtpDownloadStateMessage)
+      {
+         this.State = state;
       }
 
       public IPServiceClientState State

@@ -11,6 +11,14 @@ namespace NORRIRA.Equipment.Frames.Data
     public sealed class FtpUploadErrorFrame : DataObjectErrorFrame
     {
 		/// <summary>
+		/// An empty frame, to be read from a serialized frame.
+		/// </summary>
+		public FtpUploadErrorFrame()
+			: this(ProducerIdentity.None, null)
+		{
+		}
+
+		/// <summary>
 		/// Create FtpUploadErrorFrame.
 		/// </summary>
 		/// <param name="producerIdentity">Producer of the message.</param>

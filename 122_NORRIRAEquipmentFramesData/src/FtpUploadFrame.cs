@@ -10,12 +10,20 @@ namespace NORRIRA.Equipment.Frames.Data
 	[Serializable]
     public sealed class FtpUploadFrame : DataPeriodicFrame
     {
+        /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public FtpUploadFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
 		/// <summary>
 		/// Create FtpUploadFrame.
 		/// </summary>	
 		/// <param name="payload">Total size of sent payload.</param>
         public FtpUploadFrame(FileSize payload)
-            : this(ProducerIdentity.TmInternalsProducer, payload) { }
+            : this(ProducerIdentity.None, payload) { }
 		
 		/// <summary>
 		/// Create FtpUploadFrame.

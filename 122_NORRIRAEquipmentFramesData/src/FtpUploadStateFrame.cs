@@ -13,13 +13,19 @@ namespace NORRIRA.Equipment.Frames.Data
    {
       private IPServiceClientState state;
 
-      public FtpUploadStateFrame() : this(IPServiceClientState.Starts)
+      public FtpUploadStateFrame() : this(IPServiceClientState.Idle)
       {
       }
 
       public FtpUploadStateFrame(IPServiceClientState state)
          : this((ProducerIdentity)0, state)
       {
+      }
+
+      public FtpUploadStateFrame(ProducerIdentity producerIdentity, IPServiceClientState state)
+         : base(producerIdentity, MessageIdentity.FtpUploadStateMessage)
+      {
+         this.State = state;
       }
 
       public IPServiceClientState State

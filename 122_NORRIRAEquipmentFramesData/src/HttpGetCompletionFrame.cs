@@ -25,6 +25,16 @@ namespace NORRIRA.Equipment.Frames.Data
             : this(ProducerIdentity.None, documentSize, downloadTime)
         {
         }
+
+        public HttpGetCompletionFrame()
+            : this(ProducerIdentity.None, null, null)
+        {
+        }
+
+        public HttpGetCompletionFrame(ProducerIdentity producerIdentity, FileSize documentSize, Duration downloadTime)
+            : this(producerIdentity, MessageIdentity.HttpGetCompletion, CurrentVersion, documentSize, downloadTime)
+        {
+        }
         /// <summary>
         /// Initializes a new instance of a HttpGetCompletionFrame.
         /// </summary>

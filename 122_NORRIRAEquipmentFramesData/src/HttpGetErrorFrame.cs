@@ -11,11 +11,19 @@ namespace NORRIRA.Equipment.Frames.Data
     public sealed class HttpGetErrorFrame : DataObjectErrorFrame
     {
 		/// <summary>
+		/// An empty frame, to be read from a serialized frame.
+		/// </summary>
+		public HttpGetErrorFrame()
+			: this(ProducerIdentity.None, null)
+		{
+		}
+
+		/// <summary>
 		/// Create HttpGetErrorFrame.
 		/// </summary>
 		/// <param name="error">The ErrorCause.</param>
 		public HttpGetErrorFrame(ErrorCause error)
-			: this(ProducerIdentity.TmInternalsProducer, error) { }
+			: this(ProducerIdentity.None, error) { }
 		
 		/// <summary>
 		/// Create HttpGetErrorFrame.

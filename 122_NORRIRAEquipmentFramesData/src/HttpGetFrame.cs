@@ -10,12 +10,20 @@ namespace NORRIRA.Equipment.Frames.Data
 	[Serializable]
     public sealed class HttpGetFrame : DataPeriodicFrame
     {
+        /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public HttpGetFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
 		/// <summary>
 		/// Create HttpGetFrame.
 		/// </summary>	
 		/// <param name="payload">Total size of received payload.</param>
         public HttpGetFrame(FileSize payload)
-            : this(ProducerIdentity.TmInternalsProducer, payload) { }
+            : this(ProducerIdentity.None, payload) { }
 		
 		/// <summary>
 		/// Create HttpGetFrame.

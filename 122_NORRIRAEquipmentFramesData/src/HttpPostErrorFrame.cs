@@ -11,6 +11,14 @@ namespace NORRIRA.Equipment.Frames.Data
     public sealed class HttpPostErrorFrame : DataObjectErrorFrame
     {
         /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public HttpPostErrorFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
+        /// <summary>
         /// Constructs an HttpPostErrorFrame.
         /// </summary>
         /// <param name="error">The error cause of the HTTP post error.</param>

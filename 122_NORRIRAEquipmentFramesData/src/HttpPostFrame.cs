@@ -11,6 +11,14 @@ namespace NORRIRA.Equipment.Frames.Data
     public sealed class HttpPostFrame : DataPeriodicFrame
     {
         /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public HttpPostFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
+        /// <summary>
         /// Constructs an HttpPostFrame.
         /// </summary>
         /// <param name="payload">The size of the HTTP payload.</param>

@@ -33,6 +33,12 @@ namespace NORRIRA.Equipment.Frames.Data
             : this(0, state)
         {
         }
+
+        public HttpPostStateFrame(ProducerIdentity producerIdentity, IPServiceClientState state)
+            : base(producerIdentity, MessageIdentity.HttpPostState)
+        {
+            State = state;
+        }
         #endregion
 
         #region Properties

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using NORRIRA.Business;
+using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.Data.Properties;
 using NORRIRA.IdentityRepository;
 
@@ -19,6 +20,19 @@ namespace NORRIRA.Equipment.Frames.Data
             private set { _state = value; }
         }
         #endregion
+
+        public HttpStreamingStateFrame()
+            : base(ProducerIdentity.None, MessageIdentity.HttpStreamingState)
+        {
+        }
+
+        public HttpStreamingStateFrame(UtcTime utcTime, HttpStreamingState state, int sessionIdentity)
+            : base(ProducerIdentity.None, MessageIdentity.HttpStreamingState)
+        {
+            UtcTime = utcTime;
+            State = state;
+            SessionIdentity = sessionIdentity;
+        }
 
         protected override void Deserialize(Stream input, Version serializedVersion)
         {

@@ -7,6 +7,14 @@ namespace NORRIRA.Equipment.Frames.Data
     [Serializable]
     public sealed class IPSnifferErrorFrame : DataObjectErrorFrame
     {
+        /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public IPSnifferErrorFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
         public IPSnifferErrorFrame(ErrorCause error) : this(ProducerIdentity.Unknown, error)
         {
         }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.Data.Properties;
 using NORRIRA.IdentityRepository;
 
@@ -20,6 +21,18 @@ namespace NORRIRA.Equipment.Frames.Data
             private set { _keys = value; }
         }
         #endregion
+
+        public IpsecKeysFrame()
+            : this(ProducerIdentity.None, new UtcTime(), new List<string>())
+        {
+        }
+
+        public IpsecKeysFrame(ProducerIdentity producerIdentity, UtcTime utcTime, IReadOnlyCollection<String> keys)
+            : base(producerIdentity, MessageIdentity.IpsecKeys)
+        {
+            UtcTime = utcTime;
+            Keys = keys;
+        }
 
         protected override void Deserialize(Stream input, Version serializedVersion)
         {

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq.Expressions;
 using System.Security.Permissions;
+using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.Data.Properties;
 using NORRIRA.IdentityRepository;
 
@@ -13,6 +14,18 @@ namespace NORRIRA.Equipment.Frames.Data
     [Serializable]
     public class LastPacketTimeFrame : DataObjectFrame
     {
+
+        public LastPacketTimeFrame()
+            : base(ProducerIdentity.None, MessageIdentity.LastPacketTime)
+        {
+        }
+
+        public LastPacketTimeFrame(ProducerIdentity producerIdentity, UtcTime lastPacketTime, int sessionIdentity)
+            : base(producerIdentity, MessageIdentity.LastPacketTime)
+        {
+            Value = lastPacketTime.Time;
+            SessionIdentity = sessionIdentity;
+        }
 
         #region Property
         /// <summary>

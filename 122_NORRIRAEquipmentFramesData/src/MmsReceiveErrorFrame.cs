@@ -7,6 +7,14 @@ namespace NORRIRA.Equipment.Frames.Data
     [Serializable]
     public class MmsReceiveErrorFrame : DataObjectErrorFrame
     {
+        /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public MmsReceiveErrorFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
         public MmsReceiveErrorFrame(ErrorCause error) : this(ProducerIdentity.Unknown, error)
         {
         }

@@ -7,6 +7,14 @@ namespace NORRIRA.Equipment.Frames.Data
     [Serializable]
     public class MmsSendErrorFrame : DataObjectErrorFrame
     {
+        /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public MmsSendErrorFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
         public MmsSendErrorFrame(ErrorCause error)
             : this(ProducerIdentity.Unknown, error)
         {

@@ -5,6 +5,7 @@ using System.IO;
 using System.Security.Permissions;
 
 using NORRIRA.Equipment.Frames.Data.Properties;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Frames.Data
 {
@@ -40,6 +41,12 @@ namespace NORRIRA.Equipment.Frames.Data
         public MtsiStatusFrame(MtsiStatus status)
             : this(0,status)
         {
+        }
+
+        public MtsiStatusFrame(ProducerIdentity producerIdentity, MtsiStatus status)
+            : base(producerIdentity, MessageIdentity.MtsiStatus)
+        {
+            Status = status;
         }
         #endregion
         #region Properties

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Security.Permissions;
 using NORRIRA.Business;
 using NORRIRA.Equipment.Frames.Data.Properties;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Frames.Data
 {
@@ -40,6 +41,12 @@ namespace NORRIRA.Equipment.Frames.Data
         public NetworkConnectAttemptFrame( NetworkConnectMode mode)
             : this(0,mode)
         {
+        }
+
+        public NetworkConnectAttemptFrame(ProducerIdentity producerIdentity, NetworkConnectMode mode)
+            : base(producerIdentity, MessageIdentity.NetworkConnectAttempt)
+        {
+            Mode = mode;
         }
         #endregion
 

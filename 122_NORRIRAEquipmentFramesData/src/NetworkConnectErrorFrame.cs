@@ -7,6 +7,14 @@ namespace NORRIRA.Equipment.Frames.Data
     [Serializable]
     public class NetworkConnectErrorFrame : DataObjectErrorFrame
     {
+        /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public NetworkConnectErrorFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
         public NetworkConnectErrorFrame(ErrorCause error) : this(ProducerIdentity.Unknown, error)
         {
         }

@@ -19,6 +19,20 @@ namespace NORRIRA.Equipment.Frames.Data
         {
         }
 
+        public NetworkConnectFrame()
+            : base(ProducerIdentity.None, MessageIdentity.NetworkConnect)
+        {
+        }
+
+        public NetworkConnectFrame(ProducerIdentity producerIdentity, NetworkConnectMode mode, IEnumerable<IPAddress> localIPAddresses,
+                                            NetworkConnectStatus status)
+            : base(producerIdentity, MessageIdentity.NetworkConnect)
+        {
+            Mode = mode;
+            LocalIPAddresses = localIPAddresses;
+            Status = status;
+        }
+
         public NetworkConnectMode Mode
         {
             get;

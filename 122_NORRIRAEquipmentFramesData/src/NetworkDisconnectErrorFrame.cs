@@ -14,6 +14,14 @@ namespace NORRIRA.Equipment.Frames.Data
     public class NetworkDisconnectErrorFrame : DataObjectErrorFrame
     {
         /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public NetworkDisconnectErrorFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="NetworkDisconnectErrorFrame"/> class.
         /// </summary>
         public NetworkDisconnectErrorFrame(ErrorCause error)

@@ -2,11 +2,17 @@ namespace NORRIRA.Equipment.Frames.Data
 {
     using System;
     using System.IO;
+    using NORRIRA.IdentityRepository;
     using Properties;
 
     [Serializable]
     public class NetworkDisconnectFrame : DataObjectFrame
     {
+        public NetworkDisconnectFrame()
+            : base(ProducerIdentity.None, MessageIdentity.NetworkDisconnect)
+        {
+        }
+
         protected override void Deserialize(Stream input, Version serializedVersion)
         {
             base.Deserialize(input, serializedVersion);

@@ -8,6 +8,7 @@ using System.Security.Permissions;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.Data.Properties;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Frames.Data
 {
@@ -48,6 +49,20 @@ namespace NORRIRA.Equipment.Frames.Data
             IEnumerable<IPAddress> ipAddresses)
             : this(0, mode, operationalStatus, ipAddresses)
         {
+        }
+
+        public NetworkStatusFrame()
+            : this(0, default(NetworkConnectMode), default(OperationalStatus), new List<IPAddress>())
+        {
+        }
+
+        public NetworkStatusFrame(ProducerIdentity producerIdentity, NetworkConnectMode mode, OperationalStatus operationalStatus,
+            IEnumerable<IPAddress> ipAddresses)
+            : base(producerIdentity, MessageIdentity.NetworkStatus)
+        {
+            Mode = mode;
+            OperationalStatus = operationalStatus;
+            IPAddresses = ipAddresses;
         }
         #endregion
 

@@ -12,6 +12,14 @@ namespace NORRIRA.Equipment.Frames.Data
 	public sealed class PSAttachErrorFrame : DataObjectErrorFrame
 	{
         /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public PSAttachErrorFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
+        /// <summary>
         /// Constructs PSAttachErrorFrame.
         /// </summary>
         /// <param name="error">

@@ -12,6 +12,14 @@ namespace NORRIRA.Equipment.Frames.Data
 	public sealed class PSDetachErrorFrame : DataObjectErrorFrame
 	{
         /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public PSDetachErrorFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
+        /// <summary>
         /// Constructs PSDetachErrorFrame.
         /// </summary>
         /// <param name="error">

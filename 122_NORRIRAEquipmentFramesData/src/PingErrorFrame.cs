@@ -10,5 +10,15 @@ namespace NORRIRA.Equipment.Frames.Data
         public PingErrorFrame(ErrorCause error) : this(ProducerIdentity.Unknown, error)
         {
         }
+
+        public PingErrorFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
+        public PingErrorFrame(ProducerIdentity producerIdentity, ErrorCause error)
+            : base(producerIdentity, MessageIdentity.PingError, error)
+        {
+        }
     }
 }

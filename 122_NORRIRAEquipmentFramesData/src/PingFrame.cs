@@ -33,6 +33,18 @@ namespace NORRIRA.Equipment.Frames.Data
         {
         }
 
+        public PingFrame()
+            : this(TimeSpan.Zero, null)
+        {
+        }
+
+        public PingFrame(ProducerIdentity producerIdentity, TimeSpan delay, business.FileSize packetSize)
+            : base(producerIdentity, MessageIdentity.Ping)
+        {
+            Delay = delay;
+            PacketSize = packetSize;
+        }
+
 
         /// <summary>
         /// Delay between pings

@@ -24,6 +24,17 @@ namespace NORRIRA.Equipment.Frames.Data
         {
         }
 
+        public PingTimeoutFrame()
+            : this(TimeSpan.Zero)
+        {
+        }
+
+        public PingTimeoutFrame(ProducerIdentity producerIdentity, TimeSpan timeout)
+            : base(producerIdentity, MessageIdentity.PingTimeout)
+        {
+            Timeout = timeout;
+        }
+
 
         /// <summary>
         /// Ping timeout

@@ -12,6 +12,14 @@ namespace NORRIRA.Equipment.Frames.Data
 	public sealed class SmsReceiveErrorFrame : DataObjectErrorFrame
 	{
         /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public SmsReceiveErrorFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
+        /// <summary>
         /// Constructs SmsReceiveErrorFrame.
         /// </summary>
         /// <param name="error">

@@ -35,6 +35,18 @@ namespace NORRIRA.Equipment.Frames.Data
         {
         }
 
+        public SmsReceiveFrame()
+            : this(null, new UtcTime())
+        {
+        }
+
+        public SmsReceiveFrame(ProducerIdentity producerIdentity, string textMessage, UtcTime smsCentreTimestamp)
+            : base(producerIdentity, MessageIdentity.CDMA_WCDMA_SMS_RECEIVE)
+        {
+            TextMessage = textMessage;
+            SmsCentreTimestamp = smsCentreTimestamp;
+        }
+
 
         /// <summary>
         /// Text message.

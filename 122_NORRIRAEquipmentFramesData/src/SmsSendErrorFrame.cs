@@ -12,6 +12,14 @@ namespace NORRIRA.Equipment.Frames.Data
 	public sealed class SmsSendErrorFrame : DataObjectErrorFrame
 	{
         /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public SmsSendErrorFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
+        /// <summary>
         /// Constructs SmsSendErrorFrame.
         /// </summary>
         /// <param name="error">

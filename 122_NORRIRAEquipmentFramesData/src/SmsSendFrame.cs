@@ -33,6 +33,18 @@ namespace NORRIRA.Equipment.Frames.Data
         {
         }
 
+        public SmsSendFrame()
+            : this(null, null)
+        {
+        }
+
+        public SmsSendFrame(ProducerIdentity producerIdentity, string textMessage, PhoneNumber smsCentre)
+            : base(producerIdentity, MessageIdentity.CDMA_WCDMA_SMS_SEND)
+        {
+            TextMessage = textMessage;
+            SmsCentre = smsCentre;
+        }
+
 
         /// <summary>
         /// Text message.

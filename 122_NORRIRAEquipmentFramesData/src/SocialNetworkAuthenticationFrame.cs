@@ -21,6 +21,11 @@ namespace NORRIRA.Equipment.Frames.Data
         {
         }
 
+        public SocialNetworkAuthenticationFrame(ProducerIdentity producerIdentity, SocialNetworkAuthenticationType authenticationType, bool isSuccess)
+            : this(producerIdentity, MessageIdentity.SocialNetworkAuthentication, CurrentVersion, authenticationType, isSuccess)
+        {
+        }
+
         public SocialNetworkAuthenticationFrame(ProducerIdentity producerIdentity,MessageIdentity messageIdentity, Version highestSupportedVersion ,SocialNetworkAuthenticationType authenticationType, bool isSuccess)
             : base(producerIdentity, messageIdentity, highestSupportedVersion)
         {

@@ -13,5 +13,15 @@ namespace NORRIRA.Equipment.Frames.Data
          : this((ProducerIdentity)0, error)
       {
       }
+
+      public SocialNetworkErrorFrame()
+         : this((ProducerIdentity)0, null)
+      {
+      }
+
+      public SocialNetworkErrorFrame(ProducerIdentity producerIdentity, ErrorCause error)
+         : base(producerIdentity, MessageIdentity.SocialNetworkErrorMessage, error)
+      {
+      }
    }
 }

@@ -8,13 +8,21 @@ namespace NORRIRA.Equipment.Frames.Data
    [Serializable]
    public sealed class SocialNetworkFrame : DataPeriodicFrame
    {
+      /// <summary>
+      /// An empty frame, to be read from a serialized frame.
+      /// </summary>
+      public SocialNetworkFrame()
+         : this(ProducerIdentity.None, null)
+      {
+      }
+
       public SocialNetworkFrame(FileSize payload)
          : this((ProducerIdentity)0, payload)
       {
       }
 
       public SocialNetworkFrame(ProducerIdentity producerIdentity, FileSize payload)
-         : base(producerIdentity, DataObjectFrameTag.DataObjectSocialNetworkFrame, payload)
+         : base(producerIdentity, MessageIdentity.SocialNetworkMessage, payload)
       {
       }
    }

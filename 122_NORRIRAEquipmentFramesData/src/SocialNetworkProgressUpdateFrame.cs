@@ -25,6 +25,11 @@ namespace NORRIRA.Equipment.Frames.Data
       {
       }
 
+      public SocialNetworkProgressUpdateFrame(ProducerIdentity producerIdentity, SocialNetworkProgressState progressState)
+         : this(producerIdentity, MessageIdentity.SocialNetworkProgressUpdate, CurrentVersion, progressState)
+      {
+      }
+
       public SocialNetworkProgressUpdateFrame(
          ProducerIdentity producerIdentity,
          MessageIdentity messageIdentity,

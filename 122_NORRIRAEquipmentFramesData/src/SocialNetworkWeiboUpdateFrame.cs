@@ -22,6 +22,11 @@ namespace NORRIRA.Equipment.Frames.Data
         {
         }
 
+        public SocialNetworkWeiboUpdateFrame(ProducerIdentity producerIdentity, bool isMaster, int maxCycle, SocialNetworkWeiboState progressState, SocialNetworkWeiboResult progressResult)
+            : this(producerIdentity, MessageIdentity.SocialNetworkWeiboUpdate, CurrentVersion, isMaster, maxCycle, progressState, progressResult)
+        {
+        }
+
         public SocialNetworkWeiboUpdateFrame(ProducerIdentity producerIdentity, MessageIdentity messageIdentity, Version highestSupportedVersion,
             bool isMaster, int maxCycle, SocialNetworkWeiboState progressState, SocialNetworkWeiboResult progressResult)
             : base(producerIdentity, messageIdentity, highestSupportedVersion)

@@ -65,6 +65,25 @@ namespace NORRIRA.Equipment.Frames.Data
         {
         }
 
+        public StreamingEndFrame()
+            : this(0, 0, 0, TimeSpan.Zero, 0, default(VideoCodecType), default(AudioCodecType))
+        {
+        }
+
+        public StreamingEndFrame(ProducerIdentity producerIdentity, double totalVsqi, double totalMtqi,
+            double packetLoss, TimeSpan clipLength, double frameRate,
+            VideoCodecType videoCodec, AudioCodecType audioCodec)
+            : base(producerIdentity, MessageIdentity.CDMA_WCDMA_STREAMING_END)
+        {
+            TotalVsqi = totalVsqi;
+            TotalMtqi = totalMtqi;
+            PacketLoss = packetLoss;
+            ClipLength = clipLength;
+            FrameRate = frameRate;
+            VideoCodec = videoCodec;
+            AudioCodec = audioCodec;
+        }
+
 
         /// <summary>
         /// Total VSQI.

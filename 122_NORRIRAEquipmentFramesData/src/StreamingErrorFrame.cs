@@ -12,6 +12,14 @@ namespace NORRIRA.Equipment.Frames.Data
 	public class StreamingErrorFrame : DataObjectErrorFrame
 	{
         /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public StreamingErrorFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
+        /// <summary>
         /// Constructs StreamingErrorFrame.
         /// </summary>
         /// <param name="error">

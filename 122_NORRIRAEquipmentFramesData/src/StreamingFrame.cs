@@ -10,8 +10,21 @@ namespace NORRIRA.Equipment.Frames.Data
     public sealed partial class StreamingFrame : DataPeriodicFrame
     {
         public StreamingFrame(FileSize payload, double realtimeVsqi, double mtqiScore, double instantPacketLoss)
-            : this(ApplicationIdentity.ChargingSystem, payload, realtimeVsqi, mtqiScore, instantPacketLoss)
+            : this(ProducerIdentity.None, payload, realtimeVsqi, mtqiScore, instantPacketLoss)
         {
+        }
+
+        public StreamingFrame()
+            : this(ProducerIdentity.None, null, 0, 0, 0)
+        {
+        }
+
+        public StreamingFrame(ProducerIdentity producerIdentity, FileSize payload, double realtimeVsqi, double mtqiScore, double instantPacketLoss)
+            : base(producerIdentity, MessageIdentity.CDMA_WCDMA_STREAMING, payload)
+        {
+            RealTimeVsqi = realtimeVsqi;
+            MtqiScore = mtqiScore;
+            InstantPacketLoss = instantPacketLoss;
         }
 
         public double RealTimeVsqi { get; private set; }

@@ -4,7 +4,6 @@ using System.IO;
 using System.Text;
 
 using NORRIRA.Business;
-using ndrpx.Resources;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Equipment.Frames.Data.Properties;

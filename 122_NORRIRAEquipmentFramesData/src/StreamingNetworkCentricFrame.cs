@@ -37,6 +37,29 @@ namespace NORRIRA.Equipment.Frames.Data
         {
         }
 
+        public StreamingNetworkCentricFrame()
+            : base(ProducerIdentity.None, MessageIdentity.StreamingNetworkCentric)
+        {
+        }
+
+        [CLSCompliant(false)]
+        public StreamingNetworkCentricFrame(ProducerIdentity producerIdentity, Duration videoInterruptionDuration, int videoInterruptionCount, Rate playoutBufferFillRate, Rate playoutBufferEmptyRate, Rate playoutBufferDeltaRate, double playoutBufferEmptyProportion, double playoutBufferRebufferingProportion, FileSize tcpWindowSize, Throughput throughput, Throughput effectiveThroughput, int audioStreamCount, int videoStreamCount)
+            : base(producerIdentity, MessageIdentity.StreamingNetworkCentric)
+        {
+            VideoInterruptionDuration = videoInterruptionDuration;
+            VideoInterruptionCount = videoInterruptionCount;
+            PlayoutBufferFillRate = playoutBufferFillRate;
+            PlayoutBufferEmptyRate = playoutBufferEmptyRate;
+            PlayoutBufferDeltaRate = playoutBufferDeltaRate;
+            PlayoutBufferEmptyProportion = playoutBufferEmptyProportion;
+            PlayoutBufferRebufferingProportion = playoutBufferRebufferingProportion;
+            TcpWindowSize = tcpWindowSize;
+            Throughput = throughput;
+            EffectiveThroughput = effectiveThroughput;
+            AudioStreamCount = audioStreamCount;
+            VideoStreamCount = videoStreamCount;
+        }
+
         /// <summary>
         /// Gets the average duration of video interruption events.
         /// </summary>

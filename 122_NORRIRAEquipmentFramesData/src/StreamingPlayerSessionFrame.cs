@@ -77,6 +77,25 @@ namespace NORRIRA.Equipment.Frames.Data
         {
         }
 
+        public StreamingPlayerSessionFrame()
+            : this(0, 0, 0, 0, new UtcTime(), new UtcTime(), new UtcTime())
+        {
+        }
+
+        public StreamingPlayerSessionFrame(ProducerIdentity producerIdentity,
+                                                        int firstPlayerRequestFailureCount,
+                                                        int firstPlayerRequestAttemptCount,
+                                                        int playerRequestFailureCount,
+                                                        int playerRequestAttemptCount,
+                                                        UtcTime firstPlayerRequestTime,
+                                                        UtcTime firstPlayerPacketTime,
+                                                        UtcTime lastPlayerPacketTime)
+            : this(producerIdentity, MessageIdentity.StreamingPlayerSession, CurrentVersion, firstPlayerRequestFailureCount,
+                    firstPlayerRequestAttemptCount, playerRequestFailureCount, playerRequestAttemptCount,
+                    firstPlayerRequestTime, firstPlayerPacketTime, lastPlayerPacketTime)
+        {
+        }
+
         /// <summary>
         /// Initializes a new instance of the <see cref="StreamingPlayerSessionFrame"/> class.
         /// </summary>

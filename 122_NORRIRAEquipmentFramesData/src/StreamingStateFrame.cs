@@ -15,8 +15,14 @@ namespace NORRIRA.Equipment.Frames.Data
         }
 
         public StreamingStateFrame(StreamingStateType state)
-            : this(ApplicationIdentity.ChargingSystem, MessageIdentity.DataStreamState, state)
+            : this(ProducerIdentity.None, MessageIdentity.DataStreamState, state)
         {
+        }
+
+        public StreamingStateFrame(ProducerIdentity producerIdentity, MessageIdentity messageIdentity, StreamingStateType state)
+            : base(producerIdentity, messageIdentity)
+        {
+            State = state;
         }
 
         public StreamingStateType State { get; private set; }

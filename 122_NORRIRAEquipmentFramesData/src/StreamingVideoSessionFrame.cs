@@ -30,6 +30,23 @@ namespace NORRIRA.Equipment.Frames.Data
         {
         }
 
+        public StreamingVideoSessionFrame()
+            : this(0, 0, 0, 0, new UtcTime(), new UtcTime(), new UtcTime())
+        {
+        }
+
+        public StreamingVideoSessionFrame(ProducerIdentity producerIdentity, int firstVideoRequestFailureCount, int firstVideoRequestAttemptCount, int videoRequestFailureCount, int videoRequestAttemptCount, UtcTime firstVideoRequestTime, UtcTime lastVideoPacketTime, UtcTime videoStartPlayingTime)
+            : base(producerIdentity, MessageIdentity.StreamingVideoSession)
+        {
+            FirstVideoRequestFailureCount = firstVideoRequestFailureCount;
+            FirstVideoRequestAttemptCount = firstVideoRequestAttemptCount;
+            VideoRequestFailureCount = videoRequestFailureCount;
+            VideoRequestAttemptCount = videoRequestAttemptCount;
+            FirstVideoRequestTime = firstVideoRequestTime;
+            LastVideoPacketTime = lastVideoPacketTime;
+            VideoStartPlayingTime = videoStartPlayingTime;
+        }
+
         /// <summary>
         /// Gets the first video request failure count.
         /// </summary>

@@ -37,6 +37,18 @@ namespace NORRIRA.Equipment.Frames.Data
         /// Constructs a new TcpConnectionIdleTimeStopFrame
         /// </summary>
         /// <param name="producerIdentity">Producer identity</param>
+        /// <param name="duration">Time duration.</param>
+        /// <param name="sessionIdentity">Session identity</param>
+        public TcpConnectionIdleTimeStopFrame(
+            ProducerIdentity producerIdentity, Duration duration, int sessionIdentity)
+            : this(producerIdentity, MessageIdentity.TcpConnectionIdleTimeStopMessage, CurrentVersion, duration, sessionIdentity)
+        {
+        }
+
+        /// <summary>
+        /// Constructs a new TcpConnectionIdleTimeStopFrame
+        /// </summary>
+        /// <param name="producerIdentity">Producer identity</param>
         /// <param name="messageIdentity">Message identity</param>
         /// <param name="highestSupportedVersion">Highest supported producer
         /// version</param>

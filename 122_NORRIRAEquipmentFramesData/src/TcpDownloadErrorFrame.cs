@@ -7,8 +7,16 @@ namespace NORRIRA.Equipment.Frames.Data
     [Serializable]
     public sealed class TcpDownloadErrorFrame : DataObjectErrorFrame
     {
+        /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public TcpDownloadErrorFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
         public TcpDownloadErrorFrame(ErrorCause error)
-            : this(ApplicationIdentity.ChargingSystem, error)
+            : this(ProducerIdentity.None, error)
         {
         }
 

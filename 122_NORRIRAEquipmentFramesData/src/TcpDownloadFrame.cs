@@ -7,8 +7,16 @@ namespace NORRIRA.Equipment.Frames.Data
     [Serializable]
     public sealed class TcpDownloadFrame : DataPeriodicFrame
     {
+        /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public TcpDownloadFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
         public TcpDownloadFrame(FileSize payload)
-            : this(ApplicationIdentity.ChargingSystem, payload)
+            : this(ProducerIdentity.None, payload)
         {
         }
 

@@ -41,6 +41,16 @@ namespace NORRIRA.Equipment.Frames.Data
         {
         }
 
+        public TcpSignalPacketFrame(ProducerIdentity producerIdentity, byte headerFlags, byte direction, int sessionIdentity)
+            : this(producerIdentity, MessageIdentity.TcpSignalPacketMessage, CurrentVersion, headerFlags, direction, sessionIdentity)
+        {
+        }
+
+        public TcpSignalPacketFrame(ProducerIdentity producerIdentity, byte headerFlags, byte direction, int sessionIdentity, UtcTime utcTime)
+            : this(producerIdentity, MessageIdentity.TcpSignalPacketMessage, CurrentVersion, headerFlags, direction, sessionIdentity, utcTime)
+        {
+        }
+
         public TcpSignalPacketFrame(ProducerIdentity producerIdentity, MessageIdentity messageIdentity, Version highestSupportedVersion,
             byte headerFlags, byte direction, int sessionIdentity)
             : base(producerIdentity, messageIdentity, highestSupportedVersion)

@@ -8,8 +8,16 @@ namespace NORRIRA.Equipment.Frames.Data
     [Serializable]
     public sealed class TcpUploadErrorFrame : DataObjectErrorFrame
     {
+        /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public TcpUploadErrorFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
         public TcpUploadErrorFrame(ErrorCause error)
-            : this(ApplicationIdentity.ChargingSystem, error)
+            : this(ProducerIdentity.None, error)
         {
         }
 

@@ -10,8 +10,16 @@ namespace NORRIRA.Equipment.Frames.Data
     [Serializable]
     public sealed class TcpUploadFrame : DataPeriodicFrame
     {
+        /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public TcpUploadFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
         public TcpUploadFrame(FileSize payload)
-            : this(ApplicationIdentity.ChargingSystem, payload)
+            : this(ProducerIdentity.None, payload)
         {
         }
 

@@ -10,13 +10,21 @@ namespace NORRIRA.Equipment.Frames.Data
     [Serializable]
     public class TraceRouteErrorFrame : DataObjectErrorFrame
     {
+        /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public TraceRouteErrorFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
         public TraceRouteErrorFrame(ErrorCause error)
             : this(ProducerIdentity.Empty, error)
         {
         }
 
         public TraceRouteErrorFrame(ProducerIdentity producerIdentity, ErrorCause error)
-            : base(producerIdentity, ETraceRouteMessageIdentity.TraceRouteError, error)
+            : base(producerIdentity, MessageIdentity.TraceRouteError, error)
         {
         }
     }

@@ -18,6 +18,19 @@ namespace NORRIRA.Equipment.Frames.Data
         {
         }
 
+        public TraceRouteFrame()
+            : this(TimeSpan.Zero, null, 0)
+        {
+        }
+
+        public TraceRouteFrame(ProducerIdentity producerIdentity, TimeSpan delay, IPAddress remoteAddress, int hopIndex)
+            : base(producerIdentity, MessageIdentity.DataTraceRouteMessage)
+        {
+            Delay = delay;
+            RemoteAddress = remoteAddress;
+            HopIndex = hopIndex;
+        }
+
         public TimeSpan Delay
         {
             get { return m_Delay; }

@@ -18,6 +18,19 @@ namespace NORRIRA.Equipment.Frames.Data
         {
         }
 
+        public TraceRouteTimeoutFrame()
+            : this(TimeSpan.Zero, null, 0)
+        {
+        }
+
+        public TraceRouteTimeoutFrame(ProducerIdentity producerIdentity, TimeSpan timeout, IPAddress remoteAddress, int hopIndex)
+            : base(producerIdentity, MessageIdentity.CDMA_WCDMA_TRACE_ROUTE_TIMEOUT)
+        {
+            Timeout = timeout;
+            RemoteAddress = remoteAddress;
+            HopIndex = hopIndex;
+        }
+
         public TimeSpan Timeout
         {
             get { return m_Timeout; }

@@ -15,8 +15,14 @@ namespace NORRIRA.Equipment.Frames.Data
         }
 
         public UdpDownloadEndFrame(double packetLoss)
-            : this(ApplicationIdentity.ChargingSystem, packetLoss)
+            : this(ProducerIdentity.None, packetLoss)
         {
+        }
+
+        public UdpDownloadEndFrame(ProducerIdentity producerIdentity, double packetLoss)
+            : base(producerIdentity, (MessageIdentity)480)
+        {
+            PacketLoss = packetLoss;
         }
 
         public double PacketLoss { get; private set; }

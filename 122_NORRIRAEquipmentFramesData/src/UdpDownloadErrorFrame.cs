@@ -7,8 +7,16 @@ namespace NORRIRA.Equipment.Frames.Data
     [Serializable]
     public sealed class UdpDownloadErrorFrame : DataObjectErrorFrame
     {
+        /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public UdpDownloadErrorFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
         public UdpDownloadErrorFrame(ErrorCause error)
-            : this(ApplicationIdentity.ChargingSystem, error)
+            : this(ProducerIdentity.None, error)
         {
         }
 

@@ -10,15 +10,25 @@ namespace NORRIRA.Equipment.Frames.Data
     public sealed partial class UdpDownloadFrame : DataPeriodicFrame
     {
         public UdpDownloadFrame(FileSize payload)
-            : this(ApplicationIdentity.ChargingSystem, payload)
+            : this(ProducerIdentity.None, payload)
         {
         }
 
         public UdpDownloadFrame(FileSize payload, double jitter, double packetLoss)
-            : this(ApplicationIdentity.ChargingSystem, payload)
+            : this(ProducerIdentity.None, payload)
         {
             OptionalJitter = jitter;
             OptionalPacketLoss = packetLoss;
+        }
+
+        public UdpDownloadFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
+        public UdpDownloadFrame(ProducerIdentity producerIdentity, FileSize payload)
+            : base(producerIdentity, MessageIdentity.UdpDownload, payload)
+        {
         }
 
         public UdpDownloadFrame(ProducerIdentity producerIdentity, FileSize payload, double jitter,

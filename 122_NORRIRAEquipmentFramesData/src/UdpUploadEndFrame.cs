@@ -15,8 +15,14 @@ namespace NORRIRA.Equipment.Frames.Data
         }
 
         public UdpUploadEndFrame(double packetLoss)
-            : this(ApplicationIdentity.ChargingSystem, packetLoss)
+            : this(ProducerIdentity.None, packetLoss)
         {
+        }
+
+        public UdpUploadEndFrame(ProducerIdentity producerIdentity, double packetLoss)
+            : base(producerIdentity, MessageIdentity.UdpUploadEndMessageIdentity)
+        {
+            PacketLoss = packetLoss;
         }
 
         public double PacketLoss { get; private set; }

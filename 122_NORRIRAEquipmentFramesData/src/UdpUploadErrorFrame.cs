@@ -7,6 +7,14 @@ namespace NORRIRA.Equipment.Frames.Data
     [Serializable]
     public sealed class UdpUploadErrorFrame : DataObjectErrorFrame
     {
+        /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public UdpUploadErrorFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
         public UdpUploadErrorFrame(ProducerIdentity producerIdentity, ErrorCause error)
             : base(producerIdentity, MessageIdentity.UdpUploadError, error)
         {

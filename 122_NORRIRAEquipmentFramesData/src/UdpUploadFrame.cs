@@ -8,8 +8,16 @@ namespace NORRIRA.Equipment.Frames.Data
     [Serializable]
     public sealed class UdpUploadFrame : DataPeriodicFrame
     {
+        /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public UdpUploadFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
         public UdpUploadFrame(FileSize payload)
-            : this(ApplicationIdentity.ChargingSystem, payload)
+            : this(ProducerIdentity.None, payload)
         {
         }
 

@@ -8,8 +8,16 @@ namespace NORRIRA.Equipment.Frames.Data
     [Serializable]
     public sealed class VoipErrorFrame : DataObjectErrorFrame
     {
+        /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public VoipErrorFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
         public VoipErrorFrame(ErrorCause errorCause)
-            : this(ApplicationIdentity.ChargingSystem, errorCause)
+            : this(ProducerIdentity.None, errorCause)
         {
         }
 

@@ -46,12 +46,37 @@ namespace NORRIRA.Equipment.Frames.Data
             List<uint> underruns, List<uint> overruns, List<uint> sizeIncreases,
             double estimatedJitter, uint minPlayoutDelay, uint maxPlayoutDelay,
             double averagePlayoutdelay, double averagPacketsInJitterBuffer)
-            : this(ProducerIdentity.TmInternalsProducer,
+            : this(ProducerIdentity.None,
             MessageIdentity.VoipJitterbuffer, synchronizationSource,
             firstRtpSequence, packetCount, lostPackets, decodingErrors,
             underruns, overruns, sizeIncreases, estimatedJitter, minPlayoutDelay,
             maxPlayoutDelay, averagePlayoutdelay, averagPacketsInJitterBuffer)
         { }
+
+        [CLSCompliant(false)]
+        public VoipJitterbufferFrame(ProducerIdentity producerIdentity,
+            MessageIdentity messageIdentity, uint synchronizationSource,
+            uint firstRtpSequence, uint packetCount,
+            List<uint> lostPackets, List<uint> decodingErrors,
+            List<uint> underruns, List<uint> overruns, List<uint> sizeIncreases,
+            double estimatedJitter, uint minPlayoutDelay, uint maxPlayoutDelay,
+            double averagePlayoutdelay, double averagPacketsInJitterBuffer)
+            : base(producerIdentity, messageIdentity)
+        {
+            this.synchronizationSource = synchronizationSource;
+            this.firstRtpSequence = firstRtpSequence;
+            this.packetCount = packetCount;
+            this.lostPackets = lostPackets;
+            this.decodingErrors = decodingErrors;
+            this.underRuns = underruns;
+            this.overruns = overruns;
+            this.sizeIncreases = sizeIncreases;
+            this.estimatedJitter = estimatedJitter;
+            this.minPlayOutDelay = minPlayoutDelay;
+            this.maxPlayOutDelay = maxPlayoutDelay;
+            this.averagePlayOutDelay = averagePlayoutdelay;
+            this.averagePacketsInJitterBuffer = averagPacketsInJitterBuffer;
+        }
 
         /// <summary>
         /// Return SSRC associated with stream.

@@ -23,6 +23,18 @@ namespace NORRIRA.Equipment.Frames.Data
         {
         }
 
+        public VoipPesqFrame(ProducerIdentity producerIdentity, MessageIdentity messageIdentity, int delay, float gain, VoipPesqLinkTypes link, VoipPesqMosAlgorithmTypes mosAlgorithm, float mosValue, VoipPesqResultCodeType resultCode, int sequenceNumber)
+            : base(producerIdentity, messageIdentity)
+        {
+            this.delay = delay;
+            this.gain = gain;
+            this.link = link;
+            this.mosAlgorithm = mosAlgorithm;
+            this.mosValue = mosValue;
+            this.resultCode = resultCode;
+            this.sequenceNumber = sequenceNumber;
+        }
+
         protected override void Deserialize(Stream input, Version serializedVersion)
         {
             base.Deserialize(input, serializedVersion);

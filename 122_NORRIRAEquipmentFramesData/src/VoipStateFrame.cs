@@ -13,6 +13,17 @@ namespace NORRIRA.Equipment.Frames.Data
         {
         }
 
+        public VoipStateFrame()
+            : this(default(VoipStateType))
+        {
+        }
+
+        public VoipStateFrame(ProducerIdentity producerIdentity, MessageIdentity messageIdentity, VoipStateType state)
+            : base(producerIdentity, messageIdentity)
+        {
+            this.state = state;
+        }
+
         protected override void Deserialize(Stream input, Version serializedVersion)
         {
             base.Deserialize(input, serializedVersion);

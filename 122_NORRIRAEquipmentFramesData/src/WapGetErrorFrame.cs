@@ -7,6 +7,14 @@ namespace NORRIRA.Equipment.Frames.Data
     [Serializable]
     public sealed class WapGetErrorFrame : DataObjectErrorFrame
     {
+        /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public WapGetErrorFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
         public WapGetErrorFrame(ErrorCause error) : this(0, error)
         {
         }

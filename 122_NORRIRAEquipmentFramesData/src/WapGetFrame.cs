@@ -7,6 +7,14 @@ namespace NORRIRA.Equipment.Frames.Data
     [Serializable]
     public sealed class WapGetFrame : DataPeriodicFrame
     {
+        /// <summary>
+        /// An empty frame, to be read from a serialized frame.
+        /// </summary>
+        public WapGetFrame()
+            : this(ProducerIdentity.None, null)
+        {
+        }
+
         public WapGetFrame(FileSize payload) : this(0, payload)
         {
         }

@@ -9163,6 +9163,7 @@ namespace NORRIRA.IdentityRepository
         RiInformation = 65496,
         PhyDtCorrInfoIndWthn = 65502,
         HiSiliconR1WbPmiInformation = 65503,
-        HiSiliconR2WbPmiInformation = 65520
+        HiSiliconR2WbPmiInformation = 65520,
+        RawData = 65521
     }
 }

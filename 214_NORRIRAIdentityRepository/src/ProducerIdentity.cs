@@ -453,6 +453,9 @@ namespace NORRIRA.IdentityRepository
 
         // OBSERVED SERVICES
         Service               = 0xFFD0,
+        // The server connector's channel and the services' radio information (unused values next to Service).
+        ServerConnector       = 0xFFD1,
+        Radio                 = 0xFFD2,
 
         // HERC
         RefinementGlobal      = 0xFFF0,
@@ -470,6 +473,12 @@ namespace NORRIRA.IdentityRepository
         /// 0xFFFF (65535) is the largest value here, so nothing can be added above it without
         /// leaving the range every other member keeps.
         /// </summary>
-        UnitTest              = 0xFFFF
+        UnitTest              = 0xFFFF,
+
+        // Other names the code uses for the values above.
+        Unknown = None,
+        Empty = None,
+        Unassigned = None,
+        Undefined = None
     }
 }

@@ -147,5 +147,8 @@ namespace NORRIRA.IdentityRepository
 
         [Description("UnitTest5")]
         UnitTest5 = 65534,
+
+        // Another name the code uses for None: a product feature that names no product yet.
+        Norrira = None,
     }
 }

@@ -22,11 +22,22 @@ namespace NORRIRA.IdentityRepository
         Wimax = 1 << 7,
         Evdo = 1 << 8,
         Amps = 1 << 9,
+        // Small indoor base stations, listed apart in cell files.
+        Ministation = 1 << 10,
         UnitTest1 = 1 << 26,
         UnitTest2 = 1 << 27,
+        // Not a technology; kept apart from None, since code switches on both.
+        Invalid = 1 << 30,
         // Other names the code uses for the values above.
         Unknown = None,
         Cdma2000 = Cdma,
-        TdScdma = Tdscdma
+        TdScdma = Tdscdma,
+        GSM = Gsm,
+        WCDMA = Wcdma,
+        WiFi = Wifi,
+        RadioTechnologyWLAN = Wifi,
+        EvDo = Evdo,
+        Cdma1X = Cdma,
+        IS95 = Cdma
     }
 }

@@ -81,6 +81,14 @@ namespace NORRIRA.Domain
             this.containerName = containerName;
         }
 
+        /// <summary>
+        /// A module without a configuration file of its own: it registers its pieces in <see cref="OnInitModule"/>.
+        /// </summary>
+        protected DomainModule()
+            : this(null, null, null)
+        {
+        }
+
         protected virtual void OnInitModule(IUnityContainer container)
         {
         }

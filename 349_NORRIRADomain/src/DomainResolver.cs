@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.Serialization;
 using Microsoft.Practices.Unity;
 using NORRIRA.Core.Container;
@@ -24,6 +25,8 @@ namespace NORRIRA.Domain
         private readonly Locator locator;
         private List<IDomainModule> modules;
         private static int ReferenceCount;
+        private List<IDomainInstance> domainInstances;
+        private bool disposed;
         private static Identity identity;
         private const string DomainObjectConfigurationSection = "domainObjectConfiguration";
         private const string DomainObjectContainerName = "DomainObjects";
@@ -66,85 +69,136 @@ namespace NORRIRA.Domain
         {
         }
 
+        /// <summary>
+        /// A resolver over a container of its own, which it disposes with itself.
+        /// </summary>
+        private DomainResolver(int preConstruct, int postConstruct)
+            : this(new UnityContainer(), preConstruct, postConstruct)
+        {
+            OwnsContainer = true;
+        }
+
+        /// <summary>
+        /// Sets up the domain in <paramref name="container"/>: the domain's own services, the configured domain
+        /// objects, then every domain module that the locator finds beside the application, each initialized on
+        /// the container.
+        /// </summary>
+        private DomainResolver(IUnityContainer container, int preConstruct, int postConstruct)
+            : base(container, new AssemblyTypeExtension())
+        {
+            locator = new Locator();
+            modules = new List<IDomainModule>();
+            domainInstances = new List<IDomainInstance>();
+            Identity = NORRIRA.IdentityRepository.Identity.NewIdentity();
+            Configure();
+            Initialize();
+        }
+
         public void Dispose()
         {
+            Dispose(true);
+            System.GC.SuppressFinalize(this);
         }
 
         public static void ConfigureAndInitialize(IUnityContainer container)
         {
         }
 
+        /// <summary>
+        /// Registers the domain's own services and loads the domain objects of the application configuration.
+        /// </summary>
         public void Configure()
         {
+            RegisterExternalInstance(this);
+            Container.RegisterType<Microsoft.Practices.Prism.PubSubEvents.IEventAggregator, ConcurrentEventAggregator>(new ContainerControlledLifetimeManager());
+            Container.RegisterType<INotificationBroker, NotificationBroker>(new ContainerControlledLifetimeManager());
+            ConfigurationLoader.LoadConfiguration(Container, null, DomainObjectConfigurationSection, DomainObjectContainerName);
         }
 
+        /// <summary>
+        /// Initializes every located domain module on the container, then creates the domain instances that the
+        /// modules registered.
+        /// </summary>
         public void Initialize()
         {
+            locator.Initialize(NotificationBroker);
+            foreach (System.Type rootType in locator.RootTypes)
+            {
+                var module = (IDomainModule)System.Activator.CreateInstance(rootType);
+                module.InitModule(Container);
+                modules.Add(module);
+            }
+            domainInstances = ResolveAll<IDomainInstance>().ToList();
         }
+
+        /// <summary>
+        /// The domain modules initialized on the container, in the order they were located.
+        /// </summary>
+        public IEnumerable<IDomainModule> Modules { get { return modules; } }
 
         #endregion
 
         #region Public
 
-        public IBroker Broker { get { return null; } internal set { } }
+        public IBroker Broker { get { return Container.ResolveSafe<IBroker>(); } internal set { Container.RegisterInstance(value); } }
 
-        public IComposerGroupResolver ComposerGroupResolver { get { return null; } }
+        public IComposerGroupResolver ComposerGroupResolver { get { return Container.ResolveSafe<IComposerGroupResolver>(); } }
 
-        public IInformationElementPublisher InformationElementPublisher { get { return null; } }
+        public IInformationElementPublisher InformationElementPublisher { get { return Container.ResolveSafe<IInformationElementPublisher>(); } }
 
-        public ISubscriptionBroker SubscriptionBroker { get { return null; } }
+        public ISubscriptionBroker SubscriptionBroker { get { return Container.ResolveSafe<ISubscriptionBroker>(); } }
 
-        public IRouteWriterManager RouteWriterManager { get { return null; } }
+        public IRouteWriterManager RouteWriterManager { get { return Container.ResolveSafe<IRouteWriterManager>(); } }
 
-        public IRouteReaderManager RouteReaderManager { get { return null; } }
+        public IRouteReaderManager RouteReaderManager { get { return Container.ResolveSafe<IRouteReaderManager>(); } }
 
-        public IMergeManager MergeManager { get { return null; } }
+        public IMergeManager MergeManager { get { return Container.ResolveSafe<IMergeManager>(); } }
 
-        public IProbeDescriptor ProbeDescriptor { get { return null; } set { } }
+        public IProbeDescriptor ProbeDescriptor { get { return Container.ResolveSafe<IProbeDescriptor>(); } set { Container.RegisterInstance(value); } }
 
-        public IDataContractSurrogate DataContractSurrogate { get { return null; } }
+        public IDataContractSurrogate DataContractSurrogate { get { return Container.ResolveSafe<IDataContractSurrogate>(); } }
 
-        public IMessageIdentificationManager MessageIdentificationManager { get { return null; } }
+        public IMessageIdentificationManager MessageIdentificationManager { get { return Container.ResolveSafe<IMessageIdentificationManager>(); } }
 
-        public IMessageFormatter<string> TextMessageFormatter { get { return null; } }
+        public IMessageFormatter<string> TextMessageFormatter { get { return Container.ResolveSafe<IMessageFormatter<string>>(); } }
 
-        public IDataReductionManager DataReductionManager { get { return null; } }
+        public IDataReductionManager DataReductionManager { get { return Container.ResolveSafe<IDataReductionManager>(); } }
 
-        public IServiceProviderManager ServiceProviderManager { get { return null; } }
+        public IServiceProviderManager ServiceProviderManager { get { return Container.ResolveSafe<IServiceProviderManager>(); } }
 
-        public IEnumerable<ServiceProviderSupplierFactory> ServiceProviderSupplierFactories { get { return null; } }
+        public IEnumerable<ServiceProviderSupplierFactory> ServiceProviderSupplierFactories { get { return ResolveAll<ServiceProviderSupplierFactory>(); } }
 
-        public IEnumerable<IServiceProvider> ServiceProviders { get { return null; } }
+        public IEnumerable<IServiceProvider> ServiceProviders { get { var manager = ServiceProviderManager; return manager != null ? manager.ServiceProviders : Enumerable.Empty<IServiceProvider>(); } }
 
-        public IServiceProviderInformationManager ServiceProviderInformationManager { get { return null; } }
+        public IServiceProviderInformationManager ServiceProviderInformationManager { get { return Container.ResolveSafe<IServiceProviderInformationManager>(); } }
 
-        public IInformationElementManager InformationElementManager { get { return null; } }
+        public IInformationElementManager InformationElementManager { get { return Container.ResolveSafe<IInformationElementManager>(); } }
 
-        public IUserDefinedEventManager UserDefinedEventManager { get { return null; } }
+        public IUserDefinedEventManager UserDefinedEventManager { get { return Container.ResolveSafe<IUserDefinedEventManager>(); } }
 
-        public IServiceManager ServiceManager { get { return null; } }
+        public IServiceManager ServiceManager { get { return Container.ResolveSafe<IServiceManager>(); } }
 
-        public IServiceFactory ServiceFactory { get { return null; } }
+        public IServiceFactory ServiceFactory { get { return Container.ResolveSafe<IServiceFactory>(); } }
 
-        public ActivityManager ActivityManager { get { return null; } }
+        public ActivityManager ActivityManager { get { return Container.ResolveSafe<ActivityManager>(); } }
 
-        public IServiceControl ServiceControl { get { return null; } }
+        public IServiceControl ServiceControl { get { return Container.ResolveSafe<IServiceControl>(); } }
 
-        public ServiceControlScript ServiceControlScript { get { return null; } }
+        public ServiceControlScript ServiceControlScript { get { return Container.ResolveSafe<ServiceControlScript>(); } }
 
-        public IPositionManager PositionManager { get { return null; } }
+        public IPositionManager PositionManager { get { return Container.ResolveSafe<IPositionManager>(); } }
 
-        public ISystemState SystemState { get { return null; } set { } }
+        public ISystemState SystemState { get { return Container.ResolveSafe<ISystemState>(); } set { Container.RegisterInstance(value); } }
 
-        public IVideoMonitorManager VideoMonitorManager { get { return null; } internal set { } }
+        public IVideoMonitorManager VideoMonitorManager { get { return Container.ResolveSafe<IVideoMonitorManager>(); } internal set { Container.RegisterInstance(value); } }
 
-        public INotificationBroker NotificationBroker { get { return null; } }
+        public INotificationBroker NotificationBroker { get { return Container.ResolveSafe<INotificationBroker>(); } }
 
-        public IImagePositionReferenceRepository ImagePositionReferenceRepository { get { return null; } }
+        public IImagePositionReferenceRepository ImagePositionReferenceRepository { get { return Container.ResolveSafe<IImagePositionReferenceRepository>(); } }
 
-        public IPlannedRoute PlannedRoute { get { return null; } }
+        public IPlannedRoute PlannedRoute { get { return Container.ResolveSafe<IPlannedRoute>(); } }
 
-        internal ILicenseProvider LicenseProvider { get { return null; } set { } }
+        internal ILicenseProvider LicenseProvider { get { return Container.ResolveSafe<ILicenseProvider>(); } set { Container.RegisterInstance(value); } }
 
         #endregion
 
@@ -160,9 +214,23 @@ namespace NORRIRA.Domain
 
         protected virtual void Dispose(bool disposing)
         {
+            if (Disposed || !disposing)
+            {
+                return;
+            }
+            Disposed = true;
+            foreach (var instance in domainInstances.OfType<System.IDisposable>())
+            {
+                instance.Dispose();
+            }
+            locator.Dispose();
+            if (OwnsContainer)
+            {
+                Container.Dispose();
+            }
         }
 
-        protected bool Disposed { get { return true; } set { } }
+        protected bool Disposed { get { return disposed; } set { disposed = value; } }
 
         #endregion
 

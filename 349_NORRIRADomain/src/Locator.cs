@@ -33,11 +33,44 @@ namespace NORRIRA.Domain
         /// </returns>
         internal bool Initialize(INotificationBroker notificationBroker)
         {
+            this.notificationBroker = notificationBroker;
+            DeleteFile();
+            bool authenticated = moduleLocator.Locate(AppDomain.CurrentDomain.BaseDirectory, ModuleFilter, OnLocatedModule);
+            NotifyInitial(authenticated);
             return true;
+        }
+
+        private const string ModuleFilter = "*.dll";
+
+        /// <summary>
+        /// The root types of the located modules, in the order they were found.
+        /// </summary>
+        internal IEnumerable<Type> RootTypes
+        {
+            get { return moduleLocator.RootTypes; }
+        }
+
+        /// <summary>
+        /// The status of every assembly looked at.
+        /// </summary>
+        internal IEnumerable<ModuleStatus> LocatedModules
+        {
+            get
+            {
+                lock (lockObject)
+                {
+                    return new List<ModuleStatus>(locatedModules);
+                }
+            }
         }
 
         protected override void OnDispose(bool disposing)
         {
+            if (disposing && writer != null)
+            {
+                writer.Dispose();
+                writer = null;
+            }
         }
 
         private static byte[] OnAuthenticate(Guid guid)
@@ -47,26 +80,57 @@ namespace NORRIRA.Domain
 
         private void OnLocatedModule(string moduleName, int source, int result)
         {
+            var moduleStatus = new ModuleStatus(moduleName, source, result);
+            lock (lockObject)
+            {
+                locatedModules.Add(moduleStatus);
+                // Only assemblies that could not be loaded are listed as invalid modules.
+                if (result == a_2rrwhhto9_ss.ResultInvalid)
+                {
+                    Write(moduleStatus);
+                }
+            }
+            Notify(moduleStatus);
         }
 
         private void Notify(ModuleStatus moduleStatus)
         {
+            if (notificationBroker != null)
+            {
+                notificationBroker.Publish(new ModuleNotification(moduleStatus.Result, moduleStatus));
+            }
         }
 
         private void Write(ModuleStatus moduleStatus)
         {
+            if (writer == null)
+            {
+                CreateFile();
+            }
+            writer.WriteLine("{0}\t{1}\t{2}", moduleStatus.ModuleName, moduleStatus.Source, moduleStatus.Result);
+            writer.Flush();
         }
 
         private void CreateFile()
         {
+            writer = new StreamWriter(Path.Combine(Path.GetTempPath(), FileName), false);
         }
 
         private void DeleteFile()
         {
+            string path = Path.Combine(Path.GetTempPath(), FileName);
+            if (File.Exists(path))
+            {
+                File.Delete(path);
+            }
         }
 
         private void NotifyInitial(bool authenticated)
         {
+            if (notificationBroker != null)
+            {
+                notificationBroker.Publish(new ModuleNotification(authenticated ? 0 : 1));
+            }
         }
 
         public Locator()

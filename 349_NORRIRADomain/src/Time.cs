@@ -23,6 +23,15 @@ namespace NORRIRA.Domain
 
             private UtcTime stopTime;
 
+            /// <summary>
+            /// A time whose start and stop are set afterwards, as TimeSurrogate does.
+            /// </summary>
+            internal Time()
+            {
+                this.startTime = new UtcTime(new DateTime(0, DateTimeKind.Utc), UtcTime.TimeZoneInfoLocal);
+                this.stopTime = new UtcTime(new DateTime(0, DateTimeKind.Utc), UtcTime.TimeZoneInfoLocal);
+            }
+
             public Time(UtcTime startTime)
             {
                 this.startTime = new UtcTime(new DateTime(0, DateTimeKind.Utc), UtcTime.TimeZoneInfoLocal);

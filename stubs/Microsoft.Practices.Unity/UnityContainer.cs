@@ -46,7 +46,7 @@ namespace Microsoft.Practices.Unity
 
         public IUnityContainer RegisterType(Type from, Type to, string name, global::Unity.Lifetime.LifetimeManager lifetimeManager, params InjectionMember[] injectionMembers)
         {
-            inner.RegisterType(from ?? to, to, name, (global::Unity.Lifetime.ITypeLifetimeManager)lifetimeManager, ToUnity(injectionMembers));
+            inner.RegisterType(from ?? to, to, name, (global::Unity.Lifetime.ITypeLifetimeManager)lifetimeManager, ToUnity(injectionMembers).Concat(DependencyProperties(to)).ToArray());
             return this;
         }
 
@@ -117,6 +117,23 @@ namespace Microsoft.Practices.Unity
         private static global::Unity.Injection.InjectionMember[] ToUnity(InjectionMember[] members)
         {
             return (members ?? new InjectionMember[0]).Select(m => m.ToUnity()).ToArray();
+        }
+
+        private static IEnumerable<global::Unity.Injection.InjectionMember> DependencyProperties(Type type)
+        {
+            if (type == null)
+            {
+                yield break;
+            }
+
+            foreach (var property in type.GetProperties())
+            {
+                var dependency = (DependencyAttribute)Attribute.GetCustomAttribute(property, typeof(DependencyAttribute));
+                if (dependency != null && property.CanWrite)
+                {
+                    yield return new global::Unity.Injection.InjectionProperty(property.Name, new global::Unity.Injection.ResolvedParameter(property.PropertyType, dependency.Name));
+                }
+            }
         }
 
         private static global::Unity.Resolution.ResolverOverride[] ToUnity(ResolverOverride[] overrides)

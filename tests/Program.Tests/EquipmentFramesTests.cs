@@ -208,6 +208,49 @@ namespace Program.Tests
             Assert.Equal(250.0, frame.Object.Altitude.ToDouble(Unit.Meter));
             Assert.Equal(bytes.Length, frame.Size);
         }
+
+        [Fact]
+        public void RohdeSchwarzVersionInformationFrameIsReadFromItsLayout()
+        {
+            // Version 1.1: main, sub, major, minor, patch, QFE, basic and application interface
+            // versions as integers, then the information text.
+            byte[] bytes = ObjectFrameBytes(new Version(1, 1), w =>
+            {
+                foreach (int part in new[] { 3, 1, 20, 4, 7, 0, 12, 5 }) { w.Write(part); }
+                WriteString(w, "TSMW 3.1");
+            });
+
+            var frame = Parse<NORRIRA.Equipment.Frames.RohdeSchwarz.VersionInformationFrame>(bytes);
+
+            Assert.Equal(3, frame.MainVersion);
+            Assert.Equal(20, frame.MajorVersion);
+            Assert.Equal(7, frame.PatchVersion);
+            Assert.Equal(5, frame.ApplicationInterfaceVersion);
+            Assert.Equal("TSMW 3.1", frame.Information);
+            Assert.Equal(bytes.Length, frame.Size);
+        }
+
+        [Fact]
+        public void DataMmsSendFrameIsReadFromItsLayout()
+        {
+            // Version 1.3: the data frame base reads nothing at this version, then the MMS identity
+            // as 16 Guid bytes, the recipient's number, the size in bytes and the transfer time in ms.
+            Guid mms = Guid.NewGuid();
+            byte[] bytes = ObjectFrameBytes(new Version(1, 3), w =>
+            {
+                w.Write(mms.ToByteArray());
+                WriteString(w, "+46709876543");
+                w.Write(30000u);
+                w.Write(1500);
+            });
+
+            var frame = Parse<NORRIRA.Equipment.Frames.Data.MmsSendFrame>(bytes);
+
+            Assert.Equal(mms, frame.MmsIdentity);
+            Assert.Equal("+46709876543", frame.ToPhoneNumber.Content);
+            Assert.Equal(30000.0, frame.MmsSize.ToDouble(Unit.Byte));
+            Assert.Equal(TimeSpan.FromMilliseconds(1500), frame.TransferTime);
+            Assert.Equal(bytes.Length, frame.Size);
         }
     }
 }

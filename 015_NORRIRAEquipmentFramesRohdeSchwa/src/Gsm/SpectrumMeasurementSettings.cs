@@ -3,8 +3,6 @@ namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Gsm {
     using System.IO;
 
     using NORRIRA.Core.Serialization;
-    using NORRIRA.Equipment.EquipmentCommandToolKit.Configuration;
-    using NORRIRA.Equipment.Frames.RohdeSchwarz.Interface.Control.Configuration;
     using NORRIRA.Equipment.Frames.RohdeSchwarz.Shared;
     using NORRIRA.DataModel;
 

@@ -2,7 +2,6 @@ namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Gsm {
     using System.Runtime.Serialization;
 
     using NORRIRA.Core.Serialization;
-    using NORRIRA.Equipment.Frames.RohdeSchwarz.Interface.Control.Configuration;
 
     /// <summary>
     /// Represents a content surrogate for time detector.

@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 
 using NORRIRA.Core.Serialization;
-using NORRIRA.Equipment.Frames.RohdeSchwarz.Shared.Serialization;
 
 namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Lte
 {

@@ -38,6 +38,14 @@ namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Lte
             MimoResults = new Collection<Mimo>();
         }
 
+        /// <summary>
+        /// A frame at the current version, to be filled by Deserialize.
+        /// </summary>
+        public LteMeasurementResultFrame()
+            : this(currentVersion)
+        {
+        }
+
         public int ChannelNumber
         {
             get;

@@ -50,6 +50,14 @@ namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Lte
             // keeps this default.
             this.Bandwidth = LteBandwidth.Bw1400KHz;
         }
+
+        /// <summary>
+        /// Initializes a new instance of the StartSignalScanFrame at the highest supported version.
+        /// </summary>
+        public StartSignalScanFrame()
+            : this(HighestSupportedVersion)
+        {
+        }
         
         /// <summary>
         /// Gets or sets start scan identifier.
@@ -365,7 +373,7 @@ namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Lte
 
             // Which blocks are written depends on the SerializeVersion from the base frame. The
             // layout must stay in step with Deserialize and with SerializeSize.
-            if (this.SerializeVersion >= SerializeVersion.Version_1_0)
+            if (this.FrameSerializeVersion >= SerializeVersion.Version_1_0)
             {
                 writer.Write((int)this.CyclicPrefixMode);
                 writer.Write((int)this.FrameConfigurations);
@@ -402,12 +410,12 @@ namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Lte
                 }
             }
 
-            if (this.SerializeVersion >= SerializeVersion.Version_2_0)
+            if (this.FrameSerializeVersion >= SerializeVersion.Version_2_0)
             {
                 writer.Write(this.ScanId);
             }
 
-            if (this.SerializeVersion >= SerializeVersion.Version_2_1)
+            if (this.FrameSerializeVersion >= SerializeVersion.Version_2_1)
             {
                 // The presence flag is always written. The 4-byte value follows only when there is
                 // a value, which matches the reader and the size calculation.
@@ -426,7 +434,7 @@ namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Lte
                 }
             }
 
-            if (this.SerializeVersion >= SerializeVersion.Version_2_2)
+            if (this.FrameSerializeVersion >= SerializeVersion.Version_2_2)
             {
                 // Both enums are written as 32-bit integers.
                 writer.Write((int)this.Bandwidth);
@@ -448,7 +456,7 @@ namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Lte
                 // 75, and +8 gives 83.
                 int size = 0;
 
-                if (this.SerializeVersion >= SerializeVersion.Version_1_0)
+                if (this.FrameSerializeVersion >= SerializeVersion.Version_1_0)
                 {
                     size += 4;
                     size += 4;
@@ -476,12 +484,12 @@ namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Lte
                     }
                 }
 
-                if (this.SerializeVersion >= SerializeVersion.Version_2_0)
+                if (this.FrameSerializeVersion >= SerializeVersion.Version_2_0)
                 {
                     size += 4;
                 }
 
-                if (this.SerializeVersion >= SerializeVersion.Version_2_1)
+                if (this.FrameSerializeVersion >= SerializeVersion.Version_2_1)
                 {
                     // The presence flag costs one byte whether or not a value follows.
                     size += 1;
@@ -497,7 +505,7 @@ namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Lte
                     }
                 }
 
-                if (this.SerializeVersion >= SerializeVersion.Version_2_2)
+                if (this.FrameSerializeVersion >= SerializeVersion.Version_2_2)
                 {
                     size += 4;
                     size += 4;

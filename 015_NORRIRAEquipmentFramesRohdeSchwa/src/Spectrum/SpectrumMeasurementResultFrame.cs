@@ -5,12 +5,21 @@ using System.IO;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.RohdeSchwarz.Shared;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Spectrum
 {
     [Serializable]
     public class SpectrumMeasurementResultFrame : BaseMeasurementResultFrame
     {
+        /// <summary>
+        /// An empty spectrum measurement result, to be filled by Deserialize.
+        /// </summary>
+        public SpectrumMeasurementResultFrame()
+            : base(MessageIdentity.RohdeSchwarzSpectrumMeasurementResult, SerializeVersion.Version_1_0, default(RadioTechnology), default(BandDirections))
+        {
+        }
+
         public Frequency StartFrequency { get; private set; }
         public Frequency StopFrequency { get; private set; }
         public int Timestamp { get; private set; }

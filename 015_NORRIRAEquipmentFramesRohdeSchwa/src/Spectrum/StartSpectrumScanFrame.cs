@@ -3,6 +3,7 @@ using System.IO;
 using NORRIRA.DataModel;
 using NORRIRA.Business;
 using NORRIRA.Equipment.Frames.RohdeSchwarz.Shared;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Spectrum
 {
@@ -24,6 +25,14 @@ namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Spectrum
             frequencyDetector = spectrumFrequencyDetector;
             timeDetector = spectrumTimeDetector;
             window = spectrumWindow;
+        }
+
+        /// <summary>
+        /// An empty start-spectrum-scan frame at the current version; its fields are set by the other constructor or by Deserialize.
+        /// </summary>
+        public StartSpectrumScanFrame()
+            : base(MessageIdentity.RohdeSchwarzStartSpectrumScan, CurrentVersion)
+        {
         }
 
         #region Properties

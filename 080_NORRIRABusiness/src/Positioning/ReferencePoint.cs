@@ -3,6 +3,11 @@ namespace NORRIRA.Business.Positioning
     public class ReferencePoint
     {
         #region Constructor
+        public ReferencePoint(GeographicalPosition absolutePosition, PixelPosition relativePosition)
+            : this(absolutePosition, relativePosition, null)
+        {
+        }
+
         public ReferencePoint(GeographicalPosition absolutePosition, PixelPosition relativePosition, string name)
         {
             AbsolutePosition = absolutePosition;

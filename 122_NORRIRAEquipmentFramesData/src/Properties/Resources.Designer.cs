@@ -48,6 +48,15 @@ namespace NORRIRA.Equipment.Frames.Data.Properties {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to None.
+        /// </summary>
+        internal static string NetworkConnectionNone {
+            get {
+                return ResourceManager.GetString("NetworkConnectionNone", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Serialized version &apos;{0}&apos; is not supported..
         /// </summary>
         internal static string SerializedVersionNotSupported {

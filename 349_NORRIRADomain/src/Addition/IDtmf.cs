@@ -1,6 +1,5 @@
 using NORRIRA.Configuration;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.Management.Equipment;
 using NORRIRA.Domain.ServiceModel;
 
 namespace NORRIRA.Domain.Addition

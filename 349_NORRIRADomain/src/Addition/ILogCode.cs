@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using NORRIRA.Business;
 using NORRIRA.Configuration;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.Management.Equipment;
 using NORRIRA.Domain.ServiceModel;
 
 namespace NORRIRA.Domain.Addition

@@ -10,7 +10,7 @@ namespace NORRIRA.Domain.Business
     /// Construction takes an EvDo licence, and disposing releases it, so an instance should be
     /// disposed when no longer needed.
     /// </summary>
-    [RadioTechnologyLicense(RadioTechnology.EvDo)]
+    [RadioTechnologyLicense(RadioTechnology.Evdo)]
     [System.ComponentModel.LicenseProvider(typeof(License.LicenseProvider))]
     internal class EvDo : NORRIRA.Business.EvDo, IDisposable
     {

@@ -9,7 +9,7 @@ namespace NORRIRA.Domain.Business
     /// <summary>
     /// Licensed for TdScdma. Disposing releases the held licence.
     /// </summary>
-    [RadioTechnologyLicense(RadioTechnology.TdScdma)]
+    [RadioTechnologyLicense(RadioTechnology.Tdscdma)]
     [System.ComponentModel.LicenseProvider(typeof(License.LicenseProvider))]
     internal class TdScdma : NORRIRA.Business.TdScdma, IDisposable
     {

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Microsoft.Practices.Prism.Logging;
 using Microsoft.Practices.ObjectBuilder2;
 using Microsoft.Practices.Unity;
 using NORRIRA.Core.Trace;

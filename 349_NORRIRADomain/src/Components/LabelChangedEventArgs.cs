@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using NORRIRA.Core.Components;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 

@@ -2,6 +2,8 @@ using System;
 using System.Linq;
 using System.ComponentModel;
 using NORRIRA.Core.Trace;
+using NORRIRA.Domain.Properties;
+using SourceLevels = System.Diagnostics.SourceLevels;
 
 namespace NORRIRA.Domain.License
 {
@@ -25,8 +27,8 @@ namespace NORRIRA.Domain.License
         /// Gets or sets the license resolver, that is used to read the target license.
         /// </summary>
         /// <value>The resolver to get licensing information from.</value>
-        internal static LicenseResolver Resolver { get; set; }
-        private static LicenseResolver resolver;
+        internal static Func<Type, object, bool, System.ComponentModel.License> Resolver { get; set; }
+        private static Func<Type, object, bool, System.ComponentModel.License> resolver;
         /// <summary>
         /// Returns a license for the specified type, using a license key from a <see cref="LicenseResolver"/>.
         /// </summary>

@@ -12,5 +12,10 @@ namespace NORRIRA.Domain.Notification
         {
             events = new ConcurrentDictionary<Type, EventBase>();
         }
+
+        public TEventType GetEvent<TEventType>() where TEventType : EventBase, new()
+        {
+            return (TEventType)events.GetOrAdd(typeof(TEventType), type => new TEventType());
+        }
     }
 }

@@ -25,6 +25,16 @@ namespace NORRIRA.Domain.Notification
             aggregator.GetEvent<NotificationEvent<TNotification>>().Error(exception);
         }
 
+        public INotificationToken Subscribe<TNotification>(Action<TNotification> action,
+            ThreadCallbackContext threadOption = ThreadCallbackContext.PublisherThread,
+            bool keepSubscriberReferenceAlive = false,
+            Predicate<TNotification> filter = null) where TNotification : Notification
+        {
+            var notificationEvent = aggregator.GetEvent<NotificationEvent<TNotification>>();
+            SubscriptionToken token = notificationEvent.Subscribe(action, (ThreadOption)threadOption, keepSubscriberReferenceAlive, filter);
+            return new NotificationToken<SubscriptionToken>(token, notificationEvent.Unsubscribe);
+        }
+
         public IObservable<TNotification> AsObservable<TNotification>() where TNotification : Notification
         {
             return aggregator.GetEvent<NotificationEvent<TNotification>>();

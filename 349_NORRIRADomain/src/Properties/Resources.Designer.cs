@@ -670,5 +670,162 @@ namespace NORRIRA.Domain.Properties {
                 return ResourceManager.GetString("WifiHotspotPairingName", resourceCulture);
             }
         }
+        
+        internal static string ContextType_ApplicationInternal_ShortDescription_ {
+            get {
+                return ResourceManager.GetString("ContextType_ApplicationInternal_ShortDescription_", resourceCulture);
+            }
+        }
+        
+        internal static string ContextType_ContainerInformationElement_ShortDescription_ {
+            get {
+                return ResourceManager.GetString("ContextType_ContainerInformationElement_ShortDescription_", resourceCulture);
+            }
+        }
+        
+        internal static string ContextType_RefinementInternal_ShortDescription_ {
+            get {
+                return ResourceManager.GetString("ContextType_RefinementInternal_ShortDescription_", resourceCulture);
+            }
+        }
+        
+        internal static string DesigntimeModeRequired {
+            get {
+                return ResourceManager.GetString("DesigntimeModeRequired", resourceCulture);
+            }
+        }
+        
+        internal static string ErrorPropertyAccessorInvalidPropertyAccessor {
+            get {
+                return ResourceManager.GetString("ErrorPropertyAccessorInvalidPropertyAccessor", resourceCulture);
+            }
+        }
+        
+        internal static string GroupCategory_Gan_ShortDescri_ {
+            get {
+                return ResourceManager.GetString("GroupCategory_Gan_ShortDescri_", resourceCulture);
+            }
+        }
+        
+        internal static string GroupCategory_GprsMobilityManagement_ShortDescription_ {
+            get {
+                return ResourceManager.GetString("GroupCategory_GprsMobilityManagement_ShortDescription_", resourceCulture);
+            }
+        }
+        
+        internal static string GroupCategory_Hsdpa_ShortDescri_ {
+            get {
+                return ResourceManager.GetString("GroupCategory_Hsdpa_ShortDescri_", resourceCulture);
+            }
+        }
+        
+        internal static string GroupCategory_Hsupa_ShortDescri_ {
+            get {
+                return ResourceManager.GetString("GroupCategory_Hsupa_ShortDescri_", resourceCulture);
+            }
+        }
+        
+        internal static string IdentityRepositoryLicenseTicket_ToString {
+            get {
+                return ResourceManager.GetString("IdentityRepositoryLicenseTicket_ToString", resourceCulture);
+            }
+        }
+        
+        internal static string IeCantUseRegularIndex {
+            get {
+                return ResourceManager.GetString("IeCantUseRegularIndex", resourceCulture);
+            }
+        }
+        
+        internal static string IeDontSupportIndex {
+            get {
+                return ResourceManager.GetString("IeDontSupportIndex", resourceCulture);
+            }
+        }
+        
+        internal static string LicenseResolverFailed {
+            get {
+                return ResourceManager.GetString("LicenseResolverFailed", resourceCulture);
+            }
+        }
+        
+        internal static string NoLicenseResolverAvailable {
+            get {
+                return ResourceManager.GetString("NoLicenseResolverAvailable", resourceCulture);
+            }
+        }
+        
+        internal static string ParametersAvailable {
+            get {
+                return ResourceManager.GetString("ParametersAvailable", resourceCulture);
+            }
+        }
+        
+        internal static string ParametersNotAvaialble {
+            get {
+                return ResourceManager.GetString("ParametersNotAvaialble", resourceCulture);
+            }
+        }
+        
+        internal static string ServiceNotRunningResult {
+            get {
+                return ResourceManager.GetString("ServiceNotRunningResult", resourceCulture);
+            }
+        }
+        
+        internal static string ServiceProgressEventArgs_ProgressArgIs {
+            get {
+                return ResourceManager.GetString("ServiceProgressEventArgs_ProgressArgIs", resourceCulture);
+            }
+        }
+        
+        internal static string ServiceProgressEventArgs_ProgressPercentageArgIs {
+            get {
+                return ResourceManager.GetString("ServiceProgressEventArgs_ProgressPercentageArgIs", resourceCulture);
+            }
+        }
+        
+        internal static string ServiceProgressEventArgs_ProgressReportArgIs {
+            get {
+                return ResourceManager.GetString("ServiceProgressEventArgs_ProgressReportArgIs", resourceCulture);
+            }
+        }
+        
+        internal static string ServiceResult_ServiceExecutionResult {
+            get {
+                return ResourceManager.GetString("ServiceResult_ServiceExecutionResult", resourceCulture);
+            }
+        }
+        
+        internal static string ServiceRunningResult {
+            get {
+                return ResourceManager.GetString("ServiceRunningResult", resourceCulture);
+            }
+        }
+        
+        internal static string Service_ExecutionTimeLabelAndValue {
+            get {
+                return ResourceManager.GetString("Service_ExecutionTimeLabelAndValue", resourceCulture);
+            }
+        }
+        
+        internal static string Service_Null {
+            get {
+                return ResourceManager.GetString("Service_Null", resourceCulture);
+            }
+        }
+        
+        internal static string Service_PropertyLabelAndValue {
+            get {
+                return ResourceManager.GetString("Service_PropertyLabelAndValue", resourceCulture);
+            }
+        }
+        
+        internal static string UnexpectedExceptionInRegisterTypesCaption {
+            get {
+                return ResourceManager.GetString("UnexpectedExceptionInRegisterTypesCaption", resourceCulture);
+            }
+        }
+
     }
 }

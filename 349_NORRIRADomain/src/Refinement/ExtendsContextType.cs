@@ -1,3 +1,4 @@
+using NORRIRA.Domain.Properties;
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,3 +1,4 @@
+using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Domain.Refinement

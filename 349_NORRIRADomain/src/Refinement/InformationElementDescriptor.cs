@@ -4,12 +4,9 @@ using System.Linq;
 using System.Collections.ObjectModel;
 using System.Globalization;
 using System.Reflection;
-using NORRIRA.Configuration2;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Domain.Refinement.Configuration;
 using NORRIRA.Domain.Refinement.Contract;
-using NORRIRA.DataModel.Extensions;
 using NORRIRA.Domain.Refinement.Extensions;
 
 namespace NORRIRA.Domain.Refinement

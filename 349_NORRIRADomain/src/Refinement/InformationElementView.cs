@@ -1,8 +1,6 @@
 using NORRIRA.Business;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Serialization;
-using NORRIRA.Domain.Base;
 using NORRIRA.IdentityRepository;
 namespace NORRIRA.Domain.Refinement
 {

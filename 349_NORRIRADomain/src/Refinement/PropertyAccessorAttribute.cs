@@ -1,3 +1,4 @@
+using NORRIRA.Domain.Properties;
 using System;
 
 namespace NORRIRA.Domain.Refinement

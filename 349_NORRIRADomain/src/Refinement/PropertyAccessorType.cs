@@ -16,5 +16,7 @@ namespace NORRIRA.Domain.Refinement
         Default = 0x1, //basic ordered data collection
         Int32 = 0x2, //for building histogram
         Double = 0x4,
+        // No valid accessor type: PropertyAccessorAttribute refuses it.
+        Invalid = -1,
     }
 }

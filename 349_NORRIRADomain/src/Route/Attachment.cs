@@ -174,6 +174,13 @@ namespace NORRIRA.Domain.Route {
 
         #endregion
 
+        /// <summary>
+        /// An attachment whose name, type and identity are set afterwards, as its surrogate does.
+        /// </summary>
+        internal Attachment() {
+            this.ContextIdentity = String.Empty;
+        }
+
         internal Attachment(GetStreamDelegate getStream, Uri fileName, string contentType, string attachmentId) {
             this.GetStream = getStream;
             this.FileName = fileName;

@@ -7,8 +7,8 @@ using System.Runtime.InteropServices;
 using System.Security.Permissions;
 using System.Linq;
 using NORRIRA.Core.Serialization;
-using NORRIRA.Core.Trace;
 using NORRIRA.Domain.Interface;
+using NORRIRA.Core.Trace;
 
 namespace NORRIRA.Domain.Route
 {

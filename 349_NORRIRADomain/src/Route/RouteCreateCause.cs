@@ -8,6 +8,13 @@ namespace NORRIRA.Domain.Route
         Unknown,
         NoLicense,
         ErrorResolving,
-        NoCertificate
+        NoCertificate,
+        // The causes that the route writers (054, 056) and their callers (010, 150) name.
+        CanNotOpenTarget,
+        Corrupt,
+        LicenseCreate,
+        LicenseNotAvailable,
+        NoEncryptCertificate,
+        NotEnoughStorageAvaiable
     }
 }

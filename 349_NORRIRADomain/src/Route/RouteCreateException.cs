@@ -52,6 +52,18 @@ namespace NORRIRA.Domain.Route
         }
 
         /// <summary>
+        /// Initializes a new instance of the <see cref="RouteCreateException"/> class using the specified cause, message and inner exception.
+        /// </summary>
+        /// <param name="cause">The cause.</param>
+        /// <param name="message">The message.</param>
+        /// <param name="innerException">Inner exception.</param>
+        public RouteCreateException(RouteCreateCause cause, string message, Exception innerException)
+            : base(message, innerException)
+        {
+            Cause = cause;
+        }
+
+        /// <summary>
         /// Gets the <see cref="RouteCreateCause"/> value indicating the cause of the error.
         /// </summary>
         public RouteCreateCause Cause
@@ -70,7 +82,8 @@ namespace NORRIRA.Domain.Route
             if (info == null)
                 throw new ArgumentNullException(string.Empty);
 
-            info.AddValue(np30a.mzy8ei09s("", 31971), Cause);
+            // The name Cause was stored under is a hidden string (decoder np30a, which stands nowhere),
+            // so it is not stored; the constructor below never read it back.
             base.GetObjectData(info, context);
         }
 
@@ -81,10 +94,10 @@ namespace NORRIRA.Domain.Route
         {
             get
             {
+                // The text around the cause was hidden (decoder np30a, which stands nowhere): none is decoded.
                 StringBuilder message = new StringBuilder();
-                message.Append(np30a.mzy8ei09s("", 4578));
                 message.Append(Cause);
-                message.Append(np30a.mzy8ei09s("", 2051));
+                message.Append(' ');
                 message.Append(base.Message);
                 return message.ToString();
             }

@@ -12,6 +12,21 @@ namespace NORRIRA.Domain.Route
         NoCertificate,
         NoLicense,
         PathTooLong,
-        AlreadyOpen
+        AlreadyOpen,
+        // The causes below are the ones the route parts raise.
+        CannotOpenMissingFile,
+        Corrupt,
+        FileCryptographicException,
+        FileFormatException,
+        FileInvalid,
+        FileSharingViolation,
+        Generic,
+        InvalidFormat,
+        KeyOpen,
+        LicenseOpen,
+        OpenTransaction,
+        Other,
+        Unexpected,
+        Unspecified
     }
 }

@@ -1,3 +1,4 @@
+using NORRIRA.Domain.Properties;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Text;
@@ -114,6 +115,15 @@ namespace NORRIRA.Domain.ServiceModel
         /// </value>
         public int SessionIdentity { get; private set; }
 
+
+        /// <summary>
+        /// Returns a string representation of this object of at most <paramref name="maxLength"/> characters
+        /// where a derived class limits it.
+        /// </summary>
+        public virtual string ToString(int maxLength)
+        {
+            return ToString();
+        }
 
         public override string ToString()
         {

@@ -1,3 +1,4 @@
+using NORRIRA.Domain.Properties;
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -213,7 +214,7 @@ namespace NORRIRA.Domain.ServiceModel
             propertyFormatters = new Dictionary<string, Func<object, string>>();
             AddProperties();
 
-            ServiceIdentity = (ServiceIdentity)Identity.Empty;
+            ServiceIdentity = ServiceIdentity.None;
             Status = ServiceStatus.None;
         }
 

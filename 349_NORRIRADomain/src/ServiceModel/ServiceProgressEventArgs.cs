@@ -1,5 +1,8 @@
+using NORRIRA.Domain.Properties;
 using System;
 using System.Text;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
 using NORRIRA.Core.Synchronization;
 namespace NORRIRA.Domain.ServiceModel
 {
@@ -14,6 +17,15 @@ namespace NORRIRA.Domain.ServiceModel
         private ProgressReport progress;
 
         #endregion
+
+        /// <summary>
+        /// Progress of a running service session, as the service control reports it.
+        /// </summary>
+        public ServiceProgressEventArgs(Identity providerInstanceIdentity, Label providerLabel, ServiceIdentity serviceIdentity, int sessionIdentity, ProgressReport progress)
+            : base(providerInstanceIdentity, providerLabel, serviceIdentity, sessionIdentity, ServiceStatus.Running)
+        {
+            Progress = progress;
+        }
 
         #region Properties
 

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Practices.Unity;
-using NORRIRA.Business.Modularity;
 using NORRIRA.Core.Trace;
+using NORRIRA.Domain.Properties;
 
 namespace NORRIRA.Domain.ServiceModel
 {
@@ -52,6 +52,24 @@ namespace NORRIRA.Domain.ServiceModel
             {
                 domains = value;
             }
+        }
+
+        /// <summary>
+        /// Maps each domain to the registration of its components; a module serves all domains until
+        /// <see cref="Domains"/> is set otherwise.
+        /// </summary>
+        protected ServiceProviderModule()
+        {
+            registers = new Dictionary<ServiceProviderDomains, Action<IUnityContainer>>
+            {
+                { ServiceProviderDomains.Equipment, OnRegisterEquipment },
+                { ServiceProviderDomains.MessageIdentification, OnRegisterMessageIdentification },
+                { ServiceProviderDomains.DataReduction, OnRegisterDataReduction },
+                { ServiceProviderDomains.Transformation, OnRegisterTransformation },
+                { ServiceProviderDomains.TextFormatting, OnRegisterTextFormatting },
+                { ServiceProviderDomains.Refinement, OnRegisterRefinement },
+            };
+            domains = ServiceProviderDomains.All;
         }
 
         /// <summary>

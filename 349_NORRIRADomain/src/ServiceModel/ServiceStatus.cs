@@ -44,6 +44,8 @@ namespace NORRIRA.Domain.ServiceModel
         /// <summary>
         /// The service was stopped due to application close.
         /// </summary>
-        ApplicationRestartStopped
+        ApplicationRestartStopped,
+        // The service is executing; ServiceEventArgs reports it as running.
+        Running
     }
 }

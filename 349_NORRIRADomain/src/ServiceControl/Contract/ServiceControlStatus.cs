@@ -39,6 +39,14 @@ namespace NORRIRA.Domain.ServiceControl.Contract
             return string.Format(System.Globalization.CultureInfo.CurrentUICulture, Strings.ServiceControlActionToString, Cause);
         }
 
+        /// <summary>
+        /// Returns a string representation of this object at the given level of indentation.
+        /// </summary>
+        public virtual string ToString(int depth)
+        {
+            return ToString();
+        }
+
         protected ServiceControlAction(Cause cause, string summary = "")
         {
             this.cause = cause;

@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using NORRIRA.DataModel;
 
-namespace NORRIRA.Equipment.Frames.VelreFen
+namespace NORRIRA.Equipment.Frames.RohdeSchwarz
 {
     [Serializable()]
     public class StatusFrame : ObjectFrame

@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 
-namespace NORRIRA.Equipment.Frames.VelreFen.Shared
+namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Shared
 {
     /// <summary>
     /// Optional block inside a measurement frame. It starts with its own two version bytes, so it

@@ -3,7 +3,7 @@ using System.IO;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 
-namespace NORRIRA.Equipment.Frames.VelreFen.Wcdma
+namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Wcdma
 {
     /// <summary>
     /// Power values nested inside a PCPichCir entry. The block has a fixed length of 8 bytes: two

@@ -4,7 +4,7 @@ using System.Collections.ObjectModel;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 
-namespace NORRIRA.Equipment.Frames.VelreFen.Wcdma
+namespace NORRIRA.Equipment.Frames.RohdeSchwarz.Wcdma
 {
     /// <summary>
     /// Measurement frame for one WCDMA channel. Each optional part is preceded by a one-byte
@@ -16,20 +16,20 @@ namespace NORRIRA.Equipment.Frames.VelreFen.Wcdma
     {
         private Uarfcn uarfcn;
 
-        private Equipment.Frames.VelreFen.Shared.Attenuation _optionalAttenuation;
-        private Equipment.Frames.VelreFen.Shared.TimeBaseSynchronization _optionalTimeBaseSynchronization;
+        private Equipment.Frames.RohdeSchwarz.Shared.Attenuation _optionalAttenuation;
+        private Equipment.Frames.RohdeSchwarz.Shared.TimeBaseSynchronization _optionalTimeBaseSynchronization;
         private Int32 _rawChannelNumber;
         private Int32 _timestamp;
         private Int64? _optionalDeviceTime;
         private Int16? _optionalRawAveragePSyncCir;
         private Collection<PCPichCir> _pcPichCirValues;
 
-        public NORRIRA.Equipment.Frames.VelreFen.Shared.Attenuation OptionalAttenuation
+        public NORRIRA.Equipment.Frames.RohdeSchwarz.Shared.Attenuation OptionalAttenuation
         {
             get { return _optionalAttenuation; }
             internal set { _optionalAttenuation = value; }
         }
-        public NORRIRA.Equipment.Frames.VelreFen.Shared.TimeBaseSynchronization OptionalTimeBaseSynchronization
+        public NORRIRA.Equipment.Frames.RohdeSchwarz.Shared.TimeBaseSynchronization OptionalTimeBaseSynchronization
         {
             get { return _optionalTimeBaseSynchronization; }
             internal set { _optionalTimeBaseSynchronization = value; }
@@ -216,6 +216,6 @@ namespace NORRIRA.Equipment.Frames.VelreFen.Wcdma
         /// <summary>
         /// Returns the current serialization version, for internal use!
         /// </summary>
-        protected static System.Version Version { get { return Equipment.Frames.VelreFen.Shared.SerializeVersion.Version_1_0; } }
+        protected static System.Version Version { get { return Equipment.Frames.RohdeSchwarz.Shared.SerializeVersion.Version_1_0; } }
     }
 }

@@ -1,0 +1,30 @@
+using System;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.Domain.Refinement
+{
+    /// <summary>
+    /// Names the information element that a descriptor describes; its name and short description are those the
+    /// identity repository gives the identity.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+    public sealed class DescriptionAttribute : Attribute
+    {
+        public DescriptionAttribute(InformationElementIdentity identity)
+        {
+            Identity = identity;
+        }
+
+        public InformationElementIdentity Identity { get; private set; }
+
+        public string Name
+        {
+            get { return Identity.Name(); }
+        }
+
+        public string ShortDescription
+        {
+            get { return Identity.ShortDescription(); }
+        }
+    }
+}
