@@ -5,12 +5,16 @@ using System.Globalization;
 using System.IO;
 using NORRIRA.Business;
 using NORRIRA.Business.Positioning;
+using NORRIRA.CellFileHandler.Model;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.CellFileHandler
 {
     internal class TabCellFileReader : CellFileReaderBase
     {
+        // A column value that marks a channel or code as not known.
+        private const string InvalidValue = "-";
+
         private string currentLocaleSeparator;
         private readonly Dictionary<int, Column> columnIndexToColumnEnum = new Dictionary<int, Column>();
         private readonly Dictionary<int, int> columnIndexToNeighborIndex = new Dictionary<int, int>();
@@ -80,6 +84,12 @@ namespace NORRIRA.CellFileHandler
                                                                                   { ElmerexFieldXmlTags.CPICH_POWER, Column.CPICH_POWER},
                                                                                   { ElmerexFieldXmlTags.MAX_TX_POWER, Column.MAX_TX_POWER}                                                                                  
                                                                               };
+
+        internal TabCellFileReader(List<ICellInformation> cellInfoList, List<CellFileError> errorList)
+            : base(errorList)
+        {
+            CellInfoList = cellInfoList;
+        }
 
         internal void AddCellFile(string filename, string localeSeparator)
         {

@@ -292,7 +292,7 @@ namespace NORRIRA.CellFileHandler
             {
                 xmlStateStack.Peek().OnStartElement(xmlReader.Name);
             }
-            else if (xmlReader.Name.Equals("bsc", StringComparison.OrdinalIgnoreCase))
+            else if (xmlReader.Name.Equals("NorriraCellExport", StringComparison.OrdinalIgnoreCase))
             {
                 this.PushXmlState(new XmlStateNorriraCellExport(this));
             }

@@ -1,12 +1,6 @@
 #region
 
 using NORRIRA.CellFileHandler.Model;
-using NORRIRA.CellFileHandler.ReaderReportEvents;
-using NORRIRA.CellFileHandler.TextReader;
-using NORRIRA.CellFileHandler.XmlReader;
-using NORRIRA.DataModel.File;
-using NORRIRA.DataModel.RelationDb;
-using NORRIRA.Domain.File;
 using NORRIRA.IdentityRepository;
 
 #endregion

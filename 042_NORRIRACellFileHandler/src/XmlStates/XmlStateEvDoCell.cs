@@ -2,6 +2,8 @@ using System;
 using System.Globalization;
 
 using NORRIRA.Core;
+using NORRIRA.Core.Trace;
+using Trace = NORRIRA.Core.Trace;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.CellFileHandler.XmlStates

@@ -3,6 +3,8 @@ using System.Globalization;
 
 using NORRIRA.Business;
 using NORRIRA.Core;
+using NORRIRA.Core.Trace;
+using Trace = NORRIRA.Core.Trace;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.CellFileHandler.XmlStates
