@@ -6,12 +6,19 @@ namespace NORRIRA.Decoder.Framework
     using System.Diagnostics.CodeAnalysis;
     using System.Globalization;
 
+    using NORRIRA.Decoder.Framework.Properties;
+
     /// <summary>
     /// This class is a carrier of information between decoders during the decoding process.
     /// </summary>
     [Serializable]
     public class DecoderContext
     {
+        /// <summary>
+        /// The number of milliseconds of one day.
+        /// </summary>
+        public const double MillisecondsPerDay = 24 * 60 * 60 * 1000;
+
         private static readonly Collection<String> EmptyCollectionOfStrings = new Collection<String>();
         private Dictionary<DecoderContextInformationUInt32, UInt32> uint32IeMap;
         private Dictionary<DecoderContextInformationDouble, Double> doubleIeMap;

@@ -1,4 +1,3 @@
-using NORRIRA.Core.Extension;
 using NORRIRA.DataModel;
 using NORRIRA.Domain;
 

@@ -1,4 +1,3 @@
-using NORRIRA.Core.Extension;
 using NORRIRA.DataModel;
 
 namespace NORRIRA.Decoder.Framework

@@ -30,6 +30,18 @@ namespace NORRIRA.Decoder.Framework
         private readonly object syncRoot;
 
         /// <summary>
+        /// Initializes a new instance of the <see cref="DecoderManager{TDecoder}"/> class, resolving its decoders from the container.
+        /// </summary>
+        /// <param name="container">The container that holds the decoders.</param>
+        protected DecoderManager(Microsoft.Practices.Unity.IUnityContainer container)
+            : base(container)
+        {
+            this.decoders = new MultipleValueMap<ProducerIdentity, TDecoder>();
+            this.decoderInstances = new List<TDecoder>();
+            this.syncRoot = new object();
+        }
+
+        /// <summary>
         /// Initializes the decoder manager. Will do nothing if the manager already is initialized.
         /// </summary>
         /// <returns>True if any decoders are resolved and the initailization is successful, otherwise false.</returns>

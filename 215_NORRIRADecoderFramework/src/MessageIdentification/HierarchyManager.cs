@@ -34,6 +34,16 @@ namespace NORRIRA.Decoder.Framework.MessageIdentification
         private readonly Dictionary<Assembly, bool> initMap;
 
         /// <summary>
+        /// Initializes a new instance of the <see cref="HierarchyManager"/> class with no messages loaded.
+        /// </summary>
+        public HierarchyManager()
+        {
+            this.hierarchyTree = new Dictionary<Type, SortedDictionary<object, ParentMessageAttribute>>();
+            this.hierarchyMap = new Dictionary<Type, ParentMessageAttribute>();
+            this.initMap = new Dictionary<Assembly, bool>();
+        }
+
+        /// <summary>
         /// Initializes this object to be able to handle the messages inside the parentType type's assembly.
         /// Note that all messages inside the assembly will be available for handling.
         /// </summary>

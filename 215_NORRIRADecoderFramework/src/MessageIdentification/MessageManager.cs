@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.Properties;
 using TraceEventType = NORRIRA.Core.Trace.TraceEventType;
 
 namespace NORRIRA.Decoder.Framework.MessageIdentification

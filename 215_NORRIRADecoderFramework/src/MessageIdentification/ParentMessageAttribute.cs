@@ -3,7 +3,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Domain.Decoder.Classification;
 
 namespace NORRIRA.Decoder.Framework.MessageIdentification
 {

@@ -1,7 +1,6 @@
 using System;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Decoder;
-using NORRIRA.Domain.Decoder.Classification;
 using NORRIRA.IdentityRepository;
 using System.Text;
 

@@ -7,10 +7,15 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Properties;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.IdentityRepository;
+using IdentityConstants = NORRIRA.IdentityRepository.Identities.IdentityConstants;
 
 namespace NORRIRA.Decoder.Framework.Text {
     public abstract class Decoder : global::NORRIRA.Decoder.Framework.Decoder {
         private readonly TypeManager<MessageAttribute> typeManager;
+
+        protected Decoder() {
+            typeManager = new TypeManager<MessageAttribute>();
+        }
 
         #region Public methods
         public string GetAdditionalInfoText(Message item) {

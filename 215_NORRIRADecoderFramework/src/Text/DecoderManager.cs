@@ -2,6 +2,10 @@ using System;
 
 namespace NORRIRA.Decoder.Framework.Text {
     public sealed class DecoderManager : DecoderManager<Decoder>, NORRIRA.Domain.Decoder.IMessageFormatter<string> {
+        public DecoderManager(Microsoft.Practices.Unity.IUnityContainer container)
+            : base(container) {
+        }
+
         #region Methods
         public string FormatMessage(NORRIRA.DataModel.Message message) {
             if (Decoders.Count == 0)

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
 using System.Reflection;
-using NORRIRA.Core.Extension;
 using NORRIRA.DataModel;
 using NORRIRA.Core.Trace;
 using NORRIRA.Decoder.Framework.Properties;
