@@ -8,7 +8,6 @@ using System.Windows;
 using Microsoft.Practices.Prism.Mvvm;
 using Microsoft.Practices.Prism.PubSubEvents;
 using NORRIRA.Components;
-using NORRIRA.Components.Converter;
 using NORRIRA.ImagePositioning.Common.Events;
 using NORRIRA.ImagePositioning.Common.Utility;
 using Trace = NORRIRA.Core.Trace.Tracer;
@@ -66,7 +65,7 @@ namespace NORRIRA.ImagePositioning.Common
             }
             catch (Exception x)
             {
-                Trace.Write(NorriraTraceCategories.ImagePositioningData, Core.Trace.TraceEventType.Error, "Loading Tab file failed: {0}", x);
+                Trace.Write(Core.Trace.TraceCategory.NorriraImagePositioning, Core.Trace.TraceEventType.Error, "Loading Tab file failed: {0}", x);
                 result = new Result<ImageReference>(
                     ResourceHelper.GetResource<string>("ImageReferenceManager_FailureLoading"),
                     String.Format(CultureInfo.InvariantCulture, ResourceHelper.GetResource<string>("ImageReferenceManager_FailureLoadingFormat"), path)
@@ -104,6 +103,7 @@ namespace NORRIRA.ImagePositioning.Common
                 throw new InvalidOperationException("Cannot change map adapter references.");
 
             this.mapAdapter = mapAdapter;
+            stateChangeEvent.Publish(new ImageReferenceManagerStateChangeEventArguments(ImageReferenceManagerState.MapAdapterChanged));
         }
         /// <summary>Provides the map adapter backing the image reference.</summary>
         public IMapAdapter MapAdapter { get { return mapAdapter; } }

@@ -96,6 +96,16 @@ namespace NORRIRA.ImagePositioning.Common
 			}
 		}
 
+		internal ImageReferencePoint(Point imagePoint, ImageReferencePointIdentity pointIdentity, IPositionConverter mapAdapter)
+			: this(imagePoint, new AbsolutePoint(), new ScreenPoint(imagePoint.X, imagePoint.Y), pointIdentity, mapAdapter)
+		{
+		}
+
+		internal ImageReferencePoint(Point imagePoint, AbsolutePoint absolutePoint, ImageReferencePointIdentity pointIdentity, IPositionConverter mapAdapter)
+			: this(imagePoint, absolutePoint, new ScreenPoint(0, 0), pointIdentity, mapAdapter)
+		{
+		}
+
 		private ImageReferencePoint(
 			Point imagePoint,
 			AbsolutePoint absolutePoint,

@@ -26,6 +26,14 @@ namespace NORRIRA.Business
         int subCause;
         #endregion
 
+        /// <summary>
+        /// No cause: the default identity, no details and <see cref="InvalidSubCause"/>.
+        /// </summary>
+        public ErrorCause()
+            : this(default(ErrorCauseIdentity), string.Empty, InvalidSubCause)
+        {
+        }
+
         public ErrorCause(ErrorCauseIdentity identity,string details,int subCause)
         {
             Identity = identity;

@@ -5,6 +5,7 @@ namespace NORRIRA.Business
         None = 0,
         Auto = 1,
         User = 2,
+        LogFileEnd = 3,
         /// <summary>
         /// UnitTest values run consecutively from 268435355 to 268435364, far above Auto and User.
         /// </summary>

@@ -3,6 +3,7 @@ namespace NORRIRA.ImagePositioning.Common.Events
 	public enum ImageReferenceManagerState
 	{
 		Initialized,
-		ImageReferenceUpdated
+		ImageReferenceUpdated,
+		MapAdapterChanged
 	}
 }

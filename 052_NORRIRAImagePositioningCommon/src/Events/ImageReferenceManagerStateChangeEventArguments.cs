@@ -16,6 +16,17 @@ namespace NORRIRA.ImagePositioning.Common.Events
             this.ChangedState = changedState;
         }
 
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ImageReferenceManagerStateChangeEventArguments"/> class.
+        /// </summary>
+        /// <param name="changedState"> The changed state. </param>
+        /// <param name="imageReferenceSource"> The source the image reference was loaded from. </param>
+        public ImageReferenceManagerStateChangeEventArguments(ImageReferenceManagerState changedState, ImageReferenceSource imageReferenceSource)
+            : this(changedState)
+        {
+            this.ImageReferenceSource = imageReferenceSource;
+        }
+
         #endregion
 
         #region Public Properties

@@ -56,7 +56,7 @@ namespace NORRIRA.ImagePositioning.ImageModule.ViewModels
             imageReferenceManagerStateChangeEvent = eventAggregator.GetEvent<ImageReferenceManagerStateChangeEvent>();
             imageReferenceManagerStateChangeEvent.Subscribe(args =>
             {
-                if (args.ChangedState == ImageReferenceManagerState.ImageLoaded)
+                if (args.ChangedState == ImageReferenceManagerState.ImageReferenceUpdated)
                 {
                     OnImageLoaded(args.ImageReferenceSource);
                     return;
@@ -202,14 +202,14 @@ namespace NORRIRA.ImagePositioning.ImageModule.ViewModels
 
         private void OnToggleMapMode()
         {
-            // Any mode other than GoogleMap switches to GoogleMap.
-            if (imageReferenceManager.MapAdapter.Mode == MapDisplayMode.GoogleMap)
+            // Any mode other than Road switches to Road.
+            if (imageReferenceManager.MapAdapter.Mode == MapDisplayMode.Road)
             {
-                imageReferenceManager.MapAdapter.Mode = MapDisplayMode.Image;
+                imageReferenceManager.MapAdapter.Mode = MapDisplayMode.Aerial;
             }
             else
             {
-                imageReferenceManager.MapAdapter.Mode = MapDisplayMode.GoogleMap;
+                imageReferenceManager.MapAdapter.Mode = MapDisplayMode.Road;
             }
         }
 
@@ -272,13 +272,13 @@ namespace NORRIRA.ImagePositioning.ImageModule.ViewModels
 
         private void OnImageLoaded(ImageReferenceSource source)
         {
-            // A persisted image starts from the default mesh, while one read from XML is rebuilt
+            // An image file starts from the default mesh, while one read from a TAB file is rebuilt
             // from its loaded points. Other sources are ignored.
-            if (source == ImageReferenceSource.Persistence)
+            if (source == ImageReferenceSource.Image)
             {
                 ResetMeshAndScreenPoints();
             }
-            else if (source == ImageReferenceSource.XmlFile)
+            else if (source == ImageReferenceSource.Tabfile)
             {
                 UpdateMeshFromCurrentPoints();
             }
@@ -294,9 +294,9 @@ namespace NORRIRA.ImagePositioning.ImageModule.ViewModels
 
             // Fills all three keys, so CalculateAffineTransformation always finds Top, Middle and
             // Bottom after a reset.
-            meshPointsMap[ImageReferencePointIdentity.Top] = mesh.Positions[1];
-            meshPointsMap[ImageReferencePointIdentity.Middle] = mesh.Positions[0];
-            meshPointsMap[ImageReferencePointIdentity.Bottom] = mesh.Positions[2];
+            meshPointsMap[ImageReferencePointIdentity.TopLeft] = mesh.Positions[1];
+            meshPointsMap[ImageReferencePointIdentity.BottomLeft] = mesh.Positions[0];
+            meshPointsMap[ImageReferencePointIdentity.BottomRight] = mesh.Positions[2];
 
             // The screen points above come from the untransformed positions, so the matrix must be
             // identity for the mesh to match them.
@@ -343,9 +343,9 @@ namespace NORRIRA.ImagePositioning.ImageModule.ViewModels
         /// </summary>
         private static Matrix3D CalculateAffineTransformation(IReadOnlyDictionary<ImageReferencePointIdentity, Point3D> map)
         {
-            var top = map[ImageReferencePointIdentity.Top];
-            var middle = map[ImageReferencePointIdentity.Middle];
-            var bottom = map[ImageReferencePointIdentity.Bottom];
+            var top = map[ImageReferencePointIdentity.TopLeft];
+            var middle = map[ImageReferencePointIdentity.BottomLeft];
+            var bottom = map[ImageReferencePointIdentity.BottomRight];
 
             return new Matrix3D
                    {

@@ -1,0 +1,12 @@
+// Stand-in for Prism 5's Microsoft.Practices.Prism.Composition (not served): the registry that modules give the
+// views of their regions.
+using System;
+
+namespace Microsoft.Practices.Prism.Regions
+{
+    /// <summary>Keeps, per region name, the view types that are shown when the region is made.</summary>
+    public interface IRegionViewRegistry
+    {
+        void RegisterViewWithRegion(string regionName, Type viewType);
+    }
+}
