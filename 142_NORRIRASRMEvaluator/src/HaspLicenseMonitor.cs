@@ -412,10 +412,8 @@ namespace NORRIRA.SRMEvaluator
                 switch (featureOption)
                 {
                     case HaspLicenseMonitor.FeatureOption.Secondary:
-                        // Each identity pairs the feature id with an Md5 hash of the id text
-                        // followed by the time-based flag. For example, time-based feature 7
-                        // hashes "7True".
-                        this._hasp.FeatureIds.ToList().ForEach(featureId => this.AddSecondaryFeature(new FeatureIdentity(featureId, HaspLicenseMonitor.Md5.ComputeHash(Encoding.UTF8.GetBytes(this._hasp.FunctionList.FeatureByIndex(featureId).Id.ToString() + ((this._hasp.FunctionList.FeatureByIndex(featureId).LicenseType == Aladdin.HASP.HaspLicenseType.HASP_SCOPE_LICENSE_TYPE_TIME_BASED) || (this._hasp.FunctionList.FeatureByIndex(featureId).LicenseType == Aladdin.HASP.HaspLicenseType.HASP_SCOPE_LICENSE_TYPE_TIME_BASED)))))));
+                        // Each identity is the feature id of the key's feature at that index.
+                        this._hasp.FeatureIds.ToList().ForEach(featureId => this.AddSecondaryFeature((FeatureIdentity)this._hasp.FunctionList.FeatureByIndex(featureId).Id));
                         goto default;
                     case HaspLicenseMonitor.FeatureOption.None:
                         try
@@ -446,9 +444,8 @@ namespace NORRIRA.SRMEvaluator
                     {
                         case HaspLicenseMonitor.FeatureOption.Secondary:
                             var currentFeatures = this._hasp.CurrentFeatures;
-                            // Built from CurrentFeatures, with the same "idTrue"/"idFalse" text
-                            // hashed as in the Local branch.
-                            var hashArray = currentFeatures.Select(cur => new FeatureIdentity(cur.Id, HaspLicenseMonitor.Md5.ComputeHash(Encoding.UTF8.GetBytes(cur.Id.ToString() + ((cur.LicenseType == Aladdin.HASP.HaspLicenseType.HASP_SCOPE_LICENSE_TYPE_TIME_BASED) || (cur.LicenseType == Aladdin.HASP.HaspLicenseType.HASP_SCOPE_LICENSE_TYPE_TIME_BASED))))));
+                            // Built from CurrentFeatures, by feature id as in the Local branch.
+                            var hashArray = currentFeatures.Select(cur => (FeatureIdentity)cur.Id);
                             foreach (var item in hashArray)
                             {
                                 this.AddSecondaryFeature(item);

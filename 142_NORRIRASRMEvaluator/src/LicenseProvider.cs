@@ -6,7 +6,6 @@ using NORRIRA.Core;
 using NORRIRA.Domain.License;
 using NORRIRA.Domain.Notification;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Notification;
 
 namespace NORRIRA.SRMEvaluator
 {

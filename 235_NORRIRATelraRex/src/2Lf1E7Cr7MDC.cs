@@ -1,7 +1,6 @@
 using NORRIRA.Business;
 using NORRIRA.Integration.Base;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Mobile;
 using NORRIRA.Core;
 
 namespace NORRIRA.TelraRex
@@ -11,7 +10,6 @@ namespace NORRIRA.TelraRex
     using NORRIRA.DataModel;
 
     using NORRIRA.Core;
-    using NORRIRA.DataModel.Mobile;
 
     internal class FillerHelper
     {

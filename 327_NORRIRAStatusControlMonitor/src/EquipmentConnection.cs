@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Globalization;
 using NORRIRA.Domain.Components;
 using NORRIRA.DataModel;
-using NORRIRA.Core.ComponentModel;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.StatusControlMonitor

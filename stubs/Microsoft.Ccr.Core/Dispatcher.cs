@@ -187,10 +187,20 @@ namespace Microsoft.Ccr.Core
     }
 
     /// <summary>
+    /// A queue that takes tasks to run.
+    /// </summary>
+    public interface ITaskQueue
+    {
+        bool Enqueue(ITask task);
+    }
+
+    /// <summary>
     /// A named queue of tasks, run by its dispatcher's threads (or by the CLR thread pool when it has no dispatcher).
     /// </summary>
-    public class DispatcherQueue : IDisposable
+    public class DispatcherQueue : ITaskQueue, IDisposable
     {
+        private readonly HashSet<Timer> timers = new HashSet<Timer>();
+
         public DispatcherQueue()
             : this(null)
         {
@@ -226,6 +236,29 @@ namespace Microsoft.Ccr.Core
             }
 
             return true;
+        }
+
+        /// <summary>
+        /// Posts the time to <paramref name="timerPort"/> once <paramref name="timeSpan"/> has passed.
+        /// </summary>
+        public void EnqueueTimer(TimeSpan timeSpan, Port<DateTime> timerPort)
+        {
+            Timer timer = null;
+            lock (timers)
+            {
+                timer = new Timer(_ =>
+                {
+                    lock (timers)
+                    {
+                        timers.Remove(timer);
+                    }
+
+                    timer.Dispose();
+                    timerPort.Post(DateTime.Now);
+                });
+                timers.Add(timer);
+                timer.Change(timeSpan, Timeout.InfiniteTimeSpan);
+            }
         }
 
         public void Dispose()

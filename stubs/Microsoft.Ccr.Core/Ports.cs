@@ -50,6 +50,14 @@ namespace Microsoft.Ccr.Core
             receiver.Deliver(item);
         }
 
+        /// <summary>
+        /// A receiver that runs <paramref name="handler"/> on the next item of this port.
+        /// </summary>
+        public Receiver<T> Receive(Handler<T> handler)
+        {
+            return new Receiver<T>(false, this, handler);
+        }
+
         public bool Test(out T item)
         {
             lock (sync)

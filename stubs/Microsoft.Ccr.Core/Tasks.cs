@@ -309,6 +309,16 @@ namespace Microsoft.Ccr.Core
             return new Choice(branches);
         }
 
+        public static ITask FromIteratorHandler(Func<IEnumerator<ITask>> handler)
+        {
+            return new IterativeTask(() => handler());
+        }
+
+        public static void Activate(ITaskQueue taskQueue, params ITask[] tasks)
+        {
+            Activate((DispatcherQueue)taskQueue, tasks);
+        }
+
         public static void Activate(DispatcherQueue dispatcherQueue, params ITask[] tasks)
         {
             foreach (ITask task in tasks)

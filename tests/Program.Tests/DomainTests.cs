@@ -15,6 +15,7 @@ namespace Program.Tests
     // NORRIRA.Domain joins the program's parts: a DomainResolver finds the domain modules beside the application,
     // initializes each on its container, and hands out what they registered. This assembly's DomainTestModule is
     // such a module, found the way a vendor's service provider module is.
+    [Collection("DomainResolver")]
     public class DomainTests
     {
         [Fact]

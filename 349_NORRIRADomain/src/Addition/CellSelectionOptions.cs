@@ -17,6 +17,10 @@ namespace NORRIRA.Domain.Addition
         ChannelRange = 0x20,
         NoBsicOnChannel = 0x40,
         OnlyOneUarfcnWhenUsingScList = 0x80,
+        // Bcch and FrameOffset lock on the channel without codes; Band allows a channel range in a band.
+        Bcch = 0x200,
+        Band = 0x400,
+        FrameOffset = 0x800,
         DisableHandover = 0x100
         // Note: Make sure that DisableHandover is always last.
     }

@@ -12,6 +12,10 @@ namespace NORRIRA.Domain.Addition
     public enum PhoneFunctionality
     {
         [LocalizedDescription("EnumPhoneFunctionalityMinimum", typeof (Resources))] Minimum = 0,
-        [LocalizedDescription("EnumPhoneFunctionalityFull", typeof (Resources))] Full = 1
+        [LocalizedDescription("EnumPhoneFunctionalityFull", typeof (Resources))] Full = 1,
+        /// <summary>
+        /// The radio off (airplane mode): minimum functionality. Browsable(false) keeps it out of the lists once.
+        /// </summary>
+        [LocalizedDescription("EnumPhoneFunctionalityMinimum", typeof (Resources))] [Browsable(false)] Off = Minimum
     }
 }

@@ -11,6 +11,10 @@ namespace NORRIRA.Domain.Addition
     [Flags]
     public enum QCAccessClasses0To9
     {
+        /// <summary>
+        /// No class 0 to 9 is set.
+        /// </summary>
+        [LocalizedDescription("EnumNoDefineClass", typeof (Resources))] NoDefineClass = 0x000,
         [LocalizedDescription("EnumClass0", typeof (Resources))] Class0 = 0x001,
         [LocalizedDescription("EnumClass1", typeof (Resources))] Class1 = 0x002,
         [LocalizedDescription("EnumClass2", typeof (Resources))] Class2 = 0x004,

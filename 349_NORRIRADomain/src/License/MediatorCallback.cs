@@ -159,5 +159,30 @@ namespace NORRIRA.Domain.License
         /// Gets the action.
         /// </summary>
         public Action<Causality> OnAction { get; private set; }
+
+        /// <summary>
+        /// Gets or sets the callback that gets the institution a licence key is issued to.
+        /// </summary>
+        public Action<Institution> OnInstitution { get; set; } = institution => { };
+
+        /// <summary>
+        /// Gets or sets the callback told that a licence key login was reset and logged out.
+        /// </summary>
+        public Action OnResetLogout { get; set; } = () => { };
+
+        /// <summary>
+        /// Gets or sets the callback that gives the current login's organization, mail and calculated id hash.
+        /// </summary>
+        public CurrentLogInfoHandler OnCurrentLogInfo { get; set; } = (Action<int, string> onNoticeEmail, out string organization, out string mailId, out string calcIdHash) =>
+        {
+            organization = string.Empty;
+            mailId = string.Empty;
+            calcIdHash = string.Empty;
+        };
     }
+
+    /// <summary>
+    /// Gives the current login's organization, mail and calculated id hash.
+    /// </summary>
+    public delegate void CurrentLogInfoHandler(Action<int, string> onNoticeEmail, out string organization, out string mailId, out string calcIdHash);
 }

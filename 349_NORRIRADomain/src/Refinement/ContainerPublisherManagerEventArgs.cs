@@ -11,6 +11,11 @@ namespace NORRIRA.Domain.Refinement
         /// </summary>
         private Identity identity;
 
+        public ContainerPublisherManagerEventArgs(Identity identity)
+        {
+            Identity = identity;
+        }
+
         public Identity Identity 
         {
             get { return identity; }

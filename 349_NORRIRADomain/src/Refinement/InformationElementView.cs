@@ -9,6 +9,15 @@ namespace NORRIRA.Domain.Refinement
         private int key;
         private Unit unit;
 
+        /// <summary>
+        /// A view of the value under <paramref name="key"/>, in <paramref name="unit"/>.
+        /// </summary>
+        protected InformationElementView(int key, Unit unit)
+        {
+            Key = key;
+            Unit = unit;
+        }
+
         protected int Key
         {
             get

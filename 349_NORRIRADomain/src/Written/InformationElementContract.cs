@@ -58,6 +58,14 @@ namespace NORRIRA.Domain.Refinement.Contract
             get { return false; }
         }
 
+        /// <summary>
+        /// Takes the contract out of context: its provider no longer gives its value.
+        /// </summary>
+        internal void Invalidate()
+        {
+            inContext = false;
+        }
+
         public override int GetHashCode()
         {
             return informationElementIdentity.GetHashCode() ^ providerInstanceIdentity.GetHashCode() ^ inContext.GetHashCode();
