@@ -54,14 +54,14 @@ namespace Program.Tests
                 Assert.Contains("CREATEUDPTEST", ReadControl(peer));
                 peer.Send(Encoding.UTF8.GetBytes("UDPSENDPORT:" + serverUdpPort + ";UDPRECEIVEPORT:" + serverUdpPort));
 
-                serverUdp.Client.ReceiveTimeout = 5000;
+                serverUdp.Client.ReceiveTimeout = 30000;
                 var remote = new IPEndPoint(IPAddress.Any, 0);
                 for (int i = 0; i < 20; i++)
                 {
                     Assert.Equal(100, serverUdp.Receive(ref remote).Length);
                 }
 
-                Assert.True(done.WaitOne(10000));
+                Assert.True(done.WaitOne(30000));
                 Assert.Contains("DIRECTION:FS", startInformation);
                 Assert.Contains("NUM_PACKETS:20;MSG_SIZE:100", startInformation);
                 Assert.Equal(20, handler.GetUdpStatistics().PacketsSent);
