@@ -4,8 +4,6 @@ using System;
 #endif
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.RepositoryAdapters;
-using NORRIRA.Decoder.Framework.Utils;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Default
@@ -14,7 +12,7 @@ namespace NORRIRA.Decoder.Messages.Default
     /// Represents a default message used when no other message type can be identified.
     /// </summary>
     [Serializable]
-    [Message(MessageIdentity.Unknown)]
+    [Message(MessageIdentity.Undefined)]
     [ParentMessage(0, typeof(DecodedMessage))]
     public class DefaultMessage : DecodedMessage
     {
@@ -78,6 +76,18 @@ namespace NORRIRA.Decoder.Messages.Default
         protected DefaultMessage(MessageIdentity identity, Frame data)
             : base(MessageIdentity.Undefined, data)
         {
+        }
+
+        #endregion
+
+        #region DecodeMessage
+
+        /// <summary>
+        /// A default message holds no fields; there is nothing to decode.
+        /// </summary>
+        protected override void DecodeMessage()
+        {
+            IsDecoded = true;
         }
 
         #endregion

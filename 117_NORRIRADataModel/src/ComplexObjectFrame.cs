@@ -16,6 +16,14 @@ namespace NORRIRA.DataModel
 
         private Version version;
 
+        /// <summary>
+        /// For frames made empty and then read from a stream (ObjectFrame.CreateFrame).
+        /// </summary>
+        protected ComplexObjectFrame()
+        {
+            this.version = DefaultVersion;
+        }
+
         protected ComplexObjectFrame(MessageIdentity messageIdentity, Version version)
             : base(messageIdentity, version)
         {

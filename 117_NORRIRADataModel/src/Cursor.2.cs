@@ -32,6 +32,15 @@ namespace NORRIRA.DataModel
         }
 
         /// <summary>
+        /// Initializes an instance of the <see cref="Cursor{T}"/> class positioned at <paramref name="startPosition"/> elements.
+        /// </summary>
+        /// <param name="startPosition">The starting position of the cursor, in elements.</param>
+        /// <param name="length">Length limit, in elements.</param>
+        public Cursor(int startPosition, int length) : this(startPosition, length, false)
+        {
+        }
+
+        /// <summary>
         /// Initializes an instance of the <see cref="Cursor{T}"/> class.
         /// </summary>
         /// <param name="startPosition">The starting position of the cursor.</param>

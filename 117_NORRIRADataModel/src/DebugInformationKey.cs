@@ -76,7 +76,11 @@ namespace NORRIRA.DataModel
 
     /// <summary>
     /// Marks the end of the keys, after End, so that no list of the values holds End twice.</summary>
-    Count
+    Count,
+    /// <summary>
+    /// Not a key of its own: asks for the default rendering of the debug information, so it takes no key setting
+    /// (055's DebugInformationKeys skips it with None).</summary>
+    UseDefaultRenderSettings
 
     #endregion The actual debug information keys defined above the end mark
   }

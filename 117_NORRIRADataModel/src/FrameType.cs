@@ -6,6 +6,8 @@ namespace NORRIRA.DataModel
   public enum FrameType:byte
   {
     DataFrame = 0x00,
-    ObjectFrame = 0x01
+    ObjectFrame = 0x01,
+    // The frame of what refinement makes itself (055's ComposerGroup.RefinementFrame).
+    Application = 0x02
   };
 }

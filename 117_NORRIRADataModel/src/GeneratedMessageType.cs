@@ -25,5 +25,8 @@ namespace NORRIRA.DataModel
     CdmaLayer3MessageWithMessageId,
     EpsLppMessageDownlink,
     EpsLppMessageUplink,
+
+    // Other names the code uses for the values above.
+    Empty = None,
   }
 }

@@ -12,7 +12,16 @@ namespace NORRIRA.DataModel
     // Set while a message is not yet decoded.
     Decoding,
 
-    // Another name the code uses for Failed.
-    DecodingFailed = Failed
+    // Other names the code uses for Failed.
+    DecodingFailed = Failed,
+    DecodingError = Failed,
+    Faulty = Failed,
+    Invalid = Failed,
+
+    // Other names the code uses for None and Decoded.
+    NotDecoded = None,
+    Unknown = None,
+    Undecoded = None,
+    Ok = Decoded
   }
 }

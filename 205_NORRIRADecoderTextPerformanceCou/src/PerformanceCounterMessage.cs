@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Reflection;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.PerformanceCounter;
 using NORRIRA.IdentityRepository;

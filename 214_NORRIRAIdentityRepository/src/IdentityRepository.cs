@@ -17,6 +17,11 @@ namespace NORRIRA.IdentityRepository
 	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true, Inherited = true)]
 	public sealed class ProducerIdentityAttribute : Attribute
 	{
+		public ProducerIdentityAttribute(ProducerIdentity producerIdentity)
+		{
+			ProducerIdentity = producerIdentity;
+		}
+
 		public ProducerIdentity ProducerIdentity { get; private set; }
 	}
 

@@ -456,6 +456,14 @@ namespace NORRIRA.IdentityRepository
         // The server connector's channel and the services' radio information (unused values next to Service).
         ServerConnector       = 0xFFD1,
         Radio                 = 0xFFD2,
+        // Refinement's own producers: the ports that its providers add for data reduction output and for
+        // information elements, and the producer of the composers' timeout input (unused values after Radio).
+        DataReduction         = 0xFFD3,
+        InformationElement    = 0xFFD4,
+        DomainProducer        = 0xFFD5,
+        // The default producer of the data reduction's generated frames, which a transformation filter must replace
+        // by its own before it generates untyped data (an unused value).
+        Cfm                   = 0xFFE0,
 
         // HERC
         RefinementGlobal      = 0xFFF0,
@@ -479,6 +487,13 @@ namespace NORRIRA.IdentityRepository
         Unknown = None,
         Empty = None,
         Unassigned = None,
-        Undefined = None
+        Undefined = None,
+        PinpointAndroid = Pinpoint,
+        TravelPilotTelegram = TravelPilot,
+
+        /// <summary>
+        /// The catch-all that stands for every producer; it lies outside the range of the real producers.
+        /// </summary>
+        All = -1
     }
 }

@@ -24,6 +24,18 @@ namespace NORRIRA.IdentityRepository
         Amps = 1 << 9,
         // Small indoor base stations, listed apart in cell files.
         Ministation = 1 << 10,
+        // The licensed technologies of the data reduction's evaluators (named there Technology1, 2, 4 ... 512
+        // Evaluator); given bits of their own, since those numbers are the technologies' above.
+        Gps = 1 << 11,
+        WcdmaPhone = 1 << 12,
+        CdmaPhone = 1 << 13,
+        TdmaPhone = 1 << 14,
+        LteWimaxPhone = 1 << 15,
+        ApplicationPhone = 1 << 16,
+        ProbeAnyLte = 1 << 17,
+        ProbeWimax = 1 << 18,
+        GsmPhone = 1 << 19,
+        GsmWcdma = 1 << 20,
         UnitTest1 = 1 << 26,
         UnitTest2 = 1 << 27,
         // Not a technology; kept apart from None, since code switches on both.

@@ -77,5 +77,10 @@ namespace NORRIRA.Decoder.Framework
 		/// Whether or not this message was generated from an IP message
 		/// </summary>
 		GeneratedFromIpMessage,
+
+		/// <summary>
+		/// Whether or not the decoder may read past the bit limits of the message
+		/// </summary>
+		IgnoreBitLimits,
 	}
 }

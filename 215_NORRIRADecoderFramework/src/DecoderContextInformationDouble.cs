@@ -10,6 +10,11 @@ namespace NORRIRA.Decoder.Framework
         /// <summary>
         /// Unix timestamp provided by an UDP/TCP Relay to the phone itself
         /// </summary>
-        DeviceTime
+        DeviceTime,
+
+        /// <summary>
+        /// The time the message was generated at, which the messages generated from it take over
+        /// </summary>
+        GenerationTime
     }
 }

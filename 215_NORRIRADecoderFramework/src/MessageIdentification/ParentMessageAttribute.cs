@@ -23,6 +23,11 @@ namespace NORRIRA.Decoder.Framework.MessageIdentification
         public ParentMessageAttribute(long value, Type parentType)
 			: this((IComparable)value, parentType)
 		{ }
+        // A uint key is kept as the int that the identifying code looks it up under.
+        [CLSCompliant(false)]
+        public ParentMessageAttribute(UInt32 value, Type parentType)
+			: this((IComparable)(int)value, parentType)
+		{ }
         public ParentMessageAttribute(Double value, Type parentType)
 			: this((IComparable)value, parentType)
 		{ }
