@@ -41,6 +41,13 @@ namespace NORRIRA.Equipment.Frames.Melvovo
         #region Constructors
 
         /// <summary>
+        /// Initializes an empty frame, filled later by Deserialize (ObjectFrame.CreateFrame).
+        /// </summary>
+        protected MelvovoObjectFrame()
+        {
+        }
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="MelvovoObjectFrame"/> class.
         /// </summary>
         /// <param name="messageIdentity">Message identity.</param>

@@ -252,5 +252,40 @@ namespace Program.Tests
             Assert.Equal(TimeSpan.FromMilliseconds(1500), frame.TransferTime);
             Assert.Equal(bytes.Length, frame.Size);
         }
+
+        [Fact]
+        public void MelvovoCellMeasReportFrameIsReadFromItsLayout()
+        {
+            // The Melvovo header (major, minor bytes), then the report at item version 1.1: the
+            // serving flag, the serving cell only when the flag is set, and the neighbours as an
+            // Int32 count and items. Each cell: version bytes, identity (EARFCN, PCI) and
+            // measurement (RSRP, RSRQ), each with its own version bytes.
+            Action<BinaryWriter, uint, uint, int, int> cell = (w, earfcn, pci, rsrp, rsrq) =>
+            {
+                w.Write((byte)1); w.Write((byte)0);
+                w.Write((byte)1); w.Write((byte)0); w.Write(earfcn); w.Write(pci);
+                w.Write((byte)1); w.Write((byte)0); w.Write(rsrp); w.Write(rsrq);
+            };
+            byte[] bytes = ObjectFrameBytes(new Version(1, 0), w =>
+            {
+                w.Write((byte)1); w.Write((byte)0);
+                w.Write((byte)1); w.Write((byte)1);
+                w.Write(true);
+                cell(w, 1300u, 42u, -95, -11);
+                w.Write(1);
+                cell(w, 1300u, 7u, -101, -14);
+            });
+
+            var frame = Parse<NORRIRA.Equipment.Frames.Melvovo.Notifications.CellMeasReportFrame>(bytes);
+
+            var report = frame.CellMeasReport;
+            Assert.True(report.ServingValid);
+            Assert.Equal(42u, report.OptionalServingMeas.Id.Id2);
+            Assert.Equal(-95, report.OptionalServingMeas.Meas.Meas1);
+            Assert.Equal(1u, report.NeighQty);
+            Assert.Equal(7u, report.Neighbors[0].Id.Id2);
+            Assert.Equal(-14, report.Neighbors[0].Meas.Meas2);
+            Assert.Equal(bytes.Length, frame.Size);
+        }
     }
 }

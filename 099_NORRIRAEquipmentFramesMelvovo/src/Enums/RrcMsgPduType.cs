@@ -38,6 +38,13 @@ namespace NORRIRA.Equipment.Frames.Melvovo.Enums
         RrcUplinkDcchSpare3 = 0xD2,
         RrcUplinkDcchSpare2 = 0xE2,
         RrcUplinkDcchSpare1 = 0xF2,
+        /// <summary>
+        /// The one-byte uplink DCCH codes above are all taken (spares included, each with its own
+        /// name string), so these later message types sit above one byte, like Unknown.
+        /// </summary>
+        RrcUplinkDcchUeInformationResponse = 0x0102,
+        RrcUplinkDcchProximityIndication = 0x0112,
+        RrcUplinkDcchInterFreqRstdMeasurementIndication = 0x0122,
 
         // RadioAccessNetworkDlCcchMessageType
         RrcDownlinkCcchRrcConnectionReestablishment = 0x03,

@@ -7,7 +7,6 @@ using EN = NORRIRA.Equipment.Frames.Melvovo.Enums;
 
 using NORRIRA.DataModel;
 
-using NORRIRA.Equipment.Frames.Melvovo.Uplane;
 
 namespace NORRIRA.Equipment.Frames.Melvovo.Events
 {

@@ -79,7 +79,7 @@ namespace NORRIRA.Equipment.Frames.Melvovo.Events
         /// zero, so any value that is never read stays zero.
         /// </summary>
         protected PhyHopCfgFrame(Version version)
-            : base((uint)0xAF03, version)
+            : base((NORRIRA.IdentityRepository.MessageIdentity)0xAF03, version)
         {
             this.Date = 0;
             this.GroupHoppingEnabled = 0;

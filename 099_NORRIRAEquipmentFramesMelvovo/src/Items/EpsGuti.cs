@@ -99,7 +99,7 @@ namespace NORRIRA.Equipment.Frames.Melvovo.Items
             Version version = new Version(major, minor);
             // Starts from a new EpsPlmnId instead of null, so an item read from a header below
             // version 1.0 still has a PLMN ID for Serialize and SerializeSize.
-            EpsPlmnId epsPlmnId = new EpsPlmnId();
+            EpsPlmnId epsPlmnId = new EpsPlmnId(0, 0);
             UInt16 epsMmeGroupId = 0;
             Byte epsMmeCode = 0;
             UInt32 epsMtmsi = 0;

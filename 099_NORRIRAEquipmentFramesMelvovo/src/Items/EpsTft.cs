@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Collections.ObjectModel;
 using System.IO;
+using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.Melvovo.Enums;
 
 namespace NORRIRA.Equipment.Frames.Melvovo.Items

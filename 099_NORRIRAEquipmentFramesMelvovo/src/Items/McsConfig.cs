@@ -3,7 +3,6 @@ namespace NORRIRA.Equipment.Frames.Melvovo.Items
     using System;
     using System.ComponentModel;
     using System.IO;
-    using NORRIRA.DataModel.Common;
     using NORRIRA.Equipment.Frames.Melvovo.Enums;
 
     /// <summary>

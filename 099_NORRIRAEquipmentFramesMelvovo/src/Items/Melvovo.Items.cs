@@ -9,21 +9,11 @@ namespace NORRIRA.Equipment.Frames.Melvovo.Items
     using System.Globalization;
     using System.IO;
     using System.Linq;
-    using NORRIRA.Decoder.Interfaces.Items;
     using NORRIRA.Equipment.Frames.Melvovo.Enums;
-    using NORRIRA.Equipment.Frames.Melvovo.Interfaces.Items;
-    using NORRIRA.Equipment.Frames.Melvovo.Parsing;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Interfaces.Items;
-    using NORRIRA.DataModel.Items;
-    using NORRIRA.DataModel.ParseStates;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Items;
-    using NORRIRA.Decoder.Framework.Parsing;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Equipment.Frames.Melvovo.Attributes;
     using Enums = NORRIRA.Equipment.Frames.Melvovo.Enums;
-    using EquipmentFrame = NORRIRA.Equipment.Frames.Melvovo.EquipmentFrame;
     /// <summary>
     /// This class contains the EPS IMSI item.
     /// </summary>
@@ -186,21 +176,11 @@ namespace NORRIRA.Equipment.Frames.Melvovo.Items
     using System.Globalization;
     using System.IO;
     using System.Linq;
-    using NORRIRA.Decoder.Interfaces.Items;
     using NORRIRA.Equipment.Frames.Melvovo.Enums;
-    using NORRIRA.Equipment.Frames.Melvovo.Interfaces.Items;
-    using NORRIRA.Equipment.Frames.Melvovo.Parsing;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Interfaces.Items;
-    using NORRIRA.DataModel.Items;
-    using NORRIRA.DataModel.ParseStates;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Items;
-    using NORRIRA.Decoder.Framework.Parsing;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Equipment.Frames.Melvovo.Attributes;
     using Enums = NORRIRA.Equipment.Frames.Melvovo.Enums;
-    using EquipmentFrame = NORRIRA.Equipment.Frames.Melvovo.EquipmentFrame;
     /// <summary>
     /// This class contains the EPS Packet Filter item.
     /// </summary>

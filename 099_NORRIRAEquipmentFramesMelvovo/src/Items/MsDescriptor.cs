@@ -2,7 +2,6 @@ namespace NORRIRA.Equipment.Frames.Melvovo.Items
 {
     using System;
     using System.IO;
-    using NORRIRA.DataModel.Common;
     using NORRIRA.Equipment.Frames.Melvovo.Enums;
 
     /// <summary>

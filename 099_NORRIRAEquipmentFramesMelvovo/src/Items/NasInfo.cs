@@ -7,8 +7,6 @@ namespace NORRIRA.Equipment.Frames.Melvovo.Items
     using System.IO;
     using System.Linq;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Common;
-    using NORRIRA.DataModel.Services;
     using NORRIRA.Equipment.Frames.Melvovo.Enums;
 
     /// <summary>

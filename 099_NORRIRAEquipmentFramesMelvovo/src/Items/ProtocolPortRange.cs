@@ -1,6 +1,4 @@
 using System;
-using NORRIRA.Equipment.Frames.Melvovo.Binary;
-using NORRIRA.Equipment.Frames.Melvovo.Common.Attributes;
 using System.IO;
 using NORRIRA.Equipment.Frames.Melvovo.Enums;
 

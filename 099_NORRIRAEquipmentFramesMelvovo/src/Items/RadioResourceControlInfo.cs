@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using NORRIRA.Equipment.Frames.Melvovo.Binary;
-using NORRIRA.Equipment.Frames.Melvovo.Common.Attributes;
 using System.IO;
 using NORRIRA.Equipment.Frames.Melvovo.Enums;
 

@@ -1,5 +1,4 @@
 using System;
-using NORRIRA.Equipment.Dto;
 using NORRIRA.Equipment.Frames.Melvovo.Items;
 using System.IO;
 using NORRIRA.Equipment.Frames.Melvovo.Enums;

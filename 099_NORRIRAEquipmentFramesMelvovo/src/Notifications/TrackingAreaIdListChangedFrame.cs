@@ -1,5 +1,4 @@
 using System;
-using NORRIRA.Equipment.Dto;
 using System.IO;
 using System.Collections.Generic;
 using NORRIRA.Equipment.Frames.Melvovo.Items;
