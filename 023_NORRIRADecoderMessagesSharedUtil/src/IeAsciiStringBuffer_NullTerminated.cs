@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Text;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.PlatformSpecific;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Conversion;
 using NORRIRA.Decoder.Framework.Text;
 
 namespace NORRIRA.Decoder.Messages.SharedUtility

@@ -1,9 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.PlatformSpecific;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Conversion;
 
 namespace NORRIRA.Decoder.Messages.SharedUtility
 {

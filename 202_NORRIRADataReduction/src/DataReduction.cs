@@ -61,6 +61,10 @@ namespace NORRIRA.DataReduction
 
         protected abstract void OnActivate();
 
+        protected virtual void OnActivate(int a)
+        {
+        }
+
         public void Deactivate()
         {
             ResponseHandler = DefaultHandler;
@@ -153,6 +157,13 @@ namespace NORRIRA.DataReduction
                 {
                 };
             }
+        }
+
+        protected TFilter AddFilter<TFilter>() where TFilter : Filter<T>
+        {
+            var filter = container.Resolve<TFilter>();
+            Add(filter);
+            return filter;
         }
 
         private void Add(Filter<T> filter)

@@ -16,17 +16,17 @@ namespace NORRIRA.DataReduction
 
         public IReductionProvider CreateReductionFilters(params ProducerIdentity[] identities)
         {
-            return null;
+            return PrepareProvider<ReductionProvider, Message>(reductionProviderResolver.ReductionProviders.OfType<ReductionProvider>(), c => new EmptyReductionProvider(c), ModelIdentity, identities);
         }
 
         public IPostReductionProvider CreatePostReductionFilters(Identity modelIdentity, params ProducerIdentity[] identities)
         {
-            return null;
+            return PrepareProvider<PostReductionProvider, IIdentifiable>(reductionProviderResolver.PostReductionProviders.OfType<PostReductionProvider>(), c => new NullPostReductionProvider(c), modelIdentity, identities);
         }
 
         public ITransformationProvider CreateTransformationFilters(Identity modelIdentity, params ProducerIdentity[] identities)
         {
-            return null;
+            return PrepareProvider<TransformationProvider, IIdentifiable>(transformationProviderResolver.TransformationProvider.OfType<TransformationProvider>(), c => new NullTransformationProvider(c), modelIdentity, identities);
         }
 
         public DataReductionManager(ReductionProviderResolver reductionResolver, TransformationProviderResolver transformationResolver, IUnityContainer container)
@@ -43,7 +43,7 @@ namespace NORRIRA.DataReduction
             if (identities == null)
                 throw new ArgumentNullException("identities");
 
-            System.Collections.Generic.List<TProvider> identifiers = providers.Where(provider => System.Linq.Enumerable.Any(identities, identity => provider.ProducerIdentity == identity)).ToList();
+            System.Collections.Generic.List<TProvider> identifiers = providers.Where(provider => System.Linq.Enumerable.Any(identities, identity => provider.ProducerIdentities.Contains(identity))).ToList();
             TProvider first = default(TProvider);
 
             if (identifiers.Any())

@@ -23,6 +23,7 @@ namespace NORRIRA.DataReduction
     {
         protected override void OnInitModule(IUnityContainer container)
         {
+            container.RegisterType<IDataReductionManager, DataReductionManager>(new ContainerControlledLifetimeManager());
         }
     }
 }

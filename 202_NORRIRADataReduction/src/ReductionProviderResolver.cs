@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using Microsoft.Practices.Unity;
 using NORRIRA.Core.Container;
 using NORRIRA.Domain.DataReduction;
 
@@ -10,6 +11,11 @@ namespace NORRIRA.DataReduction
     /// </summary>
     public sealed class ReductionProviderResolver : BaseResolver
     {
+        public ReductionProviderResolver(IUnityContainer container)
+            : base(container)
+        {
+        }
+
         /// <summary>
         /// Gets enumerable to enumerate reduction provider.
         /// </summary>

@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using Microsoft.Practices.Unity;
 using NORRIRA.Core.Container;
 using NORRIRA.Domain.DataReduction;
 
@@ -10,6 +11,10 @@ namespace NORRIRA.DataReduction
     /// </summary>
     public sealed class TransformationProviderResolver : BaseResolver
     {
+        public TransformationProviderResolver(IUnityContainer container)
+            : base(container)
+        {
+        }
 
         /// <summary>
         /// Gets enumerable to enumerate transformation provider.

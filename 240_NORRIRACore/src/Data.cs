@@ -48,6 +48,14 @@ namespace NORRIRA.Core
 		}
 
 		/// <summary>
+		/// Initializes a new instance of the <see cref="Data"/> class with the given capacity and no bytes yet.
+		/// </summary>
+		public Data(Int32 capacity)
+			: this(capacity, 0)
+		{
+		}
+
+		/// <summary>
 		/// Initializes a new instance of the <see cref="Data"/> class, The new Data object will only has provided capacity
 		/// but initial byte count is equal to provided count
 		/// </summary>

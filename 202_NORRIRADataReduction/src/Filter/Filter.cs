@@ -91,6 +91,11 @@ namespace NORRIRA.DataReduction.Filter
             }
         }
         
+        protected Filter()
+            : this(DefaultHandler)
+        {
+        }
+
         protected Filter(Action<T> responseHandler)
         {
             Active = true;

@@ -11,6 +11,7 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.Domain.DataReduction;
 using NORRIRA.DataModel;
+using NORRIRA.DataReduction.Properties;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.DataReduction.Filter

@@ -148,8 +148,8 @@ namespace NORRIRA.Decoder.Framework.MessageIdentification
                 // add child type to attribute.
                 parent.ChildType = type;
 
-                // bind eventhandler.
-                var methodInfo = type.GetMethod("IdentifyMessage", BindingFlags.Static | BindingFlags.NonPublic);
+                // bind eventhandler; a child that declares no IdentifyMessage of its own takes its base class's.
+                var methodInfo = type.GetMethod("IdentifyMessage", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy);
                 parent.Identify = (IdentifyMessageHandler)Delegate.CreateDelegate(typeof(IdentifyMessageHandler), methodInfo, false);
     
                 this.AddToHierarchy(parent);
