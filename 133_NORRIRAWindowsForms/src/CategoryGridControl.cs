@@ -34,6 +34,12 @@ namespace NORRIRA.Windows.Forms
 
         #region public Members
 
+        public CategoryGridControl()
+        {
+            InitializeComponent();
+            m_controlFactory = new CategoryGridEditControlFactory();
+        }
+
         public object SelectedObject
         {
             get { return m_configurable; }

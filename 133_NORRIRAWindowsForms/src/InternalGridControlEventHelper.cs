@@ -22,6 +22,11 @@ namespace NORRIRA.Windows.Forms
 		#endregion
 
 		#region Public methods
+		public InternalGridControlEventHelper( InternalGridControl control )
+		{
+			m_control = control;
+		}
+
 		/// <summary>
 		/// Called when property value is changed.
 		/// </summary>

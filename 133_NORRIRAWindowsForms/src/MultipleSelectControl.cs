@@ -7,7 +7,6 @@ using System.Windows.Forms.Design;
 using NORRIRA.Configuration;
 using NORRIRA.Windows.Forms.Properties;
 using NORRIRA.Domain;
-using NORRIRA.Domain.Schedule;
 
 namespace NORRIRA.Windows.Forms
 {

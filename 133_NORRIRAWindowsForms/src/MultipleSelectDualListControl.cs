@@ -177,7 +177,7 @@ namespace NORRIRA.Windows.Forms
 			try
 			{
 				string strValue = item.ToString();
-				string pattern = @"(\d)*";
+				string pattern = @"\D";
 				string[] strValues = Regex.Split(strValue, pattern);
 				retValue = Convert.ToInt32(strValues[0], System.Globalization.CultureInfo.CurrentCulture);
 			}

@@ -17,6 +17,10 @@ namespace NORRIRA.Windows.Forms.CategoryGridEditControls {
         ErrorProvider errorProvider;
         #endregion
 
+        public CellLockEditControl() {
+            InitializeComponent();
+        }
+
         #region properties
         public override object SelectedObject {
             get {

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using NORRIRA.Domain.Addition;
-using NORRIRA.Windows.Forms.Common;
-using NORRIRA.Windows.Forms.UserControls.OperationsView;
 
 namespace NORRIRA.Windows.Forms.CategoryGridEditControls
 {
@@ -22,6 +20,12 @@ namespace NORRIRA.Windows.Forms.CategoryGridEditControls
         private string MncDigit1;
         private string MncDigit2;
         private string MncDigit3;
+
+        public PlmnEditControl()
+        {
+            InitializeComponent();
+        }
+
         #region Designer
 
         protected override void Dispose(bool disposing)

@@ -127,7 +127,11 @@ namespace NORRIRA.Windows.Forms.SelectionHandlers
         private SettingsParametersView GetView(Guid identity)
         {
             SettingsParametersView view = null;
-            settings.TryGetParameterSetView(identity, ref view);
+            SettingsParameters parameters;
+            if (settings.TryGetParameterSet(identity, out parameters))
+            {
+                settings.TryGetParameterSetView(parameters, out view);
+            }
             return view;
         }
 
