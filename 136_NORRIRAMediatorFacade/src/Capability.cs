@@ -16,6 +16,11 @@ namespace NORRIRA.Mediator.Facade
     {
         private IDictionary<FeatureIdentity, LicenseTicket> mLicenseTickets;
 
+        private Capability(ProductFeature[] productFeatures, Func<ProductIdentity, ProductIdentity> productIdentityModifier)
+            : base(productFeatures, productIdentityModifier)
+        {
+        }
+
         /// <summary>
         /// Create a <see cref="Capability"/> object.
         /// </summary>

@@ -12,6 +12,12 @@ namespace NORRIRA.Mediator.Facade
         private EventType mEventType;
         private ManagementBaseObject mNewEvent;
 
+        public DeviceChangedEventArgs(EventType eventType, ManagementBaseObject newEvent)
+        {
+            EventType = eventType;
+            NewEvent = newEvent;
+        }
+
         /// <summary>
         /// Type of the device change event: whether device is attached or deattached
         /// </summary>

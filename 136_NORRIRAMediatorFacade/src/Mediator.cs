@@ -72,7 +72,14 @@ namespace NORRIRA.Mediator.Facade
         /// <returns>Returns the result of the function.</returns>
         public object Invoke(int key, object value)
         {
-            return null;
+            Func<object, object> function;
+
+            if (mInvocations.TryGetValue(key, out function))
+            {
+                return function(value);
+            }
+
+            throw new ArgumentOutOfRangeException("key");
         }
 
         /// <summary>
@@ -83,11 +90,27 @@ namespace NORRIRA.Mediator.Facade
         {
             get
             {
-                return null;
+                Func<object> getter;
+
+                if (mGetIndexers.TryGetValue(index, out getter))
+                {
+                    return getter();
+                }
+
+                throw new ArgumentOutOfRangeException("index");
             }
 
             set
             {
+                Action<object> setter;
+
+                if (mSetIndexers.TryGetValue(index, out setter))
+                {
+                    setter(value);
+                    return;
+                }
+
+                throw new ArgumentOutOfRangeException("index");
             }
         }
 
@@ -98,7 +121,7 @@ namespace NORRIRA.Mediator.Facade
         /// <returns>Returns a reference to the mediator facade.</returns>
         public static IMediatorFacade Create(MediatorArgs mediatorArgs)
         {
-            return null;
+            return MediatorFacadeFactory.Create(mediatorArgs);
         }
 
         protected Mediator()
@@ -119,11 +142,12 @@ namespace NORRIRA.Mediator.Facade
         {
             get
             {
-                return null;
+                return mProvider;
             }
 
             set
             {
+                mProvider = value;
             }
         }
 
@@ -132,6 +156,12 @@ namespace NORRIRA.Mediator.Facade
         /// </summary>
         protected void AddInvocation(int key, Func<object, object> function)
         {
+            if (null == function)
+            {
+                throw new ArgumentNullException("function");
+            }
+
+            mInvocations.Add(key, function);
         }
 
         /// <summary>
@@ -139,6 +169,12 @@ namespace NORRIRA.Mediator.Facade
         /// </summary>
         protected void AddGetIndexer(int index, Func<object> function)
         {
+            if (null == function)
+            {
+                throw new ArgumentNullException("function");
+            }
+
+            mGetIndexers.Add(index, function);
         }
 
         /// <summary>
@@ -146,10 +182,24 @@ namespace NORRIRA.Mediator.Facade
         /// </summary>
         protected void AddSetIndexer(int index, Action<object> action)
         {
+            if (null == action)
+            {
+                throw new ArgumentNullException("action");
+            }
+
+            mSetIndexers.Add(index, action);
         }
 
         protected override void OnDispose(bool disposing)
         {
+            if (disposing)
+            {
+                mDeviceWatcher.Dispose();
+                if (null != mProvider)
+                {
+                    mProvider.Dispose();
+                }
+            }
         }
 
         private void InitializeMembers()

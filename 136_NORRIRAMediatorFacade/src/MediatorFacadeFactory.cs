@@ -23,14 +23,42 @@ internal static class MediatorFacadeFactory
         return CreateFacade(mediatorArgs);
     }
 
+    /// <summary>
+    /// Hands the authenticator's challenge to the program's procedure, which answers it through
+    /// <see cref="AuthenticationState.TryAuthenticate"/>. An accepted answer gives the licensed mediator;
+    /// otherwise the placeholder mediator, which grants no licence.
+    /// </summary>
     private static IMediatorFacade CreateFacade(MediatorArgs mediatorArgs)
     {
-        return null;
+        var state = new AuthenticationState { authenticator = new Authenticator(), mediatorArgs = mediatorArgs };
+        using (state.authenticator)
+        {
+            mediatorArgs.Procedure(state.authenticator.InitPass1(), state.TryAuthenticate);
+        }
+
+        if (state.authenticated)
+        {
+            return state.mediatorFacade;
+        }
+
+        return Initialize(new PlaceholderMediator(), mediatorArgs);
     }
 
     private static IMediatorFacade CreateAuthenticatedFacade(MediatorArgs mediatorArgs)
     {
-        return null;
+        return Initialize(new CounterMediator(), mediatorArgs);
+    }
+
+    private static IMediatorFacade Initialize(Mediator mediator, MediatorArgs mediatorArgs)
+    {
+        var status = mediator.Init(mediatorArgs);
+        if (status == null || !status.Succeeded)
+        {
+            mediator.Dispose();
+            throw new MediatorException(Constants.MEDIATOR_EXCEPTION_INIT);
+        }
+
+        return mediator;
     }
 
     private sealed class AuthenticationState

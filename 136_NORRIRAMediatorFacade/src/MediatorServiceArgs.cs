@@ -67,7 +67,7 @@ public sealed class MediatorServiceArgs
         return new MediatorServiceArgs(
                 ensureServiceStarted,
                 useServiceWatchDog,
-                serviceStopped,
+                serviceStopped ?? (() => { }),
                 useServiceConsoleHost,
                 useUpdateManager);
     }

@@ -6,8 +6,19 @@ using NORRIRA.Mediator.Common;
 
 internal sealed class PlaceholderMediator : Mediator
 {
+    /// <summary>
+    /// Puts a licence provider that grants nothing in the domain's place for one.
+    /// </summary>
     internal override Status<bool> Init(MediatorArgs mediatorArgs)
     {
-        return null;
+        var licenseProvider = new EmptyLicenseProvider();
+        Provider = new Provider(licenseProvider);
+
+        if (mediatorArgs.DomainResolver != null)
+        {
+            mediatorArgs.DomainResolver.LicenseProvider = licenseProvider;
+        }
+
+        return Status<bool>.Create(true);
     }
 }

@@ -5,6 +5,5 @@ namespace NORRIRA.Mediator.Client
     using NORRIRA.Mediator.Common;
     using NORRIRA.Mediator.Common.Interprocess;
     using NORRIRA.Mediator.Common.PrivateData;
-    using NORRIRA.Notification.Contract;
     using NORRIRA.Protection.Mixed;
 }

@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.NetworkInformation;
 
 using NORRIRA.Core.Security;
+using NORRIRA.Domain.Config;
 using NORRIRA.Domain.License;
 using NORRIRA.Mediator.Common;
 

@@ -53,7 +53,7 @@ namespace NORRIRA.Mediator.Common
         {
             if (utcTime == null)
             {
-                throw new ArgumentNullException(StringXor.XorString(@"", 44753));
+                throw new ArgumentNullException();
             }            
             UtcTime = utcTime;
         }

@@ -58,7 +58,7 @@ namespace NORRIRA.Mediator.Common
       {
          if(value == null)
          {
-            throw new ArgumentNullException(StringXor.XorString("", 12897));
+            throw new ArgumentNullException();
          }
          Value = value;
       }

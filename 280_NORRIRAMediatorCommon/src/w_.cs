@@ -55,7 +55,8 @@ namespace NORRIRA.Mediator.Common
         static DiagnosticLog()
         {
             counter = 0;
-            prefixBytes = System.Text.Encoding.ASCII.GetBytes(AdditionalInformation.StringXor.XorString("", 2189));
+            // The prefix was a hidden string (StringXor, which stands nowhere): none is decoded, so it is empty.
+            prefixBytes = new byte[0];
         }
 
         internal static void Log(string format)
@@ -142,11 +143,11 @@ namespace NORRIRA.Mediator.Common
         {
             if (addOnIdentity == null)
             {
-                throw new ArgumentNullException(AdditionalInformation.StringXor.XorString("", 52397));
+                throw new ArgumentNullException();
             }
             if (leaseTime == null)
             {
-                throw new ArgumentNullException(AdditionalInformation.StringXor.XorString("", 63840));
+                throw new ArgumentNullException();
             }
             AddOnIdentity = addOnIdentity;
             LeaseTime = leaseTime;

@@ -11,7 +11,7 @@ namespace NORRIRA.Notification
         private byte[] message;
         private IEnumerable<byte[]> payloads;
 
-        public MessageNotification(int id, byte[] message, MessageStatus status)
+        public MessageNotification(int id, byte[] message = null, MessageStatus status = null)
             : base()
         {
             Id = id;
@@ -20,7 +20,7 @@ namespace NORRIRA.Notification
             Payloads = new List<byte[]>();
         }
 
-        public MessageNotification(int id, IEnumerable<byte[]> payloads, MessageStatus status)
+        public MessageNotification(int id, IEnumerable<byte[]> payloads, MessageStatus status = null)
             : base()
         {
             Id = id;

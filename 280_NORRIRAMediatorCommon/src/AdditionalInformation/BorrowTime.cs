@@ -129,8 +129,8 @@ namespace NORRIRA.Mediator.Common.AdditionalInformation
         {
             BorrowTime.DaysRange = new Range<int>(1, 10);
             BorrowTime.HoursRange = new Range<int>(1, 23);
-            BorrowTime.Pattern = string.Format(System.Globalization.CultureInfo.InvariantCulture, StringXor.XorString("", 2978), new object[] { StringXor.XorString("", 12897), StringXor.XorString("", 23561) });
-            BorrowTime.TimeRegex = new Regex(BorrowTime.Pattern, RegexOptions.IgnoreCase | RegexOptions.Compiled);
+            // Pattern and TimeRegex were built from hidden strings (StringXor, which stands nowhere): none is
+            // decoded, so no pattern is set and a borrow time is not parsed.
         }
     }
 }

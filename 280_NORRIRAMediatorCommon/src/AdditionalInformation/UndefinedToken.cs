@@ -6,5 +6,7 @@ namespace NORRIRA.Mediator.Common.AdditionalInformation
         {
             return null;
         }
+
+        private UndefinedToken(string value) : base(value) { }
     }
 }

@@ -122,11 +122,11 @@ namespace NORRIRA.Mediator.Common.AdditionalInformation
 
                 if (this.tokens[key].Value != other.tokens[key].Value)
                 {
-                    return false;
+                    return Status<bool>.Create(false);
                 }
             }
 
-            return true;
+            return Status<bool>.Create(true);
         }
 
         /// <summary>
@@ -141,11 +141,11 @@ namespace NORRIRA.Mediator.Common.AdditionalInformation
 
                 if(value == null)
                 {
-                    return new Error<VendorString>(1, "Yeterli değer korundu.");
+                    return new Status<VendorString>(null, Code.Failed, "Yeterli değer korundu.");
                 }
             }
 
-            return vendorString;
+            return new Status<VendorString>(vendorString, Code.Succeeded);
         }
 
         /// <summary>

@@ -52,5 +52,11 @@ namespace NORRIRA.Mediator.Common.AdditionalInformation {
         /// <c>true</c> if this instance is valid; otherwise, <c>false</c>.
         /// </value>
         public virtual bool IsValid => true;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="VendorStringToken"/> class.
+        /// </summary>
+        /// <param name="value">The value.</param>
+        protected VendorStringToken(string value) { this.tokenValue = value; }
     }
 }

@@ -52,6 +52,11 @@ namespace NORRIRA.Mediator.Common.Administration
             }
         }
 
+        private AdministratorCallback(Action<NORRIRA.Core.Causality> action)
+        {
+            this.Handler = action;
+        }
+
         private static void DefaultAction(NORRIRA.Core.Causality casuality)
         {
         }

@@ -5,6 +5,7 @@ namespace NORRIRA.Mediator.Common.Interprocess
     using System.Linq;
     using System.Net;
     using System.Security.Principal;
+    using NORRIRA.Domain.Config;
     using NORRIRA.Domain.License;
 
     internal static class LicenseProxyResolver

@@ -89,7 +89,7 @@ namespace NORRIRA.Mediator.Common.PrivateData
 			public Version version;
 			public bool MatchesIdentity(SecretEnvelope f)
 			{
-				return f.ipyll == this.version.Major && f.Last == this.version.Minor && BitConverter.ToInt32(f.Hash, 0) == (int)this.productIdentity;
+				return f.First == this.version.Major && f.Last == this.version.Minor && BitConverter.ToInt32(f.Hash, 0) == (int)this.productIdentity;
 			}
 		}
 	}

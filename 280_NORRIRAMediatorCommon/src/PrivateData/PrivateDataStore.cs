@@ -14,7 +14,7 @@ namespace NORRIRA.Mediator.Common.PrivateData
       /// <typeparam name="T">.</typeparam>
       /// <param name="index">.</param>
       /// <returns>The <see cref="Status{T}"/>.</returns>
-      public Status<T> Read<T>(RecordKey index) where T : IndexableItem, new()
+      public Status<T> Read<T>(RecordKey index) where T : PrivateDataRecord, new()
       {
          return null;
       }
@@ -25,7 +25,7 @@ namespace NORRIRA.Mediator.Common.PrivateData
       /// <typeparam name="T">.</typeparam>
       /// <param name="dataObject">.</param>
       /// <returns>The <see cref="Status{bool}"/>.</returns>
-      public Status<bool> Write<T>(T dataObject) where T : IndexableItem
+      public Status<bool> Write<T>(T dataObject) where T : PrivateDataRecord
       {
          return null;
       }

@@ -93,7 +93,8 @@ namespace NORRIRA.Mediator.Common.ServiceController
       /// <returns>The <see cref="Status{bool}"/>.</returns>
       public static Status<bool> EnsureServiceStarted()
       {
-         return EnsureServiceStarted(StringXor.XorString("", 38088), DefaultStartTimeoutInSeconds);
+         // The name was a hidden string (StringXor, which stands nowhere); none is decoded, the default service is meant.
+         return EnsureServiceStarted(DefaultServiceName, DefaultStartTimeoutInSeconds);
       }
 
       /// <summary>
@@ -143,7 +144,7 @@ namespace NORRIRA.Mediator.Common.ServiceController
       {
          if(serviceController == null)
          {
-            throw new System.ArgumentNullException(StringXor.XorString("", 33525));
+            throw new System.ArgumentNullException();
          }
          this.serviceController = serviceController;
       }

@@ -9,6 +9,17 @@ namespace NORRIRA.Notification.Components
     /// </summary>
     public sealed class LabelChangedNotification : EventArgsNotification<LabelChangedEventArgs>
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="LabelChangedNotification"/> class.
+        /// </summary>
+        /// <param name="args">
+        /// The arguments of the event that generated the notification.
+        /// </param>
+        public LabelChangedNotification(LabelChangedEventArgs args)
+            : base(args)
+        {
+        }
+
         /// <inheritdoc/>
         /// <exception cref="ArgumentNullException">
         /// Thrown if <paramref name="notificationBroker"/> is <c>null</c>.

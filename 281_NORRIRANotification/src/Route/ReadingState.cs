@@ -49,6 +49,11 @@ namespace NORRIRA.Notification.Route {
         /// <summary>
         /// Reading has closed.
         /// </summary>
-        Closed
+        Closed,
+
+        /// <summary>
+        /// Reading has been activated (063's ReaderManager publishes it).
+        /// </summary>
+        Activated
     };
 }

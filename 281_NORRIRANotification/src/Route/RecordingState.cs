@@ -13,6 +13,8 @@ namespace NORRIRA.Notification.Route {
         Creating,
         Created,
         Paused,
-        Resumed
+        Resumed,
+        Recording,
+        InactiveAfterRecording
     }
 }

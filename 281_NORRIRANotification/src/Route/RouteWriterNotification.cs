@@ -82,6 +82,12 @@ namespace NORRIRA.Notification.Route
     {
         private Uri path;
 
+        public RouteWriterCreateNotification(Identity routeIdentity, Uri path, bool creating)
+            : base(routeIdentity, creating ? RecordingState.Creating : RecordingState.Created)
+        {
+            this.Path = path;
+        }
+
         /// <summary>
         /// Gets the uri to the route file.
         /// </summary>

@@ -16,6 +16,16 @@ namespace NORRIRA.Notification.ServiceControl {
         /// <summary>
         /// Fails step.
         /// </summary>
-        Fail
+        Fail,
+
+        /// <summary>
+        /// The name 010's sequence activities give <see cref="Begin"/>.
+        /// </summary>
+        Start = Begin,
+
+        /// <summary>
+        /// The name 010's sequence activities give <see cref="Fail"/>.
+        /// </summary>
+        Fault = Fail
     };
 }

@@ -10,6 +10,17 @@ namespace NORRIRA.Notification.ServiceModel
     /// </summary>
     public sealed class ServiceProgressNotification : EventArgsNotification<ServiceProgressEventArgs>
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ServiceProgressNotification"/> class.
+        /// </summary>
+        /// <param name="args">
+        /// The arguments of the event that generated the notification.
+        /// </param>
+        public ServiceProgressNotification(ServiceProgressEventArgs args)
+            : base(args)
+        {
+        }
+
         /// <inheritdoc/>
         /// <exception cref="ArgumentNullException">
         /// Thrown if <paramref name="notificationBroker"/> is <c>null</c>.

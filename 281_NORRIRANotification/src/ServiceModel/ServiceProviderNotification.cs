@@ -30,7 +30,17 @@ namespace NORRIRA.Notification.ServiceModel
             /// <summary>
             /// No license was present during provider attachment.
             /// </summary>
-            NoLicense
+            NoLicense,
+
+            /// <summary>
+            /// The name 319's ServiceProviderManager gives <see cref="Attached"/>.
+            /// </summary>
+            ProviderAttached = Attached,
+
+            /// <summary>
+            /// The name 319's ServiceProviderManager gives <see cref="Detached"/>.
+            /// </summary>
+            ProviderDetached = Detached
         }
 
         /// <summary>

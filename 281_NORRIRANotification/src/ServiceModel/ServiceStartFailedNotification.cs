@@ -9,6 +9,17 @@ namespace NORRIRA.Notification.ServiceModel
     /// </summary>
     public sealed class ServiceStartFailedNotification : EventArgsNotification<ServiceStartFailedEventArgs>
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ServiceStartFailedNotification"/> class.
+        /// </summary>
+        /// <param name="args">
+        /// The arguments of the event that generated the notification.
+        /// </param>
+        public ServiceStartFailedNotification(ServiceStartFailedEventArgs args)
+            : base(args)
+        {
+        }
+
         /// <inheritdoc/>
         /// <exception cref="ArgumentNullException">
         /// Thrown if <paramref name="notificationBroker"/> is <c>null</c>.

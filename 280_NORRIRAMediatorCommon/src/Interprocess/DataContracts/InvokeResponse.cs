@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using NORRIRA.Mediator.Common.Operations;
 
 namespace NORRIRA.Mediator.Common.Interprocess.DataContracts
 {

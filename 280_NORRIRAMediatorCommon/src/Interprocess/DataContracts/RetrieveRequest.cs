@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using NORRIRA.Core.Serialization.Membership;
 
 namespace NORRIRA.Mediator.Common.Interprocess.DataContracts
 {

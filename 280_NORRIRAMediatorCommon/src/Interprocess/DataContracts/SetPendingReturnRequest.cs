@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using NORRIRA.Core.Serialization.Membership;
 
 namespace NORRIRA.Mediator.Common.Interprocess.DataContracts
 {

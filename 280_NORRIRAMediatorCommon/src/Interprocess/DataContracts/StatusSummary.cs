@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using NORRIRA.Core.Serialization.Membership;
 
 namespace NORRIRA.Mediator.Common.Interprocess.DataContracts
 {

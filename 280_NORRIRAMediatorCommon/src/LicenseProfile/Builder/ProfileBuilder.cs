@@ -21,9 +21,9 @@ namespace NORRIRA.Mediator.Common.LicenseProfile.Builder
 
         internal ApplicationLicenseProfile Profile { get; private set; }
 
-        internal LicenseProfileFeatureGroupBuilder AddGroup(string groupLabel, string description)
+        internal LogicalFeatureGroupBuilder AddGroup(string groupLabel, string description)
         {
-            var builder = new LicenseProfileFeatureGroupBuilder(groupLabel, description);
+            var builder = new LogicalFeatureGroupBuilder(groupLabel, description);
 
             this.featureGroups.Add(builder.FeatureGroup);
 

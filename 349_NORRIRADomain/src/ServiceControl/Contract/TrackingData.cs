@@ -18,7 +18,8 @@ namespace NORRIRA.Domain.ServiceControl.Contract
         Succeeded,
         Failed,
         Progress,
-        Unloaded
+        Unloaded,
+        ScriptLoadStarted
     }
     /// <summary>
     /// Service control sender types.

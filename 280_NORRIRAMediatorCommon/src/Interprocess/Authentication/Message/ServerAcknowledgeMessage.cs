@@ -19,7 +19,7 @@ namespace NORRIRA.Mediator.Common.Interprocess.Authentication.Message
         }
 
         internal ServerAcknowledgeMessage(Guid identity, GrantMessage clientAcknowledge)
-            : base(identity, MessageKind.ServerAcknowledge)
+            : base(identity, (int)MessageKind.ServerAcknowledge)
         {
             if (clientAcknowledge == null)
             {
@@ -53,7 +53,7 @@ namespace NORRIRA.Mediator.Common.Interprocess.Authentication.Message
         {
         }
 
-        protected override IEnumerable<byte> OnCalculateCheckSum(int value)
+        protected virtual IEnumerable<byte> OnCalculateCheckSum(int value)
         {
             return null;
         }

@@ -27,7 +27,7 @@ namespace NORRIRA.Mediator.Common.Interprocess.Authentication.Message
             if (initializationData == null)
                 initializationData = new Byte[0];
 
-            InitializationData = ServiceRegistry.SupportsService(service) ? initializationData : new Byte[0];
+            InitializationData = SymmetricAlgorithmRegistry.SupportsService(service) ? initializationData : new Byte[0];
 
             CalculateChecksum();
         }
