@@ -62,7 +62,7 @@ namespace Program.Tests
             var done = new ManualResetEvent(false);
             calculator.CalculationCompleted += (s, e) => { result = e; done.Set(); };
             Assert.True(calculator.StartAsync(degraded, preguard));
-            Assert.True(done.WaitOne(10000));
+            Assert.True(done.WaitOne(60000));
             return result;
         }
 

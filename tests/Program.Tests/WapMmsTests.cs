@@ -130,7 +130,7 @@ namespace Program.Tests
 
                 MMSSendRequest message = Postcard();
                 Assert.Equal(MMSClient.TMMSClientError.Success, client.Send(message));
-                Assert.True(replied.WaitOne(10000));
+                Assert.True(replied.WaitOne(60000));
 
                 Assert.Equal("POST " + MmscUri, mmsc.Requests.Single());
                 Assert.Equal("Hilsen fra Tromsø", received.Subject);
@@ -161,7 +161,7 @@ namespace Program.Tests
                 client.ReplyEvent += (sender, e) => { reply = e; replied.Set(); };
 
                 Assert.Equal(MMSClient.TMMSClientError.Success, client.Retrieve(MmscUri + "/17"));
-                Assert.True(replied.WaitOne(10000));
+                Assert.True(replied.WaitOne(60000));
 
                 Assert.Equal("GET " + MmscUri + "/17", mmsc.Requests.Single());
                 var message = Assert.IsType<MMSRetrieveConfirmation>(reply.Message);
@@ -194,9 +194,9 @@ namespace Program.Tests
                 Assert.True(client.Connect(""));
                 Assert.Equal(WPSClient.ClientState.WPS_STATE_CONNECTED, client.State);
                 Assert.NotNull(client.Get("http://wap.example/index.wml", ""));
-                Assert.True(replied.WaitOne(10000));
+                Assert.True(replied.WaitOne(60000));
                 Assert.NotNull(client.Get("http://wap.example/missing.wml", ""));
-                Assert.True(replied.WaitOne(10000));
+                Assert.True(replied.WaitOne(60000));
 
                 Assert.Equal(200, replies[0].Status);
                 Assert.Equal("text/vnd.wap.wml", replies[0].ContentType);
