@@ -1,5 +1,6 @@
 using System.Text;
 using NORRIRA.Domain.Identities;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.NMEA
 {

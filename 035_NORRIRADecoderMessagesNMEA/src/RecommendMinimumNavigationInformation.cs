@@ -18,7 +18,7 @@ namespace NORRIRA.Decoder.Messages.NMEA
     [Serializable]
     [DisplayName("Recommended Minimum Navigation Information")]
     [ParentMessage(new byte[] { (byte)'R', (byte)'M', (byte)'B' }, typeof(TalkerSentence))]
-    [MessageAttributeAttribute(MessageIdentity.RecommendMinimumNavigationInformation)]
+    [Framework.MessageIdentification.MessageAttribute(MessageIdentity.RecommendMinimumNavigationInformation)]
     public class RecommendMinimumNavigationInformation : TalkerSentence
     {
         // Every field stays null, or at its default, until a decode fills it. It stays that way
@@ -267,7 +267,7 @@ namespace NORRIRA.Decoder.Messages.NMEA
             if (distanceToDstntn.HasValue)
             {
                 // The range is tagged as nautical miles. An empty field leaves it unset.
-                this.RangeToDestination = new Distance(distanceToDstntn.Value, NORRIRA.DataModel.Unit.NauticalMiles);
+                this.RangeToDestination = new Distance(distanceToDstntn.Value, NORRIRA.DataModel.Unit.NauticalMile);
             }
             
             // Kept as a plain double with no unit wrapper, unlike range and closing speed.
@@ -275,7 +275,7 @@ namespace NORRIRA.Decoder.Messages.NMEA
             double? closingSpeed = ByteConverter.ToDouble(frame.Data, cursor); // Destination closing velocity (knots)
             if (closingSpeed.HasValue)
             {
-                this.DestinationClosingVelocity = new Speed(closingSpeed.Value, NORRIRA.DataModel.Unit.Knot);
+                this.DestinationClosingVelocity = new Speed(closingSpeed.Value, NORRIRA.DataModel.Unit.Knots);
             }
 
             byte? arrivedState = ByteConverter.ToByte(frame.Data, cursor);

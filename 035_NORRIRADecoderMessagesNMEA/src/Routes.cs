@@ -18,7 +18,7 @@ namespace NORRIRA.Decoder.Messages.NMEA
     [Serializable]
     [ParentMessage(new byte[] { (byte)'R', (byte)'T', (byte)'E' }, typeof(TalkerSentence))]
     [DisplayName("Routes")]
-    [MessageAttributeAttribute(MessageIdentity.Routes)] 
+    [Framework.MessageIdentification.MessageAttribute(MessageIdentity.Routes)] 
     public class Routes : TalkerSentence
     {
         // All fields stay null until decoded, except the waypoint list, which starts empty in the

@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.NMEA
     /// </summary>
     [Serializable]
     [ParentMessage(new byte[] { (byte)'Z', (byte)'D', (byte)'A' }, typeof(TalkerSentence))]
-    [MessageAttributeAttribute(MessageIdentity.TimeDate)]
+    [Framework.MessageIdentification.MessageAttribute(MessageIdentity.TimeDate)]
     [DisplayName("Time Date")]
     public class TimeDate : TalkerSentence
     {

@@ -98,6 +98,16 @@ namespace NORRIRA.Decoder.Messages.NMEA
             }
         }
 
+        /// <summary>
+        /// Initializes a new instance of the <see cref="TrackMadeGoodGroundspeed"/> class.
+        /// </summary>
+        /// <param name="identity">The identity.</param>
+        /// <param name="data">The data.</param>
+        protected internal TrackMadeGoodGroundspeed(MessageIdentity identity, Frame data)
+            : base(identity, data)
+        {
+        }
+
         #region StaticMethodsUsedInMessageCreation
         [SuppressMessage("Microsoft.Usage", "CA1801", Justification = "Some parameters are not used but the signature must be this way")]
         protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
@@ -151,7 +161,7 @@ namespace NORRIRA.Decoder.Messages.NMEA
 
             if (groundspeedKnot != null && knotUnit != null)
             {
-                Groundspeed = new Speed((double)groundspeedKnot, Unit.Knot);
+                Groundspeed = new Speed((double)groundspeedKnot, Unit.Knots);
             }
 
             // The two fields after the knot unit are skipped, so groundspeed comes only from the

@@ -77,6 +77,16 @@ namespace NORRIRA.Decoder.Messages.NMEA
             }
         }
 
+        /// <summary>
+        /// Initializes a new instance of the <see cref="WaypointLocation"/> class.
+        /// </summary>
+        /// <param name="identity">The identity.</param>
+        /// <param name="data">The data.</param>
+        protected internal WaypointLocation(MessageIdentity identity, Frame data)
+            : base(identity, data)
+        {
+        }
+
         #region StaticMethodsUsedInMessageCreation
         [SuppressMessage("Microsoft.Usage", "CA1801", Justification = "Some parameters are not used but the signature must be this way")]
         protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)

@@ -117,6 +117,19 @@ namespace NORRIRA.Business
 
         GsmEfr = 22,
 
-        Vorbis = 23,        
+        Vorbis = 23,
+
+        /// <summary>
+        /// EVRC, EVRC-B and EVRC-WB (CDMA voice codecs), as SDP names them.
+        /// </summary>
+        Evrc = 24,
+        EvrcB = 25,
+        EvrcWb = 26,
+
+        /// <summary>
+        /// The SDP names of G.711 u-law and A-law (PCMU, PCMA).
+        /// </summary>
+        Pcmu = G711uLaw,
+        Pcma = G711aLaw,
     }
 }

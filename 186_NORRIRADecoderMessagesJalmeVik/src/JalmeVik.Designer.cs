@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 
 	/// <summary>Identification was abandoned for message type JalmeVikMessage. Object used to generate properties on Data type decoder.</summary>
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	public class JalmeVikMessageIdentificationDecoder: Decoder
+	public class JalmeVikMessageIdentificationDecoder: Framework.MessageIdentification.Decoder
 	{
 		/// <summary>Constructor.</summary>
 		public JalmeVikMessageIdentificationDecoder()
@@ -36,7 +36,7 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 	
 	/// <summary>Identification was abandoned for message type JalmeVikDataMessage. Object used to generate properties on Data type decoder.</summary>
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	public class JalmeVikDataMessageIdentificationDecoder: Decoder
+	public class JalmeVikDataMessageIdentificationDecoder: Framework.MessageIdentification.Decoder
 	{
 		/// <summary>Constructor.</summary>
 		public JalmeVikDataMessageIdentificationDecoder()

@@ -5,13 +5,12 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.DecodedMessageData;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.JalmeVik
 {
 	/// <summary>Translated message 61699 from ArCDMACellLocationChangeReport</summary>
-	[MessageAttribute(MessageIdentity.JALMEVIK_CDMA_CELL_LOCATION)]
+	[Framework.MessageIdentification.MessageAttribute(MessageIdentity.JALMEVIK_CDMA_CELL_LOCATION)]
 	[ParentMessage(58371, typeof(JalmeVikMessage))]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[Serializable]

@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 	/// </summary>
 	/// <remarks>
 	/// Input: <para>CdmaRxPwr, Type: Int32</para><para>CdmaEcIo, Type: Int32</para></remarks>
-	[MessageAttribute(IdentityRepository.MessageIdentity.JalmeVikCdmaSigStr)]
+	[Framework.MessageIdentification.MessageAttribute(IdentityRepository.MessageIdentity.JalmeVikCdmaSigStr)]
 	[DisplayName("CDMA Signal Strength Change Report")]
 	[ParentMessage(58376, typeof(JalmeVikMessage))]
 	[Serializable()]

@@ -9,7 +9,7 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 	using NORRIRA.IdentityRepository;
 
 	[Serializable]
-	[MessageAttribute((MessageIdentity)62207)]
+	[Framework.MessageIdentification.MessageAttribute((MessageIdentity)62207)]
 	[ParentMessage(0, typeof(DecodedMessage))]
 	[MessagePath("Mode Reports;JalmeVik;Data")]
 	public partial class JalmeVikDataMessage : DecodedMessage
@@ -62,6 +62,8 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 		{
 			return new JalmeVikDataMessage(identity, frame);
 		}
+
+		protected JalmeVikDataMessage(MessageIdentity identity, Frame data) : base(identity, data) {}
 
 		protected sealed override void DecodeMessage()
 		{

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 	[Serializable]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[DisplayName("Mobile Throughput Change Report")]
-	[MessageAttribute((MessageIdentity)61954)]
+	[Framework.MessageIdentification.MessageAttribute((MessageIdentity)61954)]
 	[ParentMessage(61954, typeof(JalmeVikDataMessage))]
 	public class JalmeVikDataMobileThroughput : JalmeVikDataMessage
 	{

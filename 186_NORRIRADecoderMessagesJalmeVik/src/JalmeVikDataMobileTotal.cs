@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 	[Serializable]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[DisplayName("Mobile Data Transfer Change Report")]
-	[MessageAttribute((MessageIdentity)61952)]
+	[Framework.MessageIdentification.MessageAttribute((MessageIdentity)61952)]
 	[ParentMessage(61952, typeof(JalmeVikDataMessage))]
 	public class JalmeVikDataMobileTotal : JalmeVikDataMessage
 	{

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 	[Serializable]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[DisplayName("Wifi Throughput Change Report")]
-	[MessageAttribute((MessageIdentity)61955)]
+	[Framework.MessageIdentification.MessageAttribute((MessageIdentity)61955)]
 	[ParentMessage(61955, typeof(JalmeVikDataMessage))]
 	public class JalmeVikDataWifiThroughput : JalmeVikDataMessage
 	{

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 	[Serializable]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[DisplayName("Wifi Data Transfer Change Report")]
-	[MessageAttribute((MessageIdentity)61953)]
+	[Framework.MessageIdentification.MessageAttribute((MessageIdentity)61953)]
 	[ParentMessage(61953, typeof(JalmeVikDataMessage))]
 	public class JalmeVikDataWifiTotal : JalmeVikDataMessage
 	{

@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 	///This message contains the current serving BTS cell location.
 	///</summary>
 	[System.Serializable, 
-     MessageAttribute(MessageIdentity.JalmeVikEvdoCellLocation),
+     Framework.MessageIdentification.MessageAttribute(MessageIdentity.JalmeVikEvdoCellLocation),
 	System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"),
 	ParentMessageAttribute(0x0000e404, typeof(JalmeVikMessage)),
 	DisplayName("EVDO Cell Location Change Report")]

@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 	///This message contains the EVDO signal strength.
 	///</summary>
 	[System.Serializable, 
-     MessageAttribute(MessageIdentity.JalmeVikEvdoSignalStrength),
+     Framework.MessageIdentification.MessageAttribute(MessageIdentity.JalmeVikEvdoSignalStrength),
 	System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"),
 	ParentMessageAttribute(0x0000e409, typeof(JalmeVikMessage)),
 	DisplayName("EVDO Signal Strength Change Report")]

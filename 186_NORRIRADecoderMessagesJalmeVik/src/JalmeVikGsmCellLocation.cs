@@ -5,13 +5,12 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.DecodedMessageData;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.JalmeVik
 {
 	/// <summary>Translated message 61701 from ArGSMCellLocationChangeReport</summary>
-	[MessageAttribute(MessageIdentity.JALMEVIK_GSM_CELL_LOCATION)]
+	[Framework.MessageIdentification.MessageAttribute(MessageIdentity.JALMEVIK_GSM_CELL_LOCATION)]
 	[ParentMessage(58373, typeof(JalmeVikMessage))]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[Serializable]

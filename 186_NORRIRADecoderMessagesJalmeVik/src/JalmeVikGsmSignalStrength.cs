@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 	///This message contains the GSM signal strength.
 	///</summary>
 	[System.Serializable, 
-     MessageAttribute(MessageIdentity.JalmeVikGsmSignalStrength),
+     Framework.MessageIdentification.MessageAttribute(MessageIdentity.JalmeVikGsmSignalStrength),
 	System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"),
 	ParentMessageAttribute(0x0000e40a, typeof(JalmeVikMessage)),
 	DisplayName("GSM Signal Strength Change Report")]

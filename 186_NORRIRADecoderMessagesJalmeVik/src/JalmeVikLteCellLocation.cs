@@ -5,13 +5,12 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.DecodedMessageData;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.JalmeVik
 {
 	/// <summary>Translated message 61703 from JalmeVikMessages</summary>
-	[MessageAttribute(MessageIdentity.JALMEVIK_LTE_CELL_LOCATION)]
+	[Framework.MessageIdentification.MessageAttribute(MessageIdentity.JALMEVIK_LTE_CELL_LOCATION)]
 	[ParentMessage(58375, typeof(JalmeVikMessage))]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[Serializable]
@@ -39,6 +38,8 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 
 		/// <summary>Cell Identity</summary>
 		public int LteCi { get; internal set; }
+
+		protected JalmeVikLteCellLocation(MessageIdentity identity, Frame data) : base(identity, data) {}
 
 		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
 		{

@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 	/// </summary>
 	/// <remarks>
 	/// Input: <para>LteRssi, Type: Int32</para><para>LteRsrp, Type: Int32</para><para>LteRsrq, Type: Int32</para><para>LteRssnr, Type: Int32</para></remarks>
-	[MessageAttribute(IdentityRepository.MessageIdentity.JalmeVikLteSigStr)]
+	[Framework.MessageIdentification.MessageAttribute(IdentityRepository.MessageIdentity.JalmeVikLteSigStr)]
 	[DisplayName("LTE Signal Strength Change Report")]
 	[ParentMessage(58380, typeof(JalmeVikMessage))]
 	[Serializable()]

@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 	/// </summary>
 	/// <remarks>
 	/// Input: <para>LogCode, Type: UInt16</para></remarks>
-	[MessageAttribute(IdentityRepository.MessageIdentity.JalmeVikLogcode)]
+	[Framework.MessageIdentification.MessageAttribute(IdentityRepository.MessageIdentity.JalmeVikLogcode)]
 	[ParentMessage(0, typeof(DecodedMessage))]
 	[Serializable()]
 	[MessagePath("Mode Reports;JalmeVik")]

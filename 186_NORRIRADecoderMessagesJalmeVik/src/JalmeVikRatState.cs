@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 	/// </summary>
 	/// <remarks>
 	/// Input: <para>RatState, Type: EJalmeVikRatState</para></remarks>
-	[MessageAttribute(IdentityRepository.MessageIdentity.JalmeVikRatState)]
+	[Framework.MessageIdentification.MessageAttribute(IdentityRepository.MessageIdentity.JalmeVikRatState)]
 	[DisplayName("RAT State Change Report")]
 	[ParentMessage(58369, typeof(JalmeVikMessage))]
 	[Serializable()]

@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 	///This message contains the current roaming state.
 	///</summary>
 	[System.Serializable, 
-     MessageAttribute(MessageIdentity.JalmeVikRoamingState),
+     Framework.MessageIdentification.MessageAttribute(MessageIdentity.JalmeVikRoamingState),
 	System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"),
 	ParentMessageAttribute(0x0000e402, typeof(JalmeVikMessage)),
 	DisplayName("Roaming State Change Report")]
@@ -48,6 +48,8 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 			get { return nRoamingstate; }
 			internal set { nRoamingstate = value; }
 		}
+
+		protected JalmeVikRoamingState(MessageIdentity identity, Frame data) : base(identity, data) {}
 
 		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{

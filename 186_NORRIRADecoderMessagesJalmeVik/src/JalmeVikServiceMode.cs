@@ -5,13 +5,12 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.DecodedMessageData;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.JalmeVik
 {
 	/// <summary>Translated message 61696 from ArServiceModeChangeReport</summary>
-	[MessageAttribute(MessageIdentity.JALMEVIK_SERVICE_MODE)]
+	[Framework.MessageIdentification.MessageAttribute(MessageIdentity.JALMEVIK_SERVICE_MODE)]
 	[ParentMessage(58368, typeof(JalmeVikMessage))]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[Serializable]

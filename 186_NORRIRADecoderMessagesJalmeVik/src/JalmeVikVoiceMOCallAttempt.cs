@@ -5,13 +5,12 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.DecodedMessageData;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.JalmeVik
 {
 	/// <summary>Translated message 61709 from ArVoiceMOCallAttemptReport</summary>
-	[MessageAttribute(MessageIdentity.JALMEVIK_VOICE_MO_CALL_ATTEMPT)]
+	[Framework.MessageIdentification.MessageAttribute(MessageIdentity.JALMEVIK_VOICE_MO_CALL_ATTEMPT)]
 	[ParentMessage(58381, typeof(JalmeVikMessage))]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[Serializable]

@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 	///This message identifies a call dropped in the event of MO voice cal.
 	///</summary>
 	[System.Serializable, 
-     MessageAttribute(MessageIdentity.JalmeVikVoiceMOCallDropped),
+     Framework.MessageIdentification.MessageAttribute(MessageIdentity.JalmeVikVoiceMOCallDropped),
 	System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"),
 	ParentMessageAttribute(0x0000e40e, typeof(JalmeVikMessage)),
 	DisplayName("Voice MO Call Dropped Report")]

@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 	/// </summary>
 	/// <remarks>
 	/// Input: <para>NumberOfCalls, Type: Int32</para><para>SuccessRate, Type: Int32</para></remarks>
-	[MessageAttribute(IdentityRepository.MessageIdentity.JalmeVikVoiceMoCallEnd)]
+	[Framework.MessageIdentification.MessageAttribute(IdentityRepository.MessageIdentity.JalmeVikVoiceMoCallEnd)]
 	[DisplayName("Voice MO Call End Report")]
 	[ParentMessage(58383, typeof(JalmeVikMessage))]
 	[Serializable()]

@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 	///This message contains the current serving BTS cell location.
 	///</summary>
 	[System.Serializable, 
-     MessageAttribute(MessageIdentity.JalmeVikWcdmaCellLocation),
+     Framework.MessageIdentification.MessageAttribute(MessageIdentity.JalmeVikWcdmaCellLocation),
 	System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"),
 	ParentMessageAttribute(0x0000e406, typeof(JalmeVikMessage)),
 	DisplayName("WCDMA Cell Location Change Report")]

@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Messages.JalmeVik
 	///This message contains the WCDMA signal strength.
 	///</summary>
 	[System.Serializable, 
-     MessageAttribute(MessageIdentity.JalmeVikWcdmaSignalStrength),
+     Framework.MessageIdentification.MessageAttribute(MessageIdentity.JalmeVikWcdmaSignalStrength),
 	System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"),
 	ParentMessageAttribute(0x0000e40b, typeof(JalmeVikMessage)),
 	DisplayName("WCDMA Signal Strength Change Report")]

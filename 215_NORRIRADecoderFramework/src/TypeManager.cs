@@ -110,7 +110,8 @@ namespace NORRIRA.Decoder.Framework
 		{
 			T attribute = coll[typeof(T)] as T;
 
-			if (attribute != null)
+			// Base messages are marked with identity 0 (None): it names no message to create, so it is not bound.
+			if (attribute != null && attribute.Identity != MessageIdentity.None)
 			{
 				attribute.BindToType(type);
 				Add(attribute);

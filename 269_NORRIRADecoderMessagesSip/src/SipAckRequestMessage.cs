@@ -13,7 +13,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// Definition of a SIP ACK request message.
     /// </summary>
     [Serializable()]
-    [Message((MessageIdentity)56578)]
+    [Framework.MessageIdentification.MessageAttribute((MessageIdentity)56578)]
     [ParentMessage(new byte[] { (byte)RelaySequence.Request, (byte)RequestMethod.Ack }, typeof(SipBaseMessage))]
     [DisplayName("SIP ACK Request")]
     public class SipAckRequestMessage : SipRequestMessage

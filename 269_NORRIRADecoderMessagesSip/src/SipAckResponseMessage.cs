@@ -12,7 +12,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// Definition of a SIP ACK response message.
     /// </summary>
     [Serializable()]
-    [Message((MessageIdentity)56579)]
+    [Framework.MessageIdentification.MessageAttribute((MessageIdentity)56579)]
     [ParentMessage(new byte[] { (byte)RelaySequence.Response, (byte)RequestMethod.Ack }, typeof(SipBaseMessage))]
     [DisplayName("SIP ACK Response")]
     public class SipAckResponseMessage : SipResponseMessage

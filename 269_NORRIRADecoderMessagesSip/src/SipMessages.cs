@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     [Serializable]
     [ParentMessageAttribute(new byte[] { 0x01, 0x02 }, typeof(SipBaseMessage))]
     [System.ComponentModel.DisplayName("SIP BYE Request")]
-    [MessageAttribute(MessageIdentity.Sip_Request_BYE)]
+    [Framework.MessageIdentification.MessageAttribute(MessageIdentity.Sip_Request_BYE)]
     public class SipByeRequestMessage : SipRequestMessage
     {
         // Of the four parameters only manager and frame are used. The type to create is fixed by
@@ -57,7 +57,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// </summary>
     [Serializable]
     [ParentMessageAttribute(new byte[] { 0x02, 0x02 }, typeof(SipBaseMessage))]
-    [MessageAttribute(MessageIdentity.Sip_Response_BYE)]
+    [Framework.MessageIdentification.MessageAttribute(MessageIdentity.Sip_Response_BYE)]
     [System.ComponentModel.DisplayName("SIP BYE Response")]
     public class SipByeResponseMessage : SipResponseMessage
     {
@@ -89,7 +89,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// </summary>
     [Serializable]
     [ParentMessageAttribute(new byte[] { 0x01, 0x03 }, typeof(SipBaseMessage))]
-    [MessageAttribute(MessageIdentity.Sip_Request_CANCEL)]
+    [Framework.MessageIdentification.MessageAttribute(MessageIdentity.Sip_Request_CANCEL)]
     [System.ComponentModel.DisplayName("SIP CANCEL Request")]
     public class SipCancelRequestMessage : SipRequestMessage
     {
@@ -117,7 +117,7 @@ namespace NORRIRA.Decoder.Messages.Sip
 
     [Serializable]
     [ParentMessageAttribute(new byte[] { 0x02, 0x03 }, typeof(SipBaseMessage))]
-    [MessageAttribute(MessageIdentity.Sip_Response_CANCEL)]
+    [Framework.MessageIdentification.MessageAttribute(MessageIdentity.Sip_Response_CANCEL)]
     [System.ComponentModel.DisplayName("SIP CANCEL Response")]
     public partial class SipCancelResponseMessage : SipResponseMessage
     {
@@ -134,6 +134,11 @@ namespace NORRIRA.Decoder.Messages.Sip
             return new SipCancelResponseMessage(identity, frame);
         }
 
+        protected SipCancelResponseMessage(MessageIdentity identity, Frame frame)
+            : base(identity, frame)
+        {
+        }
+
         protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
@@ -145,7 +150,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// </summary>
     [Serializable]
     [ParentMessageAttribute(new byte[] { 0x01, 0x04 }, typeof(SipBaseMessage))]
-    [MessageAttribute(MessageIdentity.Sip_Request_INFO)]
+    [Framework.MessageIdentification.MessageAttribute(MessageIdentity.Sip_Request_INFO)]
     [System.ComponentModel.DisplayName("SIP INFO Request")]
     public class SipInfoRequestMessage : SipRequestMessage
     {
@@ -176,7 +181,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// </summary>
     [Serializable]
     [ParentMessageAttribute(new byte[] { 0x02, 0x04 }, typeof(SipBaseMessage))]
-    [MessageAttribute(MessageIdentity.Sip_Response_INFO)]
+    [Framework.MessageIdentification.MessageAttribute(MessageIdentity.Sip_Response_INFO)]
     [System.ComponentModel.DisplayName("SIP INFO Response")]
     public class SipInfoResponseMessage : SipResponseMessage
     {
@@ -207,7 +212,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// </summary>
     [Serializable]
     [ParentMessageAttribute(new byte[] { 0x01, 0x05 }, typeof(SipBaseMessage))]
-    [MessageAttribute(MessageIdentity.Sip_Request_INVITE)]
+    [Framework.MessageIdentification.MessageAttribute(MessageIdentity.Sip_Request_INVITE)]
     [System.ComponentModel.DisplayName("SIP INVITE Request")]
     public class SipInviteRequestMessage : SipRequestMessage
     {
@@ -238,7 +243,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// </summary>
     [Serializable]
     [ParentMessageAttribute(new byte[] { 0x02, 0x05 }, typeof(SipBaseMessage))]
-    [MessageAttribute(MessageIdentity.Sip_Response_INVITE)]
+    [Framework.MessageIdentification.MessageAttribute(MessageIdentity.Sip_Response_INVITE)]
     [System.ComponentModel.DisplayName("SIP INVITE Response")]
     public class SipInviteResponseMessage : SipResponseMessage
     {
@@ -270,7 +275,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// </summary>
     [Serializable]
     [ParentMessageAttribute(new byte[] { 0x01, 0x06 }, typeof(SipBaseMessage))]
-    [MessageAttribute(MessageIdentity.Sip_Request_MESSAGE)]
+    [Framework.MessageIdentification.MessageAttribute(MessageIdentity.Sip_Request_MESSAGE)]
     [System.ComponentModel.DisplayName("SIP MESSAGE Request")]
     public class SipMessageRequestMessage : SipRequestMessage
     {
@@ -301,7 +306,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// </summary>
     [Serializable]
     [ParentMessageAttribute(new byte[] { 0x02, 0x06 }, typeof(SipBaseMessage))]
-    [MessageAttribute(MessageIdentity.Sip_Response_MESSAGE)]
+    [Framework.MessageIdentification.MessageAttribute(MessageIdentity.Sip_Response_MESSAGE)]
     [System.ComponentModel.DisplayName("SIP MESSAGE Response")]
     public class SipMessageResponseMessage : SipResponseMessage
     {
@@ -332,7 +337,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// </summary>
     [Serializable]
     [ParentMessageAttribute(new byte[] { 0x01, 0x07 }, typeof(SipBaseMessage))]
-    [MessageAttribute(MessageIdentity.Sip_Request_NOTIFY)]
+    [Framework.MessageIdentification.MessageAttribute(MessageIdentity.Sip_Request_NOTIFY)]
     [System.ComponentModel.DisplayName("SIP NOTIFY Request")]
     public class SipNotifyRequestMessage : SipRequestMessage
     {

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// </summary>
     [Serializable]
     [ParentMessage(new byte[] { 2, 7 }, typeof(SipBaseMessage))]
-    [Message(SipMessageIdentities.NotifyResponse)]
+    [Framework.MessageIdentification.MessageAttribute(SipMessageIdentities.NotifyResponse)]
     [DisplayName("SIP NOTIFY Response")]
     public class SipNotifyResponseMessage : SipResponseMessage
     {

@@ -13,7 +13,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// Decoded representation of OPTIONS request
     /// </summary>
     [Serializable]
-    [Message(SipMessageIdentities.OptionsRequest)]
+    [Framework.MessageIdentification.MessageAttribute(SipMessageIdentities.OptionsRequest)]
     [DisplayName("SIP OPTIONS Request")]
     [ParentMessage(new byte[] { 1, 8 }, typeof(SipBaseMessage))]
     public class SipOptionsRequestMessage : SipRequestMessage

@@ -13,7 +13,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// Decoded representation of an OPTIONS response
     /// </summary>
     [Serializable]
-    [Message(SipMessageIdentities.OptionsResponse)]
+    [Framework.MessageIdentification.MessageAttribute(SipMessageIdentities.OptionsResponse)]
     [DisplayName("SIP OPTIONS Response")]
     [ParentMessage(new byte[] { 2, 8 }, typeof(SipBaseMessage))]
     public partial class SipOptionsResponseMessage : SipResponseMessage
@@ -52,6 +52,11 @@ namespace NORRIRA.Decoder.Messages.Sip
         protected static Message CreateMessage(MessageIdentity identity, Frame frame)
         {
             return new SipOptionsResponseMessage(identity, frame);
+        }
+
+        protected SipOptionsResponseMessage(MessageIdentity identity, Frame frame)
+            : base(identity, frame)
+        {
         }
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// Decoded representation of PRACK request
     /// </summary>
     [Serializable]
-    [Message(SipMessageIdentities.PrackRequest)]
+    [Framework.MessageIdentification.MessageAttribute(SipMessageIdentities.PrackRequest)]
     [ParentMessage(new byte[] { 1, 9 }, typeof(SipBaseMessage))]
     [DisplayName("SIP PRACK Request")]
     public class SipPrackRequestMessage : SipRequestMessage

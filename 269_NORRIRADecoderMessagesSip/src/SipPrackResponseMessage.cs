@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// </summary>
     [Serializable]
     [ParentMessage(new byte[] { 2, 9 }, typeof(SipBaseMessage))]
-    [Message(SipMessageIdentities.PrackResponse)]
+    [Framework.MessageIdentification.MessageAttribute(SipMessageIdentities.PrackResponse)]
     [DisplayName("SIP PRACK Response")]
     public partial class SipPrackResponseMessage : SipResponseMessage
     {
@@ -59,6 +59,11 @@ namespace NORRIRA.Decoder.Messages.Sip
         #endregion
 
         #region decode
+
+        protected SipPrackResponseMessage(MessageIdentity identity, Frame frame)
+            : base(identity, frame)
+        {
+        }
 
         /// <summary>
         /// Decodes message from the decode buffer.

@@ -13,7 +13,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// Decoded representation of PUBLISH request
     /// </summary>
     [Serializable]
-    [Message(SipMessageIdentities.PublishRequest)]
+    [Framework.MessageIdentification.MessageAttribute(SipMessageIdentities.PublishRequest)]
     [DisplayName("SIP PUBLISH Request")]
     [ParentMessage(new byte[] { 1, 10 }, typeof(SipBaseMessage))]
     public class SipPublishRequestMessage : SipRequestMessage

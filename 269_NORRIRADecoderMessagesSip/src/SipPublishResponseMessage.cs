@@ -13,7 +13,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// Decoded representation of an PUBLISH response
     /// </summary>
     [Serializable]
-    [Message(SipMessageIdentities.PublishResponse)]
+    [Framework.MessageIdentification.MessageAttribute(SipMessageIdentities.PublishResponse)]
     [ParentMessage(new byte[] { 2, 10 }, typeof(SipBaseMessage))]
     [DisplayName("SIP PUBLISH Response")]
     public class SipPublishResponseMessage : SipResponseMessage

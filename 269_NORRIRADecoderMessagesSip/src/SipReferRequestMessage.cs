@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     [Serializable]
     [DisplayName("SIP REFER Request")]
     [ParentMessage(new byte[] { 1, 11 }, typeof(SipBaseMessage))]
-    [Message(SipMessageIdentities.ReferRequest)]
+    [Framework.MessageIdentification.MessageAttribute(SipMessageIdentities.ReferRequest)]
     public class SipReferRequestMessage : SipRequestMessage
     {
         #region create and identify

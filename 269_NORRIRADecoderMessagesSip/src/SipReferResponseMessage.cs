@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     [Serializable]
     [ParentMessage(new byte[] { 2, 11 }, typeof(SipBaseMessage))]
     [DisplayName("SIP REFER Response")]
-    [Message(SipMessageIdentities.ReferResponse)]
+    [Framework.MessageIdentification.MessageAttribute(SipMessageIdentities.ReferResponse)]
     public class SipReferResponseMessage : SipResponseMessage
     {
         #region create and identify

@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// </summary>
     [Serializable]
     [ParentMessage(new byte[] { 1, 12 }, typeof(SipBaseMessage))]
-    [Message(SipMessageIdentities.RegisterRequest)]
+    [Framework.MessageIdentification.MessageAttribute(SipMessageIdentities.RegisterRequest)]
     [DisplayName("SIP REGISTER Request")]
     public class SipRegisterRequestMessage : SipRequestMessage
     {

@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// </summary>
     [Serializable]
     [DisplayName("SIP REGISTER Response")]
-    [Message(SipMessageIdentities.RegisterResponse)]
+    [Framework.MessageIdentification.MessageAttribute(SipMessageIdentities.RegisterResponse)]
     [SuppressMessage(
         "NORRIRA.StyleCopRules.RegionRule", 
         "TS1003:RegionOrder", 

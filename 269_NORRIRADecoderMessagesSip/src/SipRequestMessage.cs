@@ -1,5 +1,4 @@
 using System;
-using NORRIRA.Business.Primitives;
 using NORRIRA.Core;
 using NORRIRA.Decoder.Messages.Sip.Header.Fields;
 using NORRIRA.Decoder.Messages.Sip.Utility;
@@ -14,7 +13,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// Definition of a generic SIP request message.
     /// </summary>
     [Serializable()]
-    [Message(MessageIdentity.Unknown)]
+    [Framework.MessageIdentification.MessageAttribute(MessageIdentity.Unknown)]
     [ParentMessage(new byte[] { (byte)RelaySequence.Request, 0 }, typeof(SipBaseMessage))]
     public class SipRequestMessage : SipBaseMessage
     {

@@ -12,7 +12,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// Definition of a generic SIP response message.
     /// </summary>
     [Serializable()]
-    [Message(MessageIdentity.Unknown)]
+    [Framework.MessageIdentification.MessageAttribute(MessageIdentity.Unknown)]
     [ParentMessage(new byte[] { (byte)RelaySequence.Response, 0 }, typeof(SipBaseMessage))]
     public class SipResponseMessage : SipBaseMessage
     {

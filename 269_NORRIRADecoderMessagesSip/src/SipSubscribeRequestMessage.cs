@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// </summary>
     [Serializable]
     [ParentMessage(new byte[] { 0x1, 0x0D }, typeof(SipBaseMessage))]
-    [DisplayName("SIP SUBSCRIBE Request"), Message((MessageIdentity)56602)]
+    [DisplayName("SIP SUBSCRIBE Request"), Framework.MessageIdentification.MessageAttribute((MessageIdentity)56602)]
     public class SipSubscribeRequestMessage : SipRequestMessage
     {
         // The parent key alone fixes the type, so cursor and context go unread.

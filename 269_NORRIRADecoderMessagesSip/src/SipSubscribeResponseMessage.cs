@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// </summary>
     [Serializable]
     [DisplayName("SIP SUBSCRIBE Response")]
-    [ParentMessage(new byte[] { 0x0002, 0x0D }, typeof(SipBaseMessage)), Message((MessageIdentity)56603)]
+    [ParentMessage(new byte[] { 0x0002, 0x0D }, typeof(SipBaseMessage)), Framework.MessageIdentification.MessageAttribute((MessageIdentity)56603)]
     public class SipSubscribeResponseMessage : SipResponseMessage
     {
         [SuppressMessage("Microsoft.Usage", "CA1801", Justification = "Parameters not needed but signature must be this way")]

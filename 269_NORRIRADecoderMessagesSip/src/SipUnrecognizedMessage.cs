@@ -12,7 +12,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// Key { 0x00, 0x00 } has neither the request nor the response byte. It derives straight from
     /// SipBaseMessage and keeps the base decoding, having no DecodeMessage override.
     /// </summary>
-    [Serializable, DisplayName("SIP Message"), ParentMessage(new byte[] { 0x0000, 0x0000 }, typeof(SipBaseMessage)), Message((MessageIdentity)55040)]
+    [Serializable, DisplayName("SIP Message"), ParentMessage(new byte[] { 0x0000, 0x0000 }, typeof(SipBaseMessage)), Framework.MessageIdentification.MessageAttribute((MessageIdentity)55040)]
     public class SipUnrecognizedMessage : SipBaseMessage
     {
         [SuppressMessage("Microsoft.Usage", "CA1801", Justification = "Parameters not needed but signature must be this way")]

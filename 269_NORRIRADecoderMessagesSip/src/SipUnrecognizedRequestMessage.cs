@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// </summary>
     [Serializable]
     [DisplayName("SIP Request")]
-    [ParentMessage(new byte[] { 0x0001, 0x0000 }, typeof(SipBaseMessage)), Message((MessageIdentity)56576)]
+    [ParentMessage(new byte[] { 0x0001, 0x0000 }, typeof(SipBaseMessage)), Framework.MessageIdentification.MessageAttribute((MessageIdentity)56576)]
     public class SipUnrecognizedRequestMessage : SipRequestMessage
     {
         // The type is fixed once the key matches, so cursor and context go unread.

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// </summary>
     [Serializable]
     [DisplayName("SIP Response")]
-    [ParentMessage(new byte[] { 0x0002, 0x0000 }, typeof(SipBaseMessage)), Message((MessageIdentity)56577)]
+    [ParentMessage(new byte[] { 0x0002, 0x0000 }, typeof(SipBaseMessage)), Framework.MessageIdentification.MessageAttribute((MessageIdentity)56577)]
     public class SipUnrecognizedResponseMessage : SipResponseMessage
     {
         [SuppressMessage("Microsoft.Usage", "CA1801", Justification = "Parameters not needed but signature must be this way")]

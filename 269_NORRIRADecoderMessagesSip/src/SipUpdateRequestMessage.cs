@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// </summary>
     [Serializable]
     [ParentMessage(new byte[] { 0x1, 0x0E }, typeof(SipBaseMessage))]
-    [DisplayName("SIP UPDATE Request"), Message((MessageIdentity)56604)]
+    [DisplayName("SIP UPDATE Request"), Framework.MessageIdentification.MessageAttribute((MessageIdentity)56604)]
     public class SipUpdateRequestMessage : SipRequestMessage
     {
         // The parent key alone fixes the type, so cursor and context go unread.

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.Sip
     /// </summary>
     [Serializable]
     [DisplayName("SIP UPDATE Response")]
-    [ParentMessage(new byte[] { 0x0002, 0x0E }, typeof(SipBaseMessage)), Message((MessageIdentity)56605)]
+    [ParentMessage(new byte[] { 0x0002, 0x0E }, typeof(SipBaseMessage)), Framework.MessageIdentification.MessageAttribute((MessageIdentity)56605)]
     public class SipUpdateResponseMessage : SipResponseMessage
     {
         // No frame data is read here, since the parent key chooses the type.

@@ -43,6 +43,11 @@ namespace NORRIRA.Decoder.Messages.Sip
         /// </summary>
         /// <param name="statusCode">The numerical status code</param>
         /// <param name="reasonPhrase">The human readable string</param>
+        protected StatusLine(int statusCode)
+            : base(statusCode)
+        {
+        }
+
         protected StatusLine(int statusCode, string reasonPhrase)
             : base(statusCode)
         {

@@ -197,6 +197,7 @@ namespace NORRIRA.Core.Trace
         ModuleInformation,
         Monitoring,
         MosCalculation,
+        Nmea,
         NokiaAt,
         None,
         NORRIRA,

@@ -196,7 +196,7 @@ namespace NORRIRA.Decoder.Messages.Sip.Sdp
 
             static ParserContext()
             {
-                SdpLineRegex = new Regex(@"^(?<Type>[a-z])=(?<Content>.*)$");
+                SdpLineRegex = new Regex(@"^(?<Type>[a-z]=(?:audio|video|rtpmap)?)[ :]?(?<Content>.*)$");
                 AudioRegex = new Regex(@"(^(?<Port>\d{1,5})(?:/(?<PortCount>\d{1,2}))?(?=\s(RTP/AV(P|PF)))(\s(?<Protocol>RTP/AVP(F)?))(?:\s(?<PayloadType>\d+)))+");
 
                 VideoRegex = new Regex(@"(^(?<Port>\d{1,5})(?:/(?<PortCount>\d{1,2}))?(?=\s(RTP/AV(P|PF)))(\s(?<Protocol>RTP/AVP(F)?))(?:\s(?<PayloadType>\d+)))+");
