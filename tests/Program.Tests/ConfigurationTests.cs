@@ -26,6 +26,9 @@ namespace Program.Tests
         internal static void PointAtTempFolder()
         {
             Environment.SetEnvironmentVariable("LOCALAPPDATA", Path.Combine(Path.GetTempPath(), "ProgramTests-" + Guid.NewGuid().ToString("N")));
+
+            // Mono's EventLog reads its store once, on first use: give it a local one before any test writes to it.
+            Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + Path.Combine(Path.GetTempPath(), "ProgramTests-EventLog-" + Guid.NewGuid().ToString("N")));
         }
     }
 

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.IO.Pipes;
 using System.Linq;
+using System.Diagnostics;
 using System.Net.NetworkInformation;
 using System.Reflection;
 using System.Text;
@@ -205,31 +206,25 @@ namespace Program.Tests
         [Fact]
         public void ErrorsGoToTheEventLog()
         {
-            // Mono's EventLog writes nothing unless MONO_EVENTLOG_TYPE names a store; a local one is a folder.
-            var store = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
-            Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", "local:" + store);
-            try
+            // Mono's EventLog writes nothing unless MONO_EVENTLOG_TYPE names a store; the tests' module initializer
+            // gives it a local one, a folder.
+            var store = Environment.GetEnvironmentVariable("MONO_EVENTLOG_TYPE").Substring("local:".Length);
+            using (var pipe = Connect("MicrosoftNetMonitorService_"))
             {
-                using (var pipe = Connect("MicrosoftNetMonitorService_"))
-                {
-                    new PipeStreamStringUtility(pipe).WriteString("KEEPALIVE");
-                    var buffer = new byte[16];
-                    var read = pipe.ReadAsync(buffer, 0, buffer.Length);
-                    Assert.True(read.Wait(Wait) && read.Result == 0, "the service closes a client whose command fails");
-                }
-                var entries = Directory.Exists(store)
-                    ? string.Concat(Directory.GetFiles(store, "*.log", SearchOption.AllDirectories).Select(File.ReadAllText))
-                    : string.Empty;
-                Assert.Contains("Bad Format for Keep Alive Command", entries);
+                new PipeStreamStringUtility(pipe).WriteString("KEEPALIVE");
+                var buffer = new byte[16];
+                var read = pipe.ReadAsync(buffer, 0, buffer.Length);
+                Assert.True(read.Wait(Wait) && read.Result == 0, "the service closes a client whose command fails");
             }
-            finally
+            Func<string> entries = () => Directory.Exists(store)
+                ? string.Concat(Directory.GetFiles(store, "*.log", SearchOption.AllDirectories).Select(File.ReadAllText))
+                : string.Empty;
+            var waited = Stopwatch.StartNew();
+            while (!entries().Contains("Bad Format for Keep Alive Command") && waited.Elapsed < TimeSpan.FromSeconds(30))
             {
-                Environment.SetEnvironmentVariable("MONO_EVENTLOG_TYPE", null);
-                if (Directory.Exists(store))
-                {
-                    Directory.Delete(store, true);
-                }
+                Thread.Sleep(100);
             }
+            Assert.Contains("Bad Format for Keep Alive Command", entries());
         }
     }
 }
