@@ -58,6 +58,12 @@ namespace Microsoft.Practices.Prism.PubSubEvents
         /// <summary>Context that UIThread subscriptions are posted to; set by the aggregator that made the event.</summary>
         public SynchronizationContext SynchronizationContext { get; set; }
 
+        /// <summary>The subscriptions that the event holds.</summary>
+        protected ICollection<Subscription> Subscriptions
+        {
+            get { return subscriptions; }
+        }
+
         protected internal sealed class Subscription
         {
             public SubscriptionToken Token;

@@ -380,12 +380,12 @@ namespace NORRIRA.Refinement.Composer
             ComposerDependencyAttribute[] dependencyAttributes = attributes.OfType<ComposerDependencyAttribute>().ToArray();
 
             DependentMessageIdentities = dependencyAttributes
-                .Where(dep => dep.MessageIdentity != 0)
+                .Where(dep => dep.MessageIdentity != MessageIdentity.RilAnyMessage)
                 .Select(dep => dep.MessageIdentity)
                 .ToList();
 
             DependentInformationElementIdentities = dependencyAttributes
-                .Where(dep => dep.InformationElementIdentity != 0)
+                .Where(dep => dep.InformationElementIdentity != InformationElementIdentity.RilAnyInformationElement)
                 .Select(dep => dep.InformationElementIdentity)
                 .ToList();
 

@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.Composer
         {
             InformationElementIdentity = informationElementIdentity;
             MessageIdentity = MessageIdentity.RilAnyMessage;
-            ServiceIdentity = ServiceIdentity.RilAnyIdentity;
+            ServiceIdentity = ServiceIdentity.None;
             Timeout = false;
         }
 
@@ -33,7 +33,7 @@ namespace NORRIRA.Refinement.Composer
         {
             InformationElementIdentity = InformationElementIdentity.RilAnyInformationElement;
             MessageIdentity = messageIdentity;
-            ServiceIdentity = ServiceIdentity.RilAnyIdentity;
+            ServiceIdentity = ServiceIdentity.None;
             Timeout = false;
         }
 
@@ -59,7 +59,7 @@ namespace NORRIRA.Refinement.Composer
         {
             InformationElementIdentity = InformationElementIdentity.RilAnyInformationElement;
             MessageIdentity = MessageIdentity.RilAnyMessage;
-            ServiceIdentity = ServiceIdentity.RilAnyIdentity;
+            ServiceIdentity = ServiceIdentity.None;
             Timeout = timeout;
         }
 

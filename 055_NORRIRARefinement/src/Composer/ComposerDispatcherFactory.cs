@@ -10,6 +10,11 @@ namespace NORRIRA.Refinement.Composer
     {
         private static readonly ComposerDispatcherFactory m_instance = new ComposerDispatcherFactory();
 
+        private ComposerDispatcherFactory()
+            : base("Composer")
+        {
+        }
+
         /// <summary>
         /// Gets the singleton instance
         /// </summary>

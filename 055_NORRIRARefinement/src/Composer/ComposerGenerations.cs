@@ -18,7 +18,7 @@ namespace NORRIRA.Refinement.Composer
         {
             using (var configurationSource = ConfigurationSourceFactory.Create())
             {
-                Configuration = (ComposerGenerationConfiguration)configurationSource.GetSection("ComposerGenerations");
+                Configuration = (ComposerGenerationConfiguration)configurationSource.GetSection(ComposerGenerationConfiguration.SectionName);
             }
         }
 

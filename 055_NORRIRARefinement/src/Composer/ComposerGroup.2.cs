@@ -5,7 +5,6 @@ using System.Globalization;
 using System.Linq;
 using System.Text;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Refinement.Resources;
 
 namespace NORRIRA.Refinement.Composer
 {

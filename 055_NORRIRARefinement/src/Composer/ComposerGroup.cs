@@ -8,7 +8,6 @@ using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.Resources;
 using TraceEventType = NORRIRA.Core.Trace.TraceEventType;
 
 namespace NORRIRA.Refinement.Composer
@@ -90,7 +89,7 @@ namespace NORRIRA.Refinement.Composer
         #endregion
 
         #region Protected Members
-        protected virtual void ProcessContainer(ComposerGroupContainer container, Action<InformationElement> handler)
+        protected virtual void ProcessContainer(ComposerGroupContainer container, Action<Domain.Refinement.InformationElement> handler)
         {
             List<IComposer> composersToRun = null;
 
@@ -133,7 +132,7 @@ namespace NORRIRA.Refinement.Composer
             }
         }
 
-        protected void ProcessComposers(IIdentifiable input, ProviderCompoundIdentity compoundIdentity, Action<InformationElement> handler)
+        protected void ProcessComposers(IIdentifiable input, ProviderCompoundIdentity compoundIdentity, Action<Domain.Refinement.InformationElement> handler)
         {
             ProcessComposers(composers, input, compoundIdentity, handler);
         }
@@ -142,14 +141,14 @@ namespace NORRIRA.Refinement.Composer
         #region Private Members
         private void ProcessContainer(ComposerGroupContainer container)
         {
-            var informationElementsToAdd = new List<InformationElement>(25);
+            var informationElementsToAdd = new List<Domain.Refinement.InformationElement>(25);
             ProcessContainer(container, (ie) => informationElementsToAdd.Add(ie));
 
             container.AddRange(informationElementsToAdd);
         }
 
         private List<IComposer> ProcessIdentifiable(IIdentifiable input, ProviderCompoundIdentity compoundIdentity,
-            Action<InformationElement> handler)
+            Action<Domain.Refinement.InformationElement> handler)
         {
             List<IComposer> composersToRun;
             if (dependencies.TryGetComposers(input, out composersToRun))
@@ -160,7 +159,7 @@ namespace NORRIRA.Refinement.Composer
             return composersToRun;
         }
 
-        private void ProcessComposers(List<IComposer> composersToRun, IIdentifiable input, ProviderCompoundIdentity compoundIdentity, Action<InformationElement> handler)
+        private void ProcessComposers(List<IComposer> composersToRun, IIdentifiable input, ProviderCompoundIdentity compoundIdentity, Action<Domain.Refinement.InformationElement> handler)
         {
             try
             {
@@ -173,7 +172,7 @@ namespace NORRIRA.Refinement.Composer
             }
         }
 
-        private void ProcessFinalCompose(IEnumerable<IComposer> possibleComposers, IIdentifiable input, ProviderCompoundIdentity compoundIdentity, Action<InformationElement> handler)
+        private void ProcessFinalCompose(IEnumerable<IComposer> possibleComposers, IIdentifiable input, ProviderCompoundIdentity compoundIdentity, Action<Domain.Refinement.InformationElement> handler)
         {
             List<IComposer> composersToRun;
 

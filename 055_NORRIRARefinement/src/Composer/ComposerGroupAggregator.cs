@@ -5,7 +5,6 @@ using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.Composer.Extensions;
 
 #endregion
 
@@ -115,7 +114,7 @@ namespace NORRIRA.Refinement.Composer
         {
             Dictionary<InformationElementIdentity, int> observedIes = new Dictionary<InformationElementIdentity, int>();
 
-            foreach (InformationElement ie in container.ProducerResult)
+            foreach (Domain.Refinement.InformationElement ie in container.ProducerResult)
             {
                 if (ie.Identity != InformationElementIdentity.CompositeState)
                 {
@@ -156,7 +155,7 @@ namespace NORRIRA.Refinement.Composer
         {
             numberOfProcessedMessages++;
 
-            foreach (InformationElement ie in container.ProducerResult)
+            foreach (Domain.Refinement.InformationElement ie in container.ProducerResult)
             {
                 if (ie.Identity != InformationElementIdentity.CompositeState)
                 {

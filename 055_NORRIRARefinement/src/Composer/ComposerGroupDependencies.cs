@@ -3,7 +3,6 @@ using System.Linq;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.Composer.Extensions;
 
 namespace NORRIRA.Refinement.Composer
 {

@@ -21,7 +21,8 @@ namespace NORRIRA.Refinement.Composer
         /// <summary>
         /// Initializes a new instance of the <see cref="ComposerGroupResolver"/> class.
         /// </summary>
-        public ComposerGroupResolver()
+        public ComposerGroupResolver(Microsoft.Practices.Unity.IUnityContainer container)
+            : base(container)
         {
             this.resolvers = new Lazy<List<IComposerResolver>>(this.Init);
             this.allComposers = new Lazy<List<IComposer>>(this.ResolveComposers);

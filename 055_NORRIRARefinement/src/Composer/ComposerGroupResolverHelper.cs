@@ -5,6 +5,7 @@ namespace NORRIRA.Refinement.Composer
     using Core.Trace;
     using Domain.Refinement;
     using IdentityRepository;
+    using Properties;
 
     internal class ComposerGroupResolverHelper
     {
@@ -12,6 +13,21 @@ namespace NORRIRA.Refinement.Composer
         {
             var containerComposers = composers.Where(composer => composer is ContainerComposer);
             return containerComposers.Select(x => x.CreateDefault()).ToList(); // Create new instance to ensure correct generation
+        }
+
+        /// <summary>
+        /// Fresh instances of the composers, other than the container composers, that serve one of the producers
+        /// and, where they name models, the model.
+        /// </summary>
+        public static IList<IComposer> GetValidComposers(IEnumerable<IComposer> composers, Identity modelIdentity, IEnumerable<ProducerIdentity> producerIdentities)
+        {
+            var producers = producerIdentities.ToList();
+            return composers
+                .Where(composer => !(composer is ContainerComposer))
+                .Where(composer => composer.ProducerIdentities.Any(producers.Contains))
+                .Where(composer => !composer.ModelIdentities.Any() || composer.ModelIdentities.Contains(modelIdentity))
+                .Select(composer => composer.CreateDefault())
+                .ToList();
         }
 
         public static IList<IComposerGroup> GetGroups(IEnumerable<IComposer> composers)

@@ -15,6 +15,11 @@ namespace NORRIRA.Refinement.Composer
         /// <value>
         /// The composers.
         /// </value>
+        protected ComposerResolver(Microsoft.Practices.Unity.IUnityContainer container)
+            : base(container)
+        {
+        }
+
         public IEnumerable<IComposer> Composers => 
             this.ResolveAll<IComposer>();
     }

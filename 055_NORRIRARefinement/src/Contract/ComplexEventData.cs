@@ -41,7 +41,7 @@ namespace NORRIRA.Refinement.Contract
         /// <returns>
         /// A <see cref="T:ComplexEventContract"/> instance.
         /// </returns>
-        public ComplexEventContract ToContract(InformationElement ie)
+        public ComplexEventContract ToContract(Domain.Refinement.InformationElement ie)
         {
             return new ComplexEventContract(ie, this.intValues, this.doubleValues, this.stringValues);
         }
@@ -802,7 +802,7 @@ namespace NORRIRA.Refinement.Contract
         /// <param name="value">The <see cref="T:ReceivedSignalStrength"/> value.</param>
         public void Add(string key, ReceivedSignalStrength value)
         {
-            this.Add(key, value.ToDouble(Unit.DecibelMilliwatts));
+            this.Add(key, value.ToDouble(Unit.DecibelMilliWatt));
         }
 
         /// <summary>
@@ -822,7 +822,7 @@ namespace NORRIRA.Refinement.Contract
             }
             else
             {
-                return new ReceivedSignalStrength(value.Value, Unit.DecibelMilliwatts);
+                return new ReceivedSignalStrength(value.Value, Unit.DecibelMilliWatt);
             }
         }
 

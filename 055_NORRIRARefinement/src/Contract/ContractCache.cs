@@ -57,7 +57,7 @@ namespace NORRIRA.Refinement.Contract
 
         public void UpdateCache(ComposerGroupContainer container, string tag = "")
         {
-            var contractContainer = new InformationElementContainer(container.ProducerInput.UtcTime, SerializableContainerType.None, Filter(container.ProducerResult));
+            var contractContainer = new InformationElementContainer(container.ProducerInput.UtcTime, SerializableContainerType.Full, Filter(container.ProducerResult));
             UpdateCache(contractContainer, tag);
         }
 
@@ -105,7 +105,7 @@ namespace NORRIRA.Refinement.Contract
                 // Removals only advance when a full snapshot is built; delta containers neither
                 // invalidate nor remove entries.
                 PurgeProviders();
-                result = new InformationElementContainer(time, SerializableContainerType.FullState, cache.Values.Select(i => i.InformationElement));
+                result = new InformationElementContainer(time, SerializableContainerType.Master, cache.Values.Select(i => i.InformationElement));
                 // Events and out-of-context contracts are sent in one container and then dropped,
                 // so they are not repeated.
                 PurgeEventsAndOutOfContext();
@@ -135,7 +135,7 @@ namespace NORRIRA.Refinement.Contract
                         item => IsNewOrUpdated(item.InformationElement, alreadySent))
                         .Select(item => item.InformationElement);
 
-                result = new InformationElementContainer(time, SerializableContainerType.DeltaState, contracts);
+                result = new InformationElementContainer(time, SerializableContainerType.Delta, contracts);
 
                 PurgeEventsAndOutOfContext();
             }

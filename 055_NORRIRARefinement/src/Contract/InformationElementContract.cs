@@ -77,7 +77,7 @@ namespace NORRIRA.Refinement.Contract
             this.time = new DataModel.UtcTimeSurrogate(informationElement.UtcTime);
         }
 
-        public override DataModel.UtcTime Time { get { return this.time.RealObject; } }
+        public override DataModel.UtcTime Time { get { return (DataModel.UtcTime)this.time.RealObject; } }
 
         public override int GetHashCode()
         {
@@ -133,7 +133,7 @@ namespace NORRIRA.Refinement.Contract
             this.time = new DataModel.UtcTimeSurrogate(informationElement.UtcTime);
         }
 
-        public override DataModel.UtcTime Time { get { return this.time.RealObject; } }
+        public override DataModel.UtcTime Time { get { return (DataModel.UtcTime)this.time.RealObject; } }
 
         public override int GetHashCode()
         {
@@ -188,7 +188,7 @@ namespace NORRIRA.Refinement.Contract
         {
             this.time = new DataModel.UtcTimeSurrogate(informationElement.UtcTime);
         }
-        public override DataModel.UtcTime Time { get { return this.time.RealObject; } }
+        public override DataModel.UtcTime Time { get { return (DataModel.UtcTime)this.time.RealObject; } }
 
         public override int GetHashCode()
         {
@@ -255,7 +255,7 @@ namespace NORRIRA.Refinement.Contract
         {
             this.time = new DataModel.UtcTimeSurrogate(informationElement.UtcTime);
         }
-        public override DataModel.UtcTime Time { get { return this.time.RealObject; } }
+        public override DataModel.UtcTime Time { get { return (DataModel.UtcTime)this.time.RealObject; } }
 
         public override int GetHashCode()
         {
@@ -328,7 +328,7 @@ namespace NORRIRA.Refinement.Contract
         {
             this.time = new DataModel.UtcTimeSurrogate(informationElement.UtcTime);
         }
-        public override DataModel.UtcTime Time { get { return this.time.RealObject; } }
+        public override DataModel.UtcTime Time { get { return (DataModel.UtcTime)this.time.RealObject; } }
 
         public override int GetHashCode()
         {
@@ -343,6 +343,11 @@ namespace NORRIRA.Refinement.Contract
     [DataContract(Name = "EventContractOf{0}", Namespace = "http://schemas.ascom.com/NORRIRA/datacollection/serialization")]
     public class ComplexEventContract : EventContract<Dictionary<String, Int32?[]>, Dictionary<String, Double?[]>, Dictionary<String, String[]>>
     {
+        public ComplexEventContract(InformationElement informationElement, Dictionary<String, Int32?[]> intValues, Dictionary<String, Double?[]> doubleValues, Dictionary<String, String[]> stringValues)
+            : base(informationElement, () => intValues, () => doubleValues, () => stringValues)
+        {
+        }
+
         public ComplexEventData Data { get { return new ComplexEventData(Value1, Value2, Value3); } }
     }
     #endregion
@@ -354,6 +359,10 @@ namespace NORRIRA.Refinement.Contract
     [DataContract(Name = "EventContractOfNoValue", Namespace = "http://schemas.ascom.com/NORRIRA/datacollection/serialization")]
     public class NoValueEventContract : EventContract<Boolean>
     {
+        public NoValueEventContract(InformationElement informationElement)
+            : base(informationElement, () => true)
+        {
+        }
     }
     #endregion
 }

@@ -7,7 +7,7 @@ using System.Linq;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Refinement.Analysis;
+using NORRIRA.Refinement.Properties;
 using NORRIRA.Refinement.Settings;
 using PropertyAccessorAttribute = NORRIRA.Domain.Refinement.PropertyAccessorAttribute;
 
@@ -53,16 +53,16 @@ namespace NORRIRA.Refinement.InformationElement
                     {
                         propertyAccessorAttributes = new List<PropertyAccessorAttribute>();
                         
-                        if (informationElementType == InformationElementType.Single ||
-                            informationElementType == InformationElementType.Multiple)
+                        if (informationElementType == InformationElementType.SingleAccessor ||
+                            informationElementType == InformationElementType.SeveralSingleAccessors)
                         {
                             propertyAccessorAttributes.AddRange(singlePropertyAccessors);
                         }
-                        else if (informationElementType == InformationElementType.MultiDimension)
+                        else if (informationElementType == InformationElementType.MultipleAccessor)
                         {
                             propertyAccessorAttributes.Add(multiplePropertyAccessor);
                         }
-                        else if (informationElementType == InformationElementType.Dimension)
+                        else if (informationElementType == InformationElementType.MultiDimensionalAccessors)
                         {
                             propertyAccessorAttributes.AddRange(multidimensionalPropertyAccessors.Values);
                         }
@@ -81,12 +81,12 @@ namespace NORRIRA.Refinement.InformationElement
         {
             get
             {
-                if (InformationElementType == InformationElementType.Single && singlePropertyAccessors != null
+                if (InformationElementType == InformationElementType.SingleAccessor && singlePropertyAccessors != null
                     && singlePropertyAccessors.Count == 1)
                 {
                     yield return singlePropertyAccessors.First().Key;
                 }
-                else if (informationElementType == InformationElementType.Multiple)
+                else if (informationElementType == InformationElementType.SeveralSingleAccessors)
                 {
                     if (singlePropertyAccessors != null)
                     {
@@ -112,8 +112,8 @@ namespace NORRIRA.Refinement.InformationElement
             if (!IsKeyValid(key))
                 throw new ArgumentException(Resources.KeyIsNotValid, "key");
 
-            if (informationElementType == InformationElementType.Single
-                || informationElementType == InformationElementType.Dimension)
+            if (informationElementType == InformationElementType.SingleAccessor
+                || informationElementType == InformationElementType.MultiDimensionalAccessors)
             {
                 return key;
             }
@@ -123,12 +123,12 @@ namespace NORRIRA.Refinement.InformationElement
 
         public override int ConvertToKey(int index)
         {
-            if (informationElementType == InformationElementType.Single)
+            if (informationElementType == InformationElementType.SingleAccessor)
             {
                 return index;
             }
 
-            if (informationElementType == InformationElementType.Dimension)
+            if (informationElementType == InformationElementType.MultiDimensionalAccessors)
             {
                 return index;
             }
@@ -143,7 +143,7 @@ namespace NORRIRA.Refinement.InformationElement
 
         public sealed override string GetKeyName(int key)
         {
-            if (informationElementType == InformationElementType.Single && key == int.MaxValue && singlePropertyAccessors != null)
+            if (informationElementType == InformationElementType.SingleAccessor && key == int.MaxValue && singlePropertyAccessors != null)
             {
                 if (singlePropertyAccessors.Any())
                     return singlePropertyAccessors.First().Name;
@@ -154,14 +154,14 @@ namespace NORRIRA.Refinement.InformationElement
                 return string.Empty;
             }
 
-            if (informationElementType == InformationElementType.MultiDimension && multiplePropertyAccessor != null)
+            if (informationElementType == InformationElementType.MultipleAccessor && multiplePropertyAccessor != null)
             {
                 var singleAccessor = multiplePropertyAccessor.SinglePropertyAccessorAttributes.FirstOrDefault(_ => _.Key == key);
                 if (singleAccessor != null)
                     return singleAccessor.Name;
             }
 
-            if (informationElementType == InformationElementType.Dimension && multidimensionalPropertyAccessors != null
+            if (informationElementType == InformationElementType.MultiDimensionalAccessors && multidimensionalPropertyAccessors != null
                 && multidimensionalPropertyAccessors.Count > 0)
             {
                 var componentId = new List<int>();
@@ -172,7 +172,7 @@ namespace NORRIRA.Refinement.InformationElement
                 return string.Format(CultureInfo.CurrentCulture, "[{0}]", string.Join(", ", componentId));
             }
 
-            if (informationElementType == InformationElementType.Multiple && singlePropertyAccessors != null
+            if (informationElementType == InformationElementType.SeveralSingleAccessors && singlePropertyAccessors != null
                 && singlePropertyAccessors.Count > 1)
             {
                 var singleAccessor = singlePropertyAccessors.FirstOrDefault(_ => _.Key == key);
@@ -211,7 +211,7 @@ namespace NORRIRA.Refinement.InformationElement
                     var convertedUnitDescriptor = new UnitDescriptor<TValue>(DefaultUnit);
                     if (ConvertUnits(newDescriptor, convertedUnitDescriptor))
                     {
-                        foreach (var ud in unitDescriptors.Values)
+                        foreach (UnitDescriptor<TValue> ud in unitDescriptors.Values)
                         {
                             ud.ClearValueRange();
                         }
@@ -271,7 +271,7 @@ namespace NORRIRA.Refinement.InformationElement
         {
             if (!unitDescriptors.Any())
             {
-                return unit == Unit.Undefined;
+                return unit == Unit.None;
             }
             return unitDescriptors.ContainsKey(unit);
         }
@@ -297,7 +297,7 @@ namespace NORRIRA.Refinement.InformationElement
                     return dimensionInformation.Count;
                 }
 
-                if (InformationElementType == InformationElementType.Single)
+                if (InformationElementType == InformationElementType.SingleAccessor)
                 {
                     return 0;
                 }
@@ -329,7 +329,7 @@ namespace NORRIRA.Refinement.InformationElement
 
         public override int CalculateKeyFromMultidimensionalCoordinate(params int[] coordinate)
         {
-            if (InformationElementType != InformationElementType.Dimension)
+            if (InformationElementType != InformationElementType.MultiDimensionalAccessors)
             {
                 throw new InvalidOperationException("Information element is not configured for multidimensional indexing");
             }
@@ -356,7 +356,7 @@ namespace NORRIRA.Refinement.InformationElement
 
         public override int CalculateKeyComponentFromMultidimensionalKey(int key, int dimensionIndex)
         {
-            if(InformationElementType != InformationElementType.Dimension)
+            if(InformationElementType != InformationElementType.MultiDimensionalAccessors)
             {
                 throw new InvalidOperationException("Information element is not configured for multidimensional indexing");
             }
@@ -381,7 +381,7 @@ namespace NORRIRA.Refinement.InformationElement
             OnAddUnits();
 
             // Set preferred unit
-            if (descriptorSetting != null && descriptorSetting.PreferredUnit != Unit.Undefined && unitDescriptors.ContainsKey(descriptorSetting.PreferredUnit))
+            if (descriptorSetting != null && descriptorSetting.PreferredUnit != Unit.None && unitDescriptors.ContainsKey(descriptorSetting.PreferredUnit))
             {
                 PreferredUnit = descriptorSetting.PreferredUnit;
             }
@@ -390,7 +390,7 @@ namespace NORRIRA.Refinement.InformationElement
 
             GetPropertyAccessorAttributes();
 
-            if(InformationElementType == InformationElementType.Dimension)
+            if(InformationElementType == InformationElementType.MultiDimensionalAccessors)
             {
                 InitMultiDimensionalKeyConverterConstants();
             }
@@ -416,7 +416,7 @@ namespace NORRIRA.Refinement.InformationElement
 
         protected void Add(Unit unit, TValue min, TValue max, UnitOptions unitOptions)
         {
-            if ((unitOptions & UnitOptions.PreferAsDefault) == 0)
+            if ((unitOptions & UnitOptions.Default) == 0)
                 throw new ArgumentException(Resources.EditDefaultValueRangeNotAllowed, "unitOptions");
             Add(new UnitDescriptor<TValue>(unit, min, max), unitOptions);
         }
@@ -537,7 +537,7 @@ namespace NORRIRA.Refinement.InformationElement
 
         private void PopulateMinAndMaxKey()
         {
-            if (informationElementType == InformationElementType.Single)
+            if (informationElementType == InformationElementType.SingleAccessor)
             {
                 if (singlePropertyAccessors != null && singlePropertyAccessors.Count > 0)
                 {
@@ -548,7 +548,7 @@ namespace NORRIRA.Refinement.InformationElement
                     throw new InvalidOperationException("Information element not initialized");
                 }
             }
-            else if (InformationElementType == InformationElementType.MultiDimension)
+            else if (InformationElementType == InformationElementType.MultipleAccessor)
             {
                 if (multiplePropertyAccessor != null)
                 {
@@ -560,7 +560,7 @@ namespace NORRIRA.Refinement.InformationElement
                     throw new InvalidOperationException("Information element not initialized");
                 }
             }
-            else if (InformationElementType == InformationElementType.Dimension)
+            else if (InformationElementType == InformationElementType.MultiDimensionalAccessors)
             {
                 if(dimensionInformation == null)
                 {
@@ -572,7 +572,7 @@ namespace NORRIRA.Refinement.InformationElement
                         (current, dimensionInfo) =>
                             current*dimensionInfo.ConversionMultiplicator) - 1;
             }
-            else if (informationElementType == InformationElementType.Multiple)
+            else if (informationElementType == InformationElementType.SeveralSingleAccessors)
             {
                 if (singlePropertyAccessors != null && singlePropertyAccessors.Count > 0)
                 {
@@ -599,12 +599,12 @@ namespace NORRIRA.Refinement.InformationElement
                 {
                     HandleSinglePropertyAccessor(att);
                     informationElementType = singlePropertyAccessors.Count <= 1 ? 
-                        InformationElementType.Single : InformationElementType.Multiple;
+                        InformationElementType.SingleAccessor : InformationElementType.SeveralSingleAccessors;
                 }
                 else if(att is MultiplePropertyAccessorAttribute)
                 {
                     HandleMultiplePropertyAccessor(att);
-                    informationElementType = InformationElementType.MultiDimension;
+                    informationElementType = InformationElementType.MultipleAccessor;
                 }
                 else
                 {
@@ -619,7 +619,7 @@ namespace NORRIRA.Refinement.InformationElement
                         
                         multidimensionalPropertyAccessors.Add(dimension.DimensionOrder, dimension);
                         dimensionInformation.Add(new InformationElementDimensionInformation(dimension));
-                        informationElementType = InformationElementType.Dimension;
+                        informationElementType = InformationElementType.MultiDimensionalAccessors;
                     }
                 }
             }
@@ -701,7 +701,7 @@ namespace NORRIRA.Refinement.InformationElement
 
             var loaded = LoadUnitDescriptor(unitDescriptor);
 
-            if ((unitOptions & UnitOptions.PreferAsDefault) == UnitOptions.PreferAsDefault)
+            if ((unitOptions & UnitOptions.Default) == UnitOptions.Default)
             {
                 DefaultUnit = unitDescriptor.Unit;
                 if (!loaded)
@@ -710,7 +710,7 @@ namespace NORRIRA.Refinement.InformationElement
                 }
             }
 
-            if ((unitOptions & UnitOptions.PreferAsPreferred) == UnitOptions.PreferAsPreferred)
+            if ((unitOptions & UnitOptions.Preferred) == UnitOptions.Preferred)
             {
                 PreferredUnit = unitDescriptor.Unit;
             }

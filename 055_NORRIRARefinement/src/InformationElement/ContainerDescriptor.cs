@@ -9,7 +9,7 @@ using NORRIRA.Domain.Refinement;
 
 namespace NORRIRA.Refinement.InformationElement
 {
-    [ContextAttribute(ContextType.Module)]
+    [ContextAttribute(ContextType.ContainerInformationElement)]
     public abstract class ContainerDescriptor<TValue> : ConcreteInformationElementDescriptor<TValue>
             where TValue : struct, IComparable<TValue>
     {

@@ -8,10 +8,15 @@ namespace NORRIRA.Refinement.InformationElement
     /// </summary>
     /// <typeparam name="TValue">A unique type of the value represented by this
     /// descriptor.</typeparam>
-    [ContextAttribute(ContextType.Internal)]
+    [ContextAttribute(ContextType.Event)]
     public abstract class EventDescriptor<TValue> : ConcreteInformationElementDescriptor<TValue>
         where TValue : struct, IComparable<TValue>
     {
+        protected EventDescriptor()
+            : base(string.Empty)
+        {
+        }
+
         /// <inheritdoc />
         protected sealed override void OnAddUnits()
         {

@@ -5,7 +5,6 @@ namespace NORRIRA.Refinement.InformationElement
     using System.Collections.Generic;
     using System.Linq;
     using System.Reactive.Subjects;
-    using NORRIRA.Core.Base;
     using NORRIRA.Core.Trace;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;

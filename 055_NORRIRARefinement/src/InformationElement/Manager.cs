@@ -16,6 +16,27 @@ namespace NORRIRA.Refinement.InformationElement
 {
     public class Manager : BaseResolver, IInformationElementManager
     {
+        /// <summary>
+        /// Takes the descriptors of every information element <see cref="Resolver"/> in the container, in the order
+        /// they were registered; a resolver learns which identities the ones before it resolved.
+        /// </summary>
+        public Manager(Microsoft.Practices.Unity.IUnityContainer container, IUserDefinedEventManager userDefinedEventManager, IInformationElementPublisher publisher)
+            : base(container)
+        {
+            m_userDefinedEventManager = userDefinedEventManager;
+            this.publisher = publisher;
+            m_descriptors = new Dictionary<InformationElementIdentity, InformationElementDescriptor>();
+            m_resolvers = ResolveAll<Resolver>().ToList();
+            foreach (var resolver in m_resolvers)
+            {
+                resolver.ResolvedIdentities(ResolvedIdentities);
+                foreach (var descriptor in resolver.Descriptors.Where(d => !m_descriptors.ContainsKey(d.Identity)))
+                {
+                    m_descriptors.Add(descriptor.Identity, descriptor);
+                }
+            }
+        }
+
         public ICollection<InformationElementDescriptor> Descriptors
         {
             get

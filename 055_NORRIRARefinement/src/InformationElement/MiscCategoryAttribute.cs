@@ -3,7 +3,6 @@ namespace NORRIRA.Refinement.InformationElement
     using System;
     using DataModel;
     using Domain.Refinement;
-    using Utility;
 
     /// <summary>
     /// A category attribute for <see cref="MiscCategory"/>.

@@ -11,6 +11,18 @@ namespace NORRIRA.Refinement.InformationElement
     {
         private int maxSize = -1;
 
+        /// <summary>
+        /// One dimension of a multidimensional information element: its keys run over the dimension's index range.
+        /// </summary>
+        public MultidimensionalPropertyAccessorAttribute(PropertyAccessorType propertyAccessorType, int dimensionOrder, InformationElementDimensionIdentity dimensionType)
+            : base(dimensionType.Name(), propertyAccessorType)
+        {
+            DimensionOrder = dimensionOrder;
+            DimensionType = dimensionType;
+            MinKey = dimensionType.MinIndex();
+            MaxKey = dimensionType.MaxIndex();
+        }
+
         public int MinKey { get; private set; }
 
         public int MaxKey { get; private set; }

@@ -12,6 +12,15 @@ namespace NORRIRA.Refinement.InformationElement
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = true)]
     public sealed class MultiplePropertyAccessorAttribute : PropertyAccessorAttribute
     {
+        /// <summary>
+        /// One single property accessor per index of the dimension; the descriptor names them.
+        /// </summary>
+        public MultiplePropertyAccessorAttribute(PropertyAccessorType propertyAccessorType, InformationElementDimensionIdentity singleDimensionIdentity)
+            : base(null, propertyAccessorType)
+        {
+            SingleDimensionIdentity = singleDimensionIdentity;
+        }
+
         #region Public Properties
 
         /// <summary>

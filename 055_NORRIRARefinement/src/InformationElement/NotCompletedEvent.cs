@@ -16,6 +16,11 @@ namespace NORRIRA.Refinement.InformationElement
 
     public sealed class NotCompletedEvent : Event<NotCompletedEvent, NotApplicable>
     {
+        public NotCompletedEvent(DataModel.UtcTime utcTime, IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, IdentityRepository.InformationElementIdentity identity)
+            : base(new NotCompletedEventDescriptor(identity), utcTime, providerInstanceIdentity)
+        {
+        }
+
         public override String ToString()
         {
             return String.Empty;

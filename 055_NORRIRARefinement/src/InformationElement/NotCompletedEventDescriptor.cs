@@ -6,7 +6,7 @@ using NORRIRA.IdentityRepository;
 namespace NORRIRA.Refinement.InformationElement
 {
     [Description(InformationElementIdentity.System_Event_NotComplete)]
-    [SinglePropertyAccessor(int.MaxValue, "NotCompletedEvent", PropertyAccessorType.Context)]
+    [SinglePropertyAccessor(int.MaxValue, "NotCompletedEvent", PropertyAccessorType.None)]
     public sealed partial class NotCompletedEventDescriptor : EventDescriptor<NotApplicable>
     {
         #region Constants

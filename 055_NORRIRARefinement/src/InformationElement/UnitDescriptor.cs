@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.InformationElement
         #region Constructors
 
         public UnitDescriptor()
-            : this(Unit.UNDEFINED)
+            : this(Unit.None)
         {
 
         }
@@ -68,7 +68,7 @@ namespace NORRIRA.Refinement.InformationElement
         #region internal Constructors
 
         internal UnitDescriptor(UnitDescriptor<TValue> unitDescriptor)
-            : this(Unit.UNDEFINED)
+            : this(Unit.None)
         {
             if (unitDescriptor == null)
             {

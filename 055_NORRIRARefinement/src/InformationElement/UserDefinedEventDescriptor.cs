@@ -13,6 +13,17 @@ namespace NORRIRA.Refinement.InformationElement
 
         #endregion
 
+        #region Constructors
+
+        public UserDefinedEventDescriptor(InformationElementIdentity identity, string name)
+        {
+            m_identity = identity;
+            m_name = name;
+            Initialize();
+        }
+
+        #endregion
+
         #region Properties
 
         public override string Name

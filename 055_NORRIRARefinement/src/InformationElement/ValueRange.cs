@@ -51,6 +51,15 @@ namespace NORRIRA.Refinement.InformationElement
 
 
         #region Constructors
+        /// <summary>
+        /// Initializes an empty range: default minimum and maximum, no characteristics, no sub ranges.
+        /// </summary>
+        public ValueRange()
+        {
+            this.characteristics = new List<ValueRangeCharacteristic>();
+            this.subRangesValue = new SortedList<ValueRangeKey<TValue>, ValueRange<TValue>>();
+        }
+
         public ValueRange(TValue min, TValue max, string operators)
         {
             this.characteristics = new List<ValueRangeCharacteristic>();

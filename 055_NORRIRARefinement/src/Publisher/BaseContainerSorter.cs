@@ -29,7 +29,7 @@ namespace NORRIRA.Refinement.Publisher
             {
                 containersObserver = observer;
                 OnSubscribed();
-                return new SubscriptionToken(RemoveObserver);
+                return new DataModel.SubscriptionToken(RemoveObserver);
             }
             public void Configure(PublisherSettingsBase settings)
             {

@@ -10,7 +10,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Refinement.Publisher
 {
-    class CacheItem<TIe> where TIe : InformationElement
+    class CacheItem<TIe> where TIe : Domain.Refinement.InformationElement
     {
         public CacheItem(long index, TIe ie)
         {
@@ -44,6 +44,14 @@ namespace NORRIRA.Refinement.Publisher
 	    }
 
 	    public bool IsLastPackage { get; protected set; }
+
+		/// <summary>
+		/// A package of containers that belongs to no synchronization.
+		/// </summary>
+		internal ContainerPackage( IList<ComposerGroupContainer> containers )
+			: this( Identity.Empty, containers )
+		{
+		}
 	}
     
 
@@ -60,7 +68,7 @@ namespace NORRIRA.Refinement.Publisher
 
     }
 
-    public abstract class BaseContainerDispatcher : IContainerPublisherComponent
+    public abstract class BaseContainerDispatcher : IDisposable, IObserver<ContainerPackage>, IObservable<ContainerPackage>, IContainerPublisherComponent
     {
         private IObserver<ContainerPackage> containersObserver;
         protected bool Disposed { get; private set; }
@@ -102,7 +110,7 @@ namespace NORRIRA.Refinement.Publisher
         public IDisposable Subscribe( IObserver<ContainerPackage> observer )
         {
             containersObserver = observer;
-            return new SubscriptionToken( RemoveObserver );
+            return new DataModel.SubscriptionToken( RemoveObserver );
         }
 
         protected internal abstract void OnContainers( ContainerPackage package );

@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Publisher
     /// Represents the junction point for known and disseminated knowledge in the NIFR.
     /// </summary>
     public class InformationElementCache<TIe> : NORRIRA.Domain.Refinement.InformationElementCache
-        where TIe : InformationElement
+        where TIe : Domain.Refinement.InformationElement
     {
         #region Fields
 
@@ -43,7 +43,7 @@ namespace NORRIRA.Refinement.Publisher
             }
         }
 
-        public override long SetValue(InformationElement ie)
+        public override long SetValue(Domain.Refinement.InformationElement ie)
         {
             return SetValue(ie as TIe);
         }
@@ -93,20 +93,20 @@ namespace NORRIRA.Refinement.Publisher
         }
         #endregion
 
-        public override InformationElement GetValue(UtcTime time, ProviderCompoundIdentity providerInstanceIdentity)
+        public override Domain.Refinement.InformationElement GetValue(UtcTime time, ProviderCompoundIdentity providerInstanceIdentity)
         {
             return GetTypedValue(time, providerInstanceIdentity);
         }
 
-        public override InformationElement GetNextValue(UtcTime time, ProviderCompoundIdentity providerInstanceIdentity)
+        public override Domain.Refinement.InformationElement GetNextValue(UtcTime time, ProviderCompoundIdentity providerInstanceIdentity)
         {
             return GetNextTypedValue(time, providerInstanceIdentity);
         }
 
-        public override IEnumerable<InformationElement> GetValues(UtcTime time, ProviderCompoundIdentity providerInstanceIdentity, Predicate<InformationElement> predicate)
+        public override IEnumerable<Domain.Refinement.InformationElement> GetValues(UtcTime time, ProviderCompoundIdentity providerInstanceIdentity, Predicate<Domain.Refinement.InformationElement> predicate)
         {
             // Cast needed because we need to get a list of InformationElement objects from the derived class InformationElementCache<TIe>.
-            return GetTypedValues(time, providerInstanceIdentity, predicate).Select(ie => (InformationElement)ie);
+            return GetTypedValues(time, providerInstanceIdentity, predicate).Select(ie => (Domain.Refinement.InformationElement)ie);
         }
 
         public TIe GetTypedValue(UtcTime time, ProviderCompoundIdentity providerInstanceIdentity)

@@ -40,12 +40,12 @@ namespace NORRIRA.Refinement.Publisher
         /// Creates an NIFR cache instance with the specified parameters.
         /// </summary>
         /// <returns>An InformationElementCache instance with the specified parameters.</returns>
-        public InformationElementCache<TIe> CreateCache<TIe>() where TIe : InformationElement
+        public InformationElementCache<TIe> CreateCache<TIe>() where TIe : Domain.Refinement.InformationElement
         {
             return new InformationElementCache<TIe>();
         }
 
-        public InformationElementCache<TIe> CreateCache<TIe>(int cacheSize) where TIe : InformationElement, new()
+        public InformationElementCache<TIe> CreateCache<TIe>(int cacheSize) where TIe : Domain.Refinement.InformationElement, new()
         {
             return new InformationElementCache<TIe>(cacheSize, null);
         }

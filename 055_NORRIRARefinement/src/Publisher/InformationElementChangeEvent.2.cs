@@ -8,7 +8,7 @@ namespace NORRIRA.Refinement.Publisher
     /// The information element change event.
     /// </summary>
     internal class InformationElementChangeEvent<T> : PubSubEvent<InformationElementChangeItem<T>>
-        where T : InformationElement
+        where T : Domain.Refinement.InformationElement
     {
         private InformationElementCache<T> m_cache;
 

@@ -6,7 +6,7 @@ namespace NORRIRA.Refinement.Publisher
     /// <summary>
     /// The information element change event.
     /// </summary>   
-    internal class InformationElementChangeEvent : PubSubEvent<InformationElement>
+    internal class InformationElementChangeEvent : PubSubEvent<Domain.Refinement.InformationElement>
     {
 
     }

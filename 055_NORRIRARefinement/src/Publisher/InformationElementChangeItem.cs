@@ -7,7 +7,7 @@ namespace NORRIRA.Refinement.Publisher
     /// <summary>
     /// An Information Element objects change.
     /// </summary>
-    internal class InformationElementChangeItem<TIe> where TIe : InformationElement
+    internal class InformationElementChangeItem<TIe> where TIe : Domain.Refinement.InformationElement
     {
         #region Constructors
 

@@ -1,12 +1,11 @@
 using Microsoft.Practices.Prism.PubSubEvents;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.Pattern;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Refinement.Publisher
 {
     public class InformationElementIdentityPresenter<TIE> : InformationElementPresenter<TIE>
-        where TIE : InformationElement
+        where TIE : Domain.Refinement.InformationElement
     {
         #region Attributes
         private ProviderCompoundIdentity m_providerInstanceIdentity;

@@ -5,12 +5,12 @@ using NORRIRA.Domain.Refinement;
 namespace NORRIRA.Refinement.Publisher
 {
     public abstract class InformationElementPresenter<TIE> : InformationElementPresenter
-        where TIE : InformationElement
+        where TIE : Domain.Refinement.InformationElement
     {
         #region Fields
 
             private IEventAggregator m_aggregator;
-            private SubscriptionToken m_token;
+            private Microsoft.Practices.Prism.PubSubEvents.SubscriptionToken m_token;
             private InformationElementView view;
             protected InformationElementPresenter(InformationElementView view, IEventAggregator aggregator)
             {
@@ -75,7 +75,7 @@ namespace NORRIRA.Refinement.Publisher
     }
 
     public class InformationElementAnyPresenter<TIE> : InformationElementPresenter<TIE>
-        where TIE : InformationElement
+        where TIE : Domain.Refinement.InformationElement
     {
         #region Methods (1) 
 

@@ -9,7 +9,6 @@ using NORRIRA.Domain.Route;
 
 namespace NORRIRA.Refinement.Publisher
 {
-    using Composer.Properties;
 
     internal sealed class WaitableContainerPublisher : BaseContainerPublisher, IWaitableDispatcher
     {

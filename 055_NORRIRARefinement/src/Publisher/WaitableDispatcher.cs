@@ -1,6 +1,5 @@
 namespace NORRIRA.Refinement.Publisher
 {
-    using Composer.Properties;
 
     /// <summary>
     /// Dispatcher that forwards processed container packages as they are.

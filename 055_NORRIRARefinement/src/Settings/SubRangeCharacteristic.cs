@@ -51,6 +51,11 @@ namespace NORRIRA.Refinement.Settings
     [Serializable]
     public class ColorCharacteristic : SubRangeCharacteristic
     {
+        public ColorCharacteristic(Color color)
+            : base(TypeDescriptor.GetConverter(typeof(Color)).ConvertToString(color))
+        {
+        }
+
         /// <summary>
         /// Get the color value.
         /// </summary>

@@ -11,6 +11,11 @@ namespace NORRIRA.Refinement.Settings
     [Serializable]
     public class SymbolCharacteristic : SubRangeCharacteristic
     {
+        public SymbolCharacteristic(string value)
+            : base(value)
+        {
+        }
+
         #region public Members
 
         /// <summary>
@@ -20,7 +25,7 @@ namespace NORRIRA.Refinement.Settings
         {
             get
             {
-                return new NORRIRA.Refinement.InformationElement.SymbolCharacteristic();
+                return new NORRIRA.Refinement.InformationElement.SymbolCharacteristic((System.Drawing.Size)System.ComponentModel.TypeDescriptor.GetConverter(typeof(System.Drawing.Size)).ConvertFromString(Value));
             }
         }
 

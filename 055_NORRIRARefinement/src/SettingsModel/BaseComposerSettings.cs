@@ -12,6 +12,16 @@ namespace NORRIRA.Refinement.SettingsModel
         private Guid defaultSetIdentity;
         private string defaultSetName;
 
+        /// <summary>
+        /// The settings of the composer of <paramref name="informationElementIdentity"/>, kept in <paramref name="store"/> under the
+        /// element's name and the parameters' type name.
+        /// </summary>
+        protected BaseComposerSettings(InformationElementIdentity informationElementIdentity, Func<TSettingsParameters> parametersFactory, ISettingsStore store)
+            : base(ToTypeIdentity(informationElementIdentity), parametersFactory, store)
+        {
+            this.InformationElementIdentity = informationElementIdentity;
+        }
+
         public bool TryGetSet(Guid instanceIdentity, out IComposerSettingsSet set)
         {
             set = null;

@@ -42,11 +42,14 @@ namespace NORRIRA.Module.Locator
             foreach (string file in Directory.GetFiles(folder, filter).OrderBy(f => f, StringComparer.OrdinalIgnoreCase))
             {
                 Type[] types;
+                Type[] modules;
                 Assembly assembly;
                 try
                 {
                     assembly = Assembly.LoadFrom(file);
                     types = assembly.GetTypes();
+                    // A type whose fields name an assembly that is not here fails when it is looked at.
+                    modules = types.Where(IsRootType).ToArray();
                 }
                 catch (Exception)
                 {
@@ -54,7 +57,6 @@ namespace NORRIRA.Module.Locator
                     continue;
                 }
 
-                Type[] modules = types.Where(IsRootType).ToArray();
                 if (modules.Length == 0)
                 {
                     located(Path.GetFileName(file), SourceFolder, ResultNoModule);

@@ -1,0 +1,10 @@
+namespace NORRIRA.Refinement.InformationElement
+{
+    public sealed partial class NotCompletedEventDescriptor
+    {
+        private NotCompletedEventDescriptor()
+        {
+            Initialize();
+        }
+    }
+}
