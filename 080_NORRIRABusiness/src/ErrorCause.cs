@@ -34,6 +34,11 @@ namespace NORRIRA.Business
         {
         }
 
+        public ErrorCause(ErrorCauseIdentity identity, string details)
+            : this(identity, details, InvalidSubCause)
+        {
+        }
+
         public ErrorCause(ErrorCauseIdentity identity,string details,int subCause)
         {
             Identity = identity;

@@ -15,6 +15,11 @@ namespace NORRIRA.DataModel
     ActivationFailed,
     ActiveStateLost,
     Deactivating,
-    Deactivated
+    Deactivated,
+    Active,
+    Inactive,
+    Aborted,
+    Failed,
+    Unknown
   }
 }

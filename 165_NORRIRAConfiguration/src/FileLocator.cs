@@ -328,6 +328,11 @@ namespace NORRIRA.Configuration
 
         #region public properties - versions
         /// <summary>
+        /// Search pattern for the version-named folders (as <see cref="ApplicationVersion"/> names them) beside <see cref="UserConfigPath"/>.
+        /// </summary>
+        public string VersionWildcard => "*.*.*.*";
+
+        /// <summary>
         /// Gets product version.
         /// </summary>
         public System.Version ApplicationVersion

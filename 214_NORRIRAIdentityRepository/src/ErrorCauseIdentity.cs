@@ -509,5 +509,15 @@ namespace NORRIRA.IdentityRepository
         /// The SIP de-registration failure.
         /// </summary>
         SipDeregistrationFailure = 0x00007001,
+
+        /// <summary>
+        /// The cause given where no particular cause is known (another name of Unknown).
+        /// </summary>
+        Default = Unknown,
+
+        /// <summary>
+        /// A generic failure.
+        /// </summary>
+        Generic = 0x00008000,
     }
 }

@@ -171,6 +171,9 @@ namespace NORRIRA.IdentityRepository
         UnitTestComp4,
         UnitTestCompOne,
         UnitTestCompTwo,
-        UnitTest4
+        UnitTest4,
+        Control,
+        Empty = None,
+        Undefined = None
     }
 }

@@ -20,7 +20,7 @@ namespace NORRIRA.ServiceModel
   [ServiceAttribute(
     "StringActivateAllServiceDescription",
     typeof(Properties.Resources),
-    ServiceCategories.Activation,
+    ServiceCategories.Control,
     typeof(ActivateDeactivateAllSettings))]
   [ServiceIdentityLicense(ServiceIdentity.ActivateAll)]
   public class ActivateAll : InternalService<ActivateDeactivateAllSettings, ActivateDeactivateAllSettingsParameters>

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Threading;
 using System.Xml.Serialization;
+using License = System.ComponentModel.License;
 
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;

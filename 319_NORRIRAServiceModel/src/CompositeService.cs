@@ -34,7 +34,7 @@ namespace NORRIRA.ServiceModel
 
             sessionContext.RegisterAbortHandler(() =>
             {
-                ((Session<ServiceExecutionSummary>)session).StopAsync(SessionStopCause.ServiceStop);
+                ((Session<Domain.ServiceModel.ServiceExecutionSummary>)session).StopAsync(SessionStopCause.ServiceStop);
             });
 
             session.Wait();

@@ -9,7 +9,6 @@ using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using NORRIRA.Core.Trace;
 using NORRIRA.Configuration;
 using NORRIRA.Domain.License;
-using NORRIRA.Domain.Serialization;
 using NORRIRA.Core;
 using NORRIRA.Configuration.SettingsModel;
 using NORRIRA.IdentityRepository;

@@ -16,7 +16,7 @@ namespace NORRIRA.ServiceModel
   [ServiceIdentityLicense(ServiceIdentity.DeactivateAll)]
   [System.ComponentModel.LicenseProvider(typeof(LicenseProvider))]
   [Service("StringDeactivateAllServiceDescription", typeof(Properties.Resources),
-    ServiceCategories.Com, typeof(ActivateDeactivateAllSettings))]
+    ServiceCategories.Control, typeof(ActivateDeactivateAllSettings))]
   [ToolboxBitmap(typeof(ResourceFinder), DeactivateAll.Bitmap)]
   public class DeactivateAll : InternalService<ActivateDeactivateAllSettings, ActivateDeactivateAllSettingsParameters>
   {

@@ -8,7 +8,6 @@ using NORRIRA.Domain.ServiceModel;
 using NORRIRA.ServiceModel.Settings;
 using NORRIRA.ServiceModel.SettingsModel;
 using NORRIRA.ServiceModel.SettingsUpgrade;
-using NORRIRA.ServiceModel.Surrogate;
 
 
 namespace NORRIRA.ServiceModel

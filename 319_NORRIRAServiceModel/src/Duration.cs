@@ -5,7 +5,6 @@ using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Domain;
-using NORRIRA.Domain.ConfigurationModel;
 using NORRIRA.Domain.License;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.IdentityRepository;
@@ -15,7 +14,7 @@ using NORRIRA.ServiceModel.SettingsModel;
 namespace NORRIRA.ServiceModel
 {
   [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
-  [ServiceAttribute("DurationServiceDescription", typeof(Resources), ServiceCategories.Control | ServiceCategories.Internal, typeof(DurationSettings))]
+  [ServiceAttribute("DurationServiceDescription", typeof(Properties.Resources), ServiceCategories.Control | ServiceCategories.Internal, typeof(DurationSettings))]
   [ServiceIdentityAttribute(ServiceIdentity.Duration)]
   [ServiceIdentityLicense(ServiceIdentity.Duration)]
   public class Duration : 
@@ -82,7 +81,7 @@ namespace NORRIRA.ServiceModel
                     percent,
                     String.Format(
                       CultureInfo.CurrentUICulture,
-                      Resources.StringProgressReportFormat,
+                      Properties.Resources.StringProgressReportFormat,
                       this.Name,
                       elapsed,
                       TimeSpan.FromSeconds(wantedDurationSeconds))));

@@ -1,5 +1,4 @@
 using NORRIRA.Configuration;
-using NORRIRA.Core.Diagnostics;
 
 namespace NORRIRA.ServiceModel
 {

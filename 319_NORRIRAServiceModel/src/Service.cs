@@ -101,7 +101,7 @@ namespace NORRIRA.ServiceModel
 
     public ServiceSession StartAsync(IServiceSettingsSet settingsSet, Action<ProgressReport> progressHandler = null, bool deferStart = false)
     {
-      var typedSettings = settingsSet is TSettingsSet ? (TSettingsSet)settingsSet : this.serviceSettings.Value.Sets.OfType<TSettingsSet>().FirstOrDefault();
+      var typedSettings = settingsSet is TSettingsSet ? (TSettingsSet)settingsSet : this.serviceSettings.Value.GetSets().OfType<TSettingsSet>().FirstOrDefault();
 
       var progress = new Progress<ProgressReport>(progressHandler ?? (p => { }));
 
@@ -121,7 +121,7 @@ namespace NORRIRA.ServiceModel
 
     public void StopAsync(ServiceSession session, SessionStopCause cause = SessionStopCause.UserInterruption)
     {
-      session.CancelSession(cause);
+      session.StopAsync(cause);
     }
 
     public void StopAllAsync(SessionStopCause cause = SessionStopCause.UserInterruption)
@@ -154,7 +154,7 @@ namespace NORRIRA.ServiceModel
     {
       get
       {
-        return ((IServiceSettings)serviceSettings.Value).Sets.Select(sets => (int)this.OnGetMaxConcurrentSessions((TSettingsSet)sets)).Max();
+        return ((IServiceSettings)serviceSettings.Value).GetSets().Select(sets => (int)this.OnGetMaxConcurrentSessions((TSettingsSet)sets)).Max();
       }
     }
 
@@ -254,7 +254,7 @@ namespace NORRIRA.ServiceModel
 
     public ValidationResults CanStart(IServiceSettingsSet settingsSet)
     {
-      var settings = settingsSet is TSettingsSet ? (TSettingsSet)settingsSet : serviceSettings.Value.Sets.OfType<TSettingsSet>().FirstOrDefault();
+      var settings = settingsSet is TSettingsSet ? (TSettingsSet)settingsSet : serviceSettings.Value.GetSets().OfType<TSettingsSet>().FirstOrDefault();
 
       var results = new ValidationResults();
 
@@ -353,8 +353,9 @@ namespace NORRIRA.ServiceModel
 
     private ServiceSession<TSettingsSet> CreateSession(TSettingsSet settings, IProgress<ProgressReport> progress)
     {
-      ServiceSession sketch = this.sessionFactory();
-      var session = new ServiceSession<TSettingsSet>(sketch, this.license != null, settings, progress);
+      var tokenSource = new CancellationTokenSource();
+      var session = this.sessionFactory.Create<TSettingsSet>(this, this.Execute, tokenSource, progress, null);
+      session.Container = new ExecuteContainer<TSettingsSet> { ServiceSession = session, SessionContext = new SessionContext<TSettingsSet>(settings, tokenSource.Token, progress.Report, this.ServiceProviderLabel, session.Id, this.sessionFactory.SharedTimer) };
 
       var wr1 = new WeakReference(session);
       sessions.AddOrUpdate(session.Id, wr1, (key, oldvalue) => wr1);
@@ -372,7 +373,7 @@ namespace NORRIRA.ServiceModel
 
       try
       {
-        result = this.PrepareExecutionSummary(session.Status, watch.Elapsed, this.OnExecute(session.GetTypedSessionContext<TSettingsSet>()));
+        result = this.PrepareExecutionSummary(ComputeServiceStatus(session), watch.Elapsed, this.OnExecute(session.GetTypedSessionContext<TSettingsSet>()));
       }
       catch (StopServiceExecutionException)
       {
@@ -382,17 +383,27 @@ namespace NORRIRA.ServiceModel
       {
         System.Diagnostics.Debug.Assert(this.identity != ServiceIdentity.ActivateAll);
         this.TraceOperationCanceledExceptionFromExecutor(session);
-        result = this.OnPrepareCanceledExecutionSummary(session.Status, watch.Elapsed, ex);
+        result = this.OnPrepareCanceledExecutionSummary(ComputeServiceStatus(session), watch.Elapsed, ex);
         this.ReportStopProgress(session.GetTypedSessionContext<TSettingsSet>());
       }
       catch (Exception ex)
       {
         this.TraceExceptionFromExecutor(session.Id, ex);
-        result = this.OnPrepareFailureExecutionSummary(session.Status, watch.Elapsed, ex);
+        result = this.OnPrepareFailureExecutionSummary(ComputeServiceStatus(session), watch.Elapsed, ex);
         this.ReportStopProgress(session.GetTypedSessionContext<TSettingsSet>());
       }
 
+      if (result != null)
+      {
+        result.ServiceIdentity = this.identity;
+      }
+
       return result;
+    }
+
+    private bool IsTrueValue(ServiceIdentity serviceIdentity)
+    {
+      return serviceIdentity == this.identity && this.MaxConcurrentSessions > 1;
     }
 
     private static ServiceStatus ComputeServiceStatus(ServiceSession<TSettingsSet> session)
@@ -439,7 +450,7 @@ namespace NORRIRA.ServiceModel
 
     private void Trace(TraceEventType traceEventType, int session, string format, params object[] args)
     {
-      TraceFactory.Logger.TraceEventFormat(traceEventType, (int)TraceEventTypeCategory.System, session, this.identity.GetNamePrefix(), format ?? string.Empty, args);
+      Tracer.Write(TraceCategory.ServiceModel, traceEventType, session, this.identity + ": " + (format ?? string.Empty), args);
     }
   }
 }

@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 
 using NORRIRA.Configuration;
 using NORRIRA.Core.Serialization;
-using NORRIRA.DataModel.Metadata;
 using NORRIRA.Domain;
 using NORRIRA.ServiceModel.Properties;
 
@@ -20,14 +19,14 @@ namespace NORRIRA.ServiceModel
 		/// <summary>
 		/// The same service variant(s) are executed continuously by a service executer, usually until the execution is cancelled.
 		/// </summary>
-		[LocalizedDescription("EnumNormalMode", typeof(Resources))]
+		[LocalizedDescription("EnumNormalMode", typeof(Properties.Resources))]
 		Normal,
 
 		/// <summary>
 		/// A service variant is selected at random from a pool of service variants and executed before a new service variant is randomly selected for subsequent execution by a service executer.
 		/// This is repeated until execution is cancelled.
 		/// </summary>
-		[LocalizedDescription("EnumRandomMode", typeof(Resources))]
+		[LocalizedDescription("EnumRandomMode", typeof(Properties.Resources))]
 		Random,
 	}
 

@@ -5,15 +5,9 @@ using NORRIRA.Core.Serialization;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Domain.ServiceModel.Data;
-using NORRIRA.ServiceModel.AccessModel;
-using NORRIRA.ServiceModel.DataModel;
-using NORRIRA.ServiceModel.DataModel.Data;
-using NORRIRA.ServiceModel.FormatterServices;
 using NORRIRA.ServiceModel.Resources;
 using NORRIRA.ServiceModel.Settings;
 using NORRIRA.ServiceModel.SettingsModel;
-using NORRIRA.Utilities;
 
 
 namespace NORRIRA.ServiceModel

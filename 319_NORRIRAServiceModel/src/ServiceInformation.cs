@@ -237,11 +237,11 @@ namespace NORRIRA.ServiceModel
         /// <summary>
         /// Type of service execution summary returned after TEM Service stages are executed.
         /// </summary>
-        public override ServiceExecutionSummary ServiceExecutionSummary
+        public override Domain.ServiceModel.ServiceExecutionSummary ServiceExecutionSummary
         {
             get
             {
-                return (ServiceExecutionSummary)this[PropertyNames.ExecutionSummaryPropertyName];
+                return (Domain.ServiceModel.ServiceExecutionSummary)this[PropertyNames.ExecutionSummaryPropertyName];
             }
 
             protected set
@@ -392,7 +392,7 @@ namespace NORRIRA.ServiceModel
 
         #region ctors
 
-        internal ServiceInformation(PropertyCollection properties, ServiceExecutionSummary executionSummary, PropertyCollection serviceSettings)
+        internal ServiceInformation(PropertyCollection properties, Domain.ServiceModel.ServiceExecutionSummary executionSummary, PropertyCollection serviceSettings)
         {
             this.properties   = new PropertyCollection();
             this.settings     = new PropertyCollection();
@@ -604,7 +604,7 @@ namespace NORRIRA.ServiceModel
             this.AddProperty(PropertyNames.SessionIdentityPropertyName, (int)0);
             this.AddProperty(PropertyNames.NamePropertyName, Name.Empty);
             this.AddProperty(PropertyNames.CompositeIdentityPropertyName, (ServiceIdentity)0);
-            this.AddProperty(PropertyNames.ProviderInstanceIdentityPropertyName, Identity.Empty);
+            this.AddProperty(PropertyNames.ProviderInstanceIdentityPropertyName, IdentityRepository.Identity.Empty);
             this.AddProperty(PropertyNames.UtcTimePropertyName, UtcTime.Now);
         }
     }

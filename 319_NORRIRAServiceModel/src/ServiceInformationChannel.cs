@@ -147,7 +147,7 @@ namespace NORRIRA.ServiceModel
         }
         #endregion Private Methods
 
-        public override Identity Attach(Action<IIdentifiable> messageSink, int reserved)
+        public Identity Attach(Action<IIdentifiable> messageSink, int reserved)
         {
             Identity attachIdentity = Identity.NewIdentity();
             messageSinks.Add(attachIdentity, messageSink);

@@ -8,7 +8,6 @@ using NORRIRA.Core.Container;
 using NORRIRA.Core.Reflection;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.ServiceModel.DesignTime;
 using NORRIRA.ServiceModel.SettingsModel;
 
 namespace NORRIRA.ServiceModel
@@ -16,6 +15,16 @@ namespace NORRIRA.ServiceModel
     public abstract class ServiceManagerBase : BaseResolver, IServiceManager
     {
         private readonly IServiceSettingsManagerInternal settingsManager;
+
+        internal ServiceManagerBase(IUnityContainer container, IServiceSettingsManagerInternal settingsManager, params Assembly[] serviceAssemblies)
+            : base(container)
+        {
+            this.settingsManager = settingsManager;
+            foreach (var assembly in serviceAssemblies)
+            {
+                GetAndRegisterAttributes(assembly);
+            }
+        }
 
         public string GetServiceDescription(ServiceIdentity serviceIdentity)
         {

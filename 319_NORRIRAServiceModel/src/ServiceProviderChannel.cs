@@ -16,7 +16,6 @@ using NORRIRA.Domain.Components;
 using NORRIRA.Domain.DataReduction;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.ServiceModel.EventArgs;
 using NORRIRA.ServiceModel.Properties;
 using NORRIRA.ServiceModel.Settings;
 using NORRIRA.ServiceModel.SettingsModel;
@@ -30,6 +29,14 @@ namespace NORRIRA.ServiceModel
     /// </summary>
     public abstract class ServiceProviderChannel : Channel, IStatusProbeProvider, IActivateDeactivate
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ServiceProviderChannel"/> class.
+        /// </summary>
+        protected ServiceProviderChannel(ServiceProviderChannelDescriptor channelDescriptor, PersistentSettingsBase settings)
+            : base(channelDescriptor, settings)
+        {
+        }
+
         //-------------------------------------------------------------------
         // Public members: methods
         //-------------------------------------------------------------------
@@ -85,7 +92,7 @@ namespace NORRIRA.ServiceModel
             catch (Exception ex)
             {
                 // No exceptions are to be allowed to percolate back through Activate
-                Tracer.Write(TraceCategory.ChannelDiagnostics, TraceEventType.Critical, Resources.DebugActivateError, ex);
+                Tracer.Write(TraceCategory.ChannelDiagnostics, TraceEventType.Critical, Properties.Resources.DebugActivateError, ex);
             }
 
             return false;
@@ -103,7 +110,7 @@ namespace NORRIRA.ServiceModel
             {
                 results.AddResult(
                     new ValidationResult(
-                        Resources.StringCannotDeactivateMessage,
+                        Properties.Resources.StringCannotDeactivateMessage,
                         null,
                         "ChannelState",
                         null,
@@ -140,7 +147,7 @@ namespace NORRIRA.ServiceModel
             catch (Exception ex)
             {
                 // No exceptions are to be allowed to percolate back through Deactivate
-                Tracer.Write(TraceCategory.ChannelDiagnostics, TraceEventType.Critical, Resources.DebugActivateError, ex);
+                Tracer.Write(TraceCategory.ChannelDiagnostics, TraceEventType.Critical, Properties.Resources.DebugActivateError, ex);
             }
 
             return false;
@@ -229,7 +236,8 @@ namespace NORRIRA.ServiceModel
                 if (this.ReductionProvider != null)
                 {
                     this.ReductionProvider.Deactivate();
-                    this.ReductionProvider.Dispose();
+                    var disposableProvider = this.ReductionProvider as IDisposable;
+                    if (disposableProvider != null) disposableProvider.Dispose();
                     this.ReductionProvider = null;
                 }
                 else
@@ -238,7 +246,7 @@ namespace NORRIRA.ServiceModel
                         TraceCategory.ChannelDiagnostics,
                         TraceEventType.Error,
                         new TraceLabel(this.Label),
-                        Resources.DataReductionProviderIsNull);
+                        Properties.Resources.DataReductionProviderIsNull);
                 }
 
                 // Set to unknown state
@@ -397,7 +405,7 @@ namespace NORRIRA.ServiceModel
             this.instrumentation = labelInstrumentationProvider;
             this.instrumentation.InstanceDescription = this.ChannelDescriptor.ProviderInstanceIdentity.Guid
                 .ToString()
-                .Replace(Resources.PatternMove, string.Empty);
+                .Replace(Properties.Resources.PatternMove, string.Empty);
         }
 
         #endregion
@@ -456,7 +464,8 @@ namespace NORRIRA.ServiceModel
 
                     if (this.ReductionProvider != null)
                     {
-                        this.ReductionProvider.Dispose();
+                        var disposableProvider = this.ReductionProvider as IDisposable;
+                    if (disposableProvider != null) disposableProvider.Dispose();
                     }
                 }
                 finally
@@ -483,7 +492,7 @@ namespace NORRIRA.ServiceModel
                 TraceCategory.ChannelDiagnostics,
                 TraceEventType.Verbose,
                 new TraceLabel(this.Label),
-                Resources.DebugProcessThreadStarted);
+                Properties.Resources.DebugProcessThreadStarted);
 
             return true;
         }
@@ -497,7 +506,7 @@ namespace NORRIRA.ServiceModel
                 TraceCategory.ChannelDiagnostics,
                 TraceEventType.Verbose,
                 new TraceLabel(this.Label),
-                Resources.DebugProcessThreadExited);
+                Properties.Resources.DebugProcessThreadExited);
         }
 
         /// <summary>
@@ -793,7 +802,7 @@ namespace NORRIRA.ServiceModel
                 TraceCategory.ChannelDiagnostics,
                 TraceEventType.Verbose,
                 new TraceLabel(this.Label),
-                Resources.DebugOnAttach);
+                Properties.Resources.DebugOnAttach);
         }
 
         /// <summary>
@@ -805,7 +814,7 @@ namespace NORRIRA.ServiceModel
                 TraceCategory.ChannelDiagnostics,
                 TraceEventType.Verbose,
                 new TraceLabel(this.Label),
-                Resources.DebugOnDetach);
+                Properties.Resources.DebugOnDetach);
         }
 
         /// <summary>
@@ -818,7 +827,7 @@ namespace NORRIRA.ServiceModel
             {
                 results.AddResult(
                     new ValidationResult(
-                        Resources.StringCannotActivateMessage,
+                        Properties.Resources.StringCannotActivateMessage,
                         null,
                         "ChannelState",
                         null,
@@ -836,7 +845,7 @@ namespace NORRIRA.ServiceModel
                 TraceCategory.ChannelDiagnostics,
                 TraceEventType.Error,
                 new TraceLabel(this.Label),
-                Resources.DebugActiveStateLost,
+                Properties.Resources.DebugActiveStateLost,
                 this.GetType());
         }
 
@@ -1002,7 +1011,7 @@ namespace NORRIRA.ServiceModel
                 this.synchronizer = new Synchronizer(
                     string.Format(
                     CultureInfo.InvariantCulture,
-                    Resources.ServiceProviderChannelThreadName,
+                    Properties.Resources.ServiceProviderChannelThreadName,
                     this.ChannelDescriptor.ProducerIdentity));
             }
             else
@@ -1065,7 +1074,7 @@ namespace NORRIRA.ServiceModel
             Tracer.Write(
                 TraceCategory.ChannelDiagnostics,
                 TraceEventType.Verbose,
-                Resources.DebugSetupDataReduction);
+                Properties.Resources.DebugSetupDataReduction);
 
             // Create a collection of optional message identifiers
             if (this.messageIdentificationManager != null)
@@ -1146,7 +1155,7 @@ namespace NORRIRA.ServiceModel
                     TraceCategory.ChannelDiagnostics,
                     TraceEventType.Warning,
                     new TraceLabel(this.Label),
-                    Resources.ThereIsNoRealtimeData);
+                    Properties.Resources.ThereIsNoRealtimeData);
             }
 
             this.hasWrittenAMessage = true;

@@ -11,8 +11,6 @@ using NORRIRA.Core.Synchronization;
 
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Decoder;
-using NORRIRA.DataModel.Event;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Instrumentation;
 
@@ -34,7 +32,6 @@ using NotificationAction = NORRIRA.Notification.ServiceModel.ServiceProviderNoti
 
 #region NORRIRA.ServiceModel Refs
 
-using NORRIRA.ServiceModel.Service;
 
 #endregion NORRIRA.ServiceModel Refs
 
@@ -159,7 +156,7 @@ namespace NORRIRA.ServiceModel
                 var identity = providerInstanceIdentity;
                 if (!providers.TryGetValue(identity, out provider))
                 {
-                    Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Error, Resources.GetServiceProviderNotFoundErrorMessage);
+                    Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Error, Properties.Resources.GetServiceProviderNotFoundErrorMessage);
                 }
 
                 return provider;
@@ -445,7 +442,7 @@ namespace NORRIRA.ServiceModel
 
         private bool OnInvalidServiceProvider(IServiceProvider provider)
         {
-            Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Verbose, Resources.InvalidServiceProviderErrorMessage);
+            Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Verbose, Properties.Resources.InvalidServiceProviderErrorMessage);
 
             var arg = new InvalidServiceProviderDescriptorEventArgs(provider.ProviderDescriptor.ServerInstanceIdentity, provider.ProviderDescriptor);
 
@@ -471,7 +468,7 @@ namespace NORRIRA.ServiceModel
 
         private void OnProviderAttached(object sender, ServiceProviderDescriptorEventArgs e)
         {
-            Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Verbose, Resources.ServiceProviderAttemptErrorMessage, e.ServiceProviderDescriptor.Manufacturer, e.ServiceProviderDescriptor.Model);
+            Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Verbose, Properties.Resources.ServiceProviderAttemptErrorMessage, e.ServiceProviderDescriptor.Manufacturer, e.ServiceProviderDescriptor.Model);
 
             var supplier = sender as IServiceProviderSupplier;
 
@@ -489,14 +486,14 @@ namespace NORRIRA.ServiceModel
 
                     if (create)
                     {
-                        Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Verbose, Resources.ValidServiceProviderAttachedErrorMessage, e.ServiceProviderDescriptor.Manufacturer, e.ServiceProviderDescriptor.Model, provider.Label.Content);
+                        Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Verbose, Properties.Resources.ValidServiceProviderAttachedErrorMessage, e.ServiceProviderDescriptor.Manufacturer, e.ServiceProviderDescriptor.Model, provider.Label.Content);
 
                         AddServiceProvider(provider);
                     }
                 }
                 else
                 {
-                    Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Verbose, Resources.ServiceProviderMissingErrorMessage, e.ServiceProviderDescriptor.Manufacturer, e.ServiceProviderDescriptor.Model);
+                    Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Verbose, Properties.Resources.ServiceProviderMissingErrorMessage, e.ServiceProviderDescriptor.Manufacturer, e.ServiceProviderDescriptor.Model);
                     AddNoLicenseServiceProvider(e);
                 }
             }
@@ -504,7 +501,7 @@ namespace NORRIRA.ServiceModel
             {
                 Tracer.Write(TraceCategory.ServiceModel,
                     TraceEventType.Verbose,
-                    Resources.ServiceProviderInvocationErrorMessage,
+                    Properties.Resources.ServiceProviderInvocationErrorMessage,
                     e.ServiceProviderDescriptor.Manufacturer,
                     e.ServiceProviderDescriptor.Model);
 
@@ -521,7 +518,7 @@ namespace NORRIRA.ServiceModel
             {
                 Tracer.Write(TraceCategory.ServiceModel,
                     TraceEventType.Verbose,
-                    Resources.ServiceProviderLicenseErrorMessage,
+                    Properties.Resources.ServiceProviderLicenseErrorMessage,
                     e.ServiceProviderDescriptor.Manufacturer,
                     e.ServiceProviderDescriptor.Model);
 
@@ -531,27 +528,27 @@ namespace NORRIRA.ServiceModel
             {
                 if (provider != null)
                 {
-                    Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Error, Resources.ServiceProviderExceptionErrorMessage, provider.ProviderDescriptor.Manufacturer, provider.ProviderDescriptor.Model, ex.ToString());
+                    Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Error, Properties.Resources.ServiceProviderExceptionErrorMessage, provider.ProviderDescriptor.Manufacturer, provider.ProviderDescriptor.Model, ex.ToString());
                 }
                 else
                 {
-                    Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Error, Resources.ServiceProviderExceptionErrorMessage, ex.ToString());
+                    Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Error, Properties.Resources.ServiceProviderExceptionErrorMessage, ex.ToString());
                 }
 
                 if (ex.InnerException != null)
                 {
-                    Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Error, Resources.ServiceProviderExceptionErrorMessage, ex.InnerException.ToString());
+                    Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Error, Properties.Resources.ServiceProviderExceptionErrorMessage, ex.InnerException.ToString());
                 }
                 else
                 {
-                    Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Error, Resources.ServiceProviderExceptionErrorMessage);
+                    Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Error, Properties.Resources.ServiceProviderExceptionErrorMessage);
                 }
             }
         }
 
         private void OnProviderDetached(object sender, ServiceProviderDescriptorEventArgs e)
         {
-            Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Verbose, Resources.PortNotificationErrorMessage, e.ServiceProviderDescriptor.Manufacturer, e.ServiceProviderDescriptor.Model);
+            Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Verbose, Properties.Resources.PortNotificationErrorMessage, e.ServiceProviderDescriptor.Manufacturer, e.ServiceProviderDescriptor.Model);
             RemoveServiceProvider(GetServiceProvider(e.ServiceProviderDescriptor.InstanceIdentity), true);
         }
 
@@ -647,7 +644,7 @@ namespace NORRIRA.ServiceModel
                 {
                     Tracer.Write(TraceCategory.ServiceModel,
                         TraceEventType.Error,
-                        Resources.ServiceProviderSupplierMissingProviderDeactivateErrorMessage);
+                        Properties.Resources.ServiceProviderSupplierMissingProviderDeactivateErrorMessage);
                 }
             }
         }
@@ -665,14 +662,14 @@ namespace NORRIRA.ServiceModel
         {
             lock (syncRoot)
             {
-                Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Verbose, Resources.AddServiceProviderErrorMessage, provider.Label.Content);
+                Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Verbose, Properties.Resources.AddServiceProviderErrorMessage, provider.Label.Content);
 
                 provider.InitializeProvider(this, serviceProviderLabelManager, messageIdentificationManager, dataReductionManager);
 
                 providers.Add(provider.ProviderDescriptor.InstanceIdentity, provider);
             }
 
-            Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Verbose, Resources.PortAttachedSignaledErrorMessage, provider.Label.Content);
+            Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Verbose, Properties.Resources.PortAttachedSignaledErrorMessage, provider.Label.Content);
 
             OnProviderAttached(provider.ProviderDescriptor);
         }
@@ -698,7 +695,7 @@ namespace NORRIRA.ServiceModel
                 }
                 catch (Exception ex)
                 {
-                    Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Error, Resources.RemoveServiceProviderExceptionErrorMessage, ex);
+                    Tracer.Write(TraceCategory.ServiceModel, TraceEventType.Error, Properties.Resources.RemoveServiceProviderExceptionErrorMessage, ex);
 
                     throw;
                 }

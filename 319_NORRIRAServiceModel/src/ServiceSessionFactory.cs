@@ -35,6 +35,24 @@ namespace NORRIRA.ServiceModel
 
         #endregion
 
+        #region Constructor
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ServiceSessionFactory"/> class.
+        /// </summary>
+        /// <param name="notificationBroker">The notification broker that sessions tell of their start and stop.</param>
+        /// <param name="instrumentationProvider">The instrumentation provider that sessions tell of their stop.</param>
+        /// <param name="sharedTimer">The timer on which session contexts send on their progress.</param>
+        public ServiceSessionFactory(INotificationBroker notificationBroker, IServiceInstrumentationProvider instrumentationProvider, ISharedTimer sharedTimer)
+        {
+            this.notificationBroker = notificationBroker;
+            this.instrumentationProvider = instrumentationProvider;
+            this.taskScheduler = TaskScheduler.Default;
+            SharedTimer = sharedTimer;
+        }
+
+        #endregion
+
         #region Front
 
         /// <summary>

@@ -42,6 +42,16 @@ namespace NORRIRA.ServiceModel
         }
 
         /// <summary>
+        /// Gets or sets the status the session ended with.
+        /// </summary>
+        public NORRIRA.Domain.ServiceModel.ServiceStatus ServiceStatus { get; set; }
+
+        /// <summary>
+        /// Gets or sets the time the session took.
+        /// </summary>
+        public System.TimeSpan ProcessTime { get; set; }
+
+        /// <summary>
         /// Called when the properties are going to be prepared, i.e. just before they are used externally.
         /// </summary>
         protected virtual void OnPrepareProperties()

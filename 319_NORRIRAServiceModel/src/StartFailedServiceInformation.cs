@@ -6,6 +6,12 @@ namespace NORRIRA.ServiceModel
 	public class StartFailedServiceInformation : ServiceInformation
 	{
 		#region Constructors
+		public StartFailedServiceInformation( NORRIRA.Domain.ServiceModel.ServiceStartFailedEventArgs e, NORRIRA.Domain.Components.ILiveLabelManager labelManager )
+			: this( e.Summary )
+		{
+			this.AddServiceInformation( labelManager, e.ServiceIdentity, e.SessionIdentity, new NORRIRA.DataModel.Name( e.ServiceName ), NORRIRA.IdentityRepository.ServiceIdentity.Undefined, e.ProviderInstanceIdentity, e.UtcTime );
+		}
+
 		protected StartFailedServiceInformation( NORRIRA.Domain.ServiceModel.ServiceExecutionSummary summary )
 			: base( NORRIRA.Domain.ServiceModel.ServiceAction.StartFailed, summary )
 		{

@@ -133,6 +133,20 @@ namespace Microsoft.Practices.Unity
                 {
                     yield return new global::Unity.Injection.InjectionProperty(property.Name, new global::Unity.Injection.ResolvedParameter(property.PropertyType, dependency.Name));
                 }
+
+                var optional = (OptionalDependencyAttribute)Attribute.GetCustomAttribute(property, typeof(OptionalDependencyAttribute));
+                if (optional != null && property.CanWrite)
+                {
+                    yield return new global::Unity.Injection.InjectionProperty(property.Name, new global::Unity.Injection.OptionalParameter(property.PropertyType, optional.Name));
+                }
+            }
+
+            foreach (var method in type.GetMethods())
+            {
+                if (Attribute.IsDefined(method, typeof(InjectionMethodAttribute)))
+                {
+                    yield return new global::Unity.Injection.InjectionMethod(method.Name, method.GetParameters().Select(p => (object)new global::Unity.Injection.ResolvedParameter(p.ParameterType)).ToArray());
+                }
             }
         }
 

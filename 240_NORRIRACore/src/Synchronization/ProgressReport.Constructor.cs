@@ -4,6 +4,11 @@ namespace NORRIRA.Core.Synchronization
 
     public partial class ProgressReport
     {
+        public ProgressReport(int percentage)
+            : this(false, percentage, percentage + "%", false)
+        {
+        }
+
         /// <summary>
         /// Initializes a new instance of the <see cref="ProgressReport" /> class.
         /// </summary>

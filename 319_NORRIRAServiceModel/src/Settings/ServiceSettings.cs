@@ -85,7 +85,7 @@ namespace NORRIRA.ServiceModel.Settings
 
         public IServiceSettingsSet CreateSet(string name = null)
         {
-            var set = name == null ? CreateTemporarySet() : CreateSet(name, nameof(Resources.LblCustomService));
+            var set = name == null ? CreateTemporarySet() : CreateSet(name, nameof(ServiceModel.Properties.Resources.LblCustomService));
 
             return set as IServiceSettingsSet;
         }
@@ -257,7 +257,7 @@ namespace NORRIRA.ServiceModel.Settings
         protected virtual Tuple<string, string> OnGetExecuterLabelNameDescription() => null;
 
         // For derived classes
-        protected virtual string OnGetExecuterLabelCategory() => new LocalizedCategoryAttribute(nameof(Resources.ExecutionFlowCategoryLabel), typeof(Resources)).Category;
+        protected virtual string OnGetExecuterLabelCategory() => new LocalizedCategoryAttribute(nameof(ServiceModel.Properties.Resources.ExecutionFlowCategoryLabel), typeof(ServiceModel.Properties.Resources)).Category;
 
 
         protected void RemoveExecuterLabel(string label) => executerLabelManager.ClearLabel(serviceIdentity, label);

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using NORRIRA.Business;
 using NORRIRA.Configuration;
 using NORRIRA.IdentityRepository;
-using NORRIRA.ServiceModel.Service;
 
 namespace NORRIRA.ServiceModel.Settings
 {

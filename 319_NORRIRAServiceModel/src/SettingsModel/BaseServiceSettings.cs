@@ -30,6 +30,15 @@ namespace NORRIRA.ServiceModel.SettingsModel
         private ServiceIdentity serviceIdentity;
 
         /// <summary>
+        /// Initializes the settings of the service <paramref name="serviceIdentity"/>, kept in <paramref name="store"/>.
+        /// </summary>
+        protected BaseServiceSettings(ServiceIdentity serviceIdentity, Func<TSettingsParameters> parametersFactory, ISettingsStore store)
+            : base(ToTypeIdentity(serviceIdentity), parametersFactory, store)
+        {
+            this.ServiceIdentity = serviceIdentity;
+        }
+
+        /// <summary>
         /// When implemented in a concreted class performs settings initialization.
         /// </summary>
         /// <param name="provider">The provider.</param>

@@ -82,6 +82,14 @@ namespace NORRIRA.ServiceModel.SettingsModel
         private readonly BaseServiceSettings<TSettingsParameters> settings;
 
         /// <summary>
+        /// Initializes a facade over <paramref name="settings"/>.
+        /// </summary>
+        public BaseServiceSettingsFacade(BaseServiceSettings<TSettingsParameters> settings)
+        {
+            this.settings = settings;
+        }
+
+        /// <summary>
         /// Gets a value indicating whether has edit view.
         /// </summary>
         public override bool HasEditView

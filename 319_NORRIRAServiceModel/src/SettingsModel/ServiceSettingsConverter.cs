@@ -24,6 +24,14 @@ namespace NORRIRA.ServiceModel.SettingsModel
         private readonly IServiceSettingsManager serviceSettingsManager;
 
         /// <summary>
+        /// Initializes the converter that adds its sets to the settings that <paramref name="serviceSettingsManager"/> holds.
+        /// </summary>
+        protected ServiceSettingsConverter(IServiceSettingsManager serviceSettingsManager)
+        {
+            this.serviceSettingsManager = serviceSettingsManager;
+        }
+
+        /// <summary>
         /// When implemented in a derrived class defines the type of the source type.
         /// </summary>
         /// <remarks>

@@ -189,7 +189,7 @@ namespace NORRIRA.ServiceModel.SettingsModel
             SettingsParameters parameters;
             if (settings != null && settings.TryDeserializeParameterSet(set, SettingsParametersContainerSerializer.Current, out parameters))
             {
-                result = parameters;
+                result = (IServiceSettingsSet)parameters;
                 return true;
             }
 

@@ -1,3 +1,4 @@
+using NORRIRA.Core.IO;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -14,6 +15,13 @@ namespace NORRIRA.ServiceModel.SettingsUpgrade
     /// </summary>
     internal class LegacySettingsUpgrader : SettingsUpgrader
     {
+        internal const string TagFileName = "LegacySettingsUpgrader.tag";
+
+        public LegacySettingsUpgrader(IFileSystemWrapper fileSystemWrapper)
+            : base(TagFileName, fileSystemWrapper)
+        {
+        }
+
         protected override void OnUpgradeSettings(IServiceSettingsManager manager, IEnumerable<ServiceIdentity> knownServiceIdentities)
         {
             IEnumerable<PersistentSettingsSet> settings = knownServiceIdentities

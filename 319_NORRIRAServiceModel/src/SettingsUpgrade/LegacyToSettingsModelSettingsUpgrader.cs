@@ -1,3 +1,4 @@
+using NORRIRA.Core.IO;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -13,6 +14,14 @@ namespace NORRIRA.ServiceModel.SettingsUpgrade
     internal class LegacyToSettingsModelSettingsUpgrader : SettingsUpgrader
     {
         private readonly IServiceSettingsCompatibility compatibility;
+
+        internal const string TagFileName = "LegacyToSettingsModelSettingsUpgrader.tag";
+
+        public LegacyToSettingsModelSettingsUpgrader(IServiceSettingsCompatibility compatibility, IFileSystemWrapper fileSystemWrapper)
+            : base(TagFileName, fileSystemWrapper)
+        {
+            this.compatibility = compatibility;
+        }
 
         protected override void OnUpgradeSettings(IServiceSettingsManager manager, IEnumerable<ServiceIdentity> knownServiceIdentities)
         {

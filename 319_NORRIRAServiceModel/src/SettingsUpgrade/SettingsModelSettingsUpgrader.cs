@@ -1,3 +1,4 @@
+using NORRIRA.Core.IO;
 using System.Collections.Generic;
 using NORRIRA.Configuration.SettingsModel;
 using NORRIRA.Domain.ServiceModel;
@@ -13,6 +14,14 @@ namespace NORRIRA.ServiceModel.SettingsUpgrade
     internal class SettingsModelSettingsUpgrader : SettingsUpgrader
     {
         private readonly ISettingsStore store;
+
+        internal const string TagFileName = "SettingsModelSettingsUpgrader.tag";
+
+        public SettingsModelSettingsUpgrader(ISettingsStore store, IFileSystemWrapper fileSystemWrapper)
+            : base(TagFileName, fileSystemWrapper)
+        {
+            this.store = store;
+        }
 
         protected override void OnUpgradeSettings(IServiceSettingsManager manager, IEnumerable<ServiceIdentity> knownServiceIdentities)
         {

@@ -2,7 +2,6 @@ using System.Runtime.Serialization;
 
 using NORRIRA.DataModel;
 using NORRIRA.Core.Serialization;
-using NORRIRA.ServiceModel.Service;
 
 namespace NORRIRA.ServiceModel.VersionOneSurrogate
 {

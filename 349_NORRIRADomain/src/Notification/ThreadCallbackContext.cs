@@ -20,5 +20,7 @@ namespace NORRIRA.Domain.Notification
         /// Retrieves the user interface dispatcher of the application, runs on UI thread
         /// </summary>
         UIThread = 1,
+
+        BackgroundProcessing = BackgroundThread,
     }
 }

@@ -46,6 +46,10 @@ namespace NORRIRA.Domain.ServiceModel
         /// </summary>
         ApplicationRestartStopped,
         // The service is executing; ServiceEventArgs reports it as running.
-        Running
+        Running,
+        Canceled,
+        CanStartFailed,
+        NotSet = None,
+        Undefined = None
     }
 }

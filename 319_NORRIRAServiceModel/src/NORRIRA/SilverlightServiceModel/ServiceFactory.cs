@@ -28,6 +28,16 @@ namespace NORRIRA.ServiceModel
         private bool disposed;
 
         /// <summary>
+        /// Creates a factory over <paramref name="container"/>.
+        /// </summary>
+        public ServiceFactory(IUnityContainer container)
+            : base(container)
+        {
+            this.postProcesses = new Dictionary<ServiceIdentity, Action<IService>>();
+            this.services = new List<ServiceIdentity>();
+        }
+
+        /// <summary>
         /// Implementation of the <see cref="IDisposable"/> pattern.
         /// </summary>
         public void Dispose()
