@@ -11,7 +11,7 @@ namespace NORRIRA.DataModel
     [Serializable()]
     public class PropertyCollection : IEnumerable<Property>
     {
-        private readonly Dictionary<string, Property> table;
+        private readonly Dictionary<string, Property> table = new Dictionary<string, Property>();
 
         /// <summary>
         /// Returns an enumerator that iterates through the collection.

@@ -333,6 +333,12 @@ namespace NORRIRA.ServiceModel
 
     private void ExtractServiceIdentityAttributes()
     {
+      // A service is known by its [ServiceIdentity]; its executer labels and summaries are kept under it.
+      var attribute = (ServiceIdentityAttribute)Attribute.GetCustomAttribute(this.GetType(), typeof(ServiceIdentityAttribute));
+      if (attribute != null)
+      {
+        this.Identity = attribute.Identity;
+      }
     }
 
     private void ExtractServiceAttributes()

@@ -79,6 +79,11 @@ namespace NORRIRA.ServiceModel.Settings
     [Serializable]
     public class MostRecentlyUsed
     {
+        // The settings store writes these through XmlSerializer, which needs a parameterless constructor.
+        public MostRecentlyUsed()
+        {
+        }
+
         public MostRecentlyUsed(string recurringIdentity, DateTime time, string label)
         {
             RecurringIdentity = recurringIdentity;
