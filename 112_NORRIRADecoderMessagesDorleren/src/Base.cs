@@ -10,7 +10,7 @@ namespace NORRIRA.Decoder.Messages.Dorleren
     /// Represents the base message for the Dorleren data-streams
     /// </summary>
     [DisplayName("Undecoded Dorleren Message")]
-    [Message(MessageIdentity.NetworkIndependent.Dorleren.Undecoded)]
+    [Message(MessageIdentity.Dorleren_Base)]
     [ParentMessage(0, typeof(DecodedMessage))]
     [SerializableAttribute]
     [CLSCompliant(false)]

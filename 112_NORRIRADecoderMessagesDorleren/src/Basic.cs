@@ -10,7 +10,7 @@ namespace NORRIRA.Decoder.Messages.Dorleren
     /// Represents a basic packet identity
     /// </summary>
     [DisplayName("Basic Packet")]
-    [Message(MessageIdentity.NetworkIndependent.Dorleren.BasicPacket)]
+    [Message(MessageIdentity.DorlerenBasicPacket)]
     [ParentMessage((UInt32)DataIdentities.BasicPacket, typeof(Base))]
     [SerializableAttribute]
     [MessagePath("Position;Dorleren")]

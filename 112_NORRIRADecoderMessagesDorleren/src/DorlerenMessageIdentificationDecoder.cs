@@ -26,7 +26,7 @@ namespace NORRIRA.Decoder.Messages.Dorleren
         protected override void OnRegisterSupportedItems()
         {
             // Only frames from the undecoded Dorleren producer are offered to this decoder.
-            this.AddSupportedItem(ProducerIdentity.NetworkIndependent.Dorleren.Undecoded);
+            this.AddSupportedItem(ProducerIdentity.Dorleren);
         }
     }
 }

@@ -10,7 +10,7 @@ namespace NORRIRA.Decoder.Messages.Dorleren
     /// Represents a link 1 packet identity
     /// </summary>
     [DisplayName("Link 1 Packet")]
-    [Message(MessageIdentity.NetworkIndependent.Dorleren.LinkOne)]
+    [Message(MessageIdentity.DorlerenLinkOne)]
     [ParentMessage((UInt32)DataIdentities.LinkOne, typeof(Base))]
     [SerializableAttribute]
     [MessagePath("Position;Dorleren")]

@@ -10,7 +10,7 @@ namespace NORRIRA.Decoder.Messages.Dorleren
     /// Represents a link 2 packet identity
     /// </summary>
     [DisplayName("Link 2 Packet")]
-    [Message(MessageIdentity.NetworkIndependent.Dorleren.LinkTwo)]
+    [Message(MessageIdentity.DorlerenLinkTwo)]
     [ParentMessage((UInt32)DataIdentities.LinkTwo, typeof(Base))]
     [SerializableAttribute]
     [MessagePath("Position;Dorleren")]

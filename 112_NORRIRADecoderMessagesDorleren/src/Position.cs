@@ -12,7 +12,7 @@ namespace NORRIRA.Decoder.Messages.Dorleren
     /// Represents a position packet from the Dorleren GPS
     /// </summary>
     [DisplayName("Position")]
-    [Message(MessageIdentity.NetworkIndependent.Dorleren.PositionPacket)]
+    [Message(MessageIdentity.Dorleren_Position)]
     [ParentMessage((UInt32)DataIdentities.PositionPacket, typeof(Link1))]
     [SerializableAttribute]
     public class Position : Link1
@@ -91,10 +91,10 @@ namespace NORRIRA.Decoder.Messages.Dorleren
             // the cursor at byte 12 where the coordinates begin.
             base.DecodeMessage(frame, cursor);
             // Latitude comes first: the eight little-endian bytes from byte 12, tagged with
-            // Unit.Generic.Second. Swapping these two lines would swap the coordinates.
-            this.Latitude = new Latitude(DataBitConverter.ToDoubleLittleEndian(frame.Data, cursor), Unit.Generic.Second);
+            // Unit.Radian. Swapping these two lines would swap the coordinates.
+            this.Latitude = new Latitude(DataBitConverter.ToDoubleLittleEndian(frame.Data, cursor), Unit.Radian);
             // Longitude is the next eight bytes, starting at byte 20, in the same unit.
-            this.Longitude = new Longitude(DataBitConverter.ToDoubleLittleEndian(frame.Data, cursor), Unit.Generic.Second);
+            this.Longitude = new Longitude(DataBitConverter.ToDoubleLittleEndian(frame.Data, cursor), Unit.Radian);
         }
 
         #region Constructor

@@ -13,7 +13,7 @@ namespace NORRIRA.Decoder.Messages.Dorleren
     /// Represents a PVT data GPS packet
     /// </summary>
     [DisplayName("Position, velocity and time packet")]
-    [Message(MessageIdentity.NetworkIndependent.Dorleren.PositionVelocityTimePacket)]
+    [Message(MessageIdentity.Dorleren_Packet_PvtData)]
     [ParentMessage((UInt32)DataIdentities.PvtPacket, typeof(Link1))]
     [SerializableAttribute]
     public partial class PvtData : Link1

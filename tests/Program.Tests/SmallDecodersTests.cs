@@ -162,5 +162,37 @@ namespace Program.Tests
             Assert.Equal(-18.0686, position.Longitude.ToDouble().Value, 6);
             Assert.Equal(19, position.Length);
         }
+
+        [Fact]
+        public void DorlerenPvtPacketIsIdentifiedThroughItsLinkFamilyAndDecoded()
+        {
+            var container = Container(c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.Dorleren.DorlerenMessageIdentificationDecoder>("Dorleren"));
+            // Packet type, reserved, packet id 51 (PVT data), reserved, size; then the record: altitude, three errors,
+            // fix 3D, time of week, latitude and longitude in radians, east/north/up speed, mean sea level height,
+            // leap seconds and the days to the start of the week.
+            var record = new MemoryStream();
+            var writer = new BinaryWriter(record);
+            writer.Write(new byte[] { 20, 0, 0, 0, 51, 0, 0, 0, 64, 0, 0, 0 });
+            writer.Write(45.5f); writer.Write(6f); writer.Write(4f); writer.Write(5f);
+            writer.Write((short)3);
+            writer.Write(86418.0);
+            writer.Write(Math.PI / 3); writer.Write(-Math.PI / 18);
+            writer.Write(3f); writer.Write(4f); writer.Write(0f); writer.Write(20f);
+            writer.Write((short)18);
+            writer.Write(9835);
+            writer.Flush();
+
+            var pvt = Assert.IsType<NORRIRA.Decoder.Messages.Dorleren.PvtData>(
+                Identify(container, ProducerIdentity.Dorleren, MessageIdentity.None, FrameType.DataFrame, record.ToArray()));
+
+            Assert.Equal(51u, pvt.Packet);
+            Assert.Equal(NORRIRA.Common.Dorleren.Fix.Fix3D, pvt.Fix);
+            Assert.Equal(60, pvt.Latitude.ToDouble().Value, 9);
+            Assert.Equal(-10, pvt.Longitude.ToDouble().Value, 9);
+            Assert.Equal(3f, pvt.LonSpeed);
+            Assert.Equal(4f, pvt.LatSpeed);
+            Assert.Equal(5, pvt.Velocity.ToDouble(Unit.MetersPerSecond).Value, 6);
+            Assert.Equal(new DateTime(2016, 12, 5, 0, 0, 0, DateTimeKind.Utc), pvt.GpsTime.Time);
+        }
     }
 }
