@@ -219,5 +219,16 @@ namespace NORRIRA.Decoder.Messages.SharedUtility
         /// 3GPP TS 24.008 version 6.9.0 Release 6 10.4
         /// </summary>
         Notify = 0x3E,
+        // The names that NORRIRA.Decoder.Text.SharedUtility's CallControlMessageTypeTable gives the same types.
+        Establishment = CcEstablishment,
+        EstablishmentConfirmed = CcEstablishmentConfirmed,
+        ConnectionAcknowledge = ConnectAcknowledge,
+        HoldCallRequest = Hold,
+        HoldCallAcknowledge = HoldAcknowledge,
+        HoldCallReject = HoldReject,
+        RetrieveCallRequest = Retrieve,
+        RetrieveCallAcknowledge = RetrieveAcknowledge,
+        RetrieveCallReject = RetrieveReject,
+        StatusRequest = StatusEnquiry,
     }
 }

@@ -16,6 +16,17 @@ namespace NORRIRA.Decoder.Messages.SharedUtility
         Status = 56,
         GetStatus,
         SetParameter,
-        ImmediateSetup2
+        ImmediateSetup2,
+        // The names that NORRIRA.Decoder.Text.SharedUtility's GccMessageTypeTable gives the types 49 to 59.
+        MESSAGE_TYPE_B49 = ImmediateSetup,
+        MESSAGE_TYPE_B50 = Setup,
+        MESSAGE_TYPE_B51 = Connect,
+        MESSAGE_TYPE_B52 = Termination,
+        MESSAGE_TYPE_B53 = TerminationRequest,
+        MESSAGE_TYPE_B54 = TerminationReject,
+        MESSAGE_TYPE_B56 = Status,
+        MESSAGE_TYPE_B57 = GetStatus,
+        MESSAGE_TYPE_B58 = SetParameter,
+        MESSAGE_TYPE_B59 = ImmediateSetup2
     }
 }

@@ -35,6 +35,37 @@ namespace NORRIRA.Decoder.Messages.SharedUtility
         RequestMbmsContextActivationReject,
         RequestSecondaryPdpContextActivation,
         RequestSecondaryPdpContextActivationReject,
-        Notification
+        Notification,
+        // The location service messages of NORRIRA.Decoder.Text.SharedUtility's SmMessageTypeTable; the code gives them
+        // no number, they are numbered in the table's order.
+        SetAssistanceDataValidityRequest = 1,
+        SetAssistanceDataValidityResponse,
+        GetCapabilitiesRequest,
+        GetCapabilitiesResponse,
+        StartLcsServiceRequest,
+        StartLcsServiceAccept,
+        StartLcsServiceReject,
+        StartLcsServiceResult,
+        EnableAssistanceDataOffloadRequest,
+        EnableAssistanceDataOffloadAccept,
+        EnableAssistanceDataOffloadReject,
+        NotificationRequestData,
+        NotificationRefuseData,
+        NotificationCancelData,
+        NotificationAcceptData,
+        LocationUpdate,
+        LocationResolve,
+        LocationReportingControlRequest,
+        LocationReportingControlAccept,
+        LocationReportingControlModify,
+        LocationReportingControlReject,
+        LocationReportingControlCancelRequest,
+        LocationReportingControlCancelAccept,
+        LocationReportingControlCancelReject,
+        LcsCloseConnection,
+        SetCapabilities,
+        GetCapabilitiesOutputData,
+        GetCapabilitiesOutputAck,
+        VerifyCapabilities
     }
 }

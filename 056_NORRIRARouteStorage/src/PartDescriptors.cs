@@ -18,9 +18,9 @@ namespace NORRIRA.Route.Storage
             ServiceProviderPartDescriptor = new ServiceProviderPartDescriptor();
             ServiceProviderEventPartDescriptor = new ServiceProviderEventPartDescriptor();
             ServiceProviderServicePartDescriptor = new ServiceProviderServicePartDescriptor();
-            ServiceProviderChannelLogPartDescriptor = new ServiceProviderChannelLogPartDescriptor();
+            ServiceProviderChannelLogPartDescriptor = new ServiceProviderChannelLogPartDescriptor(string.Empty, string.Empty);
             MapGroupPartDescriptor = new MapGroupPartDescriptor();
-            TabFilePartDescriptor = new TabFilePartDescriptor();
+            TabFilePartDescriptor = new TabFilePartDescriptor(string.Empty, string.Empty);
         }
 
         public static readonly PartDescriptor ContentPartDescriptor;

@@ -7,7 +7,6 @@ using System.IO.Packaging;
 using System.Security.Cryptography.X509Certificates;
 using System.Xml;
 using System.Xml.Serialization;
-using NORRIRA.Core.Data;
 using NORRIRA.Core.Trace;
 using NORRIRA.Core.Packaging;
 using NORRIRA.Domain.Route;
@@ -144,7 +143,7 @@ namespace NORRIRA.Route.Storage
         {
             var relId = string.Empty;
             var stream = GetStream(descriptor, ref relId);
-            return NORRIRA.Core.CryptoHelper.GetStream(stream, EncryptCertificate, compress, requireEncryption, padding);
+            return CryptoHelper.GetStream(stream, EncryptCertificate, compress, requireEncryption, padding);
         }
 
         /// <summary>
@@ -581,10 +580,10 @@ namespace NORRIRA.Route.Storage
         /// </summary>
         protected virtual void OnCreate()
         {
-            this.RootPart = Package.CreatePart(NORRIRA.Route.Storage.PartName.Route.RouteDocument, NORRIRA.Constant.Route.Storage.MediaType.Document);
+            this.RootPart = Package.CreatePart(NORRIRA.Route.Storage.PartName.Route.RouteDocument, NORRIRA.Route.Storage.ContentType.NORRIRA.Route);
             if (RootPart != null)
             {
-                Package.CreateRelationship(RootPart.Uri, TargetMode.Internal, Parts.RelationshipType.RouteRelationships.RouteRootRelationship);
+                Package.CreateRelationship(RootPart.Uri, TargetMode.Internal, NORRIRA.Route.Storage.RelationshipType.Package.Route);
 
                 using (System.IO.Stream routeStream = RootPart.GetStream())
                 {
@@ -611,7 +610,7 @@ namespace NORRIRA.Route.Storage
                 throw new RouteSigningException(result, result.ToString());
             }
 
-            PackageRelationshipCollection rootRelationships = this.Package.GetRelationshipsByType(NORRIRA.Route.Storage.Parts.RelationshipType.RouteRelationships.RouteRootRelationship);
+            PackageRelationshipCollection rootRelationships = this.Package.GetRelationshipsByType(NORRIRA.Route.Storage.RelationshipType.Package.Route);
             foreach (PackageRelationship rel in rootRelationships)
             {
                 RootPart = this.Package.GetPart(PackUriHelper.ResolvePartUri(rel.SourceUri, rel.TargetUri));
@@ -653,14 +652,14 @@ namespace NORRIRA.Route.Storage
                 var cert = new X509Certificate2();
                 cert.Import(certStreamBytes.ToArray());
 
-                var certificate = NORRIRA.Core.CryptoHelper.FindCertificate(cert, true);
+                var certificate = CryptoHelper.FindCertificate(cert, true);
                 if (certificate != null)
                 {
                     this.EncryptCertificate = certificate;
                 }
                 else
                 {
-                    throw new System.Security.Cryptography.CryptographicException(Resources.StringResources.ErrorStringsEncryptionCertNotFound);
+                    throw new System.Security.Cryptography.CryptographicException(Properties.Resources.ErrorStringsEncryptionCertNotFound);
                 }
             }
         }
@@ -932,7 +931,7 @@ namespace NORRIRA.Route.Storage
             }
 
             // Export the certificate to a stream
-            Stream encryptCertStream = GetStream(NORRIRA.Route.Storage.Parts.PartDescriptors.SpecificEncryptionCertificatePartDescriptor(this.EncryptCertificate.GetSerialNumberString()));
+            Stream encryptCertStream = GetStream(PartDescriptors.SpecificEncryptionCertificatePartDescriptor(this.EncryptCertificate.GetSerialNumberString()));
             byte[] encryptCert = this.EncryptCertificate.Export(X509ContentType.Cert);
             encryptCertStream.Write(encryptCert, 0, encryptCert.Length);
             encryptCertStream.Close();

@@ -16,6 +16,9 @@ namespace NORRIRA.Business
     [Surrogate(typeof(BandDescriptorCollectionSurrogate))]
     public class BandDescriptorCollection : SelectableItemCollection<SelectableItem<BandDescriptor>>
     {
+        // The name of the scan settings property that bounds how many of the bands' channels may be selected.
+        public const string MaxNumberOfSelectedBandChannelsPropertyName = "MaxNumberOfSelectedBandChannels";
+
         #region Public Method(s) 
 
         public void Add(BandDescriptor bandDescriptor)

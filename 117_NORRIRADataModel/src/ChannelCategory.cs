@@ -53,6 +53,8 @@ namespace NORRIRA.DataModel
 
     ServicesDelegation, // a server connector's channel that delegates services
 
+    ServiceInformation, // the channel that tells which services start and stop (equipment monitor)
+
     // Another name the code uses for None.
     Unknown = None
   };

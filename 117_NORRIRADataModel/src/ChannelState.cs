@@ -20,6 +20,8 @@ namespace NORRIRA.DataModel
     Inactive,
     Aborted,
     Failed,
-    Unknown
+    Unknown,
+    // The state the performance counter activator takes, like Active, for a channel that can send.
+    ReadyToSend
   }
 }

@@ -9,7 +9,9 @@ namespace NORRIRA.DataModel
     Uplink,
     Downlink,
 
-    // Another name the code uses for None.
-    Unknown = None
+    // Other names the code uses for None, Uplink and Downlink.
+    Unknown = None,
+    UeToBts = Uplink,
+    BtsToUe = Downlink
   }
 }

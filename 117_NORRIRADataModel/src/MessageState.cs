@@ -22,6 +22,7 @@ namespace NORRIRA.DataModel
     NotDecoded = None,
     Unknown = None,
     Undecoded = None,
-    Ok = Decoded
+    Ok = Decoded,
+    OK = Decoded
   }
 }

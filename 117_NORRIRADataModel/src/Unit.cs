@@ -202,5 +202,8 @@ namespace NORRIRA.DataModel
     secondMicrosecond = Seconds,
     mdBm = DecibelMilliWatt,
     Decibel_milliwatt = DecibelMilliWatt,
+    MeterPerSeconds = MetersPerSecond,
+    // MTU GPS report: a heading in degrees from true north.
+    DegreeRelativeMissingTrueNorth = DecimalDegree,
   }
 }

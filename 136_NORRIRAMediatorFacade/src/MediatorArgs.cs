@@ -26,7 +26,13 @@ public class MediatorArgs
         /// <summary>
         ///     <para>Secondary mediator.</para>
         /// </summary>
-        Secondary = 2
+        Secondary = 2,
+
+        // The names the programs choose them by: the default (primary) mediator is the direct connection to the
+        // NORRIRA licensing, the secondary one the HASP key ("/hasp" on their command lines).
+        Direct = Primary,
+        NorriraLicencing = Primary,
+        Hasp = Secondary
     }
 
     private Action<string, Func<string, bool>> _procedure;

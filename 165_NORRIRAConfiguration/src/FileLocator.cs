@@ -67,6 +67,9 @@ namespace NORRIRA.Configuration
         /// </summary>
         public static FileLocator Instance => TheInstance;
 
+        // Extension (without the dot) of the script snippet files in ScriptSnippetsPath.
+        public const string FileExtensionActivity = "scs";
+
         /// <summary>
         /// The runtime folder where the executable exists.
         /// </summary>

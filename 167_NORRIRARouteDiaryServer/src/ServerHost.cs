@@ -43,6 +43,14 @@ namespace NORRIRA.RouteDiary.Server
 			}
 		}
 
+		/// <summary>
+		/// Hosts the route diary service at <see cref="ServiceAddress.BaseAddress"/>, where its client connects.
+		/// </summary>
+		public ServerHost(IInformationAggregator informationAggregator)
+			: this(informationAggregator, new Uri(ServiceAddress.BaseAddress))
+		{
+		}
+
 		private ServerHost(IInformationAggregator informationAggregator, Uri uri)
 		{
 			this.informationAggregator = informationAggregator;

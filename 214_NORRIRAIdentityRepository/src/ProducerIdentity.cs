@@ -189,6 +189,21 @@ namespace NORRIRA.IdentityRepository
         MtuGsmReport                = 0x506,
         MtuHeader                   = 0x507,
         MtuMobileDef                = 0x508,
+        // Other producers that the MTU message decoder registers; no code gives their numbers (unused values
+        // after MtuMobileDef). Their frames are taken as GSM MTU reports.
+        GsmMtuMessage               = 0x509,
+        GsmMtuInternalMessage       = 0x50A,
+        MtuBinnedMultiHighNInt      = 0x50B,
+        MtuBinnedMultiLowNInt       = 0x50C,
+        MtuEventReportsNInt         = 0x50D,
+        MtuFallbackStatReport       = 0x50E,
+        MtuRRCConnectionState       = 0x50F,
+        MtuNeighbourStatisticReport = 0x510,
+        MtuMultiMapperReport        = 0x511,
+        MtuMultiNoSignal            = 0x512,
+        MtuMultiSignal              = 0x513,
+        MtuMultiMapperMeasInd       = 0x514,
+        MtuMultiMapperStatusReport  = 0x515,
 
         //TUP GSM Generic Frame Reports
         NokiaGenericV34     = 0xff0,
@@ -490,6 +505,32 @@ namespace NORRIRA.IdentityRepository
         Undefined = None,
         PinpointAndroid = Pinpoint,
         TravelPilotTelegram = TravelPilot,
+        // The TravelPilot text decoder's name for the producer of the TravelPilot telegrams.
+        NORRIRAMobileKit = TravelPilot,
+        // The MTU message decoder's names. MtuBaseMessage sends 1286 to the GSM v2 reports, 1287 and the PSQM logs to
+        // the internal reports and the WCDMA producer to the WCDMA reports; MtuInternalMessage picks its reports by
+        // the PSQM log producers 0x5008 + n (MO data, HTTP data, test node, SMS send, SMS receive, GPS).
+        Producer1286 = MtuGsmReport,
+        Producer1287 = MtuHeader,
+        MtuGsmV2MessageNInt = MtuGsmReport,
+        MtuInternalMessage = MtuHeader,
+        WcdmaProducer = MtuWcdmaReport,
+        MtuWcdmaMessageNInt = MtuWcdmaReport,
+        SecondarySonyEricsson = PsqmMODataLog,
+        SecondarySonyEricsson1 = PsqmHttpDataLog,
+        SecondarySonyEricsson2 = PsqmTestNodeLog,
+        SecondarySonyEricsson3 = PsqmSmsSendLog,
+        SecondarySonyEricsson4 = PsqmSmsReceiveLog,
+        SecondarySonyEricsson7 = PsqmGpslog,
+        // The PESQ message decoder's names for the eight producers that PesqBaseMessage picks its reports by.
+        PesqCommonCmdMessages = PesqGsm,
+        PesqPesqModeConfig = PesqWcdma,
+        PesqBaseMessage = PsqmOld,
+        PesqPsqmReport = Psqm,
+        PesqAqmListenReport = PsqmAqmListen,
+        PesqIndexResponse = PsqmAqmTalk,
+        PesqPesqLogsInfo = PsqmPesq,
+        PesqAqmPredictReport = PsqmFrequentAqm,
 
         /// <summary>
         /// The catch-all that stands for every producer; it lies outside the range of the real producers.

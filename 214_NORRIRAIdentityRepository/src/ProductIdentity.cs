@@ -67,6 +67,10 @@ namespace NORRIRA.IdentityRepository
         [Description("NORRIRA RouteUtility")]
         NORRIRARouteUtility = 1160,
 
+        // The second product that RouteFinder's licence capability names (its Wi-Fi route data search).
+        [Description("NORRIRA UtilisationPivot")]
+        UtilisationPivot = 1150,
+
         //From ScannerFileRouter
         [Description("NORRIRA Investigation Replay")]
         NORRIRAInvestigationReplay = 50,

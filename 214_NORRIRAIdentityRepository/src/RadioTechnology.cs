@@ -36,12 +36,22 @@ namespace NORRIRA.IdentityRepository
         ProbeWimax = 1 << 18,
         GsmPhone = 1 << 19,
         GsmWcdma = 1 << 20,
+        // The duplex modes and the later technologies that licences and map views name apart.
+        LteFdd = 1 << 21,
+        LteTdd = 1 << 22,
+        WcdmaFdd = 1 << 23,
+        WcdmaTdd = 1 << 24,
+        NbIot = 1 << 25,
+        Nr = 1 << 28,
+        // Not a technology: the licence ticket of RouteFinder's route comparison.
+        Comparison = 1 << 29,
         UnitTest1 = 1 << 26,
         UnitTest2 = 1 << 27,
         // Not a technology; kept apart from None, since code switches on both.
         Invalid = 1 << 30,
         // Other names the code uses for the values above.
         Unknown = None,
+        NA = None,
         Cdma2000 = Cdma,
         TdScdma = Tdscdma,
         GSM = Gsm,
@@ -50,6 +60,7 @@ namespace NORRIRA.IdentityRepository
         RadioTechnologyWLAN = Wifi,
         EvDo = Evdo,
         Cdma1X = Cdma,
-        IS95 = Cdma
+        IS95 = Cdma,
+        CdmaOne = Cdma
     }
 }

@@ -29,6 +29,14 @@ namespace NORRIRA.IdentityRepository
         /// </summary>
         Scripting = 12,
 
+        // The services whose stop the route diary server reports.
+        PositioningService = 13,
+        RecordingService = 14,
+
+        // The names the performance counter activator gives the activation and deactivation services.
+        Start = Activate,
+        Stop = Deactivate,
+
         // Voice
         Dial = 0x1000,
         HangUp = 0x1001,
@@ -46,6 +54,18 @@ namespace NORRIRA.IdentityRepository
 
         AudioRecord = 0x100b,
         AudioPlay = 0x100c,
+
+        // The services whose settings hold voice sets (the settings manager removes their duplicate default sets).
+        GenericWireless = 0x100d,
+        TestalvoZo = 0x100e,
+
+        // The voice services that the equipment monitor (303) blocks one another with.
+        VpsVoiceCall = 0x100f,
+        VpsDialCall = 0x1010,
+        VpsAnswerCall = 0x1011,
+        VpsMonitoringCall = 0x1012,
+        VpsConference = 0x1013,
+        VpsMonitoringPtt = 0x1014,
 
 
         // Data
@@ -173,6 +193,8 @@ namespace NORRIRA.IdentityRepository
         UnitTestCompTwo,
         UnitTest4,
         Control,
+        // The performance test service an addition waits on after a reboot (service control).
+        PerformanceTestService,
         Empty = None,
         Undefined = None
     }

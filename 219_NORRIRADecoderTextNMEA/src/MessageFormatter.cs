@@ -17,7 +17,7 @@ namespace NORRIRA.Decoder.Text.NMEA
     /// Formatter for the bearing origin-to-destination sentence. It pairs a typed extension method
     /// that writes the fields with a weakly typed overload that the handler delegate binds to.
     /// </summary>
-    [Message(MessageIdentity.BearingOriginToDestination)]
+    [Message(MessageIdentity.NmeaBearingOriginToDestination)]
     [DisplayName("Bearing origin to destination")]
     [Obfuscation(Exclude = true, Feature = "renaming")]
     public static class BearingOriginToDestination
@@ -178,7 +178,7 @@ namespace NORRIRA.Decoder.Text.NMEA
     }
 
 
-    [Message(MessageIdentity.GlobalPositioningSystemFixData)]
+    [Message(MessageIdentity.NMEA_GGA)]
     [DisplayName("Global positioning fix data")]
     [Obfuscation(Exclude = true, Feature = "renaming")]
     public static class GlobalPositioningSystemFixData
@@ -294,7 +294,7 @@ namespace NORRIRA.Decoder.Text.NMEA
     /// Formatter for the DOP and active satellites sentence. Unlike the other sentences, its own
     /// fields are written in the weakly typed overload, not in the typed extension method.
     /// </summary>
-    [Message(MessageIdentity.GpsDopActiveSatellites)]
+    [Message(MessageIdentity.NMEA_GSA)]
     [DisplayName("Gps dop active satellites")]
     [Obfuscation(Exclude = true, Feature = "renaming")]
     public static class GpsDopActiveSatellites
@@ -563,7 +563,7 @@ namespace NORRIRA.Decoder.Text.NMEA
     }
 
 
-    [Message(MessageIdentity.RecommendedMinimumSpecificGpsTransitData)]
+    [Message(MessageIdentity.NMEA_RMC)]
     [DisplayName("Recommended minimum specific gps transit data")]
     [Obfuscation(Exclude = true, Feature = "renaming")]
     public static class RecommendedMinimumSpecificGpsTransitData
@@ -611,7 +611,7 @@ namespace NORRIRA.Decoder.Text.NMEA
                 // Speed over ground is rendered with the knot unit. Destination closing velocity
                 // in the navigation sentence uses kilometers per hour instead.
                 formatter.AddField(
-                    "Speed over ground", message.SpeedOverGround.ToString(NORRIRA.DataModel.Unit.Knot));
+                    "Speed over ground", message.SpeedOverGround.ToString(NORRIRA.DataModel.Unit.Knots));
             }
 
 
@@ -752,7 +752,7 @@ namespace NORRIRA.Decoder.Text.NMEA
             if (message.DestinationClosingVelocity != null)
             {
                 formatter.AddField(
-                    "Destination closing velocity", message.DestinationClosingVelocity.ToString(NORRIRA.DataModel.Unit.KilometersPerHourSpeed));
+                    "Destination closing velocity", message.DestinationClosingVelocity.ToString(NORRIRA.DataModel.Unit.KilometersPerHour));
             }
 
             //// format arrived
@@ -795,7 +795,7 @@ namespace NORRIRA.Decoder.Text.NMEA
     /// adds only the error field, and only for an error frame, so valid sentences get no extra
     /// field.
     /// </summary>
-    [Message(MessageIdentity.Sentence)]
+    [Message(MessageIdentity.NmeaSentence)]
     [Obfuscation(Exclude = true, Feature = "renaming")]
     public static class Sentence
     {
@@ -838,7 +838,7 @@ namespace NORRIRA.Decoder.Text.NMEA
     /// Formatter for the talker sentence. It adds no fields, but its overload still reports a
     /// matching message as handled.
     /// </summary>
-    [Message(MessageIdentity.TalkerSentence)]
+    [Message(MessageIdentity.NmeaTalkerSentence)]
     [Obfuscation(Exclude = true, Feature = "renaming")]
     public static class TalkerSentence
     {

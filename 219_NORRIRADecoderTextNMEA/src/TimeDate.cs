@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
-using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.NMEA;
 using NORRIRA.IdentityRepository;
@@ -18,7 +17,7 @@ namespace NORRIRA.Decoder.Text.NMEA
     /// message view.
     /// </summary>
     [DisplayName("Time date")]
-    [MessageAttribute(MessageIdentity.NorriraDecoderMessagesNmea_TimeDate)]
+    [MessageAttribute(MessageIdentity.TimeDate)]
     [Obfuscation(Exclude = true, Feature = "renaming")]
     public static class TimeDate
     {

@@ -3,7 +3,6 @@
 using System;
 using System.ComponentModel;
 using System.Reflection;
-using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.NMEA;
 using NORRIRA.IdentityRepository;
@@ -18,7 +17,7 @@ namespace NORRIRA.Decoder.Text.NMEA
     /// </summary>
     [Obfuscation(Exclude = true, Feature = "renaming")]
     [DisplayName("Track made good groundspeed")]
-    [MessageAttribute(MessageIdentity.NorriraDecoderMessagesNmea_TrackMadeGoodGroundspeed)]
+    [MessageAttribute(MessageIdentity.NMEA_TrackMadeGoodGroundspeed)]
     public static class TrackMadeGoodGroundspeed
     {
         public static void FormatMessage(this NORRIRA.Decoder.Messages.NMEA.TrackMadeGoodGroundspeed message, FormatData formatter, TextDecoderContext context)

@@ -5,8 +5,6 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 using NORRIRA.Business.Positioning;
-using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Groups;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.NMEA;
 using NORRIRA.IdentityRepository;
@@ -19,7 +17,7 @@ namespace NORRIRA.Decoder.Text.NMEA
     /// Registered under the waypoint-location message identity.
     /// </summary>
     [DisplayName("Waypoint location")]
-    [MessageAttribute(MessageIdentity.NorriraDecoderMessagesNmea_WaypointLocation)]
+    [MessageAttribute(MessageIdentity.NMEA_WaypointLocation)]
     [Obfuscation(Exclude = true, Feature = "renaming")]
     public static class WaypointLocation
     {

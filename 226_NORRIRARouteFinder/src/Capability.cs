@@ -89,11 +89,11 @@ namespace NORRIRA.RouteFinder
             {
                 try
                 {
-                    return new ProductFeature(PI.RouteFinder, PrimaryFeatures, PrimaryMandatoryFeatures);
+                    return new ProductFeature(PI.NORRIRARouteFinder, PrimaryFeatures, PrimaryMandatoryFeatures);
                 }
                 catch (System.ArgumentException)
                 {
-                    return new ProductFeature(PI.Unknown, new Dictionary<LicenseTicket, FI[]>(), new List<FI>());
+                    return new ProductFeature(PI.None, new Dictionary<LicenseTicket, FI[]>(), new List<FI>());
                 }
             }
         }
@@ -112,7 +112,7 @@ namespace NORRIRA.RouteFinder
                 }
                 catch (System.ArgumentException)
                 {
-                    return new ProductFeature(PI.Unknown, new Dictionary<LicenseTicket, FI[]>(), new List<FI>());
+                    return new ProductFeature(PI.None, new Dictionary<LicenseTicket, FI[]>(), new List<FI>());
                 }
             }
         }

@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Text.Pinpoint
     /// <summary>
     /// Module to include handler for base level pinpoint message
     /// </summary>
-    [Message((MessageIdentity)29456)]
+    [Message(MessageIdentity.Pinpoint)]
     [DisplayName("Generic pinpoint")]
     public static class BaseMessage
     {

@@ -1,7 +1,6 @@
 using NORRIRA.RouteDiary.Common.Services;
 using Microsoft.Practices.Prism.Modularity;
 using Microsoft.Practices.Unity;
-using NORRIRA.RouteDiary.Core.Common;
 
 namespace NORRIRA.RouteDiary.Common
 {

@@ -25,6 +25,11 @@ namespace NORRIRA.RouteDiary.Common
 
         public event PropertyChangedEventHandler PropertyChanged;
 
+        public Note()
+        {
+            this.attachments = new ObservableCollection<AttachmentEntry>();
+        }
+
         public string Text
         {
             get { return this.text; }

@@ -19,7 +19,6 @@ namespace NORRIRA.RouteDiary.Common
     using NORRIRA.RouteDiary.Core;
     using NORRIRA.RouteDiary.Core.Contracts;
     using NORRIRA.RouteDiary.Core.Notifications;
-    using NORRIRA.RouteDiary.Core.Settings;
     using NORRIRA.Core.Trace;
     using Application = System.Windows.Application;
 
@@ -127,7 +126,7 @@ namespace NORRIRA.RouteDiary.Common
             NoteState noteState = activeNote.State;
 
             activeNote.State = NoteState.Committed;
-            if (noteState == NoteState.Default)
+            if (noteState == NoteState.New)
             {
                 activeNote.Timestamp = UtcTime.Now;
                 storage.AddNote(activeNote);

@@ -2,6 +2,7 @@ using System.Globalization;
 using System.Workflow.ComponentModel;
 using System.Workflow.ComponentModel.Compiler;
 
+using NORRIRA.ServiceControl.ComponentModel;
 using NORRIRA.ServiceControl.Properties;
 
 namespace NORRIRA.ServiceControl

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Workflow.ComponentModel;
 
 using NORRIRA.Domain.ServiceModel;
+using NORRIRA.ServiceControl.ComponentModel;
 
 
 namespace NORRIRA.ServiceControl

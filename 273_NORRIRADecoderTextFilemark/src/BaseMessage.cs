@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Text.Filemark
 	///  Represents a set of extension methods for formatting Filemark.BaseMessage (<see cref="BaseMessage"/>) messages.
 	/// </summary>
 	[DisplayName("Generic Filemark")]
-	[Message(NorriraMessageIdentity.FilemarkBase)]
+	[Message(MessageIdentity.GenericFilemark)]
 	public static class BaseMessage
 	{
 		/// <summary>

@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Text.Filemark
 	///  Represents a set of extension methods for formatting Filemark.FilemarkMessage (<see cref="FilemarkMessage"/>) messages.
 	/// </summary>
 	[DisplayName("Filemark")]
-	[Message(NorriraMessageIdentity.FilemarkTIMessage)]
+	[Message(MessageIdentity.Filemark)]
 	public static class FilemarkMessage
 	{
 		/// <summary>
@@ -23,7 +23,7 @@ namespace NORRIRA.Decoder.Text.Filemark
 		public static void FormatMessage(this Decoder.Messages.Filemark.FilemarkMessage message, FormatData formatter, TextDecoderContext context)
 		{
 			// include formatting for BaseMessage
-			MethodInfo iMethod = TextUtility.GetFormatMessageMethod("BaseMessage", Assembly.GetExecutingAssembly());
+			MethodInfo iMethod = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.Filemark.BaseMessage", Assembly.GetExecutingAssembly());
 			if (iMethod != null)
 			{
 				iMethod.Invoke(null, new object[] { message, formatter, context });

@@ -12,7 +12,7 @@ namespace NORRIRA.Decoder.Text.Filemark
 	///  Represents a set of extension methods for formatting Filemark.OldTIMessage (<see cref="OldTIMessage"/>) messages.
 	/// </summary>
 	[DisplayName("Old Filemark")]
-	[Message(NorriraMessageIdentity.FilemarkOldTIMessage)]
+	[Message(MessageIdentity.OldFilemark)]
 	public static class OldTIMessage
 	{
 		/// <summary>
@@ -24,7 +24,7 @@ namespace NORRIRA.Decoder.Text.Filemark
 		public static void FormatMessage(this Decoder.Messages.Filemark.OldTIMessage message, FormatData formatter, TextDecoderContext context)
 		{
 			// include formatting for BaseMessage
-			MethodInfo iMethod = TextUtility.GetFormatMessageMethod("BaseMessage", Assembly.GetExecutingAssembly());
+			MethodInfo iMethod = TextUtility.GetFormatMessageMethod("NORRIRA.Decoder.Text.Filemark.BaseMessage", Assembly.GetExecutingAssembly());
 			if (iMethod != null)
 			{
 				iMethod.Invoke(null, new object[] { message, formatter, context });

@@ -27,7 +27,7 @@ namespace NORRIRA.Decoder.Text.Filemark
 		/// <seealso cref="NORRIRA.Decoder.Framework.Text.Decoder.OnRegisterSupportedItems()"/>
 		protected override void OnRegisterSupportedItems()
 		{
-			AddSupportedItem(NorriraProducerIdentity.Filemark);
+			AddSupportedItem(ProducerIdentity.Filemark);
 		}
 	}
 }

@@ -15,5 +15,25 @@ namespace NORRIRA.RouteDiary.Client
             : base(callback, binding, endpointAddress)
         {
         }
+
+        /// <summary>
+        /// Connects to the route diary server of this machine.
+        /// </summary>
+        public RouteDiaryClient(RouteDiaryCallback callback)
+            : this(callback, new NetNamedPipeBinding(), new EndpointAddress(ServiceAddress.BaseAddress + "/" + ServiceAddress.EndpointName))
+        {
+        }
+
+        public event System.EventHandler Closed
+        {
+            add { ((ICommunicationObject)this).Closed += value; }
+            remove { ((ICommunicationObject)this).Closed -= value; }
+        }
+
+        public event System.EventHandler Faulted
+        {
+            add { ((ICommunicationObject)this).Faulted += value; }
+            remove { ((ICommunicationObject)this).Faulted -= value; }
+        }
     }
 }

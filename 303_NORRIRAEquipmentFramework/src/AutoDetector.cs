@@ -43,7 +43,7 @@ namespace NORRIRA.Equipment.Framework
 	                    var channelDescriptorCreatedPort = new Port<EquipmentChannelDescriptor>();
                         yield return new IterativeTask<String, Port<EquipmentChannelDescriptor>>(deviceChannelInformation.ChannelCategory, channelDescriptorCreatedPort, OnCreateChannelDescriptor);
                         
-                        yield return channelDescriptorCreatedPort.Receive<EquipmentChannelDescriptor>(equipmentChannelDescriptor1 => equipmentChannelDescriptor = equipmentChannelDescriptor1);
+                        yield return channelDescriptorCreatedPort.Receive(equipmentChannelDescriptor1 => equipmentChannelDescriptor = equipmentChannelDescriptor1);
                         
                         while (equipmentChannelDescriptor != null)
                         {

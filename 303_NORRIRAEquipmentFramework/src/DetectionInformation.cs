@@ -19,6 +19,10 @@ namespace NORRIRA.Equipment.Framework {
             }
         }
 
+        public DetectionInformation(DetectionResult detectionResult) {
+            DetectionResult = detectionResult;
+        }
+
         public EquipmentDescriptor EquipmentDescriptor {
             get { return m_equipmentDescriptor; }
             set { m_equipmentDescriptor = value; }

@@ -397,7 +397,7 @@ namespace NORRIRA.Equipment.Framework
         {
             var equipmentDescriptorPort = new Port<EquipmentDescriptor>();
             var exceptionPort = new Port<Exception>();
-            var causality = new Causality((Guid.NewGuid()).ToString(), exceptionPort);
+            var causality = new Microsoft.Ccr.Core.Causality((Guid.NewGuid()).ToString(), exceptionPort);
 
             // Handles the causality.
             DispatcherHelper.AddCausality(causality);

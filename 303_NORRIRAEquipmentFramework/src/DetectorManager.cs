@@ -10,6 +10,14 @@ namespace NORRIRA.Equipment.Framework
 {
     public sealed class DetectorManager : BaseResolver
     {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="DetectorManager"/> class over the container the detectors are registered in.
+        /// </summary>
+        public DetectorManager(IUnityContainer container)
+            : base(container)
+        {
+        }
+
         #region Public Methods
         public bool Initialize()
         {

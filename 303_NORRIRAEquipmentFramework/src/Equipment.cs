@@ -6,10 +6,8 @@ using NORRIRA.Core.Trace;
 using NORRIRA.Domain.Notification;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.EquipmentReports;
 using NORRIRA.Equipment.Framework.Settings;
 using NORRIRA.ServiceModel;
-using NORRIRA.Services;
 using NORRIRA.Business;
 
 namespace NORRIRA.Equipment.Framework

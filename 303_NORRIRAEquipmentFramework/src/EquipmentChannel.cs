@@ -3,11 +3,8 @@ using NORRIRA.Core.Trace;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Framework.Settings;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.EquipmentReports;
 using NORRIRA.ServiceModel;
-using NORRIRA.Services;
 
-using XmtPhoneSetting = NORRIRA.Equipment.Framework.Settings.PhoneSetting;
 
 namespace NORRIRA.Equipment.Framework
 {
@@ -17,6 +14,16 @@ namespace NORRIRA.Equipment.Framework
     public abstract class EquipmentChannel : ServiceProviderChannel
     {
         private IEquipmentMonitor equipmentMonitor;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="EquipmentChannel"/> class.
+        /// </summary>
+        /// <param name="channelDescriptor">The channel descriptor.</param>
+        /// <param name="settings">The equipment's settings.</param>
+        protected EquipmentChannel(EquipmentChannelDescriptor channelDescriptor, NORRIRA.Configuration.PersistentSettingsBase settings)
+            : base(channelDescriptor, settings)
+        {
+        }
 
         /// <summary>
         /// Gets the channel descriptor.

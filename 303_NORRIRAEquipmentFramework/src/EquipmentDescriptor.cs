@@ -18,6 +18,14 @@ namespace NORRIRA.Equipment.Framework
     {
         #region Constructor
         /// <summary>
+        /// Constructor for a descriptor whose equipment type a detector fills in later.
+        /// </summary>
+        public EquipmentDescriptor()
+            : this(null, default(Identity))
+        {
+        }
+
+        /// <summary>
         /// Constructor.
         /// </summary>
         public EquipmentDescriptor(Type equipmentType, Identity serverIdentity)

@@ -71,6 +71,19 @@ namespace NORRIRA.Equipment.Framework
             }
 
             #endregion Constructors
+
+            /// <summary>
+            /// Calls the handler for each information element of the viewed type that the predicate, if any, accepts.
+            /// </summary>
+            /// <param name="item">The published information element.</param>
+            internal override void UpdateView<TIe>(TIe item)
+            {
+                var element = item as TInformationElement;
+                if (element != null && (this.predicate == null || this.predicate(element)))
+                {
+                    this.handler();
+                }
+            }
         } // InformationElementOccurenceView
 
         #endregion Nested Types
@@ -137,7 +150,7 @@ namespace NORRIRA.Equipment.Framework
         /// <summary>
         /// Holds subscription tokens.
         /// </summary>
-        private readonly List<SubscriptionToken> informationElementSubscriptionTokens;
+        private readonly List<NORRIRA.Domain.Refinement.SubscriptionToken> informationElementSubscriptionTokens;
 
         /// <summary>
         /// Hold attached service information data channels.
@@ -509,7 +522,7 @@ namespace NORRIRA.Equipment.Framework
             this.InformationElementBroker = informationElementBroker;
 
             var identity = new ProviderCompoundIdentity(serviceProvider.ProviderDescriptor.InstanceIdentity);
-            this.informationElementSubscriptionTokens.Add(this.InformationElementBroker.Subscribe(new InformationElementOccurenceView<TInformationElement>(handler, predicate), identity));
+            this.informationElementSubscriptionTokens.Add(this.InformationElementBroker.Subscribe<TInformationElement>(new InformationElementOccurenceView<TInformationElement>(handler, predicate), identity));
         }
 
         /// <summary>
@@ -540,15 +553,15 @@ namespace NORRIRA.Equipment.Framework
 
             var identity = new ProviderCompoundIdentity(serviceProvider.ProviderDescriptor.InstanceIdentity);
 
-            this.informationElementSubscriptionTokens.Add(this.InformationElementBroker.Subscribe(new InformationElementOccurenceView<TCallInitiationEvent>(OnAuxiliaryOutgoingInitiated), identity));
+            this.informationElementSubscriptionTokens.Add(this.InformationElementBroker.Subscribe<TCallInitiationEvent>(new InformationElementOccurenceView<TCallInitiationEvent>(OnAuxiliaryOutgoingInitiated), identity));
 
-            this.informationElementSubscriptionTokens.Add(this.InformationElementBroker.Subscribe(new InformationElementOccurenceView<TIncomingCallAttemptEvent>(OnAuxiliaryIncomingCallSetup, predicateCallAttempt), identity));
-            this.informationElementSubscriptionTokens.Add(this.InformationElementBroker.Subscribe(new InformationElementOccurenceView<TIncomingCallSetupEvent>(OnAuxiliaryIncomingCallSetup, predicateCallSetup), identity));
-            this.informationElementSubscriptionTokens.Add(this.InformationElementBroker.Subscribe(new InformationElementOccurenceView<TCallEstablishedEvent>(OnAuxiliaryCallEstablished, predicateCallEstablished), identity));
-            this.informationElementSubscriptionTokens.Add(this.InformationElementBroker.Subscribe(new InformationElementOccurenceView<TCallEndEvent>(OnAuxiliaryCallEnd, predicateCallEnd), identity));
-            this.informationElementSubscriptionTokens.Add(this.InformationElementBroker.Subscribe(new InformationElementOccurenceView<TCallDroppedEvent>(OnAuxiliaryCallDropped, predicateCallDropped), identity));
-            this.informationElementSubscriptionTokens.Add(this.InformationElementBroker.Subscribe(new InformationElementOccurenceView<TCallBlockedEvent>(OnAuxiliaryCallBlocked, predicateCallBlocked), identity));
-            this.informationElementSubscriptionTokens.Add(this.InformationElementBroker.Subscribe(new InformationElementOccurenceView<TDialEndFailureEvent>(OnDialEnd, predicateDialEvent), identity));
+            this.informationElementSubscriptionTokens.Add(this.InformationElementBroker.Subscribe<TIncomingCallAttemptEvent>(new InformationElementOccurenceView<TIncomingCallAttemptEvent>(OnAuxiliaryIncomingCallSetup, predicateCallAttempt), identity));
+            this.informationElementSubscriptionTokens.Add(this.InformationElementBroker.Subscribe<TIncomingCallSetupEvent>(new InformationElementOccurenceView<TIncomingCallSetupEvent>(OnAuxiliaryIncomingCallSetup, predicateCallSetup), identity));
+            this.informationElementSubscriptionTokens.Add(this.InformationElementBroker.Subscribe<TCallEstablishedEvent>(new InformationElementOccurenceView<TCallEstablishedEvent>(OnAuxiliaryCallEstablished, predicateCallEstablished), identity));
+            this.informationElementSubscriptionTokens.Add(this.InformationElementBroker.Subscribe<TCallEndEvent>(new InformationElementOccurenceView<TCallEndEvent>(OnAuxiliaryCallEnd, predicateCallEnd), identity));
+            this.informationElementSubscriptionTokens.Add(this.InformationElementBroker.Subscribe<TCallDroppedEvent>(new InformationElementOccurenceView<TCallDroppedEvent>(OnAuxiliaryCallDropped, predicateCallDropped), identity));
+            this.informationElementSubscriptionTokens.Add(this.InformationElementBroker.Subscribe<TCallBlockedEvent>(new InformationElementOccurenceView<TCallBlockedEvent>(OnAuxiliaryCallBlocked, predicateCallBlocked), identity));
+            this.informationElementSubscriptionTokens.Add(this.InformationElementBroker.Subscribe<TDialEndFailureEvent>(new InformationElementOccurenceView<TDialEndFailureEvent>(OnDialEnd, predicateDialEvent), identity));
         }
 
         /// <summary>
@@ -635,7 +648,7 @@ namespace NORRIRA.Equipment.Framework
         /// <param name="identifiable">Identifiable.</param>
         private void OnNewServiceInformation(IIdentifiable identifiable)
         {
-            var serviceInformation = identifiable as ServiceInformation;
+            var serviceInformation = identifiable as NORRIRA.Domain.ServiceModel.ServiceInformation;
             if (serviceInformation == null)
             {
                 return;
@@ -750,24 +763,24 @@ namespace NORRIRA.Equipment.Framework
             {
                 if (previousState == CallState.OriginatingCall)
                 {
-                    this.ActiveCallDirection = Business.CallDirection.Outgoing;
+                    this.ActiveCallDirection = Business.CallDirection.MobileOriginated;
                     return;
                 }
 
                 if (previousState == CallState.IncomingCall)
                 {
-                    this.ActiveCallDirection = Business.CallDirection.Incoming;
+                    this.ActiveCallDirection = Business.CallDirection.MobileTerminated;
                     return;
                 }
 
                 if (previousState == CallState.Idle)
                 {
-                    this.ActiveCallDirection = Business.CallDirection.Outgoing;
+                    this.ActiveCallDirection = Business.CallDirection.MobileOriginated;
                     return;
                 }
             }
 
-            this.ActiveCallDirection = Business.CallDirection.NotDefined;
+            this.ActiveCallDirection = Business.CallDirection.Unknown;
         }
 
         /// <summary>
@@ -775,7 +788,7 @@ namespace NORRIRA.Equipment.Framework
         /// </summary>
         private void OnAuxiliaryOutgoingInitiated()
         {
-            CcState = NORRIRA.Business.CallState.OriginatingCall;
+            CcState = CallState.OriginatingCall;
         }
 
         /// <summary>
@@ -783,7 +796,7 @@ namespace NORRIRA.Equipment.Framework
         /// </summary>
         private void OnAuxiliaryIncomingCallSetup()
         {
-            CcState = NORRIRA.Business.CallState.IncomingCall;
+            CcState = CallState.IncomingCall;
         }
 
         /// <summary>
@@ -791,7 +804,7 @@ namespace NORRIRA.Equipment.Framework
         /// </summary>
         private void OnAuxiliaryCallEstablished()
         {
-            CcState = NORRIRA.Business.CallState.Active;
+            CcState = CallState.Active;
         }
 
         /// <summary>
@@ -799,7 +812,7 @@ namespace NORRIRA.Equipment.Framework
         /// </summary>
         private void OnAuxiliaryCallEnd()
         {
-            CcState = NORRIRA.Business.CallState.Idle;
+            CcState = CallState.Idle;
         }
 
         /// <summary>
@@ -807,7 +820,7 @@ namespace NORRIRA.Equipment.Framework
         /// </summary>
         private void OnAuxiliaryCallDropped()
         {
-            CcState = NORRIRA.Business.CallState.Idle;
+            CcState = CallState.Idle;
         }
 
         /// <summary>
@@ -815,7 +828,7 @@ namespace NORRIRA.Equipment.Framework
         /// </summary>
         private void OnAuxiliaryCallBlocked()
         {
-            CcState = NORRIRA.Business.CallState.Idle;
+            CcState = CallState.Idle;
         }
 
         /// <summary>
@@ -823,9 +836,9 @@ namespace NORRIRA.Equipment.Framework
         /// </summary>
         private void OnDialEnd()
         {
-            if (this.CcState == NORRIRA.Business.CallState.OriginatingCall)
+            if (this.CcState == CallState.OriginatingCall)
             {
-                this.CcState = NORRIRA.Business.CallState.Idle;
+                this.CcState = CallState.Idle;
             }
         }
         #endregion Private Methods

@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using NORRIRA.Core.Provider.Interfaces;
 using NORRIRA.Domain.Equipment;
 
 namespace NORRIRA.Equipment.Framework

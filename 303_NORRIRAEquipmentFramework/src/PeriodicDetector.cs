@@ -58,6 +58,15 @@ namespace NORRIRA.Equipment.Framework
         {
         }
 
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PeriodicDetector"/> class that detects every <paramref name="interval"/> milliseconds.
+        /// </summary>
+        protected PeriodicDetector(int interval, IEnhancedDetectorInformation enhancedDetectorInformation)
+            : base(enhancedDetectorInformation)
+        {
+            this.Interval = interval;
+        }
+
         #region protected methods
         /// <summary>
         /// Activates the detector.

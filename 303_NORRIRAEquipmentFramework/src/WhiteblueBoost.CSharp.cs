@@ -60,7 +60,7 @@ namespace NORRIRA.Equipment.Framework
 
     public interface IDetector : System.IDisposable
     {
-        void StartDetection(NORRIRA.Business.DeviceInformation deviceInformation, System.Action<DetectionInformation> responseHandler);
+        void StartDetection(DeviceInformation deviceInformation, System.Action<DetectionInformation> responseHandler);
 
         void StopDetection();
 
@@ -156,13 +156,21 @@ namespace NORRIRA.Equipment.Framework.InternalReports
         Slave
     }
     [System.SerializableAttribute()]
-    public class ProtocolFramesMissingReport : NORRIRA.DataModel.InternalReport
+    public class ProtocolFramesMissingReport : InternalReport
     {
         private readonly NORRIRA.DataModel.UShortField previousRecord;
 
         private readonly NORRIRA.DataModel.UShortField currentRecord;
 
         private readonly NORRIRA.DataModel.UShortField slaveErrorIndications;
+
+        public ProtocolFramesMissingReport(ushort previousRecord, ushort currentRecord, ushort slaveErrorIndications)
+            : base(ReportType.ProtocolFramesMissing, 3 * NORRIRA.DataModel.UShortField.SizeOf)
+        {
+            this.previousRecord = new NORRIRA.DataModel.UShortField(this) { Value = previousRecord };
+            this.currentRecord = new NORRIRA.DataModel.UShortField(this) { Value = currentRecord };
+            this.slaveErrorIndications = new NORRIRA.DataModel.UShortField(this) { Value = slaveErrorIndications };
+        }
     }
     
     public enum ReportType

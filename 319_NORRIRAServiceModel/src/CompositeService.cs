@@ -75,14 +75,14 @@ namespace NORRIRA.ServiceModel
         /*--------------------------------------------------------------------------------------*/
         #region Service execution summary
 
-        protected sealed override ServiceExecutionSummary OnPrepareExecutionSummary(SessionResult result)
+        protected sealed override Domain.ServiceModel.ServiceExecutionSummary OnPrepareExecutionSummary(SessionResult result)
         {
             return OnExecutionSummary((TResult)result);
         }
 
         /*--------------------------------------------------------------------------------------*/
 
-        protected virtual ServiceExecutionSummary OnExecutionSummary(TResult result)
+        protected virtual Domain.ServiceModel.ServiceExecutionSummary OnExecutionSummary(TResult result)
         {
             return base.OnPrepareExecutionSummary(result);
         }

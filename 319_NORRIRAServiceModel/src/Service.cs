@@ -60,12 +60,12 @@ namespace NORRIRA.ServiceModel
 
     protected abstract SessionResult OnExecute(SessionContext<TSettingsSet> sessionContext);
 
-    protected virtual ServiceExecutionSummary OnPrepareExecutionSummary(SessionResult result)
+    protected virtual Domain.ServiceModel.ServiceExecutionSummary OnPrepareExecutionSummary(SessionResult result)
     {
       return ExecutionSummary<SessionResult>.CreateExecutionSummary(result.ServiceStatus, result.ProcessTime);
     }
 
-    protected virtual ServiceExecutionSummary OnPrepareCanceledExecutionSummary(ServiceStatus status, TimeSpan duration, Exception ex)
+    protected virtual Domain.ServiceModel.ServiceExecutionSummary OnPrepareCanceledExecutionSummary(ServiceStatus status, TimeSpan duration, Exception ex)
     {
       return FailureExecutionSummary.CreateCanceledExecutionSummary(status, FailureCategory.Cancelled, duration, null);
     }
@@ -389,7 +389,7 @@ namespace NORRIRA.ServiceModel
       {
         System.Diagnostics.Debug.Assert(this.identity != ServiceIdentity.ActivateAll);
         this.TraceOperationCanceledExceptionFromExecutor(session);
-        result = this.OnPrepareCanceledExecutionSummary(ComputeServiceStatus(session), watch.Elapsed, ex);
+        result = (ServiceExecutionSummary)this.OnPrepareCanceledExecutionSummary(ComputeServiceStatus(session), watch.Elapsed, ex);
         this.ReportStopProgress(session.GetTypedSessionContext<TSettingsSet>());
       }
       catch (Exception ex)

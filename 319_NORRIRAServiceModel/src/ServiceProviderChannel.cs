@@ -35,6 +35,7 @@ namespace NORRIRA.ServiceModel
         protected ServiceProviderChannel(ServiceProviderChannelDescriptor channelDescriptor, PersistentSettingsBase settings)
             : base(channelDescriptor, settings)
         {
+            this.additions = new List<IAddition>();
         }
 
         //-------------------------------------------------------------------

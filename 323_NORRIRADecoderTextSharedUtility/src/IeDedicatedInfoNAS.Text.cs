@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.SharedUtility
 	using NORRIRA.Decoder.Framework.Text;
 	using System.CodeDom.Compiler;
 	using NORRIRA.Decoder.Messages.SharedUtility;
-	using NORRIRA.Decoder.Messages.SharedUtility.EMM;
 	using System.Text;
 
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]

@@ -5,7 +5,6 @@ namespace NORRIRA.Decoder.Text.SharedUtility
 	using NORRIRA.Decoder.Messages.SharedUtility;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.Text;
-	using NORRIRA.Decoder.Framework.ASN1;
 	using NORRIRA.Decoder.Text;
 	using NORRIRA.Decoder.Text.SharedUtility.Tables;
 

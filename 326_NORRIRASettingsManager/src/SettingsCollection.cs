@@ -21,7 +21,7 @@ namespace NORRIRA.SettingsManager
             Tuple.Create("Sbc", new List<string>{ "Validation" })
         };
         private string folderPath;
-        public SettingsCollection(string folderPath)
+        public SettingsCollection(string folderPath = null)
         {
             this.FolderPath = folderPath;
         }

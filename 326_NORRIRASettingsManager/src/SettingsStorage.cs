@@ -92,6 +92,17 @@ namespace NORRIRA.SettingsManager
         }
 
         /// <summary>
+        /// Gets a value indicating whether a service manager has been registered.
+        /// </summary>
+        internal bool HasServiceManager
+        {
+            get
+            {
+                return this.serviceManager != null;
+            }
+        }
+
+        /// <summary>
         /// Gets the settings storage.
         /// </summary>
         public IServiceSettingsSetSerialization SettingsManager

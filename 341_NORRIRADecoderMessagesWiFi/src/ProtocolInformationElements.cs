@@ -6,7 +6,6 @@ namespace NORRIRA.Decoder.Messages.WiFi
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.SharedUtility;
-    using NORRIRA.Decoder.Messages.SharedUtility.CommonData;
 
     [Serializable]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -10,6 +10,8 @@ namespace NORRIRA.Decoder.Messages.WiFi
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.IdentityRepository;
 
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
+
     /// <summary>
     /// WiFi message
     /// </summary>

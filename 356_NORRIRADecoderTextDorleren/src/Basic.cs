@@ -13,7 +13,7 @@ namespace NORRIRA.Decoder.Text.Dorleren
     /// contains methods to make log entry, and the handler routine method.
     /// </summary>
     [DisplayName("Basic packet")]
-    [Message(MessageIdentity.UNDEFINED)]
+    [Message(MessageIdentity.DorlerenBasicPacket)]
     public static class Basic
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace NORRIRA.Decoder.Text.Dorleren
     /// contains methods to make log entry, and the handler routine method.
     /// </summary>
     [DisplayName("Link 1 packet")]
-    [Message(MessageIdentity.UNDEFINED)]
+    [Message(MessageIdentity.DorlerenLinkOne)]
     public static class Link1
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace NORRIRA.Decoder.Text.Dorleren
     /// contains methods to make log entry, and the handler routine method.
     /// </summary>
     [DisplayName("Link 2 packet")]
-    [Message(MessageIdentity.UNDEFINED)]
+    [Message(MessageIdentity.DorlerenLinkTwo)]
     public static class Link2
     {
         /// <summary>

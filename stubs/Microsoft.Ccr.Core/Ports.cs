@@ -39,7 +39,7 @@ namespace Microsoft.Ccr.Core
             Receiver<T> receiver;
             lock (sync)
             {
-                receiver = TakeReceiver();
+                receiver = TakeReceiver(item);
                 if (receiver == null)
                 {
                     items.Enqueue(item);
@@ -101,12 +101,25 @@ namespace Microsoft.Ccr.Core
             lock (sync)
             {
                 receivers.Add(receiver);
+                var kept = new Queue<T>();
                 while (items.Count > 0 && receivers.Contains(receiver))
                 {
-                    pending.Add(items.Dequeue());
+                    T item = items.Dequeue();
+                    if (!receiver.Accepts(item))
+                    {
+                        kept.Enqueue(item);
+                        continue;
+                    }
+
+                    pending.Add(item);
                     if (!receiver.Persist)
                         receivers.Remove(receiver);
                 }
+
+                while (items.Count > 0)
+                    kept.Enqueue(items.Dequeue());
+                while (kept.Count > 0)
+                    items.Enqueue(kept.Dequeue());
             }
 
             foreach (T item in pending)
@@ -118,13 +131,15 @@ namespace Microsoft.Ccr.Core
             lock (sync) receivers.Remove(receiver);
         }
 
-        private Receiver<T> TakeReceiver()
+        private Receiver<T> TakeReceiver(T item)
         {
-            if (receivers.Count == 0)
+            // The first receiver whose predicate, if any, takes the item.
+            int index = receivers.FindIndex(r => r.Accepts(item));
+            if (index < 0)
                 return null;
-            Receiver<T> receiver = receivers[0];
+            Receiver<T> receiver = receivers[index];
             if (!receiver.Persist)
-                receivers.RemoveAt(0);
+                receivers.RemoveAt(index);
             return receiver;
         }
     }
@@ -239,5 +254,13 @@ namespace Microsoft.Ccr.Core
         {
             return P0.TryPostUnknownType(item) || P1.TryPostUnknownType(item) || P2.TryPostUnknownType(item) || P3.TryPostUnknownType(item);
         }
+
+        public static implicit operator Port<T0>(PortSet<T0, T1, T2, T3> portSet) { return portSet.P0; }
+
+        public static implicit operator Port<T1>(PortSet<T0, T1, T2, T3> portSet) { return portSet.P1; }
+
+        public static implicit operator Port<T2>(PortSet<T0, T1, T2, T3> portSet) { return portSet.P2; }
+
+        public static implicit operator Port<T3>(PortSet<T0, T1, T2, T3> portSet) { return portSet.P3; }
     }
 }

@@ -62,18 +62,44 @@ namespace Microsoft.Ccr.Core
     /// <summary>
     /// Waits on a port; once activated, each item the port gives it (one item unless persistent) runs the handler as a task.
     /// </summary>
-    public class Receiver<T> : ITask, IActivatable, IAwaitable, IChoiceBranch
+    public class Receiver<T> : ITask, IActivatable, IAwaitable, IChoiceBranch, IInterleaveBranch
     {
         private readonly Port<T> port;
         private readonly Handler<T> handler;
+        private readonly IteratorHandler<T> iteratorHandler;
+        private readonly Predicate<T> predicate;
         private Choice choice;
         private Action continuation;
+        private InterleaveGate gate;
+        private bool exclusive;
+        private Action afterRun;
 
         public Receiver(bool persist, Port<T> port, Handler<T> handler)
+            : this(persist, port, handler, null)
+        {
+        }
+
+        public Receiver(bool persist, Port<T> port, Handler<T> handler, Predicate<T> predicate)
         {
             Persist = persist;
             this.port = port;
             this.handler = handler;
+            this.predicate = predicate;
+        }
+
+        /// <summary>
+        /// A receiver that runs the iterator <paramref name="handler"/> gives for each item, to its end.
+        /// </summary>
+        public Receiver(bool persist, Port<T> port, IteratorHandler<T> handler)
+        {
+            Persist = persist;
+            this.port = port;
+            this.iteratorHandler = handler;
+        }
+
+        internal bool Accepts(T item)
+        {
+            return predicate == null || predicate(item);
         }
 
         public bool Persist { get; private set; }
@@ -108,9 +134,29 @@ namespace Microsoft.Ccr.Core
 
             Handler<T> run = value =>
             {
-                handler(value);
-                if (done != null)
-                    done();
+                Action<Action> work = release =>
+                {
+                    Action finish = () =>
+                    {
+                        release();
+                        if (afterRun != null)
+                            afterRun();
+                        if (done != null)
+                            done();
+                    };
+                    if (iteratorHandler != null)
+                    {
+                        new IteratorRunner(iteratorHandler(value), TaskQueue, finish).Step();
+                        return;
+                    }
+
+                    handler(value);
+                    finish();
+                };
+                if (gate == null)
+                    work(() => { });
+                else
+                    gate.Run(exclusive, work);
             };
             if (TaskQueue == null)
                 run(item);
@@ -136,6 +182,188 @@ namespace Microsoft.Ccr.Core
         void IChoiceBranch.Disarm()
         {
             port.Detach(this);
+        }
+
+        void IInterleaveBranch.Join(InterleaveGate owner, bool exclusiveBranch, DispatcherQueue queue, Action teardown)
+        {
+            gate = owner;
+            exclusive = exclusiveBranch;
+            afterRun = teardown;
+            TaskQueue = queue;
+            Activate();
+        }
+
+        void IInterleaveBranch.Leave()
+        {
+            port.Detach(this);
+        }
+    }
+
+    internal interface IInterleaveBranch
+    {
+        void Join(InterleaveGate owner, bool exclusive, DispatcherQueue queue, Action teardown);
+
+        void Leave();
+    }
+
+    /// <summary>
+    /// Lets an interleave's exclusive handlers run alone and its concurrent handlers run together; work that cannot
+    /// start yet waits in arrival order. A handler holds the gate until it calls the release it is given.
+    /// </summary>
+    internal sealed class InterleaveGate
+    {
+        private readonly object sync = new object();
+        private readonly Queue<KeyValuePair<bool, Action<Action>>> waiting = new Queue<KeyValuePair<bool, Action<Action>>>();
+        private int concurrentRunning;
+        private bool exclusiveRunning;
+
+        internal void Run(bool exclusive, Action<Action> work)
+        {
+            lock (sync)
+            {
+                if (waiting.Count > 0 || !CanStart(exclusive))
+                {
+                    waiting.Enqueue(new KeyValuePair<bool, Action<Action>>(exclusive, work));
+                    return;
+                }
+
+                Start(exclusive);
+            }
+
+            work(() => Release(exclusive));
+        }
+
+        private bool CanStart(bool exclusive)
+        {
+            return exclusive ? !exclusiveRunning && concurrentRunning == 0 : !exclusiveRunning;
+        }
+
+        private void Start(bool exclusive)
+        {
+            if (exclusive)
+                exclusiveRunning = true;
+            else
+                concurrentRunning++;
+        }
+
+        private void Release(bool exclusive)
+        {
+            var ready = new List<KeyValuePair<bool, Action<Action>>>();
+            lock (sync)
+            {
+                if (exclusive)
+                    exclusiveRunning = false;
+                else
+                    concurrentRunning--;
+
+                while (waiting.Count > 0 && CanStart(waiting.Peek().Key))
+                {
+                    var next = waiting.Dequeue();
+                    Start(next.Key);
+                    ready.Add(next);
+                }
+            }
+
+            foreach (var next in ready)
+            {
+                bool nextExclusive = next.Key;
+                next.Value(() => Release(nextExclusive));
+            }
+        }
+    }
+
+    /// <summary>
+    /// Receivers of an interleave.
+    /// </summary>
+    public abstract class ReceiverGroup : IEnumerable<ITask>
+    {
+        private readonly List<ITask> receivers = new List<ITask>();
+
+        protected ReceiverGroup(params ITask[] receivers)
+        {
+            this.receivers.AddRange(receivers);
+        }
+
+        public void Add(ITask receiver)
+        {
+            receivers.Add(receiver);
+        }
+
+        public IEnumerator<ITask> GetEnumerator()
+        {
+            return receivers.GetEnumerator();
+        }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return GetEnumerator();
+        }
+    }
+
+    /// <summary>
+    /// Receivers that run alone, once, and end the interleave.
+    /// </summary>
+    public class TeardownReceiverGroup : ReceiverGroup
+    {
+        public TeardownReceiverGroup(params ITask[] receivers) : base(receivers) { }
+    }
+
+    /// <summary>
+    /// Receivers that run alone.
+    /// </summary>
+    public class ExclusiveReceiverGroup : ReceiverGroup
+    {
+        public ExclusiveReceiverGroup(params ITask[] receivers) : base(receivers) { }
+    }
+
+    /// <summary>
+    /// Receivers that run together, but never with an exclusive or teardown one.
+    /// </summary>
+    public class ConcurrentReceiverGroup : ReceiverGroup
+    {
+        public ConcurrentReceiverGroup(params ITask[] receivers) : base(receivers) { }
+    }
+
+    /// <summary>
+    /// Activates its receivers under one gate; once a teardown receiver has run, all of them leave their ports.
+    /// </summary>
+    public class Interleave : ITask, IActivatable
+    {
+        private readonly InterleaveGate gate = new InterleaveGate();
+        private readonly TeardownReceiverGroup teardown;
+        private readonly ExclusiveReceiverGroup exclusive;
+        private readonly ConcurrentReceiverGroup concurrent;
+
+        public Interleave(TeardownReceiverGroup teardown, ExclusiveReceiverGroup exclusive, ConcurrentReceiverGroup concurrent)
+        {
+            this.teardown = teardown;
+            this.exclusive = exclusive;
+            this.concurrent = concurrent;
+        }
+
+        public DispatcherQueue TaskQueue { get; set; }
+
+        public IEnumerator<ITask> Execute()
+        {
+            Activate();
+            return null;
+        }
+
+        public void Activate()
+        {
+            foreach (ITask receiver in teardown)
+                ((IInterleaveBranch)receiver).Join(gate, true, TaskQueue, TearDown);
+            foreach (ITask receiver in exclusive)
+                ((IInterleaveBranch)receiver).Join(gate, true, TaskQueue, null);
+            foreach (ITask receiver in concurrent)
+                ((IInterleaveBranch)receiver).Join(gate, false, TaskQueue, null);
+        }
+
+        private void TearDown()
+        {
+            foreach (ReceiverGroup group in new ReceiverGroup[] { teardown, exclusive, concurrent })
+                foreach (ITask receiver in group)
+                    ((IInterleaveBranch)receiver).Leave();
         }
     }
 
@@ -216,6 +444,12 @@ namespace Microsoft.Ccr.Core
     /// </summary>
     public delegate IEnumerator<ITask> IteratorHandler();
 
+    public delegate IEnumerator<ITask> IteratorHandler<T0>(T0 parameter0);
+
+    public delegate IEnumerator<ITask> IteratorHandler<T0, T1>(T0 parameter0, T1 parameter1);
+
+    public delegate IEnumerator<ITask> IteratorHandler<T0, T1, T2>(T0 parameter0, T1 parameter1, T2 parameter2);
+
     /// <summary>
     /// Runs an iterator: each task it yields is awaited (a receiver or choice until its handler has run, a nested
     /// iterative task until its iterator ends) before the iterator goes on.
@@ -240,6 +474,39 @@ namespace Microsoft.Ccr.Core
         internal IEnumerator<ITask> CreateIterator()
         {
             return handler();
+        }
+    }
+
+    /// <summary>
+    /// Runs the iterator that a handler gives for one argument.
+    /// </summary>
+    public class IterativeTask<T0> : IterativeTask
+    {
+        public IterativeTask(T0 t0, IteratorHandler<T0> handler)
+            : base(() => handler(t0))
+        {
+        }
+    }
+
+    /// <summary>
+    /// Runs the iterator that a handler gives for two arguments.
+    /// </summary>
+    public class IterativeTask<T0, T1> : IterativeTask
+    {
+        public IterativeTask(T0 t0, T1 t1, IteratorHandler<T0, T1> handler)
+            : base(() => handler(t0, t1))
+        {
+        }
+    }
+
+    /// <summary>
+    /// Runs the iterator that a handler gives for three arguments.
+    /// </summary>
+    public class IterativeTask<T0, T1, T2> : IterativeTask
+    {
+        public IterativeTask(T0 t0, T1 t1, T2 t2, IteratorHandler<T0, T1, T2> handler)
+            : base(() => handler(t0, t1, t2))
+        {
         }
     }
 
@@ -302,6 +569,24 @@ namespace Microsoft.Ccr.Core
         public static Receiver<T> Receive<T>(bool persist, Port<T> port, Handler<T> handler)
         {
             return new Receiver<T>(persist, port, handler);
+        }
+
+        /// <summary>
+        /// A receiver that takes only the items <paramref name="predicate"/> accepts; the others stay for other receivers.
+        /// </summary>
+        public static Receiver<T> Receive<T>(bool persist, Port<T> port, Handler<T> handler, Predicate<T> predicate)
+        {
+            return new Receiver<T>(persist, port, handler, predicate);
+        }
+
+        public static Receiver<T> ReceiveWithIterator<T>(bool persist, Port<T> port, IteratorHandler<T> handler)
+        {
+            return new Receiver<T>(persist, port, handler);
+        }
+
+        public static Interleave Interleave(TeardownReceiverGroup teardown, ExclusiveReceiverGroup exclusive, ConcurrentReceiverGroup concurrent)
+        {
+            return new Interleave(teardown, exclusive, concurrent);
         }
 
         public static Choice Choice(params ITask[] branches)

@@ -73,11 +73,32 @@ namespace Microsoft.Practices.EnterpriseLibrary.Validation
 
         private List<Validator> CreateValidators(MemberInfo member, Type memberType, Type ownerType, string ruleset)
         {
-            return member.GetCustomAttributes(typeof(ValidatorAttribute), true)
+            var validators = member.GetCustomAttributes(typeof(ValidatorAttribute), true)
                 .Cast<ValidatorAttribute>()
                 .Where(a => a.Ruleset == ruleset)
                 .Select(a => a.CreateValidator(memberType, ownerType, null, this))
                 .ToList();
+
+            // A member marked [ValidatorComposition(CompositionType.Or)] passes when one of its validators passes.
+            var composition = (ValidatorCompositionAttribute)member.GetCustomAttributes(typeof(ValidatorCompositionAttribute), true).FirstOrDefault();
+            if (composition == null || composition.CompositionType != CompositionType.Or || validators.Count < 2)
+            {
+                return validators;
+            }
+
+            var or = new OrCompositeValidator(validators.ToArray());
+            string message = composition.MessageTemplate;
+            if (message == null && composition.MessageTemplateResourceType != null && composition.MessageTemplateResourceName != null)
+            {
+                PropertyInfo property = composition.MessageTemplateResourceType.GetProperty(composition.MessageTemplateResourceName,
+                    BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+                message = property == null ? null : property.GetValue(null, null) as string;
+            }
+            if (message != null)
+            {
+                or.MessageTemplate = message;
+            }
+            return new List<Validator> { or };
         }
 
         /// <summary>Runs the type's own validators on the object and each property's validators on its value.</summary>

@@ -42,6 +42,12 @@ namespace Microsoft.Practices.Prism.Commands
         {
             this.executeMethod();
         }
+
+        /// <summary>Runs the command's delegate, as a binding would.</summary>
+        public void Execute()
+        {
+            this.executeMethod();
+        }
     }
 
     /// <summary>A command whose parameter is a <typeparamref name="T"/>.</summary>

@@ -141,6 +141,14 @@ namespace Microsoft.Practices.Unity
                 }
             }
 
+            foreach (var constructor in type.GetConstructors())
+            {
+                if (Attribute.IsDefined(constructor, typeof(InjectionConstructorAttribute)))
+                {
+                    yield return new global::Unity.Injection.InjectionConstructor(constructor.GetParameters().Select(p => (object)new global::Unity.Injection.ResolvedParameter(p.ParameterType)).ToArray());
+                }
+            }
+
             foreach (var method in type.GetMethods())
             {
                 if (Attribute.IsDefined(method, typeof(InjectionMethodAttribute)))

@@ -1,11 +1,11 @@
 // Stand-in for the Blend SDK's System.Windows.Interactivity, which is not served here.
-// It gives only what the project's actions call: an action attached to a DependencyObject
+// It gives only what the project's actions call: an action (a Freezable, as in the SDK) attached to a DependencyObject
 // (AssociatedObject), and the Invoke that a trigger holding it runs when it fires.
 using System;
 
 namespace System.Windows.Interactivity
 {
-    public abstract class TriggerAction : DependencyObject
+    public abstract class TriggerAction : System.Windows.Media.Animation.Animatable
     {
         private readonly Type associatedObjectTypeConstraint;
         private DependencyObject associatedObject;
@@ -35,6 +35,11 @@ namespace System.Windows.Interactivity
         }
 
         protected abstract void Invoke(object parameter);
+
+        protected override Freezable CreateInstanceCore()
+        {
+            return (Freezable)Activator.CreateInstance(this.GetType());
+        }
     }
 
     public abstract class TriggerAction<T> : TriggerAction where T : DependencyObject

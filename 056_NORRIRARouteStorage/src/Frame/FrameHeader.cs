@@ -44,6 +44,13 @@ namespace NORRIRA.Route.Storage.Frame
 
         #endregion
 
+        public FrameHeader(T subHeader)
+            : base(SizeOf(subHeader.Length))
+        {
+            this.subHeader = subHeader;
+            SetupFields();
+        }
+
         public void Reset()
         {
             dateTimeField.Reset();

@@ -23,6 +23,28 @@ namespace NORRIRA.Route.Storage.Frame
             return frameHeader.Data.GetInternalDataUnsafe();
         }
 
+        /// <summary>
+        /// Reads one frame header from the stream; false where the stream ends first.
+        /// </summary>
+        public Boolean FromStream(System.IO.Stream input, out DateTime headerTime, out NORRIRA.IdentityRepository.MessageIdentity messageIdentity,
+                                  out Int32 sessionIdentity, out FrameType frameType, out UInt16 payloadLength)
+        {
+            var buffer = frameHeader.Data.GetInternalDataUnsafe();
+            var read = 0;
+            int count;
+            while (read < buffer.Length && (count = input.Read(buffer, read, buffer.Length - read)) > 0)
+            {
+                read += count;
+            }
+
+            headerTime = frameHeader.HeaderTime;
+            messageIdentity = frameHeader.SubHeader.Identity;
+            sessionIdentity = frameHeader.SubHeader.SessionIdentity;
+            frameType = frameHeader.SubHeader.FrameType;
+            payloadLength = frameHeader.PayloadLength;
+            return read == buffer.Length;
+        }
+
         public static Int32 SizeOf
         {
             get { return FrameHeader<FrameSubHeader>.SizeOf(FrameSubHeader.SizeOf); }

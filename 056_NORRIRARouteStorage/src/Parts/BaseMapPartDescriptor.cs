@@ -9,6 +9,14 @@ namespace NORRIRA.Route.Storage.Parts
 
         private string mapGroupIdentity;
 
+        protected BaseMapPartDescriptor(string contentType, Uri partName, string relationshipType, string mapGroupIdentity, string mapIdentity)
+            : base(contentType, partName, relationshipType)
+        {
+            this.baseMapUri = Storage.PartName.MapSet.MapSetDocument;
+            this.mapGroupIdentity = mapGroupIdentity;
+            this.mapIdentity = mapIdentity;
+        }
+
         internal override void Resolve(RouteStore store)
         {
             Source = store.GetPartUri(BaseMapUri, mapIdentity);

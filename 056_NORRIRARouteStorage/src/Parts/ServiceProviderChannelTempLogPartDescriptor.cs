@@ -2,6 +2,12 @@ namespace NORRIRA.Route.Storage.Parts
 {
     public class ServiceProviderChannelTempLogPartDescriptor : BaseServiceProviderPartDescriptor
     {
+        public ServiceProviderChannelTempLogPartDescriptor(string serviceProviderId, string serviceProviderChannelId)
+            : base(Storage.ContentType.NORRIRA.TempLog, Name("{0}.templog", serviceProviderChannelId), Storage.RelationshipType.ServiceProviderChannel.TempLog, serviceProviderId)
+        {
+            this.serviceProviderChannelId = serviceProviderChannelId;
+        }
+
         internal override void Resolve(RouteStore store)
         {
             base.Resolve(store);

@@ -44,6 +44,12 @@ namespace NORRIRA.Business.Positioning
         /// <summary> 
         /// 9 = position accuracy reduced by WAAS/EGNOS (S2)
         /// </summary>
-        Interpolated = 9
+        Interpolated = 9,
+
+        // Other names the code uses for the values above.
+        NoValue = FixNotAvailable,
+        Estimated = DeadReckoning,
+        ManualInput = ManualInputMode,
+        Simulation = SimulationMode
     }
 }

@@ -109,5 +109,32 @@ namespace NORRIRA.RouteDiary.Control.Properties {
                 return ResourceManager.GetString("SelectLibraryView_RenameLibraryFailedFormat", resourceCulture);
             }
         }
+
+        /// <summary>
+        ///   Looks up a localized string similar to You are connected to the live server. Disconnect from it?.
+        /// </summary>
+        internal static string ConfirmDisconnectFromGPS {
+            get {
+                return ResourceManager.GetString("ConfirmDisconnectFromGPS", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to No network is available, so the report's map images may not be made. Continue?.
+        /// </summary>
+        internal static string ControlViewModel_Contunue_WO_Network {
+            get {
+                return ResourceManager.GetString("ControlViewModel_Contunue_WO_Network", resourceCulture);
+            }
+        }
+
+        /// <summary>
+        ///   Looks up a localized string similar to Delete the library '{0}' and all its data?.
+        /// </summary>
+        internal static string SelectLibraryView_ConfirmDeleteFormat {
+            get {
+                return ResourceManager.GetString("SelectLibraryView_ConfirmDeleteFormat", resourceCulture);
+            }
+        }
     }
 }

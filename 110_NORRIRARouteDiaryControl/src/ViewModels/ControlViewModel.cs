@@ -15,7 +15,6 @@ using Microsoft.Win32;
 using System.Windows.Threading;
 using Microsoft.Practices.Prism.Commands;
 
-using NORRIRA.RouteDiary.Common.Storage;
 
 namespace NORRIRA.RouteDiary.Control.ViewModels
 {

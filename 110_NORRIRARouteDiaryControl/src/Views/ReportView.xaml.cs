@@ -99,13 +99,13 @@ namespace NORRIRA.RouteDiary.Control.Views
                 ExportResult exportResult =
                     await
                         controlViewModel.RouteDiaryManager.ExportAsync(OutputPath, AdditionalFilesPath,
-                            ExportType.RouteDiary, AdditionalReportText, progress);
+                            ExportType.Html, AdditionalReportText, progress);
 
                 ExportProgress = null;
                 if (exportResult.IsSuccess)
                 {
                     bool openFile =
-                        userNotification.Confirm(Resources.ReportGeneratedSuccessfully, Resources.OpenReportQuery);
+                        userNotification.Confirm(Properties.Resources.ReportGeneratedSuccessfully, Properties.Resources.OpenReportQuery);
                     if (openFile)
                     {
                         try
@@ -123,7 +123,7 @@ namespace NORRIRA.RouteDiary.Control.Views
                 {
                     Tracer.Write(TraceCategory.User | TraceCategory.Error, TraceEventType.Error,
                         "Error in generating Route Diary", exportResult.Error);
-                    userNotification.Error(Resources.ReportGeneratedWithError, exportResult.Error);
+                    userNotification.Error(Properties.Resources.ReportGeneratedWithError, exportResult.Error);
                 }
             }
             finally
@@ -141,7 +141,7 @@ namespace NORRIRA.RouteDiary.Control.Views
         {
             using (FolderBrowserDialog folderDialog = new FolderBrowserDialog())
             {
-                folderDialog.Description = Resources.SelectAdditionalFiles;
+                folderDialog.Description = Properties.Resources.SelectAdditionalFiles;
                 folderDialog.ShowNewFolderButton = false;
                 DialogResult result = folderDialog.ShowDialog();
                 if (result == DialogResult.OK)

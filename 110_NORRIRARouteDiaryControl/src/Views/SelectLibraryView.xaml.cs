@@ -223,7 +223,7 @@ namespace NORRIRA.RouteDiary.Control.Views
             {
                 selectedLibrary.EndEdit(true);
             }
-            if (userNotification.Confirm(string.Format(CultureInfo.InvariantCulture, Resources.SelectLibraryView_ConfirmDeleteFormat, selectedLibrary.Name)))
+            if (userNotification.Confirm(string.Format(CultureInfo.InvariantCulture, Properties.Resources.SelectLibraryView_ConfirmDeleteFormat, selectedLibrary.Name)))
             {
                 if (selectedLibrary.Name == RouteDiaryManager.StorageManager.CurrentLibraryName)
                 {
@@ -297,7 +297,7 @@ namespace NORRIRA.RouteDiary.Control.Views
                 selectedLibrary.EndEdit(false);
                 if (!success)
                 {
-                    userNotification.Error(string.Format(CultureInfo.InvariantCulture, Resources.SelectLibraryView_RenameLibraryFailedFormat, selectedLibrary.OriginalName));
+                    userNotification.Error(string.Format(CultureInfo.InvariantCulture, Properties.Resources.SelectLibraryView_RenameLibraryFailedFormat, selectedLibrary.OriginalName));
                 }
             }
             RefreshCanExecute();

@@ -9,6 +9,9 @@ namespace NORRIRA.RouteDiary.Core.Contracts
         private const char Separator = ';';
         private const string DateTimeFormat = "yyyy:MM:dd:HH:mm:ss.fff %K";
 
+        /// <summary>Format of a notification's text: its kind, then its parameter.</summary>
+        protected const string ParameterCluster = "{0} {1}";
+
         [DataMember(Name = "NotificationType", IsRequired = true, Order = 0)]
         private int notificationType;
 

@@ -55,7 +55,22 @@ namespace NORRIRA.RouteDiary.Core.Contracts
         /// <summary>
         /// Notification that indicates a probe was disconnected.
         /// </summary>
-        ProbeDisconnected
+        ProbeDisconnected,
+
+        /// <summary>
+        /// Greeting from the server; its text tells the client what it is connected to.
+        /// </summary>
+        HelloWorldNotification,
+
+        /// <summary>
+        /// Notification that indicates a stopped route was resumed.
+        /// </summary>
+        RouteStopResume,
+
+        /// <summary>
+        /// Notification that indicates a request to stop a route was refused.
+        /// </summary>
+        RouteStopRefused
     }
 
     /// <summary>
@@ -76,6 +91,10 @@ namespace NORRIRA.RouteDiary.Core.Contracts
         /// <summary>
         /// Error.
         /// </summary>
-        Error
+        Error,
+
+        // The names the event list gives informational and error notifications.
+        Normal = Information,
+        Critical = Error
     }
 }

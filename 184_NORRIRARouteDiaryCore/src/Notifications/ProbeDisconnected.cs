@@ -1,3 +1,4 @@
+using NORRIRA.DataModel;
 using NORRIRA.RouteDiary.Core.Contracts;
 using NORRIRA.RouteDiary.Core.Properties;
 using System.Globalization;
@@ -8,6 +9,11 @@ namespace NORRIRA.RouteDiary.Core.Notifications
     {
         private const int ProbeNameIndex = 0;
         private string probeName;
+
+        public ProbeDisconnected(string probeName)
+            : base(NotificationType.ProbeDisconnected, NotificationSeverity.Warning, ToSerializedValue(new[] { probeName }), UtcTime.Now)
+        {
+        }
 
         public static Notification Parse(string serialized)
         {

@@ -1,3 +1,4 @@
+using NORRIRA.DataModel;
 using NORRIRA.RouteDiary.Core.Contracts;
 
 namespace NORRIRA.RouteDiary.Core.Notifications
@@ -10,6 +11,11 @@ namespace NORRIRA.RouteDiary.Core.Notifications
         private string manufacturer;
         private string model;
         private string equipmentNumber;
+
+        protected ProviderBase(NotificationType notificationType, NotificationSeverity notificationSeverity, string manufacturer, string model, string equipmentNumber)
+            : base(notificationType, notificationSeverity, ToSerializedValue(new[] { manufacturer, model, equipmentNumber }), UtcTime.Now)
+        {
+        }
 
         public string Manufacturer
         {

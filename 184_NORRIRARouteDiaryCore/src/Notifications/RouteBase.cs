@@ -1,3 +1,5 @@
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
 using NORRIRA.RouteDiary.Core.Contracts;
 
 namespace NORRIRA.RouteDiary.Core.Notifications
@@ -9,6 +11,11 @@ namespace NORRIRA.RouteDiary.Core.Notifications
 
         private string routeIdentity;
         private string fileName;
+
+        protected RouteBase(NotificationType notificationType, NotificationSeverity notificationSeverity, Identity routeIdentity, string fileName)
+            : base(notificationType, notificationSeverity, ToSerializedValue(new[] { routeIdentity.ToString(), fileName }), UtcTime.Now)
+        {
+        }
 
         public string RouteIdentity
         {

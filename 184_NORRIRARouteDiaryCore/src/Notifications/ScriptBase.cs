@@ -1,3 +1,4 @@
+using NORRIRA.DataModel;
 using System;
 using NORRIRA.RouteDiary.Core.Contracts;
 
@@ -17,6 +18,14 @@ namespace NORRIRA.RouteDiary.Core.Notifications
         /// Name of the script.
         /// </summary>
         private string scriptName;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ScriptBase"/> class.
+        /// </summary>
+        protected ScriptBase(NotificationType notificationType, NotificationSeverity notificationSeverity, string scriptName)
+            : base(notificationType, notificationSeverity, ToSerializedValue(new[] { scriptName }), UtcTime.Now)
+        {
+        }
 
         /// <summary>
         /// Gets the name of the script.

@@ -14,6 +14,11 @@ namespace NORRIRA.RouteDiary.MapModule.Controls
     {
         private readonly Map map;
 
+        public BingMapsPositionConverter(Map map)
+        {
+            this.map = map;
+        }
+
         /// <summary>
         /// Converts screen coordinates to a map location
         /// </summary>

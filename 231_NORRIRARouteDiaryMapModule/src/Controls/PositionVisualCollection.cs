@@ -1,6 +1,4 @@
 using System.Collections.ObjectModel;
-using Microsoft.Maps.MapControl.WPF.Core;
-using Microsoft.Maps.MapControl.WPF.Design;
 using System;
 using System.Windows;
 using System.Windows.Media;

@@ -37,6 +37,14 @@ namespace NORRIRA.Core.Trace
             this.Initialize(category);
         }
 
+        /// <summary>
+        /// Traces a scope under the current activity, or a new one where none is set.
+        /// </summary>
+        public ScopeTracer(TraceCategory category, string activityName = null)
+            : this(category, GetActivityId() == Guid.Empty ? Guid.NewGuid() : GetActivityId(), activityName)
+        {
+        }
+
         public static bool IsTracingEnabled()
         {
             var writer = Tracer.Writer;

@@ -5,10 +5,8 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using NORRIRA.Core.Configuration;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
-using NORRIRA.RouteDiary.Common.Compression;
 using NORRIRA.RouteDiary.Core.Contracts;
 using NORRIRA.RouteDiary.Core.Notifications;
 using System.Collections.ObjectModel;
@@ -35,6 +33,14 @@ namespace NORRIRA.RouteDiary.Common.DiskStorage {
 
         
         public event EventHandler Loaded;
+
+        public DiskStorageManager(string storagePath) {
+            this.storagePath = storagePath;
+            aggregatedStorage = new RouteDiaryStorage();
+            storageUnits = new List<DiskStorageUnit>();
+            AvailableLibraries = new ObservableCollection<string>();
+            RefreshAvailableLibraries();
+        }
 
         public void Close() {
             if (activeUnit != null) {

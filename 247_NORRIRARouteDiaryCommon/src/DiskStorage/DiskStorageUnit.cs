@@ -16,8 +16,9 @@ namespace NORRIRA.RouteDiary.Common.DiskStorage
     /// </summary>
     public abstract class DiskStorageUnit
     {
-        // this is the format used for formatting date-time as a folder name
-        internal static string DateTimeFormat = "yyyy-MM-ddTHH.mm.ss";
+        // this is the format used for formatting date-time as a folder name; it holds no '-', which
+        // separates the start time, the end time and the time zone in that name
+        internal static string DateTimeFormat = "yyyyMMddTHH.mm.ss";
 
         // disk storage unit base folder contains a 't' folder with all
         // the storage files being written to disk at the moment

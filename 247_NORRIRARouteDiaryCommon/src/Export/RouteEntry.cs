@@ -126,7 +126,7 @@ namespace NORRIRA.RouteDiary.Common.Export
                     string name = service != null ? ((Term)service.Name).Content : "";
                     int total = group.Count(si => si.ServiceExecutionSummary != null);
                     int executed = group.Count(si => si.ServiceExecutionSummary != null && si.ServiceExecutionSummary.Status.IsExecuted());
-                    int succeeded = group.Count(si => si.ServiceExecutionSummary != null && si.ServiceExecutionSummary.Status == ServiceStatus.Success);
+                    int succeeded = group.Count(si => si.ServiceExecutionSummary != null && si.ServiceExecutionSummary.Status == ServiceStatus.Succeeded);
                     int stopped = group.Count(si => si.ServiceExecutionSummary != null && si.ServiceExecutionSummary.Status.IsStopped());
                     results.Add(new ServiceStatistics.ServiceResults(name, total, executed, succeeded, stopped));
                 }

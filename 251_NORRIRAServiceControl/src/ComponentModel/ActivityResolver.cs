@@ -36,6 +36,11 @@ namespace NORRIRA.ServiceControl.ComponentModel
 
         #endregion
 
+        public ActivityResolver(Microsoft.Practices.Unity.IUnityContainer container)
+            : base(container)
+        {
+        }
+
         #region Member functions
 
         internal static List<ActivityFilter> GetFilters( IServiceProviderManager spm )
@@ -272,7 +277,7 @@ namespace NORRIRA.ServiceControl.ComponentModel
 
         private static ActivityCategory CreateCategory( List<ActivityCategory> categories, List<ActivityFilter> filters, string categoryName )
         {
-            ActivityCategory category = categories.Where( cat => ( cat.Label.Term == categoryName ) ).FirstOrDefault();
+            ActivityCategory category = categories.Where( cat => ( cat.Label.Content == categoryName ) ).FirstOrDefault();
 
             if ( category == null )
             {

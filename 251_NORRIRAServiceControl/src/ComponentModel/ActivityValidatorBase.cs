@@ -12,6 +12,8 @@ namespace NORRIRA.ServiceControl.ComponentModel {
 
     public const string ValidationKey = @"KEY";
     public const string ValidationObject = @"OBJECT";
+    // Property name a stop-infinite activity reports when no start-infinite activity is linked.
+    public const string ACTIVITY_START_INFINITE = @"StartInfiniteActivity";
     protected static void AddError(ValidationErrorCollection errors, string errorMessage, int errorNumber, string propertyName, object target) {
       ValidationError validationError = new ValidationError(errorMessage, errorNumber);
       validationError.UserData.Add(@"KEY", propertyName);

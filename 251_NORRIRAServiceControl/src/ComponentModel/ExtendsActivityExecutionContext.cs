@@ -4,6 +4,7 @@ namespace NORRIRA.ServiceControl.ComponentModel
     using System.Workflow.ComponentModel;
 
     using NORRIRA.Core;
+    using NORRIRA.ServiceControl.Properties;
 
     internal static class ExtendsActivityExecutionContext
     {

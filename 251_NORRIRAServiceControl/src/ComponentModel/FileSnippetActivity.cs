@@ -11,6 +11,7 @@ namespace NORRIRA.ServiceControl.ComponentModel
     using Domain.ServiceControl;
     using Properties;
     using Script;
+    using ServiceControlScript = NORRIRA.ServiceControl.Script.ServiceControlScript;
 
     [ToolboxBitmap(typeof(SequenceActivity), "Resources.Sequence.png")]
     [ToolboxItem(typeof(FileSnippetActivityToolboxItem))]

@@ -10,7 +10,6 @@ namespace NORRIRA.ServiceControl.ComponentModel
 
     using NORRIRA.Configuration;
     using NORRIRA.ServiceControl.Conditions;
-    using NORRIRA.ServiceControl.UserInterface.Designer;
 
     using Microsoft.Practices.EnterpriseLibrary.Validation;
 

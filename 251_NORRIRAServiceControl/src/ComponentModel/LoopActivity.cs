@@ -6,7 +6,6 @@ namespace NORRIRA.ServiceControl.ComponentModel
     using System.Linq;
 
     using NORRIRA.ServiceControl.Conditions;
-    using NORRIRA.ServiceControl.UserInterface.Designer;
 
     using Microsoft.Practices.EnterpriseLibrary.Validation;
 

@@ -1,7 +1,6 @@
 namespace NORRIRA.ServiceControl.ComponentModel
 {
     using NORRIRA.ServiceControl.Conditions;
-    using NORRIRA.ServiceControl.UserInterface.Designer;
 
     using Microsoft.Practices.EnterpriseLibrary.Validation;
 

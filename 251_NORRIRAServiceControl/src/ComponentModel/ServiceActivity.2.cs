@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Linq;
 using System.Workflow.ComponentModel;
 using System.Workflow.Runtime;
-using NORRIRA.ComponentModel.Design;
 using NORRIRA.Configuration;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
@@ -25,6 +24,11 @@ namespace NORRIRA.ServiceControl.ComponentModel
         where TService : IService
     {
         private bool abortAsError;
+
+        protected ServiceActivity()
+            : base(typeof(TService))
+        {
+        }
 
         /// <summary>
         /// Determines if service fail should force workflow chain abort as internal exception or rollback and report aborted state. False by default.
@@ -114,7 +118,7 @@ namespace NORRIRA.ServiceControl.ComponentModel
 
             if (result != null)
             {
-                this.ActivityResult = result.Status;
+                this.ActivityResult = (ServiceControlActivityResult)result.Status;
 
                 if (result.Status == ServiceStatus.CompletedSuccessfully)
                 {

@@ -5,7 +5,6 @@ namespace NORRIRA.ServiceControl.ComponentModel
     using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
     using System.Linq;
-    using NORRIRA.ComponentModel;
     using NORRIRA.Configuration;
     using NORRIRA.Configuration.SettingsModel;
     using NORRIRA.DataModel;

@@ -2,9 +2,7 @@ using System.Globalization;
 using System.Linq;
 using System.Workflow.ComponentModel.Compiler;
 using NORRIRA.Configuration;
-using NORRIRA.Configuration.Validation;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.ServiceControl.ComponentModel.Design;
 using NORRIRA.ServiceControl.Properties;
 using NORRIRA.ServiceControl.Runtime;
 

@@ -68,6 +68,11 @@ namespace NORRIRA.ServiceControl.ComponentModel {
     [Serializable]
     internal class FileSnippetActivityToolboxItem : SnippetActivityToolboxItem {
 
+        public FileSnippetActivityToolboxItem(string fileName)
+            : base(typeof(FileSnippetActivity)) {
+            this.FileName = fileName;
+        }
+
         private string fileName;
         public string FileName {
             get {

@@ -10,6 +10,9 @@ namespace NORRIRA.ServiceControl.ComponentModel
 {
     internal static class TerminateActivityHelper
     {
+        // Prefix of the queue a root activity's termination is enqueued on.
+        public const string QueueName = "Terminate";
+
         public static void SetupTermination(ITerminateActivity activity, System.Workflow.ComponentModel.ActivityExecutionContext executionContext, string queueName, Guid workflowInstanceId)
         {
             ITaskRunner runner = executionContext.GetService<ITaskRunner>();

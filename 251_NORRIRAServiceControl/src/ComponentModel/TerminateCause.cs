@@ -38,6 +38,16 @@ namespace NORRIRA.ServiceControl.ComponentModel
         /// <summary>
         /// The service activity was terminated by an application restart
         /// </summary>
-        ApplicationRestart = 6
+        ApplicationRestart = 6,
+
+        /// <summary>
+        /// The service activity was terminated by an exception.
+        /// </summary>
+        ExceptionOccured = 8,
+
+        /// <summary>
+        /// No cause has been set yet (a service activity's starting value).
+        /// </summary>
+        NotSet = -1
     }
 }

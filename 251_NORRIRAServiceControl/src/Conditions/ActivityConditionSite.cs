@@ -6,6 +6,7 @@ using System.Workflow.ComponentModel;
 using NORRIRA.ServiceControl.ComponentModel;
 using NORRIRA.Domain.ServiceModel;
 using Microsoft.Practices.Unity;
+using IServiceProvider = System.IServiceProvider;
 
 namespace NORRIRA.ServiceControl.Conditions
 {

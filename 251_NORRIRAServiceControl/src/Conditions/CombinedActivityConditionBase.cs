@@ -5,7 +5,6 @@ using System.ComponentModel.Design;
 using System.Linq;
 using System.Workflow.ComponentModel.Design;
 using NORRIRA.Configuration;
-using NORRIRA.ServiceControl.WpfElements.Conditions;
 using NORRIRA.ServiceControl.ComponentModel;
 
 namespace NORRIRA.ServiceControl.Conditions

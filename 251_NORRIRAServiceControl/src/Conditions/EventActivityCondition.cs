@@ -83,7 +83,7 @@ namespace NORRIRA.ServiceControl.Conditions
             {
                 return (from item in AllLabels.SelectedItems
                         select new { val = item, lbl = item as SelectableLabel } into a
-                        select a.val.Item).ToArray();
+                        select a.lbl.Item).ToArray();
             }
 
             set
@@ -145,7 +145,7 @@ namespace NORRIRA.ServiceControl.Conditions
         {
             get { return (from item in AllEvents.SelectedItems
                           select new { val = item, evt = item as SelectableEvent } into a
-                          select a.val.Item).ToArray(); }
+                          select a.evt.Item).ToArray(); }
             set
             {
                 // selects the already known events that match

@@ -9,6 +9,16 @@ namespace NORRIRA.ServiceControl.Conditions
     /// </summary>
     public class FailureActionConverter : ConditionConverterBase
     {
+        public FailureActionConverter()
+            : base(new System.Collections.Generic.Dictionary<string, Func<ActivityCondition>>
+            {
+                { Resources.StringFailOnFailDescription, CreateFailActivityConditionInstance },
+                { Resources.StringContinueOnFailDescription, CreateContinueActivityConditionInstance },
+                { Resources.StringRetryOnFailDescription, CreateRetryActivityConditionInstance }
+            })
+        {
+        }
+
         /// <summary>
         /// Obtiene la condición de fallo.
         /// </summary>

@@ -9,6 +9,16 @@ namespace NORRIRA.ServiceControl.Conditions
     /// </summary>
     public class IfElseConditionConverter : ConditionConverterBase
     {
+        public IfElseConditionConverter()
+            : base(new System.Collections.Generic.Dictionary<string, Func<ActivityCondition>>
+            {
+                { Resources.StringNullActivityConditionIfElseDescription, CreateNullActivityConditionInstance },
+                { Resources.StringServiceResultActivityConditionDisplayName, CreateServiceResultActivityConditionInstance },
+                { Resources.StringCombinedConditionDisplayName, CreateCombinedIfElseActivityConditionInstance }
+            })
+        {
+        }
+
         private static Func<ActivityCondition> CreateCombinedIfElseActivityConditionInstance
         {
             get { return () => new CombinedIfElseActivityCondition(); }

@@ -32,6 +32,11 @@ namespace NORRIRA.ServiceControl.Conditions
     
     public class ContinueActivityCondition : NullActivityCondition
     {
+        public ContinueActivityCondition(string description)
+            : base(description)
+        {
+        }
+
         #region ActivityConditionBase Members
 
         protected override bool OnEvaluate(Activity activity, IServiceProvider provider)

@@ -24,7 +24,7 @@ namespace NORRIRA.ServiceControl.Conditions
                                     Properties.Resources.StringTimeActivityConditionNoTime,
                                     Properties.Resources.StringScheduleActivityConditionRepeatIntervalDisplayName),
                     System.Workflow.ComponentModel.Compiler.ValidationErrorType.Error,
-                    ActivityConditionPropertyNames.RepeatIntervalPropertyName,
+                    ScheduleActivityCondition.RepeatIntervalPropertyName,
                     obj);
             }
 

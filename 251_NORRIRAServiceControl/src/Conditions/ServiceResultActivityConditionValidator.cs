@@ -28,7 +28,7 @@ namespace NORRIRA.ServiceControl.Conditions
 
             ServiceResultActivityCondition condition = obj as ServiceResultActivityCondition;
 
-            IServiceProvider provider = manager ?? condition.Site;
+            IServiceProvider provider = (IServiceProvider)manager ?? condition.Site;
 
             if (string.IsNullOrEmpty(condition.ServiceActivity))
             {

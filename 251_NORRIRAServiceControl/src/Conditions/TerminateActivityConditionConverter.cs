@@ -10,6 +10,17 @@ namespace NORRIRA.ServiceControl.Conditions
     /// </summary>
     public class TerminateActivityConditionConverter : ConditionConverterBase
     {
+        public TerminateActivityConditionConverter()
+            : base(new System.Collections.Generic.Dictionary<string, Func<ActivityCondition>>
+            {
+                { Resources.StringNullActivityConditionDescription, NullConditionFactory },
+                { Resources.StringTimeActivityConditionDisplayName, TimeConditionFactory },
+                { Resources.StringEventActivityConditionDisplayName, EventConditionFactory },
+                { Resources.StringCombinedConditionDisplayName, CombinedConditionFactory }
+            })
+        {
+        }
+
         /// <summary>
         /// Creates the condition that never terminates.
         /// </summary>

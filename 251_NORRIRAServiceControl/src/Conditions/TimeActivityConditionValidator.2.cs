@@ -6,7 +6,7 @@ using NORRIRA.ServiceControl.Properties;
 
 namespace NORRIRA.ServiceControl.Conditions
 {
-  public class TimeActivityConditionValidator : ActivityValidatorBase
+  public partial class TimeActivityConditionValidator : ActivityValidatorBase
   {
     public override ValidationErrorCollection Validate(ValidationManager manager, object obj)
     {

@@ -6,7 +6,7 @@ namespace NORRIRA.ServiceControl.Conditions
     /// <summary>
     /// Validates the activity that has a timer
     /// </summary>
-    public class TimeActivityConditionValidator : ActivityValidatorBase
+    public partial class TimeActivityConditionValidator : ActivityValidatorBase
     {
 
     }

@@ -61,7 +61,7 @@ namespace NORRIRA.ServiceControl.Runtime
             catch (SerializationException e)
             {
                 // 38849 = Could not save workflow instance state: {0}.
-                Tracer.Write(TraceCategory.NorriraRaven, TraceEventType.Error, 38849, e);
+                Tracer.Write(TraceCategory.NorriraRaven, TraceEventType.Error, 38849, e.ToString());
             }
         }
 

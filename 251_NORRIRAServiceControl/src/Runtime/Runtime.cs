@@ -10,7 +10,6 @@ using System.Workflow.Runtime;
 using System.Workflow.Runtime.Tracking;
 using Microsoft.Practices.Unity;
 using NORRIRA.Core;
-using NORRIRA.Core.Configuration.ScriptEngine;
 using NORRIRA.Core.Container;
 using NORRIRA.Core.Trace;
 using NORRIRA.Domain.Components;
@@ -116,7 +115,7 @@ namespace NORRIRA.ServiceControl.Runtime
 
         Tracer.Write(TraceCategory.ServiceControl, TraceEventType.Warning, "志赽撵檲濢漒灣煭玭皹眱竷罆職诙不铁", new object[] { scriptInstanceIdentity, container.Instance.InstanceId, terminateQueue });
         
-        container.Instance.EnqueueItem(terminateQueue, new TerminateException(cause), null, null);
+        container.Instance.EnqueueItem(terminateQueue, new TerminateException((TerminateCause)cause), null, null);
       }
     }
 

@@ -6,7 +6,6 @@ namespace NORRIRA.ServiceControl.Runtime
     using System.Linq;
     using System.Workflow.ComponentModel.Compiler;
 
-    using NORRIRA.Core.Extensions;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.ServiceControl;
     using NORRIRA.Domain.ServiceModel;

@@ -56,7 +56,7 @@ namespace NORRIRA.ServiceControl.Script
                 ITypeProvider loader = GetTypeProvider(serviceContainer);
                 serviceContainer.AddService(typeof(ITypeProvider), loader);
                 var manager = new DesignerSerializationManager(serviceContainer);
-                manager.AddSerializationProvider(serializationProvider);
+                ((System.ComponentModel.Design.Serialization.IDesignerSerializationManager)manager).AddSerializationProvider(serializationProvider);
                 using (manager.CreateSession())
                 {
                     using (var writer = XmlWriter.Create(builder))
@@ -93,7 +93,7 @@ namespace NORRIRA.ServiceControl.Script
 
                 serviceContainer.AddService(typeof(ITypeProvider), loader);
                 var manager = new DesignerSerializationManager(serviceContainer);
-                manager.AddSerializationProvider(serializationProvider);
+                ((System.ComponentModel.Design.Serialization.IDesignerSerializationManager)manager).AddSerializationProvider(serializationProvider);
 
                 try
                 {

@@ -11,13 +11,18 @@ namespace NORRIRA.ServiceControl.Script
     {
         private readonly IServiceSettingsSetSerialization selectedSettingsSerializer;
 
+        public ServiceActivitySerializer(IServiceSettingsSetSerialization selectedSettingsSerializer)
+        {
+            this.selectedSettingsSerializer = selectedSettingsSerializer;
+        }
+
         protected override void OnBeforeSerialize(WorkflowMarkupSerializationManager serializationManager, object obj)
         {
             var serviceActivity = obj as ServiceActivity;
             if (serviceActivity != null && serviceActivity.SelectedParameters != null)
             {
                 string serializedParameters;
-                if (selectedSettingsSerializer.TrySerialize(serviceActivity.SelectedParameters, out serializedParameters))
+                if (selectedSettingsSerializer.TrySerialize(serviceActivity.SelectedParameters as IServiceSettingsSet, out serializedParameters))
                 {
                     serviceActivity.SerializedParameters = serializedParameters;
                 }

@@ -40,7 +40,12 @@ namespace NORRIRA.Notification.ServiceModel
             /// <summary>
             /// The name 319's ServiceProviderManager gives <see cref="Detached"/>.
             /// </summary>
-            ProviderDetached = Detached
+            ProviderDetached = Detached,
+
+            /// <summary>
+            /// The name service control's addition runner gives <see cref="Detached"/>.
+            /// </summary>
+            Detaching = Detached
         }
 
         /// <summary>

@@ -11,6 +11,14 @@ namespace NORRIRA.Equipment.Framework.InternalReports
         private readonly UIntField numberOfBytesReceived;
         private readonly UIntField numberOfBytesTransmitted;
 
+        public ProtocolPerformanceReport(uint timeSinceLastReportInMs, uint numberOfBytesReceived, uint numberOfBytesTransmitted)
+            : base(ReportType.ProtocolPerformance, SizeOf)
+        {
+            this.timeSinceLastReportInMs = new UIntField(this) { Value = timeSinceLastReportInMs };
+            this.numberOfBytesReceived = new UIntField(this) { Value = numberOfBytesReceived };
+            this.numberOfBytesTransmitted = new UIntField(this) { Value = numberOfBytesTransmitted };
+        }
+
         private new static int SizeOf { get { return 3 * DataModel.UIntField.SizeOf; } }
     }
 }

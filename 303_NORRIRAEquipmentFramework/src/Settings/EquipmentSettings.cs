@@ -63,7 +63,7 @@ namespace NORRIRA.Equipment.Framework.Settings
         /// <returns>The equipment settings name.</returns>
         public override string ToString()
         {
-            return Properties.Resources.StringEquipmentSettingsName;
+            return NORRIRA.Equipment.Framework.Properties.Resources.StringEquipmentSettingsName;
         }
 
         #endregion

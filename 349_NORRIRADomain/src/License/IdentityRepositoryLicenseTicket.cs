@@ -29,7 +29,7 @@ namespace NORRIRA.Domain.License
         /// <param name="identity"> 介绍的标识 </param>
         /// <param name="familyIdentity"> 介绍的家谱标识 </param>
         /// <param name="description"> 介绍的描述 </param>
-        public IdentityRepositoryLicenseTicket(Identity identity, Identity familyIdentity, string description)
+        public IdentityRepositoryLicenseTicket(Identity identity, Identity familyIdentity, string description = "")
         {
             this.identity = identity;
             this.familyIdentity = familyIdentity;

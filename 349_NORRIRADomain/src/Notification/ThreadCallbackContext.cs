@@ -22,5 +22,14 @@ namespace NORRIRA.Domain.Notification
         UIThread = 1,
 
         BackgroundProcessing = BackgroundThread,
+
+        // The name service control gives a background (worker) thread.
+        Worker = BackgroundThread,
+
+        // The name the route diary server gives the publisher's thread.
+        Find = PublisherThread,
+
+        // The name the performance counter activator gives a thread other than the publisher's.
+        Indirect = BackgroundThread,
     }
 }

@@ -9,7 +9,7 @@ namespace NORRIRA.Domain.Route
     /// <summary>
     /// Defines an interface to a route that is already open
     /// </summary>
-    public interface IRoute
+    public interface IRoute : IDisposable
     {
         /// <summary>
         /// The identity of this route

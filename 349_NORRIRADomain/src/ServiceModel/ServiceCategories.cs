@@ -47,6 +47,22 @@ namespace NORRIRA.Domain.ServiceModel
         /// </summary>
         Control = (1 << 6),
         /// <summary>
+        /// Additions, activities of a service control script that run an addition.
+        /// </summary>
+        Addition = (1 << 7),
+        /// <summary>
+        /// Utility activities, controlling the flow of a service control script.
+        /// </summary>
+        Utility = (1 << 8),
+        /// <summary>
+        /// Network services, such as push to talk over the packet network.
+        /// </summary>
+        Network = (1 << 10),
+        /// <summary>
+        /// Services kept out of the toolbox.
+        /// </summary>
+        Hidden = (1 << 23),
+        /// <summary>
         /// Internal service, only used internally.
         /// </summary>
         Internal = (1 << 24),

@@ -20,6 +20,9 @@ namespace NORRIRA.Domain.ServiceModel
         /// <summary>
         /// An external service provider, equipment.
         /// </summary>
-        Equipment
+        Equipment,
+        // Providers the route diary server does not report: generic ones and post-processing ones.
+        Generic,
+        Post
     }
 }

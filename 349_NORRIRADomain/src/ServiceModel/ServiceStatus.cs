@@ -50,6 +50,20 @@ namespace NORRIRA.Domain.ServiceModel
         Canceled,
         CanStartFailed,
         NotSet = None,
-        Undefined = None
+        Undefined = None,
+        // Phases a service passes through while it runs (service control tracks them), and the
+        // result names service control reads.
+        Initialized,
+        Fetched,
+        Prepared,
+        AcquireProcessResource,
+        ExecuteProcess,
+        ProcessResult,
+        ReleaseProcessResource,
+        Succeeded = Executed,
+        Failed = Error,
+        CompletedSuccessfully = Executed,
+        Completed = Error,
+        CanceledDueFailedValidation = CanStartFailed
     }
 }

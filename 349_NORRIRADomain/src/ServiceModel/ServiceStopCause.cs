@@ -32,6 +32,10 @@ namespace NORRIRA.Domain.ServiceModel
         /// <summary>
         /// The service has stopped due to application restart.
         /// </summary>
-        ApplicationRestart
+        ApplicationRestart,
+        /// <summary>
+        /// The service has been stopped by the system (e.g. the script runtime stopping a script).
+        /// </summary>
+        System
     }
 }

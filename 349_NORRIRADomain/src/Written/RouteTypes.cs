@@ -157,7 +157,10 @@ namespace NORRIRA.Domain.Route
 
         public RouteOpenCause Cause { get; private set; }
 
-        public Uri Path { get; private set; }
+        /// <summary>
+        /// The route manager fills in the path of the file it was opening.
+        /// </summary>
+        public Uri Path { get; set; }
 
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
         {

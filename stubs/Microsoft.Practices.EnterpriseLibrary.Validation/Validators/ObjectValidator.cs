@@ -30,3 +30,26 @@ namespace Microsoft.Practices.EnterpriseLibrary.Validation.Validators
         }
     }
 }
+
+namespace Microsoft.Practices.EnterpriseLibrary.Validation.Validators
+{
+    /// <summary>Validates the member's value by the validators of its own type.</summary>
+    public sealed class ObjectValidatorAttribute : ValidatorAttribute
+    {
+        public ObjectValidatorAttribute()
+        {
+        }
+
+        public ObjectValidatorAttribute(string targetRuleset)
+        {
+            TargetRuleset = targetRuleset;
+        }
+
+        public string TargetRuleset { get; private set; }
+
+        protected override Validator DoCreateValidator(Type targetType)
+        {
+            return new ObjectValidator(targetType, TargetRuleset ?? string.Empty);
+        }
+    }
+}

@@ -19,7 +19,16 @@ namespace NORRIRA.Domain.ServiceControl.Contract
         Failed,
         Progress,
         Unloaded,
-        ScriptLoadStarted
+        ScriptLoadStarted,
+        // A script's unregistration has completed (route diary server), and the name it gives a succeeded script.
+        CompleteUnregistration,
+        // Names the service control tracker gives workflow and activity events.
+        Create,
+        Complete,
+        Terminate,
+        Ok = Succeeded,
+        Abort = Aborted,
+        Start = Started
     }
     /// <summary>
     /// Service control sender types.
@@ -31,6 +40,8 @@ namespace NORRIRA.Domain.ServiceControl.Contract
         /// </summary>
         None,
         Activity,
-        Workflow
+        Workflow,
+        // A service or addition run by a script (service control tracker).
+        Process
     }
 }

@@ -1,0 +1,14 @@
+namespace NORRIRA.Equipment.Framework
+{
+    using System;
+    using NORRIRA.DataModel;
+
+    // The constructor that leaves the DTR and RTS lines as the port has them.
+    public partial class SerialPortLayer
+    {
+        public SerialPortLayer(string portName, BaudRate baudRate, int threshold, TimeSpan timeout, int capacity)
+            : this(portName, baudRate, threshold, timeout, capacity, null, null)
+        {
+        }
+    }
+}
