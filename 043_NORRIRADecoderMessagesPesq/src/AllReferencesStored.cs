@@ -6,6 +6,7 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
+using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 namespace NORRIRA.Decoder.Messages.Pesq
 {

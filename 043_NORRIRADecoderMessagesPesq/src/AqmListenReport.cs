@@ -10,8 +10,8 @@ namespace NORRIRA.Decoder.Messages.Pesq
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
-	using NORRIRA.Core.Utility;
 	using System.Diagnostics.CodeAnalysis;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	
 	
 

@@ -6,6 +6,7 @@ using System.ComponentModel;
 using System;
 using System.CodeDom.Compiler;
 using NORRIRA.Equipment.Frames.Pesq;
+using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 namespace NORRIRA.Decoder.Messages.Pesq
 {

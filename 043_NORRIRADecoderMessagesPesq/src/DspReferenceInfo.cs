@@ -6,6 +6,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
+using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 namespace NORRIRA.Decoder.Messages.Pesq
 {
@@ -116,7 +117,7 @@ namespace NORRIRA.Decoder.Messages.Pesq
 			this.sentence = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor);
 			if (this.sentence > 9)
 			{
-				context.AddRangeFaultWarning("sentence", (object)this.sentence, "Unsupported value", (int)(cursor.BitPosition - 32UL), (int)(cursor.BitPosition - 1UL));
+				context.AddRangeFaultWarning("sentence", (object)this.sentence, "Unsupported value", (int)(cursor.BitPosition - 32), (int)(cursor.BitPosition - 1));
 			}
 			this.nrOfSamples = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor);
 			this.l1PatternStart = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor);

@@ -7,6 +7,7 @@ using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Equipment.Frames.Pesq;
+using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 
 namespace NORRIRA.Decoder.Messages.Pesq

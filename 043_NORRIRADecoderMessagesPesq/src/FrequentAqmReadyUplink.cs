@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.Pesq {
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
     
     /// <summary>Class used to represent Frequent AQM Ready Uplink message</summary>

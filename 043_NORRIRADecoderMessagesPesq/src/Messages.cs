@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.Pesq
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [Serializable, Message((MessageIdentity) 0x3199), ParentMessage(0x99, typeof(PesqMessage)), DisplayName("Call setup information"), GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class CallSetupInformation : PesqMessage

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.Pesq
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     /// <summary>
     /// Class for decoding of message PesqBase.

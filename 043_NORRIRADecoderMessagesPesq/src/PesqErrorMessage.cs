@@ -5,10 +5,9 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.FunctionIdentification;
-using NORRIRA.Core.Utility;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Equipment.Frames.Pesq;
+using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
  
 namespace NORRIRA.Decoder.Messages.Pesq {
     [Serializable]

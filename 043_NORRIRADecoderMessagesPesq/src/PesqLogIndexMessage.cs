@@ -5,10 +5,9 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.FunctionIdentification;
-using NORRIRA.Core.Utility;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Equipment.Frames.Pesq;
+using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
  
 namespace NORRIRA.Decoder.Messages.Pesq {
     /// <summary>
@@ -21,6 +20,11 @@ namespace NORRIRA.Decoder.Messages.Pesq {
     [MessagePath("Mode Reports;PESQ")]
     [ParentMessage(0, typeof(NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage))]
     public class PesqLogIndexMessage : NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage {
+        // An object frame message: the framework finds it by its frame's identity, never in a data frame's bytes.
+        protected static NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame frame, MessageIdentificationContext context) {
+            return null;
+        }
+
         /// <summary>
         /// Static method to create a message.
         /// </summary>

@@ -6,13 +6,11 @@ using System.Security.Permissions;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.RangeCheck;
-using NORRIRA.DataModel.CalculatedValues;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.CalculatedValues;
 using NORRIRA.Decoder.Messages.SharedUtility;
+using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 namespace NORRIRA.Decoder.Messages.Pesq
 {
     [Serializable]

@@ -12,6 +12,7 @@ namespace NORRIRA.Decoder.Messages.Mtu
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     #endregion
 
@@ -394,15 +395,15 @@ namespace NORRIRA.Decoder.Messages.Mtu
 
             m_qualityIndicatorTranslation = new Dictionary<byte, QualityIndicator>();
 
-            m_qualityIndicatorTranslation.Add(0, QualityIndicator.NoValue);
-            m_qualityIndicatorTranslation.Add(1, QualityIndicator.GpsFix);
-            m_qualityIndicatorTranslation.Add(2, QualityIndicator.DifferentialGpsFix);
-            m_qualityIndicatorTranslation.Add(3, QualityIndicator.PpsFix);
-            m_qualityIndicatorTranslation.Add(4, QualityIndicator.RealTimeKinematic);
-            m_qualityIndicatorTranslation.Add(5, QualityIndicator.FloatRealTimeKinematic);
-            m_qualityIndicatorTranslation.Add(6, QualityIndicator.Estimated);
-            m_qualityIndicatorTranslation.Add(7, QualityIndicator.ManualInput);
-            m_qualityIndicatorTranslation.Add(8, QualityIndicator.Simulation);
+            m_qualityIndicatorTranslation.Add(0, Business.Positioning.QualityIndicator.NoValue);
+            m_qualityIndicatorTranslation.Add(1, Business.Positioning.QualityIndicator.GpsFix);
+            m_qualityIndicatorTranslation.Add(2, Business.Positioning.QualityIndicator.DifferentialGpsFix);
+            m_qualityIndicatorTranslation.Add(3, Business.Positioning.QualityIndicator.PpsFix);
+            m_qualityIndicatorTranslation.Add(4, Business.Positioning.QualityIndicator.RealTimeKinematic);
+            m_qualityIndicatorTranslation.Add(5, Business.Positioning.QualityIndicator.FloatRealTimeKinematic);
+            m_qualityIndicatorTranslation.Add(6, Business.Positioning.QualityIndicator.Estimated);
+            m_qualityIndicatorTranslation.Add(7, Business.Positioning.QualityIndicator.ManualInput);
+            m_qualityIndicatorTranslation.Add(8, Business.Positioning.QualityIndicator.Simulation);
         }
     }
 }

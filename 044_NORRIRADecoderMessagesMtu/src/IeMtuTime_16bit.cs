@@ -4,7 +4,6 @@ using System.Text;
 
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.Fields;
 using NORRIRA.Decoder.Framework;
 
 namespace NORRIRA.Decoder.Messages.Mtu

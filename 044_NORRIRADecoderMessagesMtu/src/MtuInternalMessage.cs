@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Messages.Mtu
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [System.Serializable]
     [MessageAttribute(MessageIdentity.Mtu)]

@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Messages.Mtu
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.IdentityRepository;
+	using Decoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
 
     /// <summary>
     /// Message-identification decoder for MTU test units. Every message it identifies descends from

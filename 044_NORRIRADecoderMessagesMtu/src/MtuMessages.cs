@@ -2,12 +2,10 @@ using System;
 using System.Xml.Serialization;
 using System.Linq; 
 using System.ComponentModel;
-using Common.Logging;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Filters;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
 using NORRIRA.Decoder.Messages.SharedUtility;

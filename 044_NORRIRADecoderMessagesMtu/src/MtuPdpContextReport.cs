@@ -8,13 +8,10 @@ namespace NORRIRA.Decoder.Messages.Mtu
   using Serialization = System.Runtime.Serialization;
   using NORRIRA.Decoder.Framework.MessageIdentification;
   using NORRIRA.Decoder.Framework;
-  using NORRIRA.Decoder.Framework.Common.Logging;
-  using NORRIRA.Decoder.Framework.DecoderConfiguration;
-  using NORRIRA.Decoder.Framework.IMessageProcessing;
   using NORRIRA.Decoder.Messages.SharedUtility;
-  using NORRIRA.Decoder.Framework.Helpers;
   using NORRIRA.DataModel;
   using NORRIRA.IdentityRepository;
+  using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
   
   [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
   [Serializable]

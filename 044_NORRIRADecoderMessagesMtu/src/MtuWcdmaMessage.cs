@@ -4,9 +4,9 @@ using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Helpers;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
+using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 namespace NORRIRA.Decoder.Messages.Mtu
 {

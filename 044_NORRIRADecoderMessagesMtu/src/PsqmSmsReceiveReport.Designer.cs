@@ -4,10 +4,9 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentificationMatchers;
-using ComponentType = NORRIRA.DataModel.ComponentType;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using System.CodeDom.Compiler;
+using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 namespace NORRIRA.Decoder.Messages.Mtu
 {

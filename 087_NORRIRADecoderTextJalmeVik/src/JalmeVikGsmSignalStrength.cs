@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Text.JalmeVik.Tables;
 using NORRIRA.IdentityRepository;

@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Text.JalmeVik {
     using System.Reflection;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.JalmeVik;
     using NORRIRA.Decoder.Text.JalmeVik.Tables;
     using NORRIRA.IdentityRepository;

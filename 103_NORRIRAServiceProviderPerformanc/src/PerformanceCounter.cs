@@ -25,6 +25,12 @@ namespace NORRIRA.ServiceProvider.PerformanceCounter
     [System.ComponentModel.LicenseProvider(typeof(LicenseProvider))]
     public class PerformanceCounter : NORRIRA.ServiceModel.ServiceProvider
     {
+        public PerformanceCounter(NORRIRA.Domain.Notification.INotificationBroker notificationBroker, IServiceFactory serviceFactory, ISharedTimer timer)
+            : base(new PerformanceCounterDescriptor(), notificationBroker, serviceFactory)
+        {
+            this.timer = timer;
+        }
+
         #region Protected ServiceProvider Methods
 
         protected override ServiceProviderDescriptor OnCreateProviderDescriptor()

@@ -22,6 +22,12 @@ namespace NORRIRA.ServiceProvider.PerformanceCounter
     /// </example>
     internal class PerformanceCounterChannel : ServiceProviderChannel
     {
+        public PerformanceCounterChannel(NORRIRA.Domain.ServiceModel.ServiceProviderChannelDescriptor channelDescriptor, ISharedTimer timer)
+            : base(channelDescriptor, new PerformanceCounterSettings())
+        {
+            this.timer = timer;
+        }
+
         #region Private Channel Methods
 
         protected override void OnActivate(SessionContext<TcpParameters> context)

@@ -10,6 +10,9 @@ namespace NORRIRA.Decoder.Text.Sip
     /// </summary>
     public static class SipRequestMessage
     {
+        /// <summary>The name of this formatter type, which the request and response formatters hand on to.</summary>
+        public const string SipMessageType = "NORRIRA.Decoder.Text.Sip.SipRequestMessage";
+
         /// <summary>
         /// This method decodes the message in Textform
         /// </summary>

@@ -11,6 +11,9 @@ namespace NORRIRA.Decoder.Text.Sip
     /// </summary>
     public static class SipResponseMessage
     {
+        /// <summary>The name of this formatter type, which the request and response formatters hand on to.</summary>
+        public const string SipMessageType = "NORRIRA.Decoder.Text.Sip.SipResponseMessage";
+
         /// <summary>
         /// This method decodes the message in Textform
         /// </summary>

@@ -3,8 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 using NORRIRA.Decoder.Framework.Messages;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Text.Experimental;
-using NORRIRA.Decoder.Framework.Utility;
 using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.IdentityRepository;
 
@@ -71,7 +69,7 @@ namespace NORRIRA.Decoder.Text.Sip
         public static string GetAdditionalInfoText(DataModel.Message message)
         {
             var result = string.Empty;
-            var msg = message as SipBaseMessage;
+            var msg = message as NORRIRA.Decoder.Messages.Sip.SipBaseMessage;
             if (msg != null && msg.TryDecodeMessage())
             {
                 var additionalInfoMethod = TextUtility.RecursiveGetGetAdditionalInfoTextMethod(msg.Context.HeaderMessage.GetType()); 

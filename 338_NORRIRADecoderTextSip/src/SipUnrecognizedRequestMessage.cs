@@ -2,8 +2,6 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Text.Experimental;
-using NORRIRA.Decoder.Framework.Utility;
 using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.IdentityRepository;
 

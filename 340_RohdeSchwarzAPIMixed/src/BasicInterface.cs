@@ -12,7 +12,7 @@ namespace RohdeSchwarz.API.Mixed
 	/// Holds a pointer to the native ViCom basic interface. Disposal here writes trace entries only
 	/// and does not change m_basicInterface.
 	/// </summary>
-	public class BasicInterface
+	public partial class BasicInterface
 		: IBasicInterface
 	{
 		private unsafe CViComBasicInterface* m_basicInterface;

@@ -4,6 +4,7 @@ using RohdeSchwarz.ViCom;
 using RohdeSchwarz.ViCom.GSM;
 
 using NORRIRA.Core.Trace;
+using TimeDetectorType = NORRIRA.Equipment.Frames.RohdeSchwarz.Gsm.TimeDetector;
 
 namespace RohdeSchwarz.API.Mixed
 {
@@ -48,7 +49,7 @@ namespace RohdeSchwarz.API.Mixed
 	}
 
 	[Serializable]
-	public class CdmaInterfaceLoader : AppInterfaceLoaderBase
+	public partial class CdmaInterfaceLoader : AppInterfaceLoaderBase
 	{
 		public CdmaInterfaceLoader()
 		{

@@ -9,7 +9,7 @@ namespace RohdeSchwarz.API.Mixed
     /// <summary>
     /// CDMA specialisation of AppInterface that also holds a pointer to a native CDMA interface.
     /// </summary>
-    public class CdmaInterface : AppInterface
+    public partial class CdmaInterface : AppInterface
 	{
         unsafe CViComCdmaInterface* m_pCdmaInterface;
 

@@ -3,13 +3,18 @@ namespace RohdeSchwarz.API.Mixed
     using System;
 
     /// <summary>
-    /// Adds no members, so all of its behavior comes from AppInterfaceLoaderBase2.
+    /// Only chooses the GSM interface; all other behavior comes from AppInterfaceLoaderBase2.
     /// </summary>
     [Serializable]
     public class GsmInterfaceLoader : AppInterfaceLoaderBase2
     {
         public GsmInterfaceLoader()
         {
+        }
+
+        protected override AppInterface CreateAppInterface(BasicInterface basicInterface)
+        {
+            return new GsmInterface(basicInterface);
         }
     }
 }

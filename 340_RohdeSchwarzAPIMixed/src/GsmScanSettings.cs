@@ -18,7 +18,7 @@ namespace RohdeSchwarz.API.Mixed
 	/// Gathers the GSM scan options. It owns three native structures, each with one heap buffer
 	/// inside, and releases all of them in DoFinalizer.
 	/// </summary>
-	public class GsmScanSettings
+	public partial class GsmScanSettings
          : INativeScanSettings
 	{
 		private int m_measurementRate;

@@ -5,6 +5,10 @@ namespace RohdeSchwarz.API.Mixed
     using System.Runtime.ExceptionServices;
     using System.Runtime.InteropServices;
     using NORRIRA.Core.Trace;
+    using FrameStructureType = NORRIRA.Equipment.Frames.RohdeSchwarz.Lte.DuplexMode;
+    using LteBandwidthType = NORRIRA.Equipment.Frames.RohdeSchwarz.Lte.LteBandwidth;
+    using MimoModeType = NORRIRA.Equipment.Frames.RohdeSchwarz.Lte.MimoMode;
+    using RatioType = NORRIRA.Equipment.Frames.RohdeSchwarz.Lte.SyncRatioType;
 
     /// <summary>
     /// Frequency entry for an LTE scan. It owns SyncRatioList, and disposing the entry sets that
@@ -14,19 +18,19 @@ namespace RohdeSchwarz.API.Mixed
     {
         /// <summary>
         /// Default measurement rate is 10000, time resolution is 10 and front end is 3. Both frame
-        /// structures are enabled, the sync ratio is power based, lower and upper ratios start at
+        /// structures (FDD and TDD) are enabled, the sync ratio type is Fixed, lower and upper ratios start at
         /// zero, and the ratio list starts empty.
         /// </summary>
         public LteFrequencySetting()
         {
             this.m_symbolsPerSlotMask = 0;
-            this.m_frameStructure = FrameStructureType.Both;
+            this.m_frameStructure = FrameStructureType.Fdd | FrameStructureType.Tdd;
             this.m_measurementRate = 10000;
             this.m_timeResolution = 10;
             this.m_frontEnd = 3;
             this.m_referenceSignalMeasurementMode = 0x11;
             this.m_frameConfigurations = 0;
-            this.m_syncRatioType = RatioType.Power;
+            this.m_syncRatioType = RatioType.Fixed;
             this.m_syncRatioList = new Collection<float>();
             this.m_syncLowerRatio = 0f;
             this.m_syncUpperRatio = 0f;

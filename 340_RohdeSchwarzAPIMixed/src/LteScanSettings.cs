@@ -11,7 +11,7 @@ namespace RohdeSchwarz.API.Mixed
     /// LTE scan settings that own a native SChannelSettings struct and the array it refers to. Both
     /// are freed on Dispose or finalization.
     /// </summary>
-    public unsafe class LteScanSettings : INativeScanSettings, IDisposable
+    public unsafe partial class LteScanSettings : INativeScanSettings, IDisposable
     {
         /// <summary>
         /// Runs only when Dispose was never called, because Dispose suppresses finalization.

@@ -8,13 +8,16 @@ namespace RohdeSchwarz.API.Mixed
     using NORRIRA.Business;
     using NORRIRA.Core.Trace;
     using NORRIRA.IdentityRepository;
+    using SpectrumFrequencyDetectorType = NORRIRA.Equipment.Frames.RohdeSchwarz.Spectrum.SpectrumFrequencyDetector;
+    using SpectrumTimeDetectorType = NORRIRA.Equipment.Frames.RohdeSchwarz.Spectrum.SpectrumTimeDetector;
+    using SpectrumWindowType = NORRIRA.Equipment.Frames.RohdeSchwarz.Spectrum.SpectrumWindow;
 
     /// <summary>
     /// Settings for an RF power sweep. This class owns one native SSweepSettings struct, which is
     /// deleted on Dispose or finalization. Unlike the LTE and WCDMA settings, it frees no nested
     /// array first.
     /// </summary>
-    public unsafe class RFPowerScanSettings : INativeScanSettings, IDisposable
+    public unsafe partial class RFPowerScanSettings : INativeScanSettings, IDisposable
     {
         /// <summary>
         /// Runs only when Dispose was never called, because Dispose suppresses finalization.

@@ -6,12 +6,13 @@ namespace RohdeSchwarz.API.Mixed
     using System.Runtime.ExceptionServices;
     using System.Runtime.InteropServices;
     using NORRIRA.Core.Trace;
+    using MeasurementModeType = NORRIRA.Equipment.Frames.RohdeSchwarz.Wcdma.MeasurementMode;
 
     /// <summary>
     /// WCDMA scan settings that own two native structs, SChannelSettings and SDemodulationSettings.
     /// Each struct holds an array that is freed before the struct itself is deleted.
     /// </summary>
-    public unsafe class WcdmaScanSettings : INativeScanSettings, IDisposable
+    public unsafe partial class WcdmaScanSettings : INativeScanSettings, IDisposable
     {
         /// <summary>
         /// Runs only when Dispose was never called, because Dispose suppresses finalization.

@@ -38,7 +38,8 @@ namespace Program.Tests
                 Assert.Equal(1, executer.Runs);
                 Assert.IsType<ExecutionSummary<SessionResult>>(session.Result);
                 Assert.Equal(ServiceIdentity.Duration, session.Result.ServiceIdentity);
-                Assert.Equal(2, notified.Count);
+                // The stopped notification may reach the broker's subscribers after the session's task has ended.
+                Assert.True(System.Threading.SpinWait.SpinUntil(() => notified.Count == 2, TimeSpan.FromSeconds(10)));
                 Assert.IsType<ServiceStartedEventArgs>(notified[0]);
                 Assert.Same(session.Result, ((ServiceStoppedEventArgs)notified[1]).Summary);
                 Assert.All(notified, args => Assert.Equal(ServiceIdentity.Duration, args.ServiceIdentity));

@@ -12,8 +12,8 @@ namespace NORRIRA.Decoder.Text.JalmeVik.Tables
         static EJalmeVikRoamingStateTable()
         {
             Dictionary<NORRIRA.Decoder.Messages.JalmeVik.EJalmeVikRoamingState, string> newTable = new Dictionary<NORRIRA.Decoder.Messages.JalmeVik.EJalmeVikRoamingState, string>();
-            newTable.Add(NORRIRA.Decoder.Messages.JalmeVik.EJalmeVikRoamingState.InRoaming, "In Roaming");
-            newTable.Add(NORRIRA.Decoder.Messages.JalmeVik.EJalmeVikRoamingState.NotInRoaming, "Not In Roaming");
+            newTable.Add(NORRIRA.Decoder.Messages.JalmeVik.EJalmeVikRoamingState.Roaming, "In Roaming");
+            newTable.Add(NORRIRA.Decoder.Messages.JalmeVik.EJalmeVikRoamingState.NotRoaming, "Not In Roaming");
             table = newTable;
         }
 

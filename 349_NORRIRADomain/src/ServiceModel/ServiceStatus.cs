@@ -49,10 +49,7 @@ namespace NORRIRA.Domain.ServiceModel
         Running,
         Canceled,
         CanStartFailed,
-        NotSet = None,
-        Undefined = None,
-        // Phases a service passes through while it runs (service control tracks them), and the
-        // result names service control reads.
+        // Phases a service passes through while it runs (service control tracks them).
         Initialized,
         Fetched,
         Prepared,
@@ -60,6 +57,9 @@ namespace NORRIRA.Domain.ServiceModel
         ExecuteProcess,
         ProcessResult,
         ReleaseProcessResource,
+        NotSet = None,
+        Undefined = None,
+        // The result names service control reads.
         Succeeded = Executed,
         Failed = Error,
         CompletedSuccessfully = Executed,

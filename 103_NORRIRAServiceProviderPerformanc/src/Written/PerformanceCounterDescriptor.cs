@@ -1,0 +1,19 @@
+namespace NORRIRA.ServiceProvider.PerformanceCounter
+{
+    using System;
+    using NORRIRA.Domain.ServiceModel;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>
+    /// Describes the performance counter service provider: its model identity, which the activator waits for.
+    /// </summary>
+    [Serializable]
+    public class PerformanceCounterDescriptor : ServiceProviderDescriptor
+    {
+        public PerformanceCounterDescriptor()
+            : base(typeof(PerformanceCounter), default(Identity))
+        {
+            ModelIdentity = IdentityRepository.ServiceProvider.PerformanceCounter;
+        }
+    }
+}
