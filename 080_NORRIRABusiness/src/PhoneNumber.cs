@@ -19,6 +19,14 @@ namespace NORRIRA.Business
         /// Initializes a new instance of the <see cref="PhoneNumber" /> class.
         /// </summary>
         /// <param name="phoneNumber">The phone number.</param>
+        /// <summary>
+        /// Initializes a new instance of the <see cref="PhoneNumber" /> class with no number.
+        /// </summary>
+        public PhoneNumber()
+            : this(string.Empty)
+        {
+        }
+
         public PhoneNumber(string phoneNumber)
         {
             this.Content = phoneNumber;

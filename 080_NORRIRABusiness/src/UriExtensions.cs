@@ -7,6 +7,12 @@ namespace NORRIRA.Business
 {
     public static class UriExtensions
     {
+        /// <summary>An address that starts with its http or https scheme.</summary>
+        public const string UriPattern = "^https?://";
+
+        /// <summary>An address given without its scheme: {0} the scheme, {1} the address.</summary>
+        public const string InvalidUriText = "{0}{1}";
+
         private static readonly Regex m_ampersandRegex = new Regex("&(?!(amp|lt|gt|apos|quot))");
         private static readonly Regex m_lessThanRegex = new Regex("<(?!(amp|lt|gt|apos|quot))");
         private static readonly Regex m_greaterThanRegex = new Regex(">(?!(amp|lt|gt|apos|quot))");

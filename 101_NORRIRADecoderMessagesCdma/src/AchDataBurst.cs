@@ -3,14 +3,9 @@ using System.Text;
 using System.ComponentModel;
 
 using NORRIRA.DataModel;
-using NORRIRA.Utilities;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Telephony;
-using NORRIRA.Decoder.Framework.Telephony.Layer3;
-using NORRIRA.Decoder.Framework.Telephony.SharedInformationElements;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Messages.Cdma.Layer3Messages.AchBursts;
 
 
 namespace NORRIRA.Decoder.Messages.Cdma

@@ -605,7 +605,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
         protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
-            cursor.PushBitLimit(NORRIRA.Decoder.Messages.SharedUtility.CdmaUtility.CompensateForCdmaLayer2(30, cursor.BitsLeft, context));
+            cursor.PushBitLimit(CdmaUtility.CompensateForCdmaLayer2(30, cursor.BitsLeft, context));
             try
             {
                 NORRIRA.Decoder.Messages.Cdma.IeConditionalCdmaLayer2Header_ACH tmp0 = new NORRIRA.Decoder.Messages.Cdma.IeConditionalCdmaLayer2Header_ACH();
@@ -655,7 +655,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                 this.PACA_REORIG = ((byte)(NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1)));
                 this.RETURN_CAUSE = ((byte)(NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4)));
                 this.MORE_RECORDS = ((byte)(NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1)));
-                if (((context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.CdmaCaiRevision, 6) < 7) 
+                if (((context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.ProtocolRevisionInUse, 6) < 7) 
                             && ((this.layer2Data.Optionalheader != null) 
                             && ((this.layer2Data.Optionalheader.OptionalP_REV_6 != null) 
                             && (this.layer2Data.Optionalheader.OptionalP_REV_6.auth.AUTH_MODE != 0)))))
@@ -714,7 +714,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                     tmp11.Decode(frame, cursor, context);
                     this.OptionalINCL_DCCH_SUPPORTED = tmp11;
                 }
-                if ((context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.CdmaCaiRevision, 6) == 6))
+                if ((context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.ProtocolRevisionInUse, 6) == 6))
                 {
                     NORRIRA.Decoder.Messages.Cdma.AchOrigination.TagRev0 tmp12 = new NORRIRA.Decoder.Messages.Cdma.AchOrigination.TagRev0();
                     tmp12.Decode(frame, cursor, context);
@@ -722,7 +722,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                 }
                 else
                 {
-                    if ((context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.CdmaCaiRevision, 6) >= 7))
+                    if ((context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7))
                     {
                         NORRIRA.Decoder.Messages.Cdma.AchOrigination.TagRevA tmp13 = new NORRIRA.Decoder.Messages.Cdma.AchOrigination.TagRevA();
                         tmp13.Decode(frame, cursor, context);

@@ -529,10 +529,10 @@ namespace NORRIRA.Decoder.Messages.Cdma
                 }
                 this.PM = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
                 this.NAR_AN_CAP = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
-                if(context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.MsPRev, 6) < 7)
+                if(context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) < 7)
                     if(this.layer2Data.Optionalheader != null)
                         if(this.layer2Data.Optionalheader.OptionalP_REV_6 != null)
-                            if(this.layer2Data.Optionalheader.OptionalP_REV_6.auth.AUTH_MODE != AUTH_MODE_ENUM.NOAUTHENTICATIONORRANDOMISATION)
+                            if(this.layer2Data.Optionalheader.OptionalP_REV_6.auth.AUTH_MODE != 0)
                             {
                                 TagINCL_ENCRYPTION_SUPPORTED temp = new TagINCL_ENCRYPTION_SUPPORTED();
                                 temp.Decode(frame, cursor, context);
@@ -578,7 +578,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                     this.OptionalINCL_DCCH_CapabilityTypeSpecificFields = temp;
                 }
                 this.REV_FCH_GATING_REQ = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
-                if(context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.MsPRev, 6) >= 7)
+                if(context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
                 {
                     TagRevA temp = new TagRevA();
                     temp.Decode(frame, cursor, context);

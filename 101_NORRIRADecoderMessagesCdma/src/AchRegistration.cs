@@ -7,8 +7,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Messages.SharedUtility.Nas;
-using NORRIRA.Decoder.Messages.SharedUtility.Air;
 
 namespace NORRIRA.Decoder.Messages.Cdma
 {

@@ -3,7 +3,6 @@ using System.Text;
 using System.CodeDom.Compiler;
 
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Utilities;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
@@ -75,7 +74,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
             this.SCH_REC_LEN = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4);
             this.SCH_RC = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 5);
             this.CODING = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
-            if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.P_REV, 6) >= 7)
+            if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
             {
                 IeSCH_CC_TypeSpecificField.TagRevA ADD_OptionalRevA_TagRevA = new IeSCH_CC_TypeSpecificField.TagRevA();
                 

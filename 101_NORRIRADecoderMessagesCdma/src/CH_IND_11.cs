@@ -36,7 +36,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 			}
 			this.PILOT_DATA_ARRAY = new ReadOnlyCollection<IeCH_IND_11.PILOT_DATA_ARRAYElement>(list);
 
-			if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.EVDO_VAR_REV,0x06) >= 0x07)
+			if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse,0x06) >= 0x07)
 			{
 				TagRevA value4 = new TagRevA();
 				value4.Decode(frame, cursor, context, NUM_PILOTS);

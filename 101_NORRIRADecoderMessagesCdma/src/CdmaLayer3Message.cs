@@ -5,10 +5,8 @@ using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.ExtensionMethods;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageReconstitution;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Cdma

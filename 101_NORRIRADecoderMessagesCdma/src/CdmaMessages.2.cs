@@ -11,6 +11,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.IdentityRepository;
 
@@ -112,7 +113,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
             this.MessageSequence = (byte) DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 6);
             this.NumTlacEncapsulated1xLayer3Pdu = (byte) (DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2) + 1);
             cursor.Move(4);
-            List<IeTlacEncapsulated1xLayer3Pdu> list = new List<IeTlacEncapsulated1xLayer3Pdu>(Math.Min(this.NumTlacEncapsulated1xLayer3Pdu, 4));
+            List<IeTlacEncapsulated1xLayer3Pdu> list = new List<IeTlacEncapsulated1xLayer3Pdu>(Math.Min((int)this.NumTlacEncapsulated1xLayer3Pdu, 4));
             for (int i = 0; (i < 4) && (i < this.NumTlacEncapsulated1xLayer3Pdu); i++)
             {
                 IeTlacEncapsulated1xLayer3Pdu item = new IeTlacEncapsulated1xLayer3Pdu();
@@ -198,7 +199,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
             public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
             {
                 this.NumAlternativeGcsnaOptions = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
-                List<IeGcsnaOption> list = new List<IeGcsnaOption>(Math.Min(this.NumAlternativeGcsnaOptions, 0x100));
+                List<IeGcsnaOption> list = new List<IeGcsnaOption>(Math.Min((int)this.NumAlternativeGcsnaOptions, 0x100));
                 for (int i = 0; (i < 0x100) && (i < this.NumAlternativeGcsnaOptions); i++)
                 {
                     IeGcsnaOption item = new IeGcsnaOption();

@@ -15,6 +15,11 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	}, typeof(global::NORRIRA.Decoder.Messages.Cdma.EvdoSignalingMessage))]
     public partial class EvdoAirLinkManagementProtocolConnectionFailureReportAck : global::NORRIRA.Decoder.Messages.Cdma.EvdoSignalingMessage
     {
+        protected EvdoAirLinkManagementProtocolConnectionFailureReportAck(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame frame)
+            : base(identity, frame)
+        {
+        }
+
         #region Constructors
 
         // Identification is by type alone. The cursor and context are not consulted, so the match

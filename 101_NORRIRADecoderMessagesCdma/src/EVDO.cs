@@ -1,14 +1,10 @@
 using System;
 using System.Text;
 using System.ComponentModel;
-using EventSchemaDecoder;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Statistics;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.EVDO;
-using NORRIRA.SystemEvents;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.Decoder.Messages.SharedUtility;
 

@@ -6,12 +6,13 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     /// <summary>
     /// The key 2, 0 is decimal, the same as 0x02, 0x00. The message has no fields of its own.
     /// </summary>
-    [Message(MessageIdentityConst.EvdoAccessChannelMac_ACAck), MessagePath("Layer 3 Messages;CDMA;1xEV-DO;Access Channel MAC"), ParentMessage(new byte[] { 2, 0 }, typeof(EvdoSignalingMessage)), DisplayName("AC Ack Message"), Serializable, GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [Message(MessageIdentity.EvdoAccessChannelMacProtocolACAck), MessagePath("Layer 3 Messages;CDMA;1xEV-DO;Access Channel MAC"), ParentMessage(new byte[] { 2, 0 }, typeof(EvdoSignalingMessage)), DisplayName("AC Ack Message"), Serializable, GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class EvdoAccessChannelMacProtocolACAck : EvdoSignalingMessage
     {
         protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)

@@ -9,10 +9,8 @@ namespace NORRIRA.Decoder.Messages.Cdma
 
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Framework.Context;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
-	using NORRIRA.Decoder.Framework.Utility;
-	using NORRIRA.DataModel.Serialization.Json;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.IdentityRepository;
 	using System.Collections.Generic;
 

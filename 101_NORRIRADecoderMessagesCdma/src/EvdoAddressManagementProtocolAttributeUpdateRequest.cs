@@ -22,6 +22,11 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	[MessagePath("Layer 3 Messages;CDMA;1xEV-DO;Address Management")]
 	public partial class EvdoAddressManagementProtocolAttributeUpdateRequest : EvdoSignalingMessage
 	{
+		protected EvdoAddressManagementProtocolAttributeUpdateRequest(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame frame)
+			: base(identity, frame)
+		{
+		}
+
 		protected new static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
 		{
 			return DecodedMessage.InternalCreateMessage(manager, data, typeof(EvdoAddressManagementProtocolAttributeUpdateRequest));

@@ -13,8 +13,8 @@ namespace NORRIRA.Decoder.Messages.Cdma
     /// </summary>
     [Serializable]
     [MessagePath("Layer 3 Messages;CDMA;1xEV-DO;Address Management")]
-    [ParentMessage(17, 1, typeof(EvdoSignalingMessage))]
-    [Message(MessageIdentityNumber.EvdoAddressManagementProtocol_UatiAssignmentMessage)]
+    [ParentMessage(new byte[] { 17, 1 }, typeof(EvdoSignalingMessage))]
+    [Message(MessageIdentity.EvdoAddressManagementProtocolUatiAssignment)]
     [DisplayName("UATI Assignment Message")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     public class EvdoAddressManagementProtocolUatiAssignment : EvdoSignalingMessage

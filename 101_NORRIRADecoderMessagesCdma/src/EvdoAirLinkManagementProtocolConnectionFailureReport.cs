@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Extensions;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;

@@ -6,9 +6,10 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
-    [MessagePath("Layer 3 Messages;CDMA;1xEV-DO;Control Channel MAC"), Message(MessageIdentityConst.EvdoControlChannelMac_ConfigurationResponse), ParentMessage(new byte[] { 0x01, 0x51 }, typeof(EvdoSignalingMessage)), DisplayName("Configuration Response Message"), Serializable, GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [MessagePath("Layer 3 Messages;CDMA;1xEV-DO;Control Channel MAC"), Message(MessageIdentity.EvdoControlChannelMacProtocolConfigurationResponse), ParentMessage(new byte[] { 0x01, 0x51 }, typeof(EvdoSignalingMessage)), DisplayName("Configuration Response Message"), Serializable, GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class EvdoControlChannelMacProtocolConfigurationResponse : EvdoSignalingMessage
     {
         private byte _transactionid;

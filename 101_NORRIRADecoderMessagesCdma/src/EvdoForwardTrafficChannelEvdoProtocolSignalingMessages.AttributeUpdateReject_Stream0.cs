@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 
 using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
 namespace NORRIRA.Decoder.Messages.Cdma

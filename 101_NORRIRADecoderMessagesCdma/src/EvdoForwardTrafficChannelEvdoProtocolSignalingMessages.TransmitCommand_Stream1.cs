@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 
 using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
 namespace NORRIRA.Decoder.Messages.Cdma
@@ -22,6 +23,11 @@ namespace NORRIRA.Decoder.Messages.Cdma
     public class EvdoStream1ApplicationLocationComplete
         : EvdoSignalingMessage
     {
+        protected EvdoStream1ApplicationLocationComplete(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame frame)
+            : base(identity, frame)
+        {
+        }
+
         private byte s;
 
         protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)

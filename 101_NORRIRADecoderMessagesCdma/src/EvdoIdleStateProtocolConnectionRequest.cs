@@ -6,12 +6,13 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     /// <summary>
     /// The key is written in decimal: 12, 1 is 0x0C, 0x01.
     /// </summary>
-    [MessagePath("Layer 3 Messages;CDMA;1xEV-DO;Idle State"), Message(MessageIdentityConst.EvdoIdleState_ConnectionRequest), ParentMessage(new byte[] { 12, 1 }, typeof(EvdoSignalingMessage)), DisplayName("Connection Request Message"), Serializable, GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [MessagePath("Layer 3 Messages;CDMA;1xEV-DO;Idle State"), Message(MessageIdentity.EvdoIdleStateProtocolConnectionRequest), ParentMessage(new byte[] { 12, 1 }, typeof(EvdoSignalingMessage)), DisplayName("Connection Request Message"), Serializable, GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class EvdoIdleStateProtocolConnectionRequest : EvdoSignalingMessage
     {
         private byte _transactionid;

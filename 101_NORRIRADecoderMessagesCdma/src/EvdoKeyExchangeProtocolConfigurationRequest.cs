@@ -6,7 +6,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Chipset;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
 namespace NORRIRA.Decoder.Messages.Cdma

@@ -23,6 +23,11 @@ namespace NORRIRA.Decoder.Messages.Cdma
     [MessagePath("Layer 3 Messages;CDMA;1xEV-DO;Packet Consolidation")]
     public partial class EvdoPacketConsolidationProtocolConfigurationResponse : EvdoSignalingMessage
     {
+        protected EvdoPacketConsolidationProtocolConfigurationResponse(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame frame)
+            : base(identity, frame)
+        {
+        }
+
         private byte m_transactionID;
         private TagINCL_AttributeRecord m_optionalINCL_AttributeRecord;
     		protected static Message IdentifyMessage(

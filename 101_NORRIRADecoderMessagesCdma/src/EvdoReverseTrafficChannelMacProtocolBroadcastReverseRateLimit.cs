@@ -11,6 +11,7 @@ using NORRIRA.IdentityRepository;
 namespace NORRIRA.Decoder.Messages.Cdma {
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     using NORRIRA.DataModel;
     using System.ComponentModel;

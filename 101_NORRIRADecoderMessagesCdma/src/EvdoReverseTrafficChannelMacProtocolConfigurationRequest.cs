@@ -8,14 +8,10 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	using Message = NORRIRA.DataModel.Message;
 	using Frame = NORRIRA.DataModel.Frame;
 	using DataFrame = NORRIRA.DataModel.DataFrame;
-	using ParameterFrame = NORRIRA.DataModel.ParameterFrame;
 	using MessagePathAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessagePathAttribute;
 	using ParentMessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute;
 	using DecoderContext = NORRIRA.Decoder.Framework.DecoderContext;
-	using AttributeAttribute = NORRIRA.Decoder.Framework.MessageIdentification.AttributeAttribute;
 	using MessageIdentificationContext = NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext;
-	using ParentRelationshipList = NORRIRA.Decoder.Framework.MessageIdentification.ParentRelationshipList;
-	using ParsedMessage = NORRIRA.Decoder.Framework.MessageIdentification.ParsedParameterizedMessage;
 	using HierarchyManager = NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager;
 	using MessageIdentity = NORRIRA.IdentityRepository.MessageIdentity;
 	using DataBitConverter = NORRIRA.DataModel.DataBitConverter;

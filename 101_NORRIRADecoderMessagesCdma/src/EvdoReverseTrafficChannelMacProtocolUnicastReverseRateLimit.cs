@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     /// <summary>
@@ -21,6 +22,11 @@ namespace NORRIRA.Decoder.Messages.Cdma
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public partial class EvdoReverseTrafficChannelMacProtocolUnicastReverseRateLimit : EvdoSignalingMessage
     {
+        protected EvdoReverseTrafficChannelMacProtocolUnicastReverseRateLimit(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame frame)
+            : base(identity, frame)
+        {
+        }
+
         private RateLimit rateLimit;
         private byte reserved;
 

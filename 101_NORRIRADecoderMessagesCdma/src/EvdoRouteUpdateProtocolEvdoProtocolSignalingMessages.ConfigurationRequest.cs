@@ -3,6 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel;
 
 using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
 namespace NORRIRA.Decoder.Messages.Cdma

@@ -6,13 +6,14 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     /// <summary>
     /// Registered under EvdoSignalingMessage with key 0x12, 0x05. After the base fields the message
     /// carries only a transaction ID.
     /// </summary>
-    [MessagePath("Layer 3 Messages;CDMA;1xEV-DO;Session Configuration"), Message(MessageIdentityConst.EvdoSessionConfiguration_UnlockConfiguration), ParentMessage(new byte[] { 0x12, 0x05 }, typeof(EvdoSignalingMessage)), DisplayName("UnLock Configuration Message"), Serializable, GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [MessagePath("Layer 3 Messages;CDMA;1xEV-DO;Session Configuration"), Message(MessageIdentity.EvdoSessionConfigurationProtocolUnlockConfiguration), ParentMessage(new byte[] { 0x12, 0x05 }, typeof(EvdoSignalingMessage)), DisplayName("UnLock Configuration Message"), Serializable, GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class EvdoSessionConfigurationProtocolUnlockConfiguration : EvdoSignalingMessage
     {
         private byte _transactionid;

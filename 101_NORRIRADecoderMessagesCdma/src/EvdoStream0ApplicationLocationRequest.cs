@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using NORRIRA.DataModel.Core;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;

@@ -5,16 +5,13 @@ using NORRIRA.Decoder.Framework;
 
 namespace NORRIRA.Decoder.Messages.Cdma {
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.DataModel.Log;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using System;
     using System.ComponentModel;
     using System.Text;
-    using NORRIRA.Decoder.Framework.MessageInterpretation.Descriptor;
-    using NORRIRA.Decoder.Framework.MessageInterpretation.Descriptor.Category;
-    using NORRIRA.Decoder.Framework.MessageInterpretation;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using System.CodeDom.Compiler;
     using NORRIRA.IdentityRepository;
 

@@ -4,14 +4,9 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Common;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Core.Interpretation;
-using NORRIRA.Core.Interpretation.Signaling;
 using NORRIRA.IdentityRepository;
-using NORRIRA.ProtocolHelper;
-using NORRIRA.Decoder.Messages.SharedUtility.Helper;
 
 namespace NORRIRA.Decoder.Messages.Cdma
 {
@@ -42,6 +37,11 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	[GeneratedCode("EMPSL","2.0 (C#.NET)")]
 	public partial class EvdoStream1ApplicationConfigurationRequest : EvdoSignalingMessage
     {
+        protected EvdoStream1ApplicationConfigurationRequest(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame frame)
+            : base(identity, frame)
+        {
+        }
+
 		#region Member variables
 
 		IeStreamApplication_ConfigurationRequest m_streamApplication_ConfigurationRequestField;

@@ -4,9 +4,9 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	using System.Text;
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.DataModel;
-	using NORRIRA.Decoder.SharedUtility;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using System.CodeDom.Compiler;
 	using System.ComponentModel;
 
@@ -24,6 +24,11 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	#endregion
 	public partial class EvdoStream1ApplicationXonRequest : EvdoSignalingMessage
 	{
+		protected EvdoStream1ApplicationXonRequest(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame frame)
+			: base(identity, frame)
+		{
+		}
+
 		#region Methods
 
 		protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     /// <summary>
@@ -13,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
     /// differ only in the first key byte (0x16, 0x17) and in Protocol, so a change here belongs in
     /// all three.
     /// </summary>
-    [MessagePath("Layer 3 Messages;CDMA;1xEV-DO;Stream1"), Message(MessageIdentityConst.EvdoStream1_AttributeUpdateAccept), ParentMessage(new byte[] { 0x15, 0x53 }, typeof(EvdoSignalingMessage)), DisplayName("Attribute Update Accept"), Serializable, GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [MessagePath("Layer 3 Messages;CDMA;1xEV-DO;Stream1"), Message(MessageIdentity.EvdoStream1AttributeUpdateAccept), ParentMessage(new byte[] { 0x15, 0x53 }, typeof(EvdoSignalingMessage)), DisplayName("Attribute Update Accept"), Serializable, GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class EvdoStream1AttributeUpdateAccept : EvdoSignalingMessage
     {
         private byte _transactionid;

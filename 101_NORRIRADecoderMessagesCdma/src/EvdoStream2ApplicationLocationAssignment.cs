@@ -5,16 +5,11 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using System.Text;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.DataModel.Filter;
     using NORRIRA.Core;
-    using NORRIRA.Decoder.Framework.ProtocolStack;
-    using NORRIRA.Decoder.Framework.MessageGroup;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Framework.ObjectModel;
-    using NORRIRA.Decoder.Framework.CaseAnalysis;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Configuration;
-    using NORRIRA.Decoder.Framework.Lte;
     using System.ComponentModel;
 using System.CodeDom.Compiler;
 

@@ -13,8 +13,8 @@ namespace NORRIRA.Decoder.Messages.Cdma
     /// </summary>
     [Serializable]
     [MessagePath("Layer 3 Messages;CDMA;1xEV-DO;Stream2")]
-    [ParentMessage(22, 3, typeof(EvdoSignalingMessage))]
-    [Message(MessageIdentityNumber.EvdoStream2_LocationRequestMessage)]
+    [ParentMessage(new byte[] { 22, 3 }, typeof(EvdoSignalingMessage))]
+    [Message(MessageIdentity.EvdoStream2ApplicationLocationRequest)]
     [DisplayName("Location Request Message")]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     public class EvdoStream2ApplicationLocationRequest : EvdoSignalingMessage

@@ -4,14 +4,9 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Common;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Core.Interpretation;
-using NORRIRA.Core.Interpretation.Signaling;
 using NORRIRA.IdentityRepository;
-using NORRIRA.ProtocolHelper;
-using NORRIRA.Decoder.Messages.SharedUtility.Helper;
 
 namespace NORRIRA.Decoder.Messages.Cdma
 {

@@ -4,9 +4,9 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	using System.Text;
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.DataModel;
-	using NORRIRA.Decoder.SharedUtility;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using System.CodeDom.Compiler;
 	using System.ComponentModel;
 

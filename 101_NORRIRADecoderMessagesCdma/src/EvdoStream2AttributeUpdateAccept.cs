@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     /// <summary>
@@ -13,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
     /// differ. The Xoff request also starts its key with 0x16 and is told apart by its second byte,
     /// 0x09 against 0x53.
     /// </summary>
-    [MessagePath("Layer 3 Messages;CDMA;1xEV-DO;Stream2"), Message(MessageIdentityConst.EvdoStream2_AttributeUpdateAccept), ParentMessage(new byte[] { 0x16, 0x53 }, typeof(EvdoSignalingMessage)), DisplayName("Attribute Update Accept"), Serializable, GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [MessagePath("Layer 3 Messages;CDMA;1xEV-DO;Stream2"), Message(MessageIdentity.EvdoStream2AttributeUpdateAccept), ParentMessage(new byte[] { 0x16, 0x53 }, typeof(EvdoSignalingMessage)), DisplayName("Attribute Update Accept"), Serializable, GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class EvdoStream2AttributeUpdateAccept : EvdoSignalingMessage
     {
         private byte _transactionid;

@@ -2,12 +2,9 @@ using System;
 using System.Text;
 using System.Xml.Serialization;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Messages;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageDecoding;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Framework.Session;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
 

@@ -6,12 +6,13 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     /// <summary>
     /// Key 0x17, 0x53; otherwise identical to the Stream1 and Stream2 accepts.
     /// </summary>
-    [MessagePath("Layer 3 Messages;CDMA;1xEV-DO;Stream3"), Message(MessageIdentityConst.EvdoStream3_AttributeUpdateAccept), ParentMessage(new byte[] { 0x17, 0x53 }, typeof(EvdoSignalingMessage)), DisplayName("Attribute Update Accept"), Serializable, GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+    [MessagePath("Layer 3 Messages;CDMA;1xEV-DO;Stream3"), Message(MessageIdentity.EvdoStream3AttributeUpdateAccept), ParentMessage(new byte[] { 0x17, 0x53 }, typeof(EvdoSignalingMessage)), DisplayName("Attribute Update Accept"), Serializable, GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class EvdoStream3AttributeUpdateAccept : EvdoSignalingMessage
     {
         private byte _transactionid;

@@ -6,17 +6,12 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	using System.Text;
 	using global::System.Diagnostics.CodeAnalysis;
 	using Cursor = NORRIRA.DataModel.Cursor;
-	using EvdoMessageDescription = NORRIRA.DataModel.EvdoMessageDescription;
 	using Frame = NORRIRA.DataModel.Frame;
 	using DataFrame = NORRIRA.DataModel.DataFrame;
-	using ParameterFrame = NORRIRA.DataModel.ParameterFrame;
 	using DecoderContext = NORRIRA.Decoder.Framework.DecoderContext;
 	using MessagePathAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessagePathAttribute;
 	using ParentMessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute;
-	using AttributeAttribute = NORRIRA.Decoder.Framework.MessageIdentification.AttributeAttribute;
 	using MessageIdentificationContext = NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext;
-	using ParentRelationshipList = NORRIRA.Decoder.Framework.MessageIdentification.ParentRelationshipList;
-	using ParsedMessage = NORRIRA.Decoder.Framework.MessageIdentification.ParsedParameterizedMessage;
 	using HierarchyManager = NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager;
 	using MessageIdentity = NORRIRA.IdentityRepository.MessageIdentity;
 	using DataBitConverter = NORRIRA.DataModel.DataBitConverter;

@@ -15,6 +15,11 @@ namespace NORRIRA.Decoder.Messages.Cdma
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public partial class Ftch3BitMiniExtendedReleaseMiniMessage : Layer3Ftch3BitMiniMessage
     {
+        protected Ftch3BitMiniExtendedReleaseMiniMessage(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame frame)
+            : base(identity, frame)
+        {
+        }
+
         
         #region The message identifier
 

@@ -4,11 +4,10 @@ namespace NORRIRA.Decoder.Messages.Cdma
 {
 	using System;
 	using NORRIRA.DataModel;
-	using NORRIRA.DataModel.Messages;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.IdentityRepository;
-	using _AwpReservedWords = NORRIRA.Decoder.Messages.Cdma.ReservedWords;
 	
 	
 	/// <summary>Instantiable message for &quot;FTCH_3BIT_MINI_FORWARD_SUPPLEMENTAL_CHANNEL_ASSIGNMENT&quot;.</summary>

@@ -19,7 +19,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
     /// </summary>
     [DisplayName("Alert With Information")]
     [ParentMessage(0x03, typeof(NORRIRA.Decoder.Messages.Cdma.Layer3FtchMessage))]
-    [Message(unchecked((int)0x00006403))]
+    [Message((MessageIdentity)unchecked((int)0x00006403))]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     [Serializable]
     public class FtchAlertWithInformation : Layer3FtchMessage

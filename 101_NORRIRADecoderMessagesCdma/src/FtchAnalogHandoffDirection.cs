@@ -2,13 +2,10 @@ using System;
 using System.Text;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
-using NORRIRA.Decoder.Cdma;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.Cdma;
-using NORRIRA.Decoder.SharedUtility;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
 namespace NORRIRA.Decoder.Messages.Cdma
@@ -21,8 +18,8 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	///		must use the MessageAttribute to specify the message identity (e.g. 0x8080).
 	/// </remarks>
 	///
-	[ParentMessageAttribute((byte)MessageParentType.Layer3Ftch, typeof(Layer3FtchMessage))]
-	[MessageAttribute(CdmaMessageIdentity.FtchAnalogHandoffDirection)]
+	[ParentMessageAttribute((byte)6, typeof(Layer3FtchMessage))]
+	[MessageAttribute(MessageIdentity.FtchAnalogHandoffDirection)]
 	[DisplayName(@"Analog Handoff Direction")]
 	[Serializable]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
@@ -188,7 +185,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 				AN_CHAN_TYPE = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
 				DSCC_MSB = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
 				BAND_CLASS = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 5);
-				if ((cursor.BitsLeft >= 1) && context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevision, (byte)CdmaProtocolRevision.ProtocolRevisionUnknown) >= (byte)CdmaProtocolRevision.IS2000ARev0)
+				if ((cursor.BitsLeft >= 1) && context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, (byte)CdmaProtocolRevision.ProtocolRevisionUnknown) >= (byte)CdmaProtocolRevision.IS2000ARev0)
 				{
 					TagRevA OptionalRevA_ = new TagRevA();
 					OptionalRevA_.Decode(frame, cursor, context);

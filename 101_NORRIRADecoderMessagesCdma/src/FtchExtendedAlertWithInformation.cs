@@ -8,7 +8,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
-	using NORRIRA.Decoder.Framework.Utility;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 	using NORRIRA.DataModel;
 	using NORRIRA.IdentityRepository;

@@ -19,7 +19,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
     /// </summary>
     [DisplayName("Extended Flash With Information")]
     [ParentMessage(0x2a, typeof(NORRIRA.Decoder.Messages.Cdma.Layer3FtchMessage))]
-    [Message(unchecked((int)0x0000642A))]
+    [Message((MessageIdentity)unchecked((int)0x0000642A))]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     [Serializable]
     public class FtchExtendedFlashWithInformation : Layer3FtchMessage

@@ -6,7 +6,6 @@ using System.ComponentModel;
 
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Logging;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.SharedUtility;

@@ -5,17 +5,13 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Functions;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.EventHandling;
-using NORRIRA.Decoder.Framework.MessageFilter;
 using NORRIRA.Decoder.Framework.MessageIdentification;
+using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.SharedUtility.Cdma;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Framework;
     
 [Serializable]
 [Message(MessageIdentity.FtchExtendedRelease)]

@@ -8,7 +8,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 
-using NORRIRA.Decoder.Messages.SharedCdmaStructures;
 
 
 namespace NORRIRA.Decoder.Messages.Cdma
@@ -336,7 +335,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 					OptionalINCL_RPC_INCL = tmp__000095ea;
                 }
 
-            if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.NegotiatedCellRevisionLevelDecimal, 6) >= 7)
+            if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
                 {
                 	var tmp__000095ed = new TagRevA();
 					tmp__000095ed.Decode(frame, cursor, context, FOR_SCH_ID_DATA_INTRA_STATE);
@@ -522,7 +521,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                     REV_SCH_ID = (Byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
                     REV_WALSH_ID = (Byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
 
-                    if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.NegotiatedCellRevisionLevelDecimal, 6) >= 7)
+                    if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
                     {
                         var revA = new TagRevA();
                         revA.Decode(frame, cursor, context);
@@ -649,7 +648,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 					OptionalINCL_REV_SCH_START_TIME_INCL = tmp__000097b2;
                 }
 
-            if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.NegotiatedCellRevisionLevelDecimal, 6) >= 7)
+            if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
                 {
                 	var tmp__000097b5 = new TagRevA();
 					tmp__000097b5.Decode(frame, cursor, context);

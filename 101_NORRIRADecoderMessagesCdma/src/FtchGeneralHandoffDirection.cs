@@ -18,6 +18,11 @@ namespace NORRIRA.Decoder.Messages.Cdma
     [DisplayName("General Handoff Direction")]
     public partial class FtchGeneralHandoffDirection : Layer3FtchMessage
     {
+        protected FtchGeneralHandoffDirection(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame frame)
+            : base(identity, frame)
+        {
+        }
+
         // Identify the msg
         protected static new NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, MessageIdentificationContext context)
         {
@@ -2277,7 +2282,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                     optionalINCL_REV_FCH_GATING_MODE.Decode(frame,cursor,context);
                     this.OptionalINCL_REV_FCH_GATING_MODE = optionalINCL_REV_FCH_GATING_MODE;
                 }
-                if(context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.CdmaProtocolRevision, 6) >= 7)
+                if(context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
                 {
                     TagRevA optionalRevA = new TagRevA();
                     optionalRevA.Decode(frame,cursor,context, this.EXTRA_PARMS, this.OptionalINCL_EXTRA_PARMS, this.OptionalINCL_EXTRA_PARMS_2);

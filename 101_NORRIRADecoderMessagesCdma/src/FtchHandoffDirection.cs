@@ -4,11 +4,10 @@ namespace NORRIRA.Decoder.Messages.Cdma
 {
 	using System;
 	using NORRIRA.DataModel;
-	using NORRIRA.DataModel.Messages;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.IdentityRepository;
-	using _AwpReservedWords = NORRIRA.Decoder.Messages.Cdma.ReservedWords;
 	
 	
 	/// <summary>Instantiable message for &quot;FTCH_HANDOFF_DIRECTION&quot;.</summary>
@@ -19,6 +18,11 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
 	public partial class FtchHandoffDirection : Layer3FtchMessage
 	{
+		protected FtchHandoffDirection(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame frame)
+			: base(identity, frame)
+		{
+		}
+
 		
 		/// <summary>Storage for property &apos;CRC&apos;</summary>
 		private IeConditionalCrc16Bits _crc;

@@ -4,10 +4,9 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using System.ComponentModel;
     using System.CodeDom.Compiler;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Protocol;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.ClassDecoderRegistration;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;    
     
     
@@ -70,7 +69,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                 // Field: NGHBR_MAX_AGE
                 this.NGHBR_MAX_AGE = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4);
                 
-                if (context.GetHistoricalValueOrDefault((DecoderHistoricalValueType)DecoderHistoricalValue.CurrentCdmaRevision, 6) == 3)
+                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) == 3)
                 {
                     TagIS_95A var_OptionalIS_95A = new TagIS_95A();
                     var_OptionalIS_95A.Decode(frame, cursor, context);
@@ -293,7 +292,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                     this.OptionalINCL_T_SLOTTED_INCL = var_OptionalINCL_T_SLOTTED_INCL;
                 }
                 
-                if ((cursor.BitsLeft >= 2) && (context.GetHistoricalValueOrDefault((DecoderHistoricalValueType)DecoderHistoricalValue.CurrentCdmaRevision, 6) >= 7))
+                if ((cursor.BitsLeft >= 2) && (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7))
                 {
                     // Field: OptionalRevA
                     TagRevA var_OptionalRevA = new TagRevA();

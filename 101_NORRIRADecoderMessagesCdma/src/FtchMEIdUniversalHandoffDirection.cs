@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.IdentityRepository;
 
     /// <SUMMARY>
@@ -285,7 +286,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 				// above in OptionalINCL_PARMS_INCL. When no value has been recorded, the default
 				// of 6 is used, and 6 >= 7 is false, so the RevA section is skipped. It must stay
 				// after the gating-mode fields and before PLCM_TYPE_INCL to match bit order.
-				if(context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.P_REV_IN_USE, (byte)6) >= 7)
+				if(context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, (byte)6) >= 7)
 				{
 					TagRevA _optionalRevA = new TagRevA();
 					// The EXTRA_PARMS section is passed in because its ENCRYPT_MODE, SCR_INCLUDED

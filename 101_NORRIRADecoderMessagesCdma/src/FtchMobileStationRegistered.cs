@@ -5,9 +5,9 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using System.Text;
     using NORRIRA.Core;
     using NORRIRA.DataModel;
-    using NORRIRA.Decoder.Metadata;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using System.Diagnostics.CodeAnalysis;

@@ -166,7 +166,7 @@ namespace NORRIRA.Decoder.Messages.Cdma {
                 IeFTCH_OrderWithAdditionalData vorder = new IeFTCH_OrderWithAdditionalData();
                 vorder.Decode(frame, cursor, context);
                 this.order = vorder;
-                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.DF30BP, 6) >= 7) {
+                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7) {
                     FtchOrder.TagRevA vOptionalRevA = new FtchOrder.TagRevA();
                     vOptionalRevA.Decode(frame, cursor, context, order);
                     this.OptionalRevA = vOptionalRevA;

@@ -4,9 +4,7 @@ using System.Text;
 using System.ComponentModel;
 
 using NORRIRA.Core;
-using NORRIRA.Core.IO.TTLV;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Values;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;

@@ -3,6 +3,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
@@ -64,7 +65,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                 actionTime.Decode(frame, cursor, context);
                 this.ACTION_TIME = actionTime;
                 this.SERV_CON_SEQ = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3);
-                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevision, 6) >= 7)
+                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
                 {
                     FtchServiceConnect.TagRevA_USE_OLD_SERV_CONFIG revA = new FtchServiceConnect.TagRevA_USE_OLD_SERV_CONFIG();
                     revA.Decode(frame, cursor, context);
@@ -77,13 +78,13 @@ namespace NORRIRA.Decoder.Messages.Cdma
                     this.OptionalRev0 = rev0;
                 }
                 if ((this.OptionalRevA_USE_OLD_SERV_CONFIG != null && this.OptionalRevA_USE_OLD_SERV_CONFIG.USE_OLD_SERV_CONFIG != 1)
-                    || context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevision, 6) < 7)
+                    || context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) < 7)
                 {
                     FtchServiceConnect.TagUSE_OLD_SERV_CONFIG_NOT_01_or_Rev0 serviceConfig = new FtchServiceConnect.TagUSE_OLD_SERV_CONFIG_NOT_01_or_Rev0();
                     serviceConfig.Decode(frame, cursor, context);
                     this.OptionalUSE_OLD_SERV_CONFIG_NOT_01_or_Rev0 = serviceConfig;
                 }
-                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevision, 6) >= 7)
+                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
                 {
                     FtchServiceConnect.TagRevA revAFields = new FtchServiceConnect.TagRevA();
                     revAFields.Decode(frame, cursor, context, this.OptionalRevA_USE_OLD_SERV_CONFIG);

@@ -5,7 +5,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.CdmaLayer3;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Cdma
@@ -15,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	/// FtchServiceRequest = 0x6412/ message_id
 	/// </summary>
 	[ParentMessageAttribute(0x12, typeof(Layer3FtchMessage))]
-	[MessageAttribute(0x6412)]
+	[MessageAttribute((MessageIdentity)0x6412)]
 	[DisplayName("Service Request")]
 	[Serializable]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -7,7 +7,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.CdmaLayer3;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Cdma
@@ -17,7 +16,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	/// FtchSetParameters = 0x640c/ message_id
 	/// </summary>
 	[ParentMessageAttribute(0x0c, typeof(Layer3FtchMessage))]
-	[MessageAttribute(0x640c)]
+	[MessageAttribute((MessageIdentity)0x640c)]
 	[DisplayName("Set Parameters")]
 	[Serializable]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]

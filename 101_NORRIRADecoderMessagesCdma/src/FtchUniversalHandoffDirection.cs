@@ -2,10 +2,6 @@ namespace NORRIRA.Decoder.Messages.Cdma
 {
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Messages.Cdma.CommonComponents;
-    using NORRIRA.Decoder.Messages.CDMA.Constants;
-    using NORRIRA.Decoder.Messages.SharedElements;
-    using NORRIRA.Decoder.Messages.SharedElements.ForwardChannel;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.IdentityRepository;
 
@@ -671,7 +667,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                 }
 
                 {
-                    if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.P_REV, 6) >= 7)
+                    if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
                     {
                         TagRevA value = new TagRevA();
                         value.Decode(frame, cursor, context, this.OptionalINCL_EXTRA_PARMS);

@@ -194,8 +194,8 @@ namespace NORRIRA.Decoder.Messages.Cdma
                 aiz_.Decode(frame, cursor, context);
                 layer2Block = (aiz_);
                 REJECT_UZID = (ushort)DataBitConverter.ToUInt16BigEndian(frame.Data, cursor);
-                REJECT_ACTION_INDI = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, count: 3);
-                UZID_ASSIGN_INCL = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, count: 1);
+                REJECT_ACTION_INDI = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3);
+                UZID_ASSIGN_INCL = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
                 if (UZID_ASSIGN_INCL == 1)
                 {
                     var ajd_ = new TagINCL_UZID_ASSIGN_INCL();

@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	
 	/// <summary>
 	/// This message is used to transmit Dual Tone Multiple Frequency (DTMF) tones in
@@ -182,7 +183,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	        for(int i = 0; i < 256 && i < NUM_DIGITS; i++) 
 	            temporary5.Add((byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4)); 
 	        DIGITi_ARRAY = new ReadOnlyCollection<byte>(temporary5);
-            if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.LastRevisionDigit, 6) >= 7)
+            if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
             {
                 TagRevA tagRevA = new TagRevA(); 
                 tagRevA.Decode(frame, cursor, context);

@@ -152,7 +152,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                 }
                 NUM_PILOTS_ARRAY = new ReadOnlyCollection<IeACTIVE_SET_REC_FIELDS.NUM_PILOTS_ARRAYElement>(lstNUM_PILOTS_ARRAY);
 
-                if ((context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.PRevInUse, 6) >= 7))
+                if ((context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7))
                 {
                     IeACTIVE_SET_REC_FIELDS.TagRevA obj_RevA = new IeACTIVE_SET_REC_FIELDS.TagRevA();
                     obj_RevA.Decode(frame, cursor, context, CH_IND, NUM_PILOTS, this.NumberOfSchHelper, SCH_INCL);

@@ -364,7 +364,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                 optionalREVFCHGATINGMODEDATA.Decode(frame, cursor, context);
                 this.OptionalREV_FCH_GATING_MODE_DATA = optionalREVFCHGATINGMODEDATA;
             }
-            if ((context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.RevisionLevel, 6) >= 7))
+            if ((context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7))
             {
                 TagRevA optionalRevA = new TagRevA();
                 optionalRevA.Decode(frame, cursor, context, ENCRYPT_MODE);

@@ -5,7 +5,6 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using System;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Formatters;
     using NORRIRA.Decoder.Messages.SharedUtility;
 
     [Serializable()]

@@ -275,7 +275,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
             {
                 this.REV_PWR_CNTL_DELAY_INCL = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
                 this.REV_PWR_CNTL_DELAY = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);                
-                if((context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.Ie78_ASSIGN_MODE, 6) == 6)&&(MEID_ExtendedChannelAssignment == 1))
+                if((context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) == 6)&&(MEID_ExtendedChannelAssignment == 1))
                 {
                     TagRev0 tag = new TagRev0();
                     tag.Decode(frame, cursor, context, ENCRYPT_MODE);
@@ -538,7 +538,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                 tag.Decode(frame, cursor, context, MEID_ExtendedChannelAssignment, ENCRYPT_MODE);
                 this.OptionalINCL_REV_FCH_GATING_MODE_DATA = tag;
             }
-            if(context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.Ie78_ASSIGN_MODE, 6) >= 7)
+            if(context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
             {
                 TagRevA taga = new TagRevA();
                 taga.Decode(frame, cursor, context, MEID_ExtendedChannelAssignment, ENCRYPT_MODE);

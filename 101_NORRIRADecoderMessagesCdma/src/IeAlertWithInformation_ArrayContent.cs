@@ -8,14 +8,9 @@ using NORRIRA.DataModel;
 
 using DebugEx = System.Diagnostics.Debug;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.GsmLayer3;
-using NORRIRA.Decoder.Messages.UmtsNas;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Messages;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageValidation;
-using MessageValidationEventArgs=NORRIRA.Decoder.Framework.MessageValidation.ValidationEventArgs;
-using ElementValidationEventArgs=NORRIRA.Decoder.Framework.MessageValidation.ValidationEventArgs;
 using NORRIRA.Decoder.Messages.Cdma;
 using System;
 using NORRIRA.Decoder.Messages.SharedUtility;

@@ -517,7 +517,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
            
             //RevA Info
             {
-                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.RevisionNumber, 6) >= 7)
+                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
                 {
                     TagRevA RevAInfo = new TagRevA();
                     RevAInfo.Decode(frame, cursor, context, NUM_PILOTS);

@@ -263,7 +263,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
             PILOT_DATA_ARRAY = new ReadOnlyCollection<PILOT_DATA_ARRAYElement>(element_PILOT_DATA_ARRAY);
 
 
-            if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevision, 6) >= 7)
+            if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
             {
                 TagRevA _OptionalRevA = new TagRevA();
                 _OptionalRevA.Decode(frame, cursor, context, NUM_PILOTS);

@@ -5,7 +5,6 @@ using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Core.Properties;
-using NORRIRA.Decoder.Messages.SharedUtility.NRT;
 using NORRIRA.DataModel;
 using NORRIRA.Core;
 

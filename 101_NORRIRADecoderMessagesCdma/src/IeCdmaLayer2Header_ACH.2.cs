@@ -28,7 +28,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 
         public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
         {
-            if (context.GetInformationElementBoolean(DecoderContextInformationBoolean.IeL2HeaderCondition, true))
+            if (context.GetInformationElementBoolean(DecoderContextInformationBoolean.CdmaLayer2HeaderIncluded, true))
             {
                 IeCdmaLayer2Header_ACH header = new IeCdmaLayer2Header_ACH();
                 header.Decode(frame, cursor, context);

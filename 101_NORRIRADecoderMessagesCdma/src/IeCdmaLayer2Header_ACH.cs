@@ -79,27 +79,27 @@ public class IeCdmaLayer2Header_ACH
 	
 	public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
 	{
-		if (context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.ProtocolRevision, 6) < 4)
+		if (context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.ProtocolRevisionInUse, 6) < 4)
 		{
 			TagPRE_P_REV_4 preRev4 = new TagPRE_P_REV_4();
 			preRev4.Decode(frame, cursor, context);
 			OptionalPRE_P_REV_4 = preRev4;
 			return;
 		}
-		if (context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.ProtocolRevision, 6) == 4 || context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.ProtocolRevision, 6) == 5)
+		if (context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.ProtocolRevisionInUse, 6) == 4 || context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.ProtocolRevisionInUse, 6) == 5)
 		{
 			TagP_REV_4or5 pRev4or5 = new TagP_REV_4or5();
 			pRev4or5.Decode(frame, cursor, context);
 			OptionalP_REV_4or5 = pRev4or5;
 			return;
 		}
-		if (context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.ProtocolRevision, 6) == 6)
+		if (context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.ProtocolRevisionInUse, 6) == 6)
 		{
 			TagP_REV_6 pRev6 = new TagP_REV_6();
 			pRev6.Decode(frame, cursor, context);
 			OptionalP_REV_6 = pRev6;
 		}
-		else if (context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.ProtocolRevision, 6) >= 7)
+		else if (context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
 		{
 			TagPOST_P_REV_6 postPRev6 = new TagPOST_P_REV_6();
 			postPRev6.Decode(frame, cursor, context);

@@ -70,7 +70,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
             arq.Decode(frame, cursor, context);
             this.arq = arq;
             this.ENCRYPTION = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
-            if ((context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.P_REV_OF_FWD_TRAFFIC_CHAN_INFO, 6) >= 7) && (ENCRYPTION == 3))
+            if ((context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7) && (ENCRYPTION == 3))
             {
                 TagINCL_ExtendedEncryptionFields OptionalINCL_ExtendedEncryptionFields = new TagINCL_ExtendedEncryptionFields();
                 OptionalINCL_ExtendedEncryptionFields.Decode(frame, cursor, context);

@@ -72,7 +72,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
             IeCdmaLayer2_AddressingFields_DL_Other addr = new IeCdmaLayer2_AddressingFields_DL_Other();
             addr.Decode(frame, cursor, context);
             this.addr = addr;
-            if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.P_REV_OF_FWD_TRAFFIC_CHAN_INFO, 6) >= 7)
+            if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
             {
                 TagRevA OptionalRevA = new TagRevA();
                 OptionalRevA.Decode(frame, cursor, context);

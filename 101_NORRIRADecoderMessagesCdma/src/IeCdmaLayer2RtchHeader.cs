@@ -4,7 +4,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Framework.MessageHistory;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.IdentityRepository;
 #pragma warning disable 0162   // unreachable code
@@ -55,7 +54,7 @@ public class IeCdmaLayer2RtchHeader
         MSG_SEQ = (System.Byte)NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3);
         ACK_REQ = (System.Byte)NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
         ENCRYPTION = (System.Byte)NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
-        if (( context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.Service, 6) >= 7) && ( ENCRYPTION == 3))
+        if (( context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7) && ( ENCRYPTION == 3))
         {
             TagINCL_SDU_ENCRYPT_MODE tmpOptionalINCL_SDU_ENCRYPT_MODE = new TagINCL_SDU_ENCRYPT_MODE();
             tmpOptionalINCL_SDU_ENCRYPT_MODE.Decode(frame, cursor, context);

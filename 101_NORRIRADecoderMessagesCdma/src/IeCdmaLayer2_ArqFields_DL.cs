@@ -4,12 +4,8 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using System.CodeDom.Compiler;
     using System.Text;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Messages;
-    using NORRIRA.DataModel.Messages.Elements;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.IdentityRepository.GsmMessages;
-    using NORRIRA.IdentityRepository.LogMessages;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)"), Serializable]
     public class IeCdmaLayer2_ArqFields_DL

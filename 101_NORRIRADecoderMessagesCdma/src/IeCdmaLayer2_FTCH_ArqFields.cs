@@ -4,12 +4,8 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using System.CodeDom.Compiler;
     using System.Text;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Messages;
-    using NORRIRA.DataModel.Messages.Elements;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.IdentityRepository.GsmMessages;
-    using NORRIRA.IdentityRepository.LogMessages;
 
     /// <summary>
     /// Same layout as IeCdmaLayer2_ArqFields_DL but without the trailing VALID_ACK bit, so it reads

@@ -55,7 +55,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                 }
                 this.OptionalAdditionalPilots = new ReadOnlyCollection<AdditionalPilotsElement>(optionalAdditionalPilots);
             }
-            int protocolRevision = context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.CdmaProtocolRevision, 6);
+            int protocolRevision = context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6);
             if (protocolRevision >= 7)
             {
                 TagAUX optionalAUX = new TagAUX();

@@ -5,7 +5,6 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using System;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Formatters;
     using NORRIRA.Decoder.Messages.SharedUtility;
 
     [Serializable()]
@@ -35,8 +34,8 @@ namespace NORRIRA.Decoder.Messages.Cdma
             DecoderContext context)
         {
             
-            // UseLayer2Hdr
-            if (context.GetInformationElementBoolean(DecoderContextInformationBoolean.UseLayer2Hdr, true))
+            // CdmaLayer2HeaderIncluded
+            if (context.GetInformationElementBoolean(DecoderContextInformationBoolean.CdmaLayer2HeaderIncluded, true))
             {
                 
                 // Optionalheader

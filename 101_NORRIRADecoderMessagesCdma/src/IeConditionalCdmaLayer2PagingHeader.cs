@@ -27,7 +27,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 
 		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
-			if (context.GetInformationElementBoolean(DecoderContextInformationBoolean.CC_IsReversedLinkDataStream, true))
+			if (context.GetInformationElementBoolean(DecoderContextInformationBoolean.CdmaLayer2HeaderIncluded, true))
 			{
 				IeCdmaLayer2PagingHeader element = new IeCdmaLayer2PagingHeader();
 				element.Decode(frame, cursor, context);

@@ -4,7 +4,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Framework.MessageHistory;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.IdentityRepository;
 #pragma warning disable 0162   // unreachable code
@@ -27,7 +26,7 @@ public class IeConditionalCdmaLayer2RtchHeader
     #region Methods
     public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
     {
-        if ( context.GetInformationElementBoolean(NORRIRA.Decoder.Framework.DecoderContextInformationBoolean.EnableCdmaencryptionmode,true))
+        if ( context.GetInformationElementBoolean(NORRIRA.Decoder.Framework.DecoderContextInformationBoolean.CdmaLayer2HeaderIncluded,true))
         {
             NORRIRA.Decoder.Messages.Cdma.IeCdmaLayer2RtchHeader tmpOptionalheader = new NORRIRA.Decoder.Messages.Cdma.IeCdmaLayer2RtchHeader();
             tmpOptionalheader.Decode(frame, cursor, context);

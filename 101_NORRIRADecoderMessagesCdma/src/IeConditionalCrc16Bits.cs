@@ -27,7 +27,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 
 		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
-			if (context.GetInformationElementBoolean(DecoderContextInformationBoolean.CC_IsReversedLinkDataStream, true))
+			if (context.GetInformationElementBoolean(DecoderContextInformationBoolean.CdmaHasAddedCrcInMessages, true))
 			{
 				this.OptionalCRC = DataBitConverter.ToUInt16BigEndian(frame.Data, cursor);
 			}

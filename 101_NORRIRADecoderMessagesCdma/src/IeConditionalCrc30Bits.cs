@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
     }
     public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
     {
-      if (!context.GetInformationElementBoolean(DecoderContextInformationBoolean.TestAssociatedFieldsAreContained, true)) return;
+      if (!context.GetInformationElementBoolean(DecoderContextInformationBoolean.CdmaHasAddedCrcInMessages, true)) return;
       OptionalCRC = DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 30);
     }
   }

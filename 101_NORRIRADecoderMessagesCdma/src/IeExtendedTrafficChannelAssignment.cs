@@ -169,7 +169,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                 tagINCL_FREQ_INCL.Decode(frame, cursor, context);
                 this.OptionalINCL_FREQ_INCL = tagINCL_FREQ_INCL;
             }
-            if (cursor.BitsLeft < 1 || context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.MIN_P_REV, 6) < 7)
+            if (cursor.BitsLeft < 1 || context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) < 7)
             {
                 return;
             }

@@ -65,7 +65,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 			this.FOR_SCH_ID = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
 			this.SCCL_INDEX = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4);
 
-			if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.CC_CdmaProtocolRevision, 6) >= 7)
+			if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
 			{
 				IeFOR_SCH_ID_DATA.TagRevA element = new IeFOR_SCH_ID_DATA.TagRevA();
 				element.Decode(frame, cursor, context);

@@ -204,7 +204,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                     _OptionalINCL_FOR_MAX_CONV_BLOCK_SIZE_.Decode(frame, cursor, context);
                     this.OptionalINCL_FOR_MAX_CONV_BLOCK_SIZE = _OptionalINCL_FOR_MAX_CONV_BLOCK_SIZE_;
                 }
-                if ((context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevision, 6) >= 7))
+                if ((context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7))
                 {
                     FOR_SCH_NUM_ARRAYElement.TagRevA _OptionalRevA_ = new FOR_SCH_NUM_ARRAYElement.TagRevA();
                     _OptionalRevA_.Decode(frame, cursor, context);

@@ -317,7 +317,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 
 					MIN_PILOT_EC_IO_THRESH = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 5);
 
-					if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.RevisionNumber, 6) >= 7)
+					if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
 					{
 						TagRevA_PeriodicPilotMeasurementRequestOrder revA = new TagRevA_PeriodicPilotMeasurementRequestOrder();
 						revA.Decode(frame, cursor, context);
@@ -509,7 +509,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 				{
 					ROAM_INDI = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
 
-					if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.RevisionNumber, 6) >= 7)
+					if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
 					{
 						TagRevA_RegistrationAcceptedOrder_WithEncryptionFields revA = new TagRevA_RegistrationAcceptedOrder_WithEncryptionFields();
 						revA.Decode(frame, cursor, context);

@@ -17,6 +17,8 @@ namespace NORRIRA.Decoder.Messages.Cdma
 		//Information record carrying mobile station information.
 		public partial class TagTYPE_00001000
 		{
+			private byte dbd, dbe, dbf, dbh, dbi, dbj, dbk;
+			private ushort dbg;
 		
 			public byte MOB_P_REV
 			{

@@ -130,14 +130,14 @@ namespace NORRIRA.Decoder.Messages.Cdma
 
 				public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
 				{
-					P_REV_MORE_THAN_3_OP_MODE0 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1L);
-					P_REV_MORE_THAN_3_OP_MODE1 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1L);
-					OP_MODE2 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1L);
-					OP_MODE3 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1L);
-					OP_MODE4 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1L);
-					OP_MODE5 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1L);
-					OP_MODE6 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1L);
-					RESERVED = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1L);
+					P_REV_MORE_THAN_3_OP_MODE0 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+					P_REV_MORE_THAN_3_OP_MODE1 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+					OP_MODE2 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+					OP_MODE3 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+					OP_MODE4 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+					OP_MODE5 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+					OP_MODE6 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+					RESERVED = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
 				}
 			}
 		}
@@ -242,9 +242,9 @@ namespace NORRIRA.Decoder.Messages.Cdma
 
 				public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
 				{
-					RESERVED = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 6L);
-					FORWARD_SUPPORT = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1L);
-					REVERSE_SUPPORT = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1L);
+					RESERVED = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 6);
+					FORWARD_SUPPORT = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+					REVERSE_SUPPORT = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
 					IeServiceOptionNumber iE_SERVICE_OPTION = new IeServiceOptionNumber();
 					iE_SERVICE_OPTION.Decode(frame, cursor, context);
 					SERVICE_OPTION = iE_SERVICE_OPTION;
@@ -377,7 +377,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 						break;
 					}
 					}
-					RESERVED = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4L);
+					RESERVED = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4);
 				}
 
 				[Serializable]

@@ -8,8 +8,6 @@ using NORRIRA.Decoder.Framework;
 
 namespace NORRIRA.Decoder.Messages.Cdma
 {
-    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [Serializable()]
     public partial class IeInformationRecords
     {
         [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
@@ -475,7 +473,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                     rLP_BLOB_ARRAY.Add(DataBitConverter.ToByteBigEndian(frame.Data,cursor));
                 }
                 RLP_BLOB_ARRAY = new ReadOnlyCollection<byte>(rLP_BLOB_ARRAY);
-                if (cursor.BitsLeft >= 5 && context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevision, 6) >= 7)
+                if (cursor.BitsLeft >= 5 && context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
                 {
                     TagTYPE_00011010.TagRevA_TYPE_00011010 tagRevA_TYPE_ = new TagTYPE_00011010.TagRevA_TYPE_00011010();
                     tagRevA_TYPE_.Decode(frame, cursor, context);

@@ -448,7 +448,7 @@ public partial class IeInformationRecords
 				tagINCL_RESERVED_.Decode(frame, cursor, context);
 				OptionalINCL_RESERVED_1 = tagINCL_RESERVED_;
 			}
-			if (cursor.BitsLeft >= 2 && context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.ProtocolRevision, 6) >= 7)
+			if (cursor.BitsLeft >= 2 && context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
 			{
 				TagRevA tagRevA = new TagRevA();
 				tagRevA.Decode(frame, cursor, context);

@@ -23,11 +23,11 @@ namespace NORRIRA.Decoder.Messages.Cdma
 				{
 					get
 					{
-						return dha;
+						return reserved1;
 					}
 					internal set
 					{
-						dha = value;
+						reserved1 = value;
 					}
 				}
 

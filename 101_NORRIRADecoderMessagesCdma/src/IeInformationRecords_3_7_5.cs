@@ -925,7 +925,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 
             public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
             {
-                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.P_REV, 6) >= 7)
+                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
                 {
                     TagRevA_MultipleCharacterExtendedDisplay optionalRevAMCED = new TagRevA_MultipleCharacterExtendedDisplay();
                     optionalRevAMCED.Decode(frame, cursor, context);
@@ -968,7 +968,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 
             public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
             {
-                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.P_REV, 6) >= 7)
+                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
                 {
                     var revACallWaiting = new TagRevA_CallWaitingIndicator();
                     revACallWaiting.Decode(frame, cursor, context);

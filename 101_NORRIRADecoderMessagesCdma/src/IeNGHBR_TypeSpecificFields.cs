@@ -205,7 +205,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
             public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
             {
                 #region DecodeFields
-                if ((context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.PrlRevision, 6) >= 7))
+                if ((context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7))
                 {
                     IeNGHBR_TypeSpecificFields.Tag_1X_CommonPilotWithTransmitDiversity.TagRevA _OptionalRevA = new IeNGHBR_TypeSpecificFields.Tag_1X_CommonPilotWithTransmitDiversity.TagRevA();
                     _OptionalRevA.Decode(frame, cursor, context);

@@ -137,7 +137,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                 }
                 
                 // Optional IeRevA
-                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.MSG_REVISION, 6) >= (byte)7)
+                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= (byte)7)
                 {
                     TagRevA optionalRevA = new TagRevA();
                     optionalRevA.Decode(frame, cursor, context);

@@ -204,7 +204,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                     this.OptionalINCL_GATING_RATE_INCL = _optionalINCL_GATING_RATE_INCL;
                 }
 
-                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtRevRp2, 6) >= 7)
+                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
                 {
                     TagRevA_Part1 _optionalRevA_Part1 = new TagRevA_Part1();
                     _optionalRevA_Part1.Decode(frame, cursor, context);
@@ -225,7 +225,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                     this.OptionalINCL_LPM_IND_01 = _optionalINCL_LPM_IND_01;
                 }
 
-                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtRevRp2, 6) >= 7)
+                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
                 {
                     TagRevA_Part2 _optionalRevA_Part2 = new TagRevA_Part2();
                     _optionalRevA_Part2.Decode(frame, cursor, context);

@@ -336,7 +336,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                     IeINCL_REV_CONV_SUPPORTED.Decode(frame, cursor, context);
                     this.OptionalINCL_REV_CONV_SUPPORTED = IeINCL_REV_CONV_SUPPORTED;
                 }
-                if ((int)(context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevision, 6)) >= 7)
+                if ((int)(context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6)) >= 7)
                 {
                     TagRevA IeRevA = new TagRevA();
                     IeRevA.Decode(frame, cursor, context);

@@ -596,7 +596,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                     tagINCL_5MS_INCL.Decode(frame, cursor, context);
                     OptionalINCL_5MS_INCL = tagINCL_5MS_INCL;
                 }
-                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.RevisionOfMessageFormat, 6) >= 7)
+                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
                 {
                     TagRevA_RPC_ADJ_REC_TYPE_0001 tagRevA_RPC_ADJ_REC_TYPE_0001 = new TagRevA_RPC_ADJ_REC_TYPE_0001();
                     tagRevA_RPC_ADJ_REC_TYPE_0001.Decode(frame, cursor, context);
@@ -1459,7 +1459,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                     tagINCL_RC4_RC6_20MS_INCL_2.Decode(frame, cursor, context);
                     OptionalINCL_RC4_RC6_20MS_INCL_2 = tagINCL_RC4_RC6_20MS_INCL_2;
                 }
-                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.RevisionOfMessageFormat, 6) >= 7)
+                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
                 {
                     TagRevA_RPC_ADJ_REC_TYPE_0010 tagRevA_RPC_ADJ_REC_TYPE_0010 = new TagRevA_RPC_ADJ_REC_TYPE_0010();
                     tagRevA_RPC_ADJ_REC_TYPE_0010.Decode(frame, cursor, context);

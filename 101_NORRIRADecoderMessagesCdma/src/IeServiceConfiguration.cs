@@ -766,7 +766,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                         __context9.Decode(frame, cursor, context);
                         OptionalINCL_RLP_INFO_INCL = __context9;
                     }
-                    if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevision, 6) >= 7)
+                    if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
                     {
                         var __context10 = new TagRevA();
                         __context10.Decode(frame, cursor, context);

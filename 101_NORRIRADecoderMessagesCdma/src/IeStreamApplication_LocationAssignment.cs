@@ -7,7 +7,6 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using System.Collections.ObjectModel;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Formatters;
     using NORRIRA.Decoder.Messages.SharedUtility;
 
     [Serializable()]

@@ -59,7 +59,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
             }
             this.FRAME_OFFSET = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4);
             this.ENCRYPT_MODE = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
-            if (cursor.BitsLeft >= 1 && context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.IS95MS_MAX_PERM_RATE, 6) >= 7)
+            if (cursor.BitsLeft >= 1 && context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
             {
                 TagRevA v7;
                 v7 = null;

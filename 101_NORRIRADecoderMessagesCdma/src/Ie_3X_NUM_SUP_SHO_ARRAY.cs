@@ -6,12 +6,8 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using System.Collections.ObjectModel;
     using System.Text;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Messages;
-    using NORRIRA.DataModel.Messages.Elements;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.IdentityRepository.GsmMessages;
-    using NORRIRA.IdentityRepository.LogMessages;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)"), Serializable]
     public class Ie_3X_NUM_SUP_SHO_ARRAY

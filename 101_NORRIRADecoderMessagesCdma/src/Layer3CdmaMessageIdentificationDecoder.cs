@@ -41,7 +41,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
         /// </summary>
         protected override void OnRegisterSupportedItems()
         {
-            this.AddSupportedItem(ProducerIdentity.PcGeneratedCdma);
+            this.AddSupportedItem(ProducerIdentity.PcGeneratedMessageLayer3Cdma);
         }
  	}
 }

@@ -144,10 +144,10 @@ namespace NORRIRA.Decoder.Messages.Cdma
         protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
-            AckSeq = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, count: 2);
-            MsgSeq = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, count: 2);
-            AckReq = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, count: 1);
-            MessageCode = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, count: 3);
+            AckSeq = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
+            MsgSeq = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
+            AckReq = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
+            MessageCode = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3);
         }
         #endregion
     }

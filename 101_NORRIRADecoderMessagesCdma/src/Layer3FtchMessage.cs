@@ -9,14 +9,9 @@ using NORRIRA.IdentityRepository;
 
 using DebugEx = System.Diagnostics.Debug;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.GsmLayer3;
-using NORRIRA.Decoder.Messages.UmtsNas;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Messages;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageValidation;
-using MessageValidationEventArgs=NORRIRA.Decoder.Framework.MessageValidation.ValidationEventArgs;
-using ElementValidationEventArgs=NORRIRA.Decoder.Framework.MessageValidation.ValidationEventArgs;
 using NORRIRA.Decoder.Messages.Cdma;
 using System;
 using NORRIRA.Decoder.Messages.SharedUtility;
@@ -76,13 +71,13 @@ namespace NORRIRA.Decoder.Messages.Cdma
 
 			#region Decoded Message
 			byte discriminator = DataBitConverter.ToByteBigEndian(dframe.Data, cursor);
-			Message decodedMessage = manager.InternalIdentifyMessage(frame, cursor, typeof(Layer3FtchMessage), context, discriminator);
+			Message decodedMessage = InternalIdentifyMessage(manager, frame, cursor, typeof(Layer3FtchMessage), context, discriminator);
 			#endregion
 
 			#region Check for null
 			if (decodedMessage == null)
 			{
-				decodedMessage = manager.InternalCreateMessage(dframe, typeof(Layer3FtchMessage));
+				decodedMessage = InternalCreateMessage(manager, dframe, typeof(Layer3FtchMessage));
 			}
 			#endregion
 

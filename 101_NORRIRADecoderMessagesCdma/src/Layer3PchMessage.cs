@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
 
@@ -53,7 +54,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
         {
             DataFrame dataFrame = frame as DataFrame;
             if (cursor == null)
-                throw new ArgumentNullException(Extensions.LocRm.GetString("ERROR_FUNCTION_PARAMETER_CANNOT_BE_NULL", "cursor"));
+                throw new ArgumentNullException("cursor");
 
             byte pageType = DataBitConverter.ToByteBigEndian(dataFrame.Data, cursor);
             Message decodedMessage = DecodedMessage.InternalIdentifyMessage(manager, frame, cursor, typeof(Layer3PchMessage), context, pageType);

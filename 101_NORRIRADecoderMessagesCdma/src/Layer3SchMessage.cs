@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.IdentityRepository;
 
 	/// <summary> The base "Layer3SchMessage" containing fields and methods common to all SCH Layer 3 messages. </summary>

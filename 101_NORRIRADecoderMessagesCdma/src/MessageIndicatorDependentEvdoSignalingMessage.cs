@@ -8,7 +8,6 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	using MessagePathAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessagePathAttribute;
 	using ParentMessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute;
 	using DecoderContext = NORRIRA.Decoder.Framework.DecoderContext;
-	using ParentRelationshipList = NORRIRA.Decoder.Framework.MessageIdentification.ParentRelationshipList;
 	using MessageIdentity = NORRIRA.IdentityRepository.MessageIdentity;
 	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using MessageIdentificationContext = NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext;

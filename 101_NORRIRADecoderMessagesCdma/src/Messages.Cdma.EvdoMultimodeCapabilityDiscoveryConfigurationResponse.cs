@@ -25,7 +25,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [MessagePath(@"Layer 3 Messages;CDMA;1xEV-DO;Multimode Capability Discovery")]
-    [MessageAttribute(NORRIRA_Identity.Evdo_Multimode_Capability_Discovery_Configuration_Response, typeof(EvdoMultimodeCapabilityDiscoveryConfigurationResponse))]
+    [MessageAttribute(NORRIRA_Identity.Evdo_Multimode_Capability_Discovery_Configuration_Response)]
     [ParentMessage(new byte[] { 0x1B, 0x51}, typeof(EvdoSignalingMessage))]
     [DisplayName(@"Configuration Response Message")]
     [Serializable]
@@ -114,7 +114,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [MessagePath(@"Layer 3 Messages;CDMA;1xEV-DO;Stream3")]
-    [MessageAttribute(NORRIRA_Identity.Evdo_Stream3_Application_Xoff_Response, typeof(EvdoStream3ApplicationXoffResponse))]
+    [MessageAttribute(NORRIRA_Identity.Evdo_Stream3_Application_Xoff_Response)]
     [ParentMessage(new byte[] { 0x17, 0x0A}, typeof(EvdoSignalingMessage))]
     [DisplayName(@"Xoff Response Message")]
     [Serializable]
@@ -164,7 +164,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [MessagePath(@"Layer 3 Messages;CDMA;1xEV-DO;Stream2")]
-    [MessageAttribute(NORRIRA_Identity.Evdo_Stream2_Application_Reset_Ack, typeof(EvdoStream2ApplicationResetAck))]
+    [MessageAttribute(NORRIRA_Identity.Evdo_Stream2_Application_Reset_Ack)]
     [ParentMessage(new byte[] { 0x16, 0x01}, typeof(EvdoSignalingMessage))]
     [DisplayName(@"Reset Ack Message")]
     [Serializable]
@@ -214,7 +214,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [MessagePath(@"Layer 3 Messages;CDMA;1xEV-DO;Stream0")]
-    [MessageAttribute(NORRIRA_Identity.Evdo_Stream0_Application_Xoff_Response, typeof(EvdoStream0ApplicationXoffResponse))]
+    [MessageAttribute(NORRIRA_Identity.Evdo_Stream0_Application_Xoff_Response)]
     [ParentMessage(new byte[] { 0x14, 0x0A}, typeof(EvdoSignalingMessage))]
     [DisplayName(@"Xoff Response Message")]
     [Serializable]
@@ -264,7 +264,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [MessagePath(@"Layer 3 Messages;CDMA;1xEV-DO;Overhead Messages")]
-    [MessageAttribute(NORRIRA_Identity.Evdo_Overhead_Messages_Protocol_Configuration_Response, typeof(EvdoOverheadMessagesProtocolConfigurationResponse))]
+    [MessageAttribute(NORRIRA_Identity.Evdo_Overhead_Messages_Protocol_Configuration_Response)]
     [ParentMessage(new byte[] { 0x0F, 0x51}, typeof(EvdoSignalingMessage))]
     [DisplayName(@"Configuration Response Message")]
     [Serializable]
@@ -367,7 +367,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [MessagePath(@"Layer 3 Messages;CDMA;1xEV-DO;Idle State")]
-    [MessageAttribute(NORRIRA_Identity.Evdo_Idle_State_Protocol_Configuration_Response, typeof(EvdoIdleStateProtocolConfigurationResponse))]
+    [MessageAttribute(NORRIRA_Identity.Evdo_Idle_State_Protocol_Configuration_Response)]
     [ParentMessage(new byte[] { 0x0C, 0x51}, typeof(EvdoSignalingMessage))]
     [DisplayName(@"Configuration Response Message")]
     [Serializable]
@@ -470,7 +470,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [MessagePath(@"Layer 3 Messages;CDMA;1xEV-DO;Address Management")]
-    [MessageAttribute(NORRIRA_Identity.Evdo_Address_Management_Protocol_Attribute_Update_Reject, typeof(EvdoAddressManagementProtocolAttributeUpdateReject))]
+    [MessageAttribute(NORRIRA_Identity.Evdo_Address_Management_Protocol_Attribute_Update_Reject)]
     [ParentMessage(new byte[] { 0x11, 0x54}, typeof(EvdoSignalingMessage))]
     [DisplayName(@"Attribute Update Reject Message")]
     [Serializable]

@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	using global::NORRIRA.DataModel;
 	using global::NORRIRA.Decoder.Framework;
 	using global::NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = global::NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using global::NORRIRA.Decoder.Messages.SharedUtility;
 	using global::NORRIRA.IdentityRepository;
 

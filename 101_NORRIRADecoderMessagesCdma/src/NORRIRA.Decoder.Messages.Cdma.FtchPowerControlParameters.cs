@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	using global::NORRIRA.DataModel;
 	using global::NORRIRA.Decoder.Framework;
 	using global::NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = global::NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using global::NORRIRA.Decoder.Messages.SharedUtility;
 	using global::NORRIRA.IdentityRepository;
 
@@ -16,6 +17,11 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public partial class FtchPowerControlParameters : Layer3FtchMessage
 	{
+		protected FtchPowerControlParameters(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame frame)
+			: base(identity, frame)
+		{
+		}
+
 
 		private global::NORRIRA.Decoder.Messages.Cdma.IeConditionalCdmaLayer2Header_FTCH layer2BlockValue;
 

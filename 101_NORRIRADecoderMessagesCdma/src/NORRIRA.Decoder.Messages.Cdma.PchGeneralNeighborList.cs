@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using System.Collections.ObjectModel;
 	using System.Collections.Generic;
 	using System.ComponentModel;
@@ -1108,7 +1109,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                 }
 				this.ADD_PILOT_REC_ARRAY = new ReadOnlyCollection<ADD_PILOT_REC_ARRAYElement>(elementSource3);
 				
-				System.Int32 revAMaximum = context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.Revision, 6);
+				System.Int32 revAMaximum = context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6);
                 if(revAMaximum >= 7)
                 {
 					TagRevA VAR_OPTIONAL = new TagRevA();

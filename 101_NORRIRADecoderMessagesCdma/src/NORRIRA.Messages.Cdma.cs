@@ -66,7 +66,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 				tagADD_DATA.Decode(frame, cursor, context, ORDER, ADD_RECORD_LEN);
 				OptionalADD_DATA = tagADD_DATA;
 			}
-			if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.RevisionLevel, 6) >= 7)
+			if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
 			{
 				TagRevA_RTCH_Channel_CON_REF tagRevA_RTCH_Channel_CON_REF = new TagRevA_RTCH_Channel_CON_REF();
 				tagRevA_RTCH_Channel_CON_REF.Decode(frame, cursor, context, RTCH_Channel, ORDER);
@@ -343,7 +343,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 						tagREJECTED_TYPE_2.Decode(frame, cursor, context);
 						OptionalREJECTED_TYPE_2 = tagREJECTED_TYPE_2;
 					}
-					if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.RevisionLevel, 6) < 7)
+					if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) < 7)
 					{
 						TagRev0_REJECTED_RECORD tagRev0_REJECTED_RECORD = new TagRev0_REJECTED_RECORD();
 						tagRev0_REJECTED_RECORD.Decode(frame, cursor, context, REJECTED_TYPE);
@@ -355,7 +355,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 						tagRevA_REJECTED_RECORD.Decode(frame, cursor, context, REJECTED_TYPE);
 						OptionalRevA_REJECTED_RECORD = tagRevA_REJECTED_RECORD;
 					}
-					if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.RevisionLevel, 6) >= 7)
+					if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
 					{
 						TagRevA_CON_REF_and_TAG tagRevA_CON_REF_and_TAG = new TagRevA_CON_REF_and_TAG();
 						tagRevA_CON_REF_and_TAG.Decode(frame, cursor, context, OrderQualificationCode);
@@ -405,7 +405,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 					}
 					public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
 					{
-						if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.RevisionLevel, 6) < 7)
+						if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) < 7)
 						{
 							TagRev0_REJECTED_ORDER tagRev0_REJECTED_ORDER = new TagRev0_REJECTED_ORDER();
 							tagRev0_REJECTED_ORDER.Decode(frame, cursor, context);

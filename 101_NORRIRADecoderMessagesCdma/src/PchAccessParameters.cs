@@ -480,7 +480,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 
                 // Looking for invalid reading Band for RevA
                 // If it is invalid, we should not present the RevA
-                byte contextBand = context.GetHistoricalValueOrDefault<byte>(DecoderHistoricalValueTypeEx.BAND, 6);
+                byte contextBand = (byte)context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.BandClass, 6);
 
                 if ((cursor.BitsLeft >= 2) && (contextBand >= 7))
                 {

@@ -7,9 +7,9 @@ namespace NORRIRA.Decoder.Messages.Cdma {
 	using System.CodeDom.Compiler;
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Framework.Utility;
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)"), Serializable(), Message(NORRIRA.IdentityRepository.MessageIdentity.CdmaPchDataBurst), ParentMessage((Byte)9, typeof(Layer3PchMessage)), DisplayName("Data Burst")]
 	public class PchDataBurst /*L3SchemaAbstract*/ : Layer3PchMessage {

@@ -66,7 +66,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 					optionalINCL_RC_QPCH_SEL_INCL.Decode(frame, cursor, context, NUM_FREQ);
 					OptionalINCL_RC_QPCH_SEL_INCL = optionalINCL_RC_QPCH_SEL_INCL;
 				}
-				if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.PilotPnOffset, 6) >= 7)
+				if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
 				{
 					TagRevA optionalRevA = new TagRevA();
 					optionalRevA.Decode(frame, cursor, context, NUM_FREQ);

@@ -20,7 +20,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
     [SerializableAttribute()]
     [DisplayName("Extended System Parameters")]
     [MessageAttribute(MessageIdentity.ExtendedSystemParametersMessage)]
-    [ParentMessageAttribute(MessageFamilyIdentity.Layer3PCH, typeof(Layer3PchMessage))]
+    [ParentMessageAttribute(13, typeof(Layer3PchMessage))]
     public class PchExtendedSystemParameters:Layer3PchMessage
     {
 
@@ -1130,7 +1130,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                     element23.Decode(frame, cursor, context);
                     OptionalINCL_REV_PWR_CNTL_DELAY = element23;
                 }
-                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.CdmaOverAirInterfaceRevision, 6) >= 7)
+                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
                 {
                     TagRevA element26 = new TagRevA();
                     element26.Decode(frame, cursor, context);

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     
     
@@ -19,6 +20,11 @@ namespace NORRIRA.Decoder.Messages.Cdma
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     public partial class PchMcmapSyncChannel : NORRIRA.Decoder.Messages.Cdma.Layer3PchMessage
     {
+        protected PchMcmapSyncChannel(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame frame)
+            : base(identity, frame)
+        {
+        }
+
         /// <summary>
         /// m_iDRECORDSARRAY variable
         /// </summary>
@@ -911,7 +917,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                 // The Rev A block is read only when the recorded forward revision is 7 or higher.
                 // With no recorded value the default 6 is used, 6 >= 7 fails, and OptionalRevA
                 // stays null, so the Rev A bits are not decoded for such captures.
-                if ((context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ForwardCdmaRevision, 6) >= 7))
+                if ((context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7))
                 {
                     TagRevA tagRevA = new TagRevA();
                     tagRevA.Decode(frame, cursor, context);

@@ -5,19 +5,16 @@ using System.ComponentModel;
 using System.Collections.ObjectModel;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Messaging;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Sequencing;
-using NORRIRA.Decoder.Framework.Sequencing.Relations;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
 namespace NORRIRA.Decoder.Messages.Cdma
 {
 
 [MessageAttribute(MessageIdentity.CdmaMcRRParameters)]
-[ParentMessageAttribute((byte)SubtypeChannelType.PagingChannel,typeof(Layer3PchMessage))]
+[ParentMessageAttribute((byte)30,typeof(Layer3PchMessage))]
 [DisplayName("MC RR Parameters")]
 [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
 [SerializableAttribute()] 

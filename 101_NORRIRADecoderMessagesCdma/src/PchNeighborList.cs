@@ -19,6 +19,11 @@ namespace NORRIRA.Decoder.Messages.Cdma
 [ParentMessage((System.Byte)3, typeof(Layer3PchMessage))]
 public partial class PchNeighborList : Layer3PchMessage
 {
+    protected PchNeighborList(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame frame)
+        : base(identity, frame)
+    {
+    }
+
 protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context) { return DecodedMessage.InternalCreateMessage(manager, data, typeof (PchNeighborList)); }
 
 protected static Message CreateMessage (MessageIdentity identity, Frame data) { return new PchNeighborList(identity, data); }

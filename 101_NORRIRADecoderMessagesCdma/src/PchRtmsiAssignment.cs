@@ -15,6 +15,11 @@ namespace NORRIRA.Decoder.Messages.Cdma {
     [MessageAttribute(MessageIdentity.Cdma_PCH_R_TMSIASSIGNMENT)]
     [ParentMessageAttribute(42, typeof(Layer3PchMessage))]
     public partial class PchRtmsiAssignment : Layer3PchMessage {
+        protected PchRtmsiAssignment(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame frame)
+            : base(identity, frame)
+        {
+        }
+
         /// <summary>
         /// Null until decoded or first read. The R_TMSI_ZONE_ARRAY getter replaces null with an
         /// empty list.

@@ -7,7 +7,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Framework.MessageHistory;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.IdentityRepository;
 #pragma warning disable 0162   // unreachable code

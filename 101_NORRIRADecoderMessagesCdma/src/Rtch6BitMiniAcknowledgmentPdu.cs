@@ -17,6 +17,11 @@ namespace NORRIRA.Decoder.Messages.Cdma
      System.ComponentModel.DisplayName("Acknowledgment PDU")]
     public partial class Rtch6BitMiniAcknowledgmentPdu : Layer3Rtch6BitMiniMessage
     {
+        protected Rtch6BitMiniAcknowledgmentPdu(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame frame)
+            : base(identity, frame)
+        {
+        }
+
         protected static new Message IdentifyMessage(HierarchyManager manager,
                                                      Cursor            cursor,
                                                      Frame             data,

@@ -4,9 +4,7 @@ using System.Text;
 using System.ComponentModel;
 
 using NORRIRA.Core;
-using NORRIRA.Core.IO.TTLV;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Values;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
@@ -20,6 +18,11 @@ namespace NORRIRA.Decoder.Messages.Cdma
     [MessageAttribute(MessageIdentity.Layer3Rtch6BitMiniExtendedReleaseResponseMini)]
     public partial class Rtch6BitMiniExtendedReleaseResponseMini : Layer3Rtch6BitMiniMessage
     {
+        protected Rtch6BitMiniExtendedReleaseResponseMini(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame frame)
+            : base(identity, frame)
+        {
+        }
+
 
         protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
         {

@@ -5,7 +5,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.CdmaLayer3;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Cdma
@@ -15,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	/// Rtch6BitMiniResetPdu = 0x61f1/ message_id
 	/// </summary>
 	[ParentMessageAttribute(0x39, typeof(Layer3Rtch6BitMiniMessage))]
-	[MessageAttribute(0x61f1)]
+	[MessageAttribute((MessageIdentity)0x61f1)]
 	[DisplayName("Reset PDU")]
 	[Serializable]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]

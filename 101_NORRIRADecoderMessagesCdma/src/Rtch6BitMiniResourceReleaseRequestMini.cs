@@ -17,7 +17,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
     /// </summary>
     [DisplayName("Resource Release Request Mini Message")]
     [ParentMessage(0x42, typeof(NORRIRA.Decoder.Messages.Cdma.Layer3Rtch6BitMiniMessage))]
-    [Message(unchecked((int)0x000061F4))]
+    [Message((MessageIdentity)unchecked((int)0x000061F4))]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     [Serializable]
     public class Rtch6BitMiniResourceReleaseRequestMini : Layer3Rtch6BitMiniMessage
@@ -128,7 +128,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
             // pilot revision is compared as an integer with IS95B, and when none is recorded
             // CDMA2K is compared in its place. The same bits can therefore decode differently
             // depending on what came before.
-            if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.PilotRevision, (int)CdmaPilotRevision.CDMA2K) >= (int)CdmaPilotRevision.IS95B)
+            if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, (int)CdmaPilotRevision.CDMA2K) >= (int)CdmaPilotRevision.IS95B)
             {
                 TagRevA optional = new TagRevA();
                 optional.Decode(frame, cursor, context);

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Helper;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
@@ -140,7 +139,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
          * PROCESSING FIELD CRC
          * Description of CRC: Optional 2nd CRC field. (RCCH only)
          */
-        DataModel.Element CRC_element = new IeConditionalCrc16Bits();
+        var CRC_element = new IeConditionalCrc16Bits();
         CRC_element.Decode(frame, cursor, context);
         CRC = (IeConditionalCrc16Bits)CRC_element;
       }   

@@ -10,9 +10,9 @@
 namespace NORRIRA.Decoder.Messages.Cdma {
     using System.ComponentModel;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Messages;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     
     
@@ -25,6 +25,11 @@ namespace NORRIRA.Decoder.Messages.Cdma {
     [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.Cdma_RevLink_RTC_TU_CallCancel_Request_ID)]
     [DisplayName("Call Cancel")]
     public partial class RtchCallCancel : Layer3RtchMessage {
+        protected RtchCallCancel(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame frame)
+            : base(identity, frame)
+        {
+        }
+
         
         private IeConditionalCdmaLayer2RtchHeader m_layer2Block;
         

@@ -332,7 +332,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
         // The RevA block is read only when bits remain inside the mode-specific limit and the
         // recorded protocol revision is at least 7. When no revision has been recorded, the
         // default of 6 makes this return, so OptionalRevA stays null.
-        if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.IS856FTMProtocolRevison, (byte) 6) < (byte) 7)
+        if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, (byte) 6) < (byte) 7)
           return;
         RtchCandidateFrequencySearchReport.TagSEARCH_MODE_0000.TagRevA tagRevA = new RtchCandidateFrequencySearchReport.TagSEARCH_MODE_0000.TagRevA();
         // The second pilot array reuses NUM_PILOTS from the first, so both arrays always have the

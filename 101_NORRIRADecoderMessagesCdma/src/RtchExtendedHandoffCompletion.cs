@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
     using NORRIRA.Decoder.Framework;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     /// <summary>
@@ -83,7 +84,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
             base.DecodeMessage(frame, cursor, context);
 
             {
-                cursor.PushBitLimit((UInt32)(CdmaUtility.CompensateForCdmaLayer2((UInt32)16, cursor.BitsLeft, context)));
+                cursor.PushBitLimit(CdmaUtility.CompensateForCdmaLayer2(16, cursor.BitsLeft, context));
                 try
                 {
                     IeConditionalCdmaLayer2RtchHeader FTL_1 = (new IeConditionalCdmaLayer2RtchHeader());

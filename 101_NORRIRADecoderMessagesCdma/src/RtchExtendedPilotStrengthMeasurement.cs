@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using NORRIRA.Common;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
@@ -27,6 +26,11 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	[DisplayName("Extended Pilot Strength Measurement")]
 	public partial class RtchExtendedPilotStrengthMeasurement : Layer3RtchMessage
 	{
+		protected RtchExtendedPilotStrengthMeasurement(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame frame)
+			: base(identity, frame)
+		{
+		}
+
 		[Serializable]
 		[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 		public class TagINCL_REF_PILOT_REC_INCL

@@ -10,9 +10,9 @@
 namespace NORRIRA.Decoder.Messages.Cdma {
     using System.ComponentModel;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Messages;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     using System.Collections.Generic;
     

@@ -6,9 +6,9 @@ namespace NORRIRA.Decoder.Messages.Cdma
    using System.Collections.ObjectModel;
    using System.ComponentModel;
    using NORRIRA.DataModel;
-   using NORRIRA.DataModel.MessageModel;
    using NORRIRA.Decoder.Framework;
    using NORRIRA.Decoder.Framework.MessageIdentification;
+   using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
    using NORRIRA.IdentityRepository;
    using NORRIRA.Core;
 
@@ -24,7 +24,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
    [ParentMessageAttribute(22, typeof(Layer3RtchMessage))]
    [DisplayName("Outer Loop Report")]
-   [MessageAttribute(24854)]
+   [MessageAttribute((MessageIdentity)24854)]
    public class RtchOuterLoopReport : Layer3RtchMessage
    {
       private ReadOnlyCollection<NUM_SUP_ARRAYElement> m_nUM_SUP_ARRAY;

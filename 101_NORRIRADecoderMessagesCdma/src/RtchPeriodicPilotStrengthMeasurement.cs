@@ -133,7 +133,7 @@ public class RtchPeriodicPilotStrengthMeasurement : Layer3RtchMessage {
     internal protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context) {
         base.DecodeMessage(frame, cursor, context);
         // Pushes CDMA header bit length for current message (CDMA overhead type may vary).
-        cursor.PushBitLimit(CdmaUtility.CompensateForCdmaLayer2(((uint)(16)), cursor.BitsLeft, context));
+        cursor.PushBitLimit(CdmaUtility.CompensateForCdmaLayer2(16, cursor.BitsLeft, context));
         try {
             IeConditionalCdmaLayer2RtchHeader layer2Block = new IeConditionalCdmaLayer2RtchHeader();
             layer2Block.Decode(frame, cursor, context);
@@ -160,7 +160,7 @@ public class RtchPeriodicPilotStrengthMeasurement : Layer3RtchMessage {
                 numPilotArrayTemp.Add(numPilotArrayTempElement);
             }
             this.NUM_PILOT_ARRAY = new ReadOnlyCollection<NUM_PILOT_ARRAYElement>(numPilotArrayTemp);
-            if ((context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.FWD_CYCLING_MODE, 6) 
+            if ((context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) 
                         >= 7)) {
                 TagRevA optionalRevATemp = new TagRevA();
                 optionalRevATemp.Decode(frame, cursor, context, this.NUM_PILOT);

@@ -3,6 +3,7 @@ namespace NORRIRA.Decoder.Messages.Cdma {
     using NORRIRA.Decoder.Framework;
     using System;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.DataModel;
     using System.ComponentModel;
     using NORRIRA.IdentityRepository;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using NORRIRA.Core.MathUtilities;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;

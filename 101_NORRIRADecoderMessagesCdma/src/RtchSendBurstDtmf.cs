@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.Cdma {
     using System.Collections.ObjectModel;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using System.ComponentModel;
     using NORRIRA.IdentityRepository;
     
@@ -147,7 +148,7 @@ namespace NORRIRA.Decoder.Messages.Cdma {
                 this.DTMF_DIGITS_ARRAY = new ReadOnlyCollection<byte>(dtmfDigitsList);
                 // The Rev A tail is read only when the historical Version value is 7 or more. With
                 // no recorded version the default 6 applies, so OptionalRevA stays null.
-                if ((context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.Version, 6) >= 7)) {
+                if ((context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)) {
                     TagRevA revAOptional = new TagRevA();
                     revAOptional.Decode(frame, cursor, context);
                     this.OptionalRevA = revAOptional;

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Helper;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
@@ -168,7 +167,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
          * PROCESSING FIELD CRC
          * Description of CRC: Third CRC field (RCCH Only).
          */
-        DataModel.Element CRC_element = new IeConditionalCrc16Bits();
+        var CRC_element = new IeConditionalCrc16Bits();
         CRC_element.Decode(frame, cursor, context);
         CRC = (IeConditionalCrc16Bits)CRC_element;
       }   

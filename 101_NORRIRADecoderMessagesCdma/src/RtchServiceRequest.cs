@@ -8,12 +8,13 @@ namespace NORRIRA.Decoder.Messages.Cdma
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.IdentityRepository;
 
 	/// <summary> The result of decoding a RTCH Service Request. </summary>
 	[Serializable]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	[ParentMessage((byte)T_CDMA_LOG_MSG.CDL_RTCH, typeof(Layer3RtchMessage))]
+	[ParentMessage((byte)12, typeof(Layer3RtchMessage))]
 	[Message(MessageIdentity.LOG_CDMA_LTE_RTCH_SERV_REQ)]
 	[DisplayName("Service Request")]
 	public class RtchServiceRequest : Layer3RtchMessage

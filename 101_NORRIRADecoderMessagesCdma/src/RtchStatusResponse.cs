@@ -573,7 +573,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 				l2Block.Decode(frame, cursor, context);
 				layer2Block = l2Block;
 				
-				if(context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevision, 0x06) >= 7)
+				if(context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 0x06) >= 7)
 					{
 					 TagRevA OptionalRevA = new TagRevA();
 					OptionalRevA.Decode(frame, cursor, context);

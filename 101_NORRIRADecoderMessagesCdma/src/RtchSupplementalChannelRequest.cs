@@ -821,7 +821,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
 					}
 					OptionalNUM_NGHBR_PN_ARRAY = new ReadOnlyCollection<NUM_NGHBR_PN_ARRAYElement>(list);
 				}
-				if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.CdmaProtocolRevision, 6) >= 7)
+				if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
 				{
 					TagRevA tagRevA = new TagRevA();
 					tagRevA.Decode(frame, cursor, context, OptionalINCL_USE_SCRM_SEQ_NUM, USE_SCRM_SEQ_NUM, NUM_NGHBR_PN);

@@ -4,9 +4,9 @@ namespace NORRIRA.Decoder.Messages.Cdma
    using System.CodeDom.Compiler;
    using System.ComponentModel;
    using NORRIRA.DataModel;
-   using NORRIRA.DataModel.MessageModel;
    using NORRIRA.Decoder.Framework;
    using NORRIRA.Decoder.Framework.MessageIdentification;
+   using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
    using NORRIRA.IdentityRepository;
 
    /// <summary>
@@ -21,7 +21,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
    [ParentMessageAttribute(34, typeof(Layer3RtchMessage))]
    [DisplayName("User Zone Update Request")]
-   [MessageAttribute(24866)]
+   [MessageAttribute((MessageIdentity)24866)]
    public class RtchUserZoneUpdateRequest : Layer3RtchMessage
    {
       private IeConditionalCdmaLayer2RtchHeader m_layer2Block;

@@ -6,11 +6,10 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.Cdma;
 
 namespace NORRIRA.Decoder.Messages.Cdma
 {
-    [ParentMessage((Byte)CdmaSchannelMessageType.SCH_LAYER3_MESSAGE, typeof (Layer3SchMessage))]
+    [ParentMessage((Byte)1, typeof (Layer3SchMessage))]
     [Message(MessageIdentity.SchSynchChannel)]
     [DisplayName("Sync Channel Message")]
     [System.CodeDom.Compiler.GeneratedCode("MELVEVIK", "2.0 (C#.NET)")]
@@ -235,7 +234,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
                     OptionalINCL_EXT_CDMA_FREQ = tempValue;
                 }
 
-                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.CdmaSchannelMaxProtocolRevision, 6) >= 7)
+                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.ProtocolRevisionInUse, 6) >= 7)
                 {
                     SchSynchChannel.TagRevA tempValue = new SchSynchChannel.TagRevA();
                     tempValue.Decode(frame, cursor, context);

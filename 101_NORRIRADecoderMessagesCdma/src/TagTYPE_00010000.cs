@@ -195,7 +195,7 @@ namespace NORRIRA.Decoder.Messages.Cdma
             /// <param name="context">decoder context</param>
             public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
             {
-                if (context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.ActiveMessageVersion, 6) <= 3)
+                if (context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.ProtocolRevisionInUse, 6) <= 3)
                 {
                     IeInformationRecords.TagTYPE_00010000.TagP_REV_LESS_THAN_4 lessThan4 = new IeInformationRecords.TagTYPE_00010000.TagP_REV_LESS_THAN_4();
                     lessThan4.Decode(frame, cursor, context);

@@ -7,12 +7,10 @@ using System.CodeDom.Compiler;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Utilities;
 
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Messages;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.SharedUtility.Extensions;
 
 namespace NORRIRA.Decoder.Messages.Cdma
 {
@@ -268,6 +266,11 @@ namespace NORRIRA.Decoder.Messages.Cdma
     [MessagePath("Layer 3 Messages;CDMA;1xEV-DO;Idle State")]
     public partial class EvdoIdleStateProtocolPage : EvdoSignalingMessage
     {
+        protected EvdoIdleStateProtocolPage(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame frame)
+            : base(identity, frame)
+        {
+        }
+
         protected static Message IdentifyMessage(
           HierarchyManager manager,
           Cursor cursor,

@@ -7,12 +7,10 @@ using System.CodeDom.Compiler;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Utilities;
 
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Messages;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.SharedUtility.Extensions;
 
 namespace NORRIRA.Decoder.Messages.Cdma
 {

@@ -29,6 +29,9 @@ namespace NORRIRA.DataModel
     Baud115200 = 115200,
 
     Baud128000 = 128000,
-    Baud480600 = 480600
+    Baud480600 = 480600,
+
+    // Another name the code uses.
+    BaudRate115200 = Baud115200
   };
 }

@@ -55,7 +55,13 @@ namespace NORRIRA.DataModel
 
     ServiceInformation, // the channel that tells which services start and stop (equipment monitor)
 
+    Register, // the pinpoint service provider's channel, where positions are registered by hand
+
     // Another name the code uses for None.
-    Unknown = None
+    Unknown = None,
+
+    // Other names the position drivers (NMEA, Dorleren, Location) use for Position.
+    GPS = Position,
+    Location = Position
   };
 }

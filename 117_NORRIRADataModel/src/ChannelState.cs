@@ -22,6 +22,17 @@ namespace NORRIRA.DataModel
     Failed,
     Unknown,
     // The state the performance counter activator takes, like Active, for a channel that can send.
-    ReadyToSend
+    ReadyToSend,
+    // The state the pinpoint channel takes when activated: it can take positions.
+    Available,
+    // The states the equipment drivers (NMEA, Dorleren, Location) set of their own.
+    Connected,
+    Blocked,
+    Idle,
+    Lost,
+    Initiated,
+    Inoperable,
+    Inactivating,
+    Inaction
   }
 }

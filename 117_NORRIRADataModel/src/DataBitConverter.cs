@@ -7,11 +7,12 @@ namespace NORRIRA.DataModel
     /// Public members use unsigned types, which are not CLS-compliant.
     /// </summary>
     [CLSCompliant(false)]
+    // The Data overloads are extension methods too: decoders call them as frame.Data.ToByteBigEndian(cursor).
     public static class DataBitConverter
     {
         #region Float & Double Conversion
 
-        public static float ToSingleLittleEndian(Data data, Cursor cursor)
+        public static float ToSingleLittleEndian(this Data data, Cursor cursor)
         {
             EnsureDataObject(data);
             return ToSingleLittleEndian(data.GetInternalDataUnsafe(), cursor);
@@ -27,7 +28,7 @@ namespace NORRIRA.DataModel
             return result;
         }
 
-        public static double ToDoubleLittleEndian(Data data, Cursor cursor)
+        public static double ToDoubleLittleEndian(this Data data, Cursor cursor)
         {
             EnsureDataObject(data);
             return ToDoubleLittleEndian(data.GetInternalDataUnsafe(), cursor);
@@ -46,7 +47,7 @@ namespace NORRIRA.DataModel
 
         #region UIntXX Little Endian Conversion
 
-        public static uint ToUInt32LittleEndian(Data data, Cursor cursor, int numberOfBits)
+        public static uint ToUInt32LittleEndian(this Data data, Cursor cursor, int numberOfBits)
         {
             EnsureDataObject(data);
             return ToUInt32LittleEndian(data.GetInternalDataUnsafe(), cursor, numberOfBits);
@@ -59,7 +60,7 @@ namespace NORRIRA.DataModel
             return Convert.ToUInt32(ToUInt64LittleEndian(data, cursor, numberOfBits));
         }
 
-        public static byte ToByteLittleEndian(Data data, Cursor cursor)
+        public static byte ToByteLittleEndian(this Data data, Cursor cursor)
         {
             EnsureDataObject(data);
             return ToByteLittleEndian(data.GetInternalDataUnsafe(), cursor);
@@ -82,7 +83,7 @@ namespace NORRIRA.DataModel
             return result;
         }
 
-        public static ushort ToUInt16LittleEndian(Data data, Cursor cursor)
+        public static ushort ToUInt16LittleEndian(this Data data, Cursor cursor)
         {
             EnsureDataObject(data);
             return ToUInt16LittleEndian(data.GetInternalDataUnsafe(), cursor);
@@ -107,7 +108,7 @@ namespace NORRIRA.DataModel
             return result;
         }
 
-        public static uint ToUInt32LittleEndian(Data data, Cursor cursor)
+        public static uint ToUInt32LittleEndian(this Data data, Cursor cursor)
         {
             EnsureDataObject(data);
             return ToUInt32LittleEndian(data.GetInternalDataUnsafe(), cursor);
@@ -131,12 +132,12 @@ namespace NORRIRA.DataModel
             return result;
         }
 
-        public static ulong ToUInt64LittleEndian(Data data, Cursor cursor)
+        public static ulong ToUInt64LittleEndian(this Data data, Cursor cursor)
         {
             return ToUInt64LittleEndian(data, cursor, sizeof(ulong) * 8);
         }
 
-        public static ulong ToUInt64LittleEndian(Data data, Cursor cursor, int numberOfBits)
+        public static ulong ToUInt64LittleEndian(this Data data, Cursor cursor, int numberOfBits)
         {
             EnsureDataObject(data);
             return ToUInt64LittleEndian(data.GetInternalDataUnsafe(), cursor, numberOfBits);
@@ -179,7 +180,7 @@ namespace NORRIRA.DataModel
             return result;
         }
 
-        public static int ToInt32LittleEndian(Data data, Cursor cursor, int numberOfBits)
+        public static int ToInt32LittleEndian(this Data data, Cursor cursor, int numberOfBits)
         {
             EnsureDataObject(data);
             return ToInt32LittleEndian(data.GetInternalDataUnsafe(), cursor, numberOfBits);
@@ -191,14 +192,14 @@ namespace NORRIRA.DataModel
             return (int)UnsignedToSigned(value, numberOfBits);
         }
 
-        public static sbyte ToSByteLittleEndian(Data data, Cursor cursor)
+        public static sbyte ToSByteLittleEndian(this Data data, Cursor cursor)
         {
             EnsureDataObject(data);
             // An 8-bit signed read is within -128 to 127, so Convert.ToSByte cannot throw.
             return Convert.ToSByte(ToInt32LittleEndian(data, cursor, sizeof(sbyte) * 8));
         }
 
-        public static short ToInt16LittleEndian(Data data, Cursor cursor)
+        public static short ToInt16LittleEndian(this Data data, Cursor cursor)
         {
             EnsureDataObject(data);
             return Convert.ToInt16(ToInt32LittleEndian(data, cursor, sizeof(short) * 8));
@@ -210,19 +211,19 @@ namespace NORRIRA.DataModel
             return (short)UnsignedToSigned(value, sizeof(short) * 8);
         }
 
-        public static int ToInt32LittleEndian(Data data, Cursor cursor)
+        public static int ToInt32LittleEndian(this Data data, Cursor cursor)
         {
             EnsureDataObject(data);
             return ToInt32LittleEndian(data, cursor, sizeof(int) * 8);
         }
 
-        public static long ToInt64LittleEndian(Data data, Cursor cursor)
+        public static long ToInt64LittleEndian(this Data data, Cursor cursor)
         {
             EnsureDataObject(data);
             return ToInt64LittleEndian(data, cursor, sizeof(long) * 8);
         }
 
-        public static long ToInt64LittleEndian(Data data, Cursor cursor, int numberOfBits)
+        public static long ToInt64LittleEndian(this Data data, Cursor cursor, int numberOfBits)
         {
             EnsureDataObject(data);
             return ToInt64LittleEndian(data.GetInternalDataUnsafe(), cursor, numberOfBits);
@@ -238,7 +239,7 @@ namespace NORRIRA.DataModel
 
         #region UIntXX Big Rndian Conversion
 
-        public static byte ToByteBigEndian(Data data, Cursor cursor)
+        public static byte ToByteBigEndian(this Data data, Cursor cursor)
         {
             EnsureDataObject(data);
             return ToByteBigEndian(data.GetInternalDataUnsafe(), cursor);
@@ -266,7 +267,7 @@ namespace NORRIRA.DataModel
             return result;
         }
 
-        public static ushort ToUInt16BigEndian(Data data, Cursor cursor)
+        public static ushort ToUInt16BigEndian(this Data data, Cursor cursor)
         {
             EnsureDataObject(data);
             return ToUInt16BigEndian(data.GetInternalDataUnsafe(), cursor);
@@ -277,7 +278,7 @@ namespace NORRIRA.DataModel
             return Convert.ToUInt16(ToUInt32BigEndian(data, cursor, sizeof(ushort) * 8));
         }
 
-        public static uint ToUInt32BigEndian(Data data, Cursor cursor, int numberOfBits = sizeof(uint) * 8)
+        public static uint ToUInt32BigEndian(this Data data, Cursor cursor, int numberOfBits = sizeof(uint) * 8)
         {
             EnsureDataObject(data);
             return ToUInt32BigEndian(data.GetInternalDataUnsafe(), cursor, numberOfBits);
@@ -337,13 +338,13 @@ namespace NORRIRA.DataModel
             return ToUInt32BigEndian(data, cursor, sizeof(uint) * 8);
         }
 
-        public static ulong ToUInt64BigEndian(Data data, Cursor cursor)
+        public static ulong ToUInt64BigEndian(this Data data, Cursor cursor)
         {
             EnsureDataObject(data);
             return ToUInt64BigEndian(data.GetInternalDataUnsafe(), cursor, sizeof(ulong) * 8);
         }
 
-        public static ulong ToUInt64BigEndian(Data data, Cursor cursor, int numberOfBits)
+        public static ulong ToUInt64BigEndian(this Data data, Cursor cursor, int numberOfBits)
         {
             EnsureDataObject(data);
             return ToUInt64BigEndian(data.GetInternalDataUnsafe(), cursor, numberOfBits);
@@ -377,7 +378,7 @@ namespace NORRIRA.DataModel
             return value;
         }
 
-        public static uint ToUInt32HighLowBigEndian(Data data, Cursor cursor, byte pattern)
+        public static uint ToUInt32HighLowBigEndian(this Data data, Cursor cursor, byte pattern)
         {
             EnsureDataObject(data);
             return ToUInt32HighLowBigEndian(data.GetInternalDataUnsafe(), cursor, pattern);
@@ -438,13 +439,13 @@ namespace NORRIRA.DataModel
 
         #region IntXX Big Rndian Conversion
 
-        public static sbyte ToSByteBigEndian(Data data, Cursor cursor)
+        public static sbyte ToSByteBigEndian(this Data data, Cursor cursor)
         {
             EnsureDataObject(data);
             return ((sbyte)(ToInt32BigEndian(data, cursor, sizeof(sbyte) * 8)));
         }
 
-        public static short ToInt16BigEndian(Data data, Cursor cursor)
+        public static short ToInt16BigEndian(this Data data, Cursor cursor)
         {
             EnsureDataObject(data);
             return ToInt16BigEndian(data.GetInternalDataUnsafe(), cursor);
@@ -456,12 +457,12 @@ namespace NORRIRA.DataModel
             return (short)UnsignedToSigned(value, sizeof(short) * 8);
         }
 
-        public static int ToInt32BigEndian(Data data, Cursor cursor)
+        public static int ToInt32BigEndian(this Data data, Cursor cursor)
         {
             return ToInt32BigEndian(data, cursor, sizeof(int) * 8);
         }
 
-        public static int ToInt32BigEndian(Data data, Cursor cursor, int numberOfBits)
+        public static int ToInt32BigEndian(this Data data, Cursor cursor, int numberOfBits)
         {
             EnsureDataObject(data);
             return ToInt32BigEndian(data.GetInternalDataUnsafe(), cursor, numberOfBits);
@@ -473,13 +474,13 @@ namespace NORRIRA.DataModel
             return (int)UnsignedToSigned(value, numberOfBits);
         }
 
-        public static long ToInt64BigEndian(Data data, Cursor cursor)
+        public static long ToInt64BigEndian(this Data data, Cursor cursor)
         {
             EnsureDataObject(data);
             return ToInt64BigEndian(data.GetInternalDataUnsafe(), cursor, sizeof(long) * 8);
         }
 
-        public static long ToInt64BigEndian(Data data, Cursor cursor, int numberOfBits)
+        public static long ToInt64BigEndian(this Data data, Cursor cursor, int numberOfBits)
         {
             EnsureDataObject(data);
             return ToInt64BigEndian(data.GetInternalDataUnsafe(), cursor, numberOfBits);
@@ -523,7 +524,7 @@ namespace NORRIRA.DataModel
         }
 
         #region Other
-        public static uint ToUInt32RightAligned(Data data, Cursor cursor, int numberOfBits)
+        public static uint ToUInt32RightAligned(this Data data, Cursor cursor, int numberOfBits)
         {
             EnsureDataObject(data);
             return ToUInt32RightAligned(data.GetInternalDataUnsafe(), cursor, numberOfBits);

@@ -13,6 +13,9 @@ namespace NORRIRA.DataModel
     /// <summary>
     /// The offset is measured negatively from the end of the message and is only used for GSM
     /// </summary>
-    FromEnd
+    FromEnd,
+
+    // Another name the code uses for FromEnd.
+    End = FromEnd
   }
 }

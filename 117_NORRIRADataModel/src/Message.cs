@@ -638,6 +638,14 @@ namespace NORRIRA.DataModel
         #endregion
 
         /// <summary>
+        /// Initializes a new instance of the <see cref="DataFrame"/> class holding the first <paramref name="count"/> bytes of <paramref name="value"/>.
+        /// </summary>
+        public DataFrame(byte[] value, int count)
+            : this(new Data(value, count))
+        {
+        }
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="DataFrame"/> class holding <paramref name="size"/> zero bytes.
         /// </summary>
         /// <param name="size">The size.</param>

@@ -12,6 +12,12 @@ namespace NORRIRA.DataModel
     // Other names the code uses for None, Uplink and Downlink.
     Unknown = None,
     UeToBts = Uplink,
-    BtsToUe = Downlink
+    BtsToUe = Downlink,
+    Mobile2Network = Uplink,
+    Network2Mobile = Downlink,
+    ReverseHalfDuplex = Uplink,
+    ForwardFullDuplex = Downlink,
+    Out = Uplink,
+    In = Downlink
   }
 }

@@ -340,6 +340,23 @@ namespace NORRIRA.IdentityRepository
         PctelCdma             = 0x4003,
         MtuCdma               = 0x4004,
         CdmaFollowUe          = 0x4005,
+        // The MTU text decoder's CDMA channel reports, following CdmaFollowUe.
+        MtuGenericPhysicalChannel = 0x4006,
+        MtuGenericPhysicalChannelLegacy = 0x4007,
+        MtuControlChannel = 0x4008,
+        MtuNeighborIndex = 0x4009,
+        MtuControlChannelWalsh = 0x400A,
+        MtuNeighborIndexWalsh = 0x400B,
+        MtuFinger = 0x400C,
+        MtuNeighborList = 0x400D,
+        MtuForwardFundamentalChannelWalsh = 0x400E,
+        MtuForwardFundamentalChannel = 0x400F,
+        MtuCurrentChannel = 0x4010,
+        MtuChannelConfigurationCdma = 0x4011,
+        MtuChannelConfigurationCdmaWalsh = 0x4012,
+        MtuChannelConfigurationGalsaren = 0x4013,
+        MtuChannelConfigurationGalsarenWalsh = 0x4014,
+        MtuActiveSet = 0x4015,
 
         /// <summary>
         /// PsqmOld takes 0x5000 and the PSQM block starts at 0x5005, so 0x5001 to 0x5004 are not
@@ -504,6 +521,8 @@ namespace NORRIRA.IdentityRepository
         Unassigned = None,
         Undefined = None,
         PinpointAndroid = Pinpoint,
+        // The NMEA equipment's name for the producer of the NMEA sentences its channels read.
+        Jalnovex = NMEA,
         TravelPilotTelegram = TravelPilot,
         // The TravelPilot text decoder's name for the producer of the TravelPilot telegrams.
         NORRIRAMobileKit = TravelPilot,

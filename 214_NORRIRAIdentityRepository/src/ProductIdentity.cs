@@ -154,5 +154,12 @@ namespace NORRIRA.IdentityRepository
 
         // Another name the code uses for None: a product feature that names no product yet.
         Norrira = None,
+
+        // Other names RouteDiary's licence capability uses, with the numbers it gives them (1160 and 50).
+        LICENSE_ROUTE_DIARY = NORRIRARouteUtility,
+        NAVIGATION_FOR_CWAYS = NORRIRAInvestigationReplay,
+
+        // Not a product: the one a licence capability names when its product feature cannot be built.
+        INVALID_PRODUCT = -1,
     }
 }

@@ -61,6 +61,19 @@ namespace NORRIRA.IdentityRepository
         EvDo = Evdo,
         Cdma1X = Cdma,
         IS95 = Cdma,
-        CdmaOne = Cdma
+        CdmaOne = Cdma,
+        // The names of RouteDiary's licence tickets for the technologies above.
+        RADIO_TECHNOLOGY_CDMA = Cdma,
+        RADIO_TECHNOLOGY_UMTS = Wcdma,
+        RADIO_TECHNOLOGY_LTE = Lte,
+        RADIO_TECHNOLOGY_WLAN = Wifi,
+        // Licence tickets only, of technologies that nothing measures: bit 31, which no technology has, marks
+        // them, and the number after it tells them apart. Tickets are compared whole, never by bit.
+        RADIO_TECHNOLOGY_PMR = unchecked((int)0x80000001),
+        RADIO_TECHNOLOGY_ACTIVE_DAS = unchecked((int)0x80000002),
+        RADIO_TECHNOLOGY_PASSIVE_DAS = unchecked((int)0x80000003),
+        RADIO_TECHNOLOGY_UNLICENSED_POWER = unchecked((int)0x80000004),
+        RADIO_TECHNOLOGY_EBS = unchecked((int)0x80000005),
+        RADIO_TECHNOLOGY_UWB = unchecked((int)0x80000006)
     }
 }

@@ -82,5 +82,11 @@ namespace NORRIRA.Decoder.Framework
 		/// Whether or not the decoder may read past the bit limits of the message
 		/// </summary>
 		IgnoreBitLimits,
+
+		// Set by the CDMA decoders (101): CRCs included, full functionality, CDMA compliant, a PC-generated layer 3 message.
+		CdmaHasAddedCrcInMessages,
+		IsFullFunctionality,
+		IsCdmaCompliant,
+		PcGeneratedCdmaLayer3,
 	}
 }

@@ -913,6 +913,14 @@ namespace NORRIRA.Core
 		}
 
 		/// <summary>
+		/// Decoders cast a frame's Data to the byte array that it holds.
+		/// </summary>
+		public static explicit operator byte[](Data data)
+		{
+			return data.GetInternalData();
+		}
+
+		/// <summary>
 		/// Gets the index of byte array represented by <see cref="Data"/> in the Data
 		/// </summary>
 		///

@@ -7,10 +7,10 @@ namespace NORRIRA.Route.Merge
 {
     public abstract class BaseDatasource
     {
-        private readonly List<IMessageIdentifier> messageIdentifiers;
+        private readonly List<IMessageIdentifier> messageIdentifiers = new List<IMessageIdentifier>();
 
-        private UtcTime firstMessageTime;
-        private UtcTime lastMessageTime;
+        private UtcTime firstMessageTime = new UtcTime();
+        private UtcTime lastMessageTime = new UtcTime();
 
         public abstract IEnumerable<IIdentifiable> Messages { get; }
 

@@ -10,7 +10,7 @@ namespace NORRIRA.Services
     using NORRIRA.Services.Settings;
     using NORRIRA.Services.SettingsModel;
 
-    [ToolboxBitmap(typeof(ResourceFinder), "ServicesControlCon.png"), ServiceIdentity(ServiceIdentity.AT), ServiceIdentityLicense(ServiceIdentity.AT), LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider)), Service("ATServiceDescription", typeof(Resources), NORRIRA.Domain.ServiceModel.ServiceCategories.At, typeof(ATSettings))]
+    [ToolboxBitmap(typeof(ResourceFinder), "ServicesControlCon.png"), ServiceIdentity(ServiceIdentity.AtService), ServiceIdentityLicense(ServiceIdentity.AtService), LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider)), Service("ATServiceDescription", typeof(Resources), NORRIRA.Domain.ServiceModel.ServiceCategories.Control, typeof(ATSettings))]
     public class AT : ConcreteService<IATExecuter, SessionResult, ATSettings, ATSettings>
     {
         public const string Bitmap = "ServicesControlCon.png";

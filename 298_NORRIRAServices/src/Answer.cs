@@ -18,7 +18,7 @@ namespace NORRIRA.Services
     /// </summary>
     [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     [ToolboxBitmap(typeof(ResourceFinder), Bitmap)]
-    [Service("AnswerServiceDescription", typeof(Resources), Domain.ServiceModel.ServiceCategories.Telephone, typeof(AnswerSettings))]
+    [Service("AnswerServiceDescription", typeof(Resources), Domain.ServiceModel.ServiceCategories.Voice, typeof(AnswerSettings))]
     [ServiceIdentity(ServiceIdentity.Answer)]
     [ServiceIdentityLicense(ServiceIdentity.Answer)]
     public class Answer : ConcreteService<IAnswerExecuter, SessionResult, AnswerSettings, AnswerSettingsParameters>

@@ -10,9 +10,9 @@ using NORRIRA.Services.Settings;
 namespace NORRIRA.Services
 {
     [System.ComponentModel.LicenseProvider(typeof(myLicenseProvider))]
-    [ToolboxBitmap(typeof(Resources.ResourceFinder), Bitmap)]
+    [ToolboxBitmap(typeof(ServiceModel.Resources.ResourceFinder), Bitmap)]
     [ServiceIdentityLicense(ServiceIdentity.AvailableBandwidthMeasurement)]
-    [Service("AvailableBandwidthMeasurementDescription", typeof(Properties.Resources), ServiceCategories.Measurement1, typeof(AvailableBandwidthMeasurementSettings))]
+    [Service("AvailableBandwidthMeasurementDescription", typeof(Properties.Resources), ServiceCategories.IP, typeof(AvailableBandwidthMeasurementSettings))]
     [ServiceIdentity(ServiceIdentity.AvailableBandwidthMeasurement)]
     public class AvailableBandwidthMeasurement : ConcreteService<IAvailableBandwidthMeasurementExecuter, SessionResult, AvailableBandwidthMeasurementSettings, AvailableBandwidthMeasurementSettings>
     {

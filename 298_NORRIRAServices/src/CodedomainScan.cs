@@ -13,9 +13,9 @@ namespace NORRIRA.Services
 	/// <summary>
 	/// Represents a code domain scan service.
 	/// </summary>
-	[ServiceIdentity(ServiceIdentity.CodeDomainScanner)]
-	[System.ComponentModel.LicenseProvider(typeof(LicenseProvider))]
-	[ServiceIdentityLicense(ServiceIdentity.CodeDomainScanner)]
+	[ServiceIdentity(ServiceIdentity.CodeDomainScan)]
+	[System.ComponentModel.LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
+	[ServiceIdentityLicense(ServiceIdentity.CodeDomainScan)]
 	[Service("CodeDomainScanServiceDescription", typeof(Resources), ServiceCategories.Scan, typeof(CodeDomainScanSettings))]
 	[ToolboxBitmap(typeof(NORRIRA.ServiceModel.Resources.ResourceFinder), CodeDomainScan.Bitmap)]
 	public class CodeDomainScan : ScanBase<ICodeDomainScanExecuter, SessionResult, CodeDomainScanSettings, CodeDomainScanSettings>

@@ -12,6 +12,8 @@ namespace NORRIRA.Services
         private const string ThroughputLabel = "Throughput";
         private const string PayloadLabel = "Payload";
         private const string TimeLabel = "TransferTime";
+        // A formatted value followed by its unit name.
+        private const string ResultFormater = "{0} {1}";
 
         public Transfer Transfer => new Transfer(Payload, Time, Throughput);
 
@@ -40,7 +42,7 @@ namespace NORRIRA.Services
         private void AddProperties()
         {
             AddProperty(ThroughputLabel, Throughput.InvalidValue);
-            AddPropertyFormatter(ThroughputLabel, t => string.Format(CultureInfo.InvariantCulture, ResultFormater, ((Throughput)t).ToString(Unit.bps), ExtendsUnit.Name(Unit.bps)));
+            AddPropertyFormatter(ThroughputLabel, t => string.Format(CultureInfo.InvariantCulture, ResultFormater, ((Throughput)t).ToString(Unit.BitPerSecond), ExtendsUnit.Name(Unit.BitPerSecond)));
             AddProperty(PayloadLabel, FileSize.InvalidValue);
             AddPropertyFormatter(PayloadLabel, f => string.Format(CultureInfo.InvariantCulture, ResultFormater, ((FileSize)f).ToString(Unit.B), ExtendsUnit.Name(Unit.B)));
             AddProperty(TimeLabel, default(TimeSpan));

@@ -10,7 +10,7 @@ using NORRIRA.Services.SettingsModel;
 
 namespace NORRIRA.Services
 {
-    [LicenseProvider(typeof(LicenseProvider))]
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     [Service("DialServiceDescription", typeof(Resources), ServiceCategories.Voice, typeof(DialSettings))]
     [NORRIRA.Domain.License.ServiceIdentityLicense(ServiceIdentity.Dial)]
     [ServiceIdentity(ServiceIdentity.Dial)]

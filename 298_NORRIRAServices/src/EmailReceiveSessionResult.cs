@@ -2,7 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.ServiceModel;
 using NORRIRA.Business;
 using NORRIRA.Configuration;
-using NORRIRA.Core.ProcessExtension;
 using NORRIRA.Core.Serialization;
 using NORRIRA.ServiceModel;
 

@@ -15,17 +15,16 @@ namespace NORRIRA.Services
 	using ServiceModel.Resources;
 
     using Settings;
-	using Properties = Properties.Resources;
 
 
 	/// <summary>
 	/// Defines the service EnhancedPowerScan.
 	/// </summary>
-	[Service("EnhancedPowerScanServiceDescription", typeof(Properties), ServiceCategories.Scanner,
+	[Service("EnhancedPowerScanServiceDescription", typeof(Properties.Resources), ServiceCategories.Scan,
 		typeof(EnhancedPowerScanSettings))]
 	[ToolboxBitmap(typeof(ResourceFinder), Bitmap)]
 	[ServiceIdentityLicense(ServiceIdentity.EnhancedPowerScan)]
-	[LicenseProvider(typeof(LicenseProvider))]
+	[LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
 	[ServiceIdentity(ServiceIdentity.EnhancedPowerScan)]
 	public class EnhancedPowerScan : ScanBase<IEnhancedPowerScanExecuter, ServiceModel.SessionResult, EnhancedPowerScanSettings, EnhancedPowerScanSettings>
 	{

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
 using NORRIRA.Core.Serialization;
-using NORRIRA.Services.ComponentModel;
 using NORRIRA.Configuration;
 
 namespace NORRIRA.Services

@@ -8,6 +8,14 @@ namespace NORRIRA.Services
     [DataContract(Name = "EnumItem", Namespace = CommonNamespaces.Serialization)]
     public class EnumItemSurrogate : ContentSurrogate<string, long, bool>
     {
+        /// <summary>
+        /// Stores the name, value and selection of <paramref name="item"/>.
+        /// </summary>
+        public EnumItemSurrogate(EnumItem item)
+            : base(item.Name, item.Value, item.Selected)
+        {
+        }
+
         #region Methods
 
         /// <summary>

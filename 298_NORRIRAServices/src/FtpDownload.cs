@@ -9,7 +9,7 @@ namespace NORRIRA.Services
     using NORRIRA.Services.Properties;
     using NORRIRA.Services.Settings;
 
-    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider)), ToolboxBitmap(typeof(ResourceFinder), "ServicesIPCon.png"), ServiceIdentityLicense(ServiceIdentity.FtpDownload), Service("FtpDownloadServiceDescription", typeof(Resources), NORRIRA.Domain.ServiceModel.ServiceCategories.Ip, typeof(FtpDownloadSettings)), ServiceIdentity(ServiceIdentity.FtpDownload)]
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider)), ToolboxBitmap(typeof(ResourceFinder), "ServicesIPCon.png"), ServiceIdentityLicense(ServiceIdentity.FtpDownload), Service("FtpDownloadServiceDescription", typeof(Resources), NORRIRA.Domain.ServiceModel.ServiceCategories.IP, typeof(FtpDownloadSettings)), ServiceIdentity(ServiceIdentity.FtpDownload)]
     public class FtpDownload : ConcreteService<IFtpDownloadExecuter, FtpDownloadSessionResult, FtpDownloadSettings, FtpDownloadSettings>
     {
         public const string Bitmap = "ServicesIPCon.png";

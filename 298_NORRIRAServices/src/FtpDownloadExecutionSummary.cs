@@ -1,8 +1,6 @@
 using System;
 
-using NORRIRA.Domain.References;
 using NORRIRA.ServiceModel;
-using NORRIRA.ServiceModel.Logging;
 using NORRIRA.Services.Properties;
 using NORRIRA.Services.SettingsModel;
 

@@ -4,7 +4,6 @@ using System.ServiceModel;
 using System.Xml.Serialization;
 using NORRIRA.Business;
 using NORRIRA.Configuration;
-using NORRIRA.Core.ProcessExtension;
 using NORRIRA.Core.Serialization;
 using NORRIRA.ServiceModel;
 

@@ -9,7 +9,7 @@ namespace NORRIRA.Services
     using NORRIRA.Services.Properties;
     using NORRIRA.Services.Settings;
 
-    [ToolboxBitmap(typeof(ResourceFinder), "ServicesIPCon.png"), ServiceIdentity(ServiceIdentity.FtpUpload), ServiceIdentityLicense(ServiceIdentity.FtpUpload), Service("FtpUploadServiceDescription", typeof(Resources), NORRIRA.Domain.ServiceModel.ServiceCategories.Ip, typeof(FtpUploadSettings)), LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
+    [ToolboxBitmap(typeof(ResourceFinder), "ServicesIPCon.png"), ServiceIdentity(ServiceIdentity.FtpUpload), ServiceIdentityLicense(ServiceIdentity.FtpUpload), Service("FtpUploadServiceDescription", typeof(Resources), NORRIRA.Domain.ServiceModel.ServiceCategories.IP, typeof(FtpUploadSettings)), LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     public class FtpUpload : ConcreteService<IFtpUploadExecuter, FtpUploadSessionResult, FtpUploadSettings, FtpUploadSettings>
     {
         public const string Bitmap = "ServicesIPCon.png";

@@ -1,6 +1,5 @@
 using System;
 
-using NORRIRA.Domain.References;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services.Properties;
 using NORRIRA.Services.SettingsModel;

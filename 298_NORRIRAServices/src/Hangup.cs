@@ -10,8 +10,8 @@ using NORRIRA.Services.SettingsModel;
 
 namespace NORRIRA.Services
 {
-    [LicenseProvider(typeof(LicenseProvider))]
-    [Service("HangUpServiceDescription", typeof(Resources), ServiceCategories.DisplayOnly, typeof(HangUpSettings))]
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
+    [Service("HangUpServiceDescription", typeof(Resources), ServiceCategories.Voice, typeof(HangUpSettings))]
   [NORRIRA.Domain.License.ServiceIdentityLicense(ServiceIdentity.HangUp)]
     [ServiceIdentity(ServiceIdentity.HangUp)]
   [ToolboxBitmap(typeof(ResourceFinder), HangUp.Bitmap)]

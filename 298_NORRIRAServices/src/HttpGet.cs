@@ -9,7 +9,7 @@ namespace NORRIRA.Services
     using NORRIRA.Services.Properties;
     using NORRIRA.Services.Settings;
 
-    [ServiceIdentity(ServiceIdentity.HttpGet), LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider)), Service("HttpGetServiceDescription", typeof(Resources), NORRIRA.Domain.ServiceModel.ServiceCategories.Ip, typeof(HttpGetSettings)), ToolboxBitmap(typeof(ResourceFinder), "ServicesIPCon.png"), ServiceIdentityLicense(ServiceIdentity.HttpGet)]
+    [ServiceIdentity(ServiceIdentity.HttpGet), LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider)), Service("HttpGetServiceDescription", typeof(Resources), NORRIRA.Domain.ServiceModel.ServiceCategories.IP, typeof(HttpGetSettings)), ToolboxBitmap(typeof(ResourceFinder), "ServicesIPCon.png"), ServiceIdentityLicense(ServiceIdentity.HttpGet)]
     public class HttpGet : ConcreteService<IHttpGetExecuter, HttpGetSessionResult, HttpGetSettings, HttpGetSettings>
     {
         public const string Bitmap = "ServicesIPCon.png";

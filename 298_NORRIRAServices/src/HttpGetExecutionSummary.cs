@@ -2,7 +2,6 @@ namespace NORRIRA.Services
 {
     using System;
     using NORRIRA.ServiceModel;
-    using NORRIRA.ServiceModel.Logging;
     using NORRIRA.Services.Properties;
     using NORRIRA.Services.Settings;
 

@@ -19,7 +19,7 @@ namespace NORRIRA.Services
    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
    [ServiceIdentityLicenseAttribute(ServiceIdentity.HttpPost)]
    [ServiceIdentity(ServiceIdentity.HttpPost)]
-   [Service("HttpPostServiceDescription", typeof(Resources), ServiceCategories.Heuristics, typeof (HttpPostSettings))]
+   [Service("HttpPostServiceDescription", typeof(Resources), ServiceCategories.IP, typeof (HttpPostSettings))]
    [ToolboxBitmap(typeof(ResourceFinder), HttpPost.Bitmap)]
    public class HttpPost : ConcreteService<IHttpPostExecuter, HttpPostSessionResult, HttpPostSettings, HttpPostSettings>
    {

@@ -15,10 +15,10 @@ namespace NORRIRA.Services
 {    
     [ToolboxBitmap(typeof(ResourceFinder), Bitmap)]
     [ServiceIdentityLicense(ServiceIdentity.MmsNotification)]
-    [LicenseProvider(typeof(LicenseProvider))]
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     [ServiceIdentity(ServiceIdentity.MmsNotification)]
     [Service("MmsNotificationConcreteServiceDescription", typeof(Resources)
-        , ServiceCategories.Messaging | ServiceCategories.Push, typeof(MmsNotificationSettings))]
+        , ServiceCategories.Messaging | ServiceCategories.Messaging, typeof(MmsNotificationSettings))]
     public class MmsNotification : ConcreteService<IMmsNotificationExecuter
         , MmsNotificationSessionResult, MmsNotificationSettings, MmsNotificationSettings>
     {

@@ -19,7 +19,7 @@ namespace NORRIRA.Services
     /// </summary>
     [ServiceIdentity(ServiceIdentity.MmsReceive)]
     [ToolboxBitmap(typeof(ResourceFinder), MmsReceive.Bitmap)]
-    [Service("MmsReceiveServiceDescription", typeof(ServiceResources), ServiceCategories.Communications, typeof(Settings.MmsReceiveSettings))]
+    [Service("MmsReceiveServiceDescription", typeof(ServiceResources), ServiceCategories.Messaging, typeof(Settings.MmsReceiveSettings))]
     [ServiceIdentityLicense(ServiceIdentity.MmsReceive)]
     [System.ComponentModel.LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     public class MmsReceive : CompositeService<Settings.MmsReceiveSettings, Settings.MmsReceiveSettings, MmsReceiveSessionResult>

@@ -15,7 +15,7 @@ namespace NORRIRA.Services
     /// Concrete class for MmsReceive service
     /// </summary>
     [ToolboxBitmap(typeof(ResourceFinder), MmsReceiveConcrete.Bitmap)]
-    [Service("MmsReceiveConcreteServiceDescription", typeof(ServicesResources), ServiceCategories.Communications | ServiceCategories.Hidden, typeof(MmsReceiveConcreteSettings))]
+    [Service("MmsReceiveConcreteServiceDescription", typeof(ServicesResources), ServiceCategories.Messaging | ServiceCategories.Hidden, typeof(MmsReceiveConcreteSettings))]
     [ServiceIdentityLicense(ServiceIdentity.MmsReceiveConcrete)]
     [System.ComponentModel.LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     [ServiceIdentity(ServiceIdentity.MmsReceiveConcrete)]

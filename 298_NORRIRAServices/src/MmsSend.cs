@@ -19,7 +19,7 @@ namespace NORRIRA.Services
     [Serializable]
     [ServiceIdentity(ServiceIdentity.MmsSend)]
     [ToolboxBitmap(typeof(ResourceFinder), MmsSend.Bitmap)]
-    [Service("MmsSendServiceDescription", typeof(ServiceResources), ServiceCategories.Communications, typeof(MmsSendSettings))]
+    [Service("MmsSendServiceDescription", typeof(ServiceResources), ServiceCategories.Messaging, typeof(MmsSendSettings))]
     [ServiceIdentityLicense(ServiceIdentity.MmsSend)]
     [System.ComponentModel.LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     public class MmsSend : ConcreteService<IMmsSendExecuter, MmsSendSessionResult, MmsSendSettings, MmsSendSettings>

@@ -5,25 +5,16 @@ using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Business;
 using NORRIRA.Configuration;
 using NORRIRA.Core;
-using NORRIRA.Core.Collections;
-using NORRIRA.Core.Extensions;
 using NORRIRA.Core.Serialization;
 using NORRIRA.Domain;
 using NORRIRA.Domain.License;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
-using NORRIRA.ServiceModel.Design;
-using NORRIRA.ServiceModel.Laboratory;
 using NORRIRA.DataModel;
 
-using NORRIRA.Services.Bindings;
-using NORRIRA.Services.DataSession;
-using NORRIRA.Services.Descriptors;
-using NORRIRA.Services.Miscellaneous;
 using NORRIRA.Services.Settings;
 
 using NORRIRA.ServiceModel.Resources;
-using NORRIRA.Services.Converters;
 
 namespace NORRIRA.Services
 {
@@ -154,7 +145,10 @@ namespace NORRIRA.Services
 
         HeadersOnly,
 
-        None
+        None,
+
+        // Read by StartIPSniffingSettings, which turns it off for the executer that cannot run it.
+        SuspectAndDataDumpOnly
     }
 
     [TypeConverter(typeof(EnumDescriptionConverter))]

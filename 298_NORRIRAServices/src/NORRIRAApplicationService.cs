@@ -2,16 +2,12 @@ using System.ComponentModel;
 
 using NORRIRA.Business;
 using NORRIRA.Configuration;
-using NORRIRA.Core.Collections;
 using NORRIRA.Core.Serialization;
 using NORRIRA.Domain;
 using NORRIRA.Domain.License;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 
-using NORRIRA.Services.Bindings;
-using NORRIRA.Services.DataSession;
-using NORRIRA.Services.Descriptors;
 
 using NORRIRA.ServiceModel.Resources;
 

@@ -12,18 +12,17 @@ namespace NORRIRA.Services
 	using ServiceModel.Resources;
 
 	using Settings;
-	using Properties = Properties.Resources;
 
 
 	/// <summary>
 	/// Defines the service NarrowbandInterferenceScan.
 	/// </summary>
 	[ServiceIdentity(ServiceIdentity.NarrowbandInterferenceScan)]
-	[Service("NarrowbandInterferenceScanServiceDescription", typeof(Properties), ServiceCategories.Scanner,
+	[Service("NarrowbandInterferenceScanServiceDescription", typeof(Properties.Resources), ServiceCategories.Scan,
 		typeof(NarrowbandInterferenceScanSettings))]
 	[ToolboxBitmap(typeof(ResourceFinder), Bitmap)]
 	[ServiceIdentityLicense(ServiceIdentity.NarrowbandInterferenceScan)]
-	[LicenseProvider(typeof(LicenseProvider))]
+	[LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
 	public class NarrowbandInterferenceScan : ScanBase<INarrowbandInterferenceScanExecuter, ServiceModel.SessionResult, NarrowbandInterferenceScanSettings, NarrowbandInterferenceScanSettings>
 	{
 		/// <summary>

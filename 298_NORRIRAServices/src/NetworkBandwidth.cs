@@ -20,9 +20,9 @@ namespace NORRIRA.Services
     [Serializable]
     [System.ComponentModel.LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     [CLSCompliant(false)]
-    [Service("NetworkBandwidthDescription", typeof(Resources), ServiceCategories.BasicPerformance, typeof(NetworkBandwidthSettings))]
-    [ServiceIdentityLicense(ServiceIdentity.NetworkBandwidthService)]
-    [ServiceIdentity(ServiceIdentity.NetworkBandwidthService)]
+    [Service("NetworkBandwidthDescription", typeof(Resources), ServiceCategories.IP, typeof(NetworkBandwidthSettings))]
+    [ServiceIdentityLicense(ServiceIdentity.NetworkBandwidth)]
+    [ServiceIdentity(ServiceIdentity.NetworkBandwidth)]
     [ToolboxBitmap(typeof(ResourceFinder), Bitmap)]    
 	public class NetworkBandwidth : ConcreteService<INetworkBandwidthExecutor, NetworkBandwidthSessionResult, NetworkBandwidthSettings, NetworkBandwidthSettings>
     {
@@ -33,7 +33,7 @@ namespace NORRIRA.Services
         {
         }
 
-        protected override ServiceExecutionSummary OnExecutionSummary(NetworkBandwidthSessionResult result)
+        protected override NORRIRA.Domain.ServiceModel.ServiceExecutionSummary OnExecutionSummary(NetworkBandwidthSessionResult result)
         {
             return new NetworkBandwidthExecutionSummary(result);                    
         }

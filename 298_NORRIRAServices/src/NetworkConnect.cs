@@ -16,11 +16,11 @@ namespace NORRIRA.Services
     /// <summary>
     /// Specifies service which performs attach operation.
     /// </summary>
-    [ServiceIdentity(ServiceIdentity.IPCON)]
-    [ServiceIdentityLicense(ServiceIdentity.IPCON)]
-    [LicenseProvider(typeof(LicenseProvider))]
+    [ServiceIdentity(ServiceIdentity.NetworkConnect)]
+    [ServiceIdentityLicense(ServiceIdentity.NetworkConnect)]
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     [ToolboxBitmap(typeof(ResourceFinder), NetworkConnect.Bitmap)]
-    [Service("NetworkConnectServiceDescription", typeof(Resources), Domain.ServiceModel.ServiceCategories.FileTransfer, typeof(NetworkConnectSettings))]
+    [Service("NetworkConnectServiceDescription", typeof(Resources), Domain.ServiceModel.ServiceCategories.IP, typeof(NetworkConnectSettings))]
     public class NetworkConnect : ConcreteService<INetworkConnectExecuter, NetworkConnectSessionResult, NetworkConnectSettings, NetworkConnectSettings>
     {
         /// <summary>

@@ -28,7 +28,7 @@ namespace NORRIRA.Services
 
             if (localIPAddresses.Count < 1)
             {
-                throw new ArgumentException(Properties.Resources.LocalIpAddressCountError, IPAddressLabel);
+                throw new ArgumentException(NORRIRA.Services.Properties.Resources.LocalIpAddressCountError, IPAddressLabel);
             }
 
             this.LocalIPAddresses = localIPAddresses;

@@ -15,17 +15,22 @@ namespace NORRIRA.Services
     /// <summary>
     /// Specifies service which performs detach operation.
     /// </summary>
-        [ServiceIdentity(ServiceIdentity.IPDISCON)]
-        [ServiceIdentityLicense(ServiceIdentity.IPDISCON)]
-        [LicenseProvider(typeof(LicenseProvider))]
+        [ServiceIdentity(ServiceIdentity.NetworkDisconnect)]
+        [ServiceIdentityLicense(ServiceIdentity.NetworkDisconnect)]
+        [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
         [ToolboxBitmap(typeof(ResourceFinder), NetworkDisconnect.Bitmap)]
-        [Service("NetworkDisconnectServiceDescription", typeof(Resources), Domain.ServiceModel.ServiceCategories.FileTransfer, typeof(NetworkDisconnectSettings))]
+        [Service("NetworkDisconnectServiceDescription", typeof(Resources), Domain.ServiceModel.ServiceCategories.IP, typeof(NetworkDisconnectSettings))]
     public class NetworkDisconnect : ConcreteService<INetworkDisconnectExecuter, NetworkDisconnectSessionResult, NetworkDisconnectSettings, NetworkDisconnectSettings>
     {
         /// <summary>
         /// The service icon. Represented with the file name.
         /// </summary>
         public const string Bitmap = "ServicesIPCon.png";
+
+        public NetworkDisconnect(INetworkDisconnectExecuter[] serviceExecuters, Identity providerInstanceIdentity, ServiceSessionFactory sessionFactory, IServiceManager manager)
+            : base(serviceExecuters, providerInstanceIdentity, sessionFactory, manager, null)
+        {
+        }
 
         /// <summary>
         /// Gets specified implementation of execution summary for successful service execution.

@@ -1,7 +1,5 @@
 using NORRIRA.Business;
 using NORRIRA.Configuration;
-using NORRIRA.Core.Globalization;
-using NORRIRA.Core.ProcessExtension;
 using NORRIRA.Core.Serialization;
 using NORRIRA.ServiceModel;
 

@@ -6,24 +6,15 @@ using System.Security.Cryptography.X509Certificates;
 using NORRIRA.Business;
 using NORRIRA.Configuration;
 using NORRIRA.Core;
-using NORRIRA.Core.Collections;
-using NORRIRA.Core.Extensions;
 using NORRIRA.Core.Serialization;
 using NORRIRA.Domain;
 using NORRIRA.Domain.License;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
-using NORRIRA.ServiceModel.Laboratory;
 
-using NORRIRA.Services.Bindings;
-using NORRIRA.Services.Converters;
 using NORRIRA.Services.Data;
-using NORRIRA.Services.DataSession;
-using NORRIRA.Services.Descriptors;
-using NORRIRA.Services.Laboratory;
 using NORRIRA.Services.Settings;
-using NORRIRA.Workflow.Design;
 
 using NORRIRA.ServiceModel.Resources;
 

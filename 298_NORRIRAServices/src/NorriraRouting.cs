@@ -12,14 +12,8 @@ using NORRIRA.Domain.License;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
-using NORRIRA.ServiceModel.Design;
-using NORRIRA.ServiceModel.Laboratory;
 
-using NORRIRA.Services.Bindings;
-using NORRIRA.Services.Converters;
 using NORRIRA.Services.Data;
-using NORRIRA.Services.DataSession;
-using NORRIRA.Services.Descriptors;
 using NORRIRA.Services.Settings;
 using NORRIRA.ServiceModel.Resources;
 
@@ -64,6 +58,9 @@ namespace NORRIRA.Services
     [Surrogate(typeof(VoiceQualityMeasurementTypeSurrogate))]
     public enum VoiceQualityMeasurementType
     {
+        [LocalizedDescription("VoiceQualityMeasurementTypeDlOnly", typeof(Properties.Resources))]
+        DlOnly = 0x01,
+
         [LocalizedDescription("VoiceQualityMeasurementTypeDlUlSemiDuplex", typeof(Properties.Resources))]
         DlUlSemiDuplex = 0x02
     }
@@ -221,7 +218,7 @@ namespace NORRIRA.Services
     [Service(
         "CpichScanServiceDescription",
         typeof(Properties.Resources),
-        NORRIRA.Domain.ServiceModel.ServiceCategories.Scanning,
+        NORRIRA.Domain.ServiceModel.ServiceCategories.Scan,
         typeof(CpichScanSettings)
     )]
     [ToolboxBitmap(typeof(ResourceFinder),"ServicesScanCon.png")]
@@ -234,6 +231,11 @@ namespace NORRIRA.Services
         /// The image file name for the NORRIRA Investigation CPICH scan service button.
         /// </summary>
         public const string Bitmap = "ServicesScanCon.png";
+
+        public CpichScan(ICpichScanExecuter[] serviceExecuters, Identity providerInstanceIdentity, ServiceSessionFactory sessionFactory, IServiceManager manager)
+            : base(serviceExecuters, providerInstanceIdentity, sessionFactory, manager)
+        {
+        }
     }
 
     [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
@@ -241,7 +243,7 @@ namespace NORRIRA.Services
     [Service(
         "TimeslotScanServiceDescription",
         typeof(Properties.Resources),
-        NORRIRA.Domain.ServiceModel.ServiceCategories.Scanning,
+        NORRIRA.Domain.ServiceModel.ServiceCategories.Scan,
         typeof(TimeslotScanSettings)
     )]
     [ToolboxBitmap(typeof(ResourceFinder), "ServicesScanCon.png")]
@@ -252,6 +254,11 @@ namespace NORRIRA.Services
         /// The image file name for the NORRIRA Investigation Timeslot scan button.
         /// </summary>
         public const string Bitmap = "ServicesScanCon.png";
+
+        public TimeslotScan(ITimeslotScanExecuter[] serviceExecuters, Identity providerInstanceIdentity, ServiceSessionFactory sessionFactory, IServiceManager manager)
+            : base(serviceExecuters, providerInstanceIdentity, sessionFactory, manager)
+        {
+        }
     }
 
     [ServiceIdentity(ServiceIdentity.PSDetach)]
@@ -260,7 +267,7 @@ namespace NORRIRA.Services
     [Service(
         "PSDetachServiceDescription",
         typeof(Properties.Resources),
-        NORRIRA.Domain.ServiceModel.ServiceCategories.Packet,
+        NORRIRA.Domain.ServiceModel.ServiceCategories.IP,
         typeof(PSDetachSettings)
     )]
     [ToolboxBitmap(typeof(ResourceFinder),"ServicesIPCon.png")]
@@ -270,6 +277,11 @@ namespace NORRIRA.Services
         /// The image file name for the NORRIRA Investigation PS Detach service button.
         /// </summary>
         public const string Bitmap = "ServicesIPCon.png";
+
+        public PSDetach(IPSDetachExecuter[] serviceExecuters, Identity providerInstanceIdentity, ServiceSessionFactory sessionFactory, IServiceManager manager)
+            : base(serviceExecuters, providerInstanceIdentity, sessionFactory, manager, null)
+        {
+        }
     }    
     
     /// <summary>
@@ -328,12 +340,12 @@ namespace NORRIRA.Services
     }
 
     [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
-    [ServiceIdentity(ServiceIdentity.VoipVoiceQualityMeasurement)]
-    [ServiceIdentityLicense(ServiceIdentity.VoipVoiceQualityMeasurement)]
+    [ServiceIdentity(ServiceIdentity.VoipVoiceQuality)]
+    [ServiceIdentityLicense(ServiceIdentity.VoipVoiceQuality)]
     [Service(
         "VoipVoiceQualityDescription",
         typeof(Properties.Resources),
-        NORRIRA.Domain.ServiceModel.ServiceCategories.Services,
+        NORRIRA.Domain.ServiceModel.ServiceCategories.Voice,
         typeof(VoipVoiceQualitySettings)
     )]
     [ToolboxBitmap(typeof(ResourceFinder), "ServicesVoiceCon.png")]

@@ -51,7 +51,7 @@ namespace NORRIRA.Services
             if (notification.Content.Count != Content.Count)
                 return false;
 
-            return notification.Content.AreEqual(Content);
+            return notification.Content.SequenceEqual(Content);
         }
 
         public override int GetHashCode()
@@ -65,6 +65,11 @@ namespace NORRIRA.Services
         /// <param name="time">Время события, вызвавшего уведомление.</param>
         /// <param name="content">Список с сообщениями результатов обработки различных источников уведомления.</param>
         /// <param name="timeStamp">Список с временными метками, соответствующими результатам обработки элементов списка content.</param>
+        internal Notification()
+            : this(new UtcTime(), null, null)
+        {
+        }
+
         internal Notification(UtcTime time, IList<string> content, IList<UtcTime> timeStamp)
         {
             // Both lists are copied, so later changes to the caller's lists do not reach this

@@ -13,17 +13,15 @@ namespace NORRIRA.Services
 
 	using Settings;
 
-	using Properties = Properties.Resources;
-
 
 	/// <summary>
 	/// Defines the service PSAttach.
 	/// </summary>
-	[Service("PSAttachServiceDescription", typeof(Properties), ServiceCategories.Analyzer,
+	[Service("PSAttachServiceDescription", typeof(Properties.Resources), ServiceCategories.IP,
 		typeof(PSAttachSettings))]
 	[ToolboxBitmap(typeof(ResourceFinder), Bitmap)]
 	[ServiceIdentityLicense(ServiceIdentity.PSAttach)]
-	[LicenseProvider(typeof(LicenseProvider))]
+	[LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
 	[ServiceIdentity(ServiceIdentity.PSAttach)]
 	public class PSAttach : ConcreteService<IPSAttachExecuter, ServiceModel.SessionResult, PSAttachSettings, PSAttachSettings>
 	{

@@ -11,7 +11,7 @@ using NORRIRA.Core.Serialization;
 
 namespace NORRIRA.Services
 {
-    [LicenseProvider(typeof(LicenseProvider))]
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     [Service("PesqServiceDescription", typeof(Resources), ServiceCategories.Voice, typeof(PesqSettings))]
     [NORRIRA.Domain.License.ServiceIdentityLicense(ServiceIdentity.Pesq)]
     [ServiceIdentity(ServiceIdentity.Pesq)]

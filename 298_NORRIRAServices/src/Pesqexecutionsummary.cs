@@ -1,6 +1,7 @@
 using System;
 using NORRIRA.DataModel;
 using NORRIRA.ServiceModel;
+using NORRIRA.Services.Properties;
 
 namespace NORRIRA.Services
 {
@@ -43,8 +44,8 @@ namespace NORRIRA.Services
         /// </summary>
         public string PhoneNumber
         {
-            get { return (string)this[PesqPropertyKey.PhoneNumber]; }
-            private set { this[PesqPropertyKey.PhoneNumber] = value.ToString(); }
+            get { return (string)this[PhoneNumberLabel]; }
+            private set { this[PhoneNumberLabel] = value.ToString(); }
         }
 
         /// <summary>
@@ -52,8 +53,8 @@ namespace NORRIRA.Services
         /// </summary>
         public string LogIndex
         {
-            get { return (string)this[PesqPropertyKey.LogIndex]; }
-            private set { this[PesqPropertyKey.LogIndex] = value.ToString(); }
+            get { return (string)this[LogIndexLabel]; }
+            private set { this[LogIndexLabel] = value.ToString(); }
         }
 
         /// <summary>
@@ -61,8 +62,8 @@ namespace NORRIRA.Services
         /// </summary>
         public UtcTime SynchTime
         {
-            get { return (UtcTime)this[PesqPropertyKey.SynchTime]; }
-            private set { this[PesqPropertyKey.SynchTime] = value; }
+            get { return (UtcTime)this[SynchTimeLabel]; }
+            private set { this[SynchTimeLabel] = value; }
         }
 
 
@@ -73,9 +74,9 @@ namespace NORRIRA.Services
         /// </summary>
         private void AddProperties()
         {
-            base.AddProperty(PesqPropertyKey.PhoneNumber, string.Empty);
-            base.AddProperty(PesqPropertyKey.LogIndex, string.Empty);
-            base.AddProperty(PesqPropertyKey.SynchTime, new UtcTime());
+            base.AddProperty(PhoneNumberLabel, string.Empty);
+            base.AddProperty(LogIndexLabel, string.Empty);
+            base.AddProperty(SynchTimeLabel, new UtcTime());
         }
     }
 }

@@ -10,8 +10,8 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Services
 {
-    [LicenseProvider(typeof(LicenseProvider))]
-    [Service("PilotScanServiceDescription", typeof(Resources), ServiceCategories.RF, typeof(PilotScanSettings))]
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
+    [Service("PilotScanServiceDescription", typeof(Resources), ServiceCategories.Scan, typeof(PilotScanSettings))]
     [NORRIRA.Domain.License.ServiceIdentityLicense(ServiceIdentity.PilotScan)]
     [ServiceIdentity(ServiceIdentity.PilotScan)]
     [ToolboxBitmap(typeof(ResourceFinder), SpectrumScan.Bitmap)]

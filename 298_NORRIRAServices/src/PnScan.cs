@@ -14,10 +14,10 @@ namespace NORRIRA.Services
     /// The service and license identities, settings type and toolbox bitmap together register this
     /// Pn scan. PnScanSettings serves as both settings and settings set.
     /// </summary>
-    [ServiceIdentityAttribute(ServiceIdentity.SwePnScanPlugin)]
+    [ServiceIdentityAttribute(ServiceIdentity.PnScan)]
     [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
-    [ServiceIdentityLicense(ServiceIdentity.SwePnScanPlugin)]
-    [Service("PnScanServiceDescription", typeof(Properties.Resources), ServiceCategories.Automatic, typeof(PnScanSettings))]
+    [ServiceIdentityLicense(ServiceIdentity.PnScan)]
+    [Service("PnScanServiceDescription", typeof(Properties.Resources), ServiceCategories.Scan, typeof(PnScanSettings))]
     [ToolboxBitmap(typeof(ResourceFinder), PnScan.Bitmap)]
     public class PnScan : PilotScanBase<IPnScanExecuter, SessionResult, PnScanSettings, PnScanSettings>
     {

@@ -12,18 +12,17 @@ namespace NORRIRA.Services
 	using ServiceModel.Resources;
 
 	using Settings;
-	using Properties = Properties.Resources;
 
 
 	/// <summary>
 	/// Defines the service PreambleScan.
 	/// </summary>
 	[ServiceIdentity(ServiceIdentity.PreambleScan)]
-	[Service("PreambleScanServiceDescription", typeof(Properties), ServiceCategories.Scanner,
+	[Service("PreambleScanServiceDescription", typeof(Properties.Resources), ServiceCategories.Scan,
 		typeof(PreambleScanSettings))]
 	[ToolboxBitmap(typeof(ResourceFinder), Bitmap)]
 	[ServiceIdentityLicense(ServiceIdentity.PreambleScan)]
-	[LicenseProvider(typeof(LicenseProvider))]
+	[LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
 	public class PreambleScan : PilotScanBase<IPreambleScanExecuter, ServiceModel.SessionResult, PreambleScanSettings, PreambleScanSettings>
 	{
 		/// <summary>

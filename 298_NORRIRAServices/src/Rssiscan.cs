@@ -10,8 +10,8 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Services
 {
-    [LicenseProvider(typeof(LicenseProvider))]
-    [Service("RssiScanServiceDescription", typeof(Resources), ServiceCategories.RF, typeof(RssiScanSettings))]
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
+    [Service("RssiScanServiceDescription", typeof(Resources), ServiceCategories.Scan, typeof(RssiScanSettings))]
     [NORRIRA.Domain.License.ServiceIdentityLicense(ServiceIdentity.RssiScan)]
     [ServiceIdentity(ServiceIdentity.RssiScan)]
     [ToolboxBitmap(typeof(ResourceFinder), RssiScan.Bitmap)]

@@ -13,18 +13,17 @@ namespace NORRIRA.Services
 	using ServiceModel.Resources;
 
 	using Settings;
-	using Properties = Properties.Resources;
 
 
 	/// <summary>
 	/// Defines the service SignalScan.
 	/// </summary>
 	[ServiceIdentity(ServiceIdentity.SignalScan)]
-	[Service("SignalScanServiceDescription", typeof(Properties), ServiceCategories.Scanner,
+	[Service("SignalScanServiceDescription", typeof(Properties.Resources), ServiceCategories.Scan,
 		typeof(SignalScanSettings))]
 	[ToolboxBitmap(typeof(ResourceFinder), Bitmap)]
 	[ServiceIdentityLicense(ServiceIdentity.SignalScan)]
-	[LicenseProvider(typeof(LicenseProvider))]
+	[LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
 	public class SignalScan : ScanBase<ISignalScanExecuter, ServiceModel.SessionResult, SignalScanSettings, SignalScanSettings>
 	{
 		/// <summary>

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Services.Executer;
 using NORRIRA.Services.Properties;
 using NORRIRA.ServiceModel;
 using NORRIRA.ServiceModel.Resources;
@@ -17,10 +16,10 @@ namespace NORRIRA.Services
     /// <summary>
     /// Represents the SIP register service. 
     /// </summary>
-    [ServiceIdentity(ServiceIdentity.SipRegistration)]
+    [ServiceIdentity(ServiceIdentity.SipRegister)]
     [ToolboxBitmap(typeof(ResourceFinder), Bitmap)]
-    [Service("SipRegisterServiceDescription", typeof(Resources), ServiceCategories.IPSpecific, typeof(SipRegisterSettings))]
-    [IdentityLicense(ServiceIdentity.SipRegistration)]
+    [Service("SipRegisterServiceDescription", typeof(Resources), ServiceCategories.IP, typeof(SipRegisterSettings))]
+    [IdentityLicense(ServiceIdentity.SipRegister)]
     [LicenseProvider(typeof(ResourceLicenseProvider))]
     public class SipRegister :
         ConcreteService<ISipRegisterExecuter,

@@ -16,10 +16,10 @@ namespace NORRIRA.Services
 	/// A service for performing a SIP Unregistration.
 	/// </summary>
 	[ToolboxBitmap(typeof(NORRIRA.ServiceModel.Resources.ResourceFinder), SipUnregister.Bitmap)]
-	[System.ComponentModel.LicenseProvider(typeof(LicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
 	[ServiceIdentityLicense(ServiceIdentity.SipUnregister)]
 	[ServiceIdentity(ServiceIdentity.SipUnregister)]
-	[Service("SipUnregisterServiceDescription", typeof(Resources), ServiceCategories.Voip, typeof(SipUnregisterSettings))]
+	[Service("SipUnregisterServiceDescription", typeof(Resources), ServiceCategories.Voice, typeof(SipUnregisterSettings))]
 	public class SipUnregister : ConcreteService<ISipUnregisterExecuter, SessionResult, SipUnregisterSettings, SipUnregisterSettings>
 	{
 		/// <summary>

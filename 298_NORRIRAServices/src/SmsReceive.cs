@@ -9,7 +9,7 @@ namespace NORRIRA.Services
     using NORRIRA.Services.Properties;
     using NORRIRA.Services.Settings;
 
-    [System.ComponentModel.LicenseProviderAttribute(typeof(NORRIRA.Domain.License.LicenseProvider)), Service("SmsReceiveServiceDescription", typeof(Resources), ServiceCategories.Telephony, typeof(SmsReceiveSettings)), ServiceIdentity((ServiceIdentity) 0x200e), ToolboxBitmap(typeof(NORRIRA.ServiceModel.Resources.ResourceFinder), "ServicesMessagingCon.png"), ServiceIdentityLicense((ServiceIdentity) 0x200e)]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(NORRIRA.Domain.License.LicenseProvider)), Service("SmsReceiveServiceDescription", typeof(Resources), ServiceCategories.Messaging, typeof(SmsReceiveSettings)), ServiceIdentity((ServiceIdentity) 0x200e), ToolboxBitmap(typeof(NORRIRA.ServiceModel.Resources.ResourceFinder), "ServicesMessagingCon.png"), ServiceIdentityLicense((ServiceIdentity) 0x200e)]
     public class SmsReceive : ConcreteService<ISmsReceiveExecuter, SmsReceiveSessionResult, SmsReceiveSettings, SmsReceiveSettings>
     {
         public const string Bitmap = "ServicesMessagingCon.png";

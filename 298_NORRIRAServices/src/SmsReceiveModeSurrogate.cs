@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using NORRIRA.Core.Serialization;
-using NORRIRA.Services.Executer;
 
 namespace NORRIRA.Services
 {

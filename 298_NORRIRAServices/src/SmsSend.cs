@@ -9,7 +9,7 @@ namespace NORRIRA.Services
     using NORRIRA.Services.Properties;
     using NORRIRA.Services.Settings;
 
-    [System.ComponentModel.LicenseProviderAttribute(typeof(NORRIRA.Domain.License.LicenseProvider)), Service("SmsSendServiceDescription", typeof(Resources), ServiceCategories.Telephony, typeof(SmsSendSettings)), ServiceIdentity((ServiceIdentity) 0x200f), ServiceIdentityLicense((ServiceIdentity) 0x200f), ToolboxBitmap(typeof(NORRIRA.ServiceModel.Resources.ResourceFinder), "ServicesMessagingCon.png")]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(NORRIRA.Domain.License.LicenseProvider)), Service("SmsSendServiceDescription", typeof(Resources), ServiceCategories.Messaging, typeof(SmsSendSettings)), ServiceIdentity((ServiceIdentity) 0x200f), ServiceIdentityLicense((ServiceIdentity) 0x200f), ToolboxBitmap(typeof(NORRIRA.ServiceModel.Resources.ResourceFinder), "ServicesMessagingCon.png")]
     public class SmsSend : ConcreteService<ISmsSendExecuter, SmsSendSessionResult, SmsSendSettings, SmsSendSettings>
     {
         public const string Bitmap = "ServicesMessagingCon.png";

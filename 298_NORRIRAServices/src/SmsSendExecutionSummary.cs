@@ -2,6 +2,7 @@ using System;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.ServiceModel;
+using NORRIRA.Services.Properties;
 
 namespace NORRIRA.Services
 {
@@ -48,8 +49,8 @@ namespace NORRIRA.Services
         /// </summary>
         public PhoneNumber Receiver
         {
-            get { return (PhoneNumber)this[GeneralSmsPropertyKey.Receiver]; }
-            private set { this[GeneralSmsPropertyKey.Receiver] = value; }
+            get { return (PhoneNumber)this[ReceivingPhoneNumberLabel]; }
+            private set { this[ReceivingPhoneNumberLabel] = value; }
         }
 
         /// <summary>
@@ -57,8 +58,8 @@ namespace NORRIRA.Services
         /// </summary>
         public string Message
         {
-            get { return (string)this[GeneralSmsPropertyKey.Message]; }
-            private set { this[GeneralSmsPropertyKey.Message] = value; }
+            get { return (string)this[MessagehLabel]; }
+            private set { this[MessagehLabel] = value; }
         }
 
         /// <summary>
@@ -66,8 +67,8 @@ namespace NORRIRA.Services
         /// </summary>
         public string Pdu
         {
-            get { return (string)this[GeneralSmsPropertyKey.Pdu]; }
-            private set { this[GeneralSmsPropertyKey.Pdu] = value; }
+            get { return (string)this[PduLabel]; }
+            private set { this[PduLabel] = value; }
         }
 
         /// <summary>
@@ -75,8 +76,8 @@ namespace NORRIRA.Services
         /// </summary>
         public UtcTime SendTimeStamp
         {
-            get { return (UtcTime)this[GeneralSmsPropertyKey.SendTimeStamp]; }
-            private set { this[GeneralSmsPropertyKey.SendTimeStamp] = value; }
+            get { return (UtcTime)this[SendTimeStampLabel]; }
+            private set { this[SendTimeStampLabel] = value; }
         }
 
         /// <summary>
@@ -84,8 +85,8 @@ namespace NORRIRA.Services
         /// </summary>
         public UtcTime PduTimeStamp
         {
-            get { return (UtcTime)this[GeneralSmsPropertyKey.PduTimeStamp]; }
-            private set { this[GeneralSmsPropertyKey.PduTimeStamp] = value; }
+            get { return (UtcTime)this[PduTimeStampLabel]; }
+            private set { this[PduTimeStampLabel] = value; }
         }
 
         /// <summary>
@@ -95,11 +96,11 @@ namespace NORRIRA.Services
         /// </summary>
         private void AddProperties()
         {
-            base.AddProperty(GeneralSmsPropertyKey.Receiver, new PhoneNumber());
-            base.AddProperty(GeneralSmsPropertyKey.Message, string.Empty);
-            base.AddProperty(GeneralSmsPropertyKey.Pdu, string.Empty);
-            base.AddProperty(GeneralSmsPropertyKey.SendTimeStamp, new UtcTime());
-            base.AddProperty(GeneralSmsPropertyKey.PduTimeStamp, new UtcTime());
+            base.AddProperty(ReceivingPhoneNumberLabel, new PhoneNumber());
+            base.AddProperty(MessagehLabel, string.Empty);
+            base.AddProperty(PduLabel, string.Empty);
+            base.AddProperty(SendTimeStampLabel, new UtcTime());
+            base.AddProperty(PduTimeStampLabel, new UtcTime());
         }
     }
 }

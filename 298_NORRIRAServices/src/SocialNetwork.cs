@@ -10,9 +10,9 @@ using NORRIRA.Services.Settings;
 namespace NORRIRA.Services
 {
     [System.ComponentModel.LicenseProvider(typeof(myLicenseProvider))]
-    [ToolboxBitmap(typeof(Resources.ResourceFinder), Bitmap)]
+    [ToolboxBitmap(typeof(ServiceModel.Resources.ResourceFinder), Bitmap)]
     [ServiceIdentityLicense(ServiceIdentity.SocialNetwork)]
-    [Service("SocialNetworkServiceDescription", typeof(Properties.Resources), ServiceCategories.Measurement1, typeof(SocialNetworkSettings))]
+    [Service("SocialNetworkServiceDescription", typeof(Properties.Resources), ServiceCategories.IP, typeof(SocialNetworkSettings))]
     [ServiceIdentity(ServiceIdentity.SocialNetwork)]
     public class SocialNetwork : ConcreteService<ISocialNetworkExecuter, SocialNetworkSessionResult, SocialNetworkSettings, SocialNetworkSettings>
     {

@@ -11,8 +11,8 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Services
 {
-    [LicenseProvider(typeof(LicenseProvider))]
-    [Service("SpectrumScanServiceDescription", typeof(Resources), ServiceCategories.RF, typeof(SpectrumScanSettings))]
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
+    [Service("SpectrumScanServiceDescription", typeof(Resources), ServiceCategories.Scan, typeof(SpectrumScanSettings))]
     [NORRIRA.Domain.License.ServiceIdentityLicense(ServiceIdentity.SpectrumScan)]
     [ServiceIdentity(ServiceIdentity.SpectrumScan)]
     [ToolboxBitmap(typeof(ResourceFinder), SpectrumScan.Bitmap)]

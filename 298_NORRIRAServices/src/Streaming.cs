@@ -15,18 +15,17 @@ namespace NORRIRA.Services
 	using ServiceModel.Resources;
 
 	using Settings;
-	using Properties = Properties.Resources;
 
 
 	/// <summary>
 	/// Defines the <see cref="Streaming"/>.
 	/// </summary>
-	[Service("StreamingServiceDescription", typeof(Properties), ServiceCategories.Streaming,
+	[Service("StreamingServiceDescription", typeof(Properties.Resources), ServiceCategories.Video,
 		typeof(StreamingSettings))]
 	[ToolboxBitmap(typeof(ResourceFinder), Bitmap)]
-	[ServiceIdentity(ServiceIdentity.VideoStreaming)]
-	[ServiceIdentityLicense(ServiceIdentity.VideoStreaming)]
-	[LicenseProvider(typeof(LicenseProvider))]
+	[ServiceIdentity(ServiceIdentity.Streaming)]
+	[ServiceIdentityLicense(ServiceIdentity.Streaming)]
+	[LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
 	[CLSCompliant(false)]
 	public class Streaming : ConcreteService<IStreamingExecuter, StreamingSessionResult, StreamingSettings, StreamingSettings>
 	{
@@ -56,7 +55,7 @@ namespace NORRIRA.Services
 		}
 
 		/// <inheritdoc />
-		protected override ServiceExecutionSummary OnExecutionSummary(StreamingSessionResult result)
+		protected override NORRIRA.Domain.ServiceModel.ServiceExecutionSummary OnExecutionSummary(StreamingSessionResult result)
 		{
 			// The result passed in has the StreamingSessionResult type that this service declares
 			// as its session result. That lets the summary be built from the streaming-specific

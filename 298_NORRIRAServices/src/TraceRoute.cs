@@ -12,9 +12,9 @@ namespace NORRIRA.Services
 {
     [Serializable]
     [System.ComponentModel.LicenseProvider(typeof(myLicenseProvider))]
-    [ToolboxBitmap(typeof(Resources.ResourceFinder), Bitmap)]
+    [ToolboxBitmap(typeof(ServiceModel.Resources.ResourceFinder), Bitmap)]
     [ServiceIdentityLicense(ServiceIdentity.TraceRoute)]
-    [Service("TraceRouteServiceDescription", typeof(Properties.Resources), ServiceCategories.Measurement1, typeof(TraceRouteSettings))]
+    [Service("TraceRouteServiceDescription", typeof(Properties.Resources), ServiceCategories.IP, typeof(TraceRouteSettings))]
     [ServiceIdentity(ServiceIdentity.TraceRoute)]
     public class TraceRoute : ConcreteService<ITraceRouteExecuter, TraceRouteSessionResult, TraceRouteSettings, TraceRouteSettings>
     {

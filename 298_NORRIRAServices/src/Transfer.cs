@@ -35,6 +35,14 @@ namespace NORRIRA.Services
         /// <param name="payload">Size of the data transfer in Bytes.</param>
         /// <param name="time">Time taken by the transfer.</param>
         /// <param name="throughput">Average throughput.</param>
+        /// <summary>
+        /// Initializes a new instance of the Transfer class, its throughput the payload over the time.
+        /// </summary>
+        public Transfer(FileSize payload, TimeSpan time)
+            : this(payload, time, new Throughput(payload, new Duration(time)))
+        {
+        }
+
         internal Transfer(FileSize payload, TimeSpan time, Throughput throughput)
         {
             if (payload == null)

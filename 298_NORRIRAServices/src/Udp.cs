@@ -16,10 +16,10 @@ namespace NORRIRA.Services
 {
     [ToolboxBitmap(typeof(ResourceFinder), Bitmap)]
     [ServiceIdentityLicense(ServiceIdentity.Udp)]
-    [LicenseProvider(typeof(LicenseProvider))]
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     [ServiceIdentity(ServiceIdentity.Udp)]
     [Service("UdpServiceDescription", typeof(Resources)
-            , ServiceCategories.Ip, typeof(UdpSettings))]
+            , ServiceCategories.IP, typeof(UdpSettings))]
     public class Udp : ConcreteService<IUdpExecuter, UdpSessionResult, UdpSettings, UdpSettings>
     {
         public const string Bitmap = "ServicesIPCon.png";

@@ -253,8 +253,8 @@ namespace NORRIRA.Services
             this.AddProperty(TransferTimeReceivLabel, new TimeSpan(0));
             this.AddProperty(PayloadReceiveLabel, FileSize.InvalidValue);
 
-            var throughputFormatter = new Func<object, string>(t => ((Throughput)t).ToString(DataRate.PreferredSmallUnit) + DataRate.PreferredSmallUnit.Name());
-            var payloadFormatter = new Func<object, string>(f => ((FileSize)f).ToString(FileSize.PreferredSmallUnit) + FileSize.PreferredSmallUnit.Name());
+            var throughputFormatter = new Func<object, string>(t => ((Throughput)t).ToString(Unit.KilobitPerSecond) + Unit.KilobitPerSecond.Name());
+            var payloadFormatter = new Func<object, string>(f => ((FileSize)f).ToString(Unit.Kilobyte) + Unit.Kilobyte.Name());
             var timeFormatter = new Func<object, string>(t => ((TimeSpan)t).ToString(@"hh\:mm\:ss", CultureInfo.CurrentCulture));
 
             this.AddPropertyFormatter(ThroughputSendLabel, throughputFormatter);

@@ -10,7 +10,7 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Services
 {
-    [LicenseProvider(typeof(LicenseProvider))]
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     [Service("VideoDialServiceDescription", typeof(Resources), ServiceCategories.Video, typeof(VideoDialSettings))]
     [NORRIRA.Domain.License.ServiceIdentityLicense(ServiceIdentity.VideoDial)]
     [ServiceIdentity(ServiceIdentity.VideoDial)]

@@ -2,11 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using NORRIRA.Core;
 using NORRIRA.Core.Serialization;
-using NORRIRA.Core.Serialization.Surrogates;
-using NORRIRA.Domain.Model.Track;
-using NORRIRA.Domain.Multimedia;
-using NORRIRA.Domain.Model;
-using NORRIRA.Services.Video;
 
 
 namespace NORRIRA.Services

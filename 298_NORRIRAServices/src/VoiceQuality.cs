@@ -21,15 +21,20 @@ namespace NORRIRA.Services
     /// </summary>
     [ServiceIdentity(ServiceIdentity.VoiceQuality)]
     [ServiceIdentityLicense(ServiceIdentity.VoiceQuality)]
-    [LicenseProvider(typeof(LicenseProvider))]
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     [ToolboxBitmap(typeof(ResourceFinder), VoiceQuality.Bitmap)]
-    [Service("VoiceQualityDescription", typeof(Resources), ServiceCategories.DataCollection, typeof(VoiceQualitySettings))]
+    [Service("VoiceQualityDescription", typeof(Resources), ServiceCategories.Voice, typeof(VoiceQualitySettings))]
     public class VoiceQuality : ConcreteService<IVoiceQualityExecuter, VoiceQualitySessionResult, VoiceQualitySettings, VoiceQualitySettings>
     {
         /// <summary>
         /// Name of image file supposed to represent the service.
         /// </summary>
         public const string Bitmap = "ServicesVoiceCon.png";
+
+        public VoiceQuality(IVoiceQualityExecuter[] serviceExecuters, Identity providerInstanceIdentity, ServiceSessionFactory sessionFactory, IServiceManager manager)
+            : base(serviceExecuters, providerInstanceIdentity, sessionFactory, manager, null)
+        {
+        }
 
         /// <summary>
         /// Gets an instance of service execution summary instance for service execution, which is canceled.

@@ -16,6 +16,13 @@ namespace NORRIRA.Services
     public class VoiceQualityAudioFileCollection : List<string>
     {
         /// <summary>
+        /// Initializes a new, empty instance of the <see cref="VoiceQualityAudioFileCollection"/> class.
+        /// </summary>
+        public VoiceQualityAudioFileCollection()
+        {
+        }
+
+        /// <summary>
         /// Initializes a new instance of the
         /// <see cref="VoiceQualityAudioFileCollection"/> class based on the IEnumerable{string}
         /// specified.

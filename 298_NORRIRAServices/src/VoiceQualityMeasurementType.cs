@@ -1,20 +1,6 @@
 namespace NORRIRA.Services
 {
-    /// <summary>
-    /// Represents the type of voice quality measurement.
-    /// </summary>
-    public enum VoiceQualityMeasurementType
-    {
-        /// <summary>
-        /// DL only direction of the call.
-        /// </summary>
-        DlOnly,
-
-        /// <summary>
-        /// DL and UL active, semi-duplex call.
-        /// </summary>
-        DlUlSemiDuplex
-    }
+    // The enum VoiceQualityMeasurementType itself stands in NorriraRouting.cs (with its stored values and surrogate).
 
     /// <summary>
     /// The extension class contained methods to process values of VoiceQualityMeasurementType enumeration values. 

@@ -10,8 +10,8 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Services
 {
-    [LicenseProvider(typeof(LicenseProvider))]
-    [Service("WapGetServiceDescription", typeof(Resources), ServiceCategories.Http, typeof(WapGetSettings))]
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
+    [Service("WapGetServiceDescription", typeof(Resources), ServiceCategories.IP, typeof(WapGetSettings))]
     [NORRIRA.Domain.License.ServiceIdentityLicense(ServiceIdentity.WapGet)]
     [ServiceIdentity(ServiceIdentity.WapGet)]
     [ToolboxBitmap(typeof(ResourceFinder), WapGet.Bitmap)]

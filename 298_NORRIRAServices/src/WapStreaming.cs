@@ -20,9 +20,9 @@ namespace NORRIRA.Services
 	/// </summary>
 	[CLSCompliant(false)]
 	[ServiceIdentity(ServiceIdentity.WapStreaming)]
-	[Service("WapStreamingServiceDescription", typeof(Resources), ServiceCategories.VideoLiveStreaming, typeof(WapStreamingSettings))]
+	[Service("WapStreamingServiceDescription", typeof(Resources), ServiceCategories.Video, typeof(WapStreamingSettings))]
 	[ServiceIdentityLicense(ServiceIdentity.WapStreaming)]
-	[System.ComponentModel.LicenseProvider(typeof(LicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
 	[ToolboxBitmap(typeof(NORRIRA.ServiceModel.Resources.ResourceFinder), WapStreaming.Bitmap)]
 	public class WapStreaming : CompositeService<WapStreamingSettings, WapStreamingSettings, SessionResult>
 	{

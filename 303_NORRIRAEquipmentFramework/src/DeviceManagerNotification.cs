@@ -16,7 +16,10 @@ namespace NORRIRA.Equipment.Framework
             Idle,
             DeviceChanged,
             DeviceDetect,
-            DeviceRefresh
+            DeviceRefresh,
+            DenitrionInProgress,
+            DenitrionCompleted,
+            RefreshCompleted
         }
 
         private IList<DeviceInformation> devices;

@@ -19,6 +19,12 @@ namespace NORRIRA.Equipment.Framework
         private int capacity;
         private bool reading;
 
+        public NativeSerialPortLayer(string portName, BaudRate baudRate)
+        {
+            this.portName = portName;
+            this.baudRate = baudRate;
+        }
+
         public int Capacity
         {
             get { return capacity; }

@@ -10,5 +10,11 @@ namespace NORRIRA.Equipment.Framework
             : this(portName, baudRate, threshold, timeout, capacity, null, null)
         {
         }
+
+        // The constructor that raises the data event for every byte that comes, with no read timer.
+        public SerialPortLayer(string portName, BaudRate baudRate)
+            : this(portName, baudRate, 1, TimeSpan.Zero)
+        {
+        }
     }
 }

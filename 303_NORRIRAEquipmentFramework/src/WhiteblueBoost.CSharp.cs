@@ -34,7 +34,10 @@ namespace NORRIRA.Equipment.Framework
         None = 0,
         Unchanged = 1,
         Attached = 2,
-        Detached = 4
+        Detached = 4,
+        // The names the periodic detectors of plugged-in devices (Location, NMEA over UDP) use.
+        UsbInserted = Attached,
+        UsbRemoved = Detached
     }
    
     public static class EquipmentPropertyLabels

@@ -516,7 +516,7 @@ namespace NORRIRA.ServiceModel
         /// <param name="method">General purpose delegate to invoke</param>
         /// <param name="args">Argument list to delegate</param>
         /// <returns>Async result</returns>
-        protected IAsyncResult BeginInvoke(Delegate method, object[] args)
+        protected IAsyncResult BeginInvoke(Delegate method, params object[] args)
         {
             return this.synchronizer.BeginInvoke(method, args);
         }

@@ -16,6 +16,15 @@ namespace NORRIRA.ServiceModel
         }
 
         /// <summary>
+        /// A context over <paramref name="settings"/> for a session that no service provider runs (a detector's
+        /// trial activation, an equipment's own scan).
+        /// </summary>
+        public SessionContext(TSettingsSet settings, CancellationToken token, System.Action<ProgressReport> progress, ISharedTimer timer)
+            : this(settings, token, progress, null, 0, timer)
+        {
+        }
+
+        /// <summary>
         /// Sends on, now, the progress reports that wait in the queue.
         /// </summary>
         internal void FlushProgress()

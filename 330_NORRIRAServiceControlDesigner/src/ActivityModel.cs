@@ -15,6 +15,12 @@ namespace NORRIRA.ServiceControl.Designer
 
         private ActivityManager m_mgr;
 
+        public ActivityModel(ActivityManager manager)
+        {
+            m_mgr = manager;
+            Filters = new ObservableCollection<ActivityFilter>(m_mgr.Filters);
+        }
+
         private ObservableCollection<ActivityFilter> m_Filters;
         public ObservableCollection<ActivityFilter> Filters
         {

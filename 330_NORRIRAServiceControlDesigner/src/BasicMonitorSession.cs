@@ -5,7 +5,6 @@ using System.IO;
 using System.Windows;
 using NORRIRA.Core;
 using NORRIRA.ServiceControl.ComponentModel;
-using NORRIRA.ServiceControl.Controls;
 using NORRIRA.ServiceControl.Designer.Properties;
 using Microsoft.Practices.Prism.Commands;
 using NORRIRA.Domain.ServiceModel;
@@ -147,7 +146,7 @@ namespace NORRIRA.ServiceControl.Designer
 
         public void Update(AdditionEventArgs args)
         {
-            if (args.Status == AdditionStatus.Success)
+            if (args.Status == AdditionStatus.Completed)
             {
                 Succeeded += 1;
                 m_successLog.Write(args);

@@ -18,6 +18,7 @@ using System.Workflow.Activities;
 using System.Workflow.ComponentModel;
 using System.Workflow.ComponentModel.Compiler;
 using System.Workflow.ComponentModel.Design;
+using IServiceProvider = System.IServiceProvider;
 
 namespace NORRIRA.ServiceControl.Designer
 {

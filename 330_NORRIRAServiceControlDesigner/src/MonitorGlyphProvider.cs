@@ -34,7 +34,7 @@ namespace NORRIRA.ServiceControl.Designer
                         {
                             glyphs.Add((DesignerGlyph)new ActivityStatusGlyph(Resources.GlyphCompleted));
                         }
-                        else if (activityStatus.ServiceStatus == ServiceStatus.Faulted)
+                        else if (activityStatus.ServiceStatus == ServiceStatus.Error)
                         {
                             glyphs.Add((DesignerGlyph)new ActivityStatusGlyph(Resources.GlyphFaulting));
                         }

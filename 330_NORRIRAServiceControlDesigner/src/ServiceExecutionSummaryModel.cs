@@ -7,6 +7,7 @@ using System.Linq;
 using System.Text;
 using System.Collections.ObjectModel;
 using System.Windows.Data;
+using NORRIRA.Windows.NavigatorCommon.Utilities;
 
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.ServiceControl.Designer.Views;

@@ -82,7 +82,7 @@ namespace NORRIRA.ServiceControl.Designer
             }
             else if(addErgs != null)
             {
-                if (addErgs.Status == AdditionStatus.Executed)
+                if (addErgs.Status == AdditionStatus.Completed)
                 {
                     if (m_executionSummary != null)
                     {
@@ -90,7 +90,7 @@ namespace NORRIRA.ServiceControl.Designer
                     }
                 }
 
-                if (addErgs.Status == AdditionStatus.Stopped)
+                if (addErgs.Status == AdditionStatus.Error)
                 {
                    if (m_executionSummary != null)
                    {                           

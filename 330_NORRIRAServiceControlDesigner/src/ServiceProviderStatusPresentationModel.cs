@@ -7,6 +7,7 @@ using System.Windows.Threading;
 using System.Workflow.Runtime.Tracking;
 using System.Workflow.Activities;
 using System.Windows.Data;
+using NORRIRA.Windows.NavigatorCommon.Utilities;
 using System.Workflow.ComponentModel;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.DataModel;
@@ -244,7 +245,7 @@ namespace NORRIRA.ServiceControl.Designer
 
                 model.Update(addition.AdditionName, userRecord.QualifiedName, null);
 
-                if (addition.Status == AdditionStatus.Succeeded)
+                if (addition.Status == AdditionStatus.Completed)
                 {
                     model.Remove(userRecord.QualifiedName);
 
@@ -253,7 +254,7 @@ namespace NORRIRA.ServiceControl.Designer
 
                     m_basicSummary.Succeeded += 1;
                 }
-                else if (addition.Status == AdditionStatus.Failed)
+                else if (addition.Status == AdditionStatus.Error)
                 {
                     model.Remove(userRecord.QualifiedName);
 

@@ -58,6 +58,44 @@ namespace Microsoft.Ccr.Core
             return new Receiver<T>(false, this, handler);
         }
 
+        /// <summary>
+        /// A receiver that waits until the port has an item and leaves it there, to be taken by the conversion to T.
+        /// </summary>
+        public Receiver<T> Receive()
+        {
+            return new Receiver<T>(false, this, PutBack);
+        }
+
+        /// <summary>
+        /// Takes the first item waiting in the port (the default value when there is none).
+        /// </summary>
+        public static implicit operator T(Port<T> port)
+        {
+            T item;
+            port.Test(out item);
+            return item;
+        }
+
+        /// <summary>
+        /// Drops every item waiting in the port.
+        /// </summary>
+        public void Clear()
+        {
+            lock (sync) items.Clear();
+        }
+
+        private void PutBack(T item)
+        {
+            lock (sync)
+            {
+                var rest = items.ToArray();
+                items.Clear();
+                items.Enqueue(item);
+                foreach (T other in rest)
+                    items.Enqueue(other);
+            }
+        }
+
         public bool Test(out T item)
         {
             lock (sync)
@@ -172,6 +210,14 @@ namespace Microsoft.Ccr.Core
         public bool TryPostUnknownType(object item)
         {
             return P0.TryPostUnknownType(item) || P1.TryPostUnknownType(item);
+        }
+
+        /// <summary>
+        /// A choice that runs <paramref name="handler0"/> or <paramref name="handler1"/> on the first item either port gets.
+        /// </summary>
+        public Choice Choice(Handler<T0> handler0, Handler<T1> handler1)
+        {
+            return Arbiter.Choice(Arbiter.Receive(false, P0, handler0), Arbiter.Receive(false, P1, handler1));
         }
 
         public static implicit operator Port<T0>(PortSet<T0, T1> portSet) { return portSet.P0; }

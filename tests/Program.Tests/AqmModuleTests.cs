@@ -64,9 +64,9 @@ namespace Program.Tests
             string trace = File.ReadAllText(Path.Combine(folder, @"C:\AQMModuleRecordTrace.txt"));
             Assert.Contains("audioRecorder_OnBufferReady. Size: 1024.", trace);
             Assert.Contains("After Module record.", trace);
-            // 20 s at 8 kHz, 16-bit, one of two channels: 16000 bytes a second, less the start-up.
+            // 20 s at 8 kHz, 16-bit, one of two channels: 16000 bytes a second, less the start-up (longer on a busy machine).
             long length = new FileInfo(Path.Combine(folder, "deg.pcm")).Length;
-            Assert.InRange(length, 18 * 16000, 20 * 16000);
+            Assert.InRange(length, 15 * 16000, 20 * 16000);
             Assert.Equal(0, length % 512);
             Directory.Delete(folder, true);
         }

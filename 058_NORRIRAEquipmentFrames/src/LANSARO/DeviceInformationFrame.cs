@@ -57,10 +57,10 @@ namespace NORRIRA.Equipment.Frames.LANSARO
         private Version asn1Version;
 
         [NonSerialized]
-        private Collection<ProtocolBandListItem> protocolBandList;
+        private Collection<ProtocolBandListItem> protocolBandList = new Collection<ProtocolBandListItem>();
 
         [NonSerialized]
-        private Collection<ProtocolOptionListItem> protocolOptionList;
+        private Collection<ProtocolOptionListItem> protocolOptionList = new Collection<ProtocolOptionListItem>();
 
         #endregion Field
 

@@ -48,6 +48,7 @@ namespace NORRIRA.Business.Positioning
 
         // Other names the code uses for the values above.
         NoValue = FixNotAvailable,
+        NotAvailable = FixNotAvailable,
         Estimated = DeadReckoning,
         ManualInput = ManualInputMode,
         Simulation = SimulationMode

@@ -86,9 +86,9 @@ namespace NORRIRA.Decoder.Framework.MessageIdentification
                         return dic[comparer];
                     }
                 }
-                else if (dic.ContainsKey(value))
+                else if (dic.ContainsKey(Key(value)))
                 {
-                    return dic[value];
+                    return dic[Key(value)];
                 }
             }
 
@@ -157,24 +157,39 @@ namespace NORRIRA.Decoder.Framework.MessageIdentification
         }
 
         /// <summary>
+        /// The key a child is kept and looked up under: whole numbers of every width as one type, since parents declare
+        /// their children's values as byte or int (or an enum member) and look them up with the value they read, which may be of the other.
+        /// </summary>
+        private static object Key(object value)
+        {
+            return value is Enum || value is byte || value is sbyte || value is short || value is ushort || value is int || value is uint || value is long
+                ? Convert.ToInt64(value)
+                : value;
+        }
+
+        /// <summary>
         /// Adds the specified ParentMessageAttribute to the hierarchy map and tree.
         /// </summary>
         /// <param name="attribute">The attribute to add.</param>
         private void AddToHierarchy(ParentMessageAttribute attribute)
         {
             this.hierarchyMap.Add(attribute.ChildType, attribute);
+            if (attribute.Value == null)
+            {
+                return;
+            }
 
             SortedDictionary<object, ParentMessageAttribute> dic;
             if (this.hierarchyTree.TryGetValue(attribute.ParentType, out dic))
             {
-                if (!dic.ContainsKey(attribute.Value))
+                if (!dic.ContainsKey(Key(attribute.Value)))
                 {
-                    dic.Add(attribute.Value, attribute);
+                    dic.Add(Key(attribute.Value), attribute);
                 }
             }
             else
             {
-                dic = new SortedDictionary<object, ParentMessageAttribute> { { attribute.Value, attribute } };
+                dic = new SortedDictionary<object, ParentMessageAttribute> { { Key(attribute.Value), attribute } };
                 this.hierarchyTree.Add(attribute.ParentType, dic);
             }
         }

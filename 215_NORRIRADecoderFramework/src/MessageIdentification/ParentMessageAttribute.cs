@@ -51,7 +51,17 @@ namespace NORRIRA.Decoder.Framework.MessageIdentification
         {
             this.Value = new ArrayComparer(value);
         }
+        // A child named by its parent type alone has no value to be looked up under; it is reached by its type.
+        public ParentMessageAttribute(Type parentType)
+			: this((IComparable)null, parentType)
+        { }
+        // A child keyed by a member of an enum of its decoder's own (the hierarchy keeps it as its number).
+        public ParentMessageAttribute(object value, Type parentType)
+			: this((IComparable)value, parentType)
+        { }
         #endregion
+
+        public bool IsParentOfAbstractType { get; set; }
 
         private IComparable value;
 		private Type parentType;

@@ -18,6 +18,14 @@ namespace NORRIRA.Core.Timers
         private readonly CancellationTokenSource tokenSource;
 
         /// <summary>
+        /// Initializes a new instance of the Timer class with the default minimum interval.
+        /// </summary>
+        public SharedTimer(ITimer timer)
+            : this(timer, TimeSpan.Zero)
+        {
+        }
+
+        /// <summary>
         /// Initializes a new instance of the Timer class with a given interval.
         /// </summary>
         public SharedTimer(ITimer timer, TimeSpan minimumInterval)

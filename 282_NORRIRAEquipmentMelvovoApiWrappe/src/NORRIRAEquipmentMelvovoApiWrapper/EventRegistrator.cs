@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace NORRIRAEquipmentMelvovoApiWrapper
 {
-    public class EventRegistrator
+    public partial class EventRegistrator
     {
         private readonly Dictionary<string, int> nameToIdMap;
         private readonly Dictionary<int, string> enumIndexToNameMap;

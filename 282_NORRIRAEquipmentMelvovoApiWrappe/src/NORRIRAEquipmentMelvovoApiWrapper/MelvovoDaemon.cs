@@ -1,4 +1,5 @@
 using System;
+using NORRIRA.Equipment.Frames.Melvovo;
 
 namespace NORRIRAEquipmentMelvovoApiWrapper
 {

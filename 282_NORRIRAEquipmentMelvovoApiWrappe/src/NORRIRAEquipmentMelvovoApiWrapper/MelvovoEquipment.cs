@@ -82,7 +82,7 @@ namespace NORRIRAEquipmentMelvovoApiWrapper
         {
             // Notification handlers are keyed by the current handle. After Deactivate that handle
             // is null, so register before then.
-            EventRouter.Instance.RegisterNotificationHandler(m_handle, action);
+            EventRouter.Instance.RegisterNotificationHandler((int)m_handle, action);
         }
 
         public void UnregisterAllHandlers()

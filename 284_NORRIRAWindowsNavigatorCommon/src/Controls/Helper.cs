@@ -2,6 +2,7 @@ namespace NORRIRA.Windows.NavigatorCommon.Controls
 {
     using System.IO;
     using System.Windows;
+    using System.Windows.Controls.Primitives;
     using System.Windows.Markup;
     using System.Windows.Media;
     using System.Xml;

@@ -2,13 +2,9 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.Practices.Prism.Commands;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.Settings;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Windows.NavigatorCommon.Utilities;
-using NORRIRA.Windows.NavigatorCommon.Views;
 using NORRIRA.Windows.NavigatorCommon.Properties;
-using NORRIRA.Core.ServiceProvider;
-using NORRIRA.Domain.Services;
 using NORRIRA.Windows.NavigatorCommon.Services;
 
 namespace NORRIRA.Windows.NavigatorCommon.ViewModels

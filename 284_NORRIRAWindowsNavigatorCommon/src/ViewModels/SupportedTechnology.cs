@@ -36,7 +36,7 @@ namespace NORRIRA.Windows.NavigatorCommon.ViewModels
             // HasFlag also matches a combined member whose bits are all present, so such a member
             // is listed too.
             var radioTechnologies = Enum.GetValues(typeof(RadioTechnology)).Cast<RadioTechnology>().
-                                         Where(rat => rat != RadioTechnology.NA && supportedTechnologies.HasFlag(rat));
+                                         Where(rat => rat != RadioTechnology.NA && supportedTechnologies.HasFlag(rat)).Distinct();
             if (!isScanner)
             {
                 return radioTechnologies.Select(rat => new SupportedTechnology(rat, availableTechnologies.HasFlag(rat))).

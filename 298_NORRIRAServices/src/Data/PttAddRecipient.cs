@@ -14,7 +14,7 @@ namespace NORRIRA.Services.Data
     /// <summary>
     /// Represents the concrete service of Ptt add recipient service.
     /// </summary>
-    [LicenseProvider(typeof(LicenseProvider))]    
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]    
     [ServiceIdentityLicense((ServiceIdentity)(Int32)BuiltInIdentity.AddRecipient)]
     [Service("PttAddRecipientServiceDescription", typeof(Resources), ServiceCategories.Network, typeof(PttAddRecipientSettings))]
     [ToolboxBitmap(typeof(ResourceFinder), PttAddRecipient.Bitmap)]
@@ -43,7 +43,7 @@ namespace NORRIRA.Services.Data
         /// </summary>
         /// <param name="result">An object that identifies the result of a service operation.</param>
         /// <returns>An object that contains information about the service execution summary.</returns>
-        protected override ServiceExecutionSummary OnExecutionSummary(SessionResult result)
+        protected override NORRIRA.Domain.ServiceModel.ServiceExecutionSummary OnExecutionSummary(SessionResult result)
         {
             return new PttAddRecipientExecutionSummary(result);
         }     

@@ -14,7 +14,7 @@ namespace NORRIRA.Services.Data
     /// <summary>
     /// Represents the concrete service of receive PTT alert service.
     /// </summary>
-    [LicenseProvider(typeof(LicenseProvider))]
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     [ServiceIdentityLicense((ServiceIdentity)(Int32)BuiltInIdentity.PttReceiveAlert)]
     [Service("PttReceiveAlertServiceDescription", typeof(Resources), ServiceCategories.Network, typeof(PttReceiveAlertSettings))]
     [ToolboxBitmap(typeof(ResourceFinder), PttReceiveAlert.Bitmap)]
@@ -43,7 +43,7 @@ namespace NORRIRA.Services.Data
         /// </summary>
         /// <param name="result">An object that identifies the result of a service operation.</param>
         /// <returns>An object that contains information about the service execution summary.</returns>
-        protected override ServiceExecutionSummary OnExecutionSummary(PttReceiveAlertSessionResult result)
+        protected override NORRIRA.Domain.ServiceModel.ServiceExecutionSummary OnExecutionSummary(PttReceiveAlertSessionResult result)
         {
             return new PttReceiveAlertExecutionSummary(result);
         }      

@@ -14,7 +14,7 @@ namespace NORRIRA.Services.Data
     /// <summary>
     /// Represents the concrete service of Ptt release floor service.
     /// </summary>
-    [LicenseProvider(typeof(LicenseProvider))]    
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]    
     [ServiceIdentityLicense((ServiceIdentity)(Int32)BuiltInIdentity.PttReleaseFloor)]
     [Service("PttReleaseFloorServiceDescription", typeof(Resources), ServiceCategories.Network, typeof(PttReleaseFloorSettings))]
     [ToolboxBitmap(typeof(ResourceFinder), PttReleaseFloor.Bitmap)]
@@ -43,7 +43,7 @@ namespace NORRIRA.Services.Data
         /// </summary>
         /// <param name="result">An object that identifies the result of a service operation.</param>
         /// <returns>An object that contains information about the service execution summary.</returns>
-        protected override ServiceExecutionSummary OnExecutionSummary(SessionResult result)
+        protected override NORRIRA.Domain.ServiceModel.ServiceExecutionSummary OnExecutionSummary(SessionResult result)
         {
             return new PttReleaseFloorExecutionSummary(result);
         }

@@ -14,7 +14,7 @@ namespace NORRIRA.Services.Data
     /// <summary>
     /// Represents the concrete service of send PTT alert service.
     /// </summary>
-    [LicenseProvider(typeof(LicenseProvider))]    
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]    
     [ServiceIdentityLicense((ServiceIdentity)(Int32)BuiltInIdentity.PttSendAlert)]
     [Service("PttSendAlertServiceDescription", typeof(Resources), ServiceCategories.Network, typeof(PttSendAlertSettings))]
     [ToolboxBitmap(typeof(ResourceFinder), PttSendAlert.Bitmap)]
@@ -43,7 +43,7 @@ namespace NORRIRA.Services.Data
         /// </summary>
         /// <param name="result">An object that identifies the result of a service operation.</param>
         /// <returns>An object that contains information about the service execution summary.</returns>
-        protected override ServiceExecutionSummary OnExecutionSummary(PttSendAlertSessionResult result)
+        protected override NORRIRA.Domain.ServiceModel.ServiceExecutionSummary OnExecutionSummary(PttSendAlertSessionResult result)
         {
             return new PttSendAlertExecutionSummary(result);
         }       

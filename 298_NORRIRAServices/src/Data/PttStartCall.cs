@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Drawing;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Services.Executer;
 using NORRIRA.Services.Properties;
 using NORRIRA.ServiceModel;
 using NORRIRA.ServiceModel.Resources;
@@ -19,7 +18,7 @@ namespace NORRIRA.Services.Data
     /// </summary>
     [ServiceIdentity(ServiceIdentity.PttStartCall)]
     [ToolboxBitmap(typeof(ResourceFinder), Bitmap)]
-    [Service("PttStartCallServiceDescription", typeof(Resources), ServiceCategories.VoiceSpecific, typeof(PttStartCallSettings))]
+    [Service("PttStartCallServiceDescription", typeof(Resources), ServiceCategories.Voice, typeof(PttStartCallSettings))]
     [IdentityLicense(ServiceIdentity.PttStartCall)]
     [LicenseProvider(typeof(ResourceLicenseProvider))]
     public class PttStartCall :
@@ -51,7 +50,7 @@ namespace NORRIRA.Services.Data
         /// </summary>
         /// <param name="result">An execution result.</param>
         /// <exception cref="System.ArgumentNullException">If <paramref name="result"/> is <c>null</c>.</exception>
-        protected override ServiceExecutionSummary OnExecutionSummary(SessionResult result)
+        protected override NORRIRA.Domain.ServiceModel.ServiceExecutionSummary OnExecutionSummary(SessionResult result)
         {
             return new PttStartCallExecutionSummary(result);
         }

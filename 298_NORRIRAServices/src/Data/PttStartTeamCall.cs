@@ -11,7 +11,7 @@ using NORRIRA.Services.Settings;
 namespace NORRIRA.Services.Data
 {
     [System.ComponentModel.LicenseProvider(typeof(myLicenseProvider))]
-    [ToolboxBitmap(typeof(Resources.ResourceFinder), Bitmap)]
+    [ToolboxBitmap(typeof(ServiceModel.Resources.ResourceFinder), Bitmap)]
     [ServiceIdentityLicense(ServiceIdentity.PttStartTeamCall)]
     [Service("PttStartTeamCallServiceDescription", typeof(Properties.Resources), ServiceCategories.Voice, typeof(PttStartTeamCallSettings))]
     [ServiceIdentity(ServiceIdentity.PttStartTeamCall)]

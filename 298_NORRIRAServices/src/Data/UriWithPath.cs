@@ -29,6 +29,17 @@ namespace NORRIRA.Services.Data
 		}
 
 		/// <summary>
+		/// Initializes a new instance of the <see cref="UriWithPath"/> class for <paramref name="uri"/>, carrying <paramref name="path"/>.
+		/// </summary>
+		/// <param name="uri">The URI.</param>
+		/// <param name="path">The explicit path.</param>
+		public UriWithPath(Uri uri, string path)
+			: base(uri.OriginalString)
+		{
+			m_path = path;
+		}
+
+		/// <summary>
 		/// Initializes a new instance of the <see cref="UriWithPath"/> class from serialized data.
 		/// </summary>
 		/// <param name="info">The serialization information.</param>

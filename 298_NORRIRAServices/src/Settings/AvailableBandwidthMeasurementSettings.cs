@@ -6,6 +6,7 @@ namespace NORRIRA.Services.Settings
     using NORRIRA.Business;
     using System.Configuration;
     using NORRIRA.ServiceModel.Settings;
+    using NORRIRA.IdentityRepository;
     using NORRIRA.Configuration;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;

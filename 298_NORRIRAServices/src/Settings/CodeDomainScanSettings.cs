@@ -39,7 +39,7 @@ namespace NORRIRA.Services.Settings
 		/// Initializes a new instance of the <see cref="CodeDomainScanSettings"/> class.
 		/// </summary>
 		public CodeDomainScanSettings()
-			: this(CodeDomain.ServiceIdentity)
+			: this(ServiceIdentity.CodeDomainScan)
 		{
 			if (Technologies == null || Technologies.Count == 0)
 			{
@@ -64,7 +64,7 @@ namespace NORRIRA.Services.Settings
 		/// Initializes a new instance of the <see cref="CodeDomainScanSettings"/> class.
 		/// </summary>
 		public CodeDomainScanSettings(Guid instanceIdentity)
-			: base(instanceIdentity, CodeDomain.ServiceIdentity)
+			: base(instanceIdentity, ServiceIdentity.CodeDomainScan)
 		{
 		}
 
@@ -306,7 +306,7 @@ namespace NORRIRA.Services.Settings
 				}
 				if (this.SelectedTechnology.Descriptor == CdmaOne.TechnologyDescriptor && WalshCodeLength == WalshCodeLength.Extended)
 				{
-					return new ValidationResult(Properties.Resources.StringNotAllowedWalshCodeLength, this, null, null, null);
+					return new ValidationResult(NORRIRA.Services.Properties.Resources.StringNotAllowedWalshCodeLength, this, null, null, null);
 				}
 			}
 			return null;
@@ -431,7 +431,7 @@ namespace NORRIRA.Services.Settings
 				selectedNumbersCollection = getItems();
 				if (previous != null)
 				{
-					foreach (var item in previous)
+					foreach (SelectableItem<int> item in previous)
 					{
 						selectedNumbersCollection.Select(item.Item);
 					}

@@ -191,12 +191,12 @@ namespace NORRIRA.Services.Settings
 
         protected override Tuple<string, string> OnGetExecuterLabelNameDescription()
         {
-            return new Tuple<string, string>(Properties.Resources.EmailReceiveLabelDisplayName, Properties.Resources.EmailReceiveLabelDescription);
+            return new Tuple<string, string>(NORRIRA.Services.Properties.Resources.EmailReceiveLabelDisplayName, NORRIRA.Services.Properties.Resources.EmailReceiveLabelDescription);
         }
 
         protected override string OnGetExecuterLabelCategory()
         {
-            return Properties.Resources.GeneralCategory;
+            return NORRIRA.Services.Properties.Resources.GeneralCategory;
         }
         #endregion
     }

@@ -23,7 +23,7 @@ namespace NORRIRA.Services.Settings
         /// <summary>
         /// Initializes a new instance of the <see cref="EmailSendSettings"/> class.
         /// </summary>
-        public EmailSendSettings() : base(ServiceIdentity.MailSender)
+        public EmailSendSettings() : base(ServiceIdentity.EmailSend)
         {
         }
 
@@ -304,7 +304,7 @@ namespace NORRIRA.Services.Settings
         /// Initializes a new instance of the <see cref="EmailSendSettings"/> class with a specified Guid.
         /// </summary>
         /// <param name="identity">A <see cref="Guid"/> that is used for the settings.</param>
-        protected EmailSendSettings(Guid identity) : base(identity, ServiceIdentity.MailSender)
+        protected EmailSendSettings(Guid identity) : base(identity, ServiceIdentity.EmailSend)
         {
         }
 

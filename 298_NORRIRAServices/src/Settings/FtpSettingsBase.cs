@@ -287,6 +287,10 @@ namespace NORRIRA.Services.Settings
             : base(serviceIdentity)
         {
         }
+        protected FtpSettingsBase(Guid instanceIdentity, ServiceIdentity serviceIdentity)
+            : base(instanceIdentity, serviceIdentity)
+        {
+        }
         protected FtpSettingsBase(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {

@@ -56,7 +56,7 @@ namespace NORRIRA.Services.Settings
 		{
 			get
 			{
-				return this.ExecuterLabel == Resources.HttpPostUeExecuterLabel;
+				return this.ExecuterLabel == UeExecuterLabel;
 			}
 		}
 
@@ -368,7 +368,7 @@ namespace NORRIRA.Services.Settings
 
 				try
 				{
-					stream = new HttpRandomStream((Int64)this.SizeToPut.ToDouble(Unit.c).Value);
+					stream = new HttpRandomStream((Int64)this.SizeToPut.ToDouble(Unit.Byte).Value);
 					source = stream;
 					stream = null;
 				}

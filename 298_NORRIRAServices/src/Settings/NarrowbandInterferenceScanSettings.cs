@@ -37,7 +37,7 @@ namespace NORRIRA.Services.Settings
         /// Initializes a new instance of the <see cref="NarrowbandInterferenceScanSettings"/> class.
         /// </summary>
         public NarrowbandInterferenceScanSettings()
-            : base(ServiceIdentity.NarrowbandInterferenceScanSettingsService)
+            : base(ServiceIdentity.NarrowbandInterferenceScan)
         {
             this.allBandwidths = new SettingsCollection<KeyValuePair<Technology, Frequency>>();
 
@@ -58,7 +58,7 @@ namespace NORRIRA.Services.Settings
         /// </summary>
         /// <param name="identity">The unique identity of this instance.</param>
         public NarrowbandInterferenceScanSettings(Guid identity)
-            : base(identity, ServiceIdentity.NarrowbandInterferenceScanSettingsService)
+            : base(identity, ServiceIdentity.NarrowbandInterferenceScan)
         {
             this.allBandwidths = new SettingsCollection<KeyValuePair<Technology, Frequency>>();
 

@@ -15,9 +15,6 @@ namespace NORRIRA.Services.Settings
     using NORRIRA.ServiceModel;
     using NORRIRA.ServiceModel.Settings;
 	using NORRIRA.Configuration;
-	using NORRIRA.Configuration.Converters;
-	using NORRIRA.Configuration.Design;
-	using NORRIRA.Configuration.Validators;
 
 	[Serializable, SettingsProvider(typeof(PersistentSettingsProvider))]
     public class PesqSettings : ServiceSettings
@@ -25,14 +22,15 @@ namespace NORRIRA.Services.Settings
         private const string MeasurementTypePropertyName = "MeasurementType";
         private const string AudioChannelPropertyName = "AudioChannel";
         private const string RecordingThresholdPropertyName = "RecordingThreshold";
+        private const string PesqDurationPropertyName = "PesqDuration";
 
         public PesqSettings()
-            : base(ServiceIdentity.VoiceQualityAlgorithmService)
+            : base(ServiceIdentity.Pesq)
         {
         }
 
         protected PesqSettings(Guid identity)
-            : base(identity, ServiceIdentity.VoiceQualityAlgorithmService)
+            : base(identity, ServiceIdentity.Pesq)
         { }
 
 

@@ -11,9 +11,6 @@ namespace NORRIRA.Services.Settings
     using NORRIRA.IdentityRepository;
     using NORRIRA.Services.Properties;
 	using NORRIRA.Configuration;
-    using NORRIRA.Configuration.Converters;
-	using NORRIRA.Configuration.Design;
-	using NORRIRA.Configuration.Validators;
 	using NORRIRA.Business;
     
     [Serializable, SettingsProvider(typeof(PersistentSettingsProvider))]

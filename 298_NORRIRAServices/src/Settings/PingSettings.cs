@@ -31,6 +31,14 @@ namespace NORRIRA.Services.Settings
         /// </summary>
         public const string UePingExecuterLabel = "UE";
 
+        // The keys of the settings below: their property names.
+        private const string _remoteAddressProperty = "RemoteAddress";
+        private const string _packetSizeProperty = "PacketSize";
+        private const string _intervalTimeProperty = "IntervalTime";
+        private const string _numberOfPingsProperty = "NumberOfPings";
+        private const string _responseMaxTimeProperty = "ResponseMaxTime";
+        private const string _fragmentProperty = "Fragment";
+
         #endregion
         #region Constructors
 

@@ -23,6 +23,11 @@ namespace NORRIRA.Services.Settings
             }
         }
 
+        protected PnScanSettings(Guid instanceIdentity)
+            : base(instanceIdentity, ServiceIdentity.PnScan)
+        {
+        }
+
         #region ISerializable members
 
         protected PnScanSettings(SerializationInfo info, StreamingContext context)

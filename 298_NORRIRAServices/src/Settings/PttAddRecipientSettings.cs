@@ -19,11 +19,15 @@ namespace NORRIRA.Services.Settings
     {
 		#region 构造函数
 
+		public PttAddRecipientSettings() : base(ServiceIdentity.PttAddRecipient, null)
+		{
+		}
+
         /// <summary>
         /// 初始化<see cref="PttAddRecipientSettings"/>类的新实例。
         /// </summary>
         /// <param name="identity">配置项集合的标识符。</param>
-		protected PttAddRecipientSettings(Guid identity) : base(identity, ServiceIdentity.PttAddRecipientService, null)
+		protected PttAddRecipientSettings(Guid identity) : base(identity, ServiceIdentity.PttAddRecipient, null)
 		{
 		}
 		

@@ -17,7 +17,7 @@ namespace NORRIRA.Services.Settings
         /// <summary>
         /// 初始化<see cref="PttDisableSettings"/>类的新实例。
         /// </summary>
-        public PttDisableSettings() : base(ServiceIdentity.PttDisableService, null) { }
+        public PttDisableSettings() : base(ServiceIdentity.PttDisable, null) { }
 		
 		#endregion
 		
@@ -27,7 +27,7 @@ namespace NORRIRA.Services.Settings
         /// 初始化<see cref="PttDisableSettings"/>类的新实例。
         /// </summary>
         /// <param name="identity">配置项集合的标识符。</param>
-		protected PttDisableSettings(Guid identity) : base(identity, ServiceIdentity.PttDisableService, null) { }
+		protected PttDisableSettings(Guid identity) : base(identity, ServiceIdentity.PttDisable, null) { }
 		
         /// <summary>
         /// 初始化<see cref="PttDisableSettings"/>类的新实例。

@@ -16,7 +16,7 @@ namespace NORRIRA.Services.Settings
         /// <summary>
         /// 初始化<see cref="PttEnableSettings"/>类的新实例。
         /// </summary>
-        public PttEnableSettings() : base(ServiceIdentity.PttEnableService, null) { }
+        public PttEnableSettings() : base(ServiceIdentity.PttEnable, null) { }
 		
 		#endregion
 		
@@ -26,7 +26,7 @@ namespace NORRIRA.Services.Settings
         /// 初始化<see cref="PttEnableSettings"/>类的新实例。
         /// </summary>
         /// <param name="identity">配置项集合的标识符。</param>
-		protected PttEnableSettings(Guid identity) : base(identity, ServiceIdentity.PttEnableService, null) { }
+		protected PttEnableSettings(Guid identity) : base(identity, ServiceIdentity.PttEnable, null) { }
 
 		#endregion
 		

@@ -2,14 +2,9 @@ using System;
 using System.Configuration;
 using System.Runtime.Serialization;
 using NORRIRA.ServiceModel;
-using NORRIRA.ServiceModel.Messaging;
-using NORRIRA.ServiceModel.Presence;
 using NORRIRA.ServiceModel.Settings;
 
 using NORRIRA.Configuration;
-using NORRIRA.Configuration.Session;
-using NORRIRA.Configuration.Setttings;
-using NORRIRA.Configuration.Extensions;
 
 using NORRIRA.Domain;
 using NORRIRA.IdentityRepository;
@@ -22,12 +17,12 @@ namespace NORRIRA.Services.Settings
 	{
 
 		public PttEndCallSettings()
-            : base(ServiceIdentity.PttSuccessionNexusCallDue, null)
+            : base(ServiceIdentity.PttEndCall, null)
 		{
 		}
 
 		protected PttEndCallSettings(Guid identity)
-            : base(identity, ServiceIdentity.PttSuccessionNexusCallDue, null)
+            : base(identity, ServiceIdentity.PttEndCall, null)
 		{
 		}
 

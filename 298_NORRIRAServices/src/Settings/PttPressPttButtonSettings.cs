@@ -16,7 +16,7 @@ namespace NORRIRA.Services.Settings
         /// <summary>
         /// 初始化<see cref="PttPressPttButtonSettings"/>类的新实例。
         /// </summary>
-        public PttPressPttButtonSettings() : base(ServiceIdentity.PttPressPttButtonService, null) { }
+        public PttPressPttButtonSettings() : base(ServiceIdentity.PttPressPttButton, null) { }
 		
 		#endregion
 		
@@ -26,7 +26,7 @@ namespace NORRIRA.Services.Settings
         /// 初始化<see cref="PttPressPttButtonSettings"/>类的新实例。
         /// </summary>
         /// <param name="identity">配置项集合的标识符。</param>
-		protected PttPressPttButtonSettings(Guid identity) : base(identity, ServiceIdentity.PttPressPttButtonService, null) { }
+		protected PttPressPttButtonSettings(Guid identity) : base(identity, ServiceIdentity.PttPressPttButton, null) { }
 
 		#endregion
 		

@@ -20,7 +20,7 @@ namespace NORRIRA.Services.Settings
         /// <summary>
         /// 初始化<see cref="PttReceiveAlertSettings"/>类的新实例。
         /// </summary>
-        public PttReceiveAlertSettings() : base(ServiceIdentity.PttReceiveAlertService, null) { }
+        public PttReceiveAlertSettings() : base(ServiceIdentity.PttReceiveAlert, null) { }
 		
 		#endregion
 
@@ -46,7 +46,7 @@ namespace NORRIRA.Services.Settings
         /// 初始化<see cref="PttReceiveAlertSettings"/>类的新实例。
         /// </summary>
         /// <param name="identity">配置项集合的标识符。</param>
-		protected PttReceiveAlertSettings(Guid identity) : base(identity, ServiceIdentity.PttReceiveAlertService, null) { }
+		protected PttReceiveAlertSettings(Guid identity) : base(identity, ServiceIdentity.PttReceiveAlert, null) { }
 		
         /// <summary>
         /// 初始化<see cref="PttReceiveAlertSettings"/>类的新实例。

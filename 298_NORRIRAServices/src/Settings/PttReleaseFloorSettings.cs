@@ -14,11 +14,13 @@ namespace NORRIRA.Services.Settings
     {
 		#region 构造函数
 		
+		public PttReleaseFloorSettings() : base(ServiceIdentity.PttReleaseFloor, null) { }
+
         /// <summary>
         /// 初始化<see cref="PttReleaseFloorSettings"/>类的新实例。
         /// </summary>
         /// <param name="identity">配置项集合的标识符。</param>
-		protected PttReleaseFloorSettings(Guid identity) : base(identity, ServiceIdentity.PttReleaseFloorService, null) { }
+		protected PttReleaseFloorSettings(Guid identity) : base(identity, ServiceIdentity.PttReleaseFloor, null) { }
 
         /// <summary>
         /// 初始化<see cref="PttReleaseFloorSettings"/>类的新实例。

@@ -20,7 +20,7 @@ namespace NORRIRA.Services.Settings
         /// <summary>
         /// 初始化<see cref="PttRequestFloorSettings"/>类的新实例。
         /// </summary>
-        public PttRequestFloorSettings() : base(ServiceIdentity.PttRequestFloorService, null)
+        public PttRequestFloorSettings() : base(ServiceIdentity.PttRequestFloor, null)
         {
         }
 		
@@ -32,7 +32,7 @@ namespace NORRIRA.Services.Settings
         /// 初始化<see cref="PttRequestFloorSettings"/>类的新实例。
         /// </summary>
         /// <param name="identity">配置项集合的标识符。</param>
-		protected PttRequestFloorSettings(Guid identity) : base(identity, ServiceIdentity.PttRequestFloorService, null)
+		protected PttRequestFloorSettings(Guid identity) : base(identity, ServiceIdentity.PttRequestFloor, null)
 		{
 		}
 		

@@ -22,7 +22,7 @@ namespace NORRIRA.Services.Settings
         /// <summary>
         /// 初始化<see cref="PttSendAlertSettings"/>类的新实例。
         /// </summary>
-        public PttSendAlertSettings() : base(ServiceIdentity.PttSendAlertService, null)
+        public PttSendAlertSettings() : base(ServiceIdentity.PttSendAlert, null)
         {
         }
 
@@ -68,7 +68,7 @@ namespace NORRIRA.Services.Settings
         /// 初始化<see cref="PttSendAlertSettings"/>类的新实例。
         /// </summary>
         /// <param name="identity">配置项集合的标识符。</param>
-		protected PttSendAlertSettings(Guid identity) : base(identity, ServiceIdentity.PttSendAlertService, null)
+		protected PttSendAlertSettings(Guid identity) : base(identity, ServiceIdentity.PttSendAlert, null)
 		{
 		}
 

@@ -9,16 +9,16 @@ namespace NORRIRA.Services.Settings
     using NORRIRA.ServiceModel.Settings;
 	using NORRIRA.Business;
 	using NORRIRA.Configuration;
-	using NORRIRA.Configuration.Validators;
-	using NORRIRA.Configuration.Design;
     using NORRIRA.Services.Properties;
 
 
 	[Serializable, SettingsProvider(typeof(PersistentSettingsProvider))]
     public class PttStartCallSettings : ServiceSettings
     {
+        private const string PhoneNumberPropertyName = "PhoneNumber";
+
         public PttStartCallSettings()
-            : base(ServiceIdentity.PttStartCallService)
+            : base(ServiceIdentity.PttStartCall)
         { }
         
 
@@ -45,7 +45,7 @@ namespace NORRIRA.Services.Settings
 		#region overrides
 
 		protected PttStartCallSettings(Guid identity)
-			: base(identity, ServiceIdentity.PttStartCallService)
+			: base(identity, ServiceIdentity.PttStartCall)
 		{ }
 		
 		

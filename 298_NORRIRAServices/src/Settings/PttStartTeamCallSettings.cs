@@ -20,7 +20,7 @@ namespace NORRIRA.Services.Settings
         /// <summary>
         /// 初始化<see cref="PttStartTeamCallSettings"/>类的新实例。
         /// </summary>
-        public PttStartTeamCallSettings() : base(ServiceIdentity.PttStartTeamCallService, null) { }
+        public PttStartTeamCallSettings() : base(ServiceIdentity.PttStartTeamCall, null) { }
 		
 		#endregion
 
@@ -46,7 +46,7 @@ namespace NORRIRA.Services.Settings
         /// 初始化<see cref="PttStartTeamCallSettings"/>类的新实例。
         /// </summary>
         /// <param name="identity">配置项集合的标识符。</param>
-		protected PttStartTeamCallSettings(Guid identity) : base(identity, ServiceIdentity.PttStartTeamCallService, null) { }
+		protected PttStartTeamCallSettings(Guid identity) : base(identity, ServiceIdentity.PttStartTeamCall, null) { }
 		
         /// <summary>
         /// 初始化<see cref="PttStartTeamCallSettings"/>类的新实例。

@@ -18,7 +18,7 @@ namespace NORRIRA.Services.Settings
         #region Construction
 
         public RssiScanSettings()
-            : base(Identities.RssiScanScanner)
+            : base(ServiceIdentity.RssiScan)
         {
             if (Technologies == null)
             {
@@ -53,7 +53,7 @@ namespace NORRIRA.Services.Settings
         }
 
         public RssiScanSettings(Guid identity)
-            : base(identity, Identities.RssiScanScanner)
+            : base(identity, ServiceIdentity.RssiScan)
         {
         }
 

@@ -24,7 +24,7 @@ namespace NORRIRA.Services.Settings
         /// Initializes a new instance of the <see cref="SignalScanSettings"/> class.
         /// </summary>
         public SignalScanSettings()
-            : base(ServiceIdentity.SignalScanner)
+            : base(ServiceIdentity.SignalScan)
         {
             if (this.Technologies == null || this.Technologies.Count == 0)
             {
@@ -39,7 +39,7 @@ namespace NORRIRA.Services.Settings
         /// Initializes a new instance of the <see cref="SignalScanSettings"/> class.
         /// </summary>
         public SignalScanSettings(Guid instanceIdentity)
-            : base(instanceIdentity, ServiceIdentity.SignalScanner)
+            : base(instanceIdentity, ServiceIdentity.SignalScan)
         {
         }
 

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using NORRIRA.Business;
 using NORRIRA.Configuration;
-using NORRIRA.Core.Types;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel.Settings;
 
@@ -26,8 +25,13 @@ namespace NORRIRA.Services.Settings
 
         #region Constructors
 
+        public SipRegisterSettings()
+            : base(ServiceIdentity.SipRegister, null)
+        {
+        }
+
         protected SipRegisterSettings(Guid instanceIdentity)
-            : base(instanceIdentity, ServiceIdentity.ClientRegistration, null)
+            : base(instanceIdentity, ServiceIdentity.SipRegister, null)
         {
         }
 

@@ -18,8 +18,16 @@ namespace NORRIRA.Services.Settings
     {
         #region Constructors
 
+        /// <summary>
+        /// Initializes a new instance of the SipUnregisterSettings class.
+        /// </summary>
+        public SipUnregisterSettings()
+            : base(ServiceIdentity.SipUnregister, null)
+        {
+        }
+
         protected SipUnregisterSettings(Guid instanceIdentity)
-            : base(instanceIdentity, ServiceIdentity.ClientUnregistration, null)
+            : base(instanceIdentity, ServiceIdentity.SipUnregister, null)
         {
         }
 

@@ -16,6 +16,12 @@ namespace NORRIRA.Services.Settings
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public class SmsReceiveSettings : ServiceSettings
     {
+        // The keys of the settings below: their property names.
+        private const string _matchTypeProperty = "MatchType";
+        private const string _matchPatternProperty = "MatchPattern";
+        private const string _searchMessagesInMobileProperty = "SearchMessagesInMobile";
+        private const string _searchMessagesModeProperty = "SearchMessagesMode";
+
         #region Constructors
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace NORRIRA.Services.Settings
     public class SocialNetworkSettings : ServiceSettings
     {
         public SocialNetworkSettings()
-            : base(Functions.ServiceToIdentity(Function.SocialNetwork), null)
+            : base(NORRIRA.IdentityRepository.ServiceIdentity.SocialNetwork, null)
         {
         }
 
@@ -243,7 +243,7 @@ namespace NORRIRA.Services.Settings
         }
 
         protected SocialNetworkSettings(Guid identity)
-            : base(identity, Utility.Functions.ServiceToIdentity(Function.SocialNetwork), null)
+            : base(identity, NORRIRA.IdentityRepository.ServiceIdentity.SocialNetwork, null)
         {
         }
 

@@ -106,7 +106,7 @@ namespace NORRIRA.Services.Settings {
 						FrequencyRange frequencyRange = band.FrequencyRange;
 						PairedBand pairedBand = band as PairedBand;
 						if (pairedBand != null) {
-							frequencyRange = BandDirection == BandDirections.Down ? pairedBand.DownlinkFrequencyRange : pairedBand.UplinkFrequencyRange;
+							frequencyRange = BandDirection == BandDirections.Downlink ? pairedBand.DownlinkFrequencyRange : pairedBand.UplinkFrequencyRange;
 						}
 
 						if (this.lastSelectedBand == null) {
@@ -278,7 +278,7 @@ namespace NORRIRA.Services.Settings {
 		public override ValidationResults Validate() {
 			ValidationResults validationResults = base.Validate();
 
-			if (SelectedTechnology != null && !HasUplinkBands && BandDirection == Business.BandDirections.Up) {
+			if (SelectedTechnology != null && !HasUplinkBands && BandDirection == Business.BandDirections.Uplink) {
 				validationResults.AddResult(new ValidationResult(Resources.StringUplinkScanNotSupported, this, "BandDirection", string.Empty, null));
 			}
 
@@ -288,7 +288,7 @@ namespace NORRIRA.Services.Settings {
 		public override ValidationResults Validate(string ruleSet) {
 			ValidationResults validationResults = base.Validate(ruleSet);
 
-			if (SelectedTechnology != null && !HasUplinkBands && BandDirection == Business.BandDirections.Up) {
+			if (SelectedTechnology != null && !HasUplinkBands && BandDirection == Business.BandDirections.Uplink) {
 				validationResults.AddResult(new ValidationResult(Resources.StringUplinkScanNotSupported, this, "BandDirection", string.Empty, null));
 			}
 
@@ -393,7 +393,7 @@ namespace NORRIRA.Services.Settings {
 				PairedBand pairedBand = band as PairedBand;
 
 				if (pairedBand != null) {
-					frequencyRange = BandDirection == BandDirections.Down ? pairedBand.DownlinkFrequencyRange : pairedBand.UplinkFrequencyRange;
+					frequencyRange = BandDirection == BandDirections.Downlink ? pairedBand.DownlinkFrequencyRange : pairedBand.UplinkFrequencyRange;
 				}
 			}
 

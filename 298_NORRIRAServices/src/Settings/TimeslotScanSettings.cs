@@ -27,7 +27,7 @@ namespace NORRIRA.Services.Settings
         /// Initializes a new instance of the <see cref="TimeslotScanSettings"/> class.
         /// </summary>
         public TimeslotScanSettings()
-            : base(ServiceIdentities.TimeslotScanService)
+            : base(ServiceIdentity.TimeslotScan)
         {
             if (this.Technologies == null || this.Technologies.Count == 0)
             {
@@ -44,7 +44,7 @@ namespace NORRIRA.Services.Settings
         /// </summary>
         /// <param name="instanceIdentity">The instance identity.</param>
         public TimeslotScanSettings(Guid instanceIdentity)
-            : base(instanceIdentity, ServiceIdentities.TimeslotScanService)
+            : base(instanceIdentity, ServiceIdentity.TimeslotScan)
         {
             this.MaxNumberOfSelectedBandChannels = 1;
         }

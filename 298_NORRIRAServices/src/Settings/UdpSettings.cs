@@ -27,7 +27,15 @@ namespace NORRIRA.Services.Settings
         /// Initializes a new instance of the <see cref="UdpSettings"/> class.
         /// </summary>
         public UdpSettings()
-            : base(ServiceIdentities.UdpService)
+            : base(ServiceIdentity.Udp)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="UdpSettings"/> class as the settings set <paramref name="identity"/>.
+        /// </summary>
+        protected UdpSettings(Guid identity)
+            : base(identity, ServiceIdentity.Udp)
         {
         }
 

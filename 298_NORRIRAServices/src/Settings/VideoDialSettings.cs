@@ -19,6 +19,10 @@ namespace NORRIRA.Services.Settings
         {
         }
 
+        protected VideoDialSettings(System.Guid identity) : base(identity, (ServiceIdentity) 0x1003, null)
+        {
+        }
+
         protected VideoDialSettings(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }

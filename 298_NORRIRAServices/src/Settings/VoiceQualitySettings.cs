@@ -175,7 +175,7 @@ namespace NORRIRA.Services.Settings
             get
             {
                 bool should = false;
-                if (CallType == VoiceQualityCallType.M2F && MosAlgorithmTypeExtension.Algorithm(ExecuterLabel) == MosAlgorithmType.PesqVocoder)
+                if (CallType == VoiceQualityCallType.M2F && MosAlgorithmTypeExtension.Algorithm(ExecuterLabel) == MosAlgorithmType.Pesq)
                 {
                     MeasurementType = VoiceQualityMeasurementType.DlUlSemiDuplex;
                     should = true;

@@ -186,7 +186,7 @@ namespace NORRIRA.Services.Settings
         /// <returns>The display name and description of the client.</returns>
         protected override Tuple<String, String> OnGetExecuterLabelNameDescription()
         {
-            return new Tuple<String, String>(Properties.Resources.ClientDisplayName, Properties.Resources.ClientDescription);
+            return new Tuple<String, String>(NORRIRA.Services.Properties.Resources.ClientDisplayName, NORRIRA.Services.Properties.Resources.ClientDescription);
         }
 
         #endregion

@@ -63,7 +63,7 @@ namespace NORRIRA.Services.SettingsModel
         {
             get
             {
-                return ExecuterLabel == ExecuterOption.Default;
+                return ExecuterLabel == AnswerSettings.DefaultExecuterLabel;
             }
         }
 

@@ -7,17 +7,15 @@ namespace NORRIRA.Services.SettingsModel
     using NORRIRA.Core;
     using NORRIRA.Configuration;
     using NORRIRA.ServiceModel;
-    using NORRIRA.Configuration.Common;
     using NORRIRA.ServiceModel.SettingsModel;
     using NORRIRA.Configuration.SettingsModel;
-    using NORRIRA.ServiceModel.ExecuterModel;
     using NORRIRA.Services.Properties;
 
     /// <summary>
     /// Provides meta data on answer service settings.
     /// </summary>
     /// 
-    public class AnswerSettings : BaseServiceSettings<AnswerSettingsParameters>
+    public partial class AnswerSettings : BaseServiceSettings<AnswerSettingsParameters>
     {
         /// <summary>Gets the answer set identifier.</summary>
         /// <value>The answer set identifier.</value>
@@ -34,8 +32,8 @@ namespace NORRIRA.Services.SettingsModel
         {
             provider.ForProperty(p => p.OnlyWaitForCall).SetDefaultValue(false);
             provider.ForProperty(p => p.Codecs).SetDefaultValue((int)VoipCodecs.None);
-            provider.ForProperty(p => p.CodecRatesNarrowband).SetDefaultValue((int)VoipCodecRateNarrowband.All);
-            provider.ForProperty(p => p.CodecRatesWideBand).SetDefaultValue((int)VoipCodecRateWideBand.All);
+            provider.ForProperty(p => p.CodecRatesNarrowband).SetDefaultValue((int)VoipCodecRateNarrowband.Default);
+            provider.ForProperty(p => p.CodecRatesWideBand).SetDefaultValue((int)VoipCodecRateWideBand.Default);
             provider.ForProperty(p => p.CodecRatesEvrcB).SetDefaultValue((int)VoipCodecRateEvrcB.None);
 
             provider.ForProperty(p => p.OnlyWaitForCall)

@@ -11,12 +11,11 @@ namespace NORRIRA.Services.SettingsModel
 
     using NORRIRA.Services.Properties;
     using NORRIRA.ServiceModel.SettingsModel;
-    using NORRIRA.ServiceModel.ObjectModel;
 
     /// <summary>
     /// DialSettings class.
     /// </summary>
-    public class DialSettings : BaseServiceSettings<DialSettingsParameters>
+    public partial class DialSettings : BaseServiceSettings<DialSettingsParameters>
     {
         protected override void OnSettingsInitialize(
             SettingsParametersMetadataProvider<DialSettingsParameters> provider)

@@ -1,6 +1,5 @@
 using NORRIRA.Configuration.SettingsModel;
 using NORRIRA.ServiceModel.SettingsModel;
-using NORRIRA.Domain.DataModel;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Business;
 using NORRIRA.Services.Properties;

@@ -4,7 +4,7 @@ using NORRIRA.ServiceModel.SettingsModel;
 
 namespace NORRIRA.Services.SettingsModel
 {
-	public class HangUpSettings : BaseServiceSettings<HangUpSettingsParameters>
+	public partial class HangUpSettings : BaseServiceSettings<HangUpSettingsParameters>
 	{
 		public static readonly Guid DefaultSetIdentity = new Guid("11225200-f765-477e-a4e6-9ceb98989f2a");
 

@@ -25,6 +25,14 @@ namespace NORRIRA.Equipment.Framework.Settings
         }
 
         /// <summary>
+        /// Initializes a new instance of the EquipmentSettings class, kept under the given equipment instance.
+        /// </summary>
+        public EquipmentSettings(string instanceIdentity)
+            : base(instanceIdentity)
+        {
+        }
+
+        /// <summary>
         /// Initializes a new instance of the EquipmentSettings class using the provided serialization information and streaming
         /// context.
         /// </summary>

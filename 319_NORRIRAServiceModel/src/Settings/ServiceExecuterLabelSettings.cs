@@ -49,6 +49,7 @@ namespace NORRIRA.ServiceModel.Settings
     public class ServiceProviderSettings : PersistentSettingsBase
     {
         public ServiceProviderSettings() { }
+        public ServiceProviderSettings(string instanceIdentity) : base(instanceIdentity) { }
         protected ServiceProviderSettings(SerializationInfo info, StreamingContext context) : base(info, context) { }
     }
 }

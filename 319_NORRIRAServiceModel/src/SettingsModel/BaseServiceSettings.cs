@@ -36,6 +36,7 @@ namespace NORRIRA.ServiceModel.SettingsModel
             : base(ToTypeIdentity(serviceIdentity), parametersFactory, store)
         {
             this.ServiceIdentity = serviceIdentity;
+            this.executerLabelManager = ServiceExecuterLabelManager.Instance;
         }
 
         /// <summary>

@@ -4,10 +4,10 @@ using System.Linq;
 using System.Timers;
 using System.Windows.Threading;
 using Microsoft.Ccr.Core;
-using Microsoft.Ccr.Core.Arbiters;
 using Microsoft.Practices.Unity;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
+using Dispatcher = System.Windows.Threading.Dispatcher;
 
 namespace NORRIRA.ServiceControl.Designer.Services
 {

@@ -18,6 +18,7 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.ServiceControl;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.ServiceControl.ComponentModel;
+using ActivityManager = NORRIRA.Domain.ServiceControl.ActivityManager;
 using NORRIRA.ServiceControl.Designer.Services;
 using NORRIRA.ServiceControl.Script;
 using NORRIRA.Windows.Forms;
@@ -80,7 +81,7 @@ namespace NORRIRA.ServiceControl.Designer.Views
 
 
 
-            workflowPanel = new WorkflowPanel(isReadOnly: false, designSurface: DesignSurface, designerHost: DesignerHost);
+            workflowPanel = new WorkflowPanel(runtime: false, designSurface: DesignSurface, designerHost: DesignerHost);
             workflowPanel.LoadWorkflow(workflowName, workflow);
             workflowHost.Child = workflowPanel;
 

@@ -1,11 +1,9 @@
 using Microsoft.Win32;
-using Microsoft.WindowsAPICodePack.Dialogs;
 using System.Windows.Forms;
 using System.Workflow.ComponentModel;
 using System.Workflow.ComponentModel.Design;
 using System.Windows;
 using ServiceControlScript = NORRIRA.ServiceControl.Script.ServiceControlScript;
-using NORRIRA.ServiceControl.Designer.Helpers;
 using NORRIRA.ServiceControl.Script;
 using NORRIRA.ServiceControl.Designer.Properties;
 

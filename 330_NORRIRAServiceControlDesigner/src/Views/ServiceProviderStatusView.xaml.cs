@@ -3,7 +3,6 @@ namespace NORRIRA.ServiceControl.Designer.Views
     using System.Windows.Controls;
     using System.Workflow.Runtime.Tracking;
     using Domain.ServiceControl;
-    using ViewModels;
     
     /// <summary>
     ///  ServiceProviderStatusView.xaml에 대한 상호 작용 논리

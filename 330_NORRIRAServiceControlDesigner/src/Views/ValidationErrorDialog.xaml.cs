@@ -12,7 +12,7 @@ namespace NORRIRA.ServiceControl.Designer.Views
         {
             if (!errors.HasErrors)
             {
-                ValidationErrorDialog dialog = new ValidationErrorDialog(new NoErrorModel())
+                ValidationErrorDialog dialog = new ValidationErrorDialog(new NoErrorModel(successMessage))
                 {
                     Title = caption
                 };

@@ -2,12 +2,12 @@ using System.ComponentModel.Design;
 using System.Linq;
 using System.Windows.Interop;
 using NORRIRA.ServiceControl.ComponentModel;
+using ActivityManager = NORRIRA.Domain.ServiceControl.ActivityManager;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Rectangle=System.Windows.Shapes.Rectangle;
 using System.Drawing;
 using NORRIRA.Domain.ServiceControl;
-using NORRIRA.ServiceControl.Designer.Helpers;
 using NORRIRA.ServiceControl.Script;
 using System.Collections.Generic;
 using System.Workflow.ComponentModel;
@@ -101,7 +101,7 @@ namespace NORRIRA.ServiceControl.Designer.Views
                 if (activityManager != null)
                 {
                     RootActivityBase rootActivity = activityManager.RootActivity as RootActivityBase;
-                    DesignerHost.Add(rootActivity);
+                    DesignerHost.Container.Add(rootActivity);
 
                     Sequence = rootActivity;
 

@@ -4,6 +4,7 @@ using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.PCTEL;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
+using DeviceInformationFrame = NORRIRA.Equipment.Frames.LANSARO.DeviceInformationFrame;
 
 namespace NORRIRA.Equipment.PctelApi
 {

@@ -4,6 +4,7 @@ using System;
 using NORRIRA.DataModel;
 
 using FRAMES = NORRIRA.Equipment.Frames.PCTEL;
+using PctelApiObjectFrame = NORRIRA.Equipment.Frames.LANSARO.LansaroApiObjectFrame;
 
 #endregion
 
@@ -19,7 +20,7 @@ namespace NORRIRA.Equipment.PctelApi
         /// Always returns a frame carrying deviceId. When pData is null, every other field keeps
         /// its default value.
         /// </summary>
-        public static unsafe FRAMES.PctelApiObjectFrame Create(EApiStatusCode status, Int32 deviceId, SGpsData* pData)
+        public static unsafe PctelApiObjectFrame Create(EApiStatusCode status, Int32 deviceId, SGpsData* pData)
         {
             FRAMES.PctelApiGpsDataFrame frame = new FRAMES.PctelApiGpsDataFrame();
             frame.DeviceId = deviceId;
@@ -34,8 +35,8 @@ namespace NORRIRA.Equipment.PctelApi
                 frame.Heading = pData->Heading;
                 // Only the low 16 bits are kept, so an altitude of 70000 becomes 4464.
                 frame.Altitude = (UInt16)(((UInt32)(pData->Altitude)) & 0xFFFF);
-                frame.GpsStatus = (NORRIRA.Common.PCTEL.Gps.StatusCodes)(pData->GpsStatus);
-                frame.GpsMode = (NORRIRA.Common.PCTEL.Gps.Mode)(pData->GpsMode);
+                frame.GpsStatus = (NORRIRA.Common.LANSARO.Gps.StatusCodes)(pData->GpsStatus);
+                frame.GpsMode = (NORRIRA.Common.LANSARO.Gps.Mode)(pData->GpsMode);
                 frame.NumberOfSatellites = (Byte)(pData->NumberOfSatellites);
                 frame.Timestamp = CreateUtcTime(pData);
                 frame.GpsSeconds = (UInt32)(pData->GpsSeconds);

@@ -5,6 +5,7 @@ using System.Runtime.InteropServices;
 using NORRIRA.Equipment.Frames.PCTEL;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
 using NORRIRA.Equipment.Frames.PCTEL.Response;
+using PctelApiObjectFrame = NORRIRA.Equipment.Frames.LANSARO.LansaroApiObjectFrame;
 
 namespace NORRIRA.Equipment.PctelApi
 {

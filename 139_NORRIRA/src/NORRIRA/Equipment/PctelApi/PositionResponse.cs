@@ -1,9 +1,9 @@
 #region Using Directives
 
 using System;
-using NORRIRA.Common.PCTEL.Gps;
 using NORRIRA.Equipment.Frames.PCTEL;
 using NORRIRA.Equipment.Frames.PCTEL.Response;
+using PctelApiObjectFrame = NORRIRA.Equipment.Frames.LANSARO.LansaroApiObjectFrame;
 
 #endregion
 

@@ -1,7 +1,6 @@
 #region Using Directives
 
 using System;
-using NORRIRA.Common.PCTEL.Gps;
 using NORRIRA.Equipment.Frames.PCTEL.Response;
 
 #endregion

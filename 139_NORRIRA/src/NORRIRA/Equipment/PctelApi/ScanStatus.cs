@@ -22,7 +22,7 @@ namespace NORRIRA.Equipment.PctelApi
             ((PctelApiResponseFrame)scanStatusResponseFrame).CommonProperties.ScanId = scanId;
             ((PctelApiResponseFrame)scanStatusResponseFrame).CommonProperties.DeviceId = deviceId;
             ((PctelApiResponseFrame)scanStatusResponseFrame).CommonProperties.ScanType = (ScanType)(-1);
-            scanStatusResponseFrame.ApiStatus = status;
+            scanStatusResponseFrame.ApiStatus = (ApiStatus)status;
             return scanStatusResponseFrame;
         }
 

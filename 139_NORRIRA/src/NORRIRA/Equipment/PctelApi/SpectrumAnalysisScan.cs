@@ -8,7 +8,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Equipment.PctelApi
 {
-    public class SpectrumAnalysisScan: IScanRequest, IDisposable
+    public partial class SpectrumAnalysisScan: IScanRequest, IDisposable
     {
         /// <summary>
         /// The block whose pointer sits 4 bytes into the request is freed before the request
