@@ -2,18 +2,15 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using NORRIRA.Core;
 using NORRIRA.Domain;
-using NORRIRA.Domain.Hardware;
 using NORRIRA.Domain.License;
+using NORRIRA.Domain.Notification;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.DataModel;
-using NORRIRA.Internal.Framework;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Internal.Framework.Utilities;
 using NORRIRA.ServiceModel;
 using NORRIRA.Equipment.Dorleren.Configuration;
 using NORRIRA.Equipment.Dorleren.Settings;
-using NORRIRA.Equipment.Framework.ServiceModel;
 
 namespace NORRIRA.Equipment.Dorleren
 {
@@ -22,6 +19,11 @@ namespace NORRIRA.Equipment.Dorleren
     public class Dorleren : Framework.Equipment
     {
         private IProduct m_product;
+
+        public Dorleren(EquipmentDescriptor descriptor, INotificationBroker notificationBroker, IServiceFactory serviceFactory)
+            : base(descriptor, notificationBroker, serviceFactory)
+        {
+        }
 
         public DorlerenSettings Settings
         {

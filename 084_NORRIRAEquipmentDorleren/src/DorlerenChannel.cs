@@ -193,7 +193,7 @@ namespace NORRIRA.Equipment.Dorleren {
 
 				tailPrev = tail;
 
-				frame = new DataFrame(packet.GetInternalData(), sizeUsefulData + 12);
+				frame = new DataFrame(new Data(packet.GetInternalData(), sizeUsefulData + 12));
 
 				yield return frame;
 			}
@@ -206,7 +206,7 @@ namespace NORRIRA.Equipment.Dorleren {
 				timerDataWatch.Start();
 				foreach (DataFrame frame in ExtractOneMessage(portBuf)) {
 					Write(frame);
-					ddProgress = (Byte) frame.Data.IndexOf(4);
+					ddProgress = frame.Data[4];
 					switch (ddProgress) {
 						case 17:
 						case 51:

@@ -12,8 +12,13 @@ namespace NORRIRA.Equipment.NMEA
 	public abstract class NMEABaseChannelDescriptor : EquipmentChannelDescriptor
 	{
 		protected NMEABaseChannelDescriptor()
+			: this(null)
+		{
+		}
+
+		protected NMEABaseChannelDescriptor(PortName portName)
 			: base(ChannelCategory.GPS,
-			ProducerIdentity.Jalnovex)
+			ProducerIdentity.Jalnovex, portName, null, null)
 		{
 		}
 	}

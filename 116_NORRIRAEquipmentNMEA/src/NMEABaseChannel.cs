@@ -23,6 +23,13 @@ namespace NORRIRA.Equipment.NMEA
 		private int numberOfRetries;// Number of performed connection attempts to restore connection to device
 		private readonly object lockObject;
 
+		protected NMEABaseChannel(NMEABaseChannelDescriptor descriptor, NMEASettings settings)
+			: base(descriptor, settings)
+		{
+			nmeaFramer = new NMEASentenceFramer();
+			lockObject = new object();
+		}
+
 		protected abstract IPortLayer CreatePortLayer();
 
 		#region EquipmentChannel Implementation

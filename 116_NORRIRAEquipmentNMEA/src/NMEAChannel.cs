@@ -4,7 +4,6 @@ using NORRIRA.Equipment.NMEA.Settings;
 using NORRIRA.Equipment.NMEA;
 using NORRIRA.ServiceModel.SettingsModel;
 using NORRIRA.ServiceModel;
-using NORRIRA.ServiceModel.MessageModel;
 
 namespace NORRIRA.Equipment.NMEA
 {

@@ -9,15 +9,26 @@ namespace NORRIRA.Equipment.NMEA
 	[Serializable]
 	public class NMEADescriptor : EquipmentDescriptor
 	{
+		public NMEADescriptor()
+			: base(typeof(NMEA), default(Identity))
+		{
+			ModelIdentity = NORRIRA.IdentityRepository.NMEA.Generic;
+		}
+
+		public NMEADescriptor(string portName, BaudRate baudRate)
+			: this(portName, baudRate, typeof(NMEA))
+		{
+		}
+
 		protected NMEADescriptor(
 			string portName,
 			BaudRate baudRate,
 			Type type)
-			: base(type)
+			: base(type, default(Identity))
 		{
-			ModelIdentity = NMEA.Generic;
+			ModelIdentity = NORRIRA.IdentityRepository.NMEA.Generic;
 			RecurringIdentity = portName;
-			AddChannelDescriptor(new NMEAChannelDescriptor(portName, baudRate));
+			AddChannelDescriptor(new NMEAChannelDescriptor(new PortName(portName), baudRate));
 		}
 	}
 }

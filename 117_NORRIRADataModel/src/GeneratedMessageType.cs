@@ -28,5 +28,6 @@ namespace NORRIRA.DataModel
 
     // Other names the code uses for the values above.
     Empty = None,
+    Unknown = None,
   }
 }

@@ -135,6 +135,8 @@ namespace NORRIRA.DataModel
     MeterPerSecond = MetersPerSecond,
     Kilometre = Kilometer,
     Foot = InternationalFoot,
+    Feet = InternationalFoot,
+    KilometerPerHour = KilometersPerHour,
     Pixels = Pixel,
     SqMeter = SquareMeters,
     SquareMeter = SquareMeters,

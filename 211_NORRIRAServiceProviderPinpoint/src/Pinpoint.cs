@@ -11,6 +11,11 @@ namespace NORRIRA.ServiceProvider.Pinpoint
     [System.ComponentModel.LicenseProvider(typeof(global::NORRIRA.Domain.License.LicenseProvider))]
     public class Pinpoint : global::NORRIRA.ServiceModel.ServiceProvider
     {
+        public Pinpoint(global::NORRIRA.Domain.Notification.INotificationBroker notificationBroker, IServiceFactory serviceFactory)
+            : base(new PinpointDescriptor(), notificationBroker, serviceFactory)
+        {
+        }
+
         protected override ServiceProviderDescriptor OnCreateProviderDescriptor()
         {
             return new PinpointDescriptor();

@@ -7,6 +7,11 @@ namespace NORRIRA.ServiceProvider.Pinpoint
 {
     internal class PinpointChannel : ServiceProviderChannel
     {
+        public PinpointChannel(global::NORRIRA.Domain.ServiceModel.ServiceProviderChannelDescriptor channelDescriptor)
+            : base(channelDescriptor, new Settings.PinpointSettings())
+        {
+        }
+
         protected override void OnCreateAddition()
         {
             base.OnCreateAddition();

@@ -376,6 +376,9 @@ namespace NORRIRA.IdentityRepository
         PsqmPesq            = 0x500d,
         PsqmFrequentAqm     = 0x500e,
         PsqmGpslog          = 0x500f,
+        // The frames the PESQ transformation generates from the AQM reports.
+        PesqMessageGenerator = 0x5010,
+        PesqAttachGenerator = 0x5011,
 
         // WiMAX
         InternalWimax = 0x6000,
@@ -496,6 +499,9 @@ namespace NORRIRA.IdentityRepository
         // The default producer of the data reduction's generated frames, which a transformation filter must replace
         // by its own before it generates untyped data (an unused value).
         Cfm                   = 0xFFE0,
+        // The producer of the machine's own devices' frames (the location device) and of the activation composers'
+        // input (an unused value).
+        Device                = 0xFFE1,
 
         // HERC
         RefinementGlobal      = 0xFFF0,
@@ -550,6 +556,10 @@ namespace NORRIRA.IdentityRepository
         PesqIndexResponse = PsqmAqmTalk,
         PesqPesqLogsInfo = PsqmPesq,
         PesqAqmPredictReport = PsqmFrequentAqm,
+        // The PESQ transformation's names for the AQM report producers.
+        PesqAqmReport = PsqmPesq,
+        AqmTalkReport = PsqmAqmTalk,
+        FreqAqmReport = PsqmFrequentAqm,
 
         /// <summary>
         /// The catch-all that stands for every producer; it lies outside the range of the real producers.

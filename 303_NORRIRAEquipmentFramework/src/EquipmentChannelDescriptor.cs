@@ -18,6 +18,14 @@ namespace NORRIRA.Equipment.Framework
         private const string DeviceIdentityLabel = "DeviceIdentity";
         private const string ParentDeviceIdentityLabel = "ParentDeviceIdentity";
         /// <summary>
+        /// Initializes a new instance of the <see cref="EquipmentChannelDescriptor"/> class for a channel on no port.
+        /// </summary>
+        public EquipmentChannelDescriptor(ChannelCategory channelCategory, ProducerIdentity producerIdentity)
+            : this(channelCategory, producerIdentity, null, null, null)
+        {
+        }
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="EquipmentChannelDescriptor"/> class.
         /// </summary>
         /// <param name="channelCategory">The channel category.</param>

@@ -43,7 +43,7 @@ namespace NORRIRA.Decoder.Text.Cdma
 				formatData.AddField(@"NUM_MSGS", message.NUM_MSGS);
 				/* Format IE_CONST_REFERENCE */
 				formatData.AddField(@"NUM_FIELDS", message.NUM_FIELDS);
-				for (int i = 0; i < message.NUM_RECORD_FIELDS; ++i)
+				for (int i = 0; i < (message.CHARi != null ? 1 : 0); ++i)
 					{
 				/* Begin IE */
 				formatData.BeginIE(@"CHARi", IeBURST_CHARi.GetValueText(message.CHARi));

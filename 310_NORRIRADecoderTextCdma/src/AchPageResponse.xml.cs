@@ -1,4 +1,5 @@
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using System.ComponentModel;
@@ -12,7 +13,7 @@ namespace NORRIRA.Decoder.Text.Cdma
 	/// <summary>
 	/// Represents an acknowledgement page response.
 	/// </summary>
-	[Message((IdentityRepository.MessageIdentity)MessageType.AchPageResponse)]
+	[Message(IdentityRepository.MessageIdentity.CdmaAchPageResponse)]
 	[DisplayName("Page Response")]
 	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class AchPageResponse

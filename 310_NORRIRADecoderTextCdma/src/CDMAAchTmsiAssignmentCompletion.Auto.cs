@@ -6,9 +6,10 @@ namespace NORRIRA.Decoder.Text.Cdma
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.Decoder.Framework.Text;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 	using NORRIRA.Decoder.Messages;
 	using NORRIRA.Decoder.Messages.Cdma;
-	using NORRIRA.Decoder.Messages.Common;
+	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Messages.SharedUtility;
 	using NORRIRA.IdentityRepository;
 

@@ -6,6 +6,7 @@ using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Messages.Cdma;
 
 using NORRIRA.IdentityRepository;
@@ -16,7 +17,7 @@ namespace NORRIRA.Decoder.Text.Cdma
    /// <summary>
    /// Contains functions for decoding of CdmaLayer3Message.
    /// </summary>
-   [MessageAttribute((uint)MessageIdentity.CdmaLayer3Message)]
+   [MessageAttribute(MessageIdentity.Cdma_CdmaLayer3Message)]
    public static class CdmaLayer3Message
    {
 

@@ -1,8 +1,8 @@
 using System.ComponentModel;
 using System.Reflection;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageParsing.ObjectDataModel;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Messages.Cdma;
 using DataModel = NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;

@@ -2,6 +2,7 @@ using System.Reflection;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
@@ -29,7 +30,7 @@ namespace NORRIRA.Decoder.Text.Cdma
 				if (message.AttributeOverrideArray != null)
 				{
 					formatData.BeginArray("AttributeOverrideArray", string.Empty);
-					foreach (IeAttributeUpdateRequest record in message.AttributeOverrideArray)
+					foreach (var record in message.AttributeOverrideArray)
 					{
 						formatData.BeginArrayItem(arrayItemName);
 						formatData.BeginIE(IeAttributeUpdateRequest.GetName(record), IeAttributeUpdateRequest.GetValueText(record));

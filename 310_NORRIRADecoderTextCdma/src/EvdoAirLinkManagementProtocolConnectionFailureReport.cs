@@ -1,12 +1,12 @@
 using System;
 using System.Text;
 using System.Reflection;
-using NORRIRA.Decoder.Text.Cdma.AirLinkManagementProtocol;
 using NORRIRA.Decoder.Text.Cdma.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
 
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.DataModel;

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Text.Cdma
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.Cdma;
     using NORRIRA.DataModel;
 

@@ -1,11 +1,8 @@
-using NORRIRA.Decoder.Text.SchemaUtility;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.Decoder.Framework.Text;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
-using NORRIRA.Decoder.Text.IETableMapping;
-using NORRIRA.Decoder.Framework.Text.IeFormatter;
 using System.Reflection;
 
 namespace NORRIRA.Decoder.Text.Cdma

@@ -1,4 +1,5 @@
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Messages.Cdma;
 using System.Reflection;
 using DataModel = NORRIRA.DataModel;

@@ -3,6 +3,7 @@ using System.Reflection;
 
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.DataModel;

@@ -7,6 +7,7 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
 using NORRIRA.Decoder.Messages.Cdma;

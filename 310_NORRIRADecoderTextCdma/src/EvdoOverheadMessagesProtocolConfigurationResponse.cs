@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Reflection;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.DataModel;
 using MessageIdentity = NORRIRA.IdentityRepository.MessageIdentity;

@@ -6,9 +6,9 @@ namespace NORRIRA.Decoder.Text.Cdma
     using System.Reflection;
     using System.Text;
 
-    using NORRIRA.Decoder.Framework.EmulatedObjectModel;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.DataModel;

@@ -7,6 +7,7 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
 using NORRIRA.Decoder.Messages.Cdma;
@@ -40,7 +41,7 @@ namespace NORRIRA.Decoder.Text.Cdma
                 if(message.AttributeOverrideArray != null)
                 {
                     formatData.BeginArray(EncodedStrings.Decode(@"G>""<4?1<@/,", 63570), String.Empty);
-                    foreach (IeSessionConfigurationProtocolAttributeRecord attributeRecord in message.AttributeOverrideArray)
+                    foreach (var attributeRecord in message.AttributeOverrideArray)
                     {
                         String elementTypeName = String.Empty;
                         formatData.BeginArrayItem(elementTypeName);

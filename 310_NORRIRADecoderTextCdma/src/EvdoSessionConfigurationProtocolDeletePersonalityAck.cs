@@ -5,7 +5,7 @@ namespace NORRIRA.Decoder.Text.Cdma
     using System.Reflection;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Text.TypeSupport;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.Cdma;
     using NORRIRA.IdentityRepository;
 

@@ -1,9 +1,9 @@
 using System.Text;
 using System.Reflection;
-using NORRIRA.Decoder.Text.Cdma.SessionConfigurationProtocol;
 
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.DataModel;

@@ -2,10 +2,9 @@ namespace NORRIRA.Decoder.Text.Cdma
 {
 using System.Reflection;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Database;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Protocol;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Cdma;
 

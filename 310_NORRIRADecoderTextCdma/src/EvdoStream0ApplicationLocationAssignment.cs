@@ -8,7 +8,6 @@ namespace NORRIRA.Decoder.Text.Cdma
 	using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Messages.Cdma;
-	using NORRIRA.DataModel.Enumerations;
 
 	/// <summary>Defines the EvdoStream0ApplicationLocationAssignment text-based message decoder</summary>
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]

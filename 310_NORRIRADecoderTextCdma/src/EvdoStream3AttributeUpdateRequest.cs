@@ -2,6 +2,7 @@ using System.Reflection;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;

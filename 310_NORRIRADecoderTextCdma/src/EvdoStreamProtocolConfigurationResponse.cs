@@ -26,7 +26,7 @@ namespace NORRIRA.Decoder.Text.Cdma {
 
                 formatData.AddField("Transaction ID", message.TransactionID);
                 if (message.AttributeOverrideArray != null) {
-                    formatData.BeginArray(NORRIRA.Decoder.Text.Cdma.IeStreamConfigurationAttribute.GetName(string.Empty), string.Empty);
+                    formatData.BeginArray(NORRIRA.Decoder.Text.Cdma.IeStreamConfigurationAttribute.GetName(null), string.Empty);
                     foreach (NORRIRA.Decoder.Messages.Cdma.IeStreamConfigurationAttribute messageElement in message.AttributeOverrideArray) {
                         formatData.BeginArrayItem(string.Empty);
                         formatData.BeginIE(NORRIRA.Decoder.Text.Cdma.IeStreamConfigurationAttribute.GetName(messageElement),IeStreamConfigurationAttribute.GetValueText(messageElement));

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Text.Cdma
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.Cdma;
     using NORRIRA.Decoder.Text.Cdma.Tables;
     using NORRIRA.DataModel;
@@ -16,7 +17,7 @@ namespace NORRIRA.Decoder.Text.Cdma
     /// This class defines methods used to format the FTCH Alert with Information messag
     /// </summary>
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [Message(MessageIdentity.CdmaBsToMs.FtchAlertWithInformation)]
+    [Message(MessageIdentity.FtchAlertWithInformation)]
     [DisplayName("Alert With Information")]
     public static class FtchAlertWithInformation
     {

@@ -3,13 +3,14 @@ using System.Reflection;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Cdma;
 using MsgCdma = NORRIRA.Decoder.Messages.Cdma;
 
 namespace NORRIRA.Decoder.Text.Cdma
 {
-	[Message((MessageIdentity)MessageIdentificationConstant.CDMA_FTCH_EXTENDED_ALERT_WITH_INFORMATION)]
+	[Message(MessageIdentity.MessagecdmaExtendedAlertWithInformationMessageFTCH)]
 	[DisplayName("Extended Alert With Information")]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class FtchExtendedAlertWithInformation

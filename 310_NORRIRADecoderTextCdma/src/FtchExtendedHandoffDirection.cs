@@ -5,9 +5,9 @@ namespace NORRIRA.Decoder.Text.Cdma
     using System.Reflection;
     using System.Text;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Aggregation;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.Cdma;
     using NORRIRA.Decoder.Text.Cdma.Tables;
     using NORRIRA.DataModel;
@@ -17,7 +17,7 @@ namespace NORRIRA.Decoder.Text.Cdma
     /// This class defines methods used to format the FTCH Extended Handoff Direction message
     /// </summary>
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [Message(MessageIdentity.CdmaBsToMs.FtchExtendedHandoffDirection)]
+    [Message(MessageIdentity.FtchExtendedHandoffDirection)]
     [DisplayName("Extended Handoff Direction")]
     public static class FtchExtendedHandoffDirection
     {

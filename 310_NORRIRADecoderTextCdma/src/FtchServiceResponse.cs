@@ -10,8 +10,8 @@ namespace NORRIRA.Decoder.Text.Cdma
 	using NORRIRA.DataModel;
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Framework.Text;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 	using NORRIRA.Decoder.Messages.Cdma;
-	using NORRIRA.Decoder.Text.Cdma.TerminalInfoModel;
 	using NORRIRA.Decoder.Text.Cdma.Tables;
 
 	/// <summary>

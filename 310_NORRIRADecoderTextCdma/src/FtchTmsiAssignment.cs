@@ -10,8 +10,8 @@ namespace NORRIRA.Decoder.Text.Cdma
 	using NORRIRA.DataModel;
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Framework.Text;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 	using NORRIRA.Decoder.Messages.Cdma;
-	using NORRIRA.Decoder.Text.Cdma.TerminalInfoModel;
 
 	/// <summary>
 	/// Decode TMSI Assignment attributes in Cdma message and display in pre-defined format.
@@ -42,7 +42,7 @@ namespace NORRIRA.Decoder.Text.Cdma
 			{
 				formatData.BeginArray("", string.Empty);
 				string arrayIndex = string.Empty;
-				for (int i = 0; i < message.TMSI_ZONE_ARRAY.Length; i++)
+				for (int i = 0; i < message.TMSI_ZONE_ARRAY.Count; i++)
 				{
 					arrayIndex = string.Format("", message.TMSI_ZONE_ARRAY[i]);
 					formatData.BeginArrayItem(arrayIndex);

@@ -2,7 +2,6 @@ namespace NORRIRA.Decoder.Text.Cdma
 {
     using System.CodeDom.Compiler;
     using System.Linq;
-    using NORRIRA.Decoder.Framework.Tables;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.Cdma;
     using NORRIRA.Decoder.Text.Cdma.Tables;

@@ -2,10 +2,7 @@ using System;
 using System.Text;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.UmtsIdentity;
 using NORRIRA.Decoder.Messages.Cdma;
-using NORRIRA.Decoder.IdentityRepository;
-using NORRIRA.Decoder.Context;
 namespace NORRIRA.Decoder.Text.Cdma
 {
     /// <summary>

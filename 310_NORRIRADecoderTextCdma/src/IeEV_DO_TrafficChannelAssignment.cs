@@ -1,4 +1,3 @@
-using NORRIRA.DataModel.Generic;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Cdma;
 using Cdma = NORRIRA.Decoder.Text.Cdma;

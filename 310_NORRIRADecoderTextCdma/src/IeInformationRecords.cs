@@ -7,7 +7,6 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.DataModel;
-using NORRIRA.IdentityRepository.Interfaces;
 namespace NORRIRA.Decoder.Text.Cdma
 {
     /// <summary>

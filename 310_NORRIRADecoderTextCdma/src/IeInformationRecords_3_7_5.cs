@@ -1,11 +1,12 @@
 using System.Linq;
 using System.Text;
 using System.CodeDom.Compiler;
-using NORRIRA.Decoder.Framework.DataTypes;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.Decoder.Text.Cdma.Tables;
 using NORRIRA.Decoder.Messages.SharedUtility;
+using IeAsciiString_8bit = NORRIRA.Decoder.Text.SharedUtility.IeAsciiString_8bit;
+using IeForcedError = NORRIRA.Decoder.Text.SharedUtility.IeForcedError;
 
 
 namespace NORRIRA.Decoder.Text.Cdma

@@ -3,10 +3,7 @@ using System.Linq;
 using System.Text;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.UmtsIdentity;
 using NORRIRA.Decoder.Messages.Cdma;
-using NORRIRA.Decoder.IdentityRepository;
-using NORRIRA.Decoder.Context;
 namespace NORRIRA.Decoder.Text.Cdma
 {
     /// <summary>

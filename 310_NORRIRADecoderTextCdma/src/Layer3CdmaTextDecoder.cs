@@ -32,7 +32,7 @@ namespace NORRIRA.Decoder.Text.Cdma
       protected override void OnRegisterSupportedItems()
       {
          // Only supporting L3 messages
-         base.AddSupportedItem(NORRIRA.IdentityRepository.ProducerIdentity.Cdma);
+         base.AddSupportedItem(NORRIRA.IdentityRepository.ProducerIdentity.PcGeneratedMessageLayer3Cdma);
       }
       #endregion
 

@@ -3,7 +3,6 @@ using System.Reflection;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Cdma;
-using NORRIRA.Decoder.Messages.Cdma.Enumerations;
 using NORRIRA.Decoder.Text.Cdma;
 using NORRIRA.Decoder.Text.Cdma.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;

@@ -5,11 +5,6 @@ namespace NORRIRA.Decoder.Text.Cdma
     using System.Diagnostics;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.DataModel.Protocols;
-    using NORRIRA.DataModel.Measurements;
-    using NORRIRA.DataModel.Collected;
-    using NORRIRA.DataModel.Events.Protocols;
-    using NORRIRA.DataModel.Events.ApplicationModel;
     using NORRIRA.Decoder.Messages.Cdma;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.Decoder.Text.SharedUtility;

@@ -6,10 +6,10 @@ using System.Reflection;
 using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.DataModel.Logging3gpp;
 
 //----------------------------------------------------------------------------------
 // This is auto-generated file from EMPSL, there should be no reason to manually

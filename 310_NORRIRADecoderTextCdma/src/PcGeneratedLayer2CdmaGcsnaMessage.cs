@@ -5,6 +5,7 @@ using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
@@ -14,7 +15,7 @@ using NORRIRA.Decoder.Messages.Cdma;
 namespace NORRIRA.Decoder.Text.Cdma
 {
    [DisplayName("GCSNA Undecoded Message")]
-   [MessageAttribute((uint)MessageIdentity.PcGeneratedLayer2CdmaGcsnaMessage)]
+   [MessageAttribute(MessageIdentity.PcGeneratedLayer2CdmaGcsnaMessage)]
    public static class PcGeneratedLayer2CdmaGcsnaMessage
    {
       /// <summary>

@@ -4,6 +4,7 @@ using System.Text;
 using NORRIRA.Decoder;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.Decoder.Messages.SharedUtility;

@@ -7,6 +7,7 @@ using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Text.Cdma

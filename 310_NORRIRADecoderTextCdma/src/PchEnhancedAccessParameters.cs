@@ -8,11 +8,8 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using DM = NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Cdma;
-using NORRIRA.Decoder.Messages.SharedUtility.Cdma;
 using NORRIRA.Decoder.Text.SharedUtility;
-using NORRIRA.IdentityRepository.Cdma;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Text.SharedUtility.Cdma;
 using NORRIRA.Decoder.Text.Cdma;
 namespace NORRIRA.Decoder.Text.Cdma
 {

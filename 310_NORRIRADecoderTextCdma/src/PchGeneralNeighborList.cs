@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Text.Cdma
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.IdentityRepository;
 

@@ -3,13 +3,12 @@
 namespace NORRIRA.Decoder.Text.Cdma
 {
 	using System.Reflection;
-	using NORRIRA.Base;
 	using NORRIRA.DataModel;
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Messages.SharedUtility;
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Framework.Base;
 	using NORRIRA.Decoder.Framework.Text;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	/// <summary>
 	/// Represents the PchMcmapSyncChannel text decoder

@@ -9,7 +9,7 @@ using NORRIRA.Decoder.Text.SharedUtility;
 namespace NORRIRA.Decoder.Text.Cdma
 {
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
-	[Message(NORRIRA.IdentityRepository.MessageIdentity.Cdma.Pch.MC_RR_PARAMETERS), DisplayName("MC RR Parameters")]
+	[Message(NORRIRA.IdentityRepository.MessageIdentity.CdmaMcRRParameters), DisplayName("MC RR Parameters")]
 	public static class PchMcrRParameters
 	{
 		private static void FormatMessage(NORRIRA.Decoder.Messages.Cdma.PchMcrRParameters message, FormatData formatData, TextDecoderContext context)

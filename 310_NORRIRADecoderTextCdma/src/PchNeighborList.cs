@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Text;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Messages.Cdma;
 
 namespace NORRIRA.Decoder.Text.Cdma
@@ -14,7 +15,7 @@ namespace NORRIRA.Decoder.Text.Cdma
     /// </summary>
        
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]    
-    [Message((NORRIRA.IdentityRepository.MessageIdentity)CdmaMessageIdentity.PC_WALSH_CH__NEIGHBOR_LIST)]
+    [Message(NORRIRA.IdentityRepository.MessageIdentity.CdmaNeighborList)]
     [DisplayName("Neighbor List")]
     public static class PchNeighborList
     {

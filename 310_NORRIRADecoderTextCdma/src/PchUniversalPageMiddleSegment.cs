@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Text;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Messages.Cdma;
 
 namespace NORRIRA.Decoder.Text.Cdma
@@ -13,7 +14,7 @@ namespace NORRIRA.Decoder.Text.Cdma
     /// </summary>
        
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]    
-    [Message((NORRIRA.IdentityRepository.MessageIdentity)CdmaMessageIdentity.PC_WALSH_CH__UNIVERSAL_PAGE_MIDDLE_SEGMENT)]
+    [Message(NORRIRA.IdentityRepository.MessageIdentity.GsmCdmaLayer3CdmaUniversalPageMiddleSegment)]
     [DisplayName("Universal Page Middle Segment")]
     public static class PchUniversalPageMiddleSegment
     {

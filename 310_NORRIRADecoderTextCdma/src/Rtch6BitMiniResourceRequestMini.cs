@@ -3,6 +3,7 @@ namespace NORRIRA.Decoder.Text.Cdma
 	using System.Reflection;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.Decoder.Framework.Text;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 	using NORRIRA.IdentityRepository;
 
     #region Rtch6BitMiniResourceRequestMini

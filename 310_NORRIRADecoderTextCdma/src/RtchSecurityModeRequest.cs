@@ -3,10 +3,9 @@ using System.ComponentModel;
 using System.Reflection;
 using System.Text;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Messages;
-using NORRIRA.DataModel.Structures;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Cdma;
 

@@ -8,6 +8,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Messages.SharedUtility;
 

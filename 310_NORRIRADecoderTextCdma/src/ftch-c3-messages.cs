@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Text;
 using System.CodeDom.Compiler;
 using Messages = NORRIRA.Decoder.Messages.Cdma;
-using NORRIRA.IdentityRepository.Decoder.Cdma;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.IdentityRepository;
 

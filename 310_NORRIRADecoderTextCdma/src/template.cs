@@ -200,7 +200,7 @@ namespace NORRIRA.Decoder.Text.Cdma
 				if (ie.OptionalRECORD_TYPE_00000010.CDMA_CHAN_ARRAY != null)
 				{
 					formatData.BeginArray("CDMA_CHAN_ARRAY", string.Empty);
-					uint[] cDMA_CHAN_ARRAY = ie.OptionalRECORD_TYPE_00000010.CDMA_CHAN_ARRAY;
+					var cDMA_CHAN_ARRAY = ie.OptionalRECORD_TYPE_00000010.CDMA_CHAN_ARRAY;
 					foreach (ushort num in cDMA_CHAN_ARRAY)
 					{
 						string text = $"{num}";

@@ -101,8 +101,17 @@ namespace NORRIRA.ServiceModel
 		IncomingCall = 18,
 
 		/// <summary>
-		/// CallSetup holds the highest value, 19, so the next member takes 20.
+		/// CallSetup holds 19; Done, below, holds the highest value, 23, so the next member takes 24.
 		/// </summary>
 		CallSetup = 19,
+
+		// The states the AT command executer (NORRIRA.Equipment.AT) reports.
+		Running = 20,
+
+		Cancelling = 21,
+
+		WaitingUserInteraction = 22,
+
+		Done = 23,
 	}
 }

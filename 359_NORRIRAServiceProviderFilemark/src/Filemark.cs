@@ -21,6 +21,10 @@ namespace NORRIRA.ServiceProvider.Filemark {
 [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
 public  class Filemark : ServiceProvider {
 
+        public Filemark(NORRIRA.Domain.Notification.INotificationBroker notificationBroker, IServiceFactory serviceFactory)
+            : base(new FilemarkDescriptor(), notificationBroker, serviceFactory) {
+        }
+
         protected override  ServiceProviderDescriptor OnCreateProviderDescriptor() {
             return new FilemarkDescriptor();
         }
@@ -111,6 +115,10 @@ public  class FilemarkAddition : IDisposable, NORRIRA.Domain.Addition.IFilemark,
     }
 
 internal  partial class FilemarkChannel : ServiceProviderChannel {
+
+        public FilemarkChannel(ServiceProviderChannelDescriptor channelDescriptor)
+            : base(channelDescriptor, new NORRIRA.ServiceProvider.Filemark.Settings.FilemarkSettings()) {
+        }
 
         protected override  void OnCreateAddition() {
             base.OnCreateAddition();

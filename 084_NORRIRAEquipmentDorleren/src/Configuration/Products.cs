@@ -55,6 +55,11 @@ namespace NORRIRA.Equipment.Dorleren.Configuration
         {
             m_instance = new Products();
         }
+
+        private Products()
+        {
+            m_list = new Collection<IProduct> { new Product.GenericDorleren(), new Product.Dorleren18Usb() };
+        }
     }
     #endregion
 }

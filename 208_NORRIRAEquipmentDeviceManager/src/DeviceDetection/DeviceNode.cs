@@ -54,6 +54,18 @@ namespace NORRIRA.Equipment.DeviceManager.DeviceDetection
         }
 
         /// <summary>
+        /// Initializes a new instance of the DeviceNode class with the properties already known, as a copy of another node.
+        /// </summary>
+        public DeviceNode(string deviceId, string deviceDescription, string friendlyName, string deviceClass, string portName, DeviceNode parent)
+            : this(deviceId, deviceClass, true, parent, ignoreList)
+        {
+            this.deviceDescription = deviceDescription;
+            this.friendlyName = friendlyName;
+            this.portName = portName;
+            this.initialized = true;
+        }
+
+        /// <summary>
         /// Gets the device ID
         /// </summary>
         public string DeviceId

@@ -7,7 +7,7 @@ namespace NORRIRA.Equipment.DeviceManager.DeviceDetection
 
     using NORRIRA.Core;
     using NORRIRA.Equipment.Framework.Device;
-    using NORRIRA.Equipment.Framework.DeviceManagerNotification;
+    using static NORRIRA.Equipment.Framework.DeviceManagerNotification;
 
     /// <summary>
     /// This class represents the <see cref="DeviceNotification"/>

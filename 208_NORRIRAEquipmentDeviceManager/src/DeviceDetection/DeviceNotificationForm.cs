@@ -12,7 +12,7 @@ namespace NORRIRA.Equipment.DeviceManager.DeviceDetection
     using NORRIRA.Core.Trace;
     using NORRIRA.Equipment.DeviceManager.Settings;
     using NORRIRA.Equipment.Framework.Device;
-    using NORRIRA.Equipment.Framework.DeviceManagerNotification;
+    using static NORRIRA.Equipment.Framework.DeviceManagerNotification;
 
     /// <summary>
     /// This class represents the <see cref="DeviceNotificationForm"/>.

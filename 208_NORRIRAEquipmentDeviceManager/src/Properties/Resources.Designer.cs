@@ -52,6 +52,12 @@ namespace NORRIRA.Equipment.DeviceManager.Properties {
             }
         }
         
+        internal static string ExceptionDirectoryNotFoundFormat {
+            get {
+                return ResourceManager.GetString("ExceptionDirectoryNotFoundFormat", resourceCulture);
+            }
+        }
+        
         internal static string StringAutoDetectDescription {
             get {
                 return ResourceManager.GetString("StringAutoDetectDescription", resourceCulture);

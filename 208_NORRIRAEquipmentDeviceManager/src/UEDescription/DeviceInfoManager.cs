@@ -13,10 +13,10 @@ namespace NORRIRA.Equipment.DeviceManager.UEDescription {
 	/// </summary>
 	public static class DeviceInfoManager {
 		// Path to which this directory should belong, and main UE-description file name.
-		private static readonly string DefaultFileName = Path.Combine( FileLocator.Instance.ApplicationPath, Resources.StringDefaultUeDescriptionFileName );
+		private static readonly string DefaultFileName = Path.Combine( FileLocator.Instance.ApplicationPath, Properties.Resources.StringDefaultUeDescriptionFileName );
 
 		// Path to user-installable devices, and the user's UE-description file name.
-		private static readonly string AdditionalFileName = Path.Combine( FileLocator.Instance.SettingsPath, Resources.StringAdditionalUeDescriptionFileName );
+		private static readonly string AdditionalFileName = Path.Combine( FileLocator.Instance.SettingsPath, Properties.Resources.StringAdditionalUeDescriptionFileName );
 
 		// Let the NorriraInvestigation.exe application know when thee has changed 
 		// on disk, so that it know to reload the devices list.
@@ -119,7 +119,7 @@ namespace NORRIRA.Equipment.DeviceManager.UEDescription {
 		public static DeviceInfo ReadFile( Stream deviceInfo ) {
 			using ( var schemaStream = XmlReader.Create( new StringReader( Schema.Xsd ) ) ) {
 				var schemaSet = new XmlSchemaSet();
-				schemaSet.Add( Schema.TargetNamespace, schemaStream );
+				schemaSet.Add( Schema.NameSpace, schemaStream );
 
 				var readerSettings = new XmlReaderSettings {
 					ValidationType = ValidationType.Schema,
@@ -227,7 +227,7 @@ namespace NORRIRA.Equipment.DeviceManager.UEDescription {
 				Watcher = new FileSystemWatcher( Path.GetDirectoryName( AdditionalFileName ), Path.GetFileName( AdditionalFileName ) );
 			}
 			else {
-				Tracer.Write( TraceCategory.Default, TraceEventType.Error, Resources.ExceptionDirectoryNotFoundFormat, Path.GetDirectoryName( AdditionalFileName ) );
+				Tracer.Write( TraceCategory.Default, TraceEventType.Error, Properties.Resources.ExceptionDirectoryNotFoundFormat, Path.GetDirectoryName( AdditionalFileName ) );
 			}
 		}
 	}

@@ -27,7 +27,7 @@ namespace NORRIRA.Equipment.DeviceManager.UEDescription
         /// </summary>
         public static string Xsd
         {
-            get { return Resources.UEDescription; }
+            get { return Properties.Resources.UEDescription; }
         }
         #endregion Properties
     }

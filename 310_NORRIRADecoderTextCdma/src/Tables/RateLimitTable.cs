@@ -15,12 +15,12 @@ namespace NORRIRA.Decoder.Text.Cdma.Tables
         {
             table = new Dictionary<NORRIRA.Decoder.Messages.Cdma.RateLimit, string>
         {
-            { NORRIRA.Decoder.Messages.Cdma.RateLimit.MaximumRateLimit, "Maximum Rate Limit" },
-            { NORRIRA.Decoder.Messages.Cdma.RateLimit.HighRateLimit, "High Rate Limit" },
-            { NORRIRA.Decoder.Messages.Cdma.RateLimit.MediumRateLimit, "Medium Rate Limit" },
-            { NORRIRA.Decoder.Messages.Cdma.RateLimit.LowRateLimit, "Low Rate Limit" },
-            { NORRIRA.Decoder.Messages.Cdma.RateLimit.MinimumRateLimit, "Minimum Rate Limit" },
-            { NORRIRA.Decoder.Messages.Cdma.RateLimit.ZeroLimit, "Zero Rate Limit" }
+            { NORRIRA.Decoder.Messages.Cdma.RateLimit.Rate153p6, "Maximum Rate Limit" },
+            { NORRIRA.Decoder.Messages.Cdma.RateLimit.Rate76p8, "High Rate Limit" },
+            { NORRIRA.Decoder.Messages.Cdma.RateLimit.Rate38p4, "Medium Rate Limit" },
+            { NORRIRA.Decoder.Messages.Cdma.RateLimit.Rate19p2, "Low Rate Limit" },
+            { NORRIRA.Decoder.Messages.Cdma.RateLimit.Rate9p6, "Minimum Rate Limit" },
+            { NORRIRA.Decoder.Messages.Cdma.RateLimit.Rate0, "Zero Rate Limit" }
         };
         }
 

@@ -7,6 +7,11 @@ namespace NORRIRA.Equipment.Dorleren.Configuration.Product
 {
     public class Dorleren18Usb : BaseProduct
     {
+        public Dorleren18Usb()
+            : base(NORRIRA.IdentityRepository.Dorleren.Usb18, typeof(NORRIRA.Equipment.Dorleren.Dorleren))
+        {
+        }
+
         /// <summary>
         /// Case-sensitive substring match; a null model throws.
         /// </summary>

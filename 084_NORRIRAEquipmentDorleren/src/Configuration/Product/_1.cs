@@ -59,6 +59,11 @@ namespace NORRIRA.Equipment.Dorleren.Configuration.Product
 	#region GenericDorleren
 	public class GenericDorleren : BaseProduct
     {
+        public GenericDorleren()
+            : base(NORRIRA.IdentityRepository.Dorleren.Generic, typeof(NORRIRA.Equipment.Dorleren.Dorleren))
+        {
+        }
+
         /// <summary>
         /// Never matches any model name.
         /// </summary>

@@ -1,0 +1,19 @@
+namespace NORRIRA.ServiceProvider.Pinpoint
+{
+    using System;
+    using NORRIRA.Domain.ServiceModel;
+    using NORRIRA.IdentityRepository;
+
+    /// <summary>
+    /// Describes the pinpoint service provider: its model identity.
+    /// </summary>
+    [Serializable]
+    public class PinpointDescriptor : ServiceProviderDescriptor
+    {
+        public PinpointDescriptor()
+            : base(typeof(Pinpoint), default(Identity))
+        {
+            ModelIdentity = IdentityRepository.ServiceProvider.Pinpoint;
+        }
+    }
+}
