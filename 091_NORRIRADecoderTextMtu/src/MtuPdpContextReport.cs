@@ -4,6 +4,7 @@ using System.Reflection;
 
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Messages.Mtu;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.IdentityRepository;

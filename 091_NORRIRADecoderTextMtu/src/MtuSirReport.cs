@@ -4,6 +4,7 @@ using System.Reflection;
 
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Messages.Mtu;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.IdentityRepository;
@@ -31,14 +32,14 @@ namespace NORRIRA.Decoder.Text.Mtu
                 }
                 else
                 {
-                    measuredSir = string.Format("{0}.{1:00}", message.sirx100 / 100, message.sirx100 % 100);
+                    measuredSir = (message.sirx100 / 100.0).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
                 }
                 formatData.AddField( "Measured SIR (dB)",  measuredSir);
 
                 string targetSir = string.Empty;
                 if ( message.sirTargetx100 != 32767 )
                 {
-                    targetSir = string.Format("{0}.{1:00}", message.sirTargetx100 / 100, message.sirTargetx100 % 100);
+                    targetSir = (message.sirTargetx100 / 100.0).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
                 }
                 else
                 {

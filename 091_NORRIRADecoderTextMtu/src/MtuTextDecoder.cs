@@ -30,6 +30,24 @@ namespace NORRIRA.Decoder.Text.Mtu
             this.AddSupportedItem(ProducerIdentity.MtuChannelConfigurationGalsaren);
             this.AddSupportedItem(ProducerIdentity.MtuChannelConfigurationGalsarenWalsh);
             this.AddSupportedItem(ProducerIdentity.MtuActiveSet);
+
+            // The producers the MTU message decoder identifies its messages under, whose messages these formatters take.
+            this.AddSupportedItem(ProducerIdentity.GsmMtuMessage);
+            this.AddSupportedItem(ProducerIdentity.GsmMtuInternalMessage);
+            this.AddSupportedItem(ProducerIdentity.MtuBinnedMultiHighNInt);
+            this.AddSupportedItem(ProducerIdentity.MtuBinnedMultiLowNInt);
+            this.AddSupportedItem(ProducerIdentity.MtuEventReportsNInt);
+            this.AddSupportedItem(ProducerIdentity.MtuFallbackStatReport);
+            this.AddSupportedItem(ProducerIdentity.MtuRRCConnectionState);
+            this.AddSupportedItem(ProducerIdentity.MtuNeighbourStatisticReport);
+            this.AddSupportedItem(ProducerIdentity.MtuMultiMapperReport);
+            this.AddSupportedItem(ProducerIdentity.MtuMultiNoSignal);
+            this.AddSupportedItem(ProducerIdentity.MtuMultiSignal);
+            this.AddSupportedItem(ProducerIdentity.MtuMultiMapperMeasInd);
+            this.AddSupportedItem(ProducerIdentity.MtuMultiMapperStatusReport);
+            this.AddSupportedItem(ProducerIdentity.MtuInternalMessage);
+            this.AddSupportedItem(ProducerIdentity.MtuWcdmaMessageNInt);
+            this.AddSupportedItem(ProducerIdentity.MtuGsmV2MessageNInt);
         }
 
         /// <summary>

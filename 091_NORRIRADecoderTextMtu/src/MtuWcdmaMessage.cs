@@ -6,7 +6,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Text.Mtu
 {
-    [Message(MessageIdentity.Undefined)]
+    [Message(MessageIdentity.MTU_WCDMA_PROTOCOL)]
     public static class MtuWcdmaMessage
     {
         [SuppressMessage("Microsoft.Usage", "CA1801", Justification = "Parameters not used right now, but signature must be this way")]

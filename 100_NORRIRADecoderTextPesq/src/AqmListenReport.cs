@@ -9,7 +9,7 @@ namespace NORRIRA.Decoder.Text.Pesq
     /// <summary>
     /// AQM listen report
     /// </summary>
-    [Message((IdentityRepository.MessageIdentity)Messages.Pesq.Message.AQM_LISTEN_MESSAGE)]
+    [Message(IdentityRepository.MessageIdentity.PesqAqmListenReport)]
     [DisplayName("AQM Listen Report")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class AqmListenReport

@@ -9,7 +9,7 @@ namespace NORRIRA.Decoder.Text.Pesq
     /// <summary>
     /// AQM talk report
     /// </summary>
-    [Message((IdentityRepository.MessageIdentity)Messages.Pesq.Message.AQM_TALK_MESSAGE)]
+    [Message(IdentityRepository.MessageIdentity.AqmTalkReport)]
     [DisplayName("AQM Talk Report")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class AqmTalkReport

@@ -9,7 +9,7 @@ namespace NORRIRA.Decoder.Text.Pesq
     /// <summary>
     /// Frequency AQM report  message
     /// </summary>
-    [Message((IdentityRepository.MessageIdentity)Messages.Pesq.Message.FREQ_AQM_REPORT_MESSAGE)]
+    [Message(IdentityRepository.MessageIdentity.FreqAqmReport)]
     [DisplayName("Freq AQM Report")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class FreqAqmReport

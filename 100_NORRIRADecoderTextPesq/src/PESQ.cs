@@ -7,7 +7,7 @@ namespace NORRIRA.Decoder.Text.Pesq
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.Decoder.Framework.Text;
-	using NORRIRA.Decoder.Text.Framework;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 	using NORRIRA.IdentityRepository;
 
 	[GeneratedCode(@"EMPSL", @"2.0 (C#.NET)"), Message(MessageIdentity.DspAudioDataStored), System.ComponentModel.DisplayName(@"Dsp Audio Data Stored")]

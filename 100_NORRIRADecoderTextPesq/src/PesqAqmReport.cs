@@ -9,7 +9,7 @@ namespace NORRIRA.Decoder.Text.Pesq
     /// <summary>
     /// Pesq AQM report  message
     /// </summary>
-    [Message((IdentityRepository.MessageIdentity)Messages.Pesq.Message.PESQ_AQM_REPORT_MESSAGE)]
+    [Message(IdentityRepository.MessageIdentity.PesqAqmReport)]
     [DisplayName("AQM Report")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class PesqAqmReport

@@ -7,7 +7,7 @@ namespace NORRIRA.Decoder.Text.Pesq
     /// <summary>
     /// Base handler methods for the PESQ protocol
     /// </summary>
-    [Message((IdentityRepository.MessageIdentity)Messages.Pesq.Message.PESQ_MESSAGE_SUB)]
+    [Message((IdentityRepository.MessageIdentity)12617)]
     public static class PesqBaseMessage
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace NORRIRA.Decoder.Text.Pesq
     /// <summary>
     /// Base handler methods for the PESQ_ERROR_MESSAGE protocol
     /// </summary>
-    [Message((IdentityRepository.MessageIdentity)Messages.Pesq.Message.PESQ_ERROR_MESSAGE)]
+    [Message(IdentityRepository.MessageIdentity.PesqErrorMessage)]
     public static class PesqErrorMessage
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace NORRIRA.Decoder.Text.Pesq
     /// <summary>
     /// Base handler methods for the PESQ_LOG_INDEX_MESSAGE protocol
     /// </summary>
-    [Message((IdentityRepository.MessageIdentity)Messages.Pesq.Message.PESQ_LOG_INDEX_MESSAGE)]
+    [Message(IdentityRepository.MessageIdentity.PesqLogIndexMessage)]
     public static class PesqLogIndexMessage
     {
         /// <summary>

@@ -7,6 +7,7 @@ using System.Text;
 
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
 using PesqLogInformationMessage = NORRIRA.Decoder.Messages.Pesq.PesqLogInformation;

@@ -7,7 +7,7 @@ namespace NORRIRA.Decoder.Text.Pesq
     /// <summary>
     /// Base handler methods for the PESQ protocol
     /// </summary>
-    [Message((IdentityRepository.MessageIdentity)Messages.Pesq.Message.PESQ_MESSAGE)]
+    [Message((IdentityRepository.MessageIdentity)0)]
     public static class PesqMessage
     {
         /// <summary>

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Reflection;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Messages.Pesq;
 using NORRIRA.Decoder.Text.Pesq.Tables;
 
@@ -75,7 +76,7 @@ namespace NORRIRA.Decoder.Text.Pesq
     /// <summary>
     /// This class is responsible for decode formatting of the <see cref="StartPesqVersion2">StartPesqVersion2 message</see>.
     /// </summary>
-    [MessageAttribute(12625)]
+    [MessageAttribute((NORRIRA.IdentityRepository.MessageIdentity)12625)]
     [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("Start AQM Ver. 2")]
     public static class StartPesqVersion2
@@ -137,7 +138,7 @@ namespace NORRIRA.Decoder.Text.Pesq
     /// <summary>
     /// This class is responsible for decode formatting of the <see cref="PesqReady">PesqReady message</see>.
     /// </summary>
-    [MessageAttribute(12634)]
+    [MessageAttribute((NORRIRA.IdentityRepository.MessageIdentity)12634)]
     [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("AQM Ready")]
     public static class PesqReady
@@ -342,7 +343,7 @@ namespace NORRIRA.Decoder.Text.Pesq
     /// <summary>
     /// This class is responsible for decode formatting of the <see cref="ErrorReport">ErrorReport message</see>.
     /// </summary>
-    [MessageAttribute(12799)]
+    [MessageAttribute((NORRIRA.IdentityRepository.MessageIdentity)12799)]
     [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("Error Report")]
     public static class ErrorReport
@@ -404,7 +405,7 @@ namespace NORRIRA.Decoder.Text.Pesq
     /// <summary>
     /// This class is responsible for decode formatting of the <see cref="FrequentAqmReadyUplink">FrequentAqmReadyUplink message</see>.
     /// </summary>
-    [MessageAttribute(12641)]
+    [MessageAttribute((NORRIRA.IdentityRepository.MessageIdentity)12641)]
     [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("Frequent AQM Ready Uplink")]
     public static class FrequentAqmReadyUplink

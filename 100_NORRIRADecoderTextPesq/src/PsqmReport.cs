@@ -9,7 +9,7 @@ namespace NORRIRA.Decoder.Text.Pesq
     /// <summary>
     /// PSQM message
     /// </summary>
-    [Message((IdentityRepository.MessageIdentity)Messages.Pesq.Message.PSQM_REPORT_MESSAGE)]
+    [Message(IdentityRepository.MessageIdentity.PesqPsqmReport)]
     [DisplayName("PSQM Message")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class PsqmReport

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Reflection;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Messages.WiFi;
 using NORRIRA.Decoder.Text.WiFi.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;

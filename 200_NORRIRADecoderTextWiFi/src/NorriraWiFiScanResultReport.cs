@@ -4,6 +4,7 @@ using System.Reflection;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using NORRIRA.Decoder.Messages.WiFi;
 using NORRIRA.Decoder.Text.WiFi;
 using NORRIRA.Decoder.Text.WiFi.Tables;

@@ -25,7 +25,7 @@ namespace NORRIRA.Decoder.Text.WiFi
     /// </summary>
     protected override void OnRegisterSupportedItems()
     {
-      base.AddSupportedItem(ProducerIdentity.WiFi);
+      base.AddSupportedItem(ProducerIdentity.NorriraWiFi);
     }
   }
 }

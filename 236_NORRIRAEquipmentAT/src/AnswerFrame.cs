@@ -16,6 +16,14 @@ namespace NORRIRA.Equipment.AT
 		private TimeSpan m_waitTime;
 
 		/// <summary>
+		/// The answer command (ATA), waiting <paramref name="waitTime"/> for the call to connect.
+		/// </summary>
+		public AnswerFrame(TimeSpan waitTime) : base(AnswerCommand)
+		{
+			this.m_waitTime = waitTime;
+		}
+
+		/// <summary>
 		/// Gets or sets the maximum amount of time the device should wait 
 		/// to answer the command.
 		/// </summary>

@@ -5,6 +5,7 @@ using System.Text;
 using System.Threading;
 
 using Microsoft.Ccr.Core;
+using Causality = Microsoft.Ccr.Core.Causality;
 using NORRIRA.Core;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using Microsoft.Ccr.Core;
+using Causality = Microsoft.Ccr.Core.Causality;
 
 using NORRIRA.Core;
-using NORRIRA.Core.Resources;
 using NORRIRA.Core.Trace;
 using NORRIRA.Core.Synchronization;
 

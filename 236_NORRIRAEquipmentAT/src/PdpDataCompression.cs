@@ -41,7 +41,10 @@ namespace NORRIRA.Equipment.AT
 		/// </summary>
 		PortInvalid = 0,
 		AlwaysOpen,
-		CloseOnRelease
+		CloseOnRelease,
+
+		// Another name the code uses for PortInvalid.
+		None = PortInvalid
 	}
 
 	public enum QualityOfServiceTrafficClass

@@ -21,6 +21,27 @@ namespace NORRIRA.Services.Settings
 
         protected ATSettings(Guid identity) : base(identity, ServiceIdentity.AtService, null) { }
 
+        /// <summary>
+        /// Gets or sets the AT command to send, with or without its leading "AT".
+        /// </summary>
+        [UserScopedSetting]
+        public string ATCommand
+        {
+            get { return (string)this["ATCommand"]; }
+            set { this["ATCommand"] = value; }
+        }
+
+        /// <summary>
+        /// Gets or sets the time to wait for the equipment's answer to the command.
+        /// </summary>
+        [UserScopedSetting]
+        [DefaultSettingValue("00:00:05")]
+        public TimeSpan ATTimeout
+        {
+            get { return (TimeSpan)this["ATTimeout"]; }
+            set { this["ATTimeout"] = value; }
+        }
+
         protected override PersistentSettingsSet OnCreateSet(Guid identity)
         {
             return new ATSettings(identity);
