@@ -114,7 +114,8 @@ namespace Program.Tests
                 LastCommand = Encoding.ASCII.GetString(buffer, offset, count);
                 Commands.Add(LastCommand);
                 string answer = Answer(LastCommand.TrimEnd('\r'));
-                ThreadPool.QueueUserWorkItem(_ => DataReceived?.Invoke(this, DataReceivedEventArgs.Create(Encoding.ASCII.GetBytes(answer))));
+                // On a thread of its own, as a port's reader is, so that a busy thread pool does not hold the answer back.
+                new Thread(() => DataReceived?.Invoke(this, DataReceivedEventArgs.Create(Encoding.ASCII.GetBytes(answer)))) { IsBackground = true }.Start();
                 return true;
             }
 
