@@ -7,7 +7,6 @@ namespace NORRIRA.ServiceControl.Activities
 
     using NORRIRA.Domain.ServiceControl;
     using NORRIRA.ServiceControl.ComponentModel;
-    using NORRIRA.ServiceControl.ComponentModel.Design;
     using NORRIRA.ServiceModel.Resources;
     using NORRIRA.Services;
 

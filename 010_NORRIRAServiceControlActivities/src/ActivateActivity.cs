@@ -8,7 +8,6 @@ namespace NORRIRA.ServiceControl.Activities
     using NORRIRA.Domain.ServiceControl;
     using NORRIRA.IdentityRepository;
     using NORRIRA.ServiceControl.ComponentModel;
-    using NORRIRA.ServiceControl.ComponentModel.Design;
     using NORRIRA.ServiceModel;
     using NORRIRA.ServiceModel.Resources;
 
@@ -18,7 +17,7 @@ namespace NORRIRA.ServiceControl.Activities
     [ToolboxBitmap(typeof(ResourceFinder), "ServicesControlCon.png")]
     public class ActivateActivity : ServiceActivityWithCompensation<ActivateAll>
     {
-        public ActivateActivity() : base(ServiceIdentity.ActivateAll, CompensationMode.Enabled)
+        public ActivateActivity() : base(ServiceIdentity.ActivateAll, CompensationMode.CompensateEveryExecution)
         {
         }
 

@@ -18,10 +18,8 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.ServiceControl;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.ServiceControl.ComponentModel;
-using NORRIRA.ServiceControl.ComponentModel.Design;
 using NORRIRA.ServiceControl.Runtime;
 
-using NORRIRA.ServiceModel.Extensions;
 using NORRIRA.ServiceControl.Activities.Properties;
 using NORRIRA.ServiceModel.Resources;
 
@@ -95,7 +93,7 @@ namespace NORRIRA.ServiceControl.Activities
             
             return () =>
             {
-                var modified = addition.SetMode(PhoneFunctionality.On);
+                var modified = addition.SetMode(PhoneFunctionality.Full);
 
                 if (modified)
                 {

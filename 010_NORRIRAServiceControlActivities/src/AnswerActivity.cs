@@ -3,15 +3,14 @@ using System.Drawing;
 using System.Workflow.ComponentModel;
 using System.Workflow.Runtime;
 using NORRIRA.Core.Trace;
-using NORRIRA.DataModel.V4;
 using NORRIRA.Domain.ServiceControl;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.ServiceControl.ComponentModel;
-using NORRIRA.ServiceControl.Data;
 using NORRIRA.ServiceControl.Runtime;
 using NORRIRA.ServiceModel.Resources;
 using NORRIRA.Services;
 using NORRIRA.ServiceControl.Activities.Properties;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.ServiceControl.Activities
 {
@@ -19,7 +18,7 @@ namespace NORRIRA.ServiceControl.Activities
     public class AnswerActivity : ServiceActivityWithCompensation<Answer>
     {
         public AnswerActivity()
-            : base(ServiceId.Answer, CompensationMode.HangupOnCompleted)
+            : base(ServiceIdentity.Answer, CompensationMode.CompensateIfCompensationIsNotExecutedSinceLastExecution)
         {
         }
 
@@ -36,7 +35,7 @@ namespace NORRIRA.ServiceControl.Activities
 
             if (e != null)
             {
-                ActivityResult = e.Status;
+                ActivityResult = (ServiceControlActivityResult)e.Status;
 
                 if (e.Status == ServiceStatus.Failed)
                 {

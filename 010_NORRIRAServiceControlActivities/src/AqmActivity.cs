@@ -4,6 +4,7 @@ using NORRIRA.Domain.ServiceControl;
 using NORRIRA.ServiceModel.Resources;
 using NORRIRA.Services;
 using NORRIRA.ServiceControl.Activities.Properties;
+using NORRIRA.ServiceControl.ComponentModel;
 
 namespace NORRIRA.ServiceControl.Activities
 {

@@ -11,14 +11,13 @@ namespace NORRIRA.ServiceControl.Activities
     using System.Linq;
     using System.Workflow.ComponentModel;
     using System.Workflow.ComponentModel.Design;
+    using System.Workflow.ComponentModel.Compiler;
 
     using NORRIRA.Configuration;
     using NORRIRA.Domain.Addition;
     using NORRIRA.Domain.ServiceControl;
     using NORRIRA.ServiceControl.Activities.Properties;
     using NORRIRA.ServiceControl.ComponentModel;
-    using NORRIRA.ServiceControl.ComponentModel.Design;
-    using NORRIRA.ServiceControl.Helpers;
     using NORRIRA.ServiceModel.Resources;
     using NORRIRA.Business;
 

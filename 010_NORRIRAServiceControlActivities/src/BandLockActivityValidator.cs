@@ -32,7 +32,7 @@ namespace NORRIRA.ServiceControl.Activities
                 {
                     var availableTechnology =
                         availableTechnologies.Keys.Where(tech => tech.Descriptor == band.TechnologyDescriptor).FirstOrDefault() ??
-                        availableTechnologies.Keys.Where(cap => cap.Descriptor.RadioTechnology == RadioTechnology.LTE).FirstOrDefault();
+                        availableTechnologies.Keys.Where(cap => cap.Descriptor.RadioTechnology == RadioTechnology.Lte).FirstOrDefault();
                     var technology = availableTechnology;
                     if (technology == null || !technology.BandDescriptors.Contains(band))
                     {
@@ -51,7 +51,7 @@ namespace NORRIRA.ServiceControl.Activities
                 foreach (var cap in availableTechnologies)
                 {
                     int selectedBandsCount = activity.SelectedBands.Where(band => band.TechnologyDescriptor == cap.Key.Descriptor ||
-                                                   (cap.Key.Descriptor.RadioTechnology == RadioTechnology.LTE &&
+                                                   (cap.Key.Descriptor.RadioTechnology == RadioTechnology.Lte &&
                                                     cap.Key.BandDescriptors.Contains(band))).Count();
 
                     if (cap.Value == SelectionType.Single && selectedBandsCount > 1)

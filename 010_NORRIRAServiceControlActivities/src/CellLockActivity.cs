@@ -391,7 +391,7 @@ namespace NORRIRA.ServiceControl.Activities
                 IEnumerable<Technology> capabilities = addition.Capabilities;
                 foreach (Technology capability in capabilities)
                 {
-                    lockInformationCollection.Add(new LockInformation(CellSelectionType.All,
+                    lockInformationCollection.Add(new LockInformation(CellSelectionType.Off,
                                                                       capability.Descriptor,
                                                                       new CellRangeSelection[0],
                                                                       new CellSelection[0],
@@ -424,7 +424,7 @@ namespace NORRIRA.ServiceControl.Activities
                     }
 
                     // Lock the specified network
-                    lockInformationCollection.Add(new LockInformation(CellSelectionType.Combination,
+                    lockInformationCollection.Add(new LockInformation(CellSelectionType.Allow,
                                                                       collection.Key,
                                                                       new CellRangeSelection[0],
                                                                       selections,
@@ -459,7 +459,7 @@ namespace NORRIRA.ServiceControl.Activities
                     IEnumerable<Technology> capabilities = addition.Capabilities;
                     foreach (Technology capability in capabilities)
                     {
-                        lockInformationCollection.Add(new LockInformation(CellSelectionType.All,
+                        lockInformationCollection.Add(new LockInformation(CellSelectionType.Off,
                                                                           capability.Descriptor,
                                                                           new CellRangeSelection[0],
                                                                           new CellSelection[0],

@@ -163,7 +163,7 @@ namespace NORRIRA.ServiceControl.Activities
             {
                 var caps = addition.Capabilities;
 
-                var lockInformation = caps.Select(tech => new LockInformation(CellSelectionType.Unlocked, tech.Descriptor, Enumerable.Empty<CellRangeSelection>(), Enumerable.Empty<CellSelection>(), false)).ToList();
+                var lockInformation = caps.Select(tech => new LockInformation(CellSelectionType.Off, tech.Descriptor, Enumerable.Empty<CellRangeSelection>(), Enumerable.Empty<CellSelection>(), false)).ToList();
 
                 // Separted by their descriptors.
                 var bandGroups = this.SelectedChannels.Cast<BandChannelDescriptor>().GroupBy(bd => bd.TechnologyDescriptor);
@@ -190,7 +190,7 @@ namespace NORRIRA.ServiceControl.Activities
                         }
                     }
 
-                    lockInformation.Add(new LockInformation(CellSelectionType.AllCells, bandGroup.Key, Enumerable.Empty<CellRangeSelection>(), cells, false));
+                    lockInformation.Add(new LockInformation(CellSelectionType.Allow, bandGroup.Key, Enumerable.Empty<CellRangeSelection>(), cells, false));
                 }
 
                 return addition.Lock(lockInformation);
@@ -215,7 +215,7 @@ namespace NORRIRA.ServiceControl.Activities
             {
                 var caps = addition.Capabilities;
 
-                var lockInformation = caps.Select(tech => new LockInformation(CellSelectionType.Unlocked, tech.Descriptor, Enumerable.Empty<CellRangeSelection>(), Enumerable.Empty<CellSelection>(), false)).ToList();
+                var lockInformation = caps.Select(tech => new LockInformation(CellSelectionType.Off, tech.Descriptor, Enumerable.Empty<CellRangeSelection>(), Enumerable.Empty<CellSelection>(), false)).ToList();
 
                 if (!addition.Lock(lockInformation))
                 {

@@ -12,6 +12,7 @@ namespace NORRIRA.ServiceControl.Activities
     using NORRIRA.Domain.Notification;
     using NORRIRA.Domain.ServiceControl;
     using NORRIRA.Notification.ServiceControl;
+    using SequencePosition = NORRIRA.Notification.ServiceControl.SequencePosition;
     using NORRIRA.ServiceControl.ComponentModel;
 
     /// <summary>

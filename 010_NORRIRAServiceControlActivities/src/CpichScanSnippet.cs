@@ -68,7 +68,7 @@ namespace NORRIRA.ServiceControl.Activities
         {
             List<string> categories = new List<string>();
 
-		    categories.Add(ServiceCategories.Measurement.ToString());
+		    categories.Add(ServiceCategories.Scan.ToString());
 		    return categories;
         }
 

@@ -91,7 +91,7 @@ namespace NORRIRA.ServiceControl.Activities
 			}
 			if (serviceProvider.Active == false)
 			{
-				this.ActivityResult = ServiceControlActivityResult.Failure;
+				this.ActivityResult = ServiceControlActivityResult.Failed;
 				this.Tracer.Write(TraceCategory.Activities, TraceEventType.Warning, "Failed to run Service Provider within timeout limit.");
 
 				return ActivityExecutionStatus.Closed;
@@ -99,8 +99,8 @@ namespace NORRIRA.ServiceControl.Activities
 
 			IFilemark fieldDataSource = (IFilemark)serviceProvider.GetAddition(typeof(IFilemark)).FirstOrDefault();
 
-			bool success = fieldDataSource.Create(new NORRIRA.Business.Filemark(FilemarkType.Geo, this.Filemark));
-			this.ActivityResult = success ? ServiceControlActivityResult.Success : ServiceControlActivityResult.Failure;
+			bool success = fieldDataSource.Create(new NORRIRA.Business.Filemark(FilemarkType.User, this.Filemark));
+			this.ActivityResult = success ? ServiceControlActivityResult.Succeeded : ServiceControlActivityResult.Failed;
 
 			return ActivityExecutionStatus.Closed;
 		}

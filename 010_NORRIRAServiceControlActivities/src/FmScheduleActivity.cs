@@ -319,7 +319,7 @@ namespace NORRIRA.ServiceControl.Activities
                         this.ServiceProviderLabel,
                         DisplayName,
                         executionContext.Activity.Name,
-                        AdditionStatus.Failed,
+                        AdditionStatus.Error,
                         Resources.StringFmScheduleErrorMessageFmAgentManagerNotRunning));
                 this.FailureAction.UserData[typeof(Exception)] =
                     new InvalidOperationException("FMAgentManager is not running");
@@ -332,7 +332,7 @@ namespace NORRIRA.ServiceControl.Activities
                     this.ServiceProviderLabel,
                     DisplayName,
                     executionContext.Activity.Name,
-                    AdditionStatus.Starting,
+                    AdditionStatus.Started,
                     String.Format(CultureInfo.InvariantCulture, Resources.StringServiceExecutionStartingMessage)));
 
             return (ActivityExecutionStatus.Executing);
@@ -348,8 +348,8 @@ namespace NORRIRA.ServiceControl.Activities
             if (item is Boolean)
             {
                 var success = (Boolean)item;
-                this.ActivityResult = success ? ServiceControlActivityResult.Success : ServiceControlActivityResult.Failure;
-                var status = success ? AdditionStatus.Success : AdditionStatus.Failed;
+                this.ActivityResult = success ? ServiceControlActivityResult.Succeeded : ServiceControlActivityResult.Failed;
+                var status = success ? AdditionStatus.Completed : AdditionStatus.Error;
 
                 var eventDescription = success ?
                     null :
@@ -372,21 +372,21 @@ namespace NORRIRA.ServiceControl.Activities
                 var description = String.Empty;
                 switch (cause)
                 {
-                    case TerminateCause.Termination:
+                    case TerminateCause.Event:
 
-                        this.ActivityResult = ServiceControlActivityResult.Terminated;
+                        this.ActivityResult = ServiceControlActivityResult.EventStopped;
                         description = this.ActivityResult.ToDisplayName();
                         break;
 
-                    case TerminateCause.Cancel:
+                    case TerminateCause.User:
 
-                        this.ActivityResult = ServiceControlActivityResult.Cancelled;
+                        this.ActivityResult = ServiceControlActivityResult.UserStopped;
                         description = this.ActivityResult.ToDisplayName();
                         break;
 
-                    case TerminateCause.Timeout:
+                    case TerminateCause.Duration:
 
-                        this.ActivityResult = ServiceControlActivityResult.Timeout;
+                        this.ActivityResult = ServiceControlActivityResult.DurationStopped;
                         description = this.ActivityResult.ToDisplayName();
                         break;
                 }
@@ -397,7 +397,7 @@ namespace NORRIRA.ServiceControl.Activities
                 context.TrackData(
                     StringResourceFinder.ECGenerator.TrackingKeyResult,
                     new ServiceEventArgs(
-                        Identity.Empty, new Label(this.ServiceProviderLabel), ServiceIdentity.FmAgent, 0, this.ActivityResult));
+                        Identity.Empty, new Label(this.ServiceProviderLabel), ServiceIdentity.FmSchedule, 0, this.ActivityResult));
 
                 completed = true;
             }
@@ -407,7 +407,7 @@ namespace NORRIRA.ServiceControl.Activities
             if (progressReport != null)
             {
                 var progressReportEventArgs = new ServiceProgressEventArgs(
-                    Identity.Empty, new Label(this.ServiceProviderLabel), ServiceIdentity.FmAgent, 0, progressReport);
+                    Identity.Empty, new Label(this.ServiceProviderLabel), ServiceIdentity.FmSchedule, 0, progressReport);
 
                 context.TrackData(
                     StringResourceFinder.ECGenerator.TrackingKeyProgress,
@@ -433,7 +433,7 @@ namespace NORRIRA.ServiceControl.Activities
                 return (ActivityExecutionStatus.Faulting);
             }
 
-            TerminateCause cause = TerminateActivityHelper.GetCause(this.UserData, TerminateCause.Cancel);
+            TerminateCause cause = TerminateActivityHelper.GetCause(this.UserData, TerminateCause.User);
 
             var queueName = GetQueueName(WorkflowEnvironment.WorkflowInstanceId);
             runner.Stop(queueName, cause);

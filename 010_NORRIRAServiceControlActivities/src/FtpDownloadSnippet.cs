@@ -32,7 +32,7 @@ namespace NORRIRA.ServiceControl.Activities
         protected override IEnumerable<string> OnGetCategories()
         {
             List<string> categories = new List<string>();
-            categories.Add( ServiceCategories.Application.ToString());
+            categories.Add( ServiceCategories.IP.ToString());
 
             return categories;
         }

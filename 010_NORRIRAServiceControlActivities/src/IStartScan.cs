@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using NORRIRA.Business.ServiceInfos;
 using NORRIRA.Configuration;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.ServiceControl.Activities.Properties;
@@ -18,5 +17,8 @@ namespace NORRIRA.ServiceControl.Activities
         [RefreshProperties(RefreshProperties.All)]
         [LocalizedDisplayName("StringStartScanSettingsDisplayName", typeof(Resources)), LocalizedCategory("StringServiceActivityServiceCategory", typeof(Resources)), TypeConverter(typeof(ScanSettingsConverter)), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         Tuple<string, Type> ScanSettings { get; set; }
+
+        // ScanSettingsConverter reads the scan service of the start step through this interface.
+        NORRIRA.IdentityRepository.ServiceIdentity ScanServiceIdentity { get; }
     }
 }

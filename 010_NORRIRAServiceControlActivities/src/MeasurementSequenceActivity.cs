@@ -7,6 +7,7 @@ using NORRIRA.Domain.Notification;
 using NORRIRA.Domain.ServiceControl;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Notification.ServiceControl;
+using SequencePosition = NORRIRA.Notification.ServiceControl.SequencePosition;
 using NORRIRA.ServiceControl.Activities.Properties;
 using NORRIRA.ServiceControl.ComponentModel;
 using NORRIRA.ServiceControl.Runtime;

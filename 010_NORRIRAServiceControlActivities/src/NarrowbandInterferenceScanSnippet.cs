@@ -65,7 +65,7 @@ namespace NORRIRA.ServiceControl.Activities
         protected override IEnumerable<string> OnGetCategories()
         {
             // A single Measurement category.
-            return new List<string>() { ServiceCategories.Measurement.ToString() };
+            return new List<string>() { ServiceCategories.Scan.ToString() };
         }
 
         protected override ActivityItem OnCreateActivityItem(IEnumerable<ActivityFilter> filters, IEnumerable<ActivityCategory> categories)

@@ -23,7 +23,7 @@ namespace NORRIRA.ServiceControl.Activities
         #region Constructors
         
         public NetworkConnectActivity()
-            : base(NORRIRA.IdentityRepository.ServiceIdentity.NetworkConnectService, CompensationMode.ExecuteService)
+            : base(NORRIRA.IdentityRepository.ServiceIdentity.NetworkConnect, CompensationMode.CompensateEveryExecution)
         {
         }
 

@@ -5,6 +5,7 @@ using NORRIRA.ServiceControl.ComponentModel;
 using NORRIRA.ServiceControl.Runtime;
 using NORRIRA.ServiceModel.Settings;
 using NORRIRA.ServiceControl.Activities.Properties;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.ServiceControl.Activities
 {
@@ -26,7 +27,7 @@ namespace NORRIRA.ServiceControl.Activities
 
             RuntimeScriptValidator.Instance.Validate(activity, provider =>
                                                                    {
-                                                                       var service = provider.GetService(ServiceId.PesqScanControl).FirstOrDefault();
+                                                                       var service = provider.GetService(ServiceIdentity.Pesq).FirstOrDefault();
 
                                                                        if (service != null)
                                                                        {

@@ -50,7 +50,7 @@ namespace NORRIRA.ServiceControl.Activities
         {
             List<string> list = new List<string>();
             // The toolbox groups this snippet under DomainScanning only.
-            list.Add(ServiceCategories.DomainScanning.ToString());
+            list.Add(ServiceCategories.Scan.ToString());
             return list;
         }
 

@@ -18,7 +18,7 @@ namespace NORRIRA.ServiceControl.Activities
         /// Initializes a new instance of the <see cref="RegisterActivity"/> class.
         /// </summary>
         public RegisterActivity()
-            : base(ServiceIdentity.SampleGenericSipRegister, CompensationMode.AlwaysCarryOut)
+            : base(ServiceIdentity.SipRegister, CompensationMode.CompensateEveryExecution)
         {
         }
 
@@ -34,7 +34,7 @@ namespace NORRIRA.ServiceControl.Activities
         protected override ActivityItem OnCreateActivityItem(IEnumerable<ActivityFilter> filters, IEnumerable<ActivityCategory> categories, IEnumerable<ActivityItemLabel> labels)
         {
             // RegisterActivity and SipRegisterActivity pass the same service identity and
-            // CompensationMode.AlwaysCarryOut to the base and have the same override body. This
+            // CompensationMode.CompensateEveryExecution to the base and have the same override body. This
             // type argument is the only value that differs between their calls, so it must keep
             // naming RegisterActivity.
             return CreateActivityItem<RegisterActivity>(filters, categories, labels);

@@ -6,6 +6,7 @@ using System.Drawing.Design;
 using System.IO;
 using System.Workflow.ComponentModel;
 using System.Workflow.ComponentModel.Compiler;
+using System.Workflow.Activities;
 using System.Workflow.ComponentModel.Serialization;
 using System.Workflow.Runtime;
 using System.Windows.Forms.Design;
@@ -149,7 +150,7 @@ namespace NORRIRA.ServiceControl.Activities
 					case System.Workflow.Runtime.Tracking.TrackingWorkflowEvent.Completed:
 					{
 						completed = true;
-						ActivityResult = ServiceControlActivityResult.Successful;
+						ActivityResult = ServiceControlActivityResult.Succeeded;
 						break;
 					}
 

@@ -66,7 +66,7 @@ namespace NORRIRA.ServiceControl.Activities
 		#pragma warning disable 675
 		internal override void Stop(TerminateCause cause, Action<bool> callback)
 		{
-			ThreadPool.QueueUserWorkItem(o => serviceControl.StopScript(currentScriptIdentity, ServiceStopCause.UserStop));
+			ThreadPool.QueueUserWorkItem(o => serviceControl.StopScript(currentScriptIdentity, ServiceStopCause.User));
 		}
 		#pragma warning restore 675
 

@@ -9,6 +9,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Notification;
 using NORRIRA.Domain.ServiceControl;
 using NORRIRA.Notification.ServiceControl;
+using SequencePosition = NORRIRA.Notification.ServiceControl.SequencePosition;
 using NORRIRA.ServiceControl.ComponentModel;
 
 namespace NORRIRA.ServiceControl.Activities

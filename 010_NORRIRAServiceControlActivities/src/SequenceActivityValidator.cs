@@ -10,6 +10,7 @@ using NORRIRA.ServiceControl.Activities.Properties;
 using NORRIRA.ServiceControl.ComponentModel;
 using NORRIRA.ServiceControl.Runtime;
 using Action = System.Action;
+using IfElseActivity = System.Workflow.Activities.IfElseActivity;
 
 namespace NORRIRA.ServiceControl.Activities
 {

@@ -10,7 +10,6 @@ using System.Workflow.ComponentModel.Serialization;
 using System.Workflow.Runtime;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using NORRIRA.Core.Trace;
-using NORRIRA.DataModel.Sessions;
 using NORRIRA.Domain.ServiceControl;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.IdentityRepository;
@@ -42,8 +41,8 @@ namespace  NORRIRA.ServiceControl.Activities
                                                                   {
                                                                       Events = new InformationElementIdentity[]
                                                                                    {
-                                                                                       InformationElement.VoiceMissedCallNotification,
-                                                                                       InformationElement.VoiceTerminatedCallNotification
+                                                                                       InformationElementIdentity.VoiceMissedCallNotification,
+                                                                                       InformationElementIdentity.VoiceTerminatedCallNotification
                                                                                    },
                                                                                    ProviderLabel=string.Empty
                                                                   }
@@ -56,7 +55,7 @@ namespace  NORRIRA.ServiceControl.Activities
 
         protected override IEnumerable<string> OnGetCategories()
         {
-            return new List<string> {ServiceCategories.VoiceCategory.ToString()};
+            return new List<string> {ServiceCategories.Voice.ToString()};
         }
 
         protected override ActivityItem OnCreateActivityItem(IEnumerable<ActivityFilter> filters, IEnumerable<ActivityCategory> categories)
@@ -71,7 +70,7 @@ namespace  NORRIRA.ServiceControl.Activities
     public class DialActivity : ServiceActivityWithCompensation<Dial>
     {
         public DialActivity()
-            : base(ServiceIdentity.Voice, ServiceControlActivity.CompensationMode.Setup)
+            : base(ServiceIdentity.HangUp, CompensationMode.CompensateEveryExecution)
         {
             TerminateOnCondition = new TimeActivityCondition { Duration = TimeSpan.FromSeconds(45) };
         }
@@ -129,7 +128,7 @@ namespace  NORRIRA.ServiceControl.Activities
             
             RuntimeScriptValidator.Instance.Validate(activity, provider =>
             {
-                var service = provider.GetService(ServiceIdentity.Aqm).FirstOrDefault();
+                var service = provider.GetService(ServiceIdentity.Pesq).FirstOrDefault();
                 if (service == null) return;
 
                 foreach (var result in service.CanStart(activity.ServiceSettingsSet))
@@ -165,7 +164,7 @@ namespace  NORRIRA.ServiceControl.Activities
         {
             var categories = new List<string>();
 
-            categories.Add(ServiceCategories.VideoCategory.ToString());
+            categories.Add(ServiceCategories.Video.ToString());
 
             return categories;
         }
@@ -182,7 +181,7 @@ namespace  NORRIRA.ServiceControl.Activities
     public class VideoDialActivity : ServiceActivityWithCompensation<VideoDial>
     {
         public VideoDialActivity()
-            : base(ServiceIdentity.Voice, ServiceControlActivity.CompensationMode.Setup)
+            : base(ServiceIdentity.HangUp, CompensationMode.CompensateEveryExecution)
         {
             TerminateOnCondition = new TimeActivityCondition { Duration = TimeSpan.FromSeconds(45) };
         }
@@ -211,7 +210,7 @@ namespace  NORRIRA.ServiceControl.Activities
         protected override IEnumerable<string> OnGetCategories()
         {
             var categories = new List<string>();
-            categories.Add(ServiceCategories.VoiceCategory.ToString());
+            categories.Add(ServiceCategories.Voice.ToString());
 
             return categories;
         }
@@ -234,8 +233,8 @@ namespace  NORRIRA.ServiceControl.Activities
             var serviceResult = item as ServiceResultEventArgs;
             if (serviceResult != null)
             {
-                ActivityResult = serviceResult.Status;
-                if (serviceResult.Status == ServiceStatus.Failure)
+                ActivityResult = (ServiceControlActivityResult)serviceResult.Status;
+                if (serviceResult.Status == ServiceStatus.Failed)
                 {
                     var failureExecutionSummary = serviceResult.Summary as VoiceQualityFailureExecutionSummary;
 
@@ -324,7 +323,7 @@ namespace  NORRIRA.ServiceControl.Activities
     {
         #region Constructor
 
-        public VoipAnswerActivity() : base(ServiceIdentity.Voice, CompensationMode.Setup)
+        public VoipAnswerActivity() : base(ServiceIdentity.VoipHangUp, CompensationMode.CompensateEveryExecution)
         {
         }
 
@@ -349,7 +348,7 @@ namespace  NORRIRA.ServiceControl.Activities
 
         protected override ActivityExecutionStatus OnCompensate(ActivityExecutionContext executionContext, ITaskRunner taskRunner, string queueName)
         {
-            if (CompensateServiceIdentity == ServiceIdentity.Null) return ActivityExecutionStatus.Closed;
+            if (CompensateServiceIdentity == ServiceIdentity.None) return ActivityExecutionStatus.Closed;
 
             return Run(executionContext, CompensateServiceIdentity, service =>
                                                                            {
@@ -358,7 +357,7 @@ namespace  NORRIRA.ServiceControl.Activities
 
                                                                                taskRunner.Add(new ServiceRunnerTask(queueName,
                                                                                             WorkflowEnvironment.WorkflowInstanceId,
-                                                                                            service));
+                                                                                            service, null));
 
                                                                                taskRunner.Start(queueName);
 
@@ -390,7 +389,7 @@ namespace  NORRIRA.ServiceControl.Activities
 
         protected override IEnumerable<string> OnGetCategories()
         {
-            return new List<string> { ServiceCategories.VoiceCategory.ToString() };
+            return new List<string> { ServiceCategories.Voice.ToString() };
         }
 
         protected override ActivityItem OnCreateActivityItem(IEnumerable<ActivityFilter> filters, IEnumerable<ActivityCategory> categories)

@@ -50,7 +50,7 @@ namespace NORRIRA.ServiceControl.Activities
         protected override IEnumerable<string> OnGetCategories()
         {
             // The toolbox groups this snippet under DomainScanning only.
-            return new List<string> { ServiceCategories.DomainScanning.ToString() };
+            return new List<string> { ServiceCategories.Scan.ToString() };
         }
 
         protected override ActivityItem OnCreateActivityItem(IEnumerable<ActivityFilter> filters, IEnumerable<ActivityCategory> categories)

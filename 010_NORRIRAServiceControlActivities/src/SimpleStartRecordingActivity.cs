@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Query;
 using NORRIRA.Domain.ServiceControl;
 using NORRIRA.ServiceControl.ComponentModel;
 
@@ -16,6 +15,9 @@ namespace NORRIRA.ServiceControl.Activities
     /// </summary>
     public class SimpleStartRecordingActivity : StartRecordingActivity
     {
+        // Stood nowhere: the fixed directory the simple recording writes to.
+        private static readonly string TempDirectory = Path.GetTempPath();
+
         public SimpleStartRecordingActivity()
         {
             // Set fix directory.

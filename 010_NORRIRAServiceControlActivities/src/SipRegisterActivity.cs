@@ -18,7 +18,7 @@ namespace NORRIRA.ServiceControl.Activities
         /// Initializes a new instance of the <see cref="SipRegisterActivity"/> class.
         /// </summary>
         public SipRegisterActivity()
-            : base(ServiceIdentity.SampleGenericSipRegister, CompensationMode.AlwaysCarryOut)
+            : base(ServiceIdentity.SipRegister, CompensationMode.CompensateEveryExecution)
         {
         }
 
@@ -32,7 +32,7 @@ namespace NORRIRA.ServiceControl.Activities
         protected override ActivityItem OnCreateActivityItem(IEnumerable<ActivityFilter> filters, IEnumerable<ActivityCategory> categories, IEnumerable<ActivityItemLabel> labels)
         {
             // The base arguments match RegisterActivity's: SampleGenericSipRegister with
-            // CompensationMode.AlwaysCarryOut. Keep the type argument as SipRegisterActivity; it
+            // CompensationMode.CompensateEveryExecution. Keep the type argument as SipRegisterActivity; it
             // is the one value that differs between this call and the one in RegisterActivity.
             return CreateActivityItem<SipRegisterActivity>(filters, categories, labels);
         }

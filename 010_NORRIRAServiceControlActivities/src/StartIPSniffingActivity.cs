@@ -18,7 +18,7 @@ namespace NORRIRA.ServiceControl.Activities
         /// Initializes a new instance of the <see cref="StartIPSniffingActivity"/> class.
         /// </summary>
         public StartIPSniffingActivity()
-            : base(ServiceIdentity.SampleGenericIPSniffingStart, CompensationMode.Never)
+            : base(ServiceIdentity.StartIPSniffing, CompensationMode.CompensateIfCompensationIsNotExecutedSinceLastExecution)
         {
         }
 
@@ -31,7 +31,7 @@ namespace NORRIRA.ServiceControl.Activities
         /// <returns>New activity item</returns>
         protected override ActivityItem OnCreateActivityItem(IEnumerable<ActivityFilter> filters, IEnumerable<ActivityCategory> categories, IEnumerable<ActivityItemLabel> labels)
         {
-            // The constructor passes CompensationMode.Never, unlike the SIP register activities,
+            // The constructor passes CompensationMode.CompensateIfCompensationIsNotExecutedSinceLastExecution, unlike the SIP register activities,
             // which pass AlwaysCarryOut. The matching StopIPSniffingActivity derives from plain
             // ServiceActivity instead. Keep this type argument naming StartIPSniffingActivity so
             // the item matches the constructor above.

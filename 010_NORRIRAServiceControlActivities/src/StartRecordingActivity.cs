@@ -22,6 +22,7 @@ using NORRIRA.Domain.ServiceControl;
 using NORRIRA.ServiceControl.Activities.Properties;
 using System.IO;
 using NORRIRA.ServiceControl.Activities.Enums;
+using NORRIRA.Domain.Route;
 
 namespace NORRIRA.ServiceControl.Activities
 {
@@ -418,11 +419,11 @@ namespace NORRIRA.ServiceControl.Activities
             string reason = this.StartRecording(mgr, service);
             if (string.IsNullOrEmpty(reason))
             {
-                executionContext.TrackData(Resources.ServiceProviderAdditionTrackEntry, new AdditionEventArgs(this.ServiceProviderLabel, (string)(NORRIRA.DataModel.Term)DisplayName, executionContext.Activity.Name, AdditionStatus.Succeed, null));
+                executionContext.TrackData(Resources.ServiceProviderAdditionTrackEntry, new AdditionEventArgs(this.ServiceProviderLabel, (string)(NORRIRA.DataModel.Term)DisplayName, executionContext.Activity.Name, AdditionStatus.Completed, null));
             }
             else
             {
-                executionContext.TrackData(Resources.ServiceProviderAdditionTrackEntry, new AdditionEventArgs(this.ServiceProviderLabel, (string)(NORRIRA.DataModel.Term)DisplayName, executionContext.Activity.Name, AdditionStatus.Fail, reason));
+                executionContext.TrackData(Resources.ServiceProviderAdditionTrackEntry, new AdditionEventArgs(this.ServiceProviderLabel, (string)(NORRIRA.DataModel.Term)DisplayName, executionContext.Activity.Name, AdditionStatus.Error, reason));
                 FailureAction.UserData[typeof(Exception)] = new InvalidOperationException(Resources.StringStartRecordingFailed);
 
                 while (!this.FailureAction.Evaluate(this, executionContext))
@@ -497,7 +498,7 @@ namespace NORRIRA.ServiceControl.Activities
                 IRouteWriter writer = null;
                 try
                 {
-                    writer = mgr.Create(fileName, RouteMode.Replay, new TimeSpan(0, 0, Convert.ToInt32(PreBufferTime, CultureInfo.CurrentCulture)), labels);
+                    writer = mgr.Create(fileName, RouteMode.Create, new TimeSpan(0, 0, Convert.ToInt32(PreBufferTime, CultureInfo.CurrentCulture)), labels);
                 }
                 catch (Domain.Route.RouteCreateException ex)
                 {
@@ -525,7 +526,7 @@ namespace NORRIRA.ServiceControl.Activities
                     text = Resources.StringStartRecordingFailed;
                 }
             }
-            base.ActivityResult = string.IsNullOrEmpty(text) ? ServiceControlActivityResult.Succeed : ServiceControlActivityResult.Fail;
+            base.ActivityResult = string.IsNullOrEmpty(text) ? ServiceControlActivityResult.Succeeded : ServiceControlActivityResult.Failed;
             return text;
         }
     }

@@ -12,6 +12,9 @@ namespace NORRIRA.ServiceControl.Activities
 	{
         private const string InvalidCharactersPattern = @"[\\/:\*\?'<>\|]";
         private const int MaxMediaPathLength = 136;
+        // Stood nowhere: the properties the errors below name (AddError's property name).
+        private const string ValidStartRecordingPrefixErrorNumber = "Prefix";
+        private const string ValidStartRecordingLabelsErrorNumber = "AllLabels";
 
         public override ValidationErrorCollection Validate(ValidationManager manager, object obj)
 		{
@@ -22,11 +25,11 @@ namespace NORRIRA.ServiceControl.Activities
                 string directory = string.IsNullOrEmpty(activity.Directory) ? string.Empty : activity.Directory.Replace(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar);
                 if (directory.Length > MaxMediaPathLength)
                 {
-                    AddError(errors, Resources.ErrorStartRecordingDirectoryTooLong, 3, ActivityValidatorBase.ValidNameErrorNumber, obj);
+                    AddError(errors, Resources.ErrorStartRecordingDirectoryTooLong, 3, "Directory", obj);
                 }
                 else if (string.IsNullOrEmpty(activity.Directory) || !Directory.Exists(activity.Directory))
                 {
-                    AddError(errors, string.Format(CultureInfo.CurrentUICulture, Resources.ValidationErrorServiceActivityDirectoryNotFound, Resources.StringStartRecordingDirectoryDisplayName), 3, ActivityValidatorBase.ValidNameErrorNumber, obj);
+                    AddError(errors, string.Format(CultureInfo.CurrentUICulture, Resources.ValidationErrorServiceActivityDirectoryNotFound, Resources.StringStartRecordingDirectoryDisplayName), 3, "Directory", obj);
                 }
                 if (!string.IsNullOrEmpty(activity.Prefix) && regex.IsMatch(activity.Prefix))
 				{

@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Workflow.ComponentModel;
-using NORRIRA.DataModel.V4;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.ServiceControl.ProviderModel;
 using NORRIRA.ServiceControl.Runtime;
 using NORRIRA.ServiceModel.Settings;
 using NORRIRA.Services;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Workflow.ComponentModel;
 using System.Workflow.ComponentModel.Compiler;
 using NORRIRA.Configuration;
-using NORRIRA.Domain.Identity;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceControl.Activities.Properties;
@@ -21,8 +20,9 @@ namespace NORRIRA.ServiceControl.Activities
 
         // Methods
         protected StartScanActivity()
-            : base(ScanningPermissions.All)
+            : base(1)
         {
+            // The step closes at the scan's first start or progress event (StartInfiniteServiceActivity's count).
             // There is no settings type until scan settings are picked; the ScanSettings setter
             // fills it in.
             base.SettingsType = null;

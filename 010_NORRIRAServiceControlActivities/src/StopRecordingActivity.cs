@@ -68,7 +68,7 @@ namespace NORRIRA.ServiceControl.Activities
 			IRouteWriterManager mgr = executionContext.GetService<IRouteWriterManager>();
 			if (StopRecording(Tracer, mgr, SessionId, taskRunner, queueName))
 			{
-				executionContext.TrackData(Utilities.ActivityExecutionTrackingEventName, new AdditionEventArgs(string.Empty, (string)(Term)DisplayName, executionContext.Activity.Name, AdditionStatus.Execution, string.Format(CultureInfo.InvariantCulture, Resources.StringStopRecordingTracking, StartRecordingActivity)));
+				executionContext.TrackData(Resources.ServiceProviderAdditionTrackEntry, new AdditionEventArgs(string.Empty, (string)(Term)DisplayName, executionContext.Activity.Name, AdditionStatus.Started, string.Format(CultureInfo.InvariantCulture, Resources.StringStopRecordingTracking, StartRecordingActivity)));
 				return ActivityExecutionStatus.Executing;
 			}
 			else
@@ -100,7 +100,7 @@ namespace NORRIRA.ServiceControl.Activities
 				}
 				catch (ArgumentOutOfRangeException ex)
 				{
-					tracer.Write(RecorderResources.ExceptionIncompatibleSessionIdentifier, ex.Message);
+					tracer.Write(Resources.ExceptionIncompatibleSessionIdentifier, ex.Message);
 				}
 				if (writer != null)
 				{

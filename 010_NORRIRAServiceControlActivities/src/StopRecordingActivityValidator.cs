@@ -7,6 +7,9 @@ namespace NORRIRA.ServiceControl.Activities
 {
 	public class StopRecordingActivityValidator : ServiceControlActivityValidator
 	{
+        // Stood nowhere: the property the errors below name (AddError's property name).
+        private const string ValidStopRecordingStartRecordingActivityErrorNumber = StopRecordingActivity.StartRecordingActivityPropertyName;
+
         public override ValidationErrorCollection Validate(ValidationManager manager, object obj)
         {
             ValidationErrorCollection errors = base.Validate(manager, obj);

@@ -19,6 +19,7 @@ using NORRIRA.Business;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Notification.ServiceControl;
+using SequencePosition = NORRIRA.Notification.ServiceControl.SequencePosition;
 using NORRIRA.ServiceControl.Activities.Properties;
 using NORRIRA.ServiceControl.ComponentModel;
 using NORRIRA.ServiceControl.Runtime;
@@ -113,7 +114,7 @@ namespace NORRIRA.ServiceControl.Activities
                 throw new NORRIRA.ServiceControl.ComponentModel.ServiceExecutionFailureException("CallSequenceParameters must not be null.");
             }
 
-            tracer = new TracerWithContext(TraceCategory.CallGenerator, validator.DialExecuterLabel);
+            tracer = new TracerWithContext(TraceCategory.CallGenerator, () => validator.DialExecuterLabel);
 
             SynchronizedCallSequenceAnswerHelper.ResetAnswerFailed((string)(Term)CallSequenceParameters.ServiceProviderLabel);
 
@@ -222,7 +223,7 @@ namespace NORRIRA.ServiceControl.Activities
 
         private bool ExecuteWait(ActivityExecutionContext executionContext, string queueName, TimeSpan duration)
         {
-            return this.Run(executionContext, ServiceIdentity.IxnotroTimer, delegate(IService service)
+            return this.Run(executionContext, ServiceIdentity.Duration, delegate(IService service)
             {
                 DurationSettingsParameters durationParameters = service.Settings.CreateSet(null) as DurationSettingsParameters;
                 durationParameters.Duration = duration;
@@ -247,7 +248,7 @@ namespace NORRIRA.ServiceControl.Activities
 
         private bool ExecuteDial(ActivityExecutionContext executionContext, string queueName, PhoneNumber phoneNumber)
         {
-            return this.Run(executionContext, ServiceIdentity.IxnotroDial, delegate(IService service)
+            return this.Run(executionContext, ServiceIdentity.Dial, delegate(IService service)
             {
                 DialSettingsParameters dialParameters = service.Settings.CreateSet(null) as DialSettingsParameters;
                 dialParameters.PhoneNumber = phoneNumber;
@@ -310,7 +311,7 @@ namespace NORRIRA.ServiceControl.Activities
 
         private bool ExecuteHangup(ActivityExecutionContext executionContext, string queueName)
         {
-            return this.Run(executionContext, ServiceIdentity.IxnotroHangUp, delegate(IService service)
+            return this.Run(executionContext, ServiceIdentity.HangUp, delegate(IService service)
             {
                 HangUpSettingsParameters hangUpParameters = service.Settings.CreateSet(null) as HangUpSettingsParameters;
                 if (hangUpParameters != null)
@@ -364,7 +365,7 @@ namespace NORRIRA.ServiceControl.Activities
         {
             IServiceProvider serviceProvider = this.GetServiceProvider(executionContext);
             SimInformationResolver simResolver = executionContext.GetService<SimInformationResolver>();
-            return simResolver.ResolvePhoneNumber(new TracerWithContext(TraceCategory.CallGenerator, (string)(Term)serviceProvider.Label), serviceProvider).Content;
+            return simResolver.ResolvePhoneNumber(new TracerWithContext(TraceCategory.CallGenerator, () => (string)(Term)serviceProvider.Label), serviceProvider).Content;
         }
 
         private IServiceProvider GetServiceProvider(ActivityExecutionContext executionContext)
@@ -396,7 +397,7 @@ namespace NORRIRA.ServiceControl.Activities
             ServiceResultEventArgs arguments = o as ServiceResultEventArgs;
             if (arguments != null)
             {
-                if (arguments.Status == ServiceStatus.Faulted)
+                if (arguments.Status == ServiceStatus.Failed)
                 {
                     NORRIRA.Core.Trace.Tracer.Write(TraceCategory.CallGenerator, TraceEventType.Information, "Execute status is Fail. Go next loop.");
 
@@ -483,7 +484,7 @@ namespace NORRIRA.ServiceControl.Activities
             else if (o is TimeSpan)
             {
                 Tracer.Write(TraceCategory.CallGenerator, TraceEventType.Information, "Time is up. Stop this.");
-                taskRunner.Stop(queueEventArgs.QueueName.ToString(), TerminateCause.WorkflowEnded);
+                taskRunner.Stop(queueEventArgs.QueueName.ToString(), TerminateCause.Completion);
             }
             else
             {

@@ -9,6 +9,7 @@ namespace NORRIRA.ServiceControl.Activities
     using NORRIRA.DataModel;
     using NORRIRA.Notification.ServiceControl;
     using NORRIRA.ServiceControl.Activities.Enums;
+    using NORRIRA.ServiceControl.Activities.Properties;
     using NORRIRA.ServiceControl.Conditions;
     using NORRIRA.ServiceControl.ComponentModel;
     using NORRIRA.Services.Settings;
@@ -319,7 +320,7 @@ namespace NORRIRA.ServiceControl.Activities
             }
 
             // Only the PESQ MT call type is supported; the expected duration is taken from the first settings
-            if (settings.CallType != VoiceQualityCallType.PESQMT)
+            if (settings.CallType != VoiceQualityCallType.M2M)
             {
                 AddError(errors, string.Format(CultureInfo.CurrentCulture, Resources.VoiceQualityCallTypeMustBePesqMt), 1, Resources.SynchronizedCallSequence, voiceQualityActivity);
                 return false;
@@ -500,7 +501,7 @@ namespace NORRIRA.ServiceControl.Activities
                 return false;
             }
 
-            if (waitActivity.Mode != DurationMode.Fixed)
+            if (waitActivity.Mode != DurationMode.Normal)
             {
                 AddError(errors, Resources.OnlyFixedModeIsSupportedInTheWait, 1, Resources.SynchronizedCallSequence, waitActivity);
 

@@ -121,7 +121,7 @@ namespace NORRIRA.ServiceControl.Activities
             HangUpActivity hangUpActivity2 = (new HangUpActivity
             {
                 Name = "HangUp2 - MelnotoNorrira error fault",
-                FailureAction = new ContinueActivityCondition(),
+                FailureAction = new ContinueActivityCondition(NORRIRA.ServiceControl.Properties.Resources.StringContinueOnFailDescription),
                 TerminateOnCondition = hangingUpCondition
             });
             #endregion

@@ -5,7 +5,6 @@ using NORRIRA.Domain.ServiceControl;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.ServiceControl.Activities;
 using NORRIRA.ServiceControl.Properties;
-using NORRIRA.Services.ServiceStatusProvider;
 using System.Collections;
 using System.Workflow.ComponentModel;
 
@@ -51,7 +50,7 @@ namespace NORRIRA.ServiceControl.Activities
             var categories = new List<string>();
             // The category is kept as the ToString text of this value, so renaming the member
             // changes the stored category name.
-            categories.Add(ServiceCategories.NetworkConnectivity.ToString());
+            categories.Add(ServiceCategories.Network.ToString());
             return categories;
         }
         #endregion Protected Methods 

@@ -9,8 +9,6 @@ using System.Workflow.ComponentModel;
 using System.Workflow.ComponentModel.Compiler;
 using System.Workflow.Runtime;
 using NORRIRA.Configuration;
-using NORRIRA.Core.Exceptions;
-using NORRIRA.Core.Globalization;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Domain;
@@ -107,7 +105,7 @@ namespace NORRIRA.ServiceControl.Activities
         [LocalizedDisplayName("StringDurationDisplayName", typeof(Properties.Resources))]
         [LocalizedCategory("StringServiceActivityServiceCategory", typeof(Properties.Resources))]
         [RefreshProperties(RefreshProperties.All)]
-        [HiddenDependency("Mode", DurationMode.Continuous, typeof(EqualityDependencyEvaluator), Negated = true)]
+        [HiddenDependency("Mode", DurationMode.Normal, typeof(EqualityDependencyEvaluator), Negated = true)]
         [LocalizedDescription("StringDurationDescription", typeof(Properties.Resources))]
         public TimeSpan Duration
         {
@@ -124,7 +122,7 @@ namespace NORRIRA.ServiceControl.Activities
         [LocalizedDisplayName("StringMinDurationDisplayName", typeof(Properties.Resources))]
         [LocalizedCategory("StringServiceActivityServiceCategory", typeof(Properties.Resources))]
         [RefreshProperties(RefreshProperties.All)]
-        [HiddenDependency("Mode", DurationMode.Static, typeof(EqualityDependencyEvaluator), Negated = true)]
+        [HiddenDependency("Mode", DurationMode.Random, typeof(EqualityDependencyEvaluator), Negated = true)]
         [LocalizedDescription("StringMinDurationDescription", typeof(Properties.Resources))]
         public TimeSpan MinDuration
         {
@@ -141,7 +139,7 @@ namespace NORRIRA.ServiceControl.Activities
         [LocalizedDisplayName("StringMaxDurationDisplayName", typeof(Properties.Resources))]
         [LocalizedCategory("StringServiceActivityServiceCategory", typeof(Properties.Resources))]
         [RefreshProperties(RefreshProperties.All)]
-        [HiddenDependency("Mode", DurationMode.Static, typeof(EqualityDependencyEvaluator), Negated = true)]
+        [HiddenDependency("Mode", DurationMode.Random, typeof(EqualityDependencyEvaluator), Negated = true)]
         [LocalizedDescription("StringMaxDurationDescription", typeof(Properties.Resources))]
         public TimeSpan MaxDuration
         {
@@ -161,7 +159,7 @@ namespace NORRIRA.ServiceControl.Activities
             {
                 string text;
 
-                if (this.Current.Mode != DurationMode.Static || this.Current.MaxDuration == this.Current.Duration)
+                if (this.Current.Mode != DurationMode.Random || this.Current.MaxDuration == this.Current.Duration)
                 {
                     text = string.Format(CultureInfo.CurrentUICulture, "Wait for {0}", this.Current.Duration);
                 }

@@ -27,19 +27,19 @@ namespace NORRIRA.ServiceControl.Activities
                 return errors;
             }
 
-            if (activity.Mode == DurationMode.DurationEquals
+            if (activity.Mode == DurationMode.Normal
                 && activity.Duration <= TimeSpan.Zero)
             {
                 AddError(errors, string.Format(CultureInfo.CurrentUICulture, Resources.StringActivityParamValueGreatherThan, Resources.StringDurationDisplayName, activity.QualifiedName), 3, Resources.StringDurationDisplayName, obj);
             }
 
-            if (activity.Mode == DurationMode.Down
+            if (activity.Mode == DurationMode.Random
                 && activity.Duration < TimeSpan.Zero)
             {
                 AddError(errors, string.Format(CultureInfo.CurrentUICulture, Resources.StringActivityParamValueNotNegative, Resources.StringMinDurationDisplayName, activity.QualifiedName), 3, "Duration", obj);
             }
 
-            if (activity.Mode == DurationMode.Down
+            if (activity.Mode == DurationMode.Random
                 && activity.MaxDuration <= TimeSpan.Zero)
             {
                 AddError(errors, string.Format(CultureInfo.CurrentUICulture, Resources.StringActivityParamValueGreatherThan, Resources.StringMaxDurationDisplayName, activity.QualifiedName), 3, "MaxDuration", obj);

@@ -10,7 +10,6 @@ using System.Workflow.ComponentModel;
 using System.Workflow.ComponentModel.Compiler;
 using System.Workflow.Runtime;
 using NORRIRA.Configuration;
-using NORRIRA.Core.Exceptions;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Domain;
@@ -141,7 +140,7 @@ namespace NORRIRA.ServiceControl.Activities
             {
                 if (Trigger.Evaluate(this, executionContext))
                 {
-                    this.ActivityResult = ServiceControlActivityResult.Completed;
+                    this.ActivityResult = ServiceControlActivityResult.Succeeded;
                     isDone = true;
                 }
             }
@@ -149,16 +148,16 @@ namespace NORRIRA.ServiceControl.Activities
             {
                 switch ((TerminateCause)item)
                 {
-                    case TerminateCause.Timeout:
-                        this.ActivityResult = ServiceControlActivityResult.Timeout;
+                    case TerminateCause.Duration:
+                        this.ActivityResult = ServiceControlActivityResult.DurationStopped;
                         break;
 
-                    case TerminateCause.Suspend:
-                        this.ActivityResult = ServiceControlActivityResult.Suspended;
+                    case TerminateCause.NotSet:
+                        this.ActivityResult = ServiceControlActivityResult.None;
                         break;
 
-                    case TerminateCause.Fault:
-                        this.ActivityResult = ServiceControlActivityResult.Fault;
+                    case TerminateCause.ExceptionOccured:
+                        this.ActivityResult = ServiceControlActivityResult.Failed;
                         break;
 
                     default:
@@ -189,7 +188,7 @@ namespace NORRIRA.ServiceControl.Activities
                 return ActivityExecutionStatus.Faulting;
             }
 
-            TerminateCause cause = TerminateCause.Suspend;
+            TerminateCause cause = TerminateCause.NotSet;
             if (this.UserData.Contains(typeof(TerminateCause)))
             {
                 cause = (TerminateCause)this.UserData[typeof(TerminateCause)];

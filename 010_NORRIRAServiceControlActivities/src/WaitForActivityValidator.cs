@@ -33,7 +33,7 @@ namespace NORRIRA.ServiceControl.Activities
                 if (waitfor.Trigger == null)
                     WaitForActivityValidator.AddError(validationErrors, 
                         string.Format(CultureInfo.CurrentCulture, Resources.ErrorNoTriggerSpecified,
-                        Resources.StringWaitForTriggerDisplayName), 1, ErrorNumbers.NoTriggerSpecified, waitfor);
+                        Resources.StringWaitForTriggerDisplayName), 1, WaitForActivity.TriggerPropertyName, waitfor);
                 else
                 {
                     ActivityValidatorAttribute validatorAttribute =

@@ -4,7 +4,6 @@ namespace NORRIRA.ServiceControl.Activities
 
     using NORRIRA.ServiceControl.Activities.Properties;
     using NORRIRA.ServiceControl.Conditions;
-    using NORRIRA.ServiceControl.Helpers;
 
     /// <summary>
     /// Extended <see cref="ConditionConverterBase"/> with option for combined conditions.

@@ -376,9 +376,9 @@ namespace NORRIRA.Decoder.Messages.SharedUtility
         /// <summary>
         /// Decodes an octet-aligned ASN.1 bitmap where each octet represents a single bit of meaning.
         /// </summary>
-        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context, int numberOfBits)
+        public void Decode(DataFrame frame, Cursor cursor, DecoderContext context, long numberOfBits)
         {
-            List<Byte> tempBitmap = new List<Byte>((numberOfBits > Int32.MaxValue ? Int32.MaxValue : numberOfBits));
+            List<Byte> tempBitmap = new List<Byte>((int)(numberOfBits > Int32.MaxValue ? Int32.MaxValue : numberOfBits));
             for (int i = 0; i < numberOfBits; i++)
             {
                 // Next bit

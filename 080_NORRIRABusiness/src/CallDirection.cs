@@ -28,6 +28,13 @@ namespace NORRIRA.Business
         /// <summary>
         /// Speech received by the mobile (downlink).
         /// </summary>
-        Downlink
+        Downlink,
+
+        // The quality measurement scheduler's direction of the terminal that synchronizes first (190).
+        SO,
+
+        // Other names 190 uses.
+        Unspecified = Unknown,
+        In = MobileTerminated
     }
 }

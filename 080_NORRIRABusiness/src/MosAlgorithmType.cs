@@ -15,6 +15,30 @@ namespace NORRIRA.Business
         /// PESQ (ITU-T P.862), the default of the on-device AQM MOS frame. No number is given in the code;
         /// it follows the others.
         /// </summary>
-        Pesq
+        Pesq,
+
+        // Algorithms the quality measurement equipment (190) names that stand nowhere else.
+        PSQMPlus,
+        PESQLC,
+        PESQWB,
+        PerqualED,
+        PerqualPowerSegPrior,
+        PerqualBGSegV2,
+        PerqualBGSegV3,
+
+        // Other names 190 uses: P.862.1 (PESQ narrowband, played from the 8 kHz files), P.862 wideband,
+        // POLQA narrowband and super wideband (P.863), non-intrusive.
+        ITU_T_P862_1 = P8621,
+        DirectCalculated = P8621,
+        PESQ = Pesq,
+        Polqa_NB = P863Narrowband,
+        PolqaNB = P863Narrowband,
+        POLQA_NarrowBand = P863Narrowband,
+        PolqaNative = P863Narrowband,
+        Polqa_SWB = P863SuperWideband,
+        PolqaSuperWideband = P863SuperWideband,
+        POLQA_SuperWideBand = P863SuperWideband,
+        Polqa = P863SuperWideband,
+        Non_Intrusive = Nonintrusive
     }
 }

@@ -34,6 +34,11 @@ namespace NORRIRA.Equipment.NMEA
         {
         }
 
+        /// <summary>The I/O type and operational mode the service provider module registers this detector with.</summary>
+        public string IOType { get; set; }
+
+        public string OperationalMode { get; set; }
+
         protected virtual IEnumerator<TteCcr.ITask> TryDetect( DeviceInformation deviceInformation,
                                                                BaudRate baudRate,
                                                                TteCcr.Port<EquipmentDescriptor> responsePort )

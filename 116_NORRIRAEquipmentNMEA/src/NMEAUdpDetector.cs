@@ -22,6 +22,11 @@ namespace NORRIRA.Equipment.NMEA
 		{
 		}
 
+		/// <summary>The I/O type and operational mode the service provider module registers this detector with.</summary>
+		public string IOType { get; set; }
+
+		public string OperationalMode { get; set; }
+
 		/// <summary>
 		/// Listens again: the UDP channel lost its receiver, so another one may send there.
 		/// </summary>

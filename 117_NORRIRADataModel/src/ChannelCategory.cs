@@ -57,11 +57,30 @@ namespace NORRIRA.DataModel
 
     Register, // the pinpoint service provider's channel, where positions are registered by hand
 
+    Streamer, // a streaming channel, on a port of its own (the route navigator shows the port)
+
     // Another name the code uses for None.
     Unknown = None,
 
     // Other names the position drivers (NMEA, Dorleren, Location) use for Position.
     GPS = Position,
-    Location = Position
+    Location = Position,
+
+    // Another name the scanner drivers (R&S, Caltavel) and the route views use for Scan.
+    Scanner = Scan,
+
+    // Categories the quality measurement equipment (190) selects session providers and channels by.
+    AllocationNeeded = 100,
+    Playback,
+    Notification,
+    Evrc,
+    VoLte,
+    DataVoiceCall,
+    DataPerqual,
+    DataPerqualEvaluate,
+    QualityMeasurementMixedMode,
+
+    // Another name 190 uses for Quality.
+    QualityMeasurement = Quality
   };
 }

@@ -33,6 +33,11 @@ namespace NORRIRA.DataModel
     Initiated,
     Inoperable,
     Inactivating,
-    Inaction
+    Inaction,
+    // The states the R&S scanner channel sets of its own.
+    NotAvailable,
+    Disconnected,
+    // The state the quality measurement channel (190) sets when it cannot activate.
+    Error
   }
 }

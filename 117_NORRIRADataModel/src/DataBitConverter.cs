@@ -278,6 +278,32 @@ namespace NORRIRA.DataModel
             return Convert.ToUInt16(ToUInt32BigEndian(data, cursor, sizeof(ushort) * 8));
         }
 
+        // Generated decoders give the bit count as an unsigned literal (3u).
+        public static uint ToUInt32BigEndian(this Data data, Cursor cursor, uint numberOfBits)
+        {
+            return ToUInt32BigEndian(data, cursor, checked((int)numberOfBits));
+        }
+
+        /// <summary>
+        /// Reads the next numberOfBits bits: when they equal value (an optional element's tag) they stay read and true is
+        /// returned; otherwise the cursor is put back and false is returned.
+        /// </summary>
+        public static bool TryBitsBigEndian(this Data data, Cursor cursor, int numberOfBits, long value)
+        {
+            EnsureDataObject(data);
+            if (cursor.BitsLeft < numberOfBits)
+            {
+                return false;
+            }
+            int position = cursor.BitPosition;
+            if (ToUInt32BigEndian(data.GetInternalDataUnsafe(), cursor, numberOfBits) == value)
+            {
+                return true;
+            }
+            cursor.BitPosition = position;
+            return false;
+        }
+
         public static uint ToUInt32BigEndian(this Data data, Cursor cursor, int numberOfBits = sizeof(uint) * 8)
         {
             EnsureDataObject(data);
@@ -558,7 +584,7 @@ namespace NORRIRA.DataModel
             return result;
         }
 
-        public static bool IsNextBitMatchToPattern(Data data, Cursor cursor, int pattern)
+        public static bool IsNextBitMatchToPattern(this Data data, Cursor cursor, int pattern)
         {
             EnsureDataObject(data);
             return IsNextBitMatchToPattern(data.GetInternalDataUnsafe(), cursor, pattern);

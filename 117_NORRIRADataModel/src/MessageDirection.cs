@@ -18,6 +18,9 @@ namespace NORRIRA.DataModel
     ReverseHalfDuplex = Uplink,
     ForwardFullDuplex = Downlink,
     Out = Uplink,
-    In = Downlink
+    In = Downlink,
+    Up = Uplink, up = Uplink, UpLink = Uplink, Reverse = Uplink, MobileOriginating = Uplink,
+    Down = Downlink, down = Downlink, DownLink = Downlink, Forward = Downlink, From = Downlink, FromNetwork = Downlink,
+    CellToMobile = Downlink, NetworkToMobile = Downlink, NetworkToMs = Downlink, ToHandset = Downlink, MobileTerminating = Downlink
   }
 }

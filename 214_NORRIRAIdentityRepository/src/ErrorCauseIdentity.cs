@@ -485,6 +485,12 @@ namespace NORRIRA.IdentityRepository
         /// </summary>
         AudioPlayFailure = 0x000050A2,
 
+        // Causes the quality measurement equipment (190) reports. Free numbers.
+        AudioSourceNotAvailable = 0x000050A3,
+        NotEnoughLicenses = 0x000050A4,
+        IncorrectVoiceFrameReceived = 0x000050A5,
+        FileNotFound = 0x000050A6,
+
         /// <summary>
         /// The AT failure.
         /// </summary>
@@ -519,5 +525,15 @@ namespace NORRIRA.IdentityRepository
         /// A generic failure.
         /// </summary>
         Generic = 0x00008000,
+
+        /// <summary>
+        /// An error inside the application's own code (the scan tasks of the R&amp;S driver, the HTTP executers).
+        /// </summary>
+        ApplicationError = 0x00008001,
+
+        /// <summary>
+        /// An exception of unknown cause (another name of Unknown).
+        /// </summary>
+        ExeptionErrorCauseUnknow = Unknown,
     }
 }

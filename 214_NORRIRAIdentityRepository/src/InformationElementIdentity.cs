@@ -2682,6 +2682,9 @@ namespace NORRIRA.IdentityRepository
         WlPaStatIeiEnterExcluding = 115113,
         WlPaStatIeiExitGsm = 115114,
         WlPaStatIeiExitLte = 115115,
-        WlPaStatIeiExitWcdmaWhitelist = 115116
+        WlPaStatIeiExitWcdmaWhitelist = 115116,
+        // The call notifications the activities' voice answer snippet waits for.
+        VoiceMissedCallNotification = 115117,
+        VoiceTerminatedCallNotification = 115118
     }
 }

@@ -15,5 +15,10 @@ namespace NORRIRA.IdentityRepository
         /// given in the code; it is taken as the PSQM block's PESQ producer.
         /// </summary>
         public const ProducerIdentity EQUIPMENT_PESQ_SERVICE = ProducerIdentity.PsqmPesq;
+
+        /// <summary>
+        /// Frames of the quality measurement equipment: the audio quality producer that 119's decoder identifies.
+        /// </summary>
+        public const ProducerIdentity QualityAudioClass = ProducerIdentity.AudioQuality;
     }
 }

@@ -496,6 +496,9 @@ namespace NORRIRA.IdentityRepository
         DataReduction         = 0xFFD3,
         InformationElement    = 0xFFD4,
         DomainProducer        = 0xFFD5,
+        // The producer of a channel that only tells a provider's extended capabilities (the route navigator leaves
+        // it out of the capabilities it shows; an unused value).
+        ExtendedCapability    = 0xFFD6,
         // The default producer of the data reduction's generated frames, which a transformation filter must replace
         // by its own before it generates untyped data (an unused value).
         Cfm                   = 0xFFE0,
@@ -560,6 +563,18 @@ namespace NORRIRA.IdentityRepository
         PesqAqmReport = PsqmPesq,
         AqmTalkReport = PsqmAqmTalk,
         FreqAqmReport = PsqmFrequentAqm,
+
+        // Producers that the layer 3 decoders (354) test for: BICC and LAPD headers. Free numbers.
+        GSMBicc = 65525,
+        GSMBiccBcot = 65526,
+        GSMLAPD = 65527,
+
+        // Producers the quality measurement equipment (190) names. Free numbers; its frames are
+        // AudioQuality's (the producer 119's decoder identifies).
+        QualityMeasurementMixedMode = 65520,
+        EtsiQualityMeasurement = 65521,
+        AudioSource = 65522,
+        QualityMeasurement = AudioQuality,
 
         /// <summary>
         /// The catch-all that stands for every producer; it lies outside the range of the real producers.

@@ -88,5 +88,17 @@ namespace NORRIRA.Decoder.Framework
 		IsFullFunctionality,
 		IsCdmaCompliant,
 		PcGeneratedCdmaLayer3,
+
+		// Set and read by the layer 3 decoders (354).
+		AreGprsMessageParameters,
+		BcchArrived,
+		IsByteAligned,
+		IsLayer3MessageType,
+		IsMessageToThisMs,
+		IsResponse,
+		L2More,
+		RrcReleaseCcchWasIdentifiedAsAddressedToThisMs,
+		ULMultirateConfiguration,
+		ms_AddressedInCcchOrder,
 	}
 }

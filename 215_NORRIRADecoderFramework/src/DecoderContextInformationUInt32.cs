@@ -149,6 +149,14 @@ namespace NORRIRA.Decoder.Framework
 		/// <summary>
 		/// RTP payload type
 		/// </summary>
-		MediaType
+		MediaType,
+
+		// Set and read by the layer 3 decoders (354).
+		GsmCarrierBsic,
+		GsmCarrierFrequency,
+		L2Length,
+		Layer2HeaderLength,
+		UarfcnDl,
+		WcdmaScramblingCode,
 	}
 }

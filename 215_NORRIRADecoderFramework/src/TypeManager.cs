@@ -110,8 +110,10 @@ namespace NORRIRA.Decoder.Framework
 		{
 			T attribute = coll[typeof(T)] as T;
 
-			// Base messages are marked with identity 0 (None): it names no message to create, so it is not bound.
-			if (attribute != null && attribute.Identity != MessageIdentity.None)
+			// Base messages are marked with identity 0 (None), or with Invalid or NoMessageIdentification (the GAN and
+			// transport bases of 354): it names no message to create, so it is not bound.
+			if (attribute != null && attribute.Identity != MessageIdentity.None
+				&& attribute.Identity != MessageIdentity.Invalid && attribute.Identity != MessageIdentity.NoMessageIdentification)
 			{
 				attribute.BindToType(type);
 				Add(attribute);

@@ -13,6 +13,10 @@ namespace NORRIRA.AcuR2Api
             : this(AcuError.OthersError, message)
         {
         }
+        public AcuException(AcuError error)
+            : this(error, string.Empty)
+        {
+        }
         public AcuException(AcuError error, string message)
             : base(message)
         {

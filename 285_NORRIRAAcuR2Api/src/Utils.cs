@@ -4,8 +4,6 @@ using System.Globalization;
 using System.Linq;
 using NORRIRA.AcuR2Api.Utilities;
 using NORRIRA.AcuR2Api.Utilities.Usb;
-using NORRIRA.AcuR2Api.Utilities.Usb.UsbDotNet.Main;
-using NORRIRA.Core.Helpers;
 using NORRIRA.Core.Trace;
 using NORRIRA.Domain.Components;
 using NORRIRA.Services;
@@ -37,17 +35,17 @@ namespace NORRIRA.AcuR2Api
 		    var acmDeviceList = new List<UsbDeviceInfo>();
 		    switch (audioSource)
 		    {
-                case VoiceQualityAudioSource.AcuTwo:
+                case VoiceQualityAudioSource.AcuR2:
                     Tracer.Write(TraceCategory.Info, TraceEventType.Verbose, "Start getting list of AcuR2 devices...");
 		            acmDeviceList.AddRange(RetrieveAcuR2DeviceList());
                     Tracer.Write(TraceCategory.Info, TraceEventType.Verbose, "Done, return AcuR2 devices...");
 		            break;
-                case VoiceQualityAudioSource.RmuAudioDevice:
+                case VoiceQualityAudioSource.Rmu:
                     Tracer.Write(TraceCategory.Info, TraceEventType.Verbose, "Start getting list of RMU devices...");
                     acmDeviceList.AddRange(RetrieveRmuDeviceList());
                     Tracer.Write(TraceCategory.Info, TraceEventType.Verbose, "Done, return RMU devices...");
                     break;
-                case VoiceQualityAudioSource.Mtp4Device:
+                case VoiceQualityAudioSource.Mtp4:
                     Tracer.Write(TraceCategory.Info, TraceEventType.Verbose, "Start getting list of MTP4 devices...");
                     acmDeviceList.AddRange(RetrieveMtp4AcmDeviceList());
                     Tracer.Write(TraceCategory.Info, TraceEventType.Verbose, "Done, return MTP4 devices...");

@@ -49,7 +49,10 @@ namespace NORRIRA.Services
         M2M = 0x0001,
 
         [LocalizedDescription("VoiceQualityCallTypeM2F", typeof(Properties.Resources))]
-        M2F = 0x0002
+        M2F = 0x0002,
+
+        // The call type the quality measurement equipment (190) plays without an answering side.
+        OneWay = 0x0004
     }
 
     /// <summary>
@@ -62,7 +65,10 @@ namespace NORRIRA.Services
         DlOnly = 0x01,
 
         [LocalizedDescription("VoiceQualityMeasurementTypeDlUlSemiDuplex", typeof(Properties.Resources))]
-        DlUlSemiDuplex = 0x02
+        DlUlSemiDuplex = 0x02,
+
+        // The measurement type the quality measurement DTMF codes (190) are keyed by.
+        Fixed = 0x04
     }
 
     /// <summary>
@@ -87,7 +93,15 @@ namespace NORRIRA.Services
         Mtp4 = 250,
 
         [LocalizedDescription("VoiceQualityAudioSourceRmu", typeof(Properties.Resources))]
-        Rmu = 300
+        Rmu = 300,
+
+        // Audio sources the quality measurement equipment (190) picks its channel category by.
+        PcmG711u = 400,
+        Notification = 410,
+        EvrcB = 420,
+        VoLteAmrWb = 430,
+        VoLteEvs = 431,
+        VoLteEvsDtx = 432
     }
 
     /// <summary>

@@ -19,7 +19,11 @@ namespace NORRIRA.Equipment.Framework
             DeviceRefresh,
             DenitrionInProgress,
             DenitrionCompleted,
-            RefreshCompleted
+            RefreshCompleted,
+            StartDetecting,
+            StopDetecting,
+            TotalProgress,
+            ProgressDone
         }
 
         private IList<DeviceInformation> devices;

@@ -2,6 +2,7 @@ namespace NORRIRA.Equipment.RohdeSchwarz
 {
     using System.ComponentModel;
     using NORRIRA.Domain.License;
+    using LicenseProvider = NORRIRA.Domain.License.LicenseProvider;
     using NORRIRA.Domain.Notification;
     using NORRIRA.Domain.ServiceModel;
     using NORRIRA.Equipment.Framework;

@@ -17,6 +17,14 @@ namespace NORRIRA.Equipment.RohdeSchwarz
         {
         }
 
+        /// <summary>
+        /// Initializes a new instance of the RohdeSchwarzDescriptor class for a detected product.
+        /// </summary>
+        internal RohdeSchwarzDescriptor(IProduct product)
+        {
+            this.Product = product;
+        }
+
         internal IProduct Product { get; private set; }
     }
 }

@@ -20,6 +20,12 @@ namespace NORRIRA.Equipment.RohdeSchwarz
     /// </summary>
     internal class ScanChannel : EquipmentChannel
     {
+        internal ScanChannel(ScanChannelDescriptor descriptor, NORRIRA.Configuration.PersistentSettingsBase settings, IProduct product)
+            : base(descriptor, settings)
+        {
+            this.AttachedProduct = product;
+        }
+
         internal IProduct AttachedProduct { get; set; }
 
         /// <inheritdoc />
@@ -82,7 +88,7 @@ namespace NORRIRA.Equipment.RohdeSchwarz
             }
             else if (newState == DataModel.ChannelState.Disconnected)
             {
-                this.Write(new DeviceDisconnectReport(DisconnectCause.Unknown));
+                this.Write(new DeviceDisconnectReport(DisconnectCause.Unspecified));
             }
 
             base.OnChannelStateChange(oldState, newState);
@@ -98,7 +104,7 @@ namespace NORRIRA.Equipment.RohdeSchwarz
         {
             if (this.InvokeRequired)
             {
-                this.Invoke(new Action<Frame>(this.SendFrame), frame);
+                this.Invoke(new Action<Frame>(this.SendFrame), new object[] { frame });
                 return;
             }
             

@@ -12,7 +12,7 @@ namespace NORRIRA.Equipment.RohdeSchwarz
     public class ScanChannelDescriptor : EquipmentChannelDescriptor
     {
         internal ScanChannelDescriptor()
-            : base(ChannelCategory.Scanner, ProducerIdentity.RohdeSchwarz)
+            : base(ChannelCategory.Scanner, ProducerIdentity.RohdeSchwarzScan)
         {
         }
     }

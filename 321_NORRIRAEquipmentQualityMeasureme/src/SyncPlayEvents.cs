@@ -15,7 +15,9 @@ namespace NORRIRA.Equipment.QualityMeasurement.Common.AudioSync
         /// </summary>
         None = 0,
         Valid = 1,
-        Invalid = 2
+        Invalid = 2,
+        // Another name the quality measurement equipment (190) uses.
+        Fail = Invalid
     }
     /// <summary>
     /// Representation of a sync frame.

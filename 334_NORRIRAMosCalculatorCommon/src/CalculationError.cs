@@ -113,6 +113,24 @@ namespace NORRIRA.MosCalculator.Common
         /// <summary>
         /// Mos är inte korrekt
         /// </summary>
-        InvalidMosValue
+        InvalidMosValue,
+
+        // Errors the quality measurement equipment (190) handles that stand nowhere else.
+        DecodingError,
+        AudioSamplingFrequencyDifferent,
+        NotAligned,
+        InvalidSync,
+        InvalidSize,
+        InvalidArgument5,
+        InvalidArgument6,
+        InvalidArgument7,
+        PesqLicenseError,
+        PolqaLicenseError,
+        OutOfRange,
+        LowSignalLevel,
+
+        // Other names 190 uses.
+        None = NoError,
+        UnknownError = UndefinedCalculationError
     }
 }

@@ -39,7 +39,18 @@ namespace NORRIRA.MosCalculator.Common
         /// <summary>
         /// P.862.1 mos algorithm, calculated by the POLQA calculator
         /// </summary>
-        P862_1 = 4
+        P862_1 = 4,
+
+        // Perqual algorithms the quality measurement equipment (190) converts.
+        PerqualED = 5,
+        PerqualPowerSegCorrelation = 6,
+        PerqualBGSegV2 = 7,
+        PerqualBGSegV3 = 8,
+
+        // Other names 190 uses.
+        ITU_T_P862_PESQ = Pesq,
+        ITU_T_P862_PolqaNB = PolqaNarrowband,
+        PolqaSuperWideBand = PolqaSuperWideband
     }
 
     /// <summary>
@@ -102,7 +113,11 @@ namespace NORRIRA.MosCalculator.Common
         /// <summary>
         /// Synchronized by sound
         /// </summary>
-        Sound_Sync
+        Sound_Sync,
+
+        // Methods the quality measurement equipment (190) names.
+        Manual,
+        Harmonic
     }
 
     public interface IMosCalculator : IDisposable

@@ -9,7 +9,6 @@ using System.Workflow.ComponentModel.Design;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
-using Attributes = NORRIRA.Decoder.Framework.LibraryObjectAttributes;
 
 namespace NORRIRA.Decoder.Messages.L3
 {

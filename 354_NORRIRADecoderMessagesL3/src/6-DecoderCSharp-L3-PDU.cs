@@ -1,7 +1,5 @@
 namespace NORRIRA.Decoder.Messages.L3
 {
-    using CommonStruct = NORRIRA.Decoder.Messages.CommonStruct;
-    using ExpressionEvaluation = NORRIRA.Decoder.Messages.ExpressionEvaluation;
     using SharedUtility = NORRIRA.Decoder.Messages.SharedUtility;
     using System;
     using System.Collections.Generic;

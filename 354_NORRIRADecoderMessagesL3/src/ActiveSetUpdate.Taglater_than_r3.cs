@@ -5,10 +5,7 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Collections;
-using NORRIRA.Decoder.Framework.Entities;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Enums.Protocols;
 
 namespace NORRIRA.Decoder.Messages.L3
 {

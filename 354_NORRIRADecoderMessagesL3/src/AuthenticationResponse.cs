@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Text;
 using NORRIRA.Core;
-using NORRIRA.Core.Measurements;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;

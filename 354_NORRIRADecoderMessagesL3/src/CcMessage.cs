@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Reflection;
-using NORRIRA.Core.Type;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;

@@ -7,11 +7,9 @@ namespace NORRIRA.Decoder.Messages.L3
     using NORRIRA.Core;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Messages.L3.Impacts;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.SharedUtility;
-    using NORRIRA.Decoder.Messages.SharedUtility.Impacts;
     using NORRIRA.Business;
-    using NORRIRA.Business.Impacts;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
 

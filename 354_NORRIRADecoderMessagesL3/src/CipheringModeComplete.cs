@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.L3
 	[global::System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[global::System.ComponentModel.DisplayName("Ciphering Mode Complete")]
 	[global::System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
-	[MessageAttribute(Identity.MessageIdentity.CipheringModeComplete)]
+	[MessageAttribute(Identity::MessageIdentity.CipheringModeComplete)]
 	public class CipheringModeComplete : NORRIRA.Decoder.Messages.L3.RrMessage
 	{
 		protected static DataModel.Message IdentifyMessage(HierarchyManager manager, DataModel.Cursor cursor, DataModel.Frame data, MessageIdentificationContext context)

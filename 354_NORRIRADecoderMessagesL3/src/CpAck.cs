@@ -10,7 +10,6 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 
-using NORRIRA.Decoder.Framework.Tree;
 
 namespace NORRIRA.Decoder.Messages.L3
 {

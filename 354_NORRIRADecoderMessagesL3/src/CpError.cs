@@ -4,16 +4,9 @@ using System.ComponentModel;
 using System.Reflection;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Measurements;
-using NORRIRA.DataModel.Measurements.Commons;
-using NORRIRA.DataModel.Measurements.MessageCollections;
-using NORRIRA.DataModel.Measurements.MetaInformationElements;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Lte;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Utility;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.IdentityDefinitions;
 using NORRIRA.Business;
 
 namespace NORRIRA.Decoder.Messages.L3

@@ -6,7 +6,6 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.Workflow.ComponentModel.Design;
     using NORRIRA.Core;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Interfaces;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.SharedUtility;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Parameters;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
 

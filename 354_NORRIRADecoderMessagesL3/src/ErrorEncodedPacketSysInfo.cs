@@ -5,8 +5,6 @@ using System.Reflection;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.SharedUtility.IE;
-using NORRIRA.Decoder.Messages.SharedUtility.IE.Reader;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 namespace NORRIRA.Decoder.Messages.L3

@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Messages.L3
 	[global::System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[global::System.ComponentModel.DisplayName("Extended Measurement Report")]
 	[global::System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
-	[MessageAttribute(Identity.MessageIdentity.ExtendedMeasurementReport)]
+	[MessageAttribute(Identity::MessageIdentity.ExtendedMeasurementReport)]
 	public class ExtMeasurementReport : NORRIRA.Decoder.Messages.L3.ChannelDependentRrMessage
 	{
 		protected static DataModel.Message IdentifyMessage(HierarchyManager manager, DataModel.Cursor cursor, DataModel.Frame data, MessageIdentificationContext context)

@@ -18,7 +18,7 @@ namespace NORRIRA.Decoder.Messages.L3
                 foreach (var pr in msg.OptionalpagingRecordList._sequence_1)
                 {
                     if (pr.Optionalutran_Identity != null && pr.Optionalutran_Identity.Optionalcn_OriginatedPage_connectedMode_UE != null
-                        && pr.Optionalutran_Identity.Optionalcn_OriginatedPage_connectedMode_UE.pagingCause == PagingCause.terminatingCall)
+                        && pr.Optionalutran_Identity.Optionalcn_OriginatedPage_connectedMode_UE.pagingCause == PagingCause.terminatingConversationalCall)
                     {
                         var rnti = pr.Optionalutran_Identity.u_RNTI;
                         // Puts the SRNC identity above bit 20 and the S-RNTI in the low bits. For
@@ -38,7 +38,7 @@ namespace NORRIRA.Decoder.Messages.L3
                 foreach (var pr in msg.OptionallaterNonCriticalExtensions.Optionalv590NonCriticalExtensions.pagingType1_v590ext.OptionalpagingRecord2List._sequence_1)
                 {
                     if (pr.Optionalutran_SingleUE_Identity != null && pr.Optionalutran_SingleUE_Identity.Optionalcn_OriginatedPage_connectedMode_UE != null
-                        && pr.Optionalutran_SingleUE_Identity.Optionalcn_OriginatedPage_connectedMode_UE.pagingCause == PagingCause.terminatingCall)
+                        && pr.Optionalutran_SingleUE_Identity.Optionalcn_OriginatedPage_connectedMode_UE.pagingCause == PagingCause.terminatingConversationalCall)
                     {
                         var rnti = pr.Optionalutran_SingleUE_Identity.u_RNTI;
                         // Uses the same packing as the base list, so one identity gives the same

@@ -4,7 +4,6 @@ using System.Text;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.L3.RrcExtensions;
-using NORRIRA.Decoder.Messages.L3.RrcGen;
 
 namespace NORRIRA.Decoder.Messages.L3
 {

@@ -7,7 +7,7 @@ namespace NORRIRA.Decoder.Messages.L3
             switch ( value )
             {
                 case RRC_StateIndicator.cell_DCH:
-                    return NORRIRA.Business.RrcStateValue.CellDch;
+                    return NORRIRA.Business.RrcStateValue.ConnectedCellDch;
                 case RRC_StateIndicator.cell_FACH:
                     return NORRIRA.Business.RrcStateValue.CellFach;
                 case RRC_StateIndicator.cell_PCH:
@@ -17,7 +17,7 @@ namespace NORRIRA.Decoder.Messages.L3
                 // Any value not listed above, including an undefined enum value, maps to Idle
                 // rather than throwing, so an unknown state reads as idle.
                 default:
-                    return NORRIRA.Business.RrcStateValue.Idle;
+                    return NORRIRA.Business.RrcStateValue.IdleMode;
             }
         }
     }

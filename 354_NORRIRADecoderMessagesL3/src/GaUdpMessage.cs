@@ -5,10 +5,8 @@ using System.CodeDom.Compiler;
 using System.Reflection;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Measurements;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.EventReport;
 using NORRIRA.IdentityRepository;
 #endregion
 

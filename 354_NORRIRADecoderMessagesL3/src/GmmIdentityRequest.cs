@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.InformationElements;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;

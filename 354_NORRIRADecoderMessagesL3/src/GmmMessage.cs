@@ -6,8 +6,7 @@ namespace NORRIRA.Decoder.Messages.L3
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Messages.L3.Util;
-    using NORRIRA.Identity.Decoding;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     [Serializable]

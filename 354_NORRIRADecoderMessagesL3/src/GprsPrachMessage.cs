@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.Reflection;
     using System;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;

@@ -6,10 +6,8 @@ namespace NORRIRA.Decoder.Messages.L3
     
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.L3.L1;
-    using NORRIRA.Decoder.Framework.L3.L2;
-    using NORRIRA.Decoder.Framework.L3.L3;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.IdentityRepository;
     

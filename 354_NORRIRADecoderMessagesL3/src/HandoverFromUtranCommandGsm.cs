@@ -13,6 +13,7 @@ namespace NORRIRA.Decoder.Messages.L3 {
     using System;
     using System.Reflection;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
     #pragma warning restore
     

@@ -1,7 +1,6 @@
 using System;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Enum;
 using NORRIRA.Decoder;
 using NORRIRA.Decoder.Framework;
 

@@ -16,12 +16,7 @@ using NORRIRA;
 using NORRIRA.DataModel;
 using NORRIRA.Business;
 using NORRIRA.Core;
-using NORRIRA.Core.DataStore;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Plugin;
-using NORRIRA.Decoder.Framework.Interfaces;
-using NORRIRA.Decoder.Framework.ViewModel;
-using NORRIRA.Decoder.Framework.Parser;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
 namespace NORRIRA.Decoder.Messages.L3

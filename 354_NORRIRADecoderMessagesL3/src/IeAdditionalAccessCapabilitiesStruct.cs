@@ -4,7 +4,6 @@ using System.Workflow.ComponentModel;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.IEs;
 using System.Collections.ObjectModel;
 
 namespace NORRIRA.Decoder.Messages.L3

@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.CodeDom.Compiler;
     using System.Xml.Serialization;
     using NORRIRA.Business;
-    using NORRIRA.Core.IEIContainer;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using NORRIRA.Decoder.Framework;

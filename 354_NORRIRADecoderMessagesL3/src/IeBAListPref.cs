@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Text;
 using System.CodeDom.Compiler;
-using System.ComponentModel.Composition;
 using System.Diagnostics.CodeAnalysis;
 
 using NORRIRA.DataModel;

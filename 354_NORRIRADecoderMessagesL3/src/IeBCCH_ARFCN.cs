@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Messages.L3
 	using System.Text;
 
 	using NORRIRA.DataModel;
-	using NORRIRA.DataModel.Common;
 	using System.CodeDom.Compiler;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Messages.SharedUtility;

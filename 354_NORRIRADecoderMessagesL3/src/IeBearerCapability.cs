@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.IdentityRepository.Messages.L3;
 
 namespace NORRIRA.Decoder.Messages.L3
 {

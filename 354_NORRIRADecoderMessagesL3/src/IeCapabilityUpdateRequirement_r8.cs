@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.CodeDom.Compiler;
     using System.Text;
     using NORRIRA.Core;
-    using NORRIRA.Core.Diagnostics;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.SharedUtility;

@@ -2,13 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Messages.Ie;
-using NORRIRA.DataModel.Messages;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.DSGateway.Common;
-using NORRIRA.DSGateway.Common.Messages.Ie;
-using NORRIRA.DSGateway.Common.Logger;
-using NORRIRA.DSGateway.BaseDefinitions;
 
  
 namespace NORRIRA.Decoder.Messages.L3

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Attributes;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Core.Utilities;
 using NORRIRA.Decoder.Messages.L3;
@@ -30,7 +29,7 @@ namespace NORRIRA.Decoder.Messages.L3
         {
             // The 5-bit count is stored minus one, so raw 0 gives 1 cell and raw 31 gives 32.
             _sequence_1_size = (byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 5) + 1);
-            var _temp = new List<IeCellToReport>(Math.Min(32, _sequence_1_size));
+            var _temp = new List<IeCellToReport>(Math.Min(32, (int)_sequence_1_size));
             // Cells are decoded back to back from the shared cursor, in wire order.
             for (int i = 0; i < 32 && i < _sequence_1_size; i++)
             {

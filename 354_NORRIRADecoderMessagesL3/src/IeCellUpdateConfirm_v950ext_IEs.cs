@@ -21,7 +21,7 @@ namespace NORRIRA.Decoder.Messages.L3
         public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             IeAsn1OptionalBitmap bitmapOfOptionalFlags = new IeAsn1OptionalBitmap();
-            bitmapOfOptionalFlags.Decode(frame, cursor, context, numberOfOptionalFlags: 1);
+            bitmapOfOptionalFlags.Decode(frame, cursor, context, 1);
             this.BitmapOfOptionalFlags = bitmapOfOptionalFlags;
 
             if (this.BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(0))

@@ -3,12 +3,8 @@ using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Core;
-using NORRIRA.Core.Extensions;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.HSDPA;
-using NORRIRA.MessageRepository;
-using NORRIRA.Decoder.Sibs;
 using System.CodeDom.Compiler;
 
 namespace NORRIRA.Decoder.Messages.L3

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using NORRIRA.Decoder.Messages.L3.IeRadioBearer;
 using NORRIRA.DataModel;
 using System.CodeDom.Compiler;
 using System.Collections.ObjectModel;

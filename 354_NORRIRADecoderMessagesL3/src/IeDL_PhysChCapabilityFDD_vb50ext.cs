@@ -3,9 +3,7 @@ using System.CodeDom.Compiler;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.Interface;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.SignalData.SharedUtility;
 
 namespace NORRIRA.Decoder.Messages.L3
 {

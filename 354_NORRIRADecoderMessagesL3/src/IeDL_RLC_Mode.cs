@@ -5,9 +5,6 @@ using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Block;
-using NORRIRA.DataModel.Signalling;
-using NORRIRA.DataModel.Log;
 
 
 namespace NORRIRA.Decoder.Messages.L3

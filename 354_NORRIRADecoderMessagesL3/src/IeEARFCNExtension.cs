@@ -2,28 +2,7 @@ using System;
 
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Attributes;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.DataModel.MessageStatistics;
-using NORRIRA.DataModel.StatisticLaboratory;
-using NORRIRA.DataModel.Statistics;
-using NORRIRA.DataModel.Charting;
-using NORRIRA.DataModel.Utilities;
-using NORRIRA.DataModel.GpsFramework;
-using NORRIRA.DataModel.Settings;
-using NORRIRA.DataModel.Converter;
-using NORRIRA.DataModel.Identity;
-using NORRIRA.Decoder.Messages.GenericMessages;
-using NORRIRA.Decoder.Messages.LteRrcV621Messages;
-using NORRIRA.Decoder.Messages.LteRrcV940Messages;
-using NORRIRA.Decoder.Messages.LteRrcV1020Messages;
-using NORRIRA.Decoder.Messages.LteRrcV11020Messages;
-using NORRIRA.Decoder.Messages.SmartPhoneMessages;
-using NORRIRA.Decoder.Messages.EvdoMessages;
-using NORRIRA.Decoder.Messages.LteNbr2Messages;
-using NORRIRA.Decoder.Messages.LteRrcMessages;
-using NORRIRA.Decoder.Messages.CdmaMessages;
-using NORRIRA.Decoder.Messages.TdScdmaMessages;
 
 namespace NORRIRA.Decoder.Messages.L3
 {

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Attributes;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Core.Utilities;
 using NORRIRA.Decoder.Messages.L3;
@@ -30,7 +29,7 @@ namespace NORRIRA.Decoder.Messages.L3
         {
             // The 3-bit count is stored minus one, so raw 0 gives 1 entry and raw 7 gives 8.
             _sequence_1_size = (byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3) + 1);
-            var _temp = new List<IeEUTRA_FrequencyAndPriorityInfoExtension_vb80ext>(Math.Min(8, _sequence_1_size));
+            var _temp = new List<IeEUTRA_FrequencyAndPriorityInfoExtension_vb80ext>(Math.Min(8, (int)_sequence_1_size));
             // Entries are decoded back to back from the shared cursor, so each must consume
             // exactly its own bits.
             for (int i = 0; i < 8 && i < _sequence_1_size; i++)

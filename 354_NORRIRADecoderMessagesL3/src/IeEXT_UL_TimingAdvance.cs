@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Configuration;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;
 

@@ -3,13 +3,7 @@ using System.CodeDom.Compiler;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.L1;
-using NORRIRA.Decoder.Messages.L2;
-using NORRIRA.Decoder.Messages.Other;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.Variables.C;
-using NORRIRA.Decoder.Messages.Variables.E;
-using NORRIRA.Decoder.Messages.Variables.V;
 
 namespace NORRIRA.Decoder.Messages.L3 
 {

@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using System.Collections.ObjectModel;
 using System.Linq;
 using NORRIRA.DataModel;
-using NORRIRA.Core.Types;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;

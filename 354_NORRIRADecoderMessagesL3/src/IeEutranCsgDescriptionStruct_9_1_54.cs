@@ -6,9 +6,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.IESupport;
-using NORRIRA.Decoder.Messages.L3.Helpers;
-using NORRIRA.Decoder.Messages.IESupport.Helpers;
 
 namespace NORRIRA.Decoder.Messages.L3
 {

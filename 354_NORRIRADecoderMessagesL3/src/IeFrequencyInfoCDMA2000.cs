@@ -12,7 +12,6 @@ namespace NORRIRA.Decoder.Messages.L3
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Messages.SharedUtility;
-	using IDebugDecoder = NORRIRA.Decoder.Framework.IDebugDecoder;
 	#pragma warning disable
 	
 	

@@ -8,9 +8,7 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.Common;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Tools;
 
 namespace NORRIRA.Decoder.Messages.L3 
 { 

@@ -5,9 +5,7 @@ using System.Collections.ObjectModel;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.Interface;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.SignalData.SharedUtility;
 
 namespace NORRIRA.Decoder.Messages.L3
 {

@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Text;
 using dm = NORRIRA.DataModel;
-using EventType = NORRIRA.DataModel.EventType;
 using df = NORRIRA.Decoder.Framework;
 using ms = NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;

@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Messages.L3
   using System.Collections.Generic;
   using NORRIRA.DataModel;
   using NORRIRA.Decoder.Framework;
-  using NORRIRA.Decoder.Framework.Attributes;
   using System.Collections.ObjectModel;
   using NORRIRA.Core;
   using NORRIRA.Decoder.Messages.SharedUtility;

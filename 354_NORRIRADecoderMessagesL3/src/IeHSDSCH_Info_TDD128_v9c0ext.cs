@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Concurrent;
-using NORRIRA.Decoder.Framework.Trace;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.ProtocolState;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 namespace NORRIRA.Decoder.Messages.L3

@@ -3,7 +3,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
-using NORRIRA.Core.Diagnostics;
 using System.CodeDom.Compiler;
 namespace NORRIRA.Decoder.Messages.L3
 {

@@ -4,7 +4,6 @@ using NORRIRA.Core;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.L3.ConditionalIe;
 namespace NORRIRA.Decoder.Messages.L3
 {
     /// <summary>

@@ -3,9 +3,7 @@ namespace NORRIRA.Decoder.Messages.L3
     using System;
     using System.CodeDom.Compiler;
     using DataModel;
-    using EventId = NORRIRA.Decoder.Framework.EventId;
     using Decoder = NORRIRA.Decoder.Framework.Decoder;
-    using IMessageRepository = NORRIRA.Decoder.Framework.Decoder.IMessageRepository;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.SharedUtility;
 

@@ -10,7 +10,6 @@ using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.Core;
-using NORRIRA.Business.L3;
 using NORRIRA.Business;
 
 namespace NORRIRA.Decoder.Messages.L3

@@ -1,19 +1,12 @@
 using System;
 using System.Text;
 using NORRIRA.Core;
-using NORRIRA.Core.LayerManagementLibrary;
-using NORRIRA.Decoder.DecoderIoC;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder;
-using NORRIRA.Decoder.Framework.Exceptions;
-using NORRIRA.Decoder.FrameworkB;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3.Util;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.Controller;
-using NORRIRA.Decoder.Messages.Common;
 using System.CodeDom.Compiler;
 
 namespace NORRIRA.Decoder.Messages.L3

@@ -5,9 +5,7 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using DataModel;
-    using EventId = NORRIRA.Decoder.Framework.EventId;
     using Decoder = NORRIRA.Decoder.Framework.Decoder;
-    using IMessageRepository = NORRIRA.Decoder.Framework.Decoder.IMessageRepository;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.SharedUtility;
 

@@ -5,7 +5,6 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.Workflow.ComponentModel;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Attributes;
 
     [Serializable]
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]

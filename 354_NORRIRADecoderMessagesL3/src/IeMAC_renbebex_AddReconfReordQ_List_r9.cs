@@ -8,12 +8,9 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.Xml.Serialization;
     using System.Runtime.CompilerServices;
     using NORRIRA.Core;
-    using NORRIRA.DataModel.Serialization;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.HelperExtensions;
     
     			#region using for User defined variables
-    			using NORRIRA.Decoder.Messages.L3.User;
     			#endregion
     
     

@@ -5,7 +5,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
-using NORRIRA.IdentityRepository.Shared;
 
 using DecodingContext = NORRIRA.Decoder.Framework.DecoderContext;
 

@@ -6,7 +6,6 @@ namespace NORRIRA.Decoder.Messages.L3
 	using System.Reflection.Emit;
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.DataModel.Analytics;
 	using NORRIRA.Decoder.Messages.SharedUtility;
 	using System.CodeDom.Compiler;
 	

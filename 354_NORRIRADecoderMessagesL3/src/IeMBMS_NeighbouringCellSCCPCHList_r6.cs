@@ -7,7 +7,6 @@ using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.DataModel.Logging;
 using NORRIRA.Core;
 
 using System.Runtime.CompilerServices;

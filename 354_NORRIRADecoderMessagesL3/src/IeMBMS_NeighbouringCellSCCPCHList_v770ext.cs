@@ -6,10 +6,6 @@ namespace NORRIRA.Decoder.Messages.L3
 	using System.Collections.ObjectModel;
 	using System.Text;
 	using NORRIRA.DataModel;
-	using NORRIRA.DataModel.DecoderReport;
-	using NORRIRA.DataModel.DisplayModel;
-	using NORRIRA.DataModel.MessageModel;
-	using NORRIRA.DataModel.ProtoMessageModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Messages.SharedUtility;
 

@@ -4,11 +4,6 @@ using System.Collections.ObjectModel;
 using System.CodeDom.Compiler;
 using System.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Utilities;
-using NORRIRA.DataModel.Messages;
-using NORRIRA.DataModel.Messages.InformationElements;
-using NORRIRA.DataModel.Messages.InformationElements.Interfaces;
-using NORRIRA.DataModel.Messages.InformationElements.Types;
 using NORRIRA.Decoder.Framework;
 
 

@@ -39,7 +39,7 @@ namespace NORRIRA.Decoder.Messages.L3
         {
             _sequence_1_size = (byte)(1 + (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 6)); // (1, 64, ), IntLen = 6
 
-            var _sequence_1_items = new List<IeMBMS_UnmodifiedService_v770ext>(Math.Min(64, _sequence_1_size));
+            var _sequence_1_items = new List<IeMBMS_UnmodifiedService_v770ext>(Math.Min(64, (int)_sequence_1_size));
             for (int _i_sequence_1 = 0; (_i_sequence_1 < 64 && _i_sequence_1 < _sequence_1_size); _i_sequence_1++)
             {
                 var itemNewItem = new IeMBMS_UnmodifiedService_v770ext();

@@ -4,9 +4,7 @@ using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.Core;
-using NORRIRA.Decoder.Framework.Layer3RouteWise;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Messages.RrcMessages;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
 namespace NORRIRA.Decoder.Messages.L3

@@ -15,11 +15,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.Business;
 using NORRIRA.Core;
-using NORRIRA.Core.LogHelpers;
-using NORRIRA.Core.DirectSequence;
-using NORRIRA.Core.BusinessEntities;
-using NORRIRA.Core.BusinessEntities.GlobalObjects;
-using NORRIRA.Decoder.Entity;
 using NORRIRA.Decoder.Messages.L3;
 
 namespace NORRIRA.Decoder.Messages.L3

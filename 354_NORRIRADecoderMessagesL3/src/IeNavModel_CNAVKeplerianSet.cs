@@ -6,8 +6,6 @@ using System.Text;
 using System.Xml.Serialization;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.NorriraDataModel.NetworkMessage;
-using NORRIRA.NetworkMessageFramework;
 
 namespace NORRIRA.Decoder.Messages.L3
 {

@@ -5,13 +5,10 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.Xml.Serialization;
     using System.Runtime.CompilerServices;
     using NORRIRA.Core;
-    using NORRIRA.DataModel.Serialization;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.HelperExtensions;
     using NORRIRA.Decoder.Messages.SharedUtility;
     
     			#region using for User defined variables
-    			using NORRIRA.Decoder.Messages.L3.User;
     			#endregion
     
     

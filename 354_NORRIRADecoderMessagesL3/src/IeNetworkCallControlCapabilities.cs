@@ -5,7 +5,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using System.Collections.ObjectModel;
 using System.CodeDom.Compiler;
-using NORRIRA.Decoder.Framework.asn1;
 
 namespace NORRIRA.Decoder.Messages.L3
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using NORRIRA.Decoder.Messages.L3.IeRadioBearer;
-using NORRIRA.Decoder.Messages.L3.IeL1;
 using NORRIRA.DataModel;
 using System.CodeDom.Compiler;
 using System.Collections.ObjectModel;

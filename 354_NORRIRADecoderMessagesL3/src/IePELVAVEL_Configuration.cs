@@ -4,7 +4,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Framework;
 using System.CodeDom.Compiler;
-using NORRIRA.Business.LogManager;
 
 namespace NORRIRA.Decoder.Messages.L3
 {

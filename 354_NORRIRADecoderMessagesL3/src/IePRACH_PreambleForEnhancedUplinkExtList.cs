@@ -39,7 +39,7 @@ namespace NORRIRA.Decoder.Messages.L3
         {
             _sequence_1_size = (byte)(1 + (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2)); // (1, 4, ), IntLen = 2
 
-            var _sequence_1_items = new List<IePRACH_PreambleForEnhancedUplinkExtWithWeight>(Math.Min(4, _sequence_1_size));
+            var _sequence_1_items = new List<IePRACH_PreambleForEnhancedUplinkExtWithWeight>(Math.Min(4, (int)_sequence_1_size));
             for (int _i_sequence_1 = 0; (_i_sequence_1 < 4 && _i_sequence_1 < _sequence_1_size); _i_sequence_1++)
             {
                 var itemNewItem = new IePRACH_PreambleForEnhancedUplinkExtWithWeight();

@@ -3,8 +3,6 @@ using System.Text;
 using NORRIRA.Decoder;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Logging;
-using NORRIRA.Decoder.ResourceRepository;
 using NORRIRA.Decoder.Messages.SharedUtility;
 namespace NORRIRA.Decoder.Messages.L3
 {

@@ -3,12 +3,10 @@ using System;
 using System.Text;
 using System.CodeDom.Compiler ;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Common;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.SecAppDecoding;
 
 namespace NORRIRA.Decoder.Messages.L3
 {

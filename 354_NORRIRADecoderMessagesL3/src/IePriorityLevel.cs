@@ -108,7 +108,7 @@ namespace NORRIRA.Decoder.Messages.L3
                 @_sequence_1_size = (byte)((uint)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3))+1);
 
 //    Decoding of _sequence_1, a sequence of 
-                var @_sequenceArray_1 = new List<IeUARFCN>(System.Math.Min(8,_sequence_1_size));
+                var @_sequenceArray_1 = new List<IeUARFCN>(System.Math.Min(8, (int)_sequence_1_size));
                 for (int @index_sequence_1=0; @index_sequence_1<8 && (@index_sequence_1<(@_sequence_1_size)); @index_sequence_1++)
                 {
 
@@ -152,7 +152,7 @@ namespace NORRIRA.Decoder.Messages.L3
                 @_sequence_2_size = (byte)((uint)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3))+1);
 
 //    Decoding of _sequence_2, a sequence of 
-                var @_sequenceArray_2 = new List<IeUARFCN>(System.Math.Min(8,_sequence_2_size));
+                var @_sequenceArray_2 = new List<IeUARFCN>(System.Math.Min(8, (int)_sequence_2_size));
                 for (int @index_sequence_2=0; @index_sequence_2<8 && (@index_sequence_2<(@_sequence_2_size)); @index_sequence_2++)
                 {
 
@@ -196,7 +196,7 @@ namespace NORRIRA.Decoder.Messages.L3
                 @_sequence_3_size = (byte)((uint)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3))+1);
 
 //    Decoding of _sequence_3, a sequence of 
-                var @_sequenceArray_3 = new List<IeEARFCN>(System.Math.Min(8,_sequence_3_size));
+                var @_sequenceArray_3 = new List<IeEARFCN>(System.Math.Min(8, (int)_sequence_3_size));
                 for (int @index_sequence_3=0; @index_sequence_3<8 && (@index_sequence_3<(@_sequence_3_size)); @index_sequence_3++)
                 {
 

@@ -5,7 +5,6 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.Xml.Serialization;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Messages.L3.Util;
     using NORRIRA.Decoder.Messages.SharedUtility;
 	
 	[Serializable]

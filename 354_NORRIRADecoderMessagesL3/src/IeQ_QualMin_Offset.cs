@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Attributes;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Core.Utilities;
 using NORRIRA.Decoder.Messages.L3;

@@ -4,23 +4,15 @@ using System;
 using System.Reflection;
 using System.Text;
 using System.CodeDom.Compiler;
-using NORRIRA.Core.Presentation.Properties;
 
-using NORRIRA.Core.Presentation.Properties.Types;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Network;
-using NORRIRA.DataModel.Messages.Signaling;
-using NORRIRA.DataModel.Messages;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Statistics;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
 using NORRIRA.Business;
-using NORRIRA.Presentation;
 
-using NORRIRA.Core.Repositories;
 
 #pragma warning disable 1591
 
@@ -211,19 +203,19 @@ namespace NORRIRA.Decoder.Messages.L3
         }
         else if (bitrate == 255)
         {
-            rate = new Throughput(0, Unit.Kbps);
+            rate = new Throughput(0, Unit.KilobitPerSecond);
         }
         else if (bitrate <= 0x3f)
         {
-            rate = new Throughput(bitrate, Unit.Kbps);
+            rate = new Throughput(bitrate, Unit.KilobitPerSecond);
         }
         else if (bitrate <= 0x7f)
         {
-            rate = new Throughput(64 + (bitrate - 64) * 8, Unit.Kbps);
+            rate = new Throughput(64 + (bitrate - 64) * 8, Unit.KilobitPerSecond);
         }
         else if (bitrate <= 0xfe)
         {
-            rate = new Throughput(576 + (bitrate - 128) * 64, Unit.Kbps);
+            rate = new Throughput(576 + (bitrate - 128) * 64, Unit.KilobitPerSecond);
         }
 
         return rate;
@@ -239,7 +231,7 @@ namespace NORRIRA.Decoder.Messages.L3
 
             if (extension >= 0x01 && extension <= 0x4a)
             {
-                rate = new Throughput(8600 + extension * 100, Unit.Kbps);
+                rate = new Throughput(8600 + extension * 100, Unit.KilobitPerSecond);
             }
             else if (extension >= 0x4b && extension <= 0xba)
             {

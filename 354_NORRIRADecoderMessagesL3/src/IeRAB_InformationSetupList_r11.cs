@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Enum;
 using NORRIRA.Decoder;
 using NORRIRA.Decoder.Framework;
 

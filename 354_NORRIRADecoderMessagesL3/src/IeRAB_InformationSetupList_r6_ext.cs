@@ -39,7 +39,7 @@ namespace NORRIRA.Decoder.Messages.L3
         {
             _sequence_1_size = (byte)(1 + (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4)); // (1, 16, ), IntLen = 4
 
-            var _sequence_1_items = new List<IeRAB_InformationSetup_r6_ext>(Math.Min(16, _sequence_1_size));
+            var _sequence_1_items = new List<IeRAB_InformationSetup_r6_ext>(Math.Min(16, (int)_sequence_1_size));
             for (int _i_sequence_1 = 0; (_i_sequence_1 < 16 && _i_sequence_1 < _sequence_1_size); _i_sequence_1++)
             {
                 var itemNewItem = new IeRAB_InformationSetup_r6_ext();

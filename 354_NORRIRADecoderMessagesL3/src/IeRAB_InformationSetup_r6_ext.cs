@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Utilities;
 
 
 namespace NORRIRA.Decoder.Messages.L3

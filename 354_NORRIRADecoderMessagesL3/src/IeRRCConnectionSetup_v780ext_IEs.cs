@@ -1,22 +1,10 @@
 using System;
-using NORRIRA.Arena.Asn1Library;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.MessageServices;
-using NORRIRA.Decoder.Framework.Linq;
-using NORRIRA.Decoder.Framework.Decoders;
-using NORRIRA.Decoder.Framework.Utilities;
-using NORRIRA.Core.Logger;
-using NORRIRA.DataStorage;
 using NORRIRA.Business;
-using NORRIRA.Business.MessageModel;
-using NORRIRA.Business.BusinessEntities;
-using NORRIRA.Business.BusinessEntities.UMTS;
-using NORRIRA.Business.BusinessServices;
-using NORRIRA.Business.Exceptions;
 using NORRIRA.IdentityRepository;
 namespace NORRIRA.Decoder.Messages.L3
 {

@@ -1,11 +1,7 @@
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3.Framework;
-using NORRIRA.Decoder.Messages.L3.Serializer;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.DataModel.CoreData;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.DecoderData;
 using System;
 using System.CodeDom.Compiler;
 

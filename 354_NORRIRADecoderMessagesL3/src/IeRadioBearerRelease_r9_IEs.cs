@@ -4,7 +4,6 @@ using System.Text;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.DecoderAdaptations;
 using NORRIRA.Core;
 
 

@@ -25,7 +25,7 @@ namespace NORRIRA.Decoder.Messages.L3
         
         public void Decode(DataFrame frame, Cursor cursor, DecoderContext context) {
             IeAsn1OptionalBitmap bitmapOfOptionalFlags = new IeAsn1OptionalBitmap();
-            bitmapOfOptionalFlags.Decode(frame, cursor, context, tagLength:2);
+            bitmapOfOptionalFlags.Decode(frame, cursor, context, 2);
             BitmapOfOptionalFlags = bitmapOfOptionalFlags;
             
             if( BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(0) ) {

@@ -2,15 +2,9 @@ using System;
 using System.Text;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Business.Workspace;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.InterfaceInformation;
-using Utils.ParseData;
 using System.Drawing.Design;
-using NORRIRA.Business.WorkspaceProperties;
-using NORRIRA.Decoder.Messages.StateHandling;
-using NORRIRA.Decoder.Messages.StateHandling.StateInformation;
 
 
 namespace NORRIRA.Decoder.Messages.L3

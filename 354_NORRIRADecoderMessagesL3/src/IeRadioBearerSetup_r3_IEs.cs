@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Text;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Structures;
 using NORRIRA.DataModel;
 
 using NORRIRA.Decoder.Messages.SharedUtility;

@@ -3,7 +3,6 @@ using System.Workflow.ComponentModel;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.IEs;
 
 namespace NORRIRA.Decoder.Messages.L3
 {

@@ -10,7 +10,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Framework.Extensions;
 
 namespace NORRIRA.Decoder.Messages.L3
 {

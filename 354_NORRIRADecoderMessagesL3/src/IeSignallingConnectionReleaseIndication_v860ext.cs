@@ -9,12 +9,8 @@ using System.Workflow.Activities.Rules;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Business;
 using NORRIRA.Core;
-using NORRIRA.Core.DecoderInterface;
-using NORRIRA.Core.Logging;
-using NORRIRA.Core.WrareDataAccess;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.Base;
 
 namespace NORRIRA.Decoder.Messages.L3
 {

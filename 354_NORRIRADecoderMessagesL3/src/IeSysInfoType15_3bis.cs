@@ -20,7 +20,7 @@ namespace NORRIRA.Decoder.Messages.L3
         public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             IeAsn1OptionalBitmap bitmapOfOptionalFlags = new IeAsn1OptionalBitmap();
-            bitmapOfOptionalFlags.Decode(frame, cursor, context, numberOfOptionalFlags: 4);
+            bitmapOfOptionalFlags.Decode(frame, cursor, context, 4);
             this.BitmapOfOptionalFlags = bitmapOfOptionalFlags;
 
             if (this.BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(0))
@@ -64,7 +64,7 @@ namespace NORRIRA.Decoder.Messages.L3
             public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
             {
                 IeAsn1OptionalBitmap bitmapOfOptionalFlags = new IeAsn1OptionalBitmap();
-                bitmapOfOptionalFlags.Decode(frame, cursor, context, numberOfOptionalFlags: 1);
+                bitmapOfOptionalFlags.Decode(frame, cursor, context, 1);
                 this.BitmapOfOptionalFlagsv860NonCriticalExtensions = bitmapOfOptionalFlags;
 
                 IeSysInfoType15_3bis_v860ext_IEs sysInfoType15_3bis_v860ext = new IeSysInfoType15_3bis_v860ext_IEs();
@@ -91,7 +91,7 @@ namespace NORRIRA.Decoder.Messages.L3
                 public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
                 {
                     IeAsn1OptionalBitmap bitmapOfOptionalFlags = new IeAsn1OptionalBitmap();
-                    bitmapOfOptionalFlags.Decode(frame, cursor, context, numberOfOptionalFlags: 1);
+                    bitmapOfOptionalFlags.Decode(frame, cursor, context, 1);
                     this.BitmapOfOptionalFlagsva40NonCriticalExtensions = bitmapOfOptionalFlags;
 
                     IeSysInfoType15_3bis_va40ext_IEs sysInfoType15_3bis_va40ext = new IeSysInfoType15_3bis_va40ext_IEs();

@@ -25,7 +25,7 @@ namespace NORRIRA.Decoder.Messages.L3 {
 			}
 			if( this.BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(0) ) {
 				// SPECIAL CONDITION: IsValue
-				var myval_Optionalsfn_Offset_Validity = SFN_Offset_Validity.Presence;
+				var myval_Optionalsfn_Offset_Validity = SFN_Offset_Validity.false_;
 				this.Optionalsfn_Offset_Validity = myval_Optionalsfn_Offset_Validity;
 			}
 

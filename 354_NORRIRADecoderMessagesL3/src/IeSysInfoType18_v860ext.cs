@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Messages.L3
   using vSystem = global::System;
   using NORRIRA.DataModel;
   using NORRIRA.Decoder.Framework;
-  using NORRIRA.Decoder.Framework.Attributes;
   using NORRIRA.Core;
   using NORRIRA.Decoder.Messages.SharedUtility;
   using NORRIRA.IdentityRepository;

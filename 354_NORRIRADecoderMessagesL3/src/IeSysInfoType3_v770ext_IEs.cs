@@ -6,7 +6,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Information;
 
 namespace NORRIRA.Decoder.Messages.L3
 {

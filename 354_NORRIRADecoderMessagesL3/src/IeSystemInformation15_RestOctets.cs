@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.CodeDom.Compiler;
-using System.ComponentModel.Composition;
 using System.Diagnostics.CodeAnalysis;
 
 using NORRIRA.DataModel;

@@ -157,7 +157,7 @@ namespace NORRIRA.Decoder.Messages.L3
                 public TagR5 OptionalR5 { get; internal set; }
                 public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
                 {
-                    if (DataBitConverter.IsNextBitMatchToPattern(frame.Data, cursor, (UInt32)43))
+                    if (DataBitConverter.IsNextBitMatchToPattern(frame.Data, cursor, 43))
                     {
                         var part = new TagR5();
                         part.Decode(frame, cursor, context);
@@ -208,7 +208,7 @@ namespace NORRIRA.Decoder.Messages.L3
         public TagDATA OptionalDATA { get; internal set; }
         public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
         {
-            if (DataBitConverter.IsNextBitMatchToPattern(frame.Data, cursor, (UInt32)43))
+            if (DataBitConverter.IsNextBitMatchToPattern(frame.Data, cursor, 43))
             {
                 var part = new TagDATA();
                 part.Decode(frame, cursor, context);

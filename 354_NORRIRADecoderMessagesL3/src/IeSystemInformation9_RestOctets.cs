@@ -50,7 +50,7 @@ namespace NORRIRA.Decoder.Messages.L3
         public TagSCHED OptionalSCHED { get; internal set; }
         public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
         {
-            if (DataBitConverter.IsNextBitMatchToPattern(frame.Data, cursor, (UInt32)43))
+            if (DataBitConverter.IsNextBitMatchToPattern(frame.Data, cursor, 43))
             {
                 var part = new TagSCHED();
                 part.Decode(frame, cursor, context);

@@ -6,7 +6,6 @@ using System.Collections.ObjectModel;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Utilities;
 
 
 namespace NORRIRA.Decoder.Messages.L3

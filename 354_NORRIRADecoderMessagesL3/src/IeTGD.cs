@@ -2,9 +2,6 @@
 namespace NORRIRA.Decoder.Messages.L3{
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Types;
-using NORRIRA.DataModel.StandardTable;
-using NORRIRA.Log.Framework;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;
     

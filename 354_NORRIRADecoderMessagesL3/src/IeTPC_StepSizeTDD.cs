@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using NORRIRA.Decoder.Messages.L3.IeRadioResourceControl;
 using NORRIRA.DataModel;
 using System.CodeDom.Compiler;
 using System.Workflow.Runtime;

@@ -4,19 +4,7 @@ using System.Diagnostics;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.L1;
-using NORRIRA.Decoder.Messages.L2;
-using NORRIRA.Decoder.Messages.Other;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.Variables.A;
-using NORRIRA.Decoder.Messages.Variables.C;
-using NORRIRA.Decoder.Messages.Variables.D;
-using NORRIRA.Decoder.Messages.Variables.E;
-using NORRIRA.Decoder.Messages.Variables.I;
-using NORRIRA.Decoder.Messages.Variables.P;
-using NORRIRA.Decoder.Messages.Variables.R;
-using NORRIRA.Decoder.Messages.Variables.S;
-using NORRIRA.Decoder.Messages.Variables.T;
 
 namespace NORRIRA.Decoder.Messages.L3 {
     

@@ -73,7 +73,7 @@ namespace NORRIRA.Decoder.Messages.L3
        
                 public void Decode(DataFrame frame, Cursor cursor, DecoderContext context) {
                     IeAsn1OptionalBitmap bitmapOfOptionalFlagsfdd = new IeAsn1OptionalBitmap();
-                    bitmapOfOptionalFlagsfdd.Decode(frame, cursor, context, tagLength:2);
+                    bitmapOfOptionalFlagsfdd.Decode(frame, cursor, context, 2);
                     BitmapOfOptionalFlagsfdd = bitmapOfOptionalFlagsfdd;
                     
                     if( BitmapOfOptionalFlagsfdd.BitFlagIsValidAndEnabled(0) ) {
@@ -146,7 +146,7 @@ namespace NORRIRA.Decoder.Messages.L3
        
             public void Decode(DataFrame frame, Cursor cursor, DecoderContext context) {
                 IeAsn1OptionalBitmap bitmapOfOptionalFlagsfdd_1 = new IeAsn1OptionalBitmap();
-                bitmapOfOptionalFlagsfdd_1.Decode(frame, cursor, context, tagLength:1);
+                bitmapOfOptionalFlagsfdd_1.Decode(frame, cursor, context, 1);
                 BitmapOfOptionalFlagsfdd_1 = bitmapOfOptionalFlagsfdd_1;
                 
                 if( BitmapOfOptionalFlagsfdd_1.BitFlagIsValidAndEnabled(0) ) {
@@ -177,7 +177,7 @@ namespace NORRIRA.Decoder.Messages.L3
         
         public void Decode(DataFrame frame, Cursor cursor, DecoderContext context) {
             IeAsn1OptionalBitmap bitmapOfOptionalFlags = new IeAsn1OptionalBitmap();
-            bitmapOfOptionalFlags.Decode(frame, cursor, context, tagLength:20);
+            bitmapOfOptionalFlags.Decode(frame, cursor, context, 20);
             BitmapOfOptionalFlags = bitmapOfOptionalFlags;
             
             if( BitmapOfOptionalFlags.BitFlagIsValidAndEnabled(0) ) {

@@ -4,8 +4,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Framework.Csl;
-using NORRIRA.Decoder.Framework.Csl.Ber;
 
 namespace NORRIRA.Decoder.Messages.L3
 {

@@ -7,10 +7,7 @@ using System.Workflow.Runtime.Hosting;
 using System.CodeDom.Compiler;
 
 using NORRIRA.Core;
-using NORRIRA.Core.Zip;
-using NORRIRA.Core.FileUtility;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Decode;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;
 

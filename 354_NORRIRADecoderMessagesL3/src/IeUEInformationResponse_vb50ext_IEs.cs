@@ -13,8 +13,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.Core;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Interface;
-using NORRIRA.DataModel.DataEntity;
 
 
 using NORRIRA.Decoder.Messages.SharedUtility;

@@ -4,7 +4,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
-using NORRIRA.Core.Diagnostics;
 using System.Collections.ObjectModel;
 using System.CodeDom.Compiler;
 namespace NORRIRA.Decoder.Messages.L3

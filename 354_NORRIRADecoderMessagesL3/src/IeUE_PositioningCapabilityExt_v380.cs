@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.CodeDom.Compiler;
     using System.Xml.Serialization;
     using NORRIRA.Business;
-    using NORRIRA.Core.IEIContainer;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.DataModel;

@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
-using NORRIRA.Core.Types;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;

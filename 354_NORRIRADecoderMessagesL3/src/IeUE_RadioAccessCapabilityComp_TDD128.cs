@@ -4,28 +4,7 @@ using System.Diagnostics;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.L1;
-using NORRIRA.Decoder.Messages.L2;
-using NORRIRA.Decoder.Messages.Other;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.Variables.A;
-using NORRIRA.Decoder.Messages.Variables.C;
-using NORRIRA.Decoder.Messages.Variables.D;
-using NORRIRA.Decoder.Messages.Variables.E;
-using NORRIRA.Decoder.Messages.Variables.F;
-using NORRIRA.Decoder.Messages.Variables.H;
-using NORRIRA.Decoder.Messages.Variables.I;
-using NORRIRA.Decoder.Messages.Variables.J;
-using NORRIRA.Decoder.Messages.Variables.K;
-using NORRIRA.Decoder.Messages.Variables.L;
-using NORRIRA.Decoder.Messages.Variables.M;
-using NORRIRA.Decoder.Messages.Variables.N;
-using NORRIRA.Decoder.Messages.Variables.P;
-using NORRIRA.Decoder.Messages.Variables.R;
-using NORRIRA.Decoder.Messages.Variables.S;
-using NORRIRA.Decoder.Messages.Variables.T;
-using NORRIRA.Decoder.Messages.Variables.U;
-using NORRIRA.Decoder.Messages.Variables.V;
 
 namespace NORRIRA.Decoder.Messages.L3 {
     

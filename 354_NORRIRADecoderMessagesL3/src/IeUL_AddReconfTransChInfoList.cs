@@ -36,7 +36,7 @@ namespace NORRIRA.Decoder.Messages.L3
             @_sequence_1_size = (byte)((uint)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 5))+1);
 
 //    Decoding of _sequence_1, a sequence of 
-            var @_sequenceArray_1 = new List<IeUL_AddReconfTransChInformation>(System.Math.Min(32,_sequence_1_size));
+            var @_sequenceArray_1 = new List<IeUL_AddReconfTransChInformation>(System.Math.Min(32, (int)_sequence_1_size));
             for (int @index_sequence_1=0; @index_sequence_1<32 && (@index_sequence_1<(@_sequence_1_size)); @index_sequence_1++)
             {
 

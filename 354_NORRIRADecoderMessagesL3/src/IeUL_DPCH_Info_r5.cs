@@ -71,8 +71,6 @@ namespace NORRIRA.Decoder.Messages.L3
             }
         }
 
-        [System.Serializable()]
-        [GeneratedCode("EMPSL","2.0 (C#.NET)")]
         public partial class Tagfdd
         {
 
@@ -107,8 +105,6 @@ namespace NORRIRA.Decoder.Messages.L3
 
         }
 
-        [System.Serializable()]
-        [GeneratedCode("EMPSL","2.0 (C#.NET)")]
         public partial class Tagtdd
         {
 

@@ -89,8 +89,6 @@ namespace NORRIRA.Decoder.Messages.L3
             }
         }
 
-        [System.Serializable()]
-        [GeneratedCode("EMPSL","2.0 (C#.NET)")]
         public partial class Tagfdd
         {
 
@@ -118,8 +116,6 @@ namespace NORRIRA.Decoder.Messages.L3
                 }
             }
 
-            [System.Serializable()]
-            [GeneratedCode("EMPSL","2.0 (C#.NET)")]
             public partial class Tagpresent
             {
 
@@ -149,8 +145,6 @@ namespace NORRIRA.Decoder.Messages.L3
 
             }
 
-            [System.Serializable()]
-            [GeneratedCode("EMPSL","2.0 (C#.NET)")]
             public partial class TagnotPresent
             {
 
@@ -172,8 +166,6 @@ namespace NORRIRA.Decoder.Messages.L3
 
         }
 
-        [System.Serializable()]
-        [GeneratedCode("EMPSL","2.0 (C#.NET)")]
         public partial class Tagtdd
         {
 

@@ -1,6 +1,5 @@
 namespace NORRIRA.Decoder.Messages.L3
 {
-    using NORRIRA.Decoder.Framework.Generated;
     using System;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Messages.SharedUtility;

@@ -5,7 +5,6 @@ using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.DataModel.Logging;
 using NORRIRA.Core;
 
 namespace NORRIRA.Decoder.Messages.L3

@@ -2,11 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Utilities;
-using NORRIRA.DataModel.Messages;
-using NORRIRA.DataModel.Messages.InformationElements;
-using NORRIRA.DataModel.Messages.InformationElements.Interfaces;
-using NORRIRA.DataModel.Messages.InformationElements.Types;
 using NORRIRA.Decoder.Framework;
 
 

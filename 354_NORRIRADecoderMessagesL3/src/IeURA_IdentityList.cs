@@ -39,7 +39,7 @@ namespace NORRIRA.Decoder.Messages.L3
         {
             _sequence_1_size = (byte)(1 + (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3)); // (1, 8, ), IntLen = 3
 
-            var _sequence_1_items = new List<IeURA_Identity>(Math.Min(8, _sequence_1_size));
+            var _sequence_1_items = new List<IeURA_Identity>(Math.Min(8, (int)_sequence_1_size));
             for (int _i_sequence_1 = 0; (_i_sequence_1 < 8 && _i_sequence_1 < _sequence_1_size); _i_sequence_1++)
             {
                 var itemNewItem = new IeURA_Identity();

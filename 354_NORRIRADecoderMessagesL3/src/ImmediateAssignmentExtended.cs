@@ -2,12 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Reflection;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Parameters;
-using NORRIRA.DataModel.Messages;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Caching;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.Shared_Utility;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.L3

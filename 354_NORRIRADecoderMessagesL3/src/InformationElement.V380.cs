@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.Collections.Generic;
     using NORRIRA.Core;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Interfaces;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.SharedUtility;
 
@@ -52,7 +51,6 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.Workflow.ComponentModel.Design;
     using NORRIRA.Core;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Interfaces;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.SharedUtility;
 
@@ -115,7 +113,6 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.Collections.Generic;
     using NORRIRA.Core;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Interfaces;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.SharedUtility;
 
@@ -169,7 +166,6 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.Workflow.ComponentModel.Design;
     using NORRIRA.Core;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Interfaces;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.SharedUtility;
 
@@ -258,7 +254,6 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.Workflow.ComponentModel.Design;
     using NORRIRA.Core;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Interfaces;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.SharedUtility;
 
@@ -307,7 +302,6 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.Workflow.ComponentModel.Design;
     using NORRIRA.Core;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Interfaces;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.SharedUtility;
 
@@ -356,7 +350,6 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.Workflow.ComponentModel.Design;
     using NORRIRA.Core;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Interfaces;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.SharedUtility;
 
@@ -421,7 +414,6 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.Workflow.ComponentModel.Design;
     using NORRIRA.Core;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Interfaces;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.SharedUtility;
 
@@ -699,7 +691,6 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.Workflow.ComponentModel.Design;
     using NORRIRA.Core;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Interfaces;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.SharedUtility;
 

@@ -8,7 +8,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Business.FileExport.Codec;
 
 
 namespace NORRIRA.Decoder.Messages.L3

@@ -139,9 +139,9 @@ namespace NORRIRA.Decoder.Messages.L3
 
         public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
         {
-                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.InterrogationIndication, false)) { IeDummyIE tagOptionalContinuedMessage = new IeDummyIE(); tagOptionalContinuedMessage.Decode(frame, cursor, context); OptionalContinuedMessage = tagOptionalContinuedMessage;
-int ie_PD = context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.L2PD, -1);
-int ie_MT = context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.L2MT, -1);
+                if (context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.IsContinuedMessage, false)) { IeDummyIE tagOptionalContinuedMessage = new IeDummyIE(); tagOptionalContinuedMessage.Decode(frame, cursor, context); OptionalContinuedMessage = tagOptionalContinuedMessage;
+int ie_PD = context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.SavedLayer3ProtocolDiscriminator, -1);
+int ie_MT = context.GetHistoricalValueOrDefault(DecoderHistoricalValueType.SavedLayer3MessageType, -1);
 if((ie_PD!=-1) && (ie_MT!=-1))
 { IeLayer2_Payload_MsgStart tagOptionalmsgstart = new IeLayer2_Payload_MsgStart(); tagOptionalmsgstart.Decode(frame, cursor, context, (byte)0, (byte)ie_PD, (byte)ie_MT); Optionalmsgstart = tagOptionalmsgstart; }} else { IeLayer2_Payload_MsgStart tagOptionalmsgstart = new IeLayer2_Payload_MsgStart(); byte frame_data1= (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4);byte frame_data2= (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4);byte frame_data3= (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 8); tagOptionalmsgstart.Decode(frame, cursor, context, frame_data1, frame_data2, frame_data3); Optionalmsgstart = tagOptionalmsgstart; }
 }

@@ -28,6 +28,14 @@ namespace NORRIRA.Decoder.Messages.L3
     [ParentMessage(typeof(DecodedMessage))]
     public class Layer3Message : DecodedMessage, ILayer3MessageProtocol
     {
+        /// <summary>
+        /// Key of the messages that Layer3Message reaches by their type.
+        /// </summary>
+        public enum DowngradeCategory
+        {
+            None = 0,
+        }
+
         #region ILayer3MessageProtocol Members
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace NORRIRA.Decoder.Messages.L3
         protected override void OnRegisterSupportedItems()
         {
             // DecodedLayer3Message is the only item this decoder registers.
-            this.AddSupportedItem(NorriraMessage.DecodedLayer3Message);
+            this.AddSupportedItem(ProducerIdentity.PcGeneratedMessageLayer3Umts);
         }
     }
 }

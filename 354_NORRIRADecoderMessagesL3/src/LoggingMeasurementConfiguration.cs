@@ -5,7 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Text;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.DataModel.Primitives;
 using NORRIRA.DataModel;
 using System.Reflection;
 using System.CodeDom.Compiler;

@@ -5,8 +5,6 @@ using System.Reflection;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.SharedUtility.IE;
-using NORRIRA.Decoder.Messages.SharedUtility.IE.Reader;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 namespace NORRIRA.Decoder.Messages.L3
@@ -19,7 +17,7 @@ namespace NORRIRA.Decoder.Messages.L3
     [DisplayName("MBMS Assignment (Non-distribution)")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [MessageAttribute(MessageIdentity.Rlcmac_Mgmt_MbmsAssignmentNonDist)]
-    [ParentMessage((int)GprsRlcMacDownlinkMessage.MessageType.MbmsAssignmentNonDist, typeof(GprsRlcMacDownlinkMessage))]
+    [ParentMessage((int)RlcMacDownlinkMessageType.MbmsAssignmentNonDist, typeof(GprsRlcMacDownlinkMessage))]
     public class MbmsAssignmentNonDist : GprsRlcMacDownlinkMessage
     {
 

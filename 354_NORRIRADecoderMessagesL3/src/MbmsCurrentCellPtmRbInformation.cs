@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.L3
 	[Message(MessageIdentity.MsgIdWcdmaRrcMbmsCurrentCellPtmRbInformation)]
 	[DisplayName(@"MBMS Current Cell PTMRB Information")]
     [System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
-	[ParentMessage(typeof(WcdmaRrcMcchMessage), 2)]
+	[ParentMessage(2, typeof(WcdmaRrcMcchMessage))]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public class MbmsCurrentCellPtmRbInformation : WcdmaRrcMcchMessage
 	{

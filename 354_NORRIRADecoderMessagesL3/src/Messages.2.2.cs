@@ -6,18 +6,11 @@ using System.Text;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageHandlers;
 using NORRIRA.Core;
-using NORRIRA.Core.Data.IdentityService;
-using NORRIRA.Core.Data.DataModel;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.MessageFlow;
-using NORRIRA.Decoder.Framework.NeighborCache;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.SharedUtility.TimeBased;
-using NORRIRA.Decoder.Messages.SharedUtility.LogicalChannel;
 
 namespace NORRIRA.Decoder.Messages.L3
 {

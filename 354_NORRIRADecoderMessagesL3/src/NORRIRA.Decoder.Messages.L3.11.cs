@@ -9,12 +9,9 @@ using NORRIRA;
 using NORRIRA.Core;
 using NORRIRA.Decoder;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Formatters;
-using NORRIRA.Decoder.Filters;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Utilities;
 
 namespace NORRIRA.Decoder.Messages.L3
 {

@@ -8,10 +8,10 @@ namespace NORRIRA.Decoder.Messages.L3
   using NORRIRA.Core;
   using NORRIRA.Decoder.Framework;
   using NORRIRA.Decoder.Framework.MessageIdentification;
+  using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
   using NORRIRA.DataModel;
   using NORRIRA.IdentityRepository;
   using NORRIRA.Decoder.Messages.SharedUtility;
-  using NORRIRA.Business.RawDataSource;
 
   [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
   [System.ComponentModel.DisplayNameAttribute("Packet Access Reject")]

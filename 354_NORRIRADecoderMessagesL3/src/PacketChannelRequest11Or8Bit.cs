@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;

@@ -5,8 +5,6 @@ using System.Reflection;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.SharedUtility.IE;
-using NORRIRA.Decoder.Messages.SharedUtility.IE.Reader;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 namespace NORRIRA.Decoder.Messages.L3
@@ -19,7 +17,7 @@ namespace NORRIRA.Decoder.Messages.L3
     [DisplayName("Packet System Information Type 3 bis")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [MessageAttribute(MessageIdentity.Rlcmac_SysInfo_PacketSysInfoType3Bis)]
-    [ParentMessage((int)GprsRlcMacDownlinkMessage.MessageType.PacketSystemInformationType3Bis, typeof(GprsRlcMacDownlinkMessage))]
+    [ParentMessage((int)RlcMacDownlinkMessageType.PacketSystemInformationType3Bis, typeof(GprsRlcMacDownlinkMessage))]
     public class PacketSystemInformationType3Bis : GprsRlcMacDownlinkMessage
     {
 

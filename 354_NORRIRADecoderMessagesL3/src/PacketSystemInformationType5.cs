@@ -8,7 +8,6 @@ namespace NORRIRA.Decoder.Messages.L3
    using NORRIRA.DataModel;
    using NORRIRA.Decoder.Framework;
    using NORRIRA.Decoder.Framework.MessageIdentification;
-   using NORRIRA.Decoder.Messages.SharedUtility.Ie;
    using NORRIRA.IdentityRepository;
 
    

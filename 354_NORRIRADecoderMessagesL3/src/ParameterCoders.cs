@@ -7,9 +7,6 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.Collections.ObjectModel;
     using System.Text;
 
-    using NORRIRA.Business.DecoderConfig;
-    using NORRIRA.Core.Common.CallSession;
-    using NORRIRA.Core.Common.Event;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages;

@@ -20,6 +20,16 @@ namespace NORRIRA.Decoder.Messages.L3
 	[Serializable]
 	public class PcGeneratedLayer3Message : DecodedMessage, ILayer3MessageProtocol
 	{
+		/// <summary>
+		/// The leading byte of a PC-generated layer 3 message (1 to 5 are taken by its other children), and of the UMTS message it carries (UmtsMessageSentFromOtherSystem
+		/// identifies its children under 1).
+		/// </summary>
+		public enum PcGeneratedDowngradeCategory
+		{
+			UmtsMessageSentFromOtherSystem = 6,
+			HandoverToUtranCommand = 1,
+		}
+
 		public virtual Layer3Protocol Protocol
 		{
 			get
@@ -63,7 +73,7 @@ namespace NORRIRA.Decoder.Messages.L3
 		{
 			// Skips the one-byte sub-message type; overrides call this first so their own fields
 			// start after it.
-			cursor.BitPosition = cursor.BitPosition + (uint)8;
+			cursor.BitPosition = cursor.BitPosition + 8;
 		}
 
 		public override void InitializeFromContext(MessageIdentificationContext msgIdContext)

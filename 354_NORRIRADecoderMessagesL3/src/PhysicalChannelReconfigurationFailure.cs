@@ -9,8 +9,6 @@ using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.DataModel.ProcessedEvent;
-using NORRIRA.DataModel.MeasurementEvent;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
 namespace NORRIRA.Decoder.Messages.L3

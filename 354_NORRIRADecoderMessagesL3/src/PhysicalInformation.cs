@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.L3
 	[global::System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[global::System.ComponentModel.DisplayName("Physical Information")]
 	[global::System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
-	[MessageAttribute(Identity.MessageIdentity.PhysicalInformation)]
+	[MessageAttribute(Identity::MessageIdentity.PhysicalInformation)]
 	public class PhysicalInformation : NORRIRA.Decoder.Messages.L3.RrMessage
 	{
 		// Every call yields a PhysicalInformation; the cursor and context are not consulted.

@@ -67,6 +67,7 @@ namespace NORRIRA.Decoder.Messages.L3
 		[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 		public partial class Tagfdd
 		{
+		    public enum OptionalFieldEnum { secondaryCPICH_Info, dummy, closedLoopTimingAdjMode }
 		    public IeAsn1OptionalBitmap BitmapOfOptionalFlagsfdd
 		    {
 		        get; internal set;
@@ -137,6 +138,7 @@ namespace NORRIRA.Decoder.Messages.L3
 		[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 		public partial class Tagtdd
 		{
+		    public enum OptionalFieldEnum { dl_CCTrChListToEstablish, dl_CCTrChListToRemove }
 		    public IeAsn1OptionalBitmap BitmapOfOptionalFlagstdd
 		    {
 		        get; internal set;
@@ -217,6 +219,7 @@ namespace NORRIRA.Decoder.Messages.L3
 		[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 		public partial class Tagfdd
 		{
+		    public enum OptionalFieldEnum { secondaryCPICH_Info, powerOffsetTPC_pdpdch, dummy, closedLoopTimingAdjMode }
 		    public IeAsn1OptionalBitmap BitmapOfOptionalFlagsfdd
 		    {
 		        get; internal set;
@@ -296,6 +299,7 @@ namespace NORRIRA.Decoder.Messages.L3
 		[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 		public partial class Tagtdd
 		{
+		    public enum OptionalFieldEnum { dl_CCTrChListToEstablish, dl_CCTrChListToRemove }
 		    public IeAsn1OptionalBitmap BitmapOfOptionalFlagstdd
 		    {
 		        get; internal set;
@@ -376,6 +380,7 @@ namespace NORRIRA.Decoder.Messages.L3
 		[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 		public partial class Tagfdd
 		{
+		    public enum OptionalFieldEnum { secondaryCPICH_Info, powerOffsetTPC_pdpdch, closedLoopTimingAdjMode }
 		    public IeAsn1OptionalBitmap BitmapOfOptionalFlagsfdd
 		    {
 		        get; internal set;
@@ -446,6 +451,7 @@ namespace NORRIRA.Decoder.Messages.L3
 		[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 		public partial class Tagtdd
 		{
+		    public enum OptionalFieldEnum { dl_CCTrChListToEstablish, dl_CCTrChListToRemove }
 		    public IeAsn1OptionalBitmap BitmapOfOptionalFlagstdd
 		    {
 		        get; internal set;
@@ -481,6 +487,7 @@ namespace NORRIRA.Decoder.Messages.L3
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public partial class IeInterFreqCellInfoSI_List_ECN0_LCR
 	{
+	    public enum OptionalFieldEnum { removedInterFreqCellList, newInterFreqCellList }
 		public IeAsn1OptionalBitmap BitmapOfOptionalFlags
 	    {
 	        get; internal set;
@@ -570,6 +577,7 @@ namespace NORRIRA.Decoder.Messages.L3
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public partial class IeUL_EDCH_Information_r9
 	{
+	    public enum OptionalFieldEnum { mac_es_e_resetIndicator }
 		public IeAsn1OptionalBitmap BitmapOfOptionalFlags
 	    {
 	        get; internal set;
@@ -630,6 +638,7 @@ namespace NORRIRA.Decoder.Messages.L3
 		[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 		public partial class Tagfdd
 		{
+		    public enum OptionalFieldEnum { e_DPCCH_Info, e_DPDCH_Info, schedulingTransmConfiguration, ul_16QAM_Settings }
 		    public IeAsn1OptionalBitmap BitmapOfOptionalFlagsfdd
 		    {
 		        get; internal set;
@@ -686,6 +695,7 @@ namespace NORRIRA.Decoder.Messages.L3
 		[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 		public partial class Tagtdd
 		{
+		    public enum OptionalFieldEnum { e_RUCCH_Info, e_PUCH_Info, non_ScheduledTransGrantInfo }
 		    public IeAsn1OptionalBitmap BitmapOfOptionalFlagstdd
 		    {
 		        get; internal set;

@@ -8,14 +8,12 @@ namespace NORRIRA.Decoder.Messages.L3
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.IdentityRepository;
     using System.ComponentModel;
     using System.Reflection;
     using NORRIRA.Core;
-    using NORRIRA.DataModel.Resource;
-    using ie = NORRIRA.IdentityRepository.InformationElements;
-    using ies = NORRIRA.IdentityRepository.InformationElements.Sibpayload;
     using message = NORRIRA.DataModel;
     using System.CodeDom.Compiler;
 

@@ -5,10 +5,9 @@ namespace NORRIRA.Decoder.Messages.L3
 	using System.ComponentModel;
 	using System.Reflection;
 	using NORRIRA.DataModel;
-	using NORRIRA.DataModel.DataMessages;
-	using NORRIRA.DataModel.SyslogConfig;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.Decoder.Messages.SharedUtility;
 	using NORRIRA.IdentityRepository;
 

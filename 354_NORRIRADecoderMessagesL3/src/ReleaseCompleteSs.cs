@@ -1,6 +1,5 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Business;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.MessageIdentification;

@@ -8,7 +8,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Messages;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Information;
 using SharedUtility = NORRIRA.Decoder.Messages.L3;
 
 namespace NORRIRA.Decoder.Messages.L3

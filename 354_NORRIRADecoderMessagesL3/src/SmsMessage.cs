@@ -4,10 +4,8 @@ using System.Reflection;
 
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Utility;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.IdentityDefinitions;
 using NORRIRA.Business;
 
 namespace NORRIRA.Decoder.Messages.L3

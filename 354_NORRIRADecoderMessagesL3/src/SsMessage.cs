@@ -13,12 +13,9 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 
-using NORRIRA.Core.Tools;
-using NORRIRA.Core.Configurations;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Components;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Messages.L3;

@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.L3
     [Serializable]
     [System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
     [MessageAttribute(MessageIdentity.CcStartCC)]
-    [ParentMessageAttribute(new byte[] { (byte)L3MessageType.CcMessage, (byte)GsmCallControlMessageTypes.StartCC }, typeof(CcMessage))]
+    [ParentMessageAttribute(new byte[] { (byte)L3MessageType.CcMessage, (byte)GsmCallControlMessageTypes.StartCc }, typeof(CcMessage))]
     [DisplayName("Start CC")]
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class StartCC : CcMessage

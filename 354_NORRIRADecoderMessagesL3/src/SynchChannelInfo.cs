@@ -2,6 +2,7 @@ namespace NORRIRA.Decoder.Messages.L3
 {
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages;
     using NORRIRA.IdentityRepository;
     using System;

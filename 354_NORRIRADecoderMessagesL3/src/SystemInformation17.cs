@@ -10,10 +10,9 @@ namespace NORRIRA.Decoder.Messages.L3
     using System.Xml.Serialization;
     using NORRIRA.Core;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Int;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Exceptions;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     
     

@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.L3
 	[global::System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[global::System.ComponentModel.DisplayName("System Information Type 4")]
 	[global::System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
-	[MessageAttribute(Identity.MessageIdentity.Type4Message)]
+	[MessageAttribute(Identity::MessageIdentity.Type4Message)]
 	public class SystemInformation4 : NORRIRA.Decoder.Messages.L3.RrMessage
 	{
 		protected static DataModel.Message IdentifyMessage(HierarchyManager manager, DataModel.Cursor cursor, DataModel.Frame data, MessageIdentificationContext context)

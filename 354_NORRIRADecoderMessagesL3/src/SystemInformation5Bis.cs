@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.L3
 	[global::System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[global::System.ComponentModel.DisplayName("System Information Type 5bis")]
 	[global::System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
-	[MessageAttribute(Identity.MessageIdentity.Type5BisMessage)]
+	[MessageAttribute(Identity::MessageIdentity.Type5BisMessage)]
 	public class SystemInformation5Bis : NORRIRA.Decoder.Messages.L3.RrMessage
 	{
 		// Ignores the cursor and context: every call creates a SystemInformation5Bis from the

@@ -5,12 +5,9 @@ using System.Linq.Expressions;
 using System.Reflection;
 using System.Workflow.ComponentModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.DatabaseInteraction;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.DataModel.KeyValuePair;
-using NORRIRA.Decoder.Framework.PayloadDownload;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
 namespace NORRIRA.Decoder.Messages.L3

@@ -7,7 +7,6 @@ using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
 using System.ComponentModel;
-using NORRIRA.Core.Extensions;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Reflection;

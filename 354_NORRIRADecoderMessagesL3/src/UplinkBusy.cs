@@ -1,4 +1,3 @@
-using NORRIRA.Core.HelperFunction;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
@@ -8,8 +7,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Reflection;
-using NORRIRA.Decoder.Framework.DataModelHelper;
-using NORRIRA.Core.Helper;
 
 namespace NORRIRA.Decoder.Messages.L3
 {

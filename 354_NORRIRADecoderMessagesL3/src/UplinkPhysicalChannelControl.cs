@@ -14,6 +14,7 @@ namespace NORRIRA.Decoder.Messages.L3
     using NORRIRA.Business;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Messages.SharedUtility;
 

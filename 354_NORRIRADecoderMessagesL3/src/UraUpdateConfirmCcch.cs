@@ -11,7 +11,7 @@ using NORRIRA.Decoder.Messages.SharedUtility;
 namespace NORRIRA.Decoder.Messages.L3
 {
 	[Serializable]
-	[ParentMessage(typeof(WcdmaRrcCcchDownlinkMessage), 4)]
+	[ParentMessage(4, typeof(WcdmaRrcCcchDownlinkMessage))]
 	[Message(MessageIdentity.WcdmaRrcL3UraUpdateConfirm)]
 	[DisplayName("URA Update Confirm (DL-CCCH)")]
     [System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]

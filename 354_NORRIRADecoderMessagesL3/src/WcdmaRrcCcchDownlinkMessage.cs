@@ -10,7 +10,7 @@ namespace NORRIRA.Decoder.Messages.L3
     [Serializable()]
     [System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
     [MessagePath("Layer 3 Messages;RRC;CCCH-DL")]
-    [ParentMessage(typeof(Layer3Message), 0)]
+    [ParentMessage(0, typeof(Layer3Message))]
     [Message(MessageIdentity.WcdmaRrcL3CcchDownlink)]
     public class WcdmaRrcCcchDownlinkMessage : Layer3Message
     {

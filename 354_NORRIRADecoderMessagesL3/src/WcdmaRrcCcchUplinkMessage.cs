@@ -12,6 +12,7 @@ namespace NORRIRA.Decoder.Messages.L3 {
     using System.Reflection;
     using System.Text;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
     #pragma warning restore
     

@@ -2,13 +2,10 @@ using System.Text;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.DataModel.Primitives;
 using NORRIRA.DataModel;
-using Layer3Header = NORRIRA.Core.PacketData.Layer3Header;
 using System;
 using NORRIRA.IdentityRepository;
 using System.Reflection;
-using NORRIRA.Core.PacketData;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.SharedUtility;
 namespace NORRIRA.Decoder.Messages.L3

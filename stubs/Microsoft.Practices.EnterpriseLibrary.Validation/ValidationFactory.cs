@@ -98,6 +98,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Validation
             {
                 or.MessageTemplate = message;
             }
+            or.Tag = composition.Tag;
             return new List<Validator> { or };
         }
 

@@ -13,6 +13,21 @@ namespace NORRIRA.Equipment.Frames.QualityMeasurement.Enums
         Silence = 2,
         Timeout = 4,
         TooLongNegativeDelay = 6,
-        TooLongPositiveDelay = 7
+        TooLongPositiveDelay = 7,
+
+        // Results the quality measurement equipment (190) reports that stand nowhere else.
+        DecodingError = 9,
+        AudioSamplingFrequencyDifferent = 10,
+        NotAligned = 11,
+        InvalidSync = 12,
+        InvalidSize = 13,
+        InvalidArgument7 = 14,
+        InitialisationError = 15,
+        SystemError = 16,
+
+        // Other names 190 uses for a valid score.
+        Success = Ok,
+        Normal = Ok,
+        Speech = Ok
     }
 }

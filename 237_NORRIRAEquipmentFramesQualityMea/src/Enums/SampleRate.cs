@@ -9,6 +9,19 @@ namespace NORRIRA.Equipment.Frames.QualityMeasurement.Enums
         SampleRate16kHz = 2,
         SampleRate44kHz = 3,
         SampleRate48kHz = 4,
-        SampleRate8kHz = 1
+        SampleRate8kHz = 1,
+
+        // Other names the quality measurement equipment (190) uses: narrowband 8 kHz, wideband 16 kHz,
+        // super wideband 44 kHz play files and 48 kHz.
+        Unknown = None,
+        _8_kHz = SampleRate8kHz,
+        Rate8KHz = SampleRate8kHz,
+        Nb = SampleRate8kHz,
+        _16_kHz = SampleRate16kHz,
+        Rate16KHz = SampleRate16kHz,
+        Wb = SampleRate16kHz,
+        SwbWide = SampleRate44kHz,
+        _48_kHz = SampleRate48kHz,
+        SwbLow = SampleRate48kHz
     }
 }

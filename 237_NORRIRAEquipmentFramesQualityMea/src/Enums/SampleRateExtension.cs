@@ -27,7 +27,7 @@ namespace NORRIRA.Equipment.Frames.QualityMeasurement.Enums
             sampleRateToStringValue[sampleRate] = stringValue;
         }
 
-        public static SampleRate GetSampleRate(int sampleRate)
+        public static SampleRate GetSampleRate(this int sampleRate)
         {
             SampleRate sampleRateEnum;
             return frequencyToSampleRate.TryGetValue(sampleRate, out sampleRateEnum) ? 

@@ -376,6 +376,15 @@ namespace NORRIRA.Core.Trace
         }
 
         /// <summary>
+        /// Gets the method that reads this property. 
+        /// </summary>
+        public static MethodBase CurrentMethodBase
+        {
+            [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+            get { return new StackFrame(1, false).GetMethod(); }
+        }
+
+        /// <summary>
         /// Gets the name of the executing method that creates a TraceEntry object. 
         /// </summary>
         private static Boolean GetExecutingMethodName(Type tracerType, out String className, out String methodName)

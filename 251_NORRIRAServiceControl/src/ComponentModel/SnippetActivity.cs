@@ -10,6 +10,11 @@ namespace NORRIRA.ServiceControl.ComponentModel
     [ToolboxItem(typeof(SnippetActivityToolboxItem))]
     public abstract class SnippetActivity : Activity
     {
+        // The snippets of the activities part construct their base without arguments (the workflow's default name).
+        protected SnippetActivity()
+        {
+        }
+
         protected SnippetActivity(string name, string description)
             : base(name)
         {

@@ -26,6 +26,13 @@ namespace NORRIRA.Notification.ServiceControl {
         /// <summary>
         /// The name 010's sequence activities give <see cref="Fail"/>.
         /// </summary>
-        Fault = Fail
+        Fault = Fail,
+
+        // A call in a synchronized call sequence that is neither the first nor the last (190).
+        Continues = 4,
+
+        // Other names the quality measurement scheduler (190) uses.
+        Initial = Begin,
+        Final = End
     };
 }

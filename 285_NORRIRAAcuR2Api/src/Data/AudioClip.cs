@@ -112,7 +112,7 @@ namespace NORRIRA.AcuR2Api.Data
             formatBytes.Insert(insertIndex, 0x0d);
             formatBytes.Insert(insertIndex + 1, 0x0a);
 
-            bytes.AddRange(Utils.TrimExcessList<byte>(formatBytes, (uint)MaxClipFullStringSize, (byte)0x00));
+            bytes.AddRange(Utils.TrimExcessList<byte>(formatBytes, MaxClipFullStringSize, (byte)0x00));
 
             return bytes;
         }

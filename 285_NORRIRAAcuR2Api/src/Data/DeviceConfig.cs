@@ -151,12 +151,12 @@ namespace NORRIRA.AcuR2Api.Data
       // write the hardware id
       byteList = new List<byte>(20);
       byteList.InsertRange(0, Encoding.ASCII.GetBytes(this.HardwareId));
-      bytes.AddRange(Utils.TrimExcessList(byteList, 20, 0));
+      bytes.AddRange(Utils.TrimExcessList(byteList, 20, (byte)0));
 
       // write the slot id
       byteList = new List<byte>(4);
       byteList.InsertRange(0, Encoding.ASCII.GetBytes(this.SlotId));
-      bytes.AddRange(Utils.TrimExcessList(byteList, 4, 0));
+      bytes.AddRange(Utils.TrimExcessList(byteList, 4, (byte)0));
 
       // write the gain settings
       bytes.AddRange(this.GainStream1.GetBytes());

@@ -47,8 +47,8 @@ namespace NORRIRA.AcuR2Api.Messages
                 // an odd offset is not recognised.
                 while (messageId != (short)MessageDirectionCode.Invalid)
                 {
-                    if (messageId == (short)MessageDirectionCode.Rx ||
-                        messageId == (short)MessageDirectionCode.Tx)
+                    if (messageId == (short)MessageDirectionCode.FromAcmDevice ||
+                        messageId == (short)MessageDirectionCode.ToAcmDevice)
                     {
                         this.DirectionCode = (MessageDirectionCode)messageId;
                         this.BytesInMessage = reader.ReadUInt16();

@@ -217,7 +217,7 @@ namespace NORRIRA.AcuR2Api.Messages
 
                 if (successful == false)
                 {
-                    msgIdentifier = new MessageIdentifier();
+                    msgIdentifier = new MessageIdentifier(new byte[0]);
                 }
             }
 

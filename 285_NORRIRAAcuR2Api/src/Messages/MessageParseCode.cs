@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using NORRIRA.Configuration;
 
 namespace NORRIRA.AcuR2Api.Messages
 {

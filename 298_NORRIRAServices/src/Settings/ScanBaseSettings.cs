@@ -204,6 +204,15 @@ namespace NORRIRA.Services.Settings
         }
 
         /// <summary>
+        /// Gets the number of selected channels of the selected bands.
+        /// </summary>
+        [Browsable(false)]
+        public int NumberOfSelectedBandChannels
+        {
+            get { return SelectedBandChannels.Count; }
+        }
+
+        /// <summary>
         /// Gets the selected channels of the selected bands.
         /// </summary>
         [Browsable(false)]

@@ -181,7 +181,7 @@ namespace NORRIRA.Equipment.RohdeSchwarz.Detector
                                     Product.Disconnect();
 
                                     // Start detection change alert to framework.
-                                    DetectionChange(DetectStatus.Detected, EquipmentDescriptor);
+                                    DetectionChange(DetectStatus.Attached, EquipmentDescriptor);
                                 }
 
                                 receivers.ForEach(receiver => receiver.Dispose());
@@ -246,7 +246,7 @@ namespace NORRIRA.Equipment.RohdeSchwarz.Detector
                             {
                                 // Go to search for instrument.
                                 Tracer.Write(TraceCategory.Equipment, TraceEventType.Verbose, "Detected instrument: down for network interface change");
-                                DetectionChange(DetectStatus.Missing, EquipmentDescriptor);
+                                DetectionChange(DetectStatus.Detached, EquipmentDescriptor);
                                 Interval = InitialDetectionInterval;
                                 Detected = false;
                             }

@@ -156,19 +156,19 @@ namespace NORRIRA.Equipment.RohdeSchwarz.Products
             {
                 if (module is ScanModule<global::RohdeSchwarz.API.Mixed.LteInterfaceLoader>)
                 {
-                    supportedServices.Add(ServiceIdentity.AdvanceScanLte);
+                    supportedServices.Add(ServiceIdentity.SignalScan);
                 }
                 else if (module is ScanModule<global::RohdeSchwarz.API.Mixed.WcdmaInterfaceLoader>)
                 {
-                    supportedServices.Add(ServiceIdentity.AdvanceScanWcdma);
+                    supportedServices.Add(ServiceIdentity.CpichScan);
                 }
                 else if (module is ScanModule<global::RohdeSchwarz.API.Mixed.GsmInterfaceLoader>)
                 {
-                    supportedServices.Add(ServiceIdentity.AdvanceScanGsm);
+                    supportedServices.Add(ServiceIdentity.RssiScan);
                 }
                 else if (module is ScanModule<global::RohdeSchwarz.API.Mixed.RFPowerScanInterfaceLoader>)
                 {
-                    supportedServices.Add(ServiceIdentity.RfPowerScan);
+                    supportedServices.Add(ServiceIdentity.SpectrumScan);
                 }
             }
 

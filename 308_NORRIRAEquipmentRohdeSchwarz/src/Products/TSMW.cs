@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using NORRIRA.Equipment.RohdeSchwarz.MarshalByRefObjects;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.RohdeSchwarz.Products

@@ -15,7 +15,7 @@ namespace NORRIRA.Equipment.RohdeSchwarz.Services
     internal class RssiScanExecuterSession : RohdeSchwarzServiceExecuterSession<RssiScanSettings>
     {
         internal RssiScanExecuterSession(SessionContext<RssiScanSettings> sessionContext, IScanModule scanModule, System.Action<NORRIRA.DataModel.Frame> sendFrame)
-            : base(sessionContext, ServiceIdentity.GsmRssiScanner, scanModule, sendFrame)
+            : base(sessionContext, ServiceIdentity.RssiScan, scanModule, sendFrame)
         {
         }
 

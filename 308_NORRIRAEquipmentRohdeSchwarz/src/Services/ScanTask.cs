@@ -8,6 +8,7 @@ namespace NORRIRA.Equipment.RohdeSchwarz.Services
     using global::RohdeSchwarz.API.Mixed;
     using System.Net;
     using NORRIRA.Core.Trace;
+    using NORRIRA.IdentityRepository;
     using NORRIRA.ServiceModel;
     
     internal abstract class ScanTaskBase : Core.IDisposableImpl

@@ -1,5 +1,6 @@
 namespace NORRIRA.Equipment.RohdeSchwarz.Settings
 {
+	using System.Configuration;
 	using System;
 	using System.ComponentModel;
 	using System.Linq;

@@ -17,6 +17,8 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.RohdeSchwarz.Settings
 {
+    using LteBandwidth = NORRIRA.Equipment.Frames.RohdeSchwarz.Lte.LteBandwidth;
+    using Resources = NORRIRA.Equipment.RohdeSchwarz.Properties.Resources;
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public abstract class SignalScanSettingsBase : SignalScanSettings
@@ -183,7 +185,7 @@ namespace NORRIRA.Equipment.RohdeSchwarz.Settings
                     BuildFixedRatioCollection();
                 }
 
-                if (SyncRatioType == SyncRatioType.FixedRatio)
+                if (SyncRatioType == SyncRatioType.Fixed)
                 {
                     NumberOfSelectedFixedRatios = SelectedFixedRatios.Length;
                 }
@@ -222,7 +224,7 @@ namespace NORRIRA.Equipment.RohdeSchwarz.Settings
         [Browsable(false)]
         public bool IsRatioRangeEnabled
         {
-            get { return (SyncRatioType == SyncRatioType.RatioRange); }
+            get { return (SyncRatioType == SyncRatioType.Range); }
         }
 
 
@@ -268,7 +270,7 @@ namespace NORRIRA.Equipment.RohdeSchwarz.Settings
         public bool IsFrameConfigurationsReadOnly { get { return FrameStructure == DuplexMode.Tdd; } }
 
         [Browsable(false)]
-        public bool IsNarrowbandRsCinrFilterModeReadOnly { get { return NarrowbandRsCinrModes == NarrowbandRsCinrModes.Disabled; } }
+        public bool IsNarrowbandRsCinrFilterModeReadOnly { get { return NarrowbandRsCinrModes == NarrowbandRsCinrModes.None; } }
 
         [Browsable(false)]
         public bool IsMimoConfigurationEnabled { get { return !(MimoConfiguration == MimoMode.None); } }
@@ -283,7 +285,7 @@ namespace NORRIRA.Equipment.RohdeSchwarz.Settings
             {
                 results.AddResult(new ValidationResult(Resources.FrameConfigurationsValidation, this, "FrameConfigurations", null, null));
             }
-            if (SyncRatioType == SyncRatioType.FixedRatio)
+            if (SyncRatioType == SyncRatioType.Fixed)
             {
                 if (FixedRatioCollection.SelectedItems.Count < MinNumberOfFixedRatios ||
                     FixedRatioCollection.SelectedItems.Count > MaxNumberOfFixedRatios)

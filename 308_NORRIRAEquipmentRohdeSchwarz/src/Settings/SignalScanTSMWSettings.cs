@@ -37,7 +37,7 @@ namespace NORRIRA.Equipment.RohdeSchwarz.Settings
         {
             get
             {
-                return Properties.Resources.StringRohdeSchwarzDisplayName;
+                return global::NORRIRA.Equipment.RohdeSchwarz.Properties.Resources.StringRohdeSchwarzDisplayName;
             }
         }
 
@@ -46,7 +46,7 @@ namespace NORRIRA.Equipment.RohdeSchwarz.Settings
         {
             get
             {
-                return Properties.Resources.StringRohdeSchwarzScanDescription;
+                return global::NORRIRA.Equipment.RohdeSchwarz.Properties.Resources.StringRohdeSchwarzScanDescription;
             }
         }
 

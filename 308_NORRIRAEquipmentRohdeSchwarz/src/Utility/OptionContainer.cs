@@ -1,6 +1,5 @@
 using System;
 using NORRIRA.Equipment.RohdeSchwarz.Enums;
-using NORRIRA.Equipment.RohdeSchwarz.MarshalByRefObjects;
 
 namespace NORRIRA.Equipment.RohdeSchwarz.Utility
 {

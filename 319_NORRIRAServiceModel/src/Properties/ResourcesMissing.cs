@@ -3,6 +3,18 @@ namespace NORRIRA.ServiceModel.Properties {
     // Members the code reads that the generated class lacked; their texts (written from the names) are in Resources.resx.
     internal partial class Resources {
         
+        internal static string StringMissedServiceProviderManager {
+            get {
+                return ResourceManager.GetString("StringMissedServiceProviderManager", resourceCulture);
+            }
+        }
+        
+        internal static string MissedServiceComponentPropertyErrorTemplate {
+            get {
+                return ResourceManager.GetString("MissedServiceComponentPropertyErrorTemplate", resourceCulture);
+            }
+        }
+        
         internal static string AddServiceProviderErrorMessage {
             get {
                 return ResourceManager.GetString("AddServiceProviderErrorMessage", resourceCulture);

@@ -9,6 +9,16 @@ namespace NORRIRA.Domain.Components
         AcuR2, /* Used by System Loader, should be named ACU-R2 */
         PhoneMifAcm, /* Used by SuperDongle and ODM */
         MiniCardAcm, /* Used by TA2 and Pinpoint */
-        Rmu
+        Rmu,
+        // Used by NORRIRA.AcuR2Api (USB hub walk) and NORRIRA.AcuDevices.
+        AcuTwo,
+        Mtp4,
+        Pi,
+        Default,
+        Undefined,
+        Keypad,
+        Microphone,
+        Handset,
+        Headset
     }
 }

@@ -33,6 +33,8 @@ namespace NORRIRA.Domain.Components
         /// System is in the process of loading a route
         /// </summary>
         Loading = 0x10,
+        // A configuration is in use: labels, preferred providers and activation are fixed by it.
+        Configured = 0x20,
     }
 
 

@@ -8,5 +8,8 @@ namespace NORRIRA.Domain.Components
         NotApplicable,
         Stream1,
         Stream2,
+        // Used by NORRIRA.AcuR2Api: a response not tied to a stream, and a command for no stream.
+        Other,
+        None,
     }
 }

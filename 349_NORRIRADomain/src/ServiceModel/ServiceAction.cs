@@ -26,6 +26,8 @@ namespace NORRIRA.Domain.ServiceModel
         /// <summary>
         /// Start service failed
         /// </summary>
-        StartFailed
+        StartFailed,
+        // A service asked for data while it ran (the route navigator lists these beside start and stop).
+        RequestData
     }
 }

@@ -59,6 +59,7 @@ namespace NORRIRA.Domain.ServiceModel
         ReleaseProcessResource,
         NotSet = None,
         Undefined = None,
+        Unknown = None,
         // The result names service control reads.
         Succeeded = Executed,
         Failed = Error,

@@ -19,7 +19,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         /// <summary>
         /// Extracts the uplink scrambling code from an IeUL_ChannelRequirement IE group.
         /// </summary>
-        internal static int? GetUplinkScramblingCode(IeUL_ChannelRequirement ie)
+        internal static int? GetUplinkScramblingCode(this IeUL_ChannelRequirement ie)
         {
             // A null container is reported as unspecified rather than invalid, the same as a
             // missing DPCH info inside it.
@@ -29,7 +29,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         /// <summary>
         /// Extracts the uplink scrambling code from an IeUL_ChannelRequirementWithCPCH_SetID IE group.
         /// </summary>
-        internal static int? GetUplinkScramblingCode(IeUL_ChannelRequirementWithCPCH_SetID ie)
+        internal static int? GetUplinkScramblingCode(this IeUL_ChannelRequirementWithCPCH_SetID ie)
         {
             return ie != null ? GetUplinkScramblingCode(ie.Optionalul_DPCH_Info) : UnspecifiedScramblingCode;
         }
@@ -37,7 +37,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         /// <summary>
         /// Extracts the uplink scrambling code from an IeUL_ChannelRequirement_r4 IE group.
         /// </summary>
-        internal static int? GetUplinkScramblingCode(IeUL_ChannelRequirement_r4 ie)
+        internal static int? GetUplinkScramblingCode(this IeUL_ChannelRequirement_r4 ie)
         {
             return ie != null ? GetUplinkScramblingCode(ie.Optionalul_DPCH_Info) : UnspecifiedScramblingCode;
         }
@@ -45,7 +45,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         /// <summary>
         /// Extracts the uplink scrambling code from an IeUL_ChannelRequirementWithCPCH_SetID_r4 IE group.
         /// </summary>
-        internal static int? GetUplinkScramblingCode(IeUL_ChannelRequirementWithCPCH_SetID_r4 ie)
+        internal static int? GetUplinkScramblingCode(this IeUL_ChannelRequirementWithCPCH_SetID_r4 ie)
         {
             return ie != null ? GetUplinkScramblingCode(ie.Optionalul_DPCH_Info) : UnspecifiedScramblingCode;
         }
@@ -53,7 +53,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         /// <summary>
         /// Extracts the uplink scrambling code from an IeUL_ChannelRequirement_r5 IE group.
         /// </summary>
-        internal static int? GetUplinkScramblingCode(IeUL_ChannelRequirement_r5 ie)
+        internal static int? GetUplinkScramblingCode(this IeUL_ChannelRequirement_r5 ie)
         {
             return ie != null ? GetUplinkScramblingCode(ie.Optionalul_DPCH_Info) : UnspecifiedScramblingCode;
         }
@@ -61,7 +61,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         /// <summary>
         /// Extracts the uplink scrambling code from an IeUL_ChannelRequirementWithCPCH_SetID_r5 IE group.
         /// </summary>
-        internal static int? GetUplinkScramblingCode(IeUL_ChannelRequirementWithCPCH_SetID_r5 ie)
+        internal static int? GetUplinkScramblingCode(this IeUL_ChannelRequirementWithCPCH_SetID_r5 ie)
         {
             return ie != null ? GetUplinkScramblingCode(ie.Optionalul_DPCH_Info) : UnspecifiedScramblingCode;
         }
@@ -69,7 +69,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         /// <summary>
         /// Extracts the scrambling code (SC) of the uplink DPCH from IeUL_DPCH_Info.
         /// </summary>
-        internal static int? GetUplinkScramblingCode(IeUL_DPCH_Info uplinkDpchInfo)
+        internal static int? GetUplinkScramblingCode(this IeUL_DPCH_Info uplinkDpchInfo)
         {
             if (uplinkDpchInfo == null)
             {
@@ -91,7 +91,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         /// <summary>
         /// Extracts the scrambling code (SC) of the uplink DPCH from IeUL_DPCH_Info_r4.
         /// </summary>
-        internal static int? GetUplinkScramblingCode(IeUL_DPCH_Info_r4 uplinkDpchInfo)
+        internal static int? GetUplinkScramblingCode(this IeUL_DPCH_Info_r4 uplinkDpchInfo)
         {
             if (uplinkDpchInfo == null)
             {
@@ -109,7 +109,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         /// <summary>
         /// Extracts the scrambling code (SC) of the uplink DPCH from IeUL_DPCH_Info_r5.
         /// </summary>
-        internal static int? GetUplinkScramblingCode(IeUL_DPCH_Info_r5 uplinkDpchInfo)
+        internal static int? GetUplinkScramblingCode(this IeUL_DPCH_Info_r5 uplinkDpchInfo)
         {
             if (uplinkDpchInfo == null)
             {
@@ -127,7 +127,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         /// <summary>
         /// Extracts the scrambling code (SC) of the uplink DPCH from IeUL_DPCH_Info_r6.
         /// </summary>
-        internal static int? GetUplinkScramblingCode(IeUL_DPCH_Info_r6 uplinkDpchInfo)
+        internal static int? GetUplinkScramblingCode(this IeUL_DPCH_Info_r6 uplinkDpchInfo)
         {
             if (uplinkDpchInfo == null)
             {
@@ -145,7 +145,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         /// <summary>
         /// Extracts the scrambling code (SC) of the uplink DPCH from IeUL_DPCH_Info_r7.
         /// </summary>
-        internal static int? GetUplinkScramblingCode(IeUL_DPCH_Info_r7 uplinkDpchInfo)
+        internal static int? GetUplinkScramblingCode(this IeUL_DPCH_Info_r7 uplinkDpchInfo)
         {
             if (uplinkDpchInfo == null)
             {
@@ -163,7 +163,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         /// <summary>
         /// Extracts the scrambling code (SC) of the uplink DPCH from IeUL_DPCH_Info_r11.
         /// </summary>
-        internal static int? GetUplinkScramblingCode(IeUL_DPCH_Info_r11 uplinkDpchInfo)
+        internal static int? GetUplinkScramblingCode(this IeUL_DPCH_Info_r11 uplinkDpchInfo)
         {
             if (uplinkDpchInfo == null)
             {

@@ -8,7 +8,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         /// <summary>
         /// Converts the E_DCH_TTI enum value to milliseconds.
         /// </summary>
-        internal static byte ConvertEdchTtiToMilliseconds(E_DCH_TTI tti)
+        internal static byte ConvertEdchTtiToMilliseconds(this E_DCH_TTI tti)
         {
             switch (tti)
             {

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using NORRIRA.Decoder.Framework.Interfaces;
-using Decoder.Messages.WCDMA;
 using NORRIRA.Business;
-using Decoder_WCDMA_Definition = NORRIRA.Decoder.Messages.WCDMA.Decoder_WCDMA_Definition;
 
 namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
 {

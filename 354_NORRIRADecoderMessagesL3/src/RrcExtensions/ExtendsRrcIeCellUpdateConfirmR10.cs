@@ -207,23 +207,23 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
 
             if (ie.OptionaladditionalDLSecCellInfoListFDD != null)
             {
-                sessionType = HspaSessionTypeValue.TwoCarrierCellChannelHsSession;
+                sessionType = HspaSessionTypeValue.HspaPlusMultiCarrier;
             }
             else if (ie.Optionaldl_SecondaryCellInfoFDD != null)
             {
-                sessionType = HspaSessionTypeValue.SingleCarrierDualStreamMimoHsSession;
+                sessionType = HspaSessionTypeValue.HspaPlusDualCarrier;
             }
             else if (ie.OptionalmimoParameters != null)
             {
-                sessionType = HspaSessionTypeValue.MimoHsSession;
+                sessionType = HspaSessionTypeValue.HspaPlusMimo;
             }
             else if (ie.Optionalul_EDCH_Information != null)
             {
-                sessionType = HspaSessionTypeValue.RenbebexSession;
+                sessionType = HspaSessionTypeValue.Hspa;
             }
             else if (ie.Optionaldl_HSPDSCH_Information != null)
             {
-                sessionType = HspaSessionTypeValue.HsSession;
+                sessionType = HspaSessionTypeValue.Hsdpa;
             }
 
             return sessionType;

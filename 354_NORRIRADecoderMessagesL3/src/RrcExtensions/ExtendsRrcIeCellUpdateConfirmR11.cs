@@ -179,25 +179,25 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         {
             if (ie.OptionaladditionalDLSecCellInfoListFDD != null)
             {
-                return HspaSessionTypeValue.MultiCarrier;
+                return HspaSessionTypeValue.HspaPlusMultiCarrier;
             }
 
             if (ie.Optionaldl_SecondaryCellInfoFDD != null)
             {
-                return HspaSessionTypeValue.DualCarrier;
+                return HspaSessionTypeValue.HspaPlusDualCarrier;
             }
 
             if (ie.OptionalmimoParameters != null)
             {
-                return HspaSessionTypeValue.Mimo;
+                return HspaSessionTypeValue.HspaPlusMimo;
             }
 
             if (ie.Optionalul_EDCH_Information != null)
             {
-                return HspaSessionTypeValue.HsupaHspa;
+                return HspaSessionTypeValue.Hspa;
             }
 
-            return ie.Optionaldl_HSPDSCH_Information != null ? HspaSessionTypeValue.HsdpaHspa : default( HspaSessionTypeValue? );
+            return ie.Optionaldl_HSPDSCH_Information != null ? HspaSessionTypeValue.Hsdpa : default( HspaSessionTypeValue? );
         }
 
         /// <summary>

@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
     using System.Collections.Generic;
     using System.Linq;
     using NORRIRA.Business;
-    using Utilities;
 
     /// <summary>
     /// Extend specialized version of <see cref="IeCellUpdateConfirm_r5_IEs"/> IE
@@ -126,7 +125,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         /// </summary>
         internal static int? GetCqiFeedbackCycle(this IeCellUpdateConfirm_r5_IEs ie)
         {
-            IeCellUpdateConfirm_r5_IEs.Tagoptionaldl_HSPDSCH_Information hspdschInfo = ie.Optionaldl_HSPDSCH_Information;
+            var hspdschInfo = ie.Optionaldl_HSPDSCH_Information;
             if (hspdschInfo != null)
             {
                 IeMeasurement_Feedback_Info info = hspdschInfo.Optionalmeasurement_feedback_Info;
@@ -144,7 +143,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         /// </summary>
         internal static byte? GetCqiRepetitionFactor(this IeCellUpdateConfirm_r5_IEs ie)
         {
-            IeCellUpdateConfirm_r5_IEs.Tagoptionaldl_HSPDSCH_Information hspdschInfo = ie.Optionaldl_HSPDSCH_Information;
+            var hspdschInfo = ie.Optionaldl_HSPDSCH_Information;
             if (hspdschInfo != null)
             {
                 IeMeasurement_Feedback_Info info = hspdschInfo.Optionalmeasurement_feedback_Info;
@@ -162,7 +161,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         /// </summary>
         internal static HspaSessionTypeValue? GetHsSessionType(this IeCellUpdateConfirm_r5_IEs ie)
         {
-            return ie.Optionaldl_HSPDSCH_Information != null ? HspaSessionTypeValue.HSDPA : (HspaSessionTypeValue?)null;
+            return ie.Optionaldl_HSPDSCH_Information != null ? HspaSessionTypeValue.Hsdpa : (HspaSessionTypeValue?)null;
         }
 
         /// <summary>

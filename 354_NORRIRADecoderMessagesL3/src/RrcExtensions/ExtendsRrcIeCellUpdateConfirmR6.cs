@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
     using System.Collections.Generic;
     using System.Linq;
     using NORRIRA.Business;
-    using Utilities;
 
     /// <summary>
     /// Extend specialized version of <see cref="IeCellUpdateConfirm_r6_IEs"/> IE
@@ -140,7 +139,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         /// </summary>
         internal static int? GetCqiFeedbackCycle(this IeCellUpdateConfirm_r6_IEs ie)
         {
-            IeCellUpdateConfirm_r6_IEs.Tagoptionaldl_HSPDSCH_Information hspdschInfo = ie.Optionaldl_HSPDSCH_Information;
+            var hspdschInfo = ie.Optionaldl_HSPDSCH_Information;
             if (hspdschInfo != null)
             {
                 IeMeasurement_Feedback_Info info = hspdschInfo.Optionalmeasurement_feedback_Info;
@@ -158,7 +157,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         /// </summary>
         internal static byte? GetCqiRepetitionFactor(this IeCellUpdateConfirm_r6_IEs ie)
         {
-            IeCellUpdateConfirm_r6_IEs.Tagoptionaldl_HSPDSCH_Information hspdschInfo = ie.Optionaldl_HSPDSCH_Information;
+            var hspdschInfo = ie.Optionaldl_HSPDSCH_Information;
             if (hspdschInfo != null)
             {
                 IeMeasurement_Feedback_Info info = hspdschInfo.Optionalmeasurement_feedback_Info;
@@ -179,10 +178,10 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         {
             if (ie.Optionalul_EDCH_Information != null)
             {
-                return HspaSessionTypeValue.EDCH;
+                return HspaSessionTypeValue.Hspa;
             }
 
-            return ie.Optionaldl_HSPDSCH_Information != null ? HspaSessionTypeValue.HSDPA : (HspaSessionTypeValue?)null;
+            return ie.Optionaldl_HSPDSCH_Information != null ? HspaSessionTypeValue.Hsdpa : (HspaSessionTypeValue?)null;
         }
 
         /// <summary>

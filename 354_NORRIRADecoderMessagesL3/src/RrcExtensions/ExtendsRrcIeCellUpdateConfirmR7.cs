@@ -160,17 +160,17 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         {
             if (ie.OptionalmimoParameters != null)
             {
-                return HspaSessionTypeValue.MimoHspaSession;
+                return HspaSessionTypeValue.HspaPlusMimo;
             }
 
             if (ie.Optionalul_EDCH_Information != null)
             {
-                return HspaSessionTypeValue.HspaPlusSession;
+                return HspaSessionTypeValue.Hspa;
             }
 
             if (ie.Optionaldl_HSPDSCH_Information != null)
             {
-                return HspaSessionTypeValue.HspaSession;
+                return HspaSessionTypeValue.Hsdpa;
             }
 
             return null;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Business;
-using NORRIRA.Decoder.Messages.L3.CommonUtilities;
-using NORRIRA.Decoder.Messages.L3.RrcExtensions.ExtendsIeD1Dot7Dot2UArfcnDlisIeD1Dot7Dot6UArfcndLcr;
 
 namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
 {
@@ -217,17 +215,17 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         {
             if (ie.Optionaldl_SecondaryCellInfoFDD != null)
             {
-                return HspaSessionTypeValue.DualCarrierHsdpa;
+                return HspaSessionTypeValue.HspaPlusDualCarrier;
             }
 
             if (ie.OptionalmimoParameters != null)
             {
-                return HspaSessionTypeValue.MimoWithHspaPlus;
+                return HspaSessionTypeValue.HspaPlusMimo;
             }
 
             if (ie.Optionalul_EDCH_Information != null)
             {
-                return HspaSessionTypeValue.Ehsupa;
+                return HspaSessionTypeValue.Hspa;
             }
 
             if (ie.Optionaldl_HSPDSCH_Information != null)

@@ -196,10 +196,10 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
             // Checks run in priority order and the first match wins. A secondary cell means
             // dual-carrier even when MIMO, E-DCH or HS-PDSCH info is also present. Reordering the
             // checks changes the reported session type. Null when none of the four is present.
-            return ie.Optionaldl_SecondaryCellInfoFDD != null ? (HspaSessionTypeValue?)HspaSessionTypeValue.DcHsdpaOnly :
-                ie.OptionalmimoParameters != null ? (HspaSessionTypeValue?)HspaSessionTypeValue.HsMimo :
-                ie.Optionalul_EDCH_Information != null ? (HspaSessionTypeValue?)HspaSessionTypeValue.Hsupa :
-                ie.Optionaldl_HSPDSCH_Information != null ? (HspaSessionTypeValue?)HspaSessionTypeValue.PlainHsdpa : null;
+            return ie.Optionaldl_SecondaryCellInfoFDD != null ? (HspaSessionTypeValue?)HspaSessionTypeValue.HspaPlusDualCarrier :
+                ie.OptionalmimoParameters != null ? (HspaSessionTypeValue?)HspaSessionTypeValue.HspaPlusMimo :
+                ie.Optionalul_EDCH_Information != null ? (HspaSessionTypeValue?)HspaSessionTypeValue.Hspa :
+                ie.Optionaldl_HSPDSCH_Information != null ? (HspaSessionTypeValue?)HspaSessionTypeValue.Hsdpa : null;
         }
 
         /// <summary>Returns the channelization code used by the HS-SCCH control portion of the HS-DSCH.</summary>

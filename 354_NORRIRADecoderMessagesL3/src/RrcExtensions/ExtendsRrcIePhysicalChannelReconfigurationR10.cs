@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.L3.RrcExtensions;
-using NORRIRA.TestScriptParser.DecodeExpression.Business;
-using Rrc = NORRIRA.Decoder.Messages.L3.L3Message.DecodedRrcMessage.UMTS_RRC;
-using Umts = NORRIRA.Decoder.Messages.L3.L3Message.DecodedRrcMessage;
+using Rrc = NORRIRA.Decoder.Messages.L3;
 
 namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
 {
@@ -198,27 +196,27 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         {
             if (ie.OptionaladditionalDLSecCellInfoListFDD != null)
             {
-                return HspaSessionTypeValue.HsChSetEquivalentType4;
+                return HspaSessionTypeValue.HspaPlusMultiCarrier;
             }
 
             if (ie.Optionaldl_SecondaryCellInfoFDD != null)
             {
-                return HspaSessionTypeValue.HsChSetEquivalent;
+                return HspaSessionTypeValue.HspaPlusDualCarrier;
             }
 
             if (ie.OptionalmimoParameters != null)
             {
-                return HspaSessionTypeValue.HsChSetEquivalentType2;
+                return HspaSessionTypeValue.HspaPlusMimo;
             }
 
             if (ie.Optionalul_EDCH_Information != null)
             {
-                return HspaSessionTypeValue.HsUpaType3AndType1;
+                return HspaSessionTypeValue.Hspa;
             }
 
             if (ie.Optionaldl_HSPDSCH_Information != null)
             {
-                return HspaSessionTypeValue.HsChSetEquivalentType3;
+                return HspaSessionTypeValue.Hsdpa;
             }
 
             return null;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using NORRIRA.Business;
-using NORRIRA.Business.Messages.L3.Helpers;
 
 namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
 {

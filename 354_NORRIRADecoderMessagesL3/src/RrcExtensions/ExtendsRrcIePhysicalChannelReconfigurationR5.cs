@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Business;
-using NORRIRA.Business.Messages.L3.Helpers;
 
 namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
 {
@@ -108,7 +107,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         {
             // Presence of HS-PDSCH info alone decides the result. It maps to
             // HspdschAndHsscchPresent, and no other value is ever returned.
-            return ie.Optionaldl_HSPDSCH_Information == null ? (HspaSessionTypeValue?)null : HspaSessionTypeValue.HspdschAndHsscchPresent;
+            return ie.Optionaldl_HSPDSCH_Information == null ? (HspaSessionTypeValue?)null : HspaSessionTypeValue.Hsdpa;
         }
         internal static IReadOnlyList<byte> GetHsScchChannelizationCodes(this IePhysicalChannelReconfiguration_r5_IEs ie)
         {

@@ -183,12 +183,12 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
             // E-DCH is tested before HS-PDSCH, so a message carrying both is reported as HSUPA.
             if (ie.Optionalul_EDCH_Information != null)
             {
-                return HspaSessionTypeValue.HSUPA;
+                return HspaSessionTypeValue.Hspa;
             }
 
             if (ie.Optionaldl_HSPDSCH_Information != null)
             {
-                return HspaSessionTypeValue.HSDPA;
+                return HspaSessionTypeValue.Hsdpa;
             }
 
             return null;

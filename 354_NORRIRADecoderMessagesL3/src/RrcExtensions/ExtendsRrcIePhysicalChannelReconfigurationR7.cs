@@ -177,19 +177,19 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
             // parameters is HSPA_Plus even if it also carries E-DCH or HS-PDSCH info.
             if (ie.OptionalmimoParameters != null)
             {
-                return HspaSessionTypeValue.HSPA_Plus;
+                return HspaSessionTypeValue.HspaPlusMimo;
             }
 
             // E-DCH is tested before HS-PDSCH, so a message with both and no MIMO is reported as
             // HSUPA.
             if (ie.Optionalul_EDCH_Information != null)
             {
-                return HspaSessionTypeValue.HSUPA;
+                return HspaSessionTypeValue.Hspa;
             }
 
             if (ie.Optionaldl_HSPDSCH_Information != null)
             {
-                return HspaSessionTypeValue.HSDPA;
+                return HspaSessionTypeValue.Hsdpa;
             }
 
             return null;

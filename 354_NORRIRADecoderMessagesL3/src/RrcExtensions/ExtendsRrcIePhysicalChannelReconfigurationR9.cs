@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
     using System.Collections.Generic;
     using System.Linq;
 
-    using NORRIRA.Decoder.Messages.L3.RrcParser;
     using NORRIRA.Business;
 
     /// <summary>
@@ -195,17 +194,17 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         {
             if (ie.Optionaldl_SecondaryCellInfoFDD != null)
             {
-                return HspaSessionTypeValue.DualCarrier;
+                return HspaSessionTypeValue.HspaPlusDualCarrier;
             }
 
             if (ie.OptionalmimoParameters != null)
             {
-                return HspaSessionTypeValue.Mimo;
+                return HspaSessionTypeValue.HspaPlusMimo;
             }
 
             if (ie.Optionalul_EDCH_Information != null)
             {
-                return HspaSessionTypeValue.Hsupa;
+                return HspaSessionTypeValue.Hspa;
             }
 
             if (ie.Optionaldl_HSPDSCH_Information != null)

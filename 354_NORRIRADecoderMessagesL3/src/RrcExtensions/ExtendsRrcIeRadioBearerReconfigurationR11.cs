@@ -298,27 +298,27 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
             // with both a secondary cell and MIMO parameters is therefore reported as DualCarrier.
             if (ie.OptionaladditionalDLSecCellInfoListFDD != null)
             {
-                return HspaSessionTypeValue.DcMimo;
+                return HspaSessionTypeValue.HspaPlusMultiCarrier;
             }
 
             if (ie.Optionaldl_SecondaryCellInfoFDD != null)
             {
-                return HspaSessionTypeValue.DualCarrier;
+                return HspaSessionTypeValue.HspaPlusDualCarrier;
             }
 
             if (ie.OptionalmimoParameters != null)
             {
-                return HspaSessionTypeValue.Mimo;
+                return HspaSessionTypeValue.HspaPlusMimo;
             }
 
             if (ie.Optionalul_EDCH_Information != null)
             {
-                return HspaSessionTypeValue.EnhanceUplink;
+                return HspaSessionTypeValue.Hspa;
             }
 
             if (ie.Optionaldl_HSPDSCH_Information != null)
             {
-                return HspaSessionTypeValue.EnhanceDownlink;
+                return HspaSessionTypeValue.Hsdpa;
             }
 
             // Null when none of these elements is present, so the session type cannot be

@@ -199,7 +199,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
             // any other session type.
             return ie.Optionaldl_HSPDSCH_Information == null
                 ? null
-                : (HspaSessionTypeValue?) HspaSessionTypeValue.DownlinkConfigurationAvailable;
+                : (HspaSessionTypeValue?) HspaSessionTypeValue.Hsdpa;
         }
 
         internal static IReadOnlyList<byte> GetHsScchChannelizationCodes(this IeRadioBearerReconfiguration_r5_IEs ie)

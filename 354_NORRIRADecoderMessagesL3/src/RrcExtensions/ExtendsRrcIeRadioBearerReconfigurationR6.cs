@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Business;
-using NORRIRA.Decoder.Messages.L3.ExtendedMessages;
-using NORRIRA.Decoder.Messages.L3.ExtendedRrc.Extensions;
-using NORRIRA.Decoder.Messages.L3.ExtendedRrc.Extensions.RrcExtensions;
-using NORRIRA.Decoder.Messages.Rrc.Extensions.RrcExtensions;
 
 namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
 {
@@ -163,8 +159,8 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         {
             // E-DCH is checked first, so a message with both E-DCH and HS-PDSCH information
             // reports FourSF16. Null when neither is present.
-            return ie.Optionalul_EDCH_Information != null ? new HspaSessionTypeValue?(HspaSessionTypeValue.FourSF16)
-                : ie.Optionaldl_HSPDSCH_Information != null ? new HspaSessionTypeValue?(HspaSessionTypeValue.HspaFdd)
+            return ie.Optionalul_EDCH_Information != null ? new HspaSessionTypeValue?(HspaSessionTypeValue.Hspa)
+                : ie.Optionaldl_HSPDSCH_Information != null ? new HspaSessionTypeValue?(HspaSessionTypeValue.Hsdpa)
                     : null;
         }
 

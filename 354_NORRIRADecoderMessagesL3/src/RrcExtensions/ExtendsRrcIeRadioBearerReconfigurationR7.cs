@@ -180,15 +180,15 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         {
             if (ie.OptionalmimoParameters != null)
             {
-                return HspaSessionTypeValue.DualLayerHsdpa;
+                return HspaSessionTypeValue.HspaPlusMimo;
             }
             else if (ie.Optionalul_EDCH_Information != null)
             {
-                return HspaSessionTypeValue.DualCellHsupa;
+                return HspaSessionTypeValue.Hspa;
             }
             else if (ie.Optionaldl_HSPDSCH_Information != null)
             {
-                return HspaSessionTypeValue.SingleCellHsdpa;
+                return HspaSessionTypeValue.Hsdpa;
             }
 
             return null;

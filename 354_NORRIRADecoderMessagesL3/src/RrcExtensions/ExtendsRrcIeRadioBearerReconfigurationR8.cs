@@ -193,12 +193,12 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         {
             if (ie.Optionaldl_SecondaryCellInfoFDD != null)
             {
-                return HspaSessionTypeValue.Dc;
+                return HspaSessionTypeValue.HspaPlusDualCarrier;
             }
 
             if (ie.OptionalmimoParameters != null)
             {
-                return HspaSessionTypeValue.Mimo;
+                return HspaSessionTypeValue.HspaPlusMimo;
             }
 
             if (ie.Optionalul_EDCH_Information != null)

@@ -1,23 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using NORRIRA.Decoder.Messages.Gsm.Serializer;
-using NORRIRA.Decoder.Messages.L3.Libraries;
-using NORRIRA.Decoder.Messages.L3.Libraries.Binding;
-using NORRIRA.Decoder.Messages.L3.Libraries.Test;
-using NORRIRA.Decoder.Messages.L3.Model;
-using NORRIRA.Decoder.Messages.L3.ServiceStateMachine;
-using NORRIRA.Strategies.MessageDecoding;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3.AsnDecoder;
-using NORRIRA.Decoder.Messages.SharedUtility.Libraries;
-using NORRIRA.Identity.Repository;
 using NORRIRA.Business;
-using NORRIRA.Decoder.Messages.L3.Converter;
-using NORRIRA.Decoder.Messages.L3.MessageMask;
 
 namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
 {
@@ -225,13 +213,13 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
             // with both a secondary cell and MIMO parameters reports DualCellHsdpa, and HS-PDSCH
             // information alone gives Hsdpa only when none of the earlier elements is present.
             if (ie.Optionaldl_SecondaryCellInfoFDD != null)
-                return HspaSessionTypeValue.DualCellHsdpa;
+                return HspaSessionTypeValue.HspaPlusDualCarrier;
 
             if (ie.OptionalmimoParameters != null)
-                return HspaSessionTypeValue.MimoHspa;
+                return HspaSessionTypeValue.HspaPlusMimo;
 
             if (ie.Optionalul_EDCH_Information != null)
-                return HspaSessionTypeValue.DualStreamHspa;
+                return HspaSessionTypeValue.Hspa;
 
             if (ie.Optionaldl_HSPDSCH_Information != null)
                 return HspaSessionTypeValue.Hsdpa;

@@ -322,17 +322,17 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
             // reported as DualCarrierWithMimo, so reordering these checks changes the result.
             if (ie.OptionaladditionalDLSecCellInfoListFDD != null)
             {
-                return HspaSessionTypeValue.DualCarrierWithMimo;
+                return HspaSessionTypeValue.HspaPlusMultiCarrier;
             }
 
             if (ie.Optionaldl_SecondaryCellInfoFDD != null)
             {
-                return HspaSessionTypeValue.DualCarrier;
+                return HspaSessionTypeValue.HspaPlusDualCarrier;
             }
 
             if (ie.OptionalmimoParameters != null)
             {
-                return HspaSessionTypeValue.Mimo;
+                return HspaSessionTypeValue.HspaPlusMimo;
             }
 
             // E-DCH is checked before HS-PDSCH, so a message carrying both is reported as Hspa

@@ -155,7 +155,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions {
             if (ie.Optionaldl_HSPDSCH_Information == null)
                 return null;
 
-            return HspaSessionTypeValue.HSDSCH;
+            return HspaSessionTypeValue.Hsdpa;
         }
 
         /// <summary>

@@ -152,10 +152,10 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions {
             // Checked first, so a message with both uplink E-DCH and downlink HS-PDSCH info is
             // reported as EDCH, never HSDSCH.
             if (ie.Optionalul_EDCH_Information != null)
-                return HspaSessionTypeValue.EDCH;
+                return HspaSessionTypeValue.Hspa;
 
             if (ie.Optionaldl_HSPDSCH_Information != null)
-                return HspaSessionTypeValue.HSDSCH;
+                return HspaSessionTypeValue.Hsdpa;
 
             return null;
         }

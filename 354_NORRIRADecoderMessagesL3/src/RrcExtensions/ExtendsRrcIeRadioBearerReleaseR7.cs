@@ -103,17 +103,17 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         {
             if (ie.OptionalmimoParameters != null)
             {
-                return HspaSessionTypeValue.HspaMimoSessionType;
+                return HspaSessionTypeValue.HspaPlusMimo;
             }
 
             if (ie.Optionalul_EDCH_Information != null)
             {
-                return HspaSessionTypeValue.HspaHsupaSessionType;
+                return HspaSessionTypeValue.Hspa;
             }
 
             if (ie.Optionaldl_HSPDSCH_Information != null)
             {
-                return HspaSessionTypeValue.HspaHsdpaSessionType;
+                return HspaSessionTypeValue.Hsdpa;
             }
 
             return (HspaSessionTypeValue?)null;

@@ -149,11 +149,11 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         internal static HspaSessionTypeValue? GetHsSessionType(this IeRadioBearerRelease_r8_IEs ie)
         {
             return ie.Optionaldl_SecondaryCellInfoFDD != null
-                    ? HspaSessionTypeValue.DualCarrier
+                    ? HspaSessionTypeValue.HspaPlusDualCarrier
                     : ie.OptionalmimoParameters != null
-                            ? HspaSessionTypeValue.Mimo
+                            ? HspaSessionTypeValue.HspaPlusMimo
                             : ie.Optionalul_EDCH_Information != null
-                                    ? HspaSessionTypeValue.Combined
+                                    ? HspaSessionTypeValue.Hspa
                                     : ie.Optionaldl_HSPDSCH_Information != null ? HspaSessionTypeValue.Hsdpa : (HspaSessionTypeValue?)null;
         }
 

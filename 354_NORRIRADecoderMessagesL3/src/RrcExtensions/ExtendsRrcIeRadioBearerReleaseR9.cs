@@ -326,25 +326,25 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
             if (ie.Optionaldl_SecondaryCellInfoFDD != null)
             {
                 // DC-HSPA
-                return HspaSessionTypeValue.DCEUL;
+                return HspaSessionTypeValue.HspaPlusDualCarrier;
             }
 
             if (ie.OptionalmimoParameters != null)
             {
                 // MIMO-HSPA
-                return HspaSessionTypeValue.MimoEUL;
+                return HspaSessionTypeValue.HspaPlusMimo;
             }
 
             if (ie.Optionalul_EDCH_Information != null)
             {
                 // EUL-HSPA
-                return HspaSessionTypeValue.SingleEUL;
+                return HspaSessionTypeValue.Hspa;
             }
 
             if (ie.Optionaldl_HSPDSCH_Information != null)
             {
                 // HSDPA-only
-                return HspaSessionTypeValue.SingleHsdpa;
+                return HspaSessionTypeValue.Hsdpa;
             }
 
             return null;

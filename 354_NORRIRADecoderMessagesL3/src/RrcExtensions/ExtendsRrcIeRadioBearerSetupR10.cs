@@ -158,7 +158,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
                 ie.Optionaldl_HSPDSCH_Information.Optionalmeasurement_feedback_Info != null &&
                 ie.Optionaldl_HSPDSCH_Information.Optionalmeasurement_feedback_Info.Optionalfdd != null)
             {
-                return ie.Optionaldl_HSPDSCH_Information.Optionalmeasurement_feedback_Info.Optionalfdd.feedback_cycle;
+                return (int)ie.Optionaldl_HSPDSCH_Information.Optionalmeasurement_feedback_Info.Optionalfdd.feedback_cycle;
             }
 
             return null;
@@ -185,23 +185,23 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         {
             if (ie.OptionaladditionalDLSecCellInfoListFDD != null)
             {
-                return HspaSessionTypeValue.DcHsdpa;
+                return HspaSessionTypeValue.HspaPlusMultiCarrier;
             }
 
             if (ie.Optionaldl_SecondaryCellInfoFDD != null)
             {
-                return HspaSessionTypeValue.DualCarrier;
+                return HspaSessionTypeValue.HspaPlusDualCarrier;
             }
 
             if (ie.OptionalmimoParameters != null)
             {
-                return HspaSessionTypeValue.Mimo;
+                return HspaSessionTypeValue.HspaPlusMimo;
             }
 
             if (ie.Optionalul_EDCH_Information != null)
             {
 
-                return HspaSessionTypeValue.Enhanced;
+                return HspaSessionTypeValue.Hspa;
             }
 
             if (ie.Optionaldl_HSPDSCH_Information != null)

@@ -230,27 +230,27 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
 		{
 			if (ie.OptionaladditionalDLSecCellInfoListFDD != null)
 			{
-				return HspaSessionTypeValue.MimoWithDcHs;
+				return HspaSessionTypeValue.HspaPlusMultiCarrier;
 			}
 
 			if (ie.Optionaldl_SecondaryCellInfoFDD != null)
 			{
-				return HspaSessionTypeValue.HsWithDcHs;
+				return HspaSessionTypeValue.HspaPlusDualCarrier;
 			}
 
 			if (ie.OptionalmimoParameters != null)
 			{
-				return HspaSessionTypeValue.MimoHs;
+				return HspaSessionTypeValue.HspaPlusMimo;
 			}
 
 			if (ie.Optionalul_EDCH_Information != null)
 			{
-				return HspaSessionTypeValue.HsWithEdch;
+				return HspaSessionTypeValue.Hspa;
 			}
 
 			if (ie.Optionaldl_HSPDSCH_Information != null)
 			{
-				return HspaSessionTypeValue.Hs;
+				return HspaSessionTypeValue.Hsdpa;
 			}
 
 			return null;

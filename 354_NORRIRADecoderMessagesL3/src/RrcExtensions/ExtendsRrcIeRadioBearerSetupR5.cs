@@ -171,8 +171,8 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
             }
 
             // Only HS-PDSCH information is checked in this release, so the result is either
-            // DOWNLINK_ONLY or null.
-            return Business.HspaSessionTypeValue.DOWNLINK_ONLY;
+            // Hsdpa or null.
+            return Business.HspaSessionTypeValue.Hsdpa;
         }
 
         internal static IReadOnlyList<byte> GetHsScchChannelizationCodes(this IeRadioBearerSetup_r5_IEs ie)

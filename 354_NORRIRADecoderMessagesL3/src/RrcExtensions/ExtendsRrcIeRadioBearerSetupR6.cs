@@ -178,12 +178,12 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
             // HSDPA_HSUPA.
             if (ie.Optionalul_EDCH_Information != null)
             {
-                return Business.HspaSessionTypeValue.HSDPA_HSUPA;
+                return Business.HspaSessionTypeValue.Hspa;
             }
 
             if (ie.Optionaldl_HSPDSCH_Information != null)
             {
-                return Business.HspaSessionTypeValue.DOWNLINK_ONLY;
+                return Business.HspaSessionTypeValue.Hsdpa;
             }
 
             return null;

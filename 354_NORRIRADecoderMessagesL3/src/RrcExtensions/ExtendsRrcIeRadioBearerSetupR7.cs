@@ -204,11 +204,11 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
             // HS-PDSCH. A message carrying all three reports Mimo.
             if (ie.OptionalmimoParameters != null)
             {
-                return HspaSessionTypeValue.Mimo;
+                return HspaSessionTypeValue.HspaPlusMimo;
             }
             else if (ie.Optionalul_EDCH_Information != null)
             {
-                return HspaSessionTypeValue.Hsupa;
+                return HspaSessionTypeValue.Hspa;
             }
             else if (ie.Optionaldl_HSPDSCH_Information != null)
             {

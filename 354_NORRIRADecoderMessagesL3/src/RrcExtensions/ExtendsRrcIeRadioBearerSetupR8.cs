@@ -188,20 +188,20 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         {
             if (ie.Optionaldl_SecondaryCellInfoFDD != null)
             {
-                return HspaSessionTypeValue.Dual64;
+                return HspaSessionTypeValue.HspaPlusDualCarrier;
             }
 
             if (ie.OptionalmimoParameters != null)
             {
-                return HspaSessionTypeValue.McMimo;
+                return HspaSessionTypeValue.HspaPlusMimo;
             }
 
             if (ie.Optionalul_EDCH_Information != null)
             {
-                return HspaSessionTypeValue.McEul;
+                return HspaSessionTypeValue.Hspa;
             }
 
-            return ie.Optionaldl_HSPDSCH_Information == null ? (HspaSessionTypeValue?)null : HspaSessionTypeValue.McHs;
+            return ie.Optionaldl_HSPDSCH_Information == null ? (HspaSessionTypeValue?)null : HspaSessionTypeValue.Hsdpa;
         }
 
         /// <summary>

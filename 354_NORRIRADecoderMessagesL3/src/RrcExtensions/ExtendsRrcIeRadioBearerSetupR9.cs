@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
     using System.Linq;
 
     using NORRIRA.Business;
-    using NORRIRA.Decoder.Messages.L3.RrcExtensions.ExtensionHelpers;
 
     /// <summary>
     /// These extensions read settings from an r9 radio bearer setup. Each optional IE that is
@@ -194,19 +193,19 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         {
             if (ie.Optionaldl_SecondaryCellInfoFDD != null)
             {
-                return HspaSessionTypeValue.DualCarrier;
+                return HspaSessionTypeValue.HspaPlusDualCarrier;
             }
             if (ie.OptionalmimoParameters != null)
             {
-                return HspaSessionTypeValue.Mimo;
+                return HspaSessionTypeValue.HspaPlusMimo;
             }
             if (ie.Optionalul_EDCH_Information != null)
             {
-                return HspaSessionTypeValue.Edch;
+                return HspaSessionTypeValue.Hspa;
             }
             if (ie.Optionaldl_HSPDSCH_Information != null)
             {
-                return HspaSessionTypeValue.Hsdsch;
+                return HspaSessionTypeValue.Hsdpa;
             }
             return null;
         }

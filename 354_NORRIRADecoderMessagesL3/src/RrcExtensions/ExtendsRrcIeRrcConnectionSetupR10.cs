@@ -322,17 +322,17 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
             {
                 // An additional secondary cell list outranks a single secondary cell, whatever
                 // else the message carries.
-                return HspaSessionTypeValue.DualCellMultiFlow;
+                return HspaSessionTypeValue.HspaPlusMultiCarrier;
             }
 
             if (ie.Optionaldl_SecondaryCellInfoFDD != null)
             {
-                return HspaSessionTypeValue.DualCell;
+                return HspaSessionTypeValue.HspaPlusDualCarrier;
             }
 
             if (ie.Optionalul_EDCH_Information != null)
             {
-                return HspaSessionTypeValue.HspaPlus;
+                return HspaSessionTypeValue.Hspa;
             }
 
             if (ie.Optionaldl_HSPDSCH_Information != null)

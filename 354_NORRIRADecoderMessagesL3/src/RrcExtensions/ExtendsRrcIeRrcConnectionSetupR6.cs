@@ -157,7 +157,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
             // The order matters. E-DCH is tested first, so a message with both uplink E-DCH and
             // downlink HS-DSCH info reports Hsupa. Swapping the tests would report such sessions
             // as Hsdpa.
-            return ie.Optionalul_EDCH_Information != null ? HspaSessionTypeValue.Hsupa :
+            return ie.Optionalul_EDCH_Information != null ? HspaSessionTypeValue.Hspa :
                 ie.Optionaldl_HSPDSCH_Information != null ? HspaSessionTypeValue.Hsdpa : (HspaSessionTypeValue?)null;
         }
 

@@ -259,13 +259,13 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
             // HS-DSCH or EDCH over HS-DSCH
             if (ie.Optionalul_EDCH_Information != null)
             {
-                return HspaSessionTypeValue.DlEdchPlusHsDsch;
+                return HspaSessionTypeValue.Hspa;
             }
 
             // Reached only when no E-DCH information is present.
             if (ie.Optionaldl_HSPDSCH_Information != null)
             {
-                return HspaSessionTypeValue.Dch;
+                return HspaSessionTypeValue.Hsdpa;
             }
 
             return null;

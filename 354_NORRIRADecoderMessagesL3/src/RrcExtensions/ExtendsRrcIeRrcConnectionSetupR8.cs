@@ -319,12 +319,12 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
             // checks changes the reported session type.
             if (ie.Optionaldl_SecondaryCellInfoFDD != null)
             {
-                return HspaSessionTypeValue.DualCarrier;
+                return HspaSessionTypeValue.HspaPlusDualCarrier;
             }
 
             if (ie.Optionalul_EDCH_Information != null)
             {
-                return HspaSessionTypeValue.HspaPlus;
+                return HspaSessionTypeValue.Hspa;
             }
 
             if (ie.Optionaldl_HSPDSCH_Information != null)

@@ -13,7 +13,6 @@ using NORRIRA.Business;
 
 namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
 {
-	using NORRIRA.Decoder.Messages.SharedUtility.Modem;
 
 	/// <summary>
 	/// Provides a set of extension methods for <see cref="IeRRCConnectionSetup_r9_IEs"/>.
@@ -345,17 +344,17 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
 			// outranks HS-PDSCH.
 			if (ie.Optionaldl_SecondaryCellInfoFDD != null)
 			{
-				return HspaSessionTypeValue.DualCellHSPA;
+				return HspaSessionTypeValue.HspaPlusDualCarrier;
 			}
 
 			if (ie.Optionalul_EDCH_Information != null)
 			{
-				return HspaSessionTypeValue.HSUPA;
+				return HspaSessionTypeValue.Hspa;
 			}
 
 			if (ie.Optionaldl_HSPDSCH_Information != null)
 			{
-				return HspaSessionTypeValue.HSDPA;
+				return HspaSessionTypeValue.Hsdpa;
 			}
 
 			return null;

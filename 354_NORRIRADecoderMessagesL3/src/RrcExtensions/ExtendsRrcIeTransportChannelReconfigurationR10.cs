@@ -148,11 +148,11 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
             // field decides. A message carrying both extra secondary cells and MIMO parameters
             // reports HspDsMimo. Reordering these branches changes the result for such messages.
             return ie.OptionaladditionalDLSecCellInfoListFDD != null
-                       ? (HspaSessionTypeValue?)HspaSessionTypeValue.HspDsMimo
+                       ? (HspaSessionTypeValue?)HspaSessionTypeValue.HspaPlusMultiCarrier
                        : ie.Optionaldl_SecondaryCellInfoFDD != null
-                             ? (HspaSessionTypeValue?)HspaSessionTypeValue.HspDs
+                             ? (HspaSessionTypeValue?)HspaSessionTypeValue.HspaPlusDualCarrier
                              : ie.OptionalmimoParameters != null
-                                   ? (HspaSessionTypeValue?)HspaSessionTypeValue.HspaMimo
+                                   ? (HspaSessionTypeValue?)HspaSessionTypeValue.HspaPlusMimo
                                    : ie.Optionalul_EDCH_Information != null
                                          ? (HspaSessionTypeValue?)HspaSessionTypeValue.Hspa
                                          : ie.Optionaldl_HSPDSCH_Information != null

@@ -140,7 +140,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
             // message with both secondary cell info and E-DCH info reports HSDPADCsessionInfo.
             // Reordering the checks changes the reported type. Null when none of the fields is
             // present.
-            return ie.OptionaladditionalDLSecCellInfoListFDD != null ? (HspaSessionTypeValue?)HspaSessionTypeValue.HSUPALDCsessionInfo : ie.Optionaldl_SecondaryCellInfoFDD != null ? (HspaSessionTypeValue?)HspaSessionTypeValue.HSDPADCsessionInfo : ie.OptionalmimoParameters != null ? (HspaSessionTypeValue?)HspaSessionTypeValue.HSUPAMIMOsessionInfo : ie.Optionalul_EDCH_Information != null ? (HspaSessionTypeValue?)HspaSessionTypeValue.HSUPASingleCellsessionInfo : ie.Optionaldl_HSPDSCH_Information != null ? (HspaSessionTypeValue?)HspaSessionTypeValue.HSDPASingleCellsessionInfo : null;
+            return ie.OptionaladditionalDLSecCellInfoListFDD != null ? (HspaSessionTypeValue?)HspaSessionTypeValue.HspaPlusMultiCarrier : ie.Optionaldl_SecondaryCellInfoFDD != null ? (HspaSessionTypeValue?)HspaSessionTypeValue.HspaPlusDualCarrier : ie.OptionalmimoParameters != null ? (HspaSessionTypeValue?)HspaSessionTypeValue.HspaPlusMimo : ie.Optionalul_EDCH_Information != null ? (HspaSessionTypeValue?)HspaSessionTypeValue.Hspa : ie.Optionaldl_HSPDSCH_Information != null ? (HspaSessionTypeValue?)HspaSessionTypeValue.Hsdpa : null;
         }
         
         internal static IReadOnlyList<byte> GetHsScchChannelizationCodes(this IeTransportChannelReconfiguration_r11_IEs ie)

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Business;
-using NORRIRA.Decoder.Framework.Interfaces;
 
 namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
 {
@@ -246,7 +245,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         internal static IReadOnlyDictionary<byte, sbyte> GetBlerTargetMap(
             this IeTransportChannelReconfiguration_r5_IEs ie)
         {
-            return ie.PopulateBlerTargetMap();
+            return BlerTargetMapHelper.PopulateBlerTargetMap(ie);
         }
 
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Business;
-using NORRIRA.Decoder.Framework.Interfaces;
 
 namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
 {
@@ -250,7 +249,7 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         internal static IReadOnlyDictionary<byte, sbyte> GetBlerTargetMap(
             this IeTransportChannelReconfiguration_r6_IEs ie)
         {
-            return ie.PopulateBlerTargetMap();
+            return BlerTargetMapHelper.PopulateBlerTargetMap(ie);
         }
 
         /// <summary>
@@ -302,16 +301,16 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         /// The <see cref="IeTransportChannelReconfiguration_r6_IEs"/> instance to extend.
         /// </param>
         /// <returns>
-        /// The <see cref="HspaSessionTypeValue.EdpaHspa"/> if E-DCH is present, otherwise <see cref="HspaSessionTypeValue.Hspa"/> value if present,
+        /// The <see cref="HspaSessionTypeValue.Hspa"/> if E-DCH is present, otherwise <see cref="HspaSessionTypeValue.Hspa"/> value if present,
         /// otherwise null.
         /// </returns>
         internal static HspaSessionTypeValue? GetHsSessionType(this IeTransportChannelReconfiguration_r6_IEs ie)
         {
-            // E-DCH is checked before HS-PDSCH, so a message carrying both reports EdpaHspa.
+            // E-DCH is checked before HS-PDSCH, so a message carrying both reports the E-DCH result.
             // Swapping these checks would change the session type reported.
             if (ie.Optionalul_EDCH_Information != null)
             {
-                return HspaSessionTypeValue.EdpaHspa;
+                return HspaSessionTypeValue.Hspa;
             }
 
             if (ie.Optionaldl_HSPDSCH_Information != null)

@@ -192,12 +192,12 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         {
             if (ie.OptionalmimoParameters != null)
             {
-                return HspaSessionTypeValue.MultiUserMimo;
+                return HspaSessionTypeValue.HspaPlusMimo;
             }
 
             if (ie.Optionalul_EDCH_Information != null)
             {
-                return HspaSessionTypeValue.Hsupa;
+                return HspaSessionTypeValue.Hspa;
             }
 
             if (ie.Optionaldl_HSPDSCH_Information != null)

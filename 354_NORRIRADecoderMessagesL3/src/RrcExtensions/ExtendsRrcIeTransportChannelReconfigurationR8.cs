@@ -5,7 +5,6 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
     using System;
     using System.Linq;
     using NORRIRA.Business;
-    using NORRIRA.Shared.Utility.Extensions;
 
     /// <summary>
     /// Provides extension methods for <see cref="IeTransportChannelReconfiguration_r8_IEs"/> from the L3 RRC protocol.
@@ -339,22 +338,22 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
             // tests changes the reported session type for such messages.
             if (ie.Optionaldl_SecondaryCellInfoFDD != null)
             {
-                return HspaSessionTypeValue.Mc;
+                return HspaSessionTypeValue.HspaPlusDualCarrier;
             }
 
             if (ie.OptionalmimoParameters != null)
             {
-                return HspaSessionTypeValue.Mimo;
+                return HspaSessionTypeValue.HspaPlusMimo;
             }
 
             if (ie.Optionalul_EDCH_Information != null)
             {
-                return HspaSessionTypeValue.Dchs;
+                return HspaSessionTypeValue.Hspa;
             }
 
             if (ie.Optionaldl_HSPDSCH_Information != null)
             {
-                return HspaSessionTypeValue.Single;
+                return HspaSessionTypeValue.Hsdpa;
             }
 
             // Null means none of the four IEs is present, so the message says nothing about the HS

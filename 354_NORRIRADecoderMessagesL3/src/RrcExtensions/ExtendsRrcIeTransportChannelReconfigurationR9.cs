@@ -236,21 +236,21 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
         {
             if ( ie.Optionaldl_SecondaryCellInfoFDD != null )
             {
-                return NORRIRA.Business.HspaSessionTypeValue.DualCell;
+                return NORRIRA.Business.HspaSessionTypeValue.HspaPlusDualCarrier;
             }
 
             if ( ie.OptionalmimoParameters != null )
             {
-                return NORRIRA.Business.HspaSessionTypeValue.Mimo;
+                return NORRIRA.Business.HspaSessionTypeValue.HspaPlusMimo;
             }
 
             if ( ie.Optionalul_EDCH_Information != null )
             {
-                return NORRIRA.Business.HspaSessionTypeValue.EnhancedUplink;
+                return NORRIRA.Business.HspaSessionTypeValue.Hspa;
             }
 
             return ie.Optionaldl_HSPDSCH_Information != null
-                ? NORRIRA.Business.HspaSessionTypeValue.EnhancedDownlink
+                ? NORRIRA.Business.HspaSessionTypeValue.Hsdpa
                 : ( NORRIRA.Business.HspaSessionTypeValue? ) null;
         }
 

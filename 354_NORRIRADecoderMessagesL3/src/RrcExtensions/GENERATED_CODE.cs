@@ -168,11 +168,11 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
 		internal static NORRIRA.Business.HspaSessionTypeValue? GetHsSessionType(this IeRRCConnectionSetup_r11_IEs ie)
 		{
 			if (ie.OptionaladditionalDLSecCellInfoListFDD != null)
-				return NORRIRA.Business.HspaSessionTypeValue.DualHspa;
+				return NORRIRA.Business.HspaSessionTypeValue.HspaPlusMultiCarrier;
 			if (ie.Optionaldl_SecondaryCellInfoFDD != null)
-				return NORRIRA.Business.HspaSessionTypeValue.DbDouble;
+				return NORRIRA.Business.HspaSessionTypeValue.HspaPlusDualCarrier;
 			if (ie.Optionalul_EDCH_Information != null)
-				return NORRIRA.Business.HspaSessionTypeValue.Eul;
+				return NORRIRA.Business.HspaSessionTypeValue.Hspa;
 			if (ie.Optionaldl_HSPDSCH_Information != null)
 				return NORRIRA.Business.HspaSessionTypeValue.Hsdpa;
 			return (NORRIRA.Business.HspaSessionTypeValue?)null;

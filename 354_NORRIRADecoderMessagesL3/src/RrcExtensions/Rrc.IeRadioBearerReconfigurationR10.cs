@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Business;
-using NORRIRA.Decoder.Messages.L3.Rrc;
-using NORRIRA.Decoder.Messages.L3.RrcDatatypes;
 
 namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
 {
@@ -181,10 +179,10 @@ namespace NORRIRA.Decoder.Messages.L3.RrcExtensions
             // wins. A message with both E-DCH and HS-PDSCH information reports Enhanced, not
             // Hsdpa, and one that also carries secondary cell info reports DcMode0. Reordering
             // these lines changes how existing messages are classified.
-            if (ie.OptionaladditionalDLSecCellInfoListFDD != null) return HspaSessionTypeValue.Dl_Mimo;
-            if (ie.Optionaldl_SecondaryCellInfoFDD != null) return HspaSessionTypeValue.DcMode0;
-            if (ie.OptionalmimoParameters != null) return HspaSessionTypeValue.UlMimo;
-            if (ie.Optionalul_EDCH_Information != null) return HspaSessionTypeValue.Enhanced;
+            if (ie.OptionaladditionalDLSecCellInfoListFDD != null) return HspaSessionTypeValue.HspaPlusMultiCarrier;
+            if (ie.Optionaldl_SecondaryCellInfoFDD != null) return HspaSessionTypeValue.HspaPlusDualCarrier;
+            if (ie.OptionalmimoParameters != null) return HspaSessionTypeValue.HspaPlusMimo;
+            if (ie.Optionalul_EDCH_Information != null) return HspaSessionTypeValue.Hspa;
             if (ie.Optionaldl_HSPDSCH_Information != null) return HspaSessionTypeValue.Hsdpa;
             return null;
         }

@@ -32,5 +32,7 @@ namespace Microsoft.Practices.EnterpriseLibrary.Validation.Validators
         public string MessageTemplateResourceName { get; set; }
 
         public Type MessageTemplateResourceType { get; set; }
+
+        public string Tag { get; set; }
     }
 }

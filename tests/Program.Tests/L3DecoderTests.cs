@@ -1,0 +1,39 @@
+using System.Linq;
+using Microsoft.Practices.Unity;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Decoder;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Messages.L3;
+using Xunit;
+using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
+
+namespace Program.Tests
+{
+    // The layer 3 message decoder 354, registered by name through 215 as SmallDecodersTests registers the others.
+    public class L3DecoderTests
+    {
+        [Fact]
+        public void PcGeneratedGsmChannelReleaseIsIdentifiedByItsProtocolDiscriminatorAndTypeAndDecoded()
+        {
+            var container = new UnityContainer();
+            new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
+            new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, Layer3MessageIdentificationDecoder>("L3"), null).InitModule(container);
+            // PcGeneratedLayer3Message: 2 = a downlink layer 3 message without header; then the GSM RR message (3GPP TS 44.018):
+            // skip indicator 0 and protocol discriminator 6 (RR), message type 0x0D (Channel Release), RR cause 0x05,
+            // and the type 1 IE GPRS Resumption: IEI 0xC, spare 000, ACK 1.
+            byte[] bytes = { 2, 0x06, 0x0D, 0x05, 0xC1 };
+            Frame frame = Frame.CreateFromBytes(ProducerIdentity.PcGeneratedMessageLayer3Umts, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes);
+
+            var message = container.Resolve<IMessageIdentificationManager>().GetIdentifiers(ProducerIdentity.PcGeneratedMessageLayer3Umts)
+                .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
+
+            var release = Assert.IsType<ChannelRelease>(message);
+            Assert.True(release.TryDecodeMessage());
+            Assert.Equal(Layer3Protocol.Rr, release.Protocol);
+            Assert.Equal(MessageDirection.Downlink, release.Context.Direction);
+            Assert.Equal(5, release.RrCause.value);
+            Assert.Equal(1, release.OptionalGprsResumption.Ack);
+            Assert.Null(release.OptionalBaRange);
+        }
+    }
+}
