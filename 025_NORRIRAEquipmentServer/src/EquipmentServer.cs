@@ -24,6 +24,8 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Server
 {
+    using Resources = NORRIRA.Equipment.Server.Properties.Resources;
+
     public sealed class EquipmentServer: IServiceProviderSupplier, ISettingsConfigurable<NORRIRA.Configuration.PersistentSettingsBase>, IDisposable
     {
         #region Private Fields
@@ -44,6 +46,30 @@ namespace NORRIRA.Equipment.Server
         #endregion
 
         #region Public Methods
+        public bool Activate()
+        {
+            if (!StartSynchronizer())
+            {
+                OnSupplierActivationFailed();
+                return false;
+            }
+
+            return Synchronizer.Run<bool>(() =>
+            {
+                equipmentInfoManager.AllProvidersDetached += this.OnAllProvidersDetached;
+                equipmentInfoManager.ProviderDetached += this.OnProviderDetached;
+                equipmentInfoManager.ProviderAttached += this.OnProviderAttached;
+                equipmentInfoManager.DetectionPending += this.OnDetectionPending;
+                equipmentInfoManager.Detecting += this.OnDetecting;
+                equipmentInfoManager.AllPortsDetached += this.OnAllPortsDetached;
+                equipmentInfoManager.PortAttached += this.OnPortAttached;
+                equipmentInfoManager.PortDetached += this.OnPortDetached;
+                bool started = deviceManager.Start(notificationPort.Post);
+                if (started) OnSupplierActivated(); else OnSupplierActivationFailed();
+                return started;
+            });
+        }
+
         public void Dispose()
         {
             Dispose(true);

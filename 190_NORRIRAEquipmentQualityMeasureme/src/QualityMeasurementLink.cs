@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using NORRIRA.DataModel;
-using NORRIRA.Frames.QualityMeasurement;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.QualityMeasurement
@@ -30,6 +29,13 @@ namespace NORRIRA.Equipment.QualityMeasurement
         private Dictionary<Identity, Dictionary<ProducerIdentity, IWorkOrderChannel>> qualityMeasurementChannels;
         private Dictionary<Identity, Dictionary<ServiceIdentity, Dictionary<ChannelCategory, ISessionSelector>>> sessionSelectors;
         private object synchObject;
+
+        private QualityMeasurementLink()
+        {
+            qualityMeasurementChannels = new Dictionary<Identity, Dictionary<ProducerIdentity, IWorkOrderChannel>>();
+            sessionSelectors = new Dictionary<Identity, Dictionary<ServiceIdentity, Dictionary<ChannelCategory, ISessionSelector>>>();
+            synchObject = new object();
+        }
 
         public bool RegisterQualityMeasurementChannel(IWorkOrderChannel channel)
         {

@@ -38,6 +38,10 @@ namespace NORRIRA.DspFreeController
     public class PesqMeasurementStatusEventArgs : EventArgs
     {
         PesqMeasurementStatus m_status;
+        public PesqMeasurementStatusEventArgs(PesqMeasurementStatus status)
+        {
+            this.m_status = status;
+        }
         public PesqMeasurementStatus Status { get { return m_status; } }
     }
 

@@ -8,6 +8,7 @@ using ManualUEConfig.Configuration;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.DeviceManager.UEDescription;
+using Label = System.Windows.Forms.Label;
 
 namespace ManualUEConfig
 {

@@ -5,6 +5,7 @@ namespace NORRIRA.Equipment.Server.Information
 	using System.ComponentModel;
 
 	using NORRIRA.Domain.License;
+	using LicenseProvider = NORRIRA.Domain.License.LicenseProvider;
 	using NORRIRA.IdentityRepository;
 	#endregion
 

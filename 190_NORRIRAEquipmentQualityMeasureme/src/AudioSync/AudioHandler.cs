@@ -10,12 +10,10 @@ using System.Threading.Tasks;
 using NORRIRA.Business;
 using NORRIRA.Configuration;
 using NORRIRA.Core;
-using NORRIRA.Core.Dependency;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.QualityMeasurement.Common.AudioSync;
-using NORRIRA.Equipment.QualityMeasurement.Common.Sampling;
 using NORRIRA.Equipment.QualityMeasurement.Utils;
 using NORRIRA.Equipment.QualityMeasurement.WorkOrders;
 using NORRIRA.Equipment.Framework;
@@ -210,7 +208,7 @@ namespace NORRIRA.Equipment.QualityMeasurement.AudioSync
             sync.Start();
 
             QualityMeasurementLink.Instance.SendWorkOrder(
-                new SessionStatusWorkOrder(providerInstanceIdentity, NORRIRA.Equipment.Frames.QualityMeasurement.ProducerIdentities.QualityAudioClass, SessionStatus.Started));
+                new SessionStatusWorkOrder(providerInstanceIdentity, ProducerIdentities.QualityAudioClass, SessionStatus.Started));
 
             lock (syncRoot)
             {
@@ -256,7 +254,7 @@ namespace NORRIRA.Equipment.QualityMeasurement.AudioSync
 
             tracer.Write("AudioHandler.Stop - After this.audioFrameWorker.Stop");
             QualityMeasurementLink.Instance.SendWorkOrder(
-                new SessionStatusWorkOrder(providerInstanceIdentity, NORRIRA.Equipment.Frames.QualityMeasurement.ProducerIdentities.QualityAudioClass, SessionStatus.Stopped));
+                new SessionStatusWorkOrder(providerInstanceIdentity, ProducerIdentities.QualityAudioClass, SessionStatus.Stopped));
             tracer.Write("AudioHandler.Stop End.");
         }
 
@@ -275,7 +273,7 @@ namespace NORRIRA.Equipment.QualityMeasurement.AudioSync
             {
                 tracer.Write(TraceEventType.Error, "Not enough voice samples. The count is {0} ", audioData.Samples.Count());
 
-                this.SafeReportError(new ErrorCause(ErrorCauseIdentities.IncorrectVoiceFrameReceived,
+                this.SafeReportError(new ErrorCause(ErrorCauseIdentity.IncorrectVoiceFrameReceived,
                     "Invalid voice samples received from sound card (probably not supported - check Equipment Log)."));
             }
 
@@ -514,7 +512,7 @@ namespace NORRIRA.Equipment.QualityMeasurement.AudioSync
             }
             catch (Exception ex)
             {
-                this.SafeReportError(new ErrorCause(ErrorCauseIdentities.FileNotFound, ex.Message));
+                this.SafeReportError(new ErrorCause(ErrorCauseIdentity.FileNotFound, ex.Message));
             }
         }
 
@@ -533,7 +531,7 @@ namespace NORRIRA.Equipment.QualityMeasurement.AudioSync
             }
             catch (Exception ce)
             {
-                this.SafeReportError(new ErrorCause(ErrorCauseIdentities.FileNotFound, ce.Message));
+                this.SafeReportError(new ErrorCause(ErrorCauseIdentity.FileNotFound, ce.Message));
             }
         }
 
@@ -566,7 +564,7 @@ namespace NORRIRA.Equipment.QualityMeasurement.AudioSync
             tracer.Write("PeriodicSyncStatusReportReport event fired.");
 
             QualityMeasurementLink.Instance.SendWorkOrder(
-                new PeriodicSyncStatusWorkOrder(providerInstanceIdentity, NORRIRA.Equipment.Frames.QualityMeasurement.ProducerIdentities.QualityAudioClass, e));
+                new PeriodicSyncStatusWorkOrder(providerInstanceIdentity, ProducerIdentities.QualityAudioClass, e));
         }
 
         private void OnSentenceReport(object sender, SentenceEventArgs e)

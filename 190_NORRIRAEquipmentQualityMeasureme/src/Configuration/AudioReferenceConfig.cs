@@ -172,7 +172,7 @@ namespace NORRIRA.Equipment.QualityMeasurement.Configuration
             MosAlgorithmType algorithm,
             SampleRate sampleRate,
             AudioReferenceFileType referenceFileType,
-            Identity modelIdentity = null)
+            Identity modelIdentity = default(Identity))
         {
             string audioSetId = this.audioReference.DeviceAudioSources.Where(deviceAudioSource => 
                     null != modelIdentity &&
@@ -210,7 +210,7 @@ namespace NORRIRA.Equipment.QualityMeasurement.Configuration
             SampleRate sampleRate,
             AudioReferenceFileType referenceFileType,
             int index,
-            Identity modelIdentity = null)
+            Identity modelIdentity = default(Identity))
         {
             return this.GetReferenceFiles(algorithm, sampleRate, referenceFileType, modelIdentity).ElementAtOrDefault(index);
         }
@@ -233,7 +233,7 @@ namespace NORRIRA.Equipment.QualityMeasurement.Configuration
         public IEnumerable<SyncPatternInfo> GetSyncPatternInfo(
             MosAlgorithmType algorithm,
             AudioReferenceFileType referenceFileType,
-            Identity modelIdentity = null)
+            Identity modelIdentity = default(Identity))
         {
             string audioSetId = this.audioReference.DeviceAudioSources.Where(
                     deviceAudioSource => 

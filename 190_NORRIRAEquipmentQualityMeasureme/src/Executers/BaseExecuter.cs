@@ -24,7 +24,7 @@ namespace NORRIRA.Equipment.QualityMeasurement.Executers
 
     public abstract ValidationResults CanStart(TSettings settings);
 
-    public Configuration.PersistentSettingsBase ContextSettings
+    public NORRIRA.Configuration.PersistentSettingsBase ContextSettings
     {      
       get { return null; }      
     }

@@ -36,7 +36,7 @@ namespace NORRIRA.Equipment.QualityMeasurement.Executers
       if (sessionSelector == null)
       {
         sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.AudioSourceNotAvailable, Properties.Resources.AudioSourceNotAvailable));
-        return new VoiceQualitySessionResult();
+        return new VoiceQualitySessionResult(null, null, new UtcTime(), null);
       }
 
       return sessionSelector.Start(sessionContext);

@@ -56,7 +56,7 @@ namespace NORRIRA.Equipment.QualityMeasurement.Executers
       {
         sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.NotEnoughLicenses, Properties.Resources.NotEnoughPolqaLicenses));
       }
-      return new VoiceQualitySessionResult();
+      return new VoiceQualitySessionResult(null, null, new NORRIRA.DataModel.UtcTime(), null);
     }
 
     #endregion

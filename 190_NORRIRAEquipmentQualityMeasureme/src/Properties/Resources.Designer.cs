@@ -90,5 +90,18 @@ namespace NORRIRA.Equipment.QualityMeasurement.Properties
                 return ResourceManager.GetString("RecordingsDirectory", resourceCulture);
             }
         }
+    
+
+        internal static string YourMosV4Provider_WantedFrameTimeNotValid_WantedCalculationStart {
+            get {
+                return ResourceManager.GetString("YourMosV4Provider_WantedFrameTimeNotValid_WantedCalculationStart", resourceCulture);
+            }
+        }
+
+        internal static string YourMosV4Provider_WantedFrameTimeNotValid_WantedLatest {
+            get {
+                return ResourceManager.GetString("YourMosV4Provider_WantedFrameTimeNotValid_WantedLatest", resourceCulture);
+            }
+        }
     }
 }

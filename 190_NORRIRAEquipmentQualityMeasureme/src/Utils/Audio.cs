@@ -13,7 +13,6 @@ namespace NORRIRA.Equipment.QualityMeasurement.Utils
     using NORRIRA.Equipment.QualityMeasurement.Common.AudioSync;
     using NORRIRA.Equipment.QualityMeasurement.Configuration;
     using NORRIRA.Equipment.QualityMeasurement.Configuration.AudioReference;
-    using NORRIRA.Equipment.QualityMeasurement.Service;
     using NORRIRA.IdentityRepository;
     using NORRIRA.MosCalculator.Common;
 
@@ -240,7 +239,7 @@ namespace NORRIRA.Equipment.QualityMeasurement.Utils
         /// <param name="modelIdentity">Specifies that you are only interested in getting a file for a certain model.</param>
         /// <returns>The file name of the MOS reference file for the given algorithm and sampling rate.</returns>
         /// <exception cref="ArgumentException">Thrown if the specified sample rate is not supported by the specified algorithm.</exception>
-        public string GetMosReference(MosAlgorithmType algorithm, SampleRate sampleRate, int index, Identity modelIdentity = null)
+        public string GetMosReference(MosAlgorithmType algorithm, SampleRate sampleRate, int index, Identity modelIdentity = default(Identity))
         {
             string filename = this.GetMosReferenceFile(algorithm, sampleRate, index, modelIdentity);
             if (filename != null)
@@ -275,7 +274,7 @@ namespace NORRIRA.Equipment.QualityMeasurement.Utils
         /// <param name="sampleRate">The sample rate for which the sync sentences are intended.</param>
         /// <param name="modelIdentity">The specific model identity for which the sync sentences are intended.</param>
         /// <returns>The file names, patterns and delay levels of all audio sync samples.</returns>
-        public IEnumerable<SentenceAudioAndSyncInformation> GetSyncSentencesInfoWithAudio(MosAlgorithmType algorithm, SampleRate sampleRate, Identity modelIdentity = null)
+        public IEnumerable<SentenceAudioAndSyncInformation> GetSyncSentencesInfoWithAudio(MosAlgorithmType algorithm, SampleRate sampleRate, Identity modelIdentity = default(Identity))
         {
             foreach (SentenceSyncInformation syncSentenceInformation in this.GetSentenceSyncInformation(algorithm, sampleRate, modelIdentity))
             {

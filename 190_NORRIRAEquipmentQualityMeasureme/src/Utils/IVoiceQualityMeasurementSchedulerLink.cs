@@ -1,7 +1,5 @@
 using Microsoft.Practices.Unity;
-using NORRIRA.Utility;
 using NORRIRA.Equipment.QualityMeasurement;
-using NORRIRA.Equipment.QualityMeasurement.Utils.Logging;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.QualityMeasurement.Utils

@@ -21,6 +21,12 @@ namespace NORRIRA.Equipment.QualityMeasurement.WorkOrders
 
 		private UtcTime _latestFrameTime;
 
+		protected BaseInstantWorkOrder(Identity targetProviderInstanceIdentity, ProducerIdentity targetProducerIdentity)
+		{
+			_targetInstanceIdentity = targetProviderInstanceIdentity;
+			_producerIdentity = targetProducerIdentity;
+		}
+
 		public abstract IEnumerable<Frame> Frames { get; }
 
 		public event EventHandler WorkCompleted

@@ -374,12 +374,12 @@ namespace NORRIRA.Equipment.QualityMeasurement.WorkOrders
 		{
 			if( wantedFrameTime > LatestFrameTime )
 			{
-				Tracer.Write( TraceCategory.DebugDev, TraceEventType.Warning, Resources.YourMosV4Provider_WantedFrameTimeNotValid_WantedLatest, wantedFrameTime, LatestFrameTime );
+				Tracer.Write( TraceCategory.DebugDev, TraceEventType.Warning, Properties.Resources.YourMosV4Provider_WantedFrameTimeNotValid_WantedLatest, wantedFrameTime, LatestFrameTime );
 				return LatestFrameTime;
 			}
 			else if( wantedFrameTime < EarliestFrameTime )
 			{
-				Tracer.Write( TraceCategory.DebugDev, TraceEventType.Warning, Resources.YourMosV4Provider_WantedFrameTimeNotValid_WantedCalculationStart, wantedFrameTime, EarliestFrameTime );
+				Tracer.Write( TraceCategory.DebugDev, TraceEventType.Warning, Properties.Resources.YourMosV4Provider_WantedFrameTimeNotValid_WantedCalculationStart, wantedFrameTime, EarliestFrameTime );
 				return EarliestFrameTime;
 			}
 			return wantedFrameTime;

@@ -99,11 +99,11 @@ namespace NORRIRA.Equipment.QualityMeasurement.WorkOrders
 
             if (error == CalculationError.None)
             {
-                this.ResultFrame = BaseMosWorkOrder.CreateResultFrame(this.LatestFrameTime, this.Source, MosAlgorithmType.Pesq, MosResultType.Speech, result.ResultStruct.fPesq_MOS_LQO, this.ReferenceFile, this.CalculationStartTime, this.CalculationStopTime, result.Volume, result.Delay, optionalSyncState: this.OptionalSyncState, optionalSpeechPathDelay: result.SpeechPathDelay);
+                this.ResultFrame = BaseMosWorkOrder.CreateResultFrame(this.LatestFrameTime, this.Source, MosAlgorithmType.Pesq, MosResultType.Speech, result.ResultStruct.fPesq_MOS_LQO, this.ReferenceFile, this.CalculationStartTime, this.CalculationStopTime, result.Volume, result.Delay, syncState: this.OptionalSyncState, speechPathDelay: result.SpeechPathDelay);
                 return;
             }
 
-            this.ResultFrame = BaseMosWorkOrder.CreateResultFrame(this.LatestFrameTime, this.Source, MosAlgorithmType.Pesq, CalculationErrorConverter.Convert(result.CalculationError), 1.0, this.ReferenceFile, this.CalculationStartTime, this.CalculationStopTime, result.Volume, optionalSyncState: this.OptionalSyncState);
+            this.ResultFrame = BaseMosWorkOrder.CreateResultFrame(this.LatestFrameTime, this.Source, MosAlgorithmType.Pesq, CalculationErrorConverter.Convert(result.CalculationError), 1.0, this.ReferenceFile, this.CalculationStartTime, this.CalculationStopTime, result.Volume, syncState: this.OptionalSyncState);
         }
 
         private void CreateFailureFrame()

@@ -48,9 +48,9 @@ namespace NORRIRA.Equipment.QualityMeasurement.WorkOrders
 
             if (error == CalculationError.None)
             {
-                return BaseMosWorkOrder.CreateResultFrame(frameTime, this.Source, MosAlgorithmType.PolqaNB, MosResultType.Speech, result.ResultStruct.mfMOSLQO, this.ReferenceFile, this.CalculationStartTime, this.CalculationStopTime, result.Volume, result.Delay, optionalSyncState: this.OptionalSyncState, optionalSpeechPathDelay: result.SpeechPathDelay);
+                return BaseMosWorkOrder.CreateResultFrame(frameTime, this.Source, MosAlgorithmType.PolqaNB, MosResultType.Speech, result.ResultStruct.mfMOSLQO, this.ReferenceFile, this.CalculationStartTime, this.CalculationStopTime, result.Volume, result.Delay, syncState: this.OptionalSyncState, speechPathDelay: result.SpeechPathDelay);
             }
-            return BaseMosWorkOrder.CreateResultFrame(frameTime, this.Source, MosAlgorithmType.PolqaNB, CalculationErrorConverter.Convert(result.CalculationError), 1.0, this.ReferenceFile, this.CalculationStartTime, this.CalculationStopTime, result.Volume, optionalSyncState: this.OptionalSyncState);
+            return BaseMosWorkOrder.CreateResultFrame(frameTime, this.Source, MosAlgorithmType.PolqaNB, CalculationErrorConverter.Convert(result.CalculationError), 1.0, this.ReferenceFile, this.CalculationStartTime, this.CalculationStopTime, result.Volume, syncState: this.OptionalSyncState);
         }
     }
 }

@@ -10,6 +10,14 @@ namespace NORRIRA.Windows.RouteNavigatorModule.ViewModels
     {
         private readonly IEnumerable<ServiceInformation> services;
         private Predicate<ServiceInformation> filter;
+
+        // The statistics of one service, over all its runs; no provider filter at first.
+        public RouteServiceInformationStatisticalModel(IEnumerable<ServiceInformation> services)
+            : base("Service")
+        {
+            this.services = services;
+            FilterOnProvider(null);
+        }
         
         public override string Name
         {

@@ -13,6 +13,7 @@ using NORRIRA.Domain;
 using NORRIRA.Windows.RouteNavigatorModule.Services;
 using NORRIRA.Windows.NavigatorCommon.Services;
 using NORRIRA.Windows.NavigatorCommon.ViewModels;
+using NORRIRA.Windows.NavigatorCommon.Utilities;
 
 namespace NORRIRA.Windows.RouteNavigatorModule.ViewModels
 {
@@ -29,6 +30,27 @@ namespace NORRIRA.Windows.RouteNavigatorModule.ViewModels
         private List<NavigatorMenuCommand<Label>> labels;
 
         private List<SupportedTechnology> supportedTechnologies;
+
+        // A provider of a route has no supplier attached to this machine: its supplier identity is empty.
+        public RouteServiceProviderInformationModel(IServiceProviderInformation serviceProviderInformation,
+                                                    ICommandStateService commandState,
+                                                    IPositionManager positionManager,
+                                                    IPostProcessingChangeLabelService changeLabelService,
+                                                    IContextSwitchQueue ctxtQueue)
+            : base(IdentityRepository.Identity.Empty)
+        {
+            this.serviceProviderInformation = serviceProviderInformation;
+            this.commandState = commandState;
+            this.positionProvider = positionManager.GetPositionProvider(serviceProviderInformation.RouteIdentity);
+            this.changeLabelService = changeLabelService;
+            this.ctxtQueue = ctxtQueue;
+            name = new Lazy<string>(ExtractName);
+            capabilities = new Lazy<string>(ExtractCapabilities);
+            Labels = changeLabelService.GetLabels(serviceProviderInformation.Label, ChangeLabelCommand);
+            PopulateSupportedTechnologies();
+            commandState.PropertyChanged += OnCommandStateChanged;
+            changeLabelService.LabelChanged += OnLabelChanged;
+        }
 
         public override string Name
         {
