@@ -10,7 +10,7 @@ namespace NORRIRA.DataModel
     Downlink,
 
     // Other names the code uses for None, Uplink and Downlink.
-    Unknown = None,
+    Unknown = None, Undefined = None,
     UeToBts = Uplink,
     BtsToUe = Downlink,
     Mobile2Network = Uplink,

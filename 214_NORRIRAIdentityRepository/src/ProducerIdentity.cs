@@ -569,12 +569,53 @@ namespace NORRIRA.IdentityRepository
         GSMBiccBcot = 65526,
         GSMLAPD = 65527,
 
+        // The producer of Ericsson MTR records (the MTR decoders 218 and 070 name it MTRPRODUCER and MTR). A free number.
+        MTRPRODUCER = 65528,
+        MTR = MTRPRODUCER,
+
+        // The producer the LPP decoder (262) registers for its PC generated layer 3 frames. A free number.
+        Layer3Downlink = 65529,
+
         // Producers the quality measurement equipment (190) names. Free numbers; its frames are
         // AudioQuality's (the producer 119's decoder identifies).
         QualityMeasurementMixedMode = 65520,
         EtsiQualityMeasurement = 65521,
         AudioSource = 65522,
         QualityMeasurement = AudioQuality,
+
+        // Producers the TUP decoders (241) switch on: the user streams whose layer 3 messages TupBaseMessage relays
+        // and the older ones it maps onto them. Free numbers.
+        AguUserStream = 0xFE00,
+        BguUserStream = 0xFE01,
+        CbchUserStream = 0xFE02,
+        DlWakeupSubscriber = 0xFE03,
+        HandoverUserStream = 0xFE04,
+        Nsa5GEtws = 0xFE05,
+        PtcchUserStream = 0xFE06,
+        RedcapMib = 0xFE07,
+        VadcNrPss = 0xFE08,
+        EteLte = 0xFE09,
+        DlHs = 0xFE0A,
+        NW2TERMINAL = 0xFE0B,
+        // Producers TupMessage tests and translates, and those its reports (application log, SMF/SHO scans) hang on. Free numbers.
+        Front = 0xFE0C,
+        Rear = 0xFE0D,
+        XCAL_CURRENT = 0xFE0E,
+        XCAL_PCAP = 0xFE0F,
+        TupGeneric = 0xFE10,
+        SequentialCompressed = 0xFE11,
+        TupBearerEvents = 0xFE12,
+        BearerEvents = 0xFE13,
+        PacketSessionIP = 0xFE14,
+        PacketSessionIpCompressed = 0xFE15,
+        PacketSession = 0xFE16,
+        Configuration = 0xFE17,
+        TupConfiguration = 0xFE18,
+        TmpUdpTransmit = 0xFE19,
+        UdpTransmit = 0xFE1A,
+        ApplicationLog = 0xFE1B,
+        SmfProgram = 0xFE1C,
+        ShoProgram = 0xFE1D,
 
         /// <summary>
         /// The catch-all that stands for every producer; it lies outside the range of the real producers.

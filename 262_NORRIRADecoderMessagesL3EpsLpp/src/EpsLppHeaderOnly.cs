@@ -4,10 +4,8 @@ namespace NORRIRA.Decoder.Messages.L3EpsLpp
 	using NORRIRA.DataModel;
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Framework.DecoderProperties;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.Decoder.Messages.SharedUtility;
-	using NORRIRA.Decoder.Messages.SharedUtility.DecoderUtilities;
 	using System.CodeDom.Compiler;
 	#region GeneratedCodeAttribute
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
@@ -31,7 +29,7 @@ namespace NORRIRA.Decoder.Messages.L3EpsLpp
 		protected EpsLppHeaderOnly(MessageIdentity identity, Frame data) : base(identity, data)
 		{
 		}
-		internal protected override void DecodeMessage(DataFrame frame, Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 		}

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Types;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
@@ -64,7 +63,7 @@ namespace NORRIRA.Decoder.Messages.L3EpsLpp
             return new EpsLppMessage(identity, frame);
         }
 
-        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
 

@@ -5,9 +5,7 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Protocol;
 using System.ComponentModel;
-using NORRIRA.Decoder.Messages.SharedUtility.IE;
 using NORRIRA.IdentityRepository;
 namespace NORRIRA.Decoder.Messages.L3EpsLpp
 {
@@ -86,7 +84,7 @@ namespace NORRIRA.Decoder.Messages.L3EpsLpp
 				_criticalExtensionsFutureField = value;
 			}
 		}
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			this._choice_2 = (byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1));

@@ -4,10 +4,8 @@ namespace NORRIRA.Decoder.Messages.L3EpsLpp
 	using NORRIRA.DataModel;
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Framework.DecoderProperties;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.Decoder.Messages.SharedUtility;
-	using NORRIRA.Decoder.Messages.SharedUtility.DecoderUtilities;
 	using System.CodeDom.Compiler;
 	#region GeneratedCodeAttribute
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
@@ -46,7 +44,7 @@ namespace NORRIRA.Decoder.Messages.L3EpsLpp
 			get { return _criticalExtensionsFuture_value; }
 			internal set { _criticalExtensionsFuture_value = value; }
 		}
-		internal protected override void DecodeMessage(DataFrame frame, Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			_choice_2 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);

@@ -114,7 +114,7 @@ namespace NORRIRA.Decoder.Messages.L3EpsLpp
 		/// </summary>
 		/// <param name="frame">The Frame on which message needs to be decoded</param>
 		/// <param name="cursor">Cursor pointing to the location in data structure where the message needs to be decoded</param>
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			// _choice_2

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.ComponentModel;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Types;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
@@ -68,7 +67,7 @@ namespace NORRIRA.Decoder.Messages.L3EpsLpp
         protected EpsLppRequestCapabilities(MessageIdentity identity, Frame data) : base(identity, data)
         {}
 
-        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
 

@@ -5,7 +5,6 @@ namespace NORRIRA.Decoder.Messages.L3EpsLpp
 
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.ElementaryProcedures;
 	using NORRIRA.Decoder.Messages;
 	using NORRIRA.Decoder.Messages.SharedUtility;
 

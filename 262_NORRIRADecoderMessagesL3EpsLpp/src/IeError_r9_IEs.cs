@@ -220,7 +220,7 @@ using global::NORRIRA.Decoder.Messages.SharedUtility;
 
 			// The length counts octets. A length of 3 limits reading to 24 bits and keeps
 			// epdu_Error inside its wrapper.
-			cursor.PushBitLimit(8*(ulong)ExtensionFieldLength0.value);
+			cursor.PushBitLimit((int)(8*(ulong)ExtensionFieldLength0.value));
 			try
 			{
 				epdu_Error = new IeEPDU_Sequence();

@@ -4,9 +4,6 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Manager;
-using NORRIRA.Decoder.ExtensionMethods;
-using NORRIRA.Decoder.Messages.SharedBitString;
 
 using NORRIRA.Decoder.Messages.SharedUtility;
 

@@ -6,9 +6,6 @@ using System.Xml.Serialization;
 using System.Collections.ObjectModel;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Manager;
-using NORRIRA.Decoder.ExtensionMethods;
-using NORRIRA.Decoder.Messages.SharedBitString;
 
 using NORRIRA.Decoder.Messages.SharedUtility;
 

@@ -2,18 +2,9 @@
 using System;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Constant;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Constant;
 using NORRIRA.Decoder;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Settings;
-using NORRIRA.Diagnostic;
-using NORRIRA.Diagnostic.Constant;
-using NORRIRA.Diagnostic.MessageQueue;
-using NORRIRA.Diagnostic.TraceSegment;
-using NORRIRA.Formatter.MessageQueue;
-using MessageList = NORRIRA.Decoder.Framework.MessageList;
 #endregion
 
 namespace NORRIRA.Decoder.Messages.L3EpsLpp

@@ -7,7 +7,6 @@ using System.Workflow.ComponentModel;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Framework.LinkedParameter;
 using NORRIRA.Core;
 
 using NORRIRA.Decoder.Messages.SharedUtility;

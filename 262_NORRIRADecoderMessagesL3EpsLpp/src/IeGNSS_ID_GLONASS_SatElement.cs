@@ -132,7 +132,7 @@ namespace NORRIRA.Decoder.Messages.L3EpsLpp
 				this.BitmapLength = bitmapLength;
 				// attribute IE-GNSS-ID-GLONASS-SatElement.Extension5.BitmapOfOptionalFlagsExtension mandatory
 				NORRIRA.Decoder.Messages.SharedUtility.IeAsn1OptionalBitmap bitmapOfOptionalFlagsExtension = new NORRIRA.Decoder.Messages.SharedUtility.IeAsn1OptionalBitmap();
-				bitmapOfOptionalFlagsExtension.Decode(frame, cursor, context, ((ulong)((((ulong)(this.BitmapLength.Value))+1UL))));
+				bitmapOfOptionalFlagsExtension.Decode(frame, cursor, context, (long)((ulong)((((ulong)(this.BitmapLength.Value))+1UL))));
 				this.BitmapOfOptionalFlagsExtension = bitmapOfOptionalFlagsExtension;
 				// attribute IE-GNSS-ID-GLONASS-SatElement.Extension5.UnknownExtensionAddition mandatory
 				NORRIRA.Decoder.Messages.SharedUtility.IeAsn1PerUnknownExtensionAddition unknownExtensionAddition3 = new NORRIRA.Decoder.Messages.SharedUtility.IeAsn1PerUnknownExtensionAddition();

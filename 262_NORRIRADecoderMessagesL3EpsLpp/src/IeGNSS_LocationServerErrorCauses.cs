@@ -5,7 +5,6 @@ namespace NORRIRA.Decoder.Messages.L3EpsLpp
     using System.Xml.Serialization;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Attribute;
     using NORRIRA.Decoder.Messages.SharedUtility;
     
     

@@ -193,7 +193,7 @@ public class IeGNSS_RealTimeIntegrity
 			 {
 				IeAsn1PerUnknownExtensionAddition decodedIE = new IeAsn1PerUnknownExtensionAddition();
 				{
-					decodedIE.Decode( frame, cursor, context, this.BitmapOfOptionalFlagsExtension, null);
+					decodedIE.Decode( frame, cursor, context, this.BitmapOfOptionalFlagsExtension, 0);
 				}
                 this.UnknownExtensionAddition = decodedIE;
             }

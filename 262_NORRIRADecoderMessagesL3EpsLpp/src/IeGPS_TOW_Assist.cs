@@ -6,9 +6,7 @@ using System.CodeDom.Compiler;
 
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.LTE;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using ExtendedEncodingRuleUtility;
 
 
 namespace NORRIRA.Decoder.Messages.L3EpsLpp

@@ -1,9 +1,7 @@
 using System;
 using System.Text;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.L3.Lte;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.Exceptions;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
 namespace NORRIRA.Decoder.Messages.L3EpsLpp

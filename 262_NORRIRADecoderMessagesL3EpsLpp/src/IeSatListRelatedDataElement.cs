@@ -64,7 +64,7 @@ namespace NORRIRA.Decoder.Messages.L3EpsLpp
 				ieAsn1NormallySmallNonNegativeWholeNumber.Decode(frame, cursor, context);
 				this.BitmapLength = ieAsn1NormallySmallNonNegativeWholeNumber;
 				IeAsn1OptionalBitmap ieAsn1OptionalBitmap = new IeAsn1OptionalBitmap();
-				ieAsn1OptionalBitmap.Decode(frame, cursor, context, (ulong)(this.BitmapLength.Value + 1));
+				ieAsn1OptionalBitmap.Decode(frame, cursor, context, (long)(ulong)(this.BitmapLength.Value + 1));
 				this.BitmapOfOptionalFlagsExtension = ieAsn1OptionalBitmap;
 				IeAsn1PerUnknownExtensionAddition ieAsn1PerUnknownExtensionAddition = new IeAsn1PerUnknownExtensionAddition();
 				ieAsn1PerUnknownExtensionAddition.Decode(frame, cursor, context, this.BitmapOfOptionalFlagsExtension, 0);
@@ -178,7 +178,7 @@ namespace NORRIRA.Decoder.Messages.L3EpsLpp
 		{
 			this.ellipsis = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1u);
 			IeAsn1OptionalBitmap ieAsn1OptionalBitmap = new IeAsn1OptionalBitmap();
-			ieAsn1OptionalBitmap.Decode(frame, cursor, context, 2uL);
+			ieAsn1OptionalBitmap.Decode(frame, cursor, context, (long)2uL);
 			this.BitmapOfOptionalFlags = ieAsn1OptionalBitmap;
 			IeSV_ID svID = new IeSV_ID();
 			svID.Decode(frame, cursor, context);

@@ -32,5 +32,7 @@ namespace NORRIRA.Decoder.Messages.L3
         Cbch,
         [Description("GAN")]
         Gan,
+        [Description("LPP")]
+        Lpp,
     }
 }
