@@ -15,6 +15,7 @@ namespace NORRIRA.Decoder.Framework.MessageIdentification
         {
 			Create = (i,d) => null;
         }
+		public MessageAttribute(int identity) : this((MessageIdentity)identity) { }
 		internal override void BindToType(Type type)
 		{
 			Type = type;
