@@ -34,7 +34,7 @@ namespace NORRIRA.Equipment.Garterio
             }
         }
 
-        [ConfigurationProperty(ConnectionTypeProperty, DefaultValue = ConnectionType.Serial)]
+        [ConfigurationProperty(ConnectionTypeProperty, DefaultValue = ConnectionType.UsbSerial)]
         public ConnectionType ConnectionType
         {
             get

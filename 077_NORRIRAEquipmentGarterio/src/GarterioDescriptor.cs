@@ -29,6 +29,20 @@ namespace NORRIRA.Equipment.Garterio
         {
         }
 
+        /// <summary>
+        /// Initializes a new instance of the GarterioDescriptor class for a scanner the network detector found.
+        /// </summary>
+        internal GarterioDescriptor(Identity modelIdentity, int deviceId, List<ModuleType> moduleTypes, ConnectionType connectionType, IPAddress ipAddress, int remotePort, int localPort)
+        {
+            this.ModelIdentity = modelIdentity;
+            this.DeviceId = deviceId;
+            this.ModuleTypes = moduleTypes;
+            this.ConnectionType = connectionType;
+            this.IPAddress = ipAddress;
+            this.RemotePort = remotePort;
+            this.LocalPort = localPort;
+        }
+
         internal static readonly Dictionary<Identity, List<ModuleType>> ModelModuleTable;
 
         internal int DeviceId

@@ -148,7 +148,7 @@ namespace NORRIRA.Equipment.Garterio
 
                     GarterioApi.Instance.DisconnectScanner(port);
 
-                    DetectionChange(DetectStatus.Plugin, descriptor);
+                    DetectionChange(DetectStatus.Attached, descriptor);
                     EquipmentDescriptor = descriptor;
 
                     IntervalHeartbeat = HeartbeatInterval;
@@ -210,7 +210,7 @@ namespace NORRIRA.Equipment.Garterio
                 if (networkResponse)
                     ActivateHeartbeat();
                 else
-                    DetectionChange(DetectStatus.Unplugged, EquipmentDescriptor);
+                    DetectionChange(DetectStatus.Detached, EquipmentDescriptor);
             }
         }
 

@@ -55,11 +55,11 @@ namespace NORRIRA.Equipment.Garterio
 			Tracer.Write(TraceCategory.TECHNOLOGY, TraceEventType.Critical, Resource.ActivateInstance);
 			if (DataLink.Activate())
 			{
-				ChannelState = ChannelState.READY;
+				ChannelState = ChannelState.Connected;
 			}
 			else
 			{
-				ChannelState = ChannelState.ERROR;
+				ChannelState = ChannelState.Error;
 			}	
 		}
 
@@ -67,7 +67,7 @@ namespace NORRIRA.Equipment.Garterio
         {
             Tracer.Write(TraceCategory.TECHNOLOGY, TraceEventType.Critical, Resource.DeactivateInstance);
             DataLink.Deactivate();
-            ChannelState = ChannelState.OFFLINE;
+            ChannelState = ChannelState.Disconnected;
         }
 
 		protected override void OnChannelStateChange(ChannelState oldState, ChannelState newState)
@@ -77,13 +77,13 @@ namespace NORRIRA.Equipment.Garterio
 			{
 				switch (newState)
 				{
-					case ChannelState.READY:
+					case ChannelState.Connected:
                         Tracer.Write(TraceCategory.TECHNOLOGY, TraceEventType.Critical, Resource.ConnectTEOS);
 						SendFrame(new DeviceConnectReport());
 						break;
-					case ChannelState.OFFLINE:
+					case ChannelState.Disconnected:
 						Tracer.Write(TraceCategory.TECHNOLOGY, TraceEventType.Critical, Resource.DisconnectTEOS);
-						SendFrame(new DeviceDisconnectReport());
+						SendFrame(new DeviceDisconnectReport(DisconnectCause.Unspecified));
 						break;
 				}
 			}
@@ -129,7 +129,7 @@ namespace NORRIRA.Equipment.Garterio
 		{
             if (InvokeRequired == true)
             {
-                Invoke((Action<Frame>)SendFrame, frame);
+                Invoke((Action<Frame>)SendFrame, new object[] { frame });
                 return;
             }
 			Write(frame);

@@ -21,7 +21,7 @@ namespace NORRIRA.Equipment.Garterio
 	public class ScanChannelDescriptor : EquipmentChannelDescriptor
 	{
 		internal ScanChannelDescriptor()
-			: base(DataModel.ChannelCategory.SCAN, ProducerIdentity.GarterioAny)
+			: base(DataModel.ChannelCategory.Scan, ProducerIdentity.GarterioScan)
 		{
 		}
 	}

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using NORRIRA.Core;
 using NORRIRA.Core.Trace;
 using NORRIRA.Domain;
 using NORRIRA.Domain.ServiceModel;
@@ -71,7 +72,7 @@ namespace NORRIRA.Equipment.Garterio.Services
                 if (executer.Technologies.Count > 0)
                 {
                     factory.RegisterExecuter<IRssiScanExecuter>(executer);
-                    services.Add(ServiceIdentity.GarterioRssiScan);
+                    services.Add(ServiceIdentity.RssiScan);
                     executerList.Add(executer);
                 }
                 else
@@ -103,7 +104,7 @@ namespace NORRIRA.Equipment.Garterio.Services
                 if (executer.Technologies.Count > 0)
                 {
                     factory.RegisterExecuter<ISignalScanExecuter>(executer);
-                    services.Add(ServiceIdentity.GarterioSignalScan);
+                    services.Add(ServiceIdentity.SignalScan);
                     executerList.Add(executer);
                 }
                 else
@@ -135,7 +136,7 @@ namespace NORRIRA.Equipment.Garterio.Services
                 if (executer.Technologies.Count > 0)
                 {
                     factory.RegisterExecuter<ISpectrumScanExecuter>(executer);
-                    services.Add(ServiceIdentity.GarterioSpectrumScan);
+                    services.Add(ServiceIdentity.SpectrumScan);
                     executerList.Add(executer);
                 }
                 else

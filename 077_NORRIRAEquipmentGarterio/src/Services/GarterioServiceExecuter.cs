@@ -18,6 +18,8 @@ using NORRIRA.Equipment.Garterio.Properties;
 
 namespace NORRIRA.Equipment.Garterio.Services
 {
+    using Resources = NORRIRA.Equipment.Garterio.Properties.Resources;
+
     [Serializable]
     abstract class GarterioServiceExecuter<TSettings, TSettingsSet> : IDisposableImpl,
         IScanExecuter<TSettings, TSettingsSet, SessionResult>
@@ -109,7 +111,7 @@ namespace NORRIRA.Equipment.Garterio.Services
 		{
 			get
 			{
-				const ServiceExecuterPriority priority = ServiceExecuterPriority.AutomaticScan;
+				const ServiceExecuterPriority priority = ServiceExecuterPriority.Normal;
 				return priority;
 			}
 		}

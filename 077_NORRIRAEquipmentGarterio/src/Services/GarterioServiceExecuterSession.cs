@@ -54,7 +54,7 @@ namespace NORRIRA.Equipment.Garterio.Services
 						if (!runScanResult)
 						{
 							sessionContext.ReportErrorAndThrow(
-								new ErrorCause(ErrorCauseIdentity.ST_ERROR_CANT_RUN_SCAN, Resource.RunScanFailed));
+								new ErrorCause(ErrorCauseIdentity.Generic, Resource.RunScanFailed));
 						}
 						else
 						{
@@ -72,7 +72,7 @@ namespace NORRIRA.Equipment.Garterio.Services
                     result = StopScan(key);
 					if (!result)
 					{
-                        sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.TEOS_CMD_STOP_SCAN, Resource.StopScanFailed));
+                        sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.Generic, Resource.StopScanFailed));
 					}
 				}
 			}

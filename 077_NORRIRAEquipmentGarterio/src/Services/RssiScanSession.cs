@@ -1,40 +1,22 @@
 using System;
 using System.Collections.Generic;
-using NORRIRA.Services.Interfaces;
 using NORRIRA.DataModel;
 using NORRIRA.Domain;
-using NORRIRA.Core.StateMachine;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Configuration;
 using System.Security.Permissions;
 using NORRIRA.ServiceModel;
-using NORRIRA.Services.Session.Method;
 using NORRIRA.Services.Settings;
-using NORRIRA.Object.DataLink;
-using NORRIRA.Data.DomainRepository;
-using NORRIRA.Domain.Logging;
-using NORRIRA.Object;
-using NORRIRA.Services.Session;
 using NORRIRA.Core;
-using NORRIRA.Core.Logging;
 using NORRIRA.Services;
 using NORRIRA.Equipment.Frames.Garterio.Request;
 using NORRIRA.Equipment.Frames.Garterio.Response;
 using NORRIRA.Equipment.Frames.Garterio;
 using NORRIRA.Equipment.Garterio.DataLinks;
 using NORRIRA.Equipment.Garterio.Services;
-using NORRIRA.Types;
-using NORRIRA.Equipment.Garterio.Services.Session;
 using NORRIRA.Equipment.Frames.Garterio.Enums;
-using NORRIRA.Equipment.Garterio.Features;
-using NORRIRA.Services.Session.Result;
-using NORRIRA.Configuration.BandPlan;
-using NORRIRA.Services.Session.Method.RssiScan;
 using NORRIRA.Business;
-using NORRIRA.Configuration.GsmTestCode;
-using NORRIRA.Equipment.Garterio.DataLinks.Processors;
 using NORRIRA.Equipment.Garterio.Settings;
-using NORRIRA.Services.Settings.BandPlan;
 using NORRIRA.Equipment.Frames.Garterio.Items;
 
 namespace NORRIRA.Equipment.Garterio.Services
@@ -82,7 +64,7 @@ namespace NORRIRA.Equipment.Garterio.Services
                     List<RssiChannelRequestData> channelRequestData = new List<RssiChannelRequestData>();
                     // Only FullBand fills the band list and only TDMA fills the channel list. Any
                     // other scan type sends both lists empty.
-                    if (requestFrame.ScanType == RssiScanType.FullBand)
+                    if (requestFrame.ScanType == RssiScanType.FullBandScan)
                     {
                         foreach (Band band in settings.SelectedBands)
                         {
@@ -122,7 +104,7 @@ namespace NORRIRA.Equipment.Garterio.Services
                             }
                         }
                     }
-                    if (requestFrame.ScanType == RssiScanType.TDMA)
+                    if (requestFrame.ScanType == RssiScanType.ChannelScan)
                     {
                         foreach (BandChannel bandChannel in settings.SelectedBandChannels)
                         {

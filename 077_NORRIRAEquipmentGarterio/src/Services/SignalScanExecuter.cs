@@ -15,6 +15,8 @@ using System.Globalization;
 
 namespace NORRIRA.Equipment.Garterio.Services
 {
+    using Resources = NORRIRA.Equipment.Garterio.Properties.Resources;
+
     [Serializable]
     class SignalScanExecuter : GarterioServiceExecuter<SignalScanSettings, SignalScanSettings>, ISignalScanExecuter
     {

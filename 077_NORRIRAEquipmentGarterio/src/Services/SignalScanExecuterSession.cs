@@ -139,7 +139,7 @@ namespace NORRIRA.Equipment.Garterio.Services
 
                     request.FullBandRequestDataList.DataList = requestDatas.AsReadOnly();
                 }
-                else if (request.ScanType == LteSignalScanType.CellScan)
+                else if (request.ScanType == LteSignalScanType.CellCoverageScan)
                 {
                     request.RBMeasurement = baseSettings.RBMeasurement;
 

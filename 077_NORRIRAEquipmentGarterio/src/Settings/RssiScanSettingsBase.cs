@@ -14,12 +14,15 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.Garterio.Settings
 {
+    using Resources = NORRIRA.Equipment.Garterio.Properties.Resources;
+    using ProtocolType = NORRIRA.Equipment.Frames.Garterio.Enums.ProtocolType;
+
     /// <summary>
     /// RssiScanSettings
     /// </summary>
     [Serializable]
     [System.Configuration.SettingsProvider(typeof(Configuration.PersistentSettingsProvider))]
-    public class RssiScanSettingsBase : Services.Settings.RssiScanSettings, ISettings
+    public class RssiScanSettingsBase : NORRIRA.Services.Settings.RssiScanSettings, ISettings
     {
         #region Fields
 
@@ -74,7 +77,7 @@ namespace NORRIRA.Equipment.Garterio.Settings
         /// Sample Mode
         /// </summary>
         [Browsable(false)]
-        [DefaultValue(SampleMode.TimeBased)]
+        [DefaultValue(SampleMode.ByTime)]
         [LocalizedCategory("StringGeneralCategory", typeof(Resources))]
         [LocalizedDescription("StringRssiScanSampleModeDescription", typeof(Resources))]
         [LocalizedDisplayName("StringRssiScanSampleModeDisplayName", typeof(Resources))]
@@ -102,11 +105,11 @@ namespace NORRIRA.Equipment.Garterio.Settings
                 var result = false;
                 switch (SampleMode)
                 {
-                    case SampleMode.TimeBased:
-                    case SampleMode.Volume:
+                    case SampleMode.ByTime:
+                    case SampleMode.ByDistance:
                         result = false;
                         break;
-                    case SampleMode.Append:
+                    case SampleMode.None:
                     default:
                         result = true;
                         break;
@@ -219,6 +222,15 @@ namespace NORRIRA.Equipment.Garterio.Settings
             Technologies = technologies;
         }
 
+        /// <summary>
+        /// Initializes a new instance of the <see cref="RssiScanSettingsBase" /> class for one scan instance.
+        /// </summary>
+        protected RssiScanSettingsBase(Guid identity, ISettingsHelper helper)
+            : base(identity)
+        {
+            settingsHelper = helper;
+        }
+
         protected RssiScanSettingsBase(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
@@ -283,7 +295,7 @@ namespace NORRIRA.Equipment.Garterio.Settings
                 ProtocolType protocol = TechnologyConverter.ToProtocolType(SelectedTechnologyDescriptor);
                 switch (protocol)
                 {
-                    case ProtocolType.Tdscdma:
+                    case ProtocolType.TDSCDMA:
                         items = TdscdmaMeasuredBandwidths;
                         break;
 
@@ -292,7 +304,7 @@ namespace NORRIRA.Equipment.Garterio.Settings
                         items = LteMeasuredBandwidths;
                         break;
 
-                    case ProtocolType.W:
+                    case ProtocolType.WCDMA:
                     default:
                         items = GenericMeasuredBandwidths;
                         break;

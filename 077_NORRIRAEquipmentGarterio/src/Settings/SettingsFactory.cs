@@ -34,9 +34,9 @@ namespace NORRIRA.Equipment.Garterio.Settings
         {
             Dictionary<ServiceIdentity, Type> result =
                 new Dictionary<ServiceIdentity, Type>();
-            result.Add(ServiceIdentity.RssiScanNT, typeof(RssiScanNTSettings));
-            result.Add(ServiceIdentity.SpectrumScanNT, typeof(SpectrumScanNTSettings));
-            result.Add(ServiceIdentity.SignalScanNT, typeof(SignalScanNTSettings));
+            result.Add(ServiceIdentity.RssiScan, typeof(RssiScanNTSettings));
+            result.Add(ServiceIdentity.SpectrumScan, typeof(SpectrumScanNTSettings));
+            result.Add(ServiceIdentity.SignalScan, typeof(SignalScanNTSettings));
             return result;
         }
 

@@ -5,6 +5,8 @@ using System.Runtime.Serialization;
 
 namespace NORRIRA.Equipment.Garterio.Settings
 {
+    using Resources = NORRIRA.Equipment.Garterio.Properties.Resources;
+
     /// <summary>
     /// Scan Setting for Garterio NT.
     /// </summary>
@@ -35,12 +37,12 @@ namespace NORRIRA.Equipment.Garterio.Settings
 
         public override string SettingsDisplayName
         {
-            get { return Properties.Resources.StringGarterioNTDisplayName; }
+            get { return Resources.StringGarterioNTDisplayName; }
         }
 
         public override string SettingsDescription
         {
-            get { return Properties.Resources.StringGarterioNTScanDescription; }
+            get { return Resources.StringGarterioNTScanDescription; }
         }
 
         #endregion
@@ -58,12 +60,12 @@ namespace NORRIRA.Equipment.Garterio.Settings
             base.GetObjectData(info, context);
         }
 
-        protected override Services.Settings.ScanBaseSettings OnCreateScanSet(Guid identity)
+        protected override NORRIRA.Services.Settings.ScanBaseSettings OnCreateScanSet(Guid identity)
         {
             return new SignalScanNTSettings(identity, SettingsHelper);
         }
 
-        protected override void OnUpdateScanSet(Services.Settings.ScanBaseSettings set)
+        protected override void OnUpdateScanSet(NORRIRA.Services.Settings.ScanBaseSettings set)
         {
             SignalScanNTSettings settings = set as SignalScanNTSettings;
             if (settings.SettingsHelper == null || settings.SettingsHelper.ModuleTypes == null)

@@ -14,6 +14,8 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.Garterio.Settings
 {
+    using Resources = NORRIRA.Equipment.Garterio.Properties.Resources;
+
     /// <summary>
     /// Provides general configuration settings for the signal scanning.
     /// </summary>
@@ -143,7 +145,7 @@ namespace NORRIRA.Equipment.Garterio.Settings
         {
             get
             {
-                return ScanType == LteSignalScanType.LtePilotFullBandScan;
+                return ScanType == LteSignalScanType.FullBandScan;
             }
         }
 
@@ -497,7 +499,7 @@ namespace NORRIRA.Equipment.Garterio.Settings
             get
             {
                 if (RBMeasurement
-                    && !ScanType.Equals(LteSignalScanType.LtePilotFullBandScan))
+                    && !ScanType.Equals(LteSignalScanType.FullBandScan))
                 {
                     return false;
                 }
@@ -563,6 +565,11 @@ namespace NORRIRA.Equipment.Garterio.Settings
         /// </summary>
         /// <param name="identity">The identity.</param>
         /// <param name="helper">The helper.</param>
+        protected SignalScanSettingsBase()
+        {
+            this.SettingsHelper = new SettingsHelper();
+        }
+
         protected SignalScanSettingsBase(Guid identity, ISettingsHelper helper) : base(identity)
         {
             this.SettingsHelper = new SettingsHelper();
@@ -620,11 +627,11 @@ namespace NORRIRA.Equipment.Garterio.Settings
                 {
                     if (settings.SelectedTechnologyDescriptor != null)
                     {
-                        this.Protocol = TechnologyConverter.ToProtocolType((Descriptor)settings.SelectedTechnologyDescriptor);
+                        this.Protocol = TechnologyConverter.ToProtocolType(settings.SelectedTechnologyDescriptor);
                     }
                     else
                     {
-                        this.Protocol = ProtocolType.norrira_GSM;
+                        this.Protocol = ProtocolType.GSM;
                     }
                 }
 

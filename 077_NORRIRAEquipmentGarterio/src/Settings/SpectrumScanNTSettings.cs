@@ -1,5 +1,7 @@
 namespace NORRIRA.Equipment.Garterio.Settings
 {
+    using Resources = NORRIRA.Equipment.Garterio.Properties.Resources;
+
     using System;
     using System.Diagnostics;
     using System.Linq;

@@ -1,5 +1,7 @@
 namespace NORRIRA.Equipment.Garterio.Settings
 {
+    using Resources = NORRIRA.Equipment.Garterio.Properties.Resources;
+
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -207,6 +209,15 @@ namespace NORRIRA.Equipment.Garterio.Settings
             this.helper = new SettingsHelper();
             this.SettingsHelper = helper;
         } // SpectrumScanSettingsBase(Guid)
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="SpectrumScanSettingsBase"/> class from serialized data.
+        /// </summary>
+        protected SpectrumScanSettingsBase(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+            this.helper = new SettingsHelper();
+        }
 
         #endregion
 

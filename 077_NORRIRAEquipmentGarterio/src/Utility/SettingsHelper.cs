@@ -28,7 +28,7 @@ namespace NORRIRA.Equipment.Garterio.Utility
 
         public bool HasTdScdmaCapability(ModuleType moduleType)
         {
-            if (moduleType == ModuleType.TdScdma)
+            if (moduleType == ModuleType.Tdscdma)
             {
                 return true;
             }

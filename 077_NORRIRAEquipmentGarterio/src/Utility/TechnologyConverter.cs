@@ -35,13 +35,13 @@ namespace NORRIRA.Equipment.Garterio.Utility
                         technologyCollection.Add(new Gsm());
                         technologyCollection.Add(new TdScdma());
                         break;
-                    case ModuleType.Cdma2000:
+                    case ModuleType.Is2000:
                         technologyCollection.Add(new Cdma2000());
                         break;
-                    case ModuleType.EvDo:
+                    case ModuleType.Is856:
                         technologyCollection.Add(new EvDo());
                         break;
-                    case ModuleType.Cdma:
+                    case ModuleType.Is95:
                         technologyCollection.Add(new Cdma());
                         break;
                     case ModuleType.LTEFDD850:
@@ -65,13 +65,13 @@ namespace NORRIRA.Equipment.Garterio.Utility
                         lte1800Tech.Add(Lte.Band40);
                         technologyCollection.Add(lte1800Tech);
                         break;
-                    case ModuleType.TdScdma:
+                    case ModuleType.Tdscdma:
                         technologyCollection.Add(new TdScdma());
                         break;
                     case ModuleType.Wcdma:
                         technologyCollection.Add(new Wcdma());
                         break;
-                    case ModuleType.MobileWiMAX:
+                    case ModuleType.Wimax:
                         technologyCollection.Add(new Wimax());
                         break;
                 }
@@ -86,14 +86,14 @@ namespace NORRIRA.Equipment.Garterio.Utility
 
             switch (protocolType)
             {
-                case ProtocolType.Gsm:
+                case ProtocolType.GSM:
                     moduleType = ModuleType.Gsm;
                     break;
-                case ProtocolType.Cdma2000:
-                    moduleType = ModuleType.Cdma2000;
+                case ProtocolType.IS2000:
+                    moduleType = ModuleType.Is2000;
                     break;
-                case ProtocolType.EvDo:
-                    moduleType = ModuleType.EvDo;
+                case ProtocolType.IS856:
+                    moduleType = ModuleType.Is856;
                     break;
                 case ProtocolType.Lte:
                     moduleType = ModuleType.LTEFDD850;
@@ -104,17 +104,17 @@ namespace NORRIRA.Equipment.Garterio.Utility
                 case ProtocolType.LteFdd800:
                     moduleType = ModuleType.LTEFDD800;
                     break;
-                case ProtocolType.TdScdma:
-                    moduleType = ModuleType.TdScdma;
+                case ProtocolType.TDSCDMA:
+                    moduleType = ModuleType.Tdscdma;
                     break;
-                case ProtocolType.Wimax:
-                    moduleType = ModuleType.MobileWiMAX;
+                case ProtocolType.WiMAX:
+                    moduleType = ModuleType.Wimax;
                     break;
-                case ProtocolType.Wcdma:
+                case ProtocolType.WCDMA:
                     moduleType = ModuleType.Wcdma;
                     break;
-                case ProtocolType.Cdma:
-                    moduleType = ModuleType.Cdma;
+                case ProtocolType.IS95:
+                    moduleType = ModuleType.Is95;
                     break;
                 default:
                     break;
@@ -130,31 +130,31 @@ namespace NORRIRA.Equipment.Garterio.Utility
 
         internal static ProtocolType ToProtocolType(this TechnologyDescriptor technologyDescriptor)
         {
-            ProtocolType protocolType = ProtocolType.None;
+            ProtocolType protocolType = ProtocolType.Unknown;
 
             if (technologyDescriptor.Identity == Wcdma.TechnologyDescriptor.Identity)
             {
-                protocolType = ProtocolType.Wcdma;
+                protocolType = ProtocolType.WCDMA;
             }
             else if (technologyDescriptor.Identity == Gsm.TechnologyDescriptor.Identity)
             {
-                protocolType = ProtocolType.Gsm;
+                protocolType = ProtocolType.GSM;
             }
             else if (technologyDescriptor.Identity == Cdma2000.TechnologyDescriptor.Identity)
             {
-                protocolType = ProtocolType.Cdma2000;
+                protocolType = ProtocolType.IS2000;
             }
             else if (technologyDescriptor.Identity == CdmaOne.TechnologyDescriptor.Identity)
             {
-                protocolType = ProtocolType.Cdma;
+                protocolType = ProtocolType.IS95;
             }
             else if (technologyDescriptor.Identity == EvDo.TechnologyDescriptor.Identity)
             {
-                protocolType = ProtocolType.EvDo;
+                protocolType = ProtocolType.IS856;
             }
             else if (technologyDescriptor.Identity == TdScdma.TechnologyDescriptor.Identity)
             {
-                protocolType = ProtocolType.TdScdma;
+                protocolType = ProtocolType.TDSCDMA;
             }
             else if (technologyDescriptor.Identity == Lte.TechnologyDescriptor.Identity)
             {
@@ -162,7 +162,7 @@ namespace NORRIRA.Equipment.Garterio.Utility
             }
             else if (technologyDescriptor.Identity == Wimax.TechnologyDescriptor.Identity)
             {
-                protocolType = ProtocolType.Wimax;
+                protocolType = ProtocolType.WiMAX;
             }
             
             return protocolType;

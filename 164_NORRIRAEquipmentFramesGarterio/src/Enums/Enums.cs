@@ -123,7 +123,16 @@ namespace NORRIRA.Equipment.Frames.Garterio.Enums
         EddCdma1X = 0x00000017,
         Wcdm = 0x00000018,
         LteFdd = 0x00000019,
-        LteTdd = 0x0000001A
+        LteTdd = 0x0000001A,
+        // The modules the Garterio driver connects; the code gives them no numbers, so they follow on.
+        None = 0x0000001B,
+        Radio = 0x0000001C,
+        Normal = 0x0000001D,
+        GsmWcdmaLte = 0x0000001E,
+        LTEFDD850 = 0x0000001F,
+        LTEFDD850800 = 0x00000020,
+        LTEFDD800 = 0x00000021,
+        LTE1800 = 0x00000022
     }
 
 
@@ -275,7 +284,11 @@ namespace NORRIRA.Equipment.Frames.Garterio.Enums
         EddCdma1X,
         Wcdm,
         LteFdd,
-        LteTdd
+        LteTdd,
+        // The band-specific LTE modules and the multimode unit the Garterio driver selects.
+        LteFdd850800,
+        LteFdd800,
+        Multimode
     }
 
 
