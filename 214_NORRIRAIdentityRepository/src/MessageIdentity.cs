@@ -7432,7 +7432,8 @@ namespace NORRIRA.IdentityRepository
         UMTS_NAS_PRITATRO_ADDITIONAL_UE_RANDOM_ACCESS_REPORT = 7507,
         UMTS_NAS_PRITATRO_ADDITIONAL_UE_WCDMA_H223_MUX_TX_DATA_REPORT = 7508,
         UNDEFINED = 7509,
-        UNKNOWN = 7510,
+        // The TUP decoders (241) mark their unbound messages with either spelling; TypeManager passes Unknown by.
+        UNKNOWN = Unknown,
         UPLINK_GENERIC_NAS_TRANSPORT = 7511,
         URRC_NETWORK_INFO_MESSAGE_TYPE_ID = 7512,
         URRC_RB_MAPPING_INFO = 7513,
@@ -9169,6 +9170,8 @@ namespace NORRIRA.IdentityRepository
         HiSiliconR2WbPmiInformation = 65520,
         RawData = 65521,
         // The parent identity of the GSM RR messages (354's RrMessage).
-        ProtocolRrMessage = 65522
+        ProtocolRrMessage = 65522,
+        // The WCDMA mode report's cell report (241), apart from the GSM TupCellReport whose identity it was given.
+        TupWcdmaCellReport = 65523
     }
 }

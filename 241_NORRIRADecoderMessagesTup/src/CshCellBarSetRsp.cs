@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Messages.Tup {
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.IdentityRepository;
     
@@ -14,6 +15,7 @@ namespace NORRIRA.Decoder.Messages.Tup {
     [DisplayName("CSH_CELL_BAR_SET_RSP")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public partial class CshCellBarSetRsp : GenericIframe {
+        protected CshCellBarSetRsp(MessageIdentity identity, Frame data) : base(identity, data) { }
         
         #region local rep of fields
 

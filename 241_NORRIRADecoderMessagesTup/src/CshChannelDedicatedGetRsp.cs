@@ -6,13 +6,14 @@ namespace NORRIRA.Decoder.Messages.Tup
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.IdentityRepository;
 
     /// <summary>
     /// Provides an abstraction over a <see cref="CshChannelDedicatedGetRsp"/>.
     /// </summary>
-    /// <seealso cref="NORRIRA.Decoder.Messages.L3.GenericIframe"/>
+    /// <seealso cref="NORRIRA.Decoder.Messages.Tup.GenericIframe"/>
     [Serializable]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Message(MessageIdentity.CSH_CHANNEL_DEDICATED_GET_RSP)]

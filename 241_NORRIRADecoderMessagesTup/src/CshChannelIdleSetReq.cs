@@ -19,6 +19,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public partial class CshChannelIdleSetReq: GenericIframe
 	{
+		protected CshChannelIdleSetReq(MessageIdentity identity, Frame data) : base(identity, data) { }
 	#region Public Properties
 		/// <summary> Data Member </summary>
 		/// <parent>CshChannelIdleSetReq</parent>

@@ -16,8 +16,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 	using global::NORRIRA.IdentityRepository;
 	using global::NORRIRA.Decoder.Framework;
 	using global::NORRIRA.Decoder.Framework.MessageIdentification;
-	using global::NORRIRA.Decoder.Framework.Trace;
-	using global::NORRIRA.Decoder.Framework.Parser;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using global::NORRIRA.Decoder.Messages.L3;
 	/// <Primitive_Name>CSH_HO_MODE_SET_RSP</Primitive_Name>
 	/// <Summary>
@@ -26,7 +25,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 	/// </Summary>
 	[Serializable]
 	[Message((MessageIdentity)41345)]
-	[ParentMessageAttribute(new byte[] {0x60, 0x80}, typeof(global::NORRIRA.Decoder.Messages.L3.GenericIframe))]
+	[ParentMessageAttribute(new byte[] {0x60, 0x80}, typeof(global::NORRIRA.Decoder.Messages.Tup.GenericIframe))]
 	[DisplayName("CSH_HO_MODE_SET_RSP")]
 	[global::System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public class CshHoModeSetRsp : GenericIframe

@@ -22,6 +22,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public partial class DebugGsmMemoryGetRsp : GsmIframe
     {
+        protected DebugGsmMemoryGetRsp(MessageIdentity identity, Frame data) : base(identity, data) { }
         private ReadOnlyCollection<byte> m_data;
 
         private IeGenericResponseResult m_result;

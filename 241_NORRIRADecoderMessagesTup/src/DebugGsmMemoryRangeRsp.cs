@@ -11,6 +11,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;                      
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     /// <summary>
     ///     The DBG_GSM_MEMORY_RANGE_RSP message provides the Designer&apos;s Notebook PC with answers to the measurements for dynamic memory checking. This check is a request from the workstation and the measurements are done on the phone.

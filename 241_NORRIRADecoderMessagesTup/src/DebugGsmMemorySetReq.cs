@@ -9,11 +9,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.SignalingInterface;
-using NORRIRA.DataModel.SignalingInterface.ObjectModel;
-using NORRIRA.DataModel.SignalingInterface.Support;
-using NORRIRA.DataModel.SignalingInterface.Expression;
-using NORRIRA.DataModel.SignalingInterface.Exceptions;
 
 using NORRIRA.IdentityRepository;
 

@@ -5,7 +5,6 @@ using NORRIRA.Core.Serialization;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.Entities;
 using NORRIRA.IdentityRepository;
 using System.ComponentModel;
 using System.Text;

@@ -5,9 +5,7 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.DataTable.ThreadSafe;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Abstract;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.SharedUtility;
@@ -22,6 +20,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     [DisplayName("DBG_GSM_STACK_RSP")]
     public partial class DebugGsmStackRsp : GsmIframe
     {
+        protected DebugGsmStackRsp(MessageIdentity identity, Frame data) : base(identity, data) { }
         private ReadOnlyCollection<ProcessRangeElement> m_processRange;
         private IeGenericResponseResult m_result;
 

@@ -51,7 +51,7 @@ namespace NORRIRA.Decoder.Messages.Tup
             byte labelSpecific=0x85;
 
             // frames of this producer carry no label bytes; use the non standard specific label
-            if (dataframe.ProducerIdentity == 0x202)
+            if ((int)dataframe.ProducerIdentity == 0x202)
             {
                 // No bytes are read on this path, so the cursor is passed on unmoved.
                 byte[] c_test = new byte[] { labelNonStandardSpecific, labelSpecific };
@@ -81,7 +81,7 @@ namespace NORRIRA.Decoder.Messages.Tup
             base.DecodeMessage(frame, cursor, context);
             // Frames from producers 0x202 and 0xCB carry no Id1/Id2 bytes, so nothing is consumed
             // and both ids stay 0.
-            if (frame.ProducerIdentity != 0x202 && frame.ProducerIdentity != 0xCB)
+            if ((int)frame.ProducerIdentity != 0x202 && (int)frame.ProducerIdentity != 0xCB)
             {
                 Id1 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
                 Id2 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);

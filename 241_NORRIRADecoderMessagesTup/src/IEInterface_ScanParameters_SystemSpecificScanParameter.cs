@@ -6,7 +6,6 @@ using System.Collections.ObjectModel;
 using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Framework.ProcedureLibrary;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Tup

@@ -11,6 +11,9 @@ namespace NORRIRA.Decoder.Messages.Tup
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)"), Serializable()]
 	public class IeGenericResponseResult
 	{
+		// The result values the messages test (the TUP generic response results: 10 is Cmd-Failure, whose cause follows).
+		public static class GenericResponseResult { public const byte ResultFailureDueToCauseSupplied = 10; }
+
 		byte m_result;
 
 		/// <summary>

@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.Utilities;
-using NORRIRA.Decoder.Messages.Utilities.Resource;
-using NORRIRA.Decoder.Messages.Utilities.ValueDescription;
 
 namespace NORRIRA.Decoder.Messages.Tup
 {

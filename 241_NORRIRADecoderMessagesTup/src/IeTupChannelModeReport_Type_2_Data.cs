@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Infrastructure;
 using NORRIRA.Decoder.Framework;
 
 namespace NORRIRA.Decoder.Messages.Tup

@@ -14,15 +14,9 @@ namespace NORRIRA.Decoder.Messages.Tup
     using System.Text;
     using System.CodeDom.Compiler;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Mapping;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Framework.Keywords;
-    using NORRIRA.Decoder.Framework.Facts;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Conditions;
-    using NORRIRA.Decoder.Framework.Conditions.Operands;
-    using NORRIRA.Decoder.Framework.Measurements;
     using NORRIRA.Core;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.SharedUtility;

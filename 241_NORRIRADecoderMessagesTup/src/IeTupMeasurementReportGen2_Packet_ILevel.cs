@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Infrastructure;
 using NORRIRA.Decoder.Framework;
 
 namespace NORRIRA.Decoder.Messages.Tup

@@ -5,7 +5,6 @@ using System.CodeDom.Compiler;
 using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Framework.ProcedureLibrary;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Tup

@@ -47,7 +47,7 @@ namespace NORRIRA.Decoder.Messages.Tup
             try
             {
                 IeAsciiString_8bit urlIe = new IeAsciiString_8bit();
-                urlIe.Decode(frame, cursor, context, (int)length.Length);
+                urlIe.Decode(frame, cursor, context, (UInt16)length.Length);
                 url = urlIe;
             }
             finally

@@ -7,7 +7,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Framework.Mapping;
 using NORRIRA.IdentityRepository;
 
 using NORRIRA.Decoder.Messages.SharedUtility;
@@ -27,6 +26,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 	[ParentMessage( new byte[] { 0x20,	0x0b },	typeof( GenericIframe ) )]
 	public partial class MmiAudioLevelGetReq : GenericIframe
 	{							
+		protected MmiAudioLevelGetReq(MessageIdentity identity, Frame data) : base(identity, data) { }
 		protected static new Message IdentifyMessage(
             HierarchyManager manager,
             NORRIRA.DataModel.Cursor cursor,

@@ -4,7 +4,6 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.Primitives;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.IdentityRepository;
 using ComponentModel = System.ComponentModel;

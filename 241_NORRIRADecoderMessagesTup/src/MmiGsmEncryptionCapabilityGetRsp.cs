@@ -4,11 +4,8 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Attributes;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Framework.Constraints;
-using NORRIRA.IdentityRepository.MessageSpec;
 
 
 

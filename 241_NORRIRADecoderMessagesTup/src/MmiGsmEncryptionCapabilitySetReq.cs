@@ -20,6 +20,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     [DisplayName("MMI_GSM_ENCRYPTION_CAPABILITY_SET_REQ")]
     public partial class MmiGsmEncryptionCapabilitySetReq : GsmIframe
     {
+        protected MmiGsmEncryptionCapabilitySetReq(MessageIdentity identity, Frame data) : base(identity, data) { }
         protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
         {
             return DecodedMessage.InternalCreateMessage(manager, data, typeof(MmiGsmEncryptionCapabilitySetReq));

@@ -7,11 +7,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.SignalingInterface;
-using NORRIRA.DataModel.SignalingInterface.ObjectModel;
-using NORRIRA.DataModel.SignalingInterface.Support;
-using NORRIRA.DataModel.SignalingInterface.Expression;
-using NORRIRA.DataModel.SignalingInterface.Exceptions;
 
 using NORRIRA.IdentityRepository;
 
@@ -45,6 +40,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     [Serializable]
     public partial class MmiGsmPowerClassGetRsp : GsmIframe
     {
+        protected MmiGsmPowerClassGetRsp(MessageIdentity identity, Frame data) : base(identity, data) { }
         #region Member Variables
         private IeGenericResponseResult m_result;
         private byte m_PowerState;

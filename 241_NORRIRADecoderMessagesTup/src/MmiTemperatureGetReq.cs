@@ -13,6 +13,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     [global::NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute(new byte[] {0x20, 0x0c}, typeof(global::NORRIRA.Decoder.Messages.Tup.GenericIframe))]
     public partial class MmiTemperatureGetReq : GenericIframe
     {
+        protected MmiTemperatureGetReq(global::NORRIRA.IdentityRepository.MessageIdentity identity, global::NORRIRA.DataModel.Frame data) : base(identity, data) { }
         protected static global::NORRIRA.DataModel.Message IdentifyMessage(global::NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, global::NORRIRA.DataModel.Cursor cursor, global::NORRIRA.DataModel.Frame data, global::NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
         {
             #line 28 

@@ -6,15 +6,15 @@ namespace NORRIRA.Decoder.Messages.Tup
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.IdentityRepository;
-    using GenericIframe = NORRIRA.Decoder.Messages.L3.GenericIframe;
     using IdentifyMessageContext = NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext;
 
     /// <summary>
     /// Provides an abstraction over a <see cref="MmiVoltageGetReq"/>.
     /// </summary>
-    /// <seealso cref="NORRIRA.Decoder.Messages.L3.GenericIframe"/>
+    /// <seealso cref="NORRIRA.Decoder.Messages.Tup.GenericIframe"/>
     [Serializable]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Message(MessageIdentity.MMI_VOLTAGE_GET_REQ)]

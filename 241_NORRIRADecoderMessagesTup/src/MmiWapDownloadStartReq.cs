@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 	using NORRIRA.Decoder.Messages.Tup;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using System.ComponentModel;
 	using System.CodeDom.Compiler;
 

@@ -6,9 +6,7 @@ using System.ComponentModel;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Framework.Diagnostics;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.DataScanner;
 
 namespace NORRIRA.Decoder.Messages.Tup
 {
@@ -573,6 +571,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public partial class DebugGsmMemorySetRsp : GsmIframe
 	{
+		protected DebugGsmMemorySetRsp(MessageIdentity identity, Frame data) : base(identity, data) { }
 		#region Private fields
 		private IeGenericResponseResult _result;
 		#endregion

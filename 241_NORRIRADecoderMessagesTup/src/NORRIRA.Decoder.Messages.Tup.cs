@@ -15,8 +15,8 @@ namespace NORRIRA.Decoder.Messages.Tup
 	[MessageAttribute(MessageIdentity.UTP_ACU_UNIT_TYPE_GET_RSP_MESSAGE)]
 	[DisplayName("ACU_UNIT_TYPE_GET_RSP")]
 	[Serializable /* Message type: ACU_UNIT_TYPE_GET_RSP */]
-	[ParentMessageAttribute(new byte[] {0x00,0x90}, typeof(NORRIRA.Decoder.Messages.SharedUtility.GenericIframe))]
-	public class AcuUnitTypeGetRsp : NORRIRA.Decoder.Messages.SharedUtility.GenericIframe
+	[ParentMessageAttribute(new byte[] {0x00,0x90}, typeof(NORRIRA.Decoder.Messages.Tup.GenericIframe))]
+	public class AcuUnitTypeGetRsp : NORRIRA.Decoder.Messages.Tup.GenericIframe
 	{
 		[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 		[Serializable]
@@ -169,8 +169,8 @@ namespace NORRIRA.Decoder.Messages.Tup
 	[MessageAttribute(MessageIdentity.UTP_PHY_ACKNOWLEDGE_2_MESSAGE)]
 	[DisplayName("Phy Acknowledge V2")]
 	[Serializable /* Message type: Phy Acknowledge V2 */]
-	[ParentMessageAttribute(new byte[] {0x0D,0x00}, typeof(NORRIRA.Decoder.Messages.SharedUtility.GenericIframe))]
-	public class TvpPhyAcknowledge2 : NORRIRA.Decoder.Messages.SharedUtility.GenericIframe
+	[ParentMessageAttribute(new byte[] {0x0D,0x00}, typeof(NORRIRA.Decoder.Messages.Tup.GenericIframe))]
+	public class TvpPhyAcknowledge2 : NORRIRA.Decoder.Messages.Tup.GenericIframe
 	{
 		/// <summary>
 		/// Tries to identify a message.
@@ -221,8 +221,8 @@ namespace NORRIRA.Decoder.Messages.Tup
 	[MessageAttribute(MessageIdentity.UTP_SEQ_SIGNAL_RSP_MESSAGE)]
 	[DisplayName("SEQ_SIGNAL_RSP")]
 	[Serializable /* Message type: SEQ_SIGNAL_RSP */]
-	[ParentMessageAttribute(new byte[] {0x10,0x8E}, typeof(NORRIRA.Decoder.Messages.SharedUtility.GenericIframe))]
-	public class SeqSignalRsp : NORRIRA.Decoder.Messages.SharedUtility.GenericIframe
+	[ParentMessageAttribute(new byte[] {0x10,0x8E}, typeof(NORRIRA.Decoder.Messages.Tup.GenericIframe))]
+	public class SeqSignalRsp : NORRIRA.Decoder.Messages.Tup.GenericIframe
 	{
 		/// <summary>
 		/// Tries to identify a message.
@@ -279,8 +279,8 @@ namespace NORRIRA.Decoder.Messages.Tup
 	[MessageAttribute(MessageIdentity.UTP_MMI_LOG_SET_RSP_MESSAGE)]
 	[DisplayName("MMI_LOG_SET_RSP")]
 	[Serializable /* Message type: MMI_LOG_SET_RSP */]
-	[ParentMessageAttribute(new byte[] {0x20,0x82}, typeof(NORRIRA.Decoder.Messages.SharedUtility.GenericIframe))]
-	public class MmiLogSetRsp : NORRIRA.Decoder.Messages.SharedUtility.GenericIframe
+	[ParentMessageAttribute(new byte[] {0x20,0x82}, typeof(NORRIRA.Decoder.Messages.Tup.GenericIframe))]
+	public class MmiLogSetRsp : NORRIRA.Decoder.Messages.Tup.GenericIframe
 	{
 		/// <summary>
 		/// Tries to identify a message.
@@ -337,8 +337,8 @@ namespace NORRIRA.Decoder.Messages.Tup
 	[MessageAttribute(MessageIdentity.UTP_CSH_CHANNEL_IDLE_GET_REQ_MESSAGE)]
 	[DisplayName("CSH_CHANNEL_IDLE_GET_REQ")]
 	[Serializable /* Message type: CSH_CHANNEL_IDLE_GET_REQ */]
-	[ParentMessageAttribute(new byte[] {0x60,0x07}, typeof(NORRIRA.Decoder.Messages.SharedUtility.GenericIframe))]
-	public class CshChannelIdleGetReq : NORRIRA.Decoder.Messages.SharedUtility.GenericIframe
+	[ParentMessageAttribute(new byte[] {0x60,0x07}, typeof(NORRIRA.Decoder.Messages.Tup.GenericIframe))]
+	public class CshChannelIdleGetReq : NORRIRA.Decoder.Messages.Tup.GenericIframe
 	{
 		/// <summary>
 		/// Tries to identify a message.

@@ -20,6 +20,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     [DisplayName("NET_GSM_ENCRYPTION_CAPABILITY_SET_RSP")]
     public partial class NetGsmEncryptionCapabilitySetRsp : GsmIframe
     {
+        protected NetGsmEncryptionCapabilitySetRsp(MessageIdentity identity, Frame data) : base(identity, data) { }
         private IeGenericResponseResult m_result;
 
         protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)

@@ -3,9 +3,7 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.DataTable.ThreadSafe;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Abstract;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.SharedUtility;
@@ -20,6 +18,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     [DisplayName("NET_GSM_MS_CAPABILITY_GET_RSP")]
     public partial class NetGsmMsCapabilityGetRsp : GsmIframe
     {
+        protected NetGsmMsCapabilityGetRsp(MessageIdentity identity, Frame data) : base(identity, data) { }
         private IeGenericResponseResult m_result;
         private byte m_type;
         private byte m_length;

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;                      
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     /// <summary>
     ///     The NET_GSM_MS_CAPABILITY_SET_REQ message provides the mobile phone capabilities to notify to the network. It uses the information on the mobile phone capabilities hold by assigned IMSI on EIR. 
@@ -21,6 +22,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     [DisplayName("NET_GSM_MS_CAPABILITY_SET_REQ")]
     public partial class NetGsmMsCapabilitySetReq : GsmIframe
     {
+        protected NetGsmMsCapabilitySetReq(MessageIdentity identity, Frame data) : base(identity, data) { }
         /// <summary>
         /// Defines the type.
         /// </summary>

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;                      
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     /// <summary>
     ///     The NET_GSM_MS_CONNECTION_SET_REQ message provides the mobile phone connection to the network using a specified service, for backward compatibility of IS-95. 

@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;                      
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     /// <summary>
     ///     The NET_GSM_SMS_GET_RSP message is used to send the content of the Cell Broadcast SMS received by the MS. For making this getting possible, the NET_GSM_SMS_SEND_REQ message is expected. 

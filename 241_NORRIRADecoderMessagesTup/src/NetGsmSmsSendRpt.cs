@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;                      
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     /// <summary>
     ///     The NET_GSM_SMS_SEND_RPT message is used to send the information of the result about short message sending. 

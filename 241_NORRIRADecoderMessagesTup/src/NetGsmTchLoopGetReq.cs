@@ -20,6 +20,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     [DisplayName("NET_GSM_TCH_LOOP_GET_REQ")]
     public partial class NetGsmTchLoopGetReq : GsmIframe
     {
+        protected NetGsmTchLoopGetReq(MessageIdentity identity, Frame data) : base(identity, data) { }
         protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
         {
             return DecodedMessage.InternalCreateMessage(manager, data, typeof(NetGsmTchLoopGetReq));

@@ -17,8 +17,8 @@ namespace NORRIRA.Decoder.Messages.Tup
 	[System.Serializable]
 	[DisplayName("NET_GSM_MS_CONNECTION_GET_REQ")]
 	[MessageAttribute(MessageIdentity._41641)]
-	[ParentMessage(new byte[] { 8, 24 }, typeof(global::NORRIRA.Decoder.Messages.L3.GsmIframe))]
-	public class NetGsmMsConnectionGetReq : global::NORRIRA.Decoder.Messages.L3.GsmIframe
+	[ParentMessage(new byte[] { 8, 24 }, typeof(global::NORRIRA.Decoder.Messages.Tup.GsmIframe))]
+	public class NetGsmMsConnectionGetReq : global::NORRIRA.Decoder.Messages.Tup.GsmIframe
 	{
 		#region constructors
 
@@ -53,8 +53,8 @@ namespace NORRIRA.Decoder.Messages.Tup
 	/// <summary> internal </summary>
 	[DisplayName("NET_GSM_DTX_MODE_SET_REQ")]
 	[MessageAttribute(MessageIdentity._41604)]
-	[ParentMessage(new byte[] { 8, 3 }, typeof(global::NORRIRA.Decoder.Messages.L3.GsmIframe))]
-	public class NetGsmDtxModeSetReq : global::NORRIRA.Decoder.Messages.L3.GsmIframe
+	[ParentMessage(new byte[] { 8, 3 }, typeof(global::NORRIRA.Decoder.Messages.Tup.GsmIframe))]
+	public class NetGsmDtxModeSetReq : global::NORRIRA.Decoder.Messages.Tup.GsmIframe
 	{
 		private byte m_dTXMode;
 
@@ -98,8 +98,8 @@ namespace NORRIRA.Decoder.Messages.Tup
 	[DisplayName("NET_GSM_SIM_COMMAND_REQ")]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[MessageAttribute(MessageIdentity._41620)]
-	[ParentMessage(new byte[] { 8, 11 }, typeof(global::NORRIRA.Decoder.Messages.L3.GsmIframe))]
-	public class NetGsmSimCommandReq : global::NORRIRA.Decoder.Messages.L3.GsmIframe
+	[ParentMessage(new byte[] { 8, 11 }, typeof(global::NORRIRA.Decoder.Messages.Tup.GsmIframe))]
+	public class NetGsmSimCommandReq : global::NORRIRA.Decoder.Messages.Tup.GsmIframe
 	{
 		private ReadOnlyCollection<IeSIMCommandReq> m_sIMCommand;
 
@@ -157,8 +157,8 @@ namespace NORRIRA.Decoder.Messages.Tup
 	/// <summary> internal </summary>
 	[DisplayName("NET_GSM_MS_CAPABILITY_GET_REQ")]
 	[MessageAttribute(MessageIdentity._41637)]
-	[ParentMessage(new byte[] { 8, 26 }, typeof(global::NORRIRA.Decoder.Messages.L3.GsmIframe))]
-	public class NetGsmMsCapabilityGetReq : global::NORRIRA.Decoder.Messages.L3.GsmIframe
+	[ParentMessage(new byte[] { 8, 26 }, typeof(global::NORRIRA.Decoder.Messages.Tup.GsmIframe))]
+	public class NetGsmMsCapabilityGetReq : global::NORRIRA.Decoder.Messages.Tup.GsmIframe
 	{
 		private byte m_type;
 
@@ -201,9 +201,9 @@ namespace NORRIRA.Decoder.Messages.Tup
 	[Serializable]
 	[DisplayName("MMI_GSM_POWER_CLASS_SET_RSP")]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	[ParentMessage(new byte[] { 2, 129 }, typeof(global::NORRIRA.Decoder.Messages.L3.GsmIframe))]
+	[ParentMessage(new byte[] { 2, 129 }, typeof(global::NORRIRA.Decoder.Messages.Tup.GsmIframe))]
 	[MessageAttribute(MessageIdentity._41505)]
-	public class MmiGsmPowerClassSetRsp : global::NORRIRA.Decoder.Messages.L3.GsmIframe
+	public class MmiGsmPowerClassSetRsp : global::NORRIRA.Decoder.Messages.Tup.GsmIframe
 	{
 		private IeGenericResponseResult m_result;
 
@@ -249,10 +249,10 @@ namespace NORRIRA.Decoder.Messages.Tup
 	[Serializable]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	/// <summary> internal </summary>
-	[ParentMessage(new byte[] { 2, 8 }, typeof(global::NORRIRA.Decoder.Messages.L3.GsmIframe))]
+	[ParentMessage(new byte[] { 2, 8 }, typeof(global::NORRIRA.Decoder.Messages.Tup.GsmIframe))]
 	[DisplayName("MMI_GSM_SPEECH_CODEC_GET_REQ")]
 	[MessageAttribute(MessageIdentity._41518)]
-	public class MmiGsmSpeechCodecGetReq : global::NORRIRA.Decoder.Messages.L3.GsmIframe
+	public class MmiGsmSpeechCodecGetReq : global::NORRIRA.Decoder.Messages.Tup.GsmIframe
 	{
 		#region constructors
 
@@ -285,9 +285,9 @@ namespace NORRIRA.Decoder.Messages.Tup
 	[Serializable]
 	[MessageAttribute(MessageIdentity._41654)]
 	[DisplayName("DBG_GSM_RAM_DUMP_POWER_OFF_REQ")]
-	[ParentMessage(new byte[] { 15, 4 }, typeof(global::NORRIRA.Decoder.Messages.L3.GsmIframe))]
+	[ParentMessage(new byte[] { 15, 4 }, typeof(global::NORRIRA.Decoder.Messages.Tup.GsmIframe))]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	public class DebugGsmRamDumpPowerOffReq : global::NORRIRA.Decoder.Messages.L3.GsmIframe
+	public class DebugGsmRamDumpPowerOffReq : global::NORRIRA.Decoder.Messages.Tup.GsmIframe
 	{
 		private byte m_baudRate;
 
@@ -330,9 +330,9 @@ namespace NORRIRA.Decoder.Messages.Tup
 	[Serializable]
 	[MessageAttribute(MessageIdentity._41522)]
 	[DisplayName("LOG_GSM_FRAME_QUALITY_REPORT_IDLE_GET_REQ")]
-	[ParentMessage(new byte[] { 3, 2 }, typeof(global::NORRIRA.Decoder.Messages.L3.GsmIframe))]
+	[ParentMessage(new byte[] { 3, 2 }, typeof(global::NORRIRA.Decoder.Messages.Tup.GsmIframe))]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	public class LogGsmFrameQualityReportIdleGetReq : global::NORRIRA.Decoder.Messages.L3.GsmIframe
+	public class LogGsmFrameQualityReportIdleGetReq : global::NORRIRA.Decoder.Messages.Tup.GsmIframe
 	{
 		#region constructors
 
@@ -366,8 +366,8 @@ namespace NORRIRA.Decoder.Messages.Tup
 	/// <summary> internal </summary>
 	[MessageAttribute(MessageIdentity._41508)]
 	[DisplayName("MMI_GSM_DTX_MODE_SET_REQ")]
-	[ParentMessage(new byte[] { 2, 3 }, typeof(global::NORRIRA.Decoder.Messages.L3.GsmIframe))]
-	public class MmiGsmDtxModeSetReq : global::NORRIRA.Decoder.Messages.L3.GsmIframe
+	[ParentMessage(new byte[] { 2, 3 }, typeof(global::NORRIRA.Decoder.Messages.Tup.GsmIframe))]
+	public class MmiGsmDtxModeSetReq : global::NORRIRA.Decoder.Messages.Tup.GsmIframe
 	{
 		private byte m_dtxMode;
 
@@ -410,9 +410,9 @@ namespace NORRIRA.Decoder.Messages.Tup
 	[Serializable]
 	[MessageAttribute(MessageIdentity._41617)]
 	[DisplayName("NET_GSM_TCH_LOOP_SET_RSP")]
-	[ParentMessage(new byte[] { 8, 137 }, typeof(global::NORRIRA.Decoder.Messages.L3.GsmIframe))]
+	[ParentMessage(new byte[] { 8, 137 }, typeof(global::NORRIRA.Decoder.Messages.Tup.GsmIframe))]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	public class NetGsmTchLoopSetRsp : global::NORRIRA.Decoder.Messages.L3.GsmIframe
+	public class NetGsmTchLoopSetRsp : global::NORRIRA.Decoder.Messages.Tup.GsmIframe
 	{
 		private IeGenericResponseResult m_result;
 

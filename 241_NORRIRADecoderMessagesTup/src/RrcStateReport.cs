@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Map;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.Tup;
 using NORRIRA.Decoder.Messages.L3;

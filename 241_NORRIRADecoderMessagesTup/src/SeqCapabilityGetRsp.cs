@@ -23,6 +23,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 	[DisplayName("SEQ_CAPABILITY_GET_RSP")]
 	public partial class SeqCapabilityGetRsp : GenericIframe
 	{
+		protected SeqCapabilityGetRsp(MessageIdentity identity, Frame data) : base(identity, data) { }
 		private IeGenericResponseResult responseResult;
 
 		private SeqCapabilityGetRsp.TagVALID optionalValid;
@@ -123,7 +124,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 
 			public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
 			{
-				byte[] data = frame.Data;
+				byte[] data = (byte[])frame.Data;
 				SequenceVersion = DataBitConverter.ToByteBigEndian(data, cursor);
 				MaxSequenceNumber = DataBitConverter.ToByteBigEndian(data, cursor);
 				MaxOperationNumber = DataBitConverter.ToUInt16BigEndian(data, cursor);

@@ -16,8 +16,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 	using global::NORRIRA.IdentityRepository;
 	using global::NORRIRA.Decoder.Framework;
 	using global::NORRIRA.Decoder.Framework.MessageIdentification;
-	using global::NORRIRA.Decoder.Framework.Trace;
-	using global::NORRIRA.Decoder.Framework.Parser;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using global::NORRIRA.Decoder.Messages.L3;
 	/// <Primitive_Name>SEQ_DELAY_MSG_RSP</Primitive_Name>
 	/// <Summary>
@@ -26,7 +25,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 	/// </Summary>
 	[Serializable]
 	[Message((MessageIdentity)41248)]
-	[ParentMessageAttribute(new byte[] {0x10, 0x8B}, typeof(global::NORRIRA.Decoder.Messages.L3.GenericIframe))]
+	[ParentMessageAttribute(new byte[] {0x10, 0x8B}, typeof(global::NORRIRA.Decoder.Messages.Tup.GenericIframe))]
 	[DisplayName("SEQ_DELAY_MSG_RSP")]
 	[global::System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public class SeqDelayMsgRsp : GenericIframe

@@ -7,7 +7,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Framework.Mapping;
 using NORRIRA.IdentityRepository;
 
 using NORRIRA.Decoder.Messages.SharedUtility;

@@ -53,7 +53,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
-			if((this.ProducerIdentity != NORRIRA.Decoder.Messages.L3.IeTupProducerIdentity.SmfProgram) && (this.ProducerIdentity != NORRIRA.Decoder.Messages.L3.IeTupProducerIdentity.ShoProgram))
+			if((this.ProducerIdentity != NORRIRA.IdentityRepository.ProducerIdentity.SmfProgram) && (this.ProducerIdentity != NORRIRA.IdentityRepository.ProducerIdentity.ShoProgram))
 			{
 				TagTIMESTAMP TAGTIMESTAMP = new TagTIMESTAMP();
 				TAGTIMESTAMP.Decode(frame, cursor, context);

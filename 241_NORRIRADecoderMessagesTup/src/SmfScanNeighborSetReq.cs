@@ -5,24 +5,10 @@ using System.Text;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Layer4;
-using NORRIRA.DataModel.Source;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.DataOperations;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Resources;
-using NORRIRA.Decoder.Framework.Resources.Emitting;
-using NORRIRA.Decoder.Framework.Resources.Presentation.Bindings;
-using NORRIRA.Decoder.Framework.Resources.Presentation.Composition;
-using NORRIRA.Decoder.Framework.Resources.Presentation.Composition.Upfront;
-using NORRIRA.Decoder.Framework.Resources.Presentation.Composition.Upfront.Categories;
-using NORRIRA.Decoder.Framework.Resources.Presentation.Transformation;
-using NORRIRA.Decoder.Framework.Resources.Quantities;
-using NORRIRA.Decoder.Framework.Resources.Quantities.Units;
-using NORRIRA.Decoder.Framework.Resources.Timing;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Services;
 using NORRIRA.IdentityRepository;
 namespace NORRIRA.Decoder.Messages.Tup
 {

@@ -19,8 +19,8 @@ namespace NORRIRA.Decoder.Messages.Tup {
     using NORRIRA.Decoder.Framework;
 
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
-    using NORRIRA.Decoder.Framework.MessageDecoding;
 
     using NORRIRA.Decoder.Messages.SharedUtility;
 

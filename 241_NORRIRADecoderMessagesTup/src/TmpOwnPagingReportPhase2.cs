@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     using global::NORRIRA.Core;
     using global::NORRIRA.Decoder.Framework;
     using global::NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using global::NORRIRA.DataModel;
     using global::NORRIRA.IdentityRepository;
 

@@ -2,6 +2,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 {
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
     using System;

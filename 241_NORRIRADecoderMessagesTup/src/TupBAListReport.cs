@@ -9,7 +9,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Messages.GeneralPurpose.Primitive;
 using System.Runtime.CompilerServices;
 using DisplayNameAttribute = System.ComponentModel.DisplayNameAttribute;
 #endregion

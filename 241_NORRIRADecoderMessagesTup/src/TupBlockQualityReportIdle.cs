@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.DataModel;
     using System.CodeDom.Compiler;

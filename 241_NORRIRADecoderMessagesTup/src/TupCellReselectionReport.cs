@@ -23,6 +23,7 @@ namespace NORRIRA.Decoder.Messages.Tup {
     [ParentMessage(310, typeof (TupMessage))]
     [DisplayName("Cell Reselection Report (Old)")]
     public partial class TupCellReselectionReport : TupMessage {
+        protected TupCellReselectionReport(MessageIdentity identity, Frame data) : base(identity, data) { }
 
         #region Fields
 

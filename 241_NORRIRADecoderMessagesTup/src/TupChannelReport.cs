@@ -8,6 +8,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Tup
 {
@@ -15,7 +16,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 
     [Serializable()]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(TupMessageIdentity.ChannelReport)]
+    [MessageAttribute(MessageIdentity.TupChannelReport)]
     [ParentMessageAttribute(321, typeof(TupMessage))]
     [DisplayName(@"Channel Report")]
     public class TupChannelReport : TupMessage

@@ -4,8 +4,8 @@ namespace NORRIRA.Decoder.Messages.Tup {
 	using NORRIRA.DataModel;
 	using  NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.Decoder.Messages.L3;
-	using NORRIRA.Decoder.Messages.L1;
 	using  NORRIRA.Decoder.Messages.SharedUtility;
 	using NORRIRA.IdentityRepository;
 	using System.Diagnostics.CodeAnalysis;

@@ -41,7 +41,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 			cursor.BitPosition += 16;
 			((MessageIdentificationContext) identificationContext).PayloadStart = cursor.BitPosition;
 			((MessageIdentificationContext) identificationContext).Direction = MessageDirection.Downlink;
-			message = Layer3Message.IdentifyMessage(((MessageIdentificationContext) identificationContext).RelayedHierarchyManager, cursor, frame, (MessageIdentificationContext) identificationContext, typeof (RrMessage));
+			message = Layer3Message.IdentifyMessage(((MessageIdentificationContext) identificationContext).RelayedHierarchyManager, cursor, frame, identificationContext, typeof (RrMessage));
 			if (message == null)
 				message = DecodedMessage.InternalCreateMessage(manager, (Frame) dataFrame, typeof (TupL2AgchMessage));
 			return message;
@@ -57,7 +57,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 			base.DecodeMessage(frame, cursor, context);
 			this.Header = new IeTup_AGCH_Preamble();
 			this.Header.Decode(frame, cursor, context);
-			context.SetInformationElementBoolean(DecoderContextInformationBoolean.DirectedToMe, this.Header.directedToThisMs == (byte) 1);
+			context.SetInformationElementBoolean(DecoderContextInformationBoolean.MessageToThisMobile, this.Header.directedToThisMs == (byte) 1);
 		}
 	}
 }

@@ -42,13 +42,13 @@ namespace NORRIRA.Decoder.Messages.Tup
 			if (dataFrame.Data.Count == 2)
 			{
 				((MessageIdentificationContext) identificationContext).PayloadStart = cursor.BitPosition;
-				message = Layer3Message.IdentifyMessage(((MessageIdentificationContext) identificationContext).RelayedHierarchyManager, cursor, frame, (MessageIdentificationContext) identificationContext, typeof (ErrorUnknownBcchReport));
+				message = Layer3Message.IdentifyMessage(((MessageIdentificationContext) identificationContext).RelayedHierarchyManager, cursor, frame, identificationContext, typeof (ErrorUnknownBcchReport));
 			}
 			else
 			{
 				cursor.BitPosition += 24;
 				((MessageIdentificationContext) identificationContext).PayloadStart = cursor.BitPosition;
-				message = Layer3Message.IdentifyMessage(((MessageIdentificationContext) identificationContext).RelayedHierarchyManager, cursor, frame, (MessageIdentificationContext) identificationContext, typeof (RrMessage));
+				message = Layer3Message.IdentifyMessage(((MessageIdentificationContext) identificationContext).RelayedHierarchyManager, cursor, frame, identificationContext, typeof (RrMessage));
 			}
 			if (message == null)
 				message = DecodedMessage.InternalCreateMessage(manager, (Frame) dataFrame, typeof (TupL2BcchMessage));
@@ -65,7 +65,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 			base.DecodeMessage(frame, cursor, context);
 			this.Header = new IeTup_BCCH_Preamble();
 			this.Header.Decode(frame, cursor, context);
-			context.SetInformationElementUInt32(DecoderContextInformationUInt32.ARFCN, (uint) this.Header.channelNumber.ChannelNumber);
+			context.SetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber, (uint) this.Header.channelNumber.ChannelNumber);
 		}
 	}
 }

@@ -42,13 +42,13 @@ namespace NORRIRA.Decoder.Messages.Tup
 			if (dataFrame.Data.Count == 2)
 			{
 				((MessageIdentificationContext) identificationContext).PayloadStart = cursor.BitPosition;
-				message = Layer3Message.IdentifyMessage(((MessageIdentificationContext) identificationContext).RelayedHierarchyManager, cursor, frame, (MessageIdentificationContext) identificationContext, typeof (ErrorUnknownPchReport));
+				message = Layer3Message.IdentifyMessage(((MessageIdentificationContext) identificationContext).RelayedHierarchyManager, cursor, frame, identificationContext, typeof (ErrorUnknownPchReport));
 			}
 			else
 			{
 				cursor.BitPosition += 32;
 				((MessageIdentificationContext) identificationContext).PayloadStart = cursor.BitPosition;
-				message = Layer3Message.IdentifyMessage(((MessageIdentificationContext) identificationContext).RelayedHierarchyManager, cursor, frame, (MessageIdentificationContext) identificationContext, typeof (RrMessage));
+				message = Layer3Message.IdentifyMessage(((MessageIdentificationContext) identificationContext).RelayedHierarchyManager, cursor, frame, identificationContext, typeof (RrMessage));
 			}
 			if (message == null)
 				message = DecodedMessage.InternalCreateMessage(manager, (Frame) dataFrame, typeof (TupL2PchMessage));
@@ -65,9 +65,9 @@ namespace NORRIRA.Decoder.Messages.Tup
 			base.DecodeMessage(frame, cursor, context);
 			this.Header = new IeTup_PCH_Preamble();
 			this.Header.Decode(frame, cursor, context);
-			context.SetInformationElementUInt32(DecoderContextInformationUInt32.DL_SignallingCounterCurrent, (uint) this.Header.DL_SignallingCounterCurrent);
-			context.SetInformationElementUInt32(DecoderContextInformationUInt32.DL_SignallingCounterMax, (uint) this.Header.DL_SignallingCounterMax);
-			context.SetInformationElementBoolean(DecoderContextInformationBoolean.DirectedToMe, this.Header.directedToThisMs == (byte) 1);
+			context.SetInformationElementUInt32(DecoderContextInformationUInt32.CurrentDownlinkSignalingCounter, (uint) this.Header.DL_SignallingCounterCurrent);
+			context.SetInformationElementUInt32(DecoderContextInformationUInt32.MaxDownlinkSignalingCounter, (uint) this.Header.DL_SignallingCounterMax);
+			context.SetInformationElementBoolean(DecoderContextInformationBoolean.MessageToThisMobile, this.Header.directedToThisMs == (byte) 1);
 		}
 	}
 }

@@ -26,7 +26,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 			Layer3IdentificationContext identificationContext = new Layer3IdentificationContext(originalContext, TupL2SdcchFacchDownlinkMessage.CreateMessage(MessageIdentity.TupL2SdcchFacchDownlink, frame));
 			((MessageIdentificationContext) identificationContext).PayloadStart = cursor.BitPosition;
 			((MessageIdentificationContext) identificationContext).Direction = MessageDirection.Downlink;
-			message = Layer3Message.IdentifyMessage(((MessageIdentificationContext) identificationContext).RelayedHierarchyManager, cursor, frame, (MessageIdentificationContext) identificationContext, typeof (L2SdcchMessage));
+			message = Layer3Message.IdentifyMessage(((MessageIdentificationContext) identificationContext).RelayedHierarchyManager, cursor, frame, identificationContext, typeof (L2SdcchMessage));
 			if (message == null)
 				message = DecodedMessage.InternalCreateMessage(manager, (Frame) dataFrame, typeof (TupL2SdcchFacchDownlinkMessage));
 			return message;

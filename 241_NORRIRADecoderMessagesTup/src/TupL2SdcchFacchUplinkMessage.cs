@@ -12,6 +12,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 	[ParentMessage((int) MessageIdentity.TupL2Sdcchmessage, typeof (TupMessage))]
 	public partial class TupL2SdcchFacchUplinkMessage : TupMessage
 	{
+		protected TupL2SdcchFacchUplinkMessage(MessageIdentity identity, Frame data) : base(identity, data) { }
 		protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame frame, MessageIdentificationContext originalContext)
 		{
 			Message message = (Message) null;
@@ -21,7 +22,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 			Layer3IdentificationContext identificationContext = new Layer3IdentificationContext(originalContext, TupL2SdcchFacchUplinkMessage.CreateMessage(MessageIdentity.TupL2SdcchFacchUplink, frame));
 			((MessageIdentificationContext) identificationContext).PayloadStart = cursor.BitPosition;
 			((MessageIdentificationContext) identificationContext).Direction = MessageDirection.Uplink;
-			message = Layer3Message.IdentifyMessage(((MessageIdentificationContext) identificationContext).RelayedHierarchyManager, cursor, frame, (MessageIdentificationContext) identificationContext, typeof (L2SdcchMessage));
+			message = Layer3Message.IdentifyMessage(((MessageIdentificationContext) identificationContext).RelayedHierarchyManager, cursor, frame, identificationContext, typeof (L2SdcchMessage));
 			if (message == null)
 				message = DecodedMessage.InternalCreateMessage(manager, (Frame) dataFrame, typeof (TupL2SdcchFacchUplinkMessage));
 			return message;

@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.IdentityRepository;
 
@@ -76,12 +77,12 @@ namespace NORRIRA.Decoder.Messages.Tup
             base.DecodeMessage(frame, cursor, context);
 
             this.FrameNumber = DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 32);
-            context.SetInformationElementUInt32(DecoderContextInformationUInt32.ChannelContextFrameCounter, this.FrameNumber);
+            context.SetInformationElementUInt32(DecoderContextInformationUInt32.ChannelRequestFrameNumber, this.FrameNumber);
 
             this.ChannelNumber = new IeTupChannelNumberWithoutDecoderState();
             this.ChannelNumber.Decode(frame, cursor, context);
 
-            context.SetInformationElementUInt32(DecoderContextInformationUInt32.ChannelContextMessageChannelNumber, (uint)this.ChannelNumber.ChannelNumber);
+            context.SetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber, (uint)this.ChannelNumber.ChannelNumber);
         }
 
         /// <summary>
@@ -100,7 +101,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 
             var context = new Layer3IdentificationContext(originalContext, CreateMessage(MessageIdentity.UNKNOWN, frame));
 
-            context.Direction = MessageDirection.DeviceToNetwork;
+            context.Direction = MessageDirection.Uplink;
             cursor.BitPosition += 6 * 8;
             context.PayloadStart = cursor.BitPosition;
 

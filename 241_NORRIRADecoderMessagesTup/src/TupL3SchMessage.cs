@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.IdentityRepository;
 
@@ -102,7 +103,7 @@ namespace NORRIRA.Decoder.Messages.Tup
             }
 
             var context = new Layer3IdentificationContext(originalContext, CreateMessage(MessageIdentity.UNKNOWN, frame));
-            context.Direction = MessageDirection.NetworkToDevice;
+            context.Direction = MessageDirection.Downlink;
 
             if (dataFrame.Data.Count == 2)
             {
@@ -147,15 +148,15 @@ namespace NORRIRA.Decoder.Messages.Tup
             this.ChannelNumber = new IeTupChannelNumberWithoutDecoderState();
             this.ChannelNumber.Decode(frame, cursor, context);
 
-            context.SetInformationElementUInt32(DecoderContextInformationUInt32.ChannelContextMessageChannelNumber, (uint)this.ChannelNumber.ChannelNumber);
+            context.SetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber, (uint)this.ChannelNumber.ChannelNumber);
 
             if (frame.Data.Count > 2)
             {
                 this.OptionalFrameOffset = DataBitConverter.ToInt32BigEndian(frame.Data, cursor);
                 this.OptionalTS0Offset = DataBitConverter.ToInt16BigEndian(frame.Data, cursor);
 
-                context.SetInformationElementUInt32(DecoderContextInformationUInt32.ChannelContextMessageFrameOffset, (uint)this.OptionalFrameOffset.Value);
-                context.SetInformationElementUInt32(DecoderContextInformationUInt32.ChannelContextMessageTS0Offset, (uint)this.OptionalTS0Offset.Value);
+                context.SetInformationElementUInt32(DecoderContextInformationUInt32.SchFrameOffset, (uint)this.OptionalFrameOffset.Value);
+                context.SetInformationElementUInt32(DecoderContextInformationUInt32.SchTs0Offset, (uint)this.OptionalTS0Offset.Value);
             }
         }
 

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     using NORRIRA.Decoder.Framework;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.DataModel;
     using System.CodeDom.Compiler;
@@ -16,6 +17,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     [Serializable]
     public partial class TupLogPdchReportUL : TupMessage 
     {
+        protected TupLogPdchReportUL(MessageIdentity identity, Frame data) : base(identity, data) { }
         private byte pdchReportTypeIei;
 
         private TupLogPdchReportUL.TagTYPE1 type1;

@@ -17,6 +17,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 	[ParentMessage(0, typeof(TupWcdmaModeReport))]
 	public partial class TupMeasurementReportNoService : TupWcdmaModeReport
 	{
+		protected TupMeasurementReportNoService(MessageIdentity identity, Frame data) : base(identity, data) { }
 
 		private ReadOnlyCollection<RssiMeasurementsElement> m_rssiMeasurements;
 		private byte m_iei;

@@ -6,7 +6,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.Shared;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Tup

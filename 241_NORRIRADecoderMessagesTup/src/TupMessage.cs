@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using DM = NORRIRA.DataModel;
     using NORRIRA.DataModel;
     using Repository = NORRIRA.IdentityRepository;

@@ -507,6 +507,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     [DisplayName("Mobile Status")]
     public partial class TupMobileStatus : TupMessage
     {
+        protected TupMobileStatus(MessageIdentity identity, Frame data) : base(identity, data) { }
         #region Information Elements
         private IeHexString_8bit m_imeiData;
         #endregion 

@@ -2,12 +2,9 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.L3;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.TTH;
 using NORRIRA.IdentityRepository;
-using NORRIRA.DataModel.Network;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
 // THIS FILE IS AUTO-GENERATED DO NOT MODIFY

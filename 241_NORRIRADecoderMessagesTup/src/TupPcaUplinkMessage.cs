@@ -57,16 +57,16 @@ namespace NORRIRA.Decoder.Messages.Tup
 			switch (byteBigEndian)
 			{
 				case 1:
-					message = Layer3Message.IdentifyMessage(((MessageIdentificationContext) identificationContext).RelayedHierarchyManager, cursor, frame, (MessageIdentificationContext) identificationContext, typeof (PacketControlAcknowledgement8Bit));
+					message = Layer3Message.IdentifyMessage(((MessageIdentificationContext) identificationContext).RelayedHierarchyManager, cursor, frame, identificationContext, typeof (PacketControlAcknowledgement8Bit));
 					break;
 				case 2:
-					message = Layer3Message.IdentifyMessage(((MessageIdentificationContext) identificationContext).RelayedHierarchyManager, cursor, frame, (MessageIdentificationContext) identificationContext, typeof (PacketControlAcknowledgement11Bit));
+					message = Layer3Message.IdentifyMessage(((MessageIdentificationContext) identificationContext).RelayedHierarchyManager, cursor, frame, identificationContext, typeof (PacketControlAcknowledgement11Bit));
 					break;
 				case 3:
 					IeMacHeaderUL header = new IeMacHeaderUL();
 					header.Decode(dataFrame, cursor, new DecoderContext());
 					((MessageIdentificationContext) identificationContext).PayloadStart = cursor.BitPosition;
-					message = Layer3Message.IdentifyMessage(((MessageIdentificationContext) identificationContext).RelayedHierarchyManager, cursor, frame, (MessageIdentificationContext) identificationContext, typeof (PacketControlAcknowledgementNormal));
+					message = Layer3Message.IdentifyMessage(((MessageIdentificationContext) identificationContext).RelayedHierarchyManager, cursor, frame, identificationContext, typeof (PacketControlAcknowledgementNormal));
 					break;
 			}
 			if (message == null)

@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Messages.Tup
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.IdentityRepository;
 
@@ -63,7 +64,7 @@ namespace NORRIRA.Decoder.Messages.Tup
             cursor.BitPosition += 8;	// Skip the flags field
             context.PayloadStart = cursor.BitPosition;
 
-            context.Direction = MessageDirection.NetworkToDevice;
+            context.Direction = MessageDirection.Downlink;
 
             ret = Layer3Message.IdentifyMessage(context.RelayedHierarchyManager, cursor, frame, context, typeof(GprsRlcMacPtcchMessage));
 

@@ -2,10 +2,6 @@ using System.ComponentModel;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.MessageContent;
-using NORRIRA.DataModel.MessageContent.Templates;
-using NORRIRA.DataModel.TypeDescriptor;
-using NORRIRA.DataModel.ValueConverters;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 

@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.Decoder.Messages.L3;
 	using NORRIRA.IdentityRepository;
 
@@ -12,6 +13,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 	[ParentMessage(301, typeof(TupMessage))]
 	public partial class TupRlcMacControlMessageDownlink : TupMessage
 	{
+		protected TupRlcMacControlMessageDownlink(MessageIdentity identity, Frame data) : base(identity, data) { }
 		private IeMacHeaderDL header;
 
 		public IeMacHeaderDL Header

@@ -5,7 +5,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 {
 	[Serializable][System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
 	[NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute(0, typeof(TupWcdmaModeReport))]
-	[NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.TupCellReport)]
+	[NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.TupWcdmaCellReport)]
 	[System.ComponentModel.DisplayName("Cell Report")]
 	public class CellReport : TupWcdmaModeReport
 	{
@@ -112,9 +112,9 @@ namespace NORRIRA.Decoder.Messages.Tup
 
 			[Serializable][System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]public class TagFORMAT_1
 			{
-				private NORRIRA.Decoder.Messages.L3.IeRLC_TupCellReportFormat1 m_tupCellReportFormat1;
+				private NORRIRA.Decoder.Messages.Tup.IeRLC_TupCellReportFormat1 m_tupCellReportFormat1;
 
-				public NORRIRA.Decoder.Messages.L3.IeRLC_TupCellReportFormat1 TupCellReportFormat1
+				public NORRIRA.Decoder.Messages.Tup.IeRLC_TupCellReportFormat1 TupCellReportFormat1
 				{
 					get
 					{
@@ -129,7 +129,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 				
 				public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
 				{
-					NORRIRA.Decoder.Messages.L3.IeRLC_TupCellReportFormat1 reportFormat1 = new NORRIRA.Decoder.Messages.L3.IeRLC_TupCellReportFormat1();
+					NORRIRA.Decoder.Messages.Tup.IeRLC_TupCellReportFormat1 reportFormat1 = new NORRIRA.Decoder.Messages.Tup.IeRLC_TupCellReportFormat1();
 					reportFormat1.Decode(frame, cursor, context);
 					TupCellReportFormat1 = reportFormat1;
 				}

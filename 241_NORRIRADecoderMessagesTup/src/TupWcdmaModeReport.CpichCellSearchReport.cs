@@ -204,10 +204,10 @@ namespace NORRIRA.Decoder.Messages.Tup
 
 		[Serializable][System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]public class TagLEVEL
 		{
-			private NORRIRA.Decoder.Messages.L3.IeTupWcdmaSignalStrength m_cpichRscp;
-			private NORRIRA.Decoder.Messages.L3.IeTupWcdmaSignalLevelDiff m_cpichEcNo;
+			private NORRIRA.Decoder.Messages.Tup.IeTupWcdmaSignalStrength m_cpichRscp;
+			private NORRIRA.Decoder.Messages.Tup.IeTupWcdmaSignalLevelDiff m_cpichEcNo;
 
-			public NORRIRA.Decoder.Messages.L3.IeTupWcdmaSignalStrength CpichRscp
+			public NORRIRA.Decoder.Messages.Tup.IeTupWcdmaSignalStrength CpichRscp
 			{
 				get
 				{
@@ -219,7 +219,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 				}
 			}
 			
-			public NORRIRA.Decoder.Messages.L3.IeTupWcdmaSignalLevelDiff CpichEcNo
+			public NORRIRA.Decoder.Messages.Tup.IeTupWcdmaSignalLevelDiff CpichEcNo
 			{
 				get
 				{
@@ -233,10 +233,10 @@ namespace NORRIRA.Decoder.Messages.Tup
 			
 			public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
 			{
-				NORRIRA.Decoder.Messages.L3.IeTupWcdmaSignalStrength signalStrength = new NORRIRA.Decoder.Messages.L3.IeTupWcdmaSignalStrength();
+				NORRIRA.Decoder.Messages.Tup.IeTupWcdmaSignalStrength signalStrength = new NORRIRA.Decoder.Messages.Tup.IeTupWcdmaSignalStrength();
 				signalStrength.Decode(frame, cursor, context);
 				CpichRscp = signalStrength;
-				NORRIRA.Decoder.Messages.L3.IeTupWcdmaSignalLevelDiff levelDiff = new NORRIRA.Decoder.Messages.L3.IeTupWcdmaSignalLevelDiff();
+				NORRIRA.Decoder.Messages.Tup.IeTupWcdmaSignalLevelDiff levelDiff = new NORRIRA.Decoder.Messages.Tup.IeTupWcdmaSignalLevelDiff();
 				levelDiff.Decode(frame, cursor, context);
 				CpichEcNo = levelDiff;
 			}

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Map;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.Tup;
 using NORRIRA.Decoder.Messages.L3;
@@ -17,6 +16,7 @@ namespace NORRIRA.Decoder.Messages.Tup
   [MessageIdentification.ParentMessage(false, typeof(TupBaseMessage))]
   public partial class TupWcdmaModeReport : TupBaseMessage
   {
+      protected TupWcdmaModeReport(MessageIdentity identity, Frame data) : base(identity, data) { }
     protected static NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, Cursor cursor, Frame frame, NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
     {
       return null;

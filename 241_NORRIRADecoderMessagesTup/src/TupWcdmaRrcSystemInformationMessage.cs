@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.Decoder.Messages.L3;
 	using NORRIRA.IdentityRepository;
 
@@ -36,10 +37,10 @@ namespace NORRIRA.Decoder.Messages.Tup
 			IeTupWcdmaRrcSibPreamble preamble = new IeTupWcdmaRrcSibPreamble();
 			preamble.Decode(frame, cursor, context);
 
-			context.SetInformationElementUInt32(DecoderContextInformationUInt32.ScramblingCode, preamble.PrimaryScramblingCode);
+			context.SetInformationElementUInt32(DecoderContextInformationUInt32.WcdmaScramblingCode, preamble.PrimaryScramblingCode);
 
 			this.TupSibPreamble = preamble;
-			context.SetInformationElementUInt32(DecoderContextInformationUInt32.CurrentChannel, preamble.UarfcnDl);
+			context.SetInformationElementUInt32(DecoderContextInformationUInt32.UarfcnDl, preamble.UarfcnDl);
 		}
 
 		protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame frame, MessageIdentificationContext originalContext)

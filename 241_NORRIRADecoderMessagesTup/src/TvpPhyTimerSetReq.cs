@@ -23,6 +23,7 @@ namespace NORRIRA.Decoder.Messages.Tup
 	[DisplayName("Phy Timer Request")]
 	public partial class TvpPhyTimerSetReq : GenericIframe
 	{
+		protected TvpPhyTimerSetReq(MessageIdentity identity, Frame data) : base(identity, data) { }
 		protected static NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, Cursor cursor, NORRIRA.DataModel.Frame data, MessageIdentificationContext context)
 		{
 			return DecodedMessage.InternalCreateMessage(manager, data, typeof(TvpPhyTimerSetReq));

@@ -158,11 +158,12 @@ namespace NORRIRA.Decoder.Framework.MessageIdentification
 
         /// <summary>
         /// The key a child is kept and looked up under: whole numbers of every width as one type, since parents declare
-        /// their children's values as byte or int (or an enum member) and look them up with the value they read, which may be of the other.
+        /// their children's values as byte or int (or an enum member) and look them up with the value they read, which may be of the other;
+        /// a true or false (one parent's children may mix them with numbers) as 1 or 0.
         /// </summary>
         private static object Key(object value)
         {
-            return value is Enum || value is byte || value is sbyte || value is short || value is ushort || value is int || value is uint || value is long
+            return value is Enum || value is bool || value is byte || value is sbyte || value is short || value is ushort || value is int || value is uint || value is long
                 ? Convert.ToInt64(value)
                 : value;
         }

@@ -1,0 +1,27 @@
+using System;
+using System.CodeDom.Compiler;
+
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework;
+
+namespace NORRIRA.Decoder.Messages.Tup
+{
+  // Written for this build: the channel mode report's type 1 element (the version byte that the text decoder shows), as Type_2.
+  [Serializable]
+  [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
+  public class IeTupChannelModeReport_Type_1_Data
+  {
+    private byte m_data;
+
+    public byte data
+    {
+      get { return m_data; }
+      internal set { m_data = value; }
+    }
+
+    public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
+    {
+      data = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
+    }
+  }
+}
