@@ -2,9 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.MessageCommand;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Precursors;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.SharedUtility; 
  

@@ -4,15 +4,12 @@ using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using System.Collections.ObjectModel;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Modeling;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.Tup;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.IdentityRepository;
-using CacheEnvironment = NORRIRA.Decoder.Framework.ICacheEnvironment;
-using ConfigurationEnvironment = NORRIRA.Decoder.Framework.IConfigurationEnvironment;
 
 // The file must use space for indentation, view the document in something that changes tabs to space.
 namespace NORRIRA.Decoder.Messages.Internal

@@ -73,7 +73,7 @@ namespace NORRIRA.Decoder.Messages.Internal {
     public override void InitializeFromContext( MessageIdentificationContext msgIdContext ) {
       base.InitializeFromContext( msgIdContext );
       var context = msgIdContext as GenericInternalIdentificationContext;
-      if( context != null ) { Context.HeaderMessage = context.HeaderMessage; }
+      if( context != null ) { Context.HeaderMessage = (DecodedMessage)context.HeaderMessage; }
     }
   }
 }

@@ -7,7 +7,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.IdentityRepository;
 using System.Xml.Serialization;
-using NORRIRA.Decoder.Framework.XmlSchema;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Messages.L3;
 
@@ -22,11 +21,11 @@ namespace NORRIRA.Decoder.Messages.Internal
     {
         #region Member Variables
 
-        private byte @ReportFormat;
-        private IeCdmaDecoderStatus_Bit8 @OptionalatState;
-        private IeCdmaDecoderStatus_Bit16_Signed @OptionalpnInc;
-        private IeCdmaDecoderStatus_Bit16_Signed @OptionalstartPn;
-        private IeCdmaDecoderStatus_Bit32 @OptionalcellRadius;
+        private byte _ReportFormat;
+        private IeCdmaDecoderStatus_Bit8 _OptionalatState;
+        private IeCdmaDecoderStatus_Bit16_Signed _OptionalpnInc;
+        private IeCdmaDecoderStatus_Bit16_Signed _OptionalstartPn;
+        private IeCdmaDecoderStatus_Bit32 _OptionalcellRadius;
         #endregion
 
         #region Properties
@@ -36,8 +35,8 @@ namespace NORRIRA.Decoder.Messages.Internal
         /// </summary>
         public byte ReportFormat
         {
-            get { return this.@ReportFormat; }
-            internal set {this.@ReportFormat = value; }
+            get { return this._ReportFormat; }
+            internal set {this._ReportFormat = value; }
         }
 
         /// <summary>
@@ -49,8 +48,8 @@ namespace NORRIRA.Decoder.Messages.Internal
         /// </summary>
         public IeCdmaDecoderStatus_Bit8 OptionalatState
         {
-            get { return this.@OptionalatState; }
-            internal set {this.@OptionalatState = value; }
+            get { return this._OptionalatState; }
+            internal set {this._OptionalatState = value; }
         }
 
         /// <summary>
@@ -59,8 +58,8 @@ namespace NORRIRA.Decoder.Messages.Internal
         /// </summary>
         public IeCdmaDecoderStatus_Bit16_Signed OptionalpnInc
         {
-            get { return this.@OptionalpnInc; }
-            internal set {this.@OptionalpnInc = value; }
+            get { return this._OptionalpnInc; }
+            internal set {this._OptionalpnInc = value; }
         }
 
         /// <summary>
@@ -70,8 +69,8 @@ namespace NORRIRA.Decoder.Messages.Internal
         /// </summary>
         public IeCdmaDecoderStatus_Bit16_Signed OptionalstartPn
         {
-            get { return this.@OptionalstartPn; }
-            internal set {this.@OptionalstartPn = value; }
+            get { return this._OptionalstartPn; }
+            internal set {this._OptionalstartPn = value; }
         }
 
         /// <summary>
@@ -82,8 +81,8 @@ namespace NORRIRA.Decoder.Messages.Internal
         /// </summary>
         public IeCdmaDecoderStatus_Bit32 OptionalcellRadius
         {
-            get { return this.@OptionalcellRadius; }
-            internal set {this.@OptionalcellRadius = value; }
+            get { return this._OptionalcellRadius; }
+            internal set {this._OptionalcellRadius = value; }
         }
         #endregion
 

@@ -7,7 +7,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.IdentityRepository;
 using System.Xml.Serialization;
-using NORRIRA.Decoder.Framework.XmlSchema;
 using System.CodeDom.Compiler;
 
 namespace NORRIRA.Decoder.Messages.Internal
@@ -21,8 +20,8 @@ namespace NORRIRA.Decoder.Messages.Internal
     {
         #region Member Variables
 
-        private byte @length;
-        private uint @value;
+        private byte _length;
+        private uint _value;
 
         #endregion
 
@@ -32,8 +31,8 @@ namespace NORRIRA.Decoder.Messages.Internal
         /// </summary>
         public byte length
         {
-            get { return this.@length; }
-            internal set {this.@length = value; }
+            get { return this._length; }
+            internal set {this._length = value; }
         }
 
         /// <summary>
@@ -41,8 +40,8 @@ namespace NORRIRA.Decoder.Messages.Internal
         /// </summary>
         public uint value
         {
-            get { return this.@value; }
-            internal set {this.@value = value; }
+            get { return this._value; }
+            internal set {this._value = value; }
         }
 
         #endregion

@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Collections.ObjectModel;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Utilities;
 using System.Collections.Generic;
 
 namespace NORRIRA.Decoder.Messages.Internal

@@ -2,9 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Decode;
-using NORRIRA.DataModel.RuntimeModel;
-using NORRIRA.DataModel.Encode;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.Tup;
 

@@ -1,5 +1,4 @@
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Utilities;
 using NORRIRA.DataModel;
 using System;
 using System.CodeDom.Compiler;

@@ -5,7 +5,6 @@ namespace NORRIRA.Decoder.Messages.Internal
 	using System.CodeDom.Compiler;
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Framework.Utilities;
 
 	/// <summary>
 	/// ScanMode

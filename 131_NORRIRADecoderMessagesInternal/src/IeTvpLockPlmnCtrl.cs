@@ -1,6 +1,5 @@
 using System;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Utilities;
 using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 

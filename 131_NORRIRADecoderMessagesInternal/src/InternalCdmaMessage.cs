@@ -4,7 +4,6 @@ using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.XmlSchema;
 using NORRIRA.Decoder.Messages.Internal;
 
 namespace NORRIRA.Decoder.Messages.Internal

@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Messages.Internal
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     /// <summary>
@@ -37,7 +38,7 @@ namespace NORRIRA.Decoder.Messages.Internal
                 version12 = 0;
             }
 
-            if (frame.ProducerIdentity == 165)
+            if ((int)frame.ProducerIdentity == 165)
             {
                 version12 = 1;
             }

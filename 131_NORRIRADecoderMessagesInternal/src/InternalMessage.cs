@@ -4,11 +4,9 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Tup;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Core.Analysis;
 using NORRIRA.IdentityRepository;
 using System.Security.Cryptography;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.DataModel.Serialization;
 
 namespace NORRIRA.Decoder.Messages.Internal
 {

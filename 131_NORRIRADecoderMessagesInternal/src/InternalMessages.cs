@@ -4,17 +4,12 @@ using System.ComponentModel;
 using System.Linq;
 using System.Text;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Identity;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.Common;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Messages.Tup;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.Reports;
-using NORRIRA.Decoder.Framework.Reports.MessageMappings;
 using NORRIRA.IdentityRepository;
 
-using Commons = NORRIRA.Decoder.Messages.Common;
 using System.Security;
 using NORRIRA.Decoder.Messages.L3;
 
@@ -273,6 +268,15 @@ namespace NORRIRA.Decoder.Messages.Internal
         /// Used for follow UE. Extends the Generic Internal Message to accept the message header in the message itself.
         /// </summary>
         CdmaFollowUE = 0x07,
+
+        // The generic internal messages' types that some reports name here (see InternalMessages).
+        DeviceDisconnect = 0x02,
+        HangUp = 0x06,
+        ProtocolPerformance = 0x08,
+        StatusProbeBegin = 0x0A,
+        RouteStart = 0x0C,
+        ProtocolCdmaFollowUeAnalyzeParameters = 0x10,
+        ProtocolBandLockReport = 0x12,
     }
     #endregion
 

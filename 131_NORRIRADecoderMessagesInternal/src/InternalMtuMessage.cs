@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Messages.Internal
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.Decoder.Messages.L3;
 	using NORRIRA.Decoder.Messages.SharedUtility;
 	using NORRIRA.Decoder.Messages.Tup;
@@ -25,6 +26,7 @@ namespace NORRIRA.Decoder.Messages.Internal
 	[ParentMessage(6, typeof(InternalMessage))]
 	public partial class InternalMtuMessage : InternalMessage
 	{
+        protected InternalMtuMessage(MessageIdentity identity, Frame data) : base(identity, data) { }
 		/// <summary>
 		/// Identifies the message.
 		/// </summary>

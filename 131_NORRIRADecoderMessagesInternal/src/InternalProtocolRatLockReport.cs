@@ -23,6 +23,7 @@ namespace NORRIRA.Decoder.Messages.Internal
     [ParentMessage((uint)InternalMessages.PROTOCOL_RAT_LOCK_REQUEST_EVENT_REPORT, typeof(GenericInternalMessage))]
     public partial class InternalProtocolRatLockReport : GenericInternalMessage
 	{
+        protected InternalProtocolRatLockReport(MessageIdentity identity, Frame data) : base(identity, data) { }
         #region Members
         private LockedTechnology ct;
         private LockedOnRat cu;

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.Internal
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using MI = NORRIRA.Decoder.Framework.MessageIdentification;
 
 	[Serializable()]
@@ -13,6 +14,7 @@ namespace NORRIRA.Decoder.Messages.Internal
     [ParentMessageAttribute(3, typeof(InternalMessage))]
     public partial class InternalWcdmaMessage : InternalMessage
     {
+        protected InternalWcdmaMessage(MessageIdentity identity, Frame data) : base(identity, data) { }
         /// <summary>
         /// Identify a message.
         /// </summary>

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.Internal
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
 
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     /// <summary>
     /// The internal tmp scan report.
     /// </summary>

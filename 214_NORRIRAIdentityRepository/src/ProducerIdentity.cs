@@ -616,6 +616,27 @@ namespace NORRIRA.IdentityRepository
         ApplicationLog = 0xFE1B,
         SmfProgram = 0xFE1C,
         ShoProgram = 0xFE1D,
+        // The producers of the internal messages (131) per technology, each with its follow-UE (FEXT) variant, and the
+        // releases whose internal messages 131 reads. Free numbers.
+        Common = 0xFE1E,
+        CommonRev2 = 0xFE1F,
+        Gsm = 0xFE20,
+        GSM = Gsm,
+        GSM_FEXT = 0xFE21,
+        Wcdma = 0xFE22,
+        WCDMA = Wcdma,
+        Cdma = 0xFE23,
+        CDMA1x = Cdma,
+        CDMA1x_FEXT = 0xFE24,
+        Mtu = 0xFE25,
+        MTU = Mtu,
+        MTU_FEXT = 0xFE26,
+        Wimax = 0xFE27,
+        WiMAX = Wimax,
+        December2012SP4Version681 = 0xFE28,
+        September2013SP3Version719 = 0xFE29,
+        March2014Version729 = 0xFE2A,
+        March2014Version730 = 0xFE2B,
 
         /// <summary>
         /// The catch-all that stands for every producer; it lies outside the range of the real producers.

@@ -111,9 +111,11 @@ namespace NORRIRA.Decoder.Framework
 			T attribute = coll[typeof(T)] as T;
 
 			// Base messages are marked with identity 0 (None), or with Invalid or NoMessageIdentification (the GAN and
-			// transport bases of 354): it names no message to create, so it is not bound.
+			// transport bases of 354), or with NullMessage (the internal bases of 131): it names no message to create, so
+			// it is not bound.
 			if (attribute != null && attribute.Identity != MessageIdentity.None
-				&& attribute.Identity != MessageIdentity.Invalid && attribute.Identity != MessageIdentity.NoMessageIdentification)
+				&& attribute.Identity != MessageIdentity.Invalid && attribute.Identity != MessageIdentity.NoMessageIdentification
+				&& attribute.Identity != MessageIdentity.NullMessage)
 			{
 				attribute.BindToType(type);
 				Add(attribute);
