@@ -8,6 +8,9 @@ namespace NORRIRA.Route.Storage
         Open,
         Modifiable,
         Create,
-        Closed
+        Closed,
+
+        // A state of an updated store that the route (063) does not close; this store never takes it.
+        Updated
     }
 }

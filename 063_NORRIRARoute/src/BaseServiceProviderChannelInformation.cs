@@ -205,7 +205,7 @@ namespace NORRIRA.Route
 			if (name == "ChannelCategory")
 			{
 				MeasurementCategory category = Convert((NORRIRA.DataModel.ChannelCategory)value);
-				if (category != MeasurementCategory.Invalid)
+				if (category != MeasurementCategory.None)
 				{
 					int index = this.categories.FindIndex(e => e.GetType() == typeof(MeasurementCategory));
 					if (index >= 0)
@@ -328,17 +328,17 @@ namespace NORRIRA.Route
 
 		private static MeasurementCategory Convert(NORRIRA.DataModel.ChannelCategory channel)
 		{
-			MeasurementCategory measurement = MeasurementCategory.Invalid;
+			MeasurementCategory measurement = MeasurementCategory.None;
 			switch (channel)
 			{
-				case NORRIRA.DataModel.ChannelCategory.Positioning:
-					measurement = MeasurementCategory.Positioning;
+				case NORRIRA.DataModel.ChannelCategory.Position:
+					measurement = MeasurementCategory.Position;
 					break;
 				case NORRIRA.DataModel.ChannelCategory.Scanner:
-					measurement = MeasurementCategory.Scanner;
+					measurement = MeasurementCategory.Scan;
 					break;
-				case NORRIRA.DataModel.ChannelCategory.Mobile:
-					measurement = MeasurementCategory.Mobile;
+				case NORRIRA.DataModel.ChannelCategory.AirInterface:
+					measurement = MeasurementCategory.AirInterface;
 					break;
 				case NORRIRA.DataModel.ChannelCategory.Data:
 					measurement = MeasurementCategory.Data;

@@ -61,6 +61,19 @@ namespace NORRIRA.Route
 
         }
 
+        // Written: the constructors that Route, ContentSurrogated, RouteConverter and ModifiableContent call; a new
+        // content starts with an empty creator (User's own default), which the surrogates replace when reading.
+        protected internal Content(IUnityContainer container)
+            : this(container, new User())
+        {
+        }
+
+        protected internal Content(IUnityContainer container, Identity identity)
+            : this(container, new User())
+        {
+            this.identity = identity;
+        }
+
         private Content(IUnityContainer container, User user)
         {
             identity = Identity.Empty;

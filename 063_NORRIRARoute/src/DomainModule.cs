@@ -15,6 +15,7 @@ namespace NORRIRA.Route
          container.RegisterType<Reader>(new InjectionMember[]{});
          container.RegisterType<SurrogateResolver, Resolver>("IDEN", new InjectionMember[] { });
          container.RegisterType<IRouteManager, RouteManager>(new ContainerControlledLifetimeManager(), new InjectionMember[]{});
+         container.RegisterType<IRouteReaderManager, ReaderManager>(new ContainerControlledLifetimeManager(), new InjectionMember[]{});
          container.RegisterType<IRoute, Route>(Route.ContainerName, new InjectionMember[] { });
          container.RegisterType<IPlannedRoute, PlannedRoute>(new ContainerControlledLifetimeManager(), new InjectionMember[] { });
       }

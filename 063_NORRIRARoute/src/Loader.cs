@@ -133,6 +133,19 @@ namespace NORRIRA.Route
 		private readonly PortSet<End, LoadAction, StopAction, ResetAction, ThrottleAction, EndOfFileAction, Elements> ports;
 		private IEnumerator<IIdentifiable> enumerator;
 		private UtcTime lastTime;
+
+		// Written: the reader makes its loader for the route's identity; Threshold int.MaxValue means "load in
+		// portions of SynchronizationIntervall".
+		internal Loader(Identity identity)
+		{
+			this.identity = identity;
+			subscribers = new Dictionary<Identity, Action<IList<IIdentifiable>>>();
+			ports = new PortSet<End, LoadAction, StopAction, ResetAction, ThrottleAction, EndOfFileAction, Elements>();
+			throttle = new Throttle(identity, this);
+			lastTime = UtcTime.MinValue;
+			Threshold = int.MaxValue;
+		}
+
 		internal void Load()
 		{
 			ports.Post(new LoadAction());

@@ -130,6 +130,12 @@ namespace NORRIRA.Route
             }
         }
 
+        // Written: ModifiableContentSurrogated makes its content with this one.
+        internal ModifiableContent(IUnityContainer container)
+            : base(container)
+        {
+        }
+
         protected ModifiableContent(IUnityContainer container, Identity identity)
             : base(container, identity)
         {

@@ -150,15 +150,61 @@ namespace NORRIRA.Route
 
 		public virtual void Open(Uri storage)
 		{
+			Open(storage, false);
 		}
 
 		public void Open(Domain.Route.OpenArguments arguments)
 		{
+			Open(arguments.PrimaryPath);
 		}
 
+        // Written (the first commit kept only the method's frame): the route store is opened through RouteHelper,
+        // then the content, the system information, the service providers with their channels, the map set and the
+        // planned route and track are read from it.
         protected virtual void Open(Uri storage, bool modifiable)
 	    {
+			Store = RouteHelper.OpenAndHandleExceptions(storage, modifiable);
+			LookupVersion();
+			InternalContent = CreateContent(Store, DataContractSurrogate);
+			if (InternalContent == null)
+			{
+				throw new Domain.Route.RouteOpenException(Domain.Route.RouteOpenCause.Generic, Properties.Resources.RouteCorruptedExceptionMessage, null, storage);
+			}
+			InternalSystemInformation = NORRIRA.Route.SystemInformation.Create(Store, DataContractSurrogate);
+			var timeZone = InternalContent.Time.StartTime.TimeZoneInfo;
+			foreach (var serviceProvider in ServiceProviderInformation.CreateProviders(container, Store, timeZone, InternalContent.Identity, DataContractSurrogate))
+			{
+				AddInformation(serviceProvider);
+			}
+			if (!string.IsNullOrEmpty(Store.GetContentType(PartDescriptors.MapSetPartDescriptor)))
+			{
+				InternalMapSet = NORRIRA.Route.Maps.MapSet.Create(Store, DataContractSurrogate);
+			}
+			InternalWaypointRoute = ReadWaypoints(PartDescriptors.GenericWaypointRoutePartDescriptor, PartDescriptors.SpecificWaypointRoutePartDescriptor, Position.WaypointType.Route) ?? InternalWaypointRoute;
+			InternalWaypointTrack = ReadWaypoints(PartDescriptors.GenericWaypointTrackPartDescriptor, PartDescriptors.SpecificWaypointTrackPartDescriptor, Position.WaypointType.Track) ?? InternalWaypointTrack;
+			UpdatePlannedRoute();
+			DispatchTrack();
 	    }
+
+		private Position.WaypointSetBase ReadWaypoints(Storage.Parts.PartDescriptor generic, Func<string, Storage.Parts.PartDescriptor> specific, Position.WaypointType type)
+		{
+			var contentType = Store.GetContentType(generic);
+			if (string.IsNullOrEmpty(contentType))
+			{
+				return null;
+			}
+			using (var stream = Store.GetStream(specific(contentType)))
+			{
+				return Position.WaypointSet.Create(stream, contentType, type) as Position.WaypointSetBase;
+			}
+		}
+
+		// ModifiableRoute overrides this form, which stood nowhere; a route opens from the storage alone (guess: the
+		// option chooses nothing here).
+		public virtual void Open(Uri storage, int option)
+		{
+			Open(storage);
+		}
 
 		public IEnumerable<Domain.Route.IServiceProviderInformation> ServiceProviders
 		{
@@ -282,8 +328,12 @@ namespace NORRIRA.Route
 		{
 		}
 
+		// Written (the first commit kept only the method's frame): a route is read under the route reader's licence
+		// (the class's IdentityRepositoryLicense), which the licence manager grants or refuses with a LicenseException.
 		private void Init(IUnityContainer cont)
 		{
+			container = cont;
+			readerLicense = NORRIRA.Domain.License.LicenseManager.GetLicense(this);
 		}
 
 		private void PostInit()

@@ -18,6 +18,13 @@ namespace NORRIRA.Route
          errorMessage = string.Empty;
       }
       
+      // Written: the concatenator's result when it fails before any file.
+      public RouteConcatResult(string errorMessage)
+         : this()
+      {
+         this.errorMessage = errorMessage ?? string.Empty;
+      }
+
       public string ErrorMessage {
          get { return errorMessage; }
       }

@@ -361,7 +361,7 @@ namespace NORRIRA.Route
                   DateTime.Now);
 
             string temporaryMetadataFile;
-            RouteSplitHelper.UpdateContent(this.targetRoute, this.routeStartStop, content, RouteStatus.NoInterpretNeeded, out temporaryMetadataFile); 
+            RouteSplitHelper.UpdateContent(this.targetRoute, this.routeStartStop, content, RouteStatus.Concatenated, out temporaryMetadataFile); 
             return temporaryMetadataFile;
         }
 

@@ -61,11 +61,11 @@ namespace NORRIRA.Route
                 File.Copy(inputFile, outputFile);
 
                 // IMPORTANT; must be called after copying
-                storeIn = RouteStore.Open(inputFile, isContainerWritable: false);
+                storeIn = RouteStore.Open(inputFile, modifiable: false);
 
                 ConverterHelper.RemoveReadOnlyAttribute(outputFile);
 
-                storeOut = RouteStore.Open(outputFile, isContainerWritable: true);
+                storeOut = RouteStore.Open(outputFile, modifiable: true);
 
                 storeOut.DeleteEncryptionCertificate();
 
@@ -166,7 +166,7 @@ namespace NORRIRA.Route
             // Read all positions from the input file and split them into groups belonging to each existing region
             try
             {
-                using (var storeIn = RouteStore.Open(inputFile, isContainerWritable: false))
+                using (var storeIn = RouteStore.Open(inputFile, modifiable: false))
                 {
                     trackPortionsToBeCreated = BuildRegionInformationList(storeIn, inputFile, outputPath, regions.GeographicalRegionSet, namingScheme, out resultErrorMessage);
                 }
@@ -227,7 +227,7 @@ namespace NORRIRA.Route
                             var existingDescription = string.IsNullOrEmpty(route.Content.Description) ? string.Empty : string.Format(CultureInfo.InvariantCulture, Resources.RouteContentHistoryEntryAppendFormatString, route.Content.Description);
                             var newDescription = string.Format(CultureInfo.InvariantCulture, Resources.RouteContentHistoryEntrySplitFormatString, FileLocator.Instance.ApplicationName, FileLocator.Instance.ApplicationVersion, ConverterHelper.RemovePathFromFileName(inputFile), ConverterHelper.RemovePathFromFileName(inputRegionFile), DateTime.Now, existingDescription);
 
-                            RouteSplitHelper.UpdateContent(route, new Time(portion.StartTime, portion.EndTime), newDescription, status: RouteStatus.Split, errorMessage: out errorMessage);
+                            RouteSplitHelper.UpdateContent(route, new Time(portion.StartTime, portion.EndTime), newDescription, routeStatus: RouteStatus.SplitByRegion, errorMessage: out errorMessage);
 
                             resultErrorMessage += errorMessage;
 
@@ -298,7 +298,7 @@ namespace NORRIRA.Route
                     var existingDescription = string.IsNullOrEmpty(route.Content.Description) ? string.Empty : string.Format(CultureInfo.InvariantCulture, Resources.RouteContentHistoryEntryAppendFormatString, route.Content.Description);
                     var newDescription = string.Format(CultureInfo.InvariantCulture, Resources.RouteContentHistoryEntryExtractTimespanFormatString, FileLocator.Instance.ApplicationName, FileLocator.Instance.ApplicationVersion, ConverterHelper.RemovePathFromFileName(inputFile), DateTime.Now, existingDescription);
 
-                    RouteSplitHelper.UpdateContent(route, new Time(start, stop), newDescription, status: RouteStatus.SplitToTimespan, errorMessage: out errorMessage);
+                    RouteSplitHelper.UpdateContent(route, new Time(start, stop), newDescription, routeStatus: RouteStatus.SplitByTime, errorMessage: out errorMessage);
 
                     resultErrorMessage += errorMessage;
 
@@ -332,7 +332,7 @@ namespace NORRIRA.Route
             int totalNumberOfOutputFiles;
             int outputFileCounter;
 
-            using (var storeIn = RouteStore.Open(inputFile, isContainerWritable: false))
+            using (var storeIn = RouteStore.Open(inputFile, modifiable: false))
             {
                 var serviceProviderIdentities = storeIn.GetRelationshipIdentities(PartDescriptors.ServiceProviderPartDescriptor);
 
@@ -375,7 +375,7 @@ namespace NORRIRA.Route
 
                     using (var storeOut = RouteStore.Create(filename))
                     {
-                        CopyContent(storeIn, storeOut, dataContractSurrogate, container, RouteStatus.SplitByOrigin);
+                        CopyContent(storeIn, storeOut, dataContractSurrogate, container, RouteStatus.SplitByServiceProvider);
                         CopySystemInformation(storeIn, storeOut);
                         CopyPositions(storeIn, storeOut);
                         ConverterHelper.CopyOneServiceProvider(storeIn, storeOut, specificIdentity);
@@ -488,7 +488,7 @@ namespace NORRIRA.Route
 
                             try
                             {
-                                newChannel = serviceProvider.CreateRawChannel(channel.ChannelCategory, producerIdentity, preventAppendForExistingProducer: false, channelIdentityOffsetKey: channelIdentityOffset++);
+                                newChannel = serviceProvider.CreateRawChannel(channel.ChannelCategory, producerIdentity, encryptionCheckRequired: false, channelRelationshipIdentityOffset: channelIdentityOffset++);
 
                                 foreach (var element in channel.RawElements)
                                 {
@@ -623,13 +623,13 @@ namespace NORRIRA.Route
         private static Business.Positioning.GeographicalRegion GetRegionForWaypoint(Business.Positioning.GeographicalRegionSet regionSet, Business.Positioning.GeographicalRegion lastRegion, IWaypoint waypoint)
         {
             // Start by checking if the positions are within the same region as the last waypoint
-            if (lastRegion != null && lastRegion.Polygon.Contains(waypoint.Position))
+            if (lastRegion != null && lastRegion.Polygon.Contains(waypoint.Position as Business.Positioning.GeographicalPosition))
             {
                 return lastRegion;
             }
 
             // ... otherwise find the region the current point is in
-            var region = regionSet.Regions.FirstOrDefault(r => r.Polygon.Contains(waypoint.Position));
+            var region = regionSet.Regions.FirstOrDefault(r => r.Polygon.Contains(waypoint.Position as Business.Positioning.GeographicalPosition));
 
             return region;
         }
@@ -710,7 +710,7 @@ namespace NORRIRA.Route
                 {
                     if (identity.StartsWith(PartDescriptors.ServiceProviderChannelPartDescriptor("X").Infix, StringComparison.OrdinalIgnoreCase))
                     {
-                        var numericalValue = int.Parse(identity.Remove(0, 2), CultureInfo.InvariantCulture);
+                        var numericalValue = int.Parse(identity.Remove(0, PartDescriptors.ServiceProviderChannelPartDescriptor("X").Infix.Length), CultureInfo.InvariantCulture);
                         result = Math.Max(result, numericalValue);
                     }
                     else

@@ -6,6 +6,7 @@ using System.Security.Cryptography;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Route;
+using NORRIRA.Route.Properties;
 using NORRIRA.Route.Storage;
 using NORRIRA.Route.Storage.Parts;
 

@@ -4,16 +4,12 @@ using System.Globalization;
 using System.Linq;
 using System.IO;
 using System.Threading;
-using NORRIRA.Configuration.Units;
 using NORRIRA.Core;
 using NORRIRA.Core.Container;
 using NORRIRA.Core.Trace;
-using NORRIRA.DataModel.WellKnown;
-using NORRIRA.Domain.LiveState;
 using NORRIRA.Domain.Route;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Route;
-using NORRIRA.Route.Live;
 using Microsoft.Practices.Unity;
 
 namespace NORRIRA.Route
@@ -27,6 +23,20 @@ namespace NORRIRA.Route
         private readonly Dictionary<Identity, Tuple<IRoute2, OpenArguments>> routes;
         private readonly object syncRoot;
         private readonly Lazy<IEnumerable<string>> supportedExtensions;
+
+        // Written: the manager that the DomainModule registers; the extensions it opens are those of the kinds of
+        // route registered in the container.
+        public RouteManager(IUnityContainer container)
+        {
+            this.container = container;
+            this.routes = new Dictionary<Identity, Tuple<IRoute2, OpenArguments>>();
+            this.syncRoot = new object();
+            this.supportedExtensions = new Lazy<IEnumerable<string>>(
+                () => container.ResolveAllSafe<NORRIRA.Domain.Route.IRoute>().OfType<IRoute2>().SelectMany(route => route.SupportedExtensions).Distinct().ToList());
+            this.opening = delegate { };
+            this.opened = delegate { };
+            this.closed = delegate { };
+        }
 
         public IEnumerable<string> SupportedExtensions { get { return supportedExtensions.Value; } }
 

@@ -22,6 +22,13 @@ namespace NORRIRA.Route
     [Serializable]
     public class ServiceInformationCollection : IDisposableImpl, ICollection<ServiceInformation>
     {
+        // Written: the names of the service part's document that WriteServiceInformationCollection writes (the
+        // namespace is the one ReadServiceInformationCollection reads its items in; the other names are guesses).
+        internal const string ElementName = "ServiceInformationCollection";
+        internal const string Namespace = "GeoSpatialServices";
+        internal const string Prefix = "gss";
+        internal const string ChannelServicesElement = "ChannelServices";
+
         private readonly IServiceInformationCollection innerCollection;
 
         #region ICollection<ServiceInformation> Members

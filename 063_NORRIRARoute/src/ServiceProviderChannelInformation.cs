@@ -72,6 +72,26 @@ namespace NORRIRA.Route
             ProducerIdentities = producerIdentities;
         }
 
+        // Written: the channel as its surrogate read it, with the producer identity its writer stored.
+        internal ServiceProviderChannelInformation(IEnumerable<PropertySurrogate> properties, IEnumerable<CategorySurrogate> categories, IMessageIdentificationManager messageIdentificationManager)
+        {
+            this.producerIdentities = new List<ProducerIdentity>();
+            this.messageIdentificationManager = messageIdentificationManager;
+            foreach (PropertySurrogate property in properties)
+            {
+                AddProperty(property.RealObject);
+            }
+            foreach (CategorySurrogate category in categories)
+            {
+                AddCategory((Enum)category.RealObject);
+            }
+            object producerIdentity = this["ProducerIdentity"];
+            if (producerIdentity is ProducerIdentity)
+            {
+                this.producerIdentities.Add((ProducerIdentity)producerIdentity);
+            }
+        }
+
         internal static ServiceProviderChannelInformation Create(IRouteStore store, TimeZoneInfo timeZoneInfo, String serviceProviderIdentity, String channelIdentity, IDataContractSurrogate dataContractSurrogate)
         {
             ServiceProviderChannelInformation result = null;

@@ -432,7 +432,7 @@ namespace NORRIRA.Route
             set
             {
                 base.Store = value;
-                if (value.State == RouteStoreState.Persisted || value.State == RouteStoreState.Opened)
+                if (value.State == RouteStoreState.Modifiable || value.State == RouteStoreState.Open)
                 {
                     foreach (string identity in value.GetRelationshipIdentities(PartDescriptors.ServiceProviderChannelPartDescriptor(this.ServiceProviderRelationshipIdentity)))
                     {

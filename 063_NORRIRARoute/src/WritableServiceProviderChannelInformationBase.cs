@@ -167,6 +167,24 @@ namespace NORRIRA.Route
         }
 
         /// <summary>
+        /// Initializes a new channel of <paramref name="category"/> whose frames come from <paramref name="producerIdentity"/>
+        /// (written: ServiceProviderInformation.CreateChannel and CreateRawChannel make their channels with it).
+        /// </summary>
+        protected WritableServiceProviderChannelInformationBase(ChannelCategory category, ProducerIdentity producerIdentity, System.Runtime.Serialization.IDataContractSurrogate dataContractSurrogate)
+            : base(category)
+        {
+            doneReceive = new ManualResetEvent(false);
+            producerIdentities = new List<ProducerIdentity>();
+            this.dataContractSurrogate = dataContractSurrogate;
+            doneReceive.Reset();
+
+            AddProperty("InformationsVersion", 0);
+            pipe = new ReactivePipe<T>(1, null, null, true);
+            pipe.DataAvailable += OnReadAsyncCompleted;
+            ProducerIdentities = new[] { producerIdentity };
+        }
+
+        /// <summary>
         /// Flushes the current pending data.
         /// </summary>
         protected internal void Flush()
@@ -346,6 +364,9 @@ namespace NORRIRA.Route
         #endregion
 
         protected abstract void Add(T item);
+
+        // Both channel kinds override this form too (with a timeout or index that they do not use); it stood nowhere.
+        protected abstract void Add(T item, int timeout);
 
         private static void SafeSignalWaitHandle(ManualResetEvent wait)
         {

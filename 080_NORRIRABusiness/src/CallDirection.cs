@@ -35,6 +35,11 @@ namespace NORRIRA.Business
 
         // Other names 190 uses.
         Unspecified = Unknown,
-        In = MobileTerminated
+        In = MobileTerminated,
+
+        // Directions the ACU devices (217) and the soft DSP controller (045) name: the descriptor's default
+        // (no number in the code), and a device receiving voice ("Create a SoftDspItem for a device receiving voice").
+        OriginatedReceived = SO + 1,
+        ReceivedVoice = Downlink
     }
 }

@@ -39,6 +39,10 @@ namespace NORRIRA.Business
         PolqaSuperWideband = P863SuperWideband,
         POLQA_SuperWideBand = P863SuperWideband,
         Polqa = P863SuperWideband,
-        Non_Intrusive = Nonintrusive
+        Non_Intrusive = Nonintrusive,
+
+        // Algorithms the ACU device configuration (217) and PESQ equipment (336) name; no numbers in the code.
+        ArrayEstimation = PerqualBGSegV3 + 1,
+        LQO_UQO
     }
 }

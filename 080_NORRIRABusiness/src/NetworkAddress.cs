@@ -285,7 +285,8 @@ namespace NORRIRA.Business
         /// <returns>An System.Object that represents the converted value of NetworkAddress type.</returns>
         public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
         {
-            if (destinationType == typeof(string))
+            // No address (a setting with no value, which Mono serializes through the converter) goes to the base: an empty text.
+            if (destinationType == typeof(string) && value != null)
             {
                 return value.ToString();
             }

@@ -30,6 +30,12 @@ namespace NORRIRA.DataModel
             this.version = version;
         }
 
+        protected ComplexObjectFrame(MessageIdentity messageIdentity, Version version, UtcTime utcTime)
+            : this(messageIdentity, version)
+        {
+            this.UtcTime = utcTime;
+        }
+
         /// <summary>
         /// The version of the frame's own layout.
         /// </summary>

@@ -8,6 +8,8 @@ namespace NORRIRA.DataModel
     None,
     Uplink,
     Downlink,
+    // Neither: a message the decoder makes of what it decoded (306's system information blocks).
+    Event,
 
     // Other names the code uses for None, Uplink and Downlink.
     Unknown = None, Undefined = None,
@@ -21,6 +23,7 @@ namespace NORRIRA.DataModel
     In = Downlink,
     Up = Uplink, up = Uplink, UpLink = Uplink, Reverse = Uplink, MobileOriginating = Uplink,
     Down = Downlink, down = Downlink, DownLink = Downlink, Forward = Downlink, From = Downlink, FromNetwork = Downlink,
-    CellToMobile = Downlink, NetworkToMobile = Downlink, NetworkToMs = Downlink, ToHandset = Downlink, MobileTerminating = Downlink
+    CellToMobile = Downlink, NetworkToMobile = Downlink, NetworkToMs = Downlink, ToHandset = Downlink, MobileTerminating = Downlink,
+    UPLINK = Uplink, SentByMS = Uplink, DL = Downlink, DOWNLINK = Downlink, SentByNetwork = Downlink
   }
 }

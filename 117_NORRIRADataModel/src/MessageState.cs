@@ -14,6 +14,7 @@ namespace NORRIRA.DataModel
 
     // Other names the code uses for Failed.
     DecodingFailed = Failed,
+    DecodeFailed = Failed,
     DecodingError = Failed,
     Faulty = Failed,
     Invalid = Failed,

@@ -425,6 +425,79 @@ namespace NORRIRA.Equipment.Frames.Data
       }
 
       /// <summary>
+      /// Initializes a new instance of the StreamingMediaCentricFrame class, to be read from its serialized form.
+      /// </summary>
+      public StreamingMediaCentricFrame()
+         : base(ProducerIdentity.None, MessageIdentity.StreamingMediaCentric)
+      {
+      }
+
+      /// <summary>
+      /// Initializes a new instance of the StreamingMediaCentricFrame class for the specified producer.
+      /// </summary>
+      public StreamingMediaCentricFrame(
+         ProducerIdentity producerIdentity,
+         double audioMos,
+         double absoluteVideoMos,
+         double relativeVideoMos,
+         double audioVideoMos,
+         AudioCodecType audioCodecType,
+         VideoCodecType videoCodecType,
+         Rate audioBitRate,
+         Rate videoBitRate,
+         double averageAudioEffectivePacketLossRate,
+         double averageVideoEffectivePacketLossRate,
+         double vstq,
+         Bandwidth averageAudioReceivedBandwidth,
+         Bandwidth averageVideoReceivedBandwidth,
+         double audioPacketDiscardedRate,
+         double audioPacketCorrectedRate,
+         double audioPacketOutOfSequenceRate,
+         double videoPacketDiscardedRate,
+         double videoPacketCorrectedRate,
+         double videoPacketOutOfSequenceRate,
+         double instantaneousAudioMos,
+         double instantaneousAbsoluteVideoMos,
+         double instantaneousRelativeVideoMos,
+         double instantaneousAudioVideoMos,
+         Int32 gopLength,
+         double frameRate,
+         Int32 bitRateChange,
+         Int32 frameHeight,
+         Int32 frameWidth)
+         : base(producerIdentity, MessageIdentity.StreamingMediaCentric)
+      {
+         AudioMos = audioMos;
+         AbsoluteVideoMos = absoluteVideoMos;
+         RelativeVideoMos = relativeVideoMos;
+         AudioVideoMos = audioVideoMos;
+         AudioCodecType = audioCodecType;
+         VideoCodecType = videoCodecType;
+         AudioBitRate = audioBitRate;
+         VideoBitRate = videoBitRate;
+         AverageAudioEffectivePacketLossRate = averageAudioEffectivePacketLossRate;
+         AverageVideoEffectivePacketLossRate = averageVideoEffectivePacketLossRate;
+         Vstq = vstq;
+         AverageAudioReceivedBandwidth = averageAudioReceivedBandwidth;
+         AverageVideoReceivedBandwidth = averageVideoReceivedBandwidth;
+         AudioPacketDiscardedRate = audioPacketDiscardedRate;
+         AudioPacketCorrectedRate = audioPacketCorrectedRate;
+         AudioPacketOutOfSequenceRate = audioPacketOutOfSequenceRate;
+         VideoPacketDiscardedRate = videoPacketDiscardedRate;
+         VideoPacketCorrectedRate = videoPacketCorrectedRate;
+         VideoPacketOutOfSequenceRate = videoPacketOutOfSequenceRate;
+         InstantaneousAudioMos = instantaneousAudioMos;
+         InstantaneousAbsoluteVideoMos = instantaneousAbsoluteVideoMos;
+         InstantaneousRelativeVideoMos = instantaneousRelativeVideoMos;
+         InstantaneousAudioVideoMos = instantaneousAudioVideoMos;
+         GopLength = gopLength;
+         FrameRate = frameRate;
+         BitRateChange = bitRateChange;
+         FrameHeight = frameHeight;
+         FrameWidth = frameWidth;
+      }
+
+      /// <summary>
       /// Gets the value of the audio Quality of Experience of this 
       /// StreamingMediaCentric measurement.
       /// </summary>

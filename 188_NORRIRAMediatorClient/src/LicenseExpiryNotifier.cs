@@ -36,7 +36,7 @@ namespace NORRIRA.Mediator.Client
 
         private bool IsAboutToExpire(Feature feature, TimeSpan timeLeft)
         {
-            if (feature.IsNodeLocked)
+            if (feature.NodeLocked)
             {
                 return IsNodeLockedAboutToExpire(timeLeft);
             }

@@ -43,8 +43,8 @@ namespace NORRIRA.Mediator.Client
         private readonly TimeSpan expiryReminderInterval = TimeSpan.FromDays(1d);
         private readonly LicenseExpiryNotifier expiryNotifier;
         private readonly TimeSpan refreshPeriod = TimeSpan.FromDays(30d);
-        private ILicenseApi api;
-        private readonly Func<ILicenseApi, Status<bool>> apiInitializer;
+        private IFlxNetClient api;
+        private readonly Func<IFlxNetClient, Status<bool>> apiInitializer;
         private readonly MediatorCallback callback;
         private INotificationBroker notificationBroker;
         private VendorString mainVendorString;
@@ -52,7 +52,7 @@ namespace NORRIRA.Mediator.Client
         private int defaultInterval;
         private int backoffInterval;
         private ProtectedStoreClient protectedStore;
-        private IDataStore dataStore;
+        private PrivateDataStore dataStore;
         private int licenseKind;
         private bool disposed;
 
@@ -77,7 +77,7 @@ namespace NORRIRA.Mediator.Client
         }
 
         [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
-        internal Mediator(ILicenseApi api, Func<ILicenseApi, Status<bool>> apiInitializer, MediatorArgs mediatorArgs)
+        internal Mediator(IFlxNetClient api, Func<IFlxNetClient, Status<bool>> apiInitializer, MediatorArgs mediatorArgs)
         {
             IntegrityGuard.Initialize();
 
@@ -128,7 +128,7 @@ namespace NORRIRA.Mediator.Client
             this.notificationBroker = broker;
 
             this.notificationBroker.Subscribe<ActionReadyNotification>(
-                this.OnActionReady, ThreadCallbackContext.Current
+                this.OnActionReady, ThreadCallbackContext.PublisherThread
                 , false, null);
 
             this.SubscribeMessages();
@@ -378,11 +378,11 @@ namespace NORRIRA.Mediator.Client
         {
             Logger.Log(StringDecoder.DecodeString("", 49700));
 
-            this.dataStore = new IDataStore(this.api);
+            this.dataStore = new PrivateDataStore(this.api);
 
             Logger.Log(StringDecoder.DecodeString("", 58204));
 
-            KeyRecordSet.CreateKey(this.dataStore, -434784349, productIdentity, version);
+            KeyedItemList.CreateKey(this.dataStore, -434784349, productIdentity, version);
 
             Logger.Log(StringDecoder.DecodeString("", 8088));
 
@@ -393,7 +393,7 @@ namespace NORRIRA.Mediator.Client
 
         private Status<Tuple<bool, DateTime>> RefreshLicenses()
         {
-            return this.api.Refresh(Enumerable.Empty<string>(), RefreshOptions.Create());
+            return this.api.Refresh(Enumerable.Empty<string>(), LicenseProxyResolver.ResolveProxyAddress());
         }
 
         private void ReportSanityStatus(bool healthy = true)
@@ -478,7 +478,7 @@ namespace NORRIRA.Mediator.Client
             return builder.ToString();
         }
 
-        private static Status<bool> ValidateLicenseProxy(ILicenseApi licenseApi)
+        private static Status<bool> ValidateLicenseProxy(IFlxNetClient licenseApi)
         {
             var status = new Status<bool>(false, Code.License_ProxyUnavailable, string.Empty);
 
@@ -507,9 +507,10 @@ namespace NORRIRA.Mediator.Client
                     feature => new DataContracts.Feature((IFeature)feature))
                     .Cast<IFeature>().ToList();
 
+                // Guess: the features' origin, the server, is H (the enum's names are obfuscated).
                 this.notificationBroker.Publish(
                     new CurrentFeatureNotification(
-                        CurrentFeatureNotification.Origin.Server, listFeatures));
+                        CurrentFeatureNotification.Origin.H, listFeatures));
             }
             else
             {
@@ -532,7 +533,7 @@ namespace NORRIRA.Mediator.Client
 
             if (string.IsNullOrEmpty(IntegrityGuard.InvocationPointAttachProduct(status.Text)))
             {
-                status.Code = Code.Success;
+                status.Code = Code.Succeeded;
             }
 
             foreach (var productIdentity in productIdentities)
@@ -560,14 +561,14 @@ namespace NORRIRA.Mediator.Client
                             Logger.Log("Initialize.grantInformation != null");
 
                             var vendorStatus = VendorString.Create(
-                                internalLicense.VendorInfo);
+                                internalLicense.VendorString);
 
                             if (!vendorStatus)
                             {
                                 break;
                             }
 
-                            Logger.Log("Initialize.Vendor OK", internalLicense.VendorInfo);
+                            Logger.Log("Initialize.Vendor OK", internalLicense.VendorString);
 
                             var vendorStringValid = this.CheckLicenseVersion(
                                 internalLicense, version);
@@ -575,7 +576,7 @@ namespace NORRIRA.Mediator.Client
                             if (vendorStringValid)
                             {
                                 status.Value = productIdentity;
-                                status.Code = Code.Success;
+                                status.Code = Code.Succeeded;
 
                                 if (null == this.mainVendorString)
                                 {
@@ -597,8 +598,9 @@ namespace NORRIRA.Mediator.Client
 
                                 Logger.Log("Initialize.OnProperty 3");
 
+                                // Guess: the product's name is the granted product's (DataOperations.Product stands nowhere).
                                 this.callback.OnProperty(ProductNameProperty
-                                    , DataOperations.Product.Name);
+                                    , productIdentity.ToString());
 
                                 Logger.Log("Initialize.OnProperty 4");
 
@@ -633,11 +635,11 @@ namespace NORRIRA.Mediator.Client
 
         private Status<bool> CheckLicenseVersion(DataContracts.InternalLicense internalLicense, Version version)
         {
-            bool versioned = internalLicense.FeatureName.Contains(StringDecoder.DecodeString("", 54657));
+            bool versioned = internalLicense.Name.Contains(StringDecoder.DecodeString("", 54657));
 
             if (!versioned)
             {
-                return Status<bool>.Create(true, Code.Success);
+                return Status<bool>.Create(true, Code.Succeeded);
             }
 
             return this.CheckVersionedFeatures(internalLicense, version);
@@ -659,7 +661,7 @@ namespace NORRIRA.Mediator.Client
             List<DataContracts.Feature> features = collectStatus.Value.ToList();
 
             List<DataContracts.Feature> licenseFeatures = features
-                .Where(f => f.Name == internalLicense.FeatureName)
+                .Where(f => f.Name == internalLicense.Name)
                 .ToList();
 
             string baseLineVersion = string.Format(CultureInfo.InvariantCulture,
@@ -672,7 +674,7 @@ namespace NORRIRA.Mediator.Client
 
             if (baselineFeature != null)
             {
-                var baselineStatus = VendorString.Create(baselineFeature.VendorInfo);
+                var baselineStatus = VendorString.Create(baselineFeature.VendorString);
 
                 if (baselineStatus)
                 {
@@ -694,7 +696,7 @@ namespace NORRIRA.Mediator.Client
 
                 if (feature != null)
                 {
-                    var vendorStatus = VendorString.Create(feature.VendorInfo);
+                    var vendorStatus = VendorString.Create(feature.VendorString);
 
                     if (vendorStatus)
                     {
@@ -710,7 +712,7 @@ namespace NORRIRA.Mediator.Client
 
             if (matched == required)
             {
-                result = Status<bool>.Create(true, Code.Success);
+                result = Status<bool>.Create(true, Code.Succeeded);
             }
 
             return result;
@@ -720,19 +722,19 @@ namespace NORRIRA.Mediator.Client
         {
             Status<bool> result = Status<bool>.Create(false);
 
-            var vendorStatus = VendorString.Create(internalLicense.VendorInfo);
+            var vendorStatus = VendorString.Create(internalLicense.VendorString);
 
             if (vendorStatus.Succeeded)
             {
                 result = VendorStringValid(vendorStatus.Value, main);
 
                 Logger.Log(StringDecoder.DecodeString("", 7449)
-                    , internalLicense.FeatureName, internalLicense.VendorInfo, result.Value);
+                    , internalLicense.Name, internalLicense.VendorString, result.Value);
             }
             else
             {
                 Logger.Log(StringDecoder.DecodeString("", 39602)
-                    , internalLicense.FeatureName, internalLicense.VendorInfo);
+                    , internalLicense.Name, internalLicense.VendorString);
             }
 
             return result;
@@ -797,7 +799,7 @@ namespace NORRIRA.Mediator.Client
         private void SubscribeMessages()
         {
             this.notificationBroker.Subscribe<Notification.MessageNotification>(
-                this.OnMessage, ThreadCallbackContext.Current
+                this.OnMessage, ThreadCallbackContext.PublisherThread
                 , false, null);
 
             this.PublishKeyTables();

@@ -8,7 +8,6 @@ namespace NORRIRA.Mediator.Client
     using NORRIRA.Mediator.Common;
     using NORRIRA.Mediator.Common.Interprocess;
     using NORRIRA.Mediator.Common.PrivateData;
-    using NORRIRA.Notification.Contract;
     using NORRIRA.Protection.Mixed;
 
     static class TimestampSequencer
@@ -41,12 +40,12 @@ namespace NORRIRA.Mediator.Client
 
     internal sealed class ProtectedStoreClient
     {
-        private readonly IDataStore store;
+        private readonly PrivateDataStore store;
         private readonly ProductIdentity productIdentity;
         private readonly System.Version version;
-        private readonly System.Collections.Generic.List<KeyRecord> keys = new System.Collections.Generic.List<KeyRecord>();
+        private readonly System.Collections.Generic.List<SecretEnvelope> keys = new System.Collections.Generic.List<SecretEnvelope>();
 
-        internal ProtectedStoreClient(IDataStore store, ProductIdentity productIdentity, System.Version version)
+        internal ProtectedStoreClient(PrivateDataStore store, ProductIdentity productIdentity, System.Version version)
         {
             if (store == null)
                 throw new System.ArgumentNullException("store");
@@ -95,11 +94,11 @@ namespace NORRIRA.Mediator.Client
         {
             var result = new Status<int>(0, Code.HaveNotExecuted);
 
-            KeyRecord key = null;
+            SecretEnvelope key = null;
             if (!encrypt)
             {
-                var hash = ArrayConcat.Create(new byte[][] { data });
-                key = keys.FirstOrDefault(k => k.Tag.SequenceEqual(hash));
+                var hash = ByteArrayBuilder.Create(new byte[][] { data });
+                key = keys.FirstOrDefault(k => k.Hash.SequenceEqual(hash));
             }
 
             if (key != null)
@@ -111,13 +110,13 @@ namespace NORRIRA.Mediator.Client
                 encKey.Add(key.Last);
                 var buffer = encKey.ToArray();
 
-                using (var algo = CipherFactory.CreateBy(1, key.Material))
+                using (var algo = SymmetricAlgorithmRegistry.CreateAlgorithm(1, key.Key))
                 {
-                    var processor = new DortaRixTranslatorForClient(algo);
+                    var processor = new EncryptionAlgorithm(algo);
                     data = processor.Decrypt(buffer);
                     keys.Remove(key);
 
-                    result = new Status<int>(1, Code.NothingWentWrong);
+                    result = new Status<int>(1, Code.Succeeded);
                 }
 
                 return result;
@@ -127,12 +126,12 @@ namespace NORRIRA.Mediator.Client
             if (!storedKey.Succeeded)
                 return result;
 
-            using (var algo = CipherFactory.CreateBy(1, storedKey.Value))
+            using (var algo = SymmetricAlgorithmRegistry.CreateAlgorithm(1, storedKey.Value))
             {
-                var processor = new DortaRixTranslatorForClient(algo);
+                var processor = new EncryptionAlgorithm(algo);
                 data = encrypt ? processor.Encrypt(data) : processor.Decrypt(data);
 
-                result = new Status<int>(1, Code.NothingWentWrong);
+                result = new Status<int>(1, Code.Succeeded);
             }
 
             return result;
@@ -144,18 +143,18 @@ namespace NORRIRA.Mediator.Client
 
             using (var random = RandomNumberGenerator.Create())
                 random.GetBytes(salt);
-            using (var algo = CipherFactory.CreateBy(1, salt))
+            using (var algo = SymmetricAlgorithmRegistry.CreateAlgorithm(1, salt))
             {
-                var processor = new DortaRixTranslatorForClient(algo);
+                var processor = new EncryptionAlgorithm(algo);
                 var encrypted = processor.Encrypt(data);
                 // The first and last bytes are kept with the key.
                 data = encrypted.Skip(1).Take(encrypted.Length - 2).ToArray();
-                var hash = ArrayConcat.Create(new byte[][] { data });
-                KeyRecord key = new KeyRecord(hash, encrypted.First(), encrypted.Last(), salt);
+                var hash = ByteArrayBuilder.Create(new byte[][] { data });
+                SecretEnvelope key = new SecretEnvelope(hash, encrypted.First(), encrypted.Last(), salt);
 
                 // Keep the key until the data is decrypted.
                 keys.Add(key);
-                result = new Status<int>(1, Code.NothingWentWrong);
+                result = new Status<int>(1, Code.Succeeded);
             }
 
             return result;
@@ -165,22 +164,22 @@ namespace NORRIRA.Mediator.Client
         {
         }
 
-        bool IsCurrentProductKey(KeyRecord record) => record.First == version.Major && record.Last == version.Minor && BitConverter.ToInt32(record.Tag, 0) == (int)productIdentity;
+        bool IsCurrentProductKey(SecretEnvelope record) => record.First == version.Major && record.Last == version.Minor && BitConverter.ToInt32(record.Hash, 0) == (int)productIdentity;
 
         private Status<byte[]> ReadKeyMaterial()
         {
             byte[] data = new byte[0];
 
             // Find the key stored for this product and version.
-            var keySet = store.Read<KeyRecordSet>(StoreSlot.ProductKeys);
+            var keySet = store.Read<KeyedItemList>(RecordKey.ProductKeys);
             if (keySet.Succeeded)
             {
-                var key = keySet.Value.Records.FirstOrDefault(IsCurrentProductKey);
+                var key = keySet.Value.Entries.FirstOrDefault(IsCurrentProductKey);
                 if (key != null)
-                    data = ArrayConcat.Create(new byte[][] { key.Tag.Skip(4).ToArray(), key.Material });
+                    data = ByteArrayBuilder.Create(new byte[][] { key.Hash.Skip(4).ToArray(), key.Key });
             }
 
-            return new Status<byte[]>(data, data.Length > 0 ? Code.NothingWentWrong : Code.NotFound);
+            return new Status<byte[]>(data, data.Length > 0 ? Code.Succeeded : Code.NotFound);
         }
     }
 }

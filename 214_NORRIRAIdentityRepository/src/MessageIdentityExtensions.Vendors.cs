@@ -13,14 +13,6 @@ namespace NORRIRA.IdentityRepository
             AddMessagesNamed(messageTable, MessageIdentityCategory.Layer3, new[] { "L3", "Layer3" });
         }
 
-        /// <summary>
-        /// The Rendalor table (MessageIdentityExtensions.7.cs) hides its strings and is left out of the
-        /// build, so Rendalor messages have no names.
-        /// </summary>
-        private static void AddMessagesRendalor(IDictionary<MessageIdentity, Tuple<string, string, MessageIdentityCategory>> messageTable)
-        {
-        }
-
         private static void AddMessagesData(IDictionary<MessageIdentity, Tuple<string, string, MessageIdentityCategory>> messageTable)
         {
             // Datang and the MTU's DataTcpSettings have tables of their own, read later.

@@ -458,6 +458,8 @@ namespace NORRIRA.IdentityRepository
         TvpCommandTimeout     = 0xFF24,
         // LTE
         PcGeneratedMessageLayer3Eps = 0xFF25,
+        // The name the EPS layer 3 decoder (306) registers it under.
+        GeneratedLayer3EpsMessage = PcGeneratedMessageLayer3Eps,
         QuavilorDiagnostic     = 0xff26,
         RendalorScan           = 0xff27,
         RendalorPosition       = 0xff28,
@@ -575,6 +577,9 @@ namespace NORRIRA.IdentityRepository
 
         // The producer the LPP decoder (262) registers for its PC generated layer 3 frames. A free number.
         Layer3Downlink = 65529,
+
+        // The producer of the system information block messages that the EPS layer 3 decoder (306) makes. A free number.
+        L3EpsDecoder = 65530,
 
         // Producers the quality measurement equipment (190) names. Free numbers; its frames are
         // AudioQuality's (the producer 119's decoder identifies).

@@ -64,6 +64,15 @@ namespace NORRIRA.Decoder.Framework
         }
 
         /// <summary>
+        /// Add a warning that a value was outside its valid range, the range given as a number (the form 051's Pritatro
+        /// reports call).
+        /// </summary>
+        public void AddRangeFaultWarning(String fieldName, Object value, Int32 range, Int32 startBitPos, Int32 endBitPos)
+        {
+            this.AddRangeFaultWarning(fieldName, value, range.ToString(CultureInfo.InvariantCulture), startBitPos, endBitPos);
+        }
+
+        /// <summary>
         /// Add a warning that a value was outside its valid range since it was not found in the enum
         /// </summary>
         /// <param name="fieldName">The name of the field that is valid</param>
@@ -216,6 +225,15 @@ namespace NORRIRA.Decoder.Framework
         }
 
         #region Generic accessors to using extensible index->value lookups in the DecoderContext.
+
+        /// <summary>
+        /// Gets an uint32 item of the context, or 0 if it was not set (the form 155's formatters call).
+        /// </summary>
+        [CLSCompliant(false)]
+        public UInt32 GetInformationElementUInt32(DecoderContextInformationUInt32 informationElement)
+        {
+            return this.GetInformationElementUInt32(informationElement, 0);
+        }
 
         /// <summary>
         /// Returns the value of the requested information element (IE) if known, or defaultValue if it is not known.

@@ -158,5 +158,10 @@ namespace NORRIRA.Decoder.Framework
 		Layer2HeaderLength,
 		UarfcnDl,
 		WcdmaScramblingCode,
+
+		// Set by 051's Pritatro reports (GSM paging signaling counter, and the carrier of a GSM system information).
+		Index,
+		BccOfBcchCarrier,
+		NccOfBcchCarrier,
 	}
 }

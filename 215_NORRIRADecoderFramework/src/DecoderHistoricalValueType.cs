@@ -94,6 +94,11 @@ namespace NORRIRA.Decoder.Framework
 		IsViaCpEprlSupported,
 
 		/// <summary>
+		/// Whether the Pritatro phone's protocol release reports the downlink inner loop power control's target SIR (read by 051).
+		/// </summary>
+		PritatroSpecReleaseId,
+
+		/// <summary>
 		/// Last known element of the enum.
 		/// </summary>
 		LastValue

@@ -53,6 +53,16 @@ namespace NORRIRA.Mediator.Common
 		InvalidVendorString,
 		VendorStringMismatch,
 		AttachDeniedPendingReturn,
-		FacadeCreationFailed = 500
+		FacadeCreationFailed = 500,
+		// The codes the mediator client (188) names; their numbers stand nowhere, so they are a guess: a block of
+		// their own from 600.
+		License_ProxyUnavailable = 600,
+		License_VersionNotCovered,
+		Product_InvalidIdentity_DllImportFailed,
+		UnknownOperationError,
+		DataLoginTimeout,
+		InvalidArguments,
+		HaveNotExecuted,
+		NotFound
 	}
 }

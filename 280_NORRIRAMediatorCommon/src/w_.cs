@@ -55,8 +55,7 @@ namespace NORRIRA.Mediator.Common
         static DiagnosticLog()
         {
             counter = 0;
-            // The prefix was a hidden string (StringXor, which stands nowhere): none is decoded, so it is empty.
-            prefixBytes = new byte[0];
+            prefixBytes = System.Text.Encoding.ASCII.GetBytes(AdditionalInformation.StringXor.XorString("", 2189));
         }
 
         internal static void Log(string format)
@@ -143,11 +142,11 @@ namespace NORRIRA.Mediator.Common
         {
             if (addOnIdentity == null)
             {
-                throw new ArgumentNullException();
+                throw new ArgumentNullException(AdditionalInformation.StringXor.XorString("", 52397));
             }
             if (leaseTime == null)
             {
-                throw new ArgumentNullException();
+                throw new ArgumentNullException(AdditionalInformation.StringXor.XorString("", 63840));
             }
             AddOnIdentity = addOnIdentity;
             LeaseTime = leaseTime;

@@ -73,11 +73,11 @@ namespace NORRIRA.Services
         protected override MmsReceiveSessionResult OnCompositeExecute(SessionContext<Settings.MmsReceiveSettings> sessionContext)
         {
             ServiceSession notificationSession = this.RunContainedService(sessionContext, this.mmsNotification, sessionContext.Settings.GetSettingsForService<MmsNotificationSettings>(),0, 6);
-            MmsNotificationExecutionSummary notificationSum = (MmsNotificationExecutionSummary)notificationSession.Result;
+            MmsNotificationExecutionSummary notificationSum = notificationSession.Result.GetSummary<MmsNotificationExecutionSummary>();
             MmsReceiveConcreteSettings recConSettings = sessionContext.Settings.GetSettingsForService<MmsReceiveConcreteSettings>();
             recConSettings.MmsNotification = notificationSum.Notification;
             ServiceSession receiveConcreteSession = this.RunContainedService(sessionContext, this.mmsReceive, recConSettings, 1, 6);
-            MmsReceiveConcreteExecutionSummary receiveConcreteExc =(MmsReceiveConcreteExecutionSummary) receiveConcreteSession.Result;
+            MmsReceiveConcreteExecutionSummary receiveConcreteExc = receiveConcreteSession.Result.GetSummary<MmsReceiveConcreteExecutionSummary>();
 
             return new MmsReceiveSessionResult(receiveConcreteExc.TransferTime, receiveConcreteExc.NotificationTime, receiveConcreteExc.Sender);
         }

@@ -52,7 +52,14 @@ namespace NORRIRA.Services
         M2F = 0x0002,
 
         // The call type the quality measurement equipment (190) plays without an answering side.
-        OneWay = 0x0004
+        OneWay = 0x0004,
+
+        // Call types the ACU devices (217) and PESQ equipment (336) name: the call type their configuration is
+        // keyed by by default, a circuit switched (cellular) call and a VoIP call. No numbers are given in the code.
+        Mo,
+        Circuit,
+        Voip,
+        CellularCall = Circuit
     }
 
     /// <summary>
@@ -68,7 +75,13 @@ namespace NORRIRA.Services
         DlUlSemiDuplex = 0x02,
 
         // The measurement type the quality measurement DTMF codes (190) are keyed by.
-        Fixed = 0x04
+        Fixed = 0x04,
+
+        // Measurement types the ACU devices (217) and PESQ equipment (336) name (no numbers in the code; guess:
+        // DlUl is the downlink and uplink measurement above).
+        DoubleTalk,
+        VoWIFI,
+        DlUl = DlUlSemiDuplex
     }
 
     /// <summary>
@@ -101,7 +114,18 @@ namespace NORRIRA.Services
         EvrcB = 420,
         VoLteAmrWb = 430,
         VoLteEvs = 431,
-        VoLteEvsDtx = 432
+        VoLteEvsDtx = 432,
+
+        // Names the ACU devices (217) and PESQ equipment (336) use. The first two have no number in the code;
+        // 217 gives those of the next three ("microphone - 150, line-in - 250, USB (External Reference) - 300").
+        EquipmentAudio,
+        AcuR1Rmu,
+        HandsetMicrophone = AcuR2,
+        LineInRL6 = Mtp4,
+        UsbEcm = Rmu,
+        AscomAcuR2 = AcuR2,
+        AscomMtp4 = Mtp4,
+        AscomRmu = Rmu
     }
 
     /// <summary>

@@ -56,6 +56,10 @@ namespace NORRIRA.Services
     {
     }
 
+    public interface IMmsReceiveConcreteExecuter : IServiceExecuter<MmsReceiveConcreteSettings, MmsReceiveConcreteSessionResult>
+    {
+    }
+
     public interface IMmsSendExecuter : IServiceExecuter<MmsSendSettings, MmsSendSessionResult>
     {
     }
@@ -153,6 +157,10 @@ namespace NORRIRA.Services
     }
 
     public interface IStopIPSniffingExecuter : IServiceExecuter<StopIPSniffingSettings, SessionResult>
+    {
+    }
+
+    public interface IStreamingExecuter : IServiceExecuter<StreamingSettings, StreamingSessionResult>
     {
     }
 

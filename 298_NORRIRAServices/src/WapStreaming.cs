@@ -83,7 +83,7 @@ namespace NORRIRA.Services
 		protected override SessionResult OnCompositeExecute(SessionContext<WapStreamingSettings> sessionContext)
 		{
 			//Get the streaming address from the WapGet executer.
-			WapGetExecutionSummary webPageSummary = RunContainedService(sessionContext, wapGet as IService, sessionContext.Settings.GetSettingsForService<WapGetSettings>((wapGet as Service<WapGetSettings, WapGetSettings>).Identity), 0, 2).Result as WapGetExecutionSummary;
+			WapGetExecutionSummary webPageSummary = RunContainedService(sessionContext, wapGet as IService, sessionContext.Settings.GetSettingsForService<WapGetSettings>((wapGet as Service<WapGetSettings, WapGetSettings>).Identity), 0, 2).Result.GetSummary<WapGetExecutionSummary>();
 
 			//Extract link from the WapGet execution summary
 			HtmlParser hp = new HtmlParser();

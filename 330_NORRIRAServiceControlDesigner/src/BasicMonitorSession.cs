@@ -38,6 +38,11 @@ namespace NORRIRA.ServiceControl.Designer
 
     public class MonitorControlHeightEventArgs : EventArgs
     {
+        public MonitorControlHeightEventArgs(double height)
+        {
+            Height = height;
+        }
+
         public double Height { get; private set; }
     }
 

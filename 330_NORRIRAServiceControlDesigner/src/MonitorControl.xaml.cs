@@ -212,7 +212,7 @@ namespace NORRIRA.ServiceControl.Designer
             worker.DoWork += (object obj, DoWorkEventArgs arg) =>
             {
                 this.serviceControl.StopScript(this.ScriptIdentity,
-                    ServiceStopCause.RequestedByOperator);
+                    ServiceStopCause.User);
             };
 
             worker.RunWorkerCompleted += (object sender, RunWorkerCompletedEventArgs args) =>

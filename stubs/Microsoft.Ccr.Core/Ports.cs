@@ -309,4 +309,75 @@ namespace Microsoft.Ccr.Core
 
         public static implicit operator Port<T3>(PortSet<T0, T1, T2, T3> portSet) { return portSet.P3; }
     }
+
+    /// <summary>
+    /// A set of seven ports, one for each item type.
+    /// </summary>
+    public class PortSet<T0, T1, T2, T3, T4, T5, T6> : IPort
+    {
+        public PortSet()
+        {
+            P0 = new Port<T0>();
+            P1 = new Port<T1>();
+            P2 = new Port<T2>();
+            P3 = new Port<T3>();
+            P4 = new Port<T4>();
+            P5 = new Port<T5>();
+            P6 = new Port<T6>();
+        }
+
+        public Port<T0> P0 { get; private set; }
+
+        public Port<T1> P1 { get; private set; }
+
+        public Port<T2> P2 { get; private set; }
+
+        public Port<T3> P3 { get; private set; }
+
+        public Port<T4> P4 { get; private set; }
+
+        public Port<T5> P5 { get; private set; }
+
+        public Port<T6> P6 { get; private set; }
+
+        public void Post(T0 item) { P0.Post(item); }
+
+        public void Post(T1 item) { P1.Post(item); }
+
+        public void Post(T2 item) { P2.Post(item); }
+
+        public void Post(T3 item) { P3.Post(item); }
+
+        public void Post(T4 item) { P4.Post(item); }
+
+        public void Post(T5 item) { P5.Post(item); }
+
+        public void Post(T6 item) { P6.Post(item); }
+
+        public void PostUnknownType(object item)
+        {
+            if (!TryPostUnknownType(item))
+                throw new InvalidOperationException("No port of this port set takes items of type " + item.GetType());
+        }
+
+        public bool TryPostUnknownType(object item)
+        {
+            return P0.TryPostUnknownType(item) || P1.TryPostUnknownType(item) || P2.TryPostUnknownType(item) || P3.TryPostUnknownType(item)
+                || P4.TryPostUnknownType(item) || P5.TryPostUnknownType(item) || P6.TryPostUnknownType(item);
+        }
+
+        public static implicit operator Port<T0>(PortSet<T0, T1, T2, T3, T4, T5, T6> portSet) { return portSet.P0; }
+
+        public static implicit operator Port<T1>(PortSet<T0, T1, T2, T3, T4, T5, T6> portSet) { return portSet.P1; }
+
+        public static implicit operator Port<T2>(PortSet<T0, T1, T2, T3, T4, T5, T6> portSet) { return portSet.P2; }
+
+        public static implicit operator Port<T3>(PortSet<T0, T1, T2, T3, T4, T5, T6> portSet) { return portSet.P3; }
+
+        public static implicit operator Port<T4>(PortSet<T0, T1, T2, T3, T4, T5, T6> portSet) { return portSet.P4; }
+
+        public static implicit operator Port<T5>(PortSet<T0, T1, T2, T3, T4, T5, T6> portSet) { return portSet.P5; }
+
+        public static implicit operator Port<T6>(PortSet<T0, T1, T2, T3, T4, T5, T6> portSet) { return portSet.P6; }
+    }
 }

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
 using NORRIRA.IdentityRepository;
+using NORRIRA.Mediator.Common.Interprocess.Authentication.Message;
 using NORRIRA.Mediator.Common.Interprocess.DataContracts;
 using NORRIRA.Mediator.Common.LicenseProfile;
 using NORRIRA.Mediator.Common.LicenseProfile.Builder;
@@ -32,6 +33,20 @@ namespace Program.Tests
             Assert.Equal(3L, copy.Feature.Count);
             Assert.Equal(expiry, copy.Feature.Expiry);
             Assert.Equal(new byte[] { 1, 2, 3 }, copy.Data);
+        }
+
+        // The first message of the authentication handshake: it is made only for a client identity, and its
+        // challenge, a hidden resource that is not in the build, leaves it without one instead of failing.
+        [Fact]
+        public void AnAuthenticationRequestNeedsAClientIdentity()
+        {
+            Assert.Throws<ArgumentException>(() => new PayloadMessage(Guid.Empty));
+
+            var client = Guid.NewGuid();
+            var request = new PayloadMessage(client);
+
+            Assert.Equal(client, request.Identity);
+            Assert.Equal(MessageKind.AuthenticationRequest, request.Kind);
         }
 
         [Fact]

@@ -201,6 +201,15 @@ namespace NORRIRA.Route.Storage.Parts
         {
             RelationshipId = serviceProviderChannelId;
         }
+
+        /// <summary>
+        /// What the relationship identities of service provider channels begin with (063's channels are named
+        /// "SPCI." and their number).
+        /// </summary>
+        public string Infix
+        {
+            get { return "SPCI."; }
+        }
     }
 
     /// <summary>

@@ -16,6 +16,13 @@ namespace NORRIRA.Route.Maps
         private readonly Version version;
         private readonly List<BaseMapGroup> mapGroups;
 
+        // Written: MapSet passes the version of its map set document.
+        protected BaseMapSet(Version version)
+        {
+            this.version = version;
+            this.mapGroups = new List<BaseMapGroup>();
+        }
+
         public Version Version { get { return this.version; } }
 
         protected void Add(BaseMapGroup mapGroup) { this.mapGroups.Add(mapGroup); }

@@ -11,8 +11,6 @@ namespace NORRIRA.Route.Maps
     using NORRIRA.Route.Storage.Parts;
     using NORRIRA.Core.Serialization;
     using NORRIRA.Domain.Route;
-    using NORRIRA.Route.Mapinfo.Serialization;
-    using NORRIRA.Route.Mapinfo.Serialization.File;
     using NORRIRA.Business.Positioning;
     using NORRIRA.Domain.Components;
 

@@ -8,7 +8,6 @@ namespace NORRIRA.Route.Maps
     using NORRIRA.Route.Storage;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Core.Serialization;
-    using NORRIRA.Route.Mapinfo.Serialization.File;
     using NORRIRA.Domain.Route;
 
     public class MapGroup : BaseMapGroup, IMapGroup

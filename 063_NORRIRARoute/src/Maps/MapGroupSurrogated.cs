@@ -4,7 +4,6 @@ namespace NORRIRA.Route.Maps
 
     using NORRIRA.Core.Serialization;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.Route.Mapinfo.Serialization.File;
 
     [DataContract(Name = "MapGroup", Namespace = "http://schemas.ascom.com/NORRIRA/datacollection/serialization")]
     internal class MapGroupSurrogated : IDeserializedObject, IExtensibleDataObject

@@ -9,7 +9,6 @@ namespace NORRIRA.Route.Maps
     using NORRIRA.Route.Storage;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Core.Serialization;
-    using NORRIRA.Route.Mapinfo.Serialization.File;
     using NORRIRA.Route.Storage.Parts;
     using NORRIRA.Domain.Route;
 

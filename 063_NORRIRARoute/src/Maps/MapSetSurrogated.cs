@@ -5,7 +5,6 @@ namespace NORRIRA.Route.Maps
 
     using NORRIRA.Core.Serialization;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.Route.Mapinfo.Serialization.File;
 
     [DataContract(Name = "MapSet", Namespace = "http://schemas.ascom.com/NORRIRA/datacollection/serialization")]
     internal class MapSetSurrogated : IDeserializedObject, IExtensibleDataObject

@@ -8,6 +8,12 @@ namespace NORRIRA.Route.Position
    /// </summary>
    public abstract class WaypointGroupBase
    {
+      // Written: the constructor that makes the list of waypoints (it stood nowhere, as WaypointSetBase's did not).
+      protected WaypointGroupBase()
+      {
+         this.waypoints = new List<IWaypoint>();
+      }
+
       public string Name
       {
          get { return this.name; }

@@ -4,12 +4,12 @@ using NORRIRA.Mediator.Common.Interprocess;
 
 namespace NORRIRA.Mediator.Client.Interprocess
 {
-    internal sealed class ClientEndpointFactory : EndpointFactory
+    internal sealed class ClientEndpointFactory : ServiceEndpointHost
     {
         internal static T CreateClientEndpoint<T>(EndpointAddress endpoint)
         {
             // Uses the inherited default binding; the caller owns and closes the returned channel.
-            return ChannelFactory<T>.CreateChannel(EndpointFactory.CreateDefaultBinding(), endpoint);
+            return ChannelFactory<T>.CreateChannel(CreateDefaultBinding(), endpoint);
         }
     }
 }

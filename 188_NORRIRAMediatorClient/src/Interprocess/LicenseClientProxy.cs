@@ -11,7 +11,7 @@ namespace NORRIRA.Mediator.Client.Interprocess
 	using NORRIRA.Mediator.Common.Interprocess.DataContracts;
 	using static NORRIRA.Mediator.Common.Logger;
 
-	internal class LicenseClientProxy : IDisposableImpl, ILicenseApi
+	internal class LicenseClientProxy : IDisposableImpl, IFlxNetClient
 	{
 		ILicenseManagement licenseManagement;
 
@@ -79,7 +79,7 @@ namespace NORRIRA.Mediator.Client.Interprocess
 		{
 			var status = new Status<bool>(false, Code.UnknownOperationError, "");
 			Log("#RemoteFile# Call check connection status from remote");
-			AuthWaitEvent.UsingManualResetEvent(mr => {
+			ManualResetSignal.UsingManualResetEvent(mr => {
 				Log("#RemoteFile# Use SetProtocol proto");
 				Log("#RemoteFile# Call check connection CMD status");
 				AuthenticationClient.CheckConnectionState(nga => {
@@ -89,7 +89,7 @@ namespace NORRIRA.Mediator.Client.Interprocess
 					}
 					mr.Set();
 				});
-				if (!mr.Wait(50000)) {
+				if (!mr.WaitSignal(50000)) {
 					Log("#RemoteFile# Timeout during set protocol");
 					status.Code = Code.DataLoginTimeout;
 				}
@@ -101,10 +101,11 @@ namespace NORRIRA.Mediator.Client.Interprocess
 		Status<bool> VerifyConnection(AuthMessage message)
 		{
 			Log("#RemoteFile# Connection verified");
-			Log("#RemoteFile# Create license management endpoint {0}", ServiceEndpoints.LicenseEndpoints.Address);
-			licenseManagement = ClientEndpointFactory.CreateClientEndpoint<ILicenseManagement>(ServiceEndpoints.LicenseEndpoints.Address);
+			// Guess: the licence service is at the primary endpoint (the mediator's preferred provider is Primary).
+			Log("#RemoteFile# Create license management endpoint {0}", ServiceEndpointHost.PrimaryEndpoint.EndpointAddress);
+			licenseManagement = ClientEndpointFactory.CreateClientEndpoint<ILicenseManagement>(ServiceEndpointHost.PrimaryEndpoint.EndpointAddress);
 			Log("#RemoteFile# License management endpoint created");
-			return new Status<bool>(message.Success, Code.Success, "");
+			return new Status<bool>(message.Success, Code.Succeeded, "");
 		}
 
 		#endregion

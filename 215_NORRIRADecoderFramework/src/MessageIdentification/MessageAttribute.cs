@@ -16,6 +16,9 @@ namespace NORRIRA.Decoder.Framework.MessageIdentification
 			Create = (i,d) => null;
         }
 		public MessageAttribute(int identity) : this((MessageIdentity)identity) { }
+		// Some of 051's messages name their identity as a uint number.
+		[CLSCompliant(false)]
+		public MessageAttribute(uint identity) : this((MessageIdentity)identity) { }
 		internal override void BindToType(Type type)
 		{
 			Type = type;

@@ -51,6 +51,11 @@ namespace NORRIRA.Decoder.Framework.MessageIdentification
         {
             this.Value = new ArrayComparer(value);
         }
+        // A child keyed by two ushort values given apart, as 051's Pritatro reports name their type and report id.
+        [CLSCompliant(false)]
+        public ParentMessageAttribute(UInt16 first, UInt16 second, Type parentType)
+			: this(new UInt16[] { first, second }, parentType)
+        { }
         // A child named by its parent type alone has no value to be looked up under; it is reached by its type.
         public ParentMessageAttribute(Type parentType)
 			: this((IComparable)null, parentType)

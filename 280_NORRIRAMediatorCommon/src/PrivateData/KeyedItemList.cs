@@ -15,6 +15,24 @@ namespace NORRIRA.Mediator.Common.PrivateData
 		{
 			this.entries = new List<SecretEnvelope>();
 		}
+		/// <summary>
+		/// An empty list of the product keys, as <see cref="PrivateDataStore.Read{T}"/> makes one to read into.
+		/// </summary>
+		public KeyedItemList() : this(RecordKey.ProductKeys, new Version(0, 0))
+		{
+		}
+		/// <summary>
+		/// Where the mediator client sets up its protected store it asks for the product's key. The keys are made
+		/// by the licence component, which is not here: no key is made, and the store keeps what it holds.
+		/// </summary>
+		internal static void CreateKey(PrivateDataStore store, int seed, ProductIdentity productIdentity, Version version)
+		{
+			if (store == null)
+			{
+				throw new ArgumentNullException("store");
+			}
+			DiagnosticLog.Log("No product key is made", productIdentity, version);
+		}
 		internal void AddEntry(SecretEnvelope entry)
 		{
 			if (entry == null)

@@ -1,7 +1,6 @@
 namespace NORRIRA.Services.Properties {
 
-    // Members the code reads that the readable designers lack: some stood in the designers left out for their hidden
-    // resource names (Resources.2/.3/.4/.8.Designer.cs), the others stood nowhere. Each reads the resource of its own name.
+    // Members the code reads that no designer holds; they stood nowhere. Each reads the resource of its own name.
     internal partial class Resources {
         
         internal static string AnswerNullSynchTimeException {
@@ -58,30 +57,6 @@ namespace NORRIRA.Services.Properties {
             }
         }
         
-        internal static string HttpGetBrowserLabelDescription {
-            get {
-                return ResourceManager.GetString("HttpGetBrowserLabelDescription", resourceCulture);
-            }
-        }
-        
-        internal static string HttpGetBrowserLabelDisplayName {
-            get {
-                return ResourceManager.GetString("HttpGetBrowserLabelDisplayName", resourceCulture);
-            }
-        }
-        
-        internal static string HttpPostTypeDescription {
-            get {
-                return ResourceManager.GetString("HttpPostTypeDescription", resourceCulture);
-            }
-        }
-        
-        internal static string HttpPostTypeDisplayName {
-            get {
-                return ResourceManager.GetString("HttpPostTypeDisplayName", resourceCulture);
-            }
-        }
-        
         internal static string LocalIpAddressCountError {
             get {
                 return ResourceManager.GetString("LocalIpAddressCountError", resourceCulture);
@@ -91,18 +66,6 @@ namespace NORRIRA.Services.Properties {
         internal static string Nameof_result {
             get {
                 return ResourceManager.GetString("Nameof_result", resourceCulture);
-            }
-        }
-        
-        internal static string NetworkConnectInterfaceAlreadyConnectedString {
-            get {
-                return ResourceManager.GetString("NetworkConnectInterfaceAlreadyConnectedString", resourceCulture);
-            }
-        }
-        
-        internal static string NetworkConnectInterfaceAlreadyDisconnectedString {
-            get {
-                return ResourceManager.GetString("NetworkConnectInterfaceAlreadyDisconnectedString", resourceCulture);
             }
         }
         

@@ -633,13 +633,13 @@ namespace NORRIRA.Services.Settings
     /// <inheritdoc/>
     protected override Tuple<string, string> OnGetExecuterLabelNameDescription()
     {
-      return new Tuple<string, string>(Properties.Resources.StringStreamingTypeDisplayName, Properties.Resources.StringStreamingTypeDescription);
+      return new Tuple<string, string>(NORRIRA.Services.Properties.Resources.StringStreamingTypeDisplayName, NORRIRA.Services.Properties.Resources.StringStreamingTypeDescription);
     }
 
     /// <inheritdoc/>
     protected override string OnGetExecuterLabelCategory()
     {
-      return Properties.Resources.GeneralCategory;
+      return NORRIRA.Services.Properties.Resources.GeneralCategory;
     }
   }
 }

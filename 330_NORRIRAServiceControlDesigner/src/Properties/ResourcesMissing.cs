@@ -42,6 +42,22 @@ namespace NORRIRA.ServiceControl.Designer.Properties {
         internal static string WorkflowID {
             get { return ResourceManager.GetString("WorkflowID", resourceCulture); }
         }
+
+        internal static string DialogTitle {
+            get { return ResourceManager.GetString("DialogTitle", resourceCulture); }
+        }
+
+        internal static string ErrorMessagePopup {
+            get { return ResourceManager.GetString("ErrorMessagePopup", resourceCulture); }
+        }
+
+        internal static string FailedSchemaValidation {
+            get { return ResourceManager.GetString("FailedSchemaValidation", resourceCulture); }
+        }
+
+        internal static string ScriptNotCorrectFormat {
+            get { return ResourceManager.GetString("ScriptNotCorrectFormat", resourceCulture); }
+        }
     }
 }
 

@@ -20,6 +20,11 @@ namespace NORRIRA.ServiceControl.Designer.Services
 		private readonly Dispatcher m_currentDispatcher;
 		private static readonly TimeSpan DefaultTimeout = TimeSpan.FromMilliseconds(500);
 
+		public ContextSwitchQueue(Dispatcher dispatcher)
+			: this(dispatcher, DefaultQueueThreshold, DefaultTimeout)
+		{
+		}
+
 		public ContextSwitchQueue(Dispatcher dispatcher, int threshold, TimeSpan timeout)
 		{
 			m_queue = DispatcherFactory.Instance.CreateQueue();

@@ -14,13 +14,9 @@ namespace NORRIRA.ServiceControl.Designer.Views
     using Microsoft.WindowsAPICodePack.Dialogs.Controls;
 
     using NORRIRA.Domain;
-    using NORRIRA.Domain.BusinessModel;
-    using NORRIRA.Domain.Exceptions;
-    using NORRIRA.Domain.Script;
     using NORRIRA.Domain.ServiceControl;
     using NORRIRA.Domain.ServiceModel;
     using NORRIRA.ServiceControl.Designer.Services;
-    using NORRIRA.ServiceControl.TrackingService;
     using System.Windows.Input;
 
 

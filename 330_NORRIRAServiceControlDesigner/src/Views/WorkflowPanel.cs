@@ -105,7 +105,7 @@ namespace NORRIRA.ServiceControl.Designer.Views
 
                     Sequence = rootActivity;
 
-                    this.SetWorkflowHeaderText(Designer.Properties.Resources.DefaultWorkflowName);
+                    this.SetWorkflowHeaderText(Properties.Resources.DefaultWorkflowName);
                 }
             }
             else

@@ -35,6 +35,9 @@ namespace NORRIRA.Domain.Components
         Loading = 0x10,
         // A configuration is in use: labels, preferred providers and activation are fixed by it.
         Configured = 0x20,
+        // The system is shutting down / has shut down (330's Designer disables itself on them; the values are guesses).
+        Terminating = 0x40,
+        Terminated = 0x80,
     }
 
 

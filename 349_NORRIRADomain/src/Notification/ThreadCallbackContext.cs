@@ -31,5 +31,8 @@ namespace NORRIRA.Domain.Notification
 
         // The name the performance counter activator gives a thread other than the publisher's.
         Indirect = BackgroundThread,
+
+        // The name the route reader manager subscribes with (the host's module notifications reach it as published).
+        Host = PublisherThread,
     }
 }

@@ -82,8 +82,7 @@ namespace NORRIRA.Domain.Route
             if (info == null)
                 throw new ArgumentNullException(string.Empty);
 
-            // The name Cause was stored under is a hidden string (decoder np30a, which stands nowhere),
-            // so it is not stored; the constructor below never read it back.
+            info.AddValue(np30a.mzy8ei09s("", 31971), Cause);
             base.GetObjectData(info, context);
         }
 
@@ -94,10 +93,10 @@ namespace NORRIRA.Domain.Route
         {
             get
             {
-                // The text around the cause was hidden (decoder np30a, which stands nowhere): none is decoded.
                 StringBuilder message = new StringBuilder();
+                message.Append(np30a.mzy8ei09s("", 4578));
                 message.Append(Cause);
-                message.Append(' ');
+                message.Append(np30a.mzy8ei09s("", 2051));
                 message.Append(base.Message);
                 return message.ToString();
             }

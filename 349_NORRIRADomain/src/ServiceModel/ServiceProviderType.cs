@@ -23,6 +23,8 @@ namespace NORRIRA.Domain.ServiceModel
         Equipment,
         // Providers the route diary server does not report: generic ones and post-processing ones.
         Generic,
-        Post
+        Post,
+        // The name the route's service provider information gives a type it cannot read.
+        Undetermined = Unknown
     }
 }

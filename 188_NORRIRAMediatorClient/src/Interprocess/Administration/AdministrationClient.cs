@@ -3,15 +3,9 @@ using System.Collections.Generic;
 using NORRIRA.Mediator.Common.Administration;
 using NORRIRA.Mediator.Common.Interprocess.Constants;
 using NORRIRA.Mediator.Common.Interprocess.DataContracts;
-using NORRIRA.Mediator.Common.Interprocess.ServiceContracts;
 using System.ServiceModel;
 using NORRIRA.Mediator.Common.Interprocess;
 using NORRIRA.Mediator.Common;
-using NORRIRA.Core.Repository;
-using NORRIRA.Mediator.Common.Interprocess.Extensions;
-using NORRIRA.Core.Log.LogProperties;
-using NORRIRA.Core.Log.LogProperties.Constants;
-using NORRIRA.Core.Log.LogProperties.Enums;
 using NORRIRA.Protection.Mixed;
 
 namespace NORRIRA.Mediator.Client.Interprocess.Administration
@@ -96,11 +90,25 @@ namespace NORRIRA.Mediator.Client.Interprocess.Administration
     {
         internal static IAdministrationClient Create(AdministratorArgs administratorArgs)
         {
-            return default!;
+            if (administratorArgs == null)
+            {
+                throw new ArgumentNullException(nameof(administratorArgs));
+            }
+            return CreatePassOne(administratorArgs);
         }
+        /// <summary>
+        /// Hands the authenticator's challenge to the program's procedure, which answers it through
+        /// <see cref="AuthenticationSession.TryAuthenticate"/>; an accepted answer gives the administration client,
+        /// otherwise there is none.
+        /// </summary>
         private static IAdministrationClient CreatePassOne(AdministratorArgs administratorArgs)
         {
-            return default!;
+            var session = new AuthenticationSession { authenticator = new Authenticator() };
+            using (session.authenticator)
+            {
+                administratorArgs.Procedure(session.authenticator.InitPass1(), session.TryAuthenticate);
+            }
+            return session.administrator;
         }
         private static IAdministrationClient CreatePassTwo()
         {

@@ -4,9 +4,6 @@ using System.IO.Pipes;
 using System.Security.Principal;
 using System.Runtime.CompilerServices;
 using NORRIRA.Mediator.Common.Interprocess.Authentication;
-using NORRIRA.Core.Util;
-using NORRIRA.Core.Log.LogProperties.Constants;
-using NORRIRA.Core.Log.LogProperties.Enums;
 using NORRIRA.Mediator.Common.Interprocess.Authentication.Message;
 using NORRIRA.Mediator;
 

@@ -35,6 +35,40 @@ namespace NORRIRA.Mediator.Common.Interprocess.DataContracts
         private bool nodeLocked;
         internal bool NodeLocked => nodeLocked;
 
+        // The group and display names that the mediator client lists an expiring feature under. This version's
+        // contract carries neither, so they are empty and the client falls back to the feature's name.
+        internal string GroupName => null;
+
+        internal string DisplayName => null;
+
+        public Feature()
+        {
+        }
+
+        /// <summary>
+        /// A copy of <paramref name="feature"/>, as the mediator client hands collected features on; a feature of
+        /// this contract keeps its vendor string and node lock.
+        /// </summary>
+        internal Feature(IFeature feature)
+        {
+            if (feature == null)
+            {
+                throw new ArgumentNullException(nameof(feature));
+            }
+
+            name = feature.Name;
+            version = feature.Version;
+            count = feature.Count;
+            expiry = feature.Expiry;
+
+            var contract = feature as Feature;
+            if (contract != null)
+            {
+                vendorString = contract.vendorString;
+                nodeLocked = contract.nodeLocked;
+            }
+        }
+
         internal string AddOnName
         {
             get

@@ -45,6 +45,18 @@ namespace NORRIRA.Mediator.Common.Interprocess.DataContracts
             get { return notice; }
         }
 
+        // The product family and licence type that the mediator client hands the program once a product is
+        // granted. This version's contract carries neither, so they are empty.
+        internal string ProductFamily
+        {
+            get { return null; }
+        }
+
+        internal string LicenseType
+        {
+            get { return null; }
+        }
+
         #endregion
         #region Internal Methods
 

@@ -56,14 +56,12 @@ namespace NORRIRA.Domain.Route.RealTime
         /// <param name="value">The value.</param>
         protected Key(string type, Version version, string value)
         {
-            // The messages of these exceptions were hidden strings (decoder np30a, which stands nowhere):
-            // none is decoded, so they are thrown without them.
             if (string.IsNullOrEmpty(type))
-                throw new ArgumentException();
+                throw new ArgumentException(np30a.mzy8ei09s("", 49705), np30a.mzy8ei09s("", 3194));
             if (version == null)
-                throw new ArgumentNullException();
+                throw new ArgumentNullException(np30a.mzy8ei09s("", 57880));
             if (version.Major == 0 && version.Minor == 0)
-                throw new ArgumentException();
+                throw new ArgumentException(string.Format(CultureInfo.CurrentCulture, np30a.mzy8ei09s("", 43017), version.Major, version.Minor));
             if (value == null)
                 value = string.Empty;
 
