@@ -24,6 +24,12 @@ namespace NORRIRA.SoftDspController {
         /// <param name="message">message</param>
         public SoftDspException(string message)
             : this(SoftDspError.OthersError, message) { }
+        // Written from the callers (SoftDspErrorEventArgs, SoftDspGroup): an error with its description only, and
+        // an error with the exception that caused it.
+        public SoftDspException(SoftDspError error)
+            : this(error, string.Empty) { }
+        public SoftDspException(SoftDspError error, Exception innerException)
+            : this(error, string.Empty, innerException) { }
         /// <summary>
         /// Initializes a new instance of the SoftDspException class.
         /// </summary>

@@ -5,13 +5,9 @@ using System.Globalization;
 using System.Linq;
 using System.Threading;
 using NORRIRA.AcuDevices;
-using NORRIRA.AcuDevices.InternalStoreManagement;
 using NORRIRA.AcuR2Api;
 using NORRIRA.Core;
-using NORRIRA.Core.CommonDefine;
 using NORRIRA.Core.Trace;
-using NORRIRA.Core.Threading;
-using NORRIRA.Core.Utils;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.QualityMeasurement.Common.AudioSync;
 using NORRIRA.Services;
@@ -659,12 +655,12 @@ namespace NORRIRA.SoftDspController
                     Int32 sampleRate = 0;
                     switch (bufferReceivedEventArgs.SampleRate)
                     {
-                        case AcuAudioSampleRate.SampleRate8000:
+                        case AcuAudioSampleRate.SampleRate8kHz:
                             {
                                 sampleRate = 8000;
                                 break;
                             }
-                        case AcuAudioSampleRate.SampleRate16000:
+                        case AcuAudioSampleRate.SampleRate16kHz:
                             {
                                 sampleRate = 16000;
                                 break;
@@ -710,13 +706,13 @@ namespace NORRIRA.SoftDspController
                             Int32 bufferSampleNumber = 0;
                             switch (bufferReceivedEventArgs.SampleRate)
                             {
-                                case AcuAudioSampleRate.SampleRate8000:
+                                case AcuAudioSampleRate.SampleRate8kHz:
                                     {
                                         sampleRate = 8000;
                                         bufferSampleNumber = 160;
                                         break;
                                     }
-                                case AcuAudioSampleRate.SampleRate16000:
+                                case AcuAudioSampleRate.SampleRate16kHz:
                                     {
                                         sampleRate = 16000;
                                         bufferSampleNumber = 320;

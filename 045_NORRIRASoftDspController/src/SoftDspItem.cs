@@ -13,7 +13,6 @@ using NORRIRA.Services;
 using NORRIRA.Domain.Components;
 using NORRIRA.Business;
 using System.Collections.ObjectModel;
-using NORRIRA.Core.Logics.WorkItems.Equipment;
 
 namespace NORRIRA.SoftDspController
 {

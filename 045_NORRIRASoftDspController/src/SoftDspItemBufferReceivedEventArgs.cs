@@ -8,6 +8,15 @@ namespace NORRIRA.SoftDspController
         private byte[] audioBuffer;
         private int frameNumber;
 
+        // Written from its caller, SoftDspItem.
+        public SoftDspItemBufferReceivedEventArgs(int frameNumber, AcuDeviceSampleInfo sampleInfo, AcuAudioSampleRate sampleRate, byte[] audioBuffer)
+        {
+            FrameNumber = frameNumber;
+            SampleInfo = sampleInfo;
+            SampleRate = sampleRate;
+            this.audioBuffer = audioBuffer;
+        }
+
         /// <summary>
         /// Returns the stored array itself, not a copy, so any change a handler makes is seen by
         /// later readers.

@@ -8,11 +8,9 @@ using NORRIRA.AcuR2Api;
 using NORRIRA.Core;
 using NORRIRA.Core.Trace;
 using NORRIRA.Equipment.QualityMeasurement.Common;
-using NORRIRA.Equipment.QualityMeasurement.ResultIntf;
 using NORRIRA.Services;
 using NORRIRA.Domain.Components;
 using NORRIRA.Business;
-using NORRIRA.Core.Logics.WorkItems.Equipment;
 
 namespace NORRIRA.SoftDspController
 {

@@ -6,13 +6,7 @@ using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.DataModel.LogFile;
-using NORRIRA.DataModel.LogFile.PackedMessages;
-using NORRIRA.DataModel.PropertyDefinition;
-using NORRIRA.DataModel.Util;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Messages.CommonPrimitives;
-using NORRIRA.DataModel.LogFile.ExtendedMessages;
 
 namespace NORRIRA.Decoder.Messages.Pritatro
 {

@@ -334,7 +334,7 @@ namespace NORRIRA.Decoder.Messages.Pritatro
         {
             public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
             {
-                cursor.Move(10u);
+                cursor.Move(10);
             }
         }
 
@@ -430,7 +430,7 @@ namespace NORRIRA.Decoder.Messages.Pritatro
             {
                 this.NewDataIndicator = (byte) DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1u);
                 this.HybridArqProcessNr = (byte) DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3u);
-                cursor.Move(1u);
+                cursor.Move(1);
                 this.RedundancyVersion = (byte) DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3u);
                 this.CD = (byte) DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1u);
                 this.CR = (byte) DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1u);
@@ -444,7 +444,7 @@ namespace NORRIRA.Decoder.Messages.Pritatro
         {
             public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
             {
-                cursor.Move(16u);
+                cursor.Move(16);
             }
         }
     }

@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis ;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility ;
-using NORRIRA.Decoder.Messages.MME ;
 using NORRIRA.Decoder.Messages.L3 ;
 using NORRIRA.Decoder.Messages.Pritatro ;
 using NORRIRA.Decoder.Messages ;
@@ -99,8 +98,8 @@ namespace NORRIRA.Decoder.Messages.Pritatro
 			
 			PrimaryScramblingCode = (ushort) (NORRIRA.DataModel.DataBitConverter.ToUInt16BigEndian(frame.Data, cursor) /16);
 			
-			context.SetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.FrequencyChannelNumber, (uint)UarfcnDl);
-			context.SetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.Bsic, (uint)PrimaryScramblingCode);
+			context.SetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.MessageChannelNumber, (uint)UarfcnDl);
+			context.SetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.MessageBsic, (uint)PrimaryScramblingCode);
 		}
 		
 		/// <summary>

@@ -7,24 +7,16 @@ namespace NORRIRA.Decoder.Messages.Pritatro
 	using System.Xml.Xsl;
 	using System.Xml.XPath;
 	using System.Windows.Forms;
+	// System.Windows.Forms has a Message and a Cursor too; these are the data model's.
+	using Message = NORRIRA.DataModel.Message;
+	using Cursor = NORRIRA.DataModel.Cursor;
 	using System.Diagnostics.CodeAnalysis;
 	using System.CodeDom.Compiler;
 	using NORRIRA.Core;
 
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Framework.EventArguments;
-	using NORRIRA.Decoder.Framework.Files;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
-	using NORRIRA.Decoder.Framework.Events;
-	using NORRIRA.Decoder.Framework.ResultRepositoryParts;
-	using NORRIRA.Decoder.Framework.AvailableMessageInformation;
-	using NORRIRA.Decoder.Framework.Exceptions;
-	using NORRIRA.Decoder.Framework.LogPacketParsing;
-	using NORRIRA.Decoder.Framework.Filtering;
-	using NORRIRA.Decoder.Framework.ExtensionSection;
-	using NORRIRA.Decoder.Framework.Sorting;
-	using NORRIRA.Decoder.Framework.Condenser;
-	using NORRIRA.Decoder.Framework.Analysis;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 	using NORRIRA.DataModel;
 	using NORRIRA.IdentityRepository;

@@ -5,7 +5,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.IdentityRepository;
 using System.Collections.ObjectModel;
-using NORRIRA.Decoder.Framework.Validation;
 
 namespace NORRIRA.Decoder.Messages.Pritatro
 {

@@ -7,10 +7,10 @@ namespace NORRIRA.Decoder.Messages.Pritatro
 	
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.Decoder.Messages.L3;
 	using NORRIRA.Decoder.Messages.SharedUtility;
 	using NORRIRA.DataModel;
-	using NORRIRA.DataModel.Utilities;
 	using NORRIRA.IdentityRepository;
 	
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]

@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis ;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility ;
-using NORRIRA.Decoder.Messages.MME ;
 using NORRIRA.Decoder.Messages.L3 ;
 
 

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.MessageDefinitions;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.IdentityRepository;
@@ -219,9 +218,9 @@ namespace NORRIRA.Decoder.Messages.Pritatro
             // Reads the same 56-bit header that IdentifyMessage skips or inspects: a 32-bit frame
             // number, then three single bytes.
             this.FrameNumber = frame.Data.ToUInt32BigEndian(cursor, 32);
-            // The frame number is also written to the decoder context under FrameNumberUInt32, not
+            // The frame number is also written to the decoder context under GsmFrameNumber, not
             // only kept on this message.
-            context.SetInformationElementUInt32(DecoderContextInformationUInt32.FrameNumberUInt32, this.FrameNumber);
+            context.SetInformationElementUInt32(DecoderContextInformationUInt32.GsmFrameNumber, this.FrameNumber);
             this.SpecialMessage = frame.Data.ToByteBigEndian(cursor);
             this.PritatroFrameNumberDirection = frame.Data.ToByteBigEndian(cursor);
             this.PayloadLength = frame.Data.ToByteBigEndian(cursor);

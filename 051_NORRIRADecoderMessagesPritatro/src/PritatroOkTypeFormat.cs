@@ -7,7 +7,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Utilities;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Pritatro

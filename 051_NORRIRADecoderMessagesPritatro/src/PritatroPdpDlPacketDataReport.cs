@@ -3,14 +3,10 @@ using System.Collections.ObjectModel;
 
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Decoding;
-using NORRIRA.DataModel.Logging;
 using NORRIRA.Decoder;
-using NORRIRA.Decoder.Collections;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
-using NORRIRA.DataModel.ProcessedData;
 using NORRIRA.Decoder.Messages;
 
 namespace NORRIRA.Decoder.Messages.Pritatro

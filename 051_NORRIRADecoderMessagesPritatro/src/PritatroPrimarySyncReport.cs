@@ -7,9 +7,6 @@ using System.Collections.ObjectModel;
 
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Conversion;
-using NORRIRA.Decoder.Framework.DataDefinition;
-using NORRIRA.Decoder.Framework.DataUtilities;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 

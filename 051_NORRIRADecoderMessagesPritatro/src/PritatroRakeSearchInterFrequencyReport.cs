@@ -10,9 +10,9 @@ namespace NORRIRA.Decoder.Messages.Pritatro
     using System.ComponentModel;
     using NORRIRA.IdentityRepository;
     using NORRIRA.DataModel;
-    using NORRIRA.Messages.L3;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using Extensions = NORRIRA.DataModel.DataBitConverter;
     
     

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.MessageDefinitions;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.IdentityRepository;

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.Pritatro
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     
     
@@ -101,7 +102,7 @@ namespace NORRIRA.Decoder.Messages.Pritatro
             this.NumberOfRlcEntities = DataBitConverter.ToUInt16BigEndian(frame.Data, cursor);
             if ((this.NumberOfRlcEntities > 32))
             {
-                context.AddRangeFaultWarning(global::gnga8s.qfuvok(", ', ), , , ,A, ,S, ,Z, ,K, , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , G, ,1, ,1, ,8, ,>, , , ,", 46179), this.NumberOfRlcEntities, global::gnga8s.qfuvok(", ', ), , , ,A, ,S, ,Z, ,K, , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , G, ,1, ,1, ,8, ,>, , , ,", 14517), ((cursor.BitPosition - 16)), ((cursor.BitPosition - 1)));
+                context.AddRangeFaultWarning(gnga8s.qfuvok(", ', ), , , ,A, ,S, ,Z, ,K, , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , G, ,1, ,1, ,8, ,>, , , ,", 46179), this.NumberOfRlcEntities, gnga8s.qfuvok(", ', ), , , ,A, ,S, ,Z, ,K, , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , G, ,1, ,1, ,8, ,>, , , ,", 14517), ((cursor.BitPosition - 16)), ((cursor.BitPosition - 1)));
             }
             this.Padding = DataBitConverter.ToUInt16BigEndian(frame.Data, cursor);
             int memberCount = 32;
@@ -272,17 +273,17 @@ namespace NORRIRA.Decoder.Messages.Pritatro
                 this.RbIdentity = DataBitConverter.ToUInt16BigEndian(frame.Data, cursor);
                 if ((this.RbIdentity > 32))
                 {
-                    context.AddRangeFaultWarning(global::gnga8s.qfuvok(", ', ), , , ,A, ,S, ,Z, ,K, , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , G, ,1, ,1, ,8, ,>, , , ,", 10913), this.RbIdentity, global::gnga8s.qfuvok(", ', ), , , ,A, ,S, ,Z, ,K, , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , G, ,1, ,1, ,8, ,>, , , ,", 14517), ((cursor.BitPosition - 16)), ((cursor.BitPosition - 1)));
+                    context.AddRangeFaultWarning(gnga8s.qfuvok(", ', ), , , ,A, ,S, ,Z, ,K, , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , G, ,1, ,1, ,8, ,>, , , ,", 10913), this.RbIdentity, gnga8s.qfuvok(", ', ), , , ,A, ,S, ,Z, ,K, , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , G, ,1, ,1, ,8, ,>, , , ,", 14517), ((cursor.BitPosition - 16)), ((cursor.BitPosition - 1)));
                 }
                 this.UlDataTransferMode = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
                 if ((this.UlDataTransferMode > 3))
                 {
-                    context.AddRangeFaultWarning(global::gnga8s.qfuvok(", ', ), , , ,A, ,S, ,Z, ,K, , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , G, ,1, ,1, ,8, ,Z, , , ,", 27163), this.UlDataTransferMode, global::gnga8s.qfuvok(", ', ), , , ,A, ,S, ,Z, ,K, , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , G, ,1, ,8, ,Z, , , ,", 5886), ((cursor.BitPosition - 8)), ((cursor.BitPosition - 1)));
+                    context.AddRangeFaultWarning(gnga8s.qfuvok(", ', ), , , ,A, ,S, ,Z, ,K, , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , G, ,1, ,1, ,8, ,Z, , , ,", 27163), this.UlDataTransferMode, gnga8s.qfuvok(", ', ), , , ,A, ,S, ,Z, ,K, , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , G, ,1, ,8, ,Z, , , ,", 5886), ((cursor.BitPosition - 8)), ((cursor.BitPosition - 1)));
                 }
                 this.DlDataTransferMode = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
                 if ((this.DlDataTransferMode > 3))
                 {
-                    context.AddRangeFaultWarning(global::gnga8s.qfuvok(", ', ), , , ,A, ,S, ,Z, ,K, , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , G, ,1, ,1, ,8, ,Z, , , ,", 47372), this.DlDataTransferMode, global::gnga8s.qfuvok(", ', ), , , ,A, ,S, ,Z, ,K, , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , G, ,1, ,8, ,Z, , , ,", 5886), ((cursor.BitPosition - 8)), ((cursor.BitPosition - 1)));
+                    context.AddRangeFaultWarning(gnga8s.qfuvok(", ', ), , , ,A, ,S, ,Z, ,K, , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , G, ,1, ,1, ,8, ,Z, , , ,", 47372), this.DlDataTransferMode, gnga8s.qfuvok(", ', ), , , ,A, ,S, ,Z, ,K, , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , , G, ,1, ,8, ,Z, , , ,", 5886), ((cursor.BitPosition - 8)), ((cursor.BitPosition - 1)));
                 }
                 this.RbDuration = DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 32);
                 this.UlBlockTransmitted = DataBitConverter.ToUInt16BigEndian(frame.Data, cursor);

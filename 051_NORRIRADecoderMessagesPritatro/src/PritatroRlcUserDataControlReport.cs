@@ -9,7 +9,7 @@ namespace NORRIRA.Decoder.Messages.Pritatro
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Messages.Utilities;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
     /// <summary>
     /// Message: RLC User Data Control Report

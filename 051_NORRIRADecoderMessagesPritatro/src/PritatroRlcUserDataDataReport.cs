@@ -5,8 +5,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Utility;
-using NORRIRA.Decoder.Framework.MessageFieldNames;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;

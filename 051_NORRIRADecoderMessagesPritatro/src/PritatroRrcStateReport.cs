@@ -5,9 +5,6 @@ using System.CodeDom.Compiler;
 
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Conversion;
-using NORRIRA.Decoder.Framework.DataDefinition;
-using NORRIRA.Decoder.Framework.DataUtilities;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 namespace NORRIRA.Decoder.Messages.Pritatro

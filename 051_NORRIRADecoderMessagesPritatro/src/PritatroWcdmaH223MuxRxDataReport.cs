@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Messages.Pritatro
     // Interfaces
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.DataModel;
     using IdentityRepository = NORRIRA.IdentityRepository;
     using static NORRIRA.Core.Utils.Logger.LoggingUtility;

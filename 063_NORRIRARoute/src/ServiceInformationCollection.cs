@@ -20,7 +20,7 @@ namespace NORRIRA.Route
     /// ServiceInformation are not written until the collection is closed.
     /// </remarks>
     [Serializable]
-    public class ServiceInformationCollection : IDisposableImpl, ICollection<ServiceInformation>
+    public partial class ServiceInformationCollection : IDisposableImpl, ICollection<ServiceInformation>
     {
         // Written: the names of the service part's document that WriteServiceInformationCollection writes (the
         // namespace is the one ReadServiceInformationCollection reads its items in; the other names are guesses).

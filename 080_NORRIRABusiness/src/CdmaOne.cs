@@ -38,7 +38,7 @@ namespace NORRIRA.Business
             = new Guid("465e5c6e-a177-458d-b1cc-05fccd892f43");
         /// <summary>The CdmaOne AWS 2100 band identity.</summary>
         public static readonly Guid IdentityAws2100
-            = new Guid("1a86a7be-7du71-4cf9-ad8e-28d23b8175ad");
+            = new Guid("1a86a7be-7d71-4cf9-ad8e-28d23b8175ad");
         /// <summary>The CdmaOne Extended SMR 800 band identity.</summary>
         public static readonly Guid IdentityExtendedSmr800
             = new Guid("02bd9ba1-2a89-4761-bb0c-6f81b1d2929f");

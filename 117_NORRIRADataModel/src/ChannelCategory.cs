@@ -65,6 +65,8 @@ namespace NORRIRA.DataModel
     // Other names the position drivers (NMEA, Dorleren, Location) use for Position.
     GPS = Position,
     Location = Position,
+    // Another name the DRT scanner driver (213) uses for Position.
+    LocationFix = Position,
 
     // Another name the scanner drivers (R&S, Caltavel) and the route views use for Scan.
     Scanner = Scan,

@@ -38,6 +38,19 @@ namespace NORRIRA.DataModel
     NotAvailable,
     Disconnected,
     // The state the quality measurement channel (190) sets when it cannot activate.
-    Error
+    Error,
+    // The states the DRT scanner channels (213) set of their own: reset on activation, started and stopped.
+    RESET,
+    Started,
+    Stopped,
+    // The state the route cache (054) clears itself on, as on Inactive: a channel that failed.
+    Fault,
+    // The states the PCTEL scanner channels (257) set of their own: uninitialized, ready (active or not), closed,
+    // and a fatal error of the scanner.
+    Uninitialized,
+    Ready,
+    ReadyInactive,
+    Closed,
+    FatalError
   }
 }

@@ -100,5 +100,14 @@ namespace NORRIRA.PinpointMap.MtuLogfile
                 return m_mtuMobileLogFrameHeader;
             }
         }
+
+        // Written: the mobile's logged message, which 013's MTU route plays; it stood nowhere.
+        public byte[] Data
+        {
+            get
+            {
+                return m_data;
+            }
+        }
     }
 }

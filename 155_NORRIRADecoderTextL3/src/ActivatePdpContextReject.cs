@@ -7,11 +7,10 @@ using System.Text;
 
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.MessageFactory;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.DataModel.DecodeMessages;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 #endregion
 

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Messages.L3;
     using INorriraDataModel = NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     
     /// <summary>

@@ -8,6 +8,7 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Reflection;
 using NORRIRA.Decoder.Text.SharedUtility;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 namespace NORRIRA.Decoder.Text.L3
 {

@@ -6,6 +6,7 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using DecoderMessages = NORRIRA.Decoder.Messages;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 namespace NORRIRA.Decoder.Text.L3
 {

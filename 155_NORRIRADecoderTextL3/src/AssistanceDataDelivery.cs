@@ -7,6 +7,7 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 namespace NORRIRA.Decoder.Text.L3 {
 	[DisplayName("Assistance Data Delivery (DL-DCCH)")]

@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 
 
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Utility;
 using NORRIRA.Decoder.Messages.L3;
 
 namespace NORRIRA.Decoder.Text.L3

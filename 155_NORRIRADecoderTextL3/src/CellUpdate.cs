@@ -4,12 +4,12 @@ namespace NORRIRA.Decoder.Text.L3
     using System.Linq;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Text.L3.Cryptography;
     using NORRIRA.Decoder.Text.L3.Tables;
     using NORRIRA.DataModel;
     using System.Reflection;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     /// <summary>
     /// Text decoder for message CellUpdate

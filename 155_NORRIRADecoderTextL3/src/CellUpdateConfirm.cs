@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [Message(MessageIdentity.CellUpdateConfirm)]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

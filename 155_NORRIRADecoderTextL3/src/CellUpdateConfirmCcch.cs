@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Text.L3 {
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.DataModel;
     using IdentityRepository = NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Obfuscation(Feature = "renaming", Exclude = true)]

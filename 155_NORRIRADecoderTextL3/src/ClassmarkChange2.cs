@@ -10,38 +10,8 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Text.L3;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Messages.PDU.IE.IEGa;
-    using NORRIRA.Decoder.Text.PDU.IE.IEGa;
-    using NORRIRA.Decoder.Messages.PDU.IE.IECommon;
-    using NORRIRA.Decoder.Text.PDU.IE.IECommon;
-    using NORRIRA.Decoder.Text.PDU.IE.IEGaProduct;
-    using NORRIRA.Decoder.Messages.PDU.IE.IE3G;
-    using NORRIRA.Decoder.Text.PDU.IE.IE3G;
-    using NORRIRA.Decoder.Messages.PDU.IE.IE3GRRC;
-    using NORRIRA.Decoder.Messages.PDU.IE.IERR;
-    using NORRIRA.Decoder.Text.PDU.IE.IERR;
-    using NORRIRA.Decoder.Messages.PDU.IE.IE2G;
-    using NORRIRA.Decoder.Text.PDU.IE.IE2G;
-    using NORRIRA.Decoder.Messages.PDU.IE.IEDQPresence;
-    using NORRIRA.Decoder.Messages.PDU.IE.IEGa;
-    using NORRIRA.Decoder.Text.PDU.IE.IEGa;
-    using NORRIRA.Decoder.Messages.PDU.IE.IECommon;
-    using NORRIRA.Decoder.Messages.PDU.IE.IEGaProduct;
-    using NORRIRA.Decoder.Messages.PDU.IE.IEMobile;
-    using NORRIRA.Decoder.Text.PDU.IE.IEMobile;
-    using NORRIRA.Decoder.Messages.PDU.IE.IE3G;
-    using NORRIRA.Decoder.Messages.PDU.IE.IE3GRRC;
-    using NORRIRA.Decoder.Text.PDU.IE.IE3GRRC;
-    using NORRIRA.Decoder.Messages.PDU.IE.IERR;
-    using NORRIRA.Decoder.Text.PDU.IE.IERR;
-    using NORRIRA.Decoder.Text.PDU.IE.IE3G;
-    using NORRIRA.Decoder.Messages.PDU.IE.IE2G;
-    using NORRIRA.Decoder.Text.PDU.IE.IE2G;
     using NORRIRA.Decoder.Text;
     using NORRIRA.DataModel;
-    using NORRIRA.Decoder.Text.L3.CDMA;
-    using NORRIRA.Decoder.Text.PDU.IE.IECommon;
-    using NORRIRA.Decoder.Framework.IE;
     using NORRIRA.Decoder.Framework.Text;
 
     #endregion

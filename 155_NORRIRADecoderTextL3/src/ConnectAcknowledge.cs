@@ -4,6 +4,7 @@ using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 namespace  NORRIRA.Decoder.Text.L3
 { [GeneratedCode("EMPSL","2.0 (C#.NET)")]
 [DisplayName("Connect Acknowledge")]

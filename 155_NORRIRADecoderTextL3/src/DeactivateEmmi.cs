@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using System.Reflection;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [MessageAttribute(MessageIdentity.DEACTIVATE_EMMI)]
     [System.ComponentModel.DisplayName("Deactivate EMMI")]

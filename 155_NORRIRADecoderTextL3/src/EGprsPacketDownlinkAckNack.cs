@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Text.L3.Tables;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [MessageAttribute(MessageIdentity.EGprsPacketDownlinkAckNack)]
     [DisplayName("EGPRS Packet Downlink Ack/Nack")]

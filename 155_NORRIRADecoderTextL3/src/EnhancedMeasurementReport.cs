@@ -6,6 +6,7 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using System.Reflection;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.IdentityRepository;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 namespace NORRIRA.Decoder.Text.L3
 {
@@ -38,7 +39,7 @@ namespace NORRIRA.Decoder.Text.L3
 				if (message.InvalidBsics != null)
 				{
 					formatData.BeginArray("InvalidBsics", String.Empty);
-					foreach (IeRepeatedInvalidBsicStruct_9_1_55 InvalidBsics in message.InvalidBsics)
+					foreach (NORRIRA.Decoder.Messages.L3.IeRepeatedInvalidBsicStruct_9_1_55 InvalidBsics in message.InvalidBsics)
 					{
 						formatData.BeginArrayItem(_TimestampFormat_InvalidBsics);
 						{

@@ -55,9 +55,9 @@ namespace NORRIRA.Decoder.Text.L3
       if (message.TryDecodeMessage())
       {
         String retVal = String.Empty;
-        if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.ARFCN, 0) != 0)
+        if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber, 0) != 0)
         {
-          retVal = String.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.ARFCN,0));
+          retVal = String.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber,0));
 
         }
         return retVal;

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Text.SharedUtility;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [System.Reflection.Obfuscation(Feature = "renaming", Exclude = true)]
     [MessageAttribute(MessageIdentity.FACILITY_SS)]

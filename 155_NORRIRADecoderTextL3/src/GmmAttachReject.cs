@@ -12,6 +12,7 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.DataModel;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

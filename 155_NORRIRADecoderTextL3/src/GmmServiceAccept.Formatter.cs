@@ -5,11 +5,11 @@ using System.ComponentModel;
 using System.Reflection;
 using System.Reflection.Emit;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SharedUtility.Text;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 namespace NORRIRA.Decoder.Text.L3
 {

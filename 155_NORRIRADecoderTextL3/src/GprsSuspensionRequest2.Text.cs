@@ -8,6 +8,7 @@ using NORRIRA.Decoder.Text;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.L3;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 namespace NORRIRA.Decoder.Text.L3
 {

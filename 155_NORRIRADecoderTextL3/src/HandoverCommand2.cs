@@ -4,14 +4,12 @@ using System.ComponentModel;
 using System.Text;
 using System.Reflection;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3.InformationElements;
-using NORRIRA.Decoder.Messages.SharedUtility.UtilityClasses;
 using NORRIRA.Decoder.Text.L3;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.LayerMessages;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.IdentityRepository;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 namespace NORRIRA.Decoder.Text.L3
 {

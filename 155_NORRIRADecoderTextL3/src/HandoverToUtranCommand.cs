@@ -11,6 +11,7 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Text.L3.Tables;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [MessageAttribute(MessageIdentity.HandoverToUtranCommand)]
     [DisplayName("Handover To UTRAN Command")]

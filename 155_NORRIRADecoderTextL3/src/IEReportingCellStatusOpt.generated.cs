@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Framework.Text;
     using Ies = NORRIRA.Decoder.Messages.L3;
     using Tables = NORRIRA.Decoder.Text.L3.Tables;
-    using Xer = NORRIRA.Decoder.Text.L3.Xer;
     using System.CodeDom.Compiler;
 
     /// <summary>

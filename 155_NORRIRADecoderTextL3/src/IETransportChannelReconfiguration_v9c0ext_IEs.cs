@@ -3,7 +3,6 @@ using System.Text;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text;
-using NORRIRA.Decoder.Text.Utilities.IntegrationClasses;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.L3.Tables;
 

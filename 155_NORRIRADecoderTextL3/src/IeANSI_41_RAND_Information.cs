@@ -9,9 +9,6 @@ using NORRIRA.Decoder.Messages.SharedUtility;
 namespace NORRIRA.Decoder.Text.L3
 {
     using Tables = NORRIRA.Decoder.Text.L3.Tables;
-    using Serialization = NORRIRA.Decoder.Framework.Binary.Serialization;
-    using ASNTypes = NORRIRA.Decoder.Messages.SharedUtility.ASNTypes;
-    using ASNTypesText = NORRIRA.Decoder.Text.SharedUtility.ASNTypesText;
     using IdentityRepository = NORRIRA.IdentityRepository;
     using NORRIRA.DataModel;
     using TransmissionMode = System.Int32;

@@ -2,7 +2,6 @@ namespace NORRIRA.Decoder.Text.L3
 {
     using System;
 
-    using EmpSL;
     
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;

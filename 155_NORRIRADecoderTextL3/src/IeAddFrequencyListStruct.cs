@@ -5,8 +5,9 @@ namespace NORRIRA.Decoder.Text.L3
     using System.Diagnostics.CodeAnalysis;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
+    using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Messages.L3;
-    using NORRIRA.DataModel.Identity;
+    using Decoder = NORRIRA.Decoder;
 
 
     /// <summary>

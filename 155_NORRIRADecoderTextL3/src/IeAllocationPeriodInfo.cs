@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Text.L3
 {
     using System.Text;
     using System.CodeDom.Compiler;
-    using NORRIRA.Decoder.Framework.Utility.BitDecode;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Messages.L3;

@@ -4,7 +4,6 @@ using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using METext = NORRIRA.Decoder.Text.SharedUtility.METextUtility;
 
 [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
 public static class IeAsn1OpenTypeExt

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 using System.CodeDom.Compiler;
-using NORRIRA.Decoder.Extensions;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;

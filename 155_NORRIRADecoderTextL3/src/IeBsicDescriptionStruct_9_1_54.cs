@@ -1,5 +1,4 @@
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3.Tables;
 using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Framework.Text;
 using System.CodeDom.Compiler;

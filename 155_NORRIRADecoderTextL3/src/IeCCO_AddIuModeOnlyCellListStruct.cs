@@ -6,7 +6,6 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
-    using NORRIRA.Decoder.Messages.L3.Utilities;
     using NORRIRA.Decoder.Text.L3.Tables;
     using NORRIRA.Decoder.Text.SharedUtility;
    	using NORRIRA.Decoder.Text.SharedUtility.Tables;

@@ -2,20 +2,9 @@
 namespace NORRIRA.Decoder.Text.L3
 {
 	using NORRIRA.Decoder.Text;
-	using NORRIRA.Decoder.Text.Extensions;
-	using NORRIRA.Decoder.Text.L3.Extensions;
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Framework.Collections;
-	using NORRIRA.Decoder.Framework.CompilerServices;
-	using NORRIRA.Decoder.Framework.Extensions;
-	using NORRIRA.Decoder.Framework.Extensions.Smart;
-	using NORRIRA.Decoder.Framework.Logging;
-	using NORRIRA.Decoder.Framework.Ontology;
-	using NORRIRA.Decoder.Framework.Sequencing;
 	using NORRIRA.Decoder.Framework.Text;
-	using NORRIRA.Decoder.Framework.Tracing;
 	using NORRIRA.Decoder.Messages.L3;
-	using NORRIRA.Decoder.Messages.L3.Extensions;
 	using FormatData = NORRIRA.Decoder.Framework.Text.FormatData;
 	
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]

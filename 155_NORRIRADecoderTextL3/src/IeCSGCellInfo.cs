@@ -2,7 +2,6 @@ namespace NORRIRA.Decoder.Text.L3
 {
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Messages.L3.Tables;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class IeCSGCellInfo
@@ -14,11 +13,11 @@ namespace NORRIRA.Decoder.Text.L3
         {
             string valueText = string.Empty;
 
-            if (ie._choice_2 == (int)NORRIRA.Decoder.Messages.L3.IeCSGCellInfo.fdd)
+            if (ie._choice_2 == 0)
             {
                 valueText = "fdd";
             }
-            else if (ie._choice_2 == (int)NORRIRA.Decoder.Messages.L3.IeCSGCellInfo.tdd)
+            else if (ie._choice_2 == 1)
             {
                 valueText = "tdd";
             }

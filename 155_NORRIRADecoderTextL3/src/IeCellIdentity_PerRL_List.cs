@@ -25,7 +25,7 @@ namespace NORRIRA.Decoder.Text.L3
             string s = String.Empty;
             if (ie._sequence_1 != null)
             {
-                formatData.BeginArray("CellIdentity-PerRL-List");
+                formatData.BeginArray("CellIdentity-PerRL-List", "");
 
                 foreach(Messages.L3.IeCellIdentity ieItem in ie._sequence_1)
                 {

@@ -69,7 +69,7 @@ namespace NORRIRA.Decoder.Text.L3
 				string readSFN_IndicatorText = string.Empty;
 				switch (ie.Optionalfdd.readSFN_Indicator)
 				{
-					case NORRIRA.Decoder.Messages.L3.IeCellInfoSI_HCS_ECN0._OptionalfddData._readSFN_IndicatorData.m_false :
+					case 0 :
 						readSFN_IndicatorText = "False";
 						break;
 					default:
@@ -80,7 +80,7 @@ namespace NORRIRA.Decoder.Text.L3
 				string tx_DiversityIndicatorText = string.Empty;
 				switch (ie.Optionalfdd.tx_DiversityIndicator)
 				{
-					case NORRIRA.Decoder.Messages.L3.IeCellInfoSI_HCS_ECN0._OptionalfddData._tx_DiversityIndicatorData.m_false :
+					case 0 :
 						tx_DiversityIndicatorText = "False";
 						break;
 					default:
@@ -109,7 +109,7 @@ namespace NORRIRA.Decoder.Text.L3
 				string readSFN_IndicatorText = string.Empty;
 				switch (ie.Optionaltdd.readSFN_Indicator)
 				{
-					case NORRIRA.Decoder.Messages.L3.IeCellInfoSI_HCS_ECN0._OptionaltddData._readSFN_IndicatorData.m_false :
+					case 0 :
 						readSFN_IndicatorText = "False";
 						break;
 					default:

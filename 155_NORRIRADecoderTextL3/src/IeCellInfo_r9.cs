@@ -69,7 +69,7 @@ namespace NORRIRA.Decoder.Text.L3
 
 
                 tempString = string.Empty;
-                if (ie.Optionalfdd.readSFN_Indicator == (int)NORRIRA.Decoder.Messages.L3.IeCellInfo_r9.fdd.readSFN_Indicator_values.False)
+                if (ie.Optionalfdd.readSFN_Indicator == 0)
                 {
                     tempString = "False";
                 }
@@ -79,7 +79,7 @@ namespace NORRIRA.Decoder.Text.L3
                 }
                 formatData.AddField("readSFN-Indicator",tempString);
                 tempString = string.Empty;
-                if (ie.Optionalfdd.tx_DiversityIndicator == (int)NORRIRA.Decoder.Messages.L3.IeCellInfo_r9.fdd.tx_DiversityIndicator_values.False)
+                if (ie.Optionalfdd.tx_DiversityIndicator == 0)
                 {
                     tempString = "False";
                 }
@@ -110,7 +110,7 @@ namespace NORRIRA.Decoder.Text.L3
                 }
 
                 tempString = string.Empty;
-                if (ie.Optionaltdd.readSFN_Indicator == (int)NORRIRA.Decoder.Messages.L3.IeCellInfo_r9.tdd.readSFN_Indicator_values.False)
+                if (ie.Optionaltdd.readSFN_Indicator == 0)
                 {
                     tempString = "False";
                 }

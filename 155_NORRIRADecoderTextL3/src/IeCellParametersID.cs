@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System;
     using System.Text;
     using System.CodeDom.Compiler;
-    using NORRIRA.Decoder.Framework.Decoder;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
 	

@@ -5,16 +5,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Framework.Text;
     using M = NORRIRA.Decoder.Messages;
-    using Shared = NORRIRA.Decoder.Text.Shared;
-    using NORRIRA.DataModel.Messages.L3.Events;
-    using DPacket = NORRIRA.Decoder.Framework.DataPacket;
-    using NORRIRA.DataModel.Enums;
-    using NORRIRA.DataModel.TestExecution.Identities;
-    using NORRIRA.DataModel.Utilities;
-    using NORRIRA.DataModel.Messages.Enums;
-    using NORRIRA.DataModel.Utilities.Bitpacking;
-    using NORRIRA.DataModel.Measurements.LteDecodeFeatureMetadata;
-    using NORRIRA.DataModel.Messages.Utilities;
     using NORRIRA.IdentityRepository.Identities;
 
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]

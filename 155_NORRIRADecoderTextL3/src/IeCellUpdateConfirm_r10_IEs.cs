@@ -5,7 +5,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 using System.CodeDom.Compiler;
-using NORRIRA.DataModel.Identity;
 using NORRIRA.Decoder.Text.L3.Tables;
 
 namespace NORRIRA.Decoder.Text.L3

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Decoder.Framework.Text;
 using L3Tables = NORRIRA.Decoder.Text.L3.Tables;
-using NORRIRA.DataModel.Language;
 
 /*
  *

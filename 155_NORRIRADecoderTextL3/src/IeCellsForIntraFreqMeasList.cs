@@ -2,8 +2,6 @@ using System.CodeDom.Compiler;
 using System.Text;
 
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Log;
-using NORRIRA.Decoder.Framework.Parse;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.L3.Tables;

@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System.CodeDom.Compiler;
     using System.Linq;
     using NORRIRA.Decoder.Text.L3.Tables;
-    using NORRIRA.Decoder.Text.Tables;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
 
@@ -33,15 +32,15 @@ namespace NORRIRA.Decoder.Text.L3
             IeChannelDescription_ChannelTypeAndTdmaOffset.FormatIE(ie.chType, formatData, context);
    
             formatData.AddField(
-                name: "Timeslot number (TN)",
+                fieldName: "Timeslot number (TN)",
                 value: (object)ie.tn);
    
             formatData.AddField(
-                name: "Training sequence code (TSC)",
+                fieldName: "Training sequence code (TSC)",
                 value: (object)ie.tsc);
    
             formatData.AddField(
-                name: "Hopping RF channel",
+                fieldName: "Hopping RF channel",
                 value: string.Format("({0}) {1}", 
 				(object)ie.hopping,
 				HoppingChannelTable.Lookup(ie.hopping)));
@@ -49,18 +48,18 @@ namespace NORRIRA.Decoder.Text.L3
             {
    
                 formatData.AddField(
-                    name: "Mobile allocation index offset (MAIO)",
+                    fieldName: "Mobile allocation index offset (MAIO)",
                     value: (object)ie.OptionalHOP.maio);
    
                 formatData.AddField(
-                    name: "Hopping sequence number (HSN)",
+                    fieldName: "Hopping sequence number (HSN)",
                     value: (object)ie.OptionalHOP.hsn);
             }
             if(ie.OptionalNOHOP != null)
             {
    
                 formatData.AddField(
-                    name: "Absolute radio frequency channel number (ARFCN)",
+                    fieldName: "Absolute radio frequency channel number (ARFCN)",
                     value: (object)ie.OptionalNOHOP.arfcn);
             }
             #endregion

@@ -1,4 +1,5 @@
 using System.CodeDom.Compiler;
+using System.Linq;
 using System.Text;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Framework.Text;
@@ -15,7 +16,7 @@ namespace NORRIRA.Decoder.Text.L3
 			StringBuilder stringBuilder = new StringBuilder();
 			if (ie._BitStringArray_sib_Data_fixed != null)
 			{
-				byte[] bitStringArray_sib_Data_fixed = ie._BitStringArray_sib_Data_fixed;
+				byte[] bitStringArray_sib_Data_fixed = ie._BitStringArray_sib_Data_fixed.ToArray();
 				for (int i = 0; i < bitStringArray_sib_Data_fixed.Length; i++)
 				{
 					byte arg = bitStringArray_sib_Data_fixed[i];
@@ -27,7 +28,7 @@ namespace NORRIRA.Decoder.Text.L3
 			if (ie._BitStringArray_sib_Data_fixed != null)
 			{
 				formatData.BeginArray("sib-Data-fixed", value_);
-				byte[] bitStringArray_sib_Data_fixed2 = ie._BitStringArray_sib_Data_fixed;
+				byte[] bitStringArray_sib_Data_fixed2 = ie._BitStringArray_sib_Data_fixed.ToArray();
 				for (int j = 0; j < bitStringArray_sib_Data_fixed2.Length; j++)
 				{
 					byte arg2 = bitStringArray_sib_Data_fixed2[j];

@@ -60,7 +60,7 @@ namespace NORRIRA.Decoder.Text.L3
             }
             string str1683e6ee24d742f6b9e52d75eca079c2 = "";
             // Is BOOLEAN
-            if (ie.inSequenceDelivery == false)
+            if (ie.inSequenceDelivery == 0)
             {
                 str1683e6ee24d742f6b9e52d75eca079c2 = "False";
             }

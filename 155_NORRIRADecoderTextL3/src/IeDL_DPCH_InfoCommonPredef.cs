@@ -3,9 +3,9 @@ namespace NORRIRA.Decoder.Text.L3
     using System;
     using System.Text;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.IeLib;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
+    using Decoder = NORRIRA.Decoder;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     public static class IeDL_DPCH_InfoCommonPredef

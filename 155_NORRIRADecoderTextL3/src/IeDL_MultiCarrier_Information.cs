@@ -8,7 +8,6 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.SharedUtility;
-    using NORRIRA.Decoder.Text.L3.ControlProtoAsn1NonSpecificRRC;
     using NORRIRA.Decoder.Text.SharedUtility;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

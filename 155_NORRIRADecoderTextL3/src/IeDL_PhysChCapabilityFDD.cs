@@ -1,9 +1,7 @@
 using System;
 using System.Text;
 
-using NORRIRA.Decoder.Framework.Diagnostics;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Utilities;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Messages.L3;

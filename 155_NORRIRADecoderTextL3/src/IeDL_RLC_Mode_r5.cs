@@ -12,15 +12,15 @@ namespace NORRIRA.Decoder.Text.L3
         {
             String DL_RLC_Mode_r5_str = string.Empty;
 
-            if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeDL_RLC_Mode_r5._choice_2.dl_AM_RLC_Mode)
+            if (ie._choice_2 == 0)
             {
                 DL_RLC_Mode_r5_str = "dl-AM-RLC-Mode";
             }
-            else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeDL_RLC_Mode_r5._choice_2.dl_UM_RLC_Mode)
+            else if (ie._choice_2 == 1)
             {
                 DL_RLC_Mode_r5_str = "dl-UM-RLC-Mode";
             }
-            else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeDL_RLC_Mode_r5._choice_2.dl_TM_RLC_Mode)
+            else if (ie._choice_2 == 2)
             {
                 DL_RLC_Mode_r5_str = "dl-TM-RLC-Mode";
             }

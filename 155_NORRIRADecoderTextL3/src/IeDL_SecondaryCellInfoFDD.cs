@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Text.L3
   using System.Linq;
   using System.Text;
   using NORRIRA.Decoder.Framework.Text;
+  using NORRIRA.Decoder.Text.SharedUtility;
   using NORRIRA.IdentityRepository;
   using NORRIRA.DataModel;
   using L3 = NORRIRA.Decoder.Messages.L3;

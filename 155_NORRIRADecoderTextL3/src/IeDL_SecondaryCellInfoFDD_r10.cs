@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System.Text;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Text.Configuration;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Text.L3.Tables;
     using NORRIRA.Decoder.Text.SharedUtility;
@@ -65,7 +64,7 @@ namespace NORRIRA.Decoder.Text.L3
                     if (ie.OptionalnewConfiguration._sequence_1 != null)
                     {
                         formatData.BeginArray("hS-SCCHChannelisationCodeInfo", string.Empty);
-                        foreach (IeHS_SCCH_Codes rec in ie.OptionalnewConfiguration._sequence_1)
+                        foreach (NORRIRA.Decoder.Messages.L3.IeHS_SCCH_Codes rec in ie.OptionalnewConfiguration._sequence_1)
                         {
                             parameterString = string.Format("{0}", rec.HS_SCCH_Codes);
                             formatData.BeginArrayItem(parameterString);

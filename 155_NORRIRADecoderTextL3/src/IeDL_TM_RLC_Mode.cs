@@ -1,14 +1,9 @@
-using log4net;
 using System.CodeDom.Compiler;
 using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Interface;
-using NORRIRA.Decoder.Text.Framework;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3.Shared;
-using NORRIRA.Decoder.Text.L3.Shared;
 using NORRIRA.DataModel;
 
 namespace NORRIRA.Decoder.Text.L3

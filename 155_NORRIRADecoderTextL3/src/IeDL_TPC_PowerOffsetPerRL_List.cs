@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.Files;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text;
 

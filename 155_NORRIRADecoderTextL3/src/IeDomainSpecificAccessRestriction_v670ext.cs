@@ -36,7 +36,7 @@ namespace NORRIRA.Decoder.Text.L3
             //IE this item
             {
                 //Always encode
-                bool TEST = ie.OptionalnoRestriction;
+                bool TEST = ie.OptionalnoRestriction != null;
             }
             //End of IE this item
             //IE this item

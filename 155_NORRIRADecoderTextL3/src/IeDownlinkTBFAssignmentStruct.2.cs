@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System.CodeDom.Compiler;
     using System.Linq;
     using NORRIRA.Decoder.Text.L3.Tables;
-    using NORRIRA.Decoder.Text.Tables;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
 
@@ -32,21 +31,21 @@ namespace NORRIRA.Decoder.Text.L3
             #region Body source code
    
             formatData.AddField(
-                name: "PFI",
+                fieldName: "PFI",
                 value: (object)ie.PFI);
    
             formatData.AddField(
-                name: "RLC_MODE",
+                fieldName: "RLC_MODE",
                 value: string.Format("({0}) {1}", 
 				(object)ie.RLC_MODE,
 				RLC_MODETable.Lookup(ie.RLC_MODE)));
    
             formatData.AddField(
-                name: "DOWNLINK_TFI_ASSIGNMENT",
+                fieldName: "DOWNLINK_TFI_ASSIGNMENT",
                 value: (object)ie.DOWNLINK_TFI_ASSIGNMENT);
    
             formatData.AddField(
-                name: "CONTROL_ACK",
+                fieldName: "CONTROL_ACK",
                 value: (object)ie.CONTROL_ACK);
             if(ie.OptionalwindowSize != null)
             {

@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Enums;
 namespace NORRIRA.Decoder.Text.L3
 {
 	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -2,8 +2,6 @@ using System.CodeDom.Compiler;
 using System.Text;
 
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Log;
-using NORRIRA.Decoder.Framework.Parse;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.L3.Tables;
@@ -49,15 +47,15 @@ namespace NORRIRA.Decoder.Text.L3
             if (ie.Optionaltdd != null)
             {
                 string fieldValue2 = string.Empty;
-                if (ie.Optionaltdd._choice_4 == global::NORRIRA.Decoder.Messages.L3.IeE_AGCH_Information_r8.optionalTDD.choice_idx_tv.tdd384)
+                if (ie.Optionaltdd._choice_4 == 0)
                 {
                     fieldValue2 = "tdd384";
                 }
-                else if (ie.Optionaltdd._choice_4 == global::NORRIRA.Decoder.Messages.L3.IeE_AGCH_Information_r8.optionalTDD.choice_idx_tv.tdd768)
+                else if (ie.Optionaltdd._choice_4 == 1)
                 {
                     fieldValue2 = "tdd768";
                 }
-                else if (ie.Optionaltdd._choice_4 == global::NORRIRA.Decoder.Messages.L3.IeE_AGCH_Information_r8.optionalTDD.choice_idx_tv.tdd128)
+                else if (ie.Optionaltdd._choice_4 == 2)
                 {
                     fieldValue2 = "tdd128";
                 }

@@ -60,10 +60,10 @@ namespace NORRIRA.Decoder.Text.L3
 				string transmissionGrantTypeText = string.Empty;
 				switch (ie.OptionaltransmissionGrantType._choice_2)
 				{
-					case NORRIRA.Decoder.Messages.L3.IeE_DCH_AddReconf_MAC_d_Flow_r7.OptionaltransmissionGrantTypeData._Choice_2.non_ScheduledTransGrantInfo :
+					case 0 :
 						transmissionGrantTypeText = "non-ScheduledTransGrantInfo";
 						break;
-					case NORRIRA.Decoder.Messages.L3.IeE_DCH_AddReconf_MAC_d_Flow_r7.OptionaltransmissionGrantTypeData._Choice_2.scheduledTransmissionGrantInfo :
+					case 1 :
 						transmissionGrantTypeText = "scheduledTransmissionGrantInfo";
 						break;
 					default:
@@ -76,10 +76,10 @@ namespace NORRIRA.Decoder.Text.L3
 					string modeSpecificInfoText = string.Empty;
 					switch (ie.OptionaltransmissionGrantType.Optionalnon_ScheduledTransGrantInfo._choice_4)
 					{
-						case NORRIRA.Decoder.Messages.L3.IeE_DCH_AddReconf_MAC_d_Flow_r7.OptionaltransmissionGrantTypeData.Optionalnon_ScheduledTransGrantInfoData._Choice_4.fdd :
+						case 0 :
 							modeSpecificInfoText = "fdd";
 							break;
-						case NORRIRA.Decoder.Messages.L3.IeE_DCH_AddReconf_MAC_d_Flow_r7.OptionaltransmissionGrantTypeData.Optionalnon_ScheduledTransGrantInfoData._Choice_4.tdd :
+						case 1 :
 							modeSpecificInfoText = "tdd";
 							break;
 						default:

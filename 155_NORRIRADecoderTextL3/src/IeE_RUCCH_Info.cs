@@ -203,11 +203,11 @@ namespace NORRIRA.Decoder.Text.L3
 				#endregion
 
 				strTemp = string.Empty;
-				if(ie.Optionaltdd384_tdd768._choice_4 == Messages.L3.IeE_RUCCH_Info._sequence_1Element._choice_4Element.tdd384)
+				if(ie.Optionaltdd384_tdd768._choice_4 == 0)
 				{
 					strTemp = "tdd384";
 				}
-				else if(ie.Optionaltdd384_tdd768._choice_4 == Messages.L3.IeE_RUCCH_Info._sequence_1Element._choice_4Element.tdd768)
+				else if(ie.Optionaltdd384_tdd768._choice_4 == 1)
 				{
 					strTemp = "tdd768";
 				}
@@ -221,11 +221,11 @@ namespace NORRIRA.Decoder.Text.L3
 				if(ie.Optionaltdd384_tdd768.Optionaltdd384 != null)
 				{
 					strTemp = string.Empty;
-					if(ie.Optionaltdd384_tdd768.Optionaltdd384._choice_6 == Messages.L3.IeE_RUCCH_Info._sequence_1Element._sequence_1Element._choice_6Element.sF16)
+					if(ie.Optionaltdd384_tdd768.Optionaltdd384._choice_6 == 0)
 					{
 						strTemp = "sF16";
 					}
-					else if(ie.Optionaltdd384_tdd768.Optionaltdd384._choice_6 == Messages.L3.IeE_RUCCH_Info._sequence_1Element._sequence_1Element._choice_6Element.sF8)
+					else if(ie.Optionaltdd384_tdd768.Optionaltdd384._choice_6 == 1)
 					{
 						strTemp = "sF8";
 					}
@@ -278,11 +278,11 @@ namespace NORRIRA.Decoder.Text.L3
 				if(ie.Optionaltdd384_tdd768.Optionaltdd768 != null)
 				{
 					strTemp = string.Empty;
-					if(ie.Optionaltdd384_tdd768.Optionaltdd768._choice_8 == Messages.L3.IeE_RUCCH_Info._sequence_1Element._sequence_3Element._choice_8Element.sF32)
+					if(ie.Optionaltdd384_tdd768.Optionaltdd768._choice_8 == 0)
 					{
 						strTemp = "sF32";
 					}
-					else if(ie.Optionaltdd384_tdd768.Optionaltdd768._choice_8 == Messages.L3.IeE_RUCCH_Info._sequence_1Element._sequence_3Element._choice_8Element.sF816)
+					else if(ie.Optionaltdd384_tdd768.Optionaltdd768._choice_8 == 1)
 					{
 						strTemp = "sF816";
 					}

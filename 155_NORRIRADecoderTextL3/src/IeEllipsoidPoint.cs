@@ -2,7 +2,6 @@ namespace NORRIRA.Decoder.Text.L3
 {
     using System;
     using System.Text;
-	using NORRIRA.Decoder.Framework.Diagnostics;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
     

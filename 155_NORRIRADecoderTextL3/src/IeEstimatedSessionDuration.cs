@@ -5,7 +5,6 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
-    using NORRIRA.DataModel.Identity;
 
 
     /// <summary>

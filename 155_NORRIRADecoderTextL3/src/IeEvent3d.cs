@@ -2,9 +2,7 @@ using System.Linq;
 using System.Text;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3.Tables;
 using NORRIRA.Decoder.Text.L3.Tables;
-using NORRIRA.Decoder.Text.SharedUtilities.UtilityFunctions;
 
 
 namespace NORRIRA.Decoder.Text.L3

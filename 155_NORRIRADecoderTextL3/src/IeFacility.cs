@@ -1,6 +1,5 @@
 using System.Text;
 using System.CodeDom.Compiler;
-using NORRIRA.Decoder.Extensions;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;

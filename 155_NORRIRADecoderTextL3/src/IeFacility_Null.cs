@@ -1,7 +1,6 @@
 using System.Text;
 
 using NORRIRA.Decoder;
-using NORRIRA.Decoder.IO;
 using NORRIRA.Decoder.Text;
 using NORRIRA.Decoder.Text.L3;
 using NORRIRA.Decoder.Text.L3.Tables;

@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Text.L3 {
   using NORRIRA.Decoder.Framework;
   using NORRIRA.Decoder.Framework.Text;
   using NORRIRA.IdentityRepository;
+  using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
   /// <summary>
   /// Formatting of a recall type ie.

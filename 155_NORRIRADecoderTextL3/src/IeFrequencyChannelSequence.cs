@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Text.L3
             StringBuilder allString = new StringBuilder();
             if (ie.ChannelNumbers != null)
             {
-                for (var i = 0; i < ie.ChannelNumbers.Length; i++)
+                for (var i = 0; i < ie.ChannelNumbers.Count; i++)
                 {
                     allString.Append(string.Format("{0} ", ie.ChannelNumbers[i]));
                 }
@@ -27,7 +27,7 @@ namespace NORRIRA.Decoder.Text.L3
             if (ie.ChannelNumbers != null)
             {
                 formatData.BeginArray("Channels", allArrayItem);
-                for (var i = 0; i < ie.ChannelNumbers.Length; i++)
+                for (var i = 0; i < ie.ChannelNumbers.Count; i++)
                 {
                     arrayItem = string.Format("{0}", ie.ChannelNumbers[i]);
                     formatData.BeginArrayItem(arrayItem);

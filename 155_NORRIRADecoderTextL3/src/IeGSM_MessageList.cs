@@ -24,7 +24,7 @@ namespace NORRIRA.Decoder.Text.L3
             string s = String.Empty;
             if (ie._sequence_1 != null)
             {
-                formatData.BeginArray("GSM-MessageList");
+                formatData.BeginArray("GSM-MessageList", "");
 
                 foreach(Messages.L3.IeGSM_MessageList._sequence_1Element ieItem in ie._sequence_1)
                 {

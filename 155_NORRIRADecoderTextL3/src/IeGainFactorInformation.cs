@@ -8,8 +8,6 @@ using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.L3.Tables;
 using System.Windows.Forms;
 using NORRIRA.DataModel;
-using NORRIRA.IdentityRepository.L3;
-using NORRIRA.IdentityRepository.LTE;
 
 
 namespace NORRIRA.Decoder.Text.L3 

@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System.CodeDom.Compiler;
     using System.Linq;
     using NORRIRA.Decoder.Text.L3.Tables;
-    using NORRIRA.Decoder.Text.Tables;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
 
@@ -32,19 +31,19 @@ namespace NORRIRA.Decoder.Text.L3
             #region Body source code
    
             formatData.AddField(
-                name: "Maximum number of RLC-AM entities",
+                fieldName: "Maximum number of RLC-AM entities",
                 value: string.Format("({0}) {1}", 
 				(object)ie.maxNumberOfRlcAmEntities,
 				maxNumberOfRlcAmEntitiesTable.Lookup(ie.maxNumberOfRlcAmEntities)));
    
             formatData.AddField(
-                name: "Maximum number of RLC-UM entities ",
+                fieldName: "Maximum number of RLC-UM entities ",
                 value: string.Format("({0}) {1}", 
 				(object)ie.maxNumberOfRlcUmEntities,
 				maxNumberOfRlcUmEntitiesTable.Lookup(ie.maxNumberOfRlcUmEntities)));
    
             formatData.AddField(
-                name: "Maximum numer of RLC-T entities",
+                fieldName: "Maximum numer of RLC-T entities",
                 value: string.Format("({0}) {1}", 
 				(object)ie.maxNumberOfRlcTEntities,
 				maxNumberOfRlcTEntitiesTable.Lookup(ie.maxNumberOfRlcTEntities)));

@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System.CodeDom.Compiler;
     using System.Linq;
     using NORRIRA.Decoder.Text.L3.Tables;
-    using NORRIRA.Decoder.Text.Tables;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
 
@@ -32,19 +31,19 @@ namespace NORRIRA.Decoder.Text.L3
             #region Body source code
    
             formatData.AddField(
-                name: "Extended Measurement Capability",
+                fieldName: "Extended Measurement Capability",
                 value: string.Format("({0}) {1}", 
 				(object)ie.extendedMeasurmentCapability,
 				supportedTable.Lookup(ie.extendedMeasurmentCapability)));
    
             formatData.AddField(
-                name: "SMS Value",
+                fieldName: "SMS Value",
                 value: string.Format("{0}/4 timeslot (~{1} microseconds)", 
 				ie.smsValue+1,
 				ie.smsValue*144+144));
    
             formatData.AddField(
-                name: "SM Value",
+                fieldName: "SM Value",
                 value: string.Format("{0}/4 timeslot (~{1} microseconds)", 
 				ie.smValue+1,
 				ie.smValue*144+144));

@@ -1,7 +1,6 @@
 namespace NORRIRA.Decoder.Text.L3
 {
 using NORRIRA.Decoder.Text.L3.Tables;
-using NORRIRA.Decoder.Text.Tables;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 using System.CodeDom.Compiler;

@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System.CodeDom.Compiler;
     using System.Linq;
     using NORRIRA.Decoder.Text.L3.Tables;
-    using NORRIRA.Decoder.Text.Tables;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
 
@@ -32,13 +31,13 @@ namespace NORRIRA.Decoder.Text.L3
             #region Body source code
    
             formatData.AddField(
-                name: "Support for Lossless Serving BSC Relocation",
+                fieldName: "Support for Lossless Serving BSC Relocation",
                 value: string.Format("({0}) {1}", 
 				(object)ie.supportForLosslessServingBscRelocation,
 				supportedTable.Lookup(ie.supportForLosslessServingBscRelocation)));
    
             formatData.AddField(
-                name: "Support for RFC2507",
+                fieldName: "Support for RFC2507",
                 value: string.Format("({0}) {1}", 
 				(object)ie.supportForRfc2507,
 				supportedTable.Lookup(ie.supportForRfc2507)));
@@ -46,14 +45,14 @@ namespace NORRIRA.Decoder.Text.L3
             {
    
                 formatData.AddField(
-                    name: "Max HC Context Space",
+                    fieldName: "Max HC Context Space",
                     value: string.Format("({0}) {1}", 
 					(object) ie.OptionalRFC2507.maxHcContextSpace,
 					maxHcContextSpaceTable.Lookup(ie.OptionalRFC2507.maxHcContextSpace)));
             }
    
             formatData.AddField(
-                name: "Support for RFC3095",
+                fieldName: "Support for RFC3095",
                 value: string.Format("({0}) {1}", 
 				(object)ie.supportForRfc3095,
 				supportedTable.Lookup(ie.supportForRfc3095)));
@@ -63,7 +62,7 @@ namespace NORRIRA.Decoder.Text.L3
                 {
    
                     formatData.AddField(
-                        name: "Maximum Number of ROHC Context Sessions",
+                        fieldName: "Maximum Number of ROHC Context Sessions",
                         value: string.Format("({0}) {1}", 
 						(object) ie.OptionalRFC3095.OptionalROHC.maximumNumberOfRohcContextSessions,
 						maximumNumberOfRohcContextSessionsTable.Lookup(ie.OptionalRFC3095.OptionalROHC.maximumNumberOfRohcContextSessions)));
@@ -81,12 +80,12 @@ namespace NORRIRA.Decoder.Text.L3
                     }
    
                     formatData.AddField(
-                        name: "Reverse Decompression Depth",
+                        fieldName: "Reverse Decompression Depth",
                         value: reverseDecompressionDepthText);
                 }
    
                 formatData.AddField(
-                    name: "Support for RFC 3095 Context Relocation",
+                    fieldName: "Support for RFC 3095 Context Relocation",
                     value: string.Format("({0}) {1}", 
 					(object) ie.OptionalRFC3095.supportForRfc3095ContextRelocation,
 					supportedTable.Lookup(ie.OptionalRFC3095.supportForRfc3095ContextRelocation)));

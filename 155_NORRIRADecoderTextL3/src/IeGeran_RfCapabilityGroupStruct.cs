@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System;
     using System.Linq;
     using NORRIRA.Decoder.Text.L3.Tables;
-    using NORRIRA.Decoder.Text.Tables;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
 
@@ -33,7 +32,7 @@ namespace NORRIRA.Decoder.Text.L3
             #region Body source code
    
             formatData.AddField(
-                name: "Access Technology Type",
+                fieldName: "Access Technology Type",
                 value: string.Format("({0}) {1}", 
 				(object)ie.accessTechType,
 				AccessTechTypeTable.Lookup(ie.accessTechType)));

@@ -2,7 +2,6 @@ namespace NORRIRA.Decoder.Text.L3
 {
     using System.Text;
     using System.CodeDom.Compiler;
-    using NORRIRA.Decoder.Framework.Information;
     using NORRIRA.Decoder.Framework.Text;
     
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

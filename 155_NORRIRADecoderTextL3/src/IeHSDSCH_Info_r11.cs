@@ -1,7 +1,5 @@
 using System.CodeDom.Compiler;
 using System.Text;
-using NORRIRA.DataModel.Interfaces;
-using NORRIRA.DataModel.Identity;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;

@@ -6,12 +6,8 @@ namespace NORRIRA.Decoder.Text.L3 {
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Messages.L3;
-    using NORRIRA.Decoder.Text.Utility;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.DataModel.Decoding;
-    using NORRIRA.DataModel.Measurement;
-    using NORRIRA.DataModel.Utility;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     public static class IeHS_SCCH_Codes {

@@ -62,11 +62,11 @@ namespace NORRIRA.Decoder.Text.L3
             if (ie.Optionaltdd != null)
             {
                 string tdd = string.Empty;
-                if (ie.Optionaltdd._choice_4 == NORRIRA.Decoder.Messages.L3.IeHS_SCCH_Info_r6._sequence_3_Element._choice_4_chosen.Set_1)
+                if (ie.Optionaltdd._choice_4 == 0)
                 {
                     tdd = "tdd384";
                 }
-                else if (ie.Optionaltdd._choice_4 == NORRIRA.Decoder.Messages.L3.IeHS_SCCH_Info_r6._sequence_3_Element._choice_4_chosen.Set_2)
+                else if (ie.Optionaltdd._choice_4 == 1)
                 {
                     tdd = "tdd128";
                 }
@@ -120,19 +120,19 @@ namespace NORRIRA.Decoder.Text.L3
                     formatData.AddField("power-level-HSSICH", ie.Optionaltdd.Optionaltdd128.power_level_HSSICH);
                     string tpc_step_size = string.Empty;
     #line 1 "CommonDefinitions.asn"
-                    if (ie.Optionaltdd.Optionaltdd128.tpc_step_size == NORRIRA.Decoder.Messages.L3.IeHS_SCCH_Info_r6._sequence_3_Element._choice_4_chosen._tdd128._tpc_step_size.S1)
+                    if (ie.Optionaltdd.Optionaltdd128.tpc_step_size == 0)
                     {
                         tpc_step_size = "s1";
                     }
-                    else if (ie.Optionaltdd.Optionaltdd128.tpc_step_size == NORRIRA.Decoder.Messages.L3.IeHS_SCCH_Info_r6._sequence_3_Element._choice_4_chosen._tdd128._tpc_step_size.S2)
+                    else if (ie.Optionaltdd.Optionaltdd128.tpc_step_size == 1)
                     {
                         tpc_step_size = "s2";
                     }
-                    else if (ie.Optionaltdd.Optionaltdd128.tpc_step_size == NORRIRA.Decoder.Messages.L3.IeHS_SCCH_Info_r6._sequence_3_Element._choice_4_chosen._tdd128._tpc_step_size.S3)
+                    else if (ie.Optionaltdd.Optionaltdd128.tpc_step_size == 2)
                     {
                         tpc_step_size = "s3";
                     }
-                    else if (ie.Optionaltdd.Optionaltdd128.tpc_step_size == NORRIRA.Decoder.Messages.L3.IeHS_SCCH_Info_r6._sequence_3_Element._choice_4_chosen._tdd128._tpc_step_size.Spare1)
+                    else if (ie.Optionaltdd.Optionaltdd128.tpc_step_size == 3)
                     {
                         tpc_step_size = "spare1";
                     }

@@ -28,15 +28,15 @@ namespace NORRIRA.Decoder.Text.L3
 
             String midambleAllocationMode_str = string.Empty;
 
-            if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeHS_SCCH_TDD128_MultiCarrier._choice_2.defaultMidamble)
+            if (ie._choice_2 == 0)
             {
                 midambleAllocationMode_str = "defaultMidamble";
             }
-            else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeHS_SCCH_TDD128_MultiCarrier._choice_2.commonMidamble)
+            else if (ie._choice_2 == 1)
             {
                 midambleAllocationMode_str = "commonMidamble";
             }
-            else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeHS_SCCH_TDD128_MultiCarrier._choice_2.ueSpecificMidamble)
+            else if (ie._choice_2 == 2)
             {
                 midambleAllocationMode_str = "ueSpecificMidamble";
             
@@ -48,9 +48,9 @@ namespace NORRIRA.Decoder.Text.L3
 
             formatData.AddField("midambleAllocationMode", midambleAllocationMode_str);
 
-            NORRIRA.Decoder.Messages.L3.IeDefaultMidamble _IeDefaultMidamble = ie.OptionaldefaultMidamble;
+            NORRIRA.Decoder.Messages.L3.IeHS_SCCH_TDD128_MultiCarrier.TagdefaultMidamble _IeDefaultMidamble = ie.OptionaldefaultMidamble;
 
-            NORRIRA.Decoder.Messages.L3.IeCommonMidamble _IeCommonMidamble = ie.OptionalcommonMidamble;
+            NORRIRA.Decoder.Messages.L3.IeHS_SCCH_TDD128_MultiCarrier.TagcommonMidamble _IeCommonMidamble = ie.OptionalcommonMidamble;
 
             Nullable<Byte> ueSpecificMidamble_Nullable = ie.OptionalueSpecificMidamble;
 

@@ -20,11 +20,11 @@ namespace NORRIRA.Decoder.Text.L3
 
             String midambleAllocationMode_str = string.Empty;
 
-            if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeHS_SICH_Configuration_TDD384._choice_2.defaultMidamble)
+            if (ie._choice_2 == 0)
             {
                 midambleAllocationMode_str = "defaultMidamble";
             }
-            else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeHS_SICH_Configuration_TDD384._choice_2.ueSpecificMidamble)
+            else if (ie._choice_2 == 1)
             {
                 midambleAllocationMode_str = "ueSpecificMidamble";
             
@@ -36,7 +36,7 @@ namespace NORRIRA.Decoder.Text.L3
 
             formatData.AddField("midambleAllocationMode", midambleAllocationMode_str);
 
-            NORRIRA.Decoder.Messages.L3.IeDefaultMidamble _IeDefaultMidamble = ie.OptionaldefaultMidamble;
+            NORRIRA.Decoder.Messages.L3.IeHS_SICH_Configuration_TDD384.TagdefaultMidamble _IeDefaultMidamble = ie.OptionaldefaultMidamble;
         
             NORRIRA.Decoder.Messages.L3.IeMidambleShiftLong _IeMidambleShiftLong = ie.OptionalueSpecificMidamblemidambleShift;
             if (_IeMidambleShiftLong != null)

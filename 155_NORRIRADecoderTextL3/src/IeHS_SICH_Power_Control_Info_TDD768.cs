@@ -1,7 +1,6 @@
 namespace NORRIRA.Decoder.Text.L3
 {
     using System.Text;
-	using NORRIRA.Decoder.Framework.Diagnostics;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
     

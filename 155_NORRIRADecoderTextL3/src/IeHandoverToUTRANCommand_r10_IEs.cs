@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Database;
 using System.CodeDom.Compiler;
 using wcdma = NORRIRA.Decoder.Messages.L3;
 

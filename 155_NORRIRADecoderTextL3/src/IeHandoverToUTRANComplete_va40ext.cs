@@ -1,12 +1,8 @@
 using System;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Runtime;
 using NORRIRA.Decoder.Text.L3;
-using Enums = NORRIRA.Decoder.Text.L3.Enums;
-using NORRIRA.Decoder.Text.L3.OS;
 using NORRIRA.Decoder.Text.L3.Tables;
-using NORRIRA.Decoder.Text.L3.Masks;
 using TpMessages = NORRIRA.Decoder.Messages.L3;
 
 namespace NORRIRA.Decoder.Text.L3

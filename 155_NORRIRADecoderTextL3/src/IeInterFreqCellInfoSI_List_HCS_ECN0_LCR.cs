@@ -6,7 +6,6 @@ using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NeighborSet = System.Collections.Generic.Dictionary<uint?, NORRIRA.DataModel.Neighbor.MobilityNeighborSetData>;
 
 namespace NORRIRA.Decoder.Text.L3
 {

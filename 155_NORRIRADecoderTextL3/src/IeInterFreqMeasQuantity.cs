@@ -1,7 +1,6 @@
 namespace NORRIRA.Decoder.Text.L3
 {
     using System.CodeDom.Compiler;
-    using NORRIRA.Decoder.Framework.Wcdma;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Text.L3.Tables;
     
@@ -40,7 +39,7 @@ namespace NORRIRA.Decoder.Text.L3
                 formatData.EndIE();
             }
 
-            if (ie.OptionalinterFreqReportingCriteria != default(NORRIRA.Decoder.Messages.L3.IeInterFreqMeasQuantity._choice_2_choice))
+            if (ie.OptionalinterFreqReportingCriteria != default(NORRIRA.Decoder.Messages.L3.IeInterFreqMeasQuantity.TaginterFreqReportingCriteria))
             {
                 string lookup;
                 if (ie.OptionalinterFreqReportingCriteria.OptionalfilterCoefficient != default(NORRIRA.Decoder.Messages.L3.FilterCoefficient?))

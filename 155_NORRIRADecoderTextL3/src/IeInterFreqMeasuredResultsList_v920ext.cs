@@ -8,7 +8,6 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 
 using NORRIRA.Decoder.Text;
-using NORRIRA.Decoder.Text.IE;
 using NORRIRA.Decoder.Text.SharedUtility;
 
 #endregion

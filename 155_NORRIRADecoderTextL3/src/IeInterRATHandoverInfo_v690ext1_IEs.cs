@@ -1,7 +1,6 @@
 using System.Text;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3.Information;
 
 namespace NORRIRA.Decoder.Text.L3
 {

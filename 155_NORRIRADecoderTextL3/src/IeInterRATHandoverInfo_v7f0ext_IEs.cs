@@ -4,9 +4,7 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.L3;
     using System.CodeDom.Compiler;
-    using ExtensionsNamespace;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.IdentityRepository.Metadata;
     
     /// <summary>This is a asn.1 defined IE.</summary>
     [GeneratedCodeAttribute("EMPSL",  "2.0 (C#.NET)")]

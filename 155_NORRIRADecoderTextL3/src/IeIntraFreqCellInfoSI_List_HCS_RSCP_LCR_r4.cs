@@ -2,7 +2,6 @@ namespace NORRIRA.Decoder.Text.L3
 {
     using System.Text;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Metadata;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     public static class IeIntraFreqCellInfoSI_List_HCS_RSCP_LCR_r4

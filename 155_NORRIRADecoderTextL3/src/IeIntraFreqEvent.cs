@@ -12,39 +12,39 @@ namespace NORRIRA.Decoder.Text.L3
         {
             String IntraFreqEvent_str = string.Empty;
 
-            if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeIntraFreqEvent._choice_2.e1a)
+            if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeIntraFreqEvent.e1a)
             {
                 IntraFreqEvent_str = "e1a";
             }
-            else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeIntraFreqEvent._choice_2.e1b)
+            else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeIntraFreqEvent.e1b)
             {
                 IntraFreqEvent_str = "e1b";
             }
-            else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeIntraFreqEvent._choice_2.e1c)
+            else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeIntraFreqEvent.e1c)
             {
                 IntraFreqEvent_str = "e1c";
             }
-            else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeIntraFreqEvent._choice_2.e1d)
+            else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeIntraFreqEvent.e1d)
             {
                 IntraFreqEvent_str = "e1d";
             }
-            else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeIntraFreqEvent._choice_2.e1e)
+            else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeIntraFreqEvent.e1e)
             {
                 IntraFreqEvent_str = "e1e";
             }
-            else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeIntraFreqEvent._choice_2.e1f)
+            else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeIntraFreqEvent.e1f)
             {
                 IntraFreqEvent_str = "e1f";
             }
-            else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeIntraFreqEvent._choice_2.e1g)
+            else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeIntraFreqEvent.e1g)
             {
                 IntraFreqEvent_str = "e1g";
             }
-            else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeIntraFreqEvent._choice_2.e1h)
+            else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeIntraFreqEvent.e1h)
             {
                 IntraFreqEvent_str = "e1h";
             }
-            else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeIntraFreqEvent._choice_2.e1i)
+            else if (ie._choice_2 == NORRIRA.Decoder.Messages.L3.IeIntraFreqEvent.e1i)
             {
                 IntraFreqEvent_str = "e1i";
             }
@@ -76,7 +76,7 @@ namespace NORRIRA.Decoder.Text.L3
                 IeEvent1c.FormatIE(_IeEvent1c, formatData, context);
                 formatData.EndIE();
             }
-            Boolean _IeEvent1d = ie.Optionale1d;
+            var _IeEvent1d = ie.Optionale1d;
         
             NORRIRA.Decoder.Messages.L3.IeEvent1e _IeEvent1e = ie.Optionale1e;
             if (_IeEvent1e != null)
@@ -92,7 +92,7 @@ namespace NORRIRA.Decoder.Text.L3
                 IeEvent1f.FormatIE(_IeEvent1f, formatData, context);
                 formatData.EndIE();
             }
-            Boolean _IeEvent1g = ie.Optionale1g;
+            var _IeEvent1g = ie.Optionale1g;
         
             NORRIRA.Decoder.Messages.L3.IeThresholdUsedFrequency _IeEvent1h = ie.Optionale1h;
             if (_IeEvent1h != null)

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3.Information;
 using NORRIRA.Decoder.Text.L3.Tables;
 
 namespace NORRIRA.Decoder.Text.L3

@@ -2,11 +2,7 @@ using System.ComponentModel;
 using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using StringUtilities = NORRIRA.Decoder.Text.StringUtilities;
 using Tables = NORRIRA.Decoder.Text.SharedUtility.Tables;
-using MeasurementIds = NORRIRA.Decoder.Messages.Logical.MeasurementIds;
-using LogicalIds = NORRIRA.Decoder.Messages.Logical.LogicalIds;
-using TypeConverter = NORRIRA.Decoder.Messages.SharedUtility.TypeConverter;
 using IdentityConstants = NORRIRA.IdentityRepository.Identities.IdentityConstants;
 
 namespace NORRIRA.Decoder.Text.L3

@@ -7,7 +7,6 @@ using NORRIRA.Decoder.Text.SharedUtility;
 
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.L3;
-using NORRIRA.Decoder.Messages.L3.Tables;
 using NORRIRA.Decoder.Text.L3.Tables;
 
 namespace NORRIRA.Decoder.Text.L3

@@ -3,11 +3,8 @@ namespace NORRIRA.Decoder.Text.L3
     using System;
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Binary;
-    using NORRIRA.Decoder.Framework.Diagnostic;
     using NORRIRA.Decoder.Framework.Text;
     using System.Collections.Generic;
-    using TableProperties;
     using NORRIRA.Decoder.Text;
     using NORRIRA.Decoder.Messages.L3;
 

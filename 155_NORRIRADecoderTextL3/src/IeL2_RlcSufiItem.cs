@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System.Collections.Generic;
     using System.Text;
     using System.CodeDom.Compiler;
-    using NORRIRA.Decoder.Framework.Decoder;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
     

@@ -2,7 +2,6 @@ namespace NORRIRA.Decoder.Text.L3
 {
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Text.L3.Tables;
-    using NORRIRA.Decoder.Text.Tables;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
 
@@ -33,7 +32,7 @@ namespace NORRIRA.Decoder.Text.L3
             {
     
             formatData.AddField(
-                name: "CELL-RESELECT-HYSTERESIS",
+                fieldName: "CELL-RESELECT-HYSTERESIS",
                 value: string.Format("{0} dB Rxlev hysteresis for LA-reselection", 
 				ie.OptionalPARAMS.CELL_RESELECT_HYSTERISIS*2));
             }

@@ -3,12 +3,10 @@ namespace NORRIRA.Decoder.Text.L3
 using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages;
-using NORRIRA.Decoder.Messages.Framework;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.L3.Tables;
-using NORRIRA.Decoder.Messages.L3.Tables;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.DataModel;
 

@@ -1,8 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Text;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Text.L3.IeSecurityCapabilities;
-using NORRIRA.Decoder.Text.L3.IeUeCapabilities;
 using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.L3;

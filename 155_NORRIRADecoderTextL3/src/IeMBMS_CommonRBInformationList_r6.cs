@@ -3,7 +3,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 using System.CodeDom.Compiler;
-using NORRIRA.DataModel.Identity;
 
 namespace NORRIRA.Decoder.Text.L3
 {

@@ -1,7 +1,6 @@
 namespace NORRIRA.Decoder.Text.L3
 {
     using System.CodeDom.Compiler;
-    using NORRIRA.Decoder.Framework.Wcdma;
     using NORRIRA.Decoder.Framework.Text;
     
     /// <content>

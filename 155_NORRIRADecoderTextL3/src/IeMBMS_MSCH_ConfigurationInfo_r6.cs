@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System.Text;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Text.Configuration;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Text.L3.Tables;
     using NORRIRA.Decoder.Text.SharedUtility;

@@ -4,13 +4,10 @@ using System.Text;
 using System.Xml.Serialization;
 
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Types;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Text.SharedUtility;
-using NORRIRA.DataModel.Measurement;
-using NORRIRA.Decoder.Texter;
 
 namespace NORRIRA.Decoder.Text.L3
 {

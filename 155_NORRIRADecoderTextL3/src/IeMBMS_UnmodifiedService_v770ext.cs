@@ -1,5 +1,4 @@
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Database;
 using System.CodeDom.Compiler;
 using wcdma = NORRIRA.Decoder.Messages.L3;
 

@@ -1,16 +1,11 @@
 using System.Text;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Text.Common.Framework;
-using NORRIRA.Decoder.Text.L3.Framework;
-using NORRIRA.Decoder.Text.Configuration;
 using NORRIRA.Decoder.Messages.L3;
 
 namespace NORRIRA.Decoder.Text.L3
 {
     using Tables = NORRIRA.Decoder.Text.L3.Tables;
     using SharedUtility = NORRIRA.Decoder.Text.SharedUtility;
-    using CommonFramework = NORRIRA.Decoder.Text.Common.Framework;
-    using Configuration = NORRIRA.Decoder.Text.Configuration;
     using IdentityRepository = NORRIRA.IdentityRepository;
     using NORRIRA.DataModel;
 

@@ -2,10 +2,7 @@ namespace NORRIRA.Decoder.Text.L3
 {
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Binary;
-    using NORRIRA.Decoder.Framework.Diagnostic;
     using NORRIRA.Decoder.Framework.Text;
-    using TableProperties;
     using NORRIRA.Decoder.Text;
     using NORRIRA.Decoder.Messages.L3;
 

@@ -5,8 +5,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 using DataModel=NORRIRA.DataModel;
-using NORRIRA.DataModel.Message;
-using NORRIRA.DataModel.Text;
 using IdentityRepository=NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Text.L3

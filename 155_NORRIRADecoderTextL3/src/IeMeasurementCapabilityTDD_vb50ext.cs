@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Text.L3.Tables;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Messages.L3;
+    using Decoder = NORRIRA.Decoder;
 
     #region MeasurementCapabilityTDD_vb50ext
     /// <summary>

@@ -1,7 +1,6 @@
 namespace NORRIRA.Decoder.Text.L3
 {
     using System.CodeDom.Compiler;
-    using NORRIRA.Decoder.Framework.Wcdma;
     using NORRIRA.Decoder.Framework.Text;
     
     /// <content>
@@ -17,14 +16,14 @@ namespace NORRIRA.Decoder.Text.L3
 		/// <param name="ie">The IE to format</param>
 		public static void FormatIE(this NORRIRA.Decoder.Messages.L3.IeMeasurementCapability_vb50ext ie, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
         {
-            if (ie.OptionalinterFrequencyMeasOnConfigCarriersWithoutCompMode != default(NORRIRA.Decoder.Messages.L3.IeMeasurementCapability_vb50ext._DummyType4))
+            if (ie.OptionalinterFrequencyMeasOnConfigCarriersWithoutCompMode != default(NORRIRA.Decoder.Messages.SharedUtility.IeDummyIE))
             {
                 formatData.BeginIE("interFrequencyMeasOnConfigCarriersWithoutCompMode: true", NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.GetValueText(ie.OptionalinterFrequencyMeasOnConfigCarriersWithoutCompMode));
                 NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.FormatIE(ie.OptionalinterFrequencyMeasOnConfigCarriersWithoutCompMode, formatData, context);
                 formatData.EndIE();
             }
 
-            if (ie.OptionalcellsExcludedFromDetectedSetMeasurements != default(NORRIRA.Decoder.Messages.L3.IeMeasurementCapability_vb50ext._DummyType6))
+            if (ie.OptionalcellsExcludedFromDetectedSetMeasurements != default(NORRIRA.Decoder.Messages.SharedUtility.IeDummyIE))
             {
                 formatData.BeginIE("cellsExcludedFromDetectedSetMeasurements: true", NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.GetValueText(ie.OptionalcellsExcludedFromDetectedSetMeasurements));
                 NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.FormatIE(ie.OptionalcellsExcludedFromDetectedSetMeasurements, formatData, context);

@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.Decoder.Text.L3.Tables;
     using NORRIRA.Decoder.Text.SharedUtility;
+    using IeDummyIE = NORRIRA.Decoder.Text.SharedUtility.IeDummyIE;
 
     [System.CodeDom.Compiler.GeneratedCode("EMPSL","2.0 (C#.NET)")]
     public static class IeMeasurementReport_va40ext_IEs

@@ -8,8 +8,6 @@ using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.L3.Tables;
 using System.Windows.Forms;
 using NORRIRA.DataModel;
-using NORRIRA.IdentityRepository.L3;
-using NORRIRA.IdentityRepository.LTE;
 
 
 namespace NORRIRA.Decoder.Text.L3 
@@ -66,8 +64,8 @@ public static class IeMidambleShiftAndBurstType_r7
                 text = "ERROR Unknown choice";
             }
             formatData.AddField("midambleAllocationMode", text);
-             string tOptionaldefaultMidamble = ie.Optionaltype1.OptionaldefaultMidamble;
-             string tOptionalcommonMidamble = ie.Optionaltype1.OptionalcommonMidamble;
+             var tOptionaldefaultMidamble = ie.Optionaltype1.OptionaldefaultMidamble;
+             var tOptionalcommonMidamble = ie.Optionaltype1.OptionalcommonMidamble;
             if (ie.Optionaltype1.OptionalueSpecificMidamblemidambleShift != null)
             {
                 formatData.BeginIE("midambleShift", IeMidambleShiftLong.GetValueText(ie.Optionaltype1.OptionalueSpecificMidamblemidambleShift));
@@ -98,8 +96,8 @@ public static class IeMidambleShiftAndBurstType_r7
                 text = "ERROR Unknown choice";
             }
             formatData.AddField("midambleAllocationMode", text);
-             string tOptionaldefaultMidamble_1 = ie.Optionaltype2.OptionaldefaultMidamble_1;
-             string tOptionalcommonMidamble_1 = ie.Optionaltype2.OptionalcommonMidamble_1;
+             var tOptionaldefaultMidamble_1 = ie.Optionaltype2.OptionaldefaultMidamble_1;
+             var tOptionalcommonMidamble_1 = ie.Optionaltype2.OptionalcommonMidamble_1;
             if (ie.Optionaltype2.OptionalueSpecificMidamble_1midambleShift != null)
             {
                 formatData.BeginIE("midambleShift", IeMidambleShiftShort.GetValueText(ie.Optionaltype2.OptionalueSpecificMidamble_1midambleShift));
@@ -126,7 +124,7 @@ public static class IeMidambleShiftAndBurstType_r7
                 text = "ERROR Unknown choice";
             }
             formatData.AddField("midambleAllocationMode", text);
-             string tOptionaldefaultMidamble_2 = ie.Optionaltype3.OptionaldefaultMidamble_2;
+             var tOptionaldefaultMidamble_2 = ie.Optionaltype3.OptionaldefaultMidamble_2;
             if (ie.Optionaltype3.OptionalueSpecificMidamble_2midambleShift != null)
             {
                 formatData.BeginIE("midambleShift", IeMidambleShiftLong.GetValueText(ie.Optionaltype3.OptionalueSpecificMidamble_2midambleShift));
@@ -134,7 +132,7 @@ public static class IeMidambleShiftAndBurstType_r7
                 formatData.EndIE();
             }
         }
-         Ie__ mbsfnBurstType4_noname = ie.OptionalmbsfnBurstType4;
+         var mbsfnBurstType4_noname = ie.OptionalmbsfnBurstType4;
     }
 
     public static string GetValueText(this NORRIRA.Decoder.Messages.L3.IeMidambleShiftAndBurstType_r7 ie)

@@ -6,9 +6,7 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
 
-    using NORRIRA.Decoder.Framework.Common;
     using NORRIRA.Decoder.Messages.L3;
-    using NORRIRA.Decoder.Common.Data;
     using NORRIRA.Decoder.Text.L3.Tables;
 
     

@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
+    using Decoder = NORRIRA.Decoder;
 
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     public static class IeNeighCellSI_AcquisitionCapability

@@ -4,8 +4,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.DataModel.UiCore;
-    using NORRIRA.DataModel.UiCore.Theme;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class IeNewInterFreqCellSI_ECN0

@@ -1,9 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Text;
-using NORRIRA.Base.LogPacketUtilities.Collections;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Logging.Framing;
-using Framing = NORRIRA.Decoder.Framework.Logging.Framing.L3;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Log;
-using NORRIRA.Decoder.Framework.Parse;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.L3.Tables;

@@ -1,9 +1,6 @@
 using NORRIRA.Decoder.Framework.Text;
 using System.CodeDom.Compiler;
-using NORRIRA.DataModel.Filter;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3.BIM;
-using NORRIRA.DataModel.Filter;
 
 namespace NORRIRA.Decoder.Text.L3
 {

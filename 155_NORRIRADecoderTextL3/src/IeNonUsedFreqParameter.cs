@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.SharedUtility.Attributes;
 using NORRIRA.Decoder.Text.L3.Tables;
 
 namespace NORRIRA.Decoder.Text.L3 {

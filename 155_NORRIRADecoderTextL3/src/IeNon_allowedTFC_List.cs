@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Text;
 using System.Runtime.CompilerServices;
-using NORRIRA.Decoder.Framework.Asn1Parser;
-using NORRIRA.Decoder.Framework.Signaling;
 using NORRIRA.Decoder.Framework.Text;
 
 namespace NORRIRA.Decoder.Text.L3

@@ -2,7 +2,6 @@ using System.Text;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.L3;
 using NORRIRA.Decoder.Text.SharedUtility;
-using NORRIRA.Decoder.Messages.SharedUtility.AsnUtility;
 using NORRIRA.Decoder.Messages.L3;   
 
 namespace NORRIRA.Decoder.Text.L3

@@ -1,8 +1,6 @@
 using System;
 
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.Shared;
-using NORRIRA.Decoder.Messages.Shared.Base;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.SharedUtility;
 

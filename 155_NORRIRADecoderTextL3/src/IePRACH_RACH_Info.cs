@@ -1,7 +1,6 @@
 namespace NORRIRA.Decoder.Text.L3
 {
     using System.CodeDom.Compiler;
-    using NORRIRA.Decoder.Framework.Wcdma;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Text.L3.Tables;
     
@@ -33,7 +32,7 @@ namespace NORRIRA.Decoder.Text.L3
             }
 
             formatData.AddField("modeSpecificInfo", choice);
-            if (ie.Optionalfdd != default(NORRIRA.Decoder.Messages.L3.IePRACH_RACH_Info._choice_2_choice))
+            if (ie.Optionalfdd != default(NORRIRA.Decoder.Messages.L3.IePRACH_RACH_Info.Tagfdd))
             {
                 formatData.BeginIE("availableSignatures", IeAvailableSignatures.GetValueText(ie.Optionalfdd.availableSignatures));
                 IeAvailableSignatures.FormatIE(ie.Optionalfdd.availableSignatures, formatData, context);
@@ -55,7 +54,7 @@ namespace NORRIRA.Decoder.Text.L3
                 formatData.EndIE();
             }
 
-            if (ie.Optionaltdd != default(NORRIRA.Decoder.Messages.L3.IePRACH_RACH_Info._choice_2_choice))
+            if (ie.Optionaltdd != default(NORRIRA.Decoder.Messages.L3.IePRACH_RACH_Info.Tagtdd))
             {
                 formatData.BeginIE("timeslot", IeTimeslotNumber.GetValueText(ie.Optionaltdd.timeslot));
                 IeTimeslotNumber.FormatIE(ie.Optionaltdd.timeslot, formatData, context);

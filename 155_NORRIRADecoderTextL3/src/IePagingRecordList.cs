@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 
 using System.Text;
 
-using NORRIRA.Decoder.Framework.Descriptors;
 using NORRIRA.Decoder.Framework.Text;
 using L3Msg = NORRIRA.Decoder.Messages.L3;
 namespace NORRIRA.Decoder.Text.L3

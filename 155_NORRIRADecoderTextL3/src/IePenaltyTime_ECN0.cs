@@ -1,14 +1,9 @@
 using System.Text;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Utilities;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Formatter;
-using NORRIRA.Identity.Data.Model;
 using NORRIRA.Decoder.Text;
-using NORRIRA.Decoder.Messages.Sim;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Text.Sim;
 using NORRIRA.Decoder.Text.L3;
 using NORRIRA.Decoder.Text.SharedUtility;
 

@@ -2,20 +2,10 @@ namespace NORRIRA.Decoder.Text.L3
 {
     using System.Text;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.GSM;
-    using NORRIRA.DataModel.UMTS;
-    using NORRIRA.Decoder.Compliance;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Packet;
-    using NORRIRA.Decoder.Framework.Packet.Analysis;
-    using NORRIRA.Decoder.Framework.ProtocolDetails;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Identity;
-    using NORRIRA.Decoder.Identity.Interfaces.LteIdentity;
-    using NORRIRA.Decoder.Messages.L2;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Text.L3.Tables;
-    using ReportingInterfaceDefinitions;
 	using System.CodeDom.Compiler;
 
     //////////////////////// TEXT FORMATTING ////////////////////////

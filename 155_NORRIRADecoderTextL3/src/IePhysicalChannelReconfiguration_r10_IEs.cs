@@ -3,10 +3,10 @@ using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text;
 using NORRIRA.Decoder.Text.L3;
 using NORRIRA.Decoder.Text.L3.Tables;
-using NORRIRA.DataModel.RRC;
 
 
 namespace NORRIRA.Decoder.Text.L3

@@ -4,18 +4,12 @@ using System.Collections.Generic;
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Event;
-using NORRIRA.DataModel.Messages;
 using NORRIRA.IdentityRepository;
 
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Attribute;
-using NORRIRA.Decoder.Framework.Operator;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Text.Constants;
 using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
-using NORRIRA.Decoder.Utility;
 using System.Linq;
 using System.Xml.XPath;
 using NORRIRA.Decoder.Messages.L3;

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using System.Collections.Generic;
 
-using NORRIRA.Decoder.Framework.Descriptors;
 using NORRIRA.Decoder.Framework.Text;
 using L3Msg = NORRIRA.Decoder.Messages.L3;
 namespace NORRIRA.Decoder.Text.L3

@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Utility;
 using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Messages.L3;

@@ -26,7 +26,7 @@ namespace NORRIRA.Decoder.Text.L3
 				s_0001 = @"ERROR Unknown choice";
 			}
 			formatData.AddField(@"PredefinedConfigStatusInfo", s_0001, new object[0]);
-			TPV_IeVoid _ = ie.OptionalstoredWithValueTagSameAsPrevius;
+			var _ = ie.OptionalstoredWithValueTagSameAsPrevius;
 			if ((ie.Optionalother != null)) {
 				string s_0002 = string.Empty;
 				if ((ie.Optionalother._choice_4 == 0)) {
@@ -37,7 +37,7 @@ namespace NORRIRA.Decoder.Text.L3
 					s_0002 = @"ERROR Unknown choice";
 				}
 				formatData.AddField(@"other", s_0002, new object[0]);
-				TPV_IeVoid _0001 = ie.Optionalother.OptionalnotStored;
+				var _0001 = ie.Optionalother.OptionalnotStored;
 				if ((ie.Optionalother.OptionalstoredWithDifferentValueTag != null)) {
 					formatData.BeginIE(@"storedWithDifferentValueTag", IePredefinedConfigValueTag.GetValueText(ie.Optionalother.OptionalstoredWithDifferentValueTag));
 					IePredefinedConfigValueTag.FormatIE(ie.Optionalother.OptionalstoredWithDifferentValueTag, formatData, context);

@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System.Collections.Generic;
     using System.Text;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.IeLib;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
 

@@ -24,7 +24,7 @@ namespace NORRIRA.Decoder.Text.L3
             string s = String.Empty;
             if (ie._sequence_1 != null)
             {
-                formatData.BeginArray("RAB-InformationList-r6");
+                formatData.BeginArray("RAB-InformationList-r6", string.Empty);
 
                 foreach(Messages.L3.IeRAB_Info_r6 ieItem in ie._sequence_1)
                 {

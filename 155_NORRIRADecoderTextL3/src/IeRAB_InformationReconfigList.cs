@@ -24,7 +24,7 @@ namespace NORRIRA.Decoder.Text.L3
             string s = String.Empty;
             if (ie._sequence_1 != null)
             {
-                formatData.BeginArray("RAB-InformationReconfigList");
+                formatData.BeginArray("RAB-InformationReconfigList", string.Empty);
 
                 foreach(Messages.L3.IeRAB_InformationReconfig ieItem in ie._sequence_1)
                 {

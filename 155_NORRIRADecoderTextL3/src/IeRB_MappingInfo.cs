@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Utility;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.L3.Tables;
 

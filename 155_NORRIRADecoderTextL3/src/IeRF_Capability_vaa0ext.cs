@@ -3,6 +3,7 @@ namespace NORRIRA.Decoder.Text.L3
   using System.CodeDom.Compiler;
   using System.Text;
   using NORRIRA.Decoder.Framework.Text;
+  using NORRIRA.Decoder.Text.SharedUtility;
   using NORRIRA.IdentityRepository;
   using NORRIRA.DataModel;
   using L3 = NORRIRA.Decoder.Messages.L3;

@@ -1,10 +1,7 @@
 #pragma warning disable 1591
-using NORRIRA.Decoder.Text.L3.DomainIE;
 using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Transport;
-using NORRIRA.Decoder.Framework.Filter;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.L3;

@@ -24,7 +24,7 @@ namespace NORRIRA.Decoder.Text.L3
             string s = String.Empty;
             if (ie._sequence_1 != null)
             {
-                formatData.BeginArray("RL-AdditionInformationList-vb50ext");
+                formatData.BeginArray("RL-AdditionInformationList-vb50ext", string.Empty);
 
                 foreach(Messages.L3.IeRL_AdditionInformation_vb50ext ieItem in ie._sequence_1)
                 {

@@ -7,6 +7,7 @@ using NORRIRA.Decoder.Text.SharedUtility;
 
 namespace NORRIRA.Decoder.Text.L3
 {
+    using L3 = NORRIRA.Decoder.Messages.L3;
     /// <summary>
     /// 3GPP TS 25.331 V3.19.0 (2004-09)
     /// Sequence IE, Variable length

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using NORRIRA.Decoder.Framework.Bit;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.L3.Tables;

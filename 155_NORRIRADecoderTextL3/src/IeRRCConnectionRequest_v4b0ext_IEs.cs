@@ -4,8 +4,6 @@ using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.DataModel.Messages;
-using NORRIRA.DataModel.Messages.SharedUtility;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Text.L3;

@@ -1,16 +1,12 @@
 using System.Collections.Generic;
 using System.Text;
 using NORRIRA.Decoder.Text;
-using NORRIRA.Decoder.Text.Extensions;
-using NORRIRA.Decoder.Text.Extensions.BitDecoderExtensions;
-using NORRIRA.Decoder.Text.Extensions.NumericExtensions;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.L3;
 
 namespace NORRIRA.Decoder.Text.L3
 {
-    using FormatHelpers;
 
     /// <summary>
     /// EMPSL Source 'IeRRCConnectionSetup_v6b0ext_IEs__Text.empsl'. Do not edit this generated file.

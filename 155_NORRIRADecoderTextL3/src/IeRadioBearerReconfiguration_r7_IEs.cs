@@ -7,8 +7,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System.Linq;
     using System.Text;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Analyzer;
-    using NORRIRA.Decoder.Framework.BaseTypes;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.SharedUtility;
@@ -17,8 +15,6 @@ namespace NORRIRA.Decoder.Text.L3
     
 # region Generated File
         
-    using NORRIRA.Decoder.Framework.Analyzer.Semantic;
-    using NORRIRA.Decoder.Framework.Text.SpecificTables;
     using NORRIRA.Decoder.Messages.L3;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]

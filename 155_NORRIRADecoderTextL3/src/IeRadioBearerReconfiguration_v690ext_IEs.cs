@@ -3,8 +3,6 @@ using System.Windows;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Services;
-using NORRIRA.Decoder.Messages.Services;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text;
 using NORRIRA.Decoder.Text.L3;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Text.L3.IeSecurityCapabilities;
-using NORRIRA.Decoder.Text.L3.IeUeCapabilities;
 using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.L3;

@@ -3,10 +3,8 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.L3;
 using NORRIRA.Decoder.Text.L3.Tables;
-using NORRIRA.Decoder.Messages.Shared;
 using NORRIRA.DataModel;
 using System.Collections.Generic;
-using NORRIRA.Decoder.Text.L3.IeLayout;
 using System.CodeDom.Compiler;
 
 namespace NORRIRA.Decoder.Text.L3

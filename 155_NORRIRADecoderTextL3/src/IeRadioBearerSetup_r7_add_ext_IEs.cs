@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.L3
   using System.CodeDom.Compiler;
 
   using NORRIRA.Decoder.Framework.Text;
-  using NORRIRA.DataModel.L3;
   using NORRIRA.Decoder.Messages;
   using NORRIRA.Decoder.Messages.L3;
   using NORRIRA.IdentityRepository;

@@ -3,7 +3,6 @@ using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.L3;
 using NORRIRA.Decoder.Framework.Text;
-using IEConstants = NORRIRA.Decoder.Messages.SharedUtility.Constants;
 using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Framework;
 

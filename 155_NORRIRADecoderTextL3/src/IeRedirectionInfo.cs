@@ -6,10 +6,8 @@ namespace NORRIRA.Decoder.Text.L3 {
 
 	using NORRIRA.Decoder;
 	using NORRIRA.Decoder.Framework.Text;
-	using NORRIRA.Decoder.Utilities;
 	using NORRIRA.Decoder.Messages;
 	using NORRIRA.Decoder.Messages.L3;
-	using NORRIRA.Decoder.Messages.L2;
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Text.L3.Tables;
 

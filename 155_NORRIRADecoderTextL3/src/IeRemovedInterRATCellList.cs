@@ -40,7 +40,7 @@ namespace NORRIRA.Decoder.Text.L3
             //IE this item
             {
                 //Always encode
-                bool TEST = ie.OptionalremoveAllInterRATCells;
+                var TEST = ie.OptionalremoveAllInterRATCells;
             }
             //End of IE this item
             //IE this item
@@ -75,7 +75,7 @@ namespace NORRIRA.Decoder.Text.L3
             //IE this item
             {
                 //Always encode
-                bool TEST = ie.OptionalremoveNoInterRATCells;
+                var TEST = ie.OptionalremoveNoInterRATCells;
             }
             //End of IE this item
             #endregion

@@ -4,9 +4,7 @@ using NORRIRA.Decoder.Framework.Text;
 
 namespace NORRIRA.Decoder.Text.L3
 {
-    using NORRIRA.Decoder.Messages.Shared;
     using NORRIRA.Decoder.Messages.L3;
-    using NORRIRA.Decoder.Messages.L3.Formatters;
 
     using NORRIRA.Decoder.Text.SharedUtility;
 

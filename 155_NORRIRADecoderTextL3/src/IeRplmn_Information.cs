@@ -6,10 +6,10 @@ using NORRIRA.Decoder.Framework.Text;
 using SM = NORRIRA.Decoder.Messages.SharedUtility;
 using L3 = NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.SharedUtility;
-using AsnLib.RT;
 
 namespace NORRIRA.Decoder.Text.L3
 {
+    using L3 = NORRIRA.Decoder.Messages.L3;
 	/// <summary>
 	/// 3GPP TS 25.331 V3.12.0 (2001-03)
 	/// Sequence IE, Constant length

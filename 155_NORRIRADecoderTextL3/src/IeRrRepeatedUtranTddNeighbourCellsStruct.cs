@@ -2,7 +2,6 @@ namespace NORRIRA.Decoder.Text.L3
 {
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Text.L3.Tables;
-    using NORRIRA.Decoder.Text.Tables;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
 
@@ -31,15 +30,15 @@ namespace NORRIRA.Decoder.Text.L3
             #region Body source code
    
             formatData.AddField(
-                name: "TDD ARFCN",
+                fieldName: "TDD ARFCN",
                 value: (object)ie.TddArfcn);
    
             formatData.AddField(
-                name: "Zero indicator",
+                fieldName: "Zero indicator",
                 value: (object)ie.Tdd_Indic0);
    
             formatData.AddField(
-                name: "Number of TDD cells",
+                fieldName: "Number of TDD cells",
                 value: (object)ie.NR_OF_TDD_CELLS);
             formatData.BeginIE(IeTddCellInformationField.GetName(ie.cellInfo), IeTddCellInformationField.GetValueText(ie.cellInfo));
             IeTddCellInformationField.FormatIE(ie.cellInfo, formatData, context);

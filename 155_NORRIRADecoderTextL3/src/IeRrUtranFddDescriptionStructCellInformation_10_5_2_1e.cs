@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System.CodeDom.Compiler;
     using System.Linq;
     using NORRIRA.Decoder.Text.L3.Tables;
-    using NORRIRA.Decoder.Text.Tables;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
 
@@ -32,7 +31,7 @@ namespace NORRIRA.Decoder.Text.L3
             #region Body source code
    
             formatData.AddField(
-                name: "FDD Indic0",
+                fieldName: "FDD Indic0",
                 value: (object)ie.FddIndic0);
             string nrOfFddCells = string.Empty;
             if (ie.NrOfFddCells == 0)
@@ -45,7 +44,7 @@ namespace NORRIRA.Decoder.Text.L3
             }
    
             formatData.AddField(
-                name: "Nr of FDD cells",
+                fieldName: "Nr of FDD cells",
                 value: nrOfFddCells);
             string cellInformationText = string.Empty;
 
@@ -57,13 +56,13 @@ namespace NORRIRA.Decoder.Text.L3
                     formatData.BeginArrayItem(cellInformationText);
    
                     formatData.AddField(
-                        name: "Diversity",
+                        fieldName: "Diversity",
                         value: string.Format("({0}) {1}", 
 						(object)cellInformation.Diversity,
 						DiversityTable.Lookup(cellInformation.Diversity)));
    
                     formatData.AddField(
-                        name: "Scrambling Code",
+                        fieldName: "Scrambling Code",
                         value: (object)cellInformation.ScramblingCode);
                     formatData.EndArrayItem();
                 }

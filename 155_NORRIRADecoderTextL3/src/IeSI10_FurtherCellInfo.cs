@@ -2,7 +2,6 @@ namespace NORRIRA.Decoder.Text.L3
 {
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Text.L3.Tables;
-    using NORRIRA.Decoder.Text.Tables;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
 
@@ -33,23 +32,23 @@ namespace NORRIRA.Decoder.Text.L3
             }
    
             formatData.AddField(
-                name: "ms_txpwr_max_cch",
+                fieldName: "ms_txpwr_max_cch",
                 value: (object)ie.ms_txpwr_max_cch);
    
             formatData.AddField(
-                name: "rxlev_access_min",
+                fieldName: "rxlev_access_min",
                 value: (object)ie.rxlev_access_min);
    
             formatData.AddField(
-                name: "cell_reselect_offset",
+                fieldName: "cell_reselect_offset",
                 value: (object)ie.cell_reselect_offset);
    
             formatData.AddField(
-                name: "temporary_offset",
+                fieldName: "temporary_offset",
                 value: (object)ie.temporary_offset);
    
             formatData.AddField(
-                name: "penalty_time",
+                fieldName: "penalty_time",
                 value: (object)ie.penalty_time);
             #endregion
         }

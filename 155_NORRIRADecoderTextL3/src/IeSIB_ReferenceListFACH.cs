@@ -2,11 +2,7 @@ namespace NORRIRA.Decoder.Text.L3
 {
     using System.Text;
     using NORRIRA.Decoder.Messages.L3;
-    using NORRIRA.Decoder.Text.L3.Utilities;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Attributes;
-    using NORRIRA.Decoder.Framework.Binary;
-    using NORRIRA.Decoder.Framework.Diagnostics;
     using NORRIRA.Decoder.Framework.Text;
 
     /// <summary>

@@ -9,6 +9,7 @@ using NORRIRA.Decoder.Text.L3.Tables;
 
 namespace NORRIRA.Decoder.Text.L3
 {
+    using L3 = NORRIRA.Decoder.Messages.L3;
     /// <summary>
     /// 3GPP TS 25.331 V3.12.0 (2001-03)
     /// Word coded IE, Constant length

@@ -3,9 +3,7 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.L3;
 using NORRIRA.Decoder.Text.L3.Tables;
-using NORRIRA.Decoder.Messages.Shared;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Text.L3.IeLayout;
 using System.CodeDom.Compiler;
 
 namespace NORRIRA.Decoder.Text.L3

@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Messages;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Common;
     using NORRIRA.Decoder.Text.L3.Tables;
     using NORRIRA.Decoder.Messages.L3;
     

@@ -6,7 +6,6 @@ using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.L3.Tables;
-using NORRIRA.IdentityRepository.AccessPoint;
 
 namespace NORRIRA.Decoder.Text.L3
 {

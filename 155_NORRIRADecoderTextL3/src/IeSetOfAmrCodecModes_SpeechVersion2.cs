@@ -4,7 +4,6 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.L3;
 using ValueOnlyBitmaskTables = NORRIRA.Decoder.Text.L3.BitMaskTables;
-using NORRIRA.Decoder.Messages.L3.BitMaskTables;
 
 namespace NORRIRA.Decoder.Text.L3
 {

@@ -3,7 +3,6 @@ using System.Text;
 
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
-using C = NORRIRA.Decoder.Text.L3.Format.L3TextConstants;
 
 namespace NORRIRA.Decoder.Text.L3
 {

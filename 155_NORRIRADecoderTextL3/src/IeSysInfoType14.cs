@@ -13,7 +13,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Text.L3.Utility;
 
 namespace NORRIRA.Decoder.Text.L3
 {

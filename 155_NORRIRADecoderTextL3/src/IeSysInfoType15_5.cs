@@ -5,11 +5,7 @@ namespace NORRIRA.Decoder.Text.L3
     using System.Text;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Text.L3.Tables;
-    using NORRIRA.Decoder.Messages.BitBuffer;
     using NORRIRA.Decoder.Messages.L3;
-    using NORRIRA.Decoder.Text.L3.Decodes;
-    using NORRIRA.Decoder.Framework.Toplevel;
-    using NORRIRA.Decoder.Messages.L3.Tables;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     public static class IeSysInfoType15_5

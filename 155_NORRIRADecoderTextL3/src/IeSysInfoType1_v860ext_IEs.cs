@@ -1,8 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Diagnostics;
-using NORRIRA.Decoder.Framework.PacketContainer;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.L3.Tables;

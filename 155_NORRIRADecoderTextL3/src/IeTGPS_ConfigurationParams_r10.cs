@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Text.L3
 	using NORRIRA.Decoder.Text.L3.Tables;
 	using System;
 	using System.CodeDom.Compiler;
+	using IeDummyIE = NORRIRA.Decoder.Text.SharedUtility.IeDummyIE;
 
 	/// <summary>TGPS_ConfigurationParams_r10
 	///Used for IE "TGPS_ConfigurationParams_r10"

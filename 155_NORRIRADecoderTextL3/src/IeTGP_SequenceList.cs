@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System;
     using System.Text;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Metadata;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     public static class IeTGP_SequenceList

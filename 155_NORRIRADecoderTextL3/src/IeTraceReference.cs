@@ -3,9 +3,7 @@ using System.Text;
 using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Text.L3.Common;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.DataModel.Cell;
 
 namespace NORRIRA.Decoder.Text.L3
 {

@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System;
     using System.Collections.Generic;
 
-    using EmpSL;
     
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;

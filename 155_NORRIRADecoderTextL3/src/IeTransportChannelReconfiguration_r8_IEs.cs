@@ -3,6 +3,7 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Messages.SharedUtility;
+using IeDummyIE = NORRIRA.Decoder.Text.SharedUtility.IeDummyIE;
 
 namespace NORRIRA.Decoder.Text.L3
 {

@@ -27,7 +27,7 @@ namespace NORRIRA.Decoder.Text.L3
 				s_0001 = @"ERROR Unknown choice";
 			}
 			formatData.AddField(@"TurboSupport", s_0001, new object[0]);
-			TPV_IeVoid _ = ie.OptionalnotSupported;
+			var _ = ie.OptionalnotSupported;
 			string s_0002;
 			if (!((ie.Optionalsupported == null))) {
 				s_0002 = string.Empty;

@@ -1,8 +1,6 @@
 using System.Text;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Text.Messages.L3;
 using NORRIRA.Decoder.Text.L3.Tables;
-using NORRIRA.Decoder.Text.Messages.L3.Shared;
 using NORRIRA.Decoder.Messages.L3;
 
 namespace NORRIRA.Decoder.Text.L3

@@ -1,8 +1,6 @@
 using System.Text;
 
-using NORRIRA.Decoder.Framework.Diagnostics;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Utilities;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Messages.L3;

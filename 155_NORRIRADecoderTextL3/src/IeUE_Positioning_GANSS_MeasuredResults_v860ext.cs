@@ -6,7 +6,6 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Text.SharedUtility;
-    using NORRIRA.Decoder.Text.SharedUtility.MAC;
 
     /// <summary>
     /// Handling text formatting of the IE.

@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Text.L3.IE;
     using System.Resources;
     using System.CodeDom.Compiler;
 

@@ -1,8 +1,6 @@
 using System.Text;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.IdentityRepository;
-using NORRIRA.Decoder.DataModel;
 using NORRIRA.Decoder.Messages.L3;
 
 namespace NORRIRA.Decoder.Text.L3 {

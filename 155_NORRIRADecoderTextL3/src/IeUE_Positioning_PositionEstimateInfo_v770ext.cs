@@ -1,9 +1,6 @@
 using System.Text;
 using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.Frame;
-using NORRIRA.Decoder.Framework.Envelope;
-using NORRIRA.Decoder.Framework.Session;
 using NORRIRA.Decoder.Framework.Text;
 
 using NORRIRA.Decoder.Messages;

@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System;
     using System.Text;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.IeLib;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
 

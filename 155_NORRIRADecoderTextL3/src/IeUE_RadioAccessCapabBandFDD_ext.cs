@@ -3,7 +3,6 @@ using System.Text;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using DM2E = NORRIRA.DataModel.Messages2.Extensions;
 using IE = NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.L3.Tables;
 

@@ -1,5 +1,4 @@
 using System;
-using NORRIRA.Decoder.Framework.Wcdma.L3;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Messages.L3;

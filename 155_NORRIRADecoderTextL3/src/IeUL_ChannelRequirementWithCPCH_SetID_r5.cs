@@ -1,9 +1,7 @@
 using System;
 using System.Text;
-using NORRIRA.Decoder.Framework.Delegates;
 using NORRIRA.Decoder.Framework.Messages;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.IdentityRepository;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Messages.L3;
 namespace NORRIRA.Decoder.Text.L3

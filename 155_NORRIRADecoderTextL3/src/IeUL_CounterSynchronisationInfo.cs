@@ -6,7 +6,6 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text;
 using NORRIRA.Decoder.Text.L3;
 using NORRIRA.Decoder.Text.L3.Tables;
-using NORRIRA.DataModel.RRC;
 
 
 namespace NORRIRA.Decoder.Text.L3

@@ -79,7 +79,7 @@ namespace NORRIRA.Decoder.Text.L3
 					s_0002 = @"ERROR Unknown choice";
 				}
 				formatData.AddField(@"ul-OL-PC-Signalling", s_0002, new object[0]);
-				TPV_IeVoid _0001 = ie.Optionaltdd.Optionalbroadcast_UL_OL_PC_info;
+				var _0001 = ie.Optionaltdd.Optionalbroadcast_UL_OL_PC_info;
 				if ((ie.Optionaltdd.OptionalindividuallySignalled != null)) {
 					string s_0003 = string.Empty;
 					if ((ie.Optionaltdd.OptionalindividuallySignalled._choice_6 == 0)) {

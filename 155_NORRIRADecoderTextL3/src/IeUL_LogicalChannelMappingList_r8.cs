@@ -20,7 +20,7 @@ namespace NORRIRA.Decoder.Text.L3
         {
             string str1bfc93f3f75f4f5a9326e4b70ed8b92d = string.Empty;
             // Is BOOLEAN
-            if (ie.rlc_LogicalChannelMappingIndicator == false)
+            if (ie.rlc_LogicalChannelMappingIndicator == 0)
             {
                 str1bfc93f3f75f4f5a9326e4b70ed8b92d = "False";
             }

@@ -90,7 +90,7 @@ namespace NORRIRA.Decoder.Text.L3
                 formatData.EndIE();
                 string str72af4e8282a8426daef01cac498d284c = string.Empty;
                 // Is BOOLEAN
-                if (ie.Optionale_dch.includeInSchedulingInfo == false)
+                if (ie.Optionale_dch.includeInSchedulingInfo == 0)
                 {
                     str72af4e8282a8426daef01cac498d284c = "False";
                 }

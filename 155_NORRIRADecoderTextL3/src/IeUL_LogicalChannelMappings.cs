@@ -2,7 +2,6 @@ namespace NORRIRA.Decoder.Text.L3
 {
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Messages.L3.Tables;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class IeUL_LogicalChannelMappings

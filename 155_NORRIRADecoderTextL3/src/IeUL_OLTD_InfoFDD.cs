@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Text.L3
   using NORRIRA.Decoder.Framework.Text;
   using NORRIRA.IdentityRepository;
   using NORRIRA.DataModel;
+  using NORRIRA.Decoder.Text.SharedUtility;
   using L3 = NORRIRA.Decoder.Messages.L3;
   
   [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -1,7 +1,6 @@
 namespace NORRIRA.Decoder.Text.L3
 {
     using System.CodeDom.Compiler;
-    using NORRIRA.Decoder.Framework.Wcdma;
     using NORRIRA.Decoder.Framework.Text;
     
     /// <content>
@@ -37,7 +36,7 @@ namespace NORRIRA.Decoder.Text.L3
 
             formatData.AddField("tdd128-edch", choice);
 
-            if (ie.Optionalsupported != default(NORRIRA.Decoder.Messages.L3.IeUL_PhysChCapabilityTDD_128_v770ext._choice_2_choice))
+            if (ie.Optionalsupported != default(NORRIRA.Decoder.Messages.L3.IeUL_PhysChCapabilityTDD_128_v770ext.Tagsupported))
             {
                 formatData.AddField("tdd-edch-PhysicalLayerCategory", ie.Optionalsupported.tdd_edch_PhysicalLayerCategory);
             }

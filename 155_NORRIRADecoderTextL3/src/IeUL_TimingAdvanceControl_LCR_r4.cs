@@ -5,14 +5,9 @@ using System.Text;
 
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.DataModel.Common;
-using NORRIRA.DataModel.MessageData;
-using NORRIRA.Decoder.Text.ASN1;
-using NORRIRA.Decoder.CommonUtility;
 using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.NORRIRASpecialMessages.L3;
 using System.CodeDom.Compiler;
 
 namespace NORRIRA.Decoder.Text.L3

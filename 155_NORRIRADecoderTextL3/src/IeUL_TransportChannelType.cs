@@ -8,8 +8,6 @@ using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.L3.Tables;
 using System.Windows.Forms;
 using NORRIRA.DataModel;
-using NORRIRA.IdentityRepository.L3;
-using NORRIRA.IdentityRepository.LTE;
 
 
 namespace NORRIRA.Decoder.Text.L3 
@@ -49,8 +47,8 @@ public static class IeUL_TransportChannelType
             IeTransportChannelIdentity.FormatIE(ie.Optionaldch, formatData, context);
             formatData.EndIE();
         }
-         Ie__ rach_noname = ie.Optionalrach;
-         Ie__ dummy_noname = ie.Optionaldummy;
+         var rach_noname = ie.Optionalrach;
+         var dummy_noname = ie.Optionaldummy;
         if (ie.Optionalusch != null)
         {
             formatData.BeginIE("usch", IeTransportChannelIdentity.GetValueText(ie.Optionalusch));

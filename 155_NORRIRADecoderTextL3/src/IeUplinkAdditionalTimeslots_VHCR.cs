@@ -1,7 +1,5 @@
 using System.Text;
 using System.Runtime.CompilerServices;
-using NORRIRA.Decoder.Framework.Asn1Parser;
-using NORRIRA.Decoder.Framework.Signaling;
 using NORRIRA.Decoder.Framework.Text;
 
 namespace NORRIRA.Decoder.Text.L3

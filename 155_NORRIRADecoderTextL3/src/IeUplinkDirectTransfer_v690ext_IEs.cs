@@ -4,12 +4,7 @@ using System;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Asn1.Meta;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3.Extensions;
-using NORRIRA.Decoder.Messages.Shared;
-using NORRIRA.Decoder.Messages.Shared.Extensions;
-using NORRIRA.Decoder.TextDecoding;
 using NORRIRA.Decoder.Text.L3.Tables;
 #endregion
 

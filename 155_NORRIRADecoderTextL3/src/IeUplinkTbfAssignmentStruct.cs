@@ -3,8 +3,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System.CodeDom.Compiler;
     using System.Linq;
     using NORRIRA.Decoder.Text.L3.Tables;
-    using NORRIRA.Decoder.Text.Tables;
-    using NORRIRA.Decoder.Text.L3.EUTRA;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
 
@@ -33,23 +31,23 @@ namespace NORRIRA.Decoder.Text.L3
             #region Body source code
    
             formatData.AddField(
-                name: "PFI",
+                fieldName: "PFI",
                 value: (object)ie.PFI);
    
             formatData.AddField(
-                name: "RLC_MODE",
+                fieldName: "RLC_MODE",
                 value: string.Format("({0}) {1}", 
 				(object)ie.RLC_MODE,
 				RLC_MODETable.Lookup(ie.RLC_MODE)));
    
             formatData.AddField(
-                name: "UPLINK_TFI_ASSIGNMENT",
+                fieldName: "UPLINK_TFI_ASSIGNMENT",
                 value: (object)ie.UPLINK_TFI_ASSIGNMENT);
             if(ie.OptionalCHA_ENC != null)
             {
    
                 formatData.AddField(
-                    name: "CHANNEL_CODING_COMMAND",
+                    fieldName: "CHANNEL_CODING_COMMAND",
                     value: string.Format("({0}) {1}", 
 					(object) ie.OptionalCHA_ENC.CHANNEL_CODING_COMMAND,
 					CHANNEL_CODING_COMMANDTable.Lookup(ie.OptionalCHA_ENC.CHANNEL_CODING_COMMAND)));
@@ -70,7 +68,7 @@ namespace NORRIRA.Decoder.Text.L3
             {
    
                 formatData.AddField(
-                    name: "USF_ALLOCATION",
+                    fieldName: "USF_ALLOCATION",
                     value: (object) ie.OptionalUSF_ALLOC.USF_ALLOCATION);
             }
             if(ie.OptionalusfAssignment != null)

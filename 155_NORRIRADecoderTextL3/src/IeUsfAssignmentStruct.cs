@@ -2,7 +2,6 @@ namespace NORRIRA.Decoder.Text.L3
 {
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Text.L3.Tables;
-    using NORRIRA.Decoder.Text.Tables;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
@@ -34,7 +33,7 @@ namespace NORRIRA.Decoder.Text.L3
             {
    
                 formatData.AddField(
-                    name: "USF_ALLOCATION",
+                    fieldName: "USF_ALLOCATION",
                     value: (object) ie.OptionalALLOCATION.USF_ALLOCATION);
             }
             if(ie.OptionalnotValid != null)

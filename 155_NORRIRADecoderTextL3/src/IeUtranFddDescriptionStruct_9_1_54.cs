@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Text.Tables.General;
 
 namespace NORRIRA.Decoder.Text.L3
 {

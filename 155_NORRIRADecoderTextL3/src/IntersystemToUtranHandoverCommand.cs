@@ -9,6 +9,7 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Text.SharedUtility;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 namespace NORRIRA.Decoder.Text.L3
 {
 [MessageAttribute(MessageIdentity.INTERSYSTEM_TO_UMTR_HANDOVER_COMMAND)]

@@ -39,9 +39,9 @@ namespace NORRIRA.Decoder.Text.L3
             if (message.TryDecodeMessage() == true)
             {
                 string additionalInfo = string.Empty;
-                if (message.Context.GetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.ArfcnNo) != 0)
+                if (message.Context.GetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.MessageChannelNumber) != 0)
                 {
-                    additionalInfo = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.ArfcnNo));
+                    additionalInfo = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.MessageChannelNumber));
                 }
                 return additionalInfo;
             }
@@ -115,9 +115,9 @@ namespace NORRIRA.Decoder.Text.L3
             if (message.TryDecodeMessage() == true)
             {
                 string additionalInfo = string.Empty;
-                if (message.Context.GetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.ArfcnNo) != 0)
+                if (message.Context.GetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.MessageChannelNumber) != 0)
                 {
-                    additionalInfo = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.ArfcnNo));
+                    additionalInfo = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.MessageChannelNumber));
                 }
                 return additionalInfo;
             }
@@ -265,9 +265,9 @@ namespace NORRIRA.Decoder.Text.L3
             if (message.TryDecodeMessage() == true)
             {
                 string additionalInfo = string.Empty;
-                if (message.Context.GetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.ArfcnNo) != 0)
+                if (message.Context.GetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.MessageChannelNumber) != 0)
                 {
-                    additionalInfo = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.ArfcnNo));
+                    additionalInfo = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.MessageChannelNumber));
                 }
                 return additionalInfo;
             }
@@ -429,9 +429,9 @@ namespace NORRIRA.Decoder.Text.L3
             if (message.TryDecodeMessage() == true)
             {
                 string additionalInfo = string.Empty;
-                if (message.Context.GetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.ArfcnNo) != 0)
+                if (message.Context.GetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.MessageChannelNumber) != 0)
                 {
-                    additionalInfo = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.ArfcnNo));
+                    additionalInfo = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.MessageChannelNumber));
                 }
                 return additionalInfo;
             }
@@ -597,9 +597,9 @@ namespace NORRIRA.Decoder.Text.L3
             if (message.TryDecodeMessage() == true)
             {
                 string additionalInfo = string.Empty;
-                if (message.Context.GetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.ArfcnNo) != 0)
+                if (message.Context.GetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.MessageChannelNumber) != 0)
                 {
-                    additionalInfo = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.ArfcnNo));
+                    additionalInfo = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(NORRIRA.Decoder.Framework.DecoderContextInformationUInt32.MessageChannelNumber));
                 }
                 return additionalInfo;
             }

@@ -1,10 +1,7 @@
 namespace NORRIRA.Decoder.Text.L3
 {
     using global::NORRIRA.Decoder.Framework;
-    using global::NORRIRA.Decoder.Framework.Common;
-    using global::NORRIRA.Decoder.Framework.Log;
     using global::NORRIRA.Decoder.Framework.Text;
-    using global::NORRIRA.Decoder.Framework.Utility;
     using global::NORRIRA.Decoder.Messages;
     using global::NORRIRA.Decoder.Messages.L3;
     using global::NORRIRA.Decoder.Messages.SharedUtility;

@@ -5,15 +5,10 @@ namespace NORRIRA.Decoder.Text.L3
 	using System.CodeDom.Compiler;
 	using DataModel = NORRIRA.DataModel;
 	using IdentityRepository = NORRIRA.IdentityRepository;
-	using LogFile = NORRIRA.DataModel.LogFile;
 	using Message = NORRIRA.DataModel.Message;
-	using WcdmaMessageIdentity = NORRIRA.DataModel.WcdmaMessageIdentity;
-	using DecoderReport = NORRIRA.Decoder.Framework.DecoderReport;
-	using Octets = NORRIRA.Decoder.Framework.Octets;
 	using MessageIdentity = NORRIRA.IdentityRepository.MessageIdentity;
 	using Framework = NORRIRA.Decoder.Framework;
 	using Text = NORRIRA.Decoder.Framework.Text;
-	using DetailedText = NORRIRA.Decoder.Framework.DetailedText;
 	using MessageIdentification = NORRIRA.Decoder.Framework.MessageIdentification;
 	using Reflection = System.Reflection;
 	using ComponentModel = System.ComponentModel;

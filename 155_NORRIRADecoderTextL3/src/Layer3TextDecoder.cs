@@ -23,7 +23,7 @@ namespace NORRIRA.Decoder.Text.L3
         /// </summary>
         protected override void OnRegisterSupportedItems()
         {
-            AddSupportedItem(ProducerIdentity.PcGeneratedLayer3);
+            AddSupportedItem(ProducerIdentity.PcGeneratedMessageLayer3Umts);
         }
     }
 }

@@ -6,8 +6,6 @@ namespace NORRIRA.Decoder.Text.L3
 
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
-    using NORRIRA.Decoder.Messages.L3.Identities;
-    using NORRIRA.Decoder.Messages.Shared;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Text.L3.Tables;
 

@@ -2,20 +2,13 @@ using System;using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Reflection;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Condition;
-using NORRIRA.DataModel.Event;
-using NORRIRA.DataModel.Measurement;
-using NORRIRA.DataModel.Radio;
-using NORRIRA.DataModel.Statistic;
-using NORRIRA.DataModel.UserPrivilege;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Style;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.SharedUtility.Style;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.IdentityRepository;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 namespace NORRIRA.Decoder.Text.L3
 {
 	[MessageAttribute(MessageIdentity.WcdmaRrcMcchMbmsAccessInformation)]

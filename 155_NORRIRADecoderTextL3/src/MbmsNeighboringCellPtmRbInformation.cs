@@ -11,6 +11,7 @@ namespace NORRIRA.Decoder.Text.L3
     using System.ComponentModel;
     using System.Reflection;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     [GeneratedCode(tool: "EMPSL", version: "2.0 (C#.NET)")]
     [Message(MessageIdentity.MbmsNeighboringCellPtmRbInformation)]

@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Text.L3
 	using NORRIRA.Decoder.Framework.Text;
 	using NORRIRA.IdentityRepository;
 	using System.Reflection;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[System.Reflection.Obfuscation(Feature="renaming", Exclude=true)]

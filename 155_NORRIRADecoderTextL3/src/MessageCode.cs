@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Text.L3
   using NORRIRA.Decoder.Framework.MessageIdentification;
   using NORRIRA.DataModel;
   using NORRIRA.Decoder.Framework.Text;
+  using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
   
   [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
   [System.Reflection.ObfuscationAttribute(Feature="renaming", Exclude=true)]

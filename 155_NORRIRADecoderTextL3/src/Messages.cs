@@ -13,6 +13,7 @@ using NORRIRA.Decoder.Text.L3.Tables;
 
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.IdentityRepository;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 namespace NORRIRA.Decoder.Text.L3
 {
@@ -477,8 +478,8 @@ namespace NORRIRA.Decoder.Text.L3
             if (message.TryDecodeMessage())
             {
                 string AdditionalInfoText = string.Empty;
-                if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.CurrentARFCN) != 0)
-                    AdditionalInfoText = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.CurrentARFCN));
+                if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber) != 0)
+                    AdditionalInfoText = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber));
                 return AdditionalInfoText;
             }
             return string.Empty;

@@ -7,11 +7,11 @@ namespace NORRIRA.Decoder.Text.L3
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.Decoder.Framework.Text;
 	using NORRIRA.Decoder.Messages;
-	using NORRIRA.Decoder.Text.Framework;
 	using NORRIRA.Decoder.Text.L3;
 	using NORRIRA.Decoder.Text.L3.Tables;
 	using NORRIRA.Decoder.Text.SharedUtility;
 	using NORRIRA.IdentityRepository;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	[System.CodeDom.Compiler.GeneratedCode( "EMPSL", "2.0 (C#.NET)" )]
 	[System.Reflection.Obfuscation(Feature=("renaming"), Exclude=(true))]

@@ -4,6 +4,7 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using System.ComponentModel;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 namespace  NORRIRA.Decoder.Text.L3
 { [GeneratedCode("EMPSL","2.0 (C#.NET)")]
 [DisplayName("Modify")]

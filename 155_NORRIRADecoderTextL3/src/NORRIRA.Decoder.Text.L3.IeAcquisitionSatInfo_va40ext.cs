@@ -5,8 +5,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.SharedUtility;
-using NORRIRA.DataModel.MetaData;
-using NORRIRA.Extensions;
 
 namespace NORRIRA.Decoder.Text.L3
 {

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.Common;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.Common;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text;
 

@@ -1,5 +1,6 @@
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Framework.Text;
+using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Reflection;

@@ -6,13 +6,12 @@ using System.Reflection;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.AbstractData;
-using NORRIRA.Decoder.Framework.Parsing;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.L3.Tables;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 namespace NORRIRA.Decoder.Text.L3
 {

@@ -3,9 +3,7 @@ namespace NORRIRA.Decoder.Text.L3 {
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
-    using NORRIRA.DataModel.Decoder;
     using System.Text;
-    using NORRIRA.Decoder.Framework.Internal;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Text.L3;
     using NORRIRA.Decoder.Text.L3.Tables;

@@ -75,7 +75,7 @@ public static class PacketCsCommand
 				{
 					formatData.BeginArray("CONTAINER_DATA", string.Empty);
 
-					for (var i = 0; i < message.CONTAINER_DATA.Length; i++)
+					for (var i = 0; i < message.CONTAINER_DATA.Count; i++)
 					{
                         const string ArrayItemString = "{0}";
                         

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Text.L3.Tables;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [MessageAttribute(MessageIdentity.PacketEnhancedMeasurementReport)]
     [DisplayName("Packet Enhanced Measurement Report")]

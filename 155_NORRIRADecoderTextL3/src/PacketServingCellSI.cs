@@ -9,6 +9,7 @@ using NORRIRA.Decoder.Text;
 using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
 using System.CodeDom.Compiler;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 namespace NORRIRA.Decoder.Text.L3
 {

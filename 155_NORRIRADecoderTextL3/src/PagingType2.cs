@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System.Reflection;
 	using System.ComponentModel;
 	using NORRIRA.Decoder.Text.L3.Tables;
-    using NORRIRA.Decoder.Extensions;
     using NORRIRA.Decoder.Framework;
 
 	/// <summary>

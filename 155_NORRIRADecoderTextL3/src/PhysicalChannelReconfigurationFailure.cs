@@ -11,6 +11,8 @@ namespace NORRIRA.Decoder.Text.L3
     using System.ComponentModel;
     using System.Reflection;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
+    using IeAsn1PerDynamicBitString = NORRIRA.Decoder.Text.SharedUtility.IeAsn1PerDynamicBitString;
     
     [GeneratedCode(tool: "EMPSL", version: "2.0 (C#.NET)")]
     [Message(MessageIdentity.PhysicalChannelReconfigurationFailure)]

@@ -3,8 +3,6 @@ using System.Linq;
 
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3.Identities;
-using NORRIRA.Decoder.Messages.Shared;
 using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
 

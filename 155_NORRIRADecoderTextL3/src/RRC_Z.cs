@@ -1,6 +1,5 @@
 using System.Text;
 using System.CodeDom.Compiler;
-using NORRIRA.Decoder.Framework.Binary;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Messages.L3;

@@ -7,6 +7,7 @@ using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Text.SharedUtility;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 namespace NORRIRA.Decoder.Text.L3
 {

@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System.Reflection;
 	using DataModel = NORRIRA.DataModel;
 	using DM = NORRIRA.Decoder.Messages;
-	using DR = NORRIRA.Decoder.Result;
 	using DT = NORRIRA.Decoder.Framework.Text;
 
     using ComponentModel = System.ComponentModel;

@@ -1,5 +1,4 @@
 using System.Reflection;
-using NORRIRA.Decoder.Framework.Sys;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text;

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [MessageAttribute(MessageIdentity.RESET_UE_POSITIONING_STORED_INFORMATION)]

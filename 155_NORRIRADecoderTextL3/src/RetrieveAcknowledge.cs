@@ -2,11 +2,10 @@
 using System.Text;
 using System.Reflection;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3.StateMachines;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageFraming;
 using NORRIRA.Decoder.Framework;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 #endregion
 namespace NORRIRA.Decoder.Text.L3
 {

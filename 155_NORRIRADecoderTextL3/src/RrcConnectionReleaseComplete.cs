@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.L3
     using System;
     using System.Reflection;
 	using System.ComponentModel;
-    using NORRIRA.Decoder.Extensions;
     using NORRIRA.Decoder.Framework;
 
 	/// <summary>

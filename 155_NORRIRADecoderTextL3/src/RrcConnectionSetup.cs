@@ -4,10 +4,7 @@ namespace NORRIRA.Decoder.Text.L3
     using System.Text;
 
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Layer3;
-    using NORRIRA.Decoder.Framework.SharedUtility;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Text.Utilities;
 
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.DataModel;

@@ -11,6 +11,7 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Text.L3.Tables;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [MessageAttribute(MessageIdentity.RrcSystemInformationBlock15p1)]
     [DisplayName("System Information Message (SIB 15.1)")]
@@ -39,8 +40,8 @@ namespace NORRIRA.Decoder.Text.L3
         if (message.TryDecodeMessage())
         {
             String retVal = String.Empty;
-            if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.PhysicalLayerCellIdentity, 0) != 0){
-                retVal+=String.Format("SC: {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.PhysicalLayerCellIdentity, 0));
+            if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.WcdmaScramblingCode, 0) != 0){
+                retVal+=String.Format("SC: {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.WcdmaScramblingCode, 0));
             }
             return retVal;
         }

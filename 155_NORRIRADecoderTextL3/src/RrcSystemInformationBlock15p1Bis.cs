@@ -11,6 +11,7 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 namespace NORRIRA.Decoder.Text.L3
 {
@@ -39,9 +40,9 @@ namespace NORRIRA.Decoder.Text.L3
             {
                 string result = string.Empty;
                 
-                if(message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.PhysicalCellIdentity, 0) != 0)
+                if(message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.WcdmaScramblingCode, 0) != 0)
                 {
-                    result = string.Format("SC: {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.PhysicalCellIdentity, 0));
+                    result = string.Format("SC: {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.WcdmaScramblingCode, 0));
                 }
 
 				return result;

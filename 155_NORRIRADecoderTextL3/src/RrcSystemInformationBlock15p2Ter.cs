@@ -54,9 +54,9 @@ namespace NORRIRA.Decoder.Text.L3
             {
                 string addInfo = string.Empty;
     
-                if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.Sc) != 0)
+                if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.WcdmaScramblingCode) != 0)
                 {
-                    addInfo = string.Format("SC: {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.Sc));
+                    addInfo = string.Format("SC: {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.WcdmaScramblingCode));
                 }
                 return addInfo;
             }

@@ -7,11 +7,11 @@ namespace NORRIRA.Decoder.Text.L3
   using System.Text;
   using NORRIRA.DataModel;
   using NORRIRA.Decoder.Framework;
-  using NORRIRA.Decoder.Framework.DataDecoding;
   using NORRIRA.Decoder.Framework.MessageIdentification;
   using NORRIRA.Decoder.Framework.Text;
   using NORRIRA.Decoder.Messages.L3;
   using NORRIRA.IdentityRepository;
+  using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
   [Message(MessageIdentity.RrcSystemInformationBlock21)]
   [DisplayName("System Information Message (SIB 21)")]
@@ -39,10 +39,10 @@ namespace NORRIRA.Decoder.Text.L3
       if (flag)
       {
         string text = string.Empty;
-        bool flag2 = message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.ServingCellPhysicalId, 0u) != 0u;
+        bool flag2 = message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.WcdmaScramblingCode, 0u) != 0u;
         if (flag2)
         {
-          text = string.Format("SC: {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.ServingCellPhysicalId, 0u));
+          text = string.Format("SC: {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.WcdmaScramblingCode, 0u));
         }
         return text;
       }

@@ -9,6 +9,7 @@ using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 namespace NORRIRA.Decoder.Text.L3
 {
@@ -52,8 +53,8 @@ namespace NORRIRA.Decoder.Text.L3
             if (message.TryDecodeMessage())
             {
                 String text = String.Empty;
-                if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.PSC, 0) != 0)
-                    text = String.Format("SC: {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.PSC, 0));
+                if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.WcdmaScramblingCode, 0) != 0)
+                    text = String.Format("SC: {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.WcdmaScramblingCode, 0));
                 return text;
             }
             else

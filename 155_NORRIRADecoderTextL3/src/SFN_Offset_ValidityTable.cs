@@ -31,7 +31,7 @@ namespace NORRIRA.Decoder.Text.L3
 
             private static Dictionary<SFN_Offset_Validity, string> table = new Dictionary<SFN_Offset_Validity, string>
             {
-                { SFN_Offset_Validity.sFN_Offset_Validity_False, "false"}, 
+                { SFN_Offset_Validity.false_, "false"}, 
             };
         }
     }

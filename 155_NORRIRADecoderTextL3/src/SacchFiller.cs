@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Text.L3
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Framework;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     
     /// <summary>

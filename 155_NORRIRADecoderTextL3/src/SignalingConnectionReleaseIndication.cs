@@ -9,6 +9,7 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 namespace NORRIRA.Decoder.Text.L3
 {

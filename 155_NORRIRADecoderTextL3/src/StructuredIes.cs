@@ -10,7 +10,6 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Text.L3;
     using NORRIRA.Decoder.Text.SharedUtility;
-    using NORRIRA.Decoder.Text.SharedUtility.CircuitSwitched;using NORRIRA.Decoder.Text.SharedUtility.PacketSwitched.IE;
 
 
     //IeMbmsPtmChannelDescriptionStruct

@@ -10,6 +10,7 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Text.SharedUtility;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 namespace NORRIRA.Decoder.Text.L3
 {
 [MessageAttribute(MessageIdentity.SYNCH_CHANNEL_INFORMATION)]
@@ -54,10 +55,10 @@ public static class SynchChannelInfo
         if (message.TryDecodeMessage())
         {
             string info = string.Empty;
-            if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.IeChannelNumber) != 0)
+            if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber) != 0)
             {
                 info = string.Format("ARFCN {0}, BSIC {1}-{2}",
-                    message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.IeChannelNumber),
+                    message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber),
                     message.bsic.NCC,
                     message.bsic.BCC);
             }

@@ -6,6 +6,7 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using System.Reflection;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.IdentityRepository;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 namespace NORRIRA.Decoder.Text.L3
 {

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.DataModel;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [Obfuscation(Exclude = true, Feature = "renaming")]
     [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.TEMSMESSAGEID_SYSTEMINFORMATION13_DOWNLINK)]
@@ -36,9 +37,9 @@ namespace NORRIRA.Decoder.Text.L3
             if (message.TryDecodeMessage())
             {
                 string infoText = string.Empty;
-                if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.ReceivedArfcn, 0) != 0)
+                if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber, 0) != 0)
                 {
-                    infoText = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.ReceivedArfcn, 0));
+                    infoText = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber, 0));
                 }
                 return infoText;
             }

@@ -10,6 +10,7 @@ using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.IdentityRepository;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 
 namespace NORRIRA.Decoder.Text.L3
@@ -63,9 +64,9 @@ namespace NORRIRA.Decoder.Text.L3
 				StringBuilder addInfoText = new StringBuilder();
 				addInfoText.Length = 0;
 				
-				if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.ARFCN, 0u) != 0)
+				if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber, 0u) != 0)
 				{
-					addInfoText.AppendFormat("ARFCN {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.ARFCN, 0u));
+					addInfoText.AppendFormat("ARFCN {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber, 0u));
 				}
 				return addInfoText.ToString();
 			}

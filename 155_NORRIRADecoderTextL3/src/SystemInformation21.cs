@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [DisplayName("System Information Type 21"), MessageAttribute(MessageIdentity.LteRrSystemInformationType21)]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)"), Obfuscation(Feature = "renaming", Exclude = true)]
@@ -34,9 +35,9 @@ namespace NORRIRA.Decoder.Text.L3
             if (message.TryDecodeMessage())
             {
                 string str = string.Empty;
-                if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.CurrentChannel, 0u) != 0)
+                if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber, 0u) != 0)
                 {
-                    str = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.CurrentChannel, 0u));
+                    str = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber, 0u));
                 }
                 return str;
             }

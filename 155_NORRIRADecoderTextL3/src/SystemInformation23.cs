@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)"), DisplayName("System Information Type 23"), MessageAttribute(MessageIdentity.LteRrSystemInformationType23), Obfuscation(Feature = "renaming", Exclude = true)]
     public static class SystemInformation23
@@ -33,9 +34,9 @@ namespace NORRIRA.Decoder.Text.L3
             if (message.TryDecodeMessage())
             {
                 string str = string.Empty;
-                if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.CurrentChannel, 0u) != 0)
+                if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber, 0u) != 0)
                 {
-                    str = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.CurrentChannel, 0u));
+                    str = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber, 0u));
                 }
                 return str;
             }

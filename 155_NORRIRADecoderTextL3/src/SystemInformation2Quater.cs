@@ -7,6 +7,7 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 namespace NORRIRA.Decoder.Text.L3
 {
@@ -45,7 +46,7 @@ namespace NORRIRA.Decoder.Text.L3
             {
                 string additionalInfoText = string.Empty;
 
-                uint arfcn = message.Context.GetInformationElementUInt32( DecoderContextInformationUInt32.ARFCN_DECODED, 0 );
+                uint arfcn = message.Context.GetInformationElementUInt32( DecoderContextInformationUInt32.MessageChannelNumber, 0 );
                 if( arfcn != 0 )
                 {
                     additionalInfoText = string.Format( "ARFCN {0}", arfcn );

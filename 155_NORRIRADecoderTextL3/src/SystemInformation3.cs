@@ -74,9 +74,9 @@ namespace NORRIRA.Decoder.Text.L3
             if (message.TryDecodeMessage())
             {
                 string result = string.Empty;
-                if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.CurrentArfcn, 0) != 0)
+                if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber, 0) != 0)
                 {
-                    result = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.CurrentArfcn, 0));
+                    result = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber, 0));
                 }
 
                 return result;

@@ -48,9 +48,9 @@ namespace NORRIRA.Decoder.Text.L3
             {
                 
 var arfcnGSM = string.Empty;
-if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.ARFCNGSM, 0) != 0)
+if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber, 0) != 0)
 {
-arfcnGSM = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.ARFCNGSM, 0));
+arfcnGSM = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber, 0));
 }
 
 return arfcnGSM;

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Text.L3
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Framework;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     
     /// <summary>
@@ -72,9 +73,9 @@ namespace NORRIRA.Decoder.Text.L3
             {
                 string additionalInfo = string.Empty;
                 
-                if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MeasuredChannelNumber, 0) != 0)
+                if (message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber, 0) != 0)
                 {
-                    additionalInfo = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MeasuredChannelNumber, 0));
+                    additionalInfo = string.Format("ARFCN {0}", message.Context.GetInformationElementUInt32(DecoderContextInformationUInt32.MessageChannelNumber, 0));
                 }
                 
                 return additionalInfo;

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Text.L3
     using NORRIRA.Decoder.Text.L3.Tables;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Messages.L3;
+    using Decoder = NORRIRA.Decoder;
 
     #region UE_Positioning_Error_v860ext
     /// <summary>

@@ -3,13 +3,13 @@ namespace NORRIRA.Decoder.Text.L3
     using System;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Text.L3.Cryptography;
     using NORRIRA.Decoder.Text.L3.Tables;
     using NORRIRA.DataModel;
     using System.Reflection;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using NORRIRA.Decoder.Text.SharedUtility;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     /// <summary>
     /// Text decoder for message UraUpdateConfirm

@@ -8,8 +8,8 @@ namespace NORRIRA.Decoder.Text.L3
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.Text;
-	using NORRIRA.Decoder.Framework.Utility;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	[MessageAttribute(MessageIdentity.HandoverFromUtranFailureUlDcch)]
 	[DisplayName("Handover From UTRAN Failure (UL-DCCH)")]
@@ -121,8 +121,8 @@ namespace NORRIRA.Decoder.Text.L3
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.Text;
-	using NORRIRA.Decoder.Framework.Utility;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	[MessageAttribute(MessageIdentity.UplinkDirectTransferUlDcch)]
 	[DisplayName("Uplink Direct Transfer (UL-DCCH)")]
@@ -208,8 +208,8 @@ namespace NORRIRA.Decoder.Text.L3
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.Text;
-	using NORRIRA.Decoder.Framework.Utility;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	[MessageAttribute(MessageIdentity.RrcConnectionRejectDlCcch)]
 	[DisplayName("RRC Connection Reject (DL-CCCH)")]
@@ -328,8 +328,8 @@ namespace NORRIRA.Decoder.Text.L3
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.Text;
-	using NORRIRA.Decoder.Framework.Utility;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	[MessageAttribute(MessageIdentity.CellChangeOrderFromUtranDlDcch)]
 	[DisplayName("Cell Change Order From UTRAN (DL-DCCH)")]

@@ -5,9 +5,7 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Text.L3.IEs;
 using NORRIRA.Decoder.Text.L3.Tables;
-using NORRIRA.DataModel.Events;
 
 namespace NORRIRA.Decoder.Text.L3
 {

@@ -3,7 +3,6 @@ namespace NORRIRA.Equipment.DRT
     using NORRIRA.Configuration;
     using NORRIRA.Core.Trace;
     using NORRIRA.DataModel;
-    using NORRIRA.Domain.Descriptor;
     using NORRIRA.Domain.License;
     using NORRIRA.Domain.ServiceModel;
     using NORRIRA.Equipment.DRT.API;
@@ -22,7 +21,7 @@ namespace NORRIRA.Equipment.DRT
     /// Represents a DRT Simulation equipment.
     /// </summary>
     [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
-    public class DRT : Equipment
+    public partial class DRT : Equipment
     {
         #region Fields
 

@@ -233,7 +233,7 @@ namespace NORRIRA.Equipment.DRT
             }
             else if (newState == ChannelState.Stopped)
             {
-                this.SendInternalReport(new DeviceDisconnectReport());
+                this.SendInternalReport(new DeviceDisconnectReport(DisconnectCause.Unspecified));
             }
         }
 

@@ -13,7 +13,8 @@ namespace NORRIRA.Equipment.DRT
         internal DRTDescriptor(UnitConnectionInfo info, Identity service)
         {
             this.UnitInfo = info;
-            base.ServiceInstance = service;
+            base.ModelIdentity = service;
+            this.ProviderInstanceType = typeof(DRT);
         }
 
         public UnitConnectionInfo UnitInfo

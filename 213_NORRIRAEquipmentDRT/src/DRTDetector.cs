@@ -11,10 +11,10 @@ namespace NORRIRA.Equipment.DRT
     using NORRIRA.Equipment.DRT.API.Adapter;
     using NORRIRA.Equipment.DRT.Settings;
     using NORRIRA.Equipment.Framework;
-    using NORRIRA.Equipment.Framework.Detector;
     using NORRIRA.IdentityRepository;
+    using Channel = NORRIRA.Equipment.DRT.API.Adapter.Channel;
 
-    public class DRTDetector : PeriodicDetector, ISettingsConfigurable<PersistentSettingsBase>
+    public partial class DRTDetector : PeriodicDetector, ISettingsConfigurable<PersistentSettingsBase>
     {
         private const int InitialDetectionInterval = 5000;
         private const int PeriodicDetectionInterval = -1;
@@ -108,15 +108,15 @@ namespace NORRIRA.Equipment.DRT
                     if ((this.scannerCapabilities != null) && (this.scannerCapabilities.AvailableProtocolSettings != null))
                     {
                         SortChannels(this.scannerCapabilities.AvailableProtocolSettings);
-                        Identity service = DRT.Generic;
+                        Identity service = NORRIRA.IdentityRepository.DRT.Generic;
                         switch (this.scannerCapabilities.CurrentProtocolType)
                         {
                             case Protocol.WiMAX:
-                                service = DRT.DRT4301WIMAX;
+                                service = NORRIRA.IdentityRepository.DRT.DRT4301WIMAX;
                                 break;
 
                             case Protocol.LTE:
-                                service = DRT.DRT4301LTE;
+                                service = NORRIRA.IdentityRepository.DRT.DRT4301LTE;
                                 break;
                         }
                         DRTDescriptor descriptor = new DRTDescriptor(unit, service);

@@ -1,7 +1,6 @@
 namespace NORRIRA.Equipment.DRT
 {
     using NORRIRA.DataModel;
-    using NORRIRA.Domain.Descriptor;
     using NORRIRA.Equipment.DRT.API.Adapter;
     using NORRIRA.Equipment.DRT.Services;
     using NORRIRA.Equipment.Framework;
@@ -30,7 +29,7 @@ namespace NORRIRA.Equipment.DRT
         /// Initializes a new instance of the <see cref="DRTPositionChannelDescriptor"/> class.
         /// </summary>
         public DRTPositionChannelDescriptor() 
-            : base(ChannelCategory.LocationFix, DRTDescriptor.ProducerIdentity)
+            : base(ChannelCategory.LocationFix, ProducerIdentity.DrtPosition)
         {
         }
 

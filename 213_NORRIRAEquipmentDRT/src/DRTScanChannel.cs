@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 
 using NORRIRA.Core;
+using NORRIRA.Configuration;
 using NORRIRA.Core.Trace;
 
 using NORRIRA.DataModel;
@@ -16,12 +17,13 @@ using NORRIRA.ServiceModel.SettingsModel;
 using NORRIRA.Equipment.DRT.Message;
 using NORRIRA.Equipment.DRT.Properties;
 using NORRIRA.Equipment.DRT.Services;
-using NORRIRA.Equipment.DRT.API.Datamodel;
 using NORRIRA.Equipment.DRT.API.Adapter;
 
 
 namespace NORRIRA.Equipment.DRT
 {
+    using Resources = NORRIRA.Equipment.DRT.Properties.Resources;
+
     public class DRTScanChannel : DRTChannel
     {
          #region Fields
@@ -73,7 +75,7 @@ namespace NORRIRA.Equipment.DRT
                 TaskManager.DeleteAllTasks();
             }
 
-            this.ChannelState = ChannelState.NONE;
+            this.ChannelState = ChannelState.None;
         }
                    
         protected override void OnCreateService(IServiceFactory factory)

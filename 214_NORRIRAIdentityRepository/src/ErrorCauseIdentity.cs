@@ -535,5 +535,20 @@ namespace NORRIRA.IdentityRepository
         /// An exception of unknown cause (another name of Unknown).
         /// </summary>
         ExeptionErrorCauseUnknow = Unknown,
+
+        /// <summary>
+        /// Another name of Unknown (the DRT scanner driver, 213).
+        /// </summary>
+        UnknownError = Unknown,
+
+        /// <summary>
+        /// The scanner's own library failed (the PCTEL driver, 257; written, its number follows on).
+        /// </summary>
+        ExternalLibraryException = 0x00008002,
+
+        /// <summary>
+        /// The scanner refused to run a scan (the PCTEL API driver, 257; written, its number follows on).
+        /// </summary>
+        PROCESSING_SERVICE_INTERNAL_ERROR = 0x00008003,
     }
 }

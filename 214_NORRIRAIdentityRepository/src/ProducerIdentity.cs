@@ -409,6 +409,10 @@ namespace NORRIRA.IdentityRepository
         //TDSCDMA LogBucket 2
         PelrebexGeneric       = 0x6210,
         PelrebexGeneratedL3   = 0x6211,
+        // Other names the Pelrebex parts use: its phone's log (221, 198, 115), and the NAS messages that 221 generates
+        // from it (a guess: the generated layer 3).
+        Pelrebex = PelrebexGeneric,
+        PelrebexNAS = PelrebexGeneratedL3,
 
         DsPicPcm              = 0x7000,
 
@@ -501,6 +505,9 @@ namespace NORRIRA.IdentityRepository
         // The producer of a channel that only tells a provider's extended capabilities (the route navigator leaves
         // it out of the capabilities it shows; an unused value).
         ExtendedCapability    = 0xFFD6,
+        // The producer of a service provider's channel of service information (the services it ran), which a
+        // real-time route (054) writes to the provider's service part (an unused value).
+        ServicesMetadata      = 0xFFD7,
         // The default producer of the data reduction's generated frames, which a transformation filter must replace
         // by its own before it generates untyped data (an unused value).
         Cfm                   = 0xFFE0,
@@ -577,6 +584,8 @@ namespace NORRIRA.IdentityRepository
 
         // The producer the LPP decoder (262) registers for its PC generated layer 3 frames. A free number.
         Layer3Downlink = 65529,
+        // The name the LPP text decoder (256) registers it under.
+        Layer3EpsLppMessage = Layer3Downlink,
 
         // The producer of the system information block messages that the EPS layer 3 decoder (306) makes. A free number.
         L3EpsDecoder = 65530,

@@ -111,11 +111,11 @@ namespace NORRIRA.Decoder.Framework
 			T attribute = coll[typeof(T)] as T;
 
 			// Base messages are marked with identity 0 (None), or with Invalid or NoMessageIdentification (the GAN and
-			// transport bases of 354), or with NullMessage (the internal bases of 131): it names no message to create, so
-			// it is not bound.
+			// transport bases of 354), or with NullMessage (the internal bases of 131), or with Any (the Pritatro reports of
+			// 051 that relay to a layer 3 message): it names no message to create, so it is not bound.
 			if (attribute != null && attribute.Identity != MessageIdentity.None
 				&& attribute.Identity != MessageIdentity.Invalid && attribute.Identity != MessageIdentity.NoMessageIdentification
-				&& attribute.Identity != MessageIdentity.NullMessage)
+				&& attribute.Identity != MessageIdentity.NullMessage && attribute.Identity != MessageIdentity.Any)
 			{
 				attribute.BindToType(type);
 				Add(attribute);

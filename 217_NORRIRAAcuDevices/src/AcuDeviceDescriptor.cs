@@ -189,6 +189,20 @@ namespace NORRIRA.AcuDevices
         }
 
         /// <summary>
+        /// Initializes a new instance of <see cref="AcuDeviceDescriptor"/> whose ACU serial and stream numbers are
+        /// looked up through the ACM selector when the device is initialized (written from DeviceFactory's call).
+        /// </summary>
+        internal AcuDeviceDescriptor(Identity deviceInstanceIdentity, Label deviceLabel,
+            Identity modelIdentity, string parentDeviceIdentity, MosAlgorithmType algorithmType,
+            VoiceQualityAudioSource audioSource, VoiceQualityCallType callType, VoiceQualityMeasurementType measurementType, CallDirection callDirection,
+            IAcmSelector acmSelector)
+            : this(deviceInstanceIdentity, deviceLabel, modelIdentity, parentDeviceIdentity, algorithmType, audioSource, callType,
+                   measurementType, callDirection, string.Empty, InvalidAcuStreamNumber)
+        {
+            AcmSelector = acmSelector;
+        }
+
+        /// <summary>
         /// Initializes a new non-dependent instance of <see cref="AcuDeviceDescriptor"/>.
         /// </summary>
         private AcuDeviceDescriptor()

@@ -5,6 +5,7 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using NORRIRA.AcuR2Api;
 using NORRIRA.AcuR2Api.Data;
+using NORRIRA.AcuR2Api.Messages;
 using NORRIRA.Core;
 using NORRIRA.Domain.Components;
 
@@ -96,10 +97,10 @@ namespace NORRIRA.AcuDevices
 			isWaitingStopPlayMessage = false;
 			if (oldApi)
 			{
-				return acuR2Helper.StartStopPlayback(SerialNumber, StreamNumber, playSampleIndex, PlaybackCommand.Initiate);
+				return acuR2Helper.StartStopPlayback(SerialNumber, StreamNumber, playSampleIndex, PlaybackCommand.StartOldApi);
 			}
 
-			return acuR2Helper.StartStopPlayback(SerialNumber, StreamNumber, playSampleIndex, PlaybackCommand.StartEventTriggered);
+			return acuR2Helper.StartStopPlayback(SerialNumber, StreamNumber, playSampleIndex, PlaybackCommand.StartWithoutDelay);
 		}
 
 		/// <summary>
@@ -117,7 +118,7 @@ namespace NORRIRA.AcuDevices
 				playSampleIndex,
 				frameNumber,
 				sampleOffset,
-				PlaybackCommand.StartEventTriggered);
+				PlaybackCommand.StartWithoutDelay);
 		}
 
 		/// <summary>
@@ -137,7 +138,7 @@ namespace NORRIRA.AcuDevices
 		/// <returns><c>true</c>, if recording was started, <c>false</c> otherwise.</returns>
 		public bool StartRecording()
 		{
-			return acuR2Helper.StartStopRecord(SerialNumber, StreamNumber, RecordCommand.Initiate);
+			return acuR2Helper.StartStopRecord(SerialNumber, StreamNumber, RecordCommand.On);
       }
 
 		/// <summary>
@@ -146,7 +147,7 @@ namespace NORRIRA.AcuDevices
 		/// <returns><c>true</c>, if recording was stoped, <c>false</c> otherwise.</returns>
 		public bool StopRecording()
 		{
-			return acuR2Helper.StartStopRecord(SerialNumber, StreamNumber, RecordCommand.Stop);
+			return acuR2Helper.StartStopRecord(SerialNumber, StreamNumber, RecordCommand.Off);
 		}
 
 		/// <summary>
@@ -364,7 +365,7 @@ namespace NORRIRA.AcuDevices
 		/// <param name="args">Arguments.</param>
 		private void OnMessageReceived(object sender, MessageReceivedEventArgs args)
 		{
-			if (SerialNumber == ((AcuR2ChipInfo)sender).SerialNumber && args.MessageType == MessageType.PlaybackRequest)
+			if (SerialNumber == ((AcuR2ChipInfo)sender).SerialNumber && args.MessageType == MessageParseCode.FromDeviceAcmMessageResponse)
 			{
 				if (args.RequestResultMessage == null)
 				{
@@ -375,9 +376,9 @@ namespace NORRIRA.AcuDevices
 				{
 					var isSuccess = args.RequestResultMessage.ResponseStatus;
 					var isError = Regex.IsMatch(args.RequestResultMessage.ResponseMessage, ".*ERROR.*", RegexOptions.IgnoreCase);
-					if (args.RequestResultMessage.AcknowledgeParseCode == AcknowledgeParseCode.Record)
+					if (args.RequestResultMessage.AcknowledgeParseCode == MessageParseCode.ToDeviceCommandAudioStreaming)
 					{
-						var recordStatueTemp = (isSuccess && !isError) ? AcuR2RecordState.Recording : AcuR2RecordState.Stopped;
+						var recordStatueTemp = (isSuccess && !isError) ? AcuR2RecordState.Started : AcuR2RecordState.Stopped;
 						if (!Disposed && onRecordStatusChanged != null)
 						{
 							if (RecordStatus != recordStatueTemp)
@@ -387,9 +388,12 @@ namespace NORRIRA.AcuDevices
 							}
 						}
 					}
-					else if (args.RequestResultMessage.AcknowledgeParseCode == AcknowledgeParseCode.Play)
+					// The device acknowledges a start and a stop of playback under the code of the play command that
+					// was sent; an acknowledgement that comes while a stop is awaited is that of the stop.
+					else if ((args.RequestResultMessage.AcknowledgeParseCode == MessageParseCode.ToDeviceCommandPlayingSpeechClip
+						|| args.RequestResultMessage.AcknowledgeParseCode == MessageParseCode.ToDeviceCommandPlaySyncedSpeechClip) && !isWaitingStopPlayMessage)
 					{
-						var playStatueTemp = isSuccess ? AcuR2PlayState.Playing : AcuR2PlayState.Stopped;
+						var playStatueTemp = isSuccess ? AcuR2PlayState.Started : AcuR2PlayState.Stopped;
 						if (!Disposed && onPlaybackStatusChanged != null)
 						{
 							if (PlaybackStatus != playStatueTemp)
@@ -399,7 +403,7 @@ namespace NORRIRA.AcuDevices
 							}
 						}
 					}
-					else if (args.RequestResultMessage.AcknowledgeParseCode == AcknowledgeParseCode.Stop)
+					else if (args.RequestResultMessage.AcknowledgeParseCode == MessageParseCode.ToDeviceCommandPlayingSpeechClip)
 					{
 						if (isSuccess || isError)
 						{

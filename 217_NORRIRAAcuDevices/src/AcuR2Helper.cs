@@ -70,16 +70,16 @@ namespace NORRIRA.AcuDevices
                                     switch (sample.SampleRate)
                                     {
                                         case AcuAudioSampleRate.SampleRate8kHz:
-                                            format = AudioFormat.FMT_PCM_8KHZ;
+                                            format = AudioFormat.Linear16Bit8kHz;
                                             break;
                                         case AcuAudioSampleRate.SampleRate16kHz:
-                                            format = AudioFormat.FMT_PCM16_16KHZ;
+                                            format = AudioFormat.Linear16Bit16kHz;
                                             break;
                                         default:
-                                            format = AudioFormat.FMT_UNSPECIFIED;
+                                            format = AudioFormat.Undefined;
                                             break;
                                     }
-                                    audioStream = new AudioStreamInfo(AudioType.PCM_16_BIT, format);
+                                    audioStream = new AudioStreamInfo(AudioType.DigitalPcm, format);
                                     break;
                                 }
                             }
@@ -417,8 +417,10 @@ namespace NORRIRA.AcuDevices
             }
         }
 
+        // AcuR2AudioController calls the playback and record commands without isAsync; it follows their state from
+        // the device's acknowledgements, so they are sent without waiting (guess).
         public bool StartStopPlayback(string serialNumber, StreamType streamNumber, Int32 clipNum,
-                                      PlaybackCommand playbackCommand, bool isAsync)
+                                      PlaybackCommand playbackCommand, bool isAsync = true)
         {
             lock (syncRoot)
             {
@@ -433,7 +435,7 @@ namespace NORRIRA.AcuDevices
 
         public bool StartStopSyncedPlayback(string serialNumber, StreamType streamNumber, Int32 clipNum, Int32 frameNum,
                                             Int32 sampleOffset,
-                                            PlaybackCommand playbackCommand, bool isAsync)
+                                            PlaybackCommand playbackCommand, bool isAsync = true)
         {
             lock (syncRoot)
             {
@@ -465,7 +467,7 @@ namespace NORRIRA.AcuDevices
             }
         }
 
-        public bool StartStopRecord(string serialNumber, StreamType streamNumber, RecordCommand recordCommand, bool isAsync)
+        public bool StartStopRecord(string serialNumber, StreamType streamNumber, RecordCommand recordCommand, bool isAsync = true)
         {
             lock (syncRoot)
             {

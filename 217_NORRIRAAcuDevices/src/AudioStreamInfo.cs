@@ -7,7 +7,7 @@ namespace NORRIRA.AcuDevices
         private AudioType streamType;
         private AudioFormat streamFormat;
 
-        public AudioStreamInfo() : this(AudioType.None, AudioFormat.None)
+        public AudioStreamInfo() : this(AudioType.Undefined, AudioFormat.Undefined)
         {
         }
 

@@ -11,10 +11,8 @@ namespace NORRIRA.Decoder.Text.L3EpsLpp
     using System.CodeDom;
     using System.CodeDom.Compiler;
 
-    using NORRIRA.Decoder.Framework.Binary;
     using NORRIRA.Decoder.Framework.Text;
 #if PDML
-    using NORRIRA.Decoder.Framework.Xml;
 #endif
     using NORRIRA.Decoder.Messages.L3EpsLpp;
     using NORRIRA.Decoder.Text.SharedUtility;

@@ -2,10 +2,10 @@ using System;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Text;
 using NORRIRA.Decoder.Text.SharedUtility;
-using Messages=NORRIRA.Decoder.Messages.L3EpsLpp;
 
 namespace NORRIRA.Decoder.Text.L3EpsLpp
 {
+	using Messages=NORRIRA.Decoder.Messages.L3EpsLpp;
 	///<summary>This class contains Formatting, GetValueText and GetName methods for
 	///Messages.L3EpsLpp.IeGNSS_ClockModel</summary>
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -1,10 +1,10 @@
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Text;
 using NORRIRA.Decoder.Text.SharedUtility;
-using Messages = NORRIRA.Decoder.Messages.L3EpsLpp;
 
 namespace NORRIRA.Decoder.Text.L3EpsLpp
 {
+	using Messages = NORRIRA.Decoder.Messages.L3EpsLpp;
    ///<summary>This class contains Formatting, GetValueText and GetName methods for
    ///Messages.L3EpsLpp.IeGNSS_DataBitsSgnList</summary>
    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

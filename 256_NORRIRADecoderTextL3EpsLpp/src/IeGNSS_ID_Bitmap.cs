@@ -10,7 +10,6 @@ namespace NORRIRA.Decoder.Text.L3EpsLpp
 	using NORRIRA.Decoder.Framework.Text;
 	using NORRIRA.Decoder.Messages.L3EpsLpp;
 	using NORRIRA.Decoder.Text.SharedUtility;
-	using NORRIRA.DataModel.CommonTypes;
 	using NORRIRA.IdentityRepository;
 
 	/// <summary>

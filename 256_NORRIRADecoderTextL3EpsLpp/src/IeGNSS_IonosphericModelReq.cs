@@ -8,7 +8,7 @@ namespace NORRIRA.Decoder.Text.L3EpsLpp
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3EpsLpp;
     using NORRIRA.Decoder.Text.SharedUtility;
-    using Utility = NORRIRA.Decoder.Framework.Text.Utility;
+    using Utility = NORRIRA.Decoder.Framework.Text.TextUtility;
 
     #endregion
 

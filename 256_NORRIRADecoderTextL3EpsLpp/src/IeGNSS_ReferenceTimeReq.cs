@@ -8,6 +8,7 @@ using NORRIRA.Decoder.Messages.L3EpsLpp;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Text;
 using NORRIRA.Decoder.Text.SharedUtility;
+using IeAsn1PerUnknownExtensionAddition = NORRIRA.Decoder.Text.SharedUtility.IeAsn1PerUnknownExtensionAddition;
 
 namespace NORRIRA.Decoder.Text.L3EpsLpp
 {

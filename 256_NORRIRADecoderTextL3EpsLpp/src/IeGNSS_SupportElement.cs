@@ -5,7 +5,6 @@ namespace NORRIRA.Decoder.Text.L3EpsLpp
 	using System.Numerics;
 	using System.Text;
 
-	using NORRIRA.Decoder.Framework.Common;
 	using NORRIRA.Decoder.Framework.Text;
 	using NORRIRA.Decoder.Messages.L3EpsLpp;
 	using NORRIRA.Decoder.Messages.SharedUtility;

@@ -6,11 +6,11 @@ namespace NORRIRA.Decoder.Text.L3EpsLpp
 	using System.Numerics;
 	using System.Text;
 
-	using NORRIRA.Decoder.Framework.Common;
 	using NORRIRA.Decoder.Framework.Text;
 	using NORRIRA.Decoder.Messages.L3EpsLpp;
 	using NORRIRA.Decoder.Messages.SharedUtility;
 	using NORRIRA.Decoder.Text.SharedUtility;
+	using IeAsn1PerSemiConstrainedWholeNumber = NORRIRA.Decoder.Text.SharedUtility.IeAsn1PerSemiConstrainedWholeNumber;
 
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class IeMeasurementReferenceTime
@@ -53,7 +53,7 @@ namespace NORRIRA.Decoder.Text.L3EpsLpp
 						}
 
 						StringBuilder fieldBuilder = new System.Text.StringBuilder();
-                        byte[] BitStringArray=ie.OptionalnetworkTime.OptionalNormalScope.OptionaleUTRA._BitStringArray_systemFrameNumber;
+                        var BitStringArray=ie.OptionalnetworkTime.OptionalNormalScope.OptionaleUTRA._BitStringArray_systemFrameNumber;
 						if (BitStringArray != null)
 						{
 							foreach (byte bits in BitStringArray)

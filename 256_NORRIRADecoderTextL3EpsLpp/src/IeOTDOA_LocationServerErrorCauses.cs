@@ -8,6 +8,8 @@ using NORRIRA.Decoder.Messages.L3EpsLpp;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Text;
 using NORRIRA.Decoder.Text.SharedUtility;
+using IeAsn1PerUnknownExtensionAddition = NORRIRA.Decoder.Text.SharedUtility.IeAsn1PerUnknownExtensionAddition;
+using IeAsn1PerSemiConstrainedWholeNumber = NORRIRA.Decoder.Text.SharedUtility.IeAsn1PerSemiConstrainedWholeNumber;
 
 namespace NORRIRA.Decoder.Text.L3EpsLpp
 {

@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Text.L3EpsLpp
     using NORRIRA.Decoder.Framework.Text;
     using System;
     using System.Text;
+    using Decoder = NORRIRA.Decoder.Framework.Text.Decoder;
 
     /// <summary>
     /// Layer3EpsLppTextDecoder class for the text decoder

@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Messages.L3EpsLpp {
     /// </summary>
     [Serializable()]
     [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
-    public class IeNetworkTime {
+    public partial class IeNetworkTime {
         
         #region Simple data members
         

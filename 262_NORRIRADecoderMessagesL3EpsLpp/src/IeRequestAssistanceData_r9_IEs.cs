@@ -228,6 +228,11 @@ namespace NORRIRA.Decoder.Messages.L3EpsLpp
         /// mixedArea
         /// </summary>
         mixedArea = 2,
+
+        // Named by 256's EnvironmentTable (another version's environments); free numbers beyond the two bits decoded.
+        BadUrbanTuHigh = 4,
+        BadUrbanTuIndoorHigh = 5,
+        SpareOne = 6,
     }
 
     /// <summary>
@@ -292,6 +297,12 @@ namespace NORRIRA.Decoder.Messages.L3EpsLpp
         /// locationMeasurementsPreferred
         /// </summary>
         locationMeasurementsPreferred = 3,
+
+        // Named by 256's LocationInformationTypeTable (another version's types); free numbers beyond the two bits decoded.
+        LocationMeasurementsNotPossible = 4,
+        LocationMeasurementsPossible = 5,
+        LocationMeasurementsPreferred = 6,
+        LocationMeasurementsPreferredOnly = 7,
     }
     #endregion
 }

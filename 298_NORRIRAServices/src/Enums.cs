@@ -216,7 +216,12 @@ namespace NORRIRA.Services
                 Min    = 16,
 
                 [LocalizedDescription("StringEnhancedPowerModeMax", typeof(WE))]
-                Max    = 256
+                Max    = 256,
+
+                // The modes the PCTEL enhanced power settings and element (257) name; written, their numbers are a
+                // guess.
+                Amps   = 1,
+                Tp_10Ms = 2
             }
 
             /// <summary>
@@ -441,7 +446,21 @@ namespace NORRIRA.Services
                 /// TD Wideband + Subband + RF Path
                 /// </summary>
                 [Description("TD Wideband + Subband + RF Path")]
-                TdWidebandSubbandPath = 28
+                TdWidebandSubbandPath = 28,
+
+                // The modes the PCTEL signal scan settings (257) name; written, their numbers follow on (guess).
+                TdLte = 29,
+                TdLteWideband = 30,
+                TdLtePrimarySynchronizationSignal = 31,
+                LteTddPbch = 32,
+                LteComponentForISRcdma = 33,
+                LteComponentForISRcdmaEVDO = 34,
+                TdLteComponentForISRcdma = 35,
+                TdLteComponentForISRcdmaEVDO = 36,
+                SubframeAverageAbsolutePower = 37,
+                SubframeAverageMultiPortAbsolutePower = 38,
+                NrTddScs15kHzPss = 39,
+                NrTddScs30kHzPss = 40
             }
 
             [Surrogate(typeof(MeasurementModeSurrogate))]
@@ -477,7 +496,11 @@ namespace NORRIRA.Services
                 Two = 2,
 
                 [LocalizedDescription("StringNumberOfAntennaPortFour", typeof(WE))]
-                Four = 4
+                Four = 4,
+
+                // The port count the PCTEL signal scan (257) asks for when the settings leave it to auto-detect;
+                // written, its number is a guess.
+                Port1e = 5
             }
 
             /// <summary>
@@ -572,7 +595,18 @@ namespace NORRIRA.Services
                 [LocalizedDescription("PilotScanTypeBch", typeof(WE))]
                 Bch,
                 [LocalizedDescription("PilotScanTypeTopN", typeof(WE))]
-                TopN
+                TopN,
+                // The scan types the PCTEL pilot settings (257) choose between; written, their numbers follow on.
+                Cw,
+                PilotsWithReferences,
+                FullTopN,
+                List,
+                EcIo,
+                Accessit,
+                UserDefined,
+                Peak,
+                Multipilots,
+                TopNScan
             }
 
             [Surrogate(typeof(ReferenceSignalDataModesSurrogate))]
@@ -674,6 +708,9 @@ namespace NORRIRA.Services
                 /// </summary>
                 [LocalizedDescription("StringSyncSignalOperationalModeSchCinr", typeof(WE))]
                 SchCinr = 0x0008,
+
+                // The data mode the PCTEL signal scan (257) asks for; written, its bit is a guess.
+                NineSymbols = 0x0010,
             }
 
             /// <summary>
@@ -705,6 +742,9 @@ namespace NORRIRA.Services
                 /// </summary>
                 [LocalizedDescription("StringSyncSignalOperationalModeSchCinr", typeof(WE))]
                 SchCinr = 0x08,  
+
+                // The operational mode the PCTEL signal scan (257) asks for; written, its bit is a guess.
+                MeasureTopNCells = 0x10,
             }
 
             /// <summary>
@@ -738,7 +778,11 @@ namespace NORRIRA.Services
                 /// the synchronization.
                 /// </summary>
                 [LocalizedDescription("StringTimingModeGPSPriority", typeof(WE))]
-                GPSPriority = 2
+                GPSPriority = 2,
+
+                // The timing mode the PCTEL EX pilot settings (257) give a scanner that has none; written, its number
+                // is a guess.
+                DoesNotSupport = 3
             }
 
             /// <summary>
@@ -776,7 +820,11 @@ namespace NORRIRA.Services
                 /// Sub mode.
                 /// </summary>
                 [LocalizedDescription("StringWcdmaPilotDataModeSub", typeof(WE))]
-                Sub
+                Sub,
+
+                // The modes the PCTEL pilot scan (257) names; written, their numbers follow on (guess).
+                None,
+                OneCode
             }
     
             /// <summary>
@@ -793,7 +841,13 @@ namespace NORRIRA.Services
                 Wide,
 
                 [LocalizedDescription("StringWindowSearchVeryWide", typeof(WE))]
-                VeryWide
+                VeryWide,
+
+                // The window searches the PCTEL pilot settings (257) name; written, their numbers follow on (guess).
+                Medium,
+                Dynamic,
+                Optimal912,
+                Optimal1024
             }
 
             /// <summary>

@@ -201,7 +201,17 @@ namespace NORRIRA.Services
         /// Mobile to mobile measurement.
         /// </summary>
         [LocalizedDescription("EnumPesqMeasTypeM2M", typeof(Properties.Resources))]
-        M2M         = 3
+        M2M         = 3,
+
+        // Names the PESQ equipment (336) uses: the AQM box, the DSP measurements with and without DTMF marks (no
+        // numbers in the code), and (guess, from the texts they report) mobile to file and mobile player as the
+        // mobile to fixed and mobile to remote measurements above.
+        AQM,
+        CompatibleMarks,
+        Ms703x,
+        Aqm = AQM,
+        Mob2File = M2F,
+        MobilePlayer = MRU
     }
     #endregion
 }

@@ -10,6 +10,15 @@ namespace NORRIRA.Services
     public class VoiceQualitySessionResult : SessionResult
     {
         /// <summary>
+        /// Initializes an empty result: no phone number, log index or captured files, and the earliest time (written
+        /// from its caller, 336's PesqVoiceQualitySessionSelector, which replaces it with the session's result).
+        /// </summary>
+        public VoiceQualitySessionResult()
+            : this(null, null, UtcTime.MinValue, null)
+        {
+        }
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="VoiceQualitySessionResult"/> class.
         /// </summary>
         /// <param name="phoneNumber">The phone number.</param>

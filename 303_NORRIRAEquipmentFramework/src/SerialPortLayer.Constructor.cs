@@ -16,5 +16,11 @@ namespace NORRIRA.Equipment.Framework
             : this(portName, baudRate, 1, TimeSpan.Zero)
         {
         }
+
+        // The constructor that raises the data event once the given number of bytes has come, with no read timer.
+        public SerialPortLayer(string portName, BaudRate baudRate, int threshold)
+            : this(portName, baudRate, threshold, TimeSpan.Zero)
+        {
+        }
     }
 }

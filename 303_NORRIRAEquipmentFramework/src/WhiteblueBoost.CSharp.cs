@@ -37,7 +37,10 @@ namespace NORRIRA.Equipment.Framework
         Detached = 4,
         // The names the periodic detectors of plugged-in devices (Location, NMEA over UDP) use.
         UsbInserted = Attached,
-        UsbRemoved = Detached
+        UsbRemoved = Detached,
+        // The names the DRT detector (213) uses.
+        Added = Attached,
+        Removed = Detached
     }
    
     public static class EquipmentPropertyLabels
@@ -151,7 +154,12 @@ namespace NORRIRA.Equipment.Framework.InternalReports
         Unspecified,
         CableDisconnection,
         Timeout,
-        DiagnosticMalfunction
+        DiagnosticMalfunction,
+        // The cause the Rendalor scan channel gives when it is disconnected as it should be.
+        NormalDisconnect,
+        // The causes the PCTEL scan channels (257) give: the user deactivated it, or the scanner stopped answering.
+        UserRequest,
+        DeviceCommunicationError
     }
     public enum MasterSlave
     {

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.IdentityRepository;
@@ -48,7 +49,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
             }
         }
         
-        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
 			base.DecodeMessage(frame, cursor, context);
             bool isDynamicOrTLVPartExist = true;

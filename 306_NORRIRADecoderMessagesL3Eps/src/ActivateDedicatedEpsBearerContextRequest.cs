@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.DataModel;
@@ -15,7 +16,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     /// <para></para>
     /// </summary>
     [Serializable]
-    [ParentMessage(0x02, 0xC5, typeof(NORRIRA.Decoder.Messages.L3Eps.EpsSmMessage))]
+    [ParentMessage(new byte[] { 0x02, 0xC5 }, typeof(NORRIRA.Decoder.Messages.L3Eps.EpsSmMessage))]
     [Message(MessageIdentity.V1MessageId10949)]
     [DisplayName("Activate Dedicated EPS Bearer Context Request")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
@@ -217,7 +218,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 		/// <param name="frame">data frame representing the log packet</param>
         /// <param name="cursor">cursor. decoding of the packet will start from cursor position</param>
 		/// <param name="context">context instance for decoding payload</param>
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame,cursor,context);
 			

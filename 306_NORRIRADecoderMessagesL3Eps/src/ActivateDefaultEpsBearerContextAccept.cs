@@ -4,7 +4,6 @@ using NORRIRA.DataModel;
 using System.ComponentModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.InformationElement;
 using NORRIRA.IdentityRepository;
 namespace NORRIRA.Decoder.Messages.L3Eps
 {
@@ -39,7 +38,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 				_optionalProtocolConfigOpt = value;
 			}
 		}
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			bool flag = false;

@@ -51,7 +51,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
                 optionalProtocolConfigOpt = value;
             }
         }
-        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
             IeESMCause ieesmcause = new IeESMCause();

@@ -199,7 +199,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
                 this.optionalConnectivityType = value;
             }
         }
-        protected internal override void DecodeMessage(global::NORRIRA.DataModel.DataFrame frame, global::NORRIRA.DataModel.Cursor cursor, global::NORRIRA.Decoder.Framework.DecoderContext context)
+        protected override void DecodeMessage(global::NORRIRA.DataModel.DataFrame frame, global::NORRIRA.DataModel.Cursor cursor, global::NORRIRA.Decoder.Framework.DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
             global::NORRIRA.Decoder.Messages.L3Eps.IeSmEPSQoS new_value_EPSQoS_1 = new global::NORRIRA.Decoder.Messages.L3Eps.IeSmEPSQoS();

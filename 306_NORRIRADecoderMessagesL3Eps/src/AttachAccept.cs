@@ -274,7 +274,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
                 this.t3412ExtendedValue = value;
             }
         }
-        protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor,
+        protected override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor,
                          NORRIRA.Decoder.Framework.DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);

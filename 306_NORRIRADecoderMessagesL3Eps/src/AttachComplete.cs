@@ -49,7 +49,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 		{
 		}
 
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			IeESMMessageContainer esmMessageContainer = new IeESMMessageContainer();

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.IdentityRepository;
@@ -116,7 +117,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         /// <summary>
         /// Corresponds to the complete message structure (with all encoded IE’s) of the message. 
         /// </summary>
-        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
             IeEmmCause cause = new IeEmmCause();

@@ -9,19 +9,10 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 	using System.Workflow.ComponentModel.Compiler;
 	using NORRIRA.Business;
 	using NORRIRA.DataModel;
-	using NORRIRA.DataModel.DataClasses;
-	using NORRIRA.DataModel.FieldClasses;
-	using NORRIRA.DataModel.Serialization;
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Framework.Exceptions;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
-	using NORRIRA.Decoder.DataClasses;
-	using NORRIRA.Decoder.Framework.Storage;
-	using NORRIRA.Decoder.IntraMessageIds.Storage;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.IdentityRepository;
-	using NORRIRA.IdentityRepository.IntraMessageIds;
-	using NORRIRA.Decoder.Messages.L3.InfrastructureL3Messages.NonMsgSpecificInfoElements;
-	using NORRIRA.Decoder.Messages.L3.InfrastructureL3Messages.Storage.CoreTddRecord_v54;
 	/// <summary>
 	/// <para><c>AttachRequest</c></para>
 	/// </summary>
@@ -192,7 +183,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 			internal set { tmsiBasedNriContainer = value; }
 		}
 
-		internal protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			// Decodes the base class fields.
 			base.DecodeMessage(frame, cursor, context);

@@ -102,7 +102,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 			}
 		}
 
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			// Advances the cursor by 4 before the bearer identity, as in the disconnect request.

@@ -71,7 +71,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 			return new DownlinkGenericNasTransport(identity, data);
 		}
 
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			IeNasGenericMessageContainerType genericMessageContainerType = new IeNasGenericMessageContainerType();

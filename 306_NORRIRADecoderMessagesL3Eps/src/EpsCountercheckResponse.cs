@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.SharedUtility;
@@ -156,7 +157,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         /// <param name="frame">Input data frame.</param>
         /// <param name="cursor">Frame position cursor.</param>
         /// <param name="context">Decoder context.</param>
-        protected internal override
+        protected override
         void DecodeMessage(
             DataFrame frame,
             Cursor cursor,

@@ -7,8 +7,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.SharedUtility.Commons;
-using NORRIRA.Decoder.Messages.SharedUtility.SibCommon;
 
 namespace NORRIRA.Decoder.Messages.L3Eps {
   [Serializable]
@@ -54,7 +52,7 @@ public class EpsHandoverFromEutraPreparationRequest : EpsRrcDcchDownlinkMessage 
       internal set { criticalExtensionsFuture = value; }
     }
 
-    protected internal override void DecodeMessage(DataFrame frame, NORRIRA.DataModel.Cursor cursor, DecoderContext context) {
+    protected override void DecodeMessage(DataFrame frame, NORRIRA.DataModel.Cursor cursor, DecoderContext context) {
       base.DecodeMessage(frame, cursor, context);
       IeRRC_TransactionIdentifier tmp_rrc_TransactionIdentifier = new IeRRC_TransactionIdentifier();
       tmp_rrc_TransactionIdentifier.Decode(frame, cursor, context);

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.Decoder.Messages;
 	using NORRIRA.Decoder.Messages.L3;
 	using NORRIRA.Decoder.Messages.L3Eps;
@@ -88,7 +89,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 				_optional_Tag87 = value;	// Actual set of the field...
 			}
 		}
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			_choice_2 = (byte) DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);

@@ -5,7 +5,6 @@ using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.L3Eps.Enums;
 using NORRIRA.IdentityRepository;
-using EpsPrimitives = NORRIRA.Decoder.Messages.L3Eps.EpsPrimitives;
 
 namespace NORRIRA.Decoder.Messages.L3Eps
 {
@@ -13,7 +12,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     /// Base class for all L3EPS messages (both EMM and ESM).
     /// </summary>
     [Serializable, CLSCompliant(false)]
-    public abstract class EpsL3ObjectFrame : ComplexObjectFrame
+    public abstract partial class EpsL3ObjectFrame : ComplexObjectFrame
     {
         /// <summary>
         /// The version of the message object as deserialized by this class (serialized by children classes).

@@ -3,12 +3,8 @@ using System.CodeDom.Compiler;
 
 using NORRIRA.Core;
 using NORRIRA.Business;
-using NORRIRA.Business.Configuration;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Attributes;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Formatting;
-using NORRIRA.Decoder.Framework.Formatting.TabularFormatting;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
 using NORRIRA.IdentityRepository;
@@ -76,7 +72,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 			return new EpsLayer3Message(identity, frame);
 		}
 
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 

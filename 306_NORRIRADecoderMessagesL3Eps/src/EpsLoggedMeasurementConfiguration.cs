@@ -2,10 +2,7 @@ using System;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.AttributeValidaitons;
-using NORRIRA.Decoder.Framework.Decoding;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Exceptions;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
@@ -75,7 +72,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 			}
 		}
 		
-		internal protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			_choice_2 = ((byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1)));

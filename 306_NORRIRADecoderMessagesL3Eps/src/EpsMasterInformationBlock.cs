@@ -8,23 +8,14 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     using System.Workflow.ComponentModel;
 
     using NORRIRA.Core;
-    using NORRIRA.Core.Logging;
-    using NORRIRA.Core.Mathematics;
-    using NORRIRA.Core.Messages;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.IdentityRepository;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.F3G;
-    using NORRIRA.DataModel.Maps.Iden;
-    using NORRIRA.DataModel.Maps.F3G;
-    using NORRIRA.DataModel.Maps.Shared;
-    using NORRIRA.DataModel.Measurements;
-    using NORRIRA.DataModel.Measurements.TimeProfiles;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 #if !PocketPC
-    using NORRIRA.Decoder.Messages.Eps.Definitions;
 #endif
     #region RRC BCCH BCH messages
 
@@ -114,7 +105,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
             }
         }
 
-        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
             this.dl_Bandwidth = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3);

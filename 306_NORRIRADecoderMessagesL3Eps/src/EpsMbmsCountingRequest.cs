@@ -105,7 +105,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
                 /// Order follows the bit stream: parent, flags, list, late extension, then
                 /// extension. Reordering any step shifts every later read.
                 /// </summary>
-                protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, DecoderContext context)
+                protected override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, DecoderContext context)
                 {
                     base.DecodeMessage(frame, cursor, context);
                     IeAsn1OptionalBitmap bitmap = new IeAsn1OptionalBitmap();

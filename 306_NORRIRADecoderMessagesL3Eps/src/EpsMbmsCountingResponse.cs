@@ -47,7 +47,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 
         #region Decode methods
 
-        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             // The base decoder must run first. The selector below is read wherever the shared
             // cursor stands afterwards, so moving this call would misalign every later field.

@@ -93,7 +93,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
                 /// Fields are read in bit order from one shared cursor, so each read has to follow
                 /// the previous one exactly.
                 /// </summary>
-                protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, DecoderContext context)
+                protected override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, DecoderContext context)
                 {
                     // Runs first so the parent's bits are consumed before the selector. Reading
                     // the selector earlier would take a bit that belongs to the parent.

@@ -5,7 +5,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.LogMessages.Exception;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using NORRIRA.Decoder.Messages.L3Eps;
@@ -100,7 +99,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         }
         
         
-        protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        protected override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
             {

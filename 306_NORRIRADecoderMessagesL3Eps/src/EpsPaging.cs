@@ -4,9 +4,7 @@ using System.ComponentModel;
 using System.Workflow.ComponentModel;
 using NORRIRA.Core;
 using NORRIRA.Core.Utilities;
-using NORRIRA.Core.ApplicationLog;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Utilities;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Framework.MessageIdentification;
@@ -118,7 +116,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 
 		#region Decode method
 	
-		protected internal override void DecodeMessage (DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage (DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 

@@ -4,10 +4,7 @@ using System.ComponentModel;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.AsnLibrary;
-using NORRIRA.Decoder.Messages.L3Nr;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Messages.L1OtaBitStreams;
 
 
 namespace NORRIRA.Decoder.Messages.L3Eps
@@ -105,7 +102,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 
 		#region Public Methods
 
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 	
 			base.DecodeMessage(frame, cursor, context);

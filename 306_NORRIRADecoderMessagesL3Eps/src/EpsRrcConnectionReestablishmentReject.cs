@@ -46,7 +46,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 
         #region Decode methods
 
-        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             // The base decoder must run first, because the selector below is read at the cursor
             // position it leaves. Reordering would shift every later field.

@@ -4,9 +4,7 @@ using System.ComponentModel;
 using System.Workflow.ComponentModel;
 using NORRIRA.Core;
 using NORRIRA.Core.Utilities;
-using NORRIRA.Core.ApplicationLog;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Utilities;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Framework.MessageIdentification;
@@ -66,7 +64,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 		public IeRRCConnectionReestablishmentRequest_r8_IEs OptionalrrcConnectionReestablishmentRequest_r8{get { return _reestablishmentRequestR8; } internal set { _reestablishmentRequestR8 = value; } }
 		private EpsRrcConnectionReestablishmentRequest.TagcriticalExtensionsFuture _criticalExtensionsFuture;
 		public EpsRrcConnectionReestablishmentRequest.TagcriticalExtensionsFuture OptionalcriticalExtensionsFuture{get { return _criticalExtensionsFuture; } internal set { _criticalExtensionsFuture = value; } }
-        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
 			base.DecodeMessage(frame, cursor, context);
 			_choice_2 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);

@@ -71,7 +71,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 
 		#region Overrides
 
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, Framework.DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, Framework.DecoderContext context)
 		{
 			
 			base.DecodeMessage(frame, cursor, context);

@@ -96,7 +96,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps {
         /// <param name="frame">Data from which the message is decoded</param>
         /// <param name="cursor">Cursor to specify the position in the input data from where the message is decoded.</param>
         /// <param name="context">Decoder context</param>
-        protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        protected override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
             this._choice_2 = ((System.Byte)(NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1)));

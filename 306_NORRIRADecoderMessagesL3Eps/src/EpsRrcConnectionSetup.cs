@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     /// <summary>
@@ -283,7 +284,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         public TagcriticalExtensionsFuture OptionalcriticalExtensionsFuture { get { return _criticalExtensionsFuture; } internal set { this._criticalExtensionsFuture = value; } }
 
         /// <inheritdoc />
-        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
             IeRRC_TransactionIdentifier _rrc_TransactionIdentifier = new IeRRC_TransactionIdentifier();

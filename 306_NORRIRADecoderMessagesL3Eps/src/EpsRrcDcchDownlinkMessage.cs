@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.Decoder.Messages;
 	using NORRIRA.Decoder.Messages.L3;
 	using NORRIRA.Decoder.Messages.L3Eps;
@@ -78,7 +79,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
             return new EpsRrcDcchDownlinkMessage(identity, frame);//Typically for Top Level Messages
 		}
 
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			cursor.BitPosition += 5;

@@ -3,10 +3,7 @@ using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.AsnLibrary;
-using NORRIRA.Decoder.Messages.L1OtaBitStreams;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3Nr;
 using NORRIRA.IdentityRepository;
 
 
@@ -29,7 +26,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         }
 
 
-		protected internal override void DecodeMessage(
+		protected override void DecodeMessage(
             DataFrame frame, 
             Cursor cursor, 
             DecoderContext context)

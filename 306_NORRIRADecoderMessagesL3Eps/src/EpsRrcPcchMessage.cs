@@ -3,9 +3,7 @@ using System.CodeDom.Compiler;
 using System.Workflow.ComponentModel;
 using NORRIRA.Core;
 using NORRIRA.Core.Utilities;
-using NORRIRA.Core.ApplicationLog;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Utilities;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Framework.MessageIdentification;
@@ -67,7 +65,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         #endregion Identify / Create message
 
 
-        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
             cursor.BitPosition += 1;

@@ -4,9 +4,7 @@ using System.ComponentModel;
 using System.Workflow.ComponentModel;
 using NORRIRA.Core;
 using NORRIRA.Core.Utilities;
-using NORRIRA.Core.ApplicationLog;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Utilities;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Framework.MessageIdentification;
@@ -67,7 +65,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 		public EpsSecurityModeCommand.Tagc1 Optionalc1{get { return _c1; } internal set { _c1 = value; } }
 		private EpsSecurityModeCommand.TagcriticalExtensionsFuture _criticalExtensionsFuture;
 		public EpsSecurityModeCommand.TagcriticalExtensionsFuture OptionalcriticalExtensionsFuture{get { return _criticalExtensionsFuture; } internal set { _criticalExtensionsFuture = value; } }
-        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
 			base.DecodeMessage(frame, cursor, context);
 			IeRRC_TransactionIdentifier rrc_TransactionIdentifier = new IeRRC_TransactionIdentifier();

@@ -69,7 +69,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
             internal set { _optionalcriticalExtensionsFuture = value; }
         }
 
-        protected internal override void DecodeMessage(global::NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, global::NORRIRA.Decoder.Framework.DecoderContext context)
+        protected override void DecodeMessage(global::NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, global::NORRIRA.Decoder.Framework.DecoderContext context)
         {
             // Decode Base class
             base.DecodeMessage(frame, cursor, context);

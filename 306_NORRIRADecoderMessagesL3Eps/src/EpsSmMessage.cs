@@ -82,7 +82,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         {
             return new EpsSmMessage(identity, frame);
         }
-        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
             this.EpsBearerIdentity=(byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4);

@@ -13,12 +13,10 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     using System.Workflow.ComponentModel.Serialization;
 
     using NORRIRA.Core;
-    using NORRIRA.Core.ExceptionHandling;
-    using NORRIRA.Core.ExecutionLogging;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Framework.ValueFormatting;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.Decoder.Messages.L3Eps;
@@ -128,7 +126,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         /// <summary>
         /// Decoding function for the message, decodes a byte buffer to a (partial) class structure
         /// </summary>
-        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
 

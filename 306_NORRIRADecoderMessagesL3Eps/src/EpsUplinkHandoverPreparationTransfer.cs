@@ -8,8 +8,6 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Common;
-using NORRIRA.Decoder.Common.Components;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.SharedUtility;
@@ -130,7 +128,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 		}
 		private Tagc1 c1; public Tagc1 Optionalc1 {get{return this.c1;} internal set{this.c1 = value;} }
 		private TagcriticalExtensionsFuture criticalExtensionsFuture; public TagcriticalExtensionsFuture OptionalcriticalExtensionsFuture {get{return this.criticalExtensionsFuture;} internal set{this.criticalExtensionsFuture = value;} }
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			_choice_2 = (Byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);

@@ -35,7 +35,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 		}
 
 		// Only the base class decoding runs, so any bytes after it are left unread.
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 		}

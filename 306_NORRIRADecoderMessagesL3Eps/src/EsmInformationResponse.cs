@@ -59,7 +59,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
                 this.optionalProtocolConfigOpt = value;
             }
         }
-        protected internal override void DecodeMessage(global::NORRIRA.DataModel.DataFrame frame, global::NORRIRA.DataModel.Cursor cursor, global::NORRIRA.Decoder.Framework.DecoderContext context)
+        protected override void DecodeMessage(global::NORRIRA.DataModel.DataFrame frame, global::NORRIRA.DataModel.Cursor cursor, global::NORRIRA.Decoder.Framework.DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
             bool optionalHeaderPresent = false;

@@ -44,7 +44,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
                 this.notificationIndicator = value;
             }
         }
-        protected internal override void DecodeMessage(global::NORRIRA.DataModel.DataFrame frame, global::NORRIRA.DataModel.Cursor cursor, global::NORRIRA.Decoder.Framework.DecoderContext context)
+        protected override void DecodeMessage(global::NORRIRA.DataModel.DataFrame frame, global::NORRIRA.DataModel.Cursor cursor, global::NORRIRA.Decoder.Framework.DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
             global::NORRIRA.Decoder.Messages.L3Eps.IeEsmNotificationIndicator new_value_NotificationIndicator_1 = new global::NORRIRA.Decoder.Messages.L3Eps.IeEsmNotificationIndicator();

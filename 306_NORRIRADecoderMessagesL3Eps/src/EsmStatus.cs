@@ -45,7 +45,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
                 this.esmCause = value;
             }
         }
-        protected internal override void DecodeMessage(global::NORRIRA.DataModel.DataFrame frame, global::NORRIRA.DataModel.Cursor cursor, global::NORRIRA.Decoder.Framework.DecoderContext context)
+        protected override void DecodeMessage(global::NORRIRA.DataModel.DataFrame frame, global::NORRIRA.DataModel.Cursor cursor, global::NORRIRA.Decoder.Framework.DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
             global::NORRIRA.Decoder.Messages.L3Eps.IeESMCause new_value_cause_1 = new global::NORRIRA.Decoder.Messages.L3Eps.IeESMCause();

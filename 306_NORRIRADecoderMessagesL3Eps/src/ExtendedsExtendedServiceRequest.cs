@@ -1,4 +1,3 @@
-using NORRIRA.Decoder.Messages.L3Eps.EpsPrimitives;
 
 namespace NORRIRA.Decoder.Messages.L3Eps
 {

@@ -10,12 +10,12 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         // Table 4.2.6-1 as defined in NOTE 2 of section DB.3 in 3GPP TS 36.331 version 10.3.0 Release 10.
         private static readonly Dictionary<int, EpsBandwidth?> BandwidthDictionary = new Dictionary<int, EpsBandwidth?>
             {
-                { 0, EpsBandwidth.Bandwidth1_25 },
-                { 1, EpsBandwidth.Bandwidth2_5 },
-                { 2, EpsBandwidth.Bandwidth5 },
-                { 3, EpsBandwidth.Bandwidth10 },
-                { 4, EpsBandwidth.Bandwidth15 },
-                { 5, EpsBandwidth.Bandwidth20 },
+                { 0, EpsBandwidth.Bandwidth1p4MHz },
+                { 1, EpsBandwidth.Bandwidth3MHz },
+                { 2, EpsBandwidth.Bandwidth5MHz },
+                { 3, EpsBandwidth.Bandwidth10MHz },
+                { 4, EpsBandwidth.Bandwidth15MHz },
+                { 5, EpsBandwidth.Bandwidth20MHz },
             };
 
         /// <summary>

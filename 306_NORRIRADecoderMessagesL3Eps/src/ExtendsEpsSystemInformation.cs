@@ -1,6 +1,5 @@
 using System.Text;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.SharedUtility.CommonUtilities;
 
 namespace NORRIRA.Decoder.Messages.L3Eps
 {

@@ -24,7 +24,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
                         {
                             if (optionalIeMobilityControlInfo.OptionalcarrierFreq_v9e0 != null)
                             {
-                                return new Earfcn(optionalIeMobilityControlInfo.OptionalcarrierFreq_v9e0.dl_CarrierFreq_v9e0.ARFCN_ValueEUTRA_r9);
+                                return new Earfcn((int)optionalIeMobilityControlInfo.OptionalcarrierFreq_v9e0.dl_CarrierFreq_v9e0.ARFCN_ValueEUTRA_r9);
                             }
                         }
                     }

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.XmlManager;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.SharedUtility;
 namespace NORRIRA.Decoder.Messages.L3Eps

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Text;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.XmlManager;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.SharedUtility;
 namespace NORRIRA.Decoder.Messages.L3Eps

@@ -5,14 +5,8 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 	using System.Text;
 	using System.Collections.Generic;
 	using System.Collections.ObjectModel;
-	using NORRIRA.Core.Diagnostic;
-	using NORRIRA.Core.Diagnostic.Logging;
-	using NORRIRA.Core.Decoding;
 	using NORRIRA.DataModel;
-	using NORRIRA.Decoder.Framework.WcfClient;
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Framework.PropertyData;
-	using NORRIRA.Decoder.Framework.SubscriberIdentities;
 	using NORRIRA.Decoder.Messages.SharedUtility;
 	using NORRIRA.Decoder.Messages.L3;
 	

@@ -3,21 +3,13 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Text;
-using NORRIRA.Business.Core.DataModel;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3Core;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.X2;
-using NORRIRA.Decoder.Messages.X2Core;
-using NORRIRA.Decoder.ParameterGroups;
-using NORRIRA.Decoder.ParameterGroups.L3;
-using NORRIRA.Decoder.Source;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.Core;
 namespace NORRIRA.Decoder.Messages.L3Eps {
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Serializable()]

@@ -11,17 +11,17 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
 	public class IeBCCH_Config
 	{
-		internal byte @modificationPeriodCoeff = default(byte);
+		internal byte m_modificationPeriodCoeff = default(byte);
 
 		/// <summary>
 		/// modificationPeriodCoeff
 		/// </summary>
 		public byte modificationPeriodCoeff
 		{
-			get { return this.@modificationPeriodCoeff; }
+			get { return this.m_modificationPeriodCoeff; }
 			internal set
 			{
-				this.@modificationPeriodCoeff = value;
+				this.m_modificationPeriodCoeff = value;
 			}
 		}
 

@@ -5,7 +5,6 @@ namespace NORRIRA.Decoder.Messages.L3Eps {
     using System.Text;
     using System.Collections.ObjectModel;
     using NORRIRA.Business;
-    using NORRIRA.Business.Entities;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.Decoder.Messages.L3Eps;

@@ -51,7 +51,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         {
             this._sequence_1_size = ((byte)(((global::System.UInt32)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 6))) + ((global::System.UInt32)(1))));
             const int _pgLimit = 64;
-            List<IeBandInfoEUTRA> _wlist = new List<IeBandInfoEUTRA>(Math.Min(_pgLimit, this._sequence_1_size));
+            List<IeBandInfoEUTRA> _wlist = new List<IeBandInfoEUTRA>(Math.Min(_pgLimit, (int)this._sequence_1_size));
             for (int _i = 0; ((_i < _pgLimit) && (_i < this._sequence_1_size)); _i++)
             {
                 IeBandInfoEUTRA _item = new IeBandInfoEUTRA();

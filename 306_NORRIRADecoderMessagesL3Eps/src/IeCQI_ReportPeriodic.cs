@@ -4,7 +4,6 @@ using System.CodeDom;
 using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.DataModel.Message;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Business;

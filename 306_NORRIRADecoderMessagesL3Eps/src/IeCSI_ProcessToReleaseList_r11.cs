@@ -5,7 +5,6 @@ using System.Text;
 using System.CodeDom.Compiler;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using PER=Asn1c.Core.Encoding.Per;
 
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;

@@ -1,10 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Text;
-using NORRIRA.Core.Datastructures;
-using NORRIRA.Core.Diagnostics;
-using NORRIRA.Core.Extensions;
-using NORRIRA.Core.WpfConverter;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.L3;

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.L3Eps.Structures;
 using NORRIRA.Decoder.Framework;
 
 namespace NORRIRA.Decoder.Messages.L3Eps

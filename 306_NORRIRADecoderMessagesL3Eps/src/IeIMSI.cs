@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Text;
 
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.L3Eps.Structures;
 using NORRIRA.Decoder.Framework;
 
 namespace NORRIRA.Decoder.Messages.L3Eps

@@ -13,15 +13,15 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
 	public class IeMBMS_SAI_List_r11
 	{
-		internal byte @_sequence_1_size = default(byte);
+		internal byte m__sequence_1_size = default(byte);
 		internal ReadOnlyCollection<IeMBMS_SAI_r11> m__sequence_1; // (1 .. 64)
 
 		public byte _sequence_1_size
 		{
-			get { return this.@_sequence_1_size; }
+			get { return this.m__sequence_1_size; }
 			internal set
 			{
-				this.@_sequence_1_size = value;
+				this.m__sequence_1_size = value;
 			}
 		}
 		public ReadOnlyCollection<IeMBMS_SAI_r11> _sequence_1
@@ -39,7 +39,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			this._sequence_1_size = (byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 6)+1);
-			var list = new List<IeMBMS_SAI_r11>(Math.Min(64, _sequence_1_size));
+			var list = new List<IeMBMS_SAI_r11>(Math.Min(64, (int)_sequence_1_size));
 			for (int i = 0; i < 64 && i < _sequence_1_size; i++)
 			{
 				var elem1 = new IeMBMS_SAI_r11();

@@ -3,12 +3,8 @@ using System.CodeDom.Compiler;
 
 using NORRIRA.Core;
 using NORRIRA.Business;
-using NORRIRA.Business.Configuration;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Attributes;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Formatting;
-using NORRIRA.Decoder.Framework.Formatting.TabularFormatting;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
 using NORRIRA.IdentityRepository;

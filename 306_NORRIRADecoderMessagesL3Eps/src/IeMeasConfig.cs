@@ -5,8 +5,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using System.Xml.Serialization;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Core.Dataview;
-using NORRIRA.Core.Definitions;
  
 namespace NORRIRA.Decoder.Messages.L3Eps
 {

@@ -1,21 +1,13 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Text;
-using NORRIRA.Business.Core.DataModel;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3Core;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.X2;
-using NORRIRA.Decoder.Messages.X2Core;
-using NORRIRA.Decoder.ParameterGroups;
-using NORRIRA.Decoder.ParameterGroups.L3;
-using NORRIRA.Decoder.Source;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.Core;
 namespace NORRIRA.Decoder.Messages.L3Eps {
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Serializable()]
@@ -218,7 +210,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps {
                 IeAsn1PerSemiConstrainedWholeNumber numberOfExtendedBytes = new IeAsn1PerSemiConstrainedWholeNumber();
                 numberOfExtendedBytes.Decode(frame, cursor, context);
                 NumberOfExtendedBytes = numberOfExtendedBytes;
-                cursor.PushBitLimit(((long)((8 * NumberOfExtendedBytes.value))));
+                cursor.PushBitLimit(((int)((8 * NumberOfExtendedBytes.value))));
                 try {
                     switch(_choice_3) {
                         default:

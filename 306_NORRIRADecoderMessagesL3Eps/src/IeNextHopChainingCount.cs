@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Messages.L3Eps {
     using System;
     using System.Text;
     using NORRIRA.Business;
-    using NORRIRA.Business.Entities;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.Decoder.Messages.L3Eps;

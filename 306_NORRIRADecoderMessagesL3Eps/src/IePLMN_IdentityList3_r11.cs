@@ -4,21 +4,13 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Text;
-using NORRIRA.Business.Core.DataModel;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3Core;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.X2;
-using NORRIRA.Decoder.Messages.X2Core;
-using NORRIRA.Decoder.ParameterGroups;
-using NORRIRA.Decoder.ParameterGroups.L3;
-using NORRIRA.Decoder.Source;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.Core;
 namespace NORRIRA.Decoder.Messages.L3Eps {
     
     
@@ -55,7 +47,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps {
             // ? has no member children
             // Decode _sequence_1
             _sequence_1_size = ((byte)((DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4) + 1)));
-            List<IePLMN_Identity> sequence = new List<IePLMN_Identity>(Math.Min(16, _sequence_1_size));
+            List<IePLMN_Identity> sequence = new List<IePLMN_Identity>(Math.Min(16, (int)_sequence_1_size));
             for (int i = 0
             ; ((i < 16) 
                         && (i < _sequence_1_size)); 

@@ -11,20 +11,20 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
 	public class IePUCCH_ConfigCommon
 	{
-		internal byte @deltaPUCCH_Shift = default(byte);
-		internal byte @nRB_CQI = default(byte); // (0 .. 98)
-		internal byte @nCS_AN = default(byte); // (0 .. 7)
-		internal ushort @n1PUCCH_AN = default(ushort); // (0 .. 2047)
+		internal byte m_deltaPUCCH_Shift = default(byte);
+		internal byte m_nRB_CQI = default(byte); // (0 .. 98)
+		internal byte m_nCS_AN = default(byte); // (0 .. 7)
+		internal ushort m_n1PUCCH_AN = default(ushort); // (0 .. 2047)
 
 		/// <summary>
 		/// delta-PUCCH-Shift
 		/// </summary>
 		public byte deltaPUCCH_Shift
 		{
-			get { return this.@deltaPUCCH_Shift; }
+			get { return this.m_deltaPUCCH_Shift; }
 			internal set
 			{
-				this.@deltaPUCCH_Shift = value;
+				this.m_deltaPUCCH_Shift = value;
 			}
 		}
 		/// <summary>
@@ -32,10 +32,10 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 		/// </summary>
 		public byte nRB_CQI
 		{
-			get { return this.@nRB_CQI; }
+			get { return this.m_nRB_CQI; }
 			internal set
 			{
-				this.@nRB_CQI = value;
+				this.m_nRB_CQI = value;
 			}
 		}
 		/// <summary>
@@ -43,10 +43,10 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 		/// </summary>
 		public byte nCS_AN
 		{
-			get { return this.@nCS_AN; }
+			get { return this.m_nCS_AN; }
 			internal set
 			{
-				this.@nCS_AN = value;
+				this.m_nCS_AN = value;
 			}
 		}
 		/// <summary>
@@ -54,10 +54,10 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 		/// </summary>
 		public ushort n1PUCCH_AN
 		{
-			get { return this.@n1PUCCH_AN; }
+			get { return this.m_n1PUCCH_AN; }
 			internal set
 			{
-				this.@n1PUCCH_AN = value;
+				this.m_n1PUCCH_AN = value;
 			}
 		}
 

@@ -1,5 +1,4 @@
 using System;
-using NORRIRA.Core.Common;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;

@@ -4,16 +4,10 @@ using System.Text;
 using System.Runtime.Serialization.Formatters.Binary;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Layer3;
-using NORRIRA.DataModel.Repository;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Message;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages;
-using NORRIRA.Decoder.Repository;
-using NORRIRA.Decoder.Filter;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.L0;
 using NORRIRA.Decoder.Messages.L3;
 
 

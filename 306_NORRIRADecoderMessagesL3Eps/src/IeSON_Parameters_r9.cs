@@ -1,7 +1,6 @@
 namespace NORRIRA.Decoder.Messages.L3Eps {
     using System;
 	using System.CodeDom.Compiler;
-	using NORRIRA.Core.Basic;
 	using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Framework;

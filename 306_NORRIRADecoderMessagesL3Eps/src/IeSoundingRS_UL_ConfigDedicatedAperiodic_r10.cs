@@ -251,7 +251,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
                 public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
                 {
                     this._sequence_1_size = (byte)((byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2) + 1);
-                    List<IeSRS_ConfigAp_r10> val0 = new List<IeSRS_ConfigAp_r10>(System.Math.Min(3, _sequence_1_size));
+                    List<IeSRS_ConfigAp_r10> val0 = new List<IeSRS_ConfigAp_r10>(System.Math.Min(3, (int)_sequence_1_size));
 
                     for (int val1 = 0; val1 < 3; val1++)
                     {

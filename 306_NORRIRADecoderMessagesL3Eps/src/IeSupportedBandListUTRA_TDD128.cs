@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Messages.L3Eps {
 	using System.CodeDom.Compiler;
 	using System.Collections.Generic;
 	using System.Collections.ObjectModel;
-	using NORRIRA.Core.Basic;
 	using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Framework;

@@ -13,7 +13,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
 	public class IeTraceReference_r10
 	{
-		internal IePLMN_Identity @plmn_Identity_r10 = default(IePLMN_Identity);
+		internal IePLMN_Identity m_plmn_Identity_r10 = default(IePLMN_Identity);
 		internal ReadOnlyCollection<byte> m__OctetStringArray_traceId_r10; // (SIZE(3))
 
 		/// <summary>
@@ -21,10 +21,10 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 		/// </summary>
 		public IePLMN_Identity plmn_Identity_r10
 		{
-			get { return this.@plmn_Identity_r10; }
+			get { return this.m_plmn_Identity_r10; }
 			internal set
 			{
-				this.@plmn_Identity_r10 = value;
+				this.m_plmn_Identity_r10 = value;
 			}
 		}
 		public ReadOnlyCollection<byte> _OctetStringArray_traceId_r10

@@ -146,7 +146,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
                 BitmapOfOptionalFlagsExtension = new IeAsn1OptionalBitmap();
                 BitmapOfOptionalFlagsExtension.Decode(frame, cursor, context, (BitmapLength.Value + 1));
                 UnknownExtensionAddition = new IeAsn1PerUnknownExtensionAddition();
-                UnknownExtensionAddition.Decode(frame, cursor, context, BitmapOfOptionalFlagsExtension);
+                UnknownExtensionAddition.Decode(frame, cursor, context, BitmapOfOptionalFlagsExtension, 0);
             }
         }
     }

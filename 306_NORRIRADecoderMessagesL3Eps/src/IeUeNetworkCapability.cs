@@ -247,7 +247,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             this.Length = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
-            cursor.PushBitLimit((long)this.Length * (long)8);
+            cursor.PushBitLimit((int)this.Length * 8);
             try
             {
                 int eea0Value = (int)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
@@ -687,7 +687,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 
                     public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
                     {
-                        cursor.Move((long)2);
+                        cursor.Move(2);
                         int h245AfterSrvccHandoverValue = (int)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
                         this.H245AfterSrvccHandover = (EpsMmSupported)h245AfterSrvccHandoverValue;
                         int accCsfbValue = (int)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);

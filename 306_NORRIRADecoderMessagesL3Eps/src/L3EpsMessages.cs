@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
   using global::NORRIRA.DataModel;
   using global::NORRIRA.Decoder.Framework;
   using global::NORRIRA.Decoder.Framework.MessageIdentification;
+  using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
   using global::NORRIRA.Decoder.Messages.L3;
   using global::NORRIRA.IdentityRepository;
 
@@ -151,7 +152,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
       }
       #endregion
       #region Protected Methods
-      protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+      protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
       {
         base.DecodeMessage(frame, cursor, context);
         // Decoding optional fields and structures
@@ -245,7 +246,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     #region Public Properties
     #endregion
     #region Protected Methods
-    protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+    protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
     {
       base.DecodeMessage(frame, cursor, context);
       cursor.BitPosition += 5;

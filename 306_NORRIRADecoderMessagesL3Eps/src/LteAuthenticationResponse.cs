@@ -50,7 +50,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 
         #region Decode method
 
-        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             //call base class decode message function.
             base.DecodeMessage(frame, cursor, context);

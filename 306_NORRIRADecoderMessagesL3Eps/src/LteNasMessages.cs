@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     using L3 = NORRIRA.Decoder.Messages.L3;
@@ -87,7 +88,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         /// <param name="frame"></param>
         /// <param name="cursor"></param>
         /// <param name="context"></param>
-        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
 
@@ -248,7 +249,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         /// <param name="frame"></param>
         /// <param name="cursor"></param>
         /// <param name="context"></param>
-        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
 
@@ -362,7 +363,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         /// <param name="frame"></param>
         /// <param name="cursor"></param>
         /// <param name="context"></param>
-        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
 
@@ -620,7 +621,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         /// <param name="frame"></param>
         /// <param name="cursor"></param>
         /// <param name="context"></param>
-        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
 

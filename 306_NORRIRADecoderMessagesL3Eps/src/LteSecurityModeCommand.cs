@@ -4,7 +4,6 @@ using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Session;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.L3;
 
@@ -120,7 +119,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 		/// <summary>
 		/// Decoder implementation of DecodeMessage
 		/// </summary>
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			
@@ -237,7 +236,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 		/// <summary>
 		/// Decoder implementation of DecodeMessage
 		/// </summary>
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			
@@ -304,7 +303,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 		/// <summary>
 		/// Decoder implementation of DecodeMessage
 		/// </summary>
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			
@@ -347,7 +346,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 		/// <summary>
 		/// Decoder implementation of DecodeMessage
 		/// </summary>
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			return;
@@ -385,7 +384,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 		/// <summary>
 		/// Decoder implementation of DecodeMessage
 		/// </summary>
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			return;
@@ -490,7 +489,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 		/// <summary>
 		/// Decoder implementation of DecodeMessage
 		/// </summary>
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			

@@ -2,11 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Core.NameTable;
-using NORRIRA.Core.NorriraPresentation;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.MapObjects;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 
@@ -79,7 +76,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 		/// Called from base class when it is time for the message to decode itself. The derived message
 		/// is expected to provide this override.
 		/// </summary>
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context )
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context )
 		{	
 			base.DecodeMessage (frame, cursor, context);
 

@@ -6,12 +6,8 @@ using System.CodeDom.Compiler;
 
 using NORRIRA.Core;
 using NORRIRA.Business;
-using NORRIRA.Business.Configuration;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Attributes;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Formatting;
-using NORRIRA.Decoder.Framework.Formatting.TabularFormatting;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
 using NORRIRA.IdentityRepository;
@@ -91,7 +87,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 			}
 		}
 
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			int i = default(int);
 

@@ -84,7 +84,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
             }
         }
 
-        protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        protected override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
             _choice_2 = ((byte)(NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1)));
@@ -430,7 +430,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
             }
         }
 
-        protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        protected override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
             _choice_2 = ((byte)(NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1)));
@@ -497,7 +497,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
             return new EpsRrcCcchUplinkMessage(identity, frame);
         }
 
-        protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
+        protected override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
             cursor.BitPosition += 2;

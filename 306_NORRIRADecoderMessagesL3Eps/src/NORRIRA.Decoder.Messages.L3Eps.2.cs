@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.EInterfaces;
 using NORRIRA.Decoder.Framework;
 using System.Xml.XPath;
 using System.Collections.ObjectModel;

@@ -16,6 +16,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.IdentityRepository;
@@ -149,7 +150,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         /// <param name="frame">The message will be decoded from this frame.</param>
         /// <param name="cursor">The current offset of the cursor will be used at the start of the decoding, and it will be updated accordingly during the decoding.</param>
         /// <param name="context">Miscellaneous data that might be shared during the decoding of a set of messages.</param>
-        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
             IeRRC_TransactionIdentifier transactionIdentifier = new IeRRC_TransactionIdentifier();

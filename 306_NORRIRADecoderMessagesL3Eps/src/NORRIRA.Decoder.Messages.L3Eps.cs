@@ -12,6 +12,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.Decoder.Messages.L3;
 	using NORRIRA.Decoder.Messages.SharedUtility;
 	
@@ -93,7 +94,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 			}
 		}
 		
-		protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame  frame, NORRIRA.DataModel.Cursor  cursor, NORRIRA.Decoder.Framework.DecoderContext  context)
+		protected override void DecodeMessage(NORRIRA.DataModel.DataFrame  frame, NORRIRA.DataModel.Cursor  cursor, NORRIRA.Decoder.Framework.DecoderContext  context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			
@@ -293,6 +294,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.Decoder.Messages.L3;
 	using NORRIRA.Decoder.Messages.SharedUtility;
 	
@@ -339,7 +341,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 			return new EpsRrcBcchSchMessage(identity, frame);
 		}
 		
-		protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame  frame, NORRIRA.DataModel.Cursor  cursor, NORRIRA.Decoder.Framework.DecoderContext  context)
+		protected override void DecodeMessage(NORRIRA.DataModel.DataFrame  frame, NORRIRA.DataModel.Cursor  cursor, NORRIRA.Decoder.Framework.DecoderContext  context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			cursor.BitPosition += 2;

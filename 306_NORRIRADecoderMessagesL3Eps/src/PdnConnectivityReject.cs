@@ -4,7 +4,6 @@ using NORRIRA.DataModel;
 using System.ComponentModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.InformationElement;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.L3Eps
@@ -63,7 +62,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 				_optionalT3396Value = value;
 			}
 		}
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			IeESMCause esmCause = new IeESMCause();

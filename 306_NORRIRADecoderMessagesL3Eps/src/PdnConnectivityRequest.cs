@@ -4,8 +4,8 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 
     using System;
     using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Framework.InformationElement;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.DataModel;
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Messages.L3;
@@ -112,7 +112,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 		#endregion
 
 		#region Decode Logic
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor,
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor,
 			DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);

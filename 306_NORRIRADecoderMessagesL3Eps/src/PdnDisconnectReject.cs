@@ -62,7 +62,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 			}
 		}
 
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			// The cause is read straight after the base decoding, with no 4-step cursor advance as

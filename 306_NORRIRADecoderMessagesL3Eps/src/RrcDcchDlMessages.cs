@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.ExecutionEngine;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.ErrorReporting;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.IdentityRepository;
 
@@ -121,7 +119,7 @@ public class EpsDownlinkInformationTransfer : EpsRrcDcchDownlinkMessage
         } /* void Decode() */
     } /* class TagcriticalExtensionsFuture */
 
-    protected internal override void DecodeMessage( DataFrame frame, Cursor cursor, DecoderContext context ) {
+    protected override void DecodeMessage( DataFrame frame, Cursor cursor, DecoderContext context ) {
         base.DecodeMessage( frame, cursor, context );
         IeRRC_TransactionIdentifier ies = new IeRRC_TransactionIdentifier();
         ies.Decode( frame, cursor, context );
@@ -262,7 +260,7 @@ public class EpsRnReconfigurationComplete : EpsRrcDcchUplinkMessage
         } /* void Decode() */
     } /* class TagcriticalExtensionsFuture */
 
-    protected internal override void DecodeMessage( DataFrame frame, Cursor cursor, DecoderContext context ) {
+    protected override void DecodeMessage( DataFrame frame, Cursor cursor, DecoderContext context ) {
         base.DecodeMessage( frame, cursor, context );
         IeRRC_TransactionIdentifier ies = new IeRRC_TransactionIdentifier();
         ies.Decode( frame, cursor, context );

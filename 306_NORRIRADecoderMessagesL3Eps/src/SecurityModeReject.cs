@@ -48,7 +48,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 		{
 		}
 
-		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+		protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);
 			IeEmmCause emmCause = new IeEmmCause();

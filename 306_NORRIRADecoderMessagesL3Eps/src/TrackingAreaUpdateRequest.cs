@@ -400,7 +400,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         /// Decodes the Message and stores the information in this message
         /// </summary>
         /// <param name="frame">The Frame which contains the data to decode</param><param name="cursor">The position where decoding should start</param><param name="context">A context containing all DecoderParameters</param>
-        protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
+        protected override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 		    base.DecodeMessage(frame, cursor, context);
 			

@@ -74,7 +74,11 @@ public partial class DRTRssiScanParameters : IDisposable
 		}
 	}
 
-	public Channel[] ChannelList => m_channelList;
+	public Channel[] ChannelList
+	{
+		get { return m_channelList; }
+		set { m_channelList = value; }
+	}
 
 	[HandleProcessCorruptedStateExceptions]
 	protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)

@@ -56,7 +56,7 @@ namespace NORRIRA.Equipment.DRT.API
 		/// <summary>
 		/// Reads a native std::basic_string at byte offset 4 and copies it as ANSI into a new
 		/// managed string. ScanType, ScanMode and LoggingMode do the same at offsets 28, 52 and 76.
-		/// All four are read-only.
+		/// Setting one assigns the native string at the same offset (nothing without a native block).
 		/// </summary>
 		public unsafe string Band
 		{
@@ -67,6 +67,10 @@ namespace NORRIRA.Equipment.DRT.API
 					return Marshal.PtrToStringAnsi((IntPtr)(void*)NativeApi.c_str((std.basic_string*)((byte*)this.m_pMixedSduScanParameters + 4)));
 				}
 				return null;
+			}
+			set
+			{
+				this.AssignString(4, value);
 			}
 		}
 
@@ -80,6 +84,10 @@ namespace NORRIRA.Equipment.DRT.API
 				}
 				return null;
 			}
+			set
+			{
+				this.AssignString(76, value);
+			}
 		}
 
 		public unsafe string ScanMode
@@ -92,6 +100,10 @@ namespace NORRIRA.Equipment.DRT.API
 				}
 				return null;
 			}
+			set
+			{
+				this.AssignString(52, value);
+			}
 		}
 
 		public unsafe string ScanType
@@ -103,6 +115,10 @@ namespace NORRIRA.Equipment.DRT.API
 					return Marshal.PtrToStringAnsi((IntPtr)(void*)NativeApi.c_str((std.basic_string*)((byte*)this.m_pMixedSduScanParameters + 28)));
 				}
 				return null;
+			}
+			set
+			{
+				this.AssignString(28, value);
 			}
 		}
 

@@ -1,8 +1,5 @@
 using NORRIRA.Core.Trace;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Equipment.Pesq.Messages.GetRecording;
-using NORRIRA.Equipment.Pesq.Messages.StartMeasurementCollection;
-using NORRIRA.Equipment.Pesq.Messages.StartMeasurement;
 using System;
 using System.Collections.Generic;
 using NORRIRA.ServiceModel.SettingsModel;
@@ -10,7 +7,6 @@ using System.Linq;
 using NORRIRA.DataModel;
 using NORRIRA.Configuration;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.Equipment.Pesq.DataModel;
 using NORRIRA.ServiceModel;
 
 namespace NORRIRA.Equipment.Pesq
@@ -62,6 +58,21 @@ namespace NORRIRA.Equipment.Pesq
         }
         
         /// <summary>
+        /// Registers the services of the channel's executers, whose frames the channel writes (written: nothing
+        /// registered them).
+        /// </summary>
+        /// <param name="factory">the service factory of the channel</param>
+        protected override void OnCreateService(IServiceFactory factory)
+        {
+            var services = new List<NORRIRA.IdentityRepository.ServiceIdentity>();
+            foreach (IPesqExecuterModule executer in m_executers)
+            {
+                executer.WriteCallback = this.Write;
+                executer.RegisterService(factory, services);
+            }
+        }
+
+        /// <summary>
         /// Create the addition for the channel
         /// </summary>
         protected override void OnCreateAddition()
@@ -70,7 +81,7 @@ namespace NORRIRA.Equipment.Pesq
             base.OnCreateAddition();
 
             //  add the addition
-            this.AddAddition(new PesqAddition(m_ueIdentity));
+            this.AddAddition(new PesqAddition(m_ueIdentity, PesqPairManager.Instance));
         }
 
         /// <summary>

@@ -113,7 +113,7 @@ namespace NORRIRA.Equipment.Pesq
         {
             ValidationResults result = new ValidationResults();
 
-            ITracer tracer = new TracerWithContext(TraceCategory, settings.Label);
+            ITracer tracer = new TracerWithContext(TraceCategory, settings.Label, 0);
             if (String.IsNullOrEmpty(phoneNumberResolver(tracer).Content))
             {
                 result.AddResult(new ValidationResult(String.Format(CultureInfo.CurrentCulture, NORRIRA.Equipment.Pesq.Properties.Resources.StringFormat, NORRIRA.Equipment.Pesq.Properties.Resources.StringErrorNoPhoneNumber), this, String.Format(CultureInfo.CurrentCulture, NORRIRA.Equipment.Pesq.Properties.Resources.StringFormat, NORRIRA.Equipment.Pesq.Properties.Resources.StringErrorShortNoPhoneNumber), null, null));
@@ -127,7 +127,7 @@ namespace NORRIRA.Equipment.Pesq
             }
             else
             {
-                if (!QualityMeasurementLink.Instance.IsQualityMeasurementChannelRegistered(pesqChannelDescriptor.ProviderInstanceIdentity, IdentityRepositoryHelper.ProducerIdentity.RxqualStudio))
+                if (!QualityMeasurementLink.Instance.IsQualityMeasurementChannelRegistered(pesqChannelDescriptor.ProviderInstanceIdentity, ProducerIdentities.QualityAudioClass))
                 {
                     Tracer.Write(this.TraceCategory, TraceEventType.Error, String.Format(CultureInfo.CurrentCulture, NORRIRA.Equipment.Pesq.Properties.Resources.StringFormat, NORRIRA.Equipment.Pesq.Properties.Resources.AudioQualityChannelMissing));
                 }
@@ -201,7 +201,7 @@ namespace NORRIRA.Equipment.Pesq
         public void RegisterService(IServiceFactory factory, List<ServiceIdentity> services)
         {
             factory.RegisterExecuter<IPesqExecuter>(this);
-            services.Add(IdentityRepositoryHelper.ServiceIdentity.Pesq);
+            services.Add(ServiceIdentity.Pesq);
         }
 
         private PesqSessionResult PesqUsingOldAqmBox(SessionContext<PesqSettings> sessionContext)
@@ -225,14 +225,14 @@ namespace NORRIRA.Equipment.Pesq
 
                 if (!SetAudioProfile(sessionContext.ReportProgress, m_pesqPairManager.GetPesqSettings(m_ueIdentity).AudioProfile))
                 {
-                    sessionContext.ReportErrorAndThrow(new ErrorCause(IdentityRepositoryHelper.ErrorCauseIdentity.InternalError, NORRIRA.Equipment.Pesq.Properties.Resources.ErrorSettings));
+                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.PesqFailure, NORRIRA.Equipment.Pesq.Properties.Resources.ErrorSettings));
                 }
 
                 sessionContext.ThrowIfCancelledOrFailed();
 
                 if (!SetVolume(sessionContext.ReportProgress))
                 {
-                    sessionContext.ReportErrorAndThrow(new ErrorCause(IdentityRepositoryHelper.ErrorCauseIdentity.InternalError, NORRIRA.Equipment.Pesq.Properties.Resources.ErrorSettings));
+                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.PesqFailure, NORRIRA.Equipment.Pesq.Properties.Resources.ErrorSettings));
                 }
 
                 sessionContext.ThrowIfCancelledOrFailed();
@@ -241,7 +241,7 @@ namespace NORRIRA.Equipment.Pesq
                 {
                     if (!SetDtmf(strDtmf, sessionContext.ReportProgress))
                     {
-                        sessionContext.ReportErrorAndThrow(new ErrorCause(IdentityRepositoryHelper.ErrorCauseIdentity.InternalError, NORRIRA.Equipment.Pesq.Properties.Resources.ErrorConnect));
+                        sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.PesqFailure, NORRIRA.Equipment.Pesq.Properties.Resources.ErrorConnect));
                     }
                 }
 
@@ -277,7 +277,7 @@ namespace NORRIRA.Equipment.Pesq
             }
             else
             {
-                sessionContext.ReportErrorAndThrow(new ErrorCause(IdentityRepositoryHelper.ErrorCauseIdentity.InternalError, NORRIRA.Equipment.Pesq.Properties.Resources.ErrorNoInstance));
+                sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.PesqFailure, NORRIRA.Equipment.Pesq.Properties.Resources.ErrorNoInstance));
             }
 
             return result;
@@ -300,7 +300,7 @@ namespace NORRIRA.Equipment.Pesq
                     var drawing = additions[0] as IAudioProfile;
                     if (drawing != null)
                     {
-                        progressHandler(new ProgressReport(ExtendsServiceProgress.ShortDescription(ServiceProgress.AudioProfileSetting)));
+                        progressHandler(new ProgressReport(ExtendsServiceProgress.ShortDescription(ServiceProgress.SetAudioProfile)));
 						succeeded = drawing.SetAudioProfile(fileName);
                     }
                 }
@@ -312,7 +312,7 @@ namespace NORRIRA.Equipment.Pesq
                         var drawing = additions[0] as IACDBFile;
                         if (drawing != null)
                         {
-                            progressHandler(new ProgressReport(ExtendsServiceProgress.ShortDescription(ServiceProgress.AudioProfileSetting)));
+                            progressHandler(new ProgressReport(ExtendsServiceProgress.ShortDescription(ServiceProgress.SetAudioProfile)));
 							succeeded = drawing.SetACDBFile(fileName);
                         }
                     }
@@ -334,7 +334,7 @@ namespace NORRIRA.Equipment.Pesq
                 var drawing = additions[0] as IVolume;
                 if (drawing != null)
                 {
-                    progressHandler(new ProgressReport(ExtendsServiceProgress.ShortDescription(ServiceProgress.VolumeSetting)));
+                    progressHandler(new ProgressReport(ExtendsServiceProgress.ShortDescription(ServiceProgress.SetVolume)));
                     succeeded = drawing.SetVolume(m_pesqPairManager.GetPesqSettings(m_ueIdentity).DeviceVolume);
                 }
             }
@@ -350,7 +350,7 @@ namespace NORRIRA.Equipment.Pesq
                 var drawing = additions[0] as IDtmf;
                 if (drawing != null)
                 {
-                    progressHandler(new ProgressReport(ExtendsServiceProgress.ShortDescription(ServiceProgress.DtmfSending)));
+                    progressHandler(new ProgressReport(ExtendsServiceProgress.ShortDescription(ServiceProgress.SendDtmf)));
                     succeeded = drawing.SendDtmf(dtmfString);
                     m_synchTime = UtcTime.Now;
                 }
@@ -360,13 +360,13 @@ namespace NORRIRA.Equipment.Pesq
 
         private static bool StartMeasurement(IDspWrapper dspWrapper, Action<ProgressReport> progressHandler)
         {
-            progressHandler(new ProgressReport(ExtendsServiceProgress.ShortDescription(ServiceProgress.StartMeasuring)));
+            progressHandler(new ProgressReport(ExtendsServiceProgress.ShortDescription(ServiceProgress.StartMeasurement)));
             return dspWrapper.StartMeasurement();
         }
 
         private static bool StopMeasurement(IDspWrapper dspWrapper, Action<ProgressReport> progressHandler)
         {
-            progressHandler(new ProgressReport(ExtendsServiceProgress.ShortDescription(ServiceProgress.StopMeasuring)));
+            progressHandler(new ProgressReport(ExtendsServiceProgress.ShortDescription(ServiceProgress.StopMeasurement)));
             return dspWrapper.StopMeasurement();
         }
 
@@ -487,7 +487,7 @@ namespace NORRIRA.Equipment.Pesq
             m_instance = new PesqLogIndexManager();
         }
 
-        private List<int> m_logindex;
+        private List<int> m_logindex = new List<int>();
 
         public static PesqLogIndexManager Instance
         {

@@ -20,6 +20,9 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.Pesq
 {
+    // Inside NORRIRA.* the namespace NORRIRA.Resources (303) would hide the imported Properties.Resources.
+    using Resources = NORRIRA.Equipment.Pesq.Properties.Resources;
+
     [Serializable]
     public class PesqVoiceQualitySessionSelector :
         SessionSelector<VoiceQualitySettings, VoiceQualitySessionResult>,
@@ -30,6 +33,29 @@ namespace NORRIRA.Equipment.Pesq
         private IUnityContainer container;
 
         private IAcmSelector acmSelector;
+
+        /// <summary>
+        /// Written from its caller, PesqFactory. The selector is found by the voice quality executers (190) under the
+        /// channel's provider, the voice quality service and the category they ask for the ACU, MTP4 and RMU audio
+        /// sources; the ACM selector is the one the container holds, if any.
+        /// </summary>
+        public PesqVoiceQualitySessionSelector(PesqChannelDescriptor channelDescriptor, Identity modelIdentity, string ueIdentity,
+            Func<Type, IList<IAddition>> additions, Func<ITracer, PhoneNumber> phoneNumberResolver, ILabelManager labelManager,
+            IEquipmentMonitor equipmentMonitor, IUnityContainer container)
+            : base(channelDescriptor.ProviderInstanceIdentity, ServiceIdentity.VoiceQuality, ChannelCategory.AllocationNeeded)
+        {
+            this.ChannelDescriptor = channelDescriptor;
+            this.ModelIdentity = modelIdentity;
+            this.UeIdentity = ueIdentity;
+            this.Additions = additions;
+            this.phoneNumberResolver = phoneNumberResolver;
+            this.LabelManager = labelManager;
+            this.EquipmentMonitor = equipmentMonitor;
+            this.container = container;
+            this.acmSelector = container != null && container.IsRegistered(typeof(IAcmSelector), null)
+                ? container.Resolve<IAcmSelector>()
+                : null;
+        }
 
         public void RegisterService(IServiceFactory factory, List<ServiceIdentity> services)
         {
@@ -128,7 +154,7 @@ namespace NORRIRA.Equipment.Pesq
 
                 default:
                     sessionContext.ReportErrorAndThrow(new ErrorCause(
-                                                           StandardErrorCauseIdentity.Busy,
+                                                           ErrorCauseIdentity.VoiceQualityFailure,
                                                            Resources.InvalidAudioSource));
                     break;
             }
@@ -159,7 +185,7 @@ namespace NORRIRA.Equipment.Pesq
 
             if (settings.CallType == VoiceQualityCallType.Circuit)
             {
-                ITracer tracer = new TracerWithContext(TraceCategory.Application, settings.Label);
+                ITracer tracer = new TracerWithContext(TraceCategory.Application, settings.Label, 0);
                 if ((this.phoneNumberResolver != null) &&
                     (string.IsNullOrEmpty(this.phoneNumberResolver(tracer).Content)))
                 {
@@ -191,7 +217,7 @@ namespace NORRIRA.Equipment.Pesq
 
             if (settings.CallType == VoiceQualityCallType.Circuit)
             {
-                ITracer tracer = new TracerWithContext(TraceCategory.Application, settings.Label);
+                ITracer tracer = new TracerWithContext(TraceCategory.Application, settings.Label, 0);
                 if ((this.phoneNumberResolver != null) &&
                     (string.IsNullOrEmpty(this.phoneNumberResolver(tracer).Content)))
                 {
@@ -223,7 +249,7 @@ namespace NORRIRA.Equipment.Pesq
 
             if (settings.CallType == VoiceQualityCallType.Circuit)
             {
-                ITracer tracer = new TracerWithContext(TraceCategory.Application, settings.Label);
+                ITracer tracer = new TracerWithContext(TraceCategory.Application, settings.Label, 0);
                 if ((this.phoneNumberResolver != null) &&
                     (string.IsNullOrEmpty(this.phoneNumberResolver(tracer).Content)))
                 {

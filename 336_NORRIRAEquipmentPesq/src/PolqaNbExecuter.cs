@@ -62,7 +62,7 @@ namespace NORRIRA.Equipment.Pesq
             }
             if (settings.MeasurementType == PesqMeasurementReceiverType.Aqm)
             {
-                if (!QualityMeasurementLink.Instance.IsQualityMeasurementChannelRegistered(pesqChannelDescriptor.ProviderInstanceIdentity, F3505FrameIdentity.ProducerIdentity))
+                if (!QualityMeasurementLink.Instance.IsQualityMeasurementChannelRegistered(pesqChannelDescriptor.ProviderInstanceIdentity, ProducerIdentities.QualityAudioClass))
                 {
                     Tracer.Write(TraceCategory.Protocol, TraceEventType.Error, String.Format(CultureInfo.CurrentCulture, "{0}", NORRIRA.Equipment.Pesq.Properties.Resources.AudioQualityChannelMissing));
                 }
@@ -132,7 +132,7 @@ namespace NORRIRA.Equipment.Pesq
                 {
                     if (!polqaLicenseHandler.ReserveLicense())
                     {
-                        sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseRepository.NoError, NORRIRA.Equipment.Pesq.Properties.Resources.NotEnoughPolqaLicenses));
+                        sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.NotEnoughLicenses, NORRIRA.Equipment.Pesq.Properties.Resources.NotEnoughPolqaLicenses));
                     }
                     else
                     {
@@ -151,7 +151,7 @@ namespace NORRIRA.Equipment.Pesq
                 }
                 else
                 {
-                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseRepository.NoError, NORRIRA.Equipment.Pesq.Properties.Resources.NotEnoughPolqaLicenses));
+                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.NotEnoughLicenses, NORRIRA.Equipment.Pesq.Properties.Resources.NotEnoughPolqaLicenses));
                 }
             }
             else
@@ -167,13 +167,13 @@ namespace NORRIRA.Equipment.Pesq
             switch (sessionContext.Settings.MeasurementType)
             {
                 case PesqMeasurementReceiverType.Mob2File:
-                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseRepository.ParameterError, NORRIRA.Equipment.Pesq.Properties.Resources.PolqaNotSupportedByM2F));
+                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.InvalidParameters, NORRIRA.Equipment.Pesq.Properties.Resources.PolqaNotSupportedByM2F));
                     break;
                 case PesqMeasurementReceiverType.MobilePlayer:
-                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseRepository.ParameterError, NORRIRA.Equipment.Pesq.Properties.Resources.PolqaNotSupportedByM2F));
+                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.InvalidParameters, NORRIRA.Equipment.Pesq.Properties.Resources.PolqaNotSupportedByM2F));
                     break;
                 default:
-                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseRepository.ParameterError, NORRIRA.Equipment.Pesq.Properties.Resources.PolqaNotSupportedByM2F));
+                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.InvalidParameters, NORRIRA.Equipment.Pesq.Properties.Resources.PolqaNotSupportedByM2F));
                     break;
             }
             return result;
@@ -182,7 +182,7 @@ namespace NORRIRA.Equipment.Pesq
         public void RegisterService(IServiceFactory factory, List<ServiceIdentity> services)
         {
             factory.RegisterExecuter<IPesqExecuter>(this);
-            services.Add(ServiceIdentityRepository.PesqNarrowBandService);
+            services.Add(ServiceIdentity.Pesq);
         }
 
         [CLSCompliant(false)]

@@ -23,9 +23,12 @@ using NORRIRA.DspFreeController;
 
 namespace NORRIRA.Equipment.Pesq
 {
+    // Inside NORRIRA.* the namespace NORRIRA.Resources (303) would hide the imported Properties.Resources.
+    using Resources = NORRIRA.Equipment.Pesq.Properties.Resources;
+
     [Serializable]
     [IdentityRepositoryLicense("{A401A7D5-0505-4BAB-BF39-7F718120561F}", "{ED0E7CF9-D34B-4A8C-A130-647F90F808F4}")]
-    [LicenseProvider(typeof(LicenseProvider))]
+    [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     [CLSCompliant(false)]
     public class PolqaSwbExecutor : IPesqExecuter, IPesqWrapperCallback, IPesqExecuterModule
     {
@@ -45,7 +48,7 @@ namespace NORRIRA.Equipment.Pesq
         public ValidationResults CanStart(PesqSettings settings)
         {
             var resultTypesToValidate = new ValidationResults();
-            var tracer = new TracerWithContext(TraceCategory, settings.Label);
+            var tracer = new TracerWithContext(TraceCategory, settings.Label, 0);
 
             if (String.IsNullOrEmpty(phoneNumberResolver(tracer).Content))
                 resultTypesToValidate.AddResult(
@@ -59,7 +62,7 @@ namespace NORRIRA.Equipment.Pesq
             if (settings.MeasurementType == PesqMeasurementReceiverType.AQM)
             {
                 if (!QualityMeasurementLink.Instance.IsQualityMeasurementChannelRegistered(pesqChannelDescriptor.ProviderInstanceIdentity,
-                                                                                            ProducerIdentity.NorriraWcdma))
+                                                                                            ProducerIdentities.QualityAudioClass))
                 {
                     Tracer.Write(TraceCategory, TraceEventType.Error,
                         string.Format(CultureInfo.CurrentCulture, "{0}", Resources.AudioQualityChannelMissing));
@@ -124,7 +127,7 @@ namespace NORRIRA.Equipment.Pesq
 
         public ServiceExecuterPriority ExecuterPriority
         {
-            get { return ServiceExecuterPriority.Neutral; }
+            get { return ServiceExecuterPriority.Normal; }
         }
 
         public TraceCategory TraceCategory { get; private set; }
@@ -150,7 +153,7 @@ namespace NORRIRA.Equipment.Pesq
                 }
                 else
                 {
-                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.LicenseNotAvailable, Resources.NotEnoughPolqaLicenses));
+                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.NotEnoughLicenses, Resources.NotEnoughPolqaLicenses));
                 }
             }
             else
@@ -162,7 +165,7 @@ namespace NORRIRA.Equipment.Pesq
         public void RegisterService(IServiceFactory factory, List<ServiceIdentity> services)
         {
             factory.RegisterExecuter<IPesqExecuter>(this);
-            services.Add(ServiceIdentity.PolqaSuperWideband);
+            services.Add(ServiceIdentity.Pesq);
         }
 
         public Action<Frame> WriteCallback
@@ -248,16 +251,16 @@ namespace NORRIRA.Equipment.Pesq
             var r = sessionContext.Settings.MeasurementType;
             if (r == PesqMeasurementReceiverType.M2F)
             {
-                sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.ServiceNotSupported, Resources.PolqaNotSupportedByM2F));
+                sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.InvalidParameters, Resources.PolqaNotSupportedByM2F));
             }
             else if (r == PesqMeasurementReceiverType.MRU)
             {
-                sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.ServiceNotSupported, Resources.PolqaNotSupportedByM2F));
+                sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.InvalidParameters, Resources.PolqaNotSupportedByM2F));
                 
             }
             else
             {
-                sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.ServiceNotSupported, Resources.PolqaNotSupportedByM2F));
+                sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.InvalidParameters, Resources.PolqaNotSupportedByM2F));
             }
             return result;
         }

@@ -12,6 +12,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeRadioBearerReconfiguration_v6f0ext_IEs
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public static class SpecificationModeOption { public const byte complete = 0; }
         // _choice_2
         public byte _choice_2 { get; internal set; }
 

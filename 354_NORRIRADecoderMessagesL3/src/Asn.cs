@@ -9,6 +9,8 @@ namespace NORRIRA.Decoder.Messages.L3 {
     [Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     public class IeSF512_AndPilot {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public static class _Choice_2 { public const byte sfd4 = 0, sfd8 = 1, sfd16 = 2, sfd32 = 3, sfd64 = 4, sfd128 = 5, sfd256 = 6, sfd512 = 7; }
         
         public byte _choice_2 {
             get;
@@ -193,6 +195,8 @@ namespace NORRIRA.Decoder.Messages.L3 {
     [Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     public class IeCellInfoSI_HCS_ECN0 {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public static class _Choice_2 { public const byte fdd = 0, tdd = 1; }
         
         public NORRIRA.Decoder.Messages.SharedUtility.IeAsn1OptionalBitmap BitmapOfOptionalFlags {
             get;
@@ -599,6 +603,8 @@ namespace NORRIRA.Decoder.Messages.L3 {
     [Serializable()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     public class IeRLC_InfoChoice {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public static class _Choice_2 { public const byte rlc_Info = 0, same_as_RB = 1; }
         
         public byte _choice_2 {
             get;

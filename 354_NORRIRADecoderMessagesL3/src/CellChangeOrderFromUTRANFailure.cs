@@ -19,6 +19,8 @@ namespace NORRIRA.Decoder.Messages.L3
   [DisplayName("Cell Change Order From UTRAN Failure (UL-DCCH)")]
   public partial class CellChangeOrderFromUtranFailure : WcdmaRrcDcchUplinkMessage
   {
+    // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+    public static class Variant { public const byte r3 = 0, dummy = 1; }
     #region Private Data
 
     #region Initialization

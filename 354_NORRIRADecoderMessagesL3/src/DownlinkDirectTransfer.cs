@@ -19,6 +19,8 @@ namespace NORRIRA.Decoder.Messages.L3
 	[DisplayName("Downlink Direct Transfer (DL-DCCH)")]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public class DownlinkDirectTransfer : WcdmaRrcDcchDownlinkMessage{	
+		// Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+		public static class choice_2_Types { public const byte r3 = 0, later_than_r3 = 1; }
 	
 	
 	

@@ -91,6 +91,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeCipheringModeCommand
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public const byte ALT_startRestart = 0, ALT_dummy = 1;
         public byte _choice_2 { get; internal set; }
         public CipheringAlgorithm? OptionalstartRestart { get; internal set; }
         public Tagdummy Optionaldummy { get; internal set; }

@@ -4,6 +4,8 @@ namespace NORRIRA.Decoder.Messages.L3
   [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
   public class IeAssistBTSData
   {
+    // Names of the values of timeSlotScheme (ASN.1 order) that 155's text formatter compares it with.
+    public static class timeSlotSchemeType { public const byte equalLength = 0, variousLength = 1; }
     public byte bOpt_calcAssistanceBTS {get; internal set;}
     public byte bsic {get; internal set;}
     public byte multiFrameOffset {get; internal set;}

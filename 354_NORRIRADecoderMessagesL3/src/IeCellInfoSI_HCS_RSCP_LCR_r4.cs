@@ -12,6 +12,8 @@ namespace NORRIRA.Decoder.Messages.L3
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public class IeCellInfoSI_HCS_RSCP_LCR_r4 
 	{
+		// Values of the BOOLEAN readSFN_Indicator as 155's text formatter names them.
+		public enum readSFN_Indicator_values { False, True }
 	
 		public IeAsn1OptionalBitmap BitmapOfOptionalFlags
 		{

@@ -21,6 +21,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeCellInfo_r9
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public enum choice_value_2 { fdd, tdd }
         /// <summary>
         //// Automatic Property :- BitmapOfOptionalFlags
         /// Path               :- IeCellInfo_r9.BitmapOfOptionalFlags

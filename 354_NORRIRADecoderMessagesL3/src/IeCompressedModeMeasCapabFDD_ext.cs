@@ -13,6 +13,9 @@ namespace NORRIRA.Decoder.Messages.L3
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public class IeCompressedModeMeasCapabFDD_ext
 	{
+		// Values of the BOOLEANs dl_MeasurementsFDD and ul_MeasurementsFDD as 155's text formatter names them.
+		public enum dl_MeasurementsFDDEnum { @false, @true }
+		public enum ul_MeasurementsFDDEnum { @false, @true }
 		public RadioFrequencyBandFDD2 radioFrequencyBandFDD2
 		{
 			get;

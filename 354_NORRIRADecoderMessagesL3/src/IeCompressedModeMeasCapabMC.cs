@@ -20,6 +20,9 @@ namespace NORRIRA.Decoder.Messages.L3
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeCompressedModeMeasCapabMC
     {
+        // Values of the BOOLEANs dl_MeasurementsMC and ul_MeasurementsMC as 155's text formatter names them.
+        public enum dl_MeasurementsMC_values { False, True }
+        public enum ul_MeasurementsMC_values { False, True }
         /// <summary>
         //// Automatic Property :- dl_MeasurementsMC
         /// Path               :- IeCompressedModeMeasCapabMC.dl_MeasurementsMC

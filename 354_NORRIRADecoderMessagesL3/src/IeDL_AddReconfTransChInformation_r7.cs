@@ -13,6 +13,8 @@ namespace NORRIRA.Decoder.Messages.L3
 [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 public class IeDL_AddReconfTransChInformation_r7
 {
+    // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+    public static class _choice_2_chosen { public const byte Set_1 = 0, Set_2 = 1, Set_3 = 2; }
     
     public IeAsn1OptionalBitmap BitmapOfOptionalFlags
     {

@@ -10,6 +10,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeDL_FDPCH_InfoCommon_r6
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public enum Choices { maintain, initialise }
         public IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set; }
 
         public byte _choice_2 { get; internal set; }

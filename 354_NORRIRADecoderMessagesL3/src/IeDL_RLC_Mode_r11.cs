@@ -12,6 +12,8 @@ namespace NORRIRA.Decoder.Messages.L3
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public class IeDL_RLC_Mode_r11 
 	{
+		// Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+		public enum choice_value_2 { dl_AM_RLC_Mode, dl_UM_RLC_Mode, dl_TM_RLC_Mode }
 	
 		public byte _choice_2
 		{

@@ -11,6 +11,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeDedicatedPriorityInformation_r11
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public static class _choice_2Types { public const byte clearDedicatedPriorities = 0, configureDedicatedPriorities = 1; }
         public System.Byte _choice_2 { get; internal set; }
 
         public TagclearDedicatedPriorities OptionalclearDedicatedPriorities { get; internal set; }

@@ -13,6 +13,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [Serializable]
     public class IeDummy_InterFreqRACHReportingInfo
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public static class _Choice_1 { public const byte CHOICE_fdd = 0, CHOICE_tdd = 1, CHOICE_interFreqRACHReportingThreshold = 2, CHOICE_maxReportedCellsOnRACHinterFreq = 3; }
         public byte _choice_2 { get; internal set; }
         public InterFreqRepQuantityRACH_FDD? OptionalfddinterFreqRepQuantityRACH_FDD { get; internal set; }
         public IeInterFreqRepQuantityRACH_TDDList OptionaltddinterFreqRepQuantityRACH_TDDList { get; internal set; }

@@ -13,6 +13,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [Serializable]
     public class IeEUTRA_FrequencyRemoval
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public enum ChoicePresent { removeAllFrequencies, removeSomeFrequencies, removeNoFrequencies }
         public byte _choice_2 { get; internal set; }
         public TagremoveAllFrequencies OptionalremoveAllFrequencies { get; internal set; }
         public TagremoveSomeFrequencies OptionalremoveSomeFrequencies { get; internal set; }

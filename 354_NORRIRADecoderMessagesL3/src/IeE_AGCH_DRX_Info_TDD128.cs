@@ -13,6 +13,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [Serializable]
     public class IeE_AGCH_DRX_Info_TDD128
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public static class _Choice_1 { public const byte CHOICE_sameAsHS_SCCH = 0, CHOICE_e_AGCH_DRX_Parameters = 1; }
         public byte _choice_2 { get; internal set; }
         public TagsameAsHS_SCCH OptionalsameAsHS_SCCH { get; internal set; }
         public Tage_AGCH_DRX_Parameters Optionale_AGCH_DRX_Parameters { get; internal set; }

@@ -34,6 +34,8 @@ namespace NORRIRA.Decoder.Messages.L3 {
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[Serializable]
 	public class IeE_AGCH_Information_r8 {
+		// Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+		public static class choice_idx_tv { public const byte fdd = 0, tdd = 1; }
 		public byte _choice_2 { get; internal set; }
 		public IeE_AGCH_ChannelisationCode Optionalfdde_AGCH_ChannelisationCode { get; internal set; }
 		public Tagtdd Optionaltdd { get; internal set; }

@@ -14,6 +14,9 @@ namespace NORRIRA.Decoder.Messages.L3
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeE_DCH_RL_InfoOtherCell_r11
     {
+        // Names of the values of e_HICH_Info._choice_2 and e_RGCH_Info._choice_4 (ASN.1 order) that 155's text formatter compares them with.
+        public enum Choices { e_HICH_Information, releaseIndicator, secondaryReleaseIndicator }
+        public enum Choices_1 { e_RGCH_Information, releaseIndicator }
         public IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set; }
 
         public IePrimaryCPICH_Info primaryCPICH_Info { get; internal set; }

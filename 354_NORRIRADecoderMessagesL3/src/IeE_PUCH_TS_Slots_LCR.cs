@@ -9,6 +9,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeE_PUCH_TS_Slots_LCR
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public static class _Choice_2 { public const byte defaultMidamble = 0, ueSpecificMidamble = 1; }
         public NORRIRA.Decoder.Messages.L3.IeTimeslotNumber_LCR_r4 timeslotNumber { get; internal set; }
         public byte _choice_2 { get; internal set; }
         public NORRIRA.Decoder.Messages.L3.IeE_PUCH_TS_Slots_LCR.TagdefaultMidamble OptionaldefaultMidamble { get; internal set; }

@@ -15,6 +15,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeE_RUCCH_Info
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public static class _choice_2Element { public const byte tdd384_tdd768 = 0, tdd128 = 1; }
         public byte _choice_2 { get; internal set; }
 
         public IeE_RUCCH_Info.Tagtdd384_tdd768 Optionaltdd384_tdd768 { get; internal set; }

@@ -15,6 +15,8 @@ namespace NORRIRA.Decoder.Messages.L3
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public class IeGANSSMeasurementParameters
 	{
+		// Values of multipathIndicator (ENUMERATED, ASN.1 order) as 155's text formatter names them.
+		public enum multipathIndicatorEnum { nm, low, medium, high }
 
 		private ReadOnlyCollection<_sequence_1Element> m__sequence_1;
 		public byte _sequence_1_size

@@ -14,6 +14,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeHSDSCH_Info_r11
     {
+        // Names of the values of dl_MAC_HeaderType._choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public enum Choices { mac_hs, mac_renbebex }
         public IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set; }
 
         public IeHARQ_Info_r11 OptionalharqInfo { get; internal set; }

@@ -14,6 +14,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [System.SerializableAttribute()]
     public class IeHS_SCCH_Info_r6
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public static class _choice_2_chosen { public const byte Set_1 = 0, Set_2 = 1; }
         public byte _choice_2 { get; internal set; }
         public Tagfdd Optionalfdd { get; internal set; }
         public Tagtdd Optionaltdd { get; internal set; }

@@ -24,6 +24,8 @@ namespace NORRIRA.Decoder.Messages.L3
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public class IeHandoverFromUTRANCommand_GSM_r3_IEs
 	{
+		// Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+		public enum _choice_2_enum { single_GSM_Message, gsm_MessageList }
 		public IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set; }
 		#region rrc_TransactionIdentifier
 		public global::NORRIRA.Decoder.Messages.L3.IeRRC_TransactionIdentifier rrc_TransactionIdentifier { get; internal set; }

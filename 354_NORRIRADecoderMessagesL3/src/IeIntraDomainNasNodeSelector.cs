@@ -12,6 +12,9 @@ namespace NORRIRA.Decoder.Messages.L3
     [Serializable]
     public class IeIntraDomainNasNodeSelector
     {
+        // Names of the values of _choice_2 and release99's _choice_4 (ASN.1 order) that 155's text formatter compares it with.
+        public static class VersionOption { public const byte release99 = 0, later = 1; }
+        public static class Release99Option { public const byte gsm_Map_IDNNS = 0, ansi_41_IDNNS = 1; }
         public byte _choice_2 { get; internal set; }
         public IeIntraDomainNasNodeSelector.Tagrelease99 Optionalrelease99 { get; internal set; }
         public ReadOnlyCollection<byte> Optional_BitStringArray_futurecoding { get; internal set; }

@@ -10,6 +10,8 @@ namespace NORRIRA.Decoder.Messages.L3
 	[Serializable()]
 	public class IeIntraFreqEvent_r6 
 	{
+		// Names of the values of _choice_2 (ASN.1 order) that 155's text formatter casts to a number.
+		public const byte e1a = 0, e1b = 1, e1c = 2, e1d = 3, e1e = 4, e1f = 5, e1g = 6, e1h = 7, e1i = 8, e1j = 9;
 		public byte _choice_2
 		{
 			get; internal set;

@@ -9,6 +9,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeIntraFreqEvent_r7
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter casts to a number.
+        public const byte e1a = 0, e1b = 1, e1c = 2, e1d = 3, e1e = 4, e1f = 5, e1g = 6, e1h = 7, e1i = 8, e1j = 9;
         public byte _choice_2 { get; internal set; }
         public IeEvent1a_r4 Optionale1a { get; internal set; }
         public IeEvent1b_r7 Optionale1b { get; internal set; }

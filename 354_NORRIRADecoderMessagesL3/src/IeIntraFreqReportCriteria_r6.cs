@@ -10,6 +10,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeIntraFreqReportCriteria_r6
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public static class _choice_2_CHOICE_ALT { public const byte intraFreqReportingCriteria = 0, periodicalReportingCriteria = 1, noReporting = 2; }
         public byte _choice_2 { get; internal set; }
         public IeIntraFreqReportingCriteria_r6 OptionalintraFreqReportingCriteria { get; internal set; }
         public IePeriodicalWithReportingCellStatus OptionalperiodicalReportingCriteria { get; internal set; }

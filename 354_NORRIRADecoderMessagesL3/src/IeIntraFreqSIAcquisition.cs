@@ -16,6 +16,8 @@ namespace NORRIRA.Decoder.Messages.L3
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)"), Serializable()]
 	public class IeIntraFreqSIAcquisition
 	{
+		// Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+		public static class choice_idx_tv { public const byte fdd = 0, tdd = 1; }
 		//Derived types
 		/// <summary>
     /// This class will be used to decode fdd in 25.331. 

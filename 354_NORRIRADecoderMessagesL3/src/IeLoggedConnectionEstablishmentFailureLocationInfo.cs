@@ -14,6 +14,8 @@ namespace NORRIRA.Decoder.Messages.L3
     
     public class IeLoggedConnectionEstablishmentFailureLocationInfo
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public const byte ALT_ellipsoidPoint = 0, ALT_ellipsoidPointUncertCircle = 1, ALT_ellipsoidPointUncertEllipse = 2, ALT_ellipsoidPointAltitude = 3, ALT_ellipsoidPointAltitudeEllipse = 4;
 
         #region Encoded Fields (in order)
         /// <summary>

@@ -14,6 +14,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeLoggedMeasLocationInfo_vb50ext
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter casts to a number.
+        public enum Choices { ellipsoidPointUncertCircle, ellipsoidPointUncertEllipse, ellipsoidPointAltitudeEllipse }
         public byte _choice_2 { get; internal set; }
 
         public IeEllipsoidPointUncertCircle OptionalellipsoidPointUncertCircle { get; internal set; }

@@ -12,6 +12,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [System.SerializableAttribute()]
     public class IeLoggingAbsoluteThreshold
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public static class _choice_2_chosen { public const byte Set_1 = 0, Set_2 = 1; }
         public byte _choice_2 { get; internal set; }
         public IeRSCPforANR OptionalrscpforANR { get; internal set; }
         public IeEc_N0forANR Optionalec_N0forANR { get; internal set; }

@@ -12,6 +12,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeMIMO4x4_Parameters
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public static class _choice_2_CHOICE_ALT { public const byte @continue = 0, newConfiguration = 1; }
         public byte _choice_2 { get; internal set; }
         public IeMIMO4x4_Parameters.Tagcontinue_ Optionalcontinue_ { get; internal set; }
         public IeMIMO4x4_Parameters.TagnewConfiguration OptionalnewConfiguration { get; internal set; }

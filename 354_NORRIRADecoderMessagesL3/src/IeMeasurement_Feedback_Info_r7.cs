@@ -7,6 +7,8 @@ namespace NORRIRA.Decoder.Messages.L3
 	[Serializable()]
 	public class IeMeasurement_Feedback_Info_r7
 	{
+		// Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+		public static class _Choice_2 { public const byte fdd = 0, tdd = 1; }
 		public byte _choice_2 {get; internal set;}
 		public Tagfdd Optionalfdd {get; internal set;}
 		public Tagtdd Optionaltdd {get; internal set;}

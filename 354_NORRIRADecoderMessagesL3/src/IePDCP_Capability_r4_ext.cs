@@ -14,6 +14,8 @@ namespace NORRIRA.Decoder.Messages.L3
     
     public class IePDCP_Capability_r4_ext
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public const byte ALT_notSupported = 0, ALT_supported = 1;
 
         #region Encoded Fields (in order)
         /// <summary>

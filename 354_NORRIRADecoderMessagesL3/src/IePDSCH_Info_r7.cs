@@ -16,6 +16,8 @@ namespace NORRIRA.Decoder.Messages.L3
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)"), Serializable()]
 	public class IePDSCH_Info_r7
 	{
+		// Names of the values of _choice_2 (ASN.1 order) that 155's text formatter casts to a number.
+		public enum ChoicePresent { tdd384, tdd768, tdd128 }
 		//Derived types
 		/// <summary>
     /// This class will be used to decode tdd384 in 25.331. 

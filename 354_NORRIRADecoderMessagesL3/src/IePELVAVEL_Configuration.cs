@@ -11,6 +11,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [Serializable]
     public class IePELVAVEL_Configuration
     {
+        // Names of the values of pelvavel_Category (ASN.1 order) that 155's text formatter casts to a number.
+        public enum Pelvavel_Category { a, b, c }
         public byte pelvavel_Category { get; internal set; }
         public IePELVAVEL_AccessClassBarredList pelvavel_AccessClassBarredList { get; internal set; }
         public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)

@@ -12,6 +12,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeProtocolErrorInformation
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public static class _choice_2Types { public const byte type1 = 0, spare = 1; }
         public byte _choice_2{ get; internal set; }
         public ProtocolErrorCause? Optionaltype1protocolErrorCause{ get; internal set; }
         public Tagspare Optionalspare{ get; internal set; }

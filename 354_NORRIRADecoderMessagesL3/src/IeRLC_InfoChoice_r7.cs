@@ -20,6 +20,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeRLC_InfoChoice_r7
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter casts to a number.
+        public enum choice_value_2 { rlc_Info, same_as_RB }
         /// <summary>
         //// Automatic Property :- _choice_2
         /// Path               :- IeRLC_InfoChoice_r7._choice_2

@@ -12,6 +12,8 @@ namespace NORRIRA.Decoder.Messages.L3
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public class IeRLC_Info_r6 
 	{
+		// Names of the values of rlc_OneSidedReEst (BOOLEAN) (ASN.1 order) that 155's text formatter casts to a number.
+		public enum rlc_OneSidedReEstEnum { @false, @true }
 	
 		public IeAsn1OptionalBitmap BitmapOfOptionalFlags
 		{

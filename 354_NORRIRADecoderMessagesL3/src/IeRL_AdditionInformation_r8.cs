@@ -18,6 +18,8 @@ namespace NORRIRA.Decoder.Messages.L3
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public class IeRL_AdditionInformation_r8
 	{
+		// Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+		public static class _Choice_1 { public const byte CHOICE_dl_DPCH_InfoPerRL = 0, CHOICE_dl_FDPCH_InfoPerRL = 1; }
 		public IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set; }
 		public IePrimaryCPICH_Info primaryCPICH_Info { get; internal set; }
 		public IeCellIdentity Optionalcell_Id { get; internal set; }

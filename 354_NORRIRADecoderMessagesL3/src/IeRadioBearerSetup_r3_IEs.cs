@@ -12,6 +12,9 @@ namespace NORRIRA.Decoder.Messages.L3
     [Serializable]
     public class IeRadioBearerSetup_r3_IEs
     {
+        // Names of the values of dummy's _choice_2 and of _choice_4 (ASN.1 order) that 155's text formatter compares it with.
+        public static class dummy { public static class Choice_2 { public const byte fdd = 0, tdd = 1; } }
+        public static class Choice_4 { public const byte fdd = 0, tdd = 1; }
         public IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set; }
         public IeRRC_TransactionIdentifier rrc_TransactionIdentifier { get; internal set; }
         public IeIntegrityProtectionModeInfo OptionalintegrityProtectionModeInfo { get; internal set; }

@@ -20,6 +20,8 @@ namespace NORRIRA.Decoder.Messages.L3
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)"), Serializable]
 	public class IeSCCPCH_InfoForFACH
 	{
+		// Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+		public static class modeSpecificInfo_enum { public const byte fdd = 0, tdd = 1; }
 
 
 		public IeSecondaryCCPCH_Info secondaryCCPCH_Info { get; internal set;}

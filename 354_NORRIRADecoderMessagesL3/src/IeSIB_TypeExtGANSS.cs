@@ -16,6 +16,8 @@ namespace NORRIRA.Decoder.Messages.L3
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)"), Serializable()]
 	public class IeSIB_TypeExtGANSS
 	{
+		// Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+		public static class choice_idx_tv { public const byte systemInfoType15_1bis = 0, systemInfoType15_2bis = 1, systemInfoType15_2ter = 2, systemInfoType15_3bis = 3, systemInfoType15_6 = 4, systemInfoType15_7 = 5, systemInfoType15_8 = 6, spare9 = 7, spare8 = 8, spare7 = 9, spare6 = 10, spare5 = 11, spare4 = 12, spare3 = 13, spare2 = 14, spare1 = 15; }
 		//Derived types
 		/// <summary>
     /// This class will be used to decode systemInfoType15-1bis in 25.331. 

@@ -9,6 +9,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeSysInfoType5_v860ext_IEs
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter casts to a number.
+        public enum modeSpecificInfo_1636Choice { fdd, tdd128 }
         public IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set; }
 
         #region Tagdummy

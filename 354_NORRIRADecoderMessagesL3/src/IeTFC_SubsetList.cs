@@ -74,6 +74,8 @@ namespace NORRIRA.Decoder.Messages.L3
 		[GeneratedCode("EMPSL", "2.0 (C#.NET)"), Serializable]
 		public class _sequence_1Element
 		{
+			// Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+			public static class modeSpecificInfo_enum { public const byte fdd = 0, tdd = 1; }
 
 
 			public byte _choice_2 { get; internal set;}

@@ -12,6 +12,8 @@ namespace NORRIRA.Decoder.Messages.L3
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public class IeUE_Positioning_GANSS_AuxiliaryInfo 
 	{
+		// Names of the values of _choice_2 (ASN.1 order) that 155's text formatter casts to a number.
+		public enum choice_value_2 { ganssID1, ganssID3 }
 	
 		public byte _choice_2
 		{

@@ -10,6 +10,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeUE_Positioning_GANSS_TimeModel_r10
     {
+        // Names of the values of gnss_to_id (ASN.1 order) that 155's text formatter casts to a number.
+        public const byte gps = 0, galileo = 1, qzss = 2, glonass = 3, spare4 = 4, spare3 = 5, spare2 = 6, spare1 = 7;
         public IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set; }
         public UInt16 ganss_timeModelreferenceTime { get; internal set; }
         public Int64 ganss_t_a0 { get; internal set; }

@@ -16,6 +16,9 @@ namespace NORRIRA.Decoder.Messages.L3
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)"), Serializable()]
 	public class IeUE_Positioning_OTDOA_ReferenceCellInfo
 	{
+		// Names of the values of _choice_2 and _choice_4 (ASN.1 order) that 155's text formatter compares it with.
+		public static class choice_idx_tv { public const byte fdd = 0, tdd = 1; }
+		public static class choice_idx_tv_1 { public const byte ueBased = 0, ueAssisted = 1; }
 		//Derived types
 		/// <summary>
     /// This class will be used to decode ueBased in 25.331. 

@@ -14,6 +14,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeUE_RadioAccessCapabBandFDD4
     {
+        // Names of the values of additionalSecondaryCells (ASN.1 order) that 155's text formatter casts to a number.
+        public enum AdditionalSecondaryCells { a1, a2 }
         public IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set; }
 
         public Nullable<RadioFrequencyBandFDD> OptionalradioFrequencyBandFDD { get; internal set; }

@@ -9,6 +9,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeUL_LogicalChannelMappings
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter casts to a number.
+        public const byte oneLogicalChannel = 0, twoLogicalChannels = 1;
         public byte _choice_2 { get; internal set; }
         public IeUL_LogicalChannelMapping OptionaloneLogicalChannel { get; internal set; }
         public IeUL_LogicalChannelMappingList OptionaltwoLogicalChannels { get; internal set; }

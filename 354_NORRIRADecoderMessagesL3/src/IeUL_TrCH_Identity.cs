@@ -9,6 +9,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeUL_TrCH_Identity
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter casts to a number.
+        public const byte dch = 0, rachorcpch = 1, usch = 2;
         public byte _choice_2 { get; internal set; }
         public IeTransportChannelIdentity Optionaldch { get; internal set; }
         public IeUL_TrCH_Identity.Tagrachorcpch Optionalrachorcpch { get; internal set; }

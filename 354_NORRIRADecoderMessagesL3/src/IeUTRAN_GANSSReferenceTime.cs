@@ -10,6 +10,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeUTRAN_GANSSReferenceTime
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter casts to a number.
+        public enum Choices { fdd, tdd }
         public IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set; }
 
         public byte ms_Part { get; internal set; }

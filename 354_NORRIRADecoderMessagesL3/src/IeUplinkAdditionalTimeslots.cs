@@ -13,6 +13,8 @@ namespace NORRIRA.Decoder.Messages.L3
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public class IeUplinkAdditionalTimeslots
 	{
+		// Names of the values of _choice_2 (ASN.1 order) that 155's text formatter casts to a number.
+		public enum _choice_2Choice { sameAsLast, newParameters }
 		public byte _choice_2
 		{
 			get;

@@ -80,6 +80,8 @@ reportingInterval=(ReportingInterval)__reportingInterval__temp;
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeIntraFreqEvent_LCR_r4
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public static class PresentNumber { public const byte E1a = 0, E1b = 1, E1c = 2, E1d = 3, E1e = 4, E1f = 5, E1g = 6, E1h = 7, E1i = 8; }
         public byte _choice_2 { get; internal set; }
         public IeEvent1a_LCR_r4 Optionale1a { get; internal set; }
         
@@ -227,6 +229,8 @@ Optionale1i=__Optionale1i__temp;
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeCellSelectReselectInfoMC_RSCP
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public static class PresentNumber { public const byte Fdd = 0, Tdd = 1, Gsm = 2; }
         public NORRIRA.Decoder.Messages.SharedUtility.IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set; }
 
         public IeQ_OffsetS_N Optionalq_OffsetS_N { get; internal set; }

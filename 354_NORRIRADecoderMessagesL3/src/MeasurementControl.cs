@@ -14,6 +14,15 @@ namespace NORRIRA.Decoder.Messages.L3 {
     [Message(MessageIdentity.RloopbackModeSendMeasureCtrlMessageOverDLDcch)]
     [System.ComponentModel.DisplayName("Measurement Control (DL-DCCH)")]
     public class MeasurementControl : WcdmaRrcDcchDownlinkMessage {
+        // Names of the values of _choice_2 and of the nested criticalExtensions' _choice_4 .. _choice_16 (ASN.1 order) that 155's text formatter compares it with.
+        public static class Enum_Optional2Choice { public const byte r3 = 0, laterThan_r3 = 1; }
+        public static class Enum_Optional2Choice_Optional3Choice { public const byte r4 = 0, laterThan_r4 = 1; }
+        public static class Enum_Optional2Choice_Optional3Choice_Optional4Choice { public const byte r6 = 0, criticalExtensions = 1; }
+        public static class Enum_Optional2Choice_Optional3Choice_Optional4Choice_Optional5Choice { public const byte r7 = 0, criticalExtensions = 1; }
+        public static class Enum_Optional2Choice_Optional3Choice_Optional4Choice_Optional5Choice_Optional6Choice { public const byte r8 = 0, criticalExtensions = 1; }
+        public static class Enum_Optional2Choice_Optional3Choice_Optional4Choice_Optional5Choice_Optional6Choice_Optional9Choice { public const byte r9 = 0, criticalExtensions = 1; }
+        public static class Enum_Optional2Choice_Optional3Choice_Optional4Choice_Optional5Choice_Optional6Choice_Optional9Choice_Optional11Choice { public const byte r10 = 0, criticalExtensions = 1; }
+        public static class Enum_Optional2Choice_Optional3Choice_Optional4Choice_Optional5Choice_Optional6Choice_Optional9Choice_Optional11Choice_Optional15Choice { public const byte r11 = 0, criticalExtensions = 1; }
 
         protected static NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context) {
             return DecodedMessage.InternalCreateMessage(manager, data, typeof(MeasurementControl));

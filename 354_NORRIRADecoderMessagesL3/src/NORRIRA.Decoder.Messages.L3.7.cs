@@ -70,6 +70,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeDTX_DRX_TimingInfo_r7
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public static class timing_enum { public const byte continue_ = 0, newTiming = 1; }
         public byte _choice_2 { get; internal set; }
         public Tagcontinue_ Optionalcontinue_ { get; internal set; }
         public IeNewTiming OptionalnewTiming { get; internal set; }
@@ -114,6 +116,8 @@ namespace NORRIRA.Decoder.Messages.L3
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class IeDL_AddReconfTransChInformation_r9
     {
+        // Names of the values of _choice_2 (tfs-SignallingMode, ASN.1 order) that 155's text formatter compares it with.
+        public static class tfs_SignallingMode_enum { public const byte explicit_config = 0, sameAsULTrCH = 1, hsdsch = 2; }
         public IeAsn1OptionalBitmap BitmapOfOptionalFlags { get; internal set; }
         public IeDL_TrCH_TypeId1_r5 dl_TransportChannelType { get; internal set; }
         public byte _choice_2 { get; internal set; }

@@ -28,6 +28,37 @@ namespace NORRIRA.Decoder.Messages.L3
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class RadioBearerRelease : WcdmaRrcDcchDownlinkMessage
     {
+        // Names of the values of _choice_2 and of later_than_r3's nested _choice_4 .. _choice_16 (ASN.1 order) that 155's text formatter casts to a number.
+        public enum RadioBearerRelease_choice { r3, later_than_r3 }
+        public static class later_than_r3
+        {
+            public enum RadioBearerRelease_choice { r4, criticalExtensions }
+            public enum OptionalcriticalExtensions_type { r5, criticalExtensions }
+            public static class OptionalcriticalExtensions
+            {
+                public enum OptionalcriticalExtensions_1_type { r6, criticalExtensions }
+                public static class OptionalcriticalExtensions_1
+                {
+                    public enum OptionalcriticalExtensions_2_type { r7, criticalExtensions }
+                    public static class OptionalcriticalExtensions_2
+                    {
+                        public enum OptionalcriticalExtensions_3_type { r8, criticalExtensions }
+                        public static class OptionalcriticalExtensions_3
+                        {
+                            public enum OptionalcriticalExtensions_4_type { r9, criticalExtensions }
+                            public static class OptionalcriticalExtensions_4
+                            {
+                                public enum OptionalcriticalExtensions_5_type { r10, criticalExtensions }
+                                public static class OptionalcriticalExtensions_5
+                                {
+                                    public enum OptionalcriticalExtensions_6_type { r11, criticalExtensions }
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+        }
         #region Methods
 
         [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

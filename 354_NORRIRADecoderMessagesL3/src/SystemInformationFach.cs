@@ -19,6 +19,8 @@ namespace NORRIRA.Decoder.Messages.L3
 	[DisplayName("System Information (BCCH-FACH)")]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public class SystemInformationFach : WcdmaRrcBcchFachDownlinkMessage{	
+		// Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+		public static class choice_2_Types { public const byte noSegment = 0, firstSegment = 1, subsequentSegment = 2, lastSegmentShort = 3, lastAndFirst = 4, lastAndComplete = 5, lastAndCompleteAndFirst = 6, completeSIB_List = 7, completeAndFirst = 8, completeSIB = 9, lastSegment = 10, spare5 = 11, spare4 = 12, spare3 = 13, spare2 = 14, spare1 = 15; }
 	
 	
 	

@@ -20,6 +20,8 @@ namespace NORRIRA.Decoder.Messages.L3
     DisplayNameAttribute("UE Capability Enquiry (DL-DCCH)")]
     public class UECapabilityEnquiry : WcdmaRrcDcchDownlinkMessage
     {
+        // Names of the values of _choice_2 (ASN.1 order) that 155's text formatter compares it with.
+        public static class choice_2_present { public const byte r3 = 0, later_than_r3 = 1; }
         #region Functions
 
         protected static DataModel.Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)

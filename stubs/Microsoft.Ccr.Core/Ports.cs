@@ -249,6 +249,11 @@ namespace Microsoft.Ccr.Core
 
         public void Post(T2 item) { P2.Post(item); }
 
+        /// <summary>
+        /// A receiver that runs <paramref name="handler"/> on the next item of the first port.
+        /// </summary>
+        public Receiver<T0> Receive(Handler<T0> handler) { return P0.Receive(handler); }
+
         public void PostUnknownType(object item)
         {
             if (!TryPostUnknownType(item))

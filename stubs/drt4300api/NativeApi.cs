@@ -73,6 +73,18 @@ public unsafe class NativeApi
     public static MixedSduScanParameters* construct_sdu_scan_parameters(MixedSduScanParameters* self) { Clear(self, 120); return self; }
     public static sbyte* c_str(std.basic_string* self) { return (sbyte*)self; }
 
+    // Assignment of a std::string of a parameter record: the stand-in keeps the characters at offset 0 of the
+    // string's 24-byte slot, so at most 23 of them and the terminating zero.
+    public static void assign(std.basic_string* self, sbyte* value)
+    {
+        int i = 0;
+        for (; i < 23 && value != null && value[i] != 0; i++)
+        {
+            ((sbyte*)self)[i] = value[i];
+        }
+        ((sbyte*)self)[i] = 0;
+    }
+
     public static NativeScanParameters* get_scan_parameters(NativeScanParameters* self) { return self; }
     public static NativeRssiScanParameters* get_rssi_scan_parameters(NativeRssiScanParameters* self) { return self; }
 
@@ -143,6 +155,9 @@ public unsafe class NativeApi
     public static void delete_task(NativeTaskManager* manager, short taskId) { }
     public static void delete_all_tasks(NativeTaskManager* manager) { }
     public static bool is_connected(NativeTaskManager* manager) { return false; }
+
+    // Connection to the unit at an address: no scanner answers, so no task manager is made.
+    public static NativeTaskManager* connect_to_unit(sbyte* address) { return null; }
 
     // Copy and release helpers of the members embedded in the WiMAX MAP records; the stand-in records embed nothing.
         public static void dig(SoundingDataUnion* self, SoundingDataUnion* source) { }

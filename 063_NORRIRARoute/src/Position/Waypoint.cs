@@ -13,5 +13,11 @@ namespace NORRIRA.Route.Position
 			this.UtcTime = utcTime;
 			this.Identity = identity;
 		}
+
+		// Written: a waypoint without a time (054's planned waypoints); the pixel writer leaves its time out.
+		internal Waypoint(IPositionBase position, Identity identity)
+			: this(position, identity, UtcTime.MinValue)
+		{
+		}
 	}
 }

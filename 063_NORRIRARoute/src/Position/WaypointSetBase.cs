@@ -6,7 +6,8 @@ namespace NORRIRA.Route.Position
    /// <summary>
    /// Base class for a collection of IWaypointGroup:s
    /// </summary>
-   public abstract class WaypointSetBase
+   // IWaypointSet: its waypoint groups, which every set (054's writer too) hands to the waypoint writers.
+   public abstract class WaypointSetBase : IWaypointSet
    {
       public IEnumerable<IWaypointGroup> WaypointGroups { get { return this.waypointGroups; } }
 

@@ -1,7 +1,5 @@
 using System.Text;
 using System.Collections.Generic;
-using NORRIRA.Decoder.Contracts;
-using NORRIRA.Decoder.Shared;
 namespace NORRIRA.Decoder.Text.L3.Tables {
 	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class ARAC_RETRANSMISSION_REQUESTTable {

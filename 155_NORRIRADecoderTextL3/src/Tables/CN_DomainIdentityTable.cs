@@ -34,8 +34,8 @@ namespace NORRIRA.Decoder.Text.L3.Tables {
 
         #region Dictionary
         private static Dictionary<CN_DomainIdentity, string> table = new Dictionary<CN_DomainIdentity, string>() {
-            { CN_DomainIdentity.CsDomain, "cs-domain" },
-            { CN_DomainIdentity.PsDomain, "ps-domain" },
+            { CN_DomainIdentity.cs_domain, "cs-domain" },
+            { CN_DomainIdentity.ps_domain, "ps-domain" },
         };
         #endregion
     }

@@ -279,7 +279,7 @@ namespace NORRIRA.Decoder.Text.L3 {
                 if (((null != ie.OptionalMultislotCapability) 
                             && (null != ie.OptionalMultislotCapability.OptionalDTM_GPRS)))
                 {
-                    attributeValue = string.Format("{0}", CM3_ExtendedDtmGprsMultiSlotClassTableTable.Lookup(((uint)((ie.OptionalMultislotCapability.OptionalDTM_GPRS.DtmGprsMultiSlotClass * 4) 
+                    attributeValue = string.Format("{0}", CM3_ExtendedDtmGprsMultiSlotClassTableTable.Lookup(((int)((ie.OptionalMultislotCapability.OptionalDTM_GPRS.DtmGprsMultiSlotClass * 4) 
                                         + ie.OptionalEXT_DTM.ExtendedDtmGprsMultislotClass))));
                 }
                 else
@@ -292,7 +292,7 @@ namespace NORRIRA.Decoder.Text.L3 {
                             && ((null != ie.OptionalMultislotCapability.OptionalDTM_GPRS) 
                             && (null != ie.OptionalMultislotCapability.OptionalDTM_GPRS.OptionalDTM_EGPRS))))
                 {
-                    attributeValue1 = string.Format("{0}", CM3_ExtendedDtmGprsMultiSlotClassTableTable.Lookup(((uint)((ie.OptionalMultislotCapability.OptionalDTM_GPRS.OptionalDTM_EGPRS.DtmEGprsMultiSlotClass * 4) 
+                    attributeValue1 = string.Format("{0}", CM3_ExtendedDtmGprsMultiSlotClassTableTable.Lookup(((int)((ie.OptionalMultislotCapability.OptionalDTM_GPRS.OptionalDTM_EGPRS.DtmEGprsMultiSlotClass * 4) 
                                         + ie.OptionalEXT_DTM.ExtendedDtmEgprsMultislotClass))));
                 }
                 else

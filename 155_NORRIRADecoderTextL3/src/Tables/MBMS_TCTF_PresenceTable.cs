@@ -16,6 +16,6 @@ namespace NORRIRA.Decoder.Text.L3.Tables {
         }
         
         private static System.Collections.Generic.Dictionary<NORRIRA.Decoder.Messages.L3.MBMS_TCTF_Presence, string> table = new System.Collections.Generic.Dictionary<NORRIRA.Decoder.Messages.L3.MBMS_TCTF_Presence, string>() {
-                {NORRIRA.Decoder.Messages.L3.MBMS_TCTF_Presence.False, "false"}};
+                {NORRIRA.Decoder.Messages.L3.MBMS_TCTF_Presence.MBMS_tctf_presence, "false"}};
     }
 }

@@ -33,12 +33,12 @@ namespace NORRIRA.Decoder.Text.L3.Tables
             {
                 { ModelType.noReport, "noReport" },
                 { ModelType.currentCell, "currentCell" },
-                { ModelType.currentAndMin1BestNeighbour, "currentAnd-1-BestNeighbour" },
-                { ModelType.currentAndMin2BestNeighbour, "currentAnd-2-BestNeighbour" },
-                { ModelType.currentAndMin3BestNeighbour, "currentAnd-3-BestNeighbour" },
-                { ModelType.currentAndMin4BestNeighbour, "currentAnd-4-BestNeighbour" },
-                { ModelType.currentAndMin5BestNeighbour, "currentAnd-5-BestNeighbour" },
-                { ModelType.currentAndMin6BestNeighbour, "currentAnd-6-BestNeighbour" }
+                { ModelType.currentAnd_1_BestNeighbour, "currentAnd-1-BestNeighbour" },
+                { ModelType.currentAnd_2_BestNeighbour, "currentAnd-2-BestNeighbour" },
+                { ModelType.currentAnd_3_BestNeighbour, "currentAnd-3-BestNeighbour" },
+                { ModelType.currentAnd_4_BestNeighbour, "currentAnd-4-BestNeighbour" },
+                { ModelType.currentAnd_5_BestNeighbour, "currentAnd-5-BestNeighbour" },
+                { ModelType.currentAnd_6_BestNeighbour, "currentAnd-6-BestNeighbour" }
             };
     }
 }

@@ -16,15 +16,15 @@ namespace NORRIRA.Decoder.Text.L3.Tables {
         }
         
         private static System.Collections.Generic.Dictionary<NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL, string> table = new System.Collections.Generic.Dictionary<NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL, string>() {
-                {NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL.Tb4, "tb4"},
-                {NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL.Tb8, "tb8"},
-                {NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL.Tb16, "tb16"},
-                {NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL.Tb32, "tb32"},
-                {NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL.Tb48, "tb48"},
-                {NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL.Tb64, "tb64"},
-                {NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL.Tb96, "tb96"},
-                {NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL.Tb128, "tb128"},
-                {NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL.Tb256, "tb256"},
-                {NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL.Tb512, "tb512"}};
+                {NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL.tb4, "tb4"},
+                {NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL.tb8, "tb8"},
+                {NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL.tb16, "tb16"},
+                {NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL.tb32, "tb32"},
+                {NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL.tb48, "tb48"},
+                {NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL.tb64, "tb64"},
+                {NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL.tb96, "tb96"},
+                {NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL.tb128, "tb128"},
+                {NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL.tb256, "tb256"},
+                {NORRIRA.Decoder.Messages.L3.MaxTransportBlocksDL.tb512, "tb512"}};
     }
 }

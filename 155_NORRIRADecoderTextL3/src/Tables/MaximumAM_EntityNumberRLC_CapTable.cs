@@ -16,12 +16,12 @@ namespace NORRIRA.Decoder.Text.L3.Tables {
         }
         
         private static System.Collections.Generic.Dictionary<NORRIRA.Decoder.Messages.L3.MaximumAM_EntityNumberRLC_Cap, string> table = new System.Collections.Generic.Dictionary<NORRIRA.Decoder.Messages.L3.MaximumAM_EntityNumberRLC_Cap, string>() {
-                {NORRIRA.Decoder.Messages.L3.MaximumAM_EntityNumberRLC_Cap.Dummy, "dummy"},
-                {NORRIRA.Decoder.Messages.L3.MaximumAM_EntityNumberRLC_Cap.Am4, "am4"},
-                {NORRIRA.Decoder.Messages.L3.MaximumAM_EntityNumberRLC_Cap.Am5, "am5"},
-                {NORRIRA.Decoder.Messages.L3.MaximumAM_EntityNumberRLC_Cap.Am6, "am6"},
-                {NORRIRA.Decoder.Messages.L3.MaximumAM_EntityNumberRLC_Cap.Am8, "am8"},
-                {NORRIRA.Decoder.Messages.L3.MaximumAM_EntityNumberRLC_Cap.Am16, "am16"},
-                {NORRIRA.Decoder.Messages.L3.MaximumAM_EntityNumberRLC_Cap.Am30, "am30"}};
+                {NORRIRA.Decoder.Messages.L3.MaximumAM_EntityNumberRLC_Cap.dummy, "dummy"},
+                {NORRIRA.Decoder.Messages.L3.MaximumAM_EntityNumberRLC_Cap.am4, "am4"},
+                {NORRIRA.Decoder.Messages.L3.MaximumAM_EntityNumberRLC_Cap.am5, "am5"},
+                {NORRIRA.Decoder.Messages.L3.MaximumAM_EntityNumberRLC_Cap.am6, "am6"},
+                {NORRIRA.Decoder.Messages.L3.MaximumAM_EntityNumberRLC_Cap.am8, "am8"},
+                {NORRIRA.Decoder.Messages.L3.MaximumAM_EntityNumberRLC_Cap.am16, "am16"},
+                {NORRIRA.Decoder.Messages.L3.MaximumAM_EntityNumberRLC_Cap.am30, "am30"}};
     }
 }

@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Text.L3.Tables {
         }
         
         private static System.Collections.Generic.Dictionary<NORRIRA.Decoder.Messages.L3.MaximumRLC_WindowSize, string> table = new System.Collections.Generic.Dictionary<NORRIRA.Decoder.Messages.L3.MaximumRLC_WindowSize, string>() {
-                {NORRIRA.Decoder.Messages.L3.MaximumRLC_WindowSize.Mws2047, "mws2047"},
-                {NORRIRA.Decoder.Messages.L3.MaximumRLC_WindowSize.Mws4095, "mws4095"}};
+                {NORRIRA.Decoder.Messages.L3.MaximumRLC_WindowSize.mws2047, "mws2047"},
+                {NORRIRA.Decoder.Messages.L3.MaximumRLC_WindowSize.mws4095, "mws4095"}};
     }
 }

@@ -23,7 +23,7 @@ namespace NORRIRA.Decoder.Text.L3.Tables
 
       static Dictionary< MeasurementQuantityGSM, string > table = new Dictionary< MeasurementQuantityGSM, string >()
       {
-        { MeasurementQuantityGSM.gsmCarrierRSSI, "gsm-CarrierRSSI" },
+        { MeasurementQuantityGSM.gsm_CarrierRSSI, "gsm-CarrierRSSI" },
         { MeasurementQuantityGSM.dummy, "dummy" }
       };
     }

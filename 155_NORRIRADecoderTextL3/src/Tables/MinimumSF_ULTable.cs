@@ -34,11 +34,11 @@ namespace NORRIRA.Decoder.Text.L3.Tables {
 
         #region Dictionary
         private static Dictionary<MinimumSF_UL, string> table = new Dictionary<MinimumSF_UL, string>() {
-            { MinimumSF_UL.Sf1, "sf1" },
-            { MinimumSF_UL.Sf2, "sf2" },
-            { MinimumSF_UL.Sf4, "sf4" },
-            { MinimumSF_UL.Sf8, "sf8" },
-            { MinimumSF_UL.Dummy, "dummy" },
+            { MinimumSF_UL.sf1, "sf1" },
+            { MinimumSF_UL.sf2, "sf2" },
+            { MinimumSF_UL.sf4, "sf4" },
+            { MinimumSF_UL.sf8, "sf8" },
+            { MinimumSF_UL.dummy, "dummy" },
         };
         #endregion
     }

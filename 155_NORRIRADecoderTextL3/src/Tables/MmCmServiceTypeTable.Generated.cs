@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Text.L3.Tables
 	{
 		private static Dictionary<MmCmServiceType, string> table = new Dictionary<MmCmServiceType, string>()
  		{
-			{MmCmServiceType.MobileOriginatingCallEstablishmentOrPacketModeConnectionEstablishment, "Mobile originating call establishment or packet mode connection establishment"},
+			{MmCmServiceType.MoCallOrPacketModeEstablished, "Mobile originating call establishment or packet mode connection establishment"},
 			{MmCmServiceType.EmergencyCallEstablishment, "Emergency call establishment"},
 			{MmCmServiceType.ShortMessageService, "Short message service"},
 			{MmCmServiceType.SupplementaryServiceActivation, "Supplementary service activation"},

@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Text.L3.Tables {
         }
         
         private static System.Collections.Generic.Dictionary<NORRIRA.Decoder.Messages.L3.MultiflowMIMOCapability, string> table = new System.Collections.Generic.Dictionary<NORRIRA.Decoder.Messages.L3.MultiflowMIMOCapability, string>() {
-                {NORRIRA.Decoder.Messages.L3.MultiflowMIMOCapability.Single_stream, "single-stream"},
-                {NORRIRA.Decoder.Messages.L3.MultiflowMIMOCapability.Dual_stream, "dual-stream"}};
+                {NORRIRA.Decoder.Messages.L3.MultiflowMIMOCapability.single_stream, "single-stream"},
+                {NORRIRA.Decoder.Messages.L3.MultiflowMIMOCapability.dual_stream, "dual-stream"}};
     }
 }

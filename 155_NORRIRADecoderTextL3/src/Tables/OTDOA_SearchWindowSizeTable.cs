@@ -30,14 +30,14 @@ public static class OTDOA_SearchWindowSizeTable
 	}
 	
 	private static Dictionary<OTDOA_SearchWindowSize, string> table = new Dictionary<OTDOA_SearchWindowSize, string>		{
-	 { OTDOA_SearchWindowSize.C20, "c20" }, 
-	 { OTDOA_SearchWindowSize.C40, "c40" }, 
-	 { OTDOA_SearchWindowSize.C80, "c80" }, 
-	 { OTDOA_SearchWindowSize.C160, "c160" }, 
-	 { OTDOA_SearchWindowSize.C320, "c320" }, 
-	 { OTDOA_SearchWindowSize.C640, "c640" }, 
-	 { OTDOA_SearchWindowSize.C1280, "c1280" }, 
-	 { OTDOA_SearchWindowSize.MoreThan1280, "moreThan1280" }
+	 { OTDOA_SearchWindowSize.c20, "c20" }, 
+	 { OTDOA_SearchWindowSize.c40, "c40" }, 
+	 { OTDOA_SearchWindowSize.c80, "c80" }, 
+	 { OTDOA_SearchWindowSize.c160, "c160" }, 
+	 { OTDOA_SearchWindowSize.c320, "c320" }, 
+	 { OTDOA_SearchWindowSize.c640, "c640" }, 
+	 { OTDOA_SearchWindowSize.c1280, "c1280" }, 
+	 { OTDOA_SearchWindowSize.moreThan1280, "moreThan1280" }
 	};
 }
 }

@@ -34,14 +34,14 @@ namespace NORRIRA.Decoder.Text.L3.Tables {
 
         #region Dictionary
         private static Dictionary<PagingCause, string> table = new Dictionary<PagingCause, string>() {
-            { PagingCause.TerminatingConversationalCall, "terminatingConversationalCall" },
-            { PagingCause.TerminatingStreamingCall, "terminatingStreamingCall" },
-            { PagingCause.TerminatingInteractiveCall, "terminatingInteractiveCall" },
-            { PagingCause.TerminatingBackgroundCall, "terminatingBackgroundCall" },
-            { PagingCause.TerminatingHighPrioritySignalling, "terminatingHighPrioritySignalling" },
-            { PagingCause.TerminatingLowPrioritySignalling, "terminatingLowPrioritySignalling" },
-            { PagingCause.TerminatingCauseUnknown, "terminatingCauseUnknown" },
-            { PagingCause.Spare, "spare" },
+            { PagingCause.terminatingConversationalCall, "terminatingConversationalCall" },
+            { PagingCause.terminatingStreamingCall, "terminatingStreamingCall" },
+            { PagingCause.terminatingInteractiveCall, "terminatingInteractiveCall" },
+            { PagingCause.terminatingBackgroundCall, "terminatingBackgroundCall" },
+            { PagingCause.terminatingHighPrioritySignalling, "terminatingHighPrioritySignalling" },
+            { PagingCause.terminatingLowPrioritySignalling, "terminatingLowPrioritySignalling" },
+            { PagingCause.terminatingCauseUnknown, "terminatingCauseUnknown" },
+            { PagingCause.spare, "spare" },
         };
         #endregion
     }

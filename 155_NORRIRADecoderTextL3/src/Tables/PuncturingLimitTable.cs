@@ -34,22 +34,22 @@ namespace NORRIRA.Decoder.Text.L3.Tables {
 
         #region Dictionary
         private static Dictionary<PuncturingLimit, string> table = new Dictionary<PuncturingLimit, string>() {
-            { PuncturingLimit.Pl040, "pl0-40" },
-            { PuncturingLimit.Pl044, "pl0-44" },
-            { PuncturingLimit.Pl048, "pl0-48" },
-            { PuncturingLimit.Pl052, "pl0-52" },
-            { PuncturingLimit.Pl056, "pl0-56" },
-            { PuncturingLimit.Pl060, "pl0-60" },
-            { PuncturingLimit.Pl064, "pl0-64" },
-            { PuncturingLimit.Pl068, "pl0-68" },
-            { PuncturingLimit.Pl072, "pl0-72" },
-            { PuncturingLimit.Pl076, "pl0-76" },
-            { PuncturingLimit.Pl080, "pl0-80" },
-            { PuncturingLimit.Pl084, "pl0-84" },
-            { PuncturingLimit.Pl088, "pl0-88" },
-            { PuncturingLimit.Pl092, "pl0-92" },
-            { PuncturingLimit.Pl096, "pl0-96" },
-            { PuncturingLimit.Pl1, "pl1" },
+            { PuncturingLimit.pl0_40, "pl0-40" },
+            { PuncturingLimit.pl0_44, "pl0-44" },
+            { PuncturingLimit.pl0_48, "pl0-48" },
+            { PuncturingLimit.pl0_52, "pl0-52" },
+            { PuncturingLimit.pl0_56, "pl0-56" },
+            { PuncturingLimit.pl0_60, "pl0-60" },
+            { PuncturingLimit.pl0_64, "pl0-64" },
+            { PuncturingLimit.pl0_68, "pl0-68" },
+            { PuncturingLimit.pl0_72, "pl0-72" },
+            { PuncturingLimit.pl0_76, "pl0-76" },
+            { PuncturingLimit.pl0_80, "pl0-80" },
+            { PuncturingLimit.pl0_84, "pl0-84" },
+            { PuncturingLimit.pl0_88, "pl0-88" },
+            { PuncturingLimit.pl0_92, "pl0-92" },
+            { PuncturingLimit.pl0_96, "pl0-96" },
+            { PuncturingLimit.pl1, "pl1" },
         };
         #endregion
     }

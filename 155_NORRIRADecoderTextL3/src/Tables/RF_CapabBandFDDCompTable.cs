@@ -34,10 +34,10 @@ namespace NORRIRA.Decoder.Text.L3.Tables {
 
         #region Dictionary
         private static Dictionary<RF_CapabBandFDDComp, string> table = new Dictionary<RF_CapabBandFDDComp, string>() {
-            { RF_CapabBandFDDComp.NotSupported, "notSupported" },
-            { RF_CapabBandFDDComp.DefaultTxRxSeparation, "default-TxRx-separation" },
-            { RF_CapabBandFDDComp.Spare2, "spare2" },
-            { RF_CapabBandFDDComp.Spare1, "spare1" },
+            { RF_CapabBandFDDComp.notSupported, "notSupported" },
+            { RF_CapabBandFDDComp.default_TxRx_separation, "default-TxRx-separation" },
+            { RF_CapabBandFDDComp.spare2, "spare2" },
+            { RF_CapabBandFDDComp.spare1, "spare1" },
         };
         #endregion
     }

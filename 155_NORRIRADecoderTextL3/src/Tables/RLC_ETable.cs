@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Text.L3.Tables
     using System.Collections.Generic;
     using System.CodeDom.Compiler;
 
-    using NORRIRA.DataModel.Collections;
     using NORRIRA.Decoder.Framework.Text;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

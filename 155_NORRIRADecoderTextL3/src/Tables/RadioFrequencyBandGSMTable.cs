@@ -30,22 +30,22 @@ public static class RadioFrequencyBandGSMTable
 	}
 	
 	private static Dictionary<RadioFrequencyBandGSM, string> table = new Dictionary<RadioFrequencyBandGSM, string>		{
-	 { RadioFrequencyBandGSM.Gsm450, "gsm450" }, 
-	 { RadioFrequencyBandGSM.Gsm480, "gsm480" }, 
-	 { RadioFrequencyBandGSM.Gsm850, "gsm850" }, 
-	 { RadioFrequencyBandGSM.Gsm900P, "gsm900P" }, 
-	 { RadioFrequencyBandGSM.Gsm900E, "gsm900E" }, 
-	 { RadioFrequencyBandGSM.Gsm1800, "gsm1800" }, 
-	 { RadioFrequencyBandGSM.Gsm1900, "gsm1900" }, 
-	 { RadioFrequencyBandGSM.Spare9, "spare9" }, 
-	 { RadioFrequencyBandGSM.Spare8, "spare8" }, 
-	 { RadioFrequencyBandGSM.Spare7, "spare7" }, 
-	 { RadioFrequencyBandGSM.Spare6, "spare6" }, 
-	 { RadioFrequencyBandGSM.Spare5, "spare5" }, 
-	 { RadioFrequencyBandGSM.Spare4, "spare4" }, 
-	 { RadioFrequencyBandGSM.Spare3, "spare3" }, 
-	 { RadioFrequencyBandGSM.Spare2, "spare2" }, 
-	 { RadioFrequencyBandGSM.Spare1, "spare1" }
+	 { RadioFrequencyBandGSM.gsm450, "gsm450" }, 
+	 { RadioFrequencyBandGSM.gsm480, "gsm480" }, 
+	 { RadioFrequencyBandGSM.gsm850, "gsm850" }, 
+	 { RadioFrequencyBandGSM.gsm900P, "gsm900P" }, 
+	 { RadioFrequencyBandGSM.gsm900E, "gsm900E" }, 
+	 { RadioFrequencyBandGSM.gsm1800, "gsm1800" }, 
+	 { RadioFrequencyBandGSM.gsm1900, "gsm1900" }, 
+	 { RadioFrequencyBandGSM.spare9, "spare9" }, 
+	 { RadioFrequencyBandGSM.spare8, "spare8" }, 
+	 { RadioFrequencyBandGSM.spare7, "spare7" }, 
+	 { RadioFrequencyBandGSM.spare6, "spare6" }, 
+	 { RadioFrequencyBandGSM.spare5, "spare5" }, 
+	 { RadioFrequencyBandGSM.spare4, "spare4" }, 
+	 { RadioFrequencyBandGSM.spare3, "spare3" }, 
+	 { RadioFrequencyBandGSM.spare2, "spare2" }, 
+	 { RadioFrequencyBandGSM.spare1, "spare1" }
 	};
 }
 }

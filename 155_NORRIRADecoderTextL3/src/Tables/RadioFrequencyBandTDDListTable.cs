@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Text.L3.Tables
 		private static Dictionary<RadioFrequencyBandTDDList, string> table =
 			new Dictionary<RadioFrequencyBandTDDList, string>()
 		{
-			{ RadioFrequencyBandTDDList.z_a, "a"},
+			{ RadioFrequencyBandTDDList.a, "a"},
 			{ RadioFrequencyBandTDDList.b, "b"},
 			{ RadioFrequencyBandTDDList.c, "c"},
 			{ RadioFrequencyBandTDDList.ab, "ab"},

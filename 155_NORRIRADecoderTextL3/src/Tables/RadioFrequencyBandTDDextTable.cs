@@ -34,22 +34,22 @@ namespace NORRIRA.Decoder.Text.L3.Tables {
 
         #region Dictionary
         private static Dictionary<RadioFrequencyBandTDDext, string> table = new Dictionary<RadioFrequencyBandTDDext, string>() {
-            { RadioFrequencyBandTDDext.E, "e" },
-            { RadioFrequencyBandTDDext.F, "f" },
-            { RadioFrequencyBandTDDext.G, "g" },
-            { RadioFrequencyBandTDDext.H, "h" },
-            { RadioFrequencyBandTDDext.I, "i" },
-            { RadioFrequencyBandTDDext.J, "j" },
-            { RadioFrequencyBandTDDext.K, "k" },
-            { RadioFrequencyBandTDDext.L, "l" },
-            { RadioFrequencyBandTDDext.M, "m" },
-            { RadioFrequencyBandTDDext.N, "n" },
-            { RadioFrequencyBandTDDext.O, "o" },
-            { RadioFrequencyBandTDDext.P, "p" },
-            { RadioFrequencyBandTDDext.Spare4, "spare4" },
-            { RadioFrequencyBandTDDext.Spare3, "spare3" },
-            { RadioFrequencyBandTDDext.Spare2, "spare2" },
-            { RadioFrequencyBandTDDext.Spare1, "spare1" },
+            { RadioFrequencyBandTDDext.e, "e" },
+            { RadioFrequencyBandTDDext.f, "f" },
+            { RadioFrequencyBandTDDext.g, "g" },
+            { RadioFrequencyBandTDDext.h, "h" },
+            { RadioFrequencyBandTDDext.i, "i" },
+            { RadioFrequencyBandTDDext.j, "j" },
+            { RadioFrequencyBandTDDext.k, "k" },
+            { RadioFrequencyBandTDDext.l, "l" },
+            { RadioFrequencyBandTDDext.m, "m" },
+            { RadioFrequencyBandTDDext.n, "n" },
+            { RadioFrequencyBandTDDext.o, "o" },
+            { RadioFrequencyBandTDDext.p, "p" },
+            { RadioFrequencyBandTDDext.spare4, "spare4" },
+            { RadioFrequencyBandTDDext.spare3, "spare3" },
+            { RadioFrequencyBandTDDext.spare2, "spare2" },
+            { RadioFrequencyBandTDDext.spare1, "spare1" },
         };
         #endregion
     }

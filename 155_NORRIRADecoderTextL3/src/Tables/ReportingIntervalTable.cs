@@ -34,14 +34,14 @@ namespace NORRIRA.Decoder.Text.L3.Tables {
 
         #region Dictionary
         private static Dictionary<ReportingInterval, string> table = new Dictionary<ReportingInterval, string>() {
-            { ReportingInterval.NoPeriodicalReporting, "noPeriodicalreporting" },
-            { ReportingInterval.Ri025, "ri0-25" },
-            { ReportingInterval.Ri05, "ri0-5" },
-            { ReportingInterval.Ri1, "ri1" },
-            { ReportingInterval.Ri2, "ri2" },
-            { ReportingInterval.Ri4, "ri4" },
-            { ReportingInterval.Ri8, "ri8" },
-            { ReportingInterval.Ri16, "ri16" },
+            { ReportingInterval.noPeriodicalreporting, "noPeriodicalreporting" },
+            { ReportingInterval.ri0_25, "ri0-25" },
+            { ReportingInterval.ri0_5, "ri0-5" },
+            { ReportingInterval.ri1, "ri1" },
+            { ReportingInterval.ri2, "ri2" },
+            { ReportingInterval.ri4, "ri4" },
+            { ReportingInterval.ri8, "ri8" },
+            { ReportingInterval.ri16, "ri16" },
         };
         #endregion
     }

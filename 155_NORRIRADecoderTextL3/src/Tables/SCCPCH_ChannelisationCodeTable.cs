@@ -16,21 +16,21 @@ namespace NORRIRA.Decoder.Text.L3.Tables {
         }
         
         private static System.Collections.Generic.Dictionary<NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode, string> table = new System.Collections.Generic.Dictionary<NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode, string>() {
-                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.Cc16_1, "cc16-1"},
-                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.Cc16_2, "cc16-2"},
-                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.Cc16_3, "cc16-3"},
-                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.Cc16_4, "cc16-4"},
-                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.Cc16_5, "cc16-5"},
-                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.Cc16_6, "cc16-6"},
-                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.Cc16_7, "cc16-7"},
-                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.Cc16_8, "cc16-8"},
-                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.Cc16_9, "cc16-9"},
-                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.Cc16_10, "cc16-10"},
-                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.Cc16_11, "cc16-11"},
-                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.Cc16_12, "cc16-12"},
-                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.Cc16_13, "cc16-13"},
-                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.Cc16_14, "cc16-14"},
-                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.Cc16_15, "cc16-15"},
-                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.Cc16_16, "cc16-16"}};
+                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.cc16_1, "cc16-1"},
+                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.cc16_2, "cc16-2"},
+                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.cc16_3, "cc16-3"},
+                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.cc16_4, "cc16-4"},
+                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.cc16_5, "cc16-5"},
+                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.cc16_6, "cc16-6"},
+                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.cc16_7, "cc16-7"},
+                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.cc16_8, "cc16-8"},
+                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.cc16_9, "cc16-9"},
+                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.cc16_10, "cc16-10"},
+                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.cc16_11, "cc16-11"},
+                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.cc16_12, "cc16-12"},
+                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.cc16_13, "cc16-13"},
+                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.cc16_14, "cc16-14"},
+                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.cc16_15, "cc16-15"},
+                {NORRIRA.Decoder.Messages.L3.SCCPCH_ChannelisationCode.cc16_16, "cc16-16"}};
     }
 }

@@ -31,10 +31,10 @@ namespace NORRIRA.Decoder.Text.L3.Tables
         private static Dictionary<ModelType, string> table =
             new Dictionary<ModelType, string>
             {
-                { ModelType.SFpr32, "sfpr32" },
-                { ModelType.SFpr64, "sfpr64" },
-                { ModelType.SFpr128, "sfpr128" },
-                { ModelType.SFpr256, "sfpr256" }
+                { ModelType.sfpr32, "sfpr32" },
+                { ModelType.sfpr64, "sfpr64" },
+                { ModelType.sfpr128, "sfpr128" },
+                { ModelType.sfpr256, "sfpr256" }
             };
     }
 }

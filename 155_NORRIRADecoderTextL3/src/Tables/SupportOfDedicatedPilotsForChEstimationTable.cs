@@ -34,7 +34,7 @@ namespace NORRIRA.Decoder.Text.L3.Tables {
 
         #region Dictionary
         private static Dictionary<SupportOfDedicatedPilotsForChEstimation, string> table = new Dictionary<SupportOfDedicatedPilotsForChEstimation, string>() {
-            { SupportOfDedicatedPilotsForChEstimation.True, "true" },
+            { SupportOfDedicatedPilotsForChEstimation.true_, "true" },
         };
         #endregion
     }

@@ -31,7 +31,7 @@ namespace NORRIRA.Decoder.Text.L3.Tables
         private static Dictionary<ModelType, string> table =
             new Dictionary<ModelType, string>
             {
-                { Messages.L3.SystemSpecificCapUpdateReq_v590ext.geranIu_v590ext_IEs, "geranIu" }
+                { Messages.L3.SystemSpecificCapUpdateReq_v590ext.geranIu, "geranIu" }
             };
     }
 }

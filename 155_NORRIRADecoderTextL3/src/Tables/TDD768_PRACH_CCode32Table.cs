@@ -47,22 +47,22 @@ namespace NORRIRA.Decoder.Text.L3.Tables
         private static Dictionary<TDD768_PRACH_CCode32, string> table =
             new Dictionary<TDD768_PRACH_CCode32, string>()
         {
-            { TDD768_PRACH_CCode32.cc_32_1, "cc32-1" },
-            { TDD768_PRACH_CCode32.cc_32_2, "cc32-2" },
-            { TDD768_PRACH_CCode32.cc_32_3, "cc32-3" },
-            { TDD768_PRACH_CCode32.cc_32_4, "cc32-4" },
-            { TDD768_PRACH_CCode32.cc_32_5, "cc32-5" },
-            { TDD768_PRACH_CCode32.cc_32_6, "cc32-6" },
-            { TDD768_PRACH_CCode32.cc_32_7, "cc32-7" },
-            { TDD768_PRACH_CCode32.cc_32_8, "cc32-8" },
-            { TDD768_PRACH_CCode32.cc_32_9, "cc32-9" },
-            { TDD768_PRACH_CCode32.cc_32_10, "cc32-10" },
-            { TDD768_PRACH_CCode32.cc_32_11, "cc32-11" },
-            { TDD768_PRACH_CCode32.cc_32_12, "cc32-12" },
-            { TDD768_PRACH_CCode32.cc_32_13, "cc32-13" },
-            { TDD768_PRACH_CCode32.cc_32_14, "cc32-14" },
-            { TDD768_PRACH_CCode32.cc_32_15, "cc32-15" },
-            { TDD768_PRACH_CCode32.cc_32_16, "cc32-16" }
+            { TDD768_PRACH_CCode32.cc32_1, "cc32-1" },
+            { TDD768_PRACH_CCode32.cc32_2, "cc32-2" },
+            { TDD768_PRACH_CCode32.cc32_3, "cc32-3" },
+            { TDD768_PRACH_CCode32.cc32_4, "cc32-4" },
+            { TDD768_PRACH_CCode32.cc32_5, "cc32-5" },
+            { TDD768_PRACH_CCode32.cc32_6, "cc32-6" },
+            { TDD768_PRACH_CCode32.cc32_7, "cc32-7" },
+            { TDD768_PRACH_CCode32.cc32_8, "cc32-8" },
+            { TDD768_PRACH_CCode32.cc32_9, "cc32-9" },
+            { TDD768_PRACH_CCode32.cc32_10, "cc32-10" },
+            { TDD768_PRACH_CCode32.cc32_11, "cc32-11" },
+            { TDD768_PRACH_CCode32.cc32_12, "cc32-12" },
+            { TDD768_PRACH_CCode32.cc32_13, "cc32-13" },
+            { TDD768_PRACH_CCode32.cc32_14, "cc32-14" },
+            { TDD768_PRACH_CCode32.cc32_15, "cc32-15" },
+            { TDD768_PRACH_CCode32.cc32_16, "cc32-16" }
         };
     }
 }

@@ -27,22 +27,22 @@ public static class TDD_FPACH_CCode16_r4Table
 	}
 	
 	private static Dictionary<TDD_FPACH_CCode16_r4, string> table = new Dictionary<TDD_FPACH_CCode16_r4, string>		{
-	 { TDD_FPACH_CCode16_r4.Cc16Minus1, "cc16-1" }, 
-	 { TDD_FPACH_CCode16_r4.Cc16Minus2, "cc16-2" }, 
-	 { TDD_FPACH_CCode16_r4.Cc16Minus3, "cc16-3" }, 
-	 { TDD_FPACH_CCode16_r4.Cc16Minus4, "cc16-4" }, 
-	 { TDD_FPACH_CCode16_r4.Cc16Minus5, "cc16-5" }, 
-	 { TDD_FPACH_CCode16_r4.Cc16Minus6, "cc16-6" }, 
-	 { TDD_FPACH_CCode16_r4.Cc16Minus7, "cc16-7" }, 
-	 { TDD_FPACH_CCode16_r4.Cc16Minus8, "cc16-8" }, 
-	 { TDD_FPACH_CCode16_r4.Cc16Minus9, "cc16-9" }, 
-	 { TDD_FPACH_CCode16_r4.Cc16Minus10, "cc16-10" }, 
-	 { TDD_FPACH_CCode16_r4.Cc16Minus11, "cc16-11" }, 
-	 { TDD_FPACH_CCode16_r4.Cc16Minus12, "cc16-12" }, 
-	 { TDD_FPACH_CCode16_r4.Cc16Minus13, "cc16-13" }, 
-	 { TDD_FPACH_CCode16_r4.Cc16Minus14, "cc16-14" }, 
-	 { TDD_FPACH_CCode16_r4.Cc16Minus15, "cc16-15" }, 
-	 { TDD_FPACH_CCode16_r4.Cc16Minus16, "cc16-16" }
+	 { TDD_FPACH_CCode16_r4.cc16_1, "cc16-1" }, 
+	 { TDD_FPACH_CCode16_r4.cc16_2, "cc16-2" }, 
+	 { TDD_FPACH_CCode16_r4.cc16_3, "cc16-3" }, 
+	 { TDD_FPACH_CCode16_r4.cc16_4, "cc16-4" }, 
+	 { TDD_FPACH_CCode16_r4.cc16_5, "cc16-5" }, 
+	 { TDD_FPACH_CCode16_r4.cc16_6, "cc16-6" }, 
+	 { TDD_FPACH_CCode16_r4.cc16_7, "cc16-7" }, 
+	 { TDD_FPACH_CCode16_r4.cc16_8, "cc16-8" }, 
+	 { TDD_FPACH_CCode16_r4.cc16_9, "cc16-9" }, 
+	 { TDD_FPACH_CCode16_r4.cc16_10, "cc16-10" }, 
+	 { TDD_FPACH_CCode16_r4.cc16_11, "cc16-11" }, 
+	 { TDD_FPACH_CCode16_r4.cc16_12, "cc16-12" }, 
+	 { TDD_FPACH_CCode16_r4.cc16_13, "cc16-13" }, 
+	 { TDD_FPACH_CCode16_r4.cc16_14, "cc16-14" }, 
+	 { TDD_FPACH_CCode16_r4.cc16_15, "cc16-15" }, 
+	 { TDD_FPACH_CCode16_r4.cc16_16, "cc16-16" }
 	};
 }
 }

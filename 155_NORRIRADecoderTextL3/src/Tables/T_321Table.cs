@@ -30,10 +30,10 @@ public static class T_321Table
 	}
 	
 	private static Dictionary<T_321, string> table = new Dictionary<T_321, string>		{
-	 { T_321.Ms100, "ms100" }, 
-	 { T_321.Ms200, "ms200" }, 
-	 { T_321.Ms400, "ms400" }, 
-	 { T_321.Ms800, "ms800" }
+	 { T_321.ms100, "ms100" }, 
+	 { T_321.ms200, "ms200" }, 
+	 { T_321.ms400, "ms400" }, 
+	 { T_321.ms800, "ms800" }
 	};
 }
 }

@@ -30,14 +30,14 @@ public static class T_322Table
 	}
 	
 	private static Dictionary<T_322, string> table = new Dictionary<T_322, string>		{
-	 { T_322.M5, "m5" }, 
-	 { T_322.M10, "m10" }, 
-	 { T_322.M20, "m20" }, 
-	 { T_322.M30, "m30" }, 
-	 { T_322.M60, "m60" }, 
-	 { T_322.M120, "m120" }, 
-	 { T_322.M180, "m180" }, 
-	 { T_322.Spare1, "spare1" }
+	 { T_322.m5, "m5" }, 
+	 { T_322.m10, "m10" }, 
+	 { T_322.m20, "m20" }, 
+	 { T_322.m30, "m30" }, 
+	 { T_322.m60, "m60" }, 
+	 { T_322.m120, "m120" }, 
+	 { T_322.m180, "m180" }, 
+	 { T_322.spare1, "spare1" }
 	};
 }
 }

@@ -30,14 +30,14 @@ public static class T_323Table
 	}
 	
 	private static Dictionary<T_323, string> table = new Dictionary<T_323, string>		{
-	 { T_323.S0, "s0" }, 
-	 { T_323.S5, "s5" }, 
-	 { T_323.S10, "s10" }, 
-	 { T_323.S20, "s20" }, 
-	 { T_323.S30, "s30" }, 
-	 { T_323.S60, "s60" }, 
-	 { T_323.S90, "s90" }, 
-	 { T_323.S120, "s120" }
+	 { T_323.s0, "s0" }, 
+	 { T_323.s5, "s5" }, 
+	 { T_323.s10, "s10" }, 
+	 { T_323.s20, "s20" }, 
+	 { T_323.s30, "s30" }, 
+	 { T_323.s60, "s60" }, 
+	 { T_323.s90, "s90" }, 
+	 { T_323.s120, "s120" }
 	};
 }
 }

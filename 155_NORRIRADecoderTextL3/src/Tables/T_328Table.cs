@@ -34,10 +34,10 @@ namespace NORRIRA.Decoder.Text.L3.Tables {
 
         #region Dictionary
         private static Dictionary<T_328, string> table = new Dictionary<T_328, string>() {
-            { T_328.Ms20, "ms20" },
-            { T_328.Ms40, "ms40" },
-            { T_328.Ms60, "ms60" },
-            { T_328.Ms80, "ms80" },
+            { T_328.ms20, "ms20" },
+            { T_328.ms40, "ms40" },
+            { T_328.ms60, "ms60" },
+            { T_328.ms80, "ms80" },
         };
         #endregion
     }

@@ -34,10 +34,10 @@ namespace NORRIRA.Decoder.Text.L3.Tables {
 
         #region Dictionary
         private static Dictionary<T_329, string> table = new Dictionary<T_329, string>() {
-            { T_329.S05p, "s05p" },
-            { T_329.S1, "s1" },
-            { T_329.S2, "s2" },
-            { T_329.S4, "s4" },
+            { T_329.s05p, "s05p" },
+            { T_329.s1, "s1" },
+            { T_329.s2, "s2" },
+            { T_329.s4, "s4" },
         };
         #endregion
     }

@@ -34,8 +34,8 @@ namespace NORRIRA.Decoder.Text.L3.Tables {
 
         #region Dictionary
         private static Dictionary<T_CPCH, string> table = new Dictionary<T_CPCH, string>() {
-            { T_CPCH.Ct0, "ct0" },
-            { T_CPCH.Ct1, "ct1" },
+            { T_CPCH.ct0, "ct0" },
+            { T_CPCH.ct1, "ct1" },
         };
         #endregion
     }

@@ -25,13 +25,13 @@ namespace NORRIRA.Decoder.Text.L3.Tables
          { NORRIRA.Decoder.Messages.L3.UTRAN_GPS_DriftRate.utran_GPSDrift15, "utran-GPSDrift15" },
          { NORRIRA.Decoder.Messages.L3.UTRAN_GPS_DriftRate.utran_GPSDrift25, "utran-GPSDrift25" },
          { NORRIRA.Decoder.Messages.L3.UTRAN_GPS_DriftRate.utran_GPSDrift50, "utran-GPSDrift50" },
-         { NORRIRA.Decoder.Messages.L3.UTRAN_GPS_DriftRate.utran_GPSDriftMinus1, "utran-GPSDrift-1" },
-         { NORRIRA.Decoder.Messages.L3.UTRAN_GPS_DriftRate.utran_GPSDriftMinus2, "utran-GPSDrift-2" },
-         { NORRIRA.Decoder.Messages.L3.UTRAN_GPS_DriftRate.utran_GPSDriftMinus5, "utran-GPSDrift-5" },
-         { NORRIRA.Decoder.Messages.L3.UTRAN_GPS_DriftRate.utran_GPSDriftMinus10, "utran-GPSDrift-10" },
-         { NORRIRA.Decoder.Messages.L3.UTRAN_GPS_DriftRate.utran_GPSDriftMinus15, "utran-GPSDrift-15" },
-         { NORRIRA.Decoder.Messages.L3.UTRAN_GPS_DriftRate.utran_GPSDriftMinus25, "utran-GPSDrift-25" },
-         { NORRIRA.Decoder.Messages.L3.UTRAN_GPS_DriftRate.utran_GPSDriftMinus50, "utran-GPSDrift-50" },
+         { NORRIRA.Decoder.Messages.L3.UTRAN_GPS_DriftRate.utran_GPSDrift_1, "utran-GPSDrift-1" },
+         { NORRIRA.Decoder.Messages.L3.UTRAN_GPS_DriftRate.utran_GPSDrift_2, "utran-GPSDrift-2" },
+         { NORRIRA.Decoder.Messages.L3.UTRAN_GPS_DriftRate.utran_GPSDrift_5, "utran-GPSDrift-5" },
+         { NORRIRA.Decoder.Messages.L3.UTRAN_GPS_DriftRate.utran_GPSDrift_10, "utran-GPSDrift-10" },
+         { NORRIRA.Decoder.Messages.L3.UTRAN_GPS_DriftRate.utran_GPSDrift_15, "utran-GPSDrift-15" },
+         { NORRIRA.Decoder.Messages.L3.UTRAN_GPS_DriftRate.utran_GPSDrift_25, "utran-GPSDrift-25" },
+         { NORRIRA.Decoder.Messages.L3.UTRAN_GPS_DriftRate.utran_GPSDrift_50, "utran-GPSDrift-50" },
       };
    }
 }

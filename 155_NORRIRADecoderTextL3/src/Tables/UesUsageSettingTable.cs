@@ -33,8 +33,8 @@ namespace NORRIRA.Decoder.Text.L3.Tables
         // the key value lookup table
         static Dictionary<NORRIRA.Decoder.Messages.L3.UesUsageSetting, string> table = 
             new Dictionary<NORRIRA.Decoder.Messages.L3.UesUsageSetting, string>{
-                { NORRIRA.Decoder.Messages.L3.UesUsageSetting.voice_centric, "Voice centric" },
-                { NORRIRA.Decoder.Messages.L3.UesUsageSetting.data_centric, "Data centric" }
+                { NORRIRA.Decoder.Messages.L3.UesUsageSetting.VoiceCentric, "Voice centric" },
+                { NORRIRA.Decoder.Messages.L3.UesUsageSetting.DataCentric, "Data centric" }
             };
 
 

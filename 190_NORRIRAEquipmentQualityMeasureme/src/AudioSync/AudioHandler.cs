@@ -32,7 +32,7 @@ using AudioFrame = NORRIRA.Equipment.QualityMeasurement.Common.AudioSync.AudioFr
 
 namespace NORRIRA.Equipment.QualityMeasurement.AudioSync
 {
-    public class AudioHandler : IDisposableImpl, IAudioHandler
+    public partial class AudioHandler : IDisposableImpl, IAudioHandler
     {
          
         private const int PreguardInMs = 0;

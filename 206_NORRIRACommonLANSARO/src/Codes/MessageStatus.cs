@@ -79,6 +79,16 @@ namespace NORRIRA.Common.LANSARO.Codes
 		GpsHoldover = 142,
 		NoNetworkTimeAlignment = 143,
 		NetworkTimeAlignment = 144,
-		BootUpIncomplete = 145
+		BootUpIncomplete = 145,
+		// The statuses the PCTEL scanner driver (257) gives of its own (a message it could not read, a request it
+		// could not send or that got no answer) and the scanner's bad baud rate notice. Written: their numbers are a
+		// guess, taken where no scanner code stands in the range that the driver counts as failed (1 to 132).
+		ProtocolErrors = 67,
+		WaitTimeExceeded = 68,
+		ERR_ANOTHER_APPLICATION_IS_CONNECTED = 69,
+		CorruptData = 70,
+		InvalidRequest = 71,
+		OperationOngoing = 72,
+		BadBaudRate = 73
 	}
 }

@@ -3,7 +3,7 @@ namespace NORRIRA.Equipment.DRT.Business
     using System;
 
     [Serializable]
-    public class PreambleIndex : IComparable
+    public partial class PreambleIndex : IComparable
     {
         /// <summary>
         /// A new instance starts at 0 until Description is set.

@@ -7,7 +7,7 @@ namespace NORRIRA.Equipment.DRT.Message
     /// Class representing internal communications for the DRT plugin.
     /// </summary>
     [Serializable]
-    public class DrtInternalMessage : MessageBase
+    public partial class DrtInternalMessage : MessageBase
     {
         /// <summary>
         /// The payload field.

@@ -6,7 +6,7 @@ using System.Text;
 namespace NORRIRA.Equipment.DRT.Message
 {
   [Serializable]
-  public class StartPilotMessage : Message
+  public partial class StartPilotMessage : Message
   {
     #region Fields
 

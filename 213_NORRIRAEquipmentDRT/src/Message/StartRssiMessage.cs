@@ -6,7 +6,7 @@ using System.Text;
 namespace NORRIRA.Equipment.DRT.Message
 {
   [Serializable]
-  public class StartRssiMessage : Message
+  public partial class StartRssiMessage : Message
   {
     #region Fields
 

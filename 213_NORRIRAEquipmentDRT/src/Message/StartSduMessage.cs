@@ -6,7 +6,7 @@ using API = NORRIRA.Equipment.DRT.API;
 namespace NORRIRA.Equipment.DRT.Message
 {
   [Serializable]
-  public class StartSduMessage : Message
+  public partial class StartSduMessage : Message
   {
     #region Fields
 

@@ -6,7 +6,7 @@ using NORRIRA.Equipment.DRT.API.LTE;
 namespace NORRIRA.Equipment.DRT.Message
 {
 	[Serializable]
-	public class StartSignalMessage : Message
+	public partial class StartSignalMessage : Message
 	{
 		[CLSCompliant(false)]
 		public const ushort StartSignalMessageId = (ushort)533;

@@ -4,7 +4,7 @@ using NORRIRA.DataModel;
 namespace NORRIRA.Equipment.DRT.Message
 {
 	[Serializable]
-	public class StopPilotMessage : Message
+	public partial class StopPilotMessage : Message
 	{
 		[CLSCompliant(false)]
 		public const ushort StopPilotMessageId = (ushort)515;

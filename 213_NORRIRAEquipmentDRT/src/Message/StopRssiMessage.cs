@@ -4,7 +4,7 @@ using NORRIRA.DataModel;
 namespace NORRIRA.Equipment.DRT.Message
 {
 	[Serializable]
-	public class StopRssiMessage : Message
+	public partial class StopRssiMessage : Message
 	{
 		[CLSCompliant(false)]
 		public const ushort StopRssiMessageId = (ushort)261;

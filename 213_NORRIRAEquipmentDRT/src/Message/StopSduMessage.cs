@@ -4,7 +4,7 @@ using NORRIRA.DataModel;
 namespace NORRIRA.Equipment.DRT.Message
 {
 	[Serializable]
-	public class StopSduMessage : Message
+	public partial class StopSduMessage : Message
 	{
 		[CLSCompliant(false)]
 		public const ushort StopSduMessageId = (ushort)268;

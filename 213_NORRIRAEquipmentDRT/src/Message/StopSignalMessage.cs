@@ -4,7 +4,7 @@ using NORRIRA.DataModel;
 namespace NORRIRA.Equipment.DRT.Message
 {
 	[Serializable]
-	public class StopSignalMessage : Message
+	public partial class StopSignalMessage : Message
 	{
 		[CLSCompliant(false)]
 		public const ushort StopSignalMessageId = (ushort)530;

@@ -6,7 +6,7 @@ using NORRIRA.Equipment.DRT.API.Adapter;
 namespace NORRIRA.Equipment.DRT.Message
 {
 	[Serializable]
-	public class UnitConnectionInformationMessage : Message
+	public partial class UnitConnectionInformationMessage : Message
 	{
 		[CLSCompliant(false)]
 		public const ushort UnitConnectionInformationMessageId = (ushort)265;

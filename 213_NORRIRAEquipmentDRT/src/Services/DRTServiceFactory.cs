@@ -102,7 +102,7 @@ namespace NORRIRA.Equipment.DRT.Services
             rssiScanExecuter.SendLog += new SendLog(channel.SendMessage);
             rssiScanExecuter.UnrecoverableErrorEventHandler += new UnrecoverableErrorEventHandler(channel.OnUnrecoverableError);
             factory.RegisterExecuter<IRssiScanExecuter>(rssiScanExecuter);
-            services.Add(IdentityRepository.ServiceIdentity.DRTRssiScan);
+            services.Add(IdentityRepository.ServiceIdentity.RssiScan);
         }
 
         private void CreatePreambleScanService(DRTScanChannel channel, IServiceFactory factory, List<IdentityRepository.ServiceIdentity> services)
@@ -111,7 +111,7 @@ namespace NORRIRA.Equipment.DRT.Services
             preambleScanExecuter.SendLog += new SendLog(channel.SendMessage);
             preambleScanExecuter.UnrecoverableErrorEventHandler += new UnrecoverableErrorEventHandler(channel.OnUnrecoverableError);
             factory.RegisterExecuter<IPreambleScanExecuter>(preambleScanExecuter);
-            services.Add(IdentityRepository.ServiceIdentity.DRTPreambleScan);
+            services.Add(IdentityRepository.ServiceIdentity.PreambleScan);
         }
 
         private void CreateSignalScanService(DRTScanChannel channel, IServiceFactory factory, List<IdentityRepository.ServiceIdentity> services)
@@ -120,7 +120,7 @@ namespace NORRIRA.Equipment.DRT.Services
             signalScanExecuter.SendLog += new SendLog(channel.SendMessage);
             signalScanExecuter.UnrecoverableErrorEventHandler += new UnrecoverableErrorEventHandler(channel.OnUnrecoverableError);
             factory.RegisterExecuter<ISignalScanExecuter>(signalScanExecuter);
-            services.Add(IdentityRepository.ServiceIdentity.DRTSignalScan);
+            services.Add(IdentityRepository.ServiceIdentity.SignalScan);
         }
 
         private void CreateSpectrumScanService(DRTScanChannel channel, IServiceFactory factory, List<IdentityRepository.ServiceIdentity> services)
@@ -129,7 +129,7 @@ namespace NORRIRA.Equipment.DRT.Services
             spectrumScanExecuter.SendLog += new SendLog(channel.SendMessage);
             spectrumScanExecuter.UnrecoverableErrorEventHandler += new UnrecoverableErrorEventHandler(channel.OnUnrecoverableError);
             factory.RegisterExecuter<ISpectrumScanExecuter>(spectrumScanExecuter);
-            services.Add(IdentityRepository.ServiceIdentity.DRTSpectrumScan);
+            services.Add(IdentityRepository.ServiceIdentity.SpectrumScan);
         }
 
         /// <summary>

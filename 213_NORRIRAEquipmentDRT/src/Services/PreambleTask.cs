@@ -13,6 +13,9 @@ using NORRIRA.Equipment.DRT.Settings;
 
 namespace NORRIRA.Equipment.DRT.Services
 {
+    using Resources = NORRIRA.Equipment.DRT.Properties.Resources;
+    using Band = NORRIRA.Business.Band;
+
     /// <summary>
     /// Represents a DRT preamble task.
     /// </summary>
@@ -72,7 +75,7 @@ namespace NORRIRA.Equipment.DRT.Services
                 {
                     ScanParameters.LoggingMode = LoggingModeOptionsConverter.ToDrtString(contextSettings.LoggingMode);
                     ScanParameters.ScanMode = contextSettings.ScanMode.ToString().ToUpperInvariant();
-                    ScanParameters.Mode = contextSettings.MeasurementMode;
+                    ScanParameters.Mode = (DRTModeConfig)contextSettings.MeasurementMode;
                     ScanParameters.EnableUcd = contextSettings.EnableUcd;
                     ScanParameters.EnableAgc = contextSettings.EnableAgc;
                     ScanParameters.EnableDlMapDataPower = contextSettings.EnableDlMapDataPower;

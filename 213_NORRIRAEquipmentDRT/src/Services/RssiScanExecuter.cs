@@ -4,7 +4,6 @@ using System.Threading;
 
 using NORRIRA.Business;
 using NORRIRA.Configuration;
-using NORRIRA.Core.Resources;
 using NORRIRA.Core.Trace;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.DataModel;
@@ -20,6 +19,9 @@ using NORRIRA.ServiceModel;
 
 namespace NORRIRA.Equipment.DRT.Services
 {
+    using Resources = NORRIRA.Equipment.DRT.Properties.Resources;
+    using Band = NORRIRA.Business.Band;
+
     public class RssiScanExecuter : ScanExecuterBase<RssiScanSettings, RssiScanSettings>, IRssiScanExecuter
     {
         #region Fields
@@ -95,7 +97,7 @@ namespace NORRIRA.Equipment.DRT.Services
                 {
                     Tracer.Write(TraceCategory.ConfigurationContextFactory, TraceEventType.Information, Resources.ScannerShutDownError);
                     this.OnUnrecoverableError();
-                    sessionContext.ReportErrorAndThrow(new NORRIRA.Business.ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.UnknownError));
+                    sessionContext.ReportErrorAndThrow(new NORRIRA.Business.ErrorCause(NORRIRA.IdentityRepository.ErrorCauseIdentity.UnknownError, string.Empty));
                 }
             }
             

@@ -48,7 +48,7 @@ namespace NORRIRA.Equipment.DRT.Services
         /// <param name="contextSettings">Context settings.</param>
         /// <param name="band">Band to use in the scan.</param>
         /// <param name="channels">Channels to use in the scan.</param>
-        public void RequestSubmit(RssiScanContextSettings contextSettings, Business.Band band, BandChannelCollection channels)
+        public void RequestSubmit(RssiScanContextSettings contextSettings, NORRIRA.Business.Band band, BandChannelCollection channels)
         {
             ScanParameters = new DRTRssiScanParameters();
 

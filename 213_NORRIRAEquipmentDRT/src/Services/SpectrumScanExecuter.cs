@@ -16,6 +16,10 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.DRT.Services
 {
+    using Resources = NORRIRA.Equipment.DRT.Properties.Resources;
+    using Band = NORRIRA.Business.Band;
+    using FrequencyConverter = NORRIRA.Equipment.DRT.Converter.FrequencyConverter;
+
     public class SpectrumScanExecuter : ScanExecuterBase<SpectrumScanSettings, SpectrumScanSettings>, ISpectrumScanExecuter
     {
         private const short SduScanTaskType = 2;

@@ -7,6 +7,8 @@ using NORRIRA.Equipment.DRT.Settings;
 
 namespace NORRIRA.Equipment.DRT.Services
 {
+    using Band = NORRIRA.Business.Band;
+
     /// <summary>
     /// Represents a single DRT spectrum scan task.
     /// </summary>

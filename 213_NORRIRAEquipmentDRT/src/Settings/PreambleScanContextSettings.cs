@@ -7,7 +7,7 @@ using System.Security;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 
-using NORRIRA.Business.Wimax;
+using static NORRIRA.Business.Wimax;
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.DRT.Business;
 using NORRIRA.Equipment.DRT.Enum;
@@ -15,6 +15,8 @@ using NORRIRA.Equipment.DRT.Properties;
 
 namespace NORRIRA.Equipment.DRT.Settings
 {
+    using Resources = NORRIRA.Equipment.DRT.Properties.Resources;
+
     /// <summary>
     /// The settings for performing a wimax preamble scan.
     /// </summary>
@@ -82,8 +84,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public PilotScanType ScanType
         {
-            get { return (PilotScanType)this[Properties.Settings.ScanType]; }
-            set { this[Properties.Settings.ScanType] = value; }
+            get { return (PilotScanType)this[global::NORRIRA.Equipment.DRT.Properties.Settings.ScanType]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.ScanType] = value; }
         }
 
         /// <summary>
@@ -97,8 +99,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public ScanModeOptions ScanMode
         {
-            get { return (ScanModeOptions)this[Properties.Settings.ScanMode]; }
-            set { this[Properties.Settings.ScanMode] = value; }
+            get { return (ScanModeOptions)this[global::NORRIRA.Equipment.DRT.Properties.Settings.ScanMode]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.ScanMode] = value; }
         }
 
         /// <summary>
@@ -113,8 +115,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public LoggingModeOptions LoggingMode
         {
-            get { return (LoggingModeOptions)this[Properties.Settings.LoggingMode]; }
-            set { this[Properties.Settings.LoggingMode] = value; }
+            get { return (LoggingModeOptions)this[global::NORRIRA.Equipment.DRT.Properties.Settings.LoggingMode]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.LoggingMode] = value; }
         }
 
         /// <summary>
@@ -133,8 +135,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public bool EnablePreambleIndexPower
         {
-            get { return (bool)this[Properties.Settings.EnablePreambleIndexPower]; }
-            set { this[Properties.Settings.EnablePreambleIndexPower] = value; }
+            get { return (bool)this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnablePreambleIndexPower]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnablePreambleIndexPower] = value; }
         }
 
         /// <summary>
@@ -153,8 +155,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public bool EnablePreambleIndexCinr
         {
-            get { return (bool)this[Properties.Settings.EnablePreambleIndexCinr]; }
-            set { this[Properties.Settings.EnablePreambleIndexCinr] = value; }
+            get { return (bool)this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnablePreambleIndexCinr]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnablePreambleIndexCinr] = value; }
         }
 
         /// <summary>
@@ -173,8 +175,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public bool EnablePreambleIndexCfo
         {
-            get { return (bool)this[Properties.Settings.EnablePreambleIndexCfo]; }
-            set { this[Properties.Settings.EnablePreambleIndexCfo] = value; }
+            get { return (bool)this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnablePreambleIndexCfo]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnablePreambleIndexCfo] = value; }
         }
 
         /// <summary>
@@ -193,8 +195,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public bool EnableDelaySpread
         {
-            get { return (bool)this[Properties.Settings.EnableDelaySpread]; }
-            set { this[Properties.Settings.EnableDelaySpread] = value; }
+            get { return (bool)this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableDelaySpread]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableDelaySpread] = value; }
         }
 
         /// <summary>
@@ -213,8 +215,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public bool EnableAbsoluteDelay
         {
-            get { return (bool)this[Properties.Settings.EnableAbsoluteDelay]; }
-            set { this[Properties.Settings.EnableAbsoluteDelay] = value; }
+            get { return (bool)this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableAbsoluteDelay]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableAbsoluteDelay] = value; }
         }
 
         /// <summary>
@@ -233,8 +235,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public bool EnableDlMapPilotCinr
         {
-            get { return (bool)this[Properties.Settings.EnableDlMapPilotCinr]; }
-            set { this[Properties.Settings.EnableDlMapPilotCinr] = value; }
+            get { return (bool)this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableDlMapPilotCinr]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableDlMapPilotCinr] = value; }
         }
 
         /// <summary>
@@ -253,8 +255,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public bool EnableDlMapPilotPower
         {
-            get { return (bool)this[Properties.Settings.EnableDlMapPilotPower]; }
-            set { this[Properties.Settings.EnableDlMapPilotPower] = value; }
+            get { return (bool)this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableDlMapPilotPower]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableDlMapPilotPower] = value; }
         }
 
         /// <summary>
@@ -273,8 +275,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public bool EnableDlMapDataPower
         {
-            get { return (bool)this[Properties.Settings.EnableDlMapDataPower]; }
-            set { this[Properties.Settings.EnableDlMapDataPower] = value; }
+            get { return (bool)this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableDlMapDataPower]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableDlMapDataPower] = value; }
         }
 
         /// <summary>
@@ -293,8 +295,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public bool EnableFrequencyReuseConfig3
         {
-            get { return (bool)this[Properties.Settings.EnableFrequencyReuseConfig3]; }
-            set { this[Properties.Settings.EnableFrequencyReuseConfig3] = value; }
+            get { return (bool)this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableFrequencyReuseConfig3]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableFrequencyReuseConfig3] = value; }
         }
 
         /// <summary>
@@ -312,8 +314,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public bool EnableAgc
         {
-            get { return (bool)this[Properties.Settings.EnableAgc]; }
-            set { this[Properties.Settings.EnableAgc] = value; }
+            get { return (bool)this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableAgc]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableAgc] = value; }
         }
 
         /// <summary>
@@ -328,8 +330,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public ModeConfigOptions MeasurementMode
         {
-            get { return (ModeConfigOptions)this[Properties.Settings.MeasurementMode]; }
-            set { this[Properties.Settings.MeasurementMode] = value; }
+            get { return (ModeConfigOptions)this[global::NORRIRA.Equipment.DRT.Properties.Settings.MeasurementMode]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.MeasurementMode] = value; }
         }
 
         /// <summary>
@@ -348,8 +350,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public bool EnableChannelResponseTimeDomain
         {
-            get { return (bool)this[Properties.Settings.EnableChannelResponseTimeDomain]; }
-            set { this[Properties.Settings.EnableChannelResponseTimeDomain] = value; }
+            get { return (bool)this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableChannelResponseTimeDomain]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableChannelResponseTimeDomain] = value; }
         }
 
         /// <summary>
@@ -368,8 +370,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public bool EnableChannelResponseFrequencyDomain
         {
-            get { return (bool)this[Properties.Settings.EnableChannelResponseFrequencyDomain]; }
-            set { this[Properties.Settings.EnableChannelResponseFrequencyDomain] = value; }
+            get { return (bool)this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableChannelResponseFrequencyDomain]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableChannelResponseFrequencyDomain] = value; }
         }
 
         /// <summary>
@@ -393,8 +395,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [RefreshProperties(RefreshProperties.All)]
         public int TopNValue
         {
-            get { return (int)this[Properties.Settings.TopNValue]; }
-            set { this[Properties.Settings.TopNValue] = value; }
+            get { return (int)this[global::NORRIRA.Equipment.DRT.Properties.Settings.TopNValue]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.TopNValue] = value; }
         }
 
         /// <summary>
@@ -454,8 +456,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public float DetectThreshold
         {
-            get { return (float)this[Properties.Settings.DetectThreshold]; }
-            set { this[Properties.Settings.DetectThreshold] = value; }
+            get { return (float)this[global::NORRIRA.Equipment.DRT.Properties.Settings.DetectThreshold]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.DetectThreshold] = value; }
         }
 
         /// <summary>
@@ -472,8 +474,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public float DecodeThreshold
         {
-            get { return (float)this[Properties.Settings.DecodeThreshold]; }
-            set { this[Properties.Settings.DecodeThreshold] = value; }
+            get { return (float)this[global::NORRIRA.Equipment.DRT.Properties.Settings.DecodeThreshold]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.DecodeThreshold] = value; }
         }
 
         /// <summary>
@@ -484,8 +486,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [RefreshProperties(RefreshProperties.All)]
         private SelectableComparableItemCollection<PreambleIndex> PreambleIndexCollection
         {
-            get { return (SelectableComparableItemCollection<PreambleIndex>)this[Properties.Settings.PreambleIndexList]; }
-            set { this[Properties.Settings.PreambleIndexList] = value; }
+            get { return (SelectableComparableItemCollection<PreambleIndex>)this[global::NORRIRA.Equipment.DRT.Properties.Settings.PreambleIndexList]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.PreambleIndexList] = value; }
         }
 
         /// <summary>
@@ -506,8 +508,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public bool EnableStatisticalInformation
         {
-            get { return (bool)this[Properties.Settings.EnableStatisticalInformation]; }
-            set { this[Properties.Settings.EnableStatisticalInformation] = value; }
+            get { return (bool)this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableStatisticalInformation]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableStatisticalInformation] = value; }
         }
 
         /// <summary>
@@ -525,8 +527,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public int NumberOfSamplesForStats
         {
-            get { return (int)this[Properties.Settings.NumberOfSamplesForStats]; }
-            set { this[Properties.Settings.NumberOfSamplesForStats] = value; }
+            get { return (int)this[global::NORRIRA.Equipment.DRT.Properties.Settings.NumberOfSamplesForStats]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.NumberOfSamplesForStats] = value; }
         }
 
         /// <summary>
@@ -546,8 +548,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public bool EnableFramePrefix
         {
-            get { return (bool)this[Properties.Settings.EnableFramePrefix]; }
-            set { this[Properties.Settings.EnableFramePrefix] = value; }
+            get { return (bool)this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableFramePrefix]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableFramePrefix] = value; }
         }
 
         /// <summary>
@@ -565,8 +567,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public bool EnableDownlinkMap
         {
-            get { return (bool)this[Properties.Settings.EnableDownlinkMap]; }
-            set { this[Properties.Settings.EnableDownlinkMap] = value; }
+            get { return (bool)this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableDownlinkMap]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableDownlinkMap] = value; }
         }
 
         /// <summary>
@@ -584,8 +586,8 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public bool EnableUplinkMap
         {
-            get { return (bool)this[Properties.Settings.EnableUplinkMap]; }
-            set { this[Properties.Settings.EnableUplinkMap] = value; }
+            get { return (bool)this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableUplinkMap]; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableUplinkMap] = value; }
         }
 
         /// <summary>
@@ -603,9 +605,9 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public bool EnableDcd
         {
-            get { return (bool)this[Properties.Settings.EnableDcd]; }
+            get { return (bool)this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableDcd]; }
 
-            set { this[Properties.Settings.EnableDcd] = value; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableDcd] = value; }
         }
 
         /// <summary>
@@ -623,9 +625,9 @@ namespace NORRIRA.Equipment.DRT.Settings
         [UserScopedSetting]
         public bool EnableUcd
         {
-            get { return (bool)this[Properties.Settings.EnableUcd]; }
+            get { return (bool)this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableUcd]; }
 
-            set { this[Properties.Settings.EnableUcd] = value; }
+            set { this[global::NORRIRA.Equipment.DRT.Properties.Settings.EnableUcd] = value; }
         }
         #endregion
 
@@ -646,7 +648,7 @@ namespace NORRIRA.Equipment.DRT.Settings
                     throw new System.ArgumentNullException("info");
                 }
 
-                object serializedObj = info.GetValue(Properties.Settings.PreambleIndexList,
+                object serializedObj = info.GetValue(global::NORRIRA.Equipment.DRT.Properties.Settings.PreambleIndexList,
                     typeof(SelectableComparableItemCollection<PreambleIndex>));
                 if (serializedObj != null)
                 {
@@ -661,7 +663,7 @@ namespace NORRIRA.Equipment.DRT.Settings
         {
             if (PersistentSettingsBase.IsCrossDomainSerialize(context))
             {
-                info.AddValue(Properties.Settings.PreambleIndexList, this.previouslySelectedPreambleIndex);
+                info.AddValue(global::NORRIRA.Equipment.DRT.Properties.Settings.PreambleIndexList, this.previouslySelectedPreambleIndex);
             }
             base.GetObjectData(info, context);
         }

@@ -15,9 +15,11 @@ using NORRIRA.Equipment.DRT.Properties;
 
 namespace NORRIRA.Equipment.DRT.Settings
 {
+    using Resources = NORRIRA.Equipment.DRT.Properties.Resources;
+
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
-    public class RssiScanContextSettings : ContextSettingsSet
+    public partial class RssiScanContextSettings : ContextSettingsSet
     {
         #region Construction
         public RssiScanContextSettings(String instanceIdentity)

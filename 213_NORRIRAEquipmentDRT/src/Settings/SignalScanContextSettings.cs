@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using System.Drawing.Design;
 
 using NORRIRA.Business;
-using NORRIRA.Business.Lte;
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.DRT.Business;
 using NORRIRA.Equipment.DRT.Enum;
@@ -177,7 +176,7 @@ namespace NORRIRA.Equipment.DRT.Settings
 
         public override String ToString()
         {
-            return Properties.Resources.SignalScanSettingsDisplayName;
+            return global::NORRIRA.Equipment.DRT.Properties.Resources.SignalScanSettingsDisplayName;
         }
         #endregion
 

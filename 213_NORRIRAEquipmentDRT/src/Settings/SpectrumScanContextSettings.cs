@@ -16,9 +16,11 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.DRT.Settings
 {
+    using Resources = NORRIRA.Equipment.DRT.Properties.Resources;
+
     [Serializable]
     [SettingsProvider(typeof (PersistentSettingsProvider))]
-    public class SpectrumScanContextSettings : ContextSettingsSet
+    public partial class SpectrumScanContextSettings : ContextSettingsSet
     {
         #region Constructors
 

@@ -40,6 +40,19 @@ namespace NORRIRA.Core.Utilities
         /// Creates an instance of the ActivationContext, with a structure that contains the 
         /// version, the source and the application directory.
         /// </summary>
+        // Written: the constructors of the activation contexts that parts derive (013's PlayerActivationContext), from
+        // the manifest embedded in an assembly or from a manifest file; they stood nowhere, the structures they
+        // build were here.
+        protected ActivationContext(Assembly assembly)
+            : this(CreateStruct(assembly))
+        {
+        }
+
+        protected ActivationContext(String source)
+            : this(CreateStruct(source))
+        {
+        }
+
         private ActivationContext(ActivationContextStruct ac)
         {
             syncRoot = new Object();

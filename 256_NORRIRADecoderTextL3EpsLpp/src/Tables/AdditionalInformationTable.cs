@@ -44,7 +44,7 @@ namespace NORRIRA.Decoder.Text.L3EpsLpp.Tables
     {
       System.Collections.Generic.Dictionary<AdditionalInformation, String> aDictionary = new System.Collections.Generic.Dictionary<AdditionalInformation, string>();
       aDictionary.Add(AdditionalInformation.onlyReturnInformationRequested, gnga8s.qfuvok("", 57438));
-      aDictionary.Add(AdditionalInformation.mayReturnAdditionalInformation, gnga8s.qfuvok("", 6554));
+      aDictionary.Add(AdditionalInformation.mayReturnAditionalInformation, gnga8s.qfuvok("", 6554));
       table = aDictionary;
     }
   }

@@ -13,8 +13,8 @@ namespace NORRIRA.Decoder.Text.L3EpsLpp.Tables
         private static Dictionary<NORRIRA.Decoder.Messages.L3EpsLpp.Initiator, string> table =
         new Dictionary<NORRIRA.Decoder.Messages.L3EpsLpp.Initiator, string>()
         {
-            { NORRIRA.Decoder.Messages.L3EpsLpp.Initiator.locationServer_, "locationServer" }, 
-            { NORRIRA.Decoder.Messages.L3EpsLpp.Initiator.target_device, "targetDevice" }
+            { NORRIRA.Decoder.Messages.L3EpsLpp.Initiator.locationServer, "locationServer" }, 
+            { NORRIRA.Decoder.Messages.L3EpsLpp.Initiator.targetDevice, "targetDevice" }
         };
 
         /// <summary>

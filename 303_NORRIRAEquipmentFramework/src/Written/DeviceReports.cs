@@ -38,3 +38,39 @@ namespace NORRIRA.Equipment.Framework.InternalReports
         }
     }
 }
+
+namespace NORRIRA.Equipment.Framework.InternalReports
+{
+    using System.Text;
+
+    /// <summary>
+    /// The report a channel writes when it dials: the number of digits in one byte, then the dialled number in ASCII
+    /// (the layout the internal decoder's dial attempt report reads).
+    /// </summary>
+    [Serializable]
+    public class DialAttemptReport : InternalReport
+    {
+        private readonly ByteField length;
+        private readonly ByteArrayField phoneNumber;
+
+        public DialAttemptReport(string phoneNumber)
+            : base(ReportType.DialAttempt, ByteField.SizeOf + (phoneNumber ?? string.Empty).Length)
+        {
+            byte[] digits = Encoding.ASCII.GetBytes(phoneNumber ?? string.Empty);
+            this.length = new ByteField(this) { Value = (byte)digits.Length };
+            this.phoneNumber = new ByteArrayField(digits.Length, this);
+            if (digits.Length > 0)
+            {
+                this.phoneNumber.Value = digits;
+            }
+        }
+
+        /// <summary>
+        /// Gets the dialled number.
+        /// </summary>
+        public string PhoneNumber
+        {
+            get { return this.length.Value == 0 ? string.Empty : Encoding.ASCII.GetString(this.phoneNumber.Value); }
+        }
+    }
+}

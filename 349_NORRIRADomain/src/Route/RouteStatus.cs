@@ -25,5 +25,10 @@ namespace NORRIRA.Domain.Route
         SplitByServiceProvider = 0x20,
         Paused = 0x40,
         Concatenated = 0x80,
+        // The states a real-time route (054) writes: while recording, once recorded (with Paused where it was paused),
+        // and once a restored recording is closed. Guess: the next free flags.
+        Recording = 0x100,
+        Recorded = 0x200,
+        Closed = 0x400,
     }
 }

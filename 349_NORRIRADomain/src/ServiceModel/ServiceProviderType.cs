@@ -24,6 +24,8 @@ namespace NORRIRA.Domain.ServiceModel
         // Providers the route diary server does not report: generic ones and post-processing ones.
         Generic,
         Post,
+        // Providers that every recording takes in besides those it is given (054's writer manager adds them).
+        Informal,
         // The name the route's service provider information gives a type it cannot read.
         Undetermined = Unknown
     }

@@ -34,5 +34,28 @@ namespace NORRIRA.Decoder.Messages.L3
         Gan,
         [Description("LPP")]
         Lpp,
+        // The EPS protocols (306): the number of EPS mobility management is the one its messages cast; the numbers of the
+        // others are a guess.
+        [Description("EPS")]
+        Eps = 13,
+        [Description("EMM")]
+        EpsMobilityManagement = 14,
+        [Description("ESM")]
+        EpsSessionManagement = 15,
+        [Description("RRC")]
+        LteRrc = 16,
+        // Other names the EPS messages use (with the text of the member they name).
+        [Description("EPS")]
+        EPS = Eps,
+        [Description("RRC")]
+        RRC = Rrc,
+        [Description("RRC")]
+        RrcEps = LteRrc,
+        [Description("RRC")]
+        EpsRrcDcch = LteRrc,
+        [Description("RRC")]
+        EpsRrcCcchDownlink = LteRrc,
+        [Description("RRC")]
+        LteRrcDcchUplink = LteRrc,
     }
 }

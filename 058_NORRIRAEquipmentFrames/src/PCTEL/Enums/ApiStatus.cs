@@ -3,6 +3,9 @@ namespace NORRIRA.Equipment.Frames.PCTEL.Enums
     [System.CodeDom.Compiler.GeneratedCode("StopThisSpellcheckNonsens", "1.0")]
     public enum ApiStatus
     {
+        // The status a data link reports for a scan it did not hand to the API (257 starts from it). Written; its
+        // number is a guess: an error, below the API's own codes.
+        ApiReturnCode_NotStarted = -75,
         UnableToConnect = -74,
         OpenFileError = -73,
         IncorrectKernelVersion = -72,

@@ -1,0 +1,30 @@
+using System.Text;
+
+namespace NORRIRA.Common.LANSARO.Codes
+{
+    /// <summary>
+    /// Reads a scanner message status (written: it stood nowhere; the PCTEL driver reports a failed request with it).
+    /// </summary>
+    public static class ExtendsMessageStatus
+    {
+        /// <summary>The status name in words, e.g. "Device busy".</summary>
+        public static string GetDescription(this MessageStatus value)
+        {
+            string name = value.ToString();
+            var text = new StringBuilder(name.Length + 8);
+            for (int i = 0; i < name.Length; i++)
+            {
+                char c = name[i];
+                if (i > 0 && char.IsUpper(c) && !char.IsUpper(name[i - 1]))
+                {
+                    text.Append(' ').Append(char.ToLowerInvariant(c));
+                }
+                else
+                {
+                    text.Append(c == '_' ? ' ' : c);
+                }
+            }
+            return text.ToString();
+        }
+    }
+}

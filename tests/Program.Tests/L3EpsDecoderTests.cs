@@ -1,0 +1,70 @@
+using System.Linq;
+using Microsoft.Practices.Unity;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Decoder;
+using NORRIRA.IdentityRepository;
+using Layer3Protocol = NORRIRA.Decoder.Messages.L3.Layer3Protocol;
+using NORRIRA.Decoder.Messages.L3Eps;
+using Xunit;
+using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
+
+namespace Program.Tests
+{
+    // The EPS layer 3 decoder 306 (LTE RRC and NAS), registered by name through 215 as L3DecoderTests registers 354.
+    // Its frames begin with the generated message type (117's GeneratedMessageType), then the message.
+    public class L3EpsDecoderTests
+    {
+        static Message Identify(params byte[] bytes)
+        {
+            var container = new UnityContainer();
+            new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
+            new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, Layer3EpsMessageIdentificationDecoder>("L3Eps"), null).InitModule(container);
+            Frame frame = Frame.CreateFromBytes(ProducerIdentity.PcGeneratedMessageLayer3Eps, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes);
+            return container.Resolve<IMessageIdentificationManager>().GetIdentifiers(ProducerIdentity.PcGeneratedMessageLayer3Eps)
+                .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
+        }
+
+        // DL-DCCH-Message (3GPP TS 36.331, unaligned PER): c1 (0), rrcConnectionRelease (0101); rrc-TransactionIdentifier 01;
+        // criticalExtensions c1 (0), rrcConnectionRelease-r8 (00); RRCConnectionRelease-r8-IEs: no optional element (000),
+        // releaseCause other (01).
+        static readonly byte[] RrcConnectionRelease = { (byte)GeneratedMessageType.EpsRrcDownlinkDcch, 0x2A, 0x02 };
+
+        [Fact]
+        public void RrcConnectionReleaseIsIdentifiedOnTheDownlinkDcchAndDecoded()
+        {
+            var release = Assert.IsType<EpsRrcConnectionRelease>(Identify(RrcConnectionRelease));
+            Assert.True(release.TryDecodeMessage());
+            Assert.Equal(Layer3Protocol.LteRrc, release.Protocol);
+            Assert.Equal(MessageDirection.Downlink, release.Context.Direction);
+            Assert.Equal(1, release.rrc_TransactionIdentifier.RRC_TransactionIdentifier);
+            var r8 = release.Optionalc1.OptionalrrcConnectionRelease_r8;
+            Assert.Equal(ReleaseCause.other, r8.releaseCause);
+            Assert.Null(r8.OptionalredirectedCarrierInfo);
+            Assert.Null(r8.OptionalnonCriticalExtension);
+        }
+
+        [Fact]
+        public void TruncatedRrcConnectionReleaseIsIdentifiedButFailsToDecode()
+        {
+            var release = Assert.IsType<EpsRrcConnectionRelease>(Identify(RrcConnectionRelease.Take(2).ToArray()));
+            Assert.False(release.TryDecodeMessage());
+        }
+
+        [Fact]
+        public void NasDetachRequestIsIdentifiedByItsProtocolDiscriminatorAndTypeAndDecodedInItsDirection()
+        {
+            // EPS NAS uplink (3GPP TS 24.301): plain header (security header type 0, protocol discriminator 7 EMM), message type
+            // 0x45 (Detach Request); NAS key set identifier 0 and detach type switch off (1) combined EPS/IMSI detach (011);
+            // EPS mobile identity of 11 octets: GUTI (0xF6), MCC 001 MNC 01, MME group 0x8001, MME code 5, M-TMSI 0x12345678.
+            var detach = Assert.IsType<DetachRequest>(Identify((byte)GeneratedMessageType.EpsNasLayer3Uplink, 0x07, 0x45, 0x0B,
+                11, 0xF6, 0x00, 0xF1, 0x10, 0x80, 0x01, 0x05, 0x12, 0x34, 0x56, 0x78));
+            Assert.True(detach.TryDecodeMessage());
+            Assert.Equal(Layer3Protocol.EpsMobilityManagement, detach.Protocol);
+            Assert.Equal(MessageDirection.Uplink, detach.Context.Direction);
+            Assert.Null(detach.OptionalDownlink);
+            Assert.Equal(EpsMmSwitchOff.SwitchOff, detach.OptionalUplink.DetachType.SwitchOff);
+            Assert.Equal(EpsMmTypeOfDetachUplink.CombinedEpsImsiDetach, detach.OptionalUplink.DetachType.OptionalTypeOfDetachUplink);
+            Assert.Equal(0x12345678u, detach.OptionalUplink.EpsMobileIdentity.OptionalGuti.Mtmsi);
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System.Linq;
+using Microsoft.Practices.Unity;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Framework.Text;
+using NORRIRA.Domain.Decoder;
+using NORRIRA.IdentityRepository;
+using Xunit;
+using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
+using TextDecoder = NORRIRA.Decoder.Framework.Text.Decoder;
+
+namespace Program.Tests
+{
+    // 155's text of the layer 3 messages that 354 decodes, registered by name beside 354's decoder as the other
+    // text decoders are registered.
+    public class L3TextTests
+    {
+        [Fact]
+        public void DecodedGsmChannelReleaseReachesItsFormatterAndItsInformationElementsAreFormatted()
+        {
+            var container = new UnityContainer();
+            new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
+            new SmallDecoderModule(c => c.RegisterType<IdentificationDecoder, NORRIRA.Decoder.Messages.L3.Layer3MessageIdentificationDecoder>("L3"),
+                c => c.RegisterType<TextDecoder, NORRIRA.Decoder.Text.L3.Layer3TextDecoder>("L3")).InitModule(container);
+            // As L3DecoderTests: RR Channel Release (3GPP TS 44.018) with RR cause 5 and GPRS Resumption ACK 1.
+            byte[] bytes = { 2, 0x06, 0x0D, 0x05, 0xC1 };
+            Frame frame = Frame.CreateFromBytes(ProducerIdentity.PcGeneratedMessageLayer3Umts, MessageIdentity.None, 0, UtcTime.Now, FrameType.DataFrame, bytes);
+            var release = Assert.IsType<NORRIRA.Decoder.Messages.L3.ChannelRelease>(container.Resolve<IMessageIdentificationManager>()
+                .GetIdentifiers(ProducerIdentity.PcGeneratedMessageLayer3Umts).Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null));
+
+            // The text decoder finds 155's Channel Release formatter by the message's identity; the formatter stops at
+            // the vendor header, whose formatter 215's TextUtility looks up by a type name rewritten with hidden
+            // (empty) strings, which String.Replace refuses.
+            string text = container.Resolve<IMessageFormatter<string>>().FormatMessage(release);
+            Assert.Contains("Decoding error: Exception has been thrown by the target of an invocation", text);
+
+            // The rest of the formatter, followed through its information elements.
+            var formatData = new PlainFormatData();
+            var context = new TextDecoderContext(release.Context);
+            formatData.BeginIE(NORRIRA.Decoder.Text.L3.IeRrCause.GetName(release.RrCause), NORRIRA.Decoder.Text.L3.IeRrCause.GetValueText(release.RrCause));
+            NORRIRA.Decoder.Text.L3.IeRrCause.FormatIE(release.RrCause, formatData, context);
+            formatData.EndIE();
+            Assert.Contains("RR cause", formatData.FormattedMessage);
+            Assert.Contains("(5) Preemptive release", formatData.FormattedMessage);
+        }
+    }
+}
