@@ -10,8 +10,6 @@ using System.Xml.Serialization;
 using NORRIRA.Business.Positioning;
 using NORRIRA.Core;
 using NORRIRA.Core.IO;
-using NORRIRA.Core.IO.Extensions;
-using NORRIRA.Core.Workflow.Extensions;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.License;
 using NORRIRA.Domain.Route;
@@ -22,9 +20,13 @@ using NORRIRA.Route.Position;
 
 namespace NORRIRA.Route.Player
 {
+    // The indoor route's content file and System.IO's File, not 063's route content or NORRIRA.Core.IO's File.
+    using Content = NORRIRA.Route.Player.Parser.Indoor.Content;
+    using File = System.IO.File;
+
     [IdentityRepositoryLicense("{2A82D831-2ABE-4f7a-B45D-068B448CB642}", "{CB539FFF-93AA-4c9b-A422-653CC9D57A3C}")]
     [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
-    public class CompoundIndoor : Compound
+    public partial class CompoundIndoor : Compound
     {
         private IMapSet maps;
 

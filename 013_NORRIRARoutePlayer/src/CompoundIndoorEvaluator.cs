@@ -7,7 +7,7 @@ namespace NORRIRA.Route.Player
     /// <summary>
     /// Evaluator for compound indoor route.
     /// </summary>
-    public class CompoundIndoorEvaluator : IndoorBase
+    public partial class CompoundIndoorEvaluator : IndoorBase
     {
         #region Fields
 

@@ -1,6 +1,5 @@
 using Microsoft.Practices.Unity;
 using NORRIRA.Core.Utilities;
-using NORRIRA.Route.Evaluator;
 
 namespace NORRIRA.Route.Player
 {

@@ -5,12 +5,14 @@ using System.IO;
 using NORRIRA.Core;
 using NORRIRA.Core.Utilities;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Route.Evaluator;
 using NORRIRA.Route.Player.Map;
 using NORRIRA.Route.Player.Parser.Indoor;
 
 namespace NORRIRA.Route.Player
 {
+    // The indoor route's content file, not 063's route content.
+    using Content = NORRIRA.Route.Player.Parser.Indoor.Content;
+
     /// <summary>
     /// Abstract base define indoor route evaluator pattern, shared by pocket and compound.
     /// </summary>

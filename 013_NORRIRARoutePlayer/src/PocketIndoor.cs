@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 using NORRIRA.Business.Positioning;
 using NORRIRA.Core;
 using NORRIRA.Core.IO;
-using NORRIRA.Core.IO.Extensions;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.License;
 using NORRIRA.Domain.Route;
@@ -20,9 +19,13 @@ using NORRIRA.Route.Position;
 
 namespace NORRIRA.Route.Player
 {
+    // The indoor route's content file and System.IO's File, not 063's route content or NORRIRA.Core.IO's File.
+    using Content = NORRIRA.Route.Player.Parser.Indoor.Content;
+    using File = System.IO.File;
+
     [IdentityRepositoryLicense("{6F19533B-023F-4c77-9997-39A35DC97272}", "{CB539FFF-93AA-4c9b-A422-653CC9D57A3C}")]
     [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
-    public class PocketIndoor : MTU
+    public partial class PocketIndoor : MTU
     {
         private IMapSet maps;
 

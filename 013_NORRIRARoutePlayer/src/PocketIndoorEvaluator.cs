@@ -7,7 +7,7 @@ namespace NORRIRA.Route.Player
     /// <summary>
     /// Evaluator for pocket indoor.
     /// </summary>
-    public class PocketIndoorEvaluator : IndoorBase
+    public partial class PocketIndoorEvaluator : IndoorBase
     {
         #region Fields
 

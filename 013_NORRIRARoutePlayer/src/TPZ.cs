@@ -11,10 +11,6 @@ using System.Xml.Serialization;
 
 using NORRIRA.Domain.License;
 using NORRIRA.Domain.Route;
-using NORRIRA.Domain.Route.IO;
-using NORRIRA.Domain.Route.Legacy;
-using NORRIRA.Domain.Route.Legacy.IO;
-using NORRIRA.Route.Player.Mixed.Properties;
 
 namespace NORRIRA.Route.Player
 {
@@ -23,7 +19,7 @@ namespace NORRIRA.Route.Player
     /// </summary>
     [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     [IdentityRepositoryLicense("{6F19533B-023F-4c77-9997-39A35DC97272}", "{CB539FFF-93AA-4c9b-A422-653CC9D57A3C}")]
-    public class TPZ : PocketIndoor
+    public partial class TPZ : PocketIndoor
     {
         readonly List<string> tempFiles = new List<string>();
 

@@ -151,7 +151,7 @@ namespace NORRIRA.Merge.PesqMerge
                                         var speechPathDelay = GetSpeechPathDelay(relTime);
 
                                         pesqFrame = new AudioMosUplinkFrame(ProducerIdentity.Mt, dateTime,
-                                            MediaSource.FromToolbox, MosAlgorithmType.Pesq, MosResultType.Standard,
+                                            MediaSource.FromToolbox, MosAlgorithmType.Pesq, MosResultType.Ok,
                                             pesqResult, parameter, speechPathDelay: speechPathDelay);
                                     }
                                     else
@@ -165,7 +165,7 @@ namespace NORRIRA.Merge.PesqMerge
 
                                         var data = CreatePesqArray(MsgIdEnum.PesqReadyUplink, parameter1, parameter2, true);
 
-                                        pesqFrame = Frame.CreateFromData(ProducerIdentity.NorriraMobile2600KpiCalculation, MessageIdentity.Pesq, 0, dateTime, FrameType.Norrira, data);
+                                        pesqFrame = Frame.CreateFromData(ProducerIdentity.NorriraMobile2600KpiCalculation, MessageIdentity.Pesq, 0, dateTime, FrameType.DataFrame, data);
                                     }
 
                                     frame = Identify(pesqFrame);
@@ -188,7 +188,7 @@ namespace NORRIRA.Merge.PesqMerge
 
                                     var freqAqmData = CreatePesqArray(MsgIdEnum.FrequentAqmReadyUplink, freqAqmScoreUint, aqmScoreResultUint, true);
 
-                                    var freqAqmFrame = Frame.CreateFromData(ProducerIdentity.NorriraMobile2600KpiCalculation, MessageIdentity.FreqAqm, 0, dateTime, FrameType.Norrira, freqAqmData);
+                                    var freqAqmFrame = Frame.CreateFromData(ProducerIdentity.NorriraMobile2600KpiCalculation, MessageIdentity.FreqAqm, 0, dateTime, FrameType.DataFrame, freqAqmData);
                                     frame = Identify(freqAqmFrame);
 
                                     break;
@@ -212,7 +212,7 @@ namespace NORRIRA.Merge.PesqMerge
                                     if (setupTime > 0)
                                     {
                                         var data = CreateMtSetupTimeReport(setupTime);
-                                        var frame2 = Frame.CreateFromData(ProducerIdentity.Norrira7652, MessageIdentity.MtSetupTimeReport, 0, dateTime, FrameType.Norrira, data);
+                                        var frame2 = Frame.CreateFromData(ProducerIdentity.Norrira7652, MessageIdentity.MtSetupTimeReport, 0, dateTime, FrameType.DataFrame, data);
                                         frame = Identify(frame2);
                                     }
                                     break;
@@ -226,7 +226,7 @@ namespace NORRIRA.Merge.PesqMerge
 
                                         var delayData = CreatePesqArray(MsgIdEnum.SpeechPathDelay, delayUint, durationUint, false);
 
-                                        var delayFrame = Frame.CreateFromData(ProducerIdentity.NorriraMobile2600KpiCalculation, MessageIdentity.AudioPathDelay, 0, dateTime, FrameType.Norrira, delayData);
+                                        var delayFrame = Frame.CreateFromData(ProducerIdentity.NorriraMobile2600KpiCalculation, MessageIdentity.AudioPathDelay, 0, dateTime, FrameType.DataFrame, delayData);
                                         frame = Identify(delayFrame);
                                     }
                                     break;
@@ -246,7 +246,7 @@ namespace NORRIRA.Merge.PesqMerge
                                     var polqaNbRelTime = row[RelTimStr].ToString();
                                     var polqaNbSpeechPathDelay = GetSpeechPathDelay(polqaNbRelTime);
                                     var polqaNbFrame = new AudioMosUplinkFrame(ProducerIdentity.Mt, dateTime,
-                                        MediaSource.FromToolbox, MosAlgorithmType.Polqa, MosResultType.Standard,
+                                        MediaSource.FromToolbox, MosAlgorithmType.Polqa, MosResultType.Ok,
                                         polqaNbResult, polqaNbParameter, speechPathDelay: polqaNbSpeechPathDelay);
 
                                     frame = Identify(polqaNbFrame);
@@ -267,7 +267,7 @@ namespace NORRIRA.Merge.PesqMerge
                                     var polqaSwbRelTime = row[RelTimStr].ToString();
                                     var polqaSwbSpeechPathDelay = GetSpeechPathDelay(polqaSwbRelTime);
                                     var polqaSwbFrame = new AudioMosUplinkFrame(ProducerIdentity.Mt, dateTime,
-                                        MediaSource.FromToolbox, MosAlgorithmType.PolqaSwb, MosResultType.Standard,
+                                        MediaSource.FromToolbox, MosAlgorithmType.P863SuperWideband, MosResultType.Ok,
                                         polqaSwbResult, polqaSwbParameter, speechPathDelay: polqaSwbSpeechPathDelay);
 
                                     frame = Identify(polqaSwbFrame);
@@ -275,7 +275,7 @@ namespace NORRIRA.Merge.PesqMerge
                                 case (int)MsgTypeEnum.LicenseMessage:
                                     var vendorId = row[Param2Str].ToString();
                                     var licenseFrame = new AudioMosUplinkFrame(ProducerIdentity.Mt, dateTime,
-                                        MediaSource.FromToolbox, MosAlgorithmType.PolqaSwb, MosResultType.License,
+                                        MediaSource.FromToolbox, MosAlgorithmType.P863SuperWideband, MosResultType.NoLicense,
                                         0d, vendorId);
                                     frame = Identify(licenseFrame);
                                     break;

@@ -5,7 +5,7 @@ namespace NORRIRA.Merge.PesqMerge
     /// <summary>
     /// Implementation of the PESQ PQA Datasource Merger
     /// </summary>
-    public class PesqDbMerger : PesqMerger
+    public partial class PesqDbMerger : PesqMerger
     {
         /// <summary>
         /// Gets the name of the datasource.

@@ -204,15 +204,15 @@ namespace NORRIRA.Merge.PesqMerge
             {
                 if (serviceInformation.IsServiceInformation())
                 {
-                    if ((serviceInformation.Identity == Identity.CalveBex) ||
-                        (serviceInformation.Identity == Identity.PesqOverVoice))
+                    if ((serviceInformation.Identity == ServiceIdentity.Pesq) ||
+                        (serviceInformation.Identity == ServiceIdentity.VoiceQuality))
                     {
-                        if (serviceInformation.Action == ServiceAction.StartService)
+                        if (serviceInformation.Action == ServiceAction.Start)
                         {
                             service = serviceInformation;
                         }
 
-                        if ((serviceInformation.Action == ServiceAction.EndService) &&
+                        if ((serviceInformation.Action == ServiceAction.Stop) &&
                             (service != null) &&
                             (serviceInformation.Identity == service.Identity))
                         {
@@ -252,15 +252,15 @@ namespace NORRIRA.Merge.PesqMerge
             {
                 if (serviceInformation.IsServiceInformation())
                 {
-                    if ((serviceInformation.Identity == Identity.CalveBex) ||
-                        (serviceInformation.Identity == Identity.PesqOverVoice))
+                    if ((serviceInformation.Identity == ServiceIdentity.Pesq) ||
+                        (serviceInformation.Identity == ServiceIdentity.VoiceQuality))
                     {
-                        if (serviceInformation.Action == ServiceAction.StartService)
+                        if (serviceInformation.Action == ServiceAction.Start)
                         {
                             service = serviceInformation;
                         }
 
-                        if ((serviceInformation.Action == ServiceAction.EndService) &&
+                        if ((serviceInformation.Action == ServiceAction.Stop) &&
                             (service != null) &&
                             (serviceInformation.Identity == service.Identity))
                         {
@@ -268,7 +268,7 @@ namespace NORRIRA.Merge.PesqMerge
                             UtcTime utc1 = new UtcTime() { Time = mid.Time.AddDays(-1) };
                             UtcTime utc2 = new UtcTime() { Time = mid.Time.AddDays(1) };
                             {
-                                if ((serviceInformation.ServiceExecutionSummary.Status == ServiceStatus.Executed) || (serviceInformation.ServiceExecutionSummary.Status == ServiceStatus.Failure))
+                                if ((serviceInformation.ServiceExecutionSummary.Status == ServiceStatus.Executed) || (serviceInformation.ServiceExecutionSummary.Status == ServiceStatus.Error))
                                 {
                                     if (SetupDatasource(datasource, utc1, utc2, serviceInformation))
                                     {
@@ -340,7 +340,7 @@ namespace NORRIRA.Merge.PesqMerge
             UtcTime synchTime;
             var subCause = 0;
             bool preferMeasurementReports = true;
-            if (service.Identity == Identity.CalveBex)
+            if (service.Identity == ServiceIdentity.Pesq)
             {
                 var exeSummary = service.ServiceExecutionSummary.GetSummary<PesqExecutionSummary>();
                 if ((exeSummary != null) && (service.ServiceExecutionSummary.Status == ServiceStatus.Executed))
@@ -355,7 +355,7 @@ namespace NORRIRA.Merge.PesqMerge
                     return false;
                 }
             }
-            else if (service.Identity == Identity.PesqOverVoice)
+            else if (service.Identity == ServiceIdentity.VoiceQuality)
             {
                 if (service.ServiceExecutionSummary.Status == ServiceStatus.Executed)
                 {
@@ -369,7 +369,7 @@ namespace NORRIRA.Merge.PesqMerge
                     logIndex = exeSummary.LogIndex;
                     synchTime = exeSummary.SynchTime;
                 }
-                else if (service.ServiceExecutionSummary.Status == ServiceStatus.Failure)
+                else if (service.ServiceExecutionSummary.Status == ServiceStatus.Error)
                 {
                     var exeSummary = service.ServiceExecutionSummary.GetSummary<VoiceQualityFailureExecutionSummary>();
                     if (exeSummary == null)

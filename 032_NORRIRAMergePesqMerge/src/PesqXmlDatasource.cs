@@ -12,7 +12,7 @@ namespace NORRIRA.Merge.PesqMerge
     /// <summary>
     /// Class containing a PESQ XML data source
     /// </summary>
-    public class PesqXmlDatasource : PesqDatasource
+    public partial class PesqXmlDatasource : PesqDatasource
     {
         /// <summary>
         /// Initializes the data source.

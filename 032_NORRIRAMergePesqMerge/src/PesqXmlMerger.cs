@@ -6,7 +6,7 @@ namespace NORRIRA.Merge.PesqMerge
     /// <summary>
     /// Implementation of a PESQ XML file merger
     /// </summary>
-    public class PesqXmlMerger : PesqMerger
+    public partial class PesqXmlMerger : PesqMerger
     {
         /// <summary>
         /// Gets the name of the datasource.

@@ -43,7 +43,30 @@ namespace NORRIRA.Decoder.Messages.Pritatro
         /// <summary>
         /// The first value after the defined types 0–6.
         /// </summary>
-        InvalidMessageType = 7
+        InvalidMessageType = 7,
+
+        // The names under which 072's formatters compare the message type; they stood nowhere. Guesses, each the type
+        // that plays the part here: a sync request and its response are the test-mode command request and its ok, and
+        // the two payload types that carry no logical channel or direction are the two command answers, for which
+        // PritatroL3RrcMessageReport reads none either.
+        Report = ReportFromPhoneToComputer,
+        SyncRequest = CommandRequestFromComputerToPhone,
+        Response = CommandOkMessageFromPhoneToComputer,
+        Downlink = ReportRequestComputerToPhone,
+        Version1BigEndianPayload = CommandOkMessageFromPhoneToComputer,
+        Version1LittleEndianPayload = CommandErrorMessageFromPhoneToComputer
+    }
+
+    /// <summary>
+    /// The LLC SAPIs whose SAPI field 072's PritatroSapi formatter leaves out (the others are named by its SAPI table,
+    /// 3GPP TS 44.064's 2, 3, 5, 8, 9 and 11). Guesses: Undefined is the reserved SAPI 0, Llme the SAPI 1 of the LLC
+    /// management (GMM) that 051 hands to the layer 3 decoder, RlcMac a value no SAPI takes.
+    /// </summary>
+    public enum PritatroGprsLlcSapiType
+    {
+        Undefined = 0,
+        Llme = 1,
+        RlcMac = 0xFF
     }
 
     /// <summary>

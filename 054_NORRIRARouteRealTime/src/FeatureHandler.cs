@@ -5,12 +5,9 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Xml;
 
-using NORRIRA.Business.Devices.Camera;
 using NORRIRA.Domain.Notification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Notification;
-using NORRIRA.Notification.External;
-using NORRIRA.Notification.External.Data;
 
 namespace NORRIRA.Route.RealTime
 {

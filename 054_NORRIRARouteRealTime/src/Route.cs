@@ -12,7 +12,7 @@ using System.Timers;
 using Microsoft.Practices.EnterpriseLibrary.Common.Utility;
 using Microsoft.Practices.Unity;
 
-using NORRIRA.Configuration.Routes;
+using NORRIRA.Core.Container;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Collaboration;
@@ -43,7 +43,7 @@ namespace NORRIRA.Route.RealTime
         /// Backing store for the Progress event.
         /// </summary>
         private EventHandler<WriteProgressEventArgs> fileWriteProgress = (s, e) => { };
-        private License license;
+        private System.ComponentModel.License license;
         private IUnityContainer container;
         private int nextRelationshipIdentity;
         private System.Timers.Timer periodicUpdateTimer;
@@ -184,7 +184,7 @@ namespace NORRIRA.Route.RealTime
                 if (plannedRoute.Waypoints.Any())
                 {
 
-                    MyWaypointRoute = new WaypointSetWriter(WaypointType.Plan);
+                    MyWaypointRoute = new WaypointSetWriter(WaypointType.Route);
                     MyWaypointRoute.SetStore(Store);
                     IWaypointGroupWriter waypointGroup = MyWaypointRoute.CreateWaypointGroupWriter(Properties.Resources.PlannedWaypointGroupName);
                     foreach (var plannedWaypoint in plannedRoute.Waypoints)
@@ -274,7 +274,7 @@ namespace NORRIRA.Route.RealTime
             {
                 if (MyWaypointRoute == null)
                 {
-                    MyWaypointRoute = new WaypointSetWriter(WaypointType.Plan);
+                    MyWaypointRoute = new WaypointSetWriter(WaypointType.Route);
                     MyWaypointRoute.SetStore(Store);
                 }
 
@@ -530,8 +530,50 @@ namespace NORRIRA.Route.RealTime
         /// <summary>
         /// Method called to initialize fields.
         /// </summary>
+        // Written (the first commit kept only the method's frame): a route is written under the real-time route's
+        // licence (the class's IdentityRepositoryLicense), which the licence manager grants or refuses with a
+        // LicenseException; then the route's content, system information, action log, track writer and the timer of
+        // its periodic progress and flushes are made.
         private void Init(Identity instanceIdentity, IProbeDescriptor probeDescriptor, IUnityContainer unityContainer)
         {
+            container = unityContainer;
+            license = NORRIRA.Domain.License.LicenseManager.GetLicense(this);
+
+            MyContent = new Content(instanceIdentity, DataContractSurrogate, container);
+            if (probeDescriptor != null)
+            {
+                MyContent.ProbeDescriptor = probeDescriptor;
+            }
+
+            MySystemInformation = new SystemInformation(DataContractSurrogate);
+            MySystemInformation.InitializeAsync(container);
+            MyActionLogger = new ActionLogger(container.ResolveSafe<NORRIRA.Domain.Notification.INotificationBroker>());
+
+            var positionManager = container.ResolveSafe<IPositionManager>();
+            MyTrackWriter = new TrackWriter(positionManager != null ? positionManager.LivePositionProvider : null);
+
+            periodicUpdateTimer = new System.Timers.Timer(PeriodicUpdateTimerInterval) { AutoReset = false };
+            periodicUpdateTimer.Elapsed += OnPeriodicUpdateTimerElapsed;
+        }
+
+        // Written: what the route writer (Writer) adds to a route, its tags and attachments, stood nowhere.
+        internal void AddTags(IEnumerable<string> tags)
+        {
+            var all = (MyContent.Tags ?? string.Empty).Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries).Concat(tags).Distinct();
+            MyContent.Tags = string.Join(";", all);
+        }
+
+        internal void AddAttachment(Attachment attachment)
+        {
+            if (Store == null)
+            {
+                throw new InvalidOperationException("The route must be created before adding an attachment.");
+            }
+
+            using (var target = Store.GetStream(PartDescriptors.SpecificRouteAttachmentPartDescriptor(attachment.FileName)))
+            {
+                attachment.Content.CopyTo(target);
+            }
         }
 
         #endregion

@@ -94,7 +94,7 @@ namespace NORRIRA.Route.RealTime
                 // Update the route state so that we don't try to restore it again.
                 if (CryptoHelper.EncryptionRequired)
                 {
-                    using (var route = new Route(dataContractSurrogate, container))
+                    using (var route = new NORRIRA.Route.Route(dataContractSurrogate, container))
                     {
                         try
                         {

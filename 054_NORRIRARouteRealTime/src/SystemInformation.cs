@@ -5,19 +5,13 @@ using System.Text;
 using System.Threading.Tasks;
 using System.Runtime.Serialization;
 using System.Xml;
-using NORRIRA.Control.Framework.Services;
 using NORRIRA.Core.Serialization;
-using NORRIRA.Core.ServiceLocator;
 using NORRIRA.Core.Trace;
-using NORRIRA.Description;
 using NORRIRA.Domain.Route;
 using NORRIRA.Domain.Route.RealTime;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Node;
-using NORRIRA.Route.Setup;
 using NORRIRA.Route.Storage;
 using NORRIRA.ServiceModel;
-using NORRIRA.Services.Description.MixedNode;
 using Microsoft.Practices.Unity;
 
 namespace NORRIRA.Route.RealTime

@@ -10,6 +10,13 @@ namespace NORRIRA.Route.RealTime
 {
     public class TrackWriter
     {
+        // Written (it stood nowhere; the real-time route makes its track writer): the track follows the live position
+        // provider, where there is one.
+        internal TrackWriter(IPositionProvider positionProvider)
+        {
+            this.positionProvider = positionProvider;
+        }
+
         internal void SetWaypointWriter(IWaypointSetWriter waypointSetWriter)
         {
             currentTrack = waypointSetWriter.CreateWaypointGroupWriter("ZSF4WR4KI3GD4");

@@ -16,7 +16,6 @@ namespace NORRIRA.Route.RealTime
     using NORRIRA.Domain.Notification;
     using NORRIRA.Domain.Route;
     using NORRIRA.Domain.Route.RealTime;
-    using NORRIRA.Domain.Route.Storage;
     using NORRIRA.Domain.ServiceModel;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Instrumentation.Route;

@@ -57,7 +57,7 @@ namespace NORRIRA.Decoder.Text.Mtr
             DecoderHistoricalState state = context.HistoricalState as DecoderHistoricalState;
             if (null != state)
             {
-                translation = state.GetValueOrDefault(DecoderHistoricalValueType.TranslatedCellInformation, new CellTranslation()) as CellTranslation;
+                translation = state.GetValueOrDefault(DecoderHistoricalValueType.MtrCellTranslation, new CellTranslation()) as CellTranslation;
             }
             return translation;
         }

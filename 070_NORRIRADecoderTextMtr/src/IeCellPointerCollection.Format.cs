@@ -1,4 +1,3 @@
-using EMPLSLHelper;
 using System.Text;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.Mtr;

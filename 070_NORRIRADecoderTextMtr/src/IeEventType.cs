@@ -1,7 +1,6 @@
 namespace NORRIRA.Decoder.Text.Mtr
 {
     using System;
-    using NORRIRA.Decoder.Framework.ErrorHandling;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.Mtr;
 
@@ -63,7 +62,7 @@ namespace NORRIRA.Decoder.Text.Mtr
                     returnValue = NORRIRA.Decoder.Text.Mtr.Tables.MtrCauseCodeTypeRlmStringTable.Lookup(ie.CauseCode);
                     break;
                 case MtrCauseCodeType.Rr:
-                    returnValue = NORRIRA.Decoder.Text.Mtr.Tables.MtrCauseCodeTypeRrStringTable.Lookup(ie.CauseCode);
+                    returnValue = NORRIRA.Decoder.Text.L3.Tables.RrCauseTable.Lookup(ie.CauseCode);
                     break;
             }
 
@@ -95,7 +94,7 @@ namespace NORRIRA.Decoder.Text.Mtr
                     }
                     else
                     {
-                        returnValue = NORRIRA.Decoder.Text.Mtr.Tables.MtrCauseCodeTypeRrStringTable.Lookup(ie.CauseCode);
+                        returnValue = NORRIRA.Decoder.Text.L3.Tables.RrCauseTable.Lookup(ie.CauseCode);
                     }
 
                     break;
@@ -122,7 +121,7 @@ namespace NORRIRA.Decoder.Text.Mtr
                     }
                     else
                     {
-                        returnValue = NORRIRA.Decoder.Text.Mtr.Tables.MtrCauseCodeTypeRrStringTable.Lookup(ie.CauseCode);
+                        returnValue = NORRIRA.Decoder.Text.L3.Tables.RrCauseTable.Lookup(ie.CauseCode);
                     }
 
                     break;
@@ -156,11 +155,11 @@ namespace NORRIRA.Decoder.Text.Mtr
 
                         if (protocolDiscriminator == 3)
                         {
-                            messageName = NORRIRA.Decoder.Text.Mtr.Tables.MtrLayer3MessageCcStringTable.Lookup(messageType & 63u);
+                            messageName = NORRIRA.Decoder.Text.L3.Tables.CcMessageTypeTable.Lookup(messageType & 63u);
                         }
                         else if (protocolDiscriminator == 5)
                         {
-                            messageName = NORRIRA.Decoder.Text.Mtr.Tables.MtrLayer3MessageMmStringTable.Lookup(messageType & 63u);
+                            messageName = NORRIRA.Decoder.Text.L3.Tables.MessageType_MMTable.Lookup((int)(messageType & 63u));
                         }
 
                         returnValue = string.Format("Message Type: {0}, Cause: {1}, PD: {2} {3}", messageType, causeValue, protocolDiscriminator, messageName);

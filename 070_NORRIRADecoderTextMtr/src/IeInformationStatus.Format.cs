@@ -1,4 +1,3 @@
-using EMPLSLHelper;
 using System.Linq;
 using System.Text;
 using NORRIRA.Decoder.Messages.L3;

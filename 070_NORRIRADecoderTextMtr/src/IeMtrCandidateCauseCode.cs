@@ -19,7 +19,7 @@ namespace NORRIRA.Decoder.Text.Mtr
         {
             System.String value = System.String.Empty;
 
-            int revision = ie.MtrFileRevision;
+            byte revision = ie.MtrFileRevision;
             value = string.Format("{0}   ({1})",
                                                    ie.Code, CellCandidateListCauseFormatter.GetCauseCodeDescription(ie.Code, revision));
 

@@ -23,8 +23,8 @@ namespace NORRIRA.Decoder.Text.Pritatro
             formatData.AddField("PDSCH BFI", String.Format("{0} ({1})", ie.PdschBfi, Tables.PritatroPdschBfiTable.Lookup(ie.PdschBfi)));
             if (ie.OptionalACKNACK != null)
             {
-                formatData.AddField("AND", String.Format("{0} ({1})", ie.OptionalACKNACK.AND, Tables.PritatroHsANDStatusTable.Lookup(ie.OptionalACKNACK.AND)));
-                formatData.AddField("ANR", String.Format("{0} ({1})", ie.OptionalACKNACK.ANR, Tables.PritatroHsANRStatusTable.Lookup(ie.OptionalACKNACK.ANR)));
+                formatData.AddField("AND", String.Format("{0} ({1})", ie.OptionalACKNACK.AND, Tables.PritatroHsANStatusTable.Lookup(ie.OptionalACKNACK.AND)));
+                formatData.AddField("ANR", String.Format("{0} ({1})", ie.OptionalACKNACK.ANR, Tables.PritatroHsANStatusTable.Lookup(ie.OptionalACKNACK.ANR)));
                 formatData.AddField("AN", String.Format("{0} ({1})", ie.OptionalACKNACK.AN, Tables.PritatroHsANStatusTable.Lookup(ie.OptionalACKNACK.AN)));
             }
             if (ie.OptionalCCS != null)

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Text.Pritatro
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class PritatroCellReselectionMeasurementReport
 	{
-		static void FormatMessage(Messages.PritatroCellReselectionMeasurementReport message, FormatData formatData, TextDecoderContext context)
+		static void FormatMessage(Messages.Pritatro.PritatroCellReselectionMeasurementReport message, FormatData formatData, TextDecoderContext context)
 		{
 			if(!message.TryDecodeMessage())
 			{
@@ -33,7 +33,7 @@ namespace NORRIRA.Decoder.Text.Pritatro
 			{
 				formatData.BeginArray("Reported Cells", string.Empty);
 
-				foreach(Messages.PritatroCellReselectionMeasurementReport.ReportedCellsElement element in message.ReportedCells)
+				foreach(Messages.Pritatro.PritatroCellReselectionMeasurementReport.ReportedCellsElement element in message.ReportedCells)
 				{
 					formatData.BeginArrayItem(reportedCellsFormatString);
 					formatData.AddField("Arfcn or Uarfcn", element.ArfcnOrUarfcn);

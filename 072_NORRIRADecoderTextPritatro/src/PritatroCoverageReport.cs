@@ -1,17 +1,13 @@
 using System.ComponentModel;
 using System.Reflection;
 using System.CodeDom.Compiler;
-using NORRIRA.Decoder.Framework.Collection;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Collection;
-using NORRIRA.DataModel.Measurement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Messages;
 using NORRIRA.Decoder.Text;
 using NORRIRA.Decoder.Text.SharedUtility;
-using NORRIRA.Decoder.Text.SharedUtility.BitMaskTables;
 using NORRIRA.Decoder.Text.Pritatro;
 using NORRIRA.Decoder.Text.Pritatro.BitMaskTables;
 using NORRIRA.Decoder.Text.Pritatro.Tables;

@@ -8,11 +8,12 @@ namespace NORRIRA.Decoder.Text.Pritatro
   using NORRIRA.Decoder;
   using NORRIRA.Decoder.Framework;
   using NORRIRA.Decoder.Framework.Text;
+  using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
   /// <summary>
   /// PritatroUeInterFrequencyReport display format.
   /// </summary>
-  [Message(MessageIdentity.AirMessage.Pritatro.UeInterFrequencyReport)]
+  [Message(MessageIdentity.PritatroUeInterfreqReport)]
   [DisplayName("UE Inter-Freq Report")]
   [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
   public static class PritatroUeInterFrequencyReport
@@ -84,7 +85,7 @@ namespace NORRIRA.Decoder.Text.Pritatro
   /// <summary>
   /// PritatroGpsNmeaReport display format.
   /// </summary>
-  [Message(MessageIdentity.AirMessage.Pritatro.GpsNmeaReport)]
+  [Message(MessageIdentity.PritatroGpsNmeaReport)]
   [DisplayName("GPS NMEA Report")]
   [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
   public static class PritatroGpsNmeaReport
@@ -140,7 +141,7 @@ namespace NORRIRA.Decoder.Text.Pritatro
   /// <summary>
   /// PritatroBufferStatusReport display format.
   /// </summary>
-  [Message(MessageIdentity.AirMessage.Pritatro.BufferStatusReport)]
+  [Message(MessageIdentity.PritatroBufferStatusRep)]
   [DisplayName("Buffer Status Report")]
   [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
   public static class PritatroBufferStatusReport
@@ -193,7 +194,7 @@ namespace NORRIRA.Decoder.Text.Pritatro
   /// <summary>
   /// PritatroRlcUserDataControlReport display format.
   /// </summary>
-  [Message(MessageIdentity.AirMessage.Pritatro.RlcUserDataControlReport)]
+  [Message(MessageIdentity.RlcUserDataControlReport)]
   [DisplayName("RLC User Data Control Report")]
   [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
   public static class PritatroRlcUserDataControlReport
@@ -262,7 +263,7 @@ namespace NORRIRA.Decoder.Text.Pritatro
   /// <summary>
   /// PritatroMMMobilityInfoReport display format.
   /// </summary>
-  [Message(MessageIdentity.AirMessage.Pritatro.MMMobilityInfoReport)]
+  [Message(MessageIdentity.MMMobilityInfoReport)]
   [DisplayName("MM Mobility Information Report")]
   [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
   public static class PritatroMMMobilityInfoReport
@@ -320,7 +321,7 @@ namespace NORRIRA.Decoder.Text.Pritatro
   /// <summary>
   /// PritatroGsmLlcThroughputStatisticsReport display format.
   /// </summary>
-  [Message(MessageIdentity.AirMessage.Pritatro.GsmLlcThroughputStatisticsReport)]
+  [Message(MessageIdentity.PritatroGsmLlcThroughputStatisticsReport)]
   [DisplayName("GSM LLC Throughput Statistics Report")]
   [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
   public static class PritatroGsmLlcThroughputStatisticsReport

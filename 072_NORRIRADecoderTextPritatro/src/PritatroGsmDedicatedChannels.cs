@@ -2,17 +2,13 @@ using System;
 using System.ComponentModel;
 using System.Reflection;
 using System.CodeDom.Compiler;
-using NORRIRA.Decoder.Framework.Collection;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Collection;
-using NORRIRA.DataModel.Measurement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Messages;
 using NORRIRA.Decoder.Text;
 using NORRIRA.Decoder.Text.SharedUtility;
-using NORRIRA.Decoder.Text.SharedUtility.BitMaskTables;
 using NORRIRA.Decoder.Text.SharedUtility.Tables;
 using NORRIRA.Decoder.Text.Pritatro;
 using NORRIRA.Decoder.Text.Pritatro.BitMaskTables;
@@ -48,7 +44,7 @@ namespace NORRIRA.Decoder.Text.Pritatro
                 formatData.AddField("TimeSlot", message.TimeSlot);
                 formatData.AddField("SubSlot", message.SubSlot);
                 formatData.AddField("TSC", message.TSC);
-                formatData.AddField("HoppingFlag", string.Format("{0} ({1})", message.HoppingFlag, YesNoTable.Lookup(message.HoppingFlag)));
+                formatData.AddField("HoppingFlag", string.Format("{0} ({1})", message.HoppingFlag, NORRIRA.Decoder.Text.L3.Tables.YesNoTable.Lookup(message.HoppingFlag)));
                     if (1 == message.HoppingFlag)
                     {
                         valueText = string.Format("{0}", message.Hsn);

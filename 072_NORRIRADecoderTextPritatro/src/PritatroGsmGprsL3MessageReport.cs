@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Text.Pritatro
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class PritatroGsmGprsL3MessageReport
     {
-        static void FormatMessage(Messages.PritatroGsmGprsL3MessageReport message, FormatData formatData, TextDecoderContext context)
+        static void FormatMessage(Messages.Pritatro.PritatroGsmGprsL3MessageReport message, FormatData formatData, TextDecoderContext context)
         {
             if(!message.TryDecodeMessage())
             {

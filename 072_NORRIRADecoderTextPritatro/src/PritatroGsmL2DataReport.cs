@@ -8,9 +8,8 @@ namespace NORRIRA.Decoder.Text.Pritatro {
     using System.Reflection;
     using System.Text;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Suplemental;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Utility;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
     using message = NORRIRA.Decoder.Messages.Pritatro.PritatroGsmL2DataReport;

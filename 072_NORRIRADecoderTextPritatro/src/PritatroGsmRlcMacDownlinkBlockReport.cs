@@ -3,15 +3,11 @@ using System.ComponentModel;
 using System.Reflection;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Probe;
 using NORRIRA.Decoder.Messages.Pritatro;
-using NORRIRA.Decoder.Text.Utility;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.SharedUtility.Utilities;
 using NORRIRA.Decoder.Text.L3;
 using NORRIRA.Decoder.Text.Pritatro.Tables;
-using NORRIRA.Decoder.Text.SharedUtility.Utilities;
 using NORRIRA.Decoder.Text.Pritatro;
 using NORRIRA.Decoder.Text.Pritatro.Tables;
 

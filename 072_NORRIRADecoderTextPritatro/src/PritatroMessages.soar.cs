@@ -8,10 +8,8 @@ namespace NORRIRA.Decoder.Text.Pritatro
     using System.Collections.Generic;
     using System.Xml.Serialization;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Plugins;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Messages.Pritatro.MessageIdentification;
     using NORRIRA.Decoder.Text;
     
     

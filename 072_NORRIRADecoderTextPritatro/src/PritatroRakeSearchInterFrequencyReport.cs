@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Text.Pritatro
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class PritatroRakeSearchInterFrequencyReport
 	{
-		static void FormatMessage(Messages.PritatroRakeSearchInterFrequencyReport message, FormatData formatData, TextDecoderContext context)
+		static void FormatMessage(Messages.Pritatro.PritatroRakeSearchInterFrequencyReport message, FormatData formatData, TextDecoderContext context)
 		{
 			if(!message.TryDecodeMessage())
 			{
@@ -35,7 +35,7 @@ namespace NORRIRA.Decoder.Text.Pritatro
 			{
 				formatData.BeginArray("Inter Freq Measurements", string.Empty);
 
-				foreach (Messages.PritatroRakeSearchInterFrequencyReport.InterFreqMeasurementsElement element in message.InterFreqMeasurements)
+				foreach (Messages.Pritatro.PritatroRakeSearchInterFrequencyReport.InterFreqMeasurementsElement element in message.InterFreqMeasurements)
 				{
 					formatData.BeginArrayItem(formatString);
 					formatData.AddField("ARFCN / UARFCN", element.UARFCN);

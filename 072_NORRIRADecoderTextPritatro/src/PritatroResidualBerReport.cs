@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Reflection;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Text.L3.IE.L3.custom;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;

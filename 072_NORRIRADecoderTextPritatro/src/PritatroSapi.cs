@@ -30,7 +30,7 @@ namespace NORRIRA.Decoder.Text.Pritatro
                 formatter.AddField(PritatroSapiDataItems.PritatroSapiDirection, message.PritatroSapiDirection +
                     " - " + NORRIRA.Decoder.Text.Pritatro.Tables.PritatroDirectionTable.Lookup(message.PritatroSapiDirection));
 
-                switch (message.Sapi)
+                switch ((uint)message.Sapi)
                 {
                     case (uint)NORRIRA.Decoder.Messages.Pritatro.PritatroGprsLlcSapiType.Llme:
                     case (uint)NORRIRA.Decoder.Messages.Pritatro.PritatroGprsLlcSapiType.RlcMac:
@@ -38,7 +38,7 @@ namespace NORRIRA.Decoder.Text.Pritatro
                         break;
                     default:
                         formatter.AddField(PritatroSapiDataItems.UplinkLlcDlciSapi, message.Sapi +
-                            " - " + NORRIRA.Decoder.Text.Pritatro.Tables.PritatroGprsLlcSapiTable.Lookup(message.Sapi));
+                            " - " + NORRIRA.Decoder.Text.Pritatro.Tables.PritatroLlcSapiTable.Lookup(message.Sapi));
                     
                         if (formatter.CurrentIE != null)
                         {

@@ -7,12 +7,12 @@ namespace NORRIRA.Decoder.Text.Pritatro
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Messages.Pritatro;
     using NORRIRA.Decoder.Text.Pritatro.Tables;
-    using NORRIRA.Decoder.Text.SharedUtility.IE;
     using NORRIRA.Decoder.Text.Pritatro;
 
 
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Text.L3;
     using NORRIRA.IdentityRepository;
     using MessageType = NORRIRA.DataModel.Message;

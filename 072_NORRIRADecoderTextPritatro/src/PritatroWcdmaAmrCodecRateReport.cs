@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.Pritatro
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class PritatroWcdmaAmrCodecRateReport
     {
-        static void FormatMessage(Messages.PritatroWcdmaAmrCodecRateReport message, FormatData formatData, TextDecoderContext context)
+        static void FormatMessage(Messages.Pritatro.PritatroWcdmaAmrCodecRateReport message, FormatData formatData, TextDecoderContext context)
         {
             
             if(!message.TryDecodeMessage())
@@ -39,7 +39,7 @@ namespace NORRIRA.Decoder.Text.Pritatro
 				
 				formatData.BeginArray("Frames", string.Empty);
 
-				foreach(Messages.PritatroWcdmaAmrCodecRateReport.FramesElement element in message.Frames)
+				foreach(Messages.Pritatro.PritatroWcdmaAmrCodecRateReport.FramesElement element in message.Frames)
 				{
 					formatData.BeginArrayItem(frameTxFormatString);
 					formatData.AddField("Valid Flag Sent", string.Format("{0} ({1})", element.ValidFlagSent, Tables.PritatroFalseTrueTable.Lookup(element.ValidFlagSent)));

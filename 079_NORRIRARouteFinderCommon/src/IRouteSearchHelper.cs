@@ -2,7 +2,6 @@ namespace NORRIRA.RouteFinder.Common
 {
     using System.Collections.Generic;
 
-    using NORRIRA.Core.Exceptions;
     using NORRIRA.IdentityRepository;
 
     /// <summary>

@@ -5,7 +5,6 @@ namespace NORRIRA.RouteFinder.Common
 
     using Ionic.Zip;
 
-    using NORRIRA.Core.Exceptions;
     using NORRIRA.IdentityRepository;
 
     /// <summary>

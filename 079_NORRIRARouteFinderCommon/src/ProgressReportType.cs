@@ -18,6 +18,11 @@ namespace NORRIRA.RouteFinder.Common
         /// <summary>
         /// Message.
         /// </summary>
-        Message
+        Message,
+
+        /// <summary>
+        /// The name under which the control (132) reads a message report.
+        /// </summary>
+        Activity = Message
     }
 }

@@ -44,6 +44,32 @@ namespace NORRIRA.RouteFinder.Common
             this.xmlSearchHelper = xmlSearchHelper;
             this.routeSearchHelper = routeSearchHelper;
             this.userNotificationEvent = userNotificationEvent;
+
+            // The rules the user can choose from, each over the helper that searches for it; the search starts
+            // with one rule of no type, which the first rule chosen replaces.
+            this.SourceSearchRule = new SourceSearchRule();
+            this.SearchRules = new ObservableCollection<ISearchRule>();
+            this.AvailableSearchRules = new ObservableCollection<ISearchRule>
+            {
+                new ServiceIdentitySearchRule(xmlSearchHelper),
+                new ErrorCauseIdentitySearchRule(xmlSearchHelper),
+                new EquipmentSearchRule(xmlSearchHelper),
+                new EquipmentLabelSearchRule(xmlSearchHelper),
+                new ImeiSearchRule(xmlSearchHelper),
+                new ImsiSearchRule(xmlSearchHelper),
+                new ProbeIdentitySearchRule(xmlSearchHelper),
+                new ProbeVersionSearchRule(xmlSearchHelper),
+                new RouteIdentitySearchRule(xmlSearchHelper),
+                new TagsSearchRule(xmlSearchHelper),
+                new DateTimeSearchRule(xmlSearchHelper),
+                new PositionSearchRule(),
+                new InformationElementIdentitySearchRule(routeSearchHelper),
+                new EventSearchRule(routeSearchHelper),
+                new MessageIdentitySearchRule(routeSearchHelper),
+                new MessageContentSearchRule(routeSearchHelper),
+                new BrokenFilesSearchRule(routeSearchHelper),
+            };
+            this.AddEmptyRule();
         }
 
         /// <summary>

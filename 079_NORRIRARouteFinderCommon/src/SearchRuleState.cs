@@ -22,5 +22,10 @@ namespace NORRIRA.RouteFinder.Common
         /// Executing
         /// </summary>
         Executing = 2,
+
+        /// <summary>
+        /// The name under which the search type selection (141) reads a failed validation.
+        /// </summary>
+        Error = ValidationFailed,
     }
 }

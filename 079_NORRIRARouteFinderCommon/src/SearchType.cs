@@ -159,5 +159,32 @@ namespace NORRIRA.RouteFinder.Common
         /// Search for based on route identity
         /// </summary>
         RouteIdentity,
+
+        // The names under which the search configuration (021) knows the search types above.
+        None = Empty,
+
+        SourceSearchRule = Source,
+
+        EquipmentSearchRule = EquipmentIdentity,
+
+        InformationElementIdentity = InformationElementValue,
+
+        EventSearchRule = Event,
+
+        MessageIdentity = Message,
+
+        BrokenFilesSearchRule = BrokenFile,
+
+        PositionSearchRule = GeographicalArea,
+
+        DateTimeSearchRule = DateTime,
+
+        TagsSearchRule = Tags,
+
+        EquipmentLabelSearchRule = EquipmentLabel,
+
+        ImeiSearchRule = Imei,
+
+        ImsiSearchRule = Imsi,
     }
 }

@@ -6,7 +6,6 @@ namespace NORRIRA.RouteFinder.Common
     using System.Linq;
 
     using NORRIRA.Business.Positioning;
-    using NORRIRA.Core.Constants;
     using NORRIRA.Core.Trace;
     using NORRIRA.Domain.Route;
     using NORRIRA.Route.Position;
@@ -230,7 +229,7 @@ namespace NORRIRA.RouteFinder.Common
 
             try
             {
-                WaypointReaderBase waypointReader = new GpxReader(WaypointType.Track);
+                IWaypointReader waypointReader = new GpxReader(WaypointType.Track);
                 IWaypointSet waypointSet = waypointReader.Read(trackStream);
 
                 if (waypointSet != null && waypointSet.WaypointGroups.Any())

@@ -40,6 +40,11 @@ namespace NORRIRA.Business
         // Directions the ACU devices (217) and the soft DSP controller (045) name: the descriptor's default
         // (no number in the code), and a device receiving voice ("Create a SoftDspItem for a device receiving voice").
         OriginatedReceived = SO + 1,
-        ReceivedVoice = Downlink
+        ReceivedVoice = Downlink,
+
+        // The refinement utilities' (107) names.
+        InBound = MobileTerminated,
+        UnknownCall = Unknown,
+        Mobile_Originated = MobileOriginated
     }
 }

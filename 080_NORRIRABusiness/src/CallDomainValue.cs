@@ -7,6 +7,8 @@ namespace NORRIRA.Business
     {
         None = 0,
         CircuitSwitched = 1,
-        PacketSwitched = 2
+        PacketSwitched = 2,
+        // The refinement utilities' (107) name for no call domain.
+        NA = None
     }
 }

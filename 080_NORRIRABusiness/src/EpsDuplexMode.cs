@@ -7,6 +7,8 @@ namespace NORRIRA.Business
         /// </summary>
         Fdd = 0,
         Tdd = 1,
-        Invalid = 2
+        Invalid = 2,
+        // The refinement utilities' (107) mode of a cell scan whose channel gives no band (a value of its own; guess).
+        Ambiguous = 3
     }
 }

@@ -30,6 +30,15 @@ namespace NORRIRA.Business
         Data12000Bps = 0x03,
         Data6000Bps = 0x0b,
         Data3600Bps = 0x13,
-        Unknown = 0xff
+        Unknown = 0xff,
+
+        // The refinement utilities' (107) names: speech version 1 (full or half rate), 2 (enhanced full rate) and 3
+        // (AMR). The GSM AMR blocks' FullRateAmrDtxOrEfr and FullRateAmrDtxAndHalfRateAmr match no channel mode that
+        // the channel mode IE codes: values of their own (guesses).
+        SpeechV1 = SpeechFullRateOrHalfRatev1,
+        SpeechEnhanced = SpeechFullRateOrHalfRatev2,
+        SpeechAmr = SpeechFullRateOrHalfRatev3,
+        FullRateAmrDtxOrEfr = 0xF0,
+        FullRateAmrDtxAndHalfRateAmr = 0xF1
     }
 }

@@ -16,6 +16,23 @@ namespace NORRIRA.Business
         Bcch = 0xF0,
         Pdch = 0xF1,
         Pbcch = 0xF2,
-        Unknown = 0xff
+        Unknown = 0xff,
+
+        // The refinement utilities' (107) names (GsmTimeslotAndChannelType keeps each in one table, so those that stand
+        // apart there are values of their own; guesses): TCH/F and TCH/F with FACCH/F, TCH/H (the ACCHs' and the other
+        // sub-channel's), SDCCH/4 (on the CCCH) and SDCCH/8, PDTCH with its SACCH (and the 2 and 4 timeslot ones);
+        // HalfRate and FullRate are the SQI algorithm's names of the TCH/H and TCH/F; Invalid no type at all.
+        TchF = TchfFacchfSacchm,
+        TchFacch = TchfFacchfSacchf,
+        TchH = TchhAcchs,
+        TchHalf = 0x03,
+        SdcchOnCcch = Sdcch4Sacchc4Cbchsdcch4,
+        SdcchOnSacch = Sdcch8Sacchc8Cbchsdcch8,
+        PdtchSacch = Pdch,
+        PdtchSacch2 = 0xF3,
+        PdtchSacch4 = 0xF4,
+        HalfRate = TchhAcchs,
+        FullRate = TchfFacchfSacchm,
+        Invalid = 0xFE
     }
 }

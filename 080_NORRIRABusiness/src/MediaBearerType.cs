@@ -7,6 +7,8 @@ namespace NORRIRA.Business
         /// </summary>
         Any = 0,
         CS = 1,
-        IP = 2
+        IP = 2,
+        // The key AqmMosData answers for whatever the bearer (a value of its own; guess).
+        WbAmrSpeech = 3
     }
 }

@@ -17,6 +17,8 @@ namespace NORRIRA.Business
         [LocalizedDescription("EnumBestMode", typeof(Properties.Resources))]
         Best,
         [LocalizedDescription("EnumWiFiMode", typeof(Properties.Resources))]
-        WiFi
+        WiFi,
+        // The mode NetworkConnectInformation reads when its event data holds none (a value of its own; guess).
+        Unknown = -1
     }
 }

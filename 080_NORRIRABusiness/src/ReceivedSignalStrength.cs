@@ -107,6 +107,14 @@ namespace NORRIRA.Business
 
 
         /// <summary>
+        /// The value in dBm, the unit the signal strength is kept in (the WCDMA pilot scan sums its Io so).
+        /// </summary>
+        public double? ToDouble()
+        {
+            return ToDouble(Unit.dBm);
+        }
+
+        /// <summary>
         /// Converts the value of this instance to its equivalent signal strength <see cref="System.Double" /> value.
         /// </summary>
         /// <param name="unit">Unit to convert to.</param>

@@ -8,6 +8,8 @@ namespace NORRIRA.Business
         None = 0,
         StrongestServing = 1,
         NeighborToStrongest = 2,
-        Other = 3
+        Other = 3,
+        // The refinement utilities' (107) name for no cell type.
+        Empty = None
     }
 }

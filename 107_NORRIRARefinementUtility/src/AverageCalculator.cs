@@ -1,5 +1,3 @@
-using NORRIRA.DataModel.Measurement;
-using NORRIRA.DataModel.Messages.Information;
 
 namespace NORRIRA.Refinement.Utility
 {

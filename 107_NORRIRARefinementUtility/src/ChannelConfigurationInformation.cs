@@ -1,7 +1,6 @@
 namespace NORRIRA.Refinement.Utility
 {
     using System.Collections.Generic;
-    using NORRIRA.Core.Decoder.Parsers.MessageCategories.ControlMessages;
 
 
     public static class ChannelConfigurationInformation

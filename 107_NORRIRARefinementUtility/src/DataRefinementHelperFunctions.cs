@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.DataModel;
-using NORRIRA.DataType;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Refinement.Utility
 {

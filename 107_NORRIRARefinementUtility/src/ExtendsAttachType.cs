@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Domain;
-using NORRIRA.Domain.Specification;
-using NORRIRA.Domain.ValueObject;
 
 namespace NORRIRA.Refinement.Utility
 {

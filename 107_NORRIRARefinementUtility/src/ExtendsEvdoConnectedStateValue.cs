@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using NORRIRA.DataModel.Parameters;
-using NORRIRA.Decoder.Messages.Evdo;
 
 namespace NORRIRA.Refinement.Utility
 {

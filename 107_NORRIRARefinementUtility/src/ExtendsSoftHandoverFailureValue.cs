@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Resources = NORRIRA.Localization.Resources;
 
 namespace NORRIRA.Refinement.Utility
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
-using Resources = NORRIRA.Localization.Resources;
 
 namespace NORRIRA.Refinement.Utility
 {

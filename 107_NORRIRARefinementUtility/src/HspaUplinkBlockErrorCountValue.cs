@@ -1,6 +1,4 @@
 using System;
-using NORRIRA.DataModel.Measurement;
-using NORRIRA.DataModel.Messages.Information;
 
 namespace NORRIRA.Refinement.Utility
 {

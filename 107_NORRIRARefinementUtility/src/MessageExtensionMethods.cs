@@ -26,13 +26,13 @@ namespace NORRIRA.Refinement.Utility
 		public static GsmArfcn GetBcchArfcn(this NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage msg, GsmArfcn servingBcchArfcn)
 		{
 			uint channelNumber = ushort.MaxValue;
-			if (msg.Context.TryGetInformationElementUInt32(DecoderContextInformationUInt32.BcchArfcn, ref channelNumber))
+			if (msg.Context.TryGetInformationElementUInt32(DecoderContextInformationUInt32.BcchArfcn, out channelNumber))
 			{
 				return new GsmArfcn((short)channelNumber);
 			}
 
 			bool isStartOfStream = false;
-			if (msg.Context.TryGetInformationElementBoolean(DecoderContextInformationBoolean.StartOfStream, ref isStartOfStream))
+			if (msg.Context.TryGetInformationElementBoolean(DecoderContextInformationBoolean.StartOfStream, out isStartOfStream))
 			{
 				if (isStartOfStream && servingBcchArfcn != null)
 				{

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Core.Trace;
-using NORRIRA.DataModel.ScriptWorkflow;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Domain.Avatar;
 
 namespace NORRIRA.Refinement.Utility
 {

@@ -16,6 +16,14 @@ namespace NORRIRA.Refinement.Utility
         private readonly int m_rightPadding;
         private bool m_validated;
 
+        /// <summary>An empty table, which TryCreateTableData fills.</summary>
+        public TableFormatter()
+        {
+            m_headers = new List<string>();
+            m_rows = new List<List<string>>();
+            m_rightPadding = 2;
+        }
+
         public TableFormatter(List<string> headers, List<List<string>> rows, bool insertIndex)
         {
             m_headers = new List<string>(headers);

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Business;
-using NORRIRA.DataModel.Providers;
 using NORRIRA.Domain.Refinement;
 
 

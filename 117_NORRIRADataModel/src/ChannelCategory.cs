@@ -83,6 +83,10 @@ namespace NORRIRA.DataModel
     QualityMeasurementMixedMode,
 
     // Another name 190 uses for Quality.
-    QualityMeasurement = Quality
+    QualityMeasurement = Quality,
+
+    // The channels the PESQ merger (032) writes CPICH Ec/No and system log frames to (guess: values of their own).
+    CpichEcNo = 120,
+    SystemLog = 121
   };
 }

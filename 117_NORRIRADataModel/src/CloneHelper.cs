@@ -14,7 +14,7 @@ namespace NORRIRA.DataModel
         /// <summary>
         /// A null container gives null, and null items stay null. The result is read-only.
         /// </summary>
-        public static ReadOnlyCollection<T> Clone<T>([CanBeNull] IEnumerable<T> container) where T : ICloneable<T>
+        public static ReadOnlyCollection<T> Clone<T>([CanBeNull] this IEnumerable<T> container) where T : ICloneable<T>
         {
             if (container == null)
                 return null;
@@ -41,7 +41,7 @@ namespace NORRIRA.DataModel
             return clonedContainer.AsReadOnly();
         }
 
-        public static ReadOnlyCollection<T> CloneValueTypes<T>(IEnumerable<T> container) where T : struct
+        public static ReadOnlyCollection<T> CloneValueTypes<T>(this IEnumerable<T> container) where T : struct
         {
             var clonedContainer = container.ToList();
 
@@ -100,7 +100,7 @@ namespace NORRIRA.DataModel
         /// Keys are shared, not cloned; each list becomes a new list of clones. Every list must be
         /// non-null. The copy uses the default key comparer, not the source's.
         /// </summary>
-        public static Dictionary<TValue, List<TValue>> CloneDictionary<TValue>(IDictionary<TValue, List<TValue>> container) where TValue : ICloneable<TValue>
+        public static Dictionary<TValue, List<TValue>> CloneDictionary<TValue>(this IDictionary<TValue, List<TValue>> container) where TValue : ICloneable<TValue>
         {
             return container.ToDictionary(
                 pair => pair.Key, 

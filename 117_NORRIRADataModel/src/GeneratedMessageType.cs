@@ -40,5 +40,27 @@ namespace NORRIRA.DataModel
     BCCH_BCH = EpsRrcDownlinkBcchBch,
     MAC_DL_SCH_no_header = EpsRrcDownlinkPcch,
     BCCH_SCH = EpsRrcDownlinkBcchSch,
+
+    // The names the shared transformations (348, 283) give the values above, after the decoder that reads their
+    // frames: UMTS system information blocks and GSM system information (354), the NAS message of an EPS NAS
+    // transport (354's CP-DATA, as the SMS executers of 345 and 036 expect), the ESM message of an attach (306),
+    // LPP (262), CDMA GCSNA and layer 3 (101). Rrc23519203G is the handover to UTRAN command and Rrc23518403G the
+    // GERAN handover command of a mobility from E-UTRA command; a guess gives the CDMA2000 target the GCSNA type.
+    // Undefined and DuplicateFrames are untyped frames that their filter's own producer decodes again.
+    Sib = UmtsRrcSystemInformation,
+    SystemInformationGsm = GsmSysInfoWithHeader,
+    NasDownlink = UmtsNasLayer3DownlinkWithoutHeader,
+    NasUplink = UmtsNasLayer3UplinkWithoutHeader,
+    EpsNasEmmPdnConnectivityRequestFromEmmAttachRequestDownlink = EpsNasLayer3Downlink,
+    EpsNasEmmPdnConnectivityRequestFromEmmAttachRequestUplink = EpsNasLayer3Uplink,
+    LppDl = EpsLppMessageDownlink,
+    LppUl = EpsLppMessageUplink,
+    Rrc23519203G = UmtsMessageSentFromOtherSystem,
+    Rrc23518403G = UmtsNasLayer3DownlinkWithoutHeader,
+    Hrpd3GppHandoffDirection = CdmaTunneledLayer2GcsnaMessage,
+    SingleChannelLayer3Messages = CdmaTunneledLayer2GcsnaMessage,
+    SingleChannelLayer3 = CdmaLayer3MessageWithMessageId,
+    Undefined = None,
+    DuplicateFrames = None,
   }
 }

@@ -9,6 +9,8 @@ namespace NORRIRA.DataModel
     /// </summary>
     LogarithmicBlockErrorRate = 3,
     Percent = 4,
+    // A ratio between 0 and 1 (the refinement utilities' (107) percentage values take it beside Percent).
+    Unity = 5,
 
     Raw = 100,
 
@@ -209,5 +211,11 @@ namespace NORRIRA.DataModel
     MeterPerSeconds = MetersPerSecond,
     // MTU GPS report: a heading in degrees from true north.
     DegreeRelativeMissingTrueNorth = DecimalDegree,
+    // The refinement utilities' (107) names.
+    DecibelMilliwatt = DecibelMilliWatt,
+    dB = Decibel,
+    mSec = Milliseconds,
+    MilliSecond = Milliseconds,
+    Milli = Milliseconds,
   }
 }

@@ -732,6 +732,42 @@ namespace NORRIRA.Decoder.Messages.Internal
         /// NO_DATA_RECEIVED_WITHIN_TIMEOUT ,reported from DebugMux - extracted from it's debugmux file.
         /// </summary>
         NoDataReceivedWithinTimeout = 0x41,
+
+        // The names the internal text decoder's report type table (170) gives the report types, from another version
+        // of this list. INTERNAL_REPORT_n takes the number n that its name gives; the named reports take 0 to 10 in the
+        // table's order (a guess).
+        NO_REPORT = 0,
+        PING_REPORT = 1,
+        CONNECTED_REPORT = 2,
+        LAYER3_DATA_REPORT = 3,
+        AS_BER_REPORT = 4,
+        CELL_REPORT = 5,
+        AS_SP_RF_REPORT = 6,
+        BLER_REPORT = 7,
+        LAYER1_EVENT_REPORT = 8,
+        QPCH_STATISTICS_REPORT = 9,
+        HS_AS_RF_REPORT = 10,
+        INTERNAL_REPORT_15 = 15,
+        INTERNAL_REPORT_16 = 16,
+        INTERNAL_REPORT_17 = 17,
+        INTERNAL_REPORT_18 = 18,
+        INTERNAL_REPORT_25 = 25,
+        INTERNAL_REPORT_32 = 32,
+        INTERNAL_REPORT_33 = 33,
+        INTERNAL_REPORT_46 = 46,
+        INTERNAL_REPORT_47 = 47,
+        INTERNAL_REPORT_48 = 48,
+        INTERNAL_REPORT_49 = 49,
+        INTERNAL_REPORT_50 = 50,
+        INTERNAL_REPORT_51 = 51,
+        INTERNAL_REPORT_52 = 52,
+        INTERNAL_REPORT_53 = 53,
+        INTERNAL_REPORT_54 = 54,
+        INTERNAL_REPORT_55 = 55,
+        INTERNAL_REPORT_56 = 56,
+        INTERNAL_REPORT_57 = 57,
+        INTERNAL_REPORT_64 = 64,
+        INTERNAL_REPORT_65 = 65,
     }
     #endregion
 }

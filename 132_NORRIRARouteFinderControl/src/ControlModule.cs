@@ -14,7 +14,7 @@ namespace NORRIRA.RouteFinder.Control
         }
         public void Initialize()
         {
-            regionViewRegistry.RegisterViewWithRegion("OptionsRegion", typeof(ControlView));
+            regionViewRegistry.RegisterViewWithRegion(NORRIRA.RouteFinder.Common.RegionNames.OptionsRegion, typeof(ControlView));
         }
     }
 }

@@ -79,10 +79,10 @@ namespace NORRIRAOptions
             // Checking a threshold box fires OnThresholdChecked, which selects the "1" item and
             // replaces the buffer length set above, so the order of these steps matters.
             enableMessageThresholdCheckBox.IsChecked = OptionSettings.Instance.UseMessageThreshold;
-            messageThreshold = OptionSettings.Instance.MessageThreshold;
+            MessageThreshold = OptionSettings.Instance.MessageThreshold;
             
             enableTimeThresholdCheckBox.IsChecked = OptionSettings.Instance.UseTimeThreshold;
-            timeThreshold = OptionSettings.Instance.TimeThreshold;
+            TimeThreshold = OptionSettings.Instance.TimeThreshold;
         }
         
         /// <summary>

@@ -8,6 +8,11 @@ namespace NORRIRA.RouteFinder.SearchTypeSelection
     {
         private readonly IRegionViewRegistry regionViewRegistry;
 
+        public SearchTypeSelectionModule(IRegionViewRegistry registry)
+        {
+            regionViewRegistry = registry;
+        }
+
         public void Initialize()
         {
             regionViewRegistry.RegisterViewWithRegion("SearchTypeSelectionRegion", typeof(SearchTypeSelectionView));

@@ -1,17 +1,10 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.Logging;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Predefined;
-using NORRIRA.Decoder.Framework.Settings;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Tup;
-using NORRIRA.Decoder.Messages.Tup.PhoneSetup;
-using NORRIRA.Decoder.Messages.Tup.ScannerSetup;
 using NORRIRA.Decoder.Text.SharedUtility;
-using NORRIRA.Decoder.Text.SharedUtility.PhoneSetup;
-using NORRIRA.Decoder.Text.SharedUtility.ScannerSetup;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Text.Internal

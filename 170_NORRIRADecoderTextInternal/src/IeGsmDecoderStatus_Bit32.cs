@@ -1,6 +1,5 @@
 using System.Text;
 using System.CodeDom.Compiler;
-using Norrira.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Framework;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.CodeDom.Compiler;
-using Norrira.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Framework;

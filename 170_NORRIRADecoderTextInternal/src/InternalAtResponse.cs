@@ -5,14 +5,7 @@ using System.Reflection;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Tup;
-using NORRIRA.Decoder.Messages.Tup.PhoneSetup;
-using NORRIRA.Decoder.Messages.Tup.ScannerSetup;
-using NORRIRA.Decoder.Text.SharedUtility.PhoneSetup;
-using NORRIRA.Decoder.Text.SharedUtility.ScannerSetup;
-using NORRIRA.Decoder.Framework.Logging;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Predefined;
-using NORRIRA.Decoder.Framework.Settings;
 using NORRIRA.Decoder.Framework.Text;
 
 namespace NORRIRA.Decoder.Text.Internal

@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Text.Internal
     using NORRIRA.Decoder.Text;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Messages.Internal;
 

@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Text.Internal
 	using System.Reflection;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.Text;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 	using NORRIRA.DataModel;
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Messages.Internal;

@@ -166,6 +166,17 @@ namespace NORRIRA.DataReduction
             return filter;
         }
 
+        /// <summary>
+        /// Adds a filter whose construction takes the given values (e.g. another filter of this provider) in place of
+        /// those the container would resolve.
+        /// </summary>
+        protected TFilter AddFilter<TFilter>(params ResolverOverride[] overrides) where TFilter : Filter<T>
+        {
+            var filter = container.Resolve<TFilter>(overrides);
+            Add(filter);
+            return filter;
+        }
+
         private void Add(Filter<T> filter)
         {
             filters.Add(filter);

@@ -71,16 +71,20 @@ namespace NORRIRA.IdentityRepository
         private static void AddMessagesNamed(IDictionary<MessageIdentity, Tuple<string, string, MessageIdentityCategory>> messageTable,
             MessageIdentityCategory category, string[] prefixes, params string[] exceptions)
         {
-            foreach (MessageIdentity identity in Enum.GetValues(typeof(MessageIdentity)))
+            Func<string, bool> ours = name => prefixes.Any(prefix => name.StartsWith(prefix, StringComparison.Ordinal))
+                && !exceptions.Any(exception => name.StartsWith(exception, StringComparison.Ordinal));
+            // A value that also goes by a name outside the prefixes (a formatter's name joined to another message, or
+            // a name that another table keys) is left to the table that names it.
+            foreach (var names in NamesByValue.Value)
             {
-                string name = identity.ToString();
-                if (!messageTable.ContainsKey(identity)
-                    && prefixes.Any(prefix => name.StartsWith(prefix, StringComparison.Ordinal))
-                    && !exceptions.Any(exception => name.StartsWith(exception, StringComparison.Ordinal)))
+                if (!messageTable.ContainsKey(names.Key) && names.All(ours))
                 {
-                    messageTable.Add(identity, CreateTuple(name, string.Empty, category));
+                    messageTable.Add(names.Key, CreateTuple(names.First(), string.Empty, category));
                 }
             }
         }
+
+        private static readonly Lazy<ILookup<MessageIdentity, string>> NamesByValue = new Lazy<ILookup<MessageIdentity, string>>(
+            () => Enum.GetNames(typeof(MessageIdentity)).ToLookup(name => (MessageIdentity)Enum.Parse(typeof(MessageIdentity), name)));
     }
 }

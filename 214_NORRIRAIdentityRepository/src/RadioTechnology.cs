@@ -62,6 +62,20 @@ namespace NORRIRA.IdentityRepository
         Cdma1X = Cdma,
         IS95 = Cdma,
         CdmaOne = Cdma,
+        // The shared transformations' (348) names: UMTS, and CDMA2000 HRPD (EV-DO).
+        Umts = Wcdma,
+        CdmaHighRateData = Evdo,
+        // The refinement utilities' (107) names: LTE and LTE FDD; CDMA2000 HRPD and 1xRTT; CDMA 1x and EV-DO; the
+        // UTRA TDD target of a cell reselection that gives a cell parameter id (WCDMADATA; guess). CDMA 1x with the
+        // channelized data channels stands apart from CDMA 1x in the code's switches: 1x together with EV-DO (guess).
+        LTE = Lte,
+        LTEFDD = LteFdd,
+        CDMA2000_HRPD = Evdo,
+        CDMA2000_1XRTT = Cdma,
+        CdmaOneX = Cdma,
+        CdmaEvdo = Evdo,
+        CdmaOneXAndChannelized = Cdma | Evdo,
+        WCDMADATA = WcdmaTdd,
         // The names of RouteDiary's licence tickets for the technologies above.
         RADIO_TECHNOLOGY_CDMA = Cdma,
         RADIO_TECHNOLOGY_UMTS = Wcdma,

@@ -195,6 +195,14 @@ namespace NORRIRA.IdentityRepository
         Control,
         // The performance test service an addition waits on after a reboot (service control).
         PerformanceTestService,
+        // The on device generic message report services whose script executer labels the refinement utilities' (107)
+        // session filter follows. Values of their own (guesses).
+        OndeviceGenericMessageReportGsm = 0x6000,
+        OndeviceGenericMessageReportGsmNpd = 0x6001,
+        OndeviceGenericMessageReportWcdma = 0x6002,
+        OndeviceGenericMessageReportGsmLegacy = 0x6003,
+        OndeviceGenericMessageReportIqController = 0x6004,
+        OndeviceGenericMessageReportIqControllerLegacy = 0x6005,
         Empty = None,
         Undefined = None
     }

@@ -100,5 +100,7 @@ namespace NORRIRA.Decoder.Framework
 		RrcReleaseCcchWasIdentifiedAsAddressedToThisMs,
 		ULMultirateConfiguration,
 		ms_AddressedInCcchOrder,
+		// Set on the first message of a stream (the refinement utilities' (107) message extensions read it).
+		StartOfStream,
 	}
 }

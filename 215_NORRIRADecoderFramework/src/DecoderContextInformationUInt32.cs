@@ -163,5 +163,12 @@ namespace NORRIRA.Decoder.Framework
 		Index,
 		BccOfBcchCarrier,
 		NccOfBcchCarrier,
+
+		// The BCCH carrier the refinement utilities' (107) message extensions read from a message's context.
+		BcchArfcn,
+
+		// The shared transformations' (348) names for the UMTS carrier and scrambling code the decoders set above.
+		UmtsUarfcn = UarfcnDl,
+		UmtsPrimaryScramblingCode = WcdmaScramblingCode,
 	}
 }

@@ -18,7 +18,6 @@ using NORRIRA.Equipment.Pelrebex.Executers;
 using NORRIRA.Equipment.Pelrebex.LogBuilders;
 using NORRIRA.Equipment.Pelrebex.Messages;
 using NORRIRA.Equipment.Pelrebex.Port;
-using NORRIRA.Equipment.Pelrebex.Settings;
 using Timer = System.Timers.Timer;
 
 namespace NORRIRA.Equipment.Pelrebex
@@ -174,7 +173,7 @@ namespace NORRIRA.Equipment.Pelrebex
             }
             else
             {
-                ChannelState = ChannelState.ActivateFailed;
+                ChannelState = ChannelState.ActivationFailed;
             }
         }
 
@@ -328,7 +327,7 @@ namespace NORRIRA.Equipment.Pelrebex
                 {
                     StopDataWatchTimer();
 
-                    ChannelState = ChannelState.ActivateFailed;
+                    ChannelState = ChannelState.ActivationFailed;
                     break;
                 }
                 case ChannelState.Active:
@@ -378,7 +377,7 @@ namespace NORRIRA.Equipment.Pelrebex
             {
                 channelModule.Deactivate();
             }
-            ChannelState = ChannelState.DeactivateFailed;
+            ChannelState = ChannelState.Failed;
         }
 
         private void Cleanup(bool deactivated)

@@ -2,9 +2,6 @@ using System;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Pelrebex.Additions;
-using NORRIRA.Equipment.Pelrebex.Additions.AbstractCommands;
-using NORRIRA.Equipment.Pelrebex.commands;
-using NORRIRA.Equipment.Pelrebex.commands.errors;
 using ArgumentNullException = System.ArgumentNullException;
 using IAsyncResult = System.IAsyncResult;
 
@@ -211,7 +208,7 @@ namespace NORRIRA.Equipment.Pelrebex
             "Microsoft.Design", "CA1021",
             Justification = "The users of this class should know how to use out parameter")]
         protected void BeginDelayedInvoke(out WorkItem workItem,
-                                          Delegate method, object[] args)
+                                          Delegate method, params object[] args)
         {
             if (Synchronizer == null)
                 throw new ArgumentNullException(Properties.Resources.ExceptionChannelModuleSynchronizer);

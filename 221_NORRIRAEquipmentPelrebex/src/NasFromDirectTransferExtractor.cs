@@ -8,19 +8,14 @@ using System.Collections.ObjectModel;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.IdentityRepository;
 using DataModel = NORRIRA.DataModel;
-using DB = NORRIRA.Business.Db;
-using DR = NORRIRA.Domain.Repository;
 using NORRIRA.DataModel;
 using NORRIRA.Core.Trace;
 using NORRIRA.Core;
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.ServiceModel;
-using NORRIRA.Equipment.Common;
-using NORRIRA.Decoder.Physical.Parser;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Equipment.Configuration;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
@@ -123,12 +118,12 @@ namespace NORRIRA.Equipment.Pelrebex
                     {
                         case MessageDirection.Uplink:
                             {
-                                AddGeneratedData(GeneratedMessageType.NAS_UL, new Data(nasBytes.ToArray()));
+                                AddGeneratedData(GeneratedMessageType.UmtsNasLayer3UplinkWithoutHeader, new Data(nasBytes.ToArray()));
                                 break;
                             }
                         default:
                             {
-                                AddGeneratedData(GeneratedMessageType.NAS_DL, new Data(nasBytes.ToArray()));
+                                AddGeneratedData(GeneratedMessageType.UmtsNasLayer3DownlinkWithoutHeader, new Data(nasBytes.ToArray()));
                                 break;
                             }
                     }

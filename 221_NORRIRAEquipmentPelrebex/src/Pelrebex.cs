@@ -3,17 +3,14 @@ using System.ComponentModel;
 
 using NORRIRA.Core;
 using NORRIRA.Core.Trace;
-using NORRIRA.Equipment.Common;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Configuration;
-using NORRIRA.Domain.Repository;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.ServiceModel;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using System.Collections.Generic;
 
-using NORRIRA.Equipment.Pelrebex.Settings;
 
 namespace NORRIRA.Equipment.Pelrebex
 {
@@ -21,7 +18,7 @@ namespace NORRIRA.Equipment.Pelrebex
     /// Class represents an Pelrebex equipment.
     /// </summary>
     [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
-    public class Pelrebex : NORRIRA.Equipment.Framework.Equipment
+    public partial class Pelrebex : NORRIRA.Equipment.Framework.Equipment
     {
         private readonly NORRIRA.Domain.Decoder.IMessageIdentificationManager messageIdentificationManager;
 
@@ -40,7 +37,7 @@ namespace NORRIRA.Equipment.Pelrebex
 
             switch (serviceProviderChannelDescriptor.ChannelCategory)
             {
-                case ChannelCategory.AIR:
+                case ChannelCategory.AirInterface:
                     {
                         serviceProviderChannel = new AirInterfaceChannel(equipmentChannelDescriptor, Settings, Product);
 
@@ -52,6 +49,9 @@ namespace NORRIRA.Equipment.Pelrebex
 
             if (serviceProviderChannel != null)
             {
+                // The product configures the channel with the equipment's settings and AT supervisor.
+                Product.Settings = Settings;
+                Product.AtSupervisor = AtSupervisor;
                 if (Product.Configure(serviceProviderChannel))
                 {
                     serviceProviderChannelList.Add(serviceProviderChannel);
@@ -129,11 +129,12 @@ namespace NORRIRA.Equipment.Pelrebex
 
                     if (channelDescriptor != null && !string.IsNullOrEmpty(channelDescriptor.PortName))
                     {
-                        m_atSupervisor = new PelrebexAtSupervisor(channelDescriptor.PortName, Equipment.AT.PortRetainability.OpenOnDemand);
+                        m_atSupervisor = new PelrebexAtSupervisor(channelDescriptor.PortName, Equipment.AT.PortRetainability.CloseOnRelease);
                     }
                     else
                     {
-                        m_atSupervisor = new PelrebexAtSupervisor(new PortName(), Equipment.AT.PortRetainability.OpenOnFirstMonitorRegistration);
+                        // Guess: with no AT port the supervisor retains none (236 names no "open on first registration").
+                        m_atSupervisor = new PelrebexAtSupervisor(new PortName(), Equipment.AT.PortRetainability.None);
                     }
                 }
 

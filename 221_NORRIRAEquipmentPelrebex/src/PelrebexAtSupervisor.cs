@@ -9,13 +9,14 @@ namespace NORRIRA.Equipment.Pelrebex
     public class PelrebexAtSupervisor : AtPortSupervisor<PelrebexAtHandler, SerialPortLayer>
     {
         public PelrebexAtSupervisor(PortName portName, PortRetainability portRetainability)
-            : base(portName, BaudRate.Enhanced, portRetainability)
+            // Guess: the "enhanced" speed of the AT port, which BaudRate names nowhere, taken as 115200.
+            : base(portName, BaudRate.Baud115200, portRetainability)
         {
         }
 
         protected override IPortLayer CreatePortLayer(PortName portName)
         {
-            return new SerialPortLayer((string)portName, BaudRate.Enhanced, 20, TimeSpan.FromMilliseconds(200), 1024, true, false);
+            return new SerialPortLayer((string)portName, BaudRate.Baud115200, 20, TimeSpan.FromMilliseconds(200), 1024, true, false);
         }
     }
 }

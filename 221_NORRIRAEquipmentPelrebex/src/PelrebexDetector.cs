@@ -5,8 +5,6 @@ using Microsoft.Ccr.Core;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.DataModel;
 using NORRIRA.Configuration;
-using NORRIRA.Services.ApplicationManagement;
-using NORRIRA.Services.ApplicationManagement.Configuration;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Equipment.Pelrebex.AT;
 using NORRIRA.Core;
@@ -19,7 +17,7 @@ namespace NORRIRA.Equipment.Pelrebex
     /// Pelrebex service provider 
     /// </summary>
     
-    public class PelrebexDetector : AutoDetector
+    public partial class PelrebexDetector : AutoDetector
     {
         #region Private data
         private const string m_appleVid = "05AC";
@@ -41,8 +39,9 @@ namespace NORRIRA.Equipment.Pelrebex
             if (!m_atPortCreated)
             {
                 responsePort.Post(
-                    new EquipmentChannelDescriptor(ChannelCategory.Setup_Idle_Leg, ProducerIdentity.NORRIRAService, m_portIdentifier.AtPort,
-                            new FriendlyName()));
+                    // The AT channel, which Pelrebex.AtSupervisor looks up; its producer (a guess) is the service one.
+                    new EquipmentChannelDescriptor(ChannelCategory.AT, ProducerIdentity.Service, m_portIdentifier.AtPort,
+                            new FriendlyName(), null));
                 m_atPortCreated = true;
             }
             else
@@ -142,7 +141,7 @@ namespace NORRIRA.Equipment.Pelrebex
 
             if (m_portIdentifier.AtPort != null && m_portIdentifier.AtPort.Valid)
             {
-                PelrebexAtSupervisor supervisor = new PelrebexAtSupervisor(m_portIdentifier.AtPort, PortRetainability.Continuous);
+                PelrebexAtSupervisor supervisor = new PelrebexAtSupervisor(m_portIdentifier.AtPort, PortRetainability.AlwaysOpen);
 
                 supervisor.UseAtHandler(TimeSpan.FromSeconds(5), (PelrebexAtHandler atHandler) =>
                 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using NORRIRA.Configuration;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.MessageDecoding;
-using NORRIRA.Decoder.Messages.API.SignalingInformationElements;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Core;
@@ -18,7 +16,7 @@ namespace NORRIRA.Equipment.Pelrebex
     /// <summary>
     /// Pelrebex equipment monitor
     /// </summary>
-    public class PelrebexEquipmentMonitor : EquipmentMonitor
+    public partial class PelrebexEquipmentMonitor : EquipmentMonitor
     {
         private NasFromDirectTransferExtractor m_nasExtractor;
         private IMessageIdentificationManager _messageIdentificationManger;
@@ -32,7 +30,7 @@ namespace NORRIRA.Equipment.Pelrebex
         {
             AddBlockingCallStates(EquipmentMonitor.DialServices, EquipmentMonitor.NotIdleCallStates);
             AddBlockingCallStates(EquipmentMonitor.AnswerServices, EquipmentMonitor.NotIdleCallStates);
-            AddBlockingCallStates(new[] { ServiceIdentity.NetworkScanning }, new[] { CallState.Idle });
+            AddBlockingCallStates(new[] { ServiceIdentity.NetworkScan }, new[] { CallState.Idle });
             AddBlockingServices(EquipmentMonitor.VoiceAndVideoServices, EquipmentMonitor.VoiceAndVideoServices); // autodial
 
             CcState = CallState.Idle;
@@ -58,7 +56,7 @@ namespace NORRIRA.Equipment.Pelrebex
                 m_nasExtractor = new NasFromDirectTransferExtractor(_messageIdentificationManger);
             }
 
-            ChannelCategory channelCategory = ChannelCategory.SignalingCore;
+            ChannelCategory channelCategory = ChannelCategory.AirInterface;
 
             List<MessageIdentity> channelMessages = new List<MessageIdentity>();
             
@@ -106,7 +104,7 @@ namespace NORRIRA.Equipment.Pelrebex
             if (IsValidMessage<Connect>(MsgId.MMCSetupReq, message) || 
                 IsValidMessage<ConnectAcknowledge>(MsgId.MMCSetupCnf, message))
             {
-                CcState = CallState.Connected;
+                CcState = CallState.Active;
             }
             else if (IsValidMessage<Disconnect>(MsgId.MMCDisconnectInd, message) ||
                      IsValidMessage<ReleaseComplete>(MsgId.ReleaseCompleteInd, message))
@@ -119,13 +117,13 @@ namespace NORRIRA.Equipment.Pelrebex
                 var setup = message as Setup;
                 if (setup != null && setup.TryDecodeMessage())
                 {
-                    if (setup.Direction == MessageDirection.Sent)
+                    if (setup.Direction == MessageDirection.Uplink)
                     {
-                        CcState = CallState.Dialing;
+                        CcState = CallState.OriginatingCall;
                     }
-                    else if (setup.Direction == MessageDirection.Received)
+                    else if (setup.Direction == MessageDirection.Downlink)
                     {
-                        CcState = CallState.Alerting;
+                        CcState = CallState.IncomingCall;
                     }
                 }
             }

@@ -13,7 +13,7 @@ namespace NORRIRA.Equipment.Pelrebex
     /// <summary>
     /// Port Identifier for an Pelrebex device
     /// </summary>
-    public class PortIdentifier : IDisposableImpl, IPortIdentifier
+    public partial class PortIdentifier : IDisposableImpl, IPortIdentifier
     {
         private DispatcherQueue m_queue;
         private Func<PortName, IPortLayer> m_portLayerFactory;
@@ -141,7 +141,7 @@ namespace NORRIRA.Equipment.Pelrebex
         [ExcludeFromCodeCoverage]
         private static IPortLayer CreatePortLayer(PortName portName)
         {
-            return new SerialPortLayer((string)portName, BaudRate._115200, 1);
+            return new SerialPortLayer((string)portName, BaudRate.Baud115200, 1);
         }
     }
 }

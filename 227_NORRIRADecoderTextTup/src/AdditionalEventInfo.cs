@@ -1,5 +1,4 @@
 using System;
-using GSM=NORRIRA.DataModel.GSM;
 namespace NORRIRA.Decoder.Text.Tup
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
@@ -17,7 +16,7 @@ namespace NORRIRA.Decoder.Text.Tup
     				formatMessageOverride.Invoke(null, new object[]{ message, formatData, context});
     			}
 
-    			formatData.AddField("AddEventInfo", string.Format("{0} - {1}", message.AddEventInfo, Tables.AdditionalEventInfoTable.Lookup(message.AddEventInfo)));
+    			formatData.AddField("AddEventInfo", string.Format("{0} - {1}", message.AddEventInfo, Tables.AdditionalEventInfoTableTable.Lookup(message.AddEventInfo)));
     		}
 
     	}

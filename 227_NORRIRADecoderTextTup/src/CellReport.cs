@@ -1,9 +1,8 @@
 using System;
-using GSM=NORRIRA.DataModel.GSM;
 namespace NORRIRA.Decoder.Text.Tup
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
-    [Decoder.Framework.Text.MessageAttribute(IdentityRepository.MessageIdentity.TupCellReport)]
+    [Decoder.Framework.Text.MessageAttribute(IdentityRepository.MessageIdentity.TupWcdmaCellReport)]
     [System.ComponentModel.DisplayName("Cell Report")]
     public static class CellReport
     {

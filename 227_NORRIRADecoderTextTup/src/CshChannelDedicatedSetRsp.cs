@@ -2,12 +2,9 @@
 
 namespace NORRIRA.Decoder.Text.Tup {
     using System.Reflection;
-    using NORRIRA.Framework;
-    using NORRIRA.Messages;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.Tup;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.Messages.Core;
     using NORRIRA.DataModel;
     
     
@@ -38,8 +35,8 @@ namespace NORRIRA.Decoder.Text.Tup {
             }
 
 			// IE 'result'
-			formatData.BeginIE(IeGenericResponseResult.GetName((int) message.result), IeGenericResponseResult.GetValueText((int) message.result));
-			IeGenericResponseResult.FormatIE((int) message.result, formatData, context);
+			formatData.BeginIE(IeGenericResponseResult.GetName(message.result), IeGenericResponseResult.GetValueText(message.result));
+			IeGenericResponseResult.FormatIE(message.result, formatData, context);
 			formatData.EndIE();
         }
         

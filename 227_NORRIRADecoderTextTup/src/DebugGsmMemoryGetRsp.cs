@@ -2,13 +2,11 @@ using System.ComponentModel;
 using System.Reflection;
 using System.Text;
 
-using IdmDataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.Tup;
 using NORRIRA.IdentityRepository;
-using IdmForm = NORRIRA.Decoder.Text.Tup.TupLABText;
 
 namespace NORRIRA.Decoder.Text.Tup
 {

@@ -35,7 +35,7 @@ namespace NORRIRA.Decoder.Text.Tup
                 if (message.Data != null)
                 {
                     formatData.BeginArray("Data", string.Empty);
-                    byte[] data = message.Data;
+                    byte[] data = System.Linq.Enumerable.ToArray(message.Data);
                     for (int i = 0; i < data.Length; i++)
                     {
                         byte b = data[i];

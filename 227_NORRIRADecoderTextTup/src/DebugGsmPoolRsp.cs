@@ -2,7 +2,6 @@ using System.Text;
 using System.Reflection;
 
 using NORRIRA.Decoder.Framework.Text;
-using MivotoServerSm.MessageIdentification;
 using NORRIRA.Decoder.Messages.Tup;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages;

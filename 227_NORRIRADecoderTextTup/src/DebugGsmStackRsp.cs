@@ -8,7 +8,7 @@ namespace NORRIRA.Decoder.Text.Tup
     /// <summary>
     /// Decoder for TUP message ID 41653: DBG_GSM_STACK_RSP
     /// </summary>
-    [Message(Messages.Tup.MessageId.DebugGsmStackRsp)]
+    [Message(NORRIRA.IdentityRepository.MessageIdentity.DebugGsmStackRsp)]
     [System.ComponentModel.DisplayName("DBG_GSM_STACK_RSP")]
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class DebugGsmStackRsp

@@ -5,7 +5,6 @@ namespace NORRIRA.Decoder.Text.Tup {
 	using System.Linq;
 	using System.Text;
 	using NORRIRA.Decoder.Framework.Text;
-	using NORRIRA.Decoder.Text.SharedUtilityBase;
 	using NORRIRA.Decoder.Messages.Tup;
 	using NORRIRA.Decoder.Messages.SharedUtility;
 

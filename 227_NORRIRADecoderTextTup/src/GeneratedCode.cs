@@ -1,5 +1,5 @@
 using System;
-using ResourceStrings = NORRIRA.Decoder.Text.Tup.Resources.Strings;
+using ResourceStrings = NORRIRA.Refinement.Quavilor.gnga8s;
 namespace NORRIRA.Decoder.Text.Tup {
     /// <summary> Auto-generated helpers class for IeTupChannelReport_HopList</summary>
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]

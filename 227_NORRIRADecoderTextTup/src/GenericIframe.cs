@@ -17,7 +17,7 @@ namespace NORRIRA.Decoder.Text.Tup
         public static void FormatMessage(
             this NORRIRA.Decoder.Messages.Tup.GenericIframe message, FormatData formatter, TextDecoderContext context)
         {
-            if (message.TryDecodeMessage() && message.ProducerIdentity != MessageIdentity.GsmIFrame)
+            if (message.TryDecodeMessage() && message.Identity != MessageIdentity.GsmIFrame)
             {
                 formatter.AddField("IMSI", string.Format(CultureInfo.InvariantCulture, "0x{0:X}", message.Id1));
                 formatter.AddField(

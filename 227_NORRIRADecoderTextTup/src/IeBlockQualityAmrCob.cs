@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 using System.Linq;
 using System.Text;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.Signalling;
 using NORRIRA.Decoder.Messages.Tup;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.Tup.Tables;

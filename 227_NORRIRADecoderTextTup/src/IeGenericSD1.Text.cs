@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.Tup
     using System.CodeDom.Compiler;
     using System.Text;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Text.Providers;
     using NORRIRA.Decoder.Messages.Tup;
     using NORRIRA.Decoder.Text.SharedUtility;
 

@@ -1,4 +1,3 @@
-using GSM=NORRIRA.DataModel.GSM;
 namespace NORRIRA.Decoder.Text.Tup
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]

@@ -6,11 +6,9 @@ using System.Text;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Utility;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.Tup;
 
-using NORRIRA.Decoder.Messages.L3.Tables;
 using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.DataModel;

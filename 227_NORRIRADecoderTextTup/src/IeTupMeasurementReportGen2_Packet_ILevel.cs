@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Text;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.Signalling;
 using NORRIRA.Decoder.Messages.Tup;
 using NORRIRA.Decoder.Framework.Text;
 

@@ -8,7 +8,7 @@ namespace NORRIRA.Decoder.Text.Tup
     /// <summary>
     /// Decoder for TUP message ID 41521: LOG_GSM_FRAME_QUALITY_REPORT_IDLE_SET_RSP
     /// </summary>
-    [Message(Messages.Tup.MessageId.LogGsmFrameQualityReportIdleSetRsp)]
+    [Message(NORRIRA.IdentityRepository.MessageIdentity.LogGsmFrameQualityReportIdleSetRsp)]
     [System.ComponentModel.DisplayName("LOG_GSM_FRAME_QUALITY_REPORT_IDLE_SET_RSP")]
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class LogGsmFrameQualityReportIdleSetRsp

@@ -6,7 +6,6 @@ namespace NORRIRA.Decoder.Text.Tup
     using System.Text;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Text.Providers;
     using NORRIRA.Decoder.Messages.Tup;
     using NORRIRA.IdentityRepository;
 

@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Text.Tup
     using System.Reflection;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.Tup;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.IdentityRepository;

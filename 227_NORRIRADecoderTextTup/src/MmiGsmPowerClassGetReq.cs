@@ -8,7 +8,7 @@ namespace NORRIRA.Decoder.Text.Tup
     /// <summary>
     /// Decoder for TUP message ID 41506: MMI_GSM_POWER_CLASS_GET_REQ
     /// </summary>
-    [Message(Messages.Tup.MessageId.MmiGsmPowerClassGetReq)]
+    [Message(NORRIRA.IdentityRepository.MessageIdentity.MmiGsmPowerClassGetReq)]
     [System.ComponentModel.DisplayName("MMI_GSM_POWER_CLASS_GET_REQ")]
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class MmiGsmPowerClassGetReq

@@ -8,7 +8,7 @@ namespace NORRIRA.Decoder.Text.Tup
     /// <summary>
     /// Decoder for TUP message ID 41517: MMI_GSM_SPEECH_CODEC_SET_RSP
     /// </summary>
-    [Message(Messages.Tup.MessageId.MmiGsmSpeechCodecSetRsp)]
+    [Message(NORRIRA.IdentityRepository.MessageIdentity.MmiGsmSpeechCodecSetRsp)]
     [System.ComponentModel.DisplayName("MMI_GSM_SPEECH_CODEC_SET_RSP")]
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class MmiGsmSpeechCodecSetRsp

@@ -2,12 +2,9 @@
 
 namespace NORRIRA.Decoder.Text.Tup {
     using System.Reflection;
-    using NORRIRA.Framework;
-    using NORRIRA.Messages;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.Tup;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.Messages.Core;
     using NORRIRA.DataModel;
     
     
@@ -37,7 +34,7 @@ namespace NORRIRA.Decoder.Text.Tup {
 					);
             }
 			formatData.BeginIE(IeGenericMMIUnits.GetName(message.MMIUnits), IeGenericMMIUnits.GetValueText(message.MMIUnits));
-			IeGenericMMIUnits.FormatIE((int) message.MMIUnits, formatData, context);
+			IeGenericMMIUnits.FormatIE(message.MMIUnits, formatData, context);
 			formatData.EndIE();
         }
         

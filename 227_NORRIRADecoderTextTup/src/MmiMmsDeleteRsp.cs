@@ -6,14 +6,9 @@ using System.Reflection;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Assigners;
-using NORRIRA.Decoder.Framework.Extractors;
-using NORRIRA.Decoder.Framework.Formatters;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Tup;
-using NORRIRA.Decoder.Messages.Tup.Constants;
-using NORRIRA.Decoder.Messages.Tup.Enumerations;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
 namespace NORRIRA.Decoder.Text.Tup

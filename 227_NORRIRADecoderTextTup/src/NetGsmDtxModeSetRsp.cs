@@ -8,7 +8,7 @@ namespace NORRIRA.Decoder.Text.Tup
     /// <summary>
     /// Decoder for TUP message ID 41605: NET_GSM_DTX_MODE_SET_RSP
     /// </summary>
-    [Message(Messages.Tup.MessageId.NetGsmDtxModeSetRsp)]
+    [Message(NORRIRA.IdentityRepository.MessageIdentity.NetGsmDtxModeSetRsp)]
     [System.ComponentModel.DisplayName("NET_GSM_DTX_MODE_SET_RSP")]
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class NetGsmDtxModeSetRsp

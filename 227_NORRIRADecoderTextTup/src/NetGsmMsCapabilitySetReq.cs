@@ -4,13 +4,11 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 
-using IdmDataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Tup;
 using NORRIRA.Decoder.Text.Tup.Tables;
 using NORRIRA.IdentityRepository;
-using IdmForm = NORRIRA.Decoder.Text.Tup.TupLABText;
 
 namespace NORRIRA.Decoder.Text.Tup
 {

@@ -8,7 +8,7 @@ namespace NORRIRA.Decoder.Text.Tup
     /// <summary>
     /// Decoder for TUP message ID 41636: NET_GSM_MS_CAPABILITY_SET_RSP
     /// </summary>
-    [Message(Messages.Tup.MessageId.NetGsmMsCapabilitySetRsp)]
+    [Message(NORRIRA.IdentityRepository.MessageIdentity.NetGsmMsCapabilitySetRsp)]
     [System.ComponentModel.DisplayName("NET_GSM_MS_CAPABILITY_SET_RSP")]
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class NetGsmMsCapabilitySetRsp

@@ -9,7 +9,7 @@ namespace NORRIRA.Decoder.Text.Tup
     /// <summary>
     /// Decoder for TUP message ID 41642: NET_GSM_MS_CONNECTION_GET_RSP
     /// </summary>
-    [Message(Messages.Tup.MessageId.NetGsmMsConnectionGetRsp)]
+    [Message(NORRIRA.IdentityRepository.MessageIdentity.NetGsmMsConnectionGetRsp)]
     [System.ComponentModel.DisplayName("NET_GSM_MS_CONNECTION_GET_RSP")]
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class NetGsmMsConnectionGetRsp

@@ -8,7 +8,7 @@ namespace NORRIRA.Decoder.Text.Tup
     /// <summary>
     /// Decoder for TUP message ID 41629: NET_GSM_POWER_LEVEL_GET_REQ
     /// </summary>
-    [Message(Messages.Tup.MessageId.NetGsmPowerLevelGetReq)]
+    [Message(NORRIRA.IdentityRepository.MessageIdentity.NetGsmPowerLevelGetReq)]
     [System.ComponentModel.DisplayName("NET_GSM_POWER_LEVEL_GET_REQ")]
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class NetGsmPowerLevelGetReq

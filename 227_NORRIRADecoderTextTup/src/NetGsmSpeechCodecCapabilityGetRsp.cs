@@ -8,7 +8,7 @@ namespace NORRIRA.Decoder.Text.Tup
     /// <summary>
     /// Decoder for TUP message ID 41615: NET_GSM_SPEECH_CODEC_CAPABILITY_GET_RSP
     /// </summary>
-    [Message(Messages.Tup.MessageId.NetGsmSpeechCodecCapabilityGetRsp)]
+    [Message(NORRIRA.IdentityRepository.MessageIdentity.NetGsmSpeechCodecCapabilityGetRsp)]
     [System.ComponentModel.DisplayName("NET_GSM_SPEECH_CODEC_CAPABILITY_GET_RSP")]
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class NetGsmSpeechCodecCapabilityGetRsp

@@ -8,7 +8,7 @@ namespace NORRIRA.Decoder.Text.Tup
     /// <summary>
     /// Decoder for TUP message ID 41618: NET_GSM_TCH_LOOP_GET_REQ
     /// </summary>
-    [Message(Messages.Tup.MessageId.NetGsmTchLoopGetReq)]
+    [Message(NORRIRA.IdentityRepository.MessageIdentity.NetGsmTchLoopGetReq)]
     [System.ComponentModel.DisplayName("NET_GSM_TCH_LOOP_GET_REQ")]
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class NetGsmTchLoopGetReq

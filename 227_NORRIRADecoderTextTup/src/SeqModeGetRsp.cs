@@ -4,8 +4,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.BinaryDecoding;
-using NORRIRA.Decoder.Framework.Diagnostics;
 using NORRIRA.Decoder.Framework.Text; 
 using NORRIRA.Decoder.Messages.Tup;
 using NORRIRA.Decoder.Text.SharedUtility;

@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Text.Tup
     using NORRIRA.Decoder.Messages.Tup;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using System.Text;
     using System.CodeDom.Compiler;
     using System.Reflection;

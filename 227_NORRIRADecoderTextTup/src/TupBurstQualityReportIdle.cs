@@ -5,7 +5,6 @@ namespace NORRIRA.Decoder.Text.Tup
 	using System.ComponentModel;
 	using System.Reflection;
 	using System.CodeDom.Compiler;
-	using NORRIRA.Decoder.Text.Tup.Model;
 
 	[NORRIRA.Decoder.Framework.Text.Message(NORRIRA.IdentityRepository.MessageIdentity.TUP_BURST_QUALITY_REPORT_IDLE)]
 	[DisplayNameAttribute("Burst Quality Report Idle")]

@@ -11,6 +11,8 @@ using NORRIRA.Decoder.Messages.Tup;
 using NORRIRA.Decoder.Text.Tup.Tables;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.L3;
+using IeChannelDescription2 = NORRIRA.Decoder.Text.L3.IeChannelDescription2;
+using IePacketChannelDescription = NORRIRA.Decoder.Text.L3.IePacketChannelDescription;
 
 #pragma warning disable 1591
 namespace NORRIRA.Decoder.Text.Tup

@@ -1,5 +1,4 @@
 using System;
-using GSM=NORRIRA.DataModel.GSM;
 namespace NORRIRA.Decoder.Text.Tup
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]

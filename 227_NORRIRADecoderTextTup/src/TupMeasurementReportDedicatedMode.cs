@@ -5,7 +5,6 @@ namespace NORRIRA.Decoder.Text.Tup
 	using System.ComponentModel;
 	using System.Reflection;
 	using System.CodeDom.Compiler;
-	using NORRIRA.Decoder.Text.Tup.Model;
 
 	[NORRIRA.Decoder.Framework.Text.Message(NORRIRA.IdentityRepository.MessageIdentity.TUP_MEASUREMENT_REPORT)]
 	[DisplayNameAttribute("Measurement Report - Dedicated Mode")]

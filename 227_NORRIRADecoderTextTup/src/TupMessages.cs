@@ -21,8 +21,8 @@ namespace NORRIRA.Decoder.Text.Tup
                     foreach (NORRIRA.Decoder.Messages.Tup.IeScanSettings element in message.MessageData)
                     {
                         formatData.BeginArrayItem(itemName);
-                        formatData.BeginIE(NORRIRA.Decoder.Messages.Tup.IeScanSettings.GetName(element), NORRIRA.Decoder.Messages.Tup.IeScanSettings.GetValueText(element));
-                        NORRIRA.Decoder.Messages.Tup.IeScanSettings.FormatIE(element, formatData, context);
+                        formatData.BeginIE(NORRIRA.Decoder.Text.Tup.IeScanSettings.GetName(element), NORRIRA.Decoder.Text.Tup.IeScanSettings.GetValueText(element));
+                        NORRIRA.Decoder.Text.Tup.IeScanSettings.FormatIE(element, formatData, context);
                         formatData.EndIE();
                         formatData.EndArrayItem();
                     }
@@ -59,8 +59,8 @@ namespace NORRIRA.Decoder.Text.Tup
                 {
                     formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
                 }
-                formatData.BeginIE(NORRIRA.Decoder.Messages.Tup.IeGenericResponseResult.GetName(message.result), NORRIRA.Decoder.Messages.Tup.IeGenericResponseResult.GetValueText(message.result));
-                NORRIRA.Decoder.Messages.Tup.IeGenericResponseResult.FormatIE(message.result, formatData, context);
+                formatData.BeginIE(NORRIRA.Decoder.Text.Tup.IeGenericResponseResult.GetName(message.result), NORRIRA.Decoder.Text.Tup.IeGenericResponseResult.GetValueText(message.result));
+                NORRIRA.Decoder.Text.Tup.IeGenericResponseResult.FormatIE(message.result, formatData, context);
                 formatData.EndIE();
             }
         }
@@ -139,8 +139,8 @@ namespace NORRIRA.Decoder.Text.Tup
                 {
                     formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
                 }
-                formatData.BeginIE(NORRIRA.Decoder.Messages.Tup.IeGenericResponseResult.GetName(message.result), NORRIRA.Decoder.Messages.Tup.IeGenericResponseResult.GetValueText(message.result));
-                NORRIRA.Decoder.Messages.Tup.IeGenericResponseResult.FormatIE(message.result, formatData, context);
+                formatData.BeginIE(NORRIRA.Decoder.Text.Tup.IeGenericResponseResult.GetName(message.result), NORRIRA.Decoder.Text.Tup.IeGenericResponseResult.GetValueText(message.result));
+                NORRIRA.Decoder.Text.Tup.IeGenericResponseResult.FormatIE(message.result, formatData, context);
                 formatData.EndIE();
             }
         }
@@ -205,8 +205,8 @@ namespace NORRIRA.Decoder.Text.Tup
                 {
                     formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
                 }
-                formatData.BeginIE(NORRIRA.Decoder.Messages.Tup.IeGenericResponseResult.GetName(message.result), NORRIRA.Decoder.Messages.Tup.IeGenericResponseResult.GetValueText(message.result));
-                NORRIRA.Decoder.Messages.Tup.IeGenericResponseResult.FormatIE(message.result, formatData, context);
+                formatData.BeginIE(NORRIRA.Decoder.Text.Tup.IeGenericResponseResult.GetName(message.result), NORRIRA.Decoder.Text.Tup.IeGenericResponseResult.GetValueText(message.result));
+                NORRIRA.Decoder.Text.Tup.IeGenericResponseResult.FormatIE(message.result, formatData, context);
                 formatData.EndIE();
             }
         }
@@ -239,13 +239,13 @@ namespace NORRIRA.Decoder.Text.Tup
                 {
                     formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
                 }
-                formatData.BeginIE(NORRIRA.Decoder.Messages.Tup.IeGenericResponseResult.GetName(message.result), NORRIRA.Decoder.Messages.Tup.IeGenericResponseResult.GetValueText(message.result));
-                NORRIRA.Decoder.Messages.Tup.IeGenericResponseResult.FormatIE(message.result, formatData, context);
+                formatData.BeginIE(NORRIRA.Decoder.Text.Tup.IeGenericResponseResult.GetName(message.result), NORRIRA.Decoder.Text.Tup.IeGenericResponseResult.GetValueText(message.result));
+                NORRIRA.Decoder.Text.Tup.IeGenericResponseResult.FormatIE(message.result, formatData, context);
                 formatData.EndIE();
                 if (message.OptionalVALID != null)
                 {
-                    formatData.BeginIE(NORRIRA.Decoder.Messages.Tup.IeGenericAR1.GetName(message.OptionalVALID.AR1), NORRIRA.Decoder.Messages.Tup.IeGenericAR1.GetValueText(message.OptionalVALID.AR1));
-                    NORRIRA.Decoder.Messages.Tup.IeGenericAR1.FormatIE(message.OptionalVALID.AR1, formatData, context);
+                    formatData.BeginIE(NORRIRA.Decoder.Text.Tup.IeGenericAR1.GetName(message.OptionalVALID.AR1), NORRIRA.Decoder.Text.Tup.IeGenericAR1.GetValueText(message.OptionalVALID.AR1));
+                    NORRIRA.Decoder.Text.Tup.IeGenericAR1.FormatIE(message.OptionalVALID.AR1, formatData, context);
                     formatData.EndIE();
                 }
 
@@ -280,8 +280,8 @@ namespace NORRIRA.Decoder.Text.Tup
                 {
                     formatMessageMethod.Invoke(null, new object[] { message, formatData, context });
                 }
-                formatData.BeginIE(NORRIRA.Decoder.Messages.Tup.IeGenericResponseResult.GetName(message.result), NORRIRA.Decoder.Messages.Tup.IeGenericResponseResult.GetValueText(message.result));
-                NORRIRA.Decoder.Messages.Tup.IeGenericResponseResult.FormatIE(message.result, formatData, context);
+                formatData.BeginIE(NORRIRA.Decoder.Text.Tup.IeGenericResponseResult.GetName(message.result), NORRIRA.Decoder.Text.Tup.IeGenericResponseResult.GetValueText(message.result));
+                NORRIRA.Decoder.Text.Tup.IeGenericResponseResult.FormatIE(message.result, formatData, context);
                 formatData.EndIE();
                 if (message.OptionalVALID != null)
                 {

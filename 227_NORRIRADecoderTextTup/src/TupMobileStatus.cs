@@ -7,7 +7,6 @@ namespace NORRIRA.Decoder.Text.Tup
 	using System.CodeDom.Compiler;
 	using NORRIRA.Decoder.Text.L3;
 	using NORRIRA.Decoder.Text.SharedUtility;
-	using NORRIRA.Decoder.Text.Tup.Model;
 
 	[NORRIRA.Decoder.Framework.Text.Message(NORRIRA.IdentityRepository.MessageIdentity.TUP_MOBILE_STATUS)]
 	[DisplayNameAttribute("Mobile Status")]

@@ -212,6 +212,11 @@ namespace NORRIRA.Decoder.Text.Tup
             AddSupportedItem(ProducerIdentity.L2_MONITOR_WCDMA);
 
             AddSupportedItem(ProducerIdentity.L2_MONITOR_LTE);
+
+            // The TUP producers whose messages 241's identification decoder identifies, and that these formatters
+            // format: without them the text decoder manager never hands a TUP message to this decoder.
+            foreach (ProducerIdentity producer in new NORRIRA.Decoder.Messages.Tup.TupMessageIdentificationDecoder().SupportedItems)
+                AddSupportedItem(producer);
         }
 
         #endregion

@@ -3,16 +3,8 @@ using System.Diagnostics.CodeAnalysis;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.TransportMessage;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
-using ITem = NORRIRA.Decoder.Framework.Text.FormatData.Item;
-using UIL3 = NORRIRA.UIResource.L3Messages;
-using TML3 = NORRIRA.Language.NORRIRALanguage.Data.UIResource.L3Messages;
-using TMSH = NORRIRA.Language.NORRIRALanguage.Data.UIResource.SharedHelpers;
-using TME  = NORRIRA.Language.NORRIRALanguage.Data.UIResource.Events;
-using TMA  = NORRIRA.Language.NORRIRALanguage.Data.UIResource.Analyzers;
-using TMSB = NORRIRA.Language.NORRIRALanguage.Data.UIResource.Shared;
 namespace NORRIRA.Decoder.Text.L3Eps
 {
     [MessageAttribute(MessageIdentity.LteEmmInformation)] [System.ComponentModel.DisplayName("EMM Information")]

@@ -36,7 +36,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
 	///
 	///</summary>
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	[MessageAttribute(L3Eps.MessageIdentification.EpsCsfbParametersRequestCdma2000)]
+	[MessageAttribute(MessageIdentity.EpsCsfbParametersRequestCdma2000)]
 	[DisplayName("CSFB Parameters Request CDMA2000 (UL-DCCH)")]
 	public static class EpsCsfbParametersRequestCdma2000
 	{

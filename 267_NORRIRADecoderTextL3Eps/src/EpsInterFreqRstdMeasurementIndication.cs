@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
     using System.Reflection;
     using NORRIRA.Decoder.Messages.L3Eps;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     
     /// <summary>
@@ -65,7 +66,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
             formatData.AddField("Extension Type", extensionType );
         if (message.Optionalc1 != null)
         {
-                    Choice_2 c1 = message.Optionalc1; 
+                    var c1 = message.Optionalc1; 
             string subtype = string.Empty;
             switch (c1._choice_4)
             {
@@ -88,8 +89,8 @@ namespace NORRIRA.Decoder.Text.L3Eps
             formatData.AddField("Sub Extension Type", subtype );
             if (c1.OptionalinterFreqRSTDMeasurementIndication_r10 != null)
             {
-                formatData.BeginIE("Inter-Freq RSTD Measurement Indication-r10-IEs", NORRIRA.Decoder.Messages.L3Eps.IeInterFreqRSTDMeasurementIndication_r10_IEs.GetValueText(c1.OptionalinterFreqRSTDMeasurementIndication_r10));
-                NORRIRA.Decoder.Messages.L3Eps.IeInterFreqRSTDMeasurementIndication_r10_IEs.FormatIE(c1.OptionalinterFreqRSTDMeasurementIndication_r10, formatData, context);
+                formatData.BeginIE("Inter-Freq RSTD Measurement Indication-r10-IEs", NORRIRA.Decoder.Text.L3Eps.IeInterFreqRSTDMeasurementIndication_r10_IEs.GetValueText(c1.OptionalinterFreqRSTDMeasurementIndication_r10));
+                NORRIRA.Decoder.Text.L3Eps.IeInterFreqRSTDMeasurementIndication_r10_IEs.FormatIE(c1.OptionalinterFreqRSTDMeasurementIndication_r10, formatData, context);
                 formatData.EndIE();
             }
             

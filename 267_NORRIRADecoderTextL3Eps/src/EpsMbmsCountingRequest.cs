@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Messages.L3Eps;

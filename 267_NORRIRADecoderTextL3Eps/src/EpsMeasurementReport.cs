@@ -41,7 +41,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
 	///
 	///</summary>
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	[MessageAttribute(L3Eps.MessageIdentification.EpsMeasurementReport)]
+	[MessageAttribute(MessageIdentity.EpsMeasurementReport)]
 	[DisplayName("Measurement Report (UL-DCCH)")]
 	public static class EpsMeasurementReport
 	{

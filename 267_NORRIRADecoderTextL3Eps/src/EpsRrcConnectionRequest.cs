@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
     using System.Reflection;
     using NORRIRA.Decoder.Messages.L3Eps;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     
     /// <summary>
@@ -61,11 +62,11 @@ namespace NORRIRA.Decoder.Text.L3Eps
         formatData.AddField("Extension Type", extensionType );
     if (message.OptionalrrcConnectionRequest_r8 != null)
             {
-                formatData.BeginIE("RRC Connection Request-r8-IEs", NORRIRA.Decoder.Messages.L3Eps.IeRRCConnectionRequest_r8_IEs.GetValueText(message.OptionalrrcConnectionRequest_r8));
-                NORRIRA.Decoder.Messages.L3Eps.IeRRCConnectionRequest_r8_IEs.FormatIE(message.OptionalrrcConnectionRequest_r8, formatData, context);
+                formatData.BeginIE("RRC Connection Request-r8-IEs", NORRIRA.Decoder.Text.L3Eps.IeRRCConnectionRequest_r8_IEs.GetValueText(message.OptionalrrcConnectionRequest_r8));
+                NORRIRA.Decoder.Text.L3Eps.IeRRCConnectionRequest_r8_IEs.FormatIE(message.OptionalrrcConnectionRequest_r8, formatData, context);
                 formatData.EndIE();
             }
-            Choice_1 optionalcriticalExtensionsFuture = message.OptionalcriticalExtensionsFuture; 
+            var optionalcriticalExtensionsFuture = message.OptionalcriticalExtensionsFuture; 
              
         }
         

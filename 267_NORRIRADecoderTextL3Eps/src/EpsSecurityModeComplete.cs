@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
     using System.Reflection;
     using NORRIRA.Decoder.Messages.L3Eps;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     
     /// <summary>
@@ -42,8 +43,8 @@ namespace NORRIRA.Decoder.Text.L3Eps
         new object[] { message, formatData, context });
             
         }
-        formatData.BeginIE("RRC Transaction Identifier", NORRIRA.Decoder.Messages.L3Eps.IeRRC_TransactionIdentifier.GetValueText(message.rrc_TransactionIdentifier));
-        NORRIRA.Decoder.Messages.L3Eps.IeRRC_TransactionIdentifier.FormatIE(message.rrc_TransactionIdentifier, formatData, context);
+        formatData.BeginIE("RRC Transaction Identifier", NORRIRA.Decoder.Text.L3Eps.IeRRC_TransactionIdentifier.GetValueText(message.rrc_TransactionIdentifier));
+        NORRIRA.Decoder.Text.L3Eps.IeRRC_TransactionIdentifier.FormatIE(message.rrc_TransactionIdentifier, formatData, context);
         formatData.EndIE();
         string extensionType = string.Empty;
         switch (message._choice_2)
@@ -64,11 +65,11 @@ namespace NORRIRA.Decoder.Text.L3Eps
         formatData.AddField("Extension Type", extensionType );
     if (message.OptionalsecurityModeComplete_r8 != null)
             {
-                formatData.BeginIE("Security Mode Complete-r8-IEs", NORRIRA.Decoder.Messages.L3Eps.IeSecurityModeComplete_r8_IEs.GetValueText(message.OptionalsecurityModeComplete_r8));
-                NORRIRA.Decoder.Messages.L3Eps.IeSecurityModeComplete_r8_IEs.FormatIE(message.OptionalsecurityModeComplete_r8, formatData, context);
+                formatData.BeginIE("Security Mode Complete-r8-IEs", NORRIRA.Decoder.Text.L3Eps.IeSecurityModeComplete_r8_IEs.GetValueText(message.OptionalsecurityModeComplete_r8));
+                NORRIRA.Decoder.Text.L3Eps.IeSecurityModeComplete_r8_IEs.FormatIE(message.OptionalsecurityModeComplete_r8, formatData, context);
                 formatData.EndIE();
             }
-            Choice_1 optionalcriticalExtensionsFuture = message.OptionalcriticalExtensionsFuture; 
+            var optionalcriticalExtensionsFuture = message.OptionalcriticalExtensionsFuture; 
              
         }
         

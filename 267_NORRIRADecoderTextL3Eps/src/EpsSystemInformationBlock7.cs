@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.L3.Utility.Types;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Text.L3;
 using NORRIRA.IdentityRepository;

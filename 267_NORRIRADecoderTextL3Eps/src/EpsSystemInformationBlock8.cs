@@ -1,8 +1,6 @@
 using System.ComponentModel;
 
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.L3.SystemInformation;
-using NORRIRA.Decoder.Messages.L3.Utility.Types;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Text.L3;
 using NORRIRA.IdentityRepository;

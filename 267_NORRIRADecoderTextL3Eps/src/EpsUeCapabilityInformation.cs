@@ -48,7 +48,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
 	///
 	///</summary>
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	[MessageAttribute(L3Eps.MessageIdentification.EpsUeCapabilityInformation)]
+	[MessageAttribute(MessageIdentity.EpsUeCapabilityInformation)]
 	[DisplayName("UE Capability Information (UL-DCCH)")]
 	public static class EpsUeCapabilityInformation
 	{

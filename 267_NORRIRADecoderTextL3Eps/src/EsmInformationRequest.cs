@@ -7,8 +7,6 @@ using System.Reflection;
 
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Framework.ErrorHandling;
-using NORRIRA.Decoder.Framework.Formatters;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3Eps;
 

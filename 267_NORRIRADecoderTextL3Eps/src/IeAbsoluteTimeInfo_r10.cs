@@ -7,9 +7,6 @@ using NORRIRA.Decoder.Text.L3Eps;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.Serialization;
-using NORRIRA.Decoder.Messages.IeUtility;
-using NORRIRA.Decoder.Framework.Text.Style;
 
 namespace NORRIRA.Decoder.Text.L3Eps
 {

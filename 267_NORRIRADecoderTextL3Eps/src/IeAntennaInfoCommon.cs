@@ -2,7 +2,6 @@ using System.Text;
 #pragma warning disable 109
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Common;
 using NORRIRA.Decoder.Text.L3;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Text;

@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Text.L3Eps
     using System.Text;
     using System.CodeDom.Compiler;
 
-    using NORRIRA.DataModel.Identity;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Text.SharedUtility;
@@ -24,7 +23,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
             if (ie.OptionalbandClass != null)
             {
                 string bandClassFieldText = String.Empty;
-                bandClassFieldText = String.Format("{0}", Decoder.Text.L3Eps.Tables.BandclassCDMA2000Table.Lookup(ie.OptionalbandClass.Value));
+                bandClassFieldText = String.Format("{0}", NORRIRA.Decoder.Text.L3Eps.Tables.BandclassCDMA2000Table.Lookup(ie.OptionalbandClass.Value));
                 formatData.AddField("BandClass", bandClassFieldText, new object[] { });
             }
             if (ie.OptionalbandClassExtension != null)

@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Text.L3Eps
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.L3Eps;
-    using NORRIRA.Decoder.Text.L3.Types;
     using NORRIRA.Decoder.Text.SharedUtility;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
@@ -59,7 +58,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
                 }
 
                 string simultaneousAckNackAndCQIFormat3 = string.Empty;
-                if (ie.Optionalsetup.simultaneousAckNackAndCQI)
+                if (ie.Optionalsetup.simultaneousAckNackAndCQI != 0)
                 {
                     simultaneousAckNackAndCQIFormat3 = IeStrings.True;
                 }

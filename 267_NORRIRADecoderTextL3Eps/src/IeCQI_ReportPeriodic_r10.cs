@@ -84,7 +84,7 @@ public static class IeCQI_ReportPeriodic_r10
 
             result = string.Empty;
 
-            if (ie.Optionalsetup.simultaneousAckNackAndCQI == false)
+            if (ie.Optionalsetup.simultaneousAckNackAndCQI == 0)
                 result = "FALSE";
             else
                 result = "TRUE";

@@ -17,7 +17,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
 			
             if (ie._sequence_1 != null)
 			{
-				formatData.BeginArray("CSI-RS-ConfigNZPToReleaseList-r11");
+				formatData.BeginArray("CSI-RS-ConfigNZPToReleaseList-r11", string.Empty);
 
                 foreach (var element in ie._sequence_1)
 				{

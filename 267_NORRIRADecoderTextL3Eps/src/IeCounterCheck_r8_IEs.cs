@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.L3Eps
 	using System.CodeDom.Compiler;
 	using NORRIRA.Decoder.Framework.Text;
 	using NORRIRA.Decoder.Messages.L3Eps;
-	using NORRIRA.Decoder.SupportedMessages;
 
 	#region Namespace(s)
 

@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
     /// See 3GPP TS 24.301 9.9.3.8
     /// </summary>
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    public static class IeDetachType
+    public static partial class IeDetachType
     {
         /// <summary>
         /// Formats an IE of to the formatData object

@@ -1,6 +1,4 @@
 using System.CodeDom.Compiler;
-using NORRIRA.DataModel.Protocol;
-using NORRIRA.DataModel.TTI.Layer3.LteRrc;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Messages.L3;

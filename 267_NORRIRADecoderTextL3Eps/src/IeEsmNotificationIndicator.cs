@@ -3,7 +3,6 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 
-using NORRIRA.Decoder.Framework.Formatters;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.L3Eps.Tables;
 

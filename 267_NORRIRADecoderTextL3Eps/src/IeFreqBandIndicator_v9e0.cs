@@ -3,7 +3,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text;
 using NORRIRA.Decoder.Messages.L3Eps;
-using NORRIRA.Decoder.Messages.L3Eps.SerializationRuleSets;
 
 namespace NORRIRA.Decoder.Text.L3Eps
 {

@@ -7,8 +7,6 @@ using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 
-using TCDMDI = NORRIRA.DataModel.ChannelModel.DataItems;
-using ThreadIdentity = NORRIRA.IdentityRepository.ThreadIdentity;
 
 namespace NORRIRA.Decoder.Text.L3Eps
 {

@@ -37,7 +37,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
 			formatData.EndIE();
 
 			string value = string.Empty;
-			if (ie.interRAT_PS_HO_ToGERAN)
+			if (ie.interRAT_PS_HO_ToGERAN != 0)
 			{
 				value = gnga8s.qfuvok("Կ৯۩", 13095);
 			}

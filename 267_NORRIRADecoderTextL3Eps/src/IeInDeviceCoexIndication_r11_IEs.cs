@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using Norrira.Utilities;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Messages.L3Eps;

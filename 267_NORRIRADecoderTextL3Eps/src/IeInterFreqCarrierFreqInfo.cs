@@ -69,7 +69,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
             formatData.AddField("allowedMeasBandwidth", allowedBandwidth);
 
             string presenceAntennaPortText;
-            if (ie.presenceAntennaPort1 == 0)
+            if (ie.presenceAntennaPort1 == false)
             {
                 presenceAntennaPortText = "FALSE";
             }
@@ -161,7 +161,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
                 }
 
                 //unknownExtensionAddition
-                IeAsn1PerUnknownExtensionAddition.FormatIE(ie.OptionalExtension.UnknownExtensionAddition, formatData, context);
+                NORRIRA.Decoder.Text.SharedUtility.IeAsn1PerUnknownExtensionAddition.FormatIE(ie.OptionalExtension.UnknownExtensionAddition, formatData, context);
             }
         }
         

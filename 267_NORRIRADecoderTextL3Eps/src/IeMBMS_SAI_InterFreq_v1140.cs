@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Text.L3Eps
     using System.Text;
     using System.CodeDom.Compiler;
 
-    using NORRIRA.DataModel.Identity;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
 

@@ -5,7 +5,6 @@ namespace NORRIRA.Decoder.Text.L3Eps
     using System.Text;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3Eps;
-    using NORRIRA.Decoder.Messages.SharedUtility.IeResult;
 
     [SuppressMessage("StyleCop.CSharp.NamingRules", "SA1300:ElementMustBeginWithUpperCaseLetter", Justification = "Reviewed.")]
     [SuppressMessage("StyleCop.CSharp.NamingRules", "SA1302:InterfaceNamesMustBeginWithI", Justification = "Reviewed.")]

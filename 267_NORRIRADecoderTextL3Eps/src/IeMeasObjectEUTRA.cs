@@ -5,7 +5,6 @@ namespace NORRIRA.Decoder.Text.L3Eps
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.L3Eps;
     using NORRIRA.Decoder.Text.L3Eps.Tables;
-    using NORRIRA.Decoder.Text.L3.Types;
     using NORRIRA.Decoder.Text.SharedUtility;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
@@ -19,7 +18,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
             string transmissionBandwidth = string.Format("{0}", AllowedMeasBandwidthTable.Lookup(ie.allowedMeasBandwidth));
             formatData.AddField("allowedMeasBandwidth", transmissionBandwidth);
             string presenceAntennaPort1 = string.Empty;
-            if (ie.presenceAntennaPort1 == false)
+            if (ie.presenceAntennaPort1 == 0)
             {
                 presenceAntennaPort1 = IeStrings.False;
             }

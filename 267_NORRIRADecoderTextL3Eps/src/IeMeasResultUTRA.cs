@@ -7,10 +7,6 @@ using NORRIRA.Decoder.Text.L3Eps.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.L3;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Codec;
-using NORRIRA.Decoder.Framework.Codec.Asn1;
-using NORRIRA.Decoder.Framework.Common;
-using NORRIRA.Decoder.Framework.Instance;
 using NORRIRA.Decoder.Framework.Text;
 
 namespace NORRIRA.Decoder.Text.L3Eps
@@ -135,7 +131,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
                             formatData.EndIE();
                         }
                     }
-                    IeAsn1PerUnknownExtensionAddition.FormatIE(ie.OptionalExtension.UnknownExtensionAddition, formatData, context);
+                    NORRIRA.Decoder.Text.SharedUtility.IeAsn1PerUnknownExtensionAddition.FormatIE(ie.OptionalExtension.UnknownExtensionAddition, formatData, context);
                 }
                 return;
             }

@@ -7,8 +7,6 @@ using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 
-using TCDMDI = NORRIRA.DataModel.ChannelModel.DataItems;
-using ThreadIdentity = NORRIRA.IdentityRepository.ThreadIdentity;
 
 namespace NORRIRA.Decoder.Text.L3Eps
 {
@@ -101,8 +99,8 @@ namespace NORRIRA.Decoder.Text.L3Eps
                 if (ie.OptionalmeasResultNeighCells.OptionalExtendedScope != null)
                 {
                     formatData.AddField("NumberOfExtendedBytes", "Extension");
-                    formatData.BeginIE(IeAsn1PerSemiConstrainedWholeNumber.GetName(ie.OptionalmeasResultNeighCells.OptionalExtendedScope.NumberOfExtendedBytes), IeAsn1PerSemiConstrainedWholeNumber.GetValueText(ie.OptionalmeasResultNeighCells.OptionalExtendedScope.NumberOfExtendedBytes));
-                    IeAsn1PerSemiConstrainedWholeNumber.FormatIE(ie.OptionalmeasResultNeighCells.OptionalExtendedScope.NumberOfExtendedBytes, formatData, context);
+                    formatData.BeginIE(NORRIRA.Decoder.Text.SharedUtility.IeAsn1PerSemiConstrainedWholeNumber.GetName(ie.OptionalmeasResultNeighCells.OptionalExtendedScope.NumberOfExtendedBytes), NORRIRA.Decoder.Text.SharedUtility.IeAsn1PerSemiConstrainedWholeNumber.GetValueText(ie.OptionalmeasResultNeighCells.OptionalExtendedScope.NumberOfExtendedBytes));
+                    NORRIRA.Decoder.Text.SharedUtility.IeAsn1PerSemiConstrainedWholeNumber.FormatIE(ie.OptionalmeasResultNeighCells.OptionalExtendedScope.NumberOfExtendedBytes, formatData, context);
                     formatData.EndIE();
                 }
             }
@@ -136,7 +134,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
                     }
                 }
 
-                IeAsn1PerUnknownExtensionAddition.FormatIE(ie.OptionalExtension.UnknownExtensionAddition, formatData, context);
+                NORRIRA.Decoder.Text.SharedUtility.IeAsn1PerUnknownExtensionAddition.FormatIE(ie.OptionalExtension.UnknownExtensionAddition, formatData, context);
             }
 		}
 

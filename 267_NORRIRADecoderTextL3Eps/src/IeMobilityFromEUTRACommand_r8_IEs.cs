@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
         {
             {
                 string v = string.Empty;
-                if ((ie.cs_FallbackIndicator == false))
+                if ((ie.cs_FallbackIndicator == 0))
                 {
                     v = "False";
                 }

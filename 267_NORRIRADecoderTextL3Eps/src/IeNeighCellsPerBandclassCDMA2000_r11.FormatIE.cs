@@ -3,7 +3,6 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Text.L3Eps.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
-using NORRIRA.Decoder.Utility;
 namespace NORRIRA.Decoder.Text.L3Eps {
 [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 public static class IeNeighCellsPerBandclassCDMA2000_r11{

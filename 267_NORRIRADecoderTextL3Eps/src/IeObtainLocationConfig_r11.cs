@@ -7,7 +7,6 @@ using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.L3;
-using NORRIRA.Decoder.Text.L3EpsInner;
 using NORRIRA.Decoder.Text.L3Eps.Tables;
 
 namespace NORRIRA.Decoder.Text.L3Eps

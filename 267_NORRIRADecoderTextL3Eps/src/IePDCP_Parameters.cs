@@ -17,7 +17,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
     	)
     	{
     		string profile = String.Empty;
-    		if(ie.profile0x0001 == false)
+    		if(ie.profile0x0001 == 0)
     		{
     			profile = gnga8s.qfuvok("", 53231);
     		}
@@ -27,7 +27,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
     		}
     		formatData.AddField(gnga8s.qfuvok("", 51842), profile);
     		string profile0x0002 = String.Empty;
-    		if(ie.profile0x0002 == false)
+    		if(ie.profile0x0002 == 0)
     		{
     			profile0x0002 = gnga8s.qfuvok("", 53231);
     		}
@@ -37,7 +37,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
     		}
     		formatData.AddField(gnga8s.qfuvok("", 58600), profile0x0002);
     		string profile0x0003 = String.Empty;
-    		if(ie.profile0x0003 == false)
+    		if(ie.profile0x0003 == 0)
     		{
     			profile0x0003 = gnga8s.qfuvok("", 53231);
     		}
@@ -47,7 +47,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
     		}
     		formatData.AddField(gnga8s.qfuvok("", 15735), profile0x0003);
     		string profile0x0004 = String.Empty;
-    		if(ie.profile0x0004 == false)
+    		if(ie.profile0x0004 == 0)
     		{
     			profile0x0004 = gnga8s.qfuvok("", 53231);
     		}
@@ -57,7 +57,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
     		}
     		formatData.AddField(gnga8s.qfuvok("", 27304), profile0x0004);
     		string profile0x0006 = String.Empty;
-    		if(ie.profile0x0006 == false)
+    		if(ie.profile0x0006 == 0)
     		{
     			profile0x0006 = gnga8s.qfuvok("", 53231);
     		}
@@ -67,7 +67,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
     		}
     		formatData.AddField(gnga8s.qfuvok("", 41193), profile0x0006);
     		string profile0x0101 = String.Empty;
-    		if(ie.profile0x0101 == false)
+    		if(ie.profile0x0101 == 0)
     		{
     			profile0x0101 = gnga8s.qfuvok("", 53231);
     		}
@@ -77,7 +77,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
     		}
     		formatData.AddField(gnga8s.qfuvok("", 52943), profile0x0101);
     		string profile0x0102 = String.Empty;
-    		if(ie.profile0x0102 == false)
+    		if(ie.profile0x0102 == 0)
     		{
     			profile0x0102 = gnga8s.qfuvok("", 53231);
     		}
@@ -87,7 +87,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
     		}
     		formatData.AddField(gnga8s.qfuvok("", 32639), profile0x0102);
     		string profile0x0103 = String.Empty;
-    		if(ie.profile0x0103 == false)
+    		if(ie.profile0x0103 == 0)
     		{
     			profile0x0103 = gnga8s.qfuvok("", 53231);
     		}
@@ -97,7 +97,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
     		}
     		formatData.AddField(gnga8s.qfuvok("", 11868), profile0x0103);
     		string profile0x0104 = String.Empty;
-    		if(ie.profile0x0104 == false)
+    		if(ie.profile0x0104 == 0)
     		{
     			profile0x0104 = gnga8s.qfuvok("", 53231);
     		}

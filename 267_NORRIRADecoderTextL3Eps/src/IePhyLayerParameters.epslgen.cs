@@ -1,24 +1,14 @@
 using System.CodeDom.Compiler;
 using System.Text;
-using NORRIRA.Decoder.Framework.Message;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.L3;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.DataModel.PluginConfigurationModels;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.DataServices;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Communication;
-using Norrira.Collector.Dataservices;
-using NORRIRA.DataModel.Filters;
-using NORRIRA.Decoder.Messages.SharedUtility.Ioc;
-using NORRIRA.SubsystemConstants;
-using NORRIRA.DataModel.Identity;
-using NORRIRA.Decoder.Messages.SharedUtility.Ioc.ConfigurationModels;
 
 
 namespace NORRIRA.Decoder.Text.L3Eps

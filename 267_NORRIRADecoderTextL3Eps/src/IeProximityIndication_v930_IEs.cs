@@ -4,25 +4,12 @@ using System.Text;
 using System.CodeDom.Compiler;
 
 using Decoder = NORRIRA.Decoder;
-using Wle = NORRIRA.DataModel.Log.Wcdma;
-using Lte = NORRIRA.DataModel.Log.Lte;
-using Gsm = NORRIRA.DataModel.Log.Gsm;
-using Cdma = NORRIRA.DataModel.Log.Cdma;
 using Identity = NORRIRA.IdentityRepository;
-using DMApp = NORRIRA.DataModel.Application;
-using Log = NORRIRA.DataModel.Log;
-using Map = NORRIRA.DataModel.Map;
-using Gis = NORRIRA.DataModel.GIS;
-using Lib = NORRIRA.Library;
-using DbAccess = NORRIRA.DataModel.DbAccess;
-using App = NORRIRA.Application;
 using Linq = System.Linq;
-using IDecoder = NORRIRA.Decoder.Interface;
 using DecClasses = NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3Eps;
-using EmpslLibrary;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.L3;
 

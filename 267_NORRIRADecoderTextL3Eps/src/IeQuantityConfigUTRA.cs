@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Text.L3Eps
     using System.Text;
     using System.CodeDom.Compiler;
 
-    using NORRIRA.DataModel.Identity;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Text.SharedUtility;
@@ -44,7 +43,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
                 if (ie.OptionalfilterCoefficient != null)
                 {
                     string filterCoefficientFieldText = String.Empty;
-                    filterCoefficientFieldText = String.Format("{0}", Decoder.Text.L3Eps.Tables.FilterCoefficientTable.Lookup(ie.OptionalfilterCoefficient.Value));
+                    filterCoefficientFieldText = String.Format("{0}", NORRIRA.Decoder.Text.L3Eps.Tables.FilterCoefficientTable.Lookup(ie.OptionalfilterCoefficient.Value));
                     formatData.AddField("FilterCoefficient", filterCoefficientFieldText, new object[] { });
                 }
                 if (ie.OptionalfilterCoefficientExtension != null)

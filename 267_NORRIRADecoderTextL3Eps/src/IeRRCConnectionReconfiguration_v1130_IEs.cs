@@ -8,7 +8,6 @@ namespace NORRIRA.Decoder.Text.L3Eps
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Text.SharedUtility;
-	using NORRIRA.DataModel.Points;
 	
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
 	public static class IeRRCConnectionReconfiguration_v1130_IEs

@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Linq;
 using System.Text;
-using Norrira.Utilities;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Messages.L3Eps;

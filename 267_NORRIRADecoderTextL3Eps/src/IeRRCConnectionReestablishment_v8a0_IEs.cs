@@ -3,14 +3,9 @@ namespace NORRIRA.Decoder.Text.L3Eps
 	using System.CodeDom.Compiler;
 	using NORRIRA.Decoder.Messages;
 	using NORRIRA.Decoder.Messages.L3Eps;
-	using NORRIRA.Decoder.Messages.RRC;
 	using NORRIRA.Decoder.Messages.L3;
-	using NORRIRA.Decoder.Messages.L3Gsm;
-	using NORRIRA.Decoder.Messages.L3Umts;
-	using NORRIRA.Decoder.Messages.SCTP;
 	using NORRIRA.Decoder.Text;
 	using NORRIRA.Decoder.Text.SharedUtility;
-	using NORRIRA.Decoder.Framework.Application;
 	using NORRIRA.Decoder.Framework.Text;
 
 	using System.Linq;

@@ -35,7 +35,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
 
             if (ie.Optionalsetup.Optionalsrs_ConfigApDCI_Format4_r10 != null && ie.Optionalsetup.Optionalsrs_ConfigApDCI_Format4_r10._sequence_1 != null)
             {
-                formatData.BeginArray("srs-ConfigApDCI-Format4-r10");
+                formatData.BeginArray("srs-ConfigApDCI-Format4-r10", string.Empty);
 
                 foreach (var element in ie.Optionalsetup.Optionalsrs_ConfigApDCI_Format4_r10._sequence_1)
                 {

@@ -2,7 +2,6 @@ using System.Text;
 #pragma warning disable 109
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Common;
 using NORRIRA.Decoder.Text.L3;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Text;
@@ -88,7 +87,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
 					strsrs_SubframeConfig = "Unknown";
 				formatData.AddField("2.2 Srs Subframe Config", strsrs_SubframeConfig);
 				string strackNackSRS_SimultaneousTransmission = string.Empty;
-				if (ie.Optionalsetup.ackNackSRS_SimultaneousTransmission == true)
+				if (ie.Optionalsetup.ackNackSRS_SimultaneousTransmission != 0)
 					strackNackSRS_SimultaneousTransmission = "True";
 				else
 					strackNackSRS_SimultaneousTransmission = "False";

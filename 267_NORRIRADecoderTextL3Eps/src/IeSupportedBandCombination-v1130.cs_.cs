@@ -17,7 +17,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
 			
             if (ie._sequence_1 != null)
 			{
-				formatData.BeginArray("supportedBandCombination-v1130");
+				formatData.BeginArray("supportedBandCombination-v1130", string.Empty);
 
                 foreach (var element in ie._sequence_1)
 				{

@@ -147,19 +147,19 @@ namespace NORRIRA.Decoder.Text.L3Eps
 				}
 				else
 				{
-					if ((ie.OptionalspeedStateReselectionPars.sf_Medium == NORRIRA.Decoder.Messages.L3Eps.IeSystemInformationBlockType3.IeSpeedStateScaleFactors.T_sf_Medium.@_4))
+					if ((ie.OptionalspeedStateReselectionPars.sf_Medium == NORRIRA.Decoder.Messages.L3Eps.IeSystemInformationBlockType3.IeSpeedStateScaleFactors.T_sf_Medium.@dB_4))
 					{
 						_sf_Medium = "-4";
 					}
 					else
 					{
-						if ((ie.OptionalspeedStateReselectionPars.sf_Medium == NORRIRA.Decoder.Messages.L3Eps.IeSystemInformationBlockType3.IeSpeedStateScaleFactors.T_sf_Medium.@_2))
+						if ((ie.OptionalspeedStateReselectionPars.sf_Medium == NORRIRA.Decoder.Messages.L3Eps.IeSystemInformationBlockType3.IeSpeedStateScaleFactors.T_sf_Medium.@dB_2))
 						{
 							_sf_Medium = "-2";
 						}
 						else
 						{
-							if ((ie.OptionalspeedStateReselectionPars.sf_Medium == NORRIRA.Decoder.Messages.L3Eps.IeSystemInformationBlockType3.IeSpeedStateScaleFactors.T_sf_Medium.@than6))
+							if ((ie.OptionalspeedStateReselectionPars.sf_Medium == NORRIRA.Decoder.Messages.L3Eps.IeSystemInformationBlockType3.IeSpeedStateScaleFactors.T_sf_Medium.@dB0))
 							{
 								_sf_Medium = "dB0";
 							}
@@ -174,25 +174,25 @@ namespace NORRIRA.Decoder.Text.L3Eps
 					"IES.IeSystemInformationBlockType3.OptionalelementspeedStateReselectionPars.sf-Medium",
 					_sf_Medium);
 				string _sf_High;
-				if ((ie.OptionalspeedStateReselectionPars.sf_High == NORRIRA.Decoder.Messages.L3Eps.IeSystemInformationBlockType3.IeSpeedStateScaleFactors.T_sf_High.@_6))
+				if ((ie.OptionalspeedStateReselectionPars.sf_High == NORRIRA.Decoder.Messages.L3Eps.IeSystemInformationBlockType3.IeSpeedStateScaleFactors.T_sf_High.@dB_6))
 				{
 					_sf_High = "dB_6";
 				}
 				else
 				{
-					if ((ie.OptionalspeedStateReselectionPars.sf_High == NORRIRA.Decoder.Messages.L3Eps.IeSystemInformationBlockType3.IeSpeedStateScaleFactors.T_sf_High.@_4))
+					if ((ie.OptionalspeedStateReselectionPars.sf_High == NORRIRA.Decoder.Messages.L3Eps.IeSystemInformationBlockType3.IeSpeedStateScaleFactors.T_sf_High.@dB_4))
 					{
 						_sf_High = "-4";
 					}
 					else
 					{
-						if ((ie.OptionalspeedStateReselectionPars.sf_High == NORRIRA.Decoder.Messages.L3Eps.IeSystemInformationBlockType3.IeSpeedStateScaleFactors.T_sf_High.@_2))
+						if ((ie.OptionalspeedStateReselectionPars.sf_High == NORRIRA.Decoder.Messages.L3Eps.IeSystemInformationBlockType3.IeSpeedStateScaleFactors.T_sf_High.@dB_2))
 						{
 							_sf_High = "-2";
 						}
 						else
 						{
-							if ((ie.OptionalspeedStateReselectionPars.sf_High == NORRIRA.Decoder.Messages.L3Eps.IeSystemInformationBlockType3.IeSpeedStateScaleFactors.T_sf_High.@than6))
+							if ((ie.OptionalspeedStateReselectionPars.sf_High == NORRIRA.Decoder.Messages.L3Eps.IeSystemInformationBlockType3.IeSpeedStateScaleFactors.T_sf_High.@dB0))
 							{
 								_sf_High = "dB0";
 							}

@@ -5,7 +5,6 @@ namespace NORRIRA.Decoder.Text.L3Eps
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.L3Eps;
-    using NORRIRA.Decoder.Text.L3.Types;
     using NORRIRA.Decoder.Text.SharedUtility;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
         {
             {
                 string v = string.Empty;
-                if ((ie.rach_ReportReq_r9 == false))
+                if ((ie.rach_ReportReq_r9 == 0))
                 {
                     v = "False";
                 }
@@ -26,7 +26,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
             }
             {
                 string v = string.Empty;
-                if ((ie.rlf_ReportReq_r9 == false))
+                if ((ie.rlf_ReportReq_r9 == 0))
                 {
                     v = "False";
                 }

@@ -7,8 +7,6 @@ using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 
-using TCDMDI = NORRIRA.DataModel.ChannelModel.DataItems;
-using ThreadIdentity = NORRIRA.IdentityRepository.ThreadIdentity;
 
 namespace NORRIRA.Decoder.Text.L3Eps
 {
@@ -23,8 +21,8 @@ namespace NORRIRA.Decoder.Text.L3Eps
 		{
             if (ie.OptionallateNonCriticalExtension != null)
             {
-                formatData.BeginIE("lateNonCriticalExtension", IeAsn1PerDynamicOctetString.GetValueText(ie.OptionallateNonCriticalExtension.lateNonCriticalExtension));
-                IeAsn1PerDynamicOctetString.FormatIE(ie.OptionallateNonCriticalExtension.lateNonCriticalExtension, formatData, context);
+                formatData.BeginIE("lateNonCriticalExtension", NORRIRA.Decoder.Text.SharedUtility.IeAsn1PerDynamicOctetString.GetValueText(ie.OptionallateNonCriticalExtension.lateNonCriticalExtension));
+                NORRIRA.Decoder.Text.SharedUtility.IeAsn1PerDynamicOctetString.FormatIE(ie.OptionallateNonCriticalExtension.lateNonCriticalExtension, formatData, context);
                 formatData.EndIE();
             }
 

@@ -6,9 +6,6 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Messages.L3Eps;
-using NORRIRA.DataModel.Meas.Info;
-using NORRIRA.DataModel.MeasEvent;
-using NORRIRA.DataModel.PCell;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Text.L3Eps

@@ -2,7 +2,6 @@ using System.Text;
 using System.CodeDom.Compiler;
 
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Formatting;
 
 using NORRIRA.Decoder.Messages.L3Eps;
 

@@ -212,8 +212,8 @@ namespace NORRIRA.Decoder.Text.L3Eps
     {
         public static void FormatIE(this NORRIRA.Decoder.Messages.L3Eps.IeBandParameters_r10 ie, FormatData formatData, TextDecoderContext context)
         {
-            formatData.BeginIE("bandEUTRA-r10", NORRIRA.Decoder.Text.L3.IeFreqBandIndicator.GetValueText(ie.bandEUTRA_r10));
-            NORRIRA.Decoder.Text.L3.IeFreqBandIndicator.FormatIE(ie.bandEUTRA_r10, formatData, context);
+            formatData.BeginIE("bandEUTRA-r10", NORRIRA.Decoder.Text.L3Eps.IeFreqBandIndicator.GetValueText(ie.bandEUTRA_r10));
+            NORRIRA.Decoder.Text.L3Eps.IeFreqBandIndicator.FormatIE(ie.bandEUTRA_r10, formatData, context);
             formatData.EndIE();
             if (ie.OptionalbandParametersUL_r10 != null)
             {
@@ -302,8 +302,8 @@ namespace NORRIRA.Decoder.Text.L3Eps
             formatData.BeginIE("carrierFreq-r9", IeARFCN_ValueEUTRA.GetValueText(ie.carrierFreq_r9));
             NORRIRA.Decoder.Text.L3Eps.IeARFCN_ValueEUTRA.FormatIE(ie.carrierFreq_r9, formatData, context);
             formatData.EndIE();
-            formatData.BeginIE("measResultList-r9", NORRIRA.Decoder.Text.L3.IeMeasResultListEUTRA.GetValueText(ie.measResultList_r9));
-            NORRIRA.Decoder.Text.L3.IeMeasResultListEUTRA.FormatIE(ie.measResultList_r9, formatData, context);
+            formatData.BeginIE("measResultList-r9", NORRIRA.Decoder.Text.L3Eps.IeMeasResultListEUTRA.GetValueText(ie.measResultList_r9));
+            NORRIRA.Decoder.Text.L3Eps.IeMeasResultListEUTRA.FormatIE(ie.measResultList_r9, formatData, context);
             formatData.EndIE();
         }
 
@@ -326,8 +326,8 @@ namespace NORRIRA.Decoder.Text.L3Eps
             formatData.AddField("rootSequenceIndex", ie.rootSequenceIndex);
             if (ie.Optionalprach_ConfigInfo != null)
             {
-                formatData.BeginIE("prach-ConfigInfo", NORRIRA.Decoder.Text.L3.IePRACH_ConfigInfo.GetValueText(ie.Optionalprach_ConfigInfo));
-                NORRIRA.Decoder.Text.L3.IePRACH_ConfigInfo.FormatIE(ie.Optionalprach_ConfigInfo, formatData, context);
+                formatData.BeginIE("prach-ConfigInfo", NORRIRA.Decoder.Text.L3Eps.IePRACH_ConfigInfo.GetValueText(ie.Optionalprach_ConfigInfo));
+                NORRIRA.Decoder.Text.L3Eps.IePRACH_ConfigInfo.FormatIE(ie.Optionalprach_ConfigInfo, formatData, context);
                 formatData.EndIE();
             }
         }

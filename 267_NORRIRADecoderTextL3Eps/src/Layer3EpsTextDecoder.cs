@@ -20,7 +20,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
         /// </summary>
         protected override void OnRegisterSupportedItems()
         {
-            this.AddSupportedItem(ProducerIdentity.LTELayer3);
+            this.AddSupportedItem(ProducerIdentity.PcGeneratedMessageLayer3Eps);
         }
     }
 }

@@ -10,7 +10,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Reflection;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Exceptions;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Text.L3;

@@ -1,5 +1,4 @@
 using NORRIRA.Decoder.Text.L3Eps.Tables;
-using NORRIRA.Decoder.Text.L3.TS24008.V8_15_0;
 using System.Reflection;
 using NORRIRA.IdentityRepository;
 using System.CodeDom.Compiler;
@@ -11,9 +10,6 @@ using NORRIRA.Decoder.Framework;
 
 using NORRIRA.Decoder.Text.L3;
 
-using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
-using StructureAttribute = NORRIRA.Decoder.Framework.Text.StructureAttribute;
-using FormattingStyleId = NORRIRA.Decoder.Framework.Text.FormattingStyleId;
 
 namespace NORRIRA.Decoder.Text.L3Eps
 {
@@ -21,7 +17,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
 	/// Decoder for RRC_L3_EPS - Modify EPS Bearer Context Request
 	/// </summary>
 	[GeneratedCode("EMPSL","2.0 (C#.NET)")]
-	[MessageAttribute(MessageIdentities.TopLevelMessages.CC.EPS_SM.ModifyEpsBearerContextRequest)]
+	[MessageAttribute(MessageIdentity.ModifyEpsBearerContextRequest)]
 	[DisplayName("Modify EPS Bearer Context Request")]
 	public static class ModifyEpsBearerContextRequest
 	{

@@ -15,8 +15,8 @@ namespace NORRIRA.Decoder.Text.L3Eps {
                         formatData,
                         context});
             }
-            formatData.BeginIE("RRC_TransactionIdentifier", NORRIRA.Decoder.Messages.L3Eps.IeRRC_TransactionIdentifier.GetValueText(message.rrc_TransactionIdentifier));
-            NORRIRA.Decoder.Messages.L3Eps.IeRRC_TransactionIdentifier.FormatIE(message.rrc_TransactionIdentifier, formatData, context);
+            formatData.BeginIE("RRC_TransactionIdentifier", NORRIRA.Decoder.Text.L3Eps.IeRRC_TransactionIdentifier.GetValueText(message.rrc_TransactionIdentifier));
+            NORRIRA.Decoder.Text.L3Eps.IeRRC_TransactionIdentifier.FormatIE(message.rrc_TransactionIdentifier, formatData, context);
             formatData.EndIE();
             string criticalExtensions = string.Empty;
             if ((message._choice_2 == 0)) {
@@ -32,8 +32,8 @@ namespace NORRIRA.Decoder.Text.L3Eps {
             }
             formatData.AddField("CriticalExtensions", criticalExtensions, new object[0]);
             if ((message.OptionalcsfbParametersResponseCDMA2000_r8 != null)) {
-                formatData.BeginIE("CSFB_ParametersResponseCDMA2000_r8_IEs", NORRIRA.Decoder.Messages.L3Eps.IeCSFBParametersResponseCDMA2000_r8_IEs.GetValueText(message.OptionalcsfbParametersResponseCDMA2000_r8));
-                NORRIRA.Decoder.Messages.L3Eps.IeCSFBParametersResponseCDMA2000_r8_IEs.FormatIE(message.OptionalcsfbParametersResponseCDMA2000_r8, formatData, context);
+                formatData.BeginIE("CSFB_ParametersResponseCDMA2000_r8_IEs", NORRIRA.Decoder.Text.L3Eps.IeCSFBParametersResponseCDMA2000_r8_IEs.GetValueText(message.OptionalcsfbParametersResponseCDMA2000_r8));
+                NORRIRA.Decoder.Text.L3Eps.IeCSFBParametersResponseCDMA2000_r8_IEs.FormatIE(message.OptionalcsfbParametersResponseCDMA2000_r8, formatData, context);
                 formatData.EndIE();
             }
         }
@@ -63,8 +63,8 @@ namespace NORRIRA.Decoder.Text.L3Eps {
                         formatData,
                         context});
             }
-            formatData.BeginIE("RRC_TransactionIdentifier", NORRIRA.Decoder.Messages.L3Eps.IeRRC_TransactionIdentifier.GetValueText(message.rrc_TransactionIdentifier));
-            NORRIRA.Decoder.Messages.L3Eps.IeRRC_TransactionIdentifier.FormatIE(message.rrc_TransactionIdentifier, formatData, context);
+            formatData.BeginIE("RRC_TransactionIdentifier", NORRIRA.Decoder.Text.L3Eps.IeRRC_TransactionIdentifier.GetValueText(message.rrc_TransactionIdentifier));
+            NORRIRA.Decoder.Text.L3Eps.IeRRC_TransactionIdentifier.FormatIE(message.rrc_TransactionIdentifier, formatData, context);
             formatData.EndIE();
             string criticalExtensions = string.Empty;
             if ((message._choice_2 == 0)) {
@@ -80,8 +80,8 @@ namespace NORRIRA.Decoder.Text.L3Eps {
             }
             formatData.AddField("CriticalExtensions", criticalExtensions, new object[0]);
             if ((message.OptionalrrcConnectionReestablishmentComplete_r8 != null)) {
-                formatData.BeginIE("RRCConnectionReestablishmentComplete_r8_IEs", NORRIRA.Decoder.Messages.L3Eps.IeRRCConnectionReestablishmentComplete_r8_IEs.GetValueText(message.OptionalrrcConnectionReestablishmentComplete_r8));
-                NORRIRA.Decoder.Messages.L3Eps.IeRRCConnectionReestablishmentComplete_r8_IEs.FormatIE(message.OptionalrrcConnectionReestablishmentComplete_r8, formatData, context);
+                formatData.BeginIE("RRCConnectionReestablishmentComplete_r8_IEs", NORRIRA.Decoder.Text.L3Eps.IeRRCConnectionReestablishmentComplete_r8_IEs.GetValueText(message.OptionalrrcConnectionReestablishmentComplete_r8));
+                NORRIRA.Decoder.Text.L3Eps.IeRRCConnectionReestablishmentComplete_r8_IEs.FormatIE(message.OptionalrrcConnectionReestablishmentComplete_r8, formatData, context);
                 formatData.EndIE();
             }
         }
@@ -144,8 +144,8 @@ namespace NORRIRA.Decoder.Text.L3Eps {
                 }
             }
             formatData.AddField("DL_Bandwidth", dl_Bandwidth, new object[0]);
-            formatData.BeginIE("PHICH_Config", NORRIRA.Decoder.Messages.L3Eps.IePHICH_Config.GetValueText(message.phich_Config));
-            NORRIRA.Decoder.Messages.L3Eps.IePHICH_Config.FormatIE(message.phich_Config, formatData, context);
+            formatData.BeginIE("PHICH_Config", NORRIRA.Decoder.Text.L3Eps.IePHICH_Config.GetValueText(message.phich_Config));
+            NORRIRA.Decoder.Text.L3Eps.IePHICH_Config.FormatIE(message.phich_Config, formatData, context);
             formatData.EndIE();
             System.Text.StringBuilder systemFrameNumberBuilder = new System.Text.StringBuilder();
             if ((message._BitStringArray_systemFrameNumber != null)) {
@@ -208,8 +208,8 @@ namespace NORRIRA.Decoder.Text.L3Eps {
                         formatData,
                         context});
             }
-            formatData.BeginIE("RRC_TransactionIdentifier", NORRIRA.Decoder.Messages.L3Eps.IeRRC_TransactionIdentifier.GetValueText(message.rrc_TransactionIdentifier));
-            NORRIRA.Decoder.Messages.L3Eps.IeRRC_TransactionIdentifier.FormatIE(message.rrc_TransactionIdentifier, formatData, context);
+            formatData.BeginIE("RRC_TransactionIdentifier", NORRIRA.Decoder.Text.L3Eps.IeRRC_TransactionIdentifier.GetValueText(message.rrc_TransactionIdentifier));
+            NORRIRA.Decoder.Text.L3Eps.IeRRC_TransactionIdentifier.FormatIE(message.rrc_TransactionIdentifier, formatData, context);
             formatData.EndIE();
             string criticalExtensions = string.Empty;
             if ((message._choice_2 == 0)) {
@@ -249,8 +249,8 @@ namespace NORRIRA.Decoder.Text.L3Eps {
                 }
                 formatData.AddField("C1", c1, new object[0]);
                 if ((message.Optionalc1.OptionalueCapabilityEnquiry_r8 != null)) {
-                    formatData.BeginIE("UECapabilityEnquiry_r8_IEs", NORRIRA.Decoder.Messages.L3Eps.IeUECapabilityEnquiry_r8_IEs.GetValueText(message.Optionalc1.OptionalueCapabilityEnquiry_r8));
-                    NORRIRA.Decoder.Messages.L3Eps.IeUECapabilityEnquiry_r8_IEs.FormatIE(message.Optionalc1.OptionalueCapabilityEnquiry_r8, formatData, context);
+                    formatData.BeginIE("UECapabilityEnquiry_r8_IEs", NORRIRA.Decoder.Text.L3Eps.IeUECapabilityEnquiry_r8_IEs.GetValueText(message.Optionalc1.OptionalueCapabilityEnquiry_r8));
+                    NORRIRA.Decoder.Text.L3Eps.IeUECapabilityEnquiry_r8_IEs.FormatIE(message.Optionalc1.OptionalueCapabilityEnquiry_r8, formatData, context);
                     formatData.EndIE();
                 }
             }

@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.MessageText;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 
@@ -82,12 +81,12 @@ namespace NORRIRA.Decoder.Text.L3Eps
                         IeCounterCheck_r8_IEs.FormatIE(message.Optionalc1.OptionalcounterCheck_r8, formatData, context);
                         formatData.EndIE();
                     }
-                    string spare3 = message.Optionalc1.Optionalspare3;
-                    string spare2 = message.Optionalc1.Optionalspare2;
-                    string spare1 = message.Optionalc1.Optionalspare1;
+                    var spare3 = message.Optionalc1.Optionalspare3;
+                    var spare2 = message.Optionalc1.Optionalspare2;
+                    var spare1 = message.Optionalc1.Optionalspare1;
                 }
 
-                string optionalcriticalExtensionsFuture = message.OptionalcriticalExtensionsFuture;
+                var optionalcriticalExtensionsFuture = message.OptionalcriticalExtensionsFuture;
             }
         }
         

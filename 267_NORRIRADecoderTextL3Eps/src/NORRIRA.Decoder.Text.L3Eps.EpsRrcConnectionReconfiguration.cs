@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.MessageText;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 
@@ -98,16 +97,16 @@ namespace NORRIRA.Decoder.Text.L3Eps
                         IeRRCConnectionReconfiguration_r8_IEs.FormatIE(message.Optionalc1.OptionalrrcConnectionReconfiguration_r8, formatData, context);
                         formatData.EndIE();
                     }
-                    string spare7 = message.Optionalc1.Optionalspare7;
-                    string spare6 = message.Optionalc1.Optionalspare6;
-                    string spare5 = message.Optionalc1.Optionalspare5;
-                    string spare4 = message.Optionalc1.Optionalspare4;
-                    string spare3 = message.Optionalc1.Optionalspare3;
-                    string spare2 = message.Optionalc1.Optionalspare2;
-                    string spare1 = message.Optionalc1.Optionalspare1;
+                    var spare7 = message.Optionalc1.Optionalspare7;
+                    var spare6 = message.Optionalc1.Optionalspare6;
+                    var spare5 = message.Optionalc1.Optionalspare5;
+                    var spare4 = message.Optionalc1.Optionalspare4;
+                    var spare3 = message.Optionalc1.Optionalspare3;
+                    var spare2 = message.Optionalc1.Optionalspare2;
+                    var spare1 = message.Optionalc1.Optionalspare1;
                 }
 
-                string optionalcriticalExtensionsFuture = message.OptionalcriticalExtensionsFuture;
+                var optionalcriticalExtensionsFuture = message.OptionalcriticalExtensionsFuture;
             }
         }
         

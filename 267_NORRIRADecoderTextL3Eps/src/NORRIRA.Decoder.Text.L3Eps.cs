@@ -168,7 +168,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
             if (ie.Optionalac_BarringInfo != null)
             {
                 string ac_BarringForEmergency = string.Empty;
-                if (ie.Optionalac_BarringInfo.ac_BarringForEmergency != 0)
+                if (ie.Optionalac_BarringInfo.ac_BarringForEmergency != false)
                 {
                     ac_BarringForEmergency = "True";
                 }

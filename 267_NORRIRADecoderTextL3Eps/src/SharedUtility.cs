@@ -6,10 +6,6 @@ using NORRIRA.Decoder.Text.L3;
 using NORRIRA.Decoder.Text.SharedUtility;
 using IE = NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Utility;
-using NORRIRA.DataModel.DecodingEngine;
-using NORRIRA.DataModel.Workspace;
-using NORRIRA.DataModel.Utilities;
 
 namespace NORRIRA.Decoder.Text.L3Eps
 {

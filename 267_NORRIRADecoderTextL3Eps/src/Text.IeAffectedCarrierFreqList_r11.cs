@@ -2,10 +2,7 @@
 
 namespace NORRIRA.Decoder.Text.L3Eps
 {
-    using NORRIRA.Decoder.Framework.ASN1;
-    using NORRIRA.Decoder.Framework.ASN1.Universal;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Messages.L3L3EpsDecoderCommon;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Messages.L3Eps;
 

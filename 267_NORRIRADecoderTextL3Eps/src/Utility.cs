@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
 			if (ie._sequence_1 != null)
 			{
 			    formatData.BeginArray("ToAddModList", (object)string.Empty);
-			    for (i = 0; i < ie._sequence_1.Length; ++i)
+			    for (i = 0; i < ie._sequence_1.Count; ++i)
 			    {
 			        formatData.BeginArrayItem(s2212);
 			        IeDRB_ToAddMod.FormatIE(ie._sequence_1[i], formatData, context);
@@ -111,7 +111,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
 			if (ie._sequence_1 != null)
 			{
 			    formatData.BeginArray("MeasObjectToAddModList", (object)string.Empty);
-			    for (i = 0; i < ie._sequence_1.Length; ++i)
+			    for (i = 0; i < ie._sequence_1.Count; ++i)
 			    {
 			        formatData.BeginArrayItem(s2212);
 			        IeMeasObjectToAddMod.FormatIE(ie._sequence_1[i], formatData, context);
@@ -179,7 +179,7 @@ namespace NORRIRA.Decoder.Text.L3Eps
 			if (ie._sequence_1 != null)
 			{
 			    formatData.BeginArray("MeasIdToAddModList", (object)string.Empty);
-			    for (i = 0; i < ie._sequence_1.Length; ++i)
+			    for (i = 0; i < ie._sequence_1.Count; ++i)
 			    {
 			        formatData.BeginArrayItem(s2212);
 			        IeMeasIdToAddMod.FormatIE(ie._sequence_1[i], formatData, context);
@@ -260,7 +260,7 @@ formatData.BeginArray("sequence_of_params", (object)string.Empty);
 			if (ie._sequence_1 != null)
 			{
 			    formatData.BeginArray("MultiBandInfoList", (object)string.Empty);
-			    for (i = 0; i < ie._sequence_1.Length; ++i)
+			    for (i = 0; i < ie._sequence_1.Count; ++i)
 			    {
 			        s6085 = string.Format("BandIndicatorR11: {0}", ie._sequence_1[i].FreqBandIndicator);
 			        formatData.BeginArrayItem(s6085);
@@ -295,7 +295,7 @@ formatData.BeginArray("sequence_of_params", (object)string.Empty);
 			if (ie._sequence_1 != null)
 			{
 			    formatData.BeginArray("sIB8-PerPLMN-List-r11", (object)string.Empty);
-			    for (i = 0; i < ie._sequence_1.Length; ++i)
+			    for (i = 0; i < ie._sequence_1.Count; ++i)
 			    {
 			        formatData.BeginArrayItem(s2212);
 			        IeSIB8_PerPLMN_r11.FormatIE(ie._sequence_1[i], formatData, context);
@@ -398,7 +398,7 @@ formatData.BeginArray("sequence_of_params", (object)string.Empty);
 			if (ie._sequence_1 != null)
 			{
 			    formatData.BeginArray("IDC-SubframePatternList-r11", (object)string.Empty);
-			    for (i = 0; i < ie._sequence_1.Length; ++i)
+			    for (i = 0; i < ie._sequence_1.Count; ++i)
 			    {
 			        formatData.BeginArrayItem(s2212);
 			        IeIDC_SubframePattern_r11.FormatIE(ie._sequence_1[i], formatData, context);
@@ -466,7 +466,7 @@ formatData.BeginArray("sequence_of_params", (object)string.Empty);
                 if (ie._sequence_1 != null)
                 {
                     formatData.BeginArray("MeasResultServFreqList-r10", (object)string.Empty);
-                    for (i = 0; i < ie._sequence_1.Length; ++i)
+                    for (i = 0; i < ie._sequence_1.Count; ++i)
                     {
                         formatData.BeginArrayItem(string.Empty);
                         IeMeasResultServFreq_r10.FormatIE(ie._sequence_1[i], formatData, context);

@@ -20,6 +20,18 @@ namespace NORRIRA.Transformation.Altair
         private TransformationMessageFilter _nextFilter;
         #endregion
 
+        #region Constructors
+        /// <summary>
+        /// Written from its caller (TransformationProvider, which hands over the NAS generation filter): the generated
+        /// NAS messages go to nextFilter. They are EPS layer 3 frames, as those of the shared EpsNasFromRrcGenerationFilter.
+        /// </summary>
+        public EpsRrcFilter(NORRIRA.Domain.Decoder.IMessageIdentificationManager messageIdentificationManager, TransformationMessageFilter nextFilter)
+            : base(messageIdentificationManager, ProducerIdentity.PcGeneratedMessageLayer3Eps)
+        {
+            NextFilter = nextFilter;
+        }
+        #endregion
+
         #region Protected Methods
         /// <summary>
         /// The next filter reference is dropped only on explicit disposal. Base disposal runs in

@@ -59,7 +59,9 @@ namespace NORRIRA.Services
         Mo,
         Circuit,
         Voip,
-        CellularCall = Circuit
+        CellularCall = Circuit,
+        // The refinement utilities' (107) AQM start event's name for a voice (not video) telephony call (guess).
+        Telephone = Circuit
     }
 
     /// <summary>

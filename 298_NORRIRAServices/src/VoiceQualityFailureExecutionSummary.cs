@@ -20,6 +20,15 @@ namespace NORRIRA.Services
         /// The default subcause value.
         /// </summary>
         public static readonly int InvalidSubCause = int.MinValue;
+
+        /// <summary>
+        /// Written: an empty summary, as ServiceExecutionSummary.GetSummary reads a failure's properties into (the
+        /// PESQ merger, 032, reads a voice quality failure so).
+        /// </summary>
+        public VoiceQualityFailureExecutionSummary()
+        {
+            AddProperties();
+        }
         /// <summary>
         /// Initializes a new instance of the <see cref="VoiceQualityFailureExecutionSummary"/> class.
         /// </summary>

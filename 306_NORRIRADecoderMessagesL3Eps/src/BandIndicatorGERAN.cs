@@ -23,5 +23,10 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         /// GERAN 1900 MHz band
         /// </summary>
         pcs1900 = 1,
+
+        /// <summary>
+        /// The shared transformations' (348) name of pcs1900.
+        /// </summary>
+        Pcs1900 = pcs1900,
     }
 }

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     [ParentMessage(3, typeof(EpsSystemInformationBlockMessage))]
     [DisplayName("System Information Block 11")]
     [Serializable]
-    public class EpsSystemInformationBlock11 : EpsSystemInformationBlockMessage
+    public partial class EpsSystemInformationBlock11 : EpsSystemInformationBlockMessage
     {
         /// <summary>
         /// Identifies the message based on a data cursor.

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     [ParentMessage(3, typeof(EpsSystemInformationBlockMessage))]
     [DisplayName("System Information Block 12")]
     [Serializable]
-    public class EpsSystemInformationBlock12 : EpsSystemInformationBlockMessage
+    public partial class EpsSystemInformationBlock12 : EpsSystemInformationBlockMessage
     {
         /// <summary>
         /// Identifies the message based on a data cursor.

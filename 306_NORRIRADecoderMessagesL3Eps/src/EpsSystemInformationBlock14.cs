@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     [DisplayName("System Information Block 14")]
     [Serializable]    
     [SuppressMessage("NORRIRA.StyleCopRules.RegionRule", "TS1003:RegionOrder", Justification = "Reviewed. Suppression is OK here.")]
-    public class EpsSystemInformationBlock14 : EpsSystemInformationBlockMessage
+    public partial class EpsSystemInformationBlock14 : EpsSystemInformationBlockMessage
     {
         /// <summary>
         /// Identifies the message based on a data cursor.

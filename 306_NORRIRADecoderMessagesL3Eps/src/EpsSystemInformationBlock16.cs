@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     [MessageAttribute( (MessageIdentity)14620 )]
     [ParentMessageAttribute( 3, typeof( EpsSystemInformationBlockMessage ) )]
     [SuppressMessage( "NORRIRA.StyleCopRules.RegionRule", "TS1003:RegionOrder", Justification = "Reviewed. Suppression is OK here." )]
-    public class EpsSystemInformationBlock16 : EpsSystemInformationBlockMessage
+    public partial class EpsSystemInformationBlock16 : EpsSystemInformationBlockMessage
     {
         #region Factory methods
 

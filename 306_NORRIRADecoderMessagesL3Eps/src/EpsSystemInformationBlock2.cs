@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     [DisplayName( "System Information Block 2" )]
     [MessageAttribute( (MessageIdentity)14606 )]
     [ParentMessageAttribute( 0, typeof( EpsSystemInformationBlockMessage ) )]
-    public class EpsSystemInformationBlock2 : EpsSystemInformationBlockMessage
+    public partial class EpsSystemInformationBlock2 : EpsSystemInformationBlockMessage
     {
         #region Factory methods
 

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     [DisplayName( "System Information Block 3" )]
     [MessageAttribute( (MessageIdentity)14607 )]
     [ParentMessageAttribute( 1, typeof( EpsSystemInformationBlockMessage ) )]
-    public class EpsSystemInformationBlock3 : EpsSystemInformationBlockMessage
+    public partial class EpsSystemInformationBlock3 : EpsSystemInformationBlockMessage
     {
         #region Factory methods
 

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     [DisplayName( "System Information Block 5" )]
     [MessageAttribute( (MessageIdentity)14609 )]
     [ParentMessageAttribute( 3, typeof( EpsSystemInformationBlockMessage ) )]
-    public class EpsSystemInformationBlock5 : EpsSystemInformationBlockMessage
+    public partial class EpsSystemInformationBlock5 : EpsSystemInformationBlockMessage
     {
         #region Factory methods
 

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     [DisplayName( "System Information Block 6" )]
     [MessageAttribute( (MessageIdentity)14610 )]
     [ParentMessageAttribute( 3, typeof( EpsSystemInformationBlockMessage ) )]
-    public class EpsSystemInformationBlock6 : EpsSystemInformationBlockMessage
+    public partial class EpsSystemInformationBlock6 : EpsSystemInformationBlockMessage
     {
         #region Factory methods
 

@@ -25,7 +25,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     [ParentMessageAttribute(3, typeof(EpsSystemInformationBlockMessage))]
     [DisplayName("System Information Block 9")]
     [Serializable]
-    public class EpsSystemInformationBlock9 : EpsSystemInformationBlockMessage
+    public partial class EpsSystemInformationBlock9 : EpsSystemInformationBlockMessage
     {
         /// <summary>
         /// Attempts to identify a message based on the supplied cursor and frame.

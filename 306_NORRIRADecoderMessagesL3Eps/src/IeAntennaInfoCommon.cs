@@ -8,7 +8,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Serializable]
-    public class IeAntennaInfoCommon
+    public partial class IeAntennaInfoCommon
     {
 
         private byte bcm = default(byte);

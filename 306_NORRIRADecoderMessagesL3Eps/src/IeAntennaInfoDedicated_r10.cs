@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Serializable]
-    public class IeAntennaInfoDedicated_r10
+    public partial class IeAntennaInfoDedicated_r10
     {
         IeAsn1OptionalBitmap m__BitmapOfOptionalFlags;
         T_AntennaInfoCommon m__transmissionMode_r10;

@@ -7,7 +7,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 
     [Serializable]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    public class IeAreaConfiguration_r10
+    public partial class IeAreaConfiguration_r10
     {
         private byte choice;
         private IeCellGlobalIdList_r10 optionalcellGlobalIdList_r10;

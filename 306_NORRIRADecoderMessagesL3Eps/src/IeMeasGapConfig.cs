@@ -13,7 +13,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 #pragma warning disable 1591
     [Serializable]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    public class IeMeasGapConfig
+    public partial class IeMeasGapConfig
     {
         [Serializable]
         [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 {
     [Serializable]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL","2.0 (C#.NET)")]
-    public class IeMeasResultUTRA
+    public partial class IeMeasResultUTRA
     {
         private IeAsn1OptionalBitmap m_BitmapOfOptionalFlags;
         private byte   m__choice_2;

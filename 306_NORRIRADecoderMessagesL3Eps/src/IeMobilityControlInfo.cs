@@ -8,7 +8,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 {
     [Serializable]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    public class IeMobilityControlInfo
+    public partial class IeMobilityControlInfo
     {
         
         private byte _ellipsis;

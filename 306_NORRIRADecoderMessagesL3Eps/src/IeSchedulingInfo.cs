@@ -6,7 +6,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     using NORRIRA.Decoder.Framework;
 
     [Serializable, GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    public class IeSchedulingInfo
+    public partial class IeSchedulingInfo
     {
         private byte si_Periodicity_backingField;
 

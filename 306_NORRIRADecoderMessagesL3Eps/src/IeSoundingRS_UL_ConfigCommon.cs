@@ -8,7 +8,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Serializable]
-    public class IeSoundingRS_UL_ConfigCommon
+    public partial class IeSoundingRS_UL_ConfigCommon
     {
 
         private byte bce = default(byte);

@@ -9,7 +9,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[Serializable()]
-	public class IeTDD_Config_v1130
+	public partial class IeTDD_Config_v1130
 	{
 		#region Fields
 	

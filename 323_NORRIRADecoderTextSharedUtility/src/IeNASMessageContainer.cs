@@ -10,6 +10,9 @@ namespace NORRIRA.Decoder.Text.SharedUtility
 	[GeneratedCode("EMPSL","2.0 (C#.NET)")]	
     public static class IeNASMessageContainer
 	{
+		/// <summary>The name of this class of extension methods (267's NAS formatters hand it to TextUtility.GetFormatMessageMethod).</summary>
+		public const string ExtensionMethodClassName = "NORRIRA.Decoder.Text.SharedUtility.IeNASMessageContainer";
+
 		public static void FormatIE(this NORRIRA.Decoder.Messages.SharedUtility.IeNASMessageContainer ie, FormatData formatData, TextDecoderContext context)
 		{
 			;

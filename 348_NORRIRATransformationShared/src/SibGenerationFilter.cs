@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using NORRIRA.Core.Basic.Arguments;
 using NORRIRA.DataModel;
 using NORRIRA.DataReduction.Filter;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.SharedUtility;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.IdentityRepository;

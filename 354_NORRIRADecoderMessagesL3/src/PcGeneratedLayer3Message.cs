@@ -26,7 +26,8 @@ namespace NORRIRA.Decoder.Messages.L3
 		/// </summary>
 		public enum PcGeneratedDowngradeCategory
 		{
-			UmtsMessageSentFromOtherSystem = 6,
+			// The data model's number for these frames (GeneratedMessageType), which the shared transformations write.
+			UmtsMessageSentFromOtherSystem = GeneratedMessageType.UmtsMessageSentFromOtherSystem,
 			HandoverToUtranCommand = 1,
 		}
 

@@ -225,6 +225,28 @@ namespace NORRIRA.Decoder.Messages.L3
 		#endregion
 		#region Subclasses
 
+		/// <summary>
+		/// The values of _choice_2, one per alternative in the order DecodeMessage reads them. The shared
+		/// transformations' (348) SIB collection switches on them; complete is its name of completeSIB, and oldChoice
+		/// (a guess) that of noSegment, a block that carries no SIB data.
+		/// </summary>
+		public static class _choice_2_Alternatives
+		{
+			public const byte noSegment = 0;
+			public const byte firstSegment = 1;
+			public const byte subsequentSegment = 2;
+			public const byte lastSegmentShort = 3;
+			public const byte lastAndFirst = 4;
+			public const byte lastAndComplete = 5;
+			public const byte lastAndCompleteAndFirst = 6;
+			public const byte completeSIB_List = 7;
+			public const byte completeAndFirst = 8;
+			public const byte completeSIB = 9;
+			public const byte lastSegment = 10;
+			public const byte complete = completeSIB;
+			public const byte oldChoice = noSegment;
+		}
+
 		[Serializable]
 		[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
 		public class TagnoSegment

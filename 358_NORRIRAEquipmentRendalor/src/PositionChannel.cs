@@ -18,7 +18,7 @@ namespace NORRIRA.Equipment.Rendalor
         #region Constructors
 
         internal PositionChannelDescriptor()
-            : base(ChannelCategory.Position, IdentityRepository.Rendalor.PositionChannel)
+            : base(ChannelCategory.Position, IdentityRepository.ProducerIdentity.RendalorPosition)
         {
         }
 
@@ -73,7 +73,7 @@ namespace NORRIRA.Equipment.Rendalor
 
         protected override void OnActivate(SessionContext<ActivateDeactivateAllSettingsParameters> context)
         {
-            ChannelState = ChannelState.Initializing;
+            ChannelState = ChannelState.Activating;
 
             timerPort = new Port<Boolean>();
 
@@ -92,7 +92,7 @@ namespace NORRIRA.Equipment.Rendalor
 
             timerPort.Post(false);
 
-            ChannelState = ChannelState.Uninitializing;
+            ChannelState = ChannelState.Deactivating;
         }
 
         protected override void OnDispose(Boolean disposing)

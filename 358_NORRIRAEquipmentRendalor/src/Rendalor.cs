@@ -4,7 +4,6 @@ using System.ComponentModel;
 using NORRIRA.Equipment.Rendalor.Controller;
 using NORRIRA.Equipment.Rendalor.Products;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Equipment.Property;
 using NORRIRA.Domain.Equipment;
 using NORRIRA.Domain.License;
 using NORRIRA.Domain.Notification;
@@ -67,10 +66,10 @@ namespace NORRIRA.Equipment.Rendalor
             
             switch (serviceProviderChannelDescriptor.ChannelCategory)
             {
-                case DataModel.ChannelCategory.position:
+                case DataModel.ChannelCategory.Position:
                     channel = new PositionChannel(serviceProviderChannelDescriptor as PositionChannelDescriptor, Settings, Controller);
                     break;
-                case DataModel.ChannelCategory.scan:
+                case DataModel.ChannelCategory.Scan:
                     channel = new ScanChannel( serviceProviderChannelDescriptor as ScanChannelDescriptor, Settings, AttachedProduct, Controller);                    
                     break;
                 default:
@@ -140,7 +139,7 @@ namespace NORRIRA.Equipment.Rendalor
 
     #region Support classes
     [Serializable]
-    class RendalorDescriptor : EquipmentDescriptor
+    partial class RendalorDescriptor : EquipmentDescriptor
     {
         internal RendalorDescriptor() : base()
         { }

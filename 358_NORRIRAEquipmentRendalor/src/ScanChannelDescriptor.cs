@@ -11,7 +11,7 @@ namespace NORRIRA.Equipment.Rendalor {
         /// Initializes the channel category as Scanning and sets the producer.
         /// </summary>
         internal ScanChannelDescriptor()
-            : base(ChannelCategory.Scanning, ProducerIdentity.Rendalor) {
+            : base(ChannelCategory.Scan, ProducerIdentity.RendalorScan) {
         }
     }
 }

@@ -1,7 +1,8 @@
 /* Stand-in for the Windows side-by-side activation context functions of kernel32.dll (CreateActCtxW,
    ActivateActCtx, DeactivateActCtx, ReleaseActCtx), which 240's ActivationContext calls through P/Invoke.
-   Linux has no activation contexts: a context is a plain allocation, activating it hands back a cookie and
-   deactivating it leaves it as it is; nothing is redirected. 240's NORRIRA.Core.dll.config maps the four
+   Linux has no activation contexts: a context is a plain reference-counted allocation (its creation and each
+   activation hold a reference, each release drops one, the last frees it); activating hands back a cookie and
+   deactivating leaves the context as it is; nothing is redirected. 240's NORRIRA.Core.dll.config maps the four
    functions here under Mono (built into libActCtx.so by ActCtx.csproj). */
 #include <stdlib.h>
 #include <errno.h>
@@ -17,6 +18,7 @@ typedef struct
 {
     unsigned int size;
     unsigned int activations;
+    unsigned int references;
 } ActivationContext;
 
 void *CreateActCtxW(const ActivationContextHeader *actctx)
@@ -33,6 +35,7 @@ void *CreateActCtxW(const ActivationContextHeader *actctx)
         return (void *)-1;
     }
     context->size = actctx->size;
+    context->references = 1;
     return context;
 }
 
@@ -45,6 +48,7 @@ int ActivateActCtx(void *handle, void **cookie)
         return 0;
     }
     context->activations++;
+    context->references++;
     *cookie = context;
     return 1;
 }
@@ -63,8 +67,9 @@ int DeactivateActCtx(int flags, void *cookie)
 
 void ReleaseActCtx(void *handle)
 {
-    if (handle != NULL && handle != (void *)-1)
+    ActivationContext *context = handle;
+    if (context != NULL && handle != (void *)-1 && context->references > 0 && --context->references == 0)
     {
-        free(handle);
+        free(context);
     }
 }

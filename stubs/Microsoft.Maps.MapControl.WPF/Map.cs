@@ -26,6 +26,20 @@ namespace Microsoft.Maps.MapControl.WPF
         public double Longitude { get; set; }
     }
 
+    /// <summary>A rectangle of locations, given by its northwest and southeast corners.</summary>
+    public class LocationRect
+    {
+        public LocationRect(Location northwest, Location southeast)
+        {
+            this.Northwest = northwest;
+            this.Southeast = southeast;
+        }
+
+        public Location Northwest { get; private set; }
+
+        public Location Southeast { get; private set; }
+    }
+
     /// <summary>How the map is shown.</summary>
     public abstract class MapMode
     {
@@ -70,6 +84,12 @@ namespace Microsoft.Maps.MapControl.WPF
 
         /// <summary>Raised each time the view (center or zoom level) has changed.</summary>
         public event EventHandler<MapEventArgs> ViewChangeOnFrame;
+
+        /// <summary>Raised when a change of the view (center or zoom level) has ended.</summary>
+        public event EventHandler<MapEventArgs> ViewChangeEnd;
+
+        /// <summary>Whether the map would fetch its tiles over HTTPS; this stand-in fetches none.</summary>
+        public static bool UseHttps { get; set; }
 
         public Location Center
         {
@@ -122,6 +142,19 @@ namespace Microsoft.Maps.MapControl.WPF
             this.SetView(FromWorld(new Point((left + right) / 2d, (top + bottom) / 2d), 0d), zoom);
         }
 
+        /// <summary>Shows the rectangle, at the largest zoom level that holds it.</summary>
+        public void SetView(LocationRect boundingRectangle)
+        {
+            this.SetView(new[] { boundingRectangle.Northwest, boundingRectangle.Southeast }, new Thickness(0d));
+        }
+
+        /// <summary>The viewport point of a location; every location has one in the Web Mercator projection.</summary>
+        public bool TryLocationToViewportPoint(Location location, out Point viewportPoint)
+        {
+            viewportPoint = this.LocationToViewportPoint(location);
+            return true;
+        }
+
         public Location ViewportPointToLocation(Point viewportPoint)
         {
             Point centerPixel = ToWorld(this.center, this.zoomLevel);
@@ -145,6 +178,12 @@ namespace Microsoft.Maps.MapControl.WPF
             if (handler != null)
             {
                 handler(this, new MapEventArgs());
+            }
+
+            var end = this.ViewChangeEnd;
+            if (end != null)
+            {
+                end(this, new MapEventArgs());
             }
         }
 

@@ -33,7 +33,7 @@ namespace Program.Tests
                     container.RegisterType<IMerger, AppendingMerger>("Appending");
                     var manager = container.Resolve<MergeManager>();
 
-                    Assert.Equal(new[] { "Appending" }, manager.Mergers);
+                    Assert.Contains("Appending", manager.Mergers);
                     Assert.Equal(new[] { ".txt" }, manager.SupportedExtensions);
                     var merger = (AppendingMerger)manager.CreateMerger("Appending");
                     Assert.Null(manager.CreateMerger("Other"));

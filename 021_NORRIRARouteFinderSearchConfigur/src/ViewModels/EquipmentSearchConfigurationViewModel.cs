@@ -9,6 +9,7 @@ namespace NORRIRA.RouteFinder.SearchConfiguration.ViewModels
     using System.Linq;
 
     using NORRIRA.IdentityRepository;
+    using Component = NORRIRA.IdentityRepository.Component;
     using NORRIRA.RouteFinder.Common;
     using NORRIRA.RouteFinder.Common.SearchRules;
 

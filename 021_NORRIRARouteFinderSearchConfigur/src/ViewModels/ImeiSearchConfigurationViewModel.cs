@@ -13,6 +13,16 @@ namespace NORRIRA.RouteFinder.SearchConfiguration.ViewModels
 
         #endregion
 
+        #region Constructors
+
+        public ImeiSearchConfigurationViewModel(ISearchManager searchManager)
+        {
+            this.searchManager = searchManager;
+            this.searchManager.SearchStarted += OnSearchStarted;
+        }
+
+        #endregion
+
         #region Properties
 
         public string Imei

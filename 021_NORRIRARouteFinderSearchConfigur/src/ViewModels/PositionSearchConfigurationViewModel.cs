@@ -15,6 +15,12 @@ namespace NORRIRA.RouteFinder.SearchConfiguration.ViewModels
         double _areaBeginY;
         double _areaBeginX;
         readonly List<GeographicalPosition> geographicalPositions;
+        public PositionSearchConfigurationViewModel(ISearchManager searchManager)
+        {
+            this.searchManager = searchManager;
+            this.geographicalPositions = new List<GeographicalPosition>();
+            this.searchManager.SearchStarted += OnSearchStarted;
+        }
         public double AreaBeginX { get { return _areaBeginX; } set { SetProperty(ref _areaBeginX, value); } }
         public double AreaBeginY { get { return _areaBeginY; } set { SetProperty(ref _areaBeginY, value); } }
         public double AreaWidth { get { return _areaWidth; } set { SetProperty(ref _areaWidth, value); } }

@@ -19,6 +19,16 @@ namespace NORRIRA.RouteFinder.SearchConfiguration.ViewModels
             }
         }
 
+        public SelectableTreeItem(string displayName, T item)
+            : this(displayName, Enumerable.Empty<SelectableTreeItem<T>>(), item)
+        {
+        }
+
+        public SelectableTreeItem(string displayName, IEnumerable<SelectableTreeItem<T>> children)
+            : this(displayName, children, default(T))
+        {
+        }
+
         public ObservableCollection<SelectableTreeItem<T>> Children
         {
             get

@@ -16,6 +16,12 @@ namespace NORRIRA.RouteFinder.SearchConfiguration.Views
             InitializeComponent();
         }
 
+        public BrokenFilesSearchConfigurationView(BrokenFilesSearchConfigurationViewModel model)
+        {
+            Model = model;
+            InitializeComponent();
+        }
+
         public BrokenFilesSearchConfigurationViewModel Model
         {
             get

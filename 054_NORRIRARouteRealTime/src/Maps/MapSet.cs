@@ -32,6 +32,16 @@ namespace NORRIRA.Route.RealTime.Maps
         private readonly IDataContractSurrogate dataContractSurrogate;
 
         /// <summary>
+        /// Written (it stood nowhere; the real-time route makes its map set with its surrogate): a map set writer of
+        /// the current map set document version.
+        /// </summary>
+        internal MapSet(IDataContractSurrogate dataContractSurrogate)
+            : base(SerializeVersion)
+        {
+            this.dataContractSurrogate = dataContractSurrogate;
+        }
+
+        /// <summary>
         /// Creates a map group writer.
         /// </summary>
         /// <param name="name">map group name</param>

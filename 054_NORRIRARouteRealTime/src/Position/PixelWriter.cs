@@ -9,10 +9,11 @@ namespace NORRIRA.Route.RealTime.Position
     using NORRIRA.Core.Trace;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Route;
-    using NORRIRA.Globalization;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Route.Position;
     using NORRIRA.Route.Position.Parsers;
+    // Written: the pixel waypoint document, not 063's waypoint set of the same name.
+    using WaypointSet = NORRIRA.Route.Position.Parsers.WaypointSet;
 
     /// <summary>
     /// Converts Waypointsets to XML documents and vice versa.

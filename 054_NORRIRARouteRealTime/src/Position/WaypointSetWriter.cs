@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Domain.Route.RealTime;
 using NORRIRA.Domain.Route;
 using NORRIRA.Route.Position;
-using NORRIRA.Business.Routes;
 using NORRIRA.Route.Storage;
 using NORRIRA.Route.Storage.Parts;
 using NORRIRA.Business.Positioning;
@@ -92,7 +91,7 @@ namespace NORRIRA.Route.RealTime.Position
 		{
 			if (!string.IsNullOrEmpty(this.contentType))
 			{
-				this.stream = (waypointType == WaypointType.Location) ?
+				this.stream = (waypointType == WaypointType.Route) ?
 					store.GetStream(PartDescriptors.SpecificWaypointRoutePartDescriptor(this.contentType)) :
 					store.GetStream(PartDescriptors.SpecificWaypointTrackPartDescriptor(this.contentType));
 

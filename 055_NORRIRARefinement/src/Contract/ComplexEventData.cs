@@ -20,8 +20,17 @@ namespace NORRIRA.Refinement.Contract
     /// <summary>
     /// Represents a helper class used to save complex event data in a contract.
     /// </summary>
-    public class ComplexEventData
+    public class ComplexEventData : System.Collections.IEnumerable
     {
+        /// <summary>
+        /// Enumerates the keys held. The event information classes build their data with collection initializers
+        /// ({ key, value } pairs through the Add overloads), which need the type to be enumerable.
+        /// </summary>
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
+        {
+            return this.intValues.Keys.Concat(this.doubleValues.Keys).Concat(this.stringValues.Keys).GetEnumerator();
+        }
+
         /// <summary>
         /// Initializes a new instance of the <see cref="ComplexEventData"/> class.
         /// </summary>

@@ -120,7 +120,8 @@ namespace NORRIRA.Route.Storage.Parts
     public class WaypointTrackPartDescriptor : PartDescriptor
     {
         public WaypointTrackPartDescriptor(string contentType)
-            : base(contentType, Name("waypoints/track.gpx"), Storage.RelationshipType.Route.WpTrack)
+            // The name under which 079's TrpInfo reads a route's track.
+            : base(contentType, Name("trp/positions/wptrack.xml"), Storage.RelationshipType.Route.WpTrack)
         {
         }
     }

@@ -8,9 +8,8 @@ namespace NORRIRA.Route.Position
         Raw = 0,
         Route = 1,
         Track = 2,
-        // Other names 054's real-time route uses for the waypoint route: the planned route it writes (Plan), and the
-        // type whose waypoints go to the route's waypoint route part (Location). Guess: both are Route.
-        Plan = Route,
-        Location = Route,
+        // The names 138's planned-route validator uses for a GPX file's waypoint route and its track.
+        GpxWaypoint = Route,
+        GpxTrack = Track,
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using NORRIRA.DataModel.LteDecoding.RuleBase;
 
 namespace NORRIRA.Decoder.Text.Pritatro.Tables
 {

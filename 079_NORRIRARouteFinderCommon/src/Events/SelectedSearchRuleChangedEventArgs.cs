@@ -11,6 +11,11 @@ namespace NORRIRA.RouteFinder.Common.Events
         /// </summary>
         private ISearchRule searchRule;
 
+        public SelectedSearchRuleChangedEventArgs(ISearchRule selectedRule)
+        {
+            Rule = selectedRule;
+        }
+
         /// <summary>
         /// Gets the user-selected search rule.
         /// </summary>

@@ -11,6 +11,13 @@ namespace NORRIRA.RouteFinder.Common.Events
         Notification,
 
         /// <summary>
+        /// The names under which the user notification (238) and the search result (153) know a notification.
+        /// </summary>
+        Information = Notification,
+
+        Info = Notification,
+
+        /// <summary>
         /// Warning.
         /// </summary>
         Warning,

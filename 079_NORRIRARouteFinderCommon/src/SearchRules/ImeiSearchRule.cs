@@ -4,6 +4,12 @@ namespace NORRIRA.RouteFinder.Common.SearchRules
     {
         private readonly IXmlSearchHelper xmlSearchHelper;
 
+        public ImeiSearchRule(IXmlSearchHelper xmlSearchHelper)
+            : base(SearchType.Imei, "IMEI", "Routes logged with equipment of this IMEI.")
+        {
+            this.xmlSearchHelper = xmlSearchHelper;
+        }
+
         public string Imei { get; set; }
 
         protected override SearchResult OnExecute(SearchContext context)

@@ -7,6 +7,12 @@ namespace NORRIRA.RouteFinder.Common.SearchRules
     {
         private readonly IXmlSearchHelper xmlSearchHelper;
 
+        public ImsiSearchRule(IXmlSearchHelper xmlSearchHelper)
+            : base(SearchType.Imsi, "IMSI", "Routes logged with a subscription of this IMSI.")
+        {
+            this.xmlSearchHelper = xmlSearchHelper;
+        }
+
         public string Imsi { get; set; }
 
         protected override SearchResult OnExecute(SearchContext context)

@@ -16,6 +16,13 @@ namespace NORRIRA.RouteFinder.Common.SearchRules
     {
         public ObservableCollection<InformationElementIdentity> Identities { get; private set; }
 
+        public InformationElementIdentitySearchRule(IRouteSearchHelper routeSearchHelper)
+            : base(routeSearchHelper, SearchType.InformationElementValue, "Information element", "Routes in which one of the information elements occurs.")
+        {
+            this.Identities = new ObservableCollection<InformationElementIdentity>();
+            this.Identities.CollectionChanged += this.OnIdentitiesCollectionChanged;
+        }
+
         protected override void OnDispose(bool disposing)
         {
             if (disposing)

@@ -14,6 +14,13 @@ namespace NORRIRA.RouteFinder.Common.SearchRules
     {
         public ObservableCollection<string> Content { get; private set; }
 
+        public MessageContentSearchRule(IRouteSearchHelper routeSearchHelper)
+            : base(routeSearchHelper, SearchType.MessageContent, "Message text", "Routes with a message whose text holds one of the texts.")
+        {
+            this.Content = new ObservableCollection<string>();
+            this.Content.CollectionChanged += this.OnTextCollectionChanged;
+        }
+
         protected override void OnDispose(bool disposing)
         {
             if (disposing)

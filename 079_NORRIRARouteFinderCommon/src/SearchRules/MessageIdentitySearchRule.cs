@@ -13,6 +13,13 @@ namespace NORRIRA.RouteFinder.Common.SearchRules
     public class MessageIdentitySearchRule : RouteSearchRuleBase
     {
         public ObservableCollection<MessageIdentity> Identities { get; private set; }
+
+        public MessageIdentitySearchRule(IRouteSearchHelper routeSearchHelper)
+            : base(routeSearchHelper, SearchType.Message, "Message", "Routes in which one of the messages occurs.")
+        {
+            this.Identities = new ObservableCollection<MessageIdentity>();
+            this.Identities.CollectionChanged += this.OnIdentitiesCollectionChanged;
+        }
         
         protected override void OnDispose(bool disposing)
         {

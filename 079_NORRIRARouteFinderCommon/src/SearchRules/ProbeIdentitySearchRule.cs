@@ -13,6 +13,13 @@ namespace NORRIRA.RouteFinder.Common.SearchRules
     {
         private readonly IXmlSearchHelper xmlSearchHelper;
 
+        public ProbeIdentitySearchRule(IXmlSearchHelper xmlSearchHelper)
+            : base(SearchType.ProbeIdentity, "Probe", "Routes logged with one of the probes.")
+        {
+            this.xmlSearchHelper = xmlSearchHelper;
+            this.ProbeIdentities = new ObservableCollection<ProbeIdentity>();
+        }
+
         public ObservableCollection<ProbeIdentity> ProbeIdentities { get; private set; }
 
         protected override SearchResult OnExecute(SearchContext context)

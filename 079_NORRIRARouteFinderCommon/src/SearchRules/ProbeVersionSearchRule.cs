@@ -13,6 +13,13 @@ namespace NORRIRA.RouteFinder.Common.SearchRules
     {
         private readonly IXmlSearchHelper xmlSearchHelper;
 
+        public ProbeVersionSearchRule(IXmlSearchHelper xmlSearchHelper)
+            : base(SearchType.ProbeVersion, "Probe version", "Routes logged with one of the probe versions.")
+        {
+            this.xmlSearchHelper = xmlSearchHelper;
+            this.ProbeVersions = new ObservableCollection<Version>();
+        }
+
         public ObservableCollection<Version> ProbeVersions { get; private set; }
 
         protected override SearchResult OnExecute(SearchContext context)

@@ -4,6 +4,12 @@ namespace NORRIRA.RouteFinder.Common.SearchRules
     {
         private readonly IXmlSearchHelper xmlSearchHelper;
 
+        public RouteIdentitySearchRule(IXmlSearchHelper xmlSearchHelper)
+            : base(SearchType.RouteIdentity, "Route identity", "Routes of this route identity.")
+        {
+            this.xmlSearchHelper = xmlSearchHelper;
+        }
+
         public string RouteIdentity { get; set; }
 
         protected override SearchResult OnExecute(SearchContext context)

@@ -9,6 +9,13 @@ namespace NORRIRA.RouteFinder.Common.SearchRules
     {
         private IXmlSearchHelper xmlSearch;
 
+        public ServiceIdentitySearchRule(IXmlSearchHelper xmlSearchHelper)
+            : base(SearchType.ServiceIdentity, "Service", "Routes in which one of the services ran.")
+        {
+            this.xmlSearch = xmlSearchHelper;
+            this.Identities = new System.Collections.ObjectModel.Collection<ServiceIdentity>();
+        }
+
         public System.Collections.ObjectModel.Collection<ServiceIdentity> Identities { get; private set; } 
 
         public bool OnlyWithError { get; set; }

@@ -17,6 +17,11 @@ namespace NORRIRA.RouteFinder.Common.SearchRules
 
         private bool recursiveSearch;
 
+        public SourceSearchRule()
+            : base(SearchType.Source, "Source", "The folder whose routes are searched.")
+        {
+        }
+
         public IEnumerable<FileInfo> Paths
         {
             get

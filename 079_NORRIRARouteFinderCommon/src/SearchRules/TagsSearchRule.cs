@@ -17,6 +17,13 @@ namespace NORRIRA.RouteFinder.Common.SearchRules
 
         private bool matchWholeWord; 
 
+        public TagsSearchRule(IXmlSearchHelper xmlSearchHelper)
+            : base(SearchType.Tags, "Tags", "Routes tagged with all of the tags.")
+        {
+            this.xmlSearchHelper = xmlSearchHelper;
+            this.Tags = new ObservableCollection<string>();
+        }
+
         public ObservableCollection<string> Tags
         {
             get

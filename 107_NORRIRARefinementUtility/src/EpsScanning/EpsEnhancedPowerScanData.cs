@@ -28,7 +28,7 @@ namespace NORRIRA.Refinement.Utility.EpsScanning
                     ? new Frequency((double)FrequencyStep.Hertz, Unit.Hertz) 
                     : Frequency.InvalidValue,
                 MinimumFrequency = (MinimumFrequency.Hertz != null)
-                    ? new Frequency((double)MinimumFrequency.Hertz)
+                    ? new Frequency((double)MinimumFrequency.Hertz, Unit.Hertz)
                     : Frequency.InvalidValue,
                 m_dataPoints = new ReadOnlyCollection<ReceivedSignalStrength>(m_dataPoints)
             };

@@ -14,13 +14,14 @@ namespace NORRIRA.Refinement.Utility.SpeechQualityIndex
         /// Every argument is stored exactly as passed, with no range, sign or zero checks.
         /// </summary>
         [SuppressMessage("Microsoft.Naming", "CA1704", Justification = "Consider a more meaningful name ...")]
-        internal GsmFerAdjustedConstants(int firstClassBits, double a, double b, double c, double d)
+        internal GsmFerAdjustedConstants(int FirstClassBits, double A, double B, double C, double D)
         {
-            this.FirstClassBits = firstClassBits;
-            this.A = a;
-            this.B = b;
-            this.C = c;
-            this.D = d;
+            // The parameters carry the names GsmSqiMosFerAdjustments passes its named arguments under.
+            this.FirstClassBits = FirstClassBits;
+            this.A = A;
+            this.B = B;
+            this.C = C;
+            this.D = D;
         }
 
         internal int FirstClassBits

@@ -6,6 +6,8 @@ namespace NORRIRA.Refinement.Utility.SpeechQualityIndex
     public enum GsmSpeechCodec
     {
         Unknown = 0,
+        // The name GsmSqiMosAlgorithm tests a history item's codec against.
+        Undefined = Unknown,
         HalfRate,
         FullRate,
         EnhancedFullRate,

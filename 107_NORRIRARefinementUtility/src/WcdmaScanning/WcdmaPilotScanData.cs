@@ -3,8 +3,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Common;
-using NORRIRA.DataModel.Framework;
 
 namespace NORRIRA.Refinement.Utility.WcdmaScanning
 {

@@ -24,10 +24,9 @@ namespace NORRIRAOptions.ValidationRules
         {
             string key = value as string;
 
-            string keyName;
-            // ValidateKey takes the key by reference; whatever it writes back to key or keyName is
-            // not used here. Null input is passed on as null.
-            bool result = IpsecKeyFileReader.ValidateKey(out keyName, ref key);
+            // ValidateKey takes the key by reference; whatever it writes back to key is not used
+            // here. Null input is passed on as null.
+            bool result = IpsecKeyFileReader.ValidateKey(ref key);
 
             return new ValidationResult(result, ErrorMessage);
         }

@@ -3,8 +3,6 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Controls;
 using NORRIRA.Core.Trace;
-using NORRIRA.DataModel.Devices;
-using NORRIRA.DataModel.Interfaces;
 using NORRIRA.Route;
 using NORRIRA.Route.Position;
 using NORRIRA.Route.Storage;

@@ -45,6 +45,15 @@ namespace NORRIRA.DataReduction.Filter
         }
 
         /// <summary>
+        /// Initializes a new instance of the TransformationMessageFilter class that sends to the given handler.
+        /// </summary>
+        protected TransformationMessageFilter(IMessageIdentificationManager manager, Action<IIdentifiable> responseHandler)
+            : base(responseHandler)
+        {
+            SetIdentifiers(manager);
+        }
+
+        /// <summary>
         /// Initializes a new instance of the TransformationMessageFilter class.
         /// </summary>
         protected TransformationMessageFilter(IMessageIdentificationManager manager, ProducerIdentity producerIdentity, Action<IIdentifiable> responseHandler)
@@ -108,7 +117,17 @@ namespace NORRIRA.DataReduction.Filter
 
         protected void AddGeneratedData(GeneratedMessageType messageType, Data data)
         {
-            AddGeneratedData(this.producerIdentity, messageType, data);
+            AddGeneratedData(GeneratedProducerIdentity, messageType, data);
+        }
+
+        /// <summary>
+        /// The producer of the typed frames a filter generates: its own, or where it names none the PC generated UMTS
+        /// layer 3 producer, whose decoder (354) reads the type byte (the shared filters' system information blocks,
+        /// NAS messages and GSM messages).
+        /// </summary>
+        private ProducerIdentity GeneratedProducerIdentity
+        {
+            get { return this.producerIdentity == ProducerIdentity.Empty ? ProducerIdentity.PcGeneratedMessageLayer3Umts : this.producerIdentity; }
         }
 
         protected void AddGeneratedData(ProducerIdentity producerIdentity, GeneratedMessageType messageType, Data data)
@@ -273,7 +292,7 @@ namespace NORRIRA.DataReduction.Filter
         {
             if (manager != null)
             {
-                IList<IMessageIdentifier> managerList = manager.GetIdentifiers(producerIdentity);
+                IList<IMessageIdentifier> managerList = manager.GetIdentifiers(GeneratedProducerIdentity);
                 if (managerList != null && managerList.Count > 0)
                     this.identifiers = new ReadOnlyCollection<IMessageIdentifier>(managerList);
             }

@@ -15,6 +15,12 @@ namespace NORRIRA.Decoder.Framework.Text
 	public static class TextUtility
 	{
 		/// <summary>
+		/// The name of the type a text part may hold to add application-specific fields to a message's text; TUP's
+		/// formatters look it up through <see cref="GetFormatMessageMethod"/>. Written from its callers.
+		/// </summary>
+		public const string APP_SPECIFIC_FORMAT_METHOD_NAME = "AppSpecificFormatMessage";
+
+		/// <summary>
 		/// Wraps the String.Format method and set the current culture. 
 		/// Always use this when format text written to the log file.
 		/// </summary>

@@ -4,7 +4,7 @@ using NORRIRA.Equipment.AT;
 namespace NORRIRA.Equipment.Pelrebex.AT
 {
     [Serializable]
-    public class AttachFrame : CommandFrame
+    public partial class AttachFrame : CommandFrame
     {
         private static readonly string AtAttach = "AT^PSA";
     }

@@ -4,9 +4,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using NORRIRA.Business;
 using NORRIRA.Equipment.AT;
-using Utilities;
 using NORRIRA.Equipment.Pelrebex.Additions;
-using NORRIRA.Equipment.Pelrebex.commands.errors;
 
 namespace NORRIRA.Equipment.Pelrebex.AT
 {

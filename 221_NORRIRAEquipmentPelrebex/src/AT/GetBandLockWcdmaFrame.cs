@@ -1,8 +1,6 @@
 using NORRIRA.Business;
 using NORRIRA.Equipment.AT;
-using Utilities;
 using System;
-using NORRIRA.Equipment.Pelrebex.commands.errors;
 using NORRIRA.Equipment.Pelrebex.Additions;
 
 namespace NORRIRA.Equipment.Pelrebex.AT
@@ -11,7 +9,7 @@ namespace NORRIRA.Equipment.Pelrebex.AT
     /// Class used to query the wcdma band lock on the device.
     /// </summary>
     [Serializable]
-    public class GetBandLockWcdmaFrame : CommandFrame
+    public partial class GetBandLockWcdmaFrame : CommandFrame
     {
         private static readonly string GetBandLockWcdmaString;
 

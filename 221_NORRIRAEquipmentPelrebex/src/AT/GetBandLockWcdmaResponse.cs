@@ -5,7 +5,6 @@ using System.Text.RegularExpressions;
 using NORRIRA.Business;
 using NORRIRA.Equipment.AT;
 using NORRIRA.Equipment.Pelrebex.Additions;
-using Utilities;
 
 namespace NORRIRA.Equipment.Pelrebex.AT
 {

@@ -1,8 +1,6 @@
 using NORRIRA.Business;
 using NORRIRA.Equipment.AT;
-using Utilities;
 using System;
-using NORRIRA.Equipment.Pelrebex.commands.errors;
 using NORRIRA.Equipment.Pelrebex.Additions;
 
 
@@ -12,7 +10,7 @@ namespace NORRIRA.Equipment.Pelrebex.AT
     /// Class that describes the base frame used when sending an at+cgsn command to the device.
     /// </summary>
     [Serializable]
-    public class GetImeiFrame : CommandFrame
+    public partial class GetImeiFrame : CommandFrame
     {
         private static readonly string GetImeiString;
 

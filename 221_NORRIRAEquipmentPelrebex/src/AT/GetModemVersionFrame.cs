@@ -4,7 +4,7 @@ using NORRIRA.Equipment.AT;
 namespace NORRIRA.Equipment.Pelrebex.AT
 {
     [Serializable]
-    public class GetModemVersionFrame : CommandFrame
+    public partial class GetModemVersionFrame : CommandFrame
     {
         private static readonly string GetModemVersionString = @"AT^SModem=2";
     }

@@ -1,8 +1,5 @@
 using NORRIRA.Business;
 using NORRIRA.Equipment.AT;
-using NORRIRA.Equipment.Pelrebex.commands;
-using NORRIRA.Equipment.Pelrebex.commands.errors;
-using Utilities;
 using System;
 using NORRIRA.Equipment.Pelrebex.Additions;
 
@@ -12,7 +9,7 @@ namespace NORRIRA.Equipment.Pelrebex.AT
     /// The frame used for queries to the device regarding the current rat lock setting.
     /// </summary>
     [Serializable]
-    public class GetRatLockFrame : CommandFrame
+    public partial class GetRatLockFrame : CommandFrame
     {
         private static readonly string GetRatLockString;
 

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using NORRIRA.Business;
 using NORRIRA.Equipment.AT;
-using NORRIRA.Equipment.Pelrebex.commands;
-using NORRIRA.Equipment.Pelrebex.commands.errors;
-using Utilities;
 using NORRIRA.Equipment.Pelrebex.Additions;
 
 namespace NORRIRA.Equipment.Pelrebex.AT
@@ -14,7 +11,7 @@ namespace NORRIRA.Equipment.Pelrebex.AT
     /// The frame representing the response to a rat lock query.
     /// </summary>
     [Serializable]
-    public class GetRatLockResponse : GenericResponseFrame
+    public partial class GetRatLockResponse : GenericResponseFrame
     {
         private static readonly Dictionary<string, TechnologyDescriptor>
             m_ratStringToDescriptorLookup

@@ -32,7 +32,7 @@ namespace NORRIRA.Equipment.Pelrebex.AT
 
 			if (frameData.IndexOf(Encoding.ASCII.GetBytes("RING")) != -1)
 			{
-				responseFrame = new StatusResponseFrame(StatusResponseFrame.ATStatus.Unknown, frameData.GetInternalData(), frameData.Count);
+				responseFrame = new StatusResponseFrame(StatusResponseFrame.ATStatus.None, frameData.GetInternalData(), frameData.Count);
 			}
 			else if (frameData.IndexOf(Encoding.ASCII.GetBytes("OK")) != -1)
 			{
@@ -82,7 +82,7 @@ namespace NORRIRA.Equipment.Pelrebex.AT
 		}
 	}
 
-	public class PelrebexAtHandler : CommandHandler
+	public partial class PelrebexAtHandler : CommandHandler
 	{
 		// Command constants
 		private const string DialString = "D;";

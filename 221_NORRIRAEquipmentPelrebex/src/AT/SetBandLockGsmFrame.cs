@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using NORRIRA.Business;
 using NORRIRA.Equipment.AT;
-using Utilities;
-using NORRIRA.Equipment.Pelrebex.commands.errors;
 using NORRIRA.Equipment.Pelrebex.Additions;
 
 namespace NORRIRA.Equipment.Pelrebex.AT
@@ -12,7 +10,7 @@ namespace NORRIRA.Equipment.Pelrebex.AT
     /// Class used to write the gsm band lock on the device.
     /// </summary>
     [Serializable]
-    public class SetBandLockGsmFrame : CommandFrame
+    public partial class SetBandLockGsmFrame : CommandFrame
     {
         private static readonly string BandLockGsm;
 

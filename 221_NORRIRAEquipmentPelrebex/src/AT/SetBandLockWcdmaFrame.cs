@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using NORRIRA.Business;
 using NORRIRA.Equipment.AT;
-using Utilities;
 using System;
-using NORRIRA.Equipment.Pelrebex.commands.errors;
 using NORRIRA.Equipment.Pelrebex.Additions;
 
 namespace NORRIRA.Equipment.Pelrebex.AT
@@ -12,7 +10,7 @@ namespace NORRIRA.Equipment.Pelrebex.AT
     /// Class used to set the wcdma band lock on the device.
     /// </summary>
     [Serializable]
-    public class SetBandLockWcdmaFrame : CommandFrame
+    public partial class SetBandLockWcdmaFrame : CommandFrame
     {
         private static readonly string BandLockWcdma;
 

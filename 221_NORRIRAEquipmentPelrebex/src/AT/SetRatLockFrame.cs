@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using NORRIRA.Business;
 using NORRIRA.Equipment.AT;
-using Utilities;
-using NORRIRA.Equipment.Pelrebex.commands.errors;
 using NORRIRA.Equipment.Pelrebex.Additions;
 
 namespace NORRIRA.Equipment.Pelrebex.AT
@@ -12,7 +10,7 @@ namespace NORRIRA.Equipment.Pelrebex.AT
     /// The frame used for writing the current RAT lock.
     /// </summary>
     [Serializable]
-    public class SetRatLockFrame : CommandFrame
+    public partial class SetRatLockFrame : CommandFrame
     {
         private static readonly Dictionary<Guid, String> m_ratLockValues =
             new Dictionary<Guid, string>{

@@ -13,7 +13,7 @@ namespace NORRIRA.Equipment.Pelrebex.Additions
     /// <summary>
     /// Class for band locking
     /// </summary>
-    public class BandLockAddition : AdditionBase, IBandLock
+    public partial class BandLockAddition : AdditionBase, IBandLock
     {
 
         #region members
@@ -78,11 +78,11 @@ namespace NORRIRA.Equipment.Pelrebex.Additions
 
                     var gsm = new Technology(Gsm.TechnologyDescriptor);
                     m_supportedGsmBands.ForEach(band => gsm.Add(band));
-                    m_capabilities.Add(gsm, SelectionType.Multi);
+                    m_capabilities.Add(gsm, SelectionType.Multiple);
 
                     var wcdma = new Technology(Wcdma.TechnologyDescriptor);
                     m_supportedWcdmaBands.ForEach(band => wcdma.Add(band));
-                    m_capabilities.Add(wcdma, SelectionType.Multi);
+                    m_capabilities.Add(wcdma, SelectionType.Multiple);
                 }
 
                 return m_capabilities;

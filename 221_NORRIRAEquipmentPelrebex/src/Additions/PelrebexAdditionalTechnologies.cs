@@ -13,10 +13,10 @@ namespace NORRIRA.Equipment.Pelrebex.Additions
         public static readonly TechnologyDescriptor WcdmaPreferred = new TechnologyDescriptor(
             new Guid("4FEA6A09-8AEC-4900-908B-59B8E68EB477"),
             new Name("WCDMA Preferred"),
-            RadioTechnology.WlanA);
+            RadioTechnology.Wifi);
         public static readonly TechnologyDescriptor GsmPreferred = new TechnologyDescriptor(
            new Guid("717D857D-8C26-4F6C-B7D3-46B2C7C20C05"),
             new Name("GSM Preferred"),
-           RadioTechnology.WlanBG);
+           RadioTechnology.Wifi);
     }
 }

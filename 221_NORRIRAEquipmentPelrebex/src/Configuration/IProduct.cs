@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Ccr.Core;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.Equipment.Pelrebex.Settings;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Core.Synchronization;
 

@@ -40,7 +40,7 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
         protected override void OnStopped()
         {
             base.OnStopped();
-            Done(ServiceProgress.CANCELLED);
+            Done(ServiceProgress.Stopped);
         }
 
         protected override void OnDispose(bool disposing)
@@ -93,7 +93,7 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
                 sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.AnswerFailure, ErrorCauseIdentity.AnswerFailure.StringValue()));
             }
 
-            StartPeriodicTaskProgress(ServiceProgress.ANSWERING_CALL.ShortDescription());
+            StartPeriodicTaskProgress(ServiceProgress.WaitingForCall.ShortDescription());
             CallStateChanged += OnCallStateChanged;
             waitForIncommingCall = true;
         }
@@ -120,7 +120,7 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
 
             if (!success)
             {
-                Done(ServiceProgress.FAILED);
+                Done(ServiceProgress.Failed);
             }
         }
 
@@ -134,17 +134,17 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
             {
                 switch (CallState)
                 {
-                    case CallState.Connected:
-                        Done(ServiceProgress.FAILED);
+                    case CallState.Active:
+                        Done(ServiceProgress.Failed);
                         break;
 
-                    case CallState.Incoming:
+                    case CallState.IncomingCall:
                         waitForIncommingCall = false;
                         delayedAnswerTimer.Start();
                         break;
 
-                    case CallState.Dialing:
-                        Done(ServiceProgress.FAILED);
+                    case CallState.OriginatingCall:
+                        Done(ServiceProgress.Failed);
                         break;
                 }
             }
@@ -154,12 +154,12 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
                 // call ended first.
                 switch (CallState)
                 {
-                    case CallState.Connected:
-                        Done(ServiceProgress.COMPLETED);
+                    case CallState.Active:
+                        Done(ServiceProgress.Success);
                         break;
 
-                    case CallState.Released:
-                        Done(ServiceProgress.FAILED);
+                    case CallState.Idle:
+                        Done(ServiceProgress.Failed);
                         break;
                 }
             }
@@ -177,7 +177,7 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
             {
                 // Cancelled passes true so AnswerFailure is not reported for it. The work item is
                 // null once the caller has been released.
-                workItem.Done(progress == ServiceProgress.CANCELLED || progress == ServiceProgress.COMPLETED);
+                workItem.Done(progress == ServiceProgress.Stopped || progress == ServiceProgress.Success);
             }
         }
     }

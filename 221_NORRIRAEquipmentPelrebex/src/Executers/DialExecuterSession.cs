@@ -18,13 +18,13 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
     /// Dials the configured number. It succeeds when the call connects and fails if the call is
     /// released first.
     /// </summary>
-    internal class DialExecuterSession : PelrebexExecuterBaseSession<DialSettingsParameters, SessionResult>
+    internal partial class DialExecuterSession : PelrebexExecuterBaseSession<DialSettingsParameters, SessionResult>
     {
         private WorkItem workItem;
   
         public override SessionResult Start(SessionContext<DialSettingsParameters> sessionContext)
         {
-            sessionContext.RegisterAbortHandler(() => { Done(ServiceProgress.CANCELLED); });
+            sessionContext.RegisterAbortHandler(() => { Done(ServiceProgress.Stopped); });
             Dial(sessionContext);
             return new SessionResult();
         }
@@ -62,7 +62,7 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
                 sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.DialFailure, ErrorCauseIdentity.DialFailure.StringValue()));
             }
 
-            StartPeriodicTaskProgress(ServiceProgress.PLACING_CALL.ShortDescription());
+            StartPeriodicTaskProgress(ServiceProgress.OutgoingCall.ShortDescription());
             // The handler is subscribed before the dial command so state changes caused by it are
             // not missed.
             CallStateChanged += OnCallStateChanged;
@@ -94,7 +94,7 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
 
             if (!success)
             {
-                Done(ServiceProgress.FAILED);
+                Done(ServiceProgress.Failed);
             }
         }
 
@@ -104,12 +104,12 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
 
             switch (CallState)
             {
-                case CallState.Released:
-                    Done(ServiceProgress.FAILED);
+                case CallState.Idle:
+                    Done(ServiceProgress.Failed);
                     break;
 
-                case CallState.Connected:
-                    Done(ServiceProgress.COMPLETED);
+                case CallState.Active:
+                    Done(ServiceProgress.Success);
                     break;
             }
         }
@@ -122,7 +122,7 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
             if (workItem != null)
             {
                 // Cancelled counts as true so DialFailure is not reported for it.
-                workItem.Done(progress == ServiceProgress.CANCELLED || progress == ServiceProgress.COMPLETED);
+                workItem.Done(progress == ServiceProgress.Stopped || progress == ServiceProgress.Success);
             }
         }
     }

@@ -14,13 +14,13 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
     /// <summary>
     /// Releases the current call. It succeeds when the call state reaches Released.
     /// </summary>
-    internal class HangUpExecuterSession : PelrebexExecuterBaseSession<HangUpSettingsParameters, SessionResult>
+    internal partial class HangUpExecuterSession : PelrebexExecuterBaseSession<HangUpSettingsParameters, SessionResult>
     {
         private WorkItem workItem;
 
         public override SessionResult Start(SessionContext<HangUpSettingsParameters> sessionContext)
         {
-            sessionContext.RegisterAbortHandler(() => { Done(ServiceProgress.CANCELLED); });
+            sessionContext.RegisterAbortHandler(() => { Done(ServiceProgress.Stopped); });
             HangUp(sessionContext);
             return new SessionResult();
         }
@@ -28,7 +28,7 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
         protected override void OnStopped()
         {
             base.OnStopped();
-            Done(ServiceProgress.CANCELLED);
+            Done(ServiceProgress.Stopped);
         }
 
         protected override void OnDispose(bool disposing)
@@ -65,7 +65,7 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
             // The handler is subscribed before the hang-up command so the Released state it
             // triggers is not missed.
             CallStateChanged += OnCallStateChanged;
-            StartPeriodicTaskProgress(ServiceProgress.HANGING_UP_CALL.ShortDescription());
+            StartPeriodicTaskProgress(ServiceProgress.HangingUp.ShortDescription());
 
             OnHangUp();
         }
@@ -90,7 +90,7 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
 
             if (!success)
             {
-                Done(ServiceProgress.FAILED);
+                Done(ServiceProgress.Failed);
             }
         }
 
@@ -99,9 +99,9 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
             SetProgressText(CallState.ShortDescription());
 
             // Any other state only updates the progress text.
-            if (CallState == CallState.Released)
+            if (CallState == CallState.Idle)
             {
-                Done(ServiceProgress.COMPLETED);
+                Done(ServiceProgress.Success);
             }
         }
 
@@ -114,7 +114,7 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
             {
                 // Cancelled counts as true so HangUpFailure is not reported. Cancellation surfaces
                 // through ThrowIfCancelledOrFailed.
-                workItem.Done(progress == ServiceProgress.CANCELLED || progress == ServiceProgress.COMPLETED);
+                workItem.Done(progress == ServiceProgress.Stopped || progress == ServiceProgress.Success);
             }
         }
     }

@@ -5,14 +5,10 @@ using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.IdentityRepository;
 
-using NORRIRA.Services.Framework;
-using NORRIRA.Services.Diagnostics.Framework;
-using NORRIRA.Services.Framework.InvalidSettings;
 using NORRIRA.Services.SettingsModel;
 using NORRIRA.ServiceModel;
 
 using NORRIRA.Services;
-using NORRIRA.Services.SettingsModel.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 
 
@@ -46,7 +42,7 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
 
         public NORRIRA.ServiceModel.ServiceExecuterPriority ExecuterPriority
         {
-            get { return ServiceExecuterPriority.Default; }
+            get { return ServiceExecuterPriority.None; }
         }
 
         public TraceCategory TraceCategory { get; private set; }
@@ -85,7 +81,7 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
                 throw new ArgumentException("Invalid instance identity", "instanceIdentity");
             }
 
-            if (serviceIdentity == ServiceIdentity.NullIdentity)
+            if (serviceIdentity == ServiceIdentity.None)
             {
                 throw new ArgumentException("Invalid service identity", "serviceIdentity");
             }

@@ -6,19 +6,11 @@ using NORRIRA.Domain.ServiceModel;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Equipment.Pelrebex.Settings;
-using NORRIRA.DataModel.Design;
 using NORRIRA.Services;
-using NORRIRA.Services.Framework.InvalidSettings;
 using NORRIRA.Services.SettingsModel;
 using NORRIRA.ServiceModel;
-using NORRIRA.DataModel.Database;
-using NORRIRA.Business.Db;
-using NORRIRA.Domain.Repository;
 
-using NORRIRA.Equipment.Pelrebex.Events;
 using Microsoft.Ccr.Core;
-using NORRIRA.Equipment.Pelrebex.Sessions;
 
 namespace NORRIRA.Equipment.Pelrebex.Executers
 {
@@ -33,7 +25,7 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
         {
             factory.RegisterExecuter<NORRIRA.Services.IAnswerExecuter>(this);
 
-            services.Add(ServiceIdentity.AT_AnswerIdentity);
+            services.Add(ServiceIdentity.Answer);
         }
 
         public override string ExecuterLabel
@@ -56,7 +48,7 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
         /// </summary>
         /// <param name="instanceIdentity">The instance identity.</param>
         internal AnswerExecuter(Identity instanceIdentity) :
-            base(instanceIdentity, ServiceIdentity.AT_AnswerIdentity)
+            base(instanceIdentity, ServiceIdentity.Answer)
         {
 
         }
@@ -73,7 +65,7 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
         {
             factory.RegisterExecuter<NORRIRA.Services.IDialExecuter>(this);
 
-            services.Add(ServiceIdentity.AT_DialIdentity);
+            services.Add(ServiceIdentity.Dial);
         }
 
         public override string ExecuterLabel
@@ -98,7 +90,7 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
         /// </summary>
         /// <param name="instanceIdentity">The instance identity.</param>
         internal DialExecuter(Identity instanceIdentity) :
-            base(instanceIdentity, NORRIRA.IdentityRepository.ServiceIdentity.AT_DialIdentity)
+            base(instanceIdentity, NORRIRA.IdentityRepository.ServiceIdentity.Dial)
         {
 
         }
@@ -115,7 +107,7 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
         {
             factory.RegisterExecuter<NORRIRA.Services.IHangUpExecuter>(this);
 
-            services.Add(ServiceIdentity.AT_HangUpIdentity);
+            services.Add(ServiceIdentity.HangUp);
         }
 
         public override string ExecuterLabel
@@ -138,7 +130,7 @@ namespace NORRIRA.Equipment.Pelrebex.Executers
         /// </summary>
         /// <param name="instanceIdentity">The instance identity.</param>
         internal HangUpExecuter(Identity instanceIdentity) :
-            base(instanceIdentity, ServiceIdentity.AT_HangUpIdentity)
+            base(instanceIdentity, ServiceIdentity.HangUp)
         {
 
         }

@@ -6,7 +6,7 @@ namespace NORRIRA.Equipment.Pelrebex.LogBuilders
     using System.Diagnostics.CodeAnalysis;
 
     [Serializable]
-    public class LogFrame : DataFrame
+    public partial class LogFrame : DataFrame
     {
         [
             SuppressMessage("Microsoft.Performance", "CA1810:InitializeReferenceTypeStaticFieldsInline", Justification = "Will not perform optimally, performance not a concern."),

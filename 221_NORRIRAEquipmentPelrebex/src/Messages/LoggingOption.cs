@@ -11,6 +11,9 @@ namespace NORRIRA.Equipment.Pelrebex.Messages
         /// </summary>
         All = 0,
 
+        // Another name StartLogging uses for All: no option named.
+        None = All,
+
         Apoxi = 1,
 
         Stack = 2,

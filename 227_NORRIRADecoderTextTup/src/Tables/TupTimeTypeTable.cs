@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.Tup.Tables {
     using System.Collections.Generic;
     using System.Text;
     using CodeDom = System.CodeDom.Compiler;
-    using Tb=NORRIRA.Decoder.Messages.Tup.Builder.Tables;
     
     /// <summary>
     /// This is a manually populated table for embedded C# code.

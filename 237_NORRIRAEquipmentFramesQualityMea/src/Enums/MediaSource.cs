@@ -15,6 +15,8 @@ namespace NORRIRA.Equipment.Frames.QualityMeasurement.Enums
         Rmu = 10,
         Terratec = 4,
         MeltaFen = 2,
-        CallGenerator = 8
+        CallGenerator = 8,
+        // Results read back from the PESQ toolbox's result database by the PESQ merger (032); an unused value.
+        FromToolbox = 11
     }
 }

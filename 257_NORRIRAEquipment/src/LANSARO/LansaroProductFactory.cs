@@ -1,28 +1,28 @@
 using System.Collections.Generic;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Equipment.LANSARO.Application;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
 
-namespace NORRIRA.Equipment.LANSARO
+namespace NORRIRA.Equipment.PCTEL
 {
-    internal static class LansaroProductFactory
+    internal static class PctelProductFactory
     {
-        private static readonly Dictionary<LansaroIdentifier, Identity> IdentityMapping = new Dictionary<LansaroIdentifier, Identity>();
+        private static readonly Dictionary<PctelIdentifier, Identity> IdentityMapping = new Dictionary<PctelIdentifier, Identity>();
 
-        static LansaroProductFactory()
+        static PctelProductFactory()
         {
-            IdentityMapping.Add(LansaroIdentifier.LX, NORRIRA.IdentityRepository.LANSARO.LXShared);
-            IdentityMapping.Add(LansaroIdentifier.EX, NORRIRA.IdentityRepository.LANSARO.EXShared);
-            IdentityMapping.Add(LansaroIdentifier.EXFlex, NORRIRA.IdentityRepository.LANSARO.EXFlexShared);
-            IdentityMapping.Add(LansaroIdentifier.Pct, NORRIRA.IdentityRepository.LANSARO.PctShared);
+            IdentityMapping.Add(PctelIdentifier.LX, NORRIRA.IdentityRepository.PCTEL.LXShared);
+            IdentityMapping.Add(PctelIdentifier.EX, NORRIRA.IdentityRepository.PCTEL.EXShared);
+            IdentityMapping.Add(PctelIdentifier.EXFlex, NORRIRA.IdentityRepository.PCTEL.EXFlexShared);
+            IdentityMapping.Add(PctelIdentifier.Pct, NORRIRA.IdentityRepository.PCTEL.PctShared);
         }
 
         internal static Identity Create(IInquiryMessage inquiry)
         {
             Identity returnIdentity;
-            if (!IdentityMapping.TryGetValue(inquiry.LansaroIdentifier, out returnIdentity))
+            if (!IdentityMapping.TryGetValue(inquiry.PctelIdentifier, out returnIdentity))
             {
-                returnIdentity = NORRIRA.IdentityRepository.LANSARO.Generic;
+                returnIdentity = NORRIRA.IdentityRepository.PCTEL.Generic;
             }
             return returnIdentity;
         }

@@ -4,13 +4,13 @@ using System.Linq;
 using Microsoft.Ccr.Core;
 using NORRIRA.Core;
 using NORRIRA.Core.Trace;
-using NORRIRA.Equipment.LANSARO.Application.Response.Status;
-using NORRIRA.Equipment.LANSARO.Application;
-using NORRIRA.Equipment.LANSARO.Application.Response;
+using NORRIRA.Equipment.PCTEL.Application.Response.Status;
+using NORRIRA.Equipment.PCTEL.Application;
+using NORRIRA.Equipment.PCTEL.Application.Response;
 using NORRIRA.Common.LANSARO.Codes;
-using NORRIRA.Equipment.LANSARO.ApiDevices;
+using NORRIRA.Equipment.PCTEL.ApiDevices;
 
-namespace NORRIRA.Equipment.LANSARO
+namespace NORRIRA.Equipment.PCTEL
 {
     /// <summary>
     /// Estabilish a communication with scanner to get a specific message from the scanner

@@ -10,6 +10,7 @@ namespace NORRIRA.Equipment.PCTEL
     using NORRIRA.Equipment.Framework;
     using NORRIRA.ServiceModel;
     using NORRIRA.ServiceModel.SettingsModel;
+    using LicenseProvider = NORRIRA.Domain.License.LicenseProvider;
 
     /// <summary>
     /// PCTEL internal.

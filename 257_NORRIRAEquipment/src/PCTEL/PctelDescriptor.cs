@@ -24,6 +24,14 @@ namespace NORRIRA.Equipment.PCTEL
             // Don't change PCTEL descriptor design without thinking about serialization/deserialization.
         }
 
+        // Written (it stood nowhere; the manual detector tries a port at a baud rate with it): a scanner of the given
+        // model on a serial port.
+        internal PctelDescriptor(PortName portName, BaudRate baudRate, PctelIdentifier pctelIdentifier)
+            : this()
+        {
+            AddChannelDescriptor(new ScanChannelDescriptor(portName, baudRate, pctelIdentifier));
+        }
+
         internal ScanChannelDescriptor ScanChannelDescriptor
         {
             get

@@ -11,6 +11,7 @@ namespace NORRIRA.Equipment.PCTEL
     using NORRIRA.Equipment.PCTEL.Application.Response.Status;
     using NORRIRA.ServiceModel;
     using NORRIRA.ServiceModel.SettingsModel;
+    using Message = NORRIRA.Equipment.PCTEL.Application.Message;
 
     /// <summary>
     /// PositionChannel class.
@@ -48,7 +49,7 @@ namespace NORRIRA.Equipment.PCTEL
         {
             if (InvokeRequired)
             {
-                Invoke(new SendInternalReportHandler(SendInternalReport), message);
+                Invoke(new SendInternalReportHandler(SendInternalReport), new object[] { message });
                 return;
             }
 
@@ -104,7 +105,7 @@ namespace NORRIRA.Equipment.PCTEL
                     SendInternalReport(new DeviceConnectReport());
                     break;
                 case ChannelState.Idle:
-                    SendInternalReport(new DeviceDisconnectReport());
+                    SendInternalReport(new DeviceDisconnectReport(DisconnectCause.UserRequest));
                     break;
             }
         }

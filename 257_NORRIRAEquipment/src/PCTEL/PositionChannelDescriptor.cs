@@ -12,8 +12,15 @@ namespace NORRIRA.Equipment.PCTEL
     public class PositionChannelDescriptor : EquipmentChannelDescriptor
     {
         internal PositionChannelDescriptor()
-          : base(ChannelCategory.Position, ProducerIdentity.PCTELGps)
+          : base(ChannelCategory.Position, ProducerIdentity.PctelPosition)
         {
+        }
+
+        // Written (it stood nowhere; the descriptor adds the scanner's GPS with it): on the scanner's port.
+        internal PositionChannelDescriptor(PortName portName)
+          : this()
+        {
+            PortName = portName;
         }
     }
 }

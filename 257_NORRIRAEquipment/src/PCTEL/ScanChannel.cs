@@ -4,13 +4,11 @@ using System.Linq;
 using System.Threading;
 using Microsoft.Ccr.Core;
 using NORRIRA.Business;
-using NORRIRA.Common.PCTEL.Codes;
+using NORRIRA.Common.LANSARO.Codes;
 using NORRIRA.Configuration;
 using NORRIRA.Core.Synchronization;
-using NORRIRA.Core.Threading;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.ChannelPathModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Framework;
@@ -33,6 +31,19 @@ using NORRIRA.Services;
 using EnhancedMessage = NORRIRA.Equipment.PCTEL.Application.EnhancedMessage;
 using LX_Request = NORRIRA.Equipment.PCTEL.Application.LX.Request;
 using Pct_Request = NORRIRA.Equipment.PCTEL.Application.Pct.Request;
+using NORRIRA.Equipment.LANSARO.Application.Enums;
+using ProtocolCode = NORRIRA.Equipment.PCTEL.Application.Enums.ProtocolCode;
+using Message = NORRIRA.Equipment.PCTEL.Application.Message;
+using RssiScan = NORRIRA.Equipment.PCTEL.Executers.RssiScan;
+using CpichScan = NORRIRA.Equipment.PCTEL.Executers.CpichScan;
+using PnScan = NORRIRA.Equipment.PCTEL.Executers.PnScan;
+using PilotScan = NORRIRA.Equipment.PCTEL.Executers.PilotScan;
+using TimeslotScan = NORRIRA.Equipment.PCTEL.Executers.TimeslotScan;
+using SignalScan = NORRIRA.Equipment.PCTEL.Executers.SignalScan;
+using NarrowbandInterferenceScan = NORRIRA.Equipment.PCTEL.Executers.NarrowbandInterferenceScan;
+using CodeDomainScan = NORRIRA.Equipment.PCTEL.Executers.CodeDomainScan;
+using SpectrumScan = NORRIRA.Equipment.PCTEL.Executers.SpectrumScan;
+using EnhancedPowerScan = NORRIRA.Equipment.PCTEL.Executers.EnhancedPowerScan;
 
 namespace NORRIRA.Equipment.PCTEL
 {
@@ -51,6 +62,13 @@ namespace NORRIRA.Equipment.PCTEL
         private readonly object syncObject = new object();
         private DispatcherQueue queue = DispatcherFactory.Instance.CreateQueue();
         private TechnologyCollection defaultTechnologies;
+
+        // Written (it stood nowhere; the PCTEL equipment makes its channel with it): over a data link on the
+        // descriptor's port.
+        internal ScanChannel(ScanChannelDescriptor scanChannelDescriptor, PersistentSettingsBase settings, IBroker broker)
+            : this(scanChannelDescriptor, settings, DataLinkLayer.Create(scanChannelDescriptor), broker)
+        {
+        }
 
         internal ScanChannel(ScanChannelDescriptor scanChannelDescriptor, PersistentSettingsBase settings, DataLinkLayer dataLinkLayer, IBroker broker)
             : base(scanChannelDescriptor, settings)
@@ -82,7 +100,7 @@ namespace NORRIRA.Equipment.PCTEL
 
             while (this.Disposed == false)
             {
-                var result = MessageStatus.Success;
+                var result = MessageStatus.Normal;
                 var done = new ManualResetEvent(false);
 
                 this.RequestPort.Post(request);
@@ -412,49 +430,49 @@ namespace NORRIRA.Equipment.PCTEL
             if (technologies.Any())
             {
                 factory.RegisterExecuter<IRssiScanExecuter>((IRssiScanExecuter)this.ConfigureAndAddServiceExecutor(new RssiScan(this, technologies, this.broker)));
-                services.Add(ServiceIdentity.Rssi);
+                services.Add(ServiceIdentity.RssiScan);
             }
 
             if (cpichTechnologies.Any())
             {
                 factory.RegisterExecuter<ICpichScanExecuter>((ICpichScanExecuter)this.ConfigureAndAddServiceExecutor(new CpichScan(this, cpichTechnologies, this.broker)));
-                services.Add(ServiceIdentity.CPICH);
+                services.Add(ServiceIdentity.CpichScan);
             }
 
             if (pnTechnologies.Any())
             {
                 factory.RegisterExecuter<IPnScanExecuter>((IPnScanExecuter)this.ConfigureAndAddServiceExecutor(new PnScan(this, pnTechnologies, this.broker)));
-                services.Add(ServiceIdentity.PilotPN);
+                services.Add(ServiceIdentity.PnScan);
             }
 
             if (pilotTechnologies.Any())
             {
                 factory.RegisterExecuter<IPilotScanExecuter>((IPilotScanExecuter)this.ConfigureAndAddServiceExecutor(new PilotScan(this, pilotTechnologies, this.broker)));
-                services.Add(ServiceIdentity.Pilot);
+                services.Add(ServiceIdentity.PilotScan);
             }
 
             if (timeslotTechnologies.Any())
             {
                 factory.RegisterExecuter<ITimeslotScanExecuter>((ITimeslotScanExecuter)this.ConfigureAndAddServiceExecutor(new TimeslotScan(this, timeslotTechnologies, this.broker)));
-                services.Add(ServiceIdentity.Timeslot);
+                services.Add(ServiceIdentity.TimeslotScan);
             }
 
             if (signalTechnologies.Any())
             {
                 factory.RegisterExecuter<ISignalScanExecuter>((ISignalScanExecuter)this.ConfigureAndAddServiceExecutor(new SignalScan(this, signalTechnologies, this.broker)));
-                services.Add(ServiceIdentity.Signal);
+                services.Add(ServiceIdentity.SignalScan);
             }
 
             if (narrowbandInterferenceTechnologies.Any())
             {
                 factory.RegisterExecuter<INarrowbandInterferenceScanExecuter>((INarrowbandInterferenceScanExecuter)this.ConfigureAndAddServiceExecutor(new NarrowbandInterferenceScan(this, narrowbandInterferenceTechnologies, this.broker)));
-                services.Add(ServiceIdentity.NarrowbandInterference);
+                services.Add(ServiceIdentity.NarrowbandInterferenceScan);
             }
 
             if (codeDomainTechnologies.Any())
             {
                 factory.RegisterExecuter<ICodeDomainScanExecuter>((ICodeDomainScanExecuter)this.ConfigureAndAddServiceExecutor(new CodeDomainScan(this, codeDomainTechnologies, this.broker)));
-                services.Add(ServiceIdentity.CodeDomain);
+                services.Add(ServiceIdentity.CodeDomainScan);
             }
         }
 
@@ -647,13 +665,13 @@ namespace NORRIRA.Equipment.PCTEL
             if (HasSpectrumAnalysis(this.ScanChannelDescriptor))
             {
                 factory.RegisterExecuter<ISpectrumScanExecuter>((ISpectrumScanExecuter)this.ConfigureAndAddServiceExecutor(new SpectrumScan(this, this.DefaultTechnologies, this.broker)));
-                services.Add(ServiceIdentity.Spectrum);
+                services.Add(ServiceIdentity.SpectrumScan);
             }
 
             if (HasEnhancedPower(this.ScanChannelDescriptor))
             {
                 factory.RegisterExecuter<IEnhancedPowerScanExecuter>((IEnhancedPowerScanExecuter)this.ConfigureAndAddServiceExecutor(new EnhancedPowerScan(this, this.DefaultTechnologies, this.broker)));
-                services.Add(ServiceIdentity.EenhancedPower);
+                services.Add(ServiceIdentity.EnhancedPowerScan);
             }
 
             this.SetupScanServices(this.ScanChannelDescriptor, factory, services);

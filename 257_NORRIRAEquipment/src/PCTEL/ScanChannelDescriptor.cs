@@ -22,12 +22,24 @@ namespace NORRIRA.Equipment.PCTEL
         private int maxNumOfSlots;
 
         internal ScanChannelDescriptor()
-           : base(ChannelCategory.Scan, ProducerIdentity.PCTEL)
+           : base(ChannelCategory.Scan, ProducerIdentity.PctelScan)
         {
             this.options = new List<OptionCode>();
             this.bandCodes = new List<RFDeviceBandCode>();
             this.BaudRate = BaudRate.BaudRate115200;
             this.PctelIdentifier = PctelIdentifier.EX;
+        }
+
+        // Written (they stood nowhere): the channel category the detectors are handed for a scanner's scan channel
+        // (guess: the category's own name), and the descriptor of a scanner on a serial port at a baud rate.
+        internal const string Type = "Scan";
+
+        internal ScanChannelDescriptor(PortName portName, BaudRate baudRate, PctelIdentifier pctelIdentifier)
+            : this()
+        {
+            this.PortName = portName;
+            this.BaudRate = baudRate;
+            this.PctelIdentifier = pctelIdentifier;
         }
 
         internal BaudRate BaudRate

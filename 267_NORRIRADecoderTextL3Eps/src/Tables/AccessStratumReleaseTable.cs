@@ -10,35 +10,35 @@ namespace NORRIRA.Decoder.Text.L3Eps.Tables
 		private static Dictionary<AccessStratumRelease, string> table = new Dictionary<AccessStratumRelease, string>
 		{
 			{
-				AccessStratumRelease.Rel8,
+				AccessStratumRelease.rel8,
 				"Release 8"
 			},
 			{
-				AccessStratumRelease.Rel9,
+				AccessStratumRelease.rel9,
 				"Release 9"
 			},
 			{
-				AccessStratumRelease.Rel10,
+				AccessStratumRelease.rel10,
 				"Release 10"
 			},
 			{
-				AccessStratumRelease.Rel11,
+				AccessStratumRelease.rel11,
 				"Release 11"
 			},
 			{
-				AccessStratumRelease.Rel12,
+				AccessStratumRelease.spare4,
 				"Release 12"
 			},
 			{
-				AccessStratumRelease.Rel13,
+				AccessStratumRelease.spare3,
 				"Release 13"
 			},
 			{
-				AccessStratumRelease.Spare2,
+				AccessStratumRelease.spare2,
 				"Release 14"
 			},
 			{
-				AccessStratumRelease.Spare1,
+				AccessStratumRelease.spare1,
 				"Release 15 and later"
 			}
 		};

@@ -26,10 +26,10 @@ namespace NORRIRA.Decoder.Text.L3Eps.Tables
         {
             Dictionary<AdditionalUpdateResultValue, string> result = new Dictionary<AdditionalUpdateResultValue,
                 string>();
-            result.Add(AdditionalUpdateResultValue.NO_ADDITIONAL_INFORMATION, "No additional information");
-            result.Add(AdditionalUpdateResultValue.CSFB_NOT_PREFERRED, "CSFB not preferred");
-            result.Add(AdditionalUpdateResultValue.SMS_ONLY, "SMS only");
-            result.Add(AdditionalUpdateResultValue.RESERVED, "?");
+            result.Add(AdditionalUpdateResultValue.NoAdditionalInformation, "No additional information");
+            result.Add(AdditionalUpdateResultValue.CsFallbackNotPreferred, "CSFB not preferred");
+            result.Add(AdditionalUpdateResultValue.SmsOnly, "SMS only");
+            result.Add(AdditionalUpdateResultValue.Reserved, "?");
             table = result;
         }
     }

@@ -10,11 +10,11 @@ namespace NORRIRA.Decoder.Text.L3Eps.Tables
 		private static Dictionary<BandIndicatorGERAN, string> table = new Dictionary<BandIndicatorGERAN, string>
 		{
 			{
-				BandIndicatorGERAN.DCS1800,
+				BandIndicatorGERAN.dcs1800,
 				"dcs1800 or pcs1900"
 			},
 			{
-				BandIndicatorGERAN.PCS1900,
+				BandIndicatorGERAN.pcs1900,
 				"pcs1900 or dcs1800"
 			}
 		};

@@ -10,27 +10,27 @@ namespace NORRIRA.Decoder.Text.L3Eps.Tables
 		private static Dictionary<CA_BandwidthClass_r10, string> table = new Dictionary<CA_BandwidthClass_r10, string>
 		{
 			{
-				CA_BandwidthClass_r10.BWClassA_r10,
+				CA_BandwidthClass_r10.a,
 				"F"
 			},
 			{
-				CA_BandwidthClass_r10.BWClassB_r10,
+				CA_BandwidthClass_r10.b,
 				"E"
 			},
 			{
-				CA_BandwidthClass_r10.BWClassC_r10,
+				CA_BandwidthClass_r10.c,
 				"D"
 			},
 			{
-				CA_BandwidthClass_r10.BWClassD_r10,
+				CA_BandwidthClass_r10.d,
 				"B"
 			},
 			{
-				CA_BandwidthClass_r10.BWClassE_r10,
+				CA_BandwidthClass_r10.e,
 				"C"
 			},
 			{
-				CA_BandwidthClass_r10.BWClassF_r10,
+				CA_BandwidthClass_r10.f,
 				"RFU"
 			}
 		};

@@ -26,11 +26,6 @@ namespace NORRIRA.Decoder.Text.L3Eps.Tables
         {
             Dictionary<L3EpsMmServiceTypeValue, string> result = new Dictionary<L3EpsMmServiceTypeValue,
                 string>();
-            result.Add(L3EpsMmServiceTypeValue.MOBILE_TERM_EMERGENCY_CALL_ESTABLISH, "?");
-            result.Add(L3EpsMmServiceTypeValue.MOBILE_ORIG_EMERGENCY_CALL_ESTABLISH,
-                "?");
-            result.Add(L3EpsMmServiceTypeValue.MOBILE_ORIG_CALL_REEST, "?");
-            result.Add(L3EpsMmServiceTypeValue.MOBILE_ORIG_CALL_ESTABLISH, "?");
             table = result;
         }
     }

@@ -48,10 +48,8 @@ namespace NORRIRA.Decoder.Text.L3Eps.Tables
 			newTable.Add(EDT.LoggingInterval_r10.ms10240, "ms10240");
 			newTable.Add(EDT.LoggingInterval_r10.ms2560, "ms2560");
 			newTable.Add(EDT.LoggingInterval_r10.ms20480, "ms20480");
-			newTable.Add(EDT.LoggingInterval_r10.ms320, "ms320");
 			newTable.Add(EDT.LoggingInterval_r10.ms40960, "ms40960");
 			newTable.Add(EDT.LoggingInterval_r10.ms5120, "ms5120");
-			newTable.Add(EDT.LoggingInterval_r10.ms640, "ms640");
 			table = newTable;
 		} //Initialize
 	} //LoggingInterval_r10Table

@@ -9,14 +9,6 @@ namespace NORRIRA.Decoder.Text.L3Eps.Tables
 	{
 		private static Dictionary<MIMO_CapabilityUL_r10, string> table = new Dictionary<MIMO_CapabilityUL_r10, string>
 		{
-			{
-				MIMO_CapabilityUL_r10.Supported,
-				"Sac_Msg_Eps.Enum.MIMO_Support"
-			},
-			{
-				MIMO_CapabilityUL_r10.NotSupported,
-				"Sac_Msg_Eps.Enum.MIMO_NoSupport"
-			}
 		};
 
 		public static string Lookup(MIMO_CapabilityUL_r10 key)

@@ -25,14 +25,10 @@ namespace NORRIRA.Decoder.Text.L3Eps.Tables {
         
         static RAT_TypeTable() {
             System.Collections.Generic.Dictionary<RAT_Type, string> tmp = new System.Collections.Generic.Dictionary<RAT_Type,string>();
-            tmp.Add(RAT_Type.nr, "nr");
             tmp.Add(RAT_Type.eutra, "eutra");
-            tmp.Add(RAT_Type.utra_FDD, "utra_FDD");
-            tmp.Add(RAT_Type.utra_TDD, "utra_TDD");
             tmp.Add(RAT_Type.geran_cs, "geran_cs");
             tmp.Add(RAT_Type.geran_ps, "geran_ps");
-            tmp.Add(RAT_Type.cdma2000_1xRTT, "cdma2000_1xRTT");
-            tmp.Add(RAT_Type.cdma2000_HRPD, "cdma2000_HRPD");
+            tmp.Add(RAT_Type.cdma2000_1XRTT, "cdma2000_1xRTT");
             table = tmp;
         }
     }

@@ -10,19 +10,15 @@ namespace NORRIRA.Decoder.Text.L3Eps.Tables
 		private static Dictionary<ReleaseCause, string> table = new Dictionary<ReleaseCause, string>
 		{
 			{
-				ReleaseCause.Normal,
-				"Normal release"
-			},
-			{
-				ReleaseCause.OtherCause,
+				ReleaseCause.other,
 				"Release by other cause"
 			},
 			{
-				ReleaseCause.LoadBalancingTAUrequired,
+				ReleaseCause.loadBalancingTAUrequired,
 				"Load balancing TAU required"
 			},
 			{
-				ReleaseCause.Unspecified_spare,
+				ReleaseCause.spare1,
 				"Unspecified"
 			}
 		};

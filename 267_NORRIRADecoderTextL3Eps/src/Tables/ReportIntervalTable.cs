@@ -30,14 +30,10 @@ namespace NORRIRA.Decoder.Text.L3Eps.Tables {
             tmp.Add(ReportInterval.ms480, "ms480");
             tmp.Add(ReportInterval.ms640, "ms640");
             tmp.Add(ReportInterval.ms1024, "ms1024");
-            tmp.Add(ReportInterval.ms1280, "ms1280");
             tmp.Add(ReportInterval.ms2048, "ms2048");
-            tmp.Add(ReportInterval.ms2560, "ms2560");
             tmp.Add(ReportInterval.ms5120, "ms5120");
             tmp.Add(ReportInterval.ms10240, "ms10240");
-            tmp.Add(ReportInterval.ms15000, "ms15000");
-            tmp.Add(ReportInterval.ms30000, "ms30000");
-            tmp.Add(ReportInterval.ms60000, "ms60000");
+            tmp.Add(ReportInterval.min1, "ms60000");
             tmp.Add(ReportInterval.spare3, "spare3");
             tmp.Add(ReportInterval.spare2, "spare2");
             tmp.Add(ReportInterval.spare1, "spare1");

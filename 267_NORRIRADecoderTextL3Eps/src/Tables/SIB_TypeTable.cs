@@ -28,22 +28,18 @@ namespace NORRIRA.Decoder.Text.L3Eps.Tables
 		static SIB_TypeTable()
 		{
 			var table = new Dictionary<SIB_Type, string>();
-			table.Add(SIB_Type.SIB0, "SIB 0");
-table.Add(SIB_Type.SIB1, "SIB 1");
-table.Add(SIB_Type.SIB10, "sib_10");
-table.Add(SIB_Type.SIB11, "sib_11");
-table.Add(SIB_Type.SIB12, "sib_12");
-table.Add(SIB_Type.SIB13, "sib_13");
-table.Add(SIB_Type.SIB14, "sib_14");
-table.Add(SIB_Type.SIB15, "Reserved");
-table.Add(SIB_Type.SIB2, "SIB 2");
-table.Add(SIB_Type.SIB3, "SIB 3");
-table.Add(SIB_Type.SIB4, "SIB 4");
-table.Add(SIB_Type.SIB5, "SIB 5");
-table.Add(SIB_Type.SIB6, "SIB 6");
-table.Add(SIB_Type.SIB7, "SIB 7");
-table.Add(SIB_Type.SIB8, "sib_8");
-table.Add(SIB_Type.SIB9, "sib_9");
+table.Add(SIB_Type.sibType10, "sib_10");
+table.Add(SIB_Type.sibType11, "sib_11");
+table.Add(SIB_Type.sibType12_v920, "sib_12");
+table.Add(SIB_Type.sibType13_v920, "sib_13");
+table.Add(SIB_Type.sibType14_v1130, "sib_14");
+table.Add(SIB_Type.sibType3, "SIB 3");
+table.Add(SIB_Type.sibType4, "SIB 4");
+table.Add(SIB_Type.sibType5, "SIB 5");
+table.Add(SIB_Type.sibType6, "SIB 6");
+table.Add(SIB_Type.sibType7, "SIB 7");
+table.Add(SIB_Type.sibType8, "sib_8");
+table.Add(SIB_Type.sibType9, "sib_9");
 			SIB_TypeTable.table = table;
 		} // static init
 	} // static class

@@ -44,8 +44,6 @@ namespace NORRIRA.Decoder.Text.L3Eps.Tables
 		{
 			//Initialize the dictionary.
 			Dictionary<EDT.SN_FieldLength, string> newTable = new Dictionary<EDT.SN_FieldLength, string>();
-			newTable.Add(EDT.SN_FieldLength.size12, "size12");
-			newTable.Add(EDT.SN_FieldLength.size7, "size7");
 			table = newTable;
 		} //Initialize
 	} //SN_FieldLengthTable

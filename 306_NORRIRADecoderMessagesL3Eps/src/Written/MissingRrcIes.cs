@@ -3872,14 +3872,14 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     public partial class IeRRCConnectionReestablishmentRequest_r8_IEs
     {
         public IeReestabUE_Identity ue_Identity { get; internal set; }
-        public byte reestablishmentCause { get; internal set; }
+        public ReestablishmentCause reestablishmentCause { get; internal set; }
         public ReadOnlyCollection<byte> _BitStringArray_spare { get; internal set; }
 
         public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             ue_Identity = new IeReestabUE_Identity();
             ue_Identity.Decode(frame, cursor, context);
-            reestablishmentCause = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
+            reestablishmentCause = (ReestablishmentCause)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
             var ___BitStringArray_spare = new List<byte>(2);
             for (int i = 0; i < 2; i++)
             {
@@ -3932,14 +3932,14 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     public partial class IeRRCConnectionRequest_r8_IEs
     {
         public IeInitialUE_Identity ue_Identity { get; internal set; }
-        public byte establishmentCause { get; internal set; }
+        public EstablishmentCause establishmentCause { get; internal set; }
         public ReadOnlyCollection<byte> _BitStringArray_spare { get; internal set; }
 
         public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             ue_Identity = new IeInitialUE_Identity();
             ue_Identity.Decode(frame, cursor, context);
-            establishmentCause = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3);
+            establishmentCause = (EstablishmentCause)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 3);
             var ___BitStringArray_spare = new List<byte>(1);
             for (int i = 0; i < 1; i++)
             {
@@ -4099,7 +4099,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public partial class IeSRS_ConfigAp_r10
     {
-        public byte srs_AntennaPortAp_r10 { get; internal set; }
+        public SRS_AntennaPort srs_AntennaPortAp_r10 { get; internal set; }
         public byte srs_BandwidthAp_r10 { get; internal set; }
         public byte freqDomainPositionAp_r10 { get; internal set; }
         public byte transmissionCombAp_r10 { get; internal set; }
@@ -4107,7 +4107,7 @@ namespace NORRIRA.Decoder.Messages.L3Eps
 
         public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
         {
-            srs_AntennaPortAp_r10 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
+            srs_AntennaPortAp_r10 = (SRS_AntennaPort)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
             srs_BandwidthAp_r10 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
             freqDomainPositionAp_r10 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 5);
             transmissionCombAp_r10 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
@@ -4252,11 +4252,11 @@ namespace NORRIRA.Decoder.Messages.L3Eps
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public partial class IeSoundingRS_UL_ConfigDedicated_v1020
     {
-        public byte srs_AntennaPort_r10 { get; internal set; }
+        public SRS_AntennaPort srs_AntennaPort_r10 { get; internal set; }
 
         public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
         {
-            srs_AntennaPort_r10 = (byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
+            srs_AntennaPort_r10 = (SRS_AntennaPort)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
         }
     }
 

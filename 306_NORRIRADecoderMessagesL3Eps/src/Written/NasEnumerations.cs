@@ -67,6 +67,8 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         MoFallbackOr1xCsFallback = 0,
         MobileTerminatingCsFallbackOr1xCsFallback = 1,
         MoFallbackEmergencyCallOr1xCsFallbackEmergencyCall = 2,
+        // The refinement utilities' (107) name for the mobile terminating value.
+        MtFallbackOr1xCsFallback = MobileTerminatingCsFallbackOr1xCsFallback,
     }
 
     /// <summary>Paging identity value (9.9.3.25A).</summary>

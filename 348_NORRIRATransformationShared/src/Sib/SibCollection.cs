@@ -5,7 +5,6 @@ using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.SharedUtility;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.L3;
 

@@ -16,9 +16,10 @@ namespace NORRIRA.Transformation.Shared.Sib
             segments = new List<byte>();
         }
 
-        internal void Initialize(byte segCount)
+        internal void Initialize(int segCount)
         {
-            numSegments = segCount;
+            // SegCount is 1 to 16, so it fits the byte this keeps.
+            numSegments = (byte)segCount;
 
             segments.Clear();
 

@@ -7,6 +7,10 @@ namespace NORRIRA.Domain.Refinement
     {
         Default,
         RealTime,
-        PostProcessing
+        PostProcessing,
+
+        // The publisher of a producer's containers that 154's route search asks the container for; no publisher
+        // manager is registered under this name.
+        Producer
     }
 }

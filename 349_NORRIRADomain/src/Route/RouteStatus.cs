@@ -30,5 +30,7 @@ namespace NORRIRA.Domain.Route
         Recording = 0x100,
         Recorded = 0x200,
         Closed = 0x400,
+        // A route the PESQ merger (032) completed with PESQ results. Guess: the next free flag.
+        RouteComplete = 0x800,
     }
 }

@@ -28,6 +28,12 @@ namespace NORRIRA.Domain.ServiceModel
         /// </summary>
         StartFailed,
         // A service asked for data while it ran (the route navigator lists these beside start and stop).
-        RequestData
+        RequestData,
+        // The actions the refinement utilities' (107) session collections tell apart from start and stop: a service
+        // going idle, reconfigured, changed and set. Values of their own, after RequestData (guesses).
+        Idle = 6,
+        Reconfigure = 7,
+        Change = 8,
+        Set = 9
     }
 }

@@ -65,6 +65,8 @@ namespace NORRIRA.Domain.ServiceModel
         Failed = Error,
         CompletedSuccessfully = Executed,
         Completed = Error,
-        CanceledDueFailedValidation = CanStartFailed
+        CanceledDueFailedValidation = CanStartFailed,
+        // The refinement utilities' (107) status of a dial or answer end event whose data holds none.
+        Unavailable = None
     }
 }

@@ -48,9 +48,12 @@ namespace NORRIRA.Decoder.Messages.L3
     public enum EnablingDelay_TDD128 { }
     public enum EnvironmentCharacterisation { }
     public enum EstablishmentCause { originatingConversationalCall, originatingStreamingCall, originatingInteractiveCall, originatingBackgroundCall, originatingSubscribedTrafficCall, terminatingConversationalCall, terminatingStreamingCall, terminatingInteractiveCall, terminatingBackgroundCall, emergencyCall, interRAT_CellReselection, interRAT_CellChangeOrder, registration, detach, originatingHighPrioritySignalling, originatingLowPrioritySignalling, callRe_establishment, terminatingHighPrioritySignalling, terminatingLowPrioritySignalling, terminatingCauseUnknown, mbms_Reception, mbms_PTP_RB_Request, delayTolerantAccess, spare9, spare8, spare7, spare6, spare5, spare4, spare3, spare2, spare1 }
-    public enum EventIDInterFreq { }
-    public enum EventIDInterRAT { }
-    public enum EventIDIntraFreq { }
+    // The event identities (e2a..e2f, e3a..e3d, e1a..e1j) under the names the refinement utilities (107) and the shared
+    // refinement (311) give them; MeasurementEventNone (no event), MeasurementEventInvalidMMS and Event2fInbsc are
+    // theirs, beside the ASN.1 values (guesses: -1, -2 and the first spare value).
+    public enum EventIDInterFreq { Event2c = 2, Event2d = 3, Event2e = 4, Event2f = 5, Event2fInbsc = 6, MeasurementEventNone = -1 }
+    public enum EventIDInterRAT { Event3a = 0, Event3b = 1, MeasurementEventNone = -1, MeasurementEventInvalidMMS = -2 }
+    public enum EventIDIntraFreq { EventIDIntraFreqEventA1, EventIDIntraFreqEventA2, EventIDIntraFreqEventA3, EventIDIntraFreqEventA4, EventIDIntraFreqEventA5, EventIDIntraFreqEventA6, EventIDIntraFreqEventA7, EventIDIntraFreqEventA8, EventIDIntraFreqEventA9, EventIDIntraFreqEventA10 }
     public enum ExpectReordering { reorderingNotExpected, reorderingExpected }
     public enum Feedback_cycle { Fc0, Fc2, Fc4, Fc8, Fc10, Fc20, Fc40, Fc80, Fc160 }
     public enum Feedback_cycle_r7 { }
@@ -149,7 +152,7 @@ namespace NORRIRA.Decoder.Messages.L3
     public enum TotalRLC_AM_BufferSize_v920ext { kb1150, kb1250 }
     public enum TotalRLC_AM_BufferSize_va40ext { kb1500, kb1800, kb2300, kb2550 }
     public enum TotalRLC_AM_BufferSize_vb50ext { }
-    public enum TrafficVolumeEventType { e4a, e4b }
+    public enum TrafficVolumeEventType { e4a, e4b, Event4a = e4a, MeasurementEventNone = -1 }
     public enum TrafficVolumeThreshold { }
     public enum TransferMode { }
     public enum TransmissionTimeInterval { tti10, tti20, tti40, tti80 }

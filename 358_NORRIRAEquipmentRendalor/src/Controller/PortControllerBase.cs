@@ -7,7 +7,6 @@ using Microsoft.Ccr.Core;
 using NORRIRA.Core;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Equipment.Rendalor.Messages;
-using NORRIRA.Equipment.Rendalor.Messages.Binary;
 using NORRIRA.Equipment.Rendalor.Messages.Enums;
 
 namespace NORRIRA.Equipment.Rendalor.Controller

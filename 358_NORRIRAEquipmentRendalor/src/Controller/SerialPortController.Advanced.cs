@@ -6,12 +6,10 @@ using System.Timers;
 
 using Microsoft.Ccr.Core;
 
-using NORRIRA.Core.ExceptionHandling;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 
 using NORRIRA.Equipment.Rendalor.Messages;
-using NORRIRA.Equipment.Rendalor.MessageParser;
 using NORRIRA.Equipment.Framework;
 
 namespace NORRIRA.Equipment.Rendalor.Controller

@@ -7,10 +7,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain;
 using NORRIRA.Domain.DeviceDetection;
 using NORRIRA.Domain.Equipment;
-using NORRIRA.Domain.Framework.DomainEventArgs;
-using NORRIRA.Domain.Framework.DomainEvents;
-using NORRIRA.Domain.Framework.DomainEvents.Equipment;
-using NORRIRA.Domain.Framework.Services;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Rendalor.Controller;
 using NORRIRA.Equipment.Rendalor.Messages;
@@ -18,7 +14,6 @@ using NORRIRA.Equipment.Rendalor.Messages.Common;
 using NORRIRA.Equipment.Rendalor.Messages.MulticarrierMeasurement;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.IdentityRepository;
-using EquipmentType=NORRIRA.DataModel.EquipmentType;
 
 namespace NORRIRA.Equipment.Rendalor.Detectors
 {

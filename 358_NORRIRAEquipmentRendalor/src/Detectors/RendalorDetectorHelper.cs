@@ -6,16 +6,14 @@ using NORRIRA.DataModel;
 using NORRIRA.Equipment.Rendalor.Controller;
 using NORRIRA.Equipment.Rendalor.Messages;
 using NORRIRA.Equipment.Rendalor.Messages.Common;
-using NORRIRA.Equipment.Rendalor.Messages.Digitize;
 using NORRIRA.Equipment.Rendalor.Messages.MulticarrierMeasurement;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
-using NORRIRA.ServiceModel.Receiver;
 
 namespace NORRIRA.Equipment.Rendalor.Detectors
 {
-    internal class RendalorDetectorHelper : IDisposableImpl
+    internal partial class RendalorDetectorHelper : IDisposableImpl
     {
         private IController m_controller;
         private static readonly Dictionary<string, Identity> m_identities;

@@ -11,7 +11,7 @@ namespace NORRIRA.Equipment.Rendalor.Executers
     using Messages;
     using Messages.MulticarrierMeasurement;
     using Messages.Enums;
-    using Messages.Common.MeasuringItemCommand;
+    using static Messages.Common.MeasuringItemCommand;
     using Services;
     using ServiceModel;
     using Settings;
@@ -91,14 +91,14 @@ namespace NORRIRA.Equipment.Rendalor.Executers
                 }
                 else
                 {
-                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.GenericError, "OperationFailed"));
+                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.Generic, "OperationFailed"));
                 }
             }
             finally
             {
                 if (StopScan(sessionContext) == false)
                 {
-                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.GenericError, "StopingMeasurementsFailed"));
+                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.Generic, "StopingMeasurementsFailed"));
                 }
             }
 
@@ -358,7 +358,7 @@ namespace NORRIRA.Equipment.Rendalor.Executers
 
             if (response != null)
             {
-                if (response.ErrorCode == RendalorMessageErrorCode.NoError)
+                if (response.ErrorCode == ErrorCode.NoError)
                 {
                     status = true;
                 }

@@ -5,7 +5,7 @@ using NORRIRA.Equipment.Rendalor.Messages.Enums;
 namespace NORRIRA.Equipment.Rendalor.Messages
 {
     [Serializable]
-    internal class RendalorInternalReport : NorriraHeader
+    internal partial class RendalorInternalReport : NorriraHeader
     {
         private ByteArrayField m_payload;
     }

@@ -14,6 +14,8 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.Rendalor.Settings
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.Rendalor.Properties.Resources;
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public class CpichScanContextSettingsML8720C : ContextSettingsSet
@@ -23,6 +25,11 @@ namespace NORRIRA.Equipment.Rendalor.Settings
         public CpichScanContextSettingsML8720C(string instanceIdentity)
             : base(instanceIdentity)
         {            
+        }
+
+        // The settings as the executer offers them.
+        public CpichScanContextSettingsML8720C()
+        {
         }
 
         #endregion Constructors

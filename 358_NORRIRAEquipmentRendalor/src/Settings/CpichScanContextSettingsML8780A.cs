@@ -12,6 +12,8 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.Rendalor.Settings
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.Rendalor.Properties.Resources;
 	/// <summary>
 	/// Settings for the Cpich scanning context.
 	/// </summary>
@@ -49,6 +51,11 @@ namespace NORRIRA.Equipment.Rendalor.Settings
 		private const string SelectedNumbersPropertyName = "SelectedNumbers";
 
 		/// <summary>
+		/// Name of the BchScan property.
+		/// </summary>
+		private const string BchScanPropertyName = "BchScan";
+
+		/// <summary>
 		/// The equipment supports 40 scrambling code to scan.
 		/// </summary>
 		private const int MaxNoScramblingCodesToScan = 40;
@@ -82,6 +89,13 @@ namespace NORRIRA.Equipment.Rendalor.Settings
 			: base(instanceIdentity)
 		{
 
+		}
+
+		/// <summary>
+		/// Creates a new instance of the CpichScanContextSettingsML8780A class, as the executer offers it.
+		/// </summary>
+		public CpichScanContextSettingsML8780A()
+		{
 		}
 
 		#region ContextSettingSet Properties

@@ -23,7 +23,7 @@ namespace NORRIRA.Route.Player.Parser.Indoor
         public string RawLatitude
         {
             get { return String.Empty; }
-            set { Latitude = new Latitude(value); }
+            set { Latitude = new Latitude(value, NORRIRA.DataModel.Unit.Degree); }
         }
 
         [XmlIgnore]
@@ -33,7 +33,7 @@ namespace NORRIRA.Route.Player.Parser.Indoor
         public string RawLongitude
         {
             get { return String.Empty; }
-            set { Longitude = new Longitude(value); }
+            set { Longitude = new Longitude(value, NORRIRA.DataModel.Unit.Degree); }
         }
 
         public Int32 MapWidth { get; set; }

@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.Text;
 using NORRIRA.Business;
-using NORRIRA.Business.ExternalInterface;
 using NORRIRA.Refinement.Contract;
 using global::NORRIRA.DataModel;
 

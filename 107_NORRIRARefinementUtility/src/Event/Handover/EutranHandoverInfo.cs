@@ -5,7 +5,6 @@ using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Domain;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Utility;
 
 namespace NORRIRA.Refinement.Utility.Event.Handover
 {

@@ -3,7 +3,6 @@ using System.Text;
 
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Business;
-using NORRIRA.Refinement.Contract.Misc;
 
 using NORRIRA.Refinement.Utility.Event;
 using NORRIRA.IdentityRepository;

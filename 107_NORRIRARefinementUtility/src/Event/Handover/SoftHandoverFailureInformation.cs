@@ -1,4 +1,5 @@
 using System;
+using NORRIRA.Business;
 using NORRIRA.Refinement.Contract;
 
 namespace NORRIRA.Refinement.Utility.Event.Handover

@@ -4,7 +4,6 @@ using System.Text;
 
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Business;
-using NORRIRA.Refinement.Contract.Misc;
 
 namespace NORRIRA.Refinement.Utility.Event.Misc
 {

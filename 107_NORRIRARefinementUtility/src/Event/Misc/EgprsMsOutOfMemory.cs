@@ -1,6 +1,5 @@
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Business;
-using NORRIRA.Refinement.Contract.Misc;
 
 namespace NORRIRA.Refinement.Utility.Event.Misc
 {

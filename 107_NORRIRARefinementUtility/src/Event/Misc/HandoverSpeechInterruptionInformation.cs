@@ -6,7 +6,6 @@ namespace NORRIRA.Refinement.Utility.Event.Misc
     using NORRIRA.Business;
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.Contract;
-    using NORRIRA.Refinement.Services;
 
     [Serializable]
     public class HandoverSpeechInterruptionInformation : BusinessEntity<HandoverSpeechInterruptionInformation>

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using NORRIRA.Core.Extends.System;
 using NORRIRA.Business;
 using NORRIRA.Refinement.Contract;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using NORRIRA.Core.Extends.System;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.Contract;

@@ -5,7 +5,6 @@ namespace NORRIRA.Equipment.Pelrebex.Configuration.Product
   using System.Diagnostics.CodeAnalysis;
   using NORRIRA.Core.Synchronization;
   using NORRIRA.Domain.ServiceModel;
-  using NORRIRA.Equipment.Pelrebex.Settings;
   using NORRIRA.IdentityRepository;
 
   public abstract class BaseProduct : IProduct

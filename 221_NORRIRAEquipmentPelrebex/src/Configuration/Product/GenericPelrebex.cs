@@ -9,7 +9,7 @@ using NORRIRA.Equipment.Pelrebex.Port;
 
 namespace NORRIRA.Equipment.Pelrebex.Configuration.Product
 {
-  public class GenericPelrebex : BaseProduct
+  public partial class GenericPelrebex : BaseProduct
   {
     public override IEnumerable<IAddition> GetAdditions( AirInterfaceChannel airInterfaceChannel, Synchronizer moduleSynchronizer )
     {
@@ -26,7 +26,7 @@ namespace NORRIRA.Equipment.Pelrebex.Configuration.Product
         // returned. Only PortName is used for the log port here.
         if( instance.PortName.ToString().Length > 0  && instance.AtPortName.ToString().Length > 0)
         {
-          pelrebexChannel.Port = new NORRIRALogPort( instance.PortName, BaudRate.BAUD_115200 );
+          pelrebexChannel.Port = new NORRIRALogPort( instance.PortName, BaudRate.Baud115200 );
           pelrebexChannel.AtSupervisor = AtSupervisor;
 
           // Logging is stopped first so that start always begins from a stopped state.

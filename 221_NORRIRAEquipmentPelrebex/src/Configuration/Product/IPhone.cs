@@ -10,7 +10,7 @@ using NORRIRA.Equipment.Pelrebex.Port;
 
 namespace NORRIRA.Equipment.Pelrebex.Configuration.Product
 {
-  public class IPhone : BaseProduct
+  public partial class IPhone : BaseProduct
   {
     public override IEnumerable<IAddition> GetAdditions( AirInterfaceChannel airInterfaceChannel, Synchronizer moduleSynchronizer )
     {
@@ -33,7 +33,8 @@ namespace NORRIRA.Equipment.Pelrebex.Configuration.Product
         if( instance.PortName.ToString().Length > 0 && instance.AtPortName.ToString().Length > 0 )
         {
           // This log port runs at 3,000,000 baud, not the 115,200 used by the generic product.
-          pelrebexChannel.Port = new NORRIRALogPort( instance.PortName, BaudRate.BAUD_3000000 );
+          // BaudRate names no member of this speed; the number its name gives is kept.
+          pelrebexChannel.Port = new NORRIRALogPort( instance.PortName, (BaudRate)3000000 );
           pelrebexChannel.AtSupervisor = AtSupervisor;
 
           // Activate order is stop, SetXtDev, process mask, then start. The device set-up messages

@@ -2,9 +2,9 @@ using System;
 
 using NORRIRA.DataModel;
 
-using NORRIRA.Equipment.LANSARO.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
 
-namespace NORRIRA.Equipment.LANSARO.Application
+namespace NORRIRA.Equipment.PCTEL.Application
 {
 	/// <summary>
 	/// This class represents a request message for the Bch Top N service.

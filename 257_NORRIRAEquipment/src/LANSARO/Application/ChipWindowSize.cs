@@ -1,12 +1,12 @@
 using NORRIRA.Common.LANSARO.Enums;
 
-using NORRIRA.Equipment.LANSARO.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
 
 using NORRIRA.Services.Scan.Enums;
 
 using System.Collections.Specialized;
 
-namespace NORRIRA.Equipment.LANSARO.Application
+namespace NORRIRA.Equipment.PCTEL.Application
 {
 	/// <summary>
 	/// Parsing class for chip window values.

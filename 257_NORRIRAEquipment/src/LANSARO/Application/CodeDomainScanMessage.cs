@@ -2,9 +2,9 @@ using System;
 
 using NORRIRA.DataModel;
 
-using NORRIRA.Equipment.LANSARO.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
 
-namespace NORRIRA.Equipment.LANSARO.Application
+namespace NORRIRA.Equipment.PCTEL.Application
 {
 	/// <summary>
 	/// This class handles implementation of the messages for the Code Domain Scan service.
@@ -31,6 +31,12 @@ namespace NORRIRA.Equipment.LANSARO.Application
 		/// <param name="size">The size of the message.</param>
 		protected CodeDomainScanMessage(byte[] value, int size)
 			: base(value, size, Direction.ReceiverToServer)
+		{
+		}
+
+		// Written (it stood nowhere; the code domain request calls it), as the other scan messages'.
+		protected CodeDomainScanMessage(int size)
+			: base(size, CodeDomainScanMessageOperationCode, Direction.ServerToReceiver)
 		{
 		}
 

@@ -4,7 +4,7 @@ using System.Collections.Specialized;
 using System.Linq;
 using NORRIRA.DataModel;
 
-namespace NORRIRA.Equipment.LANSARO.Application
+namespace NORRIRA.Equipment.PCTEL.Application
 {
    #region Element
 
@@ -78,6 +78,14 @@ namespace NORRIRA.Equipment.LANSARO.Application
          m_length = new ShortField(parent);
       }
       #endregion
+      /// <summary>
+      /// The name of the element, the parameter name its range checks report (written: it stood nowhere).
+      /// </summary>
+      protected string Name
+      {
+         get { return GetType().Name; }
+      }
+
       protected EnhancedMessage Parent
       {
          get
@@ -132,7 +140,7 @@ namespace NORRIRA.Equipment.LANSARO.Application
    #endregion
 }
 
-namespace NORRIRA.Equipment.LANSARO.Application.Elements
+namespace NORRIRA.Equipment.PCTEL.Application.Elements
 {
    #region AbsoluteTimestamp
 

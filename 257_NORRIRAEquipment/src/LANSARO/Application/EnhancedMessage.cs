@@ -5,13 +5,13 @@ using NORRIRA.Core.Trace;
 
 using NORRIRA.DataModel;
 
-using NORRIRA.Equipment.LANSARO.Application.Enums;
-using NORRIRA.Equipment.LANSARO.Application.Response.Status;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Response.Status;
 
 
-using LANSAROCodes=NORRIRA.Common.LANSARO.Codes;
+using PCTELCodes=NORRIRA.Common.LANSARO.Codes;
 
-namespace NORRIRA.Equipment.LANSARO.Application
+namespace NORRIRA.Equipment.PCTEL.Application
 {
 	/// <summary>
 	/// This class defines a messages in Preamble Format B.
@@ -68,11 +68,11 @@ namespace NORRIRA.Equipment.LANSARO.Application
 		}
 
 		/// <summary>
-		/// Gets the <see cref="LANSAROCodes.MessageStatus"/> for this message instance.
+		/// Gets the <see cref="PCTELCodes.MessageStatus"/> for this message instance.
 		/// </summary>
-		public LANSAROCodes.MessageStatus MessageStatus
+		public PCTELCodes.MessageStatus MessageStatus
 		{
-			get { return (LANSAROCodes.MessageStatus)Status; }
+			get { return (PCTELCodes.MessageStatus)Status; }
 			protected set { Status = (short)value; }
 		}
 
@@ -154,8 +154,32 @@ namespace NORRIRA.Equipment.LANSARO.Application
 		/// <param name="direction">The direction of this instance.</param>
 		internal protected EnhancedMessage(int size, ushort code, Direction direction)
             :
-            base(size, code, direction)
+            base(EnhancedMessage.SizeOfFields + size, code, direction)
 		{
+			// Mended: the new message had neither its status and length fields nor its element table, so no request
+			// could hold an element; size is that of its elements.
+			m_elements = new Dictionary<ushort,Element>();
+
+			SetupFields();
+
+			MessageLength = (short)Length;
+		}
+
+		/// <summary>
+		/// Adds a new element to a message being built: its identifier field, then the element's own fields, made by
+		/// <paramref name="create"/> (written: the requests build their elements with it).
+		/// </summary>
+		internal protected TElement AppendElement<TElement>(ushort identifier, short length, Func<UShortField, TElement> create)
+			where TElement : Element
+		{
+			var field = new UShortField(this);
+			field.Value = identifier;
+
+			TElement element = create(field);
+			element.Length = length;
+			AddElement(element);
+
+			return element;
 		}
 
 		#endregion

@@ -1,11 +1,11 @@
 #region Using Directives
 
 using System;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
 
 #endregion
 
-namespace NORRIRA.Equipment.LANSARO.Application
+namespace NORRIRA.Equipment.PCTEL.Application
 {
   [ Serializable ]
   [ CLSCompliant( false ) ]

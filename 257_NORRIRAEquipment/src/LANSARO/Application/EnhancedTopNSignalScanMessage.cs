@@ -1,4 +1,4 @@
-namespace NORRIRA.Equipment.LANSARO.Application
+namespace NORRIRA.Equipment.PCTEL.Application
 {
     using System;
     using Enums;

@@ -1,8 +1,8 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
 
-namespace NORRIRA.Equipment.LANSARO.Application
+namespace NORRIRA.Equipment.PCTEL.Application
 {
     [Serializable]
     public abstract class ErrorMessage : Message
@@ -13,6 +13,12 @@ namespace NORRIRA.Equipment.LANSARO.Application
 
         protected ErrorMessage(int size)
             : base(size, ErrorMessageOperationCode, Direction.ServerToReceiver)
+        {
+        }
+
+        // Written (it stood nowhere; ErrorResponse calls it): an error the scanner sent.
+        protected ErrorMessage(byte[] value, int size)
+            : base(value, size, Direction.ReceiverToServer)
         {
         }
     }

@@ -5,18 +5,18 @@ using System.Globalization; // CultureInfo
 using NORRIRA.Business;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
 
 #endregion
 
-namespace NORRIRA.Equipment.LANSARO.Application
+namespace NORRIRA.Equipment.PCTEL.Application
 {
 	[Serializable]
-	internal class LansaroBandInformation
+	internal class PctelBandInformation
 	{
 		private Frequency m_frequencyStep;
 
-		internal LansaroBandInformation(ProtocolCode protocolCode, RFDeviceBandCode bandCode, ChannelStyle channelStyle, Range<Int32> channelRange, Frequency bandwidth, Frequency frequencyStep)
+		internal PctelBandInformation(ProtocolCode protocolCode, RFDeviceBandCode bandCode, ChannelStyle channelStyle, Range<Int32> channelRange, Frequency bandwidth, Frequency frequencyStep)
 		{
 			ProtocolCode = protocolCode;
 			BandCode = bandCode;
@@ -24,6 +24,18 @@ namespace NORRIRA.Equipment.LANSARO.Application
 			ChannelRange = channelRange;
 			MeasurementBandwidth = bandwidth;
 			FrequencyStep = frequencyStep;
+		}
+
+		// Written: the band tables (PctelAirInterfaceDescription) give the channel range as its first and last channel,
+		// and leave the frequency step out where the band's own step applies (FrequencyStep then looks it up).
+		internal PctelBandInformation(ProtocolCode protocolCode, RFDeviceBandCode bandCode, ChannelStyle channelStyle, Int32 firstChannel, Int32 lastChannel, Frequency bandwidth, Frequency frequencyStep)
+			: this(protocolCode, bandCode, channelStyle, new Range<Int32>(firstChannel, lastChannel), bandwidth, frequencyStep)
+		{
+		}
+
+		internal PctelBandInformation(ProtocolCode protocolCode, RFDeviceBandCode bandCode, ChannelStyle channelStyle, Int32 firstChannel, Int32 lastChannel, Frequency bandwidth)
+			: this(protocolCode, bandCode, channelStyle, new Range<Int32>(firstChannel, lastChannel), bandwidth, null)
+		{
 		}
 
 		#region Properties

@@ -3,9 +3,9 @@ using System.Collections.Specialized;
 
 using NORRIRA.DataModel;
 
-using NORRIRA.Equipment.LANSARO.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
 
-namespace NORRIRA.Equipment.LANSARO.Application
+namespace NORRIRA.Equipment.PCTEL.Application
 {
 	[Serializable]
 	public class Message : MessageBase, IOperationCode
@@ -127,6 +127,19 @@ namespace NORRIRA.Equipment.LANSARO.Application
 			}
 
 			SetupFields();
+		}
+
+		/// <summary>
+		/// Creates a new message of <paramref name="size"/> bytes after its operation code, carrying
+		/// <paramref name="operationCode"/> (written: it stood nowhere; the requests the program sends call it).
+		/// </summary>
+		[CLSCompliant(false)]
+		public Message(int size, ushort operationCode, Direction direction)
+			: base(ShortField.SizeOf + size, direction)
+		{
+			SetupFields();
+
+			OperationCode = operationCode;
 		}
 
 		#endregion

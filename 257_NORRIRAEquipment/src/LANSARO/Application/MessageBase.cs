@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Specialized;
 
-using NORRIRA.Equipment.LANSARO.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
 
 using NORRIRA.DataModel;
 
-namespace NORRIRA.Equipment.LANSARO.Application
+namespace NORRIRA.Equipment.PCTEL.Application
 {
 	/// <summary>
 	/// This class is the base class for all messages that are for the Preamble Format B
@@ -105,6 +105,20 @@ namespace NORRIRA.Equipment.LANSARO.Application
 				throw new ArgumentOutOfRangeException(ApiDevices.gnga8s.qfuvok("", 14517), ApiDevices.gnga8s.qfuvok("", 36650));
 			}
 
+			m_norriraHeader = new ByteField(this); // Must be called first
+
+			HeaderVersion = CurrentHeaderVersion;
+
+			Direction = direction;
+		}
+
+		/// <summary>
+		/// Constructs a new message of the NORRIRA header and <paramref name="size"/> more bytes, in the specified
+		/// <see cref="Direction"/> (written: it stood nowhere; the messages the program sends call it).
+		/// </summary>
+		protected MessageBase(int size, Direction direction)
+			: base(SizeOfNORRIRAHeader + size)
+		{
 			m_norriraHeader = new ByteField(this); // Must be called first
 
 			HeaderVersion = CurrentHeaderVersion;

@@ -1,6 +1,6 @@
 using System;
 
-namespace NORRIRA.Equipment.LANSARO.Application
+namespace NORRIRA.Equipment.PCTEL.Application
 {
     [Serializable]
     public abstract class PilotScanMessage : Message

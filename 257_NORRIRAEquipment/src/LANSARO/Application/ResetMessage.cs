@@ -1,11 +1,11 @@
 #region Using Directives
 
 using System;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
 
 #endregion
 
-namespace NORRIRA.Equipment.LANSARO.Application
+namespace NORRIRA.Equipment.PCTEL.Application
 {
 	[ Serializable ]
 	public class ResetMessage : Message
@@ -21,6 +21,12 @@ namespace NORRIRA.Equipment.LANSARO.Application
 
 		protected ResetMessage( Byte[] value, Int32 size )
 			: base( value, size, Direction.ReceiverToServer )
+		{
+		}
+
+		// Written (it stood nowhere; ResetRequest calls it): a reset carries its operation code alone.
+		protected ResetMessage( )
+			: base( 0, ResetMessageOperationCode, Direction.ServerToReceiver )
 		{
 		}
 		#endregion

@@ -1,4 +1,4 @@
-namespace NORRIRA.Equipment.LANSARO.Application
+namespace NORRIRA.Equipment.PCTEL.Application
 {
     using System;
     using System.Collections.Generic;
@@ -7,7 +7,7 @@ namespace NORRIRA.Equipment.LANSARO.Application
     using System.Text;
     using NORRIRA.Core.Trace;
     using NORRIRA.DataModel;
-    using NORRIRA.Equipment.LANSARO.Application.Enums;
+    using NORRIRA.Equipment.PCTEL.Application.Enums;
 
     [Serializable]
     public class ScanNumberManager

@@ -2,12 +2,11 @@
 
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.SignalHandler;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
 
 #endregion
 
-namespace NORRIRA.Equipment.LANSARO.Application
+namespace NORRIRA.Equipment.PCTEL.Application
 {
   [ Serializable ]
 

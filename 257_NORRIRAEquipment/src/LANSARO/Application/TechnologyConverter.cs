@@ -1,8 +1,8 @@
-namespace NORRIRA.Equipment.LANSARO.Application
+namespace NORRIRA.Equipment.PCTEL.Application
 {
     using NORRIRA.Business;
     using NORRIRA.DataModel;
-    using NORRIRA.Equipment.LANSARO.Application.Enums;
+    using NORRIRA.Equipment.PCTEL.Application.Enums;
 
     internal static class TechnologyConverter
     {

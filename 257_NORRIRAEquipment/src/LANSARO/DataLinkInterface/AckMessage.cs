@@ -2,7 +2,7 @@ using System;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 
-namespace NORRIRA.Equipment.LANSARO.DataLinkInterface
+namespace NORRIRA.Equipment.PCTEL.DataLinkInterface
 {
     [Serializable]
     class AckMessage : BaseMessage

@@ -2,7 +2,7 @@ using System;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 
-namespace NORRIRA.Equipment.LANSARO.DataLinkInterface
+namespace NORRIRA.Equipment.PCTEL.DataLinkInterface
 {
     [Serializable]
     class BaseMessage : DataFrame
@@ -32,6 +32,14 @@ namespace NORRIRA.Equipment.LANSARO.DataLinkInterface
         protected BaseMessage(byte[] value, int size) : base(value, size)
         {
             SetupFields();
+        }
+
+        // Written (it stood nowhere; BaseMessage() calls it): a new frame of the base fields and size more bytes, with
+        // its start, interface and end bytes filled in.
+        protected BaseMessage(int size) : base(BaseFieldsSize + size)
+        {
+            SetupFields();
+            PopulateFields();
         }
 
         #endregion
@@ -111,7 +119,7 @@ namespace NORRIRA.Equipment.LANSARO.DataLinkInterface
             m_newICDByte = new ByteField(this);
             m_deviceIdentity = new ByteField(this);
             m_typeOfFrame = new ByteField(this);
-            m_etx = new ByteField(this, 1);
+            m_etx = new ByteField(this, FieldOffset.FromEnd);
         }
 
         private void PopulateFields()

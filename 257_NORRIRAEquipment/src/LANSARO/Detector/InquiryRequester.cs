@@ -1,4 +1,4 @@
-namespace NORRIRA.Equipment.LANSARO.Detector
+namespace NORRIRA.Equipment.PCTEL.Detector
 {
     using System;
     using System.Collections.Generic;
@@ -9,20 +9,22 @@ namespace NORRIRA.Equipment.LANSARO.Detector
     using Core;
     using Microsoft.Ccr.Core;
 
-    using NORRIRA.Equipment.LANSARO.ApiDevices;
-    using NORRIRA.Equipment.LANSARO.Application;
-    using NORRIRA.Equipment.LANSARO.Application.Enums;
-    using NORRIRA.Equipment.LANSARO.DataLinkInterface;
+    using NORRIRA.Equipment.PCTEL.ApiDevices;
+    using NORRIRA.Equipment.PCTEL.Application;
+    using NORRIRA.Equipment.PCTEL.Application.Enums;
+    using NORRIRA.Equipment.PCTEL.DataLinkInterface;
 
     using NORRIRA.Core.Trace;
 
     using Timer = System.Timers.Timer;
+    using Message = NORRIRA.Equipment.PCTEL.Application.Message;
+    using MessageEventArgs = NORRIRA.Equipment.PCTEL.DataLinkInterface.MessageEventArgs;
 
     internal partial class InquiryRequester : IDisposableImpl
     {
         private readonly Port<Message> responsePort;
         private DataLinkLayer dataLinkLayer;
-        private LansaroIdentifier lansaroIdentifier;
+        private PctelIdentifier lansaroIdentifier;
 
         internal static InquiryRequester Create(ScanChannelDescriptor descriptor)
         {
@@ -35,7 +37,7 @@ namespace NORRIRA.Equipment.LANSARO.Detector
                 {
                     try
                     {
-                        requester = new InquiryRequester(layer) { LansaroIdentifier = descriptor.LansaroIdentifier };
+                        requester = new InquiryRequester(layer) { PctelIdentifier = descriptor.PctelIdentifier };
 
                     }
                     catch (ArgumentException ex)
@@ -66,7 +68,7 @@ namespace NORRIRA.Equipment.LANSARO.Detector
 
         internal IEnumerator<ITask> GetInquiryMessage(Port<Message> port)
         {
-            var request = port.Test();
+            var request = (Message)port.Test();
             if (request == null)
             {
                 yield break;
@@ -82,7 +84,7 @@ namespace NORRIRA.Equipment.LANSARO.Detector
             try
             {
                 timer.Stop();
-                port.Post(this.responsePort.Test());
+                port.Post((Message)this.responsePort.Test());
                 yield break;
             }
             finally
@@ -117,7 +119,7 @@ namespace NORRIRA.Equipment.LANSARO.Detector
             }
         }
 
-        private LansaroIdentifier LansaroIdentifier
+        private PctelIdentifier PctelIdentifier
         {
             get
             {
@@ -136,21 +138,21 @@ namespace NORRIRA.Equipment.LANSARO.Detector
             if (message != null)
             {
                 ushort unsolicitedOperationCode = 0;
-                switch (this.LansaroIdentifier)
+                switch (this.PctelIdentifier)
                 {
-                    case LansaroIdentifier.EX:
+                    case PctelIdentifier.EX:
                         unsolicitedOperationCode = 4;
                         break;
-                    case LansaroIdentifier.Pct:
+                    case PctelIdentifier.Pct:
                         unsolicitedOperationCode = 5;
                         break;
-                    case LansaroIdentifier.LX:
+                    case PctelIdentifier.LX:
                         unsolicitedOperationCode = 2;
                         break;
                     default:
-                        Tracer.Write(TraceCategory.Equipment, TraceEventType.Error, "device type: {0} not supported.", this.LansaroIdentifier);
+                        Tracer.Write(TraceCategory.Equipment, TraceEventType.Error, "device type: {0} not supported.", this.PctelIdentifier);
                         throw new InvalidOperationException(
-                                string.Format(CultureInfo.CurrentCulture, "Device type: {0} not supported.", this.LansaroIdentifier));
+                                string.Format(CultureInfo.CurrentCulture, "Device type: {0} not supported.", this.PctelIdentifier));
                 }
               
                 if (message.OperationCode == unsolicitedOperationCode)

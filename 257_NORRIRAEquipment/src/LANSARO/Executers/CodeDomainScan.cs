@@ -1,10 +1,10 @@
-namespace NORRIRA.Equipment.LANSARO.Executers
+namespace NORRIRA.Equipment.PCTEL.Executers
 {
     using NORRIRA.Business;
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.Equipment.LANSARO.Application.Enums;
-    using NORRIRA.Equipment.LANSARO.Application.Option;
-    using NORRIRA.Equipment.LANSARO.Settings;
+    using NORRIRA.Equipment.PCTEL.Application.Enums;
+    using NORRIRA.Equipment.PCTEL.Application.Option;
+    using NORRIRA.Equipment.PCTEL.Settings;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Services;
     using NORRIRA.Services.Settings;
@@ -15,7 +15,7 @@ namespace NORRIRA.Equipment.LANSARO.Executers
 
     using Configuration;
 
-    public class CodeDomainScan : LANSAROServiceExecuter<CodeDomainScanSettings, CodeDomainScanSettings>, ICodeDomainScanExecuter
+    public class CodeDomainScan : PCTELServiceExecuter<CodeDomainScanSettings, CodeDomainScanSettings>, ICodeDomainScanExecuter
     {
         private const int MaxNumberOfCodeDomainSessions = 12;
 
@@ -39,12 +39,12 @@ namespace NORRIRA.Equipment.LANSARO.Executers
 
         public override CodeDomainScanSettings CreateSettings()
         {
-            return SettingsFactory.Instance.CreateSetting<CodeDomainScanSettingsBase>(ServiceIdentity.CodeDomainScan, this.LansaroIdentifier, this.Options);
+            return SettingsFactory.Instance.CreateSetting<CodeDomainScanSettingsBase>(ServiceIdentity.CodeDomainScan, this.PctelIdentifier, this.Options);
         }
 
-        protected override LANSAROServiceExecuterSession<CodeDomainScanSettings> OnCreateSession(SessionContext<CodeDomainScanSettings> sessionContext)
+        protected override PCTELServiceExecuterSession<CodeDomainScanSettings> OnCreateSession(SessionContext<CodeDomainScanSettings> sessionContext)
         {        
-            return new CodeDomainScanSession(sessionContext, this.ScanChannel, this.Technologies, this.Options, this.MeasurementPointsManager, this.LansaroIdentifier, this.ScanNumberManager, this.Broker);
+            return new CodeDomainScanSession(sessionContext, this.ScanChannel, this.Technologies, this.Options, this.MeasurementPointsManager, this.PctelIdentifier, this.ScanNumberManager, this.Broker);
         }
     }
 }

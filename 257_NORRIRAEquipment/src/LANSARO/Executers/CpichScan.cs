@@ -1,11 +1,11 @@
-using NORRIRA.Equipment.LANSARO.Application.Enums;
-using NORRIRA.Equipment.LANSARO.Settings;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Settings;
 using NORRIRA.ServiceModel;
-using NORRIRA.Equipment.LANSARO.Common;
 using NORRIRA.Services;
 using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
 
-namespace NORRIRA.Equipment.LANSARO.Executers
+namespace NORRIRA.Equipment.PCTEL.Executers
 {
     public class CpichScan : PilotScanBase<Services.Settings.CpichScanSettings, Services.Settings.CpichScanSettings>, ICpichScanExecuter
     {
@@ -18,12 +18,12 @@ namespace NORRIRA.Equipment.LANSARO.Executers
 
 		public override Services.Settings.CpichScanSettings CreateSettings()
         {
-			return SettingsFactory.Instance.CreateSetting<CpichScanSettingsBase>(ServiceIdentifications.CpichScanSettings, LansaroIdentifier, Options);
+			return SettingsFactory.Instance.CreateSetting<CpichScanSettingsBase>(ServiceIdentity.CpichScan, PctelIdentifier, Options);
         }
 
-        protected override LANSAROServiceExecuterSession<Services.Settings.CpichScanSettings> OnCreateSession(SessionContext<Services.Settings.CpichScanSettings> sessionContext)
+        protected override PCTELServiceExecuterSession<Services.Settings.CpichScanSettings> OnCreateSession(SessionContext<Services.Settings.CpichScanSettings> sessionContext)
         {
-            return new CpichScanSession(sessionContext, ScanChannel, Technologies, Options, MeasurementPointsManager, LansaroIdentifier, ScanNumberManager, Broker);
+            return new CpichScanSession(sessionContext, ScanChannel, Technologies, Options, MeasurementPointsManager, PctelIdentifier, ScanNumberManager, Broker);
         }
     }
 }

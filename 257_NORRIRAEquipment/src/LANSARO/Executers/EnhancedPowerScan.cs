@@ -1,15 +1,20 @@
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.LANSARO.Properties;
+using NORRIRA.Equipment.PCTEL.Properties;
 using NORRIRA.Services;
 using NORRIRA.Services.Settings;
-using NORRIRA.Equipment.LANSARO.Settings;
+using NORRIRA.Equipment.PCTEL.Settings;
 using NORRIRA.ServiceModel;
-using NORRIRA.Equipment.LANSARO.Common;
+using NORRIRA.IdentityRepository;
 
-namespace NORRIRA.Equipment.LANSARO.Executers
+namespace NORRIRA.Equipment.PCTEL.Executers
 {
-    public class EnhancedPowerScan : LANSAROServiceExecuter<EnhancedPowerScanSettings, EnhancedPowerScanSettings>, IEnhancedPowerScanExecuter
+    public class EnhancedPowerScan : PCTELServiceExecuter<EnhancedPowerScanSettings, EnhancedPowerScanSettings>, IEnhancedPowerScanExecuter
     {
+        // Written (it stood nowhere; the scan channel makes the executer with it), as the other executers'.
+        public EnhancedPowerScan(ScanChannel channel, NORRIRA.Business.TechnologyCollection technologies, NORRIRA.Domain.Refinement.IBroker broker)
+            : base(channel, technologies, broker)
+        {
+        }
         private const int MaxNumberOfEnhancedPowerScanChannels = 1;
 
         public int MaxNumberOfSelectedChannels { get { return MaxNumberOfEnhancedPowerScanChannels; } }
@@ -21,12 +26,12 @@ namespace NORRIRA.Equipment.LANSARO.Executers
 
         public override EnhancedPowerScanSettings CreateSettings()
         {
-            return SettingsFactory.Instance.CreateSetting<EnhancedPowerScanSettingsBase>(ServiceIdentifications.EnhancedPowerScanSettings, LansaroIdentifier, Options);
+            return SettingsFactory.Instance.CreateSetting<EnhancedPowerScanSettingsBase>(ServiceIdentity.EnhancedPowerScan, PctelIdentifier, Options);
         }
 
-        protected override LANSAROServiceExecuterSession<EnhancedPowerScanSettings> OnCreateSession(SessionContext<EnhancedPowerScanSettings> sessionContext)
+        protected override PCTELServiceExecuterSession<EnhancedPowerScanSettings> OnCreateSession(SessionContext<EnhancedPowerScanSettings> sessionContext)
         {
-            return new EnhancedPowerScanSession(sessionContext, ScanChannel, Technologies, Options, MeasurementPointsManager, LansaroIdentifier, ScanNumberManager, Broker);
+            return new EnhancedPowerScanSession(sessionContext, ScanChannel, Technologies, Options, MeasurementPointsManager, PctelIdentifier, ScanNumberManager, Broker);
         }
     }
 }

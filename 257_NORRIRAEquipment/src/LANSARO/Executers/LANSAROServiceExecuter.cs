@@ -1,4 +1,4 @@
-namespace NORRIRA.Equipment.LANSARO.Executers
+namespace NORRIRA.Equipment.PCTEL.Executers
 {
     using System;
     using System.Collections.Generic;
@@ -9,16 +9,17 @@ namespace NORRIRA.Equipment.LANSARO.Executers
     using NORRIRA.Core.Trace;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Domain.ServiceModel;
-    using NORRIRA.Equipment.LANSARO.Application;
-    using NORRIRA.Equipment.LANSARO.Application.Enums;
-    using NORRIRA.Equipment.LANSARO.Application.Option;
-    using NORRIRA.Equipment.LANSARO.Settings;
-    using NORRIRA.Equipment.LANSARO.Utility;
+    using NORRIRA.Equipment.PCTEL.Application;
+    using NORRIRA.Equipment.PCTEL.Application.Enums;
+    using NORRIRA.Equipment.PCTEL.Application.Option;
+    using NORRIRA.Equipment.PCTEL.Settings;
+    using NORRIRA.Equipment.PCTEL.Utility;
     using NORRIRA.IdentityRepository;
     using NORRIRA.ServiceModel;
     using NORRIRA.Services;
+    using Microsoft.Practices.EnterpriseLibrary.Validation;
 
-    public abstract class LANSAROServiceExecuter<TSettings, TSettingsSet> : IDisposableImpl, IPCTELServiceExecuter, IScanExecuter<TSettings, TSettingsSet, SessionResult>
+    public abstract class PCTELServiceExecuter<TSettings, TSettingsSet> : IDisposableImpl, IPCTELServiceExecuter, IScanExecuter<TSettings, TSettingsSet, SessionResult>
         where TSettings : IServiceSettings
         where TSettingsSet : IServiceSettingsSet
     {
@@ -28,16 +29,22 @@ namespace NORRIRA.Equipment.LANSARO.Executers
         private TechnologyCollection technologies;
         private IEnumerable<OptionCode> options;
         private MeasurementPointsManager measurementPointsManager;
-        private LansaroIdentifier lansaroIdentifier;
+        private PctelIdentifier lansaroIdentifier;
         private ScanNumberManager scanNumberManager;
         private ScanChannel scanChannel;
         private IBroker broker;
 
         public abstract PersistentSettingsBase ContextSettings { get; }
 
+        // Written (stood nowhere): the executers' own checks override this and add to it; the base has none (guess).
+        public virtual ValidationResults CanStart(TSettingsSet settings)
+        {
+            return new ValidationResults();
+        }
+
         public SessionResult Start(SessionContext<TSettingsSet> sessionContext)
         {
-            using (LANSAROServiceExecuterSession<TSettingsSet> session = this.OnCreateSession(sessionContext))
+            using (PCTELServiceExecuterSession<TSettingsSet> session = this.OnCreateSession(sessionContext))
             {
                 try
                 {
@@ -140,7 +147,7 @@ namespace NORRIRA.Equipment.LANSARO.Executers
             }
         }
 
-        public LansaroIdentifier LansaroIdentifier
+        public PctelIdentifier PctelIdentifier
         { 
             get
             {
@@ -169,7 +176,7 @@ namespace NORRIRA.Equipment.LANSARO.Executers
             this.removeAllScanNumbersHandlers.ForEach(a => a());
         }
 
-        protected LANSAROServiceExecuter(ScanChannel channel, TechnologyCollection technologies, IBroker broker)
+        protected PCTELServiceExecuter(ScanChannel channel, TechnologyCollection technologies, IBroker broker)
         {
             this.removeAllScanNumbersHandlers = new List<Action>();
             this.Technologies = technologies;
@@ -205,7 +212,7 @@ namespace NORRIRA.Equipment.LANSARO.Executers
         protected void ConfigureSettings(ServiceContextSettingsBase settings)
         {
             settings.Options = this.Options;
-            settings.SetLansaroIdentifier(this.LansaroIdentifier);
+            settings.SetPctelIdentifier(this.PctelIdentifier);
             settings.MeasurementPointsManager = this.MeasurementPointsManager;
         }
 
@@ -213,7 +220,7 @@ namespace NORRIRA.Equipment.LANSARO.Executers
         {
         }
 
-        protected abstract LANSAROServiceExecuterSession<TSettingsSet> OnCreateSession(SessionContext<TSettingsSet> sessionContext);
+        protected abstract PCTELServiceExecuterSession<TSettingsSet> OnCreateSession(SessionContext<TSettingsSet> sessionContext);
 
         private void RegisterRemove(Action handler)
         {

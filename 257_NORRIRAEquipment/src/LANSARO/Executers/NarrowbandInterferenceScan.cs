@@ -1,19 +1,19 @@
 using System;
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.LANSARO.Application;
-using NORRIRA.Equipment.LANSARO.Settings;
+using NORRIRA.Equipment.PCTEL.Application;
+using NORRIRA.Equipment.PCTEL.Settings;
 using System.Collections.Generic;
 using NORRIRA.Business;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services;
 using NORRIRA.Services.Settings;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Equipment.LANSARO.Common;
+using NORRIRA.IdentityRepository;
 
-namespace NORRIRA.Equipment.LANSARO.Executers
+namespace NORRIRA.Equipment.PCTEL.Executers
 {
     [Serializable]
-    public class NarrowbandInterferenceScan : LANSAROServiceExecuter<NarrowbandInterferenceScanSettings, NarrowbandInterferenceScanSettings>, INarrowbandInterferenceScanExecuter
+    public class NarrowbandInterferenceScan : PCTELServiceExecuter<NarrowbandInterferenceScanSettings, NarrowbandInterferenceScanSettings>, INarrowbandInterferenceScanExecuter
     {
         public IEnumerable<BandChannelDescriptor> OnFilterChannels(IEnumerable<BandChannelDescriptor> bandChannels, Frequency bandwidth)
         {
@@ -32,12 +32,12 @@ namespace NORRIRA.Equipment.LANSARO.Executers
 
         public override NarrowbandInterferenceScanSettings CreateSettings()
         {
-            return SettingsFactory.Instance.CreateSetting<NarrowbandInterferenceScanSettingsBase>(ServiceIdentifications.NarrowbandInterferenceScanSettings, LansaroIdentifier, Options);
+            return SettingsFactory.Instance.CreateSetting<NarrowbandInterferenceScanSettingsBase>(ServiceIdentity.NarrowbandInterferenceScan, PctelIdentifier, Options);
         }
 
-        protected override LANSAROServiceExecuterSession<NarrowbandInterferenceScanSettings> OnCreateSession(SessionContext<NarrowbandInterferenceScanSettings> sessionContext)
+        protected override PCTELServiceExecuterSession<NarrowbandInterferenceScanSettings> OnCreateSession(SessionContext<NarrowbandInterferenceScanSettings> sessionContext)
         {
-            return new NarrowbandInterferenceScanSession(sessionContext, ScanChannel, Technologies, Options, MeasurementPointsManager, LansaroIdentifier, ScanNumberManager, Broker);
+            return new NarrowbandInterferenceScanSession(sessionContext, ScanChannel, Technologies, Options, MeasurementPointsManager, PctelIdentifier, ScanNumberManager, Broker);
         }
     }
 }

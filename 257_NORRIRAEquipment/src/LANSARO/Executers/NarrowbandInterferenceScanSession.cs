@@ -1,25 +1,26 @@
-namespace NORRIRA.Equipment.LANSARO.Executers
+namespace NORRIRA.Equipment.PCTEL.Executers
 {
     using System;
     using System.Collections.Generic;
     using System.Linq;
     using System.Workflow.ComponentModel;
     using Microsoft.Ccr.Core;
-    using LANSARO.Application;
-    using LANSARO.Application.Request;
-    using LANSARO.Application.Response.Status;
-    using LANSARO.Application.Option;
-    using LANSARO.Utility;
+    using PCTEL.Application;
+    using PCTEL.Application.Request;
+    using PCTEL.Application.Response.Status;
+    using PCTEL.Application.Option;
+    using PCTEL.Utility;
     using ServiceModel;
     using Services.Settings;
     using NORRIRA.Business;
     using NORRIRA.Domain.Refinement;
+    using FrequencyConverter = NORRIRA.Equipment.PCTEL.Application.FrequencyConverter;
 
-    public class NarrowbandInterferenceScanSession : LANSAROServiceExecuterSession<NarrowbandInterferenceScanSettings>
+    public class NarrowbandInterferenceScanSession : PCTELServiceExecuterSession<NarrowbandInterferenceScanSettings>
     {
         private Application.Enums.ChannelStyle scanChannelStyle;
 
-        public NarrowbandInterferenceScanSession(SessionContext<NarrowbandInterferenceScanSettings> sessionContext, ScanChannel channel, TechnologyCollection technologies, IEnumerable<OptionCode> options, MeasurementPointsManager measurementPointsManager, Application.Enums.LansaroIdentifier lansaroIdentifier, ScanNumberManager scanNumberManager, IBroker broker)
+        public NarrowbandInterferenceScanSession(SessionContext<NarrowbandInterferenceScanSettings> sessionContext, ScanChannel channel, TechnologyCollection technologies, IEnumerable<OptionCode> options, MeasurementPointsManager measurementPointsManager, Application.Enums.PctelIdentifier lansaroIdentifier, ScanNumberManager scanNumberManager, IBroker broker)
             : base(sessionContext, channel, technologies, options, measurementPointsManager, lansaroIdentifier, scanNumberManager, broker)
         {
             this.scanChannelStyle = Application.Enums.ChannelStyle.CW;
@@ -84,7 +85,7 @@ namespace NORRIRA.Equipment.LANSARO.Executers
             var channelsToScan = new BandChannelCollection();
             Application.Enums.ProtocolCode protocol = TechnologyConverter.ToProtocolCode(band.TechnologyDescriptor);
             Application.Enums.RFDeviceBandCode rfBand = BandConverter.ToRfDeviceBandCode(band);
-            IEnumerable<LansaroBandInformation> bandInformation = LansaroAirInterfaceDescription.GetBandInformation(protocol, rfBand, channelStyle);
+            IEnumerable<PctelBandInformation> bandInformation = PctelAirInterfaceDescription.GetBandInformation(protocol, rfBand, channelStyle);
 
             Frequency measurementBandwidth = bandInformation.First().MeasurementBandwidth;
             Frequency stepSize = bandInformation.First().FrequencyStep;

@@ -1,13 +1,12 @@
-using NORRIRA.Equipment.LANSARO.Application.Enums;
-using NORRIRA.Equipment.LANSARO.Application.Option;
-using NORRIRA.Equipment.LANSARO.DataCollectors;
-using NORRIRA.Equipment.LANSARO.Settings;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Option;
+using NORRIRA.Equipment.PCTEL.Settings;
 using NORRIRA.ServiceModel;
-using NORRIRA.Equipment.LANSARO.Common;
 using NORRIRA.Services;
 using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
 
-namespace NORRIRA.Equipment.LANSARO.Executers
+namespace NORRIRA.Equipment.PCTEL.Executers
 {
     public class PilotScan : PilotScanBase<Services.Settings.PilotScanSettings, Services.Settings.PilotScanSettings>, IPilotScanExecuter
     {
@@ -18,12 +17,12 @@ namespace NORRIRA.Equipment.LANSARO.Executers
 
 		public override Services.Settings.PilotScanSettings CreateSettings()
         {
-			return SettingsFactory.Instance.CreateSetting<PilotScanSettingsBase>(ServiceIdentifications.PilotScanSettings, LansaroIdentifier, Options);
+			return SettingsFactory.Instance.CreateSetting<PilotScanSettingsBase>(ServiceIdentity.PilotScan, PctelIdentifier, Options);
 		}
 
-        protected override LANSAROServiceExecuterSession<Services.Settings.PilotScanSettings> OnCreateSession(SessionContext<Services.Settings.PilotScanSettings> sessionContext)
+        protected override PCTELServiceExecuterSession<Services.Settings.PilotScanSettings> OnCreateSession(SessionContext<Services.Settings.PilotScanSettings> sessionContext)
         {
-            return new PilotScanSession(sessionContext, ScanChannel, Technologies, Options, MeasurementPointsManager, LansaroIdentifier, ScanNumberManager, Broker);
+            return new PilotScanSession(sessionContext, ScanChannel, Technologies, Options, MeasurementPointsManager, PctelIdentifier, ScanNumberManager, Broker);
         }
     }
 }

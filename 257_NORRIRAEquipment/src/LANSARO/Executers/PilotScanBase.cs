@@ -1,9 +1,9 @@
 using NORRIRA.Services.Settings;
 using NORRIRA.Domain.Refinement;
 
-namespace NORRIRA.Equipment.LANSARO.Executers
+namespace NORRIRA.Equipment.PCTEL.Executers
 {
-    public abstract class PilotScanBase<TSettings, TSettingsSet> : LANSAROServiceExecuter<TSettings, TSettingsSet> where TSettings : PilotScanSettings where TSettingsSet : PilotScanSettings
+    public abstract class PilotScanBase<TSettings, TSettingsSet> : PCTELServiceExecuter<TSettings, TSettingsSet> where TSettings : PilotScanSettings where TSettingsSet : PilotScanSettings
     {
         protected const int MaxNumberOfPilotChannels = 12;
         

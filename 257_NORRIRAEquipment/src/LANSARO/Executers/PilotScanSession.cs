@@ -1,4 +1,4 @@
-namespace NORRIRA.Equipment.LANSARO.Executers
+namespace NORRIRA.Equipment.PCTEL.Executers
 {
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
@@ -6,11 +6,11 @@ namespace NORRIRA.Equipment.LANSARO.Executers
     using System.Workflow.ComponentModel;
     using Common.LANSARO.Codes;
     using Configuration;
-    using LANSARO.Application;
-    using LANSARO.Application.EX.Request;
-    using LANSARO.Application.Option;
-    using LANSARO.Settings;
-    using LANSARO.Utility;
+    using PCTEL.Application;
+    using PCTEL.Application.EX.Request;
+    using PCTEL.Application.Option;
+    using PCTEL.Settings;
+    using PCTEL.Utility;
     using ServiceModel;
     using Services.Settings;
     using NORRIRA.Business;
@@ -21,7 +21,7 @@ namespace NORRIRA.Equipment.LANSARO.Executers
         private readonly ISettingsHelper settingHelper;
         private PilotScanSettingsBase executingSettings;
 
-        public PilotScanSession(SessionContext<PilotScanSettings> sessionContext, ScanChannel channel, TechnologyCollection technologies, IEnumerable<OptionCode> options, MeasurementPointsManager measurementPointsManager, Application.Enums.LansaroIdentifier lansaroIdentifier, ScanNumberManager scanNumberManager, IBroker broker)
+        public PilotScanSession(SessionContext<PilotScanSettings> sessionContext, ScanChannel channel, TechnologyCollection technologies, IEnumerable<OptionCode> options, MeasurementPointsManager measurementPointsManager, Application.Enums.PctelIdentifier lansaroIdentifier, ScanNumberManager scanNumberManager, IBroker broker)
             : base(sessionContext, channel, technologies, options, measurementPointsManager, lansaroIdentifier, scanNumberManager, broker)
         {
             this.settingHelper = new SettingsHelper();

@@ -1,12 +1,11 @@
-using NORRIRA.Equipment.LANSARO.Application.Option;
-using NORRIRA.Equipment.LANSARO.DataCollectors;
-using NORRIRA.Equipment.LANSARO.Settings;
+using NORRIRA.Equipment.PCTEL.Application.Option;
+using NORRIRA.Equipment.PCTEL.Settings;
 using NORRIRA.ServiceModel;
-using NORRIRA.Equipment.LANSARO.Common;
 using NORRIRA.Services;
 using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
 
-namespace NORRIRA.Equipment.LANSARO.Executers
+namespace NORRIRA.Equipment.PCTEL.Executers
 {
     public class PnScan : PilotScanBase<Services.Settings.PnScanSettings, Services.Settings.PnScanSettings>, IPnScanExecuter
     {
@@ -34,12 +33,12 @@ namespace NORRIRA.Equipment.LANSARO.Executers
 
 		public override Services.Settings.PnScanSettings CreateSettings()
         {
-			return SettingsFactory.Instance.CreateSetting<PnScanSettingsBase>(ServiceIdentifications.PnScanSettings, LansaroIdentifier, Options);
+			return SettingsFactory.Instance.CreateSetting<PnScanSettingsBase>(ServiceIdentity.PnScan, PctelIdentifier, Options);
         }
 
-        protected override LANSAROServiceExecuterSession<Services.Settings.PnScanSettings> OnCreateSession(SessionContext<Services.Settings.PnScanSettings> sessionContext)
+        protected override PCTELServiceExecuterSession<Services.Settings.PnScanSettings> OnCreateSession(SessionContext<Services.Settings.PnScanSettings> sessionContext)
         {
-            return new PnScanSession(sessionContext, ScanChannel, Technologies, Options, MeasurementPointsManager, LansaroIdentifier, ScanNumberManager, Broker);
+            return new PnScanSession(sessionContext, ScanChannel, Technologies, Options, MeasurementPointsManager, PctelIdentifier, ScanNumberManager, Broker);
         }
     }
 }

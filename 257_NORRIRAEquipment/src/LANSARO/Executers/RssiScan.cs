@@ -1,17 +1,23 @@
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
-using NORRIRA.Equipment.LANSARO.Properties;
-using NORRIRA.Equipment.LANSARO.Settings;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Properties;
+using NORRIRA.Equipment.PCTEL.Settings;
 using NORRIRA.ServiceModel;
-using NORRIRA.Equipment.LANSARO.Common;
 using NORRIRA.Services;
 using NORRIRA.Services.Settings;
+using NORRIRA.IdentityRepository;
 
-namespace NORRIRA.Equipment.LANSARO.Executers
+namespace NORRIRA.Equipment.PCTEL.Executers
 {
-    public class RssiScan : LANSAROServiceExecuter<RssiScanSettings, RssiScanSettings>, IRssiScanExecuter
+    public class RssiScan : PCTELServiceExecuter<RssiScanSettings, RssiScanSettings>, IRssiScanExecuter
     {
         public int MaxNumberOfSelectedChannels { get { return 1500; } }
+
+        // Written (it stood nowhere; the scan channel makes the executer with it), as the other executers'.
+        public RssiScan(ScanChannel channel, NORRIRA.Business.TechnologyCollection technologies, NORRIRA.Domain.Refinement.IBroker broker)
+            : base(channel, technologies, broker)
+        {
+        }
 
         public override int MaxConcurrentSessions { get { return 12; } }
 
@@ -22,12 +28,12 @@ namespace NORRIRA.Equipment.LANSARO.Executers
 
         public override RssiScanSettings CreateSettings()
         {
-			return SettingsFactory.Instance.CreateSetting<RssiScanSettingsBase>(ServiceIdentifications.RssiScanSettings, LansaroIdentifier, Options);
+			return SettingsFactory.Instance.CreateSetting<RssiScanSettingsBase>(ServiceIdentity.RssiScan, PctelIdentifier, Options);
         }
 
-        protected override LANSAROServiceExecuterSession<RssiScanSettings> OnCreateSession(SessionContext<RssiScanSettings> sessionContext)
+        protected override PCTELServiceExecuterSession<RssiScanSettings> OnCreateSession(SessionContext<RssiScanSettings> sessionContext)
         {
-            return new RssiScanSession(sessionContext, ScanChannel, Technologies, Options, MeasurementPointsManager, LansaroIdentifier, ScanNumberManager, Broker);
+            return new RssiScanSession(sessionContext, ScanChannel, Technologies, Options, MeasurementPointsManager, PctelIdentifier, ScanNumberManager, Broker);
         }
     }
 }

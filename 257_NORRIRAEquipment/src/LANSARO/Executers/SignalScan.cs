@@ -1,17 +1,18 @@
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.LANSARO.Settings;
+using NORRIRA.Equipment.PCTEL.Settings;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using NORRIRA.Business;
-using Resources = NORRIRA.Equipment.LANSARO.Properties.Resources;
+using Resources = NORRIRA.Equipment.PCTEL.Properties.Resources;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services;
 using NORRIRA.Services.Settings;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Equipment.LANSARO.Common;
 
-namespace NORRIRA.Equipment.LANSARO.Executers
+namespace NORRIRA.Equipment.PCTEL.Executers
 {
-    public class SignalScan : LANSAROServiceExecuter<SignalScanSettings, SignalScanSettings>, ISignalScanExecuter
+    using NORRIRA.Equipment.PCTEL.Properties;
+    using NORRIRA.IdentityRepository;
+    public class SignalScan : PCTELServiceExecuter<SignalScanSettings, SignalScanSettings>, ISignalScanExecuter
     {
         internal const int MaxNumberOfSignalChannels = 12;
         public int MaxNumberOfSelectedChannels {get{return MaxNumberOfSignalChannels;}}
@@ -54,12 +55,12 @@ namespace NORRIRA.Equipment.LANSARO.Executers
 
         public override SignalScanSettings CreateSettings()
         {
-			return SettingsFactory.Instance.CreateSetting<SignalScanSettingsBase>(ServiceIdentifications.SignalScanSettings, LansaroIdentifier, Options);
+			return SettingsFactory.Instance.CreateSetting<SignalScanSettingsBase>(ServiceIdentity.SignalScan, PctelIdentifier, Options);
         }
 
-        protected override LANSAROServiceExecuterSession<SignalScanSettings> OnCreateSession(SessionContext<SignalScanSettings> sessionContext)
+        protected override PCTELServiceExecuterSession<SignalScanSettings> OnCreateSession(SessionContext<SignalScanSettings> sessionContext)
         {
-            return new SignalScanSession(sessionContext, ScanChannel, Technologies, Options, MeasurementPointsManager, LansaroIdentifier, ScanNumberManager, Broker);
+            return new SignalScanSession(sessionContext, ScanChannel, Technologies, Options, MeasurementPointsManager, PctelIdentifier, ScanNumberManager, Broker);
         }
     }
 }

@@ -1,21 +1,21 @@
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
-using NORRIRA.Equipment.LANSARO.Application.Request;
-using NORRIRA.Equipment.LANSARO.Properties;
-using NORRIRA.Equipment.LANSARO.Settings;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Request;
+using NORRIRA.Equipment.PCTEL.Settings;
 using System.Collections.Generic;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
-using NORRIRA.Equipment.LANSARO.Utility;
+using NORRIRA.Equipment.PCTEL.Utility;
 using NORRIRA.Business;
 using NORRIRA.ServiceModel;
-using NORRIRA.Equipment.LANSARO.Common;
 using NORRIRA.Services;
 using NORRIRA.Services.Settings;
 using NORRIRA.Domain.Refinement;
 
-namespace NORRIRA.Equipment.LANSARO.Executers
+namespace NORRIRA.Equipment.PCTEL.Executers
 {
-    public class SpectrumScan : LANSAROServiceExecuter<SpectrumScanSettings, SpectrumScanSettings>, ISpectrumScanExecuter
+    using NORRIRA.Equipment.PCTEL.Properties;
+    using NORRIRA.IdentityRepository;
+    public class SpectrumScan : PCTELServiceExecuter<SpectrumScanSettings, SpectrumScanSettings>, ISpectrumScanExecuter
     {
         public IEnumerable<Frequency> GetBandwidthResolutions(NORRIRA.Business.Technology technology)
         {
@@ -36,7 +36,7 @@ namespace NORRIRA.Equipment.LANSARO.Executers
 
         public override SpectrumScanSettings CreateSettings()
         {
-			return SettingsFactory.Instance.CreateSetting<SpectrumScanSettingsBase>(ServiceIdentifications.SpectrumScanSettings, LansaroIdentifier, Options);
+			return SettingsFactory.Instance.CreateSetting<SpectrumScanSettingsBase>(ServiceIdentity.SpectrumScan, PctelIdentifier, Options);
         }
 
         /// <summary>
@@ -60,9 +60,9 @@ namespace NORRIRA.Equipment.LANSARO.Executers
             return results;
         }
 
-        protected override LANSAROServiceExecuterSession<SpectrumScanSettings> OnCreateSession(SessionContext<SpectrumScanSettings> sessionContext)
+        protected override PCTELServiceExecuterSession<SpectrumScanSettings> OnCreateSession(SessionContext<SpectrumScanSettings> sessionContext)
         {
-            return new SpectrumScanSession(sessionContext, ScanChannel, Technologies, Options, MeasurementPointsManager, LansaroIdentifier, ScanNumberManager, Broker);
+            return new SpectrumScanSession(sessionContext, ScanChannel, Technologies, Options, MeasurementPointsManager, PctelIdentifier, ScanNumberManager, Broker);
         }
     }
 }

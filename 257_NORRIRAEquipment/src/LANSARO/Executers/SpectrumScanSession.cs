@@ -6,26 +6,23 @@ using NORRIRA.Common.LANSARO.Codes;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Equipment.LANSARO.Application;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
-using NORRIRA.Equipment.LANSARO.Application.EventArgs;
-using NORRIRA.Equipment.LANSARO.Application.Option;
-using NORRIRA.Equipment.LANSARO.Application.Request;
-using NORRIRA.Equipment.LANSARO.Application.Response.Status;
-using NORRIRA.Equipment.LANSARO.Application.Utility;
-using NORRIRA.Equipment.LANSARO.Mapper;
-using NORRIRA.Equipment.LANSARO.Settings;
-using NORRIRA.Equipment.LANSARO.Utility;
+using NORRIRA.Equipment.PCTEL.Application;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Option;
+using NORRIRA.Equipment.PCTEL.Application.Request;
+using NORRIRA.Equipment.PCTEL.Application.Response.Status;
+using NORRIRA.Equipment.PCTEL.Settings;
+using NORRIRA.Equipment.PCTEL.Utility;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services.Settings;
 
-namespace NORRIRA.Equipment.LANSARO.Executers
+namespace NORRIRA.Equipment.PCTEL.Executers
 {
-    public class SpectrumScanSession : LANSAROServiceExecuterSession<SpectrumScanSettings>
+    public class SpectrumScanSession : PCTELServiceExecuterSession<SpectrumScanSettings>
     {
         public SpectrumScanSession(SessionContext<SpectrumScanSettings> sessionContext,
             ScanChannel channel, TechnologyCollection technologies, IEnumerable<OptionCode> options,
-            MeasurementPointsManager measurementPointsManager, LansaroIdentifier lansaroIdentifier,
+            MeasurementPointsManager measurementPointsManager, PctelIdentifier lansaroIdentifier,
             ScanNumberManager scanNumberManager, IBroker broker)
             : base(sessionContext, channel, technologies, options, measurementPointsManager, lansaroIdentifier, scanNumberManager, broker)
         { }
@@ -37,7 +34,7 @@ namespace NORRIRA.Equipment.LANSARO.Executers
             if (settings != null)
             {
                 var rangeToUse = new FrequencyRange(settings.StartFrequency, settings.StopFrequency);
-                var outcome = FrequencyHelper.CreateFrequencyContainers(settings.SelectedBand, settings.BandDirection, rangeToUse, LansaroIdentifier);
+                var outcome = FrequencyHelper.CreateFrequencyContainers(settings.SelectedBand, settings.BandDirection, rangeToUse, PctelIdentifier);
 
                 foreach (var frequencyContainer in outcome)
                 {

@@ -1,14 +1,13 @@
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.LANSARO.Settings;
+using NORRIRA.Equipment.PCTEL.Settings;
 using NORRIRA.ServiceModel;
-using NORRIRA.Equipment.LANSARO.Common;
 using NORRIRA.Services;
 using NORRIRA.Services.Settings;
 using NORRIRA.Domain.Refinement;
 
-namespace NORRIRA.Equipment.LANSARO.Executers
+namespace NORRIRA.Equipment.PCTEL.Executers
 {
-    public class TimeslotScan : LANSAROServiceExecuter<TimeslotScanSettings, TimeslotScanSettings>, ITimeslotScanExecuter
+    public class TimeslotScan : PCTELServiceExecuter<TimeslotScanSettings, TimeslotScanSettings>, ITimeslotScanExecuter
     {
         public TimeslotScan(ScanChannel channel, NORRIRA.Business.TechnologyCollection technologies, IBroker broker)
             : base(channel, technologies, broker)
@@ -25,9 +24,9 @@ namespace NORRIRA.Equipment.LANSARO.Executers
             }
         }
 
-        protected override LANSAROServiceExecuterSession<TimeslotScanSettings> OnCreateSession(SessionContext<TimeslotScanSettings> sessionContext)
+        protected override PCTELServiceExecuterSession<TimeslotScanSettings> OnCreateSession(SessionContext<TimeslotScanSettings> sessionContext)
         {
-            return new TimeslotScanSession(sessionContext, ScanChannel, Technologies, Options, MeasurementPointsManager, LansaroIdentifier, ScanNumberManager, Broker);
+            return new TimeslotScanSession(sessionContext, ScanChannel, Technologies, Options, MeasurementPointsManager, PctelIdentifier, ScanNumberManager, Broker);
         }
     }
 }

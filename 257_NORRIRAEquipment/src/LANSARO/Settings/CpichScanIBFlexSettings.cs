@@ -4,15 +4,20 @@ using System.Configuration;
 
 using NORRIRA.Configuration;
 using NORRIRA.Services.Scan.Enums;
-using NORRIRA.Equipment.LANSARO.Properties;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
 
-namespace NORRIRA.Equipment.LANSARO.Settings
+namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public class CpichScanIBFlexSettings : CpichScanSettingsBase
     {
+        // Written (it stood nowhere; the data modes read it): whether the scan also asks for the control channel
+        // data; off unless set.
+        [System.ComponentModel.Browsable(false)]
+        public bool UsePreamble { get; set; }
+
         #region Construction
 
         /// <summary>

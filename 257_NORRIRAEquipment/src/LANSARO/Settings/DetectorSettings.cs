@@ -1,4 +1,4 @@
-namespace NORRIRA.Equipment.LANSARO.Settings
+namespace NORRIRA.Equipment.PCTEL.Settings
 {
     using System;
     using System.ComponentModel;
@@ -14,6 +14,13 @@ namespace NORRIRA.Equipment.LANSARO.Settings
     [SettingsProvider( typeof(PersistentSettingsProvider) )]
     public class DetectorSettings : EquipmentSettings
     {
+        // Written (it stood nowhere; the manual detector reads the baud rates of a scanner model with it): the
+        // settings of one model, kept under its name.
+        public DetectorSettings(string instanceIdentity)
+            : base(instanceIdentity)
+        {
+        }
+
         #region Properties
 
         [LocalizedCategory("StringGeneralCategory", typeof(Resources))]
@@ -47,7 +54,7 @@ namespace NORRIRA.Equipment.LANSARO.Settings
 
         public BaudRate GetLastUsedBaudRate(PortName portName)
         {
-            BaudRate lastUsedBaudRate = BaudRate.Br0;
+            BaudRate lastUsedBaudRate = BaudRate.None;
             DetectorInformation detectorInformation = GetLastUsed(portName);
             
             if (detectorInformation != null)

@@ -6,10 +6,10 @@ using NORRIRA.Configuration;
 
 using NORRIRA.Services.Scan.Enums;
 
-using NORRIRA.Equipment.LANSARO.Properties;
 
-namespace NORRIRA.Equipment.LANSARO.Settings
+namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public class EnhancedPowerScanIBFlexSettings : EnhancedPowerScanSettingsBase

@@ -12,18 +12,16 @@ using NORRIRA.ServiceModel;
 using NORRIRA.Configuration;
 using NORRIRA.Services;
 using NORRIRA.Services.Scan.Enums;
-using NORRIRA.Services.Command;
-using NORRIRA.Services.Identity;
 
 using NORRIRA.Equipment.Framework.Settings;
-using NORRIRA.Equipment.LANSARO.Properties;
 
-using NORRIRA.Equipment.LANSARO.Utility;
-
+using NORRIRA.Equipment.PCTEL.Utility;
 
 
-namespace NORRIRA.Equipment.LANSARO.Settings
+
+namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     /// <summary>
     /// Sequence scanner settings holder class which is accessed by all components.
     /// </summary>
@@ -219,7 +217,14 @@ namespace NORRIRA.Equipment.LANSARO.Settings
         protected EnhancedPowerScanSettingsBase()
         {
 
-            this.settingsHelper = new NORRIRA.Equipment.LANSARO.Utility.SettingsHelper();
+            this.settingsHelper = new NORRIRA.Equipment.PCTEL.Utility.SettingsHelper();
+        }
+
+        // Written (it stood nowhere; the model settings make their sets with it), as the other scan settings'.
+        protected EnhancedPowerScanSettingsBase(Guid identity, ISettingsHelper helper)
+            : base(identity)
+        {
+            this.settingsHelper = helper ?? new NORRIRA.Equipment.PCTEL.Utility.SettingsHelper();
         }
 
         #endregion
@@ -234,7 +239,7 @@ namespace NORRIRA.Equipment.LANSARO.Settings
         protected EnhancedPowerScanSettingsBase(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
-            this.settingsHelper = new NORRIRA.Equipment.LANSARO.Utility.SettingsHelper();
+            this.settingsHelper = new NORRIRA.Equipment.PCTEL.Utility.SettingsHelper();
         }
 
         /// <summary>

@@ -1,4 +1,4 @@
-namespace NORRIRA.Equipment.LANSARO.Settings
+namespace NORRIRA.Equipment.PCTEL.Settings
 {
     using System;
     using System.Collections.Generic;
@@ -14,13 +14,14 @@ namespace NORRIRA.Equipment.LANSARO.Settings
     using System.Security;
     using NORRIRA.Business;
     using NORRIRA.Configuration;
-    using NORRIRA.Equipment.LANSARO.Application;
-    using NORRIRA.Equipment.LANSARO.Application.Option;
-    using NORRIRA.Equipment.LANSARO.Utility;
+    using NORRIRA.Equipment.PCTEL.Application;
+    using NORRIRA.Equipment.PCTEL.Application.Option;
+    using NORRIRA.Equipment.PCTEL.Utility;
     using NORRIRA.Services;
     using NORRIRA.Services.Scan.Enums;
     using NORRIRA.Services.Settings;
-    using Properties = Equipment.LANSARO.Properties.Resources;
+    using Properties = Equipment.PCTEL.Properties.Resources;
+    using EnumConverter = System.ComponentModel.EnumConverter;
 
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
@@ -132,7 +133,7 @@ namespace NORRIRA.Equipment.LANSARO.Settings
             {
                 var message = string.Format(
                     CultureInfo.CurrentCulture, 
-                    Equipment.LANSARO.Properties.Resources.StringNumberOfSignalsSubbandValidation, 
+                    Equipment.PCTEL.Properties.Resources.StringNumberOfSignalsSubbandValidation, 
                     this.MeasurementMode);
                 var description = string.Empty;
                 results.AddResult(
@@ -152,7 +153,7 @@ namespace NORRIRA.Equipment.LANSARO.Settings
 
                 if (bandArray.Count == 0)
                 {
-                    results.AddResult(new ValidationResult(Equipment.LANSARO.Properties.Resources.StringValidationChannelStyle, this, "ChannelStyle", null, null));
+                    results.AddResult(new ValidationResult(Equipment.PCTEL.Properties.Resources.StringValidationChannelStyle, this, "ChannelStyle", null, null));
                 }
             }
 
@@ -161,11 +162,11 @@ namespace NORRIRA.Equipment.LANSARO.Settings
                 if ((!this.SettingsHelper.HasLteCapability(LteProtocolOption.EnhancedSignalMimo))
                     && (!this.SettingsHelper.HasTdLteCapability(TdLteProtocolOption.EnhancedSignalMimo)))
                 {
-                    results.AddResult(new ValidationResult(Equipment.LANSARO.Properties.Resources.StringValidationRxAntennaPort, this, "NumberOfRxAntennaPorts", null, null));
+                    results.AddResult(new ValidationResult(Equipment.PCTEL.Properties.Resources.StringValidationRxAntennaPort, this, "NumberOfRxAntennaPorts", null, null));
                 }
                 else if (this.NumberOfTxAntennaPorts == NumberOfAntennaPort.Four)
                 {
-                    results.AddResult(new ValidationResult(Equipment.LANSARO.Properties.Resources.StringValidationTxAntennaPort, this, "NumberOfTxAntennaPorts", null, null));
+                    results.AddResult(new ValidationResult(Equipment.PCTEL.Properties.Resources.StringValidationTxAntennaPort, this, "NumberOfTxAntennaPorts", null, null));
                 }
             }
 
@@ -425,11 +426,11 @@ namespace NORRIRA.Equipment.LANSARO.Settings
                 {
                     if (Lte.AllTddBands.Contains(band) && !this.IsMeasurementModeTdLte)
                     {
-                        result = new ValidationResult(Equipment.LANSARO.Properties.Resources.StringFilterOnMeasurementModeValidation, this, "MeasurementMode", null, null);
+                        result = new ValidationResult(Equipment.PCTEL.Properties.Resources.StringFilterOnMeasurementModeValidation, this, "MeasurementMode", null, null);
                     }
                     else if (!Lte.AllTddBands.Contains(band) && this.IsMeasurementModeTdLte)
                     {
-                        result = new ValidationResult(Equipment.LANSARO.Properties.Resources.StringFilterOnMeasurementModeValidation, this, "MeasurementMode", null, null);
+                        result = new ValidationResult(Equipment.PCTEL.Properties.Resources.StringFilterOnMeasurementModeValidation, this, "MeasurementMode", null, null);
                     }
                 }
             }

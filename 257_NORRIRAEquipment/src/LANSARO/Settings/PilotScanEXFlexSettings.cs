@@ -1,4 +1,4 @@
-namespace NORRIRA.Equipment.LANSARO.Settings
+namespace NORRIRA.Equipment.PCTEL.Settings
 {
     using System;
     using System.ComponentModel;
@@ -8,8 +8,6 @@ namespace NORRIRA.Equipment.LANSARO.Settings
     using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
     using Properties;
     using NORRIRA.Configuration;
-    using NORRIRA.Equipment.Services.Common;
-    using NORRIRA.Services.Common;
     using NORRIRA.Services.Scan.Enums;
     using NORRIRA.Services.Settings;
 

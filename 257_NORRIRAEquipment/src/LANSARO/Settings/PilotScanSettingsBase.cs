@@ -1,4 +1,4 @@
-namespace NORRIRA.Equipment.LANSARO.Settings
+namespace NORRIRA.Equipment.PCTEL.Settings
 {
     using System;
     using System.ComponentModel;
@@ -11,12 +11,11 @@ namespace NORRIRA.Equipment.LANSARO.Settings
     using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
     using Properties;
     using NORRIRA.Configuration;
-    using NORRIRA.Equipment.LANSARO.Utility;
-    using NORRIRA.Equipment.Services.Common;
-    using NORRIRA.Services.Common;
+    using NORRIRA.Equipment.PCTEL.Utility;
     using NORRIRA.Services.Scan.Enums;
     using NORRIRA.Services.Scan.Enums.TdScdma;
     using NORRIRA.Services.Settings;
+    using MeasurementMode = NORRIRA.Services.Scan.Enums.TdScdma.MeasurementMode;
 
 /// <summary>
 /// Class representing user-configurable settings pertaining to the CW scanner.
@@ -251,6 +250,12 @@ namespace NORRIRA.Equipment.LANSARO.Settings
         #endregion
 
         #region Constructors
+         // Written (it stood nowhere; the model settings are made with it), as the serialization constructor does.
+         protected PilotScanSettingsBase( )
+         {
+            settingsHelper = new SettingsHelper();
+         }
+
          protected PilotScanSettingsBase( SerializationInfo info, StreamingContext context )
             :base( info, context  )
         {

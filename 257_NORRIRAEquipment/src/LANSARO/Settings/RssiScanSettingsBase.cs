@@ -1,4 +1,4 @@
-namespace NORRIRA.Equipment.LANSARO.Settings
+namespace NORRIRA.Equipment.PCTEL.Settings
 {
     using System;
     using System.ComponentModel;
@@ -9,8 +9,8 @@ namespace NORRIRA.Equipment.LANSARO.Settings
     using System.Security;
     using NORRIRA.Business;
     using NORRIRA.Configuration;
-    using NORRIRA.Equipment.LANSARO.Application;
-    using NORRIRA.Equipment.LANSARO.Utility;
+    using NORRIRA.Equipment.PCTEL.Application;
+    using NORRIRA.Equipment.PCTEL.Utility;
     using NORRIRA.Services;
     using NORRIRA.Services.Settings;
 
@@ -18,6 +18,7 @@ namespace NORRIRA.Equipment.LANSARO.Settings
     using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 
     using Properties;
+    using EnumConverter = System.ComponentModel.EnumConverter;
 
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
@@ -40,6 +41,9 @@ namespace NORRIRA.Equipment.LANSARO.Settings
         private ISettingsHelper settingsHelper;
         private bool followUE;
         private string selectedUE;
+
+        // Written (it stood nowhere): the name under which DwellingTime keeps its value, its property's name.
+        internal const string DwellingTimePropertyName = "DwellingTime";
         #region Constructors and Destructors
 
         protected RssiScanSettingsBase()
@@ -96,14 +100,14 @@ namespace NORRIRA.Equipment.LANSARO.Settings
                     }
                 }
                 
-                if (DecodeBsic && !SettingsHelper.HasGsmCapability(Equipment.LANSARO.Application.Option.GsmProtocolOption.Bsic))
+                if (DecodeBsic && !SettingsHelper.HasGsmCapability(Equipment.PCTEL.Application.Option.GsmProtocolOption.Bsic))
                 {
                     res.AddResult(new ValidationResult(Resources.StringValidationBsic, this, DecodeBsicPropertyName, string.Empty, null));
                 }
 
                 if (CIMeasurement)
                 {
-                    if (!SettingsHelper.HasGsmCapability(Equipment.LANSARO.Application.Option.GsmProtocolOption.BcchCI))
+                    if (!SettingsHelper.HasGsmCapability(Equipment.PCTEL.Application.Option.GsmProtocolOption.BcchCI))
                     {
                         res.AddResult(new ValidationResult(Resources.StringValidationBcchCi, this, CIMeasurementPropertyName, string.Empty, null));
                     }
@@ -111,7 +115,7 @@ namespace NORRIRA.Equipment.LANSARO.Settings
 
                 if (DecodeSIOnStrongest)
                 {
-                    if (!SettingsHelper.HasGsmCapability(Equipment.LANSARO.Application.Option.GsmProtocolOption.NormalBcch))
+                    if (!SettingsHelper.HasGsmCapability(Equipment.PCTEL.Application.Option.GsmProtocolOption.NormalBcch))
                     {
                         res.AddResult(new ValidationResult(Resources.StringValidationNormalBcch, this, DecodeSIOnStrongestPropertyName, string.Empty, null));
                     }
@@ -128,7 +132,7 @@ namespace NORRIRA.Equipment.LANSARO.Settings
                     {
                         if (this.BandDirection == BandDirections.Downlink)
                         {
-                            if (!BandChannelConverter.HasChannelsWithChannelStyle(selectedBandChannelDescriptor, (Enums.ChannelStyle)selectedChannelStyle.Value))
+                            if (!BandChannelConverter.HasChannelsWithChannelStyle(selectedBandChannelDescriptor, (Application.Enums.ChannelStyle)selectedChannelStyle.Value))
                             {
                                 res.AddResult(new ValidationResult(Resources.StringValidationChannelStyle, this, RssiScanSettings.BandDescriptorsPropertyName, null, null));
                             }
@@ -148,7 +152,7 @@ namespace NORRIRA.Equipment.LANSARO.Settings
                             {
                                 res.AddResult(new ValidationResult(Resources.StringValidationUplinkBandTdLte, this, RssiScanSettings.BandDescriptorsPropertyName, null, null));
                             }
-                            else if (!BandChannelConverter.HasChannelsWithChannelStyleUplink(selectedBandChannelDescriptor, (Enums.ChannelStyle)selectedChannelStyle.Value))
+                            else if (!BandChannelConverter.HasChannelsWithChannelStyleUplink(selectedBandChannelDescriptor, (Application.Enums.ChannelStyle)selectedChannelStyle.Value))
                             {
                                 res.AddResult(new ValidationResult(Resources.StringValidationChannelStyle, this, RssiScanSettings.BandDescriptorsPropertyName, null, null));
                             }
@@ -354,17 +358,17 @@ namespace NORRIRA.Equipment.LANSARO.Settings
             {
                 if (this.SelectedTechnologyDescriptor != null)
                 {
-                    if (SelectedTechnologyDescriptor.ToProtocolCode() == Enums.ProtocolCode.Is2000)
+                    if (SelectedTechnologyDescriptor.ToProtocolCode() == Application.Enums.ProtocolCode.Is2000)
                     {
                         return true;
                     }
 
-                    if (SelectedTechnologyDescriptor.ToProtocolCode() == Enums.ProtocolCode.Is95)
+                    if (SelectedTechnologyDescriptor.ToProtocolCode() == Application.Enums.ProtocolCode.Is95)
                     {
                         return true;
                     }
 
-                    return SelectedTechnologyDescriptor.ToProtocolCode() == Enums.ProtocolCode.Is856;
+                    return SelectedTechnologyDescriptor.ToProtocolCode() == Application.Enums.ProtocolCode.Is856;
                 }
 
                 return false;
@@ -378,7 +382,7 @@ namespace NORRIRA.Equipment.LANSARO.Settings
             {
                 if (this.SelectedTechnologyDescriptor != null)
                 {
-                    return SelectedTechnologyDescriptor.ToProtocolCode() == Enums.ProtocolCode.Gsm;
+                    return SelectedTechnologyDescriptor.ToProtocolCode() == Application.Enums.ProtocolCode.Gsm;
                 }
 
                 return false;

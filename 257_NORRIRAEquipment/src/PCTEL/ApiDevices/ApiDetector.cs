@@ -2,26 +2,24 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Ccr.Core;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
-using NORRIRA.Core.ActiveDevices;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.PCTEL.ApiDevices.PctelDevices;
-using NORRIRA.Equipment.PCTEL.Properties;
-using NORRIRA.Equipment.PctelApiWrapper;
 using NORRIRA.Domain.Equipment;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.PCTEL.ApiDevices
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     public class ApiDetector : AutoDetector
     {
         private DeviceType deviceType;
         public ApiDetector(IEnhancedDetectorInformation enhancedDetectorInformation) : base(enhancedDetectorInformation)
         {
-            DeviceType = DeviceType.None;
+            DeviceType = DeviceType.Unknown;
         }
         protected override IEnumerator<ITask> OnDetect(DeviceInformation deviceInformation, Port<EquipmentDescriptor> responsePort)
         {
@@ -78,12 +76,12 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices
             EquipmentChannelDescriptor channelDescriptor = null;
             if (channelType == Resources.ScanChannelType)
             {
-                DeviceType = DeviceType.Mx;
+                DeviceType = DeviceType.MX;
                 channelDescriptor = new PctelScanChannelDescriptor();
             }
             else if (channelType == Resources.SimulatedScanChannelType)
             {
-                DeviceType = DeviceType.Simulator;
+                DeviceType = DeviceType.MXSimulator;
                 channelDescriptor = new PctelScanChannelDescriptor();
             }
             responsePort.Post(channelDescriptor);
@@ -103,7 +101,7 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices
         private IPctelDevice GetDevice(EquipmentDescriptor descriptor)
         {
             IPctelDevice result;
-            if (DeviceType != DeviceType.Simulator)
+            if (DeviceType != DeviceType.MXSimulator)
             {
                 Tracer.Write(TraceCategory.Application, TraceEventType.Verbose, Resources.NoDeviceTypeDetected, new object[0]);
                 result = ApiDevice.Create(descriptor);
@@ -117,13 +115,13 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices
         }
         private static void SetSupportedTechnologies(EquipmentDescriptor descriptor, IPctelDevice device)
         {
-            descriptor.SupportedRadioTechnologies |= (device.Options.HasGsm ? RadioTechnology.Gsm : RadioTechnology.UNDEFINED);
-            descriptor.SupportedRadioTechnologies |= (device.Options.HasWcdma ? RadioTechnology.Wcdma : RadioTechnology.UNDEFINED);
-            descriptor.SupportedRadioTechnologies |= (device.Options.HasLte ? RadioTechnology.Lte : RadioTechnology.UNDEFINED);
-            descriptor.SupportedRadioTechnologies |= (device.Options.HasTdLte ? RadioTechnology.Lte : RadioTechnology.UNDEFINED);
-            descriptor.SupportedRadioTechnologies |= (device.Options.HasCdma ? RadioTechnology.Cdma : RadioTechnology.UNDEFINED);
-            descriptor.SupportedRadioTechnologies |= (device.Options.HasCdma2000 ? RadioTechnology.Cdma : RadioTechnology.UNDEFINED);
-            descriptor.SupportedRadioTechnologies |= (device.Options.HasEvdo ? RadioTechnology.Evdo : RadioTechnology.UNDEFINED);
+            descriptor.SupportedRadioTechnologies |= (device.Options.HasGsm ? RadioTechnology.Gsm : RadioTechnology.None);
+            descriptor.SupportedRadioTechnologies |= (device.Options.HasWcdma ? RadioTechnology.Wcdma : RadioTechnology.None);
+            descriptor.SupportedRadioTechnologies |= (device.Options.HasLte ? RadioTechnology.Lte : RadioTechnology.None);
+            descriptor.SupportedRadioTechnologies |= (device.Options.HasTdLte ? RadioTechnology.Lte : RadioTechnology.None);
+            descriptor.SupportedRadioTechnologies |= (device.Options.HasCdma ? RadioTechnology.Cdma : RadioTechnology.None);
+            descriptor.SupportedRadioTechnologies |= (device.Options.HasCdma2000 ? RadioTechnology.Cdma : RadioTechnology.None);
+            descriptor.SupportedRadioTechnologies |= (device.Options.HasEvdo ? RadioTechnology.Evdo : RadioTechnology.None);
         }
         private static void OnDeviceReceived(IPctelDevice device)
         {

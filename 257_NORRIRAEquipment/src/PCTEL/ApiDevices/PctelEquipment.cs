@@ -9,8 +9,6 @@ using NORRIRA.Domain.License;
 using NORRIRA.Domain.Notification;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.ServiceModel;
-using NORRIRA.DataModel.FlowControl;
-using NORRIRA.Domain.Domain;
 
 namespace NORRIRA.Equipment.PCTEL.ApiDevices
 {
@@ -18,7 +16,7 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices
     /// Represents the equipment object for the PCTEL API wrapper.
     /// </summary>
     [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
-    public class PctelEquipment : Equipment
+    public class PctelEquipment : Framework.Equipment
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="PctelEquipment"/> class.

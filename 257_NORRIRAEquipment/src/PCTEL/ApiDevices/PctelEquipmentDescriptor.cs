@@ -1,6 +1,5 @@
 using System;
 
-using NORRIRA.DataModel.UI.Command;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.PCTEL.ApiDevices.PctelDevices;
 

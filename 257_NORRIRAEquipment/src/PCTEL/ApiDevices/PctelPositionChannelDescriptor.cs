@@ -9,7 +9,7 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices
     public class PctelPositionChannelDescriptor : EquipmentChannelDescriptor
     {
         internal PctelPositionChannelDescriptor()
-            : base(ChannelCategory.PositionSensor, ProducerIdentity.Common)
+            : base(ChannelCategory.Position, ProducerIdentity.Common)
         {
         }
     }

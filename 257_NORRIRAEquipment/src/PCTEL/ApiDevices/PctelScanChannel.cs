@@ -165,7 +165,7 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices
 	public class PctelScanChannelDescriptor : EquipmentChannelDescriptor
 	{
 		internal PctelScanChannelDescriptor()
-			: base(ChannelCategory.IntrafrequencyScanner, ProducerIdentity.PctelApi)
+			: base(ChannelCategory.Scan, ProducerIdentity.PctelApiScan)
 		{			
 		}
 	}

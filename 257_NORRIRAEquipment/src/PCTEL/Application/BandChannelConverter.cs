@@ -30,7 +30,7 @@ namespace NORRIRA.Equipment.PCTEL.Application
 		{
 			var _hasSameChannleStyle = true;
 
-			foreach (var _item in collection)
+			foreach (SelectableItem<BandChannelDescriptor> _item in collection)
 			{
 				_hasSameChannleStyle &= _item.Item.IsInChannelStyle(channelStyle);
 			}
@@ -42,7 +42,7 @@ namespace NORRIRA.Equipment.PCTEL.Application
 		{
 			var _hasSameChannleStyle = true;
 
-			foreach (var _item in collection)
+			foreach (SelectableItem<BandChannelDescriptor> _item in collection)
 			{
 				_hasSameChannleStyle &= _item.Item.IsInChannelStyleUplink(channelStyle);
 			}
@@ -54,7 +54,7 @@ namespace NORRIRA.Equipment.PCTEL.Application
 		{
 			var _channels = new BandChannelDescriptorCollection();
 
-			foreach (var _descriptor in collection)
+			foreach (SelectableItem<BandChannelDescriptor> _descriptor in collection)
 			{
 				if (_descriptor.Item.IsInChannelStyle(channelStyle))
 				{

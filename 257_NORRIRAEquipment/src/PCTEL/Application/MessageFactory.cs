@@ -1,5 +1,5 @@
 using System;
-using NORRIRA.Common.PCTEL.Codes;
+using NORRIRA.Common.LANSARO.Codes;
 using NORRIRA.Core.Trace;
 using NORRIRA.Equipment.PCTEL.Application.Response;
 

@@ -1,7 +1,7 @@
 namespace NORRIRA.Equipment.PCTEL.Application
 {
     using System.Collections.ObjectModel;
-    using NORRIRA.Common.PCTEL;
+    using NORRIRA.Common.LANSARO;
     using NORRIRA.Equipment.PCTEL.Application.Enums;
 
     internal static partial class PctelAirInterfaceDescription

@@ -8,7 +8,7 @@ namespace NORRIRA.Equipment.PCTEL.Application
     /// Static table of channel ranges for the three CDMA-family protocol codes, kept as literal
     /// rows so each protocol's band list can be read and edited row by row.
     /// </summary>
-    internal static class PctelAirInterfaceDescription
+    internal static partial class PctelAirInterfaceDescription
     {
         /// <summary>
         /// Only appends to the given collection. Existing rows are kept, and calling this twice on

@@ -192,7 +192,7 @@ namespace NORRIRA.Equipment.PCTEL.Application
         {
             // The number is stored as given and tagged as kilohertz, so KHz(200) keeps 200 with
             // the kilohertz unit rather than becoming 0.2 MHz.
-            return new Business.Frequency(khz, DataModel.Unit.Khz);
+            return new Business.Frequency(khz, DataModel.Unit.Kilohertz);
         }
     }
 }

@@ -37,7 +37,7 @@ namespace NORRIRA.Equipment.PCTEL.Application
             // The query is deferred, so it filters BandInformation each time it is enumerated.
             // When nothing matches it yields an empty sequence, not null. Results keep the table's
             // insertion order.
-            return BandInformation.Where(b => b.Protocol == protocol);
+            return BandInformation.Where(b => b.ProtocolCode == protocol);
         }
 
         /// <summary>
@@ -46,7 +46,7 @@ namespace NORRIRA.Equipment.PCTEL.Application
         /// </summary>
         internal static IEnumerable<PctelBandInformation> GetBandInformation(ProtocolCode protocol, RFDeviceBandCode bandCode)
         {
-            return BandInformation.Where(b => b.Protocol == protocol && b.BandCode == bandCode);
+            return BandInformation.Where(b => b.ProtocolCode == protocol && b.BandCode == bandCode);
         }
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace NORRIRA.Equipment.PCTEL.Application
         /// </summary>
         internal static IEnumerable<PctelBandInformation> GetBandInformation(ProtocolCode protocol, RFDeviceBandCode bandCode, ChannelStyle channelStyle)
         {
-            return BandInformation.Where(b => b.Protocol == protocol && b.BandCode == bandCode && b.ChannelStyle == channelStyle);
+            return BandInformation.Where(b => b.ProtocolCode == protocol && b.BandCode == bandCode && b.ChannelStyle == channelStyle);
         }
 
         #endregion

@@ -10,5 +10,19 @@ namespace NORRIRA.Equipment.PCTEL.Application
     public class PctelInternalReport : MessageBase
     {
         private ByteArrayField m_payload;
+
+        // Written (it stood nowhere; the channels and executers wrap their internal reports with it): the NORRIRA
+        // header, marked server to internal, then the report's bytes as the payload.
+        public PctelInternalReport(Framework.InternalReports.InternalReport report)
+            : base(report.Length, Enums.Direction.ServerToInternal)
+        {
+            m_payload = new ByteArrayField(report.Length, this);
+            if (report.Length > 0)
+            {
+                m_payload.Value = report.Data.ToArray();
+            }
+
+            UtcTime = report.UtcTime;
+        }
     }
 }

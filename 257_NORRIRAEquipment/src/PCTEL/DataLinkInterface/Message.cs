@@ -58,6 +58,17 @@ namespace NORRIRA.Equipment.PCTEL.DataLinkInterface
             this.SetupFields(data.Count - (BaseMessage.BaseFieldsSize + NORRIRA.DataModel.ByteField.SizeOf));
         }
 
+        // Written (it stood nowhere; the data link sends application messages with it): the frame around an
+        // application message, without its NORRIRA header byte, first sent, with its check sum.
+        internal Message(byte[] applicationMessage)
+            : base(applicationMessage.Length)
+        {
+            this.SetupFields(applicationMessage.Length - 1);
+            this.ApplicationMessage = applicationMessage;
+            this.TypeOfFrame = TypeOfFrame.FirstSent;
+            this.CheckSum = this.CalculateCheckSum();
+        }
+
         internal byte[] ApplicationMessage
         {
             get

@@ -7,8 +7,6 @@ using NORRIRA.Core.Trace;
 using NORRIRA.Domain.Equipment;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.PCTEL.Application;
-using NORRIRA.Equipment.PCTEL.Application.Inquiry;
-using NORRIRA.Equipment.PCTEL.Application.Inquiry.Strategies;
 using NORRIRA.Equipment.PCTEL.Application.Option;
 
 namespace NORRIRA.Equipment.PCTEL.Detector
@@ -81,7 +79,7 @@ namespace NORRIRA.Equipment.PCTEL.Detector
 
         private IEnumerator<ITask> GetCapabilities(Port<bool> statusPort, PctelDescriptor descriptor)
         {
-            var inquiryRequester = CreateInquiryRequester(descriptor.ChannelDescriptor as ScanChannelDescriptor);
+            var inquiryRequester = CreateInquiryRequester(descriptor.ScanChannelDescriptor);
             var resultsPort = new Port<Message>();
             var datePort = new Port<DateTime>();
 
@@ -118,7 +116,7 @@ namespace NORRIRA.Equipment.PCTEL.Detector
                                      String.Format("Waitting For {0} Seconds To Rtry", InquiryAttemptDelay));
                     }
 
-                    queue.EnqueueTimer(TimeSpan.FromSeconds(InquiryAttemptDelay), datePort);
+                    Queue.EnqueueTimer(TimeSpan.FromSeconds(InquiryAttemptDelay), datePort);
                     yield return Arbiter.Receive<DateTime>(false, datePort, date => { });
                 } while (inquiryAttempts < MaxInquiryAttempts);
 

@@ -10,6 +10,7 @@ using NORRIRA.Equipment.PCTEL.Application.Enums;
 using NORRIRA.Equipment.PCTEL.Settings;
 using System.Linq;
 using NORRIRA.Core.Synchronization;
+using Message = NORRIRA.Equipment.PCTEL.Application.Message;
 
 namespace NORRIRA.Equipment.PCTEL.Detector
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Ccr.Core;
 using NORRIRA.Business;
-using NORRIRA.Common.PCTEL.Codes;
+using NORRIRA.Common.LANSARO.Codes;
 using NORRIRA.Configuration;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Equipment.PCTEL.ApiDevices;
@@ -52,9 +52,9 @@ namespace NORRIRA.Equipment.PCTEL.Executers
         {
           foreach (int num1 in selectablePilotNumbersCollections)
           {
-            Container status = new Container((short) MessageStatus.Busy);
+            Container status = new Container((short) MessageStatus.DeviceBusy);
             short scanNumber = AddScanNumber(technology.ToProtocolCode(), sessionContext.SessionIdentity);
-            while (status.MessageStatus == MessageStatus.Busy)
+            while (status.MessageStatus == MessageStatus.DeviceBusy)
             {
               request = new CodeDomainScanRequest(scanNumber, (short) ints.Length)
               {

@@ -5,7 +5,7 @@ namespace NORRIRA.Equipment.PCTEL.Executers
     using System.Linq;
     using Microsoft.Ccr.Core;
     using NORRIRA.Business;
-    using NORRIRA.Common.PCTEL.Codes;
+    using NORRIRA.Common.LANSARO.Codes;
     using NORRIRA.Core.Trace;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Equipment.PCTEL.Application;
@@ -40,14 +40,14 @@ namespace NORRIRA.Equipment.PCTEL.Executers
             if (settings != null)
             {
                 Container status = null;
-                IEnumerable<ChannelContainer> channelContainers = ChannelHelper.CreateChannelContainers(settings.SelectedBands, settings.SelectedBandChannels, (ChannelStyle)settings.ChannelStyle, PctelIdentifier, BandDirections.Forward);
+                IEnumerable<ChannelContainer> channelContainers = ChannelHelper.CreateChannelContainers(settings.SelectedBands, settings.SelectedBandChannels, (ChannelStyle)settings.ChannelStyle, PctelIdentifier, BandDirections.Downlink);
 
                 using (IEnumerator<ChannelContainer> conatainerEnumerator = channelContainers.GetEnumerator())
                 {
                     while (conatainerEnumerator.MoveNext())
                     {
                         ChannelContainer channel = conatainerEnumerator.Current;
-                        status = new Container(MessageStatus.Passed);
+                        status = new Container(MessageStatus.Normal);
 
                         if (channel.BandChannels.Any())
                         {
@@ -117,14 +117,14 @@ namespace NORRIRA.Equipment.PCTEL.Executers
 
                 scanRequest = new EnhancedPowerScanRequest(BandChannelConverter.ToChannelData(uniqueBandChannels, channelStyle));
 
-                Application.Elements.ScanNumber scanNumberElement = (scanRequest.GetElement(Identifier.ScanNumber) as Application.Elements.ScanNumber);
+                Application.Elements.ScanNumber scanNumberElement = (scanRequest.GetElement(Application.Elements.ScanNumber.ScanNumberId) as Application.Elements.ScanNumber);
                 if (scanNumberElement != null)
                 {
                     ScanNumber = AddScanNumber(protocolCode, sessionId);
                     scanNumberElement.ListNumber = ScanNumber;
                 }
 
-                EnhancedPower enhancedPowerElement = (scanRequest.GetElement(Identifier.EnhancedPower) as EnhancedPower);
+                EnhancedPower enhancedPowerElement = (scanRequest.GetElement(EnhancedPower.EnhancedPowerId) as EnhancedPower);
                 if (enhancedPowerElement != null)
                 {
                     enhancedPowerElement.DataMode = DataModes.Rssi;
@@ -137,14 +137,14 @@ namespace NORRIRA.Equipment.PCTEL.Executers
                     enhancedPowerElement.TimingPeriodMarkOffset = (short)settings.TimingPeriodMarkOffset;
                 }
 
-                ChannelList channelListElement = scanRequest.GetElement(Identifier.ChannelList) as ChannelList;
+                ChannelList channelListElement = scanRequest.GetElement(ChannelList.ChannelListId) as ChannelList;
                 if (channelListElement != null)
                 {
                     channelListElement.BandToUse = bandToUse;
                     channelListElement.ProtocolToScan = protocolCode;
                 }
 
-                Application.Elements.MessageMode requestedMessage = scanRequest.GetElement(Identifier.MessageMode) as Application.Elements.MessageMode;
+                Application.Elements.MessageMode requestedMessage = scanRequest.GetElement(Application.Elements.MessageMode.MessageModeId) as Application.Elements.MessageMode;
                 if (requestedMessage != null)
                 {
                     requestedMessage.MessageModes = PCTEL.Application.Enums.MessageMode.Automatic;

@@ -20,9 +20,10 @@ namespace NORRIRA.Equipment.PCTEL.Executers
     using NORRIRA.Equipment.PCTEL.Utility;
     using NORRIRA.IdentityRepository;
     using NORRIRA.ServiceModel;
-    using NORRIRA.Common.PCTEL.Codes;
+    using NORRIRA.Common.LANSARO.Codes;
     using Microsoft.Ccr.Core;
     using NORRIRA.Equipment.PCTEL.Application.Option;
+    using Causality = Microsoft.Ccr.Core.Causality;
 
     [Guid("D2DA9BF5-7CBB-46C1-AFDB-2390279B0D22")]
     public abstract class PCTELServiceExecuterSession<TSettingsSet> : IDisposableImpl
@@ -180,7 +181,7 @@ namespace NORRIRA.Equipment.PCTEL.Executers
                     {
                         if (status == null)
                         {
-                            sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.BadParameters, "Scan requisition failed"));
+                            sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.InvalidParameters, "Scan requisition failed"));
                         }
                         else if (status.Failed())
                         {

@@ -7,26 +7,20 @@ using NORRIRA.Services;
 using NORRIRA.Services.Settings;
 using Microsoft.Ccr.Core;
 using NORRIRA.Core;
-using NORRIRA.Core.Diagnostic;
 using NORRIRA.Business;
-using NORRIRA.Equipment.PCTEL.Technologies;
 using NORRIRA.Equipment.PCTEL.Application;
 using NORRIRA.Equipment.PCTEL.Application.Enums;
-using NORRIRA.Equipment.PCTEL.Application.Validation;
 using NORRIRA.Equipment.PCTEL.Application.Response;
 using NORRIRA.Equipment.PCTEL.Application.Response.Status;
 using NORRIRA.Equipment.PCTEL.Application.Request;
 using NORRIRA.Equipment.PCTEL.Application.Option;
-using NORRIRA.Effigy;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Services.File;
 using NORRIRA.Equipment.PCTEL.Utility;
-using NORRIRA.Common.PCTEL.Codes;
-using NORRIRA.Common.Enums;
-using NORRIRA.Equipment.PCTEL.Properties;
+using NORRIRA.Common.LANSARO.Codes;
 
 namespace NORRIRA.Equipment.PCTEL.Executers
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     /// <summary>
     /// Base class for PilotScan data collection.
     /// </summary>

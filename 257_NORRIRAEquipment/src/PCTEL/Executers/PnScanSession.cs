@@ -15,16 +15,16 @@ using NORRIRA.Equipment.PCTEL.Application.EX.Request;
 using NORRIRA.Equipment.PCTEL.Application.LX.Request;
 using NORRIRA.Equipment.PCTEL.Application.Pct.Request;
 using NORRIRA.Equipment.PCTEL.Application.Response.Status;
-using NORRIRA.Equipment.PCTEL.Judge;
 using NORRIRA.Equipment.PCTEL.Settings;
 using NORRIRA.Services.Scan.Enums;
 using NORRIRA.ServiceModel;
 using Buffer = System.Buffer;
 using Data = NORRIRA.Core.Data;
 using NORRIRA.Equipment.PCTEL.Application.Enums;
-using NORRIRA.Common.PCTEL.Enums;
-using NORRIRA.Common.PCTEL.Codes;
+using NORRIRA.Common.LANSARO.Enums;
+using NORRIRA.Common.LANSARO.Codes;
 using NORRIRA.Equipment.PCTEL.Application.Request;
+using Message = NORRIRA.Equipment.PCTEL.Application.Message;
 namespace NORRIRA.Equipment.PCTEL.Executers
 {
     public partial class PnScanSession : PilotScanBaseSession<NORRIRA.Services.Settings.PnScanSettings>
@@ -53,7 +53,7 @@ namespace NORRIRA.Equipment.PCTEL.Executers
                     followUeSessionIds[idle.Content].Add(sessionContext.SessionIdentity);
 
                     var method = new EventHandler<NORRIRA.Domain.Refinement.BrokerEventArgs>(this.OnFollowUE);
-                    FollowUeIdentities.Add(Broker.Register(idle, NORRIRA.Domain.Refinement.EvaluatorType.MessageBox, method));
+                    FollowUeIdentities.Add(Broker.Register(idle, NORRIRA.Domain.Refinement.EvaluatorType.FollowUE, method));
                     sessionContext.Wait();
                 }
                 finally
@@ -201,7 +201,7 @@ namespace NORRIRA.Equipment.PCTEL.Executers
                             CorrelationTaps = settings.CorrelationTaps
                         };
                     }
-                    cdmaRequest.PilotWindowMode = (NORRIRA.Common.PCTEL.Enums.PilotWindowMode)(int)NORRIRA.Equipment.PCTEL.Application.PilotWindowMode.Fixed;
+                    cdmaRequest.PilotWindowMode = (NORRIRA.Common.LANSARO.Enums.PilotWindowMode)(int)NORRIRA.Common.LANSARO.Enums.PilotWindowMode.Offset;
                     cdmaRequest.HalfChipResolution = NORRIRA.Equipment.PCTEL.Application.Enums.HalfChipResolution.PilotDelayInChips;
                     cdmaRequest.TimingMode = settings.TimingMode;
                     request = cdmaRequest;
@@ -242,7 +242,7 @@ namespace NORRIRA.Equipment.PCTEL.Executers
                 
                 if (request != null)
                 {
-                    request.PilotWindowMode = (NORRIRA.Common.PCTEL.Enums.PilotWindowMode)(int)NORRIRA.Equipment.PCTEL.Application.PilotWindowMode.Fixed;
+                    request.PilotWindowMode = (NORRIRA.Common.LANSARO.Enums.PilotWindowMode)(int)NORRIRA.Common.LANSARO.Enums.PilotWindowMode.Offset;
                     request.HalfChipResolution = NORRIRA.Equipment.PCTEL.Application.Enums.HalfChipResolution.PilotDelayInChips;
                     request.NumberOfPilots = (short)pilotList.Count();
                     request.BandToUse = bandToUse;
@@ -303,7 +303,7 @@ namespace NORRIRA.Equipment.PCTEL.Executers
                         };
                         
                     }
-                    topNRequest.PilotWindowMode = (NORRIRA.Common.PCTEL.Enums.PilotWindowMode)(int)NORRIRA.Equipment.PCTEL.Application.PilotWindowMode.Fixed;
+                    topNRequest.PilotWindowMode = (NORRIRA.Common.LANSARO.Enums.PilotWindowMode)(int)NORRIRA.Common.LANSARO.Enums.PilotWindowMode.Offset;
                     topNRequest.TimingMode = settings.TimingMode;
                     request = topNRequest;
                 }
@@ -342,7 +342,7 @@ namespace NORRIRA.Equipment.PCTEL.Executers
 
                 if (request != null)
                 {
-                    request.PilotWindowMode = (NORRIRA.Common.PCTEL.Enums.PilotWindowMode)(int)NORRIRA.Equipment.PCTEL.Application.PilotWindowMode.Fixed;
+                    request.PilotWindowMode = (NORRIRA.Common.LANSARO.Enums.PilotWindowMode)(int)NORRIRA.Common.LANSARO.Enums.PilotWindowMode.Offset;
                     request.NumberOfPilots = (short)pilotList.Count();
                     request.BandToUse = bandToUse;
                     request.DataMode = settings.DataMode;

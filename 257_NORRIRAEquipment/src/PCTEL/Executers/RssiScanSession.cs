@@ -13,7 +13,7 @@ namespace NORRIRA.Equipment.PCTEL.Executers
     using ServiceModel;
     using Services.Settings;
     using Settings;
-    using Common.PCTEL.Codes;
+    using Common.LANSARO.Codes;
     using Configuration;
     using Application;
     using Application.Enums;
@@ -22,6 +22,7 @@ namespace NORRIRA.Equipment.PCTEL.Executers
     using Application.Response.Status;
     using Utility;
     using Converter = Application.BandChannelConverter;
+    using Message = NORRIRA.Equipment.PCTEL.Application.Message;
 
     public partial class RssiScanSession : PCTELServiceExecuterSession<RssiScanSettings>
     {
@@ -68,7 +69,7 @@ namespace NORRIRA.Equipment.PCTEL.Executers
                             // setup handler for receiving notification from broker
                             var onChanged = new EventHandler<BrokerEventArgs>(this.OnFollowUE);
 
-                            this.FollowUeIdentities.Add(this.Broker.Register(label, EvaluatorType.OnChanged, onChanged));
+                            this.FollowUeIdentities.Add(this.Broker.Register(label, EvaluatorType.FollowUE, onChanged));
 
                             // wait this thread to be signaled
                             sessionContext.Wait();

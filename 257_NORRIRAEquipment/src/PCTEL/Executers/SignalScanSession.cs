@@ -15,11 +15,12 @@ using NORRIRA.Equipment.PCTEL.Application.Option;
 using NORRIRA.Equipment.PCTEL.Application.Response.Status;
 using NORRIRA.Equipment.PCTEL.Properties;
 using NORRIRA.Equipment.PCTEL.Settings;
-using NORRIRA.Common.PCTEL.Codes;
+using NORRIRA.Common.LANSARO.Codes;
 using NORRIRA.Equipment.PCTEL.Utility;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services.Scan.Enums;
 using NORRIRA.Services.Settings;
+using Status = NORRIRA.Equipment.PCTEL.Application.Response.Status;
 
 namespace NORRIRA.Equipment.PCTEL.Executers
 {
@@ -59,7 +60,7 @@ namespace NORRIRA.Equipment.PCTEL.Executers
 
                 var channelContainers =
                     ChannelHelper.CreateChannelContainers(settings.SelectedBands, settings.SelectedBandChannels,
-                                                          channelStyle, PctelIdentifier, BandDirections.DownLink).ToList();
+                                                          channelStyle, PctelIdentifier, BandDirections.Downlink).ToList();
 
                 //No Channels for scanning
                 if (!channelContainers.Any())

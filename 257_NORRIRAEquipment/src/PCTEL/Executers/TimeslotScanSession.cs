@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Ccr.Core;
 using NORRIRA.Business;
-using NORRIRA.Common.PCTEL.Codes;
+using NORRIRA.Common.LANSARO.Codes;
 using NORRIRA.Configuration;
 using NORRIRA.Core;
 using NORRIRA.Core.Trace;
@@ -20,6 +20,19 @@ namespace NORRIRA.Equipment.PCTEL.Executers
 {
   public class TimeslotScanSession : PCTELServiceExecuterSession<TimeslotScanSettings>
   {
+    // Written (it stood nowhere; TimeslotScan makes its sessions with it), as the other sessions'.
+    public TimeslotScanSession(
+      SessionContext<TimeslotScanSettings> sessionContext,
+      ScanChannel channel,
+      TechnologyCollection technologies,
+      IEnumerable<NORRIRA.Equipment.PCTEL.Application.Option.OptionCode> options,
+      MeasurementPointsManager measurementPointsManager,
+      PctelIdentifier pctelIdentifier,
+      ScanNumberManager scanNumberManager,
+      NORRIRA.Domain.Refinement.IBroker broker)
+      : base(sessionContext, channel, technologies, options, measurementPointsManager, pctelIdentifier, scanNumberManager, broker)
+    {
+    }
     private const int RequestTimeOut = 1000;
 
     protected override IEnumerator<ITask> InternalStartScan(

@@ -16,6 +16,7 @@ using NORRIRA.Equipment.PCTEL.Utility;
 using NORRIRA.Services;
 using NORRIRA.Services.Scan.Enums;
 using NORRIRA.Services.Settings;
+using EnumConverter = System.ComponentModel.EnumConverter;
 
 namespace NORRIRA.Equipment.PCTEL.Settings
 {
@@ -170,6 +171,17 @@ namespace NORRIRA.Equipment.PCTEL.Settings
 		protected CodeDomainScanSettingsBase()
 		{
 			settingsHelper = (ISettingsHelper) new SettingsHelper();
+			TechnologyCollection technologyCollection = new TechnologyCollection();
+			technologyCollection.Add((NORRIRA.Business.Technology) new CdmaOne());
+			technologyCollection.Add((NORRIRA.Business.Technology) new Cdma2000());
+			this.Technologies = technologyCollection;
+		}
+
+		// Written (it stood nowhere; the model settings make their sets with it), as the other scan settings'.
+		protected CodeDomainScanSettingsBase(Guid identity, ISettingsHelper helper)
+			: base(identity)
+		{
+			settingsHelper = helper ?? (ISettingsHelper) new SettingsHelper();
 			TechnologyCollection technologyCollection = new TechnologyCollection();
 			technologyCollection.Add((NORRIRA.Business.Technology) new CdmaOne());
 			technologyCollection.Add((NORRIRA.Business.Technology) new Cdma2000());

@@ -45,7 +45,7 @@ namespace NORRIRA.Equipment.PCTEL.Settings
 			ValidationResults validationResults = new ValidationResults();
 			if (!this.SystemInformation)
 			{
-				if (this.MeasurementMode == MeasurementMode.Dynamic && !this.SettingsHelper.HasWcdmaCapability(WcdmaProtocolOption.ExtendedDynamicRange))
+				if (this.MeasurementMode == MeasurementMode.HighDynamic && !this.SettingsHelper.HasWcdmaCapability(WcdmaProtocolOption.ExtendedDynamicRange))
 					validationResults.AddResult(new ValidationResult(NORRIRA.Equipment.PCTEL.Properties.Resources.StringValidationExtendedDynamicRange, (object) this, "MeasurementMode", string.Empty, (Validator) null));
 				return validationResults;
 			}
@@ -53,7 +53,7 @@ namespace NORRIRA.Equipment.PCTEL.Settings
 			if (!this.SettingsHelper.HasWcdmaCapability(WcdmaProtocolOption.BchDecoding))
 				validationResults.AddResult(new ValidationResult(NORRIRA.Equipment.PCTEL.Properties.Resources.StringValidationBchDecoding, (object) this, "MeasurementMode", string.Empty, (Validator) null));
 
-			if (this.MeasurementMode == MeasurementMode.Dynamic && !this.SettingsHelper.HasWcdmaCapability(WcdmaProtocolOption.ExtendedBchDecodingDynamicRange))
+			if (this.MeasurementMode == MeasurementMode.HighDynamic && !this.SettingsHelper.HasWcdmaCapability(WcdmaProtocolOption.ExtendedBchDecodingDynamicRange))
 				validationResults.AddResult(new ValidationResult(NORRIRA.Equipment.PCTEL.Properties.Resources.StringValidationExtendedBchDecodingDynamicRange, (object) this, "MeasurementMode", string.Empty, (Validator) null));
 			return validationResults;
 		}

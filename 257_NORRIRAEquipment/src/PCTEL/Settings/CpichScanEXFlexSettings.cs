@@ -3,7 +3,6 @@ using Microsoft.Practices.EnterpriseLibrary.Validation;
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.PCTEL.Application;
 using NORRIRA.Equipment.PCTEL.Application.Enums;
-using NORRIRA.Equipment.PCTEL.Properties;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using System;
 using System.Configuration;
@@ -13,6 +12,7 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public class CpichScanEXFlexSettings : CpichScanSettingsBase
@@ -57,13 +57,13 @@ namespace NORRIRA.Equipment.PCTEL.Settings
                         ValidationResults.AddResult(new ValidationResult(Resources.StringValidationBchDecoding, this, "SystemInformation", string.Empty, null));
                     }
 
-                    if (MeasurementMode == NORRIRA.Services.Scan.Enums.MeasurementMode.Extended &&
+                    if (MeasurementMode == NORRIRA.Services.Scan.Enums.MeasurementMode.HighDynamic &&
                         !SettingsHelper.HasWcdmaCapability(WcdmaProtocolOption.ExtendedBchDecodingDynamicRange))
                     {
                         ValidationResults.AddResult(new ValidationResult(Resources.StringValidationExtendedBchDecodingDynamicRange, this, "MeasurementMode", string.Empty, null));
                     }
                 }
-                else if (MeasurementMode == NORRIRA.Services.Scan.Enums.MeasurementMode.Extended &&
+                else if (MeasurementMode == NORRIRA.Services.Scan.Enums.MeasurementMode.HighDynamic &&
                          !SettingsHelper.HasWcdmaCapability(WcdmaProtocolOption.ExtendedDynamicRange))
                 {
                     ValidationResults.AddResult(new ValidationResult(Resources.StringValidationExtendedDynamicRange, this, "MeasurementMode", string.Empty, null));

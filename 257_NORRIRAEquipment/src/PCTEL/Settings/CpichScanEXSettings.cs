@@ -6,12 +6,12 @@ using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using NORRIRA.Equipment.PCTEL.Application;
 using NORRIRA.Equipment.PCTEL.Application.Enums;
 using NORRIRA.Equipment.PCTEL.Application.Option;
-using NORRIRA.Equipment.PCTEL.Properties;
 using NORRIRA.Services.Settings;
 using NORRIRA.Services.Scan.Enums;
 
 namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public class CpichScanEXSettings : CpichScanSettingsBase
@@ -48,13 +48,13 @@ namespace NORRIRA.Equipment.PCTEL.Settings
                     ValidationResults.AddResult(new ValidationResult(Resources.StringValidationBchDecoding, this, "SystemInformation", string.Empty, null));
                 }
 
-                if (MeasurementMode == NORRIRA.Services.Scan.Enums.MeasurementMode.Extended &&
+                if (MeasurementMode == NORRIRA.Services.Scan.Enums.MeasurementMode.HighDynamic &&
                     !SettingsHelper.HasWcdmaCapability(WcdmaProtocolOption.ExtendedBchDecodingDynamicRange))
                 {
                     ValidationResults.AddResult(new ValidationResult(Resources.StringValidationExtendedBchDecodingDynamicRange, this, "MeasurementMode", string.Empty, null));
                 }
             }
-            else if (MeasurementMode == NORRIRA.Services.Scan.Enums.MeasurementMode.Extended &&
+            else if (MeasurementMode == NORRIRA.Services.Scan.Enums.MeasurementMode.HighDynamic &&
                      !SettingsHelper.HasWcdmaCapability(WcdmaProtocolOption.ExtendedDynamicRange))
             {
                 ValidationResults.AddResult(new ValidationResult(Resources.StringValidationExtendedDynamicRange, this, "MeasurementMode", string.Empty, null));

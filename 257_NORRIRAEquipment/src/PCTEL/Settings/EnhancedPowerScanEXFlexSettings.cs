@@ -4,12 +4,12 @@ using System.Runtime.Serialization;
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.PCTEL.Application;
 using NORRIRA.Equipment.PCTEL.Application.Option;
-using NORRIRA.Equipment.PCTEL.Properties;
 using NORRIRA.Services.Settings;
 using NORRIRA.Services.Scan.Enums;
 
 namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public class EnhancedPowerScanEXFlexSettings : EnhancedPowerScanSettingsBase

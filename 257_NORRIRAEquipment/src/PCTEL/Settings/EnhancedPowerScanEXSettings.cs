@@ -3,10 +3,10 @@ using System.Configuration;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.PCTEL.Properties;
 using NORRIRA.Services.Settings;
 namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public class EnhancedPowerScanEXSettings : EnhancedPowerScanSettingsBase

@@ -6,12 +6,12 @@ using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using NORRIRA.Equipment.PCTEL.Application;
 using NORRIRA.Equipment.PCTEL.Application.Option;
-using NORRIRA.Equipment.PCTEL.Properties;
 using NORRIRA.Services.Settings;
 using NORRIRA.Services.Scan.Enums;
 
 namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public class EnhancedPowerScanMXSettings : EnhancedPowerScanSettingsBase

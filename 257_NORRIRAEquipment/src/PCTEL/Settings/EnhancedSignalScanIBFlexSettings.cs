@@ -5,11 +5,11 @@ using System.Runtime.Serialization;
 using NORRIRA.Business;
 using NORRIRA.Configuration;
 using NORRIRA.Services.Settings;
-using NORRIRA.Services.Settings.SignalScan;
 
 
 namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     /// <summary>
     /// Represents the setting instances for EnhancedSignalScanIBFlex
     /// </summary>
@@ -69,7 +69,7 @@ namespace NORRIRA.Equipment.PCTEL.Settings
             get
             {
                 // The text comes from the assembly resources and is not stored with the settings.
-                return Properties.Resources.StringPCTELIBFlexDisplayName;
+                return Resources.StringPCTELIBFlexDisplayName;
             }
         }
 
@@ -80,7 +80,7 @@ namespace NORRIRA.Equipment.PCTEL.Settings
         {
             get
             {
-                return Properties.Resources.StringPCTELIBFlexDescription;
+                return Resources.StringPCTELIBFlexDescription;
             }
         }
         #endregion

@@ -8,32 +8,19 @@ using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 
 using NORRIRA.Configuration;
-using NORRIRA.Common.PCTEL;
-using NORRIRA.Dialogs.Scan;
-using NORRIRA.Local.Scan;
-using NORRIRA.Local.Scan.EVDO;
-using NORRIRA.Services.Handoff;
-using NORRIRA.Services.Messages;
-using NORRIRA.Services.Notification;
-using NORRIRA.Services.ProgressServices;
+using NORRIRA.Common.LANSARO;
 using NORRIRA.Services.Scan;
 using NORRIRA.Services.Scan.Enums;
 using NORRIRA.Services.Settings;
-using NORRIRA.Settings;
-using NORRIRA.Services.System.Hooks;
-using NORRIRA.Services.TakeMeasure;
 
-using NORRIRA.Equipment.PCTEL.Properties;
 using NORRIRA.Equipment.Frames.PCTEL;
 
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Equipment.Framework.Exceptions;
-using NORRIRA.Equipment.Framework.Interfaces;
 
-using NORRIRA.Core.General.Services;
 
 namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     #region PilotScanEXSettings
 
     [Serializable]
@@ -49,12 +36,12 @@ namespace NORRIRA.Equipment.PCTEL.Settings
 
         public override string SettingsDisplayName
         {
-            get { return Properties.Resources.StringPCTELEXDisplayName; }
+            get { return Resources.StringPCTELEXDisplayName; }
         }
 
         public override string SettingsDescription
         {
-            get { return Properties.Resources.StringPCTELEXDescription; }
+            get { return Resources.StringPCTELEXDescription; }
         }
 
         [Browsable(false)]
@@ -90,12 +77,12 @@ namespace NORRIRA.Equipment.PCTEL.Settings
 
         public override string SettingsDisplayName
         {
-            get { return Properties.Resources.StringPCTELEXFlexDisplayName; }
+            get { return Resources.StringPCTELEXFlexDisplayName; }
         }
 
         public override string SettingsDescription
         {
-            get { return Properties.Resources.StringPCTELEXFlexDescription; }
+            get { return Resources.StringPCTELEXFlexDescription; }
         }
 
         public override ValidationResults OnValidate()
@@ -111,37 +98,37 @@ namespace NORRIRA.Equipment.PCTEL.Settings
                     {
                         if (CorrelationTaps > 4)
                         {
-                            results.AddResult(new ValidationResult(Properties.Resources.StringValidationDynamicRangeCorrelationTaps, this, string.Empty, string.Empty, null));
+                            results.AddResult(new ValidationResult(Resources.StringValidationDynamicRangeCorrelationTaps, this, string.Empty, string.Empty, null));
                         }
                     }
                 }
 
-                if (MeasurementMode == MeasurementMode.Sync)
+                if (MeasurementMode == MeasurementMode.HighDynamic)
                 {
                     //validating EV-DO pilot scanning mode conditions
                     if (IsEvDoSelected && !SettingsHelper.HasIs856Capability(NORRIRA.Equipment.PCTEL.Application.Option.Is856ProtocolOption.Is856))
                     {
-                        results.AddResult(new ValidationResult(Properties.Resources.StringValidationEvDoMeasurementMode, this, string.Empty, string.Empty, null));
+                        results.AddResult(new ValidationResult(Resources.StringValidationEvDoMeasurementMode, this, string.Empty, string.Empty, null));
                     }
                     else if (IsCDMA2000Selected && !SettingsHelper.HasIs2000Capability(NORRIRA.Equipment.PCTEL.Application.Option.Is2000ProtocolOption.ExtendedDynamicRange))
                     {
-                        results.AddResult(new ValidationResult(Properties.Resources.StringValidationCdma2000MeasurementMode, this, string.Empty, string.Empty, null));
+                        results.AddResult(new ValidationResult(Resources.StringValidationCdma2000MeasurementMode, this, string.Empty, string.Empty, null));
                     }
                     else if (!SettingsHelper.HasIs95Capability(NORRIRA.Equipment.PCTEL.Application.Option.Is95ProtocolOption.ExtendedDynamicRange))
                     {
-                        results.AddResult(new ValidationResult(Properties.Resources.StringValidationCdmaOneMeasurementMode, this, string.Empty, string.Empty, null));
+                        results.AddResult(new ValidationResult(Resources.StringValidationCdmaOneMeasurementMode, this, string.Empty, string.Empty, null));
                     }
                 }
 
                 if (IsCDMA2000Selected && TimingMode != TimingMode.DoesNotSupport &&
                     !SettingsHelper.HasIs2000Capability(NORRIRA.Equipment.PCTEL.Application.Option.Is2000ProtocolOption.SyncCHTiming))
                 {
-                    results.AddResult(new ValidationResult(Properties.Resources.StringValidationCdma2000TimingMode, this, string.Empty, string.Empty, null));
+                    results.AddResult(new ValidationResult(Resources.StringValidationCdma2000TimingMode, this, string.Empty, string.Empty, null));
                 }
                 else if (!IsEvDoSelected && TimingMode != TimingMode.DoesNotSupport &&
                     !SettingsHelper.HasIs95Capability(NORRIRA.Equipment.PCTEL.Application.Option.Is95ProtocolOption.SyncCHTiming))
                 {
-                    results.AddResult(new ValidationResult(Properties.Resources.StringValidationCdmaOneTimingMode, this, string.Empty, string.Empty, null));
+                    results.AddResult(new ValidationResult(Resources.StringValidationCdmaOneTimingMode, this, string.Empty, string.Empty, null));
                 }
 
             } //   if (SettingsHelper.Options != null)
@@ -220,12 +207,12 @@ namespace NORRIRA.Equipment.PCTEL.Settings
 
         public override string SettingsDisplayName
         {
-            get { return Properties.Resources.StringPCTELEXDisplayName; }
+            get { return Resources.StringPCTELEXDisplayName; }
         }
 
         public override string SettingsDescription
         {
-            get { return Properties.Resources.StringPCTELEXDescription; }
+            get { return Resources.StringPCTELEXDescription; }
         }
 
         public override ValidationResults OnValidate()
@@ -241,37 +228,37 @@ namespace NORRIRA.Equipment.PCTEL.Settings
                     {
                         if (CorrelationTaps > 4)
                         {
-                            results.AddResult(new ValidationResult(Properties.Resources.StringValidationDynamicRangeCorrelationTaps, this, string.Empty, string.Empty, null));
+                            results.AddResult(new ValidationResult(Resources.StringValidationDynamicRangeCorrelationTaps, this, string.Empty, string.Empty, null));
                         }
                     }
                 }
 
-                if (MeasurementMode == MeasurementMode.Sync)
+                if (MeasurementMode == MeasurementMode.HighDynamic)
                 {
                     //validating EV-DO pilot scanning mode conditions
                     if (IsEvDoSelected && !SettingsHelper.HasIs856Capability(NORRIRA.Equipment.PCTEL.Application.Option.Is856ProtocolOption.Is856))
                     {
-                        results.AddResult(new ValidationResult(Properties.Resources.StringValidationEvDoMeasurementMode, this, string.Empty, string.Empty, null));
+                        results.AddResult(new ValidationResult(Resources.StringValidationEvDoMeasurementMode, this, string.Empty, string.Empty, null));
                     }
                     else if (IsCDMA2000Selected && !SettingsHelper.HasIs2000Capability(NORRIRA.Equipment.PCTEL.Application.Option.Is2000ProtocolOption.ExtendedDynamicRange))
                     {
-                        results.AddResult(new ValidationResult(Properties.Resources.StringValidationCdma2000MeasurementMode, this, string.Empty, string.Empty, null));
+                        results.AddResult(new ValidationResult(Resources.StringValidationCdma2000MeasurementMode, this, string.Empty, string.Empty, null));
                     }
                     else if (!SettingsHelper.HasIs95Capability(NORRIRA.Equipment.PCTEL.Application.Option.Is95ProtocolOption.ExtendedDynamicRange))
                     {
-                        results.AddResult(new ValidationResult(Properties.Resources.StringValidationCdmaOneMeasurementMode, this, string.Empty, string.Empty, null));
+                        results.AddResult(new ValidationResult(Resources.StringValidationCdmaOneMeasurementMode, this, string.Empty, string.Empty, null));
                     }
                 }
 
                 if (IsCDMA2000Selected && TimingMode != TimingMode.DoesNotSupport &&
                     !SettingsHelper.HasIs2000Capability(NORRIRA.Equipment.PCTEL.Application.Option.Is2000ProtocolOption.SyncCHTiming))
                 {
-                    results.AddResult(new ValidationResult(Properties.Resources.StringValidationCdma2000TimingMode, this, string.Empty, string.Empty, null));
+                    results.AddResult(new ValidationResult(Resources.StringValidationCdma2000TimingMode, this, string.Empty, string.Empty, null));
                 }
                 else if (!IsEvDoSelected && TimingMode != TimingMode.DoesNotSupport &&
                     !SettingsHelper.HasIs95Capability(NORRIRA.Equipment.PCTEL.Application.Option.Is95ProtocolOption.SyncCHTiming))
                 {
-                    results.AddResult(new ValidationResult(Properties.Resources.StringValidationCdmaOneTimingMode, this, string.Empty, string.Empty, null));
+                    results.AddResult(new ValidationResult(Resources.StringValidationCdmaOneTimingMode, this, string.Empty, string.Empty, null));
                 }
 
             } // if (SettingsHelper.Options != null)

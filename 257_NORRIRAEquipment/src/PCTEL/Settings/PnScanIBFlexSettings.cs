@@ -1,5 +1,4 @@
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.PCTEL.Properties;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using System;
@@ -10,6 +9,7 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     [Serializable]
     public class PnScanIBFlexSettings :

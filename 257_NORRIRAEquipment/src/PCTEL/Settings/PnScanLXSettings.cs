@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using NORRIRA.Business;
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.PCTEL.Application.Option;
-using NORRIRA.Equipment.PCTEL.Properties;
 using NORRIRA.Services.Settings;
 using NORRIRA.Services.Scan.Enums;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
@@ -16,6 +15,7 @@ using System.Configuration;
 
 namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     /// <summary>
     ///     A PctelScan settings class for LX testmode settings.
     /// </summary>

@@ -6,11 +6,9 @@ using System.Runtime.Serialization;
 using NORRIRA.Business;
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.PCTEL.Application.Option;
-using NORRIRA.Equipment.PCTEL.Properties;
 using NORRIRA.Services.Settings;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
-using NORRIRA.Equipment.PCTEL.Utilities;
 using System.ComponentModel;
 using System.Configuration;
 // ReSharper disable SpecifyACultureInStringConversionExplicitly
@@ -19,6 +17,7 @@ using System.Configuration;
 
 namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     /// <summary>
     ///     A settings class for MX testmode settings.
     /// </summary>

@@ -92,6 +92,23 @@ namespace NORRIRA.Equipment.PCTEL.Settings
         internal const string PilotIncrementValidationPropertyName = "PilotIncrementValidation";
 
         /// <summary>
+        /// The is window search LX/PCT property name (written: the WindowSearch dependency names it).
+        /// </summary>
+        internal const string IsWindowSearchLxPctPropertyName = "IsWindowSearchLxPct";
+
+        // Written (they stood nowhere): the names under which the properties below keep their values, each the
+        // name of its property (the settings base keys a value by its property's name).
+        internal const string AccessitSelectableNumbersPropertyName = "SelectableNumberCollections";
+        internal const string NumberOfSelectedNumbersPropertyName = "NumberOfSelectedNumbers";
+        internal const string MeasurementModePropertyName = "MeasurementMode";
+        internal const string TimingModePropertyName = "TimingMode";
+        internal const string CorrelationTapsPropertyName = "SelectedCorrelationTaps";
+        internal const string PilotWindowLengthPropertyName = "PilotWindowLength";
+        internal const string PilotWindowLengthKey = PilotWindowLengthPropertyName;
+        internal const string SelectedUEPropertyName = "SelectedUE";
+        internal const string WindowSearchPropertyName = "WindowSearch";
+
+        /// <summary>
         /// The number of pilots property name.
         /// </summary>
         internal const string NumberOfPilotsPropertyName = "NumberOfPilots"; 
@@ -497,9 +514,9 @@ namespace NORRIRA.Equipment.PCTEL.Settings
             {
                 DataModes dataMode = DataModes.None;
 
-                dataMode |= this.EcIo ? DataModes.EcIo : 0;
+                dataMode |= this.EcIo ? DataModes.EcToIo : 0;
                 dataMode |= this.PilotDelay ? DataModes.PilotDelay : 0;
-                dataMode |= this.AggregateEcIo ? DataModes.AggregatedEcIo : 0;
+                dataMode |= this.AggregateEcIo ? DataModes.AggregateEcToIo : 0;
                 dataMode |= this.DelaySpread ? DataModes.DelaySpread : 0;
                 
                 return dataMode;

@@ -3,19 +3,17 @@
 using System;
 using System.Runtime.Serialization;
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.PCTEL.Properties;
-using NORRIRA.Ion.Costello.Equipment.Common.ScanParameters;
 using NORRIRA.Services.Settings;
 // ReSharper disable SpecifyACultureInStringConversionExplicitly
 using System.ComponentModel;
 using System.Configuration;
 using NORRIRA.ServiceModel;
-using NORRIRA.Equipment.PCTEL.DeviceModel;
 
 #endregion
 
 namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     /// <summary>
     ///     A PctelScan settings class for CX testmode settings.
     /// </summary>

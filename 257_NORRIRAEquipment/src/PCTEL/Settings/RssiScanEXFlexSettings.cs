@@ -4,10 +4,6 @@ using System;
 using System.Runtime.Serialization;
 using NORRIRA.Business;
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.PCTEL.DeviceModel;
-using NORRIRA.Equipment.PCTEL.Properties;
-using NORRIRA.Ion.Costello.Equipment.Common.Constants;
-using NORRIRA.Ion.Costello.Equipment.PilotScanEx.ScanParameters;
 using NORRIRA.Services.Settings;
 using System.Configuration;
 
@@ -15,6 +11,7 @@ using System.Configuration;
 
 namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     /// <summary>
     ///     A PctelScan settings class for EX Flex testmode settings.
     /// </summary>

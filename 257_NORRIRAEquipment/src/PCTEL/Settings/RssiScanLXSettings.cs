@@ -5,10 +5,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using NORRIRA.Business;
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.PCTEL.DeviceModel;
-using NORRIRA.Equipment.PCTEL.Properties;
-using NORRIRA.Ion.Costello.Equipment.Common.Constants;
-using NORRIRA.Ion.Costello.Equipment.PilotScanEx.ScanParameters;
 using NORRIRA.Services.Settings;
 // ReSharper disable SpecifyACultureInStringConversionExplicitly
 using System.ComponentModel;
@@ -19,6 +15,7 @@ using NORRIRA.ServiceModel;
 
 namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     /// <summary>
     ///     A PctelScan settings class for LX testmode settings.
     /// </summary>

@@ -4,10 +4,6 @@ using System;
 using System.Runtime.Serialization;
 using NORRIRA.Business;
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.PCTEL.DeviceModel;
-using NORRIRA.Equipment.PCTEL.Properties;
-using NORRIRA.Ion.Costello.Equipment.Common.Constants;
-using NORRIRA.Ion.Costello.Equipment.PilotScanEx.ScanParameters;
 using NORRIRA.Services.Settings;
 // ReSharper disable SpecifyACultureInStringConversionExplicitly
 using System.Configuration;
@@ -17,6 +13,7 @@ using NORRIRA.ServiceModel;
 
 namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     /// <summary>
     ///     A PctelScan settings class for MX testmode settings.
     /// </summary>

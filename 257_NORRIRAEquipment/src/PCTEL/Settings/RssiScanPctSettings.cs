@@ -5,12 +5,12 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.PCTEL.Properties;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public class RssiScanPctSettings : RssiScanSettingsBase

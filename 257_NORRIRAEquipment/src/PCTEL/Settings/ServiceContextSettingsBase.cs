@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Security;
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.PCTEL.Properties;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using NORRIRA.Equipment.PCTEL.Utility;
@@ -13,6 +12,7 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public abstract class ServiceContextSettingsBase : PctelContextSettingsSet

@@ -24,6 +24,22 @@ namespace NORRIRA.Equipment.PCTEL.Settings
         /// </summary>
         private readonly Dictionary<PctelIdentifier, Dictionary<ServiceIdentity, Type>> settings;
         
+        // Written (it stood nowhere, and the table was never filled): one table per scanner model, from the
+        // Initialize methods below.
+        private SettingsFactory()
+        {
+            settings = new Dictionary<PctelIdentifier, Dictionary<ServiceIdentity, Type>>
+            {
+                { PctelIdentifier.MX, InitializeMXSettings() },
+                { PctelIdentifier.EX, InitializeEXSettings() },
+                { PctelIdentifier.LX, InitializeLXSettings() },
+                { PctelIdentifier.Pct, InitializePctSettings() },
+                { PctelIdentifier.CX, InitializeCXSettings() },
+                { PctelIdentifier.EXFlex, InitializeEXFlexSettings() },
+                { PctelIdentifier.IBFlex, InitializeIBFlexSettings() }
+            };
+        }
+
         public static SettingsFactory Instance
         {
             get { return OneAndOnlyInstance; }
@@ -67,7 +83,7 @@ namespace NORRIRA.Equipment.PCTEL.Settings
             settings.Add(ServiceIdentity.PnScan, typeof(PnScanMXSettings));
             settings.Add(ServiceIdentity.SpectrumScan, typeof(SpectrumScanMXSettings));
             settings.Add(ServiceIdentity.CpichScan, typeof(CpichScanMXSettings));
-            settings.Add(ServiceIdentity.EnhancedSignalScan, typeof(EnhancedSignalScanMXSettings));
+            settings.Add(ServiceIdentity.SignalScan, typeof(EnhancedSignalScanMXSettings));
             settings.Add(ServiceIdentity.EnhancedPowerScan, typeof(EnhancedPowerScanMXSettings));
             return settings;
         }
@@ -75,10 +91,10 @@ namespace NORRIRA.Equipment.PCTEL.Settings
         private static Dictionary<ServiceIdentity, Type> InitializeEXSettings()
         {
             var settings = new Dictionary<ServiceIdentity, Type>();
-            settings.Add(ServiceIdentity.EnhancedSignalScan, typeof(SignalScanEXSettings));
+            settings.Add(ServiceIdentity.SignalScan, typeof(SignalScanEXSettings));
             settings.Add(ServiceIdentity.EnhancedPowerScan, typeof(EnhancedPowerScanEXSettings));
             settings.Add(ServiceIdentity.RssiScan, typeof(RssiScanEXSettings));
-            settings.Add(ServiceIdentity.NarrowbandInterference, typeof(NarrowbandInterferenceScanEXSettings));
+            settings.Add(ServiceIdentity.NarrowbandInterferenceScan, typeof(NarrowbandInterferenceScanEXSettings));
             settings.Add(ServiceIdentity.PilotScan, typeof(PilotScanEXSettings));
             settings.Add(ServiceIdentity.PnScan, typeof(PnScanEXSettings));
             settings.Add(ServiceIdentity.SpectrumScan, typeof(SpectrumScanEXSettings));
@@ -95,7 +111,7 @@ namespace NORRIRA.Equipment.PCTEL.Settings
                     { ServiceIdentity.CpichScan, typeof(CpichScanLXSettings) },
                     { ServiceIdentity.PnScan, typeof(PnScanLXSettings) },
                     { ServiceIdentity.SpectrumScan, typeof(SpectrumScanLXSettings) },
-                    { ServiceIdentity.NarrowbandInterference, typeof(NarrowbandInterferenceScanLXSettings) },
+                    { ServiceIdentity.NarrowbandInterferenceScan, typeof(NarrowbandInterferenceScanLXSettings) },
                     { ServiceIdentity.CodeDomainScan, typeof(CodeDomainScanLXSettings) }
                 };
 
@@ -129,21 +145,21 @@ namespace NORRIRA.Equipment.PCTEL.Settings
         private static Dictionary<ServiceIdentity, Type> InitializeEXFlexSettings()
         {
             var settings = new Dictionary<ServiceIdentity, Type>();
-            settings.Add(ServiceIdentity.EnhancedSignalScan, typeof(SignalScanEXFlexSettings));
+            settings.Add(ServiceIdentity.SignalScan, typeof(SignalScanEXFlexSettings));
             settings.Add(ServiceIdentity.EnhancedPowerScan, typeof(EnhancedPowerScanEXFlexSettings));
             settings.Add(ServiceIdentity.RssiScan, typeof(RssiScanEXFlexSettings));
             settings.Add(ServiceIdentity.PnScan, typeof(PnScanEXFlexSettings));
             settings.Add(ServiceIdentity.SpectrumScan, typeof(SpectrumScanEXFlexSettings));
             settings.Add(ServiceIdentity.PilotScan, typeof(PilotScanEXFlexSettings));
             settings.Add(ServiceIdentity.CpichScan, typeof(CpichScanEXFlexSettings));
-            settings.Add(ServiceIdentity.NarrowbandInterference, typeof(NarrowbandInterferenceScanEXSettings));
+            settings.Add(ServiceIdentity.NarrowbandInterferenceScan, typeof(NarrowbandInterferenceScanEXSettings));
             return settings;
         }
 
         private static Dictionary<ServiceIdentity, Type> InitializeIBFlexSettings()
         {
             var settings = new Dictionary<ServiceIdentity, Type>();
-            settings.Add(ServiceIdentity.EnhancedSignalScan, typeof(EnhancedSignalScanIBFlexSettings));
+            settings.Add(ServiceIdentity.SignalScan, typeof(EnhancedSignalScanIBFlexSettings));
             settings.Add(ServiceIdentity.EnhancedPowerScan, typeof(EnhancedPowerScanIBFlexSettings));
             settings.Add(ServiceIdentity.CpichScan, typeof(CpichScanIBFlexSettings));
             settings.Add(ServiceIdentity.SpectrumScan, typeof(SpectrumScanIBFlexSettings));

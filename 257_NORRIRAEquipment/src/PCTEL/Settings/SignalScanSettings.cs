@@ -9,11 +9,11 @@ using Microsoft.Practices.EnterpriseLibrary.Validation;
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.PCTEL.Application;
 using NORRIRA.Equipment.PCTEL.Application.Enums;
-using NORRIRA.Equipment.PCTEL.Properties;
 using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public class SignalScanEXSettings : SignalScanSettingsBase
@@ -52,8 +52,8 @@ namespace NORRIRA.Equipment.PCTEL.Settings
             {
                 foreach (EnumItem channelStyle in this.SelectedChannelStyle)
                 {
-                    if (channelStyle.Selected && (channelStyle.Value == (int)ChannelStyle.EVDO ||
-                    channelStyle.Value == (int)ChannelStyle.IDEN))
+                    if (channelStyle.Selected && (channelStyle.Value == (int)Application.Enums.ChannelStyle.EVDO ||
+                    channelStyle.Value == (int)Application.Enums.ChannelStyle.IDEN))
                     {
                         string errorText = string.Format(CultureInfo.CurrentCulture, Resources.StringChannelStyleNotSupported,
                             channelStyle.Name);

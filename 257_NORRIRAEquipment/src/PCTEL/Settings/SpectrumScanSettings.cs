@@ -3,11 +3,11 @@ using System.Configuration;
 using System.Runtime.Serialization;
 
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.PCTEL.Properties;
 using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public class SpectrumScanPctSettings : SpectrumScanSettingsBase

@@ -8,16 +8,23 @@ using NORRIRA.Business;
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.PCTEL.Application;
 using NORRIRA.Equipment.PCTEL.Application.Enums;
-using NORRIRA.Equipment.PCTEL.Properties;
 
 namespace NORRIRA.Equipment.PCTEL.Settings
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     [Serializable]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public class TimeslotScanContextSettings : ServiceContextSettingsBase
     {
         public TimeslotScanContextSettings(string identity)
             : this(identity, null)
+        {
+        }
+
+        // Written (it stood nowhere; the timeslot executer makes its context settings with it): named after the class
+        // (guess).
+        public TimeslotScanContextSettings()
+            : this(typeof(TimeslotScanContextSettings).Name)
         {
         }
 
@@ -105,7 +112,7 @@ namespace NORRIRA.Equipment.PCTEL.Settings
             // Start from the total number of points left
             this.RemainingMeasurementPoints = this.MeasurementPointsManager.ActualPointsLeft;
 
-            if (this.CompressionRate != CompressionRate.Full)
+            if (this.CompressionRate != CompressionRate.One)
             {
                 // With compression a lower number of points is expected
                 this.RemainingMeasurementPoints -=

@@ -2,11 +2,9 @@ using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Business;
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.Data;
 using NORRIRA.Equipment.Frames.PCTEL.Response;
 using NORRIRA.Equipment.PCTEL.Application;
 using NORRIRA.Equipment.PCTEL.Application.Enums;
-using NORRIRA.Localization;
 using NORRIRA.Services;
 
 namespace NORRIRA.Equipment.PCTEL.Utility

@@ -2,7 +2,6 @@ using System.Linq;
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.PCTEL.Application;
 using NORRIRA.Equipment.PCTEL.Application.Enums;
-using NORRIRA.Localization;
 using NORRIRA.Services;
 
 namespace NORRIRA.Equipment.PCTEL.Utility

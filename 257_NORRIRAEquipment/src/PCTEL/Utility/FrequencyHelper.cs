@@ -7,6 +7,7 @@ namespace NORRIRA.Equipment.PCTEL.Utility
     using NORRIRA.Equipment.PCTEL.Application;
     using NORRIRA.Equipment.PCTEL.Application.Enums;
     using NORRIRA.Equipment.PCTEL.Properties;
+    using Unit = NORRIRA.DataModel.Unit;
 
     internal static class FrequencyHelper
     {

@@ -3,6 +3,8 @@ using NORRIRA.Equipment.Rendalor.Properties;
 
 namespace NORRIRA.Equipment.Rendalor.Messages.Enums
 {
+    // NORRIRA.Resources (a namespace of 303) would hide the part's own Resources class here.
+    using Resources = NORRIRA.Equipment.Rendalor.Properties.Resources;
     /// <summary>
     /// Different search methods used by the rendalor scanner equipment
     /// </summary>

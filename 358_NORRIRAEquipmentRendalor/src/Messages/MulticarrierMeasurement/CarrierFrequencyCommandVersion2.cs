@@ -8,7 +8,7 @@ using NORRIRA.Business;
 namespace NORRIRA.Equipment.Rendalor.Messages.MulticarrierMeasurement
 {
     [Serializable]
-    internal class CarrierFrequencyCommandVersion2 : RendalorCommandBase
+    internal partial class CarrierFrequencyCommandVersion2 : RendalorCommandBase
     {
         /// <summary>
         /// Maximum legal measured channel number defined in the Rendalor interface specification.

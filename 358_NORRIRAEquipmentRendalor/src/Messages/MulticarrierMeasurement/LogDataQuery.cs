@@ -4,7 +4,7 @@ using NORRIRA.Equipment.Rendalor.Messages.Enums;
 namespace NORRIRA.Equipment.Rendalor.Messages.MulticarrierMeasurement
 {
     [Serializable]
-    internal class LogDataQuery : RendalorQueryBase
+    internal partial class LogDataQuery : RendalorQueryBase
     {
         private static string GetArguments(LogDataRequestMode mode, byte numberOfData)
         {

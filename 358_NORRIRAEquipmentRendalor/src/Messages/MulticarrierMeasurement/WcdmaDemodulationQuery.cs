@@ -8,7 +8,7 @@ namespace NORRIRA.Equipment.Rendalor.Messages.MulticarrierMeasurement
     /// This instruction queries the demodulation measurement results.
     /// </summary>
     [Serializable]
-    internal class WcdmaDemodulationQuery : RendalorQueryBase
+    internal partial class WcdmaDemodulationQuery : RendalorQueryBase
     {
         /// <summary>Gets the arguments of the query.</summary>
         /// <param name="mode">The request mode.</param>

@@ -7,7 +7,7 @@ namespace NORRIRA.Equipment.Rendalor.Messages.MulticarrierMeasurement
     /// This instruction sets the usage of SIBs as part of the demodulation measurement.  
     /// </summary>
     [Serializable]
-    internal class WcdmaDemodulationSibEnableDisableCommand : RendalorCommandBase
+    internal partial class WcdmaDemodulationSibEnableDisableCommand : RendalorCommandBase
     {
         /// <summary>Gets the SIB enable/disable command arguments.</summary>
         /// <param name="sibType">The SIB type.</param>

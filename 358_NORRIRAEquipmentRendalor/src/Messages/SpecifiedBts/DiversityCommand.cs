@@ -4,7 +4,7 @@ using System.Globalization;
 namespace NORRIRA.Equipment.Rendalor.Messages.SpecifiedBts
 {
     [Serializable]
-    internal class DiversityCommand : RendalorCommandBase
+    internal partial class DiversityCommand : RendalorCommandBase
     {
         internal enum Diversity : int
         {

@@ -7,7 +7,7 @@ namespace NORRIRA.Equipment.Rendalor.Messages.StatusRegisterOperation
     using Enums;
 
     [Serializable]
-    internal class EndStatusEnableRegisterCommand : RendalorCommandBase
+    internal partial class EndStatusEnableRegisterCommand : RendalorCommandBase
     {
         #region Rendalor.Core.RendalorCommandBase
 

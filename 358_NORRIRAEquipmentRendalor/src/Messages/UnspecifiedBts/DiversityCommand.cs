@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 namespace NORRIRA.Equipment.Rendalor.Messages.UnspecifiedBts
 {
     [Serializable]
-    internal class DiversityCommand : RendalorCommandBase
+    internal partial class DiversityCommand : RendalorCommandBase
     {
         #region Nested Types
 

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 namespace NORRIRA.Equipment.Rendalor.Messages.UnspecifiedBts
 {
     [Serializable]
-    internal class MeasurementChannelNumberCommand : RendalorCommandBase
+    internal partial class MeasurementChannelNumberCommand : RendalorCommandBase
     {
         #region Rendalor.Core.RendalorCommandBase
 

@@ -7,7 +7,7 @@ namespace NORRIRA.Equipment.Rendalor.Messages.UnspecifiedBts
     using Enums;
 
     [Serializable]
-    internal class SearchMethodCommand : RendalorCommandBase
+    internal partial class SearchMethodCommand : RendalorCommandBase
     {
         #region Rendalor.Core.RendalorCommandBase
 

@@ -10,6 +10,7 @@ namespace NORRIRA.RouteFinder.XmlSearchProvider
     using NORRIRA.IdentityRepository;
     using NORRIRA.RouteFinder.Common;
     using Ionic.Zlib;
+    using Ionic.Crc;
 
     public class XmlSearchProvider : IXmlSearchHelper, ISearchHelper
     {

@@ -2,21 +2,20 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Equipment.Frames.LANSARO.Items;
-using NORRIRA.Equipment.Frames.LANSARO.Request;
-using NORRIRA.Equipment.LANSARO.ApiDevices.LansaroDataLinks;
-using NORRIRA.Equipment.LANSARO.ApiDevices.LansaroDevices;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
-using NORRIRA.Equipment.LANSARO.Application.MappingTypes;
-using NORRIRA.Equipment.LANSARO.Application;
-using NORRIRA.Equipment.LANSARO.Settings;
+using NORRIRA.Equipment.Frames.PCTEL.Request;
+using NORRIRA.Equipment.PCTEL.ApiDevices.PctelDataLinks;
+using NORRIRA.Equipment.PCTEL.ApiDevices.PctelDevices;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application;
+using NORRIRA.Equipment.PCTEL.Settings;
 using NORRIRA.Services.Settings;
 using NORRIRA.ServiceModel;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Equipment.LANSARO.Utility;
+using NORRIRA.Equipment.PCTEL.Utility;
 using NORRIRA.Business;
 
-namespace NORRIRA.Equipment.LANSARO.ApiDevices.LansaroExecuters
+namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelExecuters
 {
     /// <summary>
     /// The enhanced power scan executer to run a enhanced power scan report.
@@ -29,7 +28,7 @@ namespace NORRIRA.Equipment.LANSARO.ApiDevices.LansaroExecuters
         /// </summary>
         /// <seealso cref="BaseExecuterSession<TServiceSettings>.BaseExecuterSession"/>
         public EnhancedPowerScanExecuterSession(SessionContext<EnhancedPowerScanSettings> sessionContext, IScanDataLink dataLink,
-            ILansaroDevice device, IEquipmentMonitor equipmentMonitor, Action<Frame> sendFrame)
+            IPctelDevice device, IEquipmentMonitor equipmentMonitor, Action<Frame> sendFrame)
             : base(sessionContext, dataLink, device, equipmentMonitor, sendFrame) { }
 
         #endregion
@@ -38,7 +37,7 @@ namespace NORRIRA.Equipment.LANSARO.ApiDevices.LansaroExecuters
         /// <summary>Creates the scan's requests enumerable.</summary>
         /// <param name="servicesSettings">The services' settings.</param>
         /// <returns>Enumerable of string requests to send.</returns>
-        protected override IEnumerable<LansaroApiRequestFrame> ScanRequests(EnhancedPowerScanSettings servicesSettings)
+        protected override IEnumerable<PctelApiRequestFrame> ScanRequests(EnhancedPowerScanSettings servicesSettings)
         {
             // This is an iterator, so a scan id is reserved only when enumeration reaches that
             // container, and each enumeration reserves fresh ids. Settings of any other type yield
@@ -49,7 +48,7 @@ namespace NORRIRA.Equipment.LANSARO.ApiDevices.LansaroExecuters
                 // One request is built per band container, using the receive-direction channels of
                 // that container.
                 IEnumerable<ChannelContainer> containers = ChannelHelper.CreateChannelContainers(settings.SelectedBands, settings.SelectedBandChannels,
-                    (ChannelStyle)settings.ChannelStyle, Device.LansaroIdentifier, BandDirections.RX);
+                    (ChannelStyle)settings.ChannelStyle, Device.PctelIdentifier, BandDirections.Downlink);
 
                 foreach (var container in containers)
                 {

@@ -2,29 +2,32 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using NORRIRA.Equipment.Frames.LANSARO.Items;
-using NORRIRA.Equipment.Frames.LANSARO.Request;
-using NORRIRA.Equipment.LANSARO.Application;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
-using NORRIRA.Equipment.LANSARO.Application.MappingTypes;
-using NORRIRA.Equipment.LANSARO.ApiDevices.LansaroDataLinks;
-using NORRIRA.Equipment.LANSARO.ApiDevices.LansaroDevices;
-using NORRIRA.Equipment.LANSARO.Settings;
+using NORRIRA.Equipment.Frames.PCTEL.Request;
+using NORRIRA.Equipment.PCTEL.Application;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
+using NORRIRA.Equipment.PCTEL.ApiDevices.PctelDataLinks;
+using NORRIRA.Equipment.PCTEL.ApiDevices.PctelDevices;
+using NORRIRA.Equipment.PCTEL.Settings;
 using NORRIRA.Services.Settings;
 using NORRIRA.Business;
 using NORRIRA.Business.Positioning;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Framework.InternalReports;
-using NORRIRA.Equipment.LANSARO.Utility;
+using NORRIRA.Equipment.PCTEL.Utility;
 using NORRIRA.ServiceModel;
 
-namespace NORRIRA.Equipment.LANSARO.ApiDevices.LansaroExecuters
+namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelExecuters
 {
     /// <summary>
     /// The pilot scan executer to run a pilot increment report.
     /// </summary>
     internal class PnScanExecuterSession : BaseExecuterSession<PnScanSettings>
     {
+        // Written (it stood nowhere; PnScanExecuter makes its sessions with it), as EnhancedPowerScanExecuterSession's.
+        public PnScanExecuterSession(SessionContext<PnScanSettings> sessionContext, IScanDataLink dataLink,
+            IPctelDevice device, IEquipmentMonitor equipmentMonitor, Action<Frame> sendFrame)
+            : base(sessionContext, dataLink, device, equipmentMonitor, sendFrame) { }
         /// <summary>
         /// Starts the session.
         /// </summary>
@@ -51,7 +54,7 @@ namespace NORRIRA.Equipment.LANSARO.ApiDevices.LansaroExecuters
         /// </summary>
         /// <param name="settings"></param>
         /// <returns>Enumerable of string requests to send.</returns>
-        protected override IEnumerable<LansaroApiRequestFrame> ScanRequests(PnScanSettings settings)
+        protected override IEnumerable<PctelApiRequestFrame> ScanRequests(PnScanSettings settings)
         {
             // This is an iterator, so scan ids are reserved and increment reports sent only as the
             // sequence is enumerated. Enumerating it again reserves new ids. Settings of any other
@@ -104,7 +107,7 @@ namespace NORRIRA.Equipment.LANSARO.ApiDevices.LansaroExecuters
                     // members share it. A named member covering several bits is also added when
                     // all of its bits are set. Null settings, or a DataMode of NONE, give an empty
                     // collection.
-                    if (value != DataModes.NONE && itemToScan.HasFlag(value) && !dataModes.Contains((uint)value))
+                    if (value != DataModes.None && itemToScan.HasFlag(value) && !dataModes.Contains((uint)value))
                     {
                         dataModes.Add((uint)value);
                     }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Specialized;
 
-namespace NORRIRA.Equipment.LANSARO.Application.EX
+namespace NORRIRA.Equipment.PCTEL.Application.EX
 {
     internal static class CorrelationTaps
     {

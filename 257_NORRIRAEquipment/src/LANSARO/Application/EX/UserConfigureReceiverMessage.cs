@@ -1,7 +1,7 @@
-using NORRIRA.Equipment.LANSARO.Application.Enums;
-using NORRIRA.Equipment.LANSARO.Application.Elements;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Elements;
 
-namespace NORRIRA.Equipment.LANSARO.Application.EX
+namespace NORRIRA.Equipment.PCTEL.Application.EX
 {
 	[System.Serializable()]
 	[System.CLSCompliant(false)]

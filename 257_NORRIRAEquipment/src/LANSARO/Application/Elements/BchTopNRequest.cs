@@ -1,7 +1,7 @@
 using System;
 using NORRIRA.DataModel;
 
-namespace NORRIRA.Equipment.LANSARO.Application.Elements
+namespace NORRIRA.Equipment.PCTEL.Application.Elements
 {
     [Serializable]
     [CLSCompliant(false)]
@@ -63,6 +63,13 @@ namespace NORRIRA.Equipment.LANSARO.Application.Elements
                 length += 2 * IntField.SizeOf;
                 return length;
             }
+        }
+
+        // Written (it stood nowhere): the element read from, or built into, its message after its identifier.
+        internal BchTopNRequest(UShortField identifier, EnhancedMessage parent)
+            : base(identifier, parent)
+        {
+            SetupFields(parent);
         }
 
         private void SetupFields(EnhancedMessage parent)

@@ -1,10 +1,10 @@
-namespace NORRIRA.Equipment.LANSARO.Application.Elements
+namespace NORRIRA.Equipment.PCTEL.Application.Elements
 {
     using System;
     using System.Collections.Generic;
     using System.Linq;
     using NORRIRA.DataModel;
-    using NORRIRA.Equipment.LANSARO.Application.Enums;
+    using NORRIRA.Equipment.PCTEL.Application.Enums;
 
     [Serializable]
 #pragma warning disable 660,661
@@ -105,6 +105,15 @@ namespace NORRIRA.Equipment.LANSARO.Application.Elements
         /// </summary>
         /// <param name="parent"></param>
         /// <param name="channelDataList"></param>
+        // Written (it stood nowhere): the list built into a request from the channels to scan.
+        internal ChannelList(UShortField identifier, EnhancedMessage parent, IEnumerable<ChannelData> channelDataList)
+            : base(identifier, parent)
+        {
+            m_channels = new List<ChannelData>();
+
+            SetupFields(parent, channelDataList);
+        }
+
         private void SetupFields(EnhancedMessage parent, IEnumerable<ChannelData> channelDataList)
         {
             m_protocolToScan = new ShortField(parent);

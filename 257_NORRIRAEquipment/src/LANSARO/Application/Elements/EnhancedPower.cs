@@ -1,9 +1,10 @@
-namespace NORRIRA.Equipment.LANSARO.Application.Elements
+namespace NORRIRA.Equipment.PCTEL.Application.Elements
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     using System;
     using System.Collections.Specialized;
     using NORRIRA.DataModel;
-    using NORRIRA.Equipment.LANSARO.Application.Enums;
+    using NORRIRA.Equipment.PCTEL.Application.Enums;
     using NORRIRA.Services.Scan.Enums;
 
     [Serializable]

@@ -1,10 +1,10 @@
-namespace NORRIRA.Equipment.LANSARO.Application.Elements
+namespace NORRIRA.Equipment.PCTEL.Application.Elements
 {
     using System;
     using System.Collections.Generic;
     using System.Linq;
     using NORRIRA.DataModel;
-    using NORRIRA.Equipment.LANSARO.Application.Enums;
+    using NORRIRA.Equipment.PCTEL.Application.Enums;
 
     [Serializable]
 #pragma warning disable 660,661
@@ -87,6 +87,22 @@ namespace NORRIRA.Equipment.LANSARO.Application.Elements
         /// </summary>
         /// <param name="parent"></param>
         /// <param name="frequencies"></param>
+        // Written (they stood nowhere): the list read from its message after its identifier, and the list built into a
+        // request from the frequencies to scan.
+        internal FrequencyList(UShortField identifier, EnhancedMessage parent)
+            : base(identifier, parent)
+        {
+            m_frequencies = new List<FrequencyData>();
+            SetupFields(parent);
+        }
+
+        internal FrequencyList(UShortField identifier, EnhancedMessage parent, IEnumerable<FrequencyData> frequencies)
+            : base(identifier, parent)
+        {
+            m_frequencies = new List<FrequencyData>();
+            SetupFields(parent, frequencies);
+        }
+
         private void SetupFields(EnhancedMessage parent, IEnumerable<FrequencyData> frequencies)
         {
             m_bandToUse = new ShortField(parent);

@@ -1,8 +1,8 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
 
-namespace NORRIRA.Equipment.LANSARO.Application.Elements
+namespace NORRIRA.Equipment.PCTEL.Application.Elements
 {
 	[Serializable]
 	[CLSCompliant(false)]
@@ -10,11 +10,11 @@ namespace NORRIRA.Equipment.LANSARO.Application.Elements
 	{
 		public const ushort InquiryIdentifier = 1;
 
-		public LansaroIdentifier LansaroIdentifier
+		public PctelIdentifier PctelIdentifier
 		{
 			get
 			{
-				return (LansaroIdentifier)m_identifier.Value;
+				return (PctelIdentifier)m_identifier.Value;
 			}
 		}
 

@@ -1,7 +1,7 @@
 using System;
 using NORRIRA.DataModel;
 
-namespace NORRIRA.Equipment.LANSARO.Application.Elements
+namespace NORRIRA.Equipment.PCTEL.Application.Elements
 {
 	[Serializable]
 	public class LogicDevice

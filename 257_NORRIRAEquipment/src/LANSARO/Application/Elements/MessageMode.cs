@@ -1,8 +1,8 @@
-namespace NORRIRA.Equipment.LANSARO.Application.Elements
+namespace NORRIRA.Equipment.PCTEL.Application.Elements
 {
     using System;
     using NORRIRA.DataModel;
-    using NORRIRA.Equipment.LANSARO.Application.Enums;
+    using NORRIRA.Equipment.PCTEL.Application.Enums;
 
     [Serializable]
 #pragma warning disable 660,661

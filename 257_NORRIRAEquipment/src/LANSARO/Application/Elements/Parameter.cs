@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using NORRIRA.DataModel;
 
-namespace NORRIRA.Equipment.LANSARO.Application.Elements
+namespace NORRIRA.Equipment.PCTEL.Application.Elements
 {
 	[Serializable]
 	public class Parameter

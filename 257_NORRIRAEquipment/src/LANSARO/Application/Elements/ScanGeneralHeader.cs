@@ -1,8 +1,8 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
 
-namespace NORRIRA.Equipment.LANSARO.Application.Elements
+namespace NORRIRA.Equipment.PCTEL.Application.Elements
 {
     [Serializable]
     [CLSCompliant(false)]
@@ -92,6 +92,13 @@ namespace NORRIRA.Equipment.LANSARO.Application.Elements
                 length += 3*ByteField.SizeOf;
                 return length;
             }
+        }
+
+        // Written (it stood nowhere): the element read from, or built into, its message after its identifier.
+        internal ScanGeneralHeader(UShortField identifier, EnhancedMessage parent)
+            : base(identifier, parent)
+        {
+            SetupFields(parent);
         }
 
         private void SetupFields(EnhancedMessage parent)

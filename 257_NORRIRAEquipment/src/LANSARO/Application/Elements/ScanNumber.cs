@@ -1,5 +1,6 @@
-namespace NORRIRA.Equipment.LANSARO.Application.Elements
+namespace NORRIRA.Equipment.PCTEL.Application.Elements
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     using System;
     using NORRIRA.DataModel;
 

@@ -1,4 +1,4 @@
-namespace NORRIRA.Equipment.LANSARO.Application.Elements
+namespace NORRIRA.Equipment.PCTEL.Application.Elements
 {
     using System;
     using DataModel;
@@ -161,6 +161,13 @@ namespace NORRIRA.Equipment.LANSARO.Application.Elements
         /// Creates fields of the class
         /// </summary>
         /// <param name="parent">Reference of tested set message instance</param>
+        // Written (it stood nowhere): the element read from, or built into, its message after its identifier.
+        internal TopNSignalMeasurementRequest(UShortField identifier, EnhancedMessage parent)
+            : base(identifier, parent)
+        {
+            SetupFields(parent);
+        }
+
         private void SetupFields(EnhancedMessage parent)
         {
             this.m_carrierRssiThreshold = new ShortField(parent);

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using NORRIRA.DataModel;
 
-namespace NORRIRA.Equipment.LANSARO.Application.Elements
+namespace NORRIRA.Equipment.PCTEL.Application.Elements
 {
 	[Serializable]
 	[CLSCompliant(false)]
@@ -30,6 +30,14 @@ namespace NORRIRA.Equipment.LANSARO.Application.Elements
 
 		internal UserConfigurationReceiver(ushort identifier, short length, EnhancedMessage parent)
 			: base(identifier, length, parent)
+		{
+			m_parameters = new List<Parameter>();
+		}
+
+		// Written (it stood nowhere; the receiver's answer reads the element with it): the element read after its
+		// identifier, its parameters added by the answer as it reads them.
+		internal UserConfigurationReceiver(UShortField identifier, EnhancedMessage parent)
+			: base(identifier, parent)
 		{
 			m_parameters = new List<Parameter>();
 		}

@@ -1,4 +1,4 @@
-namespace NORRIRA.Equipment.LANSARO.Application.Enums
+namespace NORRIRA.Equipment.PCTEL.Application.Enums
 {
     internal static class ExtendsControlChannelMessages
     {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
 
-namespace NORRIRA.Equipment.LANSARO.Application.Enums
+namespace NORRIRA.Equipment.PCTEL.Application.Enums
 {
     public static class ExtendsDataModes
     {

@@ -1,6 +1,7 @@
 #region Using Directives
 
 using System.Diagnostics.CodeAnalysis;
+using PctelProtocolCode = NORRIRA.Equipment.PCTEL.Application.Enums.ProtocolCode;
 
 #endregion
 
@@ -19,13 +20,15 @@ namespace NORRIRA.Equipment.LANSARO.Application.Enums
 		TdLte = 9
 	}
 
+	// Its caller (ScanChannel) compares the scanner's protocol codes, the PCTEL.Application.Enums ones that the rest of
+	// the part uses (guess: the enum above, numbered otherwise and with NR, is of another version).
 	public static class ProtocolCodeExtension
 	{
-		public static bool ExtendEquals(this ProtocolCode value1, ProtocolCode value2)
+		public static bool ExtendEquals(this PctelProtocolCode value1, PctelProtocolCode value2)
 		{
-			if(value1 == ProtocolCode.TdLte)
+			if(value1 == PctelProtocolCode.TdLte)
 			{
-				return ((value2 == ProtocolCode.TdLte) || (value2 == ProtocolCode.Lte));
+				return ((value2 == PctelProtocolCode.TdLte) || (value2 == PctelProtocolCode.Lte));
 			}
 
 			return value1 == value2;

@@ -2,7 +2,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Collections.Specialized;
 
-namespace NORRIRA.Equipment.LANSARO.Application.LX
+namespace NORRIRA.Equipment.PCTEL.Application.LX
 {
     internal static class CorrelationTaps
     {

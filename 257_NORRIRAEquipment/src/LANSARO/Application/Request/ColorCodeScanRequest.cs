@@ -2,17 +2,23 @@
 
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.LANSARO.Application.Elements;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Elements;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
 
 #endregion
 
-namespace NORRIRA.Equipment.LANSARO.Application.Request
+namespace NORRIRA.Equipment.PCTEL.Application.Request
 {
     [ Serializable ]
 
     public class ColorCodeScanRequest : ColorCodeScanRequestBase
     {
+        // Written (it stood nowhere; the RSSI session asks for colour codes with it), as the PCT request's.
+        public ColorCodeScanRequest( Int16 scanNumber, System.Collections.Generic.IEnumerable<ChannelData> channels, PctelIdentifier identifier )
+            : base( scanNumber, channels, identifier )
+        {
+        }
+
         #region Public Properties
 
         public OutputMode OutputMode

@@ -2,11 +2,11 @@
 
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.LANSARO.Application.Elements;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Elements;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
 #endregion
 
-namespace NORRIRA.Equipment.LANSARO.Application.Request
+namespace NORRIRA.Equipment.PCTEL.Application.Request
 {
 	[ Serializable ]
 

@@ -4,7 +4,7 @@ using System;
 
 #endregion
 
-namespace NORRIRA.Equipment.LANSARO.Application.Request
+namespace NORRIRA.Equipment.PCTEL.Application.Request
 {
 	[ Serializable ]
 

@@ -1,13 +1,21 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.LANSARO.ApiDevices;
+using NORRIRA.Equipment.PCTEL.ApiDevices;
 
-namespace NORRIRA.Equipment.LANSARO.Application.Request
+namespace NORRIRA.Equipment.PCTEL.Application.Request
 {
 	[Serializable]
 	public class StopScanRequest : StopScanMessage, IScanMessage
 	{
 		private ShortField m_scanNumber;
+
+		// Written (it stood nowhere; the sessions stop a scan with it): the scan number to stop.
+		public StopScanRequest(short scanNumber)
+			: base(ShortField.SizeOf)
+		{
+			m_scanNumber = new ShortField(this);
+			ScanNumber = scanNumber;
+		}
 
 		public short ScanNumber
 		{

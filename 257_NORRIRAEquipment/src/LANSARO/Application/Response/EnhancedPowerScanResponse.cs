@@ -1,8 +1,8 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.LANSARO.Application.Elements;
+using NORRIRA.Equipment.PCTEL.Application.Elements;
 
-namespace NORRIRA.Equipment.LANSARO.Application.Response
+namespace NORRIRA.Equipment.PCTEL.Application.Response
 {
 	[Serializable]
 	[CLSCompliant(false)]

@@ -2,9 +2,9 @@ using System;
 using System.Text;
 using NORRIRA.Common.LANSARO.Codes;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.LANSARO.Application.Response.Status;
+using NORRIRA.Equipment.PCTEL.Application.Response.Status;
 
-namespace NORRIRA.Equipment.LANSARO.Application.Response
+namespace NORRIRA.Equipment.PCTEL.Application.Response
 {
 	[Serializable]
 	public class ErrorResponse : ErrorMessage, IStatus, IOperationCode
@@ -60,6 +60,16 @@ namespace NORRIRA.Equipment.LANSARO.Application.Response
 			: base(value, size)
 		{
 			SetupFields(-1);
+		}
+
+		// Written (it stood nowhere; the message factory and synchronizer make their own errors with it): an error
+		// of the given status with its text.
+		public ErrorResponse(MessageStatus status, string message)
+			: base(3 * ShortField.SizeOf + Encoding.ASCII.GetByteCount(message ?? string.Empty))
+		{
+			SetupFields((short)Encoding.ASCII.GetByteCount(message ?? string.Empty));
+			MessageStatus = status;
+			ErrorMessage = message ?? string.Empty;
 		}
 
 		public short Index

@@ -1,10 +1,10 @@
 using System;
 using NORRIRA.Common.LANSARO.Codes;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
-using NORRIRA.Equipment.LANSARO.Application.Response.Status;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Response.Status;
 
-namespace NORRIRA.Equipment.LANSARO.Application.Response
+namespace NORRIRA.Equipment.PCTEL.Application.Response
 {
 	/// <summary>
 	/// A response message for the timeslot scan data response.

@@ -1,9 +1,9 @@
 using System;
 using NORRIRA.Common.LANSARO.Codes;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.LANSARO.Application.Response.Status;
+using NORRIRA.Equipment.PCTEL.Application.Response.Status;
 
-namespace NORRIRA.Equipment.LANSARO.Application.Response
+namespace NORRIRA.Equipment.PCTEL.Application.Response
 {
 	/// <summary>
 	/// A response message for the top N scan info.

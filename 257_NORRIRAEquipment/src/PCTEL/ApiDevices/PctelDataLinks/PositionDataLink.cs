@@ -6,6 +6,7 @@ using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Frames.PCTEL;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
 using NORRIRA.Equipment.PctelApi;
+using NORRIRA.Equipment.Frames.LANSARO;
 
 namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelDataLinks
 {
@@ -136,7 +137,7 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelDataLinks
         /// Handles position response.
         /// </summary>
         /// <param name="response">Position response object.</param>
-        private void OnPositionResponse(PctelApiObjectFrame response)
+        private void OnPositionResponse(LansaroApiObjectFrame response)
         {
             if (response != null && positionReceived != null)
             {

@@ -152,11 +152,11 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelDataLinks
                 {
                     response.CommonProperties.ProtocolCode = request.CommonProperties.ProtocolCode;
                     response.CommonProperties.BandCode = request.CommonProperties.BandCode;
-                    if (response.CommonProperties.ScanType == ScanType.Server_Stop)
+                    if (response.CommonProperties.ScanType == ScanType.Unknown)
                     {
                         response.CommonProperties.ScanType = request.CommonProperties.ScanType;
                     }
-                    if (response.CommonProperties.ScanType == ScanType.Color_Code_Scan)
+                    if (response.CommonProperties.ScanType == ScanType.ColorCode)
                     {
                         var response1 = (NORRIRA.Equipment.Frames.PCTEL.Response.ColorCodeResponseFrame)response;
                         if (response1 != null)

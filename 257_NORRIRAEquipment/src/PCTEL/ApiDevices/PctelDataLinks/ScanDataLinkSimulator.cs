@@ -8,12 +8,11 @@ using NORRIRA.DataModel;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Frames.PCTEL;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
-using NORRIRA.Equipment.Frames.PCTEL.Parameters;
 using NORRIRA.Equipment.Frames.PCTEL.Request;
 using NORRIRA.Equipment.Frames.PCTEL.Response;
-using NORRIRA.Equipment.PCTEL.Devices;
 using NORRIRA.Equipment.PCTEL.Properties;
 using NORRIRA.Equipment.PCTEL.Utility;
+using NORRIRA.Equipment.Frames.LANSARO;
 
 namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelDataLinks
 {
@@ -46,6 +45,34 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelDataLinks
 
         private MeasurementPointsManager measurementPointsManager;
         private int deviceId;
+
+        // Written (it stood nowhere; the simulated MX device makes its data link with it): the frames the simulator
+        // replays are its recordings (SimulatorRecordings), one request and one answer per scan type, and a device
+        // information frame; the answers of the running scans are sent on each timer tick.
+        internal ScanDataLinkSimulator(int deviceId)
+        {
+            DeviceId = deviceId;
+            runningScans = new Dictionary<int, ScanType>();
+            MeasurementPointsManager = new MeasurementPointsManager(SimulatorRecordings.MeasurementPoints);
+
+            colorCodeRequest = SimulatorRecordings.Record(SimulatorRecordings.Request(deviceId, ScanType.ColorCode));
+            enhancedPowerRequest = SimulatorRecordings.Record(SimulatorRecordings.Request(deviceId, ScanType.EnhancedPowerScan));
+            enhancedSignalRequest = SimulatorRecordings.Record(SimulatorRecordings.Request(deviceId, ScanType.EnhancedTopNSignal));
+            rssiRequest = SimulatorRecordings.Record(SimulatorRecordings.Request(deviceId, ScanType.RssiChannel));
+            spectrumRequest = SimulatorRecordings.Record(SimulatorRecordings.Request(deviceId, ScanType.SpectrumAnalysis));
+            topNPilotRequest = SimulatorRecordings.Record(SimulatorRecordings.Request(deviceId, ScanType.TopNPilot));
+
+            colorCodeResponse = SimulatorRecordings.Record(SimulatorRecordings.Response(deviceId, ScanType.ColorCode));
+            enhancedPowerResponse = SimulatorRecordings.Record(SimulatorRecordings.Response(deviceId, ScanType.EnhancedPowerScan));
+            enhancedSignalResponse = SimulatorRecordings.Record(SimulatorRecordings.Response(deviceId, ScanType.EnhancedTopNSignal));
+            rssiResponse = SimulatorRecordings.Record(SimulatorRecordings.Response(deviceId, ScanType.RssiChannel));
+            spectrumResponse = SimulatorRecordings.Record(SimulatorRecordings.Response(deviceId, ScanType.SpectrumAnalysis));
+            topNPilotResponse = SimulatorRecordings.Record(SimulatorRecordings.Response(deviceId, ScanType.TopNPilot));
+            this.deviceInformation = SimulatorRecordings.Record(SimulatorRecordings.DeviceInformation(deviceId));
+
+            timer = new System.Timers.Timer(SimulatorRecordings.ResponseInterval.TotalMilliseconds);
+            timer.Elapsed += OnTimer;
+        }
 
         #endregion
 
@@ -161,7 +188,7 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelDataLinks
 
         public ApiStatus RunScan(PctelApiRequestFrame frame)
         {
-            ApiStatus result = ApiStatus.UnknownError;
+            ApiStatus result = ApiStatus.Fail;
 
             if (!runningScans.ContainsKey(frame.CommonProperties.ScanId))
             {
@@ -175,7 +202,7 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelDataLinks
 
         public ApiStatus StopScan(int scanId)
         {
-            ApiStatus result = ApiStatus.NoSessionSet;
+            ApiStatus result = ApiStatus.NoScanRunning;
 
             if (!runningScans.ContainsKey(scanId))
             {
@@ -263,7 +290,7 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelDataLinks
         /// <returns>Generated frame.</returns>
         private Frame GetRequestFrame(ScanType scanType)
         {
-            PctelApiObjectFrame frame = null;
+            LansaroApiObjectFrame frame = null;
             switch (scanType)
             {
                 case ScanType.RssiChannel:
@@ -278,7 +305,7 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelDataLinks
                     frame.Deserialize(enhancedSignalRequest);
                     break;
 
-                case ScanType.EnhancedPower:
+                case ScanType.EnhancedPowerScan:
                     frame = new EnhancedPowerScanRequestFrame();
                     enhancedPowerRequest.Seek(0, SeekOrigin.Begin);
                     frame.Deserialize(enhancedPowerRequest);
@@ -313,7 +340,7 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelDataLinks
         /// <returns>Generated frame.</returns>
         private Frame GetResponseFrame(ScanType scanType)
         {
-            PctelApiObjectFrame frame = null;
+            LansaroApiObjectFrame frame = null;
             switch (scanType)
             {
                 case ScanType.RssiChannel:
@@ -328,7 +355,7 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelDataLinks
                     frame.Deserialize(enhancedSignalResponse);
                     break;
 
-                case ScanType.EnhancedPower:
+                case ScanType.EnhancedPowerScan:
                     frame = new EnhancedPowerScanResponseFrame();
                     enhancedPowerResponse.Seek(0, SeekOrigin.Begin);
                     frame.Deserialize(enhancedPowerResponse);
@@ -362,7 +389,7 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelDataLinks
         /// <returns>Generated frame.</returns>
         private Frame GetDeviceInformation()
         {
-            PctelApiObjectFrame frame = new DeviceInformationFrame();
+            LansaroApiObjectFrame frame = new DeviceInformationFrame();
             deviceInformation.Seek(0, SeekOrigin.Begin);
             frame.Deserialize(deviceInformation);
             return frame;

@@ -9,6 +9,7 @@ using NORRIRA.Equipment.PCTEL.Application.Enums;
 using NORRIRA.Equipment.PctelApi;
 using NORRIRA.IdentityRepository;
 using System;
+using NORRIRA.Equipment.Frames.LANSARO;
 
 namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelDevices
 {
@@ -127,7 +128,7 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelDevices
                     pctelIdentifier = PctelIdentifier.MX;
                     break;
 
-                case DeviceType.IBflex:
+                case DeviceType.IBFlex:
                     Identity = NORRIRA.IdentityRepository.PCTEL.IBFlex;
                     pctelIdentifier = PctelIdentifier.IBFlex;
                     break;

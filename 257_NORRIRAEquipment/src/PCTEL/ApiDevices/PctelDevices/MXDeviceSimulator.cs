@@ -5,6 +5,7 @@ using NORRIRA.Equipment.PCTEL.ApiDevices.PctelOptions;
 using NORRIRA.Equipment.PCTEL.Application.Enums;
 using NORRIRA.IdentityRepository;
 using System;
+using NORRIRA.Equipment.Frames.LANSARO;
 
 namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelDevices
 {

@@ -17,6 +17,7 @@ using NORRIRA.Services.Settings;
 using NORRIRA.DataModel;
 using System.Linq;
 using System;
+using Microsoft.Practices.EnterpriseLibrary.Validation;
 
 namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelExecuters
 {
@@ -32,6 +33,12 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelExecuters
         private readonly TechnologyCollection technologies = new TechnologyCollection();
 
         public abstract PersistentSettingsBase ContextSettings { get; }
+
+        // Written (stood nowhere): the executers' own checks override this and add to it; the base has none (guess).
+        public virtual ValidationResults CanStart(TSettingsSet settings)
+        {
+            return new ValidationResults();
+        }
 
         public SessionResult Start(SessionContext<TSettingsSet> sessionContext)
         {

@@ -20,6 +20,7 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelExecuters
     using NORRIRA.Equipment.Frames.PCTEL.Request;
     using NORRIRA.IdentityRepository;
     using NORRIRA.ServiceModel;
+    using NORRIRA.Equipment.Frames.LANSARO.Items;
 
     internal abstract class BaseExecuterSession<TSettingsSet> : IDisposableImpl
         where TSettingsSet : IServiceSettingsSet

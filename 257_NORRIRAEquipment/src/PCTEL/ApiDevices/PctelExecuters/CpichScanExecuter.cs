@@ -1,15 +1,9 @@
 using System;
-using NORRIRA.Business.Wcdma;
 using NORRIRA.Configuration;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.RASource;
-using NORRIRA.DataModel.UI;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.PCTEL.ApiDevices.PctelDataLinks;
 using NORRIRA.Equipment.PCTEL.ApiDevices.PctelDevices;
-using NORRIRA.Equipment.PCTEL.Application.Interfaces;
-using NORRIRA.Equipment.PCTEL.Domain;
-using NORRIRA.Equipment.PCTEL.Frames;
 using NORRIRA.Equipment.PCTEL.Settings;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Services;
@@ -43,7 +37,7 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelExecuters
         public CpichScanExecuter(Identity instanceIdentity, IScanDataLink dataLink, IPctelDevice device, IEquipmentMonitor equipmentMonitor, Action<Frame> sendFrame)
             : base(instanceIdentity, dataLink, device, equipmentMonitor, sendFrame)
         {
-            AddTechnology(TechnologyDescriptor, 3, ProtocolCode.Wcdma); //Wcdma
+            AddTechnology(NORRIRA.Business.Wcdma.TechnologyDescriptor, 3, ProtocolCode.Wcdma); //Wcdma
         }
 
         /// <summary>

@@ -14,6 +14,7 @@ using NORRIRA.Services.Settings;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelExecuters
 {

@@ -2,14 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Core;
-using NORRIRA.Core.ExceptionHandling;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.PCTEL.ApiDevices.PctelDataLinks;
 using NORRIRA.Equipment.PCTEL.ApiDevices.PctelDevices;
-using NORRIRA.Equipment.PCTEL.Domain;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Services;
 

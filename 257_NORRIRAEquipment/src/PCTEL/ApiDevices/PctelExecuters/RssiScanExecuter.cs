@@ -37,7 +37,7 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelExecuters
 
         public override RssiScanSettings CreateSettings()
         {
-            var settings = SettingsFactory.Instance.CreateSetting<RssiScanSettingsBase>((NORRIRA.IdentityRepository.ServiceIdentity)NORRIRA.Equipment.PCTEL.Application.Enums.ServiceIdentity.RssiScan, Device.PctelIdentifier, Device.Options.OptionCodes);
+            var settings = SettingsFactory.Instance.CreateSetting<RssiScanSettingsBase>((NORRIRA.IdentityRepository.ServiceIdentity)NORRIRA.IdentityRepository.ServiceIdentity.RssiScan, Device.PctelIdentifier, Device.Options.OptionCodes);
             settings.MaxNumberOfSelectedBandChannels = MaxNumberOfSelectedChannels;
             return settings;
         }

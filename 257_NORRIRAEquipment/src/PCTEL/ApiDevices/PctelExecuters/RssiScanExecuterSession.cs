@@ -13,6 +13,7 @@ using NORRIRA.ServiceModel;
 using NORRIRA.Services.Settings;
 using NORRIRA.Equipment.PCTEL.ApiDevices.PctelDataLinks;
 using NORRIRA.Equipment.PCTEL.ApiDevices.PctelDevices;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelExecuters
 {

@@ -9,12 +9,13 @@ using NORRIRA.Equipment.PCTEL.Application;
 using NORRIRA.Equipment.PCTEL.Application.Enums;
 using NORRIRA.Equipment.PCTEL.ApiDevices.PctelDataLinks;
 using NORRIRA.Equipment.PCTEL.ApiDevices.PctelDevices;
-using NORRIRA.Equipment.PCTEL.Properties;
 using NORRIRA.Equipment.PCTEL.Settings;
 using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelExecuters
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
+    using NORRIRA.IdentityRepository;
     [Serializable]
     internal class SignalScanExecuter : BaseExecuter<SignalScanSettings,SignalScanSettings>, NORRIRA.Services.ISignalScanExecuter 
     {
@@ -82,7 +83,7 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelExecuters
             {
                 var setting = settings as EnhancedSignalScanSettingsBase;
 
-                if (setting != null && setting.NumberOfRxAntennaPorts == NORRIRA.Services.Scan.Enums.NumberOfReceiveAntennaPort.RAP2 && Device != null)
+                if (setting != null && setting.NumberOfRxAntennaPorts == NORRIRA.Services.Scan.Enums.NumberOfReceiveAntennaPort.Two && Device != null)
                 {
                     if (Device.Options != null)
                     {

@@ -11,6 +11,7 @@ using NORRIRA.Equipment.PCTEL.ApiDevices.PctelDataLinks;
 using NORRIRA.Equipment.PCTEL.ApiDevices.PctelDevices;
 using NORRIRA.Services.Settings;
 using NORRIRA.ServiceModel;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 
 namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelExecuters
 {
@@ -31,12 +32,12 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelExecuters
 
             if (signalScanSettings != null)
             {
-                var channelContainers = Utility.ChannelHelper.CreateChannelContainers(
+                var channelContainers = PCTEL.Utility.ChannelHelper.CreateChannelContainers(
                     signalScanSettings.SelectedBands,
                     signalScanSettings.SelectedBandChannels,
                     (Application.Enums.ChannelStyle)signalScanSettings.ChannelStyle,
                     Device.PctelIdentifier,
-                    Business.BandDirections.Down);
+                    Business.BandDirections.Downlink);
 
                 foreach (var channelContainer in channelContainers)
                 {
@@ -54,8 +55,8 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelExecuters
                     krakenRequest.EnhancedTopNSignalRequestElement.OptionalNumberOfTxAntennaPorts = (byte)signalScanSettings.NumberOfTxAntennaPorts;
 
                     krakenRequest.SyncRequest.MeasurementThreshold = signalScanSettings.SyncSignalMeasurementThreshold;
-                    krakenRequest.SyncRequest.OperationalMode = (byte)Frame.Enhanced.ScanSubField.ResA;
-                    krakenRequest.SyncRequest.DataModes = (new List<uint> { (uint)Frame.Enhanced.ScanSubField.DetectAll }).AsReadOnly();
+                    krakenRequest.SyncRequest.OperationalMode = (byte)ScanSubField.ResA;
+                    krakenRequest.SyncRequest.DataModes = (new List<uint> { (uint)ScanSubField.DetectAll }).AsReadOnly();
 
                     krakenRequest.RefRequest.OptionalSubBandConfig.SubBandSize = (ushort)signalScanSettings.SubBandSize;
                     krakenRequest.RefRequest.OptionalSubBandConfig.SubBandStart = (ushort)0;
@@ -80,7 +81,7 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelExecuters
                     }
 
                     krakenRequest.RefRequest.MeasurementThreshold = signalScanSettings.ReferenceSignalMeasurementThreshold;
-                    krakenRequest.RefRequest.OperationalMode = (byte)Frame.Enhanced.ScanSubField.ResA;
+                    krakenRequest.RefRequest.OperationalMode = (byte)ScanSubField.ResA;
                     krakenRequest.RefRequest.DataModes = (new List<uint> { (uint)signalScanSettings.MeasurementMode }).AsReadOnly();
 
                     if (krakenRequest.ChannelOrFrequency.OptionalChannelList.Channels.Count > 0)

@@ -8,13 +8,14 @@ using NORRIRA.Equipment.PCTEL.Application.Enums;
 using NORRIRA.Equipment.PCTEL.Application.Request;
 using NORRIRA.Equipment.PCTEL.ApiDevices.PctelDataLinks;
 using NORRIRA.Equipment.PCTEL.ApiDevices.PctelDevices;
-using NORRIRA.Equipment.PCTEL.Properties;
 using NORRIRA.Equipment.PCTEL.Settings;
 using NORRIRA.Equipment.PCTEL.Utility;
 using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelExecuters
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
+    using NORRIRA.IdentityRepository;
     [Serializable]
     internal class SpectrumScanExecuter : BaseExecuter<SpectrumScanSettings,SpectrumScanSettings>, NORRIRA.Services.ISpectrumScanExecuter 
     {

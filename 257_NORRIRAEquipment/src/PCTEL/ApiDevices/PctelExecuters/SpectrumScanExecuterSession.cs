@@ -29,7 +29,7 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelExecuters
             {
                 var scanRange = new Business.FrequencyRange(spectrumScanSettings.StartFrequency, spectrumScanSettings.StopFrequency);
 
-                var frequencyContainers = Utility.FrequencyHelper.CreateFrequencyContainers(spectrumScanSettings.SelectedBand, spectrumScanSettings.BandDirection, scanRange, Device.PctelIdentifier);
+                var frequencyContainers = PCTEL.Utility.FrequencyHelper.CreateFrequencyContainers(spectrumScanSettings.SelectedBand, spectrumScanSettings.BandDirection, scanRange, Device.PctelIdentifier);
 
                 foreach (var frequencyContainer in frequencyContainers)
                 {

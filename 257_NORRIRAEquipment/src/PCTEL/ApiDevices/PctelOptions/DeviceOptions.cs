@@ -8,6 +8,7 @@ namespace NORRIRA.Equipment.PCTEL.ApiDevices.PctelOptions
     using NORRIRA.Equipment.Frames.PCTEL;
     using System.Linq;
     using NORRIRA.Equipment.Frames.PCTEL.Items;
+    using NORRIRA.Equipment.Frames.LANSARO;
 
     [Serializable]
     [System.CLSCompliant(false)]

@@ -1,8 +1,8 @@
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.PCTEL.Properties;
 
 namespace NORRIRA.Equipment.PCTEL.Application.Enums
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     /// <summary>
     /// In IS-856 mode, these are the only valid Normal and Wide type 2 channel styles. When measuring a Normal channel style,
     /// the C-2000 will demodulate only with Normal Reverse Link rates. Wide Type 2 channel style allows measurement of wide
@@ -34,6 +34,65 @@ namespace NORRIRA.Equipment.PCTEL.Application.Enums
         [LocalizedDescription("StringChannelStyleWide5", typeof(Resources))]
         WideType5 = 5,
         [LocalizedDescription("StringChannelStyleWide6", typeof(Resources))]
-        WideType6 = 6
+        WideType6 = 6,
+
+        // Written: the styles the band tables, settings and sessions name. The scanner's numbers for them are not in
+        // the tree; they follow on from WideType6 (guess).
+        Extended,
+        Narrow,
+        Wide,
+        Standard,
+        Forward,
+        Reverse,
+        Custom,
+        SevenDecibelPunctured,
+        EVDO,
+        IDEN,
+        Zero,
+        One,
+        Two,
+        Three,
+        Four,
+        Five,
+        Six,
+        Twenty,
+        Thirty,
+        Forty,
+        FiftyFive,
+        Sixty,
+        Hundred,
+        HundredAndFifteen,
+        Mega5,
+        Mega10,
+        Mega15,
+        Mega20,
+        Bandwidth3MHz,
+        Bandwidth5MHz,
+        Bandwidth10MHz,
+        Bandwidth15MHz,
+        Bandwidth20MHz,
+        Lte100KHz,
+        Lte1_4MHz,
+        Lte3MHz,
+        Lte5MHz,
+        Lte10MHz,
+        Lte15MHz,
+        Lte20MHz,
+        Raster100KHz,
+        SCS15kHz,
+        P100Khz,
+        P100Mhz,
+        P500Mhz,
+        P900Mhz,
+        P1350Mhz,
+        P1800Mhz,
+        P2250Mhz,
+        Frame1_SignalInfo,
+        Frame2_BCCH,
+        Frame2_RSRP,
+        Frame3_BSIC,
+        Frame4_EVDO,
+        Frame5_RSCP,
+        Frame6_CINR
     }
 }

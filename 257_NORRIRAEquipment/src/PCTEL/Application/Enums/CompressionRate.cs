@@ -1,9 +1,9 @@
 using System.ComponentModel;
 using NORRIRA.Configuration;
-using NORRIRA.Equipment.PCTEL.Properties;
 
 namespace NORRIRA.Equipment.PCTEL.Application.Enums
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
     /// <summary>
     /// STACKED mode outputs multiple measurements per packet at various compression rates.
     /// </summary>

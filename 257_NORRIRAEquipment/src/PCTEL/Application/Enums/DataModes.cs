@@ -41,6 +41,15 @@ namespace NORRIRA.Equipment.PCTEL.Application.Enums
         HRTOA = 0x1000,
         CCH = 0x4000,
         L3Message = CCH,
-        PCH = CCH
+        PCH = CCH,
+
+        // Written: the WCDMA data modes the CPICH settings clear stood nowhere; their bits are a guess, taken where
+        // none stands.
+        ActiveSetCount = 0x800,
+        DPCH = 0x2000,
+        HSPATopNShowReportingCells = 0x8000,
+        HSPMSCHActiveState = 0x10000,
+        PilotPollution = 0x20000,
+        RACH = 0x40000
     }
 }

@@ -47,6 +47,12 @@ namespace NORRIRA.Equipment.PCTEL.Application.Option
             MSWSec = BitVector32.CreateSection(32767, ProtocolCodeFillSec);
         }
 
+        // Written (it stood nowhere; OptionCode makes the option with it), as SetupMode's and ConfigurationCode's.
+        internal TupelOption(int rawValue)
+            : base(rawValue)
+        {
+        }
+
         #endregion
 
         #region Properties

@@ -23,6 +23,30 @@ namespace NORRIRA.Equipment.PCTEL.Application.Request
         private ShortField pilotPn;
         private ByteArrayField codeChannels;
 
+        // Written (it stood nowhere; the code domain session calls it): the request's fields in the order declared,
+        // the reserved bytes, then room for the code channels (the layout is a guess).
+        public CodeDomainScanRequest(short scanNumber, short numberOfCodeChannels)
+            : base(SizeOfFields(numberOfCodeChannels))
+        {
+            returnBlock = new ByteField(this);
+            this.scanNumber = new ShortField(this);
+            this.numberOfCodeChannels = new ShortField(this);
+            bandToUse = new ShortField(this);
+            protocolToScan = new ShortField(this);
+            dataMode = new ShortField(this);
+            channel = new ShortField(this);
+            channelStyle = new ByteField(this);
+            walshCodeLength = new ByteField(this);
+            chipWindowSize = new ShortField(this);
+            timingMode = new ByteField(this);
+            pilotPn = new ShortField(this);
+            new ByteArrayField(NumberOfReservedBytes, this);
+            codeChannels = new ByteArrayField(numberOfCodeChannels * ShortField.SizeOf, this);
+
+            ScanNumber = scanNumber;
+            NumberOfCodeChannels = numberOfCodeChannels;
+        }
+
         public Enums.ReturnBlock ReturnBlock
         {
             get { return (ReturnBlock)returnBlock.Value; }

@@ -25,6 +25,39 @@ namespace NORRIRA.Equipment.PCTEL.Application.Request
         private readonly ShortField numberOfChannels;
         private readonly List<ChannelData> channels;
 
+        // Written (it stood nowhere; the colour code requests call it): the request's fields in the order declared,
+        // the four reserved bytes SizeOf counts, then one channel field per channel (the layout is a guess). The
+        // scanner model the callers pass changes nothing in the layout here.
+        protected ColorCodeScanRequestBase(short scanNumber, IEnumerable<ChannelData> channels, PctelIdentifier identifier)
+            : base(SizeOf(channels))
+        {
+            this.numberOfChannelsToReturn = new ByteField(this);
+            this.outputMode = new ByteField(this);
+            this.scanNumber = new ShortField(this);
+            this.bandToUse = new ShortField(this);
+            this.protocolToScan = new ShortField(this);
+            this.dataMode = new ShortField(this);
+            this.rssiThresHold = new UShortField(this);
+            this.controlChannelMessages = new ShortField(this);
+            this.multipleColorCode = new ByteField(this);
+            this.collectionMode = new ByteField(this);
+            this.dwellingTime = new IntField(this);
+            this.numberOfChannels = new ShortField(this);
+            for (int i = 0; i < 4; i++)
+            {
+                new ByteField(this);
+            }
+
+            this.channels = new List<ChannelData>();
+            foreach (ChannelData channel in channels)
+            {
+                this.channels.Add(new ChannelDataField(this, channel.Channel));
+            }
+
+            ScanNumber = scanNumber;
+            NumberOfChannels = (short)this.channels.Count;
+        }
+
         /// <summary>
         /// Gets or sets a number of channels to be returned
         /// </summary>

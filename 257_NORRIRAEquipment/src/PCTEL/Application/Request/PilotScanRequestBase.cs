@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.DataModelProcessor;
-using NORRIRA.DataModel.FramesProcessor;
-using NORRIRA.Equipment.Frames.PCTEL.Application.Enums;
 using NORRIRA.Equipment.PCTEL.Application;
 using NORRIRA.Equipment.PCTEL.Application.Enums;
-using NORRIRA.Common.PCTEL.Enums;
+using NORRIRA.Common.LANSARO.Enums;
 using NORRIRA.Services.Scan.Enums;
 
 namespace NORRIRA.Equipment.PCTEL.Application.Request
@@ -49,6 +46,37 @@ namespace NORRIRA.Equipment.PCTEL.Application.Request
 		private ShortField m_chipWindowSize;
 		private ShortField m_pnThreshold;
 		private List<PilotBlock> m_channels;
+
+		// Written (it stood nowhere; the pilot requests call it): the request's fields in the order declared, the
+		// reserved short and byte SizeOf counts, then one pilot block per pilot (the layout is a guess).
+		protected PilotScanRequestBase(short scanNumber, IEnumerable<int> pilotList)
+			: base(SizeOf(System.Linq.Enumerable.Count(pilotList)))
+		{
+			m_returnBlock = new ByteField(this);
+			m_scanNumber = new ShortField(this);
+			m_numberOfPilots = new ShortField(this);
+			m_bandToUse = new ShortField(this);
+			m_protocolToScan = new ShortField(this);
+			m_dataMode = new ShortField(this);
+			m_channel = new ShortField(this);
+			m_channelStyle = new ByteField(this);
+			m_timeOffset = new ByteField(this);
+			m_correlationTaps = new ByteField(this);
+			m_timingMode = new ByteField(this);
+			m_chipWindowSize = new ShortField(this);
+			m_pnThreshold = new ShortField(this);
+			new ShortField(this);
+			new ByteField(this);
+
+			m_channels = new List<PilotBlock>();
+			foreach (int pilot in pilotList)
+			{
+				m_channels.Add(new PilotBlock(this, (short)pilot));
+			}
+
+			ScanNumber = scanNumber;
+			NumberOfPilots = (short)m_channels.Count;
+		}
 
 		#endregion - Static Fields -
 

@@ -17,6 +17,34 @@ namespace NORRIRA.Equipment.PCTEL.Application.Request
         private ShortField m_dataMode;
         private ByteField m_protocolSpecificParameter;
         private List<ChannelData> m_channels;
+
+        // Written (it stood nowhere; RssiScanRequest calls it): the request's fields in the order declared, the
+        // reserved bytes size() counts, then one channel data field per channel (the layout is a guess).
+        protected RssiScanRequestBase(short scanNumber, IEnumerable<ChannelData> channels)
+            : base(size(channels))
+        {
+            m_returnBlock = new ByteField(this);
+            m_outputMode = new ByteField(this);
+            m_scanNumber = new ShortField(this);
+            m_numberOfChannels = new ShortField(this);
+            m_bandToUse = new ShortField(this);
+            m_protocolToScan = new ShortField(this);
+            m_dataMode = new ShortField(this);
+            m_protocolSpecificParameter = new ByteField(this);
+            for (int i = 0; i < 5; i++)
+            {
+                new ByteField(this);
+            }
+
+            m_channels = new List<ChannelData>();
+            foreach (ChannelData channel in channels)
+            {
+                m_channels.Add(new ChannelDataField(this, channel.Channel, channel.ChannelStyle));
+            }
+
+            ScanNumber = scanNumber;
+            NumberOfChannels = (short)m_channels.Count;
+        }
         public byte ReturnBlock
         {
             get

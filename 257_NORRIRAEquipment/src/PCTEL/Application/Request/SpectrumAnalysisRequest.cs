@@ -3,9 +3,7 @@ using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.PCTEL.Application.Enums;
 using NORRIRA.Business;
-using NORRIRA.Equipment.PCTEL.Tools;
 using NORRIRA.Services.Scan.Enums;
-using NORRIRA.ServiceModel.Equipment.Enums;
 
 namespace NORRIRA.Equipment.PCTEL.Application.Request
 {
@@ -27,6 +25,26 @@ namespace NORRIRA.Equipment.PCTEL.Application.Request
 
 		private const byte LinearPowerAveraging = 1;
 		private const int NumberOfReservedBytes = 17;
+
+		// Written (it stood nowhere; the spectrum sessions call it): the request's fields in the order declared, then
+		// the reserved bytes (the layout is a guess); the sweep averages power linearly.
+		public SpectrumAnalysisRequest(short scanNumber)
+			: base(SizeOfFields())
+		{
+			returnBlock = new ByteField(this);
+			this.scanNumber = new ShortField(this);
+			numberOfPoints = new ShortField(this);
+			bandToUse = new ShortField(this);
+			dataMode = new ShortField(this);
+			startFrequencyInHz = new UIntField(this);
+			resolutionBandwidth = new UIntField(this);
+			numberOfSweeps = new ByteField(this);
+			sweepType = new ByteField(this);
+			new ByteArrayField(NumberOfReservedBytes, this);
+
+			ScanNumber = scanNumber;
+			sweepType.Value = LinearPowerAveraging;
+		}
 
 		/// <summary>
 		/// Gets or sets the return block of the Spectrum Analysis scan

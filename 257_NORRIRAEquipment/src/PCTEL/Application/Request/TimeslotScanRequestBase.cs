@@ -1,17 +1,14 @@
 using System;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.DataModelProcessor;
-using NORRIRA.DataModel.FramesProcessor;
-using NORRIRA.Equipment.Frames.PCTEL.Application.Enums;
 using NORRIRA.Equipment.PCTEL.Application;
 using NORRIRA.Equipment.PCTEL.Application.Enums;
-using NORRIRA.Common.PCTEL.Enums;
+using NORRIRA.Common.LANSARO.Enums;
 using NORRIRA.Services.Scan.Enums;
-using NORRIRA.Equipment.PCTEL.Properties;
 
 namespace NORRIRA.Equipment.PCTEL.Application.Request
 {
+    using NORRIRA.Equipment.PCTEL.Properties;
 	/// <summary>
 	/// Implements a Scan PN Request message.<br/>
 	///
@@ -42,6 +39,29 @@ namespace NORRIRA.Equipment.PCTEL.Application.Request
 		private ShortField m_channel;
 		private ByteField m_channelStyle;
 		private ByteField m_correlationTaps;
+
+		// Written (it stood nowhere; the timeslot requests call it): the request's fields in the order declared, then
+		// the eight reserved bytes SizeOf counts (the layout is a guess).
+		protected TimeslotScanRequestBase(short scanNumber)
+			: base(SizeOf)
+		{
+			m_returnBlock = new ByteField(this);
+			m_timeOffset = new ByteField(this);
+			m_scanNumber = new ShortField(this);
+			m_compressionRate = new ShortField(this);
+			m_bandToUse = new ShortField(this);
+			m_protocolToScan = new ShortField(this);
+			m_dataMode = new ShortField(this);
+			m_channel = new ShortField(this);
+			m_channelStyle = new ByteField(this);
+			m_correlationTaps = new ByteField(this);
+			for (int i = 0; i < 8; i++)
+			{
+				new ByteField(this);
+			}
+
+			ScanNumber = scanNumber;
+		}
 
 		#endregion - Static Fields -
 

@@ -22,6 +22,35 @@ namespace NORRIRA.Equipment.PCTEL.Application.Request
         private ShortField m_averagingCount;
         private ShortField m_pnThreshold;
         private bool m_systemInformation;
+
+        // Written (it stood nowhere; the TopN requests call it): the request's fields in the order declared, then the
+        // reserved fields SizeOf counts (the layout is a guess).
+        protected TopNScanRequestBase(short scanNumber)
+            : base(SizeOf)
+        {
+            m_returnBlock = new ByteField(this);
+            m_scanNumber = new ShortField(this);
+            m_numberOfPilots = new ShortField(this);
+            m_bandToUse = new ShortField(this);
+            m_protocolToScan = new ShortField(this);
+            m_dataMode = new ShortField(this);
+            m_channel = new ShortField(this);
+            m_channelStyle = new ByteField(this);
+            m_timeOffset = new ByteField(this);
+            m_correlationTaps = new ByteField(this);
+            m_timingMode = new ByteField(this);
+            m_chipWindowSize = new ShortField(this);
+            m_averagingCount = new ShortField(this);
+            m_pnThreshold = new ShortField(this);
+            new ShortField(this);
+            for (int i = 0; i < 7; i++)
+            {
+                new ByteField(this);
+            }
+
+            ScanNumber = scanNumber;
+            NumberOfPilots = 1;
+        }
         public ReturnBlock ReturnBlock
         {
             get

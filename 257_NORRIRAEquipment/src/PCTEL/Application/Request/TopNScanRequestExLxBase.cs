@@ -1,7 +1,7 @@
 using System;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.PCTEL.Application.Enums;
-using NORRIRA.Common.PCTEL.Enums;
+using NORRIRA.Common.LANSARO.Enums;
 using NORRIRA.Equipment.PCTEL.Application.Pct.Request;
 
 namespace NORRIRA.Equipment.PCTEL.Application.Request

@@ -4,7 +4,7 @@ using NORRIRA.DataModel;
 
 using NORRIRA.Equipment.PCTEL.Application.Response.Status;
 using NORRIRA.Equipment.PCTEL.Application.Enums;
-using NORRIRA.Common.PCTEL.Codes;
+using NORRIRA.Common.LANSARO.Codes;
 
 
 namespace NORRIRA.Equipment.PCTEL.Application.Response

@@ -1,5 +1,5 @@
 using System;
-using NORRIRA.Common.PCTEL.Codes;
+using NORRIRA.Common.LANSARO.Codes;
 using NORRIRA.DataModel;
 
 
@@ -43,7 +43,7 @@ namespace NORRIRA.Equipment.PCTEL.Application.Response
 		/// </summary>
 		public MessageStatus MessageStatus
 		{
-			get { return (Common.PCTEL.Codes.MessageStatus) Status; }
+			get { return (Common.LANSARO.Codes.MessageStatus) Status; }
 		}
 
 		/// <summary>

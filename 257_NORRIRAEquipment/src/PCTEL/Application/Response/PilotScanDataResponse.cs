@@ -1,5 +1,5 @@
 using System;
-using NORRIRA.Common.PCTEL.Codes;
+using NORRIRA.Common.LANSARO.Codes;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.PCTEL.Application.Enums;
 using NORRIRA.Equipment.PCTEL.Application.Response.Status;

@@ -3,7 +3,8 @@ namespace NORRIRA.Equipment.PCTEL.Application.Response
     using System;
     using NORRIRA.Equipment.PCTEL.Application.Response.Status;
     using NORRIRA.DataModel;
-    using NORRIRA.Common.PCTEL.Codes;
+    using NORRIRA.Common.LANSARO.Codes;
+    using Message = NORRIRA.Equipment.PCTEL.Application.Message;
 
     /// <summary>
     /// Pilot scan reply. The status short is always read. The scan number and the two pilot

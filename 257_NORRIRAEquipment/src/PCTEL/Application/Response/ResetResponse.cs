@@ -1,7 +1,7 @@
 using System;
 using NORRIRA.Equipment.PCTEL.Application.Response.Status;
 using NORRIRA.DataModel;
-using NORRIRA.Common.PCTEL.Codes;
+using NORRIRA.Common.LANSARO.Codes;
 
 namespace NORRIRA.Equipment.PCTEL.Application.Response
 {

@@ -4,7 +4,8 @@ namespace NORRIRA.Equipment.PCTEL.Application.Response
     using NORRIRA.Equipment.PCTEL.Application.Enums;
     using NORRIRA.Equipment.PCTEL.Application.Response.Status;
     using NORRIRA.DataModel;
-    using NORRIRA.Common.PCTEL.Codes;
+    using NORRIRA.Common.LANSARO.Codes;
+    using Message = NORRIRA.Equipment.PCTEL.Application.Message;
 
     /// <summary>
     /// Signal strength scan reply. Fields are created in frame order, so the unnamed fields stay in

@@ -4,7 +4,8 @@ namespace NORRIRA.Equipment.PCTEL.Application.Response
     using NORRIRA.DataModel;
     using NORRIRA.Equipment.PCTEL.Application.Enums;
     using NORRIRA.Equipment.PCTEL.Application.Response.Status;
-    using NORRIRA.Common.PCTEL.Codes;
+    using NORRIRA.Common.LANSARO.Codes;
+    using Message = NORRIRA.Equipment.PCTEL.Application.Message;
 
     /// <summary>
     /// Report of messages the receiver dropped, split into automatic and manual counts.

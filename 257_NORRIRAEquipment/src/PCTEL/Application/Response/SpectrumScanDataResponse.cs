@@ -3,7 +3,8 @@ namespace NORRIRA.Equipment.PCTEL.Application.Response
     using System;
     using NORRIRA.Equipment.PCTEL.Application.Response.Status;
     using NORRIRA.DataModel;
-    using NORRIRA.Common.PCTEL.Codes;
+    using NORRIRA.Common.LANSARO.Codes;
+    using Message = NORRIRA.Equipment.PCTEL.Application.Message;
 
     /// <summary>
     /// Spectrum scan reply. It implements IScanMessage rather than IStatus.
@@ -16,6 +17,13 @@ namespace NORRIRA.Equipment.PCTEL.Application.Response
         
         private ShortField m_status;
         private Int16? scanNumber = null;
+
+        // Written (it stood nowhere; the message factory reads the answer with it): the status after the header.
+        public SpectrumScanDataResponse(byte[] value, int size)
+            : base(value, size, NORRIRA.Equipment.PCTEL.Application.Enums.Direction.ReceiverToServer)
+        {
+            m_status = new ShortField(this);
+        }
 
         public ChannelOrFrequencyOrCodeChannelOrPilotNumber ChannelOrFrequencyOrCodeChannelOrPilotNumber
         {

@@ -2,16 +2,24 @@
 
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.LANSARO.Application.Elements;
+using NORRIRA.Equipment.PCTEL.Application.Elements;
 
 #endregion
 
-namespace NORRIRA.Equipment.LANSARO.Application.EX.Request
+namespace NORRIRA.Equipment.PCTEL.Application.EX.Request
 {
     [ Serializable ]
     [ CLSCompliant( false ) ]
     public class BchTopNScanRequest : BchTopNScanMessage, IScanMessage
     {
+        // Written (it stood nowhere; the CPICH session builds its request with it): the general header, then the BCH
+        // top N request (the header's identifier carries the more-elements bit).
+        public BchTopNScanRequest( )
+            : base( SizeOf )
+        {
+            AppendElement( ScanGeneralHeader.ScanGeneralHeaderId, (short)( ScanGeneralHeader.SizeOfFields - Element.SizeOfFields ), id => new ScanGeneralHeader( id, this ) );
+            AppendElement( BchTopNRequest.BchTopNRequestId, (short)( BchTopNRequest.SizeOfFields - Element.SizeOfFields ), id => new BchTopNRequest( id, this ) );
+        }
         #region Fields
 
         private const UInt16 ScanGeneralHeaderID = 0x3;

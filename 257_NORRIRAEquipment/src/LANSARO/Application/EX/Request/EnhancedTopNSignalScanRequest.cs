@@ -3,18 +3,33 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Workflow.ComponentModel.Serialization;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.LANSARO.Application.Elements;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
-using NORRIRA.Equipment.LANSARO.ApiMessages;
-using BchTopNRequest = NORRIRA.Equipment.LANSARO.Application.Elements.BchTopNRequest;
-using ScanNumberElement = NORRIRA.Equipment.LANSARO.Application.Elements.ScanNumber;
+using NORRIRA.Equipment.PCTEL.Application.Elements;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
+using BchTopNRequest = NORRIRA.Equipment.PCTEL.Application.Elements.BchTopNRequest;
+using ScanNumberElement = NORRIRA.Equipment.PCTEL.Application.Elements.ScanNumber;
+using MessageMode = NORRIRA.Equipment.PCTEL.Application.Elements.MessageMode;
+using SchedulerMode = NORRIRA.Equipment.PCTEL.Application.Elements.SchedulerMode;
 
-namespace NORRIRA.Equipment.LANSARO.Application.EX.Request
+namespace NORRIRA.Equipment.PCTEL.Application.EX.Request
 {
     [Serializable]
     [CLSCompliant(false)]
     public class EnhancedTopNSignalScanRequest : EnhancedTopNSignalScanMessage, IScanMessage
     {
+        // Written (it stood nowhere; the signal scan session builds its request with it): the elements SizeOfChannels
+        // counts, in its order, the channel list holding the channels to scan.
+        public EnhancedTopNSignalScanRequest(IEnumerable<ChannelData> channels)
+            : base(SizeOfChannels(channels))
+        {
+            short content = (short)-Element.SizeOfFields;
+            AppendElement(TopNSignalMeasurementRequest.TopNSignalMeasurementRequestId, (short)(TopNSignalMeasurementRequest.SizeOfFields + content), id => new TopNSignalMeasurementRequest(id, this));
+            AppendElement(ScanNumberElement.ScanNumberId, (short)(ScanNumberElement.SizeOfFields + content), id => new ScanNumberElement(id, this));
+            AppendElement(SyncSignal.SyncSignalId, (short)(SyncSignal.SizeOfFields + content), id => new SyncSignal(id, this));
+            AppendElement(EnhancedReferenceSignal.EnhancedReferenceSignalId, (short)(EnhancedReferenceSignal.SizeOfFields + content), id => new EnhancedReferenceSignal(id, this));
+            AppendElement(MessageMode.MessageModeId, (short)(MessageMode.SizeOfFields + content), id => new MessageMode(id, this));
+            AppendElement(SchedulerMode.SchedulerModeId, (short)(SchedulerMode.SizeOfFields + content), id => new SchedulerMode(id, this));
+            AppendElement(ChannelList.ChannelListId, (short)(ChannelList.SizeOfFields(channels.Count()) + content), id => new ChannelList(id, this, channels));
+        }
         public short ScanNumber
         {
             get

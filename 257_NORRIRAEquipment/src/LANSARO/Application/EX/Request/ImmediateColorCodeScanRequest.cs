@@ -4,12 +4,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq; // Count
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.LANSARO.Application.Elements;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Elements;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
 
 #endregion
 
-namespace NORRIRA.Equipment.LANSARO.Application.EX.Request
+namespace NORRIRA.Equipment.PCTEL.Application.EX.Request
 {
 	[ Serializable ]
 
@@ -32,6 +32,32 @@ namespace NORRIRA.Equipment.LANSARO.Application.EX.Request
 		#endregion
 
 		#region Constructors
+
+		// Written (the region stood empty): the request's fields in the order declared, the ten reserved bytes size()
+		// counts, then one channel field per channel (the layout is a guess).
+		public ImmediateColorCodeScanRequest( IEnumerable<ChannelData> channels )
+			: base( size( channels ) )
+		{
+			m_nrOfChannelsToReturn = new ByteField( this );
+			m_outputMode = new ByteField( this );
+			m_bandToUse = new ShortField( this );
+			m_protocolToScan = new ShortField( this );
+			m_dataMode = new ShortField( this );
+			m_rssiThresHold = new UShortField( this );
+			m_controlChannelMessages = new ShortField( this );
+			m_multipleColorCode = new ByteField( this );
+			m_collectionMode = new ByteField( this );
+			m_numberOfChannels = new ShortField( this );
+			new ByteArrayField( 10, this );
+
+			m_channels = new List<ChannelData>( );
+			foreach ( ChannelData channel in channels )
+			{
+				m_channels.Add( new ChannelDataField( this, channel.Channel ) );
+			}
+
+			m_numberOfChannels.Value = (Int16)m_channels.Count;
+		}
 
 		#endregion
 

@@ -1,7 +1,7 @@
 using System;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
 
-namespace NORRIRA.Equipment.LANSARO.Application.EX.Request
+namespace NORRIRA.Equipment.PCTEL.Application.EX.Request
 {
     //--------------------------- CLASS ---------------------------------
     /// <summary>

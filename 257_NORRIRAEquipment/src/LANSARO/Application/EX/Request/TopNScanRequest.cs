@@ -1,9 +1,9 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using NORRIRA.Equipment.LANSARO.Application.Request;
+using NORRIRA.Equipment.PCTEL.Application.Request;
 using NORRIRA.Services.Scan.Enums;
 
-namespace NORRIRA.Equipment.LANSARO.Application.EX.Request
+namespace NORRIRA.Equipment.PCTEL.Application.EX.Request
 {
     //--------------------------- CLASS ---------------------------------
     /// <summary>
@@ -22,7 +22,7 @@ namespace NORRIRA.Equipment.LANSARO.Application.EX.Request
             : base(scanNumber)
         {
             ReuseFactor = 0;
-            this.MeasurementMode = MeasurementMode.PilotWalsh;
+            this.MeasurementMode = MeasurementMode.HighDynamic;
             PilotWindowLength = 64;
         }
 
@@ -109,7 +109,7 @@ namespace NORRIRA.Equipment.LANSARO.Application.EX.Request
             {
                 if (value == NORRIRA.Services.Scan.Enums.WindowSearch.VeryWide)
                     throw new ArgumentOutOfRangeException("value",
-                        Frames.LANSARO.Properties.Resources.WindowSearchVeryWideNotValidInContext);
+                        Frames.PCTEL.Properties.Resources.WindowSearchVeryWideNotValidInContext);
                 base.WindowSearch = value;
             }
         }

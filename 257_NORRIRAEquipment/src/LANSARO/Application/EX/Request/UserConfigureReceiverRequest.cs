@@ -1,10 +1,10 @@
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
-using NORRIRA.Equipment.LANSARO.Application.Elements;
-using NORRIRA.Equipment.LANSARO.Application.EX;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Elements;
+using NORRIRA.Equipment.PCTEL.Application.EX;
 
-namespace NORRIRA.Equipment.LANSARO.Application.EX.Request
+namespace NORRIRA.Equipment.PCTEL.Application.EX.Request
 {
 	[System.Serializable()]
 	[System.CLSCompliant(false)]

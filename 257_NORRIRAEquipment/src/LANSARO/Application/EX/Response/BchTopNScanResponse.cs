@@ -1,9 +1,9 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.LANSARO.Application.Elements;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Elements;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
 
-namespace NORRIRA.Equipment.LANSARO.Application.EX.Response
+namespace NORRIRA.Equipment.PCTEL.Application.EX.Response
 {
 	[Serializable]
 	[CLSCompliant(false)]

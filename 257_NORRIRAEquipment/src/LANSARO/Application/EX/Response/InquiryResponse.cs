@@ -4,19 +4,16 @@ using System.Linq;
 using Microsoft.Ccr.Core;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.LANSARO.Application.Elements;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
-using NORRIRA.Equipment.LANSARO.Application.Exception;
-using NORRIRA.Equipment.LANSARO.Application.Interfaces;
-using NORRIRA.Equipment.LANSARO.Application.Option;
-using NORRIRA.Equipment.LANSARO.Application.Request;
-using NORRIRA.Equipment.LANSARO.Application.Response.Status;
-using NORRIRA.Services.Interfaces;
-using AvailableInterfaces = NORRIRA.Equipment.LANSARO.Application.Enums.AvailableInterfaces;
-using Element = NORRIRA.Equipment.LANSARO.Application.Elements.Element;
-using Inquiry = NORRIRA.Equipment.LANSARO.Application.Elements.Inquiry;
+using NORRIRA.Equipment.PCTEL.Application.Elements;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Option;
+using NORRIRA.Equipment.PCTEL.Application.Request;
+using NORRIRA.Equipment.PCTEL.Application.Response.Status;
+using AvailableInterfaces = NORRIRA.Equipment.PCTEL.Application.Enums.AvailableInterfaces;
+using Element = NORRIRA.Equipment.PCTEL.Application.Element;
+using Inquiry = NORRIRA.Equipment.PCTEL.Application.Elements.Inquiry;
 
-namespace NORRIRA.Equipment.LANSARO.Application.EX.Response
+namespace NORRIRA.Equipment.PCTEL.Application.EX.Response
 {
     /// <summary>
     ///  Encapsulates a EX:Inquiry response 
@@ -54,7 +51,7 @@ namespace NORRIRA.Equipment.LANSARO.Application.EX.Response
             get
             {
                 Version version = null;
-                var element = GetElement((ushort)ElementOperationCode.LansaroInquiryInfo) as Inquiry;
+                var element = GetElement((ushort)ElementOperationCode.PctelInquiryInfo) as Inquiry;
                 if (element != null)
                     version = element.EICDVersion;
                 else
@@ -67,14 +64,14 @@ namespace NORRIRA.Equipment.LANSARO.Application.EX.Response
         /// <summary>
         /// Gets the type of the mobile receiver.
         /// </summary>
-        public LansaroIdentifier LansaroIdentifier
+        public PctelIdentifier PctelIdentifier
         {
             get
             {
-                var type = LansaroIdentifier.None;
-                var element = GetElement((ushort)ElementOperationCode.LansaroInquiryInfo) as Inquiry;
+                var type = PctelIdentifier.None;
+                var element = GetElement((ushort)ElementOperationCode.PctelInquiryInfo) as Inquiry;
                 if (element != null)
-                    type = element.LansaroIdentifier;
+                    type = element.PctelIdentifier;
 
                 return type;
             }
@@ -88,7 +85,7 @@ namespace NORRIRA.Equipment.LANSARO.Application.EX.Response
             get
             {
                 var ifaces = AvailableInterfaces.None;
-                var element = GetElement((ushort)ElementOperationCode.LansaroInquiryInfo) as Inquiry;
+                var element = GetElement((ushort)ElementOperationCode.PctelInquiryInfo) as Inquiry;
                 if (element != null)
                     ifaces = element.AvailableInterface;
                 return ifaces;
@@ -103,7 +100,7 @@ namespace NORRIRA.Equipment.LANSARO.Application.EX.Response
             get
             {
                 short gpsType = 0;
-                var element = GetElement((ushort)ElementOperationCode.LansaroInquiryInfo) as Inquiry;
+                var element = GetElement((ushort)ElementOperationCode.PctelInquiryInfo) as Inquiry;
                 if (element != null)
                 {
                     gpsType = element.GPSModuleIdentity;
@@ -137,7 +134,7 @@ namespace NORRIRA.Equipment.LANSARO.Application.EX.Response
             get
             {
                 ElectronicSerialNumber esn = null;
-                var element = GetElement((ushort)ElementOperationCode.LansaroInquiryInfo) as Inquiry;
+                var element = GetElement((ushort)ElementOperationCode.PctelInquiryInfo) as Inquiry;
                 if (element != null)
                     esn = element.ElectronicSerialNumber;
                 else
@@ -155,7 +152,7 @@ namespace NORRIRA.Equipment.LANSARO.Application.EX.Response
             get
             {
                 Version version = null;
-                var element = GetElement((ushort)ElementOperationCode.LansaroInquiryInfo) as Inquiry;
+                var element = GetElement((ushort)ElementOperationCode.PctelInquiryInfo) as Inquiry;
                 if (element != null)
                     version = element.DspSoftwareVersion;
                 else
@@ -172,7 +169,7 @@ namespace NORRIRA.Equipment.LANSARO.Application.EX.Response
             get
             {
                 Version version = null;
-                var element = GetElement((ushort)ElementOperationCode.LansaroInquiryInfo) as Inquiry;
+                var element = GetElement((ushort)ElementOperationCode.PctelInquiryInfo) as Inquiry;
                 if (element != null)
                 {
                     version = element.MainBoardHardwareVersion;
@@ -195,7 +192,7 @@ namespace NORRIRA.Equipment.LANSARO.Application.EX.Response
             get
             {
                 short value = 0;
-                var element = GetElement((ushort)ElementOperationCode.LANSAROInquiryOptions) as InquiryOps;
+                var element = GetElement((ushort)ElementOperationCode.PCTELInquiryOptions) as InquiryOps;
                 if (element != null)
                     value = element.NumberOfValidOptions;
                 return value;
@@ -210,7 +207,7 @@ namespace NORRIRA.Equipment.LANSARO.Application.EX.Response
             get
             {
                 IEnumerable<OptionCode> opcodes = null;
-                var element = GetElement((ushort)ElementOperationCode.LANSAROInquiryOptions) as InquiryOps;
+                var element = GetElement((ushort)ElementOperationCode.PCTELInquiryOptions) as InquiryOps;
                 if (element != null)
                 {
                     opcodes = element.Options;
@@ -231,7 +228,7 @@ namespace NORRIRA.Equipment.LANSARO.Application.EX.Response
             get
             {
                 short value = 0;
-                var element = GetElement((ushort)ElementOperationCode.LansaroInquiryInfo) as Inquiry;
+                var element = GetElement((ushort)ElementOperationCode.PctelInquiryInfo) as Inquiry;
                 if (element != null)
                     value = element.NumberOfBandCodes;
                 return value;
@@ -246,7 +243,7 @@ namespace NORRIRA.Equipment.LANSARO.Application.EX.Response
             get
             {
                 System.Collections.Generic.IEnumerable<RFDeviceBandCode> codes = null;
-                var element = GetElement((ushort)ElementOperationCode.LansaroInquiryInfo) as Inquiry;
+                var element = GetElement((ushort)ElementOperationCode.PctelInquiryInfo) as Inquiry;
                 if (element != null)
                 {
                     codes = element.BandCodes;
@@ -271,13 +268,13 @@ namespace NORRIRA.Equipment.LANSARO.Application.EX.Response
 
             switch (Element.GetIdentifier(identifier))
             {
-                case (ushort)ElementOperationCode.LansaroInquiryInfo:
+                case (ushort)ElementOperationCode.PctelInquiryInfo:
                     element = new Inquiry(identifier, this);
                     break;
                 case (ushort)ElementOperationCode.RBLInfoStruct:
                     element = new RFBoardLogic(identifier, this);
                     break;
-                case (ushort)ElementOperationCode.LANSAROInquiryOptions:
+                case (ushort)ElementOperationCode.PCTELInquiryOptions:
                     element = new InquiryOps(identifier, this);
                     break;
                 default:

@@ -1,8 +1,8 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.LANSARO.Application.Elements;
+using NORRIRA.Equipment.PCTEL.Application.Elements;
 
-namespace NORRIRA.Equipment.LANSARO.Application.EX.Response
+namespace NORRIRA.Equipment.PCTEL.Application.EX.Response
 {
     /// <summary>
     /// TopNSignal Scan Response message.

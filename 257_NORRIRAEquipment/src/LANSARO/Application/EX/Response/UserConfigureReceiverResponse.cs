@@ -2,11 +2,10 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.LANSARO.Application.Elements;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
-using NORRIRA.Equipment.LANSARO.Application.Exception;
+using NORRIRA.Equipment.PCTEL.Application.Elements;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
 
-namespace NORRIRA.Equipment.LANSARO.Application.EX.Response
+namespace NORRIRA.Equipment.PCTEL.Application.EX.Response
 {
     [Serializable]
     [CLSCompliant(false)]

@@ -1,6 +1,6 @@
 using System;
 
-namespace NORRIRA.Equipment.LANSARO.Application.LX.Request
+namespace NORRIRA.Equipment.PCTEL.Application.LX.Request
 {
     //--------------------------- CLASS ---------------------------------
     /// <summary>

@@ -1,10 +1,10 @@
 using System;
 using System.Linq;
-using NORRIRA.Equipment.LANSARO.Application.Enums;
-using NORRIRA.Equipment.LANSARO.Application.Request;
+using NORRIRA.Equipment.PCTEL.Application.Enums;
+using NORRIRA.Equipment.PCTEL.Application.Request;
 using NORRIRA.Services.Scan.Enums;
 
-namespace NORRIRA.Equipment.LANSARO.Application.LX.Request
+namespace NORRIRA.Equipment.PCTEL.Application.LX.Request
 {
     //--------------------------- CLASS ---------------------------------
     /// <summary>

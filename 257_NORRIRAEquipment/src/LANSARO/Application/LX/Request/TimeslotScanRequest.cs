@@ -1,7 +1,7 @@
 using System;
-using NORRIRA.Equipment.LANSARO.Application.Request;
+using NORRIRA.Equipment.PCTEL.Application.Request;
 
-namespace NORRIRA.Equipment.LANSARO.Application.LX.Request
+namespace NORRIRA.Equipment.PCTEL.Application.LX.Request
 {
     //--------------------------- CLASS ---------------------------------
     /// <summary>

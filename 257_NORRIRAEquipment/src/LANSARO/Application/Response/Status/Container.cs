@@ -1,6 +1,6 @@
 using System;
 
-namespace NORRIRA.Equipment.LANSARO.Application.Response.Status
+namespace NORRIRA.Equipment.PCTEL.Application.Response.Status
 {
     [Serializable]
     public class Container
@@ -10,6 +10,12 @@ namespace NORRIRA.Equipment.LANSARO.Application.Response.Status
 		internal Container(short statusCode)
         {
 			StatusCode = statusCode;
+		}
+
+		// Written (the sessions make containers of message statuses as well): the status's code.
+		internal Container(NORRIRA.Common.LANSARO.Codes.MessageStatus status)
+			: this((short)status)
+		{
 		}
 
         internal bool Succeeded()

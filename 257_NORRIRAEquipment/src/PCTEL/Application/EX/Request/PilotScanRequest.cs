@@ -2,10 +2,7 @@ using System;
 using System.Linq;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.DataModelProcessor;
-using NORRIRA.DataModel.FramesProcessor;
 
-using NORRIRA.Equipment.Frames.PCTEL.Application.Enums;
 using NORRIRA.Equipment.PCTEL.Application.Request;
 using NORRIRA.Services.Scan.Enums;
 
@@ -41,7 +38,7 @@ namespace NORRIRA.Equipment.PCTEL.Application.EX.Request
 			: base(scanNumber, pilotList)
 		{
 			this.CorrelationTaps = NORRIRA.Equipment.PCTEL.Application.EX.CorrelationTaps.SetCorrelationTaps(0, this.CorrelationTaps);
-			this.MeasurementMode = MeasurementMode.MrcMode;
+			this.MeasurementMode = MeasurementMode.HighDynamic;
 			this.PilotWindowLength = 64;
 		}
 

@@ -17,7 +17,7 @@ namespace NORRIRA.Equipment.PCTEL.Application.EX.Request
         {
             // A new request starts in timeslot measurement with tracking priority. Both modes are
             // written into CorrelationTaps.
-            MeasurementMode = MeasurementMode.Timeslot;
+            MeasurementMode = MeasurementMode.HighDynamic;
             this.PriorityMode = PriorityMode.Tracking;
         }
 

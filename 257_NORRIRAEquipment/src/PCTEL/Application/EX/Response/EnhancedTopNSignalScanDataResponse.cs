@@ -2,6 +2,7 @@ using System;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.PCTEL.Application.Elements;
 using NORRIRA.Equipment.PCTEL.Application.Enums;
+using MessageMode = NORRIRA.Equipment.PCTEL.Application.Elements.MessageMode;
 
 namespace NORRIRA.Equipment.PCTEL.Application.EX.Response
 {
@@ -27,7 +28,7 @@ namespace NORRIRA.Equipment.PCTEL.Application.EX.Response
                 // General is returned when no ChannelList element is present, including replies
                 // that carry only a FrequencyList.
                 var value = ProtocolCode.General;
-                if (GetElement(ChannelList.Identifier) is ChannelList element)
+                if (GetElement(ChannelList.ChannelListId) is ChannelList element)
                 {
                     value = element.ProtocolToScan;
                 }
@@ -44,31 +45,31 @@ namespace NORRIRA.Equipment.PCTEL.Application.EX.Response
             // block types must match this message's identifiers.
             switch (Element.GetIdentifier(identifier))
             {
-                case AbsoluteTimestamp.Identifier:
+                case AbsoluteTimestamp.AbsoluteTimestampId:
                     element = new AbsoluteTimestamp(identifier, this);
                     break;
-                case Elements.ScanNumber.Identifier:
+                case Application.Elements.ScanNumber.ScanNumberId:
                     element = new ScanNumber(identifier, this);
                     break;
-                case LoopCount.Identifier:
+                case LoopCount.LoopCountId:
                     element = new LoopCount(identifier, this);
                     break;
-                case ChannelList.Identifier:
+                case ChannelList.ChannelListId:
                     element = new ChannelList(identifier, this);
                     break;
-                case EnhancedTopNSignalMeasurementResponse.Identifier:
+                case EnhancedTopNSignalMeasurementResponse.EnhancedTopNSignalMeasurementResponseId:
                     element = new EnhancedTopNSignalMeasurementResponse(identifier, this);
                     break;
-                case SyncSignalDataBlock.Identifier:
+                case SyncSignalDataBlock.SyncSignalDataBlockId:
                     element = new SyncSignalDataBlock(identifier, this);
                     break;
-                case EnhancedReferenceSignalDataBlock.Identifier:
+                case EnhancedReferenceSignalDataBlock.EnhancedReferenceSignalDataBlockId:
                     element = new EnhancedReferenceSignalDataBlock(identifier, this);
                     break;
-                case MessageMode.Identifier:
+                case MessageMode.MessageModeId:
                     element = new MessageMode(identifier, this);
                     break;
-                case FrequencyList.Identifier:
+                case FrequencyList.FrequencyListId:
                     element = new FrequencyList(identifier, this);
                     break;
             }
@@ -91,7 +92,7 @@ namespace NORRIRA.Equipment.PCTEL.Application.EX.Response
             {
                 // -1 means the reply holds no ScanNumber element.
                 var value = (short)-1;
-                if (GetElement(Elements.ScanNumber.Identifier) is ScanNumber element)
+                if (GetElement(Application.Elements.ScanNumber.ScanNumberId) is ScanNumber element)
                 {
                     value = element.ListNumber;
                 }

@@ -20,7 +20,7 @@ namespace NORRIRA.Equipment.PCTEL.Application.EX.Response
             Element element = null;
             var id = Element.GetIdentifier(identifier);
             // Only RemainingCapacity is recognised. Every other element identifier yields null.
-            if (RemainingCapacity.Identifier == id)
+            if (RemainingCapacity.RemainingCapacityIdentifier == id)
                 element = new RemainingCapacity(identifier, this);
 
             return element;
@@ -32,7 +32,7 @@ namespace NORRIRA.Equipment.PCTEL.Application.EX.Response
             {
                 // -1 means the reply holds no RemainingCapacity element.
                 var value = (short)-1;
-                var element = GetElement(RemainingCapacity.Identifier);
+                var element = GetElement(RemainingCapacity.RemainingCapacityIdentifier);
                 if (null != element)
                 {
                     var e = element as RemainingCapacity;

@@ -1,11 +1,9 @@
 using System;
-using NORRIRA.Common.PCTEL.Codes;
+using NORRIRA.Common.LANSARO.Codes;
 using NORRIRA.Core.Trace;
-using NORRIRA.Core.Trace.Listeners;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.PCTEL.Application.Enums;
 using NORRIRA.Equipment.PCTEL.Application.Response.Status;
-using NORRIRA.Equipment.PCTEL.Tools;
 using NORRIRA.Services.Scan;
 
 namespace NORRIRA.Equipment.PCTEL.Application.EX.Response

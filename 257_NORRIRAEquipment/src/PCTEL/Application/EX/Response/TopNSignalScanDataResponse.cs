@@ -2,6 +2,7 @@ using System;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.PCTEL.Application.Elements;
 using NORRIRA.Equipment.PCTEL.Application.Enums;
+using MessageMode = NORRIRA.Equipment.PCTEL.Application.Elements.MessageMode;
 
 namespace NORRIRA.Equipment.PCTEL.Application.EX.Response
 {
@@ -21,7 +22,7 @@ namespace NORRIRA.Equipment.PCTEL.Application.EX.Response
                 // General is returned when no ChannelList element is present, including replies
                 // that carry only a FrequencyList.
                 var value = ProtocolCode.General;
-                if (GetElement(ChannelList.Identifier) is ChannelList element)
+                if (GetElement(ChannelList.ChannelListId) is ChannelList element)
                 {
                     value = element.ProtocolToScan;
                 }
@@ -38,31 +39,31 @@ namespace NORRIRA.Equipment.PCTEL.Application.EX.Response
             // reference-signal blocks, not the enhanced ones.
             switch (Element.GetIdentifier(identifier))
             {
-                case Elements.ScanNumber.Identifier:
+                case Application.Elements.ScanNumber.ScanNumberId:
                     element = new ScanNumber(identifier, this);
                     break;
-                case MessageMode.Identifier:
+                case MessageMode.MessageModeId:
                     element = new MessageMode(identifier, this);
                     break;
-                case LoopCount.Identifier:
+                case LoopCount.LoopCountId:
                     element = new LoopCount(identifier, this);
                     break;
-                case ChannelList.Identifier:
+                case ChannelList.ChannelListId:
                     element = new ChannelList(identifier, this);
                     break;
-                case FrequencyList.Identifier:
+                case FrequencyList.FrequencyListId:
                     element = new FrequencyList(identifier, this);
                     break;
-                case AbsoluteTimestamp.Identifier:
+                case AbsoluteTimestamp.AbsoluteTimestampId:
                     element = new AbsoluteTimestamp(identifier, this);
                     break;
-                case TopNSignalMeasurementResponse.Identifier:
+                case TopNSignalMeasurementResponse.TopNSignalMeasurementResponseId:
                     element = new TopNSignalMeasurementResponse(identifier, this);
                     break;
-                case SyncSignalDataBlock.Identifier:
+                case SyncSignalDataBlock.SyncSignalDataBlockId:
                     element = new SyncSignalDataBlock(identifier, this);
                     break;
-                case ReferenceSignalDataBlock.Identifier:
+                case ReferenceSignalDataBlock.ReferenceSignalDataBlockId:
                     element = new ReferenceSignalDataBlock(identifier, this);
                     break;
             }
@@ -85,7 +86,7 @@ namespace NORRIRA.Equipment.PCTEL.Application.EX.Response
             {
                 // -1 means the reply holds no ScanNumber element.
                 var value = (short)-1;
-                if (GetElement(Elements.ScanNumber.Identifier) is ScanNumber element)
+                if (GetElement(Application.Elements.ScanNumber.ScanNumberId) is ScanNumber element)
                 {
                     value = element.ListNumber;
                 }

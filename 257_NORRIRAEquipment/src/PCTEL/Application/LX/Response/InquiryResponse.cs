@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using NORRIRA.Common.PCTEL.Codes;
+using NORRIRA.Common.LANSARO.Codes;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.PCTEL.Application.Enums;
 using NORRIRA.Equipment.PCTEL.Application.Option;
@@ -130,8 +130,8 @@ namespace NORRIRA.Equipment.PCTEL.Application.LX.Response
             {
                 // Counts the bands that are not None, so the result is 0 to 2 and matches the
                 // count of BandCodes.
-                return (Int16)((Band1 == RFDeviceBandCode.None ? 0 : 1) +
-					(Band2 == RFDeviceBandCode.None ? 0 : 1));
+                return (Int16)((Band1 == RFDeviceBandCode.NotInstalled ? 0 : 1) +
+					(Band2 == RFDeviceBandCode.NotInstalled ? 0 : 1));
             }
         }
 
@@ -140,10 +140,10 @@ namespace NORRIRA.Equipment.PCTEL.Application.LX.Response
             get
             {
                 List<RFDeviceBandCode> codes = new List<RFDeviceBandCode>();
-                if (Band1 != RFDeviceBandCode.None)
+                if (Band1 != RFDeviceBandCode.NotInstalled)
                     codes.Add(Band1);
 
-                if (Band2 != RFDeviceBandCode.None)
+                if (Band2 != RFDeviceBandCode.NotInstalled)
                     codes.Add(Band2);
 
                 return codes;

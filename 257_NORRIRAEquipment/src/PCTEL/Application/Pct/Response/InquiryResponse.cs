@@ -74,7 +74,7 @@ namespace NORRIRA.Equipment.PCTEL.Application.Pct.Response
                 get
                 {
                     return (from option in Options
-                            where option.ProtocolCode == ProtocolCode.GeneralOptions && (GeneralOption)option == GeneralOption.GPSNavigation
+                            where option.ProtocolCode == ProtocolCode.General && (GeneralOption)option == GeneralOption.GPSNavigation
                             select (GeneralOption)option).FirstOrDefault() == GeneralOption.GPSNavigation;
                 }
             }
@@ -139,9 +139,9 @@ namespace NORRIRA.Equipment.PCTEL.Application.Pct.Response
             /// <summary>
             /// Gets the message status.
             /// </summary>
-            public Common.PCTEL.Codes.MessageStatus MessageStatus
+            public Common.LANSARO.Codes.MessageStatus MessageStatus
             {
-                get { return (Common.PCTEL.Codes.MessageStatus)this.Status; }
+                get { return (Common.LANSARO.Codes.MessageStatus)this.Status; }
             }
 
             public Container Container

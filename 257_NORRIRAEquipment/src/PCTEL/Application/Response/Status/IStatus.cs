@@ -1,4 +1,4 @@
-using NORRIRA.Common.PCTEL.Codes;
+using NORRIRA.Common.LANSARO.Codes;
 
 namespace NORRIRA.Equipment.PCTEL.Application.Response.Status
 {

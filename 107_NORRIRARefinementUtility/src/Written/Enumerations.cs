@@ -1,0 +1,549 @@
+// Written for the build: value sets that this part's files (and the information element and refinement parts that
+// import NORRIRA.Refinement.Utility) name and that stood nowhere. Members are those the code names. Where the value is
+// cast from a decoded field, the number is the field's coding (3GPP TS 24.008, 24.301, 44.018, 36.331); elsewhere the
+// order of the part's Extends* string tables is kept (a guess where no number is given).
+namespace NORRIRA.Refinement.Utility
+{
+    /// <summary>EMM cause (3GPP TS 24.301, 9.9.3.9); None and Timeout are the refinement's own.</summary>
+    public enum EmmCauseValue
+    {
+        None = 0,
+        ImsiUnknownInHss = 2,
+        IllegalUe = 3,
+        ImeiNotAccepted = 5,
+        IllegalMe = 6,
+        EpsServicesNotAllowed = 7,
+        EpsServicesAndNonEpsServicesNotAllowed = 8,
+        UeIdentityCannotBeDerivedByTheNetwork = 9,
+        ImplicitlyDetached = 10,
+        PlmnNotAllowed = 11,
+        TrackingAreaNotAllowed = 12,
+        RoamingNotAllowedInThisTrackingArea = 13,
+        EpsServicesNotAllowedInThisPlmn = 14,
+        NoSuitableCellsInTrackingArea = 15,
+        MscTemporarilyNotReachable = 16,
+        NetworkFailure = 17,
+        CsDomainNotAvailable = 18,
+        EsmFailure = 19,
+        MacFailure = 20,
+        SynchFailure = 21,
+        Congestion = 22,
+        UeSecurityCapabilitiesMismatch = 23,
+        SecurityModeRejectedUnspecified = 24,
+        NotAuthorizedForThisCsg = 25,
+        NonEpsAuthenticationUnacceptable = 26,
+        CsFallbackCallEstablishmentNotAllowed = 38,
+        CsDomainTemporarilyNotAvailable = 39,
+        NoEpsBearerContextActivated = 40,
+        SemanticallyIncorrectMessage = 95,
+        InvalidMandatoryInformation = 96,
+        MessageTypeNonexistentOrNotImplemented = 97,
+        MessageTypeNotCompatibleWithTheProtocolState = 98,
+        InformationElementNonexistentOrNotImplemented = 99,
+        ConditionalIeError = 100,
+        MessageNotCompatibleWithTheProtocolState = 101,
+        // Not a coded cause: the refinement's own outcome when no answer came (number a guess, above the byte range).
+        Timeout = 256,
+    }
+
+    /// <summary>MM cause (3GPP TS 24.008, 10.5.3.6).</summary>
+    public enum MmCauseValue
+    {
+        ImsiUnknownInHlr = 2,
+        IllegalMs = 3,
+        ImsiUnknownInVlr = 4,
+        ImeiNotAccepted = 5,
+        IllegalMe = 6,
+        PlmnNotAllowed = 11,
+        LocationAreaNotAllowed = 12,
+        RoamingNotAllowedInThisLocationArea = 13,
+        NoSuitableCellsInLocationArea = 15,
+        NetworkFailure = 17,
+        MacFailure = 20,
+        SynchFailure = 21,
+        Congestion = 22,
+        GsmAuthenticationUnacceptable = 23,
+        ServiceOptionNotSupported = 32,
+        RequestedServiceOptionNotSubscribed = 33,
+        ServiceOptionTemporarilyOutOfOrder = 34,
+        CallCannotBeIdentified = 38,
+        RetryUponEntryIntoNewCell = 48,
+        SemanticallyIncorrectMessage = 95,
+        InvalidMandatoryInformation = 96,
+        MessageTypeNonexistentOrNotImplemented = 97,
+        MessageTypeNotCompatibleWithTheProtocolState = 98,
+        InformationElementNonexistentOrNotImplemented = 99,
+        ConditionalIeError = 100,
+        MessageNotCompatibleWithTheProtocolState = 101,
+        ProtocolErrorUnspecified = 111,
+    }
+
+    /// <summary>GMM cause (3GPP TS 24.008, 10.5.5.14); NormalEvent is the refinement's own (no cause).</summary>
+    public enum GmmCauseValue
+    {
+        NormalEvent = 0,
+        ImsiUnknownInHlr = 2,
+        IllegalMs = 3,
+        IllegalMe = 6,
+        GprsServicesNotAllowed = 7,
+        GprsServicesAndNonGprsServicesNotAllowed = 8,
+        MsIdentityCannotBeDerivedByTheNetwork = 9,
+        ImplicitlyDetached = 10,
+        PlmnNotAllowed = 11,
+        LocationAreaNotAllowed = 12,
+        RoamingNotAllowedInThisLocationArea = 13,
+        GprsServicesNotAllowedInThisPlmn = 14,
+        NoSuitableCellsInLocationArea = 15,
+        MscTemporarilyNotReachable = 16,
+        NetworkFailure = 17,
+        MacFailure = 20,
+        SynchFailure = 21,
+        Congestion = 22,
+        GsmAuthenticationUnacceptable = 23,
+        NoPdpContextActivated = 40,
+        RetryUponEntryIntoAnewCell = 48,
+        SemanticallyIncorrectMessage = 95,
+        InvalidMandatoryInformation = 96,
+        MessageTypeNonexistentOrNotImplemented = 97,
+        MessageTypeNotCompatibleWithTheProtocolState = 98,
+        InformationElementNonexistentOrNotImplemented = 99,
+        ConditionalIeError = 100,
+        MessageNotCompatibleWithTheProtocolState = 101,
+        ProtocolErrorUnspecified = 111,
+    }
+
+    /// <summary>RR cause (3GPP TS 44.018, 10.5.2.31).</summary>
+    public enum GsmRrCauseValue
+    {
+        NormalEvent = 0,
+        AbnormalReleaseUnspecified = 1,
+        AbnormalReleaseChannelUnacceptable = 2,
+        AbnormalReleaseTimerExpired = 3,
+        AbnormalReleaseNoActivityOnTheRadioPath = 4,
+        PreemptiveRelease = 5,
+        UtranConfigurationUnknown = 6,
+        HandoverImpossibleTimingAdvanceOutOfRange = 8,
+        ChannelModeUnacceptable = 9,
+        FrequencyNotImplemented = 10,
+        OriginatorOrTalkerLeavingGroupCallArea = 11,
+        LowerLayerFailure = 12,
+        CallAlreadyCleared = 65,
+        SemanticallyIncorrectMessage = 95,
+        InvalidMandatoryInformation = 96,
+        MessageTypeNonexistentOrNotImplemented = 97,
+        MessageTypeNotCompatibleWithProtocolState = 98,
+        ConditionalIeError = 100,
+        NoCellAllocationAvailable = 101,
+        ProtocolErrorUnspecified = 111,
+    }
+
+    /// <summary>EMM service type (3GPP TS 24.301, 9.9.3.27); Invalid is the refinement's own (number a guess).</summary>
+    public enum EmmServiceTypeValue
+    {
+        Invalid = -1,
+        MobileOriginatingCsFallbackOr1xCsFallback = 0,
+        MobileTerminatingCsFallbackOr1xCsFallback = 1,
+        MobileOriginatingCsFallbackEmergencyCallOr1xCsFallbackEmergencyCall = 2,
+    }
+
+    /// <summary>Location updating type (3GPP TS 24.008, 10.5.3.5).</summary>
+    public enum LocationUpdatingTypeValue
+    {
+        NormalLocationUpdating = 0,
+        PeriodicUpdating = 1,
+        ImsiAttach = 2,
+    }
+
+    /// <summary>RRC connection release cause (3GPP TS 36.331); Invalid is the refinement's own (number a guess).</summary>
+    public enum EutranRrcConnectionReleaseCauseValue
+    {
+        Invalid = -1,
+        LoadBalancingTauRequired = 0,
+        Other = 1,
+        CsFallbackHighPriority = 2,
+        Spare1 = 3,
+    }
+
+    /// <summary>TDD uplink-downlink configuration (3GPP TS 36.211, table 4.2-2).</summary>
+    public enum EpsTddUlDlConfigurationValue
+    {
+        Configuration0 = 0,
+        Configuration1 = 1,
+        Configuration2 = 2,
+        Configuration3 = 3,
+        Configuration4 = 4,
+        Configuration5 = 5,
+        Configuration6 = 6,
+    }
+
+    /// <summary>Power control measurement channel (SI13 PBCCH-less rest octets, PC_MEAS_CHAN 0 = BCCH, 1 = PDCH).</summary>
+    public enum PowerControlMeasurementChannelType
+    {
+        None = -1,
+        MeasuredOnBcch = 0,
+        MeasuredOnPdch = 1,
+    }
+
+    /// <summary>Traffic type on the CDMA forward/reverse fundamental channel (0 to 2, as the decoder codes it).</summary>
+    public enum TrafficChannelTable
+    {
+        DoesNotUseForwardTrafficChannel = 0,
+        UsesPrimaryTrafficOnTheForwardTrafficChannel = 1,
+        UsesSecondaryTrafficOnTheForwardTrafficChannel = 2,
+    }
+
+    public enum EpsCellType
+    {
+        Unknown,
+        ServingCell,
+        ServingPrimaryCell,
+        ServingSecondaryCell1,
+        ServingSecondaryCell2,
+        ServingSecondaryCell3,
+        ServingSecondaryCell4,
+        ServingSecondaryCell5,
+        ServingSecondaryCell6,
+        ServingSecondaryCell7,
+        DetectedNeighbor,
+        MonitoredNeighbor,
+    }
+
+    public enum EpsDrxCycleTypeValue
+    {
+        LongDrx,
+        ShortDrx,
+    }
+
+    public enum EvDoAccessFailureInformation
+    {
+        ACAckNotReceived,
+        ACAckReceived,
+        TCAMessageReceived,
+        ProbeInterrupted,
+    }
+
+    public enum EvDoConnectionAttemptResultInformation
+    {
+        Success,
+        AccessHandoff,
+        NotPreferred,
+        Redirect,
+        MaximumAccessProbes,
+        AuthenticationOrBillingFailure,
+        SystemLost,
+        ConnectionSetupTimeout,
+        NetworkBusy,
+        OfflineReceived,
+        NAMChangeReceived,
+        PowerDownReceived,
+        UserAbort,
+        FirstRes,
+        AnotherRes,
+        General,
+    }
+
+    public enum EvdoConnectedStateValue
+    {
+        Inactive,
+        Open,
+        Closing,
+    }
+
+    public enum EvdoOverheadMessageStateValue
+    {
+        Inactive,
+        AccessHandoffInProgress,
+        ProcessAllMessages,
+        Sleep,
+        WaitforLink,
+        FrequencyChangeInProgress,
+    }
+
+    public enum EvdoRouteUpdateStateValue
+    {
+        Inactive,
+        Idle,
+        Connected,
+        ConnectionSetup,
+        SynchronizeConnectionSetup,
+    }
+
+    public enum FrameSizeValue
+    {
+        NonDynamicallySwitchable,
+        FivemsFrameSizeOnly,
+        DynamicallySwitchable,
+        TwentymsFrameSizeOnly,
+    }
+
+    public enum GsmBlockInterleavingType
+    {
+        None,
+        EightHalf,
+    }
+
+    /// <summary>The neighbour list values that changed (GsmNeighborCellList); Arfcn is named by the GSM neighbour composer.</summary>
+    public enum GsmNeighborInformationElement
+    {
+        Arfcn,
+        Band,
+        Bsic,
+        C1,
+        C2,
+        C31,
+        C32,
+        SignalStrength,
+    }
+
+    public enum HandoverEventTypeValue
+    {
+        Unknown,
+        Soft,
+        Softer,
+        Hard,
+        Gsm,
+        HandoverToUtran,
+        HandoverFromUtran,
+    }
+
+    public enum HandoverSpeechInterruptionType
+    {
+        None,
+        Handover,
+        HandoverFailure,
+        HandoverIntracell,
+        HandoverIntracellFailure,
+        HandoverToUtran,
+        HandoverToUtranFailure,
+        HandoverFromUtran,
+        HandoverFromUtranFailure,
+        HandoverToEutran,
+        HandoverToEutranFailure,
+        HandoverFromEutran,
+        HandoverFromEutranFailure,
+        HandoverToGan,
+        HandoverToGanFailure,
+        HandoverFromGan,
+        HandoverFromGanFailure,
+        EutranIntraFrequencyHandover,
+        EutranIntraFrequencyHandoverFailure,
+        EutranInterFrequencyHandover,
+        EutranInterFrequencyHandoverFailure,
+        UtranIntraFrequencyHardHandover,
+        UtranIntraFrequencyHardHandoverFailure,
+        UtranInterFrequencyHandover,
+        UtranInterFrequencyHandoverFailure,
+        VccHandoverFromEutran,
+    }
+
+    public enum HspaDschStatus
+    {
+        Dtx,
+        Absent,
+        CrcFail,
+        CrcPass,
+    }
+
+    public enum HspaMimoConfiguration
+    {
+        MimoNone,
+        MimoDualBlock,
+    }
+
+    public enum KpiMethodValue
+    {
+        MethodA,
+        MethodB,
+    }
+
+    public enum LteProtocolVersion
+    {
+        Rel8,
+        Rel9,
+        Rel10,
+    }
+
+    public enum ModulationScheme
+    {
+        ModulationQpsk,
+        Modulation16Qam,
+        Modulation64Qam,
+    }
+
+    public enum PttEndCause
+    {
+        Unknown,
+        OriginatorTerminated,
+        ServerTerminated,
+    }
+
+    public enum PttFailureReason
+    {
+        Reserved,
+        InvalidOpcode,
+        BadSyntax,
+        UnexpectedMessage,
+        SystemError,
+        NoResourcesAvailable,
+        Unsupported,
+        Busy,
+        AllTargetsReject,
+        NoReply,
+        UnknownUser,
+        InvalidConferenceId,
+        AlreadyAMember,
+        CallNotRunning,
+        UnknownCall,
+        NotAMember,
+        NoTargetsAvailable,
+        NoTargetsRegistered,
+        NetworkDelayOrTimeout,
+        VersionNotSupported,
+        NoPrivilege,
+        LimitsExceeded,
+        InsufficientResourcesForQoS,
+        ForeignDispatchTargets,
+        InvalidAddress,
+        TalkGroupPermissionDenied,
+        NoMulticastResources,
+        VocoderIncompatible,
+        NoCallTypeCapability,
+        AlertSuccessfulTextDropped,
+        InsufficientBandwidth,
+    }
+
+    public enum PttRegistrationError
+    {
+        SipRegistrationError,
+        ServerRejected,
+        ClientRejected,
+    }
+
+    public enum PttStartCause
+    {
+        Unknown,
+        Alert,
+        AnswerCall,
+    }
+
+    public enum ScannedChannelTypeValue
+    {
+        Other,
+        NeighborToStrongest,
+        StrongestServing,
+    }
+
+    public enum SoftHandoverFailureValue
+    {
+        UnknownFailureCause,
+        ConfigurationUnsupported,
+        PhysicalChannelFailure,
+        CompressedModeRuntimeError,
+        InvalidConfiguration,
+        ConfigurationIncomplete,
+        UnsupportedMeasurement,
+        ProtocolError,
+        CellUpdateOccurred,
+        IncompatibleSimultaneousReconfiguration,
+    }
+
+    public enum SoftHandoverTypeValue
+    {
+        Unknown,
+        Soft,
+        Softer,
+        Undefined,
+    }
+
+    public enum TchBlockTypeIndicationValue
+    {
+        Speech,
+        Facch,
+        Sacch,
+    }
+
+    public enum TdscdmaRadioBearerModeValue
+    {
+        AmMode,
+        UmMode,
+        TmMode,
+    }
+
+    /// <summary>The kind of a WCDMA neighbour; the members are those the refinement parts name.</summary>
+    public enum UtranNeighborTypeValue
+    {
+        Active,
+        Monitored,
+        Detected,
+        ActiveNote,
+        MonitoredIntraFrequency,
+        DetectedSet,
+        RegularNeighbor,
+        DetectedNeighbor,
+        Intra,
+        Inter,
+    }
+
+    public enum VccHandoverTypeValue
+    {
+        SrVcc,
+        DrVcc,
+    }
+
+    public enum VoipEndCause
+    {
+        Unknown,
+        APartyAPartyRelease,
+        APartyBPartyRelease,
+        BPartyAPartyRelease,
+        BPartyBPartyRelease,
+    }
+
+    public enum VoipStartCause
+    {
+        CallOriginated,
+    }
+
+    /// <summary>The client that ran a VoIP call; the members are those the refinement parts name.</summary>
+    public enum VoipUsedClient
+    {
+        Undefined,
+        Qualcomm,
+        Pesq,
+        Snmp,
+        Tews,
+        Pvas,
+        Android,
+    }
+
+    public enum WcdmaFingerTypeValue
+    {
+        Invalid,
+        Cpich,
+        Sccpch,
+        Dpch,
+        Pich,
+        Aich,
+        Pccpch,
+        S4,
+    }
+
+    public enum WcdmaRadioLinkType
+    {
+        Addition,
+        Removal,
+        Replacement,
+        Invalid,
+    }
+
+    public enum WcdmaRlcLogicalChannelTypeValue
+    {
+        Invalid,
+        Bcch,
+        Dcch,
+        Pcch,
+        Ctch,
+        Dtch,
+        Ccch,
+    }
+}

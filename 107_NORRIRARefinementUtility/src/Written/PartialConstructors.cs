@@ -1,0 +1,110 @@
+// Written for the build: the other halves of partial classes whose Clone methods call a copy (or empty) constructor
+// that stood nowhere. Each copies what the class's own constructor sets.
+namespace NORRIRA.Refinement.Utility
+{
+    using System;
+    using NORRIRA.Business;
+
+    public partial class PingInformation
+    {
+        public PingInformation(PingInformation source)
+        {
+            if (source == null)
+                throw new ArgumentNullException("source");
+
+            this.Time = source.Time;
+            this.PingSize = source.PingSize;
+            this.Address = source.Address;
+        }
+    }
+
+    public partial class PingResultInformation
+    {
+        public PingResultInformation(PingResultInformation source)
+        {
+            if (source == null)
+                throw new ArgumentNullException("source");
+
+            MaxDelay = source.MaxDelay;
+            MinDelay = source.MinDelay;
+            AverageDelay = source.AverageDelay;
+            SuccessCount = source.SuccessCount;
+            FailedCount = source.FailedCount;
+        }
+    }
+
+    public partial class WapResourceAndConnectionMode
+    {
+        public WapResourceAndConnectionMode(WapResourceAndConnectionMode source)
+        {
+            if (source == null)
+                throw new ArgumentNullException("source");
+
+            this.ConnectionType = source.ConnectionType;
+            this.UrlUri = source.UrlUri;
+        }
+    }
+
+    public partial class VoipStartInformation
+    {
+        public VoipStartInformation(VoipStartInformation source)
+        {
+            if (source == null)
+                throw new ArgumentNullException("source");
+
+            this.Cause = source.Cause;
+            this.Client = source.Client;
+        }
+    }
+
+    public partial class PttStartInformation
+    {
+        public PttStartInformation(PttStartInformation source)
+        {
+            if (source == null)
+                throw new ArgumentNullException("source");
+
+            Cause = source.Cause;
+        }
+    }
+
+    public partial class WcdmaDtxItem
+    {
+        public WcdmaDtxItem(AmrCodecValue speechType)
+        {
+            SpeechType = speechType;
+        }
+    }
+}
+
+namespace NORRIRA.Refinement.Utility.TdscdmaScanning
+{
+    using System.Collections.Generic;
+
+    public partial class TdscdmaRssiScanData
+    {
+        /// <summary>An empty scan (the count and band invalid), which Clone fills.</summary>
+        public TdscdmaRssiScanData()
+        {
+            this.Count = InvalidCount;
+            this.Band = InvalidBand;
+            this.m_scanData = new List<TdscdmaRssiScanDataItem>();
+        }
+    }
+}
+
+namespace NORRIRA.Refinement.Utility.EpsScanning
+{
+    using System.Collections.Generic;
+    using NORRIRA.Business;
+
+    public partial class EpsCellScanData
+    {
+        /// <summary>An empty scan, which Clone's object initializer fills.</summary>
+        private EpsCellScanData()
+        {
+            this.tempEarfcn = Earfcn.InvalidValue;
+            this.scanDataDict = new Dictionary<int, EpsCellScanDataItem>();
+        }
+    }
+}
