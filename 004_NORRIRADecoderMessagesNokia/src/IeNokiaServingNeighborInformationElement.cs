@@ -2,10 +2,7 @@ using System;
 
 using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Metadata;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Charting;
-using NORRIRA.Decoder.Framework.CodeGeneration;
 using NORRIRA.Business;
 
 namespace NORRIRA.Decoder.Messages.Nokia

@@ -1,12 +1,7 @@
 using System;
 using System.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.DataCore;
-using NORRIRA.DataModel.Protocol;
-using NORRIRA.DataModel.Protocol.Section;
-using NORRIRA.DataModel.Protocol.Validation;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.Internal.SharedUtility;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.L3Eps;
 namespace NORRIRA.Decoder.Messages.Nokia

@@ -3,10 +3,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.Internal.DataTypes;
-using NORRIRA.Decoder.Messages.Internal.PrimitiveBinaryReaders;
-using NORRIRA.Decoder.Textification.Interfaces;
-using NORRIRA.Decoder.Textification;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Nokia

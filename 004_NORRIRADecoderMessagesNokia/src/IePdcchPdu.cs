@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Messages.Nokia {
     using System.CodeDom.Compiler;
     using Framework = NORRIRA.Decoder.Framework;
     using NORRIRA.DataModel;
-    using NORRIRA.Decoder.Messages.SharedEnums;
     
     
     /// <summary>

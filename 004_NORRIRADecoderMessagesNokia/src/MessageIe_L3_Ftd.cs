@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using NORRIRA.DataModel;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.IeL3;
 namespace NORRIRA.Decoder.Messages.Nokia
 {
 #region CR_ID 30161 IeNokiaFtd_CI_Value

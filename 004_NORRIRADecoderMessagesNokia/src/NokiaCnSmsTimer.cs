@@ -5,8 +5,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Attributes;
-using NORRIRA.Decoder.Framework.Debugging;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
 using NORRIRA.IdentityRepository;
@@ -15,7 +13,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
 {
 
 
-[MessageAttribute(AbsoluteIdentity.CN_SMS_REPETITION_TIMER)]
+[MessageAttribute(MessageIdentity.NokiaCnSmsTimer)]
 [DisplayName("CN SMS Timer")]
 [ParentMessage(new byte[] { 0x05, 0x05, 0x00 }, typeof(NORRIRA.Decoder.Messages.Nokia.NokiaV3Message))]
 [Serializable]

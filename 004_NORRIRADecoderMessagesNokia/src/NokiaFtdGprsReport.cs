@@ -9,7 +9,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Internal;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
-using NORRIRA.Core.TextUtilities;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Nokia

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.TypeConverter;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 

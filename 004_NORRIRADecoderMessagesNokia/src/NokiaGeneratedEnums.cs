@@ -40,6 +40,8 @@ namespace NORRIRA.Decoder.Messages.Nokia
         Primary = 1,
         Reserved = 2,
         NoneCrcsDidNotMatch = 3,
+        // The value of a selector not read yet (the HSUPA item's default); the 2-bit field never gives it (a guess).
+        Empty = 4,
     }
 
     [Serializable]

@@ -8,18 +8,11 @@ using NORRIRA.Decoder.Messages.Nokia;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Internal;
-using NORRIRA.DataModel.Layer3;
-using NORRIRA.DataModel.Nokia;
-using NORRIRA.DataModel.Physical;
-using NORRIRA.DataModel.QuavilorNR;
-using NORRIRA.DataModel.Usb;
-using NORRIRA.DataModel.Test;
 
 namespace NORRIRA.Decoder.Messages.Nokia
 {
     [Serializable]
-    [Message(Identity = 38165)]
+    [Message(38165)]
     [DisplayName("GPRS Measurements")]
     [ParentMessageAttribute(new Byte[]{2,15,1},typeof(NokiaV3Message))]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

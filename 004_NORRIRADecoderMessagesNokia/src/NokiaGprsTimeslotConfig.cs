@@ -7,15 +7,8 @@ using System.Runtime.Serialization.Formatters.Binary;
 
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.MessageIdentification.Inlining;
-using NORRIRA.DataModel.Linq;
 
-using CellTracesDataModel = NORRIRA.DataModel.CellTraces;
 
-using NORRIRA.Business.Extensibility;
-using NORRIRA.Business.Core;
-using NORRIRA.Business.CellFile;
-using NORRIRA.Framework;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Nokia

@@ -1,12 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
-using NORRIRA.Decoder.Framework.Info;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Logging;
-using NORRIRA.DataModel.Traversal;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
 

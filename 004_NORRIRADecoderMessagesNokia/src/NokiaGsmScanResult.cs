@@ -3,11 +3,8 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
-using NORRIRA.Decoder.Framework.Info;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Logging;
-using NORRIRA.DataModel.Traversal;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
 

@@ -72,8 +72,8 @@ namespace NORRIRA.Decoder.Messages.Nokia
             }
         }
 
-        private NORRIRA.Decoder.Messages.L3.IeArfcnLittleEndianBeforeVersion34 m_carrier;
-        public NORRIRA.Decoder.Messages.L3.IeArfcnLittleEndianBeforeVersion34 Carrier
+        private NORRIRA.Decoder.Messages.Nokia.IeArfcnLittleEndianBeforeVersion34 m_carrier;
+        public NORRIRA.Decoder.Messages.Nokia.IeArfcnLittleEndianBeforeVersion34 Carrier
         {
             get
             {
@@ -292,7 +292,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
 			// Move cursor to even a half to the next octet 
 			cursor.Move(4);
             {
-                NORRIRA.Decoder.Messages.L3.IeArfcnLittleEndianBeforeVersion34 temp = new NORRIRA.Decoder.Messages.L3.IeArfcnLittleEndianBeforeVersion34();
+                NORRIRA.Decoder.Messages.Nokia.IeArfcnLittleEndianBeforeVersion34 temp = new NORRIRA.Decoder.Messages.Nokia.IeArfcnLittleEndianBeforeVersion34();
                 temp.Decode(frame, cursor, context, ProtocolVersion);
                 Carrier = temp;
             }

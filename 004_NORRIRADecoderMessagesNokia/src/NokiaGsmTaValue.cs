@@ -5,11 +5,11 @@ namespace NORRIRA.Decoder.Messages.Nokia
 	using System.Text;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.Core;
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Messages.Internal;
-	using NORRIRA.Decoder.Messages.Internal.Common;
 	using System.ComponentModel;
 
 	[Serializable]

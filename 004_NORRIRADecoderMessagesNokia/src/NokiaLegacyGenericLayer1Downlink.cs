@@ -5,9 +5,7 @@ using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Parsing.Framework.RuleBasedParsing;
 using System.Diagnostics.CodeAnalysis;
-using NORRIRA.Decoder.Common;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.IdentityRepository;
 

@@ -1,7 +1,6 @@
 // $codepro.audit.disable logExceptions, unusedMethod
 using System;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.CodingSchemes;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.IdentityRepository;

@@ -3,12 +3,10 @@ using System.Diagnostics.CodeAnalysis;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Core.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Core;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.Nokia;
-using NORRIRA.Decoder.Messages.Shared;
 
 namespace NORRIRA.Decoder.Messages.Nokia
 {

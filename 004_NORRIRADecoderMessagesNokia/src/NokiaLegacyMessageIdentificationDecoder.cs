@@ -9,7 +9,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
     /// <summary>
     /// Identifies messages from Nokia legacy logfiles
     /// </summary>
-    public class NokiaLegacyMessageIdentificationDecoder : Decoder
+    public class NokiaLegacyMessageIdentificationDecoder : Framework.MessageIdentification.Decoder
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="NokiaLegacyMessageIdentificationDecoder"/> class.

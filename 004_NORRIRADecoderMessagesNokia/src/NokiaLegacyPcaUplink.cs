@@ -5,10 +5,8 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Core;
-using NORRIRA.Core.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.Nokia;
-using NORRIRA.Decoder.Messages.Shared;
 
 namespace NORRIRA.Decoder.Messages.Nokia
 {

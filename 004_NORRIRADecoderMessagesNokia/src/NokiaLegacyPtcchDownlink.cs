@@ -3,7 +3,6 @@ using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Parsing.Framework.RuleBasedParsing;
 using NORRIRA.Decoder.Messages.L3;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.IdentityRepository;

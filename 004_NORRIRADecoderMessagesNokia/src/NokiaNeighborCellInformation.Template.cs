@@ -8,18 +8,11 @@ using NORRIRA.Decoder.Messages.Nokia;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Internal;
-using NORRIRA.DataModel.Layer3;
-using NORRIRA.DataModel.Nokia;
-using NORRIRA.DataModel.Physical;
-using NORRIRA.DataModel.QuavilorNR;
-using NORRIRA.DataModel.Usb;
-using NORRIRA.DataModel.Test;
 
 namespace NORRIRA.Decoder.Messages.Nokia
 {
     [Serializable]
-    [Message(Identity = 33537)]
+    [Message(33537)]
     [DisplayName("Neighbor Cell Report")]
     [ParentMessageAttribute(196613,typeof(NokiaLegacyTraceMessage))]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Codecs;
 using NORRIRA.IdentityRepository;
 using System;
 using System.Collections.Generic;

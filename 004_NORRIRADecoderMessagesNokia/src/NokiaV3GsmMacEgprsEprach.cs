@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
     using NORRIRA.Decoder.Framework;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.IdentityRepository;
 
@@ -12,8 +13,8 @@ namespace NORRIRA.Decoder.Messages.Nokia
     /// This message represents GSM MAC_EGPRS-EPRACH message seen through the Nokia interface.
     /// </summary>
     [Serializable]
-    [ParentMessage(identity: new[] { (byte)2, (byte)2, (byte)1 }, parentMessageType: typeof(NokiaV3Message))]
-    [Message(new[] { MessageIdentity.NokiaGsmMacEgprsEprach })]
+    [ParentMessage(new[] { (byte)2, (byte)2, (byte)1 }, typeof(NokiaV3Message))]
+    [Message(MessageIdentity.NokiaGsmMacEgprsEprach)]
     public class NokiaV3GsmMacEgprsEprach : NokiaV3Message
     {
         // Set only by DecodeMessage; null until then.

@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.IdentityRepository;
 
@@ -11,8 +12,8 @@ namespace NORRIRA.Decoder.Messages.Nokia
     /// This message represents the GSM MAC PSI message seen through the Nokia interface.
     /// </summary>
     [Serializable]
-    [ParentMessage(identity: new[] { (byte)2, (byte)1, (byte)0 }, parentMessageType: typeof(NokiaV3Message))]
-    [Message(new[] { MessageIdentity.NokiaGsmMacPsi })]
+    [ParentMessage(new[] { (byte)2, (byte)1, (byte)0 }, typeof(NokiaV3Message))]
+    [Message(MessageIdentity.NokiaGsmMacPsi)]
     public class NokiaV3GsmMacPsiMessage : NokiaV3Message
     {
         /// <summary>

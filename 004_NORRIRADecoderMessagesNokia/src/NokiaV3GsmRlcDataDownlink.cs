@@ -2,7 +2,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Text;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Core.TextLogging;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using System;

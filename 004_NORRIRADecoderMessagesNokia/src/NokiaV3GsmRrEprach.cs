@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
     // Uplink EGPRS packet channel request record. It has 24 header bits before the layer-3
     // payload, 8 more than the random-access record.
     [Serializable]
-    [Message(NokiaV3MessageIdentity.RrEprach)]
+    [Message(MessageIdentity.NokiaV3GsmRrEprach)]
     #region Suppress--> Fortify Issue - 'Value Shadowing: Overriding method without calling overridden method'
     [ParentMessage(new byte[] { (byte)DiagClassID.GsmInformation, 11, (byte)RrMessageID.ExtendedPacketChannelRequest }, typeof(NokiaV3Message))]
     #endregion
@@ -52,7 +52,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
             Layer3IdentificationContext identificationContext = new Layer3IdentificationContext(
                 originalContext,
                 NokiaV3GsmRrEprach.CreateMessage(
-                    NokiaV3MessageIdentity.RrEprach,
+                    MessageIdentity.NokiaV3GsmRrEprach,
                     frame
                     )
                 );

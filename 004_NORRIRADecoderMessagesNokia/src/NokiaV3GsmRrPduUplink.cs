@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.IdentityRepository;
 
@@ -12,8 +13,8 @@ namespace NORRIRA.Decoder.Messages.Nokia
     /// This data frame represents the GSM RR PDU UPLINK
     /// </summary>
     [Serializable]
-    [ParentMessage(identity: new[] { (byte)0x02, (byte)0x09, (byte)0x01 }, parentMessageType: typeof(NokiaV3Message))]
-    [Message(new[] { MessageIdentity.NokiaGsmRrPduUplink })]
+    [ParentMessage(new[] { (byte)0x02, (byte)0x09, (byte)0x01 }, typeof(NokiaV3Message))]
+    [Message(MessageIdentity.NokiaGsmRrPduUplink)]
     public class NokiaV3GsmRrPduUplink : NokiaV3Message
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
     // Uplink random-access record. The second byte of the parent key is a literal, whereas the
     // system-information records use the RR message enum.
     [Serializable]
-    [Message(NokiaV3MessageIdentity.RrRandomAccess)]
+    [Message(MessageIdentity.NokiaV3GsmRrRandomAccess)]
     #region Suppress--> Fortify Issue - 'Value Shadowing: Overriding method without calling overridden method'
     [ParentMessage(new byte[] { (byte)DiagClassID.GsmInformation, 11, (byte)RrMessageID.RandomAccess }, typeof(NokiaV3Message))]
     #endregion
@@ -45,7 +45,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
             Layer3IdentificationContext identificationContext = new Layer3IdentificationContext(
                 originalContext,
                 NokiaV3GsmRrRandomAccess.CreateMessage(
-                    NokiaV3MessageIdentity.RrRandomAccess,
+                    MessageIdentity.NokiaV3GsmRrRandomAccess,
                     frame
                     )
                 );

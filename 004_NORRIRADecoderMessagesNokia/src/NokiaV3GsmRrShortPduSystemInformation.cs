@@ -12,7 +12,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
     // header bits: the layer-3 payload starts where the cursor is when it is handed in, and it is
     // decoded as a short-PDU downlink message.
     [Serializable]
-    [Message(NokiaV3MessageIdentity.RrSystemInformation)]
+    [Message(MessageIdentity.NokiaV3GsmRrShortPduSystemInformation)]
     #region Suppress--> Fortify Issue - 'Value Shadowing: Overriding method without calling overridden method'
     [ParentMessage(new byte[] { (byte)DiagClassID.GsmInformation, (byte)GsmInformationMessageID.RrMessage, (byte)RrMessageID.ShortPduInfo }, typeof(NokiaV3Message))]
     #endregion
@@ -36,7 +36,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
             Layer3IdentificationContext identificationContext = new Layer3IdentificationContext(
                 originalContext,
                 NokiaV3GsmRrShortPduSystemInformation.CreateMessage(
-                    NokiaV3MessageIdentity.RrSystemInformation,
+                    MessageIdentity.NokiaV3GsmRrShortPduSystemInformation,
                     frame
                     )
                 );

@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
     // Downlink neighbour system-information record. Its layer-3 payload goes to the UMTS layer-3
     // decoders, and this record supplies the neighbour carrier and BSIC.
     [Serializable]
-    [Message(NokiaV3MessageIdentity.RrSystemInformationNeighbor)]
+    [Message(MessageIdentity.NokiaV3GsmRrSystemInformationNeighbor)]
     #region Suppress--> Fortify Issue - 'Value Shadowing: Overriding method without calling overridden method'
     [ParentMessage(new byte[] { (byte)DiagClassID.GsmInformation, (byte)GsmInformationMessageID.RrMessage, (byte)RrMessageID.Info }, typeof(NokiaV3Message))]
     #endregion
@@ -55,7 +55,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
             Layer3IdentificationContext identificationContext = new Layer3IdentificationContext(
                 originalContext,
                 NokiaV3GsmRrSystemInformationNeighbor.CreateMessage(
-                    NokiaV3MessageIdentity.RrSystemInformationNeighbor,
+                    MessageIdentity.NokiaV3GsmRrSystemInformationNeighbor,
                     frame
                     )
                 );

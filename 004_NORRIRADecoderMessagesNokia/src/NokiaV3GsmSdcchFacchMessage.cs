@@ -1,6 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Text;
-using NORRIRA.Core.TextLogging;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;

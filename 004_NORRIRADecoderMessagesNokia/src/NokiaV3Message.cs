@@ -75,7 +75,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
                 GenericInternalIdentificationContext messageContext = new GenericInternalIdentificationContext(context, CreateMessage(MessageIdentity.Undefined, frame));
                 messageContext.PayloadStart = cursor.BitPosition;
                 context.SetActiveRelayedDecoderRootType(typeof(GenericInternalMessage));
-                message = Internal.GenericInternalMessage.IdentifyMessage(context.RelayedHierarchyManager, cursor, frame, messageContext, typeof(GenericInternalMessage));
+                message = Messages.Internal.GenericInternalMessage.IdentifyMessage(context.RelayedHierarchyManager, cursor, frame, messageContext, typeof(GenericInternalMessage));
             }
             else
             {
@@ -326,7 +326,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
             // T3 between 0 and 50, T2 between 0 and 25 and T1prim between 0 and 30
             if(startingTime.T1prim <= 31 && startingTime.T3 <= 51 && startingTime.T2 <= 26)
                 // FN = 51 * ((26 + T3 – T2) modulo 26) + T3 + 1326*T1prim
-                return (uint)(51 * ((26 + startingTime.T3 - startingTime.T2) % 26)  + startingTime.T3) + (1326 * startingTime.T1prim);
+                return (uint)(51 * ((26 + startingTime.T3 - startingTime.T2) % 26)  + startingTime.T3) + (uint)(1326 * startingTime.T1prim);
             return 0;
         }
         #endregion

@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
     /// <summary>
     /// Identifies messages from Nokia V3 logfiles
     /// </summary>
-    public class NokiaV3MessageIdentificationDecoder : Decoder
+    public class NokiaV3MessageIdentificationDecoder : Framework.MessageIdentification.Decoder
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="NokiaV3MessageIdentificationDecoder"/> class.

@@ -6,7 +6,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.L3;
 using System.ComponentModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.Validation;
 
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
@@ -14,7 +13,7 @@ using NORRIRA.IdentityRepository;
 namespace NORRIRA.Decoder.Messages.Nokia
 {
     [Serializable]
-    [MessageAttribute(EmspMessageIdentity.None)]
+    [MessageAttribute(MessageIdentity.None)]
     [ParentMessageAttribute(new byte[] { 0x04, 0x00, 0x00 }, typeof(NokiaV3Message))]
     public class NokiaV3WcdmaRrcMessage : NokiaV3Message
     {
@@ -157,7 +156,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
                 MessageTypeDirectionPair msgTypeDirectionPair;
                 if (m_messageMap.TryGetValue(channelType, out msgTypeDirectionPair))
                 {
-                    Layer3IdentificationContext newContext = new Layer3IdentificationContext(context, CreateMessage(EmspMessageIdentity.None, frame));
+                    Layer3IdentificationContext newContext = new Layer3IdentificationContext(context, CreateMessage(MessageIdentity.None, frame));
                     newContext.Direction = msgTypeDirectionPair.Direction;
                     newContext.PayloadStart = cursor.BitPosition;
 
@@ -197,8 +196,8 @@ namespace NORRIRA.Decoder.Messages.Nokia
     [Serializable]
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [System.ComponentModel.DisplayName("WCDMA RRC Peer Message")]
-    [MessageAttribute(NORRIRA.IdentityRepository.EmspMessageIdentity.WcdmaRrcPeerMessage)]
-    [ParentMessageAttribute(NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute.ByteMessageType.None, typeof(NokiaV3WcdmaRrcMessage))]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.NokiaWcdmaRrcPeerMessage)]
+    [ParentMessageAttribute(typeof(NokiaV3WcdmaRrcMessage))]
     public class NokiaWcdmaRrcPeerMessage : NokiaV3WcdmaRrcMessage
     {
 

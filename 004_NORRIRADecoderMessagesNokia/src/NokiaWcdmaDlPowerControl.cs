@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
     using System.ComponentModel;
 
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

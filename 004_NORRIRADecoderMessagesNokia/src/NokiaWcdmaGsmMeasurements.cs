@@ -10,8 +10,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Messages.Nokia.InformationElement;
-    using NORRIRA.Decoder.Messages.V3.InformationElement;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     /// <summary>

@@ -6,7 +6,6 @@ using System.Collections.ObjectModel;
 using NORRIRA.Business;  //--- Please don't remove this, it's used by some language.
 
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.MessageFormatting;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
 using NORRIRA.Decoder.Messages;

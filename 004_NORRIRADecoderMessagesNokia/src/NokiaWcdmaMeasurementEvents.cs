@@ -1,7 +1,6 @@
 using System;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Enums;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using NORRIRA.IdentityRepository;

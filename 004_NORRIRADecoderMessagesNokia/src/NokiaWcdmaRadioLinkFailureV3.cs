@@ -11,7 +11,7 @@ using NORRIRA.IdentityRepository;
 namespace NORRIRA.Decoder.Messages.Nokia
 {
    [Serializable]
-   [MessageAttribute(EmspMessageIdentity.WcdmaRadioLinkFailureV3)]
+   [MessageAttribute(MessageIdentity.NokiaWcdmaRadioLinkFailureV3)]
    [ParentMessageAttribute(new byte[] {0x04, 0x04, 0x00}, typeof(NokiaV3Message))]
    [DisplayName("WCDMA Radio Link Failure V3")]
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]

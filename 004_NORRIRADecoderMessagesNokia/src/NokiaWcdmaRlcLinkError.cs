@@ -3,8 +3,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Attributes;
-using NORRIRA.Decoder.Framework.Events;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Business;

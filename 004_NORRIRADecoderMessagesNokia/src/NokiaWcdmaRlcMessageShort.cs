@@ -7,10 +7,9 @@ namespace NORRIRA.Decoder.Messages.Nokia
 	using System.CodeDom.Compiler;
 	using NORRIRA.DataModel;
 	using NORRIRA.IdentityRepository;
-	using NORRIRA.Core.PropertyHelpers;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
-	using NORRIRA.Decoder.Framework.Serialization;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 	[MessageAttribute(MessageIdentity.NokiaWcdmaRlcMessageShort)]
 	[ParentMessageAttribute(new byte[] { 0x04, 0x07, 0x00 }, typeof(NokiaV3Message))]

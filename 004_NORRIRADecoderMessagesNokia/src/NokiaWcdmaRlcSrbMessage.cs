@@ -5,8 +5,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Attributes;
-using NORRIRA.Decoder.Framework.Debugging;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
 using NORRIRA.IdentityRepository;
@@ -16,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
 {
 
 
-[MessageAttribute(AbsoluteIdentity.WCDMA_NOKIA_RLC_SRB)]
+[MessageAttribute(MessageIdentity.NokiaWcdmaRlcSrbMessage)]
 [DisplayName("Wcdma Rlc Srb Control Message")]
 [ParentMessage(new byte[] { 0x04, 0x0b, 0x00 }, typeof(NORRIRA.Decoder.Messages.Nokia.NokiaV3Message))]
 [Serializable]

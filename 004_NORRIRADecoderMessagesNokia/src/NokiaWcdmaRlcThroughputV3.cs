@@ -1,11 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
-using NORRIRA.Decoder.Framework.Info;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Logging;
-using NORRIRA.DataModel.Traversal;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
 

@@ -4,10 +4,6 @@ using System.ComponentModel;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.Internal.DataTypes;
-using NORRIRA.Decoder.Messages.Internal.PrimitiveBinaryReaders;
-using NORRIRA.Decoder.Textification.Interfaces;
-using NORRIRA.Decoder.Textification;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Nokia

@@ -5,8 +5,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Attributes;
-using NORRIRA.Decoder.Framework.Debugging;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
 using NORRIRA.IdentityRepository;
@@ -15,7 +13,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
 {
 
 
-[MessageAttribute(AbsoluteIdentity.WCDMA_NOKIA_SCCPCH_CH_STATUS)]
+[MessageAttribute(MessageIdentity.NokiaWcdmaSccpchChannelStatus)]
 [DisplayName("WCDMA SCCPCH Channel Status")]
 [ParentMessage(new byte[] { 0x04, 0x02, 0x01 }, typeof(NORRIRA.Decoder.Messages.Nokia.NokiaV3Message))]
 [Serializable]

@@ -7,10 +7,9 @@ namespace NORRIRA.Decoder.Messages.Nokia
 	using System.CodeDom.Compiler;
 	using NORRIRA.DataModel;
 	using NORRIRA.IdentityRepository;
-	using NORRIRA.Core.PropertyHelpers;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
-	using NORRIRA.Decoder.Framework.Serialization;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 	[MessageAttribute(MessageIdentity.NokiaWcdmaTrchBler)]
 	[ParentMessageAttribute(new byte[] { 3, 3, 1 }, typeof(NokiaV3Message))]

@@ -3,14 +3,12 @@ using System.Text;
 using System.CodeDom.Compiler;
 
 using NORRIRA.DataModel;
-using NORRIRA.Core.ExceptionHandling;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Configuration;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.L3Eps;
-using NORRIRA.Decoder.Messages.L3Eps.SharedUtility;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
 namespace NORRIRA.Decoder.Messages.BraneNia

@@ -5,34 +5,24 @@ using System.Text;
 
 using Enum = System.Enum;
 using BindingFlags = System.Reflection.BindingFlags;
-using EMPSL = NORRIRA.Decoder.Framework.MessageIdentification.EMPSLAttribute;
-using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
-using MessageIdentification = NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentification;
 using MessageIdentificationContext = NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext;
 using Message = NORRIRA.DataModel.Message;
 using ParentMessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute;
 using MessageIdentity = NORRIRA.IdentityRepository.MessageIdentity;
 using HierarchyManager = NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager;
 using DecodedMessage = NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage;
-using TextualData = NORRIRA.Decoder.Framework.MessageIdentification.TextualData;
-using IdentityInformationAttribute = NORRIRA.Decoder.Framework.MessageIdentification.IdentityInformationAttribute;
-using SubstituteWithAttribute = NORRIRA.Decoder.Framework.MessageIdentification.SubstituteWithAttribute;
-using EnumBitOrderAttribute = NORRIRA.Decoder.Framework.MessageIdentification.EnumBitOrderAttribute;
-using OptionAttribute = NORRIRA.Decoder.Framework.MessageIdentification.OptionAttribute;
-using VisibilityAttribute = NORRIRA.Decoder.Framework.MessageIdentification.VisibilityAttribute;
-using EnumMemberPropertiesAttribute = NORRIRA.Decoder.Framework.MessageIdentification.EnumMemberPropertiesAttribute;
 
 namespace NORRIRA.Decoder.Messages.BraneNia
 {
     #region TvpBerA2 Message
     [Serializable]
     [
-    ParentMessage(709, typeof(NORRIRA.Decoder.Messages.L3.TvpL1Message)),
+    ParentMessage(709, typeof(NORRIRA.Decoder.Messages.BraneNia.TvpL1Message)),
     DisplayName("BER (A2)"),
     Message((NORRIRA.IdentityRepository.MessageIdentity) 21254)
     ]
     [GeneratedCode("EMPSL","2.0 (C#.NET)")]
-    public class TvpBerA2 : NORRIRA.Decoder.Messages.L3.TvpL1Message
+    public class TvpBerA2 : NORRIRA.Decoder.Messages.BraneNia.TvpL1Message
     {
         private ushort bitErrorRate;
         private uint noOfNibbles;
@@ -81,12 +71,12 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     #region TvpL1PrachRadioNORRIRA Message
     [Serializable]
     [
-    ParentMessage(887, typeof(NORRIRA.Decoder.Messages.L3.TvpL1Message)),
+    ParentMessage(887, typeof(NORRIRA.Decoder.Messages.BraneNia.TvpL1Message)),
     Message((NORRIRA.IdentityRepository.MessageIdentity) 21274),
     DisplayName("PRACH Radio")
     ]
     [GeneratedCode("EMPSL","2.0 (C#.NET)")]
-    public class TvpL1PrachRadioNORRIRA : NORRIRA.Decoder.Messages.L3.TvpL1Message
+    public class TvpL1PrachRadioNORRIRA : NORRIRA.Decoder.Messages.BraneNia.TvpL1Message
     {
         private IeTvpPRACHPreambleRadio optionalPRACHPreambleRadio;
 

@@ -9,13 +9,9 @@ using System.Workflow.ComponentModel.Compiler;
 using System.Workflow.ComponentModel.Serialization;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
-using Common = NORRIRA.Decoder.Messages.Common;
 using DataBitConverter = NORRIRA.DataModel.DataBitConverter;
 using SharedUtility = NORRIRA.Decoder.Messages.SharedUtility;
-using SystemHelpers = NORRIRA.Decoder.Messages.SystemHelpers;
 using NorriraDecoder = NORRIRA.Decoder.Messages;
-using Unrecognized = NORRIRA.DataModel.Unrecognized;
-using Utility = NORRIRA.Utility;
 
     [NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute(true, typeof(TvpProbeInjectMessage))]
     [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.TvpProbe)]

@@ -6,7 +6,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.IdentityRepository;
-using Visualization = NORRIRA.Decoder.Messages.Internal.Visualization;
 
 // ReSharper disable ExpressionIsAlwaysNull
 

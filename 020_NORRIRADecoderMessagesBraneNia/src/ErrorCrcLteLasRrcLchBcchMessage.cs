@@ -1,6 +1,5 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Messages;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages;
@@ -11,12 +10,12 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 {
     [System.Serializable()]    
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [NORRIRA.Decoder.Framework.MessageIdentification.ParentMessage(-1, typeof(NORRIRA.Decoder.Messages.TvpMessage))]    
+    [NORRIRA.Decoder.Framework.MessageIdentification.ParentMessage(-1, typeof(NORRIRA.Decoder.Messages.BraneNia.TvpMessage))]    
     [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(MessageIdentity.ErrorCrc_LTE_LAS_RRC_LCH_BCCH_Message)]
 	[NORRIRA.Decoder.Framework.MessageIdentification.MessagePath("Error")]
     [System.ComponentModel.DisplayName("RRC LCH BCCH Message")]
 
-    public class ErrorCrcLteLasRrcLchBcchMessage: NORRIRA.Decoder.Messages.TvpMessage
+    public class ErrorCrcLteLasRrcLchBcchMessage: NORRIRA.Decoder.Messages.BraneNia.TvpMessage
     {
         private byte m_ie;
         private byte m_ie_length;

@@ -3,8 +3,6 @@ using System.Text;
 using System.Workflow.ComponentModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Log;
-using NORRIRA.Decoder.Framework.MessageInformation;
 using NORRIRA.Decoder.Messages.L3;
 
 namespace NORRIRA.Decoder.Messages.BraneNia

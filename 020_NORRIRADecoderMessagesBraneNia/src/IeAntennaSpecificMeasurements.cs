@@ -10,8 +10,6 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     using System.Collections.ObjectModel;
 
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Messaging;
-    using NORRIRA.DataModel.Cell;
     using NORRIRA.Decoder;
     using NORRIRA.Decoder.Framework;
 

@@ -1,12 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using Utils = NORRIRA.Decoder.Messages.SharedUtility.SharedUtility;
-using UtilParam = NORRIRA.Decoder.Messages.SharedUtility.UtilityParameters;
-using NORRIRA.DataModel.Message;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Iri;
 using System.Collections.ObjectModel;
 using System.CodeDom.Compiler;
 

@@ -5,8 +5,6 @@ using System.Linq;
 using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.SYS.Table;
-using NORRIRA.DataModel.Parameter;
 using System.Collections.ObjectModel;
 using System.CodeDom.Compiler;
 

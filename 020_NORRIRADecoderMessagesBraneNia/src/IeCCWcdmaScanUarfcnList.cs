@@ -8,9 +8,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.FormatConverter;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Core.Extensions;
 
 namespace NORRIRA.Decoder.Messages.BraneNia
 {

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.SYS.Table;
-using NORRIRA.DataModel.Parameter;
 using System.CodeDom.Compiler;
 
 namespace NORRIRA.Decoder.Messages.BraneNia

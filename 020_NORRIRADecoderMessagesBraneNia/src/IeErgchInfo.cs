@@ -20,7 +20,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
         /// <summary>
         /// IeiLength
         /// </summary>
-        private NORRIRA.Decoder.Messages.IeTvpLength1_3 m_IeiLength;
+        private NORRIRA.Decoder.Messages.BraneNia.IeTvpLength1_3 m_IeiLength;
 
         /// <summary>
         /// Declaration for SignatureSequence
@@ -39,7 +39,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
         /// Get or set IeiLength"/>
         /// </summary>
         [XmlIgnore()]
-        public NORRIRA.Decoder.Messages.IeTvpLength1_3 IeiLength
+        public NORRIRA.Decoder.Messages.BraneNia.IeTvpLength1_3 IeiLength
             {
             get { return m_IeiLength; }
             internal set { m_IeiLength = value; }
@@ -73,7 +73,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 		/// <param name="context">A context to help with decoding the message.</param>
 		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
             {
-			NORRIRA.Decoder.Messages.IeTvpLength1_3 ieiLength = new NORRIRA.Decoder.Messages.IeTvpLength1_3();
+			NORRIRA.Decoder.Messages.BraneNia.IeTvpLength1_3 ieiLength = new NORRIRA.Decoder.Messages.BraneNia.IeTvpLength1_3();
 			ieiLength.Decode(frame, cursor, context);
 			IeiLength = ieiLength;
             

@@ -4,7 +4,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.DataModel.L3;
 
 
 using System.Xml.Serialization;

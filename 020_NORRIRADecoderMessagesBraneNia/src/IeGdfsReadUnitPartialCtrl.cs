@@ -4,7 +4,6 @@ using NORRIRA.DataModel;
 
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.BraneNia;
-using NORRIRA.Decoder.Messages.BraneNia.Internal;
 
 using NORRIRA.Decoder.Framework;
 

@@ -4,9 +4,9 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     using System.Text;
 
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.TypeSerialization;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     
     /// <summary>

@@ -72,9 +72,9 @@ namespace NORRIRA.Decoder.Messages.BraneNia
             IeiLength = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
             if (IeiLength < 9 || IeiLength > 9)
                 context.AddRangeFaultWarning(
-Message.Strings.MessageFault,
+Strings.MessageFault,
     IeiLength,
-     Message.Strings.IPIfaceUpdateIeiLengthError,
+     Strings.IPIfaceUpdateIeiLengthError,
       cursor.BitPosition - 8, cursor.BitPosition - 1);
 
             Protocol = DataBitConverter.ToByteBigEndian(frame.Data, cursor);

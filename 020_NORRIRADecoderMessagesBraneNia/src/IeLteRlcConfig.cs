@@ -149,7 +149,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 
                 if (this.TReordering > 200.0)
                 {
-                    context.AddRangeFaultWarning("TReordering must be less than 200 according to 36.211", new object[] { this.TReordering, "TReordering", (int) (cursor.BitPosition - 8), (int) (cursor.BitPosition - 1) });
+                    context.AddRangeFaultWarning("TReordering must be less than 200 according to 36.211", this.TReordering, "TReordering", (int) (cursor.BitPosition - 8), (int) (cursor.BitPosition - 1));
                 }
 
                 List<ArrayElement> _array = new List<ArrayElement>();
@@ -257,14 +257,14 @@ namespace NORRIRA.Decoder.Messages.BraneNia
                 this.AmTStatusProhibit = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
                 if (this.AmTStatusProhibit > 500)
                 {
-                    context.AddRangeFaultWarning("Faulty value", new object[] { this.AmTStatusProhibit, "AmTStatusProhibit", (int) (cursor.BitPosition - 16), (int) (cursor.BitPosition - 1) });
+                    context.AddRangeFaultWarning("Faulty value", this.AmTStatusProhibit, "AmTStatusProhibit", (int) (cursor.BitPosition - 16), (int) (cursor.BitPosition - 1));
                 }
 
                 //AmTPollRetransmit  
                 this.AmTPollRetransmit = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
                 if (this.AmTPollRetransmit > 500)
                 {
-                    context.AddRangeFaultWarning("Faulty value", new object[] { this.AmTPollRetransmit, "AmTPollRetransmit", (int) (cursor.BitPosition - 16), (int) (cursor.BitPosition - 1) });
+                    context.AddRangeFaultWarning("Faulty value", this.AmTPollRetransmit, "AmTPollRetransmit", (int) (cursor.BitPosition - 16), (int) (cursor.BitPosition - 1));
                 }
 
                 //amMaxRetransmit
@@ -272,12 +272,12 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 
                 if (this.AmMaxRetransmit < 1)
                 {
-                    context.AddRangeFaultWarning("AmMaxRetransmit must be greater than 1 according to 36.311", new object[] { this.AmMaxRetransmit, "AmMaxRetransmit", (int) (cursor.BitPosition - 8), (int) (cursor.BitPosition - 1) });
+                    context.AddRangeFaultWarning("AmMaxRetransmit must be greater than 1 according to 36.311", this.AmMaxRetransmit, "AmMaxRetransmit", (int) (cursor.BitPosition - 8), (int) (cursor.BitPosition - 1));
                 }
         
                 if (this.AmMaxRetransmit > 32.0)
                 {
-                    context.AddRangeFaultWarning("AmMaxRetransmit must be less than 32 according to 36.311", new object[] { this.AmMaxRetransmit, "AmMaxRetransmit", (int) (cursor.BitPosition - 8), (int) (cursor.BitPosition - 1) });
+                    context.AddRangeFaultWarning("AmMaxRetransmit must be less than 32 according to 36.311", this.AmMaxRetransmit, "AmMaxRetransmit", (int) (cursor.BitPosition - 8), (int) (cursor.BitPosition - 1));
                     
                 }
 

@@ -3,7 +3,6 @@ using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.DataModel.Utility;
 using NORRIRA.Decoder.Messages.Internal;
 using System.CodeDom.Compiler;
 

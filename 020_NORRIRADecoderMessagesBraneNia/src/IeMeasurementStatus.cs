@@ -2,8 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using Microsoft.CSharp;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Layer3Messages;
-using NORRIRA.DataModel.Layer3Messages.Messages.L3;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Messages.L3;

@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.DataTypeSupport;
 using NORRIRA.DataModel;
 
 namespace NORRIRA.Decoder.Messages.BraneNia

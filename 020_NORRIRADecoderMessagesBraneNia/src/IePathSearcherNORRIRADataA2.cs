@@ -10,13 +10,7 @@ using System.Diagnostics.CodeAnalysis;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.ConfigurationManagement;
-using NORRIRA.Decoder.Framework.MessageHandlingTools;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Routing;
-using NORRIRA.Decoder.Framework.TypeConversion;
-using NORRIRA.Decoder.Framework.TypeConversion.FloatTypes;
-using NORRIRA.Decoder.Framework.TypeConversion.IntegerTypes;
 
 namespace NORRIRA.Decoder.Messages.BraneNia
 {

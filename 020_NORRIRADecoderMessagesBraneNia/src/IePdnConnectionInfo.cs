@@ -2,10 +2,8 @@ namespace NORRIRA.Decoder.Messages.BraneNia {
     using System;
     using System.CodeDom.Compiler;
     using System.Diagnostics.CodeAnalysis;
-    using NORRIRA.Business.Logic;
     using NORRIRA.Core;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.TelephonyModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages;
     using NORRIRA.Decoder.Messages.L3;

@@ -8,10 +8,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.L3Eps;
-using NORRIRA.Decoder.Messages.Internal.IE;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.Internal.IE.Hws;
-using NORRIRA.Decoder.Messages.EnumerationUtility;
 
 namespace NORRIRA.Decoder.Messages.BraneNia
 {

@@ -1,12 +1,7 @@
 using System;
 using System.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Messages.L3;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.DataModel.Events.L3;
-using NORRIRA.DataModel.Events;
-using NORRIRA.DataModel.Log;
-using NORRIRA.Decoder.L3.IE;
 using System.CodeDom.Compiler;
 
 namespace NORRIRA.Decoder.Messages.BraneNia

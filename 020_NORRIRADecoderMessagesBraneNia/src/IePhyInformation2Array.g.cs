@@ -1,18 +1,9 @@
 using System;
 using System.Collections.Generic;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.IdentityRepository;
-using NORRIRA.DataModel.Messages.Attributes;
-using NORRIRA.DataModel.Messages.Internal;
-using NORRIRA.DataModel.Messages.PropertyAttributes;
-using NORRIRA.DataModel.Messages.Validation;
-using NORRIRA.DataModel.Utilities;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.SharedUtility.IePLmnIdList;
-using NORRIRA.Decoder.Messages.SharedUtility.IePriorityAccess;
-using NORRIRA.Decoder.Messages.SharedUtility.IeRoutingAreaIdentity;
 using System.Collections.ObjectModel;
 using System.CodeDom.Compiler;
 

@@ -5,7 +5,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.SharedUtility.Enums;
 
 namespace NORRIRA.Decoder.Messages.BraneNia
 {

@@ -8,8 +8,6 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     using System.Diagnostics.CodeAnalysis;
 
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Messaging;
-    using NORRIRA.DataModel.Cell;
     using NORRIRA.Decoder;
     using NORRIRA.Decoder.Framework;
 

@@ -3,13 +3,10 @@ using System.CodeDom.Compiler;
 using System.Security.Permissions;
 using NORRIRA.DataModel;
 using System.Text;
-using NORRIRA.DataModel.Logger;
-using NORRIRA.DataModel.Nml;
 using System.Workflow.ComponentModel;
 using System.Workflow.ComponentModel.Design;
 using System.Workflow.ComponentModel.Compiler;
 using System.Workflow.ComponentModel.Serialization;
-using NORRIRA.DataModel.Log;
 using NORRIRA.Decoder.Framework;
 namespace NORRIRA.Decoder.Messages.BraneNia
 {

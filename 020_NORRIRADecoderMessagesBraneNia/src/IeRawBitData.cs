@@ -4,14 +4,11 @@ using System.Security.Permissions;
 using System.Collections.ObjectModel;
 using NORRIRA.DataModel;
 using System.Text;
-using NORRIRA.DataModel.Logger;
-using NORRIRA.DataModel.Nml;
 using System.Workflow.ComponentModel;
 using System.Workflow.ComponentModel.Design;
 using System.Workflow.ComponentModel.Compiler;
 using System.Workflow.ComponentModel.Serialization;
 using System.Collections.Generic;
-using NORRIRA.DataModel.Log;
 using NORRIRA.Decoder.Framework;
 namespace NORRIRA.Decoder.Messages.BraneNia
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Types;
-using NORRIRA.DataModel.Messages;
-using NORRIRA.DataModel.Messages.Payloads;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Core;
 using NORRIRA.Decoder.Messages.L3;

@@ -133,9 +133,9 @@ namespace NORRIRA.Decoder.Messages.BraneNia
             if (IeiLength < 20 || IeiLength > 20)
             {
                 context.AddRangeFaultWarning(
-Message.Strings.MessageFault,
+Strings.MessageFault,
     IeiLength,
-    Message.Strings.RtpImsPktToDecAjbIeiLengthError,
+    Strings.RtpImsPktToDecAjbIeiLengthError,
 cursor.BitPosition - 8, cursor.BitPosition - 1);
             }
             SessionType = DataBitConverter.ToByteBigEndian(frame.Data, cursor);

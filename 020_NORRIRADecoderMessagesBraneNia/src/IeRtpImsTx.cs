@@ -88,9 +88,9 @@ namespace NORRIRA.Decoder.Messages.BraneNia
             if (IeiLength < 8 || IeiLength > 8)
             {
                 context.AddRangeFaultWarning(
-Message.Strings.MessageFault,
+Strings.MessageFault,
             IeiLength,
-            Message.Strings.RtpImsTxIeiLengthError,
+            Strings.RtpImsTxIeiLengthError,
             cursor.BitPosition - 8, cursor.BitPosition - 1);
             }
             SessionType = DataBitConverter.ToByteBigEndian(frame.Data, cursor);

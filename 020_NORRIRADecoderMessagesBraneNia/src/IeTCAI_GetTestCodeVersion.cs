@@ -7,9 +7,6 @@ using NORRIRA.Business;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.DataModel.RecordData;
-using NORRIRA.Decoder.Messages.L3.Common;
-using NORRIRA.Decoder.Messages.L3Eps.Common;
 namespace NORRIRA.Decoder.Messages.BraneNia
 {
     

@@ -2,15 +2,9 @@ using System;
 using System.CodeDom.Compiler;
 using System.Text;
 using NORRIRA.Core;
-using NORRIRA.Core.AttributeUtilities;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Messages.L3.NAS;
-using NORRIRA.Decoder.Messages.L3.NasData;
-using NORRIRA.Decoder.Messages.L3.NasData.CCO;
-using NORRIRA.Decoder.Messages.L3.NasData.GMM;
-using NORRIRA.Decoder.Messages.L3.NasData.MM;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Business;
 

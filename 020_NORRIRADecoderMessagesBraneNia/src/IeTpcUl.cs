@@ -10,13 +10,7 @@ using System.Diagnostics.CodeAnalysis;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.ConfigurationManagement;
-using NORRIRA.Decoder.Framework.MessageHandlingTools;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Routing;
-using NORRIRA.Decoder.Framework.TypeConversion;
-using NORRIRA.Decoder.Framework.TypeConversion.FloatTypes;
-using NORRIRA.Decoder.Framework.TypeConversion.IntegerTypes;
 
 namespace NORRIRA.Decoder.Messages.BraneNia
 {
@@ -170,15 +164,15 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 
 			Bytes[0] = (byte)((tPCInfoElement1 >> 8) & 255);
 			Bytes[1] = (byte)(tPCInfoElement1 & 255);
-			this.value8 = (byte)Bytes.ToUInt32BigEndian(byteTempCursor,2);
-			this.value7 = (byte)Bytes.ToUInt32BigEndian(byteTempCursor,2);
-			this.value6 = (byte)Bytes.ToUInt32BigEndian(byteTempCursor,2);
-			this.value5 = (byte)Bytes.ToUInt32BigEndian(byteTempCursor,2);
+			this.value8 = (byte)DataBitConverter.ToUInt32BigEndian(Bytes, byteTempCursor,2);
+			this.value7 = (byte)DataBitConverter.ToUInt32BigEndian(Bytes, byteTempCursor,2);
+			this.value6 = (byte)DataBitConverter.ToUInt32BigEndian(Bytes, byteTempCursor,2);
+			this.value5 = (byte)DataBitConverter.ToUInt32BigEndian(Bytes, byteTempCursor,2);
 
-			this.value4 = (byte)Bytes.ToUInt32BigEndian(byteTempCursor,2);
-			this.value3 = (byte)Bytes.ToUInt32BigEndian(byteTempCursor,2);
-			this.value2 = (byte)Bytes.ToUInt32BigEndian(byteTempCursor,2);
-			this.value1 = (byte)Bytes.ToUInt32BigEndian(byteTempCursor,2);
+			this.value4 = (byte)DataBitConverter.ToUInt32BigEndian(Bytes, byteTempCursor,2);
+			this.value3 = (byte)DataBitConverter.ToUInt32BigEndian(Bytes, byteTempCursor,2);
+			this.value2 = (byte)DataBitConverter.ToUInt32BigEndian(Bytes, byteTempCursor,2);
+			this.value1 = (byte)DataBitConverter.ToUInt32BigEndian(Bytes, byteTempCursor,2);
 
 		}
 		#endregion

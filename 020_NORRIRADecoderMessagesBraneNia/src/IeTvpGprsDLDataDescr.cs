@@ -4,7 +4,6 @@ using System.ComponentModel.Design;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3EPS;
 using NORRIRA.Decoder.Messages.SharedUtility;
 namespace NORRIRA.Decoder.Messages.BraneNia
 {

@@ -1,11 +1,7 @@
 using System;
 using System.Text;
-using Utils = NORRIRA.Decoder.Messages.SharedUtility.SharedUtility;
-using UtilParam = NORRIRA.Decoder.Messages.SharedUtility.UtilityParameters;
-using NORRIRA.DataModel.Message;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Iri;
 using System.CodeDom.Compiler;
 
 namespace NORRIRA.Decoder.Messages.BraneNia

@@ -3,15 +3,8 @@ using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Security.Permissions;
 
-using NORRIRA.Business.Utility.TextStringManager;
-using NORRIRA.Business.Utility.UnitsConversionManager;
-using NORRIRA.Business.Utility.UnitSystem;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.BusinessEntities;
-using NORRIRA.DataModel.ContainerHelper;
-using NORRIRA.DataModel.EsriExtensions;
-using NORRIRA.DataModel.TechnologySchemas;
 
 using NORRIRA.Decoder.Framework;
 

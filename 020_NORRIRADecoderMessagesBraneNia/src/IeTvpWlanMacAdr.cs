@@ -5,7 +5,6 @@ using System.CodeDom.Compiler;
 
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Display;
 
 namespace NORRIRA.Decoder.Messages.BraneNia
 {

@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     /// <summary>Defintion of the WLAN State message for the BraneNiaDecoding device</summary>
     [MessageAttribute(MessageIdentity.UasWlanState)]

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia {
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.IdentityRepository;
     
     /// <summary>
@@ -19,7 +20,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia {
     [MessageIdentification.MessagePath("Mode Reports;BraneNia")]
     [MessageIdentification.ParentMessage(0, typeof(DecodedMessage))]
     [MessageIdentification.Message(MessageIdentity.TagAndValueBaseMessageIdentity)]
-    public class TagAndValueBaseMessage : DecodedMessage {
+    public partial class TagAndValueBaseMessage : DecodedMessage {
         
         protected static Message CreateMessage(MessageIdentity identity, Frame frame) {
             return new TagAndValueBaseMessage(identity, frame);

@@ -4,10 +4,8 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using NORRIRA.Core;
-using NORRIRA.Core.Envelopable;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.IO;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 

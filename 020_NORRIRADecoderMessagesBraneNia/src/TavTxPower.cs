@@ -2,10 +2,8 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using NORRIRA.Core;
-using NORRIRA.Core.Envelopable;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.IO;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 

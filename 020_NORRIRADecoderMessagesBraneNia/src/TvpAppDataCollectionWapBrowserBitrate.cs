@@ -5,7 +5,6 @@ using System.Workflow.ComponentModel.Design;
 using NORRIRA.Core;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Application;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages;
@@ -13,11 +12,10 @@ using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Messages.Internal;
-using MIBF = NORRIRA.Business.MessageIdentification.MessageIdentificationBF;
 
 namespace NORRIRA.Decoder.Messages.BraneNia
 {
-	[ParentMessage(massageId: 601, parentType : typeof(TvpMessage))]
+	[ParentMessage(601, typeof(TvpMessage))]
 	[Message((MessageIdentity)20817)]
 	[DisplayName("APP DC WapBrowser Bitrate")]
 	[Serializable]

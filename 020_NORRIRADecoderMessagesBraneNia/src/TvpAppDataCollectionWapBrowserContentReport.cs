@@ -8,9 +8,8 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.IdentityRepository;
-	using IRE = NORRIRA.IdentityRepository.Entities;
-	using BizEntities = NORRIRA.Business.Schema.Entities;
 
 	#region Message Attributes
 	/// <summary>Information about a single wap browsing action</summary>

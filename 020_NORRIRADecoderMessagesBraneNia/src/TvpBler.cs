@@ -7,7 +7,6 @@ using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 using System.Collections.ObjectModel;
-using NORRIRA.Decoder.Framework.MessageValidation;
 namespace NORRIRA.Decoder.Messages.BraneNia
 {
     [global::System.Serializable, MessageIdentification.ParentMessage(769, typeof(TvpPhyMessage)), MessageIdentification.Message((global::NORRIRA.IdentityRepository.MessageIdentity)20904), global::System.ComponentModel.DisplayName("BLER"), global::System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)"), MessageIdentification.MessagePath("Mode Reports;BraneNia")]

@@ -4,7 +4,6 @@ using System.Text;
 using System.ComponentModel;
 
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Extendibility;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 #if ENABLE_3G_CAPABILITY || ENABLE_4G_CAPABILITY

@@ -4,13 +4,12 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 {
 	using System;
 	using NORRIRA.DataModel;
-	using NORRIRA.DataModel.DictionaryObjects;
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Framework.Exceptions;
 	using NORRIRA.Decoder.Messages.Internal;
 	using NORRIRA.IdentityRepository;
 	using System.ComponentModel;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	
 	
 	///<summary>

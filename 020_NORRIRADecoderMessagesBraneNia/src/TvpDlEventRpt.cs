@@ -2,11 +2,8 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Log;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using MsgId = NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentityAttribute;
-using FieldCategory = NORRIRA.Core.FieldCategoryAttribute;
 using MessageIdentity = NORRIRA.IdentityRepository.MessageIdentity;
 
 

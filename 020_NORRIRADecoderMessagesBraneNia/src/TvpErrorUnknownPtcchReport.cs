@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 [Serializable]
 [System.ComponentModel.DisplayName("PTCCH Message reception failed")]
 [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
-public class TvpErrorUnknownPtcchReport : TvpMessage
+public partial class TvpErrorUnknownPtcchReport : TvpMessage
 {
 	#region Identification
 	/// <summary>

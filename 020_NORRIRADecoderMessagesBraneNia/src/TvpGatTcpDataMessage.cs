@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.IdentityRepository;
 
@@ -14,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     [Serializable]
     [ParentMessageAttribute((ushort)TvpMessages.GatTcpData, typeof(TvpMessage))]
     [SuppressMessage("Microsoft.Maintainability", "CA1501", Justification = "This is the hierarchy")]
-    [MessageAttribute(MessageIdentity.Undefined)]
+    [MessageAttribute(MessageIdentity.NoMessageIdentification)]
     public class TvpGatTcpDataMessage : TvpMessage
     {
         #region Data members

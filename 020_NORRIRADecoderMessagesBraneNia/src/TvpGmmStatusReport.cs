@@ -9,12 +9,9 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     using System.Workflow.ComponentModel;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.FaultSuppression;
-    using NORRIRA.Decoder.Framework.MessageListReferences;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Framework.Utilities;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.Internal;
-    using NORRIRA.Decoder.Messages.IEs;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.L3Eps;
     using NORRIRA.IdentityRepository;

@@ -5,13 +5,14 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.IdentityRepository;
 
     /// <summary>
     /// Class for TVP GSM EGPRS PRACH message
     /// </summary>
-    [MessageAttribute(MessageIdentity.Undefined)]
+    [MessageAttribute(MessageIdentity.NoMessageIdentification)]
     [SuppressMessage("Microsoft.Maintainability", "CA1501:AvoidExcessiveInheritance", Justification = "This is the hierarchy")]
     [ParentMessageAttribute(true, typeof(TvpGsmPacketChannelRequestMessage))]
     public class TvpGsmEgprsPrachMessage : TvpGsmPacketChannelRequestMessage

@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     using System.Diagnostics.CodeAnalysis;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Framework;

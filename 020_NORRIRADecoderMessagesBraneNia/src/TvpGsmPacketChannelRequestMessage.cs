@@ -3,6 +3,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.IdentityRepository;
     using System;
@@ -14,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     [Serializable]
     [ParentMessageAttribute((ushort)TvpMessages.GsmPacketChannelRequest, typeof(TvpMessage))]
     [SuppressMessage("Microsoft.Maintainability", "CA1501:AvoidExcessiveInheritance", Justification = "This is the hierarchy")]
-    [MessageAttribute(MessageIdentity.Undefined)]
+    [MessageAttribute(MessageIdentity.NoMessageIdentification)]
     public class TvpGsmPacketChannelRequestMessage : TvpMessage
     {
         #region Members

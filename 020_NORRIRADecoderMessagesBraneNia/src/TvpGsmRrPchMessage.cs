@@ -1,4 +1,4 @@
-using System; using System.Diagnostics.CodeAnalysis; using NORRIRA.Core.FunctionPointer; using System.Collections.Generic; using System.Linq; using System.Text; using NORRIRA.Decoder.Framework; using NORRIRA.DataModel; using NORRIRA.Decoder.Framework.MessageIdentification; using NORRIRA.Configuration; using NORRIRA.IdentityRepository; using NORRIRA.Decoder.Messages.L3; namespace NORRIRA.Decoder.Messages.BraneNia
+using System; using System.Diagnostics.CodeAnalysis; using System.Collections.Generic; using System.Linq; using System.Text; using NORRIRA.Decoder.Framework; using NORRIRA.DataModel; using NORRIRA.Decoder.Framework.MessageIdentification; using NORRIRA.Configuration; using NORRIRA.IdentityRepository; using NORRIRA.Decoder.Messages.L3; namespace NORRIRA.Decoder.Messages.BraneNia
 {
 	/// <summary>
 	/// Support for GSM RR PCH Message.

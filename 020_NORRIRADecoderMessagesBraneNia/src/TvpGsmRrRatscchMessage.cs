@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     /// <summary>
@@ -19,7 +20,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     /// </remarks>
     [Serializable]
     [MessageAttribute(MessageIdentity.TP_GSM_RR_RATSCCH_MSGReceived)]
-    [ParentMessage(Identity.TP_GSM_RR_RATSCCH_MSG, typeof(TvpMessage))]
+    [ParentMessage(TvpMessages.TP_GSM_RR_RATSCCH_MSG, typeof(TvpMessage))]
     [SuppressMessage("Microsoft.Maintainability", "CA1501:AvoidExcessiveInheritance", Justification = "This is the hierarchy")]
     public class TvpGsmRrRatscchMessage : TvpMessage
     {

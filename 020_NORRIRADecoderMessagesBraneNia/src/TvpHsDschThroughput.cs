@@ -133,12 +133,12 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 				Iei4 = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
 				if (Iei4 < 4 || Iei4 > 4)
 				{
-					context.AddRangeFaultWarning("Value out of range. Found: {0}, Range: {1} to {2}.", Iei4, (ushort)4, (ushort)4, cursor.BitPosition - 8, cursor.BitPosition - 1);
+					context.AddRangeFaultWarning("Iei4", Iei4, "4 to 4", cursor.BitPosition - 8, cursor.BitPosition - 1);
 				}
 				Len4 = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
 				if (Len4 < 4 || Len4 > 4)
 				{
-					context.AddRangeFaultWarning("Value out of range. Found: {0}, Range: {1} to {2}.", Len4, (ushort)4, (ushort)4, cursor.BitPosition - 8, cursor.BitPosition - 1);
+					context.AddRangeFaultWarning("Len4", Len4, "4 to 4", cursor.BitPosition - 8, cursor.BitPosition - 1);
 				}
 			}
 		}

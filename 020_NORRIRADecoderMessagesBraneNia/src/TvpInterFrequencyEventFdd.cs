@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [MessageAttribute(MessageIdentity.BraneNiaInterfrequencyEventFDD)]
     [ParentMessageAttribute(0x19B, typeof(TvpMessage))]
-    public class TvpInterFrequencyEventFdd : TvpMessage
+    public partial class TvpInterFrequencyEventFdd : TvpMessage
     {
         protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {

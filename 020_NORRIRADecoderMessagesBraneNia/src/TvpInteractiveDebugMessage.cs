@@ -4,12 +4,13 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 	using System.ComponentModel;
     using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.DataModel;
 	using NORRIRA.IdentityRepository;
 	
 	[Serializable()]
 	[DisplayName("Interactive Debug Message")]
-	[MessageAttributeAttribute(MessageIdentity.TvpInteractiveDebugMessage)]
+	[MessageAttribute(MessageIdentity.TvpInteractiveDebugMessage)]
 	[ParentMessageAttribute(9, typeof(TvpIoProtocolMessage))]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
 	public class TvpInteractiveDebugMessage : TvpIoProtocolMessage

@@ -19,7 +19,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 	[DisplayName("PRACH")]
 	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[ParentMessage(886, typeof(TvpL1Message))]
-	public class TvpL1PrachNORRIRA : TvpL1Message
+	public partial class TvpL1PrachNORRIRA : TvpL1Message
 	{
 		#region Tag variables
 

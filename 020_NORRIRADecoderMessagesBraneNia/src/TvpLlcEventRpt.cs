@@ -5,7 +5,6 @@ using System.Xml.Schema ;
 using System.ComponentModel ;
 using DataModel = NORRIRA.DataModel;
 using IdentityRepository = NORRIRA.IdentityRepository;
-using MessageIdentification = NORRIRA.Decoder.Framework.MessageIdentification;
 namespace NORRIRA.Decoder.Messages.BraneNia
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]

@@ -4,11 +4,8 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Log;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using MsgId = NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentityAttribute;
-using FieldCategory = NORRIRA.Core.FieldCategoryAttribute;
 using MessageIdentity = NORRIRA.IdentityRepository.MessageIdentity;
 
 

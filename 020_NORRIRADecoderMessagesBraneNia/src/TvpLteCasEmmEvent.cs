@@ -6,8 +6,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using System.ComponentModel;
-using NORRIRA.Framework.Services;
-using NORRIRA.Unm.Data;
 
 namespace NORRIRA.Decoder.Messages.BraneNia
 {

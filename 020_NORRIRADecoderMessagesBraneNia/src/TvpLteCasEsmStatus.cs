@@ -6,12 +6,12 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     using System.ComponentModel;
     using System.CodeDom.Compiler;
     using NORRIRA.Core;
-    using NORRIRA.Core.Exceptions;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     /// <summary>
     /// Decoded LTE CAS ESM Status message.

@@ -1,6 +1,5 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Messages;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages;
@@ -12,10 +11,10 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 {
     [System.Serializable()]    
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [NORRIRA.Decoder.Framework.MessageIdentification.ParentMessage(1030, typeof(NORRIRA.Decoder.Messages.TvpMessage))]    
+    [NORRIRA.Decoder.Framework.MessageIdentification.ParentMessage(1030, typeof(NORRIRA.Decoder.Messages.BraneNia.TvpMessage))]    
     [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(MessageIdentity.Tvp_LTE_LTE_LAS_PDCP_CHANNEL_BITRATE)]
     [System.ComponentModel.DisplayName("E-PDCP Channel Bitrate")]    
-    public partial class TvpLteLasPdcpChannelBitrate : NORRIRA.Decoder.Messages.TvpMessage
+    public partial class TvpLteLasPdcpChannelBitrate : NORRIRA.Decoder.Messages.BraneNia.TvpMessage
     {
         private IeCollectionTime m_OptionalCollectionTime;
         private IeLtePdcpBitrate m_OptionalPdcpBitrate;

@@ -7,8 +7,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using System.ComponentModel;
-using NORRIRA.Framework.Services;
-using NORRIRA.Unm.Data;
 using System.Collections.ObjectModel;
 using NORRIRA.Decoder.Messages.SharedUtility;
 

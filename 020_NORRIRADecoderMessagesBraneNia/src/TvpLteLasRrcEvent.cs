@@ -1,10 +1,8 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Messages;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages;
-using NORRIRA.Decoder.Messages.L3Eps.Null;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.IdentityRepository;
 
@@ -13,10 +11,10 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     [System.Serializable()]    
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(MessageIdentity.Tvp_LTE_LTE_LAS_RRC_EVENT)]
-    [NORRIRA.Decoder.Framework.MessageIdentification.ParentMessage(1034, typeof(NORRIRA.Decoder.Messages.TvpMessage))]
+    [NORRIRA.Decoder.Framework.MessageIdentification.ParentMessage(1034, typeof(NORRIRA.Decoder.Messages.BraneNia.TvpMessage))]
     [System.ComponentModel.DisplayName("E-RRC Event")]
 
-    public class TvpLteLasRrcEvent: NORRIRA.Decoder.Messages.TvpMessage
+    public class TvpLteLasRrcEvent: NORRIRA.Decoder.Messages.BraneNia.TvpMessage
     {
         private IeRrcEstablishmentCause m_optionalrrcEstablishmentCause;
         private IeRrcReleaseCause_Lte m_optionalrrcReleaseCause;

@@ -5,16 +5,15 @@ namespace NORRIRA.Decoder.Messages.BraneNia {
     using System.Diagnostics.CodeAnalysis;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
-    using NORRIRA.Business.Logic;
     using NORRIRA.Core;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.TelephonyModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.L3Eps;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

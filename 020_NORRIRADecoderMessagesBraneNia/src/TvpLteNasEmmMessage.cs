@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     using NORRIRA.Decoder.Framework;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.L3Eps;
 

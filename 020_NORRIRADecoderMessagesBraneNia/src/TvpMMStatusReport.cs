@@ -22,6 +22,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     using NORRIRA.Decoder.Framework;
 
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     using NORRIRA.Decoder.Messages.L3;
 

@@ -6,12 +6,13 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 	using System.ComponentModel;
     using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.DataModel;
 	using NORRIRA.IdentityRepository;
 	
 	[Serializable()]
 	[DisplayName("Mac Sent ETFCI")]
-	[MessageAttributeAttribute(MessageIdentity.TvpMacSentEtfci)]
+	[MessageAttribute(MessageIdentity.TvpMacSentEtfci)]
 	[ParentMessageAttribute(581, typeof(TvpMessage))]
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
 	public class TvpMacSentEtfci : TvpMessage

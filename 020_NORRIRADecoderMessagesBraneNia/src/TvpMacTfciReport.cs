@@ -5,7 +5,6 @@ using System.Workflow.ComponentModel.Design;
 using NORRIRA.Core;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Application;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages;
@@ -15,11 +14,10 @@ using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Messages.Internal;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
-using MIBF = NORRIRA.Business.MessageIdentification.MessageIdentificationBF;
 
 namespace NORRIRA.Decoder.Messages.BraneNia
 {
-	[ParentMessage(massageId: 537, parentType : typeof(TvpMessage))]
+	[ParentMessage(537, typeof(TvpMessage))]
 	[Message((MessageIdentity)20776)]
 	[DisplayName("MAC TFCI Report")]
 	[Serializable]

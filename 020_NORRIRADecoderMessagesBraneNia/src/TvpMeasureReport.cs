@@ -7,9 +7,8 @@ namespace NORRIRA.Decoder.Messages.BraneNia {
 	using NORRIRA.Core;
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Framework.DecoderAttributes;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
-	using NORRIRA.Decoder.Framework.Serialization;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.IdentityRepository;
 	
 	[Message(MessageIdentity.TvpMeasureReport)]

@@ -6,18 +6,13 @@ using System.ComponentModel;
 using System.Linq;
 using System.Security.Permissions;
 using System.Workflow.ComponentModel;
-using NORRIRA.Collections;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Internal;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Settings;
-using NORRIRA.Decoder.Time;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Decoding;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.BraneNia

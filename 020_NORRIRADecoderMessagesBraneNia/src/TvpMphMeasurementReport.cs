@@ -8,7 +8,6 @@ using System.Linq;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Codecs;
 
 using TIID = NORRIRA.IdentityRepository.MessageIdentity;
 

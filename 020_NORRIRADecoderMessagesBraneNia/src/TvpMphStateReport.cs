@@ -7,9 +7,9 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     using System.Collections.ObjectModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Protocol;
     using NORRIRA.IdentityRepository;
 
     [DisplayName("MPH State Report")]

@@ -1,6 +1,5 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.SignalData;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;

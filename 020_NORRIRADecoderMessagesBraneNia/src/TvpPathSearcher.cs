@@ -8,7 +8,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.SharedUtility.ieUtils;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Core;
 namespace NORRIRA.Decoder.Messages.BraneNia

@@ -4,8 +4,6 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 
 using NORRIRA.Business;
-using NORRIRA.Business.Configuration;
-using NORRIRA.Core.Extensions;
 
 using NORRIRA.DataModel;
 

@@ -8,9 +8,8 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.IdentityRepository;
-	using IRE = NORRIRA.IdentityRepository.Entities;
-	using BizEntities = NORRIRA.Business.Schema.Entities;
 
 	#region Message Attributes
 	/// <summary>ULCompressedData holds information about the compression of user packets. Holding data about baseheader, NoHC and ROHC. For downlink (DL) data from network , rohc and nohc does not apply, hence the encoding is limited to resulting in baseheaders.</summary>

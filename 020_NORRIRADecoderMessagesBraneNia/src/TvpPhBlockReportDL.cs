@@ -10,13 +10,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 	using Cursor = NORRIRA.DataModel.Cursor;
 	using DataFrame = NORRIRA.DataModel.DataFrame;
 	using ListDictionary = System.Collections.Specialized.ListDictionary;
-	using Memory = NORRIRA.DataModel.Memory;
 	using Message = NORRIRA.DataModel.Message;
-	using MessageManipulator = NORRIRA.Decoder.Framework.MessageIdentification.MessageManipulator;
-	using NamedValue = NORRIRA.DataModel.NamedValue;
-	using PackageInformation = NORRIRA.DataModel.PackageInformation;
-	using PackageType = NORRIRA.DataModel.PackageType;
-	using Variable = NORRIRA.DataModel.Variable;
 	using MessageIdentity = NORRIRA.IdentityRepository.MessageIdentity;
 	using DecoderContext = NORRIRA.Decoder.Framework.DecoderContext;
 	using DecodedMessage = NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage;

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     using System.Collections.ObjectModel;
     using global::NORRIRA.Decoder.Framework;
     using global::NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using global::NORRIRA.DataModel;
     using global::NORRIRA.IdentityRepository;
     using message = global::NORRIRA.DataModel.Message;

@@ -4,10 +4,7 @@ using System.ComponentModel;
 
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Expressions;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Errors;
-using NORRIRA.DataModel.ParameterDisplay;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.IdentityRepository;
 namespace NORRIRA.Decoder.Messages.BraneNia

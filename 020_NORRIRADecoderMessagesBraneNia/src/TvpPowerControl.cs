@@ -7,7 +7,6 @@ using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 using System.Collections.ObjectModel;
-using NORRIRA.Decoder.Framework.MessageValidation;
 namespace NORRIRA.Decoder.Messages.BraneNia
 {
     [global::System.Serializable, MessageIdentification.ParentMessage(1547, typeof(TvpPhyMessage)), global::System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)"), MessageIdentification.MessagePath("Mode Reports;BraneNia"), MessageIdentification.Message((global::NORRIRA.IdentityRepository.MessageIdentity)20899), global::System.ComponentModel.DisplayName("Power Control")]

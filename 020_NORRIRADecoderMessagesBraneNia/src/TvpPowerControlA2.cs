@@ -8,17 +8,10 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using BitReader = NORRIRA.Decoder.Messages.SharedUtility.BitArrayReader;
-using ByteReader = NORRIRA.DataModel.ByteArrayReader;
-using BitWriter = NORRIRA.Decoder.Messages.SharedUtility.BitArrayWriter;
-using ByteWriter = NORRIRA.DataModel.ByteArrayWriter;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.TypeSerialization;
-using NORRIRA.Decoder.Framework.Utility;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.L3Eps;
 using MIUR = NORRIRA.IdentityRepository.MessageIdentity;
-using NORRIRA.DataModel.MessageBuilder;
 using NORRIRA.Decoder.Messages.BraneNia;
 namespace NORRIRA.Decoder.Messages.BraneNia
 {

@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Messages;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;

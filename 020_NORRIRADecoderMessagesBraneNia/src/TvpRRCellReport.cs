@@ -9,13 +9,14 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     /// <summary>
     /// RR Decoded Cell Info for current and neighbour cells.
     /// </summary>
     [Serializable]
-    [NORRIRA.Decoder.Framework.MessageIdentification.ParentMessage(Identity.TP_Norrira_SE_L3_RR_Cell_Report, typeof (TvpMessage))]
+    [NORRIRA.Decoder.Framework.MessageIdentification.ParentMessage(TvpMessages.TP_Norrira_SE_L3_RR_Cell_Report, typeof (TvpMessage))]
     [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(MessageIdentity.TP_Norrira_SE_L3_RR_Cell_Report)]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("RR Cell Report")]

@@ -7,10 +7,10 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     using System.Collections.ObjectModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Protocol;
     using NORRIRA.IdentityRepository;
 
     [DisplayName("RR State Report")]

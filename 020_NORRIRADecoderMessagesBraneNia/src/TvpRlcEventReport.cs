@@ -12,13 +12,12 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     using System.Text;
     using System.CodeDom.Compiler;
     using NORRIRA.Configuration;
-    using NORRIRA.Core.NetLogging;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.DataModel;
     using NORRIRA.Business;
 	using NORRIRA.Decoder.Messages.SharedUtility;
-    using NORRIRA.Decoder.Messages.LteUtility;
     using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.L3Eps;
 

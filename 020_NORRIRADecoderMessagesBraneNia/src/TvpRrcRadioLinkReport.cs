@@ -8,9 +8,8 @@ namespace NORRIRA.Decoder.Messages.BraneNia
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.IdentityRepository;
-	using IRE = NORRIRA.IdentityRepository.Entities;
-	using BizEntities = NORRIRA.Business.Schema.Entities;
 
 	#region Message Attributes
 	/// <summary>Describes the radio links of a cell together with the state of its E-HICH, E-RGCH and E-AGCH channels.</summary>

@@ -4,7 +4,6 @@ using System.Text;
 using System.ComponentModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Measurement;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using System.Xml.Schema;

@@ -16,6 +16,7 @@ namespace NORRIRA.Decoder.Messages.BraneNia
     using NORRIRA.Configuration;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using D = NORRIRA.Decoder.Messages.SharedUtility;
     using M = NORRIRA.Decoder.Messages.L3;
     using N = NORRIRA.Decoder.Messages.L3Eps;

@@ -5,7 +5,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.MessageValidation;
 namespace NORRIRA.Decoder.Messages.BraneNia
 {
     [global::System.Serializable, global::System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)"), MessageIdentification.ParentMessage(1548, typeof(TvpPhyMessage)), MessageIdentification.Message((global::NORRIRA.IdentityRepository.MessageIdentity)20919), global::System.ComponentModel.DisplayName("Tuning Finger Status")]

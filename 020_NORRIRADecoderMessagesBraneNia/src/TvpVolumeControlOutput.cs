@@ -1,6 +1,7 @@
 namespace NORRIRA.Decoder.Messages.BraneNia
 {
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.DataModel;
     using System;
     using System.CodeDom.Compiler;

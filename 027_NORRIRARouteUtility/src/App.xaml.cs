@@ -13,7 +13,7 @@ namespace NORRIRA.RouteUtility
         {
             // "/hasp" as the first argument, in any letter case, selects the hardware key;
             // anything else uses the local check.
-            var provider = e.Args.Any() && e.Args[0].ToLower(System.Globalization.CultureInfo.CurrentCulture) == "/hasp" ? MediatorArgs.Provider.SoftKeyHasp : MediatorArgs.Provider.Local;
+            var provider = e.Args.Any() && e.Args[0].ToLower(System.Globalization.CultureInfo.CurrentCulture) == "/hasp" ? MediatorArgs.Provider.Secondary : MediatorArgs.Provider.Primary;
             base.OnStartup(e);
             this.MainWindow = new MainWindow(provider);
             this.MainWindow.Show();

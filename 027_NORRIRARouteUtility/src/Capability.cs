@@ -30,11 +30,11 @@ namespace NORRIRA.RouteUtility
             {
                 try
                 {
-                    return new ProductFeature(ProductIdentity.RouteUtility, PrimaryFeatures, PrimaryMandatoryFeatures);
+                    return new ProductFeature(ProductIdentity.NORRIRARouteUtility, PrimaryFeatures, PrimaryMandatoryFeatures);
                 }
                 catch (ArgumentException)
                 {
-                    return new ProductFeature(ProductIdentity.Indefinite,
+                    return new ProductFeature(ProductIdentity.None,
                                               new Dictionary<LicenseTicket, FeatureIdentity[]>(),
                                               new List<FeatureIdentity>());
                 }

@@ -431,7 +431,7 @@ namespace NORRIRA.RouteUtility
                     // path only supplies that directory.
                     validationMessage = RouteConverter.SplitLogfileByRegions(inputFileName, new DirectoryInfo(outputDir), 
                                                                                 this.RegionDefinitionFile, this.Regions, 
-                                                                                RegionSplitFileNamingScheme.PassiveNorriraFormat, 
+                                                                                RegionSplitFileNamingScheme.OriginalFilenameFirst, 
                                                                                 this.SetFileProgressAsync,
                                                                                 this.SetChannelProgressAsync,
                                                                                 this.domainResolver.Container,

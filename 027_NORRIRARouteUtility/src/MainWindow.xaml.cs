@@ -15,19 +15,14 @@ using Microsoft.Win32;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.License;
-using NORRIRA.DataModel.Utilities;
-using NORRIRA.DataModel.Utilities.Extensions;
 using NORRIRA.Domain;
 using NORRIRA.Mediator.Facade;
 using NORRIRA.Protection.Mixed;
-using NORRIRA.Route.IO;
-using NORRIRA.Route.Spreadsheets;
 using NORRIRA.Route.Storage;
 using NORRIRA.RouteUtility.Actions;
 using NORRIRA.RouteUtility.Report;
 using NORRIRA.RouteUtility.Report.Dravinix;
 using NORRIRA.RouteUtility.Settings;
-using NORRIRA.RouteUtility.Signature;
 using NORRIRA.RouteUtility.ViewModels;
 
 using Image = System.Windows.Controls.Image;
@@ -77,7 +72,7 @@ namespace NORRIRA.RouteUtility
             {
                 this.domainResolver = new DomainResolver();
 
-                Mediator.Create(
+                NORRIRA.Mediator.Facade.Mediator.Create(
                     MediatorArgs.Create(
                              CreationProcedure,
                              Capability.Create(),
@@ -216,7 +211,7 @@ namespace NORRIRA.RouteUtility
 
                 // Passing the WPF window as owner keeps the WinForms dialog modal to it.
                 var folderBrowserDialogResult = folderBrowserDialog.ShowDialog(this.GetIWin32Window());
-                if (folderBrowserDialogResult == DialogResult.OK)
+                if (folderBrowserDialogResult == System.Windows.Forms.DialogResult.OK)
                 {
                     // The folder is saved before the report is built, so it is remembered even if
                     // generation fails.
@@ -280,7 +275,7 @@ namespace NORRIRA.RouteUtility
                 }
 
                 var folderBrowserDialogResult = folderBrowserDialog.ShowDialog(this.GetIWin32Window());
-                if (folderBrowserDialogResult == DialogResult.OK)
+                if (folderBrowserDialogResult == System.Windows.Forms.DialogResult.OK)
                 {
                     RouteUtilitySettings.Instance.LastUsedInputFolderDirectory = folderBrowserDialog.SelectedPath;
                     RouteUtilitySettings.Instance.Save();
@@ -530,7 +525,7 @@ namespace NORRIRA.RouteUtility
             string token = string.Empty;
             using (var authenticator = new Authenticator())
             {
-                passTwo(authenticator.InitPass2(phrase1, ref token) ? token : string.Empty);
+                passTwo(authenticator.InitPass2(phrase1, out token) ? token : string.Empty);
             }
         }
 

@@ -1,7 +1,6 @@
 #region Imported types
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Wrappers;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.IdentityRepository;

@@ -9,6 +9,8 @@ namespace NORRIRA.Decoder.Messages.RohdeSchwarz
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Equipment.Frames.RohdeSchwarz;
     using NORRIRA.Equipment.Frames.RohdeSchwarz.Lte;
+    // The frame's bandwidth, not NORRIRA.Business's enum of that name.
+    using LteBandwidth = NORRIRA.Equipment.Frames.RohdeSchwarz.Lte.LteBandwidth;
     using NORRIRA.IdentityRepository;
     using System.ComponentModel;
 

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Serialization;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
 

@@ -7,15 +7,11 @@ using System.Workflow.ComponentModel;
 
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.DataModel;
-using NORRIRA.BusinessEntities;
-using NORRIRA.DataModelCore;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.IdentityRepository;
-using NORRIRA.InformationElements;
-using NORRIRA.InformationElements.CommonInformationElements;
 
 namespace NORRIRA.Decoder.Messages.Data 
 {
@@ -338,7 +334,7 @@ namespace NORRIRA.Decoder.Messages.Data
 [DisplayName ("HTTP Request")]
 [SuppressMessage ("Microsoft.Maintainability", "CA1501:AvoidExcessiveInheritance", Justification = "This is according the the datamodel selected")]
 [ParentMessage (TcpChildMessages.HttpRequest, typeof (global::NORRIRA.Decoder.Messages.Data.HttpMessage))]
-public  class HttpRequestMessage : global::NORRIRA.Decoder.Messages.Data.HttpMessage
+public  partial class HttpRequestMessage : global::NORRIRA.Decoder.Messages.Data.HttpMessage
 	{
 		/// <summary>
 		/// This method is called to resolve the type of the message and create a message.

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Text;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Impl.Memory;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.Impl;
 using System.Collections.ObjectModel;
 using NORRIRA.Decoder.Messages.Sip;
 

@@ -6,17 +6,9 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.Data;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Exceptions;
-using NORRIRA.Decoder.Framework.Extensions;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Tracing;
-using NORRIRA.Decoder.Framework.Utils;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.SharedUtility.Extensions;
-using NORRIRA.Decoder.Messages.Sip.Enumerations;
-using NORRIRA.Decoder.Messages.Sip.Data;
 using NORRIRA.Decoder.Messages.Internal;
-using NORRIRA.Decoder.Messages.SharedUtility.DataStructures;
 
 namespace NORRIRA.Decoder.Messages.Data
 {

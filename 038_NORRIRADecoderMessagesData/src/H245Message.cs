@@ -190,8 +190,9 @@ namespace NORRIRA.Decoder.Messages.Data
                     byte size = DataBitConverter.ToByteBigEndian(dataFrame.Data, cursor);
                     messageType = (byte)DataBitConverter.ToUInt32BigEndian(dataFrame.Data, cursor, size*8);
                 }
+                // An extension addition is numbered after the root alternatives (byteToAdd of them).
+                messageType += byteToAdd;
             }
-            messageType += byteToAdd;
             return messageType <= limit ? messageType : (byte)0xFF;
         }
 

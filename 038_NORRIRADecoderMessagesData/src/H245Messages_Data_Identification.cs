@@ -9,7 +9,7 @@ namespace NORRIRA.Decoder.Messages.Data
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
-	using NORRIRA.Decoder.Messages.Data.SharedUtility;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.Decoder.Messages.Sip;
 	using NORRIRA.Equipment.Frames.Data;
 	using NORRIRA.Decoder.Messages.Internal;

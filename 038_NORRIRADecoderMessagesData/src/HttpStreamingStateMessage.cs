@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.Data
     using NORRIRA.Business;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.Internal;
     using NORRIRA.Equipment.Frames.Data;
     using NORRIRA.DataModel;

@@ -5,8 +5,8 @@ namespace NORRIRA.Decoder.Messages.Data
     using System.Xml.Serialization;
     using NORRIRA.Core;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.DataModelView;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.Decoder.Messages.Sip;
     using NORRIRA.DataModel;

@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Text;
-using NORRIRA.IdentityRepository.SharedLibrary;
 
 namespace NORRIRA.Decoder.Messages.Data
 {
@@ -86,7 +85,12 @@ namespace NORRIRA.Decoder.Messages.Data
         None,
         Request,
         Response,
-        Data
+        Data,
+        // Other names the code gives: a request travels uplink from the client, a response downlink from the server.
+        Uplink = Request,
+        Downlink = Response,
+        Client = Request,
+        Server = Response
     }
     /// <summary>
     /// Values are the well-known server ports: 80 for HTTP and 21 for FTP control.

@@ -3,9 +3,6 @@ namespace NORRIRA.Decoder.Messages.Data
 	using System;
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Framework.Attributes;
-	using NORRIRA.Decoder.Framework.Enums;
-	using NORRIRA.Decoder.Framework.Exceptions;
 
 	/// <summary>
 	/// DescriptionSpecification for IeBOOTPOptMDRS

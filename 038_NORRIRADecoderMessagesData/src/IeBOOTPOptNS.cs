@@ -5,9 +5,6 @@ namespace NORRIRA.Decoder.Messages.Data
 	using System.Collections.ObjectModel;
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Framework.Attributes;
-	using NORRIRA.Decoder.Framework.Enums;
-	using NORRIRA.Decoder.Framework.Exceptions;
 
 	/// <summary>
 	/// DescriptionSpecification for IeBOOTPOptNS

@@ -10,10 +10,8 @@ using System.Resources;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Messages.Internal;
 
-using NORRIRA.Decoder.Core;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.Frames.Sip;
 namespace NORRIRA.Decoder.Messages.Data{
 	[System.Serializable]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -8,7 +8,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Core;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Business.ByteFrameClientApi;
 
 
 

@@ -2,12 +2,6 @@ using System;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.Internal.Framework;
-using NORRIRA.Decoder.Messages.Internal.DataModel;
-using NORRIRA.Decoder.Messages.Framework;
-using NORRIRA.Decoder.Messages.Internal.Framework.Validation;
-using NORRIRA.Core.PSLRuntime.Debugger.Logging;
-using NORRIRA.Decoder.Messages.SharedUtility.Message.Data;
 using System.Windows;
 
 

@@ -3,12 +3,6 @@ using System.Linq;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.Internal.Framework;
-using NORRIRA.Decoder.Messages.Internal.DataModel;
-using NORRIRA.Decoder.Messages.Framework;
-using NORRIRA.Decoder.Messages.Internal.Framework.Validation;
-using NORRIRA.Core.PSLRuntime.Debugger.Logging;
-using NORRIRA.Decoder.Messages.SharedUtility.Message.Data;
 using System.Windows;
 
 

@@ -5,7 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.NewGeneric.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Internal;

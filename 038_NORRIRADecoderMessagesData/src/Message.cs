@@ -3,7 +3,6 @@ using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Equipment.Frames.Data;
 using NORRIRA.Business;
-using NORRIRA.IdentityRepository.SharedLibrary;
 using NORRIRA.DataModel;
 
 namespace NORRIRA.Decoder.Messages.Data
@@ -69,7 +68,10 @@ namespace NORRIRA.Decoder.Messages.Data
         SipFromWrappedEsp,
         TraceRoute,
         RtpAudio,
-        RtpVideo
+        RtpVideo,
+        // The IPv4 EtherType (0x0800), as the code names it: the Ethernet message looks the IP message up with it, and
+        // the IP message and the Ethernet message (under the sniffer message) are registered under it.
+        EthType = 2048
 	}
 
     #endregion
@@ -250,7 +252,9 @@ namespace NORRIRA.Decoder.Messages.Data
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute( "EMPSL", "2.0 (C#.NET)" )]
 	public enum ReportType
 	{
-		Internal
+		Internal,
+		// The name the data object message gives the internal (generic) report, the enum's default.
+		Generic = Internal
 	}
 
 	#endregion	

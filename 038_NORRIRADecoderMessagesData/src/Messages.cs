@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.Data
 {
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	/// <summary>
 	/// The NonstandardResponse message provides a way to make use of non-standardized H.245
 	/// capabilities between two end-points
@@ -21,10 +22,10 @@ namespace NORRIRA.Decoder.Messages.Data
 	[DisplayName("Non Standard Response")]
 	[MessageAttribute(MessageIdentity.NonStandardResponseMessage)]
 	[Serializable()]
-	[ParentMessage(new byte[] {0x01, 0x00}, typeof (global::NORRIRA.Decoder.Messages.Internal.H245Message))]
+	[ParentMessage(new byte[] {0x01, 0x00}, typeof (global::NORRIRA.Decoder.Messages.Data.H245Message))]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public class NonstandardResponse
-		: global::NORRIRA.Decoder.Messages.Internal.H245Message
+		: global::NORRIRA.Decoder.Messages.Data.H245Message
 	{
 		/// <summary>
 		/// Identifies a NonstandardResponse
@@ -83,10 +84,10 @@ namespace NORRIRA.Decoder.Messages.Data
 	[DisplayName("Open Logical Channel Reject")]
 	[MessageAttribute(MessageIdentity.OpenLogicalChannelRejectMessage)]
 	[Serializable()]
-	[ParentMessage(new byte[] {0x01, 0x06}, typeof (global::NORRIRA.Decoder.Messages.Internal.H245Message))]
+	[ParentMessage(new byte[] {0x01, 0x06}, typeof (global::NORRIRA.Decoder.Messages.Data.H245Message))]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public class OpenLogicalChannelReject
-		: global::NORRIRA.Decoder.Messages.Internal.H245Message
+		: global::NORRIRA.Decoder.Messages.Data.H245Message
 	{
 		/// <summary>
 		/// Checks to see if the data frame is of the type OpenLogicalChannelReject
@@ -135,10 +136,10 @@ namespace NORRIRA.Decoder.Messages.Data
 	[DisplayName("Generic Indication")]
 	[MessageAttribute(MessageIdentity.GenericControlResponseMessage)]
 	[Serializable()]
-	[ParentMessage(new byte[] {0x03, 0x17}, typeof (global::NORRIRA.Decoder.Messages.Internal.H245Message))]
+	[ParentMessage(new byte[] {0x03, 0x17}, typeof (global::NORRIRA.Decoder.Messages.Data.H245Message))]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public class GenericIndication
-		: global::NORRIRA.Decoder.Messages.Internal.H245Message
+		: global::NORRIRA.Decoder.Messages.Data.H245Message
 	{
 		/// <summary>
 		/// Message is Generic Indication message or not
@@ -185,10 +186,10 @@ namespace NORRIRA.Decoder.Messages.Data
 	[DisplayName("Logical Channel Rate Acknowledge")]
 	[MessageAttribute(MessageIdentity.LogicalChannelRateAcknowledgeMessage)]
 	[Serializable()]
-	[ParentMessage(new byte[] {0x01, 0x16}, typeof (global::NORRIRA.Decoder.Messages.Internal.H245Message))]
+	[ParentMessage(new byte[] {0x01, 0x16}, typeof (global::NORRIRA.Decoder.Messages.Data.H245Message))]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public partial class LogicalChannelRateAcknowledge
-		: global::NORRIRA.Decoder.Messages.Internal.H245Message
+		: global::NORRIRA.Decoder.Messages.Data.H245Message
 	{
 		/// <summary>
 		/// Checks to have a LogicalChannelRateAcknowledge message

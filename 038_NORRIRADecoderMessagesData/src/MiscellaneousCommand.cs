@@ -14,14 +14,11 @@ namespace NORRIRA.Decoder.Messages.Data
 
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Core;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
 
-    // Required Namespace for the messages provided with the SDK
-    using NORRIRA.Network;
-    using NORRIRA.Common;
-    using NORRIRA.Data;
     #endregion
 
     /// <summary>

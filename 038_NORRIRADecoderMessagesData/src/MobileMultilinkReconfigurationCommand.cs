@@ -6,13 +6,8 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.Data;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Exceptions;
-using NORRIRA.Decoder.Framework.Extensions;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Tracing;
-using NORRIRA.Decoder.Framework.Utils;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.SharedUtility.Extensions;
 
 namespace NORRIRA.Decoder.Messages.Data
 {

@@ -6,13 +6,10 @@ namespace NORRIRA.Decoder.Messages.Data
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Messages;
-    using NORRIRA.Decoder.Framework.FrameDecorator;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Messages.DecoderUtilities;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.DataModel;
     using NORRIRA.Core;
-    using NORRIRA.Core.Domain;
-    using NORRIRA.Core.Services;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Equipment.Frames.Data;
     using NORRIRA.Decoder.Messages.Internal;

@@ -6,8 +6,7 @@ namespace NORRIRA.Decoder.Messages.Data
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Messages.Data.Formats;
-    using NORRIRA.Decoder.Messages.Data.Messages;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     
     /// <summary>

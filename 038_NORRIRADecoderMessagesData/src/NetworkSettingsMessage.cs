@@ -2,7 +2,6 @@ using System;
 
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Serialization;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
 

@@ -2,16 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Position;
 using NORRIRA.Decoder;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Sorting;
-using NORRIRA.Decoder.Framework.Uplift;
-using NORRIRA.Decoder.Messages.CustomDataCollection.V2.Data;
-using NORRIRA.Decoder.Messages.WCDMA.Lte.Data;
-using NORRIRA.Decoder.Messages.WCDMA.Nbm.Data;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Data

@@ -1,9 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
-using NORRIRA.Core.BitLayoutAttributes;
-using NORRIRA.Core.CollectorAttributes;
-using NORRIRA.Core.DebugAttributes;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;

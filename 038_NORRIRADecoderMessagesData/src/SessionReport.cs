@@ -6,9 +6,7 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Internal;
-using NORRIRA.Decoder.Framework.Correlation;
 using NORRIRA.Equipment.Frames.Data;
-using NORRIRA.Equipment.Frames.Data.Protective;
 
 namespace NORRIRA.Decoder.Messages.Data
 {

@@ -18,7 +18,7 @@ namespace NORRIRA.Decoder.Messages.Data
     [DisplayName("SIP Message")]
     [Message(MessageIdentity.Sip)]
     [ParentMessage(18, typeof(UdpMessage))]
-    public class SipMessage : UdpMessage
+    public partial class SipMessage : UdpMessage
     {
         /// <summary>
         /// Identifies the message.

@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.Data
     /// This message represents an Sip blob.
     /// </summary>
     [Serializable]
-    [Message(MessageIdentity.Sip)]
+    [Message(MessageIdentity.SipOverTcpMessage)]
     [DisplayName("SIP Message")]
     [ParentMessage(18, typeof(TcpMessage))]
     public class SipOverTcpMessage : TcpMessage

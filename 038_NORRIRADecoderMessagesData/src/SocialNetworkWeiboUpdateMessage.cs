@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.Data
     using System.Diagnostics.CodeAnalysis;    
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Equipment.Frames.Data;

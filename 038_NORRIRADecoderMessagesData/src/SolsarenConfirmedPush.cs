@@ -6,7 +6,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using System.Collections.Generic;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Serialization;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
 

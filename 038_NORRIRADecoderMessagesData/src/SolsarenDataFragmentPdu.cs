@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.Collections.ObjectModel;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Validation;
-using NORRIRA.DataModel.Library;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.Data
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
     [Message(MessageIdentity.StreamingReport)]
     [ParentMessage(177, typeof(DataMessage))]

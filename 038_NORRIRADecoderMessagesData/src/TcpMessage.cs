@@ -13,7 +13,7 @@ namespace NORRIRA.Decoder.Messages.Data
   [DisplayName("TCP Message")]
   [MessageAttribute(517)]
   [ParentMessageAttribute(6, typeof(IPMessage))]
-  public class TcpMessage : IPMessage
+  public partial class TcpMessage : IPMessage
   {
     private IeTCPHeader tcpHeader;
     private int segmentDataStart;
@@ -69,7 +69,7 @@ namespace NORRIRA.Decoder.Messages.Data
       bool result = false;
       // 517 is this class's own message id, so the frame is decoded as a bare TCP message whatever
       // its service.
-      var tcp = CreateMessage(517, data) as TcpMessage;
+      var tcp = CreateMessage((MessageIdentity)517, data) as TcpMessage;
       if (tcp != null && tcp.TryDecodeMessage())
       {
         // Exact equality, so only a pure SYN counts. A SYN that also carries ACK or any other bit
@@ -82,7 +82,7 @@ namespace NORRIRA.Decoder.Messages.Data
     public static bool IsUplinkSyncAck(Frame data)
     {
       bool result = false;
-      var tcpMsg = CreateMessage(517, data) as TcpMessage;
+      var tcpMsg = CreateMessage((MessageIdentity)517, data) as TcpMessage;
       if (tcpMsg == null || !tcpMsg.TryDecodeMessage())
         return result;
 
@@ -97,7 +97,7 @@ namespace NORRIRA.Decoder.Messages.Data
     public static bool IsDownlinkSyncAck(Frame data)
     {
       bool result = false;
-      var tcp = CreateMessage(517, data) as TcpMessage;
+      var tcp = CreateMessage((MessageIdentity)517, data) as TcpMessage;
       if (tcp != null && tcp.TryDecodeMessage() && tcp.Direction == MessageDirection.Downlink)
         result = (tcp.TcpHeader.ControlBits & ControlBits.SYN) == ControlBits.SYN && (tcp.TcpHeader.ControlBits & ControlBits.ACK) == ControlBits.ACK ? true : false;
       return result;
@@ -107,7 +107,7 @@ namespace NORRIRA.Decoder.Messages.Data
     public static bool IsUplinkAck(Frame data)
     {
       bool result = false;
-      var tcp = CreateMessage(517, data) as TcpMessage;
+      var tcp = CreateMessage((MessageIdentity)517, data) as TcpMessage;
       if (tcp != null && tcp.TryDecodeMessage())
       {
         if (tcp.Direction == MessageDirection.Uplink)
@@ -118,7 +118,7 @@ namespace NORRIRA.Decoder.Messages.Data
     public static bool IsDownlinkAck(Frame data)
     {
       bool result = false;
-      var tcp = CreateMessage(517, data) as TcpMessage;
+      var tcp = CreateMessage((MessageIdentity)517, data) as TcpMessage;
       if (tcp != null && tcp.TryDecodeMessage() && tcp.Direction == MessageDirection.Downlink)
       {
         result = (tcp.TcpHeader.ControlBits & ControlBits.ACK) == ControlBits.ACK;
@@ -133,7 +133,7 @@ namespace NORRIRA.Decoder.Messages.Data
     public static IPAddress GetSourceAddress(Frame data)
     {
       IPAddress result = null;
-      var tcpMsg = CreateMessage(517, data) as TcpMessage;
+      var tcpMsg = CreateMessage((MessageIdentity)517, data) as TcpMessage;
       if (tcpMsg != null && tcpMsg.TryDecodeMessage())
       {
         if (tcpMsg.Direction == MessageDirection.Downlink)

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.Data
     using NORRIRA.Business;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
     [Message(MessageIdentity.TvpDataMessage)]
     [ParentMessage(0, typeof(DecodedMessage))]

@@ -18,7 +18,7 @@ namespace NORRIRA.Decoder.Messages.Data
     [DisplayName("UDP Message")]
     [ParentMessage((int)IPProtocol.Udp, typeof(IPMessage))]
     [Serializable]
-    public class UdpMessage : IPMessage
+    public partial class UdpMessage : IPMessage
     {
         /// <summary>
         /// Service types from the sniffer that send an unmatched UDP packet to the relayed RTP

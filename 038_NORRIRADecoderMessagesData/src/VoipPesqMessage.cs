@@ -21,7 +21,7 @@ namespace NORRIRA.Decoder.Messages.Data
     [MessagePath("Data Reports")]
     [SuppressMessage("Microsoft.Naming", "CA1704", Justification = "Voip is the abbreviation for Voice over IP")]
     [DisplayName("VOIP PESQ Message")]
-    public class VoipPesqMessage : NORRIRA.Decoder.Messages.Data.DataObjectMessage
+    public partial class VoipPesqMessage : NORRIRA.Decoder.Messages.Data.DataObjectMessage
     {
         /// <summary>
         /// Gets time offset in us compared to bestMatch from previous measurement. Time offset compared to reference audio.

@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Serialization;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
@@ -13,12 +12,12 @@ namespace NORRIRA.Decoder.Messages.Data
 	/// <summary>
 	/// Represents a WAP ABORT message
 	/// </summary>
-	[ParentMessage(4, typeof(Sip.WtpMessage))]
+	[ParentMessage(4, typeof(WtpMessage))]
 	[Message(MessageIdentity.WtpAbort)]
 	[DisplayName("WTP Abort")]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[Serializable]
-	public class WtpAbort : Sip.WtpMessage
+	public class WtpAbort : WtpMessage
 	{
 		/// <summary>
 		/// Static method for identifying messages

@@ -17,7 +17,7 @@ namespace NORRIRA.Decoder.Messages.Data
 {
     [MessageAttribute(MessageIdentity.Invalid)]
     [DisplayName("WTP Message")]
-    [ParentMessage((int)ServiceType.WapCl, typeof(UdpMessage))]
+    [ParentMessage((int)ServiceType.WapCL, typeof(UdpMessage))]
     [Serializable]
     public class WtpMessage : UdpMessage
     {

@@ -4,7 +4,6 @@ namespace NORRIRA.Windows.EquipmentNavigatorModule
     using Microsoft.Practices.Prism.Modularity;
     using Microsoft.Practices.Prism.Regions;
     using Microsoft.Practices.Unity;
-    using NORRIRA.Configuration.Services;
     using NORRIRA.Core.Container;
     using NORRIRA.Core.Security;
     using NORRIRA.Domain;

@@ -19,6 +19,20 @@ namespace NORRIRA.Business
         /// <summary>
         /// Invalid is 255, well outside the 0 to 13 mode values, so it never collides with a mode.
         /// </summary>
-        Invalid = 255
+        Invalid = 255,
+        // Names that information element part 230 uses (added by ieenums.py; numbers and aliases are guesses).
+        DataServiceHdrRx = 14,
+        DataServiceHdrTx = 15,
+        DataServiceHdrTxRx = 16,
+        DataServiceTcpRx = 17,
+        DataServiceTcpTx = 18,
+        DataServiceTcpTxRx = 19,
+        ExtendedDataServiceTcpRx = 20,
+        ExtendedDataServiceTcpTx = 21,
+        ExtendedDataServiceTcpTxRx = 22,
+        Idle = 23,
+        Idle8Ps = 24,
+        InCall = 25,
+        InCall8Ps = 26,
     }
 }

@@ -11,6 +11,12 @@ namespace NORRIRA.Business
         Sync = 2,
         Idle = 3,
         Access = 4,
-        Connected = 5
+        Connected = 5,
+        // Names that information element part 230 uses (added by ieenums.py; numbers and aliases are guesses).
+        InitializingHardware = 6,
+        InitializingWithHdr = 7,
+        NoModemDataAvailable = 8,
+        NoModemDataUnknown = 9,
+        WaitingForModemPortResponse = 10,
     }
 }

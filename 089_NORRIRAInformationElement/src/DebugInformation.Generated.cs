@@ -1,7 +1,6 @@
 using System.Globalization;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.InformationElement;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;

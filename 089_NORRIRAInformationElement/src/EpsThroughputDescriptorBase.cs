@@ -1,6 +1,5 @@
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.InformationElement;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;

@@ -1,5 +1,4 @@
 using NORRIRA.DataModel;
-using NORRIRA.Domain.InformationElement;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;

@@ -1,6 +1,5 @@
 using System.Windows.Media;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.InformationElement;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.InformationElement;
 

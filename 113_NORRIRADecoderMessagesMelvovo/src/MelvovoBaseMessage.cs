@@ -5,8 +5,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Events;
-using NORRIRA.Decoder.Framework.Collections;
 using NORRIRA.Decoder.Messages.Internal;
 
 namespace NORRIRA.Decoder.Messages.Melvovo

@@ -7,7 +7,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Framework.Events;
 using NORRIRA.Equipment.Frames.Melvovo.Commands;
 using NORRIRA.Equipment.Frames.Melvovo.Items;
 

@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Messages.Melvovo
     using System.ComponentModel;
 
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.DataModel;
     using NORRIRA.Equipment.Frames.Melvovo.Commands;

@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Messages.Melvovo
     using System.Collections.ObjectModel;
     using System.Text;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Equipment.Frames.Melvovo.Notifications;

@@ -5,15 +5,12 @@ using System.ComponentModel;
 
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageCompression;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.L3Eps;
 
 using NORRIRA.DataModel;
 
 using NORRIRA.IdentityRepository;
-using NORRIRA.Core.Time;
-using NORRIRA.Core.Helper;
 
 using NORRIRA.Equipment.Frames.Melvovo.Events;
 using NORRIRA.Equipment.Frames.Melvovo.Items;

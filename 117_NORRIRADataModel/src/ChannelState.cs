@@ -51,6 +51,9 @@ namespace NORRIRA.DataModel
     Ready,
     ReadyInactive,
     Closed,
-    FatalError
+    FatalError,
+    // The equipment navigator (075) reads an active channel that was interrupted as Active | Interrupted (a bit of
+    // its own above the other values, a guess).
+    Interrupted = 0x100
   }
 }

@@ -31,6 +31,11 @@ namespace NORRIRA.DataModel
         {
         }
 
+        // Generated decoders give the length as an unsigned literal (16u).
+        public Cursor(uint length, bool useBitIndexing) : this(0, checked((int)length), useBitIndexing)
+        {
+        }
+
         /// <summary>
         /// Initializes an instance of the <see cref="Cursor{T}"/> class positioned at <paramref name="startPosition"/> elements.
         /// </summary>

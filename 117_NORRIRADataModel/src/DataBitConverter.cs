@@ -10,6 +10,9 @@ namespace NORRIRA.DataModel
     // The Data overloads are extension methods too: decoders call them as frame.Data.ToByteBigEndian(cursor).
     public static class DataBitConverter
     {
+        /// <summary>The width of a 16-bit integer in bits (a range fault names the bits a field was read from with it).</summary>
+        public const int SizeOfInt16InBits = sizeof(short) * 8;
+
         #region Float & Double Conversion
 
         public static float ToSingleLittleEndian(this Data data, Cursor cursor)
@@ -46,6 +49,12 @@ namespace NORRIRA.DataModel
         #endregion Float & Double Conversion
 
         #region UIntXX Little Endian Conversion
+
+        // Generated decoders give the bit count as an unsigned literal (16u).
+        public static uint ToUInt32LittleEndian(this Data data, Cursor cursor, uint numberOfBits)
+        {
+            return ToUInt32LittleEndian(data, cursor, checked((int)numberOfBits));
+        }
 
         public static uint ToUInt32LittleEndian(this Data data, Cursor cursor, int numberOfBits)
         {
@@ -245,7 +254,8 @@ namespace NORRIRA.DataModel
             return ToByteBigEndian(data.GetInternalDataUnsafe(), cursor);
         }
 
-        public static byte ToByteBigEndian(byte[] data, Cursor cursor)
+        // Also an extension of byte[]: 210 reads its own sub-arrays this way.
+        public static byte ToByteBigEndian(this byte[] data, Cursor cursor)
         {
             byte result = 0;
             EnsureBigEndianState(cursor, sizeof(byte) * 8);
@@ -273,13 +283,19 @@ namespace NORRIRA.DataModel
             return ToUInt16BigEndian(data.GetInternalDataUnsafe(), cursor);
         }
 
-        public static ushort ToUInt16BigEndian(byte[] data, Cursor cursor)
+        // Also an extension of byte[]: 210 reads its own sub-arrays this way.
+        public static ushort ToUInt16BigEndian(this byte[] data, Cursor cursor)
         {
             return Convert.ToUInt16(ToUInt32BigEndian(data, cursor, sizeof(ushort) * 8));
         }
 
         // Generated decoders give the bit count as an unsigned literal (3u).
         public static uint ToUInt32BigEndian(this Data data, Cursor cursor, uint numberOfBits)
+        {
+            return ToUInt32BigEndian(data, cursor, checked((int)numberOfBits));
+        }
+
+        public static uint ToUInt32BigEndian(byte[] data, Cursor cursor, uint numberOfBits)
         {
             return ToUInt32BigEndian(data, cursor, checked((int)numberOfBits));
         }
@@ -310,7 +326,8 @@ namespace NORRIRA.DataModel
             return ToUInt32BigEndian(data.GetInternalDataUnsafe(), cursor, numberOfBits);
         }
 
-        public static uint ToUInt32BigEndian(byte[] data, Cursor cursor, int numberOfBits = sizeof(uint) * 8)
+        // Also an extension of byte[]: 210 reads its own sub-arrays this way.
+        public static uint ToUInt32BigEndian(this byte[] data, Cursor cursor, int numberOfBits = sizeof(uint) * 8)
         {
             uint value = 0;
             EnsureBigEndianState(cursor, numberOfBits);
@@ -359,7 +376,8 @@ namespace NORRIRA.DataModel
             return value;
         }
 
-        public static uint ToUInt32BigEndian(byte[] data, Cursor cursor)
+        // Also an extension of byte[]: 210 reads its own sub-arrays this way.
+        public static uint ToUInt32BigEndian(this byte[] data, Cursor cursor)
         {
             return ToUInt32BigEndian(data, cursor, sizeof(uint) * 8);
         }
@@ -477,7 +495,8 @@ namespace NORRIRA.DataModel
             return ToInt16BigEndian(data.GetInternalDataUnsafe(), cursor);
         }
 
-        public static short ToInt16BigEndian(byte[] data, Cursor cursor)
+        // Also an extension of byte[]: 210 reads its own sub-arrays this way.
+        public static short ToInt16BigEndian(this byte[] data, Cursor cursor)
         {
             ushort value = ToUInt16BigEndian(data, cursor);
             return (short)UnsignedToSigned(value, sizeof(short) * 8);
@@ -494,7 +513,8 @@ namespace NORRIRA.DataModel
             return ToInt32BigEndian(data.GetInternalDataUnsafe(), cursor, numberOfBits);
         }
 
-        public static int ToInt32BigEndian(byte[] data, Cursor cursor, int numberOfBits)
+        // Also an extension of byte[]: 210 reads its own sub-arrays this way.
+        public static int ToInt32BigEndian(this byte[] data, Cursor cursor, int numberOfBits)
         {
             uint value = ToUInt32BigEndian(data, cursor, numberOfBits);
             return (int)UnsignedToSigned(value, numberOfBits);
@@ -519,6 +539,13 @@ namespace NORRIRA.DataModel
         }
 
         #endregion IntXX Big Rndian Conversion
+
+        // A tag given as an unsigned 64-bit number (as 020's generated TVP messages cast theirs); one that no 32-bit
+        // read can equal never matches.
+        public static bool TryBitsBigEndian(Data data, Cursor cursor, int numberOfBits, UInt64 value)
+        {
+            return value <= UInt32.MaxValue && TryBitsBigEndian(data, cursor, numberOfBits, (UInt32)value);
+        }
 
         public static bool TryBitsBigEndian(Data data, Cursor cursor, int numberOfBits, UInt32 value)
         {

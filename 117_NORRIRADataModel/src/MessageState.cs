@@ -12,18 +12,33 @@ namespace NORRIRA.DataModel
     // Set while a message is not yet decoded.
     Decoding,
 
+    // A message that reads its values from its frame when they are asked for (the PCTEL API's object messages).
+    DeferredDecoding,
+
+    // Set by an object message (234's Garterio messages) whose properties are read from its frame when asked: nothing
+    // is decoded beforehand (a guess from its name and caller).
+    IndeterminatePropertiesSet,
+
     // Other names the code uses for Failed.
     DecodingFailed = Failed,
     DecodeFailed = Failed,
     DecodingError = Failed,
     Faulty = Failed,
+    // 031's Rohde & Schwarz object base, whose own decoding means the frame reached the wrong message.
+    DecodeRejectedFrame = Failed,
     Invalid = Failed,
 
     // Other names the code uses for None and Decoded.
     NotDecoded = None,
     Unknown = None,
     Undecoded = None,
+    Unchanged = None,
     Ok = Decoded,
-    OK = Decoded
+    OK = Decoded,
+
+    // 038's names: a data object message that has nothing to read (Completed, as Decoded), and one whose
+    // properties are read from its frame when asked (a guess from the caller: it reads nothing).
+    Completed = Decoded,
+    MessageState1 = IndeterminatePropertiesSet
   }
 }

@@ -10,6 +10,14 @@ namespace NORRIRA.DataModel
     /// </summary>
     None      = 0x00,
     Default   = 0x01,
-    Preferred = 0x02
+    Preferred = 0x02,
+    // Names that information element part 089 uses (added by ieenums.py; numbers and aliases are guesses).
+    ByteDependent = Default,
+    IntegerValue = Default,
+    MetricPrefixes = Default,
+    Preferable = Preferred,
+    Visible = Default,
+    // Names that information element part 230 uses (added by ieenums.py; numbers and aliases are guesses).
+    Inclusive = Default,
   }
 }

@@ -4,8 +4,6 @@ using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.L3Eps;
-using NORRIRA.States;
-using NORRIRA.ValueTypes;
 
 namespace NORRIRA.Decoder.Messages.Quavilor
 {

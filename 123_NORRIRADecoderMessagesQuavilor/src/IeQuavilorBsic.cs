@@ -4,7 +4,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Framework.InformationElements;
 
 namespace NORRIRA.Decoder.Messages.Quavilor
 {

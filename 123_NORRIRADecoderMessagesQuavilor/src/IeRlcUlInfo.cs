@@ -3,8 +3,6 @@ using System.CodeDom.Compiler;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.States;
-using NORRIRA.ValueTypes;
 
 namespace NORRIRA.Decoder.Messages.Quavilor
 {

@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Messages.Quavilor
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	
 	[Serializable]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -8,9 +8,9 @@ namespace NORRIRA.Decoder.Messages.Quavilor
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages;
     using NORRIRA.Decoder.Messages.Internal;
-    using NORRIRA.Decoder.Messages.Internal.Serialization;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.L3Eps;
     using NORRIRA.Decoder.Messages.Quavilor;
@@ -44,9 +44,9 @@ namespace NORRIRA.Decoder.Messages.Quavilor
             
         }
         // field BYTE_STR Variable field- TIMESTAMP
-		private NORRIRA.Decoder.Messages.Internal.Serialization.IeTimestamp m_timestamp;
+		private IeTimestamp m_timestamp;
 
-		public NORRIRA.Decoder.Messages.Internal.Serialization.IeTimestamp  timestamp {
+		public IeTimestamp  timestamp {
 			get
 			{
 				return this.m_timestamp;
@@ -85,7 +85,7 @@ private TagItems m_optionalItems;
         protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
-	         NORRIRA.Decoder.Messages.Internal.Serialization.IeTimestamp IeTimestamp = new NORRIRA.Decoder.Messages.Internal.Serialization.IeTimestamp();
+	         IeTimestamp IeTimestamp = new IeTimestamp();
 	         IeTimestamp.Decode(frame, cursor, context);
 	         this.timestamp = IeTimestamp;
 	         this.NumItem = DataBitConverter.ToByteBigEndian(frame.Data, cursor);

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Text;
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.Functions;
 using NORRIRA.IdentityRepository;
 using System.ComponentModel;
 

@@ -1,13 +1,11 @@
 #region using
 using System;
 using System.CodeDom.Compiler;
-using NORRIRA.Core.SignalingAnalyzer;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using System.ComponentModel;
-using NORRIRA.Business.SignalingAnalyzer.Chart;
 #endregion
 
 namespace NORRIRA.Decoder.Messages.Quavilor

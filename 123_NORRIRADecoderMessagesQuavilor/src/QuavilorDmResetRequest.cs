@@ -6,9 +6,9 @@ namespace NORRIRA.Decoder.Messages.Quavilor
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages;
     using NORRIRA.Decoder.Messages.Internal;
-    using NORRIRA.Decoder.Messages.Internal.Serialization;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.L3Eps;
     using NORRIRA.Decoder.Messages.Quavilor;

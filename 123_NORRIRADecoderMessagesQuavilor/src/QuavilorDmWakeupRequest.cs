@@ -3,7 +3,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using System.Text;
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.Functions;
 using NORRIRA.IdentityRepository;
 using System.ComponentModel;
 

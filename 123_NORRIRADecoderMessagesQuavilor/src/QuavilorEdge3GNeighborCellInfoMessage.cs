@@ -8,10 +8,8 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.MessageHandling;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.LayerMessages;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Quavilor

@@ -6,10 +6,8 @@ using NORRIRA.Decoder.Messages.L3;
 using System;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.MessageHandling;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.LayerMessages;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Quavilor

@@ -6,7 +6,6 @@ using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Framework;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Quavilor

@@ -22,6 +22,16 @@ namespace NORRIRA.Decoder.Messages.Quavilor
         }
 
         /// <summary>
+        /// Initializes a new instance of the <see cref="QuavilorL3MessageKey" /> class for a message type that any channel and
+        /// direction share (the key the lookup falls back to).
+        /// </summary>
+        /// <param name="messageType">Type of the message.</param>
+        internal QuavilorL3MessageKey(QuavilorCommonMessageType messageType)
+            : this(messageType, null, null)
+        {
+        }
+
+        /// <summary>
         /// Gets or sets the type of the message.
         /// </summary>
         /// <value>The type of the message.</value>

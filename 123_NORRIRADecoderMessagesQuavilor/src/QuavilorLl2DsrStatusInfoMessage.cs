@@ -4,11 +4,10 @@ namespace NORRIRA.Decoder.Messages.Quavilor
     using System.ComponentModel;
     using System.CodeDom.Compiler;
     using NORRIRA.Core;
-    using NORRIRA.Core.Flam;
-    using NORRIRA.Core.FLAM.Common;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.IdentityRepository;

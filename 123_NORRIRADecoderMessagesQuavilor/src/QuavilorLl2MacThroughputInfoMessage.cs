@@ -7,10 +7,11 @@ namespace NORRIRA.Decoder.Messages.Quavilor
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.IdentityRepository;
 
 	
-	[MessageAttribute(Identity = 0xA74B)]
+	[MessageAttribute(0xA74B)]
 	[ParentMessageAttribute(new byte[] { 0x02, 0x3F }, typeof(QuavilorMessage))]
 	[Serializable]
 	[DisplayName("LTE L2 MAC Throughput Info Message")]

@@ -3,6 +3,7 @@ namespace NORRIRA.Decoder.Messages.Quavilor
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     [ParentMessage(new byte[] { 0x02, 0x36 }, typeof(QuavilorMessage))]

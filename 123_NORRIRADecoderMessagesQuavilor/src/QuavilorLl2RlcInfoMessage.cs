@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Messages.Quavilor
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.IdentityRepository;
 
 	/// <summary>
@@ -16,7 +17,7 @@ namespace NORRIRA.Decoder.Messages.Quavilor
 	/// This class decodes the DataFrame and identify the Message.
 	/// </summary>
 
-    [MessageAttribute(Identity = 0xA74C)]
+    [MessageAttribute(0xA74C)]
 	[ParentMessageAttribute(new byte[] { 0x02, 0x40 }, typeof(QuavilorMessage))]
 	[Serializable]
 	[DisplayName("LTE L2 RLC Info Message")]

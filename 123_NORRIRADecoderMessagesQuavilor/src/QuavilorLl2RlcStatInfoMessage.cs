@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Messages.Quavilor
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     [ParentMessage(new byte[] { 0x02, 0x41 }, typeof(QuavilorMessage))]

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.Quavilor
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     using System.Collections.ObjectModel;
 
@@ -23,7 +24,7 @@ This message contains information about LTE L2 uplink specific parameters state.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     [Serializable]
     [Message(MessageIdentity.LTE_L2_UL_Specific_Parameters_Info_Message)]
-    [ParentMessageAttribute(new[] { (byte)2, 0x30 }, typeof(QuavilorMessage))]
+    [ParentMessageAttribute(new byte[] { 2, 0x30 }, typeof(QuavilorMessage))]
     [DisplayName("LTE L2 UL Specific Parameter Info Message")]
     public class QuavilorLl2UlSpecificParameterInfoMessage : QuavilorMessage
     {

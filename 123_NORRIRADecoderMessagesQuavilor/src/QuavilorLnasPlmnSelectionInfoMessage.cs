@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.Quavilor
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
 /*
@@ -20,7 +21,7 @@ This message contains the result of PLMN selection.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     [Serializable]
     [Message(MessageIdentity.LTE_NAS_PLMN_Selection_Info_Message)]
-    [ParentMessageAttribute(new[] { (byte)2, 0x5B }, typeof(QuavilorMessage))]
+    [ParentMessageAttribute(new byte[] { 2, 0x5B }, typeof(QuavilorMessage))]
     [DisplayName("LTE NAS PLMN Selection Info Message")]
     public class QuavilorLnasPlmnSelectionInfoMessage : QuavilorMessage
     {

@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Messages.Quavilor
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.IdentityRepository;
 
 	/// <summary>
@@ -16,7 +17,7 @@ namespace NORRIRA.Decoder.Messages.Quavilor
 	/// This class decodes the DataFrame and identify the Message.
 	/// </summary>
 
-    [MessageAttribute(Identity = 0xA7A8)]
+    [MessageAttribute(0xA7A8)]
 	[ParentMessageAttribute(new byte[] { 0x02, 0x02 }, typeof(QuavilorMessage))]
 	[Serializable]
 	[DisplayName("LTE PHY Neighbor Cell Info Message")]

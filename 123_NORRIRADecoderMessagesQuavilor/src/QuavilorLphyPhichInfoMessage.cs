@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.Quavilor
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
 /*
@@ -21,7 +22,7 @@ This message report the HI PUCCH resource information.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     [Serializable]
     [Message(MessageIdentity.LTE_PHY_PHICH_Info_Message)]
-    [ParentMessageAttribute(new[] { (byte)2, 0x07 }, typeof(QuavilorMessage))]
+    [ParentMessageAttribute(new byte[] { 2, 0x07 }, typeof(QuavilorMessage))]
     [DisplayName("LTE PHY PHICH Info Message")]
     public class QuavilorLphyPhichInfoMessage : QuavilorMessage
     {

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.Quavilor
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.IdentityRepository;
 
 
@@ -15,7 +16,7 @@ namespace NORRIRA.Decoder.Messages.Quavilor
 	/// This class decodes the DataFrame and identify the Message.
 	/// </summary>
 	
-	[MessageAttribute(Identity = 0xA751)]
+	[MessageAttribute(0xA751)]
 	[ParentMessageAttribute(new byte[] { 0x02, 0x51 }, typeof(QuavilorMessage))]
 	[Serializable]
 	[DisplayName("LTE RRC State Variables Info Message")]

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.Quavilor
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
 /*
@@ -22,7 +23,7 @@ This message contains information about LTE RRC timer states.
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     [Serializable]
     [Message(MessageIdentity.LTE_RRC_Timer_Info_Message)]
-    [ParentMessageAttribute(new[] { (byte)2, 0x53 }, typeof(QuavilorMessage))]
+    [ParentMessageAttribute(new byte[] { 2, 0x53 }, typeof(QuavilorMessage))]
     [DisplayName("LTE RRC Timer Info Message")]
     public partial class QuavilorLrrcTimerInfoMessage : QuavilorMessage
     {

@@ -8,7 +8,6 @@ using System.Collections.ObjectModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Framework;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Quavilor

@@ -6,8 +6,8 @@ namespace NORRIRA.Decoder.Messages.Quavilor
     using System.Text;
 
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.ValueNodes;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     using NORRIRA.DataModel;
 

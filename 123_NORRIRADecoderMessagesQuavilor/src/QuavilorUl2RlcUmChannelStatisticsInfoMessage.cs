@@ -5,7 +5,6 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using NORRIRA.Core;
 using NORRIRA.Core.IO;
-using NORRIRA.Core.Logfile;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
@@ -110,7 +109,7 @@ namespace NORRIRA.Decoder.Messages.Quavilor
 			Timestamp = eTimestamp;
 			NumberOfRbUplink = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
 			NumberOfRbDownlink = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
-			cursor.PushBitLimit(1440L);
+			cursor.PushBitLimit(1440);
 			try
 			{
 				List<IeUrlcUplinkUmInfo> list = new List<IeUrlcUplinkUmInfo>((int)((NumberOfRbUplink > 256) ? 256 : NumberOfRbUplink));

@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Messages.Quavilor
     using System.Xml.Serialization;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.Quavilor;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;

@@ -28,8 +28,9 @@ public class MediatorArgs
         /// </summary>
         Secondary = 2,
 
-        // The names the programs choose them by: the default (primary) mediator is the direct connection to the
-        // NORRIRA licensing, the secondary one the HASP key ("/hasp" on their command lines).
+        // Other names of the two: the default (primary) mediator is the direct connection to the NORRIRA
+        // licensing, the secondary one the HASP key ("/hasp" on the programs' command lines, which choose them
+        // as Primary and Secondary).
         Direct = Primary,
         NorriraLicencing = Primary,
         Hasp = Secondary

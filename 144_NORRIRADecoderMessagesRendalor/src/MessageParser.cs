@@ -169,7 +169,7 @@ namespace NORRIRA.Decoder.Messages.Rendalor
 
         private static DirectionType GetDirection(Char direction)
         {
-            var directionType = DirectionType.Unkown;
+            var directionType = DirectionType.None;
 
             switch (direction)
             {
@@ -186,7 +186,7 @@ namespace NORRIRA.Decoder.Messages.Rendalor
                     directionType = DirectionType.East;
                     break;
                 default:
-                    directionType = DirectionType.Unkown;
+                    directionType = DirectionType.None;
                     break;
             }
 

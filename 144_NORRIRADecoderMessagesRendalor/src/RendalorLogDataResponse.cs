@@ -11,6 +11,7 @@ using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
+using NORRIRA.Decoder.Messages.Rendalor.MulticarrierMeasurement;
 
 
 

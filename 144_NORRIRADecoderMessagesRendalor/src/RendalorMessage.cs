@@ -14,7 +14,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Business;
 
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.PortAccess;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
 namespace NORRIRA.Decoder.Messages.Rendalor
@@ -62,7 +61,7 @@ namespace NORRIRA.Decoder.Messages.Rendalor
             get
             {
                 // Only messages from NORRIRA/TX-RX heads
-                if ((this.Header == null) || (this.Header.Direction != RendalorDirection.NorriraTxRxHead))
+                if ((this.Header == null) || (this.Header.Direction != RendalorMessageDirection.FromScannerToPc))
                     return false;
 
                 bool containsBinaryData = false;
@@ -138,10 +137,10 @@ namespace NORRIRA.Decoder.Messages.Rendalor
                         break;
                     case 2://tunnel message
 
-                        Internal.GenericInternalIdentificationContext subContext = new Internal.GenericInternalIdentificationContext(context, CreateMessage(default(MessageIdentity), frame));
+                        NORRIRA.Decoder.Messages.Internal.GenericInternalIdentificationContext subContext = new NORRIRA.Decoder.Messages.Internal.GenericInternalIdentificationContext(context, CreateMessage(default(MessageIdentity), frame));
                         subContext.PayloadStart = cursor.BitPosition;
-                        context.SetActiveRelayedDecoderRootType(typeof(Internal.GenericInternalMessage));
-                        returnMessage = Internal.GenericInternalMessage.IdentifyMessage(context.RelayedHierarchyManager, cursor, frame, subContext, typeof(Internal.GenericInternalMessage));
+                        context.SetActiveRelayedDecoderRootType(typeof(NORRIRA.Decoder.Messages.Internal.GenericInternalMessage));
+                        returnMessage = NORRIRA.Decoder.Messages.Internal.GenericInternalMessage.IdentifyMessage(context.RelayedHierarchyManager, cursor, frame, subContext, typeof(NORRIRA.Decoder.Messages.Internal.GenericInternalMessage));
                         break;
                     default:
                         break;

@@ -426,7 +426,7 @@ namespace NORRIRA.Decoder.Messages.Altair
 	[DisplayName("Unspecified Altair Message")]
     [Message(MessageIdentity.V_Altair_Vs_Msg_TextTrace)]
     [ParentMessage(0, typeof(AltairMessage))]
-    public class AltairTextTraceMessage : AltairMessage
+    public partial class AltairTextTraceMessage : AltairMessage
     {
         private static string payloadString = null;
         private static System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex(@"Msg:(?<Id>\d+)\|", System.Text.RegularExpressions.RegexOptions.Compiled);

@@ -4,10 +4,8 @@ using System.Text;
 using System.ComponentModel;
 using System.Globalization;
 
-using NORRIRA.Core.Utilities.Extensions;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.PluginIdentification;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.IdentityRepository;
 using CORE  = NORRIRA.DataModel;

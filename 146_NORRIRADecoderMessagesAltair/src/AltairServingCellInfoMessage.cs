@@ -16,6 +16,8 @@ using NORRIRA.Domain.Decoder;
 using NORRIRA.IdentityRepository;
 
 using NORRIRA.Decoder.Messages.Altair.Enums;
+// The trace's bandwidth code, not NORRIRA.Business's enum of that name.
+using Bandwidth = NORRIRA.Decoder.Messages.Altair.Enums.Bandwidth;
 
 namespace NORRIRA.Decoder.Messages.Altair
 {

@@ -12,6 +12,7 @@ namespace NORRIRA.Decoder.Messages.Altair
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Domain.Decoder;
     using NORRIRA.IdentityRepository;

@@ -7,7 +7,6 @@ namespace NORRIRA.Decoder.Messages.LG
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.Core.Logging;
     
     [Serializable]
     [DisplayName("DM MAC DL SDU Info Item")]

@@ -1,7 +1,5 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.EMP;
-using NORRIRA.Framework.Logging;
 using NORRIRA.Decoder.Framework;
 
 namespace NORRIRA.Decoder.Messages.LG

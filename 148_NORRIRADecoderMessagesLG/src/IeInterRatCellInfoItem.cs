@@ -5,8 +5,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.TDS;
-using NORRIRA.Decoder.Framework.Util;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.LG

@@ -7,8 +7,6 @@ using System.Collections.Generic;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.TDS;
-using NORRIRA.Decoder.Framework.Util;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.LG

@@ -8,12 +8,9 @@ namespace NORRIRA.Decoder.Messages.LG
     using System.Runtime.Remoting.Messaging;
     using System.Workflow.ComponentModel;
     using NORRIRA.Core;
-    using NORRIRA.Core.Helpers.Math;
-    using NORRIRA.Core.TypeRegistry;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.DMInfrastructure;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Messages.SharedUtility;
 

@@ -6,8 +6,6 @@ using System.ComponentModel;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.TDS;
-using NORRIRA.Decoder.Framework.Util;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.LG
@@ -27,7 +25,7 @@ namespace NORRIRA.Decoder.Messages.LG
 	public class LGLteDisconnectControlIndication2 : LGMessageResponse
 	{
 		#region Fields
-		private Boolean attachEnable;
+		private System.Boolean attachEnable;
 		#endregion
         
         public override bool Internal
@@ -54,7 +52,7 @@ namespace NORRIRA.Decoder.Messages.LG
         /// <summary>
         /// The Attach Enable
         /// </summary>
-        public Boolean AttachEnable
+        public System.Boolean AttachEnable
         {
             get
             {
@@ -66,7 +64,7 @@ namespace NORRIRA.Decoder.Messages.LG
         protected internal override void DecodeMessage(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
-            Boolean temp1 = DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor, 32) != 0;
+            System.Boolean temp1 = DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor, 32) != 0;
             AttachEnable = temp1;
 		}
 	}

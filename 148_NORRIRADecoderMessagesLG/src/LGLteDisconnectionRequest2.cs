@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Messages.LG
 	using System.ComponentModel;
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using IdentityRepository;
 
     /// <summary>

@@ -32,7 +32,7 @@ namespace NORRIRA.Decoder.Messages.LG
 
         #region Public Properties
 
-        public override Boolean Internal
+        public override System.Boolean Internal
         {
             get
             {
@@ -41,7 +41,7 @@ namespace NORRIRA.Decoder.Messages.LG
         }
 
 
-        public Boolean AttachEnable
+        public System.Boolean AttachEnable
         {
             get;
             internal set;

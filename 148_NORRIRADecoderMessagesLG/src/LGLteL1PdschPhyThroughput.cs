@@ -7,7 +7,6 @@ namespace NORRIRA.Decoder.Messages.LG
 	using System.Xml.Serialization;
 	using System.ComponentModel;
 	using NORRIRA.Core;
-	using NORRIRA.Core.AttributeExtension;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.DataModel;

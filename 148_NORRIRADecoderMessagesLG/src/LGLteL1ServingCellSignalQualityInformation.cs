@@ -5,13 +5,10 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Core;
-using NORRIRA.Core.StringTableManager;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.MessageHierarchy;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.Protocol;
 namespace NORRIRA.Decoder.Messages.LG
 {
 	/// <summary>

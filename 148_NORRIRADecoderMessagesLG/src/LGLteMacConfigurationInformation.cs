@@ -7,18 +7,8 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3Eps.Nas;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Attribute;
-using NORRIRA.DataModel.Converter.Factors;
-using NORRIRA.DataModel.Presentation;
-using NORRIRA.DataModel.KPI;
-using NORRIRA.DataModel.Location;
-using NORRIRA.DataModel.RuntimePlugin.OutputQualifier;
-using NORRIRA.DataModel.Statistic;
-using NORRIRA.DataModel.SummaryListView;
-using NORRIRA.DataModel.Traffic;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.LG

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.LG
     using System.ComponentModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
 

@@ -32,7 +32,7 @@ namespace NORRIRA.Decoder.Messages.LG
 
         #region Public Properties
 
-        public override Boolean Internal
+        public override System.Boolean Internal
         {
             get
             {

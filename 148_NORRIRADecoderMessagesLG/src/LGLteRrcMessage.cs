@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Messages.LG
     using System.Diagnostics.CodeAnalysis;
     using System.Security.Permissions;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.Internal;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.L3Eps;

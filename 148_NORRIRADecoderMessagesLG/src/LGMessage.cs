@@ -42,7 +42,7 @@ namespace NORRIRA.Decoder.Messages.LG
 			}
 			if (cursor == null)
 			{
-				cursor = new Cursor<byte>(dataFrame.Length, isPeek: false);
+				cursor = new Cursor<byte>(dataFrame.Length, false);
 			}
 			int num = DataBitConverter.ToByteBigEndian(dataFrame.Data, cursor);
 			NORRIRA.DataModel.Message message;
@@ -72,7 +72,7 @@ namespace NORRIRA.Decoder.Messages.LG
 				return;
 			}
 			DataFrame dataFrame = (DataFrame)base.Frame;
-			Cursor<byte> cursor = new Cursor<byte>(dataFrame.Length, isPeek: false);
+			Cursor<byte> cursor = new Cursor<byte>(dataFrame.Length, false);
 			isDecodeMessageCallChainComplete = false;
 			DecodeMessage(dataFrame, cursor, base.Context);
 			if (!isDecodeMessageCallChainComplete)

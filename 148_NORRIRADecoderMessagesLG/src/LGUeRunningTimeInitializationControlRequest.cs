@@ -2,8 +2,6 @@ using System;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using System.Diagnostics;
-using NORRIRA.EMP;
-using NORRIRA.Framework.Logging;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using System.ComponentModel;

@@ -5,12 +5,11 @@ namespace NORRIRA.Decoder.Messages.LG
 	using NORRIRA.Core;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.Decoder.Messages.L3;
 	using NORRIRA.Decoder.Messages.SharedUtility;
 	using NORRIRA.Business;
 	using NORRIRA.DataModel;
-	using NORRIRA.DataModel.Proxies;
-	using NORRIRA.Decoder.Framework.Message;
 	using NORRIRA.IdentityRepository;
 	
 	
@@ -21,7 +20,7 @@ namespace NORRIRA.Decoder.Messages.LG
 	[DisplayName("LTE Serving Cell Information")]
 	[Serializable()]
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
-	[Message(MessageIdentity.Lg.Debug.LgLteServingCellInformation)]
+	[Message(MessageIdentity.LGLteServingCellInformation)]
 	public class LGLteServingCellInformation : LGLogMessage
 	{
 		

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.Drt
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.Decoder.Messages.SharedUtility;
 	using NORRIRA.IdentityRepository;
 	
@@ -275,7 +276,8 @@ namespace NORRIRA.Decoder.Messages.Drt
 			HeaderVersion = (byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4));
 			Direction = (byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 4));
 			Protocol = (byte)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 8));
-			Opcode = DataBitConverter.ToUInt16BigEndian(frame.Data, cursor);
+			// The opcode follows little endian, as DrtMessage identifies it and 213 writes it.
+			Opcode = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
 		}
 		
 		public void Decode(IeDrtHeaderOld oldHeader)

@@ -7,7 +7,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
-using NORRIRA.DataModel.Ecg;
 using NORRIRA.Decoder.Messages.Internal;
 
 namespace NORRIRA.Decoder.Messages.Drt

@@ -13,11 +13,11 @@ namespace NORRIRA.Decoder.Messages.Drt
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Messages;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 	using NORRIRA.Decoder.Messages.SharedUtility;
 	using NORRIRA.Decoder.Messages.Internal;	
 
-	using NORRIRA.DataModel.SharedUtility;
 	using NORRIRA.IdentityRepository;
 	using System;
 

@@ -8,10 +8,8 @@ namespace NORRIRA.Decoder.Messages.Drt
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Framework.DataExport;
-	using NORRIRA.Decoder.Framework.Reporting;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
-	using NORRIRA.Decoder.Framework.Preferences;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.Decoder.Messages.SharedUtility;
 
 	/// <summary>

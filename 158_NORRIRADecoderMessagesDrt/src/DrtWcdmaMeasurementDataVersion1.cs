@@ -6,10 +6,9 @@ namespace NORRIRA.Decoder.Messages.Drt
     using System.Collections.ObjectModel;
     using System.ComponentModel;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Messages.Core;
-    using NORRIRA.DataModel.Messages.FAROS;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.Internal;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.IdentityRepository;

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.ProtocolDescriptions;
 using NORRIRA.Decoder.Messages.Drt;
 using NORRIRA.IdentityRepository;
 

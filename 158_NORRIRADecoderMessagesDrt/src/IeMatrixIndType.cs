@@ -3,8 +3,6 @@ namespace NORRIRA.Decoder.Messages.Drt
     using System;
     using System.CodeDom.Compiler;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Messages.Core;
-    using NORRIRA.DataModel.Messages.FAROS;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Messages.Internal;

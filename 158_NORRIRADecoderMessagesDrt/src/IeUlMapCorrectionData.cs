@@ -3,16 +3,10 @@ using System.CodeDom.Compiler;
 using System.Text;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.DataFields;
-using NORRIRA.Decoder.Framework.Cdma;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Framework.Devices;
 using System.Resources;
-using NORRIRA.Localization;
 using NORRIRA.Decoder.Messages.Internal;
-using NORRIRA.Decoder.Framework.Diagnostics;
-using NORRIRA.Decoder.Framework.Manager;
 
 namespace NORRIRA.Decoder.Messages.Drt
 {

@@ -5,8 +5,6 @@ namespace NORRIRA.Decoder.Messages.Drt
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.Drt;
-    using NORRIRA.Decoder.Messages.Drt.EmpInterfaces;
-    using NORRIRA.Decoder.Messages.Internal.Registration;
     using NORRIRA.Decoder.Messages.SharedUtility;
     
     

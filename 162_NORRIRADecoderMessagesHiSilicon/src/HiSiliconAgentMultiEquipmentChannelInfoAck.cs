@@ -3,11 +3,9 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using NORRIRA.Decoder.Framework.Utilities.Utility.Parsing;
 using System.Text;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.Decoder.Messages.HiSilicon.InformationElements;
 
 namespace NORRIRA.Decoder.Messages.HiSilicon
 {

@@ -176,10 +176,8 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 	}
 	#region Nested InformationElements
 	/// <summary>
-	/// GENERATED NORRIRA MESSAGE (NOT EDITABLE).
+	/// GENERATED NORRIRA MESSAGE (NOT EDITABLE). (The class's attributes stand on its first part.)
 	/// </summary>
-	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
-	[Serializable]
 	public partial class HiSiliconCqiInfo
 	{
 		/// <summary>

@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
     using System.ComponentModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.DataModel;
 
     [MessagePath("Mode Reports;HiSilicon;LTE/TDS Status;LTE SingleMode Messages"), GeneratedCode("EMPSL", "2.0 (C#.NET)"), DisplayName("DL HARQ Retransmission Statistic Info"), ParentMessage(0x31A, typeof(HiSiliconReportedDataMessage)), MessageAttribute((NORRIRA.IdentityRepository.MessageIdentity) 65398), Serializable]

@@ -5,7 +5,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
-using NORRIRA.HiSilicon.Shared;
 using System.CodeDom.Compiler;
 
 namespace NORRIRA.Decoder.Messages.HiSilicon

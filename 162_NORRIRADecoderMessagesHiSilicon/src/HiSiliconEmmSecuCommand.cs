@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon {
     using NORRIRA.Core;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
 

@@ -1,21 +1,11 @@
 using System;
 using System.Text;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Extensions;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using SumofMessageLenContainer = NORRIRA.Decoder.Messages.L3.SumofMessageLenContainer;
-using L3MessageContainer = NORRIRA.Decoder.Messages.L3.L3MessageContainer;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Confirmation;
-using CdmaTimeSpanContainer = NORRIRA.Decoder.Messages.Sip.CdmaTimeSpanContainer;
-using NORRIRA.Decoder.Framework.Definitions;
-using L3ProtocolDiscriminator = NORRIRA.Decoder.Messages.L3.L3ProtocolDiscriminator;
 
-using NORRIRA.DataModel.Geographical;
 using NORRIRA.Decoder.Messages.L3Eps;
-using NORRIRA.Decoder.Messages.EpsBearerContextManagement;
-using NORRIRA.Decoder.Messages.SessionManagement;
 using System.CodeDom.Compiler;
 namespace NORRIRA.Decoder.Messages.HiSilicon
 {

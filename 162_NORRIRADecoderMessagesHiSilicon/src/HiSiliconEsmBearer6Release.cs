@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Text;
-using NORRIRA.Business.Network;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;

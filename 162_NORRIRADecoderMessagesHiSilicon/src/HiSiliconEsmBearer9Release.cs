@@ -2,13 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.Decoder.Messages.HiSilicon.Utilities;
-using NORRIRA.Decoder.Messages.HiSilicon.Resources;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.Serialization;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.Resources;
 using NORRIRA.IdentityRepository;
 
 

@@ -10,7 +10,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Persistence.Saving;
 using NORRIRA.IdentityRepository;
-using NORRIRA.HiSilicon.Shared;
 
 #endregion
 namespace NORRIRA.Decoder.Messages.HiSilicon
@@ -152,7 +151,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
         /// <summary>
         /// start switch
         /// </summary>
-        private NORRIRA.HiSilicon.Shared.StartSwitch16 startSwitch;
+        private StartSwitch16 startSwitch;
         /// <summary>
         /// Start switch
         /// </summary>
@@ -163,8 +162,8 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
         [DisplaySummaryInfo("Start switch: {StartSwitch}", Order=0)]
         [LegendInfo("Start switch", LegendType.Information)]
         [Scale("Start switch", PlotScaleType.Linear)]
-        [ValueDescription("0: Stop\r\n1: Start\r\n", Enum="StartSwitch16", ValueType=typeof(NORRIRA.HiSilicon.Shared.StartSwitch16))]
-        public NORRIRA.HiSilicon.Shared.StartSwitch16 StartSwitch
+        [ValueDescription("0: Stop\r\n1: Start\r\n", Enum="StartSwitch16", ValueType=typeof(StartSwitch16))]
+        public StartSwitch16 StartSwitch
         {
             get 
             { 

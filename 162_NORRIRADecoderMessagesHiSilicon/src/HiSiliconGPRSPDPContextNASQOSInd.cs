@@ -8,8 +8,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Core;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.SusUsfFactory;
-using NORRIRA.HiSilicon.Shared;
 namespace NORRIRA.Decoder.Messages.HiSilicon
 {
         [Serializable()]

@@ -1,15 +1,10 @@
 using System;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Core;
-using NORRIRA.Decoder.Framework.Attributes;
 using NORRIRA.DataModel;
 using System.ComponentModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using System.CodeDom.Compiler;
-using NORRIRA.Decoder.Messages.SharedUtility.MetaData;
-using NORRIRA.Decoder.Framework.MessageIdentification.RegularExpression.Core;
-using NORRIRA.Decoder.Framework.MessageIdentification.RegularExpression.Extension;
 
 
 namespace NORRIRA.Decoder.Messages.HiSilicon

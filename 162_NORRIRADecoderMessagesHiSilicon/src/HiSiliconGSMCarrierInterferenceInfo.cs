@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.MessageContainer;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder;
@@ -12,8 +11,6 @@ using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Framework.Messages;
 using NORRIRA.Decoder.Messages.L3Eps;
-using NORRIRA.Decoder.Interfaces;
-using NORRIRA.Decoder.Framework.Exceptions;
 
 namespace NORRIRA.Decoder.Messages.HiSilicon
 {

@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 			Frequency frequency = value.GetFrequency();
 			ushort bandIndex = value.BandIndex;
 			Band fddBand = Lte.GetBandFromNumber(bandIndex);
-			if (!Lte.TryGetEarfcn(fddBand, frequency, ref returnValue))
+			if (!Lte.TryGetEarfcn(fddBand, frequency, out returnValue))
 				returnValue = Earfcn.InvalidValue;
 			return returnValue;
 		} // end_function: GetEarfcn
@@ -30,7 +30,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 			Frequency frequency = value.GetFrequency();
 			ushort bandIndex = value.BandIndex;
 			Band fddBand = Lte.GetBandFromNumber(bandIndex);
-			if (!Lte.TryGetEarfcn(fddBand, frequency, ref returnValue))
+			if (!Lte.TryGetEarfcn(fddBand, frequency, out returnValue))
 				returnValue = Earfcn.InvalidValue;
 			return returnValue;
 		} // end_function: GetEarfcn

@@ -12,6 +12,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	
 	/// <summary>
 	/// 64551 - 0xFC27 - GPRS Line Chart TTF Confirmation

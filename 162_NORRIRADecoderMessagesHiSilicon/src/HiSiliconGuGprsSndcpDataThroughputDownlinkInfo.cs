@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
   using NORRIRA.IdentityRepository;
   using NORRIRA.Decoder.Framework;
   using NORRIRA.Decoder.Framework.MessageIdentification;
+  using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
   
   /// <summary>
   /// GPRS SNDCP Data Throughput Downlink Info

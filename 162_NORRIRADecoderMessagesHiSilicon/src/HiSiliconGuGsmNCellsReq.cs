@@ -1,16 +1,11 @@
 using System;
 using System.Text;
-using ComponentStrings = NORRIRA.Decoder.Messages.HiSilicon.ComponentStrings;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Extensions;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Geographical;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.L3Eps;
-using NORRIRA.Decoder.Messages.EpsBearerContextManagement;
-using NORRIRA.Decoder.Messages.SessionManagement;
 using System.CodeDom.Compiler;
 namespace NORRIRA.Decoder.Messages.HiSilicon
 {

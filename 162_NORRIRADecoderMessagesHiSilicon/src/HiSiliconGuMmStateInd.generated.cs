@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageDescriptions;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using System.Collections.ObjectModel;

@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
     using System.ComponentModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.DataModel;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)"), ParentMessage(0x152C101, typeof(HiSiliconCommandRequestMessage)), MessageAttribute((NORRIRA.IdentityRepository.MessageIdentity) 64795), MessagePath("Mode Reports;HiSilicon;GU Status;WCDMA Messages"), DisplayName("NAS Over-the-Air Request"), Serializable]

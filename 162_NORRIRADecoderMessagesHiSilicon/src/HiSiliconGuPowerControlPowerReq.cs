@@ -2,7 +2,6 @@ using System;
 using System.Text;
 
 //<gennum>64801</gennum>
-using NORRIRA.Decoder.Framework.Args;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Internal;

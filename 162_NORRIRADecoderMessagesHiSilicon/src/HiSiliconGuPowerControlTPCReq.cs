@@ -6,16 +6,12 @@ using System.CodeDom.Compiler;
 
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.BasicDataTypes;
-using NORRIRA.DataModel.ValueDescription;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.HiSilicon.Shared;
-using NORRIRA.DataModel.Services;
 #endregion
 
 namespace NORRIRA.Decoder.Messages.HiSilicon

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 
 //<gennum>64525</gennum>
-using NORRIRA.Decoder.Framework.Args;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.IdentityRepository;

@@ -4,7 +4,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Framework.FaultAndDiagnostics;
 using NORRIRA.Decoder.Messages.L3Eps;
 
 namespace NORRIRA.Decoder.Messages.HiSilicon

@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageParsing;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 

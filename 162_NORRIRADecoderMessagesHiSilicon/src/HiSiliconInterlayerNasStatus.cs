@@ -3,12 +3,10 @@
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 
-using NORRIRA.Business.Services.Reports;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Resources;
 
 #endregion
 

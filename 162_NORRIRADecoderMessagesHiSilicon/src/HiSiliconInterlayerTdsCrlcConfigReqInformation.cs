@@ -7,7 +7,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.ESS;
 using System.Diagnostics.CodeAnalysis;
 using System.Security;
 

@@ -10,7 +10,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Business;
-using NORRIRA.HiSilicon.Shared;
 
 namespace NORRIRA.Decoder.Messages.HiSilicon {
 	[GeneratedCode("EMPSL","2.0 (C#.NET)")]

@@ -10,7 +10,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.HiSilicon.Shared;
 
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Messages.L3Eps;

@@ -4,19 +4,14 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 
 using NORRIRA.IdentityRepository;
-using NORRIRA.Core.Diagnostics;
-using NORRIRA.Core.ComponentModel;
 using NORRIRA.DataModel;
 using NORRIRA.Business;
-using NORRIRA.Business.Data;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageContentVisualization;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
-using IExtDependencyMessage = NORRIRA.Decoder.Messages.Internal.IExtDependencyMessage;
 
 namespace NORRIRA.Decoder.Messages.HiSilicon
 {

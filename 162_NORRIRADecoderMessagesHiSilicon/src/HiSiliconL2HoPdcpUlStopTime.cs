@@ -12,6 +12,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	
 	/// <summary>
 	/// 64195 - 0xFAC3 - SendLayer2PdcpHoUlStopTime

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
     using System.Text;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.Internal;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.SharedUtility;

@@ -3,10 +3,10 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
-    using NORRIRA.Business.IE.L3Eps;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages;
     using NORRIRA.IdentityRepository;
 

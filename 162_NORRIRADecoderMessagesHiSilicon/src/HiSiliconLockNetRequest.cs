@@ -124,7 +124,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 			BandInd = DataBitConverter.ToByteLittleEndian(frame.Data, cursor);
 			if (BandInd < 1 || BandInd > 64)
 				context.AddRangeFaultWarning(ResourceStrings.BandIndIllegalValue, BandInd, "ComplianceFault", cursor.BitPosition - 8, cursor.BitPosition - 1);
-			if (LockType == NetLockType.LockFrequency)
+			if (LockType == NetLockType.LockFreq)
 			{
 				OptionalFrequencyLock = new TagFrequencyLock();
 				OptionalFrequencyLock.Decode(frame, cursor, context);

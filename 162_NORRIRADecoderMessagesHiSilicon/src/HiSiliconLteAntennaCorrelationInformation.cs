@@ -6,8 +6,8 @@ namespace NORRIRA.Decoder.Messages.HiSilicon {
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.HiSilicon.Shared;
 
     /// <summary>Contains Antenna Correlation Information.</summary>
     [Serializable]

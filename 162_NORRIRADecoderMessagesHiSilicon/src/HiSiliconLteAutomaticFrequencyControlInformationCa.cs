@@ -1,11 +1,9 @@
 using NORRIRA.Decoder.Framework;
 using System;
 using System.ComponentModel;
-using NORRIRA.Decoder.Framework.Utilities.Utility.Parsing;
 using System.Text;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.Decoder.Messages.HiSilicon.InformationElements;
 
 namespace NORRIRA.Decoder.Messages.HiSilicon
 {

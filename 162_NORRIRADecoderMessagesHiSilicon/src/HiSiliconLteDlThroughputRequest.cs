@@ -5,7 +5,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.HiSilicon.Shared.DLThroughput;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.HiSilicon

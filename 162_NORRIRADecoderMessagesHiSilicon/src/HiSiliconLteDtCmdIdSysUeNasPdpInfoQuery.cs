@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)"), ParentMessage(0xC4C, typeof(HiSiliconReportedDataMessage)), Serializable, Message((MessageIdentity) 0xff8b), DisplayName("UE NAS PDP Info"), MessagePath("Mode Reports;HiSilicon;LTE/TDS Status;LTE Messages")]

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     [ParentMessage(0x30A29004, typeof(HiSiliconReportedDataMessage)), GeneratedCode("EMPSL", "2.0 (C#.NET)"), Message((MessageIdentity) 0xffcf), Serializable, MessagePath("Mode Reports;HiSilicon;LTE/TDS Status;LTE Messages"), DisplayName("PDCCH BLER CA")]

@@ -4,8 +4,8 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
     using NORRIRA.DataModel;  
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;    
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.Internal;
-    using NORRIRA.HiSilicon.Shared;
     using NORRIRA.IdentityRepository;
 
     [ParentMessage(0, typeof(DecodedMessage))]

@@ -6,7 +6,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Internal;
-using NORRIRA.Decoder.Messages.Internal.Helper;
 using NORRIRA.Decoder.Messages.HiSilicon;
 
 namespace NORRIRA.Decoder.Messages.HiSilicon

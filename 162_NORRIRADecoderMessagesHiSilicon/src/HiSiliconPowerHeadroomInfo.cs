@@ -8,8 +8,8 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.Decoder.Messages.Internal;
-    using NORRIRA.Decoder.Messages.Common;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [Serializable, DisplayName("Power Headroom Info")]
     [MessageAttribute((MessageIdentity)65362), 

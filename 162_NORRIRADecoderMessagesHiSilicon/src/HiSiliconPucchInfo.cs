@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using NORRIRA.Decoder.Framework.Utilities.Utility.Parsing;
 using System.Text;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Messages.HiSilicon;

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 
 //<gennum>65359</gennum>
-using NORRIRA.Decoder.Framework.Args;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Internal;

@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using System.CodeDom.Compiler;
 	using NORRIRA.IdentityRepository;
 

@@ -5,10 +5,8 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
-using NORRIRA.HiSilicon.Shared;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Messages.Sip;
-using NORRIRA.Decoder.Framework.Message.Decode;
 using NORRIRA.Decoder.Messages.L3;
 
 namespace NORRIRA.Decoder.Messages.HiSilicon

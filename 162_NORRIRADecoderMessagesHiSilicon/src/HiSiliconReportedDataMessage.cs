@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using NORRIRA.Business.ProtocolStackLibrary.SpecificationManager;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.Sip;
-using NORRIRA.HiSilicon.Shared;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Core.Trace;
 
@@ -136,7 +134,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
             ushort messageIndex = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
             SetBasicMessageProperties(commandId, numBytesInPayload, messageIndex);
 
-            if (CatType == CatType.GsmUmtsOta
+            if (CatType == CatType.GuOtaMessage
                 || IsNonSipImsMessage(commandId))
             {
                 Side = DataBitConverter.ToByteLittleEndian(frame.Data, cursor);
@@ -242,7 +240,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
             // Set the HardwareTimestamp InformationElement
             if (result != null)
             {
-                ((DecodedMessage)result).Context.SetInformationElementDouble(DecoderContextInformationDouble.DiagnosticTimestamp, HardwareTimestampCalculator.ConvertHardwareTimestampToMilliseconds(hardwareTimestamp));
+                ((DecodedMessage)result).Context.SetInformationElementDouble(DecoderContextInformationDouble.HardwareTimestamp, HardwareTimestampCalculator.ConvertHardwareTimestampToMilliseconds(hardwareTimestamp));
             }
 
             return result;

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.MessageContainer;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder;
@@ -10,8 +9,6 @@ using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Framework.Messages;
 using NORRIRA.Decoder.Messages.L3Eps;
-using NORRIRA.Decoder.Interfaces;
-using NORRIRA.Decoder.Framework.Exceptions;
 
 namespace NORRIRA.Decoder.Messages.HiSilicon
 {

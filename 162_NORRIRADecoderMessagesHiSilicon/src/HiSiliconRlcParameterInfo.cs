@@ -7,8 +7,10 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 	using System.ComponentModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.DataModel;
 	using NORRIRA.IdentityRepository;
+	using HiSilicon = NORRIRA.Decoder.Messages.HiSilicon;
 
 	/// <summary>
 	/// Provides information about the rlc parameter for the single mode test.

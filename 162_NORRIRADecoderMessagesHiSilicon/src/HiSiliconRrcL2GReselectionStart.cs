@@ -30,6 +30,11 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 			return new HiSiliconRrcL2GReselectionStart(identity, data);
 		}
 
+		protected HiSiliconRrcL2GReselectionStart(MessageIdentity identity, NORRIRA.DataModel.Frame data)
+			: base(identity, data)
+		{
+		}
+
 		protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
 		{
 			base.DecodeMessage(frame, cursor, context);

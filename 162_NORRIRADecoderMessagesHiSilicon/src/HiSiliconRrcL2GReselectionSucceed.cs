@@ -1,12 +1,10 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Visitors;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3EPS;
 
 namespace NORRIRA.Decoder.Messages.HiSilicon
 {

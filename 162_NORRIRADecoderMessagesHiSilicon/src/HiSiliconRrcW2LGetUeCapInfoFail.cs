@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
     using System.ComponentModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     [System.Serializable()]

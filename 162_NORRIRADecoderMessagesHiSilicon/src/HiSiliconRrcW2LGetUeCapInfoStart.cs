@@ -5,7 +5,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Conversion;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.HiSilicon

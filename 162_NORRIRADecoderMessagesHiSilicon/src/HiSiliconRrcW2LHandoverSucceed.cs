@@ -6,8 +6,6 @@ using System.CodeDom.Compiler;
 
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.BasicDataTypes;
-using NORRIRA.DataModel.ValueDescription;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.Sip;

@@ -2,14 +2,12 @@ using System;
 using System.Text;
 
 //<gennum>64020</gennum>
-using NORRIRA.Decoder.Framework.Args;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.HiSilicon.Shared;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.DataModel;
 

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)"), ParentMessage(0x5317, typeof(HiSiliconCommandRequestMessage)), Message((MessageIdentity) 0xff01), MessagePath("Debug;Mode Reports;HiSilicon"), DisplayName("Log Configuration Version 1 Request"), Serializable]

@@ -1,7 +1,6 @@
 using NORRIRA.Decoder.Framework;
 using System;
 using System.ComponentModel;
-using NORRIRA.Decoder.Framework.Utilities.Utility.Parsing;
 using System.Text;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Messages.HiSilicon;

@@ -5,9 +5,7 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
-using NORRIRA.HiSilicon.Shared;
 using System.CodeDom.Compiler;
-using NORRIRA.Decoder.Framework.Message.Decode;
 
 namespace NORRIRA.Decoder.Messages.HiSilicon
 {

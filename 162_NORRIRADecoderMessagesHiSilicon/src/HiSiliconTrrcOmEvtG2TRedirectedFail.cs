@@ -6,11 +6,8 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Core;
-using NORRIRA.HiSilicon.Shared.Messages;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.SusUsfFactory;
-using NORRIRA.HiSilicon.Shared;
 namespace NORRIRA.Decoder.Messages.HiSilicon
 {
         [Serializable()]

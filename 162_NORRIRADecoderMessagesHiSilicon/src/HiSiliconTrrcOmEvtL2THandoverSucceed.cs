@@ -7,23 +7,8 @@ using System.Text;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.Utility;
-using NORRIRA.Decoder.Framework.Processing;
-using NORRIRA.Decoder.Framework.Utility;
 using NORRIRA.Core;
-using NORRIRA.Core.Extensions;
-using NORRIRA.Decoder.Messages.L3.Messages.Bcch;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.L3.Messages.Ccch;
-using NORRIRA.Decoder.Messages.L3.Messages.Dcch;
-using NORRIRA.Decoder.Messages.L3.Messages.Dcch.IRat;
-using NORRIRA.Decoder.Messages.L3.IE.Rrc;
-using NORRIRA.Decoder.Messages.L3.Enumerations;
-using NORRIRA.Decoder.Messages.L3.Enumerations.Rrc;
-using NORRIRA.Decoder.Messages.Internal.Messages;
-using NORRIRA.Decoder.Messages.SharedUtility.Columns.ParamIDs;
-using NORRIRA.Decoder.Messages.SharedUtility.Enumerations;
-using NORRIRA.Decoder.Messages.L2.MacLte.Messages.Pdsch;
 #region Additional Namespaces
 
 #endregion

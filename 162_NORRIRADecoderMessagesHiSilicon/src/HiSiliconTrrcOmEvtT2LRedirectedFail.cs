@@ -1,13 +1,9 @@
 using System;
 using System.ComponentModel;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.Serialization;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.Resources;
-using NORRIRA.Decoder.Framework.MessageIdentification.Context;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3.Resources;
 using NORRIRA.IdentityRepository;
 
 using NORRIRA.Decoder.Messages.Sip;

@@ -11,7 +11,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Persistence.Saving;
-using NORRIRA.HiSilicon.Shared;
 using NORRIRA.IdentityRepository;
 using System.Resources;
 
@@ -46,13 +45,13 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
             {
                 this.resultCode = value;
 
-                if (value == ResultCode.CMD_SUCCESS)
+                if (value == ResultCode.Success)
                 {
                 }
-                else if (value == ResultCode.CMD_TIMEOUT)
+                else if (value == ResultCode.ResponseTimeout)
                 {     
                 }
-                else if (value == ResultCode.VERIFY_FAILURE)
+                else if (value == ResultCode.Unauthorized)
                 {
                 }
                 else

@@ -3,20 +3,14 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Diagnostics;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.Decoder.Messages.HiSilicon.Utilities;
-using NORRIRA.Decoder.Messages.HiSilicon.Resources;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.Serialization;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.Resources;
-using NORRIRA.Decoder.Framework.MessageIdentification.Context;
 using NORRIRA.IdentityRepository;
 
 
 using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3.Resources;
 
 namespace NORRIRA.Decoder.Messages.HiSilicon
 {

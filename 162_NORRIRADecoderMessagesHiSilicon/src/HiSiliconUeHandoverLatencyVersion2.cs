@@ -7,7 +7,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Core;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Messages.SusUsfFactory;
 namespace NORRIRA.Decoder.Messages.HiSilicon
 {
         [Serializable()]

@@ -2,6 +2,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 {
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.DataModel;
     using System.CodeDom.Compiler;
     using System.ComponentModel;

@@ -2,16 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Text;
-using ComponentStrings = NORRIRA.Decoder.Messages.HiSilicon.ComponentStrings;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.DataModel.Geographical;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.L3Eps;
-using NORRIRA.Decoder.Messages.EpsBearerContextManagement;
-using NORRIRA.Decoder.Messages.SessionManagement;
 using System.CodeDom.Compiler;
 namespace NORRIRA.Decoder.Messages.HiSilicon
 {

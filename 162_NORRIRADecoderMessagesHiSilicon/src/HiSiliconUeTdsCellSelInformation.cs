@@ -2,11 +2,9 @@ using System;
 using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Utility;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using System.ComponentModel;
-using DataType = NORRIRA.DataModel.Constants.DataType;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Framework.Configuration;
 

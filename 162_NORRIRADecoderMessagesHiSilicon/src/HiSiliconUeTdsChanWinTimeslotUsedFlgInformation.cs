@@ -5,7 +5,6 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Decode.IE;
 using System.ComponentModel;
 
 namespace NORRIRA.Decoder.Messages.HiSilicon

@@ -23,12 +23,7 @@ using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3Eps;
-using NORRIRA.Decoder.Shared.CommonUtils;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Databases;
-using NORRIRA.DataModel.Messages;
-using NORRIRA.DataModel.Modes;
-using NORRIRA.DataModel.Parameters.Values;
 using NORRIRA.IdentityRepository;
 
 #endregion

@@ -10,9 +10,7 @@ using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Diagnostics;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Resources;
 
 
 using DisplayNameAttribute = System.ComponentModel.DisplayNameAttribute;

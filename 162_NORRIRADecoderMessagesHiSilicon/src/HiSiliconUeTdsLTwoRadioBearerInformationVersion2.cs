@@ -14,6 +14,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	
 	/// <summary>
 	/// 65071 - 0xFE2F - TDSDslViewUeTdsDT&lt;WMAC_MSGV2&gt;

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using NORRIRA.Communications;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
 using System.Xml.Serialization;
@@ -10,7 +9,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Core;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Messages.SusUsfFactory;
 namespace NORRIRA.Decoder.Messages.HiSilicon
 {
         [Serializable()]

@@ -12,11 +12,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Serialization;
-    using NORRIRA.Decoder.Framework.LogArchive;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Framework.Library;
-    using NORRIRA.Decoder.Messages.HiSilicon.Library;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Messages.SharedUtility;
 

@@ -27,7 +27,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
     [MessageAttribute(MessageIdentity.HiSilicon_UlHarqRetransmissionStatisticInfoRequest)]
     [DisplayName("UL HARQ Retransmission Statistic Info Request")]
     [ParentMessageAttribute((uint)539, typeof(HiSiliconCommandRequestMessage))]
-    public class HiSiliconUlHarqRetransmissionStatisticInfoRequest : HiSiliconCommandRequestMessage
+    public partial class HiSiliconUlHarqRetransmissionStatisticInfoRequest : HiSiliconCommandRequestMessage
     {
         private uint _messageId;
         private StartSwitch16 _startSwitch;

@@ -7,7 +7,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.HiSilicon.Shared;
 
 namespace NORRIRA.Decoder.Messages.HiSilicon
 {

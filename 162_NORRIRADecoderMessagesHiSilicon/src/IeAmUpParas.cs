@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Bit;
 using NORRIRA.Decoder.Framework;
 
 
@@ -226,7 +225,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
 			#endregion // read PollingInfoPresent (Notes: )
 			#region read OptionalPolingInforContents (Notes: )
 
-			if (PollingInfoPresent != PollingInfoPresent.Absent)
+			if (PollingInfoPresent != PollingInfoPresent.NoPollingInfoPresent)
 			{
 				IePollingInfo tempIePollingInfo377 = new IePollingInfo();
 				tempIePollingInfo377.Decode(frame, cursor, context);

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Bit;
 using NORRIRA.Decoder.Framework;
 
 

@@ -4,18 +4,13 @@ using System.Collections.ObjectModel;
 using NORRIRA.Business;
 using NORRIRA.Core;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.Eps;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3.EmmMessages;
 using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Shared;
-using NORRIRA.HiSilicon.Shared;
-using NORRIRA.Identity;
 using System.CodeDom.Compiler;
 
 namespace NORRIRA.Decoder.Messages.HiSilicon

@@ -197,7 +197,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
             public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
             {
 				
-                int isCarrierValidValue = ((int)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, bitCount: 8)));
+                int isCarrierValidValue = ((int)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, numberOfBits: 8)));
                 this.IsCarrierValid = ((IsCarrierValid)(isCarrierValidValue));
                 this.CcIdx = DataBitConverter.ToByteLittleEndian(frame.Data, cursor);
                 cursor.Move(16);

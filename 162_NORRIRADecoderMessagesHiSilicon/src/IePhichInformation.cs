@@ -9,7 +9,6 @@ using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.HiSilicon.Shared;
 
 namespace NORRIRA.Decoder.Messages.HiSilicon
 {
@@ -301,7 +300,7 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
             {
                 if (rssi == null)
                 {
-                    rssi = new ReceivedSignalStrength((double)RawRssi, NORRIRA.DataModel.Unit.DBm);
+                    rssi = new ReceivedSignalStrength((double)RawRssi, NORRIRA.DataModel.Unit.Dbm);
                 }
                 return rssi;
             }

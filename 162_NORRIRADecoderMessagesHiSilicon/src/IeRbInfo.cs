@@ -6,12 +6,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Text;
 using System.Xml.Serialization;
 
-using NORRIRA.Core.Semantics;
-using NORRIRA.Core.Encoding;
 using NORRIRA.Core.IO;
-using NORRIRA.Core.IO.Buffers;
-using NORRIRA.Core.IO.Buffers.Converters;
-using NORRIRA.Core.NetworkAbstraction;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 

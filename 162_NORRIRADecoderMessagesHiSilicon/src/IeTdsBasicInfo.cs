@@ -1,10 +1,8 @@
 using System;
 using System.CodeDom.Compiler;
-using HiSilEnums = NORRIRA.HiSilicon.Enums;
 using NORRIRA.Business;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Core;
 using NORRIRA.Decoder.Framework;
 
 namespace NORRIRA.Decoder.Messages.HiSilicon

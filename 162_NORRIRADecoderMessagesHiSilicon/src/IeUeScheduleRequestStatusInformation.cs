@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using HiSilEnums = NORRIRA.HiSilicon.Enums;
 
 namespace NORRIRA.Decoder.Messages.HiSilicon
 {

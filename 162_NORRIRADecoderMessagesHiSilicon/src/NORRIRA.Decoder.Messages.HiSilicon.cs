@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
     using NORRIRA.Decoder.Messages;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Messages.Internal;
-    using NORRIRA.Decoder.Messages.Shared;
     using NORRIRA.Core;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using NORRIRA.Communications;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
 using System.Xml.Serialization;
@@ -9,7 +8,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Core;
-using NORRIRA.HiSilicon.Shared.Messages;
 using NORRIRA.IdentityRepository;
 namespace NORRIRA.Decoder.Messages.HiSilicon
 {

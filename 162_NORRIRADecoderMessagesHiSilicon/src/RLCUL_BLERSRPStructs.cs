@@ -8,9 +8,7 @@ using System.Collections.ObjectModel;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.Internal;
-using NORRIRA.Decoder.Messages.HiSilicon.Utility;
 
-using HiSiliconTypes = NORRIRA.Decoder.Messages.HiSilicon.Types;
 
 #endregion
 

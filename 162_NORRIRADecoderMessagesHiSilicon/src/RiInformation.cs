@@ -10,7 +10,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.Dataset;
 
 #endregion
 

@@ -7,8 +7,6 @@ namespace NORRIRA.Decoder.Messages.HiSilicon
     using System.Collections.ObjectModel;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
-    using Interfaces = NORRIRA.Decoder.Framework.Interfaces;
-    using NORRIRA.Decoder.Framework.Enumerator.Ws;
 
     /// <summary>
     /// UL CRL definition

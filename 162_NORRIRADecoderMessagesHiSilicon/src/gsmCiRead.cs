@@ -8,7 +8,6 @@ using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.Core;
 using NORRIRA.Decoder.Messages.Internal;
-using NORRIRA.HiSilicon.Shared;
 using NORRIRA.Decoder.Messages.L3Eps;
 using System.Xml.Serialization;
 

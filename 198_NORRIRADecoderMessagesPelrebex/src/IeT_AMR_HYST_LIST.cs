@@ -7,7 +7,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization.Formatters.Binary;
 
 using NORRIRA.Core;
-using NORRIRA.Core.Services;
 
 using NORRIRA.IdentityRepository;
 

@@ -7,14 +7,12 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization.Formatters.Binary;
 
 using NORRIRA.Core;
-using NORRIRA.Core.Services;
 
 using NORRIRA.IdentityRepository;
 
 using NORRIRA.DataModel;
 
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.L3.SharedUtility;
 
 namespace NORRIRA.Decoder.Messages.Pelrebex
 {

@@ -6,10 +6,9 @@ namespace NORRIRA.Decoder.Messages.Pelrebex {
 
     using NORRIRA.Core;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.P2Dtm;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Bitstream;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     /// <summary>

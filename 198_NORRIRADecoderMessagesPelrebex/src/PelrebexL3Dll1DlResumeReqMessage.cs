@@ -3,8 +3,6 @@ using System.Text;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Framework.InformationElementIdentification;
-using NORRIRA.IdentityRepository.InformationElementCategories;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.L3;
 

@@ -4,7 +4,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.IdentityRepository.InformationElementCategories;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Pelrebex

@@ -3,10 +3,8 @@ using System.Text;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.InformationElementIdentification;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.InformationElementCategories;
 
 namespace NORRIRA.Decoder.Messages.Pelrebex
 {

@@ -2,9 +2,7 @@ using System;
 using System.Text;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
-using NORRIRA.IdentityRepository.InformationElementCategories;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Framework.InformationElementIdentification;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.L3;
 

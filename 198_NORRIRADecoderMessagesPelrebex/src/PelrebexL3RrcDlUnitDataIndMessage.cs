@@ -3,9 +3,7 @@ using System.Text;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.InformationElementCategories;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.InformationElementIdentification;
 using NORRIRA.Decoder.Messages.L3;
 
 namespace NORRIRA.Decoder.Messages.Pelrebex

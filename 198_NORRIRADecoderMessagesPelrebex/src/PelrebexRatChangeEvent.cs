@@ -5,11 +5,7 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Identity;
-using NORRIRA.Identity.Collections;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Resources.Collections;
-using NORRIRA.Resources.Strings;
 
 namespace NORRIRA.Decoder.Messages.Pelrebex
 {

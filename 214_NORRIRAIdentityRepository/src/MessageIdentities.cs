@@ -34,5 +34,52 @@ namespace NORRIRA.IdentityRepository
         /// Quality measurement speech interruption of the downlink (56837).
         /// </summary>
         public const MessageIdentity SpeechInterruptionDownlink = MessageIdentity.SpeechInterruptionDownlink;
+
+        /// <summary>
+        /// Rendalor end status register response (ESR2), as its decoder message names it.
+        /// </summary>
+        public const MessageIdentity EndStatusRegisterResponse = MessageIdentity.RendalorEndStatusRegisterResponse;
+
+        /// <summary>
+        /// Rendalor unspecified BTS finger data request query (UOLFL?).
+        /// </summary>
+        public const MessageIdentity UDataRequestFingerQuery = MessageIdentity.RendalorUDataRequestFingerQuery;
+
+        /// <summary>
+        /// Rendalor unspecified BTS finger data request 2 query (UOLFL2?).
+        /// </summary>
+        public const MessageIdentity UDataRequestFinger2Query = MessageIdentity.RendalorUDataRequestFinger2Query;
+
+        /// <summary>
+        /// Rendalor unspecified BTS finger data request response (UOLFL).
+        /// </summary>
+        public const MessageIdentity UDataRequestFingerResponse = MessageIdentity.RendalorUDataRequestFingerResponse;
+
+        /// <summary>
+        /// Rendalor unspecified BTS finger data request 2 response (UOLFL2).
+        /// </summary>
+        public const MessageIdentity UDataRequestFinger2Response = MessageIdentity.RendalorUDataRequestFinger2Response;
+
+        // The Melvovo notifications, as 113's messages name their identities.
+        public const MessageIdentity MelvovoAvailablePlmn = MessageIdentity.MelvovoAvailablePlmn;
+        public const MessageIdentity MelvovoAvailablePlmnList = MessageIdentity.MelvovoAvailablePlmnList;
+        public const MessageIdentity MelvovoCellMeasReport = MessageIdentity.MelvovoCellMeasReport;
+        public const MessageIdentity MelvovoEpsBearerEstablished = MessageIdentity.MelvovoEpsBearerEstablished;
+        public const MessageIdentity MelvovoEpsBearerModified = MessageIdentity.MelvovoEpsBearerModified;
+        public const MessageIdentity MelvovoEpsBearerReleased = MessageIdentity.MelvovoEpsBearerReleased;
+        public const MessageIdentity MelvovoLchEntityParamsChanged = MessageIdentity.MelvovoLchEntityParamsChanged;
+        public const MessageIdentity MelvovoPdcpEntityParamsChanged = MessageIdentity.MelvovoPdcpEntityParamsChanged;
+        public const MessageIdentity MelvovoPdnEstablished = MessageIdentity.MelvovoPdnEstablished;
+        public const MessageIdentity MelvovoPdnReleased = MessageIdentity.MelvovoPdnReleased;
+        public const MessageIdentity MelvovoPlmnListUpdated = MessageIdentity.MelvovoPlmnListUpdated;
+        public const MessageIdentity MelvovoRbParamsChanged = MessageIdentity.MelvovoRbParamsChanged;
+
+        // HiSilicon messages, as some of 162's messages name their identities (039's formatters give the names).
+        public const MessageIdentity HISILICON_EVT_RRC_CON_REL = MessageIdentity.HiSiliconRrcRrcConnectionRelease;
+        public const MessageIdentity HS_DECODING_STATISTICS_IND = MessageIdentity.HiSiliconGuHsdpaDecodingStatisticsInd;
+        public const MessageIdentity HS_GPRS_LLC_DATA_THROUGHPUT_UPLINK_REQUEST = MessageIdentity.HiSiliconGuGprsLlcDataThroughputUplinkRequest;
+        public const MessageIdentity HISILICON_ULTDS_UEMEASINFO = MessageIdentity.HiSiliconUeTdsUeMeasInfo;
+        public const MessageIdentity HISILICON_OM_EVT_T2_LRESELECTION_FAIL = MessageIdentity.HiSiliconTrrcOmEvtT2LReselectionFail;
+        public const MessageIdentity HISILICON_LTE_UL_RANDOM_ACCESS_INFORMATION = MessageIdentity.HiSiliconLteUlRandomAccessInformation;
     }
 }

@@ -10,6 +10,20 @@ namespace NORRIRA.IdentityRepository
     public enum MessageIdentity
     {
         None = 0,
+        // 210 (Qualcomm messages): identities its message classes give under other names (QualcommMessageIdentity,
+        // MessageIdentityConstants) or that stood nowhere; numbers 72100 and up are this part's, used by no cast.
+        QualcommNorriraGsmCellCtrlSetResponse = 72100,
+        QualcommNorriraLteEarfcnCtrlSetRequest = 72101,
+        QualcommNorriraSpeechCodecGetRequest = 72102,
+        QualcommNorriraSpeechCodecSetResponse = 72103,
+        QualcommNorriraWcdmaCellCtrlGetRequest = 72104,
+        QualcommSecurityPasswordResponse = 72105,
+        QualcommCallAnswerResponse = 72106,
+        QualcommCallEndRequest = 72107,
+        QualcommRlcUlAmPduLog = 72108,
+        QualcommStep2Search2 = 72109,
+        QualcommIS95BFrameErrorReportRequest = 72110,
+        QualcommMarkovStatisticsResetRequest = 72111,
         ABM_DOWNLINK_REPORT_13 = 1,
         ABM_SET_INFO_RESPONSE_FAILURE = 2,
         ABM_START_RESPONSE_FAILED_2 = 3,
@@ -122,6 +136,8 @@ namespace NORRIRA.IdentityRepository
         AltairServingCellInfo = 112,
         AltairServingCellInfoMessage = 113,
         AltairSinrMessage = 114,
+        // The name 146's SINR message gives its identity (through the alias MessageIdentityManager).
+        AltairSinr = AltairSinrMessage,
         AltairTex_56332 = 115,
         AltairTex_56345 = 116,
         AltairTex_56347 = 117,
@@ -638,6 +654,13 @@ namespace NORRIRA.IdentityRepository
         DatangAccessIndicationToUe = 645,
         DatangBasicRadioParametersGeneric = 646,
         DatangBcchBchMessage = 647,
+        // The Datang (Norvelio) messages (181) that the code marked with Undefined or Undetermined, as it marked the
+        // placeholders beside them: three the decoder creates by their type, and the BCCH-FACH placeholder beside the
+        // BCCH-BCH one; free numbers keep them apart.
+        DatangGsmMessage = 65532,
+        DatangControlChannelUplinkMessage = 65533,
+        DatangControlChannelDownlinkMessage = 65534,
+        DatangBcchFachMessage = 65535,
         DatangCcState = 648,
         DatangDedicatedChannelConfiguration = 649,
         DatangEventIndicationFromUe = 650,
@@ -939,7 +962,9 @@ namespace NORRIRA.IdentityRepository
         EmmInformation = 946,
         EmmStartManualReselection = 947,
         EmmStatus = 948,
-        Empty = 949,
+        // The identity of 004's relay bases (the Nokia core PDU and CCCH/BCCH records that hand their payload to the
+        // layer 3 decoders): several classes carry it, so it is the null identity that marks a base.
+        Empty = None,
         EncryptionCommand = 950,
         EndOfDataIPSnifferMessageIdentity = 951,
         EndOfGprsIPSniffer = 952,
@@ -1543,7 +1568,8 @@ namespace NORRIRA.IdentityRepository
         GanRegisterUpdateDownlink = 1558,
         GarterioBaseMessage = 1559,
         GarterioDeviceInformation = 1560,
-        GarterioDeviceInformationMessage = 1561,
+        // 164's frame carries GarterioDeviceInformation; 234's message (and 250's composers) name it thus.
+        GarterioDeviceInformationMessage = GarterioDeviceInformation,
         GarterioDeviceStatus = 1562,
         GarterioMessage = 1564,
         GarterioObjectRequest = 1565,
@@ -1566,8 +1592,10 @@ namespace NORRIRA.IdentityRepository
         GarterioUnspecifiedMessage = 1584,
         GarterioUnspecifiedRequestMessage = 1585,
         GarterioUnspecifiedResponseMessage = 1586,
-        Garterio_Signal_Request = 1587,
-        Garterio_Spectrum_Request = 1588,
+        // 164's frame carries GarterioSignalScanRequest; 234's message (and 250's composers) name it thus.
+        Garterio_Signal_Request = GarterioSignalScanRequest,
+        // 164's frame carries GarterioSpectrumScanRequest; 234's message (and 250's composers) name it thus.
+        Garterio_Spectrum_Request = GarterioSpectrumScanRequest,
         Garterio_Unspecified_Api_Requests = 1590,
         Garterio_Unspecified_Api_Responses = 1591,
         GeneralOnDeviceClientAuthenticationStartResponseFailure = 1592,
@@ -3509,7 +3537,8 @@ namespace NORRIRA.IdentityRepository
         MSG_ID_LTE_RRC_ML1_RRC_SERVING_CELL_MEAS_RESULT = 3539,
         MSG_ID_LTE_RRC_NML1_CAMPED_CELL_INFO = 3540,
         MSG_LVL_EXTENDED_3 = 3541,
-        MSG_PHY_PUCCH_CTRL = 3542,
+        // 099's PUCCH control frame names it; 113's message casts the number (0xAF04, between 0xAF03 hopping configuration and 0xAF05).
+        MSG_PHY_PUCCH_CTRL = 44804,
         MTSI_StatusMessage = 3543,
         MTU1_PdpContextReport = MTU_WCDMA_PDP_CONTEXT_REPORT,
         MTU1_SirReport = MTU_SIR_REPORT,
@@ -4157,6 +4186,10 @@ namespace NORRIRA.IdentityRepository
         NokiaV3GsmRrEprach = 4196,
         NokiaV3GsmRrRandomAccess = 4197,
         NokiaV3GsmRrSystemInformationNeighbor = 4198,
+        // 004's downlink short-PDU system information record (NokiaV3GsmRrShortPduSystemInformation); number invented.
+        NokiaV3GsmRrShortPduSystemInformation = 65590,
+        // 038's SIP message over TCP, apart from the one over UDP (Sip) whose identity it carried; number invented.
+        SipOverTcpMessage = 65591,
         NokiaV3Layer2EpsDorbeTraSchPdu = 4199,
         NokiaV3Layer2EpsMacDlSchPdu = 4200,
         NokiaV3Layer2EpsMacRarPdu = 4201,
@@ -4855,6 +4888,9 @@ namespace NORRIRA.IdentityRepository
         PctelNorriraScanStopRequest = 4905,
         PctelNorriraScanStopRequestMessageIdentity = 4906,
         PctelObjectRequestMessage = 4907,
+        // The PCTEL API object messages' root (137), which the code marked with Pctel, the identity of the DataFrame
+        // PCTEL message; a free number keeps the two apart.
+        PctelObjectMessage = 65531,
         PctelObjectResponse = 4908,
         PctelPilotScan = 4909,
         PctelPilotScanDataMessage = 4910,
@@ -4931,6 +4967,8 @@ namespace NORRIRA.IdentityRepository
         PelrebexCchUplinkUm = 4981,
         PelrebexDtmDmFrame = 4982,
         PelrebexDtmDmPackets = 4983,
+        // 198's reduced DTM dual mode frame (through the alias PelrebexTargetSystemMessageIdentity); number invented.
+        PelrebexDtmDmReducedFrame = 65524,
         PelrebexGrrMonCellResel = 4984,
         PelrebexL3Dll1DlDataReqMessage = 4985,
         PelrebexL3Dll1DlEstablishReqMessage = 4986,
@@ -6141,6 +6179,11 @@ namespace NORRIRA.IdentityRepository
         Quavilor_EdgeLlcThroughputInfo = 6194,
         Quavilor_EdgeNeighborCellInfo = 6195,
         Quavilor_EdgePowerControlInfoMessage = 6196,
+        // The names 123's three EDGE reports give their identities (through the alias QuavilorMessageIdentity); the power
+        // control report is the one 104's CodingSchemeComposer receives.
+        EdgeBasicInfoMessage = Quavilor_EdgeBasicInfoMessage,
+        EdgeHandoverHistoryInfo = Quavilor_EdgeHandoverHistoryInfoMessage,
+        EdgePowerControlInfo = QuavilorEdgePowerControlInfo,
         QueryAudioPlayCapabilitiesFailed = 6197,
         QueryAudioPlayCapabilitiesPassed = 6198,
         QueryDeviceInformationResponse = 6199,
@@ -6316,6 +6359,11 @@ namespace NORRIRA.IdentityRepository
         RendalorWcdmaDemodulationFunctionResponse = 6368,
         RendalorWcdmaDemodulationQuery = 6369,
         RendalorWcdmaDemodulationSibEnableDisableCommand = 6370,
+        RENDALOR_END_STATUS_REGISTER_ENABLE_COMMAND = RendalorEndStatusEnableRegisterCommand,
+        RENDALOR_END_STATUS_REGISTER_QUERY = RendalorEndStatusRegisterQuery,
+        RENDALOR_S_SCH_DATA_REQUEST_2_RESPONSE = RendalorSSchDataRequest2Response,
+        RENDALOR_S_SCH_DATA_REQUEST_QUERY = RendalorSSchDataRequestQuery,
+        RENDALOR_S_SCH_DATA_REQUEST_RESPONSE = RendalorSSchDataRequestResponse,
         ReportedMeasurements = 6371,
         ReqDfcPsrGAN = 6372,
         ReqUfcPsrGAN = 6373,
@@ -6404,7 +6452,8 @@ namespace NORRIRA.IdentityRepository
         RohcDecompressor = 6456,
         RohdeSchwarzGsmMeasurementResult = 6457,
         RohdeSchwarzGsmMeasurementResultMessage = 6458,
-        RohdeSchwarzLteMeasurementResult = 6459,
+        // The number 015's LTE measurement result frame casts (its 031 message is found by it).
+        RohdeSchwarzLteMeasurementResult = 44291,
         RohdeSchwarzMessageFormatting = 6460,
         RohdeSchwarzObject = 6461,
         RohdeSchwarzObjectBase = 6462,
@@ -6413,7 +6462,8 @@ namespace NORRIRA.IdentityRepository
         RohdeSchwarzStartCpichScanMessage = 6465,
         RohdeSchwarzStartGsmRssiScan = 6466,
         RohdeSchwarzStartGsmRssiScanMessage = 6467,
-        RohdeSchwarzStartSignalScan = 6468,
+        // 015's start signal scan frame carries NorriraSignalScannerStart; 031's message is found by it.
+        RohdeSchwarzStartSignalScan = NorriraSignalScannerStart,
         RohdeSchwarzStartSpectrumScan = 6469,
         RohdeSchwarzStatusInformation = 6470,
         RohdeSchwarzStopCpichScan = 6471,
@@ -6530,8 +6580,10 @@ namespace NORRIRA.IdentityRepository
         RssiChannelRequestMessage = 6578,
         RssiChannelResponse = 6579,
         RssiChannelScanRequest = 6580,
-        RssiScanCalculatedDataResponseMessage = 6581,
-        RssiScanRawDataResponseMessage = 6582,
+        // 164's frame carries GarterioRssiScanCalculatedDataResponse; 234's message (and 250's composers) name it thus.
+        RssiScanCalculatedDataResponseMessage = GarterioRssiScanCalculatedDataResponse,
+        // 164's frame carries GarterioRssiScanRawDataResponse; 234's message (and 250's composers) name it thus.
+        RssiScanRawDataResponseMessage = GarterioRssiScanRawDataResponse,
         RssiScanRequest = 6583,
         RssiScanRequestMessage = 6584,
         Rtch3BitMiniPilotStrengthMeasurementMini = 6585,
@@ -6715,7 +6767,8 @@ namespace NORRIRA.IdentityRepository
         Setup = 6763,
         ShortMessageServiceMessage = 6764,
         SignalScanDataResponse = 6765,
-        SignalScanDataResponseMessage = 6766,
+        // 164's frame carries GarterioSignalScanDataResponse; 234's message (and 250's composers) name it thus.
+        SignalScanDataResponseMessage = GarterioSignalScanDataResponse,
         SignalScanRequest = 6767,
         SignalingConnectionRelease = 6768,
         SignallingConnectionReleaseIndication = 6769,
@@ -6874,7 +6927,8 @@ namespace NORRIRA.IdentityRepository
         SpectrumScan = 6922,
         SpectrumScanRequest = 6923,
         SpectrumScanRequestMessage = 6924,
-        SpectrumScanResponseMessage = 6925,
+        // 164's frame carries GarterioSpectrumScanDataResponse; 234's message (and 250's composers) name it thus.
+        SpectrumScanResponseMessage = GarterioSpectrumScanDataResponse,
         SpectumAnalysisResponse = 6926,
         SpeechCodecInfo = 6927,
         SpeechPathDelay = 6928,
@@ -6896,7 +6950,8 @@ namespace NORRIRA.IdentityRepository
         StopPesq = 6944,
         StopScan = 6945,
         StopScanCommand = 6946,
-        StopScanMessage = 6947,
+        // 164's frame carries GarterioStopScan; 234's message (and 250's composers) name it thus.
+        StopScanMessage = GarterioStopScan,
         StopScanResponse = 6948,
         StopScanRsp = 6949,
         StopSpectrumScan = 6950,
@@ -7142,7 +7197,8 @@ namespace NORRIRA.IdentityRepository
         TerminalCapabilitySetAck = 7190,
         TerminalCapabilitySetReject = 7191,
         TerminalCapabilitySetRelease = 7192,
-        TerminatedDataUndefined = 7193,
+        // As Empty: the identity of 004's GSM trace and GAN relay bases.
+        TerminatedDataUndefined = None,
         TestNodeReport = 7194,
         TimeDate = 7195,
         TimestampResponse = 7196,
@@ -7171,7 +7227,8 @@ namespace NORRIRA.IdentityRepository
         TrackingAreaUpdateRejectVoip = 7219,
         TrackingAreaUpdateRequest = 7220,
         TrackingAreaUpdateRequestVoip = 7221,
-        Tranasccom_Rssi_Request = 7222,
+        // 164's frame carries GarterioRssiScanRequest; 234's message (and 250's composers) name it thus.
+        Tranasccom_Rssi_Request = GarterioRssiScanRequest,
         TransmissionModeA = 7223,
         TransportChannelReconfigurationFailure = 7224,
         TransportChannelReconfigurationWcdma = 7225,
@@ -7332,7 +7389,8 @@ namespace NORRIRA.IdentityRepository
         TvpLteLasRlcChannelBitrate = 7380,
         TvpLteLasRlcStateDl = 7381,
         TvpLteLasRlcStateUl = 7382,
-        TvpLteLasRrcCellInformation = 7383,
+        // 020 marks the cell information message LteLasRrcCellInformation; 260 reads it under this name.
+        TvpLteLasRrcCellInformation = LteLasRrcCellInformation,
         TvpLteLasRrcDecodedMib = 7384,
         TvpLteLasRrcEvent = 7385,
         TvpMacEHeader = 7386,
@@ -7393,7 +7451,8 @@ namespace NORRIRA.IdentityRepository
         TvpRlcStateReport = 7441,
         TvpRrCellReport = 7442,
         TvpRrStateReport = 7443,
-        TvpRrcPhysicalChannelDescription = 7444,
+        // 020 marks the physical channel description TVP_RRC_PHYSICAL_CHANNEL_DESCRIPTION; 260 reads it under this name.
+        TvpRrcPhysicalChannelDescription = TVP_RRC_PHYSICAL_CHANNEL_DESCRIPTION,
         TvpRrcPhysicalChannelDescription_631 = 7445,
         TvpRrcRBMappingDescription = 7446,
         TvpRrcRadioLinkReport = 7447,
@@ -7530,7 +7589,8 @@ namespace NORRIRA.IdentityRepository
         UnitTest8 = 7577,
         UnitTest9 = 7578,
         UnitdataPSRGAN = 7579,
-        UniversalContainerMessage = 7580,
+        // A container of other messages (322's VIA ETS responses), no message of its own: 215 leaves such types unresolved.
+        UniversalContainerMessage = Unknown,
         UniversalPageFinalSegment = 7581,
         UniversalPageFirstSegment = 7582,
         Unknown = 7583,
@@ -8820,6 +8880,20 @@ namespace NORRIRA.IdentityRepository
         MelvovoPhyCqiPeriodicType3 = 44813,
         MelvovoPhyCqiPeriodicType4 = 44814,
         MelvovoPhyCqiAperiodicCW1 = 44815,
+        // The Melvovo notifications that 113 names through MessageIdentities (the cell measurement report and the tracking
+        // area list change have members already); numbered after the events, in the order of the API's notification bits
+        // (a guess: the code gives them no numbers).
+        MelvovoAvailablePlmnList = 44816,
+        MelvovoEpsBearerEstablished = 44817,
+        MelvovoEpsBearerModified = 44818,
+        MelvovoEpsBearerReleased = 44819,
+        MelvovoLchEntityParamsChanged = 44820,
+        MelvovoPdcpEntityParamsChanged = 44821,
+        MelvovoPdnEstablished = 44822,
+        MelvovoPdnReleased = 44823,
+        MelvovoPlmnListUpdated = 44824,
+        MelvovoRbParamsChanged = 44825,
+        MelvovoAvailablePlmn = 44826,
         RoundtripDelayRequest = 53257,
         DataConferenceRequest = 53265,
         RequestChannelCloseAck = 53288,
@@ -9216,6 +9290,16 @@ namespace NORRIRA.IdentityRepository
         TupBurstQualityReportDedicated = GsmTupBurstQualityReportDedicated,
         TupDataProtocolReportLlcDl = TUP32865,
         TupDataProtocolReportLlcUl = 0x8060,
-        TupGmmStateReport = TUP32838
+        TupGmmStateReport = TUP32838,
+        // 162's HiSilicon messages that give their identity as a HiSiliconMessageId (the numbers 039's formatters of
+        // the same classes cast).
+        TdsueTransmissionSchemeInfoReq = 65395,
+        GuueRadioParameterDscInfo = HiSiliconRadioParameterDscInfo,
+        TdsueidschBlerInfo = 65370,
+        TdsueRrcRrcConnectionRequest = 64013,
+        GSMCarrierInterferenceConfirmation = 64608,
+        UeCommandResponse = 65408,
+        TdscellMeasurementInformation = 65031,
+        GuChannelParameterReq = 64565
     }
 }

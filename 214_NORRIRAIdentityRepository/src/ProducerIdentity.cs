@@ -217,6 +217,14 @@ namespace NORRIRA.IdentityRepository
         TvpGenericFrameWithHeader     = 0xff3,
         NokiaGenericV31     = 0xff6,
         NokiaGenericV3      = 0xff7,
+        // The Nokia decoder's (004) names of its producers: the V3.1 NAS gateway that sends version 3 messages, Android
+        // (3.1), the V3.2 and the laptop V3.4 probes; the legacy WCDMA trace producers and the producer of the frames
+        // that the WCDMA trace rebuilds from an RRC direct transfer's NAS message (the converted hidden report). Guesses
+        // from the version each maps to and from the producers the decoders register.
+        ProducerGateway_V31 = NokiaGenericV3,
+        ProducerAndroid     = NokiaGenericV31,
+        ProducerV32_S       = NokiaGenericV32,
+        ProducerLaptopV34   = NokiaGenericV34,
 
         NokiaGsmCompactV2   = 0xff8,
         PctelGsmScanner     = 0xff9,
@@ -293,6 +301,9 @@ namespace NORRIRA.IdentityRepository
         MtuWcdmaReport        = 0x2012,
         TvpWcdmaPrintAppSrvReport     = 0x2013,
         NokiaWcdmaCompactV2   = 0x2014,
+        NokiaLegacyWcdmaNw    = NokiaWcdmaCompact,
+        NokiaLegacyWcdmaNwV33 = NokiaWcdmaCompactV2,
+        NokiaLegacyNwV33      = WcdmaConvertedHiddenReport,
         PritatroWcdmaNoSib    = 0x2015,
         QualcommWcdmaLrNoSib  = 0x2016,
         TvpWcdmaIdbgReport        = 0x2017,
@@ -307,6 +318,42 @@ namespace NORRIRA.IdentityRepository
         TvpWcdmaIdbgLteCpuReport      = 0x2020,
         TvpWcdmaIdbgDatCpuReport      = 0x2021,
         TvpWcdmaTvpATReport           = 0x2022, 
+        // The BraneNia decoder's (020) names for the TVP producers it registers (by number) and tells apart: the internal
+        // common control responses and requests, the print server and interactive debug reports, the sequence error
+        // report, the measured (probe) reports and the IO protocol frames with a header (whose probe messages carry the
+        // hardware time stamp). Guesses from the messages each name leads to; within a group the order is a guess.
+        SeFlowSdu                            = TvpWcdmaRspInternal,
+        InternalCommonControlReportRsp       = TvpGsmRspInternal,
+        SeFlowSdue                           = TvpWcdmaReqInternal,
+        InternalCommonControlReportReq       = TvpGsmReqInternal,
+        SeFlowSduPrintServer                 = TvpWcdmaPrintSrvReport,
+        SeFlowSduPrintServerRecord           = TvpWcdmaPrintAppSrvReport,
+        SeFlowSduPrintServerOldRecord        = TvpWcdmaPrintAccSrvReport,
+        SeFlowSduPrintServerOter             = TvpWcdmaPrintAccCpuSrvReport,
+        SeFlowSduPrintServerDump             = TvpWcdmaPrintLteCpuSrvReport,
+        SeFlowSduPrintServerPC               = TvpWcdmaPrintDatCpuSrvReport,
+        SeFlowSduInteractiveDebug            = TvpWcdmaIdbgReport,
+        SeFlowSduInteractiveDebugRecord      = TvpWcdmaIdbgAccReport,
+        SeFlowSduInteractiveDebugOldRecord   = TvpWcdmaIdbgAppReport,
+        SeFlowSduInteractiveDebugOter        = TvpWcdmaIdbgAccCpuReport,
+        SeFlowSduInteractiveDebugDump        = TvpWcdmaIdbgLteCpuReport,
+        SeFlowSduInteractiveDebugPC          = TvpWcdmaIdbgDatCpuReport,
+        SeFlowSduInternalErrorReportMessage  = TvpWcdmaSeqErrorReport,
+        SeFlowSduMeasured                    = TvpWcdmaReport,
+        SeFlowSduMeasuredFdt                 = 0xffd,
+        AMRMeasuredData                      = 0xFF05,
+        SeFlowIoprotocolAMR                  = 0x8000,
+        TcpRtsp                              = 0x8001,
+        SeFlowIoprotocolMcs2edge             = 0xff3,
+        UdpTvpMontyLog                       = 0xFF22,
+        TvpCommandReportReqTagged            = 0xFF32,
+        // The producer of the TVP log file frames, whose probe id follows a 12-byte header (020's probe manager); it
+        // stands nowhere (free number).
+        LogFile                              = 0xFFE9,
+        // The producers of the EMP phones' channels for which the EMP transformation (260) is made: the RAT information
+        // and the metadata channels. They stand nowhere (free numbers, guesses).
+        EmpRatInfo                           = 0xFFEA,
+        MetadataProducer                     = 0xFFEB,
 
         //Data 
         DataReport            = 0x3000,
@@ -315,6 +362,11 @@ namespace NORRIRA.IdentityRepository
         AtCommandResponse     = 0x3003,
         DataObjectReport      = 0x3004,
         DataNetworkSettings   = 0x3005,
+        // The names 038's data decoders register these producers by, and the WLAN data object producer that 038's data
+        // object decoder takes beside them (free number, a guess).
+        H245                  = H245Report,
+        DataObject            = DataObjectReport,
+        Wlan                  = 0x3006,
 
         //PESQ GSM
         PesqGsm               = 0x3100,
@@ -339,6 +391,8 @@ namespace NORRIRA.IdentityRepository
         QualcommCdmaDiagRsp   = 0x4002,
         PctelCdma             = 0x4003,
         MtuCdma               = 0x4004,
+        // 210's name for it: the CDMA MTU frames, whose Qualcomm log records carry the CDMA MTU log record header.
+        CdmaMimoSerial        = MtuCdma,
         CdmaFollowUe          = 0x4005,
         // The MTU text decoder's CDMA channel reports, following CdmaFollowUe.
         MtuGenericPhysicalChannel = 0x4006,
@@ -431,6 +485,19 @@ namespace NORRIRA.IdentityRepository
         PctelApiPosition      = 0x9003,
         PctelPositionOld      = 0x9004,
         PctelAsn1DerScan      = 0x9005,
+        // The PCTEL decoders' (137) names. PctelMessage: the scan frames with the new header (PctelBaseMessage reads
+        // 0x9000 and 0x9001 as such); PctelMessageOld: a producer whose frames carry the old header (its default branch);
+        // the API object frames: the API scan channel's (257) producer and the API position. Guesses; the five API
+        // command producers stand nowhere (free numbers).
+        PctelMessage          = PctelScan,
+        PctelMessageOld       = PctelPositionOld,
+        PctelObjectMessage    = PctelApiScan,
+        PctelObjectResponseMessage = PctelApiPosition,
+        PctelTopNPilotApiCommand = 0x9006,
+        PctelRssiChannelApiCommand = 0x9007,
+        PctelSpectrumAnalysisApiCommand = 0x9008,
+        PctelEnhancedPowerScanApiCommand = 0x9009,
+        PctelStopScanApiCommand = 0x900A,
 
         VentureScan           = 0x9100,
         VenturePosition       = 0x9101,
@@ -467,6 +534,8 @@ namespace NORRIRA.IdentityRepository
         QuavilorDiagnostic     = 0xff26,
         RendalorScan           = 0xff27,
         RendalorPosition       = 0xff28,
+        // The name the Quavilor decoder (123) registers its producer under.
+        Quavilor               = QuavilorDiagnostic,
         // CDMA
         PcGeneratedMessageLayer3Cdma = 0xFF29,
         /// <summary>
@@ -476,11 +545,20 @@ namespace NORRIRA.IdentityRepository
         RohdeSchwarzScan         = 0xFF31,     //R&S Scan
         TagAndValueGenericFrame  = 0xFF32,   //Tag And Value Generic Frame
         MelvovoAirInterface      = 0xFF33,     // Melvovo Air Interface 
+        // The name the Melvovo message decoder (113) registers the phone's frames under.
+        Melvovo                  = MelvovoAirInterface,
         AltairAirInterface       = 0xFF34,     // Altair Air Interface
+        // The name the Altair message decoder (146) registers the phone's log frames under.
+        AltairVsMsg              = AltairAirInterface,
         VIAAirInterface          = 0xFF35,     // VIA Air Interface
+        // The names the VIA decoder (322) and LG decoder (148) register their producers under (guess: their air interfaces).
+        Via                      = VIAAirInterface,
+        DISCRIMINATOR_LG         = LGAirInterface,
         AudioQuality             = 0xFF36,     // Audio Quality
         AudioQualityLegacyDataObject = 0xFF37, // Audio Quality Legacy Data Object
         GarterioScan             = 0xFF38,     // Garterio Scan
+        // The name the Garterio message decoder (234) registers the scanner's producer under.
+        GarterioUe               = GarterioScan,
         HiSiliconGenericFrame    = 0xFF39,     // HiSilicon Generic Frame
         /// <summary>
         /// JalmeVik continues directly from 0xFF39. The IMS entry then starts at 0xFF40.

@@ -52,6 +52,8 @@ namespace NORRIRA.IdentityRepository
         // Other names the code uses for the values above.
         Unknown = None,
         NA = None,
+        // The equipment navigator's (075) name for a device that gives no technologies.
+        Undefined = None,
         Cdma2000 = Cdma,
         TdScdma = Tdscdma,
         GSM = Gsm,
@@ -88,6 +90,58 @@ namespace NORRIRA.IdentityRepository
         RADIO_TECHNOLOGY_PASSIVE_DAS = unchecked((int)0x80000003),
         RADIO_TECHNOLOGY_UNLICENSED_POWER = unchecked((int)0x80000004),
         RADIO_TECHNOLOGY_EBS = unchecked((int)0x80000005),
-        RADIO_TECHNOLOGY_UWB = unchecked((int)0x80000006)
+        RADIO_TECHNOLOGY_UWB = unchecked((int)0x80000006),
+        // The route utility's (027) licence tickets of technologies that nothing here measures, marked the same way.
+        Ant = unchecked((int)0x80000007),
+        Tdma = unchecked((int)0x80000008),
+        Nmt = unchecked((int)0x80000009),
+        Ultra = unchecked((int)0x8000000A),
+        // Names that information element part 089 uses (added by ieenums.py; numbers and aliases are guesses).
+        Common = None,
+        Eps = Lte,
+        // The PCTEL decoder's (137) names of the scanner's protocols: IS-95 and IS-2000 CDMA, IS-856 EV-DO, iDEN
+        // (dispatch), TD-LTE; IS-136 (D-AMPS) as AMPS (guess).
+        Is95 = Cdma,
+        Is2000 = Cdma,
+        Is856Evdo = Evdo,
+        Is136 = Amps,
+        Dispatch = Iden,
+        Tdlte = LteTdd,
+        // Names that information element part 230 uses (added by ieenums.py; numbers and aliases are guesses).
+        Cdma1x = Cdma,
+        CdmaEVDO = Evdo,
+        CdmaUe = Cdma,
+        CellGsm = Gsm,
+        GsmCat1Ue = Gsm,
+        GsmEcsdUe = Gsm,
+        GsmUe = Gsm,
+        LteEUe = Lte,
+        TdScdmaUe = Tdscdma,
+        WcdmaUe = Wcdma,
+        // Names that information element part 312 uses (added by ieenums.py; numbers and aliases are guesses).
+        Any = None,
+        Bluetooth = None,
+        EpsFdd = LteFdd,
+        EpsLong = Lte,
+        GsmCdmaWcdmaTdScdma = Gsm | Cdma | Wcdma | Tdscdma,
+        Hrpd = Evdo,
+        TDSCDMA = Tdscdma,
+        TdmaScdma = Tdscdma,
+        UMTS_TDD = Tdscdma,
+        // Names that information element part 182 uses (added by ieenums.py; numbers and aliases are guesses).
+        CDMA = Cdma,
+        Csfb = Lte,
+        EUTRA = Lte,
+        Gprs = Gsm,
+        GsmCdma = Gsm | Cdma,
+        ThreeG = Wcdma,
+        // Names that information element part 120 uses (added by ieenums.py; numbers and aliases are guesses).
+        EpsCell = Lte,
+        EvdoCell = Evdo,
+        GprsEdge = Gsm,
+        RadioTechnologyTdscdma = Tdscdma,
+        RadioTechnology_GSM = Gsm,
+        Td_Scdma = Tdscdma,
+        WcdmaAndGsmAndLteTdd = Wcdma | Gsm | LteTdd,
     }
 }

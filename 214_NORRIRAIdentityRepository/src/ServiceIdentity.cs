@@ -204,6 +204,19 @@ namespace NORRIRA.IdentityRepository
         OndeviceGenericMessageReportIqController = 0x6004,
         OndeviceGenericMessageReportIqControllerLegacy = 0x6005,
         Empty = None,
-        Undefined = None
+        Undefined = None,
+        // The equipment navigator's (075) names: the activation and deactivation services (as Start and Stop), the
+        // bind and information services that it does not show as running, and the instrument services whose
+        // progress it logs per kind. The last eight stand nowhere else (values of their own, guesses).
+        ACTIVATION = Activate,
+        DEACTIVATION = Deactivate,
+        BIND = 0x7000,
+        INFORMATION = 0x7001,
+        Log = 0x7002,
+        Spectrum = 0x7003,
+        Interrupt = 0x7004,
+        Sweep = 0x7005,
+        WaveForm = 0x7006,
+        OscilloScope = 0x7007
     }
 }

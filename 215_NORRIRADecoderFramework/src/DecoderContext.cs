@@ -73,6 +73,32 @@ namespace NORRIRA.Decoder.Framework
         }
 
         /// <summary>
+        /// Add a warning that a value was outside its valid range, with no range described (the form 162's HiSilicon
+        /// information elements call).
+        /// </summary>
+        public void AddRangeFaultWarning(String fieldName, Object value, Int32 startBitPos, Int32 endBitPos)
+        {
+            this.AddRangeFaultWarning(fieldName, value, String.Empty, startBitPos, endBitPos);
+        }
+
+        /// <summary>
+        /// Add a warning that a value was outside its valid range, described in one text (the form 144's Rendalor
+        /// responses call).
+        /// </summary>
+        /// <param name="description">What was out of range</param>
+        /// <param name="startBitPos">Start of payload bit</param>
+        /// <param name="endBitPos">End of payload bit</param>
+        public void AddRangeFaultWarning(String description, Int32 startBitPos, Int32 endBitPos)
+        {
+            if (this.warnings == null)
+            {
+                this.warnings = new Collection<String>();
+            }
+
+            this.warnings.Add(String.Format(CultureInfo.InvariantCulture, "{0} (bits {1}-{2})", description, startBitPos, endBitPos));
+        }
+
+        /// <summary>
         /// Add a warning that a value was outside its valid range since it was not found in the enum
         /// </summary>
         /// <param name="fieldName">The name of the field that is valid</param>

@@ -102,5 +102,9 @@ namespace NORRIRA.Decoder.Framework
 		ms_AddressedInCcchOrder,
 		// Set on the first message of a stream (the refinement utilities' (107) message extensions read it).
 		StartOfStream,
+		// Set by the Nokia decoder (004) on a GSM serving cell system information record.
+		IsGsmInformation,
+		// Cleared by the Datang GSM messages (181) before their layer 2 header: the message carries no TCH downlink header.
+		TcHDownlinkHeader,
 	}
 }

@@ -15,6 +15,18 @@ namespace NORRIRA.Decoder.Framework
         /// <summary>
         /// The time the message was generated at, which the messages generated from it take over
         /// </summary>
-        GenerationTime
+        GenerationTime,
+
+        // The device's hardware timestamp of the message in milliseconds (set by 162's HiSilicon messages, read by the
+        // refinement's throughput composers).
+        HardwareTimestamp = GenerationTime + 1,
+
+        // The Nokia V3 header's time stamp (004), in the unit the device gives it.
+        TimestampRelative = HardwareTimestamp + 1,
+
+        // The Qualcomm log records' and event reports' own timestamps (210 sets them; in milliseconds for log records).
+        Timestamp,
+
+        TimestampMilliseconds
     }
 }

@@ -167,8 +167,49 @@ namespace NORRIRA.Decoder.Framework
 		// The BCCH carrier the refinement utilities' (107) message extensions read from a message's context.
 		BcchArfcn,
 
+		// The channel code (0 to 511) 144's Rendalor WCDMA demodulation response sets.
+		DlArfcn,
+
+		// The uplink UARFCN that 198's Pelrebex WCDMA BCH message stores from its footer.
+		UarfcnUp,
+
 		// The shared transformations' (348) names for the UMTS carrier and scrambling code the decoders set above.
 		UmtsUarfcn = UarfcnDl,
 		UmtsPrimaryScramblingCode = WcdmaScramblingCode,
+		// 198's Pelrebex WCDMA BCH message's name for the scrambling code.
+		PrimaryScramblingCode = WcdmaScramblingCode,
+		// The name 144's Rendalor responses and 311's composers give the downlink UARFCN.
+		Uarfcn = UarfcnDl,
+		// The BraneNia decoder's (020) names for what its TVP messages set for the relayed layer 3 decoders.
+		ServiceProviderOperation = Layer3Operation,
+		FrameNumber = GsmFrameNumber,
+		DownlinkSignalingCounter = CurrentDownlinkSignalingCounter,
+		DownlinkSignalingCounterMax = MaxDownlinkSignalingCounter,
+		Arfcn = MessageChannelNumber,
+		FullArfcn = MessageChannelNumberWithBand,
+		EarfcnDl = MessageEarfcn,
+		CellId = MessagePhysicalCellIdentity,
+		UmtsLayer3UarfcnDl = UarfcnDl,
+		TvpWcdmaUniqueCarrierIdentifier = UarfcnDl,
+		TvpWcdmaPhysicalLayerCellId = WcdmaScramblingCode,
+		// The data decoder's (038) names for what its IP sniffer messages set: the TCP sequence number, the UDP ports and
+		// length, and the IPv6 header that ends the extension header chain.
+		TCPSequenceNumber = TcpSequenceNumber,
+		SrcPort = SourcePort,
+		DestPort = DestinationPort,
+		Length = PayloadLength,
+		LastNextHeader = IpNextHeader,
+		// The Nokia decoder's (004) names: the layer 2 length of a GSM block, the frame number a block was sent in (or an
+		// RR random access or EPRACH starting time's), the carrier of a GSM or UMTS block, the neighbour carrier of a
+		// GSM system information, and the starting frame of a GSM MAC assignment.
+		Layer2MessageLength = L2Length,
+		PacketLength = L2Length,
+		PsvtSacchL2HeaderSize = Layer2HeaderLength,
+		ImplicitFrameNumber = GsmFrameNumber,
+		NokiaV3_GSM_Starting_Frame_Index = GsmFrameNumber,
+		SccpcFrameNumber = ChannelRequestFrameNumber,
+		FrequencyChannelNumber = MessageChannelNumber,
+		UarfcnNumber = MessageUarfcn,
+		UmtsGsmLayer3CellCarrier = GsmCarrierFrequency,
 	}
 }

@@ -99,8 +99,44 @@ namespace NORRIRA.Decoder.Framework
 		PritatroSpecReleaseId,
 
 		/// <summary>
+		/// Whether the VIA phone's search results report its system and antenna (factory test mode; read by 322). Default value is false.
+		/// </summary>
+		HasFtmMode,
+
+		// The LTE duplex mode as the BraneNia (020) DCI format decoders read it, each with its own numbering (nothing in
+		// this tree sets them): DuplexMethod 1 = FDD (format 0 and 1), ConfDupATddNeedTheModulationandCodingSchemes
+		// 1 = FDD, 2 = TDD (formats 1B, 1D), type2FDDorTDDIndicator 1 = TDD (format 2), PdcchInformation_SystemType
+		// 1 = FDD (formats 1A, 2A).
+		DuplexMethod,
+		ConfDupATddNeedTheModulationandCodingSchemes,
+		type2FDDorTDDIndicator,
+		PdcchInformation_SystemType,
+
+		/// <summary>
+		/// Set to 1 when an LTE cell information with serving cell information was decoded (260's filter).
+		/// </summary>
+		LTECommonChannelsAvailable,
+
+		/// <summary>
 		/// Last known element of the enum.
 		/// </summary>
-		LastValue
+		LastValue,
+
+		// Other names the code uses. 020's DCI formats read the downlink bandwidth code (0 = 6 RBs .. 5 = 100 RBs) and
+		// the number of antenna ports under these names, and 260's filter sets them under the LTE names; the 64 QAM
+		// sequence number likewise (020's HS-SCCH data reads, 260 sets).
+		DownlinkBandwidth = EpsDlBandwidth,
+		NumberOfDownlinkResourceBlocks = EpsDlBandwidth,
+		PdcchInformation_SystemInformation = EpsDlBandwidth,
+		type1A_RA_PDSCH = EpsDlBandwidth,
+		type1B_RA_RPDCCHSmall = EpsDlBandwidth,
+		LTEDownlinkBandwidth = EpsDlBandwidth,
+		LTEUplinkBandwidth = EpsUlBandwidth,
+		NumberOfTxAntennaPorts = EpsNumberOfAntennaPortsAteNodeB,
+		type2_2AntennaPorts_tmSpecific = EpsNumberOfAntennaPortsAteNodeB,
+		PdcchInformation_PdschInformation = EpsNumberOfAntennaPortsAteNodeB,
+		TransmissionModeOfLte = EpsNumberOfAntennaPortsAteNodeB,
+		Qam64EnabledSeqNbr = Qam64EnabledSequenceNumber,
+		UE64QAMDemodulationField = Qam64EnabledSequenceNumber,
 	}
 }

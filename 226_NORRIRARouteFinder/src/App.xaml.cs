@@ -15,8 +15,8 @@ namespace NORRIRA.RouteFinder
             // Only a first argument equal to "/hasp", in any letter case, selects the HASP
             // provider. No arguments or any other value gives Direct.
             var activeProvider = e.Args.Any() && e.Args[0].ToLower(System.Globalization.CultureInfo.CurrentCulture) == "/hasp"
-                                     ? MediatorArgs.Provider.Hasp
-                                     : MediatorArgs.Provider.Direct;
+                                     ? MediatorArgs.Provider.Secondary
+                                     : MediatorArgs.Provider.Primary;
             base.OnStartup(e);
             //pass input arguments
             bootstrapper = new Bootstrapper(activeProvider);

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents the Call Control State
     /// </summary>
-    public sealed class CallControlState : InformationElement<CallControlState, CallControlStateValue>
+    public sealed partial class CallControlState : InformationElement<CallControlState, CallControlStateValue>
     {
         #region Overriden Methods
 
@@ -149,11 +149,11 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
     [ContractType(typeof(InformationElementContract<int>))]
     [ContainedEnumeration(typeof(CallControlStateValue))]
-    [RadioTechnology(RadioTechnology.CellGsm)]
-    [RadioTechnology(RadioTechnology.Wcdma)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.CellGsm)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Wcdma)]
     [MiscCategory(MiscCategory.ReadOnly | MiscCategory.AutomaticallyCreated | MiscCategory.GenericMessageType)]
-    [RadioTechnology(RadioTechnology.WiFi)]
-    public sealed class CallControlStateDescriptor :
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.WiFi)]
+    public sealed partial class CallControlStateDescriptor :
         ConcreteInformationElementDescriptor<Refinement.InformationElement.NotApplicable>
     {
         #region Fields

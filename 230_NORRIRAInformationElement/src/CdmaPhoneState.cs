@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents CDMA phone state.
     /// </summary>
-    public sealed class CdmaPhoneState : InformationElement<CdmaPhoneState, CdmaPhoneStateValue>
+    public sealed partial class CdmaPhoneState : InformationElement<CdmaPhoneState, CdmaPhoneStateValue>
     {
         #region Public Methods
 
@@ -130,11 +130,11 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.CdmaPhoneStateId)]
     [MeasurementCategory(MeasurementCategory.None)]
     [Group(GroupCategory.None)]
-    [RadioTechnology(RadioTechnology.Cdma1X)]
-    [RadioTechnology(RadioTechnology.CdmaEVDO)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Cdma1X)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.CdmaEVDO)]
     [MiscCategory(MiscCategory.ReadOnly | MiscCategory.AutomaticallyCreated | MiscCategory.GenericMessageType)]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class CdmaPhoneStateDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class CdmaPhoneStateDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Fields
 

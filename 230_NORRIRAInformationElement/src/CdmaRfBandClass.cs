@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information element class
     /// </summary>
-    public sealed class CdmaRfBandClass : InformationElement<CdmaRfBandClass, byte>
+    public sealed partial class CdmaRfBandClass : InformationElement<CdmaRfBandClass, byte>
     {
         /// <summary>
         /// Converts the information element's native value type to int.

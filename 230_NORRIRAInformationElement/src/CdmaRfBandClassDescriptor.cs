@@ -13,9 +13,9 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor]
     [MiscCategory(MiscCategory.Events | MiscCategory.NetworkInfo | MiscCategory.StateTransition)]
     [Description(InformationElementIdentity.A_RF_BAND_42)]
-    [RadioTechnology(RadioTechnology.Cdma)]
-    [RadioTechnology(RadioTechnology.Evdo)]
-    public sealed class CdmaRfBandClassDescriptor : ConcreteInformationElementDescriptor<byte>
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Cdma)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Evdo)]
+    public sealed partial class CdmaRfBandClassDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// Single shared descriptor, created during static initialization. Instance always returns

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// CDMA RF Channel 
     /// </summary>
-    public sealed class CdmaRfChannel : InformationElement<CdmaRfChannel, short> 
+    public sealed partial class CdmaRfChannel : InformationElement<CdmaRfChannel, short> 
     {
         /// <summary>
         /// Return the value as an integer.
@@ -122,11 +122,11 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.CdmaRfChannelId)]
     [MeasurementCategory(MeasurementCategory.None)]
     [Group(GroupCategory.None)]
-    [RadioTechnology(RadioTechnology.Cdma1X)]
-    [RadioTechnology(RadioTechnology.CdmaEVDO)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Cdma1X)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.CdmaEVDO)]
     [MiscCategory(MiscCategory.ReadOnly | MiscCategory.AutomaticallyCreated | MiscCategory.GenericMessageType)]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class CdmaRfChannelDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class CdmaRfChannelDescriptor : ConcreteInformationElementDescriptor<short>
     {
         #region Fields
 

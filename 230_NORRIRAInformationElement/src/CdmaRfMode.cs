@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     /// Represents CDMA RF Mode.
     /// </summary>
     [System.CLSCompliant(false)]
-    public sealed class CdmaRfMode : InformationElement<CdmaRfMode, CdmaRfModeValue>
+    public sealed partial class CdmaRfMode : InformationElement<CdmaRfMode, CdmaRfModeValue>
     {
         #region Fields
 
@@ -203,12 +203,12 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.CdmaRfModeId)]
     [MeasurementCategory(MeasurementCategory.None)]
     [Group(GroupCategory.None)]
-    [RadioTechnology(RadioTechnology.Cdma1X)]
-    [RadioTechnology(RadioTechnology.CdmaEVDO)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Cdma1X)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.CdmaEVDO)]
     [MiscCategory(MiscCategory.ReadOnly | MiscCategory.AutomaticallyCreated | MiscCategory.GenericMessageType)]
     [ContractType(typeof(InformationElementContract<byte>))]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class CdmaRfModeDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class CdmaRfModeDescriptor : ConcreteInformationElementDescriptor<short>
     {
         #region Fields
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents CDMA Rx State which allows to identify when a mobile is transmitting data.
     /// </summary>
-    public sealed class CdmaRxState : InformationElement<CdmaRxState, int>
+    public sealed partial class CdmaRxState : InformationElement<CdmaRxState, int>
     {
         #region Public Methods
 

@@ -13,8 +13,8 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor]
     [MiscCategory(MiscCategory.Events | MiscCategory.NetworkInfo | MiscCategory.StateTransition)]
     [Description(InformationElementIdentity.CDMA_RX_STATE)]
-    [RadioTechnology(RadioTechnology.Cdma)]
-    public sealed class CdmaRxStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Cdma)]
+    public sealed partial class CdmaRxStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// Built once during static initialization, so Instance always returns this same object.

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information element class
     /// </summary>
-    public sealed class EpsEmmSubstate : InformationElement<EpsEmmSubstate, string>
+    public sealed partial class EpsEmmSubstate : InformationElement<EpsEmmSubstate, string>
     {
         /// <summary>
         /// Converts the value to string.

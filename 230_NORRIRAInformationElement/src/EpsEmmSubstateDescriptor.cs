@@ -13,8 +13,8 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Text)]
     [MiscCategory(MiscCategory.Events | MiscCategory.NetworkInfo | MiscCategory.StateTransition)]
     [Description(InformationElementIdentity.E_SUBSTATE)]
-    [RadioTechnology(RadioTechnology.Lte)]
-    public sealed class EpsEmmSubstateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Lte)]
+    public sealed partial class EpsEmmSubstateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// Built once during static initialization, so Instance always returns this same descriptor

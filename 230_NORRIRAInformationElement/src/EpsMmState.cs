@@ -10,9 +10,8 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using System;
     using NORRIRA.Domain.Refinement.Contract;
-	using NORRIRA.Refinement.InformationElement.Composite;
 
-    public sealed class EpsMmState : InformationElement<EpsMmState, EpsMmStateValue>
+    public sealed partial class EpsMmState : InformationElement<EpsMmState, EpsMmStateValue>
     {
         #region IInformationElement Members
 

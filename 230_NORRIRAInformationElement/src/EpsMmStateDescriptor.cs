@@ -7,14 +7,13 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.Refinement.InformationElement.Composite;
 
     [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.LteEUe)]
     [DescriptionAttribute(InformationElementIdentity.EpsMmState)]
     [ContainedEnumeration(typeof(EpsMmStateValue))]
     [MiscCategory(MiscCategory.NetworkLaneProtocolStates)]
     [SinglePropertyAccessor(PropertyAccessorType.Enum)]
-    public sealed class EpsMmStateDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsMmStateDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsMmStateDescriptor m_instance = new EpsMmStateDescriptor();
 

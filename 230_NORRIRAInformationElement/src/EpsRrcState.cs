@@ -10,9 +10,8 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using System;
     using NORRIRA.Domain.Refinement.Contract;
-	using NORRIRA.Refinement.InformationElement.Composite;
 
-    public sealed class EpsRrcState : InformationElement<EpsRrcState, EpsRrcStateValue>
+    public sealed partial class EpsRrcState : InformationElement<EpsRrcState, EpsRrcStateValue>
     {
         #region IInformationElement Members
 

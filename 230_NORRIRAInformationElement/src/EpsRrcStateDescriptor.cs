@@ -10,8 +10,8 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-  [Description(InformationElementIdentity.EpsRrcState), ContractType(typeof(InformationElementContract<short>)), ContainedEnumeration(typeof(EpsRrcStateValue)), MiscCategory((MiscCategory.UeState)), RadioTechnology((RadioTechnology.Lte)), SinglePropertyAccessor((PropertyAccessorType.ReadWrite))]
-  public sealed class EpsRrcStateDescriptor : ConcreteInformationElementDescriptor<byte>
+  [Description(InformationElementIdentity.EpsRrcState), ContractType(typeof(InformationElementContract<short>)), ContainedEnumeration(typeof(EpsRrcStateValue)), MiscCategory((MiscCategory.UeState)), RadioTechnology((NORRIRA.IdentityRepository.RadioTechnology.Lte)), SinglePropertyAccessor((PropertyAccessorType.ReadWrite))]
+  public sealed partial class EpsRrcStateDescriptor : ConcreteInformationElementDescriptor<byte>
   {
     private static readonly EpsRrcStateDescriptor OneAndOnlyInstance;
 

@@ -11,7 +11,7 @@ using NORRIRA.Refinement.Utility;
 namespace NORRIRA.InformationElement
 {
   using SM = EpsSmStateValue;
-  public sealed class EpsSmState : InformationElementIReadOnlyListNullableEnum<EpsSmState, SM>
+  public sealed partial class EpsSmState : InformationElementIReadOnlyListNullableEnum<EpsSmState, SM>
   {
     protected override string ToString(SM value, Unit unit)
     {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information element class
     /// </summary>
-    public sealed class EpsSmStateAggregated : InformationElement<EpsSmStateAggregated, EpsSmStateValue>
+    public sealed partial class EpsSmStateAggregated : InformationElement<EpsSmStateAggregated, EpsSmStateValue>
     {
         /// <summary>
         /// Converts the value to string.

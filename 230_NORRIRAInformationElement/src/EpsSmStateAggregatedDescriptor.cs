@@ -13,8 +13,8 @@ namespace NORRIRA.InformationElement
     [ContainedEnumeration(typeof(EpsSmStateValue))]
     [MiscCategory(MiscCategory.Events | MiscCategory.NetworkInfo | MiscCategory.StateTransition)]
     [Description(InformationElementIdentity.E_SMSTATE)]
-    [RadioTechnology(RadioTechnology.Lte)]
-    public sealed class EpsSmStateAggregatedDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Lte)]
+    public sealed partial class EpsSmStateAggregatedDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// Built once during static initialization, so Instance always returns this same descriptor

@@ -27,7 +27,7 @@ namespace NORRIRA.InformationElement
       if (LatestEpsSmState != null && LatestEpsSmState.InContext && NORRIRA.Refinement.Utility.ListComparer.CompareEnumerablesOfNullableValueTypes(LatestEpsSmState.Value, value) == 0)
         return;
 
-      LatestEpsSmState = new EpsSmState(utcTime, ProviderInstanceIdentity, value);
+      LatestEpsSmState = new EpsSmState(utcTime, ProviderInstanceIdentity, new System.Collections.ObjectModel.ReadOnlyCollection<EpsSmStateValue?>(value));
       Send(LatestEpsSmState);
     }
   }

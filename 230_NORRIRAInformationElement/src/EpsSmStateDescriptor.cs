@@ -9,8 +9,8 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-  [Description(InformationElementIdentity.EpsSmState), ContractType(typeof(InformationElementContract<int?[]>)), ContainedEnumeration(typeof(EpsSmStateValue)), MiscCategory(MiscCategory.UeState), RadioTechnology(RadioTechnology.Lte), MultiplePropertyAccessor(PropertyAccessorType.ReadWrite, InformationElementDimensionIdentity.EpsBearer)]
-  public sealed class EpsSmStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+  [Description(InformationElementIdentity.EpsSmState), ContractType(typeof(InformationElementContract<int?[]>)), ContainedEnumeration(typeof(EpsSmStateValue)), MiscCategory(MiscCategory.UeState), RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Lte), MultiplePropertyAccessor(PropertyAccessorType.ReadWrite, InformationElementDimensionIdentity.EpsBearer)]
+  public sealed partial class EpsSmStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
   {
     private static readonly EpsSmStateDescriptor OnlyInstance;
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information element class
     /// </summary>
-    public sealed class EvdoAlmpState : InformationElement<EvdoAlmpState, byte>
+    public sealed partial class EvdoAlmpState : InformationElement<EvdoAlmpState, byte>
     {
         /// <summary>
         /// Converts the information element's native value type to int.

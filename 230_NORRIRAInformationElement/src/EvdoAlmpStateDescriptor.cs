@@ -13,8 +13,8 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor]
     [MiscCategory(MiscCategory.Events | MiscCategory.NetworkInfo | MiscCategory.StateTransition)]
     [Description(InformationElementIdentity.EVDO_ALMP_STATE)]
-    [RadioTechnology(RadioTechnology.Evdo)]
-    public sealed class EvdoAlmpStateDescriptor : ConcreteInformationElementDescriptor<byte>
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Evdo)]
+    public sealed partial class EvdoAlmpStateDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// Single shared descriptor, created during static initialization. Instance always returns

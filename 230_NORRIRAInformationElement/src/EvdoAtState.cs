@@ -10,7 +10,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class EvdoAtState : InformationElement<EvdoAtState, EvdoAtStateValue>
+	public sealed partial class EvdoAtState : InformationElement<EvdoAtState, EvdoAtStateValue>
 	{
 		static Dictionary<EvdoAtStateValue, string> evdoAtStateToString;
 
@@ -103,10 +103,10 @@ namespace NORRIRA.InformationElement
 	// Spec 2.12.8 page 128
 	[Description(InformationElementIdentity.EvdoAtState)]
 	[SinglePropertyAccessor(PropertyAccessorType.Numeric)]
-	[RadioTechnology(RadioTechnology.Evdo)]
-	[RadioTechnology(RadioTechnology.Cdma1x)]
+	[RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Evdo)]
+	[RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Cdma1x)]
 	[Refinement.InformationElement.MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.Misc)]
-	public sealed class EvdoAtStateDescriptor : ConcreteInformationElementDescriptor<int>
+	public sealed partial class EvdoAtStateDescriptor : ConcreteInformationElementDescriptor<int>
 	{
 		static readonly EvdoAtStateDescriptor OneAndOnlyInstance = new EvdoAtStateDescriptor();
 

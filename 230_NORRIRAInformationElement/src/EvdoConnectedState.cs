@@ -10,7 +10,7 @@ using NORRIRA.Refinement.Utility;
 namespace NORRIRA.InformationElement
 {
 	[CLSCompliant(false)]
-	public sealed class EvdoConnectedState : InformationElement<EvdoConnectedState, EvdoConnectedStateValue>
+	public sealed partial class EvdoConnectedState : InformationElement<EvdoConnectedState, EvdoConnectedStateValue>
 	{
 		public override string ToString(int key, Unit unit)
 		{
@@ -57,11 +57,11 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.EvdoConnectedState)]
 	[MeasurementCategory(MeasurementCategory.Event)]
 	[SinglePropertyAccessor(PropertyAccessorType.SingleProperty)]
-	[RadioTechnology(RadioTechnology.Evdo)]
+	[RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Evdo)]
 	[Refinement.InformationElement.MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.EvdoState)]
 	[Group(NORRIRA.Domain.Refinement.GroupCategory.CallSummary)]
 	[ContainedEnumeration(typeof(EvdoConnectedStateValue))]
-	public sealed class EvdoConnectedStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+	public sealed partial class EvdoConnectedStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
 	{
 		static readonly EvdoConnectedStateDescriptor OneAndOnlyInstance = new EvdoConnectedStateDescriptor();
 

@@ -9,7 +9,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class EvdoHybridMode : InformationElement<EvdoHybridMode, string>
+	public sealed partial class EvdoHybridMode : InformationElement<EvdoHybridMode, string>
 	{
 		public override string ToString(int key, Unit unit)
 		{
@@ -55,10 +55,10 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.EvdoHybridMode)]
 	[MeasurementCategory(MeasurementCategory.Event)]
 	[SinglePropertyAccessor(PropertyAccessorType.SingleProperty)]
-	[RadioTechnology(RadioTechnology.Evdo)]
+	[RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Evdo)]
 	[Refinement.InformationElement.MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.EvdoState)]
 	[Group(NORRIRA.Domain.Refinement.GroupCategory.CallSummary)]
-	public sealed class EvdoHybridModeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+	public sealed partial class EvdoHybridModeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
 	{
 		static readonly EvdoHybridModeDescriptor OneAndOnlyInstance = new EvdoHybridModeDescriptor();
 

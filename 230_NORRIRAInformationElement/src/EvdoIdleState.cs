@@ -10,7 +10,7 @@ using NORRIRA.Refinement.Utility;
 namespace NORRIRA.InformationElement
 {
 	[CLSCompliant(false)]
-	public sealed class EvdoIdleState : InformationElement<EvdoIdleState, EvdoIdleStateValue>
+	public sealed partial class EvdoIdleState : InformationElement<EvdoIdleState, EvdoIdleStateValue>
 	{
 		public override string ToString(int key, Unit unit)
 		{
@@ -63,11 +63,11 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.EvdoIdleState)]
 	[MeasurementCategory(MeasurementCategory.Event)]
 	[SinglePropertyAccessor(PropertyAccessorType.SingleProperty)]
-	[RadioTechnology(RadioTechnology.Evdo)]
+	[RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Evdo)]
 	[Refinement.InformationElement.MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.AnalysisMisc)]
 	[Group(NORRIRA.Domain.Refinement.GroupCategory.CallSummary)]
-	[RadioTechnology(RadioTechnology.Cdma1x)]
-	public sealed class EvdoIdleStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+	[RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Cdma1x)]
+	public sealed partial class EvdoIdleStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
 	{
 		static readonly EvdoIdleStateDescriptor OneAndOnlyInstance = new EvdoIdleStateDescriptor();
 

@@ -10,7 +10,7 @@ using NORRIRA.Refinement.Utility;
 namespace NORRIRA.InformationElement
 {
 	[CLSCompliant(false)]
-	public sealed class EvdoInitState : InformationElement<EvdoInitState, EvdoInitStateValue>
+	public sealed partial class EvdoInitState : InformationElement<EvdoInitState, EvdoInitStateValue>
 	{
 		public override string ToString(int key, Unit unit)
 		{
@@ -53,11 +53,11 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.EvdoInitState)]
 	[MeasurementCategory(MeasurementCategory.Event)]
 	[SinglePropertyAccessor(PropertyAccessorType.SingleProperty)]
-	[RadioTechnology(RadioTechnology.Evdo)]
+	[RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Evdo)]
 	[Refinement.InformationElement.MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.AnalysisMisc)]
 	[Group(NORRIRA.Domain.Refinement.GroupCategory.CallSummary)]
-	[RadioTechnology(RadioTechnology.Cdma1x)]
-	public sealed class EvdoInitStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+	[RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Cdma1x)]
+	public sealed partial class EvdoInitStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
 	{
 		static readonly EvdoInitStateDescriptor OneAndOnlyInstance = new EvdoInitStateDescriptor();
 

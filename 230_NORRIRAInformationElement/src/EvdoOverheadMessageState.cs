@@ -9,7 +9,7 @@ using NORRIRA.Refinement.Utility;
 namespace NORRIRA.InformationElement
 {
 	[CLSCompliant(false)]
-	public sealed class EvdoOverheadMessageState : InformationElement<EvdoOverheadMessageState, EvdoOverheadMessageStateValue>
+	public sealed partial class EvdoOverheadMessageState : InformationElement<EvdoOverheadMessageState, EvdoOverheadMessageStateValue>
 	{
 		public override string ToString(int key, Unit unit)
 		{

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Scalar)]
     [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.GsmCat1Ue)]
     [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.GsmEcsdUe)]
-    public sealed class ExpiredCcEventTimerDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class ExpiredCcEventTimerDescriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly ExpiredCcEventTimerDescriptor m_instance = new ExpiredCcEventTimerDescriptor();
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information element class
     /// </summary>
-    public sealed class ImsRegistrationState : InformationElement<ImsRegistrationState, ImsRegistrationStateValue>
+    public sealed partial class ImsRegistrationState : InformationElement<ImsRegistrationState, ImsRegistrationStateValue>
     {
         /// <summary>
         /// Converts the information element's native value type to int.

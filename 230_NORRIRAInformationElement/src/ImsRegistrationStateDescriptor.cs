@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Events | MiscCategory.NetworkInfo | MiscCategory.StateTransition)]
     [Description(InformationElementIdentity.STATE__IMS_REG)]
     [ContractType(typeof(InformationElementContract<byte>))]
-    public sealed class ImsRegistrationStateDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class ImsRegistrationStateDescriptor : ConcreteInformationElementDescriptor<int>
     {
 
 

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class MmState : Refinement.InformationElement.InformationElement<MmState, MmStateValue>
+  public sealed partial class MmState : Refinement.InformationElement.InformationElement<MmState, MmStateValue>
   {
     #region Properties
     public override bool IsValid( int key, Unit unit )

@@ -7,11 +7,11 @@ using NORRIRA.Refinement.Contract;
 namespace NORRIRA.InformationElement
 {
   [Description(InformationElementIdentity.MmState)]
-  [RadioTechnology(RadioTechnology.Gsm)]
+  [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Gsm)]
   [MiscCategory(MiscCategory.UeState)]
   [ContainedEnumeration(typeof(MmStateValue))]
   [SinglePropertyAccessor(PropertyAccessorType.ReadWrite)]
-  public sealed class MmStateDescriptor : ConcreteInformationElementDescriptor<int>
+  public sealed partial class MmStateDescriptor : ConcreteInformationElementDescriptor<int>
   {
     private static readonly MmStateDescriptor m_instance;
 

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     using System;
     using NORRIRA.Domain.Refinement.Contract;
 
-    public sealed class RadioTechnology : InformationElement<RadioTechnology, NORRIRA.IdentityRepository.RadioTechnology>
+    public sealed partial class RadioTechnology : InformationElement<RadioTechnology, NORRIRA.IdentityRepository.RadioTechnology>
     {
         #region IInformationElement<Enum> Members
 

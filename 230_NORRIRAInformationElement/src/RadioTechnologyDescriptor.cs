@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.GsmEcsdUe)]
     [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.CdmaUe)]
     [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.TdScdmaUe)]
-    public sealed class RadioTechnologyDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class RadioTechnologyDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly RadioTechnologyDescriptor OneAndOnlyInstance = new RadioTechnologyDescriptor();
 

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     using System.Linq.Expressions;
     using NORRIRA.Domain.Refinement.Contract;
 
-    public sealed class RoamingStatus : InformationElement<RoamingStatus, RoamingStatusValue>
+    public sealed partial class RoamingStatus : InformationElement<RoamingStatus, RoamingStatusValue>
     {
         #region IInformationElement Members
 

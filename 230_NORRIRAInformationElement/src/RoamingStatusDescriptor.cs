@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.WcdmaUe)]
     [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.GsmEcsdUe)]
     [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.TdScdmaUe)]
-    public sealed class RoamingStatusDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class RoamingStatusDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly RoamingStatusDescriptor OneAndOnlyInstance = new RoamingStatusDescriptor();
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using System.Globalization;
 
-    public sealed class StartCcEventTimer : InformationElement<StartCcEventTimer, short>
+    public sealed partial class StartCcEventTimer : InformationElement<StartCcEventTimer, short>
     {
         #region IInformationElement<Enum> Members
 

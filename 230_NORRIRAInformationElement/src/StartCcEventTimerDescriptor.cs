@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Scalar)]
     [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.GsmCat1Ue)]
     [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.GsmEcsdUe)]
-    public sealed class StartCcEventTimerDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class StartCcEventTimerDescriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly StartCcEventTimerDescriptor m_instance = new StartCcEventTimerDescriptor();
 

@@ -88,7 +88,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// An information element container for Tvp Rr State.
     /// </summary>
-    public sealed class TvpRrState : InformationElement<TvpRrState, TvpRrStateValue>
+    public sealed partial class TvpRrState : InformationElement<TvpRrState, TvpRrStateValue>
     {
         public override bool IsValid(int key, Unit unit)
         {
@@ -175,11 +175,11 @@ namespace NORRIRA.InformationElement
     /// An information element descriptor for Tvp Rr State.
     /// </summary>
     [Description(InformationElementIdentity.TvpRrState)]
-    [RadioTechnology(RadioTechnology.Gsm)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.Misc)]
     [SinglePropertyAccessor(PropertyAccessorType.Simple)]
     [ContainedEnumeration(typeof(TvpRrStateValue))]
-    public sealed class TvpRrStateDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class TvpRrStateDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly TvpRrStateDescriptor m_instance;
         public static TvpRrStateDescriptor Instance { get { return m_instance; } }

@@ -7,7 +7,7 @@ using NORRIRA.Domain.Refinement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TvpSmStatusReportState : InformationElement<TvpSmStatusReportState, TvpSmStateValue>
+    public sealed partial class TvpSmStatusReportState : InformationElement<TvpSmStatusReportState, TvpSmStateValue>
     {
         public override Nullable<int> ToInt32(int key, Unit unit)
         {
@@ -44,13 +44,13 @@ namespace NORRIRA.InformationElement
     /// An information element descriptor for TvpSmStatusReportState.
     /// </summary>
     [Description(InformationElementIdentity.TvpSmStatusReportState)]
-    [RadioTechnology(RadioTechnology.Wcdma)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Wcdma)]
     [MiscCategory(MiscCategory.Misc)]
     [GroupAttribute(GroupCategory.Ip)]
     [SinglePropertyAccessor(PropertyAccessorType.IndependentOfKey)]
-    [RadioTechnology(RadioTechnology.Gsm)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Gsm)]
     [ContainedEnumeration(typeof(TvpSmStateValue))]
-    public sealed class TvpSmStatusReportStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class TvpSmStatusReportStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly TvpSmStatusReportStateDescriptor m_instance;
         public static TvpSmStatusReportStateDescriptor Instance { get { return m_instance; } }

@@ -64,8 +64,8 @@ namespace NORRIRA.InformationElement
 	[Group(GroupCategory.None)]
 	[Description(InformationElementIdentity.EvdoOverheadMessageState)]
 	[SinglePropertyAccessor(PropertyAccessorType.EnumValue)]
-	[RadioTechnology(RadioTechnology.Evdo)]
-	public sealed class EvdoOverheadMessageStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+	[RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Evdo)]
+	public sealed partial class EvdoOverheadMessageStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Data
         private static readonly EvdoOverheadMessageStateDescriptor OneAndOnlyInstance = new EvdoOverheadMessageStateDescriptor();
@@ -75,7 +75,7 @@ namespace NORRIRA.InformationElement
         #endregion
     }
     #region EvdoRevision
-    public sealed class EvdoRevision : InformationElement<EvdoRevision, EvdoRevisionValue>
+    public sealed partial class EvdoRevision : InformationElement<EvdoRevision, EvdoRevisionValue>
     {
         public override string ToString(int key, Unit unit)
         {
@@ -137,10 +137,10 @@ namespace NORRIRA.InformationElement
     #region EvdoRevisionDescriptor
     [ContainedEnumeration(typeof(EvdoRevisionValue))]
     [MiscCategory(MiscCategory.Evdo)]
-    [RadioTechnology(RadioTechnology.Cdma2000)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Cdma2000)]
     [SinglePropertyAccessor(PropertyAccessorType.EnumValue)]
     [Description(InformationElementIdentity.EvdoRevision)]
-    public sealed class EvdoRevisionDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EvdoRevisionDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Data
         private static readonly EvdoRevisionDescriptor OneAndOnlyInstance = new EvdoRevisionDescriptor();
@@ -152,7 +152,7 @@ namespace NORRIRA.InformationElement
     #endregion
     #region EvdoRouteUpdateState
     [CLSCompliant(false)]
-    public sealed class EvdoRouteUpdateState : InformationElement<EvdoRouteUpdateState, EvdoRouteUpdateStateValue>
+    public sealed partial class EvdoRouteUpdateState : InformationElement<EvdoRouteUpdateState, EvdoRouteUpdateStateValue>
     {
         public override string ToString(int key, Unit unit)
         {
@@ -219,8 +219,8 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.None)]
     [Description(InformationElementIdentity.EvdoRouteUpdateState)]
     [SinglePropertyAccessor(PropertyAccessorType.EnumValue)]
-    [RadioTechnology(RadioTechnology.Evdo)]
-    public sealed class EvdoRouteUpdateStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Evdo)]
+    public sealed partial class EvdoRouteUpdateStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Data
         private static readonly EvdoRouteUpdateStateDescriptor OneAndOnlyInstance = new EvdoRouteUpdateStateDescriptor();
@@ -232,7 +232,7 @@ namespace NORRIRA.InformationElement
     #endregion
     #region EvdoSessionState
     [CLSCompliant(false)]
-    public sealed class EvdoSessionState : InformationElement<EvdoSessionState, EvdoSessionStateValue>
+    public sealed partial class EvdoSessionState : InformationElement<EvdoSessionState, EvdoSessionStateValue>
     {
         public override string ToString(int key, Unit unit)
         {
@@ -297,8 +297,8 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.None)]
     [Description(InformationElementIdentity.EvdoSessionState)]
     [SinglePropertyAccessor(PropertyAccessorType.EnumValue)]
-    [RadioTechnology(RadioTechnology.Evdo)]
-    public sealed class EvdoSessionStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Evdo)]
+    public sealed partial class EvdoSessionStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Data
         private static readonly EvdoSessionStateDescriptor OneAndOnlyInstance = new EvdoSessionStateDescriptor();
@@ -330,7 +330,7 @@ namespace NORRIRA.InformationElement
     }
     #endregion
     #region Mode
-    public sealed class Mode : InformationElement<Mode, ModeValue>
+    public sealed partial class Mode : InformationElement<Mode, ModeValue>
     {
         public override int? ToInt32(int key, Unit unit)
         {
@@ -405,15 +405,15 @@ namespace NORRIRA.InformationElement
     }
     #endregion
     [ContainedEnumeration(typeof(ModeValue))]
-    [RadioTechnology(RadioTechnology.Cdma2000)]
-    [RadioTechnology(RadioTechnology.TdScdma)]
-    [RadioTechnology(RadioTechnology.Gsm)]
-    [RadioTechnology(RadioTechnology.Umts)]
-    [RadioTechnology(RadioTechnology.Lte)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Cdma2000)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.TdScdma)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Gsm)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Umts)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Lte)]
     [MiscCategory(MiscCategory.Evdo)]
     [Description(InformationElementIdentity.Mode)]
     [SinglePropertyAccessor(PropertyAccessorType.Int32)]
-    public sealed class ModeDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class ModeDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         #region Data
         private static readonly ModeDescriptor instance = new ModeDescriptor();
@@ -446,7 +446,7 @@ namespace NORRIRA.InformationElement
     }
     #endregion
     #region ExpiredCcEventTimer
-    public sealed class ExpiredCcEventTimer : InformationElement<ExpiredCcEventTimer, short>
+    public sealed partial class ExpiredCcEventTimer : InformationElement<ExpiredCcEventTimer, short>
     {
         public override int? ToInt32(int key, Unit unit)
         {

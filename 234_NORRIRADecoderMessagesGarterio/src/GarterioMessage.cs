@@ -9,7 +9,7 @@ namespace NORRIRA.Decoder.Messages.Garterio
 {
     [Serializable]
     [MessageAttribute(MessageIdentity.Undefined)]
-    [ParentMessageAttribute(typeof(GarterioBaseMessage), IsAbstract = true)]
+    [ParentMessageAttribute(typeof(GarterioBaseMessage), IsParentOfAbstractType = true)]
     public class GarterioMessage : GarterioBaseMessage
     {
         protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
@@ -20,7 +20,7 @@ namespace NORRIRA.Decoder.Messages.Garterio
         {
             DataFrame garterioFrame = frame as DataFrame;
 
-            Message garterioMessage = InternalIdentifyMessage(manager, frame, cursor, typeof(GarterioMessage), context);
+            Message garterioMessage = InternalIdentifyMessage(manager, frame, cursor, typeof(GarterioMessage), context, true);
             if (garterioMessage == null)
             {
                 garterioMessage = InternalCreateMessage(manager, garterioFrame, typeof(GarterioMessage));

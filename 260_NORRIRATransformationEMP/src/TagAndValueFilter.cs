@@ -6,7 +6,7 @@ namespace NORRIRA.Transformation.EMP
     using NORRIRA.DataReduction.Filter;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.Domain.Decoder;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Transformation.Shared;
@@ -74,11 +74,11 @@ namespace NORRIRA.Transformation.EMP
                 {
                     this.UpdateHistoricalState(
                         DecoderHistoricalValueType.LTEDownlinkBandwidth,
-                        msg.OptionalservingCellInformation.UL_Bandwidth);
+                        msg.OptionalservingCellInformation.DL_Bandwidth);
 
                     this.UpdateHistoricalState(
                         DecoderHistoricalValueType.LTEUplinkBandwidth,
-                        msg.OptionalservingCellInformation.DL_Bandwidth);
+                        msg.OptionalservingCellInformation.UL_Bandwidth);
 
                     // Set to 1 only when a cell information message decodes with serving cell
                     // info.

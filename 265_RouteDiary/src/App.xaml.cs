@@ -22,7 +22,7 @@ namespace RouteDiary
 			// Only a case-insensitive "/hasp" as the first argument selects the hardware key; no
 			// arguments or anything else uses the licence service, and later arguments are
 			// ignored.
-			MediatorArgs.Provider preferredProvider = (e.Args.Any() && e.Args[0].ToLower(CultureInfo.CurrentCulture) == "/hasp") ? MediatorArgs.Provider.Hasp : MediatorArgs.Provider.NorriraLicencing;
+			MediatorArgs.Provider preferredProvider = (e.Args.Any() && e.Args[0].ToLower(CultureInfo.CurrentCulture) == "/hasp") ? MediatorArgs.Provider.Secondary : MediatorArgs.Provider.Primary;
 			base.OnStartup(e);
 			this.bootstrapper = new Bootstrapper(preferredProvider);
 			this.bootstrapper.Run();

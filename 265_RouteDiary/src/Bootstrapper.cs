@@ -33,7 +33,7 @@ namespace RouteDiary
 			this.routeDiaryManager = this.Container.Resolve<IRouteDiaryManager>();
         }
 
-        private readonly MediatorArgs.Provider preferredProvider = MediatorArgs.Provider.NorriraLicencing;
+        private readonly MediatorArgs.Provider preferredProvider = MediatorArgs.Provider.Primary;
         internal Bootstrapper(
             MediatorArgs.Provider preferredProvider)
         {

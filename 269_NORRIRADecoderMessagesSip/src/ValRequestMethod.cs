@@ -86,5 +86,10 @@ namespace NORRIRA.Decoder.Messages.Sip
         ///  UPDATE 
         /// </summary>
         Update = 0x000e, 
+
+        /// <summary>
+        /// A Qualcomm IMS debug packet, no SIP request (210's QualcommUtility gives it to the IMS packets it maps to no method).
+        /// </summary>
+        Debug = 0x000f,
     }
 }

@@ -160,7 +160,7 @@ namespace NORRIRA.Decoder.Messages.Caltavel
 		/// <param name="cursor">cursor where the decoding start</param>
 		/// <param name="context">IE decoder context</param>
 		/// <param name="NumTasks">Number of configured tasks in this entry</param>
-		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context, Byte NumTasks)
+		public void Decode(DataFrame frame, Cursor cursor, DecoderContext context, Int32 NumTasks)
 		{
 			Int32 lConfigBlockCount = NumTasks > 256 ? 256 : NumTasks;
 			System.Collections.Generic.List<IeTaskConfigurationBlockElement> lTaskConfigurationBlocks = new System.Collections.Generic.List<IeTaskConfigurationBlockElement>(lConfigBlockCount);

@@ -4,7 +4,6 @@ using System.Text;
 using System.CodeDom.Compiler;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.Framework.Core;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Framework.MessageIdentification;

@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.Framework.Core;
 using NORRIRA.Decoder;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;

@@ -259,7 +259,7 @@ namespace NORRIRA.Decoder.Messages.Caltavel
             maskBitBuf[1] = (byte)((IeOptionsBlock >> 16) & 0xFF);
             maskBitBuf[2] = (byte)((IeOptionsBlock >> 8) & 0xFF);
             maskBitBuf[3] = (byte)(IeOptionsBlock & 0xFF);
-            Cursor maskBitCursor = new Cursor(32, true);
+            Cursor maskBitCursor = new Cursor<byte>(32, true);
             try
             {
                 maskBitCursor.PushBitLimit(32);

@@ -3,8 +3,7 @@ namespace NORRIRA.Decoder.Messages.VIA {
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Framework.ProgressDeclaration;
-    using NORRIRA.Decoder.Framework.Utilities.Rule;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.IdentityRepository;
     

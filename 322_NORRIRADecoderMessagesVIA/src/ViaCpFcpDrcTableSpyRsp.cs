@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.DecoderElementTypes;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.Decoder.Messages.L3;

@@ -7,14 +7,8 @@ using System.ComponentModel;
 using NORRIRA.Core;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Messages;
-using NORRIRA.DataModel.Channels;
-using NORRIRA.DataModel.Channels.Frames;
-using NORRIRA.DataModel.Commands;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageProcessing;
-using NORRIRA.Decoder.Framework.MessageDefinition;
 
 namespace NORRIRA.Decoder.Messages.VIA
 {

@@ -5,7 +5,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Cdma;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.VIA

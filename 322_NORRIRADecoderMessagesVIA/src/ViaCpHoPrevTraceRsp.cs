@@ -7,12 +7,7 @@ namespace NORRIRA.Decoder.Messages.VIA
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Messages.L3.A;
-    using NORRIRA.Decoder.Messages.L3.B;
-    using NORRIRA.Decoder.Messages.L3.D;
-    using NORRIRA.Decoder.Messages.L3Eps.C;
-    using NORRIRA.Decoder.Messages.L3Eps.D;
-    using NORRIRA.Decoder.Messages.L3Eps.J;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     
     

@@ -2,16 +2,12 @@ namespace NORRIRA.Decoder.Messages.VIA
 {
     using System;
     using System.ComponentModel;
-    using NORRIRA.Common;
-    using NORRIRA.Common.Utilities;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.L3Eps;
     using NORRIRA.Decoder.Messages.Cdma;
-    using NORRIRA.Decoder.Messages.G3;
-    using NORRIRA.Decoder.Messages.L2;
-    using NORRIRA.Decoder.Messages.Lte;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;

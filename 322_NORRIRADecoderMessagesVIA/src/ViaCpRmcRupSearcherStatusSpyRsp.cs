@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.VIA
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.Cdma;
     using NORRIRA.Decoder.Messages.Internal;
     using NORRIRA.IdentityRepository;

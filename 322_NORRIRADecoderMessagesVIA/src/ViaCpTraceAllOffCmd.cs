@@ -1,5 +1,4 @@
 using System;
-using NORRIRA.Core.Decoder.Execution.ExecutionPlan;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;

@@ -9,4 +9,10 @@ namespace Microsoft.Practices.Prism.Regions
     {
         void RegisterViewWithRegion(string regionName, Type viewType);
     }
+
+    /// <summary>The regions of the shell; a module hands it the delegate that makes the view of a region.</summary>
+    public interface IRegionManager
+    {
+        void RegisterViewWithRegion(string regionName, Func<object> getContentDelegate);
+    }
 }

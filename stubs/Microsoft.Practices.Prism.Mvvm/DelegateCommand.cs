@@ -24,6 +24,9 @@ namespace Microsoft.Practices.Prism.Commands
 
         public event EventHandler CanExecuteChanged;
 
+        /// <summary>Whether the command is active (Prism's IActiveAware flag); it is kept, and changes nothing here.</summary>
+        public bool IsActive { get; set; }
+
         public void RaiseCanExecuteChanged()
         {
             var handler = this.CanExecuteChanged;
@@ -68,6 +71,9 @@ namespace Microsoft.Practices.Prism.Commands
         }
 
         public event EventHandler CanExecuteChanged;
+
+        /// <summary>Whether the command is active (Prism's IActiveAware flag); it is kept, and changes nothing here.</summary>
+        public bool IsActive { get; set; }
 
         public void RaiseCanExecuteChanged()
         {

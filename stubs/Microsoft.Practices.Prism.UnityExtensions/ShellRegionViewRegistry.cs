@@ -1,5 +1,6 @@
 // Stand-in for Prism's region view registry and region manager (not served): a region is the shell's content
-// control of that name; a view registered with it is made by the container and becomes the control's content.
+// control of that name; a view registered with it (a type the container makes, or a delegate that makes it)
+// becomes the control's content.
 // As in Prism, a view whose region the shell does not have is not shown.
 using System;
 using System.Windows;
@@ -9,7 +10,7 @@ using Microsoft.Practices.Unity;
 
 namespace Microsoft.Practices.Prism.UnityExtensions
 {
-    internal sealed class ShellRegionViewRegistry : IRegionViewRegistry
+    internal sealed class ShellRegionViewRegistry : IRegionViewRegistry, IRegionManager
     {
         private readonly IUnityContainer container;
         private readonly Func<DependencyObject> shell;
@@ -22,11 +23,16 @@ namespace Microsoft.Practices.Prism.UnityExtensions
 
         public void RegisterViewWithRegion(string regionName, Type viewType)
         {
+            RegisterViewWithRegion(regionName, () => container.Resolve(viewType));
+        }
+
+        public void RegisterViewWithRegion(string regionName, Func<object> getContentDelegate)
+        {
             var window = shell() as FrameworkElement;
             var region = window == null ? null : window.FindName(regionName) as ContentControl;
             if (region != null)
             {
-                region.Content = container.Resolve(viewType);
+                region.Content = getContentDelegate();
             }
         }
     }

@@ -51,12 +51,14 @@ namespace Microsoft.Practices.Prism.UnityExtensions
             return new UnityContainer();
         }
 
-        /// <summary>Registers the bootstrapper's own services: the catalog and the region view registry.</summary>
+        /// <summary>Registers the bootstrapper's own services: the catalog and the region view registry (also the region manager).</summary>
         protected virtual void ConfigureContainer()
         {
             Container.RegisterInstance<IUnityContainer>(Container);
             Container.RegisterInstance<IModuleCatalog>(ModuleCatalog);
-            Container.RegisterInstance<IRegionViewRegistry>(new ShellRegionViewRegistry(Container, () => Shell), new ContainerControlledLifetimeManager());
+            var regions = new ShellRegionViewRegistry(Container, () => Shell);
+            Container.RegisterInstance<IRegionViewRegistry>(regions, new ContainerControlledLifetimeManager());
+            Container.RegisterInstance<IRegionManager>(regions, new ContainerControlledLifetimeManager());
         }
 
         protected abstract DependencyObject CreateShell();

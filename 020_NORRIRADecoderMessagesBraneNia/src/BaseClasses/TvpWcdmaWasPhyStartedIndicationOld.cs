@@ -5,7 +5,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Internal;
 using System.Text;
-using NORRIRA.Decoder.Messages.Internal.InformationElements;
 using NORRIRA.IdentityRepository;
 
 // *** DO NOT MODIFY ***

@@ -4,6 +4,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Globalization;
 using System.Diagnostics.CodeAnalysis;
+using NORRIRA.DataModel;
 
 namespace NORRIRA.Decoder.Messages.BraneNia.ProbeManager
 {

@@ -55,6 +55,28 @@ namespace NORRIRA.RouteUtility.ViewModels
             }
         }
 
+        /// <summary>
+        /// As <see cref="SetProperty{T}(ref T, T, string)"/>, naming the property by an expression such as
+        /// <c>() => HasError</c> (written: the view model calls this form, which stood nowhere).
+        /// </summary>
+        protected bool SetProperty<T>(ref T backingField, T value, Expression<Func<T>> property)
+        {
+            return SetProperty(ref backingField, value, PropertyName(property));
+        }
+
+        /// <summary>
+        /// As <see cref="RaisePropertyChanged(string)"/>, naming the property by an expression (written, as above).
+        /// </summary>
+        protected void RaisePropertyChanged<T>(Expression<Func<T>> property)
+        {
+            RaisePropertyChanged(PropertyName(property));
+        }
+
+        private static string PropertyName<T>(Expression<Func<T>> property)
+        {
+            return ((MemberExpression)property.Body).Member.Name;
+        }
+
         [Conditional("DEBUG")]
         [DebuggerStepThrough]
         private void VerifyPropertyName(string propertyName)

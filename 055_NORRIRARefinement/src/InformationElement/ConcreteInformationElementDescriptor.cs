@@ -404,6 +404,15 @@ namespace NORRIRA.Refinement.InformationElement
             dimensionInformation = new List<InformationElementDimensionInformation>();
         }
 
+        /// <summary>
+        /// A descriptor whose long description is its short one (the information element parts' descriptors call
+        /// this form, as <see cref="EventDescriptor{TValue}"/> passes an empty text).
+        /// </summary>
+        protected ConcreteInformationElementDescriptor()
+            : this(string.Empty)
+        {
+        }
+
         protected void Add(Unit unit)
         {
             Add(unit, 0);

@@ -77,6 +77,15 @@ namespace NORRIRA.Refinement.InformationElement
         {
         }
 
+        // The in-context form that 089's dictionary bases call, as InformationElementIReadOnlyList has it.
+        protected InformationElementIReadOnlyDictionary(
+            IReadOnlyDictionary<int, TValue> value,
+            InformationElementDescriptor descriptor, UtcTime utcTime,
+            ProviderCompoundIdentity providerInstanceIdentity)
+            : this(value, descriptor, utcTime, providerInstanceIdentity, true)
+        {
+        }
+
         // 将信息元素项转换为 Double 型数据
         protected virtual double? ItemToDouble(TValue value, Unit unit)
         {

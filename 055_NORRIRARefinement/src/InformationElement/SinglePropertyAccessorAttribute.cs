@@ -50,6 +50,28 @@ namespace NORRIRA.Refinement.InformationElement
             Key = key;
         }
 
+        // The shorter forms the information element parts use: the accessor of the element itself (the default key,
+        // named after the element), a named accessor with no conversion hint, and an accessor named but not keyed.
+        public SinglePropertyAccessorAttribute(PropertyAccessorType propertyAccessorType)
+            : this(DefaultKey, null, propertyAccessorType)
+        {
+        }
+
+        public SinglePropertyAccessorAttribute()
+            : this(PropertyAccessorType.None)
+        {
+        }
+
+        public SinglePropertyAccessorAttribute(int key, string name)
+            : this(key, name, PropertyAccessorType.None)
+        {
+        }
+
+        public SinglePropertyAccessorAttribute(PropertyAccessorType propertyAccessorType, string name)
+            : this(DefaultKey, name, propertyAccessorType)
+        {
+        }
+
         #endregion
 
         internal void SetName(string name)

@@ -29,8 +29,9 @@ namespace NORRIRA.Route.Properties
         internal static string FilenameCompatibleDateTimeFormat { get { return "yyyy-MM-dd HH-mm-ss"; } }
         // {0} the route file's name, {1} start, {2} stop.
         internal static string ExtractTimespanOutputFormat { get { return "{0} {1} - {2}.trp"; } }
-        // {0} the route file's name, {1} the service provider's name.
-        internal static string SplitByServiceProviderOutputFileNameFormatString { get { return "{0} {1}.trp"; } }
+        // {0} the route file's name, {1} the service provider's name (its label, such as EQ1): the route utility (027)
+        // finds a split's files by "<route file's name>_EQ*".
+        internal static string SplitByServiceProviderOutputFileNameFormatString { get { return "{0}_{1}.trp"; } }
         internal static string UserCancelledOperation { get { return "The operation was cancelled."; } }
         internal static string InvalidMessageIdentifier { get { return "No message identification is available."; } }
         // {0} the error.

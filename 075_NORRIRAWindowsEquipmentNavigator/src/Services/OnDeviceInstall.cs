@@ -20,7 +20,9 @@ using NORRIRA.Windows.EquipmentNavigatorModule.Properties;
 
 namespace NORRIRA.Windows.EquipmentNavigatorModule.Services
 {
-    internal class OnDeviceInstall
+    using Resources = NORRIRA.Windows.EquipmentNavigatorModule.Properties.Resources;
+
+    internal partial class OnDeviceInstall
     {
         private const string OnDeviceServerVersion1 = "OnDeviceServer.apk";
         private const string OnDeviceServerVersion2 = "OnDevice2Server.apk";
@@ -114,7 +116,7 @@ namespace NORRIRA.Windows.EquipmentNavigatorModule.Services
             missingApks = deviceFiles.Where(file => IsApkFileMissingOnDevice(installedPackages, file.FileName)).ToList();
             if (missingApks.Any())
             {
-                this.descriptor.AddExtendedInformation(ExtendedInformation.ApkFileMissing, Resources.StringApkFileMissing);
+                this.descriptor.AddExtendedInformation(ExtendedInformation.OdmApkFileMissing, Resources.StringApkFileMissing);
             }
 
             return missingApks;

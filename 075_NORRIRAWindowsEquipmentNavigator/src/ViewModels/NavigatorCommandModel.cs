@@ -8,7 +8,7 @@ using System.Runtime.CompilerServices;
 
 namespace NORRIRA.Windows.EquipmentNavigatorModule.ViewModels
 {
-    internal abstract class NavigatorCommandModel : INotifyPropertyChanged
+    internal abstract partial class NavigatorCommandModel : INotifyPropertyChanged
     {
         public event PropertyChangedEventHandler PropertyChanged;
 

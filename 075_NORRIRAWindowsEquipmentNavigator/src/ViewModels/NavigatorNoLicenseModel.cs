@@ -4,7 +4,7 @@ using NORRIRA.Windows.NavigatorCommon.ViewModels;
 
 namespace NORRIRA.Windows.EquipmentNavigatorModule.ViewModels
 {
-    internal sealed class NavigatorNoLicenseModel : NavigatorEntityModel
+    internal sealed partial class NavigatorNoLicenseModel : NavigatorEntityModel
     {
         private String m_name;
 

@@ -5,7 +5,6 @@ namespace NORRIRA.Windows.EquipmentNavigatorModule.ViewModels {
   using System.Linq;
   using System.Windows;
   using Microsoft.Practices.Prism.Commands;
-  using NORRIRA.Core.Diagnostics;
   using NORRIRA.Core.Synchronization;
   using NORRIRA.Domain.ServiceModel;
   using NORRIRA.IdentityRepository;
@@ -213,7 +212,7 @@ namespace NORRIRA.Windows.EquipmentNavigatorModule.ViewModels {
 
     private void OnProviderNoLicense(object sender, ServiceProviderDescriptorEventArgs args) {
       this.ContextQueue.Put(() => {
-        int count = (from mod in this.Entries where mod.InstanceIdentity == args.ServiceProviderDescriptor.InstanceIdentity select mod).Count();
+        int count = (from entry in this.Entries where entry.InstanceIdentity == args.ServiceProviderDescriptor.InstanceIdentity select entry).Count();
         if (count > 0) return;
         var mod = new NavigatorNoLicenseModel(args.ServiceProviderDescriptor);
         this.Entries.Add(mod);

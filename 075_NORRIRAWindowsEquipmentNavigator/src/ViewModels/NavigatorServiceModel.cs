@@ -24,9 +24,12 @@ using NORRIRA.Windows.NavigatorCommon.Services;
 using NORRIRA.Windows.NavigatorCommon.Utilities;
 using NORRIRA.Windows.NavigatorCommon.ViewModels;
 using ValidationResult = Microsoft.Practices.EnterpriseLibrary.Validation.ValidationResult;
+using ServiceExecutionSummary = NORRIRA.Domain.ServiceModel.ServiceExecutionSummary;
 
 namespace NORRIRA.Windows.EquipmentNavigatorModule.ViewModels
 {
+    using Resources = NORRIRA.Windows.EquipmentNavigatorModule.Properties.Resources;
+
     internal class NavigatorServiceModel : NavigatorCommandModel
     {
         private readonly IContextSwitchQueue ctxtQueue;
@@ -140,7 +143,7 @@ namespace NORRIRA.Windows.EquipmentNavigatorModule.ViewModels
 
                 if (guid == Guid.Empty)
                 {
-                    (session = this.service.StartAsync(null)).ContinueWith(this.OnStopped);
+                    (session = this.service.StartAsync(null, false)).ContinueWith(this.OnStopped);
                 }
                 else
                 {

@@ -11,7 +11,7 @@ namespace NORRIRA.Windows.EquipmentNavigatorModule.ViewModels
     using NORRIRA.Windows.EquipmentNavigatorModule.Properties;
     using NORRIRA.Windows.NavigatorCommon.Services;
 
-    internal sealed class NavigatorServiceProgressModel : NavigatorProgressModel
+    internal sealed partial class NavigatorServiceProgressModel : NavigatorProgressModel
     {
         private readonly INotificationToken token;
 

@@ -32,7 +32,6 @@ using NORRIRA.Windows.EquipmentNavigatorModule.Services;
 
 using IContextSwitchQueue = NORRIRA.Windows.NavigatorCommon.Services.IContextSwitchQueue;
 using ICommandStateService = NORRIRA.Windows.NavigatorCommon.Services.ICommandStateService;
-using INavigatorConfigurationService = NORRIRA.Windows.NavigatorCommon.Services.INavigatorConfigurationService;
 using NavigatorEntityModel = NORRIRA.Windows.NavigatorCommon.ViewModels.NavigatorEntityModel;
 using SupportedTechnology = NORRIRA.Windows.NavigatorCommon.ViewModels.SupportedTechnology;
 using NORRIRA.Windows.NavigatorCommon.Utilities;
@@ -43,7 +42,9 @@ using ValidationException = System.ComponentModel.DataAnnotations.ValidationExce
 
 namespace NORRIRA.Windows.EquipmentNavigatorModule.ViewModels
 {
-    internal sealed class NavigatorServiceProviderModel :
+    using Resources = NORRIRA.Windows.EquipmentNavigatorModule.Properties.Resources;
+
+    internal sealed partial class NavigatorServiceProviderModel :
         NavigatorEntityModel
     {
         #region Private Fields
@@ -168,7 +169,7 @@ namespace NORRIRA.Windows.EquipmentNavigatorModule.ViewModels
                 if (string.IsNullOrEmpty(this.capabilities))
                 {
                     var nonServiceChannels = from ch in ServiceProvider.Channels.Values
-                                             where ch.ChannelDescriptor.ProducerIdentity != ChannelProducerIdentity.Service
+                                             where ch.ChannelDescriptor.ProducerIdentity != ProducerIdentity.Service
                                              select ch;
                     var sb = new StringBuilder();
 

@@ -438,6 +438,8 @@ namespace NORRIRA.Business.Positioning
         {
             errors = new StringBuilder();
             m_positions = new ComparableList<GeographicalPosition>(capacity);
+            // A polygon is valid until Add finds a crossing edge (nothing else set it, so every polygon was invalid).
+            isValid = true;
         }
 
         #endregion " Protected Methods/Constructors "

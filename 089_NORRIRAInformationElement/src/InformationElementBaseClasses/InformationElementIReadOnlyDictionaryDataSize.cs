@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement.InformationElementBaseClasses
     /// <typeparam name="TIe">The type of the ie.</typeparam>
     /// <typeparam name="TKey">The type of the key.</typeparam>
     public abstract class InformationElementIReadOnlyDictionaryDataSize<TIe, TKey> : InformationElement<TIe, IReadOnlyDictionary<TKey, DataSize>>
-        where TIe : InformationElement
+        where TIe : Domain.Refinement.InformationElement
     {   
         /// <summary>
         /// Convert to double.

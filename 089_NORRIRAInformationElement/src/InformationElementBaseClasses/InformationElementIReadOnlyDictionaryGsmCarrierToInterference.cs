@@ -72,7 +72,7 @@ namespace NORRIRA.InformationElement.InformationElementBaseClasses
                 return ((values.Value)
                     .ToDictionary(
                     kvp => kvp.Key,
-                    kvp => new GsmCarrierToInterference(kvp.Value, Unit.MicroVolts)))
+                    kvp => new GsmCarrierToInterference(kvp.Value, Unit.Decibel)))
                     .AsReadOnly();
             }
             else
@@ -86,7 +86,7 @@ namespace NORRIRA.InformationElement.InformationElementBaseClasses
             var dictionary = new Dictionary<int, double>();
             foreach (var kvp in Value)
             {
-                var result = (kvp.Value != null) ? kvp.Value.ToDouble(Unit.MicroVolts) : null;
+                var result = (kvp.Value != null) ? kvp.Value.ToDouble(Unit.Decibel) : null;
                 if (result.HasValue)
                 {
                     dictionary.Add(kvp.Key, result.Value);

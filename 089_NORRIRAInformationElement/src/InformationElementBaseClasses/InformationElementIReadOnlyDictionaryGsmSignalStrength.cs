@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement.InformationElementBaseClasses
     /// </summary>
     /// <typeparam name="TIe">The type of the Information Element should be same as the one deriving from this.</typeparam>
     public class InformationElementIReadOnlyDictionaryGsmSignalStrength<TIe> : InformationElementIReadOnlyDictionary<TIe, GsmSignalStrength>
-        where TIe : InformationElement
+        where TIe : Domain.Refinement.InformationElement
     {
         /// <summary>
         /// Indicates whether a unit/key pair would return a valid value.

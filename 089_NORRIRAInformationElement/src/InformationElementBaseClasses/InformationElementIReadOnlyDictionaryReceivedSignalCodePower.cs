@@ -4,7 +4,6 @@ namespace NORRIRA.InformationElement.InformationElementBaseClasses
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using System.Linq;
-    using NORRIRA.Refinement.InformationElementBaseClasses;
     using Refinement.InformationElement;
     using Refinement.Contract;
     using DataModel;

@@ -5,7 +5,6 @@ namespace NORRIRA.InformationElement.InformationElementBaseClasses
     using System.Collections.ObjectModel;
 	using System.Globalization;
     using System.Linq;
-    using NORRIRA.Refinement.InformationElementBaseClasses;
     using Refinement.InformationElement;
     using Refinement.Contract;
     using DataModel;

@@ -8,7 +8,6 @@ namespace NORRIRA.InformationElement.InformationElementBaseClasses
   using DataModel;
   using Domain.Refinement;
   using Domain.Refinement.Contract;
-  using InformationElementBaseClasses.Storage;
   using Refinement.Contract;
   using Refinement.InformationElement;
   using NORRIRA.IdentityRepository;

@@ -6,7 +6,6 @@ namespace NORRIRA.InformationElement.InformationElementBaseClasses
 	using System.Linq;
 
 	using NORRIRA.Business;
-	using NORRIRA.Core.Diagnostics;
 	using NORRIRA.Core.Trace;
 	using NORRIRA.DataModel;
 	using NORRIRA.Domain.Refinement;

@@ -6,7 +6,6 @@ namespace NORRIRA.InformationElement.InformationElementBaseClasses
     using System.Diagnostics.CodeAnalysis;
     using System.Globalization;
     using System.Linq;
-    using NORRIRA.Refinement.InformationElementBaseClasses;
     using Refinement.InformationElement;
     using Refinement.Contract;
     using DataModel;

@@ -10,6 +10,8 @@ namespace NORRIRA.Equipment.Frames.Melvovo.Enums
         /// An Unknown message type
         /// </summary>
         Unknown = 0x0100,
+        // The name 113's RRC message falls back to.
+        UNKNOWN = Unknown,
 
         /*Rrc Messages are prefixed with 'Rrc' Due to implementing a Generic Parser */
         // RadioAccessNetworkBcchBchMessageType

@@ -75,6 +75,14 @@ namespace NORRIRA.Equipment.Frames.Melvovo.Events
         internal static Version CurrentVersion { get { return currentVersion; } }
 
         /// <summary>
+        /// An empty frame at the current version, filled by Deserialize (ObjectFrame.CreateFrame, as 113's message makes it).
+        /// </summary>
+        public PhyHopCfgFrame()
+            : this(currentVersion)
+        {
+        }
+
+        /// <summary>
         /// Passes the fixed code 0xAF03 and the version to the base class. Every field starts at
         /// zero, so any value that is never read stays zero.
         /// </summary>

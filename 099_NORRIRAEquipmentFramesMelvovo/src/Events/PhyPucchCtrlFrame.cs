@@ -34,6 +34,14 @@ namespace NORRIRA.Equipment.Frames.Melvovo.Events
         }
 
         /// <summary>
+        /// An empty frame at the current version, filled by Deserialize (ObjectFrame.CreateFrame, as 113's message makes it).
+        /// </summary>
+        public PhyPucchCtrlFrame()
+            : this(currentVersion)
+        {
+        }
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="PhyPucchCtrlFrame"/> class. 
         /// </summary>
         /// <param name="version">

@@ -546,4 +546,56 @@ namespace NORRIRA.Refinement.Utility
         Dtch,
         Ccch,
     }
+
+    // The EV-DO idle, initialization and session protocol states (3GPP2 C.S0024) that 230's elements hold, with the
+    // names the refinement parts (337 VIA, 352 Qualcomm) give them; Inactive (0) first. Order a guess.
+    public enum EvdoIdleStateValue
+    {
+        Inactive,
+        Acquisition,
+        Init,
+        Enabled,
+        Disabled,
+        Monitor,
+        Connected,
+        Coort_Req,
+        Coort_Rsp,
+        SlottedMode,
+        NonSlottedMode,
+        ShortMessageService,
+        SysAcq = Acquisition,
+        ConnectedState = Connected,
+    }
+
+    public enum EvdoInitStateValue
+    {
+        Inactive,
+        Enabled,
+        Disabled,
+        AcquiringPilot,
+        Pilot_Syncing,
+        Pilot_Sync,
+        ColorCodeSync,
+        SyncAndSleepInit,
+        OverheadMessagesAcquisition,
+        Sleeping,
+        Complete,
+    }
+
+    public enum EvdoSessionStateValue
+    {
+        Inactive,
+        Null,
+        Closed,
+        ClosedRequester,
+        ClosedResponder,
+        Initiated,
+        Opening,
+        Connecting,
+        AddressManagement,
+        Established,
+        Active,
+        Idle,
+        Dormant,
+    }
 }

@@ -4,7 +4,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
 
-namespace NORRIRA.Decoder.Messages.Lansaro
+namespace NORRIRA.Decoder.Messages.Pctel
 {
     /// <summary>
     /// Collection mode part: a length followed by one 8-bit mode value.

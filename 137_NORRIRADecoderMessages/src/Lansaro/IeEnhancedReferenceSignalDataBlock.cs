@@ -3,7 +3,7 @@ using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 
-namespace NORRIRA.Decoder.Messages.Lansaro
+namespace NORRIRA.Decoder.Messages.Pctel
 {
     [Serializable]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

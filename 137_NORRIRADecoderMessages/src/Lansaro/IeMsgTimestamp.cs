@@ -3,7 +3,7 @@ using NORRIRA.DataModel;
 using System;
 using System.CodeDom.Compiler;
 
-namespace NORRIRA.Decoder.Messages.Lansaro
+namespace NORRIRA.Decoder.Messages.Pctel
 {
  [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
  [Serializable]

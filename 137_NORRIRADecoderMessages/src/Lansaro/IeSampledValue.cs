@@ -6,7 +6,7 @@ using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 
-namespace NORRIRA.Decoder.Messages.Lansaro
+namespace NORRIRA.Decoder.Messages.Pctel
 {
     /// <summary>
     /// <para>This message has the following structure according to ASN.1.</para>
@@ -42,7 +42,7 @@ namespace NORRIRA.Decoder.Messages.Lansaro
     /// </remarks>
     [Serializable]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    public class IeSampledValue
+    public partial class IeSampledValue
     {
         private IeAsn1DerLength m_ieLength;
         private IeAsn1DerInteger m_optionalValue;

@@ -1,4 +1,4 @@
-namespace NORRIRA.Decoder.Messages.Lansaro
+namespace NORRIRA.Decoder.Messages.Pctel
 {
    using System;
    using System.CodeDom.Compiler;

@@ -4,7 +4,7 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
 
-namespace NORRIRA.Decoder.Messages.Lansaro
+namespace NORRIRA.Decoder.Messages.Pctel
 {
 	[Serializable]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]

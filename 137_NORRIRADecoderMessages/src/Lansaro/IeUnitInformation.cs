@@ -5,7 +5,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Common.LANSARO;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
-namespace NORRIRA.Decoder.Messages.Lansaro
+namespace NORRIRA.Decoder.Messages.Pctel
 {
     [Serializable()]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

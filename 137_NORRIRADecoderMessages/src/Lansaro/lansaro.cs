@@ -14,7 +14,7 @@ using System.Collections.ObjectModel;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework;
 
-namespace NORRIRA.Decoder.Messages.Lansaro
+namespace NORRIRA.Decoder.Messages.Pctel
 {
     [Serializable()]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -6,7 +6,6 @@ namespace NORRIRA.Decoder.Messages.Pctel
    using System.Text;
    using System.CodeDom.Compiler;
    using NORRIRA.Business;
-   using NORRIRA.Common.PCTEL;
    using NORRIRA.DataModel;
    using NORRIRA.Decoder.Framework;
    using NORRIRA.Decoder.Messages.SharedUtility;

@@ -19,7 +19,7 @@ namespace NORRIRA.Decoder.Messages.Pctel
     [ParentMessage(0, typeof(PctelObjectMessage))]
     public class EnhancedPowerScanRequestMessage : PctelObjectRequestMessage
     {
-        public Equipment.Frames.PCTEL.Items.ChannelOrFrequency ChannelOrFrequency
+        public Equipment.Frames.LANSARO.Items.ChannelOrFrequency ChannelOrFrequency
         {
             get
             {

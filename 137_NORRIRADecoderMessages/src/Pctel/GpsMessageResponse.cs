@@ -5,11 +5,12 @@ namespace NORRIRA.Decoder.Messages.Pctel
     using System.ComponentModel;
 
     using NORRIRA.Business.Positioning;
-    using NORRIRA.Common.PCTEL.Codes;
-    using NORRIRA.Common.PCTEL.Gps;
+    using NORRIRA.Common.LANSARO.Codes;
+    using NORRIRA.Common.LANSARO.Gps;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     /// <summary>
@@ -34,7 +35,7 @@ namespace NORRIRA.Decoder.Messages.Pctel
         private UtcTime gpsTime;
         private Speed velocity;
         private Heading heading;
-        private Common.PCTEL.Gps.Mode mode;
+        private Common.LANSARO.Gps.Mode mode;
         private StatusCodes statusCode;
         private Int32 numberOfSatellites;
         private List<SchedulerEntry> schedulerEntries;
@@ -175,7 +176,7 @@ namespace NORRIRA.Decoder.Messages.Pctel
         /// <summary>
         /// Gets the GPS mode.
         /// </summary>
-        public Common.PCTEL.Gps.Mode GpsMode
+        public Common.LANSARO.Gps.Mode GpsMode
         {
             get
             {
@@ -295,7 +296,7 @@ namespace NORRIRA.Decoder.Messages.Pctel
 
             // These casts are not validated, so a byte that no enum member defines passes through
             // as an undefined value.
-            this.GpsMode = (Common.PCTEL.Gps.Mode)DataBitConverter.ToByteLittleEndian(frame.Data, cursor);
+            this.GpsMode = (Common.LANSARO.Gps.Mode)DataBitConverter.ToByteLittleEndian(frame.Data, cursor);
             this.StatusCode = (StatusCodes)DataBitConverter.ToByteLittleEndian(frame.Data, cursor);
             this.NumberOfSatellites = DataBitConverter.ToByteLittleEndian(frame.Data, cursor);
 

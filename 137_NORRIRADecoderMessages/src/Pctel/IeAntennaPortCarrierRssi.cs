@@ -3,11 +3,8 @@ namespace NORRIRA.Decoder.Messages.Pctel
     using System;
     using System.CodeDom.Compiler;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Event;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.Decoder.Messages.Internal.Asn1;
-    using Vocabulary = NORRIRA.DataModel.Event.Vocabulary;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Serializable]

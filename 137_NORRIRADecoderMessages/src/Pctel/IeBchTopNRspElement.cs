@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Text;
 
-using NORRIRA.Common.PCTEL;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.SharedUtility;

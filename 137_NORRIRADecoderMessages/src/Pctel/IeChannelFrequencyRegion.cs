@@ -6,7 +6,6 @@ namespace NORRIRA.Decoder.Messages.Pctel
   using System.Xml.Serialization;
   using NORRIRA.Decoder.Framework;
   using NORRIRA.DataModel;
-  using NORRIRA.DataModel.Protocols.Asn1;
 
   /// <summary>
   /// A IeChannelFrequencyRegion contains a description of a single frequency region in a

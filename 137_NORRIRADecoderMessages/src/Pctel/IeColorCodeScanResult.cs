@@ -6,7 +6,6 @@ namespace NORRIRA.Decoder.Messages.Pctel
   using System.Xml.Serialization;
   using NORRIRA.Decoder.Framework;
   using NORRIRA.DataModel;
-  using NORRIRA.DataModel.Protocols.Asn1;
 
   /// <summary>
   /// Includes the Results for each DCCH that is scanned. A scan on a single DCCH results

@@ -8,7 +8,6 @@ namespace NORRIRA.Decoder.Messages.Pctel
   using System.Xml.Serialization;
   using NORRIRA.Decoder.Framework;
   using NORRIRA.DataModel;
-  using NORRIRA.DataModel.Protocols.Asn1;
 
   [Serializable]
   [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

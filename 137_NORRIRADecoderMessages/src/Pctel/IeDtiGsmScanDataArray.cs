@@ -5,8 +5,6 @@ using System.Collections.ObjectModel;
 using NORRIRA.Core;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Representation;
-using NORRIRA.Decoder.Framework.Representation.Tracing;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;

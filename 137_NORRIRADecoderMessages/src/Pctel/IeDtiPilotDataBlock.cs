@@ -8,7 +8,6 @@ namespace NORRIRA.Decoder.Messages.Pctel
   using NORRIRA.Decoder.Messages.Internal;
   using NORRIRA.Business;
   using NORRIRA.Core;
-  using NORRIRA.Decoder.Messages.Internal.Quals;
 
   [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
   [Serializable]

@@ -1,19 +1,10 @@
 using System;
 using System.CodeDom.Compiler;
 using NORRIRA.Business;
-using NORRIRA.Common.Pctel.Basic;
-using NORRIRA.Common.Pctel.Constants;
-using NORRIRA.Common.Pctel.Extension;
-using NORRIRA.Common.Pctel.Index;
-using NORRIRA.Common.Pctel.Signal;
 using NORRIRA.Core;
-using NORRIRA.Core.Configuration;
-using NORRIRA.Core.Logging;
-using NORRIRA.Core.NetTypes;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Topology;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Pctel

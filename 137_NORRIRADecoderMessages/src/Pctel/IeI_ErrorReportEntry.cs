@@ -6,7 +6,6 @@ namespace NORRIRA.Decoder.Messages.Pctel
   using System.Xml.Serialization;
   using NORRIRA.Decoder.Framework;
   using NORRIRA.DataModel;
-  using NORRIRA.DataModel.Protocols.Asn1;
 
   /// <summary>
   /// Entry that identifies a erros BCCH code by network name and error code

@@ -6,7 +6,6 @@ namespace NORRIRA.Decoder.Messages.Pctel
   using System.Xml.Serialization;
   using NORRIRA.Decoder.Framework;
   using NORRIRA.DataModel;
-  using NORRIRA.DataModel.Protocols.Asn1;
 
   /// <summary>
   /// Contains the Option to Change and the new Protocol code and/or Band.

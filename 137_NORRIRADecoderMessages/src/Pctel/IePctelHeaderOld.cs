@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Messages.Pctel
     using System;
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Internal;
     using NORRIRA.DataModel;
 
     [Serializable]

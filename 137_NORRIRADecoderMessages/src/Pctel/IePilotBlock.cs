@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Text;
 using NORRIRA.Business;
-using NORRIRA.Common.PCTEL;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;

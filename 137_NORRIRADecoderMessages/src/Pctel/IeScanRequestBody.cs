@@ -185,7 +185,7 @@ namespace NORRIRA.Decoder.Messages.Pctel
 			IeAsn1DerTag ieAsn1DerTag = new IeAsn1DerTag();
 			ieAsn1DerTag.Decode(frame, cursor, context);
 			IeTag = ieAsn1DerTag;
-			switch (IeTag.Value)
+			switch ((uint)IeTag.Value)
 			{
 			case 0u:
 			{

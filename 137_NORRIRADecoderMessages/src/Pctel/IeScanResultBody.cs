@@ -1,6 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using NORRIRA.Common.PCTEL;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;

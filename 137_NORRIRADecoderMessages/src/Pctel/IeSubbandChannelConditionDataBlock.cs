@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.IE;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Pctel;

@@ -5,10 +5,10 @@ namespace NORRIRA.Decoder.Messages.Pctel
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using NORRIRA.Core;
-    using NORRIRA.Common.PCTEL;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
 
     /// <summary>

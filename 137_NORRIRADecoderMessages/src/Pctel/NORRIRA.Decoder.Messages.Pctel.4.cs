@@ -7,11 +7,8 @@ namespace NORRIRA.Decoder.Messages.Pctel
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Framework.FormManagement;
-    using NORRIRA.Decoder.Framework.FormManagement.FormsData.ContentsFilter;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Core;
-    using NORRIRA.Core.SerializationUtility;
-    using NORRIRA.Decoder.Support;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.Decoder.Messages.Internal;
     using NORRIRA.Business;

@@ -5,7 +5,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Pctel;
-using NORRIRA.Equipment.Frames.Pctel;
 using NORRIRA.IdentityRepository;
 
 using NORRIRA.Decoder.Messages;

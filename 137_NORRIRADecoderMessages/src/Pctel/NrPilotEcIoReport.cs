@@ -5,11 +5,8 @@ namespace NORRIRA.Decoder.Messages.Pctel
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Event;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.Decoder.Messages.Internal.Asn1;
-    using Vocabulary = NORRIRA.DataModel.Event.Vocabulary;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Serializable]

@@ -2,7 +2,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.Diagnostics.CodeAnalysis;
 
-using NORRIRA.Common.PCTEL.Gps;
+using NORRIRA.Common.LANSARO.Gps;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Equipment.Frames.PCTEL;
@@ -125,7 +125,7 @@ namespace NORRIRA.Decoder.Messages.Pctel
         /// <summary>
         /// Gets the SchedulerEntries property
         /// </summary>
-        public ReadOnlyCollection<SchedulerEntry> SchedulerEntries
+        public ReadOnlyCollection<NORRIRA.Equipment.Frames.LANSARO.Items.SchedulerEntry> SchedulerEntries
         {
             // The ReadOnlyCollection wrapper stops callers adding or removing entries through this
             // message.

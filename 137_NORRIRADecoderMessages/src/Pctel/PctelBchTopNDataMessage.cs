@@ -5,7 +5,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
-using NORRIRA.Common.PCTEL;
 using NORRIRA.Equipment.Frames.PCTEL;
 
 namespace NORRIRA.Decoder.Messages.Pctel

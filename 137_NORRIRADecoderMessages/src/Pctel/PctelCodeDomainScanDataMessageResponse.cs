@@ -7,9 +7,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.PCTEL;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Common.PCTEL;
-using NORRIRA.Business.Base;
-using NORRIRA.Equipment.Frames.Base;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.SharedUtility;
 

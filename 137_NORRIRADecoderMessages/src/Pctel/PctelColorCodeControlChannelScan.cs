@@ -4,8 +4,6 @@ using System.ComponentModel;
 using NORRIRA.Core;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Representation;
-using NORRIRA.Decoder.Framework.Representation.Tracing;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;

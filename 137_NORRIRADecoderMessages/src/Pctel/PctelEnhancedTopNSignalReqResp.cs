@@ -3,7 +3,6 @@ using System.ComponentModel;
 
 using System.Text;
 
-using NORRIRA.Common.PCTEL.pctelapi;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;

@@ -7,7 +7,6 @@ namespace NORRIRA.Decoder.Messages.Pctel
 	using System.ComponentModel;
 	using System.Xml.Serialization;
 	using NORRIRA.Core;
-	using NORRIRA.Core.Utility;
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;

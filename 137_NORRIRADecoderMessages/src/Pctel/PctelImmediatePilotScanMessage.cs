@@ -8,9 +8,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Internal;
-using NORRIRA.Decoder.Messages.Internal.Infrastructure;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Messages.Pctel;
 
 #endregion Using Directives
 

@@ -10,7 +10,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Business;
-using NORRIRA.Common.PCTEL;
 using NORRIRA.Equipment.Frames.PCTEL;
 using NORRIRA.Decoder.Messages.Pctel;
 

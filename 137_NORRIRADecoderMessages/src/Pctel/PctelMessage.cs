@@ -97,7 +97,7 @@ namespace NORRIRA.Decoder.Messages.Pctel
 
         protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
-            if (frame.ProducerIdentity == 0x9000 || frame.ProducerIdentity == 0x9001)
+            if ((int)frame.ProducerIdentity == 0x9000 || (int)frame.ProducerIdentity == 0x9001)
             {
                 var tempHeader = new IePctelHeader();
                 tempHeader.Decode(frame, cursor, context);

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.Pctel
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.Internal;
     using NORRIRA.IdentityRepository;
 
@@ -22,7 +23,7 @@ namespace NORRIRA.Decoder.Messages.Pctel
     [Serializable]
     [ParentMessage(0, typeof(DecodedMessage))]
     [MessagePath(@"Mode Reports;PCTEL")]
-    [Message(MessageIdentity.Pctel)]
+    [Message(MessageIdentity.PctelObjectMessage)]
     public class PctelObjectMessage : DecodedMessage
     {
         /// <summary>

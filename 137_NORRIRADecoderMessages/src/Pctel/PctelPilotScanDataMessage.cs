@@ -5,9 +5,8 @@ namespace NORRIRA.Decoder.Messages.Pctel
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.Internal;
-    using NORRIRA.Decoder.SharedUtility;
-    using NORRIRA.Decoder.SharedUtility.DecodedMessages;
     using NORRIRA.IdentityRepository;
     using System.ComponentModel;
 

@@ -2,6 +2,7 @@ namespace NORRIRA.Decoder.Messages.Pctel {
     using System;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.DataModel;
     using Identities = NORRIRA.IdentityRepository;
     using System.Collections.ObjectModel;

@@ -5,12 +5,7 @@ using System.ComponentModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Configuration.Properties;
-using NORRIRA.Business.Messages;
-using NORRIRA.Decoder.Framework.DataModel;
-using NORRIRA.Decoder.Messages.Common;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Messages.Common.PositionReferral;
 
 namespace NORRIRA.Decoder.Messages.Pctel
 {

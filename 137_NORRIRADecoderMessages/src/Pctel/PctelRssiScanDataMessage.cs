@@ -7,17 +7,7 @@ using System.Collections.ObjectModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Configuration.Properties;
-using NORRIRA.Business.Messages;
-using NORRIRA.Decoder.Framework.DataModel;
-using NORRIRA.Decoder.Messages.Common;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Business.RadioPackage.GenericChannel;
-using NORRIRA.Business.RadioPackage.Scan.RScan;
-using NORRIRA.Decoder.Framework.Common;
-using NORRIRA.Business.RadioPackage;
-using NORRIRA.Decoder.Framework.Common.TransformModel.Messages;
-using NORRIRA.Business.RadioPackage.Common;
 
 namespace NORRIRA.Decoder.Messages.Pctel
 {

@@ -178,5 +178,12 @@ using System.CodeDom.Compiler;
 		/// Scanner did not complete bootup.
 		/// </summary>
 		ScannerDidNotCompleteBootup = 145,
+
+		// The spectrum analysis data message's names (they stood nowhere): a finished query carries its results, as do the
+		// output message types between the two bounds. Guesses: the query's done status is the normal one, the output
+		// message types lie above the scanner's status codes.
+		QUERY_COMMAND_DONE = Normal,
+		OUTMASGTYPE_START = 0x100,
+		OUTMASGTYPE_END = 0x200,
 	}
 }

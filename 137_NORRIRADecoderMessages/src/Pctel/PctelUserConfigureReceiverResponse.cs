@@ -155,7 +155,7 @@ namespace NORRIRA.Decoder.Messages.Pctel
 				context.AddRangeFaultWarning("LengthOfParameter", this.LengthOfParameter, "[0-256]", cursor.BitPosition - 16, cursor.BitPosition - 1);
 			}
 			IeHexDataString_8bit_Large hexData = new IeHexDataString_8bit_Large();
-			hexData.Decode(frame, cursor, context, (Int32)(this.LengthOfParameter));
+			hexData.Decode(frame, cursor, context, (UInt16)(this.LengthOfParameter));
 			this.parameterData = hexData;
 		}
 	}

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using NORRIRA.Core;
-using NORRIRA.Core.BaseClasses;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using System.CodeDom.Compiler;

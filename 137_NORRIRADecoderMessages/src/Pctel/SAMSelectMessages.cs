@@ -9,7 +9,6 @@ using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Equipment.Frames.PCTEL;
 using NORRIRA.Equipment.Frames.PCTEL.Response;
 using NORRIRA.IdentityRepository;
-using ST = NORRIRA.DataModel.ServiceTranslator;
 
 namespace NORRIRA.Decoder.Messages.Pctel
 {
@@ -27,7 +26,7 @@ namespace NORRIRA.Decoder.Messages.Pctel
         /// decoded value is copied into the message. A Frame of any other type makes each getter
         /// throw InvalidCastException.
         /// </summary>
-        public NORRIRA.Equipment.Frames.PCTEL.Items.ChannelOrFrequency ChannelOrFrequency
+        public NORRIRA.Equipment.Frames.LANSARO.Items.ChannelOrFrequency ChannelOrFrequency
         {
             get
             {
@@ -35,7 +34,7 @@ namespace NORRIRA.Decoder.Messages.Pctel
             }
         }
 
-        public NORRIRA.Equipment.Frames.PCTEL.Items.FloatSampledValue CarrierRssi
+        public NORRIRA.Equipment.Frames.LANSARO.Items.FloatSampledValue CarrierRssi
         {
             get
             {
@@ -90,7 +89,7 @@ namespace NORRIRA.Decoder.Messages.Pctel
             }
         }
 
-        public ReadOnlyCollection<NORRIRA.Equipment.Frames.PCTEL.Items.TopNSignalRefBlock> RefBlocks
+        public ReadOnlyCollection<NORRIRA.Equipment.Frames.LANSARO.Items.TopNSignalRefBlock> RefBlocks
         {
             get
             {
@@ -145,7 +144,7 @@ namespace NORRIRA.Decoder.Messages.Pctel
             }
         }
 
-        public ReadOnlyCollection<NORRIRA.Equipment.Frames.PCTEL.Items.FloatSampledValue> DataBlocks
+        public ReadOnlyCollection<NORRIRA.Equipment.Frames.LANSARO.Items.FloatSampledValue> DataBlocks
         {
             get
             {
@@ -220,7 +219,7 @@ namespace NORRIRA.Decoder.Messages.Pctel
             }
         }
         
-        public ReadOnlyCollection<NORRIRA.Equipment.Frames.PCTEL.Items.FloatSampledValue> DataBlocks
+        public ReadOnlyCollection<NORRIRA.Equipment.Frames.LANSARO.Items.FloatSampledValue> DataBlocks
         {
             get
             {
@@ -275,7 +274,7 @@ namespace NORRIRA.Decoder.Messages.Pctel
             }
         }
         
-        public ReadOnlyCollection<NORRIRA.Equipment.Frames.PCTEL.Items.RssiChannelDataBlock> DataBlocks
+        public ReadOnlyCollection<NORRIRA.Equipment.Frames.LANSARO.Items.RssiChannelDataBlock> DataBlocks
         {
             get
             {

@@ -7,7 +7,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Equipment.Frames.PCTEL;
 using NORRIRA.Equipment.Frames.PCTEL.Enums;
 using NORRIRA.IdentityRepository;
-using ST = NORRIRA.DataModel.ServiceTranslator;
 
 namespace NORRIRA.Decoder.Messages.Pctel
 {

@@ -7,7 +7,6 @@ using NORRIRA.Business;
 using NORRIRA.Core;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.PortAccess;
 
 namespace NORRIRA.Decoder.Messages.Rendalor.BtsMeasurementConditions
 {

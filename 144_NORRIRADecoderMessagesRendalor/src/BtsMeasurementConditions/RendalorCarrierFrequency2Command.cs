@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Text;
 using System.Diagnostics.CodeAnalysis;
 
@@ -7,8 +8,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Business;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.DataDefinitions;
-using NORRIRA.Decoder.Framework.PortAccess;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
 namespace NORRIRA.Decoder.Messages.Rendalor.BtsMeasurementConditions

@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Messages.Rendalor.MulticarrierMeasurement
 
     using NORRIRA.Business;
     using NORRIRA.Decoder.Framework;
+    using NORRIRA.DataModel; // DataBitConverter
     #endregion
 
     /// <summary>

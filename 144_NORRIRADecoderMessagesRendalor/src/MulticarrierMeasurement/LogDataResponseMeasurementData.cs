@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.Rendalor.MulticarrierMeasurement
     using System.Collections.ObjectModel; // ReadOnlyCollection<T>
     using NORRIRA.Business; // ReceivedSignalStrength
     using NORRIRA.Decoder.Framework; // DecoderContext
+    using NORRIRA.DataModel; // DataBitConverter
 
     #endregion
 

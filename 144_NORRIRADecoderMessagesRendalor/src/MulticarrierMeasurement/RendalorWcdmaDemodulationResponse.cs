@@ -9,7 +9,6 @@ using NORRIRA.Decoder.Messages.Rendalor.Utility;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Layer3;
 using NORRIRA.Core;
 
 namespace NORRIRA.Decoder.Messages.Rendalor.MulticarrierMeasurement
@@ -247,7 +246,7 @@ namespace NORRIRA.Decoder.Messages.Rendalor.MulticarrierMeasurement
                 Type layer3RootType = null;
 
                 ushort rawSystemInformationType = DataBitConverter.ToUInt16BigEndian(dataFrame.Data, cursor);
-                NORRIRA.DataModel.Layer3.SystemInformationType? systemInformationTypeConvertedValue = RendalorWcdmaDemodulationResponse.ConvertToSystemInformationType(rawSystemInformationType);
+                SystemInformationType? systemInformationTypeConvertedValue = RendalorWcdmaDemodulationResponse.ConvertToSystemInformationType(rawSystemInformationType);
                 if (systemInformationTypeConvertedValue != null)
                 {
                     layer3RootType = systemInformationTypeConvertedValue.Value.GetL3RootType();
@@ -395,9 +394,9 @@ namespace NORRIRA.Decoder.Messages.Rendalor.MulticarrierMeasurement
             return value;
         }
 
-        private static NORRIRA.DataModel.Layer3.SystemInformationType? ConvertToSystemInformationType(ushort rawValue)
+        private static SystemInformationType? ConvertToSystemInformationType(ushort rawValue)
         {
-            NORRIRA.DataModel.Layer3.SystemInformationType? systemInformationType = null;
+            SystemInformationType? systemInformationType = null;
             if (Enum.IsDefined(typeof(SystemInformationType), (int)rawValue))
             {
                 systemInformationType = ((SystemInformationType)(int)rawValue);

@@ -7,8 +7,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
 using df = NORRIRA.DataModel;
 using ir = NORRIRA.IdentityRepository;
-using ms = NORRIRA.Decoder.Messages.L3.MessageSource;
-using mt = NORRIRA.Decoder.Messages.L3.MessageInformationType;
 
 namespace NORRIRA.Decoder.Messages.Rendalor.MulticarrierMeasurement
 {

@@ -5,7 +5,6 @@ using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Messages.SpecifiedBts;
 using NORRIRA.DataModel;
 using System.Globalization;
 

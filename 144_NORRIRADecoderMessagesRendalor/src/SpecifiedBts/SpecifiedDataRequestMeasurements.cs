@@ -6,7 +6,6 @@ using NORRIRA.Business.Positioning;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Messages.SpecifiedBts;
 using NORRIRA.DataModel;
 using System.Collections.Generic;
 using System.Globalization;

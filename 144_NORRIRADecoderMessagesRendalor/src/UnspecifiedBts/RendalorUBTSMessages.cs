@@ -7,7 +7,6 @@ namespace NORRIRA.Decoder.Messages.Rendalor.UnspecifiedBts
     using System.Text;
     using NORRIRA.Business.Positioning;
     using NORRIRA.DataModel;
-    using NORRIRA.Decoder.Framework.Artifacts;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
 

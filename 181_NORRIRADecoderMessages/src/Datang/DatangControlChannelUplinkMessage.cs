@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.Datang {
 	/// </summary>
 	[Serializable]
 	[ParentMessage(3005, typeof(DatangReport))]
-	[Message(MessageIdentity.Undefined)]
+	[Message(MessageIdentity.DatangControlChannelUplinkMessage)]
 	public class DatangControlChannelUplinkMessage : DatangReport {
 		#region Properties
 		public IeCchUplinkHeader Header { get; private set; }

@@ -11,7 +11,7 @@ using NORRIRA.Core;
 namespace NORRIRA.Decoder.Messages.Datang {
 	[Serializable] 
     [ParentMessage(12155, typeof(DatangReport))]
-    [MessageAttribute(MessageIdentity.Undefined)]
+    [MessageAttribute(MessageIdentity.DatangGsmMessage)]
     public class DatangGsmMessage : DatangReport
     {
         /// <summary>

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.Datang
     using System.Xml.Serialization;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
 
@@ -86,8 +87,8 @@ namespace NORRIRA.Decoder.Messages.Datang
                         foreach (IeGsmNeighborCellInformation.TdNeighborsElement n in _tdNeighbors)
                         {
                             // If any neighbor has an invalid cell parameter Id or UARFCN, then return false
-                            if (((n.CellParameterId != null) && (n.CellParameterId > 127))
-                              || ((n.Uarfcn != null) && (n.Uarfcn == 65535)))
+                            if (((n.CellParameterId != null) && (n.CellParameterId.Value > 127))
+                              || ((n.Uarfcn != null) && (n.Uarfcn.Value == 65535)))
                             {
                                 return false;
                             }

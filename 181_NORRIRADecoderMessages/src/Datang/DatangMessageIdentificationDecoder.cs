@@ -4,15 +4,12 @@ namespace NORRIRA.Decoder.Messages.Datang
     using System.Collections.Generic;
     using System.Text;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.SharedDataUtilities;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using Decoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.SharedUtility;
-    using NORRIRA.DataModel.Measurements.MessageData;
-    using NORRIRA.DataModel.ProtocolCommon.DataUtilities;
     using NORRIRA.Decoder.Messages.Internal;
-    using NORRIRA.DataModel.Traces.DataPackages;
-    using NORRIRA.DataModel.TimeSeries;
     using NORRIRA.IdentityRepository;
 
     /// <summary>

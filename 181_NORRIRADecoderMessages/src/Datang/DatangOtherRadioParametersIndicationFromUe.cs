@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.DataReader;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using DataFrame = NORRIRA.DataModel.DataFrame;
 using Message = NORRIRA.DataModel.Message;

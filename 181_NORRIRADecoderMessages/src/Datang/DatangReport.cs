@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.DataReader;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using DataFrame = NORRIRA.DataModel.DataFrame;
 using Message = NORRIRA.DataModel.Message;
@@ -126,7 +125,7 @@ namespace NORRIRA.Decoder.Messages.Datang
 			Message m;
 			// Frames from producer 0x6202 skip the header-type byte. They are looked up with key 1
 			// among the children of DecodedMessage.
-			if (dframe.ProducerIdentity == 0x6202)
+			if ((int)dframe.ProducerIdentity == 0x6202)
 			{
 				m = InternalIdentifyMessage(manager, frame, cursor, typeof(DecodedMessage), context, 1);
 			}

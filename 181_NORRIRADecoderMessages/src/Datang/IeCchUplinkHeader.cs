@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.DataReader;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using Cursor = NORRIRA.DataModel.Cursor;
 using Enum = System.Enum;

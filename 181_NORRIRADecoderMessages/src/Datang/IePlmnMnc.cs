@@ -4,8 +4,6 @@ namespace NORRIRA.Decoder.Messages.Datang
     using NORRIRA.Business;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Messages.Rm2;
-    using NORRIRA.Decoder.Messages.IM;
 
     [global::System.Serializable]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute ("EMPSL", "2.0 (C#.NET)")]

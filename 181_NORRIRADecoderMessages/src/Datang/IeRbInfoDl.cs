@@ -2,8 +2,6 @@ namespace NORRIRA.Decoder.Messages.Datang
 {
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Messages.Rm2;
-    using NORRIRA.Decoder.Messages.IM;
 
     /// <summary>
     /// Set of parameters specific to this radio bearer on the downlink.

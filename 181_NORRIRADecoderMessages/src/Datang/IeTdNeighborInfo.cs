@@ -4,10 +4,6 @@ namespace NORRIRA.Decoder.Messages.Datang
     using System.Collections.ObjectModel;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Messages.Wcdma.Rm;
-    using NORRIRA.Decoder.Messages.Rm2;
-    using NORRIRA.Decoder.Messages.IM;
-    using NORRIRA.Decoder.Messages.Wcdma.Rrc;
 
     [global::System.Serializable]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute ("EMPSL", "2.0 (C#.NET)")]

@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Text;
-using NORRIRA.Core.Extensions.Math;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.L3;

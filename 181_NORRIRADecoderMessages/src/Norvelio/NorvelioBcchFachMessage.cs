@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Messages.Norvelio
     /// Represents a BCCH FACH message.
     /// </summary>
     [Serializable]
-    [Message(MessageIdentity.Undetermined)]
+    [Message(MessageIdentity.DatangBcchFachMessage)]
     [ParentMessage(2020, typeof(NorvelioReport))]
     public partial class NorvelioBcchFachMessage : NorvelioReport
     {

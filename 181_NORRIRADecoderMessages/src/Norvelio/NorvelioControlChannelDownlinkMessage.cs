@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.Norvelio
     /// Represents WCDMA control channel downlink messages.
     /// </summary>
     [Serializable]
-    [Message(MessageIdentity.Undetermined)]
+    [Message(MessageIdentity.DatangControlChannelDownlinkMessage)]
     [ParentMessage(3006, typeof(NorvelioReport))]
     public class NorvelioControlChannelDownlinkMessage : NorvelioReport
     {      

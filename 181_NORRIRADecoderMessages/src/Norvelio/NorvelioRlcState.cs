@@ -6,10 +6,7 @@ using System.Diagnostics.CodeAnalysis;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Trace;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.ProtocolIdentification;
-using Trace = NORRIRA.Decoder.Framework.Trace;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
 namespace NORRIRA.Decoder.Messages.Norvelio

@@ -5,7 +5,6 @@ using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Business.Utility;
 using System.CodeDom.Compiler;
 
 

@@ -26,5 +26,15 @@ namespace NORRIRA.Common.LANSARO.Codes
             }
             return text.ToString();
         }
+
+        /// <summary>
+        /// Whether the status tells of a failure (written from the PCTEL decoder's GPS response, which stops reading at
+        /// one): as the driver's (257) status evaluator counts it, 1 to 132 except NoDataAvailable.
+        /// </summary>
+        public static bool IsError(this MessageStatus value)
+        {
+            int status = (int)value;
+            return status > 0 && status < 133 && value != MessageStatus.NoDataAvailable;
+        }
     }
 }

@@ -150,7 +150,12 @@ namespace NORRIRA.Decoder.Framework.MessageIdentification
 
                 // bind eventhandler; a child that declares no IdentifyMessage of its own takes its base class's.
                 var methodInfo = type.GetMethod("IdentifyMessage", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.FlattenHierarchy);
-                parent.Identify = (IdentifyMessageHandler)Delegate.CreateDelegate(typeof(IdentifyMessageHandler), methodInfo, false);
+                // An object message that declares none (031's Rohde & Schwarz messages, found by their identity through the
+                // type manager) keeps the attribute's handler, which identifies nothing.
+                if (methodInfo != null)
+                {
+                    parent.Identify = (IdentifyMessageHandler)Delegate.CreateDelegate(typeof(IdentifyMessageHandler), methodInfo, false);
+                }
     
                 this.AddToHierarchy(parent);
             }

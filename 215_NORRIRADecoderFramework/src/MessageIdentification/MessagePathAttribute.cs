@@ -21,6 +21,20 @@ namespace NORRIRA.Decoder.Framework.MessageIdentification
         }
 
         /// <summary>
+        /// Initializes a new instance with the message's place in its path (038's data reports).
+        /// </summary>
+        public MessagePathAttribute(string path, Order order)
+            : this(path)
+        {
+            Order = order;
+        }
+
+        /// <summary>
+        /// Gets the message's place in its path.
+        /// </summary>
+        public Order Order { get; private set; }
+
+        /// <summary>
         /// Gets the message path.
         /// </summary>
         /// <value>The message path.</value>

@@ -28,6 +28,12 @@ namespace NORRIRA.Decoder.Framework.MessageIdentification
         public ParentMessageAttribute(UInt32 value, Type parentType)
 			: this((IComparable)(int)value, parentType)
 		{ }
+        // A ulong key likewise, as the whole number it is (004's and 210's children name theirs as ulong; without this the
+        // float form would take them).
+        [CLSCompliant(false)]
+        public ParentMessageAttribute(UInt64 value, Type parentType)
+			: this((IComparable)(long)value, parentType)
+		{ }
         public ParentMessageAttribute(Double value, Type parentType)
 			: this((IComparable)value, parentType)
 		{ }
@@ -64,9 +70,22 @@ namespace NORRIRA.Decoder.Framework.MessageIdentification
         public ParentMessageAttribute(object value, Type parentType)
 			: this((IComparable)value, parentType)
         { }
+        // A child named by its parent type and its place among the parent's children (038's data reports, which
+        // their parent reaches by their identity); it has no value to be looked up under.
+        public ParentMessageAttribute(Type parentType, Order order)
+			: this((IComparable)null, parentType)
+        {
+            this.Order = order;
+        }
+        // A child named by its parent type first, then the value it is looked up under (038's TCP settings report).
+        public ParentMessageAttribute(Type parentType, int value)
+			: this((IComparable)value, parentType)
+        { }
         #endregion
 
         public bool IsParentOfAbstractType { get; set; }
+
+        public Order Order { get; private set; }
 
         private IComparable value;
 		private Type parentType;

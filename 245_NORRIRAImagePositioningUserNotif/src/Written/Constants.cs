@@ -1,3 +1,5 @@
+using NORRIRA.ImagePositioning.Common;
+
 namespace NORRIRA.ImagePositioning.UserNotificationModule
 {
     /// <summary>
@@ -5,7 +7,7 @@ namespace NORRIRA.ImagePositioning.UserNotificationModule
     /// </summary>
     public static class Constants
     {
-        /// <summary>The shell region that shows the user notifications.</summary>
-        public const string UserNotificationRegion = "UserNotificationRegion";
+        /// <summary>The shell region that shows the user notifications (one of the shell's RegionNames).</summary>
+        public const string UserNotificationRegion = RegionNames.UserNotificationRegion;
     }
 }

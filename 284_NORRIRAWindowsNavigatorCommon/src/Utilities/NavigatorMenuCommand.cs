@@ -3,14 +3,14 @@ using System.ComponentModel;
 namespace NORRIRA.Windows.NavigatorCommon.Utilities
 {
     /// <summary>
-    /// One menu entry: the text shown, the command it runs and the parameter it runs it with, and whether it is checked.
+    /// One menu entry: the text shown, the command it runs and the argument it runs it with, and whether it is checked.
     /// </summary>
     public class NavigatorMenuCommand<T> : INotifyPropertyChanged
     {
-        public NavigatorMenuCommand(string name, T parameter, ToolTipDelegateCommand<T> command)
+        public NavigatorMenuCommand(string name, T argument, ToolTipDelegateCommand<T> command)
         {
             Name = name;
-            Parameter = parameter;
+            Argument = argument;
             Command = command;
         }
 
@@ -21,7 +21,7 @@ namespace NORRIRA.Windows.NavigatorCommon.Utilities
 
         public string Name { get; private set; }
 
-        public T Parameter { get; private set; }
+        public T Argument { get; private set; }
 
         public ToolTipDelegateCommand<T> Command { get; private set; }
 

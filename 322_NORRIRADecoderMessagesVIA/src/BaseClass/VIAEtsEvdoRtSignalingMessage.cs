@@ -6,11 +6,9 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageHandling;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.Decoder.Messages.L3Eps;
-using NORRIRA.Decoder.Messages.Cdma.RadioConfigurationControl;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.SharedUtility;
 

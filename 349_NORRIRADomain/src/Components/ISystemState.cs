@@ -38,6 +38,10 @@ namespace NORRIRA.Domain.Components
         // The system is shutting down / has shut down (330's Designer disables itself on them; the values are guesses).
         Terminating = 0x40,
         Terminated = 0x80,
+        // The states the equipment navigator's (075) command state reads: a route is replayed (a guess: post
+        // processing), and the detectors are detecting devices (a bit of its own, a guess).
+        Replaying = PostProcessing,
+        Detectors = 0x100,
     }
 
 

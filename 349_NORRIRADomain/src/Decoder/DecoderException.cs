@@ -11,6 +11,13 @@ namespace NORRIRA.Domain.Decoder
     public class DecoderException : Exception
     {
         /// <summary>
+        ///     Initializes an instance with no message (146's Altair trace lines throw it where a line does not match).
+        /// </summary>
+        public DecoderException()
+        {
+        }
+
+        /// <summary>
         ///     通过异常消息初始化<see cref="DecoderException" />类型实例
         /// </summary>
         /// <param name="message"> 异常消息 </param>

@@ -46,6 +46,9 @@ namespace NORRIRA.Domain.ServiceModel
         /// Control services.
         /// </summary>
         Control = (1 << 6),
+        // The equipment navigator's (075) menu to which it adds the additions' dialogs (a guess: the control menu,
+        // one of the seven menus it builds).
+        DiagnosticModeMenu = Control,
         /// <summary>
         /// Additions, activities of a service control script that run an addition.
         /// </summary>

@@ -27,6 +27,9 @@ namespace NORRIRA.Domain.ServiceModel
         // Providers that every recording takes in besides those it is given (054's writer manager adds them).
         Informal,
         // The name the route's service provider information gives a type it cannot read.
-        Undetermined = Unknown
+        Undetermined = Unknown,
+        // The equipment navigator's (075) name for the providers that a supplier (the equipment server) attaches and
+        // that it lists (a guess: the equipment providers).
+        Supplier = Equipment
     }
 }

@@ -67,6 +67,8 @@ namespace NORRIRA.Domain.ServiceModel
         Completed = Error,
         CanceledDueFailedValidation = CanStartFailed,
         // The refinement utilities' (107) status of a dial or answer end event whose data holds none.
-        Unavailable = None
+        Unavailable = None,
+        // The status the equipment navigator (075) gives a session whose task failed (a guess: an error).
+        Aborted = Error
     }
 }

@@ -57,5 +57,10 @@ namespace NORRIRA.Decoder.Messages.L3
         EpsRrcCcchDownlink = LteRrc,
         [Description("RRC")]
         LteRrcDcchUplink = LteRrc,
+        // The Nokia decoder's (004) names of MM and of no protocol.
+        [Description("MM")]
+        MmControl = Mm,
+        [Description("")]
+        Unknown = None,
     }
 }

@@ -10,7 +10,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages
 {
-namespace SonyEricsson
+namespace BraneNia
 {
     /// <summary>
     /// This class contains the RLC throughput.

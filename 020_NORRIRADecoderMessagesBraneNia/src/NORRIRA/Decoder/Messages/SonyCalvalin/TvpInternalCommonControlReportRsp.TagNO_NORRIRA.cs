@@ -1,8 +1,9 @@
-namespace NORRIRA.Decoder.Messages.SonyCalvalin
+namespace NORRIRA.Decoder.Messages.BraneNia
 {
     using System;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.DataModel;
     public partial class TvpInternalCommonControlReportRsp
     {

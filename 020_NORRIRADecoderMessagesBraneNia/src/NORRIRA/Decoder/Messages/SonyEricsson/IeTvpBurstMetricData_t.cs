@@ -1,4 +1,4 @@
-namespace NORRIRA.Decoder.Messages.SonyEricsson
+namespace NORRIRA.Decoder.Messages.BraneNia
 {
     using System;
     using System.Collections.Generic;

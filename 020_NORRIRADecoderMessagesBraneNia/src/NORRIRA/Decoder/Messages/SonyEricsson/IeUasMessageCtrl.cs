@@ -3,7 +3,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.Internal;
 
-namespace NORRIRA.Decoder.Messages.SonyEricsson
+namespace NORRIRA.Decoder.Messages.BraneNia
 {
     [Serializable]
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]

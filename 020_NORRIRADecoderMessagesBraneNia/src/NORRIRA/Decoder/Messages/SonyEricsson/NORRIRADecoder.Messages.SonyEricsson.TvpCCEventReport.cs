@@ -2,23 +2,22 @@ using System;
 using System.Text;
 
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Framework.Core;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 
 using NORRIRA.Decoder.Messages.SharedUtility;
 
-namespace NORRIRA.Decoder.Messages.SonyEricsson
+namespace NORRIRA.Decoder.Messages.BraneNia
 {
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)"), System.SerializableAttribute()]
     [System.ComponentModel.DisplayName ("CC Event Report")]
     [MessageAttribute(MessageIdentity.TvpCCEventReport)]
-    [ParentMessageAttribute((int)MessageIdentity.TvpProtocol, typeof(NORRIRA.Decoder.Messages.SonyEricsson.TvpMessage))]
-    public class TvpCCEventReport : NORRIRA.Decoder.Messages.SonyEricsson.TvpMessage
+    [ParentMessageAttribute((int)MessageIdentity.TvpProtocol, typeof(NORRIRA.Decoder.Messages.BraneNia.TvpMessage))]
+    public class TvpCCEventReport : NORRIRA.Decoder.Messages.BraneNia.TvpMessage
     {
 
-        private NORRIRA.Decoder.Messages.SonyEricsson.IeTvpCCTimer _ccTimer = default(NORRIRA.Decoder.Messages.SonyEricsson.IeTvpCCTimer);
-        private NORRIRA.Decoder.Messages.SonyEricsson.IeTvpCCCause _ccCause = default(NORRIRA.Decoder.Messages.SonyEricsson.IeTvpCCCause);
+        private NORRIRA.Decoder.Messages.BraneNia.IeTvpCCTimer _ccTimer = default(NORRIRA.Decoder.Messages.BraneNia.IeTvpCCTimer);
+        private NORRIRA.Decoder.Messages.BraneNia.IeTvpCCCause _ccCause = default(NORRIRA.Decoder.Messages.BraneNia.IeTvpCCCause);
         protected static new NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, Cursor cursor, NORRIRA.DataModel.Frame data, MessageIdentificationContext context)
         {
             return NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof(TvpCCEventReport));
@@ -62,7 +61,7 @@ namespace NORRIRA.Decoder.Messages.SonyEricsson
                 {
                     if ((OptionalccTimer == null) && (NORRIRA.DataModel.DataBitConverter.TryBitsBigEndian(frame.Data, cursor, 8, 1)))
                     {
-                        NORRIRA.Decoder.Messages.SonyEricsson.IeTvpCCTimer ccTimer = new IeTvpCCTimer();
+                        NORRIRA.Decoder.Messages.BraneNia.IeTvpCCTimer ccTimer = new IeTvpCCTimer();
                         ccTimer.Decode(frame, cursor, context);
                         this.OptionalccTimer = ccTimer;
                         continue;
@@ -72,7 +71,7 @@ namespace NORRIRA.Decoder.Messages.SonyEricsson
                         __observed = true;
                         continue;
                     }
-                    NORRIRA.Decoder.Messages.SonyEricsson.IeTvpCCCause ccCause = new IeTvpCCCause();
+                    NORRIRA.Decoder.Messages.BraneNia.IeTvpCCCause ccCause = new IeTvpCCCause();
                     ccCause.Decode(frame, cursor, context);
                     this.OptionalccCause = ccCause;
                 }

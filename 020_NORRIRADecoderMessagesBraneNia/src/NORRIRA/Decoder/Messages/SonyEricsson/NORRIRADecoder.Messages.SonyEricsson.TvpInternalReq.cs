@@ -2,20 +2,19 @@ using System;
 using System.Text;
 
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Framework.Core;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 
 using NORRIRA.Decoder.Messages.SharedUtility;
 
-namespace NORRIRA.Decoder.Messages.SonyEricsson
+namespace NORRIRA.Decoder.Messages.BraneNia
 {
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)"), System.SerializableAttribute()]
     [System.ComponentModel.DisplayName ("Internal Common Control Report Request")]
     [MessageAttribute(MessageIdentity.TvpInternalCommonControlReportReq)]
-    [ParentMessageAttribute((int)MessageIdentity.TvpIoProtocol, typeof(NORRIRA.Decoder.Messages.SonyEricsson.TvpIoProtocolMessage))]
+    [ParentMessageAttribute((int)MessageIdentity.TvpIoProtocol, typeof(NORRIRA.Decoder.Messages.BraneNia.TvpIoProtocolMessage))]
     [MessagePath("Debug;Mode Reports;Sony Ericsson")]         //Debug
-    public class TvpInternalCommonControlReportReq : NORRIRA.Decoder.Messages.SonyEricsson.TvpIoProtocolMessage
+    public class TvpInternalCommonControlReportReq : NORRIRA.Decoder.Messages.BraneNia.TvpIoProtocolMessage
     {
 
         private byte _callbackId=default(byte);
@@ -92,7 +91,7 @@ namespace NORRIRA.Decoder.Messages.SonyEricsson
         [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"), System.SerializableAttribute()]
         public class TagNORRIRA_CC
         {
-            private NORRIRA.Decoder.Messages.SonyEricsson.IeNorriraControlValue _controlValue = default(NORRIRA.Decoder.Messages.SonyEricsson.IeNorriraControlValue);
+            private NORRIRA.Decoder.Messages.BraneNia.IeNorriraControlValue _controlValue = default(NORRIRA.Decoder.Messages.BraneNia.IeNorriraControlValue);
             private System.UInt16 _dataLen = default(System.UInt16);
             private System.UInt16 _arguments = default(System.UInt16);
             private uint _dataByteSize = default(uint);
@@ -180,7 +179,7 @@ namespace NORRIRA.Decoder.Messages.SonyEricsson
                 }
             }
             ///<summary>Data Element 1 …. N Multiple data Blocks – 1..N (when NoOfDataElements = N) 7.2.2.2.1.9.7 Data</summary>
-            public NORRIRA.Decoder.Messages.SonyEricsson.IeInternalCommonControl_WAS OptionalwasControl
+            public NORRIRA.Decoder.Messages.BraneNia.IeInternalCommonControl_WAS OptionalwasControl
             {
                 get
                 {
@@ -191,7 +190,7 @@ namespace NORRIRA.Decoder.Messages.SonyEricsson
                     this._wasControl = value;
                 }
             }
-            public NORRIRA.Decoder.Messages.SonyEricsson.IeInternalCommonControl_GAS OptionalgasControl
+            public NORRIRA.Decoder.Messages.BraneNia.IeInternalCommonControl_GAS OptionalgasControl
             {
                 get
                 {
@@ -259,7 +258,7 @@ namespace NORRIRA.Decoder.Messages.SonyEricsson
             }
             public void Decode(NORRIRA.DataModel.DataFrame frame, NORRIRA.DataModel.Cursor cursor, NORRIRA.Decoder.Framework.DecoderContext context)
             {
-                NORRIRA.Decoder.Messages.SonyEricsson.IeNorriraControlValue controlValue = new IeNorriraControlValue();
+                NORRIRA.Decoder.Messages.BraneNia.IeNorriraControlValue controlValue = new IeNorriraControlValue();
                 controlValue.Decode(frame, cursor, context);
                 this.controlValue = controlValue;
                 this.dataLen = NORRIRA.DataModel.DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
@@ -272,37 +271,37 @@ namespace NORRIRA.Decoder.Messages.SonyEricsson
                     switch (_select1)
                     {
                         case ((byte)(1)):
-                            NORRIRA.Decoder.Messages.SonyEricsson.IeInternalCommonControl_WAS wasControl = new IeInternalCommonControl_WAS();
+                            NORRIRA.Decoder.Messages.BraneNia.IeInternalCommonControl_WAS wasControl = new IeInternalCommonControl_WAS();
                             wasControl.Decode(frame, cursor, context, controlValue.FunctionId);
                             this.OptionalwasControl = wasControl;
                             break;
                         case ((byte)(2)):
-                            NORRIRA.Decoder.Messages.SonyEricsson.IeInternalCommonControl_GAS gasControl = new IeInternalCommonControl_GAS();
+                            NORRIRA.Decoder.Messages.BraneNia.IeInternalCommonControl_GAS gasControl = new IeInternalCommonControl_GAS();
                             gasControl.Decode(frame, cursor, context, controlValue.FunctionId);
                             this.OptionalgasControl = gasControl;
                             break;
                         case ((byte)(3)):
-                            NORRIRA.Decoder.Messages.SonyEricsson.IeInternalCommonControl_CAS casControl = new IeInternalCommonControl_CAS();
+                            NORRIRA.Decoder.Messages.BraneNia.IeInternalCommonControl_CAS casControl = new IeInternalCommonControl_CAS();
                             casControl.Decode(frame, cursor, context, controlValue.FunctionId);
                             this.OptionalcasControl = casControl;
                             break;
                         case ((byte)(4)):
-                            NORRIRA.Decoder.Messages.SonyEricsson.IeInternalCommonControl_UAS uasControl = new IeInternalCommonControl_UAS();
+                            NORRIRA.Decoder.Messages.BraneNia.IeInternalCommonControl_UAS uasControl = new IeInternalCommonControl_UAS();
                             uasControl.Decode(frame, cursor, context, controlValue.FunctionId);
                             this.OptionaluasControl = uasControl;
                             break;
                         case ((byte)(6)):
-                            NORRIRA.Decoder.Messages.SonyEricsson.IeInternalCommonControl_BSYS BsysControl = new IeInternalCommonControl_BSYS();
+                            NORRIRA.Decoder.Messages.BraneNia.IeInternalCommonControl_BSYS BsysControl = new IeInternalCommonControl_BSYS();
                             BsysControl.Decode(frame, cursor, context, controlValue.FunctionId);
                             this.OptionalBsysControl = BsysControl;
                             break;
                         case ((byte)(7)):
-                            NORRIRA.Decoder.Messages.SonyEricsson.IeInternalCommonControl_Multimedia MultimediaControl = new IeInternalCommonControl_Multimedia();
+                            NORRIRA.Decoder.Messages.BraneNia.IeInternalCommonControl_Multimedia MultimediaControl = new IeInternalCommonControl_Multimedia();
                             MultimediaControl.Decode(frame, cursor, context, controlValue.FunctionId);
                             this.OptionalMultimediaControl = MultimediaControl;
                             break;
                         default:
-                            NORRIRA.Decoder.Messages.SonyEricsson.IeTvpContentArray NotInDecoder = new IeTvpContentArray();
+                            NORRIRA.Decoder.Messages.BraneNia.IeTvpContentArray NotInDecoder = new IeTvpContentArray();
                             NotInDecoder.Decode(frame, cursor, context, (ushort)(cursor.BitsLeft / 8));
                             this.OptionalNotInDecoder = NotInDecoder;
                             break;
@@ -407,7 +406,7 @@ namespace NORRIRA.Decoder.Messages.SonyEricsson
                 this.dataByteSize = NORRIRA.DataModel.DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor);
                 this.dataIDType = NORRIRA.DataModel.DataBitConverter.ToByteLittleEndian(frame.Data, cursor);
                 this.noOfDataElems = NORRIRA.DataModel.DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
-                NORRIRA.Decoder.Messages.SonyEricsson.IeTvpContentArray Contents = new IeTvpContentArray();
+                NORRIRA.Decoder.Messages.BraneNia.IeTvpContentArray Contents = new IeTvpContentArray();
                 Contents.Decode(frame, cursor, context, (ushort)(cursor.BitsLeft / 8));
                 this.Contents = Contents;
             }

@@ -6,15 +6,13 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageProcessing;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Business;
-using NORRIRA.DataModel.Summary;
 
-namespace NORRIRA.Decoder.Messages.SonyEricsson
+namespace NORRIRA.Decoder.Messages.BraneNia
 {
     [Serializable]
     [DisplayName("Combined SIR for Synch")]

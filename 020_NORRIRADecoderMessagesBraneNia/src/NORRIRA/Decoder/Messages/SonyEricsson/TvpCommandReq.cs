@@ -21,7 +21,7 @@ using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.L3Eps;  
 using NORRIRA.Decoder.Messages.Internal;
 
-namespace NORRIRA.Decoder.Messages.SonyEricsson{
+namespace NORRIRA.Decoder.Messages.BraneNia{
 [ParentMessage(1, typeof(TvpIoProtocolMessage))]
 [Message((NORRIRA.IdentityRepository.MessageIdentity)8472)]
 [NORRIRA.Decoder.Framework.MessageIdentification.MessagePath("Debug;Mode Reports;Sony Ericsson")]
@@ -37,11 +37,11 @@ public class TvpCommandReq : TvpIoProtocolMessage{
 	}
 	protected static NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
 	{
-		return NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof(NORRIRA.Decoder.Messages.SonyEricsson.TvpCommandReq));
+		return NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof(NORRIRA.Decoder.Messages.BraneNia.TvpCommandReq));
 	}
 	protected static NORRIRA.DataModel.Message CreateMessage(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
 	{
-		return new NORRIRA.Decoder.Messages.SonyEricsson.TvpCommandReq(identity, data);
+		return new NORRIRA.Decoder.Messages.BraneNia.TvpCommandReq(identity, data);
 	}
 	protected TvpCommandReq(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data):base(identity, data)
 	{
@@ -80,12 +80,12 @@ public class TvpCommandReq : TvpIoProtocolMessage{
 	/// <summary>
 		/// Private variale for attribute OptionalTCRI_GetProbeMode 
 		/// </summary>
-		private NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_GetProbeMode m_OptionalTCRI_GetProbeMode;
+		private NORRIRA.Decoder.Messages.BraneNia.IeTCRI_GetProbeMode m_OptionalTCRI_GetProbeMode;
 #endregion  
 		/// <summary>
 		/// Public attribute (Optional)(IeTCRI_GetProbeMode) OptionalTCRI_GetProbeMode. 
 		/// </summary>
-		public NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_GetProbeMode OptionalTCRI_GetProbeMode
+		public NORRIRA.Decoder.Messages.BraneNia.IeTCRI_GetProbeMode OptionalTCRI_GetProbeMode
 		{
 			get{return m_OptionalTCRI_GetProbeMode;}
 			internal set{m_OptionalTCRI_GetProbeMode = value;}
@@ -95,12 +95,12 @@ public class TvpCommandReq : TvpIoProtocolMessage{
 	/// <summary>
 		/// Private variale for attribute OptionalTCRI_SetProbeMode 
 		/// </summary>
-		private NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_SetProbeMode m_OptionalTCRI_SetProbeMode;
+		private NORRIRA.Decoder.Messages.BraneNia.IeTCRI_SetProbeMode m_OptionalTCRI_SetProbeMode;
 #endregion  
 		/// <summary>
 		/// Public attribute (Optional)(IeTCRI_SetProbeMode) OptionalTCRI_SetProbeMode. 
 		/// </summary>
-		public NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_SetProbeMode OptionalTCRI_SetProbeMode
+		public NORRIRA.Decoder.Messages.BraneNia.IeTCRI_SetProbeMode OptionalTCRI_SetProbeMode
 		{
 			get{return m_OptionalTCRI_SetProbeMode;}
 			internal set{m_OptionalTCRI_SetProbeMode = value;}
@@ -110,12 +110,12 @@ public class TvpCommandReq : TvpIoProtocolMessage{
 	/// <summary>
 		/// Private variale for attribute OptionalTCRI_SetDriverConfiguration 
 		/// </summary>
-		private NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_SetDriverConfiguration m_OptionalTCRI_SetDriverConfiguration;
+		private NORRIRA.Decoder.Messages.BraneNia.IeTCRI_SetDriverConfiguration m_OptionalTCRI_SetDriverConfiguration;
 #endregion  
 		/// <summary>
 		/// Public attribute (Optional)(IeTCRI_SetDriverConfiguration) OptionalTCRI_SetDriverConfiguration. 
 		/// </summary>
-		public NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_SetDriverConfiguration OptionalTCRI_SetDriverConfiguration
+		public NORRIRA.Decoder.Messages.BraneNia.IeTCRI_SetDriverConfiguration OptionalTCRI_SetDriverConfiguration
 		{
 			get{return m_OptionalTCRI_SetDriverConfiguration;}
 			internal set{m_OptionalTCRI_SetDriverConfiguration = value;}
@@ -125,12 +125,12 @@ public class TvpCommandReq : TvpIoProtocolMessage{
 	/// <summary>
 		/// Private variale for attribute OptionalTCRI_ExecuteTestCode 
 		/// </summary>
-		private NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_ExecuteTestCode m_OptionalTCRI_ExecuteTestCode;
+		private NORRIRA.Decoder.Messages.BraneNia.IeTCRI_ExecuteTestCode m_OptionalTCRI_ExecuteTestCode;
 #endregion  
 		/// <summary>
 		/// Public attribute (Optional)(IeTCRI_ExecuteTestCode) OptionalTCRI_ExecuteTestCode. 
 		/// </summary>
-		public NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_ExecuteTestCode OptionalTCRI_ExecuteTestCode
+		public NORRIRA.Decoder.Messages.BraneNia.IeTCRI_ExecuteTestCode OptionalTCRI_ExecuteTestCode
 		{
 			get{return m_OptionalTCRI_ExecuteTestCode;}
 			internal set{m_OptionalTCRI_ExecuteTestCode = value;}
@@ -140,12 +140,12 @@ public class TvpCommandReq : TvpIoProtocolMessage{
 	/// <summary>
 		/// Private variale for attribute OptionalTCRI_GetSoftwareVersion 
 		/// </summary>
-		private NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_GetSoftwareVersion m_OptionalTCRI_GetSoftwareVersion;
+		private NORRIRA.Decoder.Messages.BraneNia.IeTCRI_GetSoftwareVersion m_OptionalTCRI_GetSoftwareVersion;
 #endregion  
 		/// <summary>
 		/// Public attribute (Optional)(IeTCRI_GetSoftwareVersion) OptionalTCRI_GetSoftwareVersion. 
 		/// </summary>
-		public NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_GetSoftwareVersion OptionalTCRI_GetSoftwareVersion
+		public NORRIRA.Decoder.Messages.BraneNia.IeTCRI_GetSoftwareVersion OptionalTCRI_GetSoftwareVersion
 		{
 			get{return m_OptionalTCRI_GetSoftwareVersion;}
 			internal set{m_OptionalTCRI_GetSoftwareVersion = value;}
@@ -155,12 +155,12 @@ public class TvpCommandReq : TvpIoProtocolMessage{
 	/// <summary>
 		/// Private variale for attribute OptionalTCRI_GetTestCodeVersion 
 		/// </summary>
-		private NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_GetTestCodeVersion m_OptionalTCRI_GetTestCodeVersion;
+		private NORRIRA.Decoder.Messages.BraneNia.IeTCRI_GetTestCodeVersion m_OptionalTCRI_GetTestCodeVersion;
 #endregion  
 		/// <summary>
 		/// Public attribute (Optional)(IeTCRI_GetTestCodeVersion) OptionalTCRI_GetTestCodeVersion. 
 		/// </summary>
-		public NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_GetTestCodeVersion OptionalTCRI_GetTestCodeVersion
+		public NORRIRA.Decoder.Messages.BraneNia.IeTCRI_GetTestCodeVersion OptionalTCRI_GetTestCodeVersion
 		{
 			get{return m_OptionalTCRI_GetTestCodeVersion;}
 			internal set{m_OptionalTCRI_GetTestCodeVersion = value;}
@@ -170,12 +170,12 @@ public class TvpCommandReq : TvpIoProtocolMessage{
 	/// <summary>
 		/// Private variale for attribute OptionalTCRI_Cleanup 
 		/// </summary>
-		private NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_Cleanup m_OptionalTCRI_Cleanup;
+		private NORRIRA.Decoder.Messages.BraneNia.IeTCRI_Cleanup m_OptionalTCRI_Cleanup;
 #endregion  
 		/// <summary>
 		/// Public attribute (Optional)(IeTCRI_Cleanup) OptionalTCRI_Cleanup. 
 		/// </summary>
-		public NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_Cleanup OptionalTCRI_Cleanup
+		public NORRIRA.Decoder.Messages.BraneNia.IeTCRI_Cleanup OptionalTCRI_Cleanup
 		{
 			get{return m_OptionalTCRI_Cleanup;}
 			internal set{m_OptionalTCRI_Cleanup = value;}
@@ -185,12 +185,12 @@ public class TvpCommandReq : TvpIoProtocolMessage{
 	/// <summary>
 		/// Private variale for attribute OptionalTCRI_SetTimeStampType 
 		/// </summary>
-		private NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_SetTimeStampType m_OptionalTCRI_SetTimeStampType;
+		private NORRIRA.Decoder.Messages.BraneNia.IeTCRI_SetTimeStampType m_OptionalTCRI_SetTimeStampType;
 #endregion  
 		/// <summary>
 		/// Public attribute (Optional)(IeTCRI_SetTimeStampType) OptionalTCRI_SetTimeStampType. 
 		/// </summary>
-		public NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_SetTimeStampType OptionalTCRI_SetTimeStampType
+		public NORRIRA.Decoder.Messages.BraneNia.IeTCRI_SetTimeStampType OptionalTCRI_SetTimeStampType
 		{
 			get{return m_OptionalTCRI_SetTimeStampType;}
 			internal set{m_OptionalTCRI_SetTimeStampType = value;}
@@ -200,12 +200,12 @@ public class TvpCommandReq : TvpIoProtocolMessage{
 	/// <summary>
 		/// Private variale for attribute OptionalTCRI_GetTimeStampType 
 		/// </summary>
-		private NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_GetTimeStampType m_OptionalTCRI_GetTimeStampType;
+		private NORRIRA.Decoder.Messages.BraneNia.IeTCRI_GetTimeStampType m_OptionalTCRI_GetTimeStampType;
 #endregion  
 		/// <summary>
 		/// Public attribute (Optional)(IeTCRI_GetTimeStampType) OptionalTCRI_GetTimeStampType. 
 		/// </summary>
-		public NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_GetTimeStampType OptionalTCRI_GetTimeStampType
+		public NORRIRA.Decoder.Messages.BraneNia.IeTCRI_GetTimeStampType OptionalTCRI_GetTimeStampType
 		{
 			get{return m_OptionalTCRI_GetTimeStampType;}
 			internal set{m_OptionalTCRI_GetTimeStampType = value;}
@@ -216,12 +216,12 @@ public class TvpCommandReq : TvpIoProtocolMessage{
 	/// <summary>
 		/// Private variale for attribute OptionalTCRI_Licensing 
 		/// </summary>
-		private NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_Licensing m_OptionalTCRI_Licensing;
+		private NORRIRA.Decoder.Messages.BraneNia.IeTCRI_Licensing m_OptionalTCRI_Licensing;
 #endregion  
 		/// <summary>
 		/// Public attribute (Optional)(IeTCRI_Licensing) OptionalTCRI_Licensing. 
 		/// </summary>
-		public NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_Licensing OptionalTCRI_Licensing
+		public NORRIRA.Decoder.Messages.BraneNia.IeTCRI_Licensing OptionalTCRI_Licensing
 		{
 			get{return m_OptionalTCRI_Licensing;}
 			internal set{m_OptionalTCRI_Licensing = value;}
@@ -231,12 +231,12 @@ public class TvpCommandReq : TvpIoProtocolMessage{
 	/// <summary>
 		/// Private variale for attribute OptionalTCRI_Authentication 
 		/// </summary>
-		private NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_Authentication m_OptionalTCRI_Authentication;
+		private NORRIRA.Decoder.Messages.BraneNia.IeTCRI_Authentication m_OptionalTCRI_Authentication;
 #endregion  
 		/// <summary>
 		/// Public attribute (Optional)(IeTCRI_Authentication) OptionalTCRI_Authentication. 
 		/// </summary>
-		public NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_Authentication OptionalTCRI_Authentication
+		public NORRIRA.Decoder.Messages.BraneNia.IeTCRI_Authentication OptionalTCRI_Authentication
 		{
 			get{return m_OptionalTCRI_Authentication;}
 			internal set{m_OptionalTCRI_Authentication = value;}
@@ -246,12 +246,12 @@ public class TvpCommandReq : TvpIoProtocolMessage{
 	/// <summary>
 		/// Private variale for attribute OptionalTCRI_SetTvpPacking 
 		/// </summary>
-		private NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_SetTvpPacking m_OptionalTCRI_SetTvpPacking;
+		private NORRIRA.Decoder.Messages.BraneNia.IeTCRI_SetTvpPacking m_OptionalTCRI_SetTvpPacking;
 #endregion  
 		/// <summary>
 		/// Public attribute (Optional)(IeTCRI_SetTvpPacking) OptionalTCRI_SetTvpPacking. 
 		/// </summary>
-		public NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_SetTvpPacking OptionalTCRI_SetTvpPacking
+		public NORRIRA.Decoder.Messages.BraneNia.IeTCRI_SetTvpPacking OptionalTCRI_SetTvpPacking
 		{
 			get{return m_OptionalTCRI_SetTvpPacking;}
 			internal set{m_OptionalTCRI_SetTvpPacking = value;}
@@ -261,12 +261,12 @@ public class TvpCommandReq : TvpIoProtocolMessage{
 	/// <summary>
 		/// Private variale for attribute OptionalTCRI_PkiActivateSession 
 		/// </summary>
-		private NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_PkiActivateSession m_OptionalTCRI_PkiActivateSession;
+		private NORRIRA.Decoder.Messages.BraneNia.IeTCRI_PkiActivateSession m_OptionalTCRI_PkiActivateSession;
 #endregion  
 		/// <summary>
 		/// Public attribute (Optional)(IeTCRI_PkiActivateSession) OptionalTCRI_PkiActivateSession. 
 		/// </summary>
-		public NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_PkiActivateSession OptionalTCRI_PkiActivateSession
+		public NORRIRA.Decoder.Messages.BraneNia.IeTCRI_PkiActivateSession OptionalTCRI_PkiActivateSession
 		{
 			get{return m_OptionalTCRI_PkiActivateSession;}
 			internal set{m_OptionalTCRI_PkiActivateSession = value;}
@@ -276,12 +276,12 @@ public class TvpCommandReq : TvpIoProtocolMessage{
 	/// <summary>
 		/// Private variale for attribute OptionalTCRI_PkiAuthentication 
 		/// </summary>
-		private NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_PkiAuthentication m_OptionalTCRI_PkiAuthentication;
+		private NORRIRA.Decoder.Messages.BraneNia.IeTCRI_PkiAuthentication m_OptionalTCRI_PkiAuthentication;
 #endregion  
 		/// <summary>
 		/// Public attribute (Optional)(IeTCRI_PkiAuthentication) OptionalTCRI_PkiAuthentication. 
 		/// </summary>
-		public NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_PkiAuthentication OptionalTCRI_PkiAuthentication
+		public NORRIRA.Decoder.Messages.BraneNia.IeTCRI_PkiAuthentication OptionalTCRI_PkiAuthentication
 		{
 			get{return m_OptionalTCRI_PkiAuthentication;}
 			internal set{m_OptionalTCRI_PkiAuthentication = value;}
@@ -291,12 +291,12 @@ public class TvpCommandReq : TvpIoProtocolMessage{
 	/// <summary>
 		/// Private variale for attribute OptionalTCRI_PkiEndSession 
 		/// </summary>
-		private NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_PkiEndSession m_OptionalTCRI_PkiEndSession;
+		private NORRIRA.Decoder.Messages.BraneNia.IeTCRI_PkiEndSession m_OptionalTCRI_PkiEndSession;
 #endregion  
 		/// <summary>
 		/// Public attribute (Optional)(IeTCRI_PkiEndSession) OptionalTCRI_PkiEndSession. 
 		/// </summary>
-		public NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_PkiEndSession OptionalTCRI_PkiEndSession
+		public NORRIRA.Decoder.Messages.BraneNia.IeTCRI_PkiEndSession OptionalTCRI_PkiEndSession
 		{
 			get{return m_OptionalTCRI_PkiEndSession;}
 			internal set{m_OptionalTCRI_PkiEndSession = value;}
@@ -332,77 +332,77 @@ protected internal override void DecodeMessage(
 	switch(TvpCommandReqIdType)
 	{
 		case 0:
-			 NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_GetProbeMode cond0_0 = new NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_GetProbeMode();
+			 NORRIRA.Decoder.Messages.BraneNia.IeTCRI_GetProbeMode cond0_0 = new NORRIRA.Decoder.Messages.BraneNia.IeTCRI_GetProbeMode();
 			cond0_0.Decode(frame, cursor, context);
 			OptionalTCRI_GetProbeMode = cond0_0;
 			break;
 		case 1:
-			 NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_SetProbeMode cond1_1 = new NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_SetProbeMode();
+			 NORRIRA.Decoder.Messages.BraneNia.IeTCRI_SetProbeMode cond1_1 = new NORRIRA.Decoder.Messages.BraneNia.IeTCRI_SetProbeMode();
 			cond1_1.Decode(frame, cursor, context);
 			OptionalTCRI_SetProbeMode = cond1_1;
 			break;
 		case 2:
-			 NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_SetDriverConfiguration cond2_2 = new NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_SetDriverConfiguration();
+			 NORRIRA.Decoder.Messages.BraneNia.IeTCRI_SetDriverConfiguration cond2_2 = new NORRIRA.Decoder.Messages.BraneNia.IeTCRI_SetDriverConfiguration();
 			cond2_2.Decode(frame, cursor, context);
 			OptionalTCRI_SetDriverConfiguration = cond2_2;
 			break;
 		case 3:
-			 NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_ExecuteTestCode cond3_3 = new NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_ExecuteTestCode();
+			 NORRIRA.Decoder.Messages.BraneNia.IeTCRI_ExecuteTestCode cond3_3 = new NORRIRA.Decoder.Messages.BraneNia.IeTCRI_ExecuteTestCode();
 			cond3_3.Decode(frame, cursor, context);
 			OptionalTCRI_ExecuteTestCode = cond3_3;
 			break;
 		case 4:
-			 NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_GetSoftwareVersion cond4_4 = new NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_GetSoftwareVersion();
+			 NORRIRA.Decoder.Messages.BraneNia.IeTCRI_GetSoftwareVersion cond4_4 = new NORRIRA.Decoder.Messages.BraneNia.IeTCRI_GetSoftwareVersion();
 			cond4_4.Decode(frame, cursor, context);
 			OptionalTCRI_GetSoftwareVersion = cond4_4;
 			break;
 		case 5:
-			 NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_GetTestCodeVersion cond5_5 = new NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_GetTestCodeVersion();
+			 NORRIRA.Decoder.Messages.BraneNia.IeTCRI_GetTestCodeVersion cond5_5 = new NORRIRA.Decoder.Messages.BraneNia.IeTCRI_GetTestCodeVersion();
 			cond5_5.Decode(frame, cursor, context);
 			OptionalTCRI_GetTestCodeVersion = cond5_5;
 			break;
 		case 6:
-			 NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_Cleanup cond6_6 = new NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_Cleanup();
+			 NORRIRA.Decoder.Messages.BraneNia.IeTCRI_Cleanup cond6_6 = new NORRIRA.Decoder.Messages.BraneNia.IeTCRI_Cleanup();
 			cond6_6.Decode(frame, cursor, context);
 			OptionalTCRI_Cleanup = cond6_6;
 			break;
 		case 7:
-			 NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_SetTimeStampType cond7_7 = new NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_SetTimeStampType();
+			 NORRIRA.Decoder.Messages.BraneNia.IeTCRI_SetTimeStampType cond7_7 = new NORRIRA.Decoder.Messages.BraneNia.IeTCRI_SetTimeStampType();
 			cond7_7.Decode(frame, cursor, context);
 			OptionalTCRI_SetTimeStampType = cond7_7;
 			break;
 		case 8:
-			 NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_GetTimeStampType cond8_8 = new NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_GetTimeStampType();
+			 NORRIRA.Decoder.Messages.BraneNia.IeTCRI_GetTimeStampType cond8_8 = new NORRIRA.Decoder.Messages.BraneNia.IeTCRI_GetTimeStampType();
 			cond8_8.Decode(frame, cursor, context);
 			OptionalTCRI_GetTimeStampType = cond8_8;
 			break;
 		case 9:
-			 NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_Licensing cond9_9 = new NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_Licensing();
+			 NORRIRA.Decoder.Messages.BraneNia.IeTCRI_Licensing cond9_9 = new NORRIRA.Decoder.Messages.BraneNia.IeTCRI_Licensing();
 			cond9_9.Decode(frame, cursor, context);
 			OptionalTCRI_Licensing = cond9_9;
 			break;
 		case 10:
-			 NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_Authentication cond10_10 = new NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_Authentication();
+			 NORRIRA.Decoder.Messages.BraneNia.IeTCRI_Authentication cond10_10 = new NORRIRA.Decoder.Messages.BraneNia.IeTCRI_Authentication();
 			cond10_10.Decode(frame, cursor, context);
 			OptionalTCRI_Authentication = cond10_10;
 			break;
 		case 11:
-			 NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_SetTvpPacking cond11_11 = new NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_SetTvpPacking();
+			 NORRIRA.Decoder.Messages.BraneNia.IeTCRI_SetTvpPacking cond11_11 = new NORRIRA.Decoder.Messages.BraneNia.IeTCRI_SetTvpPacking();
 			cond11_11.Decode(frame, cursor, context);
 			OptionalTCRI_SetTvpPacking = cond11_11;
 			break;
 		case 12:
-			 NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_PkiActivateSession cond12_12 = new NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_PkiActivateSession();
+			 NORRIRA.Decoder.Messages.BraneNia.IeTCRI_PkiActivateSession cond12_12 = new NORRIRA.Decoder.Messages.BraneNia.IeTCRI_PkiActivateSession();
 			cond12_12.Decode(frame, cursor, context);
 			OptionalTCRI_PkiActivateSession = cond12_12;
 			break;
 		case 13:
-			 NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_PkiAuthentication cond13_13 = new NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_PkiAuthentication();
+			 NORRIRA.Decoder.Messages.BraneNia.IeTCRI_PkiAuthentication cond13_13 = new NORRIRA.Decoder.Messages.BraneNia.IeTCRI_PkiAuthentication();
 			cond13_13.Decode(frame, cursor, context);
 			OptionalTCRI_PkiAuthentication = cond13_13;
 			break;
 		case 14:
-			 NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_PkiEndSession cond14_14 = new NORRIRA.Decoder.Messages.SonyEricsson.IeTCRI_PkiEndSession();
+			 NORRIRA.Decoder.Messages.BraneNia.IeTCRI_PkiEndSession cond14_14 = new NORRIRA.Decoder.Messages.BraneNia.IeTCRI_PkiEndSession();
 			cond14_14.Decode(frame, cursor, context);
 			OptionalTCRI_PkiEndSession = cond14_14;
 			break;

@@ -9,7 +9,7 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 
-namespace NORRIRA.Decoder.Messages.SonyEricsson
+namespace NORRIRA.Decoder.Messages.BraneNia
 {
     /// <summary>
     /// MAC Transport Channel Description Message

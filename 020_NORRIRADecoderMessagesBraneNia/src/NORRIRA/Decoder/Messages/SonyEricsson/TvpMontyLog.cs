@@ -20,7 +20,7 @@ using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.L3Eps;  
 using NORRIRA.Decoder.Messages.Internal;
 
-namespace NORRIRA.Decoder.Messages.SonyEricsson{
+namespace NORRIRA.Decoder.Messages.BraneNia{
 [ParentMessage(9, typeof(TvpIoProtocolMessage))]
 [Message((NORRIRA.IdentityRepository.MessageIdentity)8484)]
 [DisplayName("Monty Log")]
@@ -29,11 +29,11 @@ namespace NORRIRA.Decoder.Messages.SonyEricsson{
 public class TvpMontyLog : TvpIoProtocolMessage{
 	protected static NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
 	{
-		return NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof(NORRIRA.Decoder.Messages.SonyEricsson.TvpMontyLog));
+		return NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof(NORRIRA.Decoder.Messages.BraneNia.TvpMontyLog));
 	}
 	protected static NORRIRA.DataModel.Message CreateMessage(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data)
 	{
-		return new NORRIRA.Decoder.Messages.SonyEricsson.TvpMontyLog(identity, data);
+		return new NORRIRA.Decoder.Messages.BraneNia.TvpMontyLog(identity, data);
 	}
 	protected TvpMontyLog(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data):base(identity, data)
 	{
@@ -72,12 +72,12 @@ public class TvpMontyLog : TvpIoProtocolMessage{
 	/// <summary>
 		/// Private variale for attribute Optionalenter 
 		/// </summary>
-		private NORRIRA.Decoder.Messages.SonyEricsson.IeMontyServiceType m_Optionalenter;
+		private NORRIRA.Decoder.Messages.BraneNia.IeMontyServiceType m_Optionalenter;
 #endregion  
 		/// <summary>
 		/// Public attribute (Optional)(IeMontyServiceType) Optionalenter. 
 		/// </summary>
-		public NORRIRA.Decoder.Messages.SonyEricsson.IeMontyServiceType Optionalenter
+		public NORRIRA.Decoder.Messages.BraneNia.IeMontyServiceType Optionalenter
 		{
 			get{return m_Optionalenter;}
 			internal set{m_Optionalenter = value;}
@@ -87,12 +87,12 @@ public class TvpMontyLog : TvpIoProtocolMessage{
 	/// <summary>
 		/// Private variale for attribute Optionalexit 
 		/// </summary>
-		private NORRIRA.Decoder.Messages.SonyEricsson.IeMontyServiceType m_Optionalexit;
+		private NORRIRA.Decoder.Messages.BraneNia.IeMontyServiceType m_Optionalexit;
 #endregion  
 		/// <summary>
 		/// Public attribute (Optional)(IeMontyServiceType) Optionalexit. 
 		/// </summary>
-		public NORRIRA.Decoder.Messages.SonyEricsson.IeMontyServiceType Optionalexit
+		public NORRIRA.Decoder.Messages.BraneNia.IeMontyServiceType Optionalexit
 		{
 			get{return m_Optionalexit;}
 			internal set{m_Optionalexit = value;}
@@ -102,12 +102,12 @@ public class TvpMontyLog : TvpIoProtocolMessage{
 	/// <summary>
 		/// Private variale for attribute OptionalmontyString 
 		/// </summary>
-		private NORRIRA.Decoder.Messages.SonyEricsson.IeMontyStringType m_OptionalmontyString;
+		private NORRIRA.Decoder.Messages.BraneNia.IeMontyStringType m_OptionalmontyString;
 #endregion  
 		/// <summary>
 		/// Public attribute (Optional)(IeMontyStringType) OptionalmontyString. 
 		/// </summary>
-		public NORRIRA.Decoder.Messages.SonyEricsson.IeMontyStringType OptionalmontyString
+		public NORRIRA.Decoder.Messages.BraneNia.IeMontyStringType OptionalmontyString
 		{
 			get{return m_OptionalmontyString;}
 			internal set{m_OptionalmontyString = value;}
@@ -124,17 +124,17 @@ protected internal override void DecodeMessage(
 	switch(ServiceType)
 	{
 		case 256:
-			 NORRIRA.Decoder.Messages.SonyEricsson.IeMontyServiceType cond0_0 = new NORRIRA.Decoder.Messages.SonyEricsson.IeMontyServiceType();
+			 NORRIRA.Decoder.Messages.BraneNia.IeMontyServiceType cond0_0 = new NORRIRA.Decoder.Messages.BraneNia.IeMontyServiceType();
 			cond0_0.Decode(frame, cursor, context);
 			Optionalenter = cond0_0;
 			break;
 		case 257:
-			 NORRIRA.Decoder.Messages.SonyEricsson.IeMontyServiceType cond1_1 = new NORRIRA.Decoder.Messages.SonyEricsson.IeMontyServiceType();
+			 NORRIRA.Decoder.Messages.BraneNia.IeMontyServiceType cond1_1 = new NORRIRA.Decoder.Messages.BraneNia.IeMontyServiceType();
 			cond1_1.Decode(frame, cursor, context);
 			Optionalexit = cond1_1;
 			break;
 		case 512:
-			 NORRIRA.Decoder.Messages.SonyEricsson.IeMontyStringType cond2_2 = new NORRIRA.Decoder.Messages.SonyEricsson.IeMontyStringType();
+			 NORRIRA.Decoder.Messages.BraneNia.IeMontyStringType cond2_2 = new NORRIRA.Decoder.Messages.BraneNia.IeMontyStringType();
 			cond2_2.Decode(frame, cursor, context);
 			OptionalmontyString = cond2_2;
 			break;

@@ -4,10 +4,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.Configuration;
 using NORRIRA.Core;
 using NORRIRA.Core.Serialization;
-using NORRIRA.Core.Interfaces.Serialization;
-using NORRIRA.Core.Config;
-using NORRIRA.Business.Service;
-using NORRIRA.Business.Components;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
@@ -20,7 +16,7 @@ using NORRIRA.Decoder.Messages.L3Eps;
 
 
 
-namespace NORRIRA.Decoder.Messages.SonyEricsson
+namespace NORRIRA.Decoder.Messages.BraneNia
 {
     /// <summary>
     /// MM Protocol Streaming And MTV State
@@ -30,9 +26,9 @@ namespace NORRIRA.Decoder.Messages.SonyEricsson
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     
     [Message((MessageIdentity)21510)]    
-    [ParentMessageAttribute(953, typeof(NORRIRA.Decoder.Messages.SonyEricsson.TvpMessage))]     
+    [ParentMessageAttribute(953, typeof(NORRIRA.Decoder.Messages.BraneNia.TvpMessage))]     
     [MessagePath("Debug;Mode Reports;Sony Ericsson;Multimedia")]     
-    public partial class TvpPMmProtocolStreamingAndMtvState: NORRIRA.Decoder.Messages.SonyEricsson.TvpMessage
+    public partial class TvpPMmProtocolStreamingAndMtvState: NORRIRA.Decoder.Messages.BraneNia.TvpMessage
     {  
         public override bool Internal
         {

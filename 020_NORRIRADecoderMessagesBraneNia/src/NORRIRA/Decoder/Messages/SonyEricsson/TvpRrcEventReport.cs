@@ -10,7 +10,7 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 
-namespace NORRIRA.Decoder.Messages.SonyEricsson
+namespace NORRIRA.Decoder.Messages.BraneNia
 {
 	/// <summary>
 	/// Sony Ericsson Proprietary Message containing the report of RRC events

@@ -4,10 +4,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.Configuration;
 using NORRIRA.Core;
 using NORRIRA.Core.Serialization;
-using NORRIRA.Core.Interfaces.Serialization;
-using NORRIRA.Core.Config;
-using NORRIRA.Business.Service;
-using NORRIRA.Business.Components;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
@@ -20,7 +16,7 @@ using NORRIRA.Decoder.Messages.L3Eps;
 
 
 
-namespace NORRIRA.Decoder.Messages.SonyEricsson
+namespace NORRIRA.Decoder.Messages.BraneNia
 {
     /// <summary>
     /// RTP Information
@@ -30,8 +26,8 @@ namespace NORRIRA.Decoder.Messages.SonyEricsson
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     
     [Message((MessageIdentity)21541)]    
-    [ParentMessageAttribute(628, typeof(NORRIRA.Decoder.Messages.SonyEricsson.TvpMessage))]     
-    public partial class TvpRtpInformation: NORRIRA.Decoder.Messages.SonyEricsson.TvpMessage
+    [ParentMessageAttribute(628, typeof(NORRIRA.Decoder.Messages.BraneNia.TvpMessage))]     
+    public partial class TvpRtpInformation: NORRIRA.Decoder.Messages.BraneNia.TvpMessage
     {  
 
         protected static NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, MessageIdentificationContext context)

@@ -6,7 +6,7 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
-namespace NORRIRA.Decoder.Messages.Briberix
+namespace NORRIRA.Decoder.Messages.Drt
 {
     /// <summary>
     /// The AAS_DL_IE is the downlink AAS control structure, which allows mobile stations to perform downlink adaptive beamforming and adaptive modulation and to

@@ -8,7 +8,7 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
-namespace NORRIRA.Decoder.Messages.Briberix
+namespace NORRIRA.Decoder.Messages.Drt
 {
     /// <summary>
     /// The Dl-MAP information element (IE) for a HARQ DL burst acknowledgment (ACK).

@@ -6,7 +6,7 @@ using System.Collections.ObjectModel;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 
-namespace NORRIRA.Decoder.Messages.Briberix
+namespace NORRIRA.Decoder.Messages.Drt
 {
     
     /// <summary>

@@ -6,9 +6,8 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Messages.Utility;
 
-namespace NORRIRA.Decoder.Messages.Briberix
+namespace NORRIRA.Decoder.Messages.Drt
 {
     #region DL-MAP Matrix A&B data
 

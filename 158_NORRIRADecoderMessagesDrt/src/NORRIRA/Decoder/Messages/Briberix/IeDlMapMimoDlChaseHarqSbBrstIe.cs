@@ -8,9 +8,8 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Messages.Utility;
 
-namespace NORRIRA.Decoder.Messages.Briberix
+namespace NORRIRA.Decoder.Messages.Drt
 {
     #region DL-MAP MIMO DL Chase HARQ SB BRST-IE
 

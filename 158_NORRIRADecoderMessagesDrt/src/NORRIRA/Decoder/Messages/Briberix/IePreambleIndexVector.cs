@@ -9,7 +9,7 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
-namespace NORRIRA.Decoder.Messages.Briberix
+namespace NORRIRA.Decoder.Messages.Drt
 {
     /// <summary>
     /// IeType=35. Preambles indices from CDMA allocation IE so as MS knows the preambles of

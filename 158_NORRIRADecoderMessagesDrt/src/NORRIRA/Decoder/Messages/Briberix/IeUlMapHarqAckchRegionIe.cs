@@ -6,7 +6,7 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
-namespace NORRIRA.Decoder.Messages.Briberix
+namespace NORRIRA.Decoder.Messages.Drt
 {
     /// <summary>
     /// UL-MAP information element (IE) for a hybrid automatic repeat-request (HARQ) uplink acknowledgment (ACK) channel.

@@ -8,10 +8,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.ZalleRa;
-using NORRIRA.Decoder.Messages.SharedUtility.EMPSL;
 using NORRIRA.IdentityRepository;
-using DecoderChips = NORRIRA.DataModel.DecoderChips;
-using ValueFormat = NORRIRA.Decoder.Framework.MessageIdentification.ValueFormat;
 //Use Alias to allow safe change of language
 
 namespace NORRIRA.Decoder.Messages.ZalleRa
@@ -23,12 +20,12 @@ namespace NORRIRA.Decoder.Messages.ZalleRa
     /// <p/>
     /// </summary>
     [MessageAttribute(MessageIdentity.ZalleRaAgentAuthorizationVersion1Req)]
-    [ParentMessageAttribute(48, typeof(NORRIRA.Decoder.Messages.ZalleRa.ZalleRaCommandRequestMessage))]
+    [ParentMessageAttribute(48, typeof(HiSiliconCommandRequestMessage))]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [MessagePathAttribute("Debug;Mode Reports;ZalleRa")]
     [DisplayName("Agent Authorization Version 1 Request")]
     [Serializable()]
-    public class ZalleRaAgentAuthorizationVersion1Req : ZalleRaCommandRequestMessage
+    public class ZalleRaAgentAuthorizationVersion1Req : HiSiliconCommandRequestMessage
     {
         #region Event and Log Packet - For Internal Use Only
 
@@ -74,7 +71,7 @@ namespace NORRIRA.Decoder.Messages.ZalleRa
         /// contain the agent authorization information.
         /// </para>
         /// </summary>
-        public IeZalleRaAgentAuthorizationReqContent Content
+        public IeHiSiliconAgentAuthorizationReqContent Content
         {
             get{return content;}
             internal set{content = value;}
@@ -95,7 +92,7 @@ namespace NORRIRA.Decoder.Messages.ZalleRa
         protected internal override void DecodeMessage(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             base.DecodeMessage(frame, cursor, context);
-            IeZalleRaAgentAuthorizationReqContent content = new IeZalleRaAgentAuthorizationReqContent();
+            IeHiSiliconAgentAuthorizationReqContent content = new IeHiSiliconAgentAuthorizationReqContent();
             content.Decode(frame, cursor, context);
             Content = content;
         }
@@ -109,7 +106,7 @@ namespace NORRIRA.Decoder.Messages.ZalleRa
 
         #region Field
 
-        private IeZalleRaAgentAuthorizationReqContent content;
+        private IeHiSiliconAgentAuthorizationReqContent content;
 
         #endregion
 

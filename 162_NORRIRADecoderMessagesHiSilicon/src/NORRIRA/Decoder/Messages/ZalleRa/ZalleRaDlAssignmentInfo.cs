@@ -6,7 +6,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using System.Collections.ObjectModel;
-using NORRIRA.Decoder.Messages.Sip.IeGeneral;
 using NORRIRA.Decoder.Messages.Sip;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
@@ -18,10 +17,10 @@ namespace NORRIRA.Decoder.Messages.ZalleRa
     [Serializable]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Message(MessageIdentity.ZalleRaDlAssignmentInfo)]
-    [ParentMessage(780, typeof(ZalleRaReportedDataMessage))]
+    [ParentMessage(780, typeof(HiSiliconReportedDataMessage))]
     [MessagePath("Mode Reports;ZalleRa;LTE/TDS Status;LTE SingleMode Messages")]
     [DisplayName("DL Assignment Info")]
-    public class ZalleRaDlAssignmentInfo : ZalleRaReportedDataMessage
+    public class ZalleRaDlAssignmentInfo : HiSiliconReportedDataMessage
     {
         [Serializable]
         [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -8,10 +8,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.ZalleRa;
-using NORRIRA.Decoder.Messages.SharedUtility.EMPSL;
 using NORRIRA.IdentityRepository;
-using DecoderChips = NORRIRA.DataModel.DecoderChips;
-using ValueFormat = NORRIRA.Decoder.Framework.MessageIdentification.ValueFormat;
 //Use Alias to allow safe change of language
 
 namespace NORRIRA.Decoder.Messages.ZalleRa
@@ -23,12 +20,12 @@ namespace NORRIRA.Decoder.Messages.ZalleRa
     /// <p/>
     /// </summary>
     [MessageAttribute(MessageIdentity.ZalleRaGPRSStatusGASMEASReq)]
-    [ParentMessageAttribute(22340915, typeof(NORRIRA.Decoder.Messages.ZalleRa.ZalleRaCommandRequestMessage))]
+    [ParentMessageAttribute(22340915, typeof(HiSiliconCommandRequestMessage))]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("GPRS Status Gas Meas Request")]
     [MessagePathAttribute("Mode Reports;ZalleRa;GU Status;GSM Messages")]
     [Serializable()]
-    public class ZalleRaGPRSStatusGASMEASReq : ZalleRaCommandRequestMessage
+    public class ZalleRaGPRSStatusGASMEASReq : HiSiliconCommandRequestMessage
     {
 
         #region Event and Log Packet - For Internal Use Only

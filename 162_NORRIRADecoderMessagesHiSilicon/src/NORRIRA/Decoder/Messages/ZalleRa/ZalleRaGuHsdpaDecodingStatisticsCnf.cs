@@ -7,10 +7,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.ZalleRa;
-using NORRIRA.Decoder.Messages.SharedUtility.EMPSL;
 using NORRIRA.IdentityRepository;
-using DecoderChips = NORRIRA.DataModel.DecoderChips;
-using ValueFormat = NORRIRA.Decoder.Framework.MessageIdentification.ValueFormat;
 //Use Alias to allow safe change of language
 
 namespace NORRIRA.Decoder.Messages.ZalleRa
@@ -22,12 +19,12 @@ namespace NORRIRA.Decoder.Messages.ZalleRa
     /// <p/>
     /// </summary>
     [MessageAttribute(MessageIdentity.ZalleRaGuHsdpaDecodingStatisticsCnf)]
-    [ParentMessageAttribute(22344997, typeof(NORRIRA.Decoder.Messages.ZalleRa.ZalleRaCommandResponseMessage))]
+    [ParentMessageAttribute(22344997, typeof(HiSiliconCommandResponseMessage))]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("HSDPA Decoding Statistics Response")]
     [MessagePathAttribute("Mode Reports;ZalleRa;GU Status;WCDMA Messages")]
     [Serializable()]
-    public class ZalleRaGuHsdpaDecodingStatisticsCnf : ZalleRaCommandResponseMessage
+    public class ZalleRaGuHsdpaDecodingStatisticsCnf : HiSiliconCommandResponseMessage
     {
 
         #region Event and Log Packet - For Internal Use Only

@@ -7,10 +7,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.ZalleRa;
-using NORRIRA.Decoder.Messages.SharedUtility.EMPSL;
 using NORRIRA.IdentityRepository;
-using DecoderChips = NORRIRA.DataModel.DecoderChips;
-using ValueFormat = NORRIRA.Decoder.Framework.MessageIdentification.ValueFormat;
 //Use Alias to allow safe change of language
 
 namespace NORRIRA.Decoder.Messages.ZalleRa
@@ -21,12 +18,12 @@ namespace NORRIRA.Decoder.Messages.ZalleRa
     /// </p>
     /// </summary>
     [MessageAttribute(MessageIdentity.ZalleRaL2MacRaSucceed)]
-    [ParentMessageAttribute(66990, typeof(NORRIRA.Decoder.Messages.ZalleRa.ZalleRaReportedDataMessage))]
+    [ParentMessageAttribute(66990, typeof(HiSiliconReportedDataMessage))]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("L2 MAC Random Access Success")]
     [MessagePathAttribute("Mode Reports;ZalleRa;LTE/TDS Status;LTE Event Messages")]
     [Serializable()]
-    public class ZalleRaL2MacRaSucceed : ZalleRaReportedDataMessage
+    public class ZalleRaL2MacRaSucceed : HiSiliconReportedDataMessage
     {
 
         #region Event and Log Packet - For Internal Use Only

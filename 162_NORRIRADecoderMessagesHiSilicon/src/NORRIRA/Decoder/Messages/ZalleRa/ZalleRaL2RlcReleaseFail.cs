@@ -4,7 +4,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.Sip.IeGeneral;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
@@ -15,10 +14,10 @@ namespace NORRIRA.Decoder.Messages.ZalleRa
     [Serializable]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Message(MessageIdentity.ZalleRaL2RlcReleaseFail)]
-    [ParentMessage(66980, typeof(ZalleRaReportedDataMessage))]
+    [ParentMessage(66980, typeof(HiSiliconReportedDataMessage))]
     [MessagePath("Mode Reports;ZalleRa;LTE/TDS Status;LTE Event Messages")]
     [DisplayName("L2 RLC Release Fail")]
-    public class ZalleRaL2RlcReleaseFail : ZalleRaReportedDataMessage
+    public class ZalleRaL2RlcReleaseFail : HiSiliconReportedDataMessage
     {
 		#region Static Create Methods
 		

@@ -7,10 +7,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.ZalleRa;
-using NORRIRA.Decoder.Messages.SharedUtility.EMPSL;
 using NORRIRA.IdentityRepository;
-using DecoderChips = NORRIRA.DataModel.DecoderChips;
-using ValueFormat = NORRIRA.Decoder.Framework.MessageIdentification.ValueFormat;
 //Use Alias to allow safe change of language
 
 namespace NORRIRA.Decoder.Messages.ZalleRa
@@ -22,12 +19,12 @@ namespace NORRIRA.Decoder.Messages.ZalleRa
     /// <p/>
     /// </summary>
     [MessageAttribute(MessageIdentity.ZalleRaMacPuschInfo)]
-    [ParentMessageAttribute(4224, typeof(NORRIRA.Decoder.Messages.ZalleRa.ZalleRaReportedDataMessage))]
+    [ParentMessageAttribute(4224, typeof(HiSiliconReportedDataMessage))]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("MAC PUSCH Info")]
     [MessagePathAttribute("Mode Reports;ZalleRa;LTE/TDS Status;LTE SingleMode Messages")]
     [Serializable()]
-    public class ZalleRaMacPuschInfo : ZalleRaReportedDataMessage
+    public class ZalleRaMacPuschInfo : HiSiliconReportedDataMessage
     {
 
         #region Event and Log Packet - For Internal Use Only

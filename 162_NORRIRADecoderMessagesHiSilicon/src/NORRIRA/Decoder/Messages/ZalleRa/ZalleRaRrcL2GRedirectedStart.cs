@@ -7,10 +7,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.ZalleRa;
-using NORRIRA.Decoder.Messages.SharedUtility.EMPSL;
 using NORRIRA.IdentityRepository;
-using DecoderChips = NORRIRA.DataModel.DecoderChips;
-using ValueFormat = NORRIRA.Decoder.Framework.MessageIdentification.ValueFormat;
 //Use Alias to allow safe change of language
 
 namespace NORRIRA.Decoder.Messages.ZalleRa
@@ -28,12 +25,12 @@ namespace NORRIRA.Decoder.Messages.ZalleRa
     /// <p>This message is to 	report RRC LTE to GERAN Redirected Start. Create new message on 2015-05-15 for CRDA 111641. </p>
     /// </summary>
     [MessageAttribute(MessageIdentity.ZalleRaRrcL2GRedirectedStart)]
-    [ParentMessageAttribute(66875, typeof(NORRIRA.Decoder.Messages.ZalleRa.ZalleRaReportedDataMessage))]
+    [ParentMessageAttribute(66875, typeof(HiSiliconReportedDataMessage))]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("RRC LTE To GERAN Redirected Start")]
     [MessagePathAttribute("Mode Reports;ZalleRa;LTE/TDS Status;LTE Event Messages")]
     [Serializable()]
-    public class ZalleRaRrcL2GRedirectedStart : ZalleRaReportedDataMessage
+    public class ZalleRaRrcL2GRedirectedStart : HiSiliconReportedDataMessage
     {
 
         #region Event and Log Packet - For Internal Use Only

@@ -8,18 +8,16 @@ using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Messages.Sip.IeGeneral;
-using NORRIRA.Decoder.Messages.Sip.IeFields;
 
 namespace NORRIRA.Decoder.Messages.ZalleRa
 {
 	[Serializable]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[Message(MessageIdentity.ZalleRaTrrcOmEvtL2TReselectionSucceed)]
-	[ParentMessage(67872, typeof(ZalleRaReportedDataMessage))]
+	[ParentMessage(67872, typeof(HiSiliconReportedDataMessage))]
 	[MessagePath("Mode Reports;ZalleRa;LTE/TDS Status;TD-SCDMA Event Messages")]
 	[DisplayName("T-RRC Event L2 T Reselection Success")]
-	public class ZalleRaTrrcOmEvtL2TReselectionSucceed : ZalleRaReportedDataMessage
+	public class ZalleRaTrrcOmEvtL2TReselectionSucceed : HiSiliconReportedDataMessage
 	{
         #region Static Create Methods
 

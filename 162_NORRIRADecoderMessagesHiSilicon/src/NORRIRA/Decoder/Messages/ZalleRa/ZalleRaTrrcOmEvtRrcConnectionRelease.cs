@@ -7,10 +7,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.ZalleRa;
-using NORRIRA.Decoder.Messages.SharedUtility.EMPSL;
 using NORRIRA.IdentityRepository;
-using DecoderChips = NORRIRA.DataModel.DecoderChips;
-using ValueFormat = NORRIRA.Decoder.Framework.MessageIdentification.ValueFormat;
 //Use Alias to allow safe change of language
 
 namespace NORRIRA.Decoder.Messages.ZalleRa
@@ -21,12 +18,12 @@ namespace NORRIRA.Decoder.Messages.ZalleRa
     /// </p>
     /// </summary>
     [MessageAttribute(MessageIdentity.ZalleRaTrrcOmEvtRrcConnectionRelease)]
-    [ParentMessageAttribute(67851, typeof(NORRIRA.Decoder.Messages.ZalleRa.ZalleRaReportedDataMessage))]
+    [ParentMessageAttribute(67851, typeof(HiSiliconReportedDataMessage))]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("T-RRC Event RRC Connection Release")]
     [MessagePathAttribute("Mode Reports;ZalleRa;LTE/TDS Status;TD-SCDMA Event Messages")]
     [Serializable()]
-    public class ZalleRaTrrcOmEvtRrcConnectionRelease : ZalleRaReportedDataMessage
+    public class ZalleRaTrrcOmEvtRrcConnectionRelease : HiSiliconReportedDataMessage
     {
 
         #region Event and Log Packet - For Internal Use Only

@@ -1,0 +1,22 @@
+namespace NORRIRA.IdentityRepository
+{
+    /// <summary>
+    /// The Qualcomm message identities under the short names that the Qualcomm message, text and refinement parts (210,
+    /// 082, 352) use, cast to <see cref="MessageIdentity"/>; it stood nowhere. Written from 210's callers: each member is
+    /// the <see cref="MessageIdentity"/> of the message class it names. Qualcomm_Class is the one member 210 gives as a
+    /// log code (the parent value of the GSM L1 neighbour cell BCCH burst metrics, 0x5085 as 029's LogDictionary
+    /// enables it).
+    /// </summary>
+    public enum QualcommMessageIdentity
+    {
+        ImsStack_RtpRxFrameInfo = (int)MessageIdentity.QualcommQuavilorImsStackRtpRxFrameInfoMessage,
+        NorriraGsmCellCtrlSetResponse = (int)MessageIdentity.QualcommNorriraGsmCellCtrlSetResponse,
+        NorriraLteEarfcnCtrlSetRequest = (int)MessageIdentity.QualcommNorriraLteEarfcnCtrlSetRequest,
+        NorriraSpeechCodecGetRequest = (int)MessageIdentity.QualcommNorriraSpeechCodecGetRequest,
+        NorriraSpeechCodecSetResponse = (int)MessageIdentity.QualcommNorriraSpeechCodecSetResponse,
+        NorriraWcdmaBandCtrlGetResponse = (int)MessageIdentity.QualcommNorriraWcdmaBandCtrlGetResponse,
+        NorriraWcdmaCellCtrlGetRequest = (int)MessageIdentity.QualcommNorriraWcdmaCellCtrlGetRequest,
+        SecurityPassword = (int)MessageIdentity.QualcommSecurityPasswordResponse,
+        Qualcomm_Class = 0x5085,
+    }
+}

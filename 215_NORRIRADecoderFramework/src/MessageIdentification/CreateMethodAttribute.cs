@@ -1,0 +1,13 @@
+using System;
+
+namespace NORRIRA.Decoder.Framework.MessageIdentification
+{
+    /// <summary>
+    /// Marks a message's creation method (its static CreateMessage, which the message attribute binds by name).
+    /// Written from 137's PCTEL ICD messages, which mark theirs with it; it stood nowhere.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = false)]
+    public sealed class CreateMethodAttribute : Attribute
+    {
+    }
+}

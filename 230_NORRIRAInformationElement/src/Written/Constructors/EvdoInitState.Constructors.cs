@@ -1,0 +1,35 @@
+// Written: the constructors that the elements and descriptors of EvdoInitState.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EvdoInitState
+    {
+        public EvdoInitState(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(EvdoInitStateValue), EvdoInitStateDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EvdoInitState(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, EvdoInitStateValue value)
+            : base(value, EvdoInitStateDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class EvdoInitStateDescriptor
+    {
+        private EvdoInitStateDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

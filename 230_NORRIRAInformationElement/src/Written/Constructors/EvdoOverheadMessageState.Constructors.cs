@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of EvdoOverheadMessageState.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EvdoOverheadMessageState
+    {
+        public EvdoOverheadMessageState(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(EvdoOverheadMessageStateValue), EvdoOverheadMessageStateDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EvdoOverheadMessageState(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, EvdoOverheadMessageStateValue value)
+            : base(value, EvdoOverheadMessageStateDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}
