@@ -3,13 +3,9 @@ using System.Diagnostics.CodeAnalysis;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Utility;
 using NORRIRA.Decoder.Text.Quavilor.Tables;
-using NORRIRA.Decoder.Text.Scripting;
 using System;
 using NORRIRA.Decoder.Framework.Messages;
-using NORRIRA.Decoder.Text.Mapping;
-using NORRIRA.Decoder.Text.Velocity;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Quavilor;
 

@@ -2,15 +2,11 @@ using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Utility;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.Quavilor.Tables;
-using NORRIRA.Decoder.Text.Scripting;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Decoder.Messages.Quavilor;
-using NORRIRA.Decoder.Text.Mapping;
-using NORRIRA.Decoder.Text.Velocity;
 
 namespace NORRIRA.Decoder.Text.Quavilor
 {

@@ -6,14 +6,10 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Messages;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Utility;
 using NORRIRA.Decoder.Text.Quavilor.Tables;
-using NORRIRA.Decoder.Text.Scripting;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Quavilor;
 using System;
-using NORRIRA.Decoder.Text.Mapping;
-using NORRIRA.Decoder.Text.Velocity;
 
 namespace NORRIRA.Decoder.Text.Quavilor
 {

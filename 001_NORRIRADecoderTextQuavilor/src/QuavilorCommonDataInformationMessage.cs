@@ -6,13 +6,9 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Messages;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Utility;
 using NORRIRA.Decoder.Text.Quavilor.Tables;
-using NORRIRA.Decoder.Text.Scripting;
 using NORRIRA.IdentityRepository;
 using System;
-using NORRIRA.Decoder.Text.Mapping;
-using NORRIRA.Decoder.Text.Velocity;
 using NORRIRA.Decoder.Messages.Quavilor;
 
 namespace NORRIRA.Decoder.Text.Quavilor

@@ -1,11 +1,9 @@
 using System.ComponentModel;
 using System.Reflection;
 using System.CodeDom.Compiler;
-using NORRIRA.Decoder.Framework.DependencyInjection;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Quavilor;
-using NORRIRA.Decoder.Messages.Quavilor.GeneratedCode;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Text.Quavilor

@@ -4,14 +4,9 @@ using System.Reflection;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.DependencyInjection;
-using NORRIRA.Decoder.Framework.Events;
-using NORRIRA.Decoder.Framework.Events.Navigation;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Tooltips;
 using NORRIRA.Decoder.Messages.Quavilor;
-using NORRIRA.Decoder.Messages.Quavilor.GeneratedCode;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Text.Quavilor

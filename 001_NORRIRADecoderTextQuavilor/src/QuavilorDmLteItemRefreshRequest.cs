@@ -7,7 +7,6 @@ using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Serialization;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Quavilor;
 using NORRIRA.IdentityRepository;
@@ -16,9 +15,6 @@ using NORRIRA.Decoder.Messages.L3;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.CodeDom.Compiler;
-using NORRIRA.Decoder.Framework.Constraints;
-using NORRIRA.Decoder.Framework.Logging;
-using NORRIRA.Decoder.Framework.FileTypes.TmId;
 
 #endregion
 

@@ -39,7 +39,7 @@ namespace NORRIRA.Decoder.Text.Quavilor
         formatData.EndIE();
     formatData.AddField("MessageIdentifier", message.MsgId);
       formatData.AddField("MessageLength", message.Length);
-      formatData.BeginIE(IeAsciiString_8bit.FamilyName, IeAsciiString_8bit.GetValueText(message.TraceLog));
+      formatData.BeginIE(IeAsciiString_8bit.GetName(message.TraceLog), IeAsciiString_8bit.GetValueText(message.TraceLog));
       IeAsciiString_8bit.FormatIE(message.TraceLog, formatData, context);
       formatData.EndIE();
         }

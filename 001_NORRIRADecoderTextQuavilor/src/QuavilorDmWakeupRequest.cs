@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Reflection;
 using System.CodeDom.Compiler;
-using NORRIRA.Decoder.Framework.DependencyInjection;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Quavilor;

@@ -6,6 +6,8 @@ namespace NORRIRA.Decoder.Text.Quavilor
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
+    // NORRIRA.Decoder.Framework and its MessageIdentification hold a MessageAttribute too; a formatter's [Message] is Text's.
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.Quavilor;
     using NORRIRA.Decoder.Text.L3;
     using ID = NORRIRA.IdentityRepository.MessageIdentity;

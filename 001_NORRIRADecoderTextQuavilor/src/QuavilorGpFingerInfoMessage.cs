@@ -8,10 +8,10 @@ namespace NORRIRA.Decoder.Text.Quavilor
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Messages.Utility;
+    // NORRIRA.Decoder.Framework and its MessageIdentification hold a MessageAttribute too; a formatter's [Message] is Text's.
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Text.Internal;
-    using NORRIRA.Decoder.Text.SharedUtility.Timestamp;
     using NORRIRA.Decoder.Messages.Quavilor;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;

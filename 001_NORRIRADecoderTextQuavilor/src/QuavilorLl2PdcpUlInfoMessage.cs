@@ -8,7 +8,6 @@ namespace NORRIRA.Decoder.Text.Quavilor
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Text.Quavilor;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.IdentityRepository.Identities.Quavilor.SM000.LTE;
     using NORRIRA.IdentityRepository.Identities;
     using DataModel = NORRIRA.DataModel;
 

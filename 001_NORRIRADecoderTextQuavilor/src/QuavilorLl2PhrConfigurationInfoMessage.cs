@@ -10,7 +10,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using MessageUtil = NORRIRA.Decoder.Framework.Text.TextUtility;
-using IeUtil = NORRIRA.Decoder.Framework.Text.IeUtility;
 using Util = NORRIRA.Decoder.Framework.Text.TextUtility;
 
 namespace NORRIRA.Decoder.Text.Quavilor

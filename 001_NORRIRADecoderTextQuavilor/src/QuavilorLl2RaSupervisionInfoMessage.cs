@@ -8,6 +8,8 @@ namespace NORRIRA.Decoder.Text.Quavilor
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.Decoder.Framework.Text;
+	// NORRIRA.Decoder.Framework and its MessageIdentification hold a MessageAttribute too; a formatter's [Message] is Text's.
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 	using NORRIRA.Decoder.Text.Internal;
 	using NORRIRA.IdentityRepository;
 	

@@ -41,7 +41,7 @@ namespace NORRIRA.Decoder.Text.Quavilor
                 if (message.LcConfigs != null)
                 {
                     formatData.BeginArray("LC Configs", String.Empty);
-                    foreach (IeLcConfig info in message.LcConfigs)
+                    foreach (NORRIRA.Decoder.Messages.Quavilor.IeLcConfig info in message.LcConfigs)
                     {
                         formatData.BeginArrayItem(str);
                         formatData.BeginIE("LC Config", IeLcConfig.GetValueText(info));

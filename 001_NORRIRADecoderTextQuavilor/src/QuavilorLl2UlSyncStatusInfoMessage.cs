@@ -8,10 +8,8 @@ namespace NORRIRA.Decoder.Text.Quavilor
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Text.Quavilor;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.IdentityRepository.Identities.Quavilor.SM000.LTE;
     using NORRIRA.IdentityRepository.Identities;
     using DataModel = NORRIRA.DataModel;
-    using NORRIRA.IdentityRepository.Identities.Ucs;
 
     /// <summary>
     /// Decodes Quavilor LTE L2 UL Sync Status Info messages.

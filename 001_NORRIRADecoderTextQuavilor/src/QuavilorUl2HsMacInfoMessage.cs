@@ -3,9 +3,11 @@ namespace NORRIRA.Decoder.Text.Quavilor {
     using System.ComponentModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
+    // NORRIRA.Decoder.Framework and its MessageIdentification hold a MessageAttribute too; a formatter's [Message] is Text's.
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.Quavilor;
     using NORRIRA.IdentityRepository;
-    using C = NORRIRA.Decoder.Text.L3;
+    using C = NORRIRA.Decoder.Text.Quavilor.L3;
 
 
     [DisplayName("UL2 HS Mac Info Message")]

@@ -11,6 +11,8 @@ namespace NORRIRA.Decoder.Text.Quavilor
     using NORRIRA.Decoder.Messages.Quavilor;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
+    // NORRIRA.Decoder.Framework and its MessageIdentification hold a MessageAttribute too; a formatter's [Message] is Text's.
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Text;
     using NORRIRA.IdentityRepository;
     using NORRIRA.DataModel;

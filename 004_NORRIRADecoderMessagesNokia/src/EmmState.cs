@@ -18,5 +18,9 @@ namespace NORRIRA.Decoder.Messages.Nokia
 
         /// EMM-IDLE
         EmmIdle = 3,
+        // Names that 007's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        Registered_initiated = 4,
+        Registered_normal_service = 5,
+        Deregistered_initiated = 6,
     }
 }

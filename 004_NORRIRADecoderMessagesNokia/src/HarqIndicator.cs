@@ -9,5 +9,8 @@ namespace NORRIRA.Decoder.Messages.Nokia
     {
         Nack = 0,
         Ack  = 1,
+        // Names that 007's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        NewData = 2,
+        Retransmission = 3,
     }
 }

@@ -9,5 +9,8 @@ namespace NORRIRA.Decoder.Messages.Nokia
     {
         MacePduIsNotTransmittedInThisTti = 0,
         MacePduIsTransmittedInThisTti = 1,
+        // Names that 007's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        Not_required = 2,
+        Required = 3,
     }
 }

@@ -19,5 +19,18 @@ namespace NORRIRA.Decoder.Messages.Nokia
         AmrWb8p85                         = 0x09,
         AmrWb12p65                        = 0x0A,
         Invalid                           = 0x0B,
+        // Names that 007's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        AmrSid_Update = 12,
+        AmrSpeechMode0 = 13,
+        AmrSpeechMode1 = 14,
+        AmrSpeechMode2 = 15,
+        AmrSpeechMode3 = 16,
+        AmrSpeechMode4 = 17,
+        AmrSpeechMode5 = 18,
+        AmrSpeechMode6 = 19,
+        AmrSpeechMode7 = 20,
+        AmrSpeechMode8 = 21,
+        AmrSpeechMode9 = 22,
+        NoTransmission = 23,
     }
 }

@@ -19,5 +19,18 @@ namespace NORRIRA.Decoder.Messages.Nokia
         AmrWb8p85  = 0x09,
         AmrWb12p65 = 0x0A,
         Invalid    = 0x0B,
+        // Names that 007's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        UnspecifiedMode = 12,
+        PeriPredict = 13,
+        PeriNoPredict = 14,
+        SpeechGood = 15,
+        SpeechSidfirst = 16,
+        SpeechBad = 17,
+        SpeechSidupdate = 18,
+        SpeechSidbad = 19,
+        ErrorpropSpeech = 20,
+        ErrorpropPeriNopredict = 21,
+        ErrorpropPeriPredict = 22,
+        NoData = 23,
     }
 }

@@ -19,5 +19,19 @@ namespace NORRIRA.Decoder.Messages.Nokia
         AmrWb8p85  = 0x09,
         AmrWb12p65 = 0x0A,
         Invalid    = 0x0B,
+        // Names that 007's NokiaAmrMode8BitTable lists: the same codec modes by their rates; the three it names beyond
+        // them take numbers past the decoded ones (guess).
+        AMR_Mode_475 = Amr4p75,
+        AMR_Mode_515 = Amr5p15,
+        AMR_Mode_590 = Amr5p9,
+        AMR_Mode_670 = Amr6p7,
+        AMR_Mode_740 = Amr7p4,
+        AMR_Mode_795 = Amr7p95,
+        AMR_Mode_1020 = Amr10p2,
+        AMR_Mode_1220 = Amr12p2,
+        Undefined = Invalid,
+        AMR_Mode_1060 = 0x0C,
+        AMR_Mode_590_octet_aligned = 0x0D,
+        AMR_Mode_SID = 0x0E,
     }
 }

@@ -22,6 +22,9 @@ namespace NORRIRA.Decoder.Messages.Nokia
     {
         Normal = 0,
         Extended = 1,
+        // Names that 007's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        Fixed = 2,
+        Automatic = 3,
     }
 
     [Serializable]
@@ -42,6 +45,11 @@ namespace NORRIRA.Decoder.Messages.Nokia
         NoneCrcsDidNotMatch = 3,
         // The value of a selector not read yet (the HSUPA item's default); the 2-bit field never gives it (a guess).
         Empty = 4,
+        // Names that 007's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        Fast_BCCH_and_Slow_BCCH = 5,
+        Fast_BCCH_and_PCCCH = 6,
+        Slow_BCCH_and_PCCCH = 7,
+        Fast_BCCH_and_Slow_BCCH_and_PCCCH = 8,
     }
 
     [Serializable]
@@ -50,6 +58,9 @@ namespace NORRIRA.Decoder.Messages.Nokia
     {
         TheEdchChannelIsNotConnected = 0,
         TheEdchChannelIsConnected = 1,
+        // Names that 007's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        ChannelToSwitchOff = 2,
+        ChannelActive = 3,
     }
 
     [Serializable]
@@ -58,5 +69,8 @@ namespace NORRIRA.Decoder.Messages.Nokia
     {
         Tti2ms = 0,
         Tti10ms = 1,
+        // Names that 007's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        ms2 = 2,
+        ms10 = 3,
     }
 }

@@ -14,5 +14,13 @@ namespace NORRIRA.Decoder.Messages.Nokia
         TpcPucchRnti                      = 4,
         TpcPuschRnti                      = 5,
         TempCrnti                         = 6,
+        // Names that 007's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        C_Rnti = 7,
+        CellRadioNetworkTemporaryIdentifier = 8,
+        ControlChannelRequest_Rntai = 9,
+        FacchCsRecommendationNrXxx = 10,
+        FacchPsRecommendationNrXxx = 11,
+        NokiaScchResponseData = 12,
+        RandomAccessChannel_RachId = 13,
     }
 }

@@ -18,5 +18,14 @@ namespace NORRIRA.Decoder.Messages.Nokia
         Mode5 = 5,
         Mode6 = 6,
         Mode7 = 7,
+        // Names that 007's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        NoDiversity = 8,
+        DiversityDataDualStreamClosedLoop = 9,
+        DiversityDataSingleStreamClosedLoop = 10,
+        DiversityDataSingleStreamOpenLoop = 11,
+        DiversityVoiceDualStreamClosedLoop = 12,
+        DiversityVoiceSingleStreamClosedLoop = 13,
+        DiversityVoiceSingleStreamOpenLoop = 14,
+        UnknownTransmissionMode = 15,
     }
 }

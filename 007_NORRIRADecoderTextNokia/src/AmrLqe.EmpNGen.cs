@@ -21,8 +21,8 @@ namespace NORRIRA.Decoder.Text.Nokia
                                 formatData,
                                 context});
                 }
-                formatData.BeginIE("AMR Link Quality Estimation (RX_QUAL_ALL_x10)", Nokia.Ie.Field.Ieq10EncodingU16bit.GetValueText(message.AMR_LQE));
-                Nokia.Ie.Field.Ieq10EncodingU16bit.FormatIE(message.AMR_LQE, formatData, context);
+                formatData.BeginIE("AMR Link Quality Estimation (RX_QUAL_ALL_x10)", Ieq10EncodingU16bit.GetValueText(message.AMR_LQE));
+                Ieq10EncodingU16bit.FormatIE(message.AMR_LQE, formatData, context);
                 formatData.EndIE();
                 formatData.AddField("FER", message.FER);
             }

@@ -25,11 +25,11 @@ namespace NORRIRA.Decoder.Text.Nokia
                 formatData.AddField("Direction", string.Format("{0} ({1})", message.NokiaDirection, Nokia.Tables.NokiaDirectionTable.Lookup(message.NokiaDirection)));
                 if((message.OptionalNewCs != null))
                 {
-                    Nokia.Ie.NokiaCommon.Ie.IeNokiaCodingScheme_v2.FormatIE(message.OptionalNewCs, formatData, context);
+                    IeNokiaCodingScheme_v2.FormatIE(message.OptionalNewCs, formatData, context);
                 }
                 if((message.OptionalOldCs != null))
                 {
-                    Nokia.Ie.NokiaCommon.Ie.IeNokiaCodingScheme_v1.FormatIE(message.OptionalOldCs, formatData, context);
+                    IeNokiaCodingScheme_v1.FormatIE(message.OptionalOldCs, formatData, context);
                 }
             }
         }

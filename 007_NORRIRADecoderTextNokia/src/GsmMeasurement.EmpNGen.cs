@@ -21,8 +21,8 @@ namespace NORRIRA.Decoder.Text.Nokia
                                 formatData,
                                 context});
                 }
-                formatData.BeginIE(Nokia.Ie.NokiaCommon.Ie.IeMeasurementDataBlock.GetName(message.ServingCellMeasurementData), Nokia.Ie.NokiaCommon.Ie.IeMeasurementDataBlock.GetValueText(message.ServingCellMeasurementData));
-                Nokia.Ie.NokiaCommon.Ie.IeMeasurementDataBlock.FormatIE(message.ServingCellMeasurementData, formatData, context);
+                formatData.BeginIE(IeMeasurementDataBlock.GetName(message.ServingCellMeasurementData), IeMeasurementDataBlock.GetValueText(message.ServingCellMeasurementData));
+                IeMeasurementDataBlock.FormatIE(message.ServingCellMeasurementData, formatData, context);
                 formatData.EndIE();
             }
         }

@@ -22,7 +22,7 @@ namespace NORRIRA.Decoder.Text.Nokia
                                 context});
                 }
                 string outputString = string.Empty;
-                if((message.Optionalspare == true))
+                if((message.Optionalspare != null))
                 {
                     outputString = string.Empty;
                 }

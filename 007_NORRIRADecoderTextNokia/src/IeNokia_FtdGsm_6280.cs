@@ -6,8 +6,6 @@ namespace NORRIRA.Decoder.Text.Nokia
 	using NORRIRA.Decoder.Messages.Nokia;
 	using NORRIRA.Decoder.Text.SharedUtility;
 	using NORRIRA.Decoder.Text.L3;
-	using NORRIRA.Decoder.Text.L3.Gsm;
-	using NORRIRA.Decoder.Text.L3.Umts;
 	
 	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class IeNokia_FtdGsm_6280

@@ -1,7 +1,5 @@
 using System.Text;
-using NORRIRA.Decoder.Framework.Interop;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Text.Internal;
 using NORRIRA.Decoder.Messages.Nokia;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Text.SharedUtility;

@@ -19,7 +19,7 @@ namespace NORRIRA.Decoder.Text.Nokia
 		{
 			if (message.TryDecodeMessage())
 			{
-				MethodInfo method15 = TextUtility.GetFormatMessageMethod(((NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage)(new NORRIRA.Decoder.Messages.Nokia.NokiaGsmScanResult())).NamespaceName, Assembly.GetExecutingAssembly());
+				MethodInfo method15 = TextUtility.GetFormatMessageMethod(typeof(NORRIRA.Decoder.Messages.Nokia.NokiaGsmScanResult).Namespace, Assembly.GetExecutingAssembly());
 				if (null != method15)
 					method15.Invoke(null, new Object[] { message, formatData, context });
 				if (null != message.OptionalLE)

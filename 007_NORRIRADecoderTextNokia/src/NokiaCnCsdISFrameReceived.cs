@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Text.Nokia
     using System.Reflection;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Text.Internal;
     using DataModel=NORRIRA.DataModel;
     using Nokia=NORRIRA.Decoder.Messages.Nokia;

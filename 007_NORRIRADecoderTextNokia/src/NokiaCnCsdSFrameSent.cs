@@ -8,7 +8,6 @@ using NORRIRA.Decoder.Messages.Nokia;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Text;
-using NORRIRA.Decoder.Text.StringTable;
 
 namespace NORRIRA.Decoder.Text.Nokia
 {

@@ -3,15 +3,10 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 using System.Reflection;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.AdcInfo;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.Internal;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3.Common;
-using NORRIRA.Decoder.Messages.L3.InformationElement.CommonElement;
 using NORRIRA.Decoder.Messages.Nokia;
-using NORRIRA.Decoder.Text.L3.InformationElement.CommonElement;
-using NORRIRA.Decoder.Text.L3.InformationElement.GsmElement;
 using NI = NORRIRA.IdentityRepository.MessageIdentity;
 namespace NORRIRA.Decoder.Text.Nokia
 {

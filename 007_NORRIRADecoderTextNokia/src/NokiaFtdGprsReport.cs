@@ -626,7 +626,7 @@ namespace NORRIRA.Decoder.Text.Nokia
                 }
                 if (message.OptionalunhandledItems != null) 
                 {
-                    formatData.BeginIE(Framework.Text.TextConstants.UnhandledBlocks, IeNokiaUnhandledFtdBlockArray.GetValueText(message.OptionalunhandledItems));
+                    formatData.BeginIE(TextConstants.UnhandledBlocks, IeNokiaUnhandledFtdBlockArray.GetValueText(message.OptionalunhandledItems));
                     IeNokiaUnhandledFtdBlockArray.FormatIE(message.OptionalunhandledItems, formatData, context);
                     formatData.EndIE();
                 }

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Text.Nokia
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.Nokia;
     using NORRIRA.Decoder.Text.Nokia.Tables;
     using NORRIRA.IdentityRepository;

@@ -8,8 +8,6 @@ using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Text.Nokia.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Diagnostics;
-using NORRIRA.Reliability;
-using LOG = NORRIRA.Diagnostics.Log;
 
 namespace NORRIRA.Decoder.Text.Nokia
 {

@@ -8,7 +8,6 @@ using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.Nokia;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Text.SharedUtility;
-using NORRIRA.Decoder.Text.StringTable;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Text.Nokia

@@ -8,8 +8,6 @@ using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Text.Nokia.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Diagnostics;
-using NORRIRA.Reliability;
-using LOG = NORRIRA.Diagnostics.Log;
 
 namespace NORRIRA.Decoder.Text.Nokia
 {
@@ -37,7 +35,7 @@ namespace NORRIRA.Decoder.Text.Nokia
                 }
                 if (message.OptionalTimeslotAllocation != null)
                 {
-                    formatData.BeginArray("TS_Numbers");
+                    formatData.BeginArray("TS_Numbers", string.Empty);
                     foreach (var item in message.OptionalTimeslotAllocation)
                     {
                         uint element = item;

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Text.Nokia
     using System.Reflection;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Text.SharedUtility;

@@ -18,7 +18,7 @@ namespace NORRIRA.Decoder.Text.Nokia
         {
             if (message.TryDecodeMessage())
             {
-                MethodInfo method15 = TextUtility.GetFormatMessageMethod(((NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage)(new NORRIRA.Decoder.Messages.Nokia.NokiaGsmScanResult())).NamespaceName, Assembly.GetExecutingAssembly());
+                MethodInfo method15 = TextUtility.GetFormatMessageMethod(typeof(NORRIRA.Decoder.Messages.Nokia.NokiaGsmScanResult).Namespace, Assembly.GetExecutingAssembly());
                 if (null != method15)
                     method15.Invoke(null, new Object[] { message, formatData, context });
                 formatData.AddField("Band", message.band);
@@ -27,7 +27,7 @@ namespace NORRIRA.Decoder.Text.Nokia
                 if (null != message.ScannedCarrierData_ARRAY)
                 {
                     formatData.BeginArray("Scanned Carrier Data", String.Empty);
-                    foreach (IeScannedCarrierDataBlock item in message.ScannedCarrierData_ARRAY)
+                    foreach (NORRIRA.Decoder.Messages.Nokia.IeScannedCarrierDataBlock item in message.ScannedCarrierData_ARRAY)
                     {
                         formatData.BeginArrayItem(cap332);
                         formatData.BeginIE(IeScannedCarrierDataBlock.GetName(item), IeScannedCarrierDataBlock.GetValueText(item));

@@ -8,8 +8,8 @@ namespace NORRIRA.Decoder.Text.Nokia
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
-	using NORRIRA.Decoder.Framework.Utility;
 	using NORRIRA.Decoder.Framework.Text;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 	using NORRIRA.Decoder.Messages;
 	using NORRIRA.Decoder.Messages.Nokia;
 	using NORRIRA.Decoder.Messages.SharedUtility;

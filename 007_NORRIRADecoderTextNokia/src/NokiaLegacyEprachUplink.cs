@@ -3,11 +3,11 @@ namespace NORRIRA.Decoder.Text.Nokia
     using System.Diagnostics.CodeAnalysis;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.Nokia;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Formatting;
 
     /// <summary>
     /// NokiaLegacyEprachUplink

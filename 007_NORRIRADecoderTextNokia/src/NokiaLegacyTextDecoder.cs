@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Message;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using sharedItems = NORRIRA.Decoder.Framework.MessageIdentification.SharedMessageIdentities;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Nokia;
 using NORRIRA.Decoder.Text.Internal;

@@ -10,7 +10,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.ValueString;
 using NORRIRA.Decoder.Messages.Nokia;
 using NORRIRA.Decoder.Text.SharedUtility;
 

@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Text.Nokia
     using System.Reflection;
     using Decoder.Framework;
     using Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using Messages.Nokia;
 
     /// <summary>

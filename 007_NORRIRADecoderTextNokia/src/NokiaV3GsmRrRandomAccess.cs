@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Text.Nokia
     using DataModel;
     using Decoder.Framework;
     using Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using L3;
     using Messages.Nokia;
 

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Utility;
-using NORRIRA.Decoder.Framework.Data;
 using NORRIRA.Decoder.Messages.Nokia;
 using NORRIRA.Decoder.Text.Nokia.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
@@ -48,8 +46,8 @@ namespace NORRIRA.Decoder.Text.Nokia
 					foreach (NORRIRA.Decoder.Messages.Nokia.IeWcdmaHsDpcchFrame arrayItem in message.Frame_count_ARRAY)
 					{
 						formatData.BeginArrayItem(arrayItemName);
-						formatData.BeginIE(global::esnk4t.fgniardx(38088, 3540), NORRIRA.Decoder.Messages.Nokia.IeWcdmaHsDpcchFrame.GetValueText(arrayItem));
-						NORRIRA.Decoder.Messages.Nokia.IeWcdmaHsDpcchFrame.FormatIE(arrayItem, formatData, context);
+						formatData.BeginIE(global::esnk4t.fgniardx(38088, 3540), IeWcdmaHsDpcchFrame.GetValueText(arrayItem));
+						IeWcdmaHsDpcchFrame.FormatIE(arrayItem, formatData, context);
 						formatData.EndIE();
 						formatData.EndArrayItem();
 					}

@@ -19,7 +19,7 @@ namespace NORRIRA.Decoder.Text.Nokia
 		{
 			if (message.TryDecodeMessage())
 			{
-				MethodInfo method15 = TextUtility.GetFormatMessageMethod(((NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage)(new NORRIRA.Decoder.Messages.Nokia.NokiaGsmScanResult())).NamespaceName, Assembly.GetExecutingAssembly());
+				MethodInfo method15 = TextUtility.GetFormatMessageMethod(typeof(NORRIRA.Decoder.Messages.Nokia.NokiaGsmScanResult).Namespace, Assembly.GetExecutingAssembly());
 				if (null != method15)
 					method15.Invoke(null, new Object[] { message, formatData, context });
 				formatData.AddField("Status", message.Sub_frame_count);
@@ -28,7 +28,7 @@ namespace NORRIRA.Decoder.Text.Nokia
 				if (null != message.Sub_frame_count_ARRAY)
 				{
 					formatData.BeginArray("Status", String.Empty);
-					foreach (IeWcdmaHsScchSubFrame item in message.Sub_frame_count_ARRAY)
+					foreach (NORRIRA.Decoder.Messages.Nokia.IeWcdmaHsScchSubFrame item in message.Sub_frame_count_ARRAY)
 					{
 						formatData.BeginArrayItem(cap332);
 						formatData.BeginIE("SCCH", IeWcdmaHsScchSubFrame.GetValueText(item));

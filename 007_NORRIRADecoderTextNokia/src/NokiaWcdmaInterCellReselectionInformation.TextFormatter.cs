@@ -8,8 +8,6 @@ using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Text.Nokia.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Diagnostics;
-using NORRIRA.Reliability;
-using LOG = NORRIRA.Diagnostics.Log;
 
 namespace NORRIRA.Decoder.Text.Nokia
 {
@@ -36,7 +34,7 @@ namespace NORRIRA.Decoder.Text.Nokia
                 string name = string.Empty;
                 if (message.InterCellReselectionInformation != null)
                 {
-					formatData.BeginArray("RecommendedUS_Cells");
+					formatData.BeginArray("RecommendedUS_Cells", string.Empty);
                     foreach (var item in message.InterCellReselectionInformation)
                     {
                         formatData.BeginArrayItem(name);

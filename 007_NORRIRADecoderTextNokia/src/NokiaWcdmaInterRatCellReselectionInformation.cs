@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Text.Nokia
     using System.Reflection;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Text.SharedUtility;
@@ -33,7 +34,7 @@ namespace NORRIRA.Decoder.Text.Nokia
                     formatMessageManuallyMethodInfo.Invoke(null, new object[]{message, formatData, context});
                 }
 
-                formatData.AddField("sSearchRat", string.Format("{0}", message.sSearchRat.FormatInvalidValue(0x7F, "?")));
+                formatData.AddField("sSearchRat", string.Format("{0}", NORRIRA.Decoder.Text.SharedUtility.Utility.FormatInvalidValue(message.sSearchRat, 0x7F, "?")));
                 formatData.AddField("qHyst1", message.qHyst1);
                 String interRatCellReselectionInformation_ARRAY_index = string.Empty;
                 if (message.InterRatCellReselectionInformation != null)
@@ -42,11 +43,11 @@ namespace NORRIRA.Decoder.Text.Nokia
                     foreach (Messages.Nokia.NokiaWcdmaInterRatCellReselectionInformation.InterRatCellReselectionInformationElement InterRatCellReselectionInformation_Element in message.InterRatCellReselectionInformation)
                     {
                         formatData.BeginArrayItem(interRatCellReselectionInformation_ARRAY_index);
-                        formatData.AddField("bsic", string.Format("{0}", InterRatCellReselectionInformation_Element.Bsic.FormatInvalidValue(0xFFFF, "Not detected")));
+                        formatData.AddField("bsic", string.Format("{0}", NORRIRA.Decoder.Text.SharedUtility.Utility.FormatInvalidValue(InterRatCellReselectionInformation_Element.Bsic, 0xFFFF, "Not detected")));
                         formatData.AddField("arfcn", InterRatCellReselectionInformation_Element.Arfcn);
-                        formatData.AddField("qRxLevMin", string.Format("{0}", InterRatCellReselectionInformation_Element.qRxLevMin.FormatInvalidValue(0x7F, "?")));
+                        formatData.AddField("qRxLevMin", string.Format("{0}", NORRIRA.Decoder.Text.SharedUtility.Utility.FormatInvalidValue(InterRatCellReselectionInformation_Element.qRxLevMin, 0x7F, "?")));
                         formatData.AddField("qOffset1", InterRatCellReselectionInformation_Element.qOffset1);
-                        formatData.AddField("maxAllowedUlTxPower", string.Format("{0}", InterRatCellReselectionInformation_Element.maxAllowedUlTxPower.FormatInvalidValue(0x7F, "?")));
+                        formatData.AddField("maxAllowedUlTxPower", string.Format("{0}", NORRIRA.Decoder.Text.SharedUtility.Utility.FormatInvalidValue(InterRatCellReselectionInformation_Element.maxAllowedUlTxPower, 0x7F, "?")));
                         formatData.EndArrayItem();
                     }
                     formatData.EndArray();

@@ -7,7 +7,6 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Nokia;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Text.StringTable;
 using NORRIRA.Decoder.Text.Nokia.Tables;
 
 namespace NORRIRA.Decoder.Text.Nokia

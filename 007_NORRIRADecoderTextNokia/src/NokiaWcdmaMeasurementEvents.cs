@@ -226,26 +226,26 @@ namespace NORRIRA.Decoder.Text.Nokia
 				formatData.AddField("FrameNumber", message.FrameNumber);
 				formatData.AddField("SubFrameNumber", message.SubFrameNumber);
 				string TransmissionMode = string.Empty;
-				TransmissionMode = string.Format("{0} ({1})",message.TransmissionMode, Messages.Nokia.Tables.TransmissionModeTable.Lookup((Byte)message.TransmissionMode));
+				TransmissionMode = string.Format("{0} ({1})",message.TransmissionMode, Tables.TransmissionModeTable.Lookup(message.TransmissionMode));
 				formatData.AddField("TransmissionMode", TransmissionMode);
 				formatData.AddField("PhysicalCellId", message.PhysicalCellId);
 				string FrameStructure = string.Empty;
-				FrameStructure = string.Format("{0} ({1})",message.FrameStructure, Messages.Nokia.Tables.FrameStructureTable.Lookup((Byte)message.FrameStructure));
+				FrameStructure = string.Format("{0} ({1})",message.FrameStructure, Tables.FrameStructureTable.Lookup(message.FrameStructure));
 				formatData.AddField("FrameStructure", FrameStructure);
 				string CyclicPrefix = string.Empty;
-				CyclicPrefix = string.Format("{0} ({1})",message.CyclicPrefix, Messages.Nokia.Tables.CyclicPrefixTable.Lookup((Byte)message.CyclicPrefix));
+				CyclicPrefix = string.Format("{0} ({1})",message.CyclicPrefix, Tables.CyclicPrefixTable.Lookup(message.CyclicPrefix));
 				formatData.AddField("CyclicPrefix", CyclicPrefix);
 				string BandWidth = string.Empty;
-				BandWidth = string.Format("{0} ({1})",message.BandWidth, Messages.Nokia.Tables.BandWidthTable.Lookup((Byte)message.BandWidth));
+				BandWidth = string.Format("{0} ({1})",message.BandWidth, Tables.BandWidthTable.Lookup(message.BandWidth));
 				formatData.AddField("BandWidth", BandWidth);
 				formatData.AddField("Earfcn", message.Earfcn);
-				formatData.AddField("PbchPresent", string.Format("{0} ({1})",message.PbchPresent, Framework.Text.SharedUtility.Tables.YesNoTable.Lookup(message.PbchPresent)));
-				formatData.AddField("PhichPresent", string.Format("{0} ({1})",message.PhichPresent, Framework.Text.SharedUtility.Tables.YesNoTable.Lookup(message.PhichPresent)));
-				formatData.AddField("PdcchPresent", string.Format("{0} ({1})",message.PdcchPresent, Framework.Text.SharedUtility.Tables.YesNoTable.Lookup(message.PdcchPresent)));
-				formatData.AddField("PcfichPresent", string.Format("{0} ({1})",message.PcfichPresent, Framework.Text.SharedUtility.Tables.YesNoTable.Lookup(message.PcfichPresent)));
+				formatData.AddField("PbchPresent", string.Format("{0} ({1})",message.PbchPresent, NORRIRA.Decoder.Text.L3.Tables.YesNoTable.Lookup(message.PbchPresent)));
+				formatData.AddField("PhichPresent", string.Format("{0} ({1})",message.PhichPresent, NORRIRA.Decoder.Text.L3.Tables.YesNoTable.Lookup(message.PhichPresent)));
+				formatData.AddField("PdcchPresent", string.Format("{0} ({1})",message.PdcchPresent, NORRIRA.Decoder.Text.L3.Tables.YesNoTable.Lookup(message.PdcchPresent)));
+				formatData.AddField("PcfichPresent", string.Format("{0} ({1})",message.PcfichPresent, NORRIRA.Decoder.Text.L3.Tables.YesNoTable.Lookup(message.PcfichPresent)));
 				formatData.AddField("Cfi", message.Cfi);
 				string HarqIndicator = string.Empty;
-				HarqIndicator = string.Format("{0} ({1})",message.HarqIndicator, Messages.Nokia.Tables.HarqIndicatorTable.Lookup((Byte)message.HarqIndicator));
+				HarqIndicator = string.Format("{0} ({1})",message.HarqIndicator, Tables.HarqIndicatorTable.Lookup(message.HarqIndicator));
 				formatData.AddField("HarqIndicator", HarqIndicator);
 				formatData.AddField("PbchPduData", message.PbchPduData);
 				if (message.PdcchPduInformation != null)
@@ -256,8 +256,8 @@ namespace NORRIRA.Decoder.Text.Nokia
 					foreach (var PdcchPduInformationArrayElement in message.PdcchPduInformation)
 					{
 						formatData.BeginArrayItem(PdcchPduInformationArrayName);
-						formatData.BeginIE(NORRIRA.Decoder.Messages.Nokia.IePdcchPdu.GetName(PdcchPduInformationArrayElement), NORRIRA.Decoder.Messages.Nokia.IePdcchPdu.GetValueText(PdcchPduInformationArrayElement));
-						NORRIRA.Decoder.Messages.Nokia.IePdcchPdu.FormatIE(PdcchPduInformationArrayElement, formatData, context);
+						formatData.BeginIE(IePdcchPdu.GetName(PdcchPduInformationArrayElement), IePdcchPdu.GetValueText(PdcchPduInformationArrayElement));
+						IePdcchPdu.FormatIE(PdcchPduInformationArrayElement, formatData, context);
 						formatData.EndIE();
 						formatData.EndArrayItem();
 					}

@@ -3,9 +3,9 @@ namespace NORRIRA.Decoder.Text.Nokia
 
 	using static System.Math;
 using Messages.Nokia;
-using Log;
 using Framework;
 using Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using Framework.MessageIdentification;
 using IdentityRepository;
 using System.ComponentModel;
@@ -17,6 +17,7 @@ using cd = System.CodeDom.Compiler;
 	using NORRIRA.Decoder.Messages.SharedUtility;
 	using NORRIRA.Decoder.Messages.L3;
 	using NORRIRA.Decoder.Text.SharedUtility;
+	using IeShowRemainingBits = NORRIRA.Decoder.Text.SharedUtility.IeShowRemainingBits;
 	/// <summary>
 	/// Message formatter for message type: NokiaWcdmaMeasurementEventsV2
 	/// </summary>

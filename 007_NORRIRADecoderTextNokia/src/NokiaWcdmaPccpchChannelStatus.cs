@@ -5,7 +5,7 @@ namespace NORRIRA.Decoder.Text.Nokia
     using System.ComponentModel;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Utilities;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Text.SharedUtility;

@@ -8,9 +8,8 @@ using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Text.Nokia.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
+using IeShowRemainingBits = NORRIRA.Decoder.Text.SharedUtility.IeShowRemainingBits;
 using NORRIRA.Diagnostics;
-using NORRIRA.Reliability;
-using LOG = NORRIRA.Diagnostics.Log;
 
 namespace NORRIRA.Decoder.Text.Nokia
 {

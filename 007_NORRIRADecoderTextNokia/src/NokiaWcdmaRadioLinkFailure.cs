@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Utility;
-using NORRIRA.Decoder.Framework.Data;
 using NORRIRA.Decoder.Messages.Nokia;
 using NORRIRA.Decoder.Text.Nokia.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;

@@ -5,11 +5,10 @@ namespace NORRIRA.Decoder.Text.Nokia
     using System.ComponentModel;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Utilities;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Messages.Nokia;
-    using NORRIRA.Decoder.Messages.Nokia.Tables;    
     using NORRIRA.Decoder.Text;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Messages;

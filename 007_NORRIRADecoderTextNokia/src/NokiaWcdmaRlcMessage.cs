@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Text.Nokia
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.Nokia;
     using NORRIRA.Decoder.Text.Nokia.Tables;
     using NORRIRA.IdentityRepository;
@@ -51,7 +52,7 @@ namespace NORRIRA.Decoder.Text.Nokia
                 StringBuilder builder = new StringBuilder();
                 if ((message.pduData != null))
                 {
-                    byte[] pduData = message.pduData;
+                    var pduData = message.pduData;
                     foreach (byte item in pduData)
                     {
                         builder.Append(string.Format("{0:X2} ", item));

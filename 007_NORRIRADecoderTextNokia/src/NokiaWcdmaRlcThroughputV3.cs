@@ -17,7 +17,7 @@ namespace NORRIRA.Decoder.Text.Nokia
 		private static void FormatMessage(NORRIRA.Decoder.Messages.Nokia.NokiaWcdmaRlcThroughputV3 message, FormatData formatData, TextDecoderContext context)
 		{
 			if (!message.TryDecodeMessage()) return;
-			MethodInfo method15 = TextUtility.GetFormatMessageMethod(((NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage)(new NORRIRA.Decoder.Messages.Nokia.NokiaGsmScanResult())).NamespaceName, Assembly.GetExecutingAssembly());
+			MethodInfo method15 = TextUtility.GetFormatMessageMethod(typeof(NORRIRA.Decoder.Messages.Nokia.NokiaGsmScanResult).Namespace, Assembly.GetExecutingAssembly());
 			if (method15 != null)
 				method15.Invoke(null, new Object[] { message, formatData, context });
 			// Format field RLC_Message

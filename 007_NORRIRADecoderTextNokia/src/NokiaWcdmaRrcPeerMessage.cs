@@ -7,13 +7,12 @@ namespace NORRIRA.Decoder.Text.Nokia
     using NORRIRA.Decoder.Messages;
     using NORRIRA.Decoder.Messages.Nokia;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Utilities;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Text.L3;
     using NORRIRA.Decoder.Text.Nokia.Tables;
-    using NORRIRA.Decoder.Messages.Nokia.Tables;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [MessageAttribute(MessageIdentity.NOKIA_WCDMAL3_RrcPeerMessage)]

@@ -3,9 +3,9 @@ namespace NORRIRA.Decoder.Text.Nokia
 
 	using static System.Math;
 using Messages.Nokia;
-using Log;
 using Framework;
 using Framework.Text;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 using Framework.MessageIdentification;
 using IdentityRepository;
 using System.ComponentModel;

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
 	using Refinement.InformationElement;
 	using DataModel;
 
-	public sealed class CipheringAlgorithm :
+	public sealed partial class CipheringAlgorithm :
 		InformationElement<CipheringAlgorithm, byte>
 	{
 		public override int? ToInt32(int key, Unit unit)

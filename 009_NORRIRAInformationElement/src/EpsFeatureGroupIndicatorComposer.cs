@@ -6,6 +6,7 @@ namespace NORRIRA.InformationElement
     using System.Runtime.CompilerServices;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
 
     [ComposesInformationElement(InformationElementIdentity.EpsFeatureGroupIndicatorBitmask), ComposesInformationElement(InformationElementIdentity.EpsFeatureGroupIndicator)]

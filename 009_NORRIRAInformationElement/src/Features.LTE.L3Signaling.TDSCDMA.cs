@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.SignalPlotSupported)]
 	[RadioTechnology(RadioTechnology.Lte)]
 	[SinglePropertyAccessor(PropertyAccessorType.PreparableGetOnly)]
-	public sealed class TdscdmaAttachAllowedDescriptor : ConcreteInformationElementDescriptor<byte>
+	public sealed partial class TdscdmaAttachAllowedDescriptor : ConcreteInformationElementDescriptor<byte>
 	{
 		/// <summary>
 		/// The one and only instance of this descriptor.
@@ -52,7 +52,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// Domain information element, representing TdscdmaAttachAllowed(byte).
 	/// </summary>
-	public sealed class TdscdmaAttachAllowed : InformationElement<TdscdmaAttachAllowed, AttachAllowedType>
+	public sealed partial class TdscdmaAttachAllowed : InformationElement<TdscdmaAttachAllowed, AttachAllowedType>
 	{
 		/// <summary>
 		/// Overrides InformationElement.ToString().

@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.SignalPlotSupported)]
 	[RadioTechnology(RadioTechnology.Lte)]
 	[SinglePropertyAccessor(PropertyAccessorType.PreparableGetOnly)]
-	public sealed class EpsAttachTypeDescriptor : ConcreteInformationElementDescriptor<byte>
+	public sealed partial class EpsAttachTypeDescriptor : ConcreteInformationElementDescriptor<byte>
 	{
 		/// <summary>
 		/// The one and only instance of this descriptor.
@@ -53,7 +53,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// Domain information element, representing EpsAttachType(byte).
 	/// </summary>
-	public sealed class EpsAttachType : InformationElement<EpsAttachType, AttachType>
+	public sealed partial class EpsAttachType : InformationElement<EpsAttachType, AttachType>
 	{
 		/// <summary>
 		/// Overrides InformationElement.ToString().

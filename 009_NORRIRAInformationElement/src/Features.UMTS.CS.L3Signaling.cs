@@ -24,7 +24,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.Umts)]
 	[RadioTechnology(RadioTechnology.Gsm)]
 	[SinglePropertyAccessor(PropertyAccessorType.PreparableGetAndSet)]
-	public sealed class UtranRrcConnectionRejectCauseDescriptor : ConcreteInformationElementDescriptor<int>
+	public sealed partial class UtranRrcConnectionRejectCauseDescriptor : ConcreteInformationElementDescriptor<int>
 	{
 		/// <summary>
 		/// The one and only instance of this descriptor.
@@ -97,7 +97,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.Umts)]
 	[RadioTechnology(RadioTechnology.Gsm)]
 	[SinglePropertyAccessor(PropertyAccessorType.PreparableGetAndSet)]
-	public sealed class UtranRrcConnectionRejectWaitTimeDescriptor : ConcreteInformationElementDescriptor<byte>
+	public sealed partial class UtranRrcConnectionRejectWaitTimeDescriptor : ConcreteInformationElementDescriptor<byte>
 	{
 		/// <summary>
 		/// The one and only instance of this descriptor.

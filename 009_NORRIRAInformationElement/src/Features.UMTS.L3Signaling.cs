@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// Domain information element, representing UtranRrcConnectionRejectCause(byte).
 	/// </summary>
-	public sealed class UtranRrcConnectionRejectCause : InformationElement<UtranRrcConnectionRejectCause, byte>
+	public sealed partial class UtranRrcConnectionRejectCause : InformationElement<UtranRrcConnectionRejectCause, byte>
 	{
 		/// <summary>
 		/// Overrides InformationElement.ToInt32().
@@ -60,7 +60,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// Domain information element, representing UtranRrcConnectionRejectWaitTime(byte).
 	/// </summary>
-	public sealed class UtranRrcConnectionRejectWaitTime : InformationElement<UtranRrcConnectionRejectWaitTime, byte>
+	public sealed partial class UtranRrcConnectionRejectWaitTime : InformationElement<UtranRrcConnectionRejectWaitTime, byte>
 	{
 		/// <summary>
 		/// Overrides InformationElement.ToInt32().

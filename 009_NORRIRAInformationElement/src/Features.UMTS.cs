@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// Domain information element, representing CcCause.
 	/// </summary>
-	public sealed class CcCause : InformationElement<CcCause, CcCauseValue>
+	public sealed partial class CcCause : InformationElement<CcCause, CcCauseValue>
 	{
 		/// <summary>
 		/// Overrides InformationElement.ToInt32().

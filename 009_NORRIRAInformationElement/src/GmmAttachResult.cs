@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
 	using Refinement;
 	using Refinement.InformationElement;
 
-	public sealed class GmmAttachResult : 
+	public sealed partial class GmmAttachResult : 
 		InformationElement<GmmAttachResult, byte>
 	{
         private static Dictionary<GmmAttachResultValue, string> m_gmmAttachResultToString;

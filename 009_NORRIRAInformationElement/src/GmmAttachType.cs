@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
 	using Refinement;
 	using Refinement.InformationElement;
 
-	public sealed class GmmAttachType : 
+	public sealed partial class GmmAttachType : 
 		InformationElement<GmmAttachType, byte>
 	{
 		private static Dictionary<NORRIRA.Business.GmmAttachTypeValue, string> m_GmmAttachTypeToString;

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [ContainedEnumeration(typeof(GmmCauseValue))]
     [Description(InformationElementIdentity.GmmCause)]
     [RadioTechnology(RadioTechnology.LteFdd)]
-    public sealed class GmmCauseDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class GmmCauseDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// The singleton instance of this descriptor.

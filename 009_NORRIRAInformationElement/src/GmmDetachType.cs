@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     // The stored value is a byte based enumeration value defined by GmmDetachTypeValue.
     // The text for the value depends on the direction of the message.
     //
-    public sealed class GmmDetachType : InformationElement<GmmDetachType, byte>
+    public sealed partial class GmmDetachType : InformationElement<GmmDetachType, byte>
     {
         #region Constructors
         #endregion

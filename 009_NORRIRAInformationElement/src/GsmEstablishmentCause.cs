@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     // The stored byte can be read as a GsmEstablishmentCauseValue or as a
     // GsmPacketChannelEstablishmentCauseValue.
     //
-    public sealed class GsmEstablishmentCause : InformationElement<GsmEstablishmentCause, Byte>
+    public sealed partial class GsmEstablishmentCause : InformationElement<GsmEstablishmentCause, Byte>
     {
         #region Constructors
         #endregion

@@ -4,6 +4,7 @@ namespace NORRIRA.InformationElement
     using System.Runtime.CompilerServices;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Utility;
 

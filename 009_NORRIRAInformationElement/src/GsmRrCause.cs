@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// GsmRrCause InformationElement.
     /// </summary>
-    public sealed class GsmRrCause : InformationElement<GsmRrCause, int>
+    public sealed partial class GsmRrCause : InformationElement<GsmRrCause, int>
     {
         /// <summary>
         /// Gets Cause property.

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Layer3Signaling)]
     [ContainedEnumeration(typeof(GsmRrCauseValue))]
     [Group(GroupCategory.ClearCodePagingResponseOrTmsiReallocationCommand)]
-    public sealed class GsmRrCauseDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class GsmRrCauseDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// The singleton instance of the GsmRrCauseDescriptor.

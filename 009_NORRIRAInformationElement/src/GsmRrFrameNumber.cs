@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     //
     // This IE represents the GSM RR frame number.
     //
-    public sealed class GsmRrFrameNumber : InformationElement<GsmRrFrameNumber, Int32>
+    public sealed partial class GsmRrFrameNumber : InformationElement<GsmRrFrameNumber, Int32>
     {
         #region Constructors
         #endregion

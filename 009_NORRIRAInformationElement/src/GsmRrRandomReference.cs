@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     //
     // This IE is a 4 valued IE.
     //
-    public sealed class GsmRrRandomReference : InformationElement<GsmRrRandomReference, GsmRrRandomReferenceItem>
+    public sealed partial class GsmRrRandomReference : InformationElement<GsmRrRandomReference, GsmRrRandomReferenceItem>
     {
         #region Constructors
         #endregion

@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.SignalPlotSupported)]
     [RadioTechnology(RadioTechnology.Lte)]
     [SinglePropertyAccessor(PropertyAccessorType.PreparableGetAndSet)]
-    public sealed class EmmCsFallbackResponseDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EmmCsFallbackResponseDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// The one and only instance of this descriptor.
@@ -60,7 +60,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.SignalPlotSupported)]
     [RadioTechnology(RadioTechnology.Lte)]
     [SinglePropertyAccessor(PropertyAccessorType.PreparableGetAndSet)]
-    public sealed class EmmServiceTypeDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EmmServiceTypeDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// The one and only instance of this descriptor.
@@ -91,7 +91,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Domain information element, representing EmmServiceType(byte).
     /// </summary>
-    public sealed class EmmServiceType : InformationElement<EmmServiceType, byte>
+    public sealed partial class EmmServiceType : InformationElement<EmmServiceType, byte>
     {
         /// <summary>
         /// Overrides InformationElement.ToInt32().

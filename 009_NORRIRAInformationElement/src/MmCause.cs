@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Layer 3 Information element MmCause.
     /// </summary>
-    public sealed class MmCause : InformationElement<MmCause, byte>
+    public sealed partial class MmCause : InformationElement<MmCause, byte>
     {
         /// <summary>
         /// The message direction for this information element, please note that

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.WcdmaFdd)]
     [ContainedEnumeration(typeof(MmCauseValue))]
     [Group(GroupCategory.AllMmMessages)]
-    public sealed class MmCauseDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class MmCauseDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// The singleton instance of this descriptor.

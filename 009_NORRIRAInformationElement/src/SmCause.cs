@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// SmCause InformationElements contains the cause for a session management message being received.
     /// </summary>
-    public sealed class SmCause : InformationElement<SmCause, byte>
+    public sealed partial class SmCause : InformationElement<SmCause, byte>
     {
         /// <summary>
         /// Mapping from status values to descriptive string.

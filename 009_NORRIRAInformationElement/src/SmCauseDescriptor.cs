@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Int32)]
     [RadioTechnology(RadioTechnology.WcdmaFdd)]
     [RadioTechnology(RadioTechnology.Gsm)]
-    public sealed class SmCauseDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class SmCauseDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// The singleton instance of this descriptor.

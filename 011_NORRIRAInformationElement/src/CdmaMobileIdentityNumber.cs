@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
 {
     #region Information element
 
-    public sealed class CdmaMobileIdentityNumber : InformationElement<CdmaMobileIdentityNumber, string>
+    public sealed partial class CdmaMobileIdentityNumber : InformationElement<CdmaMobileIdentityNumber, string>
     {
         public override string ToString(int key, Unit unit)
         {
@@ -69,7 +69,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.Group]
     [SinglePropertyAccessor(PropertyAccessorType.Default)]
     [MiscCategory(MiscCategory.DeviceIdentity)]
-    public sealed class CdmaMobileIdentityNumberDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class CdmaMobileIdentityNumberDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly CdmaMobileIdentityNumberDescriptor OneAndOnlyInstance = new CdmaMobileIdentityNumberDescriptor();
 

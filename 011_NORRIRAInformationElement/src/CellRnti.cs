@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
 {
     #region Information element
 
-    public sealed class CellRnti : InformationElement<CellRnti, int>
+    public sealed partial class CellRnti : InformationElement<CellRnti, int>
     {
         public override bool IsValid(int key, Unit unit)
         {
@@ -82,7 +82,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.Group]
     [SinglePropertyAccessor(PropertyAccessorType.Identity)]
     [MiscCategory(MiscCategory.Identification)]
-    public sealed class CellRntiDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class CellRntiDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly CellRntiDescriptor OneAndOnlyInstance = new CellRntiDescriptor();
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
 {
     #region Information element
 
-    public sealed class EpsMtmsi : InformationElement<EpsMtmsi, long>
+    public sealed partial class EpsMtmsi : InformationElement<EpsMtmsi, long>
     {
         public override string ToString(int key, Unit unit)
         {
@@ -68,7 +68,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.Group]
     [SinglePropertyAccessor(PropertyAccessorType.Default)]
     [MiscCategory(MiscCategory.DeviceIdentity)]
-    public sealed class EpsMtmsiDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsMtmsiDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EpsMtmsiDescriptor OneAndOnlyInstance = new EpsMtmsiDescriptor();
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
 {
     #region Information element
 
-    public sealed class EvdoSessionFullUati : InformationElement<EvdoSessionFullUati, string>
+    public sealed partial class EvdoSessionFullUati : InformationElement<EvdoSessionFullUati, string>
     {
         public override string ToString(int key, Unit unit)
         {
@@ -73,7 +73,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.Group]
     [SinglePropertyAccessor(PropertyAccessorType.Default)]
     [MiscCategory(MiscCategory.DeviceIdentity)]
-    public sealed class EvdoSessionFullUatiDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EvdoSessionFullUatiDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EvdoSessionFullUatiDescriptor OneAndOnlyInstance = new EvdoSessionFullUatiDescriptor();
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
 {
     #region Information element
 
-    public sealed class EvdoSessionRati : InformationElement<EvdoSessionRati, byte>
+    public sealed partial class EvdoSessionRati : InformationElement<EvdoSessionRati, byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {
@@ -78,7 +78,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.Group]
     [SinglePropertyAccessor(PropertyAccessorType.Identity)]
     [MiscCategory(MiscCategory.DeviceIdentity)]
-    public sealed class EvdoSessionRatiDescriptor : ConcreteInformationElementDescriptor<Byte>
+    public sealed partial class EvdoSessionRatiDescriptor : ConcreteInformationElementDescriptor<Byte>
     {
         private static readonly EvdoSessionRatiDescriptor OneAndOnlyInstance = new EvdoSessionRatiDescriptor();
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
 {
     #region Information element
 
-    public sealed class EvdoSessionUatiColorCode : InformationElement<EvdoSessionUatiColorCode, byte>
+    public sealed partial class EvdoSessionUatiColorCode : InformationElement<EvdoSessionUatiColorCode, byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.SectorInformation)]
     [SinglePropertyAccessor(PropertyAccessorType.Old)]
 
-    public sealed class EvdoSessionUatiColorCodeDescriptor : ConcreteInformationElementDescriptor<Byte>
+    public sealed partial class EvdoSessionUatiColorCodeDescriptor : ConcreteInformationElementDescriptor<Byte>
     {
         #region Fields
 

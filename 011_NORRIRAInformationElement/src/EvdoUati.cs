@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
 	/// Holds one Int32 per index, and the key selects the element. A key past the end of Value is
 	/// invalid rather than throwing.
 	/// </summary>
-	public sealed class EvdoUati : InformationElement<EvdoUati, ReadOnlyCollection<Int32>>
+	public sealed partial class EvdoUati : InformationElement<EvdoUati, ReadOnlyCollection<Int32>>
     {
         #region Methods
 
@@ -58,7 +58,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.SectorInformation)]
     [MultiplePropertyAccessor(PropertyAccessorType.Old, InformationElementDimensionIdentity.PilotPn)]
 
-    public sealed class EvdoUatiDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class EvdoUatiDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         #region Fields
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
 	/// One value per carrier index. An element outside 0 to 65535, such as the -1 filler, makes its
 	/// key invalid.
 	/// </summary>
-	public sealed class Hrnti : InformationElement<Hrnti, ReadOnlyCollection<Int32>>
+	public sealed partial class Hrnti : InformationElement<Hrnti, ReadOnlyCollection<Int32>>
     {
         #region Methods
 
@@ -73,7 +73,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(0, "Carrier 0", PropertyAccessorType.Old)]
     [SinglePropertyAccessor(1, "Carrier 1", PropertyAccessorType.Old)]
 
-    public sealed class HrntiDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class HrntiDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         #region Fields
 

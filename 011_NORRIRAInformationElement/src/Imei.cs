@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// Holds the IMEI as the hyphenated digit string built by ImeiComposer.
 	/// </summary>
-	public sealed class Imei : InformationElement<Imei, string>
+	public sealed partial class Imei : InformationElement<Imei, string>
     {
         #region Methods
 

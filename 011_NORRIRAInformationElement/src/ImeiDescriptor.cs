@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.Imei)]
     [SinglePropertyAccessor(PropertyAccessorType.New)]
 
-    public sealed class ImeiDescriptor : ConcreteInformationElementDescriptor<Byte>
+    public sealed partial class ImeiDescriptor : ConcreteInformationElementDescriptor<Byte>
     {
         #region Fields
 

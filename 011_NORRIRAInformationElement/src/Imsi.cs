@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-	public sealed class Imsi : InformationElement<Imsi, String>
+	public sealed partial class Imsi : InformationElement<Imsi, String>
     {
         #region Methods
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.Imsi)]
     [SinglePropertyAccessor(PropertyAccessorType.New)]
 
-    public sealed class ImsiDescriptor : ConcreteInformationElementDescriptor<Byte>
+    public sealed partial class ImsiDescriptor : ConcreteInformationElementDescriptor<Byte>
     {
         #region Fields
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
         "StyleCop.CSharp.DocumentationRules",
         "SA1650:ElementDocumentationMustBeSpelledCorrectly",
         Justification = "Tmsi is correct")]
-    public sealed class PTmsi : InformationElement<PTmsi, int>
+    public sealed partial class PTmsi : InformationElement<PTmsi, int>
     {
         public override string ToString(int key, Unit unit)
         {
@@ -29,7 +29,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.Ptmsi)]
     [SinglePropertyAccessor(PropertyAccessorType.Raw)]
     [RadioTechnology(RadioTechnology.Umts)]
-    public sealed class PTmsiDescriptor :
+    public sealed partial class PTmsiDescriptor :
         ConcreteInformationElementDescriptor<int>
     {
         private static readonly PTmsiDescriptor m_instance = new PTmsiDescriptor();

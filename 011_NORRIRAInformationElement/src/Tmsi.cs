@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class Tmsi : InformationElement<Tmsi, int>
+    public sealed partial class Tmsi : InformationElement<Tmsi, int>
     {
         public override string ToString(int key, Unit unit)
         {
@@ -23,7 +23,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.Tmsi)]
     [SinglePropertyAccessor(PropertyAccessorType.Raw)]
     [RadioTechnology(RadioTechnology.Umts)]
-    public sealed class TmsiDescriptor :
+    public sealed partial class TmsiDescriptor :
         ConcreteInformationElementDescriptor<int>
     {
         private static readonly TmsiDescriptor m_instance =

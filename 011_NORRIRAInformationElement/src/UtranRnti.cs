@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class UtranRnti : InformationElement<UtranRnti, int>
+    public sealed partial class UtranRnti : InformationElement<UtranRnti, int>
     {
         public override bool IsValid(int key, Unit unit)
         {
@@ -72,7 +72,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Network)]
     [Description(InformationElementIdentity.UtranRnti)]
     [SinglePropertyAccessor(PropertyAccessorType.Dynamic)]
-    public sealed class UtranRntiDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class UtranRntiDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly UtranRntiDescriptor OneAndOnlyInstance = new UtranRntiDescriptor();
 

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.FuturePsMeasurement)]
     [SinglePropertyAccessor(PropertyAccessorType.ReadOnly)]
-    public sealed class CodingSchemeDownlinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class CodingSchemeDownlinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared descriptor, built by the static constructor before Instance is first read.

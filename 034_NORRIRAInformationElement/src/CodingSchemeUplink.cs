@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// Holds either a plain coding scheme or a modulation-and-coding scheme, because no scheme
     /// filter is applied here.
     /// </summary>
-    public sealed class CodingSchemeUplink : InformationElement<CodingSchemeUplink, CodingScheme>
+    public sealed partial class CodingSchemeUplink : InformationElement<CodingSchemeUplink, CodingScheme>
     {
         /// <summary>
         /// Gives empty text when the element is invalid; otherwise it gives the scheme's own text

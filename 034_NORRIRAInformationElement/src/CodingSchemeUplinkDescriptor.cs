@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.FuturePsMeasurement)]
     [SinglePropertyAccessor(PropertyAccessorType.ReadOnly)]
-    public sealed class CodingSchemeUplinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class CodingSchemeUplinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared descriptor, built by the static constructor before Instance is first read.

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CurrentCodingSchemeDownlink : InformationElement<CurrentCodingSchemeDownlink, CodingScheme>
+    public sealed partial class CurrentCodingSchemeDownlink : InformationElement<CurrentCodingSchemeDownlink, CodingScheme>
     {
         /// <summary>
         /// Valid only for a plain coding scheme. An MCS value reads as invalid even in context, so

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.FuturePsMeasurement)]
     [SinglePropertyAccessor(PropertyAccessorType.Status)]
-    public sealed class CurrentCodingSchemeDownlinkDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class CurrentCodingSchemeDownlinkDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly CurrentCodingSchemeDownlinkDescriptor m_instance;
 		public static CurrentCodingSchemeDownlinkDescriptor Instance { get { return m_instance; } }

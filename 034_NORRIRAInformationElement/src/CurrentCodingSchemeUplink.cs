@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CurrentCodingSchemeUplink : InformationElement<CurrentCodingSchemeUplink, CodingScheme>
+    public sealed partial class CurrentCodingSchemeUplink : InformationElement<CurrentCodingSchemeUplink, CodingScheme>
     {
         /// <summary>
         /// Valid only for a plain coding scheme. An MCS value reads as invalid even in context, so

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.FuturePsMeasurement)]
     [SinglePropertyAccessor(PropertyAccessorType.Status)]
-    public sealed class CurrentCodingSchemeUplinkDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class CurrentCodingSchemeUplinkDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly CurrentCodingSchemeUplinkDescriptor m_instance;
 		public static CurrentCodingSchemeUplinkDescriptor Instance { get { return m_instance; } }

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CurrentModulationAndCodingSchemeDownlink : InformationElement<CurrentModulationAndCodingSchemeDownlink, CodingScheme>
+    public sealed partial class CurrentModulationAndCodingSchemeDownlink : InformationElement<CurrentModulationAndCodingSchemeDownlink, CodingScheme>
     {
         /// <summary>
         /// The reverse of the coding-scheme element: valid only when the value is MCS. A plain

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.FuturePsMeasurement)]
     [SinglePropertyAccessor(PropertyAccessorType.Status)]
-    public sealed class CurrentModulationAndCodingSchemeDownlinkDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class CurrentModulationAndCodingSchemeDownlinkDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly CurrentModulationAndCodingSchemeDownlinkDescriptor m_instance;
 		public static CurrentModulationAndCodingSchemeDownlinkDescriptor Instance { get { return m_instance; } }

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CurrentModulationAndCodingSchemeUplink : InformationElement<CurrentModulationAndCodingSchemeUplink, CodingScheme>
+    public sealed partial class CurrentModulationAndCodingSchemeUplink : InformationElement<CurrentModulationAndCodingSchemeUplink, CodingScheme>
     {
         /// <summary>
         /// Valid only when the value is MCS. A plain coding scheme gives empty text and a null

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.FuturePsMeasurement)]
     [SinglePropertyAccessor(PropertyAccessorType.Status)]
-    public sealed class CurrentModulationAndCodingSchemeUplinkDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class CurrentModulationAndCodingSchemeUplinkDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly CurrentModulationAndCodingSchemeUplinkDescriptor m_instance;
 		public static CurrentModulationAndCodingSchemeUplinkDescriptor Instance { get { return m_instance; } }

@@ -2,7 +2,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EgprsBitErrorProbabilityMean : InformationElement<EgprsBitErrorProbabilityMean, byte>
+    public sealed partial class EgprsBitErrorProbabilityMean : InformationElement<EgprsBitErrorProbabilityMean, byte>
     {
         /// <summary>
         /// The valid range is 0 to 31 inclusive. A value of 32 or more reads as invalid, giving

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Egprs)]
     [MiscCategory(MiscCategory.Gsm)]
     [SinglePropertyAccessor(PropertyAccessorType.DataModel)]
-    public sealed class EgprsBitErrorProbabilityMeanDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EgprsBitErrorProbabilityMeanDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EgprsBitErrorProbabilityMeanDescriptor m_instance;
 

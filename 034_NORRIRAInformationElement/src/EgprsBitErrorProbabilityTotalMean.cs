@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EgprsBitErrorProbabilityTotalMean : InformationElement<EgprsBitErrorProbabilityTotalMean, int>
+    public sealed partial class EgprsBitErrorProbabilityTotalMean : InformationElement<EgprsBitErrorProbabilityTotalMean, int>
     {
       	public override string ToString(int key, Unit unit)
 		{

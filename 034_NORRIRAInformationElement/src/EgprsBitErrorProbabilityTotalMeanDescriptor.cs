@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Egprs)]
     [MiscCategory(MiscCategory.Gsm)]
     [SinglePropertyAccessor(PropertyAccessorType.BusinessModel)]
-    public sealed class EgprsBitErrorProbabilityTotalMeanDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EgprsBitErrorProbabilityTotalMeanDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EgprsBitErrorProbabilityTotalMeanDescriptor m_instance;
 

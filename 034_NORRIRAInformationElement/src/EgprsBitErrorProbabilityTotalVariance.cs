@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EgprsBitErrorProbabilityTotalVariance : InformationElement<EgprsBitErrorProbabilityTotalVariance, short>
+    public sealed partial class EgprsBitErrorProbabilityTotalVariance : InformationElement<EgprsBitErrorProbabilityTotalVariance, short>
     {
         public override string ToString(int key, Unit unit)
 		{

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Egprs)]
     [MiscCategory(MiscCategory.Gsm)]
     [SinglePropertyAccessor(PropertyAccessorType.BusinessModel)]
-    public sealed class EgprsBitErrorProbabilityTotalVarianceDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class EgprsBitErrorProbabilityTotalVarianceDescriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly EgprsBitErrorProbabilityTotalVarianceDescriptor m_instance;
 

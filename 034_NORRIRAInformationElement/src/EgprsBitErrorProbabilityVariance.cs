@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EgprsBitErrorProbabilityVariance : InformationElement<EgprsBitErrorProbabilityVariance, byte>
+    public sealed partial class EgprsBitErrorProbabilityVariance : InformationElement<EgprsBitErrorProbabilityVariance, byte>
     {
 		public override bool IsValid(int key, Unit unit)
 		{

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Egprs)]
     [MiscCategory(MiscCategory.Gsm)]
     [SinglePropertyAccessor(PropertyAccessorType.DataModel)]
-    public sealed class EgprsBitErrorProbabilityVarianceDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EgprsBitErrorProbabilityVarianceDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EgprsBitErrorProbabilityVarianceDescriptor m_instance;
 

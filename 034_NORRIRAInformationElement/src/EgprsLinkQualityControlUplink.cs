@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EgprsLinkQualityControlUplink : InformationElement<EgprsLinkQualityControlUplink, byte>
+    public sealed partial class EgprsLinkQualityControlUplink : InformationElement<EgprsLinkQualityControlUplink, byte>
     {
 		private static Dictionary<int, string> ResegmentToString = new Dictionary<int, string>()
 		{

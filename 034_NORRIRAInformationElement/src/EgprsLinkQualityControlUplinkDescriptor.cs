@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Gsm)]
     [SinglePropertyAccessor(PropertyAccessorType.DataModel)]
     [Group(GroupCategory.Gprs)]
-    public sealed class EgprsLinkQualityControlUplinkDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EgprsLinkQualityControlUplinkDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EgprsLinkQualityControlUplinkDescriptor m_instance;
 

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class NormalizedReceivedSignalLevel : InformationElement<NormalizedReceivedSignalLevel, GsmSignalStrength>
+    public sealed partial class NormalizedReceivedSignalLevel : InformationElement<NormalizedReceivedSignalLevel, GsmSignalStrength>
     {
 		public override bool IsValid(int key, Unit unit)
 		{

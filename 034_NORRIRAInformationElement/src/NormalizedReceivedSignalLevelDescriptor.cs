@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Gsm)]
     [SinglePropertyAccessor(PropertyAccessorType.DataModel)]
     [Group(GroupCategory.Gprs)]
-    public sealed class NormalizedReceivedSignalLevelDescriptor : GsmSignalStrengthDescriptorBase
+    public sealed partial class NormalizedReceivedSignalLevelDescriptor : GsmSignalStrengthDescriptorBase
     {
         private static readonly NormalizedReceivedSignalLevelDescriptor m_instance;
 

@@ -2,6 +2,8 @@ namespace NORRIRA.Decoder.Text.VIA
 {
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.Text;
+	// NORRIRA.Decoder.Framework holds a MessageAttribute too; a formatter's [Message] is Text's.
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 	using NORRIRA.Decoder.Messages.VIA;
 	using NORRIRA.IdentityRepository;
 

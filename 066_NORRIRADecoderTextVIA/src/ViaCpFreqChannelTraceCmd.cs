@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Reflection;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.DecoderConfig;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.VIA;

@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.VIA
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Reflection;
-    using NORRIRA.ApplicationIsolation;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages;
     using NORRIRA.Decoder.Messages.VIA;

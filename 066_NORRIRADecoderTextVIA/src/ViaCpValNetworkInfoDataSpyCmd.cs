@@ -7,7 +7,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.VIA;
 using NORRIRA.Decoder.Text.Cdma;
-using NORRIRA.Decoder.Text.VIA.Messages;
 using NORRIRA.Decoder.Text.VIA.Tables;
 using NORRIRA.IdentityRepository;
 

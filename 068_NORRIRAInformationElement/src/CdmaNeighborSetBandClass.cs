@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
   /// Band classes for the neighbour set, one nullable byte per entry; a null entry means no band
   /// class for that neighbour.
   /// </summary>
-  public sealed class CdmaNeighborSetBandClass : InformationElement<CdmaNeighborSetBandClass, ReadOnlyCollection<byte?>>
+  public sealed partial class CdmaNeighborSetBandClass : InformationElement<CdmaNeighborSetBandClass, ReadOnlyCollection<byte?>>
   {
     public override int? ToInt32(int key, DataModel.Unit unit)
     {

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
   [MultiplePropertyAccessor(PropertyAccessorType.Calculated, InformationElementDimensionIdentity.NeighborSetIndexIEDimension)]
   [DataModel.RadioTechnology(RadioTechnology.Cdma1x)]
   [Description(InformationElementIdentity.CdmaNsBandClassIE)]
-  public sealed class CdmaNeighborSetBandClassDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+  public sealed partial class CdmaNeighborSetBandClassDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
   {
     /// <summary>
     /// Single shared descriptor, created once by the static constructor. The unit type
@@ -33,7 +33,7 @@ namespace NORRIRA.InformationElement
     }
   }
 
-  public sealed class CdmaNeighborSetCellName : InformationElement<CdmaNeighborSetCellName, ReadOnlyCollection<string>>
+  public sealed partial class CdmaNeighborSetCellName : InformationElement<CdmaNeighborSetCellName, ReadOnlyCollection<string>>
   {
     /// <summary>
     /// A key is valid only if it passes the base checks, lies in 1 through Value.Count, and points

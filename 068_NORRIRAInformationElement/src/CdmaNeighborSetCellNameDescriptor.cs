@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
   [Description(InformationElementIdentity.CdmaNsCellNameIE)]
   [Group(GroupCategory.GsmNeighbors)]
   [MiscCategory(MiscCategory.NeighborSetListIEs)]
-  public sealed class CdmaNeighborSetCellNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+  public sealed partial class CdmaNeighborSetCellNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
   {
     /// <summary>
     /// Single shared descriptor, built once in the static constructor.

@@ -9,7 +9,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class CdmaNeighborSetChannelNumber : InformationElement<CdmaNeighborSetChannelNumber, ReadOnlyCollection<CdmaChannelNumber>>
+  public sealed partial class CdmaNeighborSetChannelNumber : InformationElement<CdmaNeighborSetChannelNumber, ReadOnlyCollection<CdmaChannelNumber>>
   {
     public override bool IsKeyValid(int key)
     {

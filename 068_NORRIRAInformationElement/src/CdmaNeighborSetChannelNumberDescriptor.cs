@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
   [Description(InformationElementIdentity.CdmaNsChannelNumIE)]
   [Group(GroupCategory.GsmNeighbors)]
   [MiscCategory(MiscCategory.NeighborSetIEs)]
-  public sealed class CdmaNeighborSetChannelNumberDescriptor : ConcreteInformationElementDescriptor<short>
+  public sealed partial class CdmaNeighborSetChannelNumberDescriptor : ConcreteInformationElementDescriptor<short>
   {
     private static readonly CdmaNeighborSetChannelNumberDescriptor OneAndOnlyInstance;
 

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class CdmaNeighborSetCount : InformationElement<CdmaNeighborSetCount, int>
+  public sealed partial class CdmaNeighborSetCount : InformationElement<CdmaNeighborSetCount, int>
   {
     public override int? ToInt32(int key, DataModel.Unit unit)
     {

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
   [MiscCategory(MiscCategory.NeighborSetIEs)]
   [SinglePropertyAccessor(PropertyAccessorType.Calculated)]
   [Group(GroupCategory.GsmNeighbors)]
-  public sealed class CdmaNeighborSetCountDescriptor : ConcreteInformationElementDescriptor<int>
+  public sealed partial class CdmaNeighborSetCountDescriptor : ConcreteInformationElementDescriptor<int>
   {
     private static readonly CdmaNeighborSetCountDescriptor OneAndOnlyInstance;
 

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [DataModel.MeasurementCategory(MeasurementCategory.Undefined)]
     [Domain.Refinement.Description(InformationElementIdentity.CdmaNeighborSetEc)]
     [Refinement.InformationElement.MultiplePropertyAccessor(Domain.Refinement.PropertyAccessorType.Composed, InformationElementDimensionIdentity.Ecio)]
-    public sealed class CdmaNeighborSetEcDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class CdmaNeighborSetEcDescriptor : ConcreteInformationElementDescriptor<double>
     {
         static readonly CdmaNeighborSetEcDescriptor OneAndOnlyInstance = new CdmaNeighborSetEcDescriptor();
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.MiscCategory(Domain.Refinement.MiscCategory.Wcdma)]
     [Refinement.InformationElement.MultiplePropertyAccessor(Domain.Refinement.PropertyAccessorType.Composed, InformationElementDimensionIdentity.Ecio)]
     [Refinement.Contract.ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class CdmaNeighborSetEcIoDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class CdmaNeighborSetEcIoDescriptor : ConcreteInformationElementDescriptor<double>
     {
         static readonly CdmaNeighborSetEcIoDescriptor OneAndOnlyInstance = new CdmaNeighborSetEcIoDescriptor();
 

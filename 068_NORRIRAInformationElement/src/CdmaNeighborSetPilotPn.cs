@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CdmaNeighborSetPilotPn : InformationElement<CdmaNeighborSetPilotPn, ReadOnlyCollection<CdmaPilotPn>>
+    public sealed partial class CdmaNeighborSetPilotPn : InformationElement<CdmaNeighborSetPilotPn, ReadOnlyCollection<CdmaPilotPn>>
     {
         public override int? ToInt32(int key, Unit unit)
         {

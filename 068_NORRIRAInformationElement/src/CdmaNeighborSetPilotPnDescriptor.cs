@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Refinement.Contract.ContractType(typeof(InformationElementContract<short?[]>))]
     [DataModel.MeasurementCategory(MeasurementCategory.Undefined)]
     [DataModel.RadioTechnology(RadioTechnology.Evdo)]
-    public sealed class CdmaNeighborSetPilotPnDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class CdmaNeighborSetPilotPnDescriptor : ConcreteInformationElementDescriptor<short>
     {
         static readonly CdmaNeighborSetPilotPnDescriptor OneAndOnlyInstance = new CdmaNeighborSetPilotPnDescriptor();
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Refinement.Contract.ContractType(typeof(InformationElementContract<Double?[]>))]
     [Refinement.InformationElement.MiscCategory(Domain.Refinement.MiscCategory.Lte)]
     [Domain.Refinement.Description(InformationElementIdentity.EpsNeighboringCellMonitoredDistance)]
-    public sealed class EpsNeighborCellDistanceDescriptor : DistanceDescriptorBase
+    public sealed partial class EpsNeighborCellDistanceDescriptor : DistanceDescriptorBase
     {
         static readonly EpsNeighborCellDistanceDescriptor OneAndOnlyInstance = new EpsNeighborCellDistanceDescriptor();
 

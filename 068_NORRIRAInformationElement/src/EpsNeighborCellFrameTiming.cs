@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     /// <seealso cref="EpsNeighborCellFrameTimingDescriptor">EpsNeighborCellFrameTimingDescriptor Class</seealso>
     /// <seealso cref="EpsNeighborCellFrameTimingComposer">EpsNeighborCellFrameTimingComposer Class</seealso>
     /// <seealso cref="InformationElement{TInformationElement,TValue}">InformationElement(TInformationElement,TValue)</seealso>
-    public sealed class EpsNeighborCellFrameTiming : InformationElement<EpsNeighborCellFrameTiming, IDictionary<int, int>>
+    public sealed partial class EpsNeighborCellFrameTiming : InformationElement<EpsNeighborCellFrameTiming, IDictionary<int, int>>
     {
         /// <summary>
         /// Retrieves all the keys available for the underlying dictionary.
@@ -276,7 +276,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Eutra)]
     [Description(InformationElementIdentity.EpsNeighborCellFrameTiming)]
     [Group(GroupCategory.None)]
-    public sealed class EpsNeighborCellFrameTimingDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsNeighborCellFrameTimingDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// This static and readonly instance is the class-wide instance of the descriptor

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     /// <seealso cref="EpsNeighborCellFrameTimingOffsetDescriptor">EpsNeighborCellFrameTimingOffsetDescriptor Class</seealso>    
     /// <seealso cref="InformationElement{TInformationElement,TValue}">InformationElement(TInformationElement,TValue)</seealso>    
-    public sealed class EpsNeighborCellFrameTimingOffset : InformationElementIReadOnlyDictionaryInt<EpsNeighborCellFrameTimingOffset>
+    public sealed partial class EpsNeighborCellFrameTimingOffset : InformationElementIReadOnlyDictionaryInt<EpsNeighborCellFrameTimingOffset>
     {
         /// <summary>
         /// Inclusive and asymmetric range -153599..153600. For example, -153600 fails and 153600
@@ -142,7 +142,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.NetworkInfo)]
     [RadioTechnology(RadioTechnology.Eutra)]
     [Description(InformationElementIdentity.EpsNeighborCellFrameTimingOffset)]    
-    public sealed class EpsNeighborCellFrameTimingOffsetDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsNeighborCellFrameTimingOffsetDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// This static and readonly instance is the class-wide instance of the descriptor

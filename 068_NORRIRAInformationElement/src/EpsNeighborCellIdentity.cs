@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// Neighbor cell identities held in a read-only list. A key is mapped through ConvertKey to a
     /// list index before use.
     /// </summary>
-    public sealed class EpsNeighborCellIdentity : InformationElement<EpsNeighborCellIdentity, ReadOnlyCollection<int>>
+    public sealed partial class EpsNeighborCellIdentity : InformationElement<EpsNeighborCellIdentity, ReadOnlyCollection<int>>
     {
         /// <summary>
         /// Determines if the specified key is valid.

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Eutra)]
     [Description(InformationElementIdentity.EpsNeighborCellIdentity)]
     [MultiplePropertyAccessor(PropertyAccessorType.Get, InformationElementDimensionIdentity.NeighborCells)]
-    public sealed class EpsNeighborCellIdentityDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsNeighborCellIdentityDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// Singleton created at type initialisation; Instance always returns this same object.

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [DataModel.RadioTechnologyAttribute( RadioTechnology.EvolvedUmtsTerrestrialRadioAccess )]
     [Description( InformationElementIdentity.EpsNeighborCellName )]
     [MultiplePropertyAccessor( PropertyAccessorType.Get, InformationElementDimensionIdentity.EvolvedUniversalTerrestrialRadioAccess )]
-    public sealed class EpsNeighborCellNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsNeighborCellNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// The single shared descriptor, set in the static constructor below.

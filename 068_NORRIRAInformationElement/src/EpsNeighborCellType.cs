@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Contains EPS neighbor cell types.
     /// </summary>
-    public sealed class EpsNeighborCellType : InformationElementIReadOnlyListNullableEnum<EpsNeighborCellType, EpsCellType>
+    public sealed partial class EpsNeighborCellType : InformationElementIReadOnlyListNullableEnum<EpsNeighborCellType, EpsCellType>
     {
         /// <summary>
         /// Converts an EPS cell type to a string.

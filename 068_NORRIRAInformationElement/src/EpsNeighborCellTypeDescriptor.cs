@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [DataModel.RadioTechnologyAttribute( RadioTechnology.EvolvedUmtsTerrestrialRadioAccess )]
     [Description( InformationElementIdentity.EpsNeighborCellType )]
     [MultiplePropertyAccessor( PropertyAccessorType.LastValue, InformationElementDimensionIdentity.EvolvedUniversalTerrestrialRadioAccess )]
-    public sealed class EpsNeighborCellTypeDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsNeighborCellTypeDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// The single shared descriptor, set in the static constructor below.

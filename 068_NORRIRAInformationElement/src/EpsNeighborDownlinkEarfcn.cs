@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsNeighborDownlinkEarfcn :
+    public sealed partial class EpsNeighborDownlinkEarfcn :
         InformationElement<EpsNeighborDownlinkEarfcn, ReadOnlyCollection<Earfcn>>
     {
         public override bool IsKeyValid(int key)
@@ -39,7 +39,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Eps)]
     [MultiplePropertyAccessor(PropertyAccessorType.Update, InformationElementDimensionIdentity.EpsNeighborCellIndex)]
     [MiscCategory(MiscCategory.Radio)]
-    public sealed class EpsNeighborDownlinkEarfcnDescriptor :
+    public sealed partial class EpsNeighborDownlinkEarfcnDescriptor :
         ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EpsNeighborDownlinkEarfcnDescriptor m_instance;

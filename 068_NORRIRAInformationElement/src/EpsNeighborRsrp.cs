@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsNeighborRsrp : InformationElement<EpsNeighborRsrp, ReadOnlyCollection<EpsRsrp>>
+    public sealed partial class EpsNeighborRsrp : InformationElement<EpsNeighborRsrp, ReadOnlyCollection<EpsRsrp>>
     {
         public override double? ToDouble(int key, Unit unit)
         {
@@ -45,7 +45,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.GetBestNeighborCell,
         InformationElementDimensionIdentity.EpsNeighborCellIndex)]
     [MiscCategory(MiscCategory.Radio)]
-    public sealed class EpsNeighborRsrpDescriptor :
+    public sealed partial class EpsNeighborRsrpDescriptor :
         ConcreteInformationElementDescriptor<double>
     {
         private static readonly EpsNeighborRsrpDescriptor m_instance;

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.ByInt32, 2, InformationElementDimensionIdentity.NeighborFrequency)]
     [Description(InformationElementIdentity.EpsNeighborRsrpDiversity)]
     [MiscCategory(MiscCategory.Eps)]
-    public sealed class EpsNeighborRsrpDiversityDescriptor : EpsRsrpDescriptorBase
+    public sealed partial class EpsNeighborRsrpDiversityDescriptor : EpsRsrpDescriptorBase
     {
         private static readonly EpsNeighborRsrpDiversityDescriptor OneAndOnlyInstance = new EpsNeighborRsrpDiversityDescriptor();
 

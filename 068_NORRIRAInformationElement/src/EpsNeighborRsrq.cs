@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	/// </para>
 	/// </remarks>
 	/// <seealso cref="EpsNeighborRsrqDescriptor"/>
-	public sealed class EpsNeighborRsrq : InformationElement<EpsNeighborRsrq, ReadOnlyCollection<EpsRsrq>>
+	public sealed partial class EpsNeighborRsrq : InformationElement<EpsNeighborRsrq, ReadOnlyCollection<EpsRsrq>>
 	{
 		/// <inheritdoc/>
 		public override double? ToDouble(int key, Unit unit)

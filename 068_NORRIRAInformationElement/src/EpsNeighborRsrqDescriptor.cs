@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.EpsNeighborRsrq)]
 	[MultiplePropertyAccessor(PropertyAccessorType.ByInt32, InformationElementDimensionIdentity.PhysicalLayerCellId)]
 	[MiscCategory(MiscCategory.Eps)]
-	public sealed class EpsNeighborRsrqDescriptor : ConcreteInformationElementDescriptor<double>
+	public sealed partial class EpsNeighborRsrqDescriptor : ConcreteInformationElementDescriptor<double>
 	{
 		private static readonly EpsNeighborRsrqDescriptor instance = new EpsNeighborRsrqDescriptor();
 

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.ByInt32, 2, InformationElementDimensionIdentity.NeighborFrequency)]
     [Description(InformationElementIdentity.EpsNeighborRsrqDiversity)]
     [MiscCategory(MiscCategory.Eps)]
-    public sealed class EpsNeighborRsrqDiversityDescriptor : EpsRsrqDescriptorBase
+    public sealed partial class EpsNeighborRsrqDiversityDescriptor : EpsRsrqDescriptorBase
     {
         private static readonly EpsNeighborRsrqDiversityDescriptor OneAndOnlyInstance = new EpsNeighborRsrqDiversityDescriptor();
 

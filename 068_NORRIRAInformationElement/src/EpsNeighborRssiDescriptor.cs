@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.EpsNeighborRssi)]
 	[MultiplePropertyAccessor(PropertyAccessorType.ByInt32, InformationElementDimensionIdentity.PhysicalLayerCellId)]
 	[MiscCategory(MiscCategory.Eps)]
-	public sealed class EpsNeighborRssiDescriptor : EpsRssiDescriptorBase
+	public sealed partial class EpsNeighborRssiDescriptor : EpsRssiDescriptorBase
 	{
 		private static readonly EpsNeighborRssiDescriptor OneAndOnlyInstance = new EpsNeighborRssiDescriptor();
 

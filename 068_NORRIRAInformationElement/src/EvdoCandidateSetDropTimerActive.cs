@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
 	/// </para>
 	/// </remarks>
 	/// <seealso cref="EvdoCandidateSetDropTimerActiveDescriptor"/>
-	public sealed class EvdoCandidateSetDropTimerActive : InformationElement<EvdoCandidateSetDropTimerActive, ReadOnlyCollection<byte>>
+	public sealed partial class EvdoCandidateSetDropTimerActive : InformationElement<EvdoCandidateSetDropTimerActive, ReadOnlyCollection<byte>>
 	{
 		/// <inheritdoc/>
 		public override bool IsKeyValid(int key)

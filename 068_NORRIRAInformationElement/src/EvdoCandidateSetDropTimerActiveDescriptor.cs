@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	[MultiplePropertyAccessor(PropertyAccessorType.ByInt16, InformationElementDimensionIdentity.Station)]
 	[MeasurementCategory(MeasurementCategory.Message)]
 	[MiscCategory(MiscCategory.Eps)]
-	public sealed class EvdoCandidateSetDropTimerActiveDescriptor : ConcreteInformationElementDescriptor<byte>
+	public sealed partial class EvdoCandidateSetDropTimerActiveDescriptor : ConcreteInformationElementDescriptor<byte>
 	{
 		private static readonly EvdoCandidateSetDropTimerActiveDescriptor OneAndOnlyInstance = new EvdoCandidateSetDropTimerActiveDescriptor();
 

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
 	/// </para>
 	/// </remarks>
 	/// <seealso cref="EvdoCandidateSetDropTimerExpiredDescriptor"/>
-	public sealed class EvdoCandidateSetDropTimerExpired : InformationElement<EvdoCandidateSetDropTimerExpired, ReadOnlyCollection<byte>>
+	public sealed partial class EvdoCandidateSetDropTimerExpired : InformationElement<EvdoCandidateSetDropTimerExpired, ReadOnlyCollection<byte>>
 	{
 		/// <inheritdoc/>
 		public override bool IsKeyValid(int key)

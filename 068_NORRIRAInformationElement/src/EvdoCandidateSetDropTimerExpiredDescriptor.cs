@@ -6,7 +6,6 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement;
-using NORRIRA.Refinement.Commonality;
 using NORRIRA.Refinement.InformationElement;
 
 #endregion
@@ -19,7 +18,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.ReverseModulationCdma2000Hrpd)]
 	[MeasurementCategory(MeasurementCategory.ValueRange)]
 	[MiscCategory(MiscCategory.Evdo1x | MiscCategory.Hrpd)]
-	public sealed class EvdoCandidateSetDropTimerExpiredDescriptor : ConcreteInformationElementDescriptor<byte>
+	public sealed partial class EvdoCandidateSetDropTimerExpiredDescriptor : ConcreteInformationElementDescriptor<byte>
 	{
 		#region Construction
 

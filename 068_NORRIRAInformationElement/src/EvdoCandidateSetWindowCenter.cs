@@ -11,7 +11,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class EvdoCandidateSetWindowCenter : InformationElement<EvdoCandidateSetWindowCenter, ReadOnlyCollection<double>>
+	public sealed partial class EvdoCandidateSetWindowCenter : InformationElement<EvdoCandidateSetWindowCenter, ReadOnlyCollection<double>>
 	{
 		#region InformationElement<EvdoCandidateSetWindowCenter, TRaw>
 

@@ -6,7 +6,6 @@ using System.Linq;
 
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Commonality;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;

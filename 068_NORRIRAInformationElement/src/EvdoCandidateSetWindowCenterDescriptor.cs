@@ -5,7 +5,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement;
-using NORRIRA.Refinement.Commonality;
 using NORRIRA.Refinement.InformationElement;
 
 #endregion
@@ -18,7 +17,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.ReverseModulationCdma2000Hrpd)]
 	[MeasurementCategory(MeasurementCategory.ValueRange)]
 	[MiscCategory(MiscCategory.Evdo1x | MiscCategory.Hrpd)]
-	public sealed class EvdoCandidateSetWindowCenterDescriptor : ConcreteInformationElementDescriptor<Double>
+	public sealed partial class EvdoCandidateSetWindowCenterDescriptor : ConcreteInformationElementDescriptor<Double>
 	{
 		#region Construction
 

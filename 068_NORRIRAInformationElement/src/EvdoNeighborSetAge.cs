@@ -10,7 +10,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class EvdoNeighborSetAge : InformationElement<EvdoNeighborSetAge, ReadOnlyCollection<Int16?>>
+	public sealed partial class EvdoNeighborSetAge : InformationElement<EvdoNeighborSetAge, ReadOnlyCollection<Int16?>>
 	{
 		#region InformationElement<EvdoNeighborSetAge, TRaw>
 

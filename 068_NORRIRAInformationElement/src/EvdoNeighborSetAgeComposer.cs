@@ -5,12 +5,10 @@ using System.Collections.Generic;
 
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Commonality;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Business;
-using NORRIRA.Refinement.Utility.CDMA.Evdo.Neighbor;
 
 #endregion
 

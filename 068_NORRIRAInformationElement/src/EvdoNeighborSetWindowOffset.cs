@@ -10,7 +10,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class EvdoNeighborSetWindowOffset : InformationElement<EvdoNeighborSetWindowOffset, ReadOnlyCollection<Byte?>>
+	public sealed partial class EvdoNeighborSetWindowOffset : InformationElement<EvdoNeighborSetWindowOffset, ReadOnlyCollection<Byte?>>
 	{
 		#region InformationElement<EvdoNeighborSetWindowOffset, TRaw>
 

@@ -4,7 +4,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement;
-using NORRIRA.Refinement.Commonality;
 using NORRIRA.Refinement.InformationElement;
 
 #endregion
@@ -15,7 +14,7 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.EvdoNeighborSetWindowOffset)]
 	[MultiplePropertyAccessor(PropertyAccessorType.IndexablePropertyByIdentity, InformationElementDimensionIdentity.EvdoNeighborIndex)]
 	[RadioTechnology(RadioTechnology.ForwardModulationCdma2000OneXDo)]
-	public sealed class EvdoNeighborSetWindowOffsetDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+	public sealed partial class EvdoNeighborSetWindowOffsetDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
 	{
 		#region Construction
 

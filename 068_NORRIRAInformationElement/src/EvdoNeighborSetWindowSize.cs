@@ -10,7 +10,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class EvdoNeighborSetWindowSize : InformationElement<EvdoNeighborSetWindowSize, ReadOnlyCollection<Int16?>>
+	public sealed partial class EvdoNeighborSetWindowSize : InformationElement<EvdoNeighborSetWindowSize, ReadOnlyCollection<Int16?>>
 	{
 		#region InformationElement<EvdoNeighborSetWindowSize, TRaw>
 

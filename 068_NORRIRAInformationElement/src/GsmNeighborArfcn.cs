@@ -11,7 +11,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class GsmNeighborArfcn : InformationElement<GsmNeighborArfcn, ReadOnlyCollection<GsmArfcn>>
+	public sealed partial class GsmNeighborArfcn : InformationElement<GsmNeighborArfcn, ReadOnlyCollection<GsmArfcn>>
 	{
 		#region InformationElement<GsmNeighborArfcn, ReadOnlyCollection<GsmArfcn>>
 

@@ -4,7 +4,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement;
-using NORRIRA.Refinement.Commonality;
 using NORRIRA.Refinement.InformationElement;
 
 #endregion
@@ -15,7 +14,7 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.GsmNeighborArfcn)]
 	[MultiplePropertyAccessor(PropertyAccessorType.IndexablePropertyByIdentity, InformationElementDimensionIdentity.GsmNeighborIndex)]
 	[RadioTechnology(RadioTechnology.Gsm)]
-	public sealed class GsmNeighborArfcnDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+	public sealed partial class GsmNeighborArfcnDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
 	{
 		#region Construction
 

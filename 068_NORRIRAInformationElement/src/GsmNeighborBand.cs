@@ -11,7 +11,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class GsmNeighborBand : InformationElement<GsmNeighborBand, ReadOnlyCollection<PairedBand>>
+	public sealed partial class GsmNeighborBand : InformationElement<GsmNeighborBand, ReadOnlyCollection<PairedBand>>
 	{
 		#region InformationElement<GsmNeighborBand, ReadOnlyCollection<PairedBand>>
 

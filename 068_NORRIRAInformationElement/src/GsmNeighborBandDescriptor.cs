@@ -4,7 +4,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement;
-using NORRIRA.Refinement.Commonality;
 using NORRIRA.Refinement.InformationElement;
 
 #endregion
@@ -15,7 +14,7 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.GsmNeighborBand)]
 	[MultiplePropertyAccessor(PropertyAccessorType.IndexablePropertyByName, InformationElementDimensionIdentity.GsmNeighborIndex)]
 	[RadioTechnology(RadioTechnology.Gsm)]
-	public sealed class GsmNeighborBandDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+	public sealed partial class GsmNeighborBandDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
 	{
 		#region Construction
 

@@ -11,7 +11,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class GsmNeighborBsic : InformationElement<GsmNeighborBsic, ReadOnlyCollection<GsmBsic>>
+	public sealed partial class GsmNeighborBsic : InformationElement<GsmNeighborBsic, ReadOnlyCollection<GsmBsic>>
 	{
 		#region InformationElement<GsmNeighborBsic, ReadOnlyCollection<GsmBsic>>
 

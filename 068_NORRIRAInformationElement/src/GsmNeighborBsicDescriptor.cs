@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.RadioTest)]
 
     [MultiplePropertyAccessor(PropertyAccessorType.List, InformationElementDimensionIdentity.NumberOfNeighbors)]
-    public sealed class GsmNeighborBsicDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class GsmNeighborBsicDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         //Singleton used for configuration
         private static readonly GsmNeighborBsicDescriptor m_instance =

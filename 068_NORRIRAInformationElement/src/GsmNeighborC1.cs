@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class GsmNeighborC1: InformationElement<GsmNeighborC1, ReadOnlyCollection<short>>
+    public sealed partial class GsmNeighborC1: InformationElement<GsmNeighborC1, ReadOnlyCollection<short>>
     {
         #region InformationElement Overrides
         /// <summary>

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.RadioTest)]
 
     [MultiplePropertyAccessor(PropertyAccessorType.List, InformationElementDimensionIdentity.NumberOfNeighbors)]
-    public sealed class GsmNeighborC2Descriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class GsmNeighborC2Descriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         //Singleton used for configuration
         private static readonly GsmNeighborC2Descriptor m_instance =

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class GsmNeighborC31 : InformationElement<GsmNeighborC31, ReadOnlyCollection<short>>
+    public sealed partial class GsmNeighborC31 : InformationElement<GsmNeighborC31, ReadOnlyCollection<short>>
     {
         #region InformationElement Overrides
         public override bool IsValid(int key, Unit unit)

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.RadioTest)]
 
     [MultiplePropertyAccessor(PropertyAccessorType.List, InformationElementDimensionIdentity.NumberOfNeighbors)]
-    public sealed class GsmNeighborC31Descriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class GsmNeighborC31Descriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         //Singleton used for configuration
         private static readonly GsmNeighborC31Descriptor m_instance =

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class GsmNeighborC32 : InformationElement<GsmNeighborC32, ReadOnlyCollection<short>>
+    public sealed partial class GsmNeighborC32 : InformationElement<GsmNeighborC32, ReadOnlyCollection<short>>
     {
         #region InformationElement Overrides
         /// <summary>

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information Element
     /// </summary>
-    public sealed class GsmNeighborCellIdentity : InformationElement<GsmNeighborCellIdentity, ReadOnlyCollection<GsmCellIdentity>>
+    public sealed partial class GsmNeighborCellIdentity : InformationElement<GsmNeighborCellIdentity, ReadOnlyCollection<GsmCellIdentity>>
     {
         #region InformationElement Overrides
         public override bool IsValid(int key, Unit unit)

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.RadioTest)]
 
     [MultiplePropertyAccessor(PropertyAccessorType.List, InformationElementDimensionIdentity.NumberOfNeighbors)]
-    public sealed class GsmNeighborCellIdentityDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class GsmNeighborCellIdentityDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         //Singleton used for configuration
         private static readonly GsmNeighborCellIdentityDescriptor m_instance =

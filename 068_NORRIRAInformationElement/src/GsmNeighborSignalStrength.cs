@@ -7,7 +7,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class GsmNeighborSignalStrength : InformationElement<GsmNeighborSignalStrength, ReadOnlyCollection<GsmSignalStrength>>
+    public sealed partial class GsmNeighborSignalStrength : InformationElement<GsmNeighborSignalStrength, ReadOnlyCollection<GsmSignalStrength>>
     {
         /// <summary>
         /// A key that passes the base check can still point at a reading that is itself invalid;

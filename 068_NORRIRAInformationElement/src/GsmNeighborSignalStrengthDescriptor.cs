@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.GsmNeighborSignalStrength)]
     [MultiplePropertyAccessor(PropertyAccessorType.Normal, InformationElementDimensionIdentity.GsmNeighborSignalStrength)]
     [MiscCategory(MiscCategory.NetworkNeighbor)]
-    public sealed class GsmNeighborSignalStrengthDescriptor : GsmSignalStrengthDescriptorBase
+    public sealed partial class GsmNeighborSignalStrengthDescriptor : GsmSignalStrengthDescriptorBase
     { 
         /// <summary>
         /// A single instance is shared by every caller. It is created in the static constructor,

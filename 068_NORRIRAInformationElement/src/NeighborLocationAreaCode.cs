@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <para> Domain.Refinement.InformationElement.Value    : list of location area code</para>
     /// <para> Domain.Refinement.InformationElement.Unit     : Noname</para>
     /// </summary>
-    public sealed class NeighborLocationAreaCode :  NORRIRA.Refinement.InformationElement.InformationElement<NeighborLocationAreaCode, ReadOnlyCollection<LocationAreaCode>>
+    public sealed partial class NeighborLocationAreaCode :  NORRIRA.Refinement.InformationElement.InformationElement<NeighborLocationAreaCode, ReadOnlyCollection<LocationAreaCode>>
     {
         /// <summary>
         /// Determines if the given value is allowed for the given key.

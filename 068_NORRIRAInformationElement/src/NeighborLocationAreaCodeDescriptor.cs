@@ -13,10 +13,10 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(IdentityRepository.InformationElementIdentity.NeighborLocationAreaCode)]
     [MiscCategory(Domain.Refinement.MiscCategory.Neighbor)]
-    [MultiplePropertyAccessor(InformationElementDimensionIdentity.NeighborIndex, PropertyAccessorType.IdDictionary)]
+    [MultiplePropertyAccessor(PropertyAccessorType.IdDictionary, InformationElementDimensionIdentity.NeighborIndex)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [RadioTechnology(RadioTechnology.Wcdma)]
-    public sealed class NeighborLocationAreaCodeDescriptor : ConcreteInformationElementDescriptor<Refinement.InformationElement.NotApplicable>
+    public sealed partial class NeighborLocationAreaCodeDescriptor : ConcreteInformationElementDescriptor<Refinement.InformationElement.NotApplicable>
     {
         /// <summary>
         /// Get the InformationElement descriptor.

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <para> Domain.Refinement.InformationElement.Value    : byte</para>
     /// <para> Domain.Refinement.InformationElement.Unit     : Noname</para>
     /// </summary>
-    public sealed class NumberOfChannelsInBaList :  NORRIRA.Refinement.InformationElement.InformationElement<NumberOfChannelsInBaList, Byte>
+    public sealed partial class NumberOfChannelsInBaList :  NORRIRA.Refinement.InformationElement.InformationElement<NumberOfChannelsInBaList, Byte>
     {
         /// <summary>
         /// Determines the string representation of the given key and unit.

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(Domain.Refinement.MiscCategory.Neighbor)]
     [SinglePropertyAccessor(PropertyAccessorType.IdDictionary)]
     [RadioTechnology(RadioTechnology.Gsm)]
-    public sealed class NumberOfChannelsInBaListDescriptor : ConcreteInformationElementDescriptor<Byte>
+    public sealed partial class NumberOfChannelsInBaListDescriptor : ConcreteInformationElementDescriptor<Byte>
     {
         /// <summary>
         /// Get the InformationElement descriptor.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.TransmitPilotChannelPower)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class TdscdmaNeighborCarrierRssiDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaNeighborCarrierRssiDescriptor : ConcreteInformationElementDescriptor<double>
     {
         public static TdscdmaNeighborCarrierRssiDescriptor Instance => OneAndOnlyInstance;
 

@@ -5,7 +5,7 @@ using System.Globalization;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaNeighborCpi : InformationElement<TdscdmaNeighborCpi, ReadOnlyCollection<int>>
+    public sealed partial class TdscdmaNeighborCpi : InformationElement<TdscdmaNeighborCpi, ReadOnlyCollection<int>>
     {
         public override bool IsKeyValid(int key)
         {

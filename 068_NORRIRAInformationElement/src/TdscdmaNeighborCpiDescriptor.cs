@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [MultiplePropertyAccessor(PropertyAccessorType.FromUnsignedByteArray, InformationElementDimensionIdentity.CarrierRssi)]
     [MiscCategory(MiscCategory.TransmitPilotChannelPower)]
-    public sealed class TdscdmaNeighborCpiDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaNeighborCpiDescriptor : ConcreteInformationElementDescriptor<int>
     {
         public static TdscdmaNeighborCpiDescriptor Instance => m_instance;
 

@@ -15,9 +15,9 @@ namespace NORRIRA.InformationElement
     [Domain.Refinement.Description(InformationElementIdentity.NeighborMidamble)]
     [ContractType(typeof(InformationElementContract<int[]>))]
     [MiscCategory(MiscCategory.Neighbor)]
-    [MultiplePropertyAccessor(InformationElementDimensionIdentity.SlotNumber, PropertyAccessorType.IdDictionary)]
+    [MultiplePropertyAccessor(PropertyAccessorType.IdDictionary, InformationElementDimensionIdentity.SlotNumber)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
-    public sealed class TdscdmaNeighborMidambleDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class TdscdmaNeighborMidambleDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         /// <summary>
         /// Get the singleton instance.

@@ -5,7 +5,7 @@ using System.Globalization;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaNeighborPathloss : InformationElement<TdscdmaNeighborPathloss, ReadOnlyCollection<int>>
+    public sealed partial class TdscdmaNeighborPathloss : InformationElement<TdscdmaNeighborPathloss, ReadOnlyCollection<int>>
     {
         public override bool IsKeyValid(int key)
         {

@@ -1,6 +1,5 @@
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.Descriptors;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using System.Collections.Generic;

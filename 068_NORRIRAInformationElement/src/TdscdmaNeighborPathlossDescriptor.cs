@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.Tdscdma)]
 	[MultiplePropertyAccessor(PropertyAccessorType.FromUnsignedByteArray, InformationElementDimensionIdentity.CarrierRssi)]
 	[MiscCategory(MiscCategory.TransmitPilotChannelPower)]
-	public sealed class TdscdmaNeighborPathlossDescriptor : UtranPathlossDescriptorBase
+	public sealed partial class TdscdmaNeighborPathlossDescriptor : UtranPathlossDescriptorBase
     {
         public static TdscdmaNeighborPathlossDescriptor Instance => m_instance;
 

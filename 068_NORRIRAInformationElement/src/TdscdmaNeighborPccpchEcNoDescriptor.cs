@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.FromContract, InformationElementDimensionIdentity.CarrierRssi)]
     [MiscCategory(MiscCategory.TransmitPilotChannelPower)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class TdscdmaNeighborPccpchEcNoDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaNeighborPccpchEcNoDescriptor : ConcreteInformationElementDescriptor<double>
     {
         public static TdscdmaNeighborPccpchEcNoDescriptor Instance => OneAndOnlyInstance;
 

@@ -1,7 +1,6 @@
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.Descriptors;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;

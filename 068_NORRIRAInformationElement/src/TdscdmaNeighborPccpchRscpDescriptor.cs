@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
     [MultiplePropertyAccessor(PropertyAccessorType.Function, InformationElementDimensionIdentity.NeighborSetIndex)]
-    public sealed class TdscdmaNeighborPccpchRscpDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaNeighborPccpchRscpDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly TdscdmaNeighborPccpchRscpDescriptor OneAndOnlyInstance;
 

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class TdscdmaNeighborTimeslotIscp : InformationElement<TdscdmaNeighborTimeslotIscp, IDictionary<int, ReceivedSignalCodePower>>
+    public sealed partial class TdscdmaNeighborTimeslotIscp : InformationElement<TdscdmaNeighborTimeslotIscp, IDictionary<int, ReceivedSignalCodePower>>
     {
         public int NeighborSetCount
         {

@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Function, 1, InformationElementDimensionIdentity.TimeslotIndex)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, double?>>))]
-    public sealed class TdscdmaNeighborTimeslotIscpDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaNeighborTimeslotIscpDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly TdscdmaNeighborTimeslotIscpDescriptor OneAndOnlyInstance;
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [ContractType(typeof(InformationElementContract<short?[]>))]
     [MultiplePropertyAccessor(PropertyAccessorType.Stored, InformationElementDimensionIdentity.NeighborSetIndex)]
-    public sealed class TdscdmaNeighborUarfcnDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaNeighborUarfcnDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaNeighborUarfcnDescriptor OneAndOnlyInstance;
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.MultiplePropertyAccessor(Domain.Refinement.PropertyAccessorType.Composed, InformationElementDimensionIdentity.CellMonitoredDistance)]
     [Refinement.InformationElement.MiscCategory(Domain.Refinement.MiscCategory.Wcdma)]
     [Refinement.Contract.ContractType(typeof(InformationElementContract<Double?[]>))]
-    public sealed class WcdmaDetectedNeighborCellDistanceDescriptor : DistanceDescriptorBase
+    public sealed partial class WcdmaDetectedNeighborCellDistanceDescriptor : DistanceDescriptorBase
     {
         static readonly WcdmaDetectedNeighborCellDistanceDescriptor OneAndOnlyInstance = new WcdmaDetectedNeighborCellDistanceDescriptor();
 

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Wcdma)]
     [MiscCategory(MiscCategory.NeighborInformation)]
     [Description(InformationElementIdentity.WcdmaDetectedNeighborCellName)]
-    public sealed class WcdmaDetectedNeighborCellNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class WcdmaDetectedNeighborCellNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly WcdmaDetectedNeighborCellNameDescriptor OneAndOnlyInstance;
 

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Holds one EcNo per detected neighbour. Entries may be invalid placeholders.
     /// </summary>
-    public sealed class WcdmaDetectedNeighborCpichEcNo : InformationElement<WcdmaDetectedNeighborCpichEcNo, ReadOnlyCollection<EcNo>>
+    public sealed partial class WcdmaDetectedNeighborCpichEcNo : InformationElement<WcdmaDetectedNeighborCpichEcNo, ReadOnlyCollection<EcNo>>
     {
 
         /// <summary>

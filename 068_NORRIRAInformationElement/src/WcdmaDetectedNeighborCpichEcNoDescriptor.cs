@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.RadioNetworkSignal)]
     [MiscCategory(MiscCategory.NeighborInformation)]
     [Group(GroupCategory.None)]
-    public sealed class WcdmaDetectedNeighborCpichEcNoDescriptor : UtranEcNoDescriptorBase
+    public sealed partial class WcdmaDetectedNeighborCpichEcNoDescriptor : UtranEcNoDescriptorBase
     {
         private static readonly WcdmaDetectedNeighborCpichEcNoDescriptor OneAndOnlyInstance;
 

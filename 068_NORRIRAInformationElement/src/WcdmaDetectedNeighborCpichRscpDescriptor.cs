@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.NeighborInformation)]
     [MultiplePropertyAccessor(PropertyAccessorType.Read | PropertyAccessorType.EventListener, InformationElementDimensionIdentity.Neighbor)]
     [Group(GroupCategory.None)]
-    public sealed class WcdmaDetectedNeighborCpichRscpDescriptor : UtranRscpDescriptorBase
+    public sealed partial class WcdmaDetectedNeighborCpichRscpDescriptor : UtranRscpDescriptorBase
     {
         private static readonly WcdmaDetectedNeighborCpichRscpDescriptor OneAndOnlyInstance;
 

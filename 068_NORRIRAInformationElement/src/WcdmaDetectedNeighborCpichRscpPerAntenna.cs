@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
 
-    public sealed class WcdmaDetectedNeighborCpichRscpPerAntenna : InformationElementIReadOnlyDictionaryReceivedSignalCodePower<WcdmaDetectedNeighborCpichRscpPerAntenna>
+    public sealed partial class WcdmaDetectedNeighborCpichRscpPerAntenna : InformationElementIReadOnlyDictionaryReceivedSignalCodePower<WcdmaDetectedNeighborCpichRscpPerAntenna>
     {
         /// <summary>
         /// The neighbor set count. Based on the number of RSCP measurements.

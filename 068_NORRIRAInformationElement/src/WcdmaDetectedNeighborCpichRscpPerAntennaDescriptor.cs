@@ -23,7 +23,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.NeighborInformation)]
     [Group(GroupCategory.None)]
     [Description(InformationElementIdentity.WcdmaDetectedNeighborCpichRscpPerAntenna)]
-    public sealed class WcdmaDetectedNeighborCpichRscpPerAntennaDescriptor : UtranRscpDescriptorBase
+    public sealed partial class WcdmaDetectedNeighborCpichRscpPerAntennaDescriptor : UtranRscpDescriptorBase
     {
         private static readonly WcdmaDetectedNeighborCpichRscpPerAntennaDescriptor OneAndOnlyInstance;
 

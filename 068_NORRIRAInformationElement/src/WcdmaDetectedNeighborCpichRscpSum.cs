@@ -26,7 +26,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaDetectedNeighborCpichRscpSum)]
     [MultiplePropertyAccessor(PropertyAccessorType.Wcdma, InformationElementDimensionIdentity.Neighbors)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class WcdmaDetectedNeighborCpichRscpSumDescriptor : UtranRscpDescriptorBase
+    public sealed partial class WcdmaDetectedNeighborCpichRscpSumDescriptor : UtranRscpDescriptorBase
     {
         /// <summary>
         /// Assigned once by the static constructor; Instance returns this same object on every

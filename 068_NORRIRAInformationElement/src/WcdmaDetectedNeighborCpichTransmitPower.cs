@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     ///   This class represents the Wcdma detected neighbor CPICH transmitpower
     /// </summary>
-    public sealed class WcdmaDetectedNeighborCpichTransmitPower : InformationElement<WcdmaDetectedNeighborCpichTransmitPower, ReadOnlyCollection<short>>
+    public sealed partial class WcdmaDetectedNeighborCpichTransmitPower : InformationElement<WcdmaDetectedNeighborCpichTransmitPower, ReadOnlyCollection<short>>
     {
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaDetectedNeighborCpichTransmitPower)]
     [MultiplePropertyAccessor(PropertyAccessorType.Rescan, InformationElementDimensionIdentity.Neighbors)]
     [ContractType(typeof(InformationElementContract<short[]>))]
-    public sealed class WcdmaDetectedNeighborCpichTransmitPowerDescriptor : UtranCpichTxPowerDescriptorBase
+    public sealed partial class WcdmaDetectedNeighborCpichTransmitPowerDescriptor : UtranCpichTxPowerDescriptorBase
     {
         /// <summary>
         /// Assigned once by the static constructor and shared by every caller through Instance.

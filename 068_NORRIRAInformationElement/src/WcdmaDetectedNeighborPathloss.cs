@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This class represents the Wcdma detected neighbor pathloss information element
     /// </summary>
-    public sealed class WcdmaDetectedNeighborPathloss : InformationElement<WcdmaDetectedNeighborPathloss, ReadOnlyCollection<byte>>
+    public sealed partial class WcdmaDetectedNeighborPathloss : InformationElement<WcdmaDetectedNeighborPathloss, ReadOnlyCollection<byte>>
     {
         /// <summary>
         ///   Returns true if the key is valid, i.e. it is within range of this 
@@ -142,7 +142,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaDetectedNeighborPathloss)]
     [MultiplePropertyAccessor(PropertyAccessorType.Rescan, InformationElementDimensionIdentity.Neighbors)]
     [ContractType(typeof(InformationElementContract<byte[]>))]
-    public sealed class WcdmaDetectedNeighborPathlossDescriptor : UtranPathlossDescriptorBase
+    public sealed partial class WcdmaDetectedNeighborPathlossDescriptor : UtranPathlossDescriptorBase
     {
         /// <summary>
         /// Assigned once by the static constructor and returned by Instance on every call.

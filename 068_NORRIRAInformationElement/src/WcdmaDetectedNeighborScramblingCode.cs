@@ -9,8 +9,6 @@ namespace NORRIRA.InformationElement
 
     using DataModel;
 
-    using Description = Domain.Refinement.DescriptionAttribute;
-
     using Domain.Refinement;
     using Domain.Refinement.Contract;
 
@@ -23,7 +21,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     ///   This class represents the Wcdma detected pilot scrambling code set information element
     /// </summary>
-    public sealed class WcdmaDetectedNeighborScramblingCode : InformationElement<WcdmaDetectedNeighborScramblingCode, ReadOnlyCollection<ScramblingCode>>
+    public sealed partial class WcdmaDetectedNeighborScramblingCode : InformationElement<WcdmaDetectedNeighborScramblingCode, ReadOnlyCollection<ScramblingCode>>
     {
         public override bool IsKeyValid(int key)
         {
@@ -114,7 +112,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaDetectedNeighborScramblingCode)]
     [MultiplePropertyAccessor(PropertyAccessorType.Rescan, InformationElementDimensionIdentity.Neighbors)]
     [ContractType(typeof(InformationElementContract<short?[]>))]
-    public sealed class WcdmaDetectedNeighborScramblingCodeDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class WcdmaDetectedNeighborScramblingCodeDescriptor : ConcreteInformationElementDescriptor<short>
     {
         /// <summary>
         /// Assigned once by the static constructor and shared through Instance.

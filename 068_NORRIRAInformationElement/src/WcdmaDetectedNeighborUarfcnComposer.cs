@@ -25,7 +25,7 @@ namespace NORRIRA.InformationElement
         /// </summary>
         protected void CreateIfChanged(UtcTime utcTime, IEnumerable<Uarfcn> value)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestWcdmaDetectedNeighborUarfcn) &&
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestWcdmaDetectedNeighborUarfcn) &&
                 ListComparer.CompareEnumerables(LatestWcdmaDetectedNeighborUarfcn.Value, value) == 0)
             {
                 return;
@@ -40,7 +40,7 @@ namespace NORRIRA.InformationElement
         /// </summary>
         protected void CreateOutOfContext(UtcTime utcTime)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestWcdmaDetectedNeighborUarfcn))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestWcdmaDetectedNeighborUarfcn))
             {
                 LatestWcdmaDetectedNeighborUarfcn = new WcdmaDetectedNeighborUarfcn(utcTime, ProviderInstanceIdentity);
                 Send(LatestWcdmaDetectedNeighborUarfcn);

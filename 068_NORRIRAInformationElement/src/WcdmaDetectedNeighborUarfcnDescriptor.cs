@@ -41,7 +41,7 @@ namespace NORRIRA.InformationElement
             unitDescriptor.ValueRange.Set(0, 16383);
         }
 
-        protected override InformationElement FromContract(InformationElementContract informationElementContract)
+        protected override Domain.Refinement.InformationElement FromContract(InformationElementContract informationElementContract)
         {
             // Throws InvalidCastException unless the contract is
             // InformationElementContract<short?[]>, the type declared in ContractType.

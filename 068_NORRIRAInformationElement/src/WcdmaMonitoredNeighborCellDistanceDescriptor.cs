@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.MiscCategory(Domain.Refinement.MiscCategory.Wcdma)]
     [DataModel.RadioTechnology(RadioTechnology.Wcdma)]
     [Refinement.Contract.ContractType(typeof(InformationElementContract<Double?[]>))]
-    public sealed class WcdmaMonitoredNeighborCellDistanceDescriptor : DistanceDescriptorBase
+    public sealed partial class WcdmaMonitoredNeighborCellDistanceDescriptor : DistanceDescriptorBase
     {
         static readonly WcdmaMonitoredNeighborCellDistanceDescriptor OneAndOnlyInstance = new WcdmaMonitoredNeighborCellDistanceDescriptor();
 

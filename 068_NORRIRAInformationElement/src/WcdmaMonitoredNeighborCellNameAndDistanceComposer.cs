@@ -29,7 +29,7 @@ namespace NORRIRA.InformationElement
         /// </summary>
         protected void CreateWcdmaMonitoredNeighborCellNameIfChanged(UtcTime utcTime, IList<string> value)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestWcdmaMonitoredNeighborCellName) &&
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestWcdmaMonitoredNeighborCellName) &&
                 ListComparer.CompareEnumerables(LatestWcdmaMonitoredNeighborCellName.Value, value) == 0)
             {
                 return;
@@ -44,7 +44,7 @@ namespace NORRIRA.InformationElement
         /// </summary>
         protected void CreateWcdmaMonitoredNeighborCellNameOutOfContext(UtcTime utcTime)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestWcdmaMonitoredNeighborCellName))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestWcdmaMonitoredNeighborCellName))
             {
                 LatestWcdmaMonitoredNeighborCellName = new WcdmaMonitoredNeighborCellName(utcTime, ProviderInstanceIdentity);
                 Send(LatestWcdmaMonitoredNeighborCellName);
@@ -56,7 +56,7 @@ namespace NORRIRA.InformationElement
         /// </summary>
         protected void CreateWcdmaMonitoredNeighborCellDistanceIfChanged(UtcTime utcTime, IList<Distance> value)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestWcdmaMonitoredNeighborCellDistance) &&
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestWcdmaMonitoredNeighborCellDistance) &&
                 ListComparer.CompareEnumerables(LatestWcdmaMonitoredNeighborCellDistance.Value, value) == 0)
             {
                 return;
@@ -71,7 +71,7 @@ namespace NORRIRA.InformationElement
         /// </summary>
         protected void CreateWcdmaMonitoredNeighborCellDistanceOutOfContext(UtcTime utcTime)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestWcdmaMonitoredNeighborCellDistance))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestWcdmaMonitoredNeighborCellDistance))
             {
                 LatestWcdmaMonitoredNeighborCellDistance = new WcdmaMonitoredNeighborCellDistance(utcTime, ProviderInstanceIdentity);
                 Send(LatestWcdmaMonitoredNeighborCellDistance);

@@ -28,7 +28,7 @@ namespace NORRIRA.InformationElement
             get { return OneAndOnlyInstance; }
         }
 
-        protected override InformationElement FromContract(InformationElementContract contract)
+        protected override Domain.Refinement.InformationElement FromContract(InformationElementContract contract)
         {
             // Throws InvalidCastException unless the contract carries string[], as declared in
             // ContractType.

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Holds CPICH Ec/No per neighbour. Accepted keys run from 1 to Value.Count.
     /// </summary>
-    public sealed class WcdmaMonitoredNeighborCpichEcNo : InformationElement<WcdmaMonitoredNeighborCpichEcNo, ReadOnlyCollection<EcNo>>
+    public sealed partial class WcdmaMonitoredNeighborCpichEcNo : InformationElement<WcdmaMonitoredNeighborCpichEcNo, ReadOnlyCollection<EcNo>>
     {
         public override double? ToDouble(int key, Unit unit)
         {

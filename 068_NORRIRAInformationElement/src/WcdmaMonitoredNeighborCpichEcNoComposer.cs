@@ -29,7 +29,7 @@ namespace NORRIRA.InformationElement
         {
             // Sends only when the last element was in context, so at most one out-of-context
             // element follows each in-context one.
-            if (InformationElement.IsNotNullAndInContext(LatestWcdmaMonitoredNeighborCpichEcNo))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestWcdmaMonitoredNeighborCpichEcNo))
             {
                 LatestWcdmaMonitoredNeighborCpichEcNo = new WcdmaMonitoredNeighborCpichEcNo(utcTime, ProviderInstanceIdentity);
                 Send(LatestWcdmaMonitoredNeighborCpichEcNo);

@@ -17,7 +17,9 @@ namespace NORRIRA.InformationElement
     public sealed class WcdmaMonitoredNeighborCpichEcNoDescriptor : UtranEcNoDescriptorBase
     {
         private WcdmaMonitoredNeighborCpichEcNoDescriptor()
+            : base(string.Empty)
         {
+            Initialize();
         }
 
         public static WcdmaMonitoredNeighborCpichEcNoDescriptor Instance
@@ -25,7 +27,7 @@ namespace NORRIRA.InformationElement
             get { return OneAndOnlyInstance; }
         }
 
-        protected override InformationElement FromContract(InformationElementContract informationElementContract)
+        protected override Domain.Refinement.InformationElement FromContract(InformationElementContract informationElementContract)
         {
             // Throws InvalidCastException for any contract other than
             // InformationElementContract<double?[]>.

@@ -28,7 +28,7 @@ namespace NORRIRA.InformationElement
         {
             // Sends only when the last element was in context, so at most one out-of-context
             // element follows each in-context one.
-            if (InformationElement.IsNotNullAndInContext(LatestWcdmaMonitoredNeighborCpichRscp))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestWcdmaMonitoredNeighborCpichRscp))
             {
                 LatestWcdmaMonitoredNeighborCpichRscp = new WcdmaMonitoredNeighborCpichRscp(utcTime, ProviderInstanceIdentity);
                 Send(LatestWcdmaMonitoredNeighborCpichRscp);

@@ -11,7 +11,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaMonitoredNeighborCpichRscpPerAntenna : InformationElementIReadOnlyDictionaryReceivedSignalCodePower<WcdmaMonitoredNeighborCpichRscpPerAntenna>
+    public sealed partial class WcdmaMonitoredNeighborCpichRscpPerAntenna : InformationElementIReadOnlyDictionaryReceivedSignalCodePower<WcdmaMonitoredNeighborCpichRscpPerAntenna>
     {
         /// <summary>
         /// Counts the leading monitored neighbours, at most 32, that have a valid RSCP on antenna 0

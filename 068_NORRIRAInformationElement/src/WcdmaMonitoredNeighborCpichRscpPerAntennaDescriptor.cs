@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Value, 0, InformationElementDimensionIdentity.MonitoredNeighbor)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Value, 1, InformationElementDimensionIdentity.Antenna)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, double>>))]
-    public sealed class WcdmaMonitoredNeighborCpichRscpPerAntennaDescriptor : UtranRscpDescriptorBase
+    public sealed partial class WcdmaMonitoredNeighborCpichRscpPerAntennaDescriptor : UtranRscpDescriptorBase
     {
         private static readonly WcdmaMonitoredNeighborCpichRscpPerAntennaDescriptor OneAndOnlyInstance;
         public static WcdmaMonitoredNeighborCpichRscpPerAntennaDescriptor Instance { get { return OneAndOnlyInstance; } }

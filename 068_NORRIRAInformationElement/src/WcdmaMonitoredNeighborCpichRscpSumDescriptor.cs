@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Radio)]
     [MultiplePropertyAccessor(PropertyAccessorType.Value, InformationElementDimensionIdentity.MonitoredNeighbor)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class WcdmaMonitoredNeighborCpichRscpSumDescriptor : UtranRscpDescriptorBase
+    public sealed partial class WcdmaMonitoredNeighborCpichRscpSumDescriptor : UtranRscpDescriptorBase
     {
         private static readonly WcdmaMonitoredNeighborCpichRscpSumDescriptor OneAndOnlyInstance;
         public static WcdmaMonitoredNeighborCpichRscpSumDescriptor Instance { get { return OneAndOnlyInstance; } }

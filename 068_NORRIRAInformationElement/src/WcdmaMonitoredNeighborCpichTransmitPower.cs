@@ -10,7 +10,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaMonitoredNeighborCpichTransmitPower : Refinement.InformationElement.InformationElement<WcdmaMonitoredNeighborCpichTransmitPower, ReadOnlyCollection<short>>
+    public sealed partial class WcdmaMonitoredNeighborCpichTransmitPower : Refinement.InformationElement.InformationElement<WcdmaMonitoredNeighborCpichTransmitPower, ReadOnlyCollection<short>>
     {
         /// <summary>
         /// The checks run in order: the base check, then 1 ≤ key ≤ Count, then the stored value.

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Radio)]
     [MultiplePropertyAccessor(PropertyAccessorType.HasValue, InformationElementDimensionIdentity.MonitoredNeighbor)]
     [ContractType(typeof(InformationElementContract<short[]>))]
-    public sealed class WcdmaMonitoredNeighborCpichTransmitPowerDescriptor : UtranCpichTxPowerDescriptorBase
+    public sealed partial class WcdmaMonitoredNeighborCpichTransmitPowerDescriptor : UtranCpichTxPowerDescriptorBase
     {
         private static readonly WcdmaMonitoredNeighborCpichTransmitPowerDescriptor OneAndOnlyInstance;
         public static WcdmaMonitoredNeighborCpichTransmitPowerDescriptor Instance { get { return OneAndOnlyInstance; } }

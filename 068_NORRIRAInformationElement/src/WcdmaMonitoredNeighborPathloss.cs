@@ -10,7 +10,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaMonitoredNeighborPathloss : Refinement.InformationElement.InformationElement<WcdmaMonitoredNeighborPathloss, ReadOnlyCollection<byte>>
+    public sealed partial class WcdmaMonitoredNeighborPathloss : Refinement.InformationElement.InformationElement<WcdmaMonitoredNeighborPathloss, ReadOnlyCollection<byte>>
     {
         public override bool IsKeyValid(int key)
         {

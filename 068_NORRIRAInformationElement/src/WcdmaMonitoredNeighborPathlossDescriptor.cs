@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.Radio)]
 	[MultiplePropertyAccessor(PropertyAccessorType.HasValue, InformationElementDimensionIdentity.MonitoredNeighbor)]
 	[ContractType(typeof(InformationElementContract<byte[]>))]
-	public sealed class WcdmaMonitoredNeighborPathlossDescriptor : UtranPathlossDescriptorBase
+	public sealed partial class WcdmaMonitoredNeighborPathlossDescriptor : UtranPathlossDescriptorBase
 	{
 		private static readonly WcdmaMonitoredNeighborPathlossDescriptor OneAndOnlyInstance;
 		public static WcdmaMonitoredNeighborPathlossDescriptor Instance { get { return OneAndOnlyInstance; } }

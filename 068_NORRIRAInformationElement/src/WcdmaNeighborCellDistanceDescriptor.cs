@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [DataModel.RadioTechnology(RadioTechnology.Wcdma)]
     [Refinement.InformationElement.MiscCategory(Domain.Refinement.MiscCategory.Wcdma)]
     [Domain.Refinement.Description(InformationElementIdentity.NeighboringCellDistance)]
-    public sealed class WcdmaNeighborCellDistanceDescriptor : DistanceDescriptorBase
+    public sealed partial class WcdmaNeighborCellDistanceDescriptor : DistanceDescriptorBase
     {
         static readonly WcdmaNeighborCellDistanceDescriptor OneAndOnlyInstance = new WcdmaNeighborCellDistanceDescriptor();
 

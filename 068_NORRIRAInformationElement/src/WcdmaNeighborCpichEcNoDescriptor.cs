@@ -1,7 +1,5 @@
 using System;
-using NORRIRA.Appl.Utility;
 using NORRIRA.Business;
-using NORRIRA.Business.ServerBusiness;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
@@ -22,7 +20,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<Double?[]>))]
     [MeasurementCategory(MeasurementCategory.Category_0Measurements)]
     [RadioTechnology(RadioTechnology.WCDMA)]
-    public sealed class WcdmaNeighborCpichEcNoDescriptor : UtranEcNoDescriptorBase
+    public sealed partial class WcdmaNeighborCpichEcNoDescriptor : UtranEcNoDescriptorBase
     {
         private static readonly WcdmaNeighborCpichEcNoDescriptor OneAndOnlyInstance;
 

@@ -5,7 +5,7 @@ using NORRIRA.InformationElement.InformationElementBaseClasses;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaNeighborCpichRscpPerAntenna : InformationElementIReadOnlyDictionaryReceivedSignalCodePower<WcdmaNeighborCpichRscpPerAntenna>
+    public sealed partial class WcdmaNeighborCpichRscpPerAntenna : InformationElementIReadOnlyDictionaryReceivedSignalCodePower<WcdmaNeighborCpichRscpPerAntenna>
     {
         /// <summary>
         /// Counts consecutive neighbour sets, at most 32, that hold a valid value for antenna 0 or

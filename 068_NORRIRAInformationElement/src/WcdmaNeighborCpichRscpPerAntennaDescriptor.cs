@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using NORRIRA.Appl.Utility;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
@@ -25,7 +24,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<IDictionary<Int32, Double>>))]
     [MeasurementCategory(MeasurementCategory.Category_0Measurements)]
     [RadioTechnology(RadioTechnology.WCDMA)]
-    public sealed class WcdmaNeighborCpichRscpPerAntennaDescriptor : UtranRscpDescriptorBase
+    public sealed partial class WcdmaNeighborCpichRscpPerAntennaDescriptor : UtranRscpDescriptorBase
     {
         private static readonly WcdmaNeighborCpichRscpPerAntennaDescriptor OneAndOnlyInstance;
 

@@ -9,14 +9,13 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Appl.Utility;
 
 namespace NORRIRA.InformationElement
 {
     /// <summary>
     /// Neighbour CPICH transmit power, held as Int16 values. Keys run from 1 to Count.
     /// </summary>
-    public sealed class WcdmaNeighborCpichTransmitPower : InformationElement<WcdmaNeighborCpichTransmitPower, ReadOnlyCollection<Int16>>
+    public sealed partial class WcdmaNeighborCpichTransmitPower : InformationElement<WcdmaNeighborCpichTransmitPower, ReadOnlyCollection<Int16>>
     {
         public override bool IsKeyValid(int key)
         {

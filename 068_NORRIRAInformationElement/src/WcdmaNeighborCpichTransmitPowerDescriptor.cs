@@ -1,7 +1,5 @@
 using System;
-using NORRIRA.Appl.Utility;
 using NORRIRA.Business;
-using NORRIRA.Business.ServerBusiness;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
@@ -22,7 +20,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<Int16[]>))]
     [MeasurementCategory(MeasurementCategory.Category_0Measurements)]
     [RadioTechnology(RadioTechnology.WCDMA)]
-    public sealed class WcdmaNeighborCpichTransmitPowerDescriptor : UtranCpichTxPowerDescriptorBase
+    public sealed partial class WcdmaNeighborCpichTransmitPowerDescriptor : UtranCpichTxPowerDescriptorBase
     {
         private static readonly WcdmaNeighborCpichTransmitPowerDescriptor OneAndOnlyInstance;
 

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<Int32[]>))]
     [Description(InformationElementIdentity.WcdmaNeighborType)]
     [MultiplePropertyAccessor(PropertyAccessorType.Get, InformationElementDimensionIdentity.Neighbor)]
-    public sealed class WcdmaNeighborTypeDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class WcdmaNeighborTypeDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         private static readonly WcdmaNeighborTypeDescriptor OneAndOnlyInstance = new WcdmaNeighborTypeDescriptor();
         

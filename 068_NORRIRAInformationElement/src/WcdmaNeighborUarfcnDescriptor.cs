@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<Int16?[]>))]
     [Description(InformationElementIdentity.WcdmaNeighborUarfcn)]
     [MultiplePropertyAccessor(PropertyAccessorType.Get, InformationElementDimensionIdentity.Neighbor)]
-    public sealed class WcdmaNeighborUarfcnDescriptor : ConcreteInformationElementDescriptor<Int16>
+    public sealed partial class WcdmaNeighborUarfcnDescriptor : ConcreteInformationElementDescriptor<Int16>
     {
         private static readonly WcdmaNeighborUarfcnDescriptor OneAndOnlyInstance = new WcdmaNeighborUarfcnDescriptor();
 

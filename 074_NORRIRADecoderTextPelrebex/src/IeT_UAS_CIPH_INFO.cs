@@ -18,8 +18,8 @@ namespace NORRIRA.Decoder.Text.Pelrebex
             IeT_CIPH_INFO_ARRAY.FormatIE(ie.dest_data, formatData, context);
             formatData.EndIE();
             formatData.AddField("countc", ie.countc);
-            formatData.BeginIE(IeT_CIPH_INFO_ARRAY.GetName(ie.ck), IeT_CIPH_INFO_ARRAY.GetValueText(ie.ck));
-            IeT_CIPH_INFO_ARRAY.FormatIE(ie.ck, formatData, context);
+            formatData.BeginIE(IeT_CIPH_INFO_ARRAY.GetName(ie.cipher_info), IeT_CIPH_INFO_ARRAY.GetValueText(ie.cipher_info));
+            IeT_CIPH_INFO_ARRAY.FormatIE(ie.cipher_info, formatData, context);
             formatData.EndIE();
             formatData.AddField("rb_id", ie.rb_id);
         }

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Text.Pelrebex
             formatData.AddField("rssi", ie.rssi);
             formatData.AddField("arfcn", ie.arfcn);
             formatData.AddField("bsic", ie.bsic);
-            if (ie.OptionalValid)
+            if (ie.OptionalValid != null)
             {
             }
         }

@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.Pelrebex
             formatData.AddField("uarfcn", ie.uarfcn);
             formatData.AddField("rscp", ie.rscp);
             formatData.AddField("ec2no", ie.ec2no);
-            if (ie.OptionalValid)
+            if (ie.OptionalValid != null)
             {
             }
         }

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Text.Pelrebex
             formatData.AddField("sc", ie.sc);
             formatData.AddField("rscp", ie.rscp);
             formatData.AddField("ec2no", ie.ec2no);
-            if (ie.OptionalValid)
+            if (ie.OptionalValid != null)
             {
             }
         }

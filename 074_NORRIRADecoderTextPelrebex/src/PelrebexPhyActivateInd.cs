@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Text.Pelrebex
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.Pelrebex;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;

@@ -21,7 +21,7 @@ namespace NORRIRA.Decoder.Text.Pelrebex {
         }
         
         protected override void OnRegisterSupportedItems() {
-            base.AddSupportedItem(ProducerIdentity.RemoteSnifferPelrebex);
+            base.AddSupportedItem(ProducerIdentity.PelrebexGeneric);
         }
     }
 }

@@ -3,7 +3,7 @@ namespace NORRIRA.Decoder.Text.Pelrebex {
     using System.Reflection;
     using NORRIRA.Decoder.Framework.Text;
 
-    [NORRIRA.Decoder.Framework.Text.Message(NORRIRA.IdentityRepository.MessageIdentity.PelrebexBcch)]
+    [NORRIRA.Decoder.Framework.Text.Message(NORRIRA.IdentityRepository.MessageIdentity.___PelrebexWcdmaPcchMessage___)]
     public static class PelrebexWcdmaPcchMessage {
         [SuppressMessage("Microsoft.Usage", "CA1801", Justification="Some parameters not needed but signature must be this way")]
         public static void FormatMessage(this NORRIRA.Decoder.Messages.Pelrebex.PelrebexWcdmaPcchMessage message, NORRIRA.Decoder.Framework.Text.FormatData formatter, NORRIRA.Decoder.Framework.Text.TextDecoderContext context) {

@@ -225,7 +225,9 @@ namespace NORRIRA.Business
         /// </returns>
         private static bool IsSupportedUnit(Unit unit)
         {
-            return unit == Unit.EcNo;
+            // The information elements (089's Ec/No bases and descriptors, 068's neighbour lists) give the same dB value
+            // as Unit.Decibel.
+            return unit == Unit.EcNo || unit == Unit.Decibel;
         }
 
         /// <summary>

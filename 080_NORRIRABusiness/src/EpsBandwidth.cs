@@ -10,6 +10,19 @@ namespace NORRIRA.Business
         Bandwidth5MHz = 2,
         Bandwidth10MHz = 3,
         Bandwidth15MHz = 4,
-        Bandwidth20MHz = 5
+        Bandwidth20MHz = 5,
+        // Names that information element part 120 uses (added by ieenums.py; numbers and aliases are guesses).
+        R100 = Bandwidth20MHz,
+        R15 = Bandwidth3MHz,
+        R25 = Bandwidth5MHz,
+        R50 = Bandwidth10MHz,
+        R6 = Bandwidth1p4MHz,
+        R75 = Bandwidth15MHz,
+        _10 = Bandwidth10MHz,
+        _15 = Bandwidth15MHz,
+        _1dot4 = Bandwidth1p4MHz,
+        _20 = Bandwidth20MHz,
+        _3 = Bandwidth3MHz,
+        _5 = Bandwidth5MHz,
     }
 }

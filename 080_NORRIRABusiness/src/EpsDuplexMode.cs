@@ -9,6 +9,8 @@ namespace NORRIRA.Business
         Tdd = 1,
         Invalid = 2,
         // The refinement utilities' (107) mode of a cell scan whose channel gives no band (a value of its own; guess).
-        Ambiguous = 3
+        Ambiguous = 3,
+        // Names that information element part 120 uses (added by ieenums.py; numbers and aliases are guesses).
+        undefined = Invalid,
     }
 }

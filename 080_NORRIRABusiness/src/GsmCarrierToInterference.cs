@@ -6,7 +6,7 @@ namespace NORRIRA.Business
     using NORRIRA.DataModel;
 
     /// <summary>
-    /// A GSM carrier-to-interference ratio in dB. Written from its callers (089's GsmCarrierToInterference list and
+    /// A GSM carrier-to-interference ratio in dB (095's BCCH C/I element names that unit Ratio). Written from its callers (089's GsmCarrierToInterference list and
     /// dictionary element bases), in the form of <see cref="GsmSignalStrength"/>; it stood nowhere.
     /// </summary>
     [Serializable]
@@ -20,7 +20,7 @@ namespace NORRIRA.Business
 
         public GsmCarrierToInterference(double carrierToInterference, Unit unit)
         {
-            if (unit != Unit.Decibel)
+            if (unit != Unit.Decibel && unit != Unit.Ratio)
             {
                 throw new ArgumentOutOfRangeException("unit");
             }
@@ -53,7 +53,7 @@ namespace NORRIRA.Business
         /// </summary>
         public double? ToDouble(Unit unit)
         {
-            if (unit != Unit.Decibel)
+            if (unit != Unit.Decibel && unit != Unit.Ratio)
             {
                 throw new ArgumentOutOfRangeException("unit");
             }

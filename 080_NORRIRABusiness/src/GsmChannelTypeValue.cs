@@ -33,6 +33,14 @@ namespace NORRIRA.Business
         PdtchSacch4 = 0xF4,
         HalfRate = TchhAcchs,
         FullRate = TchfFacchfSacchm,
-        Invalid = 0xFE
+        Invalid = 0xFE,
+        // Names that information element part 120 uses (added by ieenums.py; numbers and aliases are guesses).
+        BcchCombined = 256,
+        NotAssigned = 257,
+        Reserved = 258,
+        SdcchCombined = 259,
+        SdcchSubchannel = 260,
+        TchFullRate = 261,
+        TchHalfRate = 262,
     }
 }

@@ -210,6 +210,9 @@ namespace NORRIRA.Business
                 case RrcCellIdentityFormatOption.AsHexadecimal:
                     str = string.Format(CultureInfo.InvariantCulture, "{0}:{1}", RncPart, LocalCellIdentityPart);
                     break;
+                case RrcCellIdentityFormatOption.HexadecimalOnly:
+                    str = string.Format(CultureInfo.InvariantCulture, "{0:X}", ToInt32());
+                    break;
                 default:
                     break;
             }

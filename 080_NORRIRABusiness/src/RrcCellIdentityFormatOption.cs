@@ -6,6 +6,12 @@ namespace NORRIRA.Business
         /// Implicit values; AsDecimal is zero and so is the default.
         /// </summary>
         AsDecimal,
-        AsHexadecimal
+        AsHexadecimal,
+
+        /// <summary>
+        /// The whole identity as one hexadecimal number (171's UtranServingCellRrcCellIdentity shows it so; added for
+        /// issue 19, the format is a guess from the name).
+        /// </summary>
+        HexadecimalOnly
     }
 }

@@ -7,6 +7,8 @@ namespace NORRIRA.Business
         /// </summary>
         None = -1,
         Uplink = 0,
-        Downlink = 1
+        Downlink = 1,
+        // Names that information element part 120 uses (added by ieenums.py; numbers and aliases are guesses).
+        NotPresent = None,
     }
 }

@@ -25,7 +25,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<double?[]>))]
     [MiscCategory(MiscCategory.SignalAndQuality)]
     [Description(InformationElementIdentity.AdjacentSignalStrength)]
-    public sealed class AdjacentSignalStrengthDescriptor : GsmSignalStrengthDescriptorBase
+    public sealed partial class AdjacentSignalStrengthDescriptor : GsmSignalStrengthDescriptorBase
     {
         /// <summary>
         /// This is the only instance. It is created in the static constructor below, so every
@@ -61,7 +61,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.SignalAndQuality)]
     [Description(InformationElementIdentity.CarrierToAdjacentRatio)]
-    public sealed class CarrierToAdjacentRatioDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class CarrierToAdjacentRatioDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly CarrierToAdjacentRatioDescriptor OneAndOnlyInstance;
         public static CarrierToAdjacentRatioDescriptor Instance => OneAndOnlyInstance;

@@ -47,7 +47,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Double, InformationElementDimensionIdentity.GsmCarrierToInterferenceAbsolute)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, double>>))]
     [Description(InformationElementIdentity.GsmCarrierToInterferenceAbsolute)]
-    public sealed class GsmCarrierToInterferenceAbsoluteDescriptor : GsmCarrierToInterferenceDescriptorBase
+    public sealed partial class GsmCarrierToInterferenceAbsoluteDescriptor : GsmCarrierToInterferenceDescriptorBase
     {
         private static readonly GsmCarrierToInterferenceAbsoluteDescriptor OneAndOnlyInstance;
         public static GsmCarrierToInterferenceAbsoluteDescriptor Instance => OneAndOnlyInstance;
@@ -111,7 +111,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Int16, InformationElementDimensionIdentity.Arfcn)]
     [Description(InformationElementIdentity.GsmCarrierToInterferenceBestArfcn)]
     [ContractType(typeof(InformationElementContract<short?[]>))]
-    public sealed class GsmCarrierToInterferenceBestArfcnDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class GsmCarrierToInterferenceBestArfcnDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly GsmCarrierToInterferenceBestArfcnDescriptor OneAndOnlyInstance;
         public static GsmCarrierToInterferenceBestArfcnDescriptor Instance => OneAndOnlyInstance;
@@ -180,7 +180,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Double, InformationElementDimensionIdentity.Arfcn)]
     [Description(InformationElementIdentity.GsmCarrierToInterferenceBest)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class GsmCarrierToInterferenceBestDescriptor : GsmCarrierToInterferenceDescriptorBase
+    public sealed partial class GsmCarrierToInterferenceBestDescriptor : GsmCarrierToInterferenceDescriptorBase
     {
         private static readonly GsmCarrierToInterferenceBestDescriptor OneAndOnlyInstance;
         public static GsmCarrierToInterferenceBestDescriptor Instance => OneAndOnlyInstance;

@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Int16, InformationElementDimensionIdentity.Arfcn)]
     [Description(InformationElementIdentity.GsmCarrierToInterferenceBestTimeslot)]
     [ContractType(typeof(InformationElementContract<int?[]>))]
-    public sealed class GsmCarrierToInterferenceBestTimeslotDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class GsmCarrierToInterferenceBestTimeslotDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly GsmCarrierToInterferenceBestTimeslotDescriptor OneAndOnlyInstance;
         public static GsmCarrierToInterferenceBestTimeslotDescriptor Instance => OneAndOnlyInstance;

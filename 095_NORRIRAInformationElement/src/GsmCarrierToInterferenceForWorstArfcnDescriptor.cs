@@ -3,7 +3,6 @@ using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Refinement.Attributes;
 using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
@@ -17,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.ArithmeticMeanValue, InformationElementDimensionIdentity.GsmArfcn)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
     [Description(InformationElementIdentity.GsmCarrierToInterferenceForWorstArfcn)]
-    public sealed class GsmCarrierToInterferenceForWorstArfcnDescriptor : GsmCarrierToInterferenceDescriptorBase
+    public sealed partial class GsmCarrierToInterferenceForWorstArfcnDescriptor : GsmCarrierToInterferenceDescriptorBase
     {
         #region Private Members
         #region Global

@@ -8,7 +8,6 @@ using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Utilities;
 
 namespace NORRIRA.InformationElement
 {
@@ -23,7 +22,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.AllValuesWithBooleanAny, InformationElementDimensionIdentity.GsmHoppingListArfcn)]
     [DescriptionAttribute(InformationElementIdentity.GsmCarrierToInterferenceHoppingListArfcn)]
     [ContractType(typeof(InformationElementContract<Int16?[]>))]
-    public sealed class GsmCarrierToInterferenceHoppingListArfcnDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class GsmCarrierToInterferenceHoppingListArfcnDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Private Members
 

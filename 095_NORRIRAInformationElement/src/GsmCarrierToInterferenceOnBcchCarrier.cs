@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// One carrier-to-interference value measured on the broadcast carrier.
     /// </summary>
-    public sealed class GsmCarrierToInterferenceOnBcchCarrier : InformationElement<GsmCarrierToInterferenceOnBcchCarrier, GsmCarrierToInterference>
+    public sealed partial class GsmCarrierToInterferenceOnBcchCarrier : InformationElement<GsmCarrierToInterferenceOnBcchCarrier, GsmCarrierToInterference>
     {
         #region Public Members
         #region Global

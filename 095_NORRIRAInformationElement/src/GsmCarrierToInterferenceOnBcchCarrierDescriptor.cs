@@ -5,7 +5,6 @@ using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Utilities;
 
 namespace NORRIRA.InformationElement
 {
@@ -20,7 +19,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.ArithmeticMeanValue)]
     [DescriptionAttribute(InformationElementIdentity.GsmCarrierToInterferenceOnBcchCarrier)]
     [ContractType(typeof(InformationElementContract<double?>))]
-    public sealed class GsmCarrierToInterferenceOnBcchCarrierDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class GsmCarrierToInterferenceOnBcchCarrierDescriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Private Members
         #region Global

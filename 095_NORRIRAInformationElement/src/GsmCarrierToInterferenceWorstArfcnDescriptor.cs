@@ -8,7 +8,6 @@ using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Utilities;
 
 namespace NORRIRA.InformationElement
 {
@@ -23,7 +22,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.AllValuesWithBooleanAny, InformationElementDimensionIdentity.GsmWorstArfcn)]
     [DescriptionAttribute(InformationElementIdentity.GsmCarrierToInterferenceWorstArfcn)]
     [ContractType(typeof(InformationElementContract<Int16?[]>))]
-    public sealed class GsmCarrierToInterferenceWorstArfcnDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class GsmCarrierToInterferenceWorstArfcnDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Private Members
         #region Global

@@ -1,6 +1,6 @@
 namespace NORRIRA.Refinement.Quavilor
 {
-    class gnga8s
+    partial class gnga8s
     {
         /*-----------------------------------------------------------------------------*/
         /* XOR every char of the string with the key. text: string, key: value applied to each char */

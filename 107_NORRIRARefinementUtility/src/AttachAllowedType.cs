@@ -19,5 +19,9 @@ namespace NORRIRA.Refinement.Utility
         /// Allowed attach.
         /// </summary>
         Allowed = 1,
+
+        // The names that 009's TDSCDMA attach allowed element reads (guess: the same two values).
+        Unavailable = NotAllowed,
+        Available = Allowed,
     }
 }

@@ -41,7 +41,7 @@ namespace NORRIRA.Refinement.Utility
         /// <param name="thisOne">Nullable instance of type T</param>
         /// <param name="other">Nullable instance of type T</param>
         /// <returns>int</returns>
-        public static int CompareNullable<T>(Nullable<T> thisOne, Nullable<T> other) where T : struct
+        public static int CompareNullable<T>(this Nullable<T> thisOne, Nullable<T> other) where T : struct
         {
             int rtnValue = 0;
 

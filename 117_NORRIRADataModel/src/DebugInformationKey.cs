@@ -66,6 +66,11 @@ namespace NORRIRA.DataModel
     CallControlEventGenerator,
 
     /// <summary>
+    /// Debug information of the first mobile (182's voice call event composer writes its events under it; guess).
+    /// </summary>
+    Mobile1,
+
+    /// <summary>
     /// The end of the debug information key range.
     /// </summary>
     End,

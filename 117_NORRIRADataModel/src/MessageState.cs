@@ -16,16 +16,15 @@ namespace NORRIRA.DataModel
     DeferredDecoding,
 
     // Set by an object message (234's Garterio messages) whose properties are read from its frame when asked: nothing
-    // is decoded beforehand (a guess from its name and caller).
-    IndeterminatePropertiesSet,
+    // is decoded beforehand, and the message counts as decoded (its text formatters format it only when
+    // TryDecodeMessage says so) (a guess from its name and callers).
+    IndeterminatePropertiesSet = Decoded,
 
     // Other names the code uses for Failed.
     DecodingFailed = Failed,
     DecodeFailed = Failed,
     DecodingError = Failed,
     Faulty = Failed,
-    // 031's Rohde & Schwarz object base, whose own decoding means the frame reached the wrong message.
-    DecodeRejectedFrame = Failed,
     Invalid = Failed,
 
     // Other names the code uses for None and Decoded.
@@ -34,6 +33,10 @@ namespace NORRIRA.DataModel
     Undecoded = None,
     Unchanged = None,
     Ok = Decoded,
+    // 031's Rohde & Schwarz object messages set it when asked to decode: their values are read from the object frame,
+    // and their formatters (179) and composers (097) go on only when TryDecodeMessage says decoded (a guess from the
+    // callers).
+    DecodeRejectedFrame = Decoded,
     OK = Decoded,
 
     // 038's names: a data object message that has nothing to read (Completed, as Decoded), and one whose

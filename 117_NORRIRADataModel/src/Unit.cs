@@ -154,6 +154,8 @@ namespace NORRIRA.DataModel
     COMPASS_POINT = CompassPoint,
     dBm = DecibelMilliWatt,
     Dbm = DecibelMilliWatt,
+    // 320's Rendalor log data formatters' spelling.
+    DBm = DecibelMilliWatt,
     ReceivedSignalCodePower_dBm = DecibelMilliWatt,
     Db = Decibel,
     ReceivedSignalCodePower_W = Watt,
@@ -248,5 +250,116 @@ namespace NORRIRA.DataModel
     kbps = KilobitPerSecond,
     // Names that information element part 230 uses (added by ieenums.py; numbers and aliases are guesses).
     Simple = 1125,
+    // Names that information element part 342 uses (added by ieenums.py; numbers and aliases are guesses).
+    CentimetersPerSecond = MetersPerSecond, // 342's speed: its SI unit, with value ranges in m/s (guess)
+    DMS = DegreeMinuteSecond,
+    DMSDecimal = DegreeMinute, // degrees and decimal minutes (guess)
+    FootAboveMeanSeaLevel1982 = 1129,
+    FootAboveMeanSeaLevel2000 = 1130,
+    MeterAboveMeanSeaLevel1982 = 1131,
+    MeterAboveMeanSeaLevel2000 = 1132,
+    // Names that information element part 011 uses (added by ieenums.py; numbers and aliases are guesses).
+    NotApplicable = None,
+    Number = 1133,
+    // Names that information element part 009 uses (added by ieenums.py; numbers and aliases are guesses).
+    Integer = Raw, // 009's descriptors: "the raw measurement value"
+    // 156's timeslot lists ask validity in this unit of their unit-less (NotApplicable) descriptors (guess: None).
+    Unspecified = None,
+    // Names that information element part 300 uses (added by ieenums.py; numbers and aliases are guesses).
+    NoUnitOrNotSet = None,
+    // Names that information element part 263 uses (added by ieenums.py; numbers and aliases are guesses).
+    Chip = 1134,
+    DbmPerChip = DecibelMilliWatt,
+    DecibelPerUnit = Decibel,
+    DecibelmPerUnit = DecibelMilliWatt,
+    LinearPosition = 1135,
+    NoUnit = None,
+    One = None,
+    // Names that information element part 312 uses (added by ieenums.py; numbers and aliases are guesses).
+    Abstract = 1136,
+    CI = 1137,
+    DecibelMW = DecibelMilliWatt,
+    DecibelUnit = Decibel,
+    DecibelminiWatt = DecibelMilliWatt,
+    DecibelsPerHertzdBHz = 1138,
+    DecibelsPerStep = 1139,
+    Ratio = 1140,
+    TdscdmaBitRatePathGain = 1141,
+    TdscdmaCi = 1142,
+    Tdscdma_Rscp = 1143,
+    Undefined = None,
+    Unitless = None,
+    m = Meter,
+    text = 1144,
+    // Names that information element part 294 uses (added by ieenums.py; numbers and aliases are guesses).
+    Code = 1145,
+    // Names that information element part 172 uses (added by ieenums.py; numbers and aliases are guesses).
+    _ = 1146,
+    // Names that information element part 216 uses (added by ieenums.py; numbers and aliases are guesses).
+    AmountOf = 1147,
+    // 216's WCDMA active set Ec/No makes and reads its Ec/No values in this unit: the Ec/No unit (guess).
+    ChipCount = EcNo,
+    Count = 1149,
+    HalfBits = 1150,
+    NumberUnit = 1151,
+    Pn = 1152,
+    // Names that information element part 233 uses (added by ieenums.py; numbers and aliases are guesses).
+    // 233's GSM neighbour signal strength descriptor: its one unit, ranged -110..-47, which GsmSignalStrength takes
+    // in dBm (guess).
+    Au600 = DecibelMilliWatt,
+    Decibelmilliwatt = DecibelMilliwatt,
+    // 233's WCDMA neighbour RSCP and Ec/No descriptors give their one unit under these names; RSCP and Ec/No take
+    // only dBm and the Ec/No unit (dB), so the names are those (guesses).
+    Decibels = ReceivedSignalCodePower_dBm,
+    DecibelsPerHundred = EcNo,
+    Dimensionless = 1156,
+    // Names that information element part 068 uses (added by ieenums.py; numbers and aliases are guesses).
+    ContainerIndex = 1157,
+    DeciBel = Decibel,
+    EcIoDecibel = EcNo, // 068's Ec/No lists convert 080's EcNo in it, whose only unit is EcNo
+    Eps600Channel = 1159,
+    Noname = 1160,
+    PilotPN = Pn,
+    Points = 1162,
+    Short = 1163,
+    Value = 1164,
+    // Names that information element part 264 uses (added by ieenums.py; numbers and aliases are guesses).
+    DecibelBelow1MilliWatt = DecibelMilliWatt,
+    Level = 1165,
+    Score = CorrectedMean_Opinion_Score,
+    // Names that information element part 293 uses (added by ieenums.py; numbers and aliases are guesses).
+    KiloBitPerSec = KilobitPerSec,
+    KiloByte = Kilobyte,
+    KilobitsPerSecond = KilobitPerSecond,
+    MinSecond = 1167,
+    PerCent = PERCENT,
+    Preferred = BitPerSecond, // the streaming bit rates put it in their contract: the rate descriptors default (guess)
+    Scalar = 1169,
+    // Names that information element part 182 uses (added by ieenums.py; numbers and aliases are guesses).
+    Ms = Milliseconds,
+    // Names that information element part 291 uses (added by ieenums.py; numbers and aliases are guesses).
+    DoubleBitHex = 1170,
+    Enumerated = 1171,
+    SpecialValue = 1172,
+    // Names that information element part 120 uses (added by ieenums.py; numbers and aliases are guesses).
+    Channel = 1173,
+    Decihour = 1174,
+    Digit = 1175,
+    Enum = 1176,
+    GsmTimer = 1177,
+    LinearEmbmsClassID = 1178,
+    LinearPrimaryMidambleClassID = 1179,
+    MinuteTimer = 1180,
+    NativeValue = 1181,
+    Table = 1182,
+    Underlying = 1183,
+    // Names that information element part 177 uses (added by ieenums.py; numbers and aliases are guesses).
+    Default = 1184,
+    Empty = None,
+    // Names that information element part 207 uses (added by ieenums.py; numbers and aliases are guesses).
+    Gibibyte = 1186,
+    Kibibyte = 1187,
+    Mebibyte = 1188,
+    Tebibyte = 1189,
   }
 }

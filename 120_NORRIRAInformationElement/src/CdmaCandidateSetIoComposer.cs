@@ -7,6 +7,8 @@ using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.InformationElement
 {
+    using InformationElement = NORRIRA.Domain.Refinement.InformationElement;
+
     /// <summary> CDMA pilot channel tracking information </summary>
     /// <hidden />
     [ComposesInformationElement(InformationElementIdentity.CdmaCandidateSetIo)]

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// CDMA country code (GALSAREN). The GALSAREN field consists of three decimal digits that uniquely identifies the home country of the MS.
     /// </summary>
-    public sealed class CdmaMobileCountryIdentityNumber : InformationElement<CdmaMobileCountryIdentityNumber, Business.MobileCountryCode>
+    public sealed partial class CdmaMobileCountryIdentityNumber : InformationElement<CdmaMobileCountryIdentityNumber, Business.MobileCountryCode>
     {
         /// <summary />
         /// <param name="key" />

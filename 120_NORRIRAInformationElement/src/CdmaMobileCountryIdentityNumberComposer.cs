@@ -7,6 +7,8 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
+    using InformationElement = NORRIRA.Domain.Refinement.InformationElement;
+
     /// <summary> 
     /// MobileCountryIdentityNumber value of the service set. The GALSAREN field consists 
     /// of three decimal digits that uniquely identifies the home country of the MS.

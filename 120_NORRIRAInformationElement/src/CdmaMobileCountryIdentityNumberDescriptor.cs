@@ -7,6 +7,8 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
+    using InformationElement = NORRIRA.Domain.Refinement.InformationElement;
+
     /// <summary />
     /// <hidden />
     [Description(InformationElementIdentity.CdmaMobileCountryIdentityNumber)]
@@ -16,7 +18,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.ServingChannel)]
     [ContractType(typeof(InformationElementContract<short?>))]
     [SinglePropertyAccessor(PropertyAccessorType.LiveUpdate)]
-    public sealed class CdmaMobileCountryIdentityNumberDescriptor
+    public sealed partial class CdmaMobileCountryIdentityNumberDescriptor
         : ConcreteInformationElementDescriptor<int>
     {
         #region Singleton pattern

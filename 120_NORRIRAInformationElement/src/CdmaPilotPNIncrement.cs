@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// A PN_OFFSET_INCR in CDMA
     /// </summary>
-    public sealed class CdmaPilotPNIncrement : InformationElement<CdmaPilotPNIncrement, byte>
+    public sealed partial class CdmaPilotPNIncrement : InformationElement<CdmaPilotPNIncrement, byte>
     {
         /// <summary />
         /// <param name="key" />

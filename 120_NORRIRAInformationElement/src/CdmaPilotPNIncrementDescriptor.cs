@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.CandidatePilotChannelEc_Io)]
     [Description(InformationElementIdentity.CdmaPilotPNIncrement)]
     [RadioTechnology(RadioTechnology.Cdma2000)]
-    public sealed class CdmaPilotPNIncrementDescriptor :
+    public sealed partial class CdmaPilotPNIncrementDescriptor :
         ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary />

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents the signal value detected for a CDMA channel by the protocol layer (dB).
     /// </summary>
-    public sealed class CdmaServingIo : InformationElement<CdmaServingIo, ReceivedSignalStrength>
+    public sealed partial class CdmaServingIo : InformationElement<CdmaServingIo, ReceivedSignalStrength>
     {
         /// <summary />
         /// <param name="key" />

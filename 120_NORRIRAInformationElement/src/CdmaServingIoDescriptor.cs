@@ -8,6 +8,8 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
+    using InformationElement = NORRIRA.Domain.Refinement.InformationElement;
+
     /// <summary />
     /// <hidden />
     [SinglePropertyAccessor(PropertyAccessorType.ValueAccess)]
@@ -17,7 +19,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [Group(GroupCategory.ServingChannel)]
     [ContractType(typeof(InformationElementContract<double?>))]
-    public sealed class CdmaServingIoDescriptor
+    public sealed partial class CdmaServingIoDescriptor
         : ConcreteInformationElementDescriptor<double>
     {
         #region Singleton pattern

@@ -1,11 +1,8 @@
 namespace NORRIRA.InformationElement
 {
-	using NORRIRA.Binding.Information;
-	using NORRIRA.Binding.Information.Drive;
 	using NORRIRA.Business;
 	using NORRIRA.Refinement.Composer;
 	using NORRIRA.Refinement.Contract;
-	using NORRIRA.Refinement.Element;
 	using NORRIRA.Refinement.InformationElement;
 	using DataModel;
 	using Domain.Refinement;
@@ -25,7 +22,7 @@ namespace NORRIRA.InformationElement
        Name = "Current ARFCN",
 	   PropertyAccessor = Binding.Information.PropertyAccessorType.SingleInformationElementInContext,
        RAT = new[] { RadioTechnology.Gsm })]
-	public sealed class CurrentArfcn : InformationElement<CurrentArfcn, GsmArfcn>
+	public sealed partial class CurrentArfcn : InformationElement<CurrentArfcn, GsmArfcn>
 	{
         public override string ToString(int key, Unit unit)
         {
@@ -97,7 +94,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(Domain.Refinement.MiscCategory.TechnologySpecific)]
 	[Description(InformationElementIdentity.CurrentArfcn)] 
 	[SinglePropertyAccessor(Domain.Refinement.PropertyAccessorType.OnlyInContext)]
-	public sealed class CurrentArfcnDescriptor : ConcreteInformationElementDescriptor<int>
+	public sealed partial class CurrentArfcnDescriptor : ConcreteInformationElementDescriptor<int>
 	{ 
 		/// <summary>
 		/// Initializes a new instance of the <see cref="CurrentArfcnDescriptor" /> class.

@@ -1,16 +1,12 @@
 namespace NORRIRA.InformationElement
 {
 	using System.Collections.Generic;
-	using NORRIRA.InformationElement.Mapping;
 	using DataModel;
 	using Refinement.Composer;
 	using Refinement.Contract;
-	using Refinement.Element;
 	using Refinement.InformationElement;
-    using Refinement.InformationCollection;
 	using Refinement.Utility;
     using Binding.Information;
-    using Binding.Information.Drive;
     using IdentityRepository;
     using Domain.Refinement;
 

@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.EPS)]
     [RadioTechnology(RadioTechnology.Lte)]
     [Description(InformationElementIdentity.EpsBearerAssociatedDefaultBearerIdentity)]
-    public sealed class EpsBearerAssociatedDefaultBearerIdentityDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsBearerAssociatedDefaultBearerIdentityDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Fields
         /// <summary>

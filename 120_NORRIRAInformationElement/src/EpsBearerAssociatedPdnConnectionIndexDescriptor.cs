@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.EPS)]
     [RadioTechnology(RadioTechnology.Lte)]
     [Description(InformationElementIdentity.EpsBearerAssociatedPdnConnectionIndex)]
-    public sealed class EpsBearerAssociatedPdnConnectionIndexDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsBearerAssociatedPdnConnectionIndexDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Fields
         /// <summary>

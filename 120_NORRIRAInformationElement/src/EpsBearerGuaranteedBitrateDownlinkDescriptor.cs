@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<Double?[]>))]
     [MiscCategory(MiscCategory.EPS)]
     [Description(InformationElementIdentity.EpsBearerGuaranteedBitrateDownlink)]
-    public sealed class EpsBearerGuaranteedBitrateDownlinkDescriptor : EpsThroughputDescriptorBase
+    public sealed partial class EpsBearerGuaranteedBitrateDownlinkDescriptor : EpsThroughputDescriptorBase
     {
         #region Fields
         /// <summary>

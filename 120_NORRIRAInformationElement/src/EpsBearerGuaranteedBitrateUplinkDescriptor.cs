@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<Double?[]>))]
     [MiscCategory(MiscCategory.EPS)]
     [Description(InformationElementIdentity.EpsBearerGuaranteedBitrateUplink)]
-    public sealed class EpsBearerGuaranteedBitrateUplinkDescriptor : EpsThroughputDescriptorBase
+    public sealed partial class EpsBearerGuaranteedBitrateUplinkDescriptor : EpsThroughputDescriptorBase
     {
         #region Fields
         /// <summary>

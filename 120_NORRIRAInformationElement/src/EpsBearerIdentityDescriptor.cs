@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.EPS)]
     [RadioTechnology(RadioTechnology.Lte)]
     [Description(InformationElementIdentity.EpsBearerIdentity)]
-    public sealed class EpsBearerIdentityDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsBearerIdentityDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Fields
         /// <summary>

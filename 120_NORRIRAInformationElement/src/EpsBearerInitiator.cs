@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Element holding a list of nullable EpsBearerInitiatorValue entries.
     /// </summary>
-    public sealed class EpsBearerInitiator : InformationElementIReadOnlyListNullableEnum<EpsBearerInitiator, EpsBearerInitiatorValue>
+    public sealed partial class EpsBearerInitiator : InformationElementIReadOnlyListNullableEnum<EpsBearerInitiator, EpsBearerInitiatorValue>
     {
         #region InformationElement
         /// <summary>

@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.EPS)]
     [RadioTechnology(RadioTechnology.Lte)]
     [Description(InformationElementIdentity.EpsBearerInitiator)]
-    public sealed class EpsBearerInitiatorDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsBearerInitiatorDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Fields
         /// <summary>

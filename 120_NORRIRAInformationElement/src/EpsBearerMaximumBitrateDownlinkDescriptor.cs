@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.All)]
     [ContractType(typeof(InformationElementContract<Double?[]>))]
     [MultiplePropertyAccessor(PropertyAccessorType.Double, InformationElementDimensionIdentity.BearerIndex)]
-    public sealed class EpsBearerMaximumBitrateDownlinkDescriptor : EpsThroughputDescriptorBase
+    public sealed partial class EpsBearerMaximumBitrateDownlinkDescriptor : EpsThroughputDescriptorBase
     {
         #region Static fields
 

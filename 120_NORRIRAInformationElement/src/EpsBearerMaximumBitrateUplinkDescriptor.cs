@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.All)]
     [ContractType(typeof(InformationElementContract<Double?[]>))]
     [MultiplePropertyAccessor(PropertyAccessorType.Double, InformationElementDimensionIdentity.BearerIndex)]
-    public sealed class EpsBearerMaximumBitrateUplinkDescriptor : EpsThroughputDescriptorBase
+    public sealed partial class EpsBearerMaximumBitrateUplinkDescriptor : EpsThroughputDescriptorBase
     {
         #region Static fields
 

@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.All)]
     [ContractType(typeof(InformationElementContract<Byte?[]>))]
     [MultiplePropertyAccessor(PropertyAccessorType.Integer, InformationElementDimensionIdentity.BearerIndex)]
-    public sealed class EpsBearerQualityOfServiceClassIdentifierDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsBearerQualityOfServiceClassIdentifierDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Static fields
 

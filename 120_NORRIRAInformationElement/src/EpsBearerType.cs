@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// EpsBearerType information element.
     /// </summary>
-    public sealed class EpsBearerType : InformationElementIReadOnlyListNullableEnum<EpsBearerType, EpsBearerTypeValue>
+    public sealed partial class EpsBearerType : InformationElementIReadOnlyListNullableEnum<EpsBearerType, EpsBearerTypeValue>
     {
         #region InformationElementIReadOnlyListNullableEnum overrides
 

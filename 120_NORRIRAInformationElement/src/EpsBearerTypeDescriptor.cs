@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<Int32?[]>))]
     [MultiplePropertyAccessor(PropertyAccessorType.Integer, InformationElementDimensionIdentity.BearerIndex)]
     [ContainedEnumeration(typeof(EpsBearerTypeValue))]
-    public sealed class EpsBearerTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsBearerTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Static fields
 

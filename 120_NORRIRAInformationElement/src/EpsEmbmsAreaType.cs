@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement
 {
     /// <summary />
-    public sealed class EpsEmbmsAreaType : InformationElement<EpsEmbmsAreaType, EpsEmbmsAreaTypeValue>
+    public sealed partial class EpsEmbmsAreaType : InformationElement<EpsEmbmsAreaType, EpsEmbmsAreaTypeValue>
     {
         /// <summary />
         /// <param name="key" />

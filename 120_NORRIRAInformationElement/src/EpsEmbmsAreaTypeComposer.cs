@@ -7,6 +7,8 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
+    using InformationElement = NORRIRA.Domain.Refinement.InformationElement;
+
     /// <summary />
     [ComposesInformationElement(InformationElementIdentity.EpsEmbmsAreaType)]
     public abstract class EpsEmbmsAreaTypeComposer : Composer

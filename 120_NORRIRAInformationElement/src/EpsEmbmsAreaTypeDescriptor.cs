@@ -1,15 +1,12 @@
 namespace NORRIRA.InformationElement
 {
-    using Contract;
     using DataModel;
+    using Domain.Refinement;
     using Domain.Refinement.Contract;
     using IdentityRepository;
     using Refinement.Contract;
     using Refinement.InformationElement;
     using System.Windows;
-    using Description = Domain.Refinement.DescriptionAttribute;
-    using Group = Refinement.InformationElement.GroupAttribute;
-    using MiscCategory = Refinement.InformationElement.MiscCategoryAttribute;
 
     //**************************************************************************************************************
  /// <summary>
@@ -24,7 +21,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Int)]
     [RadioTechnology(RadioTechnology.Lte)]
     [MeasurementCategory(MeasurementCategory.General)]
-    public sealed class EpsEmbmsAreaTypeDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsEmbmsAreaTypeDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsEmbmsAreaTypeDescriptor OneAndOnlyInstance = new EpsEmbmsAreaTypeDescriptor();
 

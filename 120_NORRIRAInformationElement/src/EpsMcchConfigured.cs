@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
  /// Describes whether the LTE (EPS) MCCH is configured.
  /// </summary>
  //**************************************************************************************************************
-    public sealed class EpsMcchConfigured : InformationElement<EpsMcchConfigured, bool>
+    public sealed partial class EpsMcchConfigured : InformationElement<EpsMcchConfigured, bool>
     {
         public override int? ToInt32(int key, Unit unit)
         {

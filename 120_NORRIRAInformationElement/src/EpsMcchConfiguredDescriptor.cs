@@ -1,15 +1,12 @@
 namespace NORRIRA.InformationElement
 {
-    using Contract;
     using DataModel;
+    using Domain.Refinement;
     using Domain.Refinement.Contract;
     using IdentityRepository;
     using Refinement.Contract;
     using Refinement.InformationElement;
     using System.Windows;
-    using Description = Domain.Refinement.DescriptionAttribute;
-    using Group = Refinement.InformationElement.GroupAttribute;
-    using MiscCategory = Refinement.InformationElement.MiscCategoryAttribute;
 
     //**************************************************************************************************************
  /// <summary>
@@ -23,7 +20,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Lte)]
     [MiscCategory(MiscCategory.Snapshot)]
     [SinglePropertyAccessor(PropertyAccessorType.Int)]
-    public sealed class EpsMcchConfiguredDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsMcchConfiguredDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsMcchConfiguredDescriptor OneAndOnlyInstance = new EpsMcchConfiguredDescriptor();
 

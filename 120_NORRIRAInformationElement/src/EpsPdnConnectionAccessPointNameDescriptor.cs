@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.All)]
     [ContractType(typeof(InformationElementContract<String[]>))]
     [MultiplePropertyAccessor(PropertyAccessorType.String, InformationElementDimensionIdentity.DedicatedBearerIndex)]
-    public sealed class EpsPdnConnectionAccessPointNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsPdnConnectionAccessPointNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Static fields
 

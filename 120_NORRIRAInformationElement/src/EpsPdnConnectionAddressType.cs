@@ -1,14 +1,10 @@
 namespace NORRIRA.InformationElement
 {
 	using System.Collections.Generic;
-	using NORRIRA.Binding.Information;
-	using NORRIRA.Binding.Information.Drive;
 	using NORRIRA.InformationElement.InformationElementBaseClasses;
 	using NORRIRA.Business;
 	using NORRIRA.Refinement.Composer;
 	using NORRIRA.Refinement.Contract;
-	using NORRIRA.Refinement.Element;
-	using NORRIRA.Refinement.InformationCollection;
 	using NORRIRA.Refinement.InformationElement;
 	using NORRIRA.Refinement.Utility;
 	using DataModel;
@@ -30,7 +26,7 @@ namespace NORRIRA.InformationElement
 		Name = "PDN Connection Address Type",
 		PropertyAccessor = Binding.Information.PropertyAccessorType.MultipleInformationElementsInContext,
 		RAT = new[] { RadioTechnology.Lte })]
-	public sealed class EpsPdnConnectionAddressType : InformationElementIReadOnlyListNullableEnum<EpsPdnConnectionAddressType, EpsPdnConnectionAddressTypeValue>
+	public sealed partial class EpsPdnConnectionAddressType : InformationElementIReadOnlyListNullableEnum<EpsPdnConnectionAddressType, EpsPdnConnectionAddressTypeValue>
 	{
 		// Each entry is formatted through StringValue, and the unit is ignored.
 		protected override string ToString(EpsPdnConnectionAddressTypeValue value, Unit unit)
@@ -102,7 +98,7 @@ namespace NORRIRA.InformationElement
 	[ContainedEnumeration(
         typeof(EpsPdnConnectionAddressTypeValue))]
 	[MultiplePropertyAccessor(Domain.Refinement.PropertyAccessorType.OnlyInContext, InformationElementDimensionIdentity.Arbitrary)]
-	public sealed class EpsPdnConnectionAddressTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+	public sealed partial class EpsPdnConnectionAddressTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
 	{
 		/// <summary>
 		/// Initializes a new instance of the <see cref="EpsPdnConnectionAddressTypeDescriptor" /> class.

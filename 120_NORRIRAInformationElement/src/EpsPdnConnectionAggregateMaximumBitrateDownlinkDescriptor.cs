@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Unit, InformationElementDimensionIdentity.LteInformationElements)]
     [Description(InformationElementIdentity.EpsPdnConnectionAggregateMaximumBitrateDownlink)]
     [Refinement.Contract.ContractType(typeof(Refinement.Contract.InformationElementContract<double?[]>))]
-    public sealed class EpsPdnConnectionAggregateMaximumBitrateDownlinkDescriptor : EpsThroughputDescriptorBase
+    public sealed partial class EpsPdnConnectionAggregateMaximumBitrateDownlinkDescriptor : EpsThroughputDescriptorBase
     {
         /// <summary>
         /// Single shared descriptor. The static constructor below creates it once, and the readonly

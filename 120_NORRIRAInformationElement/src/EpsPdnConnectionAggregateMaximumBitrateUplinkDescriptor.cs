@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsPdnConnectionAggregateMaximumBitrateUplink)]
     [MultiplePropertyAccessor(PropertyAccessorType.Unit, InformationElementDimensionIdentity.LteInformationElements)]
     [Refinement.Contract.ContractType(typeof(Refinement.Contract.InformationElementContract<double?[]>))]
-    public sealed class EpsPdnConnectionAggregateMaximumBitrateUplinkDescriptor : EpsThroughputDescriptorBase
+    public sealed partial class EpsPdnConnectionAggregateMaximumBitrateUplinkDescriptor : EpsThroughputDescriptorBase
     {
         /// <summary>
         /// Created once by the static constructor. Every caller of Instance shares this object.

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Index, InformationElementDimensionIdentity.LteInformationElements)]
     [Refinement.Contract.ContractType(typeof(Refinement.Contract.InformationElementContract<byte[]>))]
     [RadioTechnology(RadioTechnology.Lte)]
-    public sealed class EpsPdnConnectionAssociatedDefaultBearerIdentityDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsPdnConnectionAssociatedDefaultBearerIdentityDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// The only instance, built in the static constructor. Instance never returns another

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Index, InformationElementDimensionIdentity.LteInformationElements)]
     [Refinement.Contract.ContractType(typeof(Refinement.Contract.InformationElementContract<byte?[]>))]
     [RadioTechnology(RadioTechnology.Lte)]
-    public sealed class EpsPdnConnectionIndexDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsPdnConnectionIndexDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// Shared instance, created once in the static constructor.

@@ -1,13 +1,9 @@
 namespace NORRIRA.InformationElement
 {
 	using System.Collections.Generic;
-	using NORRIRA.Binding.Information;
-	using NORRIRA.Binding.Information.Drive;
 	using NORRIRA.Business;
 	using NORRIRA.Refinement.Composer;
 	using NORRIRA.Refinement.Contract;
-	using NORRIRA.Refinement.Element;
-	using NORRIRA.Refinement.InformationCollection;
 	using NORRIRA.Refinement.InformationElement;
 	using NORRIRA.Refinement.Utility;
 	using DataModel;
@@ -72,7 +68,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(Domain.Refinement.MiscCategory.TechnologySpecific)]
 	[Description(InformationElementIdentity.EpsPdnConnectionIpv4Address)] 
 	[MultiplePropertyAccessor(Domain.Refinement.PropertyAccessorType.InInformationCollectionForLocalUse, InformationElementDimensionIdentity.Arbitrary)]
-	public sealed class EpsPdnConnectionIpv4AddressDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+	public sealed partial class EpsPdnConnectionIpv4AddressDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
 	{
 		/// <summary>
 		/// Initializes a new instance of the <see cref="EpsPdnConnectionIpv4AddressDescriptor" /> class.

@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.InformationElement.InformationElementBaseClasses;
     using NORRIRA.InformationElement.Internal;
 
-    public sealed class EpsServingCellDownlinkBandwidth : InformationElementIReadOnlyListNullableEnum<EpsServingCellDownlinkBandwidth, EpsBandwidth>
+    public sealed partial class EpsServingCellDownlinkBandwidth : InformationElementIReadOnlyListNullableEnum<EpsServingCellDownlinkBandwidth, EpsBandwidth>
     {
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1021", Justification = "No better design exists")]
         public static bool ToEnum(byte numberOfResourceBlocks, out EpsBandwidth bw)

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [Refinement.Contract.ContractType(typeof(Refinement.Contract.InformationElementContract<int?[]>))]
     [RadioTechnology(RadioTechnology.Lte)]
     [ContainedEnumeration(typeof(EpsBandwidth))]
-    public sealed class EpsServingCellDownlinkBandwidthDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsServingCellDownlinkBandwidthDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsServingCellDownlinkBandwidthDescriptor OneAndOnlyInstance;
 

@@ -3,7 +3,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Business;
     using NORRIRA.InformationElement.InformationElementBaseClasses;
 
-    public sealed class EpsServingCellDownlinkEarfcn : InformationElementIReadOnlyListEarfcn<EpsServingCellDownlinkEarfcn>
+    public sealed partial class EpsServingCellDownlinkEarfcn : InformationElementIReadOnlyListEarfcn<EpsServingCellDownlinkEarfcn>
     {
         /// <summary>
         /// Gets the primary EARFCN, the first EARFCN in this information element.

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsServingCellDownlinkEarfcn)]
     [MultiplePropertyAccessor(PropertyAccessorType.Get, InformationElementDimensionIdentity.CellNumber)]
     [ContractType(typeof(InformationElementContract<Int32?[]>))]
-    public sealed class EpsServingCellDownlinkEarfcnDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsServingCellDownlinkEarfcnDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// The singleton instance of this class.

@@ -2,7 +2,7 @@ namespace NORRIRA.InformationElement
 {
     using Business;
     using DataModel;
-    using Domain.Refinement.InformationElement;
+    using Domain.Refinement;
     using Refinement.Composer;
     using Refinement.Utility;
     using System.Collections.Generic;

@@ -1,16 +1,13 @@
 namespace NORRIRA.InformationElement
 {
-    using Contract;
     using DataModel;
+    using Domain.Refinement;
     using Domain.Refinement.Contract;
     using IdentityRepository;
     using Refinement.Contract;
     using Refinement.InformationElement;
     using DescriptorBaseClasses;
-    using Description = Domain.Refinement.DescriptionAttribute;
-    using Group = Refinement.InformationElement.GroupAttribute;
     using InformationElementBase = Domain.Refinement.InformationElement;
-    using MiscCategory = Refinement.InformationElement.MiscCategoryAttribute;
 
     //**************************************************************************************************************
     /// <summary>
@@ -23,7 +20,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Lte)]
     [MultiplePropertyAccessor(PropertyAccessorType.DoubleArray, InformationElementDimensionIdentity.DownlinkFrequency)]
 
-    public sealed class EpsServingCellDownlinkFrequencyDescriptor : EpsFrequencyDescriptorBase
+    public sealed partial class EpsServingCellDownlinkFrequencyDescriptor : EpsFrequencyDescriptorBase
     {
         private static readonly EpsServingCellDownlinkFrequencyDescriptor OneAndOnlyInstance = new EpsServingCellDownlinkFrequencyDescriptor();
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// EPS Serving Cell Identity Information Element.
     /// </summary>
-    public sealed class EpsServingCellIdentity : InformationElementIReadOnlyListNullableInt<EpsServingCellIdentity>
+    public sealed partial class EpsServingCellIdentity : InformationElementIReadOnlyListNullableInt<EpsServingCellIdentity>
     {
         /// <summary>
         /// Gets the PrimaryCellIdentity

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsServingCellIdentity)]
     [MultiplePropertyAccessor(PropertyAccessorType.Get, InformationElementDimensionIdentity.CellNumber)]
     [ContractType(typeof(InformationElementContract<Int32?[]>))]
-    public sealed class EpsServingCellIdentityDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsServingCellIdentityDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// The singleton instance of this class.

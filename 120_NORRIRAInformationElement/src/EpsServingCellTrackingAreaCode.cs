@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information Element: EPS Serving Cell Tracking Area Code.
     /// </summary>
-    public sealed class EpsServingCellTrackingAreaCode : InformationElement<EpsServingCellTrackingAreaCode, int>
+    public sealed partial class EpsServingCellTrackingAreaCode : InformationElement<EpsServingCellTrackingAreaCode, int>
     {
         /// <summary>
         /// Gets a nullable value that is the current value given the Unit and Interface.

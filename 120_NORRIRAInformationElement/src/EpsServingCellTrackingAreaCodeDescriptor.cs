@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsServingCellTrackingAreaCode)]
     [SinglePropertyAccessor(PropertyAccessorType.Get)]
     [ContractType(typeof(InformationElementContract<int>))]
-    public sealed class EpsServingCellTrackingAreaCodeDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsServingCellTrackingAreaCodeDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// The singleton instance of this class.

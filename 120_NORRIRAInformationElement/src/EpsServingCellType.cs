@@ -3,7 +3,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.InformationElement.InformationElementBaseClasses;
     using NORRIRA.Refinement.Utility;
 
-    public sealed class EpsServingCellType : InformationElementIReadOnlyListNullableEnum<EpsServingCellType, EpsCellType>
+    public sealed partial class EpsServingCellType : InformationElementIReadOnlyListNullableEnum<EpsServingCellType, EpsCellType>
     {
         /// <summary>
         /// Shows each cell type by its StringValue text; the unit is not used.

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [ContainedEnumeration(typeof(NORRIRA.Refinement.Utility.EpsCellType))]
     [RadioTechnology(RadioTechnology.EpsCell)]
     [MiscCategory(MiscCategory.Cell)]
-    public sealed class EpsServingCellTypeDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsServingCellTypeDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Constructors
 

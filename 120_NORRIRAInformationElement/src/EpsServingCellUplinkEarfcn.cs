@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information Element: EPS Serving Cell Uplink EARFCN.
     /// </summary>
-    public sealed class EpsServingCellUplinkEarfcn : InformationElement<EpsServingCellUplinkEarfcn, Earfcn>
+    public sealed partial class EpsServingCellUplinkEarfcn : InformationElement<EpsServingCellUplinkEarfcn, Earfcn>
     {
         /// <summary>
         /// Gets a nullable value that is the current value given the Unit and Interface.

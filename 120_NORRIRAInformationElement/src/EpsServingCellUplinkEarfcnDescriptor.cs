@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Serving)]
     [Description(InformationElementIdentity.EpsServingCellUplinkEarfcn)]
     [SinglePropertyAccessor(PropertyAccessorType.Get)]
-    public sealed class EpsServingCellUplinkEarfcnDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsServingCellUplinkEarfcnDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// The singleton instance of this class.

@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EpsServingCellUplinkFrequency : InformationElement<EpsServingCellUplinkFrequency, Frequency>
+    public sealed partial class EpsServingCellUplinkFrequency : InformationElement<EpsServingCellUplinkFrequency, Frequency>
     {
         #region Public Methods
 

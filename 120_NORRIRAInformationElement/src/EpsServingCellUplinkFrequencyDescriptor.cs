@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Cell)]
     [SinglePropertyAccessor(PropertyAccessorType.Column)]
     [Group(GroupCategory.Frequency)]
-    public sealed class EpsServingCellUplinkFrequencyDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsServingCellUplinkFrequencyDescriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Private Static Fields
 

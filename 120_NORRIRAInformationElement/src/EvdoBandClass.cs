@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EvdoBandClass : InformationElement<EvdoBandClass, ReadOnlyCollection<Byte>>
+    public sealed partial class EvdoBandClass : InformationElement<EvdoBandClass, ReadOnlyCollection<Byte>>
     {
         #region Public Methods
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.EvdoCell)]
     [Description(InformationElementIdentity.EvdoBandClass)]
     [MiscCategory(MiscCategory.Cell)]
-    public sealed class EvdoBandClassDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EvdoBandClassDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Private Static Fields
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// DRC index information element
     /// </summary>
-    public sealed class EvdoDRCIndex : InformationElement<EvdoDRCIndex, ReadOnlyCollection<Byte>>
+    public sealed partial class EvdoDRCIndex : InformationElement<EvdoDRCIndex, ReadOnlyCollection<Byte>>
     {
         #region Public Methods
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.EvdoCell)]
     [Description(InformationElementIdentity.EvdoDRCIndex)]
     [MiscCategory(MiscCategory.Cell)]
-    public sealed class EvdoDRCIndexDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EvdoDRCIndexDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Private Static Fields
 

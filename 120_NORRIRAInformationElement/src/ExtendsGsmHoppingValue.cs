@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Globalization;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Refinement.InformationElement.Component;
 
 // ReSharper disable once CheckNamespace
 namespace NORRIRA.InformationElement

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information Element: Frequency Band
     /// </summary>
-    public sealed class FrequencyBand : InformationElement<FrequencyBand, PairedBand>
+    public sealed partial class FrequencyBand : InformationElement<FrequencyBand, PairedBand>
     {
         /// <summary>
         /// Dictionary holding names of technologies as keys and corresponding bands as value.

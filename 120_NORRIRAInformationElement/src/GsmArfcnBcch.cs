@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
 {
     using GsmArfcn = Business.GsmArfcn;
 
-    public sealed class GsmArfcnBcch
+    public sealed partial class GsmArfcnBcch
         :
         InformationElement<GsmArfcnBcch, GsmArfcn>
     {

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.RadioTechnology_GSM)]
     [SinglePropertyAccessor(PropertyAccessorType.PropertyValue)]
     [MiscCategory(MiscCategory.ServingChannelCadHsDescriptors)]
-    public sealed class GsmArfcnBcchDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class GsmArfcnBcchDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// Builds the instance returned by Instance when the type is first used.

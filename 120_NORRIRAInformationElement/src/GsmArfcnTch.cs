@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
 
-    public sealed class GsmArfcnTch : InformationElement<GsmArfcnTch, GsmArfcn>
+    public sealed partial class GsmArfcnTch : InformationElement<GsmArfcnTch, GsmArfcn>
     {
         /// <summary>
         /// Both checks must pass: the base element check and the validity of the GsmArfcn itself.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.RadioTechnology_GSM)]
     [SinglePropertyAccessor(PropertyAccessorType.PropertyValue)]
     [MiscCategory(MiscCategory.ServingChannelCadHsDescriptors)]
-    public sealed class GsmArfcnTchDescriptor
+    public sealed partial class GsmArfcnTchDescriptor
         : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>

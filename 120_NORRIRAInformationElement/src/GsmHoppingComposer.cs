@@ -4,7 +4,6 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Source;
 
 // ReSharper disable once CheckNamespace
 namespace NORRIRA.InformationElement

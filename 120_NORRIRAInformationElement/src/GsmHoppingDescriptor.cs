@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Generic)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [ContainedEnumeration(typeof(GsmHoppingValue))]
-    public sealed class GsmHoppingDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class GsmHoppingDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// The one and only instance

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.Operator.Gsm;
 using NORRIRA.Refinement.Utility;
 
 // ReSharper disable once CheckNamespace
@@ -13,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// Information element class representing the GSM Hopping Frequencys
     /// </summary>
     [SuppressMessage(@"Microsoft.StyleCop.CSharp.MaintainabilityRules", @"SA1402:FileMayOnlyContainASingleClass", Justification = @"Good Code")]
-	public sealed class GsmHoppingFrequency : InformationElement<GsmHoppingFrequency, ReadOnlyCollection<GsmArfcn>>
+	public sealed partial class GsmHoppingFrequency : InformationElement<GsmHoppingFrequency, ReadOnlyCollection<GsmArfcn>>
 	{
 		/// <summary>
 		/// Is this information element is a valid value.

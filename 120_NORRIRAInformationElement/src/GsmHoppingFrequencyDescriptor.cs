@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.RadioSystem, InformationElementDimensionIdentity.ArfcnIndex)]
     [MiscCategory(MiscCategory.Generic)]
     [RadioTechnology(RadioTechnology.Gsm)]
-    public sealed class GsmHoppingFrequencyDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class GsmHoppingFrequencyDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// The one and only instance

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// InformationElementGsmHoppingList Class
 	/// </summary>
-	public sealed class GsmHoppingList : InformationElement<GsmHoppingList, ReadOnlyCollection<GsmArfcn>>
+	public sealed partial class GsmHoppingList : InformationElement<GsmHoppingList, ReadOnlyCollection<GsmArfcn>>
 	{
 		/// <summary>
 		/// Gets a string represenation for the provided unit.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.General)]
     [MiscCategory(MiscCategory.Generic)]
     [RadioTechnology(RadioTechnology.Gsm)]
-    public sealed class GsmHoppingListDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class GsmHoppingListDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// The one and only instance

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.RadioSystem)]
     [MiscCategory(MiscCategory.Generic)]
     [RadioTechnology(RadioTechnology.Gsm)]
-    public sealed class GsmHoppingSequenceNumberDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class GsmHoppingSequenceNumberDescriptor : ConcreteInformationElementDescriptor<short>
     {
         /// <summary>
         /// The one and only instance

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.RadioSystem)]
     [MiscCategory(MiscCategory.Generic)]
     [RadioTechnology(RadioTechnology.Gsm)]
-    public sealed class GsmMaioDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class GsmMaioDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// The one and only instance

@@ -1,7 +1,6 @@
 using System.Globalization;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.Operator.Gsm;
 
 // ReSharper disable once CheckNamespace
 namespace NORRIRA.InformationElement
@@ -9,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The information element class representing the GSM number of hopping frequencies.
     /// </summary>
-    public sealed class GsmNumberOfHoppingFrequencies : InformationElement<GsmNumberOfHoppingFrequencies, int>
+    public sealed partial class GsmNumberOfHoppingFrequencies : InformationElement<GsmNumberOfHoppingFrequencies, int>
     {
         /// <summary>
         /// Converts to int32.

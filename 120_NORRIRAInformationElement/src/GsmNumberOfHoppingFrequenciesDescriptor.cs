@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.RadioSystem)]
     [MiscCategory(MiscCategory.Generic)]
     [RadioTechnology(RadioTechnology.Gsm)]
-    public sealed class GsmNumberOfHoppingFrequenciesDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class GsmNumberOfHoppingFrequenciesDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// The one and only instance

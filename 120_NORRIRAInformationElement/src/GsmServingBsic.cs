@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class GsmServingBsic : InformationElement<GsmServingBsic, GsmBsic>
+    public sealed partial class GsmServingBsic : InformationElement<GsmServingBsic, GsmBsic>
     {
         public override bool IsValid(int key, Unit unit)
         {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// InformationElementGsmServingCellAllocationList Class
     /// </summary>
-    public sealed class GsmServingCellAllocationList : InformationElement<GsmServingCellAllocationList, ReadOnlyCollection<GsmArfcn>>
+    public sealed partial class GsmServingCellAllocationList : InformationElement<GsmServingCellAllocationList, ReadOnlyCollection<GsmArfcn>>
     {
         /// <summary>
         /// Determines whether the specified key is valid.

@@ -7,7 +7,6 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Source;
 
 // ReSharper disable once CheckNamespace
 namespace NORRIRA.InformationElement

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.RadioSystem, InformationElementDimensionIdentity.ArfcnIndex)]
     [MeasurementCategory(MeasurementCategory.Network)]
     [RadioTechnology(RadioTechnology.Gsm)]
-    public sealed class GsmServingCellAllocationListDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class GsmServingCellAllocationListDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// The one and only instance

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// The GSM serving cell PRIBENIA information element.
     /// </summary>
     [SuppressMessage(@"Microsoft.StyleCop.CSharp.MaintainabilityRules", @"SA1402:FileMayOnlyContainASingleClass", Justification = @"Not relevant in this case.")]
-	public sealed class GsmServingCellGlobalIdentity : InformationElement<GsmServingCellGlobalIdentity, GsmCellGlobalIdentity>
+	public sealed partial class GsmServingCellGlobalIdentity : InformationElement<GsmServingCellGlobalIdentity, GsmCellGlobalIdentity>
 	{
 		/// <summary>
 		/// Is this information element is a valid value.

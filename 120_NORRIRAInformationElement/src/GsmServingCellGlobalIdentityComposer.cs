@@ -106,7 +106,7 @@ namespace NORRIRA.InformationElement
 	[SinglePropertyAccessor(PropertyAccessorType.Single)]
 	[RadioTechnology(RadioTechnology.Gsm)]
 	[MiscCategory(MiscCategory.Network)]
-    public sealed class GsmServingCellGlobalIdentityDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class GsmServingCellGlobalIdentityDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly GsmServingCellGlobalIdentityDescriptor OneAndOnlyInstance = new GsmServingCellGlobalIdentityDescriptor();
         public static GsmServingCellGlobalIdentityDescriptor Instance { get { return OneAndOnlyInstance; } }

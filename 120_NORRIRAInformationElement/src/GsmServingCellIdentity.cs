@@ -11,7 +11,7 @@ using NORRIRA.IdentityRepository;
 namespace NORRIRA.InformationElement
 {
 	// -- Model --
-	public sealed class GsmServingCellIdentity : InformationElement<GsmServingCellIdentity, GsmCellIdentity>
+	public sealed partial class GsmServingCellIdentity : InformationElement<GsmServingCellIdentity, GsmCellIdentity>
 	{
 		/// <summary>
 		/// Valid only when the base checks pass and the cell identity itself is valid.
@@ -72,7 +72,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.Network)]
 	[RadioTechnology(RadioTechnology.Gsm)]
 	[SinglePropertyAccessor(PropertyAccessorType.Temporary)]
-    public sealed class GsmServingCellIdentityDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class GsmServingCellIdentityDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly GsmServingCellIdentityDescriptor OneAndOnlyInstance = new GsmServingCellIdentityDescriptor();
         public static GsmServingCellIdentityDescriptor Instance { get { return OneAndOnlyInstance; } }

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Contract;
 namespace NORRIRA.InformationElement
 {
     // -- Model --
-	public sealed class GsmSubChannelNumber : InformationElement<GsmSubChannelNumber, byte>
+	public sealed partial class GsmSubChannelNumber : InformationElement<GsmSubChannelNumber, byte>
 	{
 		/// <summary>
 		/// Key and unit are ignored. A valid byte is widened to int.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.GsmTchSubChannelNumber)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.ServingChannel)]
-    public sealed class GsmSubChannelNumberDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class GsmSubChannelNumberDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// A single shared descriptor, created by the static initializer before first use and

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
  /// Represents the GSM T3212 periodic location update timer.
  /// </summary>
  //**************************************************************************************************************
-    public sealed class GsmT3212 : InformationElement<GsmT3212, int>
+    public sealed partial class GsmT3212 : InformationElement<GsmT3212, int>
     {
         public override int? ToInt32(int key, Unit unit)
         {

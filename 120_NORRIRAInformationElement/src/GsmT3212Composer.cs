@@ -1,7 +1,7 @@
 namespace NORRIRA.InformationElement
 {
     using DataModel;
-    using Domain.Refinement.InformationElement;
+    using Domain.Refinement;
     using IdentityRepository;
     using Refinement.Composer;
 

@@ -1,7 +1,7 @@
 namespace NORRIRA.InformationElement
 {
-    using Contract;
     using DataModel;
+    using Domain.Refinement;
     using Domain.Refinement.Contract;
     using IdentityRepository;
     using Refinement.Contract;
@@ -9,8 +9,6 @@ namespace NORRIRA.InformationElement
     using System;
     using System.Globalization;
     using System.Windows.Media;
-    using Description = Domain.Refinement.DescriptionAttribute;
-    using MiscCategory = Refinement.InformationElement.MiscCategoryAttribute;
 
     //**************************************************************************************************************
  /// <summary>
@@ -25,7 +23,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Int)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.Snapshot)]
-    public sealed class GsmT3212Descriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class GsmT3212Descriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly GsmT3212Descriptor OneAndOnlyInstance = new GsmT3212Descriptor();
 

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// GSM Timeslot information element
     /// </summary>
-    public sealed class GsmTimeslot : InformationElement<GsmTimeslot, byte>
+    public sealed partial class GsmTimeslot : InformationElement<GsmTimeslot, byte>
     {
         /// <summary>
         /// Value as an integer

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.GsmTchTimeslot)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.ServingChannel)]
-    public sealed class GsmTimeslotDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class GsmTimeslotDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// A single shared descriptor, created by the static initializer before first use and

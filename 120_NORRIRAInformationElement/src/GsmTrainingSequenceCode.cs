@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// GSM Training Sequence Code information element
     /// </summary>
-    public sealed class GsmTrainingSequenceCode : InformationElement<GsmTrainingSequenceCode, byte>
+    public sealed partial class GsmTrainingSequenceCode : InformationElement<GsmTrainingSequenceCode, byte>
     {
         /// <summary>
         /// Value as an integer

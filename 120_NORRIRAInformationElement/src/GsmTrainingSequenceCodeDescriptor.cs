@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.GsmTchTrainingSequenceCode)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.ServingChannel)]
-    public sealed class GsmTrainingSequenceCodeDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class GsmTrainingSequenceCodeDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// A single shared descriptor, created by the static initializer before first use and

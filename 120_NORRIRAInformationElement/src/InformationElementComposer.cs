@@ -9,10 +9,8 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Business;
-using NORRIRA.Business.Mess;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Refinement.Definition;
 using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
@@ -134,7 +132,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.GsmServingSystemFrequencyBand)]
     [RadioTechnology(RadioTechnology.GSM)]
     [ContractType(typeof(InformationElementContract<string[]>))]
-    public sealed class FrequencyBandDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class FrequencyBandDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region One and only instance
 
@@ -162,7 +160,7 @@ namespace NORRIRA.InformationElement
 
     #region GsmServingSystemFrequencyBandTch
 
-    public sealed class FrequencyBandTch : Refinement.InformationElement.InformationElement<FrequencyBandTch, PairedBand>
+    public sealed partial class FrequencyBandTch : Refinement.InformationElement.InformationElement<FrequencyBandTch, PairedBand>
     {
         public override string ToString(int key, Unit unit)
         {
@@ -174,7 +172,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Simple)]
     [Description(InformationElementIdentity.GsmServingSystemFrequencyBandTch)]
     [RadioTechnology(RadioTechnology.GSM)]
-    public sealed class FrequencyBandTchDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class FrequencyBandTchDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region One and only instance
 
@@ -192,7 +190,7 @@ namespace NORRIRA.InformationElement
     #endregion
     #region GsmChannelMode
 
-    public sealed class GsmChannelMode : Refinement.InformationElement.InformationElement<GsmChannelMode, Int16>
+    public sealed partial class GsmChannelMode : Refinement.InformationElement.InformationElement<GsmChannelMode, Int16>
     {
         #region ChannelModeToString
 
@@ -260,7 +258,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Simple)]
     [Description(InformationElementIdentity.GsmChannelMode)]
     [RadioTechnology(RadioTechnology.GSM)]
-    public sealed class GsmChannelModeDescriptor : ConcreteInformationElementDescriptor<Int16>
+    public sealed partial class GsmChannelModeDescriptor : ConcreteInformationElementDescriptor<Int16>
     {
         #region One and only instance
 
@@ -279,7 +277,7 @@ namespace NORRIRA.InformationElement
     #endregion
     #region GsmChannelType
 
-    public sealed class GsmChannelType : Refinement.InformationElement.InformationElement<GsmChannelType, Int16>
+    public sealed partial class GsmChannelType : Refinement.InformationElement.InformationElement<GsmChannelType, Int16>
     {
         #region ChannelModeToString
 
@@ -315,7 +313,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Simple)]
     [Description(InformationElementIdentity.GsmChannelType)]
     [RadioTechnology(RadioTechnology.GSM)]
-    public sealed class GsmChannelTypeDescriptor : ConcreteInformationElementDescriptor<Int16>
+    public sealed partial class GsmChannelTypeDescriptor : ConcreteInformationElementDescriptor<Int16>
     {
         #region One and only instance
 
@@ -333,7 +331,7 @@ namespace NORRIRA.InformationElement
     #endregion
     #region GsmHopping
 
-    public sealed class GsmHopping : Refinement.InformationElement.InformationElement<GsmHopping, GsmHoppingValue>
+    public sealed partial class GsmHopping : Refinement.InformationElement.InformationElement<GsmHopping, GsmHoppingValue>
     {
         #region IsValid
 

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Mac mode downlink information element
     /// </summary>
-    public sealed class MacModeDownlink : InformationElement<MacModeDownlink, MacModeDownlinkValue>
+    public sealed partial class MacModeDownlink : InformationElement<MacModeDownlink, MacModeDownlinkValue>
     {
         /// <summary>
         /// Value as an integer

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.L3Signalling)]
     [MiscCategory(MiscCategory.ServingRadioChannel)]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class MacModeDownlinkDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class MacModeDownlinkDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly MacModeDownlinkDescriptor OneAndOnlyInstance;
 

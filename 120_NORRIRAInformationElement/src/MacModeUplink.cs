@@ -3,7 +3,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class MacModeUplink : InformationElement<MacModeUplink, MacModeUplinkValue>
+    public sealed partial class MacModeUplink : InformationElement<MacModeUplink, MacModeUplinkValue>
     {
         #region Overriden InformationElement interface.
 

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.L3Signalling)]
     [MiscCategory(MiscCategory.ServingRadioChannel)]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class MacModeUplinkDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class MacModeUplinkDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly MacModeUplinkDescriptor OneAndOnlyInstance;
 

@@ -3,7 +3,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.DataModel;
 
-    public sealed class ModulationDownlink : InformationElement<ModulationDownlink, ModulationValue>
+    public sealed partial class ModulationDownlink : InformationElement<ModulationDownlink, ModulationValue>
     {
         #region Overriden InformationElement interface.
 

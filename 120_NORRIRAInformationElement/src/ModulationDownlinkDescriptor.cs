@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.ServingRadioChannel)]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class ModulationDownlinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class ModulationDownlinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly ModulationDownlinkDescriptor OneAndOnlyInstance;
 

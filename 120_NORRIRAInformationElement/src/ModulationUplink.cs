@@ -3,7 +3,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class ModulationUplink : InformationElement<ModulationUplink, ModulationValue>
+    public sealed partial class ModulationUplink : InformationElement<ModulationUplink, ModulationValue>
     {
         #region Overriden InformationElement interface.
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.ServingRadioChannel)]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class ModulationUplinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class ModulationUplinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly ModulationUplinkDescriptor OneAndOnlyInstance;
 

@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
 
 
-    public sealed class NeighborSIArfcn : InformationElement<NeighborSIArfcn, SystemInformationNeighborCollector>
+    public sealed partial class NeighborSIArfcn : InformationElement<NeighborSIArfcn, SystemInformationNeighborCollector>
     {
         #region Overriden InformationElement interface.
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.ServingRadioChannel)]
     [SinglePropertyAccessor(PropertyAccessorType.Collector)]
-    public sealed class NeighborSIArfcnDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class NeighborSIArfcnDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly NeighborSIArfcnDescriptor OneAndOnlyInstance;
 

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [RadioTechnology(RadioTechnology.Umts)]
     [ContractType(typeof(InformationElementContract<string[]>))]
-    public sealed class PdpAccessPointNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class PdpAccessPointNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// A single shared instance is created on first use of the type, so no further instances

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [RadioTechnology(RadioTechnology.Umts)]
     [ContractType(typeof(InformationElementContract<string[]>))]
-    public sealed class PdpAddressIpVersion4Descriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class PdpAddressIpVersion4Descriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly PdpAddressIpVersion4Descriptor OneAndOnlyInstance = new PdpAddressIpVersion4Descriptor();
 

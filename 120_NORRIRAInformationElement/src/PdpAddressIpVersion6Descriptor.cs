@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [RadioTechnology(RadioTechnology.Umts)]
     [ContractType(typeof(InformationElementContract<string[]>))]
-    public sealed class PdpAddressIpVersion6Descriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class PdpAddressIpVersion6Descriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly PdpAddressIpVersion6Descriptor OneAndOnlyInstance = new PdpAddressIpVersion6Descriptor();
 

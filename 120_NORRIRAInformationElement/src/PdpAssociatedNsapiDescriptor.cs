@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Umts)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [ContractType(typeof(InformationElementContract<byte?[]>))]
-    public sealed class PdpAssociatedNsapiDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class PdpAssociatedNsapiDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly PdpAssociatedNsapiDescriptor OneAndOnlyInstance = new PdpAssociatedNsapiDescriptor();
 

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Umts)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [ContractType(typeof(InformationElementContract<byte?[]>))]
-    public sealed class PdpLlcSapiDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class PdpLlcSapiDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly PdpLlcSapiDescriptor OneAndOnlyInstance = new PdpLlcSapiDescriptor();
 

@@ -5,7 +5,7 @@ using NORRIRA.InformationElement.InformationElementBaseClasses;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class PdpQualityOfServiceDelayClass : InformationElementIReadOnlyListNullableByte<PdpQualityOfServiceDelayClass>
+    public sealed partial class PdpQualityOfServiceDelayClass : InformationElementIReadOnlyListNullableByte<PdpQualityOfServiceDelayClass>
     {
         protected override string ItemToString(byte? value, Unit unit)
         {

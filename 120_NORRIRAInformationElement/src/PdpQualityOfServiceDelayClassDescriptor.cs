@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [RadioTechnology(RadioTechnology.Umts)]
     [ContractType(typeof(InformationElementContract<byte?[]>))]
-    public sealed class PdpQualityOfServiceDelayClassDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class PdpQualityOfServiceDelayClassDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly PdpQualityOfServiceDelayClassDescriptor OneAndOnlyInstance = new PdpQualityOfServiceDelayClassDescriptor();
 

@@ -5,7 +5,7 @@ using NORRIRA.InformationElement.InformationElementBaseClasses;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class PdpQualityOfServiceMeanThroughput : InformationElementIReadOnlyListNullableByte<PdpQualityOfServiceMeanThroughput>
+    public sealed partial class PdpQualityOfServiceMeanThroughput : InformationElementIReadOnlyListNullableByte<PdpQualityOfServiceMeanThroughput>
     {
         /// <summary>
         /// A null item shows as empty text; any other code is looked up in

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [RadioTechnology(RadioTechnology.Umts)]
     [ContractType(typeof(InformationElementContract<byte?[]>))]
-    public sealed class PdpQualityOfServiceMeanThroughputDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class PdpQualityOfServiceMeanThroughputDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly PdpQualityOfServiceMeanThroughputDescriptor OneAndOnlyInstance = new PdpQualityOfServiceMeanThroughputDescriptor();
 

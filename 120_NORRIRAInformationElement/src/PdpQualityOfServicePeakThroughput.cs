@@ -5,7 +5,7 @@ using NORRIRA.InformationElement.InformationElementBaseClasses;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class PdpQualityOfServicePeakThroughput : InformationElementIReadOnlyListNullableByte<PdpQualityOfServicePeakThroughput>
+    public sealed partial class PdpQualityOfServicePeakThroughput : InformationElementIReadOnlyListNullableByte<PdpQualityOfServicePeakThroughput>
     {
         /// <summary>
         /// A null item shows as empty text; any other code is looked up in

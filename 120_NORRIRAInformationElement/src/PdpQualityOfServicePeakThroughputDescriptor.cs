@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<byte?[]>))]
     [Description(InformationElementIdentity.OnAir_GSM_GPRS_PdpQualityOfServicePeakThroughput)]
     [MultiplePropertyAccessor(PropertyAccessorType.Network, InformationElementDimensionIdentity.GprsEdgeTimeslotQualityLayer3)]
-    public sealed class PdpQualityOfServicePeakThroughputDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class PdpQualityOfServicePeakThroughputDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly PdpQualityOfServicePeakThroughputDescriptor OneAndOnlyInstance;
 

@@ -1,6 +1,7 @@
 namespace NORRIRA.InformationElement
 {
     using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
     using NORRIRA.Domain.Refinement.Contract;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement.InformationElementBaseClasses;
@@ -10,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Precedence class as a list of nullable bytes. Each entry is decoded to text on its own.
     /// </summary>
-    public sealed class PdpQualityOfServicePrecedenceClass : InformationElementIReadOnlyListNullableByte<PdpQualityOfServicePrecedenceClass>
+    public sealed partial class PdpQualityOfServicePrecedenceClass : InformationElementIReadOnlyListNullableByte<PdpQualityOfServicePrecedenceClass>
     {
 
         protected override string ItemToString(byte? value, Unit unit)
@@ -39,7 +40,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<byte?[]>))]
     [Description(InformationElementIdentity.OnAir_GSM_GPRS_PdpQualityOfServicePrecedenceClass)]
     [MultiplePropertyAccessor(PropertyAccessorType.Network, InformationElementDimensionIdentity.GprsEdgeTimeslotQualityLayer3)]
-    public sealed class PdpQualityOfServicePrecedenceClassDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class PdpQualityOfServicePrecedenceClassDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly PdpQualityOfServicePrecedenceClassDescriptor OneAndOnlyInstance;
         

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class PdpQualityOfServiceReliabilityClass : InformationElementIReadOnlyListNullableByte<PdpQualityOfServiceReliabilityClass>
+    public sealed partial class PdpQualityOfServiceReliabilityClass : InformationElementIReadOnlyListNullableByte<PdpQualityOfServiceReliabilityClass>
     {
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<byte?[]>))]
     [Description(InformationElementIdentity.OnAir_GSM_GPRS_PdpQualityOfServiceReliabilityClass)]
     [MultiplePropertyAccessor(PropertyAccessorType.Network, InformationElementDimensionIdentity.GprsEdgeTimeslotQualityLayer3)]
-    public sealed class PdpQualityOfServiceReliabilityClassDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class PdpQualityOfServiceReliabilityClassDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly PdpQualityOfServiceReliabilityClassDescriptor OneAndOnlyInstance;
 

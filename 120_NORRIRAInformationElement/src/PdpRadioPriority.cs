@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class PdpRadioPriority : InformationElementIReadOnlyListNullableByte<PdpRadioPriority>
+    public sealed partial class PdpRadioPriority : InformationElementIReadOnlyListNullableByte<PdpRadioPriority>
     {
 
         /// <summary>

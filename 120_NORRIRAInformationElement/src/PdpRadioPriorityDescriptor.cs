@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<byte?[]>))]
     [Description(InformationElementIdentity.OnAir_GSM_GPRS_PdpRadioPriority)]
     [MultiplePropertyAccessor(PropertyAccessorType.Network, InformationElementDimensionIdentity.GprsEdgeTimeslotQualityLayer3)]
-    public sealed class PdpRadioPriorityDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class PdpRadioPriorityDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly PdpRadioPriorityDescriptor OneAndOnlyInstance;
 

@@ -3,7 +3,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class QSearchPower : InformationElement<QSearchPower, QSearchPowerValue>
+    public sealed partial class QSearchPower : InformationElement<QSearchPower, QSearchPowerValue>
     {
         /// <summary>
         /// An invalid value gives empty text, and key and unit are ignored.

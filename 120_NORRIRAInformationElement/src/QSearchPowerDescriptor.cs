@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
 	[ContainedEnumeration(typeof(QSearchPowerValue))]
 	[SinglePropertyAccessor(PropertyAccessorType.Blocked)]
 	[MiscCategory(MiscCategory.Channel)]
-    public sealed class QSearchPowerDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class QSearchPowerDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
     	private static readonly QSearchPowerDescriptor OneAndOnlyInstance;
         

@@ -3,6 +3,9 @@ namespace NORRIRA.InformationElement
 	using System;
 	using System.Collections.Generic;
 	
+    // This enum stands again in DirectionEnums.cs with the numbers the code gives (3GPP Qsearch: 0-6 below, 7 always,
+    // 8-14 above, 15 never), which the composer casts the reported number to; this repeat stays out of the build.
+#if REPEATED_QSEARCHPOWERVALUE
 	/// <summary>
 	/// Enumerates the possible values of the Q-Search Power IE. Q Search Power is the power value above 
 	/// which a pilot is considered while considering handoffs.
@@ -89,6 +92,7 @@ namespace NORRIRA.InformationElement
         /// </summary>
         Always,         
     }
+#endif
 
 	public static class ExtendsQSearchPowerValue
     {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Domain.Refinement;
 	using NORRIRA.Domain.Refinement.Contract;
 	
-	public	sealed	class	ServingBand : InformationElement<ServingBand, Band>
+	public	sealed	partial class	ServingBand : InformationElement<ServingBand, Band>
 	{
 		private static readonly Dictionary<string, BandCollection> BandDictionary;
 

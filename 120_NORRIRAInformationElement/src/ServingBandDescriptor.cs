@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.ServingBand)]
     [SinglePropertyAccessor(PropertyAccessorType.Regular)]
     [MiscCategory(MiscCategory.Channel)]
-	public sealed	class ServingBandDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+	public sealed	partial class ServingBandDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
 	{
 		private	static	readonly	ServingBandDescriptor	PrivateInstance;
 		

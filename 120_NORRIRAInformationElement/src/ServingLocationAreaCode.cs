@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Domain.Refinement;
 	using NORRIRA.Domain.Refinement.Contract;
 	
-    public sealed class ServingLocationAreaCode : InformationElement<ServingLocationAreaCode, LocationAreaCode>
+    public sealed partial class ServingLocationAreaCode : InformationElement<ServingLocationAreaCode, LocationAreaCode>
     {
         public override bool IsValid(int key, Unit unit)
         {

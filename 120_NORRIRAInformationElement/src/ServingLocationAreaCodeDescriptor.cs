@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.ServingLocationAreaCode)]
 	[SinglePropertyAccessor(PropertyAccessorType.Blocked)]
 	[MiscCategory(MiscCategory.Channel)]
-	public sealed	class ServingLocationAreaCodeDescriptor : ConcreteInformationElementDescriptor<Int32>
+	public sealed	partial class ServingLocationAreaCodeDescriptor : ConcreteInformationElementDescriptor<Int32>
 	{
 		private	static	readonly	ServingLocationAreaCodeDescriptor	OneAndOnlyInstance;
 	

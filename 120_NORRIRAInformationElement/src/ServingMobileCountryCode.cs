@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Domain.Refinement;
 	using NORRIRA.Domain.Refinement.Contract;
 	
-    public sealed class ServingMobileCountryCode : InformationElement<ServingMobileCountryCode, MobileCountryCode>
+    public sealed partial class ServingMobileCountryCode : InformationElement<ServingMobileCountryCode, MobileCountryCode>
     {
         public override bool IsValid(int key, Unit unit)
         {

@@ -59,7 +59,7 @@ namespace NORRIRA.InformationElement
   }
 
   [RadioTechnology(RadioTechnology.Lte), MiscCategory(MiscCategory.NetworkAndRadioConfiguration), RadioTechnology(RadioTechnology.Cdma1x), RadioTechnology(RadioTechnology.Umts), RadioTechnology(RadioTechnology.Tdscdma), RadioTechnology(RadioTechnology.Gsm), Description(InformationElementIdentity.ServingGalsarenIe), SinglePropertyAccessorAttribute(PropertyAccessorType.Valid), ContractType(typeof(InformationElementContract<Nullable<short>>))]
-  public sealed class ServingMobileCountryCodeDescriptor : ConcreteInformationElementDescriptor<short>
+  public sealed partial class ServingMobileCountryCodeDescriptor : ConcreteInformationElementDescriptor<short>
   {
     public static ServingMobileCountryCodeDescriptor Instance
     {
@@ -89,7 +89,7 @@ namespace NORRIRA.InformationElement
     private static readonly ServingMobileCountryCodeDescriptor OneAndOnlyInstance;
   }
 
-  public sealed class ServingMobileNetworkCode : InformationElement<ServingMobileNetworkCode, MobileNetworkCode>
+  public sealed partial class ServingMobileNetworkCode : InformationElement<ServingMobileNetworkCode, MobileNetworkCode>
   {
     /// <summary>
     /// Valid only when the base checks pass and the network code itself reports valid. ToInt32 and
@@ -161,7 +161,7 @@ namespace NORRIRA.InformationElement
   }
 
   [RadioTechnology(RadioTechnology.Cdma1x), RadioTechnology(RadioTechnology.Umts), RadioTechnology(RadioTechnology.Tdscdma), RadioTechnology(RadioTechnology.Lte), MiscCategory(MiscCategory.NetworkAndRadioConfiguration), Description(InformationElementIdentity.ServingMncIe), SinglePropertyAccessorAttribute(PropertyAccessorType.Valid), ContractType(typeof(InformationElementContract<Nullable<short>>)), RadioTechnology(RadioTechnology.Gsm)]
-  public sealed class ServingMobileNetworkCodeDescriptor : ConcreteInformationElementDescriptor<short>
+  public sealed partial class ServingMobileNetworkCodeDescriptor : ConcreteInformationElementDescriptor<short>
   {
     public static ServingMobileNetworkCodeDescriptor Instance
     {
@@ -196,7 +196,7 @@ namespace NORRIRA.InformationElement
     private static readonly ServingMobileNetworkCodeDescriptor OneAndOnlyInstance;
   }
 
-  public sealed class ServingRoutingAreaCode : InformationElement<ServingRoutingAreaCode, RoutingAreaCode>
+  public sealed partial class ServingRoutingAreaCode : InformationElement<ServingRoutingAreaCode, RoutingAreaCode>
   {
     public override bool IsValid(int key, Unit unit)
     {
@@ -234,7 +234,7 @@ namespace NORRIRA.InformationElement
   }
 
   [SinglePropertyAccessorAttribute(PropertyAccessorType.Valid), RadioTechnology(RadioTechnology.Tdscdma), Description(InformationElementIdentity.ServingRacIe), RadioTechnology(RadioTechnology.Umts), RadioTechnology(RadioTechnology.Gsm), MiscCategory(MiscCategory.NetworkAndRadioConfiguration)]
-  public sealed class ServingRoutingAreaCodeDescriptor : ConcreteInformationElementDescriptor<byte>
+  public sealed partial class ServingRoutingAreaCodeDescriptor : ConcreteInformationElementDescriptor<byte>
   {
     public static ServingRoutingAreaCodeDescriptor Instance
     {
@@ -252,7 +252,7 @@ namespace NORRIRA.InformationElement
     private static readonly ServingRoutingAreaCodeDescriptor OneAndOnlyInstance;
   }
 
-  public sealed class SpeechCodec : InformationElement<SpeechCodec, SpeechCodecValue>
+  public sealed partial class SpeechCodec : InformationElement<SpeechCodec, SpeechCodecValue>
   {
     public SpeechCodecValue Codec
     {
@@ -348,7 +348,7 @@ namespace NORRIRA.InformationElement
   }
 
   [RadioTechnology(RadioTechnology.Umts), RadioTechnology(RadioTechnology.Gsm), ContainedEnumeration(typeof(SpeechCodecValue)), MeasurementCategory(MeasurementCategory.Voice), Description(InformationElementIdentity.SpeechCodec), SinglePropertyAccessor(PropertyAccessorType.Name)]
-  public sealed class SpeechCodecDescriptor : ConcreteInformationElementDescriptor<Int32>
+  public sealed partial class SpeechCodecDescriptor : ConcreteInformationElementDescriptor<Int32>
   {
     public static SpeechCodecDescriptor Instance
     {
@@ -366,7 +366,7 @@ namespace NORRIRA.InformationElement
     private static readonly SpeechCodecDescriptor OneAndOnlyInstance;
   }
 
-  public sealed class TdscdmaMaximumAllowedUplinkTxPower : InformationElement<TdscdmaMaximumAllowedUplinkTxPower, TdscdmaUeTxPower>
+  public sealed partial class TdscdmaMaximumAllowedUplinkTxPower : InformationElement<TdscdmaMaximumAllowedUplinkTxPower, TdscdmaUeTxPower>
   {
     public override Nullable<double> ToDouble(int key, Unit unit)
     {
@@ -422,7 +422,7 @@ namespace NORRIRA.InformationElement
   }
 
   [RadioTechnology(RadioTechnology.Tdscdma), MiscCategory(MiscCategory.NetworkAndRadioConfiguration), Description(InformationElementIdentity.TdscdmaMaximumAllowedUplinkTxPower), SinglePropertyAccessor(PropertyAccessorType.Double)]
-  public sealed class TdscdmaMaximumAllowedUplinkTxPowerDescriptor : ConcreteInformationElementDescriptor<Double>
+  public sealed partial class TdscdmaMaximumAllowedUplinkTxPowerDescriptor : ConcreteInformationElementDescriptor<Double>
   {
     public static TdscdmaMaximumAllowedUplinkTxPowerDescriptor Instance
     {
@@ -451,7 +451,7 @@ namespace NORRIRA.InformationElement
     private static readonly TdscdmaMaximumAllowedUplinkTxPowerDescriptor OneAndOnlyInstance;
   }
 
-  public sealed class TdscdmaServingCellIdentity : InformationElement<TdscdmaServingCellIdentity, RrcCellIdentity>
+  public sealed partial class TdscdmaServingCellIdentity : InformationElement<TdscdmaServingCellIdentity, RrcCellIdentity>
   {
     public override Nullable<int> ToInt32(int key, Unit unit)
     {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// An information element containing the GALSAREN and MNC of the serving PLMN.
     /// </summary>
-    public sealed class ServingPlmn : InformationElement<ServingPlmn, PlmnIdentity>
+    public sealed partial class ServingPlmn : InformationElement<ServingPlmn, PlmnIdentity>
     {
         public override string ToString(int key, Unit unit)
         {
@@ -62,7 +62,7 @@ namespace NORRIRA.InformationElement
     [Group(Domain.Refinement.GroupCategory.Event)]
     [Description(InformationElementIdentity.ServingPlmn)]
     [SinglePropertyAccessor(PropertyAccessorType.Key)]
-    public sealed class ServingPlmnDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class ServingPlmnDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly ServingPlmnDescriptor OneAndOnlyInstance;
 

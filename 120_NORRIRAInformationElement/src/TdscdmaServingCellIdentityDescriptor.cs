@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnologyAttribute(RadioTechnology.Td_Scdma)]
     [MiscCategoryAttribute(Domain.Refinement.MiscCategory.CellData)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.ConditionalPublicInstanceProperty)]
-    public sealed class TdscdmaServingCellIdentityDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaServingCellIdentityDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Fields
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// An invalid element gives an empty string from ToString and null from ToInt32. A valid one is
     /// formatted with invariant culture, so the text never depends on locale.
     /// </summary>
-    public sealed class TdscdmaServingCellParameterId
+    public sealed partial class TdscdmaServingCellParameterId
         : InformationElement<TdscdmaServingCellParameterId, int>
     {
         #region Methods

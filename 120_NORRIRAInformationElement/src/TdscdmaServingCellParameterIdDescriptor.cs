@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MiscCategoryAttribute(Domain.Refinement.MiscCategory.Common)]
     [GroupAttribute(Domain.Refinement.GroupCategory.Common)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.ConditionalPublicInstanceProperty)]
-    public sealed class TdscdmaServingCellParameterIdDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaServingCellParameterIdDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Fields
 

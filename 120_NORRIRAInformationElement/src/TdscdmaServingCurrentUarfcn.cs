@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaServingCurrentUarfcn : InformationElement<TdscdmaServingCurrentUarfcn, Uarfcn>
+    public sealed partial class TdscdmaServingCurrentUarfcn : InformationElement<TdscdmaServingCurrentUarfcn, Uarfcn>
     {
         #region Methods
 

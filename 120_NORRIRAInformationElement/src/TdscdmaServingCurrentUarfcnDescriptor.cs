@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnologyAttribute(RadioTechnology.Td_Scdma)]
     [MiscCategoryAttribute(Domain.Refinement.MiscCategory.CellData)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.ConditionalPublicInstanceProperty)]
-    public sealed class TdscdmaServingCurrentUarfcnDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class TdscdmaServingCurrentUarfcnDescriptor : ConcreteInformationElementDescriptor<short>
     {
         #region Fields
 

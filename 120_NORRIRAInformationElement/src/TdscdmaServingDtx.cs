@@ -3,7 +3,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaServingDtx : InformationElement<TdscdmaServingDtx, int>
+    public sealed partial class TdscdmaServingDtx : InformationElement<TdscdmaServingDtx, int>
     {
         #region Methods
 

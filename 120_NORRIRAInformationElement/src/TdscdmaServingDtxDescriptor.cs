@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnologyAttribute(RadioTechnology.Td_Scdma)]
     [MiscCategoryAttribute(Domain.Refinement.MiscCategory.CellData)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.ConditionalPublicInstanceProperty)]
-    public sealed class TdscdmaServingDtxDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaServingDtxDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Fields
 

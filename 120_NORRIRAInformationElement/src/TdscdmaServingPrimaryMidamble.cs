@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
  /// Describes the Primary Midamble of the Tdscdma cell. 
  /// </summary>
  //**************************************************************************************************************
-    public sealed class TdscdmaServingPrimaryMidamble : InformationElement<TdscdmaServingPrimaryMidamble, int>
+    public sealed partial class TdscdmaServingPrimaryMidamble : InformationElement<TdscdmaServingPrimaryMidamble, int>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -1,13 +1,12 @@
 namespace NORRIRA.InformationElement
 {
     using DataModel;
+    using Domain.Refinement;
     using Domain.Refinement.Contract;
     using IdentityRepository;
     using Refinement.Contract;
     using Refinement.InformationElement;
     using System.Windows;
-    using Description = Domain.Refinement.DescriptionAttribute;
-    using MiscCategory = Refinement.InformationElement.MiscCategoryAttribute;
 
     //**************************************************************************************************************
  /// <summary>
@@ -18,7 +17,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Int)]
     [RadioTechnology( RadioTechnology.Tdscdma )]
     [MiscCategory(MiscCategory.Snapshot)]
-    public sealed class TdscdmaServingPrimaryMidambleDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaServingPrimaryMidambleDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaServingPrimaryMidambleDescriptor OneAndOnlyInstance = new TdscdmaServingPrimaryMidambleDescriptor();
 

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaServingPrimaryUarfcn
+    public sealed partial class TdscdmaServingPrimaryUarfcn
         : InformationElement<TdscdmaServingPrimaryUarfcn, Uarfcn>
     {
         #region Methods

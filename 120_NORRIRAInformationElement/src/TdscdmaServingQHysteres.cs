@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// Serving-cell hysteresis held as an int; its descriptor reports it in decibels.
   /// </summary>
-  public sealed class TdscdmaServingQHysteres : InformationElement<TdscdmaServingQHysteres, int>
+  public sealed partial class TdscdmaServingQHysteres : InformationElement<TdscdmaServingQHysteres, int>
   {
     /// <summary>
     /// Null, not zero, when the key or unit is not valid for this element.

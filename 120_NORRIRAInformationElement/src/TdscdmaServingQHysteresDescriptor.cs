@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
   [RadioTechnology(RadioTechnology.RadioTechnologyTdscdma)]
   [MiscCategory(MiscCategory.Other)]
   [SinglePropertyAccessor(PropertyAccessorType.Value)]
-  public sealed class TdscdmaServingQHysteresDescriptor : ConcreteInformationElementDescriptor<int>
+  public sealed partial class TdscdmaServingQHysteresDescriptor : ConcreteInformationElementDescriptor<int>
   {
     private static readonly TdscdmaServingQHysteresDescriptor OneAndOnlyInstance;
 

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// The value is stored as sbyte, so widening it to int in ToInt32 cannot overflow.
   /// </summary>
-  public sealed class TdscdmaServingQrxLevelMinimum : InformationElement<TdscdmaServingQrxLevelMinimum, sbyte>
+  public sealed partial class TdscdmaServingQrxLevelMinimum : InformationElement<TdscdmaServingQrxLevelMinimum, sbyte>
   {
     public override int? ToInt32(int key, Unit unit)
     {

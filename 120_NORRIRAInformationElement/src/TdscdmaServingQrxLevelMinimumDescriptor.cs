@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
   [RadioTechnology(RadioTechnology.RadioTechnologyTdscdma)]
   [MiscCategory(MiscCategory.Other)]
   [SinglePropertyAccessor(PropertyAccessorType.Value)]
-  public sealed class TdscdmaServingQrxLevelMinimumDescriptor : ConcreteInformationElementDescriptor<int>
+  public sealed partial class TdscdmaServingQrxLevelMinimumDescriptor : ConcreteInformationElementDescriptor<int>
   {
     private static readonly TdscdmaServingQrxLevelMinimumDescriptor OneAndOnlyInstance;
 

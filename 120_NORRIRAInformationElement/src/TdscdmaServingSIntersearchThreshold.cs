@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
   /// Unlike the hysteresis element, validity here uses the parameterless IsValid, so key and unit
   /// are not checked.
   /// </summary>
-  public sealed class TdscdmaServingSIntersearchThreshold : InformationElement<TdscdmaServingSIntersearchThreshold, int>
+  public sealed partial class TdscdmaServingSIntersearchThreshold : InformationElement<TdscdmaServingSIntersearchThreshold, int>
   {
     public override int? ToInt32(int key, Unit unit)
     {

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
   [RadioTechnology(RadioTechnology.RadioTechnologyTdscdma)]
   [MiscCategory(MiscCategory.Other)]
   [SinglePropertyAccessor(PropertyAccessorType.Value)]
-  public sealed class TdscdmaServingSIntersearchThresholdDescriptor : ConcreteInformationElementDescriptor<int>
+  public sealed partial class TdscdmaServingSIntersearchThresholdDescriptor : ConcreteInformationElementDescriptor<int>
   {
     private static readonly TdscdmaServingSIntersearchThresholdDescriptor OneAndOnlyInstance;
 

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// Validity ignores key and unit, matching the SIntersearch element.
   /// </summary>
-  public sealed class TdscdmaServingSIntrasearchThreshold : InformationElement<TdscdmaServingSIntrasearchThreshold, int>
+  public sealed partial class TdscdmaServingSIntrasearchThreshold : InformationElement<TdscdmaServingSIntrasearchThreshold, int>
   {
     /// <summary>
     /// Empty when invalid, otherwise the integer in invariant culture.

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
   [RadioTechnology(RadioTechnology.RadioTechnologyTdscdma)]
   [MiscCategory(MiscCategory.Other)]
   [SinglePropertyAccessor(PropertyAccessorType.Value)]
-  public sealed class TdscdmaServingSIntrasearchThresholdDescriptor : ConcreteInformationElementDescriptor<int>
+  public sealed partial class TdscdmaServingSIntrasearchThresholdDescriptor : ConcreteInformationElementDescriptor<int>
   {
     private static readonly TdscdmaServingSIntrasearchThresholdDescriptor OneAndOnlyInstance;
 

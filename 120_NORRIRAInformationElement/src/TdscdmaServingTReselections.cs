@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// Reselection value held as an int; key and unit are checked before any output.
   /// </summary>
-  public sealed class TdscdmaServingTReselections : InformationElement<TdscdmaServingTReselections, int>
+  public sealed partial class TdscdmaServingTReselections : InformationElement<TdscdmaServingTReselections, int>
   {
     public override int? ToInt32(int key, Unit unit)
     {

@@ -8,7 +8,6 @@ namespace NORRIRA.InformationElement
   using NORRIRA.Refinement.Utility;
   using NORRIRA.Refinement.InformationElement;
   using NORRIRA.Refinement.Composer;
-  using NORRIRA.Refinement.InformationElement.Decoding;
   using System.Windows.Media;
   
   /// <summary>
@@ -16,7 +15,7 @@ namespace NORRIRA.InformationElement
   /// seconds.
   /// </summary>
   [SinglePropertyAccessor(PropertyAccessorType.GetSet), RadioTechnology(RadioTechnology.Tdscdma), MiscCategory(MiscCategory.Layer3Parameters), Description(InformationElementIdentity.TdscdmaServingTReselections)]
-  public sealed class TdscdmaServingTReselectionsDescriptor : ConcreteInformationElementDescriptor<int>
+  public sealed partial class TdscdmaServingTReselectionsDescriptor : ConcreteInformationElementDescriptor<int>
   {
     /// <summary>
     /// Created once when the type loads; every caller shares this instance through Instance.

@@ -7,11 +7,10 @@ namespace NORRIRA.InformationElement
   using NORRIRA.Refinement;
   using NORRIRA.Refinement.Utility;
   using NORRIRA.Refinement.InformationElement;
-  using NORRIRA.Refinement.InformationElement.Decoding;
   using System.Windows.Media;
 
   [SinglePropertyAccessor(PropertyAccessorType.GetSet), RadioTechnology(RadioTechnology.Tdscdma), MiscCategory(MiscCategory.Layer3Parameters), Description(InformationElementIdentity.TdscdmaT3212)]
-  public sealed class TdscdmaT3212Descriptor : ConcreteInformationElementDescriptor<int>
+  public sealed partial class TdscdmaT3212Descriptor : ConcreteInformationElementDescriptor<int>
   {
     private readonly static TdscdmaT3212Descriptor OneAndOnlyInstance = new TdscdmaT3212Descriptor();
 

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
   /// </summary>
   [RadioTechnology(RadioTechnology.Tdscdma), MiscCategory(MiscCategory.Layer3Parameters), Description(InformationElementIdentity.TdscdmaTimeslotDirection), ContainedEnumeration(typeof(TimeslotDirectionValue))]
   [MultiplePropertyAccessor(PropertyAccessorType.GetSet, InformationElementDimensionIdentity.TimeslotDirection)]
-  public sealed class TdscdmaTimeslotDirectionDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+  public sealed partial class TdscdmaTimeslotDirectionDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
   {
     private readonly static TdscdmaTimeslotDirectionDescriptor OneAndOnlyInstance = new TdscdmaTimeslotDirectionDescriptor();
     

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Speech codec used to transfer voice in the serving UTRAN cell.
     /// </summary>
-    public class UtranSpeechCodec : InformationElement<UtranSpeechCodec, SpeechCodecValue>
+    public partial class UtranSpeechCodec : InformationElement<UtranSpeechCodec, SpeechCodecValue>
     {
         public override string ToString(int key, Unit unit)
         {
@@ -70,7 +70,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.TdScdma)]
     [Description(InformationElementIdentity.UtranSpeechCodec)]
     [SinglePropertyAccessor(PropertyAccessorType.Key)]
-    public sealed class UtranSpeechCodecDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class UtranSpeechCodecDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly UtranSpeechCodecDescriptor OneAndOnlyInstance;
 

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     /// An information element containing the configured event criteria (timeout or inactivity) for UMTS inter-frequency
     /// measurements. 
     /// </summary>
-    public sealed class
+    public sealed partial class
         WcdmaInterFrequencyMeasurementEventCriteria :
             InformationElement<WcdmaInterFrequencyMeasurementEventCriteria, ReadOnlyCollection<string>>
     {
@@ -146,7 +146,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaInterFrequencyMeasurementEventCriteria)]
     [MultiplePropertyAccessor(PropertyAccessorType.Key, InformationElementDimensionIdentity.Channel)]
     [ContractType(typeof(InformationElementContract<string[]>))]
-    public sealed class WcdmaInterFrequencyMeasurementEventCriteriaDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class WcdmaInterFrequencyMeasurementEventCriteriaDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly WcdmaInterFrequencyMeasurementEventCriteriaDescriptor OneAndOnlyInstance;
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// An information element containing the configured event names (timeout or inactivity) for UMTS inter-frequency
     /// measurements.
     /// </summary>
-    public sealed class
+    public sealed partial class
         WcdmaInterFrequencyMeasurementEventName :
             InformationElement<WcdmaInterFrequencyMeasurementEventName, ReadOnlyCollection<string>>
     {
@@ -60,7 +60,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaInterFrequencyMeasurementEventName)]
     [MultiplePropertyAccessor(PropertyAccessorType.Key, InformationElementDimensionIdentity.Channel)]
     [ContractType(typeof(InformationElementContract<string[]>))]
-    public sealed class WcdmaInterFrequencyMeasurementEventNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class WcdmaInterFrequencyMeasurementEventNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly WcdmaInterFrequencyMeasurementEventNameDescriptor OneAndOnlyInstance;
 

@@ -9,7 +9,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaInterRatMeasurementEventCriteria : InformationElement<WcdmaInterRatMeasurementEventCriteria, ReadOnlyCollection<string>>
+    public sealed partial class WcdmaInterRatMeasurementEventCriteria : InformationElement<WcdmaInterRatMeasurementEventCriteria, ReadOnlyCollection<string>>
     {
         #region Overrides
 

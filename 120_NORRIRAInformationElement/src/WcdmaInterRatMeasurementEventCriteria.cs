@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaInterRatMeasurementEventCriteria)]
     [MultiplePropertyAccessor(PropertyAccessorType.Key, InformationElementDimensionIdentity.Channel)]
     [ContractType(typeof(InformationElementContract<string[]>))]
-    public sealed class
+    public sealed partial class
         WcdmaInterRatMeasurementEventCriteria :
             InformationElement<WcdmaInterRatMeasurementEventCriteria, ReadOnlyCollection<string>>
     {

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory (MiscCategory.Unclassified)]
     [Description (InformationElementIdentity.WcdmaInterRatMeasurementEventCriteria)]
     [Group (GroupCategory.BuiltinGroup)]
-    public sealed class WcdmaInterRatMeasurementEventCriteriaDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class WcdmaInterRatMeasurementEventCriteriaDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared instance, reached through Instance.

@@ -9,7 +9,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaInterRatMeasurementEventName : InformationElement<WcdmaInterRatMeasurementEventName, ReadOnlyCollection<string>>
+    public sealed partial class WcdmaInterRatMeasurementEventName : InformationElement<WcdmaInterRatMeasurementEventName, ReadOnlyCollection<string>>
     {
         #region Overrides
 

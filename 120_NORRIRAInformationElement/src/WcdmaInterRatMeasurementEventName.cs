@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaInterRatMeasurementEventName)]
     [MultiplePropertyAccessor(PropertyAccessorType.Key, InformationElementDimensionIdentity.Channel)]
     [ContractType(typeof(InformationElementContract<string[]>))]
-    public sealed class
+    public sealed partial class
         WcdmaInterRatMeasurementEventName :
             InformationElement<WcdmaInterRatMeasurementEventName, ReadOnlyCollection<string>>
     {

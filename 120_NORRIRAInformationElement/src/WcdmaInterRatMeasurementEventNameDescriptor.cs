@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory (MiscCategory.Unclassified)]
     [Description (InformationElementIdentity.WcdmaInterRatMeasurementEventName)]
     [Group (GroupCategory.BuiltinGroup)]
-    public sealed class WcdmaInterRatMeasurementEventNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class WcdmaInterRatMeasurementEventNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared instance, reached through Instance.

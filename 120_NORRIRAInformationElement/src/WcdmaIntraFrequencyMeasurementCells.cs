@@ -11,7 +11,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaIntraFrequencyMeasurementCells : InformationElement<WcdmaIntraFrequencyMeasurementCells, string>
+    public sealed partial class WcdmaIntraFrequencyMeasurementCells : InformationElement<WcdmaIntraFrequencyMeasurementCells, string>
     {
         #region Overrides
 

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory (MiscCategory.Unclassified)]
     [Description (InformationElementIdentity.WcdmaIntraFrequencyMeasurementCells)]
     [Group (GroupCategory.BuiltinGroup)]
-    public sealed class WcdmaIntraFrequencyMeasurementCellsDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class WcdmaIntraFrequencyMeasurementCellsDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared instance, reached through Instance.

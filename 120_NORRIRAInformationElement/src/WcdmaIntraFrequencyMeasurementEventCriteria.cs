@@ -9,7 +9,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaIntraFrequencyMeasurementEventCriteria : InformationElement<WcdmaIntraFrequencyMeasurementEventCriteria, ReadOnlyCollection<string>>
+    public sealed partial class WcdmaIntraFrequencyMeasurementEventCriteria : InformationElement<WcdmaIntraFrequencyMeasurementEventCriteria, ReadOnlyCollection<string>>
     {
         #region Overrides
 

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory (MiscCategory.Unclassified)]
     [Description (InformationElementIdentity.WcdmaIntraFrequencyMeasurementEventCriteria)]
     [Group (GroupCategory.BuiltinGroup)]
-    public sealed class WcdmaIntraFrequencyMeasurementEventCriteriaDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class WcdmaIntraFrequencyMeasurementEventCriteriaDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared instance, reached through Instance.

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Holds event names as a read-only list addressed by integer key.
     /// </summary>
-    public sealed class WcdmaIntraFrequencyMeasurementEventName
+    public sealed partial class WcdmaIntraFrequencyMeasurementEventName
         : InformationElement<WcdmaIntraFrequencyMeasurementEventName, ReadOnlyCollection<string>>
     {
         /// <summary>

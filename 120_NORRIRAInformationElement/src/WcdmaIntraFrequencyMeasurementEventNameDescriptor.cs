@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Protocol)]
     [Group(GroupCategory.ServingChannel)]
     [MultiplePropertyAccessor(PropertyAccessorType.Collection, InformationElementDimensionIdentity.MeasurementId)]
-    public sealed class WcdmaIntraFrequencyMeasurementEventNameDescriptor
+    public sealed partial class WcdmaIntraFrequencyMeasurementEventNameDescriptor
         : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly WcdmaIntraFrequencyMeasurementEventNameDescriptor OneAndOnlyInstance;

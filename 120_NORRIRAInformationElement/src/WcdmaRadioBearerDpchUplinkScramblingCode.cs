@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaRadioBearerDpchUplinkScramblingCode
+    public sealed partial class WcdmaRadioBearerDpchUplinkScramblingCode
         : InformationElement<WcdmaRadioBearerDpchUplinkScramblingCode, int>
     {
         /// <summary>

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Protocol)]
     [Group(GroupCategory.ServingChannel)]
     [SinglePropertyAccessor(PropertyAccessorType.Direct)]
-    public sealed class WcdmaRadioBearerDpchUplinkScramblingCodeDescriptor
+    public sealed partial class WcdmaRadioBearerDpchUplinkScramblingCodeDescriptor
         : ConcreteInformationElementDescriptor<int>
     {
         private static readonly WcdmaRadioBearerDpchUplinkScramblingCodeDescriptor OneAndOnlyInstance;

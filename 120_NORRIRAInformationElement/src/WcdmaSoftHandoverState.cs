@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaSoftHandoverState : InformationElement<WcdmaSoftHandoverState, byte>
+    public sealed partial class WcdmaSoftHandoverState : InformationElement<WcdmaSoftHandoverState, byte>
     {
         public override int? ToInt32(int key, NORRIRA.DataModel.Unit unit)
         {

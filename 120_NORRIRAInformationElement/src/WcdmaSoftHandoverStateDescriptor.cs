@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Protocol)]
     [Group(GroupCategory.ServingChannel)]
     [SinglePropertyAccessor(PropertyAccessorType.Direct)]
-    public sealed class WcdmaSoftHandoverStateDescriptor
+    public sealed partial class WcdmaSoftHandoverStateDescriptor
         : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly WcdmaSoftHandoverStateDescriptor OneAndOnlyInstance;

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaSpreadingFactorDownlink : InformationElement<WcdmaSpreadingFactorDownlink, short>
+    public sealed partial class WcdmaSpreadingFactorDownlink : InformationElement<WcdmaSpreadingFactorDownlink, short>
     {
         public override int? ToInt32(int key, NORRIRA.DataModel.Unit unit)
         {

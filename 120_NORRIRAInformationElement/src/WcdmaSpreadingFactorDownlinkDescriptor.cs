@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Protocol)]
     [Group(GroupCategory.ServingChannel)]
     [SinglePropertyAccessor(PropertyAccessorType.Direct)]
-    public sealed class WcdmaSpreadingFactorDownlinkDescriptor
+    public sealed partial class WcdmaSpreadingFactorDownlinkDescriptor
         : ConcreteInformationElementDescriptor<short>
     {
         private static readonly WcdmaSpreadingFactorDownlinkDescriptor OneAndOnlyInstance;

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaSpreadingFactorUplink : InformationElement<WcdmaSpreadingFactorUplink, short>
+    public sealed partial class WcdmaSpreadingFactorUplink : InformationElement<WcdmaSpreadingFactorUplink, short>
     {
         public override int? ToInt32(int key, NORRIRA.DataModel.Unit unit)
         {

@@ -1,19 +1,15 @@
 namespace NORRIRA.InformationElement
 {
     using System;
-    using NORRIRA.Binding.Information;
-    using NORRIRA.Binding.Information.Drive;
     using Refinement.Composer;
     using Refinement.Contract;
     using Refinement.InformationElement;
-    using Refinement.Element;
     using Refinement.Utility;
     using Business;
     using DataModel;
     using IdentityRepository;
     using Domain.Refinement;
     using Domain.Refinement.Contract;
-    using InformationElementInternal;
 
     /// <summary>
     /// See the documentation of the WcdmaSpreadingFactorUplink.
@@ -34,7 +30,7 @@ namespace NORRIRA.InformationElement
 	[Group(GroupCategory.CallSetup)]
 	[Description(InformationElementIdentity.WcdmaSpreadingFactorUplink)]
 	[SinglePropertyAccessor(Domain.Refinement.PropertyAccessorType.OnlyInContext)]
-	public sealed class WcdmaSpreadingFactorUplinkDescriptor : ConcreteInformationElementDescriptor<short>
+	public sealed partial class WcdmaSpreadingFactorUplinkDescriptor : ConcreteInformationElementDescriptor<short>
 	{
 		/// <summary>
 		/// Initializes a new instance of the <see cref="WcdmaSpreadingFactorUplinkDescriptor" /> class.

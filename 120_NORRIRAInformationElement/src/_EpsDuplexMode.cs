@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
 {
     using NORRIRA.Business;
     
-    public sealed class EpsDuplexMode
+    public sealed partial class EpsDuplexMode
         :
         InformationElement<EpsDuplexMode, NORRIRA.Business.EpsDuplexMode>
     {
@@ -109,7 +109,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.General)]
     [SinglePropertyAccessor(PropertyAccessorType.Contract)]
     [RadioTechnology(RadioTechnology.Lte)]
-    public sealed class EpsDuplexModeDescriptor
+    public sealed partial class EpsDuplexModeDescriptor
         :
         ConcreteInformationElementDescriptor<int>
     {

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
 {
     using RrcCellIdentity = NORRIRA.Business.RrcCellIdentity;
 
-    public sealed class EpsServingCellRrcCellIdentity
+    public sealed partial class EpsServingCellRrcCellIdentity
         :
         InformationElement<EpsServingCellRrcCellIdentity, RrcCellIdentity>
     {
@@ -121,7 +121,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<int?>))]
     [Description(InformationElementIdentity.EpsServingCell_RrcCellIdentity)]
     [RadioTechnology(RadioTechnology.Lte)]
-    public sealed class EpsServingCellRrcCellIdentityDescriptor
+    public sealed partial class EpsServingCellRrcCellIdentityDescriptor
         :
         ConcreteInformationElementDescriptor<int>
     {

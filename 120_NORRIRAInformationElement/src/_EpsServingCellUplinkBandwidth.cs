@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
 {
     using EpsBandwidth= Business.EpsBandwidth;
 
-    public sealed class EpsServingCellUplinkBandwidth
+    public sealed partial class EpsServingCellUplinkBandwidth
         :
         InformationElement<EpsServingCellUplinkBandwidth, EpsBandwidth>
     {
@@ -124,7 +124,7 @@ namespace NORRIRA.InformationElement
     [ContainedEnumeration(typeof(EpsBandwidth))]
     [Description(InformationElementIdentity.EpsServingCell_EpsBandwidth)]
     [RadioTechnology(RadioTechnology.Lte)]
-    public sealed class EpsServingCellUplinkBandwidthDescriptor
+    public sealed partial class EpsServingCellUplinkBandwidthDescriptor
         :
         ConcreteInformationElementDescriptor<byte>
     {

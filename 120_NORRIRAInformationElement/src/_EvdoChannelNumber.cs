@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// EV-DO channel numbers, held as a read-only list indexed by key.
     /// </summary>
-    public sealed class EvdoChannelNumber
+    public sealed partial class EvdoChannelNumber
         :
         InformationElement<EvdoChannelNumber, ReadOnlyCollection<CdmaChannelNumber>>
     {
@@ -99,7 +99,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EvdoServingCell_ChannelNumber)]
     [RadioTechnology(RadioTechnology.Cdma)]
     [MultiplePropertyAccessor(PropertyAccessorType.Contract, InformationElementDimensionIdentity.CollectionAggregates)]
-    public sealed class EvdoChannelNumberDescriptor
+    public sealed partial class EvdoChannelNumberDescriptor
         :
         ConcreteInformationElementDescriptor<NotApplicable>
     {

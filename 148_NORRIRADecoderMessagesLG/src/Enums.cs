@@ -37,6 +37,13 @@ namespace NORRIRA.Decoder.Messages.LG
         WaitForMsg = 3,
         Connected = 4,
         Invalid = 255,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        Sleep = 256,
+        Tx = 257,
+        Retx = 258,
+        Ack = 259,
+        Failure = 260,
+        None = 261,
     }
     /// <summary>
     /// AUTO GENERATION
@@ -104,6 +111,17 @@ namespace NORRIRA.Decoder.Messages.LG
         Srs = 8,
         Dtx = 9,
         Invalid = 255,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        RachSearchFailed = 256,
+        RachAssociationCompleted = 257,
+        RachPrambleTransTimerExpire = 258,
+        RachRandomAccessResponseFailed = 259,
+        RachContentResolutionFailed = 260,
+        RachCompleted = 261,
+        RlfT310TimerExpire = 262,
+        RlfRandomAccessFailed = 263,
+        RlfUlMaximumRetransmission = 264,
+        RlfOthers = 265,
     }
     /// <summary>
     /// AUTO GENERATION
@@ -114,6 +132,9 @@ namespace NORRIRA.Decoder.Messages.LG
     {
         Release = 0,
         Setup = 1,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        Lost = 2,
+        Okay = 3,
     }
     /// <summary>
     /// AUTO GENERATION
@@ -130,6 +151,13 @@ namespace NORRIRA.Decoder.Messages.LG
         PuschSrs = 5,
         Invalid = 6,
         Invalid2 = 255,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        Pdcch = 256,
+        Pdsch = 257,
+        Psss = 258,
+        Pbch = 259,
+        Csrs = 260,
+        Mbsfn = 261,
     }
     /// <summary>
     /// AUTO GENERATION
@@ -141,6 +169,9 @@ namespace NORRIRA.Decoder.Messages.LG
         Drop = 0,
         Cqi2IsValid = 1,
         Invalid = 255,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        Valid = 256,
+        Unspecified = 257,
     }
     /// <summary>
     /// AUTO GENERATION
@@ -152,6 +183,10 @@ namespace NORRIRA.Decoder.Messages.LG
         Deactivated = 0,
         Idle = 1,
         Connected = 2,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        Detached = 3,
+        Searching = 4,
+        InCall = 5,
     }
     /// <summary>
     /// AUTO GENERATION
@@ -163,6 +198,8 @@ namespace NORRIRA.Decoder.Messages.LG
         Retransmission = 0,
         New = 1,
         Invalid = 65535,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        NewTransmission = 65536,
     }
     /// <summary>
     /// AUTO GENERATION
@@ -173,6 +210,9 @@ namespace NORRIRA.Decoder.Messages.LG
     {
         Drop = 2,
         Invalid = 255,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        Unknown = 256,
+        Unspecified = 257,
     }
     /// <summary>
     /// AUTO GENERATION
@@ -185,6 +225,11 @@ namespace NORRIRA.Decoder.Messages.LG
         Sr = 1,
         Drop = 2,
         Invalid = 255,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        NotSet = 256,
+        Positive = 257,
+        Negative = 258,
+        Unspecified = 259,
     }
     /// <summary>
     /// AUTO GENERATION
@@ -196,6 +241,10 @@ namespace NORRIRA.Decoder.Messages.LG
         Tx = 1,
         Drop = 2,
         Invalid = 255,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        SrsIndicator = 256,
+        RequestSrs = 257,
+        Unspecified = 258,
     }
     /// <summary>
     /// AUTO GENERATION
@@ -211,6 +260,13 @@ namespace NORRIRA.Decoder.Messages.LG
         CloseSm = 4,
         MuMimo = 5,
         Invalid = 255,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        SingleAntenna = 256,
+        DataDIversityOnly = 257,
+        OpenLoopMultipleInutMultipleOutput = 258,
+        OpenLoopMIMO = 259,
+        CloseLoopMIMO = 260,
+        Reserved = 261,
     }
     /// <summary>
     /// AUTO GENERATION
@@ -224,6 +280,10 @@ namespace NORRIRA.Decoder.Messages.LG
         Pusch = 2,
         Release = 3,
         Invalid = 255,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        Null = 256,
+        Pucch = 257,
+        Both = 258,
     }
     /// <summary>
     /// AUTO GENERATION
@@ -237,6 +297,12 @@ namespace NORRIRA.Decoder.Messages.LG
         Debug_0xCEXX = 2,
         Debug_0xCFXX = 3,
         Common_0xB8XX = 4,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        CATEGORY_ALL = 5,
+        LTE_MAC_CATEGORY = 6,
+        LTE_RLC_CATEGORY = 7,
+        LTE_PDCP_CATEGORY = 8,
+        LTE_RRC_CATEGORY = 9,
     }
     /// <summary>
     /// AUTO GENERATION
@@ -249,6 +315,10 @@ namespace NORRIRA.Decoder.Messages.LG
         Ack = 1,
         Dtx = 2,
         Invalid = 255,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        PositiveAcknowledgement = 256,
+        NegativeAcknowledgement = 257,
+        AnyHarqProcessNotAvailable = 258,
     }
     /// <summary>
     /// AUTO GENERATION
@@ -286,6 +356,10 @@ namespace NORRIRA.Decoder.Messages.LG
         Qam16 = 2,
         Qam64 = 3,
         Invalid = 255,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        _16Qam = 256,
+        _64Qam = 257,
+        None = 258,
     }
     /// <summary>
     /// AUTO GENERATION
@@ -325,6 +399,9 @@ namespace NORRIRA.Decoder.Messages.LG
     {
         IntraCell = 0,
         InterCell = 1,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        Intra = 2,
+        Inter = 3,
     }
     /// <summary>
     /// AUTO GENERATION
@@ -432,6 +509,15 @@ namespace NORRIRA.Decoder.Messages.LG
         SpsRnti = 6,
         TCrnti = 7,
         Invalid = 255,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        NotIncluded = 256,
+        PCellCRnti = 257,
+        SCellCRnti = 258,
+        TemporaryCRnti = 259,
+        SpsMemoryCRnti = 260,
+        SpsCRnti = 261,
+        NonPersistentScheduling = 262,
+        Reserved = 263,
     }
     /// <summary>
     /// AUTO GENERATION
@@ -443,6 +529,9 @@ namespace NORRIRA.Decoder.Messages.LG
         CRnti = 0,
         SpsRnti = 1,
         Invalid = 255,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        NotIncluded = 256,
+        PCellCRnti = 257,
     }
     /// <summary>
     /// AUTO GENERATION
@@ -503,6 +592,9 @@ namespace NORRIRA.Decoder.Messages.LG
     {
         NormalMode = 0,
         TestMode = 1,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        Connected = 2,
+        Idle = 3,
     }
     /// <summary>
     /// AUTO GENERATION

@@ -273,6 +273,10 @@ namespace NORRIRA.Decoder.Messages.LG
 
         /// <summary>2.</summary>
         Detected = 0x2L,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        Macro = 3,
+        Small = 4,
+        Relay = 5,
     }
 
     /// <summary>Discrete enumeration values of LteBp_CmmReturnCode</summary>
@@ -299,7 +303,10 @@ namespace NORRIRA.Decoder.Messages.LG
         CqiRequest = 1, //0x1
 
         /// <summary>255.</summary>
-        Invalid = 255, //0xff
+        Invalid = 255, //0xff,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        Off = 256,
+        On = 257,
     }
 
     /// <summary>Discrete enumeration values of LteBp_CrcResult</summary>
@@ -314,7 +321,10 @@ namespace NORRIRA.Decoder.Messages.LG
         Ok = 1, //0x1
 
         /// <summary>255.</summary>
-        Invalid = 255, //0xff
+        Invalid = 255, //0xff,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        Pass = 256,
+        Fail = 257,
     }
 
     /// <summary>Discrete enumeration values of LteBp_DciFormat</summary>
@@ -347,7 +357,16 @@ namespace NORRIRA.Decoder.Messages.LG
         Dci3a = 7, //0x7
 
         /// <summary>255.</summary>
-        Invalid = 255, //0xff
+        Invalid = 255, //0xff,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        DCI_0 = 256,
+        DCI_1 = 257,
+        DCI_2 = 258,
+        DCI_3 = 259,
+        DCI_4 = 260,
+        DCI_5 = 261,
+        DCI_6 = 262,
+        DCI_7 = 263,
     }
 
     /// <summary>Discrete enumeration values of LteBp_DeactivateMode</summary>
@@ -417,6 +436,14 @@ namespace NORRIRA.Decoder.Messages.LG
 
         /// <summary>0.</summary>
         DM_LVL_UNKNOWN = 0x0L,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        ERROR = 256,
+        WARN = 257,
+        INFO = 258,
+        DEBUG = 259,
+        VERB = 260,
+        ALL = 261,
+        NONE = 262,
     }
 
     /// <summary>Discrete enumeration values of LteBp_DetachType</summary>
@@ -443,7 +470,10 @@ namespace NORRIRA.Decoder.Messages.LG
         Dist = 1, //0x1
 
         /// <summary>255.</summary>
-        Invalid = 255, //0xff
+        Invalid = 255, //0xff,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        Distributed = 256,
+        Localized = 257,
     }
 
     /// <summary>Discrete enumeration values of LteBp_ECMState</summary>
@@ -605,7 +635,18 @@ namespace NORRIRA.Decoder.Messages.LG
         UlSpsRel = 9, //0x9
 
         /// <summary>10.</summary>
-        Debug = 10, //0xa
+        Debug = 10, //0xa,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        Total = 11,
+        DciDl = 12,
+        DciUl = 13,
+        DciDlSi = 14,
+        DciDlRar = 15,
+        DciDlPaging = 16,
+        Rachz = 17,
+        TpcDlOrUl = 18,
+        TpcRnti = 19,
+        Race = 20,
     }
 
     /// <summary>Discrete enumeration values of LteBp_FreqScanSearchType</summary>
@@ -632,6 +673,9 @@ namespace NORRIRA.Decoder.Messages.LG
         Fh = 1, //0x1
 
         /// <summary>255.</summary>
-        Invalid = 255, //0xff
+        Invalid = 255, //0xff,
+        // Names that 335's lookup tables list (another version of this enum); no caller gives them a number (guess: past the decoded ones).
+        PucchAndPusch = 256,
+        Normal = 257,
     }
 }

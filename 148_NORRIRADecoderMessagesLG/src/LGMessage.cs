@@ -14,6 +14,9 @@ namespace NORRIRA.Decoder.Messages.LG
 	[MessagePath("Mode Reports;LG")]
 	public class LGMessage : DecodedMessage
 	{
+		/// <summary>The identity of the LG messages' base (its attribute's number), under the name 335's formatter reads it.</summary>
+		public const MessageIdentity MessageIdentity = (MessageIdentity)43776;
+
 		private bool isDecodeMessageCallChainComplete;
 
 		protected LGMessage(MessageIdentity identity, Frame frame)

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// EgprsWindowSizeDownlink (IE)
     /// </summary>
-    public sealed class EgprsWindowSizeDownlink : InformationElement<EgprsWindowSizeDownlink, int>
+    public sealed partial class EgprsWindowSizeDownlink : InformationElement<EgprsWindowSizeDownlink, int>
     {
         #region Public methods
         public override int? ToInt32(int key, Unit unit)
@@ -86,7 +86,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.RadioBridgeGprsInformation)]
     [RadioTechnology(RadioTechnology.GSM)]
     [SinglePropertyAccessor(PropertyAccessorType.Int32)]
-    public sealed class EgprsWindowSizeDownlinkDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EgprsWindowSizeDownlinkDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Fields
         private static readonly EgprsWindowSizeDownlinkDescriptor OneAndOnlyInstance = new EgprsWindowSizeDownlinkDescriptor();

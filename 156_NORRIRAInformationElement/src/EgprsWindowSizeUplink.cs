@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// EgprsWindowSizeUplink (IE)
     /// </summary>
-    public sealed class EgprsWindowSizeUplink : InformationElement<EgprsWindowSizeUplink, int>
+    public sealed partial class EgprsWindowSizeUplink : InformationElement<EgprsWindowSizeUplink, int>
     {
         #region Public methods
         public override int? ToInt32(int key, Unit unit)
@@ -86,7 +86,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.RadioBridgeGprsInformation)]
     [RadioTechnology(RadioTechnology.GSM)]
     [SinglePropertyAccessor(PropertyAccessorType.Int32)]
-    public sealed class EgprsWindowSizeUplinkDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EgprsWindowSizeUplinkDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Fields
         private static readonly EgprsWindowSizeUplinkDescriptor OneAndOnlyInstance = new EgprsWindowSizeUplinkDescriptor();

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 // Namespace should be InformationElement and not GsmIe for contracts to be forward-compatible.
 namespace NORRIRA.InformationElement
 {
-  public sealed class GprsMultislotClass : InformationElement<GprsMultislotClass, int>
+  public sealed partial class GprsMultislotClass : InformationElement<GprsMultislotClass, int>
   {
     public override int? ToInt32(int key, Unit unit)
     {

@@ -1,4 +1,3 @@
-using NORRIRA.AutomaticLoading;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
@@ -17,7 +16,7 @@ namespace NORRIRA.InformationElement
   [RadioTechnology(RadioTechnology.Gsm)]
   #endregion
 
-  public sealed class GprsMultislotClassDescriptor : ConcreteInformationElementDescriptor<int>
+  public sealed partial class GprsMultislotClassDescriptor : ConcreteInformationElementDescriptor<int>
   {
     private static readonly GprsMultislotClassDescriptor OneAndOnlyInstance;
 

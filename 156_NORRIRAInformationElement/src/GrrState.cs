@@ -1,12 +1,11 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.ExtendedTypes;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class GrrState : InformationElement<GrrState, GrrStateValue>
+  public sealed partial class GrrState : InformationElement<GrrState, GrrStateValue>
   {
     public override int? ToInt32(int key, Unit unit)
     {

@@ -6,10 +6,8 @@ using NORRIRA.IdentityRepository;
 
 using NORRIRA.DataModel;
 using NORRIRA.Business;
-using NORRIRA.ApplicationRepository;
 
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Refinement.Management;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
@@ -28,7 +26,7 @@ namespace NORRIRA.InformationElement
     [Description( InformationElementIdentity.GrrState )]
     [MiscCategory( MiscCategory.Protocol )]
     [RadioTechnology( RadioTechnology.Gsm )]
-    public sealed class GrrStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class GrrStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         static GrrStateDescriptor( )
         {

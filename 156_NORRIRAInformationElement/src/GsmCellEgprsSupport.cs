@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Dal;
-using NORRIRA.Resource;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Business;
 using NORRIRA.Domain.Refinement;
@@ -10,7 +8,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class GsmCellEgprsSupport : InformationElement<GsmCellEgprsSupport, bool>
+    public sealed partial class GsmCellEgprsSupport : InformationElement<GsmCellEgprsSupport, bool>
     {
         public override int? ToInt32( int key, Unit unit )
         {
@@ -39,7 +37,7 @@ namespace NORRIRA.InformationElement
     [Description( InformationElementIdentity.GsmCellEgprsSupport )]
     [MiscCategory( MiscCategory.Protocol )]
     [RadioTechnology( RadioTechnology.Gsm )]
-    public sealed class GsmCellEgprsSupportDescriptor : ConcreteInformationElementDescriptor<Boolean>
+    public sealed partial class GsmCellEgprsSupportDescriptor : ConcreteInformationElementDescriptor<Boolean>
     {
         static GsmCellEgprsSupportDescriptor( )
         {

@@ -1,13 +1,11 @@
 using System.Xml.Serialization;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Dal;
-using NORRIRA.Resource;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Business;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class GsmCellGprsSupport : InformationElement<GsmCellGprsSupport, bool>
+    public sealed partial class GsmCellGprsSupport : InformationElement<GsmCellGprsSupport, bool>
     {
         public override int? ToInt32( int key, Unit unit )
         {

@@ -3,12 +3,9 @@ using System.Workflow.Runtime;
 using System.Workflow.ComponentModel;
 
 using NORRIRA.IdentityRepository;
-using NORRIRA.ApplicationRepository;
 using NORRIRA.DataModel;
 
-using NORRIRA.Refinement.Workflow.Dispatcher;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Management;
 using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement

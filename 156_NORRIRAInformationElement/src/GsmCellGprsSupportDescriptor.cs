@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Dal;
-using NORRIRA.Resource;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Business;
 using NORRIRA.Domain.Refinement;
@@ -16,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Description( InformationElementIdentity.GsmCellGprsSupport )]
     [MiscCategory( MiscCategory.Protocol )]
     [RadioTechnology( RadioTechnology.Gsm )]
-    public sealed class GsmCellGprsSupportDescriptor : ConcreteInformationElementDescriptor<Boolean>
+    public sealed partial class GsmCellGprsSupportDescriptor : ConcreteInformationElementDescriptor<Boolean>
     {
         static GsmCellGprsSupportDescriptor( )
         {

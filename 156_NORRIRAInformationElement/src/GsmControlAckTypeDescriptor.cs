@@ -1,4 +1,3 @@
-using NORRIRA.AutomaticLoading;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
@@ -16,7 +15,7 @@ namespace NORRIRA.InformationElement
   [ContainedEnumeration(typeof (ControlAckTypeValue))]
   #endregion
 
-  public sealed class GsmControlAckTypeDescriptor : ConcreteInformationElementDescriptor<byte>
+  public sealed partial class GsmControlAckTypeDescriptor : ConcreteInformationElementDescriptor<byte>
   {
     private static readonly GsmControlAckTypeDescriptor OneAndOnlyInstance;
 

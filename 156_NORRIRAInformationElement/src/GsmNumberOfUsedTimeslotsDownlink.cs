@@ -1,15 +1,13 @@
 using System;
 using System.Xml.Serialization;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Dal;
-using NORRIRA.Resource;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Business;
 
 namespace NORRIRA.InformationElement
 {
     // Represents the number of used timeslots (in the downlink)
-    public sealed class GsmNumberOfUsedTimeslotsDownlink : InformationElement<GsmNumberOfUsedTimeslotsDownlink, Byte>
+    public sealed partial class GsmNumberOfUsedTimeslotsDownlink : InformationElement<GsmNumberOfUsedTimeslotsDownlink, Byte>
     {
         public override int? ToInt32( int key, Unit unit )
         {

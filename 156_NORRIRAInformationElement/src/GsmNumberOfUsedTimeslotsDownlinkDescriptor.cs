@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Dal;
-using NORRIRA.Resource;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Business;
 using NORRIRA.Domain.Refinement;
@@ -16,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Description( InformationElementIdentity.GsmNumberOfUsedTimeslotsDownlink )]
     [MiscCategory( MiscCategory.Protocol )]
     [RadioTechnology( RadioTechnology.Gsm )]
-    public sealed class GsmNumberOfUsedTimeslotsDownlinkDescriptor : ConcreteInformationElementDescriptor<Byte>
+    public sealed partial class GsmNumberOfUsedTimeslotsDownlinkDescriptor : ConcreteInformationElementDescriptor<Byte>
     {
         static GsmNumberOfUsedTimeslotsDownlinkDescriptor( )
         {

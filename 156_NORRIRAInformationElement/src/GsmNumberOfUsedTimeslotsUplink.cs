@@ -1,14 +1,12 @@
 using System.Xml.Serialization;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Dal;
-using NORRIRA.Resource;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Business;
 using System.Globalization;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class GsmNumberOfUsedTimeslotsUplink : InformationElement<GsmNumberOfUsedTimeslotsUplink, byte>
+    public sealed partial class GsmNumberOfUsedTimeslotsUplink : InformationElement<GsmNumberOfUsedTimeslotsUplink, byte>
     {
         public override int? ToInt32( int key, Unit unit )
         {

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// GsmPbcchTimeslot (IE)
     /// </summary>
-    public sealed class GsmPbcchTimeslot : InformationElement<GsmPbcchTimeslot, byte>
+    public sealed partial class GsmPbcchTimeslot : InformationElement<GsmPbcchTimeslot, byte>
     {
         #region Public methods
         public override string ToString(int key, Unit unit)
@@ -90,7 +90,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.RadioBridgeGprsInformation)]
     [RadioTechnology(RadioTechnology.GSM)]
     [SinglePropertyAccessor(PropertyAccessorType.Int32)]
-    public sealed class GsmPbcchTimeslotDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class GsmPbcchTimeslotDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         #region Fields
         private static readonly GsmPbcchTimeslotDescriptor OneAndOnlyInstance = new GsmPbcchTimeslotDescriptor();

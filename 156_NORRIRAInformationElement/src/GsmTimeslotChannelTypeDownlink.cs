@@ -1,15 +1,13 @@
 using System.Collections.ObjectModel;
 using System.Xml.Serialization;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Dal;
-using NORRIRA.Resource;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Business;
 using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class GsmTimeslotChannelTypeDownlink : InformationElement<GsmTimeslotChannelTypeDownlink, ReadOnlyCollection<byte>>
+    public sealed partial class GsmTimeslotChannelTypeDownlink : InformationElement<GsmTimeslotChannelTypeDownlink, ReadOnlyCollection<byte>>
     {
         public override bool IsKeyValid( int key )
         {

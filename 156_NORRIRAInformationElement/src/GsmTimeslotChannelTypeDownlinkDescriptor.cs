@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Dal;
-using NORRIRA.Resource;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Business;
 using NORRIRA.Domain.Refinement;
@@ -15,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description( InformationElementIdentity.GsmTimeslotChannelTypeDownlink )]
     [MiscCategory( MiscCategory.Protocol )]
     [RadioTechnology( RadioTechnology.Gsm )]
-    public sealed class GsmTimeslotChannelTypeDownlinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class GsmTimeslotChannelTypeDownlinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         static GsmTimeslotChannelTypeDownlinkDescriptor( )
         {

@@ -1,15 +1,13 @@
 using System.Collections.ObjectModel;
 using System.Xml.Serialization;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Dal;
-using NORRIRA.Resource;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Business;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class GsmTimeslotUsageBitmaskDownlink: InformationElement<GsmTimeslotUsageBitmaskDownlink, ReadOnlyCollection<byte>>
+    public sealed partial class GsmTimeslotUsageBitmaskDownlink: InformationElement<GsmTimeslotUsageBitmaskDownlink, ReadOnlyCollection<byte>>
     {
         public override int? ToInt32( int key, Unit unit )
         {

@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Dal;
-using NORRIRA.Resource;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Business;
 using NORRIRA.Domain.Refinement;
@@ -15,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description( InformationElementIdentity.GsmTimeslotUsageBitmaskDownlink )]
     [MiscCategory( MiscCategory.Protocol )]
     [RadioTechnology( RadioTechnology.Gsm )]
-    public sealed class GsmTimeslotUsageBitmaskDownlinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class GsmTimeslotUsageBitmaskDownlinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         static GsmTimeslotUsageBitmaskDownlinkDescriptor( )
         {

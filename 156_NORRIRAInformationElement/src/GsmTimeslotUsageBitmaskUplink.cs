@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     /// Holds the used uplink timeslot numbers and presents them as one bitmask with one bit set per
     /// used timeslot.
     /// </summary>
-    public sealed class GsmTimeslotUsageBitmaskUplink : NORRIRA.Refinement.InformationElement.InformationElement<GsmTimeslotUsageBitmaskUplink, System.Collections.ObjectModel.ReadOnlyCollection<byte>>
+    public sealed partial class GsmTimeslotUsageBitmaskUplink : NORRIRA.Refinement.InformationElement.InformationElement<GsmTimeslotUsageBitmaskUplink, System.Collections.ObjectModel.ReadOnlyCollection<byte>>
     {
         public override System.Nullable<int> ToInt32(int key, NORRIRA.DataModel.Unit unit)
         {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// GsmTimeslotUsedDownlink (IE)
     /// </summary>
-    public sealed class GsmTimeslotUsedDownlink : InformationElement<GsmTimeslotUsedDownlink, ReadOnlyCollection<byte>>
+    public sealed partial class GsmTimeslotUsedDownlink : InformationElement<GsmTimeslotUsedDownlink, ReadOnlyCollection<byte>>
     {
         #region Public methods
         public override bool IsKeyValid(int key)
@@ -69,7 +69,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Int32, InformationElementDimensionIdentity.Timeslot)]
     [RadioTechnology(RadioTechnology.GSM)]
     [MiscCategory(MiscCategory.RadioBridgeGprsInformation)]
-    public sealed class GsmTimeslotUsedDownlinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class GsmTimeslotUsedDownlinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Fields
         private static readonly GsmTimeslotUsedDownlinkDescriptor OneAndOnlyInstance = new GsmTimeslotUsedDownlinkDescriptor();

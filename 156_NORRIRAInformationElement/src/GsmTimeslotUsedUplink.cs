@@ -1,6 +1,6 @@
 namespace NORRIRA.InformationElement
 {
-    public sealed class GsmTimeslotUsedUplink : NORRIRA.Refinement.InformationElement.InformationElement<GsmTimeslotUsedUplink, System.Collections.ObjectModel.ReadOnlyCollection<byte>>
+    public sealed partial class GsmTimeslotUsedUplink : NORRIRA.Refinement.InformationElement.InformationElement<GsmTimeslotUsedUplink, System.Collections.ObjectModel.ReadOnlyCollection<byte>>
     {
         /// <summary>
         /// A key is a position in the list, not a timeslot number. Any key at or beyond the list

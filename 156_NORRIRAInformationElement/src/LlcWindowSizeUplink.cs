@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// LlcWindowSizeUplink (IE)
     /// </summary>
-    public sealed class LlcWindowSizeUplink : InformationElement<LlcWindowSizeUplink, byte>
+    public sealed partial class LlcWindowSizeUplink : InformationElement<LlcWindowSizeUplink, byte>
     {
         #region Public methods
         public override int? ToInt32(int key, Unit unit)
@@ -87,7 +87,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.RadioBridgeGprsInformation)]
     [RadioTechnology(RadioTechnology.GSM)]
     [SinglePropertyAccessor(PropertyAccessorType.Int32)]
-    public sealed class LlcWindowSizeUplinkDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class LlcWindowSizeUplinkDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         #region Fields
         private static readonly LlcWindowSizeUplinkDescriptor OneAndOnlyInstance = new LlcWindowSizeUplinkDescriptor();

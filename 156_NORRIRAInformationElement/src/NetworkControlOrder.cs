@@ -1,5 +1,5 @@
 namespace NORRIRA.InformationElement {
-    public sealed class NetworkControlOrder : NORRIRA.Refinement.InformationElement.InformationElement<NetworkControlOrder, NetworkControlOrderValue> {
+    public sealed partial class NetworkControlOrder : NORRIRA.Refinement.InformationElement.InformationElement<NetworkControlOrder, NetworkControlOrderValue> {
         public override int? ToInt32(int key, NORRIRA.DataModel.Unit unit) {
             if (!this.IsValid()) {
                 return null;

@@ -3,7 +3,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElementIdentity;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Property.Meta;
 
 namespace NORRIRA.InformationElement {
 
@@ -16,7 +15,7 @@ namespace NORRIRA.InformationElement {
 	[Description(InformationElementIdentity.NetworkControlOrder)]
 	[RadioTechnology(RadioTechnology.Gsm)]
 	[Group(GroupCategory.Channel)]
-	public sealed class NetworkControlOrderDescriptor : ConcreteInformationElementDescriptor<byte> {
+	public sealed partial class NetworkControlOrderDescriptor : ConcreteInformationElementDescriptor<byte> {
 		
 		private static readonly NetworkControlOrderDescriptor OneAndOnlyInstance;
 		

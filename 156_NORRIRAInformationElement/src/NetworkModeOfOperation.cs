@@ -1,5 +1,5 @@
 namespace NORRIRA.InformationElement {
-    public sealed class NetworkModeOfOperation : NORRIRA.Refinement.InformationElement.InformationElement<NetworkModeOfOperation, NetworkModeOfOperationValue> {
+    public sealed partial class NetworkModeOfOperation : NORRIRA.Refinement.InformationElement.InformationElement<NetworkModeOfOperation, NetworkModeOfOperationValue> {
         public override int? ToInt32(int key, NORRIRA.DataModel.Unit unit) {
             if (!this.IsValid()) {
                 return null;

@@ -2,7 +2,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Property.Meta;
 
 namespace NORRIRA.InformationElement
 {
@@ -15,7 +14,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Scalar)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [Group(GroupCategory.Channel)]
-    public sealed class NetworkModeOfOperationDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class NetworkModeOfOperationDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly NetworkModeOfOperationDescriptor OneAndOnlyInstance;
 

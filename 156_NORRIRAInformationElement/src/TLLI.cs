@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// TLLI (IE)
     /// </summary>
-    public sealed class TLLI : InformationElement<TLLI, uint>
+    public sealed partial class TLLI : InformationElement<TLLI, uint>
     {
         #region Public methods
         public override string ToString(int key, Unit unit)
@@ -83,7 +83,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.GSM)]
     [RadioTechnology(RadioTechnology.WCDMA)]
     [SinglePropertyAccessor(PropertyAccessorType.UInt32)]
-    public sealed class TLLIDescriptor : ConcreteInformationElementDescriptor<uint>
+    public sealed partial class TLLIDescriptor : ConcreteInformationElementDescriptor<uint>
     {
         #region Fields
         private static readonly TLLIDescriptor OneAndOnlyInstance = new TLLIDescriptor();

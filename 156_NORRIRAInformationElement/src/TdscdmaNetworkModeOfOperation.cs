@@ -1,13 +1,12 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.ExtendedTypes;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
 
 // Namespace should be InformationElement and not GsmIe for contracts to be forward-compatible.
 namespace NORRIRA.InformationElement
 {
-  public sealed class TdscdmaNetworkModeOfOperation : InformationElement<TdscdmaNetworkModeOfOperation, NetworkModeOfOperationValue>
+  public sealed partial class TdscdmaNetworkModeOfOperation : InformationElement<TdscdmaNetworkModeOfOperation, NetworkModeOfOperationValue>
   {
     public override int? ToInt32(int key, Unit unit)
     {

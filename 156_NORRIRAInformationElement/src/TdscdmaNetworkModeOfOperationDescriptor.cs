@@ -1,4 +1,3 @@
-using NORRIRA.AutomaticLoading;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
@@ -18,7 +17,7 @@ namespace NORRIRA.InformationElement
   [ContainedEnumeration(typeof (NetworkModeOfOperationValue))]
   #endregion
 
-  public sealed class TdscdmaNetworkModeOfOperationDescriptor : ConcreteInformationElementDescriptor<byte>
+  public sealed partial class TdscdmaNetworkModeOfOperationDescriptor : ConcreteInformationElementDescriptor<byte>
   {
     private static readonly TdscdmaNetworkModeOfOperationDescriptor OneAndOnlyInstance;
 

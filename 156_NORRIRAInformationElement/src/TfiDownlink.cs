@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class TfiDownlink : InformationElement<TfiDownlink, byte>
+  public sealed partial class TfiDownlink : InformationElement<TfiDownlink, byte>
   {
     public override int? ToInt32(int key, Unit unit)
     {

@@ -1,4 +1,3 @@
-using NORRIRA.AutomaticLoading;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
@@ -16,7 +15,7 @@ namespace NORRIRA.InformationElement
   [RadioTechnology(RadioTechnology.Gsm)]
   #endregion
 
-  public sealed class TfiDownlinkDescriptor : ConcreteInformationElementDescriptor<byte>
+  public sealed partial class TfiDownlinkDescriptor : ConcreteInformationElementDescriptor<byte>
   {
     private static readonly TfiDownlinkDescriptor OneAndOnlyInstance;
 

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 // Namespace should be InformationElement and not GsmIe for contracts to be forward-compatible.
 namespace NORRIRA.InformationElement
 {
-  public sealed class TfiUplink : InformationElement<TfiUplink, byte>
+  public sealed partial class TfiUplink : InformationElement<TfiUplink, byte>
   {
     public override int? ToInt32(int key, Unit unit)
     {

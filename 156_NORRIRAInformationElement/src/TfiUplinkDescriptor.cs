@@ -1,4 +1,3 @@
-using NORRIRA.AutomaticLoading;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
@@ -16,7 +15,7 @@ namespace NORRIRA.InformationElement
   [RadioTechnology(RadioTechnology.Gsm)]
   #endregion
 
-  public sealed class TfiUplinkDescriptor : ConcreteInformationElementDescriptor<byte>
+  public sealed partial class TfiUplinkDescriptor : ConcreteInformationElementDescriptor<byte>
   {
     private static readonly TfiUplinkDescriptor OneAndOnlyInstance;
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The two-valued property GPRS GMM state.
     /// </summary>
-    public sealed class TvpGmmState : InformationElement<TvpGmmState, TvpGmmStateValue>
+    public sealed partial class TvpGmmState : InformationElement<TvpGmmState, TvpGmmStateValue>
     {
         #region Public methods
 
@@ -96,7 +96,7 @@ namespace NORRIRA.InformationElement
     [Description((InformationElementIdentity)12316)]
     [MiscCategory(MiscCategory.DevelopmentSupport)]
     [SinglePropertyAccessor(PropertyAccessorType.Finalized)]
-    public sealed class TvpGmmStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class TvpGmmStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Fields
 

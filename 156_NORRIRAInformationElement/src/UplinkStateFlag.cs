@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The uplink state flag.
     /// </summary>
-    public sealed class UplinkStateFlag : InformationElement<UplinkStateFlag, ReadOnlyCollection<byte>>
+    public sealed partial class UplinkStateFlag : InformationElement<UplinkStateFlag, ReadOnlyCollection<byte>>
     {
         internal const byte MinUplinkStateFlag = 0;
         internal const byte MaxUplinkStateFlag = 7;
@@ -159,7 +159,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Finalized, InformationElementDimensionIdentity.ChannelNumber)]
     [Description((InformationElementIdentity)12314)]
     [MiscCategory(MiscCategory.DevelopmentSupport)]
-    public sealed class UplinkStateFlagDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class UplinkStateFlagDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Fields
 

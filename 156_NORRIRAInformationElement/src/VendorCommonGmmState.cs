@@ -1,13 +1,12 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.ExtendedTypes;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
 
 // Namespace should be InformationElement and not GsmIe for contracts to be forward-compatible.
 namespace NORRIRA.InformationElement
 {
-  public sealed class VendorCommonGmmState : InformationElement<VendorCommonGmmState, VendorCommonGmmStateValue>
+  public sealed partial class VendorCommonGmmState : InformationElement<VendorCommonGmmState, VendorCommonGmmStateValue>
   {
     public override int? ToInt32(int key, Unit unit)
     {

@@ -1,5 +1,4 @@
 using System;
-using NORRIRA.AutomaticLoading;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;

@@ -1,4 +1,3 @@
-using NORRIRA.AutomaticLoading;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
@@ -17,7 +16,7 @@ namespace NORRIRA.InformationElement
   [ContainedEnumeration(typeof (VendorCommonGmmStateValue))]
   #endregion
 
-  public sealed class VendorCommonGmmStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+  public sealed partial class VendorCommonGmmStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
   {
     private static readonly VendorCommonGmmStateDescriptor OneAndOnlyInstance;
 

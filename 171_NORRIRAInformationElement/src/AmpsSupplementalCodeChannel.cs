@@ -3,7 +3,7 @@ namespace NORRIRA.InformationElement
     using System.Globalization;
     using NORRIRA.DataModel;
 
-    public sealed class AmpsSupplementalCodeChannel : NORRIRA.Refinement.InformationElement.InformationElement<AmpsSupplementalCodeChannel, byte>
+    public sealed partial class AmpsSupplementalCodeChannel : NORRIRA.Refinement.InformationElement.InformationElement<AmpsSupplementalCodeChannel, byte>
     {
         /// <summary>
         /// Invalid elements yield an empty string; the invariant culture keeps output independent

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.ForwardCompatibility)]
     [RadioTechnology(RadioTechnology.Wcdma)]
     [SinglePropertyAccessor(PropertyAccessorType.Elementary)]
-    public sealed class AmpsSupplementalCodeChannelDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class AmpsSupplementalCodeChannelDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// Single shared instance, built once by the static constructor and returned by Instance.

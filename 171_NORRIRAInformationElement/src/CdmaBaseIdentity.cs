@@ -3,7 +3,7 @@ namespace NORRIRA.InformationElement
     using System.Globalization;
     using NORRIRA.DataModel;
 
-    public sealed class CdmaBaseIdentity : NORRIRA.Refinement.InformationElement.InformationElement<CdmaBaseIdentity, int>
+    public sealed partial class CdmaBaseIdentity : NORRIRA.Refinement.InformationElement.InformationElement<CdmaBaseIdentity, int>
     {
         /// <summary>
         /// Null marks an invalid element.

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Normal)]
     [MiscCategory(MiscCategory.ForwardCompatibility)]
     [SinglePropertyAccessor(PropertyAccessorType.Elementary)]
-    public sealed class CdmaBaseIdentityDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class CdmaBaseIdentityDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// Single shared instance, created once in the static constructor and returned by Instance.

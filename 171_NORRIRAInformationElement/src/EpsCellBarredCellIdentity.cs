@@ -2,7 +2,7 @@ namespace NORRIRA.InformationElement
 {
     using NORRIRA.DataModel;
 
-    public sealed class EpsCellBarredCellIdentity : NORRIRA.Refinement.InformationElement.InformationElement<EpsCellBarredCellIdentity, int>
+    public sealed partial class EpsCellBarredCellIdentity : NORRIRA.Refinement.InformationElement.InformationElement<EpsCellBarredCellIdentity, int>
     {
         /// <summary>
         /// Adds the 0..503 range check to the base validity, so 504 or -1 is invalid.

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [SinglePropertyAccessor(PropertyAccessorType.Elementary)]
     [ContractType(typeof(InformationElementContract<int?>))]
-    public sealed class EpsCellBarredCellIdentityDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsCellBarredCellIdentityDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// Single shared instance created once by the static constructor.

@@ -2,7 +2,6 @@ namespace NORRIRA.InformationElement
 {
     using NORRIRA.Business;
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.Domain.Semantics;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
 

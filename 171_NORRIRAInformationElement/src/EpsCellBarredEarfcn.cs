@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EpsCellBarredEarfcn : InformationElement<EpsCellBarredEarfcn, Earfcn>
+    public sealed partial class EpsCellBarredEarfcn : InformationElement<EpsCellBarredEarfcn, Earfcn>
     {
         /// <inheritdoc />
         public override bool IsValid(int key, Unit unit)

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsCellBarredEarfcn)]
     [ContractType(typeof(InformationElementContract<Nullable<int>>))]
     [MiscCategory(MiscCategory.Unknown)]
-    public sealed class EpsCellBarredEarfcnDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsCellBarredEarfcnDescriptor : ConcreteInformationElementDescriptor<int>
     {
         static readonly EpsCellBarredEarfcnDescriptor OneAndOnlyInstance;
 

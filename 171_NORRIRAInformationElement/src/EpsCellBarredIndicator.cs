@@ -3,7 +3,7 @@ namespace NORRIRA.InformationElement
     using System.Globalization;
     using NORRIRA.DataModel;
 
-    public sealed class EpsCellBarredIndicator : NORRIRA.Refinement.InformationElement.InformationElement<EpsCellBarredIndicator, bool>
+    public sealed partial class EpsCellBarredIndicator : NORRIRA.Refinement.InformationElement.InformationElement<EpsCellBarredIndicator, bool>
     {
         public override int? ToInt32(int key, NORRIRA.DataModel.Unit unit)
         {

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [SinglePropertyAccessor(PropertyAccessorType.Elementary)]
     [ContractType(typeof(InformationElementContract<bool?>))]
-    public sealed class EpsCellBarredIndicatorDescriptor : ConcreteInformationElementDescriptor<bool>
+    public sealed partial class EpsCellBarredIndicatorDescriptor : ConcreteInformationElementDescriptor<bool>
     {
         /// <summary>
         /// Single shared instance created once by the static constructor.

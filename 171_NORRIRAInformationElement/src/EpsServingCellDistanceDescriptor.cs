@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
   [ContractType(typeof(InformationElementContract<double?[]>))]
   [MultiplePropertyAccessor(PropertyAccessorType.DoubleOrNull, InformationElementDimensionIdentity.SignalQuality)]
   [Description(InformationElementIdentity.EpsServingCellDistance)]
-  public sealed class EpsServingCellDistanceDescriptor : DescriptorBaseClasses.DistanceDescriptorBase
+  public sealed partial class EpsServingCellDistanceDescriptor : DescriptorBaseClasses.DistanceDescriptorBase
   {
     /// <summary>
     ///   The one and only instance to be exposed by this class.

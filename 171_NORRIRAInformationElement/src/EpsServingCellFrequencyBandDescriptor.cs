@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
   [ContractType(typeof(InformationElementContract<string[]>))]
   [MultiplePropertyAccessor(PropertyAccessorType.ValueOrNull, InformationElementDimensionIdentity.SignalQuality)]
   [Description(InformationElementIdentity.EpsServingCellFrequencyBand)]
-  public sealed class EpsServingCellFrequencyBandDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+  public sealed partial class EpsServingCellFrequencyBandDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
   {
     /// <summary>
     /// The one and only instance to be exposed by this class.

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
   [ContractType(typeof(InformationElementContract<string[]>))]
   [MultiplePropertyAccessor(PropertyAccessorType.ValueOrNull, InformationElementDimensionIdentity.SignalQuality)]
   [Description(InformationElementIdentity.EpsServingCellName)]
-  public sealed class EpsServingCellNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+  public sealed partial class EpsServingCellNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
   {
     /// <summary>
     ///   The one and only instance to be exposed by this class.

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   ///   Concrete information element representing the color code of an EV-DO sector.
   /// </summary>
-  public sealed class EvdoColorCode : InformationElement<EvdoColorCode, byte>
+  public sealed partial class EvdoColorCode : InformationElement<EvdoColorCode, byte>
   {
     /// <inheritdoc />
     public override int? ToInt32(int key, Unit unit)

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement
 {
     [MeasurementCategory(MeasurementCategory.LiveMeasurement)]
-    [Description(InformationElementIdentity.ServingCell.EvdoColorCode)]
+    [Description(InformationElementIdentity.EvdoColorCode)]
     [RadioTechnology(RadioTechnology.Evdo)]
     [SinglePropertyAccessor(PropertyAccessorType.Fixed)]
     [MiscCategory(
@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
         MiscCategory.NonPersistable |
         MiscCategory.NonPositioning)]
     [Group(GroupCategory.ServingCell)]
-    public sealed class EvdoColorCodeDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EvdoColorCodeDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EvdoColorCodeDescriptor OneAndOnlyInstance;
 

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   ///   Concrete information element representing UTRA cell URA identity.
   /// </summary>
-  public sealed class TdscdmaServingCellUraIdentity : InformationElement<TdscdmaServingCellUraIdentity, int>
+  public sealed partial class TdscdmaServingCellUraIdentity : InformationElement<TdscdmaServingCellUraIdentity, int>
   {
     /// <inheritdoc />
     public override int? ToInt32(int key, Unit unit)

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
   [ContractType(typeof(InformationElementContract<int>))]
   [SinglePropertyAccessor(PropertyAccessorType.Int32OrNull)]
   [Description(InformationElementIdentity.TdscdmaServingCellUraIdentity)]
-  public sealed class TdscdmaServingCellUraIdentityDescriptor : ConcreteInformationElementDescriptor<int>
+  public sealed partial class TdscdmaServingCellUraIdentityDescriptor : ConcreteInformationElementDescriptor<int>
   {
     /// <summary>
     ///   The one and only instance to be exposed by this class.

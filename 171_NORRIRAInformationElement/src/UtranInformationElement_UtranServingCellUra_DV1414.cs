@@ -5,7 +5,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Domain.Contract;
 
 namespace NORRIRA.InformationElement
 {
@@ -13,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// Holds the URA identity as an int. ToInt32 returns null and ToString returns an empty string
     /// whenever IsValid fails for the key and unit.
     /// </summary>
-    public sealed class UtranServingCellUraIdentity : InformationElement<UtranServingCellUraIdentity, int>
+    public sealed partial class UtranServingCellUraIdentity : InformationElement<UtranServingCellUraIdentity, int>
     {
         public override int? ToInt32(int key, Unit unit)
         {
@@ -42,7 +41,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Hspa)]
     [Description(InformationElementIdentity.UtranServingCellUraIdentity)]
     [SinglePropertyAccessor(PropertyAccessorType.Original)]
-    public sealed class UtranServingCellUraIdentityDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class UtranServingCellUraIdentityDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly UtranServingCellUraIdentityDescriptor OneAndOnlyInstance = new UtranServingCellUraIdentityDescriptor();
 

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class UtranServingCellDistance : InformationElement<UtranServingCellDistance, Distance>
+    public sealed partial class UtranServingCellDistance : InformationElement<UtranServingCellDistance, Distance>
     {
         /// <inheritdoc />
         public override bool IsValid(int key, Unit unit)

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.UtranServingCellDistance)]
     [ContractType(typeof(InformationElementContract<Nullable<double>>))]
     [MiscCategory(MiscCategory.Unknown)]
-    public sealed class UtranServingCellDistanceDescriptor : DistanceDescriptorBase
+    public sealed partial class UtranServingCellDistanceDescriptor : DistanceDescriptorBase
     {
         static readonly UtranServingCellDistanceDescriptor OneAndOnlyInstance;
 

@@ -6,8 +6,8 @@ using NORRIRA.Refinement.Composer;
 namespace NORRIRA.InformationElement
 {
     // ReSharper disable InconsistentNaming
-    [ComposesInformationElement(InformationElementIdentity.ServingCell.UtranServingCellRrcCellIdentity)]
-    [ComposesInformationElement(InformationElementIdentity.ServingCell.UtranServingCellUraIdentity)]
+    [ComposesInformationElement(InformationElementIdentity.UtranServingCellRrcCellIdentity)]
+    [ComposesInformationElement(InformationElementIdentity.UtranServingCellUraIdentity)]
     // ReSharper restore InconsistentNaming
     public abstract class UtranServingCellIdentityComposer : Composer
     {
@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
         /// </summary>
         protected void CreateRrcCellIdentityIfChanged(UtcTime utcTime, RrcCellIdentity value)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestUtranServingCellRrcCellIdentity))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestUtranServingCellRrcCellIdentity))
             {
                 if (LatestUtranServingCellRrcCellIdentity.Value.CompareTo(value) == 0)
                 {
@@ -41,7 +41,7 @@ namespace NORRIRA.InformationElement
         /// </summary>
         protected void CreateRrcCellIdentityOutOfContext(UtcTime utcTime)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestUtranServingCellRrcCellIdentity))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestUtranServingCellRrcCellIdentity))
             {
                 LatestUtranServingCellRrcCellIdentity = new UtranServingCellRrcCellIdentity(utcTime, ProviderInstanceIdentity);
                 Send(LatestUtranServingCellRrcCellIdentity);
@@ -63,7 +63,7 @@ namespace NORRIRA.InformationElement
             // This is the same rule as for the RRC identity, written as one condition. The
             // short-circuit keeps Value from being read when the cached element is null or out of
             // context.
-            if (!InformationElement.IsNotNullAndInContext(LatestUtranServingCellUraIdentity) || LatestUtranServingCellUraIdentity.Value.CompareTo(value) != 0)
+            if (!Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestUtranServingCellUraIdentity) || LatestUtranServingCellUraIdentity.Value.CompareTo(value) != 0)
             {
                 LatestUtranServingCellUraIdentity = new UtranServingCellUraIdentity(utcTime, ProviderInstanceIdentity, value);
                 Send(LatestUtranServingCellUraIdentity);
@@ -76,7 +76,7 @@ namespace NORRIRA.InformationElement
         /// </summary>
         protected void CreateUraIdentityOutOfContext(UtcTime utcTime)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestUtranServingCellUraIdentity))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestUtranServingCellUraIdentity))
             {
                 LatestUtranServingCellUraIdentity = new UtranServingCellUraIdentity(utcTime, ProviderInstanceIdentity);
                 Send(LatestUtranServingCellUraIdentity);

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class UtranServingCellName : InformationElement<UtranServingCellName, string>
+    public sealed partial class UtranServingCellName : InformationElement<UtranServingCellName, string>
     {
         public override string ToString(int key, Unit unit)
         {

@@ -11,8 +11,8 @@ using NORRIRA.Refinement.Composer;
 namespace NORRIRA.InformationElement
 {
     // ReSharper disable InconsistentNaming
-    [ComposesInformationElement(InformationElementIdentity.ServingCell.UtranServingCellName)]
-    [ComposesInformationElement(InformationElementIdentity.ServingCell.UtranServingCellDistance)]
+    [ComposesInformationElement(InformationElementIdentity.UtranServingCellName)]
+    [ComposesInformationElement(InformationElementIdentity.UtranServingCellDistance)]
     // ReSharper restore InconsistentNaming
     public abstract class UtranServingCellNameAndDistanceComposer : CellNameAndDistanceComposerBase
     {
@@ -29,7 +29,7 @@ namespace NORRIRA.InformationElement
         /// </summary>
         protected void CreateUtranServingCellNameIfChanged(UtcTime utcTime, string value)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestUtranServingCellName))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestUtranServingCellName))
             {
                 // The comparison is ordinal, so names that differ only in case count as a change.
                 if (LatestUtranServingCellName.Value.Equals(value, StringComparison.Ordinal))
@@ -49,7 +49,7 @@ namespace NORRIRA.InformationElement
         /// </summary>
         protected void CreateUtranServingCellNameOutOfContext(UtcTime utcTime)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestUtranServingCellName))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestUtranServingCellName))
             {
                 LatestUtranServingCellName = new UtranServingCellName(utcTime, ProviderInstanceIdentity);
                 Send(LatestUtranServingCellName);
@@ -61,7 +61,7 @@ namespace NORRIRA.InformationElement
         /// </summary>
         protected void CreateUtranServingCellDistanceIfChanged(UtcTime utcTime, Distance value)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestUtranServingCellDistance))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestUtranServingCellDistance))
             {
                 if (LatestUtranServingCellDistance.Value.Equals(value))
                 {
@@ -80,7 +80,7 @@ namespace NORRIRA.InformationElement
         /// </summary>
         protected void CreateUtranServingCellDistanceOutOfContext(UtcTime utcTime)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestUtranServingCellDistance))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestUtranServingCellDistance))
             {
                 LatestUtranServingCellDistance = new UtranServingCellDistance(utcTime, ProviderInstanceIdentity);
                 Send(LatestUtranServingCellDistance);

@@ -8,7 +8,7 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement
 {
     // ReSharper disable InconsistentNaming
-    [Description(InformationElementIdentity.ServingCell.UtranServingCellName)]
+    [Description(InformationElementIdentity.UtranServingCellName)]
     [RadioTechnology(RadioTechnology.Nbap)]
     [RadioTechnology(RadioTechnology.Wcdma)]
     [SinglePropertyAccessor(PropertyAccessorType.Normal)]
@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
         MiscCategory.NonPositioning)]
     [ContractType(typeof(InformationElementContract<string>))]
     // ReSharper restore InconsistentNaming
-    public sealed class UtranServingCellNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class UtranServingCellNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly UtranServingCellNameDescriptor OneAndOnlyInstance;
 
@@ -32,7 +32,7 @@ namespace NORRIRA.InformationElement
         /// The cast holds only while ContractType above and UtranServingCellName.ToContract both
         /// use InformationElementContract&lt;string&gt;. Change all three together.
         /// </summary>
-        protected override InformationElement FromContract(InformationElementContract contract)
+        protected override NORRIRA.Domain.Refinement.InformationElement FromContract(InformationElementContract contract)
         {
             return new UtranServingCellName((InformationElementContract<string>)contract);
         }

@@ -8,7 +8,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class UtranServingCellRrcCellIdentity : InformationElement<UtranServingCellRrcCellIdentity, RrcCellIdentity>
+    public sealed partial class UtranServingCellRrcCellIdentity : InformationElement<UtranServingCellRrcCellIdentity, RrcCellIdentity>
     {
         /// <summary>
         /// These keys select what ToInt32 and ToString return, and they pair with the descriptor's

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
 {
     // ReSharper disable InconsistentNaming
     [MeasurementCategory(MeasurementCategory.LiveMeasurement)]
-    [Description(InformationElementIdentity.ServingCell.UtranServingCellRrcCellIdentity)]
+    [Description(InformationElementIdentity.UtranServingCellRrcCellIdentity)]
     [RadioTechnology(RadioTechnology.Nbap)]
     [RadioTechnology(RadioTechnology.Wcdma)]
     [SinglePropertyAccessor(UtranServingCellRrcCellIdentity.CompleteKey, UtranServingCellRrcCellIdentityDescriptor.Complete, PropertyAccessorType.Fixed)]
@@ -23,7 +23,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<int?>))]
     [Group(GroupCategory.ServingCell)]
     // ReSharper restore InconsistentNaming
-    public sealed class UtranServingCellRrcCellIdentityDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class UtranServingCellRrcCellIdentityDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// These are the labels for the three accessors in the attributes above. Each pairs with a
@@ -44,7 +44,7 @@ namespace NORRIRA.InformationElement
         /// The cast requires ContractType above and UtranServingCellRrcCellIdentity.ToContract to
         /// stay InformationElementContract&lt;int?&gt;. A mismatch fails at this cast.
         /// </summary>
-        protected override InformationElement FromContract(InformationElementContract informationElementContract)
+        protected override NORRIRA.Domain.Refinement.InformationElement FromContract(InformationElementContract informationElementContract)
         {
             return new UtranServingCellRrcCellIdentity((InformationElementContract<int?>)informationElementContract);
         }

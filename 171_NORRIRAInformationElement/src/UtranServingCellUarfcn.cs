@@ -8,7 +8,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class UtranServingCellUarfcn : InformationElement<UtranServingCellUarfcn, Uarfcn>
+    public sealed partial class UtranServingCellUarfcn : InformationElement<UtranServingCellUarfcn, Uarfcn>
     {
         public override bool IsValid(int key, Unit unit)
         {

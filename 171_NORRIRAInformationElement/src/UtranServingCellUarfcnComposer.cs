@@ -6,7 +6,7 @@ using NORRIRA.Refinement.Composer;
 namespace NORRIRA.InformationElement
 {
     // ReSharper disable InconsistentNaming
-    [ComposesInformationElement(InformationElementIdentity.ServingCell.UtranServingCellUarfcn)]
+    [ComposesInformationElement(InformationElementIdentity.UtranServingCellUarfcn)]
      // ReSharper restore InconsistentNaming
     public abstract class UtranServingCellUarfcnComposer : Composer
     {
@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
         /// </summary>
         protected void CreateIfChanged(UtcTime utcTime, Uarfcn value)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestUtranServingCellUarfcn))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestUtranServingCellUarfcn))
             {
                 if (LatestUtranServingCellUarfcn.Value.CompareTo(value) == 0)
                 {
@@ -41,7 +41,7 @@ namespace NORRIRA.InformationElement
         /// </summary>
         protected void CreateOutOfContext(UtcTime utcTime)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestUtranServingCellUarfcn))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestUtranServingCellUarfcn))
             {
                 LatestUtranServingCellUarfcn = new UtranServingCellUarfcn(utcTime, ProviderInstanceIdentity);
                 Send(LatestUtranServingCellUarfcn);

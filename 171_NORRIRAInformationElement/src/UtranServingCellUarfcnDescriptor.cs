@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.UtranServingCellUarfcn)]
     [SinglePropertyAccessor(PropertyAccessorType.Original)]
     [ContractType(typeof(InformationElementContract<short?>))]
-    public sealed class UtranServingCellUarfcnDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class UtranServingCellUarfcnDescriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly UtranServingCellUarfcnDescriptor OneAndOnlyInstance = new UtranServingCellUarfcnDescriptor();
 

@@ -12,7 +12,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaServingCellScramblingCode : NORRIRA.Refinement.InformationElement.InformationElement<WcdmaServingCellScramblingCode, ScramblingCode>
+    public sealed partial class WcdmaServingCellScramblingCode : NORRIRA.Refinement.InformationElement.InformationElement<WcdmaServingCellScramblingCode, ScramblingCode>
     {
         /// <summary>
         /// A base-valid element carrying an invalid ScramblingCode still counts as invalid, so
@@ -44,7 +44,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<short?>))]
     [Description(InformationElementIdentity.WcdmaServingCellScramblingCode)]
     [SinglePropertyAccessor(PropertyAccessorType.Original)]
-    public sealed class WcdmaServingCellScramblingCodeDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class WcdmaServingCellScramblingCodeDescriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly WcdmaServingCellScramblingCodeDescriptor OneAndOnlyInstance = new WcdmaServingCellScramblingCodeDescriptor();
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
   /// invariant culture so it does not vary with the thread's culture.
   /// </summary>
   [Serializable]
-  public sealed class CallDroppedCount : InformationElementInt<CallDroppedCount, Int32>
+  public sealed partial class CallDroppedCount : InformationElementInt<CallDroppedCount, Int32>
   {
     protected override Int32? ItemToInt32(Int32 value, Unit unit)
     {
@@ -35,7 +35,7 @@ namespace NORRIRA.InformationElement
   [MeasurementCategory(MeasurementCategory.Network)]
   [RadioTechnology(RadioTechnology.LTE)]
   [ContractType(typeof(InformationElementContract<Int32?>))]
-  public sealed class CallDroppedCountDescriptor : ConcreteInformationElementDescriptor<Int64>
+  public sealed partial class CallDroppedCountDescriptor : ConcreteInformationElementDescriptor<Int64>
   {
     private static readonly CallDroppedCountDescriptor OneAndOnlyInstance = new CallDroppedCountDescriptor();
     
@@ -63,7 +63,7 @@ namespace NORRIRA.InformationElement
   }
 
   [Serializable]
-  public sealed class CallDropRate : InformationElement<CallDropRate, PercentageValue>
+  public sealed partial class CallDropRate : InformationElement<CallDropRate, PercentageValue>
   {
     public override Double? ToDouble(Int32 key, Unit unit)
     {
@@ -99,7 +99,7 @@ namespace NORRIRA.InformationElement
   [RadioTechnology(RadioTechnology.LTE)]
   [RadioTechnology(RadioTechnology.WCDMA)]
   [ContractType(typeof(InformationElementContract<Double?>))]
-  public sealed class CallDropRateDescriptor : PercentageDescriptorBase
+  public sealed partial class CallDropRateDescriptor : PercentageDescriptorBase
   {
     private static readonly CallDropRateDescriptor OneAndOnlyInstance = new CallDropRateDescriptor();
 
@@ -119,7 +119,7 @@ namespace NORRIRA.InformationElement
   /// Success rate as a percentage. Validity also requires the percentage value itself to be valid.
   /// </summary>
   [Serializable]
-  public sealed class CallEventSuccessRate : InformationElement<CallEventSuccessRate, PercentageValue>
+  public sealed partial class CallEventSuccessRate : InformationElement<CallEventSuccessRate, PercentageValue>
   {
     public override Boolean IsValid(Int32 key, Unit unit)
     {

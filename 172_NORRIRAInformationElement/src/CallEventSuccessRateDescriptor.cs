@@ -10,7 +10,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
     using System.Windows.Media;
-    using NORRIRA.Refinement.Extension;
 
     [Description(InformationElementIdentity.CallEventSuccessRate)]
     [RadioTechnology(RadioTechnology.WCDMA)]
@@ -23,7 +22,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.ChartYAxix)]
     [MiscCategory(MiscCategory.EventStatistics)]
     [ContractType(typeof(InformationElementContract<Nullable<Double>>))]
-    public sealed class CallEventSuccessRateDescriptor : PercentageDescriptorBase
+    public sealed partial class CallEventSuccessRateDescriptor : PercentageDescriptorBase
     {
         private static readonly CallEventSuccessRateDescriptor OneAndOnlyInstance;
 

@@ -8,10 +8,9 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.DataModel;
-    using NORRIRA.Refinement.Extension;
 
 
-    public sealed class CallSuccessCount : InformationElementInt<CallSuccessCount, Int32>
+    public sealed partial class CallSuccessCount : InformationElementInt<CallSuccessCount, Int32>
     {
         protected override Int32? ItemToInt32(Int32 value, Unit unit)
         {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
   /// invariant culture so it does not vary with the thread's culture.
   /// </summary>
   [Serializable]
-  public sealed class CallBlockedCount : InformationElementInt<CallDroppedCount, Int32>
+  public sealed partial class CallBlockedCount : InformationElementInt<CallBlockedCount, Int32>
   {
     protected override Int32? ItemToInt32(Int32 value, Unit unit)
     {
@@ -35,7 +35,7 @@ namespace NORRIRA.InformationElement
   [MeasurementCategory(MeasurementCategory.Network)]
   [RadioTechnology(RadioTechnology.LTE)]
   [ContractType(typeof(InformationElementContract<Int32?>))]
-  public sealed class CallBlockedCountDescriptor : ConcreteInformationElementDescriptor<Int64>
+  public sealed partial class CallBlockedCountDescriptor : ConcreteInformationElementDescriptor<Int64>
   {
     private static readonly CallBlockedCountDescriptor OneAndOnlyInstance = new CallBlockedCountDescriptor();
     
@@ -66,7 +66,7 @@ namespace NORRIRA.InformationElement
     }
   }
   [Serializable]
-  public sealed class CallBlockRate : InformationElement<CallBlockRate, PercentageValue>
+  public sealed partial class CallBlockRate : InformationElement<CallBlockRate, PercentageValue>
   {
       public override Double? ToDouble(Int32 key, Unit unit)
       {
@@ -96,7 +96,7 @@ namespace NORRIRA.InformationElement
   [MeasurementCategory(MeasurementCategory.Network)]
   [RadioTechnology(RadioTechnology.LTE)]
   [ContractType(typeof(InformationElementContract<Double?>))]
-  public sealed class CallBlockRateDescriptor : PercentageDescriptorBase
+  public sealed partial class CallBlockRateDescriptor : PercentageDescriptorBase
   {
     private static readonly CallBlockRateDescriptor OneAndOnlyInstance = new CallBlockRateDescriptor();
     public static CallBlockRateDescriptor Instance

@@ -8,7 +8,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.Extension;
 
     [Description(InformationElementIdentity.CallSuccessCount)]
     [RadioTechnology(RadioTechnology.GSM)]
@@ -17,7 +16,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.ChartXAxix)]
     [MiscCategory(MiscCategory.EventStatistics)]
     [ContractType(typeof(InformationElementContract<Nullable<Int32>>))]
-    public sealed class CallSuccessCountDescriptor : ConcreteInformationElementDescriptor<Int64>
+    public sealed partial class CallSuccessCountDescriptor : ConcreteInformationElementDescriptor<Int64>
     {
         private static readonly CallSuccessCountDescriptor OneAndOnlyInstance;
 

@@ -5,12 +5,11 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
-    using NORRIRA.Refinement.Extension;
 
     /// <summary>
     /// Access failure rate.
     /// </summary>
-    public sealed class EvdoAccessFailureRate : InformationElement<EvdoAccessFailureRate, PercentageValue>
+    public sealed partial class EvdoAccessFailureRate : InformationElement<EvdoAccessFailureRate, PercentageValue>
     {
         public override Double? ToDouble(Int32 key, Unit unit)
         {

@@ -5,7 +5,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Utility;
-    using NORRIRA.Refinement.Extension;
 
     [ComposesInformationElement(InformationElementIdentity.EvdoAccessFailureRate)]
     public abstract class EvdoAccessFailureRateComposer : Composer

@@ -8,7 +8,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
-    using NORRIRA.Refinement.Extension;
 
 
     [Description(InformationElementIdentity.EvdoAccessFailureRate)]
@@ -17,7 +16,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Call)]
     [SinglePropertyAccessor(PropertyAccessorType.ChartYAxix)]
     [MiscCategory(MiscCategory.EventStatistics)]
-    public sealed class EvdoAccessFailureRateDescriptor : PercentageDescriptorBase
+    public sealed partial class EvdoAccessFailureRateDescriptor : PercentageDescriptorBase
     {
         private static readonly EvdoAccessFailureRateDescriptor OneAndOnlyInstance;
 

@@ -5,12 +5,11 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
-    using NORRIRA.Refinement.Extension;
 
     /// <summary>
     /// Connection failure rate.
     /// </summary>
-    public sealed class EvdoConnectionFailureRate : InformationElement<EvdoConnectionFailureRate, PercentageValue>
+    public sealed partial class EvdoConnectionFailureRate : InformationElement<EvdoConnectionFailureRate, PercentageValue>
     {
         public override Double? ToDouble(Int32 key, Unit unit)
         {

@@ -5,7 +5,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Utility;
-    using NORRIRA.Refinement.Extension;
 
     [ComposesInformationElement(InformationElementIdentity.EvdoConnectionFailureRate)]
     public abstract class EvdoConnectionFailureRateComposer : Composer

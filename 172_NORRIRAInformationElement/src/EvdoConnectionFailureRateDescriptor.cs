@@ -8,7 +8,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
-    using NORRIRA.Refinement.Extension;
 
     [Description(InformationElementIdentity.EvdoConnectionFailureRate)]
     [RadioTechnology(RadioTechnology.EVDO)]
@@ -16,7 +15,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Call)]
     [SinglePropertyAccessor(PropertyAccessorType.ChartYAxix)]
     [MiscCategory(MiscCategory.EventStatistics)]
-    public sealed class EvdoConnectionFailureRateDescriptor : PercentageDescriptorBase
+    public sealed partial class EvdoConnectionFailureRateDescriptor : PercentageDescriptorBase
     {
         private static readonly EvdoConnectionFailureRateDescriptor OneAndOnlyInstance;
 

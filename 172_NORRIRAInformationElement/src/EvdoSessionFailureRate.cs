@@ -5,12 +5,11 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
-    using NORRIRA.Refinement.Extension;
 
     /// <summary>
     /// Session failure rate.
     /// </summary>
-    public sealed class EvdoSessionFailureRate : InformationElement<EvdoSessionFailureRate, PercentageValue>
+    public sealed partial class EvdoSessionFailureRate : InformationElement<EvdoSessionFailureRate, PercentageValue>
     {
         public override Double? ToDouble(Int32 key, Unit unit)
         {

@@ -6,9 +6,8 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
-    using NORRIRA.Refinement.Extension;
 
-    public sealed class HandoverEventType : InformationElement<HandoverEventType, HandoverEventTypeValue>
+    public sealed partial class HandoverEventType : InformationElement<HandoverEventType, HandoverEventTypeValue>
     {
         public override Int32? ToInt32(Int32 key, Unit unit)
         {

@@ -9,7 +9,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
-    using NORRIRA.Refinement.Extension;
 
     [Description(InformationElementIdentity.HandoverEventType)]
     [RadioTechnology(RadioTechnology.WCDMA)]
@@ -23,7 +22,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.EventStatistics)]
     [ContractType(typeof(InformationElementContract<Int32>))]
     [ContainedEnumeration(typeof(HandoverEventTypeValue))]
-    public sealed class HandoverEventTypeDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class HandoverEventTypeDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         private static readonly HandoverEventTypeDescriptor OneAndOnlyInstance;
 

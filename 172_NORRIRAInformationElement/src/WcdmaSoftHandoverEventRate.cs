@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.ServiceMonitor)]
     [Group(GroupCategory.WcdmaSoftHandover)]
     [MultiplePropertyAccessor(PropertyAccessorType.EnumeratedStructures, InformationElementDimensionIdentity.HandoverEventType)]
-    public sealed class WcdmaSoftHandoverEventRateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class WcdmaSoftHandoverEventRateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly WcdmaSoftHandoverEventRateDescriptor OneAndOnlyInstance;
         public static WcdmaSoftHandoverEventRateDescriptor Instance

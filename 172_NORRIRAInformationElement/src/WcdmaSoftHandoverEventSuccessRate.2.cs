@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Percentage information element generated from Event Statistics system logging packet item.
     /// </summary>
-    public sealed class WcdmaSoftHandoverEventSuccessRate : InformationElement<WcdmaSoftHandoverEventSuccessRate, PercentageValue>
+    public sealed partial class WcdmaSoftHandoverEventSuccessRate : InformationElement<WcdmaSoftHandoverEventSuccessRate, PercentageValue>
     {
 
         #region Public methods

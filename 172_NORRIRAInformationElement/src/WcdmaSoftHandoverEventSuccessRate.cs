@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.ServiceMonitor)]
     [Group(GroupCategory.WcdmaSoftHandover)]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class WcdmaSoftHandoverEventSuccessRateDescriptor : PercentageDescriptorBase
+    public sealed partial class WcdmaSoftHandoverEventSuccessRateDescriptor : PercentageDescriptorBase
     {
         private static readonly WcdmaSoftHandoverEventSuccessRateDescriptor OneAndOnlyInstance;
         public static WcdmaSoftHandoverEventSuccessRateDescriptor Instance

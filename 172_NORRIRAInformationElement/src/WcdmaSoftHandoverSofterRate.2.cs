@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Percentage information element generated from Event Statistics system logging packet item.
     /// </summary>
-    public sealed class WcdmaSoftHandoverSofterRate : InformationElement<WcdmaSoftHandoverSofterRate, PercentageValue>
+    public sealed partial class WcdmaSoftHandoverSofterRate : InformationElement<WcdmaSoftHandoverSofterRate, PercentageValue>
     {
 
         #region Public methods

@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.ServiceMonitor)]
     [Group(GroupCategory.WcdmaSoftHandover)]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class WcdmaSoftHandoverSofterRateDescriptor : PercentageDescriptorBase
+    public sealed partial class WcdmaSoftHandoverSofterRateDescriptor : PercentageDescriptorBase
     {
         private static readonly WcdmaSoftHandoverSofterRateDescriptor OneAndOnlyInstance;
         public static WcdmaSoftHandoverSofterRateDescriptor Instance

@@ -7,7 +7,7 @@ using System;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class AccessClassControl : InformationElement<AccessClassControl, byte>
+    public sealed partial class AccessClassControl : InformationElement<AccessClassControl, byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [SinglePropertyAccessor(PropertyAccessorType.Primary)]
-    public sealed class AccessClassControlDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class AccessClassControlDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly AccessClassControlDescriptor m_instance;
         public static AccessClassControlDescriptor Instance { get { return m_instance; } }

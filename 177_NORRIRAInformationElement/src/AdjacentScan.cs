@@ -8,7 +8,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class AdjacentScan : InformationElement<AdjacentScan, byte>
+    public sealed partial class AdjacentScan : InformationElement<AdjacentScan, byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {

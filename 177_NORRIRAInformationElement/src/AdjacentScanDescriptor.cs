@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.MobileBehavior)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [SinglePropertyAccessor(PropertyAccessorType.Primary)]
-    public sealed class AdjacentScanDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class AdjacentScanDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly AdjacentScanDescriptor m_instance;
         public static AdjacentScanDescriptor Instance { get { return m_instance; } }

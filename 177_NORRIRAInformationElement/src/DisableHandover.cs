@@ -4,13 +4,12 @@ using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Domain;
-using NORRIRA.Refinement.Contract.DataTransferObject;
 using NORRIRA.Refinement.Utility;
 using System.Globalization;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class DisableHandover : InformationElement<DisableHandover, byte>
+    public sealed partial class DisableHandover : InformationElement<DisableHandover, byte>
     {
         public override bool IsValid(int key, Unit unit)
         {

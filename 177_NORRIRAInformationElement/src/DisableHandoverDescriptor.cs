@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.MobileBehavior)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [SinglePropertyAccessor(PropertyAccessorType.Primary)]
-    public sealed class DisableHandoverDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class DisableHandoverDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly DisableHandoverDescriptor m_instance;
         public static DisableHandoverDescriptor Instance { get { return m_instance; } }

@@ -8,7 +8,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class ForcedGprsClass : InformationElement<ForcedGprsClass, byte>
+    public sealed partial class ForcedGprsClass : InformationElement<ForcedGprsClass, byte>
     {
         public override string ToString(int key, Unit unit)
         {

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.MobileBehavior)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [SinglePropertyAccessor(PropertyAccessorType.Primary)]
-    public sealed class ForcedGprsClassDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class ForcedGprsClassDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly ForcedGprsClassDescriptor m_instance;
         public static ForcedGprsClassDescriptor Instance { get { return m_instance; } }

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class ForcedMultislotClass : InformationElement<ForcedMultislotClass, byte>
+    public sealed partial class ForcedMultislotClass : InformationElement<ForcedMultislotClass, byte>
     {
         public override string ToString(int key, Unit unit)
         {

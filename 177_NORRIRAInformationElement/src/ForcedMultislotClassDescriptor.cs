@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.ValueProperty)]
     [Description(InformationElementIdentity.ForcedMultislotClass)]
     [MiscCategory(MiscCategory.Control)]
-    public sealed class ForcedMultislotClassDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class ForcedMultislotClassDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// The only instance, shared by every caller through Instance.

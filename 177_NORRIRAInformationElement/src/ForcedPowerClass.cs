@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class ForcedPowerClass : InformationElement<ForcedPowerClass, byte>
+    public sealed partial class ForcedPowerClass : InformationElement<ForcedPowerClass, byte>
     {
         /// <summary>
         /// An invalid element gives null here and an empty string in ToString. A valid one gives

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [SinglePropertyAccessor(PropertyAccessorType.ValueProperty)]
     [MiscCategory(MiscCategory.Control)]
-    public sealed class ForcedPowerClassDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class ForcedPowerClassDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// The only instance, shared by every caller through Instance.

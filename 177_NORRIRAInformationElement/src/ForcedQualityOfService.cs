@@ -5,7 +5,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class ForcedQualityOfService : InformationElement<ForcedQualityOfService, byte>
+    public sealed partial class ForcedQualityOfService : InformationElement<ForcedQualityOfService, byte>
     {
         public override string ToString(int key, Unit unit)
         {

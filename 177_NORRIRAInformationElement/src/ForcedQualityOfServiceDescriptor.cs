@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [Description(InformationElementIdentity.ForcedQualityOfService)]
     [RadioTechnology(RadioTechnology.Wcdma)]
-    public sealed class ForcedQualityOfServiceDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class ForcedQualityOfServiceDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// The only instance. The attributes list this element under both GSM and WCDMA.

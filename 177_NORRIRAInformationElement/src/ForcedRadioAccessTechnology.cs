@@ -6,7 +6,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class ForcedRadioAccessTechnology : InformationElement<ForcedRadioAccessTechnology, MobileBehaviorModified>
+    public sealed partial class ForcedRadioAccessTechnology : InformationElement<ForcedRadioAccessTechnology, MobileBehaviorModified>
     {
         /// <summary>
         /// This adds one rule to the base check: the Invalid member counts as invalid. ToString

@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.ForcedRadioAccessTechnology)]
     [SinglePropertyAccessor(PropertyAccessorType.ValueProperty)]
     [ContractType(typeof(InformationElementContract<int>))]
-    public sealed class ForcedRadioAccessTechnologyDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class ForcedRadioAccessTechnologyDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// The only instance. The element is listed under GSM, WCDMA, TD-SCDMA and LTE. The type

@@ -6,7 +6,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class GsmBandControl : InformationElement<GsmBandControl, MobileBehaviorModified>
+    public sealed partial class GsmBandControl : InformationElement<GsmBandControl, MobileBehaviorModified>
     {
         /// <summary>
         /// Both conversions use the element's IsValid(key, unit). An invalid element gives null or

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Control)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [ContainedEnumeration(typeof(MobileBehaviorModified))]
-    public sealed class GsmBandControlDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class GsmBandControlDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// The only instance. Values travel as byte contracts, while units are described as int.

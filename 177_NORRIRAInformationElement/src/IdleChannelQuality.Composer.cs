@@ -1,9 +1,10 @@
 namespace NORRIRA.InformationElement
 {
     using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
     using NORRIRA.Refinement.Composer;
 
-    [ComposesInformationElement(40977)]
+    [ComposesInformationElement((NORRIRA.IdentityRepository.InformationElementIdentity)40977)]
     public abstract class IdleChannelQualityComposer : Composer
     {
         private IdleChannelQuality m_latestIdleChannelQuality;

@@ -5,7 +5,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class IdleChannelQuality : InformationElement<IdleChannelQuality, byte>
+    public sealed partial class IdleChannelQuality : InformationElement<IdleChannelQuality, byte>
     {
         public override string ToString(int key, Unit unit)
         {

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.GSM)]
     [SinglePropertyAccessor(PropertyAccessorType.ValueProperty)]
     [ContainedEnumeration(typeof(MobileBehaviorModified))]
-    public sealed class IdleChannelQualityDescriptor : ConcreteInformationElementDescriptor<Byte>
+    public sealed partial class IdleChannelQualityDescriptor : ConcreteInformationElementDescriptor<Byte>
     {
         private static readonly IdleChannelQualityDescriptor m_instance;
 

@@ -2,9 +2,10 @@ namespace NORRIRA.InformationElement
 {
     using System;
     using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
     using NORRIRA.Refinement.Composer;
 
-    [ComposesInformationElement(40968)]
+    [ComposesInformationElement((NORRIRA.IdentityRepository.InformationElementIdentity)40968)]
     public abstract class IgnoreCellBarredComposer : Composer
     {
         private IgnoreCellBarred m_latestIgnoreCellBarred;

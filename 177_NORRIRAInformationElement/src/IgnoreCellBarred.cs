@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class IgnoreCellBarred : InformationElement<IgnoreCellBarred, Byte>
+    public sealed partial class IgnoreCellBarred : InformationElement<IgnoreCellBarred, Byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.GSM)]
     [SinglePropertyAccessor(PropertyAccessorType.ValueProperty)]
     [ContainedEnumeration(typeof(MobileBehaviorModified))]
-    public sealed class IgnoreCellBarredDescriptor : ConcreteInformationElementDescriptor<Byte>
+    public sealed partial class IgnoreCellBarredDescriptor : ConcreteInformationElementDescriptor<Byte>
     {
         private static readonly IgnoreCellBarredDescriptor m_instance;
 

@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.Composer;
 
-    [ComposesInformationElement(40965)]
+    [ComposesInformationElement((NORRIRA.IdentityRepository.InformationElementIdentity)40965)]
     public abstract class LockOnPlmnComposer : Composer
     {
         private LockOnPlmn m_latestLockOnPlmn;

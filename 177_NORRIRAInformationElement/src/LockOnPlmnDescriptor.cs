@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.WCDMA)]
     [SinglePropertyAccessor(PropertyAccessorType.ValueProperty)]
     [ContainedEnumeration(typeof(MobileBehaviorModified))]
-    public sealed class LockOnPlmnDescriptor : ConcreteInformationElementDescriptor<Byte>
+    public sealed partial class LockOnPlmnDescriptor : ConcreteInformationElementDescriptor<Byte>
     {
         private static readonly LockOnPlmnDescriptor m_instance;
 

@@ -2,9 +2,10 @@ namespace NORRIRA.InformationElement
 {
     using System;
     using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
     using NORRIRA.Refinement.Composer;
 
-    [ComposesInformationElement(40984)]
+    [ComposesInformationElement((NORRIRA.IdentityRepository.InformationElementIdentity)40984)]
     public abstract class LteBandControlComposer : Composer
     {
         private LteBandControl m_latestLteBandControl;

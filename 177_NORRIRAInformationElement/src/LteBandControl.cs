@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement.Contract;
     using System;
 
-    public sealed class LteBandControl : InformationElement<LteBandControl, MobileBehaviorModified>
+    public sealed partial class LteBandControl : InformationElement<LteBandControl, MobileBehaviorModified>
     {
         public override int? ToInt32(int key, Unit unit)
         {

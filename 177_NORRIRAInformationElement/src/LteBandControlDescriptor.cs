@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [ContainedEnumeration(typeof(MobileBehaviorModified))]
     [ContractType(typeof(InformationElementContract<byte>))]
     [Group(GroupCategory.Proprietary)]
-    public sealed class LteBandControlDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class LteBandControlDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         private static readonly LteBandControlDescriptor OneAndOnlyInstance;
 

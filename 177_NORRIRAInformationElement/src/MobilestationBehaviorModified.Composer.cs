@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.Composer;
 
-    [ComposesInformationElement(40978)]
+    [ComposesInformationElement((NORRIRA.IdentityRepository.InformationElementIdentity)40978)]
     public abstract class
         MobileStationBehaviorModifiedComposer : Composer
     {

@@ -3,7 +3,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class MobileStationBehaviorModified : InformationElement<MobileStationBehaviorModified, string>
+    public sealed partial class MobileStationBehaviorModified : InformationElement<MobileStationBehaviorModified, string>
     {
         public override string ToString(int key, Unit unit)
         {

@@ -7,12 +7,11 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.Entity;
 
     /// <summary>
     /// The serving cell list active.
     /// </summary>
-    public sealed class ServingCellListActive : Refinement.InformationElement.InformationElement<ServingCellListActive, byte>
+    public sealed partial class ServingCellListActive : Refinement.InformationElement.InformationElement<ServingCellListActive, byte>
     {
         /// <summary>
         /// Gets the behavior.

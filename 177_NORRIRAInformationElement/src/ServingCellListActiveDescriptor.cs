@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.GSM)]
     [SinglePropertyAccessor(PropertyAccessorType.Custom)]
     [ContainedEnumeration(typeof(MobileBehaviorModified))]
-    public sealed class ServingCellListActiveDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class ServingCellListActiveDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly ServingCellListActiveDescriptor m_instance;
 

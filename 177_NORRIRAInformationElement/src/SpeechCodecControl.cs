@@ -7,12 +7,11 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.Entity;
 
     /// <summary>
     /// The speech codec control.
     /// </summary>
-    public sealed class SpeechCodecControl : Refinement.InformationElement.InformationElement<SpeechCodecControl, byte>
+    public sealed partial class SpeechCodecControl : Refinement.InformationElement.InformationElement<SpeechCodecControl, byte>
     {
         public override string ToString(int key, Unit unit)
         {

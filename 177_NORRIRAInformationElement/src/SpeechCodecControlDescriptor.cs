@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.GSM)]
     [SinglePropertyAccessor(PropertyAccessorType.Custom)]
     [ContainedEnumeration(typeof(MobileBehaviorModified))]
-    public sealed class SpeechCodecControlDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class SpeechCodecControlDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly SpeechCodecControlDescriptor m_instance;
 

@@ -8,12 +8,11 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.Entity;
 
     /// <summary>
     /// The target handover.
     /// </summary>
-    public sealed class TargetHandover : Refinement.InformationElement.InformationElement<TargetHandover, byte>
+    public sealed partial class TargetHandover : Refinement.InformationElement.InformationElement<TargetHandover, byte>
     {
         public override bool IsValid(int key, Unit unit)
         {

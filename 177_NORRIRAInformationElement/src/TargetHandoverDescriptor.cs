@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.MsBehavior)]
     [RadioTechnology(RadioTechnology.GSM)]
     [SinglePropertyAccessor(PropertyAccessorType.Custom)]
-    public sealed class TargetHandoverDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class TargetHandoverDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly TargetHandoverDescriptor m_instance;
 

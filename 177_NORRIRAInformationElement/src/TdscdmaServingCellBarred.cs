@@ -4,13 +4,12 @@ using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Domain;
-using NORRIRA.Refinement.Contract.DataTransferObject;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaServingCellBarred : InformationElement<TdscdmaServingCellBarred, CellBarredBehavior>
+    public sealed partial class TdscdmaServingCellBarred : InformationElement<TdscdmaServingCellBarred, CellBarredBehavior>
     {
         public override bool IsValid(int key, Unit unit)
         {

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.MobileBehavior)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [SinglePropertyAccessor(PropertyAccessorType.Primary)]
-    public sealed class TdscdmaServingCellBarredDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class TdscdmaServingCellBarredDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly TdscdmaServingCellBarredDescriptor OneAndOnlyInstance;
 

@@ -9,12 +9,11 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.Entity;
 
     /// <summary>
     /// The WCDMA band control.
     /// </summary>
-    public sealed class WcdmaBandControl : Refinement.InformationElement.InformationElement<WcdmaBandControl, MobileBehaviorModified>
+    public sealed partial class WcdmaBandControl : Refinement.InformationElement.InformationElement<WcdmaBandControl, MobileBehaviorModified>
     {
         /// <summary>
         /// To int32.

@@ -27,14 +27,14 @@ namespace NORRIRA.InformationElement
 		{
 			// Valid codes are 0 (Invalid) to 2 (Active), so every MobileBehaviorModified member
 			// falls inside the range.
-			Add( Category: Unit.Empty, LowestValidValue: ( Int32 ) MobileBehaviorModified.Invalid, HighestValidValue: ( Int32 ) MobileBehaviorModified.Active, Options: UnitOptions.IsFilterable | UnitOptions.IsDefault );
+			Add( Unit.Empty, ( Int32 ) MobileBehaviorModified.Invalid, ( Int32 ) MobileBehaviorModified.Active, UnitOptions.IsFilterable | UnitOptions.IsDefault );
 		}
 
 		protected override void OnPrepareUnit( UnitDescriptor<Int32> unitDescriptor )
 		{
 			// Keep these bounds equal to those in OnAddUnits, and change both if the enum's range
 			// changes.
-			unitDescriptor.ValueRange.Set( Low: ( Int32 ) MobileBehaviorModified.Invalid, High: ( Int32 ) MobileBehaviorModified.Active );
+			unitDescriptor.ValueRange.Set( ( Int32 ) MobileBehaviorModified.Invalid, ( Int32 ) MobileBehaviorModified.Active );
 		}
 
 		#endregion

@@ -10,7 +10,7 @@ using NORRIRA.Refinement.Utility;
 	/// <summary>
 	/// Holds a raw byte, which the descriptor limits to 0 through 63.
 	/// </summary>
-	public sealed class WcdmaBlerTargetControl : InformationElement<WcdmaBlerTargetControl, Byte>
+	public sealed partial class WcdmaBlerTargetControl : InformationElement<WcdmaBlerTargetControl, Byte>
 	{
 		#region Methods
 

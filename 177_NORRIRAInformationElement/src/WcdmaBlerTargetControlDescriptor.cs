@@ -25,13 +25,13 @@ namespace NORRIRA.InformationElement
 		protected override void OnAddUnits()
 		{
 			// Valid values are 0 to 63 inclusive. For example, 63 is accepted and 64 lies outside.
-			Add( Category: Unit.Empty, LowestValidValue: ( Byte ) 0, HighestValidValue: ( Byte ) 63, Options: UnitOptions.IsFilterable | UnitOptions.IsDefault );
+			Add( Unit.Empty, ( Byte ) 0, ( Byte ) 63, UnitOptions.IsFilterable | UnitOptions.IsDefault );
 		}
 
 		protected override void OnPrepareUnit( UnitDescriptor<byte> unitDescriptor )
 		{
 			// Must match the bounds set in OnAddUnits.
-			unitDescriptor.ValueRange.Set( Low: ( Byte ) 0, High: ( Byte ) 63 );
+			unitDescriptor.ValueRange.Set( ( Byte ) 0, ( Byte ) 63 );
 		}
 
 		#endregion

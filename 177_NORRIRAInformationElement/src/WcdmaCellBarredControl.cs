@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Refinement.Contract;
 	using NORRIRA.Refinement.InformationElement;
 
-	public sealed class WcdmaCellBarredControl : InformationElement<WcdmaCellBarredControl, MobileBehaviorModified>
+	public sealed partial class WcdmaCellBarredControl : InformationElement<WcdmaCellBarredControl, MobileBehaviorModified>
 	{
 		#region Methods
 

@@ -29,13 +29,13 @@ using NORRIRA.Refinement.Utility;
 		{
 			// The bounds are CellBarredBehavior codes, cast to Byte for this descriptor's unit
 			// type.
-			Add( Category: Unit.Empty, LowestValidValue: ( Byte ) CellBarredBehavior.Invalid, HighestValidValue: ( Byte ) CellBarredBehavior.Barred, Options: UnitOptions.IsFilterable | UnitOptions.IsDefault );
+			Add( Unit.Empty, ( Byte ) CellBarredBehavior.Invalid, ( Byte ) CellBarredBehavior.Barred, UnitOptions.IsFilterable | UnitOptions.IsDefault );
 		}
 
 		protected override void OnPrepareUnit( UnitDescriptor<byte> unitDescriptor )
 		{
 			// Must match the bounds set in OnAddUnits.
-			unitDescriptor.ValueRange.Set( Low: ( Byte ) CellBarredBehavior.Invalid, High: ( Byte ) CellBarredBehavior.Barred );
+			unitDescriptor.ValueRange.Set( ( Byte ) CellBarredBehavior.Invalid, ( Byte ) CellBarredBehavior.Barred );
 		}
 
 		#endregion

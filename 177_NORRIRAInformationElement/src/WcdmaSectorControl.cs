@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Refinement.Contract;
 	using NORRIRA.Refinement.InformationElement;
 
-	public sealed class WcdmaSectorControl : InformationElement<WcdmaSectorControl, MobileBehaviorModified>
+	public sealed partial class WcdmaSectorControl : InformationElement<WcdmaSectorControl, MobileBehaviorModified>
 	{
 		#region Methods
 

@@ -20,13 +20,13 @@ namespace NORRIRA.InformationElement
 
         protected sealed override void OnAddUnits()
 		{
-			Add( Category: Unit.Empty, LowestValidValue: ( Byte ) MobileBehaviorModified.Invalid, HighestValidValue: ( Byte ) MobileBehaviorModified.Ordered, Options: UnitOptions.IsFilterable | UnitOptions.IsDefault );
+			Add( Unit.Empty, ( Byte ) MobileBehaviorModified.Invalid, ( Byte ) MobileBehaviorModified.Ordered, UnitOptions.IsFilterable | UnitOptions.IsDefault );
 		}
 
 		protected override void OnPrepareUnit( UnitDescriptor<byte> unitDescriptor )
 		{
             // Must match the bounds set in OnAddUnits.
-            unitDescriptor.ValueRange.Set(Low: (Byte)MobileBehaviorModified.Invalid, High: (Byte)MobileBehaviorModified.Ordered);
+            unitDescriptor.ValueRange.Set((Byte)MobileBehaviorModified.Invalid, (Byte)MobileBehaviorModified.Ordered);
 		}
 
 		/// <summary>

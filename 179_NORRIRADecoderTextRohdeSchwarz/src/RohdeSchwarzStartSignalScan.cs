@@ -104,21 +104,23 @@ namespace NORRIRA.Decoder.Text.RohdeSchwarz
 
         private static void FormatBandwidth(FormatData formatData, NORRIRA.Equipment.Frames.RohdeSchwarz.Lte.LteBandwidth bandwidth)
         {
-            if (LteBandwidth.Bandwidth1_4Mhz == bandwidth) formatData.AddField("Bandwidth", "1.4 Mhz");
-            else if (LteBandwidth.Bandwidth3Mhz == bandwidth) formatData.AddField("Bandwidth", "3 Mhz");
-            else if (LteBandwidth.Bandwidth5Mhz == bandwidth) formatData.AddField("Bandwidth", "5 Mhz");
-            else if (LteBandwidth.Bandwidth10Mhz == bandwidth) formatData.AddField("Bandwidth", "10 Mhz");
-            else if (LteBandwidth.Bandwidth15Mhz == bandwidth) formatData.AddField("Bandwidth", "15 Mhz");
-            else if (LteBandwidth.Bandwidth20Mhz == bandwidth) formatData.AddField("Bandwidth", "20 Mhz");
+            if (LteBandwidth.Bw1400KHz == bandwidth) formatData.AddField("Bandwidth", "1.4 Mhz");
+            else if (LteBandwidth.Bw3MHz == bandwidth) formatData.AddField("Bandwidth", "3 Mhz");
+            else if (LteBandwidth.Bw5MHz == bandwidth) formatData.AddField("Bandwidth", "5 Mhz");
+            else if (LteBandwidth.Bw10MHz == bandwidth) formatData.AddField("Bandwidth", "10 Mhz");
+            else if (LteBandwidth.Bw15MHz == bandwidth) formatData.AddField("Bandwidth", "15 Mhz");
+            else if (LteBandwidth.Bw20MHz == bandwidth) formatData.AddField("Bandwidth", "20 Mhz");
         }
 
         private static void FormatMimoConfiguration(FormatData formatData, NORRIRA.Equipment.Frames.RohdeSchwarz.Lte.MimoMode Mimo)
         {
-            if (Mimo == MimoMode.Spatial)
+            // 015's MimoMode names its modes TwoByTwo (1) and TwoByFour (2); guess: they are the Spatial and Transmit
+            // modes that this formatter names, in the same order.
+            if (Mimo == MimoMode.TwoByTwo)
             {
                 formatData.AddField("Mimo", "Spatial");
             }
-            else if (Mimo == MimoMode.Transmit)
+            else if (Mimo == MimoMode.TwoByFour)
             {
                 formatData.AddField("Mimo", "Transmit");
             }

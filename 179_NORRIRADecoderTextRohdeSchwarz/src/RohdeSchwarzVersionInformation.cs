@@ -8,7 +8,6 @@ using NORRIRA.Equipment.Frames.RohdeSchwarz.Shared;
 using NORRIRA.Equipment.Frames.RohdeSchwarz.Wcdma;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Equipment.Frames.RohdeSchwarz.Sensor.Response;
 
 namespace NORRIRA.Decoder.Text.RohdeSchwarz
 {

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.ScanVector)]
     [Description(InformationElementIdentity.DeviceDoesNotNeedGprsL3Updating)]
-    public sealed class DeviceDoesNotNeedGprsL3UpdatingDescriptor : InternalInformationElementDescriptor
+    public sealed partial class DeviceDoesNotNeedGprsL3UpdatingDescriptor : InternalInformationElementDescriptor
     {
         /// <summary>
         /// One shared descriptor places this flag among GSM scan vectors.

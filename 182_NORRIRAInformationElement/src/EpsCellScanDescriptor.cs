@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [MiscCategory(MiscCategory.ScanVector)]
     [Description(InformationElementIdentity.EpsCellScan)]
-    public sealed class EpsCellScanDescriptor : InternalInformationElementDescriptor
+    public sealed partial class EpsCellScanDescriptor : InternalInformationElementDescriptor
     {
         static readonly EpsCellScanDescriptor OneAndOnlyInstance = new EpsCellScanDescriptor();
 

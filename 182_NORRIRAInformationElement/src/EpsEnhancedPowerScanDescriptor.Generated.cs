@@ -1,9 +1,6 @@
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.ValueType;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.ValueType.Service;
-using NORRIRA.Refinement.Vocabulary;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility.EpsScanning;
 

@@ -2,7 +2,6 @@ using System.Collections.ObjectModel;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.Vocabulary;
 using NORRIRA.Refinement.Utility.EpsScanning;
 
 namespace NORRIRA.InformationElement

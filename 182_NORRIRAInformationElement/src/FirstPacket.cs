@@ -1,6 +1,5 @@
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.DataModel.ValueType;
 using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement

@@ -1,7 +1,6 @@
 using NORRIRA.Refinement.Composer;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.Vocabulary;
 
 namespace NORRIRA.InformationElement
 {

@@ -1,10 +1,7 @@
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.ValueType.Service;
-using NORRIRA.DataModel.ValueType;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Vocabulary;
 
 namespace NORRIRA.InformationElement
 {

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// Marks a handover attempt out of LTE. The event carries no payload to show, so ToString
     /// always returns an empty string.
     /// </summary>
-    public sealed class HandoverFromEutranAttempt:
+    public sealed partial class HandoverFromEutranAttempt:
         InternalEvent<HandoverFromEutranAttempt, RadioTechnology>
     {
         public override string ToString()

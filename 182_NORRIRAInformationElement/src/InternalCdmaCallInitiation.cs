@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class InternalCdmaCallInitiation : InternalInformationElement<InternalCdmaCallInitiation, Boolean>
+    public sealed partial class InternalCdmaCallInitiation : InternalInformationElement<InternalCdmaCallInitiation, Boolean>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -6,7 +6,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class InternalCdmaSpeechQualityIndexMeanOpinionScore : InternalInformationElement<InternalCdmaSpeechQualityIndexMeanOpinionScore, Double>
+    public sealed partial class InternalCdmaSpeechQualityIndexMeanOpinionScore : InternalInformationElement<InternalCdmaSpeechQualityIndexMeanOpinionScore, Double>
     {
         private const string SqiMosFormat = "{0:##0.00}";
 

@@ -4,7 +4,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Vocabulary;
 
 namespace NORRIRA.InformationElement
 {

@@ -1,10 +1,7 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.ValueType;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.ValueType.Service;
-using NORRIRA.Refinement.Vocabulary;
 using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Internal element to hold the downlink measurements EARFCN.
     /// </summary>
-    public sealed class InternalDlMeasurementsEarfcn : InternalInformationElement<InternalDlMeasurementsEarfcn, Earfcn>
+    public sealed partial class InternalDlMeasurementsEarfcn : InternalInformationElement<InternalDlMeasurementsEarfcn, Earfcn>
     {
         #region InformationElement methods
 
@@ -147,7 +147,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnologyAttribute(RadioTechnology.Lte)]
     [MiscCategoryAttribute(MiscCategory.Misc)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.Standard)]
-    public sealed class InternalDlMeasurementsEarfcnDescriptor : InternalInformationElementDescriptor
+    public sealed partial class InternalDlMeasurementsEarfcnDescriptor : InternalInformationElementDescriptor
     {
         /// <summary>
         /// Field to hold the one and only instance for InternalDlMeasurementsEarfcnDescriptor.

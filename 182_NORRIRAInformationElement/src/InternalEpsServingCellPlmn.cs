@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// Serving LTE cell PLMN. The two properties read the country and network code from the
     /// PlmnIdentity value.
     /// </summary>
-    public sealed class InternalEpsServingCellPlmn : 
+    public sealed partial class InternalEpsServingCellPlmn : 
 		InternalInformationElement<InternalEpsServingCellPlmn, PlmnIdentity>
     {
         public MobileCountryCode MobileCountryCode

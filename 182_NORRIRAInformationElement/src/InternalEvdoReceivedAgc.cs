@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// InternalEvdoReceivedAgc, 32858
     /// </summary>
-    public sealed class InternalEvdoReceivedAgc : InternalInformationElement<InternalEvdoReceivedAgc, Int32>
+    public sealed partial class InternalEvdoReceivedAgc : InternalInformationElement<InternalEvdoReceivedAgc, Int32>
     {
         /// <summary>
         /// ToInt32

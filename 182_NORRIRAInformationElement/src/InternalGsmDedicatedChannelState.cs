@@ -84,7 +84,7 @@ namespace NORRIRA.InformationElement
     [DescriptionAttribute(InformationElementIdentity.InternalGsmDedicatedChannelState)]
     [RadioTechnologyAttribute(RadioTechnology.GsmCdma)]
     [MiscCategoryAttribute(MiscCategory.Misc)]
-    public sealed class InternalGsmDedicatedChannelStateDescriptor : InternalInformationElementDescriptor
+    public sealed partial class InternalGsmDedicatedChannelStateDescriptor : InternalInformationElementDescriptor
     {
         /// <summary>
         /// Field to hold the one and only instance for InternalGsmDedicatedChannelStateDescriptor.

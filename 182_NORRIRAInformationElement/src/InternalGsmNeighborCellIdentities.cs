@@ -45,7 +45,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Class representing an Internal Gsm Neighbor Cell Identities
     /// </summary>
-    public sealed class InternalGsmNeighborCellIdentities : InternalInformationElement<InternalGsmNeighborCellIdentities, ReadOnlyCollection<GsmCellIdentification>>
+    public sealed partial class InternalGsmNeighborCellIdentities : InternalInformationElement<InternalGsmNeighborCellIdentities, ReadOnlyCollection<GsmCellIdentification>>
     {
         /// <summary>
         /// Consumers can only read this. Its value is fixed by the element itself.

@@ -44,7 +44,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Class representing an Internal Gsm Serving Cell Identity
     /// </summary>
-    public sealed class InternalGsmServingCellIdentity : InternalInformationElement<InternalGsmServingCellIdentity, GsmCellIdentification>
+    public sealed partial class InternalGsmServingCellIdentity : InternalInformationElement<InternalGsmServingCellIdentity, GsmCellIdentification>
     {
         /// <summary>
         /// Every accessor reads through Value. The composer creates items without a value when the

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.InternalHspaInformation)]
 	[RadioTechnology(RadioTechnology.Wcdma)]
 	[MiscCategory(MiscCategory.Technology)]
-	public sealed class InternalHspaInformationDescriptor : InternalInformationElementDescriptor
+	public sealed partial class InternalHspaInformationDescriptor : InternalInformationElementDescriptor
 	{
 		static readonly InternalHspaInformationDescriptor OneAndOnlyInstance = new InternalHspaInformationDescriptor();
 		public static InternalHspaInformationDescriptor Instance

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     /// <remarks>
     /// For the check to pass the positioning engine plugin needs be to be compatible with the uarfcn.
     /// </remarks>
-    public sealed class InternalUarfcnCheck : InternalInformationElement<InternalUarfcnCheck, int>
+    public sealed partial class InternalUarfcnCheck : InternalInformationElement<InternalUarfcnCheck, int>
     {
         #region Methods
 

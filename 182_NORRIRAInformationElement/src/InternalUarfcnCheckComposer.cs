@@ -8,7 +8,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.Measurement;
 
 
     #endregion Using Directives

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
 	/// InternalUmtsServingCellPlmn
     /// </summary>
-    public sealed class InternalUmtsServingCellPlmn : InternalInformationElement<InternalUmtsServingCellPlmn, PlmnIdentity>
+    public sealed partial class InternalUmtsServingCellPlmn : InternalInformationElement<InternalUmtsServingCellPlmn, PlmnIdentity>
 	{
         /// <summary>
         /// Mobile Country Code

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This class implements a Utran Rnti InformationElement, that contains the Rnti used towards a serving cell with a Utran radio access technology.
     /// </summary>
-    public sealed class InternalUtranRnti : InternalInformationElement<InternalUtranRnti, int>
+    public sealed partial class InternalUtranRnti : InternalInformationElement<InternalUtranRnti, int>
     {
         #region Methods
 

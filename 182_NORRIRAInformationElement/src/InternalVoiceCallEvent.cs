@@ -2,7 +2,7 @@ namespace NORRIRA.InformationElement
 {
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class InternalVoiceCallEvent : InternalEvent<InternalVoiceCallEvent, InternalVoiceCallEventValue>
+    public sealed partial class InternalVoiceCallEvent : InternalEvent<InternalVoiceCallEvent, InternalVoiceCallEventValue>
     {
         public override string ToString()
         {

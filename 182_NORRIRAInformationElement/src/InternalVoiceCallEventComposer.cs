@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
         {
             this.Send(new InternalVoiceCallEvent(utcTime, this.ProviderInstanceIdentity, value));
             var debugInformation = string.Format(CultureInfo.InvariantCulture, "Voice Call Event: {0}", value.EventType);
-            var debugInfo = new DebugInformation(DebugInformationKey.Mobile1, debugInformation);
+            var debugInfo = new NORRIRA.Business.DebugInformation(DebugInformationKey.Mobile1, debugInformation);
         }
     }
 }

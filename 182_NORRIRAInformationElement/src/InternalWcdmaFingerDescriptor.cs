@@ -2,6 +2,7 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {

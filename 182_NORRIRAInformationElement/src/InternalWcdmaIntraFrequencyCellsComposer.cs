@@ -4,7 +4,6 @@ using System.Linq;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.Dependency;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;

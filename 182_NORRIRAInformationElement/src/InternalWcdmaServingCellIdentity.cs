@@ -6,7 +6,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class InternalWcdmaServingCellIdentity : InternalInformationElement<InternalWcdmaServingCellIdentity, WcdmaCellIdentification>
+    public sealed partial class InternalWcdmaServingCellIdentity : InternalInformationElement<InternalWcdmaServingCellIdentity, WcdmaCellIdentification>
     {
         public LocationAreaCode LocationAreaCode
         {

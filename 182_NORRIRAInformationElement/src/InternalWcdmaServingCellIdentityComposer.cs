@@ -1,6 +1,5 @@
 using System;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.Dependency;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.TdScdma)]
     [RadioTechnology(RadioTechnology.Wcdma)]
     [Description(InformationElementIdentity.InternalWcdmaServingCellIdentity)]
-    public sealed class InternalWcdmaServingCellIdentityDescriptor : InternalInformationElementDescriptor
+    public sealed partial class InternalWcdmaServingCellIdentityDescriptor : InternalInformationElementDescriptor
     {
         private static readonly InternalWcdmaServingCellIdentityDescriptor OneAndOnlyInstance;
 

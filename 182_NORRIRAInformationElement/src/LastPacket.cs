@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This class holds a last packet info.
     /// </summary>
-    public sealed class LastPacket : InternalEvent<LastPacket, byte>
+    public sealed partial class LastPacket : InternalEvent<LastPacket, byte>
     {
         #region Members
 

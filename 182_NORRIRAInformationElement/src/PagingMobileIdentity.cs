@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Internal element to hold Gsm paging mobile identities
     /// </summary>
-    public sealed class PagingMobileIdentity : InternalInformationElement<PagingMobileIdentity, ReadOnlyCollection<PagingIdentity>>
+    public sealed partial class PagingMobileIdentity : InternalInformationElement<PagingMobileIdentity, ReadOnlyCollection<PagingIdentity>>
     {
         #region Overriden
 
@@ -73,7 +73,7 @@ namespace NORRIRA.InformationElement
     [DescriptionAttribute(InformationElementIdentity.GsmPagingMobileIdentity)]
     [RadioTechnologyAttribute(RadioTechnology.GsmCdma)]
     [MiscCategoryAttribute(MiscCategory.Misc)]
-    public sealed class PagingMobileIdentityDescriptor : InternalInformationElementDescriptor
+    public sealed partial class PagingMobileIdentityDescriptor : InternalInformationElementDescriptor
     {
         /// <summary>
         /// Field to hold the one and only instance for PagingMobileIdentityDescriptor.

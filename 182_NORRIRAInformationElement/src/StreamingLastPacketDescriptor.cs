@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.StreamingMessageTimingAndPacketCount)]
     [Description(InformationElementIdentity.StreamingLastPacket)]
     [MeasurementCategory(MeasurementCategory.Monitored)]
-    public sealed class StreamingLastPacketDescriptor : InternalInformationElementDescriptor
+    public sealed partial class StreamingLastPacketDescriptor : InternalInformationElementDescriptor
     {
         static StreamingLastPacketDescriptor()
         {

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This class implements a TdscdmaInternalHsAssociatedDpchTimeslot InformationElement, that contains the time slot for the HS-PDSCH associated DPCH.
     /// </summary>
-    public sealed class TdscdmaInternalHsAssociatedDpchTimeslot : InternalInformationElement<TdscdmaInternalHsAssociatedDpchTimeslot, int>
+    public sealed partial class TdscdmaInternalHsAssociatedDpchTimeslot : InternalInformationElement<TdscdmaInternalHsAssociatedDpchTimeslot, int>
     {
         #region Methods
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Element holding a read-only list of pilot data, with Io and UARFCN set after construction.
     /// </summary>
     [Serializable]
-    public sealed class TdscdmaPilotScan : InternalInformationElement<TdscdmaPilotScan, ReadOnlyCollection<PilotData>>
+    public sealed partial class TdscdmaPilotScan : InternalInformationElement<TdscdmaPilotScan, ReadOnlyCollection<PilotData>>
     {
         short ioX100;
 

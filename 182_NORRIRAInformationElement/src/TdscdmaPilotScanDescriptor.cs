@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [MiscCategory(MiscCategory.ScanVector)]
     [Description(InformationElementIdentity.TdscdmaPilotScan)]
-    public sealed class TdscdmaPilotScanDescriptor : InternalInformationElementDescriptor
+    public sealed partial class TdscdmaPilotScanDescriptor : InternalInformationElementDescriptor
     {
         static readonly TdscdmaPilotScanDescriptor OneAndOnlyInstance = new TdscdmaPilotScanDescriptor();
 

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [MiscCategory(MiscCategory.ScanVector)]
     [Description(InformationElementIdentity.TdscdmaRssiScan)]
-    public sealed class TdscdmaRssiScanDescriptor : InternalInformationElementDescriptor
+    public sealed partial class TdscdmaRssiScanDescriptor : InternalInformationElementDescriptor
     {
         static readonly TdscdmaRssiScanDescriptor OneAndOnlyInstance = new TdscdmaRssiScanDescriptor();
 

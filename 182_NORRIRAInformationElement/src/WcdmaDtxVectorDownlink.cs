@@ -5,7 +5,7 @@ using NORRIRA.Refinement.Utility;
 namespace NORRIRA.InformationElement
 {
     [Serializable]
-    public sealed class WcdmaDtxVectorDownlink : InternalInformationElement<WcdmaDtxVectorDownlink, WcdmaDtxVector>
+    public sealed partial class WcdmaDtxVectorDownlink : InternalInformationElement<WcdmaDtxVectorDownlink, WcdmaDtxVector>
     {
         /// <summary>
         /// A key is valid only if the base accepts it and it indexes inside the vector.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Wcdma)]
     [MiscCategory(MiscCategory.ScanVector)]
     [Description(InformationElementIdentity.WcdmaDtxVectorDownlink)]
-    public sealed class WcdmaDtxVectorDownlinkDescriptor : InternalInformationElementDescriptor
+    public sealed partial class WcdmaDtxVectorDownlinkDescriptor : InternalInformationElementDescriptor
     {
         static readonly WcdmaDtxVectorDownlinkDescriptor OneAndOnlyInstance = new WcdmaDtxVectorDownlinkDescriptor();
 

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaNeighborUarfcnScramblingCode : InternalInformationElement<WcdmaNeighborUarfcnScramblingCode, ReadOnlyCollection<WcdmaNeighbor>>
+    public sealed partial class WcdmaNeighborUarfcnScramblingCode : InternalInformationElement<WcdmaNeighborUarfcnScramblingCode, ReadOnlyCollection<WcdmaNeighbor>>
     {
         public override bool IsValid(int key, Unit unit)
         {

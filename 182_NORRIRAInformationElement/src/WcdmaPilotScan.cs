@@ -17,7 +17,7 @@ using NORRIRA.Refinement.Utility.WcdmaScanning;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaPilotScan : InternalInformationElement<WcdmaPilotScan, ReadOnlyCollection<WcdmaPilotScanData>>
+    public sealed partial class WcdmaPilotScan : InternalInformationElement<WcdmaPilotScan, ReadOnlyCollection<WcdmaPilotScanData>>
     {
         public override Boolean IsValid(Int32 key, Unit unit)
         {
@@ -337,7 +337,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaPilotScan)]
     [RadioTechnology(IdentityRepository.RadioTechnology.ThreeG)]
     [MiscCategory(Domain.Refinement.MiscCategory.InformationElements)]
-    public sealed class WcdmaPilotScanDescriptor : InternalInformationElementDescriptor
+    public sealed partial class WcdmaPilotScanDescriptor : InternalInformationElementDescriptor
     {
         /// <summary>
         /// A single shared instance is built by the static constructor.

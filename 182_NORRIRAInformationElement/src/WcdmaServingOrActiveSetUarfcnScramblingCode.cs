@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Internal element to store the Wcdma serving or active set UARFCN/scrambling codes.
     /// </summary>
-    public sealed class WcdmaServingOrActiveSetUarfcnScramblingCode : InternalInformationElement<WcdmaServingOrActiveSetUarfcnScramblingCode, ReadOnlyCollection<WcdmaUarfcnScramblingCode>>
+    public sealed partial class WcdmaServingOrActiveSetUarfcnScramblingCode : InternalInformationElement<WcdmaServingOrActiveSetUarfcnScramblingCode, ReadOnlyCollection<WcdmaUarfcnScramblingCode>>
     {
         #region Overriden
 

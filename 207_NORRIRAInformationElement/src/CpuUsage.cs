@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class CpuUsage : InformationElement<CpuUsage, IReadOnlyDictionary<CpuUsageKey, Double>>
+    public sealed partial class CpuUsage : InformationElement<CpuUsage, IReadOnlyDictionary<CpuUsageKey, Double>>
     {
         public override Double? ToDouble(Int32 key, Unit unit)
         {

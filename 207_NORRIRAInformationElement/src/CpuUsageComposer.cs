@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
 
-    [ComposesInformationElement(NORRIRAInformationElementIdentity.CpuUsage)]
+    [ComposesInformationElement(InformationElementIdentity.CpuUsage)]
     public abstract class CpuUsageComposer : Composer
     {
         protected void CreateCpuUsage(UtcTime utcTime, IEnumerable<KeyValuePair<CpuUsageKey, Double>> value)

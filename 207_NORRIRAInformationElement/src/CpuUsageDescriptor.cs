@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
 
     [ContractType(typeof(InformationElementContract<IDictionary<Int32, Double>>))]
-    [Description(NORRIRAInformationElement.CpuUsage)]
+    [Description(InformationElementIdentity.CpuUsage)]
     [MeasurementCategory(MeasurementCategory.Hardware)]
     [SinglePropertyAccessor((Int32)CpuUsageKey.Total, "Total", PropertyAccessorType.SingleItem)]
     [SinglePropertyAccessor((Int32)CpuUsageKey.CollectingProcess, "Collecting Process", PropertyAccessorType.SingleItem)]
@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor((Int32)CpuUsageKey.ProcessFour, "Process Four", PropertyAccessorType.SingleItem)]
     [SinglePropertyAccessor((Int32)CpuUsageKey.ProcessFive, "Process Five", PropertyAccessorType.SingleItem)]
     [SinglePropertyAccessor((Int32)CpuUsageKey.ProcessSix, "Process Six", PropertyAccessorType.SingleItem)]
-    public sealed class CpuUsageDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class CpuUsageDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         private static readonly CpuUsageDescriptor OneAndOnlyInstance = new CpuUsageDescriptor();
         

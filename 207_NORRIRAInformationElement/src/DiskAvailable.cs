@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.InformationElement.InformationElementBaseClasses;
     using NORRIRA.Refinement.Contract;
 
-    public sealed class DiskAvailable : InformationElementIReadOnlyDictionaryDataSize<DiskAvailable, DiskAvailableKey>
+    public sealed partial class DiskAvailable : InformationElementIReadOnlyDictionaryDataSize<DiskAvailable, DiskAvailableKey>
     {
         protected override DiskAvailableKey Convert(Int32 value)
         {

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
 
-    [ComposesInformationElement(NORRIRAInformationElementIdentity.DiskAvailable)]
+    [ComposesInformationElement(InformationElementIdentity.DiskAvailable)]
     public abstract class DiskAvailableComposer : Composer
     {
         protected void CreateDiskAvailable(UtcTime utcTime, IEnumerable<KeyValuePair<DiskAvailableKey, DataSize>> value)

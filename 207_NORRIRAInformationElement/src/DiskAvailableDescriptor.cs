@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
 
     [ContractType(typeof(InformationElementContract<IDictionary<Int32, Double>>))]
-    [Description(NORRIRAInformationElement.DiskAvailable)]
+    [Description(InformationElementIdentity.DiskAvailable)]
     [MeasurementCategory(MeasurementCategory.Hardware)]
     // ReSharper disable SuspiciousTypeConversion.Global
     // ReSharper disable once SuspiciousTypeConversion.Global
@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     // ReSharper disable once SuspiciousTypeConversion.Global
     [SinglePropertyAccessor((Int32)DiskAvailableKey.DiskD, "Disk D:", PropertyAccessorType.SingleItem)]
     // ReSharper restore SuspiciousTypeConversion.Global
-    public sealed class DiskAvailableDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class DiskAvailableDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         private const Double MaxDiskAvaliableInMegaByte = 50000000;
 

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.InformationElement.InformationElementBaseClasses;
     using NORRIRA.Refinement.Contract;
 
-    public sealed class MemoryUsage : InformationElementIReadOnlyDictionaryDataSize<MemoryUsage, MemoryUsageKey>
+    public sealed partial class MemoryUsage : InformationElementIReadOnlyDictionaryDataSize<MemoryUsage, MemoryUsageKey>
     {
         protected override MemoryUsageKey Convert(Int32 value)
         {

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
 
-    [ComposesInformationElement(NORRIRAInformationElementIdentity.MemoryUsage)]
+    [ComposesInformationElement(InformationElementIdentity.MemoryUsage)]
     public abstract class MemoryUsageComposer : Composer
     {
         protected void CreateMemoryUsage(UtcTime utcTime, IEnumerable<KeyValuePair<MemoryUsageKey, DataSize>> value)

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
 
     [ContractType(typeof(InformationElementContract<IDictionary<Int32, Double>>))]
-    [Description(NORRIRAInformationElement.MemoryUsage)]
+    [Description(InformationElementIdentity.MemoryUsage)]
     [MeasurementCategory(MeasurementCategory.Hardware)]
     // ReSharper disable SuspiciousTypeConversion.Global
     // ReSharper disable once SuspiciousTypeConversion.Global
@@ -30,7 +30,7 @@ namespace NORRIRA.InformationElement
     // ReSharper disable once SuspiciousTypeConversion.Global
     [SinglePropertyAccessor((Int32)MemoryUsageKey.CollectingProcessGenerationTwo, "Collecting process/Generation 2 heap size", PropertyAccessorType.SingleItem)]
     // ReSharper restore SuspiciousTypeConversion.Global
-    public sealed class MemoryUsageDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class MemoryUsageDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         private static readonly MemoryUsageDescriptor OneAndOnlyInstance = new MemoryUsageDescriptor();
 

@@ -3,6 +3,8 @@ namespace NORRIRA.Decoder.Text.Caltavel
     using System.Reflection;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
+    // NORRIRA.Decoder.Framework holds a MessageAttribute too; a formatter's [Message] is Text's.
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.Caltavel;
     using NORRIRA.IdentityRepository;
 

@@ -11,26 +11,9 @@ namespace NORRIRA.Decoder.Text.Caltavel
     using global::System.Text;
     using global::System.Text.RegularExpressions;
 
-    using DataView = global::NORRIRA.DataModel.DataView;
-    using DataModelConstants = global::NORRIRA.DataModel.DataModelConstants;
-    using DataTableReader = global::NORRIRA.DataModel.DataTableReader;
-    using DataTableWriter = global::NORRIRA.DataModel.DataTableWriter;
     using DecodedMessage = global::NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage;
-    using EventMessage = global::NORRIRA.DataModel.EventMessage;
-    using InformationElement = global::NORRIRA.Decoder.Framework.MessageIdentification.InformationElement;
-    using LogicalChannelMessage = global::NORRIRA.DataModel.LogicalChannelMessage;
     using Message = global::NORRIRA.DataModel.Message;
-    using MessageCache = global::NORRIRA.DataModel.MessageCache;
-    using MessageData = global::NORRIRA.DataModel.MessageData;
-    using MessageIdentificationAttribute = global::NORRIRA.Decoder.Framework.MessageIdentificationAttribute;
     using MessageIdentity = global::NORRIRA.IdentityRepository.MessageIdentity;
-    using MessagePack = global::NORRIRA.Decoder.MessagePack;
-    using Node = global::NORRIRA.DataModel.Node;
-    using RevertibleArrayReader = global::NORRIRA.Decoder.RevertibleArrayReader;
-    using SoftwareIdentityInformation = global::NORRIRA.DataModel.SoftwareIdentityInformation;
-    using Time = global::NORRIRA.UtilityClasses.Time;
-    using TimeSpan = global::NORRIRA.UtilityClasses.TimeSpan;
-    using TransportedMessage = global::NORRIRA.Decoder.Framework.Text.TransportedMessage;
 
 
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]

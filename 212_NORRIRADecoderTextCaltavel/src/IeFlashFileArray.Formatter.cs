@@ -4,9 +4,7 @@ using System.Text;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Codecs;
 using NORRIRA.DataModel;
-using NORRIRA.DataInterpreter;
 using NORRIRA.Decoder.Messages.Caltavel;
 
 namespace NORRIRA.Decoder.Text.Caltavel

@@ -5,9 +5,7 @@ using System.Text;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Codecs;
 using NORRIRA.DataModel;
-using NORRIRA.DataInterpreter;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Messages.Caltavel;
 

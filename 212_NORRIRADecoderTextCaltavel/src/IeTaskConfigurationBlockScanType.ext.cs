@@ -1,5 +1,4 @@
 using System;
-using NORRIRA.Decoder.Messages.IdentityRepository;
 using NORRIRA.Decoder.Messages.Caltavel;
 using NORRIRA.Decoder.Text.Internal;
 using NORRIRA.Decoder.Text.SharedUtility;

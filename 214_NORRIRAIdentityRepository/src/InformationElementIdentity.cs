@@ -412,7 +412,8 @@ namespace NORRIRA.IdentityRepository
         EpsChannelQualityIndicatorRank1CodeWord0Average = 20877,
         EpsChannelQualityIndicatorRank2CodeWord0Average = 20878,
         EpsChannelQualityIndicatorSubBandCodeword0 = 20879,
-        EpsChannelQualityIndicatorSubBandCodeword1 = 20880,
+        // 312 (radio measurement): its descriptor gives this element the number 57405.
+        EpsChannelQualityIndicatorSubBandCodeword1 = 57405,
         EpsCqiPeriodicity = 20881,
         EpsCqiReportMode = 20882,
         EpsCsFallbackAttemptFailure = 20883,
@@ -1187,9 +1188,9 @@ namespace NORRIRA.IdentityRepository
         HspaUplinkBlockErrorRateResidual = 21652,
         HspaUplinkBufferLimitedTransmitRate = 21653,
         HspaUplinkDtxRate = 21654,
-        HspaUplinkEtfcRetransmissionRateAccumulated = 21655,
-        HspaUplinkEtfcRetransmissionRateCurrent = 21656,
-        HspaUplinkEtfcUsageAccumulated = 21657,
+        HspaUplinkEtfcRetransmissionRateAccumulated = 102452, // 239: the number its descriptor and composer give (was a free number)
+        HspaUplinkEtfcRetransmissionRateCurrent = 102449, // 239: the number its descriptor and composer give (was a free number)
+        HspaUplinkEtfcUsageAccumulated = 102454, // 239: the number its descriptor and composer give (was a free number)
         HspaUplinkEtfcUsageCurrent = 21658,
         HspaUplinkHappyRate = 21659,
         HspaUplinkHichAckRate = 21660,
@@ -1249,7 +1250,7 @@ namespace NORRIRA.IdentityRepository
         INTERNAL_SECOND_PULSE = 21714,
         INTERNAL_UARFCN_CHECK = 21715,
         INTERNAL_UarfcnCheck = 21716,
-        IdleChannelQuality = 21717,
+        IdleChannelQuality = 40977, // 177: the number its composer gives (was a free number)
         Ie91EvdoAtState = 21718,
         IeERlcMcsDlCod = 21719,
         IeERlcMcsUlCod = 21720,
@@ -1261,7 +1262,7 @@ namespace NORRIRA.IdentityRepository
         Ie_GsmArfcnBcch = 21726,
         Ie_IntersystemHandoverInProgress = 21727,
         Ie_Mode = 21728,
-        IgnoreCellBarred = 21729,
+        IgnoreCellBarred = 40968, // 177: the number its composer gives (was a free number)
         Imei = 21730,
         Imsi = 21731,
         IndirectCosts = 21732,
@@ -1358,7 +1359,7 @@ namespace NORRIRA.IdentityRepository
         LlcWindowSizeUplink = 21823,
         LocalIPAddress = 21824,
         Location_L3_BCCH_big = 21825,
-        LockOnPlmn = 21826,
+        LockOnPlmn = 40965, // 177: the number its composer gives (was a free number)
         LoggedPilotSetCellType = 21827,
         LoggedPilotSetChannelNumber = 21828,
         LoggedPilotSetEc = 21829,
@@ -1370,7 +1371,7 @@ namespace NORRIRA.IdentityRepository
         LowLevelDataL3RRCInfForSecondaryToPrimaryCellPathSwitch = 21835,
         LowLevelDataL3RadioAccessStratumInformation = 21836,
         LowLevelDataL3TargetOfHandoverRrc = 21837,
-        LteBandControl = 21838,
+        LteBandControl = 40984, // 177: the number its composer gives (was a free number)
         LteCoreLayerCinr = 21839,
         LteCoreLayerQPsk = 21840,
         LteCoreLayerQam = 21841,
@@ -1403,7 +1404,7 @@ namespace NORRIRA.IdentityRepository
         MmsRetrievalFailureRatio = 21868,
         MmsSendEnd = 21869,
         MmsSendFailureRatio = 21870,
-        MobileStationBehaviorModified = 21871,
+        MobileStationBehaviorModified = 40978, // 177: the number its composer gives (was a free number)
         MobileTerminatedCallSetup = 21872,
         MobilityControlInfoLte = 21873,
         MobilityControlInfoUmts = 21874,
@@ -2093,11 +2094,11 @@ namespace NORRIRA.IdentityRepository
         WcdmaRlcRadioBearerDownlinkEntityDataMode = 22558,
         WcdmaRlcRadioBearerDownlinkId = 22559,
         WcdmaRlcRadioBearerDownlinkThroughput = 22560,
-        WcdmaRlcRadioBearerDownlinkThroughputIdentifier = 22561,
+        WcdmaRlcRadioBearerDownlinkThroughputIdentifier = WcdmaRlcRadioBearerDownlinkThroughput, // 270's descriptor names it without Identifier (was a free number)
         WcdmaRlcRadioBearerUplinkEntityDataMode = 22562,
         WcdmaRlcRadioBearerUplinkId = 22563,
         WcdmaRlcRadioBearerUplinkThroughput = 22564,
-        WcdmaRlcRadioBearerUplinkThroughputIdentifier = 22565,
+        WcdmaRlcRadioBearerUplinkThroughputIdentifier = WcdmaRlcRadioBearerUplinkThroughput, // 270's descriptor names it without Identifier (was a free number)
         WcdmaRrcStateIdentifier = 22566,
         WcdmaScannedAggregatedEbIo = 22567,
         WcdmaScannedAggregatedEc = 22568,
@@ -2204,7 +2205,7 @@ namespace NORRIRA.IdentityRepository
         WcdmaTransportChannelDownlinkBlockErrorRate = 22669,
         WcdmaTransportChannelDownlinkIdentity = 22670,
         WcdmaTransportChannelDownlinkThroughput = 22671,
-        WcdmaTransportChannelDownlinkThroughputIdentifier = 22672,
+        WcdmaTransportChannelDownlinkThroughputIdentifier = WcdmaTransportChannelDownlinkThroughput, // 270's descriptor names it without Identifier (was a free number)
         WcdmaTransportChannelDownlinkType = 22673,
         WcdmaTransportChannelUplinkIdentity = 22674,
         WcdmaTransportChannelUplinkThroughputIdentifier = 22675,
@@ -2231,6 +2232,33 @@ namespace NORRIRA.IdentityRepository
         eieiEpsCellThresholdXHighEutra = 22696,
         eieiEpsCellThresholdXHighGeran = 22697,
         eieiEpsCellThresholdXLowCdma2000 = 22698,
+        // 342 (position elements): elements that its descriptors name through its identity holders
+        // (PositioningIdentities, InternalGpsCoverageRatesIdentities, InformationElementIdentities); free numbers (guesses).
+        Altitude = 24342,
+        PositionalDilutionOfPrecision = 24343,
+        VerticalDilutionOfPrecision = 24344,
+        InternalGpsCoverageRate = 24345,
+        // 293 (data elements): the names its social network and TCP composers and descriptors give; the first two are
+        // the members named ...Id, which nothing else uses; the last a free number (guesses).
+        SocialNetworkWeiboFailureCount = SocialNetworkWeiboFailureCountId,
+        SocialNetworkWeiboTimeoutCount = SocialNetworkWeiboTimeoutCountId,
+        TcpConnectionIdleTime = 24293,
+        // 312 (radio measurement): the TD-SCDMA elements whose descriptors give their identity as their ComponentId
+        // constant, which stood nowhere; free numbers (guesses).
+        TdscdmaTimingAdvance = 24312,
+        TdscdmaTxPowerControlDownlink = 24313,
+        TdscdmaTxPowerControlStep = 24314,
+        TdscdmaTxPowerControlUplink = 24315,
+        // 207 (computer information), 171 (serving cell), 177 (MS behaviour): elements that their descriptors and
+        // composers name; free numbers (guesses).
+        CpuUsage = 24346,
+        MemoryUsage = 24347,
+        DiskAvailable = 24348,
+        UtranServingCellName = 24349,
+        WcdmaBandControl = 24350,
+        WcdmaBlerTargetControl = 24351,
+        WcdmaCellBarredControl = 24352,
+        WcdmaSectorControl = 24353,
         LastPacket = 32804,
         FirstSolsarenGet = 32810,
         RlcThroughputDownlink = 36865,
@@ -2685,6 +2713,51 @@ namespace NORRIRA.IdentityRepository
         WlPaStatIeiExitWcdmaWhitelist = 115116,
         // The call notifications the activities' voice answer snippet waits for.
         VoiceMissedCallNotification = 115117,
-        VoiceTerminatedCallNotification = 115118
+        VoiceTerminatedCallNotification = 115118,
+        // 291 (network parameters): the LTE DRX and cell reselection elements its descriptors and composers name (the
+        // DRX ones through its holder InformationElements); free numbers (guesses), but the numbers its files give.
+        EpsDrxShortCycle = 23600,
+        EpsDrxStartOffset = 23601,
+        EpsDrxShortCycleEnabled = 23602,
+        EpsDrxRetransmissionTimer = 23603,
+        EpsCellAllowedMeasurementBandwidthInterFrequency = 23604,
+        EpsCellAllowedMeasurementBandwidthIntraFrequency = 23605,
+        EpsCellQHysteresis = 23606,
+        EpsCellQRxLevMin = 23607,
+        EpsCellThresholdServingLow = 49162,
+        EpsCellQOffsetFrequency = 49164,
+        EpsCellQRxlevminOffset = 49167,
+        EpsCellTReselectionUtra = 49180,
+        EpsCellTReselectionCdma2000 = 49181,
+        EpsCellTReselectionGeran = 49182,
+        EpsCellTddThresholdXHighUtra = 49183,
+        EpsCellReselectionPriorityInterFrequency = 49185,
+        EpsCellReselectionPriorityIntraFrequency = 49186,
+        // 239 (HSPA): the uplink E-DCH elements that its descriptors and composers give by number, and the elements it
+        // names through its identity holders (HspaInformationElementIdentity, WcdmaInformationElementIdentities); free
+        // numbers (guesses).
+        HspaUplinkEdchThroughput = 102442,
+        HspaUplinkEdchTti = 102443,
+        HspaUplinkEdpcchTransmitPower = 102444,
+        HspaUplinkEdpdchTransmitPower = 102453,
+        HspaDschBlockErrorRateResidualPerHarqProcess = 23620,
+        HspaPhysicalRequestedThroughputDownlink = 23621,
+        HspaPhysicalScheduledThroughputDownlink = 23622,
+        HspaPhysicalServedThroughputDownlink = 23623,
+        // 270 (low level data): elements that its descriptors and composers name through its identity holders (IE, Id,
+        // InformationElementId, GsmRrLowLevelDataInformationElementIdentities); free numbers (guesses).
+        EpsRlcTotalThroughputDownlink = 24400,
+        EpsRlcTotalThroughputUplink = 24401,
+        Hs16QamRate = 24402,
+        HsAckRate = 24403,
+        HsCqiMax = 24404,
+        WcdmaRlcAcknowledgedModeDownlinkLogicalChannelType = 24405,
+        WcdmaRlcAcknowledgedModeDownlinkPduRetransmissions = 24406,
+        WcdmaRlcAcknowledgedModeDownlinkPduThroughput = 24407,
+        WcdmaTransportChannelTotalDownlinkThroughput = 24408,
+        WcdmaTransportChannelTotalUplinkThroughput = 24409,
+        WcdmaTransportChannelUplinkType = 24410,
+        EpsRlcDownlinkHandoverInterruptionTime = 24411,
+        EpsRlcUplinkHandoverInterruptionTime = 24412
     }
 }

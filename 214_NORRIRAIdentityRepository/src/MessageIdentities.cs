@@ -81,5 +81,10 @@ namespace NORRIRA.IdentityRepository
         public const MessageIdentity HISILICON_ULTDS_UEMEASINFO = MessageIdentity.HiSiliconUeTdsUeMeasInfo;
         public const MessageIdentity HISILICON_OM_EVT_T2_LRESELECTION_FAIL = MessageIdentity.HiSiliconTrrcOmEvtT2LReselectionFail;
         public const MessageIdentity HISILICON_LTE_UL_RANDOM_ACCESS_INFORMATION = MessageIdentity.HiSiliconLteUlRandomAccessInformation;
+
+        /// <summary>
+        /// GNSS a-priori position data report, a dependency of 342's position composer.
+        /// </summary>
+        public const MessageIdentity GnssAprioriPositionDataReport = MessageIdentity.GnssAprioriPositionDataReport;
     }
 }

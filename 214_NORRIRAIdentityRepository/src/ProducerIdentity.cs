@@ -225,6 +225,12 @@ namespace NORRIRA.IdentityRepository
         ProducerAndroid     = NokiaGenericV31,
         ProducerV32_S       = NokiaGenericV32,
         ProducerLaptopV34   = NokiaGenericV34,
+        // The Nokia text's (007) names of the producers its V3 text decoder supports, one for each producer that 004's V3
+        // decoder registers. Guess: by the version each name carries.
+        NokiaV3SdcchMessage  = NokiaGenericV3,
+        NokiaV3FacchMessage  = NokiaGenericV31,
+        NokiaV32SdcchMessage = NokiaGenericV32,
+        NokiaV32FacchMessage = NokiaGenericV34,
 
         NokiaGsmCompactV2   = 0xff8,
         PctelGsmScanner     = 0xff9,
@@ -304,6 +310,16 @@ namespace NORRIRA.IdentityRepository
         NokiaLegacyWcdmaNw    = NokiaWcdmaCompact,
         NokiaLegacyWcdmaNwV33 = NokiaWcdmaCompactV2,
         NokiaLegacyNwV33      = WcdmaConvertedHiddenReport,
+        // The Nokia text's (007) names of the producers its legacy text decoder supports, covering those that 004's legacy
+        // decoder registers. Guess: the GSM layer 1 and RACH names for the GSM producers, the RRC and trace names for the
+        // WCDMA ones.
+        NokiaLegacyRachUplink            = NokiaGsm,
+        NokiaLegacyGenericLayer1Uplink   = NokiaGsmCompact,
+        NokiaLegacyGenericLayer1Downlink = NokiaGsmCompactV2,
+        NokiaLegacyGenericLayer1Message  = NokiaGsm,
+        NokiaLegacyWcdmaRrcMessage       = NokiaWcdma,
+        NokiaLegacyRrcMessage            = NokiaWcdmaCompact,
+        NokiaLegacyTraceMessage          = NokiaWcdmaCompactV2,
         PritatroWcdmaNoSib    = 0x2015,
         QualcommWcdmaLrNoSib  = 0x2016,
         TvpWcdmaIdbgReport        = 0x2017,
@@ -454,11 +470,17 @@ namespace NORRIRA.IdentityRepository
 
         //Caltavel       
         CaltavelScanReports     = 0x6230,
+        // The name the Caltavel text decoder (212) registers the scan receiver's producer under (301 registers 0x6230).
+        TestExecutive           = CaltavelScanReports,
 
         //TDSCDMA LogBucket 1
         InternalTdscdma       = 0x6200,
         DatangGeneric         = 0x6201,
         DatangGeneratedL3     = 0x6202,
+        // The names the Datang text decoder (344) registers its producers under: the reports (the generic packets) and
+        // the control channel uplink (guess: the generated layer 3, as 181 reads it).
+        DatangReport          = DatangGeneric,
+        DatangControlChannelUplink = DatangGeneratedL3,
 
         //TDSCDMA LogBucket 2
         PelrebexGeneric       = 0x6210,
@@ -543,6 +565,8 @@ namespace NORRIRA.IdentityRepository
         /// </summary>
         LGAirInterface           = 0xFF30,     // LG Handsets Air Interface version 1 and 2.
         RohdeSchwarzScan         = 0xFF31,     //R&S Scan
+        // The name the Rohde & Schwarz text decoder (179) registers the scan producer under (031 registers 0xFF31).
+        RohdeSchwarzTextDecoder  = RohdeSchwarzScan,
         TagAndValueGenericFrame  = 0xFF32,   //Tag And Value Generic Frame
         MelvovoAirInterface      = 0xFF33,     // Melvovo Air Interface 
         // The name the Melvovo message decoder (113) registers the phone's frames under.
@@ -559,6 +583,8 @@ namespace NORRIRA.IdentityRepository
         GarterioScan             = 0xFF38,     // Garterio Scan
         // The name the Garterio message decoder (234) registers the scanner's producer under.
         GarterioUe               = GarterioScan,
+        // The name the Garterio text decoder (222) registers the scanner's producer under.
+        Garterio95000            = GarterioScan,
         HiSiliconGenericFrame    = 0xFF39,     // HiSilicon Generic Frame
         /// <summary>
         /// JalmeVik continues directly from 0xFF39. The IMS entry then starts at 0xFF40.

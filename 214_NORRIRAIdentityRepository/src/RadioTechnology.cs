@@ -143,5 +143,79 @@ namespace NORRIRA.IdentityRepository
         RadioTechnology_GSM = Gsm,
         Td_Scdma = Tdscdma,
         WcdmaAndGsmAndLteTdd = Wcdma | Gsm | LteTdd,
+        // Names that information element part 011 uses (added by ieenums.py; numbers and aliases are guesses).
+        Hsupa = Wcdma,
+        WcdmaUmts = Wcdma,
+        // Names that information element part 034 uses (added by ieenums.py; numbers and aliases are guesses).
+        Egprs = Gsm,
+        // Names that information element part 068 uses (added by ieenums.py; numbers and aliases are guesses).
+        Eutra = EUTRA,
+        EvolvedUmtsTerrestrialRadioAccess = Lte,
+        ForwardModulationCdma2000OneXDo = Evdo,
+        ReverseModulationCdma2000Hrpd = Evdo,
+        Validation = None,
+        // Names that information element part 342 uses (added by ieenums.py; numbers and aliases are guesses).
+        WCdma = WCDMA,
+        // Names that information element part 171 uses (added by ieenums.py; numbers and aliases are guesses).
+        Hspa = None,
+        Nbap = None,
+        // Names that information element part 172 uses (added by ieenums.py; numbers and aliases are guesses).
+        EVDO = EvDo,
+        // Names that information element part 216 uses (added by ieenums.py; numbers and aliases are guesses).
+        CdmaActiveSet = None,
+        CdmaBase = None,
+        // Names that information element part 233 uses (added by ieenums.py; numbers and aliases are guesses).
+        // CDMA 1x; the UTRA duplex modes: 311's UMTS call control counts Umts, Fdd, Hspa and Tdd as UMTS (Fdd apart
+        // from Umts in one switch), and 233's neighbour descriptors name Fdd and Tdd beside Lte, Gsm and Umts.
+        CdmaA1x = Cdma,
+        Fdd = WcdmaFdd,
+        Tdd = WcdmaTdd,
+        // Names that information element part 239 uses (added by ieenums.py; numbers and aliases are guesses).
+        HSDPA = Wcdma,
+        HSPA = Hspa,
+        Hsdpa = Wcdma,
+        HspaPlus = Wcdma,
+        RadioTechnologyHsdpa = Wcdma,
+        RadioTechnologyHspad = Wcdma,
+        WcdmaGsmTdscdma = Wcdma | Gsm | Tdscdma,
+        WcdmaHspa = Wcdma,
+        // Names that information element part 263 uses (added by ieenums.py; numbers and aliases are guesses).
+        CDMA2000 = Cdma2000,
+        Cdma_1xEVDO_Technologies = Cdma | Evdo,
+        HDR = Evdo,
+        HRPD = Hrpd,
+        Rel99 = Wcdma,
+        ReverseTotalEmulated = None,
+        // Names that information element part 264 uses (added by ieenums.py; numbers and aliases are guesses).
+        WcdmaAmr = Wcdma,
+        // Names that information element part 291 uses (added by ieenums.py; numbers and aliases are guesses).
+        EpsLte = Lte,
+        // Names that information element part 332 uses (added by ieenums.py; numbers and aliases are guesses).
+        Volte = None,
+        // Names that information element part 300 uses (added by ieenums.py; numbers and aliases are guesses).
+        Cdma2000_1xRtt = CDMA2000_1XRTT,
+        CdmaEvDo = CdmaEVDO,
+        GsmEdge = Gsm,
+        // Names that information element part 294 uses (added by ieenums.py; numbers and aliases are guesses).
+        CDMA_2000_1xRTT = Cdma2000_1xRtt,
+        LTE_FDD = LTEFDD,
+        OneXEvDo = Evdo,
+        // Names that information element part 293 uses (added by ieenums.py; numbers and aliases are guesses).
+        Ptt = None,
+        Ue = None,
+        WCDma = WCdma,
+        // Names that information element part 270 uses (added by ieenums.py; numbers and aliases are guesses).
+        CDMA1x = Cdma1x,
+        Cdma1xRtt = None,
+        CdmaHybrid = None,
+        EPS = Eps,
+        FourthGenerationMobile = None,
+        Mobile4G = None,
+        MsrWcdma = None,
+        NR = Nr,
+        NR_FDD_FR1 = None,
+        Sa = None,
+        Unmasked = None,
+        eHRPD = None,
     }
 }

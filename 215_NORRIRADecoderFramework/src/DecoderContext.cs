@@ -64,12 +64,30 @@ namespace NORRIRA.Decoder.Framework
         }
 
         /// <summary>
+        /// Add a warning that a value was outside its valid range, the bit positions given as long numbers (the form
+        /// some of 210's Qualcomm checks call).
+        /// </summary>
+        public void AddRangeFaultWarning(String fieldName, Object value, String range, Int64 startBitPos, Int64 endBitPos)
+        {
+            this.AddRangeFaultWarning(fieldName, value, range, checked((Int32)startBitPos), checked((Int32)endBitPos));
+        }
+
+        /// <summary>
         /// Add a warning that a value was outside its valid range, the range given as a number (the form 051's Pritatro
         /// reports call).
         /// </summary>
         public void AddRangeFaultWarning(String fieldName, Object value, Int32 range, Int32 startBitPos, Int32 endBitPos)
         {
             this.AddRangeFaultWarning(fieldName, value, range.ToString(CultureInfo.InvariantCulture), startBitPos, endBitPos);
+        }
+
+        /// <summary>
+        /// Add a warning that a value was outside its valid range, the field name and the range given as numbers of
+        /// the part's string table (the form some of 210's Qualcomm checks call); the numbers are handed on as text.
+        /// </summary>
+        public void AddRangeFaultWarning(Int32 fieldName, Object value, Int32 range, Int32 startBitPos, Int32 endBitPos)
+        {
+            this.AddRangeFaultWarning(fieldName.ToString(CultureInfo.InvariantCulture), value, range.ToString(CultureInfo.InvariantCulture), startBitPos, endBitPos);
         }
 
         /// <summary>

@@ -106,5 +106,11 @@ namespace NORRIRA.Decoder.Framework
 		IsGsmInformation,
 		// Cleared by the Datang GSM messages (181) before their layer 2 header: the message carries no TCH downlink header.
 		TcHDownlinkHeader,
+		// Read by the Quavilor text formatters (001): whether the IPC header shows its on-target fields, and whether a
+		// generic message shows its intermediate layers.
+		SupportsOnTarget,
+		IncludeIntermediateLayers,
+		// Set by the Qualcomm GSM RR signaling message (210) on channel type 0x84: a hint that the layer 3 message is UMTS NAS.
+		SignalingPreambleSuggestesUmtsNas,
 	}
 }

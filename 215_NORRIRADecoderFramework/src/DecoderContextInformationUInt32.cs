@@ -173,6 +173,13 @@ namespace NORRIRA.Decoder.Framework
 		// The uplink UARFCN that 198's Pelrebex WCDMA BCH message stores from its footer.
 		UarfcnUp,
 
+		// Set by the Qualcomm messages (210): a GSM neighbour's SCH ARFCN and reduced frame number, and an IMS message's
+		// response code and message id.
+		QualcommArfcn,
+		Rfn,
+		QualcommImsMessageResponseCode,
+		QualcommImsMessageMessageId,
+
 		// The shared transformations' (348) names for the UMTS carrier and scrambling code the decoders set above.
 		UmtsUarfcn = UarfcnDl,
 		UmtsPrimaryScramblingCode = WcdmaScramblingCode,

@@ -118,6 +118,12 @@ namespace NORRIRA.Decoder.Framework
 		LTECommonChannelsAvailable,
 
 		/// <summary>
+		/// The CDMA physical channel type a Qualcomm enhanced access probe (210) reads its TX power by (nothing in this
+		/// tree sets it; the probe then takes 0).
+		/// </summary>
+		Physical_Channel_Type,
+
+		/// <summary>
 		/// Last known element of the enum.
 		/// </summary>
 		LastValue,

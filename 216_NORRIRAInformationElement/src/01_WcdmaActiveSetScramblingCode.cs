@@ -26,7 +26,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Value)]
     [ContractType(typeof(InformationElementContract<short?[]>))]
     [Description(InformationElementIdentity.WcdmaActiveSetScramblingCode)]
-    public sealed class WcdmaActiveSetScramblingCodeDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class WcdmaActiveSetScramblingCodeDescriptor : ConcreteInformationElementDescriptor<short>
     {
         /// <summary>
         /// One shared instance is created when the type is first used and is returned by Instance.
@@ -60,7 +60,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class WcdmaActiveSetScramblingCode : InformationElement<WcdmaActiveSetScramblingCode, ReadOnlyCollection<ScramblingCode>>
+    public sealed partial class WcdmaActiveSetScramblingCode : InformationElement<WcdmaActiveSetScramblingCode, ReadOnlyCollection<ScramblingCode>>
     {
         /// <summary>
         /// Keys are 1-based, so key 1 is the first entry. The &amp;&amp; short-circuits, so Value

@@ -25,7 +25,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<short?[]>))]
     [RadioTechnology(RadioTechnology.Wcdma)]
     [Description(InformationElementIdentity.WcdmaActiveSetUarfcnDownlink)]
-    public sealed class WcdmaActiveSetUarfcnDownlinkDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class WcdmaActiveSetUarfcnDownlinkDescriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly WcdmaActiveSetUarfcnDownlinkDescriptor OneAndOnlyInstance = new WcdmaActiveSetUarfcnDownlinkDescriptor();
 
@@ -56,7 +56,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class WcdmaActiveSetUarfcnDownlink : InformationElementIReadOnlyListUarfcn<WcdmaActiveSetUarfcnDownlink>
+    public sealed partial class WcdmaActiveSetUarfcnDownlink : InformationElementIReadOnlyListUarfcn<WcdmaActiveSetUarfcnDownlink>
     {
         public Uarfcn GetUarfcn(int key)
         {

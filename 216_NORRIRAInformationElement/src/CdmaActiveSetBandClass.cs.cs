@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// One nullable band class per active-set entry. A null entry reads as no value for that key.
 	/// </summary>
-	public sealed class CdmaActiveSetBandClass : InformationElement<CdmaActiveSetBandClass, ReadOnlyCollection<byte?>>
+	public sealed partial class CdmaActiveSetBandClass : InformationElement<CdmaActiveSetBandClass, ReadOnlyCollection<byte?>>
 	{
 		public override int? ToInt32(int key, Unit unit)
 		{
@@ -67,7 +67,7 @@ namespace NORRIRA.InformationElement
 	[MultiplePropertyAccessor(PropertyAccessorType.Array, InformationElementDimensionIdentity.CdmaChannelNumber)]
 	[MiscCategory(MiscCategory.ActiveSet)]
 	[RadioTechnology(RadioTechnology.Cdma)]
-	public sealed class CdmaActiveSetBandClassDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+	public sealed partial class CdmaActiveSetBandClassDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
 		private static readonly CdmaActiveSetBandClassDescriptor OneAndOnlyInstance = new CdmaActiveSetBandClassDescriptor();
 		public static CdmaActiveSetBandClassDescriptor Instance { get { return OneAndOnlyInstance; } }

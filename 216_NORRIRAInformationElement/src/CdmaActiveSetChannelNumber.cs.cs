@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Refinement.Composer;
 	using NORRIRA.Refinement.Utility;
 
-	public sealed class CdmaActiveSetChannelNumber : InformationElement<CdmaActiveSetChannelNumber, ReadOnlyCollection<CdmaChannelNumber>>
+	public sealed partial class CdmaActiveSetChannelNumber : InformationElement<CdmaActiveSetChannelNumber, ReadOnlyCollection<CdmaChannelNumber>>
 	{
 		public override int? ToInt32(int key, Unit unit)
 		{
@@ -112,11 +112,11 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.Cdma)]
 	[MultiplePropertyAccessor(PropertyAccessorType.Array, InformationElementDimensionIdentity.CdmaActiveSetChannelNumber)]
 	[MiscCategory(MiscCategory.ActiveSet)]
-	[RadioTechnology(RadioTechnology.Cdma2000)]
+	// [RadioTechnology(RadioTechnology.Cdma2000)] (issue 19: 214 names CDMA 1x Cdma and Cdma2000 alike, so beside the Cdma line it repeated one category and 349's descriptor refused the type, DuplicateCategoryNotAllowed)
 	[MeasurementCategory(MeasurementCategory.Radio)]
 	[Group(GroupCategory.Active)]
 	[ContractType(typeof(InformationElementContract<short?[]>))]
-	public sealed class CdmaActiveSetChannelNumberDescriptor : ConcreteInformationElementDescriptor<Int16>
+	public sealed partial class CdmaActiveSetChannelNumberDescriptor : ConcreteInformationElementDescriptor<Int16>
 	{
 		private static readonly CdmaActiveSetChannelNumberDescriptor OneAndOnlyInstance = new CdmaActiveSetChannelNumberDescriptor();
 		public static CdmaActiveSetChannelNumberDescriptor Instance { get { return OneAndOnlyInstance; } }

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// One non-nullable code channel per active-set entry, so every valid key has a value.
 	/// </summary>
-	public sealed class CdmaActiveSetDcchCodeChannel : InformationElement<CdmaActiveSetDcchCodeChannel, ReadOnlyCollection<Int16>>
+	public sealed partial class CdmaActiveSetDcchCodeChannel : InformationElement<CdmaActiveSetDcchCodeChannel, ReadOnlyCollection<Int16>>
 	{
 		/// <summary>
 		/// Adds an upper bound, so a key past the end of Value is not valid. The key is used as the
@@ -94,9 +94,9 @@ namespace NORRIRA.InformationElement
 	[MultiplePropertyAccessor(PropertyAccessorType.Array, InformationElementDimensionIdentity.CdmaActiveSetChannelNumber)]
 	[MiscCategory(MiscCategory.ActiveSet)]
 	[MeasurementCategory(MeasurementCategory.Radio)]
-	[RadioTechnology(RadioTechnology.Cdma2000)]
+	// [RadioTechnology(RadioTechnology.Cdma2000)] (issue 19: 214 names CDMA 1x Cdma and Cdma2000 alike, so beside the Cdma line it repeated one category and 349's descriptor refused the type, DuplicateCategoryNotAllowed)
 	[Group(GroupCategory.Active)]
-	public sealed class CdmaActiveSetDcchCodeChannelDescriptor : ConcreteInformationElementDescriptor<Int16>
+	public sealed partial class CdmaActiveSetDcchCodeChannelDescriptor : ConcreteInformationElementDescriptor<Int16>
 	{
 		private static readonly CdmaActiveSetDcchCodeChannelDescriptor OneAndOnlyInstance = new CdmaActiveSetDcchCodeChannelDescriptor();
 		public static CdmaActiveSetDcchCodeChannelDescriptor Instance { get { return OneAndOnlyInstance; } }

@@ -46,14 +46,14 @@ namespace NORRIRA.InformationElement
 
 	#region Descriptor
 	[Description(InformationElementIdentity.CdmaActiveSetDcchQofMaskIdentity)]
-	[RadioTechnology(RadioTechnology.Cdma2000)]
+	// [RadioTechnology(RadioTechnology.Cdma2000)] (issue 19: 214 names CDMA 1x Cdma and Cdma2000 alike, so beside the Cdma line it repeated one category and 349's descriptor refused the type, DuplicateCategoryNotAllowed)
 	[MultiplePropertyAccessor(PropertyAccessorType.Array, InformationElementDimensionIdentity.CdmaActiveSetChannelNumber)]
 	[MiscCategory(MiscCategory.ActiveSet)]
 	[RadioTechnology(RadioTechnology.Cdma)]
 	[ContractType(typeof(InformationElementContract<byte?[]>))]
 	[MeasurementCategory(MeasurementCategory.Radio)]
 	[Group(GroupCategory.Active)]
-	public sealed class CdmaActiveSetDcchQofMaskIdentityDescriptor : ConcreteInformationElementDescriptor<byte>
+	public sealed partial class CdmaActiveSetDcchQofMaskIdentityDescriptor : ConcreteInformationElementDescriptor<byte>
 	{
 		private static readonly CdmaActiveSetDcchQofMaskIdentityDescriptor OneAndOnlyInstance = new CdmaActiveSetDcchQofMaskIdentityDescriptor();
 		public static CdmaActiveSetDcchQofMaskIdentityDescriptor Instance { get { return OneAndOnlyInstance; } }

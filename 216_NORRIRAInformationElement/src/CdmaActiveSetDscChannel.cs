@@ -8,7 +8,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CdmaActiveSetDscChannel : InformationElement<CdmaActiveSetDscChannel, ReadOnlyCollection<byte>>
+    public sealed partial class CdmaActiveSetDscChannel : InformationElement<CdmaActiveSetDscChannel, ReadOnlyCollection<byte>>
     {
         public override bool IsKeyValid(int key)
         {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Cdma1x)]
     [MeasurementCategory(MeasurementCategory.Signaling)]
     [MiscCategory(MiscCategory.FileCount)]
-    public sealed class CdmaActiveSetDscChannelDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class CdmaActiveSetDscChannelDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly CdmaActiveSetDscChannelDescriptor OneAndOnlyInstance = new CdmaActiveSetDscChannelDescriptor();
 

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.FileCount)]
     [RadioTechnology(RadioTechnology.Cdma1x)]
     [MeasurementCategory(MeasurementCategory.Signaling)]
-    public sealed class CdmaActiveSetEcDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class CdmaActiveSetEcDescriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Singleton
 

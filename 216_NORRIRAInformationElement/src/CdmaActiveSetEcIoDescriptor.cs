@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.CdmaActiveSetEcio)]
     [MultiplePropertyAccessor(PropertyAccessorType.Decibel, InformationElementDimensionIdentity.CdmaEvdoActiveSet)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class CdmaActiveSetEcIoDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class CdmaActiveSetEcIoDescriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Singleton
 

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CdmaActiveSetEcIoSum : InformationElement<CdmaActiveSetEcIoSum, EcIo>
+    public sealed partial class CdmaActiveSetEcIoSum : InformationElement<CdmaActiveSetEcIoSum, EcIo>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.CdmaActiveSetEcioSum)]
     [SinglePropertyAccessor(PropertyAccessorType.Decibel)]
     [MiscCategory(MiscCategory.FileCount)]
-    public sealed class CdmaActiveSetEcIoSumDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class CdmaActiveSetEcIoSumDescriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Singleton
 

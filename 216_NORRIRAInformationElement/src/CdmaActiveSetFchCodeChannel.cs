@@ -8,7 +8,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CdmaActiveSetFchCodeChannel : InformationElement<CdmaActiveSetFchCodeChannel, ReadOnlyCollection<short>>
+    public sealed partial class CdmaActiveSetFchCodeChannel : InformationElement<CdmaActiveSetFchCodeChannel, ReadOnlyCollection<short>>
     {
         public override bool IsKeyValid(int key)
         {

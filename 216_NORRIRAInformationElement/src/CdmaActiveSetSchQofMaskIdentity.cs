@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Cdma active set SCH quasi-orthogonal function mask ID.
     /// </summary>
-    public sealed class CdmaActiveSetSchQofMaskIdentity : InformationElement<CdmaActiveSetSchQofMaskIdentity, ReadOnlyCollection<byte>>
+    public sealed partial class CdmaActiveSetSchQofMaskIdentity : InformationElement<CdmaActiveSetSchQofMaskIdentity, ReadOnlyCollection<byte>>
     {
         /// <summary>
         /// Check the validity of the key.

@@ -16,13 +16,13 @@ namespace NORRIRA.InformationElement
     /// Cdma active set SCH quasi-orthogonal function mask ID descriptor.
     /// </summary>
     [MeasurementCategory(NetworkLayer3)]
-    [RadioTechnology(Cdma)]
-    [RadioTechnology(Evdo)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Cdma)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Evdo)]
     [MiscCategory(NonLocation)]
-    [Group(None)]
+    [Group(GroupCategory.None)]
     [Description(CdmaActiveSetSchQofMaskIdentityProduced)]
     [MultiplePropertyAccessor(PropertyAccessorType.Radio, MultipleActiveSet)]
-    public sealed class CdmaActiveSetSchQofMaskIdentityDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class CdmaActiveSetSchQofMaskIdentityDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// One and only instance of the CdmaActiveSetSchQofMaskIdentity Descriptor.
@@ -50,7 +50,7 @@ namespace NORRIRA.InformationElement
             // AmountOf is the only unit, with bounds 0 to 3 and one sub-value per key, matching
             // the indexed byte collection the element holds. OnPrepareUnit sets the same 0 to 3
             // range again, so a change to the bounds has to be made in both places.
-            Add(Unit.AmountOf, 0, 3, (UnitOptions.ValueRange | UnitOptions.SubValues));
+            Add(NORRIRA.DataModel.Unit.AmountOf, 0, 3, (UnitOptions.ValueRange | UnitOptions.SubValues));
         }
 
         /// <summary>

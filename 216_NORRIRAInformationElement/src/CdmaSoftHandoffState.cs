@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This Information Element describes the status of Soft Handoff in Cdma network.
     /// </summary>
-    public sealed class CdmaSoftHandoffState : InformationElement<CdmaSoftHandoffState, CdmaSoftHandoffStateValue>
+    public sealed partial class CdmaSoftHandoffState : InformationElement<CdmaSoftHandoffState, CdmaSoftHandoffStateValue>
     {
       /// <summary>
       /// Convert the value of the information element to string.

@@ -15,14 +15,14 @@ namespace NORRIRA.InformationElement
     /// Cdma SoftHandoffState descriptor.
     /// </summary>
     [MeasurementCategory(NetworkLayer3)]
-    [RadioTechnology(Cdma)]
-    [RadioTechnology(Evdo)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Cdma)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Evdo)]
     [ContainedEnumeration(typeof(Refinement.Utility.CdmaSoftHandoffStateValue))]
     [MiscCategory(NonLocation)]
-    [Group(None)]
+    [Group(GroupCategory.None)]
     [Description(CdmaSoftHandoffStateProduced)]
     [SinglePropertyAccessor(PropertyAccessorType.InformationElement)]
-    public sealed class CdmaSoftHandoffStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class CdmaSoftHandoffStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
       /// <summary>
       /// One and only instance of the CdmaSoftHandoffState Descriptor.

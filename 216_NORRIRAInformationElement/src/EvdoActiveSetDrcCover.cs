@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Evdo active set drc cover information element.
     /// </summary>
-    public sealed class EvdoActiveSetDrcCover : InformationElement<EvdoActiveSetDrcCover, ReadOnlyCollection<byte?>>
+    public sealed partial class EvdoActiveSetDrcCover : InformationElement<EvdoActiveSetDrcCover, ReadOnlyCollection<byte?>>
     {
         /// <summary>
         /// Convert to Int32.

@@ -13,11 +13,11 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Evdo active set drc cover ie descriptor.
     /// </summary>
-    [RadioTechnology(Evdo)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Evdo)]
     [MiscCategory(NonLocation)]
     [Description(EvdoActiveSetDrcCoverProduced)]
     [MultiplePropertyAccessor(PropertyAccessorType.Radio, MultipleActiveSet)]
-    public sealed class EvdoActiveSetDrcCoverDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EvdoActiveSetDrcCoverDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// One and only instance of the evdo active set DrcCover.

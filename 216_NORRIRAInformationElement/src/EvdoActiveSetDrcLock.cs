@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Evdo active set drc lock state information element.
     /// </summary>
-    public sealed class EvdoActiveSetDrcLock : InformationElement<EvdoActiveSetDrcLock, ReadOnlyCollection<DrcLockState>>
+    public sealed partial class EvdoActiveSetDrcLock : InformationElement<EvdoActiveSetDrcLock, ReadOnlyCollection<DrcLockState>>
     {
         /// <summary>
         /// Check validity of the key for the value.

@@ -16,12 +16,12 @@ namespace NORRIRA.InformationElement
     /// Evdo active set drc lock state ie descriptor.
     /// </summary>
     [MeasurementCategory(NetworkLayer3)]
-    [RadioTechnology(Evdo)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Evdo)]
     [MiscCategory(NonLocation)]
-    [Group(None)]
+    [Group(GroupCategory.None)]
     [Description(EvdoActiveSetDrcLockProduced)]
     [MultiplePropertyAccessor(PropertyAccessorType.InformationElement, MultipleActiveSet)]
-    public sealed class EvdoActiveSetDrcLockDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EvdoActiveSetDrcLockDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// One and only instance of the evdo active set DRC Lock.

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Evdo active set drop timer information element.
     /// </summary>
-    public sealed class EvdoActiveSetDropTimerActive : InformationElement<EvdoActiveSetDropTimerActive, ReadOnlyCollection<byte>>
+    public sealed partial class EvdoActiveSetDropTimerActive : InformationElement<EvdoActiveSetDropTimerActive, ReadOnlyCollection<byte>>
     {
         /// <summary>
         /// Check if the key is valid.

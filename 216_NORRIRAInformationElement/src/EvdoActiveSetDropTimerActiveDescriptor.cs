@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     // <summary>
     /// InformationElementDescriptor class for the drop timer active message.
     /// </summary>
-    public sealed class EvdoActiveSetDropTimerActiveDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EvdoActiveSetDropTimerActiveDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         #region Data
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// InformationElement class for the EVDO active set drop timer expired values.
     /// </summary>
-    public sealed class EvdoActiveSetDropTimerExpired : InformationElement<EvdoActiveSetDropTimerExpired, ReadOnlyCollection<byte>>
+    public sealed partial class EvdoActiveSetDropTimerExpired : InformationElement<EvdoActiveSetDropTimerExpired, ReadOnlyCollection<byte>>
     {
         #region InformationElement<EvdoActiveSetDropTimerExpired> Members
 

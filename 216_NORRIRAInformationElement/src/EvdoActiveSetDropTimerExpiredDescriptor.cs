@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     // <summary>
     /// InformationElementDescriptor class for the drop timer expired message.
     /// </summary>
-    public sealed class EvdoActiveSetDropTimerExpiredDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EvdoActiveSetDropTimerExpiredDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         #region Data
 

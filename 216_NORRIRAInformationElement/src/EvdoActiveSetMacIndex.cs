@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// InformationElement class for the EVDO active set MAC indexes.
     /// </summary>
-    public sealed class EvdoActiveSetMacIndex : InformationElement<EvdoActiveSetMacIndex, ReadOnlyCollection<byte>>
+    public sealed partial class EvdoActiveSetMacIndex : InformationElement<EvdoActiveSetMacIndex, ReadOnlyCollection<byte>>
     {
         #region InformationElement<MacIndex> Members
 

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Evdo)]
     [MeasurementCategory(MeasurementCategory.Radio)]
     [MiscCategory(MiscCategory.ActiveSet)]
-    public sealed class EvdoActiveSetMacIndexDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EvdoActiveSetMacIndexDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         #region Data
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// The EVDO Active Set Drc Information Element.  This is the DRC sent
     /// by the phone to the network.
     /// </summary>
-    public sealed class EvdoActiveSetPredictedDrc : InformationElement<EvdoActiveSetPredictedDrc, byte>
+    public sealed partial class EvdoActiveSetPredictedDrc : InformationElement<EvdoActiveSetPredictedDrc, byte>
     {
         #region InformationElement<Int32> Members
 

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Byte)]
     [MiscCategory(MiscCategory.ActiveSet)]
     [RadioTechnology(RadioTechnology.Evdo)]
-    public sealed class EvdoActiveSetPredictedDrcDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EvdoActiveSetPredictedDrcDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         #region Data
 

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The EVDO Active Set Sinr Information Element. The value is in dB.
     /// </summary>
-    public sealed class EvdoActiveSetPredictedSinr : InformationElement<EvdoActiveSetPredictedSinr, double>
+    public sealed partial class EvdoActiveSetPredictedSinr : InformationElement<EvdoActiveSetPredictedSinr, double>
     {
         #region InformationElement<double> Members
 

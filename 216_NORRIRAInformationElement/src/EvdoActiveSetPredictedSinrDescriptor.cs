@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.General), MeasurementCategory(MeasurementCategory.RadioNetwork)]
     [Description(InformationElementIdentity.EvdoActiveSetPredictedSinr), RadioTechnology(RadioTechnology.Evdo)]
     [Group(GroupCategory.Radio), SinglePropertyAccessor(PropertyAccessorType.ValueRange)]
-    public sealed class EvdoActiveSetPredictedSinrDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EvdoActiveSetPredictedSinrDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly EvdoActiveSetPredictedSinrDescriptor OneAndOnlyInstance;
 
@@ -35,11 +35,11 @@ namespace NORRIRA.InformationElement
         protected override void OnPrepareUnit(UnitDescriptor<double> unitDescriptor)
         {
             unitDescriptor.ValueRange.Set(-30, 15);
-            unitDescriptor.ValueRange.AddSubRange(-30, -24, Unit.Db, Colors.Red);
-            unitDescriptor.ValueRange.AddSubRange(-24, -19, Unit.Db, Colors.Orange);
-            unitDescriptor.ValueRange.AddSubRange(-19, -14, Unit.Db, Colors.Yellow);
-            unitDescriptor.ValueRange.AddSubRange(-14, -9, Unit.Db, Colors.LightGreen);
-            unitDescriptor.ValueRange.AddSubRange(-9, 15, Unit.Db, Colors.Green);
+            unitDescriptor.ValueRange.AddSubRange(-30, -24, Unit.Db.ToString(), Colors.Red);
+            unitDescriptor.ValueRange.AddSubRange(-24, -19, Unit.Db.ToString(), Colors.Orange);
+            unitDescriptor.ValueRange.AddSubRange(-19, -14, Unit.Db.ToString(), Colors.Yellow);
+            unitDescriptor.ValueRange.AddSubRange(-14, -9, Unit.Db.ToString(), Colors.LightGreen);
+            unitDescriptor.ValueRange.AddSubRange(-9, 15, Unit.Db.ToString(), Colors.Green);
         }
     }
 }

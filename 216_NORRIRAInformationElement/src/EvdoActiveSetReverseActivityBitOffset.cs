@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EvdoActiveSetReverseActivityBitOffset : InformationElement<EvdoActiveSetReverseActivityBitOffset, ReadOnlyCollection<byte?>>
+    public sealed partial class EvdoActiveSetReverseActivityBitOffset : InformationElement<EvdoActiveSetReverseActivityBitOffset, ReadOnlyCollection<byte?>>
     {
         public override int? ToInt32(int key, Unit unit)
         {
@@ -83,7 +83,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EvdoActiveSetReverseActivityBitOffset), RadioTechnology(RadioTechnology.Cdma)]
     [MiscCategory(MiscCategory.Misc)]
     [MultiplePropertyAccessor(PropertyAccessorType.Inherited, InformationElementDimensionIdentity.EvdoSectorIdentificationAndLogicalInstance)]
-    public sealed class EvdoActiveSetReverseActivityBitOffsetDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EvdoActiveSetReverseActivityBitOffsetDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EvdoActiveSetReverseActivityBitOffsetDescriptor OneAndOnlyInstance;
 

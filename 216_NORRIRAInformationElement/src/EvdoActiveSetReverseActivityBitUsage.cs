@@ -42,7 +42,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EvdoActiveSetReverseActivityBitUsage)]
     [Group(GroupCategory.Radio), ContractType(typeof(InformationElementContract<double?[]>))]
     [MultiplePropertyAccessor(PropertyAccessorType.ValueRange, InformationElementDimensionIdentity.EvdoSectorIdentificationAndLogicalInstance)]
-    public sealed class EvdoActiveSetReverseActivityBitUsageDescriptor : PercentageDescriptorBase
+    public sealed partial class EvdoActiveSetReverseActivityBitUsageDescriptor : PercentageDescriptorBase
     {
         private static readonly EvdoActiveSetReverseActivityBitUsageDescriptor OneAndOnlyInstance;
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
     
-    public sealed class EvdoActiveSetRpcIndex : InformationElement<EvdoActiveSetRpcIndex, ReadOnlyCollection<byte?>>
+    public sealed partial class EvdoActiveSetRpcIndex : InformationElement<EvdoActiveSetRpcIndex, ReadOnlyCollection<byte?>>
     {
         public override int? ToInt32(int key, Unit unit)
         {
@@ -76,7 +76,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EvdoActiveSetRpcIndex), RadioTechnology(RadioTechnology.Evdo)]
     [MiscCategory(MiscCategory.General)]
     [MultiplePropertyAccessor(PropertyAccessorType.Inherited, InformationElementDimensionIdentity.EvdoSectorIdentificationAndLogicalInstance)]
-    public sealed class EvdoActiveSetRpcIndexDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EvdoActiveSetRpcIndexDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EvdoActiveSetRpcIndexDescriptor OneAndOnlyInstance;
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EvdoActiveSetRpcIndication : InformationElement<EvdoActiveSetRpcIndication, ReadOnlyCollection<short?>>
+    public sealed partial class EvdoActiveSetRpcIndication : InformationElement<EvdoActiveSetRpcIndication, ReadOnlyCollection<short?>>
     {
         public override int? ToInt32(int key, Unit unit)
         {
@@ -85,7 +85,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.General), MeasurementCategory(MeasurementCategory.RadioNetwork)]
     [Group(GroupCategory.Radio)]
     [MultiplePropertyAccessor(PropertyAccessorType.Inherited, InformationElementDimensionIdentity.EvdoSectorIdentificationAndLogicalInstance)]
-    public sealed class EvdoActiveSetRpcIndicationDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EvdoActiveSetRpcIndicationDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EvdoActiveSetRpcIndicationDescriptor OneAndOnlyInstance;
 

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
 
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EvdoActiveSetServingDrc : InformationElement<EvdoActiveSetServingDrc, byte>
+    public sealed partial class EvdoActiveSetServingDrc : InformationElement<EvdoActiveSetServingDrc, byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {

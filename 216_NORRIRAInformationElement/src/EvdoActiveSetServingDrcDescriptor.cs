@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategoryAttribute(MiscCategory.Hidden)]
     [RadioTechnologyAttribute(RadioTechnology.EVDO)]
     [Description(InformationElementIdentity.EvdoActiveSetServingDrc)]
-    public sealed class EvdoActiveSetServingDrcDescriptor :
+    public sealed partial class EvdoActiveSetServingDrcDescriptor :
         ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EvdoActiveSetServingDrcDescriptor OneAndOnlyInstance;

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EvdoActiveSetServingPn :
+    public sealed partial class EvdoActiveSetServingPn :
         InformationElement<EvdoActiveSetServingPn, short>
     {
         public override Int32? ToInt32(Int32 key, Unit unit)

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Radio)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.PseudoNoiseOffset)]
     [MiscCategoryAttribute(MiscCategory.Hidden)]
-    public sealed class EvdoActiveSetServingPnDescriptor :
+    public sealed partial class EvdoActiveSetServingPnDescriptor :
         ConcreteInformationElementDescriptor<short>
     {
         private static readonly EvdoActiveSetServingPnDescriptor OneAndOnlyInstance;

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EvdoActiveSetServingRpc :
+    public sealed partial class EvdoActiveSetServingRpc :
         InformationElement<EvdoActiveSetServingRpc, byte>
     {
         public override Int32? ToInt32(Int32 key, Unit unit)

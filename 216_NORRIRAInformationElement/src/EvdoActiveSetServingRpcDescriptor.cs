@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategoryAttribute(MiscCategory.Hidden)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.PseudoNoiseOffset)]
     [Description(InformationElementIdentity.EvdoActiveSetServingRpc)]
-    public sealed class EvdoActiveSetServingRpcDescriptor :
+    public sealed partial class EvdoActiveSetServingRpcDescriptor :
         ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EvdoActiveSetServingRpcDescriptor OneAndOnlyInstance;

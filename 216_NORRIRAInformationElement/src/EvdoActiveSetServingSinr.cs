@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EvdoActiveSetServingSinr :
+    public sealed partial class EvdoActiveSetServingSinr :
         InformationElement<EvdoActiveSetServingSinr, Double>
     {
         public override Double? ToDouble(Int32 key, Unit unit)

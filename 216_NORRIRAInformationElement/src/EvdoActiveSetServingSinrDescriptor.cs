@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute(GroupCategory.Signaling)]
     [MiscCategoryAttribute(MiscCategory.Hidden)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.CDMASignalToInterferenceRatio)]
-    public sealed class EvdoActiveSetServingSinrDescriptor :
+    public sealed partial class EvdoActiveSetServingSinrDescriptor :
     ConcreteInformationElementDescriptor<double>
     {
         private static readonly EvdoActiveSetServingSinrDescriptor OneAndOnlyInstance;

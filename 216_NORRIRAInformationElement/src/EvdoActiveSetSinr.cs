@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EvdoActiveSetSinr :
+    public sealed partial class EvdoActiveSetSinr :
         InformationElement<EvdoActiveSetSinr, ReadOnlyCollection<Double>>
     {
         public override Boolean IsKeyValid(Int32 key)

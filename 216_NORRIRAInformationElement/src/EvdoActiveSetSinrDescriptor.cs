@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.CDMASignalToInterferenceRatio, InformationElementDimensionIdentity.SinrIndex)]
     [RadioTechnologyAttribute(RadioTechnology.EVDO)]
     [Description(InformationElementIdentity.EvdoActiveSetSinr)]
-    public sealed class EvdoActiveSetSinrDescriptor :
+    public sealed partial class EvdoActiveSetSinrDescriptor :
         ConcreteInformationElementDescriptor<double>
     {
         private static readonly EvdoActiveSetSinrDescriptor OneAndOnlyInstance;

@@ -7,7 +7,7 @@ using System.Globalization;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EvdoActiveSetWindowCenter : InformationElement<EvdoActiveSetWindowCenter, ReadOnlyCollection<double>>
+    public sealed partial class EvdoActiveSetWindowCenter : InformationElement<EvdoActiveSetWindowCenter, ReadOnlyCollection<double>>
     {
         public override bool IsKeyValid(int key)
         {

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Pilot)]
     [Group(GroupCategory.PilotActiveSet)]
     [MultiplePropertyAccessor(PropertyAccessorType.All, (InformationElementDimensionIdentity.Pn))]
-    public sealed class EvdoActiveSetWindowCenterDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EvdoActiveSetWindowCenterDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// A single shared descriptor is used for this element.

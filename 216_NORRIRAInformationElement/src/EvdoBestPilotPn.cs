@@ -6,7 +6,7 @@ using System.Globalization;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EvdoBestPilotPn : InformationElement<EvdoBestPilotPn, short>
+    public sealed partial class EvdoBestPilotPn : InformationElement<EvdoBestPilotPn, short>
     {
         public override int? ToInt32(int key, Unit unit)
         {

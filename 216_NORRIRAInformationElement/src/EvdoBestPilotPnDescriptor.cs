@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Pilot)]
     [Group(GroupCategory.PilotActiveSet)]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class EvdoBestPilotPnDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class EvdoBestPilotPnDescriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly EvdoBestPilotPnDescriptor OneAndOnlyInstance =
             new EvdoBestPilotPnDescriptor();

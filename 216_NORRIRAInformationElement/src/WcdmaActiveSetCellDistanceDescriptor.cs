@@ -16,12 +16,12 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Wcdma active set cell distance descriptor.
     /// </summary>
-    [RadioTechnology(Wcdma)]
+    [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Wcdma)]
     [Description(WcdmaActiveSetCellDistanceProduced)]
     [MultiplePropertyAccessor(PropertyAccessorType.Distance, WcdmaActiveSet)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
     [MiscCategory(NonLocation)]
-    public sealed class WcdmaActiveSetCellDistanceDescriptor : DistanceDescriptorBase
+    public sealed partial class WcdmaActiveSetCellDistanceDescriptor : DistanceDescriptorBase
     {
       /// <summary>
       /// One and only instance of the WcdmaActiveSetCellDistance descriptor.

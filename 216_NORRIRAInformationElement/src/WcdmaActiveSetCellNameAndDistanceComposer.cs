@@ -3,6 +3,7 @@ namespace NORRIRA.InformationElement
     using System.Collections.Generic;
     using Domain.CellFileHandler;
     using Domain.Components;
+    using Domain.Refinement;
     using Refinement.Composer;
     using IdentityRepository;
     using DataModel;

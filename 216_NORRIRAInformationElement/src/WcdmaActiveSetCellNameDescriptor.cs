@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.MobileApplication)]
     [MultiplePropertyAccessor(PropertyAccessorType.Pcmd, InformationElementDimensionIdentity.AntennaGroup)]
     [ContractType(typeof(InformationElementContract<string[]>))]
-    public sealed class WcdmaActiveSetCellNameDescriptor
+    public sealed partial class WcdmaActiveSetCellNameDescriptor
         :
         ConcreteInformationElementDescriptor<NotApplicable>
     {

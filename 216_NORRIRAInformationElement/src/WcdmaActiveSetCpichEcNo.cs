@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents the WcdmaActiveSetCpichEcNo information element.
     /// </summary>
-    public sealed class WcdmaActiveSetCpichEcNo : InformationElement<WcdmaActiveSetCpichEcNo, ReadOnlyCollection<EcNo>>
+    public sealed partial class WcdmaActiveSetCpichEcNo : InformationElement<WcdmaActiveSetCpichEcNo, ReadOnlyCollection<EcNo>>
     {
         /// <summary>
         /// Returns if the specified key is valid.

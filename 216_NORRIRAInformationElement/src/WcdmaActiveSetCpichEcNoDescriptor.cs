@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [DataModel.MeasurementCategory(MeasurementCategory.Radio)]
     [Domain.Refinement.Description(InformationElementIdentity.WcdmaActiveSetCpichEcNo)]
     [MultiplePropertyAccessor(PropertyAccessorType.Enumerator, InformationElementDimensionIdentity.Index)]
-    public sealed class WcdmaActiveSetCpichEcNoDescriptor : UtranEcNoDescriptorBase
+    public sealed partial class WcdmaActiveSetCpichEcNoDescriptor : UtranEcNoDescriptorBase
     {
         /// <summary>
         /// Gets the one and only instance of the <see cref="WcdmaActiveSetCpichEcNoDescriptor"/>.

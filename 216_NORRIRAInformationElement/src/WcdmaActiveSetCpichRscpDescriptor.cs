@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [DataModel.MeasurementCategory(MeasurementCategory.Radio)]
     [Domain.Refinement.Description(InformationElementIdentity.WcdmaActiveSetCpichRscp)]
     [MultiplePropertyAccessor(PropertyAccessorType.Enumerator, InformationElementDimensionIdentity.Index)]
-    public sealed class WcdmaActiveSetCpichRscpDescriptor : UtranRscpDescriptorBase
+    public sealed partial class WcdmaActiveSetCpichRscpDescriptor : UtranRscpDescriptorBase
     {
         /// <summary>
         /// Gets the one and only instance of the <see cref="WcdmaActiveSetCpichRscpDescriptor"/>.

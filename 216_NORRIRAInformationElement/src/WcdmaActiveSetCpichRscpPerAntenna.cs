@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// Represents the WcdmaActiveSetCpichRscpPerAntenna information element that acts as a
     /// read only dictionary.
     /// </summary>
-    public sealed class WcdmaActiveSetCpichRscpPerAntenna :
+    public sealed partial class WcdmaActiveSetCpichRscpPerAntenna :
         InformationElementIReadOnlyDictionaryReceivedSignalCodePower<WcdmaActiveSetCpichRscpPerAntenna>
     {
         /// <summary>

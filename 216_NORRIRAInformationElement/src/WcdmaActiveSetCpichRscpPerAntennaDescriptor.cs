@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
         InformationElementDimensionIdentity.Index)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Enumerator, 1,
         InformationElementDimensionIdentity.Antenna)]
-    public sealed class WcdmaActiveSetCpichRscpPerAntennaDescriptor : UtranRscpDescriptorBase
+    public sealed partial class WcdmaActiveSetCpichRscpPerAntennaDescriptor : UtranRscpDescriptorBase
     {
         /// <summary>
         /// There is one key table per antenna, indexed by active-set cell index. Unlike the other

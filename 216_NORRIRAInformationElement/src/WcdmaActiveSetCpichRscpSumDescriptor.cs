@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [DataModel.MeasurementCategory(MeasurementCategory.Radio)]
     [Domain.Refinement.Description(InformationElementIdentity.WcdmaActiveSetRscpSum)]
     [MultiplePropertyAccessor(PropertyAccessorType.Enumerator, InformationElementDimensionIdentity.Index)]
-    public sealed class WcdmaActiveSetCpichRscpSumDescriptor : UtranRscpDescriptorBase
+    public sealed partial class WcdmaActiveSetCpichRscpSumDescriptor : UtranRscpDescriptorBase
     {
         /// <summary>
         /// Gets the one and only instance of the <see cref="WcdmaActiveSetCpichRscpSumDescriptor"/>.

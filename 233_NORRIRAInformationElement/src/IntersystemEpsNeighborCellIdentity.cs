@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement {
     /// <summary>
     /// Holds LTE neighbour physical cell identities, one entry per neighbour key.
     /// </summary>
-    public sealed class IntersystemEpsNeighborCellIdentity : InformationElement<IntersystemEpsNeighborCellIdentity, ReadOnlyCollection<int>> {
+    public sealed partial class IntersystemEpsNeighborCellIdentity : InformationElement<IntersystemEpsNeighborCellIdentity, ReadOnlyCollection<int>> {
 
         /// <summary>
         /// A key is valid only when the base accepts it, it maps inside the list, and the stored

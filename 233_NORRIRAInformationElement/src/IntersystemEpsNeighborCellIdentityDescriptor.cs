@@ -11,7 +11,10 @@ namespace NORRIRA.InformationElement {
     /// </summary>
     [ NORRIRA.DataModel.RadioTechnology(RadioTechnology.Tdscdma), NORRIRA.DataModel.RadioTechnology(RadioTechnology.Wcdma), NORRIRA.DataModel.RadioTechnology(RadioTechnology.Gsm), MultiplePropertyAccessor(PropertyAccessorType.BeginReadMax3, NORRIRA.Refinement.InformationElement.InformationElementDimensionIdentity.Neighbor), Description(InformationElementIdentity.IntersystemEpsNeighborCellIdentity), NORRIRA.Refinement.InformationElement.Group(GroupCategory.None), NORRIRA.DataModel.MeasurementCategory(MeasurementCategory.Signaling), NORRIRA.Refinement.InformationElement.MiscCategory( MiscCategory.Measured ), NORRIRA.DataModel.RadioTechnology( RadioTechnology.CdmaA1x ), NORRIRA.DataModel.RadioTechnology( RadioTechnology.CdmaEvdo )]public sealed  class IntersystemEpsNeighborCellIdentityDescriptor : ConcreteInformationElementDescriptor<int> {
     public IntersystemEpsNeighborCellIdentityDescriptor ()
-        : base (InformationElementIdentity.IntersystemEpsNeighborCellIdentity, 1, typeof (IntersystemEpsNeighborCellIdentity)) {
+        // 055's descriptor takes its identity and element from the attributes and its units from Initialize (the
+        // identity/version/type form this file was written for stands nowhere).
+        : base () {
+        Initialize();
     }
 
 /// <summary>

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement {
     /// <summary>
     /// Holds LTE neighbour RSRP readings, one EpsRsrp per key.
     /// </summary>
-    public sealed class IntersystemEpsNeighborCellRsrp : InformationElement<IntersystemEpsNeighborCellRsrp, ReadOnlyCollection<EpsRsrp>> {
+    public sealed partial class IntersystemEpsNeighborCellRsrp : InformationElement<IntersystemEpsNeighborCellRsrp, ReadOnlyCollection<EpsRsrp>> {
 
         public override bool IsKeyValid(int key) {
             if (base.IsKeyValid(key) && IsKeyInRange(key)) {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement {
     /// <summary>
     /// Holds LTE neighbour RSRQ readings, one EpsRsrq per neighbour key.
     /// </summary>
-    public sealed class IntersystemEpsNeighborCellRsrq : InformationElement<IntersystemEpsNeighborCellRsrq, ReadOnlyCollection<EpsRsrq>> {
+    public sealed partial class IntersystemEpsNeighborCellRsrq : InformationElement<IntersystemEpsNeighborCellRsrq, ReadOnlyCollection<EpsRsrq>> {
 
         public override bool IsKeyValid(int key) {
             if (base.IsKeyValid(key) && IsKeyInRange(key)) {

@@ -11,7 +11,10 @@ namespace NORRIRA.InformationElement {
     /// </summary>
     [ NORRIRA.DataModel.RadioTechnology( RadioTechnology.Tdscdma ), NORRIRA.DataModel.RadioTechnology( RadioTechnology.Wcdma ), NORRIRA.DataModel.RadioTechnology( RadioTechnology.Gsm ), MultiplePropertyAccessor(PropertyAccessorType.BeginRead, NORRIRA.Refinement.InformationElement.InformationElementDimensionIdentity.Neighbor), Description(InformationElementIdentity.IntersystemEpsNeighborCellRsrq), NORRIRA.Refinement.InformationElement.Group(GroupCategory.None), NORRIRA.DataModel.MeasurementCategory(MeasurementCategory.Signaling), NORRIRA.Refinement.InformationElement.MiscCategory( MiscCategory.Measured ), NORRIRA.DataModel.RadioTechnology( RadioTechnology.CdmaA1x ), NORRIRA.DataModel.RadioTechnology( RadioTechnology.CdmaEvdo )]public sealed  class IntersystemEpsNeighborCellRsrqDescriptor : ConcreteInformationElementDescriptor<double> {
     public IntersystemEpsNeighborCellRsrqDescriptor ()
-        : base (InformationElementIdentity.IntersystemEpsNeighborCellRsrq, 1, typeof (IntersystemEpsNeighborCellRsrq)) {
+        // 055's descriptor takes its identity and element from the attributes and its units from Initialize (the
+        // identity/version/type form this file was written for stands nowhere).
+        : base () {
+        Initialize();
     }
 
 /// <summary>

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
 
     [Description(InformationElementIdentity.IntersystemEpsNeighborCellRssi)]
-    [RadioTechnology(RadioTechnology.Lte)]
+    // [RadioTechnology(RadioTechnology.Lte)] (issue 19: its base EpsRssiDescriptorBase gives it; the repeat made 349's descriptor refuse the type, DuplicateCategoryNotAllowed)
     [RadioTechnology(RadioTechnology.Fdd)]
     [RadioTechnology(RadioTechnology.Tdd)]
     [MeasurementCategory(MeasurementCategory.RANMisc)]
@@ -21,7 +21,10 @@ namespace NORRIRA.InformationElement
         private static readonly IntersystemEpsNeighborCellRssiDescriptor OneAndOnlyInstance = new IntersystemEpsNeighborCellRssiDescriptor();
 
         private IntersystemEpsNeighborCellRssiDescriptor()
+            : base(string.Empty)
         {
+            // Its units, as the other descriptors of the part add them (the body was empty).
+            Initialize();
         }
 
         public static IntersystemEpsNeighborCellRssiDescriptor Instance

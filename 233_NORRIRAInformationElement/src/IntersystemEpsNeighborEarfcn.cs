@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class IntersystemEpsNeighborEarfcn : InformationElement<IntersystemEpsNeighborEarfcn, ReadOnlyCollection<Earfcn>>
+    public sealed partial class IntersystemEpsNeighborEarfcn : InformationElement<IntersystemEpsNeighborEarfcn, ReadOnlyCollection<Earfcn>>
     {
         public override bool IsKeyValid(int key)
         {

@@ -21,6 +21,8 @@ namespace NORRIRA.InformationElement
 
         private IntersystemEpsNeighborEarfcnDescriptor()
         {
+            // Its units, as the other descriptors of the part add them (the body was empty).
+            Initialize();
         }
 
         public static IntersystemEpsNeighborEarfcnDescriptor Instance

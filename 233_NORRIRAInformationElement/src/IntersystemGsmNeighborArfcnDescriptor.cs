@@ -22,6 +22,8 @@ namespace NORRIRA.InformationElement
 
         private IntersystemGsmNeighborArfcnDescriptor()
         {
+            // Its units, as the other descriptors of the part add them (the body was empty).
+            Initialize();
         }
 
         public static IntersystemGsmNeighborArfcnDescriptor Instance

@@ -20,6 +20,8 @@ namespace NORRIRA.InformationElement
 
         private IntersystemGsmNeighborBsicDescriptor()
         {
+            // Its units, as the other descriptors of the part add them (the body was empty).
+            Initialize();
         }
 
         public static IntersystemGsmNeighborBsicDescriptor Instance

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MultiplePropertyAccessor(PropertyAccessorType.GetOnly, InformationElementDimensionIdentity.Index)]
     [ContractType(typeof(InformationElementContract<byte[]>))]
-    public sealed class IntersystemTdscdmaNeighborCellParameterIdDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class IntersystemTdscdmaNeighborCellParameterIdDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         /// <summary>
         /// One shared descriptor, built by the static initializer and returned by Instance.

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Idle)]
     [MultiplePropertyAccessor(PropertyAccessorType.Get, InformationElementDimensionIdentity.Index)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class IntersystemTdscdmaNeighborEcNoDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class IntersystemTdscdmaNeighborEcNoDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         /// <summary>
         /// One shared descriptor, built by the static initializer and returned by Instance.

@@ -11,7 +11,10 @@ namespace NORRIRA.InformationElement {
    /// </summary>
    [ NORRIRA.DataModel.RadioTechnology(RadioTechnology.Tdma ), MultiplePropertyAccessor(PropertyAccessorType.BeginReadMax3, NORRIRA.Refinement.InformationElement.InformationElementDimensionIdentity.TimeSlot), NORRIRA.Refinement.Contract.ContractType(typeof(InformationElementContract<int[]>)), Description(InformationElementIdentity.IntersystemTdscdmaNeighborMidamble), NORRIRA.Refinement.InformationElement.MiscCategory( MiscCategory.Measured ), NORRIRA.DataModel.RadioTechnology( RadioTechnology.Tdscdma )]public sealed  class IntersystemTdscdmaNeighborMidambleDescriptor : ConcreteInformationElementDescriptor<int> {
     public IntersystemTdscdmaNeighborMidambleDescriptor ()
-        : base (InformationElementIdentity.IntersystemTdscdmaNeighborMidamble, 1, typeof (IntersystemTdscdmaNeighborMidamble)) {
+        // 055's descriptor takes its identity and element from the attributes and its units from Initialize (the
+        // identity/version/type form this file was written for stands nowhere).
+        : base () {
+        Initialize();
     }
 
 /// <summary>

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MultiplePropertyAccessor(PropertyAccessorType.Get, InformationElementDimensionIdentity.Index)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class IntersystemTdscdmaNeighborRscpDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class IntersystemTdscdmaNeighborRscpDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         private static readonly IntersystemTdscdmaNeighborRscpDescriptor OneAndOnlyInstance = new IntersystemTdscdmaNeighborRscpDescriptor();
         public static IntersystemTdscdmaNeighborRscpDescriptor Instance

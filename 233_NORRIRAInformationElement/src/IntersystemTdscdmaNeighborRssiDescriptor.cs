@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Idle)]
     [MultiplePropertyAccessor(PropertyAccessorType.Get, InformationElementDimensionIdentity.Index)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class IntersystemTdscdmaNeighborRssiDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class IntersystemTdscdmaNeighborRssiDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         /// <summary>
         /// One shared descriptor, built by the static initializer and returned by Instance.

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MultiplePropertyAccessor(PropertyAccessorType.GetOnly, InformationElementDimensionIdentity.Index)]
     [ContractType(typeof(InformationElementContract<Int16?[]>))]
-    public sealed class IntersystemTdscdmaNeighborUarfcnDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class IntersystemTdscdmaNeighborUarfcnDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared descriptor, built by the static initializer and returned by Instance.

@@ -25,7 +25,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Ec/No of intersystem WCDMA neighbor.
     /// </summary>
-    public sealed class IntersystemWcdmaNeighborEcNoDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class IntersystemWcdmaNeighborEcNoDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// Set once by the static constructor, which runs before Instance is first read.

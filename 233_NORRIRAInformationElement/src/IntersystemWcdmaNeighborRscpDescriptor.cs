@@ -24,7 +24,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// RSCP for intersystem WCDMA neighbor.
     /// </summary>
-    public sealed class IntersystemWcdmaNeighborRscpDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class IntersystemWcdmaNeighborRscpDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// Set once by the static constructor, which runs before Instance is first read.

@@ -23,7 +23,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Scrambling code of intersystem WCDMA neighbor.
     /// </summary>
-    public sealed class IntersystemWcdmaNeighborScramblingCodeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class IntersystemWcdmaNeighborScramblingCodeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// Set once by the static constructor, before Instance is first read.

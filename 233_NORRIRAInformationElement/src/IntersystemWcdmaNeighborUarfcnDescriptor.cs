@@ -23,7 +23,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Uarfcn of intersystem WCDMA neighbor.
     /// </summary>
-    public sealed class IntersystemWcdmaNeighborUarfcnDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class IntersystemWcdmaNeighborUarfcnDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// Set once by the static constructor, before Instance is first read.

@@ -90,7 +90,7 @@ namespace NORRIRA.Decoder.Messages.Garterio
     [Message(MessageIdentity.Garterio_Unspecified_Api_Requests)]
     [DisplayName("Garterio Unspecified Requests Message")]
     [ParentMessage(0, typeof(DecodedMessage))]
-    public abstract class GarterioObjectRequestMessage : GarterioObjectMessage
+    public abstract partial class GarterioObjectRequestMessage : GarterioObjectMessage
     {
         /// <summary>
         /// These three properties cast Frame to GarterioApiRequestFrame; a message built on another
@@ -131,7 +131,7 @@ namespace NORRIRA.Decoder.Messages.Garterio
     [Message(MessageIdentity.Garterio_Spectrum_Request)]
     [DisplayName("Spectrum Scan Request")]
     [ParentMessage(0, typeof(GarterioObjectMessage))]
-    public class SpectrumScanRequestMessage : GarterioObjectRequestMessage
+    public partial class SpectrumScanRequestMessage : GarterioObjectRequestMessage
     {
         /// <summary>
         /// Properties read from the frame on every call and cache nothing. The cast relies on
@@ -188,7 +188,7 @@ namespace NORRIRA.Decoder.Messages.Garterio
     [Message(MessageIdentity.Garterio_Signal_Request)]
     [DisplayName("Signal Scan Request")]
     [ParentMessage(0, typeof(GarterioObjectMessage))]
-    public class SignalScanRequestMessage : GarterioObjectRequestMessage
+    public partial class SignalScanRequestMessage : GarterioObjectRequestMessage
     {
         /// <summary>
         /// Every property here casts Frame to SignalScanRequestFrame, which is the type
@@ -374,7 +374,7 @@ namespace NORRIRA.Decoder.Messages.Garterio
     [Message(MessageIdentity.Tranasccom_Rssi_Request)]
     [DisplayName("Rssi Scan Request")]
     [ParentMessage(0, typeof(GarterioObjectMessage))]
-    public class RssiScanRequestMessage : GarterioObjectRequestMessage
+    public partial class RssiScanRequestMessage : GarterioObjectRequestMessage
     {
         /// <summary>
         /// Every property here casts Frame to RssiScanRequestFrame, matching the type CreateMessage
@@ -447,7 +447,7 @@ namespace NORRIRA.Decoder.Messages.Garterio
     [Message(MessageIdentity.Garterio_Unspecified_Api_Responses)]
     [DisplayName("Garterio Unspecified Response Message")]
     [ParentMessage(0, typeof(GarterioObjectMessage))]
-    public abstract class GarterioObjectResponseMessage : GarterioObjectMessage
+    public abstract partial class GarterioObjectResponseMessage : GarterioObjectMessage
     {
         /// <summary>
         /// These three properties cast Frame to GarterioApiResponseFrame; a message built on

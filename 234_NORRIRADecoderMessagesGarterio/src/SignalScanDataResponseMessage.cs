@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.Garterio
     [ParentMessageAttribute(typeof(GarterioObjectMessage))]
     [MessageAttribute(MessageIdentity.SignalScanDataResponseMessage)]
     [DisplayName("Signal Scan Data Response")]
-    public class SignalScanDataResponseMessage : GarterioObjectResponseMessage
+    public partial class SignalScanDataResponseMessage : GarterioObjectResponseMessage
     {
         public int SIBMessages
         {

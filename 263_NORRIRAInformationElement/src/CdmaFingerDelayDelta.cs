@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CdmaFingerDelayDelta : InformationElement<CdmaFingerDelayDelta, ReadOnlyCollection<double>>
+    public sealed partial class CdmaFingerDelayDelta : InformationElement<CdmaFingerDelayDelta, ReadOnlyCollection<double>>
     {
         public override bool IsKeyValid(int key)
         {

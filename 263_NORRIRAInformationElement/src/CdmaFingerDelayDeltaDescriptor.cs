@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
 	[Domain.Refinement.Description(InformationElementIdentity.CdmaFingerDelayDelta)]
 	[MultiplePropertyAccessor(Domain.Refinement.PropertyAccessorType.Type, InformationElementDimensionIdentity.DispatcherInstance)]
 	[RadioTechnology(RadioTechnology.Cdma_1xEVDO_Technologies)]
-	public sealed class CdmaFingerDelayDeltaDescriptor : ConcreteInformationElementDescriptor<double>
+	public sealed partial class CdmaFingerDelayDeltaDescriptor : ConcreteInformationElementDescriptor<double>
 	{
 		private static readonly CdmaFingerDelayDeltaDescriptor OneAndOnlyInstance = new CdmaFingerDelayDeltaDescriptor();
 

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CdmaFingerDelta : InformationElement<CdmaFingerDelta, ReadOnlyCollection<int>>
+    public sealed partial class CdmaFingerDelta : InformationElement<CdmaFingerDelta, ReadOnlyCollection<int>>
     {
         public override bool IsKeyValid(int key)
         {

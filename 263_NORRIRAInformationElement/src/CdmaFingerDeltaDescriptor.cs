@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
 	[MultiplePropertyAccessor(Domain.Refinement.PropertyAccessorType.DispatcherClassValue, InformationElementDimensionIdentity.DispatcherInstance)]
 	[Domain.Refinement.Description(InformationElementIdentity.CdmaFingerDelta)]
 	[Group(Domain.Refinement.GroupCategory.All)]
-	public sealed class CdmaFingerDeltaDescriptor : ConcreteInformationElementDescriptor<int>
+	public sealed partial class CdmaFingerDeltaDescriptor : ConcreteInformationElementDescriptor<int>
 	{
 		private static readonly CdmaFingerDeltaDescriptor OneAndOnlyInstance = new CdmaFingerDeltaDescriptor();
 

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CdmaFingerEnergy : InformationElement<CdmaFingerEnergy, ReadOnlyCollection<double>>
+    public sealed partial class CdmaFingerEnergy : InformationElement<CdmaFingerEnergy, ReadOnlyCollection<double>>
     {
         public override bool IsKeyValid(int key)
         {

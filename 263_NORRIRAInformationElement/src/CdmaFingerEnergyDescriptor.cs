@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
 	[Group(Domain.Refinement.GroupCategory.All)]
 	[Domain.Refinement.Description(InformationElementIdentity.CdmaFingerEnergy)]
 	[MultiplePropertyAccessor(Domain.Refinement.PropertyAccessorType.Type, InformationElementDimensionIdentity.DispatcherInstance)]
-	public sealed class CdmaFingerEnergyDescriptor : ConcreteInformationElementDescriptor<double>
+	public sealed partial class CdmaFingerEnergyDescriptor : ConcreteInformationElementDescriptor<double>
 	{
 		private static readonly CdmaFingerEnergyDescriptor OneAndOnlyInstance = new CdmaFingerEnergyDescriptor();
 

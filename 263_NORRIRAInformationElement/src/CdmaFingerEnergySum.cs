@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CdmaFingerEnergySum : InformationElement<CdmaFingerEnergySum, double>
+    public sealed partial class CdmaFingerEnergySum : InformationElement<CdmaFingerEnergySum, double>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [global::NORRIRA.DataModel.RadioTechnology(global::NORRIRA.IdentityRepository.RadioTechnology.CDMA2000)]
     [global::NORRIRA.DataModel.RadioTechnology(global::NORRIRA.IdentityRepository.RadioTechnology.HRPD)]
     [global::NORRIRA.Domain.Refinement.Description(global::NORRIRA.IdentityRepository.InformationElementIdentity.CdmaFingerEnergySumAverage)]
-    public sealed class CdmaFingerEnergySumAverageDescriptor : global::NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<global::System.Double> 
+    public sealed partial class CdmaFingerEnergySumAverageDescriptor : global::NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<global::System.Double> 
 			{
 				private static readonly CdmaFingerEnergySumAverageDescriptor OneAndOnlyInstance = new CdmaFingerEnergySumAverageDescriptor();
 

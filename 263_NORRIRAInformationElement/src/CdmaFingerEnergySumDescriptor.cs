@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
 	[Domain.Refinement.Description(InformationElementIdentity.CdmaFingerEnergySum)]
 	[SinglePropertyAccessor(Domain.Refinement.PropertyAccessorType.Type)]
 	[Group(Domain.Refinement.GroupCategory.All)]
-	public sealed class CdmaFingerEnergySumDescriptor : ConcreteInformationElementDescriptor<double>
+	public sealed partial class CdmaFingerEnergySumDescriptor : ConcreteInformationElementDescriptor<double>
 	{
 		private static readonly CdmaFingerEnergySumDescriptor OneAndOnlyInstance = new CdmaFingerEnergySumDescriptor();
 

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CdmaFingerPilotPn : InformationElement<CdmaFingerPilotPn, ReadOnlyCollection<short>>
+    public sealed partial class CdmaFingerPilotPn : InformationElement<CdmaFingerPilotPn, ReadOnlyCollection<short>>
     {
         public override bool IsKeyValid(int key)
         {

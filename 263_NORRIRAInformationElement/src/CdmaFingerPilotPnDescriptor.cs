@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [global::NORRIRA.DataModel.RadioTechnology(global::NORRIRA.IdentityRepository.RadioTechnology.HRPD)]
     [global::NORRIRA.Domain.Refinement.Description(global::NORRIRA.IdentityRepository.InformationElementIdentity.CdmaFingerPilotPn)]
     [global::NORRIRA.Refinement.InformationElement.MultiplePropertyAccessorAttribute((global::NORRIRA.Domain.Refinement.PropertyAccessorType)2, global::NORRIRA.Refinement.InformationElement.InformationElementDimensionIdentity.None)]
-    public sealed class CdmaFingerPilotPnDescriptor : global::NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<global::System.Int16> 
+    public sealed partial class CdmaFingerPilotPnDescriptor : global::NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<global::System.Int16> 
 			{
 				private static readonly CdmaFingerPilotPnDescriptor OneAndOnlyInstance = new CdmaFingerPilotPnDescriptor();
 

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [global::NORRIRA.DataModel.RadioTechnology(global::NORRIRA.IdentityRepository.RadioTechnology.HRPD)]
     [global::NORRIRA.Domain.Refinement.Description(global::NORRIRA.IdentityRepository.InformationElementIdentity.CdmaFingerRtcOffset)]
     [global::NORRIRA.Refinement.InformationElement.MultiplePropertyAccessorAttribute(global::NORRIRA.Domain.Refinement.PropertyAccessorType.Get, global::NORRIRA.Refinement.InformationElement.InformationElementDimensionIdentity.None)]
-    public sealed class CdmaFingerRtcOffsetDescriptor : global::NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<global::System.Double> 
+    public sealed partial class CdmaFingerRtcOffsetDescriptor : global::NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<global::System.Double> 
 			{
 				private static readonly CdmaFingerRtcOffsetDescriptor OneAndOnlyInstance = new CdmaFingerRtcOffsetDescriptor();
 

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [global::NORRIRA.DataModel.RadioTechnology(global::NORRIRA.IdentityRepository.RadioTechnology.HRPD)]
     [global::NORRIRA.Domain.Refinement.Description(global::NORRIRA.IdentityRepository.InformationElementIdentity.CdmaFingerStatus)]
     [global::NORRIRA.Refinement.InformationElement.MultiplePropertyAccessorAttribute((global::NORRIRA.Domain.Refinement.PropertyAccessorType)2, global::NORRIRA.Refinement.InformationElement.InformationElementDimensionIdentity.None)]
-    public sealed class CdmaFingerStatusDescriptor : global::NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<global::NORRIRA.Refinement.InformationElement.NotApplicable> 
+    public sealed partial class CdmaFingerStatusDescriptor : global::NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<global::NORRIRA.Refinement.InformationElement.NotApplicable> 
 			{
 				private static readonly CdmaFingerStatusDescriptor OneAndOnlyInstance = new CdmaFingerStatusDescriptor();
 

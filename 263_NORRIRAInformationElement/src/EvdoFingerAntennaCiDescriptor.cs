@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [global::NORRIRA.Refinement.InformationElement.MultidimensionalPropertyAccessorAttribute(global::NORRIRA.Domain.Refinement.PropertyAccessorType.Get, 0, global::NORRIRA.Refinement.InformationElement.InformationElementDimensionIdentity.Finger)]
     [global::NORRIRA.Refinement.InformationElement.MultidimensionalPropertyAccessorAttribute(global::NORRIRA.Domain.Refinement.PropertyAccessorType.Get, 1, global::NORRIRA.Refinement.InformationElement.InformationElementDimensionIdentity.Antenna)]
 
-    public sealed class EvdoFingerAntennaCiDescriptor : global::NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<global::System.Double> 
+    public sealed partial class EvdoFingerAntennaCiDescriptor : global::NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<global::System.Double> 
 			{
 				private static readonly EvdoFingerAntennaCiDescriptor OneAndOnlyInstance = new EvdoFingerAntennaCiDescriptor();
 

@@ -13,7 +13,7 @@ using IEID=NORRIRA.IdentityRepository.InformationElementIdentity;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EvdoFingerAntennaSelection :
+    public sealed partial class EvdoFingerAntennaSelection :
         InformationElement<EvdoFingerAntennaSelection, ReadOnlyCollection<Byte?>>
     {
         public override bool IsKeyValid(Int32 key)
@@ -88,7 +88,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Communication)]
     [MiscCategory(MiscCategory.Occupied)]
     [Description(IEID.EvdoFingerAntennaSelection)]
-    public sealed class EvdoFingerAntennaSelectionDescriptor :
+    public sealed partial class EvdoFingerAntennaSelectionDescriptor :
         ConcreteInformationElementDescriptor<Byte>
     {
         private static readonly EvdoFingerAntennaSelectionDescriptor OneAndOnlyInstance;
@@ -116,7 +116,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class EvdoFingerDiversityEnabled :
+    public sealed partial class EvdoFingerDiversityEnabled :
         InformationElement<EvdoFingerDiversityEnabled, ReadOnlyCollection<Byte>>
     {
         public override bool IsKeyValid(Int32 key)
@@ -175,7 +175,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Communication)]
     [MiscCategory(MiscCategory.Occupied)]
     [Description(IEID.EvdoFingerDiversityEnabled)]
-    public sealed class EvdoFingerDiversityEnabledDescriptor :
+    public sealed partial class EvdoFingerDiversityEnabledDescriptor :
         ConcreteInformationElementDescriptor<Byte>
     {
         private static readonly EvdoFingerDiversityEnabledDescriptor OneAndOnlyInstance;
@@ -204,7 +204,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class EvdoFingerIndex :
+    public sealed partial class EvdoFingerIndex :
         InformationElement<EvdoFingerIndex, ReadOnlyCollection<Byte>>
     {
         public override Boolean IsKeyValid(Int32 key)
@@ -265,7 +265,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Communication)]
     [MiscCategory(MiscCategory.Occupied)]
     [Description(IEID.EvdoFingerIndex)]
-    public sealed class EvdoFingerIndexDescriptor :
+    public sealed partial class EvdoFingerIndexDescriptor :
         ConcreteInformationElementDescriptor<Byte>
     {
         private static readonly EvdoFingerIndexDescriptor OneAndOnlyInstance;
@@ -292,7 +292,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class EvdoFingerMobileStationTimeReference :
+    public sealed partial class EvdoFingerMobileStationTimeReference :
         InformationElement<EvdoFingerMobileStationTimeReference, Double>
     {
         public override Double? ToDouble(Int32 key, Unit unit)
@@ -357,7 +357,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Communication)]
     [MiscCategory(MiscCategory.Occupied)]
     [Description(IEID.EvdoFingerMobileStationTimeReference)]
-    public sealed class EvdoFingerMobileStationTimeReferenceDescriptor :
+    public sealed partial class EvdoFingerMobileStationTimeReferenceDescriptor :
         ConcreteInformationElementDescriptor<Double>
     {
         private static readonly EvdoFingerMobileStationTimeReferenceDescriptor OneAndOnlyInstance;

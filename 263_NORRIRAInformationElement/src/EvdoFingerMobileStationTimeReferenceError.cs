@@ -3,7 +3,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Key and unit are ignored; invalid elements yield null.
     /// </summary>
-    public sealed class EvdoFingerMobileStationTimeReferenceError : NORRIRA.Refinement.InformationElement.InformationElement<EvdoFingerMobileStationTimeReferenceError, double>
+    public sealed partial class EvdoFingerMobileStationTimeReferenceError : NORRIRA.Refinement.InformationElement.InformationElement<EvdoFingerMobileStationTimeReferenceError, double>
     {
         public override double? ToDouble(int key, NORRIRA.DataModel.Unit unit)
         {

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
 
     [MiscCategory(MiscCategory.Finger), Description(InformationElementIdentity.EvdoFingerMobileStationTimeReferenceError), SinglePropertyAccessor(PropertyAccessorType.CurrentEvent), Group(GroupCategory.Measurement), RadioTechnology(RadioTechnology.Evdo), MeasurementCategory(MeasurementCategory.FingerData)]
-    public sealed class EvdoFingerMobileStationTimeReferenceErrorDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EvdoFingerMobileStationTimeReferenceErrorDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// One shared instance, built when the type is first initialized.

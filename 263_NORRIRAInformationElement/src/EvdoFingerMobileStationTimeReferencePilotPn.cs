@@ -1,6 +1,6 @@
 namespace NORRIRA.InformationElement
 {
-    public sealed class EvdoFingerMobileStationTimeReferencePilotPn : NORRIRA.Refinement.InformationElement.InformationElement<EvdoFingerMobileStationTimeReferencePilotPn, short>
+    public sealed partial class EvdoFingerMobileStationTimeReferencePilotPn : NORRIRA.Refinement.InformationElement.InformationElement<EvdoFingerMobileStationTimeReferencePilotPn, short>
     {
         /// <summary>
         /// Widens the short to int without loss; key and unit are ignored, invalid elements yield

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// Accessor is Average here, unlike CurrentEvent on the time-reference error descriptor.
     /// </summary>
     [RadioTechnology(RadioTechnology.Evdo), MiscCategory(MiscCategory.Finger), Description(InformationElementIdentity.EvdoFingerMobileStationTimeReferencePilotPn), MeasurementCategory(MeasurementCategory.FingerData), SinglePropertyAccessor(PropertyAccessorType.Average), Group(GroupCategory.Measurement)]
-    public sealed class EvdoFingerMobileStationTimeReferencePilotPnDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class EvdoFingerMobileStationTimeReferencePilotPnDescriptor : ConcreteInformationElementDescriptor<short>
     {
         /// <summary>
         /// One shared instance per type.

@@ -3,7 +3,7 @@ namespace NORRIRA.InformationElement
     using System;
     using System.Collections.ObjectModel;
 
-    public sealed class EvdoFingerRpcCellIndex : NORRIRA.Refinement.InformationElement.InformationElement<EvdoFingerRpcCellIndex, ReadOnlyCollection<byte>>
+    public sealed partial class EvdoFingerRpcCellIndex : NORRIRA.Refinement.InformationElement.InformationElement<EvdoFingerRpcCellIndex, ReadOnlyCollection<byte>>
     {
         /// <summary>
         /// The base check runs first; short-circuiting means Value.Count is read only after it and

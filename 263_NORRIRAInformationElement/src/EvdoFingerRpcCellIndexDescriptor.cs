@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// Multiple accessor over the A8ActiveASet dimension, since the element holds one byte per key.
     /// </summary>
     [RadioTechnology(RadioTechnology.Evdo), MiscCategory(MiscCategory.Finger), Description(InformationElementIdentity.EvdoFingerRpcCellIndex), MeasurementCategory(MeasurementCategory.FingerData), Group(GroupCategory.Measurement), MultiplePropertyAccessor(PropertyAccessorType.Average, InformationElementDimensionIdentity.A8ActiveASet)]
-    public sealed class EvdoFingerRpcCellIndexDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EvdoFingerRpcCellIndexDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EvdoFingerRpcCellIndexDescriptor OneAndOnlyInstance = new EvdoFingerRpcCellIndexDescriptor();
 

@@ -11,7 +11,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaFingerEcNo : InformationElement<WcdmaFingerEcNo, IDictionary<int, EcNo>>
+    public sealed partial class WcdmaFingerEcNo : InformationElement<WcdmaFingerEcNo, IDictionary<int, EcNo>>
     {
         public override IEnumerable<int> PossibleKeys
         {

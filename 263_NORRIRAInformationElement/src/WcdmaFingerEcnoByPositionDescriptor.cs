@@ -23,7 +23,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaFingerEcNoByPosition)]
     [MeasurementCategory(MeasurementCategory.Wcdma)]
     [MiscCategory(MiscCategory.Power)]
-    public sealed class WcdmaFingerEcNoByPositionDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class WcdmaFingerEcNoByPositionDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// The one and only instance.

@@ -23,7 +23,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaFingerEcNo)]
     [MeasurementCategory(MeasurementCategory.Wcdma)]
     [MiscCategory(MiscCategory.Power)]
-    public sealed class WcdmaFingerEcNoDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class WcdmaFingerEcNoDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// The one and only instance.

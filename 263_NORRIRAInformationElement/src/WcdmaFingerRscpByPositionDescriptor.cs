@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaFingerRscpByPosition)]
     [MeasurementCategory(MeasurementCategory.Wcdma)]
     [MiscCategory(MiscCategory.Power)]
-    public sealed class WcdmaFingerRscpByPositionDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class WcdmaFingerRscpByPositionDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// The one and only instance.

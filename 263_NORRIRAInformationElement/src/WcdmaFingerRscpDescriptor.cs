@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Get, 2, InformationElementDimensionIdentity.FingerPower)]
     [Description(InformationElementIdentity.WcdmaFingerRscp)]
     [MeasurementCategory(MeasurementCategory.Wcdma)]
-    public sealed class WcdmaFingerRscpDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class WcdmaFingerRscpDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// The one and only instance.

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The Wcdma finger rssi information element.
     /// </summary>
-    public sealed class WcdmaFingerRssi : InformationElement<WcdmaFingerRssi, IDictionary<int, ReceivedSignalStrength>>
+    public sealed partial class WcdmaFingerRssi : InformationElement<WcdmaFingerRssi, IDictionary<int, ReceivedSignalStrength>>
     {
         #region Public Properties
 

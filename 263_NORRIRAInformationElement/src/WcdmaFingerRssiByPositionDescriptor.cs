@@ -23,7 +23,7 @@ namespace NORRIRA.InformationElement
 [MultidimensionalPropertyAccessor ( PropertyAccessorType.Get , (int) Refinement.InformationElement.InformationElementDimensionIdentity.Set , InformationElementDimensionIdentity.MultiCellMultiFingerByPosition )]
 [RadioTechnology ( RadioTechnology.WCDMA )]
 [Group ( GroupCategory.None )]
-public sealed class WcdmaFingerRssiByPositionDescriptor : ConcreteInformationElementDescriptor <double>
+public sealed partial class WcdmaFingerRssiByPositionDescriptor : ConcreteInformationElementDescriptor <double>
 {
 #region Fields
 

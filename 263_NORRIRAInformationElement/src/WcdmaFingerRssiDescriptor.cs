@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
 [MultidimensionalPropertyAccessor ( PropertyAccessorType.Get , (int) Refinement.InformationElement.InformationElementDimensionIdentity.Set , InformationElementDimensionIdentity.MultiCellMultiFinger )]
 [RadioTechnology ( RadioTechnology.WCDMA )]
 [Group ( GroupCategory.None )]
-public sealed class WcdmaFingerRssiDescriptor : ConcreteInformationElementDescriptor <double>
+public sealed partial class WcdmaFingerRssiDescriptor : ConcreteInformationElementDescriptor <double>
 {
 #region Fields
 

@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
 [MultidimensionalPropertyAccessor ( PropertyAccessorType.Set , (int) Refinement.InformationElement.InformationElementDimensionIdentity.Position , InformationElementDimensionIdentity.Finger )]
 [RadioTechnology ( RadioTechnology.WCDMA )]
 [Group ( GroupCategory.None )]
-public sealed class WcdmaFingerScByPositionDescriptor : ConcreteInformationElementDescriptor <short>
+public sealed partial class WcdmaFingerScByPositionDescriptor : ConcreteInformationElementDescriptor <short>
 {
 #region Fields
 

@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
 [MultidimensionalPropertyAccessor ( PropertyAccessorType.Set , (int) Refinement.InformationElement.InformationElementDimensionIdentity.Set , InformationElementDimensionIdentity.MultiCellMultiFinger )]
 [RadioTechnology ( RadioTechnology.WCDMA )]
 [Group ( GroupCategory.None )]
-public sealed class WcdmaFingerScDescriptor : ConcreteInformationElementDescriptor <short>
+public sealed partial class WcdmaFingerScDescriptor : ConcreteInformationElementDescriptor <short>
 {
 #region Fields
 

@@ -6,7 +6,6 @@ using IdentityRepo = NORRIRA.IdentityRepository;
 using WcdmaRefinement = NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.V3;
 
 namespace NORRIRA.InformationElement
 {
@@ -23,7 +22,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor( PropertyAccessorType.Default,   2,  InformationElementDimensionIdentity.FingerIndex )]
     [ContractType(typeof(InformationElementContract<IDictionary<int, int>>))]
     [ContainedEnumeration(typeof(WcdmaRefinement.WcdmaFingerTypeValue))]
-    public sealed class WcdmaFingerTypeByPositionDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class WcdmaFingerTypeByPositionDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Public Methods
 

@@ -6,11 +6,7 @@ using NORRIRA.Refinement.Utility;
 using NORRIRA.DataModel;
 using System.Collections.Generic;
 using NORRIRA.Core.Utilities;
-using NORRIRA.Core.Services;
 using System.Diagnostics;
-using Process = NORRIRA.Business.Process;
-using NORRIRA.Refinement.InformationElement.V3;
-using NORRIRA.Refinement.Triggers.V3;
 using NORRIRA.Business;
 
 namespace NORRIRA.InformationElement

@@ -6,7 +6,6 @@ using IdentityRepo = NORRIRA.IdentityRepository;
 using WcdmaRefinement = NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.V3;
 
 namespace NORRIRA.InformationElement
 {
@@ -23,7 +22,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor( PropertyAccessorType.Default,   0,  InformationElementDimensionIdentity.WcdmaFingerId )]
     [MultidimensionalPropertyAccessor( PropertyAccessorType.Default,   1,  InformationElementDimensionIdentity.RadioTechnologyTypeId )]
     [MultidimensionalPropertyAccessor( PropertyAccessorType.Default,   2,  InformationElementDimensionIdentity.ServingSetIndex )]
-    public sealed class WcdmaFingerTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class WcdmaFingerTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Public Methods
 

@@ -2,15 +2,11 @@ using System.Diagnostics.CodeAnalysis;
 using System.Collections.Generic;
 using System.Diagnostics;
 
-using NORRIRA.Core.Services;
 using NORRIRA.Core.Utilities;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
-using Process = NORRIRA.Business.Process;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.InformationElement.V3;
-using NORRIRA.Refinement.Triggers.V3;
 using NORRIRA.Business;
 
 namespace NORRIRA.InformationElement

@@ -7,7 +7,6 @@ using IdentityRepo = NORRIRA.IdentityRepository;
 using WcdmaRefinement = NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.V3;
 
 namespace NORRIRA.InformationElement
 {
@@ -23,7 +22,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor( PropertyAccessorType.Default,   0,  InformationElementDimensionIdentity.WcdmaFingerId )]
     [MultidimensionalPropertyAccessor( PropertyAccessorType.Default,   1,  InformationElementDimensionIdentity.RadioTechnologyTypeId )]
     [MultidimensionalPropertyAccessor( PropertyAccessorType.Default,   2,  InformationElementDimensionIdentity.ServingSetIndex )]
-    public sealed class WcdmaFingerUarfcnDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class WcdmaFingerUarfcnDescriptor : ConcreteInformationElementDescriptor<short>
     {
         #region Public Methods
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// AmrCodecUsageDescriptor.
     /// </summary>
     [Description(InformationElementIdentity.AmrCodecUsageDownlinkDescriptor)]
-    public sealed class AmrCodecUsageDownlinkDescriptor : AmrCodecUsageDescriptor
+    public sealed partial class AmrCodecUsageDownlinkDescriptor : AmrCodecUsageDescriptor
     {
         #region Singleton instance
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using NORRIRA.Business;
-using NORRIRA.Domain.Refinement.Reception;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.DataModel;

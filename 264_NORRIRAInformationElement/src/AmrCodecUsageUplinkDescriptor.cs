@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// AmrCodecUsageDescriptor.
     /// </summary>
     [Description(InformationElementIdentity.AmrCodecUsageUplinkDescriptor)]
-    public sealed class AmrCodecUsageUplinkDescriptor : AmrCodecUsageDescriptor
+    public sealed partial class AmrCodecUsageUplinkDescriptor : AmrCodecUsageDescriptor
     {
         #region Singleton instance
 

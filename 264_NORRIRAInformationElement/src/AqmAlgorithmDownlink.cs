@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class AqmAlgorithmDownlink : InformationElement<AqmAlgorithmDownlink, AqmAlgorithmType>
+    public sealed partial class AqmAlgorithmDownlink : InformationElement<AqmAlgorithmDownlink, AqmAlgorithmType>
     {
         /// <summary>
         /// An element without a valid value shows as an empty string, never as the name of an enum

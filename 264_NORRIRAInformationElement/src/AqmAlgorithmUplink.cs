@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class AqmAlgorithmUplink : InformationElement<AqmAlgorithmUplink, AqmAlgorithmType>
+    public sealed partial class AqmAlgorithmUplink : InformationElement<AqmAlgorithmUplink, AqmAlgorithmType>
     {
         public override string ToString(int key, Unit unit)
         {

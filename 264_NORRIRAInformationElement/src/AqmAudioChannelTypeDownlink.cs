@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class AqmAudioChannelTypeDownlink : InformationElement<AqmAudioChannelTypeDownlink, MediaBearerType>
+    public sealed partial class AqmAudioChannelTypeDownlink : InformationElement<AqmAudioChannelTypeDownlink, MediaBearerType>
     {
         public override string ToString(int key, Unit unit)
         {

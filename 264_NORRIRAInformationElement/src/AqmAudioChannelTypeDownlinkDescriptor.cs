@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.WbAmr)]
     [MiscCategory(MiscCategory.Reserved_High)]
     [Group(GroupCategory.Off)]
-    public sealed class AqmAudioChannelTypeDownlinkDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class AqmAudioChannelTypeDownlinkDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// The only instance of this class, it is a singleton.

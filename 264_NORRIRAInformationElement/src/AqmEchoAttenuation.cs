@@ -5,10 +5,12 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
+// The units under the short name these descriptors give them.
+using eu = NORRIRA.DataModel.Unit;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class AqmEchoAttenuation : InformationElement<AqmEchoAttenuation, double>
+	public sealed partial class AqmEchoAttenuation : InformationElement<AqmEchoAttenuation, double>
 	{
         public override double? ToDouble(int key, Unit unit)
         {
@@ -76,7 +78,7 @@ namespace NORRIRA.InformationElement
 	[SinglePropertyAccessor(PropertyAccessorType.UplinkAndDownlinkPacket)]
 	[DataModel.MeasurementCategory(MeasurementCategory.Speech)]
 	[Group(GroupCategory.Undefined)]
-	public sealed class AqmEchoAttenuationDescriptor : ConcreteInformationElementDescriptor<double>
+	public sealed partial class AqmEchoAttenuationDescriptor : ConcreteInformationElementDescriptor<double>
 	{
         #region One And Only Instance .............................
 

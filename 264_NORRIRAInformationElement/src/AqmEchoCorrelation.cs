@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class AqmEchoCorrelation : InformationElement<AqmEchoCorrelation, double>
+	public sealed partial class AqmEchoCorrelation : InformationElement<AqmEchoCorrelation, double>
 	{
         public override double? ToDouble(int key, Unit unit)
         {

@@ -4,6 +4,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
@@ -12,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.None)]
     [MeasurementCategory(MeasurementCategory.Single)]
     [SinglePropertyAccessor(PropertyAccessorType.Number)]
-    public sealed class AqmEchoCorrelationDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class AqmEchoCorrelationDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly AqmEchoCorrelationDescriptor OneAndOnlyInstance = new AqmEchoCorrelationDescriptor();
         public static AqmEchoCorrelationDescriptor Instance

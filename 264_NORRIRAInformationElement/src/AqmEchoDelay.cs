@@ -5,10 +5,11 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class AqmEchoDelay : InformationElement<AqmEchoDelay, int>
+    public sealed partial class AqmEchoDelay : InformationElement<AqmEchoDelay, int>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -5,10 +5,11 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class AqmEchoPower : InformationElement<AqmEchoPower, byte>
+    public sealed partial class AqmEchoPower : InformationElement<AqmEchoPower, byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {

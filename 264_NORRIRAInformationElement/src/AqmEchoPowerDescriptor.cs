@@ -4,6 +4,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
@@ -12,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.None)]
     [MeasurementCategory(MeasurementCategory.Single)]
     [SinglePropertyAccessor(PropertyAccessorType.Integer)]
-    public sealed class AqmEchoPowerDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class AqmEchoPowerDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly AqmEchoPowerDescriptor OneAndOnlyInstance = new AqmEchoPowerDescriptor();
         public static AqmEchoPowerDescriptor Instance

@@ -2,6 +2,8 @@ using System.Windows.Media;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.InformationElement;
+// The units under the short name these descriptors give them.
+using eu = NORRIRA.DataModel.Unit;
 
 namespace NORRIRA.InformationElement
 {

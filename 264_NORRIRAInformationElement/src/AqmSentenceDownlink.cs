@@ -5,10 +5,11 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class AqmSentenceDownlink : InformationElement<AqmSentenceDownlink, String>
+    public sealed partial class AqmSentenceDownlink : InformationElement<AqmSentenceDownlink, String>
     {
         public override string ToString(int key, Unit unit)
         {

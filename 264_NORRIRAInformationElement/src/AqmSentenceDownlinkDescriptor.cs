@@ -2,6 +2,7 @@ using NORRIRA.Refinement;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
@@ -10,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.None)]
     [MeasurementCategory(MeasurementCategory.Single)]
     [SinglePropertyAccessor(PropertyAccessorType.None)]
-    public sealed class AqmSentenceDownlinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class AqmSentenceDownlinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly AqmSentenceDownlinkDescriptor OneAndOnlyInstance = new AqmSentenceDownlinkDescriptor();
         public static AqmSentenceDownlinkDescriptor Instance

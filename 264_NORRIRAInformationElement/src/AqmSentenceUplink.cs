@@ -5,10 +5,11 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class AqmSentenceUplink : InformationElement<AqmSentenceUplink, String>
+    public sealed partial class AqmSentenceUplink : InformationElement<AqmSentenceUplink, String>
     {
         public override string ToString(int key, Unit unit)
         {

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.AqmSentenceUp)]
     [MeasurementCategory(MeasurementCategory.Audio)]
     [Group(GroupCategory.None)]
-    public sealed class AqmSentenceUplinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class AqmSentenceUplinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         static readonly AqmSentenceUplinkDescriptor OneAndOnlyInstance;
         public static AqmSentenceUplinkDescriptor Instance => OneAndOnlyInstance;

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class AqmSourceUplink : InformationElement<AqmSourceUplink, AqmSourceValue>
+    public sealed partial class AqmSourceUplink : InformationElement<AqmSourceUplink, AqmSourceValue>
     {
         /// <summary>
         /// An element without a valid value shows as an empty string, never as the name of an enum

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// Volume reading held as a plain double; an out-of-context instance has no valid value and
     /// converts to null or empty text.
     /// </summary>
-    public sealed class AqmVolumeDownlink : InformationElement<AqmVolumeDownlink, double>
+    public sealed partial class AqmVolumeDownlink : InformationElement<AqmVolumeDownlink, double>
     {
         /// <summary>
         /// key and unit are ignored; the stored value is returned unconverted.
@@ -80,7 +80,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Audio)]
     [Group(GroupCategory.None)]
     [MiscCategory(MiscCategory.Advanced)]
-    public sealed class AqmVolumeDownlinkDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class AqmVolumeDownlinkDescriptor : ConcreteInformationElementDescriptor<double>
     {
         static readonly AqmVolumeDownlinkDescriptor OneAndOnlyInstance;
         public static AqmVolumeDownlinkDescriptor Instance => OneAndOnlyInstance;

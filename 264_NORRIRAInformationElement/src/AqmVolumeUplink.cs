@@ -5,10 +5,12 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
+// The units under the short name these descriptors give them.
+using eu = NORRIRA.DataModel.Unit;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class AqmVolumeUplink : InformationElement<AqmVolumeUplink, double>
+	public sealed partial class AqmVolumeUplink : InformationElement<AqmVolumeUplink, double>
 	{
 		public override double? ToDouble(int key, Unit unit)
 		{
@@ -73,7 +75,7 @@ namespace NORRIRA.InformationElement
 	[DataModel.MeasurementCategory(MeasurementCategory.Speech)]
 	[Group(GroupCategory.Undefined)]
 	[DataModel.MeasurementCategory(MeasurementCategory.Undefined)]
-	public sealed class AqmVolumeUplinkDescriptor : ConcreteInformationElementDescriptor<double>
+	public sealed partial class AqmVolumeUplinkDescriptor : ConcreteInformationElementDescriptor<double>
 	{
         #region One And Only Instance ..........................
 

@@ -5,10 +5,12 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
+// The units under the short name these descriptors give them.
+using eu = NORRIRA.DataModel.Unit;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class FrequentAqmScoreUplink : InformationElement<FrequentAqmScoreUplink, double>
+    public sealed partial class FrequentAqmScoreUplink : InformationElement<FrequentAqmScoreUplink, double>
     {
         public override double? ToDouble(int key, Unit unit)
         {
@@ -75,7 +77,7 @@ namespace NORRIRA.InformationElement
 	[DataModel.MeasurementCategory(MeasurementCategory.Speech)]
 	[Group(GroupCategory.Undefined)]
 	[DataModel.MeasurementCategory(MeasurementCategory.Undefined)]
-	public sealed class FrequentAqmScoreUplinkDescriptor : ConcreteInformationElementDescriptor<double>
+	public sealed partial class FrequentAqmScoreUplinkDescriptor : ConcreteInformationElementDescriptor<double>
 	{
         #region One And Only Instance...............................
 

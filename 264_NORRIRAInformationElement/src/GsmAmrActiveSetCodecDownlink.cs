@@ -7,7 +7,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class GsmAmrActiveSetCodecDownlink : InformationElement<GsmAmrActiveSetCodecDownlink, ReadOnlyCollection<Int32>>
+    public sealed partial class GsmAmrActiveSetCodecDownlink : InformationElement<GsmAmrActiveSetCodecDownlink, ReadOnlyCollection<Int32>>
     {
         public override Boolean IsKeyValid(Int32 key)
         {

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.PeriodicEvent)]
     [ContainedEnumeration(typeof(AmrCodecValue))]
     [Description(InformationElementIdentity.GsmAmrActiveSetCodecDownlinkDescriptor)]
-    public sealed class GsmAmrActiveSetCodecDownlinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class GsmAmrActiveSetCodecDownlinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Singleton instance
 

@@ -7,7 +7,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class GsmAmrActiveSetCodecUplink : InformationElement<GsmAmrActiveSetCodecUplink, ReadOnlyCollection<Int32>>
+    public sealed partial class GsmAmrActiveSetCodecUplink : InformationElement<GsmAmrActiveSetCodecUplink, ReadOnlyCollection<Int32>>
     {
         public override Boolean IsKeyValid(Int32 key)
         {

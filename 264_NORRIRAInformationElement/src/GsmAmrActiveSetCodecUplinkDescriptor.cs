@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.PeriodicEvent)]
     [ContainedEnumeration(typeof(AmrCodecValue))]
     [Description(InformationElementIdentity.GsmAmrActiveSetCodecUplinkDescriptor)]
-    public sealed class GsmAmrActiveSetCodecUplinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class GsmAmrActiveSetCodecUplinkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Singleton instance
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.SpeechQuality)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [MultiplePropertyAccessor(PropertyAccessorType.Individual, InformationElementDimensionIdentity.Percentage)]
-    public sealed class GsmAmrActiveSetCodecUsageDownlinkDescriptor : PercentageDescriptorBase
+    public sealed partial class GsmAmrActiveSetCodecUsageDownlinkDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// Single shared descriptor. The static initializer creates it once, and every caller gets

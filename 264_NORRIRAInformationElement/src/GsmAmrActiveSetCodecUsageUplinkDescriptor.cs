@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.SpeechQuality)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [MultiplePropertyAccessor(PropertyAccessorType.Individual, InformationElementDimensionIdentity.Percentage)]
-    public sealed class GsmAmrActiveSetCodecUsageUplinkDescriptor : PercentageDescriptorBase
+    public sealed partial class GsmAmrActiveSetCodecUsageUplinkDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// One instance for the whole process, built by the static initializer and handed out

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.SpeechQuality)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [MultiplePropertyAccessor(PropertyAccessorType.GeneralAndIndividual, InformationElementDimensionIdentity.ActiveSet)]
-    public sealed class GsmAmrActiveSetHysteresisDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class GsmAmrActiveSetHysteresisDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly GsmAmrActiveSetHysteresisDescriptor m_instance = new GsmAmrActiveSetHysteresisDescriptor();
 
@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class GsmAmrActiveSetHysteresis : InformationElement<GsmAmrActiveSetHysteresis, ReadOnlyCollection<byte>>
+    public sealed partial class GsmAmrActiveSetHysteresis : InformationElement<GsmAmrActiveSetHysteresis, ReadOnlyCollection<byte>>
     {
         /// <summary>
         /// A key passes only if the base check accepts it and it falls inside Value. With three

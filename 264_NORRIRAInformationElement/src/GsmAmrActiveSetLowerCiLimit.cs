@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.SpeechQuality)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [MultiplePropertyAccessor(PropertyAccessorType.GeneralAndIndividual, InformationElementDimensionIdentity.ActiveSet)]
-    public sealed class GsmAmrActiveSetLowerCiLimitDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class GsmAmrActiveSetLowerCiLimitDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly GsmAmrActiveSetLowerCiLimitDescriptor m_instance = new GsmAmrActiveSetLowerCiLimitDescriptor();
 
@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class GsmAmrActiveSetLowerCiLimit : InformationElement<GsmAmrActiveSetLowerCiLimit, ReadOnlyCollection<byte>>
+    public sealed partial class GsmAmrActiveSetLowerCiLimit : InformationElement<GsmAmrActiveSetLowerCiLimit, ReadOnlyCollection<byte>>
     {
         public override int? ToInt32(int key, Unit unit)
         {

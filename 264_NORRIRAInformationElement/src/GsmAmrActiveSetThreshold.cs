@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class GsmAmrActiveSetThreshold : InformationElement<GsmAmrActiveSetThreshold, ReadOnlyCollection<byte>>
+    public sealed partial class GsmAmrActiveSetThreshold : InformationElement<GsmAmrActiveSetThreshold, ReadOnlyCollection<byte>>
     {
         /// <summary>
         /// Rejects keys past the end of Value. A four-byte Value accepts only keys 0 to 3.

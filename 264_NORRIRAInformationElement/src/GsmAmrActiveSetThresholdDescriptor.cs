@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.WCDMA)]
     [MultiplePropertyAccessor(PropertyAccessorType.Numeric, InformationElementDimensionIdentity.Row)]    
     [MiscCategory(MiscCategory.ActiveSet)]
-    public sealed class GsmAmrActiveSetThresholdDescriptor :
+    public sealed partial class GsmAmrActiveSetThresholdDescriptor :
         ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Fields

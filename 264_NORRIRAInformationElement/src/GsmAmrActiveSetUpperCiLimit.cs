@@ -4,7 +4,6 @@ namespace NORRIRA.InformationElement
     using System.Collections.ObjectModel;
     using System.Globalization;
     using NORRIRA.DataModel;
-    using NORRIRA.Refinement.Accessor;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
     using NORRIRA.Domain.Refinement;   
@@ -14,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// Represents a value of the information element GsmAmrActiveSetUpperCiLimit
     /// </summary>
     
-    public sealed class GsmAmrActiveSetUpperCiLimit : InformationElement<GsmAmrActiveSetUpperCiLimit, ReadOnlyCollection<byte>>
+    public sealed partial class GsmAmrActiveSetUpperCiLimit : InformationElement<GsmAmrActiveSetUpperCiLimit, ReadOnlyCollection<byte>>
     {
         /// <summary>
         /// A key is a row index and is valid only if the base accepts it and the list has that many

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.WCDMA)]
     [MultiplePropertyAccessor(PropertyAccessorType.Numeric, InformationElementDimensionIdentity.Row)]    
     [MiscCategory(MiscCategory.ActiveSet)]
-    public sealed class GsmAmrActiveSetUpperCiLimitDescriptor :
+    public sealed partial class GsmAmrActiveSetUpperCiLimitDescriptor :
         ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Fields

@@ -2,7 +2,6 @@ namespace NORRIRA.InformationElement
 {
     using System.Globalization;
     using NORRIRA.DataModel;
-    using NORRIRA.Refinement.Accessor;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
     using NORRIRA.Domain.Refinement;
@@ -12,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// Represents a value of the information element GsmAmrCarrierToInterference
     /// </summary>
     
-    public sealed class GsmAmrCarrierToInterference : InformationElement<GsmAmrCarrierToInterference, int>
+    public sealed partial class GsmAmrCarrierToInterference : InformationElement<GsmAmrCarrierToInterference, int>
     {
         /// <summary>
         /// The element holds one value, so key and unit are ignored. An invalid value gives null

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.None)]
     [Description(InformationElementIdentity.Speech_Quality__Carrier_To_Interference)]
     [SinglePropertyAccessor(PropertyAccessorType.Int32)]
-    public sealed class GsmAmrCarrierToInterferenceDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class GsmAmrCarrierToInterferenceDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// The single shared descriptor that ties the carrier-to-interference identity to one Int32

@@ -8,7 +8,7 @@ using DescriptionAttribute = NORRIRA.Domain.Refinement.DescriptionAttribute;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class GsmAmrCarrierToInterferenceMax : InformationElement<GsmAmrCarrierToInterferenceMax, Int32>
+    public sealed partial class GsmAmrCarrierToInterferenceMax : InformationElement<GsmAmrCarrierToInterferenceMax, Int32>
     {
         /// <summary>
         /// Null when invalid, so a missing sample is not mistaken for zero. The key and unit are

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.PeriodicEvent)]
     [Description(InformationElementIdentity.GsmAmrCIRMaxDescriptor)]
-    public sealed class GsmAmrCarrierToInterferenceMaxDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class GsmAmrCarrierToInterferenceMaxDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         #region Singleton instance
 

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class GsmAmrCarrierToInterferenceMin : InformationElement<GsmAmrCarrierToInterferenceMin, int>
+    public sealed partial class GsmAmrCarrierToInterferenceMin : InformationElement<GsmAmrCarrierToInterferenceMin, int>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.SpeechQuality)]
     [Description(InformationElementIdentity.Speech_Quality__Carrier_To_Interference_Min)]
     [SinglePropertyAccessor(PropertyAccessorType.Int32)]
-    public sealed class GsmAmrCarrierToInterferenceMinDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class GsmAmrCarrierToInterferenceMinDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// The single shared descriptor for the minimum reading, exposed as one Int32 property.

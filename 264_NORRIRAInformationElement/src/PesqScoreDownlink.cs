@@ -9,7 +9,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class PesqScoreDownlink : AqmMos<PesqScoreDownlink>
+    public sealed partial class PesqScoreDownlink : AqmMos<PesqScoreDownlink>
     {
         protected override InformationElementContract ToContract()
         {

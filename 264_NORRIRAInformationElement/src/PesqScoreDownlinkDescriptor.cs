@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.PesqScoreDownlinkDescriptor)]
     [ContractType(typeof(InformationElementContract<double, short>))]
-    sealed public class PesqScoreDownlinkDescriptor : AqmMosDescriptor
+    sealed public partial class PesqScoreDownlinkDescriptor : AqmMosDescriptor
     {
         #region Singleton instance
 

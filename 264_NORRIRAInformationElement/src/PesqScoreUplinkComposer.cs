@@ -4,6 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {

@@ -9,7 +9,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class PolqaNbScoreDownlink : AqmMos<PolqaNbScoreDownlink>
+    public sealed partial class PolqaNbScoreDownlink : AqmMos<PolqaNbScoreDownlink>
     {
         protected override InformationElementContract ToContract()
         {
@@ -65,7 +65,7 @@ namespace NORRIRA.InformationElement
 
     [Description(InformationElementIdentity.PolqaNbScoreDown)]
     [ContractType(typeof(InformationElementContract<double, short>))]
-    public sealed class PolqaNbScoreDownlinkDescriptor : AqmMosDescriptor
+    public sealed partial class PolqaNbScoreDownlinkDescriptor : AqmMosDescriptor
     {
         static readonly PolqaNbScoreDownlinkDescriptor OneAndOnlyInstance;
         public static PolqaNbScoreDownlinkDescriptor Instance => OneAndOnlyInstance;

@@ -55,7 +55,7 @@ namespace NORRIRA.InformationElement
     }
 
     [Description(InformationElementIdentity.PolqaNbScoreUp)]
-    public sealed class PolqaNbScoreUplinkDescriptor : AqmMosDescriptor
+    public sealed partial class PolqaNbScoreUplinkDescriptor : AqmMosDescriptor
     {
         static readonly PolqaNbScoreUplinkDescriptor OneAndOnlyInstance;
         public static PolqaNbScoreUplinkDescriptor Instance => OneAndOnlyInstance;

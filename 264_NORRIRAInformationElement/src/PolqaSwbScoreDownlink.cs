@@ -9,7 +9,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class PolqaSwbScoreDownlink : AqmMos<PolqaSwbScoreDownlink>
+    public sealed partial class PolqaSwbScoreDownlink : AqmMos<PolqaSwbScoreDownlink>
     {
         protected override InformationElementContract ToContract()
         {
@@ -65,7 +65,7 @@ namespace NORRIRA.InformationElement
 
     [Description(InformationElementIdentity.PolqaSwbScoreDown)]
     [ContractType(typeof(InformationElementContract<double, short>))]
-    public sealed class PolqaSwbScoreDownlinkDescriptor : AqmMosDescriptor
+    public sealed partial class PolqaSwbScoreDownlinkDescriptor : AqmMosDescriptor
     {
         static readonly PolqaSwbScoreDownlinkDescriptor OneAndOnlyInstance;
         public static PolqaSwbScoreDownlinkDescriptor Instance => OneAndOnlyInstance;

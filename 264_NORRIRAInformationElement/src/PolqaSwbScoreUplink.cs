@@ -51,7 +51,7 @@ namespace NORRIRA.InformationElement
     }
 
     [Description(InformationElementIdentity.PolqaSwbScoreUp)]
-    public sealed class PolqaSwbScoreUplinkDescriptor : AqmMosDescriptor
+    public sealed partial class PolqaSwbScoreUplinkDescriptor : AqmMosDescriptor
     {
         static readonly PolqaSwbScoreUplinkDescriptor OneAndOnlyInstance;
         public static PolqaSwbScoreUplinkDescriptor Instance => OneAndOnlyInstance;

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class SpeechInterruptionDownlink : InformationElement<SpeechInterruptionDownlink, SpeechInterruptionType>
+    public sealed partial class SpeechInterruptionDownlink : InformationElement<SpeechInterruptionDownlink, SpeechInterruptionType>
     {
         public override string ToString(int key, Unit unit)
         {

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.VoiceDL)]
     [MeasurementCategory(MeasurementCategory.OtherQuality)]
     [SinglePropertyAccessor(PropertyAccessorType.EventPropertyValue)] 
-    public sealed class SpeechInterruptionDownlinkDescriptor : ConcreteInformationElementDescriptor<int> 
+    public sealed partial class SpeechInterruptionDownlinkDescriptor : ConcreteInformationElementDescriptor<int> 
 	{
         private static readonly SpeechInterruptionDownlinkDescriptor OneAndOnlyInstance;
 

@@ -7,10 +7,11 @@ using NORRIRA.Refinement.Contract;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class SpeechPathDelayOneWay : InformationElement<SpeechPathDelayOneWay, int>
+    public sealed partial class SpeechPathDelayOneWay : InformationElement<SpeechPathDelayOneWay, int>
     {
         public override int? ToInt32(int key, Unit unit)
         {
@@ -41,7 +42,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Single)]
     [SinglePropertyAccessor(PropertyAccessorType.Integer)]
     [ContractType(typeof(InformationElementContract<int>))]
-    public sealed class SpeechPathDelayOneWayDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class SpeechPathDelayOneWayDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly SpeechPathDelayOneWayDescriptor OneAndOnlyInstance = new SpeechPathDelayOneWayDescriptor();
         public static SpeechPathDelayOneWayDescriptor Instance

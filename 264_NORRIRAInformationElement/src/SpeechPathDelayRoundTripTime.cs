@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class SpeechPathDelayRoundTripTime : InformationElement<SpeechPathDelayRoundTripTime, int>
+    public sealed partial class SpeechPathDelayRoundTripTime : InformationElement<SpeechPathDelayRoundTripTime, int>
     {
         public override int? ToInt32( int key, Unit unit )
         {

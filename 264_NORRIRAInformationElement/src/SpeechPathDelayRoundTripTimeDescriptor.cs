@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.SpeechPathDelayRoundTripTime)]
     [GroupAttribute(GroupCategory.Quality)]
     [SinglePropertyAccessor]
-    public sealed class SpeechPathDelayRoundTripTimeDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class SpeechPathDelayRoundTripTimeDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         #region "Attributes"
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// A Concrete Information Element whose Information Element Identity is
     /// <see cref="InformationElementIdentity.SpeechQualityIndex"/>.
     /// </summary>
-    public sealed class SpeechQualityIndex : InformationElement<SpeechQualityIndex, Int32>
+    public sealed partial class SpeechQualityIndex : InformationElement<SpeechQualityIndex, Int32>
     {
         /// <summary>
         /// Return an <see cref="int"/> representation of this <see cref="SpeechQualityIndex"/>

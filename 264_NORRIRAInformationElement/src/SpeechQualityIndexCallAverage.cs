@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// A Concrete Information Element whose Information Element Identity is
     /// <see cref="InformationElementIdentity.SpeechQualityIndexCallAverage"/>.
     /// </summary>
-    public sealed class SpeechQualityIndexCallAverage : InformationElement<SpeechQualityIndexCallAverage, Byte>
+    public sealed partial class SpeechQualityIndexCallAverage : InformationElement<SpeechQualityIndexCallAverage, Byte>
     {
         /// <summary>
         /// Return an <see cref="int"/> representation of this <see cref="SpeechQualityIndexCallAverage"/>

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.SpeechQualityIndexCallAverage)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [SinglePropertyAccessor]
-    public sealed class SpeechQualityIndexCallAverageDescriptor : ConcreteInformationElementDescriptor<Byte>
+    public sealed partial class SpeechQualityIndexCallAverageDescriptor : ConcreteInformationElementDescriptor<Byte>
     {
         #region "Attributes"
 

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [ContractType(typeof(InformationElementContract<Int32>))]
     [SinglePropertyAccessor]
-    public sealed class SpeechQualityIndexDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class SpeechQualityIndexDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         #region "Attributes"
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// A Concrete Information Element whose Information Element Identity is
     /// <see cref="InformationElementIdentity.SpeechQualityIndexMeanOpinionScore"/>.
     /// </summary>
-    public sealed class SpeechQualityIndexMeanOpinionScore : InformationElement<SpeechQualityIndexMeanOpinionScore, Double>
+    public sealed partial class SpeechQualityIndexMeanOpinionScore : InformationElement<SpeechQualityIndexMeanOpinionScore, Double>
     {
         /// <summary>
         /// Mean Opinion Score formatting string.

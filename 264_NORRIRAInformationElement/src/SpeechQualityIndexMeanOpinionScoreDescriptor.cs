@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [ContractType(typeof(InformationElementContract<Double>))]
     [SinglePropertyAccessor(PropertyAccessorType.Contract)]
-    public sealed class SpeechQualityIndexMeanOpinionScoreDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class SpeechQualityIndexMeanOpinionScoreDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         #region "Attributes"
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Value object representing a integer as 2 byte CDMA Network Id with its associated unit and composition period.
     /// </summary>
-    public sealed class CdmaNetworkId : InformationElement<CdmaNetworkId, short>
+    public sealed partial class CdmaNetworkId : InformationElement<CdmaNetworkId, short>
     {
         /// <summary>
         /// Returns the information element value in the specified unit as a System.Int32 integer

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Value object representing a integer as a CDMA Protocol Revision whose default unit is 'None' with its associated unit and composition period.
     /// </summary>
-    public sealed class CdmaProtocolRevisionBase : InformationElement<CdmaProtocolRevisionBase, byte>
+    public sealed partial class CdmaProtocolRevisionBase : InformationElement<CdmaProtocolRevisionBase, byte>
     {
         /// <summary>
         /// Returns the information element value in the specified unit as a System.Int32 integer

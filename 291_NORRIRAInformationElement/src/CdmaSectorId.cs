@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Value object representing an indexible collection of System.Int16 as 4 byte CDMA Sector Id with its associated unit and composition period.
     /// </summary>
-    public sealed class CdmaSectorId : InformationElement<CdmaSectorId, ReadOnlyCollection<short>>
+    public sealed partial class CdmaSectorId : InformationElement<CdmaSectorId, ReadOnlyCollection<short>>
     {
         /// <summary>
         /// Determines whether the specified 'key' of this information element is valid.

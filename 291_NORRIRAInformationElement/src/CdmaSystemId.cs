@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Value object representing a integer as 4 byte CDMA System Id whose default unit is 'None' with its associated unit and composition period.
     /// </summary>
-    public sealed class CdmaSystemId : InformationElement<CdmaSystemId, int>
+    public sealed partial class CdmaSystemId : InformationElement<CdmaSystemId, int>
     {
         /// <summary>
         /// Returns the information element value in the specified unit as a System.Int32 integer

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Holds one byte per entry, and the key passed to each accessor is an index into that list.
     /// </summary>
-    public sealed class EpsCellAllowedMeasurementBandwidthInterFrequency : NORRIRA.Refinement.InformationElement.InformationElement<EpsCellAllowedMeasurementBandwidthInterFrequency, ReadOnlyCollection<byte>>
+    public sealed partial class EpsCellAllowedMeasurementBandwidthInterFrequency : NORRIRA.Refinement.InformationElement.InformationElement<EpsCellAllowedMeasurementBandwidthInterFrequency, ReadOnlyCollection<byte>>
     {
         public override int? ToInt32(int key, Unit unit) { return IsValid(key, unit) ? Value[key] : (int?)null; }
     

@@ -7,7 +7,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    [ComposesInformationElement(InformationElementIdentity.NetworkParameters.EpsCellAllowedMeasurementBandwidthInterFrequency)]
+    [ComposesInformationElement(InformationElementIdentity.EpsCellAllowedMeasurementBandwidthInterFrequency)]
     public abstract class EpsCellAllowedMeasurementBandwidthInterFrequencyComposer : Composer
     {
         /// <summary>

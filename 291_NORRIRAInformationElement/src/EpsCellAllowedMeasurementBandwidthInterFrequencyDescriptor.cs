@@ -10,12 +10,12 @@ namespace NORRIRA.InformationElement
     /// over 6 to 100.
     /// </summary>
     [MultiplePropertyAccessor(PropertyAccessorType.Descriptor, InformationElementDimensionIdentity.CellDimension)]
-    [Description(InformationElementIdentity.NetworkParameters.EpsCellAllowedMeasurementBandwidthInterFrequency)]
+    [Description(InformationElementIdentity.EpsCellAllowedMeasurementBandwidthInterFrequency)]
     [Group(GroupCategory.NetworkParameters)]
     [MeasurementCategory(MeasurementCategory.Independent)]
     [RadioTechnology(RadioTechnology.Lte)]
     [MiscCategory(MiscCategory.Dependent)]
-    public sealed class EpsCellAllowedMeasurementBandwidthInterFrequencyDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsCellAllowedMeasurementBandwidthInterFrequencyDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EpsCellAllowedMeasurementBandwidthInterFrequencyDescriptor OneAndOnlyInstance = new EpsCellAllowedMeasurementBandwidthInterFrequencyDescriptor();
         public static EpsCellAllowedMeasurementBandwidthInterFrequencyDescriptor Instance {get{return OneAndOnlyInstance; }}

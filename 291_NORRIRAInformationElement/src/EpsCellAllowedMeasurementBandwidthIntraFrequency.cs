@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsCellAllowedMeasurementBandwidthIntraFrequency : InformationElement<EpsCellAllowedMeasurementBandwidthIntraFrequency, byte>
+    public sealed partial class EpsCellAllowedMeasurementBandwidthIntraFrequency : InformationElement<EpsCellAllowedMeasurementBandwidthIntraFrequency, byte>
     {
         /// <summary>
         /// Returns null when key or unit fails validation. ToString returns an empty string in the

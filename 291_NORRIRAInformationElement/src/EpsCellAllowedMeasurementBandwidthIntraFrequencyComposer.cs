@@ -5,7 +5,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    [ComposesInformationElement(InformationElementIdentity.NetworkParameters.EpsCellAllowedMeasurementBandwidthIntraFrequency)]
+    [ComposesInformationElement(InformationElementIdentity.EpsCellAllowedMeasurementBandwidthIntraFrequency)]
     public abstract class EpsCellAllowedMeasurementBandwidthIntraFrequencyComposer : Composer
     {
         /// <summary>

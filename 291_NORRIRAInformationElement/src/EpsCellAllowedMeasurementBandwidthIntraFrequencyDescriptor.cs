@@ -9,12 +9,12 @@ namespace NORRIRA.InformationElement
     /// A single unitless byte, bounded 6 to 100 like the inter-frequency entries.
     /// </summary>
     [SinglePropertyAccessor(PropertyAccessorType.Descriptor)]
-    [Description(InformationElementIdentity.NetworkParameters.EpsCellAllowedMeasurementBandwidthIntraFrequency)]
+    [Description(InformationElementIdentity.EpsCellAllowedMeasurementBandwidthIntraFrequency)]
     [Group(GroupCategory.NetworkParameters)]
     [MeasurementCategory(MeasurementCategory.Independent)]
     [RadioTechnology(RadioTechnology.Lte)]
     [MiscCategory(MiscCategory.Dependent)]
-    public sealed class EpsCellAllowedMeasurementBandwidthIntraFrequencyDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsCellAllowedMeasurementBandwidthIntraFrequencyDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EpsCellAllowedMeasurementBandwidthIntraFrequencyDescriptor OneAndOnlyInstance = new EpsCellAllowedMeasurementBandwidthIntraFrequencyDescriptor();
         public static EpsCellAllowedMeasurementBandwidthIntraFrequencyDescriptor Instance {get{return OneAndOnlyInstance; }}

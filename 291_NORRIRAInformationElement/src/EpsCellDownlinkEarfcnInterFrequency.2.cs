@@ -2,6 +2,7 @@ namespace NORRIRA.InformationElement
 {
 	using System.Collections.Generic;
 	using System.ComponentModel;
+	using DescriptionAttribute = NORRIRA.Domain.Refinement.DescriptionAttribute;
 	using System.Diagnostics.CodeAnalysis;
 
 	using NORRIRA.Business;
@@ -48,7 +49,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.LTEInformationElement)]
 	[MultiplePropertyAccessor(PropertyAccessorType.IndexedItemProperty, InformationElementDimensionIdentity.LTE_INTER_FREQUENCY_ITERATION)]
 	[RadioTechnology(RadioTechnology.LTE)]
-	public sealed class EpsCellDownlinkEarfcnInterFrequencyDescriptor : ConcreteInformationElementDescriptor<int>
+	public sealed partial class EpsCellDownlinkEarfcnInterFrequencyDescriptor : ConcreteInformationElementDescriptor<int>
 	{
 		private static readonly EpsCellDownlinkEarfcnInterFrequencyDescriptor OneAndOnlyInstance = new EpsCellDownlinkEarfcnInterFrequencyDescriptor();
 

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Value object representing structure of information captured from a ReadOnlyCollection of Earfcn.
     /// </summary>
-    public sealed class EpsCellDownlinkEarfcnInterFrequency : InformationElement<EpsCellDownlinkEarfcnInterFrequency, ReadOnlyCollection<Earfcn>>
+    public sealed partial class EpsCellDownlinkEarfcnInterFrequency : InformationElement<EpsCellDownlinkEarfcnInterFrequency, ReadOnlyCollection<Earfcn>>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -1,4 +1,3 @@
-using NORRIRA.DataModel.Device;
 using System;
 using System.Collections.ObjectModel;
 using System.Globalization;
@@ -10,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This class represents a EpsCellFddThresholdXLowUtra information element.
     /// </summary>
-    public sealed class EpsCellFddThresholdXLowUtra : InformationElement<EpsCellFddThresholdXLowUtra, ReadOnlyCollection<byte>>
+    public sealed partial class EpsCellFddThresholdXLowUtra : InformationElement<EpsCellFddThresholdXLowUtra, ReadOnlyCollection<byte>>
     {
         #region Methods
         /// <override>

@@ -2,7 +2,6 @@ using System;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Device;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
@@ -16,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.WCDMA)]
     [MultiplePropertyAccessor(PropertyAccessorType.Array, InformationElementDimensionIdentity.InterRatCarrierFrequency)]
     [Description(InformationElementIdentity.EpsCellFddThresholdXLowUtra)]
-    public sealed class EpsCellFddThresholdXLowUtraDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsCellFddThresholdXLowUtraDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         #region Fields
         /// <summary>

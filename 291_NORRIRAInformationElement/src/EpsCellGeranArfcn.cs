@@ -2,6 +2,7 @@ namespace NORRIRA.InformationElement
 {
 	using System.Collections.Generic;
 	using System.ComponentModel;
+	using DescriptionAttribute = NORRIRA.Domain.Refinement.DescriptionAttribute;
 	using System.Diagnostics.CodeAnalysis;
 	using System.Linq;
 	using System.Windows.Media;
@@ -44,7 +45,7 @@ namespace NORRIRA.InformationElement
 	[MultiplePropertyAccessor(PropertyAccessorType.IndexedItemProperty, InformationElementDimensionIdentity.LTE_GERAN_ARFCN_ITERATION)]
 	[RadioTechnology(RadioTechnology.LTE)]
 	[ContractType(typeof(InformationElementContract<short?[]>))]
-	public sealed class EpsCellGeranArfcnDescriptor : ConcreteInformationElementDescriptor<int>
+	public sealed partial class EpsCellGeranArfcnDescriptor : ConcreteInformationElementDescriptor<int>
 	{
 		private static readonly EpsCellGeranArfcnDescriptor OneAndOnlyInstance = new EpsCellGeranArfcnDescriptor();
 

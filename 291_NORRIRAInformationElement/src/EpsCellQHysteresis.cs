@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// A single unitless byte. The accessors yield null or an empty string when key or unit is
     /// invalid.
     /// </summary>
-    public sealed class EpsCellQHysteresis : InformationElement<EpsCellQHysteresis, byte>
+    public sealed partial class EpsCellQHysteresis : InformationElement<EpsCellQHysteresis, byte>
     {
         public override int? ToInt32(int key, Unit unit) { return IsValid(key, unit) ? (int?)Value : null; }
 

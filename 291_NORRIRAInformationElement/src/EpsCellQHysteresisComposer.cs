@@ -5,7 +5,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    [ComposesInformationElement(InformationElementIdentity.NetworkParameters.EpsCellQHysteresis)]
+    [ComposesInformationElement(InformationElementIdentity.EpsCellQHysteresis)]
     public abstract class EpsCellQHysteresisComposer : Composer
     {
         protected void CreateOutOfContext(UtcTime utcTime)

@@ -9,12 +9,12 @@ namespace NORRIRA.InformationElement
     /// A unitless byte bounded 0 to 24.
     /// </summary>
     [SinglePropertyAccessor(PropertyAccessorType.Descriptor)]
-    [Description(InformationElementIdentity.NetworkParameters.EpsCellQHysteresis)]
+    [Description(InformationElementIdentity.EpsCellQHysteresis)]
     [Group(GroupCategory.NetworkParameters)]
     [MeasurementCategory(MeasurementCategory.Independent)]
     [RadioTechnology(RadioTechnology.Lte)]
     [MiscCategory(MiscCategory.Dependent)]
-    public sealed class EpsCellQHysteresisDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsCellQHysteresisDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EpsCellQHysteresisDescriptor OneAndOnlyInstance = new EpsCellQHysteresisDescriptor();
         public static EpsCellQHysteresisDescriptor Instance {get{return OneAndOnlyInstance; }}

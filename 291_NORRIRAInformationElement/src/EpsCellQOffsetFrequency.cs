@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Refinement.InformationElement;
 	using NORRIRA.Refinement.Utility;
 
-	public sealed class EpsCellQOffsetFrequency : InformationElement<EpsCellQOffsetFrequency, ReadOnlyCollection<short>>
+	public sealed partial class EpsCellQOffsetFrequency : InformationElement<EpsCellQOffsetFrequency, ReadOnlyCollection<short>>
 	{
 		public override int? ToInt32(int key, Unit unit)
 		{

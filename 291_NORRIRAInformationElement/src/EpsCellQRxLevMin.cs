@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsCellQRxLevMin : InformationElement<EpsCellQRxLevMin, double>
+    public sealed partial class EpsCellQRxLevMin : InformationElement<EpsCellQRxLevMin, double>
     {
         public override double? ToDouble(int key, Unit unit) {return IsValid(key, unit) ? (double?)Value : null; }
     

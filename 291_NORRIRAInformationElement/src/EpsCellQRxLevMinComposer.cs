@@ -5,7 +5,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    [ComposesInformationElement(InformationElementIdentity.NetworkParameters.EpsCellQRxLevMin)]
+    [ComposesInformationElement(InformationElementIdentity.EpsCellQRxLevMin)]
     public abstract class EpsCellQRxLevMinComposer : Composer
     {
         /// <summary>

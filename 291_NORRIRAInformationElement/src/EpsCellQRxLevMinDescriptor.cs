@@ -6,12 +6,12 @@ using NORRIRA.IdentityRepository;
 namespace NORRIRA.InformationElement
 {
     [SinglePropertyAccessor(PropertyAccessorType.Accessor)]
-    [Description(InformationElementIdentity.NetworkParameters.EpsCellQRxLevMin)]
+    [Description(InformationElementIdentity.EpsCellQRxLevMin)]
     [Group(GroupCategory.NetworkParameters)]
     [MeasurementCategory(MeasurementCategory.Independent)]
     [RadioTechnology(RadioTechnology.Lte)]
     [MiscCategory(MiscCategory.Dependent)]
-    public sealed class EpsCellQRxLevMinDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsCellQRxLevMinDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// The only instance, shared through Instance.

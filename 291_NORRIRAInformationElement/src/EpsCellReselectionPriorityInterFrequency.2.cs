@@ -5,14 +5,13 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.Refinement.Business;
 
 namespace NORRIRA.InformationElement
 {
 	/// <summary>
 	/// Class representing information element EpsCellReselectionPriorityInterFrequency (0xC021)
 	/// </summary>
-	public sealed class EpsCellReselectionPriorityInterFrequency : InformationElement<EpsCellReselectionPriorityInterFrequency, byte>
+	public sealed partial class EpsCellReselectionPriorityInterFrequency : InformationElement<EpsCellReselectionPriorityInterFrequency, byte>
 	{
 
 		/// <summary>

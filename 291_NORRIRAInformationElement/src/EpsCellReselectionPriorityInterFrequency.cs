@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Holds one byte per entry, indexed by key.
     /// </summary>
-    public sealed class EpsCellReselectionPriorityInterFrequency : InformationElement<EpsCellReselectionPriorityInterFrequency, ReadOnlyCollection<byte>>
+    public sealed partial class EpsCellReselectionPriorityInterFrequency : InformationElement<EpsCellReselectionPriorityInterFrequency, ReadOnlyCollection<byte>>
     {
         public override int? ToInt32(int key, Unit unit) { return IsValid(key, unit) ? Value[key] : (int?)null; }
     

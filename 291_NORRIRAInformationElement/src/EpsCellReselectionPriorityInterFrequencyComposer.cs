@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Business;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
 	[MeasurementCategory(DataModel.MeasurementCategory.Configuration)]
 	[MiscCategory(MiscCategory.NetworkParameter)]
 	[RadioTechnology(RadioTechnology.Eutra)]
-    public sealed class EpsCellReselectionPriorityInterFrequencyDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsCellReselectionPriorityInterFrequencyDescriptor : ConcreteInformationElementDescriptor<byte>
 	{
 		/// <summary>
 		/// The one and only instance

@@ -4,14 +4,13 @@ using System.Linq;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.DataModel;
-using NORRIRA.Refinement.Business;
 
 namespace NORRIRA.InformationElement
 {
 	/// <summary>
 	/// Class representing information element EpsCellReselectionPriorityIntraFrequency (0xC022)
 	/// </summary>
-	public sealed class EpsCellReselectionPriorityIntraFrequency : InformationElement<EpsCellReselectionPriorityIntraFrequency, byte>
+	public sealed partial class EpsCellReselectionPriorityIntraFrequency : InformationElement<EpsCellReselectionPriorityIntraFrequency, byte>
 	{
 
 		/// <summary>

@@ -4,14 +4,13 @@ using System.Linq;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.DataModel;
-using NORRIRA.Refinement.Business;
 
 namespace NORRIRA.InformationElement
 {
 	/// <summary>
 	/// Class representing information element EpsCellTReselectionCdma2000 (0xC01D)
 	/// </summary>
-	public sealed class EpsCellTReselectionCdma2000 : InformationElement<EpsCellTReselectionCdma2000, byte>
+	public sealed partial class EpsCellTReselectionCdma2000 : InformationElement<EpsCellTReselectionCdma2000, byte>
 	{
 
 		/// <summary>

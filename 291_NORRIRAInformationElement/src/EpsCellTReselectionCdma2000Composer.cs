@@ -4,7 +4,6 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.Refinement.Business;
 
 namespace NORRIRA.InformationElement
 {

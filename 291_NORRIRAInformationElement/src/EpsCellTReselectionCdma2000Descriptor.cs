@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
 	[MeasurementCategory(DataModel.MeasurementCategory.Configuration)]
 	[MiscCategory(MiscCategory.NetworkParameter)]
 	[RadioTechnology(RadioTechnology.Eutra)]
-    public sealed class EpsCellTReselectionCdma2000Descriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsCellTReselectionCdma2000Descriptor : ConcreteInformationElementDescriptor<byte>
 	{
 		/// <summary>
 		/// The one and only instance

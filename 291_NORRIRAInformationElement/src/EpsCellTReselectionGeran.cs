@@ -4,14 +4,13 @@ using System.Linq;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.DataModel;
-using NORRIRA.Refinement.Business;
 
 namespace NORRIRA.InformationElement
 {
 	/// <summary>
 	/// Class representing information element EpsCellTReselectionGeran (0xC01E)
 	/// </summary>
-	public sealed class EpsCellTReselectionGeran : InformationElement<EpsCellTReselectionGeran, byte>
+	public sealed partial class EpsCellTReselectionGeran : InformationElement<EpsCellTReselectionGeran, byte>
 	{
 
 		/// <summary>

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.NetworkParameter)]
 	[RadioTechnology(RadioTechnology.Eutra)]
 	[SinglePropertyAccessor(PropertyAccessorType.Index)]
-    public sealed class EpsCellTReselectionGeranDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsCellTReselectionGeranDescriptor : ConcreteInformationElementDescriptor<byte>
 	{
 		/// <summary>
 		/// The one and only instance

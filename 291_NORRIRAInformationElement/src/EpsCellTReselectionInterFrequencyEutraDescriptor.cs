@@ -3,7 +3,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.DataModel.Device;
 
 namespace NORRIRA.InformationElement
 {
@@ -16,7 +15,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Array, InformationElementDimensionIdentity.EutraCarrierFrequency)]
     [MeasurementCategory(MeasurementCategory.Scanner)]
     [Description(InformationElementIdentity.EpsCellTReselectionInterFrequencyEutra)]
-    public sealed class EpsCellTReselectionInterFrequencyEutraDescriptor : ConcreteInformationElementDescriptor<Byte>
+    public sealed partial class EpsCellTReselectionInterFrequencyEutraDescriptor : ConcreteInformationElementDescriptor<Byte>
     {
         #region Fields
         /// <summary>

@@ -1,4 +1,3 @@
-using NORRIRA.DataModel.Device;
 using System;
 using System.Globalization;
 using NORRIRA.Refinement.InformationElement;
@@ -9,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This class represents a EpsCellTReselectionIntraFrequencyEutra information element.
     /// </summary>
-    public sealed class EpsCellTReselectionIntraFrequencyEutra : InformationElement<EpsCellTReselectionIntraFrequencyEutra, byte>
+    public sealed partial class EpsCellTReselectionIntraFrequencyEutra : InformationElement<EpsCellTReselectionIntraFrequencyEutra, byte>
     {
         #region Methods
         /// <override>

@@ -9,12 +9,12 @@ namespace NORRIRA.InformationElement
     /// Describes one unitless byte value.
     /// </summary>
     [SinglePropertyAccessor(PropertyAccessorType.Descriptor)]
-    [Description(InformationElementIdentity.NetworkParameters.EpsCellTReselectionIntraFrequencyEutra)]
+    [Description(InformationElementIdentity.EpsCellTReselectionIntraFrequencyEutra)]
     [Group(GroupCategory.NetworkParameters)]
     [MeasurementCategory(MeasurementCategory.Independent)]
     [RadioTechnology(RadioTechnology.Lte)]
     [MiscCategory(MiscCategory.Dependent)]
-    public sealed class EpsCellTReselectionIntraFrequencyEutraDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsCellTReselectionIntraFrequencyEutraDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// The only instance. It is built once when the type initializes and is shared through

@@ -4,14 +4,13 @@ using System.Linq;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.DataModel;
-using NORRIRA.Refinement.Business;
 
 namespace NORRIRA.InformationElement
 {
 	/// <summary>
 	/// Class representing information element EpsCellTReselectionUtra (0xC01C)
 	/// </summary>
-	public sealed class EpsCellTReselectionUtra : InformationElement<EpsCellTReselectionUtra, byte>
+	public sealed partial class EpsCellTReselectionUtra : InformationElement<EpsCellTReselectionUtra, byte>
 	{
 
 		/// <summary>

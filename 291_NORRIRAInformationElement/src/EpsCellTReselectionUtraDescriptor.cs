@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
 	[SinglePropertyAccessor(PropertyAccessorType.Index)]
 	[MiscCategory(MiscCategory.NetworkParameter)]
 	[RadioTechnology(RadioTechnology.Eutra)]
-    public sealed class EpsCellTReselectionUtraDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsCellTReselectionUtraDescriptor : ConcreteInformationElementDescriptor<byte>
 	{
 		/// <summary>
 		/// The one and only instance

@@ -3,6 +3,7 @@ namespace NORRIRA.InformationElement
 	using System.Collections.Generic;
 	using System.Collections.ObjectModel;
 	using System.ComponentModel;
+	using DescriptionAttribute = NORRIRA.Domain.Refinement.DescriptionAttribute;
 	using System.Diagnostics.CodeAnalysis;
 	using System.Globalization;
 	using System.Linq;
@@ -16,7 +17,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Refinement.InformationElement;
 	using NORRIRA.Refinement.Utility;
 
-	public sealed class EpsCellTddThresholdXLowUtra : InformationElement<EpsCellTddThresholdXLowUtra, ReadOnlyCollection<byte>>
+	public sealed partial class EpsCellTddThresholdXLowUtra : InformationElement<EpsCellTddThresholdXLowUtra, ReadOnlyCollection<byte>>
 	{
 		public override int? ToInt32(int key, Unit unit)
 		{
@@ -74,7 +75,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.LTEInformationElement)]
 	[MultiplePropertyAccessor(PropertyAccessorType.IndexedItemProperty, InformationElementDimensionIdentity.LTE_CELL_ITERATION)]
 	[RadioTechnology(RadioTechnology.LTE)]
-	public sealed class EpsCellTddThresholdXLowUtraDescriptor : ConcreteInformationElementDescriptor<byte>
+	public sealed partial class EpsCellTddThresholdXLowUtraDescriptor : ConcreteInformationElementDescriptor<byte>
 	{
 		private static readonly EpsCellTddThresholdXLowUtraDescriptor OneAndOnlyInstance = new EpsCellTddThresholdXLowUtraDescriptor();
 

@@ -6,7 +6,6 @@ using NORRIRA.Refinement.InformationElement;
 using System.Collections.Generic;
 using System;
 using System.Linq;
-using NORRIRA.DataModel.Device;
 namespace NORRIRA.InformationElement
 {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Device;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
@@ -16,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.WCDMA)]
     [MultiplePropertyAccessor(PropertyAccessorType.Array, InformationElementDimensionIdentity.EutraCarrierFrequency)]
     [Description(InformationElementIdentity.EpsCellThresholdXLowEutra)]
-    public sealed class EpsCellThresholdXLowEutraDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsCellThresholdXLowEutraDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         #region Fields
         /// <summary>

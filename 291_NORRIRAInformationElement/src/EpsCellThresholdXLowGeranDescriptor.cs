@@ -3,7 +3,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Device;
 namespace NORRIRA.InformationElement
 {
     /// <summary>
@@ -15,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.WCDMA)]
     [MultiplePropertyAccessor(PropertyAccessorType.Array, InformationElementDimensionIdentity.InterRatCarrierFrequency)]
     [Description(InformationElementIdentity.EpsCellThresholdXLowGeran)]
-    public sealed class EpsCellThresholdXLowGeranDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsCellThresholdXLowGeranDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         #region Fields
         /// <summary>

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information Element representing the value of property NW-DRX-Active-Rate.
     /// </summary>
-    public sealed class EpsDrxActiveRate : InformationElement<EpsDrxActiveRate, PercentageValue>
+    public sealed partial class EpsDrxActiveRate : InformationElement<EpsDrxActiveRate, PercentageValue>
     {
         /// <summary>
         /// Returns a double matching the instance of the information element. If it is not possible to match the

@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Polling)]
     [ContractType(typeof(InformationElementContract<double>))]
     [SinglePropertyAccessor(PropertyAccessorType.Percentage)]
-    public sealed class EpsDrxActiveRateDescriptor : PercentageDescriptorBase
+    public sealed partial class EpsDrxActiveRateDescriptor : PercentageDescriptorBase
     {
         #region Static Fields
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information Element representing the value of property EPS-DRX-ANR-Enabled.
     /// </summary>
-    public sealed class EpsDrxAnrEnabled : InformationElement<EpsDrxAnrEnabled, bool>
+    public sealed partial class EpsDrxAnrEnabled : InformationElement<EpsDrxAnrEnabled, bool>
     {
         #region Public Methods
 

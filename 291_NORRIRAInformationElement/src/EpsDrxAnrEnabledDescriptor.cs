@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Polling)]
     [DataModel.MeasurementCategory(DataModel.MeasurementCategory.MobileWrite)]
     [SinglePropertyAccessor(PropertyAccessorType.Integer)]
-    public sealed class EpsDrxAnrEnabledDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsDrxAnrEnabledDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Static Fields
 

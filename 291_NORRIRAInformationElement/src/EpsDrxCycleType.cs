@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information Element representing the value of property EPS-DRX-Cycle-Type.
     /// </summary>
-    public sealed class EpsDrxCycleType : InformationElement<EpsDrxCycleType, EpsDrxCycleTypeValue>
+    public sealed partial class EpsDrxCycleType : InformationElement<EpsDrxCycleType, EpsDrxCycleTypeValue>
     {
         #region Public Methods
 

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [DataModel.MeasurementCategory(DataModel.MeasurementCategory.MobileWrite)]
     [MiscCategory(MiscCategory.NeighbourList)]
     [SinglePropertyAccessor(PropertyAccessorType.Enumeration)]
-    public sealed class EpsDrxCycleTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsDrxCycleTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Static Fields
 

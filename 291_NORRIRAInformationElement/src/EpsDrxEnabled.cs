@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information Element representing the value of property EPS-DRX-Enabled.
     /// </summary>
-    public sealed class EpsDrxEnabled : InformationElement<EpsDrxEnabled, bool>
+    public sealed partial class EpsDrxEnabled : InformationElement<EpsDrxEnabled, bool>
     {
         #region Public Methods
 

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Polling)]
     [DataModel.MeasurementCategory(DataModel.MeasurementCategory.MobileWrite)]
     [SinglePropertyAccessor(PropertyAccessorType.Integer)]
-    public sealed class EpsDrxEnabledDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsDrxEnabledDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Static Fields
 

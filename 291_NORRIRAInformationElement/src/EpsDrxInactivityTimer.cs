@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information Element representing the value of property EPS-DRX-Inactivity-Timer.
     /// </summary>
-    public sealed class EpsDrxInactivityTimer : InformationElement<EpsDrxInactivityTimer, int>
+    public sealed partial class EpsDrxInactivityTimer : InformationElement<EpsDrxInactivityTimer, int>
     {
         #region Public Methods
 

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.LteFdd)]
     [Group(GroupCategory.None)]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class EpsDrxInactivityTimerDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsDrxInactivityTimerDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsDrxInactivityTimerDescriptor OneAndOnlyInstance;
 

@@ -3,7 +3,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EpsDrxInactivityTimerEnabled : InformationElement<EpsDrxInactivityTimerEnabled, bool>
+    public sealed partial class EpsDrxInactivityTimerEnabled : InformationElement<EpsDrxInactivityTimerEnabled, bool>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
     [MeasurementCategory(MeasurementCategory.Configuration)]
     [MiscCategory(MiscCategory.NetworkParameters)]
-    public sealed class EpsDrxInactivityTimerEnabledDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsDrxInactivityTimerEnabledDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsDrxInactivityTimerEnabledDescriptor OneAndOnlyInstance;
 

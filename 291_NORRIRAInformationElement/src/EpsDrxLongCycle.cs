@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EpsDrxLongCycle : InformationElement<EpsDrxLongCycle, int>
+    public sealed partial class EpsDrxLongCycle : InformationElement<EpsDrxLongCycle, int>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.NetworkParameters)]
     [Description(InformationElementIdentity.EpsDrxLongCycle)]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class EpsDrxLongCycleDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsDrxLongCycleDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsDrxLongCycleDescriptor OneAndOnlyInstance;
 

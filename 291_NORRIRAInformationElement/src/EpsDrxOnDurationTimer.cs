@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EpsDrxOnDurationTimer : InformationElement<EpsDrxOnDurationTimer, byte>
+    public sealed partial class EpsDrxOnDurationTimer : InformationElement<EpsDrxOnDurationTimer, byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {

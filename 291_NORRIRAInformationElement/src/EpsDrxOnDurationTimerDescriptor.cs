@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.None)]
     [Description(InformationElementIdentity.EpsDrxOnDurationTimer)]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class EpsDrxOnDurationTimerDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsDrxOnDurationTimerDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EpsDrxOnDurationTimerDescriptor OneAndOnlyInstance;
 

@@ -3,7 +3,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EpsDrxOnDurationTimerEnabled : InformationElement<EpsDrxOnDurationTimerEnabled, bool>
+    public sealed partial class EpsDrxOnDurationTimerEnabled : InformationElement<EpsDrxOnDurationTimerEnabled, bool>
     {
         public override int? ToInt32(int key, Unit unit)
         {

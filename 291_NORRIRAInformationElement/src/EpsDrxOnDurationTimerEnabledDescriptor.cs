@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsDrxOnDurationTimerEnabled)]
     [Group(GroupCategory.None)]
     [MiscCategory(MiscCategory.NetworkParameters)]
-    public sealed class EpsDrxOnDurationTimerEnabledDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsDrxOnDurationTimerEnabledDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsDrxOnDurationTimerEnabledDescriptor OneAndOnlyInstance;
 

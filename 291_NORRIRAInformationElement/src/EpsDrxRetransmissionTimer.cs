@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EpsDrxRetransmissionTimer : InformationElement<EpsDrxRetransmissionTimer, byte>
+    public sealed partial class EpsDrxRetransmissionTimer : InformationElement<EpsDrxRetransmissionTimer, byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {

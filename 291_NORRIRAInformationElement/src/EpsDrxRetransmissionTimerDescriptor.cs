@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Eutra)]
     [MiscCategory(MiscCategory.Drx)]
     [SinglePropertyAccessor(PropertyAccessorType.CachedInstance)]
-    public sealed class EpsDrxRetransmissionTimerDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsDrxRetransmissionTimerDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EpsDrxRetransmissionTimerDescriptor OneAndOnlyInstance = new EpsDrxRetransmissionTimerDescriptor();
 

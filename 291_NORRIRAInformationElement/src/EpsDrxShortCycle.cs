@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     ///     <para>Represents <see cref="EpsDrxShortCycleIdentity">EpsDrxShortCycle</see>.</para>
     /// </summary>
-    public sealed class EpsDrxShortCycle : InformationElement<EpsDrxShortCycle, int>
+    public sealed partial class EpsDrxShortCycle : InformationElement<EpsDrxShortCycle, int>
     {
         public override int? ToInt32(int key, Unit unit)
         {

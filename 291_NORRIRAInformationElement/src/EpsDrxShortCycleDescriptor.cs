@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Drx)]
     [SinglePropertyAccessor(PropertyAccessorType.CachedInstance)]
     [RadioTechnology(RadioTechnology.Eutra)]
-    public sealed class EpsDrxShortCycleDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsDrxShortCycleDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsDrxShortCycleDescriptor OneAndOnlyInstance = new EpsDrxShortCycleDescriptor();
 

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     ///     <para>Represents <see cref="EpsDrxShortCycleEnabledIdentity">EpsDrxShortCycleEnabled</see>.</para>
     /// </summary>
-    public sealed class EpsDrxShortCycleEnabled : InformationElement<EpsDrxShortCycleEnabled, bool>
+    public sealed partial class EpsDrxShortCycleEnabled : InformationElement<EpsDrxShortCycleEnabled, bool>
     {
         public override int? ToInt32(int key, Unit unit)
         {

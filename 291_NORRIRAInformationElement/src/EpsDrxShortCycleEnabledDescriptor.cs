@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Eutra)]
     [MiscCategory(MiscCategory.Drx)]
     [SinglePropertyAccessor(PropertyAccessorType.CachedInstance)]
-    public sealed class EpsDrxShortCycleEnabledDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsDrxShortCycleEnabledDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsDrxShortCycleEnabledDescriptor OneAndOnlyInstance = new EpsDrxShortCycleEnabledDescriptor();
 

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     ///     <para>Represents <see cref="EpsDrxShortCycleTimerIdentity">EpsDrxShortCycleTimer</see>.</para>
     /// </summary>
-    public sealed class EpsDrxShortCycleTimer : InformationElement<EpsDrxShortCycleTimer, byte>
+    public sealed partial class EpsDrxShortCycleTimer : InformationElement<EpsDrxShortCycleTimer, byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {

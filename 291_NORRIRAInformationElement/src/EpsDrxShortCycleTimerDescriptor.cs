@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Eutra)]
     [MiscCategory(MiscCategory.Drx)]
     [SinglePropertyAccessor(PropertyAccessorType.CachedInstance)]
-    public sealed class EpsDrxShortCycleTimerDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsDrxShortCycleTimerDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EpsDrxShortCycleTimerDescriptor OneAndOnlyInstance = new EpsDrxShortCycleTimerDescriptor();
 

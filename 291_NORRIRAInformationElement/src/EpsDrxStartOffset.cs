@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     ///     <para>Represents <see cref="EpsDrxStartOffsetIdentity">EpsDrxStartOffset</see>.</para>
     /// </summary>
-    public sealed class EpsDrxStartOffset : InformationElement<EpsDrxStartOffset, int>
+    public sealed partial class EpsDrxStartOffset : InformationElement<EpsDrxStartOffset, int>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Eutra)]
     [MiscCategory(MiscCategory.Drx)]
     [SinglePropertyAccessor(PropertyAccessorType.CachedInstance)]
-    public sealed class EpsDrxStartOffsetDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsDrxStartOffsetDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsDrxStartOffsetDescriptor OneAndOnlyInstance = new EpsDrxStartOffsetDescriptor();
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     ///     <para>Represents <see cref="EpsENodeBAntennaCountIdentity">EpsENodeBAntennaCount</see>.</para>
     /// </summary>
-    public sealed class EpsENodeBAntennaCount : InformationElement<EpsENodeBAntennaCount, int>
+    public sealed partial class EpsENodeBAntennaCount : InformationElement<EpsENodeBAntennaCount, int>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -20,8 +20,8 @@ namespace NORRIRA.InformationElement {
     [MeasurementCategory(MeasurementCategory.Configuration)]
     [RadioTechnology(RadioTechnology.EpsLte)]
     [MiscCategory(MiscCategory.DeltaPlanningInformation)]
-    [ContractType(typeof(NORRIRA.Domain.Refinement.Contract.InformationElementContract<Int32>))]
-    public sealed class EpsENodeBAntennaCountDescriptor :
+    [ContractType(typeof(NORRIRA.Refinement.Contract.InformationElementContract<Int32>))]
+    public sealed partial class EpsENodeBAntennaCountDescriptor :
         ConcreteInformationElementDescriptor<Int32> {
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace NORRIRA.InformationElement {
         /// InvalidCastException.
         /// </summary>
         protected override NORRIRA.Domain.Refinement.InformationElement FromContract(InformationElementContract contract) {
-            return new EpsENodeBAntennaCount((NORRIRA.Domain.Refinement.Contract.InformationElementContract<Int32>)contract);
+            return new EpsENodeBAntennaCount((NORRIRA.Refinement.Contract.InformationElementContract<Int32>)contract);
         }
 
         protected override void OnAddUnits() {

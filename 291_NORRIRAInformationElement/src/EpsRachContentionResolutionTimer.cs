@@ -9,7 +9,7 @@ using NORRIRA.Refinement.InformationElement;
 using System.Globalization;
 
 namespace NORRIRA.InformationElement {
-    public sealed class EpsRachContentionResolutionTimer :
+    public sealed partial class EpsRachContentionResolutionTimer :
         InformationElement<EpsRachContentionResolutionTimer, Byte> {
 
         /// <summary>

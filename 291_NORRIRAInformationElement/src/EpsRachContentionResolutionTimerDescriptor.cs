@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement {
     [MeasurementCategory(MeasurementCategory.Configuration)]
     [RadioTechnology(RadioTechnology.EpsLte)]
     [MiscCategory(MiscCategory.DeltaPlanningInformation)]
-    public sealed class EpsRachContentionResolutionTimerDescriptor :
+    public sealed partial class EpsRachContentionResolutionTimerDescriptor :
         ConcreteInformationElementDescriptor<Byte> {
 
         static readonly EpsRachContentionResolutionTimerDescriptor OneAndOnlyInstance =

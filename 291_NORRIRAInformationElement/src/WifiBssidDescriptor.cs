@@ -10,8 +10,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using Description = NORRIRA.Domain.Refinement.DescriptionAttribute;
-    using InformationElementDescriptor = NORRIRA.Refinement.InformationElement.InformationElementDescriptor;
+    using DescriptionAttribute = NORRIRA.Domain.Refinement.DescriptionAttribute;
 
     /// <summary>
     /// Descriptor for the BSSID element. The contract carries a string array and no unit is
@@ -22,7 +21,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Measurement)]
     [RadioTechnology(RadioTechnology.Wifi)]
     [MultiplePropertyAccessor(PropertyAccessorType.Single, InformationElementDimensionIdentity.Measurement)]
-    public sealed class WifiBssidDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class WifiBssidDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared instance for the whole process, created on first use of the type.

@@ -11,8 +11,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
-    using Description = NORRIRA.Domain.Refinement.DescriptionAttribute;
-    using InformationElementDescriptor = NORRIRA.Refinement.InformationElement.InformationElementDescriptor;
+    using DescriptionAttribute = NORRIRA.Domain.Refinement.DescriptionAttribute;
 
     [ComposesInformationElement(InformationElementIdentity.WifiCapabilities)]
     public abstract class WifiCapabilitiesComposer : Composer

@@ -11,8 +11,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
-    using Description = NORRIRA.Domain.Refinement.DescriptionAttribute;
-    using InformationElementDescriptor = NORRIRA.Refinement.InformationElement.InformationElementDescriptor;
+    using DescriptionAttribute = NORRIRA.Domain.Refinement.DescriptionAttribute;
 
     /// <summary>
     /// Descriptor for the capabilities element. Values travel as a string array, and with no unit
@@ -23,7 +22,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Measurement)]
     [RadioTechnology(RadioTechnology.Wifi)]
     [MultiplePropertyAccessor(PropertyAccessorType.Single, InformationElementDimensionIdentity.Measurement)]
-    public sealed class WifiCapabilitiesDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class WifiCapabilitiesDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared instance, created on first use of the type.

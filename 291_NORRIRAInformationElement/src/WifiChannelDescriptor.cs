@@ -9,9 +9,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using Description = NORRIRA.Domain.Refinement.DescriptionAttribute;
-    using InformationElementDescriptor = NORRIRA.Refinement.InformationElement.InformationElementDescriptor;
-    using UnitDescriptor = NORRIRA.Refinement.InformationElement.UnitDescriptor;
+    using DescriptionAttribute = NORRIRA.Domain.Refinement.DescriptionAttribute;
 
     /// <summary>
     /// Descriptor for channel numbers. They are carried as nullable integers, so single entries may
@@ -22,7 +20,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Measurement)]
     [RadioTechnology(RadioTechnology.Wifi)]
     [MultiplePropertyAccessor(PropertyAccessorType.Collection, InformationElementDimensionIdentity.Measurement)]
-    public sealed class WifiChannelDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class WifiChannelDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         static readonly WifiChannelDescriptor OneAndOnlyInstance = new WifiChannelDescriptor();
 

@@ -10,9 +10,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
-    using Description = NORRIRA.Domain.Refinement.DescriptionAttribute;
-    using InformationElementDescriptor = NORRIRA.Refinement.InformationElement.InformationElementDescriptor;
-    using UnitDescriptor = NORRIRA.Refinement.InformationElement.UnitDescriptor;
+    using DescriptionAttribute = NORRIRA.Domain.Refinement.DescriptionAttribute;
 
     /// <summary>
     /// Descriptor for frequencies, carried as nullable doubles and accessed as a value.
@@ -22,7 +20,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Measurement)]
     [RadioTechnology(RadioTechnology.Wifi)]
     [MultiplePropertyAccessor(PropertyAccessorType.Value, InformationElementDimensionIdentity.Measurement)]
-    public sealed class WifiFrequencyDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class WifiFrequencyDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         static readonly WifiFrequencyDescriptor OneAndOnlyInstance = new WifiFrequencyDescriptor();
 

@@ -10,9 +10,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
-    using Description = NORRIRA.Domain.Refinement.DescriptionAttribute;
-    using InformationElementDescriptor = NORRIRA.Refinement.InformationElement.InformationElementDescriptor;
-    using UnitDescriptor = NORRIRA.Refinement.InformationElement.UnitDescriptor;
+    using DescriptionAttribute = NORRIRA.Domain.Refinement.DescriptionAttribute;
 
     public sealed partial class WifiLinkSpeed : InformationElement<WifiLinkSpeed, Throughput>
     {
@@ -89,7 +87,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WifiLinkSpeed)]
     [MiscCategory(MiscCategory.Measurement)]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class WifiLinkSpeedDescriptor : WifiThroughputDescriptorBase
+    public sealed partial class WifiLinkSpeedDescriptor : WifiThroughputDescriptorBase
     {
         static readonly WifiLinkSpeedDescriptor OneAndOnlyInstance = new WifiLinkSpeedDescriptor();
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
 	[NORRIRA.Domain.Refinement.Description(InformationElementIdentity.WifiSsid)]
 	[NORRIRA.Refinement.Contract.ContractType(typeof(InformationElementContract<string[]>))]
 	[NORRIRA.DataModel.RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Wifi)]
-	public sealed class WifiSsidDescriptor : ConcreteInformationElementDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
+	public sealed partial class WifiSsidDescriptor : ConcreteInformationElementDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
 	{
 		static WifiSsidDescriptor()
 		{

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessorAttribute(int.MaxValue, "ApplicationLayerReceived", PropertyAccessorType.ToBox)]
     [ContractType(typeof(InformationElementContract<double?>))]
     [Description(InformationElementIdentity.ApplicationLayerReceived)]
-    public sealed class ApplicationLayerReceivedDescriptor : DataBytesDescriptor
+    public sealed partial class ApplicationLayerReceivedDescriptor : DataBytesDescriptor
     {
         /// <summary>
         /// ApplicationLayerReceived information element name.

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Application layer sent information element
     /// </summary>
-    public sealed class ApplicationLayerSent : InformationElement<ApplicationLayerSent, FileSize>
+    public sealed partial class ApplicationLayerSent : InformationElement<ApplicationLayerSent, FileSize>
     {
         /// <summary>
         /// Gets value as double given a key and unit.

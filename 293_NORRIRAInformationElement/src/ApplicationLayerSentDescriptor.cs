@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessorAttribute(int.MaxValue, "ApplicationLayerSent", PropertyAccessorType.ToBox)]
     [ContractType(typeof(InformationElementContract<double?>))]
     [Description(InformationElementIdentity.ApplicationLayerSent)]
-    public sealed class ApplicationLayerSentDescriptor : DataBytesDescriptor
+    public sealed partial class ApplicationLayerSentDescriptor : DataBytesDescriptor
     {
         /// <summary>
         /// ApplicationLayerSent information element name.

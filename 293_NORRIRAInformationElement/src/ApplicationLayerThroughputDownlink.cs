@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Application layer downlink throughput
     /// </summary>
-    public sealed class ApplicationLayerThroughputDownlink : InformationElement<ApplicationLayerThroughputDownlink, Throughput>
+    public sealed partial class ApplicationLayerThroughputDownlink : InformationElement<ApplicationLayerThroughputDownlink, Throughput>
     {
         /// <summary>
         /// Gets whether information element is valid.

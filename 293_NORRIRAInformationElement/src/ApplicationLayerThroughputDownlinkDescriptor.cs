@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessorAttribute(int.MaxValue, "ApplicationLayerThroughputDownlink", PropertyAccessorType.ToBox)]
     [ContractType(typeof(InformationElementContract<double?>))]
     [Description(InformationElementIdentity.ApplicationLayerThroughputDownlink)]    
-    public sealed class ApplicationLayerThroughputDownlinkDescriptor : DataThroughputDescriptor
+    public sealed partial class ApplicationLayerThroughputDownlinkDescriptor : DataThroughputDescriptor
     {
         /// <summary>
         /// ApplicationLayerThroughputDownlink information element name.

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Application layer uplink throughput
     /// </summary>
-    public sealed class ApplicationLayerThroughputUplink : InformationElement<ApplicationLayerThroughputUplink, Throughput>
+    public sealed partial class ApplicationLayerThroughputUplink : InformationElement<ApplicationLayerThroughputUplink, Throughput>
     {
         /// <summary>
         /// Gets whether information element is valid.

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessorAttribute(int.MaxValue, "ApplicationLayerThroughputUplink", PropertyAccessorType.ToBox)]
     [ContractType(typeof(InformationElementContract<double?>))]
     [Description(InformationElementIdentity.ApplicationLayerThroughputUplink)]
-    public sealed class ApplicationLayerThroughputUplinkDescriptor : DataThroughputDescriptor
+    public sealed partial class ApplicationLayerThroughputUplinkDescriptor : DataThroughputDescriptor
     {
         /// <summary>
         /// ApplicationLayerThroughputUplink information element name.

@@ -7,7 +7,7 @@ using NORRIRA.Domain.Refinement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class AttachFailureRatio : InformationElement<AttachFailureRatio, PercentageValue>
+    public sealed partial class AttachFailureRatio : InformationElement<AttachFailureRatio, PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit)
         {

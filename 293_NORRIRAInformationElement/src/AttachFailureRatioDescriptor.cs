@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
 {
     [SinglePropertyAccessor(PropertyAccessorType.Data)]
     [Description(InformationElementIdentity.AttachFailureRatio)]
-    public sealed class AttachFailureRatioDescriptor : PercentageDescriptorBase
+    public sealed partial class AttachFailureRatioDescriptor : PercentageDescriptorBase
     {
         static AttachFailureRatioDescriptor()
         {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class AvailableBandwidthMeasurementsDownlinkTripTime :                                                        
+    public sealed partial class AvailableBandwidthMeasurementsDownlinkTripTime :                                                        
         InformationElement<AvailableBandwidthMeasurementsDownlinkTripTime, IDictionary<int, Duration>>
     {
         public override IEnumerable<int> PossibleKeys {

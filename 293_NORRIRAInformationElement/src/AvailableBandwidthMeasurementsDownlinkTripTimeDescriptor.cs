@@ -21,6 +21,7 @@ namespace NORRIRA.InformationElement
         // Prevents a default instance from being created.
         private AvailableBandwidthMeasurementsDownlinkTripTimeDescriptor()
         {
+            Initialize();
         }
 
         public static AvailableBandwidthMeasurementsDownlinkTripTimeDescriptor Instance

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
 
-    public sealed class AvailableBandwidthMeasurementsPacketLossDownlink : 
+    public sealed partial class AvailableBandwidthMeasurementsPacketLossDownlink : 
         InformationElement<AvailableBandwidthMeasurementsPacketLossDownlink, IDictionary<int, PercentageValue>>
     {
         public override IEnumerable<int> PossibleKeys {

@@ -19,7 +19,9 @@ namespace NORRIRA.InformationElement
 
         // Prevents a default instance from being created.
         private AvailableBandwidthMeasurementsPacketLossDownlinkDescriptor()
+            : base(string.Empty)
         {
+            Initialize();
         }
 
         public static AvailableBandwidthMeasurementsPacketLossDownlinkDescriptor Instance

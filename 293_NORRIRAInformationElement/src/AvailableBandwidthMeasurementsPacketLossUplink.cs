@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The available bandwidth measurements packet loss uplink.
     /// </summary>
-    public sealed class AvailableBandwidthMeasurementsPacketLossUplink :
+    public sealed partial class AvailableBandwidthMeasurementsPacketLossUplink :
         InformationElement<AvailableBandwidthMeasurementsPacketLossUplink, IDictionary<int, PercentageValue>>
     {
         public override IEnumerable<int> PossibleKeys

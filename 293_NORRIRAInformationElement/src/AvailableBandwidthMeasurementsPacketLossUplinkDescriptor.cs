@@ -19,7 +19,9 @@ namespace NORRIRA.InformationElement
 
         // Prevents a default instance from being created.
         private AvailableBandwidthMeasurementsPacketLossUplinkDescriptor()
+            : base(string.Empty)
         {
+            Initialize();
         }
 
         public static AvailableBandwidthMeasurementsPacketLossUplinkDescriptor Instance

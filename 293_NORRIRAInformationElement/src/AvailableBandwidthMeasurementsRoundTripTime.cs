@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class AvailableBandwidthMeasurementsRoundTripTime : InformationElement<AvailableBandwidthMeasurementsRoundTripTime, IDictionary<int, Duration>>
+    public sealed partial class AvailableBandwidthMeasurementsRoundTripTime : InformationElement<AvailableBandwidthMeasurementsRoundTripTime, IDictionary<int, Duration>>
     {
         public override IEnumerable<int> PossibleKeys { get { return InContext ? Value.Keys : new Collection<int>(); } }
 

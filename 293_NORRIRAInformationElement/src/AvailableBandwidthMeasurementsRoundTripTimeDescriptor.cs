@@ -15,7 +15,10 @@ namespace NORRIRA.InformationElement
     {
         private static readonly AvailableBandwidthMeasurementsRoundTripTimeDescriptor OneAndOnlyInstance = new AvailableBandwidthMeasurementsRoundTripTimeDescriptor();
 
-        private AvailableBandwidthMeasurementsRoundTripTimeDescriptor() { }
+        private AvailableBandwidthMeasurementsRoundTripTimeDescriptor()
+        {
+            Initialize();
+        }
 
         public static AvailableBandwidthMeasurementsRoundTripTimeDescriptor Instance { get { return OneAndOnlyInstance; } }
 

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class AvailableBandwidthMeasurementsServer : InformationElement<AvailableBandwidthMeasurementsServer, IDictionary<int, string>>
+    public sealed partial class AvailableBandwidthMeasurementsServer : InformationElement<AvailableBandwidthMeasurementsServer, IDictionary<int, string>>
     {
         public override IEnumerable<int> PossibleKeys { get { return InContext ? Value.Keys : new Collection<int>(); } }
 

@@ -14,7 +14,10 @@ namespace NORRIRA.InformationElement
     {
         private static readonly AvailableBandwidthMeasurementsServerDescriptor OneAndOnlyInstance = new AvailableBandwidthMeasurementsServerDescriptor();
 
-        private AvailableBandwidthMeasurementsServerDescriptor() { }
+        private AvailableBandwidthMeasurementsServerDescriptor()
+        {
+            Initialize();
+        }
 
         public static AvailableBandwidthMeasurementsServerDescriptor Instance { get { return OneAndOnlyInstance; } }
     }

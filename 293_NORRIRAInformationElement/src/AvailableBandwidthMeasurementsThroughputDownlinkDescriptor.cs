@@ -13,7 +13,11 @@ namespace NORRIRA.InformationElement
     {
         private static readonly AvailableBandwidthMeasurementsThroughputDownlinkDescriptor OneAndOnlyInstance = new AvailableBandwidthMeasurementsThroughputDownlinkDescriptor();
 
-        private AvailableBandwidthMeasurementsThroughputDownlinkDescriptor() { }
+        private AvailableBandwidthMeasurementsThroughputDownlinkDescriptor()
+            : base(string.Empty)
+        {
+            Initialize();
+        }
 
         public static AvailableBandwidthMeasurementsThroughputDownlinkDescriptor Instance { get { return OneAndOnlyInstance; } }
     }

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class AvailableBandwidthMeasurementsThroughputUplink : InformationElement<AvailableBandwidthMeasurementsThroughputUplink, IDictionary<int, Throughput>>
+    public sealed partial class AvailableBandwidthMeasurementsThroughputUplink : InformationElement<AvailableBandwidthMeasurementsThroughputUplink, IDictionary<int, Throughput>>
     {
         public override IEnumerable<int> PossibleKeys { get { return InContext ? Value.Keys : new Collection<int>(); } }
 

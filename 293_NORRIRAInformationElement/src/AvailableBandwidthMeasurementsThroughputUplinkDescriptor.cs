@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategoryAttribute(MeasurementCategory.DataStatistics)]
     [MiscCategoryAttribute(MiscCategory.UseInMapping)]
     [DescriptionAttribute(InformationElementIdentity.AvailableBandwidthMeasurementsThroughputUplink)]
-	public sealed class AvailableBandwidthMeasurementsThroughputUplinkDescriptor : ThroughputDescriptorBase
+	public sealed partial class AvailableBandwidthMeasurementsThroughputUplinkDescriptor : ThroughputDescriptorBase
 	{
 		private static readonly AvailableBandwidthMeasurementsThroughputUplinkDescriptor OneAndOnlyInstance;
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute(GroupCategory.Statistics)]
     [MultiplePropertyAccessorAttribute(PropertyAccessorType.Key, InformationElementDimensionIdentity.Server)]
     [DescriptionAttribute(InformationElementIdentity.AvailableBandwidthMeasurementsUplinkTripTime)]
-	public sealed class AvailableBandwidthMeasurementsUplinkTripTimeDescriptor : ConcreteInformationElementDescriptor<Double>
+	public sealed partial class AvailableBandwidthMeasurementsUplinkTripTimeDescriptor : ConcreteInformationElementDescriptor<Double>
 	{
 		private static readonly AvailableBandwidthMeasurementsUplinkTripTimeDescriptor OneAndOnlyInstance;
 

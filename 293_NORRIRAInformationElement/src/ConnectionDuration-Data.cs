@@ -8,7 +8,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class ConnectionDuration : InformationElement <ConnectionDuration, Duration>
+	public sealed partial class ConnectionDuration : InformationElement <ConnectionDuration, Duration>
 	{
 		public override double? ToDouble(int key, Unit unit)
 		{
@@ -47,7 +47,7 @@ namespace NORRIRA.InformationElement
 
 	[SinglePropertyAccessor					(int.MaxValue, "ConnectionDuration", PropertyAccessorType.Duration)]
 	[ NORRIRA.Domain.Refinement.Description	(InformationElementIdentity.ConnectionDuration)]
-	public sealed class ConnectionDurationDescriptor : DataDurationDescriptor
+	public sealed partial class ConnectionDurationDescriptor : DataDurationDescriptor
 	{
 		/// <summary>
 		/// Information element name.

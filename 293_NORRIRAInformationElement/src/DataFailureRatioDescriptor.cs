@@ -2,6 +2,7 @@ using System;
 using System.Windows.Media;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement

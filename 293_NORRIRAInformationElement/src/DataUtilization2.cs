@@ -7,12 +7,11 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Utility.Geometry;
 using System.Windows.Media;
 
 namespace NORRIRA.InformationElement
 {
-    using IdentityRepository   = NORRIRA.IdentityRepository.IdentityRepository;
+    using IdentityRepository   = NORRIRA.IdentityRepository.InformationElementIdentity;
 
 
     #region SocialNetworkWeiboFailureCount
@@ -76,7 +75,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Test)]
     [MeasurementCategory(MeasurementCategory.Value)]
     [SinglePropertyAccessor(Int32.MaxValue, "SocialNetworkWeiboFailureCount", PropertyAccessorType.Direct)]
-    public sealed class SocialNetworkWeiboFailureCountDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class SocialNetworkWeiboFailureCountDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         private const string InformationElementName = "SocialNetworkWeiboFailureCount";
 
@@ -132,7 +131,7 @@ namespace NORRIRA.InformationElement
     #region SocialNetworkWeiboTimeoutCount
 
     [SuppressMessage("StyleCop.CSharp.DocumentationRules", "SA1650:ElementDocumentationMustBeSpelledCorrectly", Justification = "Reviewed. Suppression is OK here.")]
-    public sealed class SocialNetworkWeiboTimeoutCount : InformationElement<SocialNetworkWeiboTimeoutCount, Int32>
+    public sealed partial class SocialNetworkWeiboTimeoutCount : InformationElement<SocialNetworkWeiboTimeoutCount, Int32>
     {
         public override String ToString(Int32 key, Unit unit)
         {
@@ -201,7 +200,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Test)]
     [MeasurementCategory(MeasurementCategory.Value)]
     [SinglePropertyAccessor(Int32.MaxValue, "SocialNetworkWeiboTimeoutCount", PropertyAccessorType.Direct)]
-    public sealed class SocialNetworkWeiboTimeoutCountDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class SocialNetworkWeiboTimeoutCountDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         private const string InformationElementName = "SocialNetworkWeiboTimeoutCount";
 
@@ -251,7 +250,7 @@ namespace NORRIRA.InformationElement
 
     #region SocialNetworkLogOnSuccessCount
 
-    public sealed class SocialNetworkLogOnSuccessCount : InformationElement<SocialNetworkLogOnSuccessCount, Int32>
+    public sealed partial class SocialNetworkLogOnSuccessCount : InformationElement<SocialNetworkLogOnSuccessCount, Int32>
     {
         public override String ToString(Int32 key, Unit unit)
         {
@@ -315,7 +314,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Test)]
     [MeasurementCategory(MeasurementCategory.Value)]
     [SinglePropertyAccessor(Int32.MaxValue, "SocialNetworkLogOnSuccessCount", PropertyAccessorType.Direct)]
-    public sealed class SocialNetworkLogOnSuccessCountDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class SocialNetworkLogOnSuccessCountDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         private const string InformationElementName = "SocialNetworkLogOnSuccessCount";
 
@@ -515,7 +514,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [SinglePropertyAccessor(Int32.MaxValue, "TcpConnectionIdleTime", PropertyAccessorType.CalculateFromDerived)]
     [Description(IdentityRepository.TcpConnectionIdleTime)]
-    public sealed class TcpConnectionIdleTimeDescriptor : DataDurationDescriptor
+    public sealed partial class TcpConnectionIdleTimeDescriptor : DataDurationDescriptor
     {
         private const String InformationElementName = "TcpConnectionIdleTime";
 
@@ -547,7 +546,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This is the class of the concrete InformationElement type.
     /// </summary>
-    public sealed class TcpConnectionIdleTime : InformationElement<TcpConnectionIdleTime, Duration>
+    public sealed partial class TcpConnectionIdleTime : InformationElement<TcpConnectionIdleTime, Duration>
     {
         /// <summary>
         /// The stored Duration is converted into the requested unit. The result is null when the

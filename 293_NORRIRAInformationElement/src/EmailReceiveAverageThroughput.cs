@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// Average e-mail receive throughput. It is valid only when both the base check and the
     /// Throughput value agree.
     /// </summary>
-    public sealed class EmailReceiveAverageThroughput : InformationElement<EmailReceiveAverageThroughput, Throughput>
+    public sealed partial class EmailReceiveAverageThroughput : InformationElement<EmailReceiveAverageThroughput, Throughput>
     {
         #region -- Interface InformationElement --
 

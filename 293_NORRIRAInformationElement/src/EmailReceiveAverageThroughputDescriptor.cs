@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [SinglePropertyAccessor(int.MaxValue, "EmailReceiveAverageThroughput", PropertyAccessorType.Read)]
     [Description(InformationElementIdentity.EmailReceiveAverageThroughput)]                // 0x1B01E
-    public sealed class EmailReceiveAverageThroughputDescriptor : DataThroughputDescriptor
+    public sealed partial class EmailReceiveAverageThroughputDescriptor : DataThroughputDescriptor
     {
         #region Fields
 

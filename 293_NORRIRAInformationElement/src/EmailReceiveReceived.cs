@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// Bytes received by e-mail, held as a FileSize. When not valid it gives null or an empty
     /// string.
     /// </summary>
-    public sealed class EmailReceiveReceived : InformationElement<EmailReceiveReceived, FileSize>
+    public sealed partial class EmailReceiveReceived : InformationElement<EmailReceiveReceived, FileSize>
     {
         #region -- Interface InformationElement --
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [SinglePropertyAccessor(int.MaxValue, "EmailReceiveReceived", PropertyAccessorType.Read)]
     [Description(InformationElementIdentity.EmailReceiveReceived)]                // 0x1B01C
-    public sealed class EmailReceiveReceivedDescriptor : DataBytesDescriptor
+    public sealed partial class EmailReceiveReceivedDescriptor : DataBytesDescriptor
     {
         #region Fields
 

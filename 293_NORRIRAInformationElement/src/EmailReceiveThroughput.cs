@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// E-mail receive throughput. It is valid only when both the base check and the Throughput
     /// value agree.
     /// </summary>
-    public sealed class EmailReceiveThroughput : InformationElement<EmailReceiveThroughput, Throughput>
+    public sealed partial class EmailReceiveThroughput : InformationElement<EmailReceiveThroughput, Throughput>
     {
         #region -- Interface InformationElement --
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [SinglePropertyAccessor(int.MaxValue, "EmailReceiveThroughput", PropertyAccessorType.Read)]
     [Description(InformationElementIdentity.EmailReceiveThroughput)]                // 0x1B01D
-    public sealed class EmailReceiveThroughputDescriptor : DataThroughputDescriptor
+    public sealed partial class EmailReceiveThroughputDescriptor : DataThroughputDescriptor
     {
         #region Fields
 

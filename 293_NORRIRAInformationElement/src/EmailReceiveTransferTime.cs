@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// E-mail receive transfer time, held as a Duration. When not valid it gives null or an empty
     /// string.
     /// </summary>
-    public sealed class EmailReceiveTransferTime : InformationElement<EmailReceiveTransferTime, Duration>
+    public sealed partial class EmailReceiveTransferTime : InformationElement<EmailReceiveTransferTime, Duration>
     {
         #region -- Interface InformationElement --
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.EmailReceiveTransferTime)]
     [SinglePropertyAccessor(2147483647, "EmailReceiveTransferTime", PropertyAccessorType.Double)]
-    public sealed class EmailReceiveTransferTimeDescriptor : DataDurationDescriptor
+    public sealed partial class EmailReceiveTransferTimeDescriptor : DataDurationDescriptor
     {
         private static readonly EmailReceiveTransferTimeDescriptor m_instance;
 

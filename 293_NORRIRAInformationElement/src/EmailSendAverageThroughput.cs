@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Average throughput reached while sending an email.
     /// </summary>
-    public sealed class EmailSendAverageThroughput : InformationElement<EmailSendAverageThroughput, Throughput>
+    public sealed partial class EmailSendAverageThroughput : InformationElement<EmailSendAverageThroughput, Throughput>
     {
 
         public override bool IsValid(int key, Unit unit)

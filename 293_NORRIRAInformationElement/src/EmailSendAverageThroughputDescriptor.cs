@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.EmailSendAverageThroughput)]
     [SinglePropertyAccessor(2147483647, "EmailSendAverageThroughput", PropertyAccessorType.Double)]
-    public sealed class EmailSendAverageThroughputDescriptor : DataThroughputDescriptor
+    public sealed partial class EmailSendAverageThroughputDescriptor : DataThroughputDescriptor
     {
         private static readonly EmailSendAverageThroughputDescriptor m_instance;
 

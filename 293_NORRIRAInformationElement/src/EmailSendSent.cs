@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Bytes sent during email sending.
     /// </summary>
-    public sealed class EmailSendSent : InformationElement<EmailSendSent, FileSize>
+    public sealed partial class EmailSendSent : InformationElement<EmailSendSent, FileSize>
     {
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.EmailSendSent)]
     [SinglePropertyAccessor(2147483647, "EmailSendSent", PropertyAccessorType.Double)]
-    public sealed class EmailSendSentDescriptor : DataBytesDescriptor
+    public sealed partial class EmailSendSentDescriptor : DataBytesDescriptor
     {
         private static readonly EmailSendSentDescriptor m_instance;
 

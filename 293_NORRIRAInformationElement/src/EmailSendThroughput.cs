@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Current throughput while sending an email.
     /// </summary>
-    public sealed class EmailSendThroughput : InformationElement<EmailSendThroughput, Throughput>
+    public sealed partial class EmailSendThroughput : InformationElement<EmailSendThroughput, Throughput>
     {
 
         /// <summary>

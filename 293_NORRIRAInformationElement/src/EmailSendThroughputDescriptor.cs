@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [SinglePropertyAccessor(2147483647, "EmailSendThroughput", PropertyAccessorType.Double)]
     [Description(InformationElementIdentity.EmailSendThroughput)]
-    public sealed class EmailSendThroughputDescriptor : DataThroughputDescriptor
+    public sealed partial class EmailSendThroughputDescriptor : DataThroughputDescriptor
     {
         private static readonly EmailSendThroughputDescriptor m_instance;
 

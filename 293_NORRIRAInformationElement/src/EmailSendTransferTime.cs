@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Time taken to transfer a sent email.
     /// </summary>
-    public sealed class EmailSendTransferTime : InformationElement<EmailSendTransferTime, Duration>
+    public sealed partial class EmailSendTransferTime : InformationElement<EmailSendTransferTime, Duration>
     {
 
         public override double? ToDouble(int key, Unit unit)

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.EmailSendTransferTime)]
     [SinglePropertyAccessor(2147483647, "EmailSendTransferTime", PropertyAccessorType.Double)]
-    public sealed class EmailSendTransferTimeDescriptor : DataDurationDescriptor
+    public sealed partial class EmailSendTransferTimeDescriptor : DataDurationDescriptor
     {
         private static readonly EmailSendTransferTimeDescriptor m_instance;
 

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// Average throughput of an FTP download. Unlike the other elements here, it also converts to a
     /// contract.
     /// </summary>
-    public sealed class FtpDownloadAverageThroughput : InformationElement<FtpDownloadAverageThroughput, Throughput>
+    public sealed partial class FtpDownloadAverageThroughput : InformationElement<FtpDownloadAverageThroughput, Throughput>
     {
 
         public override bool IsValid(int key, Unit unit)

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.FtpDownloadAverageThroughput)]
     [SinglePropertyAccessor(PropertyAccessorType.Double)]
     [ContractType(typeof(InformationElementContract<double?>))]
-    public sealed class FtpDownloadAverageThroughputDescriptor : DataThroughputDescriptor
+    public sealed partial class FtpDownloadAverageThroughputDescriptor : DataThroughputDescriptor
     {
         /// <summary>
         /// A field initializer without a static constructor lets the runtime create the instance at

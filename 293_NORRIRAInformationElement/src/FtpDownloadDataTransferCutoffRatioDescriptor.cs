@@ -1,7 +1,6 @@
 using System;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
-using NORRIRA.Refinement.Annotations;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
@@ -12,7 +11,7 @@ namespace NORRIRA.InformationElement
 	#pragma warning restore 618
 
     [NORRIRA.Domain.Refinement.Description(InformationElementIdentity.FtpDownloadDataTransferCutoffRatio)]
-    [SinglePropertyAccessor(Int32.MaxValue, "FtpDownloadDataTransferCutoffRatio", Domain.Refinement.PropertyAccessorType.SingleProperty)]    public sealed class FtpDownloadDataTransferCutoffRatioDescriptor : DataFailureRatioDescriptor
+    [SinglePropertyAccessor(Int32.MaxValue, "FtpDownloadDataTransferCutoffRatio", Domain.Refinement.PropertyAccessorType.SingleProperty)]    public sealed partial class FtpDownloadDataTransferCutoffRatioDescriptor : DataFailureRatioDescriptor
     {
         private static readonly FtpDownloadDataTransferCutoffRatioDescriptor m_instance;
 

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Bytes received during an FTP download.
     /// </summary>
-    public sealed class FtpDownloadReceived : InformationElement<FtpDownloadReceived, FileSize>
+    public sealed partial class FtpDownloadReceived : InformationElement<FtpDownloadReceived, FileSize>
     {
 
         public override double? ToDouble(int key, Unit unit)

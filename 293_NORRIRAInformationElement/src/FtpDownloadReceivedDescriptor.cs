@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [SinglePropertyAccessor(2147483647, "FtpDownloadReceived", PropertyAccessorType.Double)]
     [Description(InformationElementIdentity.FtpDownloadReceived)]
-    public sealed class FtpDownloadReceivedDescriptor : DataBytesDescriptor
+    public sealed partial class FtpDownloadReceivedDescriptor : DataBytesDescriptor
     {
         private static readonly FtpDownloadReceivedDescriptor m_instance;
 

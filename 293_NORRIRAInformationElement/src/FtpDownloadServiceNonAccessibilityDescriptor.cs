@@ -1,7 +1,6 @@
 using System;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
-using NORRIRA.Refinement.Annotations;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
@@ -12,7 +11,7 @@ namespace NORRIRA.InformationElement
 	#pragma warning restore 618
 
     [NORRIRA.Domain.Refinement.Description(InformationElementIdentity.FtpDownloadServiceNonAccessibility)]
-    [SinglePropertyAccessor(Int32.MaxValue, "FtpDownloadServiceNonAccessibility", Domain.Refinement.PropertyAccessorType.SingleProperty)]    public sealed class FtpDownloadServiceNonAccessibilityDescriptor : DataFailureRatioDescriptor
+    [SinglePropertyAccessor(Int32.MaxValue, "FtpDownloadServiceNonAccessibility", Domain.Refinement.PropertyAccessorType.SingleProperty)]    public sealed partial class FtpDownloadServiceNonAccessibilityDescriptor : DataFailureRatioDescriptor
     {
         private static readonly FtpDownloadServiceNonAccessibilityDescriptor m_instance;
 

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Current throughput of an FTP download.
     /// </summary>
-    public sealed class FtpDownloadThroughput : InformationElement<FtpDownloadThroughput, Throughput>
+    public sealed partial class FtpDownloadThroughput : InformationElement<FtpDownloadThroughput, Throughput>
     {
         public Throughput Throughput
         {

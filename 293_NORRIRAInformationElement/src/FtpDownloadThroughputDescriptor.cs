@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.FtpDownloadThroughput)]
     [SinglePropertyAccessor(PropertyAccessorType.Double)]
-    public sealed class FtpDownloadThroughputDescriptor : DataThroughputDescriptor
+    public sealed partial class FtpDownloadThroughputDescriptor : DataThroughputDescriptor
     {
         private static readonly FtpDownloadThroughputDescriptor m_instance;
 

@@ -3,13 +3,8 @@ using NORRIRA.Business;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
-using NORRIRA.InformationElement.QueryComposer;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Query;
-using NORRIRA.Refinement.Query.InformationElement;
-using NORRIRA.Refinement.Query.Measurement;
-using NORRIRA.Refinement.Sequence;
 
 
 namespace NORRIRA.InformationElement

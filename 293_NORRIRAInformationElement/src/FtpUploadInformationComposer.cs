@@ -2,9 +2,6 @@ using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Query;
-using NORRIRA.Refinement.Query.InformationElement;
-using NORRIRA.Refinement.Query.Measurement;
 
 namespace NORRIRA.InformationElement
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using NORRIRA.DataModel;
-using NORRIRA.Refinement.Annotations;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
 
@@ -9,7 +8,7 @@ namespace NORRIRA.InformationElement
 {
     #pragma warning disable 618
 
-    public sealed class FtpUploadServiceNonAccessibility : InformationElement<FtpUploadServiceNonAccessibility, Double>
+    public sealed partial class FtpUploadServiceNonAccessibility : InformationElement<FtpUploadServiceNonAccessibility, Double>
     {
         public override string ToString(Int32 key, Unit unit)
         {

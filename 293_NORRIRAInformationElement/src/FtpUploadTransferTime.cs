@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// FTP upload transfer time, held as a Duration. When not valid it gives null or an empty
     /// string.
     /// </summary>
-    public sealed class FtpUploadTransferTime : InformationElement<FtpUploadTransferTime, Duration>
+    public sealed partial class FtpUploadTransferTime : InformationElement<FtpUploadTransferTime, Duration>
     {
         #region -- Interface InformationElement --
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [SinglePropertyAccessor(int.MaxValue, "FtpUploadTransferTime", PropertyAccessorType.Read)]
     [Description(InformationElementIdentity.FtpUploadTransferTime)]                // 0x1B00A
-    public sealed class FtpUploadTransferTimeDescriptor : DataDurationDescriptor
+    public sealed partial class FtpUploadTransferTimeDescriptor : DataDurationDescriptor
     {
         #region Fields
 

@@ -4,15 +4,9 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
-using NORRIRA.InformationElement.QueryComposer;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Query;
-using NORRIRA.Refinement.Query.InformationElement;
-using NORRIRA.Refinement.Query.Measurement;
-using NORRIRA.Refinement.Sequence;
-using NORRIRA.Refinement.Sequence.ProtocolSession;
 
 
 namespace NORRIRA.InformationElement

@@ -7,7 +7,7 @@ using NORRIRA.Domain.Refinement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HttpBrowserDocumentSize : InformationElement<HttpBrowserDocumentSize, FileSize>
+    public sealed partial class HttpBrowserDocumentSize : InformationElement<HttpBrowserDocumentSize, FileSize>
     {
         public override double? ToDouble(int key, Unit unit)
         {

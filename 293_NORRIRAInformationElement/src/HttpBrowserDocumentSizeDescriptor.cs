@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
 {
     [Description(InformationElementIdentity.HttpBrowserDocumentSize)]
     [SinglePropertyAccessor(PropertyAccessorType.Data)]
-    public sealed class HttpBrowserDocumentSizeDescriptor : DataBytesDescriptor
+    public sealed partial class HttpBrowserDocumentSizeDescriptor : DataBytesDescriptor
     {
         private static readonly HttpBrowserDocumentSizeDescriptor OneAndOnlyInstance;
         public static HttpBrowserDocumentSizeDescriptor Instance

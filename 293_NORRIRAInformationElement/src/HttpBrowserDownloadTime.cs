@@ -3,17 +3,14 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Refinement.Contract.Extensions;
-using NORRIRA.Refinement.Extensions;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Refinementflow.Extensions;
 
 namespace NORRIRA.InformationElement
 {
     /// <summary>
     /// Browser download time held as a Duration, formatted the same way as HttpTransferTime.
     /// </summary>
-    public sealed class HttpBrowserDownloadTime : InformationElement<HttpBrowserDownloadTime, Duration>
+    public sealed partial class HttpBrowserDownloadTime : InformationElement<HttpBrowserDownloadTime, Duration>
     {
         #region Overrides of Information<HttpBrowserDownloadTime>
 
@@ -38,7 +35,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.HttpBrowserDownloadTime)]
     [SinglePropertyAccessor]
-    public sealed class HttpBrowserDownloadTimeDescriptor : DataDurationDescriptor
+    public sealed partial class HttpBrowserDownloadTimeDescriptor : DataDurationDescriptor
     {
         public static HttpBrowserDownloadTimeDescriptor Instance
         {

@@ -3,9 +3,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Extensions;
-using NORRIRA.Refinement.Refinementflow.Extensions;
-using DamaRefinementDataModel = NORRIRA.Refinement.DataModel;
 using Composer = NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.InformationElement

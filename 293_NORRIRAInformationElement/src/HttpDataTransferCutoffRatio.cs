@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Provides methods for handling HTTP data transfer cutoff ratio information element
     /// </summary>
-    public sealed class HttpDataTransferCutoffRatio : InformationElement<HttpDataTransferCutoffRatio, double>
+    public sealed partial class HttpDataTransferCutoffRatio : InformationElement<HttpDataTransferCutoffRatio, double>
     {
         /// <summary>
         /// Returns a string representation of the HTTP data transfer cutoff ratio information element

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.HttpDataTransferCutoffRatio)]
     [SinglePropertyAccessorAttribute(int.MaxValue, InformationElementName, PropertyAccessorType.PublicAndPrivate)]
-    public sealed class HttpDataTransferCutoffRatioDescriptor : DataFailureRatioDescriptor
+    public sealed partial class HttpDataTransferCutoffRatioDescriptor : DataFailureRatioDescriptor
     {
         /// <summary>
         /// A constant string of HTTP data transfer cutoff ratio

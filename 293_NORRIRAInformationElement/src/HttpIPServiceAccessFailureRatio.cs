@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Provides methods for handling HTTP IP service access failure ratio information element
     /// </summary>
-    public sealed class HttpIPServiceAccessFailureRatio : InformationElement<HttpIPServiceAccessFailureRatio, double>
+    public sealed partial class HttpIPServiceAccessFailureRatio : InformationElement<HttpIPServiceAccessFailureRatio, double>
     {
         /// <summary>
         /// Returns a string representation of the HTTP IP service access failure ratio information element

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.HttpIPServiceAccessFailureRatio)]
     [SinglePropertyAccessorAttribute(int.MaxValue, InformationElementName, PropertyAccessorType.PublicAndPrivate)]
-    public sealed class HttpIPServiceAccessFailureRatioDescriptor : DataFailureRatioDescriptor
+    public sealed partial class HttpIPServiceAccessFailureRatioDescriptor : DataFailureRatioDescriptor
     {
         /// <summary>
         /// A constant string of HTTP IP service access failure ratio

@@ -3,9 +3,6 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Query;
-using NORRIRA.Refinement.Query.InformationElement;
-using NORRIRA.Refinement.Query.Measurement;
 
 namespace NORRIRA.InformationElement
 {

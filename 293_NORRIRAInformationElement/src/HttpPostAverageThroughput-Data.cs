@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// The throughput over the air interface of the HTTP POST session.
 	/// </summary>
-	public sealed class HttpPostAverageThroughput : InformationElement <HttpPostAverageThroughput, Throughput>
+	public sealed partial class HttpPostAverageThroughput : InformationElement <HttpPostAverageThroughput, Throughput>
 	{
 		// Methods
 		public override bool IsValid ( int key, Unit unit )
@@ -33,7 +33,7 @@ namespace NORRIRA.InformationElement
 
 	[SinglePropertyAccessor					(PropertyAccessorType.Average)]
 	[NORRIRA.Domain.Refinement.Description		(InformationElementIdentity.HttpPostAverageThroughput)]
-	public sealed class HttpPostAverageThroughputDescriptor : DataThroughputDescriptor
+	public sealed partial class HttpPostAverageThroughputDescriptor : DataThroughputDescriptor
 	{
 		/// <summary>
 		/// Singleton instance.

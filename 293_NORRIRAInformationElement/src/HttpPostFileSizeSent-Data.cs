@@ -8,7 +8,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class HttpPostFileSizeSent : InformationElement <HttpPostFileSizeSent, FileSize>
+	public sealed partial class HttpPostFileSizeSent : InformationElement <HttpPostFileSizeSent, FileSize>
 	{
 		
 		public override bool IsValid			(int key, Unit unit)
@@ -43,7 +43,7 @@ namespace NORRIRA.InformationElement
 
 	[SinglePropertyAccessor					(PropertyAccessorType.File_Bytes)]
 	[NORRIRA.Domain.Refinement.Description		(InformationElementIdentity.HttpPostFileSizeSent)]
-	public sealed class HttpPostFileSizeSentDescriptor : DataBytesDescriptor
+	public sealed partial class HttpPostFileSizeSentDescriptor : DataBytesDescriptor
 	{
 		static private readonly HttpPostFileSizeSentDescriptor OneAndOnlyInstance;
 
@@ -59,7 +59,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// The throughput over the air interface of the HTTP POST session.
 	/// </summary>
-	public sealed class HttpPostThroughput : InformationElement <HttpPostThroughput, Throughput>
+	public sealed partial class HttpPostThroughput : InformationElement <HttpPostThroughput, Throughput>
 	{
 
 		public override bool IsValid			(int key, Unit unit)
@@ -106,7 +106,7 @@ namespace NORRIRA.InformationElement
 
 	[SinglePropertyAccessor					(PropertyAccessorType.Average)]
 	[NORRIRA.Domain.Refinement.Description		(InformationElementIdentity.HttpPostThroughput)]
-	public sealed class HttpPostThroughputDescriptor : DataThroughputDescriptor
+	public sealed partial class HttpPostThroughputDescriptor : DataThroughputDescriptor
 	{
 		/// <summary>
 		/// Singleton instance.
@@ -123,7 +123,7 @@ namespace NORRIRA.InformationElement
 		}
 	}
 
-	public sealed class HttpPostFileTransferTime : InformationElement <HttpPostFileTransferTime, Duration>
+	public sealed partial class HttpPostFileTransferTime : InformationElement <HttpPostFileTransferTime, Duration>
 	{
 
 		public override bool IsValid			(int key, Unit unit)
@@ -145,7 +145,7 @@ namespace NORRIRA.InformationElement
 
 	[SinglePropertyAccessor					( PropertyAccessorType.Duration )]
 	[NORRIRA.Domain.Refinement.Description		( InformationElementIdentity.HttpPostFileTransferTime )]
-	public sealed class HttpPostFileTransferTimeDescriptor : DataDurationDescriptor
+	public sealed partial class HttpPostFileTransferTimeDescriptor : DataDurationDescriptor
 	{
 		private static readonly HttpPostFileTransferTimeDescriptor OneAndOnlyInstance;
 

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Provides methods for handling HTTP service non accessibility ratio information element
     /// </summary>
-    public sealed class HttpServiceNonAccessibility : InformationElement<HttpServiceNonAccessibility, double>
+    public sealed partial class HttpServiceNonAccessibility : InformationElement<HttpServiceNonAccessibility, double>
     {
         /// <summary>
         /// Returns a string representation of the HTTP service non accessibility ratio information element

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.HttpServiceNonAccessibility)]
     [SinglePropertyAccessorAttribute(int.MaxValue, InformationElementName, PropertyAccessorType.PublicAndPrivate)]
-    public sealed class HttpServiceNonAccessibilityDescriptor : DataFailureRatioDescriptor
+    public sealed partial class HttpServiceNonAccessibilityDescriptor : DataFailureRatioDescriptor
     {
         /// <summary>
         /// A constant string of HTTP service non accessibility

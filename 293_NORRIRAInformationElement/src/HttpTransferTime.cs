@@ -3,10 +3,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Refinement.Contract.Extensions;
-using NORRIRA.Refinement.Extensions;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Refinementflow.Extensions;
 
 namespace NORRIRA.InformationElement
 {
@@ -14,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// Transfer time held as a Duration. Neither output throws on a rejected key or unit; both
     /// return an empty result instead.
     /// </summary>
-    public sealed class HttpTransferTime : InformationElement<HttpTransferTime, Duration>
+    public sealed partial class HttpTransferTime : InformationElement<HttpTransferTime, Duration>
     {
         #region Overrides of Information<HttpTransferTime>
 
@@ -40,7 +37,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.HttpTransferTime)]
     [SinglePropertyAccessor(int.MaxValue, InformationElementName)]
-    public sealed class HttpTransferTimeDescriptor : DataDurationDescriptor
+    public sealed partial class HttpTransferTimeDescriptor : DataDurationDescriptor
     {
         public static HttpTransferTimeDescriptor Instance
         {

@@ -7,7 +7,6 @@ using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Measurement;
 using NORRIRA.Refinement.Utility;
 using System.Windows.Media;
 
@@ -110,7 +109,7 @@ namespace NORRIRA.InformationElement
 {
 	[Description(InformationElementIdentity.WapReceived)]
 	[SinglePropertyAccessor(int.MaxValue, WapReceivedDescriptor.InformationElementName, PropertyAccessorType.All)]
-	public sealed class WapReceivedDescriptor : DataBytesDescriptor
+	public sealed partial class WapReceivedDescriptor : DataBytesDescriptor
 	{
 		private const string InformationElementName = "WapReceived";
 
@@ -118,7 +117,7 @@ namespace NORRIRA.InformationElement
 
 		public static WapReceivedDescriptor Instance => m_instance;
 	}
-	public sealed class WapThroughput : InformationElement<WapThroughput, Throughput>
+	public sealed partial class WapThroughput : InformationElement<WapThroughput, Throughput>
 	{
 		public Throughput Throughput => base.Value;
 
@@ -154,7 +153,7 @@ namespace NORRIRA.InformationElement
 {
 	[SinglePropertyAccessor(PropertyAccessorType.All)]
 	[Description(InformationElementIdentity.WapThroughput)]
-	public sealed class WapThroughputDescriptor : DataThroughputDescriptor
+	public sealed partial class WapThroughputDescriptor : DataThroughputDescriptor
 	{
 		private static readonly WapThroughputDescriptor m_instance = new WapThroughputDescriptor();
 
@@ -168,7 +167,7 @@ namespace NORRIRA.InformationElement
 	[MeasurementCategory(MeasurementCategory.Quality)]
 	[SinglePropertyAccessor(PropertyAccessorType.All)]
     [ContractType(typeof(InformationElementContract<double?>))]
-	public sealed class TcpPacketLossDescriptor : PercentageDescriptorBase
+	public sealed partial class TcpPacketLossDescriptor : PercentageDescriptorBase
 	{
 		private static readonly TcpPacketLossDescriptor OneAndOnlyInstance = new TcpPacketLossDescriptor();
 
@@ -225,7 +224,7 @@ namespace NORRIRA.InformationElement
 }
 namespace NORRIRA.InformationElement
 {
-	public sealed class TcpPacketLoss : InformationElement<TcpPacketLoss, PercentageValue>
+	public sealed partial class TcpPacketLoss : InformationElement<TcpPacketLoss, PercentageValue>
 	{
 		public override string ToString(int key, Unit unit)
 		{
@@ -253,7 +252,7 @@ namespace NORRIRA.InformationElement
 }
 namespace NORRIRA.InformationElement
 {
-	public sealed class VoipJitterBufferUnderruns : InformationElement<VoipJitterBufferUnderruns, double>
+	public sealed partial class VoipJitterBufferUnderruns : InformationElement<VoipJitterBufferUnderruns, double>
 	{
 		private static string UsageInPercentFormat = LocalizedStrings.GetString("MeasurementString_VoipUnderrunRateOverTime");
 
@@ -381,7 +380,7 @@ namespace NORRIRA.InformationElement
 namespace NORRIRA.InformationElement
 {
 	[Description(InformationElementIdentity.VoipJitterBufferUnderruns)]
-	public sealed class VoipJitterBufferUnderrunsDescriptor : VoipFerDescriptor
+	public sealed partial class VoipJitterBufferUnderrunsDescriptor : VoipFerDescriptor
 	{
 		private static readonly VoipJitterBufferUnderrunsDescriptor m_instance = new VoipJitterBufferUnderrunsDescriptor();
 
@@ -394,7 +393,7 @@ namespace NORRIRA.InformationElement
 	[MeasurementCategory(MeasurementCategory.Quality)]
 	[SinglePropertyAccessor(PropertyAccessorType.All)]
 	[Description(InformationElementIdentity.VoipJitterBufferSizeIncrease)]
-	public sealed class VoipJitterBufferSizeIncreaseDescriptor : ConcreteInformationElementDescriptor<double>
+	public sealed partial class VoipJitterBufferSizeIncreaseDescriptor : ConcreteInformationElementDescriptor<double>
 	{
 		private static readonly VoipJitterBufferSizeIncreaseDescriptor m_instance = new VoipJitterBufferSizeIncreaseDescriptor();
 
@@ -413,7 +412,7 @@ namespace NORRIRA.InformationElement
 }
 namespace NORRIRA.InformationElement
 {
-	public sealed class RtpLostPacketsRateAudio : InformationElement<RtpLostPacketsRateAudio, PercentageValue>
+	public sealed partial class RtpLostPacketsRateAudio : InformationElement<RtpLostPacketsRateAudio, PercentageValue>
 	{
 		public override double? ToDouble(int key, Unit unit)
 		{

@@ -3,9 +3,6 @@ using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.Composer;
 using Composer = NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Extensions;
-using NORRIRA.Refinement.Refinementflow.Extensions;
-using DamaRefinementDataModel = NORRIRA.Refinement.DataModel;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement

@@ -3,17 +3,14 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Refinement.Contract.Extensions;
-using NORRIRA.Refinement.Extensions;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Refinementflow.Extensions;
 
 namespace NORRIRA.InformationElement
 {
     /// <summary>
     /// Bytes received at the link layer, held as a FileSize.
     /// </summary>
-    public sealed class LinkLayerReceived : InformationElement<LinkLayerReceived, FileSize>
+    public sealed partial class LinkLayerReceived : InformationElement<LinkLayerReceived, FileSize>
     {
 
         #region InformationElement<LinkLayerReceived, FileSize> methods
@@ -41,7 +38,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.LinkLayerReceived)]
     [SinglePropertyAccessor(int.MaxValue, InformationElementName)]
-    public sealed class LinkLayerReceivedDescriptor : DataBytesDescriptor
+    public sealed partial class LinkLayerReceivedDescriptor : DataBytesDescriptor
     {
         public static LinkLayerReceivedDescriptor Instance
         {

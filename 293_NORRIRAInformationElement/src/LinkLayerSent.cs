@@ -5,15 +5,13 @@ using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 using InformationElementBaseType = NORRIRA.Refinement.InformationElement.InformationElement<NORRIRA.InformationElement.LinkLayerSent, NORRIRA.Business.FileSize>;
 using NORRIRA.Business;
-using NORRIRA.Refinement.Extensions;
-using NORRIRA.Refinement.Contract.Extensions;
 
 namespace NORRIRA.InformationElement
 {
     /// <summary>
     /// Bytes sent at the link layer, held as a FileSize.
     /// </summary>
-    public sealed class LinkLayerSent : InformationElementBaseType
+    public sealed partial class LinkLayerSent : InformationElementBaseType
     {
 
         #region InformationElement<LinkLayerSent, FileSize> methods
@@ -52,7 +50,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.LinkLayerSent)]
     [SinglePropertyAccessor(int.MaxValue, InformationElementName)]
-    public sealed class LinkLayerSentDescriptor : DataBytesDescriptor
+    public sealed partial class LinkLayerSentDescriptor : DataBytesDescriptor
     {
         public static LinkLayerSentDescriptor Instance
         {

@@ -3,10 +3,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Refinement.Contract.Extensions;
-using NORRIRA.Refinement.Extensions;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Refinementflow.Extensions;
 using InformationElementBaseType = NORRIRA.Refinement.InformationElement.InformationElement<NORRIRA.InformationElement.LinkLayerThroughputDownlink, NORRIRA.Business.Throughput>;
 
 namespace NORRIRA.InformationElement
@@ -15,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// Downlink throughput. Unlike the byte counters, it also rejects a Throughput value that is
     /// not itself valid.
     /// </summary>
-    public sealed class LinkLayerThroughputDownlink : InformationElementBaseType
+    public sealed partial class LinkLayerThroughputDownlink : InformationElementBaseType
     {
         #region InformationElement<LinkLayerThroughputDownlink, Throughput> methods
 
@@ -58,7 +55,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.LinkLayerThroughputDownlink)]
     [SinglePropertyAccessor]
-    public sealed class LinkLayerThroughputDownlinkDescriptor : DataThroughputDescriptor
+    public sealed partial class LinkLayerThroughputDownlinkDescriptor : DataThroughputDescriptor
     {
         public static LinkLayerThroughputDownlinkDescriptor Instance
         {

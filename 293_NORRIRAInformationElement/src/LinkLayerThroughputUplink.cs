@@ -3,10 +3,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Refinement.Contract.Extensions;
-using NORRIRA.Refinement.Extensions;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Refinementflow.Extensions;
 
 using InformationElementBaseType = NORRIRA.Refinement.InformationElement.InformationElement<NORRIRA.InformationElement.LinkLayerThroughputUplink,
                                                                                          NORRIRA.Business.Throughput>;
@@ -16,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Uplink throughput, with the same extra validity rule as the downlink element.
     /// </summary>
-    public sealed class LinkLayerThroughputUplink : InformationElementBaseType
+    public sealed partial class LinkLayerThroughputUplink : InformationElementBaseType
     {
 
         #region InformationElement<LinkLayerThroughputUplink, Throughput> methods
@@ -67,7 +64,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.LinkLayerThroughputUplink)]
     [SinglePropertyAccessor]
-    public sealed class LinkLayerThroughputUplinkDescriptor : DataThroughputDescriptor
+    public sealed partial class LinkLayerThroughputUplinkDescriptor : DataThroughputDescriptor
     {
         public static LinkLayerThroughputUplinkDescriptor Instance
         {

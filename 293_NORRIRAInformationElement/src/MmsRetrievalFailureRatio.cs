@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// MMS retrieval failure ratio information element class
   /// </summary>
-  public sealed class MmsRetrievalFailureRatio : InformationElement<MmsRetrievalFailureRatio, double>
+  public sealed partial class MmsRetrievalFailureRatio : InformationElement<MmsRetrievalFailureRatio, double>
   {
     #region Overridden methods
 

@@ -24,7 +24,10 @@ namespace NORRIRA.InformationElement
 
     // Prevents a default instance of the <see cref="InformationElementDescriptor" > class from being created.</see>
     private MmsRetrievalFailureRatioDescriptor()
-    { }
+        : base(string.Empty)
+    {
+        Initialize();
+    }
 
     /// <summary>
     /// Gets the one and only instance of this class.

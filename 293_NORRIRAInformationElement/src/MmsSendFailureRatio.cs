@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// MMS send failure ratio information element class
   /// </summary>
-  public sealed class MmsSendFailureRatio : InformationElement<MmsSendFailureRatio, double>
+  public sealed partial class MmsSendFailureRatio : InformationElement<MmsSendFailureRatio, double>
   {
     #region Overridden methods
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.MmsSendFailureRatio)]
     [SinglePropertyAccessorAttribute(int.MaxValue, InformationElementName, PropertyAccessorType.PublicAndPrivate)]
-    public sealed class MmsSendFailureRatioDescriptor : DataFailureRatioDescriptor
+    public sealed partial class MmsSendFailureRatioDescriptor : DataFailureRatioDescriptor
     {
         /// <summary>
         /// A constant string of MMS Send failure ratio

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class PdpContextActivationFailureRatio : InformationElement<PdpContextActivationFailureRatio, PercentageValue>
+	public sealed partial class PdpContextActivationFailureRatio : InformationElement<PdpContextActivationFailureRatio, PercentageValue>
 	{
 		/// <summary>
 		/// Returns null when the base check fails for this key and unit; ToString returns an empty
@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
 			{
 				return null;
 			}
-			return new double?(base.Value.ToDouble(unit));
+			return base.Value.ToDouble(unit);
 		}
 		public override string ToString(int key, Unit unit)
 		{

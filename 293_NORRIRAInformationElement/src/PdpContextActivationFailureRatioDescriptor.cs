@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
 	/// descriptors that pass InformationElementName.
 	/// </summary>
 	[Description(InformationElementIdentity.PdpContextActivationFailureRatio), SinglePropertyAccessor(PropertyAccessorType.GetRawValue)]
-	public sealed class PdpContextActivationFailureRatioDescriptor : PercentageDescriptorBase
+	public sealed partial class PdpContextActivationFailureRatioDescriptor : PercentageDescriptorBase
 	{
 		/// <summary>
 		/// One shared descriptor, created once by the static initializer and always returned by

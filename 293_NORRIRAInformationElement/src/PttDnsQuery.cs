@@ -5,7 +5,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class PttDnsQuery : InformationElement<PttDnsQuery, TimeSpan>
+    public sealed partial class PttDnsQuery : InformationElement<PttDnsQuery, TimeSpan>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Ptt)]
     [GroupAttribute(GroupCategory.Other)]
     [Description(InformationElementIdentity.PttDnsQuery)]
-    public sealed class PttDnsQueryDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class PttDnsQueryDescriptor : ConcreteInformationElementDescriptor<double>
     {
         static PttDnsQueryDescriptor()
         {

@@ -5,7 +5,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class PttIncallMediaPlayoutStarted : InformationElement<PttIncallMediaPlayoutStarted, UtcTime>
+    public sealed partial class PttIncallMediaPlayoutStarted : InformationElement<PttIncallMediaPlayoutStarted, UtcTime>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Ptt)]
     [GroupAttribute(GroupCategory.Other)]
     [Description(InformationElementIdentity.PttIncallMediaPlayoutStarted)]
-    public sealed class PttIncallMediaPlayoutStartedDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class PttIncallMediaPlayoutStartedDescriptor : ConcreteInformationElementDescriptor<double>
     {
         static PttIncallMediaPlayoutStartedDescriptor()
         {

@@ -5,7 +5,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class PttIncallMediaStart : InformationElement<PttIncallMediaStart, UtcTime>
+    public sealed partial class PttIncallMediaStart : InformationElement<PttIncallMediaStart, UtcTime>
     {
         public override double? ToDouble(int key, Unit unit)
         {

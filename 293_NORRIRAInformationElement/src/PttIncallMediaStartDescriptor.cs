@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Ptt)]
     [GroupAttribute(GroupCategory.Other)]
     [Description(InformationElementIdentity.PttIncallMediaStart)]
-    public sealed class PttIncallMediaStartDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class PttIncallMediaStartDescriptor : ConcreteInformationElementDescriptor<double>
     {
         static PttIncallMediaStartDescriptor()
         {

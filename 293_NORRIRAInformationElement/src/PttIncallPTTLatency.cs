@@ -5,7 +5,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class PttIncallPTTLatency : InformationElement<PttIncallPTTLatency, TimeSpan>
+    public sealed partial class PttIncallPTTLatency : InformationElement<PttIncallPTTLatency, TimeSpan>
     {
         public override double? ToDouble(int key, Unit unit)
         {

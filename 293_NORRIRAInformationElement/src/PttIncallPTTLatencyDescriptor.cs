@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Ptt)]
     [GroupAttribute(GroupCategory.Other)]
     [Description(InformationElementIdentity.PttIncallPTTLatency)]
-    public sealed class PttIncallPTTLatencyDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class PttIncallPTTLatencyDescriptor : ConcreteInformationElementDescriptor<double>
     {
         static PttIncallPTTLatencyDescriptor()
         {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
 	[NORRIRA.Domain.Refinement.Description		(InformationElementIdentity.PttIncomingGroupCall)]
 	[RadioTechnology						(RadioTechnology.WCDma)]
 	[MiscCategory							(MiscCategory.AddedSinceProbe3_1)]
-	public sealed class PttIncomingGroupCallDescriptor
+	public sealed partial class PttIncomingGroupCallDescriptor
 	:
 		ConcreteInformationElementDescriptor<double>
 	{
@@ -34,7 +34,7 @@ namespace NORRIRA.InformationElement
 		}
 	}
 
-	public sealed class PttIncomingGroupCall : InformationElement <PttIncomingGroupCall, UtcTime>
+	public sealed partial class PttIncomingGroupCall : InformationElement <PttIncomingGroupCall, UtcTime>
 	{
 		public override double? ToDouble(int key, Unit unit)
 		{

@@ -5,7 +5,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class PttInitialMediaPlayoutStarted : InformationElement<PttInitialMediaPlayoutStarted, UtcTime>
+    public sealed partial class PttInitialMediaPlayoutStarted : InformationElement<PttInitialMediaPlayoutStarted, UtcTime>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Ptt)]
     [GroupAttribute(GroupCategory.Other)]
     [Description(InformationElementIdentity.PttInitialMediaPlayoutStarted)]
-    public sealed class PttInitialMediaPlayoutStartedDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class PttInitialMediaPlayoutStartedDescriptor : ConcreteInformationElementDescriptor<double>
     {
         static PttInitialMediaPlayoutStartedDescriptor()
         {

@@ -5,7 +5,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class PttInitialMediaStart : InformationElement<PttInitialMediaStart, UtcTime>
+    public sealed partial class PttInitialMediaStart : InformationElement<PttInitialMediaStart, UtcTime>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Ptt)]
     [GroupAttribute(GroupCategory.Other)]
     [Description(InformationElementIdentity.PttInitialMediaStart)]
-    public sealed class PttInitialMediaStartDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class PttInitialMediaStartDescriptor : ConcreteInformationElementDescriptor<double>
     {
         static PttInitialMediaStartDescriptor()
         {

@@ -5,7 +5,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class PttInitialPTTLatency : InformationElement<PttInitialPTTLatency, TimeSpan>
+    public sealed partial class PttInitialPTTLatency : InformationElement<PttInitialPTTLatency, TimeSpan>
     {
         public override double? ToDouble(int key, Unit unit)
         {

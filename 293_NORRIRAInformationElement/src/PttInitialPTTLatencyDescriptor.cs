@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Ptt)]
     [GroupAttribute(GroupCategory.Other)]
     [Description(InformationElementIdentity.PttInitialPTTLatency)]
-    public sealed class PttInitialPTTLatencyDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class PttInitialPTTLatencyDescriptor : ConcreteInformationElementDescriptor<double>
     {
         static PttInitialPTTLatencyDescriptor()
         {

@@ -3,7 +3,6 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Business.TypeMatch;
 using NORRIRA.Domain.Refinement;
 
 namespace NORRIRA.InformationElement

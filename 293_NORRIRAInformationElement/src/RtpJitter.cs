@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// RTP jitter audio information element class.
   /// </summary>
-  public sealed class RtpJitterAudio : InformationElement<RtpJitterAudio, Duration>
+  public sealed partial class RtpJitterAudio : InformationElement<RtpJitterAudio, Duration>
   {
     #region Overridden methods
 
@@ -69,7 +69,7 @@ namespace NORRIRA.InformationElement
   [Description(InformationElementIdentity.RtpJitterAudio)]
   [SinglePropertyAccessor(PropertyAccessorType.Double)]
   [ContractType(typeof (InformationElementContract<double?>))]
-  public sealed class RtpJitterAudioDescriptor : DataDelayDescriptor
+  public sealed partial class RtpJitterAudioDescriptor : DataDelayDescriptor
   {
     /// <summary>
     /// Initializes the one and only instance of this class.

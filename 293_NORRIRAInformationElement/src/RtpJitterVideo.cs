@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     using System.Runtime.CompilerServices;
 
     // We must create an explicit class here since we need to associate data with the InformationElement type.
-    public sealed class RtpJitterVideo : InformationElement<RtpJitterVideo, Duration>
+    public sealed partial class RtpJitterVideo : InformationElement<RtpJitterVideo, Duration>
     {
         public override double? ToDouble(int key, Unit unit)
         {

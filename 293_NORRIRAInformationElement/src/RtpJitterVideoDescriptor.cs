@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<double?>))]
 
     // Unlike all other data delay based IEs we don't group this one since it is of secondary importance.
-    public sealed class RtpJitterVideoDescriptor : DataDelayDescriptor
+    public sealed partial class RtpJitterVideoDescriptor : DataDelayDescriptor
     {
         #region Singleton instance management
 

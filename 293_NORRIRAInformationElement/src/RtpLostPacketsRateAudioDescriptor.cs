@@ -2,7 +2,6 @@ namespace NORRIRA.InformationElement
 {
   using NORRIRA.Domain.Refinement;
   using NORRIRA.Domain.Refinement.Contract;
-  using NORRIRA.Refinement.Abstractions;
   using NORRIRA.Refinement.Contract;
   using NORRIRA.Refinement.InformationElement;
   using NORRIRA.Refinement.Utility;
@@ -12,7 +11,7 @@ namespace NORRIRA.InformationElement
   [ContractType(typeof(InformationElementContract<double?>))]
   [MiscCategory(MiscCategory.PacketLoss)]
   [DataModel.MeasurementCategory(DataModel.MeasurementCategory.IP)]
-  public sealed class RtpLostPacketsRateAudioDescriptor : PercentageDescriptorBase
+  public sealed partial class RtpLostPacketsRateAudioDescriptor : PercentageDescriptorBase
   {
     private static readonly RtpLostPacketsRateAudioDescriptor OneAndOnlyInstance;
 

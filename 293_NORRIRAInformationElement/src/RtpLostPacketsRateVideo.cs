@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Utility;
 
     // We must create an explicit class here since we need to associate data with the InformationElement type.
-    public sealed class RtpLostPacketsRateVideo : InformationElement<RtpLostPacketsRateVideo, PercentageValue>
+    public sealed partial class RtpLostPacketsRateVideo : InformationElement<RtpLostPacketsRateVideo, PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit)
         {            

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.RtpLostPacketsRateVideo)]
     [ContractType(typeof(InformationElementContract<double?>))]
     [MiscCategory(MiscCategory.Mobile)]
-    public sealed class RtpLostPacketsRateVideoDescriptor : PercentageDescriptorBase
+    public sealed partial class RtpLostPacketsRateVideoDescriptor : PercentageDescriptorBase
     {
         #region Singleton instance management
 

@@ -66,7 +66,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.RtpRelativePacketDelayAudio)]
     [SinglePropertyAccessor(PropertyAccessorType.Get)]
     [ContractType(typeof(InformationElementContract<double>))]
-    public sealed class RtpRelativePacketDelayAudioDescriptor : RtpRelativePacketDelayDescriptorBase
+    public sealed partial class RtpRelativePacketDelayAudioDescriptor : RtpRelativePacketDelayDescriptorBase
     {
         private static readonly RtpRelativePacketDelayAudioDescriptor OneAndOnlyInstance;
 

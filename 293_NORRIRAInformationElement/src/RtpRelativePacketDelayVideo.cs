@@ -9,10 +9,9 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
     using System.Globalization;
-    using NORRIRA.DataModel.Mobile;
     using NORRIRA.Refinement;
     using NORRIRA.Refinement.Utility;
-    public sealed class RtpRelativePacketDelayVideo : InformationElement<RtpRelativePacketDelayVideo, double>
+    public sealed partial class RtpRelativePacketDelayVideo : InformationElement<RtpRelativePacketDelayVideo, double>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.SingleValue)]
 
     // Unlike all other data delay based IEs we don't group this one since it is of secondary importance.
-    public sealed class RtpRelativePacketDelayVideoDescriptor : RtpRelativePacketDelayDescriptorBase
+    public sealed partial class RtpRelativePacketDelayVideoDescriptor : RtpRelativePacketDelayDescriptorBase
     {
         // Since there should be exactly one instance per type we use the type checked singleton model.
 

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.DataModel;
 
-    public sealed class SocialNetworkLogOnAttemptCount
+    public sealed partial class SocialNetworkLogOnAttemptCount
         : InformationElement<SocialNetworkLogOnAttemptCount, int>
     {
         

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.WebExperience)]
     [SinglePropertyAccessor(2147483647, InformationElementName, PropertyAccessorType.Set)]
     [Description(InformationElementIdentity.SocialNetworkLogOnAttemptCount)]
-    public sealed class SocialNetworkLogOnAttemptCountDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class SocialNetworkLogOnAttemptCountDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private const string InformationElementName = "SocialNetworkLogOnAttemptCount";
 

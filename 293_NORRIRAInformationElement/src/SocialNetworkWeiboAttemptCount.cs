@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
 
     [SuppressMessage("StyleCop.CSharp.DocumentationRules", "SA1650:ElementDocumentationMustBeSpelledCorrectly", Justification = "Reviewed. Suppression is OK here.")]
-    public sealed class SocialNetworkWeiboAttemptCount
+    public sealed partial class SocialNetworkWeiboAttemptCount
         : InformationElement<SocialNetworkWeiboAttemptCount, int>
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.WebExperience)]
     [SinglePropertyAccessor(2147483647, InformationElementName, PropertyAccessorType.Set)]
     [Description(InformationElementIdentity.SocialNetworkWeiboAttemptCount)]
-    public sealed class SocialNetworkWeiboAttemptCountDescriptor
+    public sealed partial class SocialNetworkWeiboAttemptCountDescriptor
         : ConcreteInformationElementDescriptor<int>
     {
         private const string InformationElementName = "SocialNetworkWeiboAttemptCount";

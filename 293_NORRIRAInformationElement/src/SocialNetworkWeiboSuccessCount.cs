@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
 
     [SuppressMessage("StyleCop.CSharp.DocumentationRules", "SA1650:ElementDocumentationMustBeSpelledCorrectly", Justification = "Reviewed. Suppression is OK here.")]
-    public sealed class SocialNetworkWeiboSuccessCount
+    public sealed partial class SocialNetworkWeiboSuccessCount
         : InformationElement<SocialNetworkWeiboSuccessCount, int>
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.WebExperience)]
     [SinglePropertyAccessor(2147483647, InformationElementName, PropertyAccessorType.Set)]
     [Description(InformationElementIdentity.SocialNetworkWeiboSuccessCount)]
-    public sealed class SocialNetworkWeiboSuccessCountDescriptor
+    public sealed partial class SocialNetworkWeiboSuccessCountDescriptor
         : ConcreteInformationElementDescriptor<int>
     {
         private const string InformationElementName = "SocialNetworkWeiboSuccessCount";

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
 
     [SuppressMessage("StyleCop.CSharp.DocumentationRules", "SA1650:ElementDocumentationMustBeSpelledCorrectly", Justification = "Reviewed. Suppression is OK here.")]
-    public sealed class SocialNetworkWeiboTotalDuration
+    public sealed partial class SocialNetworkWeiboTotalDuration
         : InformationElement<SocialNetworkWeiboTotalDuration, Duration>
     {
         

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.WebExperience)]
     [SinglePropertyAccessor(2147483647, InformationElementName, PropertyAccessorType.Get)]
     [Description(InformationElementIdentity.SocialNetworkWeiboTotalDuration)]
-    public sealed class SocialNetworkWeiboTotalDurationDescriptor
+    public sealed partial class SocialNetworkWeiboTotalDurationDescriptor
         : ConcreteInformationElementDescriptor<double>
     {
         private const string InformationElementName = "SocialNetworkWeiboTotalDuration";

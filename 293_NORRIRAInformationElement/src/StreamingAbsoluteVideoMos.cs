@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingAbsoluteVideoMos : InformationElement<StreamingAbsoluteVideoMos, double>
+    public sealed partial class StreamingAbsoluteVideoMos : InformationElement<StreamingAbsoluteVideoMos, double>
     {
         public override string ToString(int key, Unit unit)
         {

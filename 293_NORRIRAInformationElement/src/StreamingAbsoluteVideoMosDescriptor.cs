@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(int.MaxValue, InformationElementName, PropertyAccessorType.Calculated)]
     [MiscCategory(MiscCategory.MultimediaService)]
     [Description(InformationElementIdentity.StreamingAbsoluteVideoMOS)]
-    public sealed class StreamingAbsoluteVideoMosDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class StreamingAbsoluteVideoMosDescriptor : ConcreteInformationElementDescriptor<double>
     {
         protected override void OnAddUnits()
         {

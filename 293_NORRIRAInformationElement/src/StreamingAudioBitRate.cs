@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingAudioBitRate : InformationElement<StreamingAudioBitRate, Rate>
+    public sealed partial class StreamingAudioBitRate : InformationElement<StreamingAudioBitRate, Rate>
     {
         public override string ToString(int key, Unit unit)
         {

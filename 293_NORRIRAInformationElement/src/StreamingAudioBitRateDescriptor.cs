@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<double?>))]
     [SinglePropertyAccessor(PropertyAccessorType.Data)]
     [Description(InformationElementIdentity.StreamingAudioBitRate)]
-    public sealed class StreamingAudioBitRateDescriptor : RateDescriptor
+    public sealed partial class StreamingAudioBitRateDescriptor : RateDescriptor
     {
         private static readonly StreamingAudioBitRateDescriptor OneAndOnlyInstance;
         public static StreamingAudioBitRateDescriptor Instance

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingAudioCodecType : InformationElement<StreamingAudioCodecType, AudioCodecType>
+    public sealed partial class StreamingAudioCodecType : InformationElement<StreamingAudioCodecType, AudioCodecType>
     {
         public override string ToString(int key, Unit unit)
         {

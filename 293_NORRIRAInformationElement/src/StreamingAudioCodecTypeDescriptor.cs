@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Computed)]
     [MiscCategory(MiscCategory.MultimediaService)]
     [Description(InformationElementIdentity.StreamingAudioCodecType)]
-    public sealed class StreamingAudioCodecTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class StreamingAudioCodecTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly StreamingAudioCodecTypeDescriptor OneAndOnlyInstance;
         public static StreamingAudioCodecTypeDescriptor Instance

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingAudioMos : InformationElement<StreamingAudioMos, double>
+    public sealed partial class StreamingAudioMos : InformationElement<StreamingAudioMos, double>
     {
         public override string ToString(int key, Unit unit)
         {

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Computed)]
     [MiscCategory(MiscCategory.MultimediaService)]
     [Description(InformationElementIdentity.StreamingAudioMOS)]
-    public sealed class StreamingAudioMosDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class StreamingAudioMosDescriptor : ConcreteInformationElementDescriptor<double>
     {
         protected override void OnAddUnits()
         {

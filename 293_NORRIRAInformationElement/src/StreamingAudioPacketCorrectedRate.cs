@@ -5,7 +5,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingAudioPacketCorrectedRate : InformationElement<StreamingAudioPacketCorrectedRate, PercentageValue>
+    public sealed partial class StreamingAudioPacketCorrectedRate : InformationElement<StreamingAudioPacketCorrectedRate, PercentageValue>
     {
         public override string ToString(int key, Unit unit)
         {

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
 {
     [SinglePropertyAccessor(PropertyAccessorType.Data)]
     [Description(InformationElementIdentity.StreamingAudioPacketCorrectedRate)]
-    public sealed class StreamingAudioPacketCorrectedRateDescriptor : DataFailureRatioDescriptor
+    public sealed partial class StreamingAudioPacketCorrectedRateDescriptor : DataFailureRatioDescriptor
     {
         private const string InformationElementName = "StreamingAudioPacketCorrectedRate";
 

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingAudioPacketDiscardedRate : InformationElement<StreamingAudioPacketDiscardedRate, PercentageValue>
+    public sealed partial class StreamingAudioPacketDiscardedRate : InformationElement<StreamingAudioPacketDiscardedRate, PercentageValue>
     {
         public override string ToString(int key, Unit unit)
         {

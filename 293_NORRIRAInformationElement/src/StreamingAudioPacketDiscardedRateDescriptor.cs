@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
 {
     [Description(InformationElementIdentity.StreamingAudioPacketDiscardedRate)]
     [SinglePropertyAccessor(PropertyAccessorType.Data)]
-    public sealed class StreamingAudioPacketDiscardedRateDescriptor : DataFailureRatioDescriptor
+    public sealed partial class StreamingAudioPacketDiscardedRateDescriptor : DataFailureRatioDescriptor
     {
         private static readonly StreamingAudioPacketDiscardedRateDescriptor OneAndOnlyInstance;
         public static StreamingAudioPacketDiscardedRateDescriptor Instance

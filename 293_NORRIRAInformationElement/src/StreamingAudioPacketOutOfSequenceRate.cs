@@ -11,7 +11,7 @@ using NORRIRA.Domain.Refinement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingAudioPacketOutOfSequenceRate : InformationElement<StreamingAudioPacketOutOfSequenceRate, PercentageValue>
+    public sealed partial class StreamingAudioPacketOutOfSequenceRate : InformationElement<StreamingAudioPacketOutOfSequenceRate, PercentageValue>
     {
         #region InformationElement<StreamingAudioPacketOutOfSequenceRate, PercentageValue>
 
@@ -47,7 +47,7 @@ namespace NORRIRA.InformationElement
 
     [DescriptionAttribute(InformationElementIdentity.StreamingAudioPacketOutOfSequenceRate)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.PropertyExpression)]
-    public sealed class StreamingAudioPacketOutOfSequenceRateDescriptor : DataFailureRatioDescriptor
+    public sealed partial class StreamingAudioPacketOutOfSequenceRateDescriptor : DataFailureRatioDescriptor
     {
         public static StreamingAudioPacketOutOfSequenceRateDescriptor Instance
         {

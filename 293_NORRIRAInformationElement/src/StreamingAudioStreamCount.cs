@@ -11,7 +11,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingAudioStreamCount : InformationElement<StreamingAudioStreamCount, Int32>
+    public sealed partial class StreamingAudioStreamCount : InformationElement<StreamingAudioStreamCount, Int32>
     {
         #region InformationElement<StreamingAudioStreamCount,Int32>
 
@@ -43,7 +43,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategoryAttribute(MeasurementCategory.Protocol)]
     [MiscCategoryAttribute(MiscCategory.StreamingApplicationIE)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.InstantaneousValue)]
-    public sealed class StreamingAudioStreamCountDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class StreamingAudioStreamCountDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         #region Construction
 

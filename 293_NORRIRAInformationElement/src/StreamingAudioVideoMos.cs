@@ -12,7 +12,7 @@ using System.Globalization;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingAudioVideoMos : InformationElement<StreamingAudioVideoMos, Double>
+    public sealed partial class StreamingAudioVideoMos : InformationElement<StreamingAudioVideoMos, Double>
     {
         #region Properties
 
@@ -61,7 +61,7 @@ namespace NORRIRA.InformationElement
     [MiscCategoryAttribute(MiscCategory.StreamingApplicationIE)]
     [MeasurementCategoryAttribute(MeasurementCategory.Protocol)]
     [SinglePropertyAccessorAttribute(Int32.MaxValue, InformationElementName, PropertyAccessorType.PropertyExpression)]
-    public sealed class StreamingAudioVideoMosDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class StreamingAudioVideoMosDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         private const String InformationElementName = "StreamingAudioVideoMos";
 

@@ -11,7 +11,7 @@ using System;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingAverageAudioEffectivePacketLossRate : InformationElement<StreamingAverageAudioEffectivePacketLossRate, PercentageValue>
+    public sealed partial class StreamingAverageAudioEffectivePacketLossRate : InformationElement<StreamingAverageAudioEffectivePacketLossRate, PercentageValue>
     {
         #region InformationElement<StreamingAverageAudioEffectivePacketLossRate, PercentageValue>
 
@@ -47,7 +47,7 @@ namespace NORRIRA.InformationElement
 
     [DescriptionAttribute(InformationElementIdentity.StreamingAverageAudioEffectivePacketLossRate)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.PropertyExpression)]
-    public sealed class StreamingAverageAudioEffectivePacketLossRateDescriptor : DataFailureRatioDescriptor
+    public sealed partial class StreamingAverageAudioEffectivePacketLossRateDescriptor : DataFailureRatioDescriptor
     {
         public static StreamingAverageAudioEffectivePacketLossRateDescriptor Instance
         {

@@ -11,7 +11,7 @@ using NORRIRA.Domain.Refinement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingAverageAudioReceivedBandwidth : InformationElement<StreamingAverageAudioReceivedBandwidth, Bandwidth>
+    public sealed partial class StreamingAverageAudioReceivedBandwidth : InformationElement<StreamingAverageAudioReceivedBandwidth, Bandwidth>
     {
         #region InformationElement<StreamingAverageAudioReceivedBandwidth, Bandwidth>
 
@@ -47,7 +47,7 @@ namespace NORRIRA.InformationElement
 
     [DescriptionAttribute(InformationElementIdentity.StreamingAverageAudioReceivedBandwidth)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.PropertyExpression)]
-    public sealed class StreamingAverageAudioReceivedBandwidthDescriptor : DataThroughputDescriptor
+    public sealed partial class StreamingAverageAudioReceivedBandwidthDescriptor : DataThroughputDescriptor
     {
         public static StreamingAverageAudioReceivedBandwidthDescriptor Instance
         {

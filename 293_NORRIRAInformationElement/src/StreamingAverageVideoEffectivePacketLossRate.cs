@@ -11,7 +11,7 @@ using NORRIRA.Domain.Refinement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingAverageVideoEffectivePacketLossRate : InformationElement<StreamingAverageVideoEffectivePacketLossRate, PercentageValue>
+    public sealed partial class StreamingAverageVideoEffectivePacketLossRate : InformationElement<StreamingAverageVideoEffectivePacketLossRate, PercentageValue>
     {
         #region InformationElement<StreamingAverageVideoEffectivePacketLossRate, PercentageValue>
 
@@ -47,7 +47,7 @@ namespace NORRIRA.InformationElement
 
     [DescriptionAttribute(InformationElementIdentity.StreamingAverageVideoEffectivePacketLossRate)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.PropertyExpression)]
-    public sealed class StreamingAverageVideoEffectivePacketLossRateDescriptor : DataFailureRatioDescriptor
+    public sealed partial class StreamingAverageVideoEffectivePacketLossRateDescriptor : DataFailureRatioDescriptor
     {
         public static StreamingAverageVideoEffectivePacketLossRateDescriptor Instance
         {

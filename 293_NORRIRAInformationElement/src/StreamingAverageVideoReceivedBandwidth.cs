@@ -11,7 +11,7 @@ using NORRIRA.Domain.Refinement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingAverageVideoReceivedBandwidth : InformationElement<StreamingAverageVideoReceivedBandwidth, Bandwidth>
+    public sealed partial class StreamingAverageVideoReceivedBandwidth : InformationElement<StreamingAverageVideoReceivedBandwidth, Bandwidth>
     {
         #region InformationElement<StreamingAverageVideoReceivedBandwidth, Bandwidth>
 
@@ -49,7 +49,7 @@ namespace NORRIRA.InformationElement
 
     [DescriptionAttribute(InformationElementIdentity.StreamingAverageVideoReceivedBandwidth)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.PropertyExpression)]
-    public sealed class StreamingAverageVideoReceivedBandwidthDescriptor : DataThroughputDescriptor
+    public sealed partial class StreamingAverageVideoReceivedBandwidthDescriptor : DataThroughputDescriptor
     {
         public static StreamingAverageVideoReceivedBandwidthDescriptor Instance
         {

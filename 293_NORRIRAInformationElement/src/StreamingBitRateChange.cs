@@ -10,7 +10,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingBitRateChange : InformationElement<StreamingBitRateChange, Int32>
+    public sealed partial class StreamingBitRateChange : InformationElement<StreamingBitRateChange, Int32>
     {
         #region InformationElement<StreamingBitRateChange,Int32>
 
@@ -42,7 +42,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategoryAttribute(MeasurementCategory.Protocol)]
     [MiscCategoryAttribute(MiscCategory.StreamingApplicationIE)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.InstantaneousValue)]
-    public sealed class StreamingBitRateChangeDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class StreamingBitRateChangeDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         #region Construction
 

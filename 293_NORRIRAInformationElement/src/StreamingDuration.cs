@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class StreamingDuration : InformationElement<StreamingDuration, Duration>
+	public sealed partial class StreamingDuration : InformationElement<StreamingDuration, Duration>
 	{
 		/// <summary>
 		/// Null here and an empty string from ToString both mean the base check failed for this key
@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
 			{
 				return null;
 			}
-			return new double?(base.Value.ToDouble(unit));
+			return base.Value.ToDouble(unit);
 		}
 		public override string ToString(int key, Unit unit)
 		{

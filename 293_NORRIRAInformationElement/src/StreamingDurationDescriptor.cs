@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
 	/// renaming the constant changes the registered name.
 	/// </summary>
 	[SinglePropertyAccessor(int.MaxValue, StreamingDurationDescriptor.InformationElementName, PropertyAccessorType.GetRawValue), Description(InformationElementIdentity.StreamingDuration)]
-	public sealed class StreamingDurationDescriptor : DataDurationDescriptor
+	public sealed partial class StreamingDurationDescriptor : DataDurationDescriptor
 	{
 		private const string InformationElementName = "StreamingDuration";
 		private static readonly StreamingDurationDescriptor m_instance = new StreamingDurationDescriptor();

@@ -11,7 +11,7 @@ using NORRIRA.Domain.Refinement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingEffectiveThroughput : InformationElement<StreamingEffectiveThroughput, Throughput>
+    public sealed partial class StreamingEffectiveThroughput : InformationElement<StreamingEffectiveThroughput, Throughput>
     {
         #region Properties
 
@@ -64,7 +64,7 @@ namespace NORRIRA.InformationElement
 
     [DescriptionAttribute(InformationElementIdentity.StreamingEffectiveThroughput)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.PropertyExpression)]
-    public sealed class StreamingEffectiveThroughputDescriptor : DataThroughputDescriptor
+    public sealed partial class StreamingEffectiveThroughputDescriptor : DataThroughputDescriptor
     {
         public static StreamingEffectiveThroughputDescriptor Instance
         {

@@ -9,7 +9,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingFrameHeight : InformationElement<StreamingFrameHeight, Int32>
+    public sealed partial class StreamingFrameHeight : InformationElement<StreamingFrameHeight, Int32>
     {
         #region InformationElement<StreamingFrameHeight,Int32>
 
@@ -41,7 +41,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategoryAttribute(MeasurementCategory.Protocol)]
     [MiscCategoryAttribute(MiscCategory.StreamingApplicationIE)]
     [SinglePropertyAccessorAttribute(Int32.MaxValue, InformationElementName, PropertyAccessorType.InstantaneousValue)]
-    public sealed class StreamingFrameHeightDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class StreamingFrameHeightDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         private const String InformationElementName = "StreamingFrameHeight";
 

@@ -9,7 +9,7 @@ using System.Globalization;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingFrameRate : InformationElement<StreamingFrameRate, Double>
+    public sealed partial class StreamingFrameRate : InformationElement<StreamingFrameRate, Double>
     {
         #region InformationElement<StreamingFrameRate,Double>
 
@@ -39,7 +39,7 @@ namespace NORRIRA.InformationElement
     [MiscCategoryAttribute(MiscCategory.StreamingApplicationIE)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.PropertyExpression)]
     [MeasurementCategoryAttribute(MeasurementCategory.Protocol)]
-    public sealed class StreamingFrameRateDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class StreamingFrameRateDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         #region Construction
 

@@ -9,7 +9,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingFrameWidth : InformationElement<StreamingFrameWidth, Int32>
+    public sealed partial class StreamingFrameWidth : InformationElement<StreamingFrameWidth, Int32>
     {
         #region InformationElement<StreamingFrameWidth,Int32>
 
@@ -41,7 +41,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategoryAttribute(MeasurementCategory.Protocol)]
     [MiscCategoryAttribute(MiscCategory.StreamingApplicationIE)]
     [SinglePropertyAccessorAttribute(Int32.MaxValue, InformationElementName, PropertyAccessorType.InstantaneousValue)]
-    public sealed class StreamingFrameWidthDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class StreamingFrameWidthDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         private const String InformationElementName = "StreamingFrameWidth";
 

@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.InformationElement.IdentityManagement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
 
@@ -15,7 +14,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Instance)]
     [MiscCategory(MiscCategory.MeasuredServer)]
     [DataModel.MeasurementCategory(DataModel.MeasurementCategory.Quality)]
-    public sealed class StreamingGopLengthDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class StreamingGopLengthDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Constructor and private data
 
@@ -45,7 +44,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// An Information Element that represents Streaming GOP length
     /// </summary>
-    public sealed class StreamingGopLength : InformationElement<StreamingGopLength, int>
+    public sealed partial class StreamingGopLength : InformationElement<StreamingGopLength, int>
     {
         /// <summary>
         /// Returns a string representing this Information Element

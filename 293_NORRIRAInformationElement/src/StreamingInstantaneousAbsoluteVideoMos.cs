@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Windows.Media;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel;
-using NORRIRA.InformationElement.IdentityManagement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
 
@@ -17,7 +16,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(Int32.MaxValue, "StreamingInstantaneousAbsoluteVideoMos", PropertyAccessorType.Static)]
     [MiscCategory(MiscCategory.MeasuredServer)]
     [MeasurementCategory(MeasurementCategory.Quality)]
-    public sealed class StreamingInstantaneousAbsoluteVideoMosDescriptor
+    public sealed partial class StreamingInstantaneousAbsoluteVideoMosDescriptor
         : ConcreteInformationElementDescriptor<double>
     {
         #region Constructor and private data
@@ -80,7 +79,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Streaming Absolute Video Mos Information Element
     /// </summary>
-    public sealed class StreamingInstantaneousAbsoluteVideoMos
+    public sealed partial class StreamingInstantaneousAbsoluteVideoMos
         : InformationElement<StreamingInstantaneousAbsoluteVideoMos, double>
     {
         #region Public methods

@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Windows.Media;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel;
-using NORRIRA.InformationElement.IdentityManagement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
 
@@ -17,7 +16,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(Int32.MaxValue, "StreamingInstantaneousAudioMos", PropertyAccessorType.Static)]
     [MiscCategory(MiscCategory.MeasuredServer)]
     [MeasurementCategory(MeasurementCategory.Quality)]
-    public sealed class StreamingInstantaneousAudioMosDescriptor
+    public sealed partial class StreamingInstantaneousAudioMosDescriptor
         : ConcreteInformationElementDescriptor<double>
     {
         #region Constructor and private data
@@ -76,7 +75,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Streaming Audio Mos Information Element
     /// </summary>
-    public sealed class StreamingInstantaneousAudioMos
+    public sealed partial class StreamingInstantaneousAudioMos
         : InformationElement<StreamingInstantaneousAudioMos, double>
     {
         /// <summary>

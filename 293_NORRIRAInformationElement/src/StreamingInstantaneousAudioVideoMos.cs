@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Windows.Media;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel;
-using NORRIRA.InformationElement.IdentityManagement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
 
@@ -17,7 +16,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(Int32.MaxValue, "StreamingInstantaneousAudioVideoMos", PropertyAccessorType.Static)]
     [MiscCategory(MiscCategory.MeasuredServer)]
     [MeasurementCategory(MeasurementCategory.Quality)]
-    public sealed class StreamingInstantaneousAudioVideoMosDescriptor
+    public sealed partial class StreamingInstantaneousAudioVideoMosDescriptor
         : ConcreteInformationElementDescriptor<double>
     {
         #region Constructor and private data
@@ -75,7 +74,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Streaming Audio Video Mos Information Element
     /// </summary>
-    public sealed class StreamingInstantaneousAudioVideoMos 
+    public sealed partial class StreamingInstantaneousAudioVideoMos 
         : InformationElement<StreamingInstantaneousAudioVideoMos, double>
     {
         #region Public methods

@@ -3,7 +3,6 @@ using System.Globalization;
 using System.Windows.Media;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel;
-using NORRIRA.InformationElement.IdentityManagement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
 
@@ -17,7 +16,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(Int32.MaxValue, "StreamingInstantaneousRelativeVideoMos", PropertyAccessorType.Static)]
     [MiscCategory(MiscCategory.MeasuredServer)]
     [MeasurementCategory(MeasurementCategory.Quality)]
-    public sealed class StreamingInstantaneousRelativeVideoMosDescriptor
+    public sealed partial class StreamingInstantaneousRelativeVideoMosDescriptor
         : ConcreteInformationElementDescriptor<double>
     {
         #region Constructor and private data
@@ -75,7 +74,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// A Streaming Relative Video Mos Information Element
     /// </summary>
-    public sealed class StreamingInstantaneousRelativeVideoMos
+    public sealed partial class StreamingInstantaneousRelativeVideoMos
         : InformationElement<StreamingInstantaneousRelativeVideoMos, double>
     {
         #region Public methods

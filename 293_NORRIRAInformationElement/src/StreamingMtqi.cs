@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Concrete information element representing Mean Time Quality Index - mtqi.
     /// </summary>
-    public sealed class StreamingMtqi : InformationElement<StreamingMtqi, Double>
+    public sealed partial class StreamingMtqi : InformationElement<StreamingMtqi, Double>
     {
         #region Overriden framework methods
 
@@ -46,7 +46,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(Int32.MaxValue, "StreamingMtqi", PropertyAccessorType.Value)]
     [MeasurementCategoryAttribute(DataModel.MeasurementCategory.NetworkCentric)]
     [MiscCategoryAttribute(Domain.Refinement.MiscCategory.Both)]
-    public sealed class StreamingMtqiDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class StreamingMtqiDescriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Constants
 

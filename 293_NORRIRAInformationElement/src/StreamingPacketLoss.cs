@@ -5,15 +5,13 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 using InformationElementBaseType = NORRIRA.Refinement.InformationElement.InformationElement<NORRIRA.InformationElement.StreamingPacketLoss, double>;
-using NORRIRA.Refinement.Contract.Extensions;
-using NORRIRA.Refinement.Extensions;
 
 namespace NORRIRA.InformationElement
 {
     /// <summary>
     /// Packet loss stored as a plain double rather than a unit type.
     /// </summary>
-    public sealed class StreamingPacketLoss : InformationElementBaseType
+    public sealed partial class StreamingPacketLoss : InformationElementBaseType
     {
 
         #region Information<StreamingPacketLoss> methods
@@ -52,7 +50,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.StreamingPacketLoss)]
     [SinglePropertyAccessor(int.MaxValue, InformationElementName, PropertyAccessorType.Text)]
-    public sealed class StreamingPacketLossDescriptor : DataFailureRatioDescriptor
+    public sealed partial class StreamingPacketLossDescriptor : DataFailureRatioDescriptor
     {
         public static StreamingPacketLossDescriptor Instance
         {

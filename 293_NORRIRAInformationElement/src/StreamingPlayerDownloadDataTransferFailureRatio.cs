@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
 
-    public sealed class StreamingPlayerDownloadDataTransferFailureRatio : InformationElement<StreamingPlayerDownloadDataTransferFailureRatio, PercentageValue>
+    public sealed partial class StreamingPlayerDownloadDataTransferFailureRatio : InformationElement<StreamingPlayerDownloadDataTransferFailureRatio, PercentageValue>
     {
         public override string ToString(int key, Unit unit)
         {

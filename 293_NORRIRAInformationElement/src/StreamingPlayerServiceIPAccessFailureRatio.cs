@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
 
-    public sealed class StreamingPlayerServiceIPAccessFailureRatio : InformationElement<StreamingPlayerServiceIPAccessFailureRatio, PercentageValue>
+    public sealed partial class StreamingPlayerServiceIPAccessFailureRatio : InformationElement<StreamingPlayerServiceIPAccessFailureRatio, PercentageValue>
     {
         public override string ToString(int key, Unit unit)
         {

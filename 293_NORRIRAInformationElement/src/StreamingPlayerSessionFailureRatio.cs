@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
 
-    public sealed class StreamingPlayerSessionFailureRatio : InformationElement<StreamingPlayerSessionFailureRatio, PercentageValue>
+    public sealed partial class StreamingPlayerSessionFailureRatio : InformationElement<StreamingPlayerSessionFailureRatio, PercentageValue>
     {
         public override string ToString(int key, Unit unit)
         {

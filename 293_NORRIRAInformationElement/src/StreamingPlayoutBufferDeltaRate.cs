@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class StreamingPlayoutBufferDeltaRate : InformationElement<StreamingPlayoutBufferDeltaRate, Rate>
+    public sealed partial class StreamingPlayoutBufferDeltaRate : InformationElement<StreamingPlayoutBufferDeltaRate, Rate>
     {
         public override string ToString(int key, Unit unit)
         {

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
 
-    public sealed class StreamingPlayoutBufferEmptyProportion : InformationElement<StreamingPlayoutBufferEmptyProportion, PercentageValue>
+    public sealed partial class StreamingPlayoutBufferEmptyProportion : InformationElement<StreamingPlayoutBufferEmptyProportion, PercentageValue>
     {
         public override string ToString(int key, Unit unit)
         {

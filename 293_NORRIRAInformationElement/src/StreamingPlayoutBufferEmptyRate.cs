@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class StreamingPlayoutBufferEmptyRate : InformationElement<StreamingPlayoutBufferEmptyRate, Rate>
+    public sealed partial class StreamingPlayoutBufferEmptyRate : InformationElement<StreamingPlayoutBufferEmptyRate, Rate>
     {
         public override string ToString(int key, Unit unit)
         {

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class StreamingPlayoutBufferFillRate : InformationElement<StreamingPlayoutBufferFillRate, Rate>
+    public sealed partial class StreamingPlayoutBufferFillRate : InformationElement<StreamingPlayoutBufferFillRate, Rate>
     {
         public override string ToString(int key, Unit unit)
         {

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
 
-    public sealed class StreamingPlayoutBufferRebufferingProportion : InformationElement<StreamingPlayoutBufferRebufferingProportion, PercentageValue>
+    public sealed partial class StreamingPlayoutBufferRebufferingProportion : InformationElement<StreamingPlayoutBufferRebufferingProportion, PercentageValue>
     {
         public override string ToString(int key, Unit unit)
         {

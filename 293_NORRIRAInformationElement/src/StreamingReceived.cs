@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingReceived : InformationElement<StreamingReceived, FileSize>
+    public sealed partial class StreamingReceived : InformationElement<StreamingReceived, FileSize>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
 {
     [Description(InformationElementIdentity.AppStreamingReceived)]
     [SinglePropertyAccessor(int.MaxValue, "StreamingReceived", PropertyAccessorType.DataBytes)]
-    public sealed class StreamingReceivedDescriptor : DataBytesDescriptor
+    public sealed partial class StreamingReceivedDescriptor : DataBytesDescriptor
     {
         private const string InformationElementName = "StreamingReceived";
 

@@ -8,9 +8,8 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Validation;
 
-    public sealed class StreamingRelativeVideoMos : InformationElement<StreamingRelativeVideoMos, double>
+    public sealed partial class StreamingRelativeVideoMos : InformationElement<StreamingRelativeVideoMos, double>
     {
         public override string ToString(int key, Unit unit)
         {

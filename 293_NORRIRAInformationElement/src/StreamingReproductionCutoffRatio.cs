@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Provides methods for handling streaming reproduction cutoff ratio information element
     /// </summary>
-    public sealed class StreamingReproductionCutoffRatio : InformationElement<StreamingReproductionCutoffRatio, double>
+    public sealed partial class StreamingReproductionCutoffRatio : InformationElement<StreamingReproductionCutoffRatio, double>
     {
         /// <summary>
         /// Returns a string representation of the streaming reproduction cutoff ratio information element

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.StreamingReproductionCutoffRatio)]
     [SinglePropertyAccessorAttribute(int.MaxValue, InformationElementName, PropertyAccessorType.PublicAndPrivate)]
-    public sealed class StreamingReproductionCutoffRatioDescriptor : DataFailureRatioDescriptor
+    public sealed partial class StreamingReproductionCutoffRatioDescriptor : DataFailureRatioDescriptor
     {
         /// <summary>
         /// A constant string of streaming reproduction cutoff ratio

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Provides methods for handling streaming reproduction start failure ratio information element
     /// </summary>
-    public sealed class StreamingReproductionStartFailureRatio : InformationElement<StreamingReproductionStartFailureRatio, double>
+    public sealed partial class StreamingReproductionStartFailureRatio : InformationElement<StreamingReproductionStartFailureRatio, double>
     {
         /// <summary>
         /// Returns a string representation of the streaming reproduction start failure ratio information element

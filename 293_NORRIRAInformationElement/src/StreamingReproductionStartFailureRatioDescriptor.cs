@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.StreamingReproductionStartFailureRatio)]
     [SinglePropertyAccessorAttribute(int.MaxValue, InformationElementName, PropertyAccessorType.PublicAndPrivate)]
-    public sealed class StreamingReproductionStartFailureRatioDescriptor : DataFailureRatioDescriptor
+    public sealed partial class StreamingReproductionStartFailureRatioDescriptor : DataFailureRatioDescriptor
     {
         /// <summary>
         /// A constant string of streaming reproduction start failure ratio

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Provides methods for handling streaming service non accessibility information element
     /// </summary>
-    public sealed class StreamingServiceNonAccessibility : InformationElement<StreamingServiceNonAccessibility, double>
+    public sealed partial class StreamingServiceNonAccessibility : InformationElement<StreamingServiceNonAccessibility, double>
     {
         /// <summary>
         /// Returns a string representation of the streaming non accessibility information element

@@ -1,7 +1,6 @@
 using System;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
-using NORRIRA.Refinement.Annotations;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
@@ -12,7 +11,7 @@ namespace NORRIRA.InformationElement
 #pragma warning restore 618
 
     [NORRIRA.Domain.Refinement.Description(InformationElementIdentity.StreamingServiceNonAccessibility)]
-    [SinglePropertyAccessor(Int32.MaxValue, "StreamingServiceNonAccessibility", Domain.Refinement.PropertyAccessorType.SingleProperty)]    public sealed class StreamingServiceNonAccessibilityDescriptor : DataFailureRatioDescriptor
+    [SinglePropertyAccessor(Int32.MaxValue, "StreamingServiceNonAccessibility", Domain.Refinement.PropertyAccessorType.SingleProperty)]    public sealed partial class StreamingServiceNonAccessibilityDescriptor : DataFailureRatioDescriptor
     {
         private static readonly StreamingServiceNonAccessibilityDescriptor m_instance;
 

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class StreamingTcpWindowSize : InformationElement<StreamingTcpWindowSize, FileSize>
+    public sealed partial class StreamingTcpWindowSize : InformationElement<StreamingTcpWindowSize, FileSize>
     {
         public override double? ToDouble(int key, Unit unit)
         {

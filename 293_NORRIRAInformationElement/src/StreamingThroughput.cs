@@ -4,10 +4,7 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Refinement.Contract.Extensions;
-using NORRIRA.Refinement.Extensions;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Refinementflow.Extensions;
 using InformationElementBaseType = NORRIRA.Refinement.InformationElement.InformationElement<NORRIRA.InformationElement.StreamingThroughput, NORRIRA.Business.Throughput>;
 
 namespace NORRIRA.InformationElement
@@ -15,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Streaming throughput. This is the only element here that round-trips through a contract.
     /// </summary>
-    public sealed class StreamingThroughput : InformationElementBaseType
+    public sealed partial class StreamingThroughput : InformationElementBaseType
     {
         #region InformationElement<StreamingThroughput, Throughput> methods
 
@@ -88,7 +85,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.StreamingThroughput)]
     [SinglePropertyAccessor]
     [ContractType(typeof(InformationElementContract<double?>))]
-    public sealed class StreamingThroughputDescriptor : DataThroughputDescriptor
+    public sealed partial class StreamingThroughputDescriptor : DataThroughputDescriptor
     {
         public static StreamingThroughputDescriptor Instance
         {

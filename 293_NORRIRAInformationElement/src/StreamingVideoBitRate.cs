@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// Streaming video bit rate item. The stored Rate is read as a DataRate wherever it is
     /// converted or formatted.
     /// </summary>
-    public sealed class StreamingVideoBitRate : Refinement.InformationElement.InformationElement<StreamingVideoBitRate, Rate>
+    public sealed partial class StreamingVideoBitRate : Refinement.InformationElement.InformationElement<StreamingVideoBitRate, Rate>
     {
         #region Overrides of Refinement<DataRate>
 
@@ -46,7 +46,7 @@ namespace NORRIRA.InformationElement
         protected override InformationElementContract ToContract()
         {
             return new InformationElementContract<double?>(this,
-                                                           () => ((DataRate) Value).ToDouble());
+                                                           () => ((DataRate) Value).ToDouble(Unit.Preferred));
         }
 
         #endregion

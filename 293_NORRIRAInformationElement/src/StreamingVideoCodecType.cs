@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Codec of the video stream, held as a VideoCodecType enumeration value.
     /// </summary>
-    public sealed class StreamingVideoCodecType : Refinement.InformationElement.InformationElement<StreamingVideoCodecType, VideoCodecType>
+    public sealed partial class StreamingVideoCodecType : Refinement.InformationElement.InformationElement<StreamingVideoCodecType, VideoCodecType>
     {
         #region Overrides of Refinement<VideoCodecType>
 

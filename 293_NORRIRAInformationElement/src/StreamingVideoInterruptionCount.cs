@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Number of interruptions in a streaming video session, held as a plain int with no unit.
     /// </summary>
-    public sealed class StreamingVideoInterruptionCount : Refinement.InformationElement.InformationElement<StreamingVideoInterruptionCount, int>
+    public sealed partial class StreamingVideoInterruptionCount : Refinement.InformationElement.InformationElement<StreamingVideoInterruptionCount, int>
     {
         #region Overrides of Refinement<int>
 

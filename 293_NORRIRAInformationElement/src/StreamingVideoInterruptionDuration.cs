@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Duration of streaming video interruptions, converted to the requested unit on every read.
     /// </summary>
-    public sealed class StreamingVideoInterruptionDuration : Refinement.InformationElement.InformationElement<StreamingVideoInterruptionDuration, Duration>
+    public sealed partial class StreamingVideoInterruptionDuration : Refinement.InformationElement.InformationElement<StreamingVideoInterruptionDuration, Duration>
     {
         #region Overrides of Refinement<Duration>
 

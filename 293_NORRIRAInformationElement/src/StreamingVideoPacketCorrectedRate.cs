@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Share of video packets that were corrected. It is held as a PercentageValue and converted to
     /// the requested unit.
     /// </summary>
-    public sealed class StreamingVideoPacketCorrectedRate : Refinement.InformationElement.InformationElement<StreamingVideoPacketCorrectedRate, PercentageValue>
+    public sealed partial class StreamingVideoPacketCorrectedRate : Refinement.InformationElement.InformationElement<StreamingVideoPacketCorrectedRate, PercentageValue>
     {
         #region Overrides of Refinement<PercentageValue>
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Share of video packets that were discarded, held as a PercentageValue.
     /// </summary>
-    public sealed class StreamingVideoPacketDiscardedRate : Refinement.InformationElement.InformationElement<StreamingVideoPacketDiscardedRate, PercentageValue>
+    public sealed partial class StreamingVideoPacketDiscardedRate : Refinement.InformationElement.InformationElement<StreamingVideoPacketDiscardedRate, PercentageValue>
     {
         #region Overrides of Refinement<PercentageValue>
 

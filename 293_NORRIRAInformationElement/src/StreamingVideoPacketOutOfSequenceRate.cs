@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Share of video packets that arrived out of sequence, held as a PercentageValue.
     /// </summary>
-    public sealed class StreamingVideoPacketOutOfSequenceRate : Refinement.InformationElement.InformationElement<StreamingVideoPacketOutOfSequenceRate, PercentageValue>
+    public sealed partial class StreamingVideoPacketOutOfSequenceRate : Refinement.InformationElement.InformationElement<StreamingVideoPacketOutOfSequenceRate, PercentageValue>
     {
         #region Overrides of Refinement<PercentageValue>
 

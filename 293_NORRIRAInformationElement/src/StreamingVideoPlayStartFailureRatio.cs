@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Share of attempts where video playback failed to start. It is sent by
     /// StreamingVideoPlayStartFailureRatioComposer subclasses.
     /// </summary>
-    public sealed class StreamingVideoPlayStartFailureRatio : Refinement.InformationElement.InformationElement<StreamingVideoPlayStartFailureRatio, PercentageValue>
+    public sealed partial class StreamingVideoPlayStartFailureRatio : Refinement.InformationElement.InformationElement<StreamingVideoPlayStartFailureRatio, PercentageValue>
     {
         #region Overrides of Refinement<PercentageValue>
 

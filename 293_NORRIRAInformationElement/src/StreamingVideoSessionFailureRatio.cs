@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Share of streaming video sessions that failed, held as a PercentageValue.
     /// </summary>
-    public sealed class StreamingVideoSessionFailureRatio : Refinement.InformationElement.InformationElement<StreamingVideoSessionFailureRatio, PercentageValue>
+    public sealed partial class StreamingVideoSessionFailureRatio : Refinement.InformationElement.InformationElement<StreamingVideoSessionFailureRatio, PercentageValue>
     {
         #region Overrides of Refinement
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Number of video streams, held as a plain int with no unit.
     /// </summary>
-    public sealed class  StreamingVideoStreamCount : Refinement.InformationElement.InformationElement<StreamingVideoStreamCount, int>
+    public sealed partial class  StreamingVideoStreamCount : Refinement.InformationElement.InformationElement<StreamingVideoStreamCount, int>
     {
         #region Overrides of Refinement
 

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingVsqi : InformationElement<StreamingVsqi, double>
+    public sealed partial class StreamingVsqi : InformationElement<StreamingVsqi, double>
     {
         public override string ToString(int key, Unit unit)
         {

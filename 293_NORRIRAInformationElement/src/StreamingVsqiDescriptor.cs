@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(int.MaxValue, "StreamingVsqi", PropertyAccessorType.Double)]
     [MeasurementCategory(MeasurementCategory.RF)]
     [MiscCategory(MiscCategory.Internal)]
-    public sealed class StreamingVsqiDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class StreamingVsqiDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private const string InformationElementName = "StreamingVsqi";
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Score held as a plain double. No unit conversion is applied.
     /// </summary>
-    public sealed class StreamingVstq : Refinement.InformationElement.InformationElement<StreamingVstq, double>
+    public sealed partial class StreamingVstq : Refinement.InformationElement.InformationElement<StreamingVstq, double>
     {
         #region Overrides of Refinement
 

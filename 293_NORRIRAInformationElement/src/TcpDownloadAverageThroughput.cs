@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Average throughput of a TCP download, held as a Throughput.
     /// </summary>
-    public sealed class TcpDownloadAverageThroughput : Refinement.InformationElement.InformationElement<TcpDownloadAverageThroughput, Throughput>
+    public sealed partial class TcpDownloadAverageThroughput : Refinement.InformationElement.InformationElement<TcpDownloadAverageThroughput, Throughput>
     {
         #region Properties
 

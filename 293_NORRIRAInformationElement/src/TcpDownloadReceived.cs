@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information element concerning TCP download received.
     /// </summary>
-    public sealed class TcpDownloadReceived : InformationElement<TcpDownloadReceived, FileSize>
+    public sealed partial class TcpDownloadReceived : InformationElement<TcpDownloadReceived, FileSize>
     {
         #region Information element
         /// <summary>

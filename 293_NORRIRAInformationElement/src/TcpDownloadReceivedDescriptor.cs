@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [SinglePropertyAccessor(int.MaxValue, TcpDownloadReceivedDescriptor.InformationElementName, PropertyAccessorType.FractionalNumber)]
     [Description(InformationElementIdentity.TcpDownloadReceived)]
-    public sealed class TcpDownloadReceivedDescriptor : DataBytesDescriptor
+    public sealed partial class TcpDownloadReceivedDescriptor : DataBytesDescriptor
     {
         #region Constants
         /// <summary>

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information element concerning TCP download throughput.
     /// </summary>
-    public sealed class TcpDownloadThroughput : InformationElement<TcpDownloadThroughput, Throughput>
+    public sealed partial class TcpDownloadThroughput : InformationElement<TcpDownloadThroughput, Throughput>
     {
         #region Information element
         /// <summary>

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [SinglePropertyAccessor(PropertyAccessorType.FractionalNumber)]
     [Description(InformationElementIdentity.TcpDownloadThroughput)]
-    public sealed class TcpDownloadThroughputDescriptor : DataThroughputDescriptor
+    public sealed partial class TcpDownloadThroughputDescriptor : DataThroughputDescriptor
     {
         #region Singleton
         /// <summary>

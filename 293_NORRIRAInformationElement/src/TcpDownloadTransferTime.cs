@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information element concerning TCP download transfer time.
     /// </summary>
-    public sealed class TcpDownloadTransferTime : InformationElement<TcpDownloadTransferTime, Duration>
+    public sealed partial class TcpDownloadTransferTime : InformationElement<TcpDownloadTransferTime, Duration>
     {
         #region Information element
         /// <summary>

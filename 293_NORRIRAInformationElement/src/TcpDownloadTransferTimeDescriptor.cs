@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [SinglePropertyAccessor(int.MaxValue, TcpDownloadTransferTimeDescriptor.InformationElementName, PropertyAccessorType.FractionalNumber)]
     [Description(InformationElementIdentity.TcpDownloadTransferTime)]
-    public sealed class TcpDownloadTransferTimeDescriptor : DataDurationDescriptor
+    public sealed partial class TcpDownloadTransferTimeDescriptor : DataDurationDescriptor
     {
         #region Constants
         /// <summary>

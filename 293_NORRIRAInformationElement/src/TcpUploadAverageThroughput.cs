@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information element concerning TCP upload average throughput.
     /// </summary>
-    public sealed class TcpUploadAverageThroughput : InformationElement<TcpUploadAverageThroughput, Throughput>
+    public sealed partial class TcpUploadAverageThroughput : InformationElement<TcpUploadAverageThroughput, Throughput>
     {
         #region Information element
         /// <summary>

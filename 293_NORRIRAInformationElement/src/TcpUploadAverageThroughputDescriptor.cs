@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.TcpUploadAverageThroughput)]
     [SinglePropertyAccessor(PropertyAccessorType.FractionalNumber)]
-    public sealed class TcpUploadAverageThroughputDescriptor : DataThroughputDescriptor
+    public sealed partial class TcpUploadAverageThroughputDescriptor : DataThroughputDescriptor
     {
         #region Singleton
         /// <summary>

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information element concerning TCP upload sent.
     /// </summary>
-    public sealed class TcpUploadSent : InformationElement<TcpUploadSent, FileSize>
+    public sealed partial class TcpUploadSent : InformationElement<TcpUploadSent, FileSize>
     {
         #region Information element
         /// <summary>

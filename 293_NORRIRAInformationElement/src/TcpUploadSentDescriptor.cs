@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.TcpUploadSent)]
     [SinglePropertyAccessor(int.MaxValue, TcpUploadSentDescriptor.InformationElementName, PropertyAccessorType.FractionalNumber)]
-    public sealed class TcpUploadSentDescriptor : DataBytesDescriptor
+    public sealed partial class TcpUploadSentDescriptor : DataBytesDescriptor
     {
         #region Constants
         /// <summary>

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information element concerning TCP upload throughput.
     /// </summary>
-    public sealed class TcpUploadThroughput : InformationElement<TcpUploadThroughput, Throughput>
+    public sealed partial class TcpUploadThroughput : InformationElement<TcpUploadThroughput, Throughput>
     {
         #region Information element
         /// <summary>

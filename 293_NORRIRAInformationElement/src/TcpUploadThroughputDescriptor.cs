@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [SinglePropertyAccessor(PropertyAccessorType.FractionalNumber)]
     [Description(InformationElementIdentity.TcpUploadThroughput)]
-    public sealed class TcpUploadThroughputDescriptor : DataThroughputDescriptor
+    public sealed partial class TcpUploadThroughputDescriptor : DataThroughputDescriptor
     {
         #region Singleton
         /// <summary>

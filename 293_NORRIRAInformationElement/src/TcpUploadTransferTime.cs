@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information element concerning TCP upload transfer time.
     /// </summary>
-    public sealed class TcpUploadTransferTime : InformationElement<TcpUploadTransferTime, Duration>
+    public sealed partial class TcpUploadTransferTime : InformationElement<TcpUploadTransferTime, Duration>
     {
         #region Information element
         /// <summary>

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [SinglePropertyAccessor(int.MaxValue, TcpUploadTransferTimeDescriptor.InformationElementName, PropertyAccessorType.FractionalNumber)]
     [Description(InformationElementIdentity.TcpUploadTransferTime)]
-    public sealed class TcpUploadTransferTimeDescriptor : DataDurationDescriptor
+    public sealed partial class TcpUploadTransferTimeDescriptor : DataDurationDescriptor
     {
         #region Constants
         /// <summary>

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class UdpDownloadAverageThroughput : InformationElement<UdpDownloadAverageThroughput, Throughput>
+	public sealed partial class UdpDownloadAverageThroughput : InformationElement<UdpDownloadAverageThroughput, Throughput>
 	{
 		public Throughput AverageThroughput
 		{
@@ -23,7 +23,7 @@ namespace NORRIRA.InformationElement
 			{
 				return null;
 			}
-			return new double?(base.Value.ToDouble(unit));
+			return base.Value.ToDouble(unit);
 		}
 		public override string ToString(int key, Unit unit)
 		{

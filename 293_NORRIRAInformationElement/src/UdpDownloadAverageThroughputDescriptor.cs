@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement
 {
 	[Description(InformationElementIdentity.UdpDownloadAverageThroughput), SinglePropertyAccessor(PropertyAccessorType.GetRawValue)]
-	public sealed class UdpDownloadAverageThroughputDescriptor : DataThroughputDescriptor
+	public sealed partial class UdpDownloadAverageThroughputDescriptor : DataThroughputDescriptor
 	{
 		/// <summary>
 		/// One shared descriptor built by the static initializer; Instance always hands out this

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// UDP download jitter information element class.
   /// </summary>
-  public sealed class UdpDownloadJitter : InformationElement<UdpDownloadJitter, Double>
+  public sealed partial class UdpDownloadJitter : InformationElement<UdpDownloadJitter, Double>
   {
     #region Overridden methods
 
@@ -56,7 +56,7 @@ namespace NORRIRA.InformationElement
   [MiscCategory(MiscCategory.Quality)]
   [MeasurementCategory(MeasurementCategory.InOut)]
   [SinglePropertyAccessor(PropertyAccessorType.Double)]
-  public sealed class UdpDownloadJitterDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+  public sealed partial class UdpDownloadJitterDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
   {
     /// <summary>
     /// Initializes the one and only instance of this class.

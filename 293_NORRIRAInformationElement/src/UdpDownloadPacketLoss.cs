@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// UDP download packetloss information element class.
   /// </summary>
-  public sealed class UdpDownloadPacketLoss : InformationElement<UdpDownloadPacketLoss, Double>
+  public sealed partial class UdpDownloadPacketLoss : InformationElement<UdpDownloadPacketLoss, Double>
   {
     #region Overridden methods
 
@@ -58,7 +58,7 @@ namespace NORRIRA.InformationElement
   [MiscCategory(MiscCategory.Quality)]
   [MeasurementCategory(MeasurementCategory.InOut)]
   [SinglePropertyAccessor(PropertyAccessorType.Double)]
-  public sealed class UdpDownloadPacketLossDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+  public sealed partial class UdpDownloadPacketLossDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
   {
     /// <summary>
     /// Initializes the one and only instance of this class.

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class UdpDownloadReceived : InformationElement<UdpDownloadReceived, FileSize>
+	public sealed partial class UdpDownloadReceived : InformationElement<UdpDownloadReceived, FileSize>
 	{
 		/// <summary>
 		/// Returns null when the base check fails for this key and unit, otherwise the size in that
@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
 			{
 				return null;
 			}
-			return new double?(base.Value.ToDouble(unit));
+			return base.Value.ToDouble(unit);
 		}
 		public override string ToString(int key, Unit unit)
 		{

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
 	/// constant and this attribute must change together.
 	/// </summary>
 	[SinglePropertyAccessor(int.MaxValue, UdpDownloadReceivedDescriptor.InformationElementName, PropertyAccessorType.GetRawValue), Description(InformationElementIdentity.UdpDownloadReceived)]
-	public sealed class UdpDownloadReceivedDescriptor : DataBytesDescriptor
+	public sealed partial class UdpDownloadReceivedDescriptor : DataBytesDescriptor
 	{
 		private const string InformationElementName = "UdpDownloadReceived";
 		private static readonly UdpDownloadReceivedDescriptor m_instance = new UdpDownloadReceivedDescriptor();

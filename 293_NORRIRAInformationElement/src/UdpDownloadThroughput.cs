@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class UdpDownloadThroughput : InformationElement<UdpDownloadThroughput, Throughput>
+	public sealed partial class UdpDownloadThroughput : InformationElement<UdpDownloadThroughput, Throughput>
 	{
 		public Throughput Throughput
 		{
@@ -30,7 +30,7 @@ namespace NORRIRA.InformationElement
 			{
 				return null;
 			}
-			return new double?(base.Value.ToDouble(unit));
+			return base.Value.ToDouble(unit);
 		}
 		public override string ToString(int key, Unit unit)
 		{

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement
 {
 	[Description(InformationElementIdentity.UdpDownloadThroughput), SinglePropertyAccessor(PropertyAccessorType.GetRawValue)]
-	public sealed class UdpDownloadThroughputDescriptor : DataThroughputDescriptor
+	public sealed partial class UdpDownloadThroughputDescriptor : DataThroughputDescriptor
 	{
 		/// <summary>
 		/// Single shared descriptor built by the static initializer; every Instance call returns

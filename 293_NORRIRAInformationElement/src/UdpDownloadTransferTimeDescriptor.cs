@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
 	/// renaming the constant changes the name this element is registered under.
 	/// </summary>
 	[SinglePropertyAccessor(int.MaxValue, UdpDownloadTransferTimeDescriptor.InformationElementName, PropertyAccessorType.GetRawValue), Description(InformationElementIdentity.UdpDownloadTransferTime)]
-	public sealed class UdpDownloadTransferTimeDescriptor : DataDurationDescriptor
+	public sealed partial class UdpDownloadTransferTimeDescriptor : DataDurationDescriptor
 	{
 		private const string InformationElementName = "UdpDownloadTransferTime";
 		private static readonly UdpDownloadTransferTimeDescriptor m_instance = new UdpDownloadTransferTimeDescriptor();

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement
 {
 	[Description(InformationElementIdentity.UdpUploadAverageThroughput), SinglePropertyAccessor(PropertyAccessorType.GetRawValue)]
-	public sealed class UdpUploadAverageThroughputDescriptor : DataThroughputDescriptor
+	public sealed partial class UdpUploadAverageThroughputDescriptor : DataThroughputDescriptor
 	{
 		/// <summary>
 		/// One shared descriptor built by the static initializer; Instance always returns this same

@@ -9,7 +9,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class UdpUploadSent : InformationElement<UdpUploadSent, FileSize>
+    public sealed partial class UdpUploadSent : InformationElement<UdpUploadSent, FileSize>
     {
         #region -- Interface InformationElement --
 

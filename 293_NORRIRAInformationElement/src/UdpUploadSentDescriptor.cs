@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.UdpUploadSent)]                // 0x1B028
     [SinglePropertyAccessor(int.MaxValue, "UdpUploadSent", PropertyAccessorType.Read)]
-    public sealed class UdpUploadSentDescriptor : DataBytesDescriptor
+    public sealed partial class UdpUploadSentDescriptor : DataBytesDescriptor
     {
         #region Fields
 

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// UDP upload throughput. Unlike the byte and duration elements, validity also depends on the
     /// Throughput value itself.
     /// </summary>
-    public sealed class UdpUploadThroughput : InformationElement<UdpUploadThroughput, Throughput>
+    public sealed partial class UdpUploadThroughput : InformationElement<UdpUploadThroughput, Throughput>
     {
         #region -- Interface InformationElement --
 

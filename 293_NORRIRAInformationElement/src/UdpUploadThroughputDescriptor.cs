@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.UdpUploadThroughput)]                // 0x1B029
     [SinglePropertyAccessor(PropertyAccessorType.Read)]
-    public sealed class UdpUploadThroughputDescriptor : DataThroughputDescriptor
+    public sealed partial class UdpUploadThroughputDescriptor : DataThroughputDescriptor
     {
         #region Fields
 

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// Transfer time of a UDP upload, held as a Duration. When not valid it gives null or an empty
     /// string.
     /// </summary>
-    public sealed class UdpUploadTransferTime : InformationElement<UdpUploadTransferTime, Duration>
+    public sealed partial class UdpUploadTransferTime : InformationElement<UdpUploadTransferTime, Duration>
     {
         #region -- Interface InformationElement --
 

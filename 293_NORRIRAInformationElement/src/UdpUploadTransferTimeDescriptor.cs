@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.UdpUploadTransferTime)]                // 0x1B027
     [SinglePropertyAccessor(int.MaxValue, "UdpUploadTransferTime", PropertyAccessorType.Read)]
-    public sealed class UdpUploadTransferTimeDescriptor : DataDurationDescriptor
+    public sealed partial class UdpUploadTransferTimeDescriptor : DataDurationDescriptor
     {
         #region Fields
 

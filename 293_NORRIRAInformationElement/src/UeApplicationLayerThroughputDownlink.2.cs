@@ -63,7 +63,7 @@ namespace NORRIRA.InformationElement
   [SinglePropertyAccessor(PropertyAccessorType.Double)]
   [MiscCategory(MiscCategory.Quality)]
   [MeasurementCategory(MeasurementCategory.In)]
-  public sealed class UeApplicationLayerThroughputDownlinkDescriptor : ThroughputDescriptorBase
+  public sealed partial class UeApplicationLayerThroughputDownlinkDescriptor : ThroughputDescriptorBase
   {
     /// <summary>
     /// Initializes the one and only instance of this class.

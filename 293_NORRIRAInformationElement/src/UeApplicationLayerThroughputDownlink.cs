@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information element concerning downlink throughput at the UE application layer.
     /// </summary>
-    public sealed class UeApplicationLayerThroughputDownlink : InformationElement<UeApplicationLayerThroughputDownlink, Throughput>
+    public sealed partial class UeApplicationLayerThroughputDownlink : InformationElement<UeApplicationLayerThroughputDownlink, Throughput>
     {
         #region Information element
         /// <summary>

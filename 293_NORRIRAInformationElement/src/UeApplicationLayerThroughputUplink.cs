@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class UeApplicationLayerThroughputUplink : InformationElement<UeApplicationLayerThroughputUplink, Throughput>
+    public sealed partial class UeApplicationLayerThroughputUplink : InformationElement<UeApplicationLayerThroughputUplink, Throughput>
     {
         public override string ToString(int key, Unit unit)
         {

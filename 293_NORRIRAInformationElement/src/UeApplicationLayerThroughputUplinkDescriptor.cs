@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.GSM)]
     [MiscCategory(MiscCategory.Mobile)]
     [Group(GroupCategory.All)]
-    public sealed class UeApplicationLayerThroughputUplinkDescriptor : ThroughputDescriptorBase
+    public sealed partial class UeApplicationLayerThroughputUplinkDescriptor : ThroughputDescriptorBase
     {
         private static readonly UeApplicationLayerThroughputUplinkDescriptor OneAndOnlyInstance;
         static UeApplicationLayerThroughputUplinkDescriptor()

@@ -2,10 +2,9 @@ namespace NORRIRA.InformationElement
 {
   using System.Globalization;
 
-  using NORRIRA.Refinement.Hint;
   using NORRIRA.Refinement.InformationElement;
 
-  public sealed class VoipDecodingErrors : InformationElement<VoipDecodingErrors, double>
+  public sealed partial class VoipDecodingErrors : InformationElement<VoipDecodingErrors, double>
   {
     private static string UsageInPercentFormat;
 

@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
   using NORRIRA.Domain.Refinement;
 
   [Description(InformationElementIdentity.VoipDecodingErrors)]
-  public sealed class VoipDecodingErrorsDescriptor : VoipFerDescriptor
+  public sealed partial class VoipDecodingErrorsDescriptor : VoipFerDescriptor
   {
     private static readonly VoipDecodingErrorsDescriptor m_instance;
 

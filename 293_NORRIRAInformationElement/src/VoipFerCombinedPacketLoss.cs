@@ -2,10 +2,9 @@ namespace NORRIRA.InformationElement
 {
   using System.Globalization;
 
-  using NORRIRA.Refinement.Hint;
   using NORRIRA.Refinement.InformationElement;
 
-  public sealed class VoipFerCombinedPacketLoss : InformationElement<VoipFerCombinedPacketLoss, double>
+  public sealed partial class VoipFerCombinedPacketLoss : InformationElement<VoipFerCombinedPacketLoss, double>
   {
     private static string UsageInPercentFormat;
 

@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
   using NORRIRA.Domain.Refinement;
 
   [Description(InformationElementIdentity.VoipFerCombinedPacketLoss)]
-  public sealed class VoipFerCombinedPacketLossDescriptor : VoipFerDescriptor
+  public sealed partial class VoipFerCombinedPacketLossDescriptor : VoipFerDescriptor
   {
     private static readonly VoipFerCombinedPacketLossDescriptor m_instance;
 

@@ -2,10 +2,9 @@ namespace NORRIRA.InformationElement
 {
   using System.Globalization;
 
-  using NORRIRA.Refinement.Hint;
   using NORRIRA.Refinement.InformationElement;
 
-  public sealed class VoipJitterBufferOverruns : InformationElement<VoipJitterBufferOverruns, double>
+  public sealed partial class VoipJitterBufferOverruns : InformationElement<VoipJitterBufferOverruns, double>
   {
     private static string UsageInPercentFormat;
 

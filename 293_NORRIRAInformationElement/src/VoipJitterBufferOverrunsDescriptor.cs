@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
   using NORRIRA.Refinement.InformationElement;
 
   [Description(InformationElementIdentity.VoipJitterBufferOverruns)]
-  public sealed class VoipJitterBufferOverrunsDescriptor : VoipFerDescriptor
+  public sealed partial class VoipJitterBufferOverrunsDescriptor : VoipFerDescriptor
   {
     private static readonly VoipJitterBufferOverrunsDescriptor m_instance;
 

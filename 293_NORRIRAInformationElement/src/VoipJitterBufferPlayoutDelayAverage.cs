@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
 
   [Description(InformationElementIdentity.VoipJitterBufferPlayoutDelayAverage)]
   [SinglePropertyAccessor(PropertyAccessorType.Value)]
-  public sealed class VoipJitterBufferPlayoutDelayAverageDescriptor : DataDelayDescriptor
+  public sealed partial class VoipJitterBufferPlayoutDelayAverageDescriptor : DataDelayDescriptor
   {
     private static readonly VoipJitterBufferPlayoutDelayAverageDescriptor m_instance;
 
@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
     }
   }
 
-  public sealed class VoipJitterBufferPlayoutDelayAverage : InformationElement<VoipJitterBufferPlayoutDelayAverage, Duration>
+  public sealed partial class VoipJitterBufferPlayoutDelayAverage : InformationElement<VoipJitterBufferPlayoutDelayAverage, Duration>
   {
     public override double? ToDouble(int key, DataModel.Unit unit)
     {

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
 
   [Description(InformationElementIdentity.VoipJitterBufferPlayoutDelayMaximum)]
   [SinglePropertyAccessor(PropertyAccessorType.Value)]
-  public sealed class VoipJitterBufferPlayoutDelayMaximumDescriptor : DataDelayDescriptor
+  public sealed partial class VoipJitterBufferPlayoutDelayMaximumDescriptor : DataDelayDescriptor
   {
     private static readonly VoipJitterBufferPlayoutDelayMaximumDescriptor m_instance;
 
@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
     }
   }
 
-  public sealed class VoipJitterBufferPlayoutDelayMaximum : InformationElement<VoipJitterBufferPlayoutDelayMaximum, Duration>
+  public sealed partial class VoipJitterBufferPlayoutDelayMaximum : InformationElement<VoipJitterBufferPlayoutDelayMaximum, Duration>
   {
     public override double? ToDouble(int key, DataModel.Unit unit)
     {

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
 
   [Description(InformationElementIdentity.VoipJitterBufferPlayoutDelayMinimum)]
   [SinglePropertyAccessor(PropertyAccessorType.Value)]
-  public sealed class VoipJitterBufferPlayoutDelayMinimumDescriptor : DataDelayDescriptor
+  public sealed partial class VoipJitterBufferPlayoutDelayMinimumDescriptor : DataDelayDescriptor
   {
     private static readonly VoipJitterBufferPlayoutDelayMinimumDescriptor m_instance;
 
@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
     }
   }
 
-  public sealed class VoipJitterBufferPlayoutDelayMinimum : InformationElement<VoipJitterBufferPlayoutDelayMinimum, Duration>
+  public sealed partial class VoipJitterBufferPlayoutDelayMinimum : InformationElement<VoipJitterBufferPlayoutDelayMinimum, Duration>
   {
     public override double? ToDouble(int key, DataModel.Unit unit)
     {

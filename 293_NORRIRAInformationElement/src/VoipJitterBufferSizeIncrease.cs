@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// VoIP jitter buffer size increase information element class.
   /// </summary>
-  public sealed class VoipJitterBufferSizeIncrease : InformationElement<VoipJitterBufferSizeIncrease, double>
+  public sealed partial class VoipJitterBufferSizeIncrease : InformationElement<VoipJitterBufferSizeIncrease, double>
   {
     #region Overridden methods
 

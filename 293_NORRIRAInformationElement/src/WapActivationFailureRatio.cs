@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Provides methods for handling WAP activation failure ratio information element
     /// </summary>
-    public sealed class WapActivationFailureRatio : InformationElement<WapActivationFailureRatio, double>
+    public sealed partial class WapActivationFailureRatio : InformationElement<WapActivationFailureRatio, double>
     {
         /// <summary>
         /// Returns a string representation of the WAP activation failure ratio information element

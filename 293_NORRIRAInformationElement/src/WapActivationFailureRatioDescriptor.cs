@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.WapActivationFailureRatio)]
     [SinglePropertyAccessorAttribute(int.MaxValue, InformationElementName, PropertyAccessorType.PublicAndPrivate)]
-    public sealed class WapActivationFailureRatioDescriptor : DataFailureRatioDescriptor
+    public sealed partial class WapActivationFailureRatioDescriptor : DataFailureRatioDescriptor
     {
         /// <summary>
         /// A constant string of WAP activation failure ratio

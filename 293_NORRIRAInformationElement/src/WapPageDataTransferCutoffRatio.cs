@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// WAP Page Data Transfer Cutoff Ratio information element class
   /// </summary>
-  public sealed class WapPageDataTransferCutoffRatio : InformationElement<WapPageDataTransferCutoffRatio, double>
+  public sealed partial class WapPageDataTransferCutoffRatio : InformationElement<WapPageDataTransferCutoffRatio, double>
   {
     #region Overridden methods
 

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Provides methods for handling WAP page request failure ratio information element
     /// </summary>
-    public sealed class WapPageRequestFailureRatio : InformationElement<WapPageRequestFailureRatio, double>
+    public sealed partial class WapPageRequestFailureRatio : InformationElement<WapPageRequestFailureRatio, double>
     {
         /// <summary>
         /// Returns a string representation of the WAP page request failure ratio information element

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [Description(InformationElementIdentity.WapPageRequestFailureRatio)]
     [SinglePropertyAccessorAttribute(int.MaxValue, InformationElementName, PropertyAccessorType.PublicAndPrivate)]
-    public sealed class WapPageRequestFailureRatioDescriptor : DataFailureRatioDescriptor
+    public sealed partial class WapPageRequestFailureRatioDescriptor : DataFailureRatioDescriptor
     {
         /// <summary>
         /// A constant string of WAP page request failure ratio

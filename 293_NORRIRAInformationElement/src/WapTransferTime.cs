@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// WAP transfer time, held as a Duration. When not valid it gives null or an empty string.
     /// </summary>
-    public sealed class WapTransferTime : InformationElement<WapTransferTime, Duration>
+    public sealed partial class WapTransferTime : InformationElement<WapTransferTime, Duration>
     {
         #region -- Interface InformationElement --
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [SinglePropertyAccessor(int.MaxValue, "WapTransferTime", PropertyAccessorType.Read)]
     [Description(InformationElementIdentity.WapTransferTime)]                // 0x1B00E
-    public sealed class WapTransferTimeDescriptor : DataDurationDescriptor
+    public sealed partial class WapTransferTimeDescriptor : DataDurationDescriptor
     {
         #region Fields
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
 
     /// <summary>Common information element for ETSI LTE and ETSI WCDMA and 3GPP2 CDMA</summary>
-    public sealed class CdmaCandidateSetBandClass :
+    public sealed partial class CdmaCandidateSetBandClass :
         InformationElement<CdmaCandidateSetBandClass, ReadOnlyCollection<byte?>>
     {
         /// <inheritdoc />

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Description((InformationElementIdentity)65546)]
     [MiscCategory(MiscCategory.NotSet)]
     [MultiplePropertyAccessor(PropertyAccessorType.Value, InformationElementDimensionIdentity.InformationElement)]
-    public sealed class CdmaCandidateSetBandClassDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class CdmaCandidateSetBandClassDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// One descriptor is created when the type is initialized and shared by all callers through

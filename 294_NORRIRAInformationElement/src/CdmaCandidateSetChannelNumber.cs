@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
 
     /// <summary>3GPP2 MED DIP and ETSI LTE and ETSI WCDMA and ETSI GSM common information element</summary>
-    public sealed class CdmaCandidateSetChannelNumber :
+    public sealed partial class CdmaCandidateSetChannelNumber :
         InformationElement<CdmaCandidateSetChannelNumber, ReadOnlyCollection<CdmaChannelNumber>>
     {
         /// <inheritdoc />

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Value, InformationElementDimensionIdentity.InformationElement)]
     [ContractType(typeof(InformationElementContract<short?[]>))]
     [DataModel.RadioTechnology(RadioTechnology.CDMA_2000_1xRTT)]
-    public sealed class CdmaCandidateSetChannelNumberDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class CdmaCandidateSetChannelNumberDescriptor : ConcreteInformationElementDescriptor<short>
     {
         /// <summary>
         /// One descriptor is created when the type is initialized and shared by all callers through

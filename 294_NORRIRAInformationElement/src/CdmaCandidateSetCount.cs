@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
 
     /// <summary>Common information element for ETSI LTE and ETSI WCDMA and 3GPP2 CDMA</summary>
-    public sealed class CdmaCandidateSetCount : InformationElement<CdmaCandidateSetCount, byte>
+    public sealed partial class CdmaCandidateSetCount : InformationElement<CdmaCandidateSetCount, byte>
     {
         /// <inheritdoc />
         public override int? ToInt32(int key, DataModel.Unit unit)

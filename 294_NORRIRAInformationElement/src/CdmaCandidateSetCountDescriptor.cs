@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Radio)]
     [MiscCategory(MiscCategory.Radio)]
     [ContractType(typeof(InformationElementContract<byte>))]
-    public sealed class CdmaCandidateSetCountDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class CdmaCandidateSetCountDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// One descriptor is created when the type is initialized and shared by all callers through

@@ -8,7 +8,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.UI;
 
 #endregion
 
@@ -24,7 +23,7 @@ namespace NORRIRA.InformationElement
     [DataModel.MeasurementCategory(MeasurementCategory.Radio)]
     [Group(GroupCategory.ServingAndNeighbor)]
     [MultiplePropertyAccessor(PropertyAccessorType.UI, InformationElementDimensionIdentity.AntennaPositionArrayIndex)]
-    public sealed class CdmaCandidateSetEcDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class CdmaCandidateSetEcDescriptor : ConcreteInformationElementDescriptor<Double>
     {
 //--------------------------------------------------------------------------
 

@@ -8,7 +8,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.UI;
 
 #endregion
 
@@ -21,7 +20,7 @@ namespace NORRIRA.InformationElement
     [Description((InformationElementIdentity)InformationElementIdentity.CdmaCandidateSetEcIo)]
     [DataModel.RadioTechnology(RadioTechnology.Cdma2000)]
     [MultiplePropertyAccessor(PropertyAccessorType.UI, InformationElementDimensionIdentity.AntennaPositionArrayIndex)]
-    public sealed class CdmaCandidateSetEcIoDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class CdmaCandidateSetEcIoDescriptor : ConcreteInformationElementDescriptor<Double>
     {
 //--------------------------------------------------------------------------
 

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
 {
 //------------------------------------------------------------------------------
 
-    public sealed class CdmaCandidateSetPilotPn : InformationElement<CdmaCandidateSetPilotPn, ReadOnlyCollection<CdmaPilotPn>>
+    public sealed partial class CdmaCandidateSetPilotPn : InformationElement<CdmaCandidateSetPilotPn, ReadOnlyCollection<CdmaPilotPn>>
     {
 //--------------------------------------------------------------------------
 

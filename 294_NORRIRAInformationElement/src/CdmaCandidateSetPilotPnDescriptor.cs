@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
     [DataModel.MeasurementCategory(MeasurementCategory.Radio)]
     [Group(GroupCategory.ServingAndNeighbor)]
     [MultiplePropertyAccessor(PropertyAccessorType.RowFormat, InformationElementDimensionIdentity.AntennaPositionArrayIndex)]
-    public sealed class CdmaCandidateSetPilotPnDescriptor : ConcreteInformationElementDescriptor<Int16>
+    public sealed partial class CdmaCandidateSetPilotPnDescriptor : ConcreteInformationElementDescriptor<Int16>
     {
 //--------------------------------------------------------------------------
 

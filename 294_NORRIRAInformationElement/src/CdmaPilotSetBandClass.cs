@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
 {
 //------------------------------------------------------------------------------
 
-    public sealed class CdmaPilotSetBandClass : InformationElement<CdmaPilotSetBandClass, ReadOnlyCollection<Byte?>>
+    public sealed partial class CdmaPilotSetBandClass : InformationElement<CdmaPilotSetBandClass, ReadOnlyCollection<Byte?>>
     {
 //--------------------------------------------------------------------------
 

@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
     [DataModel.MeasurementCategory(MeasurementCategory.Radio)]
     [Group(GroupCategory.ServingAndNeighbor)]
     [MultiplePropertyAccessor(PropertyAccessorType.RowFormat, InformationElementDimensionIdentity.CdmaPilotSetIndex)]
-    public sealed class CdmaPilotSetBandClassDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class CdmaPilotSetBandClassDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
 //--------------------------------------------------------------------------
 

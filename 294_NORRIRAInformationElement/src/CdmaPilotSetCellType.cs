@@ -15,7 +15,7 @@ using NORRIRA.Refinement.Utility;
 namespace NORRIRA.InformationElement
 {
 //------------------------------------------------------------------------------
-    public sealed class CdmaPilotSetCellType : InformationElement<CdmaPilotSetCellType, ReadOnlyCollection<CdmaPilotSetCellTypeValue>>
+    public sealed partial class CdmaPilotSetCellType : InformationElement<CdmaPilotSetCellType, ReadOnlyCollection<CdmaPilotSetCellTypeValue>>
     {
 //--------------------------------------------------------------------------
 

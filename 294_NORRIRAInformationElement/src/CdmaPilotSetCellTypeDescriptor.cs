@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.ServingAndNeighbor)]
     [RadioTechnology(RadioTechnology.Cdma)]
     [MultiplePropertyAccessor(PropertyAccessorType.String, InformationElementDimensionIdentity.CdmaPilotSet)]
-    public sealed class CdmaPilotSetCellTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class CdmaPilotSetCellTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly CdmaPilotSetCellTypeDescriptor OneAndOnlyInstance;
 

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Evdo)]
     [MeasurementCategory(MeasurementCategory.Radio)]
     [MiscCategory(MiscCategory.CdmaPilotSets)]
-    public sealed class CdmaPilotSetChannelNumberDescriptor : ConcreteInformationElementDescriptor<Int16>
+    public sealed partial class CdmaPilotSetChannelNumberDescriptor : ConcreteInformationElementDescriptor<Int16>
     {
         private static readonly CdmaPilotSetChannelNumberDescriptor OneAndOnlyInstance;
 

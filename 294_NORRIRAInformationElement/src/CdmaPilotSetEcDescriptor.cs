@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Cdma)]
     [Description(InformationElementIdentity.LoggedPilotSetEc)]
     [MiscCategory(MiscCategory.CdmaPilotSets)]
-    public sealed class CdmaPilotSetEcDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class CdmaPilotSetEcDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         private static readonly CdmaPilotSetEcDescriptor OneAndOnlyInstance;
 

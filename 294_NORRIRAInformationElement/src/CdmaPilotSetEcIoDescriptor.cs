@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.ServingAndNeighbor)]
     [MultiplePropertyAccessor(PropertyAccessorType.Double, InformationElementDimensionIdentity.CdmaPilotSet)]
     [MiscCategory(MiscCategory.CdmaPilotSets)]
-    public sealed class CdmaPilotSetEcIoDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class CdmaPilotSetEcIoDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         private static readonly CdmaPilotSetEcIoDescriptor OneAndOnlyInstance;
 

@@ -11,7 +11,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CdmaPilotSetPn : InformationElement<CdmaPilotSetPn, ReadOnlyCollection<CdmaPilotPn>>
+    public sealed partial class CdmaPilotSetPn : InformationElement<CdmaPilotSetPn, ReadOnlyCollection<CdmaPilotPn>>
     {
         //
         // Methods

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
    [RadioTechnology(RadioTechnology.Cdma)]
    [RadioTechnology(RadioTechnology.Evdo)]
    [Description(InformationElementIdentity.CdmaPilotSetPn)]
-   public sealed class CdmaPilotSetPnDescriptor : ConcreteInformationElementDescriptor<short>
+   public sealed partial class CdmaPilotSetPnDescriptor : ConcreteInformationElementDescriptor<short>
    {
       private static readonly CdmaPilotSetPnDescriptor OneAndOnlyInstance = new CdmaPilotSetPnDescriptor();
 

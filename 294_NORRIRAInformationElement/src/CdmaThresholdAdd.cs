@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
    using NORRIRA.DataModel;
    using NORRIRA.Refinement.InformationElement;
 
-   public sealed class CdmaThresholdAdd : InformationElement<CdmaThresholdAdd, double>
+   public sealed partial class CdmaThresholdAdd : InformationElement<CdmaThresholdAdd, double>
    {
       public override double? ToDouble(int key, Unit unit)
       {

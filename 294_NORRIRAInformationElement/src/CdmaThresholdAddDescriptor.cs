@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
    [RadioTechnology(RadioTechnology.Cdma)]
    [RadioTechnology(RadioTechnology.Evdo)]
    [Description(InformationElementIdentity.CdmaThresholdAdd)]
-   public sealed class CdmaThresholdAddDescriptor : ConcreteInformationElementDescriptor<double>
+   public sealed partial class CdmaThresholdAddDescriptor : ConcreteInformationElementDescriptor<double>
    {
       private static readonly CdmaThresholdAddDescriptor OneAndOnlyInstance = new CdmaThresholdAddDescriptor();
 

@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
    using NORRIRA.DataModel;
    using NORRIRA.Refinement.InformationElement;
 
-   public sealed class CdmaThresholdComparison : InformationElement<CdmaThresholdComparison, double>
+   public sealed partial class CdmaThresholdComparison : InformationElement<CdmaThresholdComparison, double>
    {
       public override double? ToDouble(int key, Unit unit)
       {

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
    [RadioTechnology(RadioTechnology.Cdma)]
    [RadioTechnology(RadioTechnology.Evdo)]
    [Description(InformationElementIdentity.CdmaThresholdComparison)]
-   public sealed class CdmaThresholdComparisonDescriptor : ConcreteInformationElementDescriptor<double>
+   public sealed partial class CdmaThresholdComparisonDescriptor : ConcreteInformationElementDescriptor<double>
    {
       private static readonly CdmaThresholdComparisonDescriptor OneAndOnlyInstance = new CdmaThresholdComparisonDescriptor();
 

@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
    using NORRIRA.DataModel;
    using NORRIRA.Refinement.InformationElement;
 
-   public sealed class CdmaThresholdDrop : InformationElement<CdmaThresholdDrop, double>
+   public sealed partial class CdmaThresholdDrop : InformationElement<CdmaThresholdDrop, double>
    {
       public override double? ToDouble(int key, Unit unit)
       {

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
    [RadioTechnology(RadioTechnology.Cdma)]
    [RadioTechnology(RadioTechnology.Evdo)]
    [Description(InformationElementIdentity.CdmaThresholdDrop)]
-   public sealed class CdmaThresholdDropDescriptor : ConcreteInformationElementDescriptor<double>
+   public sealed partial class CdmaThresholdDropDescriptor : ConcreteInformationElementDescriptor<double>
    {
       private static readonly CdmaThresholdDropDescriptor OneAndOnlyInstance = new CdmaThresholdDropDescriptor();
 

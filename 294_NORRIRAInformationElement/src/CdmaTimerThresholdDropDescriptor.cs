@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.CdmaTimerThresholdDrop)]
     [MiscCategory(MiscCategory.Severity | MiscCategory.SecondaryDisplay | MiscCategory.ThresholdEvaluation | MiscCategory.TimerBreach)]
     [Group(GroupCategory.Non)]
-    public sealed class CdmaTimerThresholdDropDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class CdmaTimerThresholdDropDescriptor : ConcreteInformationElementDescriptor<short>
     {
         static readonly CdmaTimerThresholdDropDescriptor OneAndOnlyInstance = new CdmaTimerThresholdDropDescriptor();
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// Single-byte element. Both conversions ignore key and unit, so every key returns the same
     /// value.
     /// </summary>
-    public sealed class CdmaAccessChannelMaxCapsuleSize : InformationElement<CdmaAccessChannelMaxCapsuleSize, byte>
+    public sealed partial class CdmaAccessChannelMaxCapsuleSize : InformationElement<CdmaAccessChannelMaxCapsuleSize, byte>
     {
         /// <summary>
         /// Converts the value to an integer.

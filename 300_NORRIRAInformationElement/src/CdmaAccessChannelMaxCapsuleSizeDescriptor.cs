@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.CdmaEvDo)]
     [MeasurementCategory(MeasurementCategory.NetworkQuality)]
     [Group(GroupCategory.Misc)]
-    public sealed class CdmaAccessChannelMaxCapsuleSizeDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class CdmaAccessChannelMaxCapsuleSizeDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// Shared instance, handed out through Instance.

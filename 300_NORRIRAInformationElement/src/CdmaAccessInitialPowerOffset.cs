@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Single-byte element read as a plain number. Both conversions ignore key and unit.
     /// </summary>
-    public sealed class CdmaAccessInitialPowerOffset : InformationElement<CdmaAccessInitialPowerOffset, byte>
+    public sealed partial class CdmaAccessInitialPowerOffset : InformationElement<CdmaAccessInitialPowerOffset, byte>
     {
         /// <summary>
         /// Converts the value to an integer.

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// Single-byte element. Both conversions ignore key and unit, so every key gives the same
     /// value.
     /// </summary>
-    public sealed class CdmaAccessNumberOfSteps : InformationElement<CdmaAccessNumberOfSteps, byte>
+    public sealed partial class CdmaAccessNumberOfSteps : InformationElement<CdmaAccessNumberOfSteps, byte>
     {
         /// <summary>
         /// Converts the value to an integer.

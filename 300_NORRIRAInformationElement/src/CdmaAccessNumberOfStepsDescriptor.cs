@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Cdma2000_1xRtt)]
     [MeasurementCategory(MeasurementCategory.NetworkQuality)]
     [Group(GroupCategory.Misc)]
-    public sealed class CdmaAccessNumberOfStepsDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class CdmaAccessNumberOfStepsDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly CdmaAccessNumberOfStepsDescriptor OneAndOnlyInstance = new CdmaAccessNumberOfStepsDescriptor();
 

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement {
     /// <summary>
     /// Information element implementation
     /// </summary>
-    public sealed class EpsMacRandomAccessCompletionTime : InformationElement<EpsMacRandomAccessCompletionTime, Duration> {        /// <summary>
+    public sealed partial class EpsMacRandomAccessCompletionTime : InformationElement<EpsMacRandomAccessCompletionTime, Duration> {        /// <summary>
         /// See base doc.
         /// </summary>
         public override double? ToDouble(int key, Unit unit) {

@@ -6,7 +6,6 @@ namespace NORRIRA.InformationElement {
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.Utility.Validation;
     
     /// <summary>
     /// Concrete descriptor for following IE type:
@@ -18,7 +17,7 @@ namespace NORRIRA.InformationElement {
     [MiscCategoryAttribute(MiscCategory.Damian)]
     [RadioTechnologyAttribute(RadioTechnology.Lte)]
     [GroupAttribute(GroupCategory.Uncategorized)]
-    public sealed class EpsMacRandomAccessCompletionTimeDescriptor : ConcreteInformationElementDescriptor<System.Double> {
+    public sealed partial class EpsMacRandomAccessCompletionTimeDescriptor : ConcreteInformationElementDescriptor<System.Double> {
         /// <summary>
         /// The one and only instance of this class
         /// </summary>

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement {
     /// <summary>
     /// Information element implementation
     /// </summary>
-    public sealed class EpsMacRandomAccessPreambleTime : InformationElement<EpsMacRandomAccessPreambleTime, Duration> {        /// <summary>
+    public sealed partial class EpsMacRandomAccessPreambleTime : InformationElement<EpsMacRandomAccessPreambleTime, Duration> {        /// <summary>
         /// See base doc.
         /// </summary>
         public override double? ToDouble(int key, Unit unit) {

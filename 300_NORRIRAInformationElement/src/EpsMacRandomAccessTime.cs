@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement {
     /// <summary>
     /// Information element implementation
     /// </summary>
-    public sealed class EpsMacRandomAccessTime : InformationElement<EpsMacRandomAccessTime, Duration> {        /// <summary>
+    public sealed partial class EpsMacRandomAccessTime : InformationElement<EpsMacRandomAccessTime, Duration> {        /// <summary>
         /// See base doc.
         /// </summary>
         public override double? ToDouble(int key, Unit unit) {

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
   [ContainedEnumeration(typeof(EpsRachContentionResolutionTimerStatusValue))]
   [ContractType(typeof(InformationElementContract<int>))]
   [MeasurementCategory(MeasurementCategory.Continuity)]
-  public sealed class EpsRachContentionResolutionTimerStatusDescriptor : ConcreteInformationElementDescriptor<int>
+  public sealed partial class EpsRachContentionResolutionTimerStatusDescriptor : ConcreteInformationElementDescriptor<int>
   {
     private static readonly EpsRachContentionResolutionTimerStatusDescriptor OneAndOnlyInstance = new EpsRachContentionResolutionTimerStatusDescriptor();
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// Value container class for the EPS RACH Contention Resolution Timer Status information element.
   /// </summary>
-  public sealed class EpsRachContentionResolutionTimerStatus : InformationElement<EpsRachContentionResolutionTimerStatus, EpsRachContentionResolutionTimerStatusValue>
+  public sealed partial class EpsRachContentionResolutionTimerStatus : InformationElement<EpsRachContentionResolutionTimerStatus, EpsRachContentionResolutionTimerStatusValue>
   {
     /// <inheritdoc />
     public override int? ToInt32(int key, Unit unit)

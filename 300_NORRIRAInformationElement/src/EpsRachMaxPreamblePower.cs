@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement {
     /// <summary>
     /// Information element implementation
     /// </summary>
-    public sealed class EpsRachMaxPreamblePower : InformationElement<EpsRachMaxPreamblePower, Double>{        /// <summary>
+    public sealed partial class EpsRachMaxPreamblePower : InformationElement<EpsRachMaxPreamblePower, Double>{        /// <summary>
         /// See base doc.
         /// </summary>
         public override double? ToDouble(int key, Unit unit) {

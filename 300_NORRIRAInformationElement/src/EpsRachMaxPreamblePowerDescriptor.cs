@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Generic)]
     [MeasurementCategory(MeasurementCategory.DeviceMeasurements)]
     [MiscCategory(MiscCategory.RandomAccess)]
-    public sealed class EpsRachMaxPreamblePowerDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsRachMaxPreamblePowerDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// Defines a static instance

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Class EpsRachRnti
     /// </summary>
-    public sealed class EpsRachRnti : InformationElement<EpsRachRnti, int>
+    public sealed partial class EpsRachRnti : InformationElement<EpsRachRnti, int>
     {
         /// <summary>
         /// To the int32.

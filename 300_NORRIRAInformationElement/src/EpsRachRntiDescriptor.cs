@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Generic)]
     [MeasurementCategory(MeasurementCategory.DeviceMeasurements)]
     [MiscCategory(MiscCategory.RandomAccess)]
-    public sealed class EpsRachRntiDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsRachRntiDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// Defines a static instance

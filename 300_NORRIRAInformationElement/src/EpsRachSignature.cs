@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Class EpsRachSignature
     /// </summary>
-    public sealed class EpsRachSignature : InformationElement<EpsRachSignature, byte>
+    public sealed partial class EpsRachSignature : InformationElement<EpsRachSignature, byte>
     {
         /// <summary>
         /// To the string.

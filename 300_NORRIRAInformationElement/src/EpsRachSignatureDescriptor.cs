@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Generic)]
     [MeasurementCategory(MeasurementCategory.DeviceMeasurements)]
     [MiscCategory(MiscCategory.RandomAccess)]
-    public sealed class EpsRachSignatureDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsRachSignatureDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// Defines a static instance

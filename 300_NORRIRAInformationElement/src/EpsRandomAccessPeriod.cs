@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Class EpsRandomAccessPeriod
     /// </summary>
-    public sealed class EpsRandomAccessPeriod : InformationElement<EpsRandomAccessPeriod, byte>
+    public sealed partial class EpsRandomAccessPeriod : InformationElement<EpsRandomAccessPeriod, byte>
     {
         /// <summary>
         /// To the int32.

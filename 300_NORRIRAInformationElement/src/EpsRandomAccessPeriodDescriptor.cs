@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Generic)]
     [MeasurementCategory(MeasurementCategory.DeviceMeasurements)]
     [MiscCategory(MiscCategory.RandomAccess)]
-    public sealed class EpsRandomAccessPeriodDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsRandomAccessPeriodDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// Defines a static instance

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Class EpsScheduleRequestStatus
     /// </summary>
-    public sealed class EpsScheduleRequestStatus : InformationElement<EpsScheduleRequestStatus, EpsScheduleRequestStatusValue>
+    public sealed partial class EpsScheduleRequestStatus : InformationElement<EpsScheduleRequestStatus, EpsScheduleRequestStatusValue>
     {
         /// <summary>
         /// To the string.

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Generic)]
     [MeasurementCategory(MeasurementCategory.DeviceMeasurements)]
     [MiscCategory(MiscCategory.RandomAccess)]
-    public sealed class EpsScheduleRequestStatusDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsScheduleRequestStatusDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// Defines a static instance

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Class EvdoAccessAttemptDuration
     /// </summary>
-    public sealed class EvdoAccessAttemptDuration : InformationElement<EvdoAccessAttemptDuration, int>
+    public sealed partial class EvdoAccessAttemptDuration : InformationElement<EvdoAccessAttemptDuration, int>
     {
         /// <summary>
         /// To the int32.

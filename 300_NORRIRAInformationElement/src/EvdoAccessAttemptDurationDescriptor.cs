@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategoryAttribute(MeasurementCategory.Discrete)]
     [MiscCategoryAttribute(MiscCategory.Traffic)]
     [RadioTechnologyAttribute(RadioTechnology.Evdo)]
-    public sealed class EvdoAccessAttemptDurationDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EvdoAccessAttemptDurationDescriptor : ConcreteInformationElementDescriptor<int>
     {
         // The singleton instance
         private static readonly EvdoAccessAttemptDurationDescriptor OneAndOnlyInstance;

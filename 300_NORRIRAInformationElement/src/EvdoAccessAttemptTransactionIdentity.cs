@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// Represents the <i>EV-DO Access Attempt Transaction Identity</i> information element.
     /// <para>Associated identity: <see cref="InformationElementIdentity.EvdoAccessAttemptTransactionIdentity"/>.</para>
     /// </summary>
-    public sealed class EvdoAccessAttemptTransactionIdentity : InformationElement<EvdoAccessAttemptTransactionIdentity, byte>
+    public sealed partial class EvdoAccessAttemptTransactionIdentity : InformationElement<EvdoAccessAttemptTransactionIdentity, byte>
     {
         /// <summary>
         /// Returns an Int32 representation of the current value given an optional Key and the Unit.

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategoryAttribute(MeasurementCategory.Discrete)]
     [MiscCategoryAttribute(MiscCategory.Traffic)]
     [RadioTechnologyAttribute(RadioTechnology.Evdo)]
-    public sealed class EvdoAccessAttemptTransactionIdentityDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EvdoAccessAttemptTransactionIdentityDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         // The singleton instance
         private static readonly EvdoAccessAttemptTransactionIdentityDescriptor OneAndOnlyInstance;

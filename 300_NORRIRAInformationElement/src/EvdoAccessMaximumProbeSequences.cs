@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Represents the <i>EV-DO Access Maximum Probe Sequences</i> information element.
     /// <para>Associated identity: <see cref="InformationElementIdentity.EvdoAccessMaximumProbeSequences"/>.</para>
     /// </summary>
-    public sealed class EvdoAccessMaximumProbeSequences : InformationElement<EvdoAccessMaximumProbeSequences, byte>
+    public sealed partial class EvdoAccessMaximumProbeSequences : InformationElement<EvdoAccessMaximumProbeSequences, byte>
     {
         /// <summary>
         /// Returns an Int32 representation of the current value given an optional Key and the Unit.

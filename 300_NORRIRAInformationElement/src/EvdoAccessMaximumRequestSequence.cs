@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Represents the <i>EV-DO Access Maximum Request Sequence</i> information element.
     /// <para>Associated identity: <see cref="InformationElementIdentity.EvdoAccessMaximumRequestSequence"/>.</para>
     /// </summary>
-    public sealed class EvdoAccessMaximumRequestSequence : InformationElement<EvdoAccessMaximumRequestSequence, byte>
+    public sealed partial class EvdoAccessMaximumRequestSequence : InformationElement<EvdoAccessMaximumRequestSequence, byte>
     {
         /// <summary>
         /// Returns an Int32 representation of the current value given an optional Key and the Unit.

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategoryAttribute(MeasurementCategory.Discrete)]
     [MiscCategoryAttribute(MiscCategory.Traffic)]
     [RadioTechnologyAttribute(RadioTechnology.Evdo)]
-    public sealed class EvdoAccessMaximumRequestSequenceDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EvdoAccessMaximumRequestSequenceDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         // The singleton instance
         private static readonly EvdoAccessMaximumRequestSequenceDescriptor OneAndOnlyInstance;

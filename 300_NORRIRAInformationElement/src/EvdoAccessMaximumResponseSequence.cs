@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Represents the <i>EV-DO Access Maximum Response Sequence</i> information element.
     /// <para>Associated identity: <see cref="InformationElementIdentity.EvdoAccessMaximumResponseSequence"/>.</para>
     /// </summary>
-    public sealed class EvdoAccessMaximumResponseSequence : InformationElement<EvdoAccessMaximumResponseSequence, byte>
+    public sealed partial class EvdoAccessMaximumResponseSequence : InformationElement<EvdoAccessMaximumResponseSequence, byte>
     {
         /// <summary>
         /// Returns an Int32 representation of the current value given an optional Key and the Unit.

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategoryAttribute(MeasurementCategory.Discrete)]
     [MiscCategoryAttribute(MiscCategory.Traffic)]
     [RadioTechnologyAttribute(RadioTechnology.Evdo)]
-    public sealed class EvdoAccessMaximumResponseSequenceDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EvdoAccessMaximumResponseSequenceDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         // The singleton instance
         private static readonly EvdoAccessMaximumResponseSequenceDescriptor OneAndOnlyInstance;

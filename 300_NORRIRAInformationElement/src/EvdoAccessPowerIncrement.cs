@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Represents the <i>EV-DO Access Power Increment</i> information element.
     /// <para>Associated identity: <see cref="InformationElementIdentity.EvdoAccessPowerIncrement"/>.</para>
     /// </summary>
-    public sealed class EvdoAccessPowerIncrement : InformationElement<EvdoAccessPowerIncrement, byte>
+    public sealed partial class EvdoAccessPowerIncrement : InformationElement<EvdoAccessPowerIncrement, byte>
     {
         /// <summary>
         /// Returns an Int32 representation of the current value given an optional Key and the Unit.

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute(GroupCategory.ValueAddedAnalysis)]
     [MiscCategoryAttribute(MiscCategory.Debug)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.Value)]
-    public sealed class EvdoAccessPowerIncrementDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EvdoAccessPowerIncrementDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EvdoAccessPowerIncrementDescriptor OneAndOnlyInstance = new EvdoAccessPowerIncrementDescriptor();
 

@@ -12,7 +12,7 @@ using NORRIRA.Refinement.Utility;
 //number of access probes sent
 namespace NORRIRA.InformationElement
 {
-    public sealed class EvdoAccessProbeCount : InformationElement<EvdoAccessProbeCount, byte>
+    public sealed partial class EvdoAccessProbeCount : InformationElement<EvdoAccessProbeCount, byte>
     {
         #region implements InformationElement<EvdoAccessProbeCount, byte>
 

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute(GroupCategory.ValueAddedAnalysis)]
     [MiscCategoryAttribute(MiscCategory.Debug)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.Value)]
-    public sealed class EvdoAccessProbeCountDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EvdoAccessProbeCountDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EvdoAccessProbeCountDescriptor OneAndOnlyInstance = new EvdoAccessProbeCountDescriptor();
 

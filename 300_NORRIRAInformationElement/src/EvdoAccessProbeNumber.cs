@@ -8,7 +8,7 @@ using System.Globalization;
 //Access probe number within probe sequence
 namespace NORRIRA.InformationElement
 {
-    public sealed class EvdoAccessProbeNumber : InformationElement<EvdoAccessProbeNumber, byte>
+    public sealed partial class EvdoAccessProbeNumber : InformationElement<EvdoAccessProbeNumber, byte>
     {
         #region implements InformationElement<EvdoAccessProbeNumber, byte>
 

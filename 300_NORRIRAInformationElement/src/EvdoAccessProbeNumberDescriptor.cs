@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute(GroupCategory.ValueAddedAnalysis)]
     [MiscCategoryAttribute(MiscCategory.Debug)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.Value)]
-    public sealed class EvdoAccessProbeNumberDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EvdoAccessProbeNumberDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EvdoAccessProbeNumberDescriptor OneAndOnlyInstance = new EvdoAccessProbeNumberDescriptor();
 

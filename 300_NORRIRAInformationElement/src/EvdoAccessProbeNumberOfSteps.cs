@@ -8,7 +8,7 @@ using System.Globalization;
 //Access Probe Number of Steps
 namespace NORRIRA.InformationElement
 {
-    public sealed class EvdoAccessProbeNumberOfSteps : InformationElement<EvdoAccessProbeNumberOfSteps, byte>
+    public sealed partial class EvdoAccessProbeNumberOfSteps : InformationElement<EvdoAccessProbeNumberOfSteps, byte>
     {
         #region implements InformationElement<EvdoAccessProbeNumberOfSteps, byte>
 

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute(GroupCategory.ValueAddedAnalysis)]
     [MiscCategoryAttribute(MiscCategory.Debug)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.Value)]
-    public sealed class EvdoAccessProbeNumberOfStepsDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EvdoAccessProbeNumberOfStepsDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EvdoAccessProbeNumberOfStepsDescriptor OneAndOnlyInstance = new EvdoAccessProbeNumberOfStepsDescriptor();
 

@@ -11,7 +11,7 @@ using System.Globalization;
 //Access probe sequence count
 namespace NORRIRA.InformationElement
 {
-    public sealed class EvdoAccessProbeSequenceCount : InformationElement<EvdoAccessProbeSequenceCount, byte>
+    public sealed partial class EvdoAccessProbeSequenceCount : InformationElement<EvdoAccessProbeSequenceCount, byte>
     {
         #region implements InformationElement<EvdoAccessProbeSequenceCount, byte>
 

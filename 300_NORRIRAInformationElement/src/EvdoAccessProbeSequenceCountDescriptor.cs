@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute(GroupCategory.ValueAddedAnalysis)]
     [MiscCategoryAttribute(MiscCategory.Debug)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.Value)]
-    public sealed class EvdoAccessProbeSequenceCountDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EvdoAccessProbeSequenceCountDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EvdoAccessProbeSequenceCountDescriptor OneAndOnlyInstance = new EvdoAccessProbeSequenceCountDescriptor();
 

@@ -11,7 +11,7 @@ using System.Globalization;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EvdoAccessProbeSequenceNumber : InformationElement<EvdoAccessProbeSequenceNumber, byte>
+    public sealed partial class EvdoAccessProbeSequenceNumber : InformationElement<EvdoAccessProbeSequenceNumber, byte>
     {
         #region implements InformationElement<EvdoAccessProbeSequenceNumber, byte>
 

@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute(GroupCategory.ValueAddedAnalysis)]
     [MiscCategoryAttribute(MiscCategory.Debug)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.Value)]
-    public sealed class EvdoAccessProbeSequenceNumberDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EvdoAccessProbeSequenceNumberDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EvdoAccessProbeSequenceNumberDescriptor OneAndOnlyInstance = new EvdoAccessProbeSequenceNumberDescriptor();
 

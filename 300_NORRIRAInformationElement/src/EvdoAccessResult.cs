@@ -5,14 +5,13 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Domain.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.InformationElement.Validation;
     using NORRIRA.Refinement.Utility;
 
     /// <summary>
     /// CDMA random access result information element.
     /// </summary>
     /// <seealso cref="InformationElement{InformationElementType, ValueType}" />
-    public sealed class EvdoAccessResult : InformationElement<EvdoAccessResult, Byte>
+    public sealed partial class EvdoAccessResult : InformationElement<EvdoAccessResult, Byte>
     {
         /// <see cref="InformationElement.ToInt32" />
         public override Int32? ToInt32(Int32 key, NORRIRA.DataModel.Unit unit)

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Procedure)]
     [RadioTechnology(RadioTechnology.Cdma)]
     [SinglePropertyAccessor(PropertyAccessorType.GetIE)]
-    public sealed class EvdoAccessResultDescriptor : ConcreteInformationElementDescriptor<Byte>
+    public sealed partial class EvdoAccessResultDescriptor : ConcreteInformationElementDescriptor<Byte>
     {
         #region Singleton
 

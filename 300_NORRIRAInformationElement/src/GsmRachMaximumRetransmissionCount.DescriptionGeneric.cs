@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
   [SinglePropertyAccessor(PropertyAccessorType.PublicGet)]
   [ContractType(typeof(InformationElementContract<byte>))]
   [MeasurementCategory(MeasurementCategory.Continuity)]
-  public sealed class GsmRachMaximumRetransmissionCountDescriptor : ConcreteInformationElementDescriptor<byte>
+  public sealed partial class GsmRachMaximumRetransmissionCountDescriptor : ConcreteInformationElementDescriptor<byte>
   {
     private static readonly GsmRachMaximumRetransmissionCountDescriptor OneAndOnlyInstance = new GsmRachMaximumRetransmissionCountDescriptor();
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// Value container class for the GSM RACH Maximum Retransmission Count information element.
   /// </summary>
-  public sealed class GsmRachMaximumRetransmissionCount : InformationElement<GsmRachMaximumRetransmissionCount, byte>
+  public sealed partial class GsmRachMaximumRetransmissionCount : InformationElement<GsmRachMaximumRetransmissionCount, byte>
   {
     /// <inheritdoc />
     public override int? ToInt32(int key, Unit unit)

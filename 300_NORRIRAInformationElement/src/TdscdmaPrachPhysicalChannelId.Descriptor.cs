@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
   [MiscCategory(MiscCategory.Random | MiscCategory.Traffic)]
   [SinglePropertyAccessor(PropertyAccessorType.PublicGet)]
   [MeasurementCategory(MeasurementCategory.Continuity)]
-  public sealed class TdscdmaPrachPhysicalChannelIdDescriptor : ConcreteInformationElementDescriptor<int>
+  public sealed partial class TdscdmaPrachPhysicalChannelIdDescriptor : ConcreteInformationElementDescriptor<int>
   {
     private static readonly TdscdmaPrachPhysicalChannelIdDescriptor OneAndOnlyInstance = new TdscdmaPrachPhysicalChannelIdDescriptor();
 

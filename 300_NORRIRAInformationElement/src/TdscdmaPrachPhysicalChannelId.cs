@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// Value container class for the Tdscdma Prach Physical Channel Id information element.
   /// </summary>
-  public sealed class TdscdmaPrachPhysicalChannelId : InformationElement<TdscdmaPrachPhysicalChannelId, int>
+  public sealed partial class TdscdmaPrachPhysicalChannelId : InformationElement<TdscdmaPrachPhysicalChannelId, int>
   {
     /// <inheritdoc />
     public override int? ToInt32(int key, Unit unit)

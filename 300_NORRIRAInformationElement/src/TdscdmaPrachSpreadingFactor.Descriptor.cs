@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
   [SinglePropertyAccessor(3, "8", PropertyAccessorType.PublicGet)]
   [SinglePropertyAccessor(4, "16", PropertyAccessorType.PublicGet)]
   [MeasurementCategory(MeasurementCategory.Continuity)]
-  public sealed class TdscdmaPrachSpreadingFactorDescriptor : ConcreteInformationElementDescriptor<int>
+  public sealed partial class TdscdmaPrachSpreadingFactorDescriptor : ConcreteInformationElementDescriptor<int>
   {
     private static readonly TdscdmaPrachSpreadingFactorDescriptor OneAndOnlyInstance = new TdscdmaPrachSpreadingFactorDescriptor();
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Element holding a list of spreading factors. Unlike the single-byte elements, the key here
     /// is an index into that list.
     /// </summary>
-    public sealed class TdscdmaPrachSpreadingFactor : InformationElement<TdscdmaPrachSpreadingFactor, ReadOnlyCollection<int>>
+    public sealed partial class TdscdmaPrachSpreadingFactor : InformationElement<TdscdmaPrachSpreadingFactor, ReadOnlyCollection<int>>
     {
         /// <summary>
         /// Returns <see langword="true"/> if the key is a valid key in the information element; otherwise <see langword="false"/>.

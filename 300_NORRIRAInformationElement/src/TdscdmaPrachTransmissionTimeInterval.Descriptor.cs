@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
   [MiscCategory(MiscCategory.Random | MiscCategory.Traffic)]
   [SinglePropertyAccessor(PropertyAccessorType.PublicGet)]
   [MeasurementCategory(MeasurementCategory.Continuity)]
-  public sealed class TdscdmaPrachTransmissionTimeIntervalDescriptor : ConcreteInformationElementDescriptor<int>
+  public sealed partial class TdscdmaPrachTransmissionTimeIntervalDescriptor : ConcreteInformationElementDescriptor<int>
   {
     private static readonly TdscdmaPrachTransmissionTimeIntervalDescriptor OneAndOnlyInstance = new TdscdmaPrachTransmissionTimeIntervalDescriptor();
 

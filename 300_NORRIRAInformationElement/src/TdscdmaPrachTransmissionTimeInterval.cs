@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// Value container class for the Tdscdma Prach Transmission Time Interval information element.
   /// </summary>
-  public sealed class TdscdmaPrachTransmissionTimeInterval : InformationElement<TdscdmaPrachTransmissionTimeInterval, int>
+  public sealed partial class TdscdmaPrachTransmissionTimeInterval : InformationElement<TdscdmaPrachTransmissionTimeInterval, int>
   {
     /// <inheritdoc />
     public override int? ToInt32(int key, Unit unit)

@@ -6,14 +6,13 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement.Contract;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.InformationElement.Validation;
     using NORRIRA.Refinement.Utility;
 
     /// <summary>
     /// WCDMA random access current Tx power information element.
     /// </summary>
     /// <seealso cref="NORRIRA.Refinement.InformationElement.InformationElement{T, ValueType}" />
-    public sealed class WcdmaRachCurrentTxPower : InformationElement<WcdmaRachCurrentTxPower, Int16>
+    public sealed partial class WcdmaRachCurrentTxPower : InformationElement<WcdmaRachCurrentTxPower, Int16>
     {
         /// <see cref="InformationElement.ToInt32" />
         public override Int32? ToInt32(Int32 key, NORRIRA.DataModel.Unit unit)

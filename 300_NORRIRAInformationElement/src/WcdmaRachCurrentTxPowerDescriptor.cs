@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     [ContractType(typeof(InformationElementContract<short>))]
     [Description(IdentityRepository.InformationElementIdentity.WcdmaRachCurrentTxPower)]
-    public sealed class WcdmaRachCurrentTxPowerDescriptor : WcdmaRachTxPowerDescriptorBase
+    public sealed partial class WcdmaRachCurrentTxPowerDescriptor : WcdmaRachTxPowerDescriptorBase
     {
         /// <summary>
         /// One descriptor per information element type, created when the class is first initialised

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// Represents the WcdmaRachInitialTxPower information element.
 	/// </summary>
-	public sealed class WcdmaRachInitialTxPower : InformationElement<WcdmaRachInitialTxPower, short>
+	public sealed partial class WcdmaRachInitialTxPower : InformationElement<WcdmaRachInitialTxPower, short>
 	{
 		/// <summary>
 		/// Returns null, not zero, when the element is not valid for this key and unit. Widening

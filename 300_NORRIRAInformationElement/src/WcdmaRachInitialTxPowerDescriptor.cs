@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	/// </summary>
 	[ContractType(typeof(InformationElementContract<short>))]
 	[Description(IdentityRepository.InformationElementIdentity.WcdmaRachInitialTxPower)]
-	public sealed class WcdmaRachInitialTxPowerDescriptor : WcdmaRachTxPowerDescriptorBase
+	public sealed partial class WcdmaRachInitialTxPowerDescriptor : WcdmaRachTxPowerDescriptorBase
 	{
 		/// <summary>
 		/// One descriptor per information element type, created when the class is first initialised

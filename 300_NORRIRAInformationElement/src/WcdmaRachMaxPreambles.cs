@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// Represents the WcdmaRachMaxPreambles information element.
 	/// </summary>
-	public sealed class WcdmaRachMaxPreambles : InformationElement<WcdmaRachMaxPreambles, byte>
+	public sealed partial class WcdmaRachMaxPreambles : InformationElement<WcdmaRachMaxPreambles, byte>
 	{
 		/// <summary>
 		/// Returns null, not zero, when the element is not valid for this key and unit. Widening

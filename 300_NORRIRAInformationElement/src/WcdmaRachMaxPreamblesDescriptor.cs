@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	/// </summary>
 	[ContractType(typeof(InformationElementContract<byte>))]
 	[Description(IdentityRepository.InformationElementIdentity.WcdmaRachMaxPreambles)]
-	public sealed class WcdmaRachMaxPreamblesDescriptor : WcdmaRachPreamblesDescriptorBase
+	public sealed partial class WcdmaRachMaxPreamblesDescriptor : WcdmaRachPreamblesDescriptorBase
 	{
 		/// <summary>
 		/// One descriptor per information element type, created when the class is first initialised

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// Value container class for the WCDMA RACH Power Ramp Step information element.
   /// </summary>
-  public sealed class WcdmaRachPowerRampStep : InformationElement<WcdmaRachPowerRampStep, short>
+  public sealed partial class WcdmaRachPowerRampStep : InformationElement<WcdmaRachPowerRampStep, short>
   {
     /// <inheritdoc />
     public override int? ToInt32(int key, Unit unit)

@@ -5,7 +5,6 @@ namespace NORRIRA.InformationElement {
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.Utility.Validation;
     
     //===================================================================
 
@@ -43,7 +42,7 @@ namespace NORRIRA.InformationElement {
     /// WcdmaRachPowerRampStep
     /// </summary>
     [DescriptionAttribute(InformationElementIdentity.WcdmaRachPowerRampStep)]
-    public sealed class WcdmaRachPowerRampStepDescriptor : WcdmaRachTxPowerDescriptorBase{
+    public sealed partial class WcdmaRachPowerRampStepDescriptor : WcdmaRachTxPowerDescriptorBase{
         /// <summary>
         /// The one and only instance of this class
         /// </summary>

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// Represents the WcdmaRachTransmittedPreambles information element.
 	/// </summary>
-	public sealed class WcdmaRachTransmittedPreambles : InformationElement<WcdmaRachTransmittedPreambles, byte>
+	public sealed partial class WcdmaRachTransmittedPreambles : InformationElement<WcdmaRachTransmittedPreambles, byte>
 	{
 		/// <summary>
 		/// Returns null, not zero, when the element is not valid for this key and unit. Widening

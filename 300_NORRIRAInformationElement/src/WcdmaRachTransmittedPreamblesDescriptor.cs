@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	/// </summary>
 	[ContractType(typeof(InformationElementContract<byte>))]
 	[Description(IdentityRepository.InformationElementIdentity.WcdmaRachTransmittedPreambles)]
-	public sealed class WcdmaRachTransmittedPreamblesDescriptor : WcdmaRachPreamblesDescriptorBase
+	public sealed partial class WcdmaRachTransmittedPreamblesDescriptor : WcdmaRachPreamblesDescriptorBase
 	{
 		/// <summary>
 		/// One descriptor per information element type, created when the class is first initialised

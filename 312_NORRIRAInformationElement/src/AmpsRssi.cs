@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Default)]
     [RadioTechnology(RadioTechnology.Any)]
     [Description(InformationElementIdentity.ValueOfRssiAmpsInDbm)]
-    public sealed class AmpsRssiDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class AmpsRssiDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly AmpsRssiDescriptor OneAndOnlyInstance = new AmpsRssiDescriptor();
 
@@ -57,7 +57,7 @@ namespace NORRIRA.InformationElement
     /// A <see cref="InformationElement{IeT}"/> that implements the 
     /// <see cref="AmpsRssiDescriptor"/> information element descriptor.
     /// </summary>
-    public sealed class AmpsRssi : InformationElement<AmpsRssi, Business.ReceivedSignalStrength>
+    public sealed partial class AmpsRssi : InformationElement<AmpsRssi, Business.ReceivedSignalStrength>
     {
         /// <param name="key">
         /// The unique identity of the requested unit type. In most cases this

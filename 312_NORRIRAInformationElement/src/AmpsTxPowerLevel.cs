@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Default)]
     [RadioTechnology(RadioTechnology.Any)]
     [Description(InformationElementIdentity.ValueOfTxPowerLevelAmps)]
-    public sealed class AmpsTxPowerLevelDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class AmpsTxPowerLevelDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly AmpsTxPowerLevelDescriptor OneAndOnlyInstance = new AmpsTxPowerLevelDescriptor();
 
@@ -54,7 +54,7 @@ namespace NORRIRA.InformationElement
     /// A <see cref="InformationElement{IeT}"/> that implements the 
     /// <see cref="AmpsTxPowerLevelDescriptor"/> information element descriptor.
     /// </summary>
-    public sealed class AmpsTxPowerLevel : InformationElement<AmpsTxPowerLevel, byte>
+    public sealed partial class AmpsTxPowerLevel : InformationElement<AmpsTxPowerLevel, byte>
     {
         /// <param name="key">
         /// The unique identity of the requested unit type. In most cases this

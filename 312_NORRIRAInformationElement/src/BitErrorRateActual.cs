@@ -7,13 +7,13 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class BitErrorRateActual : InformationElement<BitErrorRateActual, PercentageValue>
+    public sealed partial class BitErrorRateActual : InformationElement<BitErrorRateActual, PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit)
         {
             if (!IsValid(key, unit))
                 return new double?();
-            return new double?(Value.ToDouble(unit));
+            return Value.ToDouble(unit);
         }
 
         public override string ToString(int key, Unit unit)

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.RadioMeasurement)]
     [Description(InformationElementIdentity.BluetoothActBitErrRate)]
     [SinglePropertyAccessor(PropertyAccessorType.Default)]
-    public sealed class BitErrorRateActualDescriptor : PercentageDescriptorBase
+    public sealed partial class BitErrorRateActualDescriptor : PercentageDescriptorBase
     {
         private static readonly BitErrorRateActualDescriptor OneAndOnlyInstance;
 

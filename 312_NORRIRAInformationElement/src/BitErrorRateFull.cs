@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents the information element: BitErrorRateFull. Unit = Percent.
     /// </summary>
-    public sealed class BitErrorRateFull : InformationElement<BitErrorRateFull, PercentageValue>
+    public sealed partial class BitErrorRateFull : InformationElement<BitErrorRateFull, PercentageValue>
     {
         /// <summary>
         /// Converts the information elements value to double.

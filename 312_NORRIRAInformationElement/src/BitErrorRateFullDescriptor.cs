@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.BitErrorRateFull)]
     [MiscCategory(MiscCategory.Quality)]
     [SinglePropertyAccessor(PropertyAccessorType.GetPercentageValue)]
-    public sealed class BitErrorRateFullDescriptor : PercentageDescriptorBase
+    public sealed partial class BitErrorRateFullDescriptor : PercentageDescriptorBase
     {
         /// <summary> 
         /// Instance (One and Only)

@@ -7,6 +7,8 @@ using NORRIRA.Refinement.Utility;
 namespace NORRIRA.InformationElement
 {
     using InformationElement = NORRIRA.Domain.Refinement.InformationElement;
+    // The composers' older name of the provider identity they hand their elements.
+    using InformationElementInstanceIdentity = NORRIRA.IdentityRepository.ProviderCompoundIdentity;
 
     [ComposesInformationElement((InformationElementIdentity) 81929)]
     public abstract class BitErrorRateSubComposer : Composer

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Bluetooth)]
     [SinglePropertyAccessor(PropertyAccessorType.Default)]
     [MiscCategory(MiscCategory.RadioMeasurement)]
-    public sealed class BitErrorRateSubDescriptor : PercentageDescriptorBase
+    public sealed partial class BitErrorRateSubDescriptor : PercentageDescriptorBase
     {
         private static readonly BitErrorRateSubDescriptor OneAndOnlyInstance;
 

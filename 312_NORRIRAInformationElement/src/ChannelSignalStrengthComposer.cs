@@ -8,6 +8,8 @@ using System.Collections.Generic;
 namespace NORRIRA.InformationElement
 {
     using InformationElement = NORRIRA.Domain.Refinement.InformationElement;
+    // The composers' older name of the provider identity they hand their elements.
+    using InformationElementInstanceIdentity = NORRIRA.IdentityRepository.ProviderCompoundIdentity;
 
     [ComposesInformationElement((InformationElementIdentity) 81920)]
     public abstract class ChannelSignalStrengthComposer : Composer

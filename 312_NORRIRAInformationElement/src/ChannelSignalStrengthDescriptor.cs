@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.RadioMeasurement)]
     [ContractType(typeof (InformationElementContract<IDictionary<int, double>>))]
     [Description(InformationElementIdentity.ChannelSignalStrength)]
-    public sealed class ChannelSignalStrengthDescriptor : GsmSignalStrengthDescriptorBase
+    public sealed partial class ChannelSignalStrengthDescriptor : GsmSignalStrengthDescriptorBase
     {
         private static readonly ChannelSignalStrengthDescriptor OneAndOnlyInstance;
 

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     ///  Represents the information element: DownlinkSignalingCounterCurrent. Unit = <no unit>.
     /// </summary>
-    public sealed class DownlinkSignalingCounterCurrent : InformationElement<DownlinkSignalingCounterCurrent, short>
+    public sealed partial class DownlinkSignalingCounterCurrent : InformationElement<DownlinkSignalingCounterCurrent, short>
     {
         /// <summary>
         /// Converts the information elements value to Int32.

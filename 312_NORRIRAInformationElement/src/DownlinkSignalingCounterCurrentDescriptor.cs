@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.DownlinkSignalingCounterCurrent)]
     [MiscCategory(MiscCategory.RadioMeasurement)]
     [SinglePropertyAccessor(PropertyAccessorType.GetPropertyValue)]
-    public sealed class DownlinkSignalingCounterCurrentDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class DownlinkSignalingCounterCurrentDescriptor : ConcreteInformationElementDescriptor<short>
     {
         /// <summary>
         /// The m_instance

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents the information element: DownlinkSignalingCounterMax. Unit = <no unit>.
     /// </summary>
-    public sealed class DownlinkSignalingCounterMax : InformationElement<DownlinkSignalingCounterMax, short>
+    public sealed partial class DownlinkSignalingCounterMax : InformationElement<DownlinkSignalingCounterMax, short>
     {
         /// <summary>
         /// Converts the information elements value to Int32.

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.DownlinkSignalingCounterMax)]
     [MiscCategory(MiscCategory.RadioMeasurement)]
     [SinglePropertyAccessor(PropertyAccessorType.GetPropertyValue)]
-    public sealed class DownlinkSignalingCounterMaxDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class DownlinkSignalingCounterMaxDescriptor : ConcreteInformationElementDescriptor<short>
     {
         /// <summary>
         /// The m_instance

@@ -10,7 +10,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsAnrCellToReportPribenia : InformationElement<EpsAnrCellToReportPribenia, string>
+    public sealed partial class EpsAnrCellToReportPribenia : InformationElement<EpsAnrCellToReportPribenia, string>
     {
         public override string ToString( int key, Unit unit )
         {
@@ -53,7 +53,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor( PropertyAccessorType.SecondaryOnly )]
     [MeasurementCategory( MeasurementCategory.Handover )]
     [Group( GroupCategory.RachOverview )]
-    public sealed class EpsAnrCellToReportPribeniaDescriptor
+    public sealed partial class EpsAnrCellToReportPribeniaDescriptor
         :ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EpsAnrCellToReportPribeniaDescriptor OneAndOnlyInstance;

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsAnrInterfrequencyLteActivated : InformationElement<EpsAnrInterfrequencyLteActivated, EpsAnrInterfrequencyLteActivatedValue>
+    public sealed partial class EpsAnrInterfrequencyLteActivated : InformationElement<EpsAnrInterfrequencyLteActivated, EpsAnrInterfrequencyLteActivatedValue>
     {
         public override string ToString( int key, Unit unit )
         {

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
   [MeasurementCategory(MeasurementCategory.Radio)]
   [Description((InformationElementIdentity)57439)]
   [SinglePropertyAccessor(PropertyAccessorType.DataAccessor)] 
-  public sealed class EpsAnrInterfrequencyLteActivatedDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+  public sealed partial class EpsAnrInterfrequencyLteActivatedDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
   {
     /// <summary>Internal reference to the one and only instance
     /// of this descriptor.</summary>

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class EpsAnrInterratLteActivated : InformationElement<EpsAnrInterratLteActivated, EpsAnrInterratLteActivatedValue>
+  public sealed partial class EpsAnrInterratLteActivated : InformationElement<EpsAnrInterratLteActivated, EpsAnrInterratLteActivatedValue>
   {
     public override string ToString(int key, Unit unit)
     {

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
   [MeasurementCategory(MeasurementCategory.Radio)]
   [Description((InformationElementIdentity)57434)]
   [SinglePropertyAccessor(PropertyAccessorType.DataAccessor)]
-  public sealed class EpsAnrInterratLteActivatedDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+  public sealed partial class EpsAnrInterratLteActivatedDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
   {
     private static readonly EpsAnrInterratLteActivatedDescriptor
       OneAndOnlyInstance;

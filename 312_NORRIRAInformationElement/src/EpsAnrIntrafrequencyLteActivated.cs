@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class EpsAnrIntrafrequencyLteActivated : InformationElement<EpsAnrIntrafrequencyLteActivated, EpsAnrIntrafrequencyLteActivatedValue>
+  public sealed partial class EpsAnrIntrafrequencyLteActivated : InformationElement<EpsAnrIntrafrequencyLteActivated, EpsAnrIntrafrequencyLteActivatedValue>
   {
     public override string ToString(int key, Unit unit)
     {

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
   [MeasurementCategory(MeasurementCategory.Radio)]
   [Description((InformationElementIdentity)57438)]
   [SinglePropertyAccessor(PropertyAccessorType.DataAccessor)]
-  public sealed class EpsAnrIntrafrequencyLteActivatedDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+  public sealed partial class EpsAnrIntrafrequencyLteActivatedDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
   {
     static readonly EpsAnrIntrafrequencyLteActivatedDescriptor
       OneAndOnlyInstance;

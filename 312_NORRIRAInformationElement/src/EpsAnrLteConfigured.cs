@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class EpsAnrLteConfigured : InformationElement<EpsAnrLteConfigured, AnrLteConfiguredValue>
+  public sealed partial class EpsAnrLteConfigured : InformationElement<EpsAnrLteConfigured, AnrLteConfiguredValue>
   {
     public override string ToString(int key, Unit unit)
     {

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
   [MeasurementCategory(MeasurementCategory.Radio)]
   [Description((InformationElementIdentity)57440)]
   [SinglePropertyAccessor(PropertyAccessorType.DataAccessor)]
-  public sealed class EpsAnrLteConfiguredDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+  public sealed partial class EpsAnrLteConfiguredDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
   {
     private static readonly EpsAnrLteConfiguredDescriptor
       OneAndOnlyInstance;

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class EpsAnrReportedCell :
+  public sealed partial class EpsAnrReportedCell :
     InformationElement<EpsAnrReportedCell, string>
   {
     public override string ToString(int key, Unit unit)

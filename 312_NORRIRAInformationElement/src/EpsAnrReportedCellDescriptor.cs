@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
   [Description((InformationElementIdentity)57436)]
   [Group(GroupCategory.None)]
   [SinglePropertyAccessor(PropertyAccessorType.DataAccessor)]
-  public sealed class EpsAnrReportedCellDescriptor :
+  public sealed partial class EpsAnrReportedCellDescriptor :
     ConcreteInformationElementDescriptor<NotApplicable>
   {
     static readonly EpsAnrReportedCellDescriptor

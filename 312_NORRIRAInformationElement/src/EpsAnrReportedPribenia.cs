@@ -1,18 +1,16 @@
 using System;
 using System.Globalization;
 using NORRIRA.Business;
-using NORRIRA.Domain.Naming;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
-using Namespace = NORRIRA.Domain.Naming.Namespace;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsAnrReportedPribenia : InformationElement<EpsAnrReportedPribenia, EpsAnrReportedPribeniaValue>
+    public sealed partial class EpsAnrReportedPribenia : InformationElement<EpsAnrReportedPribenia, EpsAnrReportedPribeniaValue>
     {
         public override String ToString(Int32 key, DataModel.Unit unit)
         {
@@ -50,7 +48,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.Group(Domain.Refinement.GroupCategory.Design)]
     [Refinement.InformationElement.MiscCategory(Domain.Refinement.MiscCategory.L3L1MeasurementSettings)]
     [Refinement.InformationElement.SinglePropertyAccessor(PropertyAccessorType.Key)]
-    public sealed class EpsAnrReportedPribeniaDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsAnrReportedPribeniaDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         public static EpsAnrReportedPribeniaDescriptor Instance
         {

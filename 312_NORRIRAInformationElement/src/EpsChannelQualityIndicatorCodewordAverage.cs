@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.Functionality;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
@@ -18,7 +17,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.LteFdd | RadioTechnology.LteTdd)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, byte>>))]
     [Description(InformationElementIdentity.EpsChannelQualityIndicatorCodeword0Average)]
-    public sealed class EpsChannelQualityIndicatorCodeword0AverageDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsChannelQualityIndicatorCodeword0AverageDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EpsChannelQualityIndicatorCodeword0AverageDescriptor OneAndOnlyInstance = new EpsChannelQualityIndicatorCodeword0AverageDescriptor();
 
@@ -52,7 +51,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.LteFdd | RadioTechnology.LteTdd)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, byte>>))]
     [Description(InformationElementIdentity.EpsChannelQualityIndicatorCodeword1Average)]
-    public sealed class EpsChannelQualityIndicatorCodeword1AverageDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsChannelQualityIndicatorCodeword1AverageDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EpsChannelQualityIndicatorCodeword1AverageDescriptor OneAndOnlyInstance = new EpsChannelQualityIndicatorCodeword1AverageDescriptor();
 

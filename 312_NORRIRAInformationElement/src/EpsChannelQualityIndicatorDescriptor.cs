@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<IDictionary<int, byte>>))]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Indexer, 1, InformationElementDimensionIdentity.ZeroBasedMimoStreamIndex)]
     [MiscCategory(MiscCategory.RadioMeasurement)]
-    public sealed class EpsChannelQualityIndicatorDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsChannelQualityIndicatorDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EpsChannelQualityIndicatorDescriptor OneAndOnlyInstance = new EpsChannelQualityIndicatorDescriptor();
 

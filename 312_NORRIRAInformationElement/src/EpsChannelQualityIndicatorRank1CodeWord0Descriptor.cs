@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Eps)]
     [MultiplePropertyAccessor(PropertyAccessorType.Get, InformationElementDimensionIdentity.StatisticsProviderInstanceIdentity)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, byte>>))]
-    public sealed class EpsChannelQualityIndicatorRank1CodeWord0Descriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsChannelQualityIndicatorRank1CodeWord0Descriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EpsChannelQualityIndicatorRank1CodeWord0Descriptor OneAndOnlyInstance =
             new EpsChannelQualityIndicatorRank1CodeWord0Descriptor();

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Eps)]
     [MultiplePropertyAccessor(PropertyAccessorType.Get, InformationElementDimensionIdentity.StatisticsProviderInstanceIdentity)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, byte>>))]
-    public sealed class EpsChannelQualityIndicatorRank2CodeWord0Descriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsChannelQualityIndicatorRank2CodeWord0Descriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EpsChannelQualityIndicatorRank2CodeWord0Descriptor OneAndOnlyInstance =
             new EpsChannelQualityIndicatorRank2CodeWord0Descriptor();

@@ -1,7 +1,6 @@
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.Functionality;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
@@ -18,7 +17,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.LteFdd | RadioTechnology.LteTdd)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, byte>>))]
     [Description(InformationElementIdentity.EpsChannelQualityIndicatorRank2CodeWord0Average)]
-    public sealed class EpsChannelQualityIndicatorRank2CodeWord0AverageDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsChannelQualityIndicatorRank2CodeWord0AverageDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EpsChannelQualityIndicatorRank2CodeWord0AverageDescriptor OneAndOnlyInstance = new EpsChannelQualityIndicatorRank2CodeWord0AverageDescriptor();
 

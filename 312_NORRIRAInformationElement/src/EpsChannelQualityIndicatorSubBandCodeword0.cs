@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The Eps Channel Quality Indicator value on codeword 0 exposed as an IEs.
     /// </summary>
-    public sealed class EpsChannelQualityIndicatorSubBandCodeword0 : InformationElement<EpsChannelQualityIndicatorSubBandCodeword0, IDictionary<int, int>>
+    public sealed partial class EpsChannelQualityIndicatorSubBandCodeword0 : InformationElement<EpsChannelQualityIndicatorSubBandCodeword0, IDictionary<int, int>>
     {
         /// <summary>
         /// Gets an enumerable list of possible keys for the EpsChannelQualityIndicatorSubBandCodeword0 DIMENSION.

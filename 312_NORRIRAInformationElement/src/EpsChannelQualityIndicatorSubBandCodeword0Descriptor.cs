@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(Domain.Refinement.PropertyAccessorType.Value, InformationElementDimensionIdentity.SubBandIndex)]
     [MiscCategory(MiscCategory.RadioMeasurement)]
     [RadioTechnology(RadioTechnology.Lte)]
-    public sealed class EpsChannelQualityIndicatorSubBandCodeword0Descriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsChannelQualityIndicatorSubBandCodeword0Descriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// The one and only instance of this class.

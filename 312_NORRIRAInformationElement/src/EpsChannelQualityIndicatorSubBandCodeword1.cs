@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsChannelQualityIndicatorSubBandCodeword1 :
+    public sealed partial class EpsChannelQualityIndicatorSubBandCodeword1 :
         InformationElement<EpsChannelQualityIndicatorSubBandCodeword1, IDictionary<int, int>>
     {
         public override IEnumerable<int> PossibleKeys

@@ -7,10 +7,10 @@ namespace NORRIRA.InformationElement
 {
     [RadioTechnology(RadioTechnology.Lte)]
     [MiscCategory(MiscCategory.RadioMeasurement)]
-    [Description(57405u)]
+    [Description((InformationElementIdentity)57405u)]
     [MultiplePropertyAccessor(PropertyAccessorType.Numeric,
         InformationElementDimensionIdentity.CsgUE)]
-    public sealed class EpsChannelQualityIndicatorSubBandCodeword1Descriptor :
+    public sealed partial class EpsChannelQualityIndicatorSubBandCodeword1Descriptor :
         ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EpsChannelQualityIndicatorSubBandCodeword1Descriptor OneAndOnlyInstance;

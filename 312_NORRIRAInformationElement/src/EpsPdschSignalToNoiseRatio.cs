@@ -3,7 +3,7 @@ namespace NORRIRA.InformationElement
     using System;
     using NORRIRA.InformationElement.InformationElementBaseClasses;
 
-    public sealed class EpsPdschSignalToNoiseRatio : InformationElementIReadOnlyListNullableDouble<EpsPdschSignalToNoiseRatio>
+    public sealed partial class EpsPdschSignalToNoiseRatio : InformationElementIReadOnlyListNullableDouble<EpsPdschSignalToNoiseRatio>
     {
         #region Methods
 

@@ -8,14 +8,13 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.RFW.Domain.Model;
 
     [Description(InformationElementIdentity.EpsPdschSignalToNoiseRatio)]
     [MiscCategory(MiscCategory.Radio)]
     [RadioTechnology(RadioTechnology.Eps)]
     [MultiplePropertyAccessor(PropertyAccessorType.MinMaxAvg, InformationElementDimensionIdentity.StatisticsProviderInstanceIdentity)]
     [ContractType(typeof(InformationElementContract<Nullable<double>[]>))]
-    public sealed class EpsPdschSignalToNoiseRatioDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsPdschSignalToNoiseRatioDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly EpsPdschSignalToNoiseRatioDescriptor OneAndOnlyInstance =
             new EpsPdschSignalToNoiseRatioDescriptor();

@@ -1,18 +1,16 @@
 using System;
 using System.Globalization;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.Naming;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using Namespace = NORRIRA.Domain.Naming.Namespace;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsServingCellCount : Refinement.InformationElement.InformationElement<EpsServingCellCount, Byte>
+    public sealed partial class EpsServingCellCount : Refinement.InformationElement.InformationElement<EpsServingCellCount, Byte>
     {
         public override Int32? ToInt32(Int32 key, Unit unit)
         {
@@ -67,7 +65,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.MiscCategory(Domain.Refinement.MiscCategory.L3L1MeasurementSettings)]
     [Refinement.InformationElement.SinglePropertyAccessor(PropertyAccessorType.NonDimensional)]
     [Refinement.Contract.ContractType(typeof(InformationElementContract<Byte?>))]
-    public sealed class EpsServingCellCountDescriptor : ConcreteInformationElementDescriptor<Byte>
+    public sealed partial class EpsServingCellCountDescriptor : ConcreteInformationElementDescriptor<Byte>
     {
         public static EpsServingCellCountDescriptor Instance
         {

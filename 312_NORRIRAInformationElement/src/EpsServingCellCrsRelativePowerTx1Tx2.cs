@@ -3,16 +3,14 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Collections.ObjectModel;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.Naming;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using Namespace = NORRIRA.Domain.Naming.Namespace;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsServingCellCrsRelativePowerTx1Tx2 :
+    public sealed partial class EpsServingCellCrsRelativePowerTx1Tx2 :
         Refinement.InformationElement.InformationElement<EpsServingCellCrsRelativePowerTx1Tx2, ReadOnlyCollection<Double?>>
     {
         public const Double MaxTxPowerAntennaDifference = 25;
@@ -107,7 +105,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.SinglePropertyAccessor(0, "Avg", PropertyAccessorType.GreekMeu)]
     [Refinement.InformationElement.SinglePropertyAccessor(1, "Rx1", PropertyAccessorType.GreekMeu)]
     [Refinement.InformationElement.SinglePropertyAccessor(2, "Rx2", PropertyAccessorType.GreekMeu)]
-    public sealed class EpsServingCellCrsRelativePowerTx1Tx2Descriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class EpsServingCellCrsRelativePowerTx1Tx2Descriptor : ConcreteInformationElementDescriptor<Double>
     {
         public static EpsServingCellCrsRelativePowerTx1Tx2Descriptor Instance
         {

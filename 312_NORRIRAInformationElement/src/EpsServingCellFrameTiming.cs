@@ -11,7 +11,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsServingCellFrameTiming
+    public sealed partial class EpsServingCellFrameTiming
         : InformationElementIReadOnlyDictionaryNullableInt<EpsServingCellFrameTiming>
     {
         public int? GetEpsFrameTiming(int cellIndex, int receiveAntennaIndex)
@@ -91,7 +91,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<IDictionary<int, int?>>))]    
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Cell, 0, InformationElementDimensionIdentity.CellIndex)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Cell, 1, InformationElementDimensionIdentity.AntennaIndex)]
-    public sealed class EpsServingCellFrameTimingDescriptor
+    public sealed partial class EpsServingCellFrameTimingDescriptor
         : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsServingCellFrameTimingDescriptor OneAndOnlyInstance = new EpsServingCellFrameTimingDescriptor();

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.RadioMeasurement)]
     [MultiplePropertyAccessor(PropertyAccessorType.Property, InformationElementDimensionIdentity.ZeroBasedServingCellIndex)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class EpsServingCellPathlossDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsServingCellPathlossDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private const double MinLimit = 40.0;
         private const double Threshold1 = 80.0;

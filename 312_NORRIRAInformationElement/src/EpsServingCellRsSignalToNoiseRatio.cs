@@ -3,7 +3,7 @@ using NORRIRA.InformationElement.InformationElementBaseClasses;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsServingCellRsSignalToNoiseRatio : InformationElementIReadOnlyListEpsRsCinr<EpsServingCellRsSignalToNoiseRatio>
+    public sealed partial class EpsServingCellRsSignalToNoiseRatio : InformationElementIReadOnlyListEpsRsCinr<EpsServingCellRsSignalToNoiseRatio>
     {
         public EpsRsCinr GetEpsRsCinr(int key)
         {

@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.EpsLteMeasurement)]
     [MultiplePropertyAccessor(PropertyAccessorType.Value, InformationElementDimensionIdentity.EpsResourceBlockIndex)]
     [RadioTechnology(RadioTechnology.EpsLong)]
-    public sealed class EpsServingCellRsSignalToNoiseRatioDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsServingCellRsSignalToNoiseRatioDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly EpsServingCellRsSignalToNoiseRatioDescriptor OneAndOnlyInstance;
 

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.RadioMeasurement)]
     [MultiplePropertyAccessor(PropertyAccessorType.Property, InformationElementDimensionIdentity.ZeroBasedServingCellIndex)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class EpsServingCellRsrpDescriptor : EpsRsrpDescriptorBase
+    public sealed partial class EpsServingCellRsrpDescriptor : EpsRsrpDescriptorBase
     {
         private static readonly EpsServingCellRsrpDescriptor OneAndOnlyInstance = new EpsServingCellRsrpDescriptor();
 

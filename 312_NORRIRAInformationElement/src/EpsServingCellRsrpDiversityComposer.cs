@@ -4,16 +4,12 @@ namespace NORRIRA.InformationElement
     using System.Linq;
     using NORRIRA.Business;
     using NORRIRA.Core.Trace;
-    using NORRIRA.Core.Trace.Utility;
-    using NORRIRA.Domain.EventAggregation;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Domain.Refinement.Contract;
-    using NORRIRA.Domain.Refinement.InfoServiceSupport;
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.IdentityRepository.Refinement;
     using NORRIRA.IdentityRepository;
 
     /// <summary>

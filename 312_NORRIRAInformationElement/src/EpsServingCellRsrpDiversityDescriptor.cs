@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.MultidimensionalValue, 0, InformationElementDimensionIdentity.EpsServingCellIdentity)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.MultidimensionalValue, 1, InformationElementDimensionIdentity.ReceiveAntennaIdentity)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.MultidimensionalValue, 2, InformationElementDimensionIdentity.TransmitAntennaNpsIdentity)]
-    public sealed class EpsServingCellRsrpDiversityDescriptor : EpsRsrpDescriptorBase
+    public sealed partial class EpsServingCellRsrpDiversityDescriptor : EpsRsrpDescriptorBase
     {
         /// <summary>
         /// The one and only instance of this class.

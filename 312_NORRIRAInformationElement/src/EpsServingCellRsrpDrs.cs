@@ -10,7 +10,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsServingCellRsrpDrs
+    public sealed partial class EpsServingCellRsrpDrs
         : InformationElement<EpsServingCellRsrpDrs, ReadOnlyCollection<EpsRsrp>>
     {
         public override bool IsKeyValid(int key)
@@ -84,7 +84,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsServingCellRsrpDrs)]
     [SinglePropertyAccessor(EpsServingCellRsrpDrsDescriptor.Antenna0Key, "Antenna 0", PropertyAccessorType.Antenna)]
     [SinglePropertyAccessor(EpsServingCellRsrpDrsDescriptor.Antenna1Key, "Antenna 1", PropertyAccessorType.Antenna)]
-    public sealed class EpsServingCellRsrpDrsDescriptor
+    public sealed partial class EpsServingCellRsrpDrsDescriptor
         : EpsRsrpDescriptorBase
     {
         private static readonly EpsServingCellRsrpDrsDescriptor OneAndOnlyInstance = new EpsServingCellRsrpDrsDescriptor();

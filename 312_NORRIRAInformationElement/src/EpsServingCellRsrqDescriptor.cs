@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.RadioMeasurement)]
     [MultiplePropertyAccessor(PropertyAccessorType.Property, InformationElementDimensionIdentity.ZeroBasedServingCellIndex)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class EpsServingCellRsrqDescriptor : EpsRsrqDescriptorBase
+    public sealed partial class EpsServingCellRsrqDescriptor : EpsRsrqDescriptorBase
     {
         private static readonly EpsServingCellRsrqDescriptor PrivateInstance = new EpsServingCellRsrqDescriptor();
 

@@ -4,7 +4,7 @@ using NORRIRA.InformationElement.InformationElementBaseClasses;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsServingCellRsrqDiversity : InformationElementIReadOnlyDictionaryEpsRsrq<EpsServingCellRsrqDiversity>
+    public sealed partial class EpsServingCellRsrqDiversity : InformationElementIReadOnlyDictionaryEpsRsrq<EpsServingCellRsrqDiversity>
     {
         /// <summary>
         /// Gets the EpsRsrq value which corresponds to the specified values.

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.RadioMeasurement)]
     [MultiplePropertyAccessor(PropertyAccessorType.Property, InformationElementDimensionIdentity.ZeroBasedServingCellIndex)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class EpsServingCellRssiDescriptor : EpsRssiDescriptorBase
+    public sealed partial class EpsServingCellRssiDescriptor : EpsRssiDescriptorBase
     {
         private static readonly EpsServingCellRssiDescriptor OneAndOnlyInstance = new EpsServingCellRssiDescriptor();
 

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsServingCellSinrDrs
+    public sealed partial class EpsServingCellSinrDrs
         : InformationElement<EpsServingCellSinrDrs, Double>
     {
         public override double? ToDouble(int key, Unit unit)
@@ -63,7 +63,7 @@ namespace NORRIRA.InformationElement
     [MiscCategoryAttribute(MiscCategory.Eps)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.Antenna)]
     [Description(InformationElementIdentity.EpsServingCellSinrDrs)]
-    public sealed class EpsServingCellSinrDrsDescriptor
+    public sealed partial class EpsServingCellSinrDrsDescriptor
         : ConcreteInformationElementDescriptor<Double>
     {
         private static readonly EpsServingCellSinrDrsDescriptor OneAndOnlyInstance = new EpsServingCellSinrDrsDescriptor();

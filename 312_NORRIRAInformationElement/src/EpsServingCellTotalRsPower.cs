@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     using Refinement.InformationElement;
     using System.Globalization;
 
-    public sealed class EpsServingCellTotalRsPower : InformationElement<EpsServingCellTotalRsPower, double>
+    public sealed partial class EpsServingCellTotalRsPower : InformationElement<EpsServingCellTotalRsPower, double>
     {
         public override double? ToDouble(int key, Unit unit)
         {

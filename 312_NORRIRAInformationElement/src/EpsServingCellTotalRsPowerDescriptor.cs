@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.EpsLong)]
     [MiscCategory(MiscCategory.EpsLteMeasurement)]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class EpsServingCellTotalRsPowerDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsServingCellTotalRsPowerDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly EpsServingCellTotalRsPowerDescriptor m_instance;
 

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsSrsTxPower
+    public sealed partial class EpsSrsTxPower
         : InformationElement<EpsSrsTxPower, Double>
     {
         public override double? ToDouble(int key, Unit unit)
@@ -72,7 +72,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute(GroupCategory.Undefined)]
     [MeasurementCategoryAttribute(MeasurementCategory.Radio)]
     [Description(InformationElementIdentity.SrsTxPower)]
-    public sealed class EpsSrsTxPowerDescriptor
+    public sealed partial class EpsSrsTxPowerDescriptor
         : ConcreteInformationElementDescriptor<Double>
     {
         private static readonly EpsSrsTxPowerDescriptor OneAndOnlyInstance = new EpsSrsTxPowerDescriptor();

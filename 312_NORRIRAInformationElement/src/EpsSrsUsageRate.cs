@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsSrsUsageRate
+    public sealed partial class EpsSrsUsageRate
         : InformationElement<EpsSrsUsageRate, PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit)

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    [ComposesInformationElement(57410u)]
+    [ComposesInformationElement((NORRIRA.IdentityRepository.InformationElementIdentity)57410u)]
     public abstract class EpsSrsUsageRateComposer : Composer
     {
         protected void Create(UtcTime utcTime, PercentageValue value)

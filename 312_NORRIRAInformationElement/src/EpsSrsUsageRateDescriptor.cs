@@ -10,8 +10,8 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Double)]
     [MiscCategory(MiscCategory.RadioMeasurement)]
     [Group(GroupCategory.Radio)]
-    [Description(57410u)]
-    public sealed class EpsSrsUsageRateDescriptor : PercentageDescriptorBase
+    [Description((InformationElementIdentity)57410u)]
+    public sealed partial class EpsSrsUsageRateDescriptor : PercentageDescriptorBase
     {
         private static readonly EpsSrsUsageRateDescriptor OneAndOnlyInstance;
         public static EpsSrsUsageRateDescriptor Instance => OneAndOnlyInstance;

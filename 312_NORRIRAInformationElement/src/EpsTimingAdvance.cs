@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsTimingAdvance : InformationElement<EpsTimingAdvance, int>
+    public sealed partial class EpsTimingAdvance : InformationElement<EpsTimingAdvance, int>
     {
         public override int? ToInt32(int key, Unit unit)
         {

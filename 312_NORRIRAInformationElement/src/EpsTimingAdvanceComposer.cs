@@ -3,7 +3,7 @@ using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.InformationElement
 {
-    [ComposesInformationElement(57409u)]
+    [ComposesInformationElement((NORRIRA.IdentityRepository.InformationElementIdentity)57409u)]
     public abstract class EpsTimingAdvanceComposer : Composer
     {
         protected EpsTimingAdvance LatestEpsTimingAdvance { get; private set; }

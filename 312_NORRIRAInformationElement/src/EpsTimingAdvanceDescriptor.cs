@@ -12,8 +12,8 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Numeric)]
     [MiscCategory(MiscCategory.RadioMeasurement)]
     [Group(GroupCategory.Radio)]
-    [Description(57409u)]
-    public sealed class EpsTimingAdvanceDescriptor : ConcreteInformationElementDescriptor<int>
+    [Description((InformationElementIdentity)57409u)]
+    public sealed partial class EpsTimingAdvanceDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private const int RawMaxValue = 1282;
 

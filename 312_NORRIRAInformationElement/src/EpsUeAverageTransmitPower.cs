@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
 
     using Refinement.InformationElement;
 
-    public sealed class EpsUeAverageTransmitPower : InformationElement<EpsUeAverageTransmitPower, double>
+    public sealed partial class EpsUeAverageTransmitPower : InformationElement<EpsUeAverageTransmitPower, double>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     using Domain.Refinement;
     using Refinement.InformationElement;
 
-    public sealed class EpsUePucchTransmitPower : InformationElement<EpsUePucchTransmitPower, double>
+    public sealed partial class EpsUePucchTransmitPower : InformationElement<EpsUePucchTransmitPower, double>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -5,7 +5,6 @@ namespace NORRIRA.InformationElement
 
     using NORRIRA.Refinement.InformationElement;
 
-    using NORRIRA.Business.Lte;
     using DataModel;
 
     using Domain.Refinement;
@@ -16,11 +15,14 @@ namespace NORRIRA.InformationElement
 
     using Color = System.Windows.Media.Color;
 
+    // The transmit power range the descriptor names unqualified is LTE's.
+    using static NORRIRA.Business.Lte;
+
     [Description(InformationElementIdentity.EpsUePucchTransmitPower)]
     [RadioTechnology(RadioTechnology.EpsLong)]
     [MiscCategory(MiscCategory.EpsLteMeasurement)]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class EpsUePucchTransmitPowerDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsUePucchTransmitPowerDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly EpsUePucchTransmitPowerDescriptor m_instance;
 

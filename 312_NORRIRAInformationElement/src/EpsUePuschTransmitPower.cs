@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     using Domain.Refinement;
     using Refinement.InformationElement;
 
-    public sealed class EpsUePuschTransmitPower : InformationElement<EpsUePuschTransmitPower, double>
+    public sealed partial class EpsUePuschTransmitPower : InformationElement<EpsUePuschTransmitPower, double>
     {
         public override double? ToDouble(int key, Unit unit)
         {

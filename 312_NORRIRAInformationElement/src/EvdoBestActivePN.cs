@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Best active PN, reported from best serving sector
     /// </summary>
-    public sealed class EvdoBestActivePN : InformationElement<EvdoBestActivePN, ReadOnlyCollection<int?>>
+    public sealed partial class EvdoBestActivePN : InformationElement<EvdoBestActivePN, ReadOnlyCollection<int?>>
     {
         /// <summary>
         /// Returns a nullable 32-bit integer equal to the IE value.

@@ -1,15 +1,12 @@
 namespace NORRIRA.InformationElement
 {
     using System.Collections.Generic;
-    using NORRIRA.Domain.EventAggregation;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Domain.Refinement.Contract;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.DataModel;
-    using NORRIRA.IdentityRepository.Refinement;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.Domain.Refinement.InfoServiceSupport;
     using NORRIRA.Refinement.Utility;
 
     /// <summary>

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Value, InformationElementDimensionIdentity.EvdoBestActivePN)]
     [RadioTechnology(RadioTechnology.Evdo)]
     [MiscCategory(MiscCategory.RadioMeasurement)]
-    public sealed class EvdoBestActivePNDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EvdoBestActivePNDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EvdoBestActivePNDescriptor OneAndOnlyInstance;
         /// <summary>

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EvdoBestSINR :
+    public sealed partial class EvdoBestSINR :
         InformationElement<EvdoBestSINR, ReadOnlyCollection<double>>
     {
         public override bool IsKeyValid(int key) => base.IsKeyValid(key) && IsKeyInRange(key);

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.InformationElement
 {
-    [ComposesInformationElement(4u)]
+    [ComposesInformationElement((NORRIRA.IdentityRepository.InformationElementIdentity)4u)]
     public abstract class EvdoBestSINRComposer : Composer
     {
         protected void CreateOutOfContext(UtcTime utcTime)

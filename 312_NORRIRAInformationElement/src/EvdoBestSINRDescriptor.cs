@@ -7,10 +7,10 @@ namespace NORRIRA.InformationElement
 {
     [RadioTechnology(RadioTechnology.Hrpd)]
     [MiscCategory(MiscCategory.RadioMeasurement)]
-    [Description(4u)]
+    [Description((InformationElementIdentity)4u)]
     [MultiplePropertyAccessor(PropertyAccessorType.Double,
         InformationElementDimensionIdentity.EvdoCarrier)]
-    public sealed class EvdoBestSINRDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EvdoBestSINRDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EvdoBestSINRDescriptor OneAndOnlyInstance;
         public static EvdoBestSINRDescriptor Instance => OneAndOnlyInstance;

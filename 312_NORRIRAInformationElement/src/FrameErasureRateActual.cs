@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     using Refinement.InformationElement;
     using Refinement.Utility;
 
-    public sealed class FrameErasureRateActual : InformationElement<FrameErasureRateActual, PercentageValue>
+    public sealed partial class FrameErasureRateActual : InformationElement<FrameErasureRateActual, PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit)
         {

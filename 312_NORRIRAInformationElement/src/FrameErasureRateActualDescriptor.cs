@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.EpsLteMeasurement)]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class FrameErasureRateActualDescriptor : PercentageDescriptorBase
+    public sealed partial class FrameErasureRateActualDescriptor : PercentageDescriptorBase
     {
         private static readonly FrameErasureRateActualDescriptor OneAndOnlyInstance;
 

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class FrameErasureRateFull : InformationElement<FrameErasureRateFull, PercentageValue>
+	public sealed partial class FrameErasureRateFull : InformationElement<FrameErasureRateFull, PercentageValue>
 	{
 		public override double? ToDouble(int key, Unit unit)
 		{

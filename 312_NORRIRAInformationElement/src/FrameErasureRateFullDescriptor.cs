@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement
 {
 	[RadioTechnology(RadioTechnology.Gsm), DescriptionAttribute(InformationElementIdentity.FrameErasureRateFull), SinglePropertyAccessor(PropertyAccessorType.Read), MiscCategory(MiscCategory.GsmSpecific)]
-	public sealed class FrameErasureRateFullDescriptor : PercentageDescriptorBase
+	public sealed partial class FrameErasureRateFullDescriptor : PercentageDescriptorBase
 	{
 		private static readonly FrameErasureRateFullDescriptor OneAndOnlyInstance;
 

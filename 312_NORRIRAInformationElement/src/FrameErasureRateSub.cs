@@ -5,7 +5,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class FrameErasureRateSub : InformationElement<FrameErasureRateSub, PercentageValue>
+	public sealed partial class FrameErasureRateSub : InformationElement<FrameErasureRateSub, PercentageValue>
 	{
 		public override double? ToDouble(int key, Unit unit)
 		{

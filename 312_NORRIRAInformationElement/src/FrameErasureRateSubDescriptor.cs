@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement
 {
 	[RadioTechnology(RadioTechnology.Gsm), DescriptionAttribute(InformationElementIdentity.FrameErasureRateSub), SinglePropertyAccessor(PropertyAccessorType.Read), MiscCategory(MiscCategory.GsmSpecific)]
-	public sealed class FrameErasureRateSubDescriptor : PercentageDescriptorBase
+	public sealed partial class FrameErasureRateSubDescriptor : PercentageDescriptorBase
 	{
 		private static readonly FrameErasureRateSubDescriptor OneAndOnlyInstance;
 

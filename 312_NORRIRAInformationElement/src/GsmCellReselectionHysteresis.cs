@@ -6,12 +6,10 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.ByteStream;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Licensing;
 
-using TIEC = NORRIRA.IdentityRepository.InformationElementConstants;
+using TIEC = NORRIRA.IdentityRepository.InformationElementIdentity;
 
 #endregion
 
@@ -20,7 +18,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// GsmCellReselectionHysteresis information element.
     /// </summary>
-    public sealed class GsmCellReselectionHysteresis : InformationElement<GsmCellReselectionHysteresis, Int32>
+    public sealed partial class GsmCellReselectionHysteresis : InformationElement<GsmCellReselectionHysteresis, Int32>
     {
         /// <summary>
         /// Returns True if the value is valid.
@@ -129,7 +127,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.Misc)]
     [SinglePropertyAccessor(PropertyAccessorType.Concrete)]
-    public sealed class GsmCellReselectionHysteresisDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class GsmCellReselectionHysteresisDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         #region Construction and Destruction
 

@@ -6,12 +6,10 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.ByteStream;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Licensing;
 
-using TIEC = NORRIRA.IdentityRepository.InformationElementConstants;
+using TIEC = NORRIRA.IdentityRepository.InformationElementIdentity;
 
 #endregion
 
@@ -20,7 +18,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// GsmCellReselectionOffset information element.
     /// </summary>
-    public sealed class GsmCellReselectionOffset : InformationElement<GsmCellReselectionOffset, Int32>
+    public sealed partial class GsmCellReselectionOffset : InformationElement<GsmCellReselectionOffset, Int32>
     {
         /// <summary>
         /// Returns True if the value is valid.
@@ -127,7 +125,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.Misc)]
     [SinglePropertyAccessor(PropertyAccessorType.Concrete)]
-    public sealed class GsmCellReselectionOffsetDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class GsmCellReselectionOffsetDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         #region Construction and Destruction
 

@@ -10,7 +10,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class GsmCellReselectionTempOffset : InformationElement<GsmCellReselectionTempOffset, int>
+    public sealed partial class GsmCellReselectionTempOffset : InformationElement<GsmCellReselectionTempOffset, int>
     {
         public override bool IsValid( int key, Unit unit )
         {
@@ -70,7 +70,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory( MiscCategory.Both )]
     [Description( InformationElementIdentity.GsmCellReselectionTempOffset )]
     [SinglePropertyAccessor( PropertyAccessorType.PrimaryOnly )]
-    public sealed class GsmCellReselectionTempOffsetDescriptor
+    public sealed partial class GsmCellReselectionTempOffsetDescriptor
         :ConcreteInformationElementDescriptor<int>
     {
         private static readonly GsmCellReselectionTempOffsetDescriptor OneAndOnlyInstance;

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class GsmDtxRateDownlink : InformationElement<GsmDtxRateDownlink, double>
+	public sealed partial class GsmDtxRateDownlink : InformationElement<GsmDtxRateDownlink, double>
 	{
 		private static string UsageInPercentFormat;
 

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement
 {
 	[RadioTechnology(RadioTechnology.Gsm), DescriptionAttribute(InformationElementIdentity.GsmDtxRateDownlink), SinglePropertyAccessor(PropertyAccessorType.Read), MiscCategory(MiscCategory.GsmSpecific)]
-	public sealed class GsmDtxRateDownlinkDescriptor : PercentageDescriptorBase
+	public sealed partial class GsmDtxRateDownlinkDescriptor : PercentageDescriptorBase
 	{
 		private static readonly GsmDtxRateDownlinkDescriptor m_instance;
 

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class GsmDtxRateUplink : InformationElement<GsmDtxRateUplink, double>
+	public sealed partial class GsmDtxRateUplink : InformationElement<GsmDtxRateUplink, double>
 	{
 		private static string UsageInPercentFormat;
 

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement
 {
 	[RadioTechnology(RadioTechnology.Gsm), DescriptionAttribute(InformationElementIdentity.GsmDtxRateUplink), SinglePropertyAccessor(PropertyAccessorType.Read), MiscCategory(MiscCategory.GsmSpecific)]
-	public sealed class GsmDtxRateUplinkDescriptor : PercentageDescriptorBase
+	public sealed partial class GsmDtxRateUplinkDescriptor : PercentageDescriptorBase
 	{
 		private static readonly GsmDtxRateUplinkDescriptor m_instance;
 

@@ -6,12 +6,8 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement;
-using NORRIRA.Refinement.ByteStream;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Licensing;
-using NORRIRA.Refinement.Measurement;
-using NORRIRA.Refinement.Message;
 #endregion Using Directives
 
 namespace NORRIRA.InformationElement
@@ -80,7 +76,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// GsmPenaltyTime information element.
     /// </summary>
-    public sealed class GsmPenaltyTime : InformationElement<GsmPenaltyTime, Int32>
+    public sealed partial class GsmPenaltyTime : InformationElement<GsmPenaltyTime, Int32>
     {
         #region Overrides and Overloads
 
@@ -118,7 +114,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.Misc)]
     [SinglePropertyAccessor(PropertyAccessorType.Concrete)]
-    public sealed class GsmPenaltyTimeDescriptor : ConcreteInformationElementDescriptor<Int16>
+    public sealed partial class GsmPenaltyTimeDescriptor : ConcreteInformationElementDescriptor<Int16>
     {
         #region Public Methods and Properties
 

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class GsmRadioLinkTimeoutCurrent : InformationElement<GsmRadioLinkTimeoutCurrent, byte>
+	public sealed partial class GsmRadioLinkTimeoutCurrent : InformationElement<GsmRadioLinkTimeoutCurrent, byte>
 	{
 		public override int? ToInt32(int key, Unit unit)
 		{

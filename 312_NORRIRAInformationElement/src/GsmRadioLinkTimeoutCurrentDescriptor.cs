@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement
 {
 	[RadioTechnology(RadioTechnology.Gsm), DescriptionAttribute(InformationElementIdentity.GsmRadioLinkTimeoutCurrent), SinglePropertyAccessor(PropertyAccessorType.Write), MiscCategory(MiscCategory.GsmSpecific)]
-	public sealed class GsmRadioLinkTimeoutCurrentDescriptor : ConcreteInformationElementDescriptor<byte>
+	public sealed partial class GsmRadioLinkTimeoutCurrentDescriptor : ConcreteInformationElementDescriptor<byte>
 	{
 		private static readonly GsmRadioLinkTimeoutCurrentDescriptor m_instance;
 

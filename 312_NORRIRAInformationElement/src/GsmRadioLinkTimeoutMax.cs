@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class GsmRadioLinkTimeoutMax : InformationElement<GsmRadioLinkTimeoutMax, byte>
+	public sealed partial class GsmRadioLinkTimeoutMax : InformationElement<GsmRadioLinkTimeoutMax, byte>
 	{
 		public override int? ToInt32(int key, Unit unit)
 		{

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement
 {
 	[RadioTechnology(RadioTechnology.Gsm), DescriptionAttribute(InformationElementIdentity.GsmRadioLinkTimeoutMax), SinglePropertyAccessor(PropertyAccessorType.Write), MiscCategory(MiscCategory.GsmSpecific)]
-	public sealed class GsmRadioLinkTimeoutMaxDescriptor : ConcreteInformationElementDescriptor<byte>
+	public sealed partial class GsmRadioLinkTimeoutMaxDescriptor : ConcreteInformationElementDescriptor<byte>
 	{
 		private static readonly GsmRadioLinkTimeoutMaxDescriptor m_instance;
 

@@ -10,7 +10,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class GsmRxlevAccessMin : InformationElement<GsmRxlevAccessMin, int>
+    public sealed partial class GsmRxlevAccessMin : InformationElement<GsmRxlevAccessMin, int>
     {
         public override bool IsValid( int key, Unit unit )
         {
@@ -68,7 +68,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory( MiscCategory.Both )]
     [Description( InformationElementIdentity.GsmRxlevAccessMin )]
     [SinglePropertyAccessor( PropertyAccessorType.PrimaryOnly )]
-    public sealed class GsmRxlevAccessMinDescriptor
+    public sealed partial class GsmRxlevAccessMinDescriptor
         :ConcreteInformationElementDescriptor<int>
     {
         private static readonly GsmRxlevAccessMinDescriptor OneAndOnlyInstance;

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The GSM serving cell C1 value exposed as an IE.
     /// </summary>
-    public sealed class GsmServingC1 : InformationElement<GsmServingC1, short>
+    public sealed partial class GsmServingC1 : InformationElement<GsmServingC1, short>
     {
         /// <summary>
         /// Gets a value indicating whether the instance of this information element has a valid value.

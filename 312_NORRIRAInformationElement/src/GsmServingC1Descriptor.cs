@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [MiscCategory(MiscCategory.RadioMeasurement)]
-    public sealed class GsmServingC1Descriptor : ConcreteInformationElementDescriptor<Int16>
+    public sealed partial class GsmServingC1Descriptor : ConcreteInformationElementDescriptor<Int16>
     {
         private static readonly GsmServingC1Descriptor m_instance;
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The GSM serving cell C2 value exposed as an IE.
     /// </summary>
-    public sealed class GsmServingC2 : InformationElement<GsmServingC2, Int16>
+    public sealed partial class GsmServingC2 : InformationElement<GsmServingC2, Int16>
     {
         #region Public Methods and Operators
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
    /// <summary>
    /// Provides a class for GSM full serving rx quality.
    /// </summary>
-   public sealed class GsmServingRxQualityFull :
+   public sealed partial class GsmServingRxQualityFull :
       InformationElement<GsmServingRxQualityFull, GsmRxQuality>
    {
       /// <summary>

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
    [MiscCategory(MiscCategory.Measurements)]
    [Description(InformationElementIdentity.GsmServingRxQualityFull)]
    [ContractType(typeof(InformationElementContract<byte?>))]
-   public sealed class GsmServingRxQualityFullDescriptor : GsmRxQualityDescriptorBase
+   public sealed partial class GsmServingRxQualityFullDescriptor : GsmRxQualityDescriptorBase
    {
       /// <summary>
       /// The only instance of this class.

@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.GsmServingRxQualitySub)]
     [MiscCategory(MiscCategory.GsmRadioMeasurement)]
     [ContractType(typeof(InformationElementContract<Nullable<Byte>>))]
-    public sealed class GsmServingRxQualitySubDescriptor : GsmRxQualityDescriptorBase
+    public sealed partial class GsmServingRxQualitySubDescriptor : GsmRxQualityDescriptorBase
     {
         /// <summary>
         /// We only have one that does not require a duplicate identity. 
@@ -45,7 +45,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class GsmServingRxQualitySub : InformationElement<GsmServingRxQualitySub, Byte>
+    public sealed partial class GsmServingRxQualitySub : InformationElement<GsmServingRxQualitySub, GsmRxQuality>
     {
     }
 

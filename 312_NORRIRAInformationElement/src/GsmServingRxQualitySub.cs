@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
    /// <summary>
    /// Provides a class for GSM sub serving rx quality.
    /// </summary>
-   public sealed class GsmServingRxQualitySub :
+   public sealed partial class GsmServingRxQualitySub :
       InformationElement<GsmServingRxQualitySub, GsmRxQuality>
    {
       /// <summary>

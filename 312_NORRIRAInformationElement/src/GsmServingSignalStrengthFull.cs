@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [Description( InformationElementIdentity.GsmServingSignalStrengthFull )]
     [MiscCategory( MiscCategory.GsmRadioMeasurement )]
     [ContractType( typeof( InformationElementContract<Nullable<Double>> ) )]
-    public sealed class GsmServingSignalStrengthFullDescriptor : GsmSignalStrengthDescriptorBase
+    public sealed partial class GsmServingSignalStrengthFullDescriptor : GsmSignalStrengthDescriptorBase
     {
         /// <summary>
         /// We only have one that does not require a duplicate identity. 
@@ -34,7 +34,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class GsmServingSignalStrengthFull : InformationElement<GsmServingSignalStrengthFull, GsmSignalStrength>
+    public sealed partial class GsmServingSignalStrengthFull : InformationElement<GsmServingSignalStrengthFull, GsmSignalStrength>
     {
         /// <summary>
         /// Valid only when the base checks pass and the signal strength value itself reports valid.

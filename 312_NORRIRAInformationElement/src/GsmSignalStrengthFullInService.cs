@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor( PropertyAccessorType.PrimaryValue )]
     [Description( InformationElementIdentity.GsmSignalStrengthFullInService )]
     [MiscCategory( MiscCategory.GsmRadioMeasurement )]
-    public sealed class GsmSignalStrengthFullInServiceDescriptor : GsmSignalStrengthDescriptorBase
+    public sealed partial class GsmSignalStrengthFullInServiceDescriptor : GsmSignalStrengthDescriptorBase
     {
         /// <summary>
         /// We only have one that does not require a duplicate identity. 
@@ -29,7 +29,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Serving C0 signal strength that is valid only while the UE is in service.
     /// </summary>
-    public sealed class GsmSignalStrengthFullInService : InformationElement<GsmSignalStrengthFullInService, GsmSignalStrength>
+    public sealed partial class GsmSignalStrengthFullInService : InformationElement<GsmSignalStrengthFullInService, GsmSignalStrength>
     {
         public override String ToString( Int32 key, Unit unit )
         {

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor( PropertyAccessorType.PrimaryValue )]
     [Description( InformationElementIdentity.GsmSignalStrengthSubInService )]
     [MiscCategory( MiscCategory.GsmRadioMeasurement )]
-    public sealed class GsmSignalStrengthSubInServiceDescriptor : GsmSignalStrengthDescriptorBase
+    public sealed partial class GsmSignalStrengthSubInServiceDescriptor : GsmSignalStrengthDescriptorBase
     {
         /// <summary>
         /// We only have one that does not require a duplicate identity. 
@@ -29,7 +29,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Serving C0 signal strength sub-measurement that is valid only while the UE is in service.
     /// </summary>
-    public sealed class GsmSignalStrengthSubInService : InformationElement<GsmSignalStrengthSubInService, GsmSignalStrength>
+    public sealed partial class GsmSignalStrengthSubInService : InformationElement<GsmSignalStrengthSubInService, GsmSignalStrength>
     {
         public override String ToString( Int32 key, Unit unit )
         {

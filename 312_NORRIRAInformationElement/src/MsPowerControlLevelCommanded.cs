@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [Description( InformationElementIdentity.MsPowerControlLevelCommanded )]
     [RadioTechnology( RadioTechnology.Gsm )]
     [MiscCategory( MiscCategory.GsmRadioMeasurement )]
-    public sealed class MsPowerControlLevelCommandedDescriptor : ConcreteInformationElementDescriptor<Byte>
+    public sealed partial class MsPowerControlLevelCommandedDescriptor : ConcreteInformationElementDescriptor<Byte>
     {
         /// <summary>
         /// We only have one that does not require a duplicate identity. 
@@ -44,7 +44,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class MsPowerControlLevelCommanded : InformationElement<MsPowerControlLevelCommanded, GsmTxPower>
+    public sealed partial class MsPowerControlLevelCommanded : InformationElement<MsPowerControlLevelCommanded, GsmTxPower>
     {
         /// <summary>
         /// Null when invalid. Otherwise the GsmTxPower conversion decides the result, which may

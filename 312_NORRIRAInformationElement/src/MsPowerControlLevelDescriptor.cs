@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.RadioMeasurement)]
 	[Description(InformationElementIdentity.MsPowerControlLevel)]
 	[SinglePropertyAccessor(PropertyAccessorType.Gettable)]
-	public sealed class MsPowerControlLevelDescriptor : ConcreteInformationElementDescriptor<byte>
+	public sealed partial class MsPowerControlLevelDescriptor : ConcreteInformationElementDescriptor<byte>
 	{
 		/// <summary>
 		/// The singleton instance.

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     using System.Windows.Media;
 
     [SinglePropertyAccessor(PropertyAccessorType.Other), Description(InformationElementIdentity.GsmServingC2), RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.GSM), MiscCategory(MiscCategory.RadioMeasurement)]
-    public sealed class GsmServingC2Descriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class GsmServingC2Descriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly GsmServingC2Descriptor m_instance = new GsmServingC2Descriptor();
 
@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class GsmServingC31 : InformationElement<GsmServingC31, short>
+    public sealed partial class GsmServingC31 : InformationElement<GsmServingC31, short>
     {
         public override bool IsValid(int key, Unit unit)
         {
@@ -53,7 +53,7 @@ namespace NORRIRA.InformationElement
     }
 
     [Description(InformationElementIdentity.GsmServingC31), SinglePropertyAccessor(PropertyAccessorType.Other), MiscCategory(MiscCategory.RadioMeasurement), RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.GSM)]
-    public sealed class GsmServingC31Descriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class GsmServingC31Descriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly GsmServingC31Descriptor m_instance = new GsmServingC31Descriptor();
 
@@ -66,7 +66,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class GsmServingC32 : InformationElement<GsmServingC32, short>
+    public sealed partial class GsmServingC32 : InformationElement<GsmServingC32, short>
     {
         public override bool IsValid(int key, Unit unit)
         {
@@ -97,7 +97,7 @@ namespace NORRIRA.InformationElement
     }
 
     [Description(InformationElementIdentity.GsmServingC32), MiscCategory(MiscCategory.RadioMeasurement), RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.GSM), SinglePropertyAccessor(PropertyAccessorType.Other)]
-    public sealed class GsmServingC32Descriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class GsmServingC32Descriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly GsmServingC32Descriptor m_instance = new GsmServingC32Descriptor();
 
@@ -111,7 +111,7 @@ namespace NORRIRA.InformationElement
     }
 
     [MiscCategory(MiscCategory.RadioMeasurement), NORRIRA.Refinement.Contract.ContractType(typeof(NORRIRA.Refinement.Contract.InformationElementContract<double?>)), Description(InformationElementIdentity.GsmServingSignalStrengthSub), SinglePropertyAccessor(PropertyAccessorType.Other)]
-    public sealed class GsmServingSignalStrengthSubDescriptor : GsmSignalStrengthDescriptorBase
+    public sealed partial class GsmServingSignalStrengthSubDescriptor : GsmSignalStrengthDescriptorBase
     {
         private static readonly GsmServingSignalStrengthSubDescriptor OneAndOnlyInstance = new GsmServingSignalStrengthSubDescriptor();
 
@@ -129,7 +129,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class GsmServingSignalStrengthSub : InformationElement<GsmServingSignalStrengthSub, Business.GsmSignalStrength>
+    public sealed partial class GsmServingSignalStrengthSub : InformationElement<GsmServingSignalStrengthSub, Business.GsmSignalStrength>
     {
         public override bool IsValid(int key, Unit unit)
         {
@@ -167,7 +167,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class TdscdmaChannelQualityIndicator : InformationElement<TdscdmaChannelQualityIndicator, int>
+    public sealed partial class TdscdmaChannelQualityIndicator : InformationElement<TdscdmaChannelQualityIndicator, int>
     {
         public override bool IsKeyValid(int key)
         {
@@ -249,7 +249,7 @@ namespace NORRIRA.InformationElement
     }
 
     [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.TDSCDMA), SinglePropertyAccessor(PropertyAccessorType.Other), MiscCategory(MiscCategory.RadioMeasurement), Description(InformationElementIdentity.TdscdmaChannelQualityIndicator)]
-    public sealed class TdscdmaChannelQualityIndicatorDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaChannelQualityIndicatorDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaChannelQualityIndicatorDescriptor OneAndOnlyInstance = new TdscdmaChannelQualityIndicatorDescriptor();
 
@@ -262,7 +262,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class TdscdmaDpchSir : InformationElement<TdscdmaDpchSir, double>
+    public sealed partial class TdscdmaDpchSir : InformationElement<TdscdmaDpchSir, double>
     {
         public override double? ToDouble(int key, Unit unit)
         {
@@ -339,7 +339,7 @@ namespace NORRIRA.InformationElement
     }
 
     [MiscCategory(MiscCategory.RadioMeasurement), RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.TDSCDMA), Description(InformationElementIdentity.TdscdmaDpchSir), SinglePropertyAccessor(PropertyAccessorType.Tuple), Group(GroupCategory.Radio)]
-    public sealed class TdscdmaDpchSirDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaDpchSirDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly TdscdmaDpchSirDescriptor m_instance = new TdscdmaDpchSirDescriptor();
 
@@ -365,7 +365,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class TdscdmaDschSir : InformationElement<TdscdmaDschSir, double>
+    public sealed partial class TdscdmaDschSir : InformationElement<TdscdmaDschSir, double>
     {
         public override double? ToDouble(int key, Unit unit)
         {
@@ -442,7 +442,7 @@ namespace NORRIRA.InformationElement
     }
 
     [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.TDSCDMA), MiscCategory(MiscCategory.RadioMeasurement), Description(InformationElementIdentity.TdscdmaDschSir), Group(GroupCategory.Radio), SinglePropertyAccessor(PropertyAccessorType.Tuple)]
-    public sealed class TdscdmaDschSirDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaDschSirDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly TdscdmaDschSirDescriptor m_instance = new TdscdmaDschSirDescriptor();
 
@@ -468,7 +468,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class TdscdmaHsIrVersionNumber : InformationElement<TdscdmaHsIrVersionNumber, int>
+    public sealed partial class TdscdmaHsIrVersionNumber : InformationElement<TdscdmaHsIrVersionNumber, int>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Attributes;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
@@ -9,7 +8,7 @@ using NORRIRA.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class GsmTimingAdvance : InformationElement<GsmTimingAdvance, int>
+	public sealed partial class GsmTimingAdvance : InformationElement<GsmTimingAdvance, int>
 	{
 		/// <inheritdoc />
 		public override int? ToInt32(int key, Unit unit)

@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Attributes;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
@@ -13,7 +12,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.MagicPhone)]
 	[Description(InformationElementIdentity.GsmTimingAdvance)]
 	[RadioTechnology(RadioTechnology.Gsm)]
-	public sealed class GsmTimingAdvanceDescriptor : ConcreteInformationElementDescriptor<int>
+	public sealed partial class GsmTimingAdvanceDescriptor : ConcreteInformationElementDescriptor<int>
 	{
 		private static readonly GsmTimingAdvanceDescriptor OneAndOnlyInstance = new GsmTimingAdvanceDescriptor();
 

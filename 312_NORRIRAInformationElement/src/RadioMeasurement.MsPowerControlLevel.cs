@@ -1,6 +1,5 @@
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Attributes;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
@@ -8,7 +7,7 @@ using NORRIRA.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class MsPowerControlLevel : InformationElement<MsPowerControlLevel, GsmTxPower>
+	public sealed partial class MsPowerControlLevel : InformationElement<MsPowerControlLevel, GsmTxPower>
 	{
 		/// <inheritdoc/>
 		public override int? ToInt32(int key, Unit unit)

@@ -1,7 +1,6 @@
 using NORRIRA.Business;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Attributes;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
@@ -17,7 +16,7 @@ namespace NORRIRA.InformationElement
 	[Group(GroupCategory.Hidden)]
 	[Description(InformationElementIdentity.TdscdmaUeTxPower)]
 	[RadioTechnology(RadioTechnology.Tdscdma)]
-	public sealed class TdscdmaUeTxPowerDescriptor : ConcreteInformationElementDescriptor<double>
+	public sealed partial class TdscdmaUeTxPowerDescriptor : ConcreteInformationElementDescriptor<double>
 	{
 		private static readonly TdscdmaUeTxPowerDescriptor OneAndOnlyInstance = new TdscdmaUeTxPowerDescriptor();
 		

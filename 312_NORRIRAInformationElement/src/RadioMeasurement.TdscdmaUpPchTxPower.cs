@@ -1,5 +1,4 @@
 using NORRIRA.Business;
-using NORRIRA.DataModel.Attributes;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
@@ -8,7 +7,7 @@ using NORRIRA.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class TdscdmaUpPchTxPower : InformationElement<TdscdmaUpPchTxPower, TdscdmaUeTxPower>
+	public sealed partial class TdscdmaUpPchTxPower : InformationElement<TdscdmaUpPchTxPower, NORRIRA.Business.TdscdmaUeTxPower>
 	{
 		/// <inheritdoc />
 		public override double? ToDouble(int key, DataModel.Unit unit) 

@@ -1,5 +1,4 @@
 using NORRIRA.Business;
-using NORRIRA.DataModel.Attributes;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
@@ -18,7 +17,7 @@ namespace NORRIRA.InformationElement
 			private set { m_informationElement = value; }
 		}
 
-		protected void Create(DataModel.UtcTime utcTime, TdscdmaUeTxPower value)
+		protected void Create(DataModel.UtcTime utcTime, NORRIRA.Business.TdscdmaUeTxPower value)
 		{
 			LatestTdscdmaUpPchTxPower = new TdscdmaUpPchTxPower(utcTime, ProviderInstanceIdentity, value);
 			Send(LatestTdscdmaUpPchTxPower);
@@ -33,7 +32,7 @@ namespace NORRIRA.InformationElement
 			}
 		}
 
-		protected void CreateIfChanged(DataModel.UtcTime utcTime, TdscdmaUeTxPower value)
+		protected void CreateIfChanged(DataModel.UtcTime utcTime, NORRIRA.Business.TdscdmaUeTxPower value)
 		{
 			if (LatestTdscdmaUpPchTxPower == null || !LatestTdscdmaUpPchTxPower.InContext)
 			{

@@ -1,7 +1,6 @@
 using NORRIRA.Business;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Attributes;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
@@ -14,7 +13,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.MagicPhone)]
 	[Description(InformationElementIdentity.TdscdmaUpPchTxPower)]
 	[RadioTechnology(RadioTechnology.Tdscdma)]
-	public sealed class TdscdmaUpPchTxPowerDescriptor : ConcreteInformationElementDescriptor<double>
+	public sealed partial class TdscdmaUpPchTxPowerDescriptor : ConcreteInformationElementDescriptor<double>
 	{
 		private static readonly TdscdmaUpPchTxPowerDescriptor m_instance = new TdscdmaUpPchTxPowerDescriptor();
 		

@@ -1,5 +1,4 @@
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Attributes;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
@@ -9,7 +8,7 @@ using NORRIRA.Refinement.Utility;
 namespace NORRIRA.InformationElement
 {
 	/// Percentage Voice Frame Error Rate for Tdscdma
-	public sealed class TdscdmaVoiceFrameErrorRate : InformationElement<TdscdmaVoiceFrameErrorRate, PercentageValue>
+	public sealed partial class TdscdmaVoiceFrameErrorRate : InformationElement<TdscdmaVoiceFrameErrorRate, PercentageValue>
 	{
 		/// <inheritdoc />
 		public override double? ToDouble(int key, DataModel.Unit unit) 

@@ -1,5 +1,4 @@
 using NORRIRA.Business;
-using NORRIRA.DataModel.Attributes;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;

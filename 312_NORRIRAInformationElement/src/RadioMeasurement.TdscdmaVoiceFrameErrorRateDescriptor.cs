@@ -1,5 +1,4 @@
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Attributes;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
@@ -11,7 +10,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.MagicPhone)]
 	[Description(InformationElementIdentity.TdscdmaVoiceFrameErrorRate)]
 	[RadioTechnology(RadioTechnology.Tdscdma)]
-	public sealed class TdscdmaVoiceFrameErrorRateDescriptor : PercentageDescriptorBase
+	public sealed partial class TdscdmaVoiceFrameErrorRateDescriptor : PercentageDescriptorBase
 	{
 		private static readonly TdscdmaVoiceFrameErrorRateDescriptor OneAndOnlyInstance = new TdscdmaVoiceFrameErrorRateDescriptor();
 		

@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory( MiscCategory.GsmRadioMeasurement )]
     [Description( InformationElementIdentity.SignalStrengthHoppingList )]
     [MultiplePropertyAccessor( PropertyAccessorType.PrimaryValue, InformationElementDimensionIdentity.GsmBand )]
-    public sealed class SignalStrengthHoppingListDescriptor : GsmSignalStrengthDescriptorBase
+    public sealed partial class SignalStrengthHoppingListDescriptor : GsmSignalStrengthDescriptorBase
     {
         /// <summary>
         /// We only have one that does not require a duplicate identity. 
@@ -33,7 +33,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class SignalStrengthHoppingList : InformationElement<SignalStrengthHoppingList, ReadOnlyCollection<GsmSignalStrength>>
+    public sealed partial class SignalStrengthHoppingList : InformationElement<SignalStrengthHoppingList, ReadOnlyCollection<GsmSignalStrength>>
     {
         /// <summary>
         /// Valid only when the base checks pass and the entry at the key reports valid itself.

@@ -1,5 +1,5 @@
 namespace NORRIRA.InformationElement {
-    public sealed class SignalStrengthOnBcchCarrier : NORRIRA.Refinement.InformationElement.InformationElement<SignalStrengthOnBcchCarrier, NORRIRA.Business.GsmSignalStrength> {
+    public sealed partial class SignalStrengthOnBcchCarrier : NORRIRA.Refinement.InformationElement.InformationElement<SignalStrengthOnBcchCarrier, NORRIRA.Business.GsmSignalStrength> {
         public override string ToString(int key, NORRIRA.DataModel.Unit unit) {
             return base.IsValid(key, unit) ? base.Value.ToString(unit) : string.Empty;
         }

@@ -1,7 +1,7 @@
 using System.Globalization;
 
 namespace NORRIRA.InformationElement {
-    public sealed class TdscdmaDchSir : NORRIRA.Refinement.InformationElement.InformationElement<TdscdmaDchSir, double> {
+    public sealed partial class TdscdmaDchSir : NORRIRA.Refinement.InformationElement.InformationElement<TdscdmaDchSir, double> {
         public override double? ToDouble(int key, NORRIRA.DataModel.Unit unit) {
             return base.IsValid(key, unit) ? (double?)Value : null;
         }

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement {
     [MiscCategoryAttribute(MiscCategory.RadioMeasurement)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.ValueFull)]
     [GroupAttribute(0)]
-    public sealed class TdscdmaDchSirDescriptor : ConcreteInformationElementDescriptor<double> {
+    public sealed partial class TdscdmaDchSirDescriptor : ConcreteInformationElementDescriptor<double> {
         private static readonly TdscdmaDchSirDescriptor m_instance = new TdscdmaDchSirDescriptor();
         public static TdscdmaDchSirDescriptor Instance { get { return m_instance; } }
         

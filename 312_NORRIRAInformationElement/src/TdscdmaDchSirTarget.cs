@@ -1,7 +1,7 @@
 using System.Globalization;
 
 namespace NORRIRA.InformationElement {
-    public sealed class TdscdmaDchSirTarget : NORRIRA.Refinement.InformationElement.InformationElement<TdscdmaDchSirTarget, double> {
+    public sealed partial class TdscdmaDchSirTarget : NORRIRA.Refinement.InformationElement.InformationElement<TdscdmaDchSirTarget, double> {
         public override double? ToDouble(int key, NORRIRA.DataModel.Unit unit) {
             return base.IsValid(key, unit) ? (double?)Value : null;
         }

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement {
     [RadioTechnologyAttribute(RadioTechnology.UMTS_TDD)]
     [MiscCategoryAttribute(MiscCategory.RadioMeasurement)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.ValueFull)]
-    public sealed class TdscdmaDchSirTargetDescriptor : ConcreteInformationElementDescriptor<double> {
+    public sealed partial class TdscdmaDchSirTargetDescriptor : ConcreteInformationElementDescriptor<double> {
         private static readonly TdscdmaDchSirTargetDescriptor m_instance = new TdscdmaDchSirTargetDescriptor();
 
         public static TdscdmaDchSirTargetDescriptor Instance { get { return m_instance; } }

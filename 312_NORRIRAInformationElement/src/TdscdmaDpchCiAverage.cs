@@ -1,7 +1,7 @@
 using System.Globalization;
 
 namespace NORRIRA.InformationElement {
-    public sealed class TdscdmaDpchCiAverage : NORRIRA.Refinement.InformationElement.InformationElement<TdscdmaDpchCiAverage, int> {
+    public sealed partial class TdscdmaDpchCiAverage : NORRIRA.Refinement.InformationElement.InformationElement<TdscdmaDpchCiAverage, int> {
         public override int? ToInt32(int key, NORRIRA.DataModel.Unit unit) {
             return base.IsValid(key, unit) ? (int?)Value : null;
         }

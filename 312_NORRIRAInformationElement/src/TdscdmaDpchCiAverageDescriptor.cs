@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement {
     [RadioTechnologyAttribute(RadioTechnology.UMTS_TDD)]
     [MiscCategoryAttribute(MiscCategory.RadioMeasurement)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.KeyFull)]
-    public sealed class TdscdmaDpchCiAverageDescriptor : ConcreteInformationElementDescriptor<int> {
+    public sealed partial class TdscdmaDpchCiAverageDescriptor : ConcreteInformationElementDescriptor<int> {
         private static readonly TdscdmaDpchCiAverageDescriptor m_instance = new TdscdmaDpchCiAverageDescriptor();
 
         public static TdscdmaDpchCiAverageDescriptor Instance { get { return m_instance; } }

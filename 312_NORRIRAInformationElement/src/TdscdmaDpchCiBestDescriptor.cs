@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     SinglePropertyAccessor(PropertyAccessorType.Mapped),
     Description((InformationElementIdentity)InformationElementIdentity.TdscdmaDpchCiBest),
     MiscCategory(MiscCategory.DPCH)]
-    public sealed class TdscdmaDpchCiBestDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaDpchCiBestDescriptor : ConcreteInformationElementDescriptor<int>
     {
 
         private static readonly TdscdmaDpchCiBestDescriptor m_instance = 

@@ -10,7 +10,7 @@ using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaDpchCiWorst : InformationElement<TdscdmaDpchCiWorst, int>
+    public sealed partial class TdscdmaDpchCiWorst : InformationElement<TdscdmaDpchCiWorst, int>
     {
         public override int? ToInt32(int key, Unit unit)
         {
@@ -77,7 +77,7 @@ namespace NORRIRA.InformationElement
     SinglePropertyAccessor(PropertyAccessorType.Mapped),
     Description((InformationElementIdentity)InformationElementIdentity.TdscdmaDpchCiWorst),
     MiscCategory(MiscCategory.DPCH)]
-    public sealed class TdscdmaDpchCiWorstDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaDpchCiWorstDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaDpchCiWorstDescriptor m_instance =
             new TdscdmaDpchCiWorstDescriptor();

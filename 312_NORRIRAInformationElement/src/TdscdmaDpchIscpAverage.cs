@@ -11,7 +11,7 @@ using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaDpchIscpAverage : InformationElement<TdscdmaDpchIscpAverage, ReceivedSignalCodePower>
+    public sealed partial class TdscdmaDpchIscpAverage : InformationElement<TdscdmaDpchIscpAverage, ReceivedSignalCodePower>
     {
         public override bool IsValid(int key, Unit unit)
         {
@@ -71,7 +71,7 @@ namespace NORRIRA.InformationElement
     SinglePropertyAccessor(PropertyAccessorType.Best),
     Description((InformationElementIdentity)InformationElementIdentity.TdscdmaDpchIscpAverage),
     MiscCategory(MiscCategory.DPCH)]
-    public sealed class TdscdmaDpchIscpAverageDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaDpchIscpAverageDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly TdscdmaDpchIscpAverageDescriptor m_instance =
             new TdscdmaDpchIscpAverageDescriptor();

@@ -11,7 +11,7 @@ using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaDpchIscpBest : InformationElement<TdscdmaDpchIscpBest, ReceivedSignalCodePower>
+    public sealed partial class TdscdmaDpchIscpBest : InformationElement<TdscdmaDpchIscpBest, ReceivedSignalCodePower>
     {
         public override bool IsValid(int key, Unit unit)
         {
@@ -78,7 +78,7 @@ namespace NORRIRA.InformationElement
     SinglePropertyAccessor(PropertyAccessorType.Best),
     Description((InformationElementIdentity)InformationElementIdentity.TdscdmaDpchIscpBest),
     MiscCategory(MiscCategory.DPCH)]
-    public sealed class TdscdmaDpchIscpBestDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaDpchIscpBestDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly TdscdmaDpchIscpBestDescriptor m_instance =
             new TdscdmaDpchIscpBestDescriptor();

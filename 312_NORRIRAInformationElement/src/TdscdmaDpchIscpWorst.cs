@@ -10,7 +10,7 @@ using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaDpchIscpWorst : InformationElement<TdscdmaDpchIscpWorst, ReceivedSignalCodePower>
+    public sealed partial class TdscdmaDpchIscpWorst : InformationElement<TdscdmaDpchIscpWorst, ReceivedSignalCodePower>
     {
         public override bool IsValid(int key, Unit unit)
         {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
   [SinglePropertyAccessor(PropertyAccessorType.Value)]
   [RadioTechnology(RadioTechnology.Tdscdma)]
   [Description(InformationElementIdentity.TdscdmaDpchIscpWostServingBtsPrimarySyncChannel)]
-  public sealed class TdscdmaDpchIscpWorstDescriptor : ConcreteInformationElementDescriptor<double>
+  public sealed partial class TdscdmaDpchIscpWorstDescriptor : ConcreteInformationElementDescriptor<double>
   {
     #region Fields
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// Information element
   /// </summary>
-  public sealed class TdscdmaDpchRscpAverage : InformationElement<TdscdmaDpchRscpAverage, ReceivedSignalCodePower>
+  public sealed partial class TdscdmaDpchRscpAverage : InformationElement<TdscdmaDpchRscpAverage, ReceivedSignalCodePower>
   {
     #region InformationElement overrides
 

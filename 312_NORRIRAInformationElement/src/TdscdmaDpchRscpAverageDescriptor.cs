@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
   [SinglePropertyAccessor(PropertyAccessorType.Value)]
   [RadioTechnology(RadioTechnology.Tdscdma)]
   [Description(InformationElementIdentity.TdscdmaDpchRscpAverageInCarrierInServingNodeB)]
-  public sealed class TdscdmaDpchRscpAverageDescriptor : ConcreteInformationElementDescriptor<double>
+  public sealed partial class TdscdmaDpchRscpAverageDescriptor : ConcreteInformationElementDescriptor<double>
   {
     #region Fields
 

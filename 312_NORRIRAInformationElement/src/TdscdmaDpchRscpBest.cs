@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// Information element
   /// </summary>
-  public sealed class TdscdmaDpchRscpBest : InformationElement<TdscdmaDpchRscpBest, ReceivedSignalCodePower>
+  public sealed partial class TdscdmaDpchRscpBest : InformationElement<TdscdmaDpchRscpBest, ReceivedSignalCodePower>
   {
     #region InformationElement overrides
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
   [SinglePropertyAccessor(PropertyAccessorType.Value)]
   [RadioTechnology(RadioTechnology.Tdscdma)]
   [Description(InformationElementIdentity.TdscdmaDpchRscpBestBtsCarrier)]	
-public sealed class TdscdmaDpchRscpBestDescriptor : ConcreteInformationElementDescriptor<double>
+public sealed partial class TdscdmaDpchRscpBestDescriptor : ConcreteInformationElementDescriptor<double>
 {
   #region Fields
 

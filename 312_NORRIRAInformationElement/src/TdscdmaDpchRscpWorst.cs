@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// Information element
   /// </summary>
-  public sealed class TdscdmaDpchRscpWorst : InformationElement<TdscdmaDpchRscpWorst, ReceivedSignalCodePower>
+  public sealed partial class TdscdmaDpchRscpWorst : InformationElement<TdscdmaDpchRscpWorst, ReceivedSignalCodePower>
   {
     #region InformationElement overrides
     public override bool IsValid(int key, DataModel.Unit unit)

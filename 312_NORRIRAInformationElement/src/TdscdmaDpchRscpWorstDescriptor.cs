@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
   [SinglePropertyAccessor(PropertyAccessorType.Value)]
   [RadioTechnology(RadioTechnology.Tdscdma)]
   [Description(InformationElementIdentity.TdscdmaDpchRscpWorstBtsCarrier)]
-  public sealed class TdscdmaDpchRscpWorstDescriptor : ConcreteInformationElementDescriptor<double>
+  public sealed partial class TdscdmaDpchRscpWorstDescriptor : ConcreteInformationElementDescriptor<double>
   {
     #region Fields
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Class TdscdmaDpchSirTarget.
     /// </summary>
-    public sealed class TdscdmaDpchSirTarget : InformationElement<TdscdmaDpchSirTarget, Double>
+    public sealed partial class TdscdmaDpchSirTarget : InformationElement<TdscdmaDpchSirTarget, Double>
     {
         /// <summary>
         /// Tries to convert to an <see cref="Double" /> value.
@@ -130,7 +130,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.LongValue)]
     [Description(InformationElementIdentity.TdScdmaDpchSirTarget)]
     [RadioTechnology(RadioTechnology.TdmaScdma)]
-    public sealed class TdscdmaDpchSirTargetDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaDpchSirTargetDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// Holds one and only instance.

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaHsSubSfn : InformationElement < TdscdmaHsSubSfn, int>
+    public sealed partial class TdscdmaHsSubSfn : InformationElement < TdscdmaHsSubSfn, int>
     {
         //
         // Public Methods

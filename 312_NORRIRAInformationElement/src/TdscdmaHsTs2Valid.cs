@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaHsTs2Valid : InformationElement<TdscdmaHsTs2Valid, int>
+    public sealed partial class TdscdmaHsTs2Valid : InformationElement<TdscdmaHsTs2Valid, int>
     {
         //
         // Public Methods

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaHsTs3Valid : InformationElement<TdscdmaHsTs3Valid, int>
+    public sealed partial class TdscdmaHsTs3Valid : InformationElement<TdscdmaHsTs3Valid, int>
     {
         //
         // Public Methods

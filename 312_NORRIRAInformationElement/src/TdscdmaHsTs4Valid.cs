@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaHsTs4Valid : InformationElement<TdscdmaHsTs4Valid, int>
+    public sealed partial class TdscdmaHsTs4Valid : InformationElement<TdscdmaHsTs4Valid, int>
     {
         //
         // Public Methods

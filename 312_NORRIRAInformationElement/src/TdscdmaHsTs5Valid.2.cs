@@ -94,7 +94,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdScdmaHsTs5Valid)]
     [SinglePropertyAccessor(PropertyAccessorType.SingleProperty)]
     [RadioTechnology(RadioTechnology.TdmaScdma)]
-    public sealed class TdscdmaHsTs5ValidDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaHsTs5ValidDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// Information element descriptor's one and only instance.

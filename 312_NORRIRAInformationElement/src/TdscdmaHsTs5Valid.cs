@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaHsTs5Valid : InformationElement<TdscdmaHsTs5Valid, int>
+    public sealed partial class TdscdmaHsTs5Valid : InformationElement<TdscdmaHsTs5Valid, int>
     {
         //
         // Public Methods

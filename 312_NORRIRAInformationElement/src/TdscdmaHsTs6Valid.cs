@@ -91,7 +91,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Class TdscdmaHsTs6Valid.
     /// </summary>
-    public sealed class TdscdmaHsTs6Valid : InformationElement<TdscdmaHsTs6Valid, Value>
+    public sealed partial class TdscdmaHsTs6Valid : InformationElement<TdscdmaHsTs6Valid, Value>
     {
         /// <summary>
         /// Tries to convert to an <see cref="Int32" /> value.
@@ -139,7 +139,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.TdmaScdma)]
     [MiscCategory(MiscCategory.SignalingDebug)]
     [SinglePropertyAccessor(PropertyAccessorType.SingleProperty)]
-    public sealed class TdscdmaHsTs6ValidDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaHsTs6ValidDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// Information element descriptors one and only instance.

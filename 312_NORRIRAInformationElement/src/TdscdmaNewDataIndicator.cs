@@ -86,7 +86,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Class TdscdmaNewDataIndicator
     /// </summary>
-    public sealed class TdscdmaNewDataIndicator : InformationElement<TdscdmaNewDataIndicator, int>
+    public sealed partial class TdscdmaNewDataIndicator : InformationElement<TdscdmaNewDataIndicator, int>
     {
         /// <summary>
         /// Determines whether the specified key is valid.
@@ -141,7 +141,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.SignalingDebug)]
     [Description(InformationElementIdentity.TdscdmaNewDataIndicator)]
     [SinglePropertyAccessor(PropertyAccessorType.SingleProperty)]
-    public sealed class TdscdmaNewDataIndicatorDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaNewDataIndicatorDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// Information element descriptor's one and only instance.

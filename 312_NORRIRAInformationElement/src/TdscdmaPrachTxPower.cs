@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// Information element
   /// </summary>
-  public sealed class TdscdmaPrachTxPower : InformationElement<TdscdmaPrachTxPower, TdscdmaUeTxPower>
+  public sealed partial class TdscdmaPrachTxPower : InformationElement<TdscdmaPrachTxPower, NORRIRA.Business.TdscdmaUeTxPower>
   {
     #region InformationElement overrides
 

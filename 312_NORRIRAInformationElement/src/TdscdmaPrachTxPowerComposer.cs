@@ -38,7 +38,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     /// <param name="utcTime">UTC time of first measurement</param>
     /// <param name="value">TdscdmaPrachTxPower value that contains measurement over multiple cycles</param>
-    protected void Create(UtcTime utcTime, TdscdmaUeTxPower value)
+    protected void Create(UtcTime utcTime, NORRIRA.Business.TdscdmaUeTxPower value)
     {
       LatestTdscdmaPrachTxPower =
         new TdscdmaPrachTxPower(utcTime, ProviderInstanceIdentity, value);
@@ -69,7 +69,7 @@ namespace NORRIRA.InformationElement
     /// <param name="utcTime">UTC time of measurement</param>
     /// <param name="value">TdscdmaPrachTxPower value to set.</param>
     protected void CreateIfChanged(UtcTime utcTime,
-      TdscdmaUeTxPower value)
+      NORRIRA.Business.TdscdmaUeTxPower value)
     {
       if ((LatestTdscdmaPrachTxPower == null) ||
           !LatestTdscdmaPrachTxPower.InContext ||

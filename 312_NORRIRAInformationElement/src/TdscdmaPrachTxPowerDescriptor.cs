@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
      [Description(InformationElementIdentity.TdscdmaPrachTxPower)]
      [MiscCategory(MiscCategory.TechnologySpecific)]
      [RadioTechnology(RadioTechnology.Tdscdma)]
-     public sealed class TdscdmaPrachTxPowerDescriptor : ConcreteInformationElementDescriptor<Double>
+     public sealed partial class TdscdmaPrachTxPowerDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         //
         // Attributes

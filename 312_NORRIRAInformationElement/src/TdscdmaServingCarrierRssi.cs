@@ -6,7 +6,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaServingCarrierRssi : InformationElement<TdscdmaServingCarrierRssi, ReceivedSignalStrength>
+    public sealed partial class TdscdmaServingCarrierRssi : InformationElement<TdscdmaServingCarrierRssi, ReceivedSignalStrength>
     {
         #region Public members
 

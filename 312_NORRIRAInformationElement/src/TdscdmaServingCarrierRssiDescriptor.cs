@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdscdmaServingCarrierRssi)]
     [MiscCategory(MiscCategory.TechnologySpecific)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
-    public sealed class TdscdmaServingCarrierRssiDescriptor : 
+    public sealed partial class TdscdmaServingCarrierRssiDescriptor : 
         ConcreteInformationElementDescriptor<Double>
     {
         //

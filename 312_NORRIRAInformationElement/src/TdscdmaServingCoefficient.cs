@@ -6,13 +6,10 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.ByteStream;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Licensing;
-using NORRIRA.Refinement.RNUW.UserTypes;
 
-using TIEC = NORRIRA.IdentityRepository.InformationElementConstants;
+using TIEC = NORRIRA.IdentityRepository.InformationElementIdentity;
 
 #endregion
 
@@ -21,7 +18,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// TdscdmaServingCoefficient information element.
     /// </summary>
-    public sealed class TdscdmaServingCoefficient : InformationElement<TdscdmaServingCoefficient, Int32>
+    public sealed partial class TdscdmaServingCoefficient : InformationElement<TdscdmaServingCoefficient, Int32>
     {
         /// <summary>
         /// Returns the value as Int32 or null if value is in valid.
@@ -131,7 +128,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Misc)]
     [SinglePropertyAccessor(PropertyAccessorType.Concrete)]
     [Group(GroupCategory.Uncategorized)]
-    public sealed class TdscdmaServingCoefficientDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class TdscdmaServingCoefficientDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         #region Construction and Destruction
 

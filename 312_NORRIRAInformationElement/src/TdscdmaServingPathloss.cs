@@ -5,7 +5,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaServingPathloss : InformationElement<TdscdmaServingPathloss, Int32>
+    public sealed partial class TdscdmaServingPathloss : InformationElement<TdscdmaServingPathloss, Int32>
     {
         #region Public methods
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdscdmaServingPathloss)]
     [MiscCategory(MiscCategory.TechnologySpecific)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
-    public sealed class TdscdmaServingPathlossDescriptor : 
+    public sealed partial class TdscdmaServingPathlossDescriptor : 
         ConcreteInformationElementDescriptor<Int32>
     {
         //

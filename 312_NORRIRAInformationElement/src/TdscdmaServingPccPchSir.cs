@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Signal to interference ratio (SIR) of the P-CCPCH from the serving cell
     /// </summary>
-    public sealed class TdscdmaServingPccPchSir : 
+    public sealed partial class TdscdmaServingPccPchSir : 
         InformationElement<TdscdmaServingPccPchSir, Double>
     {
         //

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdscdmaServingPccPchSir)]
     [MiscCategory(MiscCategory.TechnologySpecific)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
-    public sealed class TdscdmaServingPccPchSirDescriptor : 
+    public sealed partial class TdscdmaServingPccPchSirDescriptor : 
         UtranSirDescriptorBase
     {
         #region Static intialized attributes

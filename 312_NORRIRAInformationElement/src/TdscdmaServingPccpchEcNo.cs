@@ -8,7 +8,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaServingPccpchEcNo : InformationElement<TdscdmaServingPccpchEcNo, EcNo> 
+    public sealed partial class TdscdmaServingPccpchEcNo : InformationElement<TdscdmaServingPccpchEcNo, EcNo> 
     {
         public override double? ToDouble(int key, Unit unit)
         {

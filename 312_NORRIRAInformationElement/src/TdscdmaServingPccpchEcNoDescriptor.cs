@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Double)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [MiscCategory(MiscCategory.Other)]
-    public sealed class TdscdmaServingPccpchEcNoDescriptor : ConcreteInformationElementDescriptor<double> 
+    public sealed partial class TdscdmaServingPccpchEcNoDescriptor : ConcreteInformationElementDescriptor<double> 
     {
         private static readonly TdscdmaServingPccpchEcNoDescriptor OneAndOnlyInstance = new TdscdmaServingPccpchEcNoDescriptor();
 

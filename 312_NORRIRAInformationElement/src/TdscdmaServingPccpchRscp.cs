@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Received Signal Code Power (RSCP) of the P-CCPCH from the serving cell..
     /// </summary>
-    public sealed class TdscdmaServingPccpchRscp : InformationElement<TdscdmaServingPccpchRscp, ReceivedSignalCodePower>
+    public sealed partial class TdscdmaServingPccpchRscp : InformationElement<TdscdmaServingPccpchRscp, ReceivedSignalCodePower>
     {
         #region Public members
 

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdscdmaServingPccpchRscp)]
     [MiscCategory(MiscCategory.TechnologySpecific)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
-    public sealed class TdscdmaServingPccpchRscpDescriptor : 
+    public sealed partial class TdscdmaServingPccpchRscpDescriptor : 
         ConcreteInformationElementDescriptor<Double>
     {
         //

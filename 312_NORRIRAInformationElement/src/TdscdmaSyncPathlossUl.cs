@@ -11,7 +11,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaSyncPathlossUl : InformationElement<TdscdmaSyncPathlossUl, int>
+    public sealed partial class TdscdmaSyncPathlossUl : InformationElement<TdscdmaSyncPathlossUl, int>
     {
         public override int? ToInt32( int key, Unit unit )
         {
@@ -68,7 +68,7 @@ namespace NORRIRA.InformationElement
     [Description( InformationElementIdentity.TdscdmaSyncPathlossUl )]
     [SinglePropertyAccessor( PropertyAccessorType.PrimaryOnly )]
     [Group( GroupCategory.RachOverview )]
-    public sealed class TdscdmaSyncPathlossUlDescriptor
+    public sealed partial class TdscdmaSyncPathlossUlDescriptor
         :ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaSyncPathlossUlDescriptor m_instance;

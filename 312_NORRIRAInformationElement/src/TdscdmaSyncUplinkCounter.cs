@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     /// Class TdscdmaSyncUplinkCounter.
     /// </summary>
     [SuppressMessage("StyleCop.CSharp.DocumentationRules", "SA1650:ElementDocumentationMustBeSpelledCorrectly", Justification = "Tdscdma, Ul is correct")]
-    public sealed class TdscdmaSyncUplinkCounter : InformationElement<TdscdmaSyncUplinkCounter, Value>
+    public sealed partial class TdscdmaSyncUplinkCounter : InformationElement<TdscdmaSyncUplinkCounter, Value>
     {
         /// <summary>
         /// Determines whether the specified key is valid.
@@ -121,7 +121,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.TdmaScdma)]
     [MiscCategory(MiscCategory.SignalingDebug)]
     [Description(InformationElementIdentity.TdScdmaSyncUplinkCounter)]
-    public sealed class TdscdmaSyncUplinkCounterDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class TdscdmaSyncUplinkCounterDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         /// <summary>
         /// Information element Descriptor's one and only instance.

@@ -9,13 +9,10 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement;
-using NORRIRA.Refinement.ByteStream;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Licensing;
-using NORRIRA.Refinement.Measurement;
 
-using TIEC = NORRIRA.IdentityRepository.InformationElementConstants;
+using TIEC = NORRIRA.IdentityRepository.InformationElementIdentity;
 
 #endregion
 
@@ -24,7 +21,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// TdscdmaSyncUplinkId information element.
     /// </summary>
-    public sealed class TdscdmaSyncUplinkId : InformationElement<TdscdmaSyncUplinkId, Int32>
+    public sealed partial class TdscdmaSyncUplinkId : InformationElement<TdscdmaSyncUplinkId, Int32>
     {
         /// <summary>
         /// Returns the value as Int32 or null if value is in valid.
@@ -124,7 +121,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.Misc)]
 	[SinglePropertyAccessor(PropertyAccessorType.Concrete)]
     [Group(GroupCategory.Uncategorized)]
-    public sealed class TdscdmaSyncUplinkIdDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class TdscdmaSyncUplinkIdDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         #region Construction and Destruction
 

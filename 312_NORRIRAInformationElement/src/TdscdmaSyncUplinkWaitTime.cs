@@ -10,7 +10,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaSyncUplinkWaitTime : InformationElement<TdscdmaSyncUplinkWaitTime, int>
+    public sealed partial class TdscdmaSyncUplinkWaitTime : InformationElement<TdscdmaSyncUplinkWaitTime, int>
     {
         public override string ToString( int key, Unit unit )
         {
@@ -62,7 +62,7 @@ namespace NORRIRA.InformationElement
     [Description( InformationElementIdentity.TdscdmaSyncUplinkWaitTime )]
     [SinglePropertyAccessor( PropertyAccessorType.PrimaryOnly )]
     [Group( GroupCategory.RachOverview )]
-    public sealed class TdscdmaSyncUplinkWaitTimeDescriptor
+    public sealed partial class TdscdmaSyncUplinkWaitTimeDescriptor
         :ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaSyncUplinkWaitTimeDescriptor OneAndOnlyInstance;

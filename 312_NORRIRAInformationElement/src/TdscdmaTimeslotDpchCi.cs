@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
 	
 	[MultiplePropertyAccessor(PropertyAccessorType.Int32, InformationElementDimensionIdentity.Timeslot)]
 	
-	public sealed class TdscdmaTimeslotDpchCiDescriptor : ConcreteInformationElementDescriptor<int>
+	public sealed partial class TdscdmaTimeslotDpchCiDescriptor : ConcreteInformationElementDescriptor<int>
 	{
 		static TdscdmaTimeslotDpchCiDescriptor()
 		{
@@ -51,7 +51,7 @@ namespace NORRIRA.InformationElement
 		}
 	}
 
-	public sealed class TdscdmaTimeslotDpchCi : InformationElement<TdscdmaTimeslotDpchCi, ReadOnlyCollection<int>>
+	public sealed partial class TdscdmaTimeslotDpchCi : InformationElement<TdscdmaTimeslotDpchCi, ReadOnlyCollection<int>>
 	{
 		public override bool IsKeyValid(int key)
 		{

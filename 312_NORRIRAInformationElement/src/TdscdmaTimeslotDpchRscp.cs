@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
 
     [MultiplePropertyAccessor(PropertyAccessorType.Double, InformationElementDimensionIdentity.Timeslot)]
     [ContractType(typeof(InformationElementContract<Double?[]>))]
-    public sealed class TdscdmaTimeslotDpchRscpDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaTimeslotDpchRscpDescriptor : ConcreteInformationElementDescriptor<double>
     {
         static TdscdmaTimeslotDpchRscpDescriptor()
         {

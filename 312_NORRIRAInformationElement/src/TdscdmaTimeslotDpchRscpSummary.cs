@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Tdscdma)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [SinglePropertyAccessor(PropertyAccessorType.Double)]
-    public sealed class TdscdmaTimeslotDpchRscpSummaryDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaTimeslotDpchRscpSummaryDescriptor : ConcreteInformationElementDescriptor<double>
     {
         static TdscdmaTimeslotDpchRscpSummaryDescriptor()
         {
@@ -45,7 +45,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class TdscdmaTimeslotDpchRscpSummary : InformationElement<TdscdmaTimeslotDpchRscpSummary, Business.ReceivedSignalCodePower>
+    public sealed partial class TdscdmaTimeslotDpchRscpSummary : InformationElement<TdscdmaTimeslotDpchRscpSummary, Business.ReceivedSignalCodePower>
     {
         public override bool IsValid(int key, Unit unit)
         {

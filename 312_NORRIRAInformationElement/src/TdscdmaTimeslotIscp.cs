@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [MultiplePropertyAccessor(PropertyAccessorType.Double, InformationElementDimensionIdentity.Timeslot)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class TdscdmaTimeslotIscpDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaTimeslotIscpDescriptor : ConcreteInformationElementDescriptor<double>
     {
         static TdscdmaTimeslotIscpDescriptor()
         {

@@ -10,7 +10,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaTimingAdvance : InformationElement<TdscdmaTimingAdvance, double>
+    public sealed partial class TdscdmaTimingAdvance : InformationElement<TdscdmaTimingAdvance, double>
     {
         public override double? ToDouble(int key, Unit unit)
         {

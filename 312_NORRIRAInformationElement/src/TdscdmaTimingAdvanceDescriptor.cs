@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
 	/// Descriptor for the <see cref="TdscdmaTimingAdvance"/>
 	/// information element.
 	/// </summary>
-	[NORRIRA.DataModel.RadioTechnology((IdentityRepository.RadioTechnology)NORRIRA.Business.RadioTechnology.Tdscdma)]
+	[NORRIRA.DataModel.RadioTechnology((IdentityRepository.RadioTechnology)IdentityRepository.RadioTechnology.Tdscdma)]
 	[NORRIRA.Domain.Refinement.Description((IdentityRepository.InformationElementIdentity)NORRIRA.InformationElement.TdscdmaTimingAdvanceDescriptor.ComponentId)]
 	[NORRIRA.Refinement.InformationElement.MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.Power)]
 	[NORRIRA.Refinement.InformationElement.SinglePropertyAccessor(NORRIRA.Domain.Refinement.PropertyAccessorType.Double)]

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
     /// Information element for Downlink(DL) transmit (Tx) power control.
 	/// </summary>
-	public sealed class TdscdmaTxPowerControlDownlink : NORRIRA.Refinement.InformationElement.InformationElement<TdscdmaTxPowerControlDownlink, int>
+	public sealed partial class TdscdmaTxPowerControlDownlink : NORRIRA.Refinement.InformationElement.InformationElement<TdscdmaTxPowerControlDownlink, int>
 	{
 		#region Methods
 

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// Descriptor for the <see cref="TdscdmaTxPowerControlDownlink"/> information element.
 	/// </summary>
-	[NORRIRA.DataModel.RadioTechnology((IdentityRepository.RadioTechnology)NORRIRA.Business.RadioTechnology.Tdscdma)]
+	[NORRIRA.DataModel.RadioTechnology((IdentityRepository.RadioTechnology)IdentityRepository.RadioTechnology.Tdscdma)]
 	[NORRIRA.Domain.Refinement.Description((IdentityRepository.InformationElementIdentity)NORRIRA.InformationElement.TdscdmaTxPowerControlDownlinkDescriptor.ComponentId)]
 	[NORRIRA.Refinement.InformationElement.MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.Power)]
 	[NORRIRA.Refinement.InformationElement.SinglePropertyAccessor(NORRIRA.Domain.Refinement.PropertyAccessorType.Int32)]

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// Information element for transmit (Tx) power control step in dB scale.
 	/// </summary>
-	public sealed class TdscdmaTxPowerControlStep : NORRIRA.Refinement.InformationElement.InformationElement<TdscdmaTxPowerControlStep, int>
+	public sealed partial class TdscdmaTxPowerControlStep : NORRIRA.Refinement.InformationElement.InformationElement<TdscdmaTxPowerControlStep, int>
 	{
 		#region Methods
 

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
 	/// information element.
 	/// </summary>
 	[NORRIRA.Refinement.InformationElement.SinglePropertyAccessor(NORRIRA.Domain.Refinement.PropertyAccessorType.Int32)]
-	[NORRIRA.DataModel.RadioTechnology((IdentityRepository.RadioTechnology)NORRIRA.Business.RadioTechnology.Tdscdma)]
+	[NORRIRA.DataModel.RadioTechnology((IdentityRepository.RadioTechnology)IdentityRepository.RadioTechnology.Tdscdma)]
 	[NORRIRA.Refinement.InformationElement.MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.Power)]
 	[NORRIRA.Domain.Refinement.Description((IdentityRepository.InformationElementIdentity)NORRIRA.InformationElement.TdscdmaTxPowerControlStepDescriptor.ComponentId)]
 	public sealed partial class TdscdmaTxPowerControlStepDescriptor : NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<int>

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
     /// Information element for Uplink(UL) transmit (Tx) power control.
 	/// </summary>
-	public sealed class TdscdmaTxPowerControlUplink : NORRIRA.Refinement.InformationElement.InformationElement<TdscdmaTxPowerControlUplink, int>
+	public sealed partial class TdscdmaTxPowerControlUplink : NORRIRA.Refinement.InformationElement.InformationElement<TdscdmaTxPowerControlUplink, int>
 	{
 		#region Methods
 

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
 	/// </summary>
 	[NORRIRA.Domain.Refinement.Description((IdentityRepository.InformationElementIdentity)NORRIRA.InformationElement.TdscdmaTxPowerControlUplinkDescriptor.ComponentId)]
 	[NORRIRA.Refinement.InformationElement.SinglePropertyAccessor(NORRIRA.Domain.Refinement.PropertyAccessorType.Int32)]
-	[NORRIRA.DataModel.RadioTechnology((IdentityRepository.RadioTechnology)NORRIRA.Business.RadioTechnology.Tdscdma)]
+	[NORRIRA.DataModel.RadioTechnology((IdentityRepository.RadioTechnology)IdentityRepository.RadioTechnology.Tdscdma)]
 	[NORRIRA.Refinement.InformationElement.MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.Power)]
 	public sealed partial class TdscdmaTxPowerControlUplinkDescriptor : NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<int>
 	{

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// Information element representing the Ue Tx Power(dBm) for TDSCDMA.
 	/// </summary>
-	public sealed class TdscdmaUeTxPower : NORRIRA.Refinement.InformationElement.InformationElement<TdscdmaUeTxPower, NORRIRA.Business.TdscdmaUeTxPower>
+	public sealed partial class TdscdmaUeTxPower : NORRIRA.Refinement.InformationElement.InformationElement<TdscdmaUeTxPower, NORRIRA.Business.TdscdmaUeTxPower>
 	{
 		#region Methods
 

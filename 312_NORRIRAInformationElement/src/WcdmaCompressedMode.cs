@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaCompressedMode : InformationElement<WcdmaCompressedMode, bool> 
+    public sealed partial class WcdmaCompressedMode : InformationElement<WcdmaCompressedMode, bool> 
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Sample)]
     [Group(GroupCategory.NetworkStatus)]
     [MiscCategory(MiscCategory.Other)]
-    public sealed class WcdmaCompressedModeDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class WcdmaCompressedModeDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly WcdmaCompressedModeDescriptor OneAndOnlyInstance = new WcdmaCompressedModeDescriptor();
 

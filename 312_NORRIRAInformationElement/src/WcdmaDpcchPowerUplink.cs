@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaDpcchPowerUplink : InformationElement<WcdmaDpcchPowerUplink, short> 
+    public sealed partial class WcdmaDpcchPowerUplink : InformationElement<WcdmaDpcchPowerUplink, short> 
     {
         public override int? ToInt32(int key, Unit unit)
         {

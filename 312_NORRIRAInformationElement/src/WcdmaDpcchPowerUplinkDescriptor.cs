@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Sample)]
     [Group(GroupCategory.NetworkStatus)]
     [MiscCategory(MiscCategory.Other)]
-    public sealed class WcdmaDpcchPowerUplinkDescriptor : ConcreteInformationElementDescriptor<short> 
+    public sealed partial class WcdmaDpcchPowerUplinkDescriptor : ConcreteInformationElementDescriptor<short> 
     {
         private static readonly WcdmaDpcchPowerUplinkDescriptor OneAndOnlyInstance = new WcdmaDpcchPowerUplinkDescriptor();
 

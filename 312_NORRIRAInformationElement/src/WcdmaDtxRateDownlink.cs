@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaDtxRateDownlink : InformationElement<WcdmaDtxRateDownlink, PercentageValue> 
+    public sealed partial class WcdmaDtxRateDownlink : InformationElement<WcdmaDtxRateDownlink, PercentageValue> 
     {
         public override bool IsValid(int key, Unit unit)
         {

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Sample)]
     [Group(GroupCategory.NetworkStatus)]
     [MiscCategory(MiscCategory.Other)]
-    public sealed class WcdmaDtxRateDownlinkDescriptor : PercentageDescriptorBase 
+    public sealed partial class WcdmaDtxRateDownlinkDescriptor : PercentageDescriptorBase 
     {
         private static readonly WcdmaDtxRateDownlinkDescriptor OneAndOnlyInstance = new WcdmaDtxRateDownlinkDescriptor();
 

@@ -73,7 +73,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Radio)]
     [RadioTechnology(RadioTechnology.Wcdma)]
     [SinglePropertyAccessor(PropertyAccessorType.ReadWrite)]
-    public sealed class WcdmaPowerControlIndicationDownlinkDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class WcdmaPowerControlIndicationDownlinkDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly WcdmaPowerControlIndicationDownlinkDescriptor OneAndOnlyInstance = new WcdmaPowerControlIndicationDownlinkDescriptor();
 

@@ -73,7 +73,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Radio)]
     [RadioTechnology(RadioTechnology.Wcdma)]
     [SinglePropertyAccessor(PropertyAccessorType.ReadWrite)]
-    public sealed class WcdmaPowerControlIndicationUplinkDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class WcdmaPowerControlIndicationUplinkDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly WcdmaPowerControlIndicationUplinkDescriptor OneAndOnlyInstance = new WcdmaPowerControlIndicationUplinkDescriptor();
 

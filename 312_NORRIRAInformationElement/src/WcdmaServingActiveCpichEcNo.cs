@@ -72,7 +72,7 @@ namespace NORRIRA.InformationElement
 
     [MiscCategory(MiscCategory.Wcdma), ContractType(typeof(InformationElementContract<double?>)), DataModel.RadioTechnology(RadioTechnology.Wcdma)]
     [Description(InformationElementIdentity.WcdmaServingActiveCpichEcNo), SinglePropertyAccessor(PropertyAccessorType.ReadWrite)]
-    public sealed class WcdmaServingActiveCpichEcNoDescriptor : UtranEcNoDescriptorBase
+    public sealed partial class WcdmaServingActiveCpichEcNoDescriptor : UtranEcNoDescriptorBase
     {
         private static readonly WcdmaServingActiveCpichEcNoDescriptor OneAndOnlyInstance = new WcdmaServingActiveCpichEcNoDescriptor();
 

@@ -71,7 +71,7 @@ namespace NORRIRA.InformationElement
 
     [MiscCategory(MiscCategory.Wcdma), ContractType(typeof(InformationElementContract<double?>)), DataModel.RadioTechnology(RadioTechnology.Wcdma)]
     [Description(InformationElementIdentity.WcdmaServingActiveCpichRscp), SinglePropertyAccessor(PropertyAccessorType.ReadWrite)]
-    public sealed class WcdmaServingActiveCpichRscpDescriptor : UtranRscpDescriptorBase
+    public sealed partial class WcdmaServingActiveCpichRscpDescriptor : UtranRscpDescriptorBase
     {
         private static readonly WcdmaServingActiveCpichRscpDescriptor OneAndOnlyInstance = new WcdmaServingActiveCpichRscpDescriptor();
 

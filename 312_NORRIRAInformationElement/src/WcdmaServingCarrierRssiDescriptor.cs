@@ -1,6 +1,5 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Areas.Coverage.Collection.InformationElements;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
@@ -16,7 +15,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Common)]
     [Description(InformationElementIdentity.WcdmaServingCarrierRssi)]
     [SinglePropertyAccessor(PropertyAccessorType.MinMax)]
-    public sealed class WcdmaServingCarrierRssiDescriptor : UtranRssiDescriptorBase
+    public sealed partial class WcdmaServingCarrierRssiDescriptor : UtranRssiDescriptorBase
     {
         private static readonly WcdmaServingCarrierRssiDescriptor oneAndOnlyInstance = new WcdmaServingCarrierRssiDescriptor();
         public static WcdmaServingCarrierRssiDescriptor Instance

@@ -1,6 +1,5 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Areas.Coverage.Collection.InformationElements;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
@@ -16,7 +15,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Common)]
     [Description(InformationElementIdentity.WcdmaServingCarrierRssiPerAntenna)]
     [MultiplePropertyAccessor(PropertyAccessorType.MinMax, InformationElementDimensionIdentity.AntennaIndex)]
-    public sealed class WcdmaServingCarrierRssiPerAntennaDescriptor : UtranRssiDescriptorBase
+    public sealed partial class WcdmaServingCarrierRssiPerAntennaDescriptor : UtranRssiDescriptorBase
     {
         private static readonly WcdmaServingCarrierRssiPerAntennaDescriptor OneAndOnlyInstance = new WcdmaServingCarrierRssiPerAntennaDescriptor();
 

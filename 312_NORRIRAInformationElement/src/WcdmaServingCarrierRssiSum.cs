@@ -9,7 +9,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaServingCarrierRssiSum : InformationElement<WcdmaServingCarrierRssiSum, ReceivedSignalStrength>
+    public sealed partial class WcdmaServingCarrierRssiSum : InformationElement<WcdmaServingCarrierRssiSum, ReceivedSignalStrength>
     {
         public override bool IsValid(int key, Unit unit)
         {

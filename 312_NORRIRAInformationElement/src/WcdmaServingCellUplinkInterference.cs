@@ -8,7 +8,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaServingCellUplinkInterference : InformationElement<WcdmaServingCellUplinkInterference, short>
+    public sealed partial class WcdmaServingCellUplinkInterference : InformationElement<WcdmaServingCellUplinkInterference, short>
     {
         public override int? ToInt32(int key, Unit unit)
         {

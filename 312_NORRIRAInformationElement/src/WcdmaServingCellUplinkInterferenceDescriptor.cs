@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Common)]
     [Description(InformationElementIdentity.WcdmaServingCellUplinkInterference)]
     [SinglePropertyAccessor(PropertyAccessorType.Average)]
-    public sealed class WcdmaServingCellUplinkInterferenceDescriptor : ConcreteInformationElementDescriptor<Int16>
+    public sealed partial class WcdmaServingCellUplinkInterferenceDescriptor : ConcreteInformationElementDescriptor<Int16>
     {
         private static readonly WcdmaServingCellUplinkInterferenceDescriptor OneAndOnlyInstance = new WcdmaServingCellUplinkInterferenceDescriptor();
 

@@ -9,7 +9,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaServingCpichEcNo : InformationElement<WcdmaServingCpichEcNo, EcNo>
+    public sealed partial class WcdmaServingCpichEcNo : InformationElement<WcdmaServingCpichEcNo, EcNo>
     {
         public override double? ToDouble(int key, Unit unit)
         {

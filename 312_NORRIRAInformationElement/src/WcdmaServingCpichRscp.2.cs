@@ -8,9 +8,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Domain.Refinement.Contract;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.InformationElement.Contract;
     using NORRIRA.Refinement.Contract;
-    using NORRIRA.Refinement.Dimension;
     using NORRIRA.Refinement.InformationElement;
 
     [DataModel.RadioTechnology(RadioTechnology.Wcdma)]
@@ -20,7 +18,7 @@ namespace NORRIRA.InformationElement
     [Refinement.Contract.ContractType(typeof(InformationElementContract<Double?>))]
     [Refinement.InformationElement.MiscCategory(MiscCategory.Utran)]
     [Domain.Refinement.Description(InformationElementIdentity.WcdmaServingCpichRscp)]
-    public sealed class WcdmaServingCpichRscpDescriptor : UtranRscpDescriptorBase
+    public sealed partial class WcdmaServingCpichRscpDescriptor : UtranRscpDescriptorBase
     {
         private static readonly WcdmaServingCpichRscpDescriptor OneAndOnlyInstance = new WcdmaServingCpichRscpDescriptor();
 
@@ -78,7 +76,7 @@ namespace NORRIRA.InformationElement
     [Refinement.Contract.ContractType(typeof(InformationElementContract<Double?[]>))]
     [Refinement.InformationElement.MiscCategory(MiscCategory.Utran)]
     [Domain.Refinement.Description(InformationElementIdentity.WcdmaServingCpichRscpPerAntenna)]
-    public sealed class WcdmaServingCpichRscpPerAntennaDescriptor : UtranRscpDescriptorBase
+    public sealed partial class WcdmaServingCpichRscpPerAntennaDescriptor : UtranRscpDescriptorBase
     {
         private static readonly WcdmaServingCpichRscpPerAntennaDescriptor OneAndOnlyInstance = new WcdmaServingCpichRscpPerAntennaDescriptor();
 
@@ -100,7 +98,7 @@ namespace NORRIRA.InformationElement
     [Refinement.Contract.ContractType(typeof(InformationElementContract<Double?>))]
     [Refinement.InformationElement.MiscCategory(MiscCategory.Utran)]
     [Domain.Refinement.Description(InformationElementIdentity.WcdmaServingCpichRscpSum)]
-    public sealed class WcdmaServingCpichRscpSumDescriptor : UtranRscpDescriptorBase
+    public sealed partial class WcdmaServingCpichRscpSumDescriptor : UtranRscpDescriptorBase
     {
         private static readonly WcdmaServingCpichRscpSumDescriptor OneAndOnlyInstance = new WcdmaServingCpichRscpSumDescriptor();
 
@@ -151,7 +149,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class WcdmaServingCpichRscpSum : InformationElement<WcdmaServingCpichRscpSum, ReceivedSignalCodePower>
+    public sealed partial class WcdmaServingCpichRscpSum : InformationElement<WcdmaServingCpichRscpSum, ReceivedSignalCodePower>
     {
         public override bool IsValid(Int32 key, Unit unit)
         {

@@ -8,7 +8,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaServingCpichRscp : InformationElement<WcdmaServingCpichRscp, ReceivedSignalCodePower>
+    public sealed partial class WcdmaServingCpichRscp : InformationElement<WcdmaServingCpichRscp, ReceivedSignalCodePower>
     {
         public override bool IsValid(int key, Unit unit)
         {

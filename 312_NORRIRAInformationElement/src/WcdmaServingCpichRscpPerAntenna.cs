@@ -8,10 +8,8 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Domain.Refinement.Contract;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.InformationElement.Contract;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Contract;
-    using NORRIRA.Refinement.Dimension;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
 
@@ -22,7 +20,7 @@ namespace NORRIRA.InformationElement
     [Refinement.Contract.ContractType(typeof(InformationElementContract<Int16>))]
     [Refinement.InformationElement.MiscCategory(MiscCategory.Utran)]
     [Domain.Refinement.Description(InformationElementIdentity.WcdmaServingCpichTxPower)]
-    public sealed class WcdmaServingCpichTxPowerDescriptor : UtranCpichTxPowerDescriptorBase
+    public sealed partial class WcdmaServingCpichTxPowerDescriptor : UtranCpichTxPowerDescriptorBase
     {
         private static readonly WcdmaServingCpichTxPowerDescriptor OneAndOnlyInstance = new WcdmaServingCpichTxPowerDescriptor();
 
@@ -73,7 +71,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class WcdmaServingCpichTxPower : InformationElement<WcdmaServingCpichTxPower, Int16>
+    public sealed partial class WcdmaServingCpichTxPower : InformationElement<WcdmaServingCpichTxPower, Int16>
     {
         public override Int32? ToInt32(Int32 key, Unit unit)
         {

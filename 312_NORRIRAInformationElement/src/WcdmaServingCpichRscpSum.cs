@@ -8,10 +8,8 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Domain.Refinement.Contract;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.InformationElement.Contract;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Contract;
-    using NORRIRA.Refinement.Dimension;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
 
@@ -22,7 +20,7 @@ namespace NORRIRA.InformationElement
     [Refinement.Contract.ContractType(typeof(InformationElementContract<byte>))]
     [Refinement.InformationElement.MiscCategory(MiscCategory.Utran)]
     [Domain.Refinement.Description(InformationElementIdentity.WcdmaServingPathloss)]
-    public sealed class WcdmaServingPathlossDescriptor : UtranPathlossDescriptorBase
+    public sealed partial class WcdmaServingPathlossDescriptor : UtranPathlossDescriptorBase
     {
         private static readonly WcdmaServingPathlossDescriptor OneAndOnlyInstance = new WcdmaServingPathlossDescriptor();
 
@@ -73,7 +71,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class WcdmaServingPathloss : InformationElement<WcdmaServingPathloss, Byte>
+    public sealed partial class WcdmaServingPathloss : InformationElement<WcdmaServingPathloss, Byte>
     {
         public override Int32? ToInt32(Int32 key, Unit unit)
         {

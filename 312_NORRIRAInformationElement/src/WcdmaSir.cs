@@ -7,10 +7,8 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Domain.Refinement.Contract;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.InformationElement.Contract;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Contract;
-    using NORRIRA.Refinement.Dimension;
     using NORRIRA.Refinement.InformationElement;
 
     [DataModel.RadioTechnology(RadioTechnology.Wcdma)]
@@ -20,7 +18,7 @@ namespace NORRIRA.InformationElement
     [Refinement.Contract.ContractType(typeof(InformationElementContract<Double>))]
     [Refinement.InformationElement.MiscCategory(MiscCategory.Utran)]
     [Domain.Refinement.Description(InformationElementIdentity.WcdmaSir)]
-    public sealed class WcdmaSirDescriptor : UtranSirDescriptorBase
+    public sealed partial class WcdmaSirDescriptor : UtranSirDescriptorBase
     {
         private static readonly WcdmaSirDescriptor OneAndOnlyInstance = new WcdmaSirDescriptor();
 
@@ -71,7 +69,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class WcdmaSir : InformationElement<WcdmaSir, Double>
+    public sealed partial class WcdmaSir : InformationElement<WcdmaSir, Double>
     {
         public override Double? ToDouble(Int32 key, Unit unit)
         {

@@ -7,13 +7,11 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Domain.Refinement.Contract;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.InformationElement.Contract;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Contract;
-    using NORRIRA.Refinement.Dimension;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class WcdmaSirTarget : InformationElement<WcdmaSirTarget, Double>
+    public sealed partial class WcdmaSirTarget : InformationElement<WcdmaSirTarget, Double>
     {
         public override Double? ToDouble(Int32 key, Unit unit)
         {

@@ -9,6 +9,8 @@ using NORRIRA.Refinement;
 namespace NORRIRA.InformationElement
 {
     using InformationElement = NORRIRA.Domain.Refinement.InformationElement;
+    // The composers' older name of the provider identity they hand their elements.
+    using InformationElementInstanceIdentity = NORRIRA.IdentityRepository.ProviderCompoundIdentity;
 
     [ComposesInformationElement((InformationElementIdentity)57418)]
     public abstract class WcdmaSirTargetComposer : Composer

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaSirTarget)]
     [MeasurementCategory(MeasurementCategory.Default)]
     [RadioTechnology(RadioTechnology.Wcdma)]
-    public sealed class WcdmaSirTargetDescriptor : UtranSirDescriptorBase
+    public sealed partial class WcdmaSirTargetDescriptor : UtranSirDescriptorBase
     {
         private static readonly WcdmaSirTargetDescriptor OneAndOnlyInstance;
 

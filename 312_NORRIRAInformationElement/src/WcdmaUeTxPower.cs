@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
 {
     using InformationElement = NORRIRA.Domain.Refinement.InformationElement;
 
-    public sealed class WcdmaUeTxPower : InformationElement<WcdmaUeTxPower, double>
+    public sealed partial class WcdmaUeTxPower : InformationElement<WcdmaUeTxPower, double>
     {
         public override double? ToDouble(int key, Unit unit)
         {

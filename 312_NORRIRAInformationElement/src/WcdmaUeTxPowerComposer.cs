@@ -6,6 +6,8 @@ using NORRIRA.Refinement.Composer;
 namespace NORRIRA.InformationElement
 {
     using InformationElement = NORRIRA.Domain.Refinement.InformationElement;
+    // The composers' older name of the provider identity they hand their elements.
+    using InformationElementInstanceIdentity = NORRIRA.IdentityRepository.ProviderCompoundIdentity;
 
     [ComposesInformationElement((InformationElementIdentity) 57420)]
     public abstract class WcdmaUeTxPowerComposer : Composer

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Default)]
     [Description(InformationElementIdentity.WcdmaUeTxPower)]
     [SinglePropertyAccessor(PropertyAccessorType.Default)]
-    public sealed class WcdmaUeTxPowerDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class WcdmaUeTxPowerDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly WcdmaUeTxPowerDescriptor OneAndOnlyInstance;
 

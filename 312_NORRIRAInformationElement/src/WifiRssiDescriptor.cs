@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WiFi_Rssi)]
     [MultiplePropertyAccessor(PropertyAccessorType.Default, InformationElementDimensionIdentity.Channel)]
     [ContractType(typeof (InformationElementContract<double?[]>))]
-    public sealed class WifiRssiDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class WifiRssiDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly WifiRssiDescriptor OneAndOnlyInstance;
 

@@ -41,8 +41,8 @@ namespace NORRIRA.Decoder.Text.Rendalor
         /// </summary>
         protected override void OnRegisterSupportedItems()
         {
-            this.AddSupportedItem(ProducerIdentity.RendalorScanner);
-            this.AddSupportedItem(ProducerIdentity.RendalorScannerVersion2);
+            this.AddSupportedItem(ProducerIdentity.RendalorScan);
+            this.AddSupportedItem(ProducerIdentity.RendalorPosition);
         }
     }
 }

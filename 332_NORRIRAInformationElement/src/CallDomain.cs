@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     /// Carries a CallDomainValue. The numeric and contract views expose it as its underlying
     /// integer, while the text view uses ExtendsCallDomainValue.
     /// </summary>
-    public sealed class CallDomain : InformationElement<CallDomain, CallDomainValue>
+    public sealed partial class CallDomain : InformationElement<CallDomain, CallDomainValue>
     {
         /// <summary>
         /// Unlike the byte and int elements, validity here is checked against the requested key and
@@ -85,7 +85,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<Nullable<int>>))]
     [ContainedEnumeration(typeof(CallDomainValue))]
 
-    public sealed class CallDomainDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class CallDomainDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly CallDomainDescriptor OneAndOnlyInstance = new CallDomainDescriptor();
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Holds a byte revision. The descriptor limits it to the range 0 to 7.
     /// </summary>
-    public sealed class CdmaProtocolRevisionInUse : InformationElement<CdmaProtocolRevisionInUse, byte>
+    public sealed partial class CdmaProtocolRevisionInUse : InformationElement<CdmaProtocolRevisionInUse, byte>
     {
         public override Nullable<int> ToInt32(int key, Unit unit)
         {
@@ -89,7 +89,7 @@ namespace NORRIRA.InformationElement
     [Group(Domain.Refinement.GroupCategory.System)]
     [Description(IdentityRepository.InformationElementIdentity.CdmaProtocolRevisionInUse)]
     [SinglePropertyAccessor(PropertyAccessorType.Signed)]
-    public sealed class CdmaProtocolRevisionInUseDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class CdmaProtocolRevisionInUseDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly CdmaProtocolRevisionInUseDescriptor OneAndOnlyInstance = new CdmaProtocolRevisionInUseDescriptor();
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The mobile's own revision, kept as a byte. Its text and numeric views carry the same number.
     /// </summary>
-    public sealed class CdmaProtocolRevisionMobile : InformationElement<CdmaProtocolRevisionMobile, byte>
+    public sealed partial class CdmaProtocolRevisionMobile : InformationElement<CdmaProtocolRevisionMobile, byte>
     {
         public override Nullable<int> ToInt32(int key, Unit unit) => this.IsValid() ? new Nullable<int>((int)this.Value) : new Nullable<int>();
 
@@ -74,7 +74,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(Domain.Refinement.MiscCategory.Handset)]
     [Group(Domain.Refinement.GroupCategory.System)]
 
-    public sealed class CdmaProtocolRevisionMobileDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class CdmaProtocolRevisionMobileDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly CdmaProtocolRevisionMobileDescriptor OneAndOnlyInstance = new CdmaProtocolRevisionMobileDescriptor();
 

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// Text-only element. There is no ToInt32 override, and the descriptor uses NotApplicable, so
     /// no units or ranges are added.
     /// </summary>
-    public sealed class CdmaStationClassmark : InformationElement<CdmaStationClassmark, string>
+    public sealed partial class CdmaStationClassmark : InformationElement<CdmaStationClassmark, string>
     {
         public override string ToString(int key, Unit unit) => this.IsValid() ? this.Value.ToString(CultureInfo.InvariantCulture) : string.Empty;
     }
@@ -75,7 +75,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(DataModel.MeasurementCategory.Unknown)]
     [Description(IdentityRepository.InformationElementIdentity.CdmaStationClassmark)]
     [MiscCategory(Domain.Refinement.MiscCategory.Handset)]
-    public sealed class CdmaStationClassmarkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class CdmaStationClassmarkDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly CdmaStationClassmarkDescriptor OneAndOnlyInstance = new CdmaStationClassmarkDescriptor();
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Int value. The descriptor adds no units or value range here.
     /// </summary>
-    public sealed class ChipsetFamilyRevision : InformationElement<ChipsetFamilyRevision, int>
+    public sealed partial class ChipsetFamilyRevision : InformationElement<ChipsetFamilyRevision, int>
     {
         public override Nullable<int> ToInt32(int key, Unit unit) => this.IsValid() ? new Nullable<int>(this.Value) : new Nullable<int>();
 
@@ -81,7 +81,7 @@ namespace NORRIRA.InformationElement
     [Description(IdentityRepository.InformationElementIdentity.ChipsetFamilyRevision)]
     [MiscCategory(Domain.Refinement.MiscCategory.Handset)]
     [MeasurementCategory(DataModel.MeasurementCategory.Unknown)]
-    public sealed class ChipsetFamilyRevisionDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class ChipsetFamilyRevisionDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// One shared descriptor instance, created during type initialization.

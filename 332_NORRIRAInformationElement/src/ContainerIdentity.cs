@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     ///     Information element ContainerIdentity
     /// </summary>
-    public sealed class ContainerIdentity :
+    public sealed partial class ContainerIdentity :
         InformationElement<ContainerIdentity, Enum>
     {
         /// <inheritdoc select="summary"/>

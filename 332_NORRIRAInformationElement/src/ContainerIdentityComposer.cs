@@ -5,7 +5,6 @@ namespace NORRIRA.InformationElement
     using System;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.Refinement.Composer.InformationElement;
 
     /// <summary>Base class for ContainerIdentity composers.</summary>
     [ComposesInformationElement(InformationElementIdentity.ContainerIdentity)]

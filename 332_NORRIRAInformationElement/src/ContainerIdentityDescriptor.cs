@@ -1,6 +1,5 @@
 namespace NORRIRA.InformationElement
 {
-    using NORRIRA.Refinement.InformationElement.Descriptors;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.InformationElement;
@@ -9,7 +8,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.ContainerIdentity)]
     [MiscCategoryAttribute(MiscCategory.Network)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.Integer)]
-    public sealed class ContainerIdentityDescriptor :
+    public sealed partial class ContainerIdentityDescriptor :
         ContainerDescriptor<NotApplicable>
     {
         /// <summary>The instance of this descriptor.</summary>

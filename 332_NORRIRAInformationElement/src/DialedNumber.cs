@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Only a text view is offered, with no numeric conversion.
     /// </summary>
-    public sealed class DialedNumber : InformationElement<DialedNumber, string>
+    public sealed partial class DialedNumber : InformationElement<DialedNumber, string>
     {
         public override string ToString(int key, Unit unit) => this.IsValid() ? this.Value.ToString(CultureInfo.InvariantCulture) : string.Empty;
     }

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
 
     /// <summary>Information element EPS ANR FeatureGroupIndicators</summary>
-    public sealed class EpsAnrFeatureGroupIndicators :
+    public sealed partial class EpsAnrFeatureGroupIndicators :
         InformationElement<EpsAnrFeatureGroupIndicators, string>
     {
         /// <inheritdoc select="summary" />

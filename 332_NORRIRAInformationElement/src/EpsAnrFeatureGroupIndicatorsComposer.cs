@@ -4,7 +4,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.Refinement.Composer.InformationElement;
 
     /// <summary>Base class for EpsAnrFeatureGroupIndicators composers.</summary>
     [ComposesInformationElement(InformationElementIdentity.EpsAnrFeatureGroupIndicators)]

@@ -1,6 +1,5 @@
 namespace NORRIRA.InformationElement
 {
-    using NORRIRA.Refinement.InformationElement.Descriptors;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.DataModel;
@@ -15,7 +14,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute(GroupCategory.CellFile)]
 #pragma warning restore SA1601
     [SinglePropertyAccessorAttribute(PropertyAccessorType.Value)]
-    public sealed class EpsAnrFeatureGroupIndicatorsDescriptor :
+    public sealed partial class EpsAnrFeatureGroupIndicatorsDescriptor :
         ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>The instance of this descriptor.</summary>

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     ///     Information element EPS ProtocolVersion
     /// </summary>
-    public sealed class EpsProtocolVersion :
+    public sealed partial class EpsProtocolVersion :
         InformationElement<EpsProtocolVersion, LteProtocolVersion>
     {
         /// <inheritdoc select="summary" />

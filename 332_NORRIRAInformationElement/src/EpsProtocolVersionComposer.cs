@@ -6,7 +6,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;
-    using NORRIRA.Refinement.Composer.InformationElement;
     using NORRIRA.Refinement.Utility;
 
     /// <summary>Base class for Eps Protocol Version composers.</summary>

@@ -1,7 +1,6 @@
 namespace NORRIRA.InformationElement
 {
     using NORRIRA.Refinement.Utility;
-    using NORRIRA.Refinement.InformationElement.Descriptors;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
@@ -15,7 +14,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute(GroupCategory.CellFile)]
     [ContainedEnumeration(typeof(LteProtocolVersion))]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.Value)]
-    public sealed class EpsProtocolVersionDescriptor :
+    public sealed partial class EpsProtocolVersionDescriptor :
     ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>The instance of this descriptor.</summary>

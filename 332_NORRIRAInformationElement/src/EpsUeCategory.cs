@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     ///     Information element EPS UeCategory
     /// </summary>
-    public sealed class EpsUeCategory :
+    public sealed partial class EpsUeCategory :
         InformationElement<EpsUeCategory,byte>
     {
         /// <inheritdoc select="summary" />

@@ -4,7 +4,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;
-    using NORRIRA.Refinement.Composer.InformationElement;
 
     /// <summary>Base class for Eps Ue Category  composers.</summary>
     [ComposesInformationElement(InformationElementIdentity.EpsUeCategory)]

@@ -1,6 +1,5 @@
 namespace NORRIRA.InformationElement
 {
-    using NORRIRA.Refinement.InformationElement.Descriptors;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
@@ -15,7 +14,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute(GroupCategory.CellFile)]
 #pragma warning restore SA1601
     [SinglePropertyAccessorAttribute(PropertyAccessorType.Integer)]
-    public sealed class EpsUeCategoryDescriptor :
+    public sealed partial class EpsUeCategoryDescriptor :
         ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>The instance of this descriptor.</summary>

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     using Int32 = System.Int32;
 
     /// <summary> Information element FirmwareVersion.</summary>
-    public sealed class FirmwareVersion :
+    public sealed partial class FirmwareVersion :
         InformationElement<FirmwareVersion, string>
     {
         /// <inherited />

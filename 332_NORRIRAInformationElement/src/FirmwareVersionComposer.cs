@@ -5,7 +5,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.Refinement.Composer.InformationElement;
 
     /// <summary>Component class to receive FirmwareVersion.</summary>
     [ComposesInformationElement(InformationElementIdentity.FirmwareVersion)]

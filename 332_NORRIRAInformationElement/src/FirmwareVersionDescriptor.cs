@@ -1,6 +1,5 @@
 namespace NORRIRA.InformationElement
 {
-    using NORRIRA.Refinement.InformationElement.Descriptors;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
@@ -20,7 +19,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute(GroupCategory.CellFile)]
 #pragma warning restore SA1601
     [SinglePropertyAccessorAttribute(PropertyAccessorType.Value)]
-    public sealed class FirmwareVersionDescriptor :
+    public sealed partial class FirmwareVersionDescriptor :
         ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>The instance of this descriptor.</summary>

@@ -3,7 +3,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class UeHsCategory : InformationElement<UeHsCategory, int>
+    public sealed partial class UeHsCategory : InformationElement<UeHsCategory, int>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     [global::NORRIRA.Domain.Refinement.Description((InformationElementIdentity)0x2011)]
     [global::NORRIRA.DataModel.RadioTechnologyAttribute((global::NORRIRA.IdentityRepository.RadioTechnology)0x10)]
     [global::NORRIRA.Refinement.InformationElement.MiscCategoryAttribute((global::NORRIRA.Domain.Refinement.MiscCategory)0)]
-    public sealed class UeHsCategoryDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class UeHsCategoryDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly UeHsCategoryDescriptor OneAndOnlyInstance = new UeHsCategoryDescriptor();
 

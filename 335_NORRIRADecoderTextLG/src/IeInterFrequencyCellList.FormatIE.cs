@@ -1,13 +1,11 @@
 namespace NORRIRA.Decoder.Text.LG
 {
     using System.CodeDom.Compiler;
-    using NORRIRA.DataModel.Android;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Text.L3;
     using NORRIRA.Decoder.Messages.LG;
-    using LgDeviceType = global::NORRIRA.DataModel.Android.LgDeviceType;
 
     /// <summary>
     /// Static class with one static method "FormatIE" that will output

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Text.LG
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages;
     using NORRIRA.Decoder.Text;
     using NORRIRA.Decoder.Messages.LG;

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Text.LG
     using System.Reflection;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using System.Text;
     using System.CodeDom.Compiler;

@@ -3,10 +3,10 @@ namespace NORRIRA.Decoder.Text.LG
     using System.Reflection;
     using System.ComponentModel;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Messages;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// LTE L1 RACH Information

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Text.LG
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.LG;
     using NORRIRA.IdentityRepository;
 

@@ -5,8 +5,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.IdentityRepositories.L3Eps;
-using NORRIRA.Decoder.Utility;
 using NORRIRA.Decoder.Messages.LG;
 using NORRIRA.Decoder.Text.SharedUtility;
 using System.CodeDom.Compiler;

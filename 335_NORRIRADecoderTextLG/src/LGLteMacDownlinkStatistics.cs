@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Text.LG
     using System.Reflection;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using System.Text;
     using System.CodeDom.Compiler;
@@ -50,8 +51,8 @@ namespace NORRIRA.Decoder.Text.LG
               foreach (var dm_mac_dl_sdu_info_array_item in message.DmMacDlSduInfo)
               {
            formatData.BeginArrayItem(indextext);
-                formatData.BeginIE(Messages.LG.IeDmMacDlSduInfoItem.GetName(dm_mac_dl_sdu_info_array_item), Messages.LG.IeDmMacDlSduInfoItem.GetValueText(dm_mac_dl_sdu_info_array_item));
-           Messages.LG.IeDmMacDlSduInfoItem.FormatIE(dm_mac_dl_sdu_info_array_item, formatData, context);
+                formatData.BeginIE(IeDmMacDlSduInfoItem.GetName(dm_mac_dl_sdu_info_array_item), IeDmMacDlSduInfoItem.GetValueText(dm_mac_dl_sdu_info_array_item));
+           IeDmMacDlSduInfoItem.FormatIE(dm_mac_dl_sdu_info_array_item, formatData, context);
                 formatData.EndIE();
            formatData.EndArrayItem();
               }

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Text.LG
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.LG;
     using NORRIRA.Decoder.Text.LG.Tables;
     using NORRIRA.DataModel;

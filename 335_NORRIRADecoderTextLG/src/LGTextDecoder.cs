@@ -37,7 +37,7 @@ namespace NORRIRA.Decoder.Text.LG
         /// </summary>
         protected override void OnRegisterSupportedItems()
         {
-            this.AddSupportedItem(NORRIRA.Decoder.Messages.LG.LGMessage.ProducerIdentity);
+            this.AddSupportedItem(ProducerIdentity.DISCRIMINATOR_LG);
         }
     }
 }

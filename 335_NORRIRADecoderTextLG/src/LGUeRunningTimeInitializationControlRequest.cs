@@ -7,7 +7,6 @@ namespace NORRIRA.Decoder.Text.LG
     using NORRIRA.Decoder.Messages.LG;
     using Messages = NORRIRA.Decoder.Messages.LG;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.Decoder.Text.LG.Lte;
     using NORRIRA.Decoder.Text.Internal;
 
     #pragma warning disable 1591

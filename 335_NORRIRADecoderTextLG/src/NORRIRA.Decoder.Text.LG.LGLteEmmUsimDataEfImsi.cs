@@ -8,10 +8,12 @@ namespace NORRIRA.Decoder.Text.LG
     using NORRIRA.Decoder.Framework.Interfaces;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.LG;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.Decoder.Text.L3;
+    using IeMobileIdentity_Contents = NORRIRA.Decoder.Text.L3.IeMobileIdentity_Contents;
     using NORRIRA.Decoder.Text.L3Eps;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Text.Internal;

@@ -9,12 +9,16 @@ namespace NORRIRA.Decoder.Text.LG
     using NORRIRA.Decoder.Framework.Interfaces;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.LG;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.Decoder.Text.L3;
     using NORRIRA.Decoder.Text.L3Eps;
     using NORRIRA.Decoder.Text.SharedUtility;
+    using IeShowRemainingBits = NORRIRA.Decoder.Text.SharedUtility.IeShowRemainingBits;
+    using IeIPV4Address = NORRIRA.Decoder.Text.SharedUtility.IeIPV4Address;
+    using IeAsciiString_8bit = NORRIRA.Decoder.Text.SharedUtility.IeAsciiString_8bit;
     using NORRIRA.Decoder.Text.Internal;
     using NORRIRA.IdentityRepository;
     [MessageAttribute((MessageIdentity)(((int)(MessageSubset.LG)) + ((int)(DecodedMessageType.Type_LgLteEsmInstanceInformationR3))))]

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Text.LG
     using NORRIRA.Decoder.Framework.Interfaces;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.LG;
     using NORRIRA.Decoder.Messages.SharedUtility;

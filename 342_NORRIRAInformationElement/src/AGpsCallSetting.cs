@@ -10,7 +10,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class AGpsCallSetting :
+  public sealed partial class AGpsCallSetting :
     InformationElement<AGpsCallSetting, AGpsCallSettingValue>
   {
     public override string ToString(int key, Unit unit)
@@ -64,7 +64,7 @@ namespace NORRIRA.InformationElement
   [RadioTechnology(RadioTechnology.WCdma)]
   [RadioTechnology(RadioTechnology.Gsm)]
   [SinglePropertyAccessor(PropertyAccessorType.Type)]
-  public sealed class AGpsCallSettingDescriptor :
+  public sealed partial class AGpsCallSettingDescriptor :
     ConcreteInformationElementDescriptor<NotApplicable>
   {
     public static AGpsCallSettingDescriptor Instance

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
   using NORRIRA.Refinement.InformationElement;
   using NORRIRA.Refinement.Publisher;
 
-  public sealed class Altitude : InformationElement<Altitude, NORRIRA.Business.Positioning.Altitude>
+  public sealed partial class Altitude : InformationElement<Altitude, NORRIRA.Business.Positioning.Altitude>
   {
     private static InformationElementCache<Altitude> m_cache;
 

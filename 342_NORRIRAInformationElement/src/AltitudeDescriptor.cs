@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
   [Description(PositioningIdentities.AltitudeIdentity)]
   [SinglePropertyAccessor(PropertyAccessorType.ConstantInUnit)]
   [MeasurementCategory(MeasurementCategory.Signal)]
-  public sealed class AltitudeDescriptor : ConcreteInformationElementDescriptor<double>
+  public sealed partial class AltitudeDescriptor : ConcreteInformationElementDescriptor<double>
   {
     private static readonly AltitudeDescriptor OneAndOnlyInstance;
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
   using NORRIRA.Refinement.InformationElement;
   using NORRIRA.Refinement.Publisher;
 
-  public sealed class FixIndicator : InformationElement<FixIndicator, int>
+  public sealed partial class FixIndicator : InformationElement<FixIndicator, int>
   {
     private static InformationElementCache<FixIndicator> m_cache;
 

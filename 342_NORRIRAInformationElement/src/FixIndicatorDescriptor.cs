@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
   [MiscCategory(MiscCategory.None)]
   [SinglePropertyAccessor(PropertyAccessorType.NameFromProperty)]
   [MeasurementCategory(DataModel.MeasurementCategory.Signal)]
-  public sealed class FixIndicatorDescriptor : ConcreteInformationElementDescriptor<int>
+  public sealed partial class FixIndicatorDescriptor : ConcreteInformationElementDescriptor<int>
   {
     private static readonly FixIndicatorDescriptor m_instance;
 

@@ -8,11 +8,10 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Publisher;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Utility.Positioning;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class GeographicalPosition :
+  public sealed partial class GeographicalPosition :
     InformationElement<GeographicalPosition, NORRIRA.Business.Positioning.GeographicalPosition>
   {
     public static new GeographicalPosition GetValue(UtcTime time, ProviderCompoundIdentity providerInstanceIdentity)
@@ -55,7 +54,7 @@ namespace NORRIRA.InformationElement
   [SinglePropertyAccessor(PropertyAccessorType.Type)]
   [MeasurementCategory(MeasurementCategory.Position)]
   [MiscCategory(MiscCategory.Communication)]
-  public sealed class GeographicalPositionDescriptor :
+  public sealed partial class GeographicalPositionDescriptor :
     ConcreteInformationElementDescriptor<NotApplicable>
 
   {

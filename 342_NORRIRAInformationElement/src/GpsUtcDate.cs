@@ -9,7 +9,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class GpsUtcDate :
+  public sealed partial class GpsUtcDate :
     InformationElement<GpsUtcDate, DateTime>
   {
     public override string ToString(
@@ -84,7 +84,7 @@ namespace NORRIRA.InformationElement
   [SinglePropertyAccessor(PropertyAccessorType.Type)]
   [MiscCategory(MiscCategory.GpsService)]
 
-  public sealed class GpsUtcDateDescriptor :
+  public sealed partial class GpsUtcDateDescriptor :
     ConcreteInformationElementDescriptor<NotApplicable>
   {
     public static GpsUtcDateDescriptor Instance

@@ -9,7 +9,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class GpsUtcTime :
+  public sealed partial class GpsUtcTime :
     InformationElement<GpsUtcTime, TimeSpan>
   {
     public override string ToString(
@@ -83,7 +83,7 @@ namespace NORRIRA.InformationElement
   [MeasurementCategory(MeasurementCategory.Position)]
   [SinglePropertyAccessor(PropertyAccessorType.Type)]
   [MiscCategory(MiscCategory.GpsService)]
-  public sealed class GpsUtcTimeDescriptor :
+  public sealed partial class GpsUtcTimeDescriptor :
     ConcreteInformationElementDescriptor<NotApplicable>
   {
     public static GpsUtcTimeDescriptor Instance

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
   using NORRIRA.Refinement.InformationElement;
   using NORRIRA.Refinement.Publisher;
 
-  public sealed class Heading : InformationElement<Heading, NORRIRA.Business.Positioning.Heading>
+  public sealed partial class Heading : InformationElement<Heading, NORRIRA.Business.Positioning.Heading>
   {
     private static readonly InformationElementCache<Heading> Cache;
 

@@ -3,7 +3,6 @@ using NORRIRA.Business.Positioning;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Domain.Refinement.Import;
 using IEIdentities = NORRIRA.IdentityRepository.InformationElementIdentity;
 
 

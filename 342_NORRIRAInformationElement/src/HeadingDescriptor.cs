@@ -4,7 +4,6 @@ using System.Windows.Media;
 using NORRIRA.Business.Positioning;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.Import;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 
@@ -20,7 +19,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Network)]
     [MiscCategory(MiscCategory.None)]
     [SinglePropertyAccessor(PropertyAccessorType.Double)]
-    public sealed class HeadingDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class HeadingDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly HeadingDescriptor ThisInstance;
 

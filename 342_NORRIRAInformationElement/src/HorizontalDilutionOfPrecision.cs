@@ -6,12 +6,11 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Utility.Positioning;
 using System.Windows.Media;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class HorizontalDilutionOfPrecision : 
+  public sealed partial class HorizontalDilutionOfPrecision : 
     InformationElement<HorizontalDilutionOfPrecision, double>
   {
     public override double? ToDouble(int key, Unit unit)
@@ -76,7 +75,7 @@ namespace NORRIRA.InformationElement
   [MiscCategory(MiscCategory.GpsService)]
   [MeasurementCategory(MeasurementCategory.Position)]
 
-  public sealed class HorizontalDilutionOfPrecisionDescriptor :
+  public sealed partial class HorizontalDilutionOfPrecisionDescriptor :
     ConcreteInformationElementDescriptor<double>
   {
     public static HorizontalDilutionOfPrecisionDescriptor Instance

@@ -5,13 +5,11 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Utility.Positioning;
-using NORRIRA.Refinement.Utility.InformationElement;
 using NORRIRA.Domain.Refinement.Contract;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class InternalGpsCoverageRate :
+  public sealed partial class InternalGpsCoverageRate :
     InformationElement<InternalGpsCoverageRate, PercentageValue>
   {
     public override double? ToDouble(int key, Unit unit)

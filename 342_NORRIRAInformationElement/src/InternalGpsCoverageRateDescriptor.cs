@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
   [Description(InternalGpsCoverageRatesIdentities.InternalGpsCoverageRateIdentity)]
   [SinglePropertyAccessor(PropertyAccessorType.ConstantInUnit)]
   [ContractType(typeof(InformationElementContract<double?>))]
-  public sealed class InternalGpsCoverageRateDescriptor : PercentageDescriptorBase
+  public sealed partial class InternalGpsCoverageRateDescriptor : PercentageDescriptorBase
   {
     private static readonly InternalGpsCoverageRateDescriptor OneAndOnlyInstance;
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Latitude element that wraps the business Latitude; all instances share one static cache.
     /// </summary>
-    public sealed class Latitude : InformationElement<Latitude, NORRIRA.Business.Positioning.Latitude>
+    public sealed partial class Latitude : InformationElement<Latitude, NORRIRA.Business.Positioning.Latitude>
     {
         private static InformationElementCache<Latitude> cache;
         public override bool IsValid(int key, Unit unit)

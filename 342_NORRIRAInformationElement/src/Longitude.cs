@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Publisher;
 
-    public sealed class Longitude
+    public sealed partial class Longitude
         : InformationElement<Longitude, Business.Positioning.Longitude>
     {
         private static InformationElementCache<Longitude> cache;

@@ -3,7 +3,6 @@ using System.Windows.Media;
 
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Domain.Refinement.Import;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.Contract;
 using IEIdentities = NORRIRA.IdentityRepository.InformationElementIdentity;
@@ -18,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.None)]
     [SinglePropertyAccessor(PropertyAccessorType.Double)]
     [MeasurementCategory(MeasurementCategory.Network)]
-    public sealed class LongitudeDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class LongitudeDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly LongitudeDescriptor ThisInstance;
 

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Satellite count element holding an Int32; all instances share one static cache.
     /// </summary>
-    public sealed class NumberOfSatellites : InformationElement<NumberOfSatellites, Int32>
+    public sealed partial class NumberOfSatellites : InformationElement<NumberOfSatellites, Int32>
     {
         private static InformationElementCache<NumberOfSatellites> m_cache;
 

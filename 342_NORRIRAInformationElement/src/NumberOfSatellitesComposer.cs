@@ -2,7 +2,6 @@ using System;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.Import;
 using NORRIRA.IdentityRepository;
 using IEIdentities = NORRIRA.IdentityRepository.InformationElementIdentity;
 

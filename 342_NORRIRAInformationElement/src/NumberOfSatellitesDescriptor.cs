@@ -2,7 +2,6 @@ using System;
 
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Domain.Refinement.Import;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.Contract;
 using IEIdentities = NORRIRA.IdentityRepository.InformationElementIdentity;
@@ -17,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.None)]
     [SinglePropertyAccessor(PropertyAccessorType.Int32)]
     [MeasurementCategory(MeasurementCategory.Network)]
-    public sealed class NumberOfSatellitesDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class NumberOfSatellitesDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly NumberOfSatellitesDescriptor m_instance;
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Position-invalid event that carries no value.
     /// </summary>
-    public sealed class PositionInvalid : Event<PositionInvalid, NotApplicable>
+    public sealed partial class PositionInvalid : Event<PositionInvalid, NotApplicable>
     {
         public override string ToString()
         {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Position-valid event that carries no value.
     /// </summary>
-    public sealed class PositionValid : Event<PositionValid, NotApplicable>
+    public sealed partial class PositionValid : Event<PositionValid, NotApplicable>
     {
         public override string ToString()
         {

@@ -2,7 +2,6 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Domain;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Domain.Refinement.Import;
 using IEIdentities = NORRIRA.IdentityRepository.InformationElementIdentity;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Contract;
@@ -19,7 +18,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.GPS)]
     [SinglePropertyAccessor(PropertyAccessorType.Event)]
     [MeasurementCategory(MeasurementCategory.Network)]
-    public sealed class PositionValidDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class PositionValidDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly PositionValidDescriptor MInstance;
 

@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
   using NORRIRA.DataModel;
   using NORRIRA.Refinement.InformationElement;
 
-  public sealed class PositionalDilutionOfPrecision : InformationElement<PositionalDilutionOfPrecision, double>
+  public sealed partial class PositionalDilutionOfPrecision : InformationElement<PositionalDilutionOfPrecision, double>
   {
     public override double? ToDouble(int key, Unit unit)
     {

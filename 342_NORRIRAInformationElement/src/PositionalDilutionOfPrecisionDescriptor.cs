@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
   [MeasurementCategory(MeasurementCategory.Signal)]
   [MiscCategory(MiscCategory.Dop)]
   [Description(PositioningIdentities.PositionalDilutionOfPrecisionIdentity)]
-  public sealed class PositionalDilutionOfPrecisionDescriptor : ConcreteInformationElementDescriptor<double>
+  public sealed partial class PositionalDilutionOfPrecisionDescriptor : ConcreteInformationElementDescriptor<double>
   {
     private static readonly PositionalDilutionOfPrecisionDescriptor OneAndOnlyInstance;
 

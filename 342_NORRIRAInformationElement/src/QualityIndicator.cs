@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Publisher;
 
-    public sealed class QualityIndicator
+    public sealed partial class QualityIndicator
         : InformationElement<QualityIndicator, int>
     {
         private static InformationElementCache<QualityIndicator> m_cache;

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Position)]
     [Description(InformationElementIdentities.PositionQualityIndicator)]
     [SinglePropertyAccessor(PropertyAccessorType.HorizontalNumeric)]
-    public sealed class QualityIndicatorDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class QualityIndicatorDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly QualityIndicatorDescriptor m_instance;
 

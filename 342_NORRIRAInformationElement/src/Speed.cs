@@ -11,7 +11,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class Speed : InformationElement<Speed, global::NORRIRA.Business.Positioning.Speed>
+    public sealed partial class Speed : InformationElement<Speed, global::NORRIRA.Business.Positioning.Speed>
     {
         static Speed()
         {

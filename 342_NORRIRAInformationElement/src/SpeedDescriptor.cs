@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Data)]
     [SinglePropertyAccessor(PropertyAccessorType.Universal)]
     [ContractType(typeof(InformationElementContract<double?>))]
-    public sealed class SpeedDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class SpeedDescriptor : ConcreteInformationElementDescriptor<double>
     {
         static SpeedDescriptor()
         {

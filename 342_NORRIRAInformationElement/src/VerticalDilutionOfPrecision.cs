@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
   using NORRIRA.DataModel;
   using NORRIRA.Refinement.InformationElement;
 
-  public sealed class VerticalDilutionOfPrecision : InformationElement<VerticalDilutionOfPrecision, double>
+  public sealed partial class VerticalDilutionOfPrecision : InformationElement<VerticalDilutionOfPrecision, double>
   {
     public override double? ToDouble(int key, Unit unit)
     {

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
   [MeasurementCategory(MeasurementCategory.Signal)]
   [MiscCategory(MiscCategory.Dop)]
   [Description(PositioningIdentities.VerticalDilutionOfPrecisionIdentity)]
-  public sealed class VerticalDilutionOfPrecisionDescriptor : ConcreteInformationElementDescriptor<double>
+  public sealed partial class VerticalDilutionOfPrecisionDescriptor : ConcreteInformationElementDescriptor<double>
   {
     private static readonly VerticalDilutionOfPrecisionDescriptor OneAndOnlyInstance;
 

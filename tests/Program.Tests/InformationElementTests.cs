@@ -31,6 +31,29 @@ namespace Program.Tests
     <composers>
       <add name=""Program.Tests.InformationElementTestFilemarkTextComposer"" generation=""1"" />
       <add name=""Program.Tests.InformationElementTestMmStateComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestEpsServingCellFrequencyBandComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestCallBlockedCountComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestIdleChannelQualityComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestCpuUsageComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestCdmaActiveSetDcchQofMaskIdentityComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestIntersystemTdscdmaNeighborMidambleComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestUePucchTransmitPowerComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestSecondPulseComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestQSearchPowerComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestBandwidthServerComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestPilotSetBandClassComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestRachSignatureComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestFirmwareVersionComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestFixIndicatorComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestGmmCauseComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestImsiComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestCodingSchemeComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestCdmaNeighborSetCountComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestGsmCarrierToInterferenceOnBcchCarrierComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestMessageToThisMsComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestPilotPnComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestSpeechQualityIndexComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestDrxLongCycleComposer"" generation=""1"" />
     </composers>
   </composerGenerationConfiguration>
 </configuration>";
@@ -47,6 +70,29 @@ namespace Program.Tests
         [Theory]
         [InlineData("FilemarkTextX", "Drive start")]                   // 089
         [InlineData("MmState", "SuccessfulLocationUpdate")]            // 230
+        [InlineData("EpsServingCellFrequencyBand", "Band 3")]          // 171
+        [InlineData("CallBlockedCount", "4")]                          // 172
+        [InlineData("IdleChannelQuality", "1")]                        // 177 (its composer names it by number)
+        [InlineData("CpuUsage", "Total:12.5")]                         // 207
+        [InlineData("CdmaActiveSetDcchQofMaskIdentity", "1,3")]        // 216
+        [InlineData("IntersystemTdscdmaNeighborMidamble", "5,9")]      // 233
+        [InlineData("EpsUePucchTransmitPower", "23")]                  // 312
+        [InlineData("InternalSecondPulse", "5")]                       // 182 (internal: read from what was composed)
+        [InlineData("QSearchPower", "Always")]                         // 120 (Qsearch 7 is "always")
+        [InlineData("AvailableBandwidthMeasurementsServer", "1:speedtest")] // 293
+        [InlineData("CdmaPilotSetBandClass", "1,5")]                   // 294
+        [InlineData("EpsRachSignature", "17")]                         // 300
+        [InlineData("FirmwareVersion", "M8994F-2.6.30")]               // 332
+        [InlineData("FixIndicator", "ThreeDimensional")]               // 342
+        [InlineData("GmmCause", "GprsServicesNotAllowed")]             // 009
+        [InlineData("Imsi", "262011234567890")]                        // 011
+        [InlineData("CodingSchemeDownlink", "MCS7")]                   // 034
+        [InlineData("CdmaNsCountIE", "6")]                             // 068
+        [InlineData("GsmCarrierToInterferenceOnBcchCarrier", "12.5")]  // 095
+        [InlineData("MessageToThisMs", "True")]                        // 156
+        [InlineData("EvdoFingerMobileStationTimeReferencePilotPn", "384")] // 263
+        [InlineData("SpeechQualityIndex", "17")]                       // 264
+        [InlineData("EpsDrxLongCycle", "320")]                         // 291
         public void PartsComposerFedAValuePublishesItsElement(string identity, string value)
         {
             Assert.Contains(identity + "=" + value, ((string)Results.Value.GetData("Published")).Split(';'));
@@ -92,11 +138,44 @@ namespace Program.Tests
             {
                 broker.Subscribe<FilemarkText>(new InformationElementView<FilemarkText>(ie => published.Add(ie.Identity + "=" + ie.Value))),
                 broker.Subscribe<MmState>(new InformationElementView<MmState>(ie => published.Add(ie.Identity + "=" + ie.Value))),
+                broker.Subscribe<EpsServingCellFrequencyBand>(new InformationElementView<EpsServingCellFrequencyBand>(ie => published.Add(ie.Identity + "=" + string.Join(",", ie.Value)))),
+                broker.Subscribe<CallBlockedCount>(new InformationElementView<CallBlockedCount>(ie => published.Add(ie.Identity + "=" + ie.Value))),
+                broker.Subscribe<IdleChannelQuality>(new InformationElementView<IdleChannelQuality>(ie => published.Add(ie.Identity + "=" + ie.Value))),
+                broker.Subscribe<CpuUsage>(new InformationElementView<CpuUsage>(ie => published.Add(ie.Identity + "=" + string.Join(",", ie.Value.Select(usage => usage.Key + ":" + usage.Value))))),
+                broker.Subscribe<CdmaActiveSetDcchQofMaskIdentity>(new InformationElementView<CdmaActiveSetDcchQofMaskIdentity>(ie => published.Add(ie.Identity + "=" + string.Join(",", ie.Value)))),
+                broker.Subscribe<IntersystemTdscdmaNeighborMidamble>(new InformationElementView<IntersystemTdscdmaNeighborMidamble>(ie => published.Add(ie.Identity + "=" + string.Join(",", ie.Value)))),
+                broker.Subscribe<EpsUePucchTransmitPower>(new InformationElementView<EpsUePucchTransmitPower>(ie => published.Add(ie.Identity + "=" + ie.Value))),
+                broker.Subscribe<QSearchPower>(new InformationElementView<QSearchPower>(ie => published.Add(ie.Identity + "=" + ie.Value))),
+                broker.Subscribe<AvailableBandwidthMeasurementsServer>(new InformationElementView<AvailableBandwidthMeasurementsServer>(ie => published.Add(ie.Identity + "=" + string.Join(",", ie.Value.Select(server => server.Key + ":" + server.Value))))),
+                broker.Subscribe<CdmaPilotSetBandClass>(new InformationElementView<CdmaPilotSetBandClass>(ie => published.Add(ie.Identity + "=" + string.Join(",", ie.Value)))),
+                broker.Subscribe<EpsRachSignature>(new InformationElementView<EpsRachSignature>(ie => published.Add(ie.Identity + "=" + ie.Value))),
+                broker.Subscribe<FirmwareVersion>(new InformationElementView<FirmwareVersion>(ie => published.Add(ie.Identity + "=" + ie.Value))),
+                broker.Subscribe<FixIndicator>(new InformationElementView<FixIndicator>(ie => published.Add(ie.Identity + "=" + ie.Value))),
+                broker.Subscribe<GmmCause>(new InformationElementView<GmmCause>(ie => published.Add(ie.Identity + "=" + ie.Cause))),
+                broker.Subscribe<Imsi>(new InformationElementView<Imsi>(ie => published.Add(ie.Identity + "=" + ie.Value))),
+                broker.Subscribe<CodingSchemeDownlink>(new InformationElementView<CodingSchemeDownlink>(ie => published.Add(ie.Identity + "=" + ie.Value))),
+                broker.Subscribe<CdmaNeighborSetCount>(new InformationElementView<CdmaNeighborSetCount>(ie => published.Add(ie.Identity + "=" + ie.Value))),
+                broker.Subscribe<GsmCarrierToInterferenceOnBcchCarrier>(new InformationElementView<GsmCarrierToInterferenceOnBcchCarrier>(
+                    ie => published.Add(ie.Identity + "=" + ie.ToString(NORRIRA.Domain.Refinement.InformationElement.DefaultKey, Unit.Ratio)))),
+                broker.Subscribe<MessageToThisMs>(new InformationElementView<MessageToThisMs>(ie => published.Add(ie.Identity + "=" + ie.Value))),
+                broker.Subscribe<EvdoFingerMobileStationTimeReferencePilotPn>(new InformationElementView<EvdoFingerMobileStationTimeReferencePilotPn>(ie => published.Add(ie.Identity + "=" + ie.Value))),
+                broker.Subscribe<SpeechQualityIndex>(new InformationElementView<SpeechQualityIndex>(ie => published.Add(ie.Identity + "=" + ie.Value))),
+                broker.Subscribe<EpsDrxLongCycle>(new InformationElementView<EpsDrxLongCycle>(ie => published.Add(ie.Identity + "=" + ie.Value))),
             };
             var publisher = container.Resolve<IInformationElementPublisher>();
             var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
             IComposerGroupAggregator refinement = container.Resolve<IComposerGroupResolver>().GetComposers(Identity.Empty, ProducerIdentity.NMEA);
-            refinement.Activate(provider, composed => composed.ProducerResult.ToList().ForEach(publisher.Publish));
+            // Internal elements (182's) reach no subscriber (the refinement hands them on to other composers only): they
+            // are read from what was composed.
+            refinement.Activate(provider, composed => composed.ProducerResult.ToList().ForEach(ie =>
+            {
+                publisher.Publish(ie);
+                var pulse = ie as InternalSecondPulse;
+                if (pulse != null)
+                {
+                    published.Add(pulse.Identity + "=" + pulse.Value);
+                }
+            }));
 
             refinement.Compose(new ComposerGroupContainer(new InformationElementTestMessage(provider, "Drive start", (int)MmStateValue.SuccessfulLocationUpdate)));
 
@@ -155,6 +234,374 @@ namespace Program.Tests
         }
     }
 
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestGmmCauseComposer : GmmCauseComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => Create(message.UtcTime, (byte)7)); // GMM cause 7: GPRS services not allowed
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestGmmCauseComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestImsiComposer : ImsiComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => CreateIfChanged(message.UtcTime, "262011234567890"));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestImsiComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestCodingSchemeComposer : CodingSchemeComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => CreateCodingSchemeDownlinkIfChanged(message.UtcTime, new NORRIRA.Business.CodingScheme(7, true)));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestCodingSchemeComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestCdmaNeighborSetCountComposer : CdmaNeighborSetCountComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => CreateIfChanged(message.UtcTime, 6));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestCdmaNeighborSetCountComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestGsmCarrierToInterferenceOnBcchCarrierComposer : GsmCarrierToInterferenceOnBcchTordaRioposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => Create(message.UtcTime, new NORRIRA.Business.GsmCarrierToInterference(12.5, Unit.Decibel)));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestGsmCarrierToInterferenceOnBcchCarrierComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestMessageToThisMsComposer : MessageToThisMsAndTfiComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => CreateMessageToThisMs(message.UtcTime, true));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestMessageToThisMsComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestBandwidthServerComposer : AvailableBandwidthMeasurementsServerComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => CreateIfChanged(message.UtcTime, new Dictionary<int, string> { { 1, "speedtest" } }));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestBandwidthServerComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestPilotSetBandClassComposer : CdmaPilotSetBandClassComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => CreateIfChanged(message.UtcTime, new List<byte?> { 1, 5 }));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestPilotSetBandClassComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestRachSignatureComposer : EpsRachSignatureComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => CreateIfChanged(message.UtcTime, 17));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestRachSignatureComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestFirmwareVersionComposer : FirmwareVersionComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => CreateIfChanged(message.UtcTime, "M8994F-2.6.30"));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestFirmwareVersionComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestFixIndicatorComposer : FixIndicatorComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => CreateIfChanged(message.UtcTime, NORRIRA.Business.Positioning.FixIndicator.ThreeDimensional));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestFixIndicatorComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestPilotPnComposer : EvdoFingerMobileStationTimeReferencePilotPnComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => Create(message.UtcTime, (short)384));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestPilotPnComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestSpeechQualityIndexComposer : SpeechQualityIndexComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => Create(message.UtcTime, 17));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestSpeechQualityIndexComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestDrxLongCycleComposer : EpsDrxLongCycleComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => CreateIfChanged(message.UtcTime, 320));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestDrxLongCycleComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestUePucchTransmitPowerComposer : EpsUePucchTransmitPowerComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => Create(message.UtcTime, 23.0));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestUePucchTransmitPowerComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestSecondPulseComposer : InternalSecondPulseComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => CreateIfChanged(message.UtcTime, 5));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestSecondPulseComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestQSearchPowerComposer : QSearchPowerComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => CreateIfChanged(message.UtcTime, (byte)7));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestQSearchPowerComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestEpsServingCellFrequencyBandComposer : EpsServingCellFrequencyBandComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => CreateIfChanged(message.UtcTime, new[] { new NORRIRA.Business.Earfcn(1300) }));  // EARFCN 1300 lies in LTE band 3
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestEpsServingCellFrequencyBandComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestCallBlockedCountComposer : CallEventStatisticsComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => CreateIfChangedCallBlockedCount(message.UtcTime, 4));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestCallBlockedCountComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestIdleChannelQualityComposer : IdleChannelQualityComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => CreateIfChanged(message.UtcTime, (byte)1));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestIdleChannelQualityComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestCpuUsageComposer : CpuUsageComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => CreateCpuUsage(message.UtcTime, new Dictionary<CpuUsageKey, double> { { CpuUsageKey.Total, 12.5 } }));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestCpuUsageComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestCdmaActiveSetDcchQofMaskIdentityComposer : CdmaActiveSetDcchQofMaskIdentityComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => CreateIfChanged(message.UtcTime, new byte?[] { 1, 3 }));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestCdmaActiveSetDcchQofMaskIdentityComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestIntersystemTdscdmaNeighborMidambleComposer : IntersystemTdscdmaNeighborMidambleComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => Create(message.UtcTime, new[] { 5, 9 }));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestIntersystemTdscdmaNeighborMidambleComposer();
+        }
+    }
+
     /// <summary>A service provider's composer resolver: its composers stand in a container of its own.</summary>
     public class InformationElementTestResolver : ComposerResolver
     {
@@ -163,6 +610,29 @@ namespace Program.Tests
         {
             RegisterType<IComposer, InformationElementTestFilemarkTextComposer>("FilemarkText");
             RegisterType<IComposer, InformationElementTestMmStateComposer>("MmState");
+            RegisterType<IComposer, InformationElementTestEpsServingCellFrequencyBandComposer>("EpsServingCellFrequencyBand");
+            RegisterType<IComposer, InformationElementTestCallBlockedCountComposer>("CallBlockedCount");
+            RegisterType<IComposer, InformationElementTestIdleChannelQualityComposer>("IdleChannelQuality");
+            RegisterType<IComposer, InformationElementTestCpuUsageComposer>("CpuUsage");
+            RegisterType<IComposer, InformationElementTestCdmaActiveSetDcchQofMaskIdentityComposer>("CdmaActiveSetDcchQofMaskIdentity");
+            RegisterType<IComposer, InformationElementTestIntersystemTdscdmaNeighborMidambleComposer>("IntersystemTdscdmaNeighborMidamble");
+            RegisterType<IComposer, InformationElementTestUePucchTransmitPowerComposer>("UePucchTransmitPower");
+            RegisterType<IComposer, InformationElementTestSecondPulseComposer>("SecondPulse");
+            RegisterType<IComposer, InformationElementTestQSearchPowerComposer>("QSearchPower");
+            RegisterType<IComposer, InformationElementTestBandwidthServerComposer>("BandwidthServer");
+            RegisterType<IComposer, InformationElementTestPilotSetBandClassComposer>("PilotSetBandClass");
+            RegisterType<IComposer, InformationElementTestRachSignatureComposer>("RachSignature");
+            RegisterType<IComposer, InformationElementTestFirmwareVersionComposer>("FirmwareVersion");
+            RegisterType<IComposer, InformationElementTestFixIndicatorComposer>("FixIndicator");
+            RegisterType<IComposer, InformationElementTestGmmCauseComposer>("GmmCause");
+            RegisterType<IComposer, InformationElementTestImsiComposer>("Imsi");
+            RegisterType<IComposer, InformationElementTestCodingSchemeComposer>("CodingScheme");
+            RegisterType<IComposer, InformationElementTestCdmaNeighborSetCountComposer>("CdmaNeighborSetCount");
+            RegisterType<IComposer, InformationElementTestGsmCarrierToInterferenceOnBcchCarrierComposer>("GsmCarrierToInterferenceOnBcchCarrier");
+            RegisterType<IComposer, InformationElementTestMessageToThisMsComposer>("MessageToThisMs");
+            RegisterType<IComposer, InformationElementTestPilotPnComposer>("PilotPn");
+            RegisterType<IComposer, InformationElementTestSpeechQualityIndexComposer>("SpeechQualityIndex");
+            RegisterType<IComposer, InformationElementTestDrxLongCycleComposer>("DrxLongCycle");
         }
     }
 

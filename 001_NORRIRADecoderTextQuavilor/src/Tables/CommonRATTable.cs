@@ -1,7 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using NORRIRA.Decoder.Framework.Utility;
-using NORRIRA.Decoder.Framework.Text.Internal;
 using NORRIRA.Decoder.Framework.Text;
 using System.Collections.Generic;
 using NORRIRA.Decoder.Messages.Quavilor;

@@ -21,7 +21,7 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 			string result = string.Empty;
 			if (!table.TryGetValue(key, out result))
 			{
-				result = global::gnga8s.qfuvok("", 43342);
+				result = gnga8s.qfuvok("", 43342);
 			}
 			return result;
 		}
@@ -29,8 +29,8 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 		{
 			table = new Dictionary<uint, string>()
 			{
-				{0, global::gnga8s.qfuvok("", 45891)},
-				{1, global::gnga8s.qfuvok("", 31575)}
+				{0, gnga8s.qfuvok("", 45891)},
+				{1, gnga8s.qfuvok("", 31575)}
 			};
 		}
 	} // End of class
@@ -49,7 +49,7 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 			string result = string.Empty;
 			if (!table.TryGetValue(key, out result))
 			{
-				result = global::gnga8s.qfuvok("", 20849);
+				result = gnga8s.qfuvok("", 20849);
 			}
 			return result;
 		}
@@ -57,8 +57,8 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 		{
 			table = new Dictionary<uint, string>()
 			{
-				{0, global::gnga8s.qfuvok("", 18147)},
-				{1, global::gnga8s.qfuvok("", 39346)}
+				{0, gnga8s.qfuvok("", 18147)},
+				{1, gnga8s.qfuvok("", 39346)}
 			};
 		}
 	} // End of class
@@ -77,7 +77,7 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 			string result = string.Empty;
 			if (!table.TryGetValue(key, out result))
 			{
-				result = global::gnga8s.qfuvok("", 43342);
+				result = gnga8s.qfuvok("", 43342);
 			}
 			return result;
 		}
@@ -85,11 +85,11 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 		{
 			table = new Dictionary<uint, string>()
 			{
-				{0, global::gnga8s.qfuvok("", 29179)},
-				{1, global::gnga8s.qfuvok("", 31038)},
-				{2, global::gnga8s.qfuvok("", 54941)},
-				{3, global::gnga8s.qfuvok("", 31654)},
-				{4, global::gnga8s.qfuvok("", 53871)}
+				{0, gnga8s.qfuvok("", 29179)},
+				{1, gnga8s.qfuvok("", 31038)},
+				{2, gnga8s.qfuvok("", 54941)},
+				{3, gnga8s.qfuvok("", 31654)},
+				{4, gnga8s.qfuvok("", 53871)}
 			};
 		}
 	} // End of class
@@ -108,7 +108,7 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 			string result = string.Empty;
 			if (!table.TryGetValue(key, out result))
 			{
-				result = global::gnga8s.qfuvok("", 20849);
+				result = gnga8s.qfuvok("", 20849);
 			}
 			return result;
 		}
@@ -116,9 +116,9 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 		{
 			table = new Dictionary<uint, string>()
 			{
-				{0, global::gnga8s.qfuvok("", 60183)},
-				{1, global::gnga8s.qfuvok("", 2733)},
-				{2, global::gnga8s.qfuvok("", 15213)}
+				{0, gnga8s.qfuvok("", 60183)},
+				{1, gnga8s.qfuvok("", 2733)},
+				{2, gnga8s.qfuvok("", 15213)}
 			};
 		}
 	} // End of class
@@ -136,16 +136,16 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 			string result = string.Empty;
 			if (!table.TryGetValue(key, out result))
 			{
-				result = global::gnga8s.qfuvok("", 20849);
+				result = gnga8s.qfuvok("", 20849);
 			}
 			return result;
 		}
 		static GsmBandInfoTableTable()
 		{
 			Dictionary<uint, string> d = new Dictionary<uint, string>();
-			d.Add(0, global::gnga8s.qfuvok("", 13409));
-			d.Add(1, global::gnga8s.qfuvok("", 29979));
-			d.Add(2, global::gnga8s.qfuvok("", 45424));
+			d.Add(0, gnga8s.qfuvok("", 13409));
+			d.Add(1, gnga8s.qfuvok("", 29979));
+			d.Add(2, gnga8s.qfuvok("", 45424));
 			table = d;
 		}
 	} // End of class
@@ -159,15 +159,15 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 			string result = string.Empty;
 			if (!table.TryGetValue(key, out result))
 			{
-				result = global::gnga8s.qfuvok("", 47048);
+				result = gnga8s.qfuvok("", 47048);
 			}
 			return result;
 		}
 		static NokiaDirectionTable()
 		{
 			Dictionary<uint, string> d = new Dictionary<uint, string>();
-			d.Add(1, global::gnga8s.qfuvok("", 18147));
-			d.Add(2, global::gnga8s.qfuvok("", 39346));
+			d.Add(1, gnga8s.qfuvok("", 18147));
+			d.Add(2, gnga8s.qfuvok("", 39346));
 			table = d;
 		}
 	} // End of class
@@ -181,15 +181,15 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 			string result = string.Empty;
 			if (!table.TryGetValue(key, out result))
 			{
-				result = global::gnga8s.qfuvok("", 20849);
+				result = gnga8s.qfuvok("", 20849);
 			}
 			return result;
 		}
 		static AccessClassBarredStatusTable()
 		{
 			Dictionary<uint, string> d = new Dictionary<uint, string>();
-			d.Add(0, global::gnga8s.qfuvok("", 42051));
-			d.Add(1, global::gnga8s.qfuvok("", 50146));
+			d.Add(0, gnga8s.qfuvok("", 42051));
+			d.Add(1, gnga8s.qfuvok("", 50146));
 			table = d;
 		}
 	} // End of class
@@ -214,7 +214,7 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 				}
 				else
 				{
-					result = global::gnga8s.qfuvok("", 20849);
+					result = gnga8s.qfuvok("", 20849);
 				}
 			}
 			return result;
@@ -222,9 +222,9 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 		static SiStatusTable()
 		{
 			Dictionary<NORRIRA.Decoder.Messages.Nokia.SiStatus, string> d = new Dictionary<NORRIRA.Decoder.Messages.Nokia.SiStatus, string>();
-			d.Add(NORRIRA.Decoder.Messages.Nokia.SiStatus.SI_DEFAULT, global::gnga8s.qfuvok("", 56342));
-			d.Add(NORRIRA.Decoder.Messages.Nokia.SiStatus.SI_INVALID, global::gnga8s.qfuvok("", 5136));
-			d.Add(NORRIRA.Decoder.Messages.Nokia.SiStatus.SI_VALID, global::gnga8s.qfuvok("", 30007));
+			d.Add(NORRIRA.Decoder.Messages.Nokia.SiStatus.SI_DEFAULT, gnga8s.qfuvok("", 56342));
+			d.Add(NORRIRA.Decoder.Messages.Nokia.SiStatus.SI_INVALID, gnga8s.qfuvok("", 5136));
+			d.Add(NORRIRA.Decoder.Messages.Nokia.SiStatus.SI_VALID, gnga8s.qfuvok("", 30007));
 			table = d;
 		}
 	} // End of class
@@ -243,19 +243,19 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 			string result = string.Empty;
 			if (!table.TryGetValue(key, out result))
 			{
-				result = global::gnga8s.qfuvok("", 43342);
+				result = gnga8s.qfuvok("", 43342);
 			}
 			return result;
 		}
 		static TransmissionGapPatternMeasurementPurposeTable()
 		{
 			Dictionary<uint, string> d = new Dictionary<uint, string>();
-			d.Add(0, global::gnga8s.qfuvok("", 33517));
-			d.Add(1, global::gnga8s.qfuvok("", 16575));
-			d.Add(2, global::gnga8s.qfuvok("", 56479));
-			d.Add(3, global::gnga8s.qfuvok("", 36645));
-			d.Add(4, global::gnga8s.qfuvok("", 26073));
-			d.Add(5, global::gnga8s.qfuvok("", 64210));
+			d.Add(0, gnga8s.qfuvok("", 33517));
+			d.Add(1, gnga8s.qfuvok("", 16575));
+			d.Add(2, gnga8s.qfuvok("", 56479));
+			d.Add(3, gnga8s.qfuvok("", 36645));
+			d.Add(4, gnga8s.qfuvok("", 26073));
+			d.Add(5, gnga8s.qfuvok("", 64210));
 			table = d;
 		}
 	} // End of class
@@ -274,15 +274,15 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 			string result = string.Empty;
 			if ((table.TryGetValue(key, out result) == false))
 			{
-				result = global::gnga8s.qfuvok("", 43342);
+				result = gnga8s.qfuvok("", 43342);
 			}
 			return result;
 		}
 		static StalledTable()
 		{
 			Dictionary<uint, string> d = new Dictionary<uint, string>();
-			d.Add(0, global::gnga8s.qfuvok("", 61226));
-			d.Add(1, global::gnga8s.qfuvok("", 14413));
+			d.Add(0, gnga8s.qfuvok("", 61226));
+			d.Add(1, gnga8s.qfuvok("", 14413));
 			table = d;
 		}
 	} // End of class
@@ -301,7 +301,7 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 			string result = string.Empty;
 			if (!table.TryGetValue(key, out result))
 			{
-				result = global::gnga8s.qfuvok("", 43342);
+				result = gnga8s.qfuvok("", 43342);
 			}
 			return result;
 		}
@@ -309,11 +309,11 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 		{
 			table = new Dictionary<uint, string>()
 			{
-				{0, global::gnga8s.qfuvok("", 53519)},
-				{1, global::gnga8s.qfuvok("", 39062)},
-				{2, global::gnga8s.qfuvok("", 37685)},
-				{3, global::gnga8s.qfuvok("", 30380)},
-				{4, global::gnga8s.qfuvok("", 29319)}
+				{0, gnga8s.qfuvok("", 53519)},
+				{1, gnga8s.qfuvok("", 39062)},
+				{2, gnga8s.qfuvok("", 37685)},
+				{3, gnga8s.qfuvok("", 30380)},
+				{4, gnga8s.qfuvok("", 29319)}
 			};
 		}
 	} // End of class
@@ -332,15 +332,15 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 			string result = string.Empty;
 			if (!table.TryGetValue(key, out result))
 			{
-				result = global::gnga8s.qfuvok("", 43342);
+				result = gnga8s.qfuvok("", 43342);
 			}
 			return result;
 		}
 		static HS_DSCH_modulationTable()
 		{
 			Dictionary<uint, string> d = new Dictionary<uint, string>();
-			d.Add(0, global::gnga8s.qfuvok("", 15942));
-			d.Add(1, global::gnga8s.qfuvok("", 12243));
+			d.Add(0, gnga8s.qfuvok("", 15942));
+			d.Add(1, gnga8s.qfuvok("", 12243));
 			table = d;
 		}
 	} // End of class
@@ -365,7 +365,7 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 				}
 				else
 				{
-					result = global::gnga8s.qfuvok("", 20849);
+					result = gnga8s.qfuvok("", 20849);
 				}
 			}
 			return result;
@@ -373,18 +373,18 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 		static NokiaAmrMode4BitTable()
 		{
 			Dictionary<NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit, string> d = new Dictionary<NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit, string>();
-			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.UnspecifiedMode, global::gnga8s.qfuvok("", 8267));
-			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.PeriPredict, global::gnga8s.qfuvok("", 13997));
-			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.PeriNoPredict, global::gnga8s.qfuvok("", 18633));
-			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.SpeechGood, global::gnga8s.qfuvok("", 59457));
-			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.SpeechSidfirst, global::gnga8s.qfuvok("", 37797));
-			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.SpeechBad, global::gnga8s.qfuvok("", 6442));
-			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.SpeechSidupdate, global::gnga8s.qfuvok("", 32967));
-			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.SpeechSidbad, global::gnga8s.qfuvok("", 49287));
-			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.ErrorpropSpeech, global::gnga8s.qfuvok("", 33305));
-			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.ErrorpropPeriNopredict, global::gnga8s.qfuvok("", 11944));
-			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.ErrorpropPeriPredict, global::gnga8s.qfuvok("", 49244));
-			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.NoData, global::gnga8s.qfuvok("", 35185));
+			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.UnspecifiedMode, gnga8s.qfuvok("", 8267));
+			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.PeriPredict, gnga8s.qfuvok("", 13997));
+			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.PeriNoPredict, gnga8s.qfuvok("", 18633));
+			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.SpeechGood, gnga8s.qfuvok("", 59457));
+			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.SpeechSidfirst, gnga8s.qfuvok("", 37797));
+			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.SpeechBad, gnga8s.qfuvok("", 6442));
+			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.SpeechSidupdate, gnga8s.qfuvok("", 32967));
+			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.SpeechSidbad, gnga8s.qfuvok("", 49287));
+			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.ErrorpropSpeech, gnga8s.qfuvok("", 33305));
+			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.ErrorpropPeriNopredict, gnga8s.qfuvok("", 11944));
+			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.ErrorpropPeriPredict, gnga8s.qfuvok("", 49244));
+			d.Add(NORRIRA.Decoder.Messages.Nokia.NokiaAmrMode4Bit.NoData, gnga8s.qfuvok("", 35185));
 			table = d;
 		}
 	} // End of class
@@ -403,15 +403,15 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 			string result = string.Empty;
 			if (!table.TryGetValue(key, out result))
 			{
-				result = global::gnga8s.qfuvok("", 20849);
+				result = gnga8s.qfuvok("", 20849);
 			}
 			return result;
 		}
 		static NokiaRadioBearerDirectionTable()
 		{
 			Dictionary<uint, string> d = new Dictionary<uint, string>();
-			d.Add(0, global::gnga8s.qfuvok("", 18147));
-			d.Add(1, global::gnga8s.qfuvok("", 39346));
+			d.Add(0, gnga8s.qfuvok("", 18147));
+			d.Add(1, gnga8s.qfuvok("", 39346));
 			table = d;
 		}
 	} // End of class
@@ -430,16 +430,16 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 			string result = string.Empty;
 			if (!table.TryGetValue(key, out result))
 			{
-				result = global::gnga8s.qfuvok("", 20849);
+				result = gnga8s.qfuvok("", 20849);
 			} // End of if
 			return result;
 		}
 		static NokiaPdpContextStatusTable()
 		{
 			Dictionary<uint, string> d = new Dictionary<uint, string>();
-			d.Add(1, global::gnga8s.qfuvok("", 56916));
-			d.Add(2, global::gnga8s.qfuvok("", 53649));
-			d.Add(3, global::gnga8s.qfuvok("", 25442));
+			d.Add(1, gnga8s.qfuvok("", 56916));
+			d.Add(2, gnga8s.qfuvok("", 53649));
+			d.Add(3, gnga8s.qfuvok("", 25442));
 			table = d;
 		}
 	} // End of class
@@ -458,15 +458,15 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 			string result = string.Empty;
 			if (!table.TryGetValue(key, out result))
 			{
-				result = global::gnga8s.qfuvok("", 43342);
+				result = gnga8s.qfuvok("", 43342);
 			}
 			return result;
 		}
 		static GAP_statusTable()
 		{
 			Dictionary<uint, string> d = new Dictionary<uint, string>();
-			d.Add(0, global::gnga8s.qfuvok("", 22515));
-			d.Add(1, global::gnga8s.qfuvok("", 56916));
+			d.Add(0, gnga8s.qfuvok("", 22515));
+			d.Add(1, gnga8s.qfuvok("", 56916));
 			table = d;
 		}
 	} // End of class
@@ -485,16 +485,16 @@ namespace NORRIRA.Decoder.Text.Nokia.Tables
 			string result = string.Empty;
 			if (!table.TryGetValue(key, out result))
 			{
-				result = global::gnga8s.qfuvok("", 43342);
+				result = gnga8s.qfuvok("", 43342);
 			}
 			return result;
 		}
 		static ELTARIOTable()
 		{
 			Dictionary<uint, string> d = new Dictionary<uint, string>();
-			d.Add(0, global::gnga8s.qfuvok("Ȝȟȝɲț", 594));
-			d.Add(1, global::gnga8s.qfuvok("", 40919));
-			d.Add(2, global::gnga8s.qfuvok("", 64941));
+			d.Add(0, gnga8s.qfuvok("Ȝȟȝɲț", 594));
+			d.Add(1, gnga8s.qfuvok("", 40919));
+			d.Add(2, gnga8s.qfuvok("", 64941));
 			table = d;
 		}
 	} // End of class

@@ -18,6 +18,17 @@ namespace NORRIRA.Refinement.Composer
             this.InformationElement = informationElement;
         }
 
+        // The forms that the speech quality (264) and HSPA (239) composers call: the identity as its number.
+        public ComposesInformationElementAttribute(int informationElement)
+            : this((InformationElementIdentity)informationElement)
+        {
+        }
+
+        public ComposesInformationElementAttribute(uint informationElement)
+            : this((InformationElementIdentity)informationElement)
+        {
+        }
+
         /// <summary>
         /// Gets the expected information element.
         /// </summary>

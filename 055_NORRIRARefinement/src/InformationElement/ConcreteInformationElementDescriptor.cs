@@ -423,11 +423,19 @@ namespace NORRIRA.Refinement.InformationElement
             Add(new UnitDescriptor<TValue>(unit), unitOptions);
         }
 
-        protected void Add(Unit unit, TValue min, TValue max, UnitOptions unitOptions)
+        // The form with the value range alone (264's SpeechPathDelayRoundTripTimeDescriptor names its arguments): the
+        // range is the unit's default one.
+        protected void Add(Unit unit, TValue minimumValue, TValue maximumValue)
+        {
+            Add(unit, minimumValue, maximumValue, UnitOptions.Default);
+        }
+
+        // The limits under the names 291's descriptors give them.
+        protected void Add(Unit unit, TValue lowerLimit, TValue upperLimit, UnitOptions unitOptions)
         {
             if ((unitOptions & UnitOptions.Default) == 0)
                 throw new ArgumentException(Resources.EditDefaultValueRangeNotAllowed, "unitOptions");
-            Add(new UnitDescriptor<TValue>(unit, min, max), unitOptions);
+            Add(new UnitDescriptor<TValue>(unit, lowerLimit, upperLimit), unitOptions);
         }
 
         protected bool TryGetUnitDescriptor(Unit unit, out UnitDescriptor<TValue> unitDescriptor)

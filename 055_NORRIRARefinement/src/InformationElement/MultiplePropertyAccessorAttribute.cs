@@ -21,6 +21,12 @@ namespace NORRIRA.Refinement.InformationElement
             SingleDimensionIdentity = singleDimensionIdentity;
         }
 
+        // The form that 239's HSPA uplink descriptors use: the dimension as its number.
+        public MultiplePropertyAccessorAttribute(PropertyAccessorType propertyAccessorType, int singleDimensionIdentity)
+            : this(propertyAccessorType, (InformationElementDimensionIdentity)singleDimensionIdentity)
+        {
+        }
+
         #region Public Properties
 
         /// <summary>

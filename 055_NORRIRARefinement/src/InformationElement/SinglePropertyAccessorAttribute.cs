@@ -74,6 +74,12 @@ namespace NORRIRA.Refinement.InformationElement
 
         #endregion
 
+        /// <summary>
+        /// Marks the accessor of the element itself (the descriptors of 293's PTT elements set it by name beside the
+        /// parameterless form, which already gives the default key); the refinement reads nothing more from it.
+        /// </summary>
+        public bool IsInstanceAccessor { get; set; }
+
         internal void SetName(string name)
         {
             base.Name = name;

@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.VIA.Tables
     using System;
     using System.CodeDom.Compiler;
     using System.Collections.Generic;
-    using NORRIRA.ApplicationIsolation;
     using NORRIRA.Decoder.Messages.VIA;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

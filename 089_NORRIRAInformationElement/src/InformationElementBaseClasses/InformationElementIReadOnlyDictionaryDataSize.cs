@@ -101,6 +101,18 @@ namespace NORRIRA.InformationElement.InformationElementBaseClasses
             : base(null, descriptor, utcTime, providerInstanceIdentity, false)
         {
         }
+
+        // Written (issue 19): the in-context and from-contract constructors that 207's MemoryUsage and DiskAvailable are
+        // made with, which stood nowhere; they hand on through the class's own Clone and Convert helpers.
+        protected InformationElementIReadOnlyDictionaryDataSize(UtcTime utcTime, ProviderCompoundIdentity providerInstanceIdentity, InformationElementDescriptor descriptor, IEnumerable<KeyValuePair<TKey, DataSize>> values)
+            : base(Clone(values), descriptor, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        protected InformationElementIReadOnlyDictionaryDataSize(InformationElementContract<IDictionary<Int32, Double>> contract, Func<Int32, TKey> convert, InformationElementDescriptor descriptor)
+            : base(contract.InContext ? Convert(contract, convert) : null, descriptor, contract.Time, new ProviderCompoundIdentity(contract.ProviderInstanceIdentity), contract.InContext)
+        {
+        }
         
         /// <summary>
         /// Converts the information elememt to contract.

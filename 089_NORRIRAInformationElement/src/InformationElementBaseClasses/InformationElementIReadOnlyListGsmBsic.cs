@@ -37,6 +37,21 @@ namespace NORRIRA.InformationElement.InformationElementBaseClasses
            providerInstanceIdentity)
     {
     }
+
+    // Written (issue 19): the constructor with the context flag, as the other list bases have it, for 233's
+    // IntersystemGsmNeighborBsic out of context and from its contract; it stood nowhere.
+    protected InformationElementIReadOnlyListGsmBsic(IReadOnlyList<GsmBsic> value,
+                                                     InformationElementDescriptor descriptor,
+                                                     UtcTime utcTime,
+                                                     ProviderCompoundIdentity providerInstanceIdentity,
+                                                     bool withinContext)
+    : base(value,
+           descriptor,
+           utcTime,
+           providerInstanceIdentity,
+           withinContext)
+    {
+    }
     #endregion
 
     protected override Int32? ItemToInt32(GsmBsic value,

@@ -100,11 +100,17 @@ namespace NORRIRA.Refinement.Utility.EpsScanning
 
     public partial class EpsCellScanData
     {
-        /// <summary>An empty scan, which Clone's object initializer fills.</summary>
-        private EpsCellScanData()
+        /// <summary>An empty scan, which Clone's object initializer fills (182's EpsCellScan composer also clears a
+        /// channel's entry with one): no channel, no cells, invalid values.</summary>
+        public EpsCellScanData()
+            : this((Earfcn)null, ReceivedSignalStrength.InvalidValue, null)
         {
-            this.tempEarfcn = Earfcn.InvalidValue;
-            this.scanDataDict = new Dictionary<int, EpsCellScanDataItem>();
+        }
+
+        /// <summary>An empty scan of the channel (182's EpsCellScan composer fills a channel's slot with one).</summary>
+        public EpsCellScanData(Earfcn earfcn)
+            : this(earfcn, ReceivedSignalStrength.InvalidValue, null)
+        {
         }
     }
 }

@@ -12,6 +12,13 @@ namespace NORRIRA.Decoder.Messages.Datang
         CellFach,
         CellPch,
         UraPch,
-        Idle
+        Idle,
+        // The RRC module states that 344's RrcModuleStateTable names (guess: numbered in the table's order, so they
+        // share their numbers with the states above).
+        Null = 0,
+        ConnectionIdleSuspended = 1,
+        WaitForRACHAllocation = 2,
+        Active = 3,
+        WaitForAccessFailureReport = 4
     }
 }

@@ -9,6 +9,9 @@ namespace NORRIRA.Decoder.Messages.Datang
     public enum SnplReportingType
     {
         Type1,
-        Type2
+        Type2,
+        // The names 344's SnplReportingTypeTable gives the two types (guess: in the table's order).
+        All = Type1,
+        Accept = Type2
     }
 }

@@ -75,6 +75,7 @@ namespace NORRIRA.Decoder.Framework.Text {
             DecodedMessage decodedMessage = message as DecodedMessage;
             if (decodedMessage != null) {
                 var textContext = new TextDecoderContext(decodedMessage.Context);
+                textContext.MessageIdentity = message.Identity;
                 if (ShowExtensiveTvpHeader)
                     textContext.SetInformationElementBoolean(DecoderContextInformationBoolean.ShowExtensiveTvpHeader, true);
                 if (ShowExtensiveQuavilorHeader)

@@ -11,6 +11,13 @@ namespace NORRIRA.Decoder.Framework.Text
     public abstract class FormatData
     {
         /// <summary>
+        /// The name that 335's LG formatters pass to <see cref="TextUtility.GetFormatMessageMethod"/> as the type that
+        /// formats what their message shares with the others; written from its name (the format method's name), so the
+        /// lookup finds no such type (guess).
+        /// </summary>
+        public const string FormatMessageMethodName = "FormatMessage";
+
+        /// <summary>
         /// Gets the name of the information element currently being decoded.
         /// </summary>
         public string CurrentIE { get; protected set; }

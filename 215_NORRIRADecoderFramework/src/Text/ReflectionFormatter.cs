@@ -13,6 +13,10 @@ namespace NORRIRA.Decoder.Framework.Text
 	{
 		public static void FormatItem (FormatData formatData, object value)
 		{
+			// A decoded message's properties hold its values once it is decoded (169's Altair formatters hand it over undecoded).
+			var decodedMessage = value as NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage;
+			if (decodedMessage != null)
+				decodedMessage.TryDecodeMessage();
 			FormatItem(formatData, value.GetType(), value);
 		}
 

@@ -18,6 +18,12 @@ namespace NORRIRA.Decoder.Framework.Text
 		}
 		
 		public MessageDirection Direction { get { return decoderContext.Direction; } }
+
+		/// <summary>
+		/// The identity of the message being formatted (set by the text decoder; None for a context made elsewhere).
+		/// Written from its callers (007's Nokia formatters look a formatter up by it).
+		/// </summary>
+		public NORRIRA.IdentityRepository.MessageIdentity MessageIdentity { get; internal set; }
 		
 		public IDecoderHistoricalValueExtractor HistoricalState { get { return decoderContext.HistoricalState; } }
 		
@@ -44,7 +50,8 @@ namespace NORRIRA.Decoder.Framework.Text
 			decoderContext.SetInformationElementBoolean(informationElement, value);
 		}
 		
-		public bool GetInformationElementBoolean (DecoderContextInformationBoolean informationElement, bool defaultValue)
+		// 001's IPC header formatter reads a flag without a default: an unset flag is false.
+		public bool GetInformationElementBoolean (DecoderContextInformationBoolean informationElement, bool defaultValue = false)
 		{
 			return decoderContext.GetInformationElementBoolean(informationElement, defaultValue);
 		}

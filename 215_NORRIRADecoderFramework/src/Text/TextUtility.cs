@@ -21,6 +21,51 @@ namespace NORRIRA.Decoder.Framework.Text
 		public const string APP_SPECIFIC_FORMAT_METHOD_NAME = "AppSpecificFormatMessage";
 
 		/// <summary>
+		/// Names that 320's Rendalor formatters pass to <see cref="GetFormatMessageMethod"/> as the type that formats
+		/// what a message shares with the others (the default format method, the shared utility). Written from their
+		/// names; guess: no formatter type carries them, so the lookup finds nothing and the formatter adds its own fields.
+		/// </summary>
+		public const string DEFAULT_FORMAT_MESSAGE_METHOD_NAME = "FormatMessage";
+		public const string SharedUtility = "SharedUtility";
+
+		/// <summary>
+		/// Field names of a WCDMA SCH measurement list that 320's Rendalor formatters name; written from their names.
+		/// </summary>
+		public const string CHANNEL_NUMBER = "Channel Number";
+		public const string NUMBER = "Number";
+		public const string MEASUREMENT_LIST = "Measurement List";
+		public const string SCRAMBLING_CODE = "Scrambling Code";
+		public const string PRIMARY_SECONDARY_CODE = "Primary/Secondary Code";
+		public const string SLOT_FORMAT = "Slot Format";
+		public const string CODE_NUMBER = "Code Number";
+		public const string CPICH_RSCP = "CPICH RSCP";
+		public const string PSCH_RSCP = "P-SCH RSCP";
+		public const string PSCH_EC_NO = "P-SCH Ec/No";
+		public const string SSCH_RSCP = "S-SCH RSCP";
+		public const string SSCH_EC_NO = "S-SCH Ec/No";
+
+		/// <summary>
+		/// Gets the name of the formatter of a message type's root message: the topmost base type that the message's
+		/// own assembly declares (the vendor message whose header all its messages share), named in the text namespace
+		/// (".Messages." becomes ".Text."). Written from its callers: 320's Rendalor formatters pass it to
+		/// <see cref="GetFormatMessageMethod"/> to have the shared header formatted. Guess: the root, since a formatter
+		/// that named the message's own type or its direct base would call itself.
+		/// </summary>
+		/// <param name="messageType">Type of the message being formatted.</param>
+		/// <returns>The full name of the root message's formatter type.</returns>
+		public static string GetTextDecoderMessageIdFromType(Type messageType)
+		{
+			if (messageType == null)
+				throw new ArgumentNullException("messageType");
+
+			Type root = messageType;
+			while (root.BaseType != null && root.BaseType.Assembly == messageType.Assembly)
+				root = root.BaseType;
+
+			return root.FullName.Replace(".Messages.", ".Text.");
+		}
+
+		/// <summary>
 		/// Wraps the String.Format method and set the current culture. 
 		/// Always use this when format text written to the log file.
 		/// </summary>
@@ -48,6 +93,36 @@ namespace NORRIRA.Decoder.Framework.Text
 				return messageType.GetMethod(Properties.Resources.FormatMessageMethodName, BindingFlags.Static | BindingFlags.Public, null, argumentTypes, null);
 			}
 			
+			return null;
+		}
+
+		/// <summary>
+		/// Gets the format message method that formats the part of the message its base types hold: the formatter in
+		/// the assembly that carries the name of the message's nearest base type that has one. Written from its callers
+		/// (222's and 001's formatters call it before adding the fields of the message's own type; 001's as an extension).
+		/// </summary>
+		/// <param name="message">Message whose base types are looked up.</param>
+		/// <param name="assembly">Assembly containing the formatters.</param>
+		/// <returns>The format message method, or null if no base type of the message has one.</returns>
+		/// <remarks>Generic so that a call with a null type name (129's) still means the overload above.</remarks>
+		public static MethodInfo GetFormatMessageMethod<TMessage>(this TMessage message, Assembly assembly) where TMessage : Message
+		{
+			if (message == null || assembly == null)
+				return null;
+
+			for (Type baseType = message.GetType().BaseType; baseType != null; baseType = baseType.BaseType)
+			{
+				foreach (Type formatterType in assembly.GetExportedTypes())
+				{
+					if (formatterType.Name == baseType.Name)
+					{
+						MethodInfo method = GetFormatMessageMethod(formatterType.FullName, assembly);
+						if (method != null)
+							return method;
+					}
+				}
+			}
+
 			return null;
 		}
 

@@ -364,6 +364,8 @@ namespace NORRIRA.Core.Trace
         WebService,
         Workflow,
         WorkflowActivities,
-        XCal
+        XCal,
+        // 293 (data elements): the category its bandwidth measurement composers trace an invalid server under.
+        Verbose
     }
 }

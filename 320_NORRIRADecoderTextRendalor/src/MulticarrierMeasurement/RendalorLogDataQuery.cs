@@ -1,7 +1,7 @@
 namespace NORRIRA.Decoder.Text.Rendalor.MulticarrierMeasurement
 {
     using System.Collections.Generic;
-    using Messages = NORRIRA.Decoder.Messages.Rendalor.MulticarrierMeasurement;
+    using Messages = NORRIRA.Decoder.Messages.Rendalor;
 
     [global::NORRIRA.Decoder.Framework.Text.MessageAttribute(global::NORRIRA.IdentityRepository.MessageIdentity.RendalorLogDataQuery)]
     public static class RendalorLogDataQuery

@@ -10,7 +10,7 @@ namespace NORRIRA.Decoder.Text.Rendalor.SpecifiedBts
     /// This type exists as <see cref="RendalorSDataRequestFinger2Query"/>, but should not be referenced directly.
     /// Use <see cref="RendalorSDataRequestFinger2Query" /> instead.
     /// </summary>
-    [Message(SpecifiedBts.Identity.RendalorSDataRequestFinger2Query)]
+    [Message(IdentityRepository.MessageIdentity.RendalorSDataRequestFinger2Query)]
     public static class RendalorSDataRequestFinger2Query
     {
         // FormatMessage Overloads

@@ -2,7 +2,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Rendalor.SpecifiedBts;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Messages;
 
 namespace NORRIRA.Decoder.Text.Rendalor.SpecifiedBts
 {

@@ -300,6 +300,17 @@ namespace NORRIRA.Domain.Refinement
 		}
 
 		/// <summary>
+		/// Check to see if the information element is valid at a key, in its default unit (the callers index the
+		/// elements of list values this way, e.g. 156's GsmTimeslotUsedDownlink).
+		/// </summary>
+		/// <param name="key">a int key value</param>
+		/// <returns>true if it's valid, false if not</returns>
+		public bool IsValid(int key)
+		{
+			return IsValid(key, DefaultUnit);
+		}
+
+		/// <summary>
 		/// used for checking of an information element is valid
 		/// </summary>
 		/// <param name="key">a int key value</param>

@@ -15,6 +15,12 @@ namespace NORRIRA.Domain.Refinement
             Identity = identity;
         }
 
+        // The form that 239's HSPA uplink descriptors use: the identity as its number.
+        public DescriptionAttribute(int identity)
+            : this((InformationElementIdentity)identity)
+        {
+        }
+
         public InformationElementIdentity Identity { get; private set; }
 
         public string Name

@@ -1,0 +1,33 @@
+// Written: the constructors that the elements and descriptors of Features.UMTS.CS.L3Signaling.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.IdentityRepository;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement;
+using NORRIRA.Domain;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class UtranRrcConnectionRejectCauseDescriptor
+    {
+        private UtranRrcConnectionRejectCauseDescriptor()
+        {
+            Initialize();
+        }
+    }
+
+    partial class UtranRrcConnectionRejectWaitTimeDescriptor
+    {
+        private UtranRrcConnectionRejectWaitTimeDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of GsmCipheringKeySequenceNumber.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System.Globalization;
+    using System.Runtime.CompilerServices;
+    using NORRIRA.DataModel;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class GsmCipheringKeySequenceNumber
+    {
+        public GsmCipheringKeySequenceNumber(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(int), GsmCipheringKeySequenceNumberDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public GsmCipheringKeySequenceNumber(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, int value)
+            : base(value, GsmCipheringKeySequenceNumberDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of Imsi.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using NORRIRA.DataModel;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class Imsi
+    {
+        public Imsi(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(String), ImsiDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public Imsi(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, String value)
+            : base(value, ImsiDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

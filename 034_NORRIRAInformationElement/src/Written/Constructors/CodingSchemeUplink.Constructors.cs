@@ -1,0 +1,22 @@
+// Written: the constructors that the elements and descriptors of CodingSchemeUplink.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Business;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class CodingSchemeUplink
+    {
+        public CodingSchemeUplink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(CodingScheme), CodingSchemeUplinkDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public CodingSchemeUplink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, CodingScheme value)
+            : base(value, CodingSchemeUplinkDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,23 @@
+// Written: the constructors that the elements and descriptors of CurrentCodingSchemeDownlink.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class CurrentCodingSchemeDownlink
+    {
+        public CurrentCodingSchemeDownlink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(CodingScheme), CurrentCodingSchemeDownlinkDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public CurrentCodingSchemeDownlink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, CodingScheme value)
+            : base(value, CurrentCodingSchemeDownlinkDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

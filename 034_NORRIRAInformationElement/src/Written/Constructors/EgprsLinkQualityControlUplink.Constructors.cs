@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of EgprsLinkQualityControlUplink.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Collections.Generic;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EgprsLinkQualityControlUplink
+    {
+        public EgprsLinkQualityControlUplink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(byte), EgprsLinkQualityControlUplinkDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EgprsLinkQualityControlUplink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, byte value)
+            : base(value, EgprsLinkQualityControlUplinkDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of CdmaNeighborSetBandClass.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Collections.ObjectModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class CdmaNeighborSetBandClass
+    {
+        public CdmaNeighborSetBandClass(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<byte?>), CdmaNeighborSetBandClassDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        // The composer hands the list it decoded; the element holds it read-only.
+        public CdmaNeighborSetBandClass(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<byte?> value)
+            : base(value == null ? null : new System.Collections.ObjectModel.ReadOnlyCollection<byte?>(System.Linq.Enumerable.ToList(value)), CdmaNeighborSetBandClassDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

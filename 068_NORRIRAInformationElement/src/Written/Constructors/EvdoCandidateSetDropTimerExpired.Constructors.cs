@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of EvdoCandidateSetDropTimerExpired.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Collections.ObjectModel;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EvdoCandidateSetDropTimerExpired
+    {
+        public EvdoCandidateSetDropTimerExpired(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<byte>), EvdoCandidateSetDropTimerExpiredDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        // The composer hands the list it decoded; the element holds it read-only.
+        public EvdoCandidateSetDropTimerExpired(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<byte> value)
+            : base(value == null ? null : new System.Collections.ObjectModel.ReadOnlyCollection<byte>(System.Linq.Enumerable.ToList(value)), EvdoCandidateSetDropTimerExpiredDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of EvdoCandidateSetWindowCenter.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Collections.ObjectModel;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EvdoCandidateSetWindowCenter
+    {
+        public EvdoCandidateSetWindowCenter(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<double>), EvdoCandidateSetWindowCenterDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        // The composer hands the list it decoded; the element holds it read-only.
+        public EvdoCandidateSetWindowCenter(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<double> value)
+            : base(value == null ? null : new System.Collections.ObjectModel.ReadOnlyCollection<double>(System.Linq.Enumerable.ToList(value)), EvdoCandidateSetWindowCenterDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of TdscdmaNeighborCpi.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+using System.Collections.ObjectModel;
+using System.Globalization;
+
+namespace NORRIRA.InformationElement
+{
+    partial class TdscdmaNeighborCpi
+    {
+        public TdscdmaNeighborCpi(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<int>), TdscdmaNeighborCpiDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        // The composer hands the list it decoded; the element holds it read-only.
+        public TdscdmaNeighborCpi(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<int> value)
+            : base(value == null ? null : new System.Collections.ObjectModel.ReadOnlyCollection<int>(System.Linq.Enumerable.ToList(value)), TdscdmaNeighborCpiDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,37 @@
+// Written: the element that its composer sends and WcdmaNeighborCellDistanceDescriptor makes from its contract, which stood nowhere.
+// Written from those callers as the part's other neighbour lists are: a list of Distance, one per neighbour, on 089's InformationElementIReadOnlyListDistance base
+// (its contract, double?[], is the one the descriptor names).
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.ObjectModel;
+    using System.Linq;
+    using NORRIRA.Business;
+    using NORRIRA.Business.Positioning;
+    using NORRIRA.Core.Utilities;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.InformationElement.InformationElementBaseClasses;
+    using NORRIRA.Refinement.Contract;
+
+    public sealed partial class WcdmaNeighborCellDistance : InformationElementIReadOnlyListDistance<WcdmaNeighborCellDistance>
+    {
+        public WcdmaNeighborCellDistance(UtcTime utcTime, ProviderCompoundIdentity providerInstanceIdentity)
+            : base(null, WcdmaNeighborCellDistanceDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        // A copy: the composer compares the next value it decodes with this one.
+        public WcdmaNeighborCellDistance(UtcTime utcTime, ProviderCompoundIdentity providerInstanceIdentity, IEnumerable<Distance> value)
+            : base(value == null ? null : value.ToList().AsReadOnly(), WcdmaNeighborCellDistanceDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal WcdmaNeighborCellDistance(InformationElementContract<double?[]> contract)
+            : base(AsReadOnlyCollection(contract), WcdmaNeighborCellDistanceDescriptor.Instance, contract.Time, new ProviderCompoundIdentity(contract.ProviderInstanceIdentity), contract.InContext)
+        {
+        }
+    }
+}

@@ -1,0 +1,34 @@
+// Written: the element that GsmCarrierToInterferenceHoppingListArfcnComposer sends and GsmCarrierToInterferenceHoppingListArfcnDescriptor makes from its contract, which stood
+// nowhere. Written from those callers as the part's other C/I lists: a list of 080's GsmArfcn, one per channel, on 089's InformationElementIReadOnlyListGsmArfcn base
+// (its contract, short?[], is the one the descriptor names).
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.ObjectModel;
+    using System.Linq;
+    using NORRIRA.Business;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.InformationElement.InformationElementBaseClasses;
+    using NORRIRA.Refinement.Contract;
+
+    public sealed partial class GsmCarrierToInterferenceHoppingListArfcn : InformationElementIReadOnlyListGsmArfcn<GsmCarrierToInterferenceHoppingListArfcn>
+    {
+        public GsmCarrierToInterferenceHoppingListArfcn(UtcTime utcTime, ProviderCompoundIdentity providerInstanceIdentity)
+            : base(null, GsmCarrierToInterferenceHoppingListArfcnDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public GsmCarrierToInterferenceHoppingListArfcn(UtcTime utcTime, ProviderCompoundIdentity providerInstanceIdentity, IEnumerable<GsmArfcn> value)
+            : base(value == null ? null : value.ToList().AsReadOnly(), GsmCarrierToInterferenceHoppingListArfcnDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal GsmCarrierToInterferenceHoppingListArfcn(InformationElementContract<short?[]> contract)
+            : base(AsReadOnlyCollection(contract), GsmCarrierToInterferenceHoppingListArfcnDescriptor.Instance, contract.Time, new ProviderCompoundIdentity(contract.ProviderInstanceIdentity), contract.InContext)
+        {
+        }
+    }
+}

@@ -1,0 +1,23 @@
+// Written: the constructors that the elements and descriptors of CdmaPilotPNIncrement.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class CdmaPilotPNIncrement
+    {
+        public CdmaPilotPNIncrement(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(byte), CdmaPilotPNIncrementDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public CdmaPilotPNIncrement(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, byte value)
+            : base(value, CdmaPilotPNIncrementDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,29 @@
+// Written: the constructors that the elements and descriptors of PdpQualityOfServicePeakThroughput.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Decoder.Text.L3.Tables;
+using NORRIRA.InformationElement.InformationElementBaseClasses;
+
+namespace NORRIRA.InformationElement
+{
+    partial class PdpQualityOfServicePeakThroughput
+    {
+        public PdpQualityOfServicePeakThroughput(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(System.Collections.Generic.IReadOnlyList<byte?>), PdpQualityOfServicePeakThroughputDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public PdpQualityOfServicePeakThroughput(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<byte?> value)
+            : base(System.Linq.Enumerable.ToList(value).AsReadOnly(), PdpQualityOfServicePeakThroughputDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal PdpQualityOfServicePeakThroughput(NORRIRA.Refinement.Contract.InformationElementContract<byte?[]> contract)
+            : base(contract.InContext ? AsReadOnlyCollection(contract) : default(System.Collections.Generic.IReadOnlyList<byte?>), PdpQualityOfServicePeakThroughputDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity), contract.InContext)
+        {
+        }
+    }
+}

@@ -1,0 +1,37 @@
+// Written: the constructors that the elements and descriptors of ServingPlmn.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class ServingPlmn
+    {
+        public ServingPlmn(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(PlmnIdentity), ServingPlmnDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public ServingPlmn(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, PlmnIdentity value)
+            : base(value, ServingPlmnDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class ServingPlmnDescriptor
+    {
+        private ServingPlmnDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

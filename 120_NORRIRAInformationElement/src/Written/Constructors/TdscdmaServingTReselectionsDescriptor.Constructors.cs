@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of TdscdmaServingTReselectionsDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement;
+    using NORRIRA.Refinement.Utility;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Composer;
+    using System.Windows.Media;
+
+    partial class TdscdmaServingTReselectionsDescriptor
+    {
+        private TdscdmaServingTReselectionsDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,43 @@
+// Written: the constructors that the elements and descriptors of WcdmaInterFrequencyMeasurementEventCriteria.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Globalization;
+using System.Linq;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class WcdmaInterFrequencyMeasurementEventCriteria
+    {
+        public WcdmaInterFrequencyMeasurementEventCriteria(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<string>), WcdmaInterFrequencyMeasurementEventCriteriaDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public WcdmaInterFrequencyMeasurementEventCriteria(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<string> value)
+            : base(new System.Collections.ObjectModel.ReadOnlyCollection<string>(System.Linq.Enumerable.ToList(value)), WcdmaInterFrequencyMeasurementEventCriteriaDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal WcdmaInterFrequencyMeasurementEventCriteria(InformationElementContract<string[]> contract)
+            : base(contract.InContext ? new System.Collections.ObjectModel.ReadOnlyCollection<string>(contract.Value) : default(ReadOnlyCollection<string>), WcdmaInterFrequencyMeasurementEventCriteriaDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity), contract.InContext)
+        {
+        }
+    }
+
+    partial class WcdmaInterFrequencyMeasurementEventCriteriaDescriptor
+    {
+        private WcdmaInterFrequencyMeasurementEventCriteriaDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,35 @@
+// Written: the constructors that the elements and descriptors of WcdmaInterRatMeasurementEventCriteria.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Globalization;
+using System.Linq;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class WcdmaInterRatMeasurementEventCriteria
+    {
+        public WcdmaInterRatMeasurementEventCriteria(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<string>), WcdmaInterRatMeasurementEventCriteriaDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public WcdmaInterRatMeasurementEventCriteria(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<string> value)
+            : base(new System.Collections.ObjectModel.ReadOnlyCollection<string>(System.Linq.Enumerable.ToList(value)), WcdmaInterRatMeasurementEventCriteriaDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal WcdmaInterRatMeasurementEventCriteria(InformationElementContract<string[]> contract)
+            : base(contract.InContext ? new System.Collections.ObjectModel.ReadOnlyCollection<string>(contract.Value) : default(ReadOnlyCollection<string>), WcdmaInterRatMeasurementEventCriteriaDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity), contract.InContext)
+        {
+        }
+    }
+}

@@ -1,0 +1,33 @@
+// Written: the constructors that the elements and descriptors of WcdmaIntraFrequencyMeasurementEventCriteria.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Collections.ObjectModel;
+using System.Globalization;
+using System.Linq;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class WcdmaIntraFrequencyMeasurementEventCriteria
+    {
+        public WcdmaIntraFrequencyMeasurementEventCriteria(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<string>), WcdmaIntraFrequencyMeasurementEventCriteriaDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public WcdmaIntraFrequencyMeasurementEventCriteria(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<string> value)
+            : base(new System.Collections.ObjectModel.ReadOnlyCollection<string>(System.Linq.Enumerable.ToList(value)), WcdmaIntraFrequencyMeasurementEventCriteriaDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal WcdmaIntraFrequencyMeasurementEventCriteria(InformationElementContract<string[]> contract)
+            : base(contract.InContext ? new System.Collections.ObjectModel.ReadOnlyCollection<string>(contract.Value) : default(ReadOnlyCollection<string>), WcdmaIntraFrequencyMeasurementEventCriteriaDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity), contract.InContext)
+        {
+        }
+    }
+}

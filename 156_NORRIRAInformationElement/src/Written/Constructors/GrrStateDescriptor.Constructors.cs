@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of GrrStateDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Xml.Serialization;
+using System.Workflow.Runtime;
+using System.Workflow.ComponentModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.DataModel;
+using NORRIRA.Business;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class GrrStateDescriptor
+    {
+        private GrrStateDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,35 @@
+// Written: the constructors that the elements and descriptors of GsmPbcchTimeslot.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System.Globalization;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.DataModel;
+
+    partial class GsmPbcchTimeslot
+    {
+        public GsmPbcchTimeslot(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(byte), GsmPbcchTimeslotDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public GsmPbcchTimeslot(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, byte value)
+            : base(value, GsmPbcchTimeslotDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class GsmPbcchTimeslotDescriptor
+    {
+        private GsmPbcchTimeslotDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,27 @@
+// Written: the constructors that the elements and descriptors of GsmTimeslotUsageBitmaskDownlink.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Collections.ObjectModel;
+using System.Xml.Serialization;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+using NORRIRA.Business;
+
+namespace NORRIRA.InformationElement
+{
+    partial class GsmTimeslotUsageBitmaskDownlink
+    {
+        public GsmTimeslotUsageBitmaskDownlink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<byte>), GsmTimeslotUsageBitmaskDownlinkDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        // The composer hands the list it decoded; the element holds it read-only.
+        public GsmTimeslotUsageBitmaskDownlink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<byte> value)
+            : base(value == null ? null : new System.Collections.ObjectModel.ReadOnlyCollection<byte>(System.Linq.Enumerable.ToList(value)), GsmTimeslotUsageBitmaskDownlinkDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

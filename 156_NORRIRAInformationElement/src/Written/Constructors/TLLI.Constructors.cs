@@ -1,0 +1,36 @@
+// Written: the constructors that the elements and descriptors of TLLI.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using System.Globalization;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.DataModel;
+
+    partial class TLLI
+    {
+        public TLLI(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(uint), TLLIDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public TLLI(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, uint value)
+            : base(value, TLLIDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class TLLIDescriptor
+    {
+        private TLLIDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

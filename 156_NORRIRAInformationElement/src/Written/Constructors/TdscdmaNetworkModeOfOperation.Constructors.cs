@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of TdscdmaNetworkModeOfOperation.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class TdscdmaNetworkModeOfOperation
+    {
+        public TdscdmaNetworkModeOfOperation(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(NetworkModeOfOperationValue), TdscdmaNetworkModeOfOperationDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public TdscdmaNetworkModeOfOperation(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NetworkModeOfOperationValue value)
+            : base(value, TdscdmaNetworkModeOfOperationDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of EvdoSessionFailureRate.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using System.Xml.Serialization;
+    using NORRIRA.DataModel;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Utility;
+
+    partial class EvdoSessionFailureRate
+    {
+        public EvdoSessionFailureRate(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(PercentageValue), EvdoSessionFailureRateDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EvdoSessionFailureRate(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, PercentageValue value)
+            : base(value, EvdoSessionFailureRateDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

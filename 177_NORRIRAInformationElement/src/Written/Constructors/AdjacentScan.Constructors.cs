@@ -1,0 +1,27 @@
+// Written: the constructors that the elements and descriptors of AdjacentScan.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.IdentityRepository;
+using System.Globalization;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class AdjacentScan
+    {
+        public AdjacentScan(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(byte), AdjacentScanDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public AdjacentScan(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, byte value)
+            : base(value, AdjacentScanDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

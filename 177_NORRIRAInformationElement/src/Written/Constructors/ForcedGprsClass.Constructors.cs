@@ -1,0 +1,27 @@
+// Written: the constructors that the elements and descriptors of ForcedGprsClass.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.IdentityRepository;
+using System;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class ForcedGprsClass
+    {
+        public ForcedGprsClass(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(byte), ForcedGprsClassDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public ForcedGprsClass(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, byte value)
+            : base(value, ForcedGprsClassDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

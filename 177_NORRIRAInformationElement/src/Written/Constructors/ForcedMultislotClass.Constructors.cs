@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of ForcedMultislotClass.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class ForcedMultislotClass
+    {
+        public ForcedMultislotClass(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(byte), ForcedMultislotClassDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public ForcedMultislotClass(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, byte value)
+            : base(value, ForcedMultislotClassDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of IdleChannelQuality.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.InformationElement
+{
+    partial class IdleChannelQuality
+    {
+        public IdleChannelQuality(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(byte), IdleChannelQualityDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public IdleChannelQuality(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, byte value)
+            : base(value, IdleChannelQualityDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,23 @@
+// Written: the constructors that the elements and descriptors of LteBandControlDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Domain.Refinement.Contract;
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.DataModel;
+    using System;
+
+    partial class LteBandControlDescriptor
+    {
+        private LteBandControlDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,34 @@
+// Written: the constructors that the elements and descriptors of MsBehaviorSpecific.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class MultibandReportingDescriptor
+    {
+        private MultibandReportingDescriptor()
+        {
+            Initialize();
+        }
+    }
+
+    partial class MultibandReporting
+    {
+        public MultibandReporting(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(byte), MultibandReportingDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public MultibandReporting(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, byte value)
+            : base(value, MultibandReportingDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

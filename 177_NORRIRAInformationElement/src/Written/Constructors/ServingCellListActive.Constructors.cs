@@ -1,0 +1,27 @@
+// Written: the constructors that the elements and descriptors of ServingCellListActive.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class ServingCellListActive
+    {
+        public ServingCellListActive(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(byte), ServingCellListActiveDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public ServingCellListActive(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, byte value)
+            : base(value, ServingCellListActiveDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of HandoverFromEutranAttempt.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class HandoverFromEutranAttempt
+    {
+        public HandoverFromEutranAttempt(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(HandoverFromEutranAttemptDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public HandoverFromEutranAttempt(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, RadioTechnology value)
+            : base(value, HandoverFromEutranAttemptDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of InternalCellRnti.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class InternalCellRnti
+    {
+        public InternalCellRnti(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Int32), InternalCellRntiDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public InternalCellRnti(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Int32 value)
+            : base(value, InternalCellRntiDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

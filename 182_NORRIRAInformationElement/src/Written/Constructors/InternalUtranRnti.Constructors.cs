@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of InternalUtranRnti.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Utility;
+
+    partial class InternalUtranRnti
+    {
+        public InternalUtranRnti(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(int), InternalUtranRntiDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public InternalUtranRnti(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, int value)
+            : base(value, InternalUtranRntiDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

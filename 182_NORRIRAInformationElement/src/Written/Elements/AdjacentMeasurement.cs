@@ -1,0 +1,46 @@
+// Written: element classes that stood nowhere while their composers and descriptors did (made as iector.py makes
+// the constructors): the value type is the one the composer hands and the consumers read; the contract is the
+// descriptor's. Guesses where a comment says so.
+
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+using NORRIRA.Refinement.Utility.CdmaScanning;
+using NORRIRA.Refinement.Utility.EpsScanning;
+using NORRIRA.Refinement.Utility.TdscdmaScanning;
+using NORRIRA.Refinement.Utility.Tdscdma;
+using NORRIRA.Refinement.Utility.Wcdma;
+
+namespace NORRIRA.InformationElement
+{
+    public sealed partial class AdjacentMeasurementBcch : InternalInformationElement<AdjacentMeasurementBcch, AdjacentMeasurementItem>
+    {
+        public AdjacentMeasurementBcch(UtcTime utcTime, ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(AdjacentMeasurementItem), AdjacentMeasurementBcchDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public AdjacentMeasurementBcch(UtcTime utcTime, ProviderCompoundIdentity providerInstanceIdentity, AdjacentMeasurementItem value)
+            : base(value, AdjacentMeasurementBcchDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    public sealed partial class AdjacentMeasurementTch : InternalInformationElement<AdjacentMeasurementTch, ReadOnlyCollection<AdjacentMeasurementItem>>
+    {
+        public AdjacentMeasurementTch(UtcTime utcTime, ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<AdjacentMeasurementItem>), AdjacentMeasurementTchDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public AdjacentMeasurementTch(UtcTime utcTime, ProviderCompoundIdentity providerInstanceIdentity, IEnumerable<AdjacentMeasurementItem> value)
+            : base(new ReadOnlyCollection<AdjacentMeasurementItem>(value.ToList()), AdjacentMeasurementTchDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

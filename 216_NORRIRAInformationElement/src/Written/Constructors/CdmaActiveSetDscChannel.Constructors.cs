@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of CdmaActiveSetDscChannel.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Collections.ObjectModel;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class CdmaActiveSetDscChannel
+    {
+        public CdmaActiveSetDscChannel(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<byte>), CdmaActiveSetDscChannelDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public CdmaActiveSetDscChannel(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<byte> value)
+            : base(new System.Collections.Generic.List<byte>(value).AsReadOnly(), CdmaActiveSetDscChannelDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of CdmaActiveSetFchCodeChannel.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Collections.ObjectModel;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class CdmaActiveSetFchCodeChannel
+    {
+        public CdmaActiveSetFchCodeChannel(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<short>), CdmaActiveSetFchCodeChannelDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public CdmaActiveSetFchCodeChannel(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<short> value)
+            : base(new System.Collections.Generic.List<short>(value).AsReadOnly(), CdmaActiveSetFchCodeChannelDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+// Written: the constructors that the elements and descriptors of CdmaActiveSetPilotPnDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.InformationElement
+{
+    partial class CdmaActiveSetPilotPnDescriptor
+    {
+        private CdmaActiveSetPilotPnDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

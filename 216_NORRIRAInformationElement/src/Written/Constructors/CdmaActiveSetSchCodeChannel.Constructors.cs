@@ -1,0 +1,23 @@
+// Written: the constructors that the elements and descriptors of CdmaActiveSetSchCodeChannel.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Collections.ObjectModel;
+using System.Globalization;
+
+namespace NORRIRA.InformationElement
+{
+    partial class CdmaActiveSetSchCodeChannel
+    {
+        public CdmaActiveSetSchCodeChannel(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<System.Int16>), CdmaActiveSetSchCodeChannelDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public CdmaActiveSetSchCodeChannel(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<short> value)
+            : base(new System.Collections.Generic.List<short>(value).AsReadOnly(), CdmaActiveSetSchCodeChannelDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,29 @@
+// Written: the constructors that the elements and descriptors of EvdoActiveSetDrcCover.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Composer;
+    using System.Collections.ObjectModel;
+    using NORRIRA.Refinement.Utility;
+
+    partial class EvdoActiveSetDrcCover
+    {
+        public EvdoActiveSetDrcCover(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<byte?>), EvdoActiveSetDrcCoverDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EvdoActiveSetDrcCover(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<byte?> value)
+            : base(new System.Collections.Generic.List<byte?>(value).AsReadOnly(), EvdoActiveSetDrcCoverDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

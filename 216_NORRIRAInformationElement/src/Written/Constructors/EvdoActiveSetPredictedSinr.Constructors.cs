@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of EvdoActiveSetPredictedSinr.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EvdoActiveSetPredictedSinr
+    {
+        public EvdoActiveSetPredictedSinr(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(double), EvdoActiveSetPredictedSinrDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EvdoActiveSetPredictedSinr(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, double value)
+            : base(value, EvdoActiveSetPredictedSinrDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,39 @@
+// Written: the constructors that the elements and descriptors of EvdoActiveSetReverseActivityBitOffset.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.ObjectModel;
+    using System.Linq;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class EvdoActiveSetReverseActivityBitOffset
+    {
+        public EvdoActiveSetReverseActivityBitOffset(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<byte?>), EvdoActiveSetReverseActivityBitOffsetDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EvdoActiveSetReverseActivityBitOffset(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<byte?> value)
+            : base(new System.Collections.Generic.List<byte?>(value).AsReadOnly(), EvdoActiveSetReverseActivityBitOffsetDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class EvdoActiveSetReverseActivityBitOffsetDescriptor
+    {
+        private EvdoActiveSetReverseActivityBitOffsetDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

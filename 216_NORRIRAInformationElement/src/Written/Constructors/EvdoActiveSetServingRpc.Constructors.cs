@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of EvdoActiveSetServingRpc.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EvdoActiveSetServingRpc
+    {
+        public EvdoActiveSetServingRpc(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(byte), EvdoActiveSetServingRpcDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EvdoActiveSetServingRpc(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, byte value)
+            : base(value, EvdoActiveSetServingRpcDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

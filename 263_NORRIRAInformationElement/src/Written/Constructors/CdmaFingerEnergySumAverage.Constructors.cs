@@ -1,0 +1,27 @@
+// Written: the constructors that the elements and descriptors of CdmaFingerEnergySumAverage.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Domain;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Composer;
+
+namespace NORRIRA.InformationElement
+{
+    partial class CdmaFingerEnergySumAverage
+    {
+        public CdmaFingerEnergySumAverage(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(global::System.Double), CdmaFingerEnergySumAverageDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public CdmaFingerEnergySumAverage(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, global::System.Double value)
+            : base(value, CdmaFingerEnergySumAverageDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

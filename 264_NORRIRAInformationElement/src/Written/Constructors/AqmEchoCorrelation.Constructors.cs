@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of AqmEchoCorrelation.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class AqmEchoCorrelation
+    {
+        public AqmEchoCorrelation(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(double), AqmEchoCorrelationDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public AqmEchoCorrelation(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, double value)
+            : base(value, AqmEchoCorrelationDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

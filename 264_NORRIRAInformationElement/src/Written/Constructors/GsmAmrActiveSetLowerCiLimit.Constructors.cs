@@ -1,0 +1,35 @@
+// Written: the constructors that the elements and descriptors of GsmAmrActiveSetLowerCiLimit.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System.Collections.ObjectModel;
+    using System.Globalization;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class GsmAmrActiveSetLowerCiLimitDescriptor
+    {
+        private GsmAmrActiveSetLowerCiLimitDescriptor()
+        {
+            Initialize();
+        }
+    }
+
+    partial class GsmAmrActiveSetLowerCiLimit
+    {
+        public GsmAmrActiveSetLowerCiLimit(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<byte>), GsmAmrActiveSetLowerCiLimitDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public GsmAmrActiveSetLowerCiLimit(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, ReadOnlyCollection<byte> value)
+            : base(value, GsmAmrActiveSetLowerCiLimitDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

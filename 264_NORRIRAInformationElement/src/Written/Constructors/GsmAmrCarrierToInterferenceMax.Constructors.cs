@@ -1,0 +1,27 @@
+// Written: the constructors that the elements and descriptors of GsmAmrCarrierToInterferenceMax.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Globalization;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.DataModel;
+using DescriptionAttribute = NORRIRA.Domain.Refinement.DescriptionAttribute;
+
+namespace NORRIRA.InformationElement
+{
+    partial class GsmAmrCarrierToInterferenceMax
+    {
+        public GsmAmrCarrierToInterferenceMax(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Int32), GsmAmrCarrierToInterferenceMaxDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public GsmAmrCarrierToInterferenceMax(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Int32 value)
+            : base(value, GsmAmrCarrierToInterferenceMaxDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

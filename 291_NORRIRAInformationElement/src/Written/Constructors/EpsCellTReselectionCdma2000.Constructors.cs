@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of EpsCellTReselectionCdma2000.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Linq;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EpsCellTReselectionCdma2000
+    {
+        public EpsCellTReselectionCdma2000(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(byte), EpsCellTReselectionCdma2000Descriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsCellTReselectionCdma2000(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, byte value)
+            : base(value, EpsCellTReselectionCdma2000Descriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,44 @@
+// Written: the constructors that the elements and descriptors of EpsCellTddThresholdXLowUtra.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System.Collections.Generic;
+    using System.Collections.ObjectModel;
+    using System.ComponentModel;
+    using DescriptionAttribute = NORRIRA.Domain.Refinement.DescriptionAttribute;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Globalization;
+    using System.Linq;
+    using NORRIRA.Business;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Utility;
+
+    partial class EpsCellTddThresholdXLowUtra
+    {
+        public EpsCellTddThresholdXLowUtra(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<byte>), EpsCellTddThresholdXLowUtraDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsCellTddThresholdXLowUtra(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, ReadOnlyCollection<byte> value)
+            : base(value, EpsCellTddThresholdXLowUtraDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class EpsCellTddThresholdXLowUtraDescriptor
+    {
+        private EpsCellTddThresholdXLowUtraDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

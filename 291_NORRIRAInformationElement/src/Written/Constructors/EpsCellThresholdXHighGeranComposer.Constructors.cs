@@ -1,0 +1,38 @@
+// Written: the constructors that the elements and descriptors of EpsCellThresholdXHighGeranComposer.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Globalization;
+using System.Linq;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EpsCellThresholdXHighGeranDescriptor
+    {
+        private EpsCellThresholdXHighGeranDescriptor()
+        {
+            Initialize();
+        }
+    }
+
+    partial class EpsCellThresholdXHighGeran
+    {
+        public EpsCellThresholdXHighGeran(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<byte>), EpsCellThresholdXHighGeranDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsCellThresholdXHighGeran(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, ReadOnlyCollection<byte> value)
+            : base(value, EpsCellThresholdXHighGeranDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,23 @@
+// Written: the constructors that the elements and descriptors of EpsDrxOnDurationTimerEnabled.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.DataModel;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class EpsDrxOnDurationTimerEnabled
+    {
+        public EpsDrxOnDurationTimerEnabled(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(bool), EpsDrxOnDurationTimerEnabledDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsDrxOnDurationTimerEnabled(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, bool value)
+            : base(value, EpsDrxOnDurationTimerEnabledDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

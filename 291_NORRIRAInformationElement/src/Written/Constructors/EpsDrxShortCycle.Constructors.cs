@@ -1,0 +1,23 @@
+// Written: the constructors that the elements and descriptors of EpsDrxShortCycle.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EpsDrxShortCycle
+    {
+        public EpsDrxShortCycle(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(int), EpsDrxShortCycleDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsDrxShortCycle(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, int value)
+            : base(value, EpsDrxShortCycleDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,27 @@
+// Written: the constructors that the elements and descriptors of EpsRachContentionResolutionTimer.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using System.Globalization;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EpsRachContentionResolutionTimer
+    {
+        public EpsRachContentionResolutionTimer(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Byte), EpsRachContentionResolutionTimerDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsRachContentionResolutionTimer(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Byte value)
+            : base(value, EpsRachContentionResolutionTimerDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

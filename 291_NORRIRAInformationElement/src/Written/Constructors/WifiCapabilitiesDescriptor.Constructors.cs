@@ -1,0 +1,28 @@
+// Written: the constructors that the elements and descriptors of WifiCapabilitiesDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using System.Linq;
+    using NORRIRA.Business;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Utility;
+    using DescriptionAttribute = NORRIRA.Domain.Refinement.DescriptionAttribute;
+
+    partial class WifiCapabilitiesDescriptor
+    {
+        private WifiCapabilitiesDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

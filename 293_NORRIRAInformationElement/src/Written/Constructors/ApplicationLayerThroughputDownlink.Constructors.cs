@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of ApplicationLayerThroughputDownlink.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class ApplicationLayerThroughputDownlink
+    {
+        public ApplicationLayerThroughputDownlink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Throughput), ApplicationLayerThroughputDownlinkDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public ApplicationLayerThroughputDownlink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Throughput value)
+            : base(value, ApplicationLayerThroughputDownlinkDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

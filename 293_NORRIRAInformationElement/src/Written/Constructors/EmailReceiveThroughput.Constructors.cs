@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of EmailReceiveThroughput.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.DataModel;
+using NORRIRA.Business;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EmailReceiveThroughput
+    {
+        public EmailReceiveThroughput(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Throughput), EmailReceiveThroughputDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EmailReceiveThroughput(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Throughput value)
+            : base(value, EmailReceiveThroughputDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

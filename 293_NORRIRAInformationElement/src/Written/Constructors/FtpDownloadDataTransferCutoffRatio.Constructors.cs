@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of FtpDownloadDataTransferCutoffRatio.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class FtpDownloadDataTransferCutoffRatio
+    {
+        public FtpDownloadDataTransferCutoffRatio(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Double), FtpDownloadDataTransferCutoffRatioDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public FtpDownloadDataTransferCutoffRatio(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Double value)
+            : base(value, FtpDownloadDataTransferCutoffRatioDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,23 @@
+// Written: the constructors that the elements and descriptors of FtpUploadDataTransferCutoffRatioDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.IdentityRepository;
+using NORRIRA.InformationElement;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+using NORRIRA.Domain.Refinement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class FtpUploadDataTransferCutoffRatioDescriptor
+    {
+        private FtpUploadDataTransferCutoffRatioDescriptor()
+            : base(string.Empty)
+        {
+            Initialize();
+        }
+    }
+}

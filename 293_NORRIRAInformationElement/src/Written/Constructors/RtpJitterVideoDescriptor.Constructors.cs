@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of RtpJitterVideoDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Business;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class RtpJitterVideoDescriptor
+    {
+        private RtpJitterVideoDescriptor()
+            : base(string.Empty, 1000) // the upper limit in milliseconds (guess)
+        {
+            Initialize();
+        }
+    }
+}

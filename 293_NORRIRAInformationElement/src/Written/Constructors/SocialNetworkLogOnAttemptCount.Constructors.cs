@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of SocialNetworkLogOnAttemptCount.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.Globalization;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.DataModel;
+
+    partial class SocialNetworkLogOnAttemptCount
+    {
+        public SocialNetworkLogOnAttemptCount(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(int), SocialNetworkLogOnAttemptCountDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public SocialNetworkLogOnAttemptCount(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, int value)
+            : base(value, SocialNetworkLogOnAttemptCountDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

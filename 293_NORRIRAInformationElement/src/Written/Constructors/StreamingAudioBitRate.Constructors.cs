@@ -1,0 +1,31 @@
+// Written: the constructors that the elements and descriptors of StreamingAudioBitRate.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class StreamingAudioBitRate
+    {
+        public StreamingAudioBitRate(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Rate), StreamingAudioBitRateDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public StreamingAudioBitRate(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Rate value)
+            : base(value, StreamingAudioBitRateDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal StreamingAudioBitRate(InformationElementContract<double?> contract)
+            : base(contract.InContext && contract.Value.HasValue ? new Rate(contract.Value.Value, NORRIRA.DataModel.Unit.Preferred) : default(Rate), StreamingAudioBitRateDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity), contract.InContext)
+        {
+        }
+    }
+}

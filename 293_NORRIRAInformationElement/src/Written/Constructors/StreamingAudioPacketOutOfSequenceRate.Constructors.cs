@@ -1,0 +1,39 @@
+// Written: the constructors that the elements and descriptors of StreamingAudioPacketOutOfSequenceRate.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+using NORRIRA.Business;
+using NORRIRA.Domain.Refinement.Contract;
+using System;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Domain.Refinement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class StreamingAudioPacketOutOfSequenceRate
+    {
+        public StreamingAudioPacketOutOfSequenceRate(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(PercentageValue), StreamingAudioPacketOutOfSequenceRateDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public StreamingAudioPacketOutOfSequenceRate(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, PercentageValue value)
+            : base(value, StreamingAudioPacketOutOfSequenceRateDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class StreamingAudioPacketOutOfSequenceRateDescriptor
+    {
+        private StreamingAudioPacketOutOfSequenceRateDescriptor()
+            : base(string.Empty)
+        {
+            Initialize();
+        }
+    }
+}

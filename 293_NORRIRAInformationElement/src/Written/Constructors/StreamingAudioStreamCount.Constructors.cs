@@ -1,0 +1,38 @@
+// Written: the constructors that the elements and descriptors of StreamingAudioStreamCount.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Globalization;
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Domain;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class StreamingAudioStreamCount
+    {
+        public StreamingAudioStreamCount(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Int32), StreamingAudioStreamCountDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public StreamingAudioStreamCount(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Int32 value)
+            : base(value, StreamingAudioStreamCountDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class StreamingAudioStreamCountDescriptor
+    {
+        private StreamingAudioStreamCountDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

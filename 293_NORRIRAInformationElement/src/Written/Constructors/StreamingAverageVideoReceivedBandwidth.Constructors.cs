@@ -1,0 +1,39 @@
+// Written: the constructors that the elements and descriptors of StreamingAverageVideoReceivedBandwidth.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+using System;
+using NORRIRA.Business;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Domain.Refinement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class StreamingAverageVideoReceivedBandwidth
+    {
+        public StreamingAverageVideoReceivedBandwidth(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Bandwidth), StreamingAverageVideoReceivedBandwidthDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public StreamingAverageVideoReceivedBandwidth(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Bandwidth value)
+            : base(value, StreamingAverageVideoReceivedBandwidthDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class StreamingAverageVideoReceivedBandwidthDescriptor
+    {
+        private StreamingAverageVideoReceivedBandwidthDescriptor()
+            : base(string.Empty)
+        {
+            Initialize();
+        }
+    }
+}

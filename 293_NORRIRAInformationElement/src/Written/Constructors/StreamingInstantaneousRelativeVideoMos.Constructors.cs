@@ -1,0 +1,35 @@
+// Written: the constructors that the elements and descriptors of StreamingInstantaneousRelativeVideoMos.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Globalization;
+using System.Windows.Media;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class StreamingInstantaneousRelativeVideoMosDescriptor
+    {
+        private StreamingInstantaneousRelativeVideoMosDescriptor()
+        {
+            Initialize();
+        }
+    }
+
+    partial class StreamingInstantaneousRelativeVideoMos
+    {
+        public StreamingInstantaneousRelativeVideoMos(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(double), StreamingInstantaneousRelativeVideoMosDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public StreamingInstantaneousRelativeVideoMos(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, double value)
+            : base(value, StreamingInstantaneousRelativeVideoMosDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,35 @@
+// Written: the constructors that the elements and descriptors of StreamingPlayoutBufferDeltaRate.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Business;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class StreamingPlayoutBufferDeltaRate
+    {
+        public StreamingPlayoutBufferDeltaRate(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Rate), StreamingPlayoutBufferDeltaRateDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public StreamingPlayoutBufferDeltaRate(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Rate value)
+            : base(value, StreamingPlayoutBufferDeltaRateDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class StreamingPlayoutBufferDeltaRateDescriptor
+    {
+        private StreamingPlayoutBufferDeltaRateDescriptor()
+            : base(string.Empty)
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,35 @@
+// Written: the constructors that the elements and descriptors of StreamingPlayoutBufferRebufferingProportion.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Utility;
+
+    partial class StreamingPlayoutBufferRebufferingProportion
+    {
+        public StreamingPlayoutBufferRebufferingProportion(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(PercentageValue), StreamingPlayoutBufferRebufferingProportionDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public StreamingPlayoutBufferRebufferingProportion(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, PercentageValue value)
+            : base(value, StreamingPlayoutBufferRebufferingProportionDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class StreamingPlayoutBufferRebufferingProportionDescriptor
+    {
+        private StreamingPlayoutBufferRebufferingProportionDescriptor()
+            : base(string.Empty)
+        {
+            Initialize();
+        }
+    }
+}

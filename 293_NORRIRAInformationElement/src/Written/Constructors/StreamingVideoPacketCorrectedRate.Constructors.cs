@@ -1,0 +1,34 @@
+// Written: the constructors that the elements and descriptors of StreamingVideoPacketCorrectedRate.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class StreamingVideoPacketCorrectedRate
+    {
+        public StreamingVideoPacketCorrectedRate(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(PercentageValue), StreamingVideoPacketCorrectedRateDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public StreamingVideoPacketCorrectedRate(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, PercentageValue value)
+            : base(value, StreamingVideoPacketCorrectedRateDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class StreamingVideoPacketCorrectedRateDescriptor
+    {
+        private StreamingVideoPacketCorrectedRateDescriptor()
+            : base(string.Empty)
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,34 @@
+// Written: the constructors that the elements and descriptors of StreamingVideoStreamCount.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+using MeasurementCategory = NORRIRA.DataModel.MeasurementCategory;
+
+namespace NORRIRA.InformationElement
+{
+    partial class StreamingVideoStreamCount
+    {
+        public StreamingVideoStreamCount(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(int), StreamingVideoStreamCountDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public StreamingVideoStreamCount(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, int value)
+            : base(value, StreamingVideoStreamCountDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class StreamingVideoStreamCountDescriptor
+    {
+        private StreamingVideoStreamCountDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,23 @@
+// Written: the constructors that the elements and descriptors of TcpDownloadReceived.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class TcpDownloadReceived
+    {
+        public TcpDownloadReceived(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(FileSize), TcpDownloadReceivedDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public TcpDownloadReceived(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, FileSize value)
+            : base(value, TcpDownloadReceivedDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

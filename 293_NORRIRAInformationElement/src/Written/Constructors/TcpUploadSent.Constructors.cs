@@ -1,0 +1,23 @@
+// Written: the constructors that the elements and descriptors of TcpUploadSent.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class TcpUploadSent
+    {
+        public TcpUploadSent(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(FileSize), TcpUploadSentDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public TcpUploadSent(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, FileSize value)
+            : base(value, TcpUploadSentDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

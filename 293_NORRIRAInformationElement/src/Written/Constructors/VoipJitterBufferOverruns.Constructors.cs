@@ -1,0 +1,23 @@
+// Written: the constructors that the elements and descriptors of VoipJitterBufferOverruns.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System.Globalization;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class VoipJitterBufferOverruns
+    {
+        public VoipJitterBufferOverruns(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(double), VoipJitterBufferOverrunsDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public VoipJitterBufferOverruns(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, double value)
+            : base(value, VoipJitterBufferOverrunsDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

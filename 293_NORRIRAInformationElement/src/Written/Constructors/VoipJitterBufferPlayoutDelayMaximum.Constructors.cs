@@ -1,0 +1,34 @@
+// Written: the constructors that the elements and descriptors of VoipJitterBufferPlayoutDelayMaximum.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Business;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class VoipJitterBufferPlayoutDelayMaximumDescriptor
+    {
+        private VoipJitterBufferPlayoutDelayMaximumDescriptor()
+            : base(string.Empty, 1000) // the upper limit in milliseconds (guess)
+        {
+            Initialize();
+        }
+    }
+
+    partial class VoipJitterBufferPlayoutDelayMaximum
+    {
+        public VoipJitterBufferPlayoutDelayMaximum(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Duration), VoipJitterBufferPlayoutDelayMaximumDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public VoipJitterBufferPlayoutDelayMaximum(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Duration value)
+            : base(value, VoipJitterBufferPlayoutDelayMaximumDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

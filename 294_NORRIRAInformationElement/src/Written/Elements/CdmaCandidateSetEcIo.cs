@@ -1,0 +1,64 @@
+// Written: the CdmaCandidateSetEcIo element, which stood nowhere while its composer and descriptor stand in this part. Made
+// as this part's other set elements are (CdmaPilotSetPn, CdmaCandidateSetChannelNumber): a list value, one entry per
+// pilot, that travels in its contract as an array of nullable numbers (double?[], the descriptor's contract type);
+// with the constructors its composer and descriptor call.
+
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    public sealed class CdmaCandidateSetEcIo : InformationElement<CdmaCandidateSetEcIo, ReadOnlyCollection<EcIo>>
+    {
+        public CdmaCandidateSetEcIo(UtcTime utcTime, ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<EcIo>), CdmaCandidateSetEcIoDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public CdmaCandidateSetEcIo(UtcTime utcTime, ProviderCompoundIdentity providerInstanceIdentity, IEnumerable<EcIo> value)
+            : base(value == null ? null : value.ToList().AsReadOnly(), CdmaCandidateSetEcIoDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal CdmaCandidateSetEcIo(InformationElementContract<double?[]> contract)
+            : base(AsReadOnlyCollection(contract), CdmaCandidateSetEcIoDescriptor.Instance, contract.Time, new ProviderCompoundIdentity(contract.ProviderInstanceIdentity), contract.InContext)
+        {
+        }
+
+        public override double? ToDouble(int key, Unit unit)
+        {
+            return IsValid(key, unit) && Value[ConvertKey(key)] != null ? Value[ConvertKey(key)].ToDouble(Unit.Db) : null;
+        }
+
+        public override string ToString(int key, Unit unit)
+        {
+            return IsValid(key, unit) && Value[ConvertKey(key)] != null ? Value[ConvertKey(key)].ToString(Unit.Db) : string.Empty;
+        }
+
+        protected override Domain.Refinement.Contract.InformationElementContract ToContract()
+        {
+            return new InformationElementContract<double?[]>(this, ExtractArray);
+        }
+
+        private static ReadOnlyCollection<EcIo> AsReadOnlyCollection(InformationElementContract<double?[]> contract)
+        {
+            // An out-of-context contract gives no list; a missing entry keeps its place as an invalid one.
+            return contract.InContext
+                ? contract.Value.Select(x => x.HasValue ? new EcIo(x.Value, Unit.Db) : EcIo.InvalidValue).ToList().AsReadOnly()
+                : null;
+        }
+
+        private double?[] ExtractArray()
+        {
+            return Value.Select(x => x == null ? null : x.ToDouble(Unit.Db)).ToArray();
+        }
+    }
+}

@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of EpsMacRandomAccessCompletionTime.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Business;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class EpsMacRandomAccessCompletionTime
+    {
+        public EpsMacRandomAccessCompletionTime(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Duration), EpsMacRandomAccessCompletionTimeDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsMacRandomAccessCompletionTime(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Duration value)
+            : base(value, EpsMacRandomAccessCompletionTimeDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of EpsRandomAccessPeriod.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.InformationElement;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EpsRandomAccessPeriod
+    {
+        public EpsRandomAccessPeriod(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(byte), EpsRandomAccessPeriodDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsRandomAccessPeriod(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, byte value)
+            : base(value, EpsRandomAccessPeriodDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of EvdoAccessMaximumProbeSequences.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EvdoAccessMaximumProbeSequences
+    {
+        public EvdoAccessMaximumProbeSequences(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(byte), EvdoAccessMaximumProbeSequencesDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EvdoAccessMaximumProbeSequences(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, byte value)
+            : base(value, EvdoAccessMaximumProbeSequencesDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

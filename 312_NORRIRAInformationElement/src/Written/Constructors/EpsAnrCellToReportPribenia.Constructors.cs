@@ -1,0 +1,37 @@
+// Written: the constructors that the elements and descriptors of EpsAnrCellToReportPribenia.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EpsAnrCellToReportPribenia
+    {
+        public EpsAnrCellToReportPribenia(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(string), EpsAnrCellToReportPribeniaDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsAnrCellToReportPribenia(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, string value)
+            : base(value, EpsAnrCellToReportPribeniaDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class EpsAnrCellToReportPribeniaDescriptor
+    {
+        private EpsAnrCellToReportPribeniaDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

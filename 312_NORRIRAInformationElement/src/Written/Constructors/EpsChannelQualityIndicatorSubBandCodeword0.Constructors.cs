@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of EpsChannelQualityIndicatorSubBandCodeword0.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System.Collections.Generic;
+    using System.Globalization;
+    using NORRIRA.DataModel;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class EpsChannelQualityIndicatorSubBandCodeword0
+    {
+        public EpsChannelQualityIndicatorSubBandCodeword0(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(IDictionary<int, int>), EpsChannelQualityIndicatorSubBandCodeword0Descriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsChannelQualityIndicatorSubBandCodeword0(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, IDictionary<int, int> value)
+            : base(value, EpsChannelQualityIndicatorSubBandCodeword0Descriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of EpsUeAverageTransmitPower.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.Globalization;
+    using DataModel;
+    using Domain.Refinement;
+    using Refinement.InformationElement;
+
+    partial class EpsUeAverageTransmitPower
+    {
+        public EpsUeAverageTransmitPower(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(double), EpsUeAverageTransmitPowerDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsUeAverageTransmitPower(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, double value)
+            : base(value, EpsUeAverageTransmitPowerDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,36 @@
+// Written: the constructors that the elements and descriptors of MsPowerControlLevelCommanded.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.Business;
+using NORRIRA.Refinement;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.InformationElement
+{
+    partial class MsPowerControlLevelCommandedDescriptor
+    {
+        private MsPowerControlLevelCommandedDescriptor()
+        {
+            Initialize();
+        }
+    }
+
+    partial class MsPowerControlLevelCommanded
+    {
+        public MsPowerControlLevelCommanded(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(GsmTxPower), MsPowerControlLevelCommandedDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public MsPowerControlLevelCommanded(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, GsmTxPower value)
+            : base(value, MsPowerControlLevelCommandedDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of RadioMeasurement.TdscdmaUeTxPowerDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Business;
+using NORRIRA.Core;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.InformationElement;
+using NORRIRA.Refinement;
+using System.Windows.Media;
+
+namespace NORRIRA.InformationElement
+{
+    partial class TdscdmaUeTxPowerDescriptor
+    {
+        private TdscdmaUeTxPowerDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

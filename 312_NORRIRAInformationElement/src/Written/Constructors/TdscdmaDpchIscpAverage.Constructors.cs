@@ -1,0 +1,38 @@
+// Written: the constructors that the elements and descriptors of TdscdmaDpchIscpAverage.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Domain.Refinement;
+using System.Globalization;
+using System.Windows.Media;
+using NORRIRA.Refinement.Composer;
+
+namespace NORRIRA.InformationElement
+{
+    partial class TdscdmaDpchIscpAverage
+    {
+        public TdscdmaDpchIscpAverage(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReceivedSignalCodePower), TdscdmaDpchIscpAverageDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public TdscdmaDpchIscpAverage(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, ReceivedSignalCodePower value)
+            : base(value, TdscdmaDpchIscpAverageDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class TdscdmaDpchIscpAverageDescriptor
+    {
+        private TdscdmaDpchIscpAverageDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

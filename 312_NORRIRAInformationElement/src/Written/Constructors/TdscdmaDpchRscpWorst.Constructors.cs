@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of TdscdmaDpchRscpWorst.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Globalization;
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class TdscdmaDpchRscpWorst
+    {
+        public TdscdmaDpchRscpWorst(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReceivedSignalCodePower), TdscdmaDpchRscpWorstDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public TdscdmaDpchRscpWorst(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, ReceivedSignalCodePower value)
+            : base(value, TdscdmaDpchRscpWorstDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of TdscdmaHsTs2Valid.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class TdscdmaHsTs2Valid
+    {
+        public TdscdmaHsTs2Valid(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(int), TdscdmaHsTs2ValidDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public TdscdmaHsTs2Valid(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, int value)
+            : base(value, TdscdmaHsTs2ValidDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,42 @@
+// Written: the constructors that the elements and descriptors of TdscdmaHsTs6Valid.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Globalization;
+    using System.Windows.Media;
+    using IdentityRepository;
+    using Refinement;
+    using Refinement.Composer;
+    using Refinement.InformationElement;
+    using Refinement.Utility;
+    using DataModel;
+    using Domain.Refinement;
+    using Unit = NORRIRA.DataModel.Unit;
+    using Value = System.Int32;
+
+    partial class TdscdmaHsTs6Valid
+    {
+        public TdscdmaHsTs6Valid(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Value), TdscdmaHsTs6ValidDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public TdscdmaHsTs6Valid(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Value value)
+            : base(value, TdscdmaHsTs6ValidDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class TdscdmaHsTs6ValidDescriptor
+    {
+        private TdscdmaHsTs6ValidDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

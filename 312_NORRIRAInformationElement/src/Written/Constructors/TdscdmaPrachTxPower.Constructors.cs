@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of TdscdmaPrachTxPower.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Globalization;
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class TdscdmaPrachTxPower
+    {
+        public TdscdmaPrachTxPower(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(NORRIRA.Business.TdscdmaUeTxPower), TdscdmaPrachTxPowerDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public TdscdmaPrachTxPower(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NORRIRA.Business.TdscdmaUeTxPower value)
+            : base(value, TdscdmaPrachTxPowerDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,38 @@
+// Written: the constructors that the elements and descriptors of TdscdmaSyncUplinkId.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Windows.Media;
+using NORRIRA.Core;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+using TIEC = NORRIRA.IdentityRepository.InformationElementIdentity;
+
+namespace NORRIRA.InformationElement
+{
+    partial class TdscdmaSyncUplinkId
+    {
+        public TdscdmaSyncUplinkId(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Int32), TdscdmaSyncUplinkIdDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public TdscdmaSyncUplinkId(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Int32 value)
+            : base(value, TdscdmaSyncUplinkIdDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class TdscdmaSyncUplinkIdDescriptor
+    {
+        private TdscdmaSyncUplinkIdDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,38 @@
+// Written: the constructors that the elements and descriptors of TdscdmaTimeslotDpchRscpSummary.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class TdscdmaTimeslotDpchRscpSummaryDescriptor
+    {
+        private TdscdmaTimeslotDpchRscpSummaryDescriptor()
+        {
+            Initialize();
+        }
+    }
+
+    partial class TdscdmaTimeslotDpchRscpSummary
+    {
+        public TdscdmaTimeslotDpchRscpSummary(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Business.ReceivedSignalCodePower), TdscdmaTimeslotDpchRscpSummaryDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public TdscdmaTimeslotDpchRscpSummary(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Business.ReceivedSignalCodePower value)
+            : base(value, TdscdmaTimeslotDpchRscpSummaryDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,35 @@
+// Written: the constructors that the elements and descriptors of ChipsetFamilyRevision.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using System.Globalization;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class ChipsetFamilyRevision
+    {
+        public ChipsetFamilyRevision(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(int), ChipsetFamilyRevisionDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public ChipsetFamilyRevision(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, int value)
+            : base(value, ChipsetFamilyRevisionDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class ChipsetFamilyRevisionDescriptor
+    {
+        private ChipsetFamilyRevisionDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

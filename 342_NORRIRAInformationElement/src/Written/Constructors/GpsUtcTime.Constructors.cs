@@ -1,0 +1,36 @@
+// Written: the constructors that the elements and descriptors of GpsUtcTime.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Workflow.ComponentModel;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class GpsUtcTime
+    {
+        public GpsUtcTime(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(TimeSpan), GpsUtcTimeDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public GpsUtcTime(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, TimeSpan value)
+            : base(value, GpsUtcTimeDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class GpsUtcTimeDescriptor
+    {
+        private GpsUtcTimeDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

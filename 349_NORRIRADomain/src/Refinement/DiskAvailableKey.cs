@@ -1,0 +1,14 @@
+namespace NORRIRA.Domain.Refinement
+{
+    /// <summary>
+    /// Written (stood nowhere): the keys of 207's DiskAvailable element, as its descriptor's accessors and 090's
+    /// performance counter composer name them (in the namespace that all their files import). Numbers are guesses.
+    /// </summary>
+    public enum DiskAvailableKey
+    {
+        DiskC,
+        DiskD,
+        Free,
+        SysDisk
+    }
+}

@@ -1,0 +1,168 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using Microsoft.Practices.Unity;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Decoder;
+using NORRIRA.IdentityRepository;
+using Xunit;
+using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
+using TextDecoder = NORRIRA.Decoder.Framework.Text.Decoder;
+
+namespace Program.Tests
+{
+    // The vendor text decoders 001 Quavilor, 066 VIA, 169 Altair, 179 Rohde & Schwarz, 212 Caltavel, 222 Garterio and
+    // 274 Melvovo: a message decoded by its Messages part (made as SmallVendorDecoderTests and PhoneVendorDecoderTests
+    // make it) formatted through 215's text decoder manager, both decoders registered by name.
+    public class VendorText1Tests
+    {
+        sealed class Case
+        {
+            public Type Identification, Text, Message;
+            public ProducerIdentity Producer;
+            public MessageIdentity Identity;
+            public FrameType FrameType;
+            public byte[] Bytes;
+            public string[] Expected;
+        }
+
+        static byte[] ObjectFrameBytes(Action<BinaryWriter> body)
+        {
+            var stream = new MemoryStream();
+            var writer = new BinaryWriter(stream);
+            ObjectFrameSerializationHelper.Serialize(writer, new Version(1, 0));
+            body(writer);
+            writer.Flush();
+            return stream.ToArray();
+        }
+
+        static readonly Dictionary<string, Case> Cases = new Dictionary<string, Case>
+        {
+            // Header byte (text trace), version 1, message id 327680 (little endian), the uplink scheduling line; 169's
+            // formatter shows the message's properties.
+            ["Altair"] = new Case
+            {
+                Identification = typeof(NORRIRA.Decoder.Messages.Altair.AltairMessageIdentificationDecoder),
+                Text = typeof(NORRIRA.Decoder.Text.Altair.AltairTextDecoder),
+                Message = typeof(NORRIRA.Decoder.Messages.Altair.AltairUlSchedulingInfoMessage),
+                Producer = ProducerIdentity.AltairVsMsg, FrameType = FrameType.DataFrame,
+                Bytes = new byte[] { 0x00, 1, 0x00, 0x00, 0x05, 0x00 }.Concat(Encoding.ASCII.GetBytes("7 1234: 5 RB 0-9, 10 Mcs CW0,27")).ToArray(),
+                Expected = new[] { "1234", "RetransmissionSps" },
+            },
+            // The Melvovo cell measurement report (item version 1.1): no serving cell, one neighbour (EARFCN 1300, PCI 7,
+            // RSRP -101, RSRQ -14); 274's formatter names its identity through EID_Melvovo.
+            ["Melvovo"] = new Case
+            {
+                Identification = typeof(NORRIRA.Decoder.Messages.Melvovo.MelvovoMessageIdentificationDecoder),
+                Text = typeof(NORRIRA.Decoder.Text.Melvovo.MelvovoTextDecoder),
+                Message = typeof(NORRIRA.Decoder.Messages.Melvovo.MelvovoCellMeasReport),
+                Producer = ProducerIdentity.Melvovo, Identity = MessageIdentity.MelvovoCellMeasReport, FrameType = FrameType.ObjectFrame,
+                Bytes = ObjectFrameBytes(w =>
+                {
+                    w.Write((byte)1); w.Write((byte)0);
+                    w.Write((byte)1); w.Write((byte)1);
+                    w.Write(false);
+                    w.Write(1);
+                    w.Write((byte)1); w.Write((byte)0);
+                    w.Write((byte)1); w.Write((byte)0); w.Write(1300u); w.Write(7u);
+                    w.Write((byte)1); w.Write((byte)0); w.Write(-101); w.Write(-14);
+                }),
+                Expected = new[] { "1300", "-101" },
+            },
+            // A Garterio raw RSSI response (scan id 5, device 2, scan number 77, one block at 1850000 with -71.5 dBm):
+            // its formatter adds the response part through the formatter of its base (TextUtility.GetFormatMessageMethod).
+            ["Garterio"] = new Case
+            {
+                Identification = typeof(NORRIRA.Decoder.Messages.Garterio.GarterioMessageIdentificationDecoder),
+                Text = typeof(NORRIRA.Decoder.Text.Garterio.GarterioTextDecoder),
+                Message = typeof(NORRIRA.Decoder.Messages.Garterio.RssiScanRawDataResponseMessage),
+                Producer = ProducerIdentity.GarterioScan, FrameType = FrameType.ObjectFrame,
+                Identity = new NORRIRA.Equipment.Frames.Garterio.Response.RssiRawDataResponseFrame().Identity,
+                Bytes = ObjectFrameBytes(w =>
+                {
+                    w.Write((byte)1); w.Write((byte)0);
+                    w.Write((byte)1); w.Write((byte)0); w.Write(5); w.Write(2); w.Write(77);
+                    w.Write((byte)1); w.Write((byte)0); w.Write(1);
+                    w.Write((byte)1); w.Write((byte)0); w.Write(1850000); w.Write(1);
+                    w.Write(-71.5f);
+                }),
+                Expected = new[] { "Scan number : 77", "1850000" },
+            },
+            // Caltavel: message set 1, type 1 (query active modules response), error code 0 and module mask 5; the
+            // error code's text comes from the return code table over 301's enum.
+            ["Caltavel"] = new Case
+            {
+                Identification = typeof(NORRIRA.Decoder.Messages.Caltavel.CaltavelMessageIdentificationDecoder),
+                Text = typeof(NORRIRA.Decoder.Text.Caltavel.CaltavelTextDecoder),
+                Message = typeof(NORRIRA.Decoder.Messages.Caltavel.CaltavelQueryActiveModulesResponse),
+                Producer = ProducerIdentity.CaltavelScanReports, FrameType = FrameType.DataFrame,
+                Bytes = new byte[] { 0, 0, 0, 0, 0, 4, 0, 1, 0, 1, 0, 0, 0, 0x05, 0x00 },
+                Expected = new[] { "ErrorCode : (CommandProcessedGood) CommandProcessedGood", "ModuleMask : 5" },
+            },
+            // Rohde & Schwarz version information (frame version 1.0: the eight version numbers, no text), under the
+            // identity its frame is sent with. 031's object base marks a message it decodes as failed, so the formatter,
+            // bound to the message's identity, formats nothing.
+            ["RohdeSchwarz"] = new Case
+            {
+                Identification = typeof(NORRIRA.Decoder.Messages.RohdeSchwarz.RohdeSchwarzMessageIdentificationDecoder),
+                Text = typeof(NORRIRA.Decoder.Text.RohdeSchwarz.RohdeSchwarzTextDecoder),
+                Message = typeof(NORRIRA.Decoder.Messages.RohdeSchwarz.RohdeSchwarzVersionInformation),
+                Producer = ProducerIdentity.RohdeSchwarzScan, FrameType = FrameType.ObjectFrame,
+                Identity = MessageIdentity.RohdeSchwarzVersionInformation,
+                Bytes = ObjectFrameBytes(w => { foreach (int version in new[] { 5, 2, 3, 4, 6, 7, 8, 9 }) w.Write(version); }),
+                Expected = new string[0],
+            },
+            // Quavilor EDGE power control report (IPC message type 3/12): timestamp, TX power per timeslot, MCS 3, CS 1.
+            ["Quavilor"] = new Case
+            {
+                Identification = typeof(NORRIRA.Decoder.Messages.Quavilor.QuavilorMessageIdentificationDecoder),
+                Text = typeof(NORRIRA.Decoder.Text.Quavilor.QuavilorTextDecoder),
+                Message = typeof(NORRIRA.Decoder.Messages.Quavilor.QuavilorEdgePowerControlInfoMessage),
+                Producer = ProducerIdentity.Quavilor, FrameType = FrameType.DataFrame,
+                Bytes = new byte[] { 0x08, 0x7E, 27, 0, 0, 23, 0, 1, 0, 0, 3, 12 }.Concat(BitConverter.GetBytes(1000u))
+                    .Concat(new byte[] { 10, 11, 12, 13, 14, 15, 16, 17 }).Concat(BitConverter.GetBytes(3u)).Concat(BitConverter.GetBytes(1u)).ToArray(),
+                Expected = new[] { "Tx MCS : NbMcs3", "17" },
+            },
+            // VIA mobile id response (ETS response, version 1, message id 1329, MEID); its labels and formats are
+            // numbers into the generator's string table, whose reader hands the numbers back.
+            ["VIA"] = new Case
+            {
+                Identification = typeof(NORRIRA.Decoder.Messages.VIA.VIAMessageIdentificationDecoder),
+                Text = typeof(NORRIRA.Decoder.Text.VIA.ViaTextDecoder),
+                Message = typeof(NORRIRA.Decoder.Messages.VIA.ViaCpGetalvoZoIdRsp),
+                Producer = ProducerIdentity.Via, FrameType = FrameType.DataFrame,
+                Bytes = new byte[] { 0, 1, 0x31, 0x05, 2, 0x88, 0x77, 0x66, 0x55, 0x44, 0x33, 0x22, 0x11 },
+                Expected = new[] { "33 : 1187", "667 : 1693" },
+            },
+        };
+
+        public static IEnumerable<object[]> Vendors()
+        {
+            return Cases.Keys.Select(vendor => new object[] { vendor });
+        }
+
+        [Theory]
+        [MemberData(nameof(Vendors))]
+        public void VendorMessageIsFormattedByItsTextDecoder(string vendor)
+        {
+            Case c = Cases[vendor];
+            var container = new UnityContainer();
+            new NORRIRA.Decoder.Framework.DomainModule().InitModule(container);
+            new SmallDecoderModule(
+                i => i.RegisterType(typeof(IdentificationDecoder), c.Identification, vendor),
+                t => t.RegisterType(typeof(TextDecoder), c.Text, vendor)).InitModule(container);
+            Frame frame = Frame.CreateFromBytes(c.Producer, c.Identity, 0, UtcTime.Now, c.FrameType, c.Bytes);
+            Message message = container.Resolve<IMessageIdentificationManager>().GetIdentifiers(c.Producer)
+                .Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
+            Assert.IsType(c.Message, message);
+
+            string text = container.Resolve<IMessageFormatter<string>>().FormatMessage(message);
+
+            Assert.DoesNotContain("Decoding error", text);
+            foreach (string expected in c.Expected)
+                Assert.Contains(expected, text);
+        }
+    }
+}
