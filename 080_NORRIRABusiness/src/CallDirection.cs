@@ -45,6 +45,9 @@ namespace NORRIRA.Business
         // The refinement utilities' (107) names.
         InBound = MobileTerminated,
         UnknownCall = Unknown,
-        Mobile_Originated = MobileOriginated
+        Mobile_Originated = MobileOriginated,
+        // The names 305's call events use.
+        Originated = MobileOriginated,
+        Terminated = MobileTerminated,
     }
 }

@@ -16,6 +16,8 @@ namespace NORRIRA.Business
         SearcherSleep = 7,
         SearcherTraffic = 8,
         SearcherUnslew = 9,
-        SearcherPcg = 10
+        SearcherPcg = 10,
+        // Names that information element part 270 uses (aliases; guesses).
+        UNKNOWN = Invalid,
     }
 }

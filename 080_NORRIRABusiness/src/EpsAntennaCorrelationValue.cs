@@ -7,6 +7,10 @@ namespace NORRIRA.Business
         /// </summary>
         Low = 0,
         Medium = 1,
-        High = 2
+        High = 2,
+        // Names that information element part 270 uses (aliases; guesses).
+        Uncorrelated = Low,
+        OneCorrelated = Medium,
+        FullyCorrelated = High,
     }
 }

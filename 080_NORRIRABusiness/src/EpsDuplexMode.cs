@@ -12,5 +12,7 @@ namespace NORRIRA.Business
         Ambiguous = 3,
         // Names that information element part 120 uses (added by ieenums.py; numbers and aliases are guesses).
         undefined = Invalid,
+        // The name 329's EpsScannedDuplexMode gives the invalid mode (alias; guess).
+        Illegal = Invalid,
     }
 }

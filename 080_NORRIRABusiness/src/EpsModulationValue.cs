@@ -8,6 +8,10 @@ namespace NORRIRA.Business
         /// </summary>
         Qpsk = 2,
         Qam16 = 4,
-        Qam64 = 6
+        Qam64 = 6,
+        // Names that information element part 270 uses (aliases; guesses).
+        Na = Invalid,
+        None = Invalid,
+        Unknown = Invalid,
     }
 }

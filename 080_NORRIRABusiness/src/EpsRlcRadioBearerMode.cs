@@ -8,6 +8,8 @@ namespace NORRIRA.Business
         AcknowledgedMode = 0,
         UnacknowledgedMode = 1,
         TransparentMode = 2,
-        Invalid = 255
+        Invalid = 255,
+        // Names that information element part 270 uses (aliases; guesses).
+        Unknown = Invalid,
     }
 }

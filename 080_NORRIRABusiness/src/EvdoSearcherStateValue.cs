@@ -18,6 +18,8 @@ namespace NORRIRA.Business
         Reacquisition = 63,
         Traffic = 4,
         TrafficSuspended = 74,
-        TrafficOfs = 76
+        TrafficOfs = 76,
+        // Names that information element part 270 uses (aliases; guesses).
+        NotDefined = Invalid,
     }
 }

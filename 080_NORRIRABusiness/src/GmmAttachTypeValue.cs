@@ -8,6 +8,8 @@ namespace NORRIRA.Business
         None,
         GprsAttach,
         GprsAttachWhileImsiAttached,
-        CombinedGprsImsiAttach
+        CombinedGprsImsiAttach,
+        // The name 305's PsAttach uses for no attach type.
+        Unknown = None,
     }
 }

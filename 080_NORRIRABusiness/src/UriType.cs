@@ -7,6 +7,10 @@ namespace NORRIRA.Business
         /// </summary>
         None = 0,
         Webpage = 1,
-        File = 2
+        File = 2,
+        // The names 305's data events use: no URI reads as None; a host list file is a type of its own (number a guess).
+        Empty = None,
+        Unspecified = None,
+        HostListFile = 3,
     }
 }

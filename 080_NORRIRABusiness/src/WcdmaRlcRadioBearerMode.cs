@@ -9,6 +9,8 @@ namespace NORRIRA.Business
         /// </summary>
         TransparentMode = 1,        
         UnacknowledgedMode = 2,        
-        AcknowledgedMode = 3
+        AcknowledgedMode = 3,
+        // Names that information element part 270 uses (aliases; guesses).
+        Unavailable = Invalid,
     }
 }

@@ -71,6 +71,11 @@ namespace NORRIRA.DataModel
     Mobile1,
 
     /// <summary>
+    /// Debug information of 329's WCDMA scanned PLMN composer (written: the name it uses; what WTM stands for is not known).
+    /// </summary>
+    WTM,
+
+    /// <summary>
     /// The end of the debug information key range.
     /// </summary>
     End,

@@ -62,5 +62,26 @@ namespace NORRIRA.DataModel
     SingleChannelLayer3 = CdmaLayer3MessageWithMessageId,
     Undefined = None,
     DuplicateFrames = None,
+
+    // The names the vendors' transformations give the values above: PCTEL's (168) GSM BCCH message (channel, BSIC and
+    // the block, the GSM system information with its header), UMTS BCH message and the EPS system information type 1
+    // (SIB1) and 2 (SI) messages (both BCCH-DL-SCH messages); Melvovo's (278) EPS NAS and RRC channels. A guess each.
+    GsmBcchMessage = GsmSysInfoWithHeader,
+    BchMessage = UmtsSystemInformationBch,
+    EpsSystemInformationType1 = EpsRrcDownlinkBcchSch,
+    EpsSystemInformationType2 = EpsRrcDownlinkBcchSch,
+    NasEpsDownlink = EpsNasLayer3Downlink,
+    NasEpsUplink = EpsNasLayer3Uplink,
+    EpsRrcPcch = EpsRrcDownlinkPcch,
+    EpsRrcBcchDlSch = EpsRrcDownlinkBcchSch,
+    EpsRrcDlCcch = EpsRrcDownlinkCcch,
+    EpsRrcUlCcch = EpsRrcUplinkCcch,
+    EpsRrcUlDcch = EpsRrcUplinkDcch,
+    EpsRrcBcchBch = EpsRrcDownlinkBcchBch,
+    EpsRrcDlDcch = EpsRrcDownlinkDcch,
+
+    // The IP sniffer packet that Quavilor's transformation (289) makes from a TCP/IP dump (an IP sniffer header and
+    // the IP packet). It stands nowhere: the number after the last type (a guess).
+    IpSnifferTcpMessage = 20,
   }
 }

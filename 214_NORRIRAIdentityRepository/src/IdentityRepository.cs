@@ -14,7 +14,8 @@ namespace NORRIRA.IdentityRepository
 	/// ad hoc producers. Each of these producers is always identified with 
 	/// this particular value across the entire distributed system where 
 	/// telemetry service host providers are deployed.</value>
-	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true, Inherited = true)]
+	// Also on an assembly: 157 names the producer its data reduction assembly is for.
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = true, Inherited = true)]
 	public sealed class ProducerIdentityAttribute : Attribute
 	{
 		public ProducerIdentityAttribute(ProducerIdentity producerIdentity)

@@ -15,5 +15,18 @@ namespace NORRIRA.IdentityRepository
         public const InformationElementIdentity PositionPositionValid = InformationElementIdentity.PositionValid;
         public const InformationElementIdentity PositionPositionInvalid = InformationElementIdentity.PositionInvalid;
         public const InformationElementIdentity PositionQualityIndicator = InformationElementIdentity.QualityIndicator;
+
+        // 329 (scanning elements).
+        public const InformationElementIdentity EpsScannedBandwidth = InformationElementIdentity.EpsScannedBandwidth;
+        public const InformationElementIdentity EpsScannedDelaySpread = InformationElementIdentity.EpsScannedDelaySpread;
+        public const InformationElementIdentity EpsScannedRsrpDiversity = InformationElementIdentity.EpsScannedRsrpDiversity;
+        public const InformationElementIdentity EpsScannedRsrqDiversity = InformationElementIdentity.EpsScannedRsrqDiversity;
+        public const InformationElementIdentity WcdmaScannedSchTimeslotEsIo = InformationElementIdentity.WcdmaScannedSchTimeslotEsIo;
+        public const InformationElementIdentity WcdmaScannedSchTimeslotNumberOfSegments = InformationElementIdentity.WcdmaScannedSchTimeslotNumberOfSegments;
+        public const InformationElementIdentity WcdmaScannedSchTimeslotSegment = InformationElementIdentity.WcdmaScannedSchTimeslotSegment;
+        public const InformationElementIdentity WcdmaScannedSchTimeslotTimeDifferenceToSecond = InformationElementIdentity.WcdmaScannedSchTimeslotTimeDifferenceToSecond;
+        public const InformationElementIdentity WcdmaScannedSchTimeslotTimeDifferenceToThird = InformationElementIdentity.WcdmaScannedSchTimeslotTimeDifferenceToThird;
+        public const InformationElementIdentity WcdmaScannedSchTimeslotUarfcn = InformationElementIdentity.WcdmaScannedSchTimeslotUarfcn;
+        public const InformationElementIdentity WcdmaScannedScramblingCode = InformationElementIdentity.WcdmaScannedScramblingCode;
     }
 }

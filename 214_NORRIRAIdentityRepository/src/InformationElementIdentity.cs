@@ -219,7 +219,7 @@ namespace NORRIRA.IdentityRepository
         CdmaRdcchFrameLength = 20684,
         CdmaRdcchMuxPdu = 20685,
         CdmaRdcchRadioConfiguration = 20686,
-        CdmaReverseRlpThroughput = 20687,
+        CdmaReverseRlpThroughput = CdmaRlpUplinkAverageThroughput, // 270: the uplink average its composer declares under this name and its descriptor names (was a free number)
         CdmaRfBandClass = 20688,
         CdmaRfChannel = 20689,
         CdmaRfChannelId = 20690,
@@ -366,13 +366,13 @@ namespace NORRIRA.IdentityRepository
         EgprsWindowSizeDownlink = 20831,
         EgprsWindowSizeUplink = 20832,
         EmailReceiveAverageThroughput = 20833,
-        EmailReceiveEnd = 20834,
+        EmailReceiveEnd = 115135, // an event (305): a free number in the event block (guess)
         EmailReceiveReceived = 20835,
         EmailReceiveThroughput = 20836,
         EmailReceiveTransferTime = 20837,
         EmailSendAverageThroughput = 20838,
         EmailSendDataTransferCutoffIE = 20839,
-        EmailSendEnd = 20840,
+        EmailSendEnd = 115134, // an event (305): a free number in the event block (guess)
         EmailSendSent = 20841,
         EmailSendThroughput = 20842,
         EmailSendTransferTime = 20843,
@@ -843,7 +843,7 @@ namespace NORRIRA.IdentityRepository
         FilemarkTextX = 21307,
         FilemarkTypeX = 21308,
         FirmwareVersion = 21309,
-        FirstAck = 21310,
+        FirstAck = 115128, // an event (305): a free number in the event block (guess)
         FirstAckEvent = 21311,
         FirstAndLastFtpPacketWithContent = 21312,
         FirstDataPacket = 21313,
@@ -1224,9 +1224,9 @@ namespace NORRIRA.IdentityRepository
         HttpGetLastPacket = 21688,
         HttpGetLastPacketTime = 21689,
         HttpIPServiceAccessFailureRatio = 21690,
-        HttpIPServiceSetupTimeMethodA = 21691,
-        HttpMeanDataRateMethodA = 21692,
-        HttpMeanDataRateMethodB = 21693,
+        HttpIPServiceSetupTimeMethodA = 115129, // an event (305): a free number in the event block (guess)
+        HttpMeanDataRateMethodA = 115130, // an event (305): a free number in the event block (guess)
+        HttpMeanDataRateMethodB = 115131, // an event (305): a free number in the event block (guess)
         HttpPostAverageThroughput = 21694,
         HttpPostFileSizeSent = 21695,
         HttpPostFileTransferTime = 21696,
@@ -1241,10 +1241,10 @@ namespace NORRIRA.IdentityRepository
         HttpPostLastPacket = 21705,
         HttpPostThroughput = 21706,
         HttpServiceNonAccessibility = 21707,
-        HttpServiceNotAccessibleMethodA = 21708,
-        HttpServiceNotAccessibleMethodB = 21709,
-        HttpSetupTimeMethodA = 21710,
-        HttpSetupTimeMethodB = 21711,
+        HttpServiceNotAccessibleMethodA = 115143, // an event (305): a free number in the event block (guess)
+        HttpServiceNotAccessibleMethodB = 115144, // an event (305): a free number in the event block (guess)
+        HttpSetupTimeMethodA = 115141, // an event (305): a free number in the event block (guess)
+        HttpSetupTimeMethodB = 115142, // an event (305): a free number in the event block (guess)
         HttpTransferTime = 21712,
         INTERNAL_Mode = 21713,
         INTERNAL_SECOND_PULSE = 21714,
@@ -1400,9 +1400,9 @@ namespace NORRIRA.IdentityRepository
         MmCause = 21864,
         MmState = 21865,
         MmsReceiveDataTransferFailure = 21866,
-        MmsReceiveEnd = 21867,
+        MmsReceiveEnd = 115133, // an event (305): a free number in the event block (guess)
         MmsRetrievalFailureRatio = 21868,
-        MmsSendEnd = 21869,
+        MmsSendEnd = 115132, // an event (305): a free number in the event block (guess)
         MmsSendFailureRatio = 21870,
         MobileStationBehaviorModified = 40978, // 177: the number its composer gives (was a free number)
         MobileTerminatedCallSetup = 21872,
@@ -1632,7 +1632,7 @@ namespace NORRIRA.IdentityRepository
         SndcpBytesSentUplink = 22096,
         SndcpThroughputDownlink = 22097,
         SndcpThroughputUplink = 22098,
-        SocialNetworkEnd = 22099,
+        SocialNetworkEnd = 115140, // an event (305): a free number in the event block (guess)
         SocialNetworkLogOnAttemptCount = 22100,
         SocialNetworkLogOnSuccessCount = 22101,
         SocialNetworkWeiboAttemptCount = 22102,
@@ -1736,13 +1736,13 @@ namespace NORRIRA.IdentityRepository
         TchBlockDLVector = 22200,
         TcioState = 22201,
         TcpDownloadAverageThroughput = 22202,
-        TcpDownloadEnd = 22203,
+        TcpDownloadEnd = 115138, // an event (305): a free number in the event block (guess)
         TcpDownloadReceived = 22204,
         TcpDownloadThroughput = 22205,
         TcpDownloadTransferTime = 22206,
         TcpPacketLoss = 22207,
         TcpUploadAverageThroughput = 22208,
-        TcpUploadEnd = 22209,
+        TcpUploadEnd = 115139, // an event (305): a free number in the event block (guess)
         TcpUploadSent = 22210,
         TcpUploadThroughput = 22211,
         TcpUploadTransferTime = 22212,
@@ -1930,14 +1930,14 @@ namespace NORRIRA.IdentityRepository
         Uarfcn = 22394,
         Udp = 22395,
         UdpDownloadAverageThroughput = 22396,
-        UdpDownloadEnd = 22397,
+        UdpDownloadEnd = 115136, // an event (305): a free number in the event block (guess)
         UdpDownloadJitter = 22398,
         UdpDownloadPacketLoss = 22399,
         UdpDownloadReceived = 22400,
         UdpDownloadThroughput = 22401,
         UdpDownloadTransferTime = 22402,
         UdpUploadAverageThroughput = 22403,
-        UdpUploadEnd = 22404,
+        UdpUploadEnd = 115137, // an event (305): a free number in the event block (guess)
         UdpUploadSent = 22405,
         UdpUploadThroughput = 22406,
         UdpUploadTransferTime = 22407,
@@ -2372,7 +2372,7 @@ namespace NORRIRA.IdentityRepository
         EutranInterFrequencyHandover = 114766,
         EutranInterFrequencyHandoverFailure = 114767,
         EutranIntraFrequencyHandover = 114768,
-        EutranIntraFrequencyHandoverFailure = 114769,
+        EutranIntraFrequencyHandoverFailure = 115119, // 305 gives 114769 to PdpContextCutoff: a free number (guess)
         EutranReselectionTimeAfterCsfbCall = 114770,
         EutranRrcA1Event = 114771,
         EutranRrcA2Event = 114772,
@@ -2758,6 +2758,32 @@ namespace NORRIRA.IdentityRepository
         WcdmaTransportChannelTotalUplinkThroughput = 24409,
         WcdmaTransportChannelUplinkType = 24410,
         EpsRlcDownlinkHandoverInterruptionTime = 24411,
-        EpsRlcUplinkHandoverInterruptionTime = 24412
+        EpsRlcUplinkHandoverInterruptionTime = 24412,
+        // Information element part 329 (scanning) names these elements; numbers are guesses (free numbers).
+        EpsScannedBandwidth = 20880,
+        EpsScannedDelaySpread = 21655,
+        EpsScannedRsrpDiversity = 21656,
+        EpsScannedRsrqDiversity = 21657,
+        EpsScannedSschRp = 21717,
+        EpsScannedTimeOffset = 21729,
+        GsmScannedCellIdentity = 21826,
+        GsmScannedLocationAreaCode = 21838,
+        GsmScannedSpectrumFrequency = 21871,
+        GsmScannedSpectrumRssi = 22561,
+        TdscdmaScannedSir = 22565,
+        TdscdmaScannedTimeOffset = 22672,
+        TdscdmaScannedUarfcn = 22699,
+        // Information element part 305 (events) names these; PdpContextCutoff takes the number 305 gives it, the
+        // others free numbers in the event block (guesses).
+        PdpContextCutoff = 114769,
+        PingError = 115120,
+        StreamingIntermediateVsqi = 115121,
+        StreamingQualityMtqi = 115122,
+        StreamingQualityVsqi = 115123,
+        InsufficientMeasurementSampling = 115124,
+        LastFin = 115125,
+        LastRst = 115126,
+        StreamingPlayerDownloadDataTransferTime = 115127,
+        WcdmaNetworkSearchScramblingCode = 22700
     }
 }

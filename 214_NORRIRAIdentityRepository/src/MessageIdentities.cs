@@ -3,7 +3,7 @@ namespace NORRIRA.IdentityRepository
     /// <summary>
     /// Named message identities that frame code hands to its frames.
     /// </summary>
-    public static class MessageIdentities
+    public static partial class MessageIdentities
     {
         /// <summary>
         /// Quality measurement audio MOS result of the downlink (56832, as its decoder message is registered).

@@ -20,5 +20,14 @@ namespace NORRIRA.IdentityRepository
         /// Frames of the quality measurement equipment: the audio quality producer that 119's decoder identifies.
         /// </summary>
         public const ProducerIdentity QualityAudioClass = ProducerIdentity.AudioQuality;
+
+        /// <summary>
+        /// The DRT scanner's producers that the DRT text decoder (129) registers: the four that 158's decoder takes. Which
+        /// name stands for which of them is a guess.
+        /// </summary>
+        public const ProducerIdentity IntelDrt = ProducerIdentity.DrtScan;
+        public const ProducerIdentity IntelDrt1 = ProducerIdentity.DrtWimaxScanReport;
+        public const ProducerIdentity IntelDrt2 = ProducerIdentity.DrtLteScanReport;
+        public const ProducerIdentity IntelDrtLegacy = ProducerIdentity.DrtPosition;
     }
 }

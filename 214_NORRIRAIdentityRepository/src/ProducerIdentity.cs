@@ -520,6 +520,18 @@ namespace NORRIRA.IdentityRepository
         PctelSpectrumAnalysisApiCommand = 0x9008,
         PctelEnhancedPowerScanApiCommand = 0x9009,
         PctelStopScanApiCommand = 0x900A,
+        // The PCTEL text decoders' (114) names. Guesses: Pctel and PctelKeepAlive are the API object frames that 137's API
+        // decoder reads (the API text decoder starts at their formatters); PCTELRsrpMessage is the scan frames (the PCTEL
+        // text decoder starts at the PctelMessage formatter); its other six producers stand nowhere (free numbers).
+        Pctel = PctelApiScan,
+        PctelKeepAlive = PctelApiPosition,
+        PCTELRsrpMessage = PctelScan,
+        PCTEL81XXIndicationMessage = 0x900B,
+        PCTELAttachAcceptMessage = 0x900C,
+        PCTELIPV4TCPMessage = 0x900D,
+        PCTELIPV4UDPMessage = 0x900E,
+        PCTELIPV6TCPMessage = 0x900F,
+        PCTELIPV6UDPMessage = 0x9010,
 
         VentureScan           = 0x9100,
         VenturePosition       = 0x9101,
@@ -924,6 +936,22 @@ namespace NORRIRA.IdentityRepository
         LTEProducer = InternalLte,
         TDSCDMAProducer = InternalTdscdma,
         TDSCDMAScannerProducer = 0xFEC0,
+        // The producers the Qualcomm data reduction (003) and transformation (151) providers are for. Guesses: Qualcomm is
+        // a Qualcomm phone's frames, the Qualcomm generic frame that 210's decoder registers; the configurable reduction's
+        // producer and the transformation's Qualcomm sources (diag port, files, QCAT, network) are that producer too.
+        // Transformation_Qualcomm, the producer of the IP sniffer frames 151 generates, is the IP sniffer's.
+        Qualcomm = QualcommGenericFrame,
+        DataReductionQualcomm = Qualcomm,
+        qc_Diag = Qualcomm,
+        qc_CommFileReport = Qualcomm,
+        qc_RawFile = Qualcomm,
+        qc_QuavilorRawFile = Qualcomm,
+        qc_XmlFile = Qualcomm,
+        qc_QCAT = Qualcomm,
+        qc_Network = Qualcomm,
+        qc_NetworkSCell = Qualcomm,
+        qc_INetwork = Qualcomm,
+        Transformation_Qualcomm = IPSniffer,
 
         /// <summary>
         /// The catch-all that stands for every producer; it lies outside the range of the real producers.
@@ -938,6 +966,29 @@ namespace NORRIRA.IdentityRepository
         Evdo = 0xFFE6,
         Hspa = 0xFFE7,
         Onlnnn_FieldRefinement = 0xFFE8,
+
+        // The producers the data reduction (157 Altair, 196 Data, 314 HiSilicon) and transformation (168 PCTEL, 268 VIA,
+        // 272 Data, 278 Melvovo, 289 Quavilor) providers are for: the producers whose frames their filters read. Guesses:
+        // the PCTEL scanner models' producers are the scan (0x9000), the API scan (Ccp, 0x9002) and the ASN.1 DER (ICD)
+        // scan producers that 137's decoders read; DataN2 and the three IP decoder producers of 272 are the IP sniffer's
+        // (345's frames); the service replayer stands nowhere (a free number).
+        Altair = AltairAirInterface,
+        HiSilicon = HiSiliconGenericFrame,
+        ViaTransformation = VIAAirInterface,
+        MelvovoEps = MelvovoAirInterface,
+        QuavilorTransformationProvider = QuavilorDiagnostic,
+        PctelDvl200cHi = PctelScan,
+        PctelDvl200cLo = PctelScan,
+        PctelDvl210c = PctelScan,
+        PctelDvl200cHiCcp = PctelApiScan,
+        PctelDvl200cLoCcp = PctelApiScan,
+        PctelIcdProducerForDvl200cHi = PctelAsn1DerScan,
+        PctelIcdProducerForLte = PctelAsn1DerScan,
+        DataN2 = IPSniffer,
+        VoipIpDecoderProvider = IPSniffer,
+        TCPProviderDecoderIdentity = IPSniffer,
+        UDPProviderDecoderIdentity = IPSniffer,
+        ServiceReplayer = 0xFFE2,
 
         All = -1
     }

@@ -24,9 +24,10 @@ namespace NORRIRA.Decoder.Framework
         // The Nokia V3 header's time stamp (004), in the unit the device gives it.
         TimestampRelative = HardwareTimestamp + 1,
 
-        // The Qualcomm log records' and event reports' own timestamps (210 sets them; in milliseconds for log records).
-        Timestamp,
+        // The Qualcomm log records' and event reports' own timestamps (210 sets them), in milliseconds of the day: the
+        // device time under 210's names, which the combined message time reads (e.g. 003's PDSCH demapper aggregation).
+        Timestamp = DeviceTime,
 
-        TimestampMilliseconds
+        TimestampMilliseconds = DeviceTime
     }
 }

@@ -144,5 +144,8 @@ namespace NORRIRA.Decoder.Framework
 		TransmissionModeOfLte = EpsNumberOfAntennaPortsAteNodeB,
 		Qam64EnabledSeqNbr = Qam64EnabledSequenceNumber,
 		UE64QAMDemodulationField = Qam64EnabledSequenceNumber,
+		// The VIA transformation's (268) names for the EPRL support and protocol revision it records for the VIA decoders.
+		EprlSupported = IsViaCpEprlSupported,
+		ProtocolRevision = ProtocolRevisionInUse,
 	}
 }

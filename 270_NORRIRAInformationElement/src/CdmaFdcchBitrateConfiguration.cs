@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// Bitrate value held as a Throughput and converted to the requested unit when displayed or
     /// read as a number.
     /// </summary>
-    public sealed class CdmaFdcchBitrateConfiguration : InformationElement<CdmaFdcchBitrateConfiguration, Throughput>
+    public sealed partial class CdmaFdcchBitrateConfiguration : InformationElement<CdmaFdcchBitrateConfiguration, Throughput>
     {
         /// <summary>
         /// The key is ignored. An invalid element yields null rather than 0, so a missing value is
@@ -120,7 +120,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Cdma1x)]
     [SinglePropertyAccessor(PropertyAccessorType.Presentation)]
     [RadioTechnology(RadioTechnology.Evdo)]
-    public sealed class CdmaFdcchBitrateConfigurationDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class CdmaFdcchBitrateConfigurationDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// Unlike the other descriptors this uses a field initializer, so the runtime may create
@@ -162,7 +162,7 @@ namespace NORRIRA.InformationElement
     /// The enabled state is kept as text, not as a boolean, so any string from the source is stored
     /// unchanged.
     /// </summary>
-    public sealed class CdmaFdcchEnabled : InformationElement<CdmaFdcchEnabled, string>
+    public sealed partial class CdmaFdcchEnabled : InformationElement<CdmaFdcchEnabled, string>
     {
         public override string ToString(int key, Unit unit)
         {
@@ -246,7 +246,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Evdo)]
     [SinglePropertyAccessor(PropertyAccessorType.OnChange)]
     [MeasurementCategory(MeasurementCategory.Signaling)]
-    public sealed class CdmaFdcchEnabledDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class CdmaFdcchEnabledDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly CdmaFdcchEnabledDescriptor OneAndOnlyInstance;
 
@@ -282,7 +282,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Frame length held as a DataSize and converted to the requested unit on output.
     /// </summary>
-    public sealed class CdmaFdcchFrameLength : InformationElement<CdmaFdcchFrameLength, DataSize>
+    public sealed partial class CdmaFdcchFrameLength : InformationElement<CdmaFdcchFrameLength, DataSize>
     {
         public override double? ToDouble(int key, Unit unit)
         {
@@ -373,7 +373,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Evdo)]
     [SinglePropertyAccessor(PropertyAccessorType.Presentation)]
     [MeasurementCategory(MeasurementCategory.Signaling)]
-    public sealed class CdmaFdcchFrameLengthDescriptor : DataSizeDescriptorBase
+    public sealed partial class CdmaFdcchFrameLengthDescriptor : DataSizeDescriptorBase
     {
         private static readonly CdmaFdcchFrameLengthDescriptor OneAndOnlyInstance;
 
@@ -409,7 +409,7 @@ namespace NORRIRA.InformationElement
     /// Frame size is shown through ExtendsFrameSize.StringValue, which is the same text the
     /// composer uses to detect changes.
     /// </summary>
-    public sealed class CdmaFdcchFrameSize : InformationElement<CdmaFdcchFrameSize, FrameSizeValue>
+    public sealed partial class CdmaFdcchFrameSize : InformationElement<CdmaFdcchFrameSize, FrameSizeValue>
     {
         public override string ToString(int key, Unit unit)
         {
@@ -499,7 +499,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Evdo)]
     [SinglePropertyAccessor(PropertyAccessorType.OnChange)]
     [MeasurementCategory(MeasurementCategory.Signaling)]
-    public sealed class CdmaFdcchFrameSizeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class CdmaFdcchFrameSizeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly CdmaFdcchFrameSizeDescriptor OneAndOnlyInstance;
 
@@ -530,7 +530,7 @@ namespace NORRIRA.InformationElement
     /// The multiplex format is a ChannelType, and its text is the value's own ToString with no unit
     /// or key applied.
     /// </summary>
-    public sealed class CdmaFdcchMuxPdu : InformationElement<CdmaFdcchMuxPdu, ChannelType>
+    public sealed partial class CdmaFdcchMuxPdu : InformationElement<CdmaFdcchMuxPdu, ChannelType>
     {
         public override string ToString(int key, Unit unit)
         {
@@ -614,7 +614,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Evdo)]
     [SinglePropertyAccessor(PropertyAccessorType.OnChange)]
     [MeasurementCategory(MeasurementCategory.Signaling)]
-    public sealed class CdmaFdcchMuxPduDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class CdmaFdcchMuxPduDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly CdmaFdcchMuxPduDescriptor oneAndOnlyInstance;
 
@@ -642,7 +642,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The radio configuration is held as a byte, so it ranges from 0 to 255.
     /// </summary>
-    public sealed class CdmaFdcchRadioConfiguration : InformationElement<CdmaFdcchRadioConfiguration, byte>
+    public sealed partial class CdmaFdcchRadioConfiguration : InformationElement<CdmaFdcchRadioConfiguration, byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {

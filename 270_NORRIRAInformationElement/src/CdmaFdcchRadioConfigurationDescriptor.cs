@@ -2,6 +2,7 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
 using RadioTechnology = NORRIRA.IdentityRepository.RadioTechnology;
+using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
@@ -13,7 +14,7 @@ namespace NORRIRA.InformationElement
 	[DataModel.RadioTechnology(RadioTechnology.Cdma)]
 	[DataModel.RadioTechnology(RadioTechnology.CdmaHybrid)]
 	[MiscCategory(MiscCategory.LowLevelDataDescriptors)]
-	public sealed class CdmaFdcchRadioConfigurationDescriptor : ConcreteInformationElementDescriptor<byte>
+	public sealed partial class CdmaFdcchRadioConfigurationDescriptor : ConcreteInformationElementDescriptor<byte>
 	{
 		/// <summary>
 		/// Set once by the static constructor and never reassigned.

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// The RLP RX bit rate in the Forward Fundamental Channel.
 	/// </summary>
-	public sealed class CdmaFfchBitrateConfiguration : Refinement.InformationElement.InformationElement<CdmaFfchBitrateConfiguration, Throughput>
+	public sealed partial class CdmaFfchBitrateConfiguration : Refinement.InformationElement.InformationElement<CdmaFfchBitrateConfiguration, Throughput>
 	{
 		/// <summary>
 		/// Returns a <see cref="Nullable{Double}"/> containing the <see cref="Double"/> representation of a specified

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	[DataModel.RadioTechnology(RadioTechnology.Cdma)]
 	[DataModel.RadioTechnology(RadioTechnology.CdmaHybrid)]
 	[MiscCategory(MiscCategory.LowLevelDataDescriptors)]
-	public sealed class CdmaFfchBitrateConfigurationDescriptor : ConcreteInformationElementDescriptor<double>
+	public sealed partial class CdmaFfchBitrateConfigurationDescriptor : ConcreteInformationElementDescriptor<double>
 	{
 		/// <summary>
 		/// Set once by the static constructor.

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
 	/// Frame Length of RLP frames transmisstted or received on the Forward Fundamental Channel from
 	/// the RF PHY 
 	/// </summary>
-	public sealed class CdmaFfchFrameLength : Refinement.InformationElement.InformationElement<CdmaFfchFrameLength, DataSize>
+	public sealed partial class CdmaFfchFrameLength : Refinement.InformationElement.InformationElement<CdmaFfchFrameLength, DataSize>
 	{
 		/// <summary>
 		/// Returns a <see cref="Nullable{Double}"/> containing the <see cref="Double"/> representation of a specified

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	[MeasurementCategory( MeasurementCategory.Inactive )]
 	[Group( GroupCategory.Unspecified )]
 	[MiscCategory( MiscCategory.LowLevelDataDescriptors )]
-	public sealed class CdmaFfchFrameLengthDescriptor : DataSizeDescriptorBase
+	public sealed partial class CdmaFfchFrameLengthDescriptor : DataSizeDescriptorBase
 	{
 		/// <summary>
 		/// Set once by the static constructor.

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// Indicates the frame size of the forward fundamental channel transmission data (full or half).
 	/// </summary>
-	public sealed class CdmaFfchFrameSize : Refinement.InformationElement.InformationElement<CdmaFfchFrameSize, FrameSizeValue>
+	public sealed partial class CdmaFfchFrameSize : Refinement.InformationElement.InformationElement<CdmaFfchFrameSize, FrameSizeValue>
 	{
 		/// <summary>
 		/// Returns the <see cref="String"/> representation of a specified element in the

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
 	[Group( GroupCategory.Unspecified )]
 	[MiscCategory( MiscCategory.LowLevelDataDescriptors )]
 	[ContainedEnumeration( typeof( FrameSizeValue ) )]
-	public sealed class CdmaFfchFrameSizeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+	public sealed partial class CdmaFfchFrameSizeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
 	{
 		/// <summary>
 		/// No units or value range are set. Values are described by the contained FrameSizeValue

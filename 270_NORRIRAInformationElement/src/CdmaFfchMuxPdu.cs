@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// Channel type being multiplexed into RLP MuxPDUs transmitted, on the Forward Fundamental Channel.
 	/// </summary>
-	public sealed class CdmaFfchMuxPdu : Refinement.InformationElement.InformationElement<CdmaFfchMuxPdu, ChannelType>
+	public sealed partial class CdmaFfchMuxPdu : Refinement.InformationElement.InformationElement<CdmaFfchMuxPdu, ChannelType>
 	{
 		/// <summary>
 		/// Returns the <see cref="String"/> representation of a specified element in the

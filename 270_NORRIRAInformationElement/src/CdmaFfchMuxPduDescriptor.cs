@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
 	[Group( GroupCategory.Unspecified )]
 	[MiscCategory( MiscCategory.LowLevelDataDescriptors )]
 	[ContainedEnumeration(typeof(ChannelType))]
-	public sealed class CdmaFfchMuxPduDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+	public sealed partial class CdmaFfchMuxPduDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
 	{
 		/// <summary>
 		/// Set once by the static constructor. No units or range are set; values come from the

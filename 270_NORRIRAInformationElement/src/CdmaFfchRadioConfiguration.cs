@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// The Forward Fundamental Channel radio configuration (RC index)
 	/// </summary>
-	public sealed class CdmaFfchRadioConfiguration : Refinement.InformationElement.InformationElement<CdmaFfchRadioConfiguration, byte>
+	public sealed partial class CdmaFfchRadioConfiguration : Refinement.InformationElement.InformationElement<CdmaFfchRadioConfiguration, byte>
 	{
 		/// <summary>
 		/// Returns a <see cref="Nullable{Int32}"/> containing the <see cref="Int32"/> representation of a specified

@@ -3,6 +3,7 @@ namespace NORRIRA.InformationElement
   using DataModel;
   using IdentityRepository;
   using Refinement.InformationElement;
+  using NORRIRA.Domain.Refinement;
 
   #region InformationElement
 
@@ -15,7 +16,7 @@ namespace NORRIRA.InformationElement
   [RadioTechnology(RadioTechnology.Lte)]
   [SinglePropertyAccessor(Domain.Refinement.PropertyAccessorType.Latest)]
   [Domain.Refinement.Description(InformationElementIdentity.CdmaFfchRadioConfiguration)]
-  public sealed class CdmaFfchRadioConfigurationDescriptor : ConcreteInformationElementDescriptor<byte>
+  public sealed partial class CdmaFfchRadioConfigurationDescriptor : ConcreteInformationElementDescriptor<byte>
   {
     private static readonly CdmaFfchRadioConfigurationDescriptor OneAndOnlyInstance;
 

@@ -4,8 +4,10 @@ namespace NORRIRA.InformationElement
   using System.Globalization;
   using DataModel;
   using Refinement.InformationElement;
+  using NORRIRA.IdentityRepository;
+  using NORRIRA.Domain.Refinement;
 
-  public sealed class CdmaFfchRate : InformationElement<CdmaFfchRate, byte>
+  public sealed partial class CdmaFfchRate : InformationElement<CdmaFfchRate, byte>
   {
     public override Nullable<Int32> ToInt32(Int32 key, Unit unit)
     {
@@ -31,7 +33,7 @@ namespace NORRIRA.InformationElement
   [RadioTechnology(RadioTechnology.Lte)]
   [SinglePropertyAccessor(Domain.Refinement.PropertyAccessorType.Latest)]
   [Domain.Refinement.Description(IdentityRepository.InformationElementIdentity.CdmaFfchRate)]
-  public sealed class CdmaFfchRateDescriptor : ConcreteInformationElementDescriptor<byte>
+  public sealed partial class CdmaFfchRateDescriptor : ConcreteInformationElementDescriptor<byte>
   {
     private static readonly CdmaFfchRateDescriptor OneAndOnlyInstance;
 

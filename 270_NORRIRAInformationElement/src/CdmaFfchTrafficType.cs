@@ -4,12 +4,14 @@ namespace NORRIRA.InformationElement
   using DataModel;
   using Refinement.InformationElement;
   using Refinement.Utility;
+  using NORRIRA.IdentityRepository;
+  using NORRIRA.Domain.Refinement;
 
   /// <summary>
   /// Holds a TrafficChannelTable value, while its descriptor describes a byte range with that
   /// enumeration attached.
   /// </summary>
-  public sealed class CdmaFfchTrafficType : InformationElement<CdmaFfchTrafficType, TrafficChannelTable>
+  public sealed partial class CdmaFfchTrafficType : InformationElement<CdmaFfchTrafficType, TrafficChannelTable>
   {
     public override Nullable<Int32> ToInt32(Int32 key, Unit unit)
     {
@@ -35,7 +37,7 @@ namespace NORRIRA.InformationElement
   [SinglePropertyAccessor(Domain.Refinement.PropertyAccessorType.Latest)]
   [Domain.Refinement.Description(IdentityRepository.InformationElementIdentity.CdmaFfchTrafficType)]
   [Domain.Refinement.ContainedEnumerationAttribute(typeof(TrafficChannelTable))]
-  public sealed class CdmaFfchTrafficTypeDescriptor : ConcreteInformationElementDescriptor<byte>
+  public sealed partial class CdmaFfchTrafficTypeDescriptor : ConcreteInformationElementDescriptor<byte>
   {
     private static readonly CdmaFfchTrafficTypeDescriptor OneAndOnlyInstance;
 

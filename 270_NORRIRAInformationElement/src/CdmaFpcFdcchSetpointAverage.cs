@@ -4,8 +4,10 @@ namespace NORRIRA.InformationElement
   using System.Globalization;
   using DataModel;
   using Refinement.InformationElement;
+  using NORRIRA.IdentityRepository;
+  using NORRIRA.Domain.Refinement;
 
-  public sealed class CdmaFpcFdcchSetpointAverage : InformationElement<CdmaFpcFdcchSetpointAverage, Double>
+  public sealed partial class CdmaFpcFdcchSetpointAverage : InformationElement<CdmaFpcFdcchSetpointAverage, Double>
   {
     public override Nullable<Double> ToDouble(Int32 key, Unit unit)
     {
@@ -35,7 +37,7 @@ namespace NORRIRA.InformationElement
   [RadioTechnology(RadioTechnology.Lte)]
   [SinglePropertyAccessor(Domain.Refinement.PropertyAccessorType.LastSecondStatistics)]
   [Domain.Refinement.Description(IdentityRepository.InformationElementIdentity.CdmaFpcFdcchSetpointAverage)]
-  public sealed class CdmaFpcFdcchSetpointAverageDescriptor : ConcreteInformationElementDescriptor<Double>
+  public sealed partial class CdmaFpcFdcchSetpointAverageDescriptor : ConcreteInformationElementDescriptor<Double>
   {
     private static readonly CdmaFpcFdcchSetpointAverageDescriptor OneAndOnlyInstance;
 

@@ -4,8 +4,10 @@ namespace NORRIRA.InformationElement
   using System.Globalization;
   using DataModel;
   using Refinement.InformationElement;
+  using NORRIRA.IdentityRepository;
+  using NORRIRA.Domain.Refinement;
 
-  public sealed class CdmaFpcFfchSetpointAverage : InformationElement<CdmaFpcFfchSetpointAverage, Double>
+  public sealed partial class CdmaFpcFfchSetpointAverage : InformationElement<CdmaFpcFfchSetpointAverage, Double>
   {
     public override Nullable<Double> ToDouble(int key, Unit unit)
     {
@@ -33,7 +35,7 @@ namespace NORRIRA.InformationElement
   [RadioTechnology(RadioTechnology.Lte)]
   [SinglePropertyAccessor(Domain.Refinement.PropertyAccessorType.LastSecondStatistics)]
   [Domain.Refinement.Description(IdentityRepository.InformationElementIdentity.CdmaFpcFfchSetpointAverage)]
-  public sealed class CdmaFpcFfchSetpointAverageDescriptor : ConcreteInformationElementDescriptor<Double>
+  public sealed partial class CdmaFpcFfchSetpointAverageDescriptor : ConcreteInformationElementDescriptor<Double>
   {
     private static readonly CdmaFpcFfchSetpointAverageDescriptor OneAndOnlyInstance;
 

@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
   using DataModel;
   using Refinement.InformationElement;
 
-  public sealed class CdmaFpcFsch0SetpointAverage : InformationElement<CdmaFpcFsch0SetpointAverage, double>
+  public sealed partial class CdmaFpcFsch0SetpointAverage : InformationElement<CdmaFpcFsch0SetpointAverage, double>
   {
     public override Nullable<Double> ToDouble(int key, Unit unit)
     {

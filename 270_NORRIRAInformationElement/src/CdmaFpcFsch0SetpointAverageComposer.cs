@@ -2,6 +2,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {

@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
 	/// MessageId              : 5242886
 	///
 	/// </summary>
-	public sealed class CdmaFrameErasureRateDcch : InformationElement<CdmaFrameErasureRateDcch, PercentageValue>
+	public sealed partial class CdmaFrameErasureRateDcch : InformationElement<CdmaFrameErasureRateDcch, PercentageValue>
 	{
 		public override double? ToDouble(int key, Unit unit)
 		{

@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
 	/// MessageId              : 5242886
 	///
 	/// </summary>
-	public sealed class CdmaFrameErasureRateFch : InformationElement<CdmaFrameErasureRateFch, PercentageValue>
+	public sealed partial class CdmaFrameErasureRateFch : InformationElement<CdmaFrameErasureRateFch, PercentageValue>
 	{
 		public override double? ToDouble(int key, Unit unit)
 		{

@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     /// MessageId              : 5242886
     ///
     /// </summary>
-    public sealed class CdmaFrameErasureRateSch0 : InformationElement<CdmaFrameErasureRateSch0, PercentageValue>
+    public sealed partial class CdmaFrameErasureRateSch0 : InformationElement<CdmaFrameErasureRateSch0, PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     /// MessageId              : 5242886
     ///
     /// </summary>
-    public sealed class CdmaFrameErasureRateSch1 : InformationElement<CdmaFrameErasureRateSch1, PercentageValue>
+    public sealed partial class CdmaFrameErasureRateSch1 : InformationElement<CdmaFrameErasureRateSch1, PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit)
         {

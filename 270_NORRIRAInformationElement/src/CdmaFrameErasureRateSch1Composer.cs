@@ -1,6 +1,7 @@
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement 
 {

@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     /// MessageId              : 5242886
     ///
     /// </summary>
-    public sealed class CdmaFrameErasureRateTotal : InformationElement<CdmaFrameErasureRateTotal, PercentageValue>
+    public sealed partial class CdmaFrameErasureRateTotal : InformationElement<CdmaFrameErasureRateTotal, PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
      RadioTechnology(RadioTechnology.Amps)]
     [MiscCategory(MiscCategory.SignalQuality)]
     [Group(GroupCategory.Statistical)]
-    public sealed class CdmaFrameErasureRateTotalDescriptor: CdmaFrameErasureRateDescriptorBase 
+    public sealed partial class CdmaFrameErasureRateTotalDescriptor: CdmaFrameErasureRateDescriptorBase 
     {
         /// <summary>
         /// Created once when the class is first used; every caller of Instance gets this same

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CdmaFrameOffset : InformationElement<CdmaFrameOffset, double>
+    public sealed partial class CdmaFrameOffset : InformationElement<CdmaFrameOffset, double>
     {
         /// <summary>
         /// Returns the stored value whatever key or unit is asked for; null when not valid.

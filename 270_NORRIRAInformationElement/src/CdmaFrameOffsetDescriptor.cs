@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Cdma),
      RadioTechnology(RadioTechnology.Amps)]
     [MiscCategory(MiscCategory.SignalQuality)]
-    public sealed class CdmaFrameOffsetDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class CdmaFrameOffsetDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly CdmaFrameOffsetDescriptor OneAndOnlyInstance = new CdmaFrameOffsetDescriptor();
 

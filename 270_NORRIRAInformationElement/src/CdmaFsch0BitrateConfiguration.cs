@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CdmaFsch0BitrateConfiguration : InformationElement<CdmaFsch0BitrateConfiguration, Throughput>
+    public sealed partial class CdmaFsch0BitrateConfiguration : InformationElement<CdmaFsch0BitrateConfiguration, Throughput>
     {
         /// <summary>
         /// Throughput converts itself to the requested unit; an invalid item gives null, not zero.

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Cdma),
      RadioTechnology(RadioTechnology.Amps)]
     [MiscCategory(MiscCategory.SignalQuality)]
-    public sealed class CdmaFsch0BitrateConfigurationDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class CdmaFsch0BitrateConfigurationDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly CdmaFsch0BitrateConfigurationDescriptor OneAndOnlyInstance = new CdmaFsch0BitrateConfigurationDescriptor();
 

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CdmaFsch0Enabled : InformationElement<CdmaFsch0Enabled, string>
+    public sealed partial class CdmaFsch0Enabled : InformationElement<CdmaFsch0Enabled, string>
     {
         public override string ToString(int key, Unit unit)
         {

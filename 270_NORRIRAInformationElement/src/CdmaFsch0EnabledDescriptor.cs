@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
      RadioTechnology(RadioTechnology.Amps)]
     [MiscCategory(MiscCategory.SignalQuality)]
     [Group(GroupCategory.Statistical)]
-    public sealed class CdmaFsch0EnabledDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class CdmaFsch0EnabledDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared instance for all callers.

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CdmaFsch0FrameLength : InformationElement<CdmaFsch0FrameLength, DataSize>
+    public sealed partial class CdmaFsch0FrameLength : InformationElement<CdmaFsch0FrameLength, DataSize>
     {
         /// <summary>
         /// DataSize converts itself to the requested unit; invalid items give null rather than

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
      RadioTechnology(RadioTechnology.Amps)]
     [MiscCategory(MiscCategory.SignalQuality)]
     [Group(GroupCategory.Statistical)]
-    public sealed class CdmaFsch0FrameLengthDescriptor : DataSizeDescriptorBase
+    public sealed partial class CdmaFsch0FrameLengthDescriptor : DataSizeDescriptorBase
     {
         /// <summary>
         /// One shared instance for all callers.

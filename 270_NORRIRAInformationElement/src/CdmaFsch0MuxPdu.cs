@@ -4,7 +4,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CdmaFsch0MuxPdu : InformationElement<CdmaFsch0MuxPdu, ChannelType>
+    public sealed partial class CdmaFsch0MuxPdu : InformationElement<CdmaFsch0MuxPdu, ChannelType>
     {
         public override string ToString(int key, Unit unit)
         {

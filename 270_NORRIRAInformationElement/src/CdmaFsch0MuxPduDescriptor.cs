@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
      RadioTechnology(RadioTechnology.Amps)]
     [MiscCategory(MiscCategory.SignalQuality)]
     [Group(GroupCategory.Statistical)]
-    public sealed class CdmaFsch0MuxPduDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class CdmaFsch0MuxPduDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared instance for all callers.

@@ -71,7 +71,7 @@ namespace NORRIRA.InformationElement
    RadioTechnology(RadioTechnology.NR), RadioTechnology(RadioTechnology.NR_FDD_FR1),
    MiscCategory(MiscCategory.CDMA),
    SinglePropertyAccessor(Domain.Refinement.PropertyAccessorType.ScalarProperty)]
-  public sealed class CdmaFsch0RadioConfigurationDescriptor : Refinement.InformationElement.ConcreteInformationElementDescriptor<byte>
+  public sealed partial class CdmaFsch0RadioConfigurationDescriptor : Refinement.InformationElement.ConcreteInformationElementDescriptor<byte>
   {
     private static readonly CdmaFsch0RadioConfigurationDescriptor OneAndOnlyInstance = new CdmaFsch0RadioConfigurationDescriptor();
 
@@ -88,7 +88,7 @@ namespace NORRIRA.InformationElement
     /// </remarks>
     protected override void OnAddUnits()
     {
-      Add(Unit.Native, valueMin: (byte)1, valueMax: (byte)9, options: NORRIRA.DataModel.UnitOptions.Best);
+      Add(Unit.Native, (byte)1, (byte)9, NORRIRA.DataModel.UnitOptions.Best);
     }
 
     /// <summary>
@@ -105,7 +105,7 @@ namespace NORRIRA.InformationElement
   }
 
   /// <summary>Indicates radio configuration on traffic channel.</summary>
-  public sealed class CdmaFsch0RadioConfiguration : InformationElement<CdmaFsch0RadioConfiguration, byte>
+  public sealed partial class CdmaFsch0RadioConfiguration : InformationElement<CdmaFsch0RadioConfiguration, byte>
   {
     public override Int32? ToInt32(Int32 key, Unit unit)
     {

@@ -72,7 +72,7 @@ namespace NORRIRA.InformationElement
    RadioTechnology(RadioTechnology.NR), RadioTechnology(RadioTechnology.NR_FDD_FR1),
    MiscCategory(MiscCategory.CDMA),
    SinglePropertyAccessor(Domain.Refinement.PropertyAccessorType.ScalarProperty)]
-  public sealed class CdmaFschRateDescriptor : Refinement.InformationElement.ConcreteInformationElementDescriptor<byte>
+  public sealed partial class CdmaFschRateDescriptor : Refinement.InformationElement.ConcreteInformationElementDescriptor<byte>
   {
     private static readonly CdmaFschRateDescriptor OneAndOnlyInstance = new CdmaFschRateDescriptor();
 
@@ -90,7 +90,7 @@ namespace NORRIRA.InformationElement
     protected override void OnAddUnits()
     {
       // Native unit only, 0 to 5 inclusive.
-      Add(Unit.Native, valueMin: (byte)0, valueMax: (byte)5, options: NORRIRA.DataModel.UnitOptions.Best);
+      Add(Unit.Native, (byte)0, (byte)5, NORRIRA.DataModel.UnitOptions.Best);
     }
 
     /// <summary>
@@ -107,7 +107,7 @@ namespace NORRIRA.InformationElement
   }
 
   /// <summary>Forward supplemental channel rate on CDMA.</summary>
-  public sealed class CdmaFschRate : InformationElement<CdmaFschRate, byte>
+  public sealed partial class CdmaFschRate : InformationElement<CdmaFschRate, byte>
   {
     /// <summary>
     /// Invalid values give null, not 0, so they stay distinct from a real rate of 0.

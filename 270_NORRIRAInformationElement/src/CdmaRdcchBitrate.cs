@@ -64,7 +64,7 @@ namespace NORRIRA.InformationElement
    RadioTechnology(RadioTechnology.NR), RadioTechnology(RadioTechnology.NR_FDD_FR1),
    MiscCategory(MiscCategory.CDMA),
    SinglePropertyAccessor(Domain.Refinement.PropertyAccessorType.Double)]
-  public sealed class CdmaRdcchBitrateDescriptor : Refinement.InformationElement.ConcreteInformationElementDescriptor<Double>
+  public sealed partial class CdmaRdcchBitrateDescriptor : Refinement.InformationElement.ConcreteInformationElementDescriptor<Double>
   {
     private static readonly CdmaRdcchBitrateDescriptor OneAndOnlyInstance = new CdmaRdcchBitrateDescriptor();
 
@@ -82,7 +82,7 @@ namespace NORRIRA.InformationElement
     protected override void OnAddUnits()
     {
       // Kilobits per second, 0 to 162600 inclusive.
-      Add(Unit.KilobitsPerSecond, valueMin: 0d, valueMax: 162600d, options: NORRIRA.DataModel.UnitOptions.Best);
+      Add(Unit.KilobitsPerSecond, 0d, 162600d, NORRIRA.DataModel.UnitOptions.Best);
     }
 
     /// <summary>
@@ -99,7 +99,7 @@ namespace NORRIRA.InformationElement
   }
 
   /// <summary>The maximum actual speed of the downlink rdcch on CDMA IS-856.</summary>
-  public sealed class CdmaRdcchBitrate : InformationElement<CdmaRdcchBitrate, Throughput>
+  public sealed partial class CdmaRdcchBitrate : InformationElement<CdmaRdcchBitrate, Throughput>
   {
     /// <summary>
     /// Converts the stored Throughput into the requested unit; invalid values give null, not 0.

@@ -72,7 +72,7 @@ namespace NORRIRA.InformationElement
    SinglePropertyAccessor(Domain.Refinement.PropertyAccessorType.String),
    MeasurementCategory(DataModel.MeasurementCategory.Data),
    Group(Domain.Refinement.GroupCategory.Technology)]
-  public sealed class CdmaRdcchEnabledDescriptor : Refinement.InformationElement.ConcreteInformationElementDescriptor<Refinement.InformationElement.NotApplicable>
+  public sealed partial class CdmaRdcchEnabledDescriptor : Refinement.InformationElement.ConcreteInformationElementDescriptor<Refinement.InformationElement.NotApplicable>
   {
     /// <summary>
     /// No units or range are declared here; the descriptor's value type is NotApplicable and the
@@ -87,7 +87,7 @@ namespace NORRIRA.InformationElement
   }
 
   /// <summary>Indicates if the CDMA rdcch is enabled.</summary>
-  public sealed class CdmaRdcchEnabled : InformationElement<CdmaRdcchEnabled, String>
+  public sealed partial class CdmaRdcchEnabled : InformationElement<CdmaRdcchEnabled, String>
   {
     /// <summary>
     /// Gets a string representation of the value in contained units.

@@ -73,7 +73,7 @@ namespace NORRIRA.InformationElement
    SinglePropertyAccessor(Domain.Refinement.PropertyAccessorType.Double),
    MeasurementCategory(DataModel.MeasurementCategory.Data),
    Group(Domain.Refinement.GroupCategory.Technology)]
-  public sealed class CdmaRdcchFrameLengthDescriptor : DataSizeDescriptorBase
+  public sealed partial class CdmaRdcchFrameLengthDescriptor : DataSizeDescriptorBase
   {
     private static readonly CdmaRdcchFrameLengthDescriptor OneAndOnlyInstance = new CdmaRdcchFrameLengthDescriptor();
 
@@ -96,7 +96,7 @@ namespace NORRIRA.InformationElement
   }
 
   /// <summary>Frame length of the downlink rdcch on CDMA IS-856.</summary>
-  public sealed class CdmaRdcchFrameLength : InformationElement<CdmaRdcchFrameLength, DataSize>
+  public sealed partial class CdmaRdcchFrameLength : InformationElement<CdmaRdcchFrameLength, DataSize>
   {
     /// <summary>
     /// Invalid values give null; valid ones are converted to the requested unit.

@@ -60,7 +60,7 @@ namespace NORRIRA.InformationElement
   }
 
   /// <summary>Indicates the multiplex method of multiplex channel records on CDMA IS-856.</summary>
-  public sealed class CdmaRdcchMuxPdu : InformationElement<CdmaRdcchMuxPdu, ChannelType>
+  public sealed partial class CdmaRdcchMuxPdu : InformationElement<CdmaRdcchMuxPdu, ChannelType>
   {
     /// <summary>
     /// Invalid values give an empty string; valid text comes from ChannelType's own ToString.

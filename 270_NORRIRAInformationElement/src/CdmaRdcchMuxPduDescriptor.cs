@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
     [MeasurementCategory(MeasurementCategory.LowLevelLogging)]
 
-    public sealed class CdmaRdcchMuxPduDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class CdmaRdcchMuxPduDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly CdmaRdcchMuxPduDescriptor OneAndOnlyInstance = new CdmaRdcchMuxPduDescriptor();
 

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CdmaRdcchRadioConfiguration : InformationElement<CdmaRdcchRadioConfiguration, byte>
+    public sealed partial class CdmaRdcchRadioConfiguration : InformationElement<CdmaRdcchRadioConfiguration, byte>
     {
         public override String ToString(Int32 key, Unit unit)
         {

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Evdo)]
     [SinglePropertyAccessor(PropertyAccessorType.Integer)]
     
-    public sealed class CdmaRdcchRadioConfigurationDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class CdmaRdcchRadioConfigurationDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly CdmaRdcchRadioConfigurationDescriptor OneAndOnlyInstance = new CdmaRdcchRadioConfigurationDescriptor();
 

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CdmaRfchBitrate : InformationElement<CdmaRfchBitrate, Throughput>
+    public sealed partial class CdmaRfchBitrate : InformationElement<CdmaRfchBitrate, Throughput>
     {
         public override double? ToDouble(int key, Unit unit)
         {

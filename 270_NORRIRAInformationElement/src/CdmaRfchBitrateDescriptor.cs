@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Evdo)]
     [SinglePropertyAccessor(PropertyAccessorType.Bitrate)]
 
-    public sealed class CdmaRfchBitrateDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class CdmaRfchBitrateDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         private static readonly CdmaRfchBitrateDescriptor OneAndOnlyInstance = new CdmaRfchBitrateDescriptor();
 

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CdmaRfchFrameLength : InformationElement<CdmaRfchFrameLength, DataSize>
+    public sealed partial class CdmaRfchFrameLength : InformationElement<CdmaRfchFrameLength, DataSize>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.LowLevelLogging)]
     [GroupAttribute(GroupCategory.Setup)]
     
-    public sealed class CdmaRfchFrameLengthDescriptor : DataSizeDescriptorBase
+    public sealed partial class CdmaRfchFrameLengthDescriptor : DataSizeDescriptorBase
     {
         private static readonly CdmaRfchFrameLengthDescriptor OneAndOnlyInstance = new CdmaRfchFrameLengthDescriptor();
 

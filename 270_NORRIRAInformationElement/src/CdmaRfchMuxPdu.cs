@@ -5,7 +5,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CdmaRfchMuxPdu : InformationElement<CdmaRfchMuxPdu,ChannelType>
+    public sealed partial class CdmaRfchMuxPdu : InformationElement<CdmaRfchMuxPdu,ChannelType>
     {
         public override String ToString(Int32 key, Unit unit)
         {

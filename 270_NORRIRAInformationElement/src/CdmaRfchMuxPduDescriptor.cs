@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
     [MeasurementCategory(MeasurementCategory.LowLevelLogging)]
     
-    public sealed class CdmaRfchMuxPduDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class CdmaRfchMuxPduDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly CdmaRfchMuxPduDescriptor OneAndOnlyInstance = new CdmaRfchMuxPduDescriptor();
 

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class CdmaRfchRadioConfiguration : InformationElement<CdmaRfchRadioConfiguration, byte>
+    public sealed partial class CdmaRfchRadioConfiguration : InformationElement<CdmaRfchRadioConfiguration, byte>
     {
         public override Int32? ToInt32(int key, Unit unit)
         {

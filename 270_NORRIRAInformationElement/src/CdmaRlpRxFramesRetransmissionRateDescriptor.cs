@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.NotDefined)]
     [MiscCategory(MiscCategory.System)]
     [SinglePropertyAccessor(PropertyAccessorType.SignedDataRate)]
-    public sealed class CdmaRlpRxFramesRetransmissionRateDescriptor : PercentageDescriptorBase
+    public sealed partial class CdmaRlpRxFramesRetransmissionRateDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// Created once in the static constructor and shared through Instance, so callers never

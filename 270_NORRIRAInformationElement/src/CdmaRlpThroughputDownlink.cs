@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class CdmaRlpThroughputDownlink : InformationElement<CdmaRlpThroughputDownlink, Throughput>
+    public sealed partial class CdmaRlpThroughputDownlink : InformationElement<CdmaRlpThroughputDownlink, Throughput>
     {
         /// <summary>
         /// Returns null instead of a number when IsValid rejects the key or unit.

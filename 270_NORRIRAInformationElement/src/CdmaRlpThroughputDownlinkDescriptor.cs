@@ -8,9 +8,11 @@ namespace NORRIRA.InformationElement
 
     [Description(InformationElementIdentity.CdmaTotalRlpThroughputDownlink)]
     [MiscCategory(MiscCategory.CallPerformance)]
-    [RadioTechnology(RadioTechnology.Cdma2000)]
+    // Mended: RadioTechnology.Cdma2000 is Cdma, which CdmaThroughputDescriptorBase gives already; the second one made
+    // the descriptor throw DuplicateCategoryNotAllowed (and with it the resolver of the whole part).
+    //[RadioTechnology(RadioTechnology.Cdma2000)]
     [SinglePropertyAccessor(PropertyAccessorType.SignedDataRate)]
-    public sealed class CdmaRlpThroughputDownlinkDescriptor : CdmaThroughputDescriptorBase
+    public sealed partial class CdmaRlpThroughputDownlinkDescriptor : CdmaThroughputDescriptorBase
     {
         private static readonly CdmaRlpThroughputDownlinkDescriptor OneAndOnlyInstance;
 

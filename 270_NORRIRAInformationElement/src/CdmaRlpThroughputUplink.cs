@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class CdmaRlpThroughputUplink : InformationElement<CdmaRlpThroughputUplink, Throughput>
+    public sealed partial class CdmaRlpThroughputUplink : InformationElement<CdmaRlpThroughputUplink, Throughput>
     {
         /// <summary>
         /// An invalid key or unit gives an empty string. Otherwise Throughput formats itself in the

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.CdmaTotalRlpThroughputUplink)]
     [MiscCategory(MiscCategory.System)]
     [SinglePropertyAccessor(PropertyAccessorType.SignedDataRate)]
-    public sealed class CdmaRlpThroughputUplinkDescriptor : CdmaThroughputDescriptorBase
+    public sealed partial class CdmaRlpThroughputUplinkDescriptor : CdmaThroughputDescriptorBase
     {
         private static readonly CdmaRlpThroughputUplinkDescriptor OneAndOnlyInstance;
 

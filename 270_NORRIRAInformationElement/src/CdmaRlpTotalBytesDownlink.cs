@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class CdmaRlpTotalBytesDownlink : InformationElement<CdmaRlpTotalBytesDownlink, Int32>
+    public sealed partial class CdmaRlpTotalBytesDownlink : InformationElement<CdmaRlpTotalBytesDownlink, Int32>
     {
         /// <summary>
         /// A byte total is valid only if the base accepts the key and unit and the count is zero or

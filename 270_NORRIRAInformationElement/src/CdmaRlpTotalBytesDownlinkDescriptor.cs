@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.CallPerformance)]
     [RadioTechnology(RadioTechnology.Cdma2000)]
     [SinglePropertyAccessor(PropertyAccessorType.Long)]
-    public sealed class CdmaRlpTotalBytesDownlinkDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class CdmaRlpTotalBytesDownlinkDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         /// <summary>
         /// Created once in the static constructor and reached through Instance.

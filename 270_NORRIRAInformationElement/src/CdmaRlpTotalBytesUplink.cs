@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class CdmaRlpTotalBytesUplink : InformationElement<CdmaRlpTotalBytesUplink, Int32>
+    public sealed partial class CdmaRlpTotalBytesUplink : InformationElement<CdmaRlpTotalBytesUplink, Int32>
     {
         /// <summary>
         /// Uses the same rule as the received total: the base must accept the key and unit and the

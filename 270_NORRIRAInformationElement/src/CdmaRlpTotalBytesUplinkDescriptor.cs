@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.CdmaTotalRlpBytesSent)]
     [MiscCategory(MiscCategory.System)]
     [SinglePropertyAccessor(PropertyAccessorType.Long)]
-    public sealed class CdmaRlpTotalBytesUplinkDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class CdmaRlpTotalBytesUplinkDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly CdmaRlpTotalBytesUplinkDescriptor OneAndOnlyInstance;
 

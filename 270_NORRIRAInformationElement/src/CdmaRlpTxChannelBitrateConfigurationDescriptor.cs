@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(IdentityRepository.RadioTechnology.CDMA1x)]
     [MeasurementCategory(DataModel.MeasurementCategory.Physical)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class CdmaRlpTxChannelBitrateConfigurationDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class CdmaRlpTxChannelBitrateConfigurationDescriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Singleton
 

@@ -1,7 +1,6 @@
 using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.Exceptions;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
 
@@ -10,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The number of retransmitted MAC frames divided by (the total number of transmitted plus retransmitted MAC frames x 100) in percent (in MAC Layer).
     /// </summary>
-    public sealed class CdmaRlpTxFramesRetransmissionRate : InformationElement<CdmaRlpTxFramesRetransmissionRate, PercentageValue>
+    public sealed partial class CdmaRlpTxFramesRetransmissionRate : InformationElement<CdmaRlpTxFramesRetransmissionRate, PercentageValue>
     {
         /// <summary>
         /// Returns this object as a double object using the provided unit.

@@ -1,4 +1,3 @@
-using NORRIRA.Refinement.Exceptions;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
@@ -16,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(IdentityRepository.RadioTechnology.CDMA1x)]
     [Refinement.InformationElement.SinglePropertyAccessor(PropertyAccessorType.FromDouble)]
     [MeasurementCategory(DataModel.MeasurementCategory.Physical)]
-    public sealed class CdmaRlpTxFramesRetransmissionRateDescriptor : PercentageDescriptorBase
+    public sealed partial class CdmaRlpTxFramesRetransmissionRateDescriptor : PercentageDescriptorBase
     {
         #region Singleton
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The CDMA network average throughput measured on layer RLP in bit/s.
     /// </summary>
-    public sealed class CdmaRlpUplinkAverageThroughput : InformationElement<CdmaRlpUplinkAverageThroughput, Throughput>
+    public sealed partial class CdmaRlpUplinkAverageThroughput : InformationElement<CdmaRlpUplinkAverageThroughput, Throughput>
     {
         #region IInformationElement
 

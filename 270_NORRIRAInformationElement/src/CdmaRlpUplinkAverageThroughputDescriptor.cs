@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.SinglePropertyAccessor(PropertyAccessorType.FromDouble)]
     [RadioTechnology(IdentityRepository.RadioTechnology.CDMA1x)]
     [RadioTechnology(IdentityRepository.RadioTechnology.Any)]
-    public sealed class CdmaRlpUplinkAverageThroughputDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class CdmaRlpUplinkAverageThroughputDescriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Singleton.
 

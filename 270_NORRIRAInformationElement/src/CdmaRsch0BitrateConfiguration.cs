@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The physical layer transmit data rate in bit/s (r)
     /// </summary>
-    public sealed class CdmaRsch0BitrateConfiguration : InformationElement<CdmaRsch0BitrateConfiguration, Throughput>
+    public sealed partial class CdmaRsch0BitrateConfiguration : InformationElement<CdmaRsch0BitrateConfiguration, Throughput>
     {
         /// <summary>
         /// Returns this object as a double object using the provided unit.

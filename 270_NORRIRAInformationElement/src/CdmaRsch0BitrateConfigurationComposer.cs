@@ -4,14 +4,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Enumerator;
-using NORRIRA.Refinement.Enumerator.Filter;
-using NORRIRA.Refinement.EventElement;
-using NORRIRA.Refinement.EventElement.Provider;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.PropertyAccessor;
-using NORRIRA.Refinement.Provider;
-using NORRIRA.Refinement.ProviderModel;
 
 using NORRIRA.Refinement.Utility;
 

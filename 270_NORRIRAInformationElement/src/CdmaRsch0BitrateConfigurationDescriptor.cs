@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.SinglePropertyAccessor(PropertyAccessorType.FromDouble)]
     [RadioTechnology(IdentityRepository.RadioTechnology.Any)]
     [RadioTechnology(IdentityRepository.RadioTechnology.CDMA1x)]
-    public sealed class CdmaRsch0BitrateConfigurationDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class CdmaRsch0BitrateConfigurationDescriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Singleton
 

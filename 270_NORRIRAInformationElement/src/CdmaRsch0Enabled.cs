@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// RSCH0 Enabled on transmit (1) or not (0)
     /// </summary>
-    public sealed class CdmaRsch0Enabled : InformationElement<CdmaRsch0Enabled, string>
+    public sealed partial class CdmaRsch0Enabled : InformationElement<CdmaRsch0Enabled, string>
     {
         /// <summary>
         /// Returns the formatted string of the Value property

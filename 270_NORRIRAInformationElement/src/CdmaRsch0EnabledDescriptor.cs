@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(IdentityRepository.RadioTechnology.Any)]
     [RadioTechnology(IdentityRepository.RadioTechnology.CDMA1x)]
     [MeasurementCategory(DataModel.MeasurementCategory.Physical)]
-    public sealed class CdmaRsch0EnabledDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class CdmaRsch0EnabledDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         #region Singleton.
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The physical layer transmit frame length in bit.
     /// </summary>
-    public sealed class CdmaRsch0FrameLength : InformationElement<CdmaRsch0FrameLength, DataSize>
+    public sealed partial class CdmaRsch0FrameLength : InformationElement<CdmaRsch0FrameLength, DataSize>
     {
         /// <summary>
         /// Returns this object as a double object using the provided unit.

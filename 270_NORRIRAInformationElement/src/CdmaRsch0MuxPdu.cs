@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The MuxPDU type on transmit for RSCH0 (RC1, RC2), RSCH1 (RC3, RC5)
     /// </summary>
-    public sealed class CdmaRsch0MuxPdu : InformationElement<CdmaRsch0MuxPdu, ChannelType>
+    public sealed partial class CdmaRsch0MuxPdu : InformationElement<CdmaRsch0MuxPdu, ChannelType>
     {
         /// <summary>
         /// Returns the formatted string of the Value property

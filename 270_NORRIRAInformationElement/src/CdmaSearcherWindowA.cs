@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     using DataModel;
     using Refinement.InformationElement;
 
-    public sealed class CdmaSearcherWindowA : InformationElement<CdmaSearcherWindowA, byte>
+    public sealed partial class CdmaSearcherWindowA : InformationElement<CdmaSearcherWindowA, byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     using DataModel;
     using Refinement.InformationElement;
 
-    public sealed class CdmaSearcherWindowN : InformationElement<CdmaSearcherWindowN, byte>
+    public sealed partial class CdmaSearcherWindowN : InformationElement<CdmaSearcherWindowN, byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -1,7 +1,6 @@
 namespace NORRIRA.InformationElement
 {
     using System;
-    using Composer;
     using DataModel;
     using IdentityRepository;
     using Refinement.Composer;

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Class)]
     [RadioTechnology(RadioTechnology.Cdma)]
     [RadioTechnology(RadioTechnology.Evdo)]
-    public sealed class CdmaSearcherWindowNDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class CdmaSearcherWindowNDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// Instance always returns this object, which is built once when the type is initialized.

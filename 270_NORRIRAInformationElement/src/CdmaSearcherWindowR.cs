@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     using DataModel;
     using Refinement.InformationElement;
 
-    public sealed class CdmaSearcherWindowR : InformationElement<CdmaSearcherWindowR, byte>
+    public sealed partial class CdmaSearcherWindowR : InformationElement<CdmaSearcherWindowR, byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     using DataModel;
     using Refinement.InformationElement;
 
-    public sealed class CdmaServiceId : InformationElement<CdmaServiceId, byte>
+    public sealed partial class CdmaServiceId : InformationElement<CdmaServiceId, byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {

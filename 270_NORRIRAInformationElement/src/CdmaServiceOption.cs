@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     using DataModel;
     using Refinement.InformationElement;
 
-    public sealed class CdmaServiceOption : InformationElement<CdmaServiceOption, int>
+    public sealed partial class CdmaServiceOption : InformationElement<CdmaServiceOption, int>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Class)]
     [RadioTechnology(RadioTechnology.Evdo)]
     [RadioTechnology(RadioTechnology.Cdma)]
-    public sealed class CdmaServiceOptionDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class CdmaServiceOptionDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// Instance always returns this object, which is built once when the type is initialized.

@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     using DataModel;
     using Refinement.InformationElement;
 
-    public sealed class CdmaSleepCycleIndex : InformationElement<CdmaSleepCycleIndex, double>
+    public sealed partial class CdmaSleepCycleIndex : InformationElement<CdmaSleepCycleIndex, double>
     {
         /// <summary>
         ///   Converts the provided value to a double.

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.WCDMA)]
     [RadioTechnology(RadioTechnology.CDMA)]
     [SinglePropertyAccessor(PropertyAccessorType.Stringify)]
-    public sealed class CdmaSleepCycleIndexDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class CdmaSleepCycleIndexDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly CdmaSleepCycleIndexDescriptor OneAndOnlyInstance = new CdmaSleepCycleIndexDescriptor();
 

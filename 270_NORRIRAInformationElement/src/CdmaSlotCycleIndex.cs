@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement
 {
     [SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "Code is generated")]
-    public sealed class CdmaSlotCycleIndex : InformationElement<CdmaSlotCycleIndex, byte>
+    public sealed partial class CdmaSlotCycleIndex : InformationElement<CdmaSlotCycleIndex, byte>
     {
         public override Int32? ToInt32(Int32 key, NORRIRA.DataModel.Unit unit)
         {

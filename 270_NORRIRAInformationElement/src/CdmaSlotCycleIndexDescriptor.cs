@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.WCDMA)]
     [RadioTechnology(RadioTechnology.CDMA)]
     [SinglePropertyAccessor(PropertyAccessorType.String)]
-    public sealed class CdmaSlotCycleIndexDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class CdmaSlotCycleIndexDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly CdmaSlotCycleIndexDescriptor OneAndOnlyInstance = new CdmaSlotCycleIndexDescriptor();
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.WCDMA)]
     [RadioTechnology(RadioTechnology.CDMA)]
     [SinglePropertyAccessor(PropertyAccessorType.String)]
-    public sealed class CdmaSubnetMaskDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class CdmaSubnetMaskDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly CdmaSubnetMaskDescriptor OneAndOnlyInstance = new CdmaSubnetMaskDescriptor();
 

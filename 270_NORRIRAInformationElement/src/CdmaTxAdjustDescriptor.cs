@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.WCDMA)]
     [RadioTechnology(RadioTechnology.CDMA)]
     [SinglePropertyAccessor(PropertyAccessorType.String)]
-    public sealed class CdmaTxAdjustDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class CdmaTxAdjustDescriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly CdmaTxAdjustDescriptor OneAndOnlyInstance = new CdmaTxAdjustDescriptor();
 

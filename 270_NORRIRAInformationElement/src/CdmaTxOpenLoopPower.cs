@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement
 {
     [SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "Code is generated")]
-    public sealed class CdmaTxOpenLoopPower : InformationElement<CdmaTxOpenLoopPower, Int16>
+    public sealed partial class CdmaTxOpenLoopPower : InformationElement<CdmaTxOpenLoopPower, Int16>
     {
         public override Int32? ToInt32(Int32 key, NORRIRA.DataModel.Unit unit)
         {

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.WCDMA)]
     [RadioTechnology(RadioTechnology.CDMA)]
     [SinglePropertyAccessor(PropertyAccessorType.String)]
-    public sealed class CdmaTxOpenLoopPowerDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class CdmaTxOpenLoopPowerDescriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly CdmaTxOpenLoopPowerDescriptor OneAndOnlyInstance = new CdmaTxOpenLoopPowerDescriptor();
 

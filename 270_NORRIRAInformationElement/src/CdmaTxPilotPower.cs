@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement
 {
     [SuppressMessage("Style", "IDE0060:Remove unused parameter", Justification = "Code is generated")]
-    public sealed class CdmaTxPilotPower : InformationElement<CdmaTxPilotPower, Double>
+    public sealed partial class CdmaTxPilotPower : InformationElement<CdmaTxPilotPower, Double>
     {
         public override Double? ToDouble(Int32 key, NORRIRA.DataModel.Unit unit)
         {

@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Radio)]
     [Group(GroupCategory.RxParameters)]
     [MeasurementCategory(MeasurementCategory.Cdma)]
-    public sealed class CdmaTxPilotPowerDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class CdmaTxPilotPowerDescriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Static Fields
 

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Cdma)]
     [SinglePropertyAccessor(PropertyAccessorType.Int32)]
     [MiscCategory(MiscCategory.Radio)]
-    public sealed class CdmaTxPowerDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class CdmaTxPowerDescriptor : ConcreteInformationElementDescriptor<short>
     {
         #region Static Fields
 

@@ -4,13 +4,14 @@ namespace NORRIRA.InformationElement
 
     using System;
     using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.DataModel;
 
     #endregion
 
     /// <summary>
     ///     Class generated for an instance of the specified information element
     /// </summary>
-    public sealed class CdmaTxPower : InformationElement<CdmaTxPower, short> 
+    public sealed partial class CdmaTxPower : InformationElement<CdmaTxPower, short> 
     {
         #region Public Methods
 

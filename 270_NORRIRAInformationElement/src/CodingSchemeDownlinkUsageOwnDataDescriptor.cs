@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.CodingSchemeDownlinkUsageOwnData)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Composer, 1, InformationElementDimensionIdentity.Timeslot)]
     [RadioTechnology(RadioTechnology.Gsm)]
-    public sealed class CodingSchemeDownlinkUsageOwnDataDescriptor : PercentageDescriptorBase
+    public sealed partial class CodingSchemeDownlinkUsageOwnDataDescriptor : PercentageDescriptorBase
     {
         private static readonly CodingSchemeDownlinkUsageOwnDataDescriptor OnlyInstance;
         

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [Description(InformationElementIdentity.CodingSchemeDownlinkUsageTotalAllTimeslots)]
     [MultiplePropertyAccessor(PropertyAccessorType.Composer, InformationElementDimensionIdentity.UserDataRadioLinkId)]
-    public sealed class CodingSchemeDownlinkUsageTotalAllTimeslotsDescriptor : PercentageDescriptorBase
+    public sealed partial class CodingSchemeDownlinkUsageTotalAllTimeslotsDescriptor : PercentageDescriptorBase
     {
         private static readonly CodingSchemeDownlinkUsageTotalAllTimeslotsDescriptor OnlyInstance;
         

@@ -63,7 +63,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Evdo)]
     [SinglePropertyAccessor(PropertyAccessorType.ValueBased)]
 	[ContainedEnumeration(typeof(ChannelType))]
-	public sealed class CdmaRsch0MuxPduDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+	public sealed partial class CdmaRsch0MuxPduDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
 	{
 		private static readonly CdmaRsch0MuxPduDescriptor OneAndOnlyInstance = new CdmaRsch0MuxPduDescriptor();
 
@@ -157,7 +157,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.Cdma1xRtt)]
     [RadioTechnology(RadioTechnology.Evdo)]
     [SinglePropertyAccessor(PropertyAccessorType.IdentityBased)]
-	public sealed class CdmaRsch0RadioConfigurationDescriptor : ConcreteInformationElementDescriptor<byte>
+	public sealed partial class CdmaRsch0RadioConfigurationDescriptor : ConcreteInformationElementDescriptor<byte>
 	{
 		private static readonly CdmaRsch0RadioConfigurationDescriptor OneAndOnlyInstance = new CdmaRsch0RadioConfigurationDescriptor();
 
@@ -261,7 +261,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.Cdma1xRtt)]
     [RadioTechnology(RadioTechnology.Evdo)]
     [SinglePropertyAccessor(PropertyAccessorType.IdentityBased)]
-	public sealed class CdmaRschRateDescriptor : ConcreteInformationElementDescriptor<byte>
+	public sealed partial class CdmaRschRateDescriptor : ConcreteInformationElementDescriptor<byte>
 	{
 		private static readonly CdmaRschRateDescriptor OneAndOnlyInstance = new CdmaRschRateDescriptor();
 
@@ -351,7 +351,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.Cdma1xRtt)]
     [RadioTechnology(RadioTechnology.Evdo)]
     [SinglePropertyAccessor(PropertyAccessorType.IdentityBased)]
-	public sealed class CdmaRxPowerDescriptor : ConcreteInformationElementDescriptor<short>
+	public sealed partial class CdmaRxPowerDescriptor : ConcreteInformationElementDescriptor<short>
 	{
 		private static readonly CdmaRxPowerDescriptor OneAndOnlyInstance = new CdmaRxPowerDescriptor();
 
@@ -471,7 +471,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Evdo)]
     [SinglePropertyAccessor(PropertyAccessorType.IdentityBased)]
 	[ContainedEnumeration(typeof(CdmaSearcherStateValue))]
-	public sealed class CdmaSearcherStateDescriptor : ConcreteInformationElementDescriptor<byte>
+	public sealed partial class CdmaSearcherStateDescriptor : ConcreteInformationElementDescriptor<byte>
 	{
 		private static readonly CdmaSearcherStateDescriptor OneAndOnlyInstance = new CdmaSearcherStateDescriptor();
 

@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Umts)]
     [MiscCategory(MiscCategory.Radio)]
     [SinglePropertyAccessor(PropertyAccessorType.Int32)]
-    public sealed class DataModeDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class DataModeDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Static Fields
 

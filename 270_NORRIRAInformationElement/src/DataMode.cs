@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     ///     Class generated for an instance of the specified information element
     /// </summary>
-    public sealed class DataMode : InformationElementInt<DataMode, DataModeValue>
+    public sealed partial class DataMode : InformationElementInt<DataMode, DataModeValue>
     {
         /// <summary>
         ///     Converted item to integer

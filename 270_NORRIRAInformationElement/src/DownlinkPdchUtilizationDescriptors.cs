@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.DataTransfers)]
     [MiscCategory(MiscCategory.PacketDataChannelCapacityMeasured)]
     [Description(InformationElementIdentity.PdchUtilizationControlDownlink)]
-    public sealed class PdchUtilizationControlDownlinkDescriptor : PercentageDescriptorBase
+    public sealed partial class PdchUtilizationControlDownlinkDescriptor : PercentageDescriptorBase
     {
         static readonly PdchUtilizationControlDownlinkDescriptor OnlyInstance;
         public static PdchUtilizationControlDownlinkDescriptor Instance
@@ -39,7 +39,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.DataTransfers)]
     [Description(InformationElementIdentity.PdchUtilizationControlDownlinkTotal)]
     [RadioTechnology(RadioTechnology.Wcdma)]
-    public sealed class PdchUtilizationControlDownlinkTotalDescriptor : PercentageDescriptorBase
+    public sealed partial class PdchUtilizationControlDownlinkTotalDescriptor : PercentageDescriptorBase
     {
         static readonly PdchUtilizationControlDownlinkTotalDescriptor OneAndOnlyInstance;
         public static PdchUtilizationControlDownlinkTotalDescriptor Instance { get { return OneAndOnlyInstance; } }

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsAntennaCorrelation
+    public sealed partial class EpsAntennaCorrelation
         : InformationElement<EpsAntennaCorrelation, EpsAntennaCorrelationValue>
     {
         public override int? ToInt32(int key, Unit unit)

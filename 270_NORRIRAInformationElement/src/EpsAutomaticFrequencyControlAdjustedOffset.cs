@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsAutomaticFrequencyControlAdjustedOffset
+    public sealed partial class EpsAutomaticFrequencyControlAdjustedOffset
         : InformationElement<EpsAutomaticFrequencyControlAdjustedOffset, FrequencyOffset>
     {
         public override double? ToDouble(int key, Unit unit)

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsAutomaticFrequencyControlPeriod
+    public sealed partial class EpsAutomaticFrequencyControlPeriod
         : InformationElement<EpsAutomaticFrequencyControlPeriod, Duration>
     {
         public override double? ToDouble(int key, Unit unit)

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsCqiPeriodicity
+    public sealed partial class EpsCqiPeriodicity
         : InformationElement<EpsCqiPeriodicity, int>
     {
         public override int? ToInt32(int key, Unit unit)

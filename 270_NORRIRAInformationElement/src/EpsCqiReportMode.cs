@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsCqiReportMode
+    public sealed partial class EpsCqiReportMode
         : InformationElement<EpsCqiReportMode, EpsCqiReportModeValue>
     {
         public override string ToString(int key, Unit unit)

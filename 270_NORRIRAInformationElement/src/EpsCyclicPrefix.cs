@@ -3,7 +3,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
     
-    public sealed class EpsCyclicPrefix : InformationElement<EpsCyclicPrefix, EpsCyclicPrefixValue>
+    public sealed partial class EpsCyclicPrefix : InformationElement<EpsCyclicPrefix, EpsCyclicPrefixValue>
     {
         public override string ToString(int key, Unit unit)
         {

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsCyclicPrefix)]
     [RadioTechnology(RadioTechnology.Lte)]
     [SinglePropertyAccessor(PropertyAccessorType.Preset)]
-    public sealed class EpsCyclicPrefixDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsCyclicPrefixDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsCyclicPrefixDescriptor m_instance;
 

@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
     
-    public sealed class EpsMacBlockErrorRateDownlink : InformationElement<EpsMacBlockErrorRateDownlink, IDictionary<int, PercentageValue>>
+    public sealed partial class EpsMacBlockErrorRateDownlink : InformationElement<EpsMacBlockErrorRateDownlink, IDictionary<int, PercentageValue>>
     {
         public const int TB1Key = 0;
         public const int TB2Key = 1;

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(1, "TB2", PropertyAccessorType.Composer)]
     [RadioTechnology(RadioTechnology.Lte)]
     [Description(InformationElementIdentity.EpsMacPduDownlinkBlockErrorRate)]
-    public sealed class EpsMacBlockErrorRateDownlinkDescriptor : PercentageDescriptorBase
+    public sealed partial class EpsMacBlockErrorRateDownlinkDescriptor : PercentageDescriptorBase
     {
         private static readonly EpsMacBlockErrorRateDownlinkDescriptor OneAndOnlyInstance;
         

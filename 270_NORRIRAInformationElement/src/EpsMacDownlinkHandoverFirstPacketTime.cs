@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class EpsMacDownlinkHandoverFirstPacketTime : InformationElement<EpsMacDownlinkHandoverFirstPacketTime, double>
+	public sealed partial class EpsMacDownlinkHandoverFirstPacketTime : InformationElement<EpsMacDownlinkHandoverFirstPacketTime, double>
 	{
 		public override double? ToDouble(int key, Unit unit)
 		{

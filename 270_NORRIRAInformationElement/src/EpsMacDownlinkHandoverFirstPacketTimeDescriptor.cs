@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
 	[SinglePropertyAccessor(PropertyAccessorType.Value)]
 	[Group(GroupCategory.General)]
 	[Description(InformationElementIdentity.EpsMacDownlinkHandoverFirstPacketTime)]
-	public sealed class EpsMacDownlinkHandoverFirstPacketTimeDescriptor : ConcreteInformationElementDescriptor<double>
+	public sealed partial class EpsMacDownlinkHandoverFirstPacketTimeDescriptor : ConcreteInformationElementDescriptor<double>
 	{
 		private static readonly EpsMacDownlinkHandoverFirstPacketTimeDescriptor OneAndOnlyInstance = new EpsMacDownlinkHandoverFirstPacketTimeDescriptor();
 

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class EpsMacDownlinkHandoverFirstUplinkGrantTime : InformationElement<EpsMacDownlinkHandoverFirstUplinkGrantTime, double>
+	public sealed partial class EpsMacDownlinkHandoverFirstUplinkGrantTime : InformationElement<EpsMacDownlinkHandoverFirstUplinkGrantTime, double>
 	{
 		public override double? ToDouble(int key, Unit unit)
 		{

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
    [MiscCategoryAttribute(MiscCategory.MultipleInstance)]
    [RadioTechnologyAttribute(RadioTechnology.Lte)]
    [SinglePropertyAccessor(PropertyAccessorType.Standard)]
-   public sealed class EpsMacDownlinkHandoverFirstUplinkGrantTimeDescriptor :
+   public sealed partial class EpsMacDownlinkHandoverFirstUplinkGrantTimeDescriptor :
       ConcreteInformationElementDescriptor<double>
    {
       private static readonly EpsMacDownlinkHandoverFirstUplinkGrantTimeDescriptor _oneAndOnlyInstance;

@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
     
-    public sealed class EpsMacDownlinkHandoverInterruptionTime : InformationElement<EpsMacDownlinkHandoverInterruptionTime, Duration>
+    public sealed partial class EpsMacDownlinkHandoverInterruptionTime : InformationElement<EpsMacDownlinkHandoverInterruptionTime, Duration>
     {
         public override double? ToDouble(int key, Unit unit)
         {

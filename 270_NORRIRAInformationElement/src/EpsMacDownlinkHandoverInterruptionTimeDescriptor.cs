@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsMacPduHandoverInterruptionTime)]
     [RadioTechnology(RadioTechnology.Lte)]
     [SinglePropertyAccessor(PropertyAccessorType.Composer)]
-    public sealed class EpsMacDownlinkHandoverInterruptionTimeDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsMacDownlinkHandoverInterruptionTimeDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly EpsMacDownlinkHandoverInterruptionTimeDescriptor OneAndOnlyInstance;
 

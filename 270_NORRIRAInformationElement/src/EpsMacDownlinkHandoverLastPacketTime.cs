@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
    /// the time when the last user data packet was scheduled 
    /// to the mobile during a handover.
    /// </summary>
-   public sealed class EpsMacDownlinkHandoverLastPacketTime
+   public sealed partial class EpsMacDownlinkHandoverLastPacketTime
       : InformationElement<EpsMacDownlinkHandoverLastPacketTime, Double>
    {
       /// <summary>

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
    [MiscCategoryAttribute(MiscCategory.MultipleInstance)]
    [RadioTechnologyAttribute(RadioTechnology.Lte)]
    [SinglePropertyAccessor(PropertyAccessorType.Standard)]
-   public sealed class EpsMacDownlinkHandoverLastPacketTimeDescriptor :
+   public sealed partial class EpsMacDownlinkHandoverLastPacketTimeDescriptor :
       ConcreteInformationElementDescriptor<double>
    {
       private static readonly EpsMacDownlinkHandoverLastPacketTimeDescriptor _oneAndOnlyInstance;

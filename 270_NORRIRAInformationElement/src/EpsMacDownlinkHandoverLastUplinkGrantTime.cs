@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
    /// The information element EpsMacDownlinkHandoverLastUplinkGrantTime represents the time of
    /// the last uplink grant during a handover.
    /// </summary>
-   public sealed class EpsMacDownlinkHandoverLastUplinkGrantTime
+   public sealed partial class EpsMacDownlinkHandoverLastUplinkGrantTime
       : InformationElement<EpsMacDownlinkHandoverLastUplinkGrantTime, Double>
    {
       /// <summary>

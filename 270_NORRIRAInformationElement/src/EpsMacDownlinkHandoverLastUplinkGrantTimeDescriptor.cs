@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
    [MiscCategoryAttribute(MiscCategory.MultipleInstance)]
    [RadioTechnologyAttribute(RadioTechnology.Lte)]
    [SinglePropertyAccessor(PropertyAccessorType.Standard)]
-   public sealed class EpsMacDownlinkHandoverLastUplinkGrantTimeDescriptor :
+   public sealed partial class EpsMacDownlinkHandoverLastUplinkGrantTimeDescriptor :
       ConcreteInformationElementDescriptor<double>
    {
       private static readonly EpsMacDownlinkHandoverLastUplinkGrantTimeDescriptor _oneAndOnlyInstance;

@@ -4,11 +4,10 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.Refinement.Contract;
-using UnitResources = NORRIRA.Domain.Resources.Units;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsMacHarqMaximumNumberOfTransmissions : NORRIRA.Refinement.InformationElement.InformationElement<EpsMacHarqMaximumNumberOfTransmissions, int>
+    public sealed partial class EpsMacHarqMaximumNumberOfTransmissions : NORRIRA.Refinement.InformationElement.InformationElement<EpsMacHarqMaximumNumberOfTransmissions, int>
     {
         public override Nullable<int> ToInt32(int key, Unit unit)
         {

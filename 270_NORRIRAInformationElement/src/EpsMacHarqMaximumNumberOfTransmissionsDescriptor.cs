@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsMacHarqMaximumNumberOfTransmissions)]
     [SinglePropertyAccessor(PropertyAccessorType.ValueDistribution)]
     [RadioTechnology(RadioTechnology.Eps)]
-    public sealed class EpsMacHarqMaximumNumberOfTransmissionsDescriptor :
+    public sealed partial class EpsMacHarqMaximumNumberOfTransmissionsDescriptor :
         ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsMacHarqMaximumNumberOfTransmissionsDescriptor OneAndOnlyInstance = 

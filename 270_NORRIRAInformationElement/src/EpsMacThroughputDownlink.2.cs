@@ -5,13 +5,10 @@ namespace NORRIRA.InformationElement
     using Microsoft.Practices.Unity;
 
     using NORRIRA.Business;
-    using NORRIRA.Business.Throughput;
-    using NORRIRA.ConfigurationModel.HomeView;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.ConfigurationModel;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
 
@@ -19,7 +16,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsMacThroughputDownlink)]
     [SinglePropertyAccessor(PropertyAccessorType.Latest)]
     [MiscCategory(MiscCategory.Radio)]
-    public sealed class EpsMacThroughputDownlinkDescriptor : EpsThroughputDescriptorBase
+    public sealed partial class EpsMacThroughputDownlinkDescriptor : EpsThroughputDescriptorBase
     {
         /// <summary>The one and only instance.</summary>
         private static readonly EpsMacThroughputDownlinkDescriptor m_instance;
@@ -40,7 +37,7 @@ namespace NORRIRA.InformationElement
     }
 
     /// <summary>Defines the type of the the <see cref="EpsMacThroughputDownlinkDescriptor"/> Information Element.</summary>
-    public sealed class EpsMacThroughputDownlink : InformationElement<EpsMacThroughputDownlink, Throughput>
+    public sealed partial class EpsMacThroughputDownlink : InformationElement<EpsMacThroughputDownlink, Throughput>
     {
         #region Public Methods
 

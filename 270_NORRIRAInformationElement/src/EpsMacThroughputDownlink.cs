@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
     
-    public sealed class EpsMacThroughputDownlink : InformationElement<EpsMacThroughputDownlink, Throughput>
+    public sealed partial class EpsMacThroughputDownlink : InformationElement<EpsMacThroughputDownlink, Throughput>
     {
         public override bool IsValid(int key, Unit unit)
         {

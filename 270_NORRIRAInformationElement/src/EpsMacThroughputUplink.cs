@@ -5,13 +5,10 @@ namespace NORRIRA.InformationElement
     using Microsoft.Practices.Unity;
 
     using NORRIRA.Business;
-    using NORRIRA.Business.Throughput;
-    using NORRIRA.ConfigurationModel.HomeView;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.ConfigurationModel;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
 
@@ -19,7 +16,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsMacThroughputUplink)]
     [SinglePropertyAccessor(PropertyAccessorType.Latest)]
     [MiscCategory(MiscCategory.Radio)]
-    public sealed class EpsMacThroughputUplinkDescriptor : EpsThroughputDescriptorBase
+    public sealed partial class EpsMacThroughputUplinkDescriptor : EpsThroughputDescriptorBase
     {
         /// <summary>The one and only instance.</summary>
         private static readonly EpsMacThroughputUplinkDescriptor m_instance;
@@ -40,7 +37,7 @@ namespace NORRIRA.InformationElement
     }
 
     /// <summary>Defines the type of the the <see cref="EpsMacThroughputUplinkDescriptor"/> Information Element.</summary>
-    public sealed class EpsMacThroughputUplink : InformationElement<EpsMacThroughputUplink, Throughput>
+    public sealed partial class EpsMacThroughputUplink : InformationElement<EpsMacThroughputUplink, Throughput>
     {
         #region Public Methods
 

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
    /// The information element EpsMacUplinkHandoverFirstPacketTime represents the time of 
    /// the first user data packet transmitted in a uplink handover.
    /// </summary>
-   public sealed class EpsMacUplinkHandoverFirstPacketTime
+   public sealed partial class EpsMacUplinkHandoverFirstPacketTime
       : InformationElement<EpsMacUplinkHandoverFirstPacketTime, Double>
    {
       /// <summary>

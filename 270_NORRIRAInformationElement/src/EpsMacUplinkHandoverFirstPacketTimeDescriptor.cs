@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
    [MiscCategoryAttribute(MiscCategory.MultipleInstance)]
    [RadioTechnologyAttribute(RadioTechnology.Lte)]
    [SinglePropertyAccessor(PropertyAccessorType.Standard)]
-   public sealed class EpsMacUplinkHandoverFirstPacketTimeDescriptor :
+   public sealed partial class EpsMacUplinkHandoverFirstPacketTimeDescriptor :
       ConcreteInformationElementDescriptor<double>
    {
       private static readonly EpsMacUplinkHandoverFirstPacketTimeDescriptor _oneAndOnlyInstance;

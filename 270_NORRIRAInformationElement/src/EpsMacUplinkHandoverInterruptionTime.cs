@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// Holds one Duration per element. Conversions check the key and unit first, then go through
     /// Duration for the requested unit.
     /// </summary>
-    public sealed class EpsMacUplinkHandoverInterruptionTime : InformationElement<EpsMacUplinkHandoverInterruptionTime, Duration>
+    public sealed partial class EpsMacUplinkHandoverInterruptionTime : InformationElement<EpsMacUplinkHandoverInterruptionTime, Duration>
     {
         /// <summary>
         /// Converts the InformationElement to a double float value.

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.CellMeans)]
     [RadioTechnology(RadioTechnology.Eps)]
     [SinglePropertyAccessor(PropertyAccessorType.Latest)]
-    public sealed class EpsMacUplinkHandoverInterruptionTimeDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsMacUplinkHandoverInterruptionTimeDescriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Create instance
         private static readonly EpsMacUplinkHandoverInterruptionTimeDescriptor OneAndOnlyInstance = new EpsMacUplinkHandoverInterruptionTimeDescriptor();

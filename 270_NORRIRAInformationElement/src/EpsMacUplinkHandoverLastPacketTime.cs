@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
    /// The information element EpsMacUplinkHandoverLastPacketTime represents the time of 
    /// the last user data packet transmitted in a uplink handover.
    /// </summary>
-   public sealed class EpsMacUplinkHandoverLastPacketTime
+   public sealed partial class EpsMacUplinkHandoverLastPacketTime
       : InformationElement<EpsMacUplinkHandoverLastPacketTime, Double>
    {
       /// <summary>

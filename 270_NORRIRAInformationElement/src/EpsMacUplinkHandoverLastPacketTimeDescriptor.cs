@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
    [MiscCategoryAttribute(MiscCategory.MultipleInstance)]
    [RadioTechnologyAttribute(RadioTechnology.Lte)]
    [SinglePropertyAccessor(PropertyAccessorType.Standard)]
-   public sealed class EpsMacUplinkHandoverLastPacketTimeDescriptor :
+   public sealed partial class EpsMacUplinkHandoverLastPacketTimeDescriptor :
       ConcreteInformationElementDescriptor<double>
    {
       private static readonly EpsMacUplinkHandoverLastPacketTimeDescriptor _oneAndOnlyInstance;

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     /// <remarks>
     /// The type of the code is an unsigned 8 bit integer value.
     /// </remarks>
-    public sealed class EpsMmeCode :
+    public sealed partial class EpsMmeCode :
         InformationElement<EpsMmeCode, byte>
     {
         #region Conversions

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute( GroupCategory.Primary )]
     [MiscCategoryAttribute( MiscCategory.LteKpi )]
     [SinglePropertyAccessorAttribute( PropertyAccessorType.Offer )]
-    public sealed class EpsMmeCodeDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsMmeCodeDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         #region Public properties
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents an EPS Mobility Management Entity (MME) Group Id.
     /// </summary>
-    public sealed class EpsMmeGroupId :
+    public sealed partial class EpsMmeGroupId :
         InformationElement<EpsMmeGroupId, int>
     {
         #region Conversions

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute( GroupCategory.Primary )]
     [MiscCategoryAttribute( MiscCategory.LteKpi )]
     [SinglePropertyAccessorAttribute( PropertyAccessorType.Offer )]
-    public sealed class EpsMmeGroupIdDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsMmeGroupIdDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Public properties
 

@@ -4,12 +4,10 @@ namespace NORRIRA.InformationElement
 
     using Microsoft.Practices.Unity;
 
-    using NORRIRA.ConfigurationModel.HomeView;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.ConfigurationModel;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
@@ -19,7 +17,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Latest)]
     [MiscCategory(MiscCategory.Radio)]
     [RadioTechnology(RadioTechnology.Eps)]
-    public sealed class EpsPbchBlockErrorRateDescriptor : PercentageDescriptorBase
+    public sealed partial class EpsPbchBlockErrorRateDescriptor : PercentageDescriptorBase
     {
         /// <summary>The one and only instance.</summary>
         private static readonly EpsPbchBlockErrorRateDescriptor OneAndOnlyInstance;
@@ -42,7 +40,7 @@ namespace NORRIRA.InformationElement
     }
 
     /// <summary>Defines the type of the the <see cref="EpsPbchBlockErrorRateDescriptor"/> Information Element.</summary>
-    public sealed class EpsPbchBlockErrorRate : InformationElement<EpsPbchBlockErrorRate, PercentageValue>
+    public sealed partial class EpsPbchBlockErrorRate : InformationElement<EpsPbchBlockErrorRate, PercentageValue>
     {
         #region Methods
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
 	/// Holds one PercentageValue per element. Conversions check the key and unit, then go through
 	/// PercentageValue for the requested unit.
 	/// </summary>
-	public sealed class EpsPbchBlockErrorRateAccumulated : InformationElement<EpsPbchBlockErrorRateAccumulated, PercentageValue>
+	public sealed partial class EpsPbchBlockErrorRateAccumulated : InformationElement<EpsPbchBlockErrorRateAccumulated, PercentageValue>
 	{
         /// <summary>
         /// Converts the InformationElement to a double float value.

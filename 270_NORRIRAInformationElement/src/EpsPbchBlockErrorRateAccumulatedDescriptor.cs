@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.CellMeans)]
     [RadioTechnology(RadioTechnology.Eps)]
     [SinglePropertyAccessor(PropertyAccessorType.Latest)]
-    public sealed class EpsPbchBlockErrorRateAccumulatedDescriptor : PercentageDescriptorBase
+    public sealed partial class EpsPbchBlockErrorRateAccumulatedDescriptor : PercentageDescriptorBase
     {
         #region Create instance
         /// <summary>

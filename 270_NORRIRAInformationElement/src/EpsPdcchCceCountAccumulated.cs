@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// Holds a list of counts indexed by key. The descriptor labels keys 0 to 3 as CCE-1, CCE-2,
     /// CCE-4 and CCE-8.
     /// </summary>
-    public sealed class EpsPdcchCceCountAccumulated : InformationElement<EpsPdcchCceCountAccumulated, ReadOnlyCollection<Int32>>
+    public sealed partial class EpsPdcchCceCountAccumulated : InformationElement<EpsPdcchCceCountAccumulated, ReadOnlyCollection<Int32>>
     {
         #region Methods
 

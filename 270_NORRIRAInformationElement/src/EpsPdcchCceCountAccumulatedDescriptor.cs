@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.CellMeans)]
     [RadioTechnology(RadioTechnology.Eps)]
     [Description(InformationElementIdentity.EpsPdcchCceCountAccumulated)]
-    public sealed class EpsPdcchCceCountAccumulatedDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsPdcchCceCountAccumulatedDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Create instance
         private static readonly EpsPdcchCceCountAccumulatedDescriptor OneAndOnlyInstance = new EpsPdcchCceCountAccumulatedDescriptor();

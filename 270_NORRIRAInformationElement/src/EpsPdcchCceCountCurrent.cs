@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// Holds a list of counts indexed by key, labelled CCE-1, CCE-2, CCE-4 and CCE-8 for keys 0 to
     /// 3 by the descriptor.
     /// </summary>
-    public sealed class EpsPdcchCceCountCurrent : InformationElement<EpsPdcchCceCountCurrent,ReadOnlyCollection<Int32>>
+    public sealed partial class EpsPdcchCceCountCurrent : InformationElement<EpsPdcchCceCountCurrent,ReadOnlyCollection<Int32>>
     {
         #region Methods
 

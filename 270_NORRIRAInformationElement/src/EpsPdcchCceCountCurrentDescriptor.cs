@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.CellMeans)]
     [RadioTechnology(RadioTechnology.Eps)]
     [Description(InformationElementIdentity.EpsPdcchCceCountCurrent)]
-    public sealed class EpsPdcchCceCountCurrentDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsPdcchCceCountCurrentDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Create instance
         private static readonly EpsPdcchCceCountCurrentDescriptor OneAndOnlyInstance = new EpsPdcchCceCountCurrentDescriptor();

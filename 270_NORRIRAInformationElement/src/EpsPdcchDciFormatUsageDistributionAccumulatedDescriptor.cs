@@ -46,7 +46,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(8, "Format2B", PropertyAccessorType.ReadOnlyNullable | PropertyAccessorType.Observable)]
     [SinglePropertyAccessor(9, "Format3", PropertyAccessorType.ReadOnlyNullable | PropertyAccessorType.Observable)]
     [SinglePropertyAccessor(10, "Format3A", PropertyAccessorType.ReadOnlyNullable | PropertyAccessorType.Observable)]
-    public sealed class EpsPdcchDciFormatUsageDistributionAccumulatedDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsPdcchDciFormatUsageDistributionAccumulatedDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// The one and only instance.

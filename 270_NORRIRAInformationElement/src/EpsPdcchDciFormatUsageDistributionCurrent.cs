@@ -65,7 +65,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// An information element that represents the PDCCH (Physical Downlink Control Channel) Downlink Control Information (DCI) format usage distribution for the most recent scan for each DCI format.
     /// </summary>
-    public sealed class EpsPdcchDciFormatUsageDistributionCurrent : InformationElement<EpsPdcchDciFormatUsageDistributionCurrent, IDictionary<int, int>>
+    public sealed partial class EpsPdcchDciFormatUsageDistributionCurrent : InformationElement<EpsPdcchDciFormatUsageDistributionCurrent, IDictionary<int, int>>
     {
         /// <summary>
         /// Represents the Downlink Control Information format 0.

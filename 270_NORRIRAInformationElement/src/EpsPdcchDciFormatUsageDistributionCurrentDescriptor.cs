@@ -48,7 +48,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(8, "Format2B", PropertyAccessorType.ReadOnlyNullable | PropertyAccessorType.Observable)]
     [SinglePropertyAccessor(9, "Format3", PropertyAccessorType.ReadOnlyNullable | PropertyAccessorType.Observable)]
     [SinglePropertyAccessor(10, "Format3A", PropertyAccessorType.ReadOnlyNullable | PropertyAccessorType.Observable)]
-    public sealed class EpsPdcchDciFormatUsageDistributionCurrentDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsPdcchDciFormatUsageDistributionCurrentDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// The one and only instance.

@@ -17,7 +17,7 @@ using NORRIRA.Refinement.Utility;
 /// <summary>
 /// The eps pdcch downlink grant count accumulated.
 /// </summary>
-public sealed class EpsPdcchDownlinkGrantCountAccumulated : InformationElement<EpsPdcchDownlinkGrantCountAccumulated, int>
+public sealed partial class EpsPdcchDownlinkGrantCountAccumulated : InformationElement<EpsPdcchDownlinkGrantCountAccumulated, int>
 {
 /// <summary>
         /// Converts this <see cref="EpsPdcchDownlinkGrantCountAccumulated"/> instance to a <see cref="Int32"/>  in a target <see cref="Unit"/> .

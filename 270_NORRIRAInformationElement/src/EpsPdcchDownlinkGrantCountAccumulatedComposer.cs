@@ -8,6 +8,7 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.SettingsModel;
 using NORRIRA.Refinement.Utility;
+using NORRIRA.Domain.Refinement;
 
 #endregion
 

@@ -13,7 +13,7 @@ using NORRIRA.Refinement.Utility;
 
 #endregion
 
-public sealed class EpsPdcchDownlinkGrantCountCurrent : InformationElement<EpsPdcchDownlinkGrantCountCurrent, int>
+public sealed partial class EpsPdcchDownlinkGrantCountCurrent : InformationElement<EpsPdcchDownlinkGrantCountCurrent, int>
 {
     public override int? ToInt32(int key, Unit unit)
     {

@@ -7,6 +7,7 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.SettingsModel;
+using NORRIRA.Domain.Refinement;
 
 #endregion
 

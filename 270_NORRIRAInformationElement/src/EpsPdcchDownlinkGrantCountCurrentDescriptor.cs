@@ -19,7 +19,7 @@ using NORRIRA.Domain.Refinement;
 [MiscCategory(MiscCategory.CompSig)]
 [RadioTechnology(RadioTechnology.Eps)]
 [MeasurementCategory(MeasurementCategory.End2End)]
-public sealed class EpsPdcchDownlinkGrantCountCurrentDescriptor : ConcreteInformationElementDescriptor<int>
+public sealed partial class EpsPdcchDownlinkGrantCountCurrentDescriptor : ConcreteInformationElementDescriptor<int>
 {
     /// <summary>
     /// The one and only instance of this descriptor type.

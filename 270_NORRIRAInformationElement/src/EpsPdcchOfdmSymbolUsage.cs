@@ -6,13 +6,11 @@ namespace NORRIRA.InformationElement
 
     using Microsoft.Practices.Unity;
 
-    using NORRIRA.ConfigurationModel.HomeView;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Domain.Refinement.Contract;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.ConfigurationModel;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
@@ -23,7 +21,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Radio)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
     [RadioTechnology(RadioTechnology.Eps)]
-    public sealed class EpsPdcchOfdmSymbolUsageDescriptor : PercentageDescriptorBase
+    public sealed partial class EpsPdcchOfdmSymbolUsageDescriptor : PercentageDescriptorBase
     {
         /// <summary>The one and only instance.</summary>
         private static readonly EpsPdcchOfdmSymbolUsageDescriptor OnlyInstance;
@@ -53,7 +51,7 @@ namespace NORRIRA.InformationElement
     }
 
     /// <summary>Defines the type of the the <see cref="EpsPdcchOfdmSymbolUsageDescriptor"/> Information Element.</summary>
-    public sealed class EpsPdcchOfdmSymbolUsage : InformationElement<EpsPdcchOfdmSymbolUsage, IEnumerable<PercentageValue>>
+    public sealed partial class EpsPdcchOfdmSymbolUsage : InformationElement<EpsPdcchOfdmSymbolUsage, IEnumerable<PercentageValue>>
     {
         #region Methods
 

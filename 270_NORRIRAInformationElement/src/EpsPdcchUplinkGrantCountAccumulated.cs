@@ -17,7 +17,7 @@ using NORRIRA.Refinement.Utility;
 /// <summary>
 /// The eps pdcch uplink grant count accumulated.
 /// </summary>
-public sealed class EpsPdcchUplinkGrantCountAccumulated : InformationElement<EpsPdcchUplinkGrantCountAccumulated, int>
+public sealed partial class EpsPdcchUplinkGrantCountAccumulated : InformationElement<EpsPdcchUplinkGrantCountAccumulated, int>
 {
     /// <summary>
     /// Converts this <see cref="EpsPdcchUplinkGrantCountAccumulated"/> instance to a <see cref="Int32"/>  in a target <see cref="Unit"/> .

@@ -10,7 +10,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.Data;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
 
@@ -23,7 +22,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.EPS)]
     [SinglePropertyAccessor(PropertyAccessorType.Read)]
     [MeasurementCategory(MeasurementCategory.DataTransfer)]
-    public sealed class EpsPdcchUplinkGrantCountCurrentDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class EpsPdcchUplinkGrantCountCurrentDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         #region Fields
 
@@ -149,7 +148,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// LTE: UE-specific
     /// </summary>
-    public sealed class EpsPdcchUplinkGrantCountCurrent : InformationElement<EpsPdcchUplinkGrantCountCurrent, Int32>
+    public sealed partial class EpsPdcchUplinkGrantCountCurrent : InformationElement<EpsPdcchUplinkGrantCountCurrent, Int32>
     {
         #region Public Overrides
 

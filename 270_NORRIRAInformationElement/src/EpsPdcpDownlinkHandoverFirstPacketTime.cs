@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
    /// time of the first downlink PDCP SDU (data packet) belonging to the packet call when 
    /// a downlink handover has occurred.
    /// </summary>
-   public sealed class EpsPdcpDownlinkHandoverFirstPacketTime
+   public sealed partial class EpsPdcpDownlinkHandoverFirstPacketTime
       : InformationElement<EpsPdcpDownlinkHandoverFirstPacketTime, Double>
    {
       /// <summary>

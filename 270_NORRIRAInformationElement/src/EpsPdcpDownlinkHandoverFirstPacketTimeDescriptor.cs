@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	[SinglePropertyAccessor(PropertyAccessorType.Get)]
 	[Description(InformationElementIdentity.EpsPdcpDownlinkHandoverFirstPacketTime)]
 	[ContractType(typeof(InformationElementContract<double>))]
-	public sealed class EpsPdcpDownlinkHandoverFirstPacketTimeDescriptor : ConcreteInformationElementDescriptor<double>
+	public sealed partial class EpsPdcpDownlinkHandoverFirstPacketTimeDescriptor : ConcreteInformationElementDescriptor<double>
 	{
 		#region Construction
 

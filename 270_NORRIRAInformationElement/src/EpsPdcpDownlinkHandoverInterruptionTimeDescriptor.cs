@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [MiscCategory(MiscCategory.EpsMisc)]
     [SinglePropertyAccessor(PropertyAccessorType.Write)]
-    public sealed class EpsPdcpDownlinkHandoverInterruptionTimeDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class EpsPdcpDownlinkHandoverInterruptionTimeDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         #region Fields
 

@@ -8,13 +8,12 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.Data;
     using NORRIRA.Refinement.InformationElement;
 
     /// <summary>
     /// Represents 'LTE Downlink PDCP Handover Interruption Time'.
     /// </summary>
-    public sealed class EpsPdcpDownlinkHandoverInterruptionTime : InformationElement<EpsPdcpDownlinkHandoverInterruptionTime, Duration>
+    public sealed partial class EpsPdcpDownlinkHandoverInterruptionTime : InformationElement<EpsPdcpDownlinkHandoverInterruptionTime, Duration>
     {
         #region Public Overrides
 

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
 
-	public sealed class EpsPdcpDownlinkHandoverLastPacketTime : InformationElement<EpsPdcpDownlinkHandoverLastPacketTime, double>
+	public sealed partial class EpsPdcpDownlinkHandoverLastPacketTime : InformationElement<EpsPdcpDownlinkHandoverLastPacketTime, double>
 	{
 		public override double? ToDouble(int key, Unit unit)
 		{

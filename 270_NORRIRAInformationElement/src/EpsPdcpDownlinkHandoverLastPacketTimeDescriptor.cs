@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	[SinglePropertyAccessor(PropertyAccessorType.Get)]
 	[Description(InformationElementIdentity.EpsPdcpDownlinkHandoverLastPacketTime)]
 	[ContractType(typeof(InformationElementContract<double>))]
-	public sealed class EpsPdcpDownlinkHandoverLastPacketTimeDescriptor : ConcreteInformationElementDescriptor<double>
+	public sealed partial class EpsPdcpDownlinkHandoverLastPacketTimeDescriptor : ConcreteInformationElementDescriptor<double>
 	{
 		#region Construction
 

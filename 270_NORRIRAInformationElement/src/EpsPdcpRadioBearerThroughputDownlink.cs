@@ -6,17 +6,14 @@ namespace NORRIRA.InformationElement
     using Microsoft.Practices.Unity;
 
     using NORRIRA.Business;
-    using NORRIRA.Business.Throughput;
-    using NORRIRA.ConfigurationModel.HomeView;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.ConfigurationModel;
     using NORRIRA.Refinement.InformationElement;
 
     /// <summary>Defines the type of the the <see cref="EpsPdcpRadioBearerThroughputDownlinkDescriptor"/> Information Element.</summary>
-    public sealed class EpsPdcpRadioBearerThroughputDownlink : InformationElement<EpsPdcpRadioBearerThroughputDownlink, IDictionary<int, Throughput>>
+    public sealed partial class EpsPdcpRadioBearerThroughputDownlink : InformationElement<EpsPdcpRadioBearerThroughputDownlink, IDictionary<int, Throughput>>
     {
         #region Public Methods
 

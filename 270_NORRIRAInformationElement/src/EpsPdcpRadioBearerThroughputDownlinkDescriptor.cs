@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsPdcpRadioBearerThroughputDownlink)]
     [MiscCategory(MiscCategory.Throughput)]
     [MultiplePropertyAccessor(PropertyAccessorType.Throughput, InformationElementDimensionIdentity.EpsRadioBearer)]
-    public sealed class EpsPdcpRadioBearerThroughputDownlinkDescriptor : EpsThroughputDescriptorBase
+    public sealed partial class EpsPdcpRadioBearerThroughputDownlinkDescriptor : EpsThroughputDescriptorBase
     {
         private static readonly EpsPdcpRadioBearerThroughputDownlinkDescriptor OnlyInstance = new EpsPdcpRadioBearerThroughputDownlinkDescriptor();
 

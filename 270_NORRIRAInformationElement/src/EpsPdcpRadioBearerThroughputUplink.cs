@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EpsPdcpRadioBearerThroughputUplink : InformationElement<EpsPdcpRadioBearerThroughputUplink, IDictionary<int, Throughput>>
+    public sealed partial class EpsPdcpRadioBearerThroughputUplink : InformationElement<EpsPdcpRadioBearerThroughputUplink, IDictionary<int, Throughput>>
     {
         public override double? ToDouble(int key, Unit unit)
         {
@@ -75,7 +75,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsPdcpRadioBearerThroughputUplink)]
     [MiscCategory(MiscCategory.Throughput)]
     [MultiplePropertyAccessor(PropertyAccessorType.Throughput, InformationElementDimensionIdentity.EpsRadioBearer)]
-    public sealed class EpsPdcpRadioBearerThroughputUplinkDescriptor : EpsThroughputDescriptorBase
+    public sealed partial class EpsPdcpRadioBearerThroughputUplinkDescriptor : EpsThroughputDescriptorBase
     {
         private static readonly EpsPdcpRadioBearerThroughputUplinkDescriptor OnlyInstance = new EpsPdcpRadioBearerThroughputUplinkDescriptor();
 

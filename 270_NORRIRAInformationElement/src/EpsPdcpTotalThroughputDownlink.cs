@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EpsPdcpTotalThroughputDownlink : InformationElement<EpsPdcpTotalThroughputDownlink, Throughput>
+    public sealed partial class EpsPdcpTotalThroughputDownlink : InformationElement<EpsPdcpTotalThroughputDownlink, Throughput>
     {
           public override string ToString(int key, Unit unit)
           {
@@ -68,7 +68,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsPdcpTotalThroughputDownlink)]
     [MiscCategory(MiscCategory.Throughput)]
     [SinglePropertyAccessor(PropertyAccessorType.Throughput)]
-    public sealed class EpsPdcpTotalThroughputDownlinkDescriptor : EpsThroughputDescriptorBase
+    public sealed partial class EpsPdcpTotalThroughputDownlinkDescriptor : EpsThroughputDescriptorBase
     {
         private static readonly EpsPdcpTotalThroughputDownlinkDescriptor m_instance = new EpsPdcpTotalThroughputDownlinkDescriptor();
 

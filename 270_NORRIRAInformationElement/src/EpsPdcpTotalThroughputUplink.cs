@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EpsPdcpTotalThroughputUplink : InformationElement<EpsPdcpTotalThroughputUplink, Throughput>
+    public sealed partial class EpsPdcpTotalThroughputUplink : InformationElement<EpsPdcpTotalThroughputUplink, Throughput>
     {
         public override string ToString(int key, Unit unit)
         {
@@ -68,7 +68,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsPdcpTotalThroughputUplink)]
     [MiscCategory(MiscCategory.Throughput)]
     [SinglePropertyAccessor(PropertyAccessorType.Throughput)]
-    public sealed class EpsPdcpTotalThroughputUplinkDescriptor : EpsThroughputDescriptorBase
+    public sealed partial class EpsPdcpTotalThroughputUplinkDescriptor : EpsThroughputDescriptorBase
     {
         private static readonly EpsPdcpTotalThroughputUplinkDescriptor m_instance = new EpsPdcpTotalThroughputUplinkDescriptor();
 

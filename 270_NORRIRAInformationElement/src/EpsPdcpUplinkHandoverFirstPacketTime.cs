@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
 
-	public sealed class EpsPdcpUplinkHandoverFirstPacketTime : InformationElement<EpsPdcpUplinkHandoverFirstPacketTime, double>
+	public sealed partial class EpsPdcpUplinkHandoverFirstPacketTime : InformationElement<EpsPdcpUplinkHandoverFirstPacketTime, double>
 	{
 		public override double? ToDouble(int key, Unit unit)
 		{

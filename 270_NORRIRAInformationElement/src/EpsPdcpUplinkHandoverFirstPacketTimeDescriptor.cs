@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	[SinglePropertyAccessor(PropertyAccessorType.Get)]
 	[Description(InformationElementIdentity.EpsPdcpUplinkHandoverFirstPacketTime)]
 	[ContractType(typeof(InformationElementContract<double>))]
-	public sealed class EpsPdcpUplinkHandoverFirstPacketTimeDescriptor : ConcreteInformationElementDescriptor<double>
+	public sealed partial class EpsPdcpUplinkHandoverFirstPacketTimeDescriptor : ConcreteInformationElementDescriptor<double>
 	{
 		#region Construction
 

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [MiscCategory(MiscCategory.EpsMisc)]
     [SinglePropertyAccessor(PropertyAccessorType.Write)]
-    public sealed class EpsPdcpUplinkHandoverInterruptionTimeDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class EpsPdcpUplinkHandoverInterruptionTimeDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         #region Fields
 

@@ -8,13 +8,12 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.Data;
     using NORRIRA.Refinement.InformationElement;
 
     /// <summary>
     /// Represents 'LTE Uplink PDCP Handover Interruption Time'.
     /// </summary>
-    public sealed class EpsPdcpUplinkHandoverInterruptionTime : InformationElement<EpsPdcpUplinkHandoverInterruptionTime, Duration>
+    public sealed partial class EpsPdcpUplinkHandoverInterruptionTime : InformationElement<EpsPdcpUplinkHandoverInterruptionTime, Duration>
     {
         #region Public Overrides
 

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
 
-	public sealed class EpsPdcpUplinkHandoverLastPacketTime : InformationElement<EpsPdcpUplinkHandoverLastPacketTime, double>
+	public sealed partial class EpsPdcpUplinkHandoverLastPacketTime : InformationElement<EpsPdcpUplinkHandoverLastPacketTime, double>
 	{
 		public override double? ToDouble(int key, Unit unit)
 		{

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	[SinglePropertyAccessor(PropertyAccessorType.Get)]
 	[Description(InformationElementIdentity.EpsPdcpUplinkHandoverLastPacketTime)]
 	[ContractType(typeof(InformationElementContract<double>))]
-	public sealed class EpsPdcpUplinkHandoverLastPacketTimeDescriptor : ConcreteInformationElementDescriptor<double>
+	public sealed partial class EpsPdcpUplinkHandoverLastPacketTimeDescriptor : ConcreteInformationElementDescriptor<double>
 	{
 		#region Construction
 

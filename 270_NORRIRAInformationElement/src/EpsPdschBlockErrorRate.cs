@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EpsPdschBlockErrorRate : InformationElement<EpsPdschBlockErrorRate, double>
+    public sealed partial class EpsPdschBlockErrorRate : InformationElement<EpsPdschBlockErrorRate, double>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.EpsPdschBlockErrorRate)]
 	[MiscCategory(MiscCategory.LowLevelData)]
 	[SinglePropertyAccessor(PropertyAccessorType.GaugingValue)]
-	public sealed class EpsPdschBlockErrorRateDescriptor : PercentageDescriptorBase
+	public sealed partial class EpsPdschBlockErrorRateDescriptor : PercentageDescriptorBase
 	{
 		static readonly EpsPdschBlockErrorRateDescriptor instance;
 

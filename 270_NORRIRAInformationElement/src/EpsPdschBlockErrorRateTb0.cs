@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// Defines an information element representing the PDSCH Block Error Rate for device transmissions using transport blocks TransportBlock0.
   /// </summary>
-  public sealed class EpsPdschBlockErrorRateTb0 : InformationElement<EpsPdschBlockErrorRateTb0, double>
+  public sealed partial class EpsPdschBlockErrorRateTb0 : InformationElement<EpsPdschBlockErrorRateTb0, double>
   {
     /// <summary>
     /// Converts this instance of EpsPdschBlockErrorRateTb0 to Double.

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// An information element that contains the number of positive (ACK) acknowledgements for Physical Downlink Shared Channel transport block 0.
     /// </summary>
-    public sealed class EpsPdschBlockErrorRateTb0AckCount : InformationElement<EpsPdschBlockErrorRateTb0AckCount, short>
+    public sealed partial class EpsPdschBlockErrorRateTb0AckCount : InformationElement<EpsPdschBlockErrorRateTb0AckCount, short>
     {
         /// <summary>
         /// Converts the information element to an integer representation.

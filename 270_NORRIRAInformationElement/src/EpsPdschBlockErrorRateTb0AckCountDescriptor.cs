@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.CellPerformance)]
     [Description(InformationElementIdentity.EpsPdschBlockErrorRateTb0AckCount)]
     [SinglePropertyAccessor(PropertyAccessorType.ReadOnlyNullable | PropertyAccessorType.Observable)]
-    public sealed class EpsPdschBlockErrorRateTb0AckCountDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsPdschBlockErrorRateTb0AckCountDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// The one and only instance.

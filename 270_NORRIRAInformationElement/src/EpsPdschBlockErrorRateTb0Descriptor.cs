@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
   [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Lte)]
   [Description(InformationElementIdentity.EpsPdschBlockErrorRateTb0)]
   [MiscCategory(MiscCategory.General)]
-  public sealed class EpsPdschBlockErrorRateTb0Descriptor : PercentageDescriptorBase
+  public sealed partial class EpsPdschBlockErrorRateTb0Descriptor : PercentageDescriptorBase
   {
     /// <summary>
     /// A static instance of this information element descriptor.

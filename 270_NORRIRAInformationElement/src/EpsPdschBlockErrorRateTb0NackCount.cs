@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// Defines an information element that represents EPS data for the number of negatively acknowledged HARQ feedback for the current EPS Physical Downlink Shared Channel (PDSCH) Block corresponding to transport T0.
   /// </summary>
-  public sealed class EpsPdschBlockErrorRateTb0NackCount : InformationElement<EpsPdschBlockErrorRateTb0NackCount, short>
+  public sealed partial class EpsPdschBlockErrorRateTb0NackCount : InformationElement<EpsPdschBlockErrorRateTb0NackCount, short>
   {
     /// <summary>
     /// Converts this instance of EpsPdschBlockErrorRateTb0NackCount to Int32.

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
   [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Lte)]
   [Description(InformationElementIdentity.EpsPdschBlockErrorRateTb0NackCount)]
   [MiscCategory(MiscCategory.General)]
-  public sealed class EpsPdschBlockErrorRateTb0NackCountDescriptor : ConcreteInformationElementDescriptor<int>
+  public sealed partial class EpsPdschBlockErrorRateTb0NackCountDescriptor : ConcreteInformationElementDescriptor<int>
   {
     /// <summary>
     /// A static instance of this information element descriptor.

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// Defines an information element representing the PDSCH Block Error Rate for device transmissions using transport blocks TransportBlock1.
   /// </summary>
-  public sealed class EpsPdschBlockErrorRateTb1 : InformationElement<EpsPdschBlockErrorRateTb1, double>
+  public sealed partial class EpsPdschBlockErrorRateTb1 : InformationElement<EpsPdschBlockErrorRateTb1, double>
   {
     /// <summary>
     /// Converts this instance of EpsPdschBlockErrorRateTb1 to Double.

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// Defines an information element that represents EPS data for the number of positively acknowledged HARQ feedback for the current EPS Physical Downlink Shared Channel (PDSCH) Block corresponding to transport T1.
   /// </summary>
-  public sealed class EpsPdschBlockErrorRateTb1AckCount : InformationElement<EpsPdschBlockErrorRateTb1AckCount, short>
+  public sealed partial class EpsPdschBlockErrorRateTb1AckCount : InformationElement<EpsPdschBlockErrorRateTb1AckCount, short>
   {
     /// <summary>
     /// Converts this instance of EpsPdschBlockErrorRateTb1AckCount to Int32.

@@ -26,7 +26,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.CellPerformance)]
     [Description(InformationElementIdentity.EpsPdschBlockErrorRateTb1AckCount)]
     [SinglePropertyAccessor(PropertyAccessorType.ReadOnlyNullable | PropertyAccessorType.Observable)]
-    public sealed class EpsPdschBlockErrorRateTb1AckCountDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsPdschBlockErrorRateTb1AckCountDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// The one and only instance.

@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
   [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Lte)]
   [Description(InformationElementIdentity.EpsPdschBlockErrorRateTb1)]
   [MiscCategory(MiscCategory.General)]
-  public sealed class EpsPdschBlockErrorRateTb1Descriptor : PercentageDescriptorBase
+  public sealed partial class EpsPdschBlockErrorRateTb1Descriptor : PercentageDescriptorBase
   {
     /// <summary>
     /// A static instance of this information element descriptor.

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// Defines an information element that represents EPS data for the number of negatively acknowledged HARQ feedback for the current EPS Physical Downlink Shared Channel (PDSCH) Block corresponding to transport T1.
   /// </summary>
-  public sealed class EpsPdschBlockErrorRateTb1NackCount : InformationElement<EpsPdschBlockErrorRateTb1NackCount, short>
+  public sealed partial class EpsPdschBlockErrorRateTb1NackCount : InformationElement<EpsPdschBlockErrorRateTb1NackCount, short>
   {
     /// <summary>
     /// Converts this instance of EpsPdschBlockErrorRateTb1NackCount to Int32.

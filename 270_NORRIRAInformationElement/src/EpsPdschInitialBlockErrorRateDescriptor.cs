@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.RawData, InformationElementDimensionIdentity.EpsModulationCodingScheme)]
     [MiscCategory(MiscCategory.Decoding)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class EpsPdschInitialBlockErrorRateDescriptor : PercentageDescriptorBase
+    public sealed partial class EpsPdschInitialBlockErrorRateDescriptor : PercentageDescriptorBase
     {
         private static readonly EpsPdschInitialBlockErrorRateDescriptor OneAndOnlyInstance =
             new EpsPdschInitialBlockErrorRateDescriptor();

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// Downlink modulation scheme used.
 	/// </summary>
-	public sealed class EpsPdschModulation: InformationElement<EpsPdschModulation, int>
+	public sealed partial class EpsPdschModulation: InformationElement<EpsPdschModulation, int>
 	{
 		/// <summary>
 		/// Index in <see cref="ModulationValue"/> for transport block 1

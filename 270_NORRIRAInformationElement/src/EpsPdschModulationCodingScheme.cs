@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// Downlink modulation coding scheme used.
 	/// </summary>
-	public sealed class EpsPdschModulationCodingScheme: InformationElement<EpsPdschModulationCodingScheme, int>
+	public sealed partial class EpsPdschModulationCodingScheme: InformationElement<EpsPdschModulationCodingScheme, int>
 	{
 		/// <summary>
 		/// Verifies that a certain key is valid for both this particular instance of <see cref="EpsPdschModulationCodingScheme"/>

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.LowLevelData)]
 	[SinglePropertyAccessor(0, "TB1", PropertyAccessorType.Value)]
 	[SinglePropertyAccessor(1, "TB2", PropertyAccessorType.Value)]
-	public sealed class EpsPdschModulationCodingSchemeDescriptor: ConcreteInformationElementDescriptor<byte>
+	public sealed partial class EpsPdschModulationCodingSchemeDescriptor: ConcreteInformationElementDescriptor<byte>
 	{
 		/// <summary>
 		/// The accessor indices 0 and 1 in the attributes match the positions in CodingSchemeValue,

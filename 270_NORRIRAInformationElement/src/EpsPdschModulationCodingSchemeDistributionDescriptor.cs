@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Packet)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.ValueDistribution, 0, InformationElementDimensionIdentity.EpsModulationCodingScheme)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.ValueDistribution, 1, InformationElementDimensionIdentity.Enumeration)]
-    public sealed class EpsPdschModulationCodingSchemeDistributionDescriptor :
+    public sealed partial class EpsPdschModulationCodingSchemeDistributionDescriptor :
         ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsPdschModulationCodingSchemeDistributionDescriptor OneAndOnlyInstance =

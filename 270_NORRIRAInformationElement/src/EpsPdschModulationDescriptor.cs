@@ -1,4 +1,3 @@
-using NORRIRA.Refinement.Resource;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
@@ -17,7 +16,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(0, "TB1", PropertyAccessorType.Filtering)]
     [SinglePropertyAccessor(1, "TB2", PropertyAccessorType.Filtering)]
     [MiscCategory(MiscCategory.ProbeInternal)]
-    public sealed class EpsPdschModulationDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsPdschModulationDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Static members
 

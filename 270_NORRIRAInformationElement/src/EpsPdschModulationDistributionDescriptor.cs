@@ -8,7 +8,6 @@ namespace NORRIRA.InformationElement
     using IdentityRepository;
     using Refinement.Contract;
     using Refinement.InformationElement;
-    using Refinement.Visitor;
 
     /// <summary>
     /// EpsPdschModulationDistributionDescriptor class  
@@ -21,7 +20,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Count, 0, InformationElementDimensionIdentity.TransportBlockIndex)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Count, 1, InformationElementDimensionIdentity.Modulation)]
-    public sealed class EpsPdschModulationDistributionDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsPdschModulationDistributionDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// One and Only instance.

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EPSPDSCHPHYSICALTHROUGHPUTPERCARRIER)]
     [ContractType(typeof(InformationElementContract<Nullable<Double>[]>))]
     [MultiplePropertyAccessor(PropertyAccessorType.Mean, InformationElementDimensionIdentity.CarrierIndex)]
-    public sealed class EpsPdschPhysicalThroughputPerCarrierDescriptor : EpsThroughputDescriptorBase
+    public sealed partial class EpsPdschPhysicalThroughputPerCarrierDescriptor : EpsThroughputDescriptorBase
     {
         /// <summary>
         /// One and Only instance.

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Throughput is stored in a dictionary keyed by codeword. Keys 0 and 1 hold single-carrier
     /// codewords 0 and 1.
     /// </summary>
-    public sealed class EpsPdschPhysicalThroughputPerCodeword : InformationElementIReadOnlyDictionaryThroughput<EpsPdschPhysicalThroughputPerCodeword>
+    public sealed partial class EpsPdschPhysicalThroughputPerCodeword : InformationElementIReadOnlyDictionaryThroughput<EpsPdschPhysicalThroughputPerCodeword>
     {
         public const Int32 SingleCarrierCodeword0Key = 0;
 

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsPdschPhysicalThroughputPerCodeword)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, double>>))]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.SelectedSubscriber, 1, InformationElementDimensionIdentity.PdschCodeword)]
-    public sealed class EpsPdschPhysicalThroughputPerCodewordDescriptor : EpsThroughputDescriptorBase
+    public sealed partial class EpsPdschPhysicalThroughputPerCodewordDescriptor : EpsThroughputDescriptorBase
     {
         /// <summary>
         /// One shared instance, created when the type is first initialized.

@@ -6,7 +6,6 @@ namespace NORRIRA.InformationElement
     using Domain.Refinement;
     using IdentityRepository;
     using Refinement.Composer;
-    using Refinement.Visitor;
 
     /// <summary>
     /// EpsPdschPhysicalThroughputPerTordaRioposer class

@@ -2,14 +2,13 @@ using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.LogCode;
 
 namespace NORRIRA.InformationElement
 {
     /// <summary>
     /// Eps PDSCH physical throughput in bits per second.
     /// </summary>
-    public sealed class EpsPdschPhysicalTotalThroughput : InformationElement<EpsPdschPhysicalTotalThroughput, Throughput>
+    public sealed partial class EpsPdschPhysicalTotalThroughput : InformationElement<EpsPdschPhysicalTotalThroughput, Throughput>
     {
         /// <summary>
         /// Determines whether this instance has a valid value.

@@ -3,7 +3,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Resource;
 using NORRIRA.Domain.Refinement;
 
 namespace NORRIRA.InformationElement
@@ -14,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsPdschPhysicalTotalThroughput)]
     [MiscCategory(MiscCategory.ProbeInternal)]
     [SinglePropertyAccessor(PropertyAccessorType.PassThrough)] 
-    public sealed class EpsPdschPhysicalTotalThroughputDescriptor : EpsThroughputDescriptorBase
+    public sealed partial class EpsPdschPhysicalTotalThroughputDescriptor : EpsThroughputDescriptorBase
     {
         #region Static members
 

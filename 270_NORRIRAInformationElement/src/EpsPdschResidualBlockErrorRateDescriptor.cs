@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Mean, InformationElementDimensionIdentity.TransportBlockIndex)]
     [ContractType(typeof(InformationElementContract<Nullable<Double>[]>))]
     [MiscCategory(MiscCategory.LowLevelData)]
-    public sealed class EpsPdschResidualBlockErrorRateDescriptor : PercentageDescriptorBase
+    public sealed partial class EpsPdschResidualBlockErrorRateDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// One and Only instance.

@@ -9,12 +9,11 @@ namespace NORRIRA.InformationElement
     using IdentityRepository;
     using Refinement.Contract;
     using Refinement.InformationElement;
-    using Refinement.Visitor;
 
     /// <summary>
     /// EpsPdschResourceBlockAllocationCount information element class
     /// </summary>
-    public sealed class EpsPdschResourceBlockAllocationCount :
+    public sealed partial class EpsPdschResourceBlockAllocationCount :
         InformationElement<EpsPdschResourceBlockAllocationCount, Int32>
     {
         /// <summary>

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<Nullable<Int32>>))]
     [MeasurementCategory(DataModel.MeasurementCategory.IndependentOfMeasurementCategory)]
     [MiscCategory(MiscCategory.LowLevelData)]
-    public sealed class EpsPdschResourceBlockAllocationCountDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsPdschResourceBlockAllocationCountDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// One and Only instance.

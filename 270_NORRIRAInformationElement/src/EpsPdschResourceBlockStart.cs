@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsPdschResourceBlockStart : InformationElement<EpsPdschResourceBlockStart, byte>
+    public sealed partial class EpsPdschResourceBlockStart : InformationElement<EpsPdschResourceBlockStart, byte>
     {
         /// <summary>
         /// Returns null when IsValid fails for this key and unit. ToString returns an empty string

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.BestServer)]
     [RadioTechnology(RadioTechnology.Eps)]
     [Group(GroupCategory.Standard)]
-    public sealed class EpsPdschResourceBlockStartDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsPdschResourceBlockStartDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EpsPdschResourceBlockStartDescriptor OneAndOnlyInstance = new EpsPdschResourceBlockStartDescriptor();
 

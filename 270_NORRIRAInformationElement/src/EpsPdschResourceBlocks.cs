@@ -8,7 +8,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsPdschResourceBlocks : InformationElement<EpsPdschResourceBlocks, byte>
+    public sealed partial class EpsPdschResourceBlocks : InformationElement<EpsPdschResourceBlocks, byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {
@@ -61,7 +61,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Int32)]
     [RadioTechnology(RadioTechnology.Lte)]
     [MiscCategory(MiscCategory.Request)]
-    public sealed class EpsPdschResourceBlocksDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsPdschResourceBlocksDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsPdschResourceBlocksDescriptor m_instance;
         public static EpsPdschResourceBlocksDescriptor Instance

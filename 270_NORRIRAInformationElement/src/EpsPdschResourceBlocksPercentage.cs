@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// EPS PDSCH Resource Blocks percentage.
     /// </summary>
-    public sealed class EpsPdschResourceBlocksPercentage : InformationElement<EpsPdschResourceBlocksPercentage, PercentageValue>
+    public sealed partial class EpsPdschResourceBlocksPercentage : InformationElement<EpsPdschResourceBlocksPercentage, PercentageValue>
     {
         /// <summary>
         /// Converts the information element to a <see cref="T:System.Nullable{Double}"/>.

@@ -3,7 +3,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Resource;
 using NORRIRA.Domain.Refinement;
 
 namespace NORRIRA.InformationElement
@@ -15,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [SinglePropertyAccessor(PropertyAccessorType.PassThrough)]
     [MiscCategory(MiscCategory.ProbeInternal)]
-    public sealed class EpsPdschResourceBlocksPercentageDescriptor : PercentageDescriptorBase
+    public sealed partial class EpsPdschResourceBlocksPercentageDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// The one and only instance of the <see cref="EpsPdschResourceBlocksPercentageDescriptor"/> class.

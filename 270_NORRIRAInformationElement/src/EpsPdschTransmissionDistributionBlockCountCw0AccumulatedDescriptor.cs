@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.LowLevelData, InformationElementDimensionIdentity.PdschRank)]
     [DescriptionAttribute(InformationElementIdentity.EpsPdschTransmissionDistributionBlockCountCw0Accumulated)]
     [ContractType(typeof(InformationElementContract<int[]>))]
-    public sealed class EpsPdschTransmissionDistributionBlockCountCw0AccumulatedDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsPdschTransmissionDistributionBlockCountCw0AccumulatedDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsPdschTransmissionDistributionBlockCountCw0AccumulatedDescriptor OneAndOnlyInstance = new EpsPdschTransmissionDistributionBlockCountCw0AccumulatedDescriptor();
 

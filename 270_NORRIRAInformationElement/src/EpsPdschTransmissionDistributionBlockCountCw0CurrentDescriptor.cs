@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.LowLevelData, InformationElementDimensionIdentity.PdschRank)]
     [DescriptionAttribute(InformationElementIdentity.EpsPdschTransmissionDistributionBlockCountCw0Current)]
     [ContractType(typeof(InformationElementContract<int[]>))]
-    public sealed class EpsPdschTransmissionDistributionBlockCountCw0CurrentDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsPdschTransmissionDistributionBlockCountCw0CurrentDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsPdschTransmissionDistributionBlockCountCw0CurrentDescriptor OneAndOnlyInstance = new EpsPdschTransmissionDistributionBlockCountCw0CurrentDescriptor();
 

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.LowLevelData, InformationElementDimensionIdentity.PdschRank)]
     [DescriptionAttribute(InformationElementIdentity.EpsPdschTransmissionDistributionBlockCountCw1Accumulated)]
     [ContractType(typeof(InformationElementContract<int[]>))]
-    public sealed class EpsPdschTransmissionDistributionBlockCountCw1AccumulatedDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsPdschTransmissionDistributionBlockCountCw1AccumulatedDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsPdschTransmissionDistributionBlockCountCw1AccumulatedDescriptor OneAndOnlyInstance = new EpsPdschTransmissionDistributionBlockCountCw1AccumulatedDescriptor();
 

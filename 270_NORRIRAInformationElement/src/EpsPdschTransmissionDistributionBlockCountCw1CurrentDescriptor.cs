@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.LowLevelData, InformationElementDimensionIdentity.PdschRank)]
     [DescriptionAttribute(InformationElementIdentity.EpsPdschTransmissionDistributionBlockCountCw1Current)]
     [ContractType(typeof(InformationElementContract<int[]>))]
-    public sealed class EpsPdschTransmissionDistributionBlockCountCw1CurrentDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsPdschTransmissionDistributionBlockCountCw1CurrentDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsPdschTransmissionDistributionBlockCountCw1CurrentDescriptor OneAndOnlyInstance = new EpsPdschTransmissionDistributionBlockCountCw1CurrentDescriptor();
 

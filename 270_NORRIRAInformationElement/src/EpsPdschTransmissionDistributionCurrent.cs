@@ -166,7 +166,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Debug)]
     [Description(InformationElementIdentity.MaximumLteEpsPdschTransmissionDistributionCw0)]
     [MultiplePropertyAccessor(PropertyAccessorType.PercentageAccessor, InformationElementDimensionIdentity.PdschTransmissionDistribution)]
-    public sealed class EpsPdschTransmissionDistributionCw0CurrentDescriptor: PercentageDescriptorBase
+    public sealed partial class EpsPdschTransmissionDistributionCw0CurrentDescriptor: PercentageDescriptorBase
     {
         /// <summary>
         /// Single shared instance, created when the type is initialised.
@@ -191,7 +191,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.MaximumLteEpsPdschTransmissionDistributionCw1)]
     [MultiplePropertyAccessor(PropertyAccessorType.PercentageAccessor, InformationElementDimensionIdentity.PdschTransmissionDistribution)]
     
-    public sealed class EpsPdschTransmissionDistributionCw1CurrentDescriptor : PercentageDescriptorBase
+    public sealed partial class EpsPdschTransmissionDistributionCw1CurrentDescriptor : PercentageDescriptorBase
     {
         private static readonly EpsPdschTransmissionDistributionCw1CurrentDescriptor OneAndOnlyInstance = new EpsPdschTransmissionDistributionCw1CurrentDescriptor();
         public static EpsPdschTransmissionDistributionCw1CurrentDescriptor Instance { get { return OneAndOnlyInstance; } }

@@ -4,7 +4,6 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Resource;
 using NORRIRA.Domain.Refinement;
 
 namespace NORRIRA.InformationElement
@@ -18,7 +17,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Throughput)]
     [MiscCategory(MiscCategory.ProbeInternal)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class EpsPdschTransmissionDistributionCw0AccumulatedDescriptor : PercentageDescriptorBase
+    public sealed partial class EpsPdschTransmissionDistributionCw0AccumulatedDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// The one and only instance of the <see cref="EpsPdschTransmissionDistributionCw0AccumulatedDescriptor"/> class.

@@ -89,7 +89,7 @@ namespace NORRIRA.InformationElement
  
     [MiscCategory(MiscCategory.Debug)]
     [MultiplePropertyAccessor(PropertyAccessorType.PercentageAccessor, InformationElementDimensionIdentity.PdschTransmissionDistribution)]
-    public sealed class EpsPdschTransmissionDistributionCw1AccumulatedDescriptor : PercentageDescriptorBase
+    public sealed partial class EpsPdschTransmissionDistributionCw1AccumulatedDescriptor : PercentageDescriptorBase
     {
         private static readonly EpsPdschTransmissionDistributionCw1AccumulatedDescriptor OneAndOnlyInstance = new EpsPdschTransmissionDistributionCw1AccumulatedDescriptor();
         public static EpsPdschTransmissionDistributionCw1AccumulatedDescriptor Instance { get { return OneAndOnlyInstance; } }

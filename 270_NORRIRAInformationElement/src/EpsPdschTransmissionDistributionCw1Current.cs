@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// first transmission and 2 to 8 are retransmissions. Index 8 also collects any later
     /// retransmissions, so keys run 0 to 8, the same layout as codeword 0.
     /// </summary>
-    public sealed class EpsPdschTransmissionDistributionCw1Current
+    public sealed partial class EpsPdschTransmissionDistributionCw1Current
         : InformationElementIReadOnlyListPercentageValue<EpsPdschTransmissionDistributionCw1Current>
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// Byte-valued element. ToInt32 widens the byte to an int and gives null when the key or unit
     /// is not valid.
     /// </summary>
-    public sealed class EpsPdschTransportBlockCount : InformationElement<EpsPdschTransportBlockCount, Byte>
+    public sealed partial class EpsPdschTransportBlockCount : InformationElement<EpsPdschTransportBlockCount, Byte>
     {
         public override Int32? ToInt32(Int32 key, Unit unit)
         {
@@ -81,7 +81,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Debug)]
     [Description(InformationElementIdentity.EpsPdschTransportBlockCountIdentity)]
     [SinglePropertyAccessor(PropertyAccessorType.SimpleKeyAccessorEx)]
-    public sealed class EpsPdschTransportBlockCountDescriptor : ConcreteInformationElementDescriptor<Byte>
+    public sealed partial class EpsPdschTransportBlockCountDescriptor : ConcreteInformationElementDescriptor<Byte>
     {
         private static readonly EpsPdschTransportBlockCountDescriptor m_instance = new EpsPdschTransportBlockCountDescriptor();
         public static EpsPdschTransportBlockCountDescriptor Instance { get { return m_instance; } }

@@ -9,12 +9,11 @@ namespace NORRIRA.InformationElement
     using IdentityRepository;
     using Refinement.Contract;
     using Refinement.InformationElement;
-    using Refinement.Visitor;
 
     /// <summary>
     /// EpsPdschTtiAllocationCount information element class
     /// </summary>
-    public sealed class EpsPdschTtiAllocationCount :
+    public sealed partial class EpsPdschTtiAllocationCount :
         InformationElement<EpsPdschTtiAllocationCount, Int32>
     {
         /// <summary>

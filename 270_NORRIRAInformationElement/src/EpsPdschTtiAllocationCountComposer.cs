@@ -4,7 +4,6 @@ namespace NORRIRA.InformationElement
     using Domain.Refinement;
     using IdentityRepository;
     using Refinement.Composer;
-    using Refinement.Visitor;
 
     /// <summary>
     /// EpsPdschTtiAllocationCountComposer class

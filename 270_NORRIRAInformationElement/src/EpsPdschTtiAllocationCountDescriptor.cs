@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [Description(InformationElementIdentity.EPSPDSCHTTIALLOCATIONCOUNT)]
     [SinglePropertyAccessor(PropertyAccessorType.Count)]
-    public sealed class EpsPdschTtiAllocationCountDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsPdschTtiAllocationCountDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// One and Only instance.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// EpsPmchDecodingSuccessRate information element class
     /// </summary>
-    public sealed class EpsPmchDecodingSuccessRate :
+    public sealed partial class EpsPmchDecodingSuccessRate :
         InformationElement<EpsPmchDecodingSuccessRate, PercentageValue>
     {
         /// <summary>

@@ -6,7 +6,6 @@ namespace NORRIRA.InformationElement
     using IdentityRepository;
     using Refinement.Composer;
     using Refinement.Utility;
-    using Refinement.Visitor;
 
     /// <summary>
     /// EpsPmchDecodingSuccessRateComposer class

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Radio)]
     [RadioTechnology(RadioTechnology.Lte)]
     [MiscCategory(MiscCategory.LowLevelData)]
-    public sealed class EpsPmchDecodingSuccessRateDescriptor : PercentageDescriptorBase
+    public sealed partial class EpsPmchDecodingSuccessRateDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// One and Only instance.

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// Byte-valued element. ToInt32 gives null when the key or unit is not valid, and ToString then
     /// gives an empty string.
     /// </summary>
-    public sealed class EpsPreCodingMatrixIndicator : InformationElement<EpsPreCodingMatrixIndicator, Byte>
+    public sealed partial class EpsPreCodingMatrixIndicator : InformationElement<EpsPreCodingMatrixIndicator, Byte>
     {
         public override Int32? ToInt32(Int32 key, Unit unit)
         {

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.NoUnit)]
     [Description(InformationElementIdentity.EventLteAirInterfaceEpsLteEventLTEPrecodingMatrixIndicatorsReceived)]
     [RadioTechnology(RadioTechnology.Lte)]
-    public sealed class EpsPreCodingMatrixIndicatorDescriptor :
+    public sealed partial class EpsPreCodingMatrixIndicatorDescriptor :
         ConcreteInformationElementDescriptor<byte>
     {
           

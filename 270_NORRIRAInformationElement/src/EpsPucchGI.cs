@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Refinement.Contract;
 	using NORRIRA.Refinement.InformationElement;
 
-	public sealed class EpsPucchGI : InformationElement<EpsPucchGI, int>
+	public sealed partial class EpsPucchGI : InformationElement<EpsPucchGI, int>
 	{
 		public override int? ToInt32(int key, NORRIRA.DataModel.Unit unit)
 		{

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	[SinglePropertyAccessor(PropertyAccessorType.GetSet)]
 	[Description(InformationElementIdentity.EpsPucchGI)]
 	[ContractType(typeof(InformationElementContract<int?>))]
-	public sealed class EpsPucchGIDescriptor : ConcreteInformationElementDescriptor<int>
+	public sealed partial class EpsPucchGIDescriptor : ConcreteInformationElementDescriptor<int>
 	{
 		#region Construction
 

@@ -8,7 +8,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsPuschBlockErrorRate : InformationElement<EpsPuschBlockErrorRate, PercentageValue>
+    public sealed partial class EpsPuschBlockErrorRate : InformationElement<EpsPuschBlockErrorRate, PercentageValue>
     {
         /// <summary>
         /// Null instead of a number when IsValid rejects this key and unit.

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// An information element that contains the total number of received Physical Uplink Shared Channel transport blocked that were successfully decoded, that is, number of positive (ACK) Hybrid Automatic Repeat Request (HARQ) acknowledgements.
     /// </summary>
-    public sealed class EpsPuschBlockErrorRateAckCount : InformationElement<EpsPuschBlockErrorRateAckCount, int>
+    public sealed partial class EpsPuschBlockErrorRateAckCount : InformationElement<EpsPuschBlockErrorRateAckCount, int>
     {
         /// <summary>
         /// Converts the information element to an integer representation.

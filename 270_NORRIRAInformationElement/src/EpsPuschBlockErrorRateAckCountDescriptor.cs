@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.CellPerformance)]
     [Description(InformationElementIdentity.EpsPuschBlockErrorRateAckCount)]
     [SinglePropertyAccessor(PropertyAccessorType.ReadOnlyNullable | PropertyAccessorType.Observable)]
-    public sealed class EpsPuschBlockErrorRateAckCountDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsPuschBlockErrorRateAckCountDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// The one and only instance.

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EventLteAirInterfaceEpsLtePuschBlockErrorRate)]
     [ContractType(typeof(InformationElementContract<double?>))]
     [RadioTechnology(RadioTechnology.Lte)]
-    public sealed class EpsPuschBlockErrorRateDescriptor : PercentageDescriptorBase
+    public sealed partial class EpsPuschBlockErrorRateDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// Created once when the type is initialized and returned by Instance.
@@ -32,7 +32,7 @@ namespace NORRIRA.InformationElement
         /// The cast requires the contract built by EpsPuschBlockErrorRate.ToContract. Any other
         /// contract type throws InvalidCastException.
         /// </summary>
-        protected override InformationElement FromContract(InformationElementContract informationElementContract)
+        protected override Domain.Refinement.InformationElement FromContract(InformationElementContract informationElementContract)
         {
             return new EpsPuschBlockErrorRate((InformationElementContract<double?>)informationElementContract);
         }

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// An information element that contains the total number of received Physical Uplink Shared Channel transport blocks that were erroneously decoded, that is, the number of negative (NACK) Hybrid Automatic Repeat Request (HARQ) acknowledgements.
     /// </summary>
-    public sealed class EpsPuschBlockErrorRateNackCount : InformationElement<EpsPuschBlockErrorRateNackCount, int>
+    public sealed partial class EpsPuschBlockErrorRateNackCount : InformationElement<EpsPuschBlockErrorRateNackCount, int>
     {
         /// <summary>
         /// Converts the information element to an integer representation.

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.CellPerformance)]
     [Description(InformationElementIdentity.EpsPuschBlockErrorRateNackCount)]
     [SinglePropertyAccessor(PropertyAccessorType.ReadOnlyNullable | PropertyAccessorType.Observable)]
-    public sealed class EpsPuschBlockErrorRateNackCountDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsPuschBlockErrorRateNackCountDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// The one and only instance.

@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Refinement.Contract;
 	using NORRIRA.Refinement.InformationElement;
 
-	public sealed class EpsPuschFI : InformationElement<EpsPuschFI, int>
+	public sealed partial class EpsPuschFI : InformationElement<EpsPuschFI, int>
 	{
 		public override int? ToInt32(int key, NORRIRA.DataModel.Unit unit)
 		{

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsPuschHarqMaxTransmissions : InformationElement<EpsPuschHarqMaxTransmissions, int>
+    public sealed partial class EpsPuschHarqMaxTransmissions : InformationElement<EpsPuschHarqMaxTransmissions, int>
     {
         /// <summary>
         /// Returns the int value unchanged, or null when IsValid fails for this key and unit.

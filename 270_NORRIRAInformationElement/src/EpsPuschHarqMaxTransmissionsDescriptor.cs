@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.BestServer)]
     [RadioTechnology(RadioTechnology.Eps)]
     [Group(GroupCategory.Standard)]
-    public sealed class EpsPuschHarqMaxTransmissionsDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsPuschHarqMaxTransmissionsDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsPuschHarqMaxTransmissionsDescriptor OneAndOnlyInstance = new EpsPuschHarqMaxTransmissionsDescriptor();
 

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsPuschModulation : InformationElement<EpsPuschModulation, EpsModulationValue>
+    public sealed partial class EpsPuschModulation : InformationElement<EpsPuschModulation, EpsModulationValue>
     {
         /// <summary>
         /// Exposes the enum's underlying number, or null when invalid. ToString gives the

@@ -3,7 +3,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsPuschModulationCodingScheme : InformationElement<EpsPuschModulationCodingScheme, byte>
+    public sealed partial class EpsPuschModulationCodingScheme : InformationElement<EpsPuschModulationCodingScheme, byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EventLteAirInterfaceEpsLtePuschModulationCodingScheme)]
     [SinglePropertyAccessor(PropertyAccessorType.NoUnit)]
     [RadioTechnology(RadioTechnology.Lte)]
-    public sealed class EpsPuschModulationCodingSchemeDescriptor :
+    public sealed partial class EpsPuschModulationCodingSchemeDescriptor :
         ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>

@@ -2,7 +2,6 @@ namespace NORRIRA.InformationElement
 {
     using System;
     using System.Collections.Generic;
-    using NORRIRA.Core.Helpers;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Unknown)]
     [MultiplePropertyAccessor(PropertyAccessorType.ValueContainerData, InformationElementDimensionIdentity.ModulationAndCodingScheme)]
     [ContractType(typeof(InformationElementContract<Int32[]>))]
-    public sealed class EpsPuschModulationCodingSchemeDistributionDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class EpsPuschModulationCodingSchemeDistributionDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         protected override InformationElement FromContract(InformationElementContract contract)
         {

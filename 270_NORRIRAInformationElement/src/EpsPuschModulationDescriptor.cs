@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EventLteAirInterfaceEpsLtePuschModulation)]
     [ContainedEnumeration(typeof(EpsModulationValue))]
     [RadioTechnology(RadioTechnology.Lte)]
-    public sealed class EpsPuschModulationDescriptor :
+    public sealed partial class EpsPuschModulationDescriptor :
         ConcreteInformationElementDescriptor<int>
     {
         /// <summary>

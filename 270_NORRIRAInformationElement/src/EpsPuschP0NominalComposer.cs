@@ -1,7 +1,6 @@
 namespace NORRIRA.InformationElement
 {
     using System;
-    using NORRIRA.Core.Helpers;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Unknown)]
     [SinglePropertyAccessor(PropertyAccessorType.ValueContainerData)]
     [ContractType(typeof(InformationElementContract<Int32?>))]
-    public sealed class EpsPuschP0NominalDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class EpsPuschP0NominalDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         protected override InformationElement FromContract(InformationElementContract contract)
         {

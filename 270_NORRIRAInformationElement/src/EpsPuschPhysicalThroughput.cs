@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsPuschPhysicalThroughput : InformationElement<EpsPuschPhysicalThroughput, Throughput>
+    public sealed partial class EpsPuschPhysicalThroughput : InformationElement<EpsPuschPhysicalThroughput, Throughput>
     {
         /// <summary>
         /// Valid only when the base check passes and the Throughput reports itself valid.

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.LowLevel)]
     [SinglePropertyAccessor(PropertyAccessorType.Throughput)]
     [Description(InformationElementIdentity.EventLteAirInterfaceEpsLtePuschPhysicalThroughput)]
-    public sealed class EpsPuschPhysicalThroughputDescriptor : EpsThroughputDescriptorBase
+    public sealed partial class EpsPuschPhysicalThroughputDescriptor : EpsThroughputDescriptorBase
     {
           
         /// <summary>

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The value is a PercentageValue, so conversion to the requested unit happens in that type.
     /// </summary>
-    public sealed class EpsPuschResidualBlockErrorRate : InformationElement<EpsPuschResidualBlockErrorRate, PercentageValue>
+    public sealed partial class EpsPuschResidualBlockErrorRate : InformationElement<EpsPuschResidualBlockErrorRate, PercentageValue>
     {
         /// <summary>
         /// Returns null when IsValid rejects the key or unit. Otherwise the value is converted to
@@ -47,7 +47,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsPuschResidualBlockErrorRate)]
     [SinglePropertyAccessor(PropertyAccessorType.ValueStatisticsStorage)]
     [ContractType(typeof(InformationElementContract<Double?>))]
-    public sealed class EpsPuschResidualBlockErrorRateDescriptor : PercentageDescriptorBase
+    public sealed partial class EpsPuschResidualBlockErrorRateDescriptor : PercentageDescriptorBase
     {
         protected override InformationElement FromContract(InformationElementContract contract)
         {

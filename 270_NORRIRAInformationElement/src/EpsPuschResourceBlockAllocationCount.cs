@@ -2,7 +2,6 @@ namespace NORRIRA.InformationElement
 {
     using System;
     using System.Globalization;
-    using NORRIRA.Core.Helpers;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Domain.Refinement.Contract;
@@ -14,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// A single integer count of resource block allocations with no physical unit.
     /// </summary>
-    public sealed class EpsPuschResourceBlockAllocationCount : InformationElement<EpsPuschResourceBlockAllocationCount, Int32>
+    public sealed partial class EpsPuschResourceBlockAllocationCount : InformationElement<EpsPuschResourceBlockAllocationCount, Int32>
     {
         /// <summary>
         /// Returns null rather than a number when IsValid rejects the key or unit. Callers must
@@ -53,7 +52,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Unknown)]
     [SinglePropertyAccessor(PropertyAccessorType.ValueContainerData)]
     [ContractType(typeof(InformationElementContract<Int32?>))]
-    public sealed class EpsPuschResourceBlockAllocationCountDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class EpsPuschResourceBlockAllocationCountDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         protected override InformationElement FromContract(InformationElementContract contract)
         {

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsPuschResourceBlockStart : InformationElement<EpsPuschResourceBlockStart, byte>
+    public sealed partial class EpsPuschResourceBlockStart : InformationElement<EpsPuschResourceBlockStart, byte>
     {
         /// <summary>
         /// Returns null when IsValid fails. ToString returns an empty string instead and formats

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.BestServer)]
     [RadioTechnology(RadioTechnology.Eps)]
     [Group(GroupCategory.Standard)]
-    public sealed class EpsPuschResourceBlockStartDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsPuschResourceBlockStartDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EpsPuschResourceBlockStartDescriptor OneAndOnlyInstance = new EpsPuschResourceBlockStartDescriptor();
 

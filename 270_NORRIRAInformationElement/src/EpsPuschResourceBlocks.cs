@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Stores the resource block count as a byte, so values run from 0 to 255.
     /// </summary>
-    public sealed class EpsPuschResourceBlocks : 
+    public sealed partial class EpsPuschResourceBlocks : 
         InformationElement<EpsPuschResourceBlocks, byte>
     {
         public override Int32? ToInt32(Int32 key, Unit unit)

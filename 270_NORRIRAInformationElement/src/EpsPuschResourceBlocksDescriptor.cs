@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [MiscCategory(MiscCategory.LayerTwo)]
     [SinglePropertyAccessor(PropertyAccessorType.AsInt32)]
-    public sealed class EpsPuschResourceBlocksDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class EpsPuschResourceBlocksDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         #region Fields
 

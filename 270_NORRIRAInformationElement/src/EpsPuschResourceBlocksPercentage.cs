@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsPuschResourceBlocksPercentage : InformationElement<EpsPuschResourceBlocksPercentage, double>
+    public sealed partial class EpsPuschResourceBlocksPercentage : InformationElement<EpsPuschResourceBlocksPercentage, double>
     {
         public override double? ToDouble(int key, Unit unit)
         {

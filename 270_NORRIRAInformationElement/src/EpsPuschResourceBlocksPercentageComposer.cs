@@ -4,8 +4,8 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using Domain = NORRIRA.Domain.Refinement;
     using Refinement = NORRIRA.Refinement.InformationElement;
-    using Business = NORRIRA.Business.Refinement;
     using NORRIRA.IdentityRepository;
+    using Composer = NORRIRA.Refinement.Composer;
 
 
     [Composer.ComposesInformationElement(InformationElementIdentity.EpsPuschResourceBlocksPercentage)]

@@ -3,14 +3,13 @@ namespace NORRIRA.InformationElement
     using System;
     using Domain = NORRIRA.Domain.Refinement;
     using Refinement = NORRIRA.Refinement.InformationElement;
-    using Business = NORRIRA.Business.Refinement;
     using DataModel = NORRIRA.DataModel;
 
     [Domain.Description(IdentityRepository.InformationElementIdentity.EpsPuschResourceBlocksPercentage)]
     [DataModel.RadioTechnology(IdentityRepository.RadioTechnology.Lte)]
     [Refinement.MiscCategory(Domain.MiscCategory.Other)]
     [Refinement.SinglePropertyAccessor(Domain.PropertyAccessorType.Value)]
-    public sealed class EpsPuschResourceBlocksPercentageDescriptor : Refinement.ConcreteInformationElementDescriptor<Byte>
+    public sealed partial class EpsPuschResourceBlocksPercentageDescriptor : Refinement.ConcreteInformationElementDescriptor<Byte>
     {
         /// <summary> Instance object of EpsPuschResourceBlocksPercentageDescriptor. </summary>
         private static readonly EpsPuschResourceBlocksPercentageDescriptor m_instance = new EpsPuschResourceBlocksPercentageDescriptor();

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsPuschTransmissionDistributionAccumulated)]
     [MiscCategory(MiscCategory.Throughput)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class EpsPuschTransmissionDistributionAccumulatedDescriptor : PercentageDescriptorBase
+    public sealed partial class EpsPuschTransmissionDistributionAccumulatedDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// One shared instance, created when the type is first initialized.

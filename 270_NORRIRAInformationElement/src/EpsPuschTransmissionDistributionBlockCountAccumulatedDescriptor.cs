@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.LteTdd)]
 	[Description(InformationElementIdentity.EpsPuschTransmissionDistributionBlockCountAccumulated)]
 	[MultiplePropertyAccessor(PropertyAccessorType.PixelPosition, InformationElementDimensionIdentity._2D)]
-	public sealed class EpsPuschTransmissionDistributionBlockCountAccumulatedDescriptor : ConcreteInformationElementDescriptor<int>
+	public sealed partial class EpsPuschTransmissionDistributionBlockCountAccumulatedDescriptor : ConcreteInformationElementDescriptor<int>
 	{
 		private static readonly EpsPuschTransmissionDistributionBlockCountAccumulatedDescriptor OneAndOnlyInstance = new EpsPuschTransmissionDistributionBlockCountAccumulatedDescriptor();
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.LteTdd)]
 	[Description(InformationElementIdentity.EpsPuschTransmissionDistributionBlockCountCurrent)]
 	[MultiplePropertyAccessor(PropertyAccessorType.PixelPosition, InformationElementDimensionIdentity._2D)]
-	public sealed class EpsPuschTransmissionDistributionBlockCountCurrentDescriptor : ConcreteInformationElementDescriptor<int>
+	public sealed partial class EpsPuschTransmissionDistributionBlockCountCurrentDescriptor : ConcreteInformationElementDescriptor<int>
 	{
 		private static readonly EpsPuschTransmissionDistributionBlockCountCurrentDescriptor OneAndOnlyInstance = new EpsPuschTransmissionDistributionBlockCountCurrentDescriptor();
 

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// transmission and 2 to 6 are retransmissions. Index 6 also collects any later
     /// retransmissions, so keys stop at 6, unlike the PDSCH lists, which run to 8.
     /// </summary>
-    public sealed class EpsPuschTransmissionDistributionCurrent
+    public sealed partial class EpsPuschTransmissionDistributionCurrent
         : InformationElementIReadOnlyListPercentageValue<EpsPuschTransmissionDistributionCurrent>
     {
         /// <summary>

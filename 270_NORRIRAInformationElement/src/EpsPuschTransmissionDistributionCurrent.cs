@@ -100,7 +100,7 @@ namespace NORRIRA.InformationElement
   [MultiplePropertyAccessorAttribute(PropertyAccessorType.GeneralPropertyAccess, InformationElementDimensionIdentity.LinkDirectionDimension)]
   [MiscCategoryAttribute(MiscCategory.General)]
   [GroupAttribute(GroupCategory.Default)]
-  public sealed class EpsPuschTransmissionDistributionCurrentDescriptor : PercentageDescriptorBase
+  public sealed partial class EpsPuschTransmissionDistributionCurrentDescriptor : PercentageDescriptorBase
   {
     private static readonly EpsPuschTransmissionDistributionCurrentDescriptor OneAndOnlyInstance;
 

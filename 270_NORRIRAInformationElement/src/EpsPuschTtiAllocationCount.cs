@@ -2,7 +2,6 @@ namespace NORRIRA.InformationElement
 {
     using System;
     using System.Globalization;
-    using NORRIRA.Core.Helpers;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Domain.Refinement.Contract;
@@ -14,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// A single integer count of allocated TTIs with no physical unit.
     /// </summary>
-    public sealed class EpsPuschTtiAllocationCount : InformationElement<EpsPuschTtiAllocationCount, Int32>
+    public sealed partial class EpsPuschTtiAllocationCount : InformationElement<EpsPuschTtiAllocationCount, Int32>
     {
         /// <summary>
         /// Returns null when IsValid rejects the key or unit. Callers must treat null as no value.
@@ -53,7 +52,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Unknown)]
     [SinglePropertyAccessor(PropertyAccessorType.ValueContainerData)]
     [ContractType(typeof(InformationElementContract<Int32?>))]
-    public sealed class EpsPuschTtiAllocationCountDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class EpsPuschTtiAllocationCountDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         protected override InformationElement FromContract(InformationElementContract contract)
         {

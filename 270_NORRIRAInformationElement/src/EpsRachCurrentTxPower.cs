@@ -7,7 +7,6 @@ namespace NORRIRA.InformationElement
     using DataModel = NORRIRA.DataModel;
     using IdentityRepository = NORRIRA.IdentityRepository;
     using Refinement = NORRIRA.Refinement.InformationElement;
-    using Utilities = NORRIRA.Refinement.Extensibility.Utilities;
 
 
     public sealed partial class EpsRachCurrentTxPower : Refinement.InformationElement<EpsRachCurrentTxPower, Double>

@@ -3,14 +3,13 @@ namespace NORRIRA.InformationElement
     using System;
     using Domain = NORRIRA.Domain.Refinement;
     using Refinement = NORRIRA.Refinement.InformationElement;
-    using Business = NORRIRA.Business.Refinement;
     using DataModel = NORRIRA.DataModel;
 
     [Domain.Description(IdentityRepository.InformationElementIdentity.EpsRachCurrentTxPower)]
     [DataModel.RadioTechnology(IdentityRepository.RadioTechnology.Lte)]
     [Refinement.MiscCategory(Domain.MiscCategory.Other)]
     [Refinement.SinglePropertyAccessor(Domain.PropertyAccessorType.Value)]
-    public sealed class EpsRachCurrentTxPowerDescriptor : Refinement.ConcreteInformationElementDescriptor<Double>
+    public sealed partial class EpsRachCurrentTxPowerDescriptor : Refinement.ConcreteInformationElementDescriptor<Double>
     {
         /// <summary> Instance object of EpsRachCurrentTxPower. </summary>
         private static readonly EpsRachCurrentTxPowerDescriptor m_instance = new EpsRachCurrentTxPowerDescriptor();

@@ -5,7 +5,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using DataModel = NORRIRA.DataModel;
     using Refinement = NORRIRA.Refinement.InformationElement;
-    using Utilities = NORRIRA.Refinement.Extensibility.Utilities;
 
 
     public sealed partial class EpsRachInitialTxPower : Refinement.InformationElement<EpsRachInitialTxPower, Double>

@@ -3,14 +3,13 @@ namespace NORRIRA.InformationElement
     using System;
     using Domain = NORRIRA.Domain.Refinement;
     using Refinement = NORRIRA.Refinement.InformationElement;
-    using Business = NORRIRA.Business.Refinement;
     using DataModel = NORRIRA.DataModel;
 
     [Domain.Description(IdentityRepository.InformationElementIdentity.EpsRachInitialTxPower)]
     [DataModel.RadioTechnology(IdentityRepository.RadioTechnology.Lte)]
     [Refinement.MiscCategory(Domain.MiscCategory.Other)]
     [Refinement.SinglePropertyAccessor(Domain.PropertyAccessorType.Value)]
-    public sealed class EpsRachInitialTxPowerDescriptor : Refinement.ConcreteInformationElementDescriptor<Double>
+    public sealed partial class EpsRachInitialTxPowerDescriptor : Refinement.ConcreteInformationElementDescriptor<Double>
     {
         /// <summary> Instance object of EpsRachInitialTxPower. </summary>
         private static readonly EpsRachInitialTxPowerDescriptor OneAndOnlyInstance = new EpsRachInitialTxPowerDescriptor();

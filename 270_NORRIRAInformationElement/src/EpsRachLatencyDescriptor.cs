@@ -3,14 +3,13 @@ namespace NORRIRA.InformationElement
     using System;
     using Domain = NORRIRA.Domain.Refinement;
     using Refinement = NORRIRA.Refinement.InformationElement;
-    using Business = NORRIRA.Business.Refinement;
     using DataModel = NORRIRA.DataModel;
 
     [Domain.Description(IdentityRepository.InformationElementIdentity.EpsRachLatency)]
     [DataModel.RadioTechnology(IdentityRepository.RadioTechnology.Lte)]
     [Refinement.MiscCategory(Domain.MiscCategory.Other)]
     [Refinement.SinglePropertyAccessor(Domain.PropertyAccessorType.Absolute)]
-    public sealed class EpsRachLatencyDescriptor : Refinement.ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class EpsRachLatencyDescriptor : Refinement.ConcreteInformationElementDescriptor<Int32>
     {
         /// <summary> Instance object of EpsRachLatency. </summary>
         private static readonly EpsRachLatencyDescriptor m_instance = new EpsRachLatencyDescriptor();

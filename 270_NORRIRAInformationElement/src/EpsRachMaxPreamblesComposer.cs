@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
     using Domain = NORRIRA.Domain.Refinement;
     using Refinement = NORRIRA.Refinement.InformationElement;
-    using Business = NORRIRA.Business.Refinement;
+    using Composer = NORRIRA.Refinement.Composer;
 
 
     [Composer.ComposesInformationElement(InformationElementIdentity.EpsRachMaxPreambles)]

@@ -3,14 +3,13 @@ namespace NORRIRA.InformationElement
     using System;
     using Domain = NORRIRA.Domain.Refinement;
     using Refinement = NORRIRA.Refinement.InformationElement;
-    using Business = NORRIRA.Business.Refinement;
     using DataModel = NORRIRA.DataModel;
 
     [Domain.Description(IdentityRepository.InformationElementIdentity.EpsRachMaxPreambles)]
     [DataModel.RadioTechnology(IdentityRepository.RadioTechnology.Lte)]
     [Refinement.MiscCategory(Domain.MiscCategory.Other)]
     [Refinement.SinglePropertyAccessor(Domain.PropertyAccessorType.Absolute)]
-    public sealed class EpsRachMaxPreamblesDescriptor : Refinement.ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class EpsRachMaxPreamblesDescriptor : Refinement.ConcreteInformationElementDescriptor<Int32>
     {
         /// <summary> Instance object of EpsRachMaxPreambles. </summary>
         private static readonly EpsRachMaxPreamblesDescriptor OneAndOnlyInstance = new EpsRachMaxPreamblesDescriptor();

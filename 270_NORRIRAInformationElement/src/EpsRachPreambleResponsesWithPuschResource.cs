@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     /// <remarks>
     /// The type of the value is an 8 bit integer value.
     /// </remarks>
-    public sealed class EpsRachPreambleResponsesWithPuschResource :
+    public sealed partial class EpsRachPreambleResponsesWithPuschResource :
         InformationElement<EpsRachPreambleResponsesWithPuschResource, byte>
     {
         #region Conversions

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute( GroupCategory.Primary )]
     [MiscCategoryAttribute( MiscCategory.LteKpi )]
     [SinglePropertyAccessorAttribute( PropertyAccessorType.Offer )]
-    public sealed class EpsRachPreambleResponsesWithPuschResourceDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsRachPreambleResponsesWithPuschResourceDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         #region Public properties
 

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     /// <remarks>
     /// The type of the value is an 8 bit integer value.
     /// </remarks>
-    public sealed class EpsRachPreambleStep :
+    public sealed partial class EpsRachPreambleStep :
         InformationElement<EpsRachPreambleStep, byte>
     {
         #region Conversions

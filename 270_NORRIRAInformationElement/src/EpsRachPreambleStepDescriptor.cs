@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute( GroupCategory.Primary )]
     [MiscCategoryAttribute( MiscCategory.LteKpi )]
     [SinglePropertyAccessorAttribute( PropertyAccessorType.Offer )]
-    public sealed class EpsRachPreambleStepDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsRachPreambleStepDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         #region Construction & Maintenance
 

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsRachReason : InformationElement<EpsRachReason, EpsRachReasonValue>
+    public sealed partial class EpsRachReason : InformationElement<EpsRachReason, EpsRachReasonValue>
     {
         public override string ToString(int key, Unit unit)
         {
@@ -48,7 +48,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Request)]
     [Group(GroupCategory.SynchronousDl)]
     [ContainedEnumeration(typeof(EpsRachReasonValue))]
-    public sealed class EpsRachReasonDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsRachReasonDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EpsRachReasonDescriptor m_instance;
         public static EpsRachReasonDescriptor Instance

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsRachResult : InformationElement<EpsRachResult, EpsRachResultValue>
+    public sealed partial class EpsRachResult : InformationElement<EpsRachResult, EpsRachResultValue>
     {
         public override string ToString(int key, Unit unit)
         {
@@ -51,7 +51,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Request)]
     [Group(GroupCategory.SynchronousDl)]
     [ContainedEnumeration(typeof(EpsRachResultValue))]
-    public sealed class EpsRachResultDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsRachResultDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EpsRachResultDescriptor m_instance;
         public static EpsRachResultDescriptor Instance

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsRachType : InformationElement<EpsRachType, EpsRachTypeValue>
+    public sealed partial class EpsRachType : InformationElement<EpsRachType, EpsRachTypeValue>
     {
         public override string ToString(int key, Unit unit)
         {
@@ -45,7 +45,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Request)]
     [Group(GroupCategory.SynchronousDl)]
     [ContainedEnumeration(typeof(EpsRachTypeValue))]
-    public sealed class EpsRachTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsRachTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EpsRachTypeDescriptor m_instance;
         public static EpsRachTypeDescriptor Instance

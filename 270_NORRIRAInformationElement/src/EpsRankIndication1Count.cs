@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// Defines an information element that represents EPS data for the number of scheduled EPS Physical Downlink Shared Channel (PDSCH) transmissions with Rank 1.
   /// </summary>
-  public sealed class EpsRankIndication1Count : InformationElement<EpsRankIndication1Count, int>
+  public sealed partial class EpsRankIndication1Count : InformationElement<EpsRankIndication1Count, int>
   {
     /// <summary>
     /// Converts this instance of EpsRankIndication1Count to Int32.
@@ -53,7 +53,7 @@ namespace NORRIRA.InformationElement
   [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Lte)]
   [Description(InformationElementIdentity.EpsRankIndication1Count)]
   [MiscCategory(MiscCategory.General)]
-  public sealed class EpsRankIndication1CountDescriptor : ConcreteInformationElementDescriptor<int>
+  public sealed partial class EpsRankIndication1CountDescriptor : ConcreteInformationElementDescriptor<int>
   {
     /// <summary>
     /// A static instance of this information element descriptor.

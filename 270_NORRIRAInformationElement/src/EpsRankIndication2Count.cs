@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
   /// <summary>
   /// Defines an information element that represents EPS data for the number of scheduled EPS Physical Downlink Shared Channel (PDSCH) transmissions with Rank 2.
   /// </summary>
-  public sealed class EpsRankIndication2Count : InformationElement<EpsRankIndication2Count, int>
+  public sealed partial class EpsRankIndication2Count : InformationElement<EpsRankIndication2Count, int>
   {
     /// <summary>
     /// Converts this instance of EpsRankIndication2Count to Int32.

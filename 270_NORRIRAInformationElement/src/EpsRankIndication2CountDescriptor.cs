@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
   [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.Lte)]
   [Description(InformationElementIdentity.EpsRankIndication2Count)]
   [MiscCategory(MiscCategory.General)]
-  public sealed class EpsRankIndication2CountDescriptor : ConcreteInformationElementDescriptor<int>
+  public sealed partial class EpsRankIndication2CountDescriptor : ConcreteInformationElementDescriptor<int>
   {
     /// <summary>
     /// A static instance of this information element descriptor.

@@ -58,7 +58,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnologyAttribute(RadioTechnology.Unmasked)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.DatabaseValue)]
     [MiscCategoryAttribute(MiscCategory.None)]
-    public sealed class EpsRankIndicationDescriptor : NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<byte>
+    public sealed partial class EpsRankIndicationDescriptor : NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<byte>
     {
         private static readonly EpsRankIndicationDescriptor m_instance;
         

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// An information element composed by the EpsRlcInformationProvider.
     /// </summary>
-    public sealed class EpsRlcDownlinkHandoverInterruptionTime :
+    public sealed partial class EpsRlcDownlinkHandoverInterruptionTime :
         InformationElement<EpsRlcDownlinkHandoverInterruptionTime, Duration>
     {
         public override Double? ToDouble(Int32 key, Unit unit)

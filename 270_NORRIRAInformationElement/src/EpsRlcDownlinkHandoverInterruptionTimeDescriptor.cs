@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [MiscCategory(MiscCategory.LayerTwo)]
     [SinglePropertyAccessor(PropertyAccessorType.AsDouble)]
-    public sealed class EpsRlcDownlinkHandoverInterruptionTimeDescriptor : 
+    public sealed partial class EpsRlcDownlinkHandoverInterruptionTimeDescriptor : 
         ConcreteInformationElementDescriptor<Double>
     {
         #region Fields

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// Ordered list of radio bearer ids. The key passed to each accessor is an index into this
     /// list.
     /// </summary>
-    public sealed class EpsRlcRadioBearerIdDownlink : InformationElement<EpsRlcRadioBearerIdDownlink, ReadOnlyCollection<EpsRlcRadioBearerId>>
+    public sealed partial class EpsRlcRadioBearerIdDownlink : InformationElement<EpsRlcRadioBearerIdDownlink, ReadOnlyCollection<EpsRlcRadioBearerId>>
     {
         public override string ToString(int key, NORRIRA.DataModel.Unit unit)
         {
@@ -101,7 +101,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnologyAttribute(RadioTechnology.Unmasked)]
     [MultiplePropertyAccessorAttribute(PropertyAccessorType.DatabaseValue, InformationElementDimensionIdentity.Index)]
     [MiscCategoryAttribute(MiscCategory.None)]
-    public sealed class EpsRlcRadioBearerIdDownlinkDescriptor : NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
+    public sealed partial class EpsRlcRadioBearerIdDownlinkDescriptor : NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
     {
         private static readonly EpsRlcRadioBearerIdDownlinkDescriptor OneAndOnlyInstance;
         

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Uplink counterpart of the downlink id list. Each key is an index into Value.
     /// </summary>
-    public sealed class EpsRlcRadioBearerIdUplink : InformationElement<EpsRlcRadioBearerIdUplink, ReadOnlyCollection<EpsRlcRadioBearerId>>
+    public sealed partial class EpsRlcRadioBearerIdUplink : InformationElement<EpsRlcRadioBearerIdUplink, ReadOnlyCollection<EpsRlcRadioBearerId>>
     {
         public override string ToString(int key, NORRIRA.DataModel.Unit unit)
         {
@@ -102,7 +102,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnologyAttribute(RadioTechnology.Unmasked)]
     [MultiplePropertyAccessorAttribute(PropertyAccessorType.DatabaseValue, InformationElementDimensionIdentity.Index)]
     [MiscCategoryAttribute(MiscCategory.None)]
-    public sealed class EpsRlcRadioBearerIdUplinkDescriptor : NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
+    public sealed partial class EpsRlcRadioBearerIdUplinkDescriptor : NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
     {
         private static readonly EpsRlcRadioBearerIdUplinkDescriptor OneAndOnlyInstance;
         

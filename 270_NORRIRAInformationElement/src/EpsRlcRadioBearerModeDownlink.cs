@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Ordered list of RLC bearer modes, indexed by key.
     /// </summary>
-    public sealed class EpsRlcRadioBearerModeDownlink : InformationElement<EpsRlcRadioBearerModeDownlink, ReadOnlyCollection<EpsRlcRadioBearerMode>>
+    public sealed partial class EpsRlcRadioBearerModeDownlink : InformationElement<EpsRlcRadioBearerModeDownlink, ReadOnlyCollection<EpsRlcRadioBearerMode>>
     {
         public override string ToString(int key, NORRIRA.DataModel.Unit unit)
         {
@@ -102,7 +102,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessorAttribute(PropertyAccessorType.DatabaseValue, InformationElementDimensionIdentity.Index)]
     [MiscCategoryAttribute(MiscCategory.None)]
     [ContainedEnumerationAttribute(typeof(EpsRlcRadioBearerMode))]
-    public sealed class EpsRlcRadioBearerModeDownlinkDescriptor : NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
+    public sealed partial class EpsRlcRadioBearerModeDownlinkDescriptor : NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
     {
         private static readonly EpsRlcRadioBearerModeDownlinkDescriptor OneAndOnlyInstance;
         

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Uplink list of RLC bearer modes, indexed by key.
     /// </summary>
-    public sealed class EpsRlcRadioBearerModeUplink : InformationElement<EpsRlcRadioBearerModeUplink, ReadOnlyCollection<EpsRlcRadioBearerMode>>
+    public sealed partial class EpsRlcRadioBearerModeUplink : InformationElement<EpsRlcRadioBearerModeUplink, ReadOnlyCollection<EpsRlcRadioBearerMode>>
     {
         public override string ToString(int key, NORRIRA.DataModel.Unit unit)
         {
@@ -102,7 +102,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessorAttribute(PropertyAccessorType.DatabaseValue, InformationElementDimensionIdentity.Index)]
     [MiscCategoryAttribute(MiscCategory.None)]
     [ContainedEnumerationAttribute(typeof(EpsRlcRadioBearerMode))]
-    public sealed class EpsRlcRadioBearerModeUplinkDescriptor : NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
+    public sealed partial class EpsRlcRadioBearerModeUplinkDescriptor : NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
     {
         private static readonly EpsRlcRadioBearerModeUplinkDescriptor OneAndOnlyInstance;
         

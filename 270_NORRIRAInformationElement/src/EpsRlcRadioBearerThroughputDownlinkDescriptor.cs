@@ -4,10 +4,8 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Domain.Refinement.Contract;
-    using NORRIRA.Domain.Refinement.Parser;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.Serializer;
     using NORRIRA.Refinement.Utility;
 
     /// <summary>
@@ -18,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MiscCategoryAttribute(MiscCategory.BearerTraffic)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
     [MultiplePropertyAccessor(PropertyAccessorType.Double, IESD.LteThroughputLinkDimension)]    
-    public sealed class EpsRlcRadioBearerThroughputDownlinkDescriptor : EpsThroughputDescriptorBase
+    public sealed partial class EpsRlcRadioBearerThroughputDownlinkDescriptor : EpsThroughputDescriptorBase
     {
         /// <summary>
         /// Single shared instance; callers reach it through Instance.

@@ -3,16 +3,14 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Business;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.Domain.Refinement.Parser;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.Serializer;
 
     /// <summary>
     /// Total downlink throughput held as one Throughput value. An invalid key or unit yields an
     /// empty string or null, never a converted value.
     /// </summary>
-    public sealed class EpsRlcTotalThroughputDownlink : InformationElement<EpsRlcTotalThroughputDownlink, Throughput>
+    public sealed partial class EpsRlcTotalThroughputDownlink : InformationElement<EpsRlcTotalThroughputDownlink, Throughput>
     {
         public override string ToString(int key, Unit unit)
         {

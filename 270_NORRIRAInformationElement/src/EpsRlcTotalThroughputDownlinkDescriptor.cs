@@ -3,10 +3,8 @@ namespace NORRIRA.InformationElement
     using System;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.Domain.Refinement.Parser;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.Serializer;
     using NORRIRA.Refinement.Utility;
 
     /// <summary>
@@ -16,7 +14,7 @@ namespace NORRIRA.InformationElement
     [DescriptionAttribute(IE.EpsRlcTotalThroughputDownlinkIdenity)]
     [MiscCategoryAttribute(MiscCategory.BearerTraffic)]
     [SinglePropertyAccessor(PropertyAccessorType.Double)]
-    public sealed class EpsRlcTotalThroughputDownlinkDescriptor : EpsThroughputDescriptorBase
+    public sealed partial class EpsRlcTotalThroughputDownlinkDescriptor : EpsThroughputDescriptorBase
     {
         /// <summary>
         /// Single shared instance; callers reach it through Instance.

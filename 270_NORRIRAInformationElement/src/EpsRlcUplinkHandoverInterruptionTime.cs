@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// An information element composed by the EpsRlcInformationProvider.
     /// </summary>
-    public sealed class EpsRlcUplinkHandoverInterruptionTime :
+    public sealed partial class EpsRlcUplinkHandoverInterruptionTime :
         InformationElement<EpsRlcUplinkHandoverInterruptionTime, Duration>
     {
         public override Double? ToDouble(Int32 key, Unit unit)

@@ -9,6 +9,9 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
+    // Written: the element base class, which the namespace NORRIRA.InformationElement hides here.
+    using InformationElement = NORRIRA.Domain.Refinement.InformationElement;
+
     /// <summary>
     /// A component which adds an EpsRlcUplinkHandoverInterruptionTime, EpsRlcUplinkHandoverFirstPacketTime
     /// and EpsRlcUplinkHandoverLastPacketTime to the stream.

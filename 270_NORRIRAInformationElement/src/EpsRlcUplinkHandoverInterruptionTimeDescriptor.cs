@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [MiscCategory(MiscCategory.LayerTwo)]
     [SinglePropertyAccessor(PropertyAccessorType.AsDouble)]
-    public sealed class EpsRlcUplinkHandoverInterruptionTimeDescriptor : 
+    public sealed partial class EpsRlcUplinkHandoverInterruptionTimeDescriptor : 
         ConcreteInformationElementDescriptor<Double>
     {
         #region Fields

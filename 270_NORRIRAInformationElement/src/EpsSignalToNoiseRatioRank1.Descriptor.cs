@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [SinglePropertyAccessor(PropertyAccessorType.Double)]
     [MiscCategory(MiscCategory.Measurement)]
-    public sealed class EpsSignalToNoiseRatioRank1Descriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsSignalToNoiseRatioRank1Descriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Static Fields
 

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     ///     Class generated for an instance of the specified information element
     /// </summary>
-    public sealed class EpsSignalToNoiseRatioRank1 : InformationElement<EpsSignalToNoiseRatioRank1, double> 
+    public sealed partial class EpsSignalToNoiseRatioRank1 : InformationElement<EpsSignalToNoiseRatioRank1, double> 
     {
         #region Public Methods
 

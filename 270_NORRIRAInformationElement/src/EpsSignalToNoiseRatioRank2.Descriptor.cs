@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [MultiplePropertyAccessor(PropertyAccessorType.Double, InformationElementDimensionIdentity.DoubleDouble)]
     [MiscCategory(MiscCategory.Measurement)]
-    public sealed class EpsSignalToNoiseRatioRank2Descriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsSignalToNoiseRatioRank2Descriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Static Fields
 

@@ -7,7 +7,6 @@ using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.Aggregation;
 
 namespace NORRIRA.InformationElement
 {
@@ -21,7 +20,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.LowLevelData)]
     [ContractType(typeof(InformationElementContract<Int32?[]>))]
     [MultiplePropertyAccessor(PropertyAccessorType.Int32, InformationElementDimensionIdentity.cell)]
-    public sealed class EpsSssDetectedCellEarfcnDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class EpsSssDetectedCellEarfcnDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         public static EpsSssDetectedCellEarfcnDescriptor Instance
         {

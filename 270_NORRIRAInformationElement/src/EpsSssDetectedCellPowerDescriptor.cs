@@ -7,7 +7,6 @@ using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.Aggregation;
 
 namespace NORRIRA.InformationElement
 {
@@ -21,7 +20,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.LowLevelData)]
     [ContractType(typeof(InformationElementContract<double[]>))]
     [MultiplePropertyAccessor(PropertyAccessorType.Double, InformationElementDimensionIdentity.cell)]
-    public sealed class EpsSssDetectedCellPowerDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsSssDetectedCellPowerDescriptor : ConcreteInformationElementDescriptor<double>
     {
         public static EpsSssDetectedCellPowerDescriptor Instance
         {

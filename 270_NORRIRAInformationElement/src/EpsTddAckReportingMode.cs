@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// ID: 37008
     /// Description: LTE TDD ACK mode
     /// </summary>
-    public sealed class EpsTddAckReportingMode : InformationElement<EpsTddAckReportingMode, EpsTddAckReportingModeValue>
+    public sealed partial class EpsTddAckReportingMode : InformationElement<EpsTddAckReportingMode, EpsTddAckReportingModeValue>
     {
         /// <summary>
         /// Converts this instance into a <see cref="System.String"/>.
@@ -86,7 +86,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology (RadioTechnology.Lte)]
     [MiscCategory(MiscCategory.OnlyShowLatest)]
     [SinglePropertyAccessor(PropertyAccessorType.Enumeration)]
-    public sealed class EpsTddAckReportingModeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsTddAckReportingModeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EpsTddAckReportingModeDescriptor m_instance;
 

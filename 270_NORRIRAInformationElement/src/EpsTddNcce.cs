@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EpsTddNcce : InformationElement<EpsTddNcce, ReadOnlyCollection<double>>
+    public sealed partial class EpsTddNcce : InformationElement<EpsTddNcce, ReadOnlyCollection<double>>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Cell)]
     [RadioTechnology(RadioTechnology.LTE)]
     [Description(InformationElementIdentity.EpsTddNcce)]
-    public sealed class EpsTddNcceDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsTddNcceDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EpsTddNcceDescriptor m_instance = new EpsTddNcceDescriptor();
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// ID: 37009
     /// Description: LTE TDD Np distribution pattern
     /// </summary>
-    public sealed class EpsTddNpDistribution : InformationElement<EpsTddNpDistribution, IDictionary<int, double>>
+    public sealed partial class EpsTddNpDistribution : InformationElement<EpsTddNpDistribution, IDictionary<int, double>>
     {
         /// <summary>
         /// Converts this instance into a <see cref="System.String"/>.
@@ -120,7 +120,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology (RadioTechnology.Lte)]    
     [MiscCategory(MiscCategory.OnlyShowLatest)]
     [SinglePropertyAccessor(0,"0",PropertyAccessorType.Percentage), SinglePropertyAccessor(1,"1",PropertyAccessorType.Percentage), SinglePropertyAccessor(3,"3",PropertyAccessorType.Percentage), SinglePropertyAccessor(5,"5",PropertyAccessorType.Percentage), SinglePropertyAccessor(8,"8",PropertyAccessorType.Percentage), SinglePropertyAccessor(11,"11",PropertyAccessorType.Percentage), SinglePropertyAccessor(13,"13",PropertyAccessorType.Percentage), SinglePropertyAccessor(16,"16",PropertyAccessorType.Percentage), SinglePropertyAccessor(22,"22",PropertyAccessorType.Percentage), SinglePropertyAccessor(27,"27",PropertyAccessorType.Percentage), SinglePropertyAccessor(41,"41",PropertyAccessorType.Percentage), SinglePropertyAccessor(44,"44",PropertyAccessorType.Percentage), SinglePropertyAccessor(55,"55",PropertyAccessorType.Percentage), SinglePropertyAccessor(66,"66",PropertyAccessorType.Percentage), SinglePropertyAccessor(88,"88",PropertyAccessorType.Percentage)]
-    public sealed class EpsTddNpDistributionDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsTddNpDistributionDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly EpsTddNpDistributionDescriptor OneAndOnlyInstance;
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// ID: 37010
     /// Description: LTE TDD Np plus 1 distribution pattern
     /// </summary>
-    public sealed class EpsTddNpPlusOneDistribution : InformationElement<EpsTddNpPlusOneDistribution, IDictionary<int, double>>
+    public sealed partial class EpsTddNpPlusOneDistribution : InformationElement<EpsTddNpPlusOneDistribution, IDictionary<int, double>>
     {
         /// <summary>
         /// Converts this instance into a <see cref="System.String"/>.

@@ -24,7 +24,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(66, "66", PropertyAccessorType.Double)]
 
     [Description(InformationElementIdentity.EpsTddNpPlusOneDistribution)]
-    public sealed class EpsTddNpPlusOneDistributionDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsTddNpPlusOneDistributionDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly EpsTddNpPlusOneDistributionDescriptor OneAndOnlyInstance = new EpsTddNpPlusOneDistributionDescriptor();
 

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// ID: 37011
     /// Description: Position of the minimum preamble distribution
     /// </summary>
-    public sealed class EpsTddPositionOfMinimumkDistribution : InformationElement<EpsTddPositionOfMinimumkDistribution, ReadOnlyCollection<double>>
+    public sealed partial class EpsTddPositionOfMinimumkDistribution : InformationElement<EpsTddPositionOfMinimumkDistribution, ReadOnlyCollection<double>>
     {
         /// <summary>
         /// Converts this instance into a <see cref="System.String"/>.
@@ -109,7 +109,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology (RadioTechnology.Lte)]
     [MiscCategory(MiscCategory.OnlyShowLatest)]
     [MultiplePropertyAccessor(PropertyAccessorType.Percentage, InformationElementDimensionIdentity.EpsTddPositionOfMinimumk)]
-    public sealed class EpsTddPositionOfMinimumkDistributionDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsTddPositionOfMinimumkDistributionDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly EpsTddPositionOfMinimumkDistributionDescriptor OnlyInstance;
 

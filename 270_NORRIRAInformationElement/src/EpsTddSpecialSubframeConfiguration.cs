@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EpsTddSpecialSubframeConfiguration : InformationElement<EpsTddSpecialSubframeConfiguration, Byte>
+    public sealed partial class EpsTddSpecialSubframeConfiguration : InformationElement<EpsTddSpecialSubframeConfiguration, Byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Cell)]
     [RadioTechnology(RadioTechnology.LTE)]
     [Description(InformationElementIdentity.EpsTddSpecialSubframeConfiguration)]
-    public sealed class EpsTddSpecialSubframeConfigurationDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsTddSpecialSubframeConfigurationDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EpsTddSpecialSubframeConfigurationDescriptor OneAndOnlyInstance = new EpsTddSpecialSubframeConfigurationDescriptor();
 

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsTddUlDlConfiguration : InformationElement<EpsTddUlDlConfiguration, byte>
+    public sealed partial class EpsTddUlDlConfiguration : InformationElement<EpsTddUlDlConfiguration, byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {

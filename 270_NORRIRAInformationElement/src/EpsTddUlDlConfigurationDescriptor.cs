@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Integer)]
     [MiscCategory(MiscCategory.Normal)]
     [Group(GroupCategory.Lte)]
-    public sealed class EpsTddUlDlConfigurationDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsTddUlDlConfigurationDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EpsTddUlDlConfigurationDescriptor OneAndOnlyInstance;
 
@@ -34,7 +34,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Description: LTE TDD UL/DL configuration
     /// </summary>
-    public sealed class EpsTddUlDlConfigurationType : InformationElement<EpsTddUlDlConfigurationType, byte>
+    public sealed partial class EpsTddUlDlConfigurationType : InformationElement<EpsTddUlDlConfigurationType, byte>
     {
         /// <summary>
         /// Converts this instance into a <see cref="System.Nullable{Int32}"/>.
@@ -136,7 +136,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Integer)]
     [MiscCategory(MiscCategory.Normal)]
     [Group(GroupCategory.Lte)]
-    public sealed class EpsTddUlDlConfigurationTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsTddUlDlConfigurationTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EpsTddUlDlConfigurationTypeDescriptor m_instance;
         

@@ -9,13 +9,11 @@ namespace NORRIRA.InformationElement
 
     using NORRIRA.Business;
     using NORRIRA.Business.Eps;
-    using NORRIRA.ConfigurationModel.HomeView;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Domain.Refinement.Contract;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.ConfigurationModel;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
 
@@ -26,7 +24,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<int?>))]
     [ContainedEnumeration(typeof(EpsTransmissionModeValue))]
     [RadioTechnology(RadioTechnology.Eps)]
-    public sealed class EpsTransmissionModeDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsTransmissionModeDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>The one and only instance.</summary>
         private static readonly EpsTransmissionModeDescriptor OneAndOnlyInstance;
@@ -67,7 +65,7 @@ namespace NORRIRA.InformationElement
     }
 
     /// <summary>Defines the type of the the <see cref="EpsTransmissionModeDescriptor"/> Information Element.</summary>
-    public sealed class EpsTransmissionMode : InformationElement<EpsTransmissionMode, EpsTransmissionModeValue>
+    public sealed partial class EpsTransmissionMode : InformationElement<EpsTransmissionMode, EpsTransmissionModeValue>
     {
         #region Constants
 

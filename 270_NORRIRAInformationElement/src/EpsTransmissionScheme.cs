@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsTransmissionScheme : InformationElement<EpsTransmissionScheme, EpsTransmissionSchemeValue>
+    public sealed partial class EpsTransmissionScheme : InformationElement<EpsTransmissionScheme, EpsTransmissionSchemeValue>
     {
         /// <summary>
         /// The descriptor uses these bounds as the unit range, so changing them changes the

@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.LowLevelData)]
     [ContainedEnumeration(typeof(EpsTransmissionSchemeValue))]
     [ContractType(typeof(InformationElementContract<Int32?>))]
-    public sealed class EpsTransmissionSchemeDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class EpsTransmissionSchemeDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         public static EpsTransmissionSchemeDescriptor Instance
         {

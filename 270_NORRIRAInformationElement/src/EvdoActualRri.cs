@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// An information element composed by the EvdoRtInformationProvider.
     /// </summary>
-    public sealed class EvdoActualRri : 
+    public sealed partial class EvdoActualRri : 
         InformationElement<EvdoActualRri, Throughput>
     {
         public override Double? ToDouble(Int32 key, Unit unit)

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.eHRPD)]
     [MiscCategory(MiscCategory.DataApplication)]
     [SinglePropertyAccessor(PropertyAccessorType.Double)]
-    public sealed class EvdoActualRriDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class EvdoActualRriDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         /// <summary>
         /// One and only instance of this descriptor.

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EvdoBadPacketCount : InformationElement<EvdoBadPacketCount, ReadOnlyCollection<int>>
+    public sealed partial class EvdoBadPacketCount : InformationElement<EvdoBadPacketCount, ReadOnlyCollection<int>>
     {
         public override bool IsKeyValid(int key)
         {

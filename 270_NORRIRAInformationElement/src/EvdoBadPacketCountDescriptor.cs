@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.CDMA)]
     [Description(InformationElementIdentity.EvdoBadPacketCount)]
     [MultiplePropertyAccessor(PropertyAccessorType.Int32, InformationElementDimensionIdentity.Cdma1xEvdoNeighborPn)]
-    public sealed class EvdoBadPacketCountDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EvdoBadPacketCountDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EvdoBadPacketCountDescriptor OnlyInstance = new EvdoBadPacketCountDescriptor();
 

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.eHRPD)]
     [MiscCategory(MiscCategory.DataApplication)]
     [SinglePropertyAccessor(PropertyAccessorType.Double)]
-    public sealed class EvdoConditionRriDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class EvdoConditionRriDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         /// <summary>
         /// One and only instance of this descriptor.
@@ -57,7 +57,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information Element for Evdo Condition Rri.
     /// </summary>
-    public sealed class EvdoConditionRri : InformationElement<EvdoConditionRri, Throughput>
+    public sealed partial class EvdoConditionRri : InformationElement<EvdoConditionRri, Throughput>
     {
         /// <summary>
         /// Converts as a double in the given unit (not null if IsValid).

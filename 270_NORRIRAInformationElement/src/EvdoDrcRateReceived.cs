@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Double)]
     [Group(GroupCategory.Measurement)]
     [MeasurementCategory(MeasurementCategory.Averaged)]
-    public sealed class EvdoDrcRateReceivedDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class EvdoDrcRateReceivedDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         /// <summary>
         /// One and only instance of this descriptor.
@@ -59,7 +59,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information Element for Evdo Drc Rate Received.
     /// </summary>
-    public sealed class EvdoDrcRateReceived : InformationElement<EvdoDrcRateReceived, Throughput>
+    public sealed partial class EvdoDrcRateReceived : InformationElement<EvdoDrcRateReceived, Throughput>
     {
         /// <summary>
         /// Converts as a double in the given unit (not null if IsValid).

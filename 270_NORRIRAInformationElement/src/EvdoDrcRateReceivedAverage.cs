@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.eHRPD)]
     [MiscCategory(MiscCategory.DataApplication)]
     [SinglePropertyAccessor(PropertyAccessorType.Double)]
-    public sealed class EvdoDrcRateReceivedAverageDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class EvdoDrcRateReceivedAverageDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         /// <summary>
         /// One and only instance of this descriptor.
@@ -57,7 +57,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information Element for Evdo Drc Rate Received Average.
     /// </summary>
-    public sealed class EvdoDrcRateReceivedAverage : InformationElement<EvdoDrcRateReceivedAverage, Throughput>
+    public sealed partial class EvdoDrcRateReceivedAverage : InformationElement<EvdoDrcRateReceivedAverage, Throughput>
     {
         /// <summary>
         /// Converts as a double in the given unit (not null if IsValid).

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.eHRPD)]
     [MiscCategory(MiscCategory.DataApplication)]
     [SinglePropertyAccessor(PropertyAccessorType.Double)]
-    public sealed class EvdoDrcRateReceivedTotalAverageDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class EvdoDrcRateReceivedTotalAverageDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         /// <summary>
         /// One and only instance of this descriptor.
@@ -58,7 +58,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information Element for Evdo Drc Rate Received Total Average
     /// </summary>
-    public sealed class EvdoDrcRateReceivedTotalAverage : InformationElement<EvdoDrcRateReceivedTotalAverage, Throughput>
+    public sealed partial class EvdoDrcRateReceivedTotalAverage : InformationElement<EvdoDrcRateReceivedTotalAverage, Throughput>
     {
         /// <summary>
         /// Converts as a double in the given unit (not null if IsValid).

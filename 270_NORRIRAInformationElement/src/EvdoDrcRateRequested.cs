@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information Element for Evdo Drc Rate Requested.
     /// </summary>
-    public sealed class EvdoDrcRateRequested : InformationElement<EvdoDrcRateRequested, Throughput>
+    public sealed partial class EvdoDrcRateRequested : InformationElement<EvdoDrcRateRequested, Throughput>
     {
         /// <summary>
         /// Converts as a double in the given unit (not null if IsValid).

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information Element for Evdo Drc Rate Requested Average.
     /// </summary>
-    public sealed class EvdoDrcRateRequestedAverage : InformationElement<EvdoDrcRateRequestedAverage, Throughput>
+    public sealed partial class EvdoDrcRateRequestedAverage : InformationElement<EvdoDrcRateRequestedAverage, Throughput>
     {
         /// <summary>
         /// Converts as a double in the given unit (not null if IsValid).

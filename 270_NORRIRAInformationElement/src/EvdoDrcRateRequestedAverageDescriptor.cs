@@ -4,7 +4,6 @@ using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Utility;
 
 namespace NORRIRA.InformationElement
 {
@@ -16,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Evdo)]
     [Description(InformationElementIdentity.EvdoDrcRateRequestedAverage)]
     [SinglePropertyAccessor(PropertyAccessorType.Overall)]
-    public sealed class EvdoDrcRateRequestedAverageDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EvdoDrcRateRequestedAverageDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// Callers go through Instance, so every lookup gets this one object.

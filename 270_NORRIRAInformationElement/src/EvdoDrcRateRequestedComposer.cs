@@ -4,7 +4,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Business;
-using NORRIRA.Utility;
 
 namespace NORRIRA.InformationElement
 {

@@ -4,7 +4,6 @@ using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Utility;
 
 namespace NORRIRA.InformationElement
 {
@@ -15,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.RadioTechnologyData)]
     [Description(InformationElementIdentity.EvdoDrcRateRequested)]
     [SinglePropertyAccessor(PropertyAccessorType.Overall)]
-    public sealed class EvdoDrcRateRequestedDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EvdoDrcRateRequestedDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly EvdoDrcRateRequestedDescriptor OneAndOnlyInstance = new EvdoDrcRateRequestedDescriptor();
         public static EvdoDrcRateRequestedDescriptor Instance

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// Total average requested DRC rate held as a Throughput. The key is unused because there is
     /// one overall value.
     /// </summary>
-    public sealed class EvdoDrcRateRequestedTotalAverage : InformationElement<EvdoDrcRateRequestedTotalAverage, Throughput>
+    public sealed partial class EvdoDrcRateRequestedTotalAverage : InformationElement<EvdoDrcRateRequestedTotalAverage, Throughput>
     {
         /// <summary>
         /// Null for an invalid element, otherwise the throughput in the asked unit.

@@ -4,7 +4,6 @@ using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Utility;
 
 namespace NORRIRA.InformationElement
 {    
@@ -16,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Evdo)]
     [MiscCategory(MiscCategory.RadioTechnologyData)]
     [Description(InformationElementIdentity.EvdoDrcRateRequestedTotalAverage)]
-    public sealed class EvdoDrcRateRequestedTotalAverageDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EvdoDrcRateRequestedTotalAverageDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly EvdoDrcRateRequestedTotalAverageDescriptor OneAndOnlyInstance = new EvdoDrcRateRequestedTotalAverageDescriptor();
         public static EvdoDrcRateRequestedTotalAverageDescriptor Instance

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EvdoDrcState : InformationElement<EvdoDrcState, EvdoDrcStateValue>
+    public sealed partial class EvdoDrcState : InformationElement<EvdoDrcState, EvdoDrcStateValue>
     {
         /// <summary>
         /// Key and unit are ignored because the state is a single value with no unit.

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Last)]
     [Description(InformationElementIdentity.EvdoDrcState)]
     [RadioTechnology(RadioTechnology.Evdo)]
-    public sealed class EvdoDrcStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EvdoDrcStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EvdoDrcStateDescriptor OneAndOnlyInstance = new EvdoDrcStateDescriptor();
         public static EvdoDrcStateDescriptor Instance

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Current bad packet counts, one per modem. The key is the modem index.
     /// </summary>
-    public sealed class EvdoForwardLinkBadPacketCountCurrent : InformationElement<EvdoForwardLinkBadPacketCountCurrent, ReadOnlyCollection<int>>
+    public sealed partial class EvdoForwardLinkBadPacketCountCurrent : InformationElement<EvdoForwardLinkBadPacketCountCurrent, ReadOnlyCollection<int>>
     {
         public override bool IsKeyValid(int key)
         {

@@ -4,7 +4,6 @@ using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Utility;
 
 namespace NORRIRA.InformationElement
 {
@@ -15,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Evdo)]
     [MiscCategory(MiscCategory.RadioTechnologyData)]
     [Description(InformationElementIdentity.EvdoForwardLinkBadPacketCountCurrent)]
-    public sealed class EvdoForwardLinkBadPacketCountCurrentDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EvdoForwardLinkBadPacketCountCurrentDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EvdoForwardLinkBadPacketCountCurrentDescriptor OneAndOnlyInstance = new EvdoForwardLinkBadPacketCountCurrentDescriptor();
         public static EvdoForwardLinkBadPacketCountCurrentDescriptor Instance

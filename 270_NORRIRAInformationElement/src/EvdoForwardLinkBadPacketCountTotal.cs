@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Total bad packet counts, one per modem, indexed the same way as the current counts.
     /// </summary>
-    public sealed class EvdoForwardLinkBadPacketCountTotal : InformationElement<EvdoForwardLinkBadPacketCountTotal, ReadOnlyCollection<int>>
+    public sealed partial class EvdoForwardLinkBadPacketCountTotal : InformationElement<EvdoForwardLinkBadPacketCountTotal, ReadOnlyCollection<int>>
     {
         public override bool IsKeyValid(int key)
         {

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.None)]
     [MultiplePropertyAccessor(PropertyAccessorType.Int32, InformationElementDimensionIdentity.Part)]
     [RadioTechnology(RadioTechnology.EvDo)]
-    public sealed class EvdoForwardLinkBadPacketCountTotalDescriptor :
+    public sealed partial class EvdoForwardLinkBadPacketCountTotalDescriptor :
         ConcreteInformationElementDescriptor
             <
                 Int32

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Percent, InformationElementDimensionIdentity.Part)]
     [RadioTechnology(RadioTechnology.EvDo)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class EvdoForwardLinkBadPacketRateDescriptor : PercentageDescriptorBase
+    public sealed partial class EvdoForwardLinkBadPacketRateDescriptor : PercentageDescriptorBase
     {
         private static readonly EvdoForwardLinkBadPacketRateDescriptor OneAndOnlyInstance;
 

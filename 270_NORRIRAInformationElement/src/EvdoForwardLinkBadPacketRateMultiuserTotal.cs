@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This element holds one percentage across all users, not one per part.
     /// </summary>
-    public sealed class EvdoForwardLinkBadPacketRateMultiuserTotal :
+    public sealed partial class EvdoForwardLinkBadPacketRateMultiuserTotal :
         InformationElement<EvdoForwardLinkBadPacketRateMultiuserTotal, PercentageValue>
     {
         public override double? ToDouble(Int32 key, Unit unit)

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.None)]
     [SinglePropertyAccessor(PropertyAccessorType.Percent)]
     [RadioTechnology(RadioTechnology.EvDo)]
-    public sealed class EvdoForwardLinkBadPacketRateMultiuserTotalDescriptor :
+    public sealed partial class EvdoForwardLinkBadPacketRateMultiuserTotalDescriptor :
         PercentageDescriptorBase
     {
         private static readonly EvdoForwardLinkBadPacketRateMultiuserTotalDescriptor OneAndOnlyInstance;

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EvdoForwardLinkGoodPacketCountCurrent :
+    public sealed partial class EvdoForwardLinkGoodPacketCountCurrent :
         InformationElement<EvdoForwardLinkGoodPacketCountCurrent, ReadOnlyCollection<int>>
     {
         public override bool IsKeyValid(int key)

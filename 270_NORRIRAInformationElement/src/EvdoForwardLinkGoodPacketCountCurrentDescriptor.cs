@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.ForwardLinkQuality)]
     [MultiplePropertyAccessor(PropertyAccessorType.Int32, InformationElementDimensionIdentity.Part)]
     [RadioTechnology(RadioTechnology.EvDo)]
-    public sealed class EvdoForwardLinkGoodPacketCountCurrentDescriptor :
+    public sealed partial class EvdoForwardLinkGoodPacketCountCurrentDescriptor :
         ConcreteInformationElementDescriptor
             <
                 Int32

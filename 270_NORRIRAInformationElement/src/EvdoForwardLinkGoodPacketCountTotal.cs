@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EvdoForwardLinkGoodPacketCountTotal :
+    public sealed partial class EvdoForwardLinkGoodPacketCountTotal :
         InformationElement<EvdoForwardLinkGoodPacketCountTotal, ReadOnlyCollection<int>>
     {
         public override bool IsKeyValid(int key)

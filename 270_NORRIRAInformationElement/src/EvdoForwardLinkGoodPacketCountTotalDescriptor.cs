@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.ForwardLinkQuality)]
     [MultiplePropertyAccessor(PropertyAccessorType.Int32, InformationElementDimensionIdentity.Part)]
     [RadioTechnology(RadioTechnology.EvDo)]
-    public sealed class EvdoForwardLinkGoodPacketCountTotalDescriptor :
+    public sealed partial class EvdoForwardLinkGoodPacketCountTotalDescriptor :
         ConcreteInformationElementDescriptor
             <
                 Int32

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.Evdo)]
 	[Group(GroupCategory.Misc)]
 	[Description(InformationElementIdentity.RlGoodPacketRatePercentage)]
-	public sealed class EvdoForwardLinkGoodPacketRateDescriptor : PercentageDescriptorBase
+	public sealed partial class EvdoForwardLinkGoodPacketRateDescriptor : PercentageDescriptorBase
 	{
 		static readonly EvdoForwardLinkGoodPacketRateDescriptor OneAndOnlyInstance = new EvdoForwardLinkGoodPacketRateDescriptor();
 

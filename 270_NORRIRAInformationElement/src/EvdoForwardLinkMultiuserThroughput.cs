@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
 	using NORRIRA.Refinement.InformationElement;
 
-	public sealed class EvdoForwardLinkMultiuserThroughput : InformationElement<EvdoForwardLinkMultiuserThroughput, Business.Throughput>
+	public sealed partial class EvdoForwardLinkMultiuserThroughput : InformationElement<EvdoForwardLinkMultiuserThroughput, Business.Throughput>
 	{
 		/// <summary>
 		/// An invalid element, such as the one that closes a context, gives null instead of a

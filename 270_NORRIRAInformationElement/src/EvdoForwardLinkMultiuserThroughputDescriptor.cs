@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
 	[MeasurementCategory(MeasurementCategory.Unified)]
 	[RadioTechnology(RadioTechnology.Evdo)]
 	[Description(InformationElementIdentity.RlThroughputMultiUser)]
-	public sealed class EvdoForwardLinkMultiuserThroughputDescriptor : ConcreteInformationElementDescriptor<double>
+	public sealed partial class EvdoForwardLinkMultiuserThroughputDescriptor : ConcreteInformationElementDescriptor<double>
 	{
 		static readonly EvdoForwardLinkMultiuserThroughputDescriptor OneAndOnlyInstance = new EvdoForwardLinkMultiuserThroughputDescriptor();
 

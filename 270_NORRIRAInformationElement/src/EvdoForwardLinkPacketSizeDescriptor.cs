@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.Evdo)]
 	[Group(GroupCategory.Misc)]
 	[Description(InformationElementIdentity.RlAverageDataPacketSizeSetting)]
-	public sealed class EvdoForwardLinkPacketSizeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+	public sealed partial class EvdoForwardLinkPacketSizeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
 	{
 		static readonly EvdoForwardLinkPacketSizeDescriptor OneAndOnlyInstance = new EvdoForwardLinkPacketSizeDescriptor();
 

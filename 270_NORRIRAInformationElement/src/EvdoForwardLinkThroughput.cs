@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// EVDO Forward Link Throughput
 	/// </summary>
-	public sealed class EvdoForwardLinkThroughput : InformationElement<EvdoForwardLinkThroughput, Business.Throughput>
+	public sealed partial class EvdoForwardLinkThroughput : InformationElement<EvdoForwardLinkThroughput, Business.Throughput>
 	{
 		/// <summary>
 		/// An invalid element, such as the one that closes a context, gives null instead of a

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.Evdo)]
 	[SinglePropertyAccessor(PropertyAccessorType.Binary)]
 	[Description(InformationElementIdentity.RlThroughput)]
-	public sealed class EvdoForwardLinkThroughputDescriptor : ConcreteInformationElementDescriptor<double>
+	public sealed partial class EvdoForwardLinkThroughputDescriptor : ConcreteInformationElementDescriptor<double>
 	{
 		static readonly EvdoForwardLinkThroughputDescriptor OneAndOnlyInstance = new EvdoForwardLinkThroughputDescriptor();
 

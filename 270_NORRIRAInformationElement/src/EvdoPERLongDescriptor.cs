@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnologyAttribute( RadioTechnology.Evdo )]
     [MiscCategoryAttribute( MiscCategory.LteKpi )]
     [MultiplePropertyAccessorAttribute( PropertyAccessorType.Characteristic, InformationElementDimensionIdentity.Code )]
-    public sealed class EvdoPERLongDescriptor :
+    public sealed partial class EvdoPERLongDescriptor :
         PercentageDescriptorBase
     {
         #region Construction

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MiscCategoryAttribute( MiscCategory.LteKpi )]
     [MultiplePropertyAccessorAttribute( PropertyAccessorType.Characteristic, InformationElementDimensionIdentity.Code )]
     [ContractTypeAttribute( typeof( InformationElementContract<double?[]> ) )]
-    public sealed class EvdoPERShortDescriptor :
+    public sealed partial class EvdoPERShortDescriptor :
         PercentageDescriptorBase
     {
         #region Construction

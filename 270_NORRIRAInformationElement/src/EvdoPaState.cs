@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.DataModel;
 	using NORRIRA.Refinement.InformationElement;
 
-	public sealed class EvdoPaState : InformationElement<EvdoPaState, string>
+	public sealed partial class EvdoPaState : InformationElement<EvdoPaState, string>
 	{
 		/// <summary>
 		/// Invalid elements show as empty text. Valid ones show the stored string unchanged.

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	[Group(GroupCategory.Misc)]
 	[SinglePropertyAccessor(PropertyAccessorType.String)]
 	[Description(InformationElementIdentity.ForwardLinkPowerAmplifierState)]
-	public sealed class EvdoPaStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+	public sealed partial class EvdoPaStateDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
 	{
 		static readonly EvdoPaStateDescriptor OneAndOnlyInstance = new EvdoPaStateDescriptor();
 

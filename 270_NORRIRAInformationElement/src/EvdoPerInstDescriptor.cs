@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Evdo)]
     [RadioTechnology(RadioTechnology.Gsm)]
 	[Description(InformationElementIdentity.PacketErrorRateInstantaneous)]
-	public sealed class EvdoPERInstDescriptor : PercentageDescriptorBase
+	public sealed partial class EvdoPERInstDescriptor : PercentageDescriptorBase
 	{
 		static readonly EvdoPERInstDescriptor OnlyInstance = new EvdoPERInstDescriptor();
 

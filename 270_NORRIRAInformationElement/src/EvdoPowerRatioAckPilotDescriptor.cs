@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.LowLevelData)]
     [RadioTechnology(RadioTechnology.EVDO)]
     [Description(InformationElementIdentity.EvdoPowerRatioAckPilot)]
-    public sealed class EvdoPowerRatioAckPilotDescriptor : ConcreteInformationElementDescriptor<Int16>
+    public sealed partial class EvdoPowerRatioAckPilotDescriptor : ConcreteInformationElementDescriptor<Int16>
     {
         private static readonly EvdoPowerRatioAckPilotDescriptor OneAndOnlyInstance = new EvdoPowerRatioAckPilotDescriptor();
 

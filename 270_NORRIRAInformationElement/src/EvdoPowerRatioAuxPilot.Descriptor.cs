@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Evdo)]
     [MiscCategory(MiscCategory.Evdo)]
     [SinglePropertyAccessor(PropertyAccessorType.All)]
-    public sealed class EvdoPowerRatioAuxPilotDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class EvdoPowerRatioAuxPilotDescriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly EvdoPowerRatioAuxPilotDescriptor OneAndOnlyInstance = new EvdoPowerRatioAuxPilotDescriptor();
 

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EvdoPowerRatioAuxPilot : InformationElement<EvdoPowerRatioAuxPilot, Int16>
+    public sealed partial class EvdoPowerRatioAuxPilot : InformationElement<EvdoPowerRatioAuxPilot, Int16>
     {
         public override int? ToInt32(int key, Unit unit)
         {

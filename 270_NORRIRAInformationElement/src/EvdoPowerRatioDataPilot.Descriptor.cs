@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Evdo)]
     [MiscCategory(MiscCategory.Evdo)]
     [SinglePropertyAccessor(PropertyAccessorType.All)]
-    public sealed class EvdoPowerRatioDataPilotDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class EvdoPowerRatioDataPilotDescriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly EvdoPowerRatioDataPilotDescriptor OneAndOnlyInstance = new EvdoPowerRatioDataPilotDescriptor();
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents power ratio data pilot of EVDO.
     /// </summary>
-    public sealed class EvdoPowerRatioDataPilot : InformationElement<EvdoPowerRatioDataPilot, short>
+    public sealed partial class EvdoPowerRatioDataPilot : InformationElement<EvdoPowerRatioDataPilot, short>
     {
         /// <summary>
         /// Converts the value to its integral representation with specified unit.

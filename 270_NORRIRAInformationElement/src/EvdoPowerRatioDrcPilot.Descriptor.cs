@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Evdo)]
     [MiscCategory(MiscCategory.Evdo)]
     [SinglePropertyAccessor(PropertyAccessorType.All)]
-    public sealed class EvdoPowerRatioDrcPilotDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class EvdoPowerRatioDrcPilotDescriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly EvdoPowerRatioDrcPilotDescriptor OneAndOnlyInstance = new EvdoPowerRatioDrcPilotDescriptor();
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents power ratio DRC pilot of EVDO.
     /// </summary>
-    public sealed class EvdoPowerRatioDrcPilot : InformationElement<EvdoPowerRatioDrcPilot, short>
+    public sealed partial class EvdoPowerRatioDrcPilot : InformationElement<EvdoPowerRatioDrcPilot, short>
     {
         /// <summary>
         /// Converts the value to its integral representation with specified unit.

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Layer1)]
     [MiscCategory(MiscCategory.Evdo)]
     [SinglePropertyAccessor(PropertyAccessorType.All)]
-    public sealed class EvdoPowerRatioRriPilotDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class EvdoPowerRatioRriPilotDescriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly EvdoPowerRatioRriPilotDescriptor OneAndOnlyInstance = new EvdoPowerRatioRriPilotDescriptor();
 

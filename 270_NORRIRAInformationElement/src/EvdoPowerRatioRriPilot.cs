@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents power ratio RRI pilot of EVDO.
     /// </summary>
-    public sealed class EvdoPowerRatioRriPilot : InformationElement<EvdoPowerRatioRriPilot, short>
+    public sealed partial class EvdoPowerRatioRriPilot : InformationElement<EvdoPowerRatioRriPilot, short>
     {
         /// <summary>
         /// Converts the value to its integral representation with specified unit.

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents reverse link maximum power offset traffic to pilot of EVDO.
     /// </summary>
-    public sealed class EvdoReverseLinkMaximumPowerOffsetTrafficToPilot : InformationElement<EvdoReverseLinkMaximumPowerOffsetTrafficToPilot, double>
+    public sealed partial class EvdoReverseLinkMaximumPowerOffsetTrafficToPilot : InformationElement<EvdoReverseLinkMaximumPowerOffsetTrafficToPilot, double>
     {
         /// <summary>
         /// Converts the value to its floating-point number representation with specified unit.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EvdoReverseLinkMaximumPowerOffsetTrafficToPilotId)]
     [MiscCategory(MiscCategory.NetworkAndLayer3Information)]
     [RadioTechnology(RadioTechnology.Evdo)]
-    public sealed class EvdoReverseLinkMaximumPowerOffsetTrafficToPilotDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EvdoReverseLinkMaximumPowerOffsetTrafficToPilotDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly EvdoReverseLinkMaximumPowerOffsetTrafficToPilotDescriptor OneAndOnlyInstance = new EvdoReverseLinkMaximumPowerOffsetTrafficToPilotDescriptor();
 

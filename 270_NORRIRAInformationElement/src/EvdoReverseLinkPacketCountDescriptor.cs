@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Handoff)]
     [Group(GroupCategory.Default)]
     [Description(InformationElementIdentity.EvdoReverseLinkPacketCount)]
-    public sealed class EvdoReverseLinkPacketCountDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EvdoReverseLinkPacketCountDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EvdoReverseLinkPacketCountDescriptor OneAndOnlyInstance = new EvdoReverseLinkPacketCountDescriptor();
 

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
 
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Generated code.")]
-    public sealed class EvdoReverseLinkPacketCountTotal : InformationElement<EvdoReverseLinkPacketCountTotal, ReadOnlyCollection<int>>
+    public sealed partial class EvdoReverseLinkPacketCountTotal : InformationElement<EvdoReverseLinkPacketCountTotal, ReadOnlyCollection<int>>
     {
         /// <summary>
         /// A key is a sector index into Value. It is valid only if the base check passes and it is

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Main)]
     [RadioTechnology(RadioTechnology.Evdo)]
     [MultiplePropertyAccessor(PropertyAccessorType.RawValue, InformationElementDimensionIdentity.EvdoSector)]
-    public sealed class EvdoReverseLinkPacketCountTotalDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EvdoReverseLinkPacketCountTotalDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EvdoReverseLinkPacketCountTotalDescriptor OneAndOnlyInstance = new EvdoReverseLinkPacketCountTotalDescriptor();
 
@@ -29,7 +29,7 @@ namespace NORRIRA.InformationElement
         {
             // Counts are unitless and never negative, with int.MaxValue as the upper bound.
             // OnPrepareUnit sets the same range, so keep the two in step.
-            base.Add(Unit.Symbol, minimum: 0, maximum: int.MaxValue, unitOptions: UnitOptions.Standard);
+            base.Add(Unit.Symbol, 0, int.MaxValue, UnitOptions.Standard);
         }
 
         protected override void OnPrepareUnit(UnitDescriptor<int> unitDescriptor)

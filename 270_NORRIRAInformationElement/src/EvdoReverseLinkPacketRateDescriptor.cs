@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Evdo)]
     [MultiplePropertyAccessor(PropertyAccessorType.Property, InformationElementDimensionIdentity.EvdoSector)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class EvdoReverseLinkPacketRateDescriptor : PercentageDescriptorBase
+    public sealed partial class EvdoReverseLinkPacketRateDescriptor : PercentageDescriptorBase
     {
         private static readonly EvdoReverseLinkPacketRateDescriptor OneAndOnlyInstance = new EvdoReverseLinkPacketRateDescriptor();
 

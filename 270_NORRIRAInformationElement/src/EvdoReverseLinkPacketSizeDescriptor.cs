@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Evdo)]
     [MultiplePropertyAccessor(PropertyAccessorType.Value, InformationElementDimensionIdentity.EvdoSector)]
     [ContractType(typeof(InformationElementContract<string[]>))]
-    public sealed class EvdoReverseLinkPacketSizeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EvdoReverseLinkPacketSizeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EvdoReverseLinkPacketSizeDescriptor OneAndOnlyInstance = new EvdoReverseLinkPacketSizeDescriptor();
 

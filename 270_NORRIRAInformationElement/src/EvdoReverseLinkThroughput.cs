@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
 
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Generated code.")]
-    public sealed class EvdoReverseLinkThroughput : InformationElement<EvdoReverseLinkThroughput, NORRIRA.Business.Throughput>
+    public sealed partial class EvdoReverseLinkThroughput : InformationElement<EvdoReverseLinkThroughput, NORRIRA.Business.Throughput>
     {
         /// <summary>
         /// Holds one throughput, so the key is ignored. Only element validity and the unit matter;

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Main)]
     [RadioTechnology(RadioTechnology.Evdo)]
     [SinglePropertyAccessor(PropertyAccessorType.Property)]
-    public sealed class EvdoReverseLinkThroughputDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EvdoReverseLinkThroughputDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly EvdoReverseLinkThroughputDescriptor OneAndOnlyInstance = new EvdoReverseLinkThroughputDescriptor();
 
@@ -27,7 +27,7 @@ namespace NORRIRA.InformationElement
         {
             // Declared in kilobits per second from 0 to 1800. OnPrepareUnit applies the same
             // bounds, so both must change together.
-            base.Add(Unit.KilobitPerSecond, minimum: 0, maximum: 1800, unitOptions: UnitOptions.Standard);
+            base.Add(Unit.KilobitPerSecond, 0, 1800, UnitOptions.Standard);
         }
 
         protected override void OnPrepareUnit(UnitDescriptor<double> unitDescriptor)

@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EvdoReverseRateAccessNetworkLimit : InformationElement<EvdoReverseRateAccessNetworkLimit, NORRIRA.Business.Throughput>
+    public sealed partial class EvdoReverseRateAccessNetworkLimit : InformationElement<EvdoReverseRateAccessNetworkLimit, NORRIRA.Business.Throughput>
     {
         /// <summary>
         /// One value per element, so the key is ignored. Invalid elements give null here and an

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Handoff)]
     [SinglePropertyAccessor(PropertyAccessorType.Explicit)]
     [Description(InformationElementIdentity.EvdoReverseRateAccessNetworkLimit)]
-    public sealed class EvdoReverseRateAccessNetworkLimitDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EvdoReverseRateAccessNetworkLimitDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// One shared descriptor, created when the type is first initialized; Instance always

@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EvdoReverseRateAverage : InformationElement<EvdoReverseRateAverage, Throughput>
+    public sealed partial class EvdoReverseRateAverage : InformationElement<EvdoReverseRateAverage, Throughput>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Handoff)]
     [SinglePropertyAccessor(PropertyAccessorType.Explicit)]
     [Description(InformationElementIdentity.EvdoReverseRateAverage)]
-    public sealed class EvdoReverseRateAverageDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EvdoReverseRateAverageDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// Built once when the type is initialized; every caller of Instance shares it.

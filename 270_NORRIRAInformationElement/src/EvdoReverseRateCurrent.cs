@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EvdoReverseRateCurrent : InformationElement<EvdoReverseRateCurrent, Throughput>
+    public sealed partial class EvdoReverseRateCurrent : InformationElement<EvdoReverseRateCurrent, Throughput>
     {
         public override double? ToDouble(int key, Unit unit)
         {

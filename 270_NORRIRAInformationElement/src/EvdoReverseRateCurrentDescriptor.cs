@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.RadioCondition)]
     [Group(GroupCategory.Default)]
     [Description(InformationElementIdentity.EvdoReverseRateCurrent)]
-    public sealed class EvdoReverseRateCurrentDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EvdoReverseRateCurrentDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// Built once when the type is initialized; every caller of Instance shares it.

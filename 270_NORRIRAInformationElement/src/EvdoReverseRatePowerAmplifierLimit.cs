@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EvdoReverseRatePowerAmplifierLimit : InformationElement<EvdoReverseRatePowerAmplifierLimit, Throughput>
+    public sealed partial class EvdoReverseRatePowerAmplifierLimit : InformationElement<EvdoReverseRatePowerAmplifierLimit, Throughput>
     {
         public override double? ToDouble(int key, Unit unit)
         {

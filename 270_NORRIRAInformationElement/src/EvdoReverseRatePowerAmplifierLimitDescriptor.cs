@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Handoff)]
     [SinglePropertyAccessor(PropertyAccessorType.Explicit)]
     [Description(InformationElementIdentity.EvdoReverseRatePowerAmplifierLimit)]
-    public sealed class EvdoReverseRatePowerAmplifierLimitDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EvdoReverseRatePowerAmplifierLimitDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// Built once when the type is initialized; every caller of Instance shares it.

@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EvdoRlpReceivedDuplicateBytes : InformationElement<EvdoRlpReceivedDuplicateBytes, int>
+    public sealed partial class EvdoRlpReceivedDuplicateBytes : InformationElement<EvdoRlpReceivedDuplicateBytes, int>
     {
         public override int? ToInt32(int key, Unit unit)
         {

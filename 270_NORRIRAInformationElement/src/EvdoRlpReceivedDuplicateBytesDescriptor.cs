@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Handoff)]
     [SinglePropertyAccessor(PropertyAccessorType.Cumulative)]
     [Description(InformationElementIdentity.EvdoRlpReceivedDuplicateBytes)]
-    public sealed class EvdoRlpReceivedDuplicateBytesDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EvdoRlpReceivedDuplicateBytesDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// Built once when the type is initialized; every caller of Instance shares it.

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [RadioTechnology(RadioTechnology.Cdma1X)]
     [SinglePropertyAccessor(PropertyAccessorType.IntegerUnit)]
-    public sealed class EvdoRxPowerDescriptor : ConcreteInformationElementDescriptor<Int16>
+    public sealed partial class EvdoRxPowerDescriptor : ConcreteInformationElementDescriptor<Int16>
     {
         #region Contructor
 
@@ -90,7 +90,7 @@ namespace NORRIRA.InformationElement
         #endregion
     }
 
-    public sealed class EvdoRxPower : InformationElement<EvdoRxPower, Int16>
+    public sealed partial class EvdoRxPower : InformationElement<EvdoRxPower, Int16>
     {
     }
 }

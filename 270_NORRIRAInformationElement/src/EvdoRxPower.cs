@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EvdoRxPower : InformationElement<EvdoRxPower, short>
+    public sealed partial class EvdoRxPower : InformationElement<EvdoRxPower, short>
     {
         public override int? ToInt32(int key, Unit unit)
         {

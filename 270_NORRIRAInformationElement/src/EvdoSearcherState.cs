@@ -87,7 +87,7 @@ namespace NORRIRA.InformationElement
         #endregion
     }
 
-    public sealed class EvdoSearcherState : InformationElement<EvdoSearcherState, EvdoSearcherStateValue>
+    public sealed partial class EvdoSearcherState : InformationElement<EvdoSearcherState, EvdoSearcherStateValue>
     {
         #region Public Property
 

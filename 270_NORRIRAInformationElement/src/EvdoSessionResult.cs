@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Status)]
     [RadioTechnology(RadioTechnology.Cdma1X)]
     [SinglePropertyAccessor(PropertyAccessorType.IntegerUnit)]
-    public sealed class EvdoSessionResultDescriptor : ConcreteInformationElementDescriptor<Byte>
+    public sealed partial class EvdoSessionResultDescriptor : ConcreteInformationElementDescriptor<Byte>
     {
         #region Constructor
 
@@ -84,7 +84,7 @@ namespace NORRIRA.InformationElement
         #endregion
     }
 
-    public sealed class EvdoSessionResult : InformationElement<EvdoSessionResult, Byte>
+    public sealed partial class EvdoSessionResult : InformationElement<EvdoSessionResult, Byte>
     {
         #region Public Method
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Status)]
     [RadioTechnology(RadioTechnology.Cdma1X)]
     [SinglePropertyAccessor(PropertyAccessorType.IntegerUnit)]
-    public sealed class EvdoSessionTransactionIdentityDescriptor : ConcreteInformationElementDescriptor<Byte>
+    public sealed partial class EvdoSessionTransactionIdentityDescriptor : ConcreteInformationElementDescriptor<Byte>
     {
         #region Constructor
 
@@ -87,7 +87,7 @@ namespace NORRIRA.InformationElement
         #endregion
     }
 
-    public sealed class EvdoSessionTransactionIdentity : InformationElement<EvdoSessionTransactionIdentity, Byte>
+    public sealed partial class EvdoSessionTransactionIdentity : InformationElement<EvdoSessionTransactionIdentity, Byte>
     {
         #region Public Method
 

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [RadioTechnology(RadioTechnology.Cdma1X)]
     [SinglePropertyAccessor(PropertyAccessorType.IntegerUnit)]
-    public sealed class EvdoTxPowerAdjustDescriptor : ConcreteInformationElementDescriptor<Int16>
+    public sealed partial class EvdoTxPowerAdjustDescriptor : ConcreteInformationElementDescriptor<Int16>
     {
         #region Constructor
 
@@ -90,7 +90,7 @@ namespace NORRIRA.InformationElement
         #endregion
     }
 
-    public sealed class EvdoTxPowerAdjust : InformationElement<EvdoTxPowerAdjust, Int16>
+    public sealed partial class EvdoTxPowerAdjust : InformationElement<EvdoTxPowerAdjust, Int16>
     {
         #region Public Method
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     using Refinement.InformationElement;
 
     /// <since>3.5.9</since>
-    public sealed class EvdoTxPowerPilot : InformationElement<EvdoTxPowerPilot, short>
+    public sealed partial class EvdoTxPowerPilot : InformationElement<EvdoTxPowerPilot, short>
     {
         #region Public Methods
 
@@ -80,7 +80,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Cdma1xRtt)]
     [RadioTechnology(RadioTechnology.EvDo)]
     [SinglePropertyAccessor(PropertyAccessorType.PrimitiveData)]
-    public sealed class EvdoTxPowerPilotDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class EvdoTxPowerPilotDescriptor : ConcreteInformationElementDescriptor<short>
     {
         static EvdoTxPowerPilotDescriptor()
         {

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EvdoTxPowerPilot : InformationElement<EvdoTxPowerPilot, Int16>
+    public sealed partial class EvdoTxPowerPilot : InformationElement<EvdoTxPowerPilot, Int16>
     {
         #region Public Method
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     using Refinement.InformationElement;
 
     /// <since>3.5.9</since>    
-    public sealed class EvdoTxTotalLimited : InformationElement<EvdoTxTotalLimited, short>
+    public sealed partial class EvdoTxTotalLimited : InformationElement<EvdoTxTotalLimited, short>
     {
         #region Public Methods
 
@@ -88,7 +88,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Cdma1xRtt)]
     [RadioTechnology(RadioTechnology.EvDo)]
     [SinglePropertyAccessor(PropertyAccessorType.PrimitiveData)]
-    public sealed class EvdoTxTotalLimitedDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class EvdoTxTotalLimitedDescriptor : ConcreteInformationElementDescriptor<short>
     {
         static EvdoTxTotalLimitedDescriptor()
         {

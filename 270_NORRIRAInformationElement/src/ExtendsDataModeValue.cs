@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using NORRIRA.Refinement.Utility;
-using UnitResources = NORRIRA.Domain.Resources.Units;
 
 namespace NORRIRA.InformationElement
 {

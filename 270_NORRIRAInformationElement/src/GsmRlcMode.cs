@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
 {
     #region GsmRlcMode
 
-    public sealed class GsmRlcMode : InformationElement<GsmRlcMode, Int32>
+    public sealed partial class GsmRlcMode : InformationElement<GsmRlcMode, Int32>
     {
         public override Int32? ToInt32(Int32 key, Unit unit)
         {

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.RadioNetworking)]
     [MiscCategory(MiscCategory.LowLevelData)]
     [SinglePropertyAccessor]
-    public sealed class GsmRlcModeDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class GsmRlcModeDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         public static GsmRlcModeDescriptor Instance
         {

@@ -3,11 +3,10 @@ namespace NORRIRA.InformationElement
     using System;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.Domain.Refinement.Parser;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.Serializer;
     using NORRIRA.Refinement.Utility;
+    using NORRIRA.IdentityRepository;
 
     /// <summary>
     /// A single double property on the percentage descriptor base, grouped under the HSDPCH radio
@@ -18,7 +17,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute(GroupCategory.HsdpchRadioLink)]
     [RadioTechnology(RadioTechnology.WcdmaFddUe)]
     [MiscCategoryAttribute(MiscCategory.BearerTraffic)]
-    public sealed class Hs16QamRateDescriptor : PercentageDescriptorBase
+    public sealed partial class Hs16QamRateDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// Single shared instance; callers reach it through Instance.

@@ -2,17 +2,15 @@ namespace NORRIRA.InformationElement
 {
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.Domain.Refinement.Parser;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.Serializer;
     using NORRIRA.Refinement.Utility;
 
     /// <summary>
     /// Holds a PercentageValue. An invalid key or unit gives null or an empty string, never a
     /// converted value.
     /// </summary>
-    public sealed class HsAckRate : InformationElement<HsAckRate, PercentageValue>
+    public sealed partial class HsAckRate : InformationElement<HsAckRate, PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -3,11 +3,10 @@ namespace NORRIRA.InformationElement
     using System;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.Domain.Refinement.Parser;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.Serializer;
     using NORRIRA.Refinement.Utility;
+    using NORRIRA.IdentityRepository;
 
     /// <summary>
     /// A single double property on the percentage descriptor base, marked for WCDMA FDD UE.
@@ -16,7 +15,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Double)]
     [RadioTechnology(RadioTechnology.WcdmaFddUe)]
     [MiscCategoryAttribute(MiscCategory.BearerTraffic)]
-    public sealed class HsAckRateDescriptor : PercentageDescriptorBase
+    public sealed partial class HsAckRateDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// Single shared instance; callers reach it through Instance.

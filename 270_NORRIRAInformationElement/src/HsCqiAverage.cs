@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information element for Hs Cqi Average.
     /// </summary>
-    public sealed class HsCqiAverage : InformationElement<HsCqiAverage, int>
+    public sealed partial class HsCqiAverage : InformationElement<HsCqiAverage, int>
     {
         /// <summary>
         /// Gets the value.

@@ -1,6 +1,5 @@
 using System;
 
-using NORRIRA.Business.InformationElement;
 using NORRIRA.DataModel;
 using NORRIRA.Domain;
 using NORRIRA.IdentityRepository;

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [MiscCategory(MiscCategory.Statistic)]
     [Description((InformationElementIdentity)36975)]
-    public sealed class HsCqiAverageDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class HsCqiAverageDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly HsCqiAverageDescriptor m_instance;
 

@@ -3,15 +3,13 @@ namespace NORRIRA.InformationElement
     using System.Globalization;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.Domain.Refinement.Parser;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.Serializer;
 
     /// <summary>
     /// A plain int; the unit only takes part in the validity check.
     /// </summary>
-    public sealed class HsCqiMax : InformationElement<HsCqiMax, int>
+    public sealed partial class HsCqiMax : InformationElement<HsCqiMax, int>
     {
         public override int? ToInt32(int key, Unit unit)
         {

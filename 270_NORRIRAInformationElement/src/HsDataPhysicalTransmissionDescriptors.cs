@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
 	[SinglePropertyAccessor(PropertyAccessorType.Get)]
 	[RadioTechnology(RadioTechnology.Wcdma)]
 	[Description(InformationElementIdentity.HsTransportBlockSizeCount)]
-	public sealed class HsTransportBlockSizeCountDescriptor : ConcreteInformationElementDescriptor<System.Int32>
+	public sealed partial class HsTransportBlockSizeCountDescriptor : ConcreteInformationElementDescriptor<System.Int32>
 	{
 		protected override void OnAddUnits()
 		{
@@ -61,7 +61,7 @@ namespace NORRIRA.InformationElement
 	[MultiplePropertyAccessor(PropertyAccessorType.Get, InformationElementDimensionIdentity.Index)]
 	[Description(InformationElementIdentity.HsTransportBlockSize)]
 	[MiscCategory(MiscCategory.NorriraSystemValue)]
-	public sealed class HsTransportBlockSizeDescriptor : ConcreteInformationElementDescriptor<System.Int32>
+	public sealed partial class HsTransportBlockSizeDescriptor : ConcreteInformationElementDescriptor<System.Int32>
 	{
 
 		protected override void OnPrepareUnit(UnitDescriptor<System.Int32> unitDescriptor)

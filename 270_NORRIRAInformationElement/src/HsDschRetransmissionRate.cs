@@ -5,7 +5,6 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Business;
 	using NORRIRA.DataModel;
 	using NORRIRA.Refinement.InformationElement;
-	using NORRIRA.Refinement.Measurement;
 	using NORRIRA.Refinement.Utility;
 	using NORRIRA.Domain.Refinement;
 	using NORRIRA.IdentityRepository;

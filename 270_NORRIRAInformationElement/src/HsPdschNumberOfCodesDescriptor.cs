@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.Hspa_PdschNumberOfHspdschCodes)]
     [MiscCategory(MiscCategory.Miscellaneous)]
     [SinglePropertyAccessor(PropertyAccessorType.Mobile)]
-    public sealed class HsPdschNumberOfCodesDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class HsPdschNumberOfCodesDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly HsPdschNumberOfCodesDescriptor m_instance;
         /// <summary>

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 
     using NORRIRA.Refinement.Utility;
 
-    public sealed class HsQpskRate : InformationElement<HsQpskRate, PercentageValue>
+    public sealed partial class HsQpskRate : InformationElement<HsQpskRate, PercentageValue>
     {
         /// <summary>
         /// Returns null when IsValid fails for this key and unit. Otherwise it returns the

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.Hspa_HsSummaryQpsk)]
     [MiscCategory(MiscCategory.Miscellaneous)]
     [SinglePropertyAccessor(PropertyAccessorType.Base)]
-    public sealed class HsQpskRateDescriptor : PercentageDescriptorBase
+    public sealed partial class HsQpskRateDescriptor : PercentageDescriptorBase
     {
         private static readonly HsQpskRateDescriptor OneAndOnlyInstance;
         /// <summary>

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
 
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class HsTransportBlockCountAccumulated : InformationElement<HsTransportBlockCountAccumulated, ReadOnlyCollection<Int32>>
+    public sealed partial class HsTransportBlockCountAccumulated : InformationElement<HsTransportBlockCountAccumulated, ReadOnlyCollection<Int32>>
     {
         /// <summary>
         /// Returns null when IsValid fails, without reading the list. Otherwise ConvertKey turns

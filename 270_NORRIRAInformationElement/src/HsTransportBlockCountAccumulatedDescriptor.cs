@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TransportBlockCountAccumulated)]
     [MiscCategory(MiscCategory.Miscellaneous)]
     [MultiplePropertyAccessor(PropertyAccessorType.Mobile, InformationElementDimensionIdentity.Index)]
-    public sealed class HsTransportBlockCountAccumulatedDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class HsTransportBlockCountAccumulatedDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly HsTransportBlockCountAccumulatedDescriptor OneAndOnlyInstance;
         static HsTransportBlockCountAccumulatedDescriptor()

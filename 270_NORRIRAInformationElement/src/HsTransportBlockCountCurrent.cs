@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
 
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class HsTransportBlockCountCurrent : InformationElement<HsTransportBlockCountCurrent, ReadOnlyCollection<Int32>>
+    public sealed partial class HsTransportBlockCountCurrent : InformationElement<HsTransportBlockCountCurrent, ReadOnlyCollection<Int32>>
     {
         /// <summary>
         /// Returns null when IsValid fails. Otherwise it returns the list entry at the index

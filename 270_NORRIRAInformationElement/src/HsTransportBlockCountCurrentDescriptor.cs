@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TransportBlockCountCurrent)]
     [MiscCategory(MiscCategory.Miscellaneous)]
     [MultiplePropertyAccessor(PropertyAccessorType.Mobile, InformationElementDimensionIdentity.Index)]
-    public sealed class HsTransportBlockCountCurrentDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class HsTransportBlockCountCurrentDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly HsTransportBlockCountCurrentDescriptor OneAndOnlyInstance;
         /// <summary>

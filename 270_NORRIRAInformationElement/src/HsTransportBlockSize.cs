@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
 
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class HsTransportBlockSize : InformationElement<HsTransportBlockSize, ReadOnlyCollection<Int32>>
+    public sealed partial class HsTransportBlockSize : InformationElement<HsTransportBlockSize, ReadOnlyCollection<Int32>>
     {
         /// <summary>
         /// Returns null when IsValid fails. Otherwise it returns the size at the index ConvertKey

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
 
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class HsTransportBlockSizeCount : InformationElement<HsTransportBlockSizeCount, Int32>
+    public sealed partial class HsTransportBlockSizeCount : InformationElement<HsTransportBlockSizeCount, Int32>
     {
         /// <summary>
         /// Validity depends only on InContext. Key and unit are ignored, so any key reads the

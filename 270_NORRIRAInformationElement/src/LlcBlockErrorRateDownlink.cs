@@ -11,7 +11,7 @@ using NORRIRA.Refinement.Utility;
 namespace NORRIRA.InformationElement
 {
 	#region [[ Information Elements ]]
-	public sealed class LlcBlockErrorRateDownlink : InformationElement<LlcBlockErrorRateDownlink, System.Int32>
+	public sealed partial class LlcBlockErrorRateDownlink : InformationElement<LlcBlockErrorRateDownlink, System.Int32>
 	{
 		public override bool IsValid(System.Int32 key, Unit unit)
 		{

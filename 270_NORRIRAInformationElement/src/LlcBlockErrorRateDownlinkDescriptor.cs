@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.NorriraSystemValue)]
 	[SinglePropertyAccessor(PropertyAccessorType.Get)]
 	[Description(InformationElementIdentity.LlcBlockErrorRateDownlink)]
-	public sealed class LlcBlockErrorRateDownlinkDescriptor : PercentageDescriptorBase
+	public sealed partial class LlcBlockErrorRateDownlinkDescriptor : PercentageDescriptorBase
 	{
 		#region Singleton implementation
 		static readonly LlcBlockErrorRateDownlinkDescriptor m_instance;

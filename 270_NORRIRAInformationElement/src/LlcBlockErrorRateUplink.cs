@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
 	/// Mirror of the downlink error rate. A value is valid only if the base check passes and Value
 	/// &gt;= 0.
 	/// </summary>
-	public sealed class LlcBlockErrorRateUplink : InformationElement<LlcBlockErrorRateUplink, System.Int32>
+	public sealed partial class LlcBlockErrorRateUplink : InformationElement<LlcBlockErrorRateUplink, System.Int32>
 	{
 		public override bool IsValid(System.Int32 key, Unit unit)
 		{

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.LlcBlockErrorRateUplink)]
 	[RadioTechnology(RadioTechnology.Gsm)]
 	[SinglePropertyAccessor(PropertyAccessorType.Get)]
-	public sealed class LlcBlockErrorRateUplinkDescriptor : PercentageDescriptorBase
+	public sealed partial class LlcBlockErrorRateUplinkDescriptor : PercentageDescriptorBase
 	{
 		#region Singleton implementation
 		static readonly LlcBlockErrorRateUplinkDescriptor m_instance;

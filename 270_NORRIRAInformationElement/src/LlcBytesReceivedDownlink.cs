@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
 	/// Byte count that is valid only when it is zero or more. The conversions check the
 	/// parameterless IsValid, not the key or unit they are given.
 	/// </summary>
-	public sealed class LlcBytesReceivedDownlink : InformationElement<LlcBytesReceivedDownlink, System.Int32>
+	public sealed partial class LlcBytesReceivedDownlink : InformationElement<LlcBytesReceivedDownlink, System.Int32>
 	{
 		public override bool IsValid(System.Int32 key, Unit unit)
 		{

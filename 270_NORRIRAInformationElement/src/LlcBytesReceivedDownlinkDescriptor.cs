@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.LlcBytesReceivedDownlink)]
 	[SinglePropertyAccessor(PropertyAccessorType.Get)]
 	[MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.NorriraSystemValue)]
-	public sealed class LlcBytesReceivedDownlinkDescriptor : ConcreteInformationElementDescriptor<System.Int32>
+	public sealed partial class LlcBytesReceivedDownlinkDescriptor : ConcreteInformationElementDescriptor<System.Int32>
 	{
 		#region Singleton implementation
 		static readonly LlcBytesReceivedDownlinkDescriptor m_instance;

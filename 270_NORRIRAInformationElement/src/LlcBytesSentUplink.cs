@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
 	/// Byte count for the uplink. A negative value is invalid, and it then gives null from ToInt32
 	/// and an empty string from ToString.
 	/// </summary>
-	public sealed class LlcBytesSentUplink : InformationElement<LlcBytesSentUplink, System.Int32>
+	public sealed partial class LlcBytesSentUplink : InformationElement<LlcBytesSentUplink, System.Int32>
 	{
 		public override bool IsValid(System.Int32 key, Unit unit)
 		{

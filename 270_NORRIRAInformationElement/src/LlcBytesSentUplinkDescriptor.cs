@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
 	[SinglePropertyAccessor(PropertyAccessorType.Get)]
 	[Description(InformationElementIdentity.LlcBytesSentUplink)]
 	[MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.NorriraSystemValue)]
-	public sealed class LlcBytesSentUplinkDescriptor : ConcreteInformationElementDescriptor<System.Int32>
+	public sealed partial class LlcBytesSentUplinkDescriptor : ConcreteInformationElementDescriptor<System.Int32>
 	{
 		#region Singleton implementation
 		static readonly LlcBytesSentUplinkDescriptor m_instance;

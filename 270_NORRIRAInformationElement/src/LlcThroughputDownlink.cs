@@ -9,7 +9,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class LlcThroughputDownlink : InformationElement<LlcThroughputDownlink, Throughput>
+	public sealed partial class LlcThroughputDownlink : InformationElement<LlcThroughputDownlink, Throughput>
 	{
 		/// <summary>
 		/// Same as base.IsValid &amp;&amp; Value.IsValid. Value is only read once the base check

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	[SinglePropertyAccessor(PropertyAccessorType.Add)]
 	[MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.NorriraSystemValue)]
 	[Description(InformationElementIdentity.LlcThroughputDownlink)]
-	public sealed class LlcThroughputDownlinkDescriptor : GprsThroughputDescriptorBase
+	public sealed partial class LlcThroughputDownlinkDescriptor : GprsThroughputDescriptorBase
 	{
 		#region Singleton implementation
 		static readonly LlcThroughputDownlinkDescriptor m_instance;

@@ -9,7 +9,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class LlcThroughputUplink : InformationElement<LlcThroughputUplink, Throughput>
+	public sealed partial class LlcThroughputUplink : InformationElement<LlcThroughputUplink, Throughput>
 	{
 		/// <summary>
 		/// Valid only when the base check passes and the Throughput reports itself valid. The

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Quality)]
     [MiscCategory(MiscCategory.PacketDataChannelCapacityMeasured)]
     [Description(InformationElementIdentity.LlcThroughputUplink)]
-    public sealed class LlcThroughputUplinkDescriptor : GprsThroughputDescriptorBase
+    public sealed partial class LlcThroughputUplinkDescriptor : GprsThroughputDescriptorBase
     {
         static readonly LlcThroughputUplinkDescriptor m_instance;
         public static LlcThroughputUplinkDescriptor Instance

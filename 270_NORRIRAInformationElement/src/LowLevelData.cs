@@ -6,7 +6,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Refinement.Annotations;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
@@ -24,7 +23,7 @@ namespace NORRIRA.InformationElement
     RadioTechnology(RadioTechnology.Evdo),
     MiscCategory(MiscCategory.General)]
     [Description(InformationElementIdentity.EpsPuschFIDescription)]
-    public sealed class EpsPuschFIDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class EpsPuschFIDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         static readonly EpsPuschFIDescriptor OneAndOnlyInstance = new EpsPuschFIDescriptor();
 
@@ -81,7 +80,7 @@ namespace NORRIRA.InformationElement
     MiscCategory(MiscCategory.General),
     ContractType(typeof(InformationElementContract<Double>))]
     [Description(InformationElementIdentity.EpsRlcDownlinkHandoverFirstPacketTimeDescription)]
-    public sealed class EpsRlcDownlinkHandoverFirstPacketTimeDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class EpsRlcDownlinkHandoverFirstPacketTimeDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         static readonly EpsRlcDownlinkHandoverFirstPacketTimeDescriptor OneAndOnlyInstance = new EpsRlcDownlinkHandoverFirstPacketTimeDescriptor();
 
@@ -138,7 +137,7 @@ namespace NORRIRA.InformationElement
     MiscCategory(MiscCategory.General),
     ContractType(typeof(InformationElementContract<Double>))]
     [Description(InformationElementIdentity.EpsRlcDownlinkHandoverLastPacketTimeDescription)]
-    public sealed class EpsRlcDownlinkHandoverLastPacketTimeDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class EpsRlcDownlinkHandoverLastPacketTimeDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         static readonly EpsRlcDownlinkHandoverLastPacketTimeDescriptor OneAndOnlyInstance = new EpsRlcDownlinkHandoverLastPacketTimeDescriptor();
 
@@ -195,7 +194,7 @@ namespace NORRIRA.InformationElement
     MiscCategory(MiscCategory.General),
     ContractType(typeof(InformationElementContract<Double>))]
     [Description(InformationElementIdentity.EpsRlcUplinkHandoverFirstPacketTimeDescription)]
-    public sealed class EpsRlcUplinkHandoverFirstPacketTimeDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class EpsRlcUplinkHandoverFirstPacketTimeDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         static readonly EpsRlcUplinkHandoverFirstPacketTimeDescriptor OneAndOnlyInstance = new EpsRlcUplinkHandoverFirstPacketTimeDescriptor();
 
@@ -252,7 +251,7 @@ namespace NORRIRA.InformationElement
     MiscCategory(MiscCategory.General),
     ContractType(typeof(InformationElementContract<Double>))]
     [Description(InformationElementIdentity.EpsRlcUplinkHandoverLastPacketTimeDescription)]
-    public sealed class EpsRlcUplinkHandoverLastPacketTimeDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class EpsRlcUplinkHandoverLastPacketTimeDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         static readonly EpsRlcUplinkHandoverLastPacketTimeDescriptor OneAndOnlyInstance = new EpsRlcUplinkHandoverLastPacketTimeDescriptor();
 
@@ -309,7 +308,7 @@ namespace NORRIRA.InformationElement
     RadioTechnology(RadioTechnology.Evdo),
     MiscCategory(MiscCategory.General)]
     [Description(InformationElementIdentity.EpsSrsResourceBlocksDescription)]
-    public sealed class EpsSrsResourceBlocksDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class EpsSrsResourceBlocksDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         static readonly EpsSrsResourceBlocksDescriptor OneAndOnlyInstance = new EpsSrsResourceBlocksDescriptor();
 

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Cell)]
     [Description(InformationElementIdentity.PdchUtilizationControlUplink)]
     [RadioTechnology(RadioTechnology.Gsm)]
-    public sealed class PdchUtilizationControlUplinkDescriptor : PercentageDescriptorBase
+    public sealed partial class PdchUtilizationControlUplinkDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// The only instance of the PdchUtilizationControlUplinkDescriptor.

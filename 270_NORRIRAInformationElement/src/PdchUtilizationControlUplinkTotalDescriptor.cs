@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Cell)]
     [Description(InformationElementIdentity.PdchUtilizationControlUplinkTotal)]
     [RadioTechnology(RadioTechnology.Gsm)]
-    public sealed class PdchUtilizationControlUplinkTotalDescriptor : PercentageDescriptorBase
+    public sealed partial class PdchUtilizationControlUplinkTotalDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// The one and only instance of the PdchUtilizationControlUplinkTotalDescriptor.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Cell)]
     [Description(InformationElementIdentity.PdchUtilizationFreeDataUplink)]
     [RadioTechnology(RadioTechnology.Gsm)]
-    public sealed class PdchUtilizationFreeDataUplinkDescriptor : PercentageDescriptorBase
+    public sealed partial class PdchUtilizationFreeDataUplinkDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// The only instance of the PdchUtilizationFreeDataUplinkDescriptor.

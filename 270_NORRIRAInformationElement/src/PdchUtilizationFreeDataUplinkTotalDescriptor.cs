@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Cell)]
     [Description(InformationElementIdentity.PdchUtilizationFreeDataUplinkTotal)]
     [RadioTechnology(RadioTechnology.Gsm)]
-    public sealed class PdchUtilizationFreeDataUplinkTotalDescriptor : PercentageDescriptorBase
+    public sealed partial class PdchUtilizationFreeDataUplinkTotalDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// The one and only instance of the PdchUtilizationFreeDataUplinkTotalDescriptor.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Cell)]
     [Description(InformationElementIdentity.PdchUtilizationOtherDataDownlink)]
     [RadioTechnology(RadioTechnology.Gsm)]
-    public sealed class PdchUtilizationOtherDataDownlinkDescriptor : PercentageDescriptorBase
+    public sealed partial class PdchUtilizationOtherDataDownlinkDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// The only instance of the PdchUtilizationOtherDataDownlinkDescriptor.

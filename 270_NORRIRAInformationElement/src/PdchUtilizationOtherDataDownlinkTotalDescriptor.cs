@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Cell)]
     [Description(InformationElementIdentity.PdchUtilizationOtherDataDownlinkTotal)]
     [RadioTechnology(RadioTechnology.Gsm)]
-    public sealed class PdchUtilizationOtherDataDownlinkTotalDescriptor : PercentageDescriptorBase
+    public sealed partial class PdchUtilizationOtherDataDownlinkTotalDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// The one and only instance of the PdchUtilizationOtherDataDownlinkTotalDescriptor.

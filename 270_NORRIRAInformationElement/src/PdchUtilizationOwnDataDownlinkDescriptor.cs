@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Cell)]
     [Description(InformationElementIdentity.PdchUtilizationOwnDataDownlink)]
     [RadioTechnology(RadioTechnology.Gsm)]
-    public sealed class PdchUtilizationOwnDataDownlinkDescriptor : PercentageDescriptorBase
+    public sealed partial class PdchUtilizationOwnDataDownlinkDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// The only instance of the PdchUtilizationOwnDataDownlinkDescriptor.

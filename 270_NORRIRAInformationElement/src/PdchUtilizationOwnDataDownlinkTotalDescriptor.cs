@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Cell)]
     [Description(InformationElementIdentity.PdchUtilizationOwnDataDownlinkTotal)]
     [RadioTechnology(RadioTechnology.Gsm)]
-    public sealed class PdchUtilizationOwnDataDownlinkTotalDescriptor : PercentageDescriptorBase
+    public sealed partial class PdchUtilizationOwnDataDownlinkTotalDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// The one and only instance of the PdchUtilizationOwnDataDownlinkTotalDescriptor.

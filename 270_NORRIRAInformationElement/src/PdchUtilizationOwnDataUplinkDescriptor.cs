@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Cell)]
     [Description(InformationElementIdentity.PdchUtilizationOwnDataUplink)]
     [RadioTechnology(RadioTechnology.Gsm)]
-    public sealed class PdchUtilizationOwnDataUplinkDescriptor : PercentageDescriptorBase
+    public sealed partial class PdchUtilizationOwnDataUplinkDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// The only instance of the PdchUtilizationOwnDataUplinkDescriptor.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Cell)]
     [Description(InformationElementIdentity.PdchUtilizationOwnDataUplinkTotal)]
     [RadioTechnology(RadioTechnology.Gsm)]
-    public sealed class PdchUtilizationOwnDataUplinkTotalDescriptor : PercentageDescriptorBase
+    public sealed partial class PdchUtilizationOwnDataUplinkTotalDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// The one and only instance of the PdchUtilizationOwnDataUplinkTotalDescriptor.

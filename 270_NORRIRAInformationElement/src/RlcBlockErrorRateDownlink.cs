@@ -5,7 +5,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class RlcBlockErrorRateDownlink : InformationElement<RlcBlockErrorRateDownlink, PercentageValue>
+    public sealed partial class RlcBlockErrorRateDownlink : InformationElement<RlcBlockErrorRateDownlink, PercentageValue>
     {
         #region IInformationElement Members
         

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology((NORRIRA.IdentityRepository.RadioTechnology) 2)]
     [NORRIRA.Refinement.InformationElement.Group(NORRIRA.Domain.Refinement.GroupCategory.RlcQuality)]
     [MiscCategory((NORRIRA.Domain.Refinement.MiscCategory) 22)]
-    public sealed class RlcBlockErrorRateDownlinkDescriptor : PercentageDescriptorBase
+    public sealed partial class RlcBlockErrorRateDownlinkDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// Created once by the static constructor and shared by every caller.

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class RlcBlockErrorRateUplink : InformationElement<RlcBlockErrorRateUplink, PercentageValue>
+    public sealed partial class RlcBlockErrorRateUplink : InformationElement<RlcBlockErrorRateUplink, PercentageValue>
     {
         /// <summary>
         /// Invalid elements yield null instead of a number, so a missing value is never read as

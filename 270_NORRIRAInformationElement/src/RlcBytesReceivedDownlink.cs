@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class RlcBytesReceivedDownlink : InformationElement<RlcBytesReceivedDownlink, int>
+    public sealed partial class RlcBytesReceivedDownlink : InformationElement<RlcBytesReceivedDownlink, int>
     {
         /// <summary>
         /// Negative byte counts are invalid even when the base check passes; zero stays valid.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description((NORRIRA.IdentityRepository.InformationElementIdentity) 36890)]
     [RadioTechnology((NORRIRA.IdentityRepository.RadioTechnology) 2)]
     [MiscCategory((NORRIRA.Domain.Refinement.MiscCategory) 22)]
-    public sealed class RlcBytesReceivedDownlinkDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class RlcBytesReceivedDownlinkDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// Single shared instance, built by the static constructor.

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class RlcBytesSentUplink : InformationElement<RlcBytesSentUplink, int>
+    public sealed partial class RlcBytesSentUplink : InformationElement<RlcBytesSentUplink, int>
     {
         /// <summary>
         /// Negative byte counts are invalid even when the base check passes; zero stays valid.

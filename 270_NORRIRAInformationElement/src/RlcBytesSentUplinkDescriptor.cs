@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [Description((NORRIRA.IdentityRepository.InformationElementIdentity) 36891)]
     [RadioTechnology((NORRIRA.IdentityRepository.RadioTechnology) 2)]
     [MiscCategory((NORRIRA.Domain.Refinement.MiscCategory) 22)]
-    public sealed class RlcBytesSentUplinkDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class RlcBytesSentUplinkDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// Single shared instance, built once by the static constructor.

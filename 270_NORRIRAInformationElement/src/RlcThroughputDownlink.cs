@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class RlcThroughputDownlink : InformationElement<RlcThroughputDownlink, Throughput>
+    public sealed partial class RlcThroughputDownlink : InformationElement<RlcThroughputDownlink, Throughput>
     {
         /// <summary>
         /// Valid only when the base check passes and the Throughput value itself reports valid.

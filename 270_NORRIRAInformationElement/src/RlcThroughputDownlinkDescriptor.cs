@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(NORRIRA.Domain.Refinement.PropertyAccessorType.GroupValue)]
     [Description((NORRIRA.IdentityRepository.InformationElementIdentity) 36865)]
     [MiscCategory((NORRIRA.Domain.Refinement.MiscCategory) 22)]
-    public sealed class RlcThroughputDownlinkDescriptor : GprsThroughputDescriptorBase
+    public sealed partial class RlcThroughputDownlinkDescriptor : GprsThroughputDescriptorBase
     {
         /// <summary>
         /// Single shared instance, built once by the static constructor.

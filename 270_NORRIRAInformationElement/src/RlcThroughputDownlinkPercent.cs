@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class RlcThroughputDownlinkPercent : InformationElement<RlcThroughputDownlinkPercent, byte>
+    public sealed partial class RlcThroughputDownlinkPercent : InformationElement<RlcThroughputDownlinkPercent, byte>
     {
         /// <summary>
         /// A byte can hold up to 255, so values above 100 are rejected; 0 through 100 pass.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description((NORRIRA.IdentityRepository.InformationElementIdentity) 36869)]
     [RadioTechnology((NORRIRA.IdentityRepository.RadioTechnology) 2)]
     [MiscCategory((NORRIRA.Domain.Refinement.MiscCategory) 22)]
-    public sealed class RlcThroughputDownlinkPercentDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class RlcThroughputDownlinkPercentDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// Single shared instance, built once by the static constructor.

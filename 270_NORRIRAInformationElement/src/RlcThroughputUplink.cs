@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class RlcThroughputUplink : InformationElement<RlcThroughputUplink, Throughput>
+    public sealed partial class RlcThroughputUplink : InformationElement<RlcThroughputUplink, Throughput>
     {
         /// <summary>
         /// Valid only when the base check passes and the Throughput value itself reports valid. The

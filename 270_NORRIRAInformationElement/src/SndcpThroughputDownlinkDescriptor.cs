@@ -2,7 +2,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Domain.Services;
 using NORRIRA.InformationElement.Properties;
 using NORRIRA.Refinement.Utility;
 
@@ -14,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.SndcpThroughputDownlink)]
     [SinglePropertyAccessor(PropertyAccessorType.Get)]
     [MiscCategory(MiscCategory.DataService)]
-    public sealed class SndcpThroughputDownlinkDescriptor : GprsThroughputDescriptorBase
+    public sealed partial class SndcpThroughputDownlinkDescriptor : GprsThroughputDescriptorBase
     {
         /// <summary>
         /// Singleton instance of the descriptor.

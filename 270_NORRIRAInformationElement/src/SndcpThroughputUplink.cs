@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This IE represents a SNDCP application throughput measured in Bytes/s.
     /// </summary>
-    public sealed class SndcpThroughputUplink : 
+    public sealed partial class SndcpThroughputUplink : 
         InformationElement<SndcpThroughputUplink, Throughput>
     {
         #region InformationElement<T> Members

@@ -2,7 +2,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Domain.Services;
 using NORRIRA.InformationElement.Properties;
 using NORRIRA.Refinement.Utility;
 
@@ -14,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.SndcpThroughputUplink)]
     [SinglePropertyAccessor(PropertyAccessorType.Get)]
     [MiscCategory(MiscCategory.DataService)]
-    public sealed class SndcpThroughputUplinkDescriptor : GprsThroughputDescriptorBase
+    public sealed partial class SndcpThroughputUplinkDescriptor : GprsThroughputDescriptorBase
     {
         /// <summary>
         /// Singleton instance of the descriptor.

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaHarqProcessId : InformationElement<TdscdmaHarqProcessId, int>
+    public sealed partial class TdscdmaHarqProcessId : InformationElement<TdscdmaHarqProcessId, int>
     {
         public override bool IsValid(int key, Unit unit)
         {

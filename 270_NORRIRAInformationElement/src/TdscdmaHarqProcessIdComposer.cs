@@ -1,11 +1,10 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
-using NORRIRA.Business.Communication;
-using NORRIRA.Core.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
+using Composer = NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.InformationElement
 {

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.SystemInformation)]
     [SinglePropertyAccessor(PropertyAccessorType.InformationElementData)]
-    public sealed class TdscdmaHarqProcessIdDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaHarqProcessIdDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaHarqProcessIdDescriptor OnlyOneInstance = new TdscdmaHarqProcessIdDescriptor();
 

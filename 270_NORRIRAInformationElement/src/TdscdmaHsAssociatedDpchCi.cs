@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This IE represents a TDSCDMA HS Associated DPCH CI in dB.
     /// </summary>
-    public sealed class TdscdmaHsAssociatedDpchCi : 
+    public sealed partial class TdscdmaHsAssociatedDpchCi : 
         InformationElement<TdscdmaHsAssociatedDpchCi, int>
     {
         #region Constants

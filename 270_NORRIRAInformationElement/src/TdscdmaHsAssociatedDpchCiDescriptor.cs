@@ -4,7 +4,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Domain.Services;
 using NORRIRA.InformationElement.Properties;
 using NORRIRA.Refinement.Utility;
 
@@ -17,7 +16,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Int32)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [MiscCategory(MiscCategory.DataService)]
-    public sealed class TdscdmaHsAssociatedDpchCiDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaHsAssociatedDpchCiDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// Singleton instance of the descriptor.

@@ -2,14 +2,13 @@ using System;
 using System.Globalization;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.DataModel;
-using NORRIRA.InformationElement.TdscdmaCommon;
 
 namespace NORRIRA.InformationElement
 {
     /// <summary>
     /// This IE represents a TDSCDMA HS Associated DPCH ISCP value measured in dBm.
     /// </summary>
-    public sealed class TdscdmaHsAssociatedDpchIscp : 
+    public sealed partial class TdscdmaHsAssociatedDpchIscp : 
         InformationElement<TdscdmaHsAssociatedDpchIscp, Business.ReceivedSignalCodePower>
     {
         #region InformationElement<T> Members

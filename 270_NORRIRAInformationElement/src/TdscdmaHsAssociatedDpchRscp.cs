@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using NORRIRA.DataModel;
-using NORRIRA.InformationElement.TdscdmaCommon;
 using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
@@ -9,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This IE represents a TDSCDMA HS Associated DPCH RSCP measured in dBm.
     /// </summary>
-    public sealed class TdscdmaHsAssociatedDpchRscp : 
+    public sealed partial class TdscdmaHsAssociatedDpchRscp : 
         InformationElement<TdscdmaHsAssociatedDpchRscp, Business.ReceivedSignalCodePower>
     {
         #region InformationElement<T> Members

@@ -3,7 +3,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Domain.Services;
 using NORRIRA.InformationElement.Properties;
 using NORRIRA.Refinement.Utility;
 
@@ -16,7 +15,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Get)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [MiscCategory(MiscCategory.DataService)]
-    public sealed class TdscdmaHsAssociatedDpchRscpDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaHsAssociatedDpchRscpDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// Singleton instance of the descriptor.

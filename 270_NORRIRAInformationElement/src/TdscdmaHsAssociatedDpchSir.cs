@@ -5,7 +5,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaHsAssociatedDpchSir : 
+    public sealed partial class TdscdmaHsAssociatedDpchSir : 
         InformationElement<TdscdmaHsAssociatedDpchSir, double>
     {
         #region InformationElement<T> Members

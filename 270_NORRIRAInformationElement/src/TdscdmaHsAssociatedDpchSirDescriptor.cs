@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [MiscCategory(MiscCategory.Statistic)]
     [Description((InformationElementIdentity)36979)]
-    public sealed class TdscdmaHsAssociatedDpchSirDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaHsAssociatedDpchSirDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly TdscdmaHsAssociatedDpchSirDescriptor m_instance;
 

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Description of TdscdmaHsDschModulationDownlinkType.
     /// </summary>
-    public sealed class TdscdmaHsDschModulationDownlinkType :
+    public sealed partial class TdscdmaHsDschModulationDownlinkType :
          InformationElement<TdscdmaHsDschModulationDownlinkType, TdscdmaHsDschModulationTypeValue>
     {
         /// <summary>

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
       [ContainedEnumeration(typeof(TdscdmaHsDschModulationTypeValue))]
       [SinglePropertyAccessor(PropertyAccessorType.Index)]
       [MiscCategory(MiscCategory.Higher)]
-      public sealed class TdscdmaHsDschModulationDownlinkTypeDescriptor :
+      public sealed partial class TdscdmaHsDschModulationDownlinkTypeDescriptor :
             ConcreteInformationElementDescriptor<NotApplicable>
       {
             /// <summary>

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// Description of TdscdmaHsDschModulationUplinkType.
     /// </summary>
     ///
-    public sealed class TdscdmaHsDschModulationUplinkType :
+    public sealed partial class TdscdmaHsDschModulationUplinkType :
         InformationElement<TdscdmaHsDschModulationUplinkType, TdscdmaHsDschModulationTypeValue>
     {
         /// <summary>

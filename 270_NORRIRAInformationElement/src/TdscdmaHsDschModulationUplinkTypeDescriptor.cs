@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [ContainedEnumeration(typeof(TdscdmaHsDschModulationTypeValue))]
     [SinglePropertyAccessor(PropertyAccessorType.Index)]
     [MiscCategory(MiscCategory.Higher)]
-    public sealed class TdscdmaHsDschModulationUplinkTypeDescriptor :
+    public sealed partial class TdscdmaHsDschModulationUplinkTypeDescriptor :
         ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>

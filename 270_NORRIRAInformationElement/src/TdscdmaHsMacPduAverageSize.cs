@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information element for Tdscdma Hs Mac Pdu Average Size in bytes.
     /// </summary>
-    public sealed class TdscdmaHsMacPduAverageSize : InformationElement<TdscdmaHsMacPduAverageSize, int>
+    public sealed partial class TdscdmaHsMacPduAverageSize : InformationElement<TdscdmaHsMacPduAverageSize, int>
     {
         /// <summary>
         /// Get the string representation formatted specifically for the given <paramref name="unit" />.

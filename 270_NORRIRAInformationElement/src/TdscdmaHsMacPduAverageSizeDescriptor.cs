@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [MiscCategory(MiscCategory.Statistic)]
     [Description((InformationElementIdentity)36974)]
-    public sealed class TdscdmaHsMacPduAverageSizeDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaHsMacPduAverageSizeDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaHsMacPduAverageSizeDescriptor m_instance;
 

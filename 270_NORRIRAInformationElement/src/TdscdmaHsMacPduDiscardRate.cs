@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information element for Tdscdma Hs Mac Pdu Discard Rate.
     /// </summary>
-    public sealed class TdscdmaHsMacPduDiscardRate : InformationElement<TdscdmaHsMacPduDiscardRate, PercentageValue>
+    public sealed partial class TdscdmaHsMacPduDiscardRate : InformationElement<TdscdmaHsMacPduDiscardRate, PercentageValue>
     {
         /// <summary>
         /// Gets the value.

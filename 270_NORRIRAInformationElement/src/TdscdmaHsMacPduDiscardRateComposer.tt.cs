@@ -1,4 +1,3 @@
-using NORRIRA.Business.InformationElement;
 using NORRIRA.DataModel;
 using NORRIRA.Domain;
 using NORRIRA.IdentityRepository;

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [MiscCategory(MiscCategory.Statistic)]
     [Description((InformationElementIdentity)36976)]
-    public sealed class TdscdmaHsMacPduDiscardRateDescriptor : PercentageDescriptorBase
+    public sealed partial class TdscdmaHsMacPduDiscardRateDescriptor : PercentageDescriptorBase
     {
         private static readonly TdscdmaHsMacPduDiscardRateDescriptor OneAndOnlyInstance;
 

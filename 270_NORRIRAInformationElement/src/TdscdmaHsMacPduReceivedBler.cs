@@ -4,7 +4,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaHsMacPduReceivedBler : InformationElement<TdscdmaHsMacPduReceivedBler, PercentageValue>
+    public sealed partial class TdscdmaHsMacPduReceivedBler : InformationElement<TdscdmaHsMacPduReceivedBler, PercentageValue>
     {
         #region Public Methods
 

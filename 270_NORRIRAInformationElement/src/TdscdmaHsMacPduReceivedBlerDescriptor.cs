@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdscdmaHsMacPduReceivedBler)]
     [SinglePropertyAccessor(PropertyAccessorType.Flo)]
     [MiscCategory(MiscCategory.Cdma)]
-    public sealed class TdscdmaHsMacPduReceivedBlerDescriptor : PercentageDescriptorBase
+    public sealed partial class TdscdmaHsMacPduReceivedBlerDescriptor : PercentageDescriptorBase
     {
         private static readonly TdscdmaHsMacPduReceivedBlerDescriptor instance = new TdscdmaHsMacPduReceivedBlerDescriptor();
 

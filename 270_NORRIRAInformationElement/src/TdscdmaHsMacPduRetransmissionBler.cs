@@ -4,7 +4,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaHsMacPduRetransmissionBler : InformationElement<TdscdmaHsMacPduRetransmissionBler, PercentageValue>
+    public sealed partial class TdscdmaHsMacPduRetransmissionBler : InformationElement<TdscdmaHsMacPduRetransmissionBler, PercentageValue>
     {
         #region Public Methods
 

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdscdmaHsMacPduRetransmissionBler)]
     [SinglePropertyAccessor(PropertyAccessorType.Flo)]
     [MiscCategory(MiscCategory.Cdma)]
-    public sealed class TdscdmaHsMacPduRetransmissionBlerDescriptor : PercentageDescriptorBase
+    public sealed partial class TdscdmaHsMacPduRetransmissionBlerDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// Created once at type initialization.

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaHsMacPduTotalReceivedCount : InformationElement<TdscdmaHsMacPduTotalReceivedCount, int>
+    public sealed partial class TdscdmaHsMacPduTotalReceivedCount : InformationElement<TdscdmaHsMacPduTotalReceivedCount, int>
     {
         #region Public Methods
 

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Cdma)]
     [MeasurementCategory(MeasurementCategory.Traffic)]
     [Group(GroupCategory.Multiple)]
-    public sealed class TdscdmaHsMacPduTotalReceivedCountDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaHsMacPduTotalReceivedCountDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// Shared instance created once when the type initializes.

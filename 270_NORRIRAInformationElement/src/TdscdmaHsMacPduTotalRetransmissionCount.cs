@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaHsMacPduTotalRetransmissionCount : InformationElement<TdscdmaHsMacPduTotalRetransmissionCount, int>
+    public sealed partial class TdscdmaHsMacPduTotalRetransmissionCount : InformationElement<TdscdmaHsMacPduTotalRetransmissionCount, int>
     {
         #region Public Methods
 

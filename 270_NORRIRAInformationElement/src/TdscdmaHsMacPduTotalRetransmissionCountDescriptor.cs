@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Cdma)]
     [MeasurementCategory(MeasurementCategory.Traffic)]
     [Group(GroupCategory.Multiple)]
-    public sealed class TdscdmaHsMacPduTotalRetransmissionCountDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaHsMacPduTotalRetransmissionCountDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaHsMacPduTotalRetransmissionCountDescriptor OneAndOnlyInstance = new TdscdmaHsMacPduTotalRetransmissionCountDescriptor();
 

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaHsMacPduTotalRetransmissionErrorCount : InformationElement<TdscdmaHsMacPduTotalRetransmissionErrorCount, int>
+    public sealed partial class TdscdmaHsMacPduTotalRetransmissionErrorCount : InformationElement<TdscdmaHsMacPduTotalRetransmissionErrorCount, int>
     {
         public override int? ToInt32(int key, Unit unit)
         {

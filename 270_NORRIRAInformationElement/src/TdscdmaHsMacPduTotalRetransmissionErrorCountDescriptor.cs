@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Cdma)]
     [MeasurementCategory(MeasurementCategory.Traffic)]
     [Group(GroupCategory.Multiple)]
-    public sealed class TdscdmaHsMacPduTotalRetransmissionErrorCountDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaHsMacPduTotalRetransmissionErrorCountDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// Created once at type initialization.

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// ACK Total for High Speed Physical Data Shared Channel (HS-PDSCH)
     /// </summary>
-    public sealed class TdscdmaHsPdschAckNumber : InformationElement<TdscdmaHsPdschAckNumber, Int32>
+    public sealed partial class TdscdmaHsPdschAckNumber : InformationElement<TdscdmaHsPdschAckNumber, Int32>
     {
         #region InformationElement<> Overrides
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdscdmaHsPdschAckNumber)]
     [SinglePropertyAccessor(PropertyAccessorType.Unit)]
     [MiscCategory(MiscCategory.Cdma)]
-    public sealed class TdscdmaHsPdschAckNumberDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaHsPdschAckNumberDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// Single shared descriptor, created once when the type is initialized; Instance always

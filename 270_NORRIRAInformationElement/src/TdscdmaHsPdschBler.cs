@@ -10,7 +10,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaHsPdschBler: InformationElement<TdscdmaHsPdschBler, PercentageValue>
+    public sealed partial class TdscdmaHsPdschBler: InformationElement<TdscdmaHsPdschBler, PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit)
         {
@@ -66,7 +66,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.LowLevelData)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [Description((InformationElementIdentity)37231)]
-    sealed public class TdscdmaHsPdschBlerDescriptor : PercentageDescriptorBase
+    sealed public partial class TdscdmaHsPdschBlerDescriptor : PercentageDescriptorBase
     {
         static readonly TdscdmaHsPdschBlerDescriptor OnlyOneInstance;
 

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information element for the average Tdscdma Hs Pdsch C/I.
     /// </summary>
-    public sealed class TdscdmaHsPdschCiAverage : InformationElement<TdscdmaHsPdschCiAverage, int>
+    public sealed partial class TdscdmaHsPdschCiAverage : InformationElement<TdscdmaHsPdschCiAverage, int>
     {
         /// <summary>
         /// Gets the value.

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Statistic)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [SinglePropertyAccessor(PropertyAccessorType.Int32)]
-    public sealed class TdscdmaHsPdschCiAverageDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaHsPdschCiAverageDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaHsPdschCiAverageDescriptor m_instance;
 

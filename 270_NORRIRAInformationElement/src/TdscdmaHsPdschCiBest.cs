@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information element for Tdscdma Hs Pdsch Ci Best.
     /// </summary>
-    public sealed class TdscdmaHsPdschCiBest : InformationElement<TdscdmaHsPdschCiBest, int>
+    public sealed partial class TdscdmaHsPdschCiBest : InformationElement<TdscdmaHsPdschCiBest, int>
     {
         /// <summary>
         /// Gets the value.

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Telemetry)]
     [Description(InformationElementIdentity.TdscdmaHsPdschCiBest)]
     [SinglePropertyAccessor(PropertyAccessorType.Int32)]
-    public sealed class TdscdmaHsPdschCiBestDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaHsPdschCiBestDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Singleton
         private static readonly TdscdmaHsPdschCiBestDescriptor m_instance = new TdscdmaHsPdschCiBestDescriptor();

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     /// <seealso cref="NORRIRA.Domain.Refinement.IInformationElement" />
     #endregion
-    public sealed class TdscdmaHsPdschCiWorst : InformationElement<TdscdmaHsPdschCiWorst, Int32>
+    public sealed partial class TdscdmaHsPdschCiWorst : InformationElement<TdscdmaHsPdschCiWorst, Int32>
     {
         #region Overrides
 

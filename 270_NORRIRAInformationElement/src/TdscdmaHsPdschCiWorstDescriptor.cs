@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Telemetry)]
     [Description(InformationElementIdentity.TdscdmaHsPdschCiWorst)]
     [SinglePropertyAccessor(PropertyAccessorType.Int32)]
-    public sealed class TdscdmaHsPdschCiWorstDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaHsPdschCiWorstDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Singleton
         private static readonly TdscdmaHsPdschCiWorstDescriptor m_instance = new TdscdmaHsPdschCiWorstDescriptor();

@@ -8,7 +8,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaHsPdschCrcErrorCount : InformationElement<TdscdmaHsPdschCrcErrorCount, int>
+    public sealed partial class TdscdmaHsPdschCrcErrorCount : InformationElement<TdscdmaHsPdschCrcErrorCount, int>
     {
       public override bool IsValid(int key, Unit unit)
         {
@@ -85,7 +85,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.LowLevelData)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [SinglePropertyAccessor(PropertyAccessorType.Int32)]
-    sealed public class TdscdmaHsPdschCrcErrorCountDescriptor : ConcreteInformationElementDescriptor<Int32>
+    sealed public partial class TdscdmaHsPdschCrcErrorCountDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         static readonly TdscdmaHsPdschCrcErrorCountDescriptor OnlyOneInstance;
         public static TdscdmaHsPdschCrcErrorCountDescriptor Instance

@@ -8,7 +8,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaHsPdschCrcTotalCount : InformationElement<TdscdmaHsPdschCrcTotalCount, int>
+    public sealed partial class TdscdmaHsPdschCrcTotalCount : InformationElement<TdscdmaHsPdschCrcTotalCount, int>
     {
         public override bool IsValid(int key, Unit unit)
         {
@@ -102,7 +102,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.LowLevelData)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [SinglePropertyAccessor(PropertyAccessorType.Int32)]
-    sealed public class TdscdmaHsPdschCrcTotalCountDescriptor : ConcreteInformationElementDescriptor<Int32>
+    sealed public partial class TdscdmaHsPdschCrcTotalCountDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
 
         static readonly TdscdmaHsPdschCrcTotalCountDescriptor OnlyOneInstance;

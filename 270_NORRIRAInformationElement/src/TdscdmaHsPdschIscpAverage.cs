@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     /// <seealso cref="NORRIRA.Domain.Refinement.IInformationElement" />
     #endregion
-    public sealed class TdscdmaHsPdschIscpAverage : InformationElement<TdscdmaHsPdschIscpAverage, ReceivedSignalCodePower>
+    public sealed partial class TdscdmaHsPdschIscpAverage : InformationElement<TdscdmaHsPdschIscpAverage, ReceivedSignalCodePower>
     {
         #region Overrides
         public override bool IsValid(int key, Unit unit)

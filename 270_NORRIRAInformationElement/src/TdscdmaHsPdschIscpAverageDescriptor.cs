@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Telemetry)]
     [Description(InformationElementIdentity.TdscdmaHsPdschIscpAverage)]
     [SinglePropertyAccessor(PropertyAccessorType.Double)]
-    public sealed class TdscdmaHsPdschIscpAverageDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaHsPdschIscpAverageDescriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Singleton
         private static readonly TdscdmaHsPdschIscpAverageDescriptor m_instance = new TdscdmaHsPdschIscpAverageDescriptor();

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     /// <seealso cref="NORRIRA.Domain.Refinement.IInformationElement" />
     #endregion
-    public sealed class TdscdmaHsPdschIscpBest : InformationElement<TdscdmaHsPdschIscpBest, ReceivedSignalCodePower>
+    public sealed partial class TdscdmaHsPdschIscpBest : InformationElement<TdscdmaHsPdschIscpBest, ReceivedSignalCodePower>
     {
         #region Overrides
 

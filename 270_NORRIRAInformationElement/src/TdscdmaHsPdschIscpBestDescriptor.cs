@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Telemetry)]
     [Description(InformationElementIdentity.TdscdmaHsPdschIscpBest)]
     [SinglePropertyAccessor(PropertyAccessorType.Double)]
-    public sealed class TdscdmaHsPdschIscpBestDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaHsPdschIscpBestDescriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Singleton
         private static readonly TdscdmaHsPdschIscpBestDescriptor m_instance = new TdscdmaHsPdschIscpBestDescriptor();

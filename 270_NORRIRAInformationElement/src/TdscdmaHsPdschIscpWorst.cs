@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// </summary>
     /// <seealso cref="NORRIRA.Domain.Refinement.IInformationElement" />
     #endregion
-    public sealed class TdscdmaHsPdschIscpWorst : InformationElement<TdscdmaHsPdschIscpWorst, ReceivedSignalCodePower>
+    public sealed partial class TdscdmaHsPdschIscpWorst : InformationElement<TdscdmaHsPdschIscpWorst, ReceivedSignalCodePower>
     {
         #region Overrides
 

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Telemetry)]
     [Description(InformationElementIdentity.TdscdmaHsPdschIscpWorst)]
     [SinglePropertyAccessor(PropertyAccessorType.Double)]
-    public sealed class TdscdmaHsPdschIscpWorstDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaHsPdschIscpWorstDescriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Singleton
         private static readonly TdscdmaHsPdschIscpWorstDescriptor m_instance = new TdscdmaHsPdschIscpWorstDescriptor();

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// NACK Total for High Speed Physical Data Shared Channel (HS-PDSCH)
     /// </summary>
-    public sealed class TdscdmaHsPdschNackNumber : InformationElement<TdscdmaHsPdschNackNumber, Int32>
+    public sealed partial class TdscdmaHsPdschNackNumber : InformationElement<TdscdmaHsPdschNackNumber, Int32>
     {
         #region InformationElement<> Overrides
 

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology( RadioTechnology.Tdscdma )]
     [MiscCategory( MiscCategory.RadioBearer )]
     [SinglePropertyAccessor( PropertyAccessorType.MainGroup )]
-    public sealed class TdscdmaHsPdschNackNumberDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class TdscdmaHsPdschNackNumberDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         /// <summary>
         /// One shared instance, reached through Instance.

@@ -7,7 +7,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaHsPdschNackRate : InformationElement<TdscdmaHsPdschNackRate, PercentageValue>
+    public sealed partial class TdscdmaHsPdschNackRate : InformationElement<TdscdmaHsPdschNackRate, PercentageValue>
     {
         #region InformationElement<> Overrides
         

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology( RadioTechnology.Tdscdma )]
     [MiscCategory( MiscCategory.RadioBearer )]
     [SinglePropertyAccessor( PropertyAccessorType.Statistics )]
-    public sealed class TdscdmaHsPdschNackRateDescriptor : PercentageDescriptorBase
+    public sealed partial class TdscdmaHsPdschNackRateDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// One shared instance, reached through Instance.

@@ -10,7 +10,7 @@ using System.Windows.Media;
 using NORRIRA.Configuration;
 namespace NORRIRA.InformationElement
 {
-	public sealed class TdscdmaHsPdschRscpAverage : InformationElement<TdscdmaHsPdschRscpAverage, ReceivedSignalCodePower>
+	public sealed partial class TdscdmaHsPdschRscpAverage : InformationElement<TdscdmaHsPdschRscpAverage, ReceivedSignalCodePower>
 	{
 
 		public override bool IsValid(int key, Unit unit)
@@ -51,7 +51,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.Tdscdma)]
 	[MiscCategory(MiscCategory.Static)]
 	[Description(InformationElementIdentity.TdScdmaHsPdschRscpAverage)]
-	public sealed class TdscdmaHsPdschRscpAverageDescriptor : ConcreteInformationElementDescriptor<Double>
+	public sealed partial class TdscdmaHsPdschRscpAverageDescriptor : ConcreteInformationElementDescriptor<Double>
 	{
 		private static readonly TdscdmaHsPdschRscpAverageDescriptor m_instance =  new TdscdmaHsPdschRscpAverageDescriptor();
 		public static TdscdmaHsPdschRscpAverageDescriptor Instance

@@ -10,7 +10,7 @@ using System.Windows.Media;
 using NORRIRA.Configuration;
 namespace NORRIRA.InformationElement
 {
-	public sealed class TdscdmaHsPdschRscpBest : InformationElement<TdscdmaHsPdschRscpBest, ReceivedSignalCodePower>
+	public sealed partial class TdscdmaHsPdschRscpBest : InformationElement<TdscdmaHsPdschRscpBest, ReceivedSignalCodePower>
 	{
 
 		public override bool IsValid(int key, Unit unit)
@@ -54,7 +54,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.Tdscdma)]
 	[MiscCategory(MiscCategory.Static)]
 	[Description(InformationElementIdentity.TdScdmaHsPdschRscpBest)]
-	public sealed class TdscdmaHsPdschRscpBestDescriptor : ConcreteInformationElementDescriptor<Double>
+	public sealed partial class TdscdmaHsPdschRscpBestDescriptor : ConcreteInformationElementDescriptor<Double>
 	{
 		private static readonly TdscdmaHsPdschRscpBestDescriptor m_instance =  new TdscdmaHsPdschRscpBestDescriptor();
 		public static TdscdmaHsPdschRscpBestDescriptor Instance

@@ -10,7 +10,7 @@ using System.Windows.Media;
 using NORRIRA.Configuration;
 namespace NORRIRA.InformationElement
 {
-	public sealed class TdscdmaHsPdschRscpWorst : InformationElement<TdscdmaHsPdschRscpWorst, ReceivedSignalCodePower>
+	public sealed partial class TdscdmaHsPdschRscpWorst : InformationElement<TdscdmaHsPdschRscpWorst, ReceivedSignalCodePower>
 	{
 
 		public override bool IsValid(int key, Unit unit)
@@ -54,7 +54,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.Tdscdma)]
 	[MiscCategory(MiscCategory.Static)]
 	[Description(InformationElementIdentity.TdScdmaHsPdschRscpWorst)]
-	public sealed class TdscdmaHsPdschRscpWorstDescriptor : ConcreteInformationElementDescriptor<Double>
+	public sealed partial class TdscdmaHsPdschRscpWorstDescriptor : ConcreteInformationElementDescriptor<Double>
 	{
 		private static readonly TdscdmaHsPdschRscpWorstDescriptor m_instance =  new TdscdmaHsPdschRscpWorstDescriptor();
 		public static TdscdmaHsPdschRscpWorstDescriptor Instance

@@ -9,7 +9,7 @@ using System.Globalization;
 using System.Windows.Media;
 namespace NORRIRA.InformationElement
 {
-	public sealed class TdscdmaHsPdschSir : InformationElement<TdscdmaHsPdschSir, Double>
+	public sealed partial class TdscdmaHsPdschSir : InformationElement<TdscdmaHsPdschSir, Double>
 	{
 
 		public override string ToString(int key, Unit unit)
@@ -45,7 +45,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.Tdscdma)]
 	[MiscCategory(MiscCategory.Static)]
 	[Description(InformationElementIdentity.TdScdmaHsPdschSir)]
-	public sealed class TdscdmaHsPdschSirDescriptor : ConcreteInformationElementDescriptor<Double>
+	public sealed partial class TdscdmaHsPdschSirDescriptor : ConcreteInformationElementDescriptor<Double>
 	{
 		private static readonly TdscdmaHsPdschSirDescriptor m_instance =  new TdscdmaHsPdschSirDescriptor();
 		public static TdscdmaHsPdschSirDescriptor Instance

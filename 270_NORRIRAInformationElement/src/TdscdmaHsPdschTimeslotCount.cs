@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using NORRIRA.Business;
-using NORRIRA.Business.BusinessRecord;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
@@ -9,7 +8,7 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement
 {
-	public sealed class TdscdmaHsPdschTimeslotCount : InformationElement<TdscdmaHsPdschTimeslotCount, Int32>
+	public sealed partial class TdscdmaHsPdschTimeslotCount : InformationElement<TdscdmaHsPdschTimeslotCount, Int32>
 	{
 		public override Int32? ToInt32(int key, Unit unit)
 		{

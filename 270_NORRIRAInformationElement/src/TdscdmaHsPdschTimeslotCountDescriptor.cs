@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnologyAttribute((NORRIRA.IdentityRepository.RadioTechnology)16)]
     [SinglePropertyAccessorAttribute((NORRIRA.Domain.Refinement.PropertyAccessorType)2)]
     [MiscCategoryAttribute((NORRIRA.Domain.Refinement.MiscCategory)22)]
-    public sealed class TdscdmaHsPdschTimeslotCountDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class TdscdmaHsPdschTimeslotCountDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         #region public static Instance
 

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This class represents an InformationElement.
     /// </summary>
-    public sealed class TdscdmaHsScchCi : InformationElement<TdscdmaHsScchCi,Int32>
+    public sealed partial class TdscdmaHsScchCi : InformationElement<TdscdmaHsScchCi,Int32>
     {
         #region constructors
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnologyAttribute((NORRIRA.IdentityRepository.RadioTechnology)16)]
     [SinglePropertyAccessorAttribute((NORRIRA.Domain.Refinement.PropertyAccessorType)2)]
     [MiscCategoryAttribute((NORRIRA.Domain.Refinement.MiscCategory)22)]
-    public sealed class TdscdmaHsScchCiDescriptor : Refinement.InformationElement.ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaHsScchCiDescriptor : Refinement.InformationElement.ConcreteInformationElementDescriptor<int>
     {
         #region public static Instance
 

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This class represents an InformationElement.
     /// </summary>
-    public sealed class TdscdmaHsScchIscp : InformationElement<TdscdmaHsScchIscp,ReceivedSignalCodePower>
+    public sealed partial class TdscdmaHsScchIscp : InformationElement<TdscdmaHsScchIscp,ReceivedSignalCodePower>
     {
         #region constructors
 

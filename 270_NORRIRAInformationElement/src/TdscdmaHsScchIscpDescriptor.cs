@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessorAttribute((NORRIRA.Domain.Refinement.PropertyAccessorType)4)]
     [MiscCategoryAttribute((NORRIRA.Domain.Refinement.MiscCategory)22)]
     [GroupAttribute((NORRIRA.Domain.Refinement.GroupCategory)0)]
-    public sealed class TdscdmaHsScchIscpDescriptor : Refinement.InformationElement.ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaHsScchIscpDescriptor : Refinement.InformationElement.ConcreteInformationElementDescriptor<double>
     {
         #region public static Instance
 

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This class represents an InformationElement.
     /// </summary>
-    public sealed class TdscdmaHsScchRscp : InformationElement<TdscdmaHsScchRscp,ReceivedSignalCodePower>
+    public sealed partial class TdscdmaHsScchRscp : InformationElement<TdscdmaHsScchRscp,ReceivedSignalCodePower>
     {
         #region constructors
 

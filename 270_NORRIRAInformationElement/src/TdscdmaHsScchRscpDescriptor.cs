@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnologyAttribute((NORRIRA.IdentityRepository.RadioTechnology)16)]
     [SinglePropertyAccessorAttribute((NORRIRA.Domain.Refinement.PropertyAccessorType)4)]
     [MiscCategoryAttribute((NORRIRA.Domain.Refinement.MiscCategory)22)]
-    public sealed class TdscdmaHsScchRscpDescriptor : Refinement.InformationElement.ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaHsScchRscpDescriptor : Refinement.InformationElement.ConcreteInformationElementDescriptor<double>
     {
         #region public static Instance
 

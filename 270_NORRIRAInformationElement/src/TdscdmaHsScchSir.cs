@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This class represents an InformationElement.
     /// </summary>
-    public sealed class TdscdmaHsScchSir : InformationElement<TdscdmaHsScchSir,Double>
+    public sealed partial class TdscdmaHsScchSir : InformationElement<TdscdmaHsScchSir,Double>
     {
         #region constructors
 

@@ -8,7 +8,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaHsScchTimeslot : InformationElement<TdscdmaHsScchTimeslot, int>
+    public sealed partial class TdscdmaHsScchTimeslot : InformationElement<TdscdmaHsScchTimeslot, int>
     {
         public override string ToString(int key, Unit unit)
         {
@@ -49,7 +49,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.LowLevelData)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [SinglePropertyAccessor(PropertyAccessorType.Int32)]
-    sealed public class TdscdmaHsScchTimeslotDescriptor : ConcreteInformationElementDescriptor<Int32>
+    sealed public partial class TdscdmaHsScchTimeslotDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         static readonly TdscdmaHsScchTimeslotDescriptor OnlyInstance;
         public static TdscdmaHsScchTimeslotDescriptor Instance

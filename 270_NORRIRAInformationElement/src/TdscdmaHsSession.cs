@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This class represents an InformationElement.
     /// </summary>
-    public sealed class TdscdmaHsSession : InformationElement<TdscdmaHsSession,YesNo>
+    public sealed partial class TdscdmaHsSession : InformationElement<TdscdmaHsSession,YesNo>
     {
         #region constructors
 

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdscdmaHsSession)]
     [SinglePropertyAccessor(PropertyAccessorType.Analysis)]
     [NORRIRA.Refinement.InformationElement.MiscCategory(MiscCategory.Channelization)]
-    public sealed class TdscdmaHsSessionDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class TdscdmaHsSessionDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// Created once when the type is initialized and shared by every caller through Instance.

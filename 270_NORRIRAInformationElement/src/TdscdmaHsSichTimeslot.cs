@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Description of TdscdmaHsSichTimeslot.
     /// </summary>
-    public sealed class TdscdmaHsSichTimeslot :
+    public sealed partial class TdscdmaHsSichTimeslot :
         InformationElement<TdscdmaHsSichTimeslot, Int32>
     {
         /// <summary>

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdscdmaHsSichTimeslot)]
     [RadioTechnologyAttribute(RadioTechnology.Tdscdma)]
     [SinglePropertyAccessor(PropertyAccessorType.Index)]
-    public sealed class TdscdmaHsSichTimeslotDescriptor :
+    public sealed partial class TdscdmaHsSichTimeslotDescriptor :
         ConcreteInformationElementDescriptor<Int32>
     {
         /// <summary>

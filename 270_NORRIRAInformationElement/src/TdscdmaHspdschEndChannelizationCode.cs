@@ -3,7 +3,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaHspdschEndChannelizationCode : InformationElement<TdscdmaHspdschEndChannelizationCode, int>
+    public sealed partial class TdscdmaHspdschEndChannelizationCode : InformationElement<TdscdmaHspdschEndChannelizationCode, int>
     {
         #region Public Methods
 

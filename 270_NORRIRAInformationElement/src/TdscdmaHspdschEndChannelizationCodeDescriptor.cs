@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [MiscCategoryAttribute(MiscCategory.LowLevelData)]
     [SinglePropertyAccessor(PropertyAccessorType.LowLevelData)]
     [DescriptionAttribute(InformationElementIdentity.TdscdmaHspdschEndChannelizationCode)]
-    public sealed class TdscdmaHspdschEndChannelizationCodeDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaHspdschEndChannelizationCodeDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// One shared descriptor, reached only through Instance.

@@ -3,7 +3,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class TdscdmaHspdschStartChannelizationCode : InformationElement<TdscdmaHspdschStartChannelizationCode, int>
+    public sealed partial class TdscdmaHspdschStartChannelizationCode : InformationElement<TdscdmaHspdschStartChannelizationCode, int>
     {
         public override int? ToInt32(int key, Unit unit)
         {

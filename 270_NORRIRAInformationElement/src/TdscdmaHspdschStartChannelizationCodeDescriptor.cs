@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [MiscCategoryAttribute(MiscCategory.LowLevelData)]
     [SinglePropertyAccessor(PropertyAccessorType.LowLevelData)]
     [DescriptionAttribute(InformationElementIdentity.TdscdmaHspdschStartChannelizationCode)]
-    public sealed class TdscdmaHspdschStartChannelizationCodeDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaHspdschStartChannelizationCodeDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// One shared descriptor, reached only through Instance.

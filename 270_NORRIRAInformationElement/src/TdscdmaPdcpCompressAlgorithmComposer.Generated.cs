@@ -1,11 +1,8 @@
 namespace NORRIRA.InformationElement
 {
     using System;
-    using NORRIRA.Configuration.KeyedValues;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Goldfield;
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.Domain.Telephony;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.InformationElement;

@@ -3,7 +3,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Business;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.Domain.Telephony;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
@@ -14,7 +13,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute(GroupCategory.All)]
     [DescriptionAttribute(InformationElementIdentity.TdscdmaPdcpCompressAlgorithm)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.IsNone)]
-    public sealed class TdscdmaPdcpCompressAlgorithmDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class TdscdmaPdcpCompressAlgorithmDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly TdscdmaPdcpCompressAlgorithmDescriptor OneAndOnlyInstance = new TdscdmaPdcpCompressAlgorithmDescriptor();
 

@@ -3,7 +3,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Business;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.Domain.Telephony;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
@@ -14,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategoryAttribute(MeasurementCategory.Logfile)]
     [MiscCategoryAttribute(MiscCategory.General)]
     [DescriptionAttribute(InformationElementIdentity.TdscdmaPdcpThroughputDownlink)]
-    public sealed class TdscdmaPdcpThroughputDownlinkDescriptor : ThroughputDescriptorBase
+    public sealed partial class TdscdmaPdcpThroughputDownlinkDescriptor : ThroughputDescriptorBase
     {
         private static readonly TdscdmaPdcpThroughputDownlinkDescriptor OneAndOnlyInstance = new TdscdmaPdcpThroughputDownlinkDescriptor();
 

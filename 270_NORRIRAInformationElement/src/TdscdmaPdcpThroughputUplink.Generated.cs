@@ -2,13 +2,11 @@ namespace NORRIRA.InformationElement
 {
     using NORRIRA.Business;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Goldfield;
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.Domain.Telephony;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
 
-    public sealed class TdscdmaPdcpThroughputUplink : InformationElement<TdscdmaPdcpThroughputUplink, Throughput> /*information-element-header-block-end*/
+    public sealed partial class TdscdmaPdcpThroughputUplink : InformationElement<TdscdmaPdcpThroughputUplink, Throughput> /*information-element-header-block-end*/
     {
         public override string ToString(int key, Unit unit)
         {

@@ -3,7 +3,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Business;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.Domain.Telephony;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
@@ -14,7 +13,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute(GroupCategory.All)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.IsNumericString)]
     [RadioTechnologyAttribute(RadioTechnology.Tdscdma)]
-    public sealed class TdscdmaPdcpThroughputUplinkDescriptor : ThroughputDescriptorBase
+    public sealed partial class TdscdmaPdcpThroughputUplinkDescriptor : ThroughputDescriptorBase
     {
         /// <summary>
         /// The one and only instance.

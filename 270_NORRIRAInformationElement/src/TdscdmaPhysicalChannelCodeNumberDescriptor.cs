@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Analysis, InformationElementDimensionIdentity.Index)]
     [NORRIRA.Refinement.InformationElement.MiscCategory(MiscCategory.Channelization)]
     [ContractType(typeof(InformationElementContract<int?[]>))]
-    public sealed class TdscdmaPhysicalChannelCodeNumberDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaPhysicalChannelCodeNumberDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaPhysicalChannelCodeNumberDescriptor OneAndOnlyInstance = new TdscdmaPhysicalChannelCodeNumberDescriptor();
 

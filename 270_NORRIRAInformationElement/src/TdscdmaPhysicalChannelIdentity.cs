@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Holds one identity per index. Keys are limited to the length of Value.
     /// </summary>
-    public sealed class TdscdmaPhysicalChannelIdentity : InformationElement<TdscdmaPhysicalChannelIdentity, ReadOnlyCollection<int>>
+    public sealed partial class TdscdmaPhysicalChannelIdentity : InformationElement<TdscdmaPhysicalChannelIdentity, ReadOnlyCollection<int>>
     {
         public override bool IsKeyValid(int key)
         {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdscdmaPhysicalChannelIdentity)]
     [MultiplePropertyAccessor(PropertyAccessorType.Analysis, InformationElementDimensionIdentity.Index)]
     [NORRIRA.Refinement.InformationElement.MiscCategory(MiscCategory.Channelization)]
-    public sealed class TdscdmaPhysicalChannelIdentityDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaPhysicalChannelIdentityDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaPhysicalChannelIdentityDescriptor OneAndOnlyInstance = new TdscdmaPhysicalChannelIdentityDescriptor();
 

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement {
     [MiscCategoryAttribute(MiscCategory.Radio)]
     [ContractTypeAttribute(typeof(InformationElementContract<Int32[]>))]
     [MultiplePropertyAccessorAttribute(PropertyAccessorType.Index, InformationElementDimensionIdentity.TimeslotChannelError)]
-    public sealed class TdscdmaPhysicalChannelMidambleConfigurationDescriptor :
+    public sealed partial class TdscdmaPhysicalChannelMidambleConfigurationDescriptor :
         ConcreteInformationElementDescriptor<Int32> {
         /// <summary>
         /// The single shared descriptor, created in the static constructor.

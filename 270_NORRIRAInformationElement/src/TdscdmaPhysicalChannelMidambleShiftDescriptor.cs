@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdscdmaPhysicalChannelMidambleShift)]
     [MultiplePropertyAccessor(PropertyAccessorType.Index, InformationElementDimensionIdentity.TimeslotChannelError)]
     [MiscCategory(MiscCategory.Radio)]
-    public sealed class TdscdmaPhysicalChannelMidambleShiftDescriptor :
+    public sealed partial class TdscdmaPhysicalChannelMidambleShiftDescriptor :
         ConcreteInformationElementDescriptor<Int32>
     {
         /// <summary>

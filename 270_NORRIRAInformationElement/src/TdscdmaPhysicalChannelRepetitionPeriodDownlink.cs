@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Single integer value. Invariant culture keeps its text independent of the machine locale.
     /// </summary>
-    public sealed class TdscdmaPhysicalChannelRepetitionPeriodDownlink : InformationElement<TdscdmaPhysicalChannelRepetitionPeriodDownlink, int>
+    public sealed partial class TdscdmaPhysicalChannelRepetitionPeriodDownlink : InformationElement<TdscdmaPhysicalChannelRepetitionPeriodDownlink, int>
     {
         public override int? ToInt32(int key, Unit unit)
         {

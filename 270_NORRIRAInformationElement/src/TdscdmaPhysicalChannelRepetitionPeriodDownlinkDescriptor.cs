@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdscdmaPhysicalChannelRepetitionPeriodDownlink)]
     [SinglePropertyAccessor(PropertyAccessorType.Analysis)]
     [NORRIRA.Refinement.InformationElement.MiscCategory(MiscCategory.Channelization)]
-    public sealed class TdscdmaPhysicalChannelRepetitionPeriodDownlinkDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaPhysicalChannelRepetitionPeriodDownlinkDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// Single shared instance, created at type initialization.

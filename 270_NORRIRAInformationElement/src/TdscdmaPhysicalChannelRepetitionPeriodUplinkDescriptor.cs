@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdscdmaPhysicalChannelRepetitionPeriodUplink)]
     [SinglePropertyAccessor(PropertyAccessorType.Analysis)]
     [NORRIRA.Refinement.InformationElement.MiscCategory(MiscCategory.Channelization)]
-    public sealed class TdscdmaPhysicalChannelRepetitionPeriodUplinkDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaPhysicalChannelRepetitionPeriodUplinkDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// Single shared instance, created at type initialization.

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
 	[ContractType(typeof(InformationElementContract<int?[]>))]
 	[Description(InformationElementIdentity.TdscdmaPhysicalChannelSpreadingFactor)]
 	[MultiplePropertyAccessor(PropertyAccessorType.Plain, InformationElementDimensionIdentity.Multiple)]
-	public sealed class TdscdmaPhysicalChannelSpreadingFactorDescriptor : ConcreteInformationElementDescriptor<int>
+	public sealed partial class TdscdmaPhysicalChannelSpreadingFactorDescriptor : ConcreteInformationElementDescriptor<int>
 	{
 		/// <summary>
 		/// The single shared instance, created once on first use of the type. Instance always

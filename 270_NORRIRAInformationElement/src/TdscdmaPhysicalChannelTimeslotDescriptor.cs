@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
 	[ContractType(typeof(InformationElementContract<int[]>))]
 	[Description(InformationElementIdentity.TdscdmaPhysicalChannelTimeslotMeasurement)]
 	[MultiplePropertyAccessor(PropertyAccessorType.Plain, InformationElementDimensionIdentity.Multiple)]
-	public sealed class TdscdmaPhysicalChannelTimeslotDescriptor : ConcreteInformationElementDescriptor<int>
+	public sealed partial class TdscdmaPhysicalChannelTimeslotDescriptor : ConcreteInformationElementDescriptor<int>
 	{
 		/// <summary>
 		/// The single shared instance, which Instance always returns.

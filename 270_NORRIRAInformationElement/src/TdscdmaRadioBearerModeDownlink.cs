@@ -1,7 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
-using NORRIRA.Business.Communication;
-using NORRIRA.Core.DataModel;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement.InformationElementBaseClasses;
@@ -14,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Information element that represents TdScdma radio bearer mode in downlink for each transport channel.
     /// </summary>
-    public sealed class TdscdmaRadioBearerModeDownlink : InformationElementIReadOnlyDictionaryEnum<TdscdmaRadioBearerModeDownlink, TdscdmaRadioBearerModeValue>
+    public sealed partial class TdscdmaRadioBearerModeDownlink : InformationElementIReadOnlyDictionaryEnum<TdscdmaRadioBearerModeDownlink, TdscdmaRadioBearerModeValue>
     {
         /// <inheritdoc/>
         protected override string ItemToString(TdscdmaRadioBearerModeValue value, Unit unit)

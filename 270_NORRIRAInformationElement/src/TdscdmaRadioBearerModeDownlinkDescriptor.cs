@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.InformationElementData, InformationElementDimensionIdentity.TransportChannel)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, int>>))]
     [ContainedEnumeration(typeof(TdscdmaRadioBearerModeValue))]
-    public sealed class TdscdmaRadioBearerModeDownlinkDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaRadioBearerModeDownlinkDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaRadioBearerModeDownlinkDescriptor MInstance = new TdscdmaRadioBearerModeDownlinkDescriptor();
 

@@ -1,7 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using System.Xml.Serialization;
-using NORRIRA.Business.Communication;
-using NORRIRA.Core.DataModel;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement.InformationElementBaseClasses;
@@ -15,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// Information element that represents UTRAN Radio Bearer per transport
     /// channel in Uplink.
     /// </summary>
-    public sealed class TdscdmaRadioBearerModeUplink : InformationElementIReadOnlyDictionaryEnum<TdscdmaRadioBearerModeUplink, TdscdmaRadioBearerModeValue>
+    public sealed partial class TdscdmaRadioBearerModeUplink : InformationElementIReadOnlyDictionaryEnum<TdscdmaRadioBearerModeUplink, TdscdmaRadioBearerModeValue>
     {
         /// <inheritdoc/>
         protected override string ItemToString(TdscdmaRadioBearerModeValue value, Unit unit)

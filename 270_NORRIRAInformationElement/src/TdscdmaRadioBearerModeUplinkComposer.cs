@@ -3,6 +3,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.InformationElement;
+using Composer = NORRIRA.Refinement.Composer;
 
 // ReSharper disable once CheckNamespace
 namespace NORRIRA.InformationElement

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.InformationElementData, InformationElementDimensionIdentity.TransportChannel)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, int>>))]
     [ContainedEnumeration(typeof(TdscdmaRadioBearerModeValue))]
-    public sealed class TdscdmaRadioBearerModeUplinkDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaRadioBearerModeUplinkDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaRadioBearerModeUplinkDescriptor MInstance = new TdscdmaRadioBearerModeUplinkDescriptor();
 

@@ -3,13 +3,11 @@ namespace NORRIRA.InformationElement
     using System.Collections.ObjectModel;
     using NORRIRA.Business;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Framework;
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.Domain.Telephony;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
 
-    public sealed class TdscdmaRlcDownlinkErrorRate : InformationElement<TdscdmaRlcDownlinkErrorRate, ReadOnlyCollection<PercentageValue>> /*information-element-header-block-end*/
+    public sealed partial class TdscdmaRlcDownlinkErrorRate : InformationElement<TdscdmaRlcDownlinkErrorRate, ReadOnlyCollection<PercentageValue>> /*information-element-header-block-end*/
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -2,7 +2,6 @@ namespace NORRIRA.InformationElement
 {
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.Domain.Telephony;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
@@ -11,7 +10,7 @@ namespace NORRIRA.InformationElement
     [DescriptionAttribute(InformationElementIdentity.TdscdmaRlcDownlinkErrorRate)]
     [MultiplePropertyAccessorAttribute(PropertyAccessorType.IsNumericString, InformationElementDimensionIdentity.TdscdmaRlcRadioBearer)]
     [RadioTechnologyAttribute(RadioTechnology.Tdscdma)]
-    public sealed class TdscdmaRlcDownlinkErrorRateDescriptor : PercentageDescriptorBase
+    public sealed partial class TdscdmaRlcDownlinkErrorRateDescriptor : PercentageDescriptorBase
     {
         private static readonly TdscdmaRlcDownlinkErrorRateDescriptor OnlyInstance = new TdscdmaRlcDownlinkErrorRateDescriptor();
 

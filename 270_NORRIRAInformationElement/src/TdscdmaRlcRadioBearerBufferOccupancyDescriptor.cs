@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory( MiscCategory.RadioBearer )]
     [ContractType( typeof( InformationElementContract<Int32[]> ) )]
     [MultiplePropertyAccessor( PropertyAccessorType.MainGroup, RB.InformationElementDimensionIdentity.RowFile )]
-    public sealed class TdscdmaRlcRadioBearerBufferOccupancyDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class TdscdmaRlcRadioBearerBufferOccupancyDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         /// <summary>
         /// One shared instance, created on first use of the type and reached through Instance.
@@ -40,7 +40,7 @@ namespace NORRIRA.InformationElement
 
         protected override void OnAddUnits()
         {
-            Add( Unit.Unit, UnitOptions.IsDefault );
+            Add( Unit.Count, UnitOptions.IsDefault ); // guess: Unit.Unit (a bare count of units) can not stand in the Unit enum
         }
 
         //-------------------------------------------------------------------------------------

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory( MiscCategory.RadioBearer )]
     [ContractType( typeof( InformationElementContract<byte[]> ) )]
     [MultiplePropertyAccessor( PropertyAccessorType.MainGroup, RB.InformationElementDimensionIdentity.RowFile )]
-    public sealed class TdscdmaRlcRadioBearerIdDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class TdscdmaRlcRadioBearerIdDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         /// <summary>
         /// One shared instance, created on first use of the type and reached through Instance.
@@ -40,7 +40,7 @@ namespace NORRIRA.InformationElement
 
         protected override void OnAddUnits()
         {
-            this.Add( Unit.Unit, UnitOptions.IsDefault );
+            this.Add( Unit.Count, UnitOptions.IsDefault ); // guess: Unit.Unit (a bare count of units) can not stand in the Unit enum
         }
 
         //-------------------------------------------------------------------------------------

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
 	[ContractType(typeof(InformationElementContract<double?[]>))]
 	[Description(InformationElementIdentity.TdscdmaRlcRadioBearerThroughputDownlink)]
 	[MultiplePropertyAccessor(PropertyAccessorType.RawThroughput, InformationElementDimensionIdentity.RlcRadioBearer)]
-	public sealed class TdscdmaRlcRadioBearerThroughputDownlinkDescriptor : ThroughputDescriptorBase
+	public sealed partial class TdscdmaRlcRadioBearerThroughputDownlinkDescriptor : ThroughputDescriptorBase
 	{
 		/// <summary>
 		/// The single shared instance, which Instance always returns.

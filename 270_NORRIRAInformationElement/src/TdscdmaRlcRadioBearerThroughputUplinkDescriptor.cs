@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
 	[ContractType(typeof(InformationElementContract<double?[]>))]
 	[Description(InformationElementIdentity.TdscdmaRlcRadioBearerThroughputUplink)]
 	[MultiplePropertyAccessor(PropertyAccessorType.RawThroughput, InformationElementDimensionIdentity.RlcRadioBearer)]
-	public sealed class TdscdmaRlcRadioBearerThroughputUplinkDescriptor : ThroughputDescriptorBase
+	public sealed partial class TdscdmaRlcRadioBearerThroughputUplinkDescriptor : ThroughputDescriptorBase
 	{
 		/// <summary>
 		/// The single shared instance, which Instance always returns.

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// A single total downlink RLC throughput value.
     /// </summary>
-    public sealed class TdscdmaRlcTotalThroughputDownlink : InformationElement<TdscdmaRlcTotalThroughputDownlink, Throughput>
+    public sealed partial class TdscdmaRlcTotalThroughputDownlink : InformationElement<TdscdmaRlcTotalThroughputDownlink, Throughput>
     {
         public override string ToString(int key, Unit unit)
         {

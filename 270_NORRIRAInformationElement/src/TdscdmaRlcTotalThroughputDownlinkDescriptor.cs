@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
 	[Group(GroupCategory.None)]
 	[MeasurementCategory(MeasurementCategory.CallMeasurement)]
 	[SinglePropertyAccessor(PropertyAccessorType.RawThroughput)]
-	public sealed class TdscdmaRlcTotalThroughputDownlinkDescriptor : ThroughputDescriptorBase
+	public sealed partial class TdscdmaRlcTotalThroughputDownlinkDescriptor : ThroughputDescriptorBase
 	{
 		/// <summary>
 		/// The single shared instance, which Instance always returns.

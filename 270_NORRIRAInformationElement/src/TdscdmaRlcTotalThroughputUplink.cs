@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// A single total uplink RLC throughput value.
     /// </summary>
-    public sealed class TdscdmaRlcTotalThroughputUplink : InformationElement<TdscdmaRlcTotalThroughputUplink, Throughput>
+    public sealed partial class TdscdmaRlcTotalThroughputUplink : InformationElement<TdscdmaRlcTotalThroughputUplink, Throughput>
     {
         public override string ToString(int key, Unit unit)
         {

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
 	[Group(GroupCategory.None)]
 	[MeasurementCategory(MeasurementCategory.CallMeasurement)]
 	[SinglePropertyAccessor(PropertyAccessorType.RawThroughput)]
-	public sealed class TdscdmaRlcTotalThroughputUplinkDescriptor : ThroughputDescriptorBase
+	public sealed partial class TdscdmaRlcTotalThroughputUplinkDescriptor : ThroughputDescriptorBase
 	{
 		/// <summary>
 		/// The single shared instance, which Instance always returns.

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [MultiplePropertyAccessor(PropertyAccessorType.IdentityVersionAndDimension, InformationElementDimensionIdentity.RadioBearer)]
     [ContractType(typeof(InformationElementContract<Double?[]>))]
-    public sealed class TdscdmaRlcUplinkRetransmissionRatioDescriptor : PercentageDescriptorBase
+    public sealed partial class TdscdmaRlcUplinkRetransmissionRatioDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         ///     One and only instance.

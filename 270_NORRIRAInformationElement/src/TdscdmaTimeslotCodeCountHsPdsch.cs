@@ -7,14 +7,13 @@ using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Configuration.Constants;
 
 namespace NORRIRA.InformationElement
 {
     /// <summary>
     /// HS-PDSCH code counts held as a list, and the key is an index into it.
     /// </summary>
-    public sealed class TdscdmaTimeslotCodeCountHsPdsch : InformationElement<TdscdmaTimeslotCodeCountHsPdsch, ReadOnlyCollection<Int32>>
+    public sealed partial class TdscdmaTimeslotCodeCountHsPdsch : InformationElement<TdscdmaTimeslotCodeCountHsPdsch, ReadOnlyCollection<Int32>>
     {
         /// <summary>
         /// Determine key validity.

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [Description(InformationElementIdentity.TdscdmaTimeslotCodeCountHsPdsch)]
     [MultiplePropertyAccessor(PropertyAccessorType.IdentityAndVersion, InformationElementDimensionIdentity.Timeslot)]
-    public sealed class TdscdmaTimeslotCodeCountHsPdschDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class TdscdmaTimeslotCodeCountHsPdschDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         /// <summary>
         ///     One and only instance.

@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [MultiplePropertyAccessor(PropertyAccessorType.IdentityAndVersion, InformationElementDimensionIdentity.Timeslot)]
     [ContractType(typeof(InformationElementContract<IDictionary<Int32, Int32>>))]
-    public sealed class TdscdmaTimeslotCodeSpreadingFactorDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class TdscdmaTimeslotCodeSpreadingFactorDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         /// <summary>
         ///     One and only instance.

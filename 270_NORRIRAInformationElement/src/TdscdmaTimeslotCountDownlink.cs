@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// A single downlink timeslot count. The key is only used in the validity check.
     /// </summary>
-    public sealed class TdscdmaTimeslotCountDownlink : InformationElement<TdscdmaTimeslotCountDownlink, Int32>
+    public sealed partial class TdscdmaTimeslotCountDownlink : InformationElement<TdscdmaTimeslotCountDownlink, Int32>
     {
         /// <summary>
         ///     To integer.

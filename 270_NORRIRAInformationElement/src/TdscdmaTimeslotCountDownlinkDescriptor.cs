@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdscdmaTimeslotCountDownlink)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [SinglePropertyAccessor(PropertyAccessorType.IdentityAndVersion)]
-    public sealed class TdscdmaTimeslotCountDownlinkDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class TdscdmaTimeslotCountDownlinkDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         /// <summary>
         ///     The m instance.

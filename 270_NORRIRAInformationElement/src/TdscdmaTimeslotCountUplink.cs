@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// A single uplink timeslot count. The key is only used in the validity check.
     /// </summary>
-    public sealed class TdscdmaTimeslotCountUplink : InformationElement<TdscdmaTimeslotCountUplink, Int32>
+    public sealed partial class TdscdmaTimeslotCountUplink : InformationElement<TdscdmaTimeslotCountUplink, Int32>
     {
         /// <summary>
         ///     To integer.

@@ -5,6 +5,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Domain.Refinement;
 	using NORRIRA.Refinement.InformationElement;
 	using NORRIRA.Refinement.Utility;
+	using NORRIRA.IdentityRepository;
 
 
 	/// <summary>
@@ -15,7 +16,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.WirelessSystemsBeyond3G)]
 	[Group(GroupCategory.Uncategorized)]
 	[SinglePropertyAccessor(PropertyAccessorType.ToInt32)]
-	public sealed class TdscdmaTimeslotCountUplinkDescriptor : ConcreteInformationElementDescriptor<int>
+	public sealed partial class TdscdmaTimeslotCountUplinkDescriptor : ConcreteInformationElementDescriptor<int>
 	{
 		static readonly TdscdmaTimeslotCountUplinkDescriptor m_instance = new TdscdmaTimeslotCountUplinkDescriptor();
 

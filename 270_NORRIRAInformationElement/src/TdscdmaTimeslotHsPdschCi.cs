@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
 	///   Modeling the NORRIRA InformationElement TdscdmaTimeslotHsPdschCi.
 	///   A list of integers (index i in the list corresponds to time slot i).
 	/// </summary>
-	public sealed class TdscdmaTimeslotHsPdschCi : InformationElement<TdscdmaTimeslotHsPdschCi, ReadOnlyCollection<int>>
+	public sealed partial class TdscdmaTimeslotHsPdschCi : InformationElement<TdscdmaTimeslotHsPdschCi, ReadOnlyCollection<int>>
 	{
 		public override bool IsKeyValid(int key)
 		{

@@ -5,6 +5,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Domain.Refinement;
 	using NORRIRA.Refinement.InformationElement;
 	using NORRIRA.Refinement.Utility;
+	using NORRIRA.IdentityRepository;
 
 
 	/// <summary>
@@ -14,7 +15,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.Tdscdma)]
 	[MiscCategory(MiscCategory.WirelessSystemsBeyond3G)]
 	[MultiplePropertyAccessor(PropertyAccessorType.ToInt32, InformationElementDimensionIdentity.TimeSlotNumber)]
-	public sealed class TdscdmaTimeslotHsPdschCiDescriptor : ConcreteInformationElementDescriptor<int>
+	public sealed partial class TdscdmaTimeslotHsPdschCiDescriptor : ConcreteInformationElementDescriptor<int>
 	{
 		static readonly TdscdmaTimeslotHsPdschCiDescriptor OneAndOnlyInstance = new TdscdmaTimeslotHsPdschCiDescriptor();
 

@@ -5,6 +5,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.DataModel;
 	using NORRIRA.Refinement.Composer;
 	using NORRIRA.Refinement.InformationElement;
+	using NORRIRA.IdentityRepository;
 
 
 	/// <summary>

@@ -6,6 +6,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Domain.Refinement.Contract;
 	using NORRIRA.Refinement.Contract;
 	using NORRIRA.Refinement.InformationElement;
+	using NORRIRA.IdentityRepository;
 
 
 	/// <summary>
@@ -17,7 +18,7 @@ namespace NORRIRA.InformationElement
 	[Group(GroupCategory.Uncategorized)]
 	[MultiplePropertyAccessor(PropertyAccessorType.ToDouble, InformationElementDimensionIdentity.TimeSlotNumber)]
 	[ContractType(typeof(InformationElementContract<double?[]>))]
-	public sealed class TdscdmaTimeslotHsPdschIscpDescriptor : ConcreteInformationElementDescriptor<double>
+	public sealed partial class TdscdmaTimeslotHsPdschIscpDescriptor : ConcreteInformationElementDescriptor<double>
 	{
 		static readonly TdscdmaTimeslotHsPdschIscpDescriptor OneAndOnlyInstance = new TdscdmaTimeslotHsPdschIscpDescriptor();
 

@@ -6,6 +6,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Domain.Refinement.Contract;
 	using NORRIRA.Refinement.Contract;
 	using NORRIRA.Refinement.InformationElement;
+	using NORRIRA.IdentityRepository;
 
 
 	/// <summary>
@@ -16,7 +17,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.WirelessSystemsBeyond3G)]
 	[MultiplePropertyAccessor(PropertyAccessorType.ToDouble, InformationElementDimensionIdentity.TimeSlotNumber)]
 	[ContractType(typeof(InformationElementContract<double?[]>))]
-	public sealed class TdscdmaTimeslotHsPdschRscpDescriptor : ConcreteInformationElementDescriptor<double>
+	public sealed partial class TdscdmaTimeslotHsPdschRscpDescriptor : ConcreteInformationElementDescriptor<double>
 	{
 		static readonly TdscdmaTimeslotHsPdschRscpDescriptor OneAndOnlyInstance = new TdscdmaTimeslotHsPdschRscpDescriptor();
 

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
 	///   Modeling the NORRIRA InformationElement TdscdmaTimeslotNumber.
 	///   A list of integers (index i in the list corresponds to time slot i).
 	/// </summary>
-	public sealed class TdscdmaTimeslotNumber : InformationElement<TdscdmaTimeslotNumber, ReadOnlyCollection<int>>
+	public sealed partial class TdscdmaTimeslotNumber : InformationElement<TdscdmaTimeslotNumber, ReadOnlyCollection<int>>
 	{
 		public override bool IsKeyValid(int key)
 		{

@@ -5,6 +5,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Refinement.Composer;
 	using NORRIRA.Refinement.InformationElement;
 	using NORRIRA.Refinement.Utility;
+	using NORRIRA.IdentityRepository;
 
 
 	/// <summary>

@@ -3,6 +3,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.DataModel;
 	using NORRIRA.Domain.Refinement;
 	using NORRIRA.Refinement.InformationElement;
+	using NORRIRA.IdentityRepository;
 
 
 	/// <summary>
@@ -12,7 +13,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.Tdscdma)]
 	[MiscCategory(MiscCategory.WirelessSystemsBeyond3G)]
 	[MultiplePropertyAccessor(PropertyAccessorType.ToInt32, InformationElementDimensionIdentity.TimeSlotNumber)]
-	public sealed class TdscdmaTimeslotNumberDescriptor : ConcreteInformationElementDescriptor<int>
+	public sealed partial class TdscdmaTimeslotNumberDescriptor : ConcreteInformationElementDescriptor<int>
 	{
 		static readonly TdscdmaTimeslotNumberDescriptor OnlyInstance = new TdscdmaTimeslotNumberDescriptor();
 

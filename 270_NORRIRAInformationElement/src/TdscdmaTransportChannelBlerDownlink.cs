@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
 	///   A list of double in dimension TdscdmaTransportChannelIdentity.
 	///   Unit of this IE is BlockErrorRaw.
 	/// </summary>
-	public sealed class TdscdmaTransportChannelBlerDownlink : InformationElementIReadOnlyListPercentageValue<TdscdmaTransportChannelBlerDownlink>
+	public sealed partial class TdscdmaTransportChannelBlerDownlink : InformationElementIReadOnlyListPercentageValue<TdscdmaTransportChannelBlerDownlink>
 	{
 		public override double? ToDouble(int key, Unit unit)
 		{

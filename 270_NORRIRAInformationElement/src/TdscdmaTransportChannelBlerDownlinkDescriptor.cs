@@ -4,13 +4,11 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
-using NORRIRA.Domain.Refinement.Node;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
 using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElementIdentity;
-using UnitIdentity = NORRIRA.IdentityRepository.UnitIdentity;
 
 namespace NORRIRA.InformationElement
 {
@@ -19,7 +17,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<double?[]>))]
     [MultiplePropertyAccessor(PropertyAccessorType.MultiIndexer, InformationElementDimensionIdentity.TdscdmaTransportChannel)]
     [MiscCategory(MiscCategory.AccessibilityAndRetainability)]
-    public sealed class TdscdmaTransportChannelBlerDownlinkDescriptor : PercentageDescriptorBase
+    public sealed partial class TdscdmaTransportChannelBlerDownlinkDescriptor : PercentageDescriptorBase
     {
         private static readonly TdscdmaTransportChannelBlerDownlinkDescriptor OneAndOnlyInstance;
 

@@ -10,7 +10,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaTransportChannelBlerTotalDownlink : InformationElement<TdscdmaTransportChannelBlerTotalDownlink, PercentageValue>
+    public sealed partial class TdscdmaTransportChannelBlerTotalDownlink : InformationElement<TdscdmaTransportChannelBlerTotalDownlink, PercentageValue>
     {
         #region InformationElement Overrides
         public override double? ToDouble(int key, Unit unit)

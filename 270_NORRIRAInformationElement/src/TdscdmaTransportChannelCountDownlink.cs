@@ -8,7 +8,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaTransportChannelCountDownlink : InformationElement<TdscdmaTransportChannelCountDownlink, Int32>
+    public sealed partial class TdscdmaTransportChannelCountDownlink : InformationElement<TdscdmaTransportChannelCountDownlink, Int32>
     {
         #region InformationElement Overrides
         public override Int32? ToInt32(Int32 key, Unit unit)

@@ -5,10 +5,7 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Refinement.Descriptor;
-using NORRIRA.Refinement.File;
 using NORRIRA.Refinement.InformationElement;
-using UnitIdentity = NORRIRA.IdentityRepository.UnitIdentity;
 
 namespace NORRIRA.InformationElement
 {

@@ -9,7 +9,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaTransportChannelCountUplink : InformationElement<TdscdmaTransportChannelCountUplink, Int32>
+    public sealed partial class TdscdmaTransportChannelCountUplink : InformationElement<TdscdmaTransportChannelCountUplink, Int32>
     {
         #region InformationElement Overrides
         public override Int32? ToInt32(Int32 key, Unit unit)

@@ -3,7 +3,6 @@ using System.Windows.Media;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.Node;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
@@ -15,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [SinglePropertyAccessor(PropertyAccessorType.KeyValues)]
     [MiscCategory(MiscCategory.AccessibilityAndRetainability)]
-    public sealed class TdscdmaTransportChannelCountUplinkDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class TdscdmaTransportChannelCountUplinkDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         /// <summary>
         /// Singleton instance definition

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// Holds the downlink transport channel identities as a list, one per transport channel index.
     /// The key passed to each member is the position in that list.
     /// </summary>
-    public sealed class TdscdmaTransportChannelIdentityDownlink : InformationElement<TdscdmaTransportChannelIdentityDownlink, ReadOnlyCollection<int>>
+    public sealed partial class TdscdmaTransportChannelIdentityDownlink : InformationElement<TdscdmaTransportChannelIdentityDownlink, ReadOnlyCollection<int>>
     {
         public override bool IsKeyValid(int key)
         {

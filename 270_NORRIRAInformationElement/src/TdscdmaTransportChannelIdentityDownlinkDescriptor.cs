@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.IndexNumber, InformationElementDimensionIdentity.TransportChannelIndex)]
     [MiscCategory(MiscCategory.Channel)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
-    public sealed class TdscdmaTransportChannelIdentityDownlinkDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class TdscdmaTransportChannelIdentityDownlinkDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         /// <summary>
         /// A single shared instance, reached through Instance.

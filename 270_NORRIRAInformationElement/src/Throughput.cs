@@ -146,7 +146,7 @@ namespace NORRIRA.InformationElement
     /// Uplink percentage held as a byte. It is reported as an integer and as invariant-culture text
     /// only while it is within 0 to 100.
     /// </summary>
-    public sealed class RlcThroughputUplinkPercent : InformationElement<RlcThroughputUplinkPercent, byte>
+    public sealed partial class RlcThroughputUplinkPercent : InformationElement<RlcThroughputUplinkPercent, byte>
     {
         /// <summary>
         /// The value is a byte and can never be negative, so only the upper bound needs checking.
@@ -258,7 +258,7 @@ namespace NORRIRA.InformationElement
     /// Downlink block error rate. Validity and unit handling are left to the base class and
     /// PercentageValue.
     /// </summary>
-    public sealed class SndcpBlockErrorRateDownlink : InformationElement<SndcpBlockErrorRateDownlink, PercentageValue>
+    public sealed partial class SndcpBlockErrorRateDownlink : InformationElement<SndcpBlockErrorRateDownlink, PercentageValue>
     {
         /// <summary>
         /// Conversion is delegated to PercentageValue with the requested unit. An invalid element
@@ -349,7 +349,7 @@ namespace NORRIRA.InformationElement
 
     #region SndcpBlockErrorRateUplink
 
-    public sealed class SndcpBlockErrorRateUplink : InformationElement<SndcpBlockErrorRateUplink, PercentageValue>
+    public sealed partial class SndcpBlockErrorRateUplink : InformationElement<SndcpBlockErrorRateUplink, PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit)
         {
@@ -444,7 +444,7 @@ namespace NORRIRA.InformationElement
     /// Downlink byte count. It is reported only when the base validity check passes and the count
     /// is zero or more.
     /// </summary>
-    public sealed class SndcpBytesReceivedDownlink : InformationElement<SndcpBytesReceivedDownlink, int>
+    public sealed partial class SndcpBytesReceivedDownlink : InformationElement<SndcpBytesReceivedDownlink, int>
     {
         /// <summary>
         /// Negative byte counts are treated as invalid. For example, -1 makes ToInt32 return null
@@ -500,7 +500,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Uplink byte count. It is reported only when the base validity check passes.
     /// </summary>
-    public sealed class SndcpBytesSentUplink : InformationElement<SndcpBytesSentUplink, int>
+    public sealed partial class SndcpBytesSentUplink : InformationElement<SndcpBytesSentUplink, int>
     {
         public override string ToString(int key, Unit unit)
         {
@@ -556,7 +556,7 @@ namespace NORRIRA.InformationElement
     /// Downlink throughput. It is read through its DataRate view for both validity and unit
     /// conversion.
     /// </summary>
-    public sealed class SndcpThroughputDownlink : InformationElement<SndcpThroughputDownlink, Throughput>
+    public sealed partial class SndcpThroughputDownlink : InformationElement<SndcpThroughputDownlink, Throughput>
     {
         public override bool IsValid(int key, Unit unit)
         {

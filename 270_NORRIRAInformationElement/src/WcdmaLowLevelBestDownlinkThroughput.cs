@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     using Refinement.InformationElement;
 
     /// <since>4.0.0</since>
-    public sealed class WcdmaLowLevelBestDownlinkThroughput : InformationElement<WcdmaLowLevelBestDownlinkThroughput, Throughput>
+    public sealed partial class WcdmaLowLevelBestDownlinkThroughput : InformationElement<WcdmaLowLevelBestDownlinkThroughput, Throughput>
     {
         #region Public Methods
 
@@ -105,7 +105,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.LowLevelData)]
     [SinglePropertyAccessor(PropertyAccessorType.ConcreteInformationElement)]
     [ContractType(typeof(InformationElementContract<double?>))]
-    public sealed class WcdmaLowLevelBestDownlinkThroughputDescriptor : HspaThroughputDescriptorBase
+    public sealed partial class WcdmaLowLevelBestDownlinkThroughputDescriptor : HspaThroughputDescriptorBase
     {
         static WcdmaLowLevelBestDownlinkThroughputDescriptor()
         {

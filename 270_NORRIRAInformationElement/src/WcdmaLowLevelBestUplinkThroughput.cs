@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     using Refinement.InformationElement;
 
     /// <since>4.0.0</since>
-    public sealed class WcdmaLowLevelBestUplinkThroughput : InformationElement<WcdmaLowLevelBestUplinkThroughput, Throughput>
+    public sealed partial class WcdmaLowLevelBestUplinkThroughput : InformationElement<WcdmaLowLevelBestUplinkThroughput, Throughput>
     {
         #region Public Methods
 
@@ -105,7 +105,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.LowLevelData)]
     [SinglePropertyAccessor(PropertyAccessorType.ConcreteInformationElement)]
     [ContractType(typeof(InformationElementContract<double?>))]
-    public sealed class WcdmaLowLevelBestUplinkThroughputDescriptor : HspaThroughputDescriptorBase
+    public sealed partial class WcdmaLowLevelBestUplinkThroughputDescriptor : HspaThroughputDescriptorBase
     {
         static WcdmaLowLevelBestUplinkThroughputDescriptor()
         {

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     using Refinement.InformationElement;
 
     /// <since>3.5.12</since>
-    public sealed class WcdmaRlcAcknowledgedModeDownlinkLogicalChannelId : InformationElement<WcdmaRlcAcknowledgedModeDownlinkLogicalChannelId, ReadOnlyCollection<byte>>
+    public sealed partial class WcdmaRlcAcknowledgedModeDownlinkLogicalChannelId : InformationElement<WcdmaRlcAcknowledgedModeDownlinkLogicalChannelId, ReadOnlyCollection<byte>>
     {
         #region Public Methods
 

@@ -4,7 +4,6 @@ namespace NORRIRA.InformationElement
     using System.Linq;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Domain.Refinement.Device;
     using NORRIRA.Domain.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.DataModel;

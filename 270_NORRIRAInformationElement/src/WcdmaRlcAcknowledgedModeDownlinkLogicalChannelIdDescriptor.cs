@@ -2,13 +2,9 @@ namespace NORRIRA.InformationElement
 {
     using NORRIRA.Domain.Refinement;
     using NORRIRA.DataModel;
-    using NORRIRA.Domain.Refinement.Reader;
     using NORRIRA.Domain.Refinement.Contract;
-    using NORRIRA.DataModel.Measurement;
-    using NORRIRA.Domain.Refinement.Composer;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Contract;
-    using NORRIRA.DataModel.Presentation.Descriptor;
     using NORRIRA.IdentityRepository;
 
     [ContractType(typeof(InformationElementContract<byte[]>))]
@@ -16,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Diagnostic)]
     [Description(GsmRrLowLevelDataInformationElementIdentities.WcdmaRlcAcknowledgedModeDownlinkLogicalChannelIdInformationElementIdentity)]
     [MultiplePropertyAccessor(PropertyAccessorType.Byte, DimensionIdentities.Cid)]
-    public sealed class WcdmaRlcAcknowledgedModeDownlinkLogicalChannelIdDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class WcdmaRlcAcknowledgedModeDownlinkLogicalChannelIdDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         public static WcdmaRlcAcknowledgedModeDownlinkLogicalChannelIdDescriptor Instance { get { return OneAndOnlyInstance; } }
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement.Contract;
     using NORRIRA.Refinement.Contract;
 
-    public sealed class WcdmaRlcAcknowledgedModeDownlinkLogicalChannelType : InformationElement<WcdmaRlcAcknowledgedModeDownlinkLogicalChannelType, ReadOnlyCollection<WcdmaRlcLogicalChannelTypeValue>>
+    public sealed partial class WcdmaRlcAcknowledgedModeDownlinkLogicalChannelType : InformationElement<WcdmaRlcAcknowledgedModeDownlinkLogicalChannelType, ReadOnlyCollection<WcdmaRlcLogicalChannelTypeValue>>
 	{
         public override bool IsKeyValid(int key)
         {

@@ -7,7 +7,6 @@ using NORRIRA.DataModel;
 namespace NORRIRA.InformationElement
 {
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.Domain.Refinement.Device;
     using NORRIRA.Domain.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
 

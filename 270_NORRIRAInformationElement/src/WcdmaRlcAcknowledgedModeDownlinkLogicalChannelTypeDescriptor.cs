@@ -3,15 +3,9 @@ namespace NORRIRA.InformationElement
     using System;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.DataModel;
-    using NORRIRA.Domain.Refinement.Reader;
     using NORRIRA.Domain.Refinement.Contract;
-    using NORRIRA.DataModel.Measurement;
-    using NORRIRA.Domain.Refinement.Composer;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.DataModel.Presentation.Descriptor;
-    using NORRIRA.Domain.Refinement.ConversionContext;
-    using NORRIRA.Refinement.ConversionContext;
     using NORRIRA.IdentityRepository;
 
     [ContractType(typeof(InformationElementContract<int[]>))]
@@ -22,7 +16,7 @@ namespace NORRIRA.InformationElement
     [ContainedEnumeration(typeof(Refinement.Utility.WcdmaRlcLogicalChannelTypeValue))]
     [MeasurementCategory(MeasurementCategory.Quantitative)]
     [Group(GroupCategory.None)]
-    public sealed class WcdmaRlcAcknowledgedModeDownlinkLogicalChannelTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class WcdmaRlcAcknowledgedModeDownlinkLogicalChannelTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         public static WcdmaRlcAcknowledgedModeDownlinkLogicalChannelTypeDescriptor Instance
         {

@@ -4,7 +4,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Contract;
-    using NORRIRA.Domain.Refinement.SignalDescriptor;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Domain.Refinement.Contract;
     using NORRIRA.IdentityRepository;
@@ -16,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Wcdma)]
     [MeasurementCategory(MeasurementCategory.Quantitative)]
     [Group(GroupCategory.None)]
-    public sealed class WcdmaRlcAcknowledgedModeDownlinkPduRetransmissionsDescriptor : PercentageDescriptorBase
+    public sealed partial class WcdmaRlcAcknowledgedModeDownlinkPduRetransmissionsDescriptor : PercentageDescriptorBase
     {
         public static WcdmaRlcAcknowledgedModeDownlinkPduRetransmissionsDescriptor Instance { get { return OneAndOnlyInstance; } }
 

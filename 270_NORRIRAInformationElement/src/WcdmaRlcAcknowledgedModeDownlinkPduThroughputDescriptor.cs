@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [Description(GsmRrLowLevelDataInformationElementIdentities.WcdmaRlcAcknowledgedModeDownlinkPduThroughputInformationElementIdentity)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
     [MultiplePropertyAccessor(PropertyAccessorType.FloatingPointNumber, DimensionIdentities.Cid)]
-    public sealed class WcdmaRlcAcknowledgedModeDownlinkPduThroughputDescriptor : HspaThroughputDescriptorBase
+    public sealed partial class WcdmaRlcAcknowledgedModeDownlinkPduThroughputDescriptor : HspaThroughputDescriptorBase
     {
         public static WcdmaRlcAcknowledgedModeDownlinkPduThroughputDescriptor Instance { get { return OneAndOnlyInstance; } }
 

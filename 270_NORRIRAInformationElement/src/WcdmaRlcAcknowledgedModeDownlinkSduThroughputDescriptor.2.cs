@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.FixedValueSetWithoutEnum, InformationElementDimensionIdentity.TrafficDirection)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
     [Description(InformationElementIdentity.WcdmaRlcAcknowledgedModeDownlinkSduThroughput)]
-    sealed public class WcdmaRlcAcknowledgedModeDownlinkSduThroughputDescriptor : HspaThroughputDescriptorBase
+    sealed public partial class WcdmaRlcAcknowledgedModeDownlinkSduThroughputDescriptor : HspaThroughputDescriptorBase
     {
         /// <summary>
         /// Gets the One And Only Instance.

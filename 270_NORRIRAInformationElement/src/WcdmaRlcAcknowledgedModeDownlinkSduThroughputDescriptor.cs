@@ -1,14 +1,6 @@
-using NORRIRA.Domain.Refinement.Reader;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement.Contract;
-using NORRIRA.DataModel.Measurement;
-using NORRIRA.Domain.Refinement.Composer;
-using NORRIRA.DataModel.Presentation.Descriptor;
-using NORRIRA.Domain.Refinement.ConversionContext;
-using NORRIRA.Refinement.ConversionContext;
-using NORRIRA.Domain.Refinement.SignalDescriptor;
-using NORRIRA.Refinement.SignalDescriptor;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.Utility;
@@ -21,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Diagnostic)]
     [Description(GsmRrLowLevelDataInformationElementIdentities.WcdmaRlcAcknowledgedModeDownlinkSduThroughputInformationElementIdentity)]
     [MultiplePropertyAccessor(PropertyAccessorType.FloatingPointNumber, DimensionIdentities.Cid)]
-    public sealed class WcdmaRlcAcknowledgedModeDownlinkSduThroughputDescriptor : HspaThroughputDescriptorBase
+    public sealed partial class WcdmaRlcAcknowledgedModeDownlinkSduThroughputDescriptor : HspaThroughputDescriptorBase
     {
         public static WcdmaRlcAcknowledgedModeDownlinkSduThroughputDescriptor Instance { get { return OneAndOnlyInstance; } }
 

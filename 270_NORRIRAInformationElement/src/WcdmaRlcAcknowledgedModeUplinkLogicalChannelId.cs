@@ -7,16 +7,14 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
-using NORRIRA.Domain.Refinement.Visitor;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Visitor;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaRlcAcknowledgedModeUplinkLogicalChannelId : InformationElement<WcdmaRlcAcknowledgedModeUplinkLogicalChannelId, ReadOnlyCollection<byte>>
+    public sealed partial class WcdmaRlcAcknowledgedModeUplinkLogicalChannelId : InformationElement<WcdmaRlcAcknowledgedModeUplinkLogicalChannelId, ReadOnlyCollection<byte>>
     {
         #region Public Members
 

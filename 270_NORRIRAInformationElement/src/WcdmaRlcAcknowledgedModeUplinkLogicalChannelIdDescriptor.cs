@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<byte[]>))]
     [Description(InformationElementIdentity.WcdmaRlcAcknowledgedModeUplinkLogicalChannelId)]
     [RadioTechnology(RadioTechnology.MsrWcdma)]
-    public sealed class WcdmaRlcAcknowledgedModeUplinkLogicalChannelIdDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class WcdmaRlcAcknowledgedModeUplinkLogicalChannelIdDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// Gets the One And Only Instance.

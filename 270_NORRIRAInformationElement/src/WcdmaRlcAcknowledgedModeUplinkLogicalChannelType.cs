@@ -7,17 +7,15 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
-using NORRIRA.Domain.Refinement.Visitor;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Visitor;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaRlcAcknowledgedModeUplinkLogicalChannelType : InformationElement<WcdmaRlcAcknowledgedModeUplinkLogicalChannelType, ReadOnlyCollection<WcdmaRlcLogicalChannelTypeValue>>
+    public sealed partial class WcdmaRlcAcknowledgedModeUplinkLogicalChannelType : InformationElement<WcdmaRlcAcknowledgedModeUplinkLogicalChannelType, ReadOnlyCollection<WcdmaRlcLogicalChannelTypeValue>>
     {
         #region Public Members
 

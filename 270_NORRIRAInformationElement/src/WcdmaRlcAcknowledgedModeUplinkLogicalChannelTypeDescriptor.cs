@@ -7,6 +7,7 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
@@ -18,7 +19,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaRlcAcknowledgedModeUplinkLogicalChannelType)]
     [RadioTechnology(RadioTechnology.MsrWcdma)]
     [ContainedEnumeration(typeof(WcdmaRlcLogicalChannelTypeValue))]
-    public sealed class WcdmaRlcAcknowledgedModeUplinkLogicalChannelTypeDescriptor :
+    public sealed partial class WcdmaRlcAcknowledgedModeUplinkLogicalChannelTypeDescriptor :
         ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<double?[]>))]
     [Description(InformationElementIdentity.WcdmaRlcAcknowledgedModeUplinkPduRetransmissions)]
     [RadioTechnology(RadioTechnology.MsrWcdma)]
-    public sealed class WcdmaRlcAcknowledgedModeUplinkPduRetransmissionsDescriptor : PercentageDescriptorBase
+    public sealed partial class WcdmaRlcAcknowledgedModeUplinkPduRetransmissionsDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// Gets the One And Only Instance.

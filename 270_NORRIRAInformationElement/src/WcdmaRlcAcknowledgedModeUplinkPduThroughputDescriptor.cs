@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Rlc)]
     [ContractType(typeof(InformationElementContract<Nullable<double>[]>))]
     [Description(InformationElementIdentity.WcdmaRlcAcknowledgedModeUplinkPduThroughput)]
-    public sealed class WcdmaRlcAcknowledgedModeUplinkPduThroughputDescriptor : HspaThroughputDescriptorBase
+    public sealed partial class WcdmaRlcAcknowledgedModeUplinkPduThroughputDescriptor : HspaThroughputDescriptorBase
     {
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaRlcAcknowledgedModeUplinkSduThroughput)]
     [ContractType(typeof(InformationElementContract<Nullable<double>[]>))]
     [MiscCategory(MiscCategory.Rlc)]
-    public sealed class WcdmaRlcAcknowledgedModeUplinkSduThroughputDescriptor : HspaThroughputDescriptorBase
+    public sealed partial class WcdmaRlcAcknowledgedModeUplinkSduThroughputDescriptor : HspaThroughputDescriptorBase
     {
 
         /// <summary>

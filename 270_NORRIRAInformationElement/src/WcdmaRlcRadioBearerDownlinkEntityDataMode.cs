@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
 	/// <summary>
 	/// Read-only list of downlink radio bearer modes, one entry per bearer.
 	/// </summary>
-	public sealed class WcdmaRlcRadioBearerDownlinkEntityDataMode : NORRIRA.Refinement.InformationElement.InformationElement<WcdmaRlcRadioBearerDownlinkEntityDataMode, ReadOnlyCollection<WcdmaRlcRadioBearerMode>>
+	public sealed partial class WcdmaRlcRadioBearerDownlinkEntityDataMode : NORRIRA.Refinement.InformationElement.InformationElement<WcdmaRlcRadioBearerDownlinkEntityDataMode, ReadOnlyCollection<WcdmaRlcRadioBearerMode>>
 	{
 		public override Boolean IsKeyValid(Int32 key)
 		{

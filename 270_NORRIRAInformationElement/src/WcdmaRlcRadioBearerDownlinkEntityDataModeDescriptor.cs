@@ -34,7 +34,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Radio)]
     [Description(InformationElementIdentity.WcdmaRlcRadioBearerDownlinkEntityDataMode)]
     [RadioTechnology(RadioTechnology.Wcdma)]
-    public sealed class WcdmaRlcRadioBearerDownlinkEntityDataModeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class WcdmaRlcRadioBearerDownlinkEntityDataModeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
 
         /// <summary>

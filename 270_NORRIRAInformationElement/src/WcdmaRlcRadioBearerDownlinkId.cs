@@ -7,7 +7,7 @@ using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.Refinement.Contract;
 namespace NORRIRA.InformationElement
 {
-	public sealed class WcdmaRlcRadioBearerDownlinkId : NORRIRA.Refinement.InformationElement.InformationElement<WcdmaRlcRadioBearerDownlinkId, ReadOnlyCollection<Byte>>
+	public sealed partial class WcdmaRlcRadioBearerDownlinkId : NORRIRA.Refinement.InformationElement.InformationElement<WcdmaRlcRadioBearerDownlinkId, ReadOnlyCollection<Byte>>
 	{
 		/// <summary>
 		/// A key is valid only when its converted index is in range and the stored id is not

@@ -24,7 +24,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<byte[]>))]
     [RadioTechnology(RadioTechnology.Wcdma)]
     [MiscCategory(MiscCategory.Rlc)]
-    public sealed class WcdmaRlcRadioBearerDownlinkIdDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class WcdmaRlcRadioBearerDownlinkIdDescriptor : ConcreteInformationElementDescriptor<byte>
     {
 
         public static WcdmaRlcRadioBearerDownlinkIdDescriptor Instance

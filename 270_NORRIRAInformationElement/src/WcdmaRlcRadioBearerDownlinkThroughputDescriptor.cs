@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<Nullable<double>[]>))]
     [MiscCategory(MiscCategory.Rlc)]
     [Description(InformationElementIdentity.WcdmaRlcRadioBearerDownlinkThroughput)]
-    public sealed class WcdmaRlcRadioBearerDownlinkThroughputDescriptor : HspaThroughputDescriptorBase
+    public sealed partial class WcdmaRlcRadioBearerDownlinkThroughputDescriptor : HspaThroughputDescriptorBase
     {
 
         /// <summary>

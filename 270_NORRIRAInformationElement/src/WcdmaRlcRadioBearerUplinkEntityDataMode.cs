@@ -6,6 +6,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Domain.Refinement.Contract;
 
 namespace NORRIRA.InformationElement
 {
@@ -13,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// The WCDMA RLC RB uplink entity data mode information element.
     /// </summary>
     /// <workitem>WI52699 - Create WCDMA RLC RB UL Entity Data Mode IE</workitem>
-    public sealed class WcdmaRlcRadioBearerUplinkEntityDataMode : InformationElement<WcdmaRlcRadioBearerUplinkEntityDataMode, ReadOnlyCollection<WcdmaRlcRadioBearerMode>>
+    public sealed partial class WcdmaRlcRadioBearerUplinkEntityDataMode : InformationElement<WcdmaRlcRadioBearerUplinkEntityDataMode, ReadOnlyCollection<WcdmaRlcRadioBearerMode>>
     {
         /// <inheritdoc />
         public override bool IsKeyValid(int key)

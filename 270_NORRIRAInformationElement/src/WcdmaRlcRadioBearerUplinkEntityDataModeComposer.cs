@@ -5,6 +5,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {

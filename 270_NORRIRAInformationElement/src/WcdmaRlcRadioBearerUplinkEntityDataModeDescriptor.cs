@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Automatic)]
     [ContainedEnumeration(typeof(WcdmaRlcRadioBearerMode))]
     [MultiplePropertyAccessor(PropertyAccessorType.Integer, InformationElementDimensionIdentity.Scalar)]
-    public sealed class WcdmaRlcRadioBearerUplinkEntityDataModeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class WcdmaRlcRadioBearerUplinkEntityDataModeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// Singleton object of the descriptor

@@ -3,6 +3,8 @@ using System.Globalization;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement.Contract;
 
 namespace NORRIRA.InformationElement
 {
@@ -10,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// The WCDMA RLC RB uplink ID information element.
     /// </summary>
     /// <workitem>WI18078 - Add IMSI, networkID and systemID to All Applications - SW</workitem>
-    public sealed class WcdmaRlcRadioBearerUplinkId : InformationElement<WcdmaRlcRadioBearerUplinkId, ReadOnlyCollection<byte>>
+    public sealed partial class WcdmaRlcRadioBearerUplinkId : InformationElement<WcdmaRlcRadioBearerUplinkId, ReadOnlyCollection<byte>>
     {
         /// <inheritdoc />
         public override bool IsKeyValid(int key)

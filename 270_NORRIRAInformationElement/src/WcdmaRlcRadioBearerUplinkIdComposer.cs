@@ -3,10 +3,9 @@ using System.Linq;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Event;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Message;
 using NORRIRA.Refinement.Utility;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {

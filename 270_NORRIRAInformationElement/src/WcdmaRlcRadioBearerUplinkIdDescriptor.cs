@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.WCDMA)] // Related to WCDMA.
     [MiscCategory(MiscCategory.WcdmaRlc)] // The IE is a part of "WcdmaRlc" group in the GUI.
     [MultiplePropertyAccessor(PropertyAccessorType.Byte, InformationElementDimensionIdentity.Scalar)] // Requires the inheriting class to implement only one interface, since it is a scalar.
-    public sealed class WcdmaRlcRadioBearerUplinkIdDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class WcdmaRlcRadioBearerUplinkIdDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// Singleton instance.

@@ -2,6 +2,7 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Domain.Refinement;
 
 namespace NORRIRA.InformationElement
 {
@@ -13,7 +14,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<double?[]>))]
     [MiscCategory(MiscCategory.WcdmaRlc)]
     [MultiplePropertyAccessor(PropertyAccessorType.Double, InformationElementDimensionIdentity.Scalar)]
-    public sealed class WcdmaRlcRadioBearerUplinkThroughputDescriptor : HspaThroughputDescriptorBase
+    public sealed partial class WcdmaRlcRadioBearerUplinkThroughputDescriptor : HspaThroughputDescriptorBase
     {
         /// <summary>
         /// Singleton instance.

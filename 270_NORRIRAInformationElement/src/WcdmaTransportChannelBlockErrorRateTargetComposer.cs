@@ -5,6 +5,7 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {

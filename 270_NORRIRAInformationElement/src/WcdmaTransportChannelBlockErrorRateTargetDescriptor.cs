@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Automatic)]
     [MiscCategory(MiscCategory.WcdmaRlc)]
     [MultiplePropertyAccessor(PropertyAccessorType.Double, InformationElementDimensionIdentity.Multiple)]
-    public sealed class WcdmaTransportChannelBlockErrorRateTargetDescriptor : PercentageDescriptorBase
+    public sealed partial class WcdmaTransportChannelBlockErrorRateTargetDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// Singleton instance.

@@ -13,7 +13,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class WcdmaTransportChannelDownlinkBlockCount :
+  public sealed partial class WcdmaTransportChannelDownlinkBlockCount :
     InformationElement<WcdmaTransportChannelDownlinkBlockCount, ReadOnlyCollection<System.Int16>>
   {
     #region Public Overrides
@@ -129,7 +129,7 @@ namespace NORRIRA.InformationElement
   [MultiplePropertyAccessor(
     PropertyAccessorType.IElementAtIndex,
     InformationElementDimensionIdentity.TransportBlockIndex)]
-  public sealed class WcdmaTransportChannelDownlinkBlockCountDescriptor : ConcreteInformationElementDescriptor<Int16>
+  public sealed partial class WcdmaTransportChannelDownlinkBlockCountDescriptor : ConcreteInformationElementDescriptor<Int16>
   {
     #region Static Fields and Properties
 

@@ -13,7 +13,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class WcdmaTransportChannelDownlinkBlockErrorCount :
+  public sealed partial class WcdmaTransportChannelDownlinkBlockErrorCount :
     InformationElement<WcdmaTransportChannelDownlinkBlockErrorCount, ReadOnlyCollection<System.Int16>>
   {
     #region Public Overrides
@@ -127,7 +127,7 @@ namespace NORRIRA.InformationElement
   [MultiplePropertyAccessor(
     PropertyAccessorType.IElementAtIndex,
     InformationElementDimensionIdentity.TransportBlockIndex)]
-  public sealed class WcdmaTransportChannelDownlinkBlockErrorCountDescriptor : ConcreteInformationElementDescriptor<Int16>
+  public sealed partial class WcdmaTransportChannelDownlinkBlockErrorCountDescriptor : ConcreteInformationElementDescriptor<Int16>
   {
     #region Static Fields and Properties
 

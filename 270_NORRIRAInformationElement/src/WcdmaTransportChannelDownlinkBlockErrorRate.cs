@@ -14,7 +14,7 @@ using NORRIRA.InformationElement.InformationElementBaseClasses;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class WcdmaTransportChannelDownlinkBlockErrorRate :
+  public sealed partial class WcdmaTransportChannelDownlinkBlockErrorRate :
     InformationElementIReadOnlyListPercentageValue<WcdmaTransportChannelDownlinkBlockErrorRate>
   {
     #region Public Overrides
@@ -105,7 +105,7 @@ namespace NORRIRA.InformationElement
   [MultiplePropertyAccessor(
     PropertyAccessorType.IReadOnlyListElementAtIndex,
     InformationElementDimensionIdentity.TransportBlockIndex)]
-  public sealed class WcdmaTransportChannelDownlinkBlockErrorRateDescriptor : PercentageDescriptorBase
+  public sealed partial class WcdmaTransportChannelDownlinkBlockErrorRateDescriptor : PercentageDescriptorBase
   {
     #region Static Fields and Properties
 

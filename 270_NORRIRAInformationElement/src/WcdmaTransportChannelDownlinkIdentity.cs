@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [SuppressMessage("Microsoft.StyleCop.CSharp.LayoutRules", "SA1502:ElementMustNotBeOnSingleLine", Justification = "Reviewed. Suppression is OK."),
     SuppressMessage("Microsoft.StyleCop.CSharp.MaintainabilityRules", "SA1402:FileMayOnlyContainASingleClass", Justification = "Reviewed. Suppression is OK."),
     SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Reviewed. Suppression is OK.")]
-    public sealed class WcdmaTransportChannelDownlinkIdentity : InformationElement<WcdmaTransportChannelDownlinkIdentity, ReadOnlyCollection<byte>>
+    public sealed partial class WcdmaTransportChannelDownlinkIdentity : InformationElement<WcdmaTransportChannelDownlinkIdentity, ReadOnlyCollection<byte>>
     {
         /// <inheritdoc />
         public override bool IsKeyValid(int key)

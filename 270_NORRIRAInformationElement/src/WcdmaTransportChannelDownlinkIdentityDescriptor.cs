@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Indexed, InformationElementDimensionIdentity.Indexed)]
     [DataModel.MeasurementCategory(DataModel.MeasurementCategory.Serving)]
     [Description(IdentityRepository.InformationElementIdentity.WcdmaTransportChannelDownlinkIdentity)]
-    public sealed class WcdmaTransportChannelDownlinkIdentityDescriptor :
+    public sealed partial class WcdmaTransportChannelDownlinkIdentityDescriptor :
                                                         ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>

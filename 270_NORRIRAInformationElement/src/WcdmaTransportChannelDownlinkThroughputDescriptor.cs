@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description(IdentityRepository.InformationElementIdentity.WcdmaTransportChannelDownlinkThroughput)]
     [MiscCategory(Domain.Refinement.MiscCategory.AccessStratum)]
     [MultiplePropertyAccessor(PropertyAccessorType.IndexedUnit, InformationElementDimensionIdentity.Indexed)]
-    public sealed class WcdmaTransportChannelDownlinkThroughputDescriptor : HspaThroughputDescriptorBase
+    public sealed partial class WcdmaTransportChannelDownlinkThroughputDescriptor : HspaThroughputDescriptorBase
     {
         /// <summary>
         /// A single shared descriptor, built once by the static constructor.

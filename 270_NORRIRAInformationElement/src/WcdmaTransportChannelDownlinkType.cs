@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [SuppressMessage("Microsoft.StyleCop.CSharp.MaintainabilityRules", "SA1402:FileMayOnlyContainASingleClass", Justification = "Reviewed. Suppression is OK.")]
     [SuppressMessage("Microsoft.StyleCop.CSharp.OrderingRules", "SA1203:ConstantsMustAppearBeforeFields", Justification = "Reviewed. Suppression is OK."),
     SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Reviewed. Suppression is OK.")]
-    public sealed class WcdmaTransportChannelDownlinkType : InformationElement<
+    public sealed partial class WcdmaTransportChannelDownlinkType : InformationElement<
                                                     WcdmaTransportChannelDownlinkType, ReadOnlyCollection<WcdmaTransportChannelType>>
     {
         /// <inheritdoc />

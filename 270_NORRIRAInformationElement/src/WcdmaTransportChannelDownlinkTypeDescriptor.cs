@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
     [DataModel.RadioTechnology(IdentityRepository.RadioTechnology.Wcdma)]
     [MultiplePropertyAccessor(PropertyAccessorType.Indexed, InformationElementDimensionIdentity.Indexed)]
     [DataModel.MeasurementCategory(DataModel.MeasurementCategory.Serving)]
-    public sealed class WcdmaTransportChannelDownlinkTypeDescriptor : 
+    public sealed partial class WcdmaTransportChannelDownlinkTypeDescriptor : 
                                     ConcreteInformationElementDescriptor<
                                         int> // Inheritor must be public for it work with reflection.
     {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// Represents the total WcdmaTransport Channel Downlink Throughput.
     /// </summary>
     [SuppressMessage("Microsoft.StyleCop.CSharp.MaintainabilityRules", "SA1402:FileMayOnlyContainASingleClass", Justification = "Reviewed. Suppression is OK.")]
-    public sealed class WcdmaTransportChannelTotalDownlinkThroughput : InformationElement<WcdmaTransportChannelTotalDownlinkThroughput, Throughput>
+    public sealed partial class WcdmaTransportChannelTotalDownlinkThroughput : InformationElement<WcdmaTransportChannelTotalDownlinkThroughput, Throughput>
     {
         /// <inheritdoc />
         public override double? ToDouble(int key, DataModel.Unit unit)

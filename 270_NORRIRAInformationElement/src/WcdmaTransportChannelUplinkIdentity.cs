@@ -3,8 +3,6 @@ using System.Collections.ObjectModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
 using System.Xml.Serialization;
-using NORRIRA.Business.Communication;
-using NORRIRA.Core.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.Refinement.Composer;
@@ -20,7 +18,7 @@ namespace NORRIRA.InformationElement
     /// Information element that provides Wcdma transport channel identity
     /// for uplink.
     /// </summary>
-    public sealed class WcdmaTransportChannelUplinkIdentity : InformationElement<WcdmaTransportChannelUplinkIdentity, ReadOnlyCollection<byte>>
+    public sealed partial class WcdmaTransportChannelUplinkIdentity : InformationElement<WcdmaTransportChannelUplinkIdentity, ReadOnlyCollection<byte>>
     {
         /// <inheritdoc/>
         public override bool IsKeyValid(int key)

@@ -39,7 +39,7 @@ namespace NORRIRA.InformationElement
 
         protected override void OnPrepareUnit(UnitDescriptor<byte> unitDescriptor)
         {
-            unitDescriptor.ValueRange.Set<byte>(1, 32);
+            unitDescriptor.ValueRange.Set((byte)1, (byte)32);
         }
 
         protected override Domain.Refinement.InformationElement FromContract(

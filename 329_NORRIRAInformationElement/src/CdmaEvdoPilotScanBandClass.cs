@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.InformationElement.InformationElementBaseClasses;
     using NORRIRA.Refinement.Utility.CdmaScanning;
 
-    public sealed class CdmaEvdoPilotScanBandClass : InformationElementIReadOnlyListNullableEnum<CdmaEvdoPilotScanBandClass, CdmaBandClass>
+    public sealed partial class CdmaEvdoPilotScanBandClass : InformationElementIReadOnlyListNullableEnum<CdmaEvdoPilotScanBandClass, CdmaBandClass>
     {
         /// <summary>
         /// Renders a band class as its StringValue text; the unit is not used.

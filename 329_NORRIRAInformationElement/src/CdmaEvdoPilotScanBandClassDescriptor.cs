@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Cdma)]
     [MultiplePropertyAccessor(PropertyAccessorType.Size, InformationElementDimensionIdentity.CdmaEvdoPilotScanChannel)]
     [ContractType(typeof(InformationElementContract<int?[]>))]
-    public sealed class CdmaEvdoPilotScanBandClassDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class CdmaEvdoPilotScanBandClassDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         /// <summary>
         /// Single shared instance, used by the band class composer and by FromContract callers.

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Size, InformationElementDimensionIdentity.CdmaEvdoPilotScanChannel)]
     [Description(InformationElementIdentity.CdmaEvdoPilotScanChannelNumber)]
     [ContractType(typeof(InformationElementContract<short?[]>))]
-    public sealed class CdmaEvdoPilotScanChannelNumberDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class CdmaEvdoPilotScanChannelNumberDescriptor : ConcreteInformationElementDescriptor<short>
     {
         /// <summary>
         /// Single shared instance for composers and contract conversion.

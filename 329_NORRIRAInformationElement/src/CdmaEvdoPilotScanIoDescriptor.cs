@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.CdmaEvdoPilotScanIo)]
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [RadioTechnology(RadioTechnology.Cdma)]
-    public sealed class CdmaEvdoPilotScanIoDescriptor : CdmaScannedRssiDescriptorBase
+    public sealed partial class CdmaEvdoPilotScanIoDescriptor : CdmaScannedRssiDescriptorBase
     {
         /// <summary>
         /// Single shared instance for composers and contract conversion.

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class CdmaEvdoPilotScanPilotDelay : InformationElement<CdmaEvdoPilotScanPilotDelay, IDictionary<int, int>>
+    public sealed partial class CdmaEvdoPilotScanPilotDelay : InformationElement<CdmaEvdoPilotScanPilotDelay, IDictionary<int, int>>
     {
         /// <summary>
         /// An out-of-context record exposes no keys, so callers never reach Value when it holds no

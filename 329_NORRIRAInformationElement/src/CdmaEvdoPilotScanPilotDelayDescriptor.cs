@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.CdmaEvdoPilotScanPilotDelay)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Size, 0, InformationElementDimensionIdentity.CdmaEvdoPilotScanChannel)]
     [RadioTechnology(RadioTechnology.Cdma)]
-    public sealed class CdmaEvdoPilotScanPilotDelayDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class CdmaEvdoPilotScanPilotDelayDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// Single shared instance. Its ranges are read by the composer when each composer is

@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class CdmaEvdoPilotScanPilotDelaySpread : InformationElement<CdmaEvdoPilotScanPilotDelaySpread, IDictionary<int, int>>
+    public sealed partial class CdmaEvdoPilotScanPilotDelaySpread : InformationElement<CdmaEvdoPilotScanPilotDelaySpread, IDictionary<int, int>>
     {
         /// <summary>
         /// Gives an empty string when the record is out of context or the key has no delay spread.

@@ -9,20 +9,12 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Refinement;
     using NORRIRA.Refinement.Utility;
-    using XmlUtility = NORRIRA.Refinement.XmlUtility;
 
-    using Refinement.Mediator;
     using Refinement.Configuration;
     using Refinement.Contract;
     using Refinement.InformationElement;
-    using Refinement.Message;
     using Refinement.Composer;
-    using Refinement.Service;
-    using Refinement.DomainObject;
-    using Refinement.Script;
     using Refinement.Settings;
-    using Refinement.Store;
-    using Refinement.Storing;
     using NORRIRA.IdentityRepository;
 
     [Description(InformationElementIdentity.CdmaEvdoPilotScanPilotDelaySpread)]
@@ -32,7 +24,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.KeyByValue, 0, InformationElementDimensionIdentity.CdmaEvdoPilotSetChannel)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.KeyByValue, 1, InformationElementDimensionIdentity.CdmaEvdoPilotSetPilotPn)]
     [MiscCategory(MiscCategory.CdmaEvdoPilotScan)]
-    public sealed class CdmaEvdoPilotScanPilotDelaySpreadDescriptor
+    public sealed partial class CdmaEvdoPilotScanPilotDelaySpreadDescriptor
         : ConcreteInformationElementDescriptor<int>
     {
         private static readonly CdmaEvdoPilotScanPilotDelaySpreadDescriptor OneAndOnlyInstance;

@@ -12,23 +12,15 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement;
     using NORRIRA.Refinement.Utility;
     using NORRIRA.Refinement.InformationElement;
-    using ASN1 = NORRIRA.Refinement.ASN1;
 
-    using Refinement.Mediator;
     using Refinement.Configuration;
     using Refinement.Contract;
-    using Refinement.Message;
     using Refinement.Composer;
-    using Refinement.Service;
-    using Refinement.DomainObject;
-    using Refinement.Script;
     using Refinement.Settings;
-    using Refinement.Store;
-    using Refinement.Storing;
     using NORRIRA.IdentityRepository;
 
 
-    public sealed class CdmaEvdoPilotScanPilotEcIo : InformationElement<CdmaEvdoPilotScanPilotEcIo, IReadOnlyDictionary<int,EcIo>>
+    public sealed partial class CdmaEvdoPilotScanPilotEcIo : InformationElement<CdmaEvdoPilotScanPilotEcIo, IReadOnlyDictionary<int,EcIo>>
     {
 
         public override string ToString(int key, Unit unit)

@@ -10,20 +10,12 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Refinement;
     using NORRIRA.Refinement.Utility;
-    using XmlUtility = NORRIRA.Refinement.XmlUtility;
 
-    using Refinement.Mediator;
     using Refinement.Configuration;
     using Refinement.Contract;
     using Refinement.InformationElement;
-    using Refinement.Message;
     using Refinement.Composer;
-    using Refinement.Service;
-    using Refinement.DomainObject;
-    using Refinement.Script;
     using Refinement.Settings;
-    using Refinement.Store;
-    using Refinement.Storing;
     using NORRIRA.IdentityRepository;
 
     [Description(InformationElementIdentity.CdmaEvdoPilotScanPilotEcIo)]
@@ -33,7 +25,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.KeyByKey,0,InformationElementDimensionIdentity.CdmaEvdoPilotSetChannel)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.KeyByKey, 1, InformationElementDimensionIdentity.CdmaEvdoPilotSetPilotPn)]
     [MiscCategory(MiscCategory.CdmaEvdoPilotScan)]
-    public sealed class CdmaEvdoPilotScanPilotEcIoDescriptor
+    public sealed partial class CdmaEvdoPilotScanPilotEcIoDescriptor
         : ConcreteInformationElementDescriptor<int>
     {
         private static readonly CdmaEvdoPilotScanPilotEcIoDescriptor OneAndOnlyInstance;

@@ -12,19 +12,11 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement;
     using NORRIRA.Refinement.Utility;
     using NORRIRA.Refinement.InformationElement;
-    using ASN1 = NORRIRA.Refinement.ASN1;
 
-    using Refinement.Mediator;
     using Refinement.Configuration;
     using Refinement.Contract;
-    using Refinement.Message;
     using Refinement.Composer;
-    using Refinement.Service;
-    using Refinement.DomainObject;
-    using Refinement.Script;
     using Refinement.Settings;
-    using Refinement.Store;
-    using Refinement.Storing;
     using NORRIRA.IdentityRepository;
 
     [ComposesInformationElementAttribute(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaEvdoPilotScanPilotPn)]

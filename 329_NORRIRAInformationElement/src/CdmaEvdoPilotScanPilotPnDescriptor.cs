@@ -10,20 +10,12 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Refinement;
     using NORRIRA.Refinement.Utility;
-    using XmlUtility = NORRIRA.Refinement.XmlUtility;
 
-    using Refinement.Mediator;
     using Refinement.Configuration;
     using Refinement.Contract;
     using Refinement.InformationElement;
-    using Refinement.Message;
     using Refinement.Composer;
-    using Refinement.Service;
-    using Refinement.DomainObject;
-    using Refinement.Script;
     using Refinement.Settings;
-    using Refinement.Store;
-    using Refinement.Storing;
     using NORRIRA.IdentityRepository;
 
     [Description(InformationElementIdentity.CdmaEvdoPilotScanPilotPn)]
@@ -34,7 +26,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.KeyByValue, 1, InformationElementDimensionIdentity.CdmaEvdoPilotSetPilotPn)]
     [MiscCategory(MiscCategory.CdmaEvdoPilotScan)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, int>>))]
-    public sealed class CdmaEvdoPilotScanPilotPnDescriptor
+    public sealed partial class CdmaEvdoPilotScanPilotPnDescriptor
         : ConcreteInformationElementDescriptor<int>
     {
         private static readonly CdmaEvdoPilotScanPilotPnDescriptor OneAndOnlyInstance;

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Radio)]
     [RadioTechnology(RadioTechnology.Cdma)]
     [MiscCategory(MiscCategory.Scanning)]
-    public sealed class CdmaEvdoRssiScanChannelNumberDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class CdmaEvdoRssiScanChannelNumberDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// The single shared descriptor. The static constructor assigns it once, and every caller

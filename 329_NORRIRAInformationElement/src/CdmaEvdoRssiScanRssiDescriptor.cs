@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Radio)]
     [RadioTechnology(RadioTechnology.Cdma)]
     [MiscCategory(MiscCategory.Scanning)]
-    public sealed class CdmaEvdoRssiScanRssiDescriptor : CdmaScannedRssiDescriptorBase
+    public sealed partial class CdmaEvdoRssiScanRssiDescriptor : CdmaScannedRssiDescriptorBase
     {
         /// <summary>
         /// The one shared descriptor, assigned once in the static constructor.

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement
 {
     /// <summary />
-    public sealed class CdmaNarrowbandInterferenceScanAverageRssi : InformationElement<CdmaNarrowbandInterferenceScanAverageRssi, ReceivedSignalStrength>
+    public sealed partial class CdmaNarrowbandInterferenceScanAverageRssi : InformationElement<CdmaNarrowbandInterferenceScanAverageRssi, ReceivedSignalStrength>
     {
         /// <summary />
         public override double? ToDouble(int key, Unit unit)

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Double)]
     [MeasurementCategory(MeasurementCategory.Radio)]
     [RadioTechnology(RadioTechnology.Cdma)]
-    public sealed class CdmaNarrowbandInterferenceScanAverageRssiDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class CdmaNarrowbandInterferenceScanAverageRssiDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// The one shared descriptor, assigned once in the static constructor.

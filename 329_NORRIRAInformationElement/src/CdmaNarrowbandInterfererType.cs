@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary/>
     [SuppressMessage("Microsoft.Usage", "CA2231:OverloadOperatorEqualsOnOverridingValueTypeEquals", Justification = "Following NORRIRA Style."), 
     SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods", Justification = "Following NORRIRA Style.")]
-    public sealed class CdmaNarrowbandInterfererType : InformationElementIReadOnlyDictionaryEnum<CdmaNarrowbandInterfererType, InterfererTypeValue>
+    public sealed partial class CdmaNarrowbandInterfererType : InformationElementIReadOnlyDictionaryEnum<CdmaNarrowbandInterfererType, InterfererTypeValue>
     {
         /// <summary />
         protected override string ItemToString(InterfererTypeValue value, Unit unit)

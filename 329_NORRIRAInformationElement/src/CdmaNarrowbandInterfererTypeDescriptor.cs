@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Cdma)]
     [ContainedEnumeration(typeof(InterfererTypeValue))]
     [SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Following NORRIRA Style.")]
-    public sealed class CdmaNarrowbandInterfererTypeDescriptor : ConcreteInformationElementDescriptor<Refinement.InformationElement.NotApplicable>
+    public sealed partial class CdmaNarrowbandInterfererTypeDescriptor : ConcreteInformationElementDescriptor<Refinement.InformationElement.NotApplicable>
     {
         /// <summary>
         /// The one shared descriptor, assigned once in the static constructor.

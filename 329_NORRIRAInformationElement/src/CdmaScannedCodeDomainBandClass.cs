@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
 {
     /// <summary />
     [SuppressMessage("Microsoft.Usage", "CA2231:OverloadOperatorEqualsOnOverridingValueTypeEquals", Justification = "Following NORRIRA Style.")]
-    public sealed class CdmaScannedCodeDomainBandClass : InformationElement<CdmaScannedCodeDomainBandClass, ReadOnlyCollection<CdmaBandClass>>
+    public sealed partial class CdmaScannedCodeDomainBandClass : InformationElement<CdmaScannedCodeDomainBandClass, ReadOnlyCollection<CdmaBandClass>>
     {
         /// <summary />
         public override bool IsKeyValid(int key)

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Radio)]
     [RadioTechnology(RadioTechnology.Cdma)]
     [Domain.Refinement.ContainedEnumeration(typeof(Refinement.Utility.CdmaScanning.CdmaBandClass))]
-    public sealed class CdmaScannedCodeDomainBandClassDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class CdmaScannedCodeDomainBandClassDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         /// <summary>
         /// The one shared descriptor, assigned once in the static constructor.

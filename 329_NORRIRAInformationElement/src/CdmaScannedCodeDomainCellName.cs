@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
 {
     /// <summary />
     [SuppressMessage("Microsoft.Usage", "CA2231:OverloadOperatorEqualsOnOverridingValueTypeEquals", Justification = "Following NORRIRA Style.")]
-    public sealed class CdmaScannedCodeDomainCellName : InformationElement<CdmaScannedCodeDomainCellName, ReadOnlyCollection<string>>
+    public sealed partial class CdmaScannedCodeDomainCellName : InformationElement<CdmaScannedCodeDomainCellName, ReadOnlyCollection<string>>
     {
         /// <summary />
         public override bool IsKeyValid(int key)

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.String, InformationElementDimensionIdentity.Index)]
     [MeasurementCategory(MeasurementCategory.Radio)]
     [RadioTechnology(RadioTechnology.Cdma)]
-    public sealed class CdmaScannedCodeDomainCellNameDescriptor : ConcreteInformationElementDescriptor<Refinement.InformationElement.NotApplicable>
+    public sealed partial class CdmaScannedCodeDomainCellNameDescriptor : ConcreteInformationElementDescriptor<Refinement.InformationElement.NotApplicable>
     {
         /// <summary>
         /// The one shared descriptor, assigned once in the static constructor.

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// 1. KeyID is a unique identification number for the architecture device (air interface, terminal).
     /// 2. Options that are supported are CDMA/AMPS Modem GPS Receiver 800 + 2000.
     /// </remarks>
-    public sealed class CdmaScannedCodeDomainChannelNumber : InformationElement<CdmaScannedCodeDomainChannelNumber, ReadOnlyCollection<CdmaChannelNumber>>
+    public sealed partial class CdmaScannedCodeDomainChannelNumber : InformationElement<CdmaScannedCodeDomainChannelNumber, ReadOnlyCollection<CdmaChannelNumber>>
     {
         /// <summary>
         /// Method that tells whether a key is valid.

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.ScannedCodeDomainChannelNumber)]
     [MultiplePropertyAccessor(PropertyAccessorType.Int32, InformationElementDimensionIdentity.KeyId)]
     [RadioTechnology(RadioTechnology.AnyCmda)]
-    public sealed class CdmaScannedCodeDomainChannelNumberDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class CdmaScannedCodeDomainChannelNumberDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// Created once when the type is initialized; every caller shares this instance through

@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Double, 0, InformationElementDimensionIdentity.KeyId)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Double, 1, InformationElementDimensionIdentity.WalshCode)]
     [RadioTechnology(RadioTechnology.AnyCmda)]
-    public sealed class CdmaScannedCodeDomainCodeEcDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class CdmaScannedCodeDomainCodeEcDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// Created once when the type is initialized; every caller shares this instance through

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Double, 0, InformationElementDimensionIdentity.KeyId)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Double, 1, InformationElementDimensionIdentity.WalshCode)]
     [RadioTechnology(RadioTechnology.AnyCmda)]
-    public sealed class CdmaScannedCodeDomainCodeEcIoDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class CdmaScannedCodeDomainCodeEcIoDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// Created once when the type is initialized; every caller shares this instance through

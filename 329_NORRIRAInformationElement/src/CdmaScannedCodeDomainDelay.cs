@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// 1. KeyID is a unique identification number for the architecture device (air interface, terminal). For individual options the index is less or equal to 3.
     /// 2. Options that are supported are CDMA/AMPS Modem GPS Receiver 800 + 2000.
     /// </remarks>
-    public sealed class CdmaScannedCodeDomainDelay : InformationElement<CdmaScannedCodeDomainDelay, ReadOnlyCollection<double>>
+    public sealed partial class CdmaScannedCodeDomainDelay : InformationElement<CdmaScannedCodeDomainDelay, ReadOnlyCollection<double>>
     {
         /// <summary>
         /// Method that tells whether a key is valid.

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.ScannedCodeDomainDelay)]
     [MultiplePropertyAccessor(PropertyAccessorType.Double, InformationElementDimensionIdentity.KeyId)]
     [RadioTechnology(RadioTechnology.AnyCmda)]
-    public sealed class CdmaScannedCodeDomainDelayDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class CdmaScannedCodeDomainDelayDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// Created once when the type is initialized; every caller shares this instance through

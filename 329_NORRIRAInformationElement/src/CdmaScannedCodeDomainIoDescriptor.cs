@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.ScannedCodeDomainIo)]
     [MultiplePropertyAccessor(PropertyAccessorType.Double, InformationElementDimensionIdentity.KeyId)]
     [RadioTechnology(RadioTechnology.AnyCmda)]
-    public sealed class CdmaScannedCodeDomainIoDescriptor : CdmaScannedRssiDescriptorBase
+    public sealed partial class CdmaScannedCodeDomainIoDescriptor : CdmaScannedRssiDescriptorBase
     {
         /// <summary>
         /// Created once when the type is initialized; every caller shares this instance through

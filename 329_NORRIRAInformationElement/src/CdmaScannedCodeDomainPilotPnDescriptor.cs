@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.ScannedCodeDomainPilotPn)]
     [MultiplePropertyAccessor(PropertyAccessorType.Int32, InformationElementDimensionIdentity.KeyId)]
     [RadioTechnology(RadioTechnology.AnyCmda)]
-    public sealed class CdmaScannedCodeDomainPilotPnDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class CdmaScannedCodeDomainPilotPnDescriptor : ConcreteInformationElementDescriptor<short>
     {
         /// <summary>
         /// Created once when the type is initialized; every caller shares this instance through

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// 1. KeyID is a unique identification number for the architecture device (air interface, terminal). For individual options the index is less or equal to 3.
     /// 2. Options that are supported are CDMA/AMPS Modem GPS Receiver 800 + 2000.
     /// </remarks>
-    public sealed class CdmaScannedCodeDomainWalshCode : InformationElement<CdmaScannedCodeDomainWalshCode, IDictionary<int, byte>>
+    public sealed partial class CdmaScannedCodeDomainWalshCode : InformationElement<CdmaScannedCodeDomainWalshCode, IDictionary<int, byte>>
     {
        /// <summary>
         /// Gets a collection that enumerates all the possible indexes for this element.

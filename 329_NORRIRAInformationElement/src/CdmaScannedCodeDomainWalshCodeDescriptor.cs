@@ -1,7 +1,6 @@
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
-using NORRIRA.InformationElement.Radio;
 using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
@@ -11,7 +10,7 @@ namespace NORRIRA.InformationElement
     [Domain.Refinement.Description(InformationElementIdentity.CdmaScannedCodeDomainWalshCode)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Iec, 0,InformationElementDimensionIdentity.CdmaScannedCodePn)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Iec, 1, InformationElementDimensionIdentity.CdmaScannedFrequency)]
-    public sealed class CdmaScannedCodeDomainWalshCodeDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class CdmaScannedCodeDomainWalshCodeDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         static readonly CdmaScannedCodeDomainWalshCodeDescriptor OneAndOnlyInstance = new CdmaScannedCodeDomainWalshCodeDescriptor();
 

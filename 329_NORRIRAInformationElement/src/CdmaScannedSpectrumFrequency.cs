@@ -2,17 +2,13 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.GpsPositioning;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.DescriptorBaseClasses;
-using NORRIRA.InformationElement.Radio;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Refinement.ExceptionHandling;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Measurement;
 
 namespace NORRIRA.InformationElement
 {
@@ -67,7 +63,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Mobile)]
     [MultiplePropertyAccessor(PropertyAccessorType.Spectrum, InformationElementDimensionIdentity.CdmaScannedSpectrumFrequency)]
     [Refinement.Contract.ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class CdmaScannedSpectrumFrequencyDescriptor : CdmaFrequencyDescriptorBase
+    public sealed partial class CdmaScannedSpectrumFrequencyDescriptor : CdmaFrequencyDescriptorBase
     {
         static readonly CdmaScannedSpectrumFrequencyDescriptor OneAndOnlyInstance = new CdmaScannedSpectrumFrequencyDescriptor();
 
@@ -91,7 +87,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.CodeDivisionMultipleAccess)]
     [MultiplePropertyAccessor(PropertyAccessorType.Spectrum, InformationElementDimensionIdentity.CdmaScannedSpectrumFrequency)]
     [Refinement.Contract.ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class CdmaScannedSpectrumRssiDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class CdmaScannedSpectrumRssiDescriptor : ConcreteInformationElementDescriptor<double>
     {
         static readonly CdmaScannedSpectrumRssiDescriptor OneAndOnlyInstance = new CdmaScannedSpectrumRssiDescriptor();
 

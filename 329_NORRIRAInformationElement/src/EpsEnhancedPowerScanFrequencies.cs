@@ -64,7 +64,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [MultiplePropertyAccessor(PropertyAccessorType.GetOnly, InformationElementDimensionIdentity.InScanningFrameList)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class EpsEnhancedPowerScanFrequenciesDescriptor : EpsFrequencyDescriptorBase
+    public sealed partial class EpsEnhancedPowerScanFrequenciesDescriptor : EpsFrequencyDescriptorBase
     {
         /// <summary>
         /// The one and only instance of this descriptor

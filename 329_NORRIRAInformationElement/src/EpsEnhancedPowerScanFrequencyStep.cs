@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Holds a single Frequency per element, matching the SinglePropertyAccessor on its descriptor.
     /// </summary>
-    public sealed class EpsEnhancedPowerScanFrequencyStep : InformationElement<EpsEnhancedPowerScanFrequencyStep, Frequency>
+    public sealed partial class EpsEnhancedPowerScanFrequencyStep : InformationElement<EpsEnhancedPowerScanFrequencyStep, Frequency>
     {
         public override double? ToDouble(int key, Unit unit)
         {
@@ -76,7 +76,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [SinglePropertyAccessor(PropertyAccessorType.GetOnly)]
     [Description(InformationElementIdentity.EpsEnhancedPowerScanFrequencyStep)]
-    public sealed class EpsEnhancedPowerScanFrequencyStepDescriptor : EpsFrequencyDescriptorBase
+    public sealed partial class EpsEnhancedPowerScanFrequencyStepDescriptor : EpsFrequencyDescriptorBase
     {
         /// <summary>
         /// The one and only instance of this descriptor

@@ -66,7 +66,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [MultiplePropertyAccessor(PropertyAccessorType.GetOnly, InformationElementDimensionIdentity.InScanningFrameList)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class EpsEnhancedPowerScanSignalStrengthDescriptor : EpsRsrpDescriptorBase
+    public sealed partial class EpsEnhancedPowerScanSignalStrengthDescriptor : EpsRsrpDescriptorBase
     {
         /// <summary>
         /// The one and only instance of this descriptor

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Holds a single Frequency per element, matching the SinglePropertyAccessor on its descriptor.
     /// </summary>
-    public sealed class EpsEnhancedPowerScanStartFrequency : InformationElement<EpsEnhancedPowerScanStartFrequency, Frequency>
+    public sealed partial class EpsEnhancedPowerScanStartFrequency : InformationElement<EpsEnhancedPowerScanStartFrequency, Frequency>
     {
         public override double? ToDouble(int key, Unit unit)
         {
@@ -75,7 +75,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [SinglePropertyAccessor(PropertyAccessorType.GetOnly)]
     [Description(InformationElementIdentity.EpsEnhancedPowerScanStartFrequency)]
-    public sealed class EpsEnhancedPowerScanStartFrequencyDescriptor : EpsFrequencyDescriptorBase
+    public sealed partial class EpsEnhancedPowerScanStartFrequencyDescriptor : EpsFrequencyDescriptorBase
     {
         /// <summary>
         /// The one and only instance of this descriptor

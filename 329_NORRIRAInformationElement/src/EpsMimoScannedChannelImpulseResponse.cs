@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     /// One MimoComplexCoefficients entry per key along the TaIndex dimension named on the
     /// descriptor.
     /// </summary>
-    public sealed class EpsMimoScannedChannelMatrixCoefficientH11 : InformationElement<EpsMimoScannedChannelMatrixCoefficientH11, ReadOnlyCollection<MimoComplexCoefficients>>
+    public sealed partial class EpsMimoScannedChannelMatrixCoefficientH11 : InformationElement<EpsMimoScannedChannelMatrixCoefficientH11, ReadOnlyCollection<MimoComplexCoefficients>>
     {
         public override bool IsKeyValid(int key)
         {
@@ -104,7 +104,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [RadioTechnology(RadioTechnology.Lte)]
     [MultiplePropertyAccessor(PropertyAccessorType.GetOnly, InformationElementDimensionIdentity.TaIndex)]
-    public sealed class EpsMimoScannedChannelMatrixCoefficientH11Descriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsMimoScannedChannelMatrixCoefficientH11Descriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// The one and only instance of this descriptor

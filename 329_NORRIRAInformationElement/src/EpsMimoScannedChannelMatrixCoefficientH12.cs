@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsMimoScannedChannelMatrixCoefficientH12 : InformationElement<EpsMimoScannedChannelMatrixCoefficientH12, System.Collections.ObjectModel.ReadOnlyCollection<MimoComplexCoefficients>>
+    public sealed partial class EpsMimoScannedChannelMatrixCoefficientH12 : InformationElement<EpsMimoScannedChannelMatrixCoefficientH12, System.Collections.ObjectModel.ReadOnlyCollection<MimoComplexCoefficients>>
     {
         #region Public Methods
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Undefined)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [Description(InformationElementIdentity.EpsMimoScannedChannelMatrixCoefficientH12)]
-    public sealed class EpsMimoScannedChannelMatrixCoefficientH12Descriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsMimoScannedChannelMatrixCoefficientH12Descriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Private Static Fields
 

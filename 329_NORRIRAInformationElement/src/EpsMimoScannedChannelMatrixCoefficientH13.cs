@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsMimoScannedChannelMatrixCoefficientH13 : InformationElement<EpsMimoScannedChannelMatrixCoefficientH13, System.Collections.ObjectModel.ReadOnlyCollection<MimoComplexCoefficients>>
+    public sealed partial class EpsMimoScannedChannelMatrixCoefficientH13 : InformationElement<EpsMimoScannedChannelMatrixCoefficientH13, System.Collections.ObjectModel.ReadOnlyCollection<MimoComplexCoefficients>>
     {
         #region Public Methods
 

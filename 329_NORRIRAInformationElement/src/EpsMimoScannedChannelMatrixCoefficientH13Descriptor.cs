@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Undefined)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [Description(InformationElementIdentity.EpsMimoScannedChannelMatrixCoefficientH13)]
-    public sealed class EpsMimoScannedChannelMatrixCoefficientH13Descriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsMimoScannedChannelMatrixCoefficientH13Descriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Private Static Fields
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Undefined)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [Description(InformationElementIdentity.EpsMimoScannedChannelMatrixCoefficientH14)]
-    public sealed class EpsMimoScannedChannelMatrixCoefficientH14Descriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsMimoScannedChannelMatrixCoefficientH14Descriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Private Static Fields
 

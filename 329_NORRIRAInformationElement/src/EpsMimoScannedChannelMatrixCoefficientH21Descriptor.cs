@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Undefined)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
     [Description(InformationElementIdentity.EpsMimoScannedChannelMatrixCoefficientH21)]
-    public sealed class EpsMimoScannedChannelMatrixCoefficientH21Descriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsMimoScannedChannelMatrixCoefficientH21Descriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Private Static Fields
 

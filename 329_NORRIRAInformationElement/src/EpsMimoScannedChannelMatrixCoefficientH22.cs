@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class EpsMimoScannedChannelMatrixCoefficientH22 : InformationElement<EpsMimoScannedChannelMatrixCoefficientH22, ReadOnlyCollection<MimoComplexCoefficients>>
+  public sealed partial class EpsMimoScannedChannelMatrixCoefficientH22 : InformationElement<EpsMimoScannedChannelMatrixCoefficientH22, ReadOnlyCollection<MimoComplexCoefficients>>
   {
     public override bool IsKeyValid(int key)
     {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
   [MeasurementCategory(MeasurementCategory.Scanning)]
   [Description(InformationElementIdentity.EpsMimoScannedChannelMatrixCoefficientH22)]
   [MultiplePropertyAccessor(PropertyAccessorType.Get, InformationElementDimensionIdentity.ScannedPilotPilotPn)]
-  public sealed class EpsMimoScannedChannelMatrixCoefficientH22Descriptor : ConcreteInformationElementDescriptor<double>
+  public sealed partial class EpsMimoScannedChannelMatrixCoefficientH22Descriptor : ConcreteInformationElementDescriptor<double>
   {
     public static EpsMimoScannedChannelMatrixCoefficientH22Descriptor Instance
     {

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class EpsMimoScannedChannelMatrixCoefficientH23 : InformationElement<EpsMimoScannedChannelMatrixCoefficientH23, ReadOnlyCollection<MimoComplexCoefficients>>
+  public sealed partial class EpsMimoScannedChannelMatrixCoefficientH23 : InformationElement<EpsMimoScannedChannelMatrixCoefficientH23, ReadOnlyCollection<MimoComplexCoefficients>>
   {
     public override bool IsKeyValid(int key)
     {

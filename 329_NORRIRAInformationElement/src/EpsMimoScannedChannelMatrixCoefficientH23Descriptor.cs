@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
   [MeasurementCategory(MeasurementCategory.Scanning)]
   [Description(InformationElementIdentity.EpsMimoScannedChannelMatrixCoefficientH23)]
   [MultiplePropertyAccessor(PropertyAccessorType.Get, InformationElementDimensionIdentity.ScannedPilotPilotPn)]
-  public sealed class EpsMimoScannedChannelMatrixCoefficientH23Descriptor : ConcreteInformationElementDescriptor<double>
+  public sealed partial class EpsMimoScannedChannelMatrixCoefficientH23Descriptor : ConcreteInformationElementDescriptor<double>
   {
     public static EpsMimoScannedChannelMatrixCoefficientH23Descriptor Instance
     {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
   [MeasurementCategory(MeasurementCategory.Scanning)]
   [Description(InformationElementIdentity.EpsMimoScannedChannelMatrixCoefficientH24)]
   [MultiplePropertyAccessor(PropertyAccessorType.Get, InformationElementDimensionIdentity.ScannedPilotPilotPn)]
-  public sealed class EpsMimoScannedChannelMatrixCoefficientH24Descriptor : ConcreteInformationElementDescriptor<double>
+  public sealed partial class EpsMimoScannedChannelMatrixCoefficientH24Descriptor : ConcreteInformationElementDescriptor<double>
   {
     public static EpsMimoScannedChannelMatrixCoefficientH24Descriptor Instance
     {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
   [Description(InformationElementIdentity.EpsMimoScannedConditionNumber2X2)]
   [MultidimensionalPropertyAccessor(PropertyAccessorType.Get, 0, InformationElementDimensionIdentity.ScannedPilotPilotPn)]
   [MultidimensionalPropertyAccessor(PropertyAccessorType.Get, 1, InformationElementDimensionIdentity.SubcarrierIndex)]
-  public sealed class EpsMimoScannedConditionNumber2X2Descriptor : ConcreteInformationElementDescriptor<double>
+  public sealed partial class EpsMimoScannedConditionNumber2X2Descriptor : ConcreteInformationElementDescriptor<double>
   {
     public static EpsMimoScannedConditionNumber2X2Descriptor Instance
     {

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Double, 0, InformationElementDimensionIdentity.EpsScannedEarfcn)]
     [Description(InformationElementIdentity.EpsMimoScannedConditionNumber2X4)]
     [MeasurementCategory(MeasurementCategory.Scanning)]
-    public sealed class EpsMimoScannedConditionNumber2X4Descriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsMimoScannedConditionNumber2X4Descriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Static Variables
 
@@ -57,7 +57,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class EpsMimoScannedEstimatedRankType : InformationElementIReadOnlyDictionaryEnum<EpsMimoScannedEstimatedRankType, EpsMimoScannedEstimatedRankTypeValue>
+    public sealed partial class EpsMimoScannedEstimatedRankType : InformationElementIReadOnlyDictionaryEnum<EpsMimoScannedEstimatedRankType, EpsMimoScannedEstimatedRankTypeValue>
     {
         protected override string ItemToString(EpsMimoScannedEstimatedRankTypeValue value, Unit unit)
         {
@@ -72,7 +72,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Lte)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Int, 1, InformationElementDimensionIdentity.EpsScannedPhysicalCellIdentity)]
     [ContainedEnumeration(typeof(EpsMimoScannedEstimatedRankTypeValue))]
-    public sealed class EpsMimoScannedEstimatedRankTypeDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsMimoScannedEstimatedRankTypeDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Static Variables
 

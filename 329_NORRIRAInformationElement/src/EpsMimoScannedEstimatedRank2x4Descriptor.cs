@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, byte>>))]
     [Description(InformationElementIdentity.EpsMimoScannedEstimatedRank2x4)]
-    public sealed class EpsMimoScannedEstimatedRank2X4Descriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsMimoScannedEstimatedRank2X4Descriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// One shared descriptor, built once in the static constructor; Instance always returns

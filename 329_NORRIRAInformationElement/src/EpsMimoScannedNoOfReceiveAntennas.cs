@@ -49,7 +49,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsMimoScannedNoOfReceiveAntennas)]
     [MultiplePropertyAccessor(PropertyAccessorType.Int, InformationElementDimensionIdentity.EpsScannedEarfcn)]
     [ContractType(typeof(InformationElementContract<byte?[]>))]
-    public sealed class EpsMimoScannedNoOfReceiveAntennasDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsMimoScannedNoOfReceiveAntennasDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Static Variables
 

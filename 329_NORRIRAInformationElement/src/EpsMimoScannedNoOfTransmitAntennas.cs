@@ -46,7 +46,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Int, 0, InformationElementDimensionIdentity.EpsScannedEarfcn)]
     [RadioTechnology(RadioTechnology.Lte)]
     [Description(InformationElementIdentity.EpsMimoScannedNoOfTransmitAntennas)]
-    public sealed class EpsMimoScannedNoOfTransmitAntennasDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsMimoScannedNoOfTransmitAntennasDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Static Variables
 

@@ -87,7 +87,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [Description(InformationElementIdentity.EpsMimoScannedEstimatedRank2X2)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Int, 0, InformationElementDimensionIdentity.EpsScannedEarfcn)]
-    public sealed class EpsMimoScannedEstimatedRank2X2Descriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsMimoScannedEstimatedRank2X2Descriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Static Variables
 

@@ -2,7 +2,6 @@ namespace NORRIRA.InformationElement
 {
     using System.Collections.Generic;
 
-    using NORRIRA.Business.Positioning.Spatial.Consuming;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;

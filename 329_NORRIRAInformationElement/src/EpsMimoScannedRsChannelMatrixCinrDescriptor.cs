@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
     [Description(InformationElementIdentity.EpsMimoScannedRsChannelMatrixCinr)]
-    public sealed class EpsMimoScannedRsChannelMatrixCinrDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsMimoScannedRsChannelMatrixCinrDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// One shared descriptor, built once in the static constructor.

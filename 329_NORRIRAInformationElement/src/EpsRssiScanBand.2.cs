@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
 [RadioTechnology(RadioTechnology.Lte)]
 [ContainedEnumeration(typeof(ScannedBand))]
 [MultiplePropertyAccessor(PropertyAccessorType.SimplifiedInt32, InformationElementDimensionIdentity.EpsRssiScan)]
-public sealed class EpsRssiScanBandDescriptor : ConcreteInformationElementDescriptor<int>
+public sealed partial class EpsRssiScanBandDescriptor : ConcreteInformationElementDescriptor<int>
 {
    /// <summary>
    /// One shared descriptor, created when the type is initialised and returned by Instance.

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.Utility.EpsScanning;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsRssiScanBand : InformationElementIReadOnlyListNullableEnum<EpsRssiScanBand, ScannedBand>
+    public sealed partial class EpsRssiScanBand : InformationElementIReadOnlyListNullableEnum<EpsRssiScanBand, ScannedBand>
     {
         protected override String ToString(ScannedBand value, Unit unit)
         {

@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
 [MultiplePropertyAccessor(PropertyAccessorType.SimplifiedInt32, InformationElementDimensionIdentity.EpsRssiScan)]
 [MeasurementCategory(MeasurementCategory.Layer3)]
 [Description(InformationElementIdentity.EpsRssiScanBandwidth)]
-public sealed class EpsRssiScanBandwidthDescriptor : ConcreteInformationElementDescriptor<int>
+public sealed partial class EpsRssiScanBandwidthDescriptor : ConcreteInformationElementDescriptor<int>
 {
    private static readonly EpsRssiScanBandwidthDescriptor OneAndOnlyInstance = new EpsRssiScanBandwidthDescriptor();
    public static EpsRssiScanBandwidthDescriptor Instance { get { return OneAndOnlyInstance; } }

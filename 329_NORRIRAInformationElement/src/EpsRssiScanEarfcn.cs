@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
 [MeasurementCategory(MeasurementCategory.Layer3)]
 [MultiplePropertyAccessor(PropertyAccessorType.SimplifiedInt32, InformationElementDimensionIdentity.EpsRssiScan)]
 [Description(InformationElementIdentity.EpsRssiScanEarfcn)]
-public sealed class EpsRssiScanEarfcnDescriptor : ConcreteInformationElementDescriptor<int>
+public sealed partial class EpsRssiScanEarfcnDescriptor : ConcreteInformationElementDescriptor<int>
 {
    private static readonly EpsRssiScanEarfcnDescriptor OneAndOnlyInstance = new EpsRssiScanEarfcnDescriptor();
    public static EpsRssiScanEarfcnDescriptor Instance { get { return OneAndOnlyInstance; } }

@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
 [MeasurementCategory(MeasurementCategory.Layer3)]
 [Description(InformationElementIdentity.EpsRssiScanFrequency)]
 [MultiplePropertyAccessor(PropertyAccessorType.SimplifiedDouble, InformationElementDimensionIdentity.EpsRssiScan)]
-public sealed class EpsRssiScanFrequencyDescriptor : EpsFrequencyDescriptorBase
+public sealed partial class EpsRssiScanFrequencyDescriptor : EpsFrequencyDescriptorBase
 {
    private static readonly EpsRssiScanFrequencyDescriptor OneAndOnlyInstance = new EpsRssiScanFrequencyDescriptor();
    public static EpsRssiScanFrequencyDescriptor Instance { get { return OneAndOnlyInstance; } }

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
 [ContractType(typeof(InformationElementContract<double?[]>))]
 [MeasurementCategory(MeasurementCategory.Layer3)]
 [MultiplePropertyAccessor(PropertyAccessorType.SimplifiedDouble, InformationElementDimensionIdentity.EpsRssiScan)]
-public sealed class EpsRssiScanRssiDescriptor : EpsRssiDescriptorBase
+public sealed partial class EpsRssiScanRssiDescriptor : EpsRssiDescriptorBase
 {
    private static readonly EpsRssiScanRssiDescriptor OneAndOnlyInstance = new EpsRssiScanRssiDescriptor();
    public static EpsRssiScanRssiDescriptor Instance { get { return OneAndOnlyInstance; } }

@@ -11,7 +11,7 @@ using NORRIRA.Refinement.Utility.EpsScanning;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsScannedBand : InformationElement<EpsScannedBand, ReadOnlyCollection<ScannedBand>>
+    public sealed partial class EpsScannedBand : InformationElement<EpsScannedBand, ReadOnlyCollection<ScannedBand>>
     {
         public override Int32? ToInt32(Int32 key, DataModel.Unit unit)
         {

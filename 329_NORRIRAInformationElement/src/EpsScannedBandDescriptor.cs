@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
         PropertyAccessorType.ValueWithUnit,
         InformationElementDimensionIdentity.Aggregation)]
     [MeasurementCategory(MeasurementCategory.Scanner)]
-    public sealed class EpsScannedBandDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class EpsScannedBandDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         public static EpsScannedBandDescriptor Instance
         {

@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     /// formatting of ScannedBandwidth can be done using the well-established extension method
     /// <see cref="ExtendsScannedBandwidth.StringValue(ScannedBandwidth, UnitOptions, IIdentityManagerService, IUnitsService, ResourceLocator)"/>.
     /// </remarks>
-    public sealed class EpsScannedBandwidth : InformationElement<EpsScannedBandwidth, ReadOnlyCollection<ScannedBandwidth>>
+    public sealed partial class EpsScannedBandwidth : InformationElement<EpsScannedBandwidth, ReadOnlyCollection<ScannedBandwidth>>
     {
         #region Public Methods
 

@@ -5,7 +5,6 @@ namespace NORRIRA.InformationElement
 
     using global::NORRIRA.DataModel;
     using global::NORRIRA.Domain.Refinement;
-    using global::NORRIRA.Domain.Refinement.Administration;
     using global::NORRIRA.IdentityRepository;
     using global::NORRIRA.Refinement.Composer;
     using global::NORRIRA.Refinement.Utility.EpsScanning;

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsScannedCarrierFrequencyOffset)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Index, 0, InformationElementDimensionIdentity.LteEarfcn)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Index, 1, InformationElementDimensionIdentity.LtePci)]
-    public sealed class EpsScannedCarrierFrequencyOffsetDescriptor :
+    public sealed partial class EpsScannedCarrierFrequencyOffsetDescriptor :
         ConcreteInformationElementDescriptor<double>
     {
         /// <summary>

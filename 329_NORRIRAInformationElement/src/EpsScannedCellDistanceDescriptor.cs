@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, double>>))]
     [Description(InformationElementIdentity.EpsScannedCellDistance)]
-    public sealed class EpsScannedCellDistanceDescriptor : DistanceDescriptorBase
+    public sealed partial class EpsScannedCellDistanceDescriptor : DistanceDescriptorBase
     {
         private static readonly EpsScannedCellDistanceDescriptor OneAndOnlyInstance;
         static EpsScannedCellDistanceDescriptor()

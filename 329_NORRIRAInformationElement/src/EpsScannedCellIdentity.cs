@@ -7,11 +7,10 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Property;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsScannedCellIdentity : InformationElement<EpsScannedCellIdentity, IDictionary<int, int>>
+    public sealed partial class EpsScannedCellIdentity : InformationElement<EpsScannedCellIdentity, IDictionary<int, int>>
     {
         public override IEnumerable<int> PossibleKeys
         {

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Manual, 0, InformationElementDimensionIdentity.ReceiverChannelNumber)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Manual, 1, InformationElementDimensionIdentity.PhysicalCellId)]
-    public sealed class EpsScannedCellIdentityDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsScannedCellIdentityDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly EpsScannedCellIdentityDescriptor OneAndOnlyInstance = new EpsScannedCellIdentityDescriptor();
 

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description( Identity.EpsScannedCellIdentity )]
     [MultidimensionalPropertyAccessor( PropertyAccessorType.Scanned, 0, IEDimension.EarfcnPci )]
     [NORRIRA.Refinement.Contract.ContractType( typeof( NORRIRA.Refinement.Contract.InformationElementContract<IDictionary<int, int>> ) )]
-    public sealed class EpsScannedCellIdentityDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class EpsScannedCellIdentityDescriptor : ConcreteInformationElementDescriptor<int>
     {
         static readonly EpsScannedCellIdentityDescriptor OneAndOnlyInstance = new EpsScannedCellIdentityDescriptor();
 
@@ -30,7 +30,7 @@ namespace NORRIRA.InformationElement
 
         protected override void OnAddUnits()
         {
-            Add( Unit.None, 0.0, 503.0, UnitOptions.Default, ".0" );
+            Add( Unit.None, 0, 503, UnitOptions.Default );
         }
 
         protected override void OnPrepareUnit( UnitDescriptor<int> unitDescriptor )

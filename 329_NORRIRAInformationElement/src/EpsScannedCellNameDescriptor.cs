@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, string>>))]
     [Description(InformationElementIdentity.EpsScannedCellName)]
-    public sealed class EpsScannedCellNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class EpsScannedCellNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly EpsScannedCellNameDescriptor OneAndOnlyInstance;
         static EpsScannedCellNameDescriptor()

@@ -44,7 +44,7 @@ namespace NORRIRA.InformationElement
             // Sends only when the last element was in context. Repeated empty inputs therefore
             // emit a single out-of-context element, and nothing is sent before the first real
             // reading.
-            if (InformationElement.IsNotNullAndInContext(LatestEpsScannedChannelRssi))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestEpsScannedChannelRssi))
             {
                 LatestEpsScannedChannelRssi = new EpsScannedChannelRssi(utcTime, ProviderInstanceIdentity);
                 Send(LatestEpsScannedChannelRssi);

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.L3MidcallCm)]
     [Description(InformationElementIdentity.EpsScannedChannelRssi)]
     [MultiplePropertyAccessor(PropertyAccessorType.Index, InformationElementDimensionIdentity.LteEarfcn)]
-    public sealed class EpsScannedChannelRssiDescriptor : EpsRssiDescriptorBase
+    public sealed partial class EpsScannedChannelRssiDescriptor : EpsRssiDescriptorBase
     {
         /// <summary>
         /// Singleton shared by all callers; it is constructed once at type initialization.

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     /// A '<B>SplitKey</B>' exists in this information element (see <see cref="IPropertyAccessor.SplitInformationElement"/>). String
     /// formatting of ScannedDelaySpread can be done using the standardized formatting of a <see cref="int"/>.
     /// </remarks>
-    public sealed class EpsScannedDelaySpread : InformationElement<EpsScannedDelaySpread, IDictionary<int, int?>>
+    public sealed partial class EpsScannedDelaySpread : InformationElement<EpsScannedDelaySpread, IDictionary<int, int?>>
     {
         /// <inheritdoc/>
         public override IEnumerable<int> PossibleKeys

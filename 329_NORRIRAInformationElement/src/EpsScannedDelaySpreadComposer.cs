@@ -4,7 +4,6 @@ namespace NORRIRA.InformationElement
 
     using global::NORRIRA.DataModel;
     using global::NORRIRA.Domain.Refinement;
-    using global::NORRIRA.Domain.Refinement.Administration;
     using global::NORRIRA.IdentityRepository;
     using global::NORRIRA.Refinement.Composer;
     

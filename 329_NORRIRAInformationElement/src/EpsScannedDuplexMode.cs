@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class EpsScannedDuplexMode : InformationElement<EpsScannedDuplexMode, ReadOnlyCollection<EpsDuplexMode>>
+    public sealed partial class EpsScannedDuplexMode : InformationElement<EpsScannedDuplexMode, ReadOnlyCollection<EpsDuplexMode>>
     {
         /// <summary>
         /// A key is valid only if the base accepts it, the converted key indexes inside Value, and

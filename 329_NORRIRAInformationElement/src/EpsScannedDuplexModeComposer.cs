@@ -4,7 +4,6 @@ namespace NORRIRA.InformationElement
     using System.Linq;
 
     using NORRIRA.Business;
-    using NORRIRA.Business.Positioning.Spatial.Consuming;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;

@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [ContractType(typeof(InformationElementContract<Int32[]>))]
     [Description(InformationElementIdentity.EpsScannedDuplexMode)]
-    public sealed class EpsScannedDuplexModeDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class EpsScannedDuplexModeDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         private static readonly EpsScannedDuplexModeDescriptor OneAndOnlyInstance;
         static EpsScannedDuplexModeDescriptor()

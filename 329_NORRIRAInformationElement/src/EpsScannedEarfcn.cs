@@ -2,6 +2,7 @@ namespace NORRIRA.InformationElement
 {
     using NORRIRA.Business;
     using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement.Contract;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
     using System;
@@ -12,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Defines a LTE EARFCN (E-UTRA Absolute Radio Frequency Channel Numbers) scanned.
     /// </summary>
-    public sealed class EpsScannedEarfcn : InformationElement<EpsScannedEarfcn, ReadOnlyCollection<Earfcn>>
+    public sealed partial class EpsScannedEarfcn : InformationElement<EpsScannedEarfcn, ReadOnlyCollection<Earfcn>>
     {
         /// <summary>
         /// Determines whether the specified key is valid index.

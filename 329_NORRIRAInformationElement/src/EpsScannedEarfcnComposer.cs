@@ -44,7 +44,7 @@ namespace NORRIRA.InformationElement
             // Sends only on a transition out of context. If nothing was sent yet, or the last
             // element was already out of context, nothing is sent, so repeated empty inputs
             // produce no further elements.
-            if (InformationElement.IsNotNullAndInContext(LatestEpsScannedEarfcn))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestEpsScannedEarfcn))
             {
                 LatestEpsScannedEarfcn = new EpsScannedEarfcn(utcTime, ProviderInstanceIdentity);
                 Send(LatestEpsScannedEarfcn);

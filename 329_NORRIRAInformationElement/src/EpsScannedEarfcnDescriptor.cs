@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.L3MidcallCm)]
     [Description(InformationElementIdentity.EpsScannedEarfcn)]
     [MultiplePropertyAccessor(PropertyAccessorType.Create, InformationElementDimensionIdentity.LteEarfcn)]
-    public sealed class EpsScannedEarfcnDescriptor :
+    public sealed partial class EpsScannedEarfcnDescriptor :
         ConcreteInformationElementDescriptor<int>
     {
         /// <summary>

@@ -2,6 +2,7 @@ namespace NORRIRA.InformationElement
 {
     using NORRIRA.Business;
     using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement.Contract;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
     using System.Collections.Generic;
@@ -11,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Primary Synchronization Signal (PSS) Reference Signal Received Power.
     /// </summary>
-    public sealed class EpsScannedPschRp : InformationElement<EpsScannedPschRp, IDictionary<int, ReceivedSignalStrength>>
+    public sealed partial class EpsScannedPschRp : InformationElement<EpsScannedPschRp, IDictionary<int, ReceivedSignalStrength>>
     {
         /// <summary>
         /// Gets the key values of possible indices within set.

@@ -43,7 +43,7 @@ namespace NORRIRA.InformationElement
             // Sends an out-of-context element only when the previous element was in context.
             // Before the first reading, or after an earlier out-of-context element, nothing is
             // sent.
-            if (InformationElement.IsNotNullAndInContext(LatestEpsScannedPschRp))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestEpsScannedPschRp))
             {
                 LatestEpsScannedPschRp = new EpsScannedPschRp(utcTime, ProviderInstanceIdentity);
                 Send(LatestEpsScannedPschRp);

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Index, 0, InformationElementDimensionIdentity.LteEarfcn)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Index, 1, InformationElementDimensionIdentity.LtePci)]
     [MeasurementCategory(MeasurementCategory.L3MidcallCm)]
-    public sealed class EpsScannedPschRpDescriptor :
+    public sealed partial class EpsScannedPschRpDescriptor :
         EpsRssiDescriptorBase
     {
         /// <summary>

@@ -10,7 +10,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsScannedRsCinr : InformationElement<EpsScannedRsCinr, IDictionary<Int32, Double?>>
+    public sealed partial class EpsScannedRsCinr : InformationElement<EpsScannedRsCinr, IDictionary<Int32, Double?>>
     {
         public override IEnumerable<Int32> PossibleKeys
         {

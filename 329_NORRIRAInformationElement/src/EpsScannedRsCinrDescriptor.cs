@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<IDictionary<Int32, Double?>>))]
     [Description(InformationElementIdentity.EpsScannedRsCinr)]
     [MeasurementCategory(MeasurementCategory.Scanner)]
-    public sealed class EpsScannedRsCinrDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class EpsScannedRsCinrDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         public static EpsScannedRsCinrDescriptor Instance
         {

@@ -29,6 +29,7 @@ namespace NORRIRA.InformationElement
         private static readonly EpsScannedRsrpDiversityDescriptor OneAndOnlyInstance = new EpsScannedRsrpDiversityDescriptor();
 
         private EpsScannedRsrpDiversityDescriptor()
+            : base(string.Empty)
         {
         }
 

@@ -9,7 +9,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsScannedSchCinr : InformationElement<EpsScannedSchCinr, IDictionary<Int32, Double?>>
+    public sealed partial class EpsScannedSchCinr : InformationElement<EpsScannedSchCinr, IDictionary<Int32, Double?>>
     {
         public override IEnumerable<Int32> PossibleKeys
         {

@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<IDictionary<Int32, Double?>>))]
     [Description(InformationElementIdentity.EpsScannedSchCinr)]
     [MeasurementCategory(MeasurementCategory.Scanner)]
-    public sealed class EpsScannedSchCinrDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class EpsScannedSchCinrDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         public static EpsScannedSchCinrDescriptor Instance
         {

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Scanned, 0, IEDimension.EarfcnPci)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Scanned, 1, IEDimension.TimeOffset)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, double?>>))]
-    public sealed class EpsScannedSchRqDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsScannedSchRqDescriptor : ConcreteInformationElementDescriptor<double>
     {
         static readonly EpsScannedSchRqDescriptor OneAndOnlyInstance = new EpsScannedSchRqDescriptor();
 

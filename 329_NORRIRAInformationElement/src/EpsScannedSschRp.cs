@@ -7,11 +7,10 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Property;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsScannedSschRp : InformationElement<EpsScannedSschRp, IDictionary<int, ReceivedSignalStrength>>
+    public sealed partial class EpsScannedSschRp : InformationElement<EpsScannedSschRp, IDictionary<int, ReceivedSignalStrength>>
     {
         public override IEnumerable<int> PossibleKeys
         {

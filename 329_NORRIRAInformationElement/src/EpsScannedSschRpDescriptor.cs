@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Scanned, 0, IEDimension.EarfcnPci)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Scanned, 1, IEDimension.TimeOffset)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, double?>>))]
-    public sealed class EpsScannedSschRpDescriptor : EpsRssiDescriptorBase
+    public sealed partial class EpsScannedSschRpDescriptor : EpsRssiDescriptorBase
     {
         static readonly EpsScannedSschRpDescriptor OneAndOnlyInstance = new EpsScannedSschRpDescriptor();
 

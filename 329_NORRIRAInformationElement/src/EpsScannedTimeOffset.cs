@@ -6,12 +6,11 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Property;
 using System.Globalization;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EpsScannedTimeOffset : InformationElement<EpsScannedTimeOffset, IDictionary<int, double>>
+    public sealed partial class EpsScannedTimeOffset : InformationElement<EpsScannedTimeOffset, IDictionary<int, double>>
     {
         public override IEnumerable<int> PossibleKeys
         {

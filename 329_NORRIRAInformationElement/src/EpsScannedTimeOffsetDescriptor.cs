@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor( PropertyAccessorType.Scanned, 0, IEDimension.EarfcnPci )]
     [MultidimensionalPropertyAccessor( PropertyAccessorType.Scanned, 1, IEDimension.TimeOffset )]
     [ContractType( typeof( InformationElementContract<IDictionary<int, double>> ) )]
-    public sealed class EpsScannedTimeOffsetDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class EpsScannedTimeOffsetDescriptor : ConcreteInformationElementDescriptor<double>
     {
         static readonly EpsScannedTimeOffsetDescriptor OneAndOnlyInstance = new EpsScannedTimeOffsetDescriptor();
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsSpectrumScanFrequencies)]
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [MultiplePropertyAccessor(PropertyAccessorType.Numeric, InformationElementDimensionIdentity.Frequency)]
-    public sealed class EpsSpectrumScanFrequenciesDescriptor : EpsFrequencyDescriptorBase
+    public sealed partial class EpsSpectrumScanFrequenciesDescriptor : EpsFrequencyDescriptorBase
     {
         private static readonly EpsSpectrumScanFrequenciesDescriptor OneAndOnlyInstance = new EpsSpectrumScanFrequenciesDescriptor();
 

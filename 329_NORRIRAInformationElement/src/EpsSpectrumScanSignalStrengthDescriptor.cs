@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsSpectrumScanSignalStrength)]
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [MultiplePropertyAccessor(PropertyAccessorType.Numeric, InformationElementDimensionIdentity.Frequency)]
-    public sealed class EpsSpectrumScanSignalStrengthDescriptor : EpsRssiDescriptorBase
+    public sealed partial class EpsSpectrumScanSignalStrengthDescriptor : EpsRssiDescriptorBase
     {
         private static readonly EpsSpectrumScanSignalStrengthDescriptor OneAndOnlyInstance = new EpsSpectrumScanSignalStrengthDescriptor();
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Defines an information element of type <see cref="ReadOnlyCollection{TElement}"/>
     /// with an element of type <see cref="GsmArfcn"/>.
     /// </summary>
-    public sealed class GsmScannedArfcn : InformationElement<GsmScannedArfcn, ReadOnlyCollection<GsmArfcn>>
+    public sealed partial class GsmScannedArfcn : InformationElement<GsmScannedArfcn, ReadOnlyCollection<GsmArfcn>>
     {
         /// <summary>
         /// Determines whether the element with the specified key and value has

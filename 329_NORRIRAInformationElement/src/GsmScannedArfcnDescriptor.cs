@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [MultiplePropertyAccessor(PropertyAccessorType.Manual, InformationElementDimensionIdentity.Index)]
-    public sealed class GsmScannedArfcnDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class GsmScannedArfcnDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly GsmScannedArfcnDescriptor m_instance = new GsmScannedArfcnDescriptor();
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Defines an information element of type <see cref="ReadOnlyCollection{TElement}"/>
     /// with an element of type <see cref="PairedBand"/>.
     /// </summary>
-    public sealed class GsmScannedBand : InformationElement<GsmScannedBand, ReadOnlyCollection<PairedBand>>
+    public sealed partial class GsmScannedBand : InformationElement<GsmScannedBand, ReadOnlyCollection<PairedBand>>
     {
         /// <summary>
         /// Determines whether the element with the specified key and value has

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [MultiplePropertyAccessor(PropertyAccessorType.Automatic, InformationElementDimensionIdentity.Index)]
-    public sealed class GsmScannedBandDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class GsmScannedBandDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly GsmScannedBandDescriptor m_instance = new GsmScannedBandDescriptor();
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Defines an information element of type <see cref="ReadOnlyCollection{TElement}"/>
     /// with an element of type <see cref="GsmBsic"/>.
     /// </summary>
-    public sealed class GsmScannedBsic : InformationElement<GsmScannedBsic, ReadOnlyCollection<GsmBsic>>
+    public sealed partial class GsmScannedBsic : InformationElement<GsmScannedBsic, ReadOnlyCollection<GsmBsic>>
     {
         /// <summary>
         /// Determines whether the element with the specified key and value has

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [MultiplePropertyAccessor(PropertyAccessorType.Manual, InformationElementDimensionIdentity.Index)]
-    public sealed class GsmScannedBsicDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class GsmScannedBsicDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly GsmScannedBsicDescriptor m_instance = new GsmScannedBsicDescriptor();
 

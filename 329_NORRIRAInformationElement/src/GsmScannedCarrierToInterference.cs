@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// Defines an information element of type <see cref="ReadOnlyCollection{TElement}"/>
     /// with an element of type <see cref="Double"/>.
     /// </summary>
-    public sealed class GsmScannedCarrierToInterference : InformationElement<GsmScannedCarrierToInterference, ReadOnlyCollection<double?>>
+    public sealed partial class GsmScannedCarrierToInterference : InformationElement<GsmScannedCarrierToInterference, ReadOnlyCollection<double?>>
     {
         /// <summary>
         /// Determines whether the element with the specified key and value has

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [MultiplePropertyAccessor(PropertyAccessorType.Numeric, InformationElementDimensionIdentity.Index)]
-    public sealed class GsmScannedCarrierToInterferenceDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class GsmScannedCarrierToInterferenceDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly GsmScannedCarrierToInterferenceDescriptor instance = new GsmScannedCarrierToInterferenceDescriptor();
 

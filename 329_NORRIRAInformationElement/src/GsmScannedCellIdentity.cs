@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// Defines an information element of type <see cref="ReadOnlyCollection{TElement}"/>
     /// with an element of type <see cref="GsmCellIdentity"/>.
     /// </summary>
-    public sealed class GsmScannedCellIdentity : InformationElement<GsmScannedCellIdentity, ReadOnlyCollection<GsmCellIdentity>>
+    public sealed partial class GsmScannedCellIdentity : InformationElement<GsmScannedCellIdentity, ReadOnlyCollection<GsmCellIdentity>>
     {
         /// <summary>
         /// Determines whether the specified key is valid for this collection.

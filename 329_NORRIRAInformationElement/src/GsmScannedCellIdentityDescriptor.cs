@@ -9,7 +9,7 @@ using NORRIRA.Refinement.Utility;
 namespace NORRIRA.InformationElement
 {
     [ MeasurementCategory(MeasurementCategory.ScanData), RadioTechnology(RadioTechnology.Gsm), ContractType(typeof(InformationElementContract<int?[]>)), Description(NorriraElementIdentity.GsmScannedCellIdentity), MultiplePropertyAccessor(PropertyAccessorType.GetOnly, InformationElementDimensionIdentity.Group) ]
-    public sealed class GsmScannedCellIdentityDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class GsmScannedCellIdentityDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Singleton Pattern
         static GsmScannedCellIdentityDescriptor()

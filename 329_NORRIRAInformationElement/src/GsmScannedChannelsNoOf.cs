@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     /// Usage, Information Element.
     /// </para>
     /// </summary>
-    public sealed class GsmScannedChannelsNoOf : InformationElement<GsmScannedChannelsNoOf, int>
+    public sealed partial class GsmScannedChannelsNoOf : InformationElement<GsmScannedChannelsNoOf, int>
     {
         #region Information Element Implementation
 

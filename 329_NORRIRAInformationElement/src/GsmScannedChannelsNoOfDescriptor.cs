@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     /// </para>
     /// </summary>
     [ MeasurementCategory(MeasurementCategory.ScanData), RadioTechnology(RadioTechnology.Gsm), SinglePropertyAccessor(PropertyAccessorType.GetOnly), Description(NorriraElementIdentity.GsmScannedChannelsNoOf) ]
-    public sealed class GsmScannedChannelsNoOfDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class GsmScannedChannelsNoOfDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Singleton Pattern
 

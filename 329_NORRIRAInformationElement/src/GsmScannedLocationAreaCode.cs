@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using NORRIRA.Business;
+using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.Refinement.Contract;
@@ -9,7 +10,7 @@ using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
 namespace NORRIRA.InformationElement
 {
-    public sealed class GsmScannedLocationAreaCode :
+    public sealed partial class GsmScannedLocationAreaCode :
         InformationElement<GsmScannedLocationAreaCode, ReadOnlyCollection<LocationAreaCode>>
     {
         public override bool IsKeyValid(int key)

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     /// </para>
     /// </summary>
     [ MeasurementCategory(MeasurementCategory.ScanData), RadioTechnology(RadioTechnology.Gsm), MultiplePropertyAccessor(PropertyAccessorType.GetOnly, InformationElementDimensionIdentity.Group), ContractType(typeof(InformationElementContract<int?[]>)), Description(NorriraElementIdentity.GsmScannedLocationAreaCode)]
-    public sealed class GsmScannedLocationAreaCodeDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class GsmScannedLocationAreaCodeDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Singleton Pattern
         static GsmScannedLocationAreaCodeDescriptor()

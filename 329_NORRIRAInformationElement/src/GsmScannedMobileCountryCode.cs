@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// Holds one country code per scanned channel. Keys address channels, so list position must
     /// match channel order.
     /// </summary>
-    public sealed class GsmScannedMobileCountryCode : InformationElement<GsmScannedMobileCountryCode, ReadOnlyCollection<MobileCountryCode>>
+    public sealed partial class GsmScannedMobileCountryCode : InformationElement<GsmScannedMobileCountryCode, ReadOnlyCollection<MobileCountryCode>>
     {
         public override bool IsKeyValid(int key)
         {

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MeasurementCategory(MeasurementCategory.GsmScanning)]
     [MultiplePropertyAccessor(PropertyAccessorType.Identity, InformationElementDimensionIdentity.ScannerChannel)]
-    public sealed class GsmScannedMobileCountryCodeDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class GsmScannedMobileCountryCodeDescriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly GsmScannedMobileCountryCodeDescriptor OneAndOnlyInstance;
 

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Holds one network code per scanned channel, indexed by channel in list order.
     /// </summary>
-    public sealed class GsmScannedMobileNetworkCode : InformationElement<GsmScannedMobileNetworkCode, ReadOnlyCollection<MobileNetworkCode>>
+    public sealed partial class GsmScannedMobileNetworkCode : InformationElement<GsmScannedMobileNetworkCode, ReadOnlyCollection<MobileNetworkCode>>
     {
         public override bool IsKeyValid(int key)
         {

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [MeasurementCategory(MeasurementCategory.GsmScanning)]
     [MultiplePropertyAccessor(PropertyAccessorType.Identity, InformationElementDimensionIdentity.ScannerChannel)]
-    public sealed class GsmScannedMobileNetworkCodeDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class GsmScannedMobileNetworkCodeDescriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly GsmScannedMobileNetworkCodeDescriptor OneAndOnlyInstance;
 

@@ -164,7 +164,7 @@ namespace NORRIRA.InformationElement
         #region filters
         protected void CreateDebugInformation(UtcTime utcTime, string debugMsg)
         {
-            new DebugInformation(DebugInformationKey.None, debugMsg);
+            new Business.DebugInformation(DebugInformationKey.None, debugMsg);
         }
         #endregion
 

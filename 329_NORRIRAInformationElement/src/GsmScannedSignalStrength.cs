@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// One signal strength per scanned channel. Validity and conversion depend on the requested
     /// unit.
     /// </summary>
-    public sealed class GsmScannedSignalStrength : InformationElement<GsmScannedSignalStrength, ReadOnlyCollection<GsmSignalStrength>>
+    public sealed partial class GsmScannedSignalStrength : InformationElement<GsmScannedSignalStrength, ReadOnlyCollection<GsmSignalStrength>>
     {
         /// <summary>
         /// Adds the entry's own validity on top of the base key and unit check.

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// A class representing the number of trace averages used for GSM scanned spectrum analysis.
     /// </summary>
-    public sealed class GsmScannedSpectrumNumberOfSweepsToAverage :
+    public sealed partial class GsmScannedSpectrumNumberOfSweepsToAverage :
         InformationElement<GsmScannedSpectrumNumberOfSweepsToAverage, byte_t>
     {
         /// <inheritdoc />

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.GsmScannedSpectrumNumberOfSweepsToAverage)]
     [RadioTechnology(RadioTechnology.GSM)]
     [MeasurementCategory(MeasurementCategory.RadioInformation)]
-    public sealed class GsmScannedSpectrumNumberOfSweepsToAverageDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class GsmScannedSpectrumNumberOfSweepsToAverageDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly GsmScannedSpectrumNumberOfSweepsToAverageDescriptor OneAndOnlyInstance;
 

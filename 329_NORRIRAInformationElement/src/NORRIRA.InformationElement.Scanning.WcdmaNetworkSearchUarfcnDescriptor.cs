@@ -1,6 +1,5 @@
 namespace NORRIRA.InformationElement
 {
-    using NORRIRA.Contract;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Domain.Refinement.Contract;
@@ -16,7 +15,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaNetworkSearchUarfcn)]
     [ContractType(typeof(InformationElementContract<short?[]>))]
     [MultiplePropertyAccessor(PropertyAccessorType.Get, InformationElementDimensionIdentity.NetworkSearch)]
-    public sealed class WcdmaNetworkSearchUarfcnDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class WcdmaNetworkSearchUarfcnDescriptor : ConcreteInformationElementDescriptor<short>
     {
         /// <summary>
         /// Represents the one and only instance of the <see cref="WcdmaNetworkSearchUarfcnDescriptor"/> class.

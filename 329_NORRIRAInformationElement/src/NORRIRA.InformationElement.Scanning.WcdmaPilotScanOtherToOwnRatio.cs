@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents a Pilot Scan Other-to-Own Ratio.
     /// </summary>
-    public sealed class WcdmaPilotScanOtherToOwnRatio : InformationElement<WcdmaPilotScanOtherToOwnRatio, IDictionary<int, double>>
+    public sealed partial class WcdmaPilotScanOtherToOwnRatio : InformationElement<WcdmaPilotScanOtherToOwnRatio, IDictionary<int, double>>
     {
         /// <summary>
         /// Gets all possible keys while the information element is in context.

@@ -2,7 +2,6 @@ namespace NORRIRA.InformationElement
 {
     using System.Collections.Generic;
     using System.Diagnostics.CodeAnalysis;
-    using NORRIRA.Contract;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;

@@ -1,7 +1,6 @@
 namespace NORRIRA.InformationElement
 {
     using System.Windows.Media;
-    using NORRIRA.Contract;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
@@ -18,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Statistics, 0, InformationElementDimensionIdentity.Network0)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Statistics, 1, InformationElementDimensionIdentity.Network14)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Statistics, 2, InformationElementDimensionIdentity.Network15)]
-    public sealed class WcdmaPilotScanOtherToOwnRatioDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class WcdmaPilotScanOtherToOwnRatioDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// Represents the one and only instance of the <see cref="WcdmaPilotScanOtherToOwnRatioDescriptor"/> class.

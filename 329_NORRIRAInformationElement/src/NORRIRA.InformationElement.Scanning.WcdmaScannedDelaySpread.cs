@@ -4,7 +4,6 @@ namespace NORRIRA.InformationElement
     using System.Diagnostics.CodeAnalysis;
     using System.Globalization;
     using System.Linq;
-    using NORRIRA.Contract;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
@@ -15,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents a preliminary scaned finger as a delay spread.
     /// </summary>
-    public sealed class WcdmaScannedDelaySpread : InformationElement<WcdmaScannedDelaySpread, IDictionary<int, int>>
+    public sealed partial class WcdmaScannedDelaySpread : InformationElement<WcdmaScannedDelaySpread, IDictionary<int, int>>
     {
         /// <summary>
         /// Determines whether the specified key for an information element is valid or not.

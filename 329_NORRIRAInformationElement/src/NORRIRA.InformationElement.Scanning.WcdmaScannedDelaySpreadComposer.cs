@@ -1,7 +1,6 @@
 namespace NORRIRA.InformationElement
 {
     using System.Collections.Generic;
-    using NORRIRA.Contract;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;

@@ -1,6 +1,5 @@
 namespace NORRIRA.InformationElement
 {
-    using NORRIRA.Contract;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
@@ -15,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaScannedDelaySpread)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Get, 1, InformationElementDimensionIdentity.Network1)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Get, 0, InformationElementDimensionIdentity.Network0)]
-    public sealed class WcdmaScannedDelaySpreadDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class WcdmaScannedDelaySpreadDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// Represents the one and only instance of the <see cref="WcdmaScannedDelaySpreadDescriptor"/> class.

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Represents a way to transfer the measured Io values in dBm.
     /// This information element contains both the UARFCN and the Primary Scrambling code.
     /// </summary>
-    public sealed class WcdmaScannedIo : InformationElement<WcdmaScannedIo, IDictionary<int, ReceivedSignalStrength>>
+    public sealed partial class WcdmaScannedIo : InformationElement<WcdmaScannedIo, IDictionary<int, ReceivedSignalStrength>>
     {
         /// <summary>
         /// Determines whether the specified key for an information element is valid or not.

@@ -1,7 +1,6 @@
 namespace NORRIRA.InformationElement
 {
     using System.Windows.Media;
-    using NORRIRA.Contract;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
@@ -15,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaScannedIo)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Statistics, 1, InformationElementDimensionIdentity.Network1)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Statistics, 0, InformationElementDimensionIdentity.Network0)]
-    public sealed class WcdmaScannedIoDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class WcdmaScannedIoDescriptor : ConcreteInformationElementDescriptor<double>
     {
         /// <summary>
         /// Represents the one and only instance of the <see cref="WcdmaScannedIoDescriptor"/> class.

@@ -1,6 +1,5 @@
 namespace NORRIRA.InformationElement
 {
-    using NORRIRA.Contract;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Domain.Refinement.Contract;
@@ -17,7 +16,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<System.Collections.Generic.IDictionary<int, short>>))]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Get, 1, InformationElementDimensionIdentity.Network1)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Get, 0, InformationElementDimensionIdentity.Network0)]
-    public sealed class WcdmaScannedMobileNetworkCodeDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class WcdmaScannedMobileNetworkCodeDescriptor : ConcreteInformationElementDescriptor<short>
     {
         /// <summary>
         /// Represents the one and only instance of the <see cref="WcdmaScannedMobileNetworkCodeDescriptor"/> class.

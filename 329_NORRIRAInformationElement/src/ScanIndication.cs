@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Contract;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class ScanIndication : InformationElement<ScanIndication, NotApplicable>
+    public sealed partial class ScanIndication : InformationElement<ScanIndication, NotApplicable>
     {
         public override string ToString(int key, Unit unit)
         {

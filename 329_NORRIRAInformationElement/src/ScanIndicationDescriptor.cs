@@ -4,7 +4,6 @@ using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Resources;
 
 namespace NORRIRA.InformationElement
 {
@@ -17,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.RadioInformation)]
     [ContractType(typeof(NoValueEventContract))]
     [SinglePropertyAccessor(PropertyAccessorType.Load)]
-    public sealed class ScanIndicationDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class ScanIndicationDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly ScanIndicationDescriptor OneAndOnlyInstance;
 

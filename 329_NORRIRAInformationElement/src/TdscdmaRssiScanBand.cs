@@ -10,7 +10,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaRssiScanBand : InformationElement<TdscdmaRssiScanBand, ReadOnlyCollection<TdscdmaScannedBand?>>
+    public sealed partial class TdscdmaRssiScanBand : InformationElement<TdscdmaRssiScanBand, ReadOnlyCollection<TdscdmaScannedBand?>>
     {
         public override int? ToInt32(int key, Unit unit)
         {

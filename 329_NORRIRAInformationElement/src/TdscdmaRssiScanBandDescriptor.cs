@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Set, InformationElementDimensionIdentity.CellFrequencyBandIndicator)]
     [ContractType(typeof(InformationElementContract<int?[]>))]
     [ContainedEnumeration(typeof(Refinement.Utility.TdscdmaScanning.TdscdmaScannedBand))]
-    public sealed class TdscdmaRssiScanBandDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaRssiScanBandDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaRssiScanBandDescriptor OneAndOnlyInstance;
 

@@ -5,7 +5,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Properties;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 
@@ -16,7 +15,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdscdmaRssiScanFrequency)]
     [MultiplePropertyAccessor(PropertyAccessorType.Get, InformationElementDimensionIdentity.CellFrequencyBandIndicator)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class TdscdmaRssiScanFrequencyDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaRssiScanFrequencyDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly TdscdmaRssiScanFrequencyDescriptor OneAndOnlyInstance;
 

@@ -5,7 +5,6 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Resources;
 
 namespace NORRIRA.InformationElement
 {
@@ -14,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdscdmaRssiScanRssi)]
     [MultiplePropertyAccessor(PropertyAccessorType.Get, InformationElementDimensionIdentity.CellFrequencyBandIndicator)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class TdscdmaRssiScanRssiDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaRssiScanRssiDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly TdscdmaRssiScanRssiDescriptor OneAndOnlyInstance;
         public static TdscdmaRssiScanRssiDescriptor Instance

@@ -58,7 +58,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.RadioCondition)]
     [MultiplePropertyAccessor(PropertyAccessorType.Classical, (int)InformationElementDimensionIdentity.Carrier)]
     [RadioTechnology(RadioTechnology.TD_SCDMA)]
-    public sealed class TdscdmaRssiScanUarfcnDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaRssiScanUarfcnDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaRssiScanUarfcnDescriptor OneAndOnlyInstance = new TdscdmaRssiScanUarfcnDescriptor();
                 

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
 {
     using InformationElement = NORRIRA.Domain.Refinement.InformationElement;
 
-    public sealed class TdscdmaScannedBestCellParameterId : InformationElement<TdscdmaScannedBestCellParameterId, ReadOnlyCollection<int?>>
+    public sealed partial class TdscdmaScannedBestCellParameterId : InformationElement<TdscdmaScannedBestCellParameterId, ReadOnlyCollection<int?>>
     {
 
         public override int? ToInt32(int key, Unit unit)
@@ -177,7 +177,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<Int32?[]>))]
     [MeasurementCategory(MeasurementCategory.RadioCondition)]
     [MultiplePropertyAccessor(PropertyAccessorType.Classical, (int)InformationElementDimensionIdentity.CellParameterId)]
-    public sealed class TdscdmaScannedBestCellParameterIdDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaScannedBestCellParameterIdDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaScannedBestCellParameterIdDescriptor OneAndOnlyInstance = new TdscdmaScannedBestCellParameterIdDescriptor();
                 

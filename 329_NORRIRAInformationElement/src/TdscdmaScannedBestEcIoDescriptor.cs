@@ -24,7 +24,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<double?[]>))]
     [MeasurementCategory(MeasurementCategory.RadioCondition)]
     [MultiplePropertyAccessor(PropertyAccessorType.Log, (int)InformationElementDimensionIdentity.CellParameterId)]
-    public sealed class TdscdmaScannedBestEcIoDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaScannedBestEcIoDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly TdscdmaScannedBestEcIoDescriptor OneAndOnlyInstance = new TdscdmaScannedBestEcIoDescriptor();
 

@@ -23,7 +23,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<double?[]>))]
     [MeasurementCategory(MeasurementCategory.RadioCondition)]
     [MultiplePropertyAccessor(PropertyAccessorType.Log, (int)InformationElementDimensionIdentity.CellParameterId)]
-    public sealed class TdscdmaScannedBestEpsIoDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaScannedBestEpsIoDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly TdscdmaScannedBestEpsIoDescriptor OneAndOnlyInstance = new TdscdmaScannedBestEpsIoDescriptor();
                 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdscdmaScannedBestIo)]
     [MultiplePropertyAccessor(PropertyAccessorType.Quality, InformationElementDimensionIdentity.System)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class TdscdmaScannedBestIoDescriptor : UtranRssiDescriptorBase
+    public sealed partial class TdscdmaScannedBestIoDescriptor : UtranRssiDescriptorBase
     {
         private static readonly TdscdmaScannedBestIoDescriptor OneAndOnlyInstance = new TdscdmaScannedBestIoDescriptor();
 

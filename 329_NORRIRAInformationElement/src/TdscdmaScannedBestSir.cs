@@ -10,7 +10,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaScannedBestSir : InformationElement<TdscdmaScannedBestSir, ReadOnlyCollection<double?>>
+    public sealed partial class TdscdmaScannedBestSir : InformationElement<TdscdmaScannedBestSir, ReadOnlyCollection<double?>>
     {
         public override double? ToDouble(int key, Unit unit)
         {

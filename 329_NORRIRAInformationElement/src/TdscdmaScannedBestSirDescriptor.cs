@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdscdmaScannedBestSir)]
     [MultiplePropertyAccessor(PropertyAccessorType.Quality, InformationElementDimensionIdentity.System)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class TdscdmaScannedBestSirDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaScannedBestSirDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly TdscdmaScannedBestSirDescriptor OneAndOnlyInstance = new TdscdmaScannedBestSirDescriptor();
 

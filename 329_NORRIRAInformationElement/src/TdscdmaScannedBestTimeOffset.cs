@@ -11,7 +11,7 @@ using NORRIRA.IdentityRepository;
 namespace NORRIRA.InformationElement
 {
 
-    public sealed class TdscdmaScannedBestTimeOffset : InformationElement<TdscdmaScannedBestTimeOffset, ReadOnlyCollection<int?>>
+    public sealed partial class TdscdmaScannedBestTimeOffset : InformationElement<TdscdmaScannedBestTimeOffset, ReadOnlyCollection<int?>>
     {
         public override int? ToInt32(int key, Unit unit)
         {

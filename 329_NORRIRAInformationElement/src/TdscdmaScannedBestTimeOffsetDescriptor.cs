@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdscdmaScannedBestTimeOffset)]
     [MultiplePropertyAccessor(PropertyAccessorType.SourceValue, InformationElementDimensionIdentity.System)]
     [ContractType(typeof(InformationElementContract<int?[]>))]
-    public sealed class TdscdmaScannedBestTimeOffsetDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaScannedBestTimeOffsetDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaScannedBestTimeOffsetDescriptor OneAndOnlyInstance = new TdscdmaScannedBestTimeOffsetDescriptor();
 

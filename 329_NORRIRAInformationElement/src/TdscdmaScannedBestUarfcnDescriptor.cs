@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdscdmaScannedBestUarfcn)]
     [MultiplePropertyAccessor(PropertyAccessorType.SourceValue, InformationElementDimensionIdentity.System)]
     [ContractType(typeof(InformationElementContract<short?[]>))]
-    public sealed class TdscdmaScannedBestUarfcnDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaScannedBestUarfcnDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaScannedBestUarfcnDescriptor OneAndOnlyInstance = new TdscdmaScannedBestUarfcnDescriptor();
 

@@ -9,7 +9,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaScannedCellParameterId : InformationElement<TdscdmaScannedCellParameterId, Dictionary<int, int>>
+    public sealed partial class TdscdmaScannedCellParameterId : InformationElement<TdscdmaScannedCellParameterId, Dictionary<int, int>>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.SourceValue, 0, InformationElementDimensionIdentity.Cell)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.SourceValue, 1, InformationElementDimensionIdentity.TdscdmaRadioFrequencyChannel)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, int>>))]
-    public sealed class TdscdmaScannedCellParameterIdDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaScannedCellParameterIdDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaScannedCellParameterIdDescriptor OneAndOnlyInstance = new TdscdmaScannedCellParameterIdDescriptor();
 

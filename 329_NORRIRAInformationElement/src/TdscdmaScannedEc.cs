@@ -10,7 +10,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TdscdmaScannedEc : InformationElement<TdscdmaScannedEc, IReadOnlyDictionary<int, ReceivedSignalCodePower>> 
+    public sealed partial class TdscdmaScannedEc : InformationElement<TdscdmaScannedEc, IReadOnlyDictionary<int, ReceivedSignalCodePower>> 
     {
         public override IEnumerable<int> PossibleKeys
         {

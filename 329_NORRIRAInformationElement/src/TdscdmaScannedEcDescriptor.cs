@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.TdscdmaScannedEc)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Quality, 0, InformationElementDimensionIdentity.Cell)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Quality, 1, InformationElementDimensionIdentity.TdscdmaRadioFrequencyChannel)]
-    public sealed class TdscdmaScannedEcDescriptor : UtranRscpDescriptorBase
+    public sealed partial class TdscdmaScannedEcDescriptor : UtranRscpDescriptorBase
     {
         private static readonly TdscdmaScannedEcDescriptor OneAndOnlyInstance = new TdscdmaScannedEcDescriptor();
 

@@ -10,10 +10,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.Utility.Assertion;
-    using NORRIRA.Refinement.Utility.Container;
-    using NORRIRA.Refinement.Utility.Extension;
-    using NORRIRA.Refinement.Utility.Extension.Generic;
 
     [ComposesInformationElement(InformationElementIdentity.UtranScannedEpsIo)]
     public abstract class TdscdmaScannedEpsIoComposer : Composer
@@ -52,7 +48,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<IDictionary<int, double?>>))]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Key, 0, InformationElementDimensionIdentity.UtranScannedRaw)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Key, 1, InformationElementDimensionIdentity.TdscdmaScannedFrequency)]
-    public sealed class TdscdmaScannedEpsIoDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaScannedEpsIoDescriptor : ConcreteInformationElementDescriptor<double>
     {
         #region Fields
 

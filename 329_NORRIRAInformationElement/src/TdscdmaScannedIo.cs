@@ -9,10 +9,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.Utility.Assertion;
-    using NORRIRA.Refinement.Utility.Container;
-    using NORRIRA.Refinement.Utility.Extension;
-    using NORRIRA.Refinement.Utility.Extension.Generic;
 
     [ComposesInformationElement(InformationElementIdentity.UtranScannedIo)]
     public abstract class TdscdmaScannedIoComposer : Composer
@@ -51,7 +47,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<IDictionary<int, double?>>))]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Key, 0, InformationElementDimensionIdentity.RadioTechnology)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Key, 1, InformationElementDimensionIdentity.UtranScannedFrequency)]
-    public sealed class TdscdmaScannedIoDescriptor : UtranRssiDescriptorBase
+    public sealed partial class TdscdmaScannedIoDescriptor : UtranRssiDescriptorBase
     {
         #region Fields
 

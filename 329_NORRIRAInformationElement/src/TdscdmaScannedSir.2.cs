@@ -7,9 +7,8 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.InformationElement.Tdscdma.R7;
 
-    public sealed class TdscdmaScannedSir : InformationElement<TdscdmaScannedSir, System.Collections.Generic.Dictionary<int, double>>
+    public sealed partial class TdscdmaScannedSir : InformationElement<TdscdmaScannedSir, System.Collections.Generic.Dictionary<int, double>>
     {
         public override int? ToInt32(int key, NORRIRA.DataModel.Unit unit)
         {

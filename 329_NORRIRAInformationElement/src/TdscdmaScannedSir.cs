@@ -9,12 +9,8 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.Utility.Assertion;
-    using NORRIRA.Refinement.Utility.Container;
-    using NORRIRA.Refinement.Utility.Extension;
-    using NORRIRA.Refinement.Utility.Extension.Generic;
 
-    public sealed class TdscdmaScannedSir : InformationElement<TdscdmaScannedSir, Dictionary<int, double>>
+    public sealed partial class TdscdmaScannedSir : InformationElement<TdscdmaScannedSir, Dictionary<int, double>>
     {
         #region IInformationElement
 

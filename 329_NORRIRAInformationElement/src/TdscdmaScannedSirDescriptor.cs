@@ -3,9 +3,10 @@ namespace NORRIRA.InformationElement
 
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.InformationElement.Tdscdma.R7;
 
     [MeasurementCategory(MeasurementCategory.Measurement)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
@@ -14,7 +15,7 @@ namespace NORRIRA.InformationElement
     [Description(IE.TdscdmaScannedSir)]
     [Refinement.Contract.ContractType(typeof(InformationElementContract<System.Collections.Generic.IDictionary<int, double>>))]
     
-    public sealed class TdscdmaScannedSirDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class TdscdmaScannedSirDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly TdscdmaScannedSirDescriptor OneAndOnlyInstance = new TdscdmaScannedSirDescriptor();
 

@@ -5,11 +5,11 @@ namespace NORRIRA.InformationElement
 
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.InformationElement.Tdscdma.R7;
 
-    public sealed class TdscdmaScannedTimeOffset : InformationElement<TdscdmaScannedTimeOffset, Dictionary<int, int>>
+    public sealed partial class TdscdmaScannedTimeOffset : InformationElement<TdscdmaScannedTimeOffset, Dictionary<int, int>>
     {
         public override int? ToInt32(int key, NORRIRA.DataModel.Unit unit)
         {

@@ -2,9 +2,10 @@ namespace NORRIRA.InformationElement
 {
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.InformationElement.Tdscdma.R7;
 
     [MeasurementCategory(MeasurementCategory.Measurement)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
@@ -14,7 +15,7 @@ namespace NORRIRA.InformationElement
     [Description(IE.TdscdmaScannedTimeOffset)]
     [Refinement.Contract.ContractType(typeof(InformationElementContract<System.Collections.Generic.IDictionary<int, int>>))]
     
-    public sealed class TdscdmaScannedTimeOffsetDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaScannedTimeOffsetDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaScannedTimeOffsetDescriptor OneAndOnlyInstance = new TdscdmaScannedTimeOffsetDescriptor();
 

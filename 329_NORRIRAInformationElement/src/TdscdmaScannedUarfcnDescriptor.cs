@@ -3,9 +3,10 @@ namespace NORRIRA.InformationElement
 
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.InformationElement.Tdscdma.R7;
 
     [MeasurementCategory(MeasurementCategory.Measurement)]
     [RadioTechnology(RadioTechnology.Tdscdma)]
@@ -13,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Description(IE.TdscdmaScannedUarfcn)]
     [Refinement.Contract.ContractType(typeof(InformationElementContract<short?[]>))]
     
-    public sealed class TdscdmaScannedUarfcnDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class TdscdmaScannedUarfcnDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly TdscdmaScannedUarfcnDescriptor OneAndOnlyInstance = new TdscdmaScannedUarfcnDescriptor();
 

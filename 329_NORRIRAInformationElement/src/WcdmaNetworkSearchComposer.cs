@@ -12,7 +12,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
 
     using WcdmaSet = NORRIRA.IdentityRepository.InformationElement.Wcdma;
-    using GenericSet = NORRIRA.IdentityRepository.InformationElement.Generic;
 
     [ComposesInformationElement(WcdmaSet.NetworkSearchScramblingCode)]
     [ComposesInformationElement(WcdmaSet.NetworkSearchUarfcn)]

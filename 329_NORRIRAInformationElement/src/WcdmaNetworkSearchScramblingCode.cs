@@ -6,9 +6,8 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.InformationElement.Wcdma.R7;
 
-    public sealed class WcdmaNetworkSearchScramblingCode : InformationElement<WcdmaNetworkSearchScramblingCode, ReadOnlyCollection<NORRIRA.Business.ScramblingCode>>
+    public sealed partial class WcdmaNetworkSearchScramblingCode : InformationElement<WcdmaNetworkSearchScramblingCode, ReadOnlyCollection<NORRIRA.Business.ScramblingCode>>
     {
         public override bool IsKeyValid(int key)
         {

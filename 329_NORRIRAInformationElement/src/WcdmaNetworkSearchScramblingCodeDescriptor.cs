@@ -3,17 +3,17 @@ namespace NORRIRA.InformationElement
 
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.InformationElement.Wcdma.R7;
 
     [MeasurementCategory(MeasurementCategory.Measurement)]
     [RadioTechnology(RadioTechnology.Wcdma)]
     [MultiplePropertyAccessor(PropertyAccessorType.Latest, InformationElementDimensionIdentity.Network| InformationElementDimensionIdentity.Frequency | InformationElementDimensionIdentity.Time)]
     [Description(IE.WcdmaNetworkSearchScramblingCode)]
     
-    public sealed class WcdmaNetworkSearchScramblingCodeDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class WcdmaNetworkSearchScramblingCodeDescriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly WcdmaNetworkSearchScramblingCodeDescriptor OneAndOnlyInstance = new WcdmaNetworkSearchScramblingCodeDescriptor();
 

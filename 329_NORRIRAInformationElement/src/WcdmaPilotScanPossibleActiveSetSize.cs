@@ -4,13 +4,14 @@ using System.Globalization;
 
 using NORRIRA.Business;
 using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaPilotScanPossibleActiveSetSize : InformationElement<WcdmaPilotScanPossibleActiveSetSize, IDictionary<int, byte>>
+    public sealed partial class WcdmaPilotScanPossibleActiveSetSize : InformationElement<WcdmaPilotScanPossibleActiveSetSize, IDictionary<int, byte>>
     {
         public override IEnumerable<int> PossibleKeys
         {
@@ -66,7 +67,7 @@ namespace NORRIRA.InformationElement
 
         protected void CreateOutOfContext(UtcTime utcTime)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestWcdmaPilotScanPossibleActiveSetSize))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestWcdmaPilotScanPossibleActiveSetSize))
             {
                 LatestWcdmaPilotScanPossibleActiveSetSize = new WcdmaPilotScanPossibleActiveSetSize(utcTime, ProviderInstanceIdentity);
                 Send(LatestWcdmaPilotScanPossibleActiveSetSize);
@@ -81,7 +82,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Row, 0, InformationElementDimensionIdentity.WCDMA_Pilot)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Row, 1, InformationElementDimensionIdentity.WCDMA_UARFCN)]
     [RadioTechnology(RadioTechnology.Wcdma)]
-    public sealed class WcdmaPilotScanPossibleActiveSetSizeDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class WcdmaPilotScanPossibleActiveSetSizeDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         public static WcdmaPilotScanPossibleActiveSetSizeDescriptor Instance { get { return OneAndOnlyInstance; } }
 

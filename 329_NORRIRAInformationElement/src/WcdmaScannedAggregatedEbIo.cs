@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaScannedAggregatedEbIo :
+    public sealed partial class WcdmaScannedAggregatedEbIo :
         InformationElement<WcdmaScannedAggregatedEbIo, IReadOnlyDictionary<int, double>>
     {
         #region Public Interface

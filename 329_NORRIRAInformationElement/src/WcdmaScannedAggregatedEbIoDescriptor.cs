@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Wcdma)]
     [Other::Description(InformationElementIdentity.WcdmaScannedAggregatedEbIo)]
     [MeasurementCategory(MeasurementCategory.Scanning)]
-    public sealed class WcdmaScannedAggregatedEbIoDescriptor
+    public sealed partial class WcdmaScannedAggregatedEbIoDescriptor
         :
         ConcreteInformationElementDescriptor<double>
     {

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Wcdma)]
     [Description(InformationElementIdentity.WcdmaScannedAggregatedEc)]
     [MeasurementCategory(MeasurementCategory.Scanning)]
-    public sealed class WcdmaScannedAggregatedEcDescriptor
+    public sealed partial class WcdmaScannedAggregatedEcDescriptor
         :
         UtranRscpDescriptorBase
     {

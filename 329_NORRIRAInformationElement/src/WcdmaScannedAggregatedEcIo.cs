@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents a specific set of WCDMA scanned EcIos.
     /// </summary>    
-    public sealed class WcdmaScannedAggregatedEcIo 
+    public sealed partial class WcdmaScannedAggregatedEcIo 
     :
         InformationElement<WcdmaScannedAggregatedEcIo, IReadOnlyDictionary<int, EcIo>>
     {

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Wcdma)]
     [Description(InformationElementIdentity.WcdmaScannedAggregatedEcIo)]
     [MeasurementCategory(MeasurementCategory.Scanning)]
-    public sealed class WcdmaScannedAggregatedEcIoDescriptor
+    public sealed partial class WcdmaScannedAggregatedEcIoDescriptor
     :
         ConcreteInformationElementDescriptor<double>
     {

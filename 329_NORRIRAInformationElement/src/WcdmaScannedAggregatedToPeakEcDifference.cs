@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents a specific set of WCDMA scanned aggregated to peak Ec differences.
     /// </summary>    
-    public sealed class WcdmaScannedAggregatedToPeakEcDifference 
+    public sealed partial class WcdmaScannedAggregatedToPeakEcDifference 
         :
         InformationElement<WcdmaScannedAggregatedToPeakEcDifference, IReadOnlyDictionary<int, double>>
     {

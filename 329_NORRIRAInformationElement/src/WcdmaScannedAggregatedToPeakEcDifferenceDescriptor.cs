@@ -1,10 +1,8 @@
 using System.Resources;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.WaveForm;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Utility.Expression;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.Refinement.Contract;
@@ -18,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessorAttribute(PropertyAccessorType.Complex, 1, InformationElementDimensionIdentity.PilotIndex)]
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [RadioTechnology(RadioTechnology.Wcdma)]
-    public sealed class WcdmaScannedAggregatedToPeakEcDifferenceDescriptor:ConcreteInformationElementDescriptor<double>
+    public sealed partial class WcdmaScannedAggregatedToPeakEcDifferenceDescriptor:ConcreteInformationElementDescriptor<double>
     {
       private static readonly WcdmaScannedAggregatedToPeakEcDifferenceDescriptor OneAndOnlyInstance=new WcdmaScannedAggregatedToPeakEcDifferenceDescriptor();
 

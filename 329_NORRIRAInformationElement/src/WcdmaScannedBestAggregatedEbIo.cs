@@ -14,7 +14,7 @@ using ValueType = System.Collections.ObjectModel.ReadOnlyCollection<double>;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class WcdmaScannedBestAggregatedEbIo : InformationElement<WcdmaScannedBestAggregatedEbIo, ValueType>
+  public sealed partial class WcdmaScannedBestAggregatedEbIo : InformationElement<WcdmaScannedBestAggregatedEbIo, ValueType>
   {
     public override bool IsKeyValid(int key)
     {

@@ -2,10 +2,8 @@ using System.Windows.Media;
 using System.Resources;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.WaveForm;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Utility.Expression;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.Composer;
@@ -17,7 +15,7 @@ namespace NORRIRA.InformationElement
   [MultiplePropertyAccessorAttribute(PropertyAccessorType.Complex, InformationElementDimensionIdentity.UmtsFddUarfcnIndex)]
   [MeasurementCategory(MeasurementCategory.Scanning)]
   [RadioTechnology(RadioTechnology.Wcdma)]
-  public sealed class WcdmaScannedBestAggregatedEbIoDescriptor:ConcreteInformationElementDescriptor<double>
+  public sealed partial class WcdmaScannedBestAggregatedEbIoDescriptor:ConcreteInformationElementDescriptor<double>
   {
     private static readonly WcdmaScannedBestAggregatedEbIoDescriptor OneAndOnlyInstance=new WcdmaScannedBestAggregatedEbIoDescriptor();
 

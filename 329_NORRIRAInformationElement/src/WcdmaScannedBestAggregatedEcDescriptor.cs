@@ -1,10 +1,8 @@
 using System.Resources;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.WaveForm;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Utility.Expression;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.Refinement.Contract;
@@ -20,7 +18,7 @@ namespace NORRIRA.InformationElement
   [NORRIRA.Refinement.Contract.ContractType(typeof(InformationElementContract<double?[]>))]
   [MeasurementCategory(MeasurementCategory.Scanning)]
   [RadioTechnology(RadioTechnology.Wcdma)]
-  public sealed class WcdmaScannedBestAggregatedEcDescriptor : UtranRscpDescriptorBase
+  public sealed partial class WcdmaScannedBestAggregatedEcDescriptor : UtranRscpDescriptorBase
   {
     private static readonly WcdmaScannedBestAggregatedEcDescriptor OneAndOnlyInstance = new WcdmaScannedBestAggregatedEcDescriptor();
 

@@ -2,10 +2,8 @@ using System.Windows.Media;
 using System.Resources;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.WaveForm;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Utility.Expression;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.Refinement.Contract;
@@ -21,7 +19,7 @@ namespace NORRIRA.InformationElement
   [NORRIRA.Refinement.Contract.ContractType(typeof(InformationElementContract<double?[]>))]
   [MeasurementCategory(MeasurementCategory.Scanning)]
   [RadioTechnology(RadioTechnology.Wcdma)]
-  public sealed class WcdmaScannedBestAggregatedEcIoDescriptor:ConcreteInformationElementDescriptor<double>
+  public sealed partial class WcdmaScannedBestAggregatedEcIoDescriptor:ConcreteInformationElementDescriptor<double>
   {
     private static readonly WcdmaScannedBestAggregatedEcIoDescriptor OneAndOnlyInstance=new WcdmaScannedBestAggregatedEcIoDescriptor();
 

@@ -14,7 +14,7 @@ using ValueType = System.Collections.ObjectModel.ReadOnlyCollection<double>;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class WcdmaScannedBestAggregatedToPeakEcDifference:InformationElement<WcdmaScannedBestAggregatedToPeakEcDifference, ValueType>
+  public sealed partial class WcdmaScannedBestAggregatedToPeakEcDifference:InformationElement<WcdmaScannedBestAggregatedToPeakEcDifference, ValueType>
   {
     public override bool IsKeyValid(int key)
     {

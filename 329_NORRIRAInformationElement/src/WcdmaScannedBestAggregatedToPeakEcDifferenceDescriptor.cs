@@ -1,10 +1,8 @@
 using System.Resources;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.WaveForm;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Utility.Expression;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.Composer;
@@ -16,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Wcdma)]
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [MultiplePropertyAccessorAttribute(PropertyAccessorType.Complex, InformationElementDimensionIdentity.UmtsFddUarfcnIndex)]
-    public sealed class WcdmaScannedBestAggregatedToPeakEcDifferenceDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class WcdmaScannedBestAggregatedToPeakEcDifferenceDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly WcdmaScannedBestAggregatedToPeakEcDifferenceDescriptor OneAndOnlyInstance=new WcdmaScannedBestAggregatedToPeakEcDifferenceDescriptor();
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<double?[]>))]
     [RadioTechnology(RadioTechnology.Wcdma)]
     [Description(InformationElementIdentity.WcdmaScannedBestCellDistance)]
-    public sealed class WcdmaScannedBestCellDistanceDescriptor : DistanceDescriptorBase
+    public sealed partial class WcdmaScannedBestCellDistanceDescriptor : DistanceDescriptorBase
     {
         /// <summary>
         /// The one and only instance of this descriptor

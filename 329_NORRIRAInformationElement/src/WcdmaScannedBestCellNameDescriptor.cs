@@ -1,10 +1,8 @@
 using System.Resources;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.WaveForm;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Utility.Expression;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.Refinement.Contract;
@@ -18,7 +16,7 @@ namespace NORRIRA.InformationElement
   [NORRIRA.Refinement.Contract.ContractType(typeof(InformationElementContract<string[]>))]
   [MeasurementCategory(MeasurementCategory.Scanning)]
   [RadioTechnology(RadioTechnology.Wcdma)]
-  public sealed class WcdmaScannedBestCellNameDescriptor:ConcreteInformationElementDescriptor<NotApplicable>
+  public sealed partial class WcdmaScannedBestCellNameDescriptor:ConcreteInformationElementDescriptor<NotApplicable>
   {
     private static readonly WcdmaScannedBestCellNameDescriptor OneAndOnlyInstance=new WcdmaScannedBestCellNameDescriptor();
 

@@ -14,7 +14,7 @@ using ValueType = System.Collections.ObjectModel.ReadOnlyCollection<byte>;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class WcdmaScannedBestCellType:InformationElement<WcdmaScannedBestCellType, ValueType>
+  public sealed partial class WcdmaScannedBestCellType:InformationElement<WcdmaScannedBestCellType, ValueType>
   {
     public override bool IsKeyValid(int key)
     {

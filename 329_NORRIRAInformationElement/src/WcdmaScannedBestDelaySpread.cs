@@ -14,7 +14,7 @@ using ValueType = System.Collections.ObjectModel.ReadOnlyCollection<byte>;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class WcdmaScannedBestDelaySpread:InformationElement<WcdmaScannedBestDelaySpread, ValueType>
+  public sealed partial class WcdmaScannedBestDelaySpread:InformationElement<WcdmaScannedBestDelaySpread, ValueType>
   {
     public override bool IsKeyValid(int key)
     {

@@ -2,10 +2,8 @@ using System;
 using System.Resources;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.WaveForm;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Utility.Expression;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.Refinement.Contract;
@@ -18,7 +16,7 @@ namespace NORRIRA.InformationElement
   [MultiplePropertyAccessorAttribute(PropertyAccessorType.Value, InformationElementDimensionIdentity.UmtsFddUarfcnIndex)]
   [RadioTechnology(RadioTechnology.Wcdma)]
   [MeasurementCategory(MeasurementCategory.Scanning)]
-  public sealed class WcdmaScannedBestDelaySpreadDescriptor:ConcreteInformationElementDescriptor<byte>
+  public sealed partial class WcdmaScannedBestDelaySpreadDescriptor:ConcreteInformationElementDescriptor<byte>
   {
     private static readonly WcdmaScannedBestDelaySpreadDescriptor OneAndOnlyInstance=new WcdmaScannedBestDelaySpreadDescriptor();
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
   [MeasurementCategory(MeasurementCategory.Wcdma)]
   [Description(InformationElementIdentity.WcdmaScannedBestIo)]
   [RadioTechnology(global::NORRIRA.IdentityRepository.RadioTechnology.Wcdma)]
-  public sealed class WcdmaScannedBestIoDescriptor : UtranRssiDescriptorBase
+  public sealed partial class WcdmaScannedBestIoDescriptor : UtranRssiDescriptorBase
   {
     private static readonly WcdmaScannedBestIoDescriptor OneAndOnlyInstance = new WcdmaScannedBestIoDescriptor();
 

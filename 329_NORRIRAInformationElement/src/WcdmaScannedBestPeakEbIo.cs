@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
   using System.Globalization;
   using NORRIRA.Refinement.InformationElement;
 
-  public sealed class WcdmaScannedBestPeakEbIo : InformationElement<WcdmaScannedBestPeakEbIo, ReadOnlyCollection<double>>
+  public sealed partial class WcdmaScannedBestPeakEbIo : InformationElement<WcdmaScannedBestPeakEbIo, ReadOnlyCollection<double>>
   {
     public override bool IsKeyValid(int key)
     {

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
   [RadioTechnology(RadioTechnology.Wcdma)]
   [MeasurementCategory(global::NORRIRA.DataModel.MeasurementCategory.Wcdma)]
   [MultiplePropertyAccessor(PropertyAccessorType.Utran, InformationElementDimensionIdentity.ScannedCell)]
-  public sealed class WcdmaScannedBestPeakEbIoDescriptor : ConcreteInformationElementDescriptor<double>
+  public sealed partial class WcdmaScannedBestPeakEbIoDescriptor : ConcreteInformationElementDescriptor<double>
   {
     private static readonly WcdmaScannedBestPeakEbIoDescriptor OneAndOnlyInstance = new WcdmaScannedBestPeakEbIoDescriptor();
 

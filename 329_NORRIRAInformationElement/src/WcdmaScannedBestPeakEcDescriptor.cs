@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
   [MeasurementCategory(MeasurementCategory.Wcdma)]
   [Description(InformationElementIdentity.WcdmaScannedBestPeakEc)]
   [RadioTechnology(global::NORRIRA.IdentityRepository.RadioTechnology.Wcdma)]
-  public sealed class WcdmaScannedBestPeakEcDescriptor : UtranRscpDescriptorBase
+  public sealed partial class WcdmaScannedBestPeakEcDescriptor : UtranRscpDescriptorBase
   {
     private static readonly WcdmaScannedBestPeakEcDescriptor OneAndOnlyInstance = new WcdmaScannedBestPeakEcDescriptor();
 

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
   [RadioTechnology(global::NORRIRA.IdentityRepository.RadioTechnology.Wcdma)]
   [MultiplePropertyAccessor(PropertyAccessorType.Utran, InformationElementDimensionIdentity.ScannedCell)]
   [Description(InformationElementIdentity.WcdmaScannedBestPeakEcIo)]
-  public sealed class WcdmaScannedBestPeakEcIoDescriptor : ConcreteInformationElementDescriptor<double>
+  public sealed partial class WcdmaScannedBestPeakEcIoDescriptor : ConcreteInformationElementDescriptor<double>
   {
     private static readonly WcdmaScannedBestPeakEcIoDescriptor OneAndOnlyInstance = new WcdmaScannedBestPeakEcIoDescriptor();
 

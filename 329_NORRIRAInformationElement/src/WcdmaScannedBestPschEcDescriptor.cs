@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
   [MultiplePropertyAccessor(PropertyAccessorType.Utran, InformationElementDimensionIdentity.ScannedCell)]
   [MeasurementCategory(MeasurementCategory.Wcdma)]
   [Description(InformationElementIdentity.WcdmaScannedBestPschEc)]
-  public sealed class WcdmaScannedBestPschEcDescriptor : UtranRscpDescriptorBase
+  public sealed partial class WcdmaScannedBestPschEcDescriptor : UtranRscpDescriptorBase
   {
     private static readonly WcdmaScannedBestPschEcDescriptor OneAndOnlyInstance = new WcdmaScannedBestPschEcDescriptor();
 

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
   [ContractType(typeof(InformationElementContract<double?[]>))]
   [MeasurementCategory(MeasurementCategory.Wcdma)]
   [Description(InformationElementIdentity.WcdmaScannedBestPschEcIo)]
-  public sealed class WcdmaScannedBestPschEcIoDescriptor : ConcreteInformationElementDescriptor<double>
+  public sealed partial class WcdmaScannedBestPschEcIoDescriptor : ConcreteInformationElementDescriptor<double>
   {
     private static readonly WcdmaScannedBestPschEcIoDescriptor OneAndOnlyInstance = new WcdmaScannedBestPschEcIoDescriptor();
 

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
   using NORRIRA.DataModel;
   using NORRIRA.Refinement.InformationElement;
 
-  public sealed class WcdmaScannedBestRakeFingerCount : InformationElement<WcdmaScannedBestRakeFingerCount, ReadOnlyCollection<byte>>
+  public sealed partial class WcdmaScannedBestRakeFingerCount : InformationElement<WcdmaScannedBestRakeFingerCount, ReadOnlyCollection<byte>>
   {
     public override bool IsKeyValid(int key)
     {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
   [MultiplePropertyAccessor(PropertyAccessorType.AssignedCount, InformationElementDimensionIdentity.ScannedCell)]
   [Description(InformationElementIdentity.WcdmaScannedBestRakeFingerCount)]
   [MeasurementCategory(global::NORRIRA.DataModel.MeasurementCategory.Wcdma)]
-  public sealed class WcdmaScannedBestRakeFingerCountDescriptor : ConcreteInformationElementDescriptor<byte>
+  public sealed partial class WcdmaScannedBestRakeFingerCountDescriptor : ConcreteInformationElementDescriptor<byte>
   {
     private static readonly WcdmaScannedBestRakeFingerCountDescriptor OneAndOnlyInstance = new WcdmaScannedBestRakeFingerCountDescriptor();
 

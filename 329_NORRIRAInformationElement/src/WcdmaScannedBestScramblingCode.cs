@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
   using NORRIRA.DataModel;
   using NORRIRA.Refinement.InformationElement;
 
-  public sealed class WcdmaScannedBestScramblingCode : InformationElement<WcdmaScannedBestScramblingCode, ReadOnlyCollection<short>>
+  public sealed partial class WcdmaScannedBestScramblingCode : InformationElement<WcdmaScannedBestScramblingCode, ReadOnlyCollection<short>>
   {
     public override bool IsKeyValid(int key)
     {

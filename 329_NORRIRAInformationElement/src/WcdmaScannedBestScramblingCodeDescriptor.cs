@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
   [RadioTechnology(global::NORRIRA.IdentityRepository.RadioTechnology.Wcdma)]
   [MeasurementCategory(global::NORRIRA.DataModel.MeasurementCategory.Wcdma)]
   [Description(InformationElementIdentity.WcdmaScannedBestScramblingCode)]
-  public sealed class WcdmaScannedBestScramblingCodeDescriptor : ConcreteInformationElementDescriptor<short>
+  public sealed partial class WcdmaScannedBestScramblingCodeDescriptor : ConcreteInformationElementDescriptor<short>
   {
     private static readonly WcdmaScannedBestScramblingCodeDescriptor OneAndOnlyInstance = new WcdmaScannedBestScramblingCodeDescriptor();
 

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
   using NORRIRA.DataModel;
   using NORRIRA.Refinement.InformationElement;
 
-  public sealed class WcdmaScannedBestScramblingCodeGroup : InformationElement<WcdmaScannedBestScramblingCodeGroup, ReadOnlyCollection<byte>>
+  public sealed partial class WcdmaScannedBestScramblingCodeGroup : InformationElement<WcdmaScannedBestScramblingCodeGroup, ReadOnlyCollection<byte>>
   {
     public override bool IsKeyValid(int key)
     {

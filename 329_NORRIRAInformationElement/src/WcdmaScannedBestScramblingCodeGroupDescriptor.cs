@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
   [Description(InformationElementIdentity.WcdmaScannedBestScramblingCodeGroup)]
   [MultiplePropertyAccessor(PropertyAccessorType.AssignedCount, InformationElementDimensionIdentity.ScannedCell)]
   [RadioTechnology(global::NORRIRA.IdentityRepository.RadioTechnology.Wcdma)]
-  public sealed class WcdmaScannedBestScramblingCodeGroupDescriptor : ConcreteInformationElementDescriptor<byte>
+  public sealed partial class WcdmaScannedBestScramblingCodeGroupDescriptor : ConcreteInformationElementDescriptor<byte>
   {
     private static readonly WcdmaScannedBestScramblingCodeGroupDescriptor OneAndOnlyInstance = new WcdmaScannedBestScramblingCodeGroupDescriptor();
 

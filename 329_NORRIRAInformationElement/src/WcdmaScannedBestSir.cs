@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
   using NORRIRA.DataModel;
   using NORRIRA.Refinement.InformationElement;
 
-  public sealed class WcdmaScannedBestSir : InformationElement<WcdmaScannedBestSir, ReadOnlyCollection<double>>
+  public sealed partial class WcdmaScannedBestSir : InformationElement<WcdmaScannedBestSir, ReadOnlyCollection<double>>
   {
     public override bool IsKeyValid(int key)
     {

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaScannedBestSirValue)]
     [MultiplePropertyAccessor(PropertyAccessorType.Value, InformationElementDimensionIdentity.ScanningChannelList)]
     [RadioTechnology(RadioTechnology.Wcdma)]
-    public sealed class WcdmaScannedBestSirDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class WcdmaScannedBestSirDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly WcdmaScannedBestSirDescriptor OneAndOnlyInstance = new WcdmaScannedBestSirDescriptor();
         public static WcdmaScannedBestSirDescriptor Instance

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Value, InformationElementDimensionIdentity.ScanningChannelList)]
     [RadioTechnology(RadioTechnology.Wcdma)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class WcdmaScannedBestSschEcDescriptor : UtranRscpDescriptorBase
+    public sealed partial class WcdmaScannedBestSschEcDescriptor : UtranRscpDescriptorBase
     {
         private static readonly WcdmaScannedBestSschEcDescriptor OneAndOnlyInstance;
         public static WcdmaScannedBestSschEcDescriptor Instance

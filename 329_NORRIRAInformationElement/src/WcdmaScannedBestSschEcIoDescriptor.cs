@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Value, InformationElementDimensionIdentity.ScanningChannelList)]
     [RadioTechnology(RadioTechnology.Wcdma)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class WcdmaScannedBestSschEcIoDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class WcdmaScannedBestSschEcIoDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly WcdmaScannedBestSschEcIoDescriptor OneAndOnlyInstance = new WcdmaScannedBestSschEcIoDescriptor();
         public static WcdmaScannedBestSschEcIoDescriptor Instance

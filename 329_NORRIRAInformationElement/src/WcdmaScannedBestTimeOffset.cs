@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaScannedBestTimeOffset : InformationElement<WcdmaScannedBestTimeOffset, ReadOnlyCollection<int>>
+    public sealed partial class WcdmaScannedBestTimeOffset : InformationElement<WcdmaScannedBestTimeOffset, ReadOnlyCollection<int>>
     {
         public override bool IsKeyValid(int key)
         {

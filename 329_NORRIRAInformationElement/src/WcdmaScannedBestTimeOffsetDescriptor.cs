@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaScannedBestTimeOffsetValue)]
     [MultiplePropertyAccessor(PropertyAccessorType.Name, InformationElementDimensionIdentity.ScanningChannelList)]
     [RadioTechnology(RadioTechnology.Wcdma)]
-    public sealed class WcdmaScannedBestTimeOffsetDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class WcdmaScannedBestTimeOffsetDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly WcdmaScannedBestTimeOffsetDescriptor OneAndOnlyInstance = new WcdmaScannedBestTimeOffsetDescriptor();
         public static WcdmaScannedBestTimeOffsetDescriptor Instance

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaScannedBestTimeOffsetSlotPosition : InformationElement<WcdmaScannedBestTimeOffsetSlotPosition, ReadOnlyCollection<short>>
+    public sealed partial class WcdmaScannedBestTimeOffsetSlotPosition : InformationElement<WcdmaScannedBestTimeOffsetSlotPosition, ReadOnlyCollection<short>>
     {
         public override bool IsKeyValid(int key)
         {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaScannedBestSchEcTimingOffsetIndexValue)]
     [MultiplePropertyAccessor(PropertyAccessorType.Name, InformationElementDimensionIdentity.ScanningChannelList)]
     [RadioTechnology(RadioTechnology.Wcdma)]
-    public sealed class WcdmaScannedBestTimeOffsetSlotPositionDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class WcdmaScannedBestTimeOffsetSlotPositionDescriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly WcdmaScannedBestTimeOffsetSlotPositionDescriptor OneAndOnlyInstance = new WcdmaScannedBestTimeOffsetSlotPositionDescriptor();
         public static WcdmaScannedBestTimeOffsetSlotPositionDescriptor Instance

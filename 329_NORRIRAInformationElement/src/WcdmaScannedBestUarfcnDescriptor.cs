@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Name, InformationElementDimensionIdentity.ScanningChannelList)]
     [RadioTechnology(RadioTechnology.Wcdma)]
     [ContractType(typeof(InformationElementContract<short?[]>))]
-    public sealed class WcdmaScannedBestUarfcnDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class WcdmaScannedBestUarfcnDescriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly WcdmaScannedBestUarfcnDescriptor OneAndOnlyInstance = new WcdmaScannedBestUarfcnDescriptor();
         public static WcdmaScannedBestUarfcnDescriptor Instance

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
 {
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class WcdmaScannedBestUplinkInterference : InformationElement<WcdmaScannedBestUplinkInterference, ReadOnlyCollection<short>>
+    public sealed partial class WcdmaScannedBestUplinkInterference : InformationElement<WcdmaScannedBestUplinkInterference, ReadOnlyCollection<short>>
     {
         public override bool IsKeyValid(int key)
         {

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaScannedBestUplinkInterferenceValue)]
     [MultiplePropertyAccessor(PropertyAccessorType.Name, InformationElementDimensionIdentity.ScanningChannelList)]
     [RadioTechnology(RadioTechnology.Wcdma)]
-    public sealed class WcdmaScannedBestUplinkInterferenceDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class WcdmaScannedBestUplinkInterferenceDescriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly WcdmaScannedBestUplinkInterferenceDescriptor OneAndOnlyInstance = new WcdmaScannedBestUplinkInterferenceDescriptor();
 

@@ -15,8 +15,8 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(InformationElementContract<IDictionary<int, double>>))]
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [RadioTechnology(RadioTechnology.Wcdma)]
-    [MultidimensionalPropertyAccessor(PropertyAccessorType.GetOnly, dimensionOffset: 0, dimensionId: InformationElementDimensionIdentity.ScannedCellIndex)]
-    public sealed class WcdmaScannedCellDistanceDescriptor : DistanceDescriptorBase
+    [MultidimensionalPropertyAccessor(PropertyAccessorType.GetOnly, 0, InformationElementDimensionIdentity.ScannedCellIndex)]
+    public sealed partial class WcdmaScannedCellDistanceDescriptor : DistanceDescriptorBase
     {
         /// <summary>
         /// The one and only instance of this descriptor

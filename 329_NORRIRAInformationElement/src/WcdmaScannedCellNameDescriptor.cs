@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Key, 1, InformationElementDimensionIdentity.CellName)]
     [RadioTechnology(RadioTechnology.Wcdma)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, string>>))]
-    public sealed class WcdmaScannedCellNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class WcdmaScannedCellNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly WcdmaScannedCellNameDescriptor OneAndOnlyInstance;
         public static WcdmaScannedCellNameDescriptor Instance

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaScannedCellType : InformationElement<WcdmaScannedCellType, IReadOnlyDictionary<int, ScannedChannelTypeValue>>
+    public sealed partial class WcdmaScannedCellType : InformationElement<WcdmaScannedCellType, IReadOnlyDictionary<int, ScannedChannelTypeValue>>
     {
         /// <summary>
         /// Returns a representation of all possible keys as a convenience method for iteration.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Primary, 0, InformationElementDimensionIdentity.UmtsFrequencyChannelNumber)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Primary, 1, InformationElementDimensionIdentity.PnCode)]
     [ContainedEnumeration(typeof(ScannedChannelTypeValue))]
-    public sealed class WcdmaScannedCellTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class WcdmaScannedCellTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         public static WcdmaScannedCellTypeDescriptor Instance
         {

@@ -12,7 +12,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaScannedIntraFrequencyCells : InformationElement<WcdmaScannedIntraFrequencyCells, ReadOnlyCollection<string>>
+    public sealed partial class WcdmaScannedIntraFrequencyCells : InformationElement<WcdmaScannedIntraFrequencyCells, ReadOnlyCollection<string>>
     {
         public List<List<short>> CellArray
         {

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Wcdma)]
     [MeasurementCategory(MeasurementCategory.Catr)]
     [MultiplePropertyAccessor(PropertyAccessorType.Primary, InformationElementDimensionIdentity.UmtsFrequencyChannelNumber)]
-    public sealed class WcdmaScannedIntraFrequencyCellsDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class WcdmaScannedIntraFrequencyCellsDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         public static WcdmaScannedIntraFrequencyCellsDescriptor Instance
         {

@@ -11,7 +11,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaScannedPeakEbIo : InformationElement<WcdmaScannedPeakEbIo, IReadOnlyDictionary<int, double>>
+    public sealed partial class WcdmaScannedPeakEbIo : InformationElement<WcdmaScannedPeakEbIo, IReadOnlyDictionary<int, double>>
     {
         /// <summary>
         /// Returns a representation of all possible keys as a convenience method for iteration.

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Catr)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.ReadOnly, 0, InformationElementDimensionIdentity.UmtsFrequencyChannelNumber)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.ReadOnly, 1, InformationElementDimensionIdentity.PnCode)]
-    public sealed class WcdmaScannedPeakEbIoDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class WcdmaScannedPeakEbIoDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly WcdmaScannedPeakEbIoDescriptor OneAndOnlyInstance = new WcdmaScannedPeakEbIoDescriptor();
 

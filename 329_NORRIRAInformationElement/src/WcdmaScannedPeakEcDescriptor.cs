@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.ReadOnly, 0, InformationElementDimensionIdentity.UmtsFrequencyChannelNumber)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.ReadOnly, 1, InformationElementDimensionIdentity.PnCode)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, double>>))]
-    public sealed class WcdmaScannedPeakEcDescriptor : UtranRscpDescriptorBase
+    public sealed partial class WcdmaScannedPeakEcDescriptor : UtranRscpDescriptorBase
     {
         private static readonly WcdmaScannedPeakEcDescriptor OneAndOnlyInstance = new WcdmaScannedPeakEcDescriptor();
 

@@ -9,7 +9,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WcdmaScannedPeakEcIo : InformationElement<WcdmaScannedPeakEcIo, IDictionary<int, EcIo>>
+    public sealed partial class WcdmaScannedPeakEcIo : InformationElement<WcdmaScannedPeakEcIo, IDictionary<int, EcIo>>
     {
         public override bool IsKeyValid(int key)
         {

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Column, 1, InformationElementDimensionIdentity.UMTS_FDD_UARFCN)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Column, 0, InformationElementDimensionIdentity.WCDMA_Pilot)]
     [RadioTechnology(RadioTechnology.Wcdma)]
-    public sealed class WcdmaScannedPeakEcIoDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class WcdmaScannedPeakEcIoDescriptor : ConcreteInformationElementDescriptor<double>
     {
         public static WcdmaScannedPeakEcIoDescriptor Instance { get { return m_instance; } }
 

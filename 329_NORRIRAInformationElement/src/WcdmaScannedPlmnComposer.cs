@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     {
         protected void CreateIfChanged(UtcTime utcTime, IReadOnlyDictionary<int, MobileCountryCode> mobileCountryCodes)
         {
-            if (!InformationElement.IsNotNullAndInContext(LatestWcdmaScannedMobileCountryCode) || !DictionaryComparer.ReadOnlyDictionaryEqual(LatestWcdmaScannedMobileCountryCode.Value, mobileCountryCodes))
+            if (!Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestWcdmaScannedMobileCountryCode) || !DictionaryComparer.ReadOnlyDictionaryEqual(LatestWcdmaScannedMobileCountryCode.Value, mobileCountryCodes))
             {
                 CreateDebugInformation(utcTime, string.Format(System.Globalization.CultureInfo.InvariantCulture, Properties.Resources.WcdmaScannedMobileCountryCode, mobileCountryCodes.Count));
                 LatestWcdmaScannedMobileCountryCode = new WcdmaScannedMobileCountryCode(utcTime, ProviderInstanceIdentity, mobileCountryCodes);
@@ -27,7 +27,7 @@ namespace NORRIRA.InformationElement
 
         protected void CreateIfChanged(UtcTime utcTime, IReadOnlyDictionary<int, MobileNetworkCode> mobileNetworkCodes)
         {
-            if (!InformationElement.IsNotNullAndInContext(LatestWcdmaScannedMobileNetworkCode) || !DictionaryComparer.ReadOnlyDictionaryEqual(LatestWcdmaScannedMobileNetworkCode.Value, mobileNetworkCodes))
+            if (!Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestWcdmaScannedMobileNetworkCode) || !DictionaryComparer.ReadOnlyDictionaryEqual(LatestWcdmaScannedMobileNetworkCode.Value, mobileNetworkCodes))
             {
                 CreateDebugInformation(utcTime, string.Format(System.Globalization.CultureInfo.InvariantCulture, Properties.Resources.WcdmaScannedMobileNetworkCode, mobileNetworkCodes.Count));
                 LatestWcdmaScannedMobileNetworkCode = new WcdmaScannedMobileNetworkCode(utcTime, ProviderInstanceIdentity, mobileNetworkCodes);
@@ -37,7 +37,7 @@ namespace NORRIRA.InformationElement
 
         protected void CreateIfChanged(UtcTime utcTime, IReadOnlyDictionary<int, RrcCellIdentity> rrcCellIdentities)
         {
-            if (!InformationElement.IsNotNullAndInContext(LatestWcdmaScannedRrcCellIdentity) || !DictionaryComparer.ReadOnlyDictionaryEqual(LatestWcdmaScannedRrcCellIdentity.Value, rrcCellIdentities))
+            if (!Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestWcdmaScannedRrcCellIdentity) || !DictionaryComparer.ReadOnlyDictionaryEqual(LatestWcdmaScannedRrcCellIdentity.Value, rrcCellIdentities))
             {
                 CreateDebugInformation(utcTime, string.Format(System.Globalization.CultureInfo.InvariantCulture, Properties.Resources.WcdmaScannedRrcCellIdentity, rrcCellIdentities.Count));
                 LatestWcdmaScannedRrcCellIdentity = new WcdmaScannedRrcCellIdentity(utcTime, ProviderInstanceIdentity, rrcCellIdentities);
@@ -47,7 +47,7 @@ namespace NORRIRA.InformationElement
 
         protected void CreateMobileCountryCodeOutOfContext(UtcTime utcTime)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestWcdmaScannedMobileCountryCode))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestWcdmaScannedMobileCountryCode))
             {
                 CreateDebugInformation(utcTime, Properties.Resources.WcdmaScannedMobileCountryCodeOutOfContext);
                 LatestWcdmaScannedMobileCountryCode = new WcdmaScannedMobileCountryCode(utcTime, ProviderInstanceIdentity);
@@ -57,7 +57,7 @@ namespace NORRIRA.InformationElement
 
         protected void CreateMobileNetworkCodeOutOfContext(UtcTime utcTime)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestWcdmaScannedMobileNetworkCode))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestWcdmaScannedMobileNetworkCode))
             {
                 CreateDebugInformation(utcTime, Properties.Resources.WcdmaScannedMobileNetworkCodeOutOfContext);
                 LatestWcdmaScannedMobileNetworkCode = new WcdmaScannedMobileNetworkCode(utcTime, ProviderInstanceIdentity);
@@ -67,7 +67,7 @@ namespace NORRIRA.InformationElement
 
         protected void CreateRrcCellIdentityOutOfContext(UtcTime utcTime)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestWcdmaScannedRrcCellIdentity))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestWcdmaScannedRrcCellIdentity))
             {
                 CreateDebugInformation(utcTime, Properties.Resources.WcdmaScannedRrcCellIdentityOutOfContext);
                 LatestWcdmaScannedRrcCellIdentity = new WcdmaScannedRrcCellIdentity(utcTime, ProviderInstanceIdentity);
@@ -90,7 +90,7 @@ namespace NORRIRA.InformationElement
 
         protected void CreateDebugInformation(UtcTime utcTime, string debugMsg)
         {
-            DebugInformation debugInformation = new DebugInformation(DebugInformationKey.WTM, debugMsg);
+            Business.DebugInformation debugInformation = new Business.DebugInformation(DebugInformationKey.WTM, debugMsg);
         }
     }
 }

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Double, 0, InformationElementDimensionIdentity.UarfcnPn)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Double, 1, InformationElementDimensionIdentity.UarfcnPnSpecificPilot)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, double>>))]
-    public sealed class WcdmaScannedPschEcDescriptor : UtranRscpDescriptorBase
+    public sealed partial class WcdmaScannedPschEcDescriptor : UtranRscpDescriptorBase
     {
         #region Properties
 

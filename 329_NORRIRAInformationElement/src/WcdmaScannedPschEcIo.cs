@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// Scanned P-SCH Ec/Io values, keyed by one integer that stands for a (UARFCN index,
     /// synchronization channel index) pair.
     /// </summary>
-    public sealed class WcdmaScannedPschEcIo : InformationElement<WcdmaScannedPschEcIo, IDictionary<int, EcIo>>
+    public sealed partial class WcdmaScannedPschEcIo : InformationElement<WcdmaScannedPschEcIo, IDictionary<int, EcIo>>
     {
         /// <summary>
         /// A key counts as valid only if the base accepts it and the dictionary has an entry for

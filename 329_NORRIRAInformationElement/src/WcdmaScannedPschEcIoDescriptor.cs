@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Wcdma)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.GetWithUnit, 0, InformationElementDimensionIdentity.Uarfcn)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.GetWithUnit, 1, InformationElementDimensionIdentity.SynchronizationChannelIndex)]
-    public sealed class WcdmaScannedPschEcIoDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class WcdmaScannedPschEcIoDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly WcdmaScannedPschEcIoDescriptor m_instance = new WcdmaScannedPschEcIoDescriptor();
 

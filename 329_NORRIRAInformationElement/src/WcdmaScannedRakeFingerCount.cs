@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Finger count per combined channel and pilot key. Out of context, every accessor behaves as
     /// if no keys exist.
     /// </summary>
-    public sealed class WcdmaScannedRakeFingerCount : InformationElement<WcdmaScannedRakeFingerCount, IReadOnlyDictionary<int, byte>>
+    public sealed partial class WcdmaScannedRakeFingerCount : InformationElement<WcdmaScannedRakeFingerCount, IReadOnlyDictionary<int, byte>>
     {
         #region Properties
 

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Read, 0, InformationElementDimensionIdentity.UarfcnPn)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Read, 1, InformationElementDimensionIdentity.UarfcnPnSpecificPilot)]
-    public sealed class WcdmaScannedRakeFingerCountDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class WcdmaScannedRakeFingerCountDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         #region Properties
 

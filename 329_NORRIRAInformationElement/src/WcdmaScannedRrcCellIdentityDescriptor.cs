@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.PostMeasurement)]
     [RadioTechnology(RadioTechnology.Wcdma)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, int>>))]
-    public sealed class WcdmaScannedRrcCellIdentityDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class WcdmaScannedRrcCellIdentityDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// One shared descriptor. Callers use Instance instead of creating their own.

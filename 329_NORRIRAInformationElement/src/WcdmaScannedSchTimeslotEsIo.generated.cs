@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
 	[global::NORRIRA.DataModel.RadioTechnologyAttribute((RadioTechnology)RadioTechnology.Umts)]
 	[global::NORRIRA.Refinement.Contract.ContractTypeAttribute(typeof(global::NORRIRA.Refinement.Contract.InformationElementContract<double?[]>))]
 	[global::NORRIRA.Refinement.InformationElement.MultiplePropertyAccessorAttribute((NORRIRA.Domain.Refinement.PropertyAccessorType)4, (InformationElementDimensionIdentity)(InformationElementDimensionIdentities.Pilot | InformationElementDimensionIdentities.Timeslot))]
-	public sealed class WcdmaScannedSchTimeslotEsIoDescriptor : global::NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<double>
+	public sealed partial class WcdmaScannedSchTimeslotEsIoDescriptor : global::NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<double>
 	{
 		#region embedded types
 

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
 	[global::NORRIRA.DataModel.RadioTechnologyAttribute((RadioTechnology)RadioTechnology.Umts)]
 	[global::NORRIRA.Refinement.Contract.ContractTypeAttribute(typeof(global::NORRIRA.Refinement.Contract.InformationElementContract<short[]>))]
 	[global::NORRIRA.Refinement.InformationElement.MultiplePropertyAccessorAttribute((NORRIRA.Domain.Refinement.PropertyAccessorType)2, (InformationElementDimensionIdentity)(InformationElementDimensionIdentities.Pilot | InformationElementDimensionIdentities.Timeslot))]
-	public sealed class WcdmaScannedSchTimeslotSegmentDescriptor : global::NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<short>
+	public sealed partial class WcdmaScannedSchTimeslotSegmentDescriptor : global::NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<short>
 	{
 		#region embedded types
 

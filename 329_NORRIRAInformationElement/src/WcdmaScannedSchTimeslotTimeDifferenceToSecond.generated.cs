@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	[global::NORRIRA.DataModel.RadioTechnologyAttribute((RadioTechnology)RadioTechnology.Umts)]
 	[global::NORRIRA.Refinement.Contract.ContractTypeAttribute(typeof(global::NORRIRA.Refinement.Contract.InformationElementContract<short>))]
 	[global::NORRIRA.Refinement.InformationElement.SinglePropertyAccessorAttribute((NORRIRA.Domain.Refinement.PropertyAccessorType)2)]
-	public sealed class WcdmaScannedSchTimeslotTimeDifferenceToSecondDescriptor : global::NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<short>
+	public sealed partial class WcdmaScannedSchTimeslotTimeDifferenceToSecondDescriptor : global::NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<short>
 	{
 		#region embedded types
 

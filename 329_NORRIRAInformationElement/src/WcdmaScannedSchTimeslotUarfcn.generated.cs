@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
 	[global::NORRIRA.DataModel.RadioTechnologyAttribute((RadioTechnology)RadioTechnology.Umts)]
 	[global::NORRIRA.Refinement.Contract.ContractTypeAttribute(typeof(global::NORRIRA.Refinement.Contract.InformationElementContract<short?>))]
 	[global::NORRIRA.Refinement.InformationElement.SinglePropertyAccessorAttribute((NORRIRA.Domain.Refinement.PropertyAccessorType)2)]
-	public sealed class WcdmaScannedSchTimeslotUarfcnDescriptor : global::NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<short>
+	public sealed partial class WcdmaScannedSchTimeslotUarfcnDescriptor : global::NORRIRA.Refinement.InformationElement.ConcreteInformationElementDescriptor<short>
 	{
 		#region embedded types
 

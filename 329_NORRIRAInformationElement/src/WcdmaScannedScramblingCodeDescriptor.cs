@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Explicit, InformationElementDimensionId.UtranPilot, InformationElementDimensionIdentity.UtranStation)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Explicit, InformationElementDimensionId.UtranUarfcn, InformationElementDimensionIdentity.UtranFrequency)]
     [RadioTechnology(RadioTechnology.Wcdma)]    
-    public sealed class WcdmaScannedScramblingCodeDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class WcdmaScannedScramblingCodeDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         private static readonly WcdmaScannedScramblingCodeDescriptor OneAndonlyInstance = new WcdmaScannedScramblingCodeDescriptor();
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Explicit, InformationElementDimensionId.UtranPilot, InformationElementDimensionIdentity.UtranStation)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Explicit, InformationElementDimensionId.UtranUarfcn, InformationElementDimensionIdentity.UtranFrequency)]
     [RadioTechnology(RadioTechnology.Wcdma)]    
-    public sealed class WcdmaScannedScramblingCodeGroupDescriptor : ConcreteInformationElementDescriptor<Byte>
+    public sealed partial class WcdmaScannedScramblingCodeGroupDescriptor : ConcreteInformationElementDescriptor<Byte>
     {
         private static readonly WcdmaScannedScramblingCodeGroupDescriptor OneAndOnlyInstance = new WcdmaScannedScramblingCodeGroupDescriptor();
 

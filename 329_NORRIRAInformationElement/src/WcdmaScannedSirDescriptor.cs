@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Family, InformationElementDimensionId.UtranPilot, InformationElementDimensionIdentity.UtranStation)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Family, InformationElementDimensionId.UtranUarfcn, InformationElementDimensionIdentity.UtranFrequency)]
     [RadioTechnology(RadioTechnology.Wcdma)]    
-    public sealed class WcdmaScannedSirDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class WcdmaScannedSirDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         private static readonly WcdmaScannedSirDescriptor MInstance = new WcdmaScannedSirDescriptor();
 

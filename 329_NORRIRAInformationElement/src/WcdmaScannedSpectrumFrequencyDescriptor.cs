@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Family, InformationElementDimensionIdentity.UtranFrequency)]
     [RadioTechnology(RadioTechnology.Wcdma)]
     [ContractType(typeof(InformationElementContract<Nullable<Double>[]>))]    
-    public sealed class WcdmaScannedSpectrumFrequencyDescriptor : UtranFrequencyDescriptorBase
+    public sealed partial class WcdmaScannedSpectrumFrequencyDescriptor : UtranFrequencyDescriptorBase
     {
         private static readonly WcdmaScannedSpectrumFrequencyDescriptor OneAndOnlyInstance = new WcdmaScannedSpectrumFrequencyDescriptor();
 

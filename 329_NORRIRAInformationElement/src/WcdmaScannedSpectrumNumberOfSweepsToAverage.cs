@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Holds one byte for the whole element. The key only takes part in the validity check.
     /// </summary>
-    public sealed class WcdmaScannedSpectrumNumberOfSweepsToAverage : InformationElement<WcdmaScannedSpectrumNumberOfSweepsToAverage, byte>
+    public sealed partial class WcdmaScannedSpectrumNumberOfSweepsToAverage : InformationElement<WcdmaScannedSpectrumNumberOfSweepsToAverage, byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {

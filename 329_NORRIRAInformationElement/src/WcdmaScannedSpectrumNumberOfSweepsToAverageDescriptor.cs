@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.PostMeasurement)]
     [SinglePropertyAccessor(PropertyAccessorType.Get)]
     [RadioTechnology(RadioTechnology.Wcdma)]
-    public sealed class WcdmaScannedSpectrumNumberOfSweepsToAverageDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class WcdmaScannedSpectrumNumberOfSweepsToAverageDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>
         /// One shared descriptor. Callers use Instance instead of creating their own.

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.Family, InformationElementDimensionIdentity.UtranFrequency)]
     [RadioTechnology(RadioTechnology.Wcdma)]
     [ContractType(typeof(InformationElementContract<Nullable<Double>[]>))]    
-    public sealed class WcdmaScannedSpectrumRssiDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class WcdmaScannedSpectrumRssiDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         private static readonly WcdmaScannedSpectrumRssiDescriptor OneAndOnlyInstance = new WcdmaScannedSpectrumRssiDescriptor();
 

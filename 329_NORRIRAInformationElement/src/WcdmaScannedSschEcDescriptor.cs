@@ -24,7 +24,7 @@ namespace NORRIRA.InformationElement
         1,
         InformationElementDimensionIdentity.UarfcnIndex)]
     [ContractType(typeof(InformationElementContract<IDictionary<int, double>>))]
-    public sealed class
+    public sealed partial class
         WcdmaScannedSschEcDescriptor : UtranRscpDescriptorBase
     {
         /// <summary>

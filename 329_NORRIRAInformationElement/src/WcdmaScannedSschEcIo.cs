@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// Scanned S-SCH Ec/Io values, keyed by one integer that stands for a (UARFCN index,
     /// synchronization channel index) pair.
     /// </summary>
-    public sealed class WcdmaScannedSschEcIo : InformationElement<WcdmaScannedSschEcIo, IDictionary<int, EcIo>>
+    public sealed partial class WcdmaScannedSschEcIo : InformationElement<WcdmaScannedSschEcIo, IDictionary<int, EcIo>>
     {
         public override bool IsKeyValid(int key)
         {

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Wcdma)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.GetWithUnit, 0, InformationElementDimensionIdentity.Uarfcn)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.GetWithUnit, 1, InformationElementDimensionIdentity.SynchronizationChannelIndex)]
-    public sealed class WcdmaScannedSschEcIoDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class WcdmaScannedSschEcIoDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly WcdmaScannedSschEcIoDescriptor m_instance = new WcdmaScannedSschEcIoDescriptor();
 

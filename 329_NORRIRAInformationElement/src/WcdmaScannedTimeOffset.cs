@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Reflects a WCDMA scanned time offset information element.
     /// </summary>
-    public sealed class WcdmaScannedTimeOffset :
+    public sealed partial class WcdmaScannedTimeOffset :
         InformationElement<WcdmaScannedTimeOffset, IDictionary<int, int>>
     {
         /// <summary>

@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
         PropertyAccessorType.Accessor,
         1,
         InformationElementDimensionIdentity.UarfcnIndex)]
-    public sealed class
+    public sealed partial class
         WcdmaScannedTimeOffsetDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// WcdmaScannedTimeOffsetSlotPos adapter.
     /// </summary>
-    public sealed class
+    public sealed partial class
         WcdmaScannedTimeOffsetSlotPos :
         InformationElement<
                  WcdmaScannedTimeOffsetSlotPos,

@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
         PropertyAccessorType.Accessor,
         1,
         InformationElementDimensionIdentity.UarfcnIndex)]
-    public sealed class WcdmaScannedTimeOffsetSlotPosDescriptor :
+    public sealed partial class WcdmaScannedTimeOffsetSlotPosDescriptor :
         ConcreteInformationElementDescriptor<short>
     {
         /// <summary>

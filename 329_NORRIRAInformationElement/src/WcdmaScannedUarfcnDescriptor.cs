@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WcdmaScannedUarfcn)]
     [ContractType(typeof(InformationElementContract<short?[]>))]
     [MeasurementCategory(MeasurementCategory.Scanning)]
-    public sealed class WcdmaScannedUarfcnDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class WcdmaScannedUarfcnDescriptor : ConcreteInformationElementDescriptor<int>
     {
         #region Public Interface
 

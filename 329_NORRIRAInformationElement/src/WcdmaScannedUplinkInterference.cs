@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// WcdmaScannedUplinkInterference adapter.
     /// </summary>
-    public sealed class
+    public sealed partial class
         WcdmaScannedUplinkInterference :
         InformationElement<
                  WcdmaScannedUplinkInterference,

@@ -23,7 +23,7 @@ namespace NORRIRA.InformationElement
                                       1,
                                       InformationElementDimensionIdentity
                                           .UarfcnIndex)]
-    public sealed class WcdmaScannedUplinkInterferenceDescriptor :
+    public sealed partial class WcdmaScannedUplinkInterferenceDescriptor :
         ConcreteInformationElementDescriptor<double>
     {
         /// <summary>

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Reflects the WCDMA scanning continuous wave bandwidth values.
     /// </summary>
-    public sealed class WcdmaScanningContinuousWaveBandwidth : 
+    public sealed partial class WcdmaScanningContinuousWaveBandwidth : 
         InformationElement<WcdmaScanningContinuousWaveBandwidth, 
                         ReadOnlyCollection<WcdmaScanningContinuousWaveBandwidthValue>>
     {

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [ContractType(typeof(InformationElementContract<Int32[]>))]
     [Description(InformationElementIdentity.WcdmaScanningContinuousWaveBandwidthDescriptor)]
-    public sealed class WcdmaScanningContinuousWaveBandwidthDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class WcdmaScanningContinuousWaveBandwidthDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         private static readonly WcdmaScanningContinuousWaveBandwidthDescriptor OneAndOnlyInstance;
 

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement
 {
     /// <summary> Information element representing the number of channels. </summary>
-    public sealed class WcdmaScanningContinuousWaveNumberOfChannels : InformationElement<WcdmaScanningContinuousWaveNumberOfChannels, Int32>
+    public sealed partial class WcdmaScanningContinuousWaveNumberOfChannels : InformationElement<WcdmaScanningContinuousWaveNumberOfChannels, Int32>
     {
         /// <summary> Determines whether the key is valid. </summary>
         /// <param name="key"> The key. </param>

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Wcdma)]
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [Description(InformationElementIdentity.WcdmaScanningContinuousWaveNumberOfChannelsDescriptor)]
-    public sealed class WcdmaScanningContinuousWaveNumberOfChannelsDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class WcdmaScanningContinuousWaveNumberOfChannelsDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         private static readonly WcdmaScanningContinuousWaveNumberOfChannelsDescriptor OneAndOnlyInstance;
 

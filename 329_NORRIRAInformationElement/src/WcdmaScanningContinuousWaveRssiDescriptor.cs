@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Wcdma)]
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [Description(InformationElementIdentity.WcdmaScanningContinuousWaveRssiDescriptor)]
-    public sealed class WcdmaScanningContinuousWaveRssiDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class WcdmaScanningContinuousWaveRssiDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly WcdmaScanningContinuousWaveRssiDescriptor OneAndOnlyInstance;
 

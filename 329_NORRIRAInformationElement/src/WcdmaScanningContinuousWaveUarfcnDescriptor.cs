@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Wcdma)]
     [MeasurementCategory(MeasurementCategory.Scanning)]
     [Description(InformationElementIdentity.WcdmaScanningContinuousWaveUarfcnDescriptor)]
-    public sealed class WcdmaScanningContinuousWaveUarfcnDescriptor : ConcreteInformationElementDescriptor<Int16>
+    public sealed partial class WcdmaScanningContinuousWaveUarfcnDescriptor : ConcreteInformationElementDescriptor<Int16>
     {
         private static readonly WcdmaScanningContinuousWaveUarfcnDescriptor OneAndOnlyInstance;
 

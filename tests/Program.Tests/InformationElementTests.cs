@@ -54,6 +54,8 @@ namespace Program.Tests
       <add name=""Program.Tests.InformationElementTestPilotPnComposer"" generation=""1"" />
       <add name=""Program.Tests.InformationElementTestSpeechQualityIndexComposer"" generation=""1"" />
       <add name=""Program.Tests.InformationElementTestDrxLongCycleComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestPuschResourceBlockStartComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestWcdmaScannedUarfcnComposer"" generation=""1"" />
     </composers>
   </composerGenerationConfiguration>
 </configuration>";
@@ -93,6 +95,8 @@ namespace Program.Tests
         [InlineData("EvdoFingerMobileStationTimeReferencePilotPn", "384")] // 263
         [InlineData("SpeechQualityIndex", "17")]                       // 264
         [InlineData("EpsDrxLongCycle", "320")]                         // 291
+        [InlineData("EpsPuschResourceBlockStart", "12")]               // 270
+        [InlineData("WcdmaScannedUarfcn", "10700,10725")]              // 329
         public void PartsComposerFedAValuePublishesItsElement(string identity, string value)
         {
             Assert.Contains(identity + "=" + value, ((string)Results.Value.GetData("Published")).Split(';'));
@@ -161,6 +165,8 @@ namespace Program.Tests
                 broker.Subscribe<EvdoFingerMobileStationTimeReferencePilotPn>(new InformationElementView<EvdoFingerMobileStationTimeReferencePilotPn>(ie => published.Add(ie.Identity + "=" + ie.Value))),
                 broker.Subscribe<SpeechQualityIndex>(new InformationElementView<SpeechQualityIndex>(ie => published.Add(ie.Identity + "=" + ie.Value))),
                 broker.Subscribe<EpsDrxLongCycle>(new InformationElementView<EpsDrxLongCycle>(ie => published.Add(ie.Identity + "=" + ie.Value))),
+                broker.Subscribe<EpsPuschResourceBlockStart>(new InformationElementView<EpsPuschResourceBlockStart>(ie => published.Add(ie.Identity + "=" + ie.Value))),
+                broker.Subscribe<WcdmaScannedUarfcn>(new InformationElementView<WcdmaScannedUarfcn>(ie => published.Add(ie.Identity + "=" + string.Join(",", ie.Value)))),
             };
             var publisher = container.Resolve<IInformationElementPublisher>();
             var provider = new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity());
@@ -460,6 +466,22 @@ namespace Program.Tests
 
     [ComposerProducerIdentity(ProducerIdentity.NMEA)]
     [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestPuschResourceBlockStartComposer : EpsPuschResourceBlockStartComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => Create(message.UtcTime, (byte)12));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestPuschResourceBlockStartComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
     public class InformationElementTestUePucchTransmitPowerComposer : EpsUePucchTransmitPowerComposer
     {
         protected override IComposerTask OnActivate()
@@ -602,6 +624,22 @@ namespace Program.Tests
         }
     }
 
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestWcdmaScannedUarfcnComposer : WcdmaScannedUarfcnComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => CreateIfChanged(message.UtcTime, new[] { new NORRIRA.Business.Uarfcn(10700), new NORRIRA.Business.Uarfcn(10725) }));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestWcdmaScannedUarfcnComposer();
+        }
+    }
+
     /// <summary>A service provider's composer resolver: its composers stand in a container of its own.</summary>
     public class InformationElementTestResolver : ComposerResolver
     {
@@ -633,6 +671,8 @@ namespace Program.Tests
             RegisterType<IComposer, InformationElementTestPilotPnComposer>("PilotPn");
             RegisterType<IComposer, InformationElementTestSpeechQualityIndexComposer>("SpeechQualityIndex");
             RegisterType<IComposer, InformationElementTestDrxLongCycleComposer>("DrxLongCycle");
+            RegisterType<IComposer, InformationElementTestPuschResourceBlockStartComposer>("PuschResourceBlockStart");
+            RegisterType<IComposer, InformationElementTestWcdmaScannedUarfcnComposer>("WcdmaScannedUarfcn");
         }
     }
 

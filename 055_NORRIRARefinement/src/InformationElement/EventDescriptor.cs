@@ -17,6 +17,12 @@ namespace NORRIRA.Refinement.InformationElement
         {
         }
 
+        // The form 305's ServiceEndDescriptor calls: an event descriptor with its long description.
+        protected EventDescriptor(string longDescription)
+            : base(longDescription)
+        {
+        }
+
         /// <inheritdoc />
         protected sealed override void OnAddUnits()
         {

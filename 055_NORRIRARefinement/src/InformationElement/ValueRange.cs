@@ -370,10 +370,17 @@ namespace NORRIRA.Refinement.InformationElement
         /// <param name="color">Color to set in case the range is meant to be characterized.</param>
         public void AddSubRange(TValue min, TValue max, string operators, Color color)
         {
-            ValueRange<TValue> subRange = new ValueRange<TValue>(min, max, operators);
+            // The descriptors pass the sub range's name here ("Bad", "#,0"…): a text that holds no edge operator takes the default edges.
+            ValueRange<TValue> subRange = new ValueRange<TValue>(min, max, Regex.IsMatch(operators, "#l[et]", RegexOptions.IgnoreCase) ? operators : string.Empty);
             ColorCharacteristic colorAttribute = new ColorCharacteristic(color);
             subRange.AddCharacteristic(colorAttribute);
             this.AddSubRange(subRange);
+        }
+
+        // Written: the form 239's and 329's descriptors call, a coloured sub range with the default edge operators.
+        public void AddSubRange(TValue min, TValue max, Color color)
+        {
+            this.AddSubRange(min, max, string.Empty, color);
         }
         /// <summary>
         /// Gets array of sub ranges enclosed to this range margins.

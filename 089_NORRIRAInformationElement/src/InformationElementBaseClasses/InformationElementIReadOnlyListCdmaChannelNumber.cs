@@ -58,6 +58,17 @@ namespace NORRIRA.InformationElement.InformationElementBaseClasses
         {
         }
 
+        // Written: the out-of-context form its siblings have, which 329's channel number elements are made with.
+        protected InformationElementIReadOnlyListCdmaChannelNumber(
+            IReadOnlyList<CdmaChannelNumber> value,
+            InformationElementDescriptor descriptor,
+            UtcTime utcTime,
+            ProviderCompoundIdentity providerInstanceIdentity,
+            bool withinContext)
+            : base(value, descriptor, utcTime, providerInstanceIdentity, withinContext)
+        {
+        }
+
         /// <summary>
         /// Converts to integer.
         /// </summary>

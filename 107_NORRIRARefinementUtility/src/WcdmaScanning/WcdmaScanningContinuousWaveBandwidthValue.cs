@@ -10,6 +10,9 @@ namespace NORRIRA.Refinement.Utility.WcdmaScanning
         /// </summary>
         Invalid = -1,
 
+        // Written: the name 329's WcdmaScanningContinuousWaveBandwidth gives the invalid value.
+        UnknownValue = Invalid,
+
         /// <summary>
         /// Not continuous wave scanning
         /// </summary>

@@ -144,6 +144,10 @@ namespace NORRIRA.Refinement.Utility
         MobileOriginatingCsFallbackOr1xCsFallback = 0,
         MobileTerminatingCsFallbackOr1xCsFallback = 1,
         MobileOriginatingCsFallbackEmergencyCallOr1xCsFallbackEmergencyCall = 2,
+        // The service request kinds 305's CallAttempt maps to a call direction (numbers are guesses).
+        MoServiceRequest = 3,
+        MoDataServiceRequest = 4,
+        MtServicepaging = 5,
     }
 
     /// <summary>Location updating type (3GPP TS 24.008, 10.5.3.5).</summary>
@@ -545,6 +549,9 @@ namespace NORRIRA.Refinement.Utility
         Ctch,
         Dtch,
         Ccch,
+        // Names that information element part 270 uses (aliases; guesses).
+        NotApplicable = Invalid,
+        Undefined = Invalid,
     }
 
     // The EV-DO idle, initialization and session protocol states (3GPP2 C.S0024) that 230's elements hold, with the
@@ -597,5 +604,25 @@ namespace NORRIRA.Refinement.Utility
         Active,
         Idle,
         Dormant,
+    }
+
+    /// <summary>EV-DO DRC state that 270's EvdoDrcState element holds (members as 311's and 352's composers name them;
+    /// order a guess).</summary>
+    public enum EvdoDrcStateValue
+    {
+        Hold,
+        Cover,
+        NoTest,
+        FixedRate,
+        Dynamic,
+        Closed,
+    }
+
+    /// <summary>PDCP header compression that 270's TdscdmaPdcpCompressAlgorithm element holds (members as 183's composer
+    /// names them; order a guess).</summary>
+    public enum RfcCompressType
+    {
+        NotCompressed,
+        Compressed,
     }
 }

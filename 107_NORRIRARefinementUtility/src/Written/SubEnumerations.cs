@@ -41,6 +41,8 @@ namespace NORRIRA.Refinement.Utility.EpsScanning
     public enum ScannedBand
     {
         BandInvalid = -1,
+        // The name 329's EpsScannedBand gives the band that is not known (alias; guess).
+        Undefined = BandInvalid,
     }
 
     public enum ScannedBandwidth
@@ -81,6 +83,12 @@ namespace NORRIRA.Refinement.Utility.Event.Handoff
         HandoffIdleToAnalog,
         HandoffIdleToEvdo,
         HandoffTrafficToAnalog,
+        // The names 305's CDMA handoff events use; TrafficHandoffToCdma has no other name (next number).
+        IdleHandoffToCdma = HandoffIdleToCdma,
+        IdleHandoffToAnalog = HandoffIdleToAnalog,
+        IdleHandoffToEVDo = HandoffIdleToEvdo,
+        TrafficHandoffToAnalog = HandoffTrafficToAnalog,
+        TrafficHandoffToCdma = 4,
     }
 }
 

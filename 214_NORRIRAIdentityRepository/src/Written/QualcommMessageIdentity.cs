@@ -18,5 +18,12 @@ namespace NORRIRA.IdentityRepository
         NorriraWcdmaCellCtrlGetRequest = (int)MessageIdentity.QualcommNorriraWcdmaCellCtrlGetRequest,
         SecurityPassword = (int)MessageIdentity.QualcommSecurityPasswordResponse,
         Qualcomm_Class = 0x5085,
+        // The names 082's formatters give (each the identity of the 210 message class the formatter formats).
+        Qualcomm1xEvdoMCRLARQStatus = (int)MessageIdentity.Qualcomm1xEvdoMCRLARQStatus,
+        ReversePowerControlObsolete = (int)MessageIdentity.Messsage26924,
+        PositionEngineFullVer2 = (int)MessageIdentity.Messsage27220,
+        LteLl1PbchDecodingResults = (int)MessageIdentity.QualcommLteLteLlPbchDecodingResults,
+        GeneralizedSearcherQuickPagingChannelInfo = (int)MessageIdentity.Messsage27295,
+        EvdoRevARMAC3PacketInformation = (int)MessageIdentity.Qualcomm1xEvdoRevARMac3PacketInfo,
     }
 }

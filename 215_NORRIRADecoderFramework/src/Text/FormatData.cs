@@ -104,6 +104,16 @@ namespace NORRIRA.Decoder.Framework.Text
         public abstract void BeginArray();
 
         /// <summary>
+        /// Formats the start of an array as a table, with no size shown (written: the form that some text parts' formatters
+        /// call).
+        /// </summary>
+        /// <param name="arrayName">The name of the array.</param>
+        public void BeginArray(string arrayName)
+        {
+            BeginArray(arrayName, string.Empty);
+        }
+
+        /// <summary>
         /// Formats the end of an array table.
         /// </summary>
         public abstract void EndArray();
@@ -113,6 +123,14 @@ namespace NORRIRA.Decoder.Framework.Text
         /// </summary>
         /// <param name="arrayItemName">The name of the array item.</param>
         public abstract void BeginArrayItem(string arrayItemName);
+
+        /// <summary>
+        /// Formats the start of an unnamed item in an array (written: the form that some text parts' formatters call).
+        /// </summary>
+        public void BeginArrayItem()
+        {
+            BeginArrayItem(string.Empty);
+        }
 
         /// <summary>
         /// Formats the end of an item in an array.
@@ -133,6 +151,21 @@ namespace NORRIRA.Decoder.Framework.Text
         /// <param name="format">A string containing format items.</param>
         /// <param name="args">An array of objects to format.</param>
         public abstract void AddField(string fieldName, string format, params object[] args);
+
+        /// <summary>
+        /// Formats a field whose value is given with an argument list (written: the form that some text parts' formatters
+        /// call, with an empty list; a value with arguments is taken as their format).
+        /// </summary>
+        /// <param name="fieldName">The name of the field.</param>
+        /// <param name="value">The value of the field.</param>
+        /// <param name="args">An array of objects to format.</param>
+        public void AddField(string fieldName, object value, params object[] args)
+        {
+            if (args == null || args.Length == 0)
+                AddField(fieldName, value);
+            else
+                AddField(fieldName, System.Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture), args);
+        }
             
 
         ///<summary>

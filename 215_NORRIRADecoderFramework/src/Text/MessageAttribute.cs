@@ -84,6 +84,10 @@ namespace NORRIRA.Decoder.Framework.Text
         /// <summary>Initializes a new instance of the MessageAttribute class with the number of a message identity, as 155's formatters name some.</summary>
         public MessageAttribute(int identity) : this((MessageIdentity)identity) { }
 
+        /// <summary>Initializes a new instance of the MessageAttribute class with the unsigned number of a message identity, as 039's formatters name some.</summary>
+        [CLSCompliant(false)]
+        public MessageAttribute(uint identity) : this((MessageIdentity)identity) { }
+
         /// <summary>Binds the attribute to the specified type. This actually locates the handlers in the type 
         /// and stores it in this instance.
         /// This method must be called before the handlers are used.

@@ -29,6 +29,16 @@ namespace NORRIRA.Decoder.Framework.Text
 		public const string SharedUtility = "SharedUtility";
 
 		/// <summary>
+		/// Names that 082's Qualcomm formatters pass to <see cref="GetFormatMessageMethod"/> as the type that formats a
+		/// message's shared part (module name, information element, version header), and the text of a value that is not
+		/// known. Written from their names; guess: no formatter type carries these names, so the lookup finds nothing.
+		/// </summary>
+		public const string FormatModuleNameComponent = "FormatModuleNameComponent";
+		public const string IeFormattingMethodName = "FormatIE";
+		public const string FormatVersionMessageMethodName = "FormatVersionMessage";
+		public const string Unknown = "Unknown";
+
+		/// <summary>
 		/// Field names of a WCDMA SCH measurement list that 320's Rendalor formatters name; written from their names.
 		/// </summary>
 		public const string CHANNEL_NUMBER = "Channel Number";

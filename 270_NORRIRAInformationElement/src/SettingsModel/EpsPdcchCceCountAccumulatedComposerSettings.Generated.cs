@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement.SettingsModel
     using NORRIRA.Refinement.SettingsModel;
     using NORRIRA.Refinement.Utility;
 
-    public class EpsPdcchCceCountAccumulatedComposerSettings : BaseComposerSettings<BaseReportIntervalInSecondsComposerSettingsParameters>
+    public partial class EpsPdcchCceCountAccumulatedComposerSettings : BaseComposerSettings<BaseReportIntervalInSecondsComposerSettingsParameters>
     {
         private const int DefaultReportIntervalInSeconds = 0;
 

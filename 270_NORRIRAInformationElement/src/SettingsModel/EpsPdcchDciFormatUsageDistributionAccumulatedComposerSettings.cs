@@ -7,7 +7,7 @@ using NORRIRA.Refinement.SettingsModel;
 
 namespace NORRIRA.InformationElement.SettingsModel
 {
-    public class EpsPdcchDciFormatUsageDistributionAccumulatedComposerSettings : BaseComposerSettings<BaseReportIntervalInSecondsComposerSettingsParameters>
+    public partial class EpsPdcchDciFormatUsageDistributionAccumulatedComposerSettings : BaseComposerSettings<BaseReportIntervalInSecondsComposerSettingsParameters>
     {
         // Private Fields
 

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.SettingsModel;
 
 namespace NORRIRA.InformationElement.SettingsModel
 {
-    public class EpsPdcchDownlinkGrantCountAccumulatedComposerSettings : BaseComposerSettings<BaseReportIntervalInSecondsComposerSettingsParameters>
+    public partial class EpsPdcchDownlinkGrantCountAccumulatedComposerSettings : BaseComposerSettings<BaseReportIntervalInSecondsComposerSettingsParameters>
     {
         // Private Fields
 

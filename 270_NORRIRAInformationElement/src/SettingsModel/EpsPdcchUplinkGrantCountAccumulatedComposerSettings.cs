@@ -7,7 +7,7 @@ using NORRIRA.Refinement.SettingsModel;
 
 namespace NORRIRA.InformationElement.SettingsModel
 {
-    public class EpsPdcchUplinkGrantCountAccumulatedComposerSettings : BaseComposerSettings<BaseReportIntervalInSecondsComposerSettingsParameters>
+    public partial class EpsPdcchUplinkGrantCountAccumulatedComposerSettings : BaseComposerSettings<BaseReportIntervalInSecondsComposerSettingsParameters>
     {
         // Private Fields
 

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.SettingsModel;
 
 namespace NORRIRA.InformationElement.SettingsModel
 {
-    public class EpsRankIndication1CountComposerSettings : BaseComposerSettings<BaseReportIntervalInSecondsComposerSettingsParameters>
+    public partial class EpsRankIndication1CountComposerSettings : BaseComposerSettings<BaseReportIntervalInSecondsComposerSettingsParameters>
     {
         // Private Fields
 

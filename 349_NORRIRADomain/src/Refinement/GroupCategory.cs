@@ -177,5 +177,18 @@ namespace NORRIRA.Domain.Refinement
         Unit = 138,
         Unknown = 139,
         Unspecified = 140,
+        // Names that information element part 305 uses (added by ieenums.py; numbers and aliases are guesses).
+        EutranRrcConnectionReleaseRedirection = 141,
+        Events = 142,
+        Group00 = 143,
+        Handover = 144,
+        LocationAreaUpdate = 145,
+        NoCategory = 146,
+        OthersUmtsPsEvents = 147,
+        ProtocolMessage = 148,
+        RadioEvent = 149,
+        RadioLink = 150,
+        SignalingMessage = 151,
+        Status = 152,
     }
 }

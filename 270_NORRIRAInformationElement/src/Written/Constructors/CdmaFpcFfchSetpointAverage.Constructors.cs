@@ -1,0 +1,35 @@
+// Written: the constructors that the elements and descriptors of CdmaFpcFfchSetpointAverage.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using System.Globalization;
+    using DataModel;
+    using Refinement.InformationElement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Domain.Refinement;
+
+    partial class CdmaFpcFfchSetpointAverage
+    {
+        public CdmaFpcFfchSetpointAverage(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Double), CdmaFpcFfchSetpointAverageDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public CdmaFpcFfchSetpointAverage(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Double value)
+            : base(value, CdmaFpcFfchSetpointAverageDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class CdmaFpcFfchSetpointAverageDescriptor
+    {
+        private CdmaFpcFfchSetpointAverageDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of CdmaFrameErasureRateDcch.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class CdmaFrameErasureRateDcch
+    {
+        public CdmaFrameErasureRateDcch(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(PercentageValue), CdmaFrameErasureRateDcchDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public CdmaFrameErasureRateDcch(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, PercentageValue value)
+            : base(value, CdmaFrameErasureRateDcchDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of CdmaSearcherWindowA.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System.Globalization;
+    using DataModel;
+    using Refinement.InformationElement;
+
+    partial class CdmaSearcherWindowA
+    {
+        public CdmaSearcherWindowA(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(byte), CdmaSearcherWindowADescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public CdmaSearcherWindowA(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, byte value)
+            : base(value, CdmaSearcherWindowADescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,30 @@
+// Written: the constructors that the elements and descriptors of DownlinkPdchUtilizationDescriptors.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.DataModel;
+
+    partial class PdchUtilizationControlDownlinkDescriptor
+    {
+        private PdchUtilizationControlDownlinkDescriptor()
+            : base(string.Empty)
+        {
+            Initialize();
+        }
+    }
+
+    partial class PdchUtilizationControlDownlinkTotalDescriptor
+    {
+        private PdchUtilizationControlDownlinkTotalDescriptor()
+            : base(string.Empty)
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,23 @@
+// Written: the constructors that the elements and descriptors of EpsCqiPeriodicity.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EpsCqiPeriodicity
+    {
+        public EpsCqiPeriodicity(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(int), EpsCqiPeriodicityDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsCqiPeriodicity(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, int value)
+            : base(value, EpsCqiPeriodicityDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of EpsMacBlockErrorRateDownlink.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System.Collections.Generic;
+    using NORRIRA.DataModel;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Utility;
+
+    partial class EpsMacBlockErrorRateDownlink
+    {
+        public EpsMacBlockErrorRateDownlink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(IDictionary<int, PercentageValue>), EpsMacBlockErrorRateDownlinkDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsMacBlockErrorRateDownlink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, IDictionary<int, PercentageValue> value)
+            : base(value, EpsMacBlockErrorRateDownlinkDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,30 @@
+// Written: the constructors that the elements and descriptors of EpsMacDownlinkHandoverLastUplinkGrantTime.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EpsMacDownlinkHandoverLastUplinkGrantTime
+    {
+        public EpsMacDownlinkHandoverLastUplinkGrantTime(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Double), EpsMacDownlinkHandoverLastUplinkGrantTimeDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsMacDownlinkHandoverLastUplinkGrantTime(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Double value)
+            : base(value, EpsMacDownlinkHandoverLastUplinkGrantTimeDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal EpsMacDownlinkHandoverLastUplinkGrantTime(NORRIRA.Refinement.Contract.InformationElementContract<double> contract)
+            : base(contract.InContext ? (Double)contract.Value : default(Double), EpsMacDownlinkHandoverLastUplinkGrantTimeDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity), contract.InContext)
+        {
+        }
+    }
+}

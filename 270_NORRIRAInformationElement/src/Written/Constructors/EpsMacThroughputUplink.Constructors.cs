@@ -1,0 +1,39 @@
+// Written: the constructors that the elements and descriptors of EpsMacThroughputUplink.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using Microsoft.Practices.Unity;
+    using NORRIRA.Business;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class EpsMacThroughputUplinkDescriptor
+    {
+        private EpsMacThroughputUplinkDescriptor()
+            : base(string.Empty)
+        {
+            Initialize();
+        }
+    }
+
+    partial class EpsMacThroughputUplink
+    {
+        public EpsMacThroughputUplink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Throughput), EpsMacThroughputUplinkDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsMacThroughputUplink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Throughput value)
+            : base(value, EpsMacThroughputUplinkDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

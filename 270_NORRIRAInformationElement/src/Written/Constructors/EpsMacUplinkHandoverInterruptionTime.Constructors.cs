@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of EpsMacUplinkHandoverInterruptionTime.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EpsMacUplinkHandoverInterruptionTime
+    {
+        public EpsMacUplinkHandoverInterruptionTime(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Duration), EpsMacUplinkHandoverInterruptionTimeDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsMacUplinkHandoverInterruptionTime(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Duration value)
+            : base(value, EpsMacUplinkHandoverInterruptionTimeDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

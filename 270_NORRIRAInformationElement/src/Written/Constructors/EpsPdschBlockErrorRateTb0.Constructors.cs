@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of EpsPdschBlockErrorRateTb0.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Globalization;
+using System.Xml.Serialization;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EpsPdschBlockErrorRateTb0
+    {
+        public EpsPdschBlockErrorRateTb0(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(double), EpsPdschBlockErrorRateTb0Descriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsPdschBlockErrorRateTb0(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, double value)
+            : base(value, EpsPdschBlockErrorRateTb0Descriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,34 @@
+// Written: the constructors that the elements and descriptors of EpsPdschTransmissionDistributionCurrent.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Collections.Generic;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EpsPdschTransmissionDistributionCw0CurrentDescriptor
+    {
+        private EpsPdschTransmissionDistributionCw0CurrentDescriptor()
+            : base(string.Empty)
+        {
+            Initialize();
+        }
+    }
+
+    partial class EpsPdschTransmissionDistributionCw1CurrentDescriptor
+    {
+        private EpsPdschTransmissionDistributionCw1CurrentDescriptor()
+            : base(string.Empty)
+        {
+            Initialize();
+        }
+    }
+}

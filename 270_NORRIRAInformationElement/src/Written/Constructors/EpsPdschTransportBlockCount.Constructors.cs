@@ -1,0 +1,35 @@
+// Written: the constructors that the elements and descriptors of EpsPdschTransportBlockCount.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EpsPdschTransportBlockCount
+    {
+        public EpsPdschTransportBlockCount(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Byte), EpsPdschTransportBlockCountDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsPdschTransportBlockCount(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Byte value)
+            : base(value, EpsPdschTransportBlockCountDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class EpsPdschTransportBlockCountDescriptor
+    {
+        private EpsPdschTransportBlockCountDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,30 @@
+// Written: the constructors that the elements and descriptors of EpsPucchGI.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class EpsPucchGI
+    {
+        public EpsPucchGI(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(int), EpsPucchGIDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsPucchGI(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, int value)
+            : base(value, EpsPucchGIDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal EpsPucchGI(NORRIRA.Refinement.Contract.InformationElementContract<int?> contract)
+            : base(contract.InContext ? (int)contract.Value : default(int), EpsPucchGIDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity), contract.InContext)
+        {
+        }
+    }
+}

@@ -1,0 +1,32 @@
+// Written: the constructors that the elements and descriptors of EpsPuschBlockErrorRate.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EpsPuschBlockErrorRate
+    {
+        public EpsPuschBlockErrorRate(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(PercentageValue), EpsPuschBlockErrorRateDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsPuschBlockErrorRate(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, PercentageValue value)
+            : base(value, EpsPuschBlockErrorRateDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal EpsPuschBlockErrorRate(NORRIRA.Refinement.Contract.InformationElementContract<double?> contract)
+            : base(contract.InContext ? (contract.Value.HasValue ? new PercentageValue(contract.Value.Value, NORRIRA.DataModel.Unit.Percent) : PercentageValue.InvalidValue) : default(PercentageValue), EpsPuschBlockErrorRateDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity), contract.InContext)
+        {
+        }
+    }
+}

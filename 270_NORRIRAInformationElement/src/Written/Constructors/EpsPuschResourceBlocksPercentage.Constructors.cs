@@ -1,0 +1,23 @@
+// Written: the constructors that the elements and descriptors of EpsPuschResourceBlocksPercentage.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EpsPuschResourceBlocksPercentage
+    {
+        public EpsPuschResourceBlocksPercentage(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(double), EpsPuschResourceBlocksPercentageDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsPuschResourceBlocksPercentage(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, double value)
+            : base(value, EpsPuschResourceBlocksPercentageDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

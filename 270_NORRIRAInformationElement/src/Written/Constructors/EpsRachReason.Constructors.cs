@@ -1,0 +1,34 @@
+// Written: the constructors that the elements and descriptors of EpsRachReason.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EpsRachReason
+    {
+        public EpsRachReason(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(EpsRachReasonValue), EpsRachReasonDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsRachReason(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, EpsRachReasonValue value)
+            : base(value, EpsRachReasonDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class EpsRachReasonDescriptor
+    {
+        private EpsRachReasonDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

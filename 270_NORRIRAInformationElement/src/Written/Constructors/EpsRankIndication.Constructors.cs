@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of EpsRankIndication.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using System.Globalization;
+    using NORRIRA.DataModel;
+    using DataModel = NORRIRA.DataModel;
+    using Refinement = NORRIRA.Refinement.InformationElement;
+
+    partial class EpsRankIndication
+    {
+        public EpsRankIndication(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Byte), EpsRankIndicationDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsRankIndication(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Byte value)
+            : base(value, EpsRankIndicationDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

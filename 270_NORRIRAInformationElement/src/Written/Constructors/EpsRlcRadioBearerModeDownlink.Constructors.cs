@@ -1,0 +1,38 @@
+// Written: the constructors that the elements and descriptors of EpsRlcRadioBearerModeDownlink.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.ObjectModel;
+    using NORRIRA.Business;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class EpsRlcRadioBearerModeDownlink
+    {
+        public EpsRlcRadioBearerModeDownlink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<EpsRlcRadioBearerMode>), EpsRlcRadioBearerModeDownlinkDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsRlcRadioBearerModeDownlink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<EpsRlcRadioBearerMode> value)
+            : base(value == null ? null : new System.Collections.ObjectModel.ReadOnlyCollection<EpsRlcRadioBearerMode>(new System.Collections.Generic.List<EpsRlcRadioBearerMode>(value)), EpsRlcRadioBearerModeDownlinkDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class EpsRlcRadioBearerModeDownlinkDescriptor
+    {
+        private EpsRlcRadioBearerModeDownlinkDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of EvdoDrcRateRequestedTotalAverage.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EvdoDrcRateRequestedTotalAverage
+    {
+        public EvdoDrcRateRequestedTotalAverage(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Throughput), EvdoDrcRateRequestedTotalAverageDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EvdoDrcRateRequestedTotalAverage(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Throughput value)
+            : base(value, EvdoDrcRateRequestedTotalAverageDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

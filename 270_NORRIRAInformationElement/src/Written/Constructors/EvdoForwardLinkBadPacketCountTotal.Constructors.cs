@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of EvdoForwardLinkBadPacketCountTotal.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Collections.ObjectModel;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+using System.Globalization;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EvdoForwardLinkBadPacketCountTotal
+    {
+        public EvdoForwardLinkBadPacketCountTotal(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<int>), EvdoForwardLinkBadPacketCountTotalDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EvdoForwardLinkBadPacketCountTotal(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<int> value)
+            : base(value == null ? null : new System.Collections.ObjectModel.ReadOnlyCollection<int>(new System.Collections.Generic.List<int>(value)), EvdoForwardLinkBadPacketCountTotalDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of EvdoPaState.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System.Globalization;
+    using NORRIRA.DataModel;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class EvdoPaState
+    {
+        public EvdoPaState(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(string), EvdoPaStateDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EvdoPaState(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, string value)
+            : base(value, EvdoPaStateDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

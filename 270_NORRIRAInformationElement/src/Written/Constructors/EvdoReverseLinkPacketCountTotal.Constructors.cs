@@ -1,0 +1,29 @@
+// Written: the constructors that the elements and descriptors of EvdoReverseLinkPacketCountTotal.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using System.Collections.ObjectModel;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Globalization;
+    using NORRIRA.DataModel;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class EvdoReverseLinkPacketCountTotal
+    {
+        public EvdoReverseLinkPacketCountTotal(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<int>), EvdoReverseLinkPacketCountTotalDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EvdoReverseLinkPacketCountTotal(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<int> value)
+            : base(value == null ? null : new System.Collections.ObjectModel.ReadOnlyCollection<int>(new System.Collections.Generic.List<int>(value)), EvdoReverseLinkPacketCountTotalDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of HsCqiMax.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System.Globalization;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class HsCqiMax
+    {
+        public HsCqiMax(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(int), HsCqiMaxDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public HsCqiMax(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, int value)
+            : base(value, HsCqiMaxDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,31 @@
+// Written: the constructors that the elements and descriptors of HsDataPhysicalTransmissionDescriptors.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Windows.Media;
+using NORRIRA.DataModel;
+using NORRIRA.Business;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class HsTransportBlockSizeCountDescriptor
+    {
+        private HsTransportBlockSizeCountDescriptor()
+        {
+            Initialize();
+        }
+    }
+
+    partial class HsTransportBlockSizeDescriptor
+    {
+        private HsTransportBlockSizeDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,28 @@
+// Written: the constructors that the elements and descriptors of HsQpskRate.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using NORRIRA.Core;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Utility;
+
+    partial class HsQpskRate
+    {
+        public HsQpskRate(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(PercentageValue), HsQpskRateDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public HsQpskRate(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, PercentageValue value)
+            : base(value, HsQpskRateDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

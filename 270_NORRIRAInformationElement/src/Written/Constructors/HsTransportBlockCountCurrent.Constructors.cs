@@ -1,0 +1,29 @@
+// Written: the constructors that the elements and descriptors of HsTransportBlockCountCurrent.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using System.Collections.ObjectModel;
+    using System.Globalization;
+    using NORRIRA.Core;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class HsTransportBlockCountCurrent
+    {
+        public HsTransportBlockCountCurrent(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<Int32>), HsTransportBlockCountCurrentDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public HsTransportBlockCountCurrent(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<Int32> value)
+            : base(value == null ? null : new System.Collections.ObjectModel.ReadOnlyCollection<Int32>(new System.Collections.Generic.List<Int32>(value)), HsTransportBlockCountCurrentDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+// Written: the constructors that the elements and descriptors of LlcBlockErrorRateDownlinkDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.InformationElement
+{
+    partial class LlcBlockErrorRateDownlinkDescriptor
+    {
+        private LlcBlockErrorRateDownlinkDescriptor()
+            : base(string.Empty)
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,21 @@
+// Written: the constructors that the elements and descriptors of LlcThroughputDownlinkDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Business;
+
+namespace NORRIRA.InformationElement
+{
+    partial class LlcThroughputDownlinkDescriptor
+    {
+        private LlcThroughputDownlinkDescriptor()
+            : base(string.Empty)
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of RlcThroughputUplink.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class RlcThroughputUplink
+    {
+        public RlcThroughputUplink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Throughput), RlcThroughputUplinkDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public RlcThroughputUplink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Throughput value)
+            : base(value, RlcThroughputUplinkDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

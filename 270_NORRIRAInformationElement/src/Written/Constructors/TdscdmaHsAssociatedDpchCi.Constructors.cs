@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of TdscdmaHsAssociatedDpchCi.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Globalization;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.DataModel;
+
+namespace NORRIRA.InformationElement
+{
+    partial class TdscdmaHsAssociatedDpchCi
+    {
+        public TdscdmaHsAssociatedDpchCi(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(int), TdscdmaHsAssociatedDpchCiDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public TdscdmaHsAssociatedDpchCi(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, int value)
+            : base(value, TdscdmaHsAssociatedDpchCiDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

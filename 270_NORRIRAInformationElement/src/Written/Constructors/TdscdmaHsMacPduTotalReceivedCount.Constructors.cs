@@ -1,0 +1,23 @@
+// Written: the constructors that the elements and descriptors of TdscdmaHsMacPduTotalReceivedCount.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class TdscdmaHsMacPduTotalReceivedCount
+    {
+        public TdscdmaHsMacPduTotalReceivedCount(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(int), TdscdmaHsMacPduTotalReceivedCountDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public TdscdmaHsMacPduTotalReceivedCount(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, int value)
+            : base(value, TdscdmaHsMacPduTotalReceivedCountDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+// Written: the constructors that the elements and descriptors of TdscdmaHsPdschCiBest.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class TdscdmaHsPdschCiBest
+    {
+        public TdscdmaHsPdschCiBest(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(int), TdscdmaHsPdschCiBestDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public TdscdmaHsPdschCiBest(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, int value)
+            : base(value, TdscdmaHsPdschCiBestDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of TdscdmaHsPdschCiWorst.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using System.Globalization;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class TdscdmaHsPdschCiWorst
+    {
+        public TdscdmaHsPdschCiWorst(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Int32), TdscdmaHsPdschCiWorstDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public TdscdmaHsPdschCiWorst(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Int32 value)
+            : base(value, TdscdmaHsPdschCiWorstDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,35 @@
+// Written: the constructors that the elements and descriptors of TdscdmaHsPdschCrcTotalCount.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class TdscdmaHsPdschCrcTotalCount
+    {
+        public TdscdmaHsPdschCrcTotalCount(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(int), TdscdmaHsPdschCrcTotalCountDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public TdscdmaHsPdschCrcTotalCount(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, int value)
+            : base(value, TdscdmaHsPdschCrcTotalCountDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class TdscdmaHsPdschCrcTotalCountDescriptor
+    {
+        private TdscdmaHsPdschCrcTotalCountDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,21 @@
+// Written: the constructors that the elements and descriptors of TdscdmaHsPdschTimeslotCountDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+using UnitOptions=NORRIRA.DataModel.UnitOptions;
+using Color=System.Windows.Media.Color;
+
+namespace NORRIRA.InformationElement
+{
+    partial class TdscdmaHsPdschTimeslotCountDescriptor
+    {
+        private TdscdmaHsPdschTimeslotCountDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

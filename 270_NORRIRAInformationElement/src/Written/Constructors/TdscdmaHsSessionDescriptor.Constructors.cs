@@ -1,0 +1,21 @@
+// Written: the constructors that the elements and descriptors of TdscdmaHsSessionDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.DataModel;
+    using NORRIRA.Business;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.IdentityRepository;
+
+    partial class TdscdmaHsSessionDescriptor
+    {
+        private TdscdmaHsSessionDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

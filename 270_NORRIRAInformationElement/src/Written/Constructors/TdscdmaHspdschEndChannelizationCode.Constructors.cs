@@ -1,0 +1,22 @@
+// Written: the constructors that the elements and descriptors of TdscdmaHspdschEndChannelizationCode.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class TdscdmaHspdschEndChannelizationCode
+    {
+        public TdscdmaHspdschEndChannelizationCode(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(int), TdscdmaHspdschEndChannelizationCodeDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public TdscdmaHspdschEndChannelizationCode(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, int value)
+            : base(value, TdscdmaHspdschEndChannelizationCodeDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of TdscdmaPhysicalChannelRepetitionPeriodUplink.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System.Globalization;
+    using NORRIRA.DataModel;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class TdscdmaPhysicalChannelRepetitionPeriodUplink
+    {
+        public TdscdmaPhysicalChannelRepetitionPeriodUplink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(int), TdscdmaPhysicalChannelRepetitionPeriodUplinkDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public TdscdmaPhysicalChannelRepetitionPeriodUplink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, int value)
+            : base(value, TdscdmaPhysicalChannelRepetitionPeriodUplinkDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

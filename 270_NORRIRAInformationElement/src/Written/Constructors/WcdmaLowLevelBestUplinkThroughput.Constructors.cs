@@ -1,0 +1,44 @@
+// Written: the constructors that the elements and descriptors of WcdmaLowLevelBestUplinkThroughput.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using Business;
+    using Refinement.Contract;
+    using DataModel;
+    using Domain.Refinement;
+    using Domain.Refinement.Contract;
+    using global::System.Reflection;
+    using IdentityRepository;
+    using Refinement.Composer;
+    using Refinement.InformationElement;
+
+    partial class WcdmaLowLevelBestUplinkThroughput
+    {
+        public WcdmaLowLevelBestUplinkThroughput(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Throughput), WcdmaLowLevelBestUplinkThroughputDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public WcdmaLowLevelBestUplinkThroughput(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Throughput value)
+            : base(value, WcdmaLowLevelBestUplinkThroughputDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal WcdmaLowLevelBestUplinkThroughput(NORRIRA.Refinement.Contract.InformationElementContract<double?> contract)
+            : base(contract.InContext ? (contract.Value.HasValue ? new Throughput(contract.Value.Value, NORRIRA.DataModel.Unit.MegaBitsPerSecond) : default(Throughput)) : default(Throughput), WcdmaLowLevelBestUplinkThroughputDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity), contract.InContext)
+        {
+        }
+    }
+
+    partial class WcdmaLowLevelBestUplinkThroughputDescriptor
+    {
+        private WcdmaLowLevelBestUplinkThroughputDescriptor()
+            : base(string.Empty)
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of WcdmaRlcAcknowledgedModeDownlinkSduThroughputDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Domain.Refinement;
+
+    partial class WcdmaRlcAcknowledgedModeDownlinkSduThroughputDescriptor
+    {
+        private WcdmaRlcAcknowledgedModeDownlinkSduThroughputDescriptor()
+            : base(string.Empty)
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,29 @@
+// Written: the constructors that the elements and descriptors of WcdmaRlcRadioBearerDownlinkIdDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.IdentityRepository;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using DescriptionAttribute = NORRIRA.Domain.Refinement.DescriptionAttribute;
+using ContractTypeAttribute = NORRIRA.Refinement.Contract.ContractTypeAttribute;
+using MeasurementCategoryAttribute = NORRIRA.DataModel.MeasurementCategoryAttribute;
+using MultiplePropertyAccessorAttribute = NORRIRA.Refinement.InformationElement.MultiplePropertyAccessorAttribute;
+using MiscCategoryAttribute = NORRIRA.Refinement.InformationElement.MiscCategoryAttribute;
+using PropertyAccessorType = NORRIRA.Domain.Refinement.PropertyAccessorType;
+using MiscCategory = NORRIRA.Domain.Refinement.MiscCategory;
+using MeasurementCategory = NORRIRA.DataModel.MeasurementCategory;
+
+namespace NORRIRA.InformationElement
+{
+    partial class WcdmaRlcRadioBearerDownlinkIdDescriptor
+    {
+        private WcdmaRlcRadioBearerDownlinkIdDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,29 @@
+// Written: the constructors that the elements and descriptors of WcdmaTransportChannelDownlinkBlockErrorRate.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Windows.Media;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+using NORRIRA.InformationElement.InformationElementBaseClasses;
+
+namespace NORRIRA.InformationElement
+{
+    partial class WcdmaTransportChannelDownlinkBlockErrorRateDescriptor
+    {
+        private WcdmaTransportChannelDownlinkBlockErrorRateDescriptor()
+            : base(string.Empty)
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,37 @@
+// Written: the constructors that the elements and descriptors of WcdmaTransportChannelDownlinkIdentity.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Collections.ObjectModel;
+    using System.Diagnostics.CodeAnalysis;
+    using System.Globalization;
+    using System.Linq;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class WcdmaTransportChannelDownlinkIdentity
+    {
+        public WcdmaTransportChannelDownlinkIdentity(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<byte>), WcdmaTransportChannelDownlinkIdentityDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public WcdmaTransportChannelDownlinkIdentity(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<byte> value)
+            : base(value == null ? null : new System.Collections.ObjectModel.ReadOnlyCollection<byte>(new System.Collections.Generic.List<byte>(value)), WcdmaTransportChannelDownlinkIdentityDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal WcdmaTransportChannelDownlinkIdentity(NORRIRA.Refinement.Contract.InformationElementContract<byte[]> contract)
+            : base(contract.InContext ? new ReadOnlyCollection<byte>(System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(contract.Value, v => (byte)v))) : default(ReadOnlyCollection<byte>), WcdmaTransportChannelDownlinkIdentityDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity), contract.InContext)
+        {
+        }
+    }
+}

@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of CdmaEvdoPilotScanPilotDelaySpread.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System.Collections.Generic;
+    using System.Globalization;
+    using NORRIRA.DataModel;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class CdmaEvdoPilotScanPilotDelaySpread
+    {
+        public CdmaEvdoPilotScanPilotDelaySpread(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(IDictionary<int, int>), CdmaEvdoPilotScanPilotDelaySpreadDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public CdmaEvdoPilotScanPilotDelaySpread(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, IDictionary<int, int> value)
+            : base(value, CdmaEvdoPilotScanPilotDelaySpreadDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

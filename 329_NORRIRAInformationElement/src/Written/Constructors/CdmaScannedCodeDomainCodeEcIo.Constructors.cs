@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of CdmaScannedCodeDomainCodeEcIo.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class CdmaScannedCodeDomainCodeEcIo
+    {
+        public CdmaScannedCodeDomainCodeEcIo(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(IDictionary<int, EcIo>), CdmaScannedCodeDomainCodeEcIoDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public CdmaScannedCodeDomainCodeEcIo(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, IDictionary<int, EcIo> value)
+            : base(value, CdmaScannedCodeDomainCodeEcIoDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of CdmaScannedCodeDomainDelay.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Collections.ObjectModel;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class CdmaScannedCodeDomainDelay
+    {
+        public CdmaScannedCodeDomainDelay(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<double>), CdmaScannedCodeDomainDelayDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public CdmaScannedCodeDomainDelay(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<double> value)
+            : base(new System.Collections.ObjectModel.ReadOnlyCollection<double>(new System.Collections.Generic.List<double>(value)), CdmaScannedCodeDomainDelayDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

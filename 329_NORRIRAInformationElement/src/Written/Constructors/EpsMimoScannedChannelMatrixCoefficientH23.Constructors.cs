@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of EpsMimoScannedChannelMatrixCoefficientH23.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Collections.ObjectModel;
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EpsMimoScannedChannelMatrixCoefficientH23
+    {
+        public EpsMimoScannedChannelMatrixCoefficientH23(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<MimoComplexCoefficients>), EpsMimoScannedChannelMatrixCoefficientH23Descriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsMimoScannedChannelMatrixCoefficientH23(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<MimoComplexCoefficients> value)
+            : base(new System.Collections.ObjectModel.ReadOnlyCollection<MimoComplexCoefficients>(new System.Collections.Generic.List<MimoComplexCoefficients>(value)), EpsMimoScannedChannelMatrixCoefficientH23Descriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,34 @@
+// Written: the constructors that the elements and descriptors of EpsMimoScannedConditionNumber2X4.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Windows.Media;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.InformationElement.InformationElementBaseClasses;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class EpsMimoScannedConditionNumber2X4Descriptor
+    {
+        private EpsMimoScannedConditionNumber2X4Descriptor()
+        {
+            Initialize();
+        }
+    }
+
+    partial class EpsMimoScannedEstimatedRankTypeDescriptor
+    {
+        private EpsMimoScannedEstimatedRankTypeDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

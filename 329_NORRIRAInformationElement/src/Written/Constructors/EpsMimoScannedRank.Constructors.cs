@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of EpsMimoScannedRank.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System.Collections.Generic;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.InformationElement.InformationElementBaseClasses;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class EpsMimoScannedEstimatedRank2X2Descriptor
+    {
+        private EpsMimoScannedEstimatedRank2X2Descriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,34 @@
+// Written: the constructors that the elements and descriptors of EpsScannedRsCinr.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EpsScannedRsCinr
+    {
+        public EpsScannedRsCinr(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(IDictionary<Int32, Double?>), EpsScannedRsCinrDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public EpsScannedRsCinr(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, IDictionary<Int32, Double?> value)
+            : base(value, EpsScannedRsCinrDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal EpsScannedRsCinr(InformationElementContract<IDictionary<Int32, Double?>> contract)
+            : base(contract.InContext ? contract.Value : default(IDictionary<Int32, Double?>), EpsScannedRsCinrDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity), contract.InContext)
+        {
+        }
+    }
+}

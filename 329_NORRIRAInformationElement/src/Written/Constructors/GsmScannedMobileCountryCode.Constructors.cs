@@ -1,0 +1,35 @@
+// Written: the constructors that the elements and descriptors of GsmScannedMobileCountryCode.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System.Collections.Generic;
+    using System.Collections.ObjectModel;
+    using NORRIRA.Business;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class GsmScannedMobileCountryCode
+    {
+        public GsmScannedMobileCountryCode(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<MobileCountryCode>), GsmScannedMobileCountryCodeDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public GsmScannedMobileCountryCode(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<MobileCountryCode> value)
+            : base(new System.Collections.ObjectModel.ReadOnlyCollection<MobileCountryCode>(new System.Collections.Generic.List<MobileCountryCode>(value)), GsmScannedMobileCountryCodeDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal GsmScannedMobileCountryCode(InformationElementContract<short?[]> contract)
+            : base(contract.InContext ? AsReadOnlyCollection(contract) : default(ReadOnlyCollection<MobileCountryCode>), GsmScannedMobileCountryCodeDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity), contract.InContext)
+        {
+        }
+    }
+}

@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of WcdmaScannedAggregatedToPeakEcDifference.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class WcdmaScannedAggregatedToPeakEcDifference
+    {
+        public WcdmaScannedAggregatedToPeakEcDifference(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(IReadOnlyDictionary<int, double>), WcdmaScannedAggregatedToPeakEcDifferenceDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public WcdmaScannedAggregatedToPeakEcDifference(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, IReadOnlyDictionary<int, double> value)
+            : base(value, WcdmaScannedAggregatedToPeakEcDifferenceDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

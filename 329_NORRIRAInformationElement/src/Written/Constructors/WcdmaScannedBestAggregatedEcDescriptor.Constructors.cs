@@ -1,0 +1,27 @@
+// Written: the constructors that the elements and descriptors of WcdmaScannedBestAggregatedEcDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Resources;
+using NORRIRA.Core;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Utility;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
+using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElementIdentity;
+
+namespace NORRIRA.InformationElement
+{
+    partial class WcdmaScannedBestAggregatedEcDescriptor
+    {
+        private WcdmaScannedBestAggregatedEcDescriptor()
+            : base(string.Empty)
+        {
+            Initialize();
+        }
+    }
+}

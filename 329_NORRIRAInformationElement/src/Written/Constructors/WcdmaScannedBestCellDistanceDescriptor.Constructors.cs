@@ -1,0 +1,23 @@
+// Written: the constructors that the elements and descriptors of WcdmaScannedBestCellDistanceDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.InformationElement.DescriptorBaseClasses;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class WcdmaScannedBestCellDistanceDescriptor
+    {
+        private WcdmaScannedBestCellDistanceDescriptor()
+            // No long description is given; the greatest distance shown is 100 km (guess, as 068's distance descriptors: the base needs one).
+            : base(string.Empty, new NORRIRA.Business.Positioning.Distance(100000.0))
+        {
+            Initialize();
+        }
+    }
+}

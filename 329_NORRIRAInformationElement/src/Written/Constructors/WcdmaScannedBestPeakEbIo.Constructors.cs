@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of WcdmaScannedBestPeakEbIo.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using System.Collections.ObjectModel;
+    using System.Globalization;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class WcdmaScannedBestPeakEbIo
+    {
+        public WcdmaScannedBestPeakEbIo(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<double>), WcdmaScannedBestPeakEbIoDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public WcdmaScannedBestPeakEbIo(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, System.Collections.Generic.IEnumerable<double> value)
+            : base(new System.Collections.ObjectModel.ReadOnlyCollection<double>(new System.Collections.Generic.List<double>(value)), WcdmaScannedBestPeakEbIoDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

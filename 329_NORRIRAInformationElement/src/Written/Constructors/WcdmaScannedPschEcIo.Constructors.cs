@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of WcdmaScannedPschEcIo.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Collections.Generic;
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class WcdmaScannedPschEcIo
+    {
+        public WcdmaScannedPschEcIo(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(IDictionary<int, EcIo>), WcdmaScannedPschEcIoDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public WcdmaScannedPschEcIo(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, IDictionary<int, EcIo> value)
+            : base(value, WcdmaScannedPschEcIoDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

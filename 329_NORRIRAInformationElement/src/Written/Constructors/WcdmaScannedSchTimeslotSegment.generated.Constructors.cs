@@ -1,0 +1,23 @@
+// Written: the constructors that the elements and descriptors of WcdmaScannedSchTimeslotSegment.generated.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.Utility;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.InformationElement
+{
+    partial class WcdmaScannedSchTimeslotSegmentDescriptor
+    {
+        private WcdmaScannedSchTimeslotSegmentDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of WcdmaScannedSschEcIo.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Collections.Generic;
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class WcdmaScannedSschEcIo
+    {
+        public WcdmaScannedSschEcIo(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(IDictionary<int, EcIo>), WcdmaScannedSschEcIoDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public WcdmaScannedSschEcIo(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, IDictionary<int, EcIo> value)
+            : base(value, WcdmaScannedSschEcIoDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}
