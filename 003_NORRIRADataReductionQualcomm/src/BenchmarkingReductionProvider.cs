@@ -52,16 +52,16 @@ namespace NORRIRA.DataReduction.Qualcomm
         {
             base.OnActivate(messageFilter);
 
-            messageFilter.Add(MessageIdentity.Qualcomm.NbUlPhyStat, new OccurrenceEvaluator(5));
-            messageFilter.Add(MessageIdentity.Qualcomm.LtePdcchMeasurements, new OccurrenceEvaluator(10));
-            messageFilter.Add(MessageIdentity.Qualcomm.LtePdcchStat, new OccurrenceEvaluator(20));
+            messageFilter.Add(MessageIdentities.Qualcomm.NbUlPhyStat, new OccurrenceEvaluator(5));
+            messageFilter.Add(MessageIdentities.Qualcomm.LtePdcchMeasurements, new OccurrenceEvaluator(10));
+            messageFilter.Add(MessageIdentities.Qualcomm.LtePdcchStat, new OccurrenceEvaluator(20));
 
             // These LTE uplink messages share the 1000 ms LTE window; the default profile adds no
             // entries for them.
-            messageFilter.Add(MessageIdentity.Qualcomm.LteTpcCommand, new TimeEvaluator(this.LteMeasurementFilterTime));
-            messageFilter.Add(MessageIdentity.Qualcomm.LtePuschTxOff, new TimeEvaluator(this.LteMeasurementFilterTime));
-            messageFilter.Add(MessageIdentity.Qualcomm.LtePuschStatusUpdate, new TimeEvaluator(this.LteMeasurementFilterTime));
-            messageFilter.Add(MessageIdentity.Qualcomm.LtePuschTxPwrExtStats, new TimeEvaluator(this.LteMeasurementFilterTime));
+            messageFilter.Add(MessageIdentities.Qualcomm.LteTpcCommand, new TimeEvaluator(this.LteMeasurementFilterTime));
+            messageFilter.Add(MessageIdentities.Qualcomm.LtePuschTxOff, new TimeEvaluator(this.LteMeasurementFilterTime));
+            messageFilter.Add(MessageIdentities.Qualcomm.LtePuschStatusUpdate, new TimeEvaluator(this.LteMeasurementFilterTime));
+            messageFilter.Add(MessageIdentities.Qualcomm.LtePuschTxPwrExtStats, new TimeEvaluator(this.LteMeasurementFilterTime));
         }
         #endregion
     }

@@ -55,30 +55,30 @@ namespace NORRIRA.DataReduction.Qualcomm
             base.OnActivate(messageFilter);
 
             //NB-DL-PHY-STAT
-            messageFilter.Add(MessageIdentity.Qualcomm.NbDlPhyStat, new OccurrenceEvaluator(20));
+            messageFilter.Add(MessageIdentities.Qualcomm.NbDlPhyStat, new OccurrenceEvaluator(20));
 
             //NB-DCI-INFO
-            messageFilter.Add(MessageIdentity.Qualcomm.NbDciInfo, new OccurrenceEvaluator(10));
+            messageFilter.Add(MessageIdentities.Qualcomm.NbDciInfo, new OccurrenceEvaluator(10));
 
             //LTE-PDCCH-DL-ASSIGNMENT
-            messageFilter.Add(MessageIdentity.Qualcomm.LtePdcchDlAssignment, new TimeSizeEvaluator(this.LteMeasurementFilterTime, int.MaxValue, 2));
+            messageFilter.Add(MessageIdentities.Qualcomm.LtePdcchDlAssignment, new TimeSizeEvaluator(this.LteMeasurementFilterTime, int.MaxValue, 2));
 
             //LTE-PDCCH-MEASUREMENTS
-            messageFilter.Add(MessageIdentity.Qualcomm.LtePdcchMeasurements, new TimeSizeEvaluator(this.LteMeasurementFilterTime + this.LteMeasurementFilterTime, int.MaxValue, 4));
+            messageFilter.Add(MessageIdentities.Qualcomm.LtePdcchMeasurements, new TimeSizeEvaluator(this.LteMeasurementFilterTime + this.LteMeasurementFilterTime, int.MaxValue, 4));
 
             //LTE-PDCCH-STAT
-            messageFilter.Add(MessageIdentity.Qualcomm.LtePdcchStat, new TimeSizeEvaluator(this.LteMeasurementFilterTime, int.MaxValue, 4));
+            messageFilter.Add(MessageIdentities.Qualcomm.LtePdcchStat, new TimeSizeEvaluator(this.LteMeasurementFilterTime, int.MaxValue, 4));
 
             //NR messages
-            messageFilter.Add(MessageIdentity.Qualcomm.Nr5gPdschStatus, new OccurrenceEvaluator(10));
+            messageFilter.Add(MessageIdentities.Qualcomm.Nr5gPdschStatus, new OccurrenceEvaluator(10));
             // NR messages are limited by a count of 10 each with no time window passed, so
             // changing the LTE window does not affect them.
-            messageFilter.Add(MessageIdentity.Qualcomm.Nr5gPdschStats, new OccurrenceEvaluator(10));
-            messageFilter.Add(MessageIdentity.Qualcomm.Nr5gRachTrigger, new OccurrenceEvaluator(10));
-            messageFilter.Add(MessageIdentity.Qualcomm.Nr5gUlTbStats, new OccurrenceEvaluator(10));
-            messageFilter.Add(MessageIdentity.Qualcomm.Nr5gDciInfo, new OccurrenceEvaluator(10));
-            messageFilter.Add(MessageIdentity.Qualcomm.Nr5gUlScheduleReport, new OccurrenceEvaluator(10));
-            messageFilter.Add(MessageIdentity.Qualcomm.Nr5gCdrxEvents, new OccurrenceEvaluator(10));
+            messageFilter.Add(MessageIdentities.Qualcomm.Nr5gPdschStats, new OccurrenceEvaluator(10));
+            messageFilter.Add(MessageIdentities.Qualcomm.Nr5gRachTrigger, new OccurrenceEvaluator(10));
+            messageFilter.Add(MessageIdentities.Qualcomm.Nr5gUlTbStats, new OccurrenceEvaluator(10));
+            messageFilter.Add(MessageIdentities.Qualcomm.Nr5gDciInfo, new OccurrenceEvaluator(10));
+            messageFilter.Add(MessageIdentities.Qualcomm.Nr5gUlScheduleReport, new OccurrenceEvaluator(10));
+            messageFilter.Add(MessageIdentities.Qualcomm.Nr5gCdrxEvents, new OccurrenceEvaluator(10));
         }
         #endregion
     }

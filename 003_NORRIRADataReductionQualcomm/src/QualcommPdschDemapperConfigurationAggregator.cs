@@ -1,4 +1,6 @@
+using NORRIRA.Core;
 using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.DataReduction.Filter;

@@ -59,24 +59,24 @@ namespace NORRIRA.DataReduction.Qualcomm
             //WCDMA list search and state messages: Allow one message per (parameter specific filter time)
             if (this.WcdmaListSearchFilterTime.TotalMilliseconds > 0)
             {
-                messageFilter.Add(MessageIdentity.Qualcomm.WcdmaActiveSetInfo, new TimeEvaluator(this.WcdmaListSearchFilterTime));
-                messageFilter.Add(MessageIdentity.Qualcomm.WcdmaCandidateSetInfo, new TimeEvaluator(this.WcdmaListSearchFilterTime));
-                messageFilter.Add(MessageIdentity.Qualcomm.WcdmaRmlDetectedSetInfo, new TimeEvaluator(this.WcdmaListSearchFilterTime));
-                messageFilter.Add(MessageIdentity.Qualcomm.WcdmaMacConfig, new TimeEvaluator(this.WcdmaListSearchFilterTime));
-                messageFilter.Add(MessageIdentity.Qualcomm.WcdmaMacStateInfo, new TimeEvaluator(this.WcdmaListSearchFilterTime));
-                messageFilter.Add(MessageIdentity.Qualcomm.WcdmaDrxMeasurements, new TimeEvaluator(this.WcdmaListSearchFilterTime));
-                messageFilter.Add(MessageIdentity.Qualcomm.WcdmaCipheringStatus, new TimeEvaluator(this.WcdmaListSearchFilterTime));
-                messageFilter.Add(MessageIdentity.Qualcomm.WcdmaSibSdbInfo, new TimeEvaluator(this.WcdmaListSearchFilterTime));
+                messageFilter.Add(MessageIdentities.Qualcomm.WcdmaActiveSetInfo, new TimeEvaluator(this.WcdmaListSearchFilterTime));
+                messageFilter.Add(MessageIdentities.Qualcomm.WcdmaCandidateSetInfo, new TimeEvaluator(this.WcdmaListSearchFilterTime));
+                messageFilter.Add(MessageIdentities.Qualcomm.WcdmaRmlDetectedSetInfo, new TimeEvaluator(this.WcdmaListSearchFilterTime));
+                messageFilter.Add(MessageIdentities.Qualcomm.WcdmaMacConfig, new TimeEvaluator(this.WcdmaListSearchFilterTime));
+                messageFilter.Add(MessageIdentities.Qualcomm.WcdmaMacStateInfo, new TimeEvaluator(this.WcdmaListSearchFilterTime));
+                messageFilter.Add(MessageIdentities.Qualcomm.WcdmaDrxMeasurements, new TimeEvaluator(this.WcdmaListSearchFilterTime));
+                messageFilter.Add(MessageIdentities.Qualcomm.WcdmaCipheringStatus, new TimeEvaluator(this.WcdmaListSearchFilterTime));
+                messageFilter.Add(MessageIdentities.Qualcomm.WcdmaSibSdbInfo, new TimeEvaluator(this.WcdmaListSearchFilterTime));
             }
 
             //WCDMA AGC and measurements: time and size evaluated per (parameter specific filter time)
             if (this.WcdmaAgcFilterTime.TotalMilliseconds > 0)
             {
-                messageFilter.Add(MessageIdentity.Qualcomm.WcdmaAgc, new TimeSizeEvaluator(this.WcdmaAgcFilterTime, 100, 1));
-                messageFilter.Add(MessageIdentity.Qualcomm.WcdmaFingerAgc, new TimeSizeEvaluator(this.WcdmaAgcFilterTime, 100, 1));
-                messageFilter.Add(MessageIdentity.Qualcomm.WcdmaRxAgcInfo, new TimeSizeEvaluator(this.WcdmaAgcFilterTime, 100, 1));
-                messageFilter.Add(MessageIdentity.Qualcomm.WcdmaMeasurements, new TimeSizeEvaluator(this.WcdmaAgcFilterTime, 100, 1));
-                messageFilter.Add(MessageIdentity.Qualcomm.WcdmaEnhancedEcNo, new TimeSizeEvaluator(this.WcdmaAgcFilterTime, 100, 1));
+                messageFilter.Add(MessageIdentities.Qualcomm.WcdmaAgc, new TimeSizeEvaluator(this.WcdmaAgcFilterTime, 100, 1));
+                messageFilter.Add(MessageIdentities.Qualcomm.WcdmaFingerAgc, new TimeSizeEvaluator(this.WcdmaAgcFilterTime, 100, 1));
+                messageFilter.Add(MessageIdentities.Qualcomm.WcdmaRxAgcInfo, new TimeSizeEvaluator(this.WcdmaAgcFilterTime, 100, 1));
+                messageFilter.Add(MessageIdentities.Qualcomm.WcdmaMeasurements, new TimeSizeEvaluator(this.WcdmaAgcFilterTime, 100, 1));
+                messageFilter.Add(MessageIdentities.Qualcomm.WcdmaEnhancedEcNo, new TimeSizeEvaluator(this.WcdmaAgcFilterTime, 100, 1));
             }
 
             //LTE measurements: evaluated per (parameter specific filter time)
@@ -84,21 +84,21 @@ namespace NORRIRA.DataReduction.Qualcomm
             {
                 // PUSCH measurements get twice the LTE window (200 ms in the default profile, 2000
                 // ms for benchmarking), while PDSCH measurements below use the plain window.
-                messageFilter.Add(MessageIdentity.Qualcomm.LtePuschMeasurements, new TimeSizeEvaluator(this.LteMeasurementFilterTime + this.LteMeasurementFilterTime, -1, 2));
-                messageFilter.Add(MessageIdentity.Qualcomm.LtePuschState, new TimeEvaluator(this.LteMeasurementFilterTime));
+                messageFilter.Add(MessageIdentities.Qualcomm.LtePuschMeasurements, new TimeSizeEvaluator(this.LteMeasurementFilterTime + this.LteMeasurementFilterTime, -1, 2));
+                messageFilter.Add(MessageIdentities.Qualcomm.LtePuschState, new TimeEvaluator(this.LteMeasurementFilterTime));
 
-                messageFilter.Add(MessageIdentity.Qualcomm.LtePdschState, new TimeEvaluator(this.LteMeasurementFilterTime));
-                messageFilter.Add(MessageIdentity.Qualcomm.LtePdschMeasurements, new TimeSizeEvaluator(this.LteMeasurementFilterTime, -1, 2));
+                messageFilter.Add(MessageIdentities.Qualcomm.LtePdschState, new TimeEvaluator(this.LteMeasurementFilterTime));
+                messageFilter.Add(MessageIdentities.Qualcomm.LtePdschMeasurements, new TimeSizeEvaluator(this.LteMeasurementFilterTime, -1, 2));
 
-                messageFilter.Add(MessageIdentity.Qualcomm.LteRrcServingCellInfo, new TimeEvaluator(this.LteMeasurementFilterTime));
-                messageFilter.Add(MessageIdentity.Qualcomm.LteRrcNeighborCellInfo, new TimeEvaluator(this.LteMeasurementFilterTime));
-                messageFilter.Add(MessageIdentity.Qualcomm.LtePdschStatUpdate, new TimeEvaluator(this.LteMeasurementFilterTime));
+                messageFilter.Add(MessageIdentities.Qualcomm.LteRrcServingCellInfo, new TimeEvaluator(this.LteMeasurementFilterTime));
+                messageFilter.Add(MessageIdentities.Qualcomm.LteRrcNeighborCellInfo, new TimeEvaluator(this.LteMeasurementFilterTime));
+                messageFilter.Add(MessageIdentities.Qualcomm.LtePdschStatUpdate, new TimeEvaluator(this.LteMeasurementFilterTime));
 
                 //LTE sib messages: Allow one item per (parameter specific filter time)
-                messageFilter.Add(MessageIdentity.Qualcomm.LteSib6Info, new TimeEvaluator(this.LteMeasurementFilterTime));
-                messageFilter.Add(MessageIdentity.Qualcomm.LteSib7Info, new TimeEvaluator(this.LteMeasurementFilterTime));
-                messageFilter.Add(MessageIdentity.Qualcomm.LteSib5Info, new TimeEvaluator(this.LteMeasurementFilterTime));
-                messageFilter.Add(MessageIdentity.Qualcomm.LteSib8Info, new TimeEvaluator(this.LteMeasurementFilterTime));
+                messageFilter.Add(MessageIdentities.Qualcomm.LteSib6Info, new TimeEvaluator(this.LteMeasurementFilterTime));
+                messageFilter.Add(MessageIdentities.Qualcomm.LteSib7Info, new TimeEvaluator(this.LteMeasurementFilterTime));
+                messageFilter.Add(MessageIdentities.Qualcomm.LteSib5Info, new TimeEvaluator(this.LteMeasurementFilterTime));
+                messageFilter.Add(MessageIdentities.Qualcomm.LteSib8Info, new TimeEvaluator(this.LteMeasurementFilterTime));
             }
 
             // Independent of the windows above, so truncation stays on even when every time-based
@@ -108,8 +108,8 @@ namespace NORRIRA.DataReduction.Qualcomm
                 var truncateFilter = base.AddFilter<QualcommTruncateMessage>();
                 // Both uplink traffic volume measurement identities are cut to the same length,
                 // 34.
-                truncateFilter.Add(MessageIdentity.Qualcomm.Ul13_TrafficVolumeMeasurement, 34);
-                truncateFilter.Add(MessageIdentity.Qualcomm.Ul13_TrafficVolumeMeasurementExtended, 34);
+                truncateFilter.Add(MessageIdentities.Qualcomm.Ul13_TrafficVolumeMeasurement, 34);
+                truncateFilter.Add(MessageIdentities.Qualcomm.Ul13_TrafficVolumeMeasurementExtended, 34);
             }
 
             if (this.UseLtePdschDemapperAggregation)

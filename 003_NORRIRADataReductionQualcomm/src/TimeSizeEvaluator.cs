@@ -3,6 +3,7 @@ using System.Globalization;
 
 using NORRIRA.DataModel;
 using NORRIRA.DataReduction.Evaluator;
+using Action = NORRIRA.DataReduction.Evaluator.Action;
 
 
 namespace NORRIRA.DataReduction.Qualcomm
@@ -42,6 +43,26 @@ namespace NORRIRA.DataReduction.Qualcomm
         #endregion
 
         #region BaseEvaluator Members
+
+        // Written: BaseEvaluator's form without a message, which this evaluator did not have. With no message there is
+        // no size to judge, so it is judged as a message below the pass-through size: the window and the pass-through
+        // count decide.
+        public override Action Evaluate()
+        {
+            DateTime timeStamp = DateTime.Now;
+            if (timeStamp.Subtract(this.previousTime) >= Interval)
+            {
+                previousTime = timeStamp;
+                passedThrough = 1;
+                return Action.Keep;
+            }
+            if (PassThrough != 0 && passedThrough < PassThrough)
+            {
+                ++passedThrough;
+                return Action.Keep;
+            }
+            return Action.Drop;
+        }
 
         public override Action Evaluate(Message message)
         {

@@ -29,6 +29,9 @@ namespace NORRIRA.Decoder.Messages.Data
         /// </summary>
         public const byte MediaTypeWifi = 0x10;
 
+        // The length of the Ethernet header (two MAC addresses and the ether type), as 151's IP sniffer frames build it.
+        public const int EthernetHeaderLength = 14;
+
         #region Constructors
         protected EthernetMessage(MessageIdentity identity, NORRIRA.DataModel.Frame data)
             : base(identity, data)

@@ -71,7 +71,13 @@ namespace NORRIRA.Decoder.Messages.Data
         RtpVideo,
         // The IPv4 EtherType (0x0800), as the code names it: the Ethernet message looks the IP message up with it, and
         // the IP message and the Ethernet message (under the sniffer message) are registered under it.
-        EthType = 2048
+        EthType = 2048,
+        // The name the data reduction (196) gives the HTTP streaming service type, whose sniffed packets it truncates.
+        HTTP_Encapsulation = HttpStreaming,
+        // The Qualcomm transformation's (151) service types of the IP sniffer frames it makes from the phone's IMS stack
+        // records. Guess: the IMS signalling is SIP, the IMS media RTP.
+        QuavilorIms = SIP,
+        QuavilorImsMedia = Rtp
 	}
 
     #endregion

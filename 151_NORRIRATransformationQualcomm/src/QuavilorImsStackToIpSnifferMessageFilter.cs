@@ -4,11 +4,9 @@ using System.Linq;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.DataReduction.Filter;
-using NORRIRA.DataReduction.Message;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Domain.Decoder;
-using NORRIRA.Domain.Message;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Transformation.Qualcomm

@@ -1,15 +1,7 @@
 using Microsoft.Practices.Unity;
 
-using NORRIRA.Decoder.Framework.Qualcomm;
-using NORRIRA.Decoder.Messages.Data.Common;
-using NORRIRA.Decoder.Messages.Data.Common.EPS.NAS;
-using NORRIRA.Decoder.Messages.Data.Common.EPS.NAS.EMM;
-using NORRIRA.Decoder.Messages.Data.Common.EPS.NAS.ESM;
-using NORRIRA.Decoder.Messages.Data.Common.GSM;
-using NORRIRA.Decoder.Messages.Data.Common.UMTS;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Transformation.Shared;
-using NORRIRA.Transformation.Shared.GenericMessages;
 using NORRIRA.Common.Qualcomm;
 
 namespace NORRIRA.Transformation.Qualcomm

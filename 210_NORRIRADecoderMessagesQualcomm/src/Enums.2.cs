@@ -17,6 +17,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		H263_98_00 = 3,
 		
 		H263_96 = 4,
+		
+		// Written: the name IeQualcommRtpAudioVersion5 gives AMR narrowband.
+		AMRNB = AMR,
 	}
 	
 	/// <summary>

@@ -2,8 +2,6 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
     using System;
     using System.Linq;
     using System.Text;
-    using NORRIRA.Decoder.Framework.EMP;
-    using NORRIRA.Decoder.Framework.Protocols;
     using NORRIRA.DataModel;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"), Serializable]
@@ -451,6 +449,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
         /// RTP_EXT_HDR_EXIST_NW_TO_UE
         /// </summary>
         RtpExtensionHeaderExistNwToUe = 4,
+
+        // Written: the names IeQualcommRtpAudioVersion5 compares with (values above NoLatencyInfo carry the timestamp,
+        // values above TsInfoPresent the TA/TO too); guess: they name the two lowest values.
+        NoLatencyInfo = LatencyDisabled,
+        TsInfoPresent = RtpExtensionHeaderNotExistUeToNw,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"), Serializable]
@@ -931,6 +934,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
         /// Antenna count undefined
         /// </summary>
         AntennaUndefined = 3,
+
+        /// <summary>
+        /// Written: the name IeQualcommLteLlPdschDemapperConfigurationSampleTransportBlockSizeVersion1Or2 gives one antenna.
+        /// </summary>
+        One = OneAntenna,
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)"), Serializable]

@@ -812,6 +812,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
         Rx = 2,
 
+        // The Qualcomm transformation's (151) name for a received (downlink) SIP message.
+        Dl = Rx,
+
     }
 
     /// <summary>
@@ -1304,6 +1307,10 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         OFF = 0,
 
         ALLOW = 1,
+
+        // Written: QualcommNorriraLteEarfcnCtrlSetRequest's name for the selection without an EARFCN (029's
+        // NorriraLteEarfcnSelectionCtrlSet sends 0 and no EARFCN to turn the lock off).
+        NoChangeMeasuredOnly = OFF,
 
     }
 

@@ -1,8 +1,6 @@
 using System;
 using System.Text;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Attributes;
-using NORRIRA.Decoder.Framework.Attributes.Json;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.SharedUtility;

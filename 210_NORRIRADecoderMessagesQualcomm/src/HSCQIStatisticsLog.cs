@@ -4,19 +4,17 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Text;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Data;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Elements;
 using NORRIRA.Decoder.Messages.L3Eps;
 using System.ComponentModel;
 using NORRIRA.IdentityRepository;
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {
 	[Serializable]
-    [Message(MessageId=0x422E)]
+    [Message(0x422E)]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [ParentMessage(0x422E, typeof(QualcommWcdmaLogrecordMessage))]
     [DisplayName("HS CQI Statistics Log Packet Edition 2")]
@@ -100,7 +98,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [ParentMessage(0x44FE, typeof(QualcommWcdmaLogrecordMessage))]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("BCCH-BCH Containing SIB11Bis or SIB19")]
-    [Message(MessageId = 0x45FE)]
+    [Message(0x45FE)]
     [MessagePath("Debug;Qualcomm;Generic")]
     public class QualcommBcchBchChannel9Message : QualcommWcdmaLogrecordMessage 
     {
@@ -135,7 +133,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
     [Serializable]
     [DisplayName("Flexible DL RLC AM PDU Log Packet")]
-    [Message(MessageId = 0x408C)]
+    [Message(0x408C)]
     [ParentMessage(0x408B, typeof(QualcommWcdmaLogrecordMessage))]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class QualcommFlexibleDlRlcAmPduLogPacket : QualcommWcdmaLogrecordMessage
@@ -220,7 +218,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     }
     [Serializable]
     [ParentMessage(0x4016, typeof(QualcommWcdmaLogrecordMessage))]
-    [Message(MessageId = 0x4016)]
+    [Message(0x4016)]
     [DisplayName("WCDMA Temporal Analysis")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class QualcommWcdmaTemporalAnalysis : QualcommWcdmaLogrecordMessage
@@ -269,7 +267,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("DVB-H Response")]
     [MessagePath("Mode Reports;Qualcomm;Generic")]
-    [Message(MessageId = 0x43FA)]
+    [Message(0x43FA)]
     public class QualcommDvbhResponse : QualcommDiagnosticsSubsystemResponseMessage
     {
         private TagData tagData;
@@ -391,7 +389,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     }
     [Serializable]
     [DisplayName("DL channel mapping")]
-    [Message(MessageId = 0x4129)]
+    [Message(0x4129)]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [ParentMessage(0x4129, typeof(QualcommWcdmaLogrecordMessage))]
     public class QualcommDlChannelMapping : QualcommWcdmaLogrecordMessage

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
     /// <summary>
     /// Represents decoded information about diagnostics response contents for

@@ -2,7 +2,6 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 {
 	using System;
 	using System.CodeDom.Compiler;
-	using Header;
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	[Serializable, GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -1,6 +1,5 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Type;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Decoder.Messages.Internal;
@@ -372,7 +371,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
             public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
             {
-                cursor.Move(2L);
+                cursor.Move(2);
                 this.PaRange = (Byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 2);
                 this.TxOn = (Byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
                 this.PaOn_v1 = (Byte)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 1);
@@ -444,10 +443,10 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                 Cursor<byte> cursor1 = new Cursor<byte>(16, true);
                 bytes[0] = (Byte)((number >> 8 & (uint)byte.MaxValue) >> 0);
                 bytes[1] = (Byte)((number & (uint)byte.MaxValue) >> 0);
-                cursor1.Move(7L);
+                cursor1.Move(7);
                 this.PaRange = (Byte)DataBitConverter.ToUInt32BigEndian(bytes, cursor1, 2);
                 this.TxOn = (Byte)DataBitConverter.ToUInt32BigEndian(bytes, cursor1, 1);
-                cursor1.Move(1L);
+                cursor1.Move(1);
                 this.PaOn_v2 = (Byte)DataBitConverter.ToUInt32BigEndian(bytes, cursor1, 2);
                 this.LnaRangeVal_v2 = (Byte)DataBitConverter.ToUInt32BigEndian(bytes, cursor1, 3);
             }
@@ -569,7 +568,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                 Cursor<byte> cursor1 = new Cursor<byte>(16, true);
                 bytes[0] = (Byte)((number >> 8 & (uint)byte.MaxValue) >> 0);
                 bytes[1] = (Byte)((number & (uint)byte.MaxValue) >> 0);
-                cursor1.Move(2L);
+                cursor1.Move(2);
                 this.LnaRangeVal_v3_C1 = (Byte)DataBitConverter.ToUInt32BigEndian(bytes, cursor1, 3);
                 this.RxChainStatus_C0 = (Byte)DataBitConverter.ToUInt32BigEndian(bytes, cursor1, 1);
                 this.RxChainStatus_C1 = (Byte)DataBitConverter.ToUInt32BigEndian(bytes, cursor1, 1);

@@ -1,8 +1,6 @@
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {
     using NORRIRA.DataModel;
-    using NORRIRA.Business.Log;
-    using NORRIRA.DataModel.Variable;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using System;

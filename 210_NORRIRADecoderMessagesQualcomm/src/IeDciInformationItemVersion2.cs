@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Value;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

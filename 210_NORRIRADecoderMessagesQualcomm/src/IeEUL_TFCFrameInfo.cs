@@ -3,8 +3,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
-using NORRIRA.Decoder.Framework.Constants;
-using NORRIRA.DataModel.BaseTypes;
 using NORRIRA.Core;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm

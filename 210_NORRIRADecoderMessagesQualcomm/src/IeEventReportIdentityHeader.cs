@@ -149,7 +149,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
             eventBlockStart.Decode(frame, cursor, context);
             uint uint20 = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 16);
             byte[] cursor2 = new byte[2];
-            Cursor cursor3 = new Cursor(16, true);
+            Cursor cursor3 = new Cursor<byte>(16, true);
             cursor2[0] = (byte)(uint20 >> 8 & 255u);
             cursor2[1] = (byte)(uint20 & 255u);
             TimestampFormat = (byte)DataBitConverter.ToUInt32BigEndian(cursor2, cursor3, 1);

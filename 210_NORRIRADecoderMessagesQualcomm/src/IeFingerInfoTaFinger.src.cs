@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.Common;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

@@ -66,7 +66,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                     this.PilotId = NORRIRA.DataModel.DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
                     if ((this.PilotId > 511))
                     {
-                        context.AddRangeFaultWarning(global::gnga8s.qfuvok("", 54954), this.PilotId, global::gnga8s.qfuvok("", 7248), (cursor.BitPosition - 16), (cursor.BitPosition - 1));
+                        context.AddRangeFaultWarning(gnga8s.qfuvok("", 54954), this.PilotId, gnga8s.qfuvok("", 7248), (cursor.BitPosition - 16), (cursor.BitPosition - 1));
                     }
                     this.EcIoDbHalfUnits = NORRIRA.DataModel.DataBitConverter.ToInt16LittleEndian(frame.Data, cursor);
                     this.EcIoLinear = NORRIRA.DataModel.DataBitConverter.ToInt32LittleEndian(frame.Data, cursor);
@@ -147,17 +147,17 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                 this.NumPilots = NORRIRA.DataModel.DataBitConverter.ToByteBigEndian(frame.Data, cursor);
                 if ((this.NumPilots > 32))
                 {
-                    context.AddRangeFaultWarning(global::gnga8s.qfuvok("", 13453), this.NumPilots, global::gnga8s.qfuvok("", 64269), (cursor.BitPosition - 8), (cursor.BitPosition - 1));
+                    context.AddRangeFaultWarning(gnga8s.qfuvok("", 13453), this.NumPilots, gnga8s.qfuvok("", 64269), (cursor.BitPosition - 8), (cursor.BitPosition - 1));
                 }
                 this.Band = NORRIRA.DataModel.DataBitConverter.ToByteBigEndian(frame.Data, cursor);
                 if ((this.Band > 31))
                 {
-                    context.AddRangeFaultWarning(global::gnga8s.qfuvok("", 11327), this.Band, global::gnga8s.qfuvok("", 6043), (cursor.BitPosition - 8), (cursor.BitPosition - 1));
+                    context.AddRangeFaultWarning(gnga8s.qfuvok("", 11327), this.Band, gnga8s.qfuvok("", 6043), (cursor.BitPosition - 8), (cursor.BitPosition - 1));
                 }
                 this.Channel = NORRIRA.DataModel.DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
                 if ((this.Channel > 2047))
                 {
-                    context.AddRangeFaultWarning(global::gnga8s.qfuvok("", 61907), this.Channel, global::gnga8s.qfuvok("", 43251), (cursor.BitPosition - 16), (cursor.BitPosition - 1));
+                    context.AddRangeFaultWarning(gnga8s.qfuvok("", 61907), this.Channel, gnga8s.qfuvok("", 43251), (cursor.BitPosition - 16), (cursor.BitPosition - 1));
                 }
                 System.Collections.Generic.List<HrpdPilotsElement> tmpbuildcollection;
                 int index0 = 0;

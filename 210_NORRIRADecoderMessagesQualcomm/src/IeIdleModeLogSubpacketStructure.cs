@@ -4,6 +4,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
+using NORRIRA.Decoder.Messages.Talvavan;
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {
     [Serializable]

@@ -1,5 +1,4 @@
 using System;
-using EMPSL = NORRIRA.ErrorHandling;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;

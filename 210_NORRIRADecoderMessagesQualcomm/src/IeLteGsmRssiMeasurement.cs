@@ -1,12 +1,9 @@
 using System;
 using NORRIRA.Core;
-using NORRIRA.Framework;
 using System.Collections.Generic;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.DataModel.Message;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.DataModel.Protocol.WCdma;
 using System.Collections.ObjectModel;
 using NORRIRA.Decoder.Messages.SharedUtility;
 

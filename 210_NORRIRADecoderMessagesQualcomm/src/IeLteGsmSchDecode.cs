@@ -265,7 +265,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 				this.LteSfn = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
 				uint uInt32LittleEndian = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 16);
 				byte[] array = new byte[2];
-				NORRIRA.DataModel.Cursor cursor2 = new NORRIRA.DataModel.Cursor(16, true);
+				NORRIRA.DataModel.Cursor cursor2 = new NORRIRA.DataModel.Cursor<byte>(16, true);
 				array[0] = (byte)(uInt32LittleEndian >> 8 & 255u);
 				array[1] = (byte)(uInt32LittleEndian & 255u);
 				this.GsmBand = (GsmBand)((int)DataBitConverter.ToUInt32BigEndian(array, cursor2, 4));
@@ -447,7 +447,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 				this.LteSfn = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
 				uint uInt32LittleEndian = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 16);
 				byte[] array = new byte[2];
-				NORRIRA.DataModel.Cursor cursor2 = new NORRIRA.DataModel.Cursor(16, true);
+				NORRIRA.DataModel.Cursor cursor2 = new NORRIRA.DataModel.Cursor<byte>(16, true);
 				array[0] = (byte)(uInt32LittleEndian >> 8 & 255u);
 				array[1] = (byte)(uInt32LittleEndian & 255u);
 				this.GsmBand = (GsmBand)((int)DataBitConverter.ToUInt32BigEndian(array, cursor2, 4));

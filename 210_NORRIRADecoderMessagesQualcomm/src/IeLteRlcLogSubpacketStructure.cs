@@ -162,7 +162,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
             this.SubPacketVersion= NORRIRA.DataModel.DataBitConverter.ToByteBigEndian(frame.Data, cursor);
             if (((this.SubPacketVersion < 1) || (this.SubPacketVersion > 3)))
             {
-                context.AddRangeFaultWarning(global::gnga8s.qfuvok("", 34749), this.SubPacketVersion, global::gnga8s.qfuvok("", 61127), (cursor.BitPosition - 8), (cursor.BitPosition - 1));
+                context.AddRangeFaultWarning(gnga8s.qfuvok("", 34749), this.SubPacketVersion, gnga8s.qfuvok("", 61127), (cursor.BitPosition - 8), (cursor.BitPosition - 1));
             }
             this.SubPacketSize = NORRIRA.DataModel.DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
             cursor.PushBitLimit((((this.SubPacketSize - 4) * 8)));

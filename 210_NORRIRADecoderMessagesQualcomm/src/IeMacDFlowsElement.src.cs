@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.Common;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

@@ -77,16 +77,16 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
             #endregion
             
             public void Decode(DataFrame frame, Cursor cursor, DecoderContext context) {
-                this.FilteredRsrp_dBm = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor, (data) =>
+                this.FilteredRsrp_dBm = new Func<ushort, double>((data) =>
                 {
                     return data/4d - 140;    
                 }
-                );
-                this.FilteredRsrq_dB = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor, (data) =>
+                )(DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor));
+                this.FilteredRsrq_dB = new Func<ushort, double>((data) =>
                 {
                     return Math.Min(0, data/8d - 20);    
                 }
-                );
+                )(DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor));
             }
         }
         #endregion
@@ -120,17 +120,17 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
             #endregion
             
             public void Decode(DataFrame frame, Cursor cursor, DecoderContext context) {
-                this.FilteredRsrp_dBm = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor, (data) =>
+                this.FilteredRsrp_dBm = new Func<ushort, double>((data) =>
                 {
                     return data/16d - 180;    
                 }
-                );
+                )(DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor));
                 cursor.Move(16);
-                this.FilteredRsrq_dB = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor, (data) =>
+                this.FilteredRsrq_dB = new Func<ushort, double>((data) =>
                 {
                     return Math.Min(0, data/16d - 30);    
                 }
-                );
+                )(DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor));
                 cursor.Move(16);
                 cursor.Move(16);
             }

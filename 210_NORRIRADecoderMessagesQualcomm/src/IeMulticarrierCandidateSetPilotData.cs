@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.Internal;
-using NORRIRA.Decoder.MessageComposer;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

@@ -188,17 +188,17 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 			FiveSecondTimer = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
 			if (FiveSecondTimer > 2)
 			{
-				context.AddRangeFaultWarning(gnga8s.qfuvok((char[])null, 8510), (object)FiveSecondTimer, gnga8s.qfuvok((char[])null, 31912), (ulong)(cursor.BitPosition - 8), (ulong)(cursor.BitPosition - 1));
+				context.AddRangeFaultWarning(HiddenStrings.qfuvok((char[])null, 8510), (object)FiveSecondTimer, HiddenStrings.qfuvok((char[])null, 31912), (long)(cursor.BitPosition - 8), (long)(cursor.BitPosition - 1));
 			}
 			CellReselectStatus = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
 			if (CellReselectStatus > 1)
 			{
-				context.AddRangeFaultWarning(gnga8s.qfuvok((char[])null, 29615), (object)CellReselectStatus, gnga8s.qfuvok((char[])null, 12415), (ulong)(cursor.BitPosition - 8), (ulong)(cursor.BitPosition - 1));
+				context.AddRangeFaultWarning(HiddenStrings.qfuvok((char[])null, 29615), (object)CellReselectStatus, HiddenStrings.qfuvok((char[])null, 12415), (long)(cursor.BitPosition - 8), (long)(cursor.BitPosition - 1));
 			}
 			ServingRa = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
 			if (ServingRa > 1)
 			{
-				context.AddRangeFaultWarning(gnga8s.qfuvok((char[])null, 43167), (object)ServingRa, gnga8s.qfuvok((char[])null, 12415), (ulong)(cursor.BitPosition - 8), (ulong)(cursor.BitPosition - 1));
+				context.AddRangeFaultWarning(HiddenStrings.qfuvok((char[])null, 43167), (object)ServingRa, HiddenStrings.qfuvok((char[])null, 12415), (long)(cursor.BitPosition - 8), (long)(cursor.BitPosition - 1));
 			}
 		}
 	}
@@ -546,7 +546,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 			NumCells = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
 			if (NumCells > 32)
 			{
-				context.AddRangeFaultWarning(gnga8s.qfuvok((char[])null, 43427), (object)NumCells, gnga8s.qfuvok((char[])null, 64269), (ulong)(cursor.BitPosition - 8), (ulong)(cursor.BitPosition - 1));
+				context.AddRangeFaultWarning(HiddenStrings.qfuvok((char[])null, 43427), (object)NumCells, HiddenStrings.qfuvok((char[])null, 64269), (long)(cursor.BitPosition - 8), (long)(cursor.BitPosition - 1));
 			}
 			System.Collections.Generic.List<IeWcdmaCellInfo> list = new System.Collections.Generic.List<IeWcdmaCellInfo>((NumCells <= 32) ? NumCells : 32);
 			for (int i = 0; i < 32 && i < NumCells && cursor.BitsLeft > 23; i++)

@@ -3,8 +3,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using System.Collections.ObjectModel;
 using System.Collections.Generic;
-using NORRIRA.Framework.BinaryDataHelpers;
-using NORRIRA.Decoder.Messages.Common;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Messages.Qualcomm;

@@ -4,19 +4,6 @@ using System.ComponentModel.Design;
 
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Type;
-using NORRIRA.Decoder.Framework.Type.Body;
-using NORRIRA.Decoder.Framework.Type.ComplexIe;
-using NORRIRA.Decoder.Framework.Type.Message;
-using NORRIRA.Decoder.Framework.Type.MetaData;
-using NORRIRA.Decoder.Framework.Type.Metric;
-using NORRIRA.Decoder.Framework.Type.MetricData;
-using NORRIRA.Decoder.Framework.Type.Property;
-using NORRIRA.Decoder.Framework.Type.Root;
-using NORRIRA.Decoder.Framework.Type.Signal;
-using NORRIRA.Decoder.Framework.Type.Value;
-using NORRIRA.Decoder.Framework.Type.Variation;
-using NORRIRA.Business.Framework.Type.AddInModel;
 using NORRIRA.Decoder.Messages.Internal;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm

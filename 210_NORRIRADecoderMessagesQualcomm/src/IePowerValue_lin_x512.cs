@@ -7,7 +7,6 @@ using NORRIRA.DataModel;
 
 using NORRIRA.Decoder.Framework;
 
-using NORRIRA.Decoder.Messages.Shared;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

@@ -6,7 +6,6 @@ using System.Collections.ObjectModel;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.Internal;
-using NORRIRA.Decoder.MessageComposer;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

@@ -153,7 +153,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 					(byte)((val >> 8) & 0xFF),
 					(byte)(val & 0xFF)
 				};
-				Cursor cursor2 = new Cursor<byte>(16, isLittleEndian: true);
+				Cursor cursor2 = new Cursor<byte>(16, true);
 				cursor2.Move(5);
 				StartingGlobalSubFrameNumber = (ushort)DataBitConverter.ToUInt32BigEndian(value, cursor2, 11);
 				uint val2 = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 16);
@@ -162,7 +162,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 					(byte)((val2 >> 8) & 0xFF),
 					(byte)(val2 & 0xFF)
 				};
-				Cursor cursor3 = new Cursor<byte>(16, isLittleEndian: true);
+				Cursor cursor3 = new Cursor<byte>(16, true);
 				cursor3.Move(5);
 				FinalGlobalSubFrameNumber = (ushort)DataBitConverter.ToUInt32BigEndian(value2, cursor3, 11);
 				DL_DPCH_Action_CFN = DataBitConverter.ToByteBigEndian(frame.Data, cursor);

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using NORRIRA.DataModel.Expression;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 

@@ -12,9 +12,6 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder;
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Messages.HardValues;
-	using NORRIRA.Decoder.Messages.SipHardValues;
-	using NORRIRA.Decoder.MessageTypes;
 	using NORRIRA.Decoder.Messages.Internal;
 
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using Base = NORRIRA.Decoder.Messages.Internal.Base;
-using CI = NORRIRA.Decoder.Framework.CommandCodeInfo;
-using DF = NORRIRA.Decoder.Framework.DecodeFault;
 using DM = NORRIRA.DataModel;
 using SU = NORRIRA.Decoder.Messages.SharedUtility;
 using DW = NORRIRA.Decoder.Messages.Data;

@@ -4,21 +4,8 @@ using System.Text;
 using System.Xml.Serialization;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Elements;
-using NORRIRA.Decoder.Framework.PropertyTypes;
-using NORRIRA.Decoder.Framework.Logging;
-using NORRIRA.Decoder.Framework.Exceptions;
 using NORRIRA.Decoder.Framework.Messages;
-using NORRIRA.Decoder.Framework.Definitions;
-using NORRIRA.Decoder.Framework.Arrays;
-using NORRIRA.Decoder.Framework.Strings;
 using NORRIRA.Core;
-using NORRIRA.Decoder.Framework.MessageProcessor;
-using NORRIRA.Decoder.Framework.PersistenceServices;
-using NORRIRA.Decoder.Framework.StorageServices;
-using NORRIRA.Decoder.Framework.RuleEngine;
-using NORRIRA.Decoder.Framework.DecoderEvents;
-using NORRIRA.Decoder.Framework.Diagnostics;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

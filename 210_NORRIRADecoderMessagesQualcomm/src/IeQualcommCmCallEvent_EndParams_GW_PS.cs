@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.Shared;
 using NORRIRA.Decoder.Messages;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm

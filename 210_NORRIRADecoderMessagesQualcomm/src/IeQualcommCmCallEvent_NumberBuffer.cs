@@ -123,7 +123,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                     OptionalCM_CALL_EVENT_ORIG = optional;
                     break;
                 }
-                case QualcommCmCallEventName.TrafficChannelAssigned:
+                case QualcommCmCallEventName.SentFlash: // CM_CALL_EVENT_SUPS (the name the file gave stands nowhere)
                 {
                     TagCM_CALL_EVENT_SUPS optional;
                     optional = new TagCM_CALL_EVENT_SUPS();
@@ -131,7 +131,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                     OptionalCM_CALL_EVENT_SUPS = optional;
                     break;
                 }
-                case QualcommCmCallEventName.Connected:
+                case QualcommCmCallEventName.ReceivedIncomingCall: // CM_CALL_EVENT_INCOM
                 {
                     TagCM_CALL_EVENT_INOMING optional;
                     optional = new TagCM_CALL_EVENT_INOMING();

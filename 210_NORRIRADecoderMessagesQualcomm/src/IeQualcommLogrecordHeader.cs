@@ -3,7 +3,6 @@ using System.Text;
 
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
-using NORRIRA.Core.Helpers.Trace;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

@@ -5,12 +5,10 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using System.Diagnostics.CodeAnalysis;
     using System.CodeDom.Compiler;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Encoding.Ascii;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Messages;
     using NORRIRA.Decoder.Messages.Sip;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.Decoder.Reports;
    
 	// @[package protected="true"]
 	/// <summary>

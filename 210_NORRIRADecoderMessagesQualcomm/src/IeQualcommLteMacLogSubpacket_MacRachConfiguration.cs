@@ -3,7 +3,6 @@ using System.Text;
 using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.DataModel.Extension;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

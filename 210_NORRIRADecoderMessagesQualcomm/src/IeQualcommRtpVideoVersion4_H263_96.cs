@@ -39,9 +39,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
             get { return m_SRCorQuant; }
             internal set { m_SRCorQuant = value; }
         }
-        PictureCodingType m_L;
+        H263PictureCodingType m_L;
 
-        public PictureCodingType L
+        public H263PictureCodingType L
         {
             get { return m_L; }
             internal set { m_L = value; }
@@ -54,12 +54,12 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
             PFlag = DataBitConverter.ToByteLittleEndian(frame.Data, cursor);
             SRCorQuant = DataBitConverter.ToByteLittleEndian(frame.Data, cursor);
             int n = (int)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 8);
-            L = (PictureCodingType)n;
+            L = (H263PictureCodingType)n;
            
         }
 
     }
-    public enum PictureCodingType
+    public enum H263PictureCodingType
     {
         INTRA = 0,
         INTER = 1

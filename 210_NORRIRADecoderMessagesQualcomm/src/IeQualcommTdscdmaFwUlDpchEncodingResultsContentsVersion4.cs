@@ -5,8 +5,6 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using System.CodeDom.Compiler;
     using System;
     using global::NORRIRA.DataModel;
-    using global::NORRIRA.DataModel.Rat;
-    using global::NORRIRA.DataModel.Time;
 
     using global::NORRIRA.Decoder.Framework;
 

@@ -253,14 +253,14 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		{
 			uint uint32LittleEndian = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 16);
 			byte[] array = new byte[2];
-			ReverseCursor reverseCursor = new ReverseCursor(16, cyclePackets: true);
+			ReverseCursor reverseCursor = new ReverseCursor(16, interpretAsBits: true);
 			array[0] = (byte)((uint32LittleEndian >> 8) & 0xFF);
 			array[1] = (byte)(uint32LittleEndian & 0xFF);
 			MeasId = (byte)DataBitConverter.ToUInt32BigEndian(array, reverseCursor, 5);
 			PeriodRptIncl = (byte)DataBitConverter.ToUInt32BigEndian(array, reverseCursor, 1);
 			TrchNum = (byte)DataBitConverter.ToUInt32BigEndian(array, reverseCursor, 6);
 			CctrchNum = (byte)DataBitConverter.ToUInt32BigEndian(array, reverseCursor, 4);
-			cursor.Move(8L);
+			cursor.Move(8);
 			int num = ((TrchNum <= 64) ? TrchNum : 64);
 			List<BlerResultElement> list = new List<BlerResultElement>(num);
 			for (int i = 0; i < num; i++)

@@ -25,7 +25,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 			this.NonCoherent = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
 			uint num = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 16);
 			byte[] array = new byte[2];
-			Cursor cursor2 = new Cursor(16, true);
+			Cursor cursor2 = new Cursor<byte>(16, true);
 			array[0] = (byte)(((num >> 8) & 255U));
 			array[1] = (byte)((num & 255U));
 			this.PilotSetInfo = (byte)DataBitConverter.ToUInt32BigEndian(array, cursor2, 7);

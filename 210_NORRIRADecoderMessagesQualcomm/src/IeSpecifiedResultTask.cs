@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Text;
-using NORRIRA.Core.Logging;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;

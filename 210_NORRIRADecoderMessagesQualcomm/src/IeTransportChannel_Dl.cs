@@ -1,10 +1,6 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Log.Layer3;
-using NORRIRA.DataModel.Log.Layer3.HardCoded;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Constants;
-using NORRIRA.DataModel.BaseTypes;
 
 
 namespace NORRIRA.Decoder.Messages.Qualcomm

@@ -5,7 +5,6 @@ using System.Text;
 
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Traces;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Decoder.Messages.L3;

@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     /// Qualcomm 1xEV-DO Multi-carrier Pilot Sets
     /// </summary>
     [MessageAttribute(MessageIdentity.Qualcomm1XEvdoMulticarrierPilotSets)]
-    [ParentMessage(Qualcomm.CdmaLogrecord, typeof(QualcommCdmaLogrecordMessage))]
+    [ParentMessage(0x12A1, typeof(QualcommCdmaLogrecordMessage))] // EV-DO multicarrier pilot sets (029's log code); "Qualcomm.CdmaLogrecord" stood nowhere
     [DisplayName("EV-DO Multicarrier Pilot Sets")]
     [Serializable, System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     public class Qualcomm1xEvdoMulticarrierPilotSets : QualcommCdmaLogrecordMessage
@@ -366,7 +366,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     /// </summary>
     [MessageAttribute(MessageIdentity.MI_Qualcomm_ResMess_One_Packet)]
     [MessagePath("Debug;Qualcomm;Generic")]
-    [ParentMessage(Qualcomm.Default, typeof(QualcommLogrecordMessage))]
+    [ParentMessage(typeof(QualcommLogrecordMessage))] // a reserved record with no log code of its own; "Qualcomm.Default" stood nowhere
     [DisplayName("Reserved Message1")]
     [Serializable, System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     public class QualcommResMessOnePacket : QualcommLogrecordMessage

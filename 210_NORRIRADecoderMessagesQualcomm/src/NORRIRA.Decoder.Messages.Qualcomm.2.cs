@@ -11,8 +11,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.IdentityRepository;
-	using NORRIRA.IdentityRepository.Qualcomm;
 	using NORRIRA.Decoder.Messages.SharedUtility;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	
 	/// <summary>
 	/// Message class for QualcommLteLlPuschPowerControl

@@ -5,7 +5,6 @@ using System.Collections.ObjectModel;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.L3Utility;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

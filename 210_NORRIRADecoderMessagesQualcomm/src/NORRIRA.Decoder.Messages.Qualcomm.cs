@@ -12,6 +12,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.Qualcomm1xEvdoMCRLARQStatus)]
     public partial class Qualcomm1xEvdoMCRLARQStatus : NORRIRA.Decoder.Messages.Qualcomm.QualcommCdmaLogrecordMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected Qualcomm1xEvdoMCRLARQStatus(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         /// <summary>Part of the NORRIRA Investigation API. Decodes the current message contained in the message containment tree. Decodes additional lower layers such as codecs components etc
         /// <para>For internal use only, and should not be called by client applications</para></summary>
         /// <param name="manager">The message manager handling the current decoding session.</param>

@@ -8,16 +8,9 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Data;
-using NORRIRA.Decoder.Messages.Internal.StaticUtility;
-using NORRIRA.Decoder.Messages.Internal.Voice;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.Decoder.Messages.L3Eps;
-using NORRIRA.Decoder.Messages.Lte;
-using NORRIRA.Decoder.Messages.Lte.FDD;
-using NORRIRA.Decoder.Messages.Lte.TDD;
-using NORRIRA.Decoder.Messages.Misc;
 using NORRIRA.Decoder.Messages.Sip;
-using NORRIRA.Decoder.Messages.WcdmaGsm;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
@@ -284,6 +277,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [System.ComponentModel.DisplayName("Flexible UL RLC AM PDU Log Packet")]
     public partial class QualcommWcdmaFlexibleUlRlcAmPduLogPacket : QualcommWcdmaLogrecordMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommWcdmaFlexibleUlRlcAmPduLogPacket(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         #region Constructor/Destructor
         protected static NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
         {

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)"), Serializable, DisplayName("EV-DO Acquisition Information"), MessageAttribute(MessageIdentity.NORRIRA_QUALCOMM_CDMA_1xEVDO_ACQUISITION_STATUS), ParentMessageAttribute(0x108D, typeof(QualcommCdmaLogrecordMessage))]
     public class Qualcomm1xEvdoAcquisitionInformation : QualcommCdmaLogrecordMessage

@@ -155,7 +155,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 				byte[] tempData = new byte[2];
 				tempData[0] = (byte)((tempLong >> 8) & 0xFF);
 				tempData[1] = (byte)(tempLong & 0xFF);
-				Cursor crcCursor = new Cursor((UInt16)16, true);
+				Cursor crcCursor = new Cursor<byte>((UInt16)16, true);
 				CrcCheck = (byte)DataBitConverter.ToUInt32BigEndian(tempData, crcCursor, 1);
 				crcCursor.Move(6);
 				HSTR = (ushort)DataBitConverter.ToUInt32BigEndian(tempData, crcCursor, 9);

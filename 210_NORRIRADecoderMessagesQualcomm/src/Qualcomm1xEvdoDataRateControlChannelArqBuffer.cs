@@ -13,8 +13,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Core;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.Resource;
     using IeCollectionClass = System.Collections.Generic.List<IeQualcommEvDoDataRateControlChannelArqBufferContents>;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
     
     /// <summary>

@@ -396,7 +396,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                 {
                                 UInt32 __val = NORRIRA.DataModel.DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 16);
                                 Byte[] __dataArray = new Byte[2];
-                                NORRIRA.DataModel.Cursor __tmpcursor = new NORRIRA.DataModel.Cursor<byte>(__dataArray, 16, true);
+                                NORRIRA.DataModel.Cursor __tmpcursor = new NORRIRA.DataModel.Cursor<byte>(16, true);
                                 __dataArray[0] = (Byte)((__val >> 8) & 0xFF);
                                 __dataArray[1] = (Byte)(__val & 0xFF);
                                 __tmpcursor.Move(4);

@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.L3;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm 

@@ -726,7 +726,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		{
 			base.DecodeMessage(frame, cursor, context);
 
-			Version = NORRIRA.DataModel.DataBitConverter.ToByteBigEndian((IEnumerable<byte>)frame.Data, cursor);
+			Version = NORRIRA.DataModel.DataBitConverter.ToByteBigEndian(frame.Data, cursor);
 
 			uint temp = NORRIRA.DataModel.DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 16);
 
@@ -741,32 +741,32 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 			FlowType = (byte)NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(t, bitCursor, (int)1);
 			Route = (byte)NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(t, bitCursor, (int)1);
 			LinkFlow = (byte)NORRIRA.DataModel.DataBitConverter.ToUInt32BigEndian(t, bitCursor, (int)5);
-			SequenceLength = NORRIRA.DataModel.DataBitConverter.ToByteBigEndian((IEnumerable<byte>)frame.Data, cursor);
+			SequenceLength = NORRIRA.DataModel.DataBitConverter.ToByteBigEndian(frame.Data, cursor);
 
-			TxNewDataBytes = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			TxNewDataUnits = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			TxFduFrames = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			TxLduFrames = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			NumMARQInstances = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			NumNewDataUnitsMARQed = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			NumRetxDataUnitsMARQed = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			NumOooInstances = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			NumBytesTxOoo = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			NumSpdInstances = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			NumSpdBytes = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			NumNAKRecordsRcvd = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			NumNAKDataUnitsReqested = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			NumRetxDataUnits = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			NumRetxBytes = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			NumRetxNotFound = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			LastRLPResetTime = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			LastStatsResetTime = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			AtResetRequestCount = NORRIRA.DataModel.DataBitConverter.ToUInt32LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			AnResetRequestCount = NORRIRA.DataModel.DataBitConverter.ToUInt32LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			MaxTxQueueSize = NORRIRA.DataModel.DataBitConverter.ToUInt16LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			MaxRetxQueueSize = NORRIRA.DataModel.DataBitConverter.ToUInt16LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			MaxNewDataHandlesUsed = NORRIRA.DataModel.DataBitConverter.ToUInt16LittleEndian((IEnumerable<byte>)frame.Data, cursor);
-			MaxRetxDataHandlesUsed = NORRIRA.DataModel.DataBitConverter.ToUInt16LittleEndian((IEnumerable<byte>)frame.Data, cursor);
+			TxNewDataBytes = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor);
+			TxNewDataUnits = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor);
+			TxFduFrames = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor);
+			TxLduFrames = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor);
+			NumMARQInstances = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor);
+			NumNewDataUnitsMARQed = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor);
+			NumRetxDataUnitsMARQed = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor);
+			NumOooInstances = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor);
+			NumBytesTxOoo = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor);
+			NumSpdInstances = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor);
+			NumSpdBytes = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor);
+			NumNAKRecordsRcvd = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor);
+			NumNAKDataUnitsReqested = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor);
+			NumRetxDataUnits = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor);
+			NumRetxBytes = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor);
+			NumRetxNotFound = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor);
+			LastRLPResetTime = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor);
+			LastStatsResetTime = NORRIRA.DataModel.DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor);
+			AtResetRequestCount = NORRIRA.DataModel.DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor);
+			AnResetRequestCount = NORRIRA.DataModel.DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor);
+			MaxTxQueueSize = NORRIRA.DataModel.DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
+			MaxRetxQueueSize = NORRIRA.DataModel.DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
+			MaxNewDataHandlesUsed = NORRIRA.DataModel.DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
+			MaxRetxDataHandlesUsed = NORRIRA.DataModel.DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
 
 		}
 		#endregion

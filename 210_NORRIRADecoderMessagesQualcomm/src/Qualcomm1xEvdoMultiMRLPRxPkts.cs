@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.CodeDom.Compiler;
 using NORRIRA.Core;
-using NORRIRA.Core.AttributionTypes;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Char;
-using NORRIRA.DataModel.Conversion;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
@@ -28,6 +25,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [Serializable()]
     public partial class Qualcomm1xEvdoMultiMRLPRxPkts : QualcommCdmaLogrecordMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected Qualcomm1xEvdoMultiMRLPRxPkts(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         protected static NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
         {
             return NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof (Qualcomm1xEvdoMultiMRLPRxPkts));

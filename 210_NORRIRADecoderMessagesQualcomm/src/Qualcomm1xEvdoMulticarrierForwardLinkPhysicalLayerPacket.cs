@@ -13,9 +13,7 @@ using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.DataModel.Signaling;
 using NORRIRA.Decoder.Messages.Cdma;
-using NORRIRA.Decoder.Messages.Cdma.Obsolete;
 namespace NORRIRA.Decoder.Messages.Qualcomm
  {
     #region Class Qualcomm1xEvdoMulticarrierForwardLinkPhysicalLayerPacket

@@ -5,11 +5,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	using NORRIRA.IdentityRepository;
 	using System.ComponentModel;
 	using System.Collections.ObjectModel;
-	using NORRIRA.Core.MasterDataRepository;
 	using System.Collections.Generic;
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	
 	
 		

@@ -15,6 +15,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	using global::NORRIRA.Decoder.Framework.MessageIdentification; 
 
 	using decoding = global::NORRIRA.Decoder.Messages.Cdma;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 	[MessageAttribute(MessageIdentity.Qualcomm1xevdomulticarrierrevlinkmetrics)]
 	[ParentMessageAttribute(0x129F, typeof(QualcommCdmaLogrecordMessage))]

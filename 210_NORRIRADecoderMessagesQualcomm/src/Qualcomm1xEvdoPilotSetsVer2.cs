@@ -6,12 +6,9 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.DecodedMessageCreation;
-using NORRIRA.Decoder.Framework.Helpers;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Cdma;
-using NORRIRA.Decoder.Messages.Cdma.IeDescriptions;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

@@ -9,15 +9,9 @@ using System.CodeDom.Compiler;
 using NORRIRA.IdentityRepository;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Conversion;
-using NORRIRA.DataModel.Naming;
 
-using Interface.Extensions;
 
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Entities;
-using NORRIRA.Decoder.Framework.Entities.Verbose;
-using NORRIRA.Decoder.Framework.Entities.Columnar;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
 
@@ -26,7 +20,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [Serializable]
     [MessageAttribute(MessageIdentity.Qualcomm1xEvdoReceiveAtList)]
     [GeneratedCode( "EMPSL", "2.0 (C#.NET)" )]
-    [ParentMessageAttribute(MessageIdentity.QualcommCdmaLogrecordMessage, typeof(QualcommCdmaLogrecordMessage))]
+    // Mended: the parent value is the log code (it stood under the identity QualcommCdmaLogrecordMessage, shared with two
+    // other records); 0x1087 is the EV-DO receive ATI list record (029's LogDictionary).
+    [ParentMessageAttribute(0x1087, typeof(QualcommCdmaLogrecordMessage))]
     [DisplayNameAttribute("EV-DO Receive AT List")]
     public class Qualcomm1xEvdoReceiveAtList : QualcommCdmaLogrecordMessage
     {

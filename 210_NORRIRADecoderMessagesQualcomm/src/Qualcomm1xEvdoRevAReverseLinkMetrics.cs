@@ -7,9 +7,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using System.ComponentModel;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Generic.Qualcomm;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.DataModel;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     /// <summary>
     /// EV-DO Rev A Reverse Link Metrics message.

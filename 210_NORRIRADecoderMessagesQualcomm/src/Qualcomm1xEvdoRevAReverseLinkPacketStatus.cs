@@ -8,9 +8,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Framework.Utils;
     using NORRIRA.Decoder.Messages.Sip;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [MessageAttribute(MessageIdentity.QualcommEvdoRevAReverseLinkPacketStatus)]

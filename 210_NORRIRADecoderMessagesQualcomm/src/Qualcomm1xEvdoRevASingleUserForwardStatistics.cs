@@ -22,7 +22,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [global::System.ComponentModel.DisplayName("EV-DO Rev A Single-User Forward Statistics")]
     [global::System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [MessageAttribute(MessageIdentity.Qualcomm1xEvdoRevASingleUserForwardStatistics)]
-    [ParentMessageAttribute(MessageIdentity.QualcommCdmaLogrecordMessage, typeof(QualcommCdmaLogrecordMessage))]
+    // Mended: the parent value is the log code (it stood under the identity QualcommCdmaLogrecordMessage, shared with two
+    // other records); 0x1192 is the EV-DO Rev A single user forward statistics record (029's LogDictionary).
+    [ParentMessageAttribute(0x1192, typeof(QualcommCdmaLogrecordMessage))]
     public class Qualcomm1xEvdoRevASingleUserForwardStatistics
         : QualcommCdmaLogrecordMessage
     {

@@ -23,6 +23,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public partial class Qualcomm1xEvdoRevApcpPktStats : QualcommCdmaLogrecordMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected Qualcomm1xEvdoRevApcpPktStats(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         #region Internal fields
 
         private ReadOnlyCollection<IeQualcommPCPPktStats_QueueInfo> m_queueInfo;

@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Core;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.Resource;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
     
     /// <summary>

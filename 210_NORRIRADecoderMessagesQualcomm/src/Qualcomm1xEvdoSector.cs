@@ -5,9 +5,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.IDMessage;
-using NORRIRA.IdentityRepository.MessagePackets;
-using NORRIRA.IdentityRepository.PropertyIdentity;
 
 
 

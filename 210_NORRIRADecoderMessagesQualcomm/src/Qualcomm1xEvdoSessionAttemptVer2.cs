@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	using NORRIRA.Decoder.Messages.SharedUtility;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	
 	
 		
@@ -22,6 +23,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[Serializable()]
 	public partial class Qualcomm1xEvdoSessionAttemptVer2: QualcommCdmaLogrecordMessage
 	{
+	    // Written: the constructor that CreateMessage calls; it stood nowhere.
+	    protected Qualcomm1xEvdoSessionAttemptVer2(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+	    {
+	    }
+
 		protected static new Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
 		{
 			return InternalCreateMessage(manager, data, typeof(Qualcomm1xEvdoSessionAttemptVer2));

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.DataModel;
 	using NORRIRA.IdentityRepository;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	
 	
 	/// <summary>
@@ -225,7 +226,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 				}
 				else
 				{
-					return EvdoAtStateValue.Unknown;
+					return EvdoAtStateValue.Invalid;
 				}
 			}
 		}

@@ -21,6 +21,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using Frame = NORRIRA.DataModel.Frame;
     using DataFrame = NORRIRA.DataModel.DataFrame;
     using DataBitConverter = NORRIRA.DataModel.DataBitConverter;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 	[MessageAttribute(MessageIdentity.Qualcomm_1x_EVDO_TUNEAWAY_INFORMATION)]
 	[ParentMessage(4484, typeof(QualcommCdmaLogrecordMessage))]
@@ -29,6 +30,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public partial class Qualcomm1xEvdoTuneawayInformation : QualcommCdmaLogrecordMessage
 	{
+	    // Written: the constructor that CreateMessage calls; it stood nowhere.
+	    protected Qualcomm1xEvdoTuneawayInformation(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+	    {
+	    }
+
 		private byte _Version_;
 		
 		private IeQualcommTimestamp _StartTC_Timestamp_;

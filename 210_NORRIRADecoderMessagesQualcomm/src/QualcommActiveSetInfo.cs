@@ -8,8 +8,6 @@ using NORRIRA.IdentityRepository;
 
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.InformationElementIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.MessageElementIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Core;

@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	using System.ComponentModel;
 	using System.Diagnostics.CodeAnalysis;
 	using System.CodeDom.Compiler;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 
 	[ParentMessage(new ushort[] { 0x0004, 0x000F }, typeof(QualcommDiagnosticsSubsystemResponseMessage))]

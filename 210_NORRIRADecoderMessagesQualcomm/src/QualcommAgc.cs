@@ -8,9 +8,7 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Business;
-using NORRIRA.Decoder.Internal;
 using NORRIRA.Decoder.Messages.Data;
-using NORRIRA.Decoder.Messages.FormattedData;
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {
   [DisplayName("AGC Version 1")]

@@ -2,13 +2,10 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 
-using NORRIRA.Core.Extensions.Decoders;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.MessageHierarchy;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Messages.SharedUtility.Exceptions;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

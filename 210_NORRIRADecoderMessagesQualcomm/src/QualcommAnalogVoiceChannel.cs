@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Messages.Cdma;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
     
     /// <summary>

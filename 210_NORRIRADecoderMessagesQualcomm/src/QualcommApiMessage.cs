@@ -8,7 +8,6 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Messages.SharedUtility.IdentityRepository;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
 
@@ -25,7 +24,10 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [DisplayName("Qualcomm Mobile Station Modem Interface Message")]
     [NORRIRA.Decoder.Framework.MessageIdentification.Message(MessageIdentity.QualcommApi)]
     [NORRIRA.Decoder.Framework.MessageIdentification.MessagePath("Debug;Qualcomm;Generic")]
-    [NORRIRA.Decoder.Framework.MessageIdentification.ParentMessage(false, typeof(QualcommMessage))]
+    // Mended: QualcommMessage creates this message for request/response indicator 4 and looks its children up by
+    // "is request" (false for every response); under false it took the key of QualcommDiagnosticsResponseMessage
+    // and every log record response became an API message. It is kept under its indicator 4.
+    [NORRIRA.Decoder.Framework.MessageIdentification.ParentMessage((byte)4, typeof(QualcommMessage))]
     [Serializable]
     public class QualcommApiMessage : QualcommMessage
     {

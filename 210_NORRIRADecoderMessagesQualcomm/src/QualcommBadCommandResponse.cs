@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using System.CodeDom.Compiler;
     using System.ComponentModel;
 
-    using NORRIRA.Decoder.Framework.ComponentModel;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;

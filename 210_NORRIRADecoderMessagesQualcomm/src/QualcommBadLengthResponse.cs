@@ -16,6 +16,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [GeneratedCode(@"EMPSL", @"2.0 (C#.NET)")]
     public partial class QualcommBadLengthResponse : QualcommDiagnosticsResponseMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommBadLengthResponse(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         private byte originalCommandCode;
 
         public override bool Internal

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.DataModel;
     using System;
     using System.ComponentModel;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
     [Serializable]
     [MessageAttribute(MessageIdentity.QualcommDiagnosticsCallAnswerRequest)]
@@ -17,6 +18,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [ParentMessage(new ushort[] {15,41}, typeof(QualcommDiagnosticsSubsystemRequestMessage))]
     public partial class QualcommCallAnswerRequest : QualcommDiagnosticsSubsystemRequestMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommCallAnswerRequest(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         private byte callId;
         
         protected static Message IdentifyMessage(HierarchyManager manager, DataModel.Cursor cursor, Frame data, MessageIdentificationContext context)

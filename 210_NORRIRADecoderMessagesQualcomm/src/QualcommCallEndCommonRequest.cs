@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
     /// <summary> The Call End command is sent to the phone to end the current call, if any.</summary>
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

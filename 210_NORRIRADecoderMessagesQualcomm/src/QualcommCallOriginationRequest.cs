@@ -8,9 +8,7 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Business;
-using NORRIRA.Decoder.Internal;
 using NORRIRA.Decoder.Messages.Data;
-using NORRIRA.Decoder.Messages.FormattedData;
 using NORRIRA.Decoder.Messages.SharedUtility;
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {
@@ -22,6 +20,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
   [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
   public partial class QualcommCallOriginationRequest : QualcommDiagnosticsSubsystemRequestMessage
   {
+      // Written: the constructor that CreateMessage calls; it stood nowhere.
+      protected QualcommCallOriginationRequest(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+      {
+      }
+
     private byte numDigits;
     private IeAsciiString_8bit digits;
     private byte amrRate;

@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.DataModel;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 	[Serializable]
 	[GeneratedCode( "EMPSL", "2.0 (C#.NET)" )]
@@ -18,6 +19,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[DisplayName( "Call Query Response" )]
 	public partial class QualcommCallQueryResponse : QualcommDiagnosticsSubsystemResponseMessage
 	{
+	    // Written: the constructor that CreateMessage calls; it stood nowhere.
+	    protected QualcommCallQueryResponse(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+	    {
+	    }
+
 		#region protected members
 
 		/// <summary>

@@ -13,6 +13,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	using MessageIdentity = IdentityRepository.MessageIdentity;
 
 	using NORRIRA.Decoder.Messages.SharedUtility;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 
 	#region Class QualcommCdmaCallOriginationResponse ...

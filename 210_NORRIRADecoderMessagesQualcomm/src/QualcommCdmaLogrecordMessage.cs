@@ -2,18 +2,10 @@ using System;
 using System.Linq;
 using System.Text;
 using NORRIRA.Core;
-using NORRIRA.Decoder.Messages.Qualcomm.IeTypes;
-using NORRIRA.Decoder.Messages.Qualcomm.IeTypes.Builder;
-using NORRIRA.Decoder.Messages.Qualcomm.IeTypes.Enums;
-using NORRIRA.Decoder.Messages.Qualcomm.IeTypes.TdsEnums;
-using NORRIRA.Decoder.Messages.Qualcomm.IeTypes.WcdmaEnums;
-using NORRIRA.Decoder.Messages.Qualcomm.IeTypes.CdmaEnums;
-using NORRIRA.Decoder.Framework.MessageManipulation;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using Norrira.Internal.Common;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {
@@ -36,6 +28,12 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         
 
         }
+
+        // Written: the constructor its many subclasses call (as the other technology log record bases have it).
+        protected QualcommCdmaLogrecordMessage(MessageIdentity identity, NORRIRA.DataModel.Frame frame) : base(identity, frame)
+        {
+        }
+
 
     }
 }

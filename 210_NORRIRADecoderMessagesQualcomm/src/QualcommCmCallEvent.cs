@@ -6,11 +6,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
   using NORRIRA.IdentityRepository;
   using NORRIRA.DataModel;
   using NORRIRA.Decoder.Framework;
-  using NORRIRA.Decoder.Framework.Database;
   using NORRIRA.Decoder.Framework.MessageIdentification;
   using NORRIRA.Decoder.Messages;
   using NORRIRA.Decoder.Messages.Qualcomm;
   using NORRIRA.Decoder.Messages.L3;
+  using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
   /// <summary>
   /// CM Call Event

@@ -36,6 +36,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public partial class QualcommCmSystemSelectionPreferenceWithLteRequest : QualcommDiagnosticsSubsystemRequestMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommCmSystemSelectionPreferenceWithLteRequest(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         private QualcommCmNetworkSelectionModePreference m_NetworkSelectionModePreference;
         private QualcommCmModePreference m_ModePreference;
         public override bool Internal

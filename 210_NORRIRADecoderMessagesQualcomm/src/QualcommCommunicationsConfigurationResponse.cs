@@ -13,6 +13,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [DisplayName("Communications Configuration")]
     public partial class QualcommCommunicationsConfigurationResponse : QualcommDiagnosticsResponseMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommCommunicationsConfigurationResponse(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         protected static NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, MessageIdentificationContext context)
         {
             return DecodedMessage.InternalCreateMessage(manager, data, typeof(NORRIRA.Decoder.Messages.Qualcomm.QualcommCommunicationsConfigurationResponse));

@@ -9,15 +9,9 @@ using System.CodeDom.Compiler;
 using NORRIRA.IdentityRepository;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Conversion;
-using NORRIRA.DataModel.Naming;
 
-using Interface.Extensions;
 
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Entities;
-using NORRIRA.Decoder.Framework.Entities.Verbose;
-using NORRIRA.Decoder.Framework.Entities.Columnar;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 
 

@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.MessageHierarchy;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 
@@ -15,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [MessageIdentification.Message(MessageIdentity.QualcommDiagnosticsRequestMessage)]
     [Serializable]
     [MessageIdentification.MessagePath("Debug;Qualcomm;Generic")]
-    [MessageIdentification.ParentMessage(true, typeof(Framework.MessageHierarchy.QualcommMessage))]
+    [MessageIdentification.ParentMessage(true, typeof(QualcommMessage))]
     public class QualcommDiagnosticsRequestMessage : QualcommMessage
     {
         /// <summary>

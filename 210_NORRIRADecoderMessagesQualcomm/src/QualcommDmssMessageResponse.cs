@@ -5,12 +5,10 @@ using System.Diagnostics.CodeAnalysis;
 
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Frames;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Framework.FieldAttributes;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

@@ -16,6 +16,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public partial class QualcommDownlinkRlcCipherPduCombinationV1 : QualcommWcdmaLogrecordMessage
 	{
+	    // Written: the constructor that CreateMessage calls; it stood nowhere.
+	    protected QualcommDownlinkRlcCipherPduCombinationV1(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+	    {
+	    }
+
 		private byte m_logicalChannelId;
 
 		private uint m_cipheringKeyId;

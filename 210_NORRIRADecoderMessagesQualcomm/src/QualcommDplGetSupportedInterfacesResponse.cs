@@ -5,7 +5,6 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Converters;
 using NORRIRA.Core;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;

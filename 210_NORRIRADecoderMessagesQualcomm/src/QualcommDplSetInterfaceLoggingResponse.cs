@@ -6,7 +6,6 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using System.Collections.ObjectModel;
     using System.ComponentModel;
 
-    using NORRIRA.Decoder.Framework.ComponentModel;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;

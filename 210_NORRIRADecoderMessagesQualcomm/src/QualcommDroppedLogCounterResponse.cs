@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Framework.MessageIdentification;
 
     using MessageIdentity = IdentityRepository.MessageIdentity;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [Serializable]
     [DisplayName("Dropped Log Counter Response")]

@@ -8,8 +8,6 @@ using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Logging;
-using NORRIRA.DataModel.HelpClasses;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

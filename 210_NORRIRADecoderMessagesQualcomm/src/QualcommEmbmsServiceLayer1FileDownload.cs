@@ -21,6 +21,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[MessagePath( "Mode Reports;Qualcomm;Generic" )]
 	public partial class QualcommEmbmsServiceLayer1FileDownload : QualcommLogrecordMessage
 	{
+	    // Written: the constructor that CreateMessage calls; it stood nowhere.
+	    protected QualcommEmbmsServiceLayer1FileDownload(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+	    {
+	    }
+
 		private byte m_Version;
 
 

@@ -7,10 +7,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Messages.Cdma;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     /// <summary>Defines the <see cref="QualcommEvdoMessage"/> type</summary>
     [Serializable]
-    [Message(MessageIdentity.Undefined)]
+    [Message(MessageIdentity.NoMessageIdentification)]
     [ParentMessageAttribute(0x107C, typeof(QualcommLogrecordMessage))]
     public class QualcommEvdoMessage : QualcommLogrecordMessage
     {

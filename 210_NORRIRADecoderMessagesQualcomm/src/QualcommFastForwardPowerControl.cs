@@ -7,11 +7,10 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Core;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Diagnostics;
-    using NORRIRA.Decoder.Framework.MessageDecoding;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Messages.Cdma;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
     /// <summary>
     /// Container class for Message: <c>QualcommFastForwardPowerControl</c>.

@@ -11,6 +11,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	using System.ComponentModel;
 	using System.Diagnostics.CodeAnalysis;
 	using System.CodeDom.Compiler;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 
 	[ParentMessage((ushort) 0x4104, typeof (QualcommWcdmaLogrecordMessage))]

@@ -10,7 +10,6 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using System.CodeDom.Compiler;
     using System.ComponentModel;
 
-    using NORRIRA.Framework;
     using NORRIRA.IdentityRepository;
 	
 	

@@ -2,14 +2,10 @@ using System;
 using System.Text;
 using System.ComponentModel;
 
-using NORRIRA.Core.TypeExtension;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Bitstreams;
-using NORRIRA.Decoder.Framework.Logical;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using DataModelMessage = NORRIRA.DataModel.Message;
-using NORRIRA.Decoder.Framework.Lookups;
 using System.CodeDom.Compiler;
 
 
@@ -30,6 +26,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     (NORRIRA.Decoder.Messages.Qualcomm.QualcommDiagnosticsResponseMessage))]
     public partial class QualcommGeneralVersionNumberResponse : NORRIRA.Decoder.Messages.Qualcomm.QualcommDiagnosticsResponseMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommGeneralVersionNumberResponse(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         private NORRIRA.Decoder.Messages.SharedUtility.IeAsciiString_8bit m_compileDate;
         
         private NORRIRA.Decoder.Messages.SharedUtility.IeAsciiString_8bit m_compileTime;

@@ -16,6 +16,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [DisplayName("Quick Paging Channel Info")]
     public partial class QualcommGeneralizedSearcherQuickPagingChannelInfo : QualcommCdmaLogrecordMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommGeneralizedSearcherQuickPagingChannelInfo(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         private IeQualcommGeneralizedSearcherLogPacket logPacket;
 
         protected static NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)

@@ -7,8 +7,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.BusinessDomain;
-using NORRIRA.DataModel.ExceptionHandling;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {
@@ -22,6 +20,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[System.ComponentModel.DisplayName("GPRS GRR State")]
 	public partial class QualcommGprsGrrState : QualcommGsmLogrecordMessage
 	{
+	    // Written: the constructor that CreateMessage calls; it stood nowhere.
+	    protected QualcommGprsGrrState(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+	    {
+	    }
+
 		public override bool Internal { get { return true; } }
 		// This is the protected default constructor that is used by the messag identification procedures. (internal)
 		protected static NORRIRA.DataModel.Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)

@@ -31,7 +31,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         /// <param name="data">The complete RawFrame that is up for testing.</param>
         /// <param name="context">Constant information relevant to the message identification.<!-- Not used for simple messages. --></param>
         /// <returns>The identified message or null.</returns>
-        [MessageIdentifyMethod]		
+        [IdentifyMethod]		
         protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
         {
             return DecodedMessage.InternalCreateMessage(manager, data, typeof(QualcommGprsLlcUiSendPdu));
@@ -56,7 +56,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         /// <param name="identity">The identity to use.</param>
         /// <param name="data">The entire frame being decoded.</param>
         /// <returns>A new instance.</returns>
-        [MessageIdentityFactoryMethod]
+        [CreateMethod]
         protected static Message CreateMessage(MessageIdentity identity, Frame data)
         {
             return new QualcommGprsLlcUiSendPdu(identity, data);

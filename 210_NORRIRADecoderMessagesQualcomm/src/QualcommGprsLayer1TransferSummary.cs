@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using System;
     using System.ComponentModel;
     using NORRIRA.Decoder.Messages.Internal;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [MessageAttribute( MessageIdentity.MessageQualcommGPRSLayer1TransferSummary )]
     [DisplayName( "GPRS Layer 1 Transfer Summary" )]

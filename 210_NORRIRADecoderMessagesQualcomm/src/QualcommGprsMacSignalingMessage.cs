@@ -4,7 +4,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.Qualcomm.InformationElement;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm

@@ -6,11 +6,10 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using System.ComponentModel.Design;
     using System.Text;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Utilities;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Framework.DisplayTree;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     [global::System.SerializableAttribute()]

@@ -6,7 +6,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Framework.Conformance;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	using NORRIRA.Decoder.Messages.Data;
 	using NORRIRA.DataModel;
 	using NORRIRA.IdentityRepository;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 	/// <summary>
 	/// This message list the GSM CS Call setup failure event.

@@ -8,8 +8,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.BusinessDomain;
-using NORRIRA.DataModel.ExceptionHandling;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     /// </summary>
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[DisplayName("GSM L1 Serving Cell Info"), Serializable]
-    [MessageIdentification.Message(identityVer1:33906)]
+    [MessageIdentification.Message(33906)]
     [MessageIdentification.ParentMessage(0x5072, typeof(QualcommGsmLogrecordMessage))]
 	public class QualcommGsmL1ServingCellInfo : QualcommGsmLogrecordMessage
 	{

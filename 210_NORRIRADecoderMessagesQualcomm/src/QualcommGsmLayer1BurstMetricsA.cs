@@ -14,6 +14,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [Serializable, GeneratedCode("EMPSL", "2.0 (C#.NET)"), ParentMessage(21061, typeof(QualcommGsmLogrecordMessage)), Message(34629), DisplayName("GSM L1 Burst Metrics (TS1)")]
     public partial class QualcommGsmLayer1BurstMetricsA : QualcommGsmLogrecordMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommGsmLayer1BurstMetricsA(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         private IeQ_GsmLayer1BurstMetricsContents edu;
 
         /// <summary>

@@ -4,7 +4,6 @@ using System.Diagnostics.Contracts;
 
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.Qualcomm.InformationElement;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 

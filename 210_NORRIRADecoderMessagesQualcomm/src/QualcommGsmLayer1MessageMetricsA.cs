@@ -14,6 +14,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[DisplayName("GSM L1 Message Metrics (TS1)")]
 	public partial class QualcommGsmLayer1MessageMetricsA : QualcommGsmLogrecordMessage
 	{
+	    // Written: the constructor that CreateMessage calls; it stood nowhere.
+	    protected QualcommGsmLayer1MessageMetricsA(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+	    {
+	    }
+
 		private IeQ_GsmLayer1MessageMetricsContents emy;
 		protected static new Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
 		{

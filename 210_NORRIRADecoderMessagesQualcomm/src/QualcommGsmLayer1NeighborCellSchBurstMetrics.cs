@@ -27,7 +27,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	/// Qualcomm
 	/// </filetype>
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [DisplayName("GSM Layer 1 Neighbor Cell SCH Burst Metrics"), Serializable, MessageIdentification.Message(identityVer1:33923)]
+    [DisplayName("GSM Layer 1 Neighbor Cell SCH Burst Metrics"), Serializable, MessageIdentification.Message(33923)]
     [MessageIdentification.MessagePath("Debug;Qualcomm")]
     [MessageIdentification.ParentMessage(0x5083, typeof(QualcommLogrecordMessage))]
     public class QualcommGsmLayer1NeighborCellSchBurstMetrics : QualcommLogrecordMessage

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.IdentityRepository;
     using NORRIRA.DataModel;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
 
     /// <summary>

@@ -19,7 +19,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	/// Qualcomm
 	/// </filetype>
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [DisplayName("GSM Paging Data"), Serializable, MessageIdentification.Message(identityVer1:33903)]
+    [DisplayName("GSM Paging Data"), Serializable, MessageIdentification.Message(33903)]
     [MessageIdentification.ParentMessage(0x506f, typeof(QualcommGsmLogrecordMessage))]
     public class QualcommGsmPagingData : QualcommGsmLogrecordMessage
     {

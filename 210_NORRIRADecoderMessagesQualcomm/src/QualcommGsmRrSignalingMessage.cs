@@ -17,6 +17,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[System.SerializableAttribute()]
     public partial class QualcommGsmRrSignalingMessage : QualcommLogrecordMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommGsmRrSignalingMessage(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         /// <summary>
         /// Return the Qualcomm OTA header.
         /// </summary>

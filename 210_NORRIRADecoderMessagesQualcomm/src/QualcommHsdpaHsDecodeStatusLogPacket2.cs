@@ -49,7 +49,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         {
             base.DecodeMessage(frame, cursor, context);
             IeHsdpaHsDecodeStatusContentsPreEdition3 contents = new IeHsdpaHsDecodeStatusContentsPreEdition3();
-            contents.Decode(frame, cursor, context, (QualcommWcdmaLogrecordType) 16902);
+            contents.Decode(frame, cursor, context, (ushort)(QualcommWcdmaLogrecordType) 16902);
             this.Contents = contents;
         }
     }

@@ -9,7 +9,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.SpecificationTables;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

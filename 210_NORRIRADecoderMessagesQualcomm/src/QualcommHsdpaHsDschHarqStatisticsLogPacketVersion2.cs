@@ -6,8 +6,6 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	using System.CodeDom.Compiler;
     
 	using NORRIRA.Decoder.Messages.Internal;
-	using NORRIRA.Decoder.Messages.Qualcomm.Base;
-	using NORRIRA.Decoder.Messages.Qualcomm.Internal;
 	using NORRIRA.Decoder.Messages.SharedUtility;
 
     using NORRIRA.Decoder.Framework;
@@ -17,10 +15,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	using Frame = NORRIRA.DataModel.Frame;
 	using Cursor = NORRIRA.DataModel.Cursor;
 	using DataFrame = NORRIRA.DataModel.DataFrame;
-    using BinaryReader = NORRIRA.DataModel.BinaryReader;
     using DataBitConverter = NORRIRA.DataModel.DataBitConverter;
 	using Message = NORRIRA.DataModel.Message;
-	using NonDecodedBytes = NORRIRA.DataModel.NonDecodedBytes;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 	[DisplayName("HSDPA HS-DSCH HARQ Statistics ver 2")]
 	[Message(MessageIdentity.HsdpaHsDschHarqStatisticsVersion2)]

@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     /// <summary>
     /// This is a UMTS diagnostics response message. It returns Qualcomm HSDPA HS-SCCH Statistics
@@ -17,6 +18,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [System.Serializable]
     public partial class QualcommHsdpaHsScchStatisticsLogPacket : QualcommWcdmaLogrecordMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommHsdpaHsScchStatisticsLogPacket(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         private ushort m_numSubFrames;
         private ushort m_numScchDecodeAttempted;
         private ushort m_numScchValid;

@@ -10,7 +10,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.SpecificationTables;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

@@ -5,17 +5,11 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using NORRIRA.Core;
 using NORRIRA.Core.Utilities;
-using NORRIRA.CoreFramework.Localization;
-using NORRIRA.CoreFramework.Utilities;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Providers;
-using NORRIRA.Decoder.Messages.Extensions;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.SharedUtility.Extensions;
-using NORRIRA.Resources;
 using NORRIRA.Decoder.Messages.Internal;
 
 

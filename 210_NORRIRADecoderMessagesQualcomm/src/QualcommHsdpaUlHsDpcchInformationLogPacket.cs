@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using System.CodeDom.Compiler;
     using System;
     using System.ComponentModel;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
     [Serializable]
     [DisplayName("HSDPA UL HS-DPCCH Information")]

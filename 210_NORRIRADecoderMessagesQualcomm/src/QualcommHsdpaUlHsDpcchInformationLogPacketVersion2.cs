@@ -10,7 +10,6 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Core;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Framework.SignalMapping;
     using NORRIRA.Decoder.Messages.Cdma;
     using NORRIRA.Decoder.Messages.Data;
     using NORRIRA.Decoder.Messages.Internal;
@@ -18,7 +17,6 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Messages.L3Eps;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.Decoder.Messages.Sip;
-    using NORRIRA.Business.Attachment;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
 

@@ -9,9 +9,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Messages.Internal;
-    using NORRIRA.Decoder.Messages.SharedUtility.LogRecords;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     /// <summary>
     /// Represents the Log Packet for the Qualcomm HSUPA DL Configuration Log

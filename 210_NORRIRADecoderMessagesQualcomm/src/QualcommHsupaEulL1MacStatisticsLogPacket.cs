@@ -17,6 +17,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
 	public partial class QualcommHsupaEulL1MacStatisticsLogPacket : QualcommWcdmaLogrecordMessage
 	{
+	    // Written: the constructor that CreateMessage calls; it stood nowhere.
+	    protected QualcommHsupaEulL1MacStatisticsLogPacket(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+	    {
+	    }
+
 		#region MessageIdentification
 		
 		protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)

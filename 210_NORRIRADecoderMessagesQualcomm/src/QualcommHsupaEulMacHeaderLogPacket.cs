@@ -6,13 +6,9 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Analysis;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Repository;
-using NORRIRA.Decoder.Messages.CommonElement;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Core.Utilities.Serialization;
 
 
 namespace NORRIRA.Decoder.Messages.Qualcomm

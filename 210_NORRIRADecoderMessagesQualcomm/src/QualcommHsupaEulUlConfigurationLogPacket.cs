@@ -7,9 +7,6 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.PropertyMapping;
-using NORRIRA.Decoder.Framework.BEParsing;
-using NORRIRA.Decoder.Messages.SharedUtility.Models;
 using NORRIRA.Decoder.Messages.Qualcomm;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm

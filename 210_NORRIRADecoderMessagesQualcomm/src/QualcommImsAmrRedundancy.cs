@@ -125,6 +125,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
     [MessagePath("Mode Reports;Qualcomm;IMS")]
     [ParentMessage(0x03, typeof(QualcommQuavilorImsStackMessage))]
     unsafe public partial class QualcommQuavilorImsStackRtpCallStatsMessage : QualcommQuavilorImsStackMessage {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommQuavilorImsStackRtpCallStatsMessage(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         private ushort averageJitter;
         private ushort maxJitter;
 

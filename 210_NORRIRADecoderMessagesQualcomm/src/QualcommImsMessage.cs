@@ -4,13 +4,13 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using System.Text;
     using System.Xml.Serialization;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.EquipmentModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Messages.Sip;
     using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [Serializable]
     [ParentMessage(0x156E, typeof(QualcommLogrecordMessage))]

@@ -9,7 +9,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Framework;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.DataModel.Filter;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 
 
@@ -21,6 +21,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [Serializable()]
     public partial class QualcommImsQdjEnqueue : QualcommLogrecordMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommImsQdjEnqueue(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         private byte _Version;
         private UInt16 _FlowId;
         private UInt16 _QdjSequenceNumber;

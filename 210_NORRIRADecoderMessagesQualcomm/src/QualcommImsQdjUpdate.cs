@@ -2,17 +2,10 @@ using System;
 using System.Text;
 using System.ComponentModel;
 using NORRIRA.Core;
-using NORRIRA.Decoder.Messages.Qualcomm.IeTypes;
-using NORRIRA.Decoder.Messages.Qualcomm.IeTypes.Builder;
-using NORRIRA.Decoder.Messages.Qualcomm.IeTypes.Enums;
-using NORRIRA.Decoder.Messages.Qualcomm.IeTypes.TdsEnums;
-using NORRIRA.Decoder.Messages.Qualcomm.IeTypes.WcdmaEnums;
-using NORRIRA.Decoder.Framework.MessageManipulation;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using Norrira.Internal.Common;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

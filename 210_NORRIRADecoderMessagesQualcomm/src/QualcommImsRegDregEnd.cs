@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	using NORRIRA.Decoder.Messages.Data;
 	using NORRIRA.DataModel;
 	using NORRIRA.IdentityRepository;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 	/// <summary>
 	/// This message provides the status of end of registration procedure initiated by the device. 

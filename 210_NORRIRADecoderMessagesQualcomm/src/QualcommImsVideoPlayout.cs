@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Framework.MessageIdentification;
 
     using MessageIdentity = IdentityRepository.MessageIdentity;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [Serializable]
     [DisplayName("Video Playout")]
@@ -19,6 +20,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [ParentMessage(0x1753, typeof(QualcommLogrecordMessage))]
     public class QualcommImsVideoPlayout : QualcommLogrecordMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommImsVideoPlayout(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
         {
             return DecodedMessage.InternalCreateMessage(manager, data, typeof(QualcommImsVideoPlayout));

@@ -3,14 +3,10 @@ using System.Collections.Generic;
 using System.Text;
 using System.ComponentModel;
 
-using NORRIRA.Core.TypeExtension;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Bitstreams;
-using NORRIRA.Decoder.Framework.Logical;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using DataModelMessage = NORRIRA.DataModel.Message;
-using NORRIRA.Decoder.Framework.Lookups;
 using NORRIRA.IdentityRepository;
 using System.CodeDom.Compiler;
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Drawing.Design;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Exceptions;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;

@@ -6,7 +6,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageView;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

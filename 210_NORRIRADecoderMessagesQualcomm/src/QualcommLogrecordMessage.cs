@@ -4,11 +4,10 @@ using System.ComponentModel;
 
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.MessageHierarchy;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Framework.Timestamp;
+using Protocol = NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {
@@ -17,7 +16,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     /// </summary>
     [MessageIdentification.Message(MessageIdentity.QualcommLogrecordMessage)]
     [DisplayName("Unspecified Qualcomm Logrecord Message"), Serializable]
-    [ParentMessage(0x10, typeof(Framework.MessageHierarchy.QualcommDiagnosticsResponseMessage))]
+    [ParentMessage(0x10, typeof(QualcommDiagnosticsResponseMessage))]
     [MessageIdentification.MessagePath("Error;Qualcomm")]
     public class QualcommLogrecordMessage : QualcommDiagnosticsResponseMessage
     {

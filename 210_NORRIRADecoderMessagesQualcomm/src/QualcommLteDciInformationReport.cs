@@ -8,7 +8,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using Microsoft.VisualBasic.CompilerServices;
 namespace  NORRIRA.Decoder.Messages.Qualcomm
 {
 	[DisplayName("ML1 DCI Information Report")]

@@ -6,7 +6,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
-using NORRIRA.TraceModel;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.Cdma;

@@ -11,7 +11,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.IdentityRepository;
-using NORRIRA.DataModel.Measurements;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.Data;
 

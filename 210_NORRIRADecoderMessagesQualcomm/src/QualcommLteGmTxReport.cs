@@ -1,7 +1,6 @@
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {
    using System;
-   using NORRIRA.Core.Bits;
    using NORRIRA.Core;
    using NORRIRA.Decoder.Framework;
    using NORRIRA.Decoder.Framework.MessageIdentification;
@@ -10,6 +9,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
    using System.ComponentModel;
    using System.Collections.Generic;
    using System.Collections.ObjectModel;
+   using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
    [Serializable]
    [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
@@ -283,7 +283,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
                public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
                {
-                  uint header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, EndPostion: 32);
+                  uint header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 32);
                   byte[] byte_stream = new byte[4];
                   Cursor hdr_cursor = new ReverseCursor(32, true);
                   byte_stream[0] = (byte)((header >> 24) & 0xFF);
@@ -695,7 +695,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
                   public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
                   {
-                     uint header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, EndPostion: 32);
+                     uint header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 32);
                      byte[] byte_stream = new byte[4];
                      Cursor hdr_cursor = new ReverseCursor(32, true);
                      byte_stream[0] = (byte)((header >> 24) & 0xFF);
@@ -710,7 +710,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                      BetaPusch = (UInt16)DataBitConverter.ToUInt32BigEndian(byte_stream, hdr_cursor, 11);
                      CyclicShiftDrms = (byte)DataBitConverter.ToUInt32BigEndian(byte_stream, hdr_cursor, 3);
 
-                     header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, EndPostion: 32);
+                     header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 32);
                      byte_stream = new byte[4];
                      hdr_cursor = new ReverseCursor(32, true);
                      byte_stream[0] = (byte)((header >> 24) & 0xFF);
@@ -729,7 +729,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                      FrequencyHoppingFlag = (EnabledBit)temp_FrequencyHoppingFlag;
                      hdr_cursor.Move(3);
 
-                     header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, EndPostion: 32);
+                     header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 32);
                      byte_stream = new byte[4];
                      hdr_cursor = new ReverseCursor(32, true);
                      byte_stream[0] = (byte)((header >> 24) & 0xFF);
@@ -931,7 +931,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
                   public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
                   {
-                     uint header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, EndPostion: 32);
+                     uint header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 32);
                      byte[] byte_stream = new byte[4];
                      Cursor hdr_cursor = new ReverseCursor(32, true);
                      byte_stream[0] = (byte)((header >> 24) & 0xFF);
@@ -960,7 +960,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                      }
                      PucchRecord = new ReadOnlyCollection<PucchRecordElement>(pucchRecord);
 
-                     header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, EndPostion: 32);
+                     header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 32);
                      byte_stream = new byte[4];
                      hdr_cursor = new ReverseCursor(32, true);
 
@@ -1001,7 +1001,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
                      public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
                      {
-                        UInt16 header2 = (UInt16)DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, EndPostion: 16);
+                        UInt16 header2 = (UInt16)DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 16);
                         byte[] byte_stream2 = new byte[2];
                         Cursor hdr_cursor2 = new ReverseCursor(16, true);
                         byte_stream2[0] = (byte)((header2 >> 8) & 0xFF);
@@ -1159,7 +1159,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
                public void Decode(DataFrame frame, Cursor cursor, DecoderContext context, byte Version)
                {
-                  uint header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, EndPostion: 32);
+                  uint header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 32);
                   byte[] byte_stream = new byte[4];
                   Cursor hdr_cursor = new ReverseCursor(32, true);
                   byte_stream[0] = (byte)((header >> 24) & 0xFF);
@@ -1748,7 +1748,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
                   public void Decode(DataFrame frame, Cursor cursor, DecoderContext context, byte Version)
                   {
-                     uint header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, EndPostion: 32);
+                     uint header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 32);
                      byte[] byte_stream = new byte[4];
                      Cursor hdr_cursor = new ReverseCursor(32, true);
                      byte_stream[0] = (byte)((header >> 24) & 0xFF);
@@ -1766,7 +1766,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                      SCell2AckSendMask = (UInt16)DataBitConverter.ToUInt32BigEndian(byte_stream, hdr_cursor, 9);
                      UlGrantPresent = (byte)DataBitConverter.ToUInt32BigEndian(byte_stream, hdr_cursor, 1);
 
-                     header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, EndPostion: 32);
+                     header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 32);
                      byte_stream = new byte[4];
                      hdr_cursor = new ReverseCursor(32, true);
                      byte_stream[0] = (byte)((header >> 24) & 0xFF);
@@ -1788,7 +1788,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                      BetaPusch = DataBitConverter.ToUInt16BigEndian(byte_stream, hdr_cursor);
                      hdr_cursor.Move(1);
 
-                     header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, EndPostion: 32);
+                     header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 32);
                      byte_stream = new byte[4];
                      hdr_cursor = new ReverseCursor(32, true);
                      byte_stream[0] = (byte)((header >> 24) & 0xFF);
@@ -1804,7 +1804,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                      NumberOfRBs = (byte)DataBitConverter.ToUInt32BigEndian(byte_stream, hdr_cursor, 7);
                      HarqId = (byte)DataBitConverter.ToUInt32BigEndian(byte_stream, hdr_cursor, 3);
 
-                     header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, EndPostion: 32);
+                     header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 32);
                      byte_stream = new byte[4];
                      hdr_cursor = new ReverseCursor(32, true);
                      byte_stream[0] = (byte)((header >> 24) & 0xFF);
@@ -1828,7 +1828,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                      NumAntenna = (byte)DataBitConverter.ToUInt32BigEndian(byte_stream, hdr_cursor, 2);
                      TtiBundleIndex = (byte)DataBitConverter.ToUInt32BigEndian(byte_stream, hdr_cursor, 3);
 
-                     header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, EndPostion: 32);
+                     header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 32);
                      byte_stream = new byte[4];
                      hdr_cursor = new ReverseCursor(32, true);
                      byte_stream[0] = (byte)((header >> 24) & 0xFF);
@@ -2040,7 +2040,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
                   public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
                   {
-                     uint header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, EndPostion: 32);
+                     uint header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 32);
                      byte[] byte_stream = new byte[4];
                      Cursor hdr_cursor = new ReverseCursor(32, true);
                      byte_stream[0] = (byte)((header >> 24) & 0xFF);
@@ -2054,7 +2054,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
                      BetaPucch = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
 
-                     UInt16 header1 = (UInt16)DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, EndPostion: 16);
+                     UInt16 header1 = (UInt16)DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 16);
                      byte[] byte_stream1 = new byte[2];
                      hdr_cursor = new ReverseCursor(16, true);
                      byte_stream1[0] = (byte)((header1 >> 8) & 0xFF);
@@ -2076,7 +2076,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                      }
                      this.PucchRecord = new ReadOnlyCollection<PucchRecordElement>(pucchRecord);
 
-                     header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, EndPostion: 32);
+                     header = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 32);
                      byte_stream = new byte[4];
                      hdr_cursor = new ReverseCursor(32, true);
                      byte_stream[0] = (byte)((header >> 24) & 0xFF);
@@ -2119,7 +2119,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
                      public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
                      {
-                        UInt16 header2 = (UInt16)DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, EndPostion: 16);
+                        UInt16 header2 = (UInt16)DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 16);
                         byte[] byte_stream2 = new byte[2];
                         Cursor hdr_cursor2 = new ReverseCursor(16, true);
                         byte_stream2[0] = (byte)((header2 >> 8) & 0xFF);

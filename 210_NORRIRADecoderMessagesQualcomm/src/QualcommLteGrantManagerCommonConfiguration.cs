@@ -16,6 +16,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[Message(NORRIRA.IdentityRepository.MessageIdentity.QUALCOMM_LTE_GRANT_MANAGER_COMMON_CONFIGURATION)]
 	public partial class QualcommLteGrantManagerCommonConfiguration : NORRIRA.Decoder.Messages.Qualcomm.QualcommLteLogrecordMessage
 	{
+	    // Written: the constructor that CreateMessage calls; it stood nowhere.
+	    protected QualcommLteGrantManagerCommonConfiguration(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+	    {
+	    }
+
 		#region Member variables
 
 		/// <summary>Member variable for property Version.</summary>

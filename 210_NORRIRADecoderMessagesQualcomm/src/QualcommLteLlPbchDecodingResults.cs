@@ -16,7 +16,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[Serializable]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[MessageAttribute(MessageIdentity.QualcommLteLteLlPbchDecodingResults)]
-	[ParentMessage(MessageIdentity.QualcommLteLogrecord, typeof (QualcommLteLogrecordMessage))]
+	// Mended: its parent looks it up by log code; it stood under the identity QualcommLteLogrecord, which the PUCCH transmit
+	// report shares, so neither was found. 0xB12E is the LL1 PBCH decoding results record (029's LogDictionary).
+	[ParentMessage(0xB12E, typeof (QualcommLteLogrecordMessage))]
 	[DisplayName("LL1 PBCH Decoding Results")]
 	public class QualcommLteLlPbchDecodingResults : QualcommLteLogrecordMessage
 	{	

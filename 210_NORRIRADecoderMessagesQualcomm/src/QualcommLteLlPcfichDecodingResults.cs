@@ -8,7 +8,6 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Messages.Business;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

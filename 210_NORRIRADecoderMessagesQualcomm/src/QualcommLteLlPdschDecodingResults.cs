@@ -7,22 +7,16 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using System.Xml.Serialization;
     using GCore = global::NORRIRA.Decoder.Framework;
     using NORRIRA.Core;
-    using NORRIRA.Core.Collections;
-    using NORRIRA.Core.Data.Encoding;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Decoding;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Messages;
     using NORRIRA.Decoder.Messages.Cdma;
     using NORRIRA.Decoder.Messages.Data;
     using NORRIRA.Decoder.Messages.L3;
-    using NORRIRA.Decoder.Messages.L3.Nas;
     using NORRIRA.Decoder.Messages.L3Eps;
     using NORRIRA.Decoder.Messages.Qualcomm;
     using NORRIRA.Decoder.Messages.Sip;
-    using NORRIRA.DM.DataModel;
-    using NORRIRA.Framework.Messages;
     using NORRIRA.IdentityRepository;
 
     [global::System.SerializableAttribute()]

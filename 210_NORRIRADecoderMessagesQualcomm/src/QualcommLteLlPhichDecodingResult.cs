@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using System.Collections.ObjectModel;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Core;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     /// <summary>
     /// QualcommLteLlPhichDecodingResult.

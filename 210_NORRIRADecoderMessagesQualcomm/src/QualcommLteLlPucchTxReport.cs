@@ -4,8 +4,6 @@ using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Xml.Serialization;
 
-using NORRIRA.Core.Language;
-using NORRIRA.Core.MessageRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
@@ -18,7 +16,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 {
     [Serializable()]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [Message(MessageIdentity.QualcommLteLogrecordLlPucchTxReport), ParentMessage(MessageIdentity.QualcommLteLogrecord, typeof(QualcommLteLogrecordMessage))]
+    // Mended: the parent value is the log code (it stood under the identity QualcommLteLogrecord, as the PBCH decoding
+    // results did); 0xB13C is the LL1 PUCCH transmit report record (029's LogDictionary).
+    [Message(MessageIdentity.QualcommLteLogrecordLlPucchTxReport), ParentMessage(0xB13C, typeof(QualcommLteLogrecordMessage))]
     [DisplayName("LL1 PUCCH Tx Report")]
     public class QualcommLteLlPucchTxReport : QualcommLteLogrecordMessage
     {
@@ -45,7 +45,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
             base.DecodeMessage(frame, cursor, context);
 
             Version = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
-            if (Version < 2 || Version > 42) context.AddRangeFaultWarning(Language.GetString("SONSS_FW_VARIABLE_OUT_OF_RANGE"), Version, Name, cursor.BitPosition - 8, cursor.BitPosition - 1);
+            if (Version < 2 || Version > 42) context.AddRangeFaultWarning(Language.GetString("SONSS_FW_VARIABLE_OUT_OF_RANGE"), Version, GetType().Name, cursor.BitPosition - 8, cursor.BitPosition - 1);
 
             switch (Version)
             {

@@ -2,12 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Collections.ObjectModel;
-using NORRIRA.Core.TypeExtension;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageDecoding;
 
 
 
@@ -17,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
   /// Log packet contains information about LL1 Uplink Physical Shared Channel
   /// Transmission Parameters (PUSCH)
   /// </summary>
-  [Serializable, MessageAttribute(MessageIdentity.QUALCOMM_LTE.LL_1.UL_TX.LL_1_PUSCH_TX_REPORT)]
+  [Serializable, MessageAttribute(MessageIdentity.QualcommLteLlPuschTxReport)]
   [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
   [System.ComponentModel.DisplayName("LL1 PUSCH Tx Report")]
   [ParentMessage(45369, typeof(QualcommLteLogrecordMessage))]

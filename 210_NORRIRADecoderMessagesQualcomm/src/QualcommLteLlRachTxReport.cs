@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Messages.Data;
     using NORRIRA.IdentityRepository;
     using NORRIRA.DataModel;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
     [DisplayName("LL1 RACH Tx Report")]
     [Serializable()]

@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [Serializable, GeneratedCode("EMPSL", "2.0 (C#.NET)"), DisplayName("ML1 Random Access Request"), Message(MessageIdentity.QualcommLteLlRandomAccessRequest), ParentMessage(0xb167, typeof(QualcommLteLogrecordMessage))]
     public class QualcommLteLlRandomAccessRequest : QualcommLteLogrecordMessage

@@ -6,11 +6,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	using Char8 = System.Char;
 	using System.CodeDom.Compiler;
 	using NORRIRA.DataModel;
-	using NORRIRA.DataModel.Messages;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.IdentityRepository;
 	using System.ComponentModel;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 	/// <summary>
 	/// LTE ML1 Random Access Response Log Packet 
@@ -22,6 +22,13 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	public class QualcommLteLlRandomAccessResponse : QualcommLteLogrecordMessage
 	{
 		const MessageIdentity _MessageIdentity = (MessageIdentity)43624;
+
+		// Written (share 3): the reader of the version check's texts, each hidden under a number of the part's string
+		// table (lost); it stood nowhere. It decodes nothing: the number is handed on as text.
+		private static string GetString(int id)
+		{
+			return id.ToString(System.Globalization.CultureInfo.InvariantCulture);
+		}
 		new protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
 		{
 			// Create the message (set all Message properties at construction)

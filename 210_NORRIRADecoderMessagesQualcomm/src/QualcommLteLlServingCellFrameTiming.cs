@@ -3,7 +3,6 @@
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Attributes;
     using NORRIRA.Core;
     using System;
     using NORRIRA.Decoder.Framework.MessageIdentification;

@@ -22,6 +22,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
   public partial class QualcommLteMacBufferStatus : QualcommLteLogrecordMessage
 
   {
+      // Written: the constructor that CreateMessage calls; it stood nowhere.
+      protected QualcommLteMacBufferStatus(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+      {
+      }
+
 
     private byte m_Version;
 

@@ -6,11 +6,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	using Char8 = System.Char;
 	using System.CodeDom.Compiler;
 	using NORRIRA.DataModel;
-	using NORRIRA.DataModel.Messages;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.IdentityRepository;
 	using System.ComponentModel;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 	/// <summary>
 	/// LTE MAC DL transport block log packet. 

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [Serializable]
     [MessageAttribute(MessageIdentity.QualcommLteMl1ConnectedModeInterfreqMeasResult)]

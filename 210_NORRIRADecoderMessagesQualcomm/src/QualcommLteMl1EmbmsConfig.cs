@@ -12,6 +12,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     /// <summary>
     /// LTE ML1 eMBMS Config
@@ -257,7 +258,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
             Version = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
             if (Version < 1 || Version > 1)
             {
-                context.AddRangeFaultWarning("Value {0} is outside of recorded range bounds [{1}...{2}]", Version, 1, 1, cursor.BitPosition - 8, cursor.BitPosition - 1);
+                context.AddRangeFaultWarning(string.Format(System.Globalization.CultureInfo.InvariantCulture, "Value {0} is outside of recorded range bounds [{1}...{2}]", Version, 1, 1), cursor.BitPosition - 8, cursor.BitPosition - 1);
             } // end if
             cursor.Move(24);
             {
@@ -337,7 +338,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                                             PmchNumberOfAreas = DataBitConverter.ToByteBigEndian(cursor4, cursor5);
                                             if (PmchNumberOfAreas > 8)
                                             {
-                                                context.AddRangeFaultWarning("Value {0} is outside of recorded range bounds [{1}...{2}]", PmchNumberOfAreas, 0, 8, cursor.BitPosition - 8, cursor.BitPosition - 1);
+                                                context.AddRangeFaultWarning(string.Format(System.Globalization.CultureInfo.InvariantCulture, "Value {0} is outside of recorded range bounds [{1}...{2}]", PmchNumberOfAreas, 0, 8), cursor.BitPosition - 8, cursor.BitPosition - 1);
                                             } // end if
                                             cursor5.Move(23);
                                             
@@ -802,7 +803,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                         AllocationOffset = (byte)DataBitConverter.ToUInt32BigEndian(data2, cursor2, 3);
                         if (AllocationOffset > 7)
                         {
-                            context.AddRangeFaultWarning("Value {0} is outside of recorded range bounds [{1}...{2}]", AllocationOffset, 0, 7, cursor.BitPosition - 3, cursor.BitPosition - 1);
+                            context.AddRangeFaultWarning(string.Format(System.Globalization.CultureInfo.InvariantCulture, "Value {0} is outside of recorded range bounds [{1}...{2}]", AllocationOffset, 0, 7), cursor.BitPosition - 3, cursor.BitPosition - 1);
                         } // end if
                         {
                             int attributeAssignmentHelperValue5; attributeAssignmentHelperValue5 = (int)DataBitConverter.ToUInt32BigEndian(data2, cursor2, 3);

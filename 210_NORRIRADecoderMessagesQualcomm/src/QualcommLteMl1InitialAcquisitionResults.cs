@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [Serializable]
     [MessageAttribute(MessageIdentity.QualcommLteMl1InitialAcquisitionResults)]
@@ -13,6 +14,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
     [DisplayName("ML1 Initial Acquisition Results")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public partial class QualcommLteMl1InitialAcquisitionResults : QualcommLteLogrecordMessage {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommLteMl1InitialAcquisitionResults(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         private byte m_Version;
 
         private TagVer1 m_OptionalVer1;

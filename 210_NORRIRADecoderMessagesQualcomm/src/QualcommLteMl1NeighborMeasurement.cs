@@ -8,7 +8,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Business.Util;
 
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
@@ -355,7 +354,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
             this.Version = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
             
             if ((this.Version < 1) || (this.Version > 5)){ //message format may be incorrect
-                context.AddRangeFaultWarning(MessageRes.BadFormatMessage, this.Version, this.Name, cursor.BitPosition - 8,cursor.BitPosition - 1);
+                context.AddRangeFaultWarning(MessageRes.BadFormatMessage, this.Version, this.GetType().Name, cursor.BitPosition - 8,cursor.BitPosition - 1);
                 return; 
             }
 

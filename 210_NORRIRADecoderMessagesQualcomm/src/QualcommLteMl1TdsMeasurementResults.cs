@@ -16,6 +16,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
 	using NORRIRA.Decoder.Messages.Cdma;
 	using NORRIRA.Decoder.Messages.Data;
 	using NORRIRA.Decoder.Messages.SharedUtility;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 	/// <summary>
 	/// This message carries ML1 TDS Measurement results.
@@ -26,6 +27,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
 	[Serializable]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public partial class QualcommLteMl1TdsMeasurementResults : QualcommLteLogrecordMessage {
+	    // Written: the constructor that CreateMessage calls; it stood nowhere.
+	    protected QualcommLteMl1TdsMeasurementResults(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+	    {
+	    }
+
     private ReadOnlyCollection<IeIdleModeLogSubpacketStructure> m_subpackets;
     private byte m_version;
     private byte m_numberSubpackets;

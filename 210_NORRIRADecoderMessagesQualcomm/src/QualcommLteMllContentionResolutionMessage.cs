@@ -4,6 +4,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
+using static NORRIRA.Decoder.Messages.Qualcomm.HiddenStrings;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

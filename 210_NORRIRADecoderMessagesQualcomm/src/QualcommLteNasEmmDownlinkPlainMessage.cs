@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     /// </summary>
     [Serializable]
     [ParentMessage(0xB10C, typeof(QualcommLogrecordMessage))]
-    [Message(MessageIdentity.NotApplicable)]
+    [Message(MessageIdentity.QualcommLteNasEmmDownlinkPlainMessage)]
     public class QualcommLteNasEmmDownlinkPlainMessage : QualcommLogrecordMessage
     {
         #region private properties

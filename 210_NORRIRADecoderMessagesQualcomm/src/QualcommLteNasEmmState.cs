@@ -5,7 +5,6 @@ using System.Text;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Logging;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;

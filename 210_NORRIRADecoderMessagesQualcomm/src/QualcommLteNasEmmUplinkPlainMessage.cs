@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     /// </summary>
     [Serializable]
     [ParentMessage(0xB10D, typeof(QualcommLogrecordMessage))]
-    [Message(MessageIdentity.NotApplicable)]
+    [Message(MessageIdentity.QualcommLteNasEmmUplinkPlainMessage)]
     public class QualcommLteNasEmmUplinkPlainMessage : QualcommLogrecordMessage
     {
         #region private properties

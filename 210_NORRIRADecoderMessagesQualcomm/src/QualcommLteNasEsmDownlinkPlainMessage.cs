@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     /// </summary>
     [Serializable]
     [ParentMessage(0xB102, typeof(QualcommLogrecordMessage))]
-    [Message(MessageIdentity.NotApplicable)]
+    [Message(MessageIdentity.QualcommLteNasEsmDownlinkPlainMessage)]
     public class QualcommLteNasEsmDownlinkPlainMessage : QualcommLogrecordMessage
     {
         #region private properties

@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     /// </summary>
     [Serializable]
     [ParentMessage(0xB103, typeof(QualcommLogrecordMessage))]
-    [Message(MessageIdentity.NotApplicable)]
+    [Message(MessageIdentity.QualcommLteNasEsmUplinkPlainMessage)]
     public class QualcommLteNasEsmUplinkPlainMessage : QualcommLogrecordMessage
     {
         #region private properties

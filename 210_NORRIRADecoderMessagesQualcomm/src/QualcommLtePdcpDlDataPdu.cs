@@ -15,6 +15,7 @@ using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Decoder.Messages.Internal;
+using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 [Serializable]
 [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

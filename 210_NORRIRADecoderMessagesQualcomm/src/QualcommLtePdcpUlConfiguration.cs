@@ -5,13 +5,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
-    using NORRIRA.Core.Tools;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Diagnostics;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Framework.Plugin;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [ParentMessage(45232, typeof(QualcommLteLogrecordMessage))]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
@@ -20,6 +18,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [Serializable]
     public partial class QualcommLtePdcpUlConfiguration : QualcommLteLogrecordMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommLtePdcpUlConfiguration(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         protected new static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
         {
             return DecodedMessage.InternalCreateMessage(manager, data, typeof(QualcommLtePdcpUlConfiguration));

@@ -8,11 +8,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using System.ComponentModel.Design.Serialization;
     using System.CodeDom.Compiler;
     using System.Text;
-    using NORRIRA.DataModel.Enumerations.SystemParameters;
     using L3L3Eps = NORRIRA.Decoder.Messages.L3Eps;
     using L3 = NORRIRA.Decoder.Messages.L3;
     using Internal = NORRIRA.Decoder.Messages.Internal;
     using Qualcomm = NORRIRA.Decoder.Messages.Qualcomm;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [Serializable]
     [ParentMessage((uint)NORRIRA.IdentityRepository.MessageIdentity.QualcommLTELogrecordDec, typeof(QualcommLteLogrecordMessage))]

@@ -8,11 +8,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	using Char8 = System.Char;
 	using System.CodeDom.Compiler;
 	using NORRIRA.DataModel;
-	using NORRIRA.DataModel.Messages;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.IdentityRepository;
 	using System.ComponentModel;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 	/// <summary>
 	/// LTE ML1 RLM Log Packet 
@@ -24,6 +24,12 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	public class QualcommLteRadioLinkMonitoring : QualcommLteLogrecordMessage
 	{
 		const MessageIdentity _MessageIdentity = (MessageIdentity)43658;
+		// Written: the reader of the fault texts hidden under a number, which stood nowhere; it decodes nothing and
+		// hands the number on as text.
+		internal static string GetString(int id)
+		{
+			return id.ToString(System.Globalization.CultureInfo.InvariantCulture);
+		}
 		new protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)
 		{
 			// Create the message (set all Message properties at construction)

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	using Framework;
 	using Framework.MessageIdentification;
 	using IdentityRepository;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 	[Serializable()]
 	[ParentMessage(45189, typeof(QualcommLteLogrecordMessage))]

@@ -5,7 +5,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Framework.Miscellaneous;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
     
     [System.ComponentModel.DisplayNameAttribute("RLC DL Statistics")]

@@ -8,6 +8,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     public class QualcommLteRlcUplinkUmDataPdu : QualcommLteLogrecordMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommLteRlcUplinkUmDataPdu(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         private NORRIRA.Decoder.Messages.Qualcomm.IeLteRlcLogPacketStructure contents;
         protected static new NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
         {

@@ -18,6 +18,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public partial class QualcommLteRrcEmbmsBearerInfoList : NORRIRA.Decoder.Messages.Qualcomm.QualcommLteLogrecordMessage
 	{
+	    // Written: the constructor that CreateMessage calls; it stood nowhere.
+	    protected QualcommLteRrcEmbmsBearerInfoList(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+	    {
+	    }
+
 		//START CUSTOM INTERFACE
 		//END CUSTOM INTERFACE
 

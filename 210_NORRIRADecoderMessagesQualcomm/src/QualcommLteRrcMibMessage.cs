@@ -5,13 +5,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
-    using NORRIRA.Core.Tools;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Diagnostics;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Framework.Plugin;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [ParentMessage(45249, typeof(QualcommLteLogrecordMessage))]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

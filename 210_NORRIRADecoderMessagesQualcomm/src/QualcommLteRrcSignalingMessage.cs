@@ -2,8 +2,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Attributes;
-using NORRIRA.Decoder.Framework.Attributes.Json;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.L3Eps;
@@ -139,13 +137,13 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
             // but the physical cell id still is.
             if (versionInfo.OptionalVersionKnown.OptionalFrequency.HasValue)
             {
-                Context.SetInformationElementUInt32(DecoderContextInformationUInt32.PhyceullFrequency, versionInfo.OptionalVersionKnown.OptionalFrequency.Value);
+                Context.SetInformationElementUInt32(DecoderContextInformationUInt32.MessageEarfcn, versionInfo.OptionalVersionKnown.OptionalFrequency.Value);
             }
             else if (versionInfo.OptionalVersionKnown.OptionalFrequency32bits.HasValue)
             {
-                Context.SetInformationElementUInt32(DecoderContextInformationUInt32.PhyceullFrequency, versionInfo.OptionalVersionKnown.OptionalFrequency32bits.Value);
+                Context.SetInformationElementUInt32(DecoderContextInformationUInt32.MessageEarfcn, versionInfo.OptionalVersionKnown.OptionalFrequency32bits.Value);
             }
-            Context.SetInformationElementUInt32(DecoderContextInformationUInt32.PhyceullPhysicalCellId, versionInfo.OptionalVersionKnown.PhysicalCellId);
+            Context.SetInformationElementUInt32(DecoderContextInformationUInt32.MessagePhysicalCellIdentity, versionInfo.OptionalVersionKnown.PhysicalCellId);
         }
         /// <summary>
         /// Uses the first PDU type field that has a value, checking version 1, then 2, then 3 to 7,

@@ -12,7 +12,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	#region RRC related enums
 
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	public enum TimerStateEnum
+	public enum LteRrcTimerStateEnum
 	{
 		[Description("Stop")] Stop = 0x00,
 		[Description("Start")] Start = 0x01,
@@ -37,7 +37,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		
 		private ulong timerValue;
 		
-		private TimerStateEnum timerStateEnum;
+		private LteRrcTimerStateEnum timerStateEnum;
 		
 		#endregion
 		
@@ -85,7 +85,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 			}
 		}
 		
-		public TimerStateEnum TimerStateEnum
+		public LteRrcTimerStateEnum TimerStateEnum
 		{
 			get
 			{
@@ -107,7 +107,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 			this.Timer = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
 			this.TimerValue = DataBitConverter.ToUInt64LittleEndian(frame.Data, cursor);
 			int i = (int)DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 8);
-			this.TimerStateEnum = (TimerStateEnum)i;
+			this.TimerStateEnum = (LteRrcTimerStateEnum)i;
 		}
 		#endregion
 		

@@ -6,8 +6,6 @@ using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
-using ErrorHandler;
-using NORRIRA.DataModel.Messages;
 using NORRIRA.IdentityRepository;
 using static  System.Math;
 
@@ -22,7 +20,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[System.Serializable()]
 	[NORRIRA.Decoder.Framework.MessageIdentification.ParentMessage(45411, typeof(QualcommLteLogrecordMessage))]
-	[NORRIRA.Decoder.Framework.MessageIdentification.Message(message: MessageIdentity.QualcommLteMl1ServingCellMeasurementReport)]
+	[NORRIRA.Decoder.Framework.MessageIdentification.Message(MessageIdentity.QualcommLteMl1ServingCellMeasurementReport)]
 	public partial class QualcommLteServingCellMeasurementreport : QualcommLteLogrecordMessage
 	{
 		[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]

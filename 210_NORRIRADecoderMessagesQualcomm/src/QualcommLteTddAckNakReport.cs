@@ -17,6 +17,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
     [ParentMessage(45489, typeof(QualcommLteLogrecordMessage))]
     [DisplayName("TDD Ack/Nak Report")]
     public partial class QualcommLteTddAckNakReport : QualcommLteLogrecordMessage {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommLteTddAckNakReport(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context) {
             return DecodedMessage.InternalCreateMessage(manager, data, typeof(QualcommLteTddAckNakReport));
         }

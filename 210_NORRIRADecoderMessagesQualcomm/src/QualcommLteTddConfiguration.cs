@@ -3,23 +3,18 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;
 using System.Diagnostics.Contracts;
-using NORRIRA.Core.Events;
-using NORRIRA.Business.Interface;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Core;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Business.Answers;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Core.Configuration;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.Decoder.Messages.Sip;
-using NORRIRA.Decoder.Framework.Reports;
 using NORRIRA.Decoder.Messages.Internal;
 
 using System;
@@ -27,20 +22,15 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 using System.Diagnostics.Contracts;
 using System.Diagnostics.CodeAnalysis;
-using NORRIRA.Core.Configuration;
-using NORRIRA.Core.Events;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Framework.Reports;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Core;
-using NORRIRA.Business.Interface;
 using NORRIRA.Business;
-using NORRIRA.Business.Answers;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

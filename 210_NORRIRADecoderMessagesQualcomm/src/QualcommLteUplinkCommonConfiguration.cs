@@ -6,11 +6,11 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Messages.SharedUtility.Interfaces;
 using NORRIRA.Decoder.Messages.L3Eps;
 using System.Text;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using System.ComponentModel;
+using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 /// <summary>
 /// Implementation of Qualcomm Message 45410.  Variant 43618.
@@ -210,14 +210,14 @@ using System.ComponentModel;
             public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
             {
                 cursor.Move(24);
-                uint puschPucchWord = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 32, false);
+                uint puschPucchWord = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 32);
                 byte[] puschPucchBytes = new byte[4];
                 puschPucchBytes[0] = (byte) ((puschPucchWord >> 24) & 0xFF);
                 puschPucchBytes[1] = (byte) ((puschPucchWord >> 16) & 0xFF);
                 puschPucchBytes[2] = (byte) ((puschPucchWord >> 8) & 0xFF);
                 puschPucchBytes[3] = (byte) ((puschPucchWord) & 0xFF);
                 Cursor puschPucchCursor = new ReverseCursor(32, true);
-                PuschCfgPresent = (ConfigurationBit) DataBitConverter.ToUInt32BigEndian(puschPucchBytes, puschPucchCursor, 1, false);
+                PuschCfgPresent = (ConfigurationBit) DataBitConverter.ToUInt32BigEndian(puschPucchBytes, puschPucchCursor, 1);
                 switch(PuschCfgPresent)
                 {
                     case ConfigurationBit.ConfigurationPresent:
@@ -229,7 +229,7 @@ using System.ComponentModel;
                     puschPucchCursor.Move(21);
                     break;
                 }
-                PucchCfgPresent = (ConfigurationBit) DataBitConverter.ToUInt32BigEndian(puschPucchBytes, puschPucchCursor, 1, false);
+                PucchCfgPresent = (ConfigurationBit) DataBitConverter.ToUInt32BigEndian(puschPucchBytes, puschPucchCursor, 1);
                 switch(PucchCfgPresent)
                 {
                     case ConfigurationBit.ConfigurationPresent:
@@ -241,7 +241,7 @@ using System.ComponentModel;
                     puschPucchCursor.Move(9);
                     break;
                 }
-                uint pucchPart2Word = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 16, false);
+                uint pucchPart2Word = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 16);
                 byte[] pucchPart2Bytes = new byte[2];
                 pucchPart2Bytes[0] = (byte) ((pucchPart2Word >> 8) & 0xFF);
                 pucchPart2Bytes[1] = (byte) ((pucchPart2Word) & 0xFF);
@@ -257,12 +257,12 @@ using System.ComponentModel;
                     pucchPart2Cursor.Move(14);
                 }
                 pucchPart2Cursor.Move(2);
-                uint srsWord = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 16, false);
+                uint srsWord = DataBitConverter.ToUInt32LittleEndian(frame.Data, cursor, 16);
                 byte[] srsBytes = new byte[2];
                 srsBytes[0] = (byte) ((srsWord >> 8) & 0xFF);
                 srsBytes[1] = (byte) ((srsWord) & 0xFF);
                 Cursor srsCursor = new ReverseCursor(16, true);
-                SrsCfgPresent = (ConfigurationBit) DataBitConverter.ToUInt32BigEndian(srsBytes, srsCursor, 1, false);
+                SrsCfgPresent = (ConfigurationBit) DataBitConverter.ToUInt32BigEndian(srsBytes, srsCursor, 1);
                 switch(SrsCfgPresent)
                 {
                     case ConfigurationBit.ConfigurationPresent:

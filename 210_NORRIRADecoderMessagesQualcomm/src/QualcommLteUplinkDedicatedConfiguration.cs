@@ -5,8 +5,6 @@ using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.DataModel;
-using ErrorHandler;
-using NORRIRA.DataModel.Messages;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
@@ -20,7 +18,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[System.Serializable()]
 	[ParentMessage(45411, typeof(QualcommLteLogrecordMessage))]
-	[Message(message: MessageIdentity.QualcommLteMl1UplinkDedicatedConfiguration)]
+	[Message(MessageIdentity.QualcommLteMl1UplinkDedicatedConfiguration)]
 	public class QualcommLteUplinkDedicatedConfiguration : QualcommLteLogrecordMessage
 	{
 		[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -5,13 +5,6 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using System.ComponentModel;
     using System.CodeDom.Compiler;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.GsmProtocol;
-    using NORRIRA.DataModel.UmtsProtocol;
-    using NORRIRA.DataModel.LteProtocol;
-    using NORRIRA.DataModel.Sctp;
-    using NORRIRA.DataModel.Nmf;
-    using NORRIRA.DataModel.LteProtocol.RrcCommon;
-    using NORRIRA.DataModel.LteProtocol.RrcOta;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Messages.Internal;

@@ -17,6 +17,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
       [DisplayName("MAC DL TBF Release")]
     public partial class QualcommMacDlTbfRelease : QualcommGsmLogrecordMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommMacDlTbfRelease(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         #region Attribute Declarations
 
         byte _dlTfi;

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Serializable]
@@ -16,6 +17,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [DisplayName("Markov Statistics")]
     public partial class QualcommMarkovStatisticsResponse : QualcommDiagnosticsResponseMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommMarkovStatisticsResponse(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         
         /// <summary> Get or set the  Internal
         /// </summary>

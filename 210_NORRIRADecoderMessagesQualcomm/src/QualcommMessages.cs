@@ -43,6 +43,12 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     [NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute(45467, typeof(QualcommLteLogrecordMessage))]
     public class QualcommLteMl1ConnectedModeWCDMAMeasurementResults : QualcommLteLogrecordMessage {
+        // Written: the reader of the fault texts hidden under a number, which stood nowhere; it decodes nothing and
+        // hands the number on as text.
+        internal static string LookupStringTable(int id) {
+            return id.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        }
+        
         private System.Collections.ObjectModel.ReadOnlyCollection<QualcommLteMl1ConnectedModeWCDMAMeasurementResults.WcdmaCellsElement> m_wcdmaCells;
         
         private byte m_version;

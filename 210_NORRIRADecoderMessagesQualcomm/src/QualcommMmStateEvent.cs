@@ -21,6 +21,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public partial class QualcommMmStateEvent  : QualcommEventReportResponseMessage
 	{
+	    // Written: the constructor that CreateMessage calls; it stood nowhere.
+	    protected QualcommMmStateEvent(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+	    {
+	    }
+
 		#region Message identification
 		protected static new Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, 
 			MessageIdentificationContext context)

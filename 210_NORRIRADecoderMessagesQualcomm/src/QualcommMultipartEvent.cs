@@ -9,7 +9,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.SharedUtility.Elements;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
@@ -41,7 +40,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		/// payload
 		/// </see>
 		/// </summary>
-		private NORRIRA.Decoder.Messages.SharedUtility.IeUndecodedEventpayload m_payload;
+		private IeUndecodedEventpayload m_payload;
 
 		/// <summary>
 		/// Any internal message (including messages of UDRE type) 
@@ -142,7 +141,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 		/// <summary>
 		/// Contains the value of payload.
 		/// </summary>
-		public NORRIRA.Decoder.Messages.SharedUtility.IeUndecodedEventpayload
+		public IeUndecodedEventpayload
 			payload
 		{
 			get
@@ -201,7 +200,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 			base.DecodeMessage(frame, cursor, context);
 			
 			{
-				NORRIRA.Decoder.Messages.SharedUtility.IeUndecodedEventpayload obj = new IeUndecodedEventpayload();
+				IeUndecodedEventpayload obj = new IeUndecodedEventpayload();
 				obj.Decode(frame, cursor, context, OptionalEventReportIdentityHeader);
 				payload = obj;
 			}
@@ -240,7 +239,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 			/// additionalheader
 			/// </see>
 			/// </summary>
-			private NORRIRA.Decoder.Messages.SharedUtility.IeEventReportIdentityHeader m_additionalheader;
+			private IeEventReportIdentityHeader m_additionalheader;
 
 			/// <summary>
 			/// Private storage for 
@@ -248,12 +247,12 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 			/// additionalPayload
 			/// </see>
 			/// </summary>
-			private NORRIRA.Decoder.Messages.SharedUtility.IeUndecodedEventpayload m_additionalPayload;
+			private IeUndecodedEventpayload m_additionalPayload;
 
 			/// <summary>
 			/// Contains the value of additionalheader.
 			/// </summary>
-			public NORRIRA.Decoder.Messages.SharedUtility.IeEventReportIdentityHeader
+			public IeEventReportIdentityHeader
 				additionalheader
 			{
 				get
@@ -272,7 +271,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 			/// <summary>
 			/// Contains the value of additionalPayload.
 			/// </summary>
-			public NORRIRA.Decoder.Messages.SharedUtility.IeUndecodedEventpayload
+			public IeUndecodedEventpayload
 				additionalPayload
 			{
 				get
@@ -304,13 +303,13 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 			{
 				
 				{
-					NORRIRA.Decoder.Messages.SharedUtility.IeEventReportIdentityHeader obj = new IeEventReportIdentityHeader();
+					IeEventReportIdentityHeader obj = new IeEventReportIdentityHeader();
 					obj.Decode(frame, cursor, context);
 					additionalheader = obj;
 				}
 				
 				{
-					NORRIRA.Decoder.Messages.SharedUtility.IeUndecodedEventpayload obj = new IeUndecodedEventpayload();
+					IeUndecodedEventpayload obj = new IeUndecodedEventpayload();
 					obj.Decode(frame, cursor, context, additionalheader);
 					additionalPayload = obj;
 				}

@@ -15,10 +15,8 @@ using NORRIRA.IdentityRepository;
 using Cursor = NORRIRA.DataModel.Cursor;
 using DataFrame = NORRIRA.DataModel.DataFrame;
 using DataBitConverter = NORRIRA.DataModel.DataBitConverter;
-using BitSource = NORRIRA.DataModel.BitSource;
 using Message = NORRIRA.DataModel.Message;
 using Frame = NORRIRA.DataModel.Frame;
-using KnownError = NORRIRA.Decoder.Messages.SharedUtility.KnownError;
 
 
 namespace NORRIRA.Decoder.Messages.Qualcomm {

@@ -8,9 +8,7 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Business;
-using NORRIRA.Decoder.Internal;
 using NORRIRA.Decoder.Messages.Data;
-using NORRIRA.Decoder.Messages.FormattedData;
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {
   [DisplayName("RACH Parameters")]
@@ -20,6 +18,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
   [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
   public partial class QualcommNewRach : QualcommWcdmaLogrecordMessage
   {
+      // Written: the constructor that CreateMessage calls; it stood nowhere.
+      protected QualcommNewRach(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+      {
+      }
+
     private byte msgLength;
     private byte numPreamble;
     private byte aichStat;

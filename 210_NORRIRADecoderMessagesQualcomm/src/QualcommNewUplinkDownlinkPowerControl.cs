@@ -8,9 +8,10 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
 
-    using ComponentModel;
-    using CodeDom.Compiler;
     using NORRIRA.Decoder.Messages.L3;
+    using System.ComponentModel;
+    using System.CodeDom.Compiler;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [Message(MessageIdentity.QualcommWcdmaNewUplinkDownlinkPowerControl)]
     [ParentMessage((uint)MessageIdentity.QualcommWcdmaNewUplinkDownlinkPowerControl, typeof(QualcommWcdmaLogrecordMessage))]

@@ -18,6 +18,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[DisplayName("Non-Volatile Memory Peek")]
 	public partial class QualcommNonvolatileMemoryPeekResponse : QualcommDiagnosticsResponseMessage
 	{
+	    // Written: the constructor that CreateMessage calls; it stood nowhere.
+	    protected QualcommNonvolatileMemoryPeekResponse(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+	    {
+	    }
+
 		public override bool Internal
 		{
 			get { return true; }

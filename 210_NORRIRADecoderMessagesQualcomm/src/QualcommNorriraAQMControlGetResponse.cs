@@ -16,6 +16,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [global::NORRIRA.Decoder.Framework.MessageIdentification.MessagePath("Debug;Qualcomm;NORRIRA")]
     public partial class QualcommNorriraAQMControlGetResponse : QualcommDiagnosticsSubsystemResponseMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommNorriraAQMControlGetResponse(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         // Items are kept in wire order. Through the AQMs getter this is never seen as null.
         private System.Collections.ObjectModel.ReadOnlyCollection<IeAQMFileItem> m_aQMs;
         private IeNORRIRA_RESULT_CODE m_result;

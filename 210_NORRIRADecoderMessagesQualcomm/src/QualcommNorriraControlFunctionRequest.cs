@@ -5,7 +5,6 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageView;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

@@ -1,11 +1,10 @@
 using System;
 using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Types;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.MessageExecution;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
+using System.ComponentModel;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

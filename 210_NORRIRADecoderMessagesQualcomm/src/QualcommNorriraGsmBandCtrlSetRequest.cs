@@ -5,12 +5,10 @@ using System.Text;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
 using NORRIRA.Core;
-using NORRIRA.Core.TimeProvider;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.AnalysisHandler;
 
 
 using Value = NORRIRA.Decoder.Messages.Qualcomm.IeNORRIRA_GSM_BAND_CAPABILITY;

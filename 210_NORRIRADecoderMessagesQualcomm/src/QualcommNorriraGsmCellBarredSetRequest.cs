@@ -20,6 +20,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [DisplayName("NORRIRA GSM Cell Barred Set Request")]
     public partial class QualcommNorriraGsmCellBarredSetRequest : QualcommDiagnosticsSubsystemRequestMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommNorriraGsmCellBarredSetRequest(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         private IeNORRIRA_CELL_BARRED_MODE m_mode;
 
         public override bool Internal

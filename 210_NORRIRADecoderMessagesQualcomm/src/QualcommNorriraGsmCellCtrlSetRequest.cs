@@ -8,9 +8,7 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.DataModel.GroupingEngine;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.DataModel.Exceptions;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {
@@ -30,6 +28,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
     public partial class QualcommNorriraGsmCellCtrlSetRequest : QualcommDiagnosticsSubsystemRequestMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommNorriraGsmCellCtrlSetRequest(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
 
         /// <summary>
         /// Indicates whether the message is internal or not.

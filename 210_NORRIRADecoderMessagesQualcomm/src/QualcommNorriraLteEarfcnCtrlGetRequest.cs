@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.DataModel;
     using MessageIdentity = NORRIRA.IdentityRepository.MessageIdentity;
     using NORRIRA.Decoder.Messages.SharedUtility;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [Serializable]
     [DisplayName("NORRIRA LTE EARFCN Lock Get Request")]
@@ -17,6 +18,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [ParentMessage(new ushort[] { 0xFC, 0x403 }, typeof(QualcommDiagnosticsSubsystemRequestMessage))]
     public class QualcommNorriraLteEarfcnCtrlGetRequest : QualcommDiagnosticsSubsystemRequestMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommNorriraLteEarfcnCtrlGetRequest(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         public override bool Internal
         {
             get

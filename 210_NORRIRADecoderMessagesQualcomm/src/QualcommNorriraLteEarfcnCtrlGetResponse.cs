@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
-using NORRIRA.ComponentModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
-using NORRIRA.ComponentModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
@@ -20,6 +19,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[DisplayName("NORRIRA Print Log")]
 	public partial class QualcommNorriraPrintLogReport : QualcommWcdmaLogrecordMessage
 	{
+	    // Written: the constructor that CreateMessage calls; it stood nowhere.
+	    protected QualcommNorriraPrintLogReport(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+	    {
+	    }
+
 		#region Properties
 
 		public override Boolean Internal

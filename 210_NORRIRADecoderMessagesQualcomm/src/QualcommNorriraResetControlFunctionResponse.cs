@@ -7,9 +7,7 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.DataModel.GroupingEngine;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.DataModel.Exceptions;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

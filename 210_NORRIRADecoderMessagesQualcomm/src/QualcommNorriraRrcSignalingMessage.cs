@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     /// <summary>
     /// The QualcommNorriraRrcSignalingMessage is a subclass of the QualcommLogrecordMessage.
@@ -175,8 +176,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
             // Every message of this type overwrites the current scrambling code and downlink
             // frequency, so later decoding sees the values from the most recent preamble.
-            context.SetInformationElementUInt32(DecoderContextInformationUInt32.CurrentPrimaryScramblingCode, (uint)norriraRrcSignalingPreamble.PrimaryScramblingCode);
-            context.SetInformationElementUInt32(DecoderContextInformationUInt32.CurrentWcdmaUarfcnDl, (uint)norriraRrcSignalingPreamble.UarfcnDl);
+            context.SetInformationElementUInt32(DecoderContextInformationUInt32.WcdmaScramblingCode, (uint)norriraRrcSignalingPreamble.PrimaryScramblingCode);
+            context.SetInformationElementUInt32(DecoderContextInformationUInt32.UarfcnDl, (uint)norriraRrcSignalingPreamble.UarfcnDl);
         }
 
         /// <summary>

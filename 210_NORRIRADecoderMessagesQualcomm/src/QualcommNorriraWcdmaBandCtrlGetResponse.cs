@@ -19,6 +19,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public partial class QualcommNorriraWcdmaBandCtrlGetResponse : QualcommDiagnosticsSubsystemResponseMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommNorriraWcdmaBandCtrlGetResponse(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         /// <summary>
         /// Should this message be hidden from the user.
         /// </summary>

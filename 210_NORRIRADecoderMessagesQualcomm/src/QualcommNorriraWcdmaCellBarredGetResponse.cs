@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
     /// <summary>
     /// NORRIRA WCDMA Cell Barred Get Response
@@ -21,6 +22,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [MessageAttribute((MessageIdentity)(0x551B))]
     public partial class QualcommNorriraWcdmaCellBarredGetResponse : QualcommDiagnosticsSubsystemResponseMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommNorriraWcdmaCellBarredGetResponse(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         
         private ReadOnlyCollection<IeNORRIRA_CELL_BARRED_MODE> m_barredList;
         

@@ -3,15 +3,10 @@ using System.Collections.Generic;
 using System.Text;
 using System.ComponentModel;
 using NORRIRA.Core;
-using NORRIRA.Decoder.Messages.Qualcomm.IeTypes;
-using NORRIRA.Decoder.Messages.Qualcomm.IeTypes.Builder;
-using NORRIRA.Decoder.Messages.Qualcomm.IeTypes.Enums;
-using NORRIRA.Decoder.Framework.MessageManipulation;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using Norrira.Internal.Common;
 using System.Collections.ObjectModel;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm

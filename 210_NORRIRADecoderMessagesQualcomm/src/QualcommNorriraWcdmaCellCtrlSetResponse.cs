@@ -18,6 +18,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public partial class QualcommNorriraWcdmaCellCtrlSetResponse : QualcommDiagnosticsSubsystemResponseMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommNorriraWcdmaCellCtrlSetResponse(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         public override bool Internal
         {
             get

@@ -9,7 +9,7 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.DataModel.Filter;
+using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [MessagePath("Debug;Qualcomm;NORRIRA")]
     [Message(MessageIdentity.QualComm_NORRIRA_WCDMA_HSPA_Capability_Get_Response_Decoder)]

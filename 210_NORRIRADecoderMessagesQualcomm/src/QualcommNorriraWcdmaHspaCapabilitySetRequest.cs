@@ -4,14 +4,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm {
     using System.ComponentModel;
     using System.Text;
     using System.Xml.Serialization;
-    using NORRIRA.Core.Arithmetics;
-    using NORRIRA.Core.Extensibility;
-    using NORRIRA.Core.Text;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.DataModel.Core;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
     
     [Message(((MessageIdentity)(21794)))]

@@ -5,10 +5,8 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.DataModel.GroupingEngine;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using System.CodeDom.Compiler;
-using NORRIRA.DataModel.Exceptions;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

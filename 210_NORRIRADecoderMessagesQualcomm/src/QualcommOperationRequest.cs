@@ -16,6 +16,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [Message(MessageIdentity.QualcommOperationRequest)]
     public class QualcommOperationRequest : QualcommDiagnosticsRequestMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommOperationRequest(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         private uint operation_;
         private TagDisableLoggingService optionalDisableLoggingService_;
         private TagRetreiveLoggingId optionalRetreiveLoggingId_;

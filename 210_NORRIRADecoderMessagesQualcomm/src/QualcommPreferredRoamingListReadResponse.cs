@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Text;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
-using NORRIRA.ComponentModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;

@@ -12,6 +12,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Messages.L3Eps;
     using NORRIRA.Decoder.Messages.Cdma;
     using NORRIRA.Decoder.Messages.Data;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     /// <summary>
     /// Brew Qchat Dns Query

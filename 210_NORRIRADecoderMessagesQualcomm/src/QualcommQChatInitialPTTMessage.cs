@@ -4,12 +4,12 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using System.Text;
     using System.Xml.Serialization;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.EquipmentModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
     using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [Serializable]
     [ParentMessage(0x8d8, typeof(QualcommBrewHeaderMessage))]
@@ -19,6 +19,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [MessagePath("Mode Reports;Qualcomm;Brew;QChat")]
     public partial class QualcommQChatInitialPTTMessage : QualcommBrewHeaderMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommQChatInitialPTTMessage(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         private uint clientDescriptor;
         private QChatInitialPTTStatus initialPtt;
 

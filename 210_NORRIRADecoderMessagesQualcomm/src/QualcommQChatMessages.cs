@@ -7,11 +7,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
     using NORRIRA.IdentityRepository;
     using NORRIRA.DataModel;
-    using NORRIRA.Framework.Collections.Generic;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
 
-    using NORRIRA.DataModel.Extensibility;
 
     /// <summary>
     /// QChat SocketOut

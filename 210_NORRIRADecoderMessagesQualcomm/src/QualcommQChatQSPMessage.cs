@@ -5,11 +5,9 @@ using System.Diagnostics.CodeAnalysis;
 
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Frames;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Framework.FieldAttributes;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     /// <summary>
     /// A QualcommQuavilorImsStackSipInfoMessage class constitute a model of a IMS_STACK_SIP_INFO message from Qualcomm. Sample: 0x1807 (0xFF)

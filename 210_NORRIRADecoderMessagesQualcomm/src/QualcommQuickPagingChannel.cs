@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using System.ComponentModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("Quick Paging Channel")]

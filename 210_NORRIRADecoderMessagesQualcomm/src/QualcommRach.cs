@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.DataModel;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 
 

@@ -6,7 +6,6 @@ using NORRIRA.DataModel;
 
 using System.CodeDom.Compiler;
 using System.ComponentModel;
-using NORRIRA.DataModel.MessageData.Display;
 using NORRIRA.Decoder.Framework;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm

@@ -9,10 +9,7 @@ using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using System.CodeDom.Compiler;
-using NORRIRA.Business.StatisticsModel;
-using NORRIRA.Business.ETL;
 using NORRIRA.Decoder.Messages.Sip;
-using NORRIRA.Decoder.Messages.Qualcomm.Dictionaries.V2015;
 
 
 namespace NORRIRA.Decoder.Messages.Qualcomm

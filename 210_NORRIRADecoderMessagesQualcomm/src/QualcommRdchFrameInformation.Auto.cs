@@ -2,7 +2,6 @@ using NORRIRA.Business;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Internal;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Decoder.Messages.L3;

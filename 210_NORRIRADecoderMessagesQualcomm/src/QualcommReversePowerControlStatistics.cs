@@ -157,7 +157,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
             // read.
             cursor.Move(8);
             List<IeQualcommReversePowerControl_SubRecord> records =
-                new List<IeQualcommReversePowerControl_SubRecord>(Math.Min(FrameCount, 256));
+                new List<IeQualcommReversePowerControl_SubRecord>(Math.Min((int)FrameCount, 256));
             // A byte count is at most 255, so the 256 limit never shortens the loop. A FrameCount
             // of 0 gives an empty collection.
             for (int i = 0; i < 256 && i < FrameCount; i++)

@@ -13,10 +13,15 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     /// This is decoded version of RLC message data.  
     /// </summary>
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [DisplayName("RLC DL Release"), Serializable, MessageIdentification.Message(identityVer1:34574)]
+    [DisplayName("RLC DL Release"), Serializable, MessageIdentification.Message(34574)]
     [MessageIdentification.ParentMessage(0x520e, typeof(QualcommGsmLogrecordMessage))]
     public partial class QualcommRlcDlRelease : QualcommGsmLogrecordMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommRlcDlRelease(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         #region Field Declarations
 
         /// <summary>

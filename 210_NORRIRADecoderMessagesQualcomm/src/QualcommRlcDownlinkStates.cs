@@ -6,7 +6,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Core;
 using System.Collections.ObjectModel;
 using System.Xml.XPath;
-using EMP.Core;
 using System;
 using System.ComponentModel;
 using System.CodeDom.Compiler;

@@ -13,8 +13,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Core;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.Resource;
     using IeCollectionClass = System.Collections.Generic.List<IeRlpFramesEx>;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
     
     /// <summary>
@@ -117,7 +117,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
             SERVICE_ID = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
             COUNT = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
-            IeCollectionClass m_rlpFramesArrayCollection = new IeCollectionClass(Math.Min(256, COUNT));
+            IeCollectionClass m_rlpFramesArrayCollection = new IeCollectionClass(Math.Min(256, (int)COUNT));
             for (int m_rlpFramesArrayIndex = 0; (m_rlpFramesArrayIndex < 256) && (m_rlpFramesArrayIndex < COUNT); m_rlpFramesArrayIndex++) 
             {
                 IeRlpFramesEx m_rlpFramesArrayItem = new IeRlpFramesEx();

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	using NORRIRA.Decoder.Messages.L3;
 	using NORRIRA.DataModel;
 	using NORRIRA.IdentityRepository;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
 	/// <summary>
 	/// A specialized logrecord message.

@@ -22,6 +22,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [DisplayName("RRC State")]
     public partial class QualcommRrcState : QualcommWcdmaLogrecordMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommRrcState(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         #region Private data, Constructors and Identity methods
 
         private byte rrcState;

@@ -11,6 +11,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Messages.Data;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     /// <summary>
     /// The QualcommRtpMessage is a subclass of the QualcommLogrecordMessage
@@ -43,16 +44,16 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
             new Dictionary
                 <FrameTypeIndexAmrWb, NORRIRA.Business.AmrCodecValue>
             {
-                { FrameTypeIndexAmrWb.AmrWb6p60Kbps, AmrCodecValue.AMRWB660 },
-                { FrameTypeIndexAmrWb.AmrWb8p85Kbps, AmrCodecValue.AMRWB885 },
-                { FrameTypeIndexAmrWb.AmrWb12p65Kbps, AmrCodecValue.AMRWB1265 },
-                { FrameTypeIndexAmrWb.AmrWb14p25Kbps, AmrCodecValue.AMRWB1425 },
-                { FrameTypeIndexAmrWb.AmrWb15p85Kbps, AmrCodecValue.AMRWB1585 },
-                { FrameTypeIndexAmrWb.AmrWb18p25Kbps, AmrCodecValue.AMRWB1825 },
-                { FrameTypeIndexAmrWb.AmrWb19p85Kbps, AmrCodecValue.AMRWB1985 },
-                { FrameTypeIndexAmrWb.AmrWb23p05Kbps, AmrCodecValue.AMRWB2305 },
-                { FrameTypeIndexAmrWb.AmrWb23p85Kbps, AmrCodecValue.AMRWB2385 },
-                { FrameTypeIndexAmrWb.AmrWbSilenceFrame, AmrCodecValue.SilenceFrame }
+                { FrameTypeIndexAmrWb.AmrWb6p60Kbps, AmrCodecValue.AmrWb6p60 },
+                { FrameTypeIndexAmrWb.AmrWb8p85Kbps, AmrCodecValue.AmrWb8p85 },
+                { FrameTypeIndexAmrWb.AmrWb12p65Kbps, AmrCodecValue.AmrWb12p65 },
+                { FrameTypeIndexAmrWb.AmrWb14p25Kbps, AmrCodecValue.AmrWb14p25 },
+                { FrameTypeIndexAmrWb.AmrWb15p85Kbps, AmrCodecValue.AmrWb15p85 },
+                { FrameTypeIndexAmrWb.AmrWb18p25Kbps, AmrCodecValue.AmrWb18p25 },
+                { FrameTypeIndexAmrWb.AmrWb19p85Kbps, AmrCodecValue.AmrWb19p85 },
+                { FrameTypeIndexAmrWb.AmrWb23p05Kbps, AmrCodecValue.AmrWb23p05 },
+                { FrameTypeIndexAmrWb.AmrWb23p85Kbps, AmrCodecValue.AmrWb23p85 },
+                { FrameTypeIndexAmrWb.AmrWbSilenceFrame, AmrCodecValue.Sid }
             };
 
         /// <summary>
@@ -63,18 +64,18 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
             new Dictionary
                 <FrameTypeIndexAmrNb, NORRIRA.Business.AmrCodecValue>
             {
-                { FrameTypeIndexAmrNb.Amr12p2Kbps, AmrCodecValue.AMR122 },
-                { FrameTypeIndexAmrNb.Amr10p2Kbps, AmrCodecValue.AMR1022 },
-                { FrameTypeIndexAmrNb.Amr7p95Kbps, AmrCodecValue.AMR795 },
-                { FrameTypeIndexAmrNb.Amr7p40Kbps, AmrCodecValue.AMR740 },
-                { FrameTypeIndexAmrNb.Amr6p70Kbps, AmrCodecValue.AMR670 },
-                { FrameTypeIndexAmrNb.Amr5p90Kbps, AmrCodecValue.AMR590 },
-                { FrameTypeIndexAmrNb.Amr5p15Kbps, AmrCodecValue.AMR515 },
-                { FrameTypeIndexAmrNb.Amr4p75Kbps, AmrCodecValue.AMR475 },
-                { FrameTypeIndexAmrNb.PdcEfrSid, AmrCodecValue.SilenceFrame },
-                { FrameTypeIndexAmrNb.TdmaEfrSid, AmrCodecValue.SilenceFrame },
-                { FrameTypeIndexAmrNb.GsmEfrSid, AmrCodecValue.SilenceFrame },
-                { FrameTypeIndexAmrNb.AmrSid, AmrCodecValue.SilenceFrame },
+                { FrameTypeIndexAmrNb.Amr12p2Kbps, AmrCodecValue.Amr12p2 },
+                { FrameTypeIndexAmrNb.Amr10p2Kbps, AmrCodecValue.Amr10p2 },
+                { FrameTypeIndexAmrNb.Amr7p95Kbps, AmrCodecValue.Amr7p95 },
+                { FrameTypeIndexAmrNb.Amr7p40Kbps, AmrCodecValue.Amr7p40 },
+                { FrameTypeIndexAmrNb.Amr6p70Kbps, AmrCodecValue.Amr6p70 },
+                { FrameTypeIndexAmrNb.Amr5p90Kbps, AmrCodecValue.Amr5p90 },
+                { FrameTypeIndexAmrNb.Amr5p15Kbps, AmrCodecValue.Amr5p15 },
+                { FrameTypeIndexAmrNb.Amr4p75Kbps, AmrCodecValue.Amr4p75 },
+                { FrameTypeIndexAmrNb.PdcEfrSid, AmrCodecValue.Sid },
+                { FrameTypeIndexAmrNb.TdmaEfrSid, AmrCodecValue.Sid },
+                { FrameTypeIndexAmrNb.GsmEfrSid, AmrCodecValue.Sid },
+                { FrameTypeIndexAmrNb.AmrSid, AmrCodecValue.Sid },
             };
 
         /// <inheritdoc />
@@ -256,7 +257,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
             if (QualcommMediaTypeToBusiness.TryGetValue(qualcommMediaType, out mediaType))
             {
                 context.SetInformationElementUInt32(
-                    DecoderContextInformationUInt32.RtpCurrentMediaType,
+                    DecoderContextInformationUInt32.MediaType,
                     (uint)mediaType);
             }
         }
@@ -278,7 +279,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                         out amrCodecValue))
                     {
                         context.SetInformationElementUInt32(
-                           DecoderContextInformationUInt32.RtpCurrentAmrCodecValue,
+                           DecoderContextInformationUInt32.AmrCodecValue,
                             (uint)amrCodecValue);
                     }
                 }
@@ -291,7 +292,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                         out amrCodecValue))
                     {
                         context.SetInformationElementUInt32(
-                            DecoderContextInformationUInt32.RtpCurrentAmrCodecValue,
+                            DecoderContextInformationUInt32.AmrCodecValue,
                             (uint)amrCodecValue);
                     }
                 }

@@ -24,7 +24,6 @@ using IeFloat32 = System.Single;
 using IeFloat64 = System.Double;
 using IeByteArray = byte[];
 using IeCharSequence = byte[];
-using NORRIRA.Decoder.Framework.InformationElements;
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {
 

@@ -15,7 +15,6 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	using NORRIRA.IdentityRepository;
 
 	using DateTime = System.DateTime;
-	using SDateTime = NORRIRA.DataModel.Types.SDateTime;
 	using NORRIRA.Decoder.Messages.Cdma;
 	using System;
 

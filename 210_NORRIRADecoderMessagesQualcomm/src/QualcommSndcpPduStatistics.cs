@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using System.ComponentModel;
     using NORRIRA.Decoder.Messages.Internal;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [MessageAttribute(    MessageIdentity.MessageQualcommSANDCPPDUStatistics)]
     [DisplayName(    "SNDCP PDU Statistics")]

@@ -7,9 +7,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.IDMessage;
-using NORRIRA.IdentityRepository.MessagePackets;
-using NORRIRA.IdentityRepository.PropertyIdentity;
 using NORRIRA.Decoder.Messages.Qualcomm;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
@@ -238,7 +235,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
                 for (i = 0; i < 100; i++)                     {
                     IeQualcommTxPower data_TX_PWR_VALS = new IeQualcommTxPower();
                     
-                    data_TX_PWR_VALS.Decode(frame, cursor, context, (byte)context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.LTEBandClass, 0));                    
+                    data_TX_PWR_VALS.Decode(frame, cursor, context, (byte)context.GetHistoricalValueOrDefault(NORRIRA.Decoder.Framework.DecoderHistoricalValueType.BandClass, 0));                    
                     ToReadonlyCollection.Add(data_TX_PWR_VALS);
                 }
 

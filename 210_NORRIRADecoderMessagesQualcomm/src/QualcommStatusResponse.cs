@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     /// <summary>
     /// Represents decoded information about diagnostics response contents for
@@ -21,6 +22,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [Serializable]
     public partial class QualcommStatusResponse : QualcommDiagnosticsResponseMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommStatusResponse(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         #region Private Instance Fields
 
         private IeQualcommStatusContents optionalContents;

@@ -127,7 +127,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 			if(this.NumPeak > 31)
 				context.AddRangeFaultWarning("Number of PEAKs in message exceeds maximum value (NUM_PEAK = {0}).  Range displayed is NUM_PEAK field, which may be incorrect.", this.NumPeak, "Expected Maximum NUM_PEAK = 31", cursor.BitPosition - 8, cursor.BitPosition - 1);
 			// Create the peak list.
-			System.Collections.Generic.List<IeStep1SearchPeak> peakArray = new System.Collections.Generic.List<IeStep1SearchPeak>(Math.Min(this.NumPeak, 31));
+			System.Collections.Generic.List<IeStep1SearchPeak> peakArray = new System.Collections.Generic.List<IeStep1SearchPeak>(Math.Min((int)this.NumPeak, 31));
 			int peakIndex = 0;
 			while(peakIndex < 31 && peakIndex < this.NumPeak && cursor.BitsLeft > (32-1))
 			{

@@ -5,11 +5,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using System.ComponentModel;
-    using NORRIRA.Core.ModelLayer;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [Serializable, ParentMessage(0x414e, typeof(QualcommWcdmaLogrecordMessage)), MessageAttribute((MessageIdentity)0x414e), DisplayName("Step 3 Search 5.x"), System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class QualcommStep3Search2 : QualcommWcdmaLogrecordMessage

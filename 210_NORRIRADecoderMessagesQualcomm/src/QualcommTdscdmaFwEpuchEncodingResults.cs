@@ -11,8 +11,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
   /// <summary>TD-SCDMA FW EPUCH Encoding Results</summary>
   [Serializable]
   [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-  [MessageAttribute(MessageIdentity = 58421)]
-  [ParentMessage(MessageIdentity = 53529, ParentType = typeof (QualcommTdscdmaLogrecordMessage))]
+  [MessageAttribute(58421)]
+  [ParentMessage(53529, typeof(QualcommTdscdmaLogrecordMessage))]
   [DisplayName("TD-SCDMA FW EPUCH Encoding Results")]
   public class QualcommTdscdmaFwEpuchEncodingResults : QualcommTdscdmaLogrecordMessage
   {

@@ -19,6 +19,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [MessageAttribute(MessageIdentity.QualcommTdscdmaFwUplinkTimingId)]
     public partial class QualcommTdscdmaFwUplinkTiming : QualcommTdscdmaLogrecordMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommTdscdmaFwUplinkTiming(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         /// <see cref="Version"/>
         private byte m_version;
 

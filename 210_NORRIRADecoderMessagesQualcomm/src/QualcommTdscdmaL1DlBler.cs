@@ -2,7 +2,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Resources.Text;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
@@ -12,8 +11,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
   /// <summary>TD-SCDMA L1 DL BLER</summary>
   [Serializable]
   [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-  [MessageAttribute(MessageIdentity = 58377)]
-  [ParentMessage(MessageIdentity = 53270, ParentType = typeof (QualcommTdscdmaLogrecordMessage))]
+  [MessageAttribute(58377)]
+  [ParentMessage(53270, typeof(QualcommTdscdmaLogrecordMessage))]
   [DisplayName("TD-SCDMA L1 DL BLER")]
   public class QualcommTdscdmaL1DlBler : QualcommTdscdmaLogrecordMessage
   {

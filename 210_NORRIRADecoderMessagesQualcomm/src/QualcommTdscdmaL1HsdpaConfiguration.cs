@@ -8,16 +8,9 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.L3Eps;
-using NORRIRA.Decoder.Messages.L3Eps.EmmMessages;
-using NORRIRA.Decoder.Messages.L3Eps.NasSecurity;
 using NORRIRA.Decoder.Messages.Data;
-using NORRIRA.Decoder.Messages.Data.LogRecord;
-using NORRIRA.Decoder.Messages.Data.Qualcomm.Connection;
 using NORRIRA.Decoder.Messages.Sip;
-using NORRIRA.Decoder.Messages.Cdma.Messages;
-using NORRIRA.Core.Common;
 using NORRIRA.Decoder.Messages.Cdma;
-using NORRIRA.Decoder.Messages.Cdma.Messages.AccessTuningChannelProcedure;
 using System.CodeDom.Compiler;
 
 

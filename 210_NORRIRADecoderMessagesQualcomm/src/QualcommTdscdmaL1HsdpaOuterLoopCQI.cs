@@ -5,14 +5,12 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using System.ComponentModel;
     using NORRIRA.Core;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Logging;
     using NORRIRA.Decoder.Messages.Internal;
-    using NORRIRA.Framework.Shared;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Messages.Base;
     using NORRIRA.Decoder.Messages.SharedUtility;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     /// <summary>
     /// TD-SCDMA L1 HSDPA Outer Loop CQI

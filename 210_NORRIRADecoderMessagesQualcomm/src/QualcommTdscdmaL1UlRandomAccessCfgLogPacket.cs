@@ -4,13 +4,11 @@ using System.Linq;
 using System.Text;
 
 using NORRIRA.Core;
-using NORRIRA.Core.PluginDependency;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Internal;
-using NORRIRA.Decoder.Messages.Internal.Model;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

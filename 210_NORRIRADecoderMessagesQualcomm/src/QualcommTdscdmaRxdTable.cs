@@ -11,8 +11,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
   /// <summary>TD-SCDMA RXD Table</summary>
   [Serializable]
   [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-  [MessageAttribute(MessageIdentity = 58380)]
-  [ParentMessage(MessageIdentity = 53357, ParentType = typeof (QualcommTdscdmaLogrecordMessage))]
+  [MessageAttribute(58380)]
+  [ParentMessage(53357, typeof(QualcommTdscdmaLogrecordMessage))]
   [DisplayName("TD-SCDMA RXD Table")]
   public class QualcommTdscdmaRxdTable : QualcommTdscdmaLogrecordMessage
   {

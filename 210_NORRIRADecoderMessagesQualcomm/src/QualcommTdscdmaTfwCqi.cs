@@ -11,8 +11,8 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
   /// <summary>TD-SCDMA TFW CQI</summary>
   [Serializable]
   [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-  [MessageAttribute(MessageIdentity = 58384)]
-  [ParentMessage(MessageIdentity = 53537, ParentType = typeof (QualcommTdscdmaLogrecordMessage))]
+  [MessageAttribute(58384)]
+  [ParentMessage(53537, typeof(QualcommTdscdmaLogrecordMessage))]
   [DisplayName("TD-SCDMA TFW CQI")]
   public class QualcommTdscdmaTfwCqi : QualcommTdscdmaLogrecordMessage
   {

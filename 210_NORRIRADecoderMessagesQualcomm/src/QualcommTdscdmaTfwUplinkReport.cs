@@ -12,7 +12,6 @@ using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Business;
-using PacketFormat = NORRIRA.DataModel.PacketFormatAttribute.PacketFormatType;
 using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.IdentityRepository;

@@ -9,7 +9,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Core.Location2D;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

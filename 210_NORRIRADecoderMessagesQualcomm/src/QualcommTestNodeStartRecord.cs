@@ -11,6 +11,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using MessageIdentity = IdentityRepository.MessageIdentity;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [Serializable]
     [DisplayName("Test Node Start Record")]

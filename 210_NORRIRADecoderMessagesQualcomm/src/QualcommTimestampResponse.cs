@@ -9,9 +9,7 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.DatabaseUpgrades;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Database.SchemaModel;
 
 /*******************************************************************************
  * ***** DO NOT MODIFY ****** THIS FILE IS AUTO-GENERATED ******* DO NOT MODIFY

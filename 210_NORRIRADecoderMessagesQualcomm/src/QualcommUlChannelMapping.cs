@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.DataModel;
     using System;
     using System.ComponentModel;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
     [Serializable]
     [ParentMessage(16680, typeof(QualcommWcdmaLogrecordMessage))]

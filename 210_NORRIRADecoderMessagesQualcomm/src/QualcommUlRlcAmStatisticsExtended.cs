@@ -4,7 +4,6 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Core;
 using System.Xml.XPath;
-using EMP.Core;
 using System;
 using System.ComponentModel;
 using System.CodeDom.Compiler;

@@ -8,7 +8,6 @@ using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.IdentityRepository.SpecificationTables;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm

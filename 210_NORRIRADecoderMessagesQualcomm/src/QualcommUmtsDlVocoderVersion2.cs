@@ -6,8 +6,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageView;
-using NORRIRA.Decoder.Messages.L3.Interpreter;
 
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {

@@ -13,6 +13,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [ParentMessage(0x713D, typeof(QualcommUmtsLogrecordMessage))]
     public partial class QualcommUmtsNasCsConnectionManagementCallReleaseInformation : QualcommUmtsLogrecordMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommUmtsNasCsConnectionManagementCallReleaseInformation(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         /// <summary>
         /// Call id byte from the log record body. It stays zero until DecodeMessage has run.
         /// </summary>

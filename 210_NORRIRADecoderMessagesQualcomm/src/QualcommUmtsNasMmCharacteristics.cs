@@ -23,6 +23,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[ParentMessage( 28981, typeof( QualcommUmtsLogrecordMessage ) )]
 	public partial class QualcommUmtsNasMmCharacteristics : QualcommUmtsLogrecordMessage
 	{
+	    // Written: the constructor that CreateMessage calls; it stood nowhere.
+	    protected QualcommUmtsNasMmCharacteristics(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+	    {
+	    }
+
 		private byte m_NetworkOperationMode;
 		private byte m_ServiceType;
 		private IeLocationAreaIdentification m_LAI;

@@ -4,11 +4,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using System.ComponentModel;
-    using NORRIRA.Core.ModelLayer;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     /// <summary>
     /// This message reports all the information relevant to the UL MAC LogicalChannel and Transport Channel

@@ -31,20 +31,20 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
         {
             SipMethodLookup = new Dictionary<MessageIdentifier, RequestMethod>()
             {
-                { MessageIdentifier.ImsSipAck, RequestMethod.SipAck },
-                { MessageIdentifier.ImsSipBye, RequestMethod.SipBye },
-                { MessageIdentifier.ImsSipCancel, RequestMethod.SipCancel },
-                { MessageIdentifier.ImsSipInfo, RequestMethod.SipInfo },
-                { MessageIdentifier.ImsSipInvite, RequestMethod.SipInvite },
-                { MessageIdentifier.ImsSipMessage, RequestMethod.SipMessage },
-                { MessageIdentifier.ImsSipNotify, RequestMethod.SipNotify },
-                { MessageIdentifier.ImsSipOptions, RequestMethod.SipOptions },
-                { MessageIdentifier.ImsSipPrack, RequestMethod.SipPrack },
-                { MessageIdentifier.ImsSipPublish, RequestMethod.SipPublish },
-                { MessageIdentifier.ImsSipRefer, RequestMethod.SipRefer },
-                { MessageIdentifier.ImsSipRegister, RequestMethod.SipRegister },
-                { MessageIdentifier.ImsSipSubscribe, RequestMethod.SipSubscribe },
-                { MessageIdentifier.ImsSipUpdate, RequestMethod.SipUpdate },
+                { MessageIdentifier.ImsSipAck, RequestMethod.Ack },
+                { MessageIdentifier.ImsSipBye, RequestMethod.Bye },
+                { MessageIdentifier.ImsSipCancel, RequestMethod.Cancel },
+                { MessageIdentifier.ImsSipInfo, RequestMethod.Info },
+                { MessageIdentifier.ImsSipInvite, RequestMethod.Invite },
+                { MessageIdentifier.ImsSipMessage, RequestMethod.Message },
+                { MessageIdentifier.ImsSipNotify, RequestMethod.Notify },
+                { MessageIdentifier.ImsSipOptions, RequestMethod.Options },
+                { MessageIdentifier.ImsSipPrack, RequestMethod.Prack },
+                { MessageIdentifier.ImsSipPublish, RequestMethod.Publish },
+                { MessageIdentifier.ImsSipRefer, RequestMethod.Refer },
+                { MessageIdentifier.ImsSipRegister, RequestMethod.Register },
+                { MessageIdentifier.ImsSipSubscribe, RequestMethod.Subscribe },
+                { MessageIdentifier.ImsSipUpdate, RequestMethod.Update },
             };
         }
 
@@ -53,7 +53,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
             // Identifiers outside the map fall back to SipDebug instead of throwing.
             if (!SipMethodLookup.ContainsKey(messageId))
             {
-                return RequestMethod.SipDebug;
+                return RequestMethod.Debug;
             }
 
             return SipMethodLookup[messageId];
@@ -115,6 +115,20 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
             // Put together total milliseconds value.
             return msToday / (1000.0 * 1000.0);
+        }
+
+        /// <summary>
+        /// Gives the lowest bits of a value as a binary string, most significant bit first. Written from its caller (082's
+        /// IeAckNakRecord shows a 13-bit bitmask so); it stood nowhere.
+        /// </summary>
+        /// <param name="value">The value.</param>
+        /// <param name="bitCount">The number of bits to show.</param>
+        public static string ConvertToBinaryString(ulong value, int bitCount)
+        {
+            var text = new StringBuilder(bitCount);
+            for (int bit = bitCount - 1; bit >= 0; bit--)
+                text.Append(((value >> bit) & 1UL) != 0 ? '1' : '0');
+            return text.ToString();
         }
     }
 }

@@ -19,6 +19,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [ParentMessage(MessageIdentity.QualcommWcdmaCmInterfStep1Version2, typeof(QualcommWcdmaLogrecordMessage))]
     public partial class QualcommWcdmaCmInterfStep1Version2 : QualcommWcdmaLogrecordMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommWcdmaCmInterfStep1Version2(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         private ReadOnlyCollection<peaksElement> m_peaks;
         private IeUE_STATE _IeUE_STATE;
         private TagWcdmaIdle_or_CellFach _TagWcdmaIdle_or_CellFach;

@@ -7,7 +7,6 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.TypeDecoders;
 using NORRIRA.Decoder.Messages.Qualcomm;
 namespace NORRIRA.Decoder.Messages.Qualcomm  {
     /// <summary>

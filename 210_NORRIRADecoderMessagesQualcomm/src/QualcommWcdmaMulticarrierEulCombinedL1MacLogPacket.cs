@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     #region MultiCarrier EUL Combined L1/Mac Log Packet
     /// <summary>

@@ -14,6 +14,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	using NORRIRA.Decoder.Messages.L3;
 	using NORRIRA.Decoder.Messages.L3Eps;
 	using NORRIRA.IdentityRepository;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     
 	/**
 	 * When E-DCH is configured, this message provides layer summary link statistics for the MAC E-DCH logical

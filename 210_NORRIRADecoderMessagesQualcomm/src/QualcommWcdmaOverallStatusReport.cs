@@ -11,8 +11,9 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.Decoder.Messages.L3;
 
-    using ComponentModel;
-    using CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.CodeDom.Compiler;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [Message(MessageIdentity.QualcommWcdmaOverallStatusReport)]
     [ParentMessage((uint)MessageIdentity.QualcommWcdmaOverallStatusReport, typeof(QualcommWcdmaLogrecordMessage))]
@@ -271,6 +272,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
     public partial class QualcommWcdmaActiveSetMultiCarrier : QualcommWcdmaLogrecordMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommWcdmaActiveSetMultiCarrier(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
     
         
         #region Implementation
@@ -383,14 +389,14 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
             if (this.Version != 1)
             {
-                context.AddRangeFaultWarning(Qualcomm.Resources.InvalidFormatFaultText, this.Version, Qualcomm.Resources.InvalidVersionFaultDescriptionText, cursor.BitPosition - 8, cursor.BitPosition - 1);
+                context.AddRangeFaultWarning(Resources.InvalidFormatFaultText, this.Version, Resources.InvalidVersionFaultDescriptionText, cursor.BitPosition - 8, cursor.BitPosition - 1);
             }
 
             this.ActiveSetSize = DataBitConverter.ToByteBigEndian(frame.Data, cursor);
 
             if (this.ActiveSetSize > 6)
             {
-                context.AddRangeFaultWarning(Qualcomm.Resources.InvalidFormatFaultText, this.ActiveSetSize, Qualcomm.Resources.MaxElementsFaultDescriptionText, cursor.BitPosition - 8, cursor.BitPosition - 1);
+                context.AddRangeFaultWarning(Resources.InvalidFormatFaultText, this.ActiveSetSize, Resources.MaxElementsFaultDescriptionText, cursor.BitPosition - 8, cursor.BitPosition - 1);
             }
 
             this.PrimaryDownlinkUarfcn = DataBitConverter.ToUInt16LittleEndian(frame.Data, cursor);
@@ -398,7 +404,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 
             if (this.SecondaryActiveSetSize > 2)
             {
-                context.AddRangeFaultWarning(Qualcomm.Resources.InvalidFormatFaultText, this.SecondaryActiveSetSize, Qualcomm.Resources.MaxElementsFaultDescriptionText, cursor.BitPosition - 8, cursor.BitPosition - 1);
+                context.AddRangeFaultWarning(Resources.InvalidFormatFaultText, this.SecondaryActiveSetSize, Resources.MaxElementsFaultDescriptionText, cursor.BitPosition - 8, cursor.BitPosition - 1);
             }
 
             #region OptionalSecondaryDownlinkUarfcn

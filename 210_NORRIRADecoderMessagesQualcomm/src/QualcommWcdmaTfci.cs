@@ -16,6 +16,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[Message(MessageIdentity.QUALCOMM_WCDMA_TFCI)]
 	public partial class QualcommWcdmaTfci : QualcommWcdmaLogrecordMessage
 	{
+	    // Written: the constructor that CreateMessage calls; it stood nowhere.
+	    protected QualcommWcdmaTfci(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+	    {
+	    }
+
 		protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context) => DecodedMessage.InternalCreateMessage(manager, data, typeof(QualcommWcdmaTfci));
 
 		protected static Message CreateMessage(MessageIdentity identity, Frame data) => new QualcommWcdmaTfci(identity, data);

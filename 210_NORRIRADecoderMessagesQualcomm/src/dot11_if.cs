@@ -107,6 +107,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
 	[MessagePath("Debug;Qualcomm")]
 	public partial class QualcommGsmLayer1NeighborCellAuxiliaryMeasurements : QualcommGsmLogrecordMessage
 	{
+	    // Written: the constructor that CreateMessage calls; it stood nowhere.
+	    protected QualcommGsmLayer1NeighborCellAuxiliaryMeasurements(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+	    {
+	    }
+
 		public override bool Internal
 		{
 			get { return true; }

@@ -11,7 +11,7 @@ using NORRIRA.IdentityRepository;
 namespace NORRIRA.Decoder.Messages.Qualcomm
 {
     [MessageAttribute(identity : (MessageIdentity)27517)]
-    [ParentMessage(parentMessageId : 4733, parentMessageType : typeof(QualcommCdmaLogrecordMessage))]
+    [ParentMessage(4733, typeof(QualcommCdmaLogrecordMessage))]
     [DisplayName("EV-DO Rev A Reverse Link Gains")]
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Serializable()]

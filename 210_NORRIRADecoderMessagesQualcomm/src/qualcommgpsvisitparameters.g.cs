@@ -9,29 +9,11 @@ using System.Text;
 using NORRIRA.DataModel;
 
 using NORRIRA.Core;
-using NORRIRA.Core.Misc;
 
 using NORRIRA.IdentityRepository;
 
-using NORRIRA.DataModel.BinaryLog;
-using NORRIRA.DataModel.Heuristics;
-using NORRIRA.DataModel.GPS;
-using NORRIRA.DataModel.ProjectDatabase;
-using NORRIRA.DataModel.Media;
-using NORRIRA.DataModel.Measurement;
-using NORRIRA.DataModel.Network;
-using NORRIRA.DataModel.Rasterized;
-using NORRIRA.DataModel.Statistics;
-using NORRIRA.DataModel.Strategy;
-using NORRIRA.DataModel.Symbols;
-using NORRIRA.DataModel.TraceFile;
-using NORRIRA.DataModel.Traffic;
-using NORRIRA.DataModel.TrafficData;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.IdentityRepository.QualcommDB;
-using NORRIRA.DataModel.GSMMessages;
-using NORRIRA.DataModel.UMTSMessages;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Messages.Cdma;

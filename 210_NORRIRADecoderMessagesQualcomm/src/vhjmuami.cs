@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 
     [Serializable]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
@@ -17,6 +18,11 @@ namespace NORRIRA.Decoder.Messages.Qualcomm
     [DisplayName("TD-SCDMA RRC Modes And States")]
     public partial class QualcommTdscdmaRrcModesAndStates : QualcommTdscdmaLogrecordMessage
     {
+        // Written: the constructor that CreateMessage calls; it stood nowhere.
+        protected QualcommTdscdmaRrcModesAndStates(NORRIRA.IdentityRepository.MessageIdentity identity, NORRIRA.DataModel.Frame data) : base(identity, data)
+        {
+        }
+
         private byte version;
 
         private TDSRrcStateEnum rrcState;

@@ -990,6 +990,11 @@ namespace NORRIRA.IdentityRepository
         UDPProviderDecoderIdentity = IPSniffer,
         ServiceReplayer = 0xFFE2,
 
-        All = -1
+        All = -1,
+        // The producers 180's filemark composers name: Default is the producer of no particular equipment (as 055's
+        // DefaultComposer's 0); Sweep and PritatroStaticInfo take free numbers (guesses).
+        Default = None,
+        Sweep = 0xFFE3,
+        PritatroStaticInfo = 0xFFE4,
     }
 }

@@ -147,5 +147,7 @@ namespace NORRIRA.Decoder.Framework
 		// The VIA transformation's (268) names for the EPRL support and protocol revision it records for the VIA decoders.
 		EprlSupported = IsViaCpEprlSupported,
 		ProtocolRevision = ProtocolRevisionInUse,
+		// 082's sparse AGC formatter reads the band class under this name.
+		BandClassT = BandClass,
 	}
 }

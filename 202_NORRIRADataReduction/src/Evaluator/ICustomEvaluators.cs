@@ -15,7 +15,17 @@ namespace NORRIRA.DataReduction.Evaluator
         /// <summary>
         /// Continue the eval, return value is dependant on the evaluator
         /// </summary>
-        PassThrough
+        PassThrough,
+        // The Qualcomm data reduction's (003) names for the two actions: keep the message (pass it through) or drop it.
+        Keep = PassThrough,
+        Drop = Throw,
+        // The names the vendors' evaluators (115 Pelrebex, 157 Altair, 314 HiSilicon) give them: a message they include,
+        // accept or send passes through; one they exclude or deny is thrown away.
+        Include = PassThrough,
+        Accept = PassThrough,
+        SendMessage = PassThrough,
+        Exclude = Throw,
+        Deny = Throw
     }
     /// <summary>
     /// Represents a custom evaluator that works on a specific radio technology.

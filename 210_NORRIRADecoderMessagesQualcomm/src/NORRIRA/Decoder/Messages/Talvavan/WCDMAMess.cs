@@ -7,6 +7,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.SharedUtility;
+using NORRIRA.Decoder.Messages.Qualcomm;
 
 namespace NORRIRA.Decoder.Messages.Talvavan
 {

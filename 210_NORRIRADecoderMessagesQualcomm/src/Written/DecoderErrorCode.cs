@@ -1,0 +1,9 @@
+// Written (share 3): the fault text QualcommLteLl1SrsTxReport's range checks hand to their decoder context; the table
+// stood nowhere. The text in its plainest form from its name.
+namespace NORRIRA.Decoder.Messages.Qualcomm
+{
+    internal static class DecoderErrorCode
+    {
+        internal const string FieldIsEncodedWithDisallowedValue = "Field is encoded with a disallowed value";
+    }
+}
