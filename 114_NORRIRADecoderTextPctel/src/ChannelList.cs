@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Text.Pctel
         /// </summary>
         /// <param name="ie">IE instance to convert.</param>
         /// <param name="formatData">FormatData instance to populate.</param>
-        public static void FormatIE(this global::NORRIRA.Equipment.Frames.PCTEL.Items.ChannelList ie, FormatData formatData)
+        public static void FormatIE(this global::NORRIRA.Equipment.Frames.LANSARO.Items.ChannelList ie, FormatData formatData)
         {
             // Protocol and band codes are shown as table text, while channel ID and style below
             // are written as raw values.
@@ -27,7 +27,7 @@ namespace NORRIRA.Decoder.Text.Pctel
             if(ie.Channels != null)
             {
                 formatData.BeginArray("Channels", string.Empty);
-                foreach(global::NORRIRA.Equipment.Frames.PCTEL.Items.ChannelInfo current_channelinfo in ie.Channels)
+                foreach(global::NORRIRA.Equipment.Frames.LANSARO.Items.ChannelInfo current_channelinfo in ie.Channels)
                 {
                     formatData.BeginArrayItem(string.Empty);
                     formatData.AddField("Channel", current_channelinfo.ChannelId);

@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Text.Pctel
 	using NORRIRA.Decoder.Messages.Pctel;
 	using NORRIRA.Decoder.Text.Pctel.Tables;
 	using NORRIRA.Equipment.Frames.PCTEL.Items;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	/// <summary>
 	/// CCODE Response Message

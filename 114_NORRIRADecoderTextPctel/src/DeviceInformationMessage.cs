@@ -91,7 +91,7 @@ namespace NORRIRA.Decoder.Text.Pctel
                             {
                                 formatData.AddField("Option", GetGsmOptionFromCode(message.ProtocolOptionList[i].OptionCode)); 
                             }
-                            else if (my_Protocol == PctelProtocolCodes.Wcdma)
+                            else if (my_Protocol == PctelProtocolCodes.Wcdma3Gpp)
                             {
                                 formatData.AddField("Option", GetWcdmaOptionFromCode(message.ProtocolOptionList[i].OptionCode)); 
                             }
@@ -99,7 +99,7 @@ namespace NORRIRA.Decoder.Text.Pctel
                             {
                                 formatData.AddField("Option", GetLteOptionFromCode(message.ProtocolOptionList[i].OptionCode));
                             }
-                            else if (my_Protocol == PctelProtocolCodes.TdLte)
+                            else if (my_Protocol == PctelProtocolCodes.Tdlte)
                             {
                                 formatData.AddField("Option", GetTdLteOptionFromCode(message.ProtocolOptionList[i].OptionCode));
                             }
@@ -111,11 +111,11 @@ namespace NORRIRA.Decoder.Text.Pctel
                             {
                                 formatData.AddField("Option", GetIs2000OptionFromCode(message.ProtocolOptionList[i].OptionCode));
                             }
-                            else if (my_Protocol == PctelProtocolCodes.Is856)
+                            else if (my_Protocol == PctelProtocolCodes.Is856Evdo)
                             {
                                 formatData.AddField("Option", GetIs856OptionFromCode(message.ProtocolOptionList[i].OptionCode));
                             }
-                            else if (my_Protocol == PctelProtocolCodes.Tdscdma)
+                            else if (my_Protocol == PctelProtocolCodes.TdScdma)
                             {
                                 formatData.AddField("Option", GetTdscdmaOptionFromCode(message.ProtocolOptionList[i].OptionCode));
                             }

@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Text.Pctel
 	using NORRIRA.Decoder.Framework.Text;
 	using NORRIRA.Decoder.Messages.Pctel;
 	using NORRIRA.Decoder.Text.Pctel.Tables;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	/// <summary>
 	/// ENHANCED_POWER_SCAN response
@@ -70,7 +71,7 @@ namespace NORRIRA.Decoder.Text.Pctel
 				if (message.DataBlocks != null && message.DataBlocks.Count > 0)
 				{
 					formatData.BeginArray("Data Blocks RSSI (dBm)", string.Empty);
-					foreach (NORRIRA.Equipment.Frames.PCTEL.Items.FloatSampledValue value in message.DataBlocks)
+					foreach (NORRIRA.Equipment.Frames.LANSARO.Items.FloatSampledValue value in message.DataBlocks)
 					{
 						// Each RSSI value becomes the item's label, with no fields under it. The
 						// invariant culture keeps the decimal point as '.'.

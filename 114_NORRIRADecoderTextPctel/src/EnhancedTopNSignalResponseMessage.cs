@@ -210,7 +210,7 @@ namespace NORRIRA.Decoder.Text.Pctel
         /// an open array. Nested optional parts appear only when present, and the RF path and sub
         /// band sections are bounded by their declared counts.
         /// </summary>
-        private static void FormatDataBlockItem(FormatData formatData, NORRIRA.Equipment.Frames.PCTEL.Items.EnhancedTopNSignalRefDataBlock item)
+        private static void FormatDataBlockItem(FormatData formatData, NORRIRA.Equipment.Frames.LANSARO.Items.EnhancedTopNSignalRefDataBlock item)
         {
             formatData.BeginArrayItem(string.Empty);
 
@@ -389,7 +389,7 @@ namespace NORRIRA.Decoder.Text.Pctel
         /// Writes one sub band data block as a complete array item. The caller must ensure
         /// OptionalSubBandData is non-null and that i is below the SubBandDataBlocks length.
         /// </summary>
-        private static void FormatSubBandDataBlock(FormatData formatData, NORRIRA.Equipment.Frames.PCTEL.Items.EnhancedTopNSignalRefDataBlock item, int i)
+        private static void FormatSubBandDataBlock(FormatData formatData, NORRIRA.Equipment.Frames.LANSARO.Items.EnhancedTopNSignalRefDataBlock item, int i)
         {
             formatData.BeginArrayItem(string.Empty);
 
@@ -499,7 +499,7 @@ namespace NORRIRA.Decoder.Text.Pctel
         /// Requires item.OptionalChannelCondition to be non-null. The ECQI values and the condition
         /// number are always written, and each ETPUT value only when it is set.
         /// </summary>
-        private static void FormatChannelCondition(FormatData formatData, NORRIRA.Equipment.Frames.PCTEL.Items.EnhancedTopNSignalRefDataBlock item)
+        private static void FormatChannelCondition(FormatData formatData, NORRIRA.Equipment.Frames.LANSARO.Items.EnhancedTopNSignalRefDataBlock item)
         {
             formatData.BeginIE("Channel Condition", string.Empty);
 

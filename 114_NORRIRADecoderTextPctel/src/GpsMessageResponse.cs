@@ -7,8 +7,6 @@ namespace NORRIRA.Decoder.Text.Pctel
     using System.Reflection;
     using System.Reflection.Emit;
     using System.Text;
-    using NORRIRA.Common.PCTEL.Codes;
-    using NORRIRA.Common.PCTEL.Gps;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.Pctel;
     using NORRIRA.IdentityRepository;

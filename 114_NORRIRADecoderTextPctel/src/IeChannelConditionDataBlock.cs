@@ -6,7 +6,6 @@ namespace NORRIRA.Decoder.Text.Pctel
     using System.CodeDom.Compiler;
 
     using NORRIRA.DataModel;
-    using NORRIRA.Decoder.Messages.Pctel.SubMessages;
     using NORRIRA.Decoder.Framework.Text;
 
     #endregion

@@ -1,7 +1,5 @@
 using System.CodeDom.Compiler;
-using NORRIRA.Common.Enum;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Bulk.Event;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.Decoder.Text.Internal;

@@ -1,8 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
-using NORRIRA.Common.Enum;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Bulk.Event;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.Decoder.Text.Internal;

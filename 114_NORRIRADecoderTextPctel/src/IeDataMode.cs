@@ -1,18 +1,12 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using NORRIRA.Decoder.Framework.Collections;
 using NORRIRA.Decoder.Framework.Configuration;
-using NORRIRA.Decoder.Framework.IntegrityChecks;
-using NORRIRA.Decoder.Framework.MessageHandlers;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.Monitoring;
-using NORRIRA.Decoder.Framework.Stream;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Locations;
 using PC = NORRIRA.Equipment.Frames.PCTEL;
 using IdentityRepo = NORRIRA.IdentityRepository;
 using DM = NORRIRA.DataModel;

@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using System;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.IE;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.Decoder.Text.Pctel;

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.Pctel.Tables;
-using NORRIRA.Decoder.Messages.SharedUtility.InformationElements;
 using NORRIRA.Decoder.Text.SharedUtility;
 
 namespace NORRIRA.Decoder.Text.Pctel
@@ -10,15 +9,12 @@ namespace NORRIRA.Decoder.Text.Pctel
 using System.CodeDom.Compiler;
 using System.Reflection;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageParsing;
 using NORRIRA.Decoder.Text.Pctel;
 using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.SharedUtility.InformationElements;
 using NORRIRA.IdentityRepository;
 using IeContent = NORRIRA.Decoder.Messages.Pctel;
-using IeGenericContent = NORRIRA.Decoder.Messages.SharedUtility.InformationElements;
 
 [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class IeInquiryPctResponseMsgContents

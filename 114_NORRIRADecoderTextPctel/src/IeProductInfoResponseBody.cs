@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.IE;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.Decoder.Text.Pctel;

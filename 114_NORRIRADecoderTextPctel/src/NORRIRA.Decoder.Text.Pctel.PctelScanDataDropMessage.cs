@@ -14,6 +14,7 @@ namespace NORRIRA.Decoder.Text.Pctel
         using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.Pctel.Tables;
+using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// The text decoder implementation for the  Scan Data Drop Message.

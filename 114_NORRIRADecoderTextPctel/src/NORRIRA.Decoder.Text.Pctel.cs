@@ -4,12 +4,9 @@ using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Channel;
-using NORRIRA.DataModel.Instrumentation;
 using NORRIRA.Decoder;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Text;
-using NORRIRA.Decoder.Framework.Utility;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.Pctel.Tables;
 namespace NORRIRA.Decoder.Text.Pctel

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Text.Pctel
     using NORRIRA.Decoder.Messages.Pctel;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
  
     /// <summary>
     /// The PCTEL PCTELAsn1DerMessage formatter.

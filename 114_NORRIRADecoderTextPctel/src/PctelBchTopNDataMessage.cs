@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Text.Pctel
 	using NORRIRA.Decoder.Framework.Text;
 	using NORRIRA.Decoder.Text.Pctel.Tables;
 	using NORRIRA.IdentityRepository;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 	using NORRIRAMessage = NORRIRA.Decoder.Messages.Pctel.PctelBchTopNDataMessage;
 
 	/// <summary>

@@ -9,15 +9,12 @@ namespace NORRIRA.Decoder.Text.Pctel
     using System.Reflection;
     using System.ComponentModel;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Framework.MessageParsing;
     using NORRIRA.Decoder.Text.Pctel;
     using NORRIRA.Decoder.Messages.Pctel;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Messages.SharedUtility;
-    using NORRIRA.Decoder.Messages.SharedUtility.InformationElements;
     using NORRIRA.IdentityRepository;
     using IeContent = NORRIRA.Decoder.Messages.Pctel;
-    using IeGenericContent = NORRIRA.Decoder.Messages.SharedUtility.InformationElements;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Message((MessageIdentity)0x8506)]

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Text.Pctel
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     [Message(MessageIdentity.PctelGpsMessageRequest)]
     [DisplayName("GPS Message Request")]

@@ -6,21 +6,16 @@ namespace NORRIRA.Decoder.Text.Pctel
     using System.ComponentModel;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Common;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Messages.Pctel;
-    using NORRIRA.Decoder.Messages.Pctel.Tables;
     using NORRIRA.Decoder.Messages.SharedUtility;
-    using NORRIRA.Decoder.Messages.SharedUtility.Tables;
     using NORRIRA.Decoder.Text.Pctel;
     using NORRIRA.Decoder.Text.Pctel.Tables;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Text.SharedUtility.Tables;
-    using NORRIRA.Decoder.Text.Framework;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Framework.Logger;
     using NORRIRA.IdentityRepository;
-    using EMPSL;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Obfuscation(Feature = "renaming", Exclude = true)]

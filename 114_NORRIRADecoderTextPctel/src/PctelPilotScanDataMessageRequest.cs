@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Text.Pctel
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.Decoder.Framework.Text;
 	using NORRIRA.IdentityRepository;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 	using NORRIRAMessage = NORRIRA.Decoder.Messages.Pctel.PctelPilotScanDataMessageRequest;
 
 	/// <summary>

@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Text.Pctel
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     [Message(MessageIdentity.PctelRequestedPctInquiryResponse)]
     [DisplayName("Requested PCT Inquiry Response")]

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Text.Pctel
 	using NORRIRA.Decoder.Framework.Text;
 	using NORRIRA.Decoder.Messages.Pctel;
     using NORRIRA.Equipment.Frames.PCTEL.Enums;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	/// <summary>
 	/// GET_STATUS Response

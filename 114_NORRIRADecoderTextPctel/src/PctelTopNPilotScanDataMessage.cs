@@ -70,7 +70,7 @@ namespace NORRIRA.Decoder.Text.Pctel {
                         formatData.AddField("Priority Mode", message.OptionalCORRECT.OptionalNOT_EVDO_SCAN.PrioMode);
 
                         string hsMode = string.Empty;
-                        if (message.OptionalCORRECT.ProtocolScanned == NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.TD_SCDMA) {
+                        if (message.OptionalCORRECT.ProtocolScanned == NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.TdScdma) {
                             hsMode = string.Format("({0}) {1}", message.OptionalCORRECT.OptionalNOT_EVDO_SCAN.HSMode , TdScdmaMeasurementModeTable.Lookup(message.OptionalCORRECT.OptionalNOT_EVDO_SCAN.HSMode));
                         }
                         else {

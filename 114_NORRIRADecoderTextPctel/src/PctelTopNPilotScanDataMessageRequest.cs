@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Text.Pctel
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.Decoder.Framework.Text;
 	using NORRIRA.IdentityRepository;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 	using NORRIRAMessage = NORRIRA.Decoder.Messages.Pctel.PctelTopNPilotScanDataMessageRequest;
 
 	/// <summary>

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Text.Pctel
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Text.Pctel.Tables;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     [Message(MessageIdentity.PctelUserConfigureReceiverResponse)]
     [DisplayName("User Configure Receiver Response")]

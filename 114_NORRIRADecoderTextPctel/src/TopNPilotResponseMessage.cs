@@ -248,8 +248,8 @@ namespace NORRIRA.Decoder.Text.Pctel
         {
           dataModeName = string.Empty;
           valueText = value.ToString();
-          if (message.ProtocolCode == PctelProtocolCodes.Cdma ||
-              message.ProtocolCode == PctelProtocolCodes.AmpsP25)
+          if (message.ProtocolCode == PctelProtocolCodes.Is95 ||
+              message.ProtocolCode == PctelProtocolCodes.Is136)
           {
             dataModeName = "Ec (dBm)";
             if ((float)value <= -120)
@@ -266,7 +266,7 @@ namespace NORRIRA.Decoder.Text.Pctel
         {
           dataModeName = string.Empty;
           valueText = value.ToString();
-          if (message.ProtocolCode == PctelProtocolCodes.Wcdma)
+          if (message.ProtocolCode == PctelProtocolCodes.Wcdma3Gpp)
           {
             dataModeName = "SIR (dB)";
             if ((float)value <= -30)
@@ -349,7 +349,7 @@ namespace NORRIRA.Decoder.Text.Pctel
         {
           dataModeName = "Aggregate Ec/Io (dB)";
           valueText = value.ToString();
-          if (message.ProtocolCode == PctelProtocolCodes.Wcdma)
+          if (message.ProtocolCode == PctelProtocolCodes.Wcdma3Gpp)
           {
             if ((float)value <= -40)
             {
@@ -357,8 +357,8 @@ namespace NORRIRA.Decoder.Text.Pctel
             }
           }
           else
-            if (message.ProtocolCode == PctelProtocolCodes.Cdma ||
-                message.ProtocolCode == PctelProtocolCodes.AmpsP25)
+            if (message.ProtocolCode == PctelProtocolCodes.Is95 ||
+                message.ProtocolCode == PctelProtocolCodes.Is136)
             {
               if ((float)value <= -40)
               {
@@ -376,7 +376,7 @@ namespace NORRIRA.Decoder.Text.Pctel
         {
           dataModeName = string.Empty;
           valueText = value.ToString();
-          if (message.ProtocolCode == PctelProtocolCodes.Wcdma ||
+          if (message.ProtocolCode == PctelProtocolCodes.Wcdma3Gpp ||
               message.ProtocolCode == PctelProtocolCodes.Lte)
           {
             dataModeName = "Time Offset";
@@ -386,9 +386,9 @@ namespace NORRIRA.Decoder.Text.Pctel
             }
           }
           else
-            if (message.ProtocolCode == PctelProtocolCodes.Iden ||
-                message.ProtocolCode == PctelProtocolCodes.Cdma ||
-                message.ProtocolCode == PctelProtocolCodes.AmpsP25)
+            if (message.ProtocolCode == PctelProtocolCodes.iDen ||
+                message.ProtocolCode == PctelProtocolCodes.Is95 ||
+                message.ProtocolCode == PctelProtocolCodes.Is136)
             {
               dataModeName = "Pilot Delay";
               // 32767 is checked first, so the invalid marker is never converted.
@@ -414,7 +414,7 @@ namespace NORRIRA.Decoder.Text.Pctel
         {
           dataModeName = string.Empty;
           valueText = value.ToString();
-          if (message.ProtocolCode == PctelProtocolCodes.Wcdma)
+          if (message.ProtocolCode == PctelProtocolCodes.Wcdma3Gpp)
           {
             dataModeName = "Ec2/Io Peak (dB)";
             if ((float)value <= -40)
@@ -440,7 +440,7 @@ namespace NORRIRA.Decoder.Text.Pctel
         {
           dataModeName = "Ec/Io Peak (dB)";
           valueText = value.ToString();
-          if (message.ProtocolCode == PctelProtocolCodes.Wcdma)
+          if (message.ProtocolCode == PctelProtocolCodes.Wcdma3Gpp)
           {
             if ((float)value <= -40)
             {
@@ -448,7 +448,7 @@ namespace NORRIRA.Decoder.Text.Pctel
             }
           }
           else
-            if (message.ProtocolCode == PctelProtocolCodes.Cdma &&
+            if (message.ProtocolCode == PctelProtocolCodes.Is95 &&
                 (float)value <= -40)
             {
               valueText = "Invalid";
@@ -488,23 +488,23 @@ namespace NORRIRA.Decoder.Text.Pctel
             object ret = null;
             switch (dataModeBlock.ValueType)
             {
-                case DataModeBlockValueType.FloatValue:
+                case DataModeBlockValueType.Float:
                     ret = dataModeBlock.FloatValue.Value;
                     break;
 
-                case DataModeBlockValueType.IntegerValue:
+                case DataModeBlockValueType.Integer:
                     ret = dataModeBlock.IntegerValue.Value;
                     break;
 
-                case DataModeBlockValueType.CchData:
+                case DataModeBlockValueType.Cch:
                     ret = dataModeBlock.CchData.GetData();
                     break;
 
-                case DataModeBlockValueType.Layer3Data:
+                case DataModeBlockValueType.L3Data:
                     ret = dataModeBlock.Layer3Data.GetData();
                     break;
 
-                case DataModeBlockValueType.PchData:
+                case DataModeBlockValueType.Pch:
                     ret = dataModeBlock.PchData;
                     break;
             }

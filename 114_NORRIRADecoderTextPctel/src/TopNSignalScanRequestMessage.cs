@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Text.Pctel
 	using NORRIRA.Decoder.Messages.Pctel;
 	using NORRIRA.Decoder.Text.Pctel.Tables;
 	using NORRIRA.Decoder.Text.Pctel.BitMaskTables;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	/// <summary>
 	/// TopN Signal Scan Request

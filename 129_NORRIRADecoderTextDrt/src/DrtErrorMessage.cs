@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Text.Drt
     using System.CodeDom.Compiler;
     
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.DataModel;
     using System.ComponentModel;
     using Table = NORRIRA.Decoder.Text.Drt.Tables;

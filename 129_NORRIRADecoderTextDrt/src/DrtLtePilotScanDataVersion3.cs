@@ -124,7 +124,7 @@ namespace NORRIRA.Decoder.Text.Drt
                     formatData.AddField("TimeOffset", item.TimeOffset);
                 
             {
-    		           NORRIRA.Decoder.Messages.Drt.IeSchMeasurementData value = item.OptionalSch;
+    		           NORRIRA.Decoder.Messages.Drt.DrtLtePilotScanDataVersion3.MeasurementRecordsElement.TagSch value = item.OptionalSch;
                 	if (value != null)
                 	{
     		            

@@ -2,14 +2,14 @@ namespace NORRIRA.Decoder.Text.Drt
 {
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework.Messages;
-    using NORRIRA.Decoder.Framework.Messages.Text;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.Drt;
     using NORRIRA.Decoder.Text.Drt;
     using NORRIRA.IdentityRepository;
 
-    [MessageAttribute(MessageIdentity.DrtUcdData)]
+    [MessageAttribute(MessageIdentity.DrtUcdDataListVersion2)]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     [global::System.ComponentModel.DisplayName("DRT UCD Data List v2")]
     public static class DrtUcdDataListVersion2

@@ -6,8 +6,8 @@ namespace NORRIRA.Decoder.Text.Drt
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.Drt;
-    using NORRIRA.Decoder.Messages.Framework;
     using NORRIRA.IdentityRepository;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)"), DisplayName("DRT WiMAX Pilot Scan Data v2"), MessageAttribute((MessageIdentity)29193)]

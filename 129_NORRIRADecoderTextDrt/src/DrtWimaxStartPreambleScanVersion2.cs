@@ -2,9 +2,9 @@ namespace NORRIRA.Decoder.Text.Drt
 {
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework.Messages;
-    using NORRIRA.Decoder.Framework.Messages.Text;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.Drt;
     using NORRIRA.Decoder.Text.Drt;
     using NORRIRA.Decoder.Text.SharedUtility;

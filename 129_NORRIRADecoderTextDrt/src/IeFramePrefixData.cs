@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.Text;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Drt;
-using NORRIRA.DataModel.Measurements;
 using System.Diagnostics.CodeAnalysis;
 
 namespace NORRIRA.Decoder.Text.Drt

@@ -23,7 +23,7 @@ namespace NORRIRA.Decoder.Text.Drt
             IeChannelBandwidth.FormatIE(ie.bandwidth, formatData, context);
             formatData.EndIE();
             formatData.AddField("Number of Tx antenna ports", ie.NumTxPorts);
-            formatData.AddField("TDD or FDD detection", string.Format("{0} ({1})", ie.TddDetected, DUPLEX_MODETable.Lookup(ie.TddDetected)));
+            formatData.AddField("TDD or FDD detection", string.Format("{0} ({1})", ie.TddDetected, TDD_OR_FDDTable.Lookup(ie.TddDetected)));
             formatData.AddField("Confidence of PSCH channel detection", string.Format("{0} ({1})", ie.EcpDetected, TRUE_FALSETable.Lookup(ie.EcpDetected)));
             formatData.AddField("Cell scan detection status", string.Format("{0} ({1})", ie.PschDetected, TRUE_FALSETable.Lookup(ie.PschDetected)));
             formatData.AddField("PCI (Physical Cell Id)", ie.PCI);

@@ -1,6 +1,5 @@
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.Drt.Tables;
-using NORRIRA.IDL;
 
 namespace NORRIRA.Decoder.Text.Drt
 {

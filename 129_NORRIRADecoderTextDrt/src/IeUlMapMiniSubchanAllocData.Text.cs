@@ -1,11 +1,7 @@
-using Common.SmartSerializer.Helpers;
 using System.CodeDom.Compiler;
 using System.Text;
-using NORRIRA.Decoder.Framework.Bit;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.MetaData;
 using NORRIRA.Decoder.Messages.Drt;
-using AnFrame.Core.Diagnostics;
 
 using NORRIRA.Decoder.Text.Drt.Tables;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Drt;
-using NORRIRA.DataModel.Measurements;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Decoder.Text.Drt.Tables;
 

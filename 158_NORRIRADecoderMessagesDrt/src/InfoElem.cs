@@ -24,6 +24,15 @@ namespace NORRIRA.Decoder.Messages.Drt
     Bandwidth10Mhz = 4,
     Bandwidth15Mhz = 5,
     Bandwidth20Mhz = 6,
+    // The WiMAX channel bandwidths that 129's BandwidthTable names (another version's values; guess: numbered after the
+    // LTE ones so that they take none of their numbers).
+    _7p5 = 7,
+    _10 = 8,
+    _15 = 9,
+    _20 = 10,
+    _25 = 11,
+    _30 = 12,
+    _35 = 13,
   }
   #endregion
 
@@ -35,6 +44,10 @@ namespace NORRIRA.Decoder.Messages.Drt
     CyclicPrefixAutoSelect = 0,
     CyclicPrefixNormal = 1,
     CyclicPrefixExtended = 2,
+    // The names 129's CyclicPrefixTable gives them; Long is another version's (guess: the next number).
+    Normal = CyclicPrefixNormal,
+    Extended = CyclicPrefixExtended,
+    Long = 3,
   }
   #endregion
 
@@ -46,6 +59,10 @@ namespace NORRIRA.Decoder.Messages.Drt
     DuplexingAutoSelect = 0,
     DuplexingFdd = 1,
     DuplexingTDD = 2,
+    // The names 129's DuplexingTable gives them.
+    Unknown = DuplexingAutoSelect,
+    FDD = DuplexingFdd,
+    TDD = DuplexingTDD,
   }
   #endregion
 
@@ -58,6 +75,11 @@ namespace NORRIRA.Decoder.Messages.Drt
     TxPorts1 = 1,
     TxPorts2 = 2,
     TxPorts4 = 3,
+    // The transmit ports that 129's TxPortsTable names (another version's values; guess: numbered after these).
+    Tx0 = 4,
+    Tx1 = 5,
+    Tx0NTx1 = 6,
+    Diversity = 7,
   }
   #endregion
 

@@ -1423,8 +1423,8 @@ namespace NORRIRA.IdentityRepository
         FeatureQuery = QualcommFeatureQuery,
         Filemark = 1402,
         FilemarkBase = 1403,
-        FilemarkInfoMessage = 1404,
-        FilemarkMessage = 1405,
+        FilemarkInfoMessage = OldFilemark, // 180 reads the old text filemark (108's OldTIMessage) under this name
+        FilemarkMessage = Filemark, // 180 reads 108's FilemarkMessage under this name
         Final200 = 1406,
         FirstHttpGetMessage = 1407,
         FlowControlCommand_FlowControlCommand = 1408,
@@ -4805,7 +4805,8 @@ namespace NORRIRA.IdentityRepository
         PctelApiBlindScanResponse = 4812,
         PctelApiColorCodeRequest = 4813,
         PctelApiColorCodeResponse = 4814,
-        PctelApiColorCodeResponseMessage = 4815,
+        // The name the PCTEL transformation (168) tests 137's message by (the identity that message class carries).
+        PctelApiColorCodeResponseMessage = ColorCodeScanResponse,
         PctelApiDeviceInformation = 4816,
         PctelApiEnhancedPowerScanMessageRequest = 4817,
         PctelApiEnhancedPowerScanMessageResponse = 4818,
@@ -4833,7 +4834,8 @@ namespace NORRIRA.IdentityRepository
         PctelApiTopNSignalScanMessageResponse = 4840,
         PctelApiWcdmaSpectrumScanRequest = 4841,
         PctelBchTopNDataMessage = 4842,
-        PctelBchTopNDataMessageMessage = 4843,
+        // The name the PCTEL transformation (168) tests 137's message by (the identity that message class carries).
+        PctelBchTopNDataMessageMessage = PctelBchTopNDataMessage,
         PctelBchTopNScanMessage = 12054,
         PctelBchTopNScanMessageRequest = 4845,
         PctelCcodeResp = ColorCodeScanResponse,
@@ -4865,7 +4867,8 @@ namespace NORRIRA.IdentityRepository
         PctelGpsMessageResponse = 4873,
         PctelGpsResponse = GpsMessageReponse,
         PctelIcdClarifyPilotScanResultMessage = 4875,
-        PctelIcdColorCodeScanResult = 4876,
+        // 137's ICD colour code scan result (its cast number), as 168's transformation and 088's composer test it.
+        PctelIcdColorCodeScanResult = Pctel_Icd_ColorCodeScanResult,
         PctelIcdColorCodeScanResultMessage = 4877,
         PctelIcdControl = 4878,
         PctelIcdControlRequest = 4879,
@@ -4874,7 +4877,8 @@ namespace NORRIRA.IdentityRepository
         PctelIcdDataRequest = 4882,
         PctelIcdDataResponse = 4883,
         PctelIcdEnhancedTopNSignalScanResultMessage = 4884,
-        PctelIcdEnhancedTopNSignalScanResultMessageMessage = 4885,
+        // The name the PCTEL transformation (168) tests 137's message by (the identity that message class carries).
+        PctelIcdEnhancedTopNSignalScanResultMessageMessage = PctelIcdEnhancedTopNSignalScanResult,
         PctelIcdExtendedMessage = 4886,
         PctelIcdGsmClarifyScanResult = 4887,
         PctelIcdGsmClarifyScanResultMessage = 4888,
@@ -7224,7 +7228,8 @@ namespace NORRIRA.IdentityRepository
         ToneEventInfo = 7201,
         TopNPilotRequestMessage = TopNPilotScanRequest,
         TopNPilotResponse = PctelTopNPilotResponse,
-        TopNPilotResponseMessage = 7204,
+        // The name the PCTEL transformation (168) tests 137's message by (the identity that message class carries).
+        TopNPilotResponseMessage = PctelTopNPilotResponse,
         TopNPilotScanRequest = 7205,
         TopNSignalScanDataMessageResponse = 7206,
         TopNSignalScanMessageResponse = 7207,

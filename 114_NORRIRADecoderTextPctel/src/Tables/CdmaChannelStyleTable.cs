@@ -5,15 +5,12 @@ namespace NORRIRA.Decoder.Text.Pctel.Tables
 {
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageParsing;
 using NORRIRA.Decoder.Text.Pctel;
 using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.SharedUtility.InformationElements;
 using NORRIRA.IdentityRepository;
 using IeContent = NORRIRA.Decoder.Messages.Pctel;
-using IeGenericContent = NORRIRA.Decoder.Messages.SharedUtility.InformationElements;
 
 [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class CdmaChannelStyleTable

@@ -31,18 +31,18 @@ namespace NORRIRA.Decoder.Text.Pctel.Tables
         /// <summary>Lookup table for PctelProtocolCodes</summary>
         private static System.Collections.Generic.Dictionary<global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes, string> table = new System.Collections.Generic.Dictionary<global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes, string>()
         {
-            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.GSM, "GSM" },
-            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.IS_136, "IS-136" },
-            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.IS_95, "IS-95" },
-            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.THREEGPP_WCDMA, "3GPP WCDMA" },
-            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.IS_2000, "IS-2000" },
-            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.IS_856_EVDO, "IS-856 EVDO" },
-            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.IDEN, "iDEN" },
-            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.TD_SCDMA, "TD-SCDMA" },
-            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.WiMAX, "WiMAX" },
-            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.LTE, "LTE" },
-            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.TD_LTE, "TD-LTE" },
-            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.WiFi, "WiFi" },
+            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.Gsm, "GSM" },
+            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.Is136, "IS-136" },
+            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.Is95, "IS-95" },
+            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.Wcdma3Gpp, "3GPP WCDMA" },
+            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.Is2000, "IS-2000" },
+            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.Is856Evdo, "IS-856 EVDO" },
+            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.iDen, "iDEN" },
+            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.TdScdma, "TD-SCDMA" },
+            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.Wimax, "WiMAX" },
+            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.Lte, "LTE" },
+            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.Tdlte, "TD-LTE" },
+            { global::NORRIRA.Decoder.Messages.Pctel.PctelProtocolCodes.Wifi, "WiFi" },
         };
     }
 }

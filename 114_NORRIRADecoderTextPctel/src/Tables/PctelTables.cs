@@ -8,14 +8,11 @@ namespace NORRIRA.Decoder.Text.Pctel.Tables
     using System.Reflection;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Common;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     
     using NORRIRA.Decoder.Messages.Pctel;
     
-    using NORRIRA.Decoder.Messages.Pctel.Tables;
     using NORRIRA.Decoder.Messages.SharedUtility;
-    using NORRIRA.Decoder.Messages.SharedUtility.Tables;
     
     
     
@@ -26,11 +23,10 @@ namespace NORRIRA.Decoder.Text.Pctel.Tables
     using NORRIRA.Decoder.Text.Pctel.Tables;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Text.SharedUtility.Tables;
-    using NORRIRA.Decoder.Text.Framework;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Framework.Logger;
     using NORRIRA.IdentityRepository;
-    using EMPSL;
+    // The media type the WiFi media type IE of 137 reads (its own enum, whose members this table names).
+    using WifiMediaTypeValue = NORRIRA.Decoder.Messages.Pctel.IeWifiMediaType.WifiMediaTypeValue;
     
     [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     public static class WifiMediaTypeValueTable

@@ -28,8 +28,8 @@ namespace NORRIRA.Decoder.Text.Pctel.Tables
 {NORRIRA.Decoder.Messages.Pctel.ThresholdCodeValue.Rssi, "RSSI" },
 {NORRIRA.Decoder.Messages.Pctel.ThresholdCodeValue.Pn, "PN" },
 {NORRIRA.Decoder.Messages.Pctel.ThresholdCodeValue.Measurement, "Measurement" },
-{NORRIRA.Decoder.Messages.Pctel.ThresholdCodeValue.StartFrequency, "Start Frequency" },
-{NORRIRA.Decoder.Messages.Pctel.ThresholdCodeValue.StopFrequency, "Stop Frequency" },
+{NORRIRA.Decoder.Messages.Pctel.ThresholdCodeValue.StartFreq, "Start Frequency" },
+{NORRIRA.Decoder.Messages.Pctel.ThresholdCodeValue.StopFreq, "Stop Frequency" },
 };
     }
 }

@@ -85,5 +85,11 @@ using System.CodeDom.Compiler;
 		/// Provides the latest decoded SIB13 of the handset. (optional)
 		/// </summary>
 		Sib13                       = 0x0E,
+
+		// The names the PCTEL transformation (168) gives the blocks it makes EPS system information from. Guesses, by
+		// their initials and the type each is made into: the MIB, the system information and SIB1.
+		MAYDAY                      = Mib,
+		MSTX                        = SystemInformation,
+		BTX                         = Sib1,
 	}
 }

@@ -109,8 +109,9 @@ namespace NORRIRA.Decoder.Messages.Pctel
         /// </summary>
         protected override void DecodeMessage()
         {
-            // No payload is read here. The message is only marked for deferred decoding.
-            base.MessageState = MessageState.DeferredDecoding;
+            // No payload is read here: the object frame holds the values the message's properties read, so the message
+            // counts as decoded (marked for deferred decoding, it never was, and its formatters showed nothing).
+            base.MessageState = MessageState.Decoded;
         }
     }
 }

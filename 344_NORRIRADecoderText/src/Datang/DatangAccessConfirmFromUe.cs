@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.Datang
 	static public class DatangAccessConfirmFromUe
 
 	{
-		private static void FormatMessage(NORRIRA.Decoder.Messages.Datang.DatangAccessConfirmFromUe message, FormatData formatData, TextDecoderContext context)
+		private static void FormatMessage(NORRIRA.Decoder.Messages.Norvelio.NorvelioAccessConfirmFromUe message, FormatData formatData, TextDecoderContext context)
 
 		{
 			if (message.TryDecodeMessage())
@@ -70,7 +70,7 @@ namespace NORRIRA.Decoder.Text.Datang
 		public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
 		{
 			var retVal = false;
-			var msg = message as NORRIRA.Decoder.Messages.Datang.DatangAccessConfirmFromUe;
+			var msg = message as NORRIRA.Decoder.Messages.Norvelio.NorvelioAccessConfirmFromUe;
 			if (msg != null)
 			{
 				FormatMessage(msg, formatData, context);

@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Text.Datang
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	static public class DatangAccessIndicationFromUe
 	{
-		private static void FormatMessage(NORRIRA.Decoder.Messages.Datang.DatangAccessIndicationFromUe message, FormatData formatData, TextDecoderContext context)
+		private static void FormatMessage(NORRIRA.Decoder.Messages.Norvelio.NorvelioAccessIndicationFromUe message, FormatData formatData, TextDecoderContext context)
 		{
 			if (message.TryDecodeMessage())
 			{
@@ -29,7 +29,7 @@ namespace NORRIRA.Decoder.Text.Datang
 		public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
 		{
 			var retVal = false;
-			var msg = message as NORRIRA.Decoder.Messages.Datang.DatangAccessIndicationFromUe;
+			var msg = message as NORRIRA.Decoder.Messages.Norvelio.NorvelioAccessIndicationFromUe;
 			if (msg != null)
 			{
 				FormatMessage(msg, formatData, context);

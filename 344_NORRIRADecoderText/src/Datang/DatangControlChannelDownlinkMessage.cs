@@ -3,7 +3,7 @@ namespace NORRIRA.Decoder.Text.Datang
     using System.Reflection;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Text.Attributes;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.Datang;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Text.Datang
     /// <summary>
     /// Text formatting for the Control Channel Downlink message
     /// </summary>
-    [MessageAttribute(default(MessageIdentity))]
+    [MessageAttribute(MessageIdentity.DatangControlChannelDownlinkMessage)]
     public static class DatangControlChannelDownlinkMessage
     {
         /// <summary>
@@ -23,7 +23,7 @@ namespace NORRIRA.Decoder.Text.Datang
         /// into.</param>
         /// <param name="context">TextDecoderContext object to provide context.
         /// </param>
-        public static void FormatMessage(this NORRIRA.Decoder.Messages.Datang.DatangControlChannelDownlinkMessage message, FormatData formatData, TextDecoderContext context)
+        public static void FormatMessage(this NORRIRA.Decoder.Messages.Norvelio.NorvelioControlChannelDownlinkMessage message, FormatData formatData, TextDecoderContext context)
         {
             // check for message decoded
             if (message.TryDecodeMessage())
@@ -55,9 +55,9 @@ namespace NORRIRA.Decoder.Text.Datang
         public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
         {
             bool formatted = false;
-            if (message is NORRIRA.Decoder.Messages.Datang.DatangControlChannelDownlinkMessage)
+            if (message is NORRIRA.Decoder.Messages.Norvelio.NorvelioControlChannelDownlinkMessage)
             {
-                FormatMessage((NORRIRA.Decoder.Messages.Datang.DatangControlChannelDownlinkMessage) message, formatData, context);
+                FormatMessage((NORRIRA.Decoder.Messages.Norvelio.NorvelioControlChannelDownlinkMessage) message, formatData, context);
                 formatted = true;
             }
             return formatted;

@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.Datang
 	[DisplayName("GSM Dedicated Measurement Information")]
 	public static class DatangGsmDedicatedMeasurementInformation
 	{
-		private static void FormatMessage(Messages.Datang.DatangGsmDedicatedMeasurementInformation message, FormatData formatData, TextDecoderContext context)
+		private static void FormatMessage(Messages.Norvelio.NorvelioGsmDedicatedMeasurementInformation message, FormatData formatData, TextDecoderContext context)
 		{
 			if (message.TryDecodeMessage())
 			{
@@ -44,7 +44,7 @@ namespace NORRIRA.Decoder.Text.Datang
 		public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
 		{
 			var handled = false;
-				Messages.Datang.DatangGsmDedicatedMeasurementInformation messageTyped = message as Messages.Datang.DatangGsmDedicatedMeasurementInformation;
+				Messages.Norvelio.NorvelioGsmDedicatedMeasurementInformation messageTyped = message as Messages.Norvelio.NorvelioGsmDedicatedMeasurementInformation;
 				if (messageTyped != null)
 				{
 					FormatMessage(messageTyped, formatData, context);

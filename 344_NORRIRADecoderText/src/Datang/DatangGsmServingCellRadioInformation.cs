@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.Datang
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
 	public static class DatangGsmServingCellRadioInformation
 	{
-		private static void FormatMessage(Messages.Datang.DatangGsmServingCellRadioInformation message, FormatData formatData, TextDecoderContext context)
+		private static void FormatMessage(Messages.Norvelio.NorvelioGsmServingCellRadioInformation message, FormatData formatData, TextDecoderContext context)
 		{
 			if (message.TryDecodeMessage())
 			{
@@ -46,7 +46,7 @@ namespace NORRIRA.Decoder.Text.Datang
 		public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
 		{
 			var result = false;
-			Messages.Datang.DatangGsmServingCellRadioInformation messageTyped = message as Messages.Datang.DatangGsmServingCellRadioInformation;
+			Messages.Norvelio.NorvelioGsmServingCellRadioInformation messageTyped = message as Messages.Norvelio.NorvelioGsmServingCellRadioInformation;
 			if (messageTyped != null)
 			{
 				FormatMessage(messageTyped, formatData, context);

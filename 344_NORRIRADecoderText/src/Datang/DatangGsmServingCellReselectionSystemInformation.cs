@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.Datang
 	[GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
 	public static class DatangGsmServingCellReselectionSystemInformation
 	{
-		private static void FormatMessage(Messages.Datang.DatangGsmServingCellReselectionSystemInformation message, FormatData formatData, TextDecoderContext context)
+		private static void FormatMessage(Messages.Norvelio.NorvelioGsmServingCellReselectionSystemInformation message, FormatData formatData, TextDecoderContext context)
 		{
 			if (message.TryDecodeMessage())
 			{
@@ -44,7 +44,7 @@ namespace NORRIRA.Decoder.Text.Datang
 		public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
 		{
 			bool handled = false;
-			Messages.Datang.DatangGsmServingCellReselectionSystemInformation messageTyped = message as Messages.Datang.DatangGsmServingCellReselectionSystemInformation;
+			Messages.Norvelio.NorvelioGsmServingCellReselectionSystemInformation messageTyped = message as Messages.Norvelio.NorvelioGsmServingCellReselectionSystemInformation;
 			if (messageTyped != null)
 			{
 				FormatMessage(messageTyped, formatData, context);

@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Text.Datang
 	static public class DatangHrnti
 
 	{
-		private static void FormatMessage(NORRIRA.Decoder.Messages.Datang.DatangHrnti message, FormatData formatData, TextDecoderContext context)
+		private static void FormatMessage(NORRIRA.Decoder.Messages.Norvelio.NorvelioHrnti message, FormatData formatData, TextDecoderContext context)
 
 		{
 			if (message.TryDecodeMessage())
@@ -31,7 +31,7 @@ namespace NORRIRA.Decoder.Text.Datang
 		public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
 		{
 			var retVal = false;
-			var msg = message as NORRIRA.Decoder.Messages.Datang.DatangHrnti;
+			var msg = message as NORRIRA.Decoder.Messages.Norvelio.NorvelioHrnti;
 			if (msg != null)
 			{
 				FormatMessage(msg, formatData, context);

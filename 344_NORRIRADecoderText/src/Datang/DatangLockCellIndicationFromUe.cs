@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Text.Datang
 	static public class DatangLockCellIndicationFromUe
 
 	{
-		private static void FormatMessage(NORRIRA.Decoder.Messages.Datang.DatangLockCellIndicationFromUe message, FormatData formatData, TextDecoderContext context)
+		private static void FormatMessage(NORRIRA.Decoder.Messages.Norvelio.NorvelioLockCellIndicationFromUe message, FormatData formatData, TextDecoderContext context)
 
 		{
 			if (message.TryDecodeMessage())
@@ -41,7 +41,7 @@ namespace NORRIRA.Decoder.Text.Datang
 		public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
 		{
 			var retVal = false;
-			var msg = message as NORRIRA.Decoder.Messages.Datang.DatangLockCellIndicationFromUe;
+			var msg = message as NORRIRA.Decoder.Messages.Norvelio.NorvelioLockCellIndicationFromUe;
 			if (msg != null)
 			{
 				FormatMessage(msg, formatData, context);

@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Text.Datang
 	static public class DatangMmState
 
 	{
-		private static void FormatMessage(NORRIRA.Decoder.Messages.Datang.DatangMmState message, FormatData formatData, TextDecoderContext context)
+		private static void FormatMessage(NORRIRA.Decoder.Messages.Norvelio.NorvelioMmState message, FormatData formatData, TextDecoderContext context)
 
 		{
 			if (message.TryDecodeMessage())
@@ -31,7 +31,7 @@ namespace NORRIRA.Decoder.Text.Datang
 		public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
 		{
 			var retVal = false;
-			var msg = message as NORRIRA.Decoder.Messages.Datang.DatangMmState;
+			var msg = message as NORRIRA.Decoder.Messages.Norvelio.NorvelioMmState;
 			if (msg != null)
 			{
 				FormatMessage(msg, formatData, context);

@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Text.Datang
 	static public class DatangReleaseRequestToUe
 
 	{
-		private static void FormatMessage(NORRIRA.Decoder.Messages.Datang.DatangReleaseRequestToUe message, FormatData formatData, TextDecoderContext context)
+		private static void FormatMessage(NORRIRA.Decoder.Messages.Norvelio.NorvelioReleaseRequestToUe message, FormatData formatData, TextDecoderContext context)
 
 		{
 			if (message.TryDecodeMessage())
@@ -28,7 +28,7 @@ namespace NORRIRA.Decoder.Text.Datang
 		public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
 		{
 			var retVal = false;
-			var msg = message as NORRIRA.Decoder.Messages.Datang.DatangReleaseRequestToUe;
+			var msg = message as NORRIRA.Decoder.Messages.Norvelio.NorvelioReleaseRequestToUe;
 			if (msg != null)
 			{
 				FormatMessage(msg, formatData, context);

@@ -10,7 +10,7 @@ namespace NORRIRA.Decoder.Text.Datang
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	static public class DatangRrcState
 	{
-		private static void FormatMessage(NORRIRA.Decoder.Messages.Datang.DatangRrcState message, FormatData formatData, TextDecoderContext context)
+		private static void FormatMessage(NORRIRA.Decoder.Messages.Norvelio.NorvelioRrcState message, FormatData formatData, TextDecoderContext context)
 
 		{
 			if (message.TryDecodeMessage())
@@ -30,7 +30,7 @@ namespace NORRIRA.Decoder.Text.Datang
 		public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
 		{
 			var retVal = false;
-			var msg = message as NORRIRA.Decoder.Messages.Datang.DatangRrcState;
+			var msg = message as NORRIRA.Decoder.Messages.Norvelio.NorvelioRrcState;
 			if (msg != null)
 			{
 				FormatMessage(msg, formatData, context);

@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.Datang
 	[DisplayName("SM State")]
 	public static class DatangSmState
 	{
-		private static void FormatMessage(Messages.Datang.DatangSmState message, FormatData formatData, TextDecoderContext context)
+		private static void FormatMessage(Messages.Norvelio.NorvelioSmState message, FormatData formatData, TextDecoderContext context)
 		{
 			if (message.TryDecodeMessage())
 			{
@@ -44,7 +44,7 @@ namespace NORRIRA.Decoder.Text.Datang
 		public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
 		{
 			bool handled = false;
-			Messages.Datang.DatangSmState messageTyped = message as Messages.Datang.DatangSmState;
+			Messages.Norvelio.NorvelioSmState messageTyped = message as Messages.Norvelio.NorvelioSmState;
 			if (messageTyped != null)
 			{
 				FormatMessage(messageTyped, formatData, context);

@@ -6,7 +6,6 @@ namespace NORRIRA.Decoder.Text.Datang
 
 	using NORRIRA.Decoder.Framework.Text;
 	using NORRIRA.DataModel;
-	using NORRIRA.Tools;
 
 	/// <summary>
 	/// Class DatangSmsState.

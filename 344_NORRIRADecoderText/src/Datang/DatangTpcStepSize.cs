@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Text.Datang
 	static public class DatangTpcStepSize
 
 	{
-		private static void FormatMessage(NORRIRA.Decoder.Messages.Datang.DatangTpcStepSize message, FormatData formatData, TextDecoderContext context)
+		private static void FormatMessage(NORRIRA.Decoder.Messages.Norvelio.NorvelioTpcStepSize message, FormatData formatData, TextDecoderContext context)
 
 		{
 			if (message.TryDecodeMessage())
@@ -31,7 +31,7 @@ namespace NORRIRA.Decoder.Text.Datang
 		public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
 		{
 			var retVal = false;
-			var msg = message as NORRIRA.Decoder.Messages.Datang.DatangTpcStepSize;
+			var msg = message as NORRIRA.Decoder.Messages.Norvelio.NorvelioTpcStepSize;
 			if (msg != null)
 			{
 				FormatMessage(msg, formatData, context);

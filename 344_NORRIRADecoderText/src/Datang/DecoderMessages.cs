@@ -10,11 +10,10 @@ namespace NORRIRA.Decoder.Text.Datang
 
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Text.Decode;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.Datang;
     using NORRIRA.Decoder.Text.L3;
     using NORRIRA.Decoder.Text.SharedUtility;
-    using NORRIRA.Decoder.Text.SharedUtility.Datang;
 
     using CoreMessages = NORRIRA.IdentityRepository.Probe.Core.Messages;
 

@@ -12,15 +12,15 @@ namespace NORRIRA.Decoder.Text.Norvelio
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class IeGmmProtocolState
 	{
-		public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeGmmProtocolState ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeGmmProtocolState ie, FormatData formatData, TextDecoderContext context)
 		{
 			formatData.AddField("ModuleState", string.Format("0x{0} - {1}", (object)ie.ModuleState, (object)GmmModuleStateTable.Lookup(ie.ModuleState)));
 		}
-		public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeGmmProtocolState ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeGmmProtocolState ie)
 		{
 			return string.Empty;
 		}
-		public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeGmmProtocolState ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeGmmProtocolState ie)
 		{
 			return "Gmm Protocol State";
 		}
@@ -30,15 +30,15 @@ namespace NORRIRA.Decoder.Text.Norvelio
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class IeSinterrat
 	{
-		public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeSinterrat ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeSinterrat ie, FormatData formatData, TextDecoderContext context)
 		{
 			formatData.AddField("Sinterrat", ie.Sinterrat);
 		}
-		public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeSinterrat ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeSinterrat ie)
 		{
 			return string.Empty;
 		}
-		public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeSinterrat ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeSinterrat ie)
 		{
 			return "Sinterrat";
 		}
@@ -48,7 +48,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class IeGprsTfiTimeslotConfig
 	{
-		public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeGprsTfiTimeslotConfig ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeGprsTfiTimeslotConfig ie, FormatData formatData, TextDecoderContext context)
 		{
 			formatData.AddField("UplinkValid", ie.UplinkValid);
 			if (ie.OptionalUplinkDataPresent != null)
@@ -63,11 +63,11 @@ namespace NORRIRA.Decoder.Text.Norvelio
 				formatData.AddField("Downlink TimeSlotBitmap", string.Format("0x{0:X2}", ie.OptionalDownlinkDataPresent.DownlinkTimeslotBitmap));
 			}
 		}
-		public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeGprsTfiTimeslotConfig ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeGprsTfiTimeslotConfig ie)
 		{
 			return string.Empty;
 		}
-		public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeGprsTfiTimeslotConfig ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeGprsTfiTimeslotConfig ie)
 		{
 			return "GPRS TFI timslot config";
 		}
@@ -77,7 +77,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class IeDedicatedPhychParameters
 	{
-		public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeDedicatedPhychParameters ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeDedicatedPhychParameters ie, FormatData formatData, TextDecoderContext context)
 		{
 			formatData.AddField("NumberOfPhysicalChannels", ie.NumberOfPhysicalChannels);
 			if (ie.OptionalChannels != null)
@@ -86,7 +86,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
 				if (ie.OptionalChannels.PhysicalChannels != null)
 				{
 					formatData.BeginArray("PhysicalChannels", string.Empty);
-					foreach (NORRIRA.Decoder.Messages.Norvelio.IeDedicatedPhychParameters.TagChannels.PhysicalChannelsElement elem in ie.OptionalChannels.PhysicalChannels)
+					foreach (NORRIRA.Decoder.Messages.Datang.IeDedicatedPhychParameters.TagChannels.PhysicalChannelsElement elem in ie.OptionalChannels.PhysicalChannels)
 					{
 						formatData.BeginArrayItem(listItemValueText);
 						formatData.AddField("PhysicalChannelId", elem.PhysicalChannelId);
@@ -108,11 +108,11 @@ namespace NORRIRA.Decoder.Text.Norvelio
 				formatData.EndIE();
 			}
 		}
-		public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeDedicatedPhychParameters ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeDedicatedPhychParameters ie)
 		{
 			return string.Empty;
 		}
-		public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeDedicatedPhychParameters ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeDedicatedPhychParameters ie)
 		{
 			return "Dedicated Phych Parameter";
 		}
@@ -122,15 +122,15 @@ namespace NORRIRA.Decoder.Text.Norvelio
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class IeGsmMsClass
 	{
-		public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeGsmMsClass ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeGsmMsClass ie, FormatData formatData, TextDecoderContext context)
 		{
 			formatData.AddField("MsClass", ie.MsClass);
 		}
-		public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeGsmMsClass ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeGsmMsClass ie)
 		{
 			return string.Empty;
 		}
-		public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeGsmMsClass ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeGsmMsClass ie)
 		{
 			return "GSM Ms Class";
 		}
@@ -140,15 +140,15 @@ namespace NORRIRA.Decoder.Text.Norvelio
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class IeScell_SsearchHcs
 	{
-		public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeScell_SsearchHcs ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeScell_SsearchHcs ie, FormatData formatData, TextDecoderContext context)
 		{
 			formatData.AddField("SsearchHcs", ie.SsearchHcs);
 		}
-		public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeScell_SsearchHcs ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeScell_SsearchHcs ie)
 		{
 			return string.Empty;
 		}
-		public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeScell_SsearchHcs ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeScell_SsearchHcs ie)
 		{
 			return "SsearchHcs";
 		}
@@ -158,7 +158,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class IeHsScchInformation
 	{
-		public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeHsScchInformation ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeHsScchInformation ie, FormatData formatData, TextDecoderContext context)
 		{
 			formatData.AddField("NumSamples", ie.NumSamples);
 			if (ie.OptionalSamples != null)
@@ -177,11 +177,11 @@ namespace NORRIRA.Decoder.Text.Norvelio
 				}
 			}
 		}
-		public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeHsScchInformation ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeHsScchInformation ie)
 		{
 			return string.Empty;
 		}
-		public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeHsScchInformation ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeHsScchInformation ie)
 		{
 			return "HSSCCH information";
 		}
@@ -192,7 +192,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class IeHsSichInformation
 	{
-		public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeHsSichInformation ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeHsSichInformation ie, FormatData formatData, TextDecoderContext context)
 		{
 			formatData.AddField("NumSamples", ie.NumSamples);
 			if (ie.OptionalSamples == null)
@@ -213,11 +213,11 @@ namespace NORRIRA.Decoder.Text.Norvelio
 				formatData.EndArray();
 			}
 		}
-		public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeHsSichInformation ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeHsSichInformation ie)
 		{
 			return string.Empty;
 		}
-		public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeHsSichInformation ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeHsSichInformation ie)
 		{
 			return "HSSICH Information";
 		}
@@ -227,15 +227,15 @@ namespace NORRIRA.Decoder.Text.Norvelio
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class IeScell_Rs
 	{
-		public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeScell_Rs ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeScell_Rs ie, FormatData formatData, TextDecoderContext context)
 		{
 			formatData.AddField("Rs", ie.Rs);
 		}
-		public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeScell_Rs ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeScell_Rs ie)
 		{
 			return string.Empty;
 		}
-		public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeScell_Rs ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeScell_Rs ie)
 		{
 			return "Scell_Rs";
 		}
@@ -245,7 +245,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class IeHsPdschMeasureInfo
 	{
-		public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeHsPdschMeasureInfo ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeHsPdschMeasureInfo ie, FormatData formatData, TextDecoderContext context)
 		{
 			formatData.AddField("HsPdschSir", ie.HsPdschSir);
 			formatData.AddField("Measurement of Timeslots", ie.NumTimeslots);
@@ -253,7 +253,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
 			if (ie.OptionalTimeslots != null)
 			{
 				formatData.BeginArray("OptionalTimeslots", string.Empty);
-				foreach (NORRIRA.Decoder.Messages.Norvelio.IeHsPdschTimeslotMeasurement elem in ie.OptionalTimeslots)
+				foreach (NORRIRA.Decoder.Messages.Datang.IeHsPdschTimeslotMeasurement elem in ie.OptionalTimeslots)
 				{
 					formatData.BeginArrayItem(listItemValueText);
 					formatData.BeginIE(IeHsPdschTimeslotMeasurement.GetName(elem), IeHsPdschTimeslotMeasurement.GetValueText(elem));
@@ -264,11 +264,11 @@ namespace NORRIRA.Decoder.Text.Norvelio
 				formatData.EndArray();
 			}
 		}
-		public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeHsPdschMeasureInfo ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeHsPdschMeasureInfo ie)
 		{
 			return string.Empty;
 		}
-		public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeHsPdschMeasureInfo ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeHsPdschMeasureInfo ie)
 		{
 			return "HS-PDSCH Measurements";
 		}
@@ -278,9 +278,9 @@ namespace NORRIRA.Decoder.Text.Norvelio
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class IeNonSchedConfigureInfo
 	{
-		public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeNonSchedConfigureInfo ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeNonSchedConfigureInfo ie, FormatData formatData, TextDecoderContext context)
 		{
-			formatData.AddField("Active Time Valid", string.Format("0x{0} - {1}", ie.ActiveTimeValid, NORRIRA.Decoder.Text.SharedUtility.Tables.YesNoTable.Lookup((uint)ie.ActiveTimeValid)));
+			formatData.AddField("Active Time Valid", string.Format("0x{0} - {1}", ie.ActiveTimeValid, NORRIRA.Decoder.Text.L3.Tables.YesNoTable.Lookup((uint)ie.ActiveTimeValid)));
 
 			formatData.AddField("Eucch Number", ie.NumEucch);
 			if (ie.TimeslotInfo != 0)
@@ -288,12 +288,12 @@ namespace NORRIRA.Decoder.Text.Norvelio
 				formatData.BeginBitmaskTable(ie.TimeslotInfo, "TimeslotInfomation", string.Empty);
 				for (int bit = 7; bit >= 0; bit--)
 				{
-					formatData.AddComment(BitMaskTables.NonSchedTimeslotBitMaskTable.Lookup(bit, ie.TimeslotInfo));
+					formatData.AddComment(Datang.BitMaskTables.NonSchedTimeslotBitMaskTable.Lookup(bit, ie.TimeslotInfo));
 				}
 			}
 			else
 			{
-				formatData.BeginBitmaskTable(ie.TimeslotInfo, "TimeslotInfomation", (object)BitMaskTables.NonSchedTimeslotBitMaskTable.Lookup(0, ie.TimeslotInfo));
+				formatData.BeginBitmaskTable(ie.TimeslotInfo, "TimeslotInfomation", (object)Datang.BitMaskTables.NonSchedTimeslotBitMaskTable.Lookup(0, ie.TimeslotInfo));
 			}
 			formatData.EndBitmaskTable();
 
@@ -306,18 +306,18 @@ namespace NORRIRA.Decoder.Text.Norvelio
 				formatData.AddField("Rep Length", ie.OptionalRepLength);
 			}
 			string channelCodeStr = string.Empty;
-			channelCodeStr = string.Format("0x{0:X2}", Tables.ChannelCodeTable.Lookup(ie.ChannelCode));
+			channelCodeStr = string.Format("0x{0:X2}", Datang.Tables.ChannelCodeTable.Lookup(ie.ChannelCode));
 			formatData.AddField("ChannelCode", channelCodeStr);
 			if (ie.OptionalMinSlotsEhich != null)
 			{
 				formatData.AddField("Min Slot Ehich", ie.OptionalMinSlotsEhich);
 			}
 		}
-		public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeNonSchedConfigureInfo ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeNonSchedConfigureInfo ie)
 		{
 			return string.Empty;
 		}
-		public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeNonSchedConfigureInfo ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeNonSchedConfigureInfo ie)
 		{
 			return "Non-Sched Control Channel Configure info";
 		}
@@ -327,10 +327,10 @@ namespace NORRIRA.Decoder.Text.Norvelio
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class IeSyncUlTransmitPower
 	{
-		public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeSyncUlTransmitPower ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeSyncUlTransmitPower ie, FormatData formatData, TextDecoderContext context)
 		{
 		}
-		public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeSyncUlTransmitPower ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeSyncUlTransmitPower ie)
 		{
 			string valueText = string.Empty;
 			if (ie.SyncUlTransmitPower_raw != 255)
@@ -344,7 +344,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
 
 			return valueText;
 		}
-		public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeSyncUlTransmitPower ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeSyncUlTransmitPower ie)
 		{
 			return "Sync UlTransmit Power";
 		}
@@ -354,18 +354,18 @@ namespace NORRIRA.Decoder.Text.Norvelio
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class IeHsScchMeasureInfo
 	{
-		public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeHsScchMeasureInfo ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeHsScchMeasureInfo ie, FormatData formatData, TextDecoderContext context)
 		{
 			formatData.AddField("Rscp", ie.Rscp);
 			formatData.AddField("Iscp", ie.Iscp);
 			formatData.AddField("Ci", ie.Ci);
 			formatData.AddField("Sir", ie.Sir);
 		}
-		public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeHsScchMeasureInfo ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeHsScchMeasureInfo ie)
 		{
 			return string.Empty;
 		}
-		public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeHsScchMeasureInfo ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeHsScchMeasureInfo ie)
 		{
 			return "Hs-Scch Measurement";
 		}
@@ -375,16 +375,16 @@ namespace NORRIRA.Decoder.Text.Norvelio
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class IeCcProtocolState
 	{
-		public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeCcProtocolState ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeCcProtocolState ie, FormatData formatData, TextDecoderContext context)
 		{
 			formatData.AddField("ModuleState", string.Format("0x{0} - {1}", (object)ie.ModuleState, (object)CcModuleStateTable.Lookup(ie.ModuleState)));
 			formatData.AddField("TransactionId", ie.TransactionId);
 		}
-		public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeCcProtocolState ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeCcProtocolState ie)
 		{
 			return string.Empty;
 		}
-		public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeCcProtocolState ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeCcProtocolState ie)
 		{
 			return "Cc Protocol State";
 		}

@@ -8,7 +8,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
     {
         public static void FormatIE(
                 #line (1,3)-(2,4) "Ies/IeCctrchSir.il"
-this NORRIRA.Decoder.Messages.Norvelio.IeCctrchSir ie, 
+this NORRIRA.Decoder.Messages.Datang.IeCctrchSir ie, 
             #line (2,12)-(2,40) "Ies/IeCctrchSir.il"
 NORRIRA.Decoder.Framework.Text.FormatData formatData, 
             #line (2,41)-(2,71) "Ies/IeCctrchSir.il"
@@ -20,7 +20,7 @@ formatData.AddField("sir_raw", ie.Sir_raw);
 
         public static string GetValueText(
                 #line (5,40)-(5,47) "Ies/IeCctrchSir.il"
-this NORRIRA.Decoder.Messages.Norvelio.IeCctrchSir ie)
+this NORRIRA.Decoder.Messages.Datang.IeCctrchSir ie)
         {
             #line (6,2)-(6,32) "Ies/IeCctrchSir.il"
 string valueText = string.Empty;
@@ -44,7 +44,7 @@ return valueText;
 
         public static string GetName(
                 #line (14,39)-(14,46) "Ies/IeCctrchSir.il"
-this NORRIRA.Decoder.Messages.Norvelio.IeCctrchSir ie)
+this NORRIRA.Decoder.Messages.Datang.IeCctrchSir ie)
         {
             #line (15,2)-(15,22) "Ies/IeCctrchSir.il"
 return "Ie CCTRCH SIR";

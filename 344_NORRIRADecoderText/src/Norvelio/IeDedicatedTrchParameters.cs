@@ -8,7 +8,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
     {
         public static void FormatIE(
                 #line (1,3)-(2,4) "Ies/IeDedicatedTrchParameters.il"
-this NORRIRA.Decoder.Messages.Norvelio.IeDedicatedTrchParameters ie, 
+this NORRIRA.Decoder.Messages.Datang.IeDedicatedTrchParameters ie, 
             #line (2,30)-(2,58) "Ies/IeDedicatedTrchParameters.il"
 NORRIRA.Decoder.Framework.Text.FormatData formatData, 
             #line (2,59)-(2,89) "Ies/IeDedicatedTrchParameters.il"
@@ -30,7 +30,7 @@ formatData.BeginArray(
                     #line (11,4)-(11,22) "Ies/IeDedicatedTrchParameters.il"
 string.Empty);
                 #line (14,3)-(24,4) "Ies/IeDedicatedTrchParameters.il"
-foreach (NORRIRA.Decoder.Messages.Norvelio.IeDedicatedTrchParameters.TransportChannelsElement item in ie.OptionalTransportChannels)
+foreach (NORRIRA.Decoder.Messages.Datang.IeDedicatedTrchParameters.TransportChannelsElement item in ie.OptionalTransportChannels)
                 {
                     #line (15,4)-(15,47) "Ies/IeDedicatedTrchParameters.il"
 formatData.BeginArrayItem(arrayItemName);
@@ -60,7 +60,7 @@ formatData.EndArray();
 
         public static string GetValueText(
                 #line (26,63)-(26,70) "Ies/IeDedicatedTrchParameters.il"
-this NORRIRA.Decoder.Messages.Norvelio.IeDedicatedTrchParameters ie)
+this NORRIRA.Decoder.Messages.Datang.IeDedicatedTrchParameters ie)
         {
             #line (27,2)-(27,15) "Ies/IeDedicatedTrchParameters.il"
 return string.Empty;
@@ -68,7 +68,7 @@ return string.Empty;
 
         public static string GetName(
                 #line (28,62)-(28,76) "Ies/IeDedicatedTrchParameters.il"
-this NORRIRA.Decoder.Messages.Norvelio.IeDedicatedTrchParameters ie)
+this NORRIRA.Decoder.Messages.Datang.IeDedicatedTrchParameters ie)
         {
             #line (30,2)-(30,30) "Ies/IeDedicatedTrchParameters.il"
 return "Ie Dedicated TRCH Params";

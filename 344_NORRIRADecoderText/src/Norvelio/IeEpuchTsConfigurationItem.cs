@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
         /// <param name="ie">ie.</param>
         /// <param name="formatData">formatData.</param>
         /// <param name="context">context.</param>
-        public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeEpuchTsConfigurationItem ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeEpuchTsConfigurationItem ie, FormatData formatData, TextDecoderContext context)
         {
             formatData.AddField("TimeslotNumber", ie.TimeslotNumber);
 
@@ -34,7 +34,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
         /// </summary>
         /// <param name="ie">ie.</param>
         /// <returns>A string.</returns>
-        public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeEpuchTsConfigurationItem ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeEpuchTsConfigurationItem ie)
         {
             string valueText = string.Empty;
             return valueText;
@@ -45,7 +45,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
         /// </summary>
         /// <param name="ie">ie.</param>
         /// <returns>A string.</returns>
-        public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeEpuchTsConfigurationItem ie)
+        public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeEpuchTsConfigurationItem ie)
         {
             return "EpuchTsConfigurationItem";
         }

@@ -17,7 +17,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
         /// <param name="ie">IE object to print</param>
         /// <param name="formatData">Text formatting object</param>
         /// <param name="context">Text decoding context object</param>
-        public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeGmmInformation ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeGmmInformation ie, FormatData formatData, TextDecoderContext context)
 {
 formatData.AddField("RoutingAreaCode", string.Format("x'{0:X2}", ie.RoutingAreaCode), new object[0]);
 formatData.AddField("ELTARIO", ie.ELTARIO);
@@ -27,7 +27,7 @@ formatData.AddField("ELTARIO", ie.ELTARIO);
         /// </summary>
         /// <param name="ie">IE object to print</param>
         /// <returns>Decoded IE value string</returns>
-        public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeGmmInformation ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeGmmInformation ie)
 {
 return string.Empty;
 }
@@ -36,7 +36,7 @@ return string.Empty;
         /// </summary>
         /// <param name="ie">IE object</param>
         /// <returns>Name</returns>
-        public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeGmmInformation ie) {
+        public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeGmmInformation ie) {
             return "GmmInformation";
         }
     }

@@ -4,10 +4,6 @@ namespace NORRIRA.Decoder.Text.Norvelio {
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Sdl;
-    using NORRIRA.Decoder.Framework.FileIO.Serialization;
-    using NORRIRA.Decoder.Framework.FileIO.Deserialization;
-    using NORRIRA.Decoder.Framework.FileIO.Repository;
     using NORRIRA.Decoder.Messages.Norvelio;
     
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -13,7 +13,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
 
         // IE: IeGsmMessageLayer2HeaderDownlink
 
-        public static void FormatIE(this global::NORRIRA.Decoder.Messages.Norvelio.IeGsmMessageLayer2HeaderDownlink ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this global::NORRIRA.Decoder.Messages.Datang.IeGsmMessageLayer2HeaderDownlink ie, FormatData formatData, TextDecoderContext context)
         {
             
             if (null != ie.OptionalBcchHeader)
@@ -94,12 +94,12 @@ namespace NORRIRA.Decoder.Text.Norvelio
             }
         }
 
-        public static string GetValueText(this global::NORRIRA.Decoder.Messages.Norvelio.IeGsmMessageLayer2HeaderDownlink ie)
+        public static string GetValueText(this global::NORRIRA.Decoder.Messages.Datang.IeGsmMessageLayer2HeaderDownlink ie)
         {
             return string.Empty;
         }
 
-        public static string GetName(this global::NORRIRA.Decoder.Messages.Norvelio.IeGsmMessageLayer2HeaderDownlink ie)
+        public static string GetName(this global::NORRIRA.Decoder.Messages.Datang.IeGsmMessageLayer2HeaderDownlink ie)
         {
             return "Layer2 Header - Downlink";
         }

@@ -8,7 +8,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
     {
         public static void FormatIE(
                 #line (1,3)-(2,4) "Ies/IeHrnti.il"
-this NORRIRA.Decoder.Messages.Norvelio.IeHrnti ie, 
+this NORRIRA.Decoder.Messages.Datang.IeHrnti ie, 
             #line (2,12)-(2,40) "Ies/IeHrnti.il"
 NORRIRA.Decoder.Framework.Text.FormatData formatData, 
             #line (2,41)-(2,71) "Ies/IeHrnti.il"
@@ -27,7 +27,7 @@ formatData.AddField("HRNTI", ie.OptionalHrnti.Hrnti);
 
         public static string GetValueText(
                 #line (8,39)-(8,46) "Ies/IeHrnti.il"
-this NORRIRA.Decoder.Messages.Norvelio.IeHrnti ie)
+this NORRIRA.Decoder.Messages.Datang.IeHrnti ie)
         {
             #line (9,2)-(9,15) "Ies/IeHrnti.il"
 return string.Empty;
@@ -35,7 +35,7 @@ return string.Empty;
 
         public static string GetName(
                 #line (10,38)-(10,52) "Ies/IeHrnti.il"
-this NORRIRA.Decoder.Messages.Norvelio.IeHrnti ie)
+this NORRIRA.Decoder.Messages.Datang.IeHrnti ie)
         {
             #line (11,2)-(11,20) "Ies/IeHrnti.il"
 return "HRNTI";

@@ -8,7 +8,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
     {
         public static void FormatIE(
                 #line (1,3)-(2,4) "Ies/IeHsPdschDataInfo.il"
-this NORRIRA.Decoder.Messages.Norvelio.IeHsPdschDataInfo ie, 
+this NORRIRA.Decoder.Messages.Datang.IeHsPdschDataInfo ie, 
             #line (2,18)-(2,46) "Ies/IeHsPdschDataInfo.il"
 NORRIRA.Decoder.Framework.Text.FormatData formatData, 
             #line (2,47)-(2,77) "Ies/IeHsPdschDataInfo.il"
@@ -53,7 +53,7 @@ formatData.EndArray();
 
         public static string GetValueText(
                 #line (29,51)-(29,58) "Ies/IeHsPdschDataInfo.il"
-this NORRIRA.Decoder.Messages.Norvelio.IeHsPdschDataInfo ie)
+this NORRIRA.Decoder.Messages.Datang.IeHsPdschDataInfo ie)
         {
             #line (30,2)-(30,15) "Ies/IeHsPdschDataInfo.il"
 return string.Empty;
@@ -61,7 +61,7 @@ return string.Empty;
 
         public static string GetName(
                 #line (31,50)-(31,64) "Ies/IeHsPdschDataInfo.il"
-this NORRIRA.Decoder.Messages.Norvelio.IeHsPdschDataInfo ie)
+this NORRIRA.Decoder.Messages.Datang.IeHsPdschDataInfo ie)
         {
             #line (33,2)-(33,26) "Ies/IeHsPdschDataInfo.il"
 return "Ie HSPDSCH Data Info";

@@ -17,7 +17,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
         /// <param name="ie">IE object to print</param>
         /// <param name="formatData">Text formatting object</param>
         /// <param name="context">Text decoding context object</param>
-        public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeHsPdschTbCrc ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeHsPdschTbCrc ie, FormatData formatData, TextDecoderContext context)
 {
 formatData.AddField("NumTb", ie.NumTb);
 
@@ -39,7 +39,7 @@ formatData.EndArray();
         /// </summary>
         /// <param name="ie">IE object to print</param>
         /// <returns>Decoded IE value string</returns>
-        public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeHsPdschTbCrc ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeHsPdschTbCrc ie)
 {
 return string.Empty;
 }
@@ -48,7 +48,7 @@ return string.Empty;
         /// </summary>
         /// <param name="ie">IE object</param>
         /// <returns>Name</returns>
-        public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeHsPdschTbCrc ie) {
+        public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeHsPdschTbCrc ie) {
             return "HsPdschTbCrc";
         }
     }

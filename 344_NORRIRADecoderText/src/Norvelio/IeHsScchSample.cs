@@ -27,10 +27,10 @@ namespace NORRIRA.Decoder.Text.Norvelio
                 string.Format(
                     "{0} ({1})",
                     ie.Modulation,
-                    NORRIRA.Decoder.Text.Norvelio.Tables.HsScchModulationTable.Lookup(ie.Modulation)));
+                    NORRIRA.Decoder.Text.Datang.Tables.HsScchModulationTable.Lookup(ie.Modulation)));
             if (0 == ie.TimeslotBitmap)
             {
-                formatData.BeginBitmaskTable(ie.TimeslotBitmap, "TimeslotBitmap", NORRIRA.Decoder.Text.Norvelio.BitMaskTables.HsScchTimeslotBitMaskTable.Lookup(0, ie.TimeslotBitmap));
+                formatData.BeginBitmaskTable(ie.TimeslotBitmap, "TimeslotBitmap", NORRIRA.Decoder.Text.Datang.BitMaskTables.HsScchTimeslotBitMaskTable.Lookup(0, ie.TimeslotBitmap));
                 formatData.EndBitmaskTable();
             }
             else
@@ -38,7 +38,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
                 formatData.BeginBitmaskTable(ie.TimeslotBitmap, "TimeslotBitmap", string.Empty);
                 for (int n = 7; n >= 0; n--)
                 {
-                    formatData.AddComment(BitMaskTables.HsScchTimeslotBitMaskTable.Lookup(n, ie.TimeslotBitmap));
+                    formatData.AddComment(Datang.BitMaskTables.HsScchTimeslotBitMaskTable.Lookup(n, ie.TimeslotBitmap));
                 }
 
                 formatData.EndBitmaskTable();

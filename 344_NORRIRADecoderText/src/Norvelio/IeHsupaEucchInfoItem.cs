@@ -12,7 +12,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class IeHsupaEucchInfoItem
 	{
-		public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeHsupaEucchInfoItem ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeHsupaEucchInfoItem ie, FormatData formatData, TextDecoderContext context)
 		{
             formatData.AddField("子帧号", ie.SubSfn);
             formatData.AddField("TB大小索引", ie.TbSize);
@@ -20,11 +20,11 @@ namespace NORRIRA.Decoder.Text.Norvelio
             formatData.AddField("RSN", ie.Rsn);
             formatData.AddField("HARQ进程标识", ie.HarqId);
 		}
-		public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeHsupaEucchInfoItem ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeHsupaEucchInfoItem ie)
 		{
 			return string.Empty;
 		}
-		public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeHsupaEucchInfoItem ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeHsupaEucchInfoItem ie)
 		{
 			return "HS-DSCH信道配置内容";
 		}

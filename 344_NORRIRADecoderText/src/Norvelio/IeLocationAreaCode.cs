@@ -21,11 +21,11 @@ namespace NORRIRA.Decoder.Text.Norvelio
    {
 
 
-      public static void FormatIE(this Messages.Norvelio.IeLocationAreaCode ie, FormatData formatData, TextDecoderContext context)
+      public static void FormatIE(this Messages.Datang.IeLocationAreaCode ie, FormatData formatData, TextDecoderContext context)
       {
       }
 
-      public static string GetValueText(this Messages.Norvelio.IeLocationAreaCode ie)
+      public static string GetValueText(this Messages.Datang.IeLocationAreaCode ie)
       {
          string Text =  String.Empty;
 
@@ -34,7 +34,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
          return Text;
       }
 
-      public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeLocationAreaCode ie)
+      public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeLocationAreaCode ie)
       {
          return "Location Area Code";
       }

@@ -22,7 +22,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
             if (ie.OptionalTdNeighbors != null)
             {
                 formatData.BeginArray("TdNeighbor", string.Empty);
-                foreach (NORRIRA.Decoder.Messages.Norvelio.IeTdNeighborInfo indexVar in ie.OptionalTdNeighbors)
+                foreach (NORRIRA.Decoder.Messages.Datang.IeTdNeighborInfo indexVar in ie.OptionalTdNeighbors)
                 {
                     formatData.BeginArrayItem(valueText);
                     IeTdNeighborInfo.FormatIE(indexVar, formatData, context);

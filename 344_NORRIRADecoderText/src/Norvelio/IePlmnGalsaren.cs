@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
         /// <param name="ie">ie.</param>
         /// <param name="formatData">formatData.</param>
         /// <param name="context">context.</param>
-        public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IePlmnGalsaren ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IePlmnGalsaren ie, FormatData formatData, TextDecoderContext context)
         {
         }
 
@@ -24,7 +24,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
         /// </summary>
         /// <param name="ie">ie.</param>
         /// <returns>A string.</returns>
-        public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IePlmnGalsaren ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IePlmnGalsaren ie)
         {
             string valueText = string.Empty;
             if (255 != ie.GalsarenDigit1)
@@ -44,7 +44,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
         /// </summary>
         /// <param name="ie">ie.</param>
         /// <returns>A string.</returns>
-        public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IePlmnGalsaren ie)
+        public static string GetName(this NORRIRA.Decoder.Messages.Datang.IePlmnGalsaren ie)
         {
             return "PlmnGalsaren";
         }

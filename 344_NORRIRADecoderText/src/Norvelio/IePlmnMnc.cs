@@ -22,11 +22,11 @@ namespace NORRIRA.Decoder.Text.Norvelio
    {
 
 
-      public static void FormatIE(this Messages.Norvelio.IePlmnMnc ie, FormatData formatData, TextDecoderContext context)
+      public static void FormatIE(this Messages.Datang.IePlmnMnc ie, FormatData formatData, TextDecoderContext context)
       {
       }
 
-      public static string GetValueText(this Messages.Norvelio.IePlmnMnc ie)
+      public static string GetValueText(this Messages.Datang.IePlmnMnc ie)
       {
          string Text =  String.Empty;
 
@@ -46,7 +46,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
          return Text;
       }
 
-      public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IePlmnMnc ie)
+      public static string GetName(this NORRIRA.Decoder.Messages.Datang.IePlmnMnc ie)
       {
          return "IePlmnMnc";
       }

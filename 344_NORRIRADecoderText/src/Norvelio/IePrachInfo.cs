@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
         /// <param name="ie">ie.</param>
         /// <param name="formatData">formatData.</param>
         /// <param name="context">context.</param>
-        public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IePrachInfo ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IePrachInfo ie, FormatData formatData, TextDecoderContext context)
         {
             formatData.AddField("TxPower", ie.TxPower);
             formatData.AddField("PrachTimingAdvance", ie.PrachTimingAdvance);
@@ -47,7 +47,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
         /// </summary>
         /// <param name="ie">ie.</param>
         /// <returns>A string.</returns>
-        public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IePrachInfo ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IePrachInfo ie)
         {
             string valueText = string.Empty;
             return valueText;
@@ -58,7 +58,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
         /// </summary>
         /// <param name="ie">ie.</param>
         /// <returns>A string.</returns>
-        public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IePrachInfo ie)
+        public static string GetName(this NORRIRA.Decoder.Messages.Datang.IePrachInfo ie)
         {
             return "PrachInfo";
         }

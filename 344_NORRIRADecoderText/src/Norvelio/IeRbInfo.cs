@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
         /// <param name="ie">ie.</param>
         /// <param name="formatData">formatData.</param>
         /// <param name="context">context.</param>
-        public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeRbInfo ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeRbInfo ie, FormatData formatData, TextDecoderContext context)
         {
             formatData.AddField("RbId", ie.RbId);
             formatData.AddField("UserId", ie.UserId);
@@ -33,7 +33,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
         /// </summary>
         /// <param name="ie">ie.</param>
         /// <returns>A string.</returns>
-        public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeRbInfo ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeRbInfo ie)
         {
             string valueText = string.Empty;
             return valueText;
@@ -44,7 +44,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
         /// </summary>
         /// <param name="ie">ie.</param>
         /// <returns>A string.</returns>
-        public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeRbInfo ie)
+        public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeRbInfo ie)
         {
             return "RbInfo";
         }

@@ -17,7 +17,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
         /// <param name="ie">IE object to print</param>
         /// <param name="formatData">Text formatting object</param>
         /// <param name="context">Text decoding context object</param>
-        public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeRlcParameter ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeRlcParameter ie, FormatData formatData, TextDecoderContext context)
 {
 formatData.AddField("NumberOfRb", ie.NumberOfRb);
 
@@ -25,7 +25,7 @@ string itemName;
 itemName = string.Empty;
 if (ie.RlcRadioInfo != null) {
 formatData.BeginArray("RlcRadioInfo", string.Empty);
-foreach (NORRIRA.Decoder.Messages.Norvelio.IeRlcParameter.RlcRadioInfoElement radioInfo in ie.RlcRadioInfo) {
+foreach (NORRIRA.Decoder.Messages.Datang.IeRlcParameter.RlcRadioInfoElement radioInfo in ie.RlcRadioInfo) {
 formatData.BeginArrayItem(itemName);
 formatData.AddField("RbId", radioInfo.RbId);
 formatData.AddField("UlRetransRatio", radioInfo.UlRetransRatio);
@@ -43,7 +43,7 @@ formatData.EndArray();
         /// </summary>
         /// <param name="ie">IE object to print</param>
         /// <returns>Decoded IE value string</returns>
-        public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeRlcParameter ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeRlcParameter ie)
 {
 return string.Empty;
 }
@@ -52,7 +52,7 @@ return string.Empty;
         /// </summary>
         /// <param name="ie">IE object</param>
         /// <returns>Name</returns>
-        public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeRlcParameter ie) {
+        public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeRlcParameter ie) {
             return "RlcParameter";
         }
     }

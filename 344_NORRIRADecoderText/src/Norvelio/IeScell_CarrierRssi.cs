@@ -17,7 +17,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
         /// <param name="ie">IE object to print</param>
         /// <param name="formatData">Text formatting object</param>
         /// <param name="context">Text decoding context object</param>
-        public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeScell_CarrierRssi ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeScell_CarrierRssi ie, FormatData formatData, TextDecoderContext context)
 {
 formatData.BeginIE(IeRssiValue.GetName(ie.Rssi), IeRssiValue.GetValueText(ie.Rssi));
 IeRssiValue.FormatIE(ie.Rssi, formatData, context);
@@ -28,7 +28,7 @@ formatData.EndIE();
         /// </summary>
         /// <param name="ie">IE object to print</param>
         /// <returns>Decoded IE value string</returns>
-        public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeScell_CarrierRssi ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeScell_CarrierRssi ie)
 {
 return string.Empty;
 }
@@ -37,7 +37,7 @@ return string.Empty;
         /// </summary>
         /// <param name="ie">IE object</param>
         /// <returns>Name</returns>
-        public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeScell_CarrierRssi ie) {
+        public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeScell_CarrierRssi ie) {
             return "Carrier_Rssi";
         }
     }

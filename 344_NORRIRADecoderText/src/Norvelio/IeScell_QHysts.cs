@@ -8,7 +8,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
     {
         public static void FormatIE(
                 #line (1,3)-(2,4) "Ies/IeScell_QHysts.il"
-this NORRIRA.Decoder.Messages.Norvelio.IeScell_QHysts ie, 
+this NORRIRA.Decoder.Messages.Datang.IeScell_QHysts ie, 
             #line (2,19)-(2,47) "Ies/IeScell_QHysts.il"
 NORRIRA.Decoder.Framework.Text.FormatData formatData, 
             #line (2,48)-(2,78) "Ies/IeScell_QHysts.il"
@@ -20,7 +20,7 @@ formatData.AddField("Qhysts", ie.QHysts);
 
         public static string GetValueText(
                 #line (5,49)-(5,56) "Ies/IeScell_QHysts.il"
-this NORRIRA.Decoder.Messages.Norvelio.IeScell_QHysts ie)
+this NORRIRA.Decoder.Messages.Datang.IeScell_QHysts ie)
         {
             #line (6,2)-(6,15) "Ies/IeScell_QHysts.il"
 return string.Empty;
@@ -28,7 +28,7 @@ return string.Empty;
 
         public static string GetName(
                 #line (7,48)-(7,62) "Ies/IeScell_QHysts.il"
-this NORRIRA.Decoder.Messages.Norvelio.IeScell_QHysts ie)
+this NORRIRA.Decoder.Messages.Datang.IeScell_QHysts ie)
         {
             #line (8,2)-(8,27) "Ies/IeScell_QHysts.il"
 return "Ie Scell Qhysts [Serving]";

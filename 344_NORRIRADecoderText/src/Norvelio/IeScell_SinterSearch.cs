@@ -17,7 +17,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
         /// <param name="ie">IE object to print</param>
         /// <param name="formatData">Text formatting object</param>
         /// <param name="context">Text decoding context object</param>
-        public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeScell_SinterSearch ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeScell_SinterSearch ie, FormatData formatData, TextDecoderContext context)
 {
 formatData.AddField("SinterSearch", ie.SinterSearch);
 }
@@ -26,7 +26,7 @@ formatData.AddField("SinterSearch", ie.SinterSearch);
         /// </summary>
         /// <param name="ie">IE object to print</param>
         /// <returns>Decoded IE value string</returns>
-        public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeScell_SinterSearch ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeScell_SinterSearch ie)
 {
 return string.Empty;
 }
@@ -35,7 +35,7 @@ return string.Empty;
         /// </summary>
         /// <param name="ie">IE object</param>
         /// <returns>Name</returns>
-        public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeScell_SinterSearch ie) {
+        public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeScell_SinterSearch ie) {
             return "Sinter_Search";
         }
     }

@@ -8,7 +8,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
     {
         public static void FormatIE(
                 #line (1,3)-(2,4) "Ies/IeScell_Uarfcn.il"
-this NORRIRA.Decoder.Messages.Norvelio.IeScell_Uarfcn ie, 
+this NORRIRA.Decoder.Messages.Datang.IeScell_Uarfcn ie, 
             #line (2,5)-(2,33) "Ies/IeScell_Uarfcn.il"
 NORRIRA.Decoder.Framework.Text.FormatData formatData, 
             #line (2,34)-(2,64) "Ies/IeScell_Uarfcn.il"
@@ -25,7 +25,7 @@ formatData.EndIE();
 
         public static string GetValueText(
                 #line (9,51)-(9,58) "Ies/IeScell_Uarfcn.il"
-this NORRIRA.Decoder.Messages.Norvelio.IeScell_Uarfcn ie)
+this NORRIRA.Decoder.Messages.Datang.IeScell_Uarfcn ie)
         {
             #line (10,2)-(10,15) "Ies/IeScell_Uarfcn.il"
 return string.Empty;
@@ -33,7 +33,7 @@ return string.Empty;
 
         public static string GetName(
                 #line (11,50)-(11,64) "Ies/IeScell_Uarfcn.il"
-this NORRIRA.Decoder.Messages.Norvelio.IeScell_Uarfcn ie)
+this NORRIRA.Decoder.Messages.Datang.IeScell_Uarfcn ie)
         {
             #line (12,2)-(12,64) "Ies/IeScell_Uarfcn.il"
 return "Ie Scell Uarfcn [Serving]";

@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class IeTdNeighborInfo
 	{
-        public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeTdNeighborInfo ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeTdNeighborInfo ie, FormatData formatData, TextDecoderContext context)
 		{         
             formatData.BeginIE(IeCellParameterId.GetName(ie.CellParameterId), IeCellParameterId.GetValueText(ie.CellParameterId));
             ie.CellParameterId.FormatIE(formatData, context);        
@@ -35,7 +35,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
             if (ie.OptionalTimeslotIscp != null)
             {
                 formatData.BeginArray("时隙ISCP列表", string.Empty);
-                foreach (NORRIRA.Decoder.Messages.Norvelio.IeTdNeighborInfo.TimeslotIscpElement field in ie.OptionalTimeslotIscp)
+                foreach (NORRIRA.Decoder.Messages.Datang.IeTdNeighborInfo.TimeslotIscpElement field in ie.OptionalTimeslotIscp)
                 {                   
                     formatData.BeginArrayItem(valuetext);
                     formatData.AddField("时隙", field.Timeslot);                        
@@ -56,11 +56,11 @@ namespace NORRIRA.Decoder.Text.Norvelio
 
             formatData.AddField("速率开环功控偏置", ie.Qoffset);           
 		}
-		public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeTdNeighborInfo ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeTdNeighborInfo ie)
 		{
 			return string.Empty;
 		}
-		public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeTdNeighborInfo ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeTdNeighborInfo ie)
 		{
 			return "TD_邻频小区信息";
 		}

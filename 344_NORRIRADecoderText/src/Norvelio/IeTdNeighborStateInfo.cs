@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
         /// <param name="ie">ie.</param>
         /// <param name="formatData">formatData.</param>
         /// <param name="context">context.</param>
-        public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeTdNeighborStateInfo ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeTdNeighborStateInfo ie, FormatData formatData, TextDecoderContext context)
         {
             formatData.BeginIE(IeCellParameterId.GetName(ie.CellParameterId), IeCellParameterId.GetValueText(ie.CellParameterId));
             IeCellParameterId.FormatIE(ie.CellParameterId, formatData, context);
@@ -31,7 +31,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
         /// </summary>
         /// <param name="ie">ie.</param>
         /// <returns>A string.</returns>
-        public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeTdNeighborStateInfo ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeTdNeighborStateInfo ie)
         {
             string valueText = string.Empty;
             return valueText;
@@ -42,7 +42,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
         /// </summary>
         /// <param name="ie">ie.</param>
         /// <returns>A string.</returns>
-        public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeTdNeighborStateInfo ie)
+        public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeTdNeighborStateInfo ie)
         {
             return "TdNeighborStateInfo";
         }

@@ -17,7 +17,7 @@ namespace NORRIRA.Decoder.Text.Norvelio
         /// <param name="ie">IE object to print</param>
         /// <param name="formatData">Text formatting object</param>
         /// <param name="context">Text decoding context object</param>
-        public static void FormatIE(this NORRIRA.Decoder.Messages.Norvelio.IeUeId ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Datang.IeUeId ie, FormatData formatData, TextDecoderContext context)
 {
 formatData.BeginIE("Imei", IeUeIdStruct.GetValueText(ie.Imei));
 IeUeIdStruct.FormatIE(ie.Imei, formatData, context);
@@ -37,7 +37,7 @@ formatData.EndIE();
         /// </summary>
         /// <param name="ie">IE object to print</param>
         /// <returns>Decoded IE value string</returns>
-        public static string GetValueText(this NORRIRA.Decoder.Messages.Norvelio.IeUeId ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Datang.IeUeId ie)
 {
 return string.Empty;
 }
@@ -46,7 +46,7 @@ return string.Empty;
         /// </summary>
         /// <param name="ie">IE object</param>
         /// <returns>Name</returns>
-        public static string GetName(this NORRIRA.Decoder.Messages.Norvelio.IeUeId ie) {
+        public static string GetName(this NORRIRA.Decoder.Messages.Datang.IeUeId ie) {
             return "UeId";
         }
     }

@@ -7,17 +7,13 @@ using System.CodeDom;
 using System.CodeDom.Compiler;
 using System.Text;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Collections;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Text.Attributes;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.SharedUtility.IeList;
 using NORRIRA.Decoder.Text.Datang;
 using NORRIRA.Decoder.Text.Datang.BitMaskTables;
 using NORRIRA.Decoder.Text.Datang.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
-using NORRIRA.Decoder.Text.SharedUtility.IeList;
 
 /// <summary>
 /// Conversion bit mask table values

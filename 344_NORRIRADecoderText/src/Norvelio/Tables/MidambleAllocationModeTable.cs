@@ -3,6 +3,7 @@
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using NORRIRA.Decoder.Messages.Norvelio;
+using NORRIRA.Decoder.Messages.Datang;
 
 #endregion
 

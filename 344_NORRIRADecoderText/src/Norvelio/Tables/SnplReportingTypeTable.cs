@@ -4,6 +4,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using NORRIRA.Decoder.Messages.Norvelio;
+using NORRIRA.Decoder.Messages.Datang;
 
 #endregion
 

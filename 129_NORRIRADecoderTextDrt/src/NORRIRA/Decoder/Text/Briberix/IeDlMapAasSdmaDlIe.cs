@@ -1,10 +1,8 @@
-namespace NORRIRA.Decoder.Text.Briberix
+namespace NORRIRA.Decoder.Text.Drt
 {
     using Messages;
-    using Messages.Briberix;
+    using Messages.Drt;
     using Framework;
-    using Framework.Log;
-    using Framework.Peg;
     using Framework.Text;    
     using System.CodeDom.Compiler;
     
@@ -18,7 +16,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Prints IE Fields to Log
         /// </summary>
-        public static void FormatIE(this NORRIRA.Decoder.Messages.Briberix.IeDlMapAasSdmaDlIe ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Drt.IeDlMapAasSdmaDlIe ie, FormatData formatData, TextDecoderContext context)
         {
             formatData.AddField("DIUC", ((object)(ie.Diuc)));
             formatData.AddField("Extended 2 DIUC", ((object)(ie.Extended2Diuc)));
@@ -32,7 +30,7 @@ namespace NORRIRA.Decoder.Text.Briberix
             {
                 formatData.BeginArray("DlMapBurstRegionData", string.Empty);
                 string title = string.Empty;
-                foreach(NORRIRA.Decoder.Messages.Briberix.IeDlMapBurstRegionData x in ie.DlMapBurstRegionDataList)
+                foreach(NORRIRA.Decoder.Messages.Drt.IeDlMapBurstRegionData x in ie.DlMapBurstRegionDataList)
                 {
                     formatData.BeginArrayItem(title);
                     formatData.BeginIE(IeDlMapBurstRegionData.GetName(x), IeDlMapBurstRegionData.GetValueText(x));
@@ -47,7 +45,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Gets the value text for this message (that which will appear next to the message name).
         /// </summary>
-        public static string GetValueText(this NORRIRA.Decoder.Messages.Briberix.IeDlMapAasSdmaDlIe ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Drt.IeDlMapAasSdmaDlIe ie)
         {
             return string.Empty;
         }
@@ -55,7 +53,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Gets the message name to be displayed as the section header.
         /// </summary>
-        public static string GetName(this NORRIRA.Decoder.Messages.Briberix.IeDlMapAasSdmaDlIe ie)
+        public static string GetName(this NORRIRA.Decoder.Messages.Drt.IeDlMapAasSdmaDlIe ie)
         {
             return "DL-MAP AAS SDMA DL IE";
         }

@@ -1,4 +1,4 @@
-namespace NORRIRA.Decoder.Text.Briberix
+namespace NORRIRA.Decoder.Text.Drt
 {
     using Framework.Text;    
     using System.CodeDom.Compiler;
@@ -13,7 +13,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Prints IE Fields to Log
         /// </summary>
-        public static void FormatIE(this NORRIRA.Decoder.Messages.Briberix.IeDlMapSkipIe ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Drt.IeDlMapSkipIe ie, FormatData formatData, TextDecoderContext context)
         {
             formatData.AddField("DIUC", ((object)(ie.Diuc)));
             formatData.AddField("Extended 2 DIUC", ((object)(ie.Extended2Diuc)));
@@ -24,7 +24,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Gets the value text for this message (that which will appear next to the message name).
         /// </summary>
-        public static string GetValueText(this NORRIRA.Decoder.Messages.Briberix.IeDlMapSkipIe ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Drt.IeDlMapSkipIe ie)
         {
             return string.Empty;
         }
@@ -32,7 +32,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Gets the message name to be displayed as the section header.
         /// </summary>
-        public static string GetName(this NORRIRA.Decoder.Messages.Briberix.IeDlMapSkipIe ie)
+        public static string GetName(this NORRIRA.Decoder.Messages.Drt.IeDlMapSkipIe ie)
         {
             return "DL-MAP Skip IE";
         }

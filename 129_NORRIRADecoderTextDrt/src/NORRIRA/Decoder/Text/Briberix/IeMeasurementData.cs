@@ -1,10 +1,8 @@
-namespace NORRIRA.Decoder.Text.Briberix
+namespace NORRIRA.Decoder.Text.Drt
 {
     using Messages;
-    using Messages.Briberix;
+    using Messages.Drt;
     using Framework;
-    using Framework.Log;
-    using Framework.Peg;
     using Framework.Text;    
     using System.CodeDom.Compiler;
     
@@ -18,7 +16,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Prints IE Fields to Log
         /// </summary>
-        public static void FormatIE(this NORRIRA.Decoder.Messages.Briberix.IeMeasurementData ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Drt.IeMeasurementData ie, FormatData formatData, TextDecoderContext context)
         {
             formatData.AddField("Preamble RSSI", string.Format("{0:F2}", ((ie.PreambleRssi_x100 / 100d))));
             formatData.AddField("Segment0 Power", string.Format("{0:F2}", ((ie.Segment0Power_x100 / 100d))));
@@ -32,7 +30,7 @@ namespace NORRIRA.Decoder.Text.Briberix
             {
                 formatData.BeginArray("PreambleMeasurementData", string.Empty);
                 string title = string.Empty;
-                foreach(NORRIRA.Decoder.Messages.Briberix.IePreambleMeasurement x in ie.PreambleMeasurementDataRec)
+                foreach(NORRIRA.Decoder.Messages.Drt.IePreambleMeasurement x in ie.PreambleMeasurementDataRec)
                 {
                     formatData.BeginArrayItem(title);
                     formatData.BeginIE(IePreambleMeasurement.GetName(x), IePreambleMeasurement.GetValueText(x));
@@ -47,7 +45,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Gets the value text for this message (that which will appear next to the message name).
         /// </summary>
-        public static string GetValueText(this NORRIRA.Decoder.Messages.Briberix.IeMeasurementData ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Drt.IeMeasurementData ie)
         {
             return string.Empty;
         }
@@ -55,7 +53,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Gets the message name to be displayed as the section header.
         /// </summary>
-        public static string GetName(this NORRIRA.Decoder.Messages.Briberix.IeMeasurementData ie)
+        public static string GetName(this NORRIRA.Decoder.Messages.Drt.IeMeasurementData ie)
         {
             return "Measurement Data";
         }

@@ -1,10 +1,8 @@
-namespace NORRIRA.Decoder.Text.Briberix
+namespace NORRIRA.Decoder.Text.Drt
 {
     using Messages;
-    using Messages.Briberix;
+    using Messages.Drt;
     using Framework;
-    using Framework.Log;
-    using Framework.Peg;
     using Framework.Text;    
     using System.CodeDom.Compiler;
     
@@ -18,7 +16,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Prints IE Fields to Log
         /// </summary>
-        public static void FormatIE(this NORRIRA.Decoder.Messages.Briberix.IePhySyncFieldOfdma ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Drt.IePhySyncFieldOfdma ie, FormatData formatData, TextDecoderContext context)
         {
             formatData.BeginIE(IeFrameDurationCodeType.GetName(ie.FrameDurationCode), IeFrameDurationCodeType.GetValueText(ie.FrameDurationCode));
             IeFrameDurationCodeType.FormatIE(ie.FrameDurationCode, formatData, context);
@@ -29,7 +27,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Gets the value text for this message (that which will appear next to the message name).
         /// </summary>
-        public static string GetValueText(this NORRIRA.Decoder.Messages.Briberix.IePhySyncFieldOfdma ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Drt.IePhySyncFieldOfdma ie)
         {
             return string.Empty;
         }
@@ -37,7 +35,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Gets the message name to be displayed as the section header.
         /// </summary>
-        public static string GetName(this NORRIRA.Decoder.Messages.Briberix.IePhySyncFieldOfdma ie)
+        public static string GetName(this NORRIRA.Decoder.Messages.Drt.IePhySyncFieldOfdma ie)
         {
             return "Phy Sync Field (OFDMA)";
         }

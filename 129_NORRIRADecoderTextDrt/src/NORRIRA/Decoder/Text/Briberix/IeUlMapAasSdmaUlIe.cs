@@ -1,10 +1,8 @@
-namespace NORRIRA.Decoder.Text.Briberix
+namespace NORRIRA.Decoder.Text.Drt
 {
     using Messages;
-    using Messages.Briberix;
+    using Messages.Drt;
     using Framework;
-    using Framework.Log;
-    using Framework.Peg;
     using Framework.Text;    
     using System.CodeDom.Compiler;
     
@@ -18,7 +16,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Prints IE Fields to Log
         /// </summary>
-        public static void FormatIE(this NORRIRA.Decoder.Messages.Briberix.IeUlMapAasSdmaUlIe ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Drt.IeUlMapAasSdmaUlIe ie, FormatData formatData, TextDecoderContext context)
         {
             formatData.AddField("CID", ((object)(ie.Cid)));
             formatData.AddField("UIUC", ((object)(ie.Uiuc)));
@@ -33,7 +31,7 @@ namespace NORRIRA.Decoder.Text.Briberix
             {
                 formatData.BeginArray("BurstRegionData", string.Empty);
                 string title = string.Empty;
-                foreach(NORRIRA.Decoder.Messages.Briberix.IeUlMapBurstRegionData x in ie.BurstRegionDataList)
+                foreach(NORRIRA.Decoder.Messages.Drt.IeUlMapBurstRegionData x in ie.BurstRegionDataList)
                 {
                     formatData.BeginArrayItem(title);
                     formatData.BeginIE(IeUlMapBurstRegionData.GetName(x), IeUlMapBurstRegionData.GetValueText(x));
@@ -48,7 +46,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Gets the value text for this message (that which will appear next to the message name).
         /// </summary>
-        public static string GetValueText(this NORRIRA.Decoder.Messages.Briberix.IeUlMapAasSdmaUlIe ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Drt.IeUlMapAasSdmaUlIe ie)
         {
             return string.Empty;
         }
@@ -56,7 +54,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Gets the message name to be displayed as the section header.
         /// </summary>
-        public static string GetName(this NORRIRA.Decoder.Messages.Briberix.IeUlMapAasSdmaUlIe ie)
+        public static string GetName(this NORRIRA.Decoder.Messages.Drt.IeUlMapAasSdmaUlIe ie)
         {
             return "UL-MAP AAS SDMA UL IE";
         }

@@ -1,10 +1,8 @@
-namespace NORRIRA.Decoder.Text.Briberix
+namespace NORRIRA.Decoder.Text.Drt
 {
     using Messages;
-    using Messages.Briberix;
+    using Messages.Drt;
     using Framework;
-    using Framework.Log;
-    using Framework.Peg;
     using Framework.Text;    
     using System.CodeDom.Compiler;
     
@@ -18,7 +16,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Prints IE Fields to Log
         /// </summary>
-        public static void FormatIE(this NORRIRA.Decoder.Messages.Briberix.IeUlMapCdmaBwReqRangIe ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Drt.IeUlMapCdmaBwReqRangIe ie, FormatData formatData, TextDecoderContext context)
         {
             formatData.AddField("CID", ((object)(ie.Cid)));
             formatData.AddField("UIUC", ((object)(ie.Uiuc)));
@@ -34,7 +32,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Gets the value text for this message (that which will appear next to the message name).
         /// </summary>
-        public static string GetValueText(this NORRIRA.Decoder.Messages.Briberix.IeUlMapCdmaBwReqRangIe ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Drt.IeUlMapCdmaBwReqRangIe ie)
         {
             return string.Empty;
         }
@@ -42,7 +40,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Gets the message name to be displayed as the section header.
         /// </summary>
-        public static string GetName(this NORRIRA.Decoder.Messages.Briberix.IeUlMapCdmaBwReqRangIe ie)
+        public static string GetName(this NORRIRA.Decoder.Messages.Drt.IeUlMapCdmaBwReqRangIe ie)
         {
             return "UL-MAP CDMA BW Request/Ranging IE";
         }

@@ -1,10 +1,8 @@
-namespace NORRIRA.Decoder.Text.Briberix
+namespace NORRIRA.Decoder.Text.Drt
 {
     using Messages;
-    using Messages.Briberix;
+    using Messages.Drt;
     using Framework;
-    using Framework.Log;
-    using Framework.Peg;
     using Framework.Text;    
     using System.CodeDom.Compiler;
     
@@ -18,7 +16,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Prints IE Fields to Log
         /// </summary>
-        public static void FormatIE(this NORRIRA.Decoder.Messages.Briberix.IeUlMapMimoUlEnhancedIe ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Drt.IeUlMapMimoUlEnhancedIe ie, FormatData formatData, TextDecoderContext context)
         {
             formatData.AddField("CID", ((object)(ie.Cid)));
             formatData.AddField("UIUC", ((object)(ie.Uiuc)));
@@ -30,7 +28,7 @@ namespace NORRIRA.Decoder.Text.Briberix
             {
                 formatData.BeginArray("BurstAssignEnhanced", string.Empty);
                 string title = string.Empty;
-                foreach(NORRIRA.Decoder.Messages.Briberix.IeUlMapBurstAssignEnhanced x in ie.BurstAssignEnhancedList)
+                foreach(NORRIRA.Decoder.Messages.Drt.IeUlMapBurstAssignEnhanced x in ie.BurstAssignEnhancedList)
                 {
                     formatData.BeginArrayItem(title);
                     formatData.BeginIE(IeUlMapBurstAssignEnhanced.GetName(x), IeUlMapBurstAssignEnhanced.GetValueText(x));
@@ -45,7 +43,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Gets the value text for this message (that which will appear next to the message name).
         /// </summary>
-        public static string GetValueText(this NORRIRA.Decoder.Messages.Briberix.IeUlMapMimoUlEnhancedIe ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Drt.IeUlMapMimoUlEnhancedIe ie)
         {
             return string.Empty;
         }
@@ -53,7 +51,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Gets the message name to be displayed as the section header.
         /// </summary>
-        public static string GetName(this NORRIRA.Decoder.Messages.Briberix.IeUlMapMimoUlEnhancedIe ie)
+        public static string GetName(this NORRIRA.Decoder.Messages.Drt.IeUlMapMimoUlEnhancedIe ie)
         {
             return "UL-MAP MIMO UL Enhanced IE";
         }

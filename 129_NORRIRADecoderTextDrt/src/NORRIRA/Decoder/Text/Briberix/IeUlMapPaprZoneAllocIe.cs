@@ -1,4 +1,4 @@
-namespace NORRIRA.Decoder.Text.Briberix
+namespace NORRIRA.Decoder.Text.Drt
 {
     using Framework.Text;    
     using System.CodeDom.Compiler;
@@ -13,7 +13,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Prints IE Fields to Log
         /// </summary>
-        public static void FormatIE(this NORRIRA.Decoder.Messages.Briberix.IeUlMapPaprZoneAllocIe ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.Drt.IeUlMapPaprZoneAllocIe ie, FormatData formatData, TextDecoderContext context)
         {
             formatData.AddField("CID", ((object)(ie.Cid)));
             formatData.AddField("UIUC", ((object)(ie.Uiuc)));
@@ -29,7 +29,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Gets the value text for this message (that which will appear next to the message name).
         /// </summary>
-        public static string GetValueText(this NORRIRA.Decoder.Messages.Briberix.IeUlMapPaprZoneAllocIe ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.Drt.IeUlMapPaprZoneAllocIe ie)
         {
             return string.Empty;
         }
@@ -37,7 +37,7 @@ namespace NORRIRA.Decoder.Text.Briberix
         /// <summary>
         /// Gets the message name to be displayed as the section header.
         /// </summary>
-        public static string GetName(this NORRIRA.Decoder.Messages.Briberix.IeUlMapPaprZoneAllocIe ie)
+        public static string GetName(this NORRIRA.Decoder.Messages.Drt.IeUlMapPaprZoneAllocIe ie)
         {
             return "UL-MAP PAPR Zone Allocation IE";
         }
