@@ -14,6 +14,7 @@ namespace NORRIRA.ServiceProvider.Garterio
     /// <summary>
     /// The main module
     /// </summary>
+    // Its registrations are named "Garterio": unnamed, as they stood, the managers' ResolveAll never gave them.
     public class Module : Domain.ServiceModel.ServiceProviderModule
     {
         /// <summary>
@@ -30,7 +31,7 @@ namespace NORRIRA.ServiceProvider.Garterio
         /// <param name="container">The container.</param>
         protected override void OnRegisterEquipment(IUnityContainer container)
         {
-            container.RegisterType<NORRIRA.Equipment.Framework.PeriodicDetector, NORRIRA.Equipment.Garterio.NetworkDetector>("", new InjectionProperty("InitialClearDelay", ""), new InjectionProperty("FrequencyLockWaitMs", ""));
+            container.RegisterType<NORRIRA.Equipment.Framework.PeriodicDetector, NORRIRA.Equipment.Garterio.NetworkDetector>("Garterio", new InjectionProperty("InitialClearDelay", ""), new InjectionProperty("FrequencyLockWaitMs", ""));
             container.RegisterDerivedSetting<Service.Settings.RssiScanSettings, NORRIRA.Equipment.Garterio.Settings.RssiScanNTSettings>("", new InjectionConstructor());
 
             container.RegisterDerivedSetting<Service.Settings.SignalScanSettings, NORRIRA.Equipment.Garterio.Settings.SignalScanNTSettings>("", new InjectionConstructor());
@@ -44,8 +45,8 @@ namespace NORRIRA.ServiceProvider.Garterio
         /// <param name="container">The container.</param>
         protected override void OnRegisterMessageIdentification(IUnityContainer container)
         {
-            container.RegisterType<Core.Serialization.SurrogateResolver, NORRIRA.Equipment.Frames.Garterio.Surrogate.Resolver>("", new InjectionMember[0]);
-            container.RegisterType<Decoder.Framework.MessageIdentification.Decoder, Decoder.Messages.Garterio.GarterioMessageIdentificationDecoder>("", new InjectionMember[0]);
+            container.RegisterType<Core.Serialization.SurrogateResolver, NORRIRA.Equipment.Frames.Garterio.Surrogate.Resolver>("Garterio", new InjectionMember[0]);
+            container.RegisterType<Decoder.Framework.MessageIdentification.Decoder, Decoder.Messages.Garterio.GarterioMessageIdentificationDecoder>("Garterio", new InjectionMember[0]);
         }
 
         /// <summary>
@@ -54,7 +55,7 @@ namespace NORRIRA.ServiceProvider.Garterio
         /// <param name="container">The container.</param>
         protected override void OnRegisterRefinement(IUnityContainer container)
         {
-            container.RegisterType<Refinement.Composer.IComposerResolver, Refinement.Garterio.Resolver>("", new InjectionMember[0]);
+            container.RegisterType<Refinement.Composer.IComposerResolver, Refinement.Garterio.Resolver>("Garterio", new InjectionMember[0]);
         }
 
         /// <summary>
@@ -63,7 +64,7 @@ namespace NORRIRA.ServiceProvider.Garterio
         /// <param name="container">The container.</param>
         protected override void OnRegisterTextFormatting(IUnityContainer container)
         {
-            container.RegisterType< Decoder.Framework.Text.Decoder, Decoder.Text.Garterio.GarterioTextDecoder>("", new InjectionMember[0]);
+            container.RegisterType< Decoder.Framework.Text.Decoder, Decoder.Text.Garterio.GarterioTextDecoder>("Garterio", new InjectionMember[0]);
         }
         
         /// <summary>

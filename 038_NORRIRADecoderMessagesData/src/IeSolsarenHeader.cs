@@ -13,6 +13,8 @@ namespace NORRIRA.Decoder.Messages.Data
 			 
 		public class IeSolsarenHeader
 		{
+		// The element's name, which 078's formatter shows; it stood nowhere (written from the element's name).
+		public const string NAME = "Solsaren Header";
 		
 		
 		private System.Collections.ObjectModel.ReadOnlyCollection<byte> m_byteArray;

@@ -77,7 +77,27 @@ namespace NORRIRA.Decoder.Messages.Data
         // The Qualcomm transformation's (151) service types of the IP sniffer frames it makes from the phone's IMS stack
         // records. Guess: the IMS signalling is SIP, the IMS media RTP.
         QuavilorIms = SIP,
-        QuavilorImsMedia = Rtp
+        QuavilorImsMedia = Rtp,
+        // 078's service type table names the CDMA services too; they stand nowhere here (free numbers, guess).
+        EvdoRev0 = 0x100,
+        EvdoRevA,
+        EvdoRevB,
+        OneXRttPhone,
+        OneXRttSms,
+        OneXRttIp,
+        OneXRttPsData,
+        OneXRttQueryPage,
+        OneXRttImsiAttach,
+        OneXRttOrigination,
+        OneXRttPageResponse,
+        OneXRttRegistration,
+        OneXRttEmergency,
+        OneXRttMtVoice,
+        OneXRttMtVoiceTx,
+        OneXRttCallSignalingTx,
+        OneXRttCallSignalingRx,
+        OneXRttSdb,
+        OneXRttLogon
 	}
 
     #endregion
@@ -152,7 +172,49 @@ namespace NORRIRA.Decoder.Messages.Data
 		BadGateway,
 		ServiceUnavailable,
 		GatewayTimeout,
-		HttpVersionNotSupported
+		HttpVersionNotSupported,
+		// 078's status table names the states of the stack's session machine as well; they stand nowhere here (free
+		// numbers above the status codes, guess).
+		WAIT_STATE = 0x100,
+		SOLSAREN_METHOD_IN_WAIT_TINVOKEW,
+		SOLSAREN_METHOD_IN_PROCESSING,
+		SOLSAREN_RESULT_IN_WAIT_TRESULTW,
+		SOLSAREN_PUSH,
+		SOLSAREN_CONFIRM_PUSH,
+		SOLSAREN_METHOD_OUT_WAIT_TINVOKER,
+		SOLSAREN_METHOD_OUT_PROCESSING,
+		SOLSAREN_RESULT_OUT_WAIT_TRESULTR,
+		OPEN,
+		NULL_WAIT_CONNECT,
+		NULL_WAIT_HOSTNAME,
+		CONNECTING,
+		CONNECTING_SECURE,
+		RING,
+		RING_SECURE,
+		SUSPEND,
+		RESUME,
+		DISCONNECT,
+		DISCONNECTED,
+		DISCONNECT_CONTINUE,
+		DISCONNECT_CREDENTIALS,
+		CLOSE,
+		RELEASING_SESSIONS,
+		SET_PARAMETER,
+		WAIT_APP_RESULT,
+		WAIT_APP_SET_PARAMS_RESULT,
+		WAIT_GET_PARAM_RESULT,
+		HANDLE_SOLSAREN_RESULT,
+		HANDLE_SOLSAREN_RESUME_RESULT,
+		HANDLE_SOLSAREN_RESUMING,
+		HANDLE_SOLSAREN_SUSPEND_RESULT,
+		HANDLE_SOLSAREN_TEARDOWN_RESULT,
+		HANDLE_WAIT_INVOKE_TIMEOUT,
+		HANDLE_WAIT_RESULT_TIMEOUT,
+		HANDLE_WTLS_EXCHANGE_RESULT,
+		HANDLE_WTLS_RESUME_RESULT,
+		HANDLE_WTLS_RESUMING,
+		HANDLE_WTLS_SUSPEND_RESULT,
+		HANDLE_LINUX_RESUME_ERROR_RESULT
 	}
 
 	[Serializable]
@@ -237,7 +299,30 @@ namespace NORRIRA.Decoder.Messages.Data
 		CacheControl2,
 		Expect1,
 		XWapLocInvocation,
-		XWapLocDelivery
+		XWapLocDelivery,
+		// 078's names of the same header fields (its tables name the encoding versions' codes 13/1_3 and so on).
+		ContentMd5 = ContentMD5,
+		WwwAuthenticate = WWWAuthenticate,
+		XWapContentUri = XWapContentURI,
+		XWapInitiatorUri = XWapInitiatorURI,
+		Te = TE,
+		ContentId = ContentID,
+		XWapSecurity = XWAPSecurity,
+		AcceptCharset13 = AcceptCharset1,
+		AcceptCharset1_3 = AcceptCharset1,
+		AcceptEncoding13 = AcceptEncoding1,
+		CacheControl13 = CacheControl1,
+		CacheControl1_3 = CacheControl1,
+		ContentRange13 = ContentRange1,
+		ContentRange1_3 = ContentRange1,
+		ProfileWarning14 = ProfileWarning1,
+		ProfileWarning1_4 = ProfileWarning1,
+		ContentDisposition14 = ContentDisposition1,
+		ContentDisposition1_4 = ContentDisposition1,
+		CacheControl14 = CacheControl2,
+		CacheControl1_4 = CacheControl2,
+		Expect15 = Expect1,
+		Expect1_5 = Expect1
 	}
 
 	#endregion
@@ -249,7 +334,12 @@ namespace NORRIRA.Decoder.Messages.Data
 		NotLastPacket = 0x0,
 		LastPacketOfMessage = 0x1,
 		LastPacketOfGroup = 0x2,
-		NotSupported = 0x3
+		NotSupported = 0x3,
+		// 078's names of the trailer flag's values (TPI/TTR codes 0 to 3).
+		False = NotLastPacket,
+		True = LastPacketOfMessage,
+		CsLmr = LastPacketOfGroup,
+		PsLmr = NotSupported
 	}
 
 	#region Sniffer Reports

@@ -1,12 +1,8 @@
 using Microsoft.Practices.Unity;
-using NORRIRA.API.Framework;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.PCTEL;
 using NORRIRA.Equipment.PCTEL.Detector;
 using NORRIRA.Services;
-using NORRIRA.Services.Refinement;
-using NORRIRA.Services.Refinement.GPS;
-using NORRIRA.Services.Refinement.Mapper;
 
 namespace NORRIRA.ServiceProvider.PCTEL
 {

@@ -38,6 +38,14 @@ namespace NORRIRA.Equipment.Garterio
         }
         #endregion
 
+        /// <summary>
+        /// Written: the properties 030's module sets on the detector it registers (as hidden strings, empty here); they
+        /// stood nowhere, and nothing here reads them.
+        /// </summary>
+        public string InitialClearDelay { get; set; }
+
+        public string FrequencyLockWaitMs { get; set; }
+
         #region Method
 
         internal virtual IEnumerator<ITask> TryPingAddress(IPAddress address, Port<bool> responsePort, DispatcherQueue queue)

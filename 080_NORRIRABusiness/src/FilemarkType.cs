@@ -18,6 +18,8 @@ namespace NORRIRA.Business
         UnitTest7 = 268435361,
         UnitTest8 = 268435362,
         UnitTest9 = 268435363,
-        UnitTest10 = 268435364
+        UnitTest10 = 268435364,
+        // The type 180's composers give a filemark whose message tells none (guess: no type).
+        Unknown = None,
     }
 }

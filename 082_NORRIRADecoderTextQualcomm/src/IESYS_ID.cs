@@ -1,7 +1,6 @@
 using System.Text;
 
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.Primitives;
 
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.L3;

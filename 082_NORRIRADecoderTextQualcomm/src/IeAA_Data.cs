@@ -1,6 +1,5 @@
 using System.Text;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.Primitives;
 
 
 namespace NORRIRA.Decoder.Text.Qualcomm

@@ -1,6 +1,5 @@
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.SharedUtility;
-using NORRIRA.Decoder.Messages.Primitives;
 
 namespace NORRIRA.Decoder.Text.Qualcomm
 {

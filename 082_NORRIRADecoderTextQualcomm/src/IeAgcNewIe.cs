@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.Qualcomm
     using System.Collections.Generic;
     using System.Text;
     using System.CodeDom.Compiler;
-    using NORRIRA.Decoder.Framework.IE;
     using NORRIRA.Decoder.Framework.Text;
     
     /// <summary>

@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Qualcomm;
-using NORRIRA.Decoder.Messages.Qualcomm.Container;
 using NORRIRA.Decoder.Messages.SharedUtility;
 
 namespace NORRIRA.Decoder.Text.Qualcomm

@@ -1,6 +1,5 @@
 namespace NORRIRA.Decoder.Text.Qualcomm
-{using gnga8s=NORRIRA.Decoder.Text.Qualcomm.qfuvok;using System;
-using Extensions;
+{using System;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Decoder.Text.Qualcomm.Tables;
 using System.CodeDom.Compiler;
@@ -9,16 +8,10 @@ using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.L3;
-using NORRIRA.IdentityRepository.Cdma;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Text.L3Eps;
 using NORRIRA.Decoder.Text.Internal;
 using NORRIRA.Decoder.Text.Sip;
-using NORRIRA.Decoder.Text.Data;
-using NORRIRA.Decoder.Framework.Internal;
-using NORRIRA.Business.Types;
-using NORRIRA.Decoder.Messages.Qualcomm.Mirarex;
-using NORRIRA.Decoder.Text.Qualcomm.Mirarex;
 using System.Text;
     
 [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

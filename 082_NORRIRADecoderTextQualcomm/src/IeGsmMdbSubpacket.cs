@@ -1,7 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using IE=NORRIRA.Decoder.Messages.Qualcomm.IeGsmMdbSubpacket;
+using IE=NORRIRA.Decoder.Messages.Talvavan.IeGsmMdbSubpacket;
 
 namespace NORRIRA.Decoder.Text.Qualcomm{
 // Implementation of the IE IeGsmMdbSubpacket

@@ -1,34 +1,21 @@
 using System.CodeDom.Compiler;
 using System.Text;
-using NORRIRA.Decoder.Framework.Scope;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.Unmapped;
 using NORRIRA.Decoder.Text.Cdma;
 using NORRIRA.Decoder.Text.Cdma.Tables;
-using NORRIRA.Decoder.Text.Data;
 using NORRIRA.Decoder.Text.Internal;
 using NORRIRA.Decoder.Text.Internal.Tables;
-using NORRIRA.Decoder.Text.Internal.Utils;
 using NORRIRA.Decoder.Text.L3;
-using NORRIRA.Decoder.Text.L3.Decoders;
-using NORRIRA.Decoder.Text.L3.I5GC.Decoders;
-using NORRIRA.Decoder.Text.L3.I5GS.Decoders;
-using NORRIRA.Decoder.Text.L3.I5GS.NAS.Decoders;
-using NORRIRA.Decoder.Text.L3.I5GS.Tables;
-using NORRIRA.Decoder.Text.L3.PDCP.Decoders;
 using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Text.L3Eps;
-using NORRIRA.Decoder.Text.L3Eps.Decoders;
 using NORRIRA.Decoder.Text.L3Eps.Tables;
-using NORRIRA.Decoder.Text.Mobiv;
 using NORRIRA.Decoder.Text.Qualcomm.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.SharedUtility.Tables;
 using NORRIRA.Decoder.Text.Sip;
-using NORRIRA.Decoder.Text.WcdmaFrequency.Tables;
 
 namespace NORRIRA.Decoder.Text.Qualcomm
 {

@@ -1,6 +1,6 @@
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using IE=NORRIRA.Decoder.Messages.Qualcomm.IeLteGrantManagerDedicatedPucchConfigurationPart2;
+using IE=NORRIRA.Decoder.Messages.Talvavan.IeLteGrantManagerDedicatedPucchConfigurationPart2;
 
 namespace NORRIRA.Decoder.Text.Qualcomm{
 // Implementation of the IE IeLteGrantManagerDedicatedPucchConfigurationPart2

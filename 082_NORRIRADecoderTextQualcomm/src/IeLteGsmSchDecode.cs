@@ -7,7 +7,6 @@ namespace NORRIRA.Decoder.Text.Qualcomm
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.Qualcomm;
-    using NORRIRA.Decoder.Text.Qualcomm.Properties;
     using NORRIRA.Decoder.Text.Qualcomm.Tables;
     using NORRIRA.Decoder.Text.SharedUtility;
     

@@ -5,10 +5,6 @@ using System.Linq;
 
 using NORRIRA.Decoder.Messages.SharedUtility;
 
-using NORRIRA.Decoder.Messages.Qualcomm.Utilities;
-using NORRIRA.Decoder.Messages.Qualcomm.Utilities.Attributes;
-using NORRIRA.Decoder.Messages.Qualcomm.Utilities.Filters;
-using NORRIRA.Decoder.Messages.Qualcomm.Utilities.FileReaderBase;
 using NORRIRA.Decoder.Messages.Qualcomm;
 
 using NORRIRA.Decoder.Framework.Text;

@@ -6,9 +6,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm {
     using NORRIRA.Decoder.Text.Qualcomm.BitMaskTables;
     using NORRIRA.Decoder.Text.Qualcomm.Tables;
     using NORRIRA.Decoder.Text.SharedUtility;
-    using NORRIRA.Decoder.Text.SharedUtility.BitMaskTables;
     using NORRIRA.Decoder.Text.SharedUtility.Tables;
-    using NORRIRA.Decoder.Text.Utility;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
     

@@ -9,7 +9,6 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
-    using RECORD_TYPE = NORRIRA.Decoder.Messages.Qualcomm.DECODER_RECORD_TYPE;
 
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class IeMbsfnConfiguration

@@ -1,6 +1,5 @@
 using System.Text;
 using System.CodeDom.Compiler;
-using NORRIRA.Decoder.Framework.Binary;
 using NORRIRA.Decoder.Framework.Text;
 
 namespace NORRIRA.Decoder.Text.Qualcomm

@@ -6,12 +6,11 @@ namespace NORRIRA.Decoder.Text.Qualcomm {
     using NORRIRA.Decoder.Text.Qualcomm.BitMaskTables;
     using NORRIRA.Decoder.Text.Qualcomm.Tables;
     using NORRIRA.Decoder.Text.SharedUtility;
-    using NORRIRA.Decoder.Text.SharedUtility.BitMaskTables;
     using NORRIRA.Decoder.Text.SharedUtility.Tables;
-    using NORRIRA.Decoder.Text.Utility;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.SharedUtility;
+    using IeDummyIE = NORRIRA.Decoder.Text.SharedUtility.IeDummyIE;
     
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]

@@ -6,7 +6,6 @@ namespace NORRIRA.Decoder.Text.Qualcomm
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Text.L3;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.L3;
     using System.Runtime.Versioning;
     using System.CodeDom.Compiler;
     

@@ -2,7 +2,6 @@ namespace NORRIRA.Decoder.Text.Qualcomm
 {
     using System.Text;
     using System.CodeDom.Compiler;
-    using NORRIRA.Decoder.Framework.IE;
     using NORRIRA.Decoder.Framework.Text;
     
     /// <summary>

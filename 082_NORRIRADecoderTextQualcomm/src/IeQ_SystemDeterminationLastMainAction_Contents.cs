@@ -24,7 +24,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
 				formatData.AddField("Acquired Band", string.Format("{0} ({1})", ie.OptionalACQUIRE.AcquiredBand, Q_SmallFrequencyBandTable.Lookup(ie.OptionalACQUIRE.AcquiredBand)), new object[0]);
 				formatData.AddField("Acquired Channel", ie.OptionalACQUIRE.AcquiredChannel);
 			}
-			int bytePosition = ie.OptionalSKIP1;
+			var bytePosition = ie.OptionalSKIP1;
 			if (ie.OptionalACQUIRE_CDMA != null)
 			{
 				formatData.AddField("Cdma Frequency Blocks Or Systems", string.Format("{0} ({1})", ie.OptionalACQUIRE_CDMA.CdmaFrequencyBlocksOrSystems, Q_FrequencyBlocksOrSystemsTable.Lookup(ie.OptionalACQUIRE_CDMA.CdmaFrequencyBlocksOrSystems)), new object[0]);
@@ -40,7 +40,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
 				formatData.AddField("Measurement Type", string.Format("{0} ({1})", ie.OptionalDED_MEAS.MeasurementType, Q_MeasurementTypeTable.Lookup(ie.OptionalDED_MEAS.MeasurementType)), new object[0]);
 				formatData.AddField("Measurement Id", ie.OptionalDED_MEAS.MeasurementId);
 			}
-			int bytePosition2 = ie.OptionalSKIP2;
+			var bytePosition2 = ie.OptionalSKIP2;
 			formatData.AddField("State", string.Format("{0} ({1})", ie.SystemDeterminationState, Q_SystemDeterminationStateTable.Lookup(ie.SystemDeterminationState)), new object[0]);
 			formatData.AddField("Serving system is on", string.Format("{0} ({1})", ie.ServingSystemIsOn, Q_TrueFalseTable.Lookup(ie.ServingSystemIsOn)), new object[0]);
 			formatData.AddField("isReselection", string.Format("{0} ({1})", ie.isReselection, Q_TrueFalseTable.Lookup(ie.isReselection)), new object[0]);

@@ -30,12 +30,12 @@ namespace NORRIRA.Decoder.Text.Qualcomm
             }
             formatData.AddField("MessageType", optionalmessage_type);
             formatData.AddField("Length", ie.Length2);
-            byte ul_dcch = ie.OptionalUL_DCCH;
-            byte ul_rach = ie.OptionalUL_RACH;
-            byte ul_sacch = ie.OptionalUL_SACCH;
-            byte ul_sdcch = ie.OptionalUL_SDCCH;
-            byte ul_facch = ie.OptionalUL_FACCH;
-            byte dl_dcch = ie.OptionalDL_DCCH;
+            var ul_dcch = ie.OptionalUL_DCCH;
+            var ul_rach = ie.OptionalUL_RACH;
+            var ul_sacch = ie.OptionalUL_SACCH;
+            var ul_sdcch = ie.OptionalUL_SDCCH;
+            var ul_facch = ie.OptionalUL_FACCH;
+            var dl_dcch = ie.OptionalDL_DCCH;
             if (ie.OptionalDlBcchHeader != null)
             {
                 formatData.BeginIE("header", L3.IeLayer2Header_BCCH.GetValueText(ie.OptionalDlBcchHeader));
@@ -48,9 +48,9 @@ namespace NORRIRA.Decoder.Text.Qualcomm
                 L3.IeLayer2Header_CCCH.FormatIE(ie.OptionalDlCcchHeader, formatData, context);
                 formatData.EndIE();
             }
-            byte dl_sacch = ie.OptionalDL_SACCH;
-            byte dl_sdcch = ie.OptionalDL_SDCCH;
-            byte dl_facch = ie.OptionalDL_FACCH;
+            var dl_sacch = ie.OptionalDL_SACCH;
+            var dl_sdcch = ie.OptionalDL_SDCCH;
+            var dl_facch = ie.OptionalDL_FACCH;
         }
         /// <summary>
         /// Method used to provide a simple description of the IE.

@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.Qualcomm
     using System.Runtime.Versioning;
     using System.CodeDom.Compiler;
     using System.Text;
-    using NORRIRA.Decoder.Framework.L3;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.Qualcomm;

@@ -9,7 +9,6 @@ using NORRIRA.Decoder.Text.L3;
 using NORRIRA.Decoder.Text.L3Eps;
 using NORRIRA.Decoder.Text.SharedUtility;
 using DataModel = NORRIRA.DataModel;
-using TypeCode = NORRIRA.Decoder.Messages.L3.TypeCode;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Decoder.Messages.SharedUtility;
 

@@ -2,12 +2,8 @@ namespace NORRIRA.Decoder.Text.Qualcomm
 {
 	using System.CodeDom.Compiler;
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Framework.IdentityRepository;
 	using NORRIRA.Decoder.Framework.Text;
-	using NORRIRA.Decoder.Messages.Common;
 	using NORRIRA.Decoder.Messages.Qualcomm;
-	using NORRIRA.Decoder.Utility;
-	using NORRIRA.DataModel.Messages;
 	
 	
 	

@@ -5,9 +5,9 @@ using System.CodeDom.Compiler;
 
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Qualcomm;
-using NORRIRA.Decoder.Messages.Qualcomm.Container;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Text.SharedUtility;
+using IeHexString_8bit = NORRIRA.Decoder.Text.SharedUtility.IeHexString_8bit;
 
 namespace NORRIRA.Decoder.Text.Qualcomm
 {

@@ -1,5 +1,4 @@
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.Primitives;
 
 using NORRIRA.Decoder.Text.Qualcomm.Tables;
 

@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Text.Qualcomm
     using System.Text;
 
     using NORRIRA.Decoder.Messages.Qualcomm;
-    using NORRIRA.Decoder.Text.MessageData;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.DataModel;
 

@@ -4,11 +4,9 @@ namespace NORRIRA.Decoder.Text.Qualcomm
 	using System.CodeDom.Compiler;
 
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Framework.Binary;
 	using NORRIRA.Decoder.Framework.Text;
 	using NORRIRA.Decoder;
 	using NORRIRA.Decoder.Text;
-	using NORRIRA.Decoder.Common;
 	using NORRIRA.Decoder.Messages;
 	using NORRIRA.Decoder.Messages.Qualcomm;
 	using NORRIRA.Decoder.Text.L3;

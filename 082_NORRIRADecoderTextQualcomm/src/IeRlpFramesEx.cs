@@ -1,6 +1,5 @@
 using System.Text;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.Primitives;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Text.Qualcomm.Tables;
 

@@ -8,9 +8,7 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 
 using NORRIRA.DataModel;
 
-using NORRIRA.Decoder.Saet.DataConstants.Types;
 
-using NORRIRA.Decoder.Framework.Utility;
 using NORRIRA.Decoder.Messages.Qualcomm;
 
 using System.ComponentModel;

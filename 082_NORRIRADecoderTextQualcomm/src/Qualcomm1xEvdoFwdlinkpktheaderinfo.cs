@@ -1,5 +1,6 @@
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using System;
     using System.CodeDom.Compiler;
     using System.Reflection;
@@ -33,7 +34,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
 
             if (message.TryDecodeMessage())
             {
-                MethodInfo fmsgmethod = TextUtility.GetFormatMessageMethod(new NORRIRA.Decoder.Messages.Qualcomm.Qualcomm1xEvdoFwdlinkpktheaderinfo().GetType().FullName, Assembly.GetExecutingAssembly());
+                MethodInfo fmsgmethod = TextUtility.GetFormatMessageMethod(typeof(NORRIRA.Decoder.Messages.Qualcomm.Qualcomm1xEvdoFwdlinkpktheaderinfo).FullName, Assembly.GetExecutingAssembly());
 
                 // Call the partial method for additional formatting (if it exists) 
                 if (fmsgmethod != null)

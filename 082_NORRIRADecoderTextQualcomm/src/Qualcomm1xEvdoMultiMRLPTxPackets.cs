@@ -6,14 +6,13 @@ namespace NORRIRA.Decoder.Text.Qualcomm
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework.Text;
 	using NORRIRA.Decoder.Messages.Qualcomm;
-	using NORRIRA.Decoder.Text.Shared;
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Decoder.Text.Qualcomm.Tables;
 
 	/// <summary>
 	/// Decoder for EV-DO Multilink Multiflow RLP Tx Packets.
 	/// </summary>
-	[Message(Messages.Qualcomm.MessageIdentity.Qualcomm1xEvdoMultiMRLPTxPackets)]
+	[Message(IdentityRepository.MessageIdentity.Qualcomm1xEvdoMultiMRLPTxPackets)]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[DisplayName("EV-DO Multilink Multiflow RLP Tx Packets")]
 	public static class Qualcomm1xEvdoMultiMRLPTxPackets

@@ -6,13 +6,12 @@ namespace NORRIRA.Decoder.Text.Qualcomm
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework.Text;
 	using NORRIRA.Decoder.Messages.Qualcomm;
-	using NORRIRA.Decoder.Text.Shared;
 	using NORRIRA.IdentityRepository;
 
 	/// <summary>
 	/// Decoder for EV-DO Rev A Reverse Link Packet Status.
 	/// </summary>
-	[Message(Messages.Qualcomm.MessageIdentity.Qualcomm1xEvdoRevAReverseLinkPacketStatus)]
+	[Message(IdentityRepository.MessageIdentity.Qualcomm1xEvdoRevAReverseLinkPacketStatus)]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[DisplayName("EV-DO Rev A Reverse Link Packet Status")]
 	public static class Qualcomm1xEvdoRevAReverseLinkPacketStatus

@@ -1,20 +1,18 @@
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using NORRIRA.Decoder.Messages.Qualcomm;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Reflection;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Components;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages;
     using NORRIRA.Decoder.Messages.Qualcomm;
-    using NORRIRA.Decoder.Messages.SharedUtility.EnumTables;
     using NORRIRA.Decoder.Text.L3;
     using NORRIRA.Decoder.Text.L3Eps;
     using NORRIRA.Decoder.Text.SharedUtility;
-    using NORRIRA.Decoder.Text.SharedUtility.BouncingMessageTable;
     using NORRIRA.IdentityRepository;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Text.Qualcomm.Tables;

@@ -5,9 +5,7 @@ using System.CodeDom.Compiler;
 
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Decoder.Text.SharedUtility;
-using NORRIRA.Decoder.Text.Data;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.PackIE;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;

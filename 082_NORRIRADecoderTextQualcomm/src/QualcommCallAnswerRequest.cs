@@ -4,10 +4,7 @@ using System.Reflection;
 
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Data;
 using NORRIRA.Business;
-using NORRIRA.Business.CellSites;
-using NORRIRA.Interfaces;
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
 	using NORRIRA.Decoder.Framework.Text;
@@ -20,7 +17,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
 	/// Defines the Text decoder for the QualcommCallAnswerRequest message.
 	/// </summary>
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	[Message(NORRIRA.Decoder.Messages.Qualcomm.QualcommCallAnswerRequest.MessageIdentity)]
+	[Message(NORRIRA.IdentityRepository.MessageIdentity.QualcommDiagnosticsCallAnswerRequest)]
 	[System.ComponentModel.DisplayName("Call Answer Request")]
 	public static class QualcommCallAnswerRequest
 	{

@@ -1,4 +1,5 @@
 namespace NORRIRA.Decoder.Text.Qualcomm {
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 	using System.CodeDom.Compiler;
 	using System.ComponentModel;
 	using System.Reflection;

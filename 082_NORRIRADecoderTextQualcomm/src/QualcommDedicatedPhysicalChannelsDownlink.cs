@@ -80,7 +80,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
                                 {
                                     formatData.BeginArrayItem(arrayItemName);
 
-                                    global::NORRIRA.Decoder.Messages.Qualcomm.IePhysicalChannelsRadioLink.FormatIE(item, formatData, context);
+                                    global::NORRIRA.Decoder.Text.Qualcomm.IePhysicalChannelsRadioLink.FormatIE(item, formatData, context);
 
                                     formatData.EndArrayItem();
                                 }

@@ -8,7 +8,6 @@ using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Localization;
 using NORRIRA.Decoder.Messages.Qualcomm;
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
@@ -35,7 +34,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
 				if (message.IidArray != null)
 				{
 					formatData.BeginArray(Resource.FORMAT_NODE_SUPPORTED_DPL_IIDS, string.Empty);
-					byte[] iidArray = message.IidArray;
+					byte[] iidArray = System.Linq.Enumerable.ToArray(message.IidArray);
 					for (int i = 0; i < iidArray.Length; i++)
 					{
 						byte value = iidArray[i];

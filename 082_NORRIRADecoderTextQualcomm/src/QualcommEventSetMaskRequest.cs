@@ -8,7 +8,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.Qualcomm.Tables;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Localization;
 using NORRIRA.Decoder.Messages.Qualcomm;
 namespace NORRIRA.Decoder.Text.Qualcomm
 {

@@ -1,5 +1,6 @@
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 	using System.Text;
 
 	using System.Reflection;

@@ -1,5 +1,6 @@
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 	using System.Text;
 
 	using System.Reflection;
@@ -28,7 +29,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
 					mdelegate.Invoke(null, new object[] { message, formatData, context});
 				}
 				string formattedData1;
-				if (message.MacHsdpaAction != 0xFF)
+				if ((int)message.MacHsdpaAction != 0xFF)
 				{
 					formattedData1 = string.Format("{0}" , Tables.MacHsdpaActionTable.Lookup(message.MacHsdpaAction));
 				}

@@ -10,9 +10,6 @@ namespace NORRIRA.Decoder.Text.Qualcomm
 
     using Attr = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using Msg = NORRIRA.Decoder.Messages.Qualcomm.QualcommHsdpaMacRenbebexReassemblyPacket;
-    using Tuple = NORRIRA.Decoder.Framework.Text.Tuple;
-    using Ref = NORRIRA.Decoder.Framework.Text.Reference;
-    using IE = NORRIRA.Decoder.Messages.Qualcomm.IeQualcommHsdpaMacRenbebexReassemblyPacket;
     using NORRIRA.Decoder.Text.Qualcomm.Tables;
     using LTEID = NORRIRA.IdentityRepository.MessageIdentity;
 

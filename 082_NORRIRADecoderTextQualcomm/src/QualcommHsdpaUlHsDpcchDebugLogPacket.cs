@@ -3,16 +3,14 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.DataModel;
 using System.ComponentModel;
-using NORRIRA.Decoder.Framework.Text.Internal;
 using System.Reflection;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Text;
-using NORRIRA.Decoder.Messages.CommonIe;
 
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [NORRIRA.Decoder.Framework.Text.Message(Id = 0x432B)]
+    [NORRIRA.Decoder.Framework.Text.Message(0x432B)]
     [DisplayName("HSDPA UL HS-DPCCH Information ver 2")]
     public static class QualcommHsdpaUlHsDpcchDebugLogPacket
     {

@@ -42,7 +42,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
                 }
 
                 #region 	TTI - TTI
-                bool b_TTI = formatData.AddField
+                formatData.AddField
                 (
                     "TTI",
                     string.Format("{0} ({1})", message.TTI, Q_HSUPA_TTITable.Lookup(message.TTI)),
@@ -50,7 +50,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
                 #endregion //TTI - TTI
 
                 #region 	IR_CC - Incremental Redundancy or Chase combining
-                bool b_IR_CC = formatData.AddField
+                formatData.AddField
                 (
                     "IR_CC",
                     string.Format("{0} ({1})", message.IR_CC, Q_HSUPA_IR_CCTable.Lookup(message.IR_CC)),
@@ -58,28 +58,28 @@ namespace NORRIRA.Decoder.Text.Qualcomm
                 #endregion //IR_CC - Incremental Redundancy or Chase combining
 
                 #region 	DPDCH_PRES - Presence of DPDCH
-                bool b_DPDCH_PRES = formatData.AddField
+                formatData.AddField
                 (
                     "DPDCH_PRES",
                     message.DPDCH_PRES);
                 #endregion //DPDCH_PRES - Presence of DPDCH
 
                 #region 	HS_DPCCH_PRES - HS-DPCCH presence
-                bool b_HS_DPCCH_PRES = formatData.AddField
+                formatData.AddField
                 (
                     "HS_DPCCH_PRES",
                     message.HS_DPCCH_PRES);
                 #endregion //HS_DPCCH_PRES - HS-DPCCH presence
 
                 #region 	SLOT_FORMAT - Slot Format
-                bool b_SLOT_FORMAT = formatData.AddField
+                formatData.AddField
                 (
                     "SLOT_FORMAT",
                     message.SLOT_FORMAT);
                 #endregion //SLOT_FORMAT - Slot Format
 
                 #region 	ACTION_TYPE - HSUPA UL Action Type
-                bool b_ACTION_TYPE = formatData.AddField
+                formatData.AddField
                 (
                     "ACTION_TYPE",
                     string.Format("{0} ({1})", message.ACTION_TYPE, Q_HSUPA_UL_ACTIONTable.Lookup(message.ACTION_TYPE)),
@@ -87,7 +87,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
                 #endregion //ACTION_TYPE - HSUPA UL Action Type
 
                 #region 	MAX_EUL_SF - HSUPA UL Maximum SF
-                bool b_MAX_EUL_SF = formatData.AddField
+                formatData.AddField
                 (
                     "MAX_EUL_SF",
                     string.Format("{0} ({1})", message.MAX_EUL_SF, Q_HSUPA_SFTable.Lookup(message.MAX_EUL_SF)),
@@ -95,7 +95,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
                 #endregion //MAX_EUL_SF - HSUPA UL Maximum SF
 
                 #region 	UE_MAX_SF - UE Maximum SF
-                bool b_UE_MAX_SF = formatData.AddField
+                formatData.AddField
                 (
                     "UE_MAX_SF",
                     string.Format("{0} ({1})", message.UE_MAX_SF, Q_HSUPA_SFTable.Lookup(message.UE_MAX_SF)),
@@ -103,35 +103,35 @@ namespace NORRIRA.Decoder.Text.Qualcomm
                 #endregion //UE_MAX_SF - UE Maximum SF
 
                 #region 	START_FRAME_NUM - HS-DPCCH Start Frame Number
-                bool b_START_FRAME_NUM = formatData.AddField
+                formatData.AddField
                 (
                     "START_FRAME_NUM",
                     message.START_FRAME_NUM);
                 #endregion //START_FRAME_NUM - HS-DPCCH Start Frame Number
 
                 #region 	END_FRAME_NUM - HS-DPCCH End Frame Number
-                bool b_END_FRAME_NUM = formatData.AddField
+                formatData.AddField
                 (
                     "END_FRAME_NUM",
                     message.END_FRAME_NUM);
                 #endregion //END_FRAME_NUM - HS-DPCCH End Frame Number
 
                 #region 	EDPCCH_PO - EDPCCH Power Offset
-                bool b_EDPCCH_PO = formatData.AddField
+                formatData.AddField
                 (
                     "EDPCCH_PO",
                     message.EDPCCH_PO);
                 #endregion //EDPCCH_PO - EDPCCH Power Offset
 
                 #region 	PL_NON_MAX - UE Pathloss (scale factor field 15)
-                bool b_PL_NON_MAX = formatData.AddField
+                formatData.AddField
                 (
                     "PL_NON_MAX",
                     message.PL_NON_MAX);
                 #endregion //PL_NON_MAX - UE Pathloss (scale factor field 15)
 
                 #region 	GRANT_SEL - Transport format and resource indicator / Serving grant
-                bool b_GRANT_SEL = formatData.AddField
+                formatData.AddField
                 (
                     "GRANT_SEL",
                     string.Format("{0} ({1})", message.GRANT_SEL, Q_HSUPA_SG_SELTable.Lookup(message.GRANT_SEL)),
@@ -139,21 +139,21 @@ namespace NORRIRA.Decoder.Text.Qualcomm
                 #endregion //GRANT_SEL - Transport format and resource indicator / Serving grant
 
                 #region 	SERVING_GRANT - Serving grant State Machine value
-                bool b_SERVING_GRANT = formatData.AddField
+                formatData.AddField
                 (
                     "SERVING_GRANT",
                     message.SERVING_GRANT);
                 #endregion //SERVING_GRANT - Serving grant State Machine value
 
                 #region 	IQ_mapping - IQ Mapping
-                bool b_IQ_MAP = formatData.AddField
+                formatData.AddField
                 (
                     "IQ_MAP",
                     message.IQ_MAP);
                 #endregion //IQ_mapping - IQ Mapping
 
                 #region 	idx_step_T_2 - idx_step_T_2
-                bool b_IDX_STEP_T_2 = formatData.AddField
+                formatData.AddField
                 (
                     "IDX_STEP_T_2",
                     message.IDX_STEP_T_2);
@@ -161,14 +161,14 @@ namespace NORRIRA.Decoder.Text.Qualcomm
 
 
                 #region 	idx_step_T_3 - idx_step_T_3
-                bool b_IDX_STEP_T_3 = formatData.AddField
+                formatData.AddField
                 (
                     "IDX_STEP_T_3",
                     message.IDX_STEP_T_3);
                 #endregion //idx_step_T_3 - idx_step_T_3
 
                 #region 	MAX_TX_PWR - MAX TX PWR
-                bool b_MAX_TX_PWR = formatData.AddField
+                formatData.AddField
                 (
                     "MAX_TX_PWR",
                     message.MAX_TX_PWR);
@@ -186,21 +186,21 @@ namespace NORRIRA.Decoder.Text.Qualcomm
                         formatData.BeginArrayItem(indexFormat);
 
                         #region	TFCI_CONFIG - TFCI_CONFIG
-                        bool b_TFCI_CONFIG = formatData.AddField
+                        formatData.AddField
                         (
                             "TFCI_CONFIG",
                             itemRefPowerOffset.TFCI_CONFIG);
                         #endregion	//TFCI_CONFIG - TFCI_CONFIG
 
                         #region	REF_TFCI - REF_TFCI
-                        bool b_REF_TFCI = formatData.AddField
+                        formatData.AddField
                         (
                             "REF_TFCI",
                             itemRefPowerOffset.REF_TFCI);
                         #endregion	//REF_TFCI - REF_TFCI
 
                         #region	REF_PWR_OFFSET - REF_PWR_OFFSET
-                        bool b_REF_PWR_OFFSET = formatData.AddField
+                        formatData.AddField
                         (
                             "REF_PWR_OFFSET",
                             itemRefPowerOffset.REF_PWR_OFFSET);

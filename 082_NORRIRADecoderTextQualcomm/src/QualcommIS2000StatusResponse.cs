@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Reflection;
 using System.CodeDom.Compiler;
-using NORRIRA.Decoder.Framework.Attributes;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Framework.Text;

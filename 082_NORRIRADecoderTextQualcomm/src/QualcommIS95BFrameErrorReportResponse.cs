@@ -10,7 +10,6 @@ using NORRIRA.Decoder.Text.Qualcomm.Tables;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Business;
-using NORRIRA.Decoder.Framework.Info;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 

@@ -2,15 +2,11 @@ using System;
 using System.Linq;
 using System.Text;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.DataModel.Measurement;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Text.CdmaParameters;
 using NORRIRA.Decoder.Text.Qualcomm.Tables;
 using System.Reflection;
 using NORRIRA.Decoder.Messages.Qualcomm;
-using NORRIRA.Decoder.Text.L3Parameters;
 using NORRIRA.Decoder.Text.L3Eps;
-using NORRIRA.Decoder.Text.L3Parameters.L3EpsParameters;
 using NORRIRA.Decoder.Text.Qualcomm.BitMaskTables; //IMS
 
 namespace NORRIRA.Decoder.Text.Qualcomm

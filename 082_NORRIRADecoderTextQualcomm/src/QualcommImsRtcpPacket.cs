@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Attribute;
-using NORRIRA.DataModel.Enum;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.IdentityRepository;
 using System.ComponentModel;

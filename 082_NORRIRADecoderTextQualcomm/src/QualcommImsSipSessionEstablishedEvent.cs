@@ -4,7 +4,6 @@ using System.Reflection;
 using System.CodeDom.Compiler;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Log;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
 

@@ -43,7 +43,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
                 }
 
                 #region FreqHyp - FreqHyp
-				bool b_FreqHyp = formatData.AddField
+				formatData.AddField
 				(		
 					"FreqHyp", 
 					message.FreqHyp);  
@@ -66,7 +66,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
                         s_LpqHpq = " (Reserved)";
                     }
                 }
-                bool b_LpqHpq = formatData.AddField
+                formatData.AddField
                 (
                     "LpqHpq",
                     s_LpqHpq,
@@ -90,7 +90,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
                         s_OffMode = " (Reserved)";
                     }
                 }
-                bool b_OffMode = formatData.AddField
+                formatData.AddField
                 (
                     "OffMode",
                     s_OffMode,
@@ -98,35 +98,35 @@ namespace NORRIRA.Decoder.Text.Qualcomm
                 #endregion //OffMode - OffMode
 
                 #region 	NumPeakLpq - NumPeakLpq
-                bool b_NumPeakLpq = formatData.AddField
+                formatData.AddField
                 (
                     "NumPeakLpq",
                     message.NumPeakLpq);
                 #endregion //NumPeakLpq - NumPeakLpq
 
                 #region 	NumPeakHpq - NumPeakHpq
-                bool b_NumPeakHpq = formatData.AddField
+                formatData.AddField
                 (
                     "NumPeakHpq",
                     message.NumPeakHpq);
                 #endregion //NumPeakHpq - NumPeakHpq
 
                 #region 	EnrThresholdLpq - EnrThresholdLpq
-                bool b_EnrThresholdLpq = formatData.AddField
+                formatData.AddField
                 (
                     "EnrThresholdLpq",
                     message.EnrThresholdLpq);
                 #endregion //EnrThresholdLpq - EnrThresholdLpq
 
                 #region 	EnrThresholdHpq - EnrThresholdHpq
-                bool b_EnrThresholdHpq = formatData.AddField
+                formatData.AddField
                 (
                     "EnrThresholdHpq",
                     message.EnrThresholdHpq);
                 #endregion //EnrThresholdHpq - EnrThresholdHpq
 
                 #region 	NumTaskSpec - NumTaskSpec
-                bool b_NumTaskSpec = formatData.AddField
+                formatData.AddField
                 (
                     "NumTaskSpec",
                     message.NumTaskSpec);
@@ -154,7 +154,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
 
 
                 #region 	NumTasksFin - NumTasksFin
-                bool b_NumTasksFin = formatData.AddField
+                formatData.AddField
                 (
                     "NumTasksFin",
                     message.NumTasksFin);

@@ -1,12 +1,12 @@
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using System;
     using System.ComponentModel;
     using System.CodeDom.Compiler;
     using System.Reflection;
     
     using NORRIRA.Core;
-    using NORRIRA.Core.Extensions;
     
     using NORRIRA.DataModel;
     using NORRIRA.Decoder;

@@ -4,6 +4,7 @@
 
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using System;
     using System.Text;
     using System.ComponentModel;

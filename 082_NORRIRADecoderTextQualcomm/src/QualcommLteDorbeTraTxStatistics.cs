@@ -27,7 +27,7 @@ public static class QualcommLteDorbeTraTxStatistics
                 messageFormatter.Invoke(null, new object[] { message, formatData, context });
             }
             formatData.BeginIE(IeQualcommLteMacLogPacket.GetName(message.qualcommLteMacLogPacket), IeQualcommLteMacLogPacket.GetValueText(message.qualcommLteMacLogPacket));
-            IeQualcommLteMacLogPacket.FormatIE((IeQualcommLteMacLogPacket)message.qualcommLteMacLogPacket, formatData, context);
+            IeQualcommLteMacLogPacket.FormatIE((NORRIRA.Decoder.Messages.Qualcomm.IeQualcommLteMacLogPacket)message.qualcommLteMacLogPacket, formatData, context);
             formatData.EndIE();
         }
     }

@@ -36,7 +36,7 @@ public static class QualcommLteLl1SssResults
                     {
                         formatData.BeginArrayItem(string.Empty);
                         formatData.BeginIE(IeQualcommLteLlSssResultSample.GetName(iEQualcommLteLlSssResultSample), IeQualcommLteLlSssResultSample.GetValueText(iEQualcommLteLlSssResultSample));
-                        IeQualcommLteLlSssResultSample.FormatIE((IeQualcommLteLlSssResultSample)iEQualcommLteLlSssResultSample, formatData, context);
+                        IeQualcommLteLlSssResultSample.FormatIE((NORRIRA.Decoder.Messages.Qualcomm.IeQualcommLteLlSssResultSample)iEQualcommLteLlSssResultSample, formatData, context);
                         formatData.EndIE();
                         formatData.EndArrayItem();
                     }
@@ -46,7 +46,7 @@ public static class QualcommLteLl1SssResults
             if ((message.OptionalNonAggregated != null))
             {
                 formatData.BeginIE(IeQualcommLteLlSssResultSample.GetName(message.OptionalNonAggregated.SingleSample), IeQualcommLteLlSssResultSample.GetValueText(message.OptionalNonAggregated.SingleSample));
-                IeQualcommLteLlSssResultSample.FormatIE((IeQualcommLteLlSssResultSample)message.OptionalNonAggregated.SingleSample, formatData, context);
+                IeQualcommLteLlSssResultSample.FormatIE((NORRIRA.Decoder.Messages.Qualcomm.IeQualcommLteLlSssResultSample)message.OptionalNonAggregated.SingleSample, formatData, context);
                 formatData.EndIE();
             }
         }

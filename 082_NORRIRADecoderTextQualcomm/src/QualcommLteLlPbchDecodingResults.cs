@@ -11,7 +11,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm {
 
 	using QualcommMessages = NORRIRA.Decoder.Messages.Qualcomm;
 
-	[NORRIRA.Decoder.Framework.Text.Message(NORRIRA.IdentityRepository.QualcommMessageIdentity.LteLl1PbchDecodingResults)]
+	[NORRIRA.Decoder.Framework.Text.Message((NORRIRA.IdentityRepository.MessageIdentity)(int)NORRIRA.IdentityRepository.QualcommMessageIdentity.LteLl1PbchDecodingResults)]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[DisplayName("LL1 PBCH Decoding Results")]
 	public static class QualcommLteLlPbchDecodingResults {

@@ -37,7 +37,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
                     if (message.OptionalAggregated.Samples != null)
                     {
                         formatData.BeginArray("Samples", string.Empty);
-                        foreach(IeQualcommLteLlPdschDemapperConfigurationSample item in message.OptionalAggregated.Samples)
+                        foreach(NORRIRA.Decoder.Messages.Qualcomm.IeQualcommLteLlPdschDemapperConfigurationSample item in message.OptionalAggregated.Samples)
                         {
                             string itemText = string.Empty;
                             formatData.BeginArrayItem(itemText);

@@ -7,7 +7,7 @@ using System.CodeDom.Compiler;
 
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.Qualcomm.Tables;
-using TurboString = gnga8s;
+using TurboString = NORRIRA.Refinement.Quavilor.gnga8s;
 
 namespace NORRIRA.Decoder.Text.Qualcomm
 {

@@ -12,7 +12,6 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.RequestResponse;
 
 namespace NORRIRA.Decoder.Text.Qualcomm
 {

@@ -37,7 +37,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
                 if (message.Subpackets != null)
                 {
                     formatData.BeginArray("Subpackets", string.Empty);
-                    foreach(IeIdleModeLogSubpacketStructure item in message.Subpackets)
+                    foreach(NORRIRA.Decoder.Messages.Qualcomm.IeIdleModeLogSubpacketStructure item in message.Subpackets)
                     {
                         string itemText = string.Empty;
                         formatData.BeginArrayItem(itemText);

@@ -5,6 +5,7 @@
 #pragma warning disable 108
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using System.Text;
     using System.ComponentModel;
     using NORRIRA.Decoder.Messages.Qualcomm;

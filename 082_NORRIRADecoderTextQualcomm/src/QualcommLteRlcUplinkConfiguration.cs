@@ -5,7 +5,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Text.Qualcomm.Ies.QualcommLteRlcLogPacketStructure;
 
 namespace NORRIRA.Decoder.Text.Qualcomm
 {

@@ -14,6 +14,7 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Decoder.Text.L3;
 using NORRIRA.Decoder.Text.Qualcomm.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
+using IePlmnIdentity = NORRIRA.Decoder.Text.L3.IePlmnIdentity;
 
 using NORRIRA.IdentityRepository;
 

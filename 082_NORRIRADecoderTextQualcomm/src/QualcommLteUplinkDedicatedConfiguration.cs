@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Reflection;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Internal;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Decoder.Text.Qualcomm;
 using NORRIRA.Decoder.Text.Qualcomm.Tables;

@@ -4,15 +4,11 @@ using System.Linq;
 using System.Reflection;
 using System.ComponentModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Utilities;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.UserDefinedTypes;
-using NORRIRA.Decoder.Framework.Variants;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using Message = NORRIRA.DataModel.Message;
-using NORRIRA.Decoder.Framework.DataModelUtilities;
 using NORRIRA.Decoder.Messages.Qualcomm;
 
 namespace NORRIRA.Decoder.Text.Qualcomm

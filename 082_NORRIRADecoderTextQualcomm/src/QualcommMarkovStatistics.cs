@@ -8,7 +8,7 @@ using LTEMessageDefinition = NORRIRA.Decoder.Messages.Qualcomm.QualcommMarkovSta
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(LTEMessageDefinition.MessageIdentity)]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.QualcommMarkov)]
     [System.ComponentModel.DisplayName("Markov Statistics")]
     public static class QualcommMarkovStatistics
     {

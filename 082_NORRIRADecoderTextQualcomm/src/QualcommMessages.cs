@@ -5,10 +5,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Data;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Log;
-using NORRIRA.Decoder.Text.Interface;
 using NORRIRA.Decoder.Text.L3;
 
 namespace NORRIRA.Decoder.Text.Qualcomm

@@ -1,8 +1,6 @@
 using System;
 using System.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Attribute;
-using NORRIRA.DataModel.Enum;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.IdentityRepository;
 using System.ComponentModel;

@@ -34,12 +34,12 @@ namespace NORRIRA.Decoder.Text.Qualcomm {
                 string count = string.Empty;
                 if ((message.Platforms != null)) {
                     formatData.BeginArray(Resources.PLATFORM, string.Empty);
-                    IeNORRIRA_RAT_CAPABILITY[] platforms1 = message.Platforms;
+                    NORRIRA.Decoder.Messages.Qualcomm.IeNORRIRA_RAT_CAPABILITY[] platforms1 = System.Linq.Enumerable.ToArray(message.Platforms);
                     int index = 0;
                     for (
                     ; (index < platforms1.Length); 
                     index = (index + 1)) {
-                        IeNORRIRA_RAT_CAPABILITY element = platforms1[index];
+                        NORRIRA.Decoder.Messages.Qualcomm.IeNORRIRA_RAT_CAPABILITY element = platforms1[index];
                         formatData.BeginArrayItem(count);
                         formatData.BeginIE(IeNORRIRA_RAT_CAPABILITY.GetName(element), IeNORRIRA_RAT_CAPABILITY.GetValueText(element));
                         IeNORRIRA_RAT_CAPABILITY.FormatIE(element, formatData, context);

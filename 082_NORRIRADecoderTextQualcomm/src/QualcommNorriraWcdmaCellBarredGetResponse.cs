@@ -34,12 +34,12 @@ namespace NORRIRA.Decoder.Text.Qualcomm {
                 string count = string.Empty;
                 if ((message.barredList != null)) {
                     formatData.BeginArray(Resources.BARRED_LIST, string.Empty);
-                    IeNORRIRA_CELL_BARRED_MODE[] barredList1 = message.barredList;
+                    NORRIRA.Decoder.Messages.Qualcomm.IeNORRIRA_CELL_BARRED_MODE[] barredList1 = System.Linq.Enumerable.ToArray(message.barredList);
                     int index = 0;
                     for (
                     ; (index < barredList1.Length); 
                     index = (index + 1)) {
-                        IeNORRIRA_CELL_BARRED_MODE element = barredList1[index];
+                        NORRIRA.Decoder.Messages.Qualcomm.IeNORRIRA_CELL_BARRED_MODE element = barredList1[index];
                         formatData.BeginArrayItem(count);
                         formatData.BeginIE(Resources.DECISION, IeNORRIRA_CELL_BARRED_MODE.GetValueText(element));
                         IeNORRIRA_CELL_BARRED_MODE.FormatIE(element, formatData, context);

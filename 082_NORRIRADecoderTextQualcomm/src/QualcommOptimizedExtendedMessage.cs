@@ -6,13 +6,12 @@ namespace NORRIRA.Decoder.Text.Qualcomm
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework.Text;
 	using NORRIRA.Decoder.Messages.Qualcomm;
-	using NORRIRA.Decoder.Text.Shared;
 	using NORRIRA.IdentityRepository;
 
 	/// <summary>
 	/// Decoder for Optimized Extended Message.
 	/// </summary>
-	[Message(Messages.Qualcomm.MessageIdentity.QualcommOptimizedExtendedMessage)]
+	[Message(IdentityRepository.MessageIdentity.QualcommOptimizedExtendedMessage)]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[DisplayName("Optimized Extended Message")]
 	public static class QualcommOptimizedExtendedMessage

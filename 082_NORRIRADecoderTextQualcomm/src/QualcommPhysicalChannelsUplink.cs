@@ -6,7 +6,6 @@ namespace NORRIRA.Decoder.Text.Qualcomm
   using NORRIRA.Decoder.Framework;
   using NORRIRA.Decoder.Framework.Text;
   using NORRIRA.Decoder.Messages.Qualcomm;
-  using NORRIRA.Decoder.Messages.Qualcomm.Internal;
   using NORRIRA.Decoder.Messages.SharedUtility;
   using NORRIRA.DataModel;
 

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Attribute;
-using NORRIRA.DataModel.Enum;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.IdentityRepository;
 using System.ComponentModel;

@@ -4,7 +4,6 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages;
-using NORRIRA.Decoder.Framework.Utility;
 using System.Reflection;
 
 using NORRIRA.Decoder.Messages.Qualcomm;

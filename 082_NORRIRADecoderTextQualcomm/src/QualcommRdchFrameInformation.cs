@@ -6,13 +6,12 @@ namespace NORRIRA.Decoder.Text.Qualcomm
 	using NORRIRA.DataModel;
 	using NORRIRA.Decoder.Framework.Text;
 	using NORRIRA.Decoder.Messages.Qualcomm;
-	using NORRIRA.Decoder.Text.Shared;
 	using NORRIRA.IdentityRepository;
 
 	/// <summary>
 	/// Decoder for RDCH Frame Information.
 	/// </summary>
-	[Message(Messages.Qualcomm.MessageIdentity.QualcommRdchFrameInformation)]
+	[Message(IdentityRepository.MessageIdentity.QualcommRdchFrameInformation)]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	[DisplayName("RDCH Frame Information")]
 	public static class QualcommRdchFrameInformation

@@ -1,15 +1,11 @@
 using System;
 using System.Text;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.DataModel.Measurement;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Text.CdmaParameters;
 using NORRIRA.Decoder.Text.Qualcomm.Tables;
 using System.Reflection;
 using NORRIRA.Decoder.Messages.Qualcomm;
-using NORRIRA.Decoder.Text.L3Parameters;
 using NORRIRA.Decoder.Text.L3Eps;
-using NORRIRA.Decoder.Text.L3Parameters.L3EpsParameters;
 
 namespace NORRIRA.Decoder.Text.Qualcomm
 {

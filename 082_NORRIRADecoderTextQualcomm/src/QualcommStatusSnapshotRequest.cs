@@ -7,7 +7,6 @@ using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Localization;
 using NORRIRA.Decoder.Messages.Qualcomm;
 namespace NORRIRA.Decoder.Text.Qualcomm
 {

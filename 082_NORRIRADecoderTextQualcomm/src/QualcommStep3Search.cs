@@ -63,7 +63,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
                             {
                                 formatData.BeginArrayItem(arrayItemName);
 
-                                global::NORRIRA.Decoder.Messages.Qualcomm.IeFinishedTaskAndSc.FormatIE(item, formatData, context);
+                                global::NORRIRA.Decoder.Text.Qualcomm.IeFinishedTaskAndSc.FormatIE(item, formatData, context);
 
                                 formatData.EndArrayItem();
                             }

@@ -3,16 +3,14 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.DataModel;
 using System.ComponentModel;
-using NORRIRA.Decoder.Framework.Text.Internal;
 using System.Reflection;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Text;
-using NORRIRA.Decoder.Messages.CommonIe;
 
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [NORRIRA.Decoder.Framework.Text.Message(Id = 0x414E)]
+    [NORRIRA.Decoder.Framework.Text.Message(0x414E)]
     [DisplayName("Step 3 Search 5.x")]
     public static class QualcommStep3Search2
     {

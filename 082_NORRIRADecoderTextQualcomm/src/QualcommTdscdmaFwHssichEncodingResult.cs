@@ -8,8 +8,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Text.Attributes;
-using NORRIRA.Decoder.Text.Qualcomm.Filters;
 using NORRIRA.Decoder.Text.Qualcomm.Tables;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.IdentityRepository;

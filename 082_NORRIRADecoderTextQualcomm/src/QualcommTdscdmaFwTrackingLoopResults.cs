@@ -1,5 +1,6 @@
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
@@ -8,7 +9,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
     
-    [MessageAttributeAttribute(IdentityRepository.MessageIdentity.QualcommTdscdmaFwTrackingLoopResults)]
+    [MessageAttribute(IdentityRepository.MessageIdentity.QualcommTdscdmaFwTrackingLoopResults)]
     [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("TD-SCDMA FW Tracking Loop Results")]
     public static class QualcommTdscdmaFwTrackingLoopResults

@@ -1,5 +1,6 @@
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
@@ -8,7 +9,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
     
-    [MessageAttributeAttribute(IdentityRepository.MessageIdentity.QualcommTdscdmaL1UlFwPrachCfgCmd)]
+    [MessageAttribute(IdentityRepository.MessageIdentity.QualcommTdscdmaL1UlFwPrachCfgCmd)]
     [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("TD-SCDMA L1 UL FW Prach Cfg Cmd")]
     public static class QualcommTdscdmaL1UlFwPrachCfgCmd

@@ -4,6 +4,7 @@
 
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
@@ -11,11 +12,8 @@ namespace NORRIRA.Decoder.Text.Qualcomm
     using System.Reflection;
     using System.Text;
     using NORRIRA.DataModel;
-    using NORRIRA.Decoder.CoreServices;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Binary;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Text.Rules;
     using NORRIRA.Decoder.Messages.Qualcomm;
     using NORRIRA.Decoder.Messages.SharedUtility;
 

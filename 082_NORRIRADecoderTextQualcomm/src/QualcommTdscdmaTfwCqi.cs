@@ -4,17 +4,15 @@
 
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Linq;
     using System.Reflection;
     using System.Text;
     using NORRIRA.DataModel;
-    using NORRIRA.Decoder.CoreServices;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Binary;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Text.Rules;
     using NORRIRA.Decoder.Messages.Qualcomm;
     using NORRIRA.Decoder.Messages.SharedUtility;
 

@@ -1,5 +1,6 @@
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using System.CodeDom.Compiler;
     using System.Reflection;
     using System.ComponentModel;
@@ -7,7 +8,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
     
-    [MessageAttributeAttribute(IdentityRepository.MessageIdentity.QualcommTdscdmaUlRlcAmStatistics)]
+    [MessageAttribute(IdentityRepository.MessageIdentity.QualcommTdscdmaUlRlcAmStatistics)]
     [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("TD-SCDMA UL RLC AM Statistics")]
     public static class QualcommTdscdmaUlRlcAmStatistics

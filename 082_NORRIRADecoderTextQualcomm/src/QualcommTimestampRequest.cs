@@ -8,7 +8,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Localization;
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
 	[DisplayName("Time Stamp Request")]

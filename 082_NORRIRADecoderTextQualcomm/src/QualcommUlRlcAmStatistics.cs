@@ -39,98 +39,98 @@ namespace NORRIRA.Decoder.Text.Qualcomm
                 }
 
                 #region 	LogDataUlRlcId - LogDataUlRlcId
-                bool b_LogDataUlRlcId = formatData.AddField
+                formatData.AddField
                 (
                     "LogDataUlRlcId",
                     message.LogDataUlRlcId);
                 #endregion //LogDataUlRlcId - LogDataUlRlcId
 
                 #region 	LogCtlUlRlcid - LogCtlUlRlcid
-                bool b_LogCtlUlRlcid = formatData.AddField
+                formatData.AddField
                 (
                     "LogCtlUlRlcid",
                     message.LogCtlUlRlcid);
                 #endregion //LogCtlUlRlcid - LogCtlUlRlcid
 
                 #region 	LogChanType - LogChanType
-                bool b_LogChanType = formatData.AddField
+                formatData.AddField
                 (
                     "LogChanType",
                     message.LogChanType);
                 #endregion //LogChanType - LogChanType
 
                 #region 	TotNumRlcResets - TotNumRlcResets
-                bool b_TotNumRlcResets = formatData.AddField
+                formatData.AddField
                 (
                     "TotNumRlcResets",
                     message.TotNumRlcResets);
                 #endregion //TotNumRlcResets - TotNumRlcResets
 
                 #region 	TotNumPduByteTxd - TotNumPduByteTxd
-                bool b_TotNumPduByteTxd = formatData.AddField
+                formatData.AddField
                 (
                     "TotNumPduByteTxd",
                     message.TotNumPduByteTxd);
                 #endregion //TotNumPduByteTxd - TotNumPduByteTxd
 
                 #region 	TotNumSduByteTxd - TotNumSduByteTxd
-                bool b_TotNumSduByteTxd = formatData.AddField
+                formatData.AddField
                 (
                     "TotNumSduByteTxd",
                     message.TotNumSduByteTxd);
                 #endregion //TotNumSduByteTxd - TotNumSduByteTxd
 
                 #region 	TotNumNewDataPduTxd - TotNumNewDataPduTxd
-                bool b_TotNumNewDataPduTxd = formatData.AddField
+                formatData.AddField
                 (
                     "TotNumNewDataPduTxd",
                     message.TotNumNewDataPduTxd);
                 #endregion //TotNumNewDataPduTxd - TotNumNewDataPduTxd
 
                 #region 	TotNumDataPduRetxd - TotNumDataPduRetxd
-                bool b_TotNumDataPduRetxd = formatData.AddField
+                formatData.AddField
                 (
                     "TotNumDataPduRetxd",
                     message.TotNumDataPduRetxd);
                 #endregion //TotNumDataPduRetxd - TotNumDataPduRetxd
 
                 #region 	TotNumPduNackedByNw - TotNumPduNackedByNw
-                bool b_TotNumPduNackedByNw = formatData.AddField
+                formatData.AddField
                 (
                     "TotNumPduNackedByNw",
                     message.TotNumPduNackedByNw);
                 #endregion //TotNumPduNackedByNw - TotNumPduNackedByNw
 
                 #region 	TotNumCtrlPduTxd - TotNumCtrlPduTxd
-                bool b_TotNumCtrlPduTxd = formatData.AddField
+                formatData.AddField
                 (
                     "TotNumCtrlPduTxd",
                     message.TotNumCtrlPduTxd);
                 #endregion //TotNumCtrlPduTxd - TotNumCtrlPduTxd
 
                 #region 	SeqNumLastPduTxd - SeqNumLastPduTxd
-                bool b_SeqNumLastPduTxd = formatData.AddField
+                formatData.AddField
                 (
                     "SeqNumLastPduTxd",
                     message.SeqNumLastPduTxd);
                 #endregion //SeqNumLastPduTxd - SeqNumLastPduTxd
 
                 #region 	SeqNumLastInSeqPdu - SeqNumLastInSeqPdu
-                bool b_SeqNumLastInSeqPdu = formatData.AddField
+                formatData.AddField
                 (
                     "SeqNumLastInSeqPdu",
                     message.SeqNumLastInSeqPdu);
                 #endregion //SeqNumLastInSeqPdu - SeqNumLastInSeqPdu
 
                 #region 	SeqNumLastPduAcked - SeqNumLastPduAcked
-                bool b_SeqNumLastPduAcked = formatData.AddField
+                formatData.AddField
                 (
                     "SeqNumLastPduAcked",
                     message.SeqNumLastPduAcked);
                 #endregion //SeqNumLastPduAcked - SeqNumLastPduAcked
 
                 #region 	TxCuWinSize - TxCuWinSize
-                bool b_TxCuWinSize = formatData.AddField
+                formatData.AddField
                 (
                     "TxCuWinSize",
                     message.TxCuWinSize);

@@ -3,15 +3,13 @@ using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.DataModel;
 using System.ComponentModel;
-using NORRIRA.Decoder.Framework.Text.Internal;
 using System.Reflection;
 using System.CodeDom.Compiler;
-using NORRIRA.Decoder.Messages.CommonIe;
 
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [NORRIRA.Decoder.Framework.Text.Message(Id = 0x4011)]
+    [NORRIRA.Decoder.Framework.Text.Message(0x4011)]
     [DisplayName("Power Control UL TPC Packet")]
     public static class QualcommUlTpcPacket
     {

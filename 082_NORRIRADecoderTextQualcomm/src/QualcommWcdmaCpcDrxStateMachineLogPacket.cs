@@ -1,5 +1,6 @@
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Reflection;
@@ -9,7 +10,6 @@ namespace NORRIRA.Decoder.Text.Qualcomm
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.Qualcomm;
     using NORRIRA.Decoder.Messages.SharedUtility;
-    using NORRIRA.Decoder.Messages.UnifiedStream;
     using NORRIRA.Decoder.Text.Qualcomm.Tables;
     using NORRIRA.Decoder.Text.SharedUtility;
 

@@ -1,21 +1,18 @@
 namespace NORRIRA.Decoder.Text.Qualcomm
 {
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Linq;
     using System.Reflection;
     using System.Text;
-    using NORRIRA.Decoder.Encapsulation;
-    using NORRIRA.Decoder.Encapsulation.EncapsulatedTypes;
-    using NORRIRA.Decoder.Encapsulation.Interfaces;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.Qualcomm;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.DataModel;
-    using NORRIRA.Filter;
     using NORRIRA.IdentityRepository;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -10,9 +10,6 @@ namespace NORRIRA.Decoder.Text.Qualcomm
 
     using Attr = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using Msg = NORRIRA.Decoder.Messages.Qualcomm.QualcommWcdmaMulticarrierEulUlChannelConfigurationLogPacket;
-    using Tuple = NORRIRA.Decoder.Framework.Text.Tuple;
-    using Ref = NORRIRA.Decoder.Framework.Text.Reference;
-    using IE = NORRIRA.Decoder.Messages.Qualcomm.IeQualcommWcdmaMulticarrierEulUlChannelConfigurationLogPacket;
     using NORRIRA.Decoder.Text.Qualcomm.Tables;
     using LTEID = NORRIRA.IdentityRepository.MessageIdentity;
 
@@ -23,7 +20,7 @@ namespace NORRIRA.Decoder.Text.Qualcomm
     {
         private static void FormatMessage(Msg message, NORRIRA.Decoder.Framework.Text.FormatData formatData, NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
         {
-            if ((message as IDecodedMessage).TryDecodeMessage())
+            if (message.TryDecodeMessage())
             {
                 MethodInfo FormatMessage_method = NORRIRA.Decoder.Framework.Text.TextUtility.GetFormatMessageMethod(context.GetSemanticsAssemblyName(), Assembly.GetExecutingAssembly());
 

@@ -22,6 +22,12 @@ namespace NORRIRA.InformationElement
         {
         }
 
+        // The form 239's HSPA descriptors are made with (no long description).
+        protected HspaThroughputDescriptorBase()
+            : this(string.Empty)
+        {
+        }
+
         /// <summary>
         /// Implements the abstract method of base class
         /// </summary>

@@ -23,6 +23,12 @@ namespace NORRIRA.InformationElement
         {
         }
 
+        // The form 239's HSPA descriptors are made with (no long description).
+        protected ThroughputDescriptorBase()
+            : this(string.Empty)
+        {
+        }
+
         /// <inheritdoc />
         protected sealed override void OnAddUnits()
         {

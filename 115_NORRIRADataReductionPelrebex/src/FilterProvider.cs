@@ -9,6 +9,9 @@ namespace NORRIRA.DataReduction.Pelrebex
     using NORRIRA.IdentityRepository;
     using Microsoft.Practices.Unity;
     using Action = NORRIRA.DataReduction.Evaluator.Action;
+    // The Pelrebex trace and log messages' identities are MessageIdentity members (214).
+    using PelrebexLogIdentity = NORRIRA.IdentityRepository.MessageIdentity;
+    using PelrebexTraceIdentity = NORRIRA.IdentityRepository.MessageIdentity;
 
     [ProducerIdentity(ProducerIdentity.Pelrebex)]
     public class FilterProvider : ReductionProvider
@@ -28,6 +31,9 @@ namespace NORRIRA.DataReduction.Pelrebex
     public class PelrebexUrlcTraceAmVrrEvaluator : BaseEvaluator
     {
         private System.Collections.Generic.Dictionary<byte, ushort> m_deltas = new System.Collections.Generic.Dictionary<byte, ushort>();
+
+        // The filters evaluate a message; without one there is nothing to exclude (a guess).
+        public override Action Evaluate() { return Action.Include; }
 
         public override Action Evaluate(Message message)
         {

@@ -419,5 +419,17 @@ namespace NORRIRA.DataModel
     ms = Ms,
     Microsecond = 1227,
     Microseconds = Microsecond,
+    // 078's data formatters name these: the kilobyte and the second under another name; nanosecond and file time stand
+    // for no unit here (free numbers, guess), so a file size shown in them is empty.
+    ByteKilo = Kilobyte,
+    TimeSecond = Seconds,
+    NanoSecond = 1228,
+    FileTime = 1229,
+    // Names that information element part 239 uses (added by ieenums.py; numbers and aliases are guesses).
+    Counter = Count, // 239: the unit of that name
+    Mbits_s = MegabitPerSecond, // 239: the unit of that name
+    MultiBitsPerSecond = MegabitPerSecond, // 239: the unit of that name
+    ScannerUnit = 1233,
+    Steps = 1234,
   }
 }

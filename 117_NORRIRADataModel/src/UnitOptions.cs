@@ -253,5 +253,22 @@ namespace NORRIRA.DataModel
     VolatileValue = Default,
     Writable = Default,
     Zero = Default,
+    // Names that information element part 239 uses (added by ieenums.py; numbers and aliases are guesses).
+    AccumulatedAverage = Default,
+    AccumulatedSum = Default,
+    Calculable = Default,
+    DestinationUnit = Default,
+    DisplayU = Default,
+    HighPriority = Default,
+    Integral = Default,
+    IsSelectable = Default,
+    Loggable = Default,
+    LowPriority = Default,
+    PermitMinMaxInical = Default,
+    Precision0DecimalPlaces = Default,
+    SignalAnalysis = Default,
+    Source = Default,
+    SuggestedUnit = Default,
+    UnitOptionNoConversion = Default,
   }
 }

@@ -33,6 +33,9 @@ namespace NORRIRA.Decoder.Messages.Quavilor
 			return new QuavilorTcpIpDumpMessage(identity, data);
 		}
 
+		// The identity of this message under the name Quavilor's transformation (289) tests it by.
+		public const MessageIdentity QuavilorTcpIpDumpMessageIdentity = MessageIdentity.QuavilorPCKT_TCPIP_DUMP;
+
 		protected QuavilorTcpIpDumpMessage(MessageIdentity identity, Frame data): base(identity, data)
 		{
 		}

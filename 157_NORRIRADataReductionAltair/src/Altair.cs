@@ -11,6 +11,7 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Altair;
 using NORRIRA.Decoder.Messages.Altair.Enums;
 using NORRIRA.IdentityRepository;
+using Action = NORRIRA.DataReduction.Evaluator.Action;
 
 [assembly: ProducerIdentity(ProducerIdentity.Altair)]
 namespace NORRIRA.DataReduction.Altair
@@ -109,6 +110,9 @@ namespace NORRIRA.DataReduction.Altair
 		/// </summary>
 		/// <param name="message">Message to evaluate the age on.</param>
 		/// <returns>The action of <c>ACCEPT</c> or <c>DENY</c>.</returns>
+		// The filters evaluate a message; without one there is nothing to thin (a guess).
+		public override Action Evaluate() { return Action.Accept; }
+
 		public override Action Evaluate(Message message)
 		{
 			Action action = Action.Accept;

@@ -9,7 +9,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Equipment.Frames.PCTEL;
-using NORRIRA.Decoder.Framework.Library;
 using System.Linq;
 using NORRIRA.Core;
 
@@ -26,7 +25,9 @@ namespace NORRIRA.Transformation.Pctel
                                                                    {IBlockTypeValue.BTX, GeneratedMessageType.EpsSystemInformationType1}
                                                                };
         public EpsSystemInformationFilter(IMessageIdentificationManager messageIdentificationManager)
-            : base(messageIdentificationManager, ProducerIdentity.Pctel)
+            // The generated system information is read by the EPS layer 3 decoder (306), whose producer this is (the
+            // code named it Pctel, which stands nowhere).
+            : base(messageIdentificationManager, ProducerIdentity.PcGeneratedMessageLayer3Eps)
         {
         }
         
@@ -82,7 +83,7 @@ namespace NORRIRA.Transformation.Pctel
                     GeneratedMessageType generatedMessageType = GetGeneratedMessageType(blockType);
                     if (generatedMessageType != GeneratedMessageType.None)
                     {
-                        this.AddGeneratedData(ProducerIdentity.Pctel, generatedMessageType, iBlockData.ToArray());
+                        this.AddGeneratedData(ProducerIdentity.PcGeneratedMessageLayer3Eps, generatedMessageType, iBlockData.ToArray());
                     }
                 }
                 

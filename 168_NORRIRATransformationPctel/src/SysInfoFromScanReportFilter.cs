@@ -6,6 +6,7 @@ using NORRIRA.DataModel;
 using NORRIRA.DataReduction.Filter;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.Equipment.Frames.PCTEL.Items;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.IdentityRepository;

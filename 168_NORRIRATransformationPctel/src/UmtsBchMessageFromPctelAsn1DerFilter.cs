@@ -3,10 +3,9 @@ using NORRIRA.Domain.Decoder;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Pctel;
 using System.Diagnostics.CodeAnalysis;
-using NORRIRA.Decoder.Framework.Library;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.DataModel.Utility;
 using NORRIRA.Decoder.Framework.MessageIdentification;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Transformation.Pctel
 {

@@ -4,14 +4,14 @@ using System.Collections.ObjectModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Utility;
-using NORRIRA.Decoder.Framework.Library;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Pctel;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.Equipment.Frames.PCTEL;
 using NORRIRA.Equipment.Frames.PCTEL.Items;
+using NORRIRA.Equipment.Frames.LANSARO.Items;
+using NORRIRA.IdentityRepository;
 using DM=NORRIRA.DataModel;
 
 namespace NORRIRA.Transformation.Pctel

@@ -383,6 +383,14 @@ namespace NORRIRA.IdentityRepository
         H245                  = H245Report,
         DataObject            = DataObjectReport,
         Wlan                  = 0x3006,
+        // The names 078's data text decoders take these producers by (the H.245 decoder's TcpMessage is 038's H245; the
+        // measurement process and Filnet client producers stand nowhere: free numbers, guesses).
+        DataTextDecoder       = DataReport,
+        IPSnifferTextDecoder  = IPSniffer,
+        IpSniffer             = IPSniffer,
+        TcpMessage            = H245,
+        MeasurementProcess    = 0x3007,
+        DataClientFilnet      = 0x3008,
 
         //PESQ GSM
         PesqGsm               = 0x3100,

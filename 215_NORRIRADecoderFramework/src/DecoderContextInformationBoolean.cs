@@ -112,5 +112,9 @@ namespace NORRIRA.Decoder.Framework
 		IncludeIntermediateLayers,
 		// Set by the Qualcomm GSM RR signaling message (210) on channel type 0x84: a hint that the layer 3 message is UMTS NAS.
 		SignalingPreambleSuggestesUmtsNas,
+		// Read by 191's TVP formatters (nothing sets them): whether the TVP header shows its debug fields, and whether a
+		// TVP layer 1 message of another RAT is decoded.
+		TvpHeaderDebugOutput,
+		TvpDecodingOtherRATs,
 	}
 }

@@ -179,6 +179,12 @@ namespace NORRIRA.Decoder.Framework
 		Rfn,
 		QualcommImsMessageResponseCode,
 		QualcommImsMessageMessageId,
+		// Set by 191's TVP TPC info formatter (the first slot of its TPC per cell), read by its TPC IEs under the other two
+		// names (guess: one value); and the vendor of a TVP message, read by 191's TvpMessage (nothing sets it).
+		SlotNumberTvpTpcInfo,
+		VendorId,
+		BI_TpvSpreadingFactor = SlotNumberTvpTpcInfo,
+		TxPwrSlotNumberPerFrame = SlotNumberTvpTpcInfo,
 
 		// The shared transformations' (348) names for the UMTS carrier and scrambling code the decoders set above.
 		UmtsUarfcn = UarfcnDl,

@@ -12,7 +12,9 @@ namespace NORRIRA.Transformation.Melvovo
     public class EpsNasFilter : TransformationMessageFilter
     {
         public EpsNasFilter(IMessageIdentificationManager messageIdentificationManager, TransformationMessageFilter nextFilter)
-            : base(messageIdentificationManager, ProducerIdentity.Melvovo)
+            // The generated EPS NAS/RRC frames are read by the EPS layer 3 decoder (306) under its producer; under the
+            // phone's producer (Melvovo), as the code gave it, 113's decoder made unknown messages of them.
+            : base(messageIdentificationManager, ProducerIdentity.PcGeneratedMessageLayer3Eps)
         {
             this.NextFilter = nextFilter; // Sets NextFilter before transform call so we don't need to synchronize it.
         }

@@ -11,7 +11,9 @@ namespace NORRIRA.Transformation.Melvovo
     public class EpsRrcFilter : TransformationMessageFilter
     {
         public EpsRrcFilter(IMessageIdentificationManager messageIdentificationManager)
-            : base(messageIdentificationManager, ProducerIdentity.Melvovo)
+            // The generated EPS NAS/RRC frames are read by the EPS layer 3 decoder (306) under its producer; under the
+            // phone's producer (Melvovo), as the code gave it, 113's decoder made unknown messages of them.
+            : base(messageIdentificationManager, ProducerIdentity.PcGeneratedMessageLayer3Eps)
         {
         }
 

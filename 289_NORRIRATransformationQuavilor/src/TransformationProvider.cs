@@ -9,6 +9,12 @@ namespace NORRIRA.Transformation.Quavilor
     [ProducerIdentity(ProducerIdentity.QuavilorTransformationProvider)]
     public class TransformationProvider : DataReduction.TransformationProvider
     {
+        // The container the data reduction manager resolves the provider with (as the other vendors' providers take it).
+        public TransformationProvider(IUnityContainer container)
+            : base(container)
+        {
+        }
+
         /// <summary>
         /// The duplicates filter gets this provider's identity and false for its bool dependency,
         /// while every other filter resolves its dependencies from the container unchanged.

@@ -154,7 +154,9 @@ namespace NORRIRA.Services
         CL	= 1,
 
         [LocalizedDescription("EnumConnectionModeWpHttp", typeof(WE))]
-        WpHttp	= 2
+        WpHttp	= 2,
+        // The value 305's WapStart tests for no connection mode (number a guess, outside the modes).
+        Unknown = -1,
     }
 
     namespace Data

@@ -148,7 +148,10 @@ namespace NORRIRA.Services
         None,
 
         // Read by StartIPSniffingSettings, which turns it off for the executer that cannot run it.
-        SuspectAndDataDumpOnly
+        SuspectAndDataDumpOnly,
+
+        // The name the data post reduction (196) compares the IP sniffing service's filter setting with.
+        GPRS_IP_Sniff_Optimized = Optimized
     }
 
     [TypeConverter(typeof(EnumDescriptionConverter))]

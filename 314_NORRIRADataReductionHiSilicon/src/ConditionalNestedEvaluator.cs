@@ -3,6 +3,7 @@ using System.Globalization;
 
 using NORRIRA.DataReduction.Evaluator;
 using NORRIRA.DataModel;
+using Action = NORRIRA.DataReduction.Evaluator.Action;
 
 namespace NORRIRA.DataReduction.HiSilicon
 {

@@ -581,6 +581,8 @@ namespace NORRIRA.Decoder.Messages.VIA
         /// *True
         /// </summary>
         True = 1,
+        // The name the VIA transformation (268) tests a set flag by.
+        Set = True,
     }
     #endregion
 

@@ -13,6 +13,7 @@ using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.ServiceProvider.Rendalor
 {
+    // Its registrations are named "Rendalor": unnamed, as they stood, the managers' ResolveAll never gave them.
     public class Module : ServiceProviderModule
     {
         protected override void OnRegisterDataReduction(IUnityContainer container)
@@ -21,25 +22,25 @@ namespace NORRIRA.ServiceProvider.Rendalor
 
         protected override void OnRegisterEquipment(IUnityContainer container)
         {
-            container.RegisterType<AutoDetector, RendalorAutoDetector>();
-            container.RegisterType<ManualDetector, RendalorManualDetector>(
+            container.RegisterType<AutoDetector, RendalorAutoDetector>("Rendalor");
+            container.RegisterType<ManualDetector, RendalorManualDetector>("Rendalor",
                 new InjectionProperty("DeviceName", StringTable.RendalorAsymDeviceName),
                 new InjectionProperty("VersionInfo", StringTable.TequilaSolVersionNumber));
         }
 
         protected override void OnRegisterMessageIdentification(IUnityContainer container)
         {
-            container.RegisterType<NORRIRA.Decoder.Framework.MessageIdentification.Decoder, RendalorMessageIdentificationDecoder>(string.Empty);
+            container.RegisterType<NORRIRA.Decoder.Framework.MessageIdentification.Decoder, RendalorMessageIdentificationDecoder>("Rendalor");
         }
 
         protected override void OnRegisterRefinement(IUnityContainer container)
         {
-            container.RegisterType<IComposerResolver, Resolver>(string.Empty);
+            container.RegisterType<IComposerResolver, Resolver>("Rendalor");
         }
 
         protected override void OnRegisterTextFormatting(IUnityContainer container)
         {
-            container.RegisterType<NORRIRA.Decoder.Framework.Text.Decoder, RendalorTextDecoder>(string.Empty);
+            container.RegisterType<NORRIRA.Decoder.Framework.Text.Decoder, RendalorTextDecoder>("Rendalor");
         }
 
         protected override void OnRegisterTransformation(IUnityContainer container)

@@ -1508,6 +1508,13 @@ namespace NORRIRA.Decoder.Messages.L3
 		/// <remarks/>
 		spare1,
 
+		// The causes 305's RrcProtocolError names (not of the ASN.1 type; numbers are guesses after it).
+		ABORT = 100,
+		CelUpdateReasonUnknown = 101,
+		CELL_UPDATE_IDLE = 102,
+		CELL_UPDATE_REASON_NOT_DEFINED = 103,
+		CELLUPDATE_AFTER_RRC_CONN_RELEASE = 104,
+		CELLUPDATE_AFTER_RRC_RELEASE = 105,
 	}
 	#endregion //Type ProtocolErrorCause
 
@@ -2606,6 +2613,12 @@ namespace NORRIRA.Decoder.Messages.L3
 		/// <remarks/>
 		spare,
 
+		// The causes 305's RrcConnectionAbnormalRelease names (of its own event, not decoded here; numbers are guesses
+		// after the ASN.1 type's, so the decoded values keep their names).
+		Normal = 100,
+		Unspecified = 101,
+		Preemption = 102,
+		Congestion = 103,
 	}
 	#endregion //Type ReleaseCause
 

@@ -472,5 +472,7 @@ namespace NORRIRA.Refinement.InformationElement
         WCDMA_Pilot = 427,
         WCDMA_UARFCN = 428,
         WalshCode = 429,
+        // Names that information element part 239 uses (added by ieenums.py; numbers and aliases are guesses).
+        HsdpaHarqProcess = 430,
     }
 }

@@ -4,9 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.ColumnAdapters;
-using NORRIRA.DataModel.Utilities;
-using DecoderAPI = NORRIRA.Decoder.Framework.ModelApi;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using L3 = NORRIRA.Decoder.Messages.L3;
 

@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using NORRIRA.Decoder.Internal.Common;
 using NORRIRA.Decoder.Messages.Qualcomm;
 using NORRIRA.Decoder.Text.Qualcomm;
 

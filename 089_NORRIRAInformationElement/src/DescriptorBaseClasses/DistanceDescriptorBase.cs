@@ -25,6 +25,12 @@ namespace NORRIRA.InformationElement.DescriptorBaseClasses
             this.maxDistance = maxDistance;
         }
 
+        // The form 239's HSPA serving cell distance descriptor is made with (no long description).
+        protected DistanceDescriptorBase()
+            : this(string.Empty, Distance.MaxValue)
+        {
+        }
+
         /// <inheritdoc />
         protected sealed override void OnAddUnits()
         {

@@ -65,6 +65,9 @@ namespace NORRIRA.Equipment.Frames.Melvovo.Enums
         BearerResourceModificationReject = 0xD7,
         EsmInformationRequest = 0xD9,
         EsmInformationResponse = 0xDA,
-        EsmStatus = 0xE8
+        EsmStatus = 0xE8,
+        // A part of a NAS message that the phone sends in several parts; the Melvovo transformation (278) filters these
+        // out. Above any one-byte code, as RrcMsgPduType's Unknown (a guess).
+        PartialMessage = 0x0100
     }
 }

@@ -4,27 +4,15 @@ using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.MessageFormat;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.FilterInfo;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.OnDevice;
 using NORRIRA.Decoder.Messages.Sip;
-using NORRIRA.Decoder.Messages.Enums;
-using NORRIRA.Equipment.OnDevice.Frames;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages; // for internal use of our message formats
 
-using ConnectionData = NORRIRA.Decoder.Messages.Sip.ConnectionData;
-using EventType = NORRIRA.Decoder.Messages.Sip.EventType;
-using FrameStatus = NORRIRA.DataModel.FrameMetaData.FrameStatus;
-using L3Name = NORRIRA.Decoder.Messages.L3.Name;
-using Mediatype = NORRIRA.Decoder.Messages.Sip.Mediatype;
-using SendLeg = NORRIRA.Decoder.Messages.Sip.SendLeg;
-using Enums = NORRIRA.Decoder.Messages.Enums;
-using MessageElement = NORRIRA.Decoder.Messages.DecodedMessageElement;
 using Sip = NORRIRA.Decoder.Messages.Sip;
 using L3 = NORRIRA.Decoder.Messages.L3;
 using DataMessages = NORRIRA.Decoder.Messages.Data;

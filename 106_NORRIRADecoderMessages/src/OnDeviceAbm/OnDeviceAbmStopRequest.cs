@@ -1,5 +1,4 @@
 using System;
-using NORRIRA.Business.Collections;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
@@ -7,7 +6,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Core.Logging;
 
 namespace NORRIRA.Decoder.Messages.OnDeviceAbm
 {

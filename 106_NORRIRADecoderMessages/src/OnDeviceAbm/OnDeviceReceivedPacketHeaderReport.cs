@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using NORRIRA.Business.Collections;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
@@ -9,7 +8,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Core.Logging;
 
 namespace NORRIRA.Decoder.Messages.OnDeviceAbm
 {

@@ -30,7 +30,7 @@ public class OnDeviceSetAbmLogConfigurationResponseSuccess : OnDeviceAbmMessage
 	protected static NORRIRA.DataModel.Message IdentifyMessage(NORRIRA.Decoder.Framework.MessageIdentification.HierarchyManager manager, NORRIRA.DataModel.Cursor cursor, NORRIRA.DataModel.Frame data, NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext context)
 	{
 		{
-			return NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager: manager, frame: data, msgType: typeof(OnDeviceSetAbmLogConfigurationResponseSuccess));
+			return NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage.InternalCreateMessage(manager, data, typeof(OnDeviceSetAbmLogConfigurationResponseSuccess));
 		}
 	}
 

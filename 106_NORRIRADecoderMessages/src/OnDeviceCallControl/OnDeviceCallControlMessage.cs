@@ -3,14 +3,10 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using NORRIRA.Core.Properties;
-using NORRIRA.Core.Properties.XmlPropertyStore.XPathModifiers;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.MessageFormat;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.FilterInfo;
 using NORRIRA.Decoder.Messages.Data;
-using NORRIRA.Decoder.Messages.Enums;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.Sip;
@@ -18,15 +14,7 @@ using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages; // for internal use of our message formats
 
-using EventType = NORRIRA.Decoder.Messages.Sip.EventType;
-using FrameStatus = NORRIRA.DataModel.FrameMetaData.FrameStatus;
-using ConnectionData = NORRIRA.Decoder.Messages.Sip.ConnectionData;
-using Mediatype = NORRIRA.Decoder.Messages.Sip.Mediatype;
-using SendLeg = NORRIRA.Decoder.Messages.Sip.SendLeg;
-using Enums = NORRIRA.Decoder.Messages.Enums;
-using MessageElement = NORRIRA.Decoder.Messages.DecodedMessageElement;
 using Sip = NORRIRA.Decoder.Messages.Sip;
-using L3Name = NORRIRA.Decoder.Messages.L3.Name;
 using L3 = NORRIRA.Decoder.Messages.L3;
 using DataMessages = NORRIRA.Decoder.Messages.Data;
 

@@ -8,10 +8,9 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.OnDeviceCommon;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.OnDeviceLog;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using LogId = NORRIRA.Decoder.Messages.OnDeviceLog.LogId;
+using LogId = NORRIRA.Decoder.Messages.OnDeviceCallControl.LogId;
 
 namespace NORRIRA.Decoder.Messages.OnDeviceCallControl
 {
@@ -447,11 +446,11 @@ namespace NORRIRA.Decoder.Messages.OnDeviceCallControl
                             {
                                 {
                                     int value = (int)frame.Data.ToUInt32LittleEndian(cursor, 16);
-                                    this.LogId = ((NORRIRA.Decoder.Messages.OnDeviceLog.LogId)(value));
+                                    this.LogId = ((NORRIRA.Decoder.Messages.OnDeviceCallControl.LogId)(value));
                                 }
                                 {
                                     int value = (int)frame.Data.ToUInt32BigEndian(cursor, 8);
-                                    this.Status = ((NORRIRA.Decoder.Messages.OnDeviceLog.LogConfigurationStatus)(value));
+                                    this.Status = ((NORRIRA.Decoder.Messages.OnDeviceCallControl.LogConfigurationStatus)(value));
                                     return;
                                 }
                             }

@@ -5,10 +5,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.MessageFormat;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageIdentification.FilterInfo;
-using NORRIRA.Decoder.Messages.Enums;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.Decoder.Messages.SharedUtility;
@@ -16,13 +13,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Decoder.Messages; // for internal use of our message formats
 
-using EventType = NORRIRA.Decoder.Messages.Sip.EventType;
-using FrameStatus = NORRIRA.DataModel.FrameMetaData.FrameStatus;
-using L3Name = NORRIRA.Decoder.Messages.L3.Name;
-using Mediatype = NORRIRA.Decoder.Messages.Sip.Mediatype;
-using SendLeg = NORRIRA.Decoder.Messages.Sip.SendLeg;
-using Enums = NORRIRA.Decoder.Messages.Enums;
-using MessageElement = NORRIRA.Decoder.Messages.DecodedMessageElement;
 using Sip = NORRIRA.Decoder.Messages.Sip;
 
 

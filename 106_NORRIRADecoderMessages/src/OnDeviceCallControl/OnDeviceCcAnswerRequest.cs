@@ -4,7 +4,6 @@ using System.ComponentModel;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Framework.DataTypes;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Messages.Data;

@@ -8,7 +8,6 @@ using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.StandardSerializer;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.OnDeviceCallControl

@@ -7,6 +7,7 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
+using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Decoder.Messages.SharedUtility;
 /// <summary>

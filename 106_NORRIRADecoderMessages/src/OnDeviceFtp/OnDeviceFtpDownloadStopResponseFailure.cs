@@ -4,16 +4,11 @@ namespace NORRIRA.Decoder.Messages.OnDeviceFtp
     using NORRIRA.Decoder.Framework;    
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
-    using HeaderDesign = NORRIRA.Decoder.Framework.HeaderDesignAttribute;
     using DescriptionName = System.ComponentModel.DisplayNameAttribute;
     using MessageIdentificationInformation = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
-    using ReceivedFrameFormat = NORRIRA.Decoder.Framework.MessageIdentification.ReceivedFrameFormat;
     using MessageContext = NORRIRA.Decoder.Framework.MessageIdentification.MessageIdentificationContext;
-    using CompositeSignatureDifinitionItem = Framework.MessageIdentification.CompositeSignatureItem;
     using ParentMessageNode = NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute;
     using MessageAttrionutePath = NORRIRA.Decoder.Framework.MessageIdentification.MessagePathAttribute;
-    using BinaryDifinitionItem = Framework.MessageIdentification.BinarySignatureItem;
-    using BinarySignatureItemType = Framework.MessageIdentification.BinarySignatureItemType;
     using NORRIRA.Decoder.Messages.OnDeviceCommon;
     using NORRIRA.Decoder.Messages.SharedUtility;
 

@@ -5,7 +5,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageProperty;
 using NORRIRA.Decoder.Messages.OnDeviceCommon;
 using NORRIRA.IdentityRepository;
 

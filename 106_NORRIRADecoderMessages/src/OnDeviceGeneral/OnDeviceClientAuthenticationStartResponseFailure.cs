@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceGeneral
     [NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute(new System.Byte[] {
                 22,
                 3}, typeof(NORRIRA.Decoder.Messages.OnDeviceGeneral.GeneralOnDeviceMessage))]
-    [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(identity = NORRIRA.IdentityRepository.MessageIdentity.GeneralOnDeviceClientAuthenticationStartResponseFailure)]
+    [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(identity: NORRIRA.IdentityRepository.MessageIdentity.GeneralOnDeviceClientAuthenticationStartResponseFailure)]
     [DisplayName("Client Authentication Start Response Failure")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class OnDeviceClientAuthenticationStartResponseFailure : GeneralOnDeviceMessage

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceGeneral
     [NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute(new System.Byte[] {
                 23,
                 3}, typeof(NORRIRA.Decoder.Messages.OnDeviceGeneral.GeneralOnDeviceMessage))]
-    [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(identity = NORRIRA.IdentityRepository.MessageIdentity.GeneralOnDeviceClientChallengeResponseFailure)]
+    [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(identity: NORRIRA.IdentityRepository.MessageIdentity.GeneralOnDeviceClientChallengeResponseFailure)]
     [DisplayName("Client Challenge Response Failure")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class OnDeviceClientChallengeResponseFailure : GeneralOnDeviceMessage

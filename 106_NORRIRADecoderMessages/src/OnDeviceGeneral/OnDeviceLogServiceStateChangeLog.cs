@@ -4,7 +4,6 @@ using System.Text;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
-using NORRIRA.Business.Decoding;
 
 #pragma warning disable 1591
 namespace NORRIRA.Decoder.Messages.OnDeviceGeneral

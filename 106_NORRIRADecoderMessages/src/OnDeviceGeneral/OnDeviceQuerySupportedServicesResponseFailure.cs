@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceGeneral
                 16,
                 3}, typeof(NORRIRA.Decoder.Messages.OnDeviceGeneral.GeneralOnDeviceMessage))]
     [NORRIRA.Decoder.Framework.MessageIdentification.MessagePathAttribute("Mode Reports;OnDevice;General")]
-    [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(identity = NORRIRA.IdentityRepository.MessageIdentity.GeneralOnDeviceQuerySupportedServicesResponseFailure)]
+    [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(identity: NORRIRA.IdentityRepository.MessageIdentity.GeneralOnDeviceQuerySupportedServicesResponseFailure)]
     [DisplayName("Query Supported Services Response Failure")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class OnDeviceQuerySupportedServicesResponseFailure : GeneralOnDeviceMessage

@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceGeneral
     [NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute(new System.Byte[] {
                         2,
                         1}, typeof(NORRIRA.Decoder.Messages.OnDeviceGeneral.GeneralOnDeviceMessage))]
-    [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(identity = NORRIRA.IdentityRepository.MessageIdentity.GeneralOnDeviceQueryVersionInformationRequest)]
+    [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(identity: NORRIRA.IdentityRepository.MessageIdentity.GeneralOnDeviceQueryVersionInformationRequest)]
     [DisplayName("Query Version Information Request")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class OnDeviceQueryVersionInformationRequest : GeneralOnDeviceMessage

@@ -6,15 +6,12 @@ using NORRIRA.Business;
 using NORRIRA.Core;
 using NORRIRA.Decoder;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Collections;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages;
-using NORRIRA.Decoder.Messages.Location;
 using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.OnDevice.Frames;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Messages.OnDeviceGeneral

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceGeneral
     [NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute(new System.Byte[] {
                 1,
                 2}, typeof(NORRIRA.Decoder.Messages.OnDeviceGeneral.GeneralOnDeviceMessage))]
-    [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(identity = NORRIRA.IdentityRepository.MessageIdentity.GeneralOnDeviceServiceResetResponseSuccess)]
+    [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(identity: NORRIRA.IdentityRepository.MessageIdentity.GeneralOnDeviceServiceResetResponseSuccess)]
     [DisplayName("Service Reset Response Success")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class OnDeviceServiceResetResponseSuccess : GeneralOnDeviceMessage

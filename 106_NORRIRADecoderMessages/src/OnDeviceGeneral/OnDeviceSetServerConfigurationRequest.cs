@@ -4,7 +4,6 @@ using System.Text;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
-using NORRIRA.Business.Decoding;
 
 namespace NORRIRA.Decoder.Messages.OnDeviceGeneral
 {

@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceGeneral
                 18,
                 3}, typeof(NORRIRA.Decoder.Messages.OnDeviceGeneral.GeneralOnDeviceMessage))]
     [NORRIRA.Decoder.Framework.MessageIdentification.MessagePathAttribute("Mode Reports;OnDevice;General")]
-    [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(identity = NORRIRA.IdentityRepository.MessageIdentity.GeneralOnDeviceSetConfigurationResponseFailure)]
+    [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(identity: NORRIRA.IdentityRepository.MessageIdentity.GeneralOnDeviceSetConfigurationResponseFailure)]
     [DisplayName("Set Server Configuration Response Failure")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class OnDeviceSetServerConfigurationResponseFailure : GeneralOnDeviceMessage

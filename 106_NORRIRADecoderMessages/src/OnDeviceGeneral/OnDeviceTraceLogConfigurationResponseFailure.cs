@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceGeneral
     [NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute(new System.Byte[] {
                 25,
                 3}, typeof(NORRIRA.Decoder.Messages.OnDeviceGeneral.GeneralOnDeviceMessage))]
-    [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(identity = NORRIRA.IdentityRepository.MessageIdentity.GeneralOnDeviceTraceLogConfigurationResponseFailure)]
+    [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(identity: NORRIRA.IdentityRepository.MessageIdentity.GeneralOnDeviceTraceLogConfigurationResponseFailure)]
     [DisplayName("Trace Log Configuration Response Failure")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class OnDeviceTraceLogConfigurationResponseFailure : GeneralOnDeviceMessage

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceGeneral
     [NORRIRA.Decoder.Framework.MessageIdentification.ParentMessageAttribute(new System.Byte[] {
                 25,
                 2}, typeof(NORRIRA.Decoder.Messages.OnDeviceGeneral.GeneralOnDeviceMessage))]
-    [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(identity = NORRIRA.IdentityRepository.MessageIdentity.GeneralOnDeviceTraceLogConfigurationResponseSuccess)]
+    [NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute(identity: NORRIRA.IdentityRepository.MessageIdentity.GeneralOnDeviceTraceLogConfigurationResponseSuccess)]
     [DisplayName("Trace Log Configuration Response Success")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public class OnDeviceTraceLogConfigurationResponseSuccess : GeneralOnDeviceMessage

@@ -6,7 +6,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceHttp
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Framework.SharedProperties;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     using NorriraSharedUtility = NORRIRA.Decoder.Messages.SharedUtility;
 

@@ -5,8 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.DisplayProperties;
-using NORRIRA.Decoder.Messages.SharedUtility.FormatStrategies;
 using NORRIRA.Decoder.Messages.Data;
 
 using NORRIRA.Decoder.Framework.MessageIdentification;

@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceHttp
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.SharedUtility;
     
     using NORRIRA.Decoder.Messages.L3;

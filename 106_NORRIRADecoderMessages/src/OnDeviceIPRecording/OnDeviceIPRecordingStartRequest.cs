@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Enums;
-using NORRIRA.Decoder.Framework.Logging;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.IdentityRepository;

@@ -8,9 +8,8 @@ namespace NORRIRA.Decoder.Messages.OnDeviceIPRecording
     using NORRIRA.Core;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Enums;
-    using NORRIRA.Decoder.Framework.Logging;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.IdentityRepository;
     

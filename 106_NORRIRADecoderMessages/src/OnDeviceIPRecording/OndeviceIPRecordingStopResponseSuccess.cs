@@ -2,23 +2,18 @@ namespace NORRIRA.Decoder.Messages.OnDeviceIPRecording
 {
     using System;
     using NORRIRA.Core;
-    using NORRIRA.Core.DebugSupport;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.Data;
     using NORRIRA.Decoder.Messages.OnDevice;
-    using NORRIRA.Decoder.Messages.OnDevice.Utilities;
     using NORRIRA.Decoder.Messages.Sip;
-    using NORRIRA.Decoder.Messages.Sip.Utilities;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.IdentityRepository;
     using NORRIRA.DataModel;
-    using NORRIRA.Equipment.OnDevice.Frames;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
-    using NORRIRA.Decoder.Framework.Actions;
-    using NORRIRA.Core.EventBroker;
     using NORRIRA.Decoder.Messages.OnDeviceAbm;
 
 

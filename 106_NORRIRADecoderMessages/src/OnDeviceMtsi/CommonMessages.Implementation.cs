@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceMtsi
     using System.Xml.Serialization;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.Decoder.Messages.Data;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
@@ -134,7 +135,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceMtsi
         public class CodecArrayElement
         {
             
-            private Decoder.Messages.OnDeviceCommon.OnDeviceAudioCodec m_audioCodec;
+            private NORRIRA.Decoder.Messages.OnDeviceCommon.OnDeviceAudioCodec m_audioCodec;
             
             private IeAudioCodecRateAmrNb m_optionalAudioCodecRateAmrNb;
             
@@ -145,7 +146,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceMtsi
             /// <summary>
             /// An enumeration that has one of the following values: AMR-NB 0x0001, AMR_WB 0x0002, EVRC_B 0x0003, Other 0xFE, Degenerate 0xFF, Reserved 0x0007 to 0x00FD.
             /// </summary>
-            public Decoder.Messages.OnDeviceCommon.OnDeviceAudioCodec AudioCodec
+            public NORRIRA.Decoder.Messages.OnDeviceCommon.OnDeviceAudioCodec AudioCodec
             {
                 get
                 {
@@ -204,22 +205,22 @@ namespace NORRIRA.Decoder.Messages.OnDeviceMtsi
             
             public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
             {
-                AudioCodec = ((Decoder.Messages.OnDeviceCommon.OnDeviceAudioCodec)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 8)));
-                if ((this.AudioCodec == Decoder.Messages.OnDeviceCommon.OnDeviceAudioCodec.AmrNb))
+                AudioCodec = ((NORRIRA.Decoder.Messages.OnDeviceCommon.OnDeviceAudioCodec)(DataBitConverter.ToUInt32BigEndian(frame.Data, cursor, 8)));
+                if ((this.AudioCodec == NORRIRA.Decoder.Messages.OnDeviceCommon.OnDeviceAudioCodec.AmrNb))
                 {
                     IeAudioCodecRateAmrNb item = new IeAudioCodecRateAmrNb();
                     item.Decode(frame, cursor, context);
                     this.OptionalAudioCodecRateAmrNb = item;
                     return;
                 }
-                if ((this.AudioCodec == Decoder.Messages.OnDeviceCommon.OnDeviceAudioCodec.AmrWb))
+                if ((this.AudioCodec == NORRIRA.Decoder.Messages.OnDeviceCommon.OnDeviceAudioCodec.AmrWb))
                 {
                     IeAudioCodecRateAmrWb item0 = new IeAudioCodecRateAmrWb();
                     item0.Decode(frame, cursor, context);
                     this.OptionalAudioCodecRateAmrWb = item0;
                     return;
                 }
-                if ((this.AudioCodec == Decoder.Messages.OnDeviceCommon.OnDeviceAudioCodec.EvrcB))
+                if ((this.AudioCodec == NORRIRA.Decoder.Messages.OnDeviceCommon.OnDeviceAudioCodec.EvrcB))
                 {
                     IeAudioCodecRateEvrcB item1 = new IeAudioCodecRateEvrcB();
                     item1.Decode(frame, cursor, context);

@@ -13,5 +13,7 @@ public enum MtsiSipRegistrationResponseErrorCause
 	InvalidUserName,
 	InvalidPassword,
 	UserDefinedSettingsNotPermitted,
-	ClientBasedSettingsNotPermitted
+	ClientBasedSettingsNotPermitted,
+	// The value its response decoder tests for; it stood nowhere (guess: the byte's all-ones value).
+	Undefined = 0xFF
 }

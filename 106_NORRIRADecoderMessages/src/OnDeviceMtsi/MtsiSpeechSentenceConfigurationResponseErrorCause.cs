@@ -8,5 +8,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceMtsi;
 public enum MtsiSpeechSentenceConfigurationResponseErrorCause
 {
 	None,
-	OutOfMemory
+	OutOfMemory,
+	// The value its response decoder tests for; it stood nowhere (guess: the byte's all-ones value).
+	Undefined = 0xFF
 }

@@ -9,5 +9,7 @@ public enum MtsiVoipDialResponseErrorCause
 {
 	None,
 	AudioCodecNotSupported,
-	AudioCodecRateNotSupported
+	AudioCodecRateNotSupported,
+	// The value its response decoder tests for; it stood nowhere (guess: the byte's all-ones value).
+	Undefined = 0xFF
 }

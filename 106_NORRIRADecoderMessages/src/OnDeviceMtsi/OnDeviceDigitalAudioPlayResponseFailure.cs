@@ -2,7 +2,6 @@
 using System;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageRepository;
 using NORRIRA.DataModel;
 namespace NORRIRA.Decoder.Messages.OnDeviceMtsi
 {

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceMtsi
     [MessageAttribute((MessageIdentity)0)]
     [MessagePath("Debug;OnDevice;Mtsi")]
     [ParentMessage(0x01, typeof(GenericOnDeviceMessage))]
-    public class OnDeviceMtsiMessage : GenericOnDeviceMessage
+    public partial class OnDeviceMtsiMessage : GenericOnDeviceMessage
     {
         protected OnDeviceMtsiMessage(MessageIdentity identity, Frame data) : base(identity, data) { }
 

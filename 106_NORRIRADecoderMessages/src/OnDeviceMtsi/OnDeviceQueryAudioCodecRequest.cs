@@ -4,7 +4,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Framework.NamedValues;
 
 namespace NORRIRA.Decoder.Messages.OnDeviceMtsi
 {

@@ -4,8 +4,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Business.AssignmentConditions;
-using NORRIRA.Decoder.Messages.L3.Nas;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 

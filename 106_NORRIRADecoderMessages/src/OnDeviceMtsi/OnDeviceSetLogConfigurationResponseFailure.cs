@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceMtsi
     using System.Collections.ObjectModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Messages;

@@ -6,13 +6,7 @@ using NORRIRA.Core;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Messages.SharedMeasurement;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Measurement;
-using NORRIRA.DataModel.Stream;
-using NORRIRA.DataModel.Statistics;
-using NORRIRA.DataModel.Source;
-using NORRIRA.DataModel.ExternalLog;
 using NORRIRA.IdentityRepository;
 
 

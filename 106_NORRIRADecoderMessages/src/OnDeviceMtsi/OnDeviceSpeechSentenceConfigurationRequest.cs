@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Business.AssignmentConditions;
-using NORRIRA.Decoder.Messages.L3.Nas;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 

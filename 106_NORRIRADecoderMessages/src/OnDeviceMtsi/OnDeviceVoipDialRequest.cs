@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceMtsi
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.IdentityRepository;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Messages;

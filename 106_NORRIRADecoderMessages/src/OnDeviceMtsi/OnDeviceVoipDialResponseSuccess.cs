@@ -5,7 +5,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.OnDeviceAbm;
-using NORRIRA.Decoder.Framework.NamedValues;
 
 namespace NORRIRA.Decoder.Messages.OnDeviceMtsi
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.Decoder.Framework.MessageRepository;
 using NORRIRA.DataModel;
 namespace NORRIRA.Decoder.Messages.OnDeviceMtsi
 {

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Messages.OnDevicePolqa
     using System.ComponentModel;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
     

@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using NORRIRA.Tools;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;

@@ -2,6 +2,7 @@ namespace NORRIRA.Decoder.Messages.OnDevicePtt
 {
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 using NORRIRA.Decoder.Messages.OnDeviceAbm;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.IdentityRepository;

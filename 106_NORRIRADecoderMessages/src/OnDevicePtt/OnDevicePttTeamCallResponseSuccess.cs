@@ -6,14 +6,10 @@ namespace NORRIRA.Decoder.Messages.OnDevicePtt
 	using System.ComponentModel;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
+	using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
 	using NORRIRA.Decoder.Messages.Data;
-	using NORRIRA.Decoder.Messages.Generic;
 	using NORRIRA.Decoder.Messages.Internal;
-	using NORRIRA.Decoder.Messages.Internal.DataTypes;
-	using NORRIRA.Decoder.Messages.Internal.Decoders;
 	using NORRIRA.Decoder.Messages.L3;
-	using NORRIRA.Decoder.Messages.Legacy;
-	using NORRIRA.Decoder.Messages.Signaling;
 	using NORRIRA.Decoder.Messages.Sip;
 	using NORRIRA.Decoder.Messages.SharedUtility;
 	using NORRIRA.DataModel;

@@ -3,6 +3,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceSms
     using NORRIRA.Core;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.MessageIdentification.MessageAttribute;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
 

@@ -8,6 +8,12 @@ namespace NORRIRA.Decoder.Messages.Altair.Enums
         Prach,
         Pucch,
         Pusch,
-        Srs
+        Srs,
+        // The CDMA PCPICH channels that the Altair data reduction (157) starts timing when it is made; no Altair message
+        // reports them (free numbers above the LTE channels, a guess).
+        CDMAChannel_0_PCPICH = 0x100,
+        CDMAChannel_1_PCPICH = 0x101,
+        CDMAChannel_2_PCPICH = 0x102,
+        CDMAChannel_3_PCPICH = 0x103
     }
 }

@@ -36,7 +36,12 @@ namespace NORRIRA.Decoder.Framework.MessageIdentification
                     {
                         for (int i = 0; i < this.Array.Length; ++i)
                         {
-                            result = ((IComparable)this.Array.GetValue(i)).CompareTo(rightHandSideArray.GetValue(i));
+                            object left = this.Array.GetValue(i), right = rightHandSideArray.GetValue(i);
+                            // Whole numbers of two widths (a parent's children given as byte and as ushort pairs,
+                            // looked up with bytes) compare by value.
+                            result = left.GetType() != right.GetType() && !(left is Array) && !(right is Array)
+                                ? Convert.ToInt64(left).CompareTo(Convert.ToInt64(right))
+                                : ((IComparable)left).CompareTo(right);
                             if (result != 0)
                             {
                                 break;

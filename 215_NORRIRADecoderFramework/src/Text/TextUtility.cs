@@ -15,6 +15,11 @@ namespace NORRIRA.Decoder.Framework.Text
 	public static class TextUtility
 	{
 		/// <summary>
+		/// The empty text; 191's BraneNia TPC formatters give it as their IE's name. Written from its callers.
+		/// </summary>
+		public const string Empty = "";
+
+		/// <summary>
 		/// The name of the type a text part may hold to add application-specific fields to a message's text; TUP's
 		/// formatters look it up through <see cref="GetFormatMessageMethod"/>. Written from its callers.
 		/// </summary>

@@ -51,4 +51,10 @@ public static class EncryptedStrings
     {
         return hidden;
     }
+
+    /// <summary>The same reader in the form that 039's HiSilicon formatters call (pass-through).</summary>
+    public static string Decrypt(string hidden, int key)
+    {
+        return hidden;
+    }
 }

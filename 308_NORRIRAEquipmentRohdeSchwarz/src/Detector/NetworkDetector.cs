@@ -39,6 +39,14 @@ namespace NORRIRA.Equipment.RohdeSchwarz.Detector
         }
 
         /// <summary>
+        /// Written: the properties 350's module sets on the detector it registers; they stood nowhere, and nothing here
+        /// reads them.
+        /// </summary>
+        public string EquipmentName { get; set; }
+
+        public EquipmentType EquipmentType { get; set; }
+
+        /// <summary>
         /// Gets or sets a reference to the product.
         /// </summary>
         internal virtual IProduct Product

@@ -8,7 +8,7 @@ namespace NORRIRA.Domain.Refinement
     /// identity repository gives the identity.
     /// </summary>
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
-    public sealed class DescriptionAttribute : Attribute
+    public class DescriptionAttribute : Attribute // not sealed: 239's InformationElementAttribute names a descriptor's identity as one
     {
         public DescriptionAttribute(InformationElementIdentity identity)
         {

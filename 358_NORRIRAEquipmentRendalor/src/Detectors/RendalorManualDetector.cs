@@ -17,6 +17,14 @@ namespace NORRIRA.Equipment.Rendalor.Detectors
             m_avoidPortNames = new string[] { "COM2", "COM4", "COM5" };            
         }              
 
+        /// <summary>
+        /// Written: the properties 343's module sets on the detector it registers; they stood nowhere, and nothing here
+        /// reads them.
+        /// </summary>
+        public string DeviceName { get; set; }
+
+        public string VersionInfo { get; set; }
+
         protected override IEnumerator<ITask> OnDetect(DeviceInformation deviceInformation, Port<EquipmentDescriptor> responsePort)
         {
             RendalorDescriptor descriptor = null;

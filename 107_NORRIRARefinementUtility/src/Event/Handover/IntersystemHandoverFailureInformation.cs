@@ -117,7 +117,7 @@ namespace NORRIRA.Refinement.Utility.Event.Handover
 
         #region internal methods
 
-        internal IntersystemHandoverFailureInformation(ComplexEventData data)
+        public IntersystemHandoverFailureInformation(ComplexEventData data) // public: 305's handover events are made from their contract data
         {
             HandoverType = data.GetEnumValue<IntersystemHandoverType>(HandoverTypeKey, IntersystemHandoverType.Unspecified);
             SourceRadioTechnology = data.GetEnumValue<RadioTechnology>(SourceRadioTechnologyKey, RadioTechnology.None);

@@ -197,7 +197,7 @@ namespace NORRIRA.Refinement.Utility.Event.Handover
         /// Creates this instance from a complex event data.
         /// </summary>
         /// <param name="data">The data.</param>
-        internal IntersystemHandoverInformation(ComplexEventData data)
+        public IntersystemHandoverInformation(ComplexEventData data) // public: 305's handover events are made from their contract data
         {
             HandoverType           = data.GetEnumValue(HandoverTypeKey, IntersystemHandoverType.Unspecified);
             SourceRadioTechnology  = data.GetEnumValue(SourceRadioTechnologyKey, RadioTechnology.Unknown);

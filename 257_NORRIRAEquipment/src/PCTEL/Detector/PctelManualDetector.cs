@@ -32,6 +32,14 @@ namespace NORRIRA.Equipment.PCTEL.Detector
             this.identifier = identifier;
         }
 
+        /// <summary>
+        /// Written: the properties 073's module sets on the manual detectors it registers; they stood nowhere, and
+        /// nothing here reads them.
+        /// </summary>
+        public string ApplicationKey { get; set; }
+
+        public string Equipment { get; set; }
+
         protected override IEnumerator<ITask> OnDetect(DeviceInformation deviceInformation, Port<EquipmentDescriptor> responsePort)
         {
             var descriptor = default(PctelDescriptor);

@@ -152,6 +152,11 @@ namespace NORRIRA.Equipment.PCTEL.Settings {
     [Serializable, SettingsProvider(typeof(PersistentSettingsProvider))]
     public class NarrowbandInterferenceScanEXSettings : NarrowbandInterferenceScanSettingsBase {
 
+        // Written: the constructor that 073's module registers the settings with (InjectionConstructor()), as the other models' settings have.
+        public NarrowbandInterferenceScanEXSettings()
+        {
+        }
+
         public NarrowbandInterferenceScanEXSettings(Guid identity, ISettingsHelper helper) : base(identity, helper) {
         }
 

@@ -19,6 +19,11 @@ namespace NORRIRA.Equipment.PCTEL.Settings
 	{
 		private const int MaxPilotsTopNCxScanner = 16;
 
+		// Written: the constructor that 073's module registers the settings with (InjectionConstructor()), as the other models' settings have.
+		public CpichScanCXSettings()
+		{
+		}
+
 		public CpichScanCXSettings(Guid identity, ISettingsHelper helper)
 			: base(identity, helper)
 		{

@@ -16,6 +16,11 @@ namespace NORRIRA.Equipment.PCTEL.Settings
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     public class CpichScanEXSettings : CpichScanSettingsBase
     {
+        // Written: the constructor that 073's module registers the settings with (InjectionConstructor()), as the other models' settings have.
+        public CpichScanEXSettings()
+        {
+        }
+
         public CpichScanEXSettings(Guid identity, ISettingsHelper helper)
             : base(identity, helper)
         {

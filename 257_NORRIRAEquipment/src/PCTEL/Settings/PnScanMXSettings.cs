@@ -25,6 +25,11 @@ namespace NORRIRA.Equipment.PCTEL.Settings
     [SettingsProvider(typeof (PersistentSettingsProvider))]
     public class PnScanMXSettings : PnScanSettingsBase
     {
+        // Written: the constructor that 073's module registers the settings with (InjectionConstructor()), as the other models' settings have.
+        public PnScanMXSettings()
+        {
+        }
+
         public PnScanMXSettings(Guid identity, ISettingsHelper helper) : base(identity, helper)
         {
             // Only used by CreateScanSet()

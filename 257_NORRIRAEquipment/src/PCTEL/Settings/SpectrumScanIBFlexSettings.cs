@@ -29,6 +29,11 @@ namespace NORRIRA.Equipment.PCTEL.Settings
         /// </summary>
         /// <param name="identity">The identity of the setting.</param>
         /// <param name="helper">The settings helper.</param>
+        // Written: the constructor that 073's module registers the settings with (InjectionConstructor()), as the other models' settings have.
+        public SpectrumScanIBFlexSettings()
+        {
+        }
+
         public SpectrumScanIBFlexSettings(Guid identity, ISettingsHelper helper)
             : base(identity, helper)
         {
