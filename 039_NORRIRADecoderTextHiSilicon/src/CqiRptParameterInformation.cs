@@ -17,7 +17,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	/// Text Decoder, formatter for CQI Report Parameter Information.
 	/// </summary>
 	[GeneratedCode( "EMPSL", "2.0 (C#.NET)")]
-	[Message( NorriraMessage.HiSiliconLte.CqiRptParameterInformation)]
+	[Message( MessageIdentity.HisiCqiRptParameterInfo)]
 	[DisplayName( "CQI Report Parameter Information" )]
 	public static class CqiRptParameterInformation
 	{

@@ -4,7 +4,6 @@ using System.Reflection;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.HiSilicon.Shared.WiresharkDissectors;
 
 namespace NORRIRA.Decoder.Text.HiSilicon
 {

@@ -12,7 +12,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
-    [Message(MessageIdentity.HiSilicon.AgentMultiEquipmentChannelInfoAck)]
+    [Message((MessageIdentity)65476)]
     [DisplayName("Multi Equipment Channel Info Acknowledgement")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class HiSiliconAgentMultiEquipmentChannelInfoAck

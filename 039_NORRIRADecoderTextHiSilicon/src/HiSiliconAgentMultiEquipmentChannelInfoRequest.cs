@@ -6,28 +6,18 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Business;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.HiSilicon;
-    using NORRIRA.Decoder.Internal;
-    using NORRIRA.Decoder.L3.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.Decoder.Messages.L3;
-    using NORRIRA.Decoder.Messages.L3.Internal;
     using NORRIRA.Decoder.Messages.L3Eps;
-    using NORRIRA.Decoder.Messages.L3Eps.Internal;
     using NORRIRA.Decoder.Messages.SharedUtility;
-    using NORRIRA.Decoder.Sip.Messages;
-    using NORRIRA.Decoder.Sip.Text;
     using NORRIRA.Decoder.Text.HiSilicon.Tables;
     using NORRIRA.Decoder.Text.Internal;
     using NORRIRA.Decoder.Text.L3;
     using NORRIRA.Decoder.Text.L3Eps;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Text.Sip;
-    using NORRIRA.Decoder.Utility;
-    using NORRIRA.Decoder.Xml;
-    using NORRIRA.HiSilicon.Shared;
-    using NORRIRA.IdentityRepository.Common.Messages;
-    using NORRIRA.Decoder.Messages.SharedUtility.Cosmo;
+    using Decoder = NORRIRA.Decoder;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// The human readable form of this message.

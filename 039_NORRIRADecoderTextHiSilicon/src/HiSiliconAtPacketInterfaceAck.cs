@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	/// Text Decoder, formatter for AT Packet Interface Ack.
 	/// </summary>
 	[GeneratedCode( "EMPSL", "2.0 (C#.NET)")]
-	[Message( NorriraMessage.HiSiliconLte.HiSiliconAtPacketInterfaceAck)]
+	[Message( MessageIdentity.HiSiliconAtPacketInterfaceAck)]
 	[DisplayName( "AT Packet Interface Ack" )]
 	public static class HiSiliconAtPacketInterfaceAck
 	{

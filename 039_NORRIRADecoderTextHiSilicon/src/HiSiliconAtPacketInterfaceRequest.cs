@@ -52,7 +52,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     ///                        |                     |
     /// </remarks>
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(HiSiliconMessageIdentity.AtPacketInterfaceRequest)]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconAtPacketInterfaceRequest)]
     [DisplayName("AT Packet Interface Request")]
     public static class HiSiliconAtPacketInterfaceRequest
     {

@@ -3,21 +3,14 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	using System.CodeDom.Compiler;
 	using System.ComponentModel;
 	using System.Reflection;
-	using NORRIRA.BusinessLayer;
-	using NORRIRA.DataModel.Decoder;
-	using NORRIRA.DataModel.Log;
-	using NORRIRA.DataModel.Measurement;
-	using NORRIRA.DataModel.Measurement.Information;
-	using NORRIRA.DataModel.Messaging;
-	using NORRIRA.Decoder.Framework.Diagnostics;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.Decoder.Framework.Text;
-	using NORRIRA.Decoder.Framework.Text.SharedUtility;
 	using NORRIRA.Decoder.Messages;
 	using NORRIRA.Decoder.Messages.SharedUtility;
 	using NORRIRA.Decoder.Text.SharedUtility;
 	using NORRIRA.IdentityRepository;
-	using NORRIRA.SDK.DataModel.Decoder;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
+	using IeAsciiString_8bit = NORRIRA.Decoder.Text.SharedUtility.IeAsciiString_8bit;
 
 	[Message(MessageIdentity.HiSiliconAtPacketInterfaceUrc)]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -6,15 +6,13 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.Decoder.Text.SharedUtility;
-    using NORRIRA.Decoder.Text.SharedUtility.GSM;
-    using NORRIRA.Decoder.Text.SharedUtility.Utility;
     using System.Text;
     using NORRIRA.Decoder.Text.HiSilicon;
     using NORRIRA.Decoder.Text.HiSilicon.Tables;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Framework.Helpers;
     using NORRIRA.IdentityRepository;
     using System.CodeDom.Compiler;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// Formats the specified HiSilicon Ccch Parameter Information Message

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.Decoder.Text.HiSilicon.Tables;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// This class is responsible for formatting a <see cref="HiSiliconCcchParameterReq"/> message for the Text Decoder.

@@ -5,7 +5,6 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.HiSilicon.Shared;
 
 namespace NORRIRA.Decoder.Text.HiSilicon
 {

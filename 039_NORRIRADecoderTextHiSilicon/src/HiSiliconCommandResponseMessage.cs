@@ -5,7 +5,7 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.HiSilicon.Shared;
+using NORRIRA.ZalleRa.Shared;
 
 namespace NORRIRA.Decoder.Text.HiSilicon
 {

@@ -10,9 +10,10 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using Messages.HiSilicon;
     using IdentityRepository;
     using Text.HiSilicon.Tables;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [Message(HiSiliconMessageIDs.HiSiliconCqiInfo)]
+    [Message(MessageIdentity.HiSiliconCqiInfo)]
     [DisplayName("CQI Info")]
     public static class HiSiliconCqiInfo
     {

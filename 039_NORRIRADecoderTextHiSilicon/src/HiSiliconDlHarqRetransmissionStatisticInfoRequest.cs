@@ -3,15 +3,13 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	using System.ComponentModel;
 	using NORRIRA.Decoder.Framework.MessageIdentification;
 	using NORRIRA.Decoder.Framework.Text;
-	using NORRIRA.Decoder.Framework.TextSchema;
-	using NORRIRA.Decoder.Framework.TimeUtilities;
 	using NORRIRA.Decoder.Messages.HiSilicon;
 	using NORRIRA.Decoder.Text;
-	using NORRIRA.Decoder.Utility;
 	using NORRIRA.IdentityRepository;
 	using System.CodeDom.Compiler;
 	using NORRIRA.Decoder.Text.SharedUtility;
 	using System.Reflection;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 	
 	[Message(MessageIdentity.HisiCommon_dlHarqReTransStat_sts)]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]

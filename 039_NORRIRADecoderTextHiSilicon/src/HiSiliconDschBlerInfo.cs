@@ -15,6 +15,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	using NORRIRA.Decoder.Text.SharedUtility;
 	using NORRIRA.Decoder.Text.SharedUtility.Tables;
 	using NORRIRA.IdentityRepository;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	/// <summary>
 	/// Decoder for Hi-Silicon message DSCH BLER Info.
@@ -35,7 +36,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 			// Check for child message formatting method and call if it exists.
 			if (message.TryDecodeMessage())
 			{
-				MethodInfo formatMethodInfo = TextUtility.GetFormatMessageMethod(DecodedMessage.MethodNameFormatMessage, Assembly.GetExecutingAssembly());
+				MethodInfo formatMethodInfo = TextUtility.GetFormatMessageMethod(HiSiliconFormatterNames.MethodNameFormatMessage, Assembly.GetExecutingAssembly());
 				if (formatMethodInfo != null)
 				{
 					formatMethodInfo.Invoke(null, new object[] { message, formatData, context } );

@@ -8,7 +8,7 @@ using NORRIRA.Decoder.Text.HiSilicon.Tables;
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
 	[DisplayName("DSCH BLER Info Request")]
-	[Message(Identification.HiSilicon.DschBlerInfoRequest)]
+	[Message((NORRIRA.IdentityRepository.MessageIdentity)65369)]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class HiSiliconDschBlerInfoRequest
 	{

@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     /// </summary>
     [DisplayName("EMM Authentication Response")]
     [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(MessageIdentity.HiSilicon.MESSAGE_ID_EMM_AUTHENTICATION_RESPONSE)]
+    [MessageAttribute((MessageIdentity)64100)]
     public static class HiSiliconEmmAuthenticationResponse
     {
         /// <summary>

@@ -9,10 +9,8 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Text.HiSilicon;
     using NORRIRA.Decoder.Text.HiSilicon.Tables;
     using NORRIRA.Decoder.Text.SharedUtility;
-    using NORRIRA.Decoder.Text.SharedUtility.Lte.Nas;
-    using NORRIRA.Decoder.Text.SharedUtility.Lte.Vendor.HiSilicon;
-    using NORRIRA.Decoder.Text.SharedUtility.Utility;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Message(MessageIdentity.HiSiliconEmmCsSerNotification)]

@@ -8,11 +8,12 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     ///  EMM EMM Status
     /// </summary>
-    [MessageAttribute(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconEmmEmmStatus.Identity)]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconEmmEmmStatus)]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("EMM EMM Status")]
     public static class HiSiliconEmmEmmStatus

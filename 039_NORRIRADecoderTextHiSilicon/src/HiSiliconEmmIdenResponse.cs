@@ -12,7 +12,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
-    [Message(MessageIdentity.HiSilicon.EmmIdenResponse)]
+    [Message((MessageIdentity)64097)]
     [DisplayName("EMM Identity Response")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class HiSiliconEmmIdenResponse

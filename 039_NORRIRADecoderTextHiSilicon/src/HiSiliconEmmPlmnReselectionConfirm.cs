@@ -12,7 +12,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
-    [Message(MessageIdentity.HiSilicon.EmmPlmnReselectionConfirm)]
+    [Message((MessageIdentity)64077)]
     [DisplayName("EMM PLMN Reselection Confirm")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class HiSiliconEmmPlmnReselectionConfirm

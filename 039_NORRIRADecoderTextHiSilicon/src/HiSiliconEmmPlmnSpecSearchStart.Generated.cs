@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	/// </summary>
 	[DisplayName("EMM PLMN Specific Search Start")]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	[Message(IdentityRepository.HiSilicon.MessageIdentity.EmmPlmnSpecSearchStart)]
+	[Message(NORRIRA.IdentityRepository.MessageIdentity.ScN11Hi_EmmPlmnSpecSearchStart)]
 	public static class HiSiliconEmmPlmnSpecSearchStart
 	{
 		/// <summary>

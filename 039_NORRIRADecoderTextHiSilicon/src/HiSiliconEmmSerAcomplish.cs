@@ -31,7 +31,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     ///   EMM_Ser_Accomp_Abort.
     /// </remarks>
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(HiSiliconMessageIdentity.EmmSerAccomplish)]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconEmmSerAcomplish)]
     [DisplayName("EMM Service Accomplish")]
     public static class HiSiliconEmmSerAcomplish
     {

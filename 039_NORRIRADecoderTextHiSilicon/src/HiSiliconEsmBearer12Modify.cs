@@ -12,7 +12,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
-    [Message(MessageIdentity.HiSilicon.EsmBearer12Modify)]
+    [Message((MessageIdentity)64133)]
     [DisplayName("ESM Bearer 12 Modify")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class HiSiliconEsmBearer12Modify

@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using System.Reflection;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
+    using Decoder = NORRIRA.Decoder;
 
     /// <summary>
     /// Class for formatting the HiSiliconEsmBearer13Release

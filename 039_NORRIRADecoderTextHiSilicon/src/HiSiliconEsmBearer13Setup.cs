@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     /// </summary>
     [DisplayName("ESM Bearer 13 Setup")]
     [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(MessageIdentity.HiSilicon.MESSAGE_ID_ESM_BEARER_13_SETUP)]
+    [MessageAttribute((MessageIdentity)64135)]
     public static class HiSiliconEsmBearer13Setup
     {
         /// <summary>

@@ -18,10 +18,9 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using IdentityRepository;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Generic;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Framework.Specification;
     using NORRIRA.Decoder.Messages.HiSilicon;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Message(MessageIdentity.HiSiliconEsmBearer15Release)]

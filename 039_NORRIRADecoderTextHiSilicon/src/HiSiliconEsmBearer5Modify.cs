@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     /// </summary>
     [DisplayName("ESM Bearer 5 Modify")]
     [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(MessageIdentity.HiSilicon.MESSAGE_ID_ESM_BEARER_5_MODIFY)]
+    [MessageAttribute((MessageIdentity)64112)]
     public static class HiSiliconEsmBearer5Modify
     {
         /// <summary>

@@ -8,11 +8,12 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     ///  ESM Bearer 7 Release
     /// </summary>
-    [MessageAttribute(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconEsmBearer7Release.Identity)]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconEsmBearer7Release)]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("ESM Bearer 7 Release")]
     public static class HiSiliconEsmBearer7Release

@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	/// </summary>
 	[DisplayName("ESM Bearer 7 Setup")]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	[Message(IdentityRepository.HiSilicon.MessageIdentity.EsmBearer7Setup)]
+	[Message((NORRIRA.IdentityRepository.MessageIdentity)64117)]
 	public static class HiSiliconEsmBearer7Setup
 	{
 		/// <summary>

@@ -23,7 +23,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     ///   This message indicates GPRS PDP Context Information
     /// </remarks>
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(HiSiliconMessageIdentity.GPRSPDPContextNASInd)]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.hisiliconGprsPDPContextNASInd)]
     [DisplayName("GPRS PDP Context NAS Info")]
     public static class HiSiliconGPRSPDPContextNASInd
     {

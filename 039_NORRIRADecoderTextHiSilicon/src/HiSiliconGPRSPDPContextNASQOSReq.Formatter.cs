@@ -7,7 +7,7 @@ using NORRIRA.Decoder.Messages.HiSilicon;
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
     [DisplayName("GPRS PDP Context NAS QOS Request")]
-    [Message(Identification.HiSilicon.GPRSPDPContextNASQOSReq)]
+    [Message((NORRIRA.IdentityRepository.MessageIdentity)64598)]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class HiSiliconGPRSPDPContextNASQOSReq
     {

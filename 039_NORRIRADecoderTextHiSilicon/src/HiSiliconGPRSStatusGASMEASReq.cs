@@ -2,9 +2,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 {
     using System.ComponentModel;
     using System.Reflection;
-    using NORRIRA.Business.Analysis;
     using NORRIRA.DataModel;
-    using NORRIRA.Decoder.Framework.Analysis;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.Decoder.Text.HiSilicon.Tables;
@@ -25,7 +23,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
         /// <param name="message">The message.</param>
         /// <param name="formatData">The format data.</param>
         /// <param name="context">The context.</param>
-        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGPRSStatusGASMEASReq message, FormatData formatData, TextDecoderContext context)
+        private static void FormatMessage(NORRIRA.Decoder.Messages.ZalleRa.ZalleRaGPRSStatusGASMEASReq message, FormatData formatData, TextDecoderContext context)
         {
             if (message.TryDecodeMessage())
             {
@@ -57,7 +55,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
         {
             bool isMessageFormatted = false;
 
-            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGPRSStatusGASMEASReq requestedMessage = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGPRSStatusGASMEASReq;
+            NORRIRA.Decoder.Messages.ZalleRa.ZalleRaGPRSStatusGASMEASReq requestedMessage = message as NORRIRA.Decoder.Messages.ZalleRa.ZalleRaGPRSStatusGASMEASReq;
             
             if (requestedMessage != null)
             {

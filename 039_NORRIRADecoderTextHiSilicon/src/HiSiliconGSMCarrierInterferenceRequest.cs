@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon {
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.Decoder.Text.HiSilicon.Tables;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     
     // Source Id: 64607

@@ -23,7 +23,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
         {
             if (message.TryDecodeMessage())
             {
-                MethodInfo msgFormatter = TextUtility.GetFormatMessageMethod(message.Meta.Name, Assembly.GetExecutingAssembly());
+                MethodInfo msgFormatter = TextUtility.GetFormatMessageMethod(message.GetType().Name, Assembly.GetExecutingAssembly());
                 if (msgFormatter != null)
                 {
                     msgFormatter.Invoke(null, new object[]{ message, formatData, context });
@@ -32,7 +32,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
                 if (message.StBaList != null)
                 {
                     formatData.BeginArray("Bcch-Arfcn", emptyString);
-                    foreach (IeBaList baList in message.StBaList)
+                    foreach (var baList in message.StBaList)
                     {
                         formatData.BeginArrayItem(emptyString);
 

@@ -5,7 +5,6 @@ using System.Text;
 
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Utility;
 using NORRIRA.DataModel;
 
 using NORRIRA.IdentityRepository;

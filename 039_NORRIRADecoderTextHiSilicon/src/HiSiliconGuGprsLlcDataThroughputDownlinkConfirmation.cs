@@ -9,12 +9,10 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Business;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Text.Validation;
     using NORRIRA.Decoder.Messages.HiSilicon;
-    using NORRIRA.Decoder.Text.HiSilicon.Properties;
     using NORRIRA.Decoder.Text.HiSilicon.Tables;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.Validation;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Message(MessageIdentity.HiGuGprsLlcDataThroughputDownlinkConfirmation64542)]

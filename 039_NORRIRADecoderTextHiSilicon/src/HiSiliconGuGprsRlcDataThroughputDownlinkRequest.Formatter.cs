@@ -8,7 +8,7 @@ using NORRIRA.Decoder.Text.HiSilicon.Tables;
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
 	[DisplayName("GPRS RLC Data Throughput Downlink Request")]
-	[Message(Identification.HiSilicon.GuGprsRlcDataThroughputDownlinkRequest)]
+	[Message((NORRIRA.IdentityRepository.MessageIdentity)64547)]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class HiSiliconGuGprsRlcDataThroughputDownlinkRequest
 	{

@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     /// </summary>
     [DisplayName("GPRS RLC Data Throughput Uplink Request")]
     [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(MessageIdentity.HiSilicon.MESSAGE_ID_GU_GPRS_RLC_DATA_THROUGHPUT_UPLINK_REQUEST)]
+    [MessageAttribute((MessageIdentity)64544)]
     public static class HiSiliconGuGprsRlcDataThroughputUplinkRequest
     {
         /// <summary>

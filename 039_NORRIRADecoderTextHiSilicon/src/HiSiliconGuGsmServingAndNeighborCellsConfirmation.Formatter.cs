@@ -7,7 +7,7 @@ using NORRIRA.Decoder.Messages.HiSilicon;
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
     [DisplayName("GSM Serving and Neighbor Cells Confirmation")]
-    [Message(Identification.HiSilicon.GuGsmServingAndNeighborCellsConfirmation)]
+    [Message((NORRIRA.IdentityRepository.MessageIdentity)64530)]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class HiSiliconGuGsmServingAndNeighborCellsConfirmation
     {

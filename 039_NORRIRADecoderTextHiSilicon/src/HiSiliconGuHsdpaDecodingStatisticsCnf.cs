@@ -23,7 +23,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
         /// <param name="message">The message.</param>
         /// <param name="formatData">The format data.</param>
         /// <param name="context">The context.</param>
-        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuHsdpaDecodingStatisticsCnf message, FormatData formatData, TextDecoderContext context)
+        private static void FormatMessage(NORRIRA.Decoder.Messages.ZalleRa.ZalleRaGuHsdpaDecodingStatisticsCnf message, FormatData formatData, TextDecoderContext context)
         {
             if (message.TryDecodeMessage())
             {
@@ -55,7 +55,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
         {
             bool isMessageFormatted = false;
 
-            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuHsdpaDecodingStatisticsCnf requestedMessage = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuHsdpaDecodingStatisticsCnf;
+            NORRIRA.Decoder.Messages.ZalleRa.ZalleRaGuHsdpaDecodingStatisticsCnf requestedMessage = message as NORRIRA.Decoder.Messages.ZalleRa.ZalleRaGuHsdpaDecodingStatisticsCnf;
             
             if (requestedMessage != null)
             {

@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     /// </summary>
     [DisplayName("HSDPA Link Statistics Response")]
     [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(MessageIdentity.HiSilicon.MESSAGE_ID_GU_HSDPA_LINK_STATISTICS_CNF)]
+    [MessageAttribute((MessageIdentity)64781)]
     public static class HiSiliconGuHsdpaLinkStatisticsCnf
     {
         /// <summary>

@@ -48,7 +48,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 
 				string errorCode = String.Empty;
 
-				errorCode = String.Format("{0}", ErrorCodeTable.Lookup((UInt32)(message.ErrorCode)));
+				errorCode = String.Format("{0}", ErrorCodeTable.Lookup(message.ErrorCode));
 				
 					formatData.AddField("Error Code", errorCode);
 			}

@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Text.HiSilicon;
     using NORRIRA.Decoder.Text.HiSilicon.Tables;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [DisplayName("MM State Request")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

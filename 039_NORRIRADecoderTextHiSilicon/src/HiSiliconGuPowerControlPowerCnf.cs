@@ -23,7 +23,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
         /// <param name="message">The message.</param>
         /// <param name="formatData">The format data.</param>
         /// <param name="context">The context.</param>
-        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuPowerControlPowerCnf message, FormatData formatData, TextDecoderContext context)
+        private static void FormatMessage(NORRIRA.Decoder.Messages.ZalleRa.ZalleRaGuPowerControlPowerCnf message, FormatData formatData, TextDecoderContext context)
         {
             if (message.TryDecodeMessage())
             {
@@ -54,7 +54,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
         {
             bool isMessageFormatted = false;
 
-            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuPowerControlPowerCnf requestedMessage = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconGuPowerControlPowerCnf;
+            NORRIRA.Decoder.Messages.ZalleRa.ZalleRaGuPowerControlPowerCnf requestedMessage = message as NORRIRA.Decoder.Messages.ZalleRa.ZalleRaGuPowerControlPowerCnf;
             
             if (requestedMessage != null)
             {

@@ -23,7 +23,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
         {
             if (message.TryDecodeMessage())
             {
-                MethodInfo msgFormatter = TextUtility.GetFormatMessageMethod(message.Meta.Name, Assembly.GetExecutingAssembly());
+                MethodInfo msgFormatter = TextUtility.GetFormatMessageMethod(message.GetType().Name, Assembly.GetExecutingAssembly());
                 if (msgFormatter != null)
                 {
                     msgFormatter.Invoke(null, new object[]{ message, formatData, context });
@@ -33,7 +33,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
                 if (message.PowerControlTPC != null)
                 {
                     formatData.BeginArray("Power Control TPC", emptyString);
-                    foreach (IePowerControlTPCContents powerControlTpc in message.PowerControlTPC)
+                    foreach (var powerControlTpc in message.PowerControlTPC)
                     {
                         formatData.BeginArrayItem(emptyString);
 

@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	/// </summary>
 	[DisplayName("GU Power Control TPC Request")]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	[Message(IdentityRepository.HiSilicon.MessageIdentity.GuPowerControlTPCReq)]
+	[Message(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconGuPowerControlTPCReq)]
 	public static class HiSiliconGuPowerControlTPCReq
 	{
 		/// <summary>

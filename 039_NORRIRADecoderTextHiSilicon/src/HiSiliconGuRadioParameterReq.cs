@@ -24,7 +24,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     ///   GU Radio Parameter Request.
     /// </remarks>
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(HiSiliconMessageIdentity.GuRadioParameterReq)]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.hisiliconGuRadioParameterReq)]
     [DisplayName("Radio Parameter Request")]
     public static class HiSiliconGuRadioParameterReq
     {

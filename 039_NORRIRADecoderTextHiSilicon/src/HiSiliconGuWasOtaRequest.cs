@@ -12,7 +12,7 @@ using NORRIRA.Decoder.Text.HiSilicon.Tables;
 
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
-    [Message(MessageIdentity.HiSilicon.GuWasOtaRequest)]
+    [Message((MessageIdentity)64792)]
     [DisplayName("WCDMA Access Stratum Over-the-Air Request")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class HiSiliconGuWasOtaRequest

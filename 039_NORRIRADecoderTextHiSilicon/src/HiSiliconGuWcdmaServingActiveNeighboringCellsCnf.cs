@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     /// </summary>
     [DisplayName("WCDMA Serving/Active/Neighbor Cells Response")]
     [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(MessageIdentity.HiSilicon.MESSAGE_ID_GU_WCDMA_SERVING_ACTIVE_NEIGHBORING_CELLS_CNF)]
+    [MessageAttribute((MessageIdentity)64778)]
     public static class HiSiliconGuWcdmaServingActiveNeighboringCellsCnf
     {
         /// <summary>

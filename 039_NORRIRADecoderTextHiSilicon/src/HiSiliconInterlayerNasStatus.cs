@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon {
     using NORRIRA.IdentityRepository;
     using Model = NORRIRA.DataModel;
     using DomainMessages = NORRIRA.Decoder.Messages.HiSilicon;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// Interlayer NAS Status
@@ -21,13 +22,13 @@ namespace NORRIRA.Decoder.Text.HiSilicon {
                 MethodInfo customFormatMethod = TextUtility.GetFormatMessageMethod("CustomOperationResultIEsFormatter", System.Reflection.Assembly.GetExecutingAssembly());
                 if (customFormatMethod != null) customFormatMethod.Invoke(null, new object[] { message, formatData, context });
                 string roamingStatusRawVal = string.Empty;
-                roamingStatusRawVal = string.Format("{0}", HiSilicon.Tables.RoamingStatusTable.Lookup(message.RoamingStatus));
+                roamingStatusRawVal = string.Format("{0}", Text.HiSilicon.Tables.RoamingStatusTable.Lookup(message.RoamingStatus));
                 formatData.AddField("Roaming Status", roamingStatusRawVal, new object[] { });
                 string serviceDomainRawVal = string.Empty;
-                serviceDomainRawVal = string.Format("{0}", HiSilicon.Tables.NasStatusTable.Lookup(message.ServiceDomain));
+                serviceDomainRawVal = string.Format("{0}", Text.HiSilicon.Tables.NasStatusTable.Lookup(message.ServiceDomain));
                 formatData.AddField("Service Domain", serviceDomainRawVal);
                 string accessModeRawVal = string.Empty;
-                accessModeRawVal = string.Format("{0}", HiSilicon.Tables.ModeSelectTable.Lookup(message.AccessMode));
+                accessModeRawVal = string.Format("{0}", Text.HiSilicon.Tables.ModeSelectTable.Lookup(message.AccessMode));
                 formatData.AddField("Access Mode", accessModeRawVal);
                 formatData.BeginIE(IePlmn.GetName(message.Plmn), IePlmn.GetValueText(message.Plmn));
                 IePlmn.FormatIE(message.Plmn, formatData, context);

@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
   using NORRIRA.Decoder.Messages.HiSilicon;
   using NORRIRA.Decoder.Framework;
   using System.Reflection;
+  using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
   [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
   [DisplayName("Interlayer TDS HS-PDSCH Config Information")]
   [Message((MessageIdentity)65054)]
@@ -33,7 +34,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
       {
         string emptyString = string.Empty;
         formatData.BeginArray("HsdpaInfo", (object) emptyString);
-        foreach (IeHsdpaInfo ieHsdpaInfo in message.HsdpaInfo)
+        foreach (var ieHsdpaInfo in message.HsdpaInfo)
         {
           formatData.BeginArrayItem(emptyString);
           formatData.BeginIE("HsdpaInfo", (object) IeHsdpaInfo.GetValueText(ieHsdpaInfo));

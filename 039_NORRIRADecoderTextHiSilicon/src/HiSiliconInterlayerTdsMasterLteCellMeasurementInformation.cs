@@ -6,10 +6,11 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using DataModel;
     using Decoder.Framework;
     using Decoder.Framework.Text;
-    using Decoder.Framework.Text.Core;
     using Decoder.Messages.HiSilicon;
     using Decoder.Framework.MessageIdentification;
     using IdentityRepository;
+    using Decoder = NORRIRA.Decoder;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// 分层TDS主LTE小区测量信息

@@ -12,7 +12,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
-    [Message(MessageIdentity.HiSilicon.L2HoMacTxFirstPdu)]
+    [Message(MessageIdentity.HiSiliconL2HoMacTxFirstPdu)]
     [DisplayName("L2 HO MAC TX First PDU")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class HiSiliconL2HoMacTxFirstPdu

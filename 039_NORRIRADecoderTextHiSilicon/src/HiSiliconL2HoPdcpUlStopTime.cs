@@ -8,11 +8,12 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     ///  L2 HO PDCP UL Stop Time
     /// </summary>
-    [MessageAttribute(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconL2HoPdcpUlStopTime.Identity)]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconL2HoPdcpUlStopTime)]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("L2 HO PDCP UL Stop Time")]
     public static class HiSiliconL2HoPdcpUlStopTime

@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     /// </summary>
     [DisplayName("L2 HO RLC TX Last PDU")]
     [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(MessageIdentity.HiSilicon.MESSAGE_ID_L2_HO_RLC_TX_LAST_PDU)]
+    [MessageAttribute((MessageIdentity)64191)]
     public static class HiSiliconL2HoRlcTxLastPdu
     {
         /// <summary>

@@ -3,9 +3,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using System;
     using System.ComponentModel;
     using System.Reflection;
-    using NORRIRA.Business.Analysis;
     using NORRIRA.DataModel;
-    using NORRIRA.Decoder.Framework.Analysis;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.IdentityRepository;
@@ -25,7 +23,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
         /// <param name="message">The message.</param>
         /// <param name="formatData">The format data.</param>
         /// <param name="context">The context.</param>
-        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconL2MacRaSucceed message, FormatData formatData, TextDecoderContext context)
+        private static void FormatMessage(NORRIRA.Decoder.Messages.ZalleRa.ZalleRaL2MacRaSucceed message, FormatData formatData, TextDecoderContext context)
         {
             if (message.TryDecodeMessage())
             {
@@ -50,7 +48,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
         {
             bool isMessageFormatted = false;
 
-            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconL2MacRaSucceed requestedMessage = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconL2MacRaSucceed;
+            NORRIRA.Decoder.Messages.ZalleRa.ZalleRaL2MacRaSucceed requestedMessage = message as NORRIRA.Decoder.Messages.ZalleRa.ZalleRaL2MacRaSucceed;
             
             if (requestedMessage != null)
             {

@@ -8,9 +8,10 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using Framework.MessageIdentification;
     using Messages.HiSilicon;
     using IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [Message(HiSiliconMessageIDs.HiSiliconL2MacRachFail)]
+    [Message((MessageIdentity)64177)]
     [DisplayName("L2 MAC RACH Fail")]
     public static class HiSiliconL2MacRachFail
     {

@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	/// </summary>
 	[DisplayName("L2 MAC RACH Success")]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	[Message(IdentityRepository.HiSilicon.MessageIdentity.L2MacRachSucceed)]
+	[Message(NORRIRA.IdentityRepository.MessageIdentity.ScN11Hi_L2MacRachSucceed)]
 	public static class HiSiliconL2MacRachSucceed
 	{
 		/// <summary>

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// Message L2 MAC Random Access Success

@@ -8,11 +8,12 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     ///  L2 MAC Setup Success
     /// </summary>
-    [MessageAttribute(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconL2MacSetupSucceed.Identity)]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.HiSilicon_L2MacSetupSucceed)]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("L2 MAC Setup Success")]
     public static class HiSiliconL2MacSetupSucceed

@@ -27,7 +27,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     ///   is generated for the UE.
     /// </remarks>
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(HiSiliconMessageIdentity.L2PdcpChangeAlgorithm)]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconL2PdcpChangeAlgorithm)]
     [DisplayName("L2 PDCP Change Algorithm")]
     public static class HiSiliconL2PdcpChangeAlgorithm
     {

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [MessageAttribute(MessageIdentity.HiSiliconL2RlcEstablishFail)]

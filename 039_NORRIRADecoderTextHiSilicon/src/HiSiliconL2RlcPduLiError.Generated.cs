@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	/// </summary>
 	[DisplayName("L2 RLC PDU LI Error")]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	[Message(IdentityRepository.HiSilicon.MessageIdentity.L2RlcPduLiError)]
+	[Message(NORRIRA.IdentityRepository.MessageIdentity.ScN11Hi_L2RlcPduLiError)]
 	public static class HiSiliconL2RlcPduLiError
 	{
 		/// <summary>

@@ -8,12 +8,8 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.Decoder.Text.HiSilicon;
     using NORRIRA.Decoder.Text.SharedUtility;
-    using NORRIRA.Decoder.Text.SharedUtility.Lte.Rrc;
-    using NORRIRA.Decoder.Text.SharedUtility.Vendor.Hisilicon.Utility;
-    using NORRIRA.Decoder.Text.SharedUtility.Lte.Vendor.HiSilicon;
-    using NORRIRA.Decoder.Text.SharedUtility.Utility;
-    using NORRIRA.Decoder.Framework.Helpers;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Message(MessageIdentity.HiSiliconL2RlcReestablishSucceed)]

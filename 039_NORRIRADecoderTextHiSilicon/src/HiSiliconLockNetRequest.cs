@@ -11,6 +11,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
   using NORRIRA.Decoder.Framework;
   using System.Reflection;
   using NORRIRA.Decoder.Text.HiSilicon.Tables;
+  using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
   [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
   [DisplayName("Lock Net Request")]

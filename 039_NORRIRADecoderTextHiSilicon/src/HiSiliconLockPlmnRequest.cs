@@ -6,15 +6,12 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Security;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Query;
 using NORRIRA.IdentityRepository;
 
 using DM = NORRIRA.DataModel;
-using DB = NORRIRA.Decoder.Framework.Text.Database;
 using D = System.Diagnostics;
 using G = System.Collections.Generic;
 using M = NORRIRA.Decoder.Framework.MessageIdentification;
-using R = NORRIRA.Decoder.Framework.Text.Resources;
 using SU = NORRIRA.Decoder.Text.SharedUtility;
 using SM = NORRIRA.Decoder.Messages.SharedUtility;
 

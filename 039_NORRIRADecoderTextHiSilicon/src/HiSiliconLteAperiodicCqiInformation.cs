@@ -23,7 +23,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     ///   This message reports the Aperiodic CQI Information.
     /// </remarks>
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(HiSiliconMessageIdentity.LteAperiodicCqiInformation)]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLteAperiodicCqiInformation)]
     [DisplayName("Aperiodic CQI Information")]
     public static class HiSiliconLteAperiodicCqiInformation
     {

@@ -9,15 +9,8 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Text.HiSilicon;
     using NORRIRA.Decoder.Text.HiSilicon.Tables;
     using NORRIRA.Decoder.Text.SharedUtility;
-    using NORRIRA.Decoder.Text.SharedUtility.GSM;
-    using NORRIRA.Decoder.Text.SharedUtility.Lte;
-    using NORRIRA.Decoder.Text.SharedUtility.Lte.Nas;
-    using NORRIRA.Decoder.Text.SharedUtility.Lte.Rrc;
-    using NORRIRA.Decoder.Text.SharedUtility.Lte.Sync;
-    using NORRIRA.Decoder.Text.SharedUtility.Lte.Vendor.HiSilicon;
-    using NORRIRA.Decoder.Text.SharedUtility.Tree;
-    using NORRIRA.Decoder.Text.SharedUtility.Umts;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("Automatic Frequency Control Information")]

@@ -12,7 +12,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
-    [Message(MessageIdentity.HiSilicon.LteAutomaticFrequencyControlInformationCa)]
+    [Message(MessageIdentity.HiSiliconLteAutomaticFrequencyControlInformationCa)]
     [DisplayName("Automatic Frequency Control Information CA")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class HiSiliconLteAutomaticFrequencyControlInformationCa

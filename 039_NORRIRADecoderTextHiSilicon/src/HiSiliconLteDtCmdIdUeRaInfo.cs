@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	/// Text Decoder, formatter for UE Random Access Info.
 	/// </summary>
 	[GeneratedCode( "EMPSL", "2.0 (C#.NET)")]
-	[Message( NorriraMessage.HiSiliconLte.HiSiliconLteDtCmdIdUeRaInfo)]
+	[Message( MessageIdentity.HiSiliconLteDtCmdIdUeRaInfo)]
 	[DisplayName( "UE Random Access Info" )]
 	public static class HiSiliconLteDtCmdIdUeRaInfo
 	{

@@ -12,7 +12,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
-    [Message(MessageIdentity.HiSilicon.LteLphyDtDemPdschMcsStatRpt)]
+    [Message(MessageIdentity.HiSiliconLteLphyDtDemPdschMcsStatRpt)]
     [DisplayName("PDSCH MCS Statistic Information")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class HiSiliconLteLphyDtDemPdschMcsStatRpt

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// Message PHICH BLER

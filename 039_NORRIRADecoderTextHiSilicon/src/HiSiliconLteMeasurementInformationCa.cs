@@ -5,7 +5,6 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Messages.HiSilicon;
-using NORRIRA.Decoder.Messages.SharedUtility.Tables;
 using NORRIRA.Decoder.Text.HiSilicon;
 using NORRIRA.Decoder.Text.HiSilicon.Tables;
 

@@ -23,7 +23,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     ///   Reporting the PDCCH Grant Statistic Information CA.
     /// </remarks>
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(HiSiliconMessageIdentity.LtePdcchGrantStatisticInformationCa)]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconLtePdcchGrantStatisticInformationCa)]
     [DisplayName("PDCCH Grant Statistic Information CA")]
     public static class HiSiliconLtePdcchGrantStatisticInformationCa
     {

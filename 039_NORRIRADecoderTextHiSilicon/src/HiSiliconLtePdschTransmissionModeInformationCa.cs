@@ -5,14 +5,11 @@ namespace NORRIRA.Decoder.Text.HiSilicon {
 	using System.ComponentModel;
 	using System.Reflection;
 	using System.Text;
-	using NORRIRA.Business.Qualcomm;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.Text;
-	using NORRIRA.Decoder.Text.HiSilicon.Painters;
-	using NORRIRA.Decoder.Text.SipDm;
 	using DM = NORRIRA.DataModel;
 	using DMH = NORRIRA.Decoder.Messages.HiSilicon;
-	using DMS = NORRIRA.Decoder.Messages.Sip2;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	/// <summary>
 	/// PDSCH Transmission Mode Information CA
@@ -27,7 +24,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon {
 		private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconLtePdschTransmissionModeInformationCa message, FormatData formatData, TextDecoderContext context) {
 			
 			if (message.TryDecodeMessage()) {
-				MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod(HiSilicon.FormatTableTypeName, Assembly.GetExecutingAssembly());
+				MethodInfo formatMessageMethod = TextUtility.GetFormatMessageMethod(HiSiliconFormatterNames.FormatTableTypeName, Assembly.GetExecutingAssembly());
 
 				if (formatMessageMethod != null) {
 					formatMessageMethod.Invoke(null, new object[] { message, formatData, context });

@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	/// Text Decoder, formatter for Periodic CQI Information.
 	/// </summary>
 	[GeneratedCode( "EMPSL", "2.0 (C#.NET)")]
-	[Message( NorriraMessage.HiSiliconLte.HiSiliconLtePeriodicCqiInformation)]
+	[Message( MessageIdentity.HisiLtePeriodicCqiInformation)]
 	[DisplayName( "Periodic CQI Information" )]
 	public static class HiSiliconLtePeriodicCqiInformation
 	{

@@ -7,7 +7,7 @@ using NORRIRA.Decoder.Messages.HiSilicon;
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
     [DisplayName("PUSCH HARQ BLER Statistics")]
-    [Message(Identification.HiSilicon.LtePhyDtPuschHarqBlerStat)]
+    [Message((NORRIRA.IdentityRepository.MessageIdentity)65460)]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class HiSiliconLtePhyDtPuschHarqBlerStat
     {

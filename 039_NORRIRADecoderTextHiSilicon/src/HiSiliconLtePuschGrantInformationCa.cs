@@ -8,7 +8,6 @@ using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Text.HiSilicon;
-using xliffUtility = NORRIRA.Services.LocalizationCatalog.XliffUtility;
 
 namespace NORRIRA.Decoder.Text.HiSilicon
 {

@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Text;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Messages.HiSilicon;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     /// <summary>
     /// Implementation for formatting HiSiliconLteRrcServingCellInformation message
     /// </summary>

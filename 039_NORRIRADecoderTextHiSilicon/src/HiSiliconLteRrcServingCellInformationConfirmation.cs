@@ -8,9 +8,10 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using Framework.MessageIdentification;
     using Messages.HiSilicon;
     using IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [Message(HiSiliconMessageIDs.HiSiliconLteRrcServingCellInformationConfirmation)]
+    [Message(MessageIdentity.HiSiliconLteRrcServingCellInformationConfirmation)]
     [DisplayName("LTE RRC Serving Cell Information Confirmation")]
     public static class HiSiliconLteRrcServingCellInformationConfirmation
     {

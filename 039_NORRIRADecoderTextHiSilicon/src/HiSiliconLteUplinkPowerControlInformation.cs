@@ -7,7 +7,6 @@ using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.Decoder.Framework.Text;
 using System.CodeDom.Compiler;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Text.HiSilicon.Information;
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
     /// <summary>

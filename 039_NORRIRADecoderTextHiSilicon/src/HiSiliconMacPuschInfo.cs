@@ -22,7 +22,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
         /// <param name="message">The message.</param>
         /// <param name="formatData">The format data.</param>
         /// <param name="context">The context.</param>
-        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconMacPuschInfo message, FormatData formatData, TextDecoderContext context)
+        private static void FormatMessage(NORRIRA.Decoder.Messages.ZalleRa.ZalleRaMacPuschInfo message, FormatData formatData, TextDecoderContext context)
         {
             if (message.TryDecodeMessage())
             {
@@ -56,7 +56,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
         {
             bool isMessageFormatted = false;
 
-            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconMacPuschInfo requestedMessage = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconMacPuschInfo;
+            NORRIRA.Decoder.Messages.ZalleRa.ZalleRaMacPuschInfo requestedMessage = message as NORRIRA.Decoder.Messages.ZalleRa.ZalleRaMacPuschInfo;
             
             if (requestedMessage != null)
             {

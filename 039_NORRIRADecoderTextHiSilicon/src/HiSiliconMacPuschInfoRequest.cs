@@ -10,9 +10,10 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using Messages.HiSilicon;
     using IdentityRepository;
     using Text.HiSilicon.Tables;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [Message(HiSiliconMessageIDs.HiSiliconMacPuschInfoRequest)]
+    [Message((MessageIdentity)65325)]
     [DisplayName("MAC PUSCH Info Request")]
     public static class HiSiliconMacPuschInfoRequest
     {

@@ -17,7 +17,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     /// </summary>
     [DisplayName("NAS GUTI Info Version 1 Confirmation")]
     [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(MessageIdentity.HiSilicon.MESSAGE_ID_NAS_GUTI_INFO_VERSION_1_CONFIRM)]
+    [MessageAttribute((MessageIdentity)65338)]
     public static class HiSiliconNasGutiInfoVersion1Confirmation
     {
         /// <summary>

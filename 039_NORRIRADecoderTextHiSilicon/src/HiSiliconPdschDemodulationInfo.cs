@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Reflection;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Internal;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.Decoder.Text.HiSilicon.BitMaskTables;
 using NORRIRA.IdentityRepository;
@@ -12,7 +11,7 @@ using DataModel = NORRIRA.DataModel;
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [Message(HiSiliconMessageIdentity.HiSiliconPDSCHDemod)]
+    [Message(MessageIdentity.HiSilicon_PdschDemodulationInfo)]
     [DisplayName("PDSCH Demodulation Info")]
     public static partial class HiSiliconPdschDemodulationInfo
     {

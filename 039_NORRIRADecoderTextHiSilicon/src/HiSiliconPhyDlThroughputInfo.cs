@@ -23,7 +23,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     ///   This message shall indicate the dl throughput for HiLog
     /// </remarks>
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(HiSiliconMessageIdentity.PhyDlThroughputInfo)]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.PhyDlThroughputInfoInd)]
     [DisplayName("Phy DL Throughput Info")]
     public static class HiSiliconPhyDlThroughputInfo
     {

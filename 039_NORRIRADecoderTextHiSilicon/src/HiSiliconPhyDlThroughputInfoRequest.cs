@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	/// Text Decoder, formatter for PHY DL Throughput Info Request.
 	/// </summary>
 	[GeneratedCode( "EMPSL", "2.0 (C#.NET)")]
-	[Message( NorriraMessage.HiSiliconLte.HiSiliconPhyDlThroughputInfoRequest)]
+	[Message( MessageIdentity.HisiPhyDlThroughputInfoReq)]
 	[DisplayName( "Phy DL Throughput Info Request" )]
 	public static class HiSiliconPhyDlThroughputInfoRequest
 	{

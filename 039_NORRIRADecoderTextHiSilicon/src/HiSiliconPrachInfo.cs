@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	/// Text Decoder, formatter for PRACH Info.
 	/// </summary>
 	[GeneratedCode( "EMPSL", "2.0 (C#.NET)")]
-	[Message( NorriraMessage.HiSiliconLte.HiSiliconPrachInfo)]
+	[Message( MessageIdentity.HiSiliconPrachInfo)]
 	[DisplayName( "PRACH Info" )]
 	public static class HiSiliconPrachInfo
 	{

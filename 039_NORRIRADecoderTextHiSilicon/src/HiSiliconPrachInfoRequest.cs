@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Text.HiSilicon.Tables;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>Decoder for HiSiliconPrachInfoRequest</summary>
     [MessageAttribute(MessageIdentity.CIDHiSiliconPrachInfoRequest)]

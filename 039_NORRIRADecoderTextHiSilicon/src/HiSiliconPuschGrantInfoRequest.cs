@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon {
     using NORRIRA.IdentityRepository;
     using Model = NORRIRA.DataModel;
     using DomainMessages = NORRIRA.Decoder.Messages.HiSilicon;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// PUSCH Grant Info Request
@@ -22,7 +23,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon {
             if (customFormatMethod != null) customFormatMethod.Invoke(null, new object[] { message, formatData, context });
             formatData.AddField("Message ID", message.MessageId);
             string startSwitchRawVal = string.Empty;
-            startSwitchRawVal = string.Format("{0}", HiSilicon.Tables.StartSwitch16Table.Lookup(message.StartSwitch));
+            startSwitchRawVal = string.Format("{0}", Text.HiSilicon.Tables.StartSwitch16Table.Lookup(message.StartSwitch));
             formatData.AddField("Start Switch", startSwitchRawVal);
         }
 

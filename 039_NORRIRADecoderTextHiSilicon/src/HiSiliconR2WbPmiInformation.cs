@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
   using NORRIRA.Decoder.Messages.HiSilicon;
   using NORRIRA.Decoder.Framework;
   using System.Reflection;
+  using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
   [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
   [DisplayName("R2 WB PMI Information")]
   [Message((MessageIdentity)65520)]

@@ -8,10 +8,8 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.Decoder.Text.HiSilicon;
     using NORRIRA.Decoder.Text.HiSilicon.Tables;
-    using NORRIRA.Decoder.Text.SharedUtility.Lte.Rrc;
-    using NORRIRA.Decoder.Text.SharedUtility.Lte.Vendor.HiSilicon;
-    using NORRIRA.Decoder.Text.SharedUtility.Utility;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [DisplayName("GSM Rach Parameter Request")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -23,7 +23,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     ///   This message is sent from Protocol Stack to HiLog To update the FER.
     /// </remarks>
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(HiSiliconMessageIdentity.RadioParameterCsFerInfo)]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.hisiliconRadioParameterCsFerInfo)]
     [DisplayName("GSM Ue Radio Parameter CS FER Info")]
     public static class HiSiliconRadioParameterCsFerInfo
     {

@@ -16,6 +16,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	using NORRIRA.Decoder.Text.SharedUtility;
 	using NORRIRA.Decoder.Text.SharedUtility.Tables;
 	using NORRIRA.IdentityRepository;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	/// <summary>
 	/// Decoder for Hi-Silicon message GSM Ue Radio Parameter DSC Info.
@@ -36,7 +37,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 			// Check for child message formatting method and call if it exists.
 			if (message.TryDecodeMessage())
 			{
-				MethodInfo formatMethodInfo = TextUtility.GetFormatMessageMethod(DecodedMessage.MethodNameFormatMessage, Assembly.GetExecutingAssembly());				
+				MethodInfo formatMethodInfo = TextUtility.GetFormatMessageMethod(HiSiliconFormatterNames.MethodNameFormatMessage, Assembly.GetExecutingAssembly());				
 				if (formatMethodInfo != null)
 				{
 					formatMethodInfo.Invoke(null, new object[] { message, formatData, context } );					
@@ -45,7 +46,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 				string dscValue = string.Empty;
 
 				if(message.Dsc < 0 || message.Dsc > 45) 
-					dscValue = Messages.MessageLabelValueReserved;
+					dscValue = HiSiliconFormatterNames.MessageLabelValueReserved;
 				else
 					dscValue = string.Format(CultureInfo.InvariantCulture, "{0} dBm", message.Dsc);
 

@@ -3,8 +3,8 @@ using System.Globalization;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.DataModel;
-using NORRIRA.HiSilicon.Shared;
 using NORRIRA.IdentityRepository;
+using NORRIRA.ZalleRa.Shared;
 
 namespace NORRIRA.Decoder.Text.HiSilicon
 {

@@ -19,11 +19,10 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using IdentityRepository;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Generic;
     using NORRIRA.Decoder.Framework.MessageIdentification;
-    using NORRIRA.Decoder.Framework.Specification;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.Decoder.Text.HiSilicon.Tables;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [Message(MessageIdentity.HiSiliconRlcParameterInfo)]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -5,7 +5,6 @@ using System.CodeDom.Compiler;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.PerFormat;
 using NORRIRA.Decoder.Messages.HiSilicon;
 
 namespace NORRIRA.Decoder.Text.HiSilicon
@@ -27,7 +26,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
             if (message.TryDecodeMessage())
             {
                 // format custom message if applicable
-                MethodInfo formatMessage = message.GetType().GetFormatMessageMethod(Assembly.GetExecutingAssembly());
+                MethodInfo formatMessage = message.GetFormatMessageMethod(Assembly.GetExecutingAssembly());
                 if (formatMessage != null)
                     formatMessage.Invoke(null, new object[] { message, formatData, context });
             }

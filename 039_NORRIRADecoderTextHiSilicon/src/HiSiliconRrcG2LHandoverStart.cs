@@ -4,7 +4,6 @@ using System.Reflection;
 
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Utility;
 using NORRIRA.DataModel;
 
 using NORRIRA.IdentityRepository;

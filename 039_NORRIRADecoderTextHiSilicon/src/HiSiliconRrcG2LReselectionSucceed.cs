@@ -8,11 +8,12 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     ///  RRC GERAN To LTE Reselection Success
     /// </summary>
-    [MessageAttribute(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconRrcG2LReselectionSucceed.Identity)]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.HiSilicon_RrcG2LReselectionSucceed)]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("RRC GERAN To LTE Reselection Success")]
     public static class HiSiliconRrcG2LReselectionSucceed

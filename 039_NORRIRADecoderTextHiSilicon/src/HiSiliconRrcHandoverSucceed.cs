@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>Decoder for HiSiliconRrcHandoverSucceed</summary>
     [MessageAttribute(MessageIdentity.CIDHiSiliconRrcHandoverSucceed)]

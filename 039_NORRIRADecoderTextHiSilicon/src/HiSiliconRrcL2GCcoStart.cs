@@ -8,11 +8,12 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     ///  RRC LTE To GERAN Cell Change Order Start
     /// </summary>
-    [MessageAttribute(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconRrcL2GCcoStart.Identity)]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconRrcL2GCcoStart)]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("RRC LTE To GERAN Cell Change Order Start")]
     public static class HiSiliconRrcL2GCcoStart

@@ -2,9 +2,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 {
     using System.ComponentModel;
     using System.Reflection;
-    using NORRIRA.Business.Analysis;
     using NORRIRA.DataModel;
-    using NORRIRA.Decoder.Framework.Analysis;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.IdentityRepository;

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	/// Text Decoder, formatter for RRC LTE To UTRA Get UE Capability Info Success.
 	/// </summary>
 	[GeneratedCode( "EMPSL", "2.0 (C#.NET)")]
-	[Message( NorriraMessage.HiSiliconLte.HiSiliconRrcL2WGetUeCapInfoSucceed)]
+	[Message( MessageIdentity.HisiRrcLteToUtraGetUeCapInfoSucceed)]
 	[DisplayName( "RRC LTE To UTRA Get UE Capability Info Success" )]
 	public static class HiSiliconRrcL2WGetUeCapInfoSucceed
 	{

@@ -8,9 +8,10 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using Framework.MessageIdentification;
     using Messages.HiSilicon;
     using IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [Message(HiSiliconMessageIDs.HiSiliconRrcL2WRedirectedFail)]
+    [Message((MessageIdentity)64037)]
     [DisplayName("RRC LTE To UTRA Redirected Fail")]
     public static class HiSiliconRrcL2WRedirectedFail
     {

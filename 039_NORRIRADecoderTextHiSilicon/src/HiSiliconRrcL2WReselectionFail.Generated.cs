@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	/// </summary>
 	[DisplayName("RRC LTE To UTRA Reselection Fail")]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	[Message(IdentityRepository.HiSilicon.MessageIdentity.RrcL2WReselectionFail)]
+	[Message((NORRIRA.IdentityRepository.MessageIdentity)64034)]
 	public static class HiSiliconRrcL2WReselectionFail
 	{
 		/// <summary>

@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	/// </summary>
 	[DisplayName("RRC UTRA To LTE Handover Success")]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	[Message(IdentityRepository.HiSilicon.MessageIdentity.RrcW2LHandoverSucceed)]
+	[Message(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconRrcW2LHandoverSucceed)]
 	public static class HiSiliconRrcW2LHandoverSucceed
 	{
 		/// <summary>

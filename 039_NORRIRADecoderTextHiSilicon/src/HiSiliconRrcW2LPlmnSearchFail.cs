@@ -8,9 +8,10 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using Framework.MessageIdentification;
     using Messages.HiSilicon;
     using IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [Message(HiSiliconMessageIDs.HiSiliconRrcW2LPlmnSearchFail)]
+    [Message((MessageIdentity)64031)]
     [DisplayName("RRC UTRA To LTE PLMN Search Fail")]
     public static class HiSiliconRrcW2LPlmnSearchFail
     {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Reflection;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Internal;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.IdentityRepository;
 using DataModel = NORRIRA.DataModel;
@@ -11,7 +10,7 @@ using DataModel = NORRIRA.DataModel;
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [Message(HiSiliconMessageIdentity.HiSiliconRrcW2LRedirectedFail)]
+    [Message(MessageIdentity.HiSiliconRrcW2LRedirectedFail)]
     [DisplayName("RRC UTRA To LTE Redirected Fail")]
     public static partial class HiSiliconRrcW2LRedirectedFail
     {

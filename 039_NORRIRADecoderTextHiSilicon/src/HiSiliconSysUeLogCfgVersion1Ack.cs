@@ -26,7 +26,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     ///   Parameter Log Configuration Version 1 message.
     /// </remarks>
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(HiSiliconMessageIdentity.SysUeLogCfgVersion1Ack)]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.hisiliconSysUeLogCfgVersion1Ack)]
     [DisplayName("Log Configuration Version 1 Ack")]
     public static class HiSiliconSysUeLogCfgVersion1Ack
     {

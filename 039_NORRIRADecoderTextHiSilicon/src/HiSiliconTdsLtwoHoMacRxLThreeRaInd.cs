@@ -12,7 +12,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
-    [Message(MessageIdentity.HiSilicon.TdsLtwoHoMacRxLThreeRaInd)]
+    [Message((MessageIdentity)64266)]
     [DisplayName("TDS L2 HO MAC Rx L3 Ra IND")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class HiSiliconTdsLtwoHoMacRxLThreeRaInd

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// This class is responsible for formatting a <see cref="HiSiliconTdsLtwoHoPdcpUlContinueTime"/> message for the Text Decoder.

@@ -17,6 +17,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	using NORRIRA.Decoder.Text.SharedUtility;
 	using NORRIRA.Decoder.Text.SharedUtility.Tables;
 	using NORRIRA.IdentityRepository;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	/// <summary>
 	/// Decoder for Hi-Silicon message Transmission Scheme Info Request.

@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     /// </summary>
     [DisplayName("T-RRC Event Handover Success")]
     [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(MessageIdentity.HiSilicon.MESSAGE_ID_TRRC_OM_EVT_HANDOVER_SUCCEED)]
+    [MessageAttribute((MessageIdentity)64211)]
     public static class HiSiliconTrrcOmEvtHandoverSucceed
     {
         /// <summary>

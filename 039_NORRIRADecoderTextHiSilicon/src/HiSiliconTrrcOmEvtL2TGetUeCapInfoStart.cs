@@ -7,8 +7,8 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.Decoder.Text.Internal;
-    using NORRIRA.Utility;
     using MessageIdentification = IdentityRepository.MessageIdentity;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// Message formatting for HiSiliconTrrcOmEvtL2TGetUeCapInfoStart

@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	/// Text Decoder, formatter for T-RRC Event L2 T Get UE Capability Info Success.
 	/// </summary>
 	[GeneratedCode( "EMPSL", "2.0 (C#.NET)")]
-	[Message( NorriraMessage.HiSiliconLte.HiSiliconTrrcOmEvtL2TGetUeCapInfoSucceed)]
+	[Message( MessageIdentity.HisiTrrcLteGetUeCapInfoSucceed)]
 	[DisplayName( "T-RRC Event L2 T Get UE Capability Info Success" )]
 	public static class HiSiliconTrrcOmEvtL2TGetUeCapInfoSucceed
 	{

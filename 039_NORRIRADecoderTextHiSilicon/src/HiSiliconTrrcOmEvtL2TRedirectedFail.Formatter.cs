@@ -7,7 +7,7 @@ using NORRIRA.Decoder.Messages.HiSilicon;
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
     [DisplayName("T-RRC Event L2 T Redirected Fail")]
-    [Message(Identification.HiSilicon.TrrcOmEvtL2TRedirectedFail)]
+    [Message((NORRIRA.IdentityRepository.MessageIdentity)64233)]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class HiSiliconTrrcOmEvtL2TRedirectedFail
     {

@@ -13,13 +13,14 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Text.Internal;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Message((MessageIdentity) 64229)]
     [DisplayName("T-RRC Event L2 T Reselection Success")]
     public static class HiSiliconTrrcOmEvtL2TReselectionSucceed
     {
-        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtL2TReselectionSucceed message, FormatData formatData, TextDecoderContext context)
+        private static void FormatMessage(NORRIRA.Decoder.Messages.ZalleRa.ZalleRaTrrcOmEvtL2TReselectionSucceed message, FormatData formatData, TextDecoderContext context)
         {
             if (message.TryDecodeMessage())
             {
@@ -36,7 +37,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
         public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
         {
             bool messageFormatted = false;
-            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtL2TReselectionSucceed hiSiliconTrrcOmEvtL2TReselectionSucceed = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtL2TReselectionSucceed;
+            NORRIRA.Decoder.Messages.ZalleRa.ZalleRaTrrcOmEvtL2TReselectionSucceed hiSiliconTrrcOmEvtL2TReselectionSucceed = message as NORRIRA.Decoder.Messages.ZalleRa.ZalleRaTrrcOmEvtL2TReselectionSucceed;
             if (hiSiliconTrrcOmEvtL2TReselectionSucceed != null)
             {
                 FormatMessage(hiSiliconTrrcOmEvtL2TReselectionSucceed, formatData, context);

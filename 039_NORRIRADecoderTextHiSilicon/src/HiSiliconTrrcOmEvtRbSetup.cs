@@ -8,9 +8,10 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using Framework.MessageIdentification;
     using Messages.HiSilicon;
     using IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [Message(HiSiliconMessageIDs.HiSiliconTrrcOmEvtRbSetup)]
+    [Message((MessageIdentity)64202)]
     [DisplayName("T-RRC Event RB Setup")]
     public static class HiSiliconTrrcOmEvtRbSetup
     {

@@ -2,9 +2,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 {
     using System.ComponentModel;
     using System.Reflection;
-    using NORRIRA.Business.Analysis;
     using NORRIRA.DataModel;
-    using NORRIRA.Decoder.Framework.Analysis;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.IdentityRepository;
@@ -24,7 +22,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
         /// <param name="message">The message.</param>
         /// <param name="formatData">The format data.</param>
         /// <param name="context">The context.</param>
-        private static void FormatMessage(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtRrcConnectionRelease message, FormatData formatData, TextDecoderContext context)
+        private static void FormatMessage(NORRIRA.Decoder.Messages.ZalleRa.ZalleRaTrrcOmEvtRrcConnectionRelease message, FormatData formatData, TextDecoderContext context)
         {
             if (message.TryDecodeMessage())
             {
@@ -49,7 +47,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
         {
             bool isMessageFormatted = false;
 
-            NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtRrcConnectionRelease requestedMessage = message as NORRIRA.Decoder.Messages.HiSilicon.HiSiliconTrrcOmEvtRrcConnectionRelease;
+            NORRIRA.Decoder.Messages.ZalleRa.ZalleRaTrrcOmEvtRrcConnectionRelease requestedMessage = message as NORRIRA.Decoder.Messages.ZalleRa.ZalleRaTrrcOmEvtRrcConnectionRelease;
             
             if (requestedMessage != null)
             {

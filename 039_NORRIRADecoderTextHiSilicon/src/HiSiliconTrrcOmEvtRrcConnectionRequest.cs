@@ -1,9 +1,7 @@
 using System.Reflection;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
-using NORRIRA.DataModel.Type;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Common;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.Internal;
 using NORRIRA.Decoder.Text.SharedUtility;

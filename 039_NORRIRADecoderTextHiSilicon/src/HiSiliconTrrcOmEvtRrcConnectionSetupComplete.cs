@@ -13,6 +13,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Text.Internal;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Message((MessageIdentity) 64206)]

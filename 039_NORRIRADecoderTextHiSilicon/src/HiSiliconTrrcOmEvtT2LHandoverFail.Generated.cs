@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	/// </summary>
 	[DisplayName("T-RRC Event T2 L Handover Fail")]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	[Message(IdentityRepository.HiSilicon.MessageIdentity.TrrcOmEvtT2LHandoverFail)]
+	[Message((NORRIRA.IdentityRepository.MessageIdentity)64221)]
 	public static class HiSiliconTrrcOmEvtT2LHandoverFail
 	{
 		/// <summary>

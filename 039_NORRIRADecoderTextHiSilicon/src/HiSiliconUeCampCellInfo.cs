@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon {
     using NORRIRA.IdentityRepository;
     using Model = NORRIRA.DataModel;
     using DomainMessages = NORRIRA.Decoder.Messages.HiSilicon;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// UE Camp Cell Info
@@ -22,17 +23,17 @@ namespace NORRIRA.Decoder.Text.HiSilicon {
             if (customFormatMethod != null) customFormatMethod.Invoke(null, new object[] { message, formatData, context });
             formatData.AddField("Band Ind", message.BandInd);
             string workModeRawVal = string.Empty;
-            workModeRawVal = string.Format("{0}", HiSilicon.Tables.WorkModeFddTddTable.Lookup(message.WorkMode));
+            workModeRawVal = string.Format("{0}", Text.HiSilicon.Tables.WorkModeFddTddTable.Lookup(message.WorkMode));
             formatData.AddField("Work Mode", workModeRawVal);
             formatData.AddField("eNodeB Tx Antenna Num", message.eNodeBTxAntennaNum);
             formatData.AddField("EARFCN DL Raw", message.RawEarfcnDl);
             formatData.AddField("Freq DL", string.Format("{0}", message.FrequencyDl), new object[] { });
             formatData.AddField("Phy Cell ID", message.PhyCellId);
             string dlBandwidthRawVal = string.Empty;
-            dlBandwidthRawVal = string.Format("{0}", HiSilicon.Tables.BandwidthTable.Lookup(message.DlBandwidth));
+            dlBandwidthRawVal = string.Format("{0}", Text.HiSilicon.Tables.BandwidthTable.Lookup(message.DlBandwidth));
             formatData.AddField("DL Bandwidth", dlBandwidthRawVal);
             string ulBandwidthRawVal = string.Empty;
-            ulBandwidthRawVal = string.Format("{0}", HiSilicon.Tables.BandwidthTable.Lookup(message.UlBandwidth));
+            ulBandwidthRawVal = string.Format("{0}", Text.HiSilicon.Tables.BandwidthTable.Lookup(message.UlBandwidth));
             formatData.AddField("UL Bandwidth", ulBandwidthRawVal);
             if (message.OptionalSa != null) formatData.AddField("Optional SA", message.OptionalSa);
             if (message.OptionalSsp != null) formatData.AddField("Optional SSP", message.OptionalSsp);

@@ -9,11 +9,12 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.Decoder.Text.HiSilicon.Tables;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     ///  UE Camp Cell Info Request
     /// </summary>
-    [MessageAttribute(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconUeCampCellInfoRequest.Identity)]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeCampCellInfoRequest)]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("UE Camp Cell Info Request")]
     public static class HiSiliconUeCampCellInfoRequest

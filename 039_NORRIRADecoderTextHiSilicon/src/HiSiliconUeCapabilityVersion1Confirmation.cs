@@ -12,7 +12,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
-    [Message(MessageIdentity.HiSilicon.UeCapabilityVersion1Confirmation)]
+    [Message(MessageIdentity.HiSiliconUeCapabilityVersion1Confirmation)]
     [DisplayName("UE Capability Confirmation")]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class HiSiliconUeCapabilityVersion1Confirmation

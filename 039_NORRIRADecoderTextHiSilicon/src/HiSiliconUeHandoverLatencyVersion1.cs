@@ -27,9 +27,9 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 						context
 					});
 				}
-				formatData.AddField("MAC HO Interrupt Time", message.MacHoInterruptTime, new object[0]);
-				formatData.AddField("PDCP HO Interrupt Time", message.PdcpHoInterruptTime, new object[0]);
-				formatData.AddField("RLC HO Interrupt Time", message.RlcHoInterruptTime, new object[0]);
+				formatData.AddField("MAC HO Interrupt Time", message.MacHoInterruptTime);
+				formatData.AddField("PDCP HO Interrupt Time", message.PdcpHoInterruptTime);
+				formatData.AddField("RLC HO Interrupt Time", message.RlcHoInterruptTime);
 				formatData.BeginIE("MAC HO Info", IeHandoverDelayInfo.GetValueText(message.MacHoInfo));
 				IeHandoverDelayInfo.FormatIE(message.MacHoInfo, formatData, context);
 				formatData.EndIE();
@@ -39,17 +39,17 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 				formatData.BeginIE("PDCP HO Info", IeHandoverDelayInfo.GetValueText(message.PdcpHoInfo));
 				IeHandoverDelayInfo.FormatIE(message.PdcpHoInfo, formatData, context);
 				formatData.EndIE();
-				formatData.AddField("MAC Rx L3 RA Ind Time", message.MacRxL3RaIndTime, new object[0]);
-				formatData.AddField("MAC Tx Preamble Time", message.MacTxPreambleTime, new object[0]);
-				formatData.AddField("MAC RA Cmp Ind Time", message.MacRaCmpIndTime, new object[0]);
-				formatData.AddField("MAC Data Stop Time", message.MacDataStopTime, new object[0]);
-				formatData.AddField("MAC Data Cont Time", message.MacDataContTime, new object[0]);
-				formatData.AddField("MAC Rx First Ul Grant Time", message.MacRxFirstUlGrantTime, new object[0]);
-				formatData.AddField("MAC Rx Last Ul Grant Time", message.MacRxLastUlGrantTime, new object[0]);
-				formatData.AddField("RLC Data Stop Time", message.RlcDataStopTime, new object[0]);
-				formatData.AddField("RLC Data Cont Time", message.RlcDataContTime, new object[0]);
-				formatData.AddField("PDCP Data Stop Time", message.PdcpDataStopTime, new object[0]);
-				formatData.AddField("PDCP Data Cont Time", message.PdcpDataContTime, new object[0]);
+				formatData.AddField("MAC Rx L3 RA Ind Time", message.MacRxL3RaIndTime);
+				formatData.AddField("MAC Tx Preamble Time", message.MacTxPreambleTime);
+				formatData.AddField("MAC RA Cmp Ind Time", message.MacRaCmpIndTime);
+				formatData.AddField("MAC Data Stop Time", message.MacDataStopTime);
+				formatData.AddField("MAC Data Cont Time", message.MacDataContTime);
+				formatData.AddField("MAC Rx First Ul Grant Time", message.MacRxFirstUlGrantTime);
+				formatData.AddField("MAC Rx Last Ul Grant Time", message.MacRxLastUlGrantTime);
+				formatData.AddField("RLC Data Stop Time", message.RlcDataStopTime);
+				formatData.AddField("RLC Data Cont Time", message.RlcDataContTime);
+				formatData.AddField("PDCP Data Stop Time", message.PdcpDataStopTime);
+				formatData.AddField("PDCP Data Cont Time", message.PdcpDataContTime);
 				return;
 			}
 		}

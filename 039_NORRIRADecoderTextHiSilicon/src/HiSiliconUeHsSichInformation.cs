@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	/// Text Decoder, formatter for TDS DT HS-SICH Information.
 	/// </summary>
 	[GeneratedCode( "EMPSL", "2.0 (C#.NET)")]
-	[Message( NorriraMessage.HiSiliconLte.HisiliconUeHsSichInformation)]
+	[Message( MessageIdentity.HiSiliconUeHsSichInformation)]
 	[DisplayName( "TDS DT HS-SICH Information" )]
 	public static class HiSiliconUeHsSichInformation
 	{

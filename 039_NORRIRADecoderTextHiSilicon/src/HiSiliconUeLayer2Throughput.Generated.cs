@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 	/// </summary>
 	[DisplayName("UE Layer 2 Throughput")]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-	[Message(IdentityRepository.HiSilicon.MessageIdentity.UeLayer2Throughput)]
+	[Message((NORRIRA.IdentityRepository.MessageIdentity)65321)]
 	public static class HiSiliconUeLayer2Throughput
 	{
 		/// <summary>

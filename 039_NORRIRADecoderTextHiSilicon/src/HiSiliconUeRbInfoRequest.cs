@@ -41,7 +41,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 				}
 
 				string startSwitch = String.Empty;
-				startSwitch = String.Format("{0}", StartSwitch32Table.Lookup((UInt32)(message.StartSwitch)));
+				startSwitch = String.Format("{0}", StartSwitch32Table.Lookup(message.StartSwitch));
 				formatData.AddField("Start Switch", startSwitch);
 			}
 		}

@@ -23,7 +23,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
         {
             if (message.TryDecodeMessage())
             {
-                MethodInfo msgFormatter = TextUtility.GetFormatMessageMethod(message.Meta.Name, Assembly.GetExecutingAssembly());
+                MethodInfo msgFormatter = TextUtility.GetFormatMessageMethod(message.GetType().Name, Assembly.GetExecutingAssembly());
                 if (msgFormatter != null)
                 {
                     msgFormatter.Invoke(null, new object[]{ message, formatData, context });

@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     /// </summary>
     [DisplayName("TDS DT HSDPA Decoding Information")]
     [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
-    [MessageAttribute(MessageIdentity.HiSilicon.MESSAGE_ID_UE_TDS_HSDPA_DECODING_INFORMATION)]
+    [MessageAttribute(MessageIdentity.eHiSilicon_UeTds_HsdpaDecodingInformation)]
     public static class HiSiliconUeTdsHsdpaDecodingInformation
     {
         /// <summary>

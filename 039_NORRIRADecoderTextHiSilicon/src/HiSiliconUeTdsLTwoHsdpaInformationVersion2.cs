@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon {
     using NORRIRA.IdentityRepository;
     using Model = NORRIRA.DataModel;
     using DomainMessages = NORRIRA.Decoder.Messages.HiSilicon;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// TDS DT UE L2 HSDPA Information V2

@@ -51,7 +51,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
                 if (message.RbInfo != null)
                 {
                     formatData.BeginArray("RbInfo", string.Empty);
-                    foreach (IeSingleRbInfo singleData in message.RbInfo)
+                    foreach (var singleData in message.RbInfo)
                     {
                         formatData.BeginArrayItem(string.Empty);
                         {

@@ -8,11 +8,12 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     ///  TDS DT UE L2 Radio Bearer Information V2
     /// </summary>
-    [MessageAttribute(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconUeTdsLTwoRadioBearerInformationVersion2.Identity)]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.HiSiliconUeTdsLTwoRadioBearerInformationVersion2)]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("TDS DT UE L2 Radio Bearer Information V2")]
     public static class HiSiliconUeTdsLTwoRadioBearerInformationVersion2

@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
   using NORRIRA.Decoder.Messages.HiSilicon;
   using NORRIRA.Decoder.Framework;
   using System.Reflection;
+  using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
   [DisplayName("TDS DT Radio Bearer Information")]
   [Message((MessageIdentity)65052)]
   [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
@@ -35,7 +36,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
       if (message.RBInfo != null)
       {
         formatData.BeginArray("RBInfo", (object) emptyString);
-        foreach (IeRBInfo ieRbInfo in message.RBInfo)
+        foreach (var ieRbInfo in message.RBInfo)
         {
           formatData.BeginArrayItem(emptyString);
           formatData.BeginIE(IeRBInfo.GetName(ieRbInfo), (object) IeRBInfo.GetValueText(ieRbInfo));

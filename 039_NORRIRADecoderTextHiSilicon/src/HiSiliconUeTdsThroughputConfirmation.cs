@@ -5,6 +5,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon {
     using Framework.Text;
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Messages.HiSilicon;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     
     // Source Id: 65035

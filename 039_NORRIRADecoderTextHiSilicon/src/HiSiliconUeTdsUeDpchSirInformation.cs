@@ -6,8 +6,8 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Text.Internal;
-    using NORRIRA.Utility;
     using MessageIdentification = IdentityRepository.MessageIdentity;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// Message formatting for HiSiliconUeTdsUeDpchSirInformation

@@ -13,6 +13,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Text.Internal;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Message((MessageIdentity) 65400)]
@@ -30,7 +31,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
                     defaultFormatMessageMethodInfo.Invoke(null, new object[]{message, formatData, context});
                 }
 
-                formatData.AddField(SharedUtility.VALUE_NAME, message.MessageId);
+                formatData.AddField(HiSiliconFormatterNames.ValueName, message.MessageId);
 
                 formatData.BeginIE(DisplayNameUtility.GetDisplayNameText((object)message.UlCount), IeCodeWord.GetValueText(message.UlCount));
                  IeCodeWord.FormatIE(message.UlCount, formatData, context);

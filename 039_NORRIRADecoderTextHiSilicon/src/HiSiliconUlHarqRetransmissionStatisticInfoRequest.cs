@@ -9,11 +9,12 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.Decoder.Text.HiSilicon.Tables;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     ///  UL HARQ Retransmission Statistic Info Request
     /// </summary>
-    [MessageAttribute(NORRIRA.Decoder.Messages.HiSilicon.HiSiliconUlHarqRetransmissionStatisticInfoRequest.Identity)]
+    [MessageAttribute(NORRIRA.IdentityRepository.MessageIdentity.HiSilicon_UlHarqRetransmissionStatisticInfoRequest)]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("UL HARQ Retransmission Statistic Info Request")]
     public static class HiSiliconUlHarqRetransmissionStatisticInfoRequest

@@ -8,7 +8,7 @@ using NORRIRA.Decoder.Text.HiSilicon.Tables;
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
 	[DisplayName("UL Schedule Static Info Request")]
-	[Message(Identification.HiSilicon.UlScheduleStaticInfoRequest)]
+	[Message((NORRIRA.IdentityRepository.MessageIdentity)65389)]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class HiSiliconUlScheduleStaticInfoRequest
 	{

@@ -27,7 +27,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
 						context
 					});
 				}
-				formatData.AddField("ReportType", message.ReportType, new object[0]);
+				formatData.AddField("ReportType", message.ReportType);
 				if (message.DlFreq == 65535)
 				{
 					formatData.AddField("DL Freq", "-", new object[0]);

@@ -8,7 +8,7 @@ using NORRIRA.Decoder.Text.HiSilicon.Tables;
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
 	[DisplayName("WCDMA Access Stratum Cell Change Request")]
-	[Message(Identification.HiSilicon.WasCellChgReq)]
+	[Message((NORRIRA.IdentityRepository.MessageIdentity)64553)]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class HiSiliconWasCellChgReq
 	{

@@ -1,5 +1,5 @@
 using System.Reflection;
-using msc = NORRIRA.Decoder.Text.Messagescs;
+using msc = NORRIRA.Refinement.Quavilor.gnga8s;
 
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>Decoder for HiSiliconWcdmaBlerInfoReq</summary>
     [MessageAttribute(MessageIdentity.CIDHiSiliconWcdmaBlerInfoReq)]

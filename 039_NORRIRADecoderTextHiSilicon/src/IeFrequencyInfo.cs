@@ -31,7 +31,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
         public static string GetValueText(this IE ie)
         {
             string stringValue = string.Empty;
-            if (ie.Band != 0xFF && ie.Arfcn.IsValid)
+            if ((int)ie.Band != 0xFF && ie.Arfcn.IsValid)
             {
                 stringValue = string.Format("{0} ({1})", ie.Band, ie.Arfcn);
             }

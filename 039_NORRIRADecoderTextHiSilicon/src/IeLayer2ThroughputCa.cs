@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using System.Diagnostics.CodeAnalysis;
     using System.Linq;
     using System.Text;
-    using NORRIRA.Decoder.Framework.Message;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
 

@@ -3,7 +3,6 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using System.CodeDom.Compiler;
     using System.Diagnostics.CodeAnalysis;
     using System.Text;
-    using NORRIRA.Decoder.Framework.Message;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
 

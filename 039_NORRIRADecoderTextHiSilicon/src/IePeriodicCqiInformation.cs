@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.HiSilicon.Shared;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.Decoder.Text.HiSilicon;
 

@@ -29,7 +29,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
                     string plmnListVal=string.Empty;
 
                     formatData.BeginArray("PLMN_List", string.Empty);
-                    foreach (IePlmn item in ie.OptionalvalidData.PlmnList)
+                    foreach (var item in ie.OptionalvalidData.PlmnList)
                     {
                         formatData.BeginArrayItem(plmnListVal);
                         formatData.BeginIE(IePlmn.GetName(item), IePlmn.GetValueText(item));

@@ -31,7 +31,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
             if (ie.ReselectionFrequencyParameters != null)
             {
                 formatData.BeginArray("ReselectionFrequencyParameters", string.Empty);
-                foreach (IeRrcCellSelectionReselectionFrequencyParameters item in ie.ReselectionFrequencyParameters)
+                foreach (var item in ie.ReselectionFrequencyParameters)
                 {
                     formatData.BeginArrayItem(reselectionFrequencyValue);
                     formatData.BeginIE(IeRrcCellSelectionReselectionFrequencyParameters.GetName(item), IeRrcCellSelectionReselectionFrequencyParameters.GetValueText(item));

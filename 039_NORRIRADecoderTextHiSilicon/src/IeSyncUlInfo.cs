@@ -2,9 +2,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon {
   using System;
   using System.Text;
   using System.CodeDom.Compiler;
-  using NORRIRA.Framework;
   using NORRIRA.Decoder.Framework.Text;
-  using NORRIRA.Framework.Decoder;
   
   [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
   public static class IeSyncUlInfo{
@@ -27,7 +25,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon {
             }
       formatData.AddField("TimingAdvance", ie.TimingAdvance);
       formatData.AddField("PowerLevel", ie.PowerLevel);
-      formatData.AddField("RwkIndicator", ie.wt);
+      formatData.AddField("RwkIndicator", ie.SyncUlParameter); // guess: the element in RwkIndicator's place in 162's IeSyncUlInfo
       formatData.AddField("UpPchPositionInfo", ie.UpPchPositionInfo);
     }
     

@@ -29,7 +29,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
             if (ie.T_HeaderCompressionInfo != null)
             {
                 formatData.BeginArray("T_HeaderCompressionInfo", string.Empty);
-                foreach (IeT_HeaderCompressionInfo item in ie.T_HeaderCompressionInfo)
+                foreach (var item in ie.T_HeaderCompressionInfo)
                 {
                     formatData.BeginArrayItem(compressionInfoCount);
                     formatData.BeginIE(IeT_HeaderCompressionInfo.GetName(item), IeT_HeaderCompressionInfo.GetValueText(item));

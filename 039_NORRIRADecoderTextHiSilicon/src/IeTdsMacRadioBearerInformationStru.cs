@@ -45,7 +45,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
             if (ie.TdsMacRadioBearerMappingInformationStru != null)
             {
                 formatData.BeginArray("TdsMacRadioBearerMappingInformationStru", string.Empty);
-                foreach (IeTdsMacRadioBearerMappingInformationStru item in ie.TdsMacRadioBearerMappingInformationStru)
+                foreach (var item in ie.TdsMacRadioBearerMappingInformationStru)
                 {
                     formatData.BeginArrayItem(TdsMacRadioBearerMappingInformationStruVal);
                     formatData.BeginIE(IeTdsMacRadioBearerMappingInformationStru.GetName(item), IeTdsMacRadioBearerMappingInformationStru.GetValueText(item));

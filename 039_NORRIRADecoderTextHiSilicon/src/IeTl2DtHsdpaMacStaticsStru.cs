@@ -1,9 +1,7 @@
 namespace NORRIRA.Decoder.Text.HiSilicon {
   using System.Text;
   using System.CodeDom.Compiler;
-  using NORRIRA.Framework;
   using NORRIRA.Decoder.Framework.Text;
-  using NORRIRA.Framework.Decoder;
   
   [GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
   public static class IeTl2DtHsdpaMacStaticsStru{

@@ -6,7 +6,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Decoder.Text.L3Eps.HeaderTable;
 
 namespace NORRIRA.Decoder.Text.HiSilicon
 {

@@ -12,6 +12,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Text.HiSilicon.Tables;
     using NORRIRA.Decoder.Text.Sip;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     #endregion
 

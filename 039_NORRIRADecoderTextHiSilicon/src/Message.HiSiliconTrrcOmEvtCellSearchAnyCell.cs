@@ -11,6 +11,7 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.Decoder.Text.Sip;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     #endregion
 

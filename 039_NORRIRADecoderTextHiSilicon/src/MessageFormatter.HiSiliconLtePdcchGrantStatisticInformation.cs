@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Event;
 using NORRIRA.Decoder.Messages.HiSilicon;
 using NORRIRA.IdentityRepository;
 

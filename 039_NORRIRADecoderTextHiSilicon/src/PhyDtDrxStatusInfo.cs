@@ -8,12 +8,8 @@ namespace NORRIRA.Decoder.Text.HiSilicon
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.HiSilicon;
     using NORRIRA.Decoder.Text.SharedUtility;
-    using NORRIRA.Decoder.Text.SharedUtility.Utility;
-    using NORRIRA.Decoder.Text.SharedUtility.Tree;
-    using NORRIRA.Decoder.Text.SharedUtility.Umts;
-    using NORRIRA.Decoder.Framework.Helpers;
-    using NORRIRA.Decoder.Framework.Helpers.DynamicMapping;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Message(MessageIdentity.PhyDtDrxStatusInfo)]

@@ -7,7 +7,7 @@ using NORRIRA.Decoder.Messages.HiSilicon;
 namespace NORRIRA.Decoder.Text.HiSilicon
 {
 	[DisplayName("R2 WB ESINR Information")]
-	[Message(Identification.HiSilicon.R2WbEsinrInformation)]
+	[Message((NORRIRA.IdentityRepository.MessageIdentity)65495)]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class R2WbEsinrInformation
 	{

@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -12,10 +13,10 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
     {
         private static Dictionary<AntennaPortCount, string> table = new Dictionary<AntennaPortCount, string>
         {
-            {AntennaPortCount.AN_PORTS_COUNT_1, "AN_PORTS_COUNT_1"},
-            {AntennaPortCount.AN_PORTS_COUNT_2, "AN_PORTS_COUNT_2"},
-            {AntennaPortCount.AN_PORTS_COUNT_4, "AN_PORTS_COUNT_4"},
-            {AntennaPortCount.AN_PORTS_COUNT_BUTT, "AN_PORTS_COUNT_BUTT"},
+            {AntennaPortCount.OneAntenna, "AN_PORTS_COUNT_1"},
+            {AntennaPortCount.TwoAntenna, "AN_PORTS_COUNT_2"},
+            {AntennaPortCount.FourAntenna, "AN_PORTS_COUNT_4"},
+            {AntennaPortCount.ThreeAntenna, "AN_PORTS_COUNT_BUTT"},
 		};
 
 		public static string Lookup(AntennaPortCount key)

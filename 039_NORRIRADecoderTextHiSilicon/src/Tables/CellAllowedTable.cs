@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -30,8 +31,8 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
         static CellAllowedTable()
         {
             Dictionary<CellAllowed, string> dictionary = new Dictionary<CellAllowed, string>();
-            dictionary.Add(CellAllowed.CellAllowed_CellBarred, gnga8s.qfuvok("", 0xf935));
-            dictionary.Add(CellAllowed.CellAllowed_CellNotBarred, gnga8s.qfuvok("", 0x906d));
+            dictionary.Add(CellAllowed.notallowed, gnga8s.qfuvok("", 0xf935));
+            dictionary.Add(CellAllowed.allowed, gnga8s.qfuvok("", 0x906d));
             table = dictionary;
         }
     }

@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -30,8 +31,8 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
         static CellIsBarredTable()
         {
             Dictionary<CellIsBarred, string> dictionary = new Dictionary<CellIsBarred, string>();
-            dictionary.Add(CellIsBarred.CellIsBarred_LowPriority, gnga8s.qfuvok("", 0xee77));
-            dictionary.Add(CellIsBarred.CellIsBarred_NotBarred, gnga8s.qfuvok("", 0xf3d5));
+            dictionary.Add(CellIsBarred.barred, gnga8s.qfuvok("", 0xee77));
+            dictionary.Add(CellIsBarred.notbarred, gnga8s.qfuvok("", 0xf3d5));
             table = dictionary;
         }
     }

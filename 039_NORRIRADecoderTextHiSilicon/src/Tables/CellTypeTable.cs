@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -12,9 +13,9 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
     {
         private static Dictionary<CellType, string> table = new Dictionary<CellType, string>
         {
-            {CellType.Serving, "Serving"},
-            {CellType.Neighbor, "Neighbor"},
-            {CellType.Scell, "Secondary Serving"},
+            {CellType.PcellOnly, "Serving"},
+            {CellType.PCellScell, "Neighbor"},
+            {CellType.ScellOnly, "Secondary Serving"},
 		};
 
 		public static string Lookup(CellType key)

@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -12,8 +13,8 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
     {
         private static Dictionary<CpType, string> table = new Dictionary<CpType, string>
         {
-            {CpType.CP_TYPE_NORMAL, "CP_TYPE_NORMAL"},
-            {CpType.CP_TYPE_EXTEND, "CP_TYPE_EXTEND"},
+            {CpType.Normal, "CP_TYPE_NORMAL"},
+            {CpType.Extended, "CP_TYPE_EXTEND"},
 		};
 
 		public static string Lookup(CpType key)

@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -30,8 +31,8 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
         static DschModulationTable()
         {
             Dictionary<DschModulation, string> dictionary = new Dictionary<DschModulation, string>();
-            dictionary.Add(DschModulation.Modulation_16QAM, gnga8s.qfuvok("", 0x4061));
-            dictionary.Add(DschModulation.Modulation_QPSK, gnga8s.qfuvok("", 0x907e));
+            dictionary.Add(DschModulation.Modulation16Qam, gnga8s.qfuvok("", 0x4061));
+            dictionary.Add(DschModulation.ModulationQpsk, gnga8s.qfuvok("", 0x907e));
             table = dictionary;
         }
     }

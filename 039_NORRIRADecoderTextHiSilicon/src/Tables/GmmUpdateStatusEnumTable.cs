@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -12,10 +13,10 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
     {
         private static Dictionary<GmmUpdateStatusEnum, string> table = new Dictionary<GmmUpdateStatusEnum, string>
         {
-            {GmmUpdateStatusEnum.Updated, "Updated"},
-            {GmmUpdateStatusEnum.NotUpdated, "Not updated"},
-            {GmmUpdateStatusEnum.RoutingAreaNotAllowed, "Routing area not allowed"},
-            {GmmUpdateStatusEnum.RoamingUpdate, "Roaming update"},
+            {GmmUpdateStatusEnum.UpdateStatusGu1, "Updated"},
+            {GmmUpdateStatusEnum.UpdateStatusGu2, "Not updated"},
+            {GmmUpdateStatusEnum.UpdateStatusGu3, "Routing area not allowed"},
+            {GmmUpdateStatusEnum.GmmUpdateStatusButt, "Roaming update"},
 		};
 
 		public static string Lookup(GmmUpdateStatusEnum key)

@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
@@ -32,11 +33,11 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
             table = new Dictionary<HoppingState, string>
             {
                 {
-                    HoppingState.Off,
+                    HoppingState.notused,
                     "Off"
                 },
                 {
-                    HoppingState.On,
+                    HoppingState.used,
                     "On"
                 }
             };
@@ -70,11 +71,11 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
             table = new Dictionary<IntraFreqResel, string>
             {
                 {
-                    IntraFreqResel.Off,
+                    IntraFreqResel.NotAllowed,
                     "Off"
                 },
                 {
-                    IntraFreqResel.On,
+                    IntraFreqResel.Allowed,
                     "On"
                 }
             };
@@ -108,11 +109,11 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
             table = new Dictionary<StartSwitch32, string>
             {
                 {
-                    StartSwitch32.Off,
+                    StartSwitch32.StopStatistics,
                     "Off"
                 },
                 {
-                    StartSwitch32.On,
+                    StartSwitch32.StartStatistics,
                     "On"
                 }
             };
@@ -146,11 +147,11 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
             table = new Dictionary<WorkModeFddTdd, string>
             {
                 {
-                    WorkModeFddTdd.FDD,
+                    WorkModeFddTdd.Fdd,
                     "FDD"
                 },
                 {
-                    WorkModeFddTdd.TDD,
+                    WorkModeFddTdd.Tdd,
                     "TDD"
                 },
                 {
@@ -188,11 +189,11 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
             table = new Dictionary<StartSwitch8, string>
             {
                 {
-                    StartSwitch8.Off,
+                    StartSwitch8.StopStatistics,
                     "Off"
                 },
                 {
-                    StartSwitch8.On,
+                    StartSwitch8.StartStatistics,
                     "On"
                 }
             };
@@ -226,11 +227,11 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
             table = new Dictionary<RrcServingCellAccessMode, string>
             {
                 {
-                    RrcServingCellAccessMode.FDD,
+                    RrcServingCellAccessMode.Fdd,
                     "FDD"
                 },
                 {
-                    RrcServingCellAccessMode.TDD,
+                    RrcServingCellAccessMode.Tdd,
                     "TDD"
                 }
             };
@@ -264,11 +265,11 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
             table = new Dictionary<ErrorCode, string>
             {
                 {
-                    ErrorCode.Successful,
+                    ErrorCode.Success,
                     "Successful"
                 },
                 {
-                    ErrorCode.ErrOrInvalidParam,
+                    ErrorCode.Fail,
                     "Error or invalid param"
                 }
             };
@@ -302,11 +303,11 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
             table = new Dictionary<IsCarrierValid, string>
             {
                 {
-                    IsCarrierValid.Valid,
+                    IsCarrierValid.True,
                     "Valid"
                 },
                 {
-                    IsCarrierValid.NotValid,
+                    IsCarrierValid.False,
                     "Not valid"
                 }
             };
@@ -340,19 +341,19 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
             table = new Dictionary<CurrentReportType, string>
             {
                 {
-                    CurrentReportType.RRQWithMinSurvFiltering,
+                    CurrentReportType.Other,
                     "RRQ with Min Surv filtering"
                 },
                 {
-                    CurrentReportType.RRQWithAvgSurvFiltering,
+                    CurrentReportType.WCqi,
                     "RRQ with Avg Surv filtering"
                 },
                 {
-                    CurrentReportType.RRQWithMaxSurvFiltering,
+                    CurrentReportType.SCqi,
                     "RRQ with Max Surv filtering"
                 },
                 {
-                    CurrentReportType.RRQwithoutSurvFiltering,
+                    CurrentReportType.Ri,
                     "RRQ without Surv filtering"
                 }
             };
@@ -386,35 +387,35 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
             table = new Dictionary<TransmissionMode, string>
             {
                 {
-                    TransmissionMode.SISO,
+                    TransmissionMode.TransmissionMode1,
                     "SISO"
                 },
                 {
-                    TransmissionMode.TD,
+                    TransmissionMode.TransmissionMode2,
                     "TD"
                 },
                 {
-                    TransmissionMode.OL,
+                    TransmissionMode.TransmissionMode3,
                     "OL"
                 },
                 {
-                    TransmissionMode.SpatialMultiplexing,
+                    TransmissionMode.TransmissionMode4,
                     "Spatial multiplexing"
                 },
                 {
-                    TransmissionMode.BF,
+                    TransmissionMode.TransmissionMode5,
                     "BF"
                 },
                 {
-                    TransmissionMode.TD_BF,
+                    TransmissionMode.TransmissionMode6,
                     "TD-BF"
                 },
                 {
-                    TransmissionMode.SDM,
+                    TransmissionMode.TransmissionMode7,
                     "SDM"
                 },
                 {
-                    TransmissionMode.SDMTD,
+                    TransmissionMode.TransmissionMode8,
                     "SDM-TD"
                 }
             };
@@ -448,27 +449,27 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
             table = new Dictionary<UeOperModeEnum, string>
             {
                 {
-                    UeOperModeEnum.INIT,
+                    UeOperModeEnum.UeOperateModeA,
                     "INIT"
                 },
                 {
-                    UeOperModeEnum.DEFAULT,
+                    UeOperModeEnum.UeOperateModeNull,
                     "DEFAULT"
                 },
                 {
-                    UeOperModeEnum.SELF_TEST,
+                    UeOperModeEnum.UeOperateModeCc,
                     "SELF TEST"
                 },
                 {
-                    UeOperModeEnum.RUN,
+                    UeOperModeEnum.UeOperateModeCg,
                     "RUN"
                 },
                 {
-                    UeOperModeEnum.OFFLINE,
+                    UeOperModeEnum.UeOperateModeB,
                     "OFFLINE"
                 },
                 {
-                    UeOperModeEnum.RESET,
+                    UeOperModeEnum.UeOperateModeButt,
                     "RESET"
                 }
             };
@@ -502,19 +503,19 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
             table = new Dictionary<NasStatus, string>
             {
                 {
-                    NasStatus.Confirmation,
+                    NasStatus.PsAndCs,
                     "Confirmation"
                 },
                 {
-                    NasStatus.AuthenticationRejected,
+                    NasStatus.Cs,
                     "Authentication Rejected"
                 },
                 {
-                    NasStatus.AuthenticationCondition,
+                    NasStatus.Null,
                     "Authentication Condition"
                 },
                 {
-                    NasStatus.AuthenticationFailed,
+                    NasStatus.Ps,
                     "Authentication Failed"
                 }
             };

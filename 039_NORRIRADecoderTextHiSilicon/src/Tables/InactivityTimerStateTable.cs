@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -30,8 +31,8 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
         static InactivityTimerStateTable()
         {
             Dictionary<InactivityTimerState, string> dictionary = new Dictionary<InactivityTimerState, string>();
-            dictionary.Add(InactivityTimerState.InactivityTimerState_Inactive, gnga8s.qfuvok("", 0x1e5c));
-            dictionary.Add(InactivityTimerState.InactivityTimerState_Active, gnga8s.qfuvok("", 0xecab));
+            dictionary.Add(InactivityTimerState.InactiveStatus, gnga8s.qfuvok("", 0x1e5c));
+            dictionary.Add(InactivityTimerState.ActiveStatus, gnga8s.qfuvok("", 0xecab));
             table = dictionary;
         }
     }

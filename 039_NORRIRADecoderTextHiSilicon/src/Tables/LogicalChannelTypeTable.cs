@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -30,8 +31,8 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
         static LogicalChannelTypeTable()
         {
             Dictionary<LogicalChannelType, string> dictionary = new Dictionary<LogicalChannelType, string>();
-            dictionary.Add(LogicalChannelType.LogicalChannelType_DSCCH, gnga8s.qfuvok("", 0x9caf));
-            dictionary.Add(LogicalChannelType.LogicalChannelType_DPCCH, gnga8s.qfuvok("", 0xa886));
+            dictionary.Add(LogicalChannelType.Dcch, gnga8s.qfuvok("", 0x9caf));
+            dictionary.Add(LogicalChannelType.Ccch, gnga8s.qfuvok("", 0xa886));
             table = dictionary;
         }
     }

@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -12,8 +13,8 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
     {
         private static Dictionary<Measmode, string> table = new Dictionary<Measmode, string>
         {
-            {Measmode.DL_MEASMODE_4T4R, "DL_MEASMODE_4T4R"},
-            {Measmode.DL_MEASMODE_2T2R, "DL_MEASMODE_2T2R"},
+            {Measmode.Connected, "DL_MEASMODE_4T4R"},
+            {Measmode.Idle, "DL_MEASMODE_2T2R"},
 		};
 
 		public static string Lookup(Measmode key)

@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -12,10 +13,10 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
     {
         private static Dictionary<MmUpdateStatusEnum, string> table = new Dictionary<MmUpdateStatusEnum, string>
         {
-            {MmUpdateStatusEnum.Updated, "Updated"},
-            {MmUpdateStatusEnum.NotUpdated, "Not updated"},
-            {MmUpdateStatusEnum.PlmnNotAllowed, "Plmn not allowed"},
-            {MmUpdateStatusEnum.RoamingFailed, "Roaming failed"},
+            {MmUpdateStatusEnum.UpdateStatusU1, "Updated"},
+            {MmUpdateStatusEnum.UpdateStatusU2, "Not updated"},
+            {MmUpdateStatusEnum.UpdateStatusU3, "Plmn not allowed"},
+            {MmUpdateStatusEnum.MmUpdateStatusButt, "Roaming failed"},
 		};
 
 		public static string Lookup(MmUpdateStatusEnum key)

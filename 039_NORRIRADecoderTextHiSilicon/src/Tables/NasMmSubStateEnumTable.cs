@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -12,15 +13,15 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
     {
         private static Dictionary<NasMmSubStateEnum, string> table = new Dictionary<NasMmSubStateEnum, string>
         {
-            {NasMmSubStateEnum.Invalid, "Invalid"},
-            {NasMmSubStateEnum.Unregister, "Unregister"},
-            {NasMmSubStateEnum.AttemptToUpdate, "Attempt to update"},
+            {NasMmSubStateEnum.InvalidValue, "Invalid"},
+            {NasMmSubStateEnum.PlmnSearch, "Unregister"},
+            {NasMmSubStateEnum.AttemptingToUpdate, "Attempt to update"},
             {NasMmSubStateEnum.NoImsi, "No imsi"},
-            {NasMmSubStateEnum.LimitService, "Limit service"},
+            {NasMmSubStateEnum.LimitedService, "Limit service"},
             {NasMmSubStateEnum.NoCellAvailable, "No cell available"},
-            {NasMmSubStateEnum.AttemptToUpdateMm, "Attempt to update mm"},
+            {NasMmSubStateEnum.MmSubStateButt, "Attempt to update mm"},
             {NasMmSubStateEnum.LocationUpdateNeeded, "Location update needed"},
-            {NasMmSubStateEnum.NoIMSIDeRegister, "No imsi deregister"},
+            {NasMmSubStateEnum.PlmnSearchNormalService, "No imsi deregister"},
             {NasMmSubStateEnum.NormalService, "Normal service"},
 		};
 

@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -12,14 +13,14 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
     {
         private static Dictionary<PDPDelayClass, string> table = new Dictionary<PDPDelayClass, string>
         {
-            {PDPDelayClass.UnsupportDelay, "Unsupport Delay"},
-            {PDPDelayClass.DelayClass1, "Delay Class 1"},
-            {PDPDelayClass.DelayClass2, "Delay Class 2"},
-            {PDPDelayClass.DelayClass3, "Delay Class 3"},
-            {PDPDelayClass.DelayClass4, "Delay Class 4"},
-            {PDPDelayClass.DelayClass5, "Delay Class 5"},
-            {PDPDelayClass.DelayClass6, "Delay Class 6"},
-            {PDPDelayClass.UnknowDelay, "Unknow Delay"},
+            {PDPDelayClass.tworeserved, "Unsupport Delay"},
+            {PDPDelayClass.delayclassone, "Delay Class 1"},
+            {PDPDelayClass.delayclasstwo, "Delay Class 2"},
+            {PDPDelayClass.delayclassthree, "Delay Class 3"},
+            {PDPDelayClass.delayclassfour, "Delay Class 4"},
+            {PDPDelayClass.twodelayclassfour, "Delay Class 5"},
+            {PDPDelayClass.threedelayclassfour, "Delay Class 6"},
+            {PDPDelayClass.reserved, "Unknow Delay"},
 		};
 
 		public static string Lookup(PDPDelayClass key)

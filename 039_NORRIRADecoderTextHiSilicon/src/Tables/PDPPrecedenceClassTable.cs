@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -30,14 +31,14 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
         static PDPPrecedenceClassTable()
         {
             Dictionary<PDPPrecedenceClass, string> dictionary = new Dictionary<PDPPrecedenceClass, string>();
-            dictionary.Add(PDPPrecedenceClass.PDPPrecedenceClass_Unspecified, gnga8s.qfuvok("", 0xab58));
-            dictionary.Add(PDPPrecedenceClass.PDPPrecedenceClass_Prio_High, gnga8s.qfuvok("", 0xc7d6));
-            dictionary.Add(PDPPrecedenceClass.PDPPrecedenceClass_Prio_Normal, gnga8s.qfuvok("", 0xaa3d));
-            dictionary.Add(PDPPrecedenceClass.PDPPrecedenceClass_Prio_Low, gnga8s.qfuvok("", 0x432b));
-            dictionary.Add(PDPPrecedenceClass.PDPPrecedenceClass_Spare4, gnga8s.qfuvok("", 0xaa3d));
-            dictionary.Add(PDPPrecedenceClass.PDPPrecedenceClass_Spare5, gnga8s.qfuvok("", 0xaa3d));
-            dictionary.Add(PDPPrecedenceClass.PDPPrecedenceClass_Spare6, gnga8s.qfuvok("", 0xaa3d));
-            dictionary.Add(PDPPrecedenceClass.PDPPrecedenceClass_Spare7, gnga8s.qfuvok("", 0xab58));
+            dictionary.Add(PDPPrecedenceClass.reserved, gnga8s.qfuvok("", 0xab58));
+            dictionary.Add(PDPPrecedenceClass.highpriority, gnga8s.qfuvok("", 0xc7d6));
+            dictionary.Add(PDPPrecedenceClass.normalpriority, gnga8s.qfuvok("", 0xaa3d));
+            dictionary.Add(PDPPrecedenceClass.lowpriority, gnga8s.qfuvok("", 0x432b));
+            dictionary.Add(PDPPrecedenceClass.secondnormalpriority, gnga8s.qfuvok("", 0xaa3d));
+            dictionary.Add(PDPPrecedenceClass.thirdnormalpriority, gnga8s.qfuvok("", 0xaa3d));
+            dictionary.Add(PDPPrecedenceClass.forthnormalpriority, gnga8s.qfuvok("", 0xaa3d));
+            dictionary.Add(PDPPrecedenceClass.tworeserved, gnga8s.qfuvok("", 0xab58));
             table = dictionary;
         }
     }

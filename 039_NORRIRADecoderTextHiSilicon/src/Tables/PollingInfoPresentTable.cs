@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -30,8 +31,8 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
         static PollingInfoPresentTable()
         {
             Dictionary<PollingInfoPresent, string> dictionary = new Dictionary<PollingInfoPresent, string>();
-            dictionary.Add(PollingInfoPresent.PollingInfoPresent_NotPresent, gnga8s.qfuvok("", 0xf73a));
-            dictionary.Add(PollingInfoPresent.PollingInfoPresent_Present, gnga8s.qfuvok("", 0x6321));
+            dictionary.Add(PollingInfoPresent.NoPollingInfoPresent, gnga8s.qfuvok("", 0xf73a));
+            dictionary.Add(PollingInfoPresent.PollingInfoPresent, gnga8s.qfuvok("", 0x6321));
             table = dictionary;
         }
     }

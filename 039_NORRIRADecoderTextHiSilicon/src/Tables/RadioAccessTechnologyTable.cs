@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -30,10 +31,10 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
         static RadioAccessTechnologyTable()
         {
             Dictionary<RadioAccessTechnology, string> dictionary = new Dictionary<RadioAccessTechnology, string>();
-            dictionary.Add(RadioAccessTechnology.RadioAccessTechnology_WCDMA, gnga8s.qfuvok("", 0xd7e4));
-            dictionary.Add(RadioAccessTechnology.RadioAccessTechnology_GERAN, gnga8s.qfuvok("", 0xd140));
-            dictionary.Add(RadioAccessTechnology.RadioAccessTechnology_EUTRAN, gnga8s.qfuvok("", 0x8720));
-            dictionary.Add(RadioAccessTechnology.RadioAccessTechnology_LTE_HSPA, gnga8s.qfuvok("", 0x1c2a));
+            dictionary.Add(RadioAccessTechnology.Wcdma, gnga8s.qfuvok("", 0xd7e4));
+            dictionary.Add(RadioAccessTechnology.Gsm, gnga8s.qfuvok("", 0xd140));
+            dictionary.Add(RadioAccessTechnology.Lte, gnga8s.qfuvok("", 0x8720));
+            dictionary.Add(RadioAccessTechnology.Tdscdma, gnga8s.qfuvok("", 0x1c2a));
             table = dictionary;
         }
     }

@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -30,9 +31,9 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
         static RbDirectionTable()
         {
             Dictionary<RbDirection, string> dictionary = new Dictionary<RbDirection, string>();
-            dictionary.Add(RbDirection.RbDirection_Downlink, gnga8s.qfuvok("", 0x7acb));
-            dictionary.Add(RbDirection.RbDirection_Uplink, gnga8s.qfuvok("", 0x5baf));
-            dictionary.Add(RbDirection.RbDirection_Both, gnga8s.qfuvok("", 0xc51a));
+            dictionary.Add(RbDirection.UnidirectionDownlink, gnga8s.qfuvok("", 0x7acb));
+            dictionary.Add(RbDirection.UnidirectionUplink, gnga8s.qfuvok("", 0x5baf));
+            dictionary.Add(RbDirection.Bidirection, gnga8s.qfuvok("", 0xc51a));
             table = dictionary;
         }
     }

@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -30,9 +31,9 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
         static RbTypeTable()
         {
             Dictionary<RbType, string> dictionary = new Dictionary<RbType, string>();
-            dictionary.Add(RbType.RbType_None, gnga8s.qfuvok("", 0xadf8));
-            dictionary.Add(RbType.RbType_R99, gnga8s.qfuvok("", 0x46a0));
-            dictionary.Add(RbType.RbType_HSPA, gnga8s.qfuvok("", 0x1138));
+            dictionary.Add(RbType.SignalingRadioBearer, gnga8s.qfuvok("", 0xadf8));
+            dictionary.Add(RbType.DefaultDedicatedRadioBearer, gnga8s.qfuvok("", 0x46a0));
+            dictionary.Add(RbType.DataRadioBearer, gnga8s.qfuvok("", 0x1138));
             table = dictionary;
         }
     }

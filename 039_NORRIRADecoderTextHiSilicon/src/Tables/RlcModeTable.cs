@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -12,10 +13,10 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
     {
         private static Dictionary<RlcMode, string> table = new Dictionary<RlcMode, string>
         {
-            {RlcMode.TM, "TM"},
-            {RlcMode.UM, "UM"},
-            {RlcMode.AM, "AM"},
-            {RlcMode.PTM, "PTM"},
+            {RlcMode.TransparentMode, "TM"},
+            {RlcMode.UnacknowledgeMode, "UM"},
+            {RlcMode.AcknowledgeMode, "AM"},
+            {RlcMode.Invalid, "PTM"},
 		};
 
 		public static string Lookup(RlcMode key)

@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -12,9 +13,9 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
     {
         private static Dictionary<SegmentationIndication, string> table = new Dictionary<SegmentationIndication, string>
         {
-            {SegmentationIndication.NOT_SEGMENTED, "NOT SEGMENTED"},
-            {SegmentationIndication.SEGMENTED, "SEGMENTED"},
-            {SegmentationIndication.RESERVED, "RESERVED"},
+            {SegmentationIndication.NoNeedSegmentation, "NOT SEGMENTED"},
+            {SegmentationIndication.NeedSegmentation, "SEGMENTED"},
+            {SegmentationIndication.Invalid, "RESERVED"},
 		};
 
 		public static string Lookup(SegmentationIndication key)

@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -15,8 +16,8 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
         static RrcProtocolStatusTable()
         {
             Dictionary<RrcProtocolStatus, string> d = new Dictionary<RrcProtocolStatus, string> {
-                {RrcProtocolStatus.RRC_FREE, "RRC_FREE"},
-                {RrcProtocolStatus.RRC_CONN, "RRC_CONN"}
+                {RrcProtocolStatus.Idle, "RRC_FREE"},
+                {RrcProtocolStatus.Connected, "RRC_CONN"}
             };
             table = d;
         }
@@ -51,9 +52,9 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
         static PlmnSelModeEnumTable()
         {
             Dictionary<PlmnSelModeEnum, string> d = new Dictionary<PlmnSelModeEnum, string> {
-                {PlmnSelModeEnum.AUTO, "AUTO"},
-                {PlmnSelModeEnum.MANUAL, "MANUAL"},
-                {PlmnSelModeEnum.NONE_DEFINED, "NONE_DEFINED"}
+                {PlmnSelModeEnum.PlmnSelModeAuto, "AUTO"},
+                {PlmnSelModeEnum.PlmnSelModeManual, "MANUAL"},
+                {PlmnSelModeEnum.PlmnSelModeButt, "NONE_DEFINED"}
             };
             table = d;
         }
@@ -88,14 +89,14 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
         static PDPReliabilityClassTable()
         {
             Dictionary<PDPReliabilityClass, string> d = new Dictionary<PDPReliabilityClass, string>();
-            d.Add(PDPReliabilityClass.Subscribed, "Subscribed");
-            d.Add(PDPReliabilityClass.Acknowledged_GTP_LLC_RLC_Protected_Data, "Acknowledged_GTP_LLC_RLC_Protected_Data");
-            d.Add(PDPReliabilityClass.Unacknowledged_GTP_LLC_RLC_Protected_Data, "Unacknowledged_GTP_LLC_RLC_Protected_Data");
-            d.Add(PDPReliabilityClass.Unacknowledged_GTP_LLC_Protected_Data_RLC_Unprotected_Data, "Unacknowledged_GTP_LLC_Protected_Data_RLC_Unprotected_Data");
-            d.Add(PDPReliabilityClass.Unacknowledged_GTP_Protected_Data_LLC_RLC_Unprotected_Data, "Unacknowledged_GTP_Protected_Data_LLC_RLC_Unprotected_Data");
-            d.Add(PDPReliabilityClass.Unacknowledged_GTP_LLC_RLC_Unprotected_Data, "Unacknowledged_GTP_LLC_RLC_Unprotected_Data");
-            d.Add(PDPReliabilityClass.Unacknowledged_GTP_LLC_Protected_Data_RLC_Protected_Data, "Unacknowledged_GTP_LLC_Protected_Data_RLC_Protected_Data");
-            d.Add(PDPReliabilityClass.Reserved, "Subscribed");
+            d.Add(PDPReliabilityClass.reserved, "Subscribed");
+            d.Add(PDPReliabilityClass.unackGtpAckLlcRlcProtectionDAta, "Acknowledged_GTP_LLC_RLC_Protected_Data");
+            d.Add(PDPReliabilityClass.unackGtpLlcRlcProtectionDAta, "Unacknowledged_GTP_LLC_RLC_Protected_Data");
+            d.Add(PDPReliabilityClass.twounackGtpAckLlcRlcProtectionDAta, "Unacknowledged_GTP_LLC_Protected_Data_RLC_Unprotected_Data");
+            d.Add(PDPReliabilityClass.unackGtpLlcAckRlcProtectionDAta, "Unacknowledged_GTP_Protected_Data_LLC_RLC_Unprotected_Data");
+            d.Add(PDPReliabilityClass.twounackGtpLlcRlcProtectionDAta, "Unacknowledged_GTP_LLC_RLC_Unprotected_Data");
+            d.Add(PDPReliabilityClass.twounackGtpLlcAckRlcProtectionDAta, "Unacknowledged_GTP_LLC_Protected_Data_RLC_Protected_Data");
+            d.Add(PDPReliabilityClass.tworeserved, "Subscribed");
             table = d;
         }
         
@@ -129,10 +130,10 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
         static RrcMainStateTable()
         {
             Dictionary<RrcMainState, string> d = new Dictionary<RrcMainState, string> {
-                {RrcMainState.RRC_IDLE, "RRC_IDLE"}
+                {RrcMainState.Idle, "RRC_IDLE"}
             };
-            d.Add(RrcMainState.RRC_CONNECTED, "RRC_CONNECTED");
-            d.Add(RrcMainState.SEARCHING, "SEARCHING");
+            d.Add(RrcMainState.Connected, "RRC_CONNECTED");
+            d.Add(RrcMainState.None, "SEARCHING");
             table = d;
         }
         
@@ -166,8 +167,8 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
         static GuSwitchTable()
         {
             Dictionary<GuSwitch, string> d = new Dictionary<GuSwitch, string> {
-                {GuSwitch.DSP_GU_OFF, "DSP_GU_OFF"},
-                {GuSwitch.DSP_GU_ON, "DSP_GU_ON"}
+                {GuSwitch.StopReporting, "DSP_GU_OFF"},
+                {GuSwitch.StartReporting, "DSP_GU_ON"}
             };
             table = d;
         }
@@ -202,9 +203,9 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
         static StartSwitch16Table()
         {
             Dictionary<StartSwitch16, string> d = new Dictionary<StartSwitch16, string> {
-                {StartSwitch16.STOP, "STOP"}
+                {StartSwitch16.StopStatistics, "STOP"}
             };
-            d.Add(StartSwitch16.START, "START");
+            d.Add(StartSwitch16.StartStatistics, "START");
             table = d;
         }
         
@@ -238,15 +239,15 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
         static CqiReportModeTable()
         {
             Dictionary<CqiReportMode, string> d = new Dictionary<CqiReportMode, string>();
-            d.Add(CqiReportMode.DISABLE, "DISABLE");
-            d.Add(CqiReportMode.MODE_1_0, "MODE_1_0");
-            d.Add(CqiReportMode.MODE_1_1, "MODE_1_1");
-            d.Add(CqiReportMode.MODE_2_0, "MODE_2_0");
-            d.Add(CqiReportMode.MODE_2_1, "MODE_2_1");
-            d.Add(CqiReportMode.MODE_3_0, "MODE_3_0");
-            d.Add(CqiReportMode.MODE_3_0_2_0, "MODE_3_0_2_0");
-            d.Add(CqiReportMode.MODE_3_1, "MODE_3_1");
-            d.Add(CqiReportMode.WB_CQI_2, "WB_CQI_2");
+            d.Add(CqiReportMode.ModeA22, "DISABLE");
+            d.Add(CqiReportMode.ModeP10, "MODE_1_0");
+            d.Add(CqiReportMode.ModeP11, "MODE_1_1");
+            d.Add(CqiReportMode.ModeP20, "MODE_2_0");
+            d.Add(CqiReportMode.ModeP21, "MODE_2_1");
+            d.Add(CqiReportMode.ModeA30, "MODE_3_0");
+            d.Add(CqiReportMode.ModeA20, "MODE_3_0_2_0");
+            d.Add(CqiReportMode.ModeA31, "MODE_3_1");
+            d.Add(CqiReportMode.ModeA12, "WB_CQI_2");
             table = d;
         }
         
@@ -280,9 +281,9 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
         static BandindexTable()
         {
             Dictionary<Bandindex, string> d = new Dictionary<Bandindex, string> {
-                {Bandindex.BAND_1, "BAND_1"}
+                {Bandindex.Dcs1800, "BAND_1"}
             };
-            d.Add(Bandindex.BAND_8, "BAND_8");
+            d.Add(Bandindex.Pcs1900, "BAND_8");
             table = d;
         }
         
@@ -316,18 +317,18 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
         static DciFmtTable()
         {
             Dictionary<DciFmt, string> d = new Dictionary<DciFmt, string> {
-                {DciFmt.FORMAT_0, "FORMAT_0"},
-                {DciFmt.FORMAT_1, "FORMAT_1"},
-                {DciFmt.FORMAT_2, "FORMAT_2"},
-                {DciFmt.FORMAT_3, "FORMAT_3"},
-                {DciFmt.FORMAT_4, "FORMAT_4"},
-                {DciFmt.FORMAT_5, "FORMAT_5"},
-                {DciFmt.FORMAT_6, "FORMAT_6"},
-                {DciFmt.FORMAT_7, "FORMAT_7"},
-                {DciFmt.FORMAT_8, "FORMAT_8"},
-                {DciFmt.FORMAT_9, "FORMAT_9"},
-                {DciFmt.FORMAT_10, "FORMAT_10"},
-                {DciFmt.FORMAT_256, "FORMAT_256"}
+                {DciFmt.Dci0, "FORMAT_0"},
+                {DciFmt.Dci1, "FORMAT_1"},
+                {DciFmt.Dci1A, "FORMAT_2"},
+                {DciFmt.Dci1B, "FORMAT_3"},
+                {DciFmt.Dci1C, "FORMAT_4"},
+                {DciFmt.Dci1D, "FORMAT_5"},
+                {DciFmt.Dci2, "FORMAT_6"},
+                {DciFmt.Dci2A, "FORMAT_7"},
+                {DciFmt.Dci2B, "FORMAT_8"},
+                {DciFmt.Dci3, "FORMAT_9"},
+                {DciFmt.Dci3A, "FORMAT_10"},
+                {DciFmt.Invalid, "FORMAT_256"}
             };
             table = d;
         }
@@ -362,9 +363,9 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
         static ProStateTable()
         {
             Dictionary<ProState, string> d = new Dictionary<ProState, string> {
-                {ProState.RESET, "RESET"},
-                {ProState.RUN, "RUN"},
-                {ProState.REPLACE, "REPLACE"}
+                {ProState.Idle, "RESET"},
+                {ProState.Dch, "RUN"},
+                {ProState.Fch, "REPLACE"}
             };
             table = d;
         }

@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -12,8 +13,8 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
     {
         private static Dictionary<ThroughputDtSwitch, string> table = new Dictionary<ThroughputDtSwitch, string>
         {
-            {ThroughputDtSwitch.OFF, "OFF"},
-            {ThroughputDtSwitch.ON, "ON"},
+            {ThroughputDtSwitch.DisableReporting, "OFF"},
+            {ThroughputDtSwitch.EnableDtReport, "ON"},
 		};
 
 		public static string Lookup(ThroughputDtSwitch key)

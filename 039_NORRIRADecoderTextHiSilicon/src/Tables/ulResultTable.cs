@@ -1,3 +1,4 @@
+// The keys name the members of 162's enums (this table named another version's members; matched by meaning, by order where unclear: a guess).
 namespace NORRIRA.Decoder.Text.HiSilicon.Tables
 {
     using System;
@@ -30,8 +31,8 @@ namespace NORRIRA.Decoder.Text.HiSilicon.Tables
         static ulResultTable()
         {
             Dictionary<ulResult, string> dictionary = new Dictionary<ulResult, string>();
-            dictionary.Add(ulResult.asn1Result_OK, gnga8s.qfuvok("", 0x2e2a));
-            dictionary.Add(ulResult.asn1Result_NOK, gnga8s.qfuvok("", 0xcc30));
+            dictionary.Add(ulResult.Success, gnga8s.qfuvok("", 0x2e2a));
+            dictionary.Add(ulResult.Failure, gnga8s.qfuvok("", 0xcc30));
             table = dictionary;
         }
     }
