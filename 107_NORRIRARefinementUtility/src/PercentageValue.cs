@@ -10,6 +10,9 @@ namespace NORRIRA.Refinement.Utility
     public class PercentageValue : BusinessEntity<PercentageValue>, ICloneable<PercentageValue>
     {
         private readonly Nullable<double> rawValue;
+        // The format 239's per-HARQ-process rates write a percentage with (guess: as the HSPA descriptors' ranges).
+        public const string Formatting = "#,0.0";
+
         private static readonly PercentageValue ZeroPercentageValue;
         private static readonly PercentageValue InvalidPercentageValue;
 

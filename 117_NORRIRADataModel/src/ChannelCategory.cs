@@ -67,6 +67,8 @@ namespace NORRIRA.DataModel
     Location = Position,
     // Another name the DRT scanner driver (213) uses for Position.
     LocationFix = Position,
+    // Another name the Caltavel scanner driver (229) uses for Position.
+    Positioning = Position,
 
     // Another name the scanner drivers (R&S, Caltavel) and the route views use for Scan.
     Scanner = Scan,

@@ -21,7 +21,7 @@ namespace NORRIRA.Refinement.Filemark
   [ComposerProducerIdentity(ProducerIdentity.PritatroStaticInfo)]
   [ComposerDependency(MessageIdentity.MtuFilemarkAscii)]
   [ComposerProducerIdentity(ProducerIdentity.Default)]
-  public class FilemarkComposer : InformationElement.FilemarkComposer
+  public class FilemarkComposer : NORRIRA.InformationElement.FilemarkComposer
   {
     public FilemarkComposer()
     {

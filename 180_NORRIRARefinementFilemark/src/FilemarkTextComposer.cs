@@ -19,7 +19,7 @@ namespace NORRIRA.Refinement.Filemark
   [ComposerDependency(MessageIdentity.FilemarkInfoMessage)]
   [ComposerDependency(MessageIdentity.FilemarkMessage)]
   [ComposerDependency(MessageIdentity.MtuFilemarkUnicode)]
-  public class FilemarkTextComposer : InformationElement.FilemarkTextComposer
+  public class FilemarkTextComposer : NORRIRA.InformationElement.FilemarkTextComposer
   {
     public FilemarkTextComposer() { }
 

@@ -18,7 +18,7 @@ namespace NORRIRA.Refinement.Filemark
   [ComposerDependency(MessageIdentity.MtuFilemarkUnicode)]
   [ComposerDependency(MessageIdentity.FilemarkMessage)]
   [ComposerDependency(MessageIdentity.MtuFilemarkAscii)]
-  public class FilemarkTypeComposer : InformationElement.FilemarkTypeComposer
+  public class FilemarkTypeComposer : NORRIRA.InformationElement.FilemarkTypeComposer
   {
     public FilemarkTypeComposer() { }
 

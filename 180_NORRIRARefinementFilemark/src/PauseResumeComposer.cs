@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Filemark
   [ComposerProducerIdentity(ProducerIdentity.Default)]
   [ComposerProducerIdentity(ProducerIdentity.PritatroStaticInfo)]
   [ComposerProducerIdentity(ProducerIdentity.Sweep )]
-  public class PauseResumeComposer : InformationElement.PauseResumeComposer
+  public class PauseResumeComposer : NORRIRA.InformationElement.PauseResumeComposer
   {
     /// <summary>
     /// Only the UTC time is passed on from each message, and neither branch has a decode step.

@@ -550,5 +550,86 @@ namespace NORRIRA.IdentityRepository
         /// The scanner refused to run a scan (the PCTEL API driver, 257; written, its number follows on).
         /// </summary>
         PROCESSING_SERVICE_INTERNAL_ERROR = 0x00008003,
+
+        // The causes that the data-service equipment (345) names, written from its callers (they stood nowhere). The
+        // names of no cause are aliases of Unknown; the others are numbered in a block of their own, 0x00008450 on.
+
+        None = Unknown,
+
+        NONE = Unknown,
+
+        Undefined = Unknown,
+
+        Unspecified = Unknown,
+
+        ConnectionError = 0x00008450,
+
+        CoreTimeoutOccurred = 0x00008451,
+
+        DeviceNotSpecified = 0x00008452,
+
+        FailedToConnectServer = 0x00008453,
+
+        FileInputOutput = 0x00008454,
+
+        HostUnreachableOrTimeToLiveExceeded = 0x00008455,
+
+        InternalError = 0x00008456,
+
+        InternalPrivateNetworkNotSupported = 0x00008457,
+
+        InternalSystemError = 0x00008458,
+
+        InvalidDestinationIPAddress = 0x00008459,
+
+        InvalidNetworkAddress = 0x0000845A,
+
+        IperfError = 0x0000845B,
+
+        MBB_CONNECT_NO_MOBILE_BB_INTERFACE_FOUND = 0x0000845C,
+
+        MBB_NDIS_ALREADY_CONNECTED = 0x0000845D,
+
+        MBB_NDIS_MAX_ACTIVE_PDP_CONTEXTS_SESSION = 0x0000845E,
+
+        MbnApiCommunicationError = 0x0000845F,
+
+        MmsReceiveFailure = 0x00008460,
+
+        NetworkBandwidthError = 0x00008461,
+
+        NetworkBandwidthLocalIPAddressRetrievalError = 0x00008462,
+
+        NetworkOrDeviceNotAvailable = 0x00008463,
+
+        OperationFailed = 0x00008464,
+
+        OutOfMemory = 0x00008465,
+
+        ParameterInvalid = 0x00008466,
+
+        ProtocolTimeout = 0x00008467,
+
+        ResourceErrorVirtualNetwork = 0x00008468,
+
+        SocketFailedToConnect = 0x00008469,
+
+        SocketGeneralFailure = 0x0000846A,
+
+        StreamingInterruption = 0x0000846B,
+
+        TimeoutExceeded = 0x0000846C,
+
+        TimeoutReachedWithNoDataTransferred = 0x0000846D,
+
+        TransferFailedWithError = 0x0000846E,
+
+        UnexpectedError = 0x0000846F,
+
+        GeneralFailure = 0x00008470,
+
+        InvalidConfiguration = 0x00008471,
+
+        InvalidHttpRedirectionError = 0x00008472
     }
 }

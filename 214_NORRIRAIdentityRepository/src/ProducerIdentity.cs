@@ -480,6 +480,10 @@ namespace NORRIRA.IdentityRepository
         CaltavelScanReports     = 0x6230,
         // The name the Caltavel text decoder (212) registers the scan receiver's producer under (301 registers 0x6230).
         TestExecutive           = CaltavelScanReports,
+        // The name the Caltavel scan channel (229) gives its producer (its frames are the scan reports 301 decodes), and
+        // the producer of its position channel (a value of its own, a guess).
+        Extract                 = CaltavelScanReports,
+        CaltavelESGPSChannel    = 0x6231,
 
         //TDSCDMA LogBucket 1
         InternalTdscdma       = 0x6200,

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.None)]
     [RadioTechnology(RadioTechnology.HSPA)]
     [Group(GroupCategory.UmtsRadiolink)]
-    public sealed class HspaUplinkHichNackRateDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaUplinkHichNackRateDescriptor : PercentageDescriptorBase
     {
         public static HspaUplinkHichNackRateDescriptor Instance { get { return OneAndOnlyInstance; } }
         private static readonly HspaUplinkHichNackRateDescriptor OneAndOnlyInstance = new HspaUplinkHichNackRateDescriptor();
@@ -43,7 +43,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.None)]
     [RadioTechnology(RadioTechnology.HSPA)]
     [Group(GroupCategory.UmtsRadiolink)]
-    public sealed class HspaUplinkNewTransmissionRateDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaUplinkNewTransmissionRateDescriptor : PercentageDescriptorBase
     {
         public static HspaUplinkNewTransmissionRateDescriptor Instance { get { return OneAndOnlyInstance; } }
         private static readonly HspaUplinkNewTransmissionRateDescriptor OneAndOnlyInstance = new HspaUplinkNewTransmissionRateDescriptor();

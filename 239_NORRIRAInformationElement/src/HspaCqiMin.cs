@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// Minimum CQI per key, held as a read-only list of nullable bytes indexed by the converted
     /// key.
     /// </summary>
-    public sealed class HspaCqiMin : NORRIRA.Refinement.InformationElement.InformationElement<NORRIRA.InformationElement.HspaCqiMin, System.Collections.ObjectModel.ReadOnlyCollection<byte?>>
+    public sealed partial class HspaCqiMin : NORRIRA.Refinement.InformationElement.InformationElement<NORRIRA.InformationElement.HspaCqiMin, System.Collections.ObjectModel.ReadOnlyCollection<byte?>>
     {
         public override bool IsKeyValid(int key)
         {

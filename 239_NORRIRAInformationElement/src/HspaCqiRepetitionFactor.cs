@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     /// Single-byte element. Both conversions return null or an empty string unless IsValid accepts
     /// the key and unit. Beyond that check the key selects nothing.
     /// </summary>
-    public sealed class HspaCqiRepetitionFactor : NORRIRA.Refinement.InformationElement.InformationElement<NORRIRA.InformationElement.HspaCqiRepetitionFactor, byte>
+    public sealed partial class HspaCqiRepetitionFactor : NORRIRA.Refinement.InformationElement.InformationElement<NORRIRA.InformationElement.HspaCqiRepetitionFactor, byte>
     {
         public override int? ToInt32(int key, NORRIRA.DataModel.Unit unit)
         {

@@ -1,7 +1,6 @@
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.Uniform;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.InformationElement;
 
@@ -19,7 +18,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.HspaPerformance)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Integer, 0, InformationElementDimensionIdentity.Subset)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Integer, 1, InformationElementDimensionIdentity.Instance)]
-    public sealed class HspaDschAckCountDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class HspaDschAckCountDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// The Count unit is registered with the range 0 to 100. OnPrepareUnit sets the same range

@@ -1,7 +1,6 @@
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.Uniform;
 using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
@@ -18,7 +17,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.HspaPerformance)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Percentage, 0, InformationElementDimensionIdentity.Subset)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Percentage, 1, InformationElementDimensionIdentity.Instance)]
-    public sealed class HspaDschAckRateDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaDschAckRateDescriptor : PercentageDescriptorBase
     {
         /// <summary>
         /// A single shared instance is created by the static constructor.

@@ -1,7 +1,6 @@
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.Uniform;
 using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
@@ -17,7 +16,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.HspaPerformance)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Integer, 0, InformationElementDimensionIdentity.Subset)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Integer, 1, InformationElementDimensionIdentity.Instance)]
-    public sealed class HspaDschBlockErrorCountFirstDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class HspaDschBlockErrorCountFirstDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// The Count unit has the range 0 to 100. OnPrepareUnit repeats that range, so the two must

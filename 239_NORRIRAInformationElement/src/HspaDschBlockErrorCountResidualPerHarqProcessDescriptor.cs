@@ -16,11 +16,11 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.RangeReversed, 0, InformationElementDimensionIdentity.HspaDschCarrierIndex)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.RangeReversed, 1, InformationElementDimensionIdentity.MimoDataStreamIndex)]
     
-    public sealed class HspaDschBlockErrorCountResidualPerHarqProcessDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class HspaDschBlockErrorCountResidualPerHarqProcessDescriptor : ConcreteInformationElementDescriptor<int>
     {
         protected sealed override void OnAddUnits()
         {
-            this.Add(Unit.Number, backgroundMax: 100);
+            this.Add(Unit.Number, 0, 100);
         }
 
         protected override void OnPrepareUnit(UnitDescriptor<int> unitDescriptor)

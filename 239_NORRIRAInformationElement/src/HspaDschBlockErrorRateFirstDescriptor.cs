@@ -17,14 +17,14 @@ namespace NORRIRA.InformationElement
 
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Range, 0, InformationElementDimensionIdentity.HspaDschCarrierIndex)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Range, 1, InformationElementDimensionIdentity.MimoDataStreamIndex)]
-    public sealed class HspaDschBlockErrorRateFirstDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaDschBlockErrorRateFirstDescriptor : PercentageDescriptorBase
     {
         protected override void OnPrepareUnit(UnitDescriptor<double> unitDescriptor)
         {
             unitDescriptor.ValueRange.Set(min: 0, max: 100);
-            unitDescriptor.ValueRange.AddSubRange(min: 0, max: 20, category: SR.Acceptable, color: Colors.Green);
-            unitDescriptor.ValueRange.AddSubRange(min: 20, max: 50, category: SR.Acceptable, color: Colors.Yellow);
-            unitDescriptor.ValueRange.AddSubRange(min: 50, max: 100, category: SR.Unacceptable, color: Colors.Red);
+            unitDescriptor.ValueRange.AddSubRange(min: 0, max: 20, operators: SR.Acceptable, color: Colors.Green);
+            unitDescriptor.ValueRange.AddSubRange(min: 20, max: 50, operators: SR.Acceptable, color: Colors.Yellow);
+            unitDescriptor.ValueRange.AddSubRange(min: 50, max: 100, operators: SR.Unacceptable, color: Colors.Red);
         }
 
         private static readonly HspaDschBlockErrorRateFirstDescriptor OneAndOnlyInstance = new HspaDschBlockErrorRateFirstDescriptor();

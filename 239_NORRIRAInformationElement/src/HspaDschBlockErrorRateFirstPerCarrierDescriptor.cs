@@ -4,6 +4,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	[Group(GroupCategory.HspaBlockErrors)]
 	[RadioTechnology(RadioTechnology.HSDPA)]
 	[MeasurementCategory(MeasurementCategory.Null)]
-	public sealed class HspaDschBlockErrorRateResidualDescriptor : PercentageDescriptorBase
+	public sealed partial class HspaDschBlockErrorRateResidualDescriptor : PercentageDescriptorBase
 	{
 		protected override void OnPrepareUnit(UnitDescriptor<double> unitDescriptor)
 		{

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Any, 1, MimoStreamDimension.OneAndOnlyInstanceIdentity)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Any, 2, HarqProcessDimension.OneAndOnlyInstanceIdentity)]
 
-    public sealed class HspaDschBlockErrorRateResidualPerHarqProcessDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaDschBlockErrorRateResidualPerHarqProcessDescriptor : PercentageDescriptorBase
     {
         private static readonly HspaDschBlockErrorRateResidualPerHarqProcessDescriptor OneAndOnlyInstance =
             new HspaDschBlockErrorRateResidualPerHarqProcessDescriptor();

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessorAttribute(Domain.Refinement.PropertyAccessorType.ProtocolStack, 0, InformationElementDimensionIdentity.Carrier)]
     [MultidimensionalPropertyAccessorAttribute(Domain.Refinement.PropertyAccessorType.ProtocolStack, 1, InformationElementDimensionIdentity.Cell)]
     [MeasurementCategoryAttribute(MeasurementCategory.Reported)]
-    public sealed class HspaDschDtxCountDescriptor
+    public sealed partial class HspaDschDtxCountDescriptor
         : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessorAttribute(Domain.Refinement.PropertyAccessorType.Calculated, 0, InformationElementDimensionIdentity.Carrier)]
     [MultidimensionalPropertyAccessorAttribute(Domain.Refinement.PropertyAccessorType.Calculated, 1, InformationElementDimensionIdentity.Cell)]
     [MeasurementCategoryAttribute(MeasurementCategory.Reported)]
-    public sealed class HspaDschDtxRateDescriptor
+    public sealed partial class HspaDschDtxRateDescriptor
         : PercentageDescriptorBase
     {
         /// <summary>

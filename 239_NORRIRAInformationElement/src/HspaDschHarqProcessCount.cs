@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Contains the number of DSCH HARQ processes.
     /// </summary>
-    public sealed class HspaDschHarqProcessCount : InformationElement<HspaDschHarqProcessCount, ReadOnlyCollection<byte>>
+    public sealed partial class HspaDschHarqProcessCount : InformationElement<HspaDschHarqProcessCount, ReadOnlyCollection<byte>>
     {
         /// <summary>
         /// A key is valid only if the base accepts it, its converted index lies inside the

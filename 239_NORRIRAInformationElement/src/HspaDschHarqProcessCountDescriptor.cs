@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnologyAttribute(RadioTechnology.HSPA)]
     [MultiplePropertyAccessorAttribute(Domain.Refinement.PropertyAccessorType.ProtocolStack, InformationElementDimensionIdentity.Carrier)]
     [MeasurementCategoryAttribute(MeasurementCategory.Reported)]
-    public sealed class HspaDschHarqProcessCountDescriptor
+    public sealed partial class HspaDschHarqProcessCountDescriptor
         : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>

@@ -1,4 +1,3 @@
-using NORRIRA.InformationElement.Domain;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
@@ -14,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.RadioTechnologyHsdpa)]
     [RadioTechnology(RadioTechnology.RadioTechnologyHspad)]
     [MiscCategory(MiscCategory.InformationSeries)]
-    public sealed class HspaDschNackCountDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class HspaDschNackCountDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly HspaDschNackCountDescriptor OneAndOnlyInstance;
 

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.RadioTechnologyHsdpa)]
     [RadioTechnology(RadioTechnology.RadioTechnologyHspad)]
     [MiscCategory(MiscCategory.InformationSeries)]
-    public sealed class HspaDschNackRateDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaDschNackRateDescriptor : PercentageDescriptorBase
     {
         private static readonly HspaDschNackRateDescriptor OneAndOnlyInstance;
 

@@ -3,7 +3,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaDschNewTransmissionRatePerHarqProcess : InformationElement<HspaDschNewTransmissionRatePerHarqProcess, HspaDschTransmissionRatePerHarqProcessValue>
+    public sealed partial class HspaDschNewTransmissionRatePerHarqProcess : InformationElement<HspaDschNewTransmissionRatePerHarqProcess, HspaDschTransmissionRatePerHarqProcessValue>
     {
         public override bool IsKeyValid(int key)
         {

@@ -1,5 +1,4 @@
 using System.Windows.Media;
-using NORRIRA.InformationElement.Domain;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
@@ -15,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.NoGroup)]
     [RadioTechnology(RadioTechnology.RadioTechnologyHspad)]
     [MiscCategory(MiscCategory.InformationSeries)]
-    public sealed class HspaDschNewTransmissionRatePerHarqProcessDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaDschNewTransmissionRatePerHarqProcessDescriptor : PercentageDescriptorBase
     {
         private static readonly HspaDschNewTransmissionRatePerHarqProcessDescriptor OneAndOnlyInstance;
 

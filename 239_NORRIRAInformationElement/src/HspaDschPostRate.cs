@@ -4,7 +4,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaDschPostRate : InformationElement<HspaDschPostRate, PercentageValue>
+    public sealed partial class HspaDschPostRate : InformationElement<HspaDschPostRate, PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -1,4 +1,3 @@
-using NORRIRA.InformationElement.Domain;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
@@ -12,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.NoGroup)]
     [RadioTechnology(RadioTechnology.RadioTechnologyHspad)]
     [MiscCategory(MiscCategory.InformationSeries)]
-    public sealed class HspaDschPostRateDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaDschPostRateDescriptor : PercentageDescriptorBase
     {
         private static readonly HspaDschPostRateDescriptor OneAndOnlyInstance;
 

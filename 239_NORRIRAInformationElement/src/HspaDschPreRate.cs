@@ -4,7 +4,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaDschPreRate : InformationElement<HspaDschPreRate, PercentageValue>
+    public sealed partial class HspaDschPreRate : InformationElement<HspaDschPreRate, PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaDschRetransmissionCount : InformationElement<HspaDschRetransmissionCount, ReadOnlyCollection<int>>
+    public sealed partial class HspaDschRetransmissionCount : InformationElement<HspaDschRetransmissionCount, ReadOnlyCollection<int>>
     {
         public override bool IsKeyValid(int key)
         {

@@ -1,4 +1,3 @@
-using NORRIRA.InformationElement.Domain;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
@@ -13,7 +12,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.RadioTechnologyHsdpa)]
     [RadioTechnology(RadioTechnology.RadioTechnologyHspad)]
     [MiscCategory(MiscCategory.InformationSeries)]
-    public sealed class HspaDschRetransmissionCountDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class HspaDschRetransmissionCountDescriptor : ConcreteInformationElementDescriptor<int>
     {
         private static readonly HspaDschRetransmissionCountDescriptor OneAndOnlyInstance;
         

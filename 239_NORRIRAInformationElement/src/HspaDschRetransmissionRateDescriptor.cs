@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Wcdma)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [MeasurementCategory(MeasurementCategory.Miscellaneous)]
-    public sealed class HspaDschRetransmissionRateDescriptor
+    public sealed partial class HspaDschRetransmissionRateDescriptor
         : PercentageDescriptorBase
     {
         private static readonly HspaDschRetransmissionRateDescriptor OneAndOnlyInstance;

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents a retransmission rates per HARQ process.
     /// </summary>
-    public sealed class HspaDschRetransmissionRatePerHarqProcess
+    public sealed partial class HspaDschRetransmissionRatePerHarqProcess
         : InformationElement<
             HspaDschRetransmissionRatePerHarqProcess, HspaDschTransmissionRatePerHarqProcessValue>
     {

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Wcdma)]
     [Description(InformationElementIdentity.HspaDschRetransmissionRatePerHarqProcess)]
     [Group(GroupCategory.Radio)]
-    public sealed class HspaDschRetransmissionRatePerHarqProcessDescriptor
+    public sealed partial class HspaDschRetransmissionRatePerHarqProcessDescriptor
         : PercentageDescriptorBase
     {
         private static readonly HspaDschRetransmissionRatePerHarqProcessDescriptor OneAndOnlyInstance;

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(4, "Carrier 3", PropertyAccessorType.Statistics)]
     [MiscCategory(MiscCategory.Throughput)]
     [Description(InformationElementIdentity.HspaDschThroughput)]    
-    public sealed class HspaDschThroughputDescriptor
+    public sealed partial class HspaDschThroughputDescriptor
         : HspaThroughputDescriptorBase
     {
         private static readonly HspaDschThroughputDescriptor OneAndOnlyInstance;

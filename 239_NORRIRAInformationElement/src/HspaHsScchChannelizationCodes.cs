@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaHsScchChannelizationCodes
+    public sealed partial class HspaHsScchChannelizationCodes
         : InformationElement
         <
             HspaHsScchChannelizationCodes,

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Wcdma)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [Description(InformationElementIdentity.HspaHsScchChannelizationCodes)]
-    public sealed class HspaHsScchChannelizationCodesDescriptor
+    public sealed partial class HspaHsScchChannelizationCodesDescriptor
         : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly HspaHsScchChannelizationCodesDescriptor OneAndOnlyInstance;

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.HspaHsScchChannelizationCodesText)]
     [Group(GroupCategory.L1)]
     [SinglePropertyAccessor(PropertyAccessorType.Default)]
-	public sealed class HspaHsScchChannelizationCodesTextDescriptor : ConcreteInformationElementDescriptor<byte>
+	public sealed partial class HspaHsScchChannelizationCodesTextDescriptor : ConcreteInformationElementDescriptor<byte>
     {
 		/// <summary>
 		/// The one and only instance.

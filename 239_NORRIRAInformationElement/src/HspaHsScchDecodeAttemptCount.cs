@@ -8,7 +8,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class HspaHsScchDecodeAttemptCount:InformationElement<HspaHsScchDecodeAttemptCount,ReadOnlyCollection<Int32>>
+	public sealed partial class HspaHsScchDecodeAttemptCount:InformationElement<HspaHsScchDecodeAttemptCount,ReadOnlyCollection<Int32>>
 	{
 
 

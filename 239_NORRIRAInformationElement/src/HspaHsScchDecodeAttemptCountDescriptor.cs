@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Snapshot)]
     [Group(GroupCategory.Dch)]
     [MiscCategory(MiscCategory.RefinementRequired)]
-    public sealed class HspaHsScchDecodeAttemptCountDescriptor :
+    public sealed partial class HspaHsScchDecodeAttemptCountDescriptor :
         ConcreteInformationElementDescriptor<Int32>
     {
         private static readonly HspaHsScchDecodeAttemptCountDescriptor OneAndOnlyInstance;

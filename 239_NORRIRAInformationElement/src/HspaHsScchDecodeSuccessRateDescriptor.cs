@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.LayerOne)]
     [MiscCategory(MiscCategory.Numeric)]
     [Group(GroupCategory.Full)]
-    public sealed class HspaHsScchDecodeSuccessRateDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaHsScchDecodeSuccessRateDescriptor : PercentageDescriptorBase
     {
         private static readonly HspaHsScchDecodeSuccessRateDescriptor OneAndOnlyInstance = new HspaHsScchDecodeSuccessRateDescriptor();
 

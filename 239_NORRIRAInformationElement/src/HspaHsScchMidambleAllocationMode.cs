@@ -6,7 +6,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaHsScchMidambleAllocationMode : InformationElement<HspaHsScchMidambleAllocationMode, ReadOnlyCollection<byte>>
+    public sealed partial class HspaHsScchMidambleAllocationMode : InformationElement<HspaHsScchMidambleAllocationMode, ReadOnlyCollection<byte>>
     {
         public override bool IsKeyValid(int key)
         {

@@ -6,7 +6,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaHsScchMidambleConfiguration : InformationElement<HspaHsScchMidambleConfiguration, ReadOnlyCollection<int>>
+    public sealed partial class HspaHsScchMidambleConfiguration : InformationElement<HspaHsScchMidambleConfiguration, ReadOnlyCollection<int>>
     {
         public override bool IsKeyValid(int key)
         {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Hspa)]
     [MultiplePropertyAccessor(PropertyAccessorType.Get, InformationElementDimensionIdentity.Channel)]
     [MiscCategory(MiscCategory.QualityParameter)]
-    public sealed class HspaHsScchMidambleConfigurationDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class HspaHsScchMidambleConfigurationDescriptor : ConcreteInformationElementDescriptor<int>
     {
         static readonly HspaHsScchMidambleConfigurationDescriptor OnlyInstance = new HspaHsScchMidambleConfigurationDescriptor();
         public static HspaHsScchMidambleConfigurationDescriptor Instance { get { return OnlyInstance; } }

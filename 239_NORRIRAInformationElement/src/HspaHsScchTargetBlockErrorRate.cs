@@ -5,7 +5,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaHsScchTargetBlockErrorRate : InformationElement<HspaHsScchTargetBlockErrorRate, double>
+    public sealed partial class HspaHsScchTargetBlockErrorRate : InformationElement<HspaHsScchTargetBlockErrorRate, double>
     {
         public override double? ToDouble(int key, Unit unit)
         {

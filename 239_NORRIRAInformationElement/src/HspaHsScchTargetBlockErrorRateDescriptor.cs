@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.None)]
     [MiscCategory(MiscCategory.QualityParameter)]
     [MeasurementCategory(MeasurementCategory.BLER)]
-    public sealed class HspaHsScchTargetBlockErrorRateDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class HspaHsScchTargetBlockErrorRateDescriptor : ConcreteInformationElementDescriptor<double>
     {
         static readonly HspaHsScchTargetBlockErrorRateDescriptor OneAndOnlyInstance = new HspaHsScchTargetBlockErrorRateDescriptor();
         public static HspaHsScchTargetBlockErrorRateDescriptor Instance { get { return OneAndOnlyInstance; } }

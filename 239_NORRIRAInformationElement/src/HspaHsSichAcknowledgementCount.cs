@@ -4,7 +4,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaHsSichAcknowledgementCount : InformationElement<HspaHsSichAcknowledgementCount, int>
+    public sealed partial class HspaHsSichAcknowledgementCount : InformationElement<HspaHsSichAcknowledgementCount, int>
     {
         public override int? ToInt32(int key, Unit unit)
         {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Hspa)]
     [SinglePropertyAccessor(PropertyAccessorType.Get)]
     [MiscCategory(MiscCategory.QualityParameter)]
-    public sealed class HspaHsSichAcknowledgementCountDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class HspaHsSichAcknowledgementCountDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// A single shared descriptor: the static field is set before Instance is first read, so

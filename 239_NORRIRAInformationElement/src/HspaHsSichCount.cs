@@ -5,7 +5,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaHsSichCount : InformationElement<HspaHsSichCount, int>
+    public sealed partial class HspaHsSichCount : InformationElement<HspaHsSichCount, int>
     {
         /// <summary>
         /// Invalid elements yield null here and an empty string from ToString.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Hspa)]
     [MiscCategory(MiscCategory.QualityParameter)]
     [SinglePropertyAccessor(PropertyAccessorType.Get)]
-    public sealed class HspaHsSichCountDescriptor : ConcreteInformationElementDescriptor<int>
+    public sealed partial class HspaHsSichCountDescriptor : ConcreteInformationElementDescriptor<int>
     {
         /// <summary>
         /// A single shared descriptor: the static field is set before Instance is first read, so

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaMacQueueIdentityDownlink : InformationElement<HspaMacQueueIdentityDownlink, ReadOnlyCollection<byte>>
+    public sealed partial class HspaMacQueueIdentityDownlink : InformationElement<HspaMacQueueIdentityDownlink, ReadOnlyCollection<byte>>
     {
         private static bool IsElementValid(byte macQueue)
         {

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.LayerOne)]
     [MiscCategory(MiscCategory.Numeric)]
     [Group(GroupCategory.Full)]
-    public sealed class HspaMacQueueIdentityDownlinkDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class HspaMacQueueIdentityDownlinkDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly HspaMacQueueIdentityDownlinkDescriptor OneAndOnlyInstance = new HspaMacQueueIdentityDownlinkDescriptor();
 

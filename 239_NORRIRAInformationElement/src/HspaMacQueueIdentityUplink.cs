@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaMacQueueIdentityUplink : InformationElement<HspaMacQueueIdentityUplink, ReadOnlyCollection<byte>>
+    public sealed partial class HspaMacQueueIdentityUplink : InformationElement<HspaMacQueueIdentityUplink, ReadOnlyCollection<byte>>
     {
         private static bool IsElementValid(byte macQueue)
         {

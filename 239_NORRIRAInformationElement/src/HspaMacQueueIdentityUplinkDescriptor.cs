@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.LayerOne)]
     [MiscCategory(MiscCategory.Numeric)]
     [Group(GroupCategory.Full)]
-    public sealed class HspaMacQueueIdentityUplinkDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class HspaMacQueueIdentityUplinkDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly HspaMacQueueIdentityUplinkDescriptor OneAndOnlyInstance = new HspaMacQueueIdentityUplinkDescriptor();
 

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaMimoCqiTypeAAverage : InformationElement<HspaMimoCqiTypeAAverage, ReadOnlyCollection<double?>>
+    public sealed partial class HspaMimoCqiTypeAAverage : InformationElement<HspaMimoCqiTypeAAverage, ReadOnlyCollection<double?>>
     {
         /// <summary>
         /// Decides if a given element index is valid.

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Type B CQI that is used when a MIMO is active.
     /// </summary>
-    public sealed class HspaMimoCqiTypeBAverage : InformationElement<HspaMimoCqiTypeBAverage, Double>
+    public sealed partial class HspaMimoCqiTypeBAverage : InformationElement<HspaMimoCqiTypeBAverage, Double>
     {
         /// <summary>
         /// Determines whether the specified key is valid. Note that the information element must be initialized with a valid value, because the default value (double) is always 0, which is always valid.

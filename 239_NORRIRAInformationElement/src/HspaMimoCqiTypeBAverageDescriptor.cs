@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.NetworkCapacity)]
     [Group(GroupCategory.HS)]
     [SinglePropertyAccessor(PropertyAccessorType.Any)]
-    public sealed class HspaMimoCqiTypeBAverageDescriptor : ConcreteInformationElementDescriptor<Double>
+    public sealed partial class HspaMimoCqiTypeBAverageDescriptor : ConcreteInformationElementDescriptor<Double>
     {
         private static readonly HspaMimoCqiTypeBAverageDescriptor OneAndOnlyInstance = new HspaMimoCqiTypeBAverageDescriptor();
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Highest two-stream CQI. A value outside 0..30 is treated as missing, not clamped.
     /// </summary>
-    public sealed class HspaMimoCqiTypeBMax : InformationElement<HspaMimoCqiTypeBMax, byte>
+    public sealed partial class HspaMimoCqiTypeBMax : InformationElement<HspaMimoCqiTypeBMax, byte>
     {
         public override bool IsKeyValid(int key)
         {
@@ -49,7 +49,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Terminal)]
     [RadioTechnology(RadioTechnology.WcdmaFdd)]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class HspaMimoCqiTypeBMaxDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class HspaMimoCqiTypeBMaxDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly HspaMimoCqiTypeBMaxDescriptor OneAndOnlyInstance;
 

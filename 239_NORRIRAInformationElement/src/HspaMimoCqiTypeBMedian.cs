@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Median two-stream CQI. A value outside 0..30 is treated as missing, not clamped.
     /// </summary>
-    public sealed class HspaMimoCqiTypeBMedian : InformationElement<HspaMimoCqiTypeBMedian, byte>
+    public sealed partial class HspaMimoCqiTypeBMedian : InformationElement<HspaMimoCqiTypeBMedian, byte>
     {
         public override bool IsKeyValid(int key)
         {
@@ -49,7 +49,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Terminal)]
     [RadioTechnology(RadioTechnology.WcdmaFdd)]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class HspaMimoCqiTypeBMedianDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class HspaMimoCqiTypeBMedianDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly HspaMimoCqiTypeBMedianDescriptor OneAndOnlyInstance;
 

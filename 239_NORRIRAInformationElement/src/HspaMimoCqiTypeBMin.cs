@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Lowest two-stream CQI. A value outside 0..30 is treated as missing, not clamped.
     /// </summary>
-    public sealed class HspaMimoCqiTypeBMin : InformationElement<HspaMimoCqiTypeBMin, byte>
+    public sealed partial class HspaMimoCqiTypeBMin : InformationElement<HspaMimoCqiTypeBMin, byte>
     {
         public override bool IsKeyValid(int key)
         {
@@ -49,7 +49,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Terminal)]
     [RadioTechnology(RadioTechnology.WcdmaFdd)]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class HspaMimoCqiTypeBMinDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class HspaMimoCqiTypeBMinDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly HspaMimoCqiTypeBMinDescriptor OneAndOnlyInstance;
 

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute( GroupCategory.Uncategorized )]
     [MultidimensionalPropertyAccessor( PropertyAccessorType.Percentage, 0, InformationElementDimensionIdentity.Number )]
     [MultidimensionalPropertyAccessor( PropertyAccessorType.Percentage, 1, InformationElementDimensionIdentity.Index )]
-    public sealed class HspaModulationRate64QamDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaModulationRate64QamDescriptor : PercentageDescriptorBase
     {
         private static readonly HspaModulationRate64QamDescriptor OneAndOnlyInstance;
 

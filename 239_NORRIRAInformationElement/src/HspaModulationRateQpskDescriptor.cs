@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute( GroupCategory.Uncategorized )]
     [MultidimensionalPropertyAccessor( PropertyAccessorType.Percentage, 0, InformationElementDimensionIdentity.Number )]
     [MultidimensionalPropertyAccessor( PropertyAccessorType.Percentage, 1, InformationElementDimensionIdentity.Index )]
-    public sealed class HspaModulationRateQpskDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaModulationRateQpskDescriptor : PercentageDescriptorBase
     {
         private static readonly HspaModulationRateQpskDescriptor OneAndOnlyInstance;
 

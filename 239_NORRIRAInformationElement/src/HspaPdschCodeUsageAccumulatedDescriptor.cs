@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor( PropertyAccessorType.Percentage, 0, InformationElementDimensionIdentity.Number )]
     [MultidimensionalPropertyAccessor( PropertyAccessorType.Percentage, 1, InformationElementDimensionIdentity.Index )]
     [MultidimensionalPropertyAccessor( PropertyAccessorType.Percentage, 2, InformationElementDimensionIdentity.NumberOfCodes )]
-    public sealed class HspaPdschCodeUsageAccumulatedDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaPdschCodeUsageAccumulatedDescriptor : PercentageDescriptorBase
     {
         private static readonly HspaPdschCodeUsageAccumulatedDescriptor OneAndOnlyInstance;
 

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaPdschCodeUsageCurrent : MultidimensionalPercentage<HspaPdschCodeUsageCurrent>
+    public sealed partial class HspaPdschCodeUsageCurrent : MultidimensionalPercentage<HspaPdschCodeUsageCurrent>
     {
         /// <summary>
         /// Grows the counter list with zeros until index numCodes exists, then increments that

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor( PropertyAccessorType.Percentage, 0, InformationElementDimensionIdentity.Number )]
     [MultidimensionalPropertyAccessor( PropertyAccessorType.Percentage, 1, InformationElementDimensionIdentity.Index )]
     [MultidimensionalPropertyAccessor( PropertyAccessorType.Percentage, 2, InformationElementDimensionIdentity.NumberOfCodes )]
-    public sealed class HspaPdschCodeUsageCurrentDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaPdschCodeUsageCurrentDescriptor : PercentageDescriptorBase
     {
         private static readonly HspaPdschCodeUsageCurrentDescriptor OneAndOnlyInstance;
 

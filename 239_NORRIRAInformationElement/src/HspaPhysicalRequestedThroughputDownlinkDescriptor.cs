@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Physical)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.IndexerI, 0, InformationElementDimensionIdentities.HspaCarrier)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.IndexerI, 1, InformationElementDimensionIdentities.Stream)]
-    public sealed class HspaPhysicalRequestedThroughputDownlinkDescriptor : HspaThroughputDescriptorBase
+    public sealed partial class HspaPhysicalRequestedThroughputDownlinkDescriptor : HspaThroughputDescriptorBase
     {
         /// <summary>
         /// One shared instance, created once by the static initializer and returned by Instance.

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// HspaPhysicalRequestedThroughputDownlinkTotal measurement type.
     /// </summary>
-	public sealed class HspaPhysicalRequestedThroughputDownlinkTotal : InformationElement<HspaPhysicalRequestedThroughputDownlinkTotal, Throughput>
+	public sealed partial class HspaPhysicalRequestedThroughputDownlinkTotal : InformationElement<HspaPhysicalRequestedThroughputDownlinkTotal, Throughput>
     {
         /// <summary>
         /// This override will return null when value is invalid. 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Detailed)]
     [Description(InformationElementIdentity.HspaPhysicalRequestedThroughputTotalDl)]
     [SinglePropertyAccessor(PropertyAccessorType.ValueOnly)]
-	public sealed class HspaPhysicalRequestedThroughputDownlinkTotalDescriptor : HspaThroughputDescriptorBase
+	public sealed partial class HspaPhysicalRequestedThroughputDownlinkTotalDescriptor : HspaThroughputDescriptorBase
     {
 		/// <summary>
 		/// Gets the one and only instance.

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Physical)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.IndexerI, 0, InformationElementDimensionIdentities.HspaCarrier)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.IndexerI, 1, InformationElementDimensionIdentities.Stream)]
-    public sealed class HspaPhysicalScheduledThroughputDownlinkDescriptor : HspaThroughputDescriptorBase
+    public sealed partial class HspaPhysicalScheduledThroughputDownlinkDescriptor : HspaThroughputDescriptorBase
     {
         /// <summary>
         /// Key used for total throughput.

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// HspaPhysicalScheduledThroughputDownlinkTotal measurement type.
     /// </summary>
-    public sealed class HspaPhysicalScheduledThroughputDownlinkTotal : InformationElement<HspaPhysicalScheduledThroughputDownlinkTotal, Throughput>
+    public sealed partial class HspaPhysicalScheduledThroughputDownlinkTotal : InformationElement<HspaPhysicalScheduledThroughputDownlinkTotal, Throughput>
     {
         /// <summary>
         /// This override will return null when value is invalid. 

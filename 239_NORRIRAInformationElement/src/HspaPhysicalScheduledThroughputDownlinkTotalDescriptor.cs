@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Detailed)]
     [Description(InformationElementIdentity.HspaPhysicalScheduledThroughputTotalDl)]
     [SinglePropertyAccessor(PropertyAccessorType.ValueOnly)]
-    public sealed class HspaPhysicalScheduledThroughputDownlinkTotalDescriptor : HspaThroughputDescriptorBase
+    public sealed partial class HspaPhysicalScheduledThroughputDownlinkTotalDescriptor : HspaThroughputDescriptorBase
     {
 		/// <summary>
 		/// Gets the one and only instance.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Physical)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.IndexerI, 0, InformationElementDimensionIdentities.HspaCarrier)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.IndexerI, 1, InformationElementDimensionIdentities.Stream)]
-    public sealed class HspaPhysicalServedThroughputDownlinkDescriptor : HspaThroughputDescriptorBase
+    public sealed partial class HspaPhysicalServedThroughputDownlinkDescriptor : HspaThroughputDescriptorBase
     {
         /// <summary>
         /// One shared instance, created once and returned by Instance.

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Multidimensional, 2, InformationElementDimensionIdentity.HarqProcessId)]
     [Description(InformationElementIdentity.HspaPhysicalServedThroughputDownlinkPerHarqProcess)]
     [MultidimensionalPropertyAccessor(PropertyAccessorType.Multidimensional, 1, InformationElementDimensionIdentity.MimoStream)]
-    public sealed class HspaPhysicalServedThroughputDownlinkPerHarqProcessDescriptor : HspaThroughputDescriptorBase
+    public sealed partial class HspaPhysicalServedThroughputDownlinkPerHarqProcessDescriptor : HspaThroughputDescriptorBase
     {
         private static readonly HspaPhysicalServedThroughputDownlinkPerHarqProcessDescriptor OneAndOnlyInstance;
 

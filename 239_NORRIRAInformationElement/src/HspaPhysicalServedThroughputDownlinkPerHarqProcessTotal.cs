@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// HspaPhysicalServedThroughputDownlinkPerHarqProcessTotal measurement type.
     /// </summary>
-    public sealed class HspaPhysicalServedThroughputDownlinkPerHarqProcessTotal : InformationElement<HspaPhysicalServedThroughputDownlinkPerHarqProcessTotal, Throughput>
+    public sealed partial class HspaPhysicalServedThroughputDownlinkPerHarqProcessTotal : InformationElement<HspaPhysicalServedThroughputDownlinkPerHarqProcessTotal, Throughput>
     {
         /// <summary>
         /// Returns null rather than a number when the key or unit does not pass IsValid, so Value

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Detailed)]
     [Description(InformationElementIdentity.HspaPhysicalServedThroughputPerHarqProcessTotalDl)]
     [SinglePropertyAccessor(PropertyAccessorType.ValueOnly)]
-	public sealed class HspaPhysicalServedThroughputDownlinkPerHarqProcessTotalDescriptor : HspaThroughputDescriptorBase
+	public sealed partial class HspaPhysicalServedThroughputDownlinkPerHarqProcessTotalDescriptor : HspaThroughputDescriptorBase
     {
 		/// <summary>
 		/// Gets the one and only instance.

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class HspaPhysicalServedThroughputDownlinkTotal : InformationElement<HspaPhysicalServedThroughputDownlinkTotal, Throughput>
+    public sealed partial class HspaPhysicalServedThroughputDownlinkTotal : InformationElement<HspaPhysicalServedThroughputDownlinkTotal, Throughput>
     {
         /// <summary>
         /// IsValid is checked first, so Value is converted only for a key and unit that pass;

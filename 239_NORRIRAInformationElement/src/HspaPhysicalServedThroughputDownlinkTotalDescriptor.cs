@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Detailed)]
     [Description(InformationElementIdentity.HspaPhysicalServedThroughputTotalDl)]
     [SinglePropertyAccessor(PropertyAccessorType.ValueOnly)]
-    public sealed class HspaPhysicalServedThroughputDownlinkTotalDescriptor : HspaThroughputDescriptorBase
+    public sealed partial class HspaPhysicalServedThroughputDownlinkTotalDescriptor : HspaThroughputDescriptorBase
     {
         /// <summary>
         /// Readonly, so this is assigned only by the static constructor and never replaced.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MultiplePropertyAccessor(PropertyAccessorType.GetDouble, InformationElementDimensionIdentity.PrimaryScramblingCode)]
     [MiscCategory(MiscCategory.QualityParameter)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class HspaServingCellDistanceDescriptor : DistanceDescriptorBase
+    public sealed partial class HspaServingCellDistanceDescriptor : DistanceDescriptorBase
     {
         static readonly HspaServingCellDistanceDescriptor OneAndOnlyInstance = new HspaServingCellDistanceDescriptor();
         public static HspaServingCellDistanceDescriptor Instance { get { return OneAndOnlyInstance; } }

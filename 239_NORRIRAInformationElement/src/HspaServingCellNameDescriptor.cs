@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Hspa)]
     [MiscCategory(MiscCategory.CellParameter)]
     [Description(InformationElementIdentity.HspaServingCellName)]
-    public sealed class HspaServingCellNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class HspaServingCellNameDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly HspaServingCellNameDescriptor OneAndOnlyInstance;
 

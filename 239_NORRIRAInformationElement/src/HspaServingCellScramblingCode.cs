@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Refinement.InformationElement;
 
-    public sealed class HspaServingCellScramblingCode : InformationElement<HspaServingCellScramblingCode, ReadOnlyCollection<ScramblingCode>>
+    public sealed partial class HspaServingCellScramblingCode : InformationElement<HspaServingCellScramblingCode, ReadOnlyCollection<ScramblingCode>>
     {
         /// <summary>
         /// A key is valid only when the base accepts it, the converted index lies inside Value, and

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.NotSupported)]
     [MiscCategory(MiscCategory.CellParameter)]
     [Group(GroupCategory.Scrambling)]
-    public sealed class HspaServingCellScramblingCodeDescriptor : ConcreteInformationElementDescriptor<short>
+    public sealed partial class HspaServingCellScramblingCodeDescriptor : ConcreteInformationElementDescriptor<short>
     {
         private static readonly HspaServingCellScramblingCodeDescriptor OneAndOnlyInstance;
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Serving)]
     [Group(GroupCategory.Other)]
     [Description(InformationElementIdentity.HspaServingCellUarfcn)]
-    public sealed class HspaServingCellUarfcnDescriptor : ConcreteInformationElementDescriptor<Int16>
+    public sealed partial class HspaServingCellUarfcnDescriptor : ConcreteInformationElementDescriptor<Int16>
     {
         private static readonly HspaServingCellUarfcnDescriptor OneAndOnlyInstance = new HspaServingCellUarfcnDescriptor();
         public static HspaServingCellUarfcnDescriptor Instance

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 using NORRIRA.DataModel;
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaSessionType : InformationElement<HspaSessionType, HspaSessionTypeValue>
+    public sealed partial class HspaSessionType : InformationElement<HspaSessionType, HspaSessionTypeValue>
     {
         /// <summary>
         /// Gets a string for the item that is represented by the <paramref name="key"/>.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Other)]
     [Description(InformationElementIdentity.HspaSessionType)]
     [SinglePropertyAccessor(PropertyAccessorType.Default)]
-    public sealed class HspaSessionTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
+    public sealed partial class HspaSessionTypeDescriptor : ConcreteInformationElementDescriptor<NotApplicable>
     {
         private static readonly HspaSessionTypeDescriptor OneAndOnlyInstance = new HspaSessionTypeDescriptor();
         public static HspaSessionTypeDescriptor Instance

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
 {
 	[Description(InformationElementIdentity.HspaTransportBlockSizeAverageAccumulated)]
 	[ContractType(typeof(InformationElementContract<IDictionary<Int32, Double>>))]
-	public sealed class HspaTransportBlockSizeAverageAccumulatedDescriptor : HspaTransportBlockSizeMetricDoubleDescriptorBase
+	public sealed partial class HspaTransportBlockSizeAverageAccumulatedDescriptor : HspaTransportBlockSizeMetricDoubleDescriptorBase
 	{
 		private static readonly HspaTransportBlockSizeAverageAccumulatedDescriptor OneAndOnlyInstance = new HspaTransportBlockSizeAverageAccumulatedDescriptor();
 		public static HspaTransportBlockSizeAverageAccumulatedDescriptor Instance

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
 {
 	[Description(InformationElementIdentity.HspaTransportBlockSizeAverageCurrent)]
 	[ContractType(typeof(InformationElementContract<IDictionary<Int32, Double>>))]
-	public sealed class HspaTransportBlockSizeAverageCurrentDescriptor : HspaTransportBlockSizeMetricDoubleDescriptorBase
+	public sealed partial class HspaTransportBlockSizeAverageCurrentDescriptor : HspaTransportBlockSizeMetricDoubleDescriptorBase
 	{
 		private static readonly HspaTransportBlockSizeAverageCurrentDescriptor OneAndOnlyInstance = new HspaTransportBlockSizeAverageCurrentDescriptor();
 

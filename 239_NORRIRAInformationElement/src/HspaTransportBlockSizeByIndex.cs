@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Globalization;
 namespace NORRIRA.InformationElement
 {
-	public sealed class HspaTransportBlockSizeByIndex : InformationElement<HspaTransportBlockSizeByIndex, HspaTransportBlockSizeType>
+	public sealed partial class HspaTransportBlockSizeByIndex : InformationElement<HspaTransportBlockSizeByIndex, HspaTransportBlockSizeType>
 	{
 		private static readonly Int32[] TfrTableBitAligned = {
 			137, //0

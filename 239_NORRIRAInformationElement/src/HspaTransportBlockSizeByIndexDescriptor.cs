@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.Serving)]
 	[Group(GroupCategory.Other)]
 	[Description(InformationElementIdentity.HspaTransportBlockSizeByIndex)]
-	public sealed class HspaTransportBlockSizeByIndexDescriptor : ConcreteInformationElementDescriptor<Int32>
+	public sealed partial class HspaTransportBlockSizeByIndexDescriptor : ConcreteInformationElementDescriptor<Int32>
 	{
 		private static readonly HspaTransportBlockSizeByIndexDescriptor OneAndOnlyInstance = new HspaTransportBlockSizeByIndexDescriptor();
 		public static HspaTransportBlockSizeByIndexDescriptor Instance

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// Defines the information element.
     /// </summary>
     /// <seealso cref="HspaTransportBlockSizeDistributionBase{V}" />
-    public sealed class HspaTransportBlockSizeDistributionAccumulated : HspaTransportBlockSizeDistributionBase<HspaTransportBlockSizeDistributionAccumulated>, IHspaTransportBlockSizeDistribution
+    public sealed partial class HspaTransportBlockSizeDistributionAccumulated : HspaTransportBlockSizeDistributionBase<HspaTransportBlockSizeDistributionAccumulated>, IHspaTransportBlockSizeDistribution
     {
         /// <summary>
         /// Gets the value as a read-only.

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Defines the information element.
     /// </summary>
     /// <seealso cref="HspaTransportBlockSizeDistributionBase{V}" />
-    public sealed class HspaTransportBlockSizeDistributionByIndexAccumulated : HspaTransportBlockSizeDistributionBase<HspaTransportBlockSizeDistributionByIndexAccumulated>, 
+    public sealed partial class HspaTransportBlockSizeDistributionByIndexAccumulated : HspaTransportBlockSizeDistributionBase<HspaTransportBlockSizeDistributionByIndexAccumulated>, 
         IHspaTransportBlockSizeDistribution
     {
         /// <summary>

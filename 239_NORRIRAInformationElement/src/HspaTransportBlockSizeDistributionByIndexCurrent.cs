@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Defines the information element.
     /// </summary>
     /// <seealso cref="HspaTransportBlockSizeDistributionBase{V}" />
-    public sealed class HspaTransportBlockSizeDistributionByIndexCurrent : HspaTransportBlockSizeDistributionBase<HspaTransportBlockSizeDistributionByIndexCurrent>, IHspaTransportBlockSizeDistribution
+    public sealed partial class HspaTransportBlockSizeDistributionByIndexCurrent : HspaTransportBlockSizeDistributionBase<HspaTransportBlockSizeDistributionByIndexCurrent>, IHspaTransportBlockSizeDistribution
     {
         /// <summary>
         /// Gets the value as a read-only.

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     /// Defines the information element.
     /// </summary>
     /// <seealso cref="HspaTransportBlockSizeDistributionBase{V}" />
-    public sealed class HspaTransportBlockSizeDistributionCurrent : HspaTransportBlockSizeDistributionBase<HspaTransportBlockSizeDistributionCurrent>, IHspaTransportBlockSizeDistribution
+    public sealed partial class HspaTransportBlockSizeDistributionCurrent : HspaTransportBlockSizeDistributionBase<HspaTransportBlockSizeDistributionCurrent>, IHspaTransportBlockSizeDistribution
     {
         /// <summary>
         /// Gets the value as a read-only.

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessorAttribute(Domain.Refinement.PropertyAccessorType.Calculated, 1, InformationElementDimensionIdentity.Cell)]
     [MultidimensionalPropertyAccessorAttribute(Domain.Refinement.PropertyAccessorType.Calculated, 0, InformationElementDimensionIdentity.Carrier)]
     [MeasurementCategory(MeasurementCategory.Reported)]
-    public abstract class HspaTransportBlockSizeMetricDoubleDescriptorBase : ConcreteInformationElementDescriptor<double>
+    public abstract partial class HspaTransportBlockSizeMetricDoubleDescriptorBase : ConcreteInformationElementDescriptor<double>
     {
         protected HspaTransportBlockSizeMetricDoubleDescriptorBase(string longDescription)
             : base(longDescription)

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MultidimensionalPropertyAccessorAttribute(Domain.Refinement.PropertyAccessorType.ProtocolStack, 1, InformationElementDimensionIdentity.Cell)]
     [MultidimensionalPropertyAccessorAttribute(Domain.Refinement.PropertyAccessorType.ProtocolStack, 0, InformationElementDimensionIdentity.Carrier)]
     [MeasurementCategory(MeasurementCategory.Reported)]
-    public abstract class HspaTransportBlockSizeMetricIntDescriptorBase : ConcreteInformationElementDescriptor<int>
+    public abstract partial class HspaTransportBlockSizeMetricIntDescriptorBase : ConcreteInformationElementDescriptor<int>
     {
         protected HspaTransportBlockSizeMetricIntDescriptorBase(string longDescription)
             : base(longDescription)

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
 {
     [Description(InformationElementIdentity.HspaTransportBlockSizeMinCurrent)]
     [ContractType(typeof(InformationElementContract<IDictionary<int,int>>))]
-    public sealed class HspaTransportBlockSizeMinCurrentDescriptor : HspaTransportBlockSizeMetricIntDescriptorBase
+    public sealed partial class HspaTransportBlockSizeMinCurrentDescriptor : HspaTransportBlockSizeMetricIntDescriptorBase
     {
         private static readonly HspaTransportBlockSizeMinCurrentDescriptor OneAndOnlyInstance = new HspaTransportBlockSizeMinCurrentDescriptor();
         public static HspaTransportBlockSizeMinCurrentDescriptor Instance { get { return OneAndOnlyInstance; } }

@@ -25,7 +25,7 @@ namespace NORRIRA.InformationElement
         int GetTotalBlockCount(int carrierIndex, int streamIndex);
     }
 
-    public sealed class HspaUplinkTransmissionDistributionRateAccumulated :
+    public sealed partial class HspaUplinkTransmissionDistributionRateAccumulated :
         InformationElement.InformationElementBaseClasses.InformationElementIReadOnlyListPercentageValue
         <HspaUplinkTransmissionDistributionRateAccumulated>
     {

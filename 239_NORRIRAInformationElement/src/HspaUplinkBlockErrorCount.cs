@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaUplinkBlockErrorCount : InformationElement<HspaUplinkBlockErrorCount, NORRIRA.Refinement.Utility.HspaUplinkBlockErrorCountValue>
+    public sealed partial class HspaUplinkBlockErrorCount : InformationElement<HspaUplinkBlockErrorCount, NORRIRA.Refinement.Utility.HspaUplinkBlockErrorCountValue>
     {
         public const int KeyFirstRetransmission  = 0;
         public const int KeySecondRetransmission = 1;

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(1, "2nd Tx", PropertyAccessorType.Typed)]
     [SinglePropertyAccessor(2, "3rd Tx", PropertyAccessorType.Typed)]
     [SinglePropertyAccessor(3, "4th Tx", PropertyAccessorType.Typed)]
-    public sealed class HspaUplinkBlockErrorCountDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class HspaUplinkBlockErrorCountDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly HspaUplinkBlockErrorCountDescriptor OneAndOnlyInstance = new HspaUplinkBlockErrorCountDescriptor();
         public static HspaUplinkBlockErrorCountDescriptor Instance { get { return OneAndOnlyInstance; } }

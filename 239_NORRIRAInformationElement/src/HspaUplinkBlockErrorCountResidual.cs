@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaUplinkBlockErrorCountResidual : InformationElement<HspaUplinkBlockErrorCountResidual, byte>
+    public sealed partial class HspaUplinkBlockErrorCountResidual : InformationElement<HspaUplinkBlockErrorCountResidual, byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {

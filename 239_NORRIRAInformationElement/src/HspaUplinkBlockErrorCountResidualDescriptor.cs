@@ -1,6 +1,7 @@
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.InformationElement;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {

@@ -3,7 +3,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaUplinkBlockErrorRateFirst : InformationElement<HspaUplinkBlockErrorRateFirst, NORRIRA.Refinement.Utility.PercentageValue>
+    public sealed partial class HspaUplinkBlockErrorRateFirst : InformationElement<HspaUplinkBlockErrorRateFirst, NORRIRA.Refinement.Utility.PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
     [Group(GroupCategory.Identification)]
     [Description(InformationElementIdentity.HspaUplinkBlockErrorRateFirst)]
-    public sealed class HspaUplinkBlockErrorRateFirstDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaUplinkBlockErrorRateFirstDescriptor : PercentageDescriptorBase
     {
         private static readonly HspaUplinkBlockErrorRateFirstDescriptor OneAndOnlyInstance = new HspaUplinkBlockErrorRateFirstDescriptor();
         public static HspaUplinkBlockErrorRateFirstDescriptor Instance { get { return OneAndOnlyInstance; } }

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaUplinkBlockErrorRateResidual : InformationElement<HspaUplinkBlockErrorRateResidual, PercentageValue>
+    public sealed partial class HspaUplinkBlockErrorRateResidual : InformationElement<HspaUplinkBlockErrorRateResidual, PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit)
         {

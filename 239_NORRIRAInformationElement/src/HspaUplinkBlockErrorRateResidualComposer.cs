@@ -1,6 +1,5 @@
 using JetBrains.Annotations;
 
-using NORRIRA.Composer;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;

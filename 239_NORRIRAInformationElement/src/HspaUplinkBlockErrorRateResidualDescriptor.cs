@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.HspaApp)]
     [Group(GroupCategory.Identification)]
     [Description(InformationElementIdentity.HspaUplinkBlockErrorRateResidual)]
-    public sealed class HspaUplinkBlockErrorRateResidualDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaUplinkBlockErrorRateResidualDescriptor : PercentageDescriptorBase
     {
         private static readonly HspaUplinkBlockErrorRateResidualDescriptor OneAndOnlyInstance = new HspaUplinkBlockErrorRateResidualDescriptor();
         public static HspaUplinkBlockErrorRateResidualDescriptor Instance { get { return OneAndOnlyInstance; } }

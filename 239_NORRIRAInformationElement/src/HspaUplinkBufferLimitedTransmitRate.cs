@@ -3,7 +3,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaUplinkBufferLimitedTransmitRate : InformationElement<HspaUplinkBufferLimitedTransmitRate, NORRIRA.Refinement.Utility.PercentageValue>
+    public sealed partial class HspaUplinkBufferLimitedTransmitRate : InformationElement<HspaUplinkBufferLimitedTransmitRate, NORRIRA.Refinement.Utility.PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit)
         {

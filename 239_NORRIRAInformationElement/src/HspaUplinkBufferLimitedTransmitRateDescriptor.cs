@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
     [Group(GroupCategory.Identification)]
     [Description(InformationElementIdentity.HspaUplinkBufferLimitedTransmitRate)]
-    public sealed class HspaUplinkBufferLimitedTransmitRateDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaUplinkBufferLimitedTransmitRateDescriptor : PercentageDescriptorBase
     {
         private static readonly HspaUplinkBufferLimitedTransmitRateDescriptor OneAndOnlyInstance = new HspaUplinkBufferLimitedTransmitRateDescriptor();
         public static HspaUplinkBufferLimitedTransmitRateDescriptor Instance { get { return OneAndOnlyInstance; } }

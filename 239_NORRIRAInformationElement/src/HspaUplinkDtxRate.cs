@@ -3,7 +3,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaUplinkDtxRate : InformationElement<HspaUplinkDtxRate, NORRIRA.Refinement.Utility.PercentageValue>
+    public sealed partial class HspaUplinkDtxRate : InformationElement<HspaUplinkDtxRate, NORRIRA.Refinement.Utility.PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit)
         {

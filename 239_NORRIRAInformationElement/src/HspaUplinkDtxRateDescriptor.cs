@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
     [Group(GroupCategory.Identification)]
     [Description(InformationElementIdentity.HspaUplinkDtxRate)]
-    public sealed class HspaUplinkDtxRateDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaUplinkDtxRateDescriptor : PercentageDescriptorBase
     {
         private static readonly HspaUplinkDtxRateDescriptor OneAndOnlyInstance = new HspaUplinkDtxRateDescriptor();
         public static HspaUplinkDtxRateDescriptor Instance { get { return OneAndOnlyInstance; } }

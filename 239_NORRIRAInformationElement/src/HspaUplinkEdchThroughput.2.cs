@@ -63,7 +63,7 @@ namespace NORRIRA.InformationElement
 	[Description(102442)]
 	[SinglePropertyAccessor(PropertyAccessorType.Write)]
 	[MiscCategory(MiscCategory.DoNotShowEverywhere)]
-	public sealed class HspaUplinkEdchThroughputDescriptor : HspaThroughputDescriptorBase
+	public sealed partial class HspaUplinkEdchThroughputDescriptor : HspaThroughputDescriptorBase
 	{
 		/// <summary>
 		/// Set once by the static constructor, so Instance always returns this same descriptor.
@@ -84,7 +84,7 @@ namespace NORRIRA.InformationElement
 		}
 	}
 
-	public sealed class HspaUplinkEdchTti : InformationElement<HspaUplinkEdchTti, byte>
+	public sealed partial class HspaUplinkEdchTti : InformationElement<HspaUplinkEdchTti, byte>
 	{
 		public override Nullable<Int32> ToInt32(int key, NORRIRA.DataModel.Unit unit)
 		{
@@ -172,7 +172,7 @@ namespace NORRIRA.InformationElement
 	[Group(GroupCategory.Radio)]
 	[RadioTechnology(RadioTechnology.HSPA)]
 	[MiscCategory(MiscCategory.DoNotShowEverywhere)]
-	public sealed class HspaUplinkEdchTtiDescriptor : ConcreteInformationElementDescriptor<Byte>
+	public sealed partial class HspaUplinkEdchTtiDescriptor : ConcreteInformationElementDescriptor<Byte>
 	{
 		/// <summary>
 		/// Single shared descriptor, created by the static constructor before first use.
@@ -205,7 +205,7 @@ namespace NORRIRA.InformationElement
 		}
 	}
 
-	public sealed class HspaUplinkEdpcchTransmitPower : InformationElement<HspaUplinkEdpcchTransmitPower, Int16>
+	public sealed partial class HspaUplinkEdpcchTransmitPower : InformationElement<HspaUplinkEdpcchTransmitPower, Int16>
 	{
 		public override Nullable<Int32> ToInt32(int key, NORRIRA.DataModel.Unit unit)
 		{
@@ -313,7 +313,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.HSPA)]
 	[Group(GroupCategory.Radio)]
 	[MiscCategory(MiscCategory.DoNotShowEverywhere)]
-	public sealed class HspaUplinkEdpcchTransmitPowerDescriptor : ConcreteInformationElementDescriptor<Int16>
+	public sealed partial class HspaUplinkEdpcchTransmitPowerDescriptor : ConcreteInformationElementDescriptor<Int16>
 	{
 		private static readonly HspaUplinkEdpcchTransmitPowerDescriptor OneAndOnlyInstance;
 
@@ -343,7 +343,7 @@ namespace NORRIRA.InformationElement
 		}
 	}
 
-	public sealed class HspaUplinkEdpdchTransmitPower : InformationElement<HspaUplinkEdpdchTransmitPower, Int16>
+	public sealed partial class HspaUplinkEdpdchTransmitPower : InformationElement<HspaUplinkEdpdchTransmitPower, Int16>
 	{
 		public override Nullable<Int32> ToInt32(int key, NORRIRA.DataModel.Unit unit)
 		{
@@ -376,7 +376,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.HSPA)]
 	[Group(GroupCategory.Radio)]
 	[MiscCategory(MiscCategory.DoNotShowEverywhere)]
-	public sealed class HspaUplinkEdpdchTransmitPowerDescriptor : ConcreteInformationElementDescriptor<Int16>
+	public sealed partial class HspaUplinkEdpdchTransmitPowerDescriptor : ConcreteInformationElementDescriptor<Int16>
 	{
 		private static readonly HspaUplinkEdpdchTransmitPowerDescriptor OneAndOnlyInstance;
 
@@ -404,7 +404,7 @@ namespace NORRIRA.InformationElement
 		}
 	}
 
-	public sealed class HspaUplinkEtfcRetransmissionRateAccumulated : InformationElement<HspaUplinkEtfcRetransmissionRateAccumulated, IDictionary<int, PercentageValue>>
+	public sealed partial class HspaUplinkEtfcRetransmissionRateAccumulated : InformationElement<HspaUplinkEtfcRetransmissionRateAccumulated, IDictionary<int, PercentageValue>>
 	{
 		public override bool IsKeyValid(int key)
 		{
@@ -441,7 +441,7 @@ namespace NORRIRA.InformationElement
 	[Group(GroupCategory.Radio)]
 	[MultiplePropertyAccessor(PropertyAccessorType.Write, 66)]
 	[MiscCategory(MiscCategory.DoNotShowEverywhere)]
-	public sealed class HspaUplinkEtfcRetransmissionRateAccumulatedDescriptor : PercentageDescriptorBase
+	public sealed partial class HspaUplinkEtfcRetransmissionRateAccumulatedDescriptor : PercentageDescriptorBase
 	{
 		private static readonly HspaUplinkEtfcRetransmissionRateAccumulatedDescriptor OneAndOnlyInstance;
 
@@ -459,7 +459,7 @@ namespace NORRIRA.InformationElement
 		}
 	}
 
-	public sealed class HspaUplinkEtfcRetransmissionRateCurrent : InformationElement<HspaUplinkEtfcRetransmissionRateCurrent, IDictionary<int, PercentageValue>>
+	public sealed partial class HspaUplinkEtfcRetransmissionRateCurrent : InformationElement<HspaUplinkEtfcRetransmissionRateCurrent, IDictionary<int, PercentageValue>>
 	{
 		public override bool IsKeyValid(int key)
 		{
@@ -498,7 +498,7 @@ namespace NORRIRA.InformationElement
 	[Group(GroupCategory.Radio)]
 	[MultiplePropertyAccessor(PropertyAccessorType.Write, 66)]
 	[MiscCategory(MiscCategory.DoNotShowEverywhere)]
-	public sealed class HspaUplinkEtfcRetransmissionRateCurrentDescriptor : PercentageDescriptorBase
+	public sealed partial class HspaUplinkEtfcRetransmissionRateCurrentDescriptor : PercentageDescriptorBase
 	{
 		private static readonly HspaUplinkEtfcRetransmissionRateCurrentDescriptor OneAndOnlyInstance;
 
@@ -516,7 +516,7 @@ namespace NORRIRA.InformationElement
 		}
 	}
 
-	public sealed class HspaUplinkEtfcUsageAccumulated : InformationElement<HspaUplinkEtfcUsageAccumulated, IDictionary<int, PercentageValue>>
+	public sealed partial class HspaUplinkEtfcUsageAccumulated : InformationElement<HspaUplinkEtfcUsageAccumulated, IDictionary<int, PercentageValue>>
 	{
 		/// <summary>
 		/// Any key counts as valid while in context, even one missing from the dictionary, because
@@ -566,7 +566,7 @@ namespace NORRIRA.InformationElement
 	[Group(GroupCategory.Radio)]
 	[MultiplePropertyAccessor(PropertyAccessorType.Write, 66)]
 	[MiscCategory(MiscCategory.DoNotShowEverywhere)]
-	public sealed class HspaUplinkEtfcUsageAccumulatedDescriptor : PercentageDescriptorBase
+	public sealed partial class HspaUplinkEtfcUsageAccumulatedDescriptor : PercentageDescriptorBase
 	{
 		private static readonly HspaUplinkEtfcUsageAccumulatedDescriptor OneAndOnlyInstance;
 

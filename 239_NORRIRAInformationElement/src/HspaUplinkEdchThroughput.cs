@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaUplinkEdchThroughput : InformationElement<HspaUplinkEdchThroughput, Throughput>
+    public sealed partial class HspaUplinkEdchThroughput : InformationElement<HspaUplinkEdchThroughput, Throughput>
     {
         public override double? ToDouble(int key, Unit unit)
         {

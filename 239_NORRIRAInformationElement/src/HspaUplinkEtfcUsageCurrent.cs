@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.Repository;
+    using NORRIRA.Refinement.Utility;
     using System.Collections.Generic;
 
     public sealed partial class HspaUplinkEtfcUsageCurrent : InformationElement<HspaUplinkEtfcUsageCurrent, IDictionary<int, PercentageValue>>

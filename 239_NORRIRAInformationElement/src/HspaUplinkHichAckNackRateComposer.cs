@@ -3,7 +3,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.Refinement.Repository;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Utility;
 

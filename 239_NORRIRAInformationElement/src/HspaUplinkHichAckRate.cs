@@ -4,7 +4,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.Repository;
     using NORRIRA.Refinement.Utility;
 
     public sealed partial class HspaUplinkHichAckRate : InformationElement<HspaUplinkHichAckRate, PercentageValue>

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaUplinkHichNackRate : InformationElement<HspaUplinkHichNackRate, PercentageValue>
+    public sealed partial class HspaUplinkHichNackRate : InformationElement<HspaUplinkHichNackRate, PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit) { return IsValid(key, unit) ? Value.ToDouble(unit) : default(double?); }
         public override string ToString(int key, Unit unit) { return IsValid(key, unit) ? Value.ToString(unit) : string.Empty; }

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaUplinkNewTransmissionRate : InformationElement<HspaUplinkNewTransmissionRate, PercentageValue>
+    public sealed partial class HspaUplinkNewTransmissionRate : InformationElement<HspaUplinkNewTransmissionRate, PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit) { return IsValid(key, unit) ? Value.ToDouble(unit) : default(double?); }
         public override string ToString(int key, Unit unit) { return IsValid(key, unit) ? Value.ToString(unit) : string.Empty; }

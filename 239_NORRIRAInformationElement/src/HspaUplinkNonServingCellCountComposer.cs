@@ -1,6 +1,7 @@
 using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.Composer;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
@@ -11,7 +12,7 @@ namespace NORRIRA.InformationElement
 
         protected void CreateIfChanged(UtcTime utcTime, byte value)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaUplinkNonServingCellCount))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaUplinkNonServingCellCount))
             {
                 var previousValue = LatestHspaUplinkNonServingCellCount.Value;
 
@@ -27,7 +28,7 @@ namespace NORRIRA.InformationElement
 
         protected void CreateOutOfContext(UtcTime utcTime)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaUplinkNonServingCellCount))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaUplinkNonServingCellCount))
             {
                 LatestHspaUplinkNonServingCellCount = new HspaUplinkNonServingCellCount(utcTime, ProviderInstanceIdentity);
                 Send(LatestHspaUplinkNonServingCellCount);

@@ -2,6 +2,7 @@ using NORRIRA.Refinement.InformationElement;
 
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
@@ -11,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.None)]
     [RadioTechnology(RadioTechnology.HSPA)]
     [Group(GroupCategory.UmtsRadiolink)]
-    public sealed class HspaUplinkNonServingCellCountDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class HspaUplinkNonServingCellCountDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         public static HspaUplinkNonServingCellCountDescriptor Instance { get { return OneAndOnlyInstance; } }
         private static readonly HspaUplinkNonServingCellCountDescriptor OneAndOnlyInstance = new HspaUplinkNonServingCellCountDescriptor();

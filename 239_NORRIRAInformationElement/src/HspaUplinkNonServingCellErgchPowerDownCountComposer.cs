@@ -1,6 +1,7 @@
 using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.Composer;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
@@ -17,7 +18,7 @@ namespace NORRIRA.InformationElement
 
         protected void CreateOutOfContext(UtcTime utcTime)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaUplinkNonServingCellErgchPowerDownCount))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaUplinkNonServingCellErgchPowerDownCount))
             {
                 LatestHspaUplinkNonServingCellErgchPowerDownCount = new HspaUplinkNonServingCellErgchPowerDownCount(utcTime, ProviderInstanceIdentity);
                 Send(LatestHspaUplinkNonServingCellErgchPowerDownCount);

@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Borrowed from PS_NUMBER_TTIS_REPORTED in the PS specification[1]. 
     /// </summary>
-    public sealed class HspaUplinkNumberOfTtisReported : InformationElement<HspaUplinkNumberOfTtisReported, byte>
+    public sealed partial class HspaUplinkNumberOfTtisReported : InformationElement<HspaUplinkNumberOfTtisReported, byte>
     {
         public override int? ToInt32(int key, DataModel.Unit unit) { return IsValid(key, unit) ? (int)Value : (int?)null; }
         public override string ToString(int key, DataModel.Unit unit) { return IsValid(key, unit) ? Value.ToString(System.Globalization.CultureInfo.InvariantCulture) : string.Empty; }

@@ -1,6 +1,7 @@
 using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.Composer;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
@@ -17,7 +18,7 @@ namespace NORRIRA.InformationElement
 
         protected void CreateOutOfContext(UtcTime utcTime)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaUplinkNumberOfTtisReported))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaUplinkNumberOfTtisReported))
             {
                 LatestHspaUplinkNumberOfTtisReported = new HspaUplinkNumberOfTtisReported(utcTime, ProviderInstanceIdentity);
                 Send(LatestHspaUplinkNumberOfTtisReported);

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Periodic)]
     [MiscCategory(MiscCategory.Test)]
     [SinglePropertyAccessor(PropertyAccessorType.Min | PropertyAccessorType.Max)]
-    public sealed class HspaUplinkNumberOfTtisReportedDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class HspaUplinkNumberOfTtisReportedDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly HspaUplinkNumberOfTtisReportedDescriptor OneAndOnlyInstance =
             new HspaUplinkNumberOfTtisReportedDescriptor();

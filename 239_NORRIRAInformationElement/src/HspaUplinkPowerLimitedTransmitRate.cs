@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     ///     Defines an information element <see cref="HspaUplinkPowerLimitedTransmitRate" />
     /// </summary>
-    public sealed class HspaUplinkPowerLimitedTransmitRate : InformationElement<HspaUplinkPowerLimitedTransmitRate, PercentageValue>
+    public sealed partial class HspaUplinkPowerLimitedTransmitRate : InformationElement<HspaUplinkPowerLimitedTransmitRate, PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Periodic)]
     [MiscCategory(MiscCategory.Test)]
     [SinglePropertyAccessor(PropertyAccessorType.Min | PropertyAccessorType.Avg | PropertyAccessorType.Max)]
-    public sealed class HspaUplinkPowerLimitedTransmitRateDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaUplinkPowerLimitedTransmitRateDescriptor : PercentageDescriptorBase
     {
         private static readonly HspaUplinkPowerLimitedTransmitRateDescriptor OneAndOnlyInstance = new HspaUplinkPowerLimitedTransmitRateDescriptor();
 

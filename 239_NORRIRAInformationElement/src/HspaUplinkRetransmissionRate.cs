@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     ///     Defines an information element <see cref="HspaUplinkRetransmissionRate" />
     /// </summary>
-    public sealed class HspaUplinkRetransmissionRate : InformationElement<HspaUplinkRetransmissionRate, PercentageValue>
+    public sealed partial class HspaUplinkRetransmissionRate : InformationElement<HspaUplinkRetransmissionRate, PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit)
         {

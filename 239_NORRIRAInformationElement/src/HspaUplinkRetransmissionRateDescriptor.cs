@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Periodic)]
     [MiscCategory(MiscCategory.Test)]
     [SinglePropertyAccessor(PropertyAccessorType.Min | PropertyAccessorType.Avg | PropertyAccessorType.Max)]
-    public sealed class HspaUplinkRetransmissionRateDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaUplinkRetransmissionRateDescriptor : PercentageDescriptorBase
     {
         private static readonly HspaUplinkRetransmissionRateDescriptor OneAndOnlyInstance = new HspaUplinkRetransmissionRateDescriptor();
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     ///     Defines an information element <see cref="HspaUplinkServingGrantAverage" />
     /// </summary>
-    public sealed class HspaUplinkServingGrantAverage : InformationElement<HspaUplinkServingGrantAverage, double>
+    public sealed partial class HspaUplinkServingGrantAverage : InformationElement<HspaUplinkServingGrantAverage, double>
     {
         public override double? ToDouble(int key, Unit unit)
         {

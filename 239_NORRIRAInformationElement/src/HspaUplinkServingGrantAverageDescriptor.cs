@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Periodic)]
     [MiscCategory(MiscCategory.Test)]
     [SinglePropertyAccessor(PropertyAccessorType.Min | PropertyAccessorType.Avg | PropertyAccessorType.Max)]
-    public sealed class HspaUplinkServingGrantAverageDescriptor : ConcreteInformationElementDescriptor<double>
+    public sealed partial class HspaUplinkServingGrantAverageDescriptor : ConcreteInformationElementDescriptor<double>
     {
         private static readonly HspaUplinkServingGrantAverageDescriptor OneAndOnlyInstance =
             new HspaUplinkServingGrantAverageDescriptor();

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     ///     Defines an information element <see cref="HspaUplinkServingGrantAverageIndex" />
     /// </summary>
-    public sealed class HspaUplinkServingGrantAverageIndex : InformationElement<HspaUplinkServingGrantAverageIndex, byte>
+    public sealed partial class HspaUplinkServingGrantAverageIndex : InformationElement<HspaUplinkServingGrantAverageIndex, byte>
     {
         public override int? ToInt32(int key, Unit unit)
         {

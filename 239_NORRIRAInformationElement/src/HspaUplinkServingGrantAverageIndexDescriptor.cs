@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Periodic)]
     [MiscCategory(MiscCategory.Test)]
     [SinglePropertyAccessor(PropertyAccessorType.Min | PropertyAccessorType.Max)]
-    public sealed class HspaUplinkServingGrantAverageIndexDescriptor : ConcreteInformationElementDescriptor<byte>
+    public sealed partial class HspaUplinkServingGrantAverageIndexDescriptor : ConcreteInformationElementDescriptor<byte>
     {
         private static readonly HspaUplinkServingGrantAverageIndexDescriptor OneAndOnlyInstance =
             new HspaUplinkServingGrantAverageIndexDescriptor();

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     ///     Defines an information element <see cref="HspaUplinkServingGrantLimitedTransmitRate" />
     /// </summary>
-    public sealed class HspaUplinkServingGrantLimitedTransmitRate : InformationElement<HspaUplinkServingGrantLimitedTransmitRate, PercentageValue>
+    public sealed partial class HspaUplinkServingGrantLimitedTransmitRate : InformationElement<HspaUplinkServingGrantLimitedTransmitRate, PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit)
         {

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Periodic)]
     [MiscCategory(MiscCategory.Test)]
     [SinglePropertyAccessor(PropertyAccessorType.Min | PropertyAccessorType.Avg | PropertyAccessorType.Max)]
-    public sealed class HspaUplinkServingGrantLimitedTransmitRateDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaUplinkServingGrantLimitedTransmitRateDescriptor : PercentageDescriptorBase
     {
         private static readonly HspaUplinkServingGrantLimitedTransmitRateDescriptor OneAndOnlyInstance =
             new HspaUplinkServingGrantLimitedTransmitRateDescriptor();

@@ -4,7 +4,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HspaUplinkSuccessfulEagchRate : InformationElement<HspaUplinkSuccessfulEagchRate, PercentageValue>
+    public sealed partial class HspaUplinkSuccessfulEagchRate : InformationElement<HspaUplinkSuccessfulEagchRate, PercentageValue>
     {
         public override double? ToDouble(int key, Unit unit)
         {

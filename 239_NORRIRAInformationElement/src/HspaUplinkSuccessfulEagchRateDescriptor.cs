@@ -3,6 +3,7 @@ using System.Windows.Media;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.InformationElement;
+using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {

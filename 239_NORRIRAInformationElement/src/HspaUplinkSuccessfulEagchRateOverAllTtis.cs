@@ -5,7 +5,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class HspaUplinkSuccessfulEagchRateOverAllTtis : InformationElement<HspaUplinkSuccessfulEagchRateOverAllTtis, PercentageValue>
+	public sealed partial class HspaUplinkSuccessfulEagchRateOverAllTtis : InformationElement<HspaUplinkSuccessfulEagchRateOverAllTtis, PercentageValue>
 	{
 	    public override double? ToDouble(int key, Unit unit)
 	    {

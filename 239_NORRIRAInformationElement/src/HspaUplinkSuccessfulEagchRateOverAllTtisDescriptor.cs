@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Wcdma)]
     [MiscCategory(MiscCategory.System)]
     [Group(GroupCategory.None)]
-    public sealed class HspaUplinkSuccessfulEagchRateOverAllTtisDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaUplinkSuccessfulEagchRateOverAllTtisDescriptor : PercentageDescriptorBase
     {
         public static HspaUplinkSuccessfulEagchRateOverAllTtisDescriptor Instance
         {

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class HspaUplinkSuccessfulFirstTransmissionRate : InformationElement<HspaUplinkSuccessfulFirstTransmissionRate, PercentageValue>
+	public sealed partial class HspaUplinkSuccessfulFirstTransmissionRate : InformationElement<HspaUplinkSuccessfulFirstTransmissionRate, PercentageValue>
 	{
         public override double? ToDouble(int key, Unit unit)
         {

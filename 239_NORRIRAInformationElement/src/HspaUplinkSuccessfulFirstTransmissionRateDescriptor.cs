@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Wcdma)]
     [MiscCategory(MiscCategory.System)]
     [Group(GroupCategory.None)]
-    public sealed class HspaUplinkSuccessfulFirstTransmissionRateDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaUplinkSuccessfulFirstTransmissionRateDescriptor : PercentageDescriptorBase
     {
         protected override void OnPrepareUnit(UnitDescriptor<double> unitDescriptor)
         {

@@ -31,7 +31,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.System)]
     [Group(GroupCategory.None)]
     [ContractType(typeof(InformationElementContract<double?[]>))]
-    public sealed class HspaUplinkTransmissionDistributionRateAccumulatedDescriptor : PercentageDescriptorBase
+    public sealed partial class HspaUplinkTransmissionDistributionRateAccumulatedDescriptor : PercentageDescriptorBase
     {
         protected override NORRIRA.Domain.Refinement.InformationElement FromContract(NORRIRA.Domain.Refinement.Contract.InformationElementContract contract)
         {

@@ -2,6 +2,7 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
+using NORRIRA.IdentityRepository;
 namespace NORRIRA.InformationElement
 {
     [ComposesInformationElement(InformationElementIdentity.HspaUplinkNewTransmissionRate)]
@@ -26,7 +27,7 @@ namespace NORRIRA.InformationElement
 
         protected void CreateNewTransmissionRateOutOfContext(UtcTime utcTime)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaUplinkNewTransmissionRate))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaUplinkNewTransmissionRate))
             {
                 LatestHspaUplinkNewTransmissionRate = new HspaUplinkNewTransmissionRate(utcTime, ProviderInstanceIdentity);
                 Send(LatestHspaUplinkNewTransmissionRate);
@@ -59,7 +60,7 @@ namespace NORRIRA.InformationElement
 
         protected void CreateRetransmissionRateOutOfContext(UtcTime utcTime)
         {
-            if (InformationElement.IsNotNullAndInContext(LatestHspaUplinkRetransmissionRate))
+            if (Domain.Refinement.InformationElement.IsNotNullAndInContext(LatestHspaUplinkRetransmissionRate))
             {
                 LatestHspaUplinkRetransmissionRate = new HspaUplinkRetransmissionRate(utcTime, ProviderInstanceIdentity);
                 Send(LatestHspaUplinkRetransmissionRate);

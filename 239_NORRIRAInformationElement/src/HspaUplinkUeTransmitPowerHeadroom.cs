@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// Uplink HSPA UE Transmit Power Headroom indicates the headroom for power setting. 
     /// Possible headroom values are 0, 1, 2, ... 30 and 31. 
     /// </summary>
-    public sealed class HspaUplinkUeTransmitPowerHeadroom
+    public sealed partial class HspaUplinkUeTransmitPowerHeadroom
         : InformationElement<HspaUplinkUeTransmitPowerHeadroom, byte>
     {
         /// <summary>
@@ -107,7 +107,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategoryAttribute(MeasurementCategory.Reported)]
     [GroupAttribute(GroupCategory.Reported)]
     [SinglePropertyAccessorAttribute(Domain.Refinement.PropertyAccessorType.ProtocolStack)]
-    public sealed class HspaUplinkUeTransmitPowerHeadroomDescriptor
+    public sealed partial class HspaUplinkUeTransmitPowerHeadroomDescriptor
         : ConcreteInformationElementDescriptor<byte>
     {
         /// <summary>

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     /// Erroneous PDU count. When not valid it reads as null, or as an empty string, never as a
     /// number.
     /// </summary>
-    public sealed class TdscdmaErrorPduNumber : InformationElement<TdscdmaErrorPduNumber, Int32>
+    public sealed partial class TdscdmaErrorPduNumber : InformationElement<TdscdmaErrorPduNumber, Int32>
     {
         #region InformationElement Members
 

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.LowLevelData)]
     [Description(InformationElementIdentity.TdscdmaErrorPduNumber)]
     [SinglePropertyAccessor(PropertyAccessorType.Int32)]
-    public sealed class TdscdmaErrorPduNumberDescriptor : ConcreteInformationElementDescriptor<Int32>
+    public sealed partial class TdscdmaErrorPduNumberDescriptor : ConcreteInformationElementDescriptor<Int32>
     {
         #region ConcreteInformationElementDescriptor<int> Members
 

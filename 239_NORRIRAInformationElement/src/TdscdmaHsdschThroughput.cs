@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// HS-DSCH throughput. When not valid it reads as an empty string or null.
     /// </summary>
-    public sealed class TdscdmaHsdschThroughput : Refinement.InformationElement.InformationElement<TdscdmaHsdschThroughput, Throughput>
+    public sealed partial class TdscdmaHsdschThroughput : Refinement.InformationElement.InformationElement<TdscdmaHsdschThroughput, Throughput>
     {
         public override string ToString(int key, Unit unit)
         {

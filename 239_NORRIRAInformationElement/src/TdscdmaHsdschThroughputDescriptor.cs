@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.AverageHsdschThroughput)]
     [Description(InformationElementIdentity.TdscdmaHsdschThroughput)]
     [SinglePropertyAccessor(PropertyAccessorType.Throughput)]
-    public sealed class TdscdmaHsdschThroughputDescriptor : ThroughputDescriptorBase
+    public sealed partial class TdscdmaHsdschThroughputDescriptor : ThroughputDescriptorBase
     {
         #region ThroughputDescriptorBase Overrides
 

@@ -20,7 +20,7 @@ using NORRIRA.DataModel;
 	/// <summary>
 	/// Received PDU count. When not valid it reads as null or an empty string.
 	/// </summary>
-	public sealed class TdscdmaReceivedPduNumber : InformationElement<TdscdmaReceivedPduNumber, Int32>
+	public sealed partial class TdscdmaReceivedPduNumber : InformationElement<TdscdmaReceivedPduNumber, Int32>
 	{
 		#region InformationElement Members
 

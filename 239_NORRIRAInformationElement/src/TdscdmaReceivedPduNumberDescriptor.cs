@@ -23,7 +23,7 @@ using NORRIRA.Refinement.InformationElement;
 	[MiscCategory( MiscCategory.LowLevelData )]
 	[Description( InformationElementIdentity.TdscdmaReceivedPduNumber )]
 	[SinglePropertyAccessor( PropertyAccessorType.Int32 )]
-	public sealed class TdscdmaReceivedPduNumberDescriptor : ConcreteInformationElementDescriptor<System.Int32>
+	public sealed partial class TdscdmaReceivedPduNumberDescriptor : ConcreteInformationElementDescriptor<System.Int32>
 	{
 		#region ConcreteInformationElementDescriptor<System.Int32> Members
 

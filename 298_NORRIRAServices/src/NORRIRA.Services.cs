@@ -80,7 +80,22 @@ namespace NORRIRA.Services
         /// Indicates the measurements with both directions Send and Receive.
         /// </summary>
         [LocalizedDescription("EnumUdpTypeFullDuplex", typeof(Properties.Resources))]
-        FullDuplex = 2
+        FullDuplex = 2,
+
+        /// <summary>
+        /// Another name of Receive (the data-service equipment, 345, names it so).
+        /// </summary>
+        Download = Receive,
+
+        /// <summary>
+        /// Another name of Send (the data-service equipment, 345, names it so).
+        /// </summary>
+        Upload = Send,
+
+        /// <summary>
+        /// Another name of FullDuplex (the data-service equipment, 345, names it so).
+        /// </summary>
+        Both = FullDuplex
     }
 
     [TypeConverter(typeof(EnumDescriptionConverter))]

@@ -376,7 +376,17 @@ namespace NORRIRA.Services
         /// Specifies a full-duplex session.
         /// </summary>
         [LocalizedDescription("EnumUdpTypeFullDuplex",typeof(Properties.Resources))]
-        FullDuplex = 2
+        FullDuplex = 2,
+
+        /// <summary>
+        /// Another name of Receive (the data-service equipment, 345, names it so).
+        /// </summary>
+        Download = Receive,
+
+        /// <summary>
+        /// Another name of Send (the data-service equipment, 345, names it so).
+        /// </summary>
+        Upload = Send
     }
 
     [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]

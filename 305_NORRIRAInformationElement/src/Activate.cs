@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Activation event holding a Boolean, with an empty text form.
     /// </summary>
-    public sealed class Activate : Event<Activate, Boolean>
+    public sealed partial class Activate : Event<Activate, Boolean>
     {
         public override String ToString()
         {

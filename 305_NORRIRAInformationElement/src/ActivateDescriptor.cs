@@ -12,7 +12,7 @@ using NORRIRA.DataModel;
     [Group(GroupCategory.Default)]
     [SinglePropertyAccessorAttribute(2147483647, "Activate")]
     [ContractType(typeof(EventContract<bool>))]
-    public sealed class ActivateDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class ActivateDescriptor : EventDescriptor<NotApplicable>
     {
         private const string EventName = "Activate";
 

@@ -1,18 +1,16 @@
 namespace NORRIRA.InformationElement
 {
     using Business;
-    using Contract;
     using DataModel;
     using Domain.Refinement;
     using DomainContract = Domain.Refinement.Contract;
     using RefinementContract = Refinement.Contract;
     using IdentityRepository;
     using Refinement.InformationElement;
-    using Refinement.InformationElement.InformationElementValueAccessor;
     using Refinement.Utility.Event.Misc;
     using Services;
 
-    public sealed class AqmSessionStart : Event<AqmSessionStart, AqmStartInformation>
+    public sealed partial class AqmSessionStart : Event<AqmSessionStart, AqmStartInformation>
     {
         public override string ToString()
         {

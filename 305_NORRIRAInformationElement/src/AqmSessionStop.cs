@@ -1,17 +1,15 @@
 namespace NORRIRA.InformationElement
 {
     using Business;
-    using Contract;
     using DataModel;
     using Domain.Refinement;
     using DomainContract = Domain.Refinement.Contract;
     using RefinementContract = Refinement.Contract;
     using IdentityRepository;
     using Refinement.InformationElement;
-    using Refinement.InformationElement.InformationElementValueAccessor;
     using Refinement.Utility.Event.Misc;
 
-    public sealed class AqmSessionStop : Event<AqmSessionStop, AqmSessionInformation>
+    public sealed partial class AqmSessionStop : Event<AqmSessionStop, AqmSessionInformation>
     {
         public override string ToString()
         {

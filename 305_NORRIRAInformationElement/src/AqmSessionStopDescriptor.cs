@@ -1,13 +1,11 @@
 namespace NORRIRA.InformationElement
 {
-    using Contract;
     using DataModel;
     using Domain.Refinement;
     using DomainContract = Domain.Refinement.Contract;
     using IdentityRepository;
     using Refinement.InformationElement;
     using RefinementContract = Refinement.Contract;
-    using Refinement.InformationElement.InformationElementValueAccessor;
 
     [MeasurementCategory(MeasurementCategory.Aqm)]
     [SinglePropertyAccessor(PropertyAccessorType.ReadOnly)]
@@ -15,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Measurement)]
     [Description((InformationElementIdentity)115062u)]
     [RefinementContract.ContractType(typeof(RefinementContract.ComplexEventContract))]
-    public sealed class AqmSessionStopDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class AqmSessionStopDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly AqmSessionStopDescriptor OneAndOnlyInstance;
 

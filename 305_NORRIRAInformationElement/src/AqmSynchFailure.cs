@@ -1,6 +1,5 @@
 namespace NORRIRA.InformationElement
 {
-    using Contract;
     using DataModel;
     using Domain.Refinement;
     using DomainContract = Domain.Refinement.Contract;
@@ -8,7 +7,7 @@ namespace NORRIRA.InformationElement
     using Refinement.InformationElement;
     using RefinementContract = Refinement.Contract;
 
-    public sealed class AqmSynchFailure : Event<AqmSynchFailure, AqmSynchFailureValue>
+    public sealed partial class AqmSynchFailure : Event<AqmSynchFailure, AqmSynchFailureValue>
     {
         public override string ToString()
         {

@@ -1,14 +1,11 @@
 namespace NORRIRA.InformationElement
 {
-    using Contract;
     using DataModel;
     using Domain.Refinement;
     using DomainContract = Domain.Refinement.Contract;
     using IdentityRepository;
     using Refinement.InformationElement;
     using RefinementContract = Refinement.Contract;
-    using Refinement.InformationElement.Contract;
-    using Refinement.InformationElement.InformationElementValueAccessor;
 
     [SinglePropertyAccessor(PropertyAccessorType.ReadOnly)]
     [MeasurementCategory(MeasurementCategory.Aqm)]
@@ -16,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Measurement)]
     [Description((InformationElementIdentity)115053u)]
     [RefinementContract.ContractType(typeof(RefinementContract.EventContract<int>))]
-    public sealed class AqmSynchFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class AqmSynchFailureDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly AqmSynchFailureDescriptor OneAndOnlyInstance;
 

@@ -1,6 +1,5 @@
 namespace NORRIRA.InformationElement
 {
-    using Contract;
     using DataModel;
     using Domain.Refinement;
     using DomainContract = Domain.Refinement.Contract;
@@ -20,7 +19,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Measurement)]
     [Description((InformationElementIdentity)114937u)]
     [RefinementContract.ContractType(typeof(RefinementContract.NoValueEventContract))]
-    public sealed class AqmSynchedDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class AqmSynchedDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly AqmSynchedDescriptor OneAndOnlyInstance;
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Event that expresses an attach failure
     /// </summary>
-    public sealed class AttachFailure
+    public sealed partial class AttachFailure
         : Event<AttachFailure, Duration>
     {
         #region Fields

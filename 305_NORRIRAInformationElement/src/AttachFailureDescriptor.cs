@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [DescriptionAttribute(InformationElementIdentity.AttachFailure)]
     [MeasurementCategoryAttribute(MeasurementCategory.Test)]
     [SinglePropertyAccessorAttribute(Int32.MaxValue, InformationElementName, PropertyAccessorType.InformationElement)]
-    public sealed class AttachFailureDescriptor
+    public sealed partial class AttachFailureDescriptor
         : EventDescriptor<NotApplicable>
     {
         #region Constants

@@ -6,12 +6,8 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Refinement.Event.Data;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Utility.InformationElement;
-using NORRIRA.Refinement.Util;
 using NORRIRA.Refinement.Utility.Event.Data;
-using NORRIRA.Refinement.Utility.Extend;
 using System.Globalization;
 
 using Unit = NORRIRA.DataModel.Unit;
@@ -21,7 +17,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Mobile has attached to the network and is ready to receive messages from the network.
     /// </summary>
-    public sealed class AttachSetupTime : Refinement.InformationElement.Event<AttachSetupTime, Business.Duration>
+    public sealed partial class AttachSetupTime : Refinement.InformationElement.Event<AttachSetupTime, Business.Duration>
     {
         #region Overridden methods
 
@@ -53,7 +49,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.RcuMeasurements)]
     [MiscCategory(MiscCategory.Uncategorized)]
     [SinglePropertyAccessor(PropertyAccessorType.ExportedProperty, "AttachSetupTime")]
-    public sealed class AttachSetupTimeDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class AttachSetupTimeDescriptor : EventDescriptor<NotApplicable>
     {
         #region Constant declarations
 
@@ -79,7 +75,7 @@ namespace NORRIRA.InformationElement
         #endregion        
     }
 
-    public sealed class AvailableBandwidthMeasurementsError : Refinement.InformationElement.Event<AvailableBandwidthMeasurementsError, string>
+    public sealed partial class AvailableBandwidthMeasurementsError : Refinement.InformationElement.Event<AvailableBandwidthMeasurementsError, string>
     {
         #region Overridden methods
 
@@ -112,7 +108,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Uncategorized)]
     [SinglePropertyAccessor(PropertyAccessorType.ExportedProperty)]
     [Description(InformationElementIdentity.AvailableBandwidthMeasurementsErrorIE)]
-    public sealed class AvailableBandwidthMeasurementsErrorDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class AvailableBandwidthMeasurementsErrorDescriptor : EventDescriptor<NotApplicable>
     {
         #region Public static properties
 
@@ -132,7 +128,7 @@ namespace NORRIRA.InformationElement
         #endregion
     }
 
-    public sealed class AvailableBandwidthMeasurementsStart : Refinement.InformationElement.Event<AvailableBandwidthMeasurementsStart, System.Collections.ObjectModel.ReadOnlyCollection<AvailableBandwidthMeasurementServer>>
+    public sealed partial class AvailableBandwidthMeasurementsStart : Refinement.InformationElement.Event<AvailableBandwidthMeasurementsStart, System.Collections.ObjectModel.ReadOnlyCollection<AvailableBandwidthMeasurementServer>>
     {
         #region Public properties
 
@@ -192,7 +188,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Uncategorized)]
     [SinglePropertyAccessor(PropertyAccessorType.ExportedProperty)]
     [Description(InformationElementIdentity.AvailableBandwidthMeasurementsStartIE)]
-    public sealed class AvailableBandwidthMeasurementsStartDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class AvailableBandwidthMeasurementsStartDescriptor : EventDescriptor<NotApplicable>
     {
         #region Public static properties
 
@@ -213,7 +209,7 @@ namespace NORRIRA.InformationElement
 
     }
 
-    public sealed class AvailableBandwidthMeasurementsStop : Refinement.InformationElement.Event<AvailableBandwidthMeasurementsStop, Refinement.InformationElement.NotApplicable>
+    public sealed partial class AvailableBandwidthMeasurementsStop : Refinement.InformationElement.Event<AvailableBandwidthMeasurementsStop, Refinement.InformationElement.NotApplicable>
     {
         #region Overridden methods
 
@@ -243,7 +239,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Uncategorized)]
     [SinglePropertyAccessor(PropertyAccessorType.ExportedProperty)]
     [Description(InformationElementIdentity.AvailableBandwidthMeasurementsStopIE)]
-    public sealed class AvailableBandwidthMeasurementsStopDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class AvailableBandwidthMeasurementsStopDescriptor : EventDescriptor<NotApplicable>
     {
         #region Public static properties
 

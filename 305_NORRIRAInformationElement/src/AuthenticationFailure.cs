@@ -1,6 +1,5 @@
 namespace NORRIRA.InformationElement
 {
-    using Contract;
     using DataModel;
     using Domain.Refinement;
     using DomainContract = Domain.Refinement.Contract;
@@ -9,7 +8,7 @@ namespace NORRIRA.InformationElement
     using Refinement.Utility;
     using Refinement.Utility.Event.Misc;
 
-    public sealed class AuthenticationFailure : Event<AuthenticationFailure, AuthenticationFailureInformation>
+    public sealed partial class AuthenticationFailure : Event<AuthenticationFailure, AuthenticationFailureInformation>
     {
         public override string ToString()
         {

@@ -5,7 +5,6 @@ namespace NORRIRA.InformationElement
     using IdentityRepository;
     using Refinement.Composer;
     using Refinement.Utility.Event.Misc;
-    using ComposerIdentities = Refinement.Composer.Identities;
 
     [ComposesInformationElement((InformationElementIdentity)114933u)]
     public abstract class AuthenticationFailureComposer : Composer

@@ -1,13 +1,11 @@
 namespace NORRIRA.InformationElement
 {
-    using Contract;
     using DataModel;
     using Domain.Refinement;
     using DomainContract = Domain.Refinement.Contract;
     using IdentityRepository;
     using Refinement.InformationElement;
     using RefinementContract = Refinement.Contract;
-    using Refinement.InformationElement.InformationElementValueAccessor;
 
     [RadioTechnology(RadioTechnology.UMTS)]
     [RadioTechnology(RadioTechnology.LTE)]
@@ -17,7 +15,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Measurement)]
     [Description((InformationElementIdentity)114933u)]
     [RefinementContract.ContractType(typeof(RefinementContract.ComplexEventContract))]
-    public sealed class AuthenticationFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class AuthenticationFailureDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly AuthenticationFailureDescriptor OneAndOnlyInstance;
 

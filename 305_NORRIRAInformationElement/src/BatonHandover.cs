@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.RadioLink)]
     [MiscCategory(MiscCategory.Unknown)]
     [RadioTechnology(RadioTechnology.CdmaEvdo)]
-    public sealed class BatonHandoverDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class BatonHandoverDescriptor : EventDescriptor<NotApplicable>
     {
         static readonly BatonHandoverDescriptor OneAndOnlyInstance = new BatonHandoverDescriptor();
         public static BatonHandoverDescriptor Instance { get { return OneAndOnlyInstance; } }
@@ -31,7 +31,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Describes the BatonHandover InformationElement.
     /// </summary>
-    public sealed class BatonHandover : Event<BatonHandover, BatonHandoverValue>
+    public sealed partial class BatonHandover : Event<BatonHandover, BatonHandoverValue>
     {
         /// <summary>
         /// Returns the value of the information element as a string.
@@ -69,7 +69,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.RadioLink)]
     [MiscCategory(MiscCategory.Unknown)]
     [RadioTechnology(RadioTechnology.CdmaEvdo)]
-    public sealed class BatonHandoverFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class BatonHandoverFailureDescriptor : EventDescriptor<NotApplicable>
     {
         static readonly BatonHandoverFailureDescriptor OneAndOnlyInstance = new BatonHandoverFailureDescriptor();
         public static BatonHandoverFailureDescriptor Instance { get { return OneAndOnlyInstance; } }
@@ -82,7 +82,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Describes the BatonHandoverFailure InformationElement.
     /// </summary>
-    public sealed class BatonHandoverFailure : Event<BatonHandoverFailure, BatonHandoverFailureValue>
+    public sealed partial class BatonHandoverFailure : Event<BatonHandoverFailure, BatonHandoverFailureValue>
     {
         /// <summary>
         /// Returns the string value of the InformationElement.

@@ -1,9 +1,4 @@
 using NORRIRA.Business;
-using NORRIRA.Decoder.Messages.L3.CmServiceRequest.InformationElement;
-using NORRIRA.Decoder.Messages.L3.ExtendedServiceRequest.InformationElement;
-using NORRIRA.Decoder.Messages.L3.ServiceRequest.InformationElement;
-using NORRIRA.Decoder.Messages.L3.UlGenericNasTransport.InformationElement;
-using NORRIRA.Refinement.Callflow;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
@@ -15,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Call attempt event. Every exported value is read from the wrapped CallAttemptInformation, so
     /// it always matches the stored record.
     /// </summary>
-    public sealed class CallAttempt : Event<CallAttempt, CallAttemptInformation>, ICallDomainEvent
+    public sealed partial class CallAttempt : Event<CallAttempt, CallAttemptInformation>, ICallDomainEvent
     {
         public override string ToString()
         {

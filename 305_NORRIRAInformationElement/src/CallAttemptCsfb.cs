@@ -1,8 +1,4 @@
 using NORRIRA.Business;
-using NORRIRA.Decoder.Messages.L3.EsrEmmInformation.InformationElement;
-using NORRIRA.Decoder.Messages.L3.ExtendedServiceRequest.InformationElement;
-using NORRIRA.Decoder.Messages.L3.ServiceRequest.InformationElement;
-using NORRIRA.Refinement.Callflow;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
@@ -14,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// CSFB variant of the call attempt. It shares CallAttemptInformation with CallAttempt but
     /// exposes no CallDirection, so no direction is inferred here.
     /// </summary>
-    public sealed class CallAttemptCsfb : Event<CallAttemptCsfb, CallAttemptInformation>, ICallDomainEvent
+    public sealed partial class CallAttemptCsfb : Event<CallAttemptCsfb, CallAttemptInformation>, ICallDomainEvent
     {
         public override string ToString()
         {

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MiscCategoryAttribute(MiscCategory.CallControl)]
     [GroupAttribute(GroupCategory.Standard)]
     [SinglePropertyAccessor(PropertyAccessorType.Compact)]
-    public sealed class CallAttemptCsfbDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class CallAttemptCsfbDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared instance, created when the type is first used.

@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     [MiscCategoryAttribute(MiscCategory.CallControl)]
     [GroupAttribute(GroupCategory.Standard)]
     [SinglePropertyAccessor(PropertyAccessorType.Compact)]
-    public sealed class CallAttemptDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class CallAttemptDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared instance, created when the type is first used. Instance always returns it.

@@ -6,7 +6,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement.Contract;
     using NORRIRA.InformationElement.Internal;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.ExtensionMethods;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
@@ -15,7 +14,7 @@ namespace NORRIRA.InformationElement
 
     using DescriptionAttribute = Domain.Refinement.DescriptionAttribute;
 
-    public sealed class CallAttemptRetry : Event<CallAttemptRetry, CallAttemptInformation>, ICallDomainEvent
+    public sealed partial class CallAttemptRetry : Event<CallAttemptRetry, CallAttemptInformation>, ICallDomainEvent
     {
         public override string ToString()
         {
@@ -69,7 +68,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.CallAttemptRetry)]
     [SinglePropertyAccessor(PropertyAccessorType.NonConfigurable)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class CallAttemptRetryDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class CallAttemptRetryDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly CallAttemptRetryDescriptor OneAndOnlyInstance = new CallAttemptRetryDescriptor();
 

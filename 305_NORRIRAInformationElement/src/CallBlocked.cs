@@ -1,9 +1,4 @@
 using NORRIRA.Business;
-using NORRIRA.Decoder.Messages.L3.CallReject.InformationElement;
-using NORRIRA.Decoder.Messages.L3.Disconnect.InformationElement;
-using NORRIRA.Decoder.Messages.L3.Release.InformationElement;
-using NORRIRA.Decoder.Messages.L3.ServiceReject.InformationElement;
-using NORRIRA.Decoder.Messages.L3.TrackingAreaUpdateReject.InformationElement;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
@@ -15,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Blocked call event. Causes from call control, EMM and RR are each nullable, so consumers
     /// must handle any of them being null. BlockType, Duration and CallIndex are never null.
     /// </summary>
-    public sealed class CallBlocked : Event<CallBlocked, CallBlockedInformation>, ICallDomainEvent
+    public sealed partial class CallBlocked : Event<CallBlocked, CallBlockedInformation>, ICallDomainEvent
     {
         public override string ToString()
         {

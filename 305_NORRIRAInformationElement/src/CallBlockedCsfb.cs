@@ -1,9 +1,4 @@
 using NORRIRA.Business;
-using NORRIRA.Decoder.Messages.L3.CallReject.InformationElement;
-using NORRIRA.Decoder.Messages.L3.Disconnect.InformationElement;
-using NORRIRA.Decoder.Messages.L3.Release.InformationElement;
-using NORRIRA.Decoder.Messages.L3.ServiceReject.InformationElement;
-using NORRIRA.Decoder.Messages.L3.TrackingAreaUpdateReject.InformationElement;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
@@ -15,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// CSFB variant of the blocked call. It shares CallBlockedInformation with CallBlocked and
     /// exposes the same values except CallDirection.
     /// </summary>
-    public sealed class CallBlockedCsfb : Event<CallBlockedCsfb, CallBlockedInformation>, ICallDomainEvent
+    public sealed partial class CallBlockedCsfb : Event<CallBlockedCsfb, CallBlockedInformation>, ICallDomainEvent
     {
         public override string ToString()
         {

@@ -6,13 +6,12 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Contract;
-    using NORRIRA.Refinement.Entity;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Utility;
     using NORRIRA.Refinement.Utility.Event.Handoff;
 
-    public sealed class CdmaHardHandOff :
+    public sealed partial class CdmaHardHandOff :
         Event<CdmaHardHandOff, HardHandoffInformation>
     {
         #region Properties
@@ -127,7 +126,7 @@ namespace NORRIRA.InformationElement
         Int16?,
         Int16?,
         Int32>))]
-    public sealed class CdmaHardHandOffDescriptor :
+    public sealed partial class CdmaHardHandOffDescriptor :
         EventDescriptor<NotApplicable>
     {
         #region Singleton

@@ -6,13 +6,12 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Contract;
-    using NORRIRA.Refinement.Entity;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Utility;
     using NORRIRA.Refinement.Utility.Event.Handoff;
 
-    public sealed class CdmaIdleHandOff :
+    public sealed partial class CdmaIdleHandOff :
         Event<CdmaIdleHandOff, IdleHandoffInformation>
     {
         #region Properties

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.SingleValue)]
     [Group(GroupCategory.Unknown)]
     [MiscCategory(MiscCategory.IdleHandoff)]
-    public sealed class CdmaIdleHandOffDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class CdmaIdleHandOffDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly CdmaIdleHandOffDescriptor OneAndOnlyInstance = new CdmaIdleHandOffDescriptor();
 

@@ -14,7 +14,7 @@ using NORRIRA.Refinement.Utility.Event.Handoff;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class IdleHandoffToAnalog : Event<IdleHandoffToAnalog, SystemHandoffInformation>
+    public sealed partial class IdleHandoffToAnalog : Event<IdleHandoffToAnalog, SystemHandoffInformation>
     {
         public override string ToString()
         {
@@ -36,7 +36,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.SingleValue)]
     [ContractType(typeof(EventContract<SystemHandoffType, short?>))]
     [MiscCategory(MiscCategory.Unknown)]
-    public sealed class IdleHandoffToAnalogDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class IdleHandoffToAnalogDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly IdleHandoffToAnalogDescriptor LocalInstance = new IdleHandoffToAnalogDescriptor();
 

@@ -14,7 +14,7 @@ using NORRIRA.Refinement.Utility.Event.Handoff;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class IdleHandoffToCdma : Event<IdleHandoffToCdma, SystemHandoffInformation>
+    public sealed partial class IdleHandoffToCdma : Event<IdleHandoffToCdma, SystemHandoffInformation>
     {
         public override string ToString()
         {
@@ -40,7 +40,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.SingleValue)]
     [ContractType(typeof(EventContract<SystemHandoffType, short?>))]
     [MiscCategory(MiscCategory.Unknown)]
-    public sealed class IdleHandoffToCdmaDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class IdleHandoffToCdmaDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly IdleHandoffToCdmaDescriptor LocalInstance = new IdleHandoffToCdmaDescriptor();
 

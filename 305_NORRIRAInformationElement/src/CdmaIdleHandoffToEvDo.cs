@@ -14,7 +14,7 @@ using NORRIRA.Refinement.Utility.Event.Handoff;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class IdleHandoffToEvDo : Event<IdleHandoffToEvDo, SystemHandoffInformation>
+    public sealed partial class IdleHandoffToEvDo : Event<IdleHandoffToEvDo, SystemHandoffInformation>
     {
         public override string ToString()
         {
@@ -55,7 +55,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.SingleValue)]
     [ContractType(typeof(EventContract<SystemHandoffType, short?>))]
     [MiscCategory(MiscCategory.Unknown)]
-    public sealed class IdleHandoffToEvDoDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class IdleHandoffToEvDoDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly IdleHandoffToEvDoDescriptor LocalInstance = new IdleHandoffToEvDoDescriptor();
 

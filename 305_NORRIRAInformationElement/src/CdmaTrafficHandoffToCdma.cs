@@ -15,7 +15,7 @@ using NORRIRA.Refinement.Utility.Event.Handoff;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TrafficHandoffToCdma : Event<TrafficHandoffToCdma, SystemHandoffInformation>
+    public sealed partial class TrafficHandoffToCdma : Event<TrafficHandoffToCdma, SystemHandoffInformation>
     {
         public override string ToString()
         {
@@ -54,7 +54,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.SingleValue)]
     [ContractType(typeof(EventContract<SystemHandoffType, short?>))]
     [MiscCategory(MiscCategory.Handoff)]
-    public sealed class TrafficHandoffToCdmaDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class TrafficHandoffToCdmaDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly TrafficHandoffToCdmaDescriptor LocalInstance = new TrafficHandoffToCdmaDescriptor();
 

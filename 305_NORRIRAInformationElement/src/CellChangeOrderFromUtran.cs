@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// Carries no payload; its value type is NotApplicable, so the event is described only by its
     /// time and provider identity.
     /// </summary>
-    public sealed class CellChangeOrderFromUtran : Event<CellChangeOrderFromUtran, NotApplicable>
+    public sealed partial class CellChangeOrderFromUtran : Event<CellChangeOrderFromUtran, NotApplicable>
     {
         public override string ToString()
         {
@@ -36,7 +36,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.CellChangeOrderFromUtranId)]
     [SinglePropertyAccessor(PropertyAccessorType.NonUniqueValue)]
     [ContractType(typeof(NoValueEventContract))]
-    public sealed class CellChangeOrderFromUtranDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class CellChangeOrderFromUtranDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared descriptor per event type, created once; Instance always returns this same

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// Unlike the plain order event, this one carries HandoverFailureInformation, and its text form
     /// comes from that value.
     /// </summary>
-    public sealed class CellChangeOrderFromUtranFailure :
+    public sealed partial class CellChangeOrderFromUtranFailure :
         Event<CellChangeOrderFromUtranFailure, HandoverFailureInformation>
     {
         public override string ToString()
@@ -47,7 +47,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.CellChangeOrderFromUtranFailureId)]
     [SinglePropertyAccessor(PropertyAccessorType.NonUniqueValue)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class CellChangeOrderFromUtranFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class CellChangeOrderFromUtranFailureDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly CellChangeOrderFromUtranFailureDescriptor OneAndOnlyInstance =
             new CellChangeOrderFromUtranFailureDescriptor();

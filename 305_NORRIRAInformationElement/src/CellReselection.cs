@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Event that expresses when the mobile station (MS) performs a cell-reselection
     /// </summary>
-    public sealed class CellReselection
+    public sealed partial class CellReselection
         : Event<CellReselection, CellReselectionInformation>
     {
         /// <summary>

@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute(0)]
     [ContractTypeAttribute(typeof(ComplexEventContract))]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.InformationElement)]
-    public sealed class CellReselectionDescriptor
+    public sealed partial class CellReselectionDescriptor
         : EventDescriptor<NotApplicable>
     {
         #region Fields

@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute(0)]
     [ContractTypeAttribute(typeof(ComplexEventContract))]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.InformationElement)]
-    public sealed class CellReselectionFromUtranDescriptor
+    public sealed partial class CellReselectionFromUtranDescriptor
         : EventDescriptor<NotApplicable>
     {
         #region Fields

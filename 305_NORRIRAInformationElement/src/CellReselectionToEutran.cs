@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Reselection event that exports only the E-UTRAN target, its cell identity and EARFCN. The
     /// other fields of the information stay unexported.
     /// </summary>
-    public sealed class CellReselectionToEutran
+    public sealed partial class CellReselectionToEutran
         : Event<CellReselectionToEutran, CellReselectionInformation>
     {
         public override string ToString()

@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute(0)]
     [ContractTypeAttribute(typeof(ComplexEventContract))]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.InformationElement)]
-    public sealed class CellReselectionToEutranDescriptor
+    public sealed partial class CellReselectionToEutranDescriptor
         : EventDescriptor<NotApplicable>
     {
         #region Fields

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// Reselection event that exports only the UTRAN target, its UARFCN and scrambling code. The
     /// other fields of the information stay unexported.
     /// </summary>
-    public sealed class CellReselectionToUtran
+    public sealed partial class CellReselectionToUtran
         : Event<CellReselectionToUtran, CellReselectionInformation>
     {
         public override string ToString()

@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute(0)]
     [ContractTypeAttribute(typeof(ComplexEventContract))]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.InformationElement)]
-    public sealed class CellReselectionToUtranDescriptor
+    public sealed partial class CellReselectionToUtranDescriptor
         : EventDescriptor<NotApplicable>
     {
         #region Fields

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Marker event for leaving HSDPA; it holds no value, so its text form is an empty string.
     /// </summary>
-    public sealed class ChannelSwitchFromHsdpa : Event<ChannelSwitchFromHsdpa, NotApplicable>
+    public sealed partial class ChannelSwitchFromHsdpa : Event<ChannelSwitchFromHsdpa, NotApplicable>
     {
         public override string ToString()
         {
@@ -34,7 +34,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.ChannelSwitchFromHsdpaId)]
     [SinglePropertyAccessor(PropertyAccessorType.NonUniqueValue)]
     [ContractType(typeof(NoValueEventContract))]
-    public sealed class ChannelSwitchFromHsdpaDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class ChannelSwitchFromHsdpaDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// Single shared descriptor; Instance always returns this object.

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Marker event for a failed switch out of HSDPA; it keeps no reason, only time and provider.
     /// </summary>
-    public sealed class ChannelSwitchFromHsdpaFailure : Event<ChannelSwitchFromHsdpaFailure, NotApplicable>
+    public sealed partial class ChannelSwitchFromHsdpaFailure : Event<ChannelSwitchFromHsdpaFailure, NotApplicable>
     {
         public override string ToString()
         {
@@ -35,7 +35,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.ChannelSwitchFromHsdpaFailureId)]
     [SinglePropertyAccessor(PropertyAccessorType.NonUniqueValue)]
     [ContractType(typeof(NoValueEventContract))]
-    public sealed class ChannelSwitchFromHsdpaFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class ChannelSwitchFromHsdpaFailureDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// Single shared descriptor; Instance always returns this object.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// Marker event for entering HSDPA; with a NotApplicable value nothing beyond time and provider
     /// is kept, so its text is empty.
     /// </summary>
-    public sealed class ChannelSwitchToHsdpa : Event<ChannelSwitchToHsdpa, NotApplicable>
+    public sealed partial class ChannelSwitchToHsdpa : Event<ChannelSwitchToHsdpa, NotApplicable>
     {
         public override string ToString()
         {
@@ -36,7 +36,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.ChannelSwitchToHsdpaId)]
     [SinglePropertyAccessor(PropertyAccessorType.NonUniqueValue)]
     [ContractType(typeof(NoValueEventContract))]
-    public sealed class ChannelSwitchToHsdpaDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class ChannelSwitchToHsdpaDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// Single shared descriptor; Instance always hands out this object.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// Marker event for a failed switch into HSDPA; no cause or detail is held, only when and from
     /// which provider.
     /// </summary>
-    public sealed class ChannelSwitchToHsdpaFailure : Event<ChannelSwitchToHsdpaFailure, NotApplicable>
+    public sealed partial class ChannelSwitchToHsdpaFailure : Event<ChannelSwitchToHsdpaFailure, NotApplicable>
     {
         public override string ToString()
         {
@@ -36,7 +36,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.ChannelSwitchToHsdpaFailureId)]
     [SinglePropertyAccessor(PropertyAccessorType.NonUniqueValue)]
     [ContractType(typeof(NoValueEventContract))]
-    public sealed class ChannelSwitchToHsdpaFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class ChannelSwitchToHsdpaFailureDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// Single shared descriptor; Instance always returns this object.

@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
     using Refinement.Contract;
     using Refinement.InformationElement;
 
-    public sealed class CompressedModeEntered : Event<CompressedModeEntered, NotApplicable>
+    public sealed partial class CompressedModeEntered : Event<CompressedModeEntered, NotApplicable>
     {
         public override string ToString()
         {

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [Description((InformationElementIdentity)114940u)]
     [SinglePropertyAccessor(PropertyAccessorType.ReadOnly)]
     [MiscCategory(MiscCategory.Measurement)]
-    public sealed class CompressedModeEnteredDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class CompressedModeEnteredDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly CompressedModeEnteredDescriptor OneAndOnlyInstance;
 

@@ -4,7 +4,6 @@ namespace NORRIRA.InformationElement
     using Domain.Refinement;
     using IdentityRepository;
     using Refinement.Composer;
-    using ComposerIdentities = Refinement.Composer.Identities;
 
     [ComposesInformationElement((InformationElementIdentity)114940u)]
     [ComposesInformationElement((InformationElementIdentity)114941u)]

@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
     using Refinement.Contract;
     using Refinement.InformationElement;
 
-    public sealed class CompressedModeExited : Event<CompressedModeExited, NotApplicable>
+    public sealed partial class CompressedModeExited : Event<CompressedModeExited, NotApplicable>
     {
         public override string ToString()
         {

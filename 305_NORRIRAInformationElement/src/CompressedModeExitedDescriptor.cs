@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Measurement)]
     [Description((InformationElementIdentity)114941u)]
     [MiscCategory(MiscCategory.Measurement)]
-    public sealed class CompressedModeExitedDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class CompressedModeExitedDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly CompressedModeExitedDescriptor OneAndOnlyInstance;
 

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
 
     using DescriptionAttribute = Domain.Refinement.DescriptionAttribute;
 
-    public sealed class CsCallInitiatedOnIPCallRequestIncoming :
+    public sealed partial class CsCallInitiatedOnIPCallRequestIncoming :
         Event<CsCallInitiatedOnIPCallRequestIncoming, NotApplicable>
     {
         public override string ToString()
@@ -45,7 +45,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Events)]
     [Description(InformationElementIdentity.CsCallInitiatedOnIPCallRequestIncoming)]
     [SinglePropertyAccessor(PropertyAccessorType.NonConfigurable)]
-    public sealed class CsCallInitiatedOnIPCallRequestIncomingDescriptor :
+    public sealed partial class CsCallInitiatedOnIPCallRequestIncomingDescriptor :
         EventDescriptor<NotApplicable>
     {
         private static readonly CsCallInitiatedOnIPCallRequestIncomingDescriptor OneAndOnlyInstance =
@@ -57,7 +57,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class CsCallInitiatedOnIPCallRequestOutgoing :
+    public sealed partial class CsCallInitiatedOnIPCallRequestOutgoing :
         Event<CsCallInitiatedOnIPCallRequestOutgoing, NotApplicable>
     {
         public override string ToString()
@@ -76,7 +76,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Events)]
     [Description(InformationElementIdentity.CsCallInitiatedOnIPCallRequestOutgoing)]
     [SinglePropertyAccessor(PropertyAccessorType.NonConfigurable)]
-    public sealed class CsCallInitiatedOnIPCallRequestOutgoingDescriptor :
+    public sealed partial class CsCallInitiatedOnIPCallRequestOutgoingDescriptor :
         EventDescriptor<NotApplicable>
     {
         private static readonly CsCallInitiatedOnIPCallRequestOutgoingDescriptor OneAndOnlyInstance =

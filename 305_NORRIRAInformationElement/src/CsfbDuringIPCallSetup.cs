@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
 
     using DescriptionAttribute = Domain.Refinement.DescriptionAttribute;
 
-    public sealed class CsfbDuringIPCallSetup :
+    public sealed partial class CsfbDuringIPCallSetup :
         Event<CsfbDuringIPCallSetup, NotApplicable>
     {
         public override string ToString()
@@ -39,7 +39,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Events)]
     [Description(InformationElementIdentity.CsfbDuringIPCallSetup)]
     [SinglePropertyAccessor(PropertyAccessorType.NonConfigurable)]
-    public sealed class CsfbDuringIPCallSetupDescriptor :
+    public sealed partial class CsfbDuringIPCallSetupDescriptor :
         EventDescriptor<NotApplicable>
     {
         private static readonly CsfbDuringIPCallSetupDescriptor OneAndOnlyInstance =

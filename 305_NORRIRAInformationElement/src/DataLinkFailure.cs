@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.GSM)]
     [MiscCategory(MiscCategory.Handover)]
     [SinglePropertyAccessor]
-    public sealed class DataLinkFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class DataLinkFailureDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The singleton instance of this descriptor.
@@ -55,7 +55,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents a datalink failure event.
     /// </summary>
-    public sealed class DataLinkFailure : Event<DataLinkFailure, DatalinkFailureInformation>
+    public sealed partial class DataLinkFailure : Event<DataLinkFailure, DatalinkFailureInformation>
     {
         /// <summary>
         /// Gets the datalink failure value.

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     using IdentityRepository;
     using Refinement.InformationElement;
 
-    public sealed class Deactivate : Event<Deactivate, bool>
+    public sealed partial class Deactivate : Event<Deactivate, bool>
     {
         public override string ToString()
         {

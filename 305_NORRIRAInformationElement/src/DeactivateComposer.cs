@@ -3,7 +3,6 @@ namespace NORRIRA.InformationElement
     using DataModel;
     using Domain.Refinement;
     using Refinement.Composer;
-    using ComposerIdentities = Refinement.Composer.Identities;
     using InformationElementIdentity = IdentityRepository.InformationElementIdentity;
 
     [ComposesInformationElement((InformationElementIdentity)114794u)]

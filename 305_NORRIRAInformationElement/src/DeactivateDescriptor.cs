@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(int.MaxValue, "Deactivate", PropertyAccessorType.ReadOnly)]
     [RefinementContract.ContractType(typeof(RefinementContract.EventContract<bool>))]
     [Group(GroupCategory.Measurement)]
-    public sealed class DeactivateDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class DeactivateDescriptor : EventDescriptor<NotApplicable>
     {
         private const string EventName = "Deactivate";
         private static readonly DeactivateDescriptor OneAndOnlyInstance;

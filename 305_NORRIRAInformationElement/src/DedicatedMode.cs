@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.GSM)]
     [MiscCategory(MiscCategory.Handover)]
     [SinglePropertyAccessor]
-    public sealed class DedicatedModeDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class DedicatedModeDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The singleton instance of this descriptor.
@@ -41,7 +41,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents a mode event.
     /// </summary>
-    public sealed class DedicatedMode : Event<DedicatedMode, ModeInformation>
+    public sealed partial class DedicatedMode : Event<DedicatedMode, ModeInformation>
     {
         /// <summary>
         /// Gets the arfcn.

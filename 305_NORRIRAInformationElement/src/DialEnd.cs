@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// Call-end event. ToString, both exported properties and the contract all read from the
     /// DialEndInformation value.
     /// </summary>
-    public sealed class DialEnd : Event<DialEnd, DialEndInformation>
+    public sealed partial class DialEnd : Event<DialEnd, DialEndInformation>
     {
         public override string ToString()
         {

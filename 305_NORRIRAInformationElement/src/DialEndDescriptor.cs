@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.LTE)]
     [RadioTechnology(RadioTechnology.NR)]
     [MiscCategory(MiscCategory.Call)]
-    public sealed class DialEndDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class DialEndDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The runtime runs this initializer once per app domain, so every read of Instance returns

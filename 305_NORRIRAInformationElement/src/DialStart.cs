@@ -23,7 +23,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Call)]
     [ContractType(typeof(NORRIRA.Refinement.Contract.ComplexEventContract))]
     [SinglePropertyAccessor]
-    public sealed class DialStartDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class DialStartDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The runtime runs this initializer once per app domain, so every read of Instance returns
@@ -60,7 +60,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents a dial start information element.
     /// </summary>
-    public sealed class DialStart : Event<DialStart, DialStartInformation>
+    public sealed partial class DialStart : Event<DialStart, DialStartInformation>
     {
         /// <summary>
         /// Gets the phone number.

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Implements the DnsHostNameResolutionFailure information element.
     /// </summary>
-    public sealed class DnsHostNameResolutionFailure : Event<DnsHostNameResolutionFailure, DnsHostNameResolutionInformation>
+    public sealed partial class DnsHostNameResolutionFailure : Event<DnsHostNameResolutionFailure, DnsHostNameResolutionInformation>
     {
         /// <summary>
         /// A collection of the domain names which hostname resolution failed.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.cGetValue, DnsHostNameResolutionFailureDescriptor.InformationElementName)]
     [MiscCategory(MiscCategory.Data)]
     [MeasurementCategory(MeasurementCategory.Data)]
-    public sealed class DnsHostNameResolutionFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class DnsHostNameResolutionFailureDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The accessor attribute reads this, so it must stay const.

@@ -39,7 +39,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.cGetValue, DnsHostNameResolutionTimeDescriptor.InformationElementName)]
     [MiscCategory(MiscCategory.Data)]
     [MeasurementCategory(MeasurementCategory.Data)]
-    public sealed class DnsHostNameResolutionTimeDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class DnsHostNameResolutionTimeDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// Must stay a compile-time constant because the accessor attribute above reads it.
@@ -53,7 +53,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class DnsHostNameResolutionTime : Event<DnsHostNameResolutionTime, DnsHostNameResolutionInformation>
+    public sealed partial class DnsHostNameResolutionTime : Event<DnsHostNameResolutionTime, DnsHostNameResolutionInformation>
     {
         /// <summary>
         /// Invalid events show as empty text; otherwise the lookup details give the text.

@@ -3,13 +3,12 @@ using System.Linq;
 using System.Text;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using DataAccess = NORRIRA.DataModel.Accessor;
 using NORRIRA.Refinement.Contract;
 using System.Globalization;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class DurationAndSessionIdentity :
+    public sealed partial class DurationAndSessionIdentity :
         BusinessEntity<DurationAndSessionIdentity>,
         ICloneable<DurationAndSessionIdentity>
     {

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.GSM)]
     [MiscCategory(MiscCategory.Handover)]
     [SinglePropertyAccessor]
-    public sealed class EgprsMsOutOfMemoryDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EgprsMsOutOfMemoryDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// Built once when the type initializes; Instance always hands out this object.
@@ -37,7 +37,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents EGPRS MS out of memory event
     /// </summary>
-    public sealed class EgprsMsOutOfMemory : Event<EgprsMsOutOfMemory, NotApplicable>
+    public sealed partial class EgprsMsOutOfMemory : Event<EgprsMsOutOfMemory, NotApplicable>
     {
         /// <summary>
         /// Returns a string representation of the object.

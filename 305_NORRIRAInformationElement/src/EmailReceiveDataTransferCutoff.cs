@@ -4,13 +4,8 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Refinement.Event.Data;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Utility.InformationElement;
-using NORRIRA.Refinement.Util;
 using NORRIRA.Refinement.Utility.Event.Data;
-using NORRIRA.Refinement.Utility.Extend;
-using NORRIRA.Refinement.Utility.Event.Data.Email;
 
 using Unit = NORRIRA.DataModel.Unit;
 
@@ -19,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Email data transfer cutoff.
     /// </summary>
-    public sealed class EmailReceiveDataTransferCutoff : Refinement.InformationElement.Event<EmailReceiveDataTransferCutoff, ErrorCause>
+    public sealed partial class EmailReceiveDataTransferCutoff : Refinement.InformationElement.Event<EmailReceiveDataTransferCutoff, ErrorCause>
     {
         #region Private constant declarations
 
@@ -54,7 +49,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Uncategorized)]
     [SinglePropertyAccessor(PropertyAccessorType.ExportedProperty, "EmailReceiveDataTransferCutoff")]
     [Description(InformationElementIdentity.EmailReceiveDataTransferCutoffIE)]
-    public sealed class EmailReceiveDataTransferCutoffDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EmailReceiveDataTransferCutoffDescriptor : EventDescriptor<NotApplicable>
     {
         #region Constant declarations
 

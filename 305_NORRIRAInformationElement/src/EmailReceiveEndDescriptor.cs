@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EmailReceiveEnd)]
     [MiscCategory(MiscCategory.Data)]
     [MeasurementCategory(MeasurementCategory.Data)]
-    public sealed class EmailReceiveEndDescriptor : ServiceEndDescriptor
+    public sealed partial class EmailReceiveEndDescriptor : ServiceEndDescriptor
     {
         public static EmailReceiveEndDescriptor Instance
         {

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.cGetValue, EmailReceiveErrorDescriptor.InformationElementName)]
     [MiscCategory(MiscCategory.Data)]
     [MeasurementCategory(MeasurementCategory.Data)]
-    public sealed class EmailReceiveErrorDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EmailReceiveErrorDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// Must stay a compile-time constant because the accessor attribute above reads it.
@@ -29,7 +29,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class EmailReceiveError : Event<EmailReceiveError, ErrorCause>
+    public sealed partial class EmailReceiveError : Event<EmailReceiveError, ErrorCause>
     {
         /// <summary>
         /// The shown text is the error cause alone.

@@ -4,13 +4,11 @@ using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Utility.InformationElement;
-using NORRIRA.Refinement.Utility.Extend;
 
 namespace NORRIRA.InformationElement
 {
 
-    public sealed class EmailReceiveFirstData : Refinement.InformationElement.Event<EmailReceiveFirstData, Refinement.InformationElement.NotApplicable>
+    public sealed partial class EmailReceiveFirstData : Refinement.InformationElement.Event<EmailReceiveFirstData, Refinement.InformationElement.NotApplicable>
     {
         #region Overridden methods
 
@@ -36,7 +34,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Uncategorized)]
     [SinglePropertyAccessor(PropertyAccessorType.ExportedProperty, "EmailReceiveFirstData")]
     [Description(InformationElementIdentity.EmailReceiveFirstDataIE)]
-    public sealed class EmailReceiveFirstDataDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EmailReceiveFirstDataDescriptor : EventDescriptor<NotApplicable>
     {
         #region Constant declarations
 

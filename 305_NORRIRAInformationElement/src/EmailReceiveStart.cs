@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.cGetValue, EmailReceiveStartDescriptor.InformationElementName)]
     [MiscCategory(MiscCategory.Data)]
     [MeasurementCategory(MeasurementCategory.Data)]
-    public sealed class EmailReceiveStartDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EmailReceiveStartDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "EmailReceiveStart";
 
@@ -25,7 +25,7 @@ namespace NORRIRA.InformationElement
         private static readonly EmailReceiveStartDescriptor OneAndOnlyInstance = new EmailReceiveStartDescriptor();
     }
 
-    public sealed class EmailReceiveStart : Event<EmailReceiveStart, NetworkAddress>
+    public sealed partial class EmailReceiveStart : Event<EmailReceiveStart, NetworkAddress>
     {
         /// <summary>
         /// Invalid events show as empty text. When the address holds no IP address, the whole

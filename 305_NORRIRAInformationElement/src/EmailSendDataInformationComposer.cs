@@ -4,13 +4,8 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Refinement.Event.Data;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Utility.InformationElement;
-using NORRIRA.Refinement.Util;
 using NORRIRA.Refinement.Utility.Event.Data;
-using NORRIRA.Refinement.Utility.Extend;
-using NORRIRA.Refinement.Utility.Event.Data.Email;
 
 namespace NORRIRA.InformationElement
 {

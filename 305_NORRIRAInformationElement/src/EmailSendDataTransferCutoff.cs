@@ -4,13 +4,8 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Refinement.Event.Data;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Utility.InformationElement;
-using NORRIRA.Refinement.Util;
 using NORRIRA.Refinement.Utility.Event.Data;
-using NORRIRA.Refinement.Utility.Extend;
-using NORRIRA.Refinement.Utility.Event.Data.Email;
 using Unit = NORRIRA.DataModel.Unit;
 
 namespace NORRIRA.InformationElement
@@ -19,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Email data transfer cutoff.
     /// </summary>
-    public sealed class EmailSendDataTransferCutoff : Refinement.InformationElement.Event<EmailSendDataTransferCutoff, ErrorCause>
+    public sealed partial class EmailSendDataTransferCutoff : Refinement.InformationElement.Event<EmailSendDataTransferCutoff, ErrorCause>
     {
         #region Private constant declarations
 

@@ -4,6 +4,8 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
 
     /// <summary>
     /// EmailSendDataTransferCufoff descriptor.
@@ -16,7 +18,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.L3)]
     [MiscCategory(MiscCategory.Ftp)]
     [ContractType(typeof(NORRIRA.Refinement.Contract.ComplexEventContract))]
-    public sealed class EmailSendDataTransferCutoffDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EmailSendDataTransferCutoffDescriptor : EventDescriptor<NotApplicable>
     {
         #region Singleton instance
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EmailSendEnd)]
     [MiscCategory(MiscCategory.Data)]
     [MeasurementCategory(MeasurementCategory.Data)]
-    public sealed class EmailSendEndDescriptor : ServiceEndDescriptor
+    public sealed partial class EmailSendEndDescriptor : ServiceEndDescriptor
     {
         public static EmailSendEndDescriptor Instance
         {

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.cGetValue, EmailSendErrorDescriptor.InformationElementName)]
     [MiscCategory(MiscCategory.Data)]
     [MeasurementCategory(MeasurementCategory.Data)]
-    public sealed class EmailSendErrorDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EmailSendErrorDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// Must stay a compile-time constant because the accessor attribute above reads it.
@@ -29,7 +29,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class EmailSendError : Event<EmailSendError, ErrorCause>
+    public sealed partial class EmailSendError : Event<EmailSendError, ErrorCause>
     {
         /// <summary>
         /// The shown text is the error cause alone.

@@ -4,13 +4,11 @@ using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Utility.InformationElement;
-using NORRIRA.Refinement.Utility.Extend;
 
 namespace NORRIRA.InformationElement
 {
 
-    public sealed class EmailSendFirstData : Refinement.InformationElement.Event<EmailSendFirstData, Refinement.InformationElement.NotApplicable>
+    public sealed partial class EmailSendFirstData : Refinement.InformationElement.Event<EmailSendFirstData, Refinement.InformationElement.NotApplicable>
     {
         #region Overridden methods
 
@@ -36,7 +34,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Uncategorized)]
     [SinglePropertyAccessor(PropertyAccessorType.ExportedProperty, "EmailSendFirstData")]
     [Description(InformationElementIdentity.EmailSendFirstDataIE)]
-    public sealed class EmailSendFirstDataDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EmailSendFirstDataDescriptor : EventDescriptor<NotApplicable>
     {
         #region Constant declarations
 

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.cGetValue, EmailSendStartDescriptor.InformationElementName)]
     [MiscCategory(MiscCategory.Data)]
     [MeasurementCategory(MeasurementCategory.Data)]
-    public sealed class EmailSendStartDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EmailSendStartDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "EmailSendStart";
 
@@ -25,7 +25,7 @@ namespace NORRIRA.InformationElement
         private static readonly EmailSendStartDescriptor OneAndOnlyInstance = new EmailSendStartDescriptor();
     }
 
-    public sealed class EmailSendStart : Event<EmailSendStart, NetworkAddress>
+    public sealed partial class EmailSendStart : Event<EmailSendStart, NetworkAddress>
     {
         /// <summary>
         /// Shows the server IP address, or the whole address value's text when that IP address is

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
 
     using DescriptionAttribute = Domain.Refinement.DescriptionAttribute;
 
-    public sealed class EmergencyCallFailure : Event<EmergencyCallFailure, NotApplicable>
+    public sealed partial class EmergencyCallFailure : Event<EmergencyCallFailure, NotApplicable>
     {
         public override string ToString()
         {
@@ -34,7 +34,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EmergencyCallFailure)]
     [SinglePropertyAccessor(PropertyAccessorType.NonConfigurable)]
     [ContractType(typeof(NoValueEventContract))]
-    public sealed class EmergencyCallFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EmergencyCallFailureDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly EmergencyCallFailureDescriptor OneAndOnlyInstance = new EmergencyCallFailureDescriptor();
 

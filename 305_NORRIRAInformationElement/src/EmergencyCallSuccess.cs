@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
 
     using DescriptionAttribute = Domain.Refinement.DescriptionAttribute;
 
-    public sealed class EmergencyCallSuccess : Event<EmergencyCallSuccess, NotApplicable>
+    public sealed partial class EmergencyCallSuccess : Event<EmergencyCallSuccess, NotApplicable>
     {
         public override string ToString()
         {
@@ -34,7 +34,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EmergencyCallSuccess)]
     [SinglePropertyAccessor(PropertyAccessorType.NonConfigurable)]
     [ContractType(typeof(NoValueEventContract))]
-    public sealed class EmergencyCallSuccessDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EmergencyCallSuccessDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly EmergencyCallSuccessDescriptor OneAndOnlyInstance = new EmergencyCallSuccessDescriptor();
 

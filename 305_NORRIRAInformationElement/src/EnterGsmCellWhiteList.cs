@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Event raised when a cell enters the GSM whitelist. Its string value is the event info given
     /// to the composer, and both ToString and the contract expose that text as it stands.
     /// </summary>
-    public sealed class EnterGsmCellWhiteList : Event<EnterGsmCellWhiteList, string>
+    public sealed partial class EnterGsmCellWhiteList : Event<EnterGsmCellWhiteList, string>
     {
         /// <summary>
         /// Returns a string that represents the current object.
@@ -35,7 +35,7 @@ namespace NORRIRA.InformationElement
     [Refinement.Contract.ContractType(typeof(EventContract<string>))]
     [MiscCategory(ifc::MiscCategory.WhiteList)]
     [ifc::Description(InformationElementIdentity.WlPaStatIebEnterWhitelist)]
-    public sealed class EnterGsmCellWhiteListDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EnterGsmCellWhiteListDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared descriptor, set by the static constructor before Instance is first read.

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Event raised when a cell enters the WCDMA whitelist. Its string value is the event info
     /// given to the composer, and both ToString and the contract expose that text as it stands.
     /// </summary>
-    public sealed class EnterWcdmaCellWhiteList : Event<EnterWcdmaCellWhiteList, string>
+    public sealed partial class EnterWcdmaCellWhiteList : Event<EnterWcdmaCellWhiteList, string>
     {
         /// <summary>
         /// Returns a string that represents the current object.
@@ -35,7 +35,7 @@ namespace NORRIRA.InformationElement
     [Refinement.Contract.ContractType(typeof(EventContract<string>))]
     [MiscCategory(ifc::MiscCategory.WhiteList)]
     [ifc::Description(InformationElementIdentity.WlPaStatIeiEnterExcludeWcdma)]
-    public sealed class EnterWcdmaCellWhiteListDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EnterWcdmaCellWhiteListDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared descriptor, set by the static constructor before Instance is first read.

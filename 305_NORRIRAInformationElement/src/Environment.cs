@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     [Description( InformationElementIdentity.HttpMeanDataRate )]
     [MeasurementCategory( DataModel.MeasurementCategory.Layer7 )]
     [MiscCategory( Domain.Refinement.MiscCategory.KpiRaw )]
-    public sealed class HttpMeanDataRateDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HttpMeanDataRateDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// Created once at type initialisation; Instance always returns this same object.
@@ -50,7 +50,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Mean data rate of one session, with throughput measured by two methods.
     /// </summary>
-    public sealed class HttpMeanDataRate : Event<HttpMeanDataRate, MultiMethodThroughputValue>
+    public sealed partial class HttpMeanDataRate : Event<HttpMeanDataRate, MultiMethodThroughputValue>
     {
         public override string ToString()
         {

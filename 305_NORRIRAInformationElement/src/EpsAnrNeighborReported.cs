@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The EpsAnrNeighborReported InformationElement.
     /// </summary>
-    public sealed class EpsAnrNeighborReported : Event<EpsAnrNeighborReported, EpsAnrNeighborReportedValue>
+    public sealed partial class EpsAnrNeighborReported : Event<EpsAnrNeighborReported, EpsAnrNeighborReportedValue>
     {
         /// <summary>
         /// Gets the AutomaticNeighbourRelation of the InformationElement.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Eps)]
     [MiscCategory(MiscCategory.Flags)]
     [Group(GroupCategory.None)]
-    public sealed class EpsAnrNeighborReportedDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EpsAnrNeighborReportedDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The one and only instance of <see cref="EpsAnrNeighborReportedDescriptor"/>.

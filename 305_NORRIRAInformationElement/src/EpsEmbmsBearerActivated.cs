@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Marks activation of an eMBMS bearer. It carries no value (NotApplicable), so it holds only
     /// its time and provider identity, and ToString always returns an empty string.
     /// </summary>
-    public sealed class EpsEmbmsBearerActivated : Event<EpsEmbmsBearerActivated, NotApplicable>
+    public sealed partial class EpsEmbmsBearerActivated : Event<EpsEmbmsBearerActivated, NotApplicable>
     {
         public override string ToString()
         {
@@ -45,7 +45,7 @@ namespace NORRIRA.InformationElement
     [Group(Domain.Refinement.GroupCategory.RadioEvent)]
     [MiscCategory(ifc::MiscCategory.EventRadio)]
     [ifc::Description(InformationElementIdentity.RecordEventRadioEmbmsActivated)]
-    public sealed class EpsEmbmsBearerActivatedDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EpsEmbmsBearerActivatedDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared descriptor, set by the static constructor before Instance is first read.

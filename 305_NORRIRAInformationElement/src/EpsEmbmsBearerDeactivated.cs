@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Marks deactivation of an eMBMS bearer. It carries no value (NotApplicable), so it holds only
     /// its time and provider identity, and ToString always returns an empty string.
     /// </summary>
-    public sealed class EpsEmbmsBearerDeactivated : Event<EpsEmbmsBearerDeactivated, NotApplicable>
+    public sealed partial class EpsEmbmsBearerDeactivated : Event<EpsEmbmsBearerDeactivated, NotApplicable>
     {
         public override string ToString()
         {
@@ -45,7 +45,7 @@ namespace NORRIRA.InformationElement
     [Group(Domain.Refinement.GroupCategory.RadioEvent)]
     [MiscCategory(ifc::MiscCategory.EventRadio)]
     [ifc::Description(InformationElementIdentity.RecordEventRadioEmbmsDeactivated)]
-    public sealed class EpsEmbmsBearerDeactivatedDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EpsEmbmsBearerDeactivatedDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared descriptor, set by the static constructor before Instance is first read.

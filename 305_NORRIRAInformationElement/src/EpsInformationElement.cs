@@ -76,7 +76,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsRrcTimerExpiry)]
     [RadioTechnology(RadioTechnology.Lte)]
     [MiscCategory(MiscCategory.Stability)]
-    public sealed class EpsRrcTimerExpiryDescriptor : EventDescriptor<int>
+    public sealed partial class EpsRrcTimerExpiryDescriptor : EventDescriptor<int>
     {
         static readonly EpsRrcTimerExpiryDescriptor OneAndOnlyInstance;
 
@@ -125,7 +125,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsTddUlDlConfigurationChanged)]
     [RadioTechnology(RadioTechnology.Lte)]
     [MiscCategory(MiscCategory.Stability)]
-    public sealed class EpsTddUlDlConfigurationChangedDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EpsTddUlDlConfigurationChangedDescriptor : EventDescriptor<NotApplicable>
     {
         static readonly EpsTddUlDlConfigurationChangedDescriptor OneAndOnlyInstance;
 
@@ -178,7 +178,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsTransmissionModeChanged)]
     [RadioTechnology(RadioTechnology.Lte)]
     [MiscCategory(MiscCategory.Stability)]
-    public sealed class EpsTransmissionModeChangedDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EpsTransmissionModeChangedDescriptor : EventDescriptor<NotApplicable>
     {
         static readonly EpsTransmissionModeChangedDescriptor OneAndOnlyinstance;
 
@@ -212,7 +212,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Unknown)]
     [MiscCategory(MiscCategory.Stability)]
     [SinglePropertyAccessor(PropertyAccessorType.PublicGetProtectedSet)]
-    public sealed class EquipmentFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EquipmentFailureDescriptor : EventDescriptor<NotApplicable>
     {
         static readonly EquipmentFailureDescriptor OneAndOnlyInstance;
 
@@ -276,7 +276,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Stability)]
     [SinglePropertyAccessor(PropertyAccessorType.PublicGetProtectedSet)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class EutranAttachCompleteDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EutranAttachCompleteDescriptor : EventDescriptor<NotApplicable>
     {
         static readonly EutranAttachCompleteDescriptor OneAndOnlyeInstance;
         
@@ -356,7 +356,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Stability)]
     [SinglePropertyAccessor(PropertyAccessorType.PublicGetProtectedSet)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class EutranAttachFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EutranAttachFailureDescriptor : EventDescriptor<NotApplicable>
     {
         static readonly EutranAttachFailureDescriptor OneAndOnlyInstance;
 
@@ -406,7 +406,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Stability)]
     [SinglePropertyAccessor(PropertyAccessorType.PublicGetProtectedSet)]
     [ContractType(typeof(EventContract<double?>))]
-    public sealed class EutranDetachAcceptDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EutranDetachAcceptDescriptor : EventDescriptor<NotApplicable>
     {
         static readonly EutranDetachAcceptDescriptor OneAndOnlyInstance;
         

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The EpsNasSignalingFailure InformationElement.
     /// </summary>
-    public sealed class EpsNasSignalingFailure : Event<EpsNasSignalingFailure, EpsNasSignalingFailureValue>
+    public sealed partial class EpsNasSignalingFailure : Event<EpsNasSignalingFailure, EpsNasSignalingFailureValue>
     {
         /// <summary>
         /// Gets the EpsNasSignalingFailureValue of the InformationElement.

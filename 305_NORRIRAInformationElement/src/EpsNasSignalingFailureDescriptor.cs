@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsNasSignalingFailure)]
     [RadioTechnology(RadioTechnology.Eps)]
     [MiscCategory(MiscCategory.Flags)]
-    public sealed class EpsNasSignalingFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EpsNasSignalingFailureDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The one and only instance of <see cref="EpsNasSignalingFailureDescriptor"/>.

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The EpsNasTimerExpiry InformationElement.
     /// </summary>
-    public sealed class EpsNasTimerExpiry : Event<EpsNasTimerExpiry, int>
+    public sealed partial class EpsNasTimerExpiry : Event<EpsNasTimerExpiry, int>
     {
         /// <summary>
         /// Gets the TimerId of the InformationElement.

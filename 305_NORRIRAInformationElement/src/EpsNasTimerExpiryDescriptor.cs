@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsNasTimerExpiry)]
     [RadioTechnology(RadioTechnology.Eps)]
     [MiscCategory(MiscCategory.Decoding)]
-    public sealed class EpsNasTimerExpiryDescriptor : EventDescriptor<int>
+    public sealed partial class EpsNasTimerExpiryDescriptor : EventDescriptor<int>
     {
         /// <summary>
         /// The one and only instance of <see cref="EpsNasTimerExpiryDescriptor"/>.

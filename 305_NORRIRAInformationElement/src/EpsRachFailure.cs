@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The EpsRachFailure InformationElement.
     /// </summary>
-    public sealed class EpsRachFailure : Event<EpsRachFailure, NotApplicable>
+    public sealed partial class EpsRachFailure : Event<EpsRachFailure, NotApplicable>
     {
         /// <summary>
         /// Gets a human readable representation of the value.

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsRachFailure)]
     [RadioTechnology(RadioTechnology.Eps)]
     [MiscCategory(MiscCategory.Flags)]
-    public sealed class EpsRachFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EpsRachFailureDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The one and only instance of <see cref="EpsRachFailureDescriptor"/>.

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The EpsRachSuccess InformationElement.
     /// </summary>
-    public sealed class EpsRachSuccess : Event<EpsRachSuccess, NotApplicable>
+    public sealed partial class EpsRachSuccess : Event<EpsRachSuccess, NotApplicable>
     {
         /// <summary>
         /// Gets a human readable representation of the value.

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsRachSuccess)]
     [RadioTechnology(RadioTechnology.Eps)]
     [MiscCategory(MiscCategory.Flags)]
-    public sealed class EpsRachSuccessDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EpsRachSuccessDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The one and only instance of <see cref="EpsRachSuccessDescriptor"/>.

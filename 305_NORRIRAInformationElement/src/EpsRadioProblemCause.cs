@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The EpsRadioProblemCause InformationElement.
     /// </summary>
-    public sealed class EpsRadioProblemCause : Event<EpsRadioProblemCause, EpsRadioProblemCauseValue>
+    public sealed partial class EpsRadioProblemCause : Event<EpsRadioProblemCause, EpsRadioProblemCauseValue>
     {
         /// <summary>
         /// Gets the EpsRadioProblemCauseValue of the InformationElement.

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EpsRadioProblemCause)]
     [RadioTechnology(RadioTechnology.Eps)]
     [MiscCategory(MiscCategory.Flags)]
-    public sealed class EpsRadioProblemCauseDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EpsRadioProblemCauseDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The one and only instance of <see cref="EpsRadioProblemCauseDescriptor"/>.

@@ -34,7 +34,7 @@ namespace NORRIRA.InformationElement
     private static readonly EutranHandoverStartDescriptor OneAndOnlyInstance;
   }    
   
-  public sealed class EutranHandoverStart : Event<EutranHandoverStart, EutranHandoverInfo>
+  public sealed partial class EutranHandoverStart : Event<EutranHandoverStart, EutranHandoverInfo>
   {
     [ExportedProperty]
     public int FromCellIdentity

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.PropertyNameMatchesInformationElementName)]
     [RadioTechnology(RadioTechnology.Lte)]
     [Description(InformationElementIdentity.EutranInterFrequencyHandover)]
-    public sealed class EutranInterFrequencyHandoverDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EutranInterFrequencyHandoverDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly EutranInterFrequencyHandoverDescriptor OneAndOnlyInstance;               
                                     
@@ -40,7 +40,7 @@ namespace NORRIRA.InformationElement
         }
     }
     
-    public sealed class EutranInterFrequencyHandover : Event<EutranInterFrequencyHandover,EutranHandoverInfo>
+    public sealed partial class EutranInterFrequencyHandover : Event<EutranInterFrequencyHandover,EutranHandoverInfo>
     {
         public override string ToString()
         {
@@ -117,7 +117,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.PropertyNameMatchesInformationElementName)]
     [RadioTechnology(RadioTechnology.Lte)]
     [Description(InformationElementIdentity.EutranInterFrequencyHandoverFailure)]
-    public sealed class EutranInterFrequencyHandoverFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EutranInterFrequencyHandoverFailureDescriptor : EventDescriptor<NotApplicable>
     {        
         private static readonly EutranInterFrequencyHandoverFailureDescriptor OneAndOnlyInstance;
 
@@ -140,7 +140,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class EutranInterFrequencyHandoverFailure : Event<EutranInterFrequencyHandoverFailure,EutranHandoverInfo>
+    public sealed partial class EutranInterFrequencyHandoverFailure : Event<EutranInterFrequencyHandoverFailure,EutranHandoverInfo>
     {
         public override string ToString()
         {
@@ -209,7 +209,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.PropertyNameMatchesInformationElementName)]
     [RadioTechnology(RadioTechnology.Lte)]
     [Description(InformationElementIdentity.EutranIntraFrequencyHandover)]
-    public sealed class EutranIntraFrequencyHandoverDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EutranIntraFrequencyHandoverDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly EutranIntraFrequencyHandoverDescriptor OneAndOnlyInstance;              
         
@@ -232,7 +232,7 @@ namespace NORRIRA.InformationElement
         }
     }
     
-    public sealed class EutranIntraFrequencyHandover : Event<EutranIntraFrequencyHandover,EutranHandoverInfo>
+    public sealed partial class EutranIntraFrequencyHandover : Event<EutranIntraFrequencyHandover,EutranHandoverInfo>
     {
         public override string ToString()
         {
@@ -300,7 +300,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.PropertyNameMatchesInformationElementName)]
     [RadioTechnology(RadioTechnology.Lte)]
     [Description(InformationElementIdentity.EutranIntraFrequencyHandoverFailure)]
-    public sealed class EutranIntraFrequencyHandoverFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EutranIntraFrequencyHandoverFailureDescriptor : EventDescriptor<NotApplicable>
     {        
         private static readonly EutranIntraFrequencyHandoverFailureDescriptor OneAndOnlyInstance;
         
@@ -323,7 +323,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class EutranIntraFrequencyHandoverFailure : Event<EutranIntraFrequencyHandoverFailure,EutranHandoverInfo>
+    public sealed partial class EutranIntraFrequencyHandoverFailure : Event<EutranIntraFrequencyHandoverFailure,EutranHandoverInfo>
     {
         public override string ToString()
         {

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.PropertyNameMatchesInformationElementName)]
     [Group(GroupCategory.NoGroup)]
     [Description(InformationElementIdentity.EutranReselectionTimeAfterCsfbCall)]
-    public sealed class EutranReselectionTimeAfterCsfbCallDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EutranReselectionTimeAfterCsfbCallDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly EutranReselectionTimeAfterCsfbCallDescriptor OneAndOnlyInstance;
 
@@ -40,7 +40,7 @@ namespace NORRIRA.InformationElement
         }
     }
     
-    public sealed class EutranReselectionTimeAfterCsfbCall : Event<EutranReselectionTimeAfterCsfbCall,EutranReselectionAfterCsFallbackInformation>
+    public sealed partial class EutranReselectionTimeAfterCsfbCall : Event<EutranReselectionTimeAfterCsfbCall,EutranReselectionAfterCsFallbackInformation>
     {        
         [ExportedProperty]
         public Duration IdleToLteTime

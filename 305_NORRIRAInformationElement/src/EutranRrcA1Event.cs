@@ -6,7 +6,7 @@ using NORRIRA.Domain.Refinement.Contract;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EutranRrcA1Event : Event<EutranRrcA1Event, string>
+    public sealed partial class EutranRrcA1Event : Event<EutranRrcA1Event, string>
     {
         public override string ToString()
         {                    

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(Domain.Refinement.PropertyAccessorType.Exported)]
     [MiscCategory(Domain.Refinement.MiscCategory.NetworkingMisc)]
     [Description(InformationElementIdentity.EutranRrcA1Event)]
-    public sealed class EutranRrcA1EventDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EutranRrcA1EventDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly EutranRrcA1EventDescriptor OneAndOnlyInstance;
 

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     /// The event called RrcA2 event.
     /// Is the event that indicates the Event A2 measurement configuration.
     /// </summary>
-    public sealed class EutranRrcA2Event : Event<EutranRrcA2Event, string>
+    public sealed partial class EutranRrcA2Event : Event<EutranRrcA2Event, string>
     {
         public override string ToString()
         {

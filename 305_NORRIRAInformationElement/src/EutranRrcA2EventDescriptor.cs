@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(Domain.Refinement.PropertyAccessorType.Exported)]
     [MiscCategory(Domain.Refinement.MiscCategory.NetworkingMisc)]
     [Description(InformationElementIdentity.EutranRrcA2Event)]
-    public sealed class EutranRrcA2EventDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EutranRrcA2EventDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly EutranRrcA2EventDescriptor OneAndOnlyInstance;
 

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     /// The event called RrcA3 event.
     /// Is the event that indicates the Event A3 measurement configuration.
     /// </summary>
-    public sealed class EutranRrcA3Event : Event<EutranRrcA3Event, string>
+    public sealed partial class EutranRrcA3Event : Event<EutranRrcA3Event, string>
     {
         public override string ToString()
         {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(Domain.Refinement.PropertyAccessorType.Exported)]
     [MiscCategory(Domain.Refinement.MiscCategory.NetworkingMisc)]
     [Description(InformationElementIdentity.EutranRrcA3Event)]
-    public sealed class EutranRrcA3EventDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EutranRrcA3EventDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly EutranRrcA3EventDescriptor OneAndOnlyInstance;
 

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     /// The event called RrcA4 event.
     /// Is the event that indicates the Event A4 measurement configuration.
     /// </summary>
-    public sealed class EutranRrcA4Event : Event<EutranRrcA4Event, string>
+    public sealed partial class EutranRrcA4Event : Event<EutranRrcA4Event, string>
     {
         public override string ToString()
         {

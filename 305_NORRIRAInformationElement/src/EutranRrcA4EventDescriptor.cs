@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(Domain.Refinement.PropertyAccessorType.Exported)]
     [MiscCategory(Domain.Refinement.MiscCategory.NetworkingMisc)]
     [Description(InformationElementIdentity.EutranRrcA4Event)]
-    public sealed class EutranRrcA4EventDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EutranRrcA4EventDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly EutranRrcA4EventDescriptor OneAndOnlyInstance;
 

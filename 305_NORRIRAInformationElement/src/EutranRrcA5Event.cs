@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     /// The event called RrcA5 event.
     /// Is the event that indicates the Event A5 measurement configuration.
     /// </summary>
-    public sealed class EutranRrcA5Event : Event<EutranRrcA5Event, string>
+    public sealed partial class EutranRrcA5Event : Event<EutranRrcA5Event, string>
     {
         public override string ToString()
         {

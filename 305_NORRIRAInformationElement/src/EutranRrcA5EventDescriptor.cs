@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(Domain.Refinement.PropertyAccessorType.Exported)]
     [MiscCategory(Domain.Refinement.MiscCategory.NetworkingMisc)]
     [Description(InformationElementIdentity.EutranRrcA5Event)]
-    public sealed class EutranRrcA5EventDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EutranRrcA5EventDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly EutranRrcA5EventDescriptor OneAndOnlyInstance;
 

@@ -3,6 +3,7 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
@@ -38,7 +39,7 @@ namespace NORRIRA.InformationElement
     /// The event called rrc connection reject.
     /// Is the event that indicates the LTE Rrc connection is rejected.
     /// </summary>
-    public sealed class EutranRrcConnectionReject : Event<EutranRrcConnectionReject, NotApplicable>
+    public sealed partial class EutranRrcConnectionReject : Event<EutranRrcConnectionReject, NotApplicable>
     {
         /// <summary>
         /// Returns a string that represents the current object.
@@ -58,7 +59,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(Domain.Refinement.PropertyAccessorType.Exported)]
     [MiscCategory(Domain.Refinement.MiscCategory.UnomapToCategoryYet)]
     [Description(InformationElementIdentity.EutranRrcConnectionReject)]
-    public sealed class EutranRrcConnectionRejectDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EutranRrcConnectionRejectDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly EutranRrcConnectionRejectDescriptor OneAndOnlyInstance;
 

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     /// The event called LteRrcConnectionReleaseRedirectedAttempt.
     /// Is the event that indicates the LTE rrc connection release with redirect attempt.
     /// </summary>
-    public sealed class EutranRrcConnectionReleaseRedirectedAttempt : Event<EutranRrcConnectionReleaseRedirectedAttempt, EutranRrcConnectionReleaseInformation>
+    public sealed partial class EutranRrcConnectionReleaseRedirectedAttempt : Event<EutranRrcConnectionReleaseRedirectedAttempt, EutranRrcConnectionReleaseInformation>
     {        
         /// <summary>
         /// Gets the cause.

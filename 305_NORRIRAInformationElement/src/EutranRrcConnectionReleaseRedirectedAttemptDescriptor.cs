@@ -1,7 +1,6 @@
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.Utility;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Contract;
@@ -19,7 +18,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(Domain.Refinement.MiscCategory.UnomapToCategoryYet)]
     [ContractType(typeof(ComplexEventContract))]
     [Description(InformationElementIdentity.EutranRrcConnectionReleaseRedirectedAttempt)]
-    public sealed class EutranRrcConnectionReleaseRedirectedAttemptDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EutranRrcConnectionReleaseRedirectedAttemptDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly EutranRrcConnectionReleaseRedirectedAttemptDescriptor OneAndOnlyInstance;
 

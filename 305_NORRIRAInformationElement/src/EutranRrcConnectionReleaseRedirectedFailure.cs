@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// The event called LteRrcConnectionReleaseRedirectedFailure.
     /// Is the event that indicates the LTE rrc connection release with redirect failure.
     /// </summary>
-    public sealed class EutranRrcConnectionReleaseRedirectedFailure : Event<EutranRrcConnectionReleaseRedirectedFailure, NotApplicable>
+    public sealed partial class EutranRrcConnectionReleaseRedirectedFailure : Event<EutranRrcConnectionReleaseRedirectedFailure, NotApplicable>
     {
         /// <summary>
         /// Returns a string that represents the current object.
@@ -40,7 +40,7 @@ namespace NORRIRA.InformationElement
     [NORRIRA.Refinement.InformationElement.Group(Domain.Refinement.GroupCategory.EutranRrcConnectionReleaseRedirection)]
     [ContractType(typeof(NoValueEventContract))]
     [Description(InformationElementIdentity.EutranRrcConnectionReleaseRedirectedFailure)]
-    public sealed class EutranRrcConnectionReleaseRedirectedFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EutranRrcConnectionReleaseRedirectedFailureDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly EutranRrcConnectionReleaseRedirectedFailureDescriptor OneAndOnlyInstance;
 

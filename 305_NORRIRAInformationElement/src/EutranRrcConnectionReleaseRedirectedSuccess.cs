@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [Description((InformationElementIdentity)114825)]
     [RadioTechnology(RadioTechnology.Lte)]
     [Group(GroupCategory.Handover)]
-    public sealed class EutranRrcConnectionReleaseRedirectedSuccessDescriptor :
+    public sealed partial class EutranRrcConnectionReleaseRedirectedSuccessDescriptor :
        EventDescriptor<NotApplicable>
     {
         private static readonly EutranRrcConnectionReleaseRedirectedSuccessDescriptor OneAndOnlyInstance = new EutranRrcConnectionReleaseRedirectedSuccessDescriptor();
@@ -38,7 +38,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class EutranRrcConnectionReleaseRedirectedSuccess : 
+    public sealed partial class EutranRrcConnectionReleaseRedirectedSuccess : 
         Event<EutranRrcConnectionReleaseRedirectedSuccess,EutranRrcConnectionReleaseRedirectResultInformation>
     {
         private static readonly Dictionary<RadioTechnology, string> TechnologyNames = new Dictionary<RadioTechnology, string>

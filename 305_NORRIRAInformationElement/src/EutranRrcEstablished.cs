@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Traffic)]
     [SinglePropertyAccessor(PropertyAccessorType.BestServer)]
     [Description((InformationElementIdentity)114819)]
-    public sealed class EutranRrcEstablishedDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EutranRrcEstablishedDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly EutranRrcEstablishedDescriptor OneAndOnlyInstance = new EutranRrcEstablishedDescriptor();
 
@@ -27,7 +27,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class EutranRrcEstablished :
+    public sealed partial class EutranRrcEstablished :
         Event<EutranRrcEstablished, EutranRrcEstablishmentCauseValue>
     {
         [ExportedProperty]

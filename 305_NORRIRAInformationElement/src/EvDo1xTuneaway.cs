@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The Event do 1x TuneAway event.
     /// </summary>
-    public sealed class EvDo1xTuneaway : Event<EvDo1xTuneaway, NotApplicable>
+    public sealed partial class EvDo1xTuneaway : Event<EvDo1xTuneaway, NotApplicable>
     {       
         /// <summary>
         /// Returns a string that represents the value.

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.CDMA)]
     [MiscCategory(MiscCategory.Handover)]
     [SinglePropertyAccessor]
-    public sealed class EvDoAccessFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EvDoAccessFailureDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// Built once when the type initializes; Instance always hands out this object.
@@ -40,7 +40,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// The EvDo Access Failure information element.
     /// </summary>
-    public sealed class EvDoAccessFailure : Event<EvDoAccessFailure, EvDoAccessFailureInformation>
+    public sealed partial class EvDoAccessFailure : Event<EvDoAccessFailure, EvDoAccessFailureInformation>
     {
         /// <summary>
         /// Gets the cause.

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Refinement.Utility.Event.Misc;
 	
 	
-	public sealed class EvDoAccessSuccess: Refinement.InformationElement.Event<EvDoAccessSuccess, EvdoAccessInformation>
+	public sealed partial class EvDoAccessSuccess: Refinement.InformationElement.Event<EvDoAccessSuccess, EvdoAccessInformation>
 	{
 		
 		public EvdoAccessMessageReturnType MessageReturnType

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.RadioTechnologyCdma20001xEvDo)]
 	[Description(InformationElementIdentity.Event_EVDO_Access_Success)]
 	[Refinement.InformationElement.SinglePropertyAccessor(PropertyAccessorType.ExportedOnly)]
-	public sealed class EvDoAccessSuccessDescriptor: Refinement.InformationElement.EventDescriptor<Refinement.InformationElement.NotApplicable>
+	public sealed partial class EvDoAccessSuccessDescriptor: Refinement.InformationElement.EventDescriptor<Refinement.InformationElement.NotApplicable>
 	{
 		private static readonly EvDoAccessSuccessDescriptor OneAndOnlyInstance;
 		

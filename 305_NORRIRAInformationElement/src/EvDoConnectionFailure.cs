@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Failure to establish an EVDO Connection.
     /// </summary>
-    public sealed class EvDoConnectionFailure : Refinement.InformationElement.Event<EvDoConnectionFailure, EvDoConnectionAttemptResultInformation>
+    public sealed partial class EvDoConnectionFailure : Refinement.InformationElement.Event<EvDoConnectionFailure, EvDoConnectionAttemptResultInformation>
     {
         /// <summary>
         /// The EVDO Connection Attempt Result.
@@ -35,7 +35,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.MiscCategory(MiscCategory.Utility)]
     [Refinement.InformationElement.SinglePropertyAccessor(PropertyAccessorType.ExportedOnly)]
     [Refinement.Contract.ContractType(typeof(EventContract<EvDoConnectionAttemptResultInformation?>))]
-    public sealed class EvDoConnectionFailureDescriptor : NORRIRA.Refinement.InformationElement.EventDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
+    public sealed partial class EvDoConnectionFailureDescriptor : NORRIRA.Refinement.InformationElement.EventDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
     {
         public static EvDoConnectionFailureDescriptor Instance { get { return OneAndOnlyInstance; } }
 

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// EVDO Connection Success event.
     /// </summary>
-    public sealed class EvDoConnectionSuccess : Refinement.InformationElement.Event<EvDoConnectionSuccess, Refinement.InformationElement.NotApplicable>
+    public sealed partial class EvDoConnectionSuccess : Refinement.InformationElement.Event<EvDoConnectionSuccess, Refinement.InformationElement.NotApplicable>
     {
         public override string ToString() { return string.Empty; }
 
@@ -27,7 +27,7 @@ namespace NORRIRA.InformationElement
     [Description(NORRIRA.IdentityRepository.InformationElementIdentity.Event_EVDO_Connection_Success)]
     [Refinement.InformationElement.SinglePropertyAccessor(PropertyAccessorType.ExportedOnly)]
     [Refinement.Contract.ContractType(typeof(EventContract<NORRIRA.Refinement.Utility.EvDoConnectionAttemptResultInformation?>))]
-    public sealed class EvDoConnectionSuccessDescriptor : NORRIRA.Refinement.InformationElement.EventDescriptor<Refinement.InformationElement.NotApplicable>
+    public sealed partial class EvDoConnectionSuccessDescriptor : NORRIRA.Refinement.InformationElement.EventDescriptor<Refinement.InformationElement.NotApplicable>
     {
         public static EvDoConnectionSuccessDescriptor Instance { get { return OneAndOnlyInstance; } }
 

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// EvDoDynamicRate event.
     /// </summary>
-    public sealed class EvDoDynamicRate : Refinement.InformationElement.Event<EvDoDynamicRate, Refinement.InformationElement.NotApplicable>
+    public sealed partial class EvDoDynamicRate : Refinement.InformationElement.Event<EvDoDynamicRate, Refinement.InformationElement.NotApplicable>
     {
         public override string ToString() { return string.Empty; }
 
@@ -27,7 +27,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(IdentityRepository.RadioTechnology.RadioTechnologyCdma20001xEvDo)]
     [Description(NORRIRA.IdentityRepository.InformationElementIdentity.Event_EVDO_dynamic_rate)]
     [Refinement.Contract.ContractType(typeof(NoValueEventContract))]
-    public sealed class EvDoDynamicRateDescriptor : Refinement.InformationElement.EventDescriptor<Refinement.InformationElement.NotApplicable>
+    public sealed partial class EvDoDynamicRateDescriptor : Refinement.InformationElement.EventDescriptor<Refinement.InformationElement.NotApplicable>
     {
         public static EvDoDynamicRateDescriptor Instance { get { return OneAndOnlyInstance; } }
 

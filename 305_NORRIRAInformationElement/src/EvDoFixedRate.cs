@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// EvDoFixedRate event.
     /// </summary>
-    public sealed class EvDoFixedRate : Refinement.InformationElement.Event<EvDoFixedRate, Refinement.InformationElement.NotApplicable>
+    public sealed partial class EvDoFixedRate : Refinement.InformationElement.Event<EvDoFixedRate, Refinement.InformationElement.NotApplicable>
     {
         public override string ToString() { return string.Empty; }
 
@@ -27,7 +27,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(IdentityRepository.RadioTechnology.RadioTechnologyCdma20001xEvDo)]
     [Description(NORRIRA.IdentityRepository.InformationElementIdentity.Event_EVDO_fixed_rate)]
     [Refinement.Contract.ContractType(typeof(NoValueEventContract))]
-    public sealed class EvDoFixedRateDescriptor : Refinement.InformationElement.EventDescriptor<Refinement.InformationElement.NotApplicable>
+    public sealed partial class EvDoFixedRateDescriptor : Refinement.InformationElement.EventDescriptor<Refinement.InformationElement.NotApplicable>
     {
         public static EvDoFixedRateDescriptor Instance { get { return OneAndOnlyInstance; } }
 

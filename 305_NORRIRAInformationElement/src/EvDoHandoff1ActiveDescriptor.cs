@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.RadioLink)]
     [MiscCategory(MiscCategory.Handoff)]
     [RadioTechnology(RadioTechnology.Evdo)]
-    public sealed class EvDoHandoff1ActiveDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EvDoHandoff1ActiveDescriptor : EventDescriptor<NotApplicable>
     {
         static readonly EvDoHandoff1ActiveDescriptor OneAndOnlyInstance = new EvDoHandoff1ActiveDescriptor();
         public static EvDoHandoff1ActiveDescriptor Instance { get { return OneAndOnlyInstance; } }

@@ -7,11 +7,10 @@ using NORRIRA.DataModel;
 using NORRIRA.Refinement.Utility.Event.Handoff;
 using System.Linq;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.InformationElement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EvDoHandoff2Actives : Event<EvDoHandoff2Actives, EvdoHandoffInformation>
+    public sealed partial class EvDoHandoff2Actives : Event<EvDoHandoff2Actives, EvdoHandoffInformation>
     {
         public override string ToString()
         {

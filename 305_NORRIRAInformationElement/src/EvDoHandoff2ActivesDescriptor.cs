@@ -5,7 +5,6 @@ using NORRIRA.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Business;
-using NORRIRA.DataModel.Message;
 using NORRIRA.Refinement.Utility.Event.Handoff;
 
 namespace NORRIRA.InformationElement
@@ -20,7 +19,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EvdoHandoff2Actives)]
     [RadioTechnology(RadioTechnology.Evdo)]
     [Group(GroupCategory.SignalingMessage)]
-    public sealed class EvDoHandoff2ActivesDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EvDoHandoff2ActivesDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared instance, since the descriptor keeps no per-event state.

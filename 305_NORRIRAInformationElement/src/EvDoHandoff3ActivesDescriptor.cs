@@ -5,7 +5,6 @@ using NORRIRA.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Business;
-using NORRIRA.DataModel.Message;
 using NORRIRA.Refinement.Utility.Event.Handoff;
 
 namespace NORRIRA.InformationElement
@@ -20,7 +19,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.SignalingMessage)]
     [Description(InformationElementIdentity.EvdoHandoff3Actives)]
     [SinglePropertyAccessor(PropertyAccessorType.ChannelNumberAndPilotPn)]
-    public sealed class EvDoHandoff3ActivesDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EvDoHandoff3ActivesDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared instance, since the descriptor keeps no per-event state.

@@ -5,7 +5,6 @@ using NORRIRA.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Business;
-using NORRIRA.DataModel.Message;
 using NORRIRA.Refinement.Utility.Event.Handoff;
 
 namespace NORRIRA.InformationElement
@@ -20,7 +19,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EvdoHandoff4Actives)]
     [ContractType(typeof(EventContract<short[], short[]>))]
     [MiscCategory(MiscCategory.NestedHandoff)]
-    public sealed class EvDoHandoff4ActivesDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EvDoHandoff4ActivesDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared instance, since the descriptor keeps no per-event state.

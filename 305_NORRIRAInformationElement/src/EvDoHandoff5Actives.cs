@@ -3,14 +3,13 @@ using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Business;
-using NORRIRA.InformationElement.Utility;
 using System.Linq;
 using NORRIRA.Refinement.Utility.Event.Handoff;
 using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EvDoHandoff5Actives : Event<EvDoHandoff5Actives, EvdoHandoffInformation>
+    public sealed partial class EvDoHandoff5Actives : Event<EvDoHandoff5Actives, EvdoHandoffInformation>
     {
         public override string ToString()
         {

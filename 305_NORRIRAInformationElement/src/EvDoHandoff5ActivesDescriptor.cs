@@ -5,7 +5,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Business;
-using NORRIRA.DataModel.Message;
 using NORRIRA.Refinement.Utility.Event.Handoff;
 
 namespace NORRIRA.InformationElement
@@ -20,7 +19,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(EventContract<short[], short[]>))]
     [MiscCategory(MiscCategory.NestedHandoff)]
     [Description(InformationElementIdentity.EvdoHandoff5Actives)]
-    public sealed class EvDoHandoff5ActivesDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EvDoHandoff5ActivesDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared instance, since the descriptor keeps no per-event state.

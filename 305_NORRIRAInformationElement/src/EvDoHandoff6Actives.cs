@@ -4,14 +4,13 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Business;
-using NORRIRA.InformationElement.Utility;
 using System.Linq;
 using NORRIRA.Refinement.Utility.Event.Handoff;
 using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class EvDoHandoff6Actives : Event<EvDoHandoff6Actives, EvdoHandoffInformation>
+    public sealed partial class EvDoHandoff6Actives : Event<EvDoHandoff6Actives, EvdoHandoffInformation>
     {
         public override string ToString()
         {

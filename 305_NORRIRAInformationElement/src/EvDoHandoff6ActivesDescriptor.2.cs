@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.RadioLink)]
     [MiscCategory(MiscCategory.Handoff)]
     [RadioTechnology(RadioTechnology.Evdo)]
-    public sealed class EvDoHandoff6ActivesDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EvDoHandoff6ActivesDescriptor : EventDescriptor<NotApplicable>
     {
         static readonly EvDoHandoff6ActivesDescriptor OneAndOnlyInstance = new EvDoHandoff6ActivesDescriptor();
         public static EvDoHandoff6ActivesDescriptor Instance { get { return OneAndOnlyInstance; } }

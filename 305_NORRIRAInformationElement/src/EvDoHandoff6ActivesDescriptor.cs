@@ -5,7 +5,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.DataModel.Message;
 using NORRIRA.Refinement.Utility.Event.Handoff;
 
 namespace NORRIRA.InformationElement
@@ -20,7 +19,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.EvdoHandoff6Actives)]
     [RadioTechnology(RadioTechnology.Evdo)]
     [Group(GroupCategory.SignalingMessage)]
-    public sealed class EvDoHandoff6ActivesDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class EvDoHandoff6ActivesDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared instance, since the descriptor keeps no per-event state.

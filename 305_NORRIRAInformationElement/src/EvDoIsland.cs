@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// EvDoIsland event.
     /// </summary>
-    public sealed class EvDoIsland : Refinement.InformationElement.Event<EvDoIsland, Refinement.InformationElement.NotApplicable>
+    public sealed partial class EvDoIsland : Refinement.InformationElement.Event<EvDoIsland, Refinement.InformationElement.NotApplicable>
     {
         public override string ToString() { return string.Empty; }
     }
@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.SinglePropertyAccessor(PropertyAccessorType.ExportedOnly)]
     [RadioTechnology(IdentityRepository.RadioTechnology.RadioTechnologyCdma20001xEvDo)]
     [Description(NORRIRA.IdentityRepository.InformationElementIdentity.Event_EVDO_Island)]
-    public sealed class EvDoIslandDescriptor : Refinement.InformationElement.EventDescriptor<Refinement.InformationElement.NotApplicable>
+    public sealed partial class EvDoIslandDescriptor : Refinement.InformationElement.EventDescriptor<Refinement.InformationElement.NotApplicable>
     {
         public static EvDoIslandDescriptor Instance { get { return OneAndOnlyInstance; } }
 

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// EVDO Session Failure event.
     /// </summary>
-    public sealed class EvDoSessionFailure : Refinement.InformationElement.Event<EvDoSessionFailure, EvdoSessionFailureValue>
+    public sealed partial class EvDoSessionFailure : Refinement.InformationElement.Event<EvDoSessionFailure, EvdoSessionFailureValue>
     {
         /// <summary>
         /// The Cause for a EVDO Session Failure.
@@ -36,7 +36,7 @@ namespace NORRIRA.InformationElement
     [Description(NORRIRA.IdentityRepository.InformationElementIdentity.Event_EVDO_Session_Failure)]
     [Refinement.InformationElement.SinglePropertyAccessor(PropertyAccessorType.ExportedOnly)]
     [Refinement.Contract.ContractType(typeof(EventContract<int>))]
-    public sealed class EvDoSessionFailureDescriptor : NORRIRA.Refinement.InformationElement.EventDescriptor<Refinement.InformationElement.NotApplicable>
+    public sealed partial class EvDoSessionFailureDescriptor : NORRIRA.Refinement.InformationElement.EventDescriptor<Refinement.InformationElement.NotApplicable>
     {
         public static EvDoSessionFailureDescriptor Instance { get { return OneAndOnlyInstance; } }
 

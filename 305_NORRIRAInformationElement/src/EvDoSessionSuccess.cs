@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// EVDO Session Success event.
     /// </summary>
-    public sealed class EvDoSessionSuccess : Refinement.InformationElement.Event<EvDoSessionSuccess, Refinement.InformationElement.NotApplicable>
+    public sealed partial class EvDoSessionSuccess : Refinement.InformationElement.Event<EvDoSessionSuccess, Refinement.InformationElement.NotApplicable>
     {
         public override string ToString() { return string.Empty; }
 
@@ -28,7 +28,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(NORRIRA.IdentityRepository.RadioTechnology.RadioTechnologyCdma20001xEvDo)]
     [Description(NORRIRA.IdentityRepository.InformationElementIdentity.Event_EVDO_Session_Success)]
     [Refinement.Contract.ContractType(typeof(NoValueEventContract))]
-    public sealed class EvDoSessionSuccessDescriptor : NORRIRA.Refinement.InformationElement.EventDescriptor<Refinement.InformationElement.NotApplicable>
+    public sealed partial class EvDoSessionSuccessDescriptor : NORRIRA.Refinement.InformationElement.EventDescriptor<Refinement.InformationElement.NotApplicable>
     {
         public static EvDoSessionSuccessDescriptor Instance { get { return OneAndOnlyInstance; } }
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.RadioTechnologyCdma20001xEvDo)]
 	[Description(InformationElementIdentity.Event_1x_Tuneaway)]
 	[Refinement.InformationElement.SinglePropertyAccessor(PropertyAccessorType.ExportedOnly)]
-	public sealed class EvDo1xTuneawayDescriptor: Refinement.InformationElement.EventDescriptor<Refinement.InformationElement.NotApplicable>
+	public sealed partial class EvDo1xTuneawayDescriptor: Refinement.InformationElement.EventDescriptor<Refinement.InformationElement.NotApplicable>
 	{
 		private static readonly EvDo1xTuneawayDescriptor OneAndOnlyInstance;
 		

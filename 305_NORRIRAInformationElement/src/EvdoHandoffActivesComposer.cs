@@ -2,7 +2,6 @@ using NORRIRA.DataModel;
 using NORRIRAIei = NORRIRA.IdentityRepository.InformationElementIdentity;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility.Event.Handoff;
-using Technology = NORRIRA.Refinement.Utility.Event.Handoff.Technology;
 
 namespace NORRIRA.InformationElement
 {

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// Event raised when a cell leaves the LTE whitelist. Its string value is the event info given
     /// to the composer, and both ToString and the contract expose that text as it stands.
     /// </summary>
-    public sealed class ExitLteCellWhiteList : Event<ExitLteCellWhiteList, string>
+    public sealed partial class ExitLteCellWhiteList : Event<ExitLteCellWhiteList, string>
     {
         /// <summary>
         /// Returns a string that represents the current object.
@@ -35,7 +35,7 @@ namespace NORRIRA.InformationElement
     [Refinement.Contract.ContractType(typeof(EventContract<string>))]
     [MiscCategory(ifc::MiscCategory.WhiteList)]
     [ifc::Description(InformationElementIdentity.WlPaStatIeiExitLte)]
-    public sealed class ExitLteCellWhiteListDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class ExitLteCellWhiteListDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// One shared descriptor, set by the static constructor before Instance is first read.

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
 	/// Cutoff event whose value is a ReceivedTriggerAndSessionIdentity. Each exported property
 	/// reads straight from that value, so nothing is copied or cached here.
 	/// </summary>
-	public sealed class FtpDownloadDataTransferCutoff : Event<FtpDownloadDataTransferCutoff, ReceivedTriggerAndSessionIdentity>
+	public sealed partial class FtpDownloadDataTransferCutoff : Event<FtpDownloadDataTransferCutoff, ReceivedTriggerAndSessionIdentity>
 	{
 		public override string ToString()
 		{

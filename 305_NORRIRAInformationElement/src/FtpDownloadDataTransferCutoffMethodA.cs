@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Representation of a FTP download Data transfer cutoff method A (Run-time) event - information element.
     /// </summary>
-    public sealed class FtpDownloadDataTransferCutoffMethodA
+    public sealed partial class FtpDownloadDataTransferCutoffMethodA
                        : Event<FtpDownloadDataTransferCutoffMethodA, ReceivedTriggerAndSessionIdentity>
     {
         /// <summary>

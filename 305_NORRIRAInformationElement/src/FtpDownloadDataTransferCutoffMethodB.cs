@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This class represents information element.
     /// </summary>
-    public sealed class FtpDownloadDataTransferCutoffMethodB : 
+    public sealed partial class FtpDownloadDataTransferCutoffMethodB : 
         Event<FtpDownloadDataTransferCutoffMethodB, ReceivedTriggerAndSessionIdentity>
     {
         /// <summary>

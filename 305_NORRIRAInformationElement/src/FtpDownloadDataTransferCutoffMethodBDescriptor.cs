@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(System.Int32.MaxValue, "FtpDownloadDataTransferCutoffMethodB", PropertyAccessorType.Exported)]
     [MiscCategory(MiscCategory.FileTransferProtocol)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class FtpDownloadDataTransferCutoffMethodBDescriptor : 
+    public sealed partial class FtpDownloadDataTransferCutoffMethodBDescriptor : 
         EventDescriptor<byte>
     {
         /// <summary>

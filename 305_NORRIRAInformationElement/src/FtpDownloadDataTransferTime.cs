@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
 	/// Download transfer time event holding both the method A and method B durations, together with
 	/// the session identity and the time-based flag. All of them are exported.
 	/// </summary>
-	public sealed class FtpDownloadDataTransferTime : Event<FtpDownloadDataTransferTime, MultiMethodDurationValue>
+	public sealed partial class FtpDownloadDataTransferTime : Event<FtpDownloadDataTransferTime, MultiMethodDurationValue>
 	{
 		public override string ToString()
 		{

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents a FTP download data transfer time according to method A (Run-time) event - information element.
     /// </summary>
-    public sealed class FtpDownloadDataTransferTimeMethodA
+    public sealed partial class FtpDownloadDataTransferTimeMethodA
                        : Event<FtpDownloadDataTransferTimeMethodA, MultiMethodDurationValue>
     {
         /// <summary>

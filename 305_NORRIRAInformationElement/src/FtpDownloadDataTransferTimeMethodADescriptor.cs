@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(ComplexEventContract))]
     [MeasurementCategory(MeasurementCategory.Managed)]
     [MiscCategory(MiscCategory.RuntimeEvent)]
-    public sealed class FtpDownloadDataTransferTimeMethodADescriptor
+    public sealed partial class FtpDownloadDataTransferTimeMethodADescriptor
                        : EventDescriptor<NotApplicable>
     {
         /// <summary>

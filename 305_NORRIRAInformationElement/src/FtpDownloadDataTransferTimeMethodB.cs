@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This class represents information element.
     /// </summary>
-    public sealed class FtpDownloadDataTransferTimeMethodB : 
+    public sealed partial class FtpDownloadDataTransferTimeMethodB : 
         Event<FtpDownloadDataTransferTimeMethodB, MultiMethodDurationValue>
     {
         /// <summary>

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(System.Int32.MaxValue, "Event information", PropertyAccessorType.Exported)]
     [MiscCategory(MiscCategory.FileTransferProtocol)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class FtpDownloadDataTransferTimeMethodBDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class FtpDownloadDataTransferTimeMethodBDescriptor : EventDescriptor<NotApplicable>
     {
         #region Information element descriptor instance
 

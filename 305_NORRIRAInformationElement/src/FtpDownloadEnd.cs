@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// Download end event. Every exported property reads straight through to the
     /// FileSizeAndSessionIdentity value, so the value must be set before any of them is read.
     /// </summary>
-    public sealed class FtpDownloadEnd
+    public sealed partial class FtpDownloadEnd
         : Event<FtpDownloadEnd, FileSizeAndSessionIdentity>
     {
         public override string ToString()

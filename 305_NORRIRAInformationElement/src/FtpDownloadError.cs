@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// Download error event. Unlike the end, access failure and mean data rate events, it has no
     /// ToContract override, so the base Event implementation handles its contract.
     /// </summary>
-    public sealed class FtpDownloadError
+    public sealed partial class FtpDownloadError
         : Event<FtpDownloadError, ErrorCauseAndSessionIdentity>
     {
         public override string ToString()
@@ -59,7 +59,7 @@ namespace NORRIRA.InformationElement
       )]
     [MeasurementCategory(MeasurementCategory.Ip)]
     [MiscCategory(MiscCategory.Hidden)]
-    public sealed class FtpDownloadErrorDescriptor
+    public sealed partial class FtpDownloadErrorDescriptor
         : EventDescriptor<NotApplicable>
     {
         const string InformationElementName = "FtpDownloadError";

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// Event sent by the composer when an IP service access attempt fails. NotReceivedTrigger
     /// records which expected trigger never arrived.
     /// </summary>
-    public sealed class FtpDownloadIPServiceAccessFailure
+    public sealed partial class FtpDownloadIPServiceAccessFailure
         : Event<FtpDownloadIPServiceAccessFailure,
         NotReceivedTriggerAndSessionIdentity>
     {

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.Measurement.Ftp;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
@@ -23,7 +22,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(ComplexEventContract))]
     [MeasurementCategory(MeasurementCategory.Ip)]
     [MiscCategory(MiscCategory.Hidden)]
-    public sealed class FtpDownloadIPServiceAccessFailureDescriptor
+    public sealed partial class FtpDownloadIPServiceAccessFailureDescriptor
         : EventDescriptor<NotApplicable>
     {
         const string InformationElementName

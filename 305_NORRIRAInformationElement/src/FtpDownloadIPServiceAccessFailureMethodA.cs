@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Representation of a FTP download IP-Service Access Failure - Method A (Run-time) event - information element.
     /// </summary>
-    public sealed class FtpDownloadIPServiceAccessFailureMethodA
+    public sealed partial class FtpDownloadIPServiceAccessFailureMethodA
                        : Event<FtpDownloadIPServiceAccessFailureMethodA, NotReceivedTriggerAndSessionIdentity>
     {
         /// <summary>

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(ComplexEventContract))]
     [MeasurementCategory(MeasurementCategory.Managed)]
     [MiscCategory(MiscCategory.RuntimeEvent)]
-    public sealed class FtpDownloadIPServiceAccessFailureMethodADescriptor
+    public sealed partial class FtpDownloadIPServiceAccessFailureMethodADescriptor
                        : EventDescriptor<NotApplicable>
     {
         /// <summary>

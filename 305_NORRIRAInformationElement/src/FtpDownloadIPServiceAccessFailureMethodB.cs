@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This class represents information element.
     /// </summary>
-    public sealed class FtpDownloadIPServiceAccessFailureMethodB : 
+    public sealed partial class FtpDownloadIPServiceAccessFailureMethodB : 
         Event<FtpDownloadIPServiceAccessFailureMethodB, NotReceivedTriggerAndSessionIdentity>
     {
         /// <summary>

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(System.Int32.MaxValue, "FtpDownloadIPServiceAccessFailureMethodB", PropertyAccessorType.Exported)]
     [MiscCategory(MiscCategory.FileTransferProtocol)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class FtpDownloadIPServiceAccessFailureMethodBDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class FtpDownloadIPServiceAccessFailureMethodBDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The information element name

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// Setup time event. Method is exposed as nullable, so readers must handle a missing method
     /// even though the composer always passes one in.
     /// </summary>
-    public sealed class FtpDownloadIPServiceSetupTime
+    public sealed partial class FtpDownloadIPServiceSetupTime
         : Event<FtpDownloadIPServiceSetupTime, IpServiceSetupTimeValue>
     {
         public override string ToString()

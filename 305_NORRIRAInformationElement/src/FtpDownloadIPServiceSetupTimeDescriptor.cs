@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.Measurement.Ftp;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
@@ -24,7 +23,7 @@ namespace NORRIRA.InformationElement
         "FtpDownloadIPServiceSetupTime",
         PropertyAccessorType.Undefined
         )]
-    public sealed class FtpDownloadIPServiceSetupTimeDescriptor
+    public sealed partial class FtpDownloadIPServiceSetupTimeDescriptor
         : EventDescriptor<NotApplicable>
     {
         const string InformationElementName = "FtpDownloadIPServiceSetupTime";

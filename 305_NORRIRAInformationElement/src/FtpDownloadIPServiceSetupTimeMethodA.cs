@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Representation of a FTP download IP Service Setup Time - Method A (Run-time) event - information element.
     /// </summary>
-    public sealed class FtpDownloadIPServiceSetupTimeMethodA
+    public sealed partial class FtpDownloadIPServiceSetupTimeMethodA
                        : Event<FtpDownloadIPServiceSetupTimeMethodA, IpServiceSetupTimeValue>
     {
         /// <summary>

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(Int32.MaxValue, FtpDownloadIPServiceSetupTimeMethodADescriptor.InformationElementName, PropertyAccessorType.MultipleElement)]
     [MeasurementCategory(MeasurementCategory.Managed)]
     [MiscCategory(MiscCategory.RuntimeEvent)]
-    public sealed class FtpDownloadIPServiceSetupTimeMethodADescriptor
+    public sealed partial class FtpDownloadIPServiceSetupTimeMethodADescriptor
                        : EventDescriptor<NotApplicable>
     {
         /// <summary>

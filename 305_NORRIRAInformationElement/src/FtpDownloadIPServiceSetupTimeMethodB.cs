@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This class represents information element.
     /// </summary>
-    public sealed class FtpDownloadIPServiceSetupTimeMethodB : Event<FtpDownloadIPServiceSetupTimeMethodB, IpServiceSetupTimeValue>
+    public sealed partial class FtpDownloadIPServiceSetupTimeMethodB : Event<FtpDownloadIPServiceSetupTimeMethodB, IpServiceSetupTimeValue>
     {
         /// <summary>
         /// Returns text representation of the object.

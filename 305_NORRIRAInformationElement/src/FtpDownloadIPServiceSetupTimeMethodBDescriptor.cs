@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Quality)]
     [SinglePropertyAccessor(System.Int32.MaxValue, "FtpDownloadIPServiceSetupTimeMethodB", PropertyAccessorType.Exported)]
     [MiscCategory(MiscCategory.FileTransferProtocol)]
-    public sealed class FtpDownloadIPServiceSetupTimeMethodBDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class FtpDownloadIPServiceSetupTimeMethodBDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The information element name

@@ -11,7 +11,7 @@ using System.Linq;
 namespace NORRIRA.InformationElement
 {
     /// <summary>Service was not available for FTP Download</summary>
-    public sealed class FtpDownloadServiceNotAccessible : NORRIRA.Refinement.InformationElement.Event<FtpDownloadServiceNotAccessible, NotReceivedTriggerAndSessionIdentity>
+    public sealed partial class FtpDownloadServiceNotAccessible : NORRIRA.Refinement.InformationElement.Event<FtpDownloadServiceNotAccessible, NotReceivedTriggerAndSessionIdentity>
     {
         /// <Summary>String representation of the information element</Summary>
         public override string ToString()
@@ -58,12 +58,12 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.FtpDownloadServiceNotAccessible)]
     [ContractType(typeof(ComplexEventContract))]
     [SinglePropertyAccessor(
-        minDbValue: int.MaxValue,
+        key: int.MaxValue,
         name: InformationElementName,
         propertyAccessorType: PropertyAccessorType.Message)]
     [MeasurementCategory(MeasurementCategory.User)]
     [MiscCategory(MiscCategory.Information)]
-    public sealed class FtpDownloadServiceNotAccessibleDescriptor : NORRIRA.Refinement.InformationElement.EventDescriptor<Byte>
+    public sealed partial class FtpDownloadServiceNotAccessibleDescriptor : NORRIRA.Refinement.InformationElement.EventDescriptor<Byte>
     {
         /// <summary>
         /// The name is a const because attribute arguments such as SinglePropertyAccessor's name

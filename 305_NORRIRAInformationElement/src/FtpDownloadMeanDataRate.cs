@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// Mean data rate carries the throughput of both KPI methods in one event, while setup time and
     /// access failure use a separate event for each method.
     /// </summary>
-    public sealed class FtpDownloadMeanDataRate
+    public sealed partial class FtpDownloadMeanDataRate
         : Event<FtpDownloadMeanDataRate,MultiMethodThroughputValue>
     {
         public override string ToString()

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.Measurement.Ftp;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
@@ -23,7 +22,7 @@ namespace NORRIRA.InformationElement
         "Event information",
         PropertyAccessorType.Undefined
         )]
-    public sealed class FtpDownloadMeanDataRateDescriptor
+    public sealed partial class FtpDownloadMeanDataRateDescriptor
         : EventDescriptor<NotApplicable>
     {
 

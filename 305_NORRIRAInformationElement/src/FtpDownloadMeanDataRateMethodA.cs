@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents a FTP download mean data rate according to method A (Run-time) event - information element.
     /// </summary>
-    public sealed class FtpDownloadMeanDataRateMethodA
+    public sealed partial class FtpDownloadMeanDataRateMethodA
                        : Event<FtpDownloadMeanDataRateMethodA, MultiMethodThroughputValue>
     {
         /// <summary>

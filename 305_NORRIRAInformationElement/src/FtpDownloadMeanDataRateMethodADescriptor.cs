@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(ComplexEventContract))]
     [MeasurementCategory(MeasurementCategory.Managed)]
     [MiscCategory(MiscCategory.RuntimeEvent)]
-    public sealed class FtpDownloadMeanDataRateMethodADescriptor
+    public sealed partial class FtpDownloadMeanDataRateMethodADescriptor
                        : EventDescriptor<NotApplicable>
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This class represents information element.
     /// </summary>
-    public sealed class FtpDownloadMeanDataRateMethodB :
+    public sealed partial class FtpDownloadMeanDataRateMethodB :
         Event<FtpDownloadMeanDataRateMethodB, MultiMethodThroughputValue>
     {
         /// <summary>

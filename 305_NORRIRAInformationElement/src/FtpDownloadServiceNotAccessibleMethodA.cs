@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Representation of a FTP download service not accessible - Method A (Run-time) event - information element.
     /// </summary>
-    public sealed class FtpDownloadServiceNotAccessibleMethodA
+    public sealed partial class FtpDownloadServiceNotAccessibleMethodA
                        : Event<FtpDownloadServiceNotAccessibleMethodA, NotReceivedTriggerAndSessionIdentity>
     {
         /// <summary>

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(ComplexEventContract))]
     [MeasurementCategory(MeasurementCategory.Managed)]
     [MiscCategory(MiscCategory.RuntimeEvent)]
-    public sealed class FtpDownloadServiceNotAccessibleMethodADescriptor
+    public sealed partial class FtpDownloadServiceNotAccessibleMethodADescriptor
                        : EventDescriptor<Byte>
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This class represents information element.
     /// </summary>
-    public sealed class FtpDownloadServiceNotAccessibleMethodB : 
+    public sealed partial class FtpDownloadServiceNotAccessibleMethodB : 
         Event<FtpDownloadServiceNotAccessibleMethodB, NotReceivedTriggerAndSessionIdentity>
     {
         /// <summary>

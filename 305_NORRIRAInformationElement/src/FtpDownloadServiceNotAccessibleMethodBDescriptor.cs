@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(System.Int32.MaxValue, "FtpDownloadServiceNotAccessibleMethodB", PropertyAccessorType.Exported)]
     [MiscCategory(MiscCategory.FileTransferProtocol)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class FtpDownloadServiceNotAccessibleMethodBDescriptor : EventDescriptor<byte>
+    public sealed partial class FtpDownloadServiceNotAccessibleMethodBDescriptor : EventDescriptor<byte>
     {
         /// <summary>
         /// The information element name

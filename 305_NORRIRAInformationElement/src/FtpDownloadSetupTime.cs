@@ -11,7 +11,7 @@ using NORRIRA.Business;
 namespace NORRIRA.InformationElement
 {
     /// <summary>Ftp Download Setup Time</summary>
-    public sealed class FtpDownloadSetupTime : NORRIRA.Refinement.InformationElement.Event<FtpDownloadSetupTime, MultiMethodDurationValue>
+    public sealed partial class FtpDownloadSetupTime : NORRIRA.Refinement.InformationElement.Event<FtpDownloadSetupTime, MultiMethodDurationValue>
     {
         /// <Summary>String representation of the information element</Summary>
         public override string ToString()

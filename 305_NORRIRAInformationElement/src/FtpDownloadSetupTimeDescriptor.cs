@@ -12,12 +12,12 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.FtpDownloadSetupTime)]
     [ContractType(typeof(ComplexEventContract))]
     [SinglePropertyAccessor(
-        minDbValue: int.MaxValue,
+        key: int.MaxValue,
         name: "Event information",
         propertyAccessorType: PropertyAccessorType.Message)]
     [MeasurementCategory(MeasurementCategory.User)]
     [MiscCategory(MiscCategory.Information)]
-    public sealed class FtpDownloadSetupTimeDescriptor : NORRIRA.Refinement.InformationElement.EventDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
+    public sealed partial class FtpDownloadSetupTimeDescriptor : NORRIRA.Refinement.InformationElement.EventDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
     {
         /// <summary>
         /// The single shared descriptor is built once when the type is initialized.

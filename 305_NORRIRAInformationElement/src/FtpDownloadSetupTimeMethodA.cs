@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Representation of a FTP download setup time (method A) event - information element.
     /// </summary>
-    public sealed class FtpDownloadSetupTimeMethodA
+    public sealed partial class FtpDownloadSetupTimeMethodA
                        : Event<FtpDownloadSetupTimeMethodA, MultiMethodDurationValue>
     {
         /// <summary>

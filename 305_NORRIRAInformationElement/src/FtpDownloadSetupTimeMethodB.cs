@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This class represents information element.
     /// </summary>
-    public sealed class FtpDownloadSetupTimeMethodB
+    public sealed partial class FtpDownloadSetupTimeMethodB
         : Event<FtpDownloadSetupTimeMethodB, MultiMethodDurationValue>
     {
         /// <summary>

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(System.Int32.MaxValue, "Event information", PropertyAccessorType.Exported)]
     [MiscCategory(MiscCategory.FileTransferProtocol)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class FtpDownloadSetupTimeMethodBDescriptor :
+    public sealed partial class FtpDownloadSetupTimeMethodBDescriptor :
         EventDescriptor<NotApplicable>
     {
         #region Information element descriptor instance

@@ -11,7 +11,7 @@ using NORRIRA.Business;
 namespace NORRIRA.InformationElement
 {
     /// <summary>Information about Ftp Download Start Information Element</summary>
-    public sealed class FtpDownloadStart : NORRIRA.Refinement.InformationElement.Event<FtpDownloadStart, UriAndSessionIdentity>
+    public sealed partial class FtpDownloadStart : NORRIRA.Refinement.InformationElement.Event<FtpDownloadStart, UriAndSessionIdentity>
     {
         /// <Summary>String representation of the information element</Summary>
         public override string ToString()

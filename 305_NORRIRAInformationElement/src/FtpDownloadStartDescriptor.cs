@@ -12,12 +12,12 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.FtpDownloadStart)]
     [ContractType(typeof(ComplexEventContract))]
     [SinglePropertyAccessor(
-        minDbValue: int.MaxValue,
+        key: int.MaxValue,
         name: "Event Information",
         propertyAccessorType: PropertyAccessorType.Message)]
     [MeasurementCategory(MeasurementCategory.User)]
     [MiscCategory(MiscCategory.Information)]
-    public sealed class FtpDownloadStartDescriptor : NORRIRA.Refinement.InformationElement.EventDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
+    public sealed partial class FtpDownloadStartDescriptor : NORRIRA.Refinement.InformationElement.EventDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
     {
         /// <summary>
         /// One instance is created at type initialization; Instance exposes it.

@@ -2,6 +2,8 @@ namespace NORRIRA.InformationElement
 {
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
@@ -9,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// FtpServiceCommand Information element. The FTP server command executed during an FTP session. 
     /// </summary>
-    public sealed class FtpServiceCommand : Event<FtpServiceCommand, FtpServiceCommandWithDataServiceTypeAndSessionIdentity>
+    public sealed partial class FtpServiceCommand : Event<FtpServiceCommand, FtpServiceCommandWithDataServiceTypeAndSessionIdentity>
     {
         public override string ToString()
         {
@@ -42,7 +44,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.L3)]
     [MiscCategory(MiscCategory.Ftp)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class FtpServiceCommandDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class FtpServiceCommandDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// Human readable name for this class.

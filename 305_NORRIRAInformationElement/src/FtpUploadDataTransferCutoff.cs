@@ -10,7 +10,7 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement
 {
     /// <summary>Ftp Upload Data Transfer Cutoff</summary>
-    public sealed class FtpUploadDataTransferCutoff : NORRIRA.Refinement.InformationElement.Event<FtpUploadDataTransferCutoff, ReceivedTriggerAndSessionIdentity>
+    public sealed partial class FtpUploadDataTransferCutoff : NORRIRA.Refinement.InformationElement.Event<FtpUploadDataTransferCutoff, ReceivedTriggerAndSessionIdentity>
     {
         /// <Summary>String representation of the information element</Summary>
         public override string ToString()

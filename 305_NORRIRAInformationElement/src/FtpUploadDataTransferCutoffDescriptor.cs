@@ -13,12 +13,12 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.FtpUploadDataTransferCutoff)]
     [ContractType(typeof(ComplexEventContract))]
     [SinglePropertyAccessor(
-        minDbValue: int.MaxValue,
+        key: int.MaxValue,
         name: InformationElementName,
         propertyAccessorType: PropertyAccessorType.Message)]
     [MeasurementCategory(MeasurementCategory.User)]
     [MiscCategory(MiscCategory.Information)]
-    public sealed class FtpUploadDataTransferCutoffDescriptor : NORRIRA.Refinement.InformationElement.EventDescriptor<Byte>
+    public sealed partial class FtpUploadDataTransferCutoffDescriptor : NORRIRA.Refinement.InformationElement.EventDescriptor<Byte>
     {
         /// <summary>
         /// A const, since it is passed to the SinglePropertyAccessor attribute, which only accepts

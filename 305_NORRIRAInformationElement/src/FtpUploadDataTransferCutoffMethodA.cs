@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// Upload data transfer cutoff event, carrying the trigger that was received and the session it
     /// belongs to.
     /// </summary>
-    public sealed class FtpUploadDataTransferCutoffMethodA : Event<FtpUploadDataTransferCutoffMethodA, ReceivedTriggerAndSessionIdentity>
+    public sealed partial class FtpUploadDataTransferCutoffMethodA : Event<FtpUploadDataTransferCutoffMethodA, ReceivedTriggerAndSessionIdentity>
     {
         ///<summary>
         ///Returns a <see cref="System.String"/> that represents this instance.

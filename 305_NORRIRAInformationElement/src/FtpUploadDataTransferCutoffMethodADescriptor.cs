@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [ContractType( typeof( global::NORRIRA.Refinement.Contract.ComplexEventContract ) )]
     [SinglePropertyAccessor( Int32.MaxValue, "FtpUploadDataTransferCutoffMethodA", PropertyAccessorType.Ignored )]
     [MiscCategory( MiscCategory.Event )]
-    public sealed class FtpUploadDataTransferCutoffMethodADescriptor
+    public sealed partial class FtpUploadDataTransferCutoffMethodADescriptor
         : EventDescriptor<byte>
     {
         private const string InformationElementName = "FtpUploadDataTransferCutoffMethodA";

@@ -4,11 +4,13 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
 
     /// <summary>
     /// FtpUploadDataTransferCutoffMethodB used to FTP upload DataTransfeCutoff.
     /// </summary>
-    public sealed class FtpUploadDataTransferCutoffMethodB : Event<FtpUploadDataTransferCutoffMethodB, ReceivedTriggerAndSessionIdentity>
+    public sealed partial class FtpUploadDataTransferCutoffMethodB : Event<FtpUploadDataTransferCutoffMethodB, ReceivedTriggerAndSessionIdentity>
     {
         /// <summary>
         /// Representing ReceivedTriggeredr value.
@@ -76,7 +78,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(NORRIRA.Refinement.Contract.ComplexEventContract))]
     [MeasurementCategory(MeasurementCategory.L3)]
     [MiscCategory(MiscCategory.Ftp)]
-    public sealed class FtpUploadDataTransferCutoffMethodBDescriptor : EventDescriptor<byte>
+    public sealed partial class FtpUploadDataTransferCutoffMethodBDescriptor : EventDescriptor<byte>
     {
         #region Singleton instance
 

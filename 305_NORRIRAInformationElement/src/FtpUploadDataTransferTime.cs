@@ -11,7 +11,7 @@ using NORRIRA.Business;
 namespace NORRIRA.InformationElement
 {
     /// <summary>Ftp Upload Data Transfer Time</summary>
-    public sealed class FtpUploadDataTransferTime : NORRIRA.Refinement.InformationElement.Event<FtpUploadDataTransferTime, MultiMethodDurationValue>
+    public sealed partial class FtpUploadDataTransferTime : NORRIRA.Refinement.InformationElement.Event<FtpUploadDataTransferTime, MultiMethodDurationValue>
     {
         /// <Summary>String representation of the information element</Summary>
         public override string ToString()

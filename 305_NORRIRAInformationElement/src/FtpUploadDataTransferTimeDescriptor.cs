@@ -12,12 +12,12 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.FtpUploadDataTransferTime)]
     [ContractType(typeof(ComplexEventContract))]
     [SinglePropertyAccessor(
-        minDbValue: int.MaxValue,
+        key: int.MaxValue,
         name: "Event information",
         propertyAccessorType: PropertyAccessorType.Message)]
     [MeasurementCategory(MeasurementCategory.User)]
     [MiscCategory(MiscCategory.Information)]
-    public sealed class FtpUploadDataTransferTimeDescriptor : NORRIRA.Refinement.InformationElement.EventDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
+    public sealed partial class FtpUploadDataTransferTimeDescriptor : NORRIRA.Refinement.InformationElement.EventDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
     {
         /// <summary>
         /// One shared instance, created at type initialization.

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// Upload data transfer time event. It shares the multi-method duration payload with the setup
     /// time event but exports only DurationMethodA.
     /// </summary>
-    public sealed class FtpUploadDataTransferTimeMethodA : Event<FtpUploadDataTransferTimeMethodA, MultiMethodDurationValue>
+    public sealed partial class FtpUploadDataTransferTimeMethodA : Event<FtpUploadDataTransferTimeMethodA, MultiMethodDurationValue>
     {
         ///<summary>
         ///Returns a <see cref="System.String"/> that represents this instance.

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(global::NORRIRA.Refinement.Contract.ComplexEventContract))]
     [SinglePropertyAccessor(Int32.MaxValue, "Event information", PropertyAccessorType.Ignored)]
     [MiscCategory(MiscCategory.Event)]
-    public sealed class FtpUploadDataTransferTimeMethodADescriptor
+    public sealed partial class FtpUploadDataTransferTimeMethodADescriptor
        : EventDescriptor<NotApplicable>
     {
         private static readonly FtpUploadDataTransferTimeMethodADescriptor FtpUploadDataTransferTimeMethodADescriptorInstance;

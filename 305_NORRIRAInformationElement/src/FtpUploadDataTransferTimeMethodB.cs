@@ -3,13 +3,15 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Business;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
 
     /// <summary>
     /// FtpUploadDataTransferTimeMethodB InformationElement.
     /// </summary>
-    public sealed class FtpUploadDataTransferTimeMethodB : Event<FtpUploadDataTransferTimeMethodB, MultiMethodDurationValue>
+    public sealed partial class FtpUploadDataTransferTimeMethodB : Event<FtpUploadDataTransferTimeMethodB, MultiMethodDurationValue>
     {
         /// <summary>
         /// Gets Methdod B value.
@@ -69,7 +71,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(NORRIRA.Refinement.Contract.ComplexEventContract))]
     [MeasurementCategory(MeasurementCategory.L3)]
     [MiscCategory(MiscCategory.Ftp)]
-    public sealed class FtpUploadDataTransferTimeMethodBDescriptor
+    public sealed partial class FtpUploadDataTransferTimeMethodBDescriptor
         : EventDescriptor<NotApplicable>
     {
         #region Singleton instance

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// Upload IP service access failure event for one session, with the trigger that was not
     /// received. Its payload type is shared with the service-not-accessible event.
     /// </summary>
-    public sealed class FtpUploadIPServiceAccessFailureMethodA
+    public sealed partial class FtpUploadIPServiceAccessFailureMethodA
         : Event<FtpUploadIPServiceAccessFailureMethodA, NotReceivedTriggerAndSessionIdentity>
     {
         ///<summary>

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(ComplexEventContract))]
     [SinglePropertyAccessor(Int32.MaxValue, "FtpUploadIPServiceAccessFailureMethodA", PropertyAccessorType.Ignored)]
     [MiscCategory(MiscCategory.Event)]
-    public sealed class FtpUploadIPServiceAccessFailureMethodADescriptor
+    public sealed partial class FtpUploadIPServiceAccessFailureMethodADescriptor
        : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "FtpUploadIPServiceAccessFailureMethodA";

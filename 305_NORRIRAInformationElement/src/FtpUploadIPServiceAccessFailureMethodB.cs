@@ -2,6 +2,8 @@ namespace NORRIRA.InformationElement
 {
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
 
@@ -9,7 +11,7 @@ namespace NORRIRA.InformationElement
 /// FtpUploadIPServiceAccessFailureMethodB used to indicate that an FTP upload IP Service 
 /// Access Failure occurred (according to Method B). 
 /// </summary>
-public sealed class FtpUploadIPServiceAccessFailureMethodB : Event<FtpUploadIPServiceAccessFailureMethodB, NotReceivedTriggerAndSessionIdentity>
+public sealed partial class FtpUploadIPServiceAccessFailureMethodB : Event<FtpUploadIPServiceAccessFailureMethodB, NotReceivedTriggerAndSessionIdentity>
     {
         /// <summary>
         /// Representing NotReceivedTrigger value.
@@ -76,7 +78,7 @@ public sealed class FtpUploadIPServiceAccessFailureMethodB : Event<FtpUploadIPSe
 [ContractType(typeof(NORRIRA.Refinement.Contract.ComplexEventContract))]
 [MeasurementCategory(MeasurementCategory.L3)]
 [MiscCategory(MiscCategory.Ftp)]
-    public sealed class FtpUploadIPServiceAccessFailureMethodBDescriptor : EventDescriptor < NotApplicable >
+    public sealed partial class FtpUploadIPServiceAccessFailureMethodBDescriptor : EventDescriptor < NotApplicable >
     {
         #region Singleton instance
 

@@ -5,7 +5,6 @@ using NORRIRA.Domain.Refinement.Contract;
     using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
     using NORRIRA.Domain.ServiceModel;
-    using NORRIRA.Domain.RadioInterface;
     using NORRIRA.Business;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Contract;

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// Upload IP service setup time event. Its payload records the setup time, the method used and
     /// the session.
     /// </summary>
-    public sealed class FtpUploadIPServiceSetupTimeMethodA : Event<FtpUploadIPServiceSetupTimeMethodA, IpServiceSetupTimeValue>
+    public sealed partial class FtpUploadIPServiceSetupTimeMethodA : Event<FtpUploadIPServiceSetupTimeMethodA, IpServiceSetupTimeValue>
     {
         ///<summary>
         ///Returns a <see cref="System.String"/> that represents this instance.

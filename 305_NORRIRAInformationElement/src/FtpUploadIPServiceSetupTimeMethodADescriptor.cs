@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [DataModel.MeasurementCategory(DataModel.MeasurementCategory.ThirdParty)]
     [SinglePropertyAccessor(Int32.MaxValue, "FtpUploadIPServiceSetupTimeMethodA", PropertyAccessorType.Ignored)]
     [MiscCategory(MiscCategory.Event)]
-    public sealed class FtpUploadIPServiceSetupTimeMethodADescriptor
+    public sealed partial class FtpUploadIPServiceSetupTimeMethodADescriptor
        : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "FtpUploadIPServiceSetupTimeMethodA";

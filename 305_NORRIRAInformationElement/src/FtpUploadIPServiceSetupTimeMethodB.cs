@@ -3,6 +3,8 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Business;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
@@ -10,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// FtpUploadIPServiceSetupTimeMethodB informationelement.
     /// </summary>
-    public sealed class FtpUploadIPServiceSetupTimeMethodB : Event<FtpUploadIPServiceSetupTimeMethodB, IpServiceSetupTimeValue>
+    public sealed partial class FtpUploadIPServiceSetupTimeMethodB : Event<FtpUploadIPServiceSetupTimeMethodB, IpServiceSetupTimeValue>
     {
         /// <summary>
         /// Gets ServiceSetupTime.
@@ -76,7 +78,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.FtpUploadIPServiceSetupTimeMethodB)]
     [MeasurementCategory(MeasurementCategory.L3)]
     [MiscCategory(MiscCategory.Ftp)]
-    public sealed class FtpUploadIPServiceSetupTimeMethodBDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class FtpUploadIPServiceSetupTimeMethodBDescriptor : EventDescriptor<NotApplicable>
     {
         #region Singleton instance
 

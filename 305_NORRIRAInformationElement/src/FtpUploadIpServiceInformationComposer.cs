@@ -1,7 +1,6 @@
 namespace NORRIRA.InformationElement
 {
     using NORRIRA.Domain.ServiceModel;
-    using NORRIRA.Domain.RadioInterface;
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Utility;

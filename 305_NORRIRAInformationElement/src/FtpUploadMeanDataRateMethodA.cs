@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// Upload mean data rate event for one session. The payload holds throughput for both methods;
     /// this type exports only the method-A figure.
     /// </summary>
-    public sealed class FtpUploadMeanDataRateMethodA : Event<FtpUploadMeanDataRateMethodA, MultiMethodThroughputValue>
+    public sealed partial class FtpUploadMeanDataRateMethodA : Event<FtpUploadMeanDataRateMethodA, MultiMethodThroughputValue>
     {
         ///<summary>
         ///Returns a <see cref="System.String"/> that represents this instance.

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [ContractType( typeof( ComplexEventContract ) )]
     [SinglePropertyAccessor( Int32.MaxValue, "Event information", PropertyAccessorType.Ignored )]
     [MiscCategory( MiscCategory.Event )]
-    public sealed class FtpUploadMeanDataRateMethodADescriptor
+    public sealed partial class FtpUploadMeanDataRateMethodADescriptor
         : EventDescriptor<NotApplicable>
     {
         private static readonly FtpUploadMeanDataRateMethodADescriptor FtpUploadMeanDataRateMethodADescriptorInstance;

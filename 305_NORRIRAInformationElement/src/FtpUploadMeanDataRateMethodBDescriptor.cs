@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(ComplexEventContract))]
     [SinglePropertyAccessor(Int32.MaxValue, "Event information", PropertyAccessorType.Ignored)]
     [MiscCategory(MiscCategory.Event)]
-    public sealed class FtpUploadMeanDataRateMethodBDescriptor
+    public sealed partial class FtpUploadMeanDataRateMethodBDescriptor
             : EventDescriptor<NotApplicable>
     {
 

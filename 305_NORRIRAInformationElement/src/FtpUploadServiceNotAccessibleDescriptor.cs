@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.FtpUploadServiceNotAccessible)]
 	[MiscCategory(MiscCategory.Mxone)]
 	[ContractType(typeof(ComplexEventContract))]
-	public sealed class FtpUploadServiceNotAccessibleDescriptor : EventDescriptor<NotApplicable>
+	public sealed partial class FtpUploadServiceNotAccessibleDescriptor : EventDescriptor<NotApplicable>
 	{
 		public static FtpUploadServiceNotAccessibleDescriptor Instance
 		{

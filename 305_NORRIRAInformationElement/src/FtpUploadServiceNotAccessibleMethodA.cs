@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This class represents information element.
     /// </summary>
-    public sealed class FtpUploadServiceNotAccessibleMethodA : Event<FtpUploadServiceNotAccessibleMethodA, NotReceivedTriggerAndSessionIdentity>
+    public sealed partial class FtpUploadServiceNotAccessibleMethodA : Event<FtpUploadServiceNotAccessibleMethodA, NotReceivedTriggerAndSessionIdentity>
     {
         /// <summary>
         /// Text representation of the information element.

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.FileTransferProtocol)]
     [SinglePropertyAccessor(System.Int32.MaxValue, "Event information", PropertyAccessorType.Exported)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class FtpUploadServiceNotAccessibleMethodADescriptor :
+    public sealed partial class FtpUploadServiceNotAccessibleMethodADescriptor :
         EventDescriptor<NotApplicable>
     {
         #region Information element descriptor instance

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// Upload service-not-accessible event for one session, recorded with the trigger that was not
     /// received. It shares its payload type with the method-A access failure event.
     /// </summary>
-    public sealed class FtpUploadServiceNotAccessibleMethodB
+    public sealed partial class FtpUploadServiceNotAccessibleMethodB
            : Event<FtpUploadServiceNotAccessibleMethodB, NotReceivedTriggerAndSessionIdentity>
     {
         ///<summary>

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(ComplexEventContract))]
     [SinglePropertyAccessor(Int32.MaxValue, "Event information", PropertyAccessorType.Ignored)]
     [MiscCategory(MiscCategory.Event)]
-    public sealed class FtpUploadServiceNotAccessibleMethodBDescriptor
+    public sealed partial class FtpUploadServiceNotAccessibleMethodBDescriptor
            : EventDescriptor<NotApplicable>
     {
         private static readonly FtpUploadServiceNotAccessibleMethodBDescriptor OneAndOnlyInstance;

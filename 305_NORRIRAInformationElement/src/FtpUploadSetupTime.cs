@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// Setup-time event whose value carries durations from two measurement methods and the session
     /// it belongs to.
     /// </summary>
-    public sealed class FtpUploadSetupTime : Event<FtpUploadSetupTime, MultiMethodDurationValue>
+    public sealed partial class FtpUploadSetupTime : Event<FtpUploadSetupTime, MultiMethodDurationValue>
     {
         [ExportedProperty]
         public Duration DurationMethodA

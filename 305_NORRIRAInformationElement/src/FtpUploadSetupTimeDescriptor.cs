@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.FtpUploadSetupTime)]
     [MiscCategory(MiscCategory.Mxone)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class FtpUploadSetupTimeDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class FtpUploadSetupTimeDescriptor : EventDescriptor<NotApplicable>
     {
         public static FtpUploadSetupTimeDescriptor Instance
         {

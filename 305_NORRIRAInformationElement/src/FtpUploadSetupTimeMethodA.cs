@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// This class represents information element.
     /// </summary>
-    public sealed class FtpUploadSetupTimeMethodA : Event<FtpUploadSetupTimeMethodA, MultiMethodDurationValue>
+    public sealed partial class FtpUploadSetupTimeMethodA : Event<FtpUploadSetupTimeMethodA, MultiMethodDurationValue>
     {
         /// <summary>
         /// Returns text representation of the object.

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement {
     [Description(InformationElementIdentity.FtpUploadSetupTimeMethodA)]
     [SinglePropertyAccessor(System.Int32.MaxValue, "Event information", PropertyAccessorType.Exported)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class FtpUploadSetupTimeMethodADescriptor
+    public sealed partial class FtpUploadSetupTimeMethodADescriptor
         : EventDescriptor<NotApplicable> {
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// Upload setup time event. The duration payload holds a value per method; only DurationMethodB
     /// is exported here, while the transfer time event exports DurationMethodA.
     /// </summary>
-    public sealed class FtpUploadSetupTimeMethodB : Event<FtpUploadSetupTimeMethodB, MultiMethodDurationValue>
+    public sealed partial class FtpUploadSetupTimeMethodB : Event<FtpUploadSetupTimeMethodB, MultiMethodDurationValue>
     {
         ///<summary>
         ///Returns a <see cref="System.String"/> that represents this instance.

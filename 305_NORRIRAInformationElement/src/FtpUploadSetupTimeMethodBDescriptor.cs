@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(ComplexEventContract))]
     [SinglePropertyAccessor(Int32.MaxValue, "Event information", PropertyAccessorType.Ignored)]
     [MiscCategory(MiscCategory.Event)]
-    public sealed class FtpUploadSetupTimeMethodBDescriptor
+    public sealed partial class FtpUploadSetupTimeMethodBDescriptor
            : EventDescriptor<NotApplicable>
     {
         private static readonly FtpUploadSetupTimeMethodBDescriptor OneAndOnltInstance;

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// Marks the start of an FTP upload. The value gives the target URI, the session identity and a
     /// fixed duration.
     /// </summary>
-    public sealed class FtpUploadStart : Event<FtpUploadStart, UriAndSessionIdentity>
+    public sealed partial class FtpUploadStart : Event<FtpUploadStart, UriAndSessionIdentity>
     {
         [ExportedProperty]
         public System.Uri TargetUri

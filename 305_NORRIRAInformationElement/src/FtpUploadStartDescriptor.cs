@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Mxone)]
     [SinglePropertyAccessor(int.MaxValue, "Event information", PropertyAccessorType.Fixed)]
     [ContractType(typeof (ComplexEventContract))]
-    public sealed class FtpUploadStartDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class FtpUploadStartDescriptor : EventDescriptor<NotApplicable>
     {
         public static FtpUploadStartDescriptor Instance
         {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// GSM handover whose value holds source and target BCCH ARFCN and BSIC; the four exported
     /// properties read straight from it.
     /// </summary>
-    public sealed class Handover : Event<Handover, HandoverInformation>
+    public sealed partial class Handover : Event<Handover, HandoverInformation>
     {
         public override string ToString()
         {

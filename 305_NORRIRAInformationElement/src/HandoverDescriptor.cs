@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.V_6_2)]
     [RadioTechnology(RadioTechnology.LTE)]
     [SinglePropertyAccessor(PropertyAccessorType.Struct)]
-    public sealed class HandoverDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HandoverDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The instance is created in the static constructor, which the CLR runs once per type,

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// ToString and Reason both read Value, so the displayed and exported text comes from
     /// HandoverFailureInformation.
     /// </summary>
-    public sealed class HandoverFailure : Event<HandoverFailure, HandoverFailureInformation>
+    public sealed partial class HandoverFailure : Event<HandoverFailure, HandoverFailureInformation>
     {
         public override string ToString()
         {

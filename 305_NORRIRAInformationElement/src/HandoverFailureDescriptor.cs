@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.V_6_2)]
     [RadioTechnology(RadioTechnology.LTE)]
     [SinglePropertyAccessor(PropertyAccessorType.Struct)]
-    public sealed class HandoverFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HandoverFailureDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// This is the single shared instance. The static constructor sets it once, before first

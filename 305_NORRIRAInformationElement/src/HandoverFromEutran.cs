@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(ComplexEventContract))]
     [Description((InformationElementIdentity)114830)]
     [Group(GroupCategory.Handover)]
-    public sealed class HandoverFromEutranDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HandoverFromEutranDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly HandoverFromEutranDescriptor MInstance = new HandoverFromEutranDescriptor();
 
@@ -33,7 +33,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class HandoverFromEutran : Event<HandoverFromEutran, IntersystemHandoverInformation>
+    public sealed partial class HandoverFromEutran : Event<HandoverFromEutran, IntersystemHandoverInformation>
     {
         public override string ToString()
         {

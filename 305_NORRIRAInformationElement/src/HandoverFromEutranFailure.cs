@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.BestServer)]
     [ContractType(typeof(ComplexEventContract))]
     [Group(GroupCategory.Handover)]
-    public sealed class HandoverFromEutranFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HandoverFromEutranFailureDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly HandoverFromEutranFailureDescriptor OneAndOnlyInstance = new HandoverFromEutranFailureDescriptor();
 
@@ -32,7 +32,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class HandoverFromEutranFailure : Event<HandoverFromEutranFailure, IntersystemHandoverFailureInformation>
+    public sealed partial class HandoverFromEutranFailure : Event<HandoverFromEutranFailure, IntersystemHandoverFailureInformation>
     {
         public override string ToString()
         {

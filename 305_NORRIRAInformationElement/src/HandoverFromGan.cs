@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// The value is NotApplicable, so the text is empty and the contract holds only time and
     /// provider.
     /// </summary>
-    public sealed class HandoverFromGan : Event<HandoverFromGan, NotApplicable>
+    public sealed partial class HandoverFromGan : Event<HandoverFromGan, NotApplicable>
     {
         public override string ToString()
         {

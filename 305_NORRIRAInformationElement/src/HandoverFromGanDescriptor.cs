@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.LTE)]
     [RadioTechnology(RadioTechnology.GSM)]
     [SinglePropertyAccessor(PropertyAccessorType.Struct)]
-    public sealed class HandoverFromGanDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HandoverFromGanDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly HandoverFromGanDescriptor OneAndOnlyInstance;
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// There is no payload, so ToString is empty and the contract holds only time and provider
     /// identity.
     /// </summary>
-    public sealed class HandoverFromGanFailure : Event<HandoverFromGanFailure, NotApplicable>
+    public sealed partial class HandoverFromGanFailure : Event<HandoverFromGanFailure, NotApplicable>
     {
         public override string ToString()
         {

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.LTE)]
     [RadioTechnology(RadioTechnology.GSM)]
     [SinglePropertyAccessor(PropertyAccessorType.Struct)]
-    public sealed class HandoverFromGanFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HandoverFromGanFailureDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly HandoverFromGanFailureDescriptor OneAndOnlyInstance;
 

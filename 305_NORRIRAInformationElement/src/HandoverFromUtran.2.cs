@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Handover)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [ContractType(typeof(NoValueEventContract))]
-    public sealed class HandoverFromUtranDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HandoverFromUtranDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly HandoverFromUtranDescriptor OneAndOnlyInstance = new HandoverFromUtranDescriptor();
 
@@ -29,7 +29,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class HandoverFromUtran : Event<HandoverFromUtran, NotApplicable>
+    public sealed partial class HandoverFromUtran : Event<HandoverFromUtran, NotApplicable>
     {
         public override string ToString()
         {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// There is no payload, so ToString is empty and the contract carries only time and provider
     /// identity.
     /// </summary>
-    public sealed class HandoverFromUtran : Event<HandoverFromUtran, NotApplicable>
+    public sealed partial class HandoverFromUtran : Event<HandoverFromUtran, NotApplicable>
     {
         public override string ToString()
         {

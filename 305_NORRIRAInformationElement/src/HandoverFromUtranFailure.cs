@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Handover)]
     [RadioTechnology(RadioTechnology.WcdmaGan)]
     [ContractType(typeof(NoValueEventContract))]
-    public sealed class HandoverFromUtranFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HandoverFromUtranFailureDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly HandoverFromUtranFailureDescriptor OneAndOnlyInstance = new HandoverFromUtranFailureDescriptor();
 
@@ -29,7 +29,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class HandoverFromUtranFailure : Event<HandoverFromUtranFailure, NotApplicable>
+    public sealed partial class HandoverFromUtranFailure : Event<HandoverFromUtranFailure, NotApplicable>
     {
         public override string ToString()
         {

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Handover)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [ContractType(typeof(NoValueEventContract))]
-    public sealed class HandoverIntracellDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HandoverIntracellDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly HandoverIntracellDescriptor OneAndOnlyInstance = new HandoverIntracellDescriptor();
 
@@ -29,7 +29,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class HandoverIntracell : Event<HandoverIntracell, NotApplicable>
+    public sealed partial class HandoverIntracell : Event<HandoverIntracell, NotApplicable>
     {
         public override string ToString()
         {

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Handover)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [ContractType(typeof(NoValueEventContract))]
-    public sealed class HandoverIntracellFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HandoverIntracellFailureDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly HandoverIntracellFailureDescriptor OneAndOnlyInstance = new HandoverIntracellFailureDescriptor();
 
@@ -29,7 +29,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class HandoverIntracellFailure : Event<HandoverIntracellFailure, NotApplicable>
+    public sealed partial class HandoverIntracellFailure : Event<HandoverIntracellFailure, NotApplicable>
     {
         public override string ToString()
         {

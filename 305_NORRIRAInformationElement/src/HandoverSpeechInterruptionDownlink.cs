@@ -23,7 +23,7 @@ namespace NORRIRA.InformationElement
     [Description(115065)]
     [MiscCategory(MiscCategory.Handover)]
     [SinglePropertyAccessor]
-    public sealed class HandoverSpeechInterruptionDownlinkDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HandoverSpeechInterruptionDownlinkDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// Built once when the type initializes; Instance always hands out this object.
@@ -46,7 +46,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Class HandoverSpeechInterruptionDownlink
     /// </summary>
-    public sealed class HandoverSpeechInterruptionDownlink : Event<HandoverSpeechInterruptionDownlink, HandoverSpeechInterruptionInformation>
+    public sealed partial class HandoverSpeechInterruptionDownlink : Event<HandoverSpeechInterruptionDownlink, HandoverSpeechInterruptionInformation>
     {
         /// <summary>
         /// Gets the duration.

@@ -8,7 +8,7 @@ using NORRIRA.Refinement.Utility.Event.Handover;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class HandoverToEutran : Event<HandoverToEutran, IntersystemHandoverInformation>
+    public sealed partial class HandoverToEutran : Event<HandoverToEutran, IntersystemHandoverInformation>
     {
         public override string ToString()
         {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [RadioTechnology(RadioTechnology.WcdmaGan)]
     [ContractType(typeof(NoValueEventContract))]
-    public sealed class HandoverToGanDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HandoverToGanDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly HandoverToGanDescriptor OneAndOnlyInstance = new HandoverToGanDescriptor();
 
@@ -30,7 +30,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class HandoverToGan : Event<HandoverToGan, NotApplicable>
+    public sealed partial class HandoverToGan : Event<HandoverToGan, NotApplicable>
     {
         public override string ToString()
         {

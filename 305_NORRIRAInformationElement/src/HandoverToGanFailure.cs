@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.Gsm)]
     [RadioTechnology(RadioTechnology.WcdmaGan)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class HandoverToGanFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HandoverToGanFailureDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly HandoverToGanFailureDescriptor OneAndOnlyInstance = new HandoverToGanFailureDescriptor();
 
@@ -31,7 +31,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class HandoverToGanFailure : Event<HandoverToGanFailure, HandoverFailureInformation>
+    public sealed partial class HandoverToGanFailure : Event<HandoverToGanFailure, HandoverFailureInformation>
     {
         [ExportedProperty]
         public HandoverFailureReason Reason

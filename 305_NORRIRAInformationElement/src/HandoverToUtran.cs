@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Handover)]
     [RadioTechnology(RadioTechnology.WcdmaGan)]
     [ContractType(typeof(NoValueEventContract))]
-    public sealed class HandoverToUtranDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HandoverToUtranDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly HandoverToUtranDescriptor OneAndOnlyInstance = new HandoverToUtranDescriptor();
 
@@ -29,7 +29,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class HandoverToUtran : Event<HandoverToUtran, NotApplicable>
+    public sealed partial class HandoverToUtran : Event<HandoverToUtran, NotApplicable>
     {
         public override string ToString()
         {

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Handover)]
     [RadioTechnology(RadioTechnology.Gsm)]
     [ContractType(typeof(NoValueEventContract))]
-    public sealed class HandoverToUtranFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HandoverToUtranFailureDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly HandoverToUtranFailureDescriptor OneAndOnlyInstance = new HandoverToUtranFailureDescriptor();
 
@@ -29,7 +29,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class HandoverToUtranFailure : Event<HandoverToUtranFailure, NotApplicable>
+    public sealed partial class HandoverToUtranFailure : Event<HandoverToUtranFailure, NotApplicable>
     {
         public override string ToString()
         {

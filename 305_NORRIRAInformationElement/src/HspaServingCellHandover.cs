@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.WcdmaGan)]
     [RadioTechnology(RadioTechnology.WcdmaHsdpa)]
     [ContractType(typeof(EventContract<short?>))]
-    public sealed class HspaServingCellHandoverDescriptor : EventDescriptor<short>
+    public sealed partial class HspaServingCellHandoverDescriptor : EventDescriptor<short>
     {
         private static readonly HspaServingCellHandoverDescriptor OneAndOnlyInstance = new HspaServingCellHandoverDescriptor();
 
@@ -32,7 +32,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class HspaServingCellHandover : Event<HspaServingCellHandover, ScramblingCode>
+    public sealed partial class HspaServingCellHandover : Event<HspaServingCellHandover, ScramblingCode>
     {
         [ExportedProperty]
         public ScramblingCode ScramblingCode

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.WcdmaGan)]
     [RadioTechnology(RadioTechnology.WcdmaHsdpa)]
     [ContractType(typeof(EventContract<NoValueEventContract>))]
-    public sealed class HspaServingCellHandoverFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HspaServingCellHandoverFailureDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly HspaServingCellHandoverFailureDescriptor OneAndOnlyInstance = new HspaServingCellHandoverFailureDescriptor();
 
@@ -30,7 +30,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class HspaServingCellHandoverFailure : Event<HspaServingCellHandoverFailure, NotApplicable>
+    public sealed partial class HspaServingCellHandoverFailure : Event<HspaServingCellHandoverFailure, NotApplicable>
     {
         public override string ToString()
         {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// Event for an HTTP transfer that was cut off. It carries the trigger that was received and
     /// the session it belongs to.
     /// </summary>
-    public sealed class HttpDataTransferCutoff : Event<HttpDataTransferCutoff, ReceivedTriggerAndSessionIdentity>
+    public sealed partial class HttpDataTransferCutoff : Event<HttpDataTransferCutoff, ReceivedTriggerAndSessionIdentity>
     {
         [ExportedProperty]
         public ReceivedTrigger ReceivedTrigger

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.HttpDataTransferCutoff)]
     [MiscCategory(MiscCategory.Mxone)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class HttpDataTransferCutoffDescriptor : EventDescriptor<byte>
+    public sealed partial class HttpDataTransferCutoffDescriptor : EventDescriptor<byte>
     {
         public static HttpDataTransferCutoffDescriptor Instance
         {

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Method A of the HTTP data transfer cut-off, by IP session.
     /// </summary>
-    public sealed class HttpDataTransferCutoffMethodA : Event<HttpDataTransferCutoffMethodA, ReceivedTriggerAndSessionIdentity>
+    public sealed partial class HttpDataTransferCutoffMethodA : Event<HttpDataTransferCutoffMethodA, ReceivedTriggerAndSessionIdentity>
     {
         /// <summary>
         /// Returns a string representation of this object.

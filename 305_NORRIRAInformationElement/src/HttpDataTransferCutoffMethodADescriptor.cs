@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(int.MaxValue, "Event information", PropertyAccessorType.Procedural)]
     [MiscCategory(MiscCategory.Dummy)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class HttpDataTransferCutoffMethodADescriptor : EventDescriptor<byte>
+    public sealed partial class HttpDataTransferCutoffMethodADescriptor : EventDescriptor<byte>
     {
         /// <summary>
         /// The one and only instance.

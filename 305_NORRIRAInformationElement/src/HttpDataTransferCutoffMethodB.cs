@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Method B of the HTTP data transfer cut-off. by RequestURI.
     /// </summary>
-    public sealed class HttpDataTransferCutoffMethodB : Event<HttpDataTransferCutoffMethodB, ReceivedTriggerAndSessionIdentity>
+    public sealed partial class HttpDataTransferCutoffMethodB : Event<HttpDataTransferCutoffMethodB, ReceivedTriggerAndSessionIdentity>
     {
         /// <summary>
         /// Returns a string representation of this object.

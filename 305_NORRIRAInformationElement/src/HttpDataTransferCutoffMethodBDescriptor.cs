@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Session)]
     [MiscCategory(MiscCategory.Dummy)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class HttpDataTransferCutoffMethodBDescriptor : EventDescriptor<byte>
+    public sealed partial class HttpDataTransferCutoffMethodBDescriptor : EventDescriptor<byte>
     {
         /// <summary>
         /// The one and only instance.

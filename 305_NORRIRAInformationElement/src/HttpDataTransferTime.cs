@@ -1,12 +1,10 @@
 using NORRIRA.Refinement;
-using NORRIRA.Refinement.ApplicationModel;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Domain.Refinement.Contract;
 
 using NORRIRA.Domain.Refinement;
 
-using NORRIRA.Refinement.Event;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.IdentityRepository;
@@ -19,7 +17,7 @@ namespace NORRIRA.InformationElement
    /// <summary>
    /// This class represents the "HttpDataTransferTime" information element.
    /// </summary>
-   public sealed class HttpDataTransferTime : Event<HttpDataTransferTime, MultiMethodDurationValue>
+   public sealed partial class HttpDataTransferTime : Event<HttpDataTransferTime, MultiMethodDurationValue>
    {
       /// <summary>
       /// Returns a complete string version of the information element.

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Method A of the HTTP data transfer time calculation.
     /// </summary>
-    public sealed class HttpDataTransferTimeMethodA : Event<HttpDataTransferTimeMethodA, MultiMethodDurationValue>
+    public sealed partial class HttpDataTransferTimeMethodA : Event<HttpDataTransferTimeMethodA, MultiMethodDurationValue>
     {
         /// <summary>
         /// Returns a string representation of this object.

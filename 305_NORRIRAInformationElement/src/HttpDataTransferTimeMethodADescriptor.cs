@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Dummy)]
     [ContractType(typeof(ComplexEventContract))]
     [Description(InformationElementIdentity.HttpDataTransferTimeMethodA)]
-    public sealed class HttpDataTransferTimeMethodADescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HttpDataTransferTimeMethodADescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The one and only instance.

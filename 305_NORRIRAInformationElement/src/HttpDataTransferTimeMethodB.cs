@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Method B of the HTTP data transfer time calculation.
     /// </summary>
-    public sealed class HttpDataTransferTimeMethodB : Event<HttpDataTransferTimeMethodB, MultiMethodDurationValue>
+    public sealed partial class HttpDataTransferTimeMethodB : Event<HttpDataTransferTimeMethodB, MultiMethodDurationValue>
     {
         /// <summary>
         /// Returns a string representation of this object.

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(int.MaxValue, "Event information", PropertyAccessorType.Procedural)]
     [Description(InformationElementIdentity.HttpDataTransferTimeMethodB)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class HttpDataTransferTimeMethodBDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HttpDataTransferTimeMethodBDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The one and only instance.

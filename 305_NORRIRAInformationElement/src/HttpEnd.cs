@@ -1,5 +1,4 @@
 using NORRIRA.Refinement;
-using NORRIRA.Refinement.ApplicationModel;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Domain.Refinement.Contract;
@@ -8,7 +7,6 @@ using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Domain.Refinement;
 
-using NORRIRA.Refinement.Event;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.IdentityRepository;
@@ -20,7 +18,7 @@ namespace NORRIRA.InformationElement
    /// <summary>
    /// This class represents the "HttpEnd" information element.
    /// </summary>
-   public sealed class HttpEnd : Event<HttpEnd, FileSizeAndSessionIdentity>
+   public sealed partial class HttpEnd : Event<HttpEnd, FileSizeAndSessionIdentity>
    {
       /// <summary>
       /// Returns a complete string version of the information element.

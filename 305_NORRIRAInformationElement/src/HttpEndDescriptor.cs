@@ -2,12 +2,10 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Event;
 using NORRIRA.Refinement.Utility;
 
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement;
-using NORRIRA.Refinement.ApplicationModel;
 using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
@@ -20,7 +18,7 @@ namespace NORRIRA.InformationElement
    [MiscCategory(MiscCategory.Other)]
    [SinglePropertyAccessor(int.MaxValue, "Event information", PropertyAccessorType.Text)]
    [Description(InformationElementIdentity.HttpEnd)]
-   public sealed class HttpEndDescriptor : EventDescriptor<NotApplicable>
+   public sealed partial class HttpEndDescriptor : EventDescriptor<NotApplicable>
    {
       /// <summary>
       /// The instance is created once, during type initialization, so Instance always returns this

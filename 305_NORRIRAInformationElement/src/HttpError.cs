@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents an HTTP error information element.
     /// </summary>
-    public sealed class HttpError : Event<HttpError, ErrorCauseAndSessionIdentity>
+    public sealed partial class HttpError : Event<HttpError, ErrorCauseAndSessionIdentity>
     {
         #region Object Overrides
 

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.UserPlane)]
     [Description(InformationElementIdentity.HttpError)]
     [SinglePropertyAccessor(int.MaxValue, "HttpError")]    
-    public sealed class HttpErrorDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HttpErrorDescriptor : EventDescriptor<NotApplicable>
     {
         #region Constants
 

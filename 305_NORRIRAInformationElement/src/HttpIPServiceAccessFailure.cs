@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents the HTTP failure informaiton element.
     /// </summary>
-    public sealed class HttpIPServiceAccessFailure : Event<HttpIPServiceAccessFailure, NotReceivedTriggerAndSessionIdentity>
+    public sealed partial class HttpIPServiceAccessFailure : Event<HttpIPServiceAccessFailure, NotReceivedTriggerAndSessionIdentity>
     {
         #region Object Overrides
 

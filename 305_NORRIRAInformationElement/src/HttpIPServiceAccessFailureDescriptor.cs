@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.UserPlane)]
     [Description(InformationElementIdentity.HttpIPServiceAccessFailure)]
     [SinglePropertyAccessor(int.MaxValue, "HttpIPServiceAccessFailure")]    
-    public sealed class HttpIPServiceAccessFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HttpIPServiceAccessFailureDescriptor : EventDescriptor<NotApplicable>
     {
         #region Constants
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Method A of IP service failure.
     /// </summary>
-    public sealed class HttpIPServiceAccessFailureMethodA : Event<HttpIPServiceAccessFailureMethodA, NotReceivedTriggerAndSessionIdentity>
+    public sealed partial class HttpIPServiceAccessFailureMethodA : Event<HttpIPServiceAccessFailureMethodA, NotReceivedTriggerAndSessionIdentity>
     {
         /// <summary>
         /// Returns a string representation of this object.

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(int.MaxValue, "HttpIPServiceAccessFailureMethodA", PropertyAccessorType.Procedural)]
     [ContractType(typeof(ComplexEventContract))]
     [MeasurementCategory(MeasurementCategory.Session)]
-    public sealed class HttpIPServiceAccessFailureMethodADescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HttpIPServiceAccessFailureMethodADescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The information element name, used for logging.

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Method B of IP service failure.
     /// </summary>
-    public sealed class HttpIPServiceAccessFailureMethodB : Event<HttpIPServiceAccessFailureMethodB, NotReceivedTriggerAndSessionIdentity>
+    public sealed partial class HttpIPServiceAccessFailureMethodB : Event<HttpIPServiceAccessFailureMethodB, NotReceivedTriggerAndSessionIdentity>
     {
         /// <summary>
         /// Returns a string representation of this object.

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(ComplexEventContract))]
     [MiscCategory(MiscCategory.Dummy)]
     [SinglePropertyAccessor(int.MaxValue, "HttpIPServiceAccessFailureMethodB", PropertyAccessorType.Procedural)]
-    public sealed class HttpIPServiceAccessFailureMethodBDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HttpIPServiceAccessFailureMethodBDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The information element name, used for logging.

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Method B of IP Service setup (PDP Context) time.
     /// </summary>
-    public sealed class HttpIPServiceSetupTimeMethodB : Event<HttpIPServiceSetupTimeMethodB, IpServiceSetupTimeValue>
+    public sealed partial class HttpIPServiceSetupTimeMethodB : Event<HttpIPServiceSetupTimeMethodB, IpServiceSetupTimeValue>
     {
         /// <summary>
         /// Returns a string representation of this object.

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.HttpIPServiceSetupTimeMethodB)]
     [MeasurementCategory(MeasurementCategory.Session)]
     [MiscCategory(MiscCategory.Dummy)]
-    public sealed class HttpIPServiceSetupTimeMethodBDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HttpIPServiceSetupTimeMethodBDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The information element name, used for logging.

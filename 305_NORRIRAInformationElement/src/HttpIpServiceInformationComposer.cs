@@ -5,7 +5,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Utility;
-    using NORRIRA.Services.Provider;
     
     /// <summary>
     /// Represents a composer for creating IP service setup time and IP service access failure information elements.

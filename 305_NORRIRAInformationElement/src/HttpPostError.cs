@@ -8,13 +8,12 @@ using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using DataAccess = NORRIRA.DataModel.Accessor;
 
 namespace NORRIRA.InformationElement
 {
     #region HttpPostError
 
-    public sealed class HttpPostError : Event<HttpPostError, ErrorCauseAndSessionIdentity>
+    public sealed partial class HttpPostError : Event<HttpPostError, ErrorCauseAndSessionIdentity>
     {
         public override string ToString()
         {
@@ -72,7 +71,7 @@ namespace NORRIRA.InformationElement
     [Domain.Refinement.Description( InformationElementIdentity.HttpPostError )]
     [Refinement.Contract.ContractType( typeof( ComplexEventContract ) )]
     [Refinement.InformationElement.MiscCategory( MiscCategory.Action )]
-    public sealed class HttpPostErrorDescriptor :
+    public sealed partial class HttpPostErrorDescriptor :
         EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "HttpPostError";

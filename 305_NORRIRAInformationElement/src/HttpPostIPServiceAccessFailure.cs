@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Event)]
     [ContractType(typeof(ComplexEventContract))]
     [SinglePropertyAccessor(int.MaxValue, "HttpPostIPServiceAccessFailure", PropertyAccessorType.Value)]
-    public sealed class HttpPostIPServiceAccessFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HttpPostIPServiceAccessFailureDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "HttpPostIPServiceAccessFailure";
 
@@ -30,7 +30,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class HttpPostIPServiceAccessFailure : Event<HttpPostIPServiceAccessFailure, NotReceivedTriggerAndSessionIdentity>
+    public sealed partial class HttpPostIPServiceAccessFailure : Event<HttpPostIPServiceAccessFailure, NotReceivedTriggerAndSessionIdentity>
     {
         [ExportedProperty]
         public NotReceivedTrigger NotReceivedTrigger

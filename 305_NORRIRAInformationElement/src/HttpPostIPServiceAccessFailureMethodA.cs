@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// Information element that contains the reason that an HTTP post did not receive its final trigger.
     /// </summary>
     [SuppressMessage("Microsoft.Design", "CA1052:StaticHolderTypesShouldBeSealed", Justification = "Reviewed with Chris Example")]
-    public sealed class HttpPostIPServiceAccessFailureMethodA : Event<HttpPostIPServiceAccessFailureMethodA, NotReceivedTriggerAndSessionIdentity>
+    public sealed partial class HttpPostIPServiceAccessFailureMethodA : Event<HttpPostIPServiceAccessFailureMethodA, NotReceivedTriggerAndSessionIdentity>
     {
         /// <summary>
         /// Gets the eventual reason that an HTTP post did not receive its final trigger.

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.HttpPostIPServiceAccessFailureMethodA)]
     [SinglePropertyAccessor(int.MaxValue, "HttpPostIPServiceAccessFailureMethodA", PropertyAccessorType.String)]
     [SuppressMessage("Microsoft.Design", "CA1052:StaticHolderTypesShouldBeSealed", Justification = "Reviewed with Chris Example")]
-    public sealed class HttpPostIPServiceAccessFailureMethodADescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HttpPostIPServiceAccessFailureMethodADescriptor : EventDescriptor<NotApplicable>
     {
         #region Constants
         /// <summary>

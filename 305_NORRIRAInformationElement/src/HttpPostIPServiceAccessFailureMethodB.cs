@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Representation of a HTTP post IP-Service Access Failure - Method B (Run-time) event - information element.
     /// </summary>
-    public  sealed class HttpPostIPServiceAccessFailureMethodB
+    public  sealed partial class HttpPostIPServiceAccessFailureMethodB
                          : Event<HttpPostIPServiceAccessFailureMethodB, NotReceivedTriggerAndSessionIdentity>
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// Setup-time event. Every exported property reads straight through to the wrapped
     /// IpServiceSetupTimeValue.
     /// </summary>
-    public sealed class HttpPostIPServiceSetupTime : Event<HttpPostIPServiceSetupTime, IpServiceSetupTimeValue>
+    public sealed partial class HttpPostIPServiceSetupTime : Event<HttpPostIPServiceSetupTime, IpServiceSetupTimeValue>
     {
         [ExportedProperty]
         public NORRIRA.Business.Duration ServiceSetupTime { get { return this.Value.ServiceSetupTime; } }

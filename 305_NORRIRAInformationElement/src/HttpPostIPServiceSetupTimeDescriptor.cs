@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(ComplexEventContract))]
     [DM.MeasurementCategory(DM.MeasurementCategory.VoiceAndDataServices)]
     [MiscCategory(MiscCategory.Test)]
-    public sealed class HttpPostIPServiceSetupTimeDescriptor :
+    public sealed partial class HttpPostIPServiceSetupTimeDescriptor :
         EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "HttpPostIPServiceSetupTime";

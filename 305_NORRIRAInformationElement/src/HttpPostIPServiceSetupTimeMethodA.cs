@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     /// Information element that describes the eventual time (Method A) it took to establish an IP service.
     /// </summary>
     [SuppressMessage("Microsoft.Design", "CA1052:StaticHolderTypesShouldBeSealed", Justification = "Reviewed with Chris Example")]
-    public sealed class HttpPostIPServiceSetupTimeMethodA : Event<HttpPostIPServiceSetupTimeMethodA, IpServiceSetupTimeValue>
+    public sealed partial class HttpPostIPServiceSetupTimeMethodA : Event<HttpPostIPServiceSetupTimeMethodA, IpServiceSetupTimeValue>
     {
         /// <summary>
         /// Gets eventual time (Method A) it took to establish an IP service.

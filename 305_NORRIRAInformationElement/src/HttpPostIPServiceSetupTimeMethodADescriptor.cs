@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.HttpPostIPServiceSetupTimeMethodA)]
     [MiscCategory(MiscCategory.Http)]
     [SuppressMessage("Microsoft.Design", "CA1052:StaticHolderTypesShouldBeSealed", Justification = "Reviewed with Chris Example")]
-    public sealed class HttpPostIPServiceSetupTimeMethodADescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HttpPostIPServiceSetupTimeMethodADescriptor : EventDescriptor<NotApplicable>
     {
         #region Constants
         /// <summary>

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     /// Information element that describes the eventual time (Method B) it took to establish an IP service.
     /// </summary>
     [SuppressMessage("Microsoft.Design", "CA1052:StaticHolderTypesShouldBeSealed", Justification = "Reviewed with Chris Example")]
-    public sealed class HttpPostIPServiceSetupTimeMethodB : Event<HttpPostIPServiceSetupTimeMethodB, IpServiceSetupTimeValue>
+    public sealed partial class HttpPostIPServiceSetupTimeMethodB : Event<HttpPostIPServiceSetupTimeMethodB, IpServiceSetupTimeValue>
     {
         /// <summary>
         /// Gets eventual time (Method B) it took to establish an IP service.

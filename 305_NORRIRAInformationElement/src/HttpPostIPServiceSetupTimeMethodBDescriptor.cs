@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Data)]
     [Description(InformationElementIdentity.HttpPostIPServiceSetupTimeMethodB)]
     [SuppressMessage("Microsoft.Design", "CA1052:StaticHolderTypesShouldBeSealed", Justification = "Reviewed with Chris Example")]
-    public sealed class HttpPostIPServiceSetupTimeMethodBDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HttpPostIPServiceSetupTimeMethodBDescriptor : EventDescriptor<NotApplicable>
     {
         #region Constants
         /// <summary>

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// Mean-data-rate event that carries both the Method A and Method B throughputs in one value.
     /// Its properties read straight through to that value.
     /// </summary>
-    public sealed class HttpPostMeanDataRate : Event<HttpPostMeanDataRate, MultiMethodThroughputValue>
+    public sealed partial class HttpPostMeanDataRate : Event<HttpPostMeanDataRate, MultiMethodThroughputValue>
     {
         public override string ToString()
         {

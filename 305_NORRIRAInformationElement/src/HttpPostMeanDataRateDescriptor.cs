@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(ComplexEventContract))]
     [DM.MeasurementCategory(DM.MeasurementCategory.VoiceAndDataServices)]
     [MiscCategory(MiscCategory.Test)]
-    public sealed class HttpPostMeanDataRateDescriptor :
+    public sealed partial class HttpPostMeanDataRateDescriptor :
         EventDescriptor<NotApplicable>
     {
         private static readonly HttpPostMeanDataRateDescriptor OneAndOnlyInstance;

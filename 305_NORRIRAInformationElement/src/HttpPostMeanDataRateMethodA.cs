@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     /// Contains the mean throughput measured as the total amount of bits divided by the TransferTimeMethodA duration. 
     /// </summary>
     [SuppressMessage("Microsoft.Design", "CA1052:StaticHolderTypesShouldBeSealed", Justification = "Reviewed with Chris Example")]
-    public sealed class HttpPostMeanDataRateMethodA : Event<HttpPostMeanDataRateMethodA, MultiMethodThroughputValue>
+    public sealed partial class HttpPostMeanDataRateMethodA : Event<HttpPostMeanDataRateMethodA, MultiMethodThroughputValue>
     {
         /// <summary>
         /// Information element formatted as a string.

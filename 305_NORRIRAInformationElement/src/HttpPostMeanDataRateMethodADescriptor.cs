@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(ComplexEventContract))]
     [SinglePropertyAccessor(int.MaxValue, "Event information", PropertyAccessorType.String)]
     [SuppressMessage("Microsoft.Design", "CA1052:StaticHolderTypesShouldBeSealed", Justification = "Reviewed with Chris Example")]
-    public sealed class HttpPostMeanDataRateMethodADescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HttpPostMeanDataRateMethodADescriptor : EventDescriptor<NotApplicable>
     {
         #region Fields
         /// <summary>

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     /// Contains the mean throughput measured as the total amount of acknowledged bits divided by the TransferTimeMethodB duration. 
     /// </summary>
     [SuppressMessage("Microsoft.Design", "CA1052:StaticHolderTypesShouldBeSealed", Justification = "Reviewed with Chris Example")]
-    public sealed class HttpPostMeanDataRateMethodB : Event<HttpPostMeanDataRateMethodB, MultiMethodThroughputValue>
+    public sealed partial class HttpPostMeanDataRateMethodB : Event<HttpPostMeanDataRateMethodB, MultiMethodThroughputValue>
     {
         /// <summary>
         /// Information element formatted as a string.

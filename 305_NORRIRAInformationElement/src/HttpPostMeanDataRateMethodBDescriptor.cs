@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Data)]
     [Description(InformationElementIdentity.HttpPostMeanDataRateMethodB)]
     [SuppressMessage("Microsoft.Design", "CA1052:StaticHolderTypesShouldBeSealed", Justification = "Reviewed with Chris Example")]
-    public sealed class HttpPostMeanDataRateMethodBDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HttpPostMeanDataRateMethodBDescriptor : EventDescriptor<NotApplicable>
     {
         #region Fields
         /// <summary>

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// Cutoff event for an HTTP POST transfer. It records the received trigger and the session, and
     /// its properties read through to the wrapped value.
     /// </summary>
-    public sealed class HttpPostTransferCutoff : Event<HttpPostTransferCutoff, ReceivedTriggerAndSessionIdentity>
+    public sealed partial class HttpPostTransferCutoff : Event<HttpPostTransferCutoff, ReceivedTriggerAndSessionIdentity>
     {
         public override string ToString()
         {

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(ComplexEventContract))]
     [DM.MeasurementCategory(DM.MeasurementCategory.VoiceAndDataServices)]
     [MiscCategory(MiscCategory.Test)]
-    public sealed class HttpPostTransferCutoffDescriptor :
+    public sealed partial class HttpPostTransferCutoffDescriptor :
         EventDescriptor<byte>
     {
         private static readonly HttpPostTransferCutoffDescriptor OneAndOnlyInstance;

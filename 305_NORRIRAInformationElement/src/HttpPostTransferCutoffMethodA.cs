@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// The reason the HttpPost has ended according to Method A.
     /// </summary>
     [SuppressMessage("Microsoft.Design", "CA1052:StaticHolderTypesShouldBeSealed", Justification = "Reviewed with Chris Example")]
-    public sealed class HttpPostTransferCutoffMethodA : Event<HttpPostTransferCutoffMethodA, ReceivedTriggerAndSessionIdentity>
+    public sealed partial class HttpPostTransferCutoffMethodA : Event<HttpPostTransferCutoffMethodA, ReceivedTriggerAndSessionIdentity>
     {
         /// <summary>
         /// Information element formatted as a string.

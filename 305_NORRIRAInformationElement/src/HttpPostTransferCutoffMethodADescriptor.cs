@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(ComplexEventContract))]
     [MiscCategory(MiscCategory.Http)]
     [SuppressMessage("Microsoft.Design", "CA1052:StaticHolderTypesShouldBeSealed", Justification = "Reviewed with Chris Example")]
-    public sealed class HttpPostTransferCutoffMethodADescriptor : EventDescriptor<byte>
+    public sealed partial class HttpPostTransferCutoffMethodADescriptor : EventDescriptor<byte>
     {
         #region Fields
         /// <summary>

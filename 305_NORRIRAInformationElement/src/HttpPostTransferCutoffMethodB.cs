@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// The reason the HttpPost has ended according to Method B.
     /// </summary>
     [SuppressMessage("Microsoft.Design", "CA1052:StaticHolderTypesShouldBeSealed", Justification = "Reviewed with Chris Example")]
-    public sealed class HttpPostTransferCutoffMethodB : Event<HttpPostTransferCutoffMethodB, ReceivedTriggerAndSessionIdentity>
+    public sealed partial class HttpPostTransferCutoffMethodB : Event<HttpPostTransferCutoffMethodB, ReceivedTriggerAndSessionIdentity>
     {
         /// <summary>
         /// Information element formatted as a string.

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(int.MaxValue, "Event information", PropertyAccessorType.String)]
     [Description(InformationElementIdentity.HttpPostTransferCutoffMethodB)]
     [SuppressMessage("Microsoft.Design", "CA1052:StaticHolderTypesShouldBeSealed", Justification = "Reviewed with Chris Example")]
-    public sealed class HttpPostTransferCutoffMethodBDescriptor : EventDescriptor<byte>
+    public sealed partial class HttpPostTransferCutoffMethodBDescriptor : EventDescriptor<byte>
     {
         #region Fields
         /// <summary>

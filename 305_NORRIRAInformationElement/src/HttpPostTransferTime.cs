@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// Transfer-time event that holds the Method A and Method B durations in one value, together
     /// with the session and the time-based flag.
     /// </summary>
-    public sealed class HttpPostTransferTime : Event<HttpPostTransferTime, MultiMethodDurationValue>
+    public sealed partial class HttpPostTransferTime : Event<HttpPostTransferTime, MultiMethodDurationValue>
     {
         public override string ToString()
         {

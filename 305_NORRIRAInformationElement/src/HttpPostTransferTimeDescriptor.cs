@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(ComplexEventContract))]
     [DM.MeasurementCategory(DM.MeasurementCategory.VoiceAndDataServices)]
     [MiscCategory(MiscCategory.Test)]
-    public sealed class HttpPostTransferTimeDescriptor :
+    public sealed partial class HttpPostTransferTimeDescriptor :
         EventDescriptor<NotApplicable>
     {
         private static readonly HttpPostTransferTimeDescriptor OneAndOnlyInstance;

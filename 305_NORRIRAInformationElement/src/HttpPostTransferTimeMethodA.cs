@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Method A of the HTTP post transfer time calculation.
     /// </summary>
-    public sealed class HttpPostTransferTimeMethodA : Event<HttpPostTransferTimeMethodA, MultiMethodDurationValue>
+    public sealed partial class HttpPostTransferTimeMethodA : Event<HttpPostTransferTimeMethodA, MultiMethodDurationValue>
     {
         /// <summary>
         /// Returns a string representation of this object.

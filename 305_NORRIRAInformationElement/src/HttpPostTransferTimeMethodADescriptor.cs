@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Session)]
     [ContractType(typeof(ComplexEventContract))]
     [MiscCategory(MiscCategory.Dummy)]
-    public sealed class HttpPostTransferTimeMethodADescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HttpPostTransferTimeMethodADescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The one and only instance.

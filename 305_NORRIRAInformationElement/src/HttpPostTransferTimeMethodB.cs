@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     /// Contains the data transfer time (Method B).
     /// </summary>
     [SuppressMessage("Microsoft.Design", "CA1052:StaticHolderTypesShouldBeSealed", Justification = "Reviewed with Chris Example")]
-    public sealed class HttpPostTransferTimeMethodB : Event<HttpPostTransferTimeMethodB, MultiMethodDurationValue>
+    public sealed partial class HttpPostTransferTimeMethodB : Event<HttpPostTransferTimeMethodB, MultiMethodDurationValue>
     {
         /// <summary>
         /// Information element formatted as a string.

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.HttpPostTransferTimeMethodB)]
     [ContractType(typeof(ComplexEventContract))]
     [SuppressMessage("Microsoft.Design", "CA1052:StaticHolderTypesShouldBeSealed", Justification = "Reviewed with Chris Example")]
-    public sealed class HttpPostTransferTimeMethodBDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HttpPostTransferTimeMethodBDescriptor : EventDescriptor<NotApplicable>
     {
         #region Fields
         /// <summary>

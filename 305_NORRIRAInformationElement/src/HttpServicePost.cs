@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     [Description( InformationElementIdentity.HttpPostStart )]
     [MeasurementCategory( DataModel.MeasurementCategory.Layer7 )]
     [MiscCategory( Domain.Refinement.MiscCategory.KpiRaw )]
-    public sealed class HttpPostStartDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HttpPostStartDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "HttpPostStart";
 
@@ -43,7 +43,7 @@ namespace NORRIRA.InformationElement
     [Description( InformationElementIdentity.HttpPostEnd )]
     [MeasurementCategory( DataModel.MeasurementCategory.Layer7 )]
     [MiscCategory( Domain.Refinement.MiscCategory.KpiRaw )]
-    public sealed class HttpPostEndDescriptor : ServiceEndDescriptor
+    public sealed partial class HttpPostEndDescriptor : ServiceEndDescriptor
     {
         private static readonly HttpPostEndDescriptor OneAndOnlyInstance =
                 new HttpPostEndDescriptor();
@@ -65,7 +65,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Upload end. It carries the service status and the file size for the session.
     /// </summary>
-    public sealed class HttpPostEnd : Event<HttpPostEnd, FileSizeAndSessionIdentity>
+    public sealed partial class HttpPostEnd : Event<HttpPostEnd, FileSizeAndSessionIdentity>
     {
         public override string ToString()
         {
@@ -124,7 +124,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Upload start. It carries the target URI for the session.
     /// </summary>
-    public sealed class HttpPostStart : Event<HttpPostStart, UriAndSessionIdentity>
+    public sealed partial class HttpPostStart : Event<HttpPostStart, UriAndSessionIdentity>
     {
         /// <summary>
         /// Exported as TargetUri, although the value member is named Uri.

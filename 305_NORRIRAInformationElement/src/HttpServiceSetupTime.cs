@@ -85,7 +85,7 @@ namespace NORRIRA.InformationElement
     [Description( InformationElementIdentity.HttpSetupTime )]
     [MeasurementCategory( DataModel.MeasurementCategory.Layer7 )]
     [MiscCategory( Domain.Refinement.MiscCategory.KpiRaw )]
-    public sealed class HttpSetupTimeDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HttpSetupTimeDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly HttpSetupTimeDescriptor OneAndOnlyInstance =
                 new HttpSetupTimeDescriptor();
@@ -116,7 +116,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.HttpServiceNotAccessible)]
     [MeasurementCategory(DataModel.MeasurementCategory.Layer7)]
     [MiscCategory(Domain.Refinement.MiscCategory.KpiRaw)]
-    public sealed class HttpServiceNotAccessibleDescriptor : EventDescriptor<byte>
+    public sealed partial class HttpServiceNotAccessibleDescriptor : EventDescriptor<byte>
     {
         private const string InformationElementName = "HttpServiceNotAccessible";
 
@@ -142,7 +142,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Setup time of one session, measured by two methods and exported as separate durations.
     /// </summary>
-    public sealed class HttpSetupTime : Event<HttpSetupTime, MultiMethodDurationValue>
+    public sealed partial class HttpSetupTime : Event<HttpSetupTime, MultiMethodDurationValue>
     {
         public override string ToString()
         {
@@ -199,7 +199,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.HttpIPServiceSetupTime)]
     [MeasurementCategory(DataModel.MeasurementCategory.Layer7)]
     [MiscCategory(Domain.Refinement.MiscCategory.KpiRaw)]
-    public sealed class HttpIPServiceSetupTimeDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HttpIPServiceSetupTimeDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "HttpIPServiceSetupTime";
 
@@ -223,7 +223,7 @@ namespace NORRIRA.InformationElement
     /// Unlike HttpSetupTime, this event carries a single duration together with the method it was
     /// measured by.
     /// </summary>
-    public sealed class HttpIPServiceSetupTime : Event<HttpIPServiceSetupTime, IpServiceSetupTimeValue>
+    public sealed partial class HttpIPServiceSetupTime : Event<HttpIPServiceSetupTime, IpServiceSetupTimeValue>
     {
         public override string ToString()
         {
@@ -282,7 +282,7 @@ namespace NORRIRA.InformationElement
     /// Service not reachable. It carries the trigger that never arrived and the session it belongs
     /// to.
     /// </summary>
-    public sealed class HttpServiceNotAccessible : Event<HttpServiceNotAccessible, NotReceivedTriggerAndSessionIdentity>
+    public sealed partial class HttpServiceNotAccessible : Event<HttpServiceNotAccessible, NotReceivedTriggerAndSessionIdentity>
     {
         public override string ToString()
         {

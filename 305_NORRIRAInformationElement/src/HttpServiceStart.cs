@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     [Description( InformationElementIdentity.HttpStart )]
     [MeasurementCategory( DataModel.MeasurementCategory.Layer7 )]
     [MiscCategory( Domain.Refinement.MiscCategory.KpiRaw )]
-    public sealed class HttpStartDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class HttpStartDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly HttpStartDescriptor OneAndOnlyInstance =
                 new HttpStartDescriptor();
@@ -47,7 +47,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Browsing start. It carries the URI, its UriType and the browser used for the session.
     /// </summary>
-    public sealed class HttpStart : Event<HttpStart, HttpStartValue>
+    public sealed partial class HttpStart : Event<HttpStart, HttpStartValue>
     {
         /// <summary>
         /// Exported as UrlUri, although the value member is named Uri.

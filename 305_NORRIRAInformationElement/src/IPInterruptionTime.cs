@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
 
     /// <summary>An IP service interruption time event.</summary>
-    public sealed class IPInterruptionTime : Event<IPInterruptionTime, Duration>
+    public sealed partial class IPInterruptionTime : Event<IPInterruptionTime, Duration>
     {
         /// <summary>Gets the Indication that an IP Service interruption has occurred for a period of time.</summary>
         [ExportedProperty]

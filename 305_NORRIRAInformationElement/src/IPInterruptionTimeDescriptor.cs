@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.IPInterruptionTime)]
     [MiscCategory(MiscCategory.Performance)]
     [MeasurementCategory(MeasurementCategory.Service)]
-    public sealed class IPInterruptionTimeDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class IPInterruptionTimeDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "IPInterruptionTime";
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Idle Mode event.
     /// </summary>
-    public sealed class IdleMode : NORRIRA.Refinement.InformationElement.Event<IdleMode, ModeInformation>
+    public sealed partial class IdleMode : NORRIRA.Refinement.InformationElement.Event<IdleMode, ModeInformation>
     {
         [Refinement.InformationElement.ExportedProperty]
         public GsmArfcn Arfcn { get { return this.Value.Arfcn; } }

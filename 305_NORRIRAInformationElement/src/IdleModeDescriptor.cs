@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.MobilityInformation)]
 	[SinglePropertyAccessor(PropertyAccessorType.Ordinary)]
 	[Group(GroupCategory.None)]
-	public sealed class IdleModeDescriptor : EventDescriptor<NotApplicable>
+	public sealed partial class IdleModeDescriptor : EventDescriptor<NotApplicable>
 	{
 		/// <summary>
 		/// Set once during type initialisation, so every call to Instance returns this same object.

@@ -1,6 +1,5 @@
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.InformationElement.InternalProviderIdentity;
 using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.InformationElement

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [Description(ProviderIdentity.InsufficientMeasurementSampling)]
     [SinglePropertyAccessor(int.MaxValue, InformationElementName, PropertyAccessorType.Count)]
     [MiscCategory(MiscCategory.MiscVideo)]
-    public sealed class InsufficientMeasurementSamplingDescriptor:EventDescriptor<NotApplicable>
+    public sealed partial class InsufficientMeasurementSamplingDescriptor:EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "InsufficientMeasurementSampling";
         private static readonly InsufficientMeasurementSamplingDescriptor OneAndOnlyInstance;

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Event that expresses when the mobile station (MS) shifted to take in inter-frequency MS Cell-Reselection
     /// </summary>
-    public sealed class InterFrequencyCellReselection
+    public sealed partial class InterFrequencyCellReselection
         : Event<InterFrequencyCellReselection, CellReselectionInformation>
     {
         /// <summary>

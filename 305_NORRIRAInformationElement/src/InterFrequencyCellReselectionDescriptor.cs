@@ -21,7 +21,7 @@ namespace NORRIRA.InformationElement
     [GroupAttribute(0)]
     [ContractTypeAttribute(typeof(ComplexEventContract))]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.InformationElement)]
-    public sealed class InterFrequencyCellReselectionDescriptor
+    public sealed partial class InterFrequencyCellReselectionDescriptor
         : EventDescriptor<NotApplicable>
     {
         #region Fields

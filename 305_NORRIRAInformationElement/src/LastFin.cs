@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class LastFin : Event<LastFin, ReceivedTimeWithDataServiceTypeAndSessionIdentity>
+    public sealed partial class LastFin : Event<LastFin, ReceivedTimeWithDataServiceTypeAndSessionIdentity>
     {
         public override string ToString()
         {
@@ -26,7 +26,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(ComplexEventContract))]
     [Description(ProviderIdentity.LastFin)]
     [SinglePropertyAccessor(int.MaxValue, InformationElementName, PropertyAccessorType.Count)]
-    public sealed class LastFinDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class LastFinDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "LastFin";
         private static readonly LastFinDescriptor OneAndOnlyInstance;

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class LastRst : Event<LastRst, ReceivedTimeWithDataServiceTypeAndSessionIdentity>
+    public sealed partial class LastRst : Event<LastRst, ReceivedTimeWithDataServiceTypeAndSessionIdentity>
     {
         public override string ToString()
         {
@@ -26,7 +26,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(ComplexEventContract))]
     [Description(ProviderIdentity.LastRst)]
     [SinglePropertyAccessor(int.MaxValue, InformationElementName, PropertyAccessorType.Count)]
-    public sealed class LastRstDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class LastRstDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "LastRst";
         private static readonly LastRstDescriptor OneAndOnlyInstance;

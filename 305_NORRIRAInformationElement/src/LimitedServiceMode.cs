@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
 	/// Limited-service event carrying ModeInformation. The exported properties below read straight
 	/// from Value and hold no state of their own.
 	/// </summary>
-	public sealed class LimitedServiceMode : Event<LimitedServiceMode, ModeInformation>
+	public sealed partial class LimitedServiceMode : Event<LimitedServiceMode, ModeInformation>
 	{
 		[ExportedProperty]
 		public GsmArfcn Arfcn

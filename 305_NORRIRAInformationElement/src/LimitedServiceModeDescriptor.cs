@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.MobilityInformation)]
 	[SinglePropertyAccessor(PropertyAccessorType.Ordinary)]
 	[Group(GroupCategory.None)]
-	public sealed class LimitedServiceModeDescriptor : EventDescriptor<NotApplicable>
+	public sealed partial class LimitedServiceModeDescriptor : EventDescriptor<NotApplicable>
 	{
 		private static readonly LimitedServiceModeDescriptor OneAndOnlyInstance = new LimitedServiceModeDescriptor();
 

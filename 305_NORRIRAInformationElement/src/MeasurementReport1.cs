@@ -1,21 +1,19 @@
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.Attribute;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Utility.Event.Misc;
-using InformationElementFactory = NORRIRA.Refinement.InformationElement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
     /// <summary>
     /// First of the numbered measurement report events. Its value is an EventIDIntraFreq.
     /// </summary>
-    public sealed class MeasurementReport1 : Event<MeasurementReport1, EventIDIntraFreq>
+    public sealed partial class MeasurementReport1 : Event<MeasurementReport1, EventIDIntraFreq>
     {
         [ExportedProperty]
         public EventIDIntraFreq EventId

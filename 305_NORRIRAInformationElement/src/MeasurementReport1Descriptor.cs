@@ -1,12 +1,9 @@
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.Attribute;
 using NORRIRA.Domain.Refinement.Contract;
-using NORRIRA.InformationElement.Utility.Common;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using InformationElementFactory = NORRIRA.Refinement.InformationElement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
@@ -21,7 +18,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Other)]
     [Group(GroupCategory.Other)]
     [Description(InformationElementIdentity.MeasurementReport1)]
-    public sealed class MeasurementReport1Descriptor : EventDescriptor<NotApplicable>
+    public sealed partial class MeasurementReport1Descriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// Single shared instance, created once by the static constructor.

@@ -1,8 +1,6 @@
 namespace NORRIRA.InformationElement
 {
 	using Refinement.InformationElement;
-	using Refinement.InformationElement.DataModel;
-	using Refinement.InformationElement.Visitor;
 	using DataModel;
 	using Decoder.Messages.L3;
 	using Domain.Refinement;
@@ -11,7 +9,7 @@ namespace NORRIRA.InformationElement
 	using Refinement;
     using NORRIRA.Refinement.Contract;
 
-	public sealed class MeasurementReport2 : Event<MeasurementReport2, EventIDInterFreq>
+	public sealed partial class MeasurementReport2 : Event<MeasurementReport2, EventIDInterFreq>
 	{
 		#region properties
 
@@ -32,7 +30,7 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.MeasurementReport2)]
 	[Group(Domain.Refinement.GroupCategory.Unknown)]
 	[ContractType(typeof(EventContract<int>))]
-	public sealed class MeasurementReport2Descriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
+	public sealed partial class MeasurementReport2Descriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
 	{
 		private static readonly MeasurementReport2Descriptor OneAndOnlyInstance;
 

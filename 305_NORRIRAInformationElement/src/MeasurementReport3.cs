@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
 	using Refinement.Contract;
 	using Refinement.InformationElement;
 
-	public sealed class MeasurementReport3 : Event<MeasurementReport3, EventIDInterRAT>
+	public sealed partial class MeasurementReport3 : Event<MeasurementReport3, EventIDInterRAT>
 	{
 		#region properties
 
@@ -31,7 +31,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.TDSCDMA)]
 	[Description(InformationElementIdentity.MeasurementReport3)]
 	[Group(Domain.Refinement.GroupCategory.Unknown)]
-	public sealed class MeasurementReport3Descriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
+	public sealed partial class MeasurementReport3Descriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
 	{
 		private static readonly MeasurementReport3Descriptor OneAndOnlyInstance;
 

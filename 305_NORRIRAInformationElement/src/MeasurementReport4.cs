@@ -1,8 +1,6 @@
 namespace NORRIRA.InformationElement
 {
 	using Refinement.InformationElement;
-	using Refinement.InformationElement.DataModel;
-	using Refinement.InformationElement.Visitor;
 	using Decoder.Messages.L3;
 	using DataModel;
 	using Domain.Refinement;
@@ -11,7 +9,7 @@ namespace NORRIRA.InformationElement
 	using Refinement;
     using NORRIRA.Refinement.Contract;
 
-	public sealed class MeasurementReport4 : Event<MeasurementReport4, TrafficVolumeEventType>
+	public sealed partial class MeasurementReport4 : Event<MeasurementReport4, TrafficVolumeEventType>
 	{
 		#region properties
 
@@ -33,7 +31,7 @@ namespace NORRIRA.InformationElement
 	[Group(Domain.Refinement.GroupCategory.Unknown)]
 	[ContractType(typeof(EventContract<int>))]
 	[Description(InformationElementIdentity.MeasurementReport4)]
-	public sealed class MeasurementReport4Descriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
+	public sealed partial class MeasurementReport4Descriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
 	{
 		private static readonly MeasurementReport4Descriptor OneAndOnlyInstance;
 

@@ -4,14 +4,12 @@ namespace NORRIRA.InformationElement
 	using Refinement.Composer;
 	using Refinement.Contract;
 	using Refinement.InformationElement;
-	using Refinement.InformationElement.DataModel;
-	using Refinement.InformationElement.Visitor;
 	using DataModel;
 	using Domain.Refinement;
 	using Domain.Refinement.Contract;
 	using IdentityRepository;
 
-	public sealed class MeasurementReport5 : Event<MeasurementReport5, NORRIRA.Refinement.Utility.Event.Misc.MeasurementReportType5>
+	public sealed partial class MeasurementReport5 : Event<MeasurementReport5, NORRIRA.Refinement.Utility.Event.Misc.MeasurementReportType5>
 	{
 		#region properties
 
@@ -33,7 +31,7 @@ namespace NORRIRA.InformationElement
 	[RadioTechnology(RadioTechnology.TDSCDMA)]
 	[Group(Domain.Refinement.GroupCategory.Unknown)]
 	[Description(InformationElementIdentity.MeasurementReport5)]
-	public sealed class MeasurementReport5Descriptor : EventDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
+	public sealed partial class MeasurementReport5Descriptor : EventDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
 	{
 		private static readonly MeasurementReport5Descriptor OneAndOnlyInstance;
 

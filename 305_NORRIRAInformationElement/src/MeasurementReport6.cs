@@ -4,14 +4,12 @@ namespace NORRIRA.InformationElement
 	using Refinement.Composer;
 	using Refinement.Contract;
 	using Refinement.InformationElement;
-	using Refinement.InformationElement.DataModel;
-	using Refinement.InformationElement.Visitor;
 	using DataModel;
 	using Domain.Refinement;
 	using Domain.Refinement.Contract;
 	using IdentityRepository;
 
-	public sealed class MeasurementReport6 : Event<MeasurementReport6, NORRIRA.Refinement.Utility.Event.Misc.MeasurementReportType6>
+	public sealed partial class MeasurementReport6 : Event<MeasurementReport6, NORRIRA.Refinement.Utility.Event.Misc.MeasurementReportType6>
 	{
 		#region properties
 
@@ -32,7 +30,7 @@ namespace NORRIRA.InformationElement
 	[Group(Domain.Refinement.GroupCategory.Unknown)]
 	[Description(InformationElementIdentity.MeasurementReport6)]
 	[ContractType(typeof(EventContract<int>))]
-	public sealed class MeasurementReport6Descriptor : EventDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
+	public sealed partial class MeasurementReport6Descriptor : EventDescriptor<NORRIRA.Refinement.InformationElement.NotApplicable>
 	{
 		private static readonly MeasurementReport6Descriptor OneAndOnlyInstance;
 

@@ -4,14 +4,12 @@ namespace NORRIRA.InformationElement
 	using Refinement.Composer;
 	using Refinement.Contract;
 	using Refinement.InformationElement;
-	using Refinement.InformationElement.DataModel;
-	using Refinement.InformationElement.Visitor;
 	using DataModel;
 	using Domain.Refinement;
 	using Domain.Refinement.Contract;
 	using IdentityRepository;
 
-	public sealed class MeasurementReport7 : Event<MeasurementReport7, NORRIRA.Refinement.Utility.Event.Misc.MeasurementReportType7>
+	public sealed partial class MeasurementReport7 : Event<MeasurementReport7, NORRIRA.Refinement.Utility.Event.Misc.MeasurementReportType7>
 	{
 		#region properties
 
@@ -33,7 +31,7 @@ namespace NORRIRA.InformationElement
 	[Group(Domain.Refinement.GroupCategory.Unknown)]
 	[Description(InformationElementIdentity.MeasurementReport7)]
 	[ContractType(typeof(EventContract<int>))]
-	public sealed class MeasurementReport7Descriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
+	public sealed partial class MeasurementReport7Descriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
 	{
 		private static readonly MeasurementReport7Descriptor OneAndOnlyInstance;
 

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.Contract;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class MissingGsmNeighborGsmSymmetry : Event<MissingGsmNeighborGsmSymmetry, MissingNeighborGsmSymmetryInformation>
+    public sealed partial class MissingGsmNeighborGsmSymmetry : Event<MissingGsmNeighborGsmSymmetry, MissingNeighborGsmSymmetryInformation>
     {
         public override string ToString()
         {

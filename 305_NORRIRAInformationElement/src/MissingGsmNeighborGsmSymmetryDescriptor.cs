@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Control)]
     [ContractType(typeof(ComplexEventContract))]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class MissingGsmNeighborGsmSymmetryDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class MissingGsmNeighborGsmSymmetryDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly MissingGsmNeighborGsmSymmetryDescriptor OneAndOnlyInstance = new MissingGsmNeighborGsmSymmetryDescriptor();
 

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
 
     /// <summary>An end-to-end MMS delivery time event.</summary>
-    public sealed class MmsEndToEndDeliveryTime : Event<MmsEndToEndDeliveryTime, Duration>
+    public sealed partial class MmsEndToEndDeliveryTime : Event<MmsEndToEndDeliveryTime, Duration>
     {
         /// <summary>Gets the indication of an MMS delivered and acknowledged for period of time.</summary>
         [ExportedProperty]

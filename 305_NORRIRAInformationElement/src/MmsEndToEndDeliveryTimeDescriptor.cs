@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.MmsEndToEndDeliveryTime)]
     [MiscCategory(MiscCategory.Performance)]
     [MeasurementCategory(MeasurementCategory.Service)]
-    public sealed class MmsEndToEndDeliveryTimeDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class MmsEndToEndDeliveryTimeDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "MmsEndToEndDeliveryTime";
 

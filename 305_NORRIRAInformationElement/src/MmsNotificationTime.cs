@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
 
     /// <summary>An MMS notification time event.</summary>
-    public sealed class MmsNotificationTime : Event<MmsNotificationTime, Duration>
+    public sealed partial class MmsNotificationTime : Event<MmsNotificationTime, Duration>
     {
         /// <summary>Gets the indication of an MMS handling the notification for period of time.</summary>
         [ExportedProperty]

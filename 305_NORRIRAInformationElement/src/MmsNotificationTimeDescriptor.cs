@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.MmsNotificationTime)]
     [MiscCategory(MiscCategory.Performance)]
     [MeasurementCategory(MeasurementCategory.Service)]
-    public sealed class MmsNotificationTimeDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class MmsNotificationTimeDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "MmsNotificationTime";
 

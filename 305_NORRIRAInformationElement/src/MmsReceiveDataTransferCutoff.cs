@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
 
     /// <summary>An MMS receive data transfer cutoff event.</summary>
-    public sealed class MmsReceiveDataTransferCutoff : Event<MmsReceiveDataTransferCutoff, NotApplicable>
+    public sealed partial class MmsReceiveDataTransferCutoff : Event<MmsReceiveDataTransferCutoff, NotApplicable>
     {
         /// <summary>Converts the value of this MMS receive data transfer cutoff to its equivalent string representation.</summary>
         /// <returns>The string representation of the value of this service receive data transfer cutoff.</returns>

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.MmsReceiveDataTransferCutoff)]
     [MiscCategory(MiscCategory.Performance)]
     [MeasurementCategory(MeasurementCategory.Service)]
-    public sealed class MmsReceiveDataTransferCutoffDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class MmsReceiveDataTransferCutoffDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "MmsReceiveDataTransferCutoff";
 

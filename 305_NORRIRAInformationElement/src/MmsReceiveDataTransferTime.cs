@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
 
     /// <summary>An MMS send/receive data transfer time event.</summary>
-    public sealed class MmsReceiveDataTransferTime : Event<MmsReceiveDataTransferTime, Duration>
+    public sealed partial class MmsReceiveDataTransferTime : Event<MmsReceiveDataTransferTime, Duration>
     {
         private string mmsIdentity;
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.MmsReceiveDataTransferTime)]
     [MiscCategory(MiscCategory.Performance)]
     [MeasurementCategory(MeasurementCategory.Service)]
-    public sealed class MmsReceiveDataTransferTimeDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class MmsReceiveDataTransferTimeDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "MmsReceiveDataTransferTime";
 

@@ -3,12 +3,13 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.InformationElement;
 
     /// <summary>Metadata for the MMS Receive End information element.</summary>
     [Description(InformationElementIdentity.MmsReceiveEnd)]
     [MiscCategory(MiscCategory.Performance)]
     [MeasurementCategory(MeasurementCategory.Service)]
-    public sealed class MmsReceiveEndDescriptor : ServiceEndDescriptor
+    public sealed partial class MmsReceiveEndDescriptor : ServiceEndDescriptor
     {
         private static readonly MmsReceiveEndDescriptor OneAndOnlyInstance;
 

@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
 
     /// <summary>An MMS data transfer error event.</summary>
-    public sealed class MmsReceiveError : Event<MmsReceiveError, ErrorCause>
+    public sealed partial class MmsReceiveError : Event<MmsReceiveError, ErrorCause>
     {
         /// <summary>Gets the error cause of the failure event.</summary>
         [ExportedProperty]

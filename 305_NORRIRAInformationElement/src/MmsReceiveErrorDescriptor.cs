@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.SinglePropertyAccessor(int.MaxValue, "MmsReceiveError", PropertyAccessorType.AverageOverTime)]
     [Description(InformationElementIdentity.MmsReceiveError)]
     [DataModel.MeasurementCategory(DataModel.MeasurementCategory.Service)]
-    public sealed class MmsReceiveErrorDescriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
+    public sealed partial class MmsReceiveErrorDescriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
     {
         private const string InformationElementName = "MmsReceiveError";
         private static readonly MmsReceiveErrorDescriptor OneAndOnlyInstance;

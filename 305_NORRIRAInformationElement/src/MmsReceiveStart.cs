@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// This is a UE internal event.
     /// Applies to GSM only
     /// </summary>
-    public sealed class MmsReceiveStart : Event<MmsReceiveStart, Refinement.InformationElement.NotApplicable>
+    public sealed partial class MmsReceiveStart : Event<MmsReceiveStart, Refinement.InformationElement.NotApplicable>
     {
         public override string ToString() { return string.Empty; }
     }

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.SinglePropertyAccessor(int.MaxValue, "MmsReceiveStart", PropertyAccessorType.AverageOverTime)]
     [Description(InformationElementIdentity.MmsReceiveStart)]
     [DataModel.MeasurementCategory(DataModel.MeasurementCategory.Service)]
-    public sealed class MmsReceiveStartDescriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
+    public sealed partial class MmsReceiveStartDescriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
     {
         private const string InformationElementName = "MmsReceiveStart";
         private static readonly MmsReceiveStartDescriptor OneAndOnlyInstance;

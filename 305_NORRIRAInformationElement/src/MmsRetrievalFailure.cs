@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Occurs when the client fails to retrieve an MMSM. The event is a UE internal event. Applies to GSM and CDMA services.
     /// </summary>
-    public sealed class MmsRetrievalFailure : Event<MmsRetrievalFailure, Refinement.InformationElement.NotApplicable>
+    public sealed partial class MmsRetrievalFailure : Event<MmsRetrievalFailure, Refinement.InformationElement.NotApplicable>
     {
         public override string ToString() { return string.Empty; }
     }

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.SinglePropertyAccessor(int.MaxValue, "MmsRetrievalFailure", PropertyAccessorType.AverageOverTime)]
     [Description(InformationElementIdentity.MmsRetrievalFailure)]
     [DataModel.MeasurementCategory(DataModel.MeasurementCategory.Service)]
-    public sealed class MmsRetrievalFailureDescriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
+    public sealed partial class MmsRetrievalFailureDescriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
     {
         private const string InformationElementName = "MmsRetrievalFailure";
         private static readonly MmsRetrievalFailureDescriptor OneAndOnlyInstance;

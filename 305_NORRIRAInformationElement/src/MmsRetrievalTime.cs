@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// Indicates that the criterion for MMS retrieval of a new MMS has been reached (expiry of MT-S3). The event is a UE internal event.
     /// Applies to CDMA services only
     /// </summary>
-    public sealed class MmsRetrievalTime : Event<MmsRetrievalTime, Duration>
+    public sealed partial class MmsRetrievalTime : Event<MmsRetrievalTime, Duration>
     {
         private UtcTime notificationTime;
         private string mmsIdentity;

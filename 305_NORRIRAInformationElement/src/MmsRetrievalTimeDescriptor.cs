@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.SinglePropertyAccessor(int.MaxValue, "MmsRetrievalTime", PropertyAccessorType.AverageOverTime)]
     [Description(InformationElementIdentity.MmsRetrievalTime)]
     [DataModel.MeasurementCategory(DataModel.MeasurementCategory.Service)]
-    public sealed class MmsRetrievalTimeDescriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
+    public sealed partial class MmsRetrievalTimeDescriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
     {
         private const string InformationElementName = "MmsRetrievalTime";
         private static readonly MmsRetrievalTimeDescriptor OneAndOnlyInstance;

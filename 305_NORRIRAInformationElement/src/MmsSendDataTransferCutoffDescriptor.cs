@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.SinglePropertyAccessor(int.MaxValue, "MmsSendDataTransferCutoff", PropertyAccessorType.AverageOverTime)]
     [Description(InformationElementIdentity.MmsSendDataTransferCutoff)]
     [DataModel.MeasurementCategory(DataModel.MeasurementCategory.Service)]
-    public sealed class MmsSendDataTransferCutoffDescriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
+    public sealed partial class MmsSendDataTransferCutoffDescriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
     {
         private const string InformationElementName = "MmsSendDataTransferCutoff";
         private static readonly MmsSendDataTransferCutoffDescriptor OneAndOnlyInstance;

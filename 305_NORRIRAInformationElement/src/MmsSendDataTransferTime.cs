@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// TCP connection establishment until it is torn down. This event is valid only in the UMTS R99 context.
     /// Applies to UMTS services
     /// </summary>
-    public sealed class MmsSendDataTransferTime : Event<MmsSendDataTransferTime, Duration>
+    public sealed partial class MmsSendDataTransferTime : Event<MmsSendDataTransferTime, Duration>
     {
         private string mmsIdentity;
 

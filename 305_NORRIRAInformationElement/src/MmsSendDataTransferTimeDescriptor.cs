@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.SinglePropertyAccessor(int.MaxValue, "MmsSendDataTransferTime", PropertyAccessorType.AverageOverTime)]
     [Description(InformationElementIdentity.MmsSendDataTransferTime)]
     [DataModel.MeasurementCategory(DataModel.MeasurementCategory.Service)]
-    public sealed class MmsSendDataTransferTimeDescriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
+    public sealed partial class MmsSendDataTransferTimeDescriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
     {
         private const string InformationElementName = "MmsSendDataTransferTime";
         private static readonly MmsSendDataTransferTimeDescriptor OneAndOnlyInstance;

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.EventsAndMessages)]
     [Description(InformationElementIdentity.MmsSendEnd)]
     [DataModel.MeasurementCategory(DataModel.MeasurementCategory.Service)]
-    public sealed class MmsSendEndDescriptor : ServiceEndDescriptor
+    public sealed partial class MmsSendEndDescriptor : ServiceEndDescriptor
     {
         private static readonly MmsSendEndDescriptor OneAndOnlyInstance;
 

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Occurs when the client fails to send an MM (The event is a UE internal event.). Applies to GSM and CDMA services.
     /// </summary>
-    public sealed class MmsSendError : Event<MmsSendError, ErrorCause>
+    public sealed partial class MmsSendError : Event<MmsSendError, ErrorCause>
     {
         public override string ToString() { return ErrorCause.ToString();}
 

@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.SinglePropertyAccessor(int.MaxValue, "MmsSendStart", PropertyAccessorType.AverageOverTime)]
     [Description(InformationElementIdentity.MmsSendStart)]
     [DataModel.MeasurementCategory(DataModel.MeasurementCategory.Service)]
-    public sealed class MmsSendStartDescriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
+    public sealed partial class MmsSendStartDescriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
     {
         private const string InformationElementName = "MmsSendStart";
         private static readonly MmsSendStartDescriptor OneAndOnlyInstance;

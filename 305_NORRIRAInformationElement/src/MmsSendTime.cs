@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// For a stopped MMS sending activity (by means of MMS Service Stop), the event shall be recorded but must be discarded (to not distort performance figures such as ‘Mean MMS sending time’). 
     /// Applies to GSM and CDMA services.
     /// </summary>
-    public sealed class MmsSendTime : Event<MmsSendTime, Duration>
+    public sealed partial class MmsSendTime : Event<MmsSendTime, Duration>
     {
         private string mmsIdentity;
 

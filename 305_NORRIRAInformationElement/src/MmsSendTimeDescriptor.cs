@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [Refinement.InformationElement.SinglePropertyAccessor(int.MaxValue, "MmsSendTime", PropertyAccessorType.AverageOverTime)]
     [Description(InformationElementIdentity.MmsSendTime)]
     [DataModel.MeasurementCategory(DataModel.MeasurementCategory.Service)]
-    public sealed class MmsSendTimeDescriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
+    public sealed partial class MmsSendTimeDescriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
     {
         private const string InformationElementName = "MmsSendTime";
         private static readonly MmsSendTimeDescriptor OneAndOnlyInstance;

@@ -6,14 +6,13 @@ namespace NORRIRA.InformationElement
     using NORRIRA.InformationElement.Internal;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.ExtensionMethods;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility.Event.CallControl;
     using NORRIRA.Refinement.Contract;
 
     using DescriptionAttribute = Domain.Refinement.DescriptionAttribute;
 
-    public sealed class MtCallSetupTime :
+    public sealed partial class MtCallSetupTime :
         Event<MtCallSetupTime, MtCallSetupTimeInformation>, ICallDomainEvent
     {
         public override string ToString()
@@ -65,7 +64,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Voice)]
     [SinglePropertyAccessor(PropertyAccessorType.NonConfigurable)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class MtCallSetupTimeDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class MtCallSetupTimeDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly MtCallSetupTimeDescriptor OneAndOnlyInstance = new MtCallSetupTimeDescriptor();
 

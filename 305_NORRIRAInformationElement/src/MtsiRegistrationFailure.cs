@@ -2,8 +2,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Property;
-using NORRIRA.Refinement.Property.Default;
 using NORRIRA.DataModel;
 using NORRIRA.Business;
 using NORRIRA.Services;
@@ -31,7 +29,7 @@ namespace NORRIRA.InformationElement
     private static readonly MtsiRegistrationFailureDescriptor OneAndOnlyInstance;
   }
   
-  public sealed class MtsiRegistrationFailure : Event<MtsiRegistrationFailure, string>
+  public sealed partial class MtsiRegistrationFailure : Event<MtsiRegistrationFailure, string>
   {
     [ExportedProperty]
     public string FailureCause

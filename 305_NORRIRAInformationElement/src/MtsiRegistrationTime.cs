@@ -26,7 +26,7 @@ namespace NORRIRA.InformationElement
     private static readonly MtsiRegistrationTimeDescriptor OneAndOnlyInstance;
   }
 
-  public sealed class MtsiRegistrationTime : Event<MtsiRegistrationTime, Duration>
+  public sealed partial class MtsiRegistrationTime : Event<MtsiRegistrationTime, Duration>
   {
     [ExportedProperty]
     public Duration Duration

@@ -26,7 +26,7 @@ namespace NORRIRA.InformationElement
     private static readonly MtsiSessionCompletionTimeDescriptor OneAndOnlyInstance;
   }
 
-  public sealed class MtsiSessionCompletionTime : Event<MtsiSessionCompletionTime, Duration>
+  public sealed partial class MtsiSessionCompletionTime : Event<MtsiSessionCompletionTime, Duration>
   {
     [ExportedProperty]
     public Duration Duration

@@ -27,7 +27,7 @@ namespace NORRIRA.InformationElement
     private static readonly MtsiSessionSetupTimeDescriptor OneAndOnlyInstance;
   }
 
-  public sealed class MtsiSessionSetupTime : Event<MtsiSessionSetupTime, MtsiSetupInformation>
+  public sealed partial class MtsiSessionSetupTime : Event<MtsiSessionSetupTime, MtsiSetupInformation>
   {
     [ExportedProperty]
     public Duration CallSetupTime

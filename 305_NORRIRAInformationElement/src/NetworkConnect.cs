@@ -2,17 +2,11 @@ using System.Net;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Refinement.Property.Default;
-using NORRIRA.Refinement.Property;
-using NORRIRA.Refinement.Property.Handler;
-using NORRIRA.Refinement.Resource;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement;
 using NORRIRA.Domain;
-using NORRIRA.Domain.Composer;
 using NORRIRA.DataModel;
 using NORRIRA.Services;
-using NORRIRA.Domain.Refinement.Value;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Business;
 using NORRIRA.Domain.Refinement.Contract;
@@ -40,7 +34,7 @@ namespace NORRIRA.InformationElement
     private static readonly NetworkConnectAttemptDescriptor OneAndOnlyInstance;
   }
 
-  public sealed class NetworkConnectAttempt : Event<NetworkConnectAttempt, NetworkConnectMode>
+  public sealed partial class NetworkConnectAttempt : Event<NetworkConnectAttempt, NetworkConnectMode>
   {
     [ExportedProperty]
     public NetworkConnectMode ConnectionMode
@@ -80,7 +74,7 @@ namespace NORRIRA.InformationElement
     }
   }
 
-  public sealed class NetworkConnect : Event<NetworkConnect, NetworkConnectInformation>
+  public sealed partial class NetworkConnect : Event<NetworkConnect, NetworkConnectInformation>
   {
     [ExportedProperty]
     public IPAddress IPAddress

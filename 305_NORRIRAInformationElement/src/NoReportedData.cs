@@ -22,7 +22,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Handover)]
     [SinglePropertyAccessor]
     [ContractType(typeof(Refinement.Contract.NoValueEventContract))]
-    public sealed class NoReportedDataDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class NoReportedDataDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// Built once when the type initializes; Instance always hands out this object.
@@ -60,7 +60,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Represents a no reported data event.
     /// </summary>
-    public sealed class NoReportedData : Event<NoReportedData, NotApplicable>
+    public sealed partial class NoReportedData : Event<NoReportedData, NotApplicable>
     {        
         /// <summary>
         /// Converts the information element to a contract.

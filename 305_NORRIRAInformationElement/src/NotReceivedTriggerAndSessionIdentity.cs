@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.Text;
 using NORRIRA.Business;
-using NORRIRA.Domain.ProtocolStack;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
 	/// Unlike LimitedServiceMode, this exports only ARFCN and BSIC. The radio technology inside
 	/// ModeInformation is not exposed here.
 	/// </summary>
-	public sealed class PacketMode : Event<PacketMode, ModeInformation>
+	public sealed partial class PacketMode : Event<PacketMode, ModeInformation>
 	{
 		[ExportedProperty]
 		public GsmArfcn Arfcn

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.MobilityInformation)]
 	[SinglePropertyAccessor(PropertyAccessorType.Ordinary)]
 	[Group(GroupCategory.None)]
-	public sealed class PacketModeDescriptor : EventDescriptor<NotApplicable>
+	public sealed partial class PacketModeDescriptor : EventDescriptor<NotApplicable>
 	{
 		private static readonly PacketModeDescriptor OneAndOnlyInstance = new PacketModeDescriptor();
 

@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Refinement.Contract;
 	using NORRIRA.Refinement.InformationElement;
 
-	public sealed class Pause : Event<Pause, bool>
+	public sealed partial class Pause : Event<Pause, bool>
 	{
 		public override string ToString()
 		{

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.Pause)]
 	[ContractType(typeof(EventContract<bool>))]
 	[SinglePropertyAccessor(PropertyAccessorType.Ordinary)]
-	public sealed class PauseDescriptor : EventDescriptor<NotApplicable>
+	public sealed partial class PauseDescriptor : EventDescriptor<NotApplicable>
 	{
 		private static readonly PauseDescriptor OneAndOnlyInstance = new PauseDescriptor();
 

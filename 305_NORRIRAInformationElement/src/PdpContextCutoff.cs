@@ -2,12 +2,12 @@ using System;
 using NORRIRA.Business;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
-using NORRIRA.Domain.Refinement.InformationElementCollection;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.InformationElement
 {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Implements the PdpContextDeactivation information element.
     /// </summary>
-    public sealed class PdpContextDeactivation : Event<PdpContextDeactivation, NotApplicable>
+    public sealed partial class PdpContextDeactivation : Event<PdpContextDeactivation, NotApplicable>
     {
         /// <summary>
         /// Returns a string representation of this instance.

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.ProtocolEvent)]
     [SinglePropertyAccessor(Int32.MaxValue, "PdpContextDeactivation", PropertyAccessorType.Event)]
 
-    public sealed class PdpContextDeactivationDescriptor :
+    public sealed partial class PdpContextDeactivationDescriptor :
         EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "PdpContextDeactivation";

@@ -4,7 +4,6 @@ using System;
 using NORRIRA.Business;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
-using NORRIRA.Domain.Refinement.InformationElementCollection;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement;

@@ -3,7 +3,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Utility;
-    using NORRIRA.Refinement.Utility.TestCommand;
     using NORRIRA.IdentityRepository;
 
     [ComposesInformationElement(InformationElementIdentity.PingRoundtripTime)]

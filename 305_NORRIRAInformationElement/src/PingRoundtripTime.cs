@@ -7,10 +7,9 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Utility;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Domain.Refinement;
-    using NORRIRA.Refinement.Utility.TestCommand;
     using System.Globalization;
     
-    public sealed class PingRoundtripTime : Event<PingRoundtripTime, PingInformation>
+    public sealed partial class PingRoundtripTime : Event<PingRoundtripTime, PingInformation>
     {
         public override string ToString()
         {

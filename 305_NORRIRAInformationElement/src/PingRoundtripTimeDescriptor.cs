@@ -4,14 +4,13 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Refinement.Utility;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.Utility.TestCommand;
     using IdentityRepository;
 
     [SinglePropertyAccessor]    
     [MeasurementCategory(MeasurementCategory.Data)]
     [Description(InformationElementIdentity.PingRoundtripTime)]
     [MiscCategory(MiscCategory.Event)]
-    public sealed class PingRoundtripTimeDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class PingRoundtripTimeDescriptor : EventDescriptor<NotApplicable>
     {
         static PingRoundtripTimeDescriptor()
         {

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility.Event.Data;
 
-    public sealed class PingStart : Event<PingStart, PingStartInformation>
+    public sealed partial class PingStart : Event<PingStart, PingStartInformation>
     {
         public override string ToString()
         {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Event)]
     [MeasurementCategory(MeasurementCategory.Data)]
     [SinglePropertyAccessor(int.MaxValue, InformationElementName)]
-    public sealed class PingStartDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class PingStartDescriptor : EventDescriptor<NotApplicable>
     {
         static PingStartDescriptor()
         {

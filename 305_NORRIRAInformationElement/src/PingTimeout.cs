@@ -6,10 +6,9 @@ namespace NORRIRA.InformationElement
     using NORRIRA.DataModel;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
-    using NORRIRA.Refinement.Utility.TestCommand;
     using System.Globalization;
 
-    public sealed class PingTimeout : Event<PingTimeout, PingInformation>
+    public sealed partial class PingTimeout : Event<PingTimeout, PingInformation>
     {
         public override string ToString()
         {

@@ -4,14 +4,13 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Refinement.Utility;
     using NORRIRA.Refinement.InformationElement;
-    using NORRIRA.Refinement.Utility.TestCommand;
     using IdentityRepository;
 
     [MeasurementCategory(MeasurementCategory.Data)]
     [Description(InformationElementIdentity.PingTimeout)]
     [MiscCategory(MiscCategory.Event)]
     [SinglePropertyAccessor(int.MaxValue, InformationElementName)]
-    public sealed class PingTimeoutDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class PingTimeoutDescriptor : EventDescriptor<NotApplicable>
     {
         static PingTimeoutDescriptor()
         {

@@ -5,7 +5,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Refinement.Publisher;
 	using NORRIRA.Refinement.Utility;
 
-	public sealed class Pinpoint : Event<Pinpoint, PinpointInformation>
+	public sealed partial class Pinpoint : Event<Pinpoint, PinpointInformation>
 	{
 		/// <summary>
 		/// Created once per type and shared by every Pinpoint through OnGetCache.

@@ -22,12 +22,12 @@ namespace NORRIRA.InformationElement
 		/// These overloads differ only in the positions they supply. A pinpoint can carry a
 		/// geographic position, a pixel position or both, each with an image reference.
 		/// </summary>
-		protected void Create(UtcTime utcTime, GeographicalPosition position, Identity imageReference)
+		protected void Create(UtcTime utcTime, NORRIRA.Business.Positioning.GeographicalPosition position, Identity imageReference)
 		{
 			this.Create(utcTime, new PinpointInformation(position, imageReference));
 		}
 
-		protected void Create(UtcTime utcTime, GeographicalPosition geoPosition, PixelPosition pixelPosition, Identity imageReference)
+		protected void Create(UtcTime utcTime, NORRIRA.Business.Positioning.GeographicalPosition geoPosition, PixelPosition pixelPosition, Identity imageReference)
 		{
 			this.Create(utcTime, new PinpointInformation(geoPosition, pixelPosition, imageReference));
 		}

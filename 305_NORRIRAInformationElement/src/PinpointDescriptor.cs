@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.Pinpoint)]
 	[MiscCategory(MiscCategory.Pinpoint)]
 	[SinglePropertyAccessor(PropertyAccessorType.Ordinary)]
-	public sealed class PinpointDescriptor : EventDescriptor<NotApplicable>
+	public sealed partial class PinpointDescriptor : EventDescriptor<NotApplicable>
 	{
 		private static readonly PinpointDescriptor OneAndOnlyInstance = new PinpointDescriptor();
 

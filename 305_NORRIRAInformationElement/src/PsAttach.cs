@@ -2,8 +2,6 @@ namespace NORRIRA.InformationElement
 {
 	using System;
 	using Refinement.InformationElement;
-	using Refinement.InformationElement.DataModel;
-	using Refinement.InformationElement.Visitor;
 	using Business;
 	using DataModel;
 	using Domain.Refinement;
@@ -14,7 +12,7 @@ namespace NORRIRA.InformationElement
 	using Refinement.Contract;
 	using Refinement.Utility.Event.Misc;
 
-    public sealed class PsAttach : Event<PsAttach, PsAttachInformation>
+    public sealed partial class PsAttach : Event<PsAttach, PsAttachInformation>
 	{
 		#region tostring
 

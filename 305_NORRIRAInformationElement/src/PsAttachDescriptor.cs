@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.UMTS)]
     [SinglePropertyAccessor(PropertyAccessorType.IE)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class PsAttachDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class PsAttachDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly PsAttachDescriptor OneAndOnlyInstance = new PsAttachDescriptor();
         

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class PsAttachFailure : Event<PsAttachFailure, PsAttachFailureInformation>
+    public sealed partial class PsAttachFailure : Event<PsAttachFailure, PsAttachFailureInformation>
     {
         /// <summary>
         /// A missing attach type reads as the zero value of GmmAttachTypeValue, so it cannot be

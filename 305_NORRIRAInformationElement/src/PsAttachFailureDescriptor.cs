@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.UMTS)]
     [SinglePropertyAccessor(PropertyAccessorType.IE)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class PsAttachFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class PsAttachFailureDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly PsAttachFailureDescriptor OneAndOnlyInstance = new PsAttachFailureDescriptor();
         

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class PsChannelTypeSwitchComplete : Event<PsChannelTypeSwitchComplete, PsChannelTypeSwitchType>
+    public sealed partial class PsChannelTypeSwitchComplete : Event<PsChannelTypeSwitchComplete, PsChannelTypeSwitchType>
     {
         [ExportedProperty]
         public PsChannelTypeSwitchType PsChannelTypeSwitchType { get { return Value; } }

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.UMTS)]
     [SinglePropertyAccessor(PropertyAccessorType.IE)]
     [ContractType(typeof(EventContract<int>))]
-    public sealed class PsChannelTypeSwitchCompleteDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class PsChannelTypeSwitchCompleteDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly PsChannelTypeSwitchCompleteDescriptor OneAndOnlyInstance = new PsChannelTypeSwitchCompleteDescriptor();
         

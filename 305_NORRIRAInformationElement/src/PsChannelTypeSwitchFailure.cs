@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class PsChannelTypeSwitchFailure : Event<PsChannelTypeSwitchFailure, PsChannelTypeSwitchType>
+    public sealed partial class PsChannelTypeSwitchFailure : Event<PsChannelTypeSwitchFailure, PsChannelTypeSwitchType>
     {
         [ExportedProperty]
         public PsChannelTypeSwitchType PsChannelTypeSwitchType { get { return Value; } }

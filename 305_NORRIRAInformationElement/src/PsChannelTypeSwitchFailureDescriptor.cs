@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.UMTS)]
     [SinglePropertyAccessor(PropertyAccessorType.IE)]
     [ContractType(typeof(EventContract<int>))]
-    public sealed class PsChannelTypeSwitchFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class PsChannelTypeSwitchFailureDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly PsChannelTypeSwitchFailureDescriptor OneAndOnlyInstance = new PsChannelTypeSwitchFailureDescriptor();
         

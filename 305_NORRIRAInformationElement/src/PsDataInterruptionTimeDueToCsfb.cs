@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using IdentityRepository;
 
-    public sealed class PsDataInterruptionTimeDueToCsfb : Event<PsDataInterruptionTimeDueToCsfb, Duration>
+    public sealed partial class PsDataInterruptionTimeDueToCsfb : Event<PsDataInterruptionTimeDueToCsfb, Duration>
     {
         public override string ToString()
         {

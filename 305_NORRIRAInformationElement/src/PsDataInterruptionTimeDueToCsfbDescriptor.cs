@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(int.MaxValue, InformationElementName)]
     [ContractType(typeof(EventContract<double?>))]
     [Description(InformationElementIdentity.PsDataInterruptionTimeDueToCsfb)]
-    public sealed class PsDataInterruptionTimeDueToCsfbDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class PsDataInterruptionTimeDueToCsfbDescriptor : EventDescriptor<NotApplicable>
     {
         static PsDataInterruptionTimeDueToCsfbDescriptor()
         {

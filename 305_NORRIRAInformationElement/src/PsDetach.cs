@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Detach carries no value, so its text is empty and it is stored as a NoValueEventContract.
     /// </summary>
-    public sealed class PsDetach : Event<PsDetach, NotApplicable>
+    public sealed partial class PsDetach : Event<PsDetach, NotApplicable>
     {
         public override string ToString()
         {

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.UMTS)]
     [SinglePropertyAccessor(PropertyAccessorType.IE)]
     [ContractType(typeof(NoValueEventContract))]
-    public sealed class PsDetachDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class PsDetachDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly PsDetachDescriptor OneAndOnlyInstance = new PsDetachDescriptor();
         

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class PsRabChannelRateSwitchComplete : Event<PsRabChannelRateSwitchComplete, PsRabChannelRateSwitchInformation>
+    public sealed partial class PsRabChannelRateSwitchComplete : Event<PsRabChannelRateSwitchComplete, PsRabChannelRateSwitchInformation>
     {
         /// <summary>
         /// Spreading factors stay nullable, so a value missing from the information is exported as

@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.UMTS)]
     [SinglePropertyAccessor(PropertyAccessorType.IE)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class PsRabChannelRateSwitchCompleteDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class PsRabChannelRateSwitchCompleteDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly PsRabChannelRateSwitchCompleteDescriptor OneAndOnlyInstance = new PsRabChannelRateSwitchCompleteDescriptor();
         

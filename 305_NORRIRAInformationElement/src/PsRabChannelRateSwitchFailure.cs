@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class PsRabChannelRateSwitchFailure : Event<PsRabChannelRateSwitchFailure, PsRabChannelRateSwitchInformation>
+    public sealed partial class PsRabChannelRateSwitchFailure : Event<PsRabChannelRateSwitchFailure, PsRabChannelRateSwitchInformation>
     {
         /// <summary>
         /// Spreading factors stay nullable, so a value missing from the information is exported as

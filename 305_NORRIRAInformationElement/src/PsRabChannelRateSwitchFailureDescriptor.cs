@@ -18,7 +18,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(RadioTechnology.UMTS)]
     [SinglePropertyAccessor(PropertyAccessorType.IE)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class PsRabChannelRateSwitchFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class PsRabChannelRateSwitchFailureDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly PsRabChannelRateSwitchFailureDescriptor OneAndOnlyInstance = new PsRabChannelRateSwitchFailureDescriptor();
         

@@ -6,7 +6,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// Implements the PttEnd information element.
     /// </summary>
-    public sealed class PttEnd : Event<PttEnd, PttEndCause>
+    public sealed partial class PttEnd : Event<PttEnd, PttEndCause>
     {
         /// <summary>
         /// Returns a string representation of this instance.

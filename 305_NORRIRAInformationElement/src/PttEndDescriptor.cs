@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Control)]
     [MiscCategory(MiscCategory.ProtocolEvent)]
     [SinglePropertyAccessor(Int32.MaxValue, "PttEnd", PropertyAccessorType.Event)]
-    public sealed class PttEndDescriptor :
+    public sealed partial class PttEndDescriptor :
         EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "PttEnd";

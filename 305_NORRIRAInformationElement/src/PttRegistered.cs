@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
 
-    public sealed class PttRegistered : Event<PttRegistered, Duration>
+    public sealed partial class PttRegistered : Event<PttRegistered, Duration>
     {
         [ExportedProperty]
         public Duration Duration
@@ -38,7 +38,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.IPServiceAccessInformation)]
     [Description(InformationElementIdentity.PttRegistered)]
     [SinglePropertyAccessor(int.MaxValue, "PttRegistered", PropertyAccessorType.Value)]
-    public sealed class PttRegisteredDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class PttRegisteredDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "PttRegistered";
 
@@ -77,7 +77,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.IPServiceAccessInformation)]
     [Description(InformationElementIdentity.PttRegistrationFailure)]
     [SinglePropertyAccessor(int.MaxValue, "PttRegistrationFailure", PropertyAccessorType.Value)]
-    public sealed class PttRegistrationFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class PttRegistrationFailureDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "PttRegistrationFailure";
 
@@ -94,7 +94,7 @@ namespace NORRIRA.InformationElement
         public static PttRegistrationFailureDescriptor Instance { get { return MyInstance; } }
     }
 
-    public sealed class PttRegistrationFailure : Event<PttRegistrationFailure, PttRegistrationFailureInfo>
+    public sealed partial class PttRegistrationFailure : Event<PttRegistrationFailure, PttRegistrationFailureInfo>
     {
         [ExportedProperty]
         public PttRegistrationError Error

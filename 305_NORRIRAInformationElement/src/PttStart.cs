@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility.Event.Data;
 
-    public sealed class PttStart : Event<PttStart, PttStartInformation>
+    public sealed partial class PttStart : Event<PttStart, PttStartInformation>
     {
         public override string ToString()
         {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Data)]
     [MiscCategory(MiscCategory.Event)]
     [Description(InformationElementIdentity.PttStart)]
-    public sealed class PttStartDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class PttStartDescriptor : EventDescriptor<NotApplicable>
     {
         static PttStartDescriptor()
         {

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class RadioBearerReconfigurationFailureEvent : Event<RadioBearerReconfigurationFailureEvent, FailureCauseWithProtErrValue>
+    public sealed partial class RadioBearerReconfigurationFailureEvent : Event<RadioBearerReconfigurationFailureEvent, FailureCauseWithProtErrValue>
     {
         [ExportedProperty]
         public FailureCauseWithProtErrValue FailureCause { get { return Value; } }

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(IdentityRepository.RadioTechnology.WCDMA)]
     [MiscCategory(MiscCategory.Cellular)]
     [SinglePropertyAccessor(PropertyAccessorType.Object)]
-    public sealed class RadioBearerReconfigurationFailureEventDescriptor : Refinement.InformationElement.EventDescriptor<NotApplicable>
+    public sealed partial class RadioBearerReconfigurationFailureEventDescriptor : Refinement.InformationElement.EventDescriptor<NotApplicable>
     {
         static readonly RadioBearerReconfigurationFailureEventDescriptor OneAndOnlyInstance = new RadioBearerReconfigurationFailureEventDescriptor();
 

@@ -11,7 +11,7 @@ using NORRIRA.DataModel;
 namespace NORRIRA.InformationElement
 {
 
-    public sealed class RadioBearerSetupFailureEvent : Event<RadioBearerSetupFailureEvent, FailureCauseWithProtErrValue>
+    public sealed partial class RadioBearerSetupFailureEvent : Event<RadioBearerSetupFailureEvent, FailureCauseWithProtErrValue>
     {
         [ExportedProperty]
         public FailureCauseWithProtErrValue FailureCause

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(IdentityRepository.RadioTechnology.WCDMA)]
     [MiscCategory(MiscCategory.Cellular)]
     [SinglePropertyAccessor(PropertyAccessorType.Object)]
-    public sealed class RadioBearerSetupFailureEventDescriptor : Refinement.InformationElement.EventDescriptor<NotApplicable>
+    public sealed partial class RadioBearerSetupFailureEventDescriptor : Refinement.InformationElement.EventDescriptor<NotApplicable>
     {
         static readonly RadioBearerSetupFailureEventDescriptor OneAndOnlyInstance = new RadioBearerSetupFailureEventDescriptor();
 

@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Refinement.Contract;
 	using NORRIRA.Refinement.InformationElement;
 
-	public sealed class Resume : Event<Resume, bool>
+	public sealed partial class Resume : Event<Resume, bool>
 	{
 		public override string ToString()
 		{

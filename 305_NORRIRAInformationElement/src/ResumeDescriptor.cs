@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.Resume)]
 	[ContractType(typeof(EventContract<bool>))]
 	[SinglePropertyAccessor(PropertyAccessorType.Ordinary)]
-	public sealed class ResumeDescriptor : EventDescriptor<NotApplicable>
+	public sealed partial class ResumeDescriptor : EventDescriptor<NotApplicable>
 	{
 		private static readonly ResumeDescriptor OneAndOnlyInstance = new ResumeDescriptor();
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.Miscellaneous)]
 	[Group(GroupCategory.Group00)]
 	[SinglePropertyAccessor(PropertyAccessorType.Readable)]
-	public sealed class RoutingAreaUpdateFailureDescriptor : EventDescriptor<NotApplicable>
+	public sealed partial class RoutingAreaUpdateFailureDescriptor : EventDescriptor<NotApplicable>
 	{
 		static readonly RoutingAreaUpdateFailureDescriptor OneAndOnlyInstance = new RoutingAreaUpdateFailureDescriptor();
 		public static RoutingAreaUpdateFailureDescriptor Instance

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Contract;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class RoveInToGan : Event<RoveInToGan, NotApplicable>
+    public sealed partial class RoveInToGan : Event<RoveInToGan, NotApplicable>
     {
         public override string ToString()
         {

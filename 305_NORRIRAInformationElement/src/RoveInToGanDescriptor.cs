@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Control)]
     [ContractType(typeof(NoValueEventContract))]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class RoveInToGanDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class RoveInToGanDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly RoveInToGanDescriptor OneAndOnlyInstance = new RoveInToGanDescriptor();
 

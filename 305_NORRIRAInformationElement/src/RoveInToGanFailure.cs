@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Contract;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class RoveInToGanFailure : Event<RoveInToGanFailure, HandoverFailureInformation>
+    public sealed partial class RoveInToGanFailure : Event<RoveInToGanFailure, HandoverFailureInformation>
     {
         public override string ToString()
         {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Control)]
     [ContractType(typeof(ComplexEventContract))]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class RoveInToGanFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class RoveInToGanFailureDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly RoveInToGanFailureDescriptor OneAndOnlyInstance = new RoveInToGanFailureDescriptor();
 

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Contract;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class RoveInToGanRedirect : Event<RoveInToGanRedirect, NotApplicable>
+    public sealed partial class RoveInToGanRedirect : Event<RoveInToGanRedirect, NotApplicable>
     {
         public override string ToString()
         {

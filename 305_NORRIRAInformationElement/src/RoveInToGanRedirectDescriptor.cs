@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Control)]
     [ContractType(typeof(NoValueEventContract))]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class RoveInToGanRedirectDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class RoveInToGanRedirectDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly RoveInToGanRedirectDescriptor OneAndOnlyInstance = new RoveInToGanRedirectDescriptor();
 

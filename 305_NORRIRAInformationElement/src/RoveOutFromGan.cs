@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Contract;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class RoveOutFromGan : Event<RoveOutFromGan, NotApplicable>
+    public sealed partial class RoveOutFromGan : Event<RoveOutFromGan, NotApplicable>
     {
         public override string ToString()
         {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Control)]
     [ContractType(typeof(NoValueEventContract))]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class RoveOutFromGanDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class RoveOutFromGanDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly RoveOutFromGanDescriptor OneAndOnlyInstance = new RoveOutFromGanDescriptor();
 

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Contract;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class RoveOutFromGanFailure : Event<RoveOutFromGanFailure, NotApplicable>
+    public sealed partial class RoveOutFromGanFailure : Event<RoveOutFromGanFailure, NotApplicable>
     {
         public override string ToString()
         {

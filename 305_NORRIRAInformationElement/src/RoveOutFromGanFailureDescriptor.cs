@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Control)]
     [ContractType(typeof(NoValueEventContract))]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class RoveOutFromGanFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class RoveOutFromGanFailureDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly RoveOutFromGanFailureDescriptor OneAndOnlyInstance = new RoveOutFromGanFailureDescriptor();
 

@@ -10,7 +10,7 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class RrcConnectionAbnormalRelease : Event<RrcConnectionAbnormalRelease, ReleaseCause>
+    public sealed partial class RrcConnectionAbnormalRelease : Event<RrcConnectionAbnormalRelease, ReleaseCause>
     {
         [ExportedProperty]
         public ReleaseCause ReleaseCause

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(IdentityRepository.RadioTechnology.WCDMA)]
     [MiscCategory(MiscCategory.Cellular)]
     [SinglePropertyAccessor(PropertyAccessorType.Object)]
-    public sealed class RrcConnectionAbnormalReleaseDescriptor : Refinement.InformationElement.EventDescriptor<int>
+    public sealed partial class RrcConnectionAbnormalReleaseDescriptor : Refinement.InformationElement.EventDescriptor<int>
     {
         static readonly RrcConnectionAbnormalReleaseDescriptor OneAndOnlyInstance = new RrcConnectionAbnormalReleaseDescriptor();
 

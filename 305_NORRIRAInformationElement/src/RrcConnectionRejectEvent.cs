@@ -6,14 +6,13 @@ using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Utility.Event.Misc;
-using InformationElementFactory = NORRIRA.Refinement.InformationElement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
     /// <summary>
     /// RRC connection reject event whose value is the reject cause.
     /// </summary>
-    public sealed class RrcConnectionRejectEvent : Event<RrcConnectionRejectEvent, RrcConnectionRejectCause>
+    public sealed partial class RrcConnectionRejectEvent : Event<RrcConnectionRejectEvent, RrcConnectionRejectCause>
     {
         [ExportedProperty]
         public RrcConnectionRejectCause RejectCause

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.RrcConnectionRejectEvent)]
 	[Group(Domain.Refinement.GroupCategory.Unknown)]
 	[ContractType(typeof(EventContract<int>))]
-	public sealed class RrcConnectionRejectEventDescriptor : EventDescriptor<int>
+	public sealed partial class RrcConnectionRejectEventDescriptor : EventDescriptor<int>
 	{
 		private static readonly RrcConnectionRejectEventDescriptor OneAndOnlyInstance;
 

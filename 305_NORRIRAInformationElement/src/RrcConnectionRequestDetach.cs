@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Refinement.Contract;
 	using NORRIRA.Refinement.InformationElement;
 
-	public sealed class RrcConnectionRequestDetach : Event<RrcConnectionRequestDetach, NotApplicable>
+	public sealed partial class RrcConnectionRequestDetach : Event<RrcConnectionRequestDetach, NotApplicable>
 	{
 		public override string ToString()
 		{

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
 	[DataModel.RadioTechnology(RadioTechnology.Lte)]
 	[MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.Rr)]
 	[SinglePropertyAccessor(PropertyAccessorType.Ordinary)]
-	public sealed class RrcConnectionRequestDetachDescriptor : EventDescriptor<NotApplicable>
+	public sealed partial class RrcConnectionRequestDetachDescriptor : EventDescriptor<NotApplicable>
 	{
 		private static readonly RrcConnectionRequestDetachDescriptor OneAndOnlyInstance = new RrcConnectionRequestDetachDescriptor();
 

@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Refinement.Contract;
 	using NORRIRA.Refinement.InformationElement;
 
-	public sealed class RrcConnectionRequestEmergencyCall : Event<RrcConnectionRequestEmergencyCall, NotApplicable>
+	public sealed partial class RrcConnectionRequestEmergencyCall : Event<RrcConnectionRequestEmergencyCall, NotApplicable>
 	{
 		public override string ToString()
 		{

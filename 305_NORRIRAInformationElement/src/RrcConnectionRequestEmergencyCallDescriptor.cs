@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
 	[DataModel.RadioTechnology(RadioTechnology.Lte)]
 	[MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.Rr)]
 	[SinglePropertyAccessor(PropertyAccessorType.Ordinary)]
-	public sealed class RrcConnectionRequestEmergencyCallDescriptor : EventDescriptor<NotApplicable>
+	public sealed partial class RrcConnectionRequestEmergencyCallDescriptor : EventDescriptor<NotApplicable>
 	{
 		private static readonly RrcConnectionRequestEmergencyCallDescriptor OneAndOnlyInstance = new RrcConnectionRequestEmergencyCallDescriptor();
 

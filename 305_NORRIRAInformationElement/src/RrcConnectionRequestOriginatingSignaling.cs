@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Refinement.Contract;
 	using NORRIRA.Refinement.InformationElement;
 
-	public sealed class RrcConnectionRequestOriginatingSignaling : Event<RrcConnectionRequestOriginatingSignaling, NotApplicable>
+	public sealed partial class RrcConnectionRequestOriginatingSignaling : Event<RrcConnectionRequestOriginatingSignaling, NotApplicable>
 	{
 		public override string ToString()
 		{

@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
 	[DataModel.RadioTechnology(RadioTechnology.Lte)]
 	[MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.Rr)]
 	[SinglePropertyAccessor(PropertyAccessorType.Ordinary)]
-	public sealed class RrcConnectionRequestOriginatingSignalingDescriptor : EventDescriptor<NotApplicable>
+	public sealed partial class RrcConnectionRequestOriginatingSignalingDescriptor : EventDescriptor<NotApplicable>
 	{
 		private static readonly RrcConnectionRequestOriginatingSignalingDescriptor OneAndOnlyInstance = new RrcConnectionRequestOriginatingSignalingDescriptor();
 

@@ -4,7 +4,7 @@ namespace NORRIRA.InformationElement
 	using NORRIRA.Refinement.Contract;
 	using NORRIRA.Refinement.InformationElement;
 
-	public sealed class RrcConnectionRequestRegistration : Event<RrcConnectionRequestRegistration, NotApplicable>
+	public sealed partial class RrcConnectionRequestRegistration : Event<RrcConnectionRequestRegistration, NotApplicable>
 	{
 		public override string ToString()
 		{

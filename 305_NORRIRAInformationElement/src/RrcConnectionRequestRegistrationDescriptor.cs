@@ -4,7 +4,6 @@ using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using InformationElementFactory = NORRIRA.Refinement.InformationElement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
@@ -18,7 +17,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof (NoValueEventContract))]
     [MiscCategory(MiscCategory.Other)]
     [Description(InformationElementIdentity.RrcConnectionRequestRegistration)]
-    public sealed class RrcConnectionRequestRegistrationDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class RrcConnectionRequestRegistrationDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// Builds the one shared instance, once, before first use. Callers reach it through

@@ -1,18 +1,16 @@
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.Attribute;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using InformationElementFactory = NORRIRA.Refinement.InformationElement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
     /// <summary>
     /// Event with no payload (NotApplicable). ToString therefore returns an empty string.
     /// </summary>
-    public sealed class RrcConnectionRequestTerminatingSignaling : Event<RrcConnectionRequestTerminatingSignaling, NotApplicable>
+    public sealed partial class RrcConnectionRequestTerminatingSignaling : Event<RrcConnectionRequestTerminatingSignaling, NotApplicable>
     {
     
         public override string ToString()

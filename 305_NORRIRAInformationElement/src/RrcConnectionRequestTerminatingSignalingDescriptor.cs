@@ -4,7 +4,6 @@ using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using InformationElementFactory = NORRIRA.Refinement.InformationElement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
@@ -18,7 +17,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof (NoValueEventContract))]
     [MiscCategory(MiscCategory.Other)]
     [Description(InformationElementIdentity.RrcConnectionRequestTerminatingSignaling)]
-    public sealed class RrcConnectionRequestTerminatingSignalingDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class RrcConnectionRequestTerminatingSignalingDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// Creates the single shared instance that Instance returns.

@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class RrcEstablished : Event<RrcEstablished, EstablishmentCause?>
+	public sealed partial class RrcEstablished : Event<RrcEstablished, EstablishmentCause?>
 	{
 		[ExportedProperty]
 		public EstablishmentCause? EstablishmentCause

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.Miscellaneous)]
 	[Group(GroupCategory.Group00)]
 	[SinglePropertyAccessor(PropertyAccessorType.Readable)]
-	public sealed class RrcEstablishedDescriptor : EventDescriptor<NotApplicable>
+	public sealed partial class RrcEstablishedDescriptor : EventDescriptor<NotApplicable>
 	{
 		static readonly RrcEstablishedDescriptor OneAndOnlyInstance = new RrcEstablishedDescriptor();
 		public static RrcEstablishedDescriptor Instance

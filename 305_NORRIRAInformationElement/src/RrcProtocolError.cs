@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class RrcProtocolError : Event<RrcProtocolError, ProtocolErrorCause>
+    public sealed partial class RrcProtocolError : Event<RrcProtocolError, ProtocolErrorCause>
     {
         [ExportedProperty]
         public ProtocolErrorCause ErrorCause

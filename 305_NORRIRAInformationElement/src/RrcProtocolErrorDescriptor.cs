@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(IdentityRepository.RadioTechnology.WCDMA)]
     [MiscCategory(MiscCategory.Cellular)]
     [SinglePropertyAccessor(PropertyAccessorType.Object)]
-    public sealed class RrcProtocolErrorDescriptor : Refinement.InformationElement.EventDescriptor<NotApplicable>
+    public sealed partial class RrcProtocolErrorDescriptor : Refinement.InformationElement.EventDescriptor<NotApplicable>
     {
         static readonly RrcProtocolErrorDescriptor OneAndOnlyInstance = new RrcProtocolErrorDescriptor();
 

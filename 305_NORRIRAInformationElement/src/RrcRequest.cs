@@ -9,7 +9,7 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class RrcRequest : Event<RrcRequest, EstablishmentCause>
+    public sealed partial class RrcRequest : Event<RrcRequest, EstablishmentCause>
     {
         public EstablishmentCause EstablishmentCause
         {

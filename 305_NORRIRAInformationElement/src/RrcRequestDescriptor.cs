@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [RadioTechnology(IdentityRepository.RadioTechnology.WCDMA)]
     [MiscCategory(MiscCategory.Cellular)]
     [SinglePropertyAccessor(PropertyAccessorType.Object)]
-    public sealed class RrcRequestDescriptor : Refinement.InformationElement.EventDescriptor<NotApplicable>
+    public sealed partial class RrcRequestDescriptor : Refinement.InformationElement.EventDescriptor<NotApplicable>
     {
         static readonly RrcRequestDescriptor OneAndOnlyInstance = new RrcRequestDescriptor();
 

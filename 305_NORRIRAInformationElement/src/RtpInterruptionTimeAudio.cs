@@ -11,7 +11,7 @@ using NORRIRA.InformationElement.Internal;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class RtpInterruptionTimeAudio : Event<RtpInterruptionTimeAudio, Duration>
+    public sealed partial class RtpInterruptionTimeAudio : Event<RtpInterruptionTimeAudio, Duration>
     {
         public override string ToString()
         {

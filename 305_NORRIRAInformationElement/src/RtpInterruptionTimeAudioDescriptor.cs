@@ -17,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategoryAttribute(MeasurementCategory.Events)]
     [SinglePropertyAccessor(Int32.MaxValue, "RtpInterruptionTimeAudio", PropertyAccessorType.PropertyAccessor)]
     [ContractTypeAttribute(typeof(NORRIRA.Refinement.Contract.EventContract<Double>))]
-    public sealed class RtpInterruptionTimeAudioDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class RtpInterruptionTimeAudioDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "RtpInterruptionTimeAudio";
 

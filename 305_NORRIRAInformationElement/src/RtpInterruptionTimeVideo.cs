@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [Description(ProviderIdentity.RtpInterruptionTimeVideo)]
     [SinglePropertyAccessor(int.MaxValue, InformationElementName, PropertyAccessorType.Count)]
     [MiscCategory(MiscCategory.MiscVideo)]
-    public sealed class RtpInterruptionTimeVideoDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class RtpInterruptionTimeVideoDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "RtpInterruptionTimeVideo";
         private static readonly RtpInterruptionTimeVideoDescriptor OneAndOnlyInstance;
@@ -34,7 +34,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class RtpInterruptionTimeVideo : Event<RtpInterruptionTimeVideo, Duration>
+    public sealed partial class RtpInterruptionTimeVideo : Event<RtpInterruptionTimeVideo, Duration>
     {
         public override string ToString()
         {

@@ -1,11 +1,9 @@
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.Attribute;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility.Event.Misc;
-using InformationElementFactory = NORRIRA.Refinement.InformationElement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
@@ -13,7 +11,7 @@ namespace NORRIRA.InformationElement
     /// GSM scanning-mode event. Arfcn and Bsic are exported views onto the ModeInformation value,
     /// and ToString defers to that value.
     /// </summary>
-    public sealed class ScanningMode : Event<ScanningMode, ModeInformation>
+    public sealed partial class ScanningMode : Event<ScanningMode, ModeInformation>
     {
         [ExportedProperty]   
         public GsmArfcn Arfcn

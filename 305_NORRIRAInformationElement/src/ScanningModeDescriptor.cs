@@ -1,11 +1,9 @@
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.Attribute;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using InformationElementFactory = NORRIRA.Refinement.InformationElement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
@@ -18,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Other)]
     [Group(GroupCategory.Other)]
     [Description(InformationElementIdentity.ScanningMode)]
-    public sealed class ScanningModeDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class ScanningModeDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// Builds the single shared instance that Instance returns.

@@ -6,14 +6,13 @@ using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Utility.Event.Misc;
-using InformationElementFactory = NORRIRA.Refinement.InformationElement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
     /// <summary>
     /// Security mode failure event whose value is a FailureCauseWithProtErrValue.
     /// </summary>
-    public sealed class SecurityModeFailureEvent : Event<SecurityModeFailureEvent, FailureCauseWithProtErrValue>
+    public sealed partial class SecurityModeFailureEvent : Event<SecurityModeFailureEvent, FailureCauseWithProtErrValue>
     {
         [ExportedProperty]
         public FailureCauseWithProtErrValue FailureCause

@@ -1,11 +1,9 @@
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.Attribute;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using InformationElementFactory = NORRIRA.Refinement.InformationElement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
@@ -19,7 +17,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Other)]
     [Group(GroupCategory.Other)]
     [Description(InformationElementIdentity.SecurityModeFailureEvent)]
-    public sealed class SecurityModeFailureEventDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class SecurityModeFailureEventDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// Single shared instance, created once by the static constructor.

@@ -1,19 +1,17 @@
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
-using NORRIRA.InformationElement.Utility.Common;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
-using InformationElementFactory = NORRIRA.Refinement.InformationElement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
     /// <summary>
     /// Soft-handover completion event whose value is the WCDMA radio link type.
     /// </summary>
-    public sealed class ShoProcedureComplete : Event<ShoProcedureComplete, WcdmaRadioLinkType>
+    public sealed partial class ShoProcedureComplete : Event<ShoProcedureComplete, WcdmaRadioLinkType>
     {
         [ExportedProperty]
         public WcdmaRadioLinkType RadioLinkType
@@ -49,7 +47,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Other)]
     [Group(GroupCategory.Other)]
     [Description(InformationElementIdentity.ShoProcedureComplete)]
-    public sealed class ShoProcedureCompleteDescriptor : EventDescriptor<int>
+    public sealed partial class ShoProcedureCompleteDescriptor : EventDescriptor<int>
     {
         static ShoProcedureCompleteDescriptor()
         {

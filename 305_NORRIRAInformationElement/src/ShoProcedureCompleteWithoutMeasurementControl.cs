@@ -7,7 +7,6 @@ using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Utility.Event.Misc;
-using InformationElementFactory = NORRIRA.Refinement.InformationElement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
@@ -15,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// Same payload and contract shape as ShoProcedureComplete, but a separate event identity for
     /// completion without measurement control.
     /// </summary>
-    public sealed class ShoProcedureCompleteWithoutMeasurementControl : Event<ShoProcedureCompleteWithoutMeasurementControl, WcdmaRadioLinkType>
+    public sealed partial class ShoProcedureCompleteWithoutMeasurementControl : Event<ShoProcedureCompleteWithoutMeasurementControl, WcdmaRadioLinkType>
     {
         [ExportedProperty]
         public WcdmaRadioLinkType RadioLinkType

@@ -1,12 +1,9 @@
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.Attribute;
 using NORRIRA.Domain.Refinement.Contract;
-using NORRIRA.InformationElement.Utility.Common;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using InformationElementFactory = NORRIRA.Refinement.InformationElement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
@@ -19,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Other)]
     [Group(GroupCategory.Other)]
     [Description(InformationElementIdentity.ShoProcedureCompleteWithoutMeasurementControl)]
-    public sealed class ShoProcedureCompleteWithoutMeasurementControlDescriptor : EventDescriptor<int>
+    public sealed partial class ShoProcedureCompleteWithoutMeasurementControlDescriptor : EventDescriptor<int>
     {
         /// <summary>
         /// Single shared instance, created once by the static constructor.

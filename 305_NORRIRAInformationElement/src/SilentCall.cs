@@ -2,7 +2,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class SilentCall : Event<SilentCall, NotApplicable>
+	public sealed partial class SilentCall : Event<SilentCall, NotApplicable>
 	{
 		public override string ToString()
 		{

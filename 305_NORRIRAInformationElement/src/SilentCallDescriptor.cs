@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.Miscellaneous)]
 	[Group(GroupCategory.Group00)]
 	[SinglePropertyAccessor(PropertyAccessorType.Readable)]
-	public sealed class SilentCallDescriptor : EventDescriptor<NotApplicable>
+	public sealed partial class SilentCallDescriptor : EventDescriptor<NotApplicable>
 	{
 		static readonly SilentCallDescriptor OneAndOnlyInstance = new SilentCallDescriptor();
 		public static SilentCallDescriptor Instance

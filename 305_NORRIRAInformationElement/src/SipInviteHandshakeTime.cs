@@ -10,7 +10,7 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement
 {
 #pragma warning disable 1591
-	public sealed class SipInviteHandshakeTime:Event<SipInviteHandshakeTime,Duration>{
+	public sealed partial class SipInviteHandshakeTime:Event<SipInviteHandshakeTime,Duration>{
 		public override string ToString(){return Value.ToString(Unit.Millisecond,1)+' '+Unit.Millisecond.Name();}
 		protected override InformationElementContract ToContract(){
 			return new EventContract<double?>(this,()=>Value.ToDouble(Unit.Millisecond));

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
 	[MeasurementCategory(MeasurementCategory.Quantity)]
 	[SinglePropertyAccessor(PropertyAccessorType.SinglePropertyAccessor)]
 	[Description(InformationElementIdentity.SipInviteHandshakeTime)]
-	public sealed class SipInviteHandshakeTimeDescriptor:EventDescriptor<double>{
+	public sealed partial class SipInviteHandshakeTimeDescriptor:EventDescriptor<double>{
 		//	fields
 		static readonly SipInviteHandshakeTimeDescriptor OneAndOnlyInstance;
 		//	properties

@@ -2,7 +2,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class SmsError : Event<SmsError, NotApplicable>
+	public sealed partial class SmsError : Event<SmsError, NotApplicable>
 	{
 		public override string ToString()
 		{

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.Miscellaneous)]
 	[Group(GroupCategory.Group00)]
 	[SinglePropertyAccessor(PropertyAccessorType.Readable)]
-	public sealed class SmsErrorDescriptor : EventDescriptor<NotApplicable>
+	public sealed partial class SmsErrorDescriptor : EventDescriptor<NotApplicable>
 	{
 		static readonly SmsErrorDescriptor OneAndOnlyInstance = new SmsErrorDescriptor();
 		public static SmsErrorDescriptor Instance

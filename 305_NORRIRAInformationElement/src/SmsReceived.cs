@@ -3,7 +3,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class SmsReceived : Event<SmsReceived, string>
+	public sealed partial class SmsReceived : Event<SmsReceived, string>
 	{
 		public override string ToString()
 		{

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.Miscellaneous)]
 	[Group(GroupCategory.Group00)]
 	[SinglePropertyAccessor(PropertyAccessorType.Readable)]
-	public sealed class SmsReceivedDescriptor : EventDescriptor<NotApplicable>
+	public sealed partial class SmsReceivedDescriptor : EventDescriptor<NotApplicable>
 	{
 		static readonly SmsReceivedDescriptor OneAndOnlyInstance = new SmsReceivedDescriptor();
 		public static SmsReceivedDescriptor Instance

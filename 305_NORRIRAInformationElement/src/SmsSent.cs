@@ -2,7 +2,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class SmsSent : Event<SmsSent, NotApplicable>
+	public sealed partial class SmsSent : Event<SmsSent, NotApplicable>
 	{
 		public override string ToString()
 		{

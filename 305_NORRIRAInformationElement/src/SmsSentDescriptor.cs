@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.Miscellaneous)]
 	[Group(GroupCategory.Group00)]
 	[SinglePropertyAccessor(PropertyAccessorType.Readable)]
-	public sealed class SmsSentDescriptor : EventDescriptor<NotApplicable>
+	public sealed partial class SmsSentDescriptor : EventDescriptor<NotApplicable>
 	{
 		static readonly SmsSentDescriptor OneAndOnlyInstance = new SmsSentDescriptor();
 		public static SmsSentDescriptor Instance

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Utility;
 namespace NORRIRA.InformationElement
 {
 #pragma warning disable 1591
-	public abstract class ServiceEnd<TEvent,TValue>:Event<TEvent,ServiceEndItem<TValue>>
+	public abstract partial class ServiceEnd<TEvent,TValue>:Event<TEvent,ServiceEndItem<TValue>>
 	where TEvent:NORRIRA.Domain.Refinement.InformationElement where TValue:IComparable<TValue>{
 		public override string ToString(){return ServiceStatus.ToDisplayName();}
 		[ExportedProperty]

@@ -8,7 +8,7 @@ namespace NORRIRA.InformationElement
 #pragma warning disable 1591
 	[MiscCategory(MiscCategory.Eventfulness)]
 	[Description(InformationElementIdentity.SocialNetworkEnd)]
-	public sealed class SocialNetworkEndDescriptor:ServiceEndDescriptor{
+	public sealed partial class SocialNetworkEndDescriptor:ServiceEndDescriptor{
 		private static readonly SocialNetworkEndDescriptor OneAndOnlyInstance;
 		public static SocialNetworkEndDescriptor Instance{get{return OneAndOnlyInstance;}}
 		static SocialNetworkEndDescriptor(){

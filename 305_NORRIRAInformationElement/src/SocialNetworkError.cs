@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 namespace NORRIRA.InformationElement
 {
 #pragma warning disable 1591
-	public sealed class SocialNetworkError:Event<SocialNetworkError,ErrorCause>{
+	public sealed partial class SocialNetworkError:Event<SocialNetworkError,ErrorCause>{
 		const string ErrorCauseKey="ErrorCause";
 		public override string ToString(){return string.Format(CultureInfo.InvariantCulture,"Error Cause: {0}",ErrorCause);}
 		[ExportedProperty]

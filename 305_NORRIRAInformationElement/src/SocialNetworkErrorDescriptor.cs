@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
 	[ContractType(typeof(ComplexEventContract))]
 	[SinglePropertyAccessor(int.MaxValue,InformationElementName,PropertyAccessorType.SinglePropertyAccessor)]
 	[Description(InformationElementIdentity.SocialNetworkError)]
-	public sealed class SocialNetworkErrorDescriptor:EventDescriptor<NotApplicable>{
+	public sealed partial class SocialNetworkErrorDescriptor:EventDescriptor<NotApplicable>{
 		//	constants
 		const string InformationElementName="SocialNetworkError";
 		//	fields

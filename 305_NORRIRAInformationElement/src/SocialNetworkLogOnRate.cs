@@ -4,7 +4,7 @@ using NORRIRA.Refinement.Utility;
 namespace NORRIRA.InformationElement
 {
 #pragma warning disable 1591
-	public sealed class SocialNetworkLogOnRate:Event<SocialNetworkLogOnRate,double>{
+	public sealed partial class SocialNetworkLogOnRate:Event<SocialNetworkLogOnRate,double>{
 		public override string ToString(){return Value.ToString(CultureInfo.InvariantCulture);}
 		[ExportedProperty]
 		public double LogOnRate{get{return Value;}}

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Other)]
     [SinglePropertyAccessor(PropertyAccessorType.EventInformation)]
     [MeasurementCategory(MeasurementCategory.Float)]
-    public sealed class SocialNetworkLogOnRateDescriptor : EventDescriptor<double>
+    public sealed partial class SocialNetworkLogOnRateDescriptor : EventDescriptor<double>
     {
         #region Class Members
 

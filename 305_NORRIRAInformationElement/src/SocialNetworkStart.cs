@@ -2,7 +2,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class SocialNetworkStart: Event<SocialNetworkStart, NotApplicable>
+    public sealed partial class SocialNetworkStart: Event<SocialNetworkStart, NotApplicable>
     {
         public override string ToString()
         {

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.SocialNetworkStart)]
     [MiscCategory(MiscCategory.Other)]
     [SinglePropertyAccessor(PropertyAccessorType.EventInformation)]
-    public sealed class SocialNetworkStartDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class SocialNetworkStartDescriptor : EventDescriptor<NotApplicable>
     {
         #region Class Members
 

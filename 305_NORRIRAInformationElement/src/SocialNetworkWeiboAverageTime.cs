@@ -4,7 +4,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class SocialNetworkWeiboAverageTime: Event<SocialNetworkWeiboAverageTime, Duration>
+    public sealed partial class SocialNetworkWeiboAverageTime: Event<SocialNetworkWeiboAverageTime, Duration>
     {
         public override string ToString()
         {

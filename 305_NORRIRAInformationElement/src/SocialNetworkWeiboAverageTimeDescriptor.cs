@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.EventInformation)]
     [MiscCategory(MiscCategory.Other)]
     [MeasurementCategory(MeasurementCategory.Float)]
-    public sealed class SocialNetworkWeiboAverageTimeDescriptor : EventDescriptor<double>
+    public sealed partial class SocialNetworkWeiboAverageTimeDescriptor : EventDescriptor<double>
     {
         #region Class Members
 

@@ -3,7 +3,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class SocialNetworkWeiboFailureRate: Event<SocialNetworkWeiboFailureRate, double>
+    public sealed partial class SocialNetworkWeiboFailureRate: Event<SocialNetworkWeiboFailureRate, double>
     {
         public override string ToString()
         {

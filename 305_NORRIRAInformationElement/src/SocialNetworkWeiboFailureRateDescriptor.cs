@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.EventInformation)]
     [MiscCategory(MiscCategory.Other)]
     [MeasurementCategory(MeasurementCategory.Float)]
-    public sealed class SocialNetworkWeiboFailureRateDescriptor : EventDescriptor<double>
+    public sealed partial class SocialNetworkWeiboFailureRateDescriptor : EventDescriptor<double>
     {
         #region Class Members
 

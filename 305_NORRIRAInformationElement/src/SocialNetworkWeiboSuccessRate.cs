@@ -3,7 +3,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class SocialNetworkWeiboSuccessRate: Event<SocialNetworkWeiboSuccessRate, double>
+    public sealed partial class SocialNetworkWeiboSuccessRate: Event<SocialNetworkWeiboSuccessRate, double>
     {
         public override string ToString()
         {

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.EventInformation)]
     [MiscCategory(MiscCategory.Other)]
     [MeasurementCategory(MeasurementCategory.Float)]
-    public sealed class SocialNetworkWeiboSuccessRateDescriptor : EventDescriptor<double>
+    public sealed partial class SocialNetworkWeiboSuccessRateDescriptor : EventDescriptor<double>
     {
         #region Class Members
 

@@ -6,7 +6,6 @@ namespace NORRIRA.InformationElement
     using Domain = NORRIRA.Domain.Refinement;
     using Refinement = NORRIRA.Refinement.InformationElement;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.InformationElement.Utility;
     using NORRIRA.Refinement;
     using NORRIRA.Refinement.Contract;
     using NORRIRA.Refinement.InformationElement;
@@ -62,7 +61,7 @@ namespace NORRIRA.InformationElement
     [Group(NORRIRA.Domain.Refinement.GroupCategory.Signaling)]
     [NORRIRA.Refinement.InformationElement.MiscCategory(NORRIRA.Domain.Refinement.MiscCategory.AlertMessage)]
     [SinglePropertyAccessor(Domain.PropertyAccessorType.Value)]
-    public sealed class SoftHandoff2WayDescriptor : Refinement.EventDescriptor<NotApplicable>
+    public sealed partial class SoftHandoff2WayDescriptor : Refinement.EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The single shared descriptor, created once when the type is initialised.

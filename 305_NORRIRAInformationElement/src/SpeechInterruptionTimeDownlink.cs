@@ -1,8 +1,6 @@
 namespace NORRIRA.InformationElement
 {
 	using Refinement.InformationElement;
-	using Refinement.InformationElement.DataModel;
-	using Refinement.InformationElement.Visitor;
 	using Business;
 	using DataModel;
 	using Domain.Refinement;
@@ -12,7 +10,7 @@ namespace NORRIRA.InformationElement
 	using Refinement.Composer;
 	using Refinement.Contract;
 
-	public sealed class SpeechInterruptionTimeDownlink : Event<SpeechInterruptionTimeDownlink, Duration>
+	public sealed partial class SpeechInterruptionTimeDownlink : Event<SpeechInterruptionTimeDownlink, Duration>
 	{
 		#region properties
 
@@ -47,7 +45,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.RadioLink)]
 	[SinglePropertyAccessor]
 	[Description(InformationElementIdentity.SpeechInterruptionTimeDownlink)]
-	public sealed class SpeechInterruptionTimeDownlinkDescriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
+	public sealed partial class SpeechInterruptionTimeDownlinkDescriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
 	{
 		private static readonly SpeechInterruptionTimeDownlinkDescriptor TheInstance;
 

@@ -8,7 +8,7 @@ using NORRIRA.Refinement.Contract;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class SrvccHandoverUserPlaneInterruptionTime : Event<SrvccHandoverUserPlaneInterruptionTime, Duration>
+    public sealed partial class SrvccHandoverUserPlaneInterruptionTime : Event<SrvccHandoverUserPlaneInterruptionTime, Duration>
     {
         public override string ToString()
         {

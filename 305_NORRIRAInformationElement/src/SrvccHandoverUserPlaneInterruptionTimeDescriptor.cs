@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Control)]
     [ContractType(typeof(EventContract<double?>))]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class SrvccHandoverUserPlaneInterruptionTimeDescriptor : EventDescriptor<double>
+    public sealed partial class SrvccHandoverUserPlaneInterruptionTimeDescriptor : EventDescriptor<double>
     {
         private static readonly SrvccHandoverUserPlaneInterruptionTimeDescriptor OneAndOnlyInstance = new SrvccHandoverUserPlaneInterruptionTimeDescriptor();
 

@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(int.MaxValue, "Event information", PropertyAccessorType.Event)]
     [DataModel.MeasurementCategory(DataModel.MeasurementCategory.Streaming)]
     [MiscCategory(MiscCategory.Streaming)]
-    public sealed class StreamingEndDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class StreamingEndDescriptor : EventDescriptor<NotApplicable>
     {
         public static StreamingEndDescriptor Instance
         {

@@ -6,7 +6,7 @@ using System.Globalization;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingPlayerDownloadDataTransferTime:Event<StreamingPlayerDownloadDataTransferTime,Duration>
+    public sealed partial class StreamingPlayerDownloadDataTransferTime:Event<StreamingPlayerDownloadDataTransferTime,Duration>
     {
         [ExportedProperty]
         public Duration PlayerDownloadDataTransferTime

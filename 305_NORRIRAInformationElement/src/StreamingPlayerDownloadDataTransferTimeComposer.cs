@@ -1,7 +1,6 @@
 using NORRIRA.Refinement.Composer;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.InformationElement.InternalProviderIdentity;
 using NORRIRA.Business;
 
 namespace NORRIRA.InformationElement

@@ -7,7 +7,7 @@ namespace NORRIRA.InformationElement
 {
     [SinglePropertyAccessor(PropertyAccessorType.Count)]  
     [Description(ProviderIdentity.PlayerDownloadDataTransferTime)]
-    public sealed class StreamingPlayerDownloadDataTransferTimeDescriptor: EventDescriptor<NotApplicable>
+    public sealed partial class StreamingPlayerDownloadDataTransferTimeDescriptor: EventDescriptor<NotApplicable>
     {
         private static readonly StreamingPlayerDownloadDataTransferTimeDescriptor OneAndOnlyInstance;
         public static StreamingPlayerDownloadDataTransferTimeDescriptor Instance

@@ -8,7 +8,7 @@ using Unit = NORRIRA.DataModel.Unit;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class StreamingPlayerServiceIpAccessTime : Event<StreamingPlayerServiceIpAccessTime, Duration>
+    public sealed partial class StreamingPlayerServiceIpAccessTime : Event<StreamingPlayerServiceIpAccessTime, Duration>
     {
         public override string ToString()
         {

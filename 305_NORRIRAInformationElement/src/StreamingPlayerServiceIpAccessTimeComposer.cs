@@ -1,7 +1,7 @@
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.InformationElement.InternalProviderIdentity;
 using NORRIRA.DataModel;
+using NORRIRA.Business;
 
 namespace NORRIRA.InformationElement
 {

@@ -2,19 +2,17 @@ using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.Factory;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement;
-using NORRIRA.Services.Decoder.Text.L3.Tree;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.Internal;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class StreamingReproductionStartDelay
+  public sealed partial class StreamingReproductionStartDelay
     : Event<StreamingReproductionStartDelay, Duration>
   {
     #region Public Methods

@@ -5,7 +5,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Services.Decoder.Text.L3.Tree;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.IdentityRepository;
 
@@ -16,7 +15,7 @@ namespace NORRIRA.InformationElement
   [Description(InformationElementIdentity.StreamingReproductionStartDelay)]
   [MeasurementCategory(MeasurementCategory.Tm700Lte)]
   [MiscCategory(MiscCategory.EventList)]
-  public sealed class StreamingReproductionStartDelayDescriptor
+  public sealed partial class StreamingReproductionStartDelayDescriptor
     : EventDescriptor<NotApplicable>
   {
     #region Public Properties

@@ -1,19 +1,17 @@
 using System;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.Factory;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement;
-using NORRIRA.Services.Decoder.Text.L3.Tree;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.Internal;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class StreamingReproductionStartFailure
+  public sealed partial class StreamingReproductionStartFailure
     : Event<StreamingReproductionStartFailure, NotApplicable>
   {
     #region Public Methods

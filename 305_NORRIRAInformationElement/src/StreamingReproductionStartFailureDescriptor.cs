@@ -4,7 +4,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Services.Decoder.Text.L3.Tree;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.IdentityRepository;
 
@@ -15,7 +14,7 @@ namespace NORRIRA.InformationElement
   [Description(InformationElementIdentity.StreamingReproductionStartFailure)]
   [MeasurementCategory(MeasurementCategory.Tm700Lte)]
   [MiscCategory(MiscCategory.EventList)]
-  public sealed class StreamingReproductionStartFailureDescriptor
+  public sealed partial class StreamingReproductionStartFailureDescriptor
     : EventDescriptor<NotApplicable>
   {
     #region Public Properties

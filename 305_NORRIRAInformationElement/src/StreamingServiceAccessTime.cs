@@ -3,18 +3,15 @@ using NORRIRA.DataModel;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.Factory;
-using NORRIRA.Refinement.Custom.Converters;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Services.Decoder.Text.L3.Tree;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.Internal;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class StreamingServiceAccessTime
+  public sealed partial class StreamingServiceAccessTime
     : Event<StreamingServiceAccessTime, Duration>
   {
     #region Public Methods

@@ -2,9 +2,7 @@ using System;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Custom.Converters;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Services.Decoder.Text.L3.Tree;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.IdentityRepository;
 
@@ -15,7 +13,7 @@ namespace NORRIRA.InformationElement
   [Description(InformationElementIdentity.StreamingServiceAccessTime)]
   [MeasurementCategory(MeasurementCategory.Tm700Lte)]
   [MiscCategory(MiscCategory.EventList)]
-  public sealed class StreamingServiceAccessTimeDescriptor
+  public sealed partial class StreamingServiceAccessTimeDescriptor
     : EventDescriptor<NotApplicable>
   {
     #region Public Properties

@@ -6,7 +6,6 @@ using NORRIRA.Business;
 using NORRIRA.DataModel;
 
 using NORRIRA.InformationElement.Internal;
-using NORRIRA.Services.Decoder.Text.L3.Tree;
 
 namespace NORRIRA.InformationElement
 {

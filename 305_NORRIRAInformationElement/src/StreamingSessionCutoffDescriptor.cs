@@ -3,7 +3,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Services.Decoder.Text.L3.Tree;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.IdentityRepository;
 
@@ -14,7 +13,7 @@ namespace NORRIRA.InformationElement
   [Description(InformationElementIdentity.StreamingSessionCutoff)]
   [MeasurementCategory(MeasurementCategory.Tm700Lte)]
   [MiscCategory(MiscCategory.EventList)]
-  public sealed class StreamingSessionCutoffDescriptor
+  public sealed partial class StreamingSessionCutoffDescriptor
     : EventDescriptor<NotApplicable>
   {
     #region Public Properties

@@ -4,17 +4,15 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.Factory;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Services.Decoder.Text.L3.Tree;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.Internal;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class StreamingStart
+  public sealed partial class StreamingStart
     : Event<StreamingStart, Uri>
   {
     #region Public Methods

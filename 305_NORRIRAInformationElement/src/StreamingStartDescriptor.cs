@@ -2,9 +2,7 @@ using System;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.Factory;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Services.Decoder.Text.L3.Tree;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.IdentityRepository;
 
@@ -15,7 +13,7 @@ namespace NORRIRA.InformationElement
   [Description(InformationElementIdentity.StreamingStart)]
   [MeasurementCategory(MeasurementCategory.Tm700Lte)]
   [MiscCategory(MiscCategory.EventList)]
-  public sealed class StreamingStartDescriptor
+  public sealed partial class StreamingStartDescriptor
     : EventDescriptor<NotApplicable>
   {
     #region Public Properties

@@ -1,18 +1,16 @@
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.Factory;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement;
-using NORRIRA.Services.Decoder.Text.L3.Tree;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.Internal;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class StreamingState
+  public sealed partial class StreamingState
     : Event<StreamingState, StreamingStateValue>
   {
     #region Public Methods

@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.Factory;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Services.Decoder.Text.L3.Tree;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.IdentityRepository;
 
@@ -17,7 +15,7 @@ namespace NORRIRA.InformationElement
   [Description(InformationElementIdentity.StreamingState)]
   [MeasurementCategory(MeasurementCategory.Tm700Lte)]
   [MiscCategory(MiscCategory.EventList)]
-  public sealed class StreamingStateDescriptor
+  public sealed partial class StreamingStateDescriptor
     : EventDescriptor<NotApplicable>
   {
     #region Public Properties

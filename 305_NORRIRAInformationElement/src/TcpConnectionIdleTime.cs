@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Event)]
     [ContractType(typeof(ComplexEventContract))]
     [SinglePropertyAccessor(int.MaxValue, "Event Information", PropertyAccessorType.Value)]
-    public sealed class TcpConnectionIdleTimeStopDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class TcpConnectionIdleTimeStopDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly TcpConnectionIdleTimeStopDescriptor TheInstance;
 
@@ -45,7 +45,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Event)]
     [ContractType(typeof(ComplexEventContract))]
     [SinglePropertyAccessor(int.MaxValue, "Event Information", PropertyAccessorType.Value)]
-    public sealed class TcpConnectionMaxIdleTimeExceededDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class TcpConnectionMaxIdleTimeExceededDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly TcpConnectionMaxIdleTimeExceededDescriptor TheInstance;
 
@@ -90,7 +90,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class TcpConnectionIdleTimeStop : Event<TcpConnectionIdleTimeStop, DurationAndSessionIdentity> 
+    public sealed partial class TcpConnectionIdleTimeStop : Event<TcpConnectionIdleTimeStop, DurationAndSessionIdentity> 
     {
         public override string ToString()
         {
@@ -103,7 +103,7 @@ namespace NORRIRA.InformationElement
         }
     }
 
-    public sealed class TcpConnectionMaxIdleTimeExceeded : Event<TcpConnectionMaxIdleTimeExceeded, DurationAndSessionIdentity>
+    public sealed partial class TcpConnectionMaxIdleTimeExceeded : Event<TcpConnectionMaxIdleTimeExceeded, DurationAndSessionIdentity>
     {
         public override string ToString()
         {

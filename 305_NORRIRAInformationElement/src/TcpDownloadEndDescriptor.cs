@@ -2,14 +2,14 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Services.Decoder.Text.L3.Tree;
+using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
   [Description(InformationElementIdentity.TcpDownloadEnd)]
   [MeasurementCategory(MeasurementCategory.Tm700Lte)]
   [MiscCategory(MiscCategory.EventList)]
-  public sealed class TcpDownloadEndDescriptor
+  public sealed partial class TcpDownloadEndDescriptor
     : ServiceEndDescriptor
   {
     #region Public Properties

@@ -8,13 +8,11 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.Factory;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Services.Decoder.Text.L3.Tree;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class TcpDownloadError
+  public sealed partial class TcpDownloadError
     : Event<TcpDownloadError, ErrorCause>
   {
     #region Public Methods

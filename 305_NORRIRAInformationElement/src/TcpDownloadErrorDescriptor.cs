@@ -3,9 +3,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Refinement.Custom.Converters;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Services.Decoder.Text.L3.Tree;
 
 namespace NORRIRA.InformationElement
 {
@@ -13,7 +11,7 @@ namespace NORRIRA.InformationElement
   [Description(InformationElementIdentity.TcpDownloadError)]
   [MeasurementCategory(MeasurementCategory.Tm700Lte)]
   [MiscCategory(MiscCategory.EventList)]
-  public sealed class TcpDownloadErrorDescriptor
+  public sealed partial class TcpDownloadErrorDescriptor
     : EventDescriptor<NotApplicable>
   {
     #region Public Properties

@@ -7,13 +7,11 @@ using NORRIRA.Business;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.Factory;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Services.Decoder.Text.L3.Tree;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class TcpDownloadStart
+  public sealed partial class TcpDownloadStart
     : Event<TcpDownloadStart, IPAddress>
   {
     #region Public Methods

@@ -3,8 +3,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Refinement.Custom.Converters;
-using NORRIRA.Services.Decoder.Text.L3.Tree;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.IdentityRepository;
 
@@ -15,7 +13,7 @@ namespace NORRIRA.InformationElement
   [Description(InformationElementIdentity.TcpDownloadStart)]
   [MeasurementCategory(MeasurementCategory.Tm700Lte)]
   [MiscCategory(MiscCategory.EventList)]
-  public sealed class TcpDownloadStartDescriptor
+  public sealed partial class TcpDownloadStartDescriptor
     : EventDescriptor<NotApplicable>
   {
     #region Public Properties

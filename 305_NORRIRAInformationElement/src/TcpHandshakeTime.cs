@@ -5,15 +5,12 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Contract;
-using NORRIRA.Refinement.Factory;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.InformationElement.Factory;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Services.Decoder.Text.L3.Tree;
 
 namespace NORRIRA.InformationElement
 {
-  public sealed class TcpHandshakeTime
+  public sealed partial class TcpHandshakeTime
     : Event<TcpHandshakeTime, TcpHandshakeTimeValue>
   {
     #region Public Methods

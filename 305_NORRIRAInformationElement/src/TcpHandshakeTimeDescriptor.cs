@@ -5,7 +5,6 @@ using NORRIRA.Domain.Refinement.Contract;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Contract;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Services.Decoder.Text.L3.Tree;
 
 namespace NORRIRA.InformationElement
 {
@@ -14,7 +13,7 @@ namespace NORRIRA.InformationElement
   [Description(InformationElementIdentity.TcpHandshakeTime)]
   [MeasurementCategory(MeasurementCategory.Tm700Lte)]
   [MiscCategory(MiscCategory.EventList)]
-  public sealed class TcpHandshakeTimeDescriptor
+  public sealed partial class TcpHandshakeTimeDescriptor
     : EventDescriptor<NotApplicable>
   {
     #region Public Properties

@@ -61,7 +61,7 @@ namespace NORRIRA.InformationElement
         {
             ComplexEventData contractData = contract.Data;
 
-            this.sessionIdentity = contractData.GetInt32(SessionIdentityKey);
+            this.sessionIdentity = contractData.GetInt32(SessionIdentityKey, 0);
             this.Time = contractData.GetDuration(TimeKey);
             this.Address = contractData.GetNetworkAddress(AddressKey);
         }

@@ -5,7 +5,6 @@ using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
-using DataAccess = NORRIRA.DataModel.Accessor;
 using NORRIRA.Refinement.Composer;
 using InfoEle = NORRIRA.InformationElement;
 using NORRIRA.Refinement.Contract;
@@ -21,7 +20,7 @@ namespace NORRIRA.InformationElement
     [DataModel.MeasurementCategory(DataModel.MeasurementCategory.Error)]
     [Domain.Refinement.Description(InformationElementIdentity.TcpResetPacket)]
     [Refinement.Contract.ContractType(typeof(ComplexEventContract))]
-    public sealed class TcpResetPacketDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class TcpResetPacketDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly TcpResetPacketDescriptor TcpResetPacketDescriptorInstance;
         public static TcpResetPacketDescriptor Instance { get { return TcpResetPacketDescriptorInstance; } }
@@ -53,7 +52,7 @@ namespace NORRIRA.InformationElement
 
     #endregion
 
-    public sealed class TcpResetPacket :
+    public sealed partial class TcpResetPacket :
         Event<TcpResetPacket, TcpSignalPacketValue>
     {
         public override string ToString()

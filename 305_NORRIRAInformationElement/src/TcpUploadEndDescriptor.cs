@@ -11,7 +11,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Uploads)]
     [Description(InformationElementIdentity.TcpUploadEnd)]
     [MeasurementCategory(MeasurementCategory.Refinement)]
-    public sealed class TcpUploadEndDescriptor : ServiceEndDescriptor
+    public sealed partial class TcpUploadEndDescriptor : ServiceEndDescriptor
     {
         private static readonly TcpUploadEndDescriptor OneAndOnlyInstance;
 

@@ -8,7 +8,7 @@ using NORRIRA.Refinement.Utility.Event.Data;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TcpUploadError
+    public sealed partial class TcpUploadError
         : Event
             <
             TcpUploadError,
@@ -32,7 +32,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(int.MaxValue, TcpUploadErrorDescriptor.InformationElementName, PropertyAccessorType.Value)]
     [Description(InformationElementIdentity.TcpUploadError)]
     [MeasurementCategory(MeasurementCategory.Refinement)]
-    public sealed class TcpUploadErrorDescriptor
+    public sealed partial class TcpUploadErrorDescriptor
         : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "TcpUploadError";

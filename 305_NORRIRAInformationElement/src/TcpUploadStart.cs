@@ -10,7 +10,7 @@ using NORRIRA.Refinement.Utility.Event.Data;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TcpUploadStart
+    public sealed partial class TcpUploadStart
         : Event
             <
             TcpUploadStart,
@@ -33,7 +33,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(int.MaxValue, TcpUploadStartDescriptor.InformationElementName, PropertyAccessorType.Value)]
     [Description(InformationElementIdentity.TcpUploadStart)]
     [MeasurementCategory(MeasurementCategory.Refinement)]
-    public sealed class TcpUploadStartDescriptor
+    public sealed partial class TcpUploadStartDescriptor
         : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "TcpUploadStart";

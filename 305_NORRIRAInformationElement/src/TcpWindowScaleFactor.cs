@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TcpWindowScaleFactor : Event<TcpWindowScaleFactor, TcpWindowScaleFactorValue>
+    public sealed partial class TcpWindowScaleFactor : Event<TcpWindowScaleFactor, TcpWindowScaleFactorValue>
     {
         [ExportedProperty]
         public int WindowSizeValue { get { return Value.WindowSizeValue; } }

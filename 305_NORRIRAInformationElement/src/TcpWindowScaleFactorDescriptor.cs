@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Other)]
     [MeasurementCategory(MeasurementCategory.Float)]
     [ContractType(typeof(ComplexEventContract))]
-    public sealed class TcpWindowScaleFactorDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class TcpWindowScaleFactorDescriptor : EventDescriptor<NotApplicable>
     {
         #region Class Members
 

@@ -13,7 +13,7 @@ using Business = NORRIRA.Business;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TraceRouteEnd
+    public sealed partial class TraceRouteEnd
         : Event
             <
             TraceRouteEnd,
@@ -41,7 +41,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(ComplexEventContract))]
     [Description(InformationElementIdentity.TraceRouteEnd)]
     [MeasurementCategory(MeasurementCategory.Refinement)]
-    public sealed class TraceRouteEndDescriptor
+    public sealed partial class TraceRouteEndDescriptor
         : EventDescriptor<NotApplicable>
     {
         private static readonly TraceRouteEndDescriptor OneAndOnlyInstance;

@@ -11,7 +11,7 @@ using NORRIRA.Refinement.Utility.Event.Data;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TraceRouteError
+    public sealed partial class TraceRouteError
         : Event
             <
             TraceRouteError,
@@ -47,7 +47,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(EventContract<int, string, int>))]
     [Description(InformationElementIdentity.TraceRouteError)]
     [MeasurementCategory(MeasurementCategory.Refinement)]
-    public sealed class TraceRouteErrorDescriptor
+    public sealed partial class TraceRouteErrorDescriptor
         : EventDescriptor<NotApplicable>
     {
         private static readonly TraceRouteErrorDescriptor OneAndOnlyInstance;

@@ -12,7 +12,7 @@ using Business = NORRIRA.Business;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TraceRouteHop
+    public sealed partial class TraceRouteHop
         : Event
             <
             TraceRouteHop,
@@ -39,7 +39,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(ComplexEventContract))]
     [Description(InformationElementIdentity.TraceRouteHop)]
     [MeasurementCategory(MeasurementCategory.Refinement)]
-    public sealed class TraceRouteHopDescriptor
+    public sealed partial class TraceRouteHopDescriptor
         : EventDescriptor<NotApplicable>
     {
         private static readonly TraceRouteHopDescriptor OneAndOnlyInstance;

@@ -12,7 +12,7 @@ using Business = NORRIRA.Business;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TraceRouteStart
+    public sealed partial class TraceRouteStart
         : Event
             <
             TraceRouteStart,
@@ -37,7 +37,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(EventContract<string>))]
     [Description(InformationElementIdentity.TraceRouteStart)]
     [MeasurementCategory(MeasurementCategory.Refinement)]
-    public sealed class TraceRouteStartDescriptor
+    public sealed partial class TraceRouteStartDescriptor
         : EventDescriptor<NotApplicable>
     {
         private static readonly TraceRouteStartDescriptor OneAndOnlyInstance;

@@ -13,7 +13,7 @@ using Business = NORRIRA.Business;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TraceRouteTimeout
+    public sealed partial class TraceRouteTimeout
         : Event
             <
             TraceRouteTimeout,

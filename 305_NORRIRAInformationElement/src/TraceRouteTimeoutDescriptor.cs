@@ -12,7 +12,7 @@ namespace NORRIRA.InformationElement
 	[MeasurementCategory(MeasurementCategory.PingTraceRouteHttp)]
 	[SinglePropertyAccessor(PropertyAccessorType.NotAccessible)]
 	[ContractType(typeof(ComplexEventContract))]
-	public sealed class TraceRouteTimeoutDescriptor : EventDescriptor<NotApplicable>
+	public sealed partial class TraceRouteTimeoutDescriptor : EventDescriptor<NotApplicable>
 	{
 		static TraceRouteTimeoutDescriptor()
 		{

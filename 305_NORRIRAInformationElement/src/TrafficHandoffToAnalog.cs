@@ -15,7 +15,7 @@ using NORRIRA.Refinement.Utility.Event.Handoff;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class TrafficHandoffToAnalog : Event<TrafficHandoffToAnalog, SystemHandoffInformation>
+    public sealed partial class TrafficHandoffToAnalog : Event<TrafficHandoffToAnalog, SystemHandoffInformation>
     {
         public override string ToString()
         {
@@ -45,7 +45,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(PropertyAccessorType.SingleValue)]
     [ContractType(typeof(EventContract<SystemHandoffType, short?>))]
     [MiscCategory(MiscCategory.Handoff)]
-    public sealed class TrafficHandoffToAnalogDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class TrafficHandoffToAnalogDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly TrafficHandoffToAnalogDescriptor LocalInstance = new TrafficHandoffToAnalogDescriptor();
 

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.UdpDownloadEnd)]
 	[MeasurementCategory(MeasurementCategory.PingTraceRouteHttp)]
 	[MiscCategory(MiscCategory.UdpApplication)]
-	public sealed class UdpDownloadEndDescriptor : ServiceEndDescriptor
+	public sealed partial class UdpDownloadEndDescriptor : ServiceEndDescriptor
 	{
 		static UdpDownloadEndDescriptor()
 		{

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class UdpDownloadError : Event<UdpDownloadError, ErrorCause>
+	public sealed partial class UdpDownloadError : Event<UdpDownloadError, ErrorCause>
 	{
 		[ExportedProperty]
 		public ErrorCause ErrorCause

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
 	[MeasurementCategory(MeasurementCategory.PingTraceRouteHttp)]
 	[MiscCategory(MiscCategory.UdpApplication)]
 	[SinglePropertyAccessor(int.MaxValue, InformationElementName)]
-	public sealed class UdpDownloadErrorDescriptor : EventDescriptor<NotApplicable>
+	public sealed partial class UdpDownloadErrorDescriptor : EventDescriptor<NotApplicable>
 	{
 		static UdpDownloadErrorDescriptor()
 		{

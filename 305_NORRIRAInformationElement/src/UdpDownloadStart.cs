@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class UdpDownloadStart : Event<UdpDownloadStart, IPAddress>
+	public sealed partial class UdpDownloadStart : Event<UdpDownloadStart, IPAddress>
 	{
 		[ExportedProperty]
 		public IPAddress SourceAddress

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
 	[MeasurementCategory(MeasurementCategory.PingTraceRouteHttp)]
 	[MiscCategory(MiscCategory.UdpApplication)]
 	[SinglePropertyAccessor(int.MaxValue, InformationElementName)]
-	public sealed class UdpDownloadStartDescriptor : EventDescriptor<NotApplicable>
+	public sealed partial class UdpDownloadStartDescriptor : EventDescriptor<NotApplicable>
 	{
 		static UdpDownloadStartDescriptor()
 		{

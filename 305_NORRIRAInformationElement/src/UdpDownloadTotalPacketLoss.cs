@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class UdpDownloadTotalPacketLoss : Event<UdpDownloadTotalPacketLoss, double>
+	public sealed partial class UdpDownloadTotalPacketLoss : Event<UdpDownloadTotalPacketLoss, double>
 	{
 		private const string UsageInPercentFormat = "{0:##0.00}%";
 

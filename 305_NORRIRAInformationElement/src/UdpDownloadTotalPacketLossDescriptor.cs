@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
 	[MeasurementCategory(MeasurementCategory.PingTraceRouteHttp)]
 	[MiscCategory(MiscCategory.UdpApplication)]
 	[SinglePropertyAccessor(int.MaxValue, InformationElementName)]
-	public sealed class UdpDownloadTotalPacketLossDescriptor : EventDescriptor<NotApplicable>
+	public sealed partial class UdpDownloadTotalPacketLossDescriptor : EventDescriptor<NotApplicable>
 	{
 		static UdpDownloadTotalPacketLossDescriptor()
 		{

@@ -9,7 +9,7 @@ namespace NORRIRA.InformationElement
 	[Description(InformationElementIdentity.UdpUploadEnd)]
 	[MeasurementCategory(MeasurementCategory.PingTraceRouteHttp)]
 	[MiscCategory(MiscCategory.UdpApplication)]
-	public sealed class UdpUploadEndDescriptor : ServiceEndDescriptor
+	public sealed partial class UdpUploadEndDescriptor : ServiceEndDescriptor
 	{
 		static UdpUploadEndDescriptor()
 		{

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class UdpUploadError : Event<UdpUploadError, ErrorCause>
+	public sealed partial class UdpUploadError : Event<UdpUploadError, ErrorCause>
 	{
 		[ExportedProperty]
 		public ErrorCause ErrorCause

@@ -7,7 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class UdpUploadStart : Event<UdpUploadStart, IPAddress>
+	public sealed partial class UdpUploadStart : Event<UdpUploadStart, IPAddress>
 	{
 		[ExportedProperty]
 		public IPAddress TargetAddress

@@ -6,7 +6,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class UdpUploadTotalPacketLoss : Event<UdpUploadTotalPacketLoss, double>
+	public sealed partial class UdpUploadTotalPacketLoss : Event<UdpUploadTotalPacketLoss, double>
 	{
 		private const string UsageInPercentFormat = "{0:##0.00}%";
 

@@ -10,7 +10,7 @@ namespace NORRIRA.InformationElement
 	[MeasurementCategory(MeasurementCategory.PingTraceRouteHttp)]
 	[MiscCategory(MiscCategory.UdpApplication)]
 	[SinglePropertyAccessor(int.MaxValue, InformationElemenName)]
-	public sealed class UdpUploadTotalPacketLossDescriptor : EventDescriptor<NotApplicable>
+	public sealed partial class UdpUploadTotalPacketLossDescriptor : EventDescriptor<NotApplicable>
 	{
 		static UdpUploadTotalPacketLossDescriptor()
 		{

@@ -7,7 +7,7 @@ using NORRIRA.Business;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class UtranInterFrequencyHandover : Event<UtranInterFrequencyHandover, Uarfcn>
+    public sealed partial class UtranInterFrequencyHandover : Event<UtranInterFrequencyHandover, Uarfcn>
     {
         public override string ToString()
         {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Control)]
     [ContractType(typeof(EventContract<int?>))]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class UtranInterFrequencyHandoverDescriptor : EventDescriptor<int>
+    public sealed partial class UtranInterFrequencyHandoverDescriptor : EventDescriptor<int>
     {
         private static readonly UtranInterFrequencyHandoverDescriptor OneAndOnlyInstance = new UtranInterFrequencyHandoverDescriptor();
 

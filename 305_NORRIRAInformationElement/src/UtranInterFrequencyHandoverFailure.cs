@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Contract;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class UtranInterFrequencyHandoverFailure : Event<UtranInterFrequencyHandoverFailure, NotApplicable>
+    public sealed partial class UtranInterFrequencyHandoverFailure : Event<UtranInterFrequencyHandoverFailure, NotApplicable>
     {
         public override string ToString()
         {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Control)]
     [ContractType(typeof(NoValueEventContract))]
     [SinglePropertyAccessor(PropertyAccessorType.Value)]
-    public sealed class UtranInterFrequencyHandoverFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class UtranInterFrequencyHandoverFailureDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly UtranInterFrequencyHandoverFailureDescriptor OneAndOnlyInstance = new UtranInterFrequencyHandoverFailureDescriptor();
 

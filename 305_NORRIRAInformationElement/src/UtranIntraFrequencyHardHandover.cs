@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Contract;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class UtranIntraFrequencyHardHandover : Event<UtranIntraFrequencyHardHandover, NotApplicable>
+    public sealed partial class UtranIntraFrequencyHardHandover : Event<UtranIntraFrequencyHardHandover, NotApplicable>
     {
         public override string ToString()
         {

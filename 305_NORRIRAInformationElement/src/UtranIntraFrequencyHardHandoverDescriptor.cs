@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [DescriptionAttribute(InformationElementIdentity.UtranIntraFrequencyHardHandover)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.FieldAccessorDefaultName)]
     [ContractTypeAttribute(typeof(NoValueEventContract))]
-    public sealed class UtranIntraFrequencyHardHandoverDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class UtranIntraFrequencyHardHandoverDescriptor : EventDescriptor<NotApplicable>
     {
         public static UtranIntraFrequencyHardHandoverDescriptor Instance { get { return OneAndOnlyInstance; } }
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// Event with no payload and an empty text form. It is written as a NoValueEventContract, the
     /// type its descriptor declares and reads back.
     /// </summary>
-    public sealed class UtranIntraFrequencyHardHandoverFailure : Event<UtranIntraFrequencyHardHandoverFailure, NotApplicable>
+    public sealed partial class UtranIntraFrequencyHardHandoverFailure : Event<UtranIntraFrequencyHardHandoverFailure, NotApplicable>
     {
         public override String ToString()
         {

@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [DescriptionAttribute(InformationElementIdentity.UtranIntraFrequencyHardHandoverFailure)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.FieldAccessorDefaultName)]
     [ContractTypeAttribute(typeof(NoValueEventContract))]
-    public sealed class UtranIntraFrequencyHardHandoverFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class UtranIntraFrequencyHardHandoverFailureDescriptor : EventDescriptor<NotApplicable>
     {
         public static UtranIntraFrequencyHardHandoverFailureDescriptor Instance { get { return OneAndOnlyInstance; } }
         

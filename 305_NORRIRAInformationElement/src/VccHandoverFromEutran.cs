@@ -6,7 +6,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Domain.Refinement.Contract;
     using NORRIRA.IdentityRepository;
-    using NORRIRA.ExtensionMethods;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
@@ -14,7 +13,7 @@ namespace NORRIRA.InformationElement
 
     using DescriptionAttribute = Domain.Refinement.DescriptionAttribute;
 
-    public sealed class VccHandoverFromEutran : Event<VccHandoverFromEutran, VccHandoverTypeValue>
+    public sealed partial class VccHandoverFromEutran : Event<VccHandoverFromEutran, VccHandoverTypeValue>
     {
         public override string ToString()
         {
@@ -51,7 +50,7 @@ namespace NORRIRA.InformationElement
     [Group(GroupCategory.Events)]
     [Description(InformationElementIdentity.VccHandoverFromEutran)]
     [SinglePropertyAccessor(PropertyAccessorType.NonConfigurable)]
-    public sealed class VccHandoverFromEutranDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class VccHandoverFromEutranDescriptor : EventDescriptor<NotApplicable>
     {
         private static readonly VccHandoverFromEutranDescriptor OneAndOnlyInstance = new VccHandoverFromEutranDescriptor();
 

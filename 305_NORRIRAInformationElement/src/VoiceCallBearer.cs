@@ -1,8 +1,6 @@
 namespace NORRIRA.InformationElement
 {
 	using Refinement.InformationElement;
-	using Refinement.InformationElement.DataModel;
-	using Refinement.InformationElement.Visitor;
 	using DataModel;
 	using Domain.Refinement;
 	using Domain.Refinement.Contract;
@@ -11,7 +9,7 @@ namespace NORRIRA.InformationElement
 	using Refinement.Composer;
 	using Refinement.Contract;
 
-    public sealed class VoiceCallBearer : Event<VoiceCallBearer, RadioTechnology>
+    public sealed partial class VoiceCallBearer : Event<VoiceCallBearer, RadioTechnology>
 	{
 		#region properties
 
@@ -40,7 +38,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.CallControl)]
 	[SinglePropertyAccessor]
 	[Description(InformationElementIdentity.VoiceCallBearer)]
-	public sealed class VoiceCallBearerDescriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
+	public sealed partial class VoiceCallBearerDescriptor : EventDescriptor<Refinement.InformationElement.NotApplicable>
 	{
 		private static readonly VoiceCallBearerDescriptor OneAndOnlyInstance;
 

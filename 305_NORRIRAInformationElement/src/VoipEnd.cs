@@ -7,7 +7,7 @@ using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class VoipEnd : Event<VoipEnd, VoipEndCause>
+	public sealed partial class VoipEnd : Event<VoipEnd, VoipEndCause>
 	{
 		[ExportedProperty]
 		public VoipEndCause Cause

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategoryAttribute(MiscCategory.DataTransport)]
     [MeasurementCategoryAttribute(MeasurementCategory.Events)]
     [SinglePropertyAccessor(Int32.MaxValue, "VoipEnd", PropertyAccessorType.PropertyAccessor)]
-    public sealed class VoipEndDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class VoipEndDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "VoipEnd";
 

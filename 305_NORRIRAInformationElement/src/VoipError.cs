@@ -9,7 +9,7 @@ using NORRIRA.InformationElement.Internal;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class VoipError : Event<VoipError, ErrorCause>
+    public sealed partial class VoipError : Event<VoipError, ErrorCause>
     {
         public override string ToString()
         {

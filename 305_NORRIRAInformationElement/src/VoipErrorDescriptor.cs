@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategoryAttribute(MiscCategory.DataTransport)]
     [MeasurementCategoryAttribute(MeasurementCategory.Events)]
     [SinglePropertyAccessor(Int32.MaxValue, "VoipError", PropertyAccessorType.PropertyAccessor)]
-    public sealed class VoipErrorDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class VoipErrorDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "VoipError";
 

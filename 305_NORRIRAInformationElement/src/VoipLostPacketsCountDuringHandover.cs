@@ -12,7 +12,7 @@ using NORRIRA.InformationElement.Internal;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class VoipLostPacketsCountDuringHandover : Event<VoipLostPacketsCountDuringHandover, Int32>
+    public sealed partial class VoipLostPacketsCountDuringHandover : Event<VoipLostPacketsCountDuringHandover, Int32>
     {
         public override string ToString()
         {

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategoryAttribute(MeasurementCategory.Events)]
     [SinglePropertyAccessor(Int32.MaxValue, "VoipLostPacketsCountDuringHandover", PropertyAccessorType.PropertyAccessor)]
     [ContractTypeAttribute(typeof(NORRIRA.Refinement.Contract.EventContract<Int32>))]
-    public sealed class VoipLostPacketsCountDuringHandoverDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class VoipLostPacketsCountDuringHandoverDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "VoipLostPacketsCountDuringHandover";
 

@@ -10,7 +10,7 @@ using NORRIRA.InformationElement.Internal;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class VoipStart : Event<VoipStart, VoipStartInformation>
+    public sealed partial class VoipStart : Event<VoipStart, VoipStartInformation>
     {
         public override string ToString()
         {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategoryAttribute(MiscCategory.DataTransport)]
     [MeasurementCategoryAttribute(MeasurementCategory.Events)]
     [SinglePropertyAccessor(Int32.MaxValue, "VoipStart", PropertyAccessorType.PropertyAccessor)]
-    public sealed class VoipStartDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class VoipStartDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "VoipStart";
 

@@ -10,7 +10,7 @@ using NORRIRA.InformationElement.Internal;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WapActivationFailure : Event<WapActivationFailure, NotApplicable>
+    public sealed partial class WapActivationFailure : Event<WapActivationFailure, NotApplicable>
     {
         public override string ToString()
         {

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategoryAttribute(MiscCategory.DataTransport)]
     [MeasurementCategoryAttribute(MeasurementCategory.Events)]
     [SinglePropertyAccessor(Int32.MaxValue, "WapActivationFailure", PropertyAccessorType.PropertyAccessor)]
-    public sealed class WapActivationFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class WapActivationFailureDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "WapActivationFailure";
 

@@ -11,7 +11,7 @@ using NORRIRA.InformationElement.Internal;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WapActivationRequest : Event<WapActivationRequest, NotApplicable>
+    public sealed partial class WapActivationRequest : Event<WapActivationRequest, NotApplicable>
     {
         public override string ToString()
         {

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategoryAttribute(MeasurementCategory.Events)]
     [SinglePropertyAccessor(Int32.MaxValue, "WapActivationRequest", PropertyAccessorType.PropertyAccessor)]
     [ContractTypeAttribute(typeof(NORRIRA.Refinement.Contract.NoValueEventContract))]
-    public sealed class WapActivationRequestDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class WapActivationRequestDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "WapActivationRequest";
 

@@ -9,7 +9,7 @@ using NORRIRA.InformationElement.Internal;
 
 namespace NORRIRA.InformationElement
 {
-    public sealed class WapActivationTime : Event<WapActivationTime, Duration>
+    public sealed partial class WapActivationTime : Event<WapActivationTime, Duration>
     {
         public override string ToString()
         {

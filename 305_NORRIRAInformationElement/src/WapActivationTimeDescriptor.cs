@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     [MiscCategoryAttribute(MiscCategory.DataTransport)]
     [MeasurementCategoryAttribute(MeasurementCategory.Events)]
     [SinglePropertyAccessor(Int32.MaxValue, "WapActivationTime", PropertyAccessorType.PropertyAccessor)]
-    public sealed class WapActivationTimeDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class WapActivationTimeDescriptor : EventDescriptor<NotApplicable>
     {
         private const string InformationElementName = "WapActivationTime";
 

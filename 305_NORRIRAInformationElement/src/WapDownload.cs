@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// An event that indicates the stop of data transmission of a WAP download.
     /// </summary>
-    public sealed class WapEnd : ServiceEnd<WapEnd, FileSize>
+    public sealed partial class WapEnd : ServiceEnd<WapEnd, FileSize>
     {
         /// <summary>
         /// Gets the size of the downloaded file.
@@ -34,7 +34,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WapEnd)]
     [MeasurementCategory(MeasurementCategory.Event)]
     [MiscCategory(MiscCategory.Core)]
-    public sealed class WapEndDescriptor : ServiceEndDescriptor
+    public sealed partial class WapEndDescriptor : ServiceEndDescriptor
     {
         /// <summary>
         /// Singleton instance of the <see cref="WapEndDescriptor"/>.

@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// An event the indicates the occurrence of an error related to WAP.
     /// </summary>
-    public sealed class WapError : Event<WapError, ErrorCause>
+    public sealed partial class WapError : Event<WapError, ErrorCause>
     {
         /// <summary>
         /// Returns a string that represents the current information element.
@@ -50,7 +50,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(2147483647, "WapError", PropertyAccessorType.Value)]
     [MiscCategory(MiscCategory.Core)]
     [MeasurementCategory(MeasurementCategory.Event)]
-    public sealed class WapErrorDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class WapErrorDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The information element name.

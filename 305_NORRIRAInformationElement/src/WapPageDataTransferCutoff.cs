@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// An event that indicates the stop of data transmission of an existing WAP session .
     /// </summary>
-    public sealed class WapPageDataTransferCutoff : Event<WapPageDataTransferCutoff, NotApplicable>
+    public sealed partial class WapPageDataTransferCutoff : Event<WapPageDataTransferCutoff, NotApplicable>
     {
         /// <summary>
         /// Returns a string that represents the current information element.
@@ -36,7 +36,7 @@ namespace NORRIRA.InformationElement
     [Description(InformationElementIdentity.WapPageDataTransferCutoff)]
     [SinglePropertyAccessor(2147483647, "WapPageDataTransferCutoff", PropertyAccessorType.Value)]
     [MiscCategory(MiscCategory.Core)]
-    public sealed class WapPageDataTransferCutoffDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class WapPageDataTransferCutoffDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The information element name.

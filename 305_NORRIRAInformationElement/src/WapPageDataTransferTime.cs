@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// An event that indicates the end of a WAP Data Transfer.
     /// </summary>
-    public sealed class WapPageDataTransferTime : Event<WapPageDataTransferTime, Duration>
+    public sealed partial class WapPageDataTransferTime : Event<WapPageDataTransferTime, Duration>
     {
         /// <summary>
         /// Gets the Transfer time.
@@ -48,7 +48,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Event)]
     [SinglePropertyAccessor(2147483647, "WapPageDataTransferTime", PropertyAccessorType.Value)]
     [MiscCategory(MiscCategory.Core)]
-    public sealed class WapPageDataTransferTimeDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class WapPageDataTransferTimeDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The information element name.

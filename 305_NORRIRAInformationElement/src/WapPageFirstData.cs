@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// An event that indicates that WAP data transfer has just begun.
     /// </summary>
-    public sealed class WapPageFirstData : Event<WapPageFirstData, NotApplicable>
+    public sealed partial class WapPageFirstData : Event<WapPageFirstData, NotApplicable>
     {
         /// <summary>
         /// Returns a string that represents the current information element.
@@ -50,7 +50,7 @@ namespace NORRIRA.InformationElement
     [ContractType(typeof(NoValueEventContract))]
     [Description(InformationElementIdentity.WapPageFirstData)]
     [MiscCategory(MiscCategory.Core)]
-    public sealed class WapPageFirstDataDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class WapPageFirstDataDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The information element name.

@@ -15,7 +15,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// An event that indicates that a WAP data transfer has just finished.
     /// </summary>
-    public sealed class WapPageLastData : Event<WapPageLastData, NotApplicable>
+    public sealed partial class WapPageLastData : Event<WapPageLastData, NotApplicable>
     {
         /// <summary>
         /// Returns a string that represents the current information element.
@@ -50,7 +50,7 @@ namespace NORRIRA.InformationElement
     [SinglePropertyAccessor(2147483647, "WapPageLastData", PropertyAccessorType.Value)]
     [ContractType(typeof(NoValueEventContract))]
     [MeasurementCategory(MeasurementCategory.Event)]
-    public sealed class WapPageLastDataDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class WapPageLastDataDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The information element name.

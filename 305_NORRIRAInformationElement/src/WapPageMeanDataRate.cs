@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// An event that indicates the Mean Data rate for WAP end.
     /// </summary>
-    public sealed class WapPageMeanDataRate : Event<WapPageMeanDataRate, Throughput>
+    public sealed partial class WapPageMeanDataRate : Event<WapPageMeanDataRate, Throughput>
     {
         /// <summary>
         /// Gets the Data rate.
@@ -65,7 +65,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Event)]
     [MiscCategory(MiscCategory.Core)]
     [Description(InformationElementIdentity.WapPageMeanDataRate)]
-    public sealed class WapPageMeanDataRateDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class WapPageMeanDataRateDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The information element name.

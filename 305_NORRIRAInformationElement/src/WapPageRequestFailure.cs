@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// An event that indicates a WAP Page request failure.
     /// </summary>
-    public sealed class WapPageRequestFailure : Event<WapPageRequestFailure, NotApplicable>
+    public sealed partial class WapPageRequestFailure : Event<WapPageRequestFailure, NotApplicable>
     {
         /// <summary>
         /// Stores the Timeout for <see cref="WapPageRequestFailure"/>.
@@ -58,7 +58,7 @@ namespace NORRIRA.InformationElement
     [MiscCategory(MiscCategory.Core)]
     [MeasurementCategory(MeasurementCategory.Event)]
     [Description(InformationElementIdentity.WapPageRequestFailure)]
-    public sealed class WapPageRequestFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class WapPageRequestFailureDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The information element name.

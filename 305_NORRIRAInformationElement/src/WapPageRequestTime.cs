@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// An event that indicates the time taken by WAP server to service a WAP Page request.
     /// </summary>
-    public sealed class WapPageRequestTime : Event<WapPageRequestTime, Duration>
+    public sealed partial class WapPageRequestTime : Event<WapPageRequestTime, Duration>
     {
         /// <summary>
         /// Gets the Request time.
@@ -50,7 +50,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.Event)]
     [SinglePropertyAccessor(2147483647, "WapPageRequestTime", PropertyAccessorType.Value)]
     [MiscCategory(MiscCategory.Core)]
-    public sealed class WapPageRequestTimeDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class WapPageRequestTimeDescriptor : EventDescriptor<NotApplicable>
     {
         /// <summary>
         /// The information element name.

@@ -6,7 +6,6 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Contract;
-    using NORRIRA.Refinement.Entity;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Composer;
 
@@ -14,7 +13,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.None)]
     [SinglePropertyAccessor(Int32.MaxValue, "WapPortalAccessTime")]
     [Description(InformationElementIdentity.WapPortalAccessTime)]
-    public sealed class WapPortalAccessTimeDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class WapPortalAccessTimeDescriptor : EventDescriptor<NotApplicable>
     { 
         private const string InformationElementName = "WapPortalAccessTime";
 

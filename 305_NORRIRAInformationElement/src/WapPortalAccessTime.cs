@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
     /// <summary>
     /// An event that indicates the time taken for WAP client to open a doorway for Portal WAP.
     /// </summary>
-    public sealed class WapPortalAccessTime : Event<WapPortalAccessTime, Duration>
+    public sealed partial class WapPortalAccessTime : Event<WapPortalAccessTime, Duration>
     {
         /// <summary>
         /// Gets the Access time.

@@ -7,9 +7,8 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Contract;
-    using NORRIRA.Refinement.Entity;
 
-    public sealed class WapPortalNotAccessible :
+    public sealed partial class WapPortalNotAccessible :
         Event<WapPortalNotAccessible, NotApplicable>
     {
         #region Public methods
@@ -28,7 +27,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.None)]
     [SinglePropertyAccessor(Int32.MaxValue, "WapPortalNotAccessible")]
     [Description(InformationElementIdentity.WapPortalNotAccessible)]
-    public sealed class WapPortalNotAccessibleDescriptor : EventDescriptor<Byte>
+    public sealed partial class WapPortalNotAccessibleDescriptor : EventDescriptor<Byte>
     {
         #region Private constant
         private const string InformationElementName =

@@ -6,11 +6,10 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Contract;
-    using NORRIRA.Refinement.Entity;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Composer;
 
-    public sealed class WapSiteAccessTime :
+    public sealed partial class WapSiteAccessTime :
         Event<WapSiteAccessTime, Duration>
     {
         [ExportedProperty]
@@ -38,7 +37,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.None)]
     [SinglePropertyAccessor(Int32.MaxValue, "WapSiteAccessTime")]
     [Description(InformationElementIdentity.WapSiteAccessTime)]
-    public sealed class WapSiteAccessTimeDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class WapSiteAccessTimeDescriptor : EventDescriptor<NotApplicable>
     { 
         private const string InformationElementName = "WapSiteAccessTime";
 

@@ -7,9 +7,8 @@ namespace NORRIRA.InformationElement
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Contract;
-    using NORRIRA.Refinement.Entity;
 
-    public sealed class WapSiteNotAccessible :
+    public sealed partial class WapSiteNotAccessible :
         Event<WapSiteNotAccessible, NotApplicable>
     {
         #region Properties
@@ -45,7 +44,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.None)]
     [SinglePropertyAccessor(Int32.MaxValue, "WapSiteNotAccessible")]
     [Description(InformationElementIdentity.WapSiteNotAccessible)]
-    public sealed class WapSiteNotAccessibleDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class WapSiteNotAccessibleDescriptor : EventDescriptor<NotApplicable>
     { 
         private const string InformationElementName = "WapSiteNotAccessible";
 

@@ -10,10 +10,9 @@ namespace NORRIRA.InformationElement
     using NORRIRA.Refinement.Utility;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Contract;
-    using NORRIRA.Refinement.Entity;
     using NORRIRA.Services;
 
-    public sealed class WapStart :
+    public sealed partial class WapStart :
         Event<WapStart, WapResourceAndConnectionMode>
     {
         #region Properties
@@ -74,7 +73,7 @@ namespace NORRIRA.InformationElement
     [MeasurementCategory(MeasurementCategory.None)]
     [SinglePropertyAccessor]
     [Description(InformationElementIdentity.WapStart)]
-    public sealed class WapStartDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class WapStartDescriptor : EventDescriptor<NotApplicable>
     {
         #region Singleton
         /// <summary>

@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     /// Radio link addition event carrying a SoftHandoverInformation. Every exported property
     /// forwards to Value, so Value must be present before any of them is read.
     /// </summary>
-    public sealed class WcdmaRadioLinkAddition : Event<WcdmaRadioLinkAddition, SoftHandoverInformation>
+    public sealed partial class WcdmaRadioLinkAddition : Event<WcdmaRadioLinkAddition, SoftHandoverInformation>
     {
         public override String ToString()
         {

@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [DescriptionAttribute(InformationElementIdentity.WcdmaRadioLinkAddition)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.FieldAccessorDefaultName)]
     [ContractTypeAttribute(typeof(ComplexEventContract))]
-    public sealed class WcdmaRadioLinkAdditionDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class WcdmaRadioLinkAdditionDescriptor : EventDescriptor<NotApplicable>
     {
         public static WcdmaRadioLinkAdditionDescriptor Instance { get { return OneAndOnlyInstance; } }
 

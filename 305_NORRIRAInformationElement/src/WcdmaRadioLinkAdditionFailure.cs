@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// Failure to add a radio link, carrying a SoftHandoverFailureInformation. Its Data builds the
     /// contract that the descriptor casts back to ComplexEventContract.
     /// </summary>
-    public sealed class WcdmaRadioLinkAdditionFailure : Event<WcdmaRadioLinkAdditionFailure, SoftHandoverFailureInformation>
+    public sealed partial class WcdmaRadioLinkAdditionFailure : Event<WcdmaRadioLinkAdditionFailure, SoftHandoverFailureInformation>
     {
         public override String ToString()
         {

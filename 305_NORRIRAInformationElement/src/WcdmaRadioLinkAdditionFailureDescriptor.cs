@@ -20,7 +20,7 @@ namespace NORRIRA.InformationElement
     [DescriptionAttribute(InformationElementIdentity.WcdmaRadioLinkAdditionFailure)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.FieldAccessorDefaultName)]
     [ContractTypeAttribute(typeof(ComplexEventContract))]
-    public sealed class WcdmaRadioLinkAdditionFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class WcdmaRadioLinkAdditionFailureDescriptor : EventDescriptor<NotApplicable>
     {
         public static WcdmaRadioLinkAdditionFailureDescriptor Instance { get { return OneAndOnlyInstance; } }
 

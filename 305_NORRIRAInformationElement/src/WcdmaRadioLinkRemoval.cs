@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     /// Radio link removal event. It exposes the same SoftHandoverInformation fields as the addition
     /// and replacement events, all read through Value, so Value must be present.
     /// </summary>
-    public sealed class WcdmaRadioLinkRemoval : Event<WcdmaRadioLinkRemoval, SoftHandoverInformation>
+    public sealed partial class WcdmaRadioLinkRemoval : Event<WcdmaRadioLinkRemoval, SoftHandoverInformation>
     {
         public override String ToString()
         {

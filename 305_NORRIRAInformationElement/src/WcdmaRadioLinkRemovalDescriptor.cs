@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [DescriptionAttribute(InformationElementIdentity.WcdmaRadioLinkRemoval)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.FieldAccessorDefaultName)]
     [ContractTypeAttribute(typeof(ComplexEventContract))]
-    public sealed class WcdmaRadioLinkRemovalDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class WcdmaRadioLinkRemovalDescriptor : EventDescriptor<NotApplicable>
     {
         public static WcdmaRadioLinkRemovalDescriptor Instance { get { return OneAndOnlyInstance; } }
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// Failure to remove a radio link. It holds a SoftHandoverFailureInformation whose Data
     /// produces the contract.
     /// </summary>
-    public sealed class WcdmaRadioLinkRemovalFailure : Event<WcdmaRadioLinkRemovalFailure, SoftHandoverFailureInformation>
+    public sealed partial class WcdmaRadioLinkRemovalFailure : Event<WcdmaRadioLinkRemovalFailure, SoftHandoverFailureInformation>
     {
         public override String ToString()
         {

@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [DescriptionAttribute(InformationElementIdentity.WcdmaRadioLinkRemovalFailure)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.FieldAccessorDefaultName)]
     [ContractTypeAttribute(typeof(ComplexEventContract))]
-    public sealed class WcdmaRadioLinkRemovalFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class WcdmaRadioLinkRemovalFailureDescriptor : EventDescriptor<NotApplicable>
     {
         public static WcdmaRadioLinkRemovalFailureDescriptor Instance { get { return OneAndOnlyInstance; } }
 

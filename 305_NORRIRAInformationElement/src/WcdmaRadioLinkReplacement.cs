@@ -16,7 +16,7 @@ namespace NORRIRA.InformationElement
     /// Radio link replacement event. Both AddedScramblingCode and RemovedScramblingCode are
     /// exported, and every property reads through Value, so Value must be present.
     /// </summary>
-    public sealed class WcdmaRadioLinkReplacement : Event<WcdmaRadioLinkReplacement, SoftHandoverInformation>
+    public sealed partial class WcdmaRadioLinkReplacement : Event<WcdmaRadioLinkReplacement, SoftHandoverInformation>
     {
         public override String ToString()
         {

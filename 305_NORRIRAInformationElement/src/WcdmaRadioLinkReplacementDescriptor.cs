@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [DescriptionAttribute(InformationElementIdentity.WcdmaRadioLinkReplacement)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.FieldAccessorDefaultName)]
     [ContractTypeAttribute(typeof(ComplexEventContract))]
-    public sealed class WcdmaRadioLinkReplacementDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class WcdmaRadioLinkReplacementDescriptor : EventDescriptor<NotApplicable>
     {
         public static WcdmaRadioLinkReplacementDescriptor Instance { get { return OneAndOnlyInstance; } }
 

@@ -14,7 +14,7 @@ namespace NORRIRA.InformationElement
     /// Failure to replace a radio link. It carries a SoftHandoverFailureInformation whose Data
     /// writes the contract.
     /// </summary>
-    public sealed class WcdmaRadioLinkReplacementFailure : Event<WcdmaRadioLinkReplacementFailure, SoftHandoverFailureInformation>
+    public sealed partial class WcdmaRadioLinkReplacementFailure : Event<WcdmaRadioLinkReplacementFailure, SoftHandoverFailureInformation>
     {
         public override String ToString()
         {

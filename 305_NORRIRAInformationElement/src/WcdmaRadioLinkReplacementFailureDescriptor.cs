@@ -19,7 +19,7 @@ namespace NORRIRA.InformationElement
     [DescriptionAttribute(InformationElementIdentity.WcdmaRadioLinkReplacementFailure)]
     [SinglePropertyAccessorAttribute(PropertyAccessorType.FieldAccessorDefaultName)]
     [ContractTypeAttribute(typeof(ComplexEventContract))]
-    public sealed class WcdmaRadioLinkReplacementFailureDescriptor : EventDescriptor<NotApplicable>
+    public sealed partial class WcdmaRadioLinkReplacementFailureDescriptor : EventDescriptor<NotApplicable>
     {
         public static WcdmaRadioLinkReplacementFailureDescriptor Instance { get { return OneAndOnlyInstance; } }
 

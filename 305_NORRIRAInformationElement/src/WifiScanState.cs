@@ -5,7 +5,7 @@ using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.InformationElement
 {
-	public sealed class WifiScanState : Event<WifiScanState, OnOff>
+	public sealed partial class WifiScanState : Event<WifiScanState, OnOff>
 	{
 		public OnOff State
 		{

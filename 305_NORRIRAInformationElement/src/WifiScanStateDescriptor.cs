@@ -13,7 +13,7 @@ namespace NORRIRA.InformationElement
 	[MiscCategory(MiscCategory.Miscellaneous)]
 	[Group(GroupCategory.Group00)]
 	[SinglePropertyAccessor(PropertyAccessorType.Readable)]
-	public sealed class WifiScanStateDescriptor : EventDescriptor<int>
+	public sealed partial class WifiScanStateDescriptor : EventDescriptor<int>
 	{
 		static readonly WifiScanStateDescriptor OneAndOnlyInstance = new WifiScanStateDescriptor();
 		public static WifiScanStateDescriptor Instance

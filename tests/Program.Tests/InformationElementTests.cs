@@ -54,6 +54,8 @@ namespace Program.Tests
       <add name=""Program.Tests.InformationElementTestPilotPnComposer"" generation=""1"" />
       <add name=""Program.Tests.InformationElementTestSpeechQualityIndexComposer"" generation=""1"" />
       <add name=""Program.Tests.InformationElementTestDrxLongCycleComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestVoipCombinedLostPacketsComposer"" generation=""1"" />
+      <add name=""Program.Tests.InformationElementTestHspaDschAckCountComposer"" generation=""1"" />
       <add name=""Program.Tests.InformationElementTestPuschResourceBlockStartComposer"" generation=""1"" />
       <add name=""Program.Tests.InformationElementTestWcdmaScannedUarfcnComposer"" generation=""1"" />
     </composers>
@@ -95,6 +97,8 @@ namespace Program.Tests
         [InlineData("EvdoFingerMobileStationTimeReferencePilotPn", "384")] // 263
         [InlineData("SpeechQualityIndex", "17")]                       // 264
         [InlineData("EpsDrxLongCycle", "320")]                         // 291
+        [InlineData("VoipCombinedLostPackets", "3")]                   // 305 (an event)
+        [InlineData("HspaDschAckCount", "0:12")]                       // 239
         [InlineData("EpsPuschResourceBlockStart", "12")]               // 270
         [InlineData("WcdmaScannedUarfcn", "10700,10725")]              // 329
         public void PartsComposerFedAValuePublishesItsElement(string identity, string value)
@@ -165,6 +169,8 @@ namespace Program.Tests
                 broker.Subscribe<EvdoFingerMobileStationTimeReferencePilotPn>(new InformationElementView<EvdoFingerMobileStationTimeReferencePilotPn>(ie => published.Add(ie.Identity + "=" + ie.Value))),
                 broker.Subscribe<SpeechQualityIndex>(new InformationElementView<SpeechQualityIndex>(ie => published.Add(ie.Identity + "=" + ie.Value))),
                 broker.Subscribe<EpsDrxLongCycle>(new InformationElementView<EpsDrxLongCycle>(ie => published.Add(ie.Identity + "=" + ie.Value))),
+                broker.Subscribe<VoipCombinedLostPackets>(new InformationElementView<VoipCombinedLostPackets>(ie => published.Add(ie.Identity + "=" + ie.Value))),
+                broker.Subscribe<HspaDschAckCount>(new InformationElementView<HspaDschAckCount>(ie => published.Add(ie.Identity + "=" + string.Join(",", ie.Value.Select(count => count.Key + ":" + count.Value))))),
                 broker.Subscribe<EpsPuschResourceBlockStart>(new InformationElementView<EpsPuschResourceBlockStart>(ie => published.Add(ie.Identity + "=" + ie.Value))),
                 broker.Subscribe<WcdmaScannedUarfcn>(new InformationElementView<WcdmaScannedUarfcn>(ie => published.Add(ie.Identity + "=" + string.Join(",", ie.Value)))),
             };
@@ -466,6 +472,38 @@ namespace Program.Tests
 
     [ComposerProducerIdentity(ProducerIdentity.NMEA)]
     [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestVoipCombinedLostPacketsComposer : VoipCombinedLostPacketsComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => Create(message.UtcTime, 3));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestVoipCombinedLostPacketsComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
+    public class InformationElementTestHspaDschAckCountComposer : HspaDschAckNackDtxRateComposer
+    {
+        protected override IComposerTask OnActivate()
+        {
+            return ComposerTaskBuilder.Receive<InformationElementTestMessage>(
+                message => message.IsMessage(MessageIdentity.NMEA_VTG), message => CreateDschAckCount(message.UtcTime, new Dictionary<int, int> { { 0, 12 } }));
+        }
+
+        protected override IComposer OnCreateDefault()
+        {
+            return new InformationElementTestHspaDschAckCountComposer();
+        }
+    }
+
+    [ComposerProducerIdentity(ProducerIdentity.NMEA)]
+    [ComposerDependency(MessageIdentity.NMEA_VTG)]
     public class InformationElementTestPuschResourceBlockStartComposer : EpsPuschResourceBlockStartComposer
     {
         protected override IComposerTask OnActivate()
@@ -671,6 +709,8 @@ namespace Program.Tests
             RegisterType<IComposer, InformationElementTestPilotPnComposer>("PilotPn");
             RegisterType<IComposer, InformationElementTestSpeechQualityIndexComposer>("SpeechQualityIndex");
             RegisterType<IComposer, InformationElementTestDrxLongCycleComposer>("DrxLongCycle");
+            RegisterType<IComposer, InformationElementTestVoipCombinedLostPacketsComposer>("VoipCombinedLostPackets");
+            RegisterType<IComposer, InformationElementTestHspaDschAckCountComposer>("HspaDschAckCount");
             RegisterType<IComposer, InformationElementTestPuschResourceBlockStartComposer>("PuschResourceBlockStart");
             RegisterType<IComposer, InformationElementTestWcdmaScannedUarfcnComposer>("WcdmaScannedUarfcn");
         }

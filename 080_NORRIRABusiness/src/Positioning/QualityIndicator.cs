@@ -51,6 +51,13 @@ namespace NORRIRA.Business.Positioning
         NotAvailable = FixNotAvailable,
         Estimated = DeadReckoning,
         ManualInput = ManualInputMode,
-        Simulation = SimulationMode
+        Simulation = SimulationMode,
+        // The names 094's NativePositionWriter switches on (guess: matched by meaning; Undefined is no NMEA value).
+        Undefined = -1,
+        Gps = GpsFix,
+        GpsWithCorrectionData = DifferentialGpsFix,
+        PreciseGps = PpsFix,
+        EstimatedMode = DeadReckoning,
+        Simulated = SimulationMode
     }
 }

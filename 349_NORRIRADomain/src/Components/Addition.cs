@@ -7,6 +7,7 @@ namespace NORRIRA.Domain.Components
     {
         None, // Used when only a pure phone
         First, // Used when only one addition
-        Second
+        Second,
+        Integration // Added by 094's SessionHost when the main program hosts the integration server
     }
 }

@@ -1,0 +1,29 @@
+// Written: the constructors that the elements and descriptors of DescriptorClasses.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Windows.Media;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class HspaUplinkHichNackRateDescriptor
+    {
+        private HspaUplinkHichNackRateDescriptor()
+        {
+            Initialize();
+        }
+    }
+
+    partial class HspaUplinkNewTransmissionRateDescriptor
+    {
+        private HspaUplinkNewTransmissionRateDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,22 @@
+// Written: the constructors that the elements and descriptors of HspaDschBlockErrorRateResidualDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Utility;
+    using System.Windows.Media;
+
+    partial class HspaDschBlockErrorRateResidualDescriptor
+    {
+        private HspaDschBlockErrorRateResidualDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of HspaDschRetransmissionCount.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Collections.ObjectModel;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class HspaDschRetransmissionCount
+    {
+        public HspaDschRetransmissionCount(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<int>), HspaDschRetransmissionCountDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public HspaDschRetransmissionCount(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, ReadOnlyCollection<int> value)
+            : base(value, HspaDschRetransmissionCountDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

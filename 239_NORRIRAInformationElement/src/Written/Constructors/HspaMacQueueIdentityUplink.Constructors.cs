@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of HspaMacQueueIdentityUplink.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Collections.ObjectModel;
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class HspaMacQueueIdentityUplink
+    {
+        public HspaMacQueueIdentityUplink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(ReadOnlyCollection<byte>), HspaMacQueueIdentityUplinkDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public HspaMacQueueIdentityUplink(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, ReadOnlyCollection<byte> value)
+            : base(value, HspaMacQueueIdentityUplinkDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,33 @@
+// Written: the constructors that the elements and descriptors of HspaMimoCqiTypeBMax.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class HspaMimoCqiTypeBMax
+    {
+        public HspaMimoCqiTypeBMax(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(byte), HspaMimoCqiTypeBMaxDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public HspaMimoCqiTypeBMax(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, byte value)
+            : base(value, HspaMimoCqiTypeBMaxDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class HspaMimoCqiTypeBMaxDescriptor
+    {
+        private HspaMimoCqiTypeBMaxDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

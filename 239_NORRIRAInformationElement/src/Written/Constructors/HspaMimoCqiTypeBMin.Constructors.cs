@@ -1,0 +1,33 @@
+// Written: the constructors that the elements and descriptors of HspaMimoCqiTypeBMin.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class HspaMimoCqiTypeBMin
+    {
+        public HspaMimoCqiTypeBMin(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(byte), HspaMimoCqiTypeBMinDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public HspaMimoCqiTypeBMin(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, byte value)
+            : base(value, HspaMimoCqiTypeBMinDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class HspaMimoCqiTypeBMinDescriptor
+    {
+        private HspaMimoCqiTypeBMinDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

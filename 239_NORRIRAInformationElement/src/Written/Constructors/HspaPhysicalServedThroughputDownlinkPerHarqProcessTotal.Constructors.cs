@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of HspaPhysicalServedThroughputDownlinkPerHarqProcessTotal.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Business;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+
+    partial class HspaPhysicalServedThroughputDownlinkPerHarqProcessTotal
+    {
+        public HspaPhysicalServedThroughputDownlinkPerHarqProcessTotal(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Throughput), HspaPhysicalServedThroughputDownlinkPerHarqProcessTotalDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public HspaPhysicalServedThroughputDownlinkPerHarqProcessTotal(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Throughput value)
+            : base(value, HspaPhysicalServedThroughputDownlinkPerHarqProcessTotalDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

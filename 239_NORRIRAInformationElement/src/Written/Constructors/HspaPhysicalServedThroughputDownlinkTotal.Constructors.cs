@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of HspaPhysicalServedThroughputDownlinkTotal.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Business;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class HspaPhysicalServedThroughputDownlinkTotal
+    {
+        public HspaPhysicalServedThroughputDownlinkTotal(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Throughput), HspaPhysicalServedThroughputDownlinkTotalDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public HspaPhysicalServedThroughputDownlinkTotal(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Throughput value)
+            : base(value, HspaPhysicalServedThroughputDownlinkTotalDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,23 @@
+// Written: the constructors that the elements and descriptors of HspaUplinkEdchThroughput.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class HspaUplinkEdchThroughput
+    {
+        public HspaUplinkEdchThroughput(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(Throughput), HspaUplinkEdchThroughputDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public HspaUplinkEdchThroughput(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Throughput value)
+            : base(value, HspaUplinkEdchThroughputDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of HspaUplinkNewTransmissionRate.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Domain.Refinement;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class HspaUplinkNewTransmissionRate
+    {
+        public HspaUplinkNewTransmissionRate(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(PercentageValue), HspaUplinkNewTransmissionRateDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public HspaUplinkNewTransmissionRate(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, PercentageValue value)
+            : base(value, HspaUplinkNewTransmissionRateDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

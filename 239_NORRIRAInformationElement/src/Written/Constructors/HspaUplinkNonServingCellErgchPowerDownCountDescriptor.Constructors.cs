@@ -1,0 +1,18 @@
+// Written: the constructors that the elements and descriptors of HspaUplinkNonServingCellErgchPowerDownCountDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class HspaUplinkNonServingCellErgchPowerDownCountDescriptor
+    {
+        private HspaUplinkNonServingCellErgchPowerDownCountDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,21 @@
+// Written: the constructors that the elements and descriptors of HspaUplinkNumberOfTtisReported.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class HspaUplinkNumberOfTtisReported
+    {
+        public HspaUplinkNumberOfTtisReported(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(byte), HspaUplinkNumberOfTtisReportedDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public HspaUplinkNumberOfTtisReported(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, byte value)
+            : base(value, HspaUplinkNumberOfTtisReportedDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

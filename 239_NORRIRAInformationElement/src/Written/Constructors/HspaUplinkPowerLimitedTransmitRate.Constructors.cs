@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of HspaUplinkPowerLimitedTransmitRate.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class HspaUplinkPowerLimitedTransmitRate
+    {
+        public HspaUplinkPowerLimitedTransmitRate(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(PercentageValue), HspaUplinkPowerLimitedTransmitRateDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public HspaUplinkPowerLimitedTransmitRate(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, PercentageValue value)
+            : base(value, HspaUplinkPowerLimitedTransmitRateDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of HspaUplinkServingGrantAverage.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class HspaUplinkServingGrantAverage
+    {
+        public HspaUplinkServingGrantAverage(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(double), HspaUplinkServingGrantAverageDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public HspaUplinkServingGrantAverage(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, double value)
+            : base(value, HspaUplinkServingGrantAverageDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of HspaUplinkServingGrantAverageIndex.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class HspaUplinkServingGrantAverageIndex
+    {
+        public HspaUplinkServingGrantAverageIndex(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(byte), HspaUplinkServingGrantAverageIndexDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public HspaUplinkServingGrantAverageIndex(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, byte value)
+            : base(value, HspaUplinkServingGrantAverageIndexDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

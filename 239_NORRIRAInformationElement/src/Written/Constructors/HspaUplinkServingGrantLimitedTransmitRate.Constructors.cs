@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of HspaUplinkServingGrantLimitedTransmitRate.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class HspaUplinkServingGrantLimitedTransmitRate
+    {
+        public HspaUplinkServingGrantLimitedTransmitRate(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(PercentageValue), HspaUplinkServingGrantLimitedTransmitRateDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public HspaUplinkServingGrantLimitedTransmitRate(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, PercentageValue value)
+            : base(value, HspaUplinkServingGrantLimitedTransmitRateDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of HspaUplinkSuccessfulEagchRateOverAllTtis.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.DataModel;
+using NORRIRA.InformationElement.Properties;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class HspaUplinkSuccessfulEagchRateOverAllTtis
+    {
+        public HspaUplinkSuccessfulEagchRateOverAllTtis(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(default(PercentageValue), HspaUplinkSuccessfulEagchRateOverAllTtisDescriptor.Instance, utcTime, providerInstanceIdentity, false)
+        {
+        }
+
+        public HspaUplinkSuccessfulEagchRateOverAllTtis(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, PercentageValue value)
+            : base(value, HspaUplinkSuccessfulEagchRateOverAllTtisDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

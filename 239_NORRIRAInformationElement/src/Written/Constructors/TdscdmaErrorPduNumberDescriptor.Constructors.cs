@@ -1,0 +1,20 @@
+// Written: the constructors that the elements and descriptors of TdscdmaErrorPduNumberDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class TdscdmaErrorPduNumberDescriptor
+    {
+        private TdscdmaErrorPduNumberDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

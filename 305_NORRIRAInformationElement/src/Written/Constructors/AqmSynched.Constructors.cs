@@ -1,0 +1,27 @@
+// Written: the constructors that the elements and descriptors of AqmSynched.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using DataModel;
+    using Domain.Refinement;
+    using DomainContract = Domain.Refinement.Contract;
+    using IdentityRepository;
+    using Refinement.InformationElement;
+    using RefinementContract = Refinement.Contract;
+
+    partial class AqmSynched
+    {
+        public AqmSynched(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(AqmSynchedDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public AqmSynched(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NotApplicable value)
+            : base(value, AqmSynchedDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,30 @@
+// Written: the constructors that the elements and descriptors of CallAttemptCsfb.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Business;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+using NORRIRA.Refinement.Utility.Event.CallControl;
+
+namespace NORRIRA.InformationElement
+{
+    partial class CallAttemptCsfb
+    {
+        public CallAttemptCsfb(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(CallAttemptCsfbDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public CallAttemptCsfb(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, CallAttemptInformation value)
+            : base(value, CallAttemptCsfbDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal CallAttemptCsfb(NORRIRA.Refinement.Contract.ComplexEventContract contract)
+            : base(new CallAttemptInformation(contract), CallAttemptCsfbDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity))
+        {
+        }
+    }
+}

@@ -1,0 +1,27 @@
+// Written: the constructors that the elements and descriptors of CallFailureMobileOriginated.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class CallFailureMobileOriginated
+    {
+        public CallFailureMobileOriginated(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(CallFailureMobileOriginatedDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public CallFailureMobileOriginated(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NotApplicable value)
+            : base(value, CallFailureMobileOriginatedDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,39 @@
+// Written: the constructors that the elements and descriptors of CdmaHardHandOff.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using NORRIRA.Business;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.Utility;
+    using NORRIRA.Refinement.Utility.Event.Handoff;
+
+    partial class CdmaHardHandOff
+    {
+        public CdmaHardHandOff(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(CdmaHardHandOffDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public CdmaHardHandOff(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, HardHandoffInformation value)
+            : base(value, CdmaHardHandOffDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class CdmaHardHandOffDescriptor
+    {
+        private CdmaHardHandOffDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

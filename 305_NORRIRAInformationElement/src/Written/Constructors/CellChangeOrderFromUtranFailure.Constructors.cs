@@ -1,0 +1,42 @@
+// Written: the constructors that the elements and descriptors of CellChangeOrderFromUtranFailure.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Utility.Event.Handover;
+    using NORRIRA.Services;
+
+    partial class CellChangeOrderFromUtranFailure
+    {
+        public CellChangeOrderFromUtranFailure(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(CellChangeOrderFromUtranFailureDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public CellChangeOrderFromUtranFailure(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, HandoverFailureInformation value)
+            : base(value, CellChangeOrderFromUtranFailureDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal CellChangeOrderFromUtranFailure(NORRIRA.Refinement.Contract.ComplexEventContract contract)
+            : base(new HandoverFailureInformation(contract), CellChangeOrderFromUtranFailureDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity))
+        {
+        }
+    }
+
+    partial class CellChangeOrderFromUtranFailureDescriptor
+    {
+        private CellChangeOrderFromUtranFailureDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

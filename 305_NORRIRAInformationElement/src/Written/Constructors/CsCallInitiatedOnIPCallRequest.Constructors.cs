@@ -1,0 +1,59 @@
+// Written: the constructors that the elements and descriptors of CsCallInitiatedOnIPCallRequest.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.InformationElement.Internal;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Contract;
+    using DescriptionAttribute = Domain.Refinement.DescriptionAttribute;
+
+    partial class CsCallInitiatedOnIPCallRequestIncoming
+    {
+        public CsCallInitiatedOnIPCallRequestIncoming(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(CsCallInitiatedOnIPCallRequestIncomingDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public CsCallInitiatedOnIPCallRequestIncoming(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NotApplicable value)
+            : base(value, CsCallInitiatedOnIPCallRequestIncomingDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class CsCallInitiatedOnIPCallRequestIncomingDescriptor
+    {
+        private CsCallInitiatedOnIPCallRequestIncomingDescriptor()
+        {
+            Initialize();
+        }
+    }
+
+    partial class CsCallInitiatedOnIPCallRequestOutgoing
+    {
+        public CsCallInitiatedOnIPCallRequestOutgoing(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(CsCallInitiatedOnIPCallRequestOutgoingDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public CsCallInitiatedOnIPCallRequestOutgoing(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NotApplicable value)
+            : base(value, CsCallInitiatedOnIPCallRequestOutgoingDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class CsCallInitiatedOnIPCallRequestOutgoingDescriptor
+    {
+        private CsCallInitiatedOnIPCallRequestOutgoingDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,35 @@
+// Written: the constructors that the elements and descriptors of EgprsMsOutOfMemory.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class EgprsMsOutOfMemoryDescriptor
+    {
+        private EgprsMsOutOfMemoryDescriptor()
+        {
+            Initialize();
+        }
+    }
+
+    partial class EgprsMsOutOfMemory
+    {
+        public EgprsMsOutOfMemory(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(EgprsMsOutOfMemoryDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public EgprsMsOutOfMemory(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NotApplicable value)
+            : base(value, EgprsMsOutOfMemoryDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

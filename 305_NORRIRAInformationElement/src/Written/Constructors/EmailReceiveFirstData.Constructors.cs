@@ -1,0 +1,34 @@
+// Written: the constructors that the elements and descriptors of EmailReceiveFirstData.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EmailReceiveFirstData
+    {
+        public EmailReceiveFirstData(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(EmailReceiveFirstDataDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public EmailReceiveFirstData(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Refinement.InformationElement.NotApplicable value)
+            : base(value, EmailReceiveFirstDataDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class EmailReceiveFirstDataDescriptor
+    {
+        private EmailReceiveFirstDataDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,38 @@
+// Written: the constructors that the elements and descriptors of EnterWcdmaCellWhiteList.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Refinement.Contract;
+using ifc = NORRIRA.Domain.Refinement;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EnterWcdmaCellWhiteList
+    {
+        public EnterWcdmaCellWhiteList(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(EnterWcdmaCellWhiteListDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public EnterWcdmaCellWhiteList(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, string value)
+            : base(value, EnterWcdmaCellWhiteListDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal EnterWcdmaCellWhiteList(NORRIRA.Refinement.Contract.EventContract<string> contract)
+            : base(contract.Value, EnterWcdmaCellWhiteListDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity))
+        {
+        }
+    }
+
+    partial class EnterWcdmaCellWhiteListDescriptor
+    {
+        private EnterWcdmaCellWhiteListDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,33 @@
+// Written: the constructors that the elements and descriptors of EpsEmbmsBearerDeactivated.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Refinement.Contract;
+using ifc = NORRIRA.Domain.Refinement;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EpsEmbmsBearerDeactivated
+    {
+        public EpsEmbmsBearerDeactivated(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(EpsEmbmsBearerDeactivatedDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public EpsEmbmsBearerDeactivated(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NotApplicable value)
+            : base(value, EpsEmbmsBearerDeactivatedDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class EpsEmbmsBearerDeactivatedDescriptor
+    {
+        private EpsEmbmsBearerDeactivatedDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

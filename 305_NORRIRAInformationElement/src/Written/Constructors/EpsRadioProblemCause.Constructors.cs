@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of EpsRadioProblemCause.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class EpsRadioProblemCause
+    {
+        public EpsRadioProblemCause(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(EpsRadioProblemCauseDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public EpsRadioProblemCause(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, EpsRadioProblemCauseValue value)
+            : base(value, EpsRadioProblemCauseDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

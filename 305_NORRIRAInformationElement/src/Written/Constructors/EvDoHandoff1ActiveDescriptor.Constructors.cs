@@ -1,0 +1,22 @@
+// Written: the constructors that the elements and descriptors of EvDoHandoff1ActiveDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.DataModel;
+using NORRIRAIei = NORRIRA.IdentityRepository.InformationElementIdentity;
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Domain.Refinement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EvDoHandoff1ActiveDescriptor
+    {
+        private EvDoHandoff1ActiveDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

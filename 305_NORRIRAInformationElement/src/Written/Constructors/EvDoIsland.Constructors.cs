@@ -1,0 +1,32 @@
+// Written: the constructors that the elements and descriptors of EvDoIsland.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.Contract;
+
+namespace NORRIRA.InformationElement
+{
+    partial class EvDoIsland
+    {
+        public EvDoIsland(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(EvDoIslandDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public EvDoIsland(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Refinement.InformationElement.NotApplicable value)
+            : base(value, EvDoIslandDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class EvDoIslandDescriptor
+    {
+        private EvDoIslandDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,23 @@
+// Written: the constructors that the elements and descriptors of EvDoTuneawayDescriptor.Generated.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Utility;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.Utility.Event;
+
+    partial class EvDo1xTuneawayDescriptor
+    {
+        private EvDo1xTuneawayDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of FtpDownloadIPServiceSetupTimeDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Xml.Serialization;
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+using NotApplicable = NORRIRA.Refinement.InformationElement.NotApplicable;
+
+namespace NORRIRA.InformationElement
+{
+    partial class FtpDownloadIPServiceSetupTimeDescriptor
+    {
+        private FtpDownloadIPServiceSetupTimeDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,30 @@
+// Written: the constructors that the elements and descriptors of FtpDownloadServiceNotAccessibleMethodB.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Diagnostics.CodeAnalysis;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class FtpDownloadServiceNotAccessibleMethodB
+    {
+        public FtpDownloadServiceNotAccessibleMethodB(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(FtpDownloadServiceNotAccessibleMethodBDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public FtpDownloadServiceNotAccessibleMethodB(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NotReceivedTriggerAndSessionIdentity value)
+            : base(value, FtpDownloadServiceNotAccessibleMethodBDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal FtpDownloadServiceNotAccessibleMethodB(NORRIRA.Refinement.Contract.ComplexEventContract contract)
+            : base(new NotReceivedTriggerAndSessionIdentity(contract), FtpDownloadServiceNotAccessibleMethodBDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity))
+        {
+        }
+    }
+}

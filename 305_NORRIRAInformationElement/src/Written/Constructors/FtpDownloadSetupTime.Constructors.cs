@@ -1,0 +1,34 @@
+// Written: the constructors that the elements and descriptors of FtpDownloadSetupTime.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Business;
+
+namespace NORRIRA.InformationElement
+{
+    partial class FtpDownloadSetupTime
+    {
+        public FtpDownloadSetupTime(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(FtpDownloadSetupTimeDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public FtpDownloadSetupTime(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, MultiMethodDurationValue value)
+            : base(value, FtpDownloadSetupTimeDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal FtpDownloadSetupTime(NORRIRA.Refinement.Contract.ComplexEventContract contract)
+            : base(new MultiMethodDurationValue(contract), FtpDownloadSetupTimeDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity))
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+// Written: the constructors that the elements and descriptors of FtpUploadErrorDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Domain.Refinement;
+
+    partial class FtpUploadErrorDescriptor
+    {
+        private FtpUploadErrorDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,37 @@
+// Written: the constructors that the elements and descriptors of FtpUploadIPServiceSetupTimeMethodB.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Business;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Utility;
+
+    partial class FtpUploadIPServiceSetupTimeMethodB
+    {
+        public FtpUploadIPServiceSetupTimeMethodB(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(FtpUploadIPServiceSetupTimeMethodBDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public FtpUploadIPServiceSetupTimeMethodB(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, IpServiceSetupTimeValue value)
+            : base(value, FtpUploadIPServiceSetupTimeMethodBDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class FtpUploadIPServiceSetupTimeMethodBDescriptor
+    {
+        private FtpUploadIPServiceSetupTimeMethodBDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,21 @@
+// Written: the constructors that the elements and descriptors of FtpUploadMeanDataRateMethodADescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.InformationElement
+{
+    partial class FtpUploadMeanDataRateMethodADescriptor
+    {
+        private FtpUploadMeanDataRateMethodADescriptor()
+        {
+            Initialize();
+        }
+    }
+}

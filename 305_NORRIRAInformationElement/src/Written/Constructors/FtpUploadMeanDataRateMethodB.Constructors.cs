@@ -1,0 +1,28 @@
+// Written: the constructors that the elements and descriptors of FtpUploadMeanDataRateMethodB.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class FtpUploadMeanDataRateMethodB
+    {
+        public FtpUploadMeanDataRateMethodB(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(FtpUploadMeanDataRateMethodBDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public FtpUploadMeanDataRateMethodB(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, MultiMethodThroughputValue value)
+            : base(value, FtpUploadMeanDataRateMethodBDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal FtpUploadMeanDataRateMethodB(NORRIRA.Refinement.Contract.ComplexEventContract contract)
+            : base(new MultiMethodThroughputValue(contract), FtpUploadMeanDataRateMethodBDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity))
+        {
+        }
+    }
+}

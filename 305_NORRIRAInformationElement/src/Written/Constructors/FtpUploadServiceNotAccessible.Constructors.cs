@@ -1,0 +1,34 @@
+// Written: the constructors that the elements and descriptors of FtpUploadServiceNotAccessible.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Domain.ServiceModel;
+    using NORRIRA.Business;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Contract;
+
+    partial class FtpUploadServiceNotAccessible
+    {
+        public FtpUploadServiceNotAccessible(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(FtpUploadServiceNotAccessibleDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public FtpUploadServiceNotAccessible(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NotReceivedTriggerAndSessionIdentity value)
+            : base(value, FtpUploadServiceNotAccessibleDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal FtpUploadServiceNotAccessible(NORRIRA.Refinement.Contract.ComplexEventContract contract)
+            : base(new NotReceivedTriggerAndSessionIdentity(contract), FtpUploadServiceNotAccessibleDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity))
+        {
+        }
+    }
+}

@@ -1,0 +1,21 @@
+// Written: the constructors that the elements and descriptors of FtpUploadServiceNotAccessibleDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Refinement.Composer;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+
+namespace NORRIRA.InformationElement
+{
+    partial class FtpUploadServiceNotAccessibleDescriptor
+    {
+        private FtpUploadServiceNotAccessibleDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,23 @@
+// Written: the constructors that the elements and descriptors of FtpUploadSetupTimeMethodADescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+
+namespace NORRIRA.InformationElement
+{
+    partial class FtpUploadSetupTimeMethodADescriptor
+    {
+        private FtpUploadSetupTimeMethodADescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,35 @@
+// Written: the constructors that the elements and descriptors of HandoverToGan.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class HandoverToGanDescriptor
+    {
+        private HandoverToGanDescriptor()
+        {
+            Initialize();
+        }
+    }
+
+    partial class HandoverToGan
+    {
+        public HandoverToGan(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(HandoverToGanDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public HandoverToGan(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NotApplicable value)
+            : base(value, HandoverToGanDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

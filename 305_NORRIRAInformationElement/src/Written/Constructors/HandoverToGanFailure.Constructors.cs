@@ -1,0 +1,41 @@
+// Written: the constructors that the elements and descriptors of HandoverToGanFailure.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Utility.Event.Handover;
+
+    partial class HandoverToGanFailureDescriptor
+    {
+        private HandoverToGanFailureDescriptor()
+        {
+            Initialize();
+        }
+    }
+
+    partial class HandoverToGanFailure
+    {
+        public HandoverToGanFailure(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(HandoverToGanFailureDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public HandoverToGanFailure(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, HandoverFailureInformation value)
+            : base(value, HandoverToGanFailureDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal HandoverToGanFailure(NORRIRA.Refinement.Contract.ComplexEventContract contract)
+            : base(new HandoverFailureInformation(contract), HandoverToGanFailureDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity))
+        {
+        }
+    }
+}

@@ -1,0 +1,35 @@
+// Written: the constructors that the elements and descriptors of HspaServingCellHandoverFailure.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class HspaServingCellHandoverFailureDescriptor
+    {
+        private HspaServingCellHandoverFailureDescriptor()
+        {
+            Initialize();
+        }
+    }
+
+    partial class HspaServingCellHandoverFailure
+    {
+        public HspaServingCellHandoverFailure(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(HspaServingCellHandoverFailureDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public HspaServingCellHandoverFailure(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NotApplicable value)
+            : base(value, HspaServingCellHandoverFailureDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,33 @@
+// Written: the constructors that the elements and descriptors of HttpPostIPServiceAccessFailureMethodA.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System.Diagnostics.CodeAnalysis;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class HttpPostIPServiceAccessFailureMethodA
+    {
+        public HttpPostIPServiceAccessFailureMethodA(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(HttpPostIPServiceAccessFailureMethodADescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public HttpPostIPServiceAccessFailureMethodA(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NotReceivedTriggerAndSessionIdentity value)
+            : base(value, HttpPostIPServiceAccessFailureMethodADescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal HttpPostIPServiceAccessFailureMethodA(NORRIRA.Refinement.Contract.ComplexEventContract contract)
+            : base(new NotReceivedTriggerAndSessionIdentity(contract), HttpPostIPServiceAccessFailureMethodADescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity))
+        {
+        }
+    }
+}

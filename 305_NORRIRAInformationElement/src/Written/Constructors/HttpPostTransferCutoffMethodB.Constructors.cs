@@ -1,0 +1,33 @@
+// Written: the constructors that the elements and descriptors of HttpPostTransferCutoffMethodB.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System.Diagnostics.CodeAnalysis;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class HttpPostTransferCutoffMethodB
+    {
+        public HttpPostTransferCutoffMethodB(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(HttpPostTransferCutoffMethodBDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public HttpPostTransferCutoffMethodB(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, ReceivedTriggerAndSessionIdentity value)
+            : base(value, HttpPostTransferCutoffMethodBDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal HttpPostTransferCutoffMethodB(NORRIRA.Refinement.Contract.ComplexEventContract contract)
+            : base(new ReceivedTriggerAndSessionIdentity(contract), HttpPostTransferCutoffMethodBDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity))
+        {
+        }
+    }
+}

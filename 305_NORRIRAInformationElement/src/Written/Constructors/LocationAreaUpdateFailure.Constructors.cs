@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of LocationAreaUpdateFailure.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Utility.Event.Misc;
+    using NORRIRA.Refinement.Utility;
+    using NORRIRA.DataModel;
+
+    partial class LocationAreaUpdateFailure
+    {
+        public LocationAreaUpdateFailure(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(LocationAreaUpdateFailureDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public LocationAreaUpdateFailure(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, LocationOrRoutingAreaUpdateInformation value)
+            : base(value, LocationAreaUpdateFailureDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

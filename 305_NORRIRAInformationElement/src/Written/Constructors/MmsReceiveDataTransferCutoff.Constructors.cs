@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of MmsReceiveDataTransferCutoff.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class MmsReceiveDataTransferCutoff
+    {
+        public MmsReceiveDataTransferCutoff(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(MmsReceiveDataTransferCutoffDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public MmsReceiveDataTransferCutoff(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NotApplicable value)
+            : base(value, MmsReceiveDataTransferCutoffDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,23 @@
+// Written: the constructors that the elements and descriptors of MmsSendDataTransferCutoff.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class MmsSendDataTransferCutoff
+    {
+        public MmsSendDataTransferCutoff(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(MmsSendDataTransferCutoffDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public MmsSendDataTransferCutoff(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Refinement.InformationElement.NotApplicable value)
+            : base(value, MmsSendDataTransferCutoffDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

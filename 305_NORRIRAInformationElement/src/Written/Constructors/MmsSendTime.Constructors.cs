@@ -1,0 +1,23 @@
+// Written: the constructors that the elements and descriptors of MmsSendTime.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class MmsSendTime
+    {
+        public MmsSendTime(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(MmsSendTimeDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public MmsSendTime(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Duration value)
+            : base(value, MmsSendTimeDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

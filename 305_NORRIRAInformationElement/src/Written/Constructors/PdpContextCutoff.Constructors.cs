@@ -1,0 +1,38 @@
+// Written: the constructors that the elements and descriptors of PdpContextCutoff.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.Business;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.DataModel;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Composer;
+
+namespace NORRIRA.InformationElement
+{
+    partial class PdpContextCutoffDescriptor
+    {
+        private PdpContextCutoffDescriptor()
+        {
+            Initialize();
+        }
+    }
+
+    partial class PdpContextCutoff
+    {
+        public PdpContextCutoff(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(PdpContextCutoffDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public PdpContextCutoff(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NotApplicable value)
+            : base(value, PdpContextCutoffDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

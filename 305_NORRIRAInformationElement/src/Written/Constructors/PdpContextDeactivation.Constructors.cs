@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of PdpContextDeactivation.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class PdpContextDeactivation
+    {
+        public PdpContextDeactivation(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(PdpContextDeactivationDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public PdpContextDeactivation(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NotApplicable value)
+            : base(value, PdpContextDeactivationDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of PsDetach.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class PsDetach
+    {
+        public PsDetach(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(PsDetachDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public PsDetach(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NotApplicable value)
+            : base(value, PsDetachDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

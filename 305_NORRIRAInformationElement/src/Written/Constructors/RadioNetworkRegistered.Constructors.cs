@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of RadioNetworkRegistered.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class RadioNetworkRegistered
+    {
+        public RadioNetworkRegistered(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(RadioNetworkRegisteredDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public RadioNetworkRegistered(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NotApplicable value)
+            : base(value, RadioNetworkRegisteredDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of RrcConnectionRejectEventDescriptor.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using DataModel;
+    using Domain.Refinement;
+    using Domain.Refinement.Contract;
+    using IdentityRepository;
+    using Refinement;
+    using Refinement.Composer;
+    using Refinement.Contract;
+    using Refinement.InformationElement;
+
+    partial class RrcConnectionRejectEventDescriptor
+    {
+        private RrcConnectionRejectEventDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of RrcConnectionRequestOriginatingSignaling.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Domain.Refinement.Contract;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+
+    partial class RrcConnectionRequestOriginatingSignaling
+    {
+        public RrcConnectionRequestOriginatingSignaling(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(RrcConnectionRequestOriginatingSignalingDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public RrcConnectionRequestOriginatingSignaling(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NotApplicable value)
+            : base(value, RrcConnectionRequestOriginatingSignalingDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,39 @@
+// Written: the constructors that the elements and descriptors of SoftHandoff2WayInformationElement.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System.Linq;
+    using NORRIRA.Business;
+    using NORRIRA.DataModel;
+    using Domain = NORRIRA.Domain.Refinement;
+    using Refinement = NORRIRA.Refinement.InformationElement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Utility.Event.Handoff;
+
+    partial class SoftHandoff2Way
+    {
+        public SoftHandoff2Way(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(SoftHandoff2WayDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public SoftHandoff2Way(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, EvdoHandoffInformation value)
+            : base(value, SoftHandoff2WayDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class SoftHandoff2WayDescriptor
+    {
+        private SoftHandoff2WayDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

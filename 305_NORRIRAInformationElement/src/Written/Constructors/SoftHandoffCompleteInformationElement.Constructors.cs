@@ -1,0 +1,39 @@
+// Written: the constructors that the elements and descriptors of SoftHandoffCompleteInformationElement.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System.Linq;
+    using NORRIRA.Business;
+    using NORRIRA.DataModel;
+    using Domain = NORRIRA.Domain.Refinement;
+    using Refinement = NORRIRA.Refinement.InformationElement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Utility.Event.Handoff;
+
+    partial class SoftHandoffComplete
+    {
+        public SoftHandoffComplete(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(SoftHandoffCompleteDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public SoftHandoffComplete(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, EvdoHandoffInformation value)
+            : base(value, SoftHandoffCompleteDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class SoftHandoffCompleteDescriptor
+    {
+        private SoftHandoffCompleteDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

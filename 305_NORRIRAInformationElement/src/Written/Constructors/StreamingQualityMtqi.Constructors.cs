@@ -1,0 +1,22 @@
+// Written: the constructors that the elements and descriptors of StreamingQualityMtqi.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Globalization;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class StreamingQualityMtqi
+    {
+        public StreamingQualityMtqi(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(StreamingQualityMtqiDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public StreamingQualityMtqi(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, double value)
+            : base(value, StreamingQualityMtqiDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

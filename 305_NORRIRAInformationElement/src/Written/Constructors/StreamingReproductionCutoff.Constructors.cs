@@ -1,0 +1,22 @@
+// Written: the constructors that the elements and descriptors of StreamingReproductionCutoff.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class StreamingReproductionCutoff
+    {
+        public StreamingReproductionCutoff(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(StreamingReproductionCutoffDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public StreamingReproductionCutoff(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NotApplicable value)
+            : base(value, StreamingReproductionCutoffDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

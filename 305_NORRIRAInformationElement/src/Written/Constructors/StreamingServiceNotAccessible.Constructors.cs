@@ -1,0 +1,30 @@
+// Written: the constructors that the elements and descriptors of StreamingServiceNotAccessible.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.Decoder.Messages.L3;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement;
+using NORRIRA.Refinement.Utility;
+using NORRIRA.IdentityRepository;
+using NORRIRA.InformationElement.Internal;
+
+namespace NORRIRA.InformationElement
+{
+    partial class StreamingServiceNotAccessible
+    {
+        public StreamingServiceNotAccessible(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(StreamingServiceNotAccessibleDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public StreamingServiceNotAccessible(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NotApplicable value)
+            : base(value, StreamingServiceNotAccessibleDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,37 @@
+// Written: the constructors that the elements and descriptors of TraceRouteError.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Globalization;
+using NORRIRA.Business;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility.Event.Data;
+
+namespace NORRIRA.InformationElement
+{
+    partial class TraceRouteError
+    {
+        public TraceRouteError(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(TraceRouteErrorDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public TraceRouteError(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, ErrorCause value)
+            : base(value, TraceRouteErrorDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class TraceRouteErrorDescriptor
+    {
+        private TraceRouteErrorDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

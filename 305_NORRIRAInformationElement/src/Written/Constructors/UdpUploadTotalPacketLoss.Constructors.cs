@@ -1,0 +1,25 @@
+// Written: the constructors that the elements and descriptors of UdpUploadTotalPacketLoss.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System.Globalization;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement;
+using NORRIRA.Refinement.InformationElement;
+
+namespace NORRIRA.InformationElement
+{
+    partial class UdpUploadTotalPacketLoss
+    {
+        public UdpUploadTotalPacketLoss(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(UdpUploadTotalPacketLossDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public UdpUploadTotalPacketLoss(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, double value)
+            : base(value, UdpUploadTotalPacketLossDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,26 @@
+// Written: the constructors that the elements and descriptors of UtranIntraFrequencyHardHandover.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using NORRIRA.IdentityRepository;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility.Event.Handover;
+using NORRIRA.Refinement.Contract;
+
+namespace NORRIRA.InformationElement
+{
+    partial class UtranIntraFrequencyHardHandover
+    {
+        public UtranIntraFrequencyHardHandover(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(UtranIntraFrequencyHardHandoverDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public UtranIntraFrequencyHardHandover(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NotApplicable value)
+            : base(value, UtranIntraFrequencyHardHandoverDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,28 @@
+// Written: the constructors that the elements and descriptors of VoipStart.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using System.Diagnostics.CodeAnalysis;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Utility;
+using NORRIRA.InformationElement.Internal;
+
+namespace NORRIRA.InformationElement
+{
+    partial class VoipStart
+    {
+        public VoipStart(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(VoipStartDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public VoipStart(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, VoipStartInformation value)
+            : base(value, VoipStartDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,37 @@
+// Written: the constructors that the elements and descriptors of WapPageDataTransferCutoff.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.InformationElement;
+    using ComposesInformationElementAttribute = NORRIRA.Refinement.Composer.ComposesInformationElementAttribute;
+    using NotApplicable = NORRIRA.Refinement.InformationElement.NotApplicable;
+    using NORRIRA.Business;
+
+    partial class WapPageDataTransferCutoff
+    {
+        public WapPageDataTransferCutoff(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(WapPageDataTransferCutoffDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public WapPageDataTransferCutoff(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, NotApplicable value)
+            : base(value, WapPageDataTransferCutoffDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class WapPageDataTransferCutoffDescriptor
+    {
+        private WapPageDataTransferCutoffDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

@@ -1,0 +1,37 @@
+// Written: the constructors that the elements and descriptors of WapPageDataTransferTime.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.DataModel;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Business;
+    using ComposesInformationElementAttribute = NORRIRA.Refinement.Composer.ComposesInformationElementAttribute;
+    using NotApplicable = NORRIRA.Refinement.InformationElement.NotApplicable;
+
+    partial class WapPageDataTransferTime
+    {
+        public WapPageDataTransferTime(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(WapPageDataTransferTimeDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public WapPageDataTransferTime(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Duration value)
+            : base(value, WapPageDataTransferTimeDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+
+    partial class WapPageDataTransferTimeDescriptor
+    {
+        private WapPageDataTransferTimeDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

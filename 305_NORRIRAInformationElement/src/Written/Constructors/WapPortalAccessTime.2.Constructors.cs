@@ -1,0 +1,24 @@
+// Written: the constructors that the elements and descriptors of WapPortalAccessTime.2.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using System;
+    using NORRIRA.Business;
+    using NORRIRA.DataModel;
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.IdentityRepository;
+    using NORRIRA.Refinement.Contract;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Composer;
+
+    partial class WapPortalAccessTimeDescriptor
+    {
+        private WapPortalAccessTimeDescriptor()
+        {
+            Initialize();
+        }
+    }
+}

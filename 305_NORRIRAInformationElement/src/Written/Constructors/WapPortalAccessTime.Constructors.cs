@@ -1,0 +1,29 @@
+// Written: the constructors that the elements and descriptors of WapPortalAccessTime.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+
+namespace NORRIRA.InformationElement
+{
+    using NORRIRA.Domain.Refinement;
+    using NORRIRA.DataModel;
+    using NORRIRA.Refinement.Composer;
+    using NORRIRA.Refinement.InformationElement;
+    using NORRIRA.Refinement.Utility;
+    using NORRIRA.Business;
+    using ComposesInformationElementAttribute = NORRIRA.Refinement.Composer.ComposesInformationElementAttribute;
+    using NotApplicable = NORRIRA.Refinement.InformationElement.NotApplicable;
+
+    partial class WapPortalAccessTime
+    {
+        public WapPortalAccessTime(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(WapPortalAccessTimeDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public WapPortalAccessTime(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, Duration value)
+            : base(value, WapPortalAccessTimeDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+    }
+}

@@ -1,0 +1,32 @@
+// Written: the constructors that the elements and descriptors of WcdmaRadioLinkRemovalFailure.cs are made with, which stood nowhere
+// (iector.py): an element out of context, with its value, and from its contract; a descriptor with its units.
+// The usings are those of the file that holds the classes.
+
+using System;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Refinement.Contract;
+using NORRIRA.Refinement.InformationElement;
+using NORRIRA.Refinement.Utility;
+using NORRIRA.Refinement.Utility.Event.Handover;
+
+namespace NORRIRA.InformationElement
+{
+    partial class WcdmaRadioLinkRemovalFailure
+    {
+        public WcdmaRadioLinkRemovalFailure(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity)
+            : base(WcdmaRadioLinkRemovalFailureDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        public WcdmaRadioLinkRemovalFailure(NORRIRA.DataModel.UtcTime utcTime, NORRIRA.IdentityRepository.ProviderCompoundIdentity providerInstanceIdentity, SoftHandoverFailureInformation value)
+            : base(value, WcdmaRadioLinkRemovalFailureDescriptor.Instance, utcTime, providerInstanceIdentity)
+        {
+        }
+
+        internal WcdmaRadioLinkRemovalFailure(NORRIRA.Refinement.Contract.ComplexEventContract contract)
+            : base(new SoftHandoverFailureInformation(contract), WcdmaRadioLinkRemovalFailureDescriptor.Instance, contract.Time, new NORRIRA.IdentityRepository.ProviderCompoundIdentity(contract.ProviderInstanceIdentity))
+        {
+        }
+    }
+}
