@@ -12,6 +12,13 @@ namespace NORRIRA.Business
         FirstAck = 4,
         FirstHttpGet = 5,
         FirstHttpPost = 6,
-        FtpServiceCommand = 7
+        FtpServiceCommand = 7,
+
+        // The markers that the data-service equipment (345) sets, written from its callers (they stood nowhere); their
+        // numbers follow on.
+        FirstPacket = 8,
+        FirstPacketReceived = 9,
+        FirstIpPacketSent = 10,
+        StartTransfer = 11
     }
 }

@@ -39,6 +39,23 @@ namespace NORRIRA.Business
         /// Client done.
         /// </summary>
         [LocalizedDescription("EnumDone", typeof(Properties.Resources))]
-        Done
+        Done,
+
+        // The states that the data-service equipment (345) reports, written from its callers (they stood nowhere);
+        // their numbers follow on.
+        Request,
+        RequestSent,
+        Data,
+        Transfer,
+        TransferData,
+        Response,
+        ResponseReceived,
+        Finished,
+        FinishedFail,
+        Disconnected,
+        Closed,
+        DataRequestSending,
+        DataTransferring,
+        DataResponseReceiving
     }
 }

@@ -50,7 +50,9 @@ namespace NORRIRA.Business
         /// <see cref="TypeConverter.ConvertTo(ITypeDescriptorContext, CultureInfo, object, Type)"/>
         public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
         {
-            if (destinationType == typeof(string))
+            // A setting with no number is serialized through here under Mono (not under .NET Framework): the base
+            // converter gives it as an empty text.
+            if (destinationType == typeof(string) && value != null)
             {
                 return ((PhoneNumber)value).Content;
             }

@@ -70,6 +70,9 @@ namespace NORRIRA.DataModel
     // Another name the Caltavel scanner driver (229) uses for Position.
     Positioning = Position,
 
+    // Guess: another name 159's position manager uses for Register, the channel a provider takes pinpoints in by.
+    IncomingMessage = Register,
+
     // Another name the scanner drivers (R&S, Caltavel) and the route views use for Scan.
     Scanner = Scan,
 

@@ -83,5 +83,9 @@ namespace NORRIRA.DataModel
     // The IP sniffer packet that Quavilor's transformation (289) makes from a TCP/IP dump (an IP sniffer header and
     // the IP packet). It stands nowhere: the number after the last type (a guess).
     IpSnifferTcpMessage = 20,
+
+    // The reassembled WTP result that 272's WTP result reassembly generates: a whole IP sniffer packet that its own
+    // (IP sniffer) producer decodes, so it takes no type byte (Empty, as Undefined; a guess).
+    IpSnifferWtpMessage = None,
   }
 }

@@ -336,6 +336,14 @@ namespace NORRIRA.DataModel
         }
 
         /// <summary>
+        /// Constructor for a moment given with its offset (written from 159's position provider, its caller).
+        /// </summary>
+        public UtcTime(DateTimeOffset dateTimeOffset)
+            : this(dateTimeOffset.UtcDateTime)
+        {
+        }
+
+        /// <summary>
         /// Determines whether the specified <see cref="object"/> is equal to the current <see cref="UtcTime"/>.
         /// </summary>
         /// <param name="obj">The <see cref="object"/> to compare with the current <see cref="UtcTime"/>.</param>

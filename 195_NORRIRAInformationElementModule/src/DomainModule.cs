@@ -35,39 +35,41 @@ namespace NORRIRA.InformationElement.Module
 {
     public class DomainModule : Domain.DomainModule
     {
+        // Each resolver is registered under a name of its own: the refinement's information element manager takes them
+        // all (ResolveAll), which passes over an unnamed registration, and a second unnamed one replaces the first.
         protected override void OnInitModule(IUnityContainer container)
         {
-            container.RegisterType<RefinementResolver, Resolver>();
-            container.RegisterType<RefinementResolver, ActiveSetResolver>();
-            container.RegisterType<RefinementResolver, ComputerInformationResolver>();
-            container.RegisterType<RefinementResolver, DataResolver>();
-            container.RegisterType<RefinementResolver, DeviceIdentitiesResolver>();
-            container.RegisterType<RefinementResolver, EquipmentInformationResolver>();
-            container.RegisterType<RefinementResolver, EventResolver>();
-            container.RegisterType<RefinementResolver, EventStatisticsResolver>();
-            container.RegisterType<RefinementResolver, FingerResolver>();
-            container.RegisterType<RefinementResolver, GeneralResolver>();
-            container.RegisterType<RefinementResolver, GprsChannelResolver>();
-            container.RegisterType<RefinementResolver, GprsMeasurementResolver>();
-            container.RegisterType<RefinementResolver, HspaResolver>();
+            container.RegisterType<RefinementResolver, Resolver>("InformationElement");
+            container.RegisterType<RefinementResolver, ActiveSetResolver>("ActiveSet");
+            container.RegisterType<RefinementResolver, ComputerInformationResolver>("ComputerInformation");
+            container.RegisterType<RefinementResolver, DataResolver>("Data");
+            container.RegisterType<RefinementResolver, DeviceIdentitiesResolver>("DeviceIdentities");
+            container.RegisterType<RefinementResolver, EquipmentInformationResolver>("EquipmentInformation");
+            container.RegisterType<RefinementResolver, EventResolver>("Event");
+            container.RegisterType<RefinementResolver, EventStatisticsResolver>("EventStatistics");
+            container.RegisterType<RefinementResolver, FingerResolver>("Finger");
+            container.RegisterType<RefinementResolver, GeneralResolver>("General");
+            container.RegisterType<RefinementResolver, GprsChannelResolver>("GprsChannel");
+            container.RegisterType<RefinementResolver, GprsMeasurementResolver>("GprsMeasurement");
+            container.RegisterType<RefinementResolver, HspaResolver>("Hspa");
             container.RegisterType<RefinementResolver, InternalResolver>("Triggers");
-            container.RegisterType<RefinementResolver, IntersystemNeighborResolver>();
-            container.RegisterType<RefinementResolver, L3SignalingDetailsResolver>();
-            container.RegisterType<RefinementResolver, LowLevelDataResolver>();
-            container.RegisterType<RefinementResolver, MsBehaviorResolver>();
-            container.RegisterType<RefinementResolver, NeighborResolver>();
-            container.RegisterType<RefinementResolver, NetworkParametersResolver>();
-            container.RegisterType<RefinementResolver, PositionResolver>();
-            container.RegisterType<RefinementResolver, RadioMeasurementResolver>();
-            container.RegisterType<RefinementResolver, RandomAccessResolver>();
-            container.RegisterType<RefinementResolver, ScanningResolver>();
-            container.RegisterType<RefinementResolver, ServingAndNeighborResolver>();
-            container.RegisterType<RefinementResolver, ServingCellResolver>();
-            container.RegisterType<RefinementResolver, ServingChannelResolver>();
-            container.RegisterType<RefinementResolver, ServingInterferenceResolver>();
-            container.RegisterType<RefinementResolver, SpeechQualityResolver>();
-            container.RegisterType<RefinementResolver, UeStateResolver>();
-            container.RegisterType<RefinementResolver, NotCompletedEventResolver>();
+            container.RegisterType<RefinementResolver, IntersystemNeighborResolver>("IntersystemNeighbor");
+            container.RegisterType<RefinementResolver, L3SignalingDetailsResolver>("L3SignalingDetails");
+            container.RegisterType<RefinementResolver, LowLevelDataResolver>("LowLevelData");
+            container.RegisterType<RefinementResolver, MsBehaviorResolver>("MsBehavior");
+            container.RegisterType<RefinementResolver, NeighborResolver>("Neighbor");
+            container.RegisterType<RefinementResolver, NetworkParametersResolver>("NetworkParameters");
+            container.RegisterType<RefinementResolver, PositionResolver>("Position");
+            container.RegisterType<RefinementResolver, RadioMeasurementResolver>("RadioMeasurement");
+            container.RegisterType<RefinementResolver, RandomAccessResolver>("RandomAccess");
+            container.RegisterType<RefinementResolver, ScanningResolver>("Scanning");
+            container.RegisterType<RefinementResolver, ServingAndNeighborResolver>("ServingAndNeighbor");
+            container.RegisterType<RefinementResolver, ServingCellResolver>("ServingCell");
+            container.RegisterType<RefinementResolver, ServingChannelResolver>("ServingChannel");
+            container.RegisterType<RefinementResolver, ServingInterferenceResolver>("ServingInterference");
+            container.RegisterType<RefinementResolver, SpeechQualityResolver>("SpeechQuality");
+            container.RegisterType<RefinementResolver, UeStateResolver>("UeState");
+            container.RegisterType<RefinementResolver, NotCompletedEventResolver>("NotCompletedEvent");
         }
     }
 }

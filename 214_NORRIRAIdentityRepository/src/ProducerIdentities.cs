@@ -29,5 +29,11 @@ namespace NORRIRA.IdentityRepository
         public const ProducerIdentity IntelDrt1 = ProducerIdentity.DrtWimaxScanReport;
         public const ProducerIdentity IntelDrt2 = ProducerIdentity.DrtLteScanReport;
         public const ProducerIdentity IntelDrtLegacy = ProducerIdentity.DrtPosition;
+
+        /// <summary>
+        /// The TCP decoders whose FTP messages 272's FTP filter reads: the IP sniffer's (a guess).
+        /// </summary>
+        public const ProducerIdentity CHART_ASYNC_TCP_DECODER = ProducerIdentity.IPSniffer;
+        public const ProducerIdentity ASYNC_TCP_IP_DECODER = ProducerIdentity.IPSniffer;
     }
 }

@@ -1000,6 +1000,14 @@ namespace NORRIRA.IdentityRepository
         VoipIpDecoderProvider = IPSniffer,
         TCPProviderDecoderIdentity = IPSniffer,
         UDPProviderDecoderIdentity = IPSniffer,
+        // The other names 272's filters give the IP sniffer producer: the WTP/VoIP decoder provider of its rebuilt
+        // frames, the sniffer and tcpdump sources, the reconstructed (ESP-decrypted) SIP frames. Its IPv6 sniffer format
+        // stands nowhere else (a free number). Guesses.
+        IpSnifferVoipDecoderWtpProvider = IPSniffer,
+        Sniffer = IPSniffer,
+        Tcpdump = IPSniffer,
+        DecoderSipReconstructed = IPSniffer,
+        IPSnifferV6 = 0x3009,
         ServiceReplayer = 0xFFE2,
 
         All = -1,

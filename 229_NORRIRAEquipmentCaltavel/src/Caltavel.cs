@@ -19,7 +19,7 @@ namespace NORRIRA.Equipment.Caltavel
 	#endregion Using Directives
 
 	[System.ComponentModel.LicenseProvider(typeof(LicenseProvider))]
-	public class Caltavel : Equipment
+	public partial class Caltavel : Equipment
 	{
 		private IProduct product = null;
 		public new CaltavelSettings Settings => base.Settings as CaltavelSettings;

@@ -6,7 +6,7 @@ using NORRIRA.Equipment.Caltavel.Port;
 
 namespace NORRIRA.Equipment.Caltavel
 {
-   internal abstract class CaltavelChannelModule<TSettingsSet> : ChannelModule<TSettingsSet>, ICaltavelChannelModule where TSettingsSet : IServiceSettingsSet
+   internal abstract partial class CaltavelChannelModule<TSettingsSet> : ChannelModule<TSettingsSet>, ICaltavelChannelModule where TSettingsSet : IServiceSettingsSet
    {
       #region public methods
 

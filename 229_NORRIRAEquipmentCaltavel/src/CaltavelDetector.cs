@@ -17,10 +17,9 @@ using NORRIRA.DataModel;
 
 using Microsoft.Ccr.Core;
 using NORRIRA.Core.Trace;
-using NORRIRA.Equipment.Caltavel.com.commscope.www.wds3009;
 using NORRIRA.Equipment.Caltavel.Extensions;
 
-using ProducerIdentity = NORRIRA.DataModel.ProducerIdentity;
+using ProducerIdentity = NORRIRA.IdentityRepository.ProducerIdentity;
 using System.Net.Sockets;
 using System.Workflow.ComponentModel.Serialization;
 
@@ -74,6 +73,12 @@ namespace NORRIRA.Equipment.Caltavel
                 yield return Arbiter.Choice(
                     Arbiter.Receive(false, pT, pth),
                     Arbiter.Receive(false, pB, DoNothing));
+            }
+
+            // Each scanner the settings name is asked who it is and what it can do (nothing called CreateDescriptors).
+            foreach (ScannerConnectionInfo conInfo in IPAddresses())
+            {
+                yield return new IterativeTask<ScannerConnectionInfo>(conInfo, CreateDescriptors);
             }
         }
 

@@ -246,7 +246,7 @@ namespace NORRIRA.Equipment.Caltavel
       }
       this.StartDataWatchTimer();
       this.StartAliveTimer();
-      return ChannelState.Online;
+      return ChannelState.Active;
     }
 
     private ChannelState DeactivateLogging()
@@ -262,7 +262,7 @@ namespace NORRIRA.Equipment.Caltavel
           System.Threading.Thread.Sleep(5000);
         }
       }
-      return ChannelState.Locked;
+      return ChannelState.Inactive;
     }
 
     private void SendFrame(DataFrame frame)
@@ -284,11 +284,11 @@ namespace NORRIRA.Equipment.Caltavel
       Tracer.Write(TraceCategory.EquipmentDetail, TraceEventType.Warning, StringResourceMessages.ERR_CommunicationTimeout, (object) this.ChannelDescriptor.PortName, (object) this.ChannelState);
       switch (this.ChannelState)
       {
-        case ChannelState.Online:
+        case ChannelState.Active:
           Tracer.Write(TraceCategory.EquipmentDetail, TraceEventType.Warning, StringResourceMessages.ERR_CommunicationTimeoutActive);
           this.Cleanup();
           break;
-        case ChannelState.Initializing:
+        case ChannelState.Activating:
           this.StopDataWatchTimer();
           this.Port.PortData -= new EventHandler<PortDataEventArgs>(this.OnPortData);
           this.ChannelState = ChannelState.Error;
@@ -302,14 +302,14 @@ namespace NORRIRA.Equipment.Caltavel
       Tracer.Write(TraceCategory.EquipmentDetail, TraceEventType.Verbose, StringResourceMessages.CaltavelChannel_TimerUnhandleState, (object) this.ChannelState);
       switch (this.ChannelState)
       {
-        case ChannelState.Online:
+        case ChannelState.Active:
           this.aliveDataTimer.Stop();
           IMessage message = (IMessage) new QueryActiveModules();
           this.aliveDataTimer.Start();
           this.SendRequest(message);
           break;
-        case ChannelState.Connecting:
-          this.ChannelState = ChannelState.Online;
+        case ChannelState.Activating:
+          this.ChannelState = ChannelState.Active;
           break;
         case ChannelState.Stopped:
           this.aliveDataTimer.Stop();
@@ -347,7 +347,7 @@ namespace NORRIRA.Equipment.Caltavel
     {
       foreach (IChannelModule module in this.channelModules)
         module.Deactivate();
-      this.ChannelState = ChannelState.Shutdown;
+      this.ChannelState = ChannelState.Failed;
     }
 
     private void Cleanup()
@@ -357,7 +357,7 @@ namespace NORRIRA.Equipment.Caltavel
       foreach (IChannelModule module in this.channelModules)
         module.Deactivate();
       this.DisconnectCaltavelChannelModules();
-      this.ChannelState = ChannelState.Locked;
+      this.ChannelState = ChannelState.Inactive;
       this.Port.Deactivate();
     }
   }

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.Configuration;
-using NORRIRA.Config;
-using NORRIRA.Domain.Entity;
 
 namespace NORRIRA.Equipment.Caltavel
 {
@@ -12,7 +9,7 @@ namespace NORRIRA.Equipment.Caltavel
     internal class Capabilities
     {
         // Dictionary<Protocol, List<CaltavelBand>>
-        Dictionary<Enum.Protocol, List<Enum.CaltavelBand>> m_protocolBandList;
+        Dictionary<Enum.Protocol, List<Enum.CaltavelBand>> m_protocolBandList = new Dictionary<Enum.Protocol, List<Enum.CaltavelBand>>();
 
         bool f_hasSpectrum = false;
         public bool HasSpectrum

@@ -1,10 +1,8 @@
 using System;
 using NORRIRA.Core;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.Core.Diagnostics;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Core.Ccr;
 
 namespace NORRIRA.Equipment.Caltavel
 {

@@ -9,9 +9,7 @@ using NORRIRA.Equipment.Caltavel.Messages;
 using System.Threading;
 using Microsoft.Ccr.Core;
 using NORRIRA.Core;
-using NORRIRA.Equipment.Caltavel.Arguments;
 using NORRIRA.Equipment.Caltavel.Port;
-using NORRIRA.Equipment.Caltavel.Commands;
 using NORRIRA.Equipment.Caltavel.Utilities;
 
 namespace NORRIRA.Equipment.Caltavel

@@ -40,7 +40,10 @@ namespace NORRIRA.Equipment.Framework
         UsbRemoved = Detached,
         // The names the DRT detector (213) uses.
         Added = Attached,
-        Removed = Detached
+        Removed = Detached,
+        // The names the Caltavel detector (229) uses.
+        New = Attached,
+        Lost = Detached
     }
    
     public static class EquipmentPropertyLabels

@@ -7,6 +7,14 @@ namespace Microsoft.Ccr.Core
 {
     public delegate void Handler();
 
+    /// <summary>
+    /// The value posted where only the signal counts (the type parameter of a background run that returns nothing).
+    /// </summary>
+    public sealed class EmptyValue
+    {
+        public static readonly EmptyValue SharedInstance = new EmptyValue();
+    }
+
     public delegate void Handler<T0>(T0 parameter0);
 
     /// <summary>

@@ -10,7 +10,7 @@ namespace NORRIRA.Equipment.Caltavel.Configuration
 
 	#endregion Using Directives
 
-	internal class Products
+	internal partial class Products
 	{
 		private static readonly Products m_instance;
 		private Collection<IProduct> m_list;

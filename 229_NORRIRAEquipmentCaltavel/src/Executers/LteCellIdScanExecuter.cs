@@ -12,11 +12,9 @@ using NORRIRA.Equipment.Caltavel.Messages;
 using NORRIRA.Equipment.Caltavel.Settings;
 using NORRIRA.Equipment.Caltavel.Utilities;
 using NORRIRA.IdentityRepository;
-using NORRIRA.IdentityRepository.Mapping;
 using NORRIRA.Services;
 using NORRIRA.Services.Settings;
 using NORRIRA.ServiceModel;
-using NORRIRA.Core.Diagnostics;
 
 namespace NORRIRA.Equipment.Caltavel.Executers
 {
@@ -104,7 +102,7 @@ namespace NORRIRA.Equipment.Caltavel.Executers
             ActiveScanListManager.AddScanType(new GenericCaltavelRequest(this.scanChannel.ChannelDescriptor.ScannerInformation.Address, CaltavelScanType.LteCellIdScan, (Byte)sessionContext.Settings.NumberOfSelectedBandChannels, ScannerTaskManager.CalculateLteCellIdScanMessageLength(sessionContext.Settings), requests));
             if (!StartScanOrders(this.scanChannel.ChannelDescriptor.ScannerInformation.Address))
             {
-               sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.NotSpecifiedErrorCause, "Error occured while starting LTE Cell ID scan"));
+               sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.SignalScanFailure, "Error occured while starting LTE Cell ID scan"));
             }
 
             sessionContext.Wait();
@@ -113,7 +111,7 @@ namespace NORRIRA.Equipment.Caltavel.Executers
          {
             if(!StopScan())
             {
-               sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.NotSpecifiedErrorCause, "Error occured while stopping LTE Cell ID scan"));
+               sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.SignalScanFailure, "Error occured while stopping LTE Cell ID scan"));
             }
          };
 
@@ -127,7 +125,7 @@ namespace NORRIRA.Equipment.Caltavel.Executers
       #region internal methods
 
       internal LteCellIdScanExecuter(CaltavelScanChannel channel)
-         : base(channel, ServiceIdentity.LteCellIdScanService)
+         : base(channel, ServiceIdentity.SignalScan)
       {
         technologies = new TechnologyCollection();
 
@@ -152,7 +150,7 @@ namespace NORRIRA.Equipment.Caltavel.Executers
       protected override void OnCreateService(IServiceFactory factory, Collection<ServiceIdentity> services)
       {
          factory.RegisterExecuter<ISignalScanExecuter>(this);
-         services.Add(ServiceIdentity.LteCellIdScanService);
+         services.Add(ServiceIdentity.SignalScan);
       }
 
       #endregion

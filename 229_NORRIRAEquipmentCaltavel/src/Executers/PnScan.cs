@@ -74,7 +74,7 @@ namespace NORRIRA.Equipment.Caltavel.Executers
 
                 if (!this.StartScanOrders(scanChannel.ChannelDescriptor.ScannerInformation.Address))
                 {
-                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.CreateSessionFailed, Strings.Failed_to_create_session));
+                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.PnScanFailure, Strings.Failed_to_create_session));
                 }
                 sessionContext.Wait();
             }
@@ -82,7 +82,7 @@ namespace NORRIRA.Equipment.Caltavel.Executers
             {
                 if (!this.StopScan())
                 {
-                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.CreateSessionFailed, Strings.Failed_to_stop_scanner));
+                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.PnScanFailure, Strings.Failed_to_stop_scanner));
                 }
 
             }
@@ -118,11 +118,11 @@ namespace NORRIRA.Equipment.Caltavel.Executers
         {
             factory.RegisterExecuter<IPnScanExecuter>(this);
 
-            services.Add(ServiceIdentity.CaltavelPnScan);
+            services.Add(ServiceIdentity.PnScan);
         }
 
         internal PnScan(CaltavelScanChannel channel)
-            : base(channel, ServiceIdentity.CaltavelPnScan)
+            : base(channel, ServiceIdentity.PnScan)
         {
             this.technologies = new TechnologyCollection();
             this.scanChannel = channel;

@@ -1,11 +1,9 @@
 using NORRIRA.Core;
-using NORRIRA.Core.Util.Events;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Caltavel.Enum;
 using NORRIRA.Equipment.Caltavel.Messages;
 using NORRIRA.Equipment.Caltavel.Settings;
 using NORRIRA.Equipment.Caltavel.Utilities;
-using NORRIRA.Logging;
 using NORRIRA.Services;
 using NORRIRA.Equipment.Caltavel.Extensions;
 
@@ -32,7 +30,7 @@ namespace NORRIRA.Equipment.Caltavel.Executers
 
 
         internal SpectrumScan(CaltavelScanChannel channel)
-            : base(channel, ServiceIdentity.CaltavelSpectrumScan)
+            : base(channel, ServiceIdentity.SpectrumScan)
         {
             this.technologies = new TechnologyCollection();
             this.scanChannel = channel;
@@ -90,12 +88,12 @@ namespace NORRIRA.Equipment.Caltavel.Executers
 
                     if (!this.StartScanOrders(scanChannel.ChannelDescriptor.ScannerInformation.Address))
                     {
-                        sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.CreateSessionFailed, Strings.Failed_to_create_session));
+                        sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.SpectrumScanFailure, Strings.Failed_to_create_session));
                     }
                     sessionContext.Wait();
                 } else
                 {
-                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.CreateSessionFailed, Strings.Failed_to_create_session));
+                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.SpectrumScanFailure, Strings.Failed_to_create_session));
 
                 }
             }
@@ -103,7 +101,7 @@ namespace NORRIRA.Equipment.Caltavel.Executers
             {
                 if (!this.StopScan())
                 {
-                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.CreateSessionFailed, Strings.Failed_to_stop_scanner));
+                    sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.SpectrumScanFailure, Strings.Failed_to_stop_scanner));
                 }
 
             }
@@ -131,7 +129,7 @@ namespace NORRIRA.Equipment.Caltavel.Executers
         protected override void OnCreateService(IServiceFactory factory, Collection<ServiceIdentity> services)
         {
             factory.RegisterExecuter<ISpectrumScanExecuter>(this);
-            services.Add(ServiceIdentity.CaltavelSpectrumScan);
+            services.Add(ServiceIdentity.SpectrumScan);
         }
 
         public IEnumerable<Frequency> GetBandwidthResolutions(Technology technology)

@@ -3,8 +3,6 @@ using System.Linq;
 using NORRIRA.Core;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.NorriraProject;
-using NORRIRA.DataModel.Log;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Caltavel.Port;
 using NORRIRA.Equipment.Caltavel.Utilities;

@@ -1,15 +1,12 @@
 using System;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.NorriraProject;
-using NORRIRA.DataModel.Measurement;
-using NORRIRA.DataModel.Log;
 using System.Xml.Serialization;
 
 namespace NORRIRA.Equipment.Caltavel.LogBuilders
 {        
     [Serializable]	
-    public class LogFrame : DataFrame		 
+    public partial class LogFrame : DataFrame		 
     {
         internal static byte[] RequestReportHeader = { 0x01 };
         internal static byte[] ResponseReportHeader = { 0x00 };

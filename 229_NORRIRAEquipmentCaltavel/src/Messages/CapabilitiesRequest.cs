@@ -1,5 +1,4 @@
 using System;
-using NORRIRA.Core.Interfaces;
 using NORRIRA.Equipment.Caltavel.Utilities;
 using NORRIRA.Core;
 

@@ -9,7 +9,7 @@ namespace NORRIRA.Equipment.Caltavel.Settings
 {
     [Serializable()]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
-    public class CaltavelSettings : EquipmentSettings
+    public partial class CaltavelSettings : EquipmentSettings
     {
         /// <summary>
         /// Initializes a new instance of the Settings class.

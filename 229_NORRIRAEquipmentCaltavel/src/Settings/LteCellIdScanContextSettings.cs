@@ -11,7 +11,7 @@ namespace NORRIRA.Equipment.Caltavel.Settings
 {
     [Serializable()]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
-    public class LteCellIdScanContextSettings : ContextSettingsSet
+    public partial class LteCellIdScanContextSettings : ContextSettingsSet
     {
         public LteCellIdScanContextSettings(string instanceIdentity)
             : base(instanceIdentity)

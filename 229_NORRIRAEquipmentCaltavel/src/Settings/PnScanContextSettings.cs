@@ -11,7 +11,7 @@ namespace NORRIRA.Equipment.Caltavel.Settings
 {
     [Serializable()]
     [SettingsProvider(typeof(PersistentSettingsProvider))]
-    public class PnScanContextSettings : ContextSettingsSet
+    public partial class PnScanContextSettings : ContextSettingsSet
     {
         public PnScanContextSettings(string instanceIdentity)
             : base(instanceIdentity)
