@@ -28,5 +28,10 @@ namespace NORRIRA.Decoder.Messages.BraneNia
         VoiceMT = 1,
         VideoMO = 2,
         VideoMT = 3,
+        // Named by 191's table of this enumeration from another version (numbers not known; guess: after the last).
+        MO = 4,
+        MT = 5,
+        EMERGENCY = 6,
+        SERVICE_CALLBACK = 7,
     }
 }

@@ -14,5 +14,9 @@ namespace NORRIRA.Decoder.Messages.BraneNia {
         InvalidSid = 2,
         
         ValidSid = 3,
+        // Named by 191's table of this enumeration from another version (numbers not known; guess: after the last).
+        SpeechGood = 4,
+        SpeechBad = 5,
+        RateZeroFrame = 6,
     }
 }

@@ -14,5 +14,10 @@ namespace NORRIRA.Decoder.Messages.BraneNia {
         RequestedonanotherNSAPI = 2,
         
         NotApplicable = 255,
+        // Named by 191's table of this enumeration from another version (numbers not known; guess: after the last).
+        Normal = 256,
+        Abnormal = 257,
+        Urgent = 258,
+        Undefined = 259,
     }
 }

@@ -40,5 +40,22 @@ namespace NORRIRA.Decoder.Messages.BraneNia
         RatscchData = 14,
         
         Facch = 15,
+        // Named by 191's table of this enumeration from another version (numbers not known; guess: after the last).
+        InvalidSid = 16,
+        AmrOh = 17,
+        AmrSbad = 18,
+        Amr475 = 19,
+        Amr515 = 20,
+        Amr590 = 21,
+        Amr670 = 22,
+        Amr740 = 23,
+        Amr795 = 24,
+        Amr102 = 25,
+        Amr122 = 26,
+        Nodata = 27,
+        Amr70 = 28,
+        Amr74 = 29,
+        Amr67 = 30,
+        NoDetect = 31,
     }
 }

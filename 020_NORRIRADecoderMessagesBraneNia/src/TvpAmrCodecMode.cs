@@ -26,5 +26,15 @@ namespace NORRIRA.Decoder.Messages.BraneNia
         Amr12p2 = 7,
         
         NotApplicable = 15,
+        // Named by 191's table of this enumeration from another version (numbers not known; guess: after the last).
+        NotUsedOrUnknown = 16,
+        FullRate475BitPerSecond = 17,
+        FullRate515BitPerSecond = 18,
+        FullRate590BitPerSecond = 19,
+        FullRate670BitPerSecond = 20,
+        FullRate740BitPerSecond = 21,
+        FullRate795BitPerSecond = 22,
+        FullRate1020BitPerSecond = 23,
+        Comfort = 24,
     }
 }

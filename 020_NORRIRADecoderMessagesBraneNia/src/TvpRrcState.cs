@@ -22,5 +22,8 @@ namespace NORRIRA.Decoder.Messages.BraneNia
         Passive = 5,
         
         Null = 6,
+        // Named by 191's table of this enumeration from another version (numbers not known; guess: after the last).
+        Disconnected = 7,
+        Unknown = 8,
     }
 }

@@ -97,7 +97,86 @@ namespace NORRIRA.Decoder.Messages.Data
         OneXRttCallSignalingTx,
         OneXRttCallSignalingRx,
         OneXRttSdb,
-        OneXRttLogon
+        OneXRttLogon,
+        // The names 272's filters give the service types they re-identify sniffed packets with: an untyped packet
+        // (None), SIP, RTP video, RTSP, FTP control and data of no known direction (port 21/20), the data of an FTP
+        // download/upload, and the SIP carried in ESP that an IMS authentication unwraps (SipFromWrappedEsp, which the
+        // unwrapped packets carry and the SIP filter takes). Guesses.
+        Unknown = None,
+        NoneOrUnknownData = None,
+        Sip = SIP,
+        VideoRtp = RtpVideo,
+        Rtsp = RtspStreaming,
+        Ftp = FtpControlUnknown,
+        FtpData = FtpDataUnknown,
+        FtpDownload = FtpDownloadData,
+        FtpUpload = FtpUploadData,
+        Esp_Or_Sip = SipFromWrappedEsp,
+        VoLteImsAuthentication = SipFromWrappedEsp,
+
+		// The service types that the data-service equipment (345) names, written from its callers (they stood nowhere).
+		// Other names of existing types first (guesses by name: the HTTP, FTP, UDP, TCP, RTP and ICMP names map onto the
+		// data connection types above); new types are numbered from 0x60 on, inside the byte the IP sniffer frame keeps.
+		Null = None,
+		HTTPGET = HttpGet,
+		HTTPS = Https,
+		HTTP_Download = Http,
+		HttpDownload = Http,
+		HypertextTransferProtocol = Http,
+		HTTP_Upload = HttpPost,
+		HttpUpload = HttpPost,
+		HypertextTransferProtocolUpload = HttpPost,
+		FTP_Download = FtpDownloadData,
+		FileTransportProtocolDownload = FtpDownloadData,
+		FTP_Upload = FtpUploadData,
+		FileTransportProtocolUpload = FtpUploadData,
+		DataPoolFtpData = FtpDataUnknown,
+		DataPoolFtpControl = FtpControlUnknown,
+		UDP_Download = UdpDownload,
+		UdpDown = UdpDownload,
+		DLUDP = UdpDownload,
+		UDP_Upload = UdpUpload,
+		UdpUp = UdpUpload,
+		ULUDP = UdpUpload,
+		TcpDown = TcpDownload,
+		TcpUp = TcpUpload,
+		RtpMessage = Rtp,
+		RtcpMessage = Rtcp,
+		SipMessage = SIP,
+		DNS = DnsMessage,
+		Traceroute = TraceRoute,
+		RTP_Streaming = Rtp,
+		RTP_Video_Streaming = RtpVideo,
+		Video = RtpVideo,
+		ICMP_Transfer = Ping,
+		WapWap = WapHttp,
+		DataPoolFtpsData = 0x60,
+		DataPoolFtpsControl = 0x61,
+		HTTPGETMT = 0x62,
+		GoogleHttpGet = 0x63,
+		HttpPageLoad = 0x64,
+		IcmpDown = 0x65,
+		IcmpUp = 0x66,
+		UDP = 0x67,
+		UdpControl = 0x68,
+		UdpQos = 0x69,
+		UdpThroughput = 0x6A,
+		TcpUpApacheRTP = 0x6B,
+		DownloadBandwidthResponse = 0x6C,
+		DownloadBandwidthResponseUdpClient = 0x6D,
+		UploadBandwidthResponse = 0x6E,
+		UploadBandwidthResponseUdpClient = 0x6F,
+		DataSend = 0x70,
+		DataReceive = 0x71,
+		InterServiceChannel = 0x72,
+		Kpi = 0x73,
+		Mms = 0x74,
+		MmsReceiveConcrete = 0x75,
+		Mux = 0x76,
+		SmsSendReceive = 0x77,
+		StreamingUser = 0x78,
+		WapWap2 = 0x79,
+		Youku = 0x7A
 	}
 
     #endregion
@@ -112,7 +191,12 @@ namespace NORRIRA.Decoder.Messages.Data
 	{
 		None,
 		Uplink,
-		Downlink
+		Downlink,
+
+		// Other names of the two directions that the data-service equipment (345) gives them.
+		Incoming = Downlink,
+		Received = Downlink,
+		Outgoing = Uplink
 	}
 
     #endregion
@@ -339,7 +423,12 @@ namespace NORRIRA.Decoder.Messages.Data
 		False = NotLastPacket,
 		True = LastPacketOfMessage,
 		CsLmr = LastPacketOfGroup,
-		PsLmr = NotSupported
+		PsLmr = NotSupported,
+		// 272's WTP result reassembly's names: no trailer flag (more packets follow), the end of a packet group (more
+		// groups follow) and a packet that is not reassembled (guess).
+		Empty = NotLastPacket,
+		Completed = LastPacketOfGroup,
+		Acknowladge = NotSupported
 	}
 
 	#region Sniffer Reports

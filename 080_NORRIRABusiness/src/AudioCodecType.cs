@@ -131,5 +131,10 @@ namespace NORRIRA.Business
         /// </summary>
         Pcmu = G711uLaw,
         Pcma = G711aLaw,
+
+        // The names that the data-service equipment (345) uses, written from its callers (they stood nowhere); guesses.
+        AmrNb = Amr,
+        AmrWb = AmrWB,
+        AacPlus = MPEG4HEAAC
     }
 }

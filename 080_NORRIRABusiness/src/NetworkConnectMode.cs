@@ -19,6 +19,14 @@ namespace NORRIRA.Business
         [LocalizedDescription("EnumWiFiMode", typeof(Properties.Resources))]
         WiFi,
         // The mode NetworkConnectInformation reads when its event data holds none (a value of its own; guess).
-        Unknown = -1
+        Unknown = -1,
+
+        // The names that the data-service equipment (345) uses, written from its callers (they stood nowhere); guesses.
+        Wifi = WiFi,
+        Auto = Best,
+        IP = 4,
+        PacketData = 5,
+        Umts = 6,
+        WifiPairing = 7
     }
 }

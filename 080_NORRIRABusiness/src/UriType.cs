@@ -12,5 +12,9 @@ namespace NORRIRA.Business
         Empty = None,
         Unspecified = None,
         HostListFile = 3,
+
+        // The names that the data-service equipment (345) uses, written from its callers (they stood nowhere); guesses.
+        GivenUri = Webpage,
+        HTTP_DOWNLOAD = File
     }
 }

@@ -92,6 +92,12 @@ namespace NORRIRA.DataModel
 
     // The channels the PESQ merger (032) writes CPICH Ec/No and system log frames to (guess: values of their own).
     CpichEcNo = 120,
-    SystemLog = 121
-  };
+    SystemLog = 121,
+
+        // The names that the data-service equipment (345) uses, written from its callers (they stood nowhere); guesses.
+        IpSniffing = IPSniff,
+        Log = SystemLog,
+        Equipment = 122,
+        LTE = 123
+    };
 }

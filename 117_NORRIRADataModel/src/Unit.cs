@@ -431,5 +431,13 @@ namespace NORRIRA.DataModel
     MultiBitsPerSecond = MegabitPerSecond, // 239: the unit of that name
     ScannerUnit = 1233,
     Steps = 1234,
-  }
+    // The unit 150's route open listener compares a geographical waypoint's unit with.
+    GeographicalPositionUnit = DecimalDegrees,
+
+    // The names that the data-service equipment (345) uses, written from its callers (they stood nowhere); guesses.
+    MB = Megabyte,
+    MegaByte = Megabyte,
+    TotalKiloByte = Kilobyte,
+    b = Bit
+}
 }

@@ -9,7 +9,6 @@ namespace NORRIRA.Decoder.Text.BraneNia {
 	using NORRIRA.Decoder.Messages.L3Eps;
 	using NORRIRA.Decoder.Messages;
 	using NORRIRA.Decoder.Framework.Text;
-	using NORRIRA.DataModel.Channel;
 	using NORRIRA.Decoder.Text.SharedUtility;
 	using NORRIRA.Decoder.Text.L3Eps;
 

@@ -3,48 +3,16 @@ using System.CodeDom.Compiler;
 
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.DataModel.GsmAndWcdmaDataTypes;
 using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Decoder.Text.BraneNia.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.L3;
 using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Text.L3.BitMaskTables;
-using NORRIRA.Decoder.Text.L3.ComplexElements;
-using NORRIRA.Decoder.Text.L3.SimpleElements;
-using NORRIRA.Decoder.Text.L3.FourthLevelElements;
-using NORRIRA.Decoder.Text.L3.RRC_ComplexElements;
-using NORRIRA.Decoder.Text.L3.RRC_SimpleElements;
-using NORRIRA.Decoder.Text.L3.RRC_TrippleElements;
 using NORRIRA.Decoder.Text.L3Eps;
 using NORRIRA.Decoder.Text.L3Eps.Tables;
-using NORRIRA.Decoder.Text.L3Eps.BitMaskTables;
-using NORRIRA.Decoder.Text.L3Eps.ComplexElements;
-using NORRIRA.Decoder.Text.L3Eps.SimpleElements;
-using NORRIRA.Decoder.Text.L3Eps.FourthLevelElements;
-using NORRIRA.Decoder.Text.L3Eps.RRC_ComplexElements;
-using NORRIRA.Decoder.Text.L3Eps.RRC_SimpleElements;
-using NORRIRA.Decoder.Text.L3Eps.RRC_TrippleElements;
-using NORRIRA.Decoder.Text.BraneNia.Internal;
 using NORRIRA.Decoder.Messages.L3;
-using NORRIRA.Decoder.Messages.L3.ComplexElements;
-using NORRIRA.Decoder.Messages.L3.SimpleElements;
-using NORRIRA.Decoder.Messages.L3.Tables;
-using NORRIRA.Decoder.Messages.L3.BitMaskTables;
-using NORRIRA.Decoder.Messages.L3.FourthLevelElements;
-using NORRIRA.Decoder.Messages.L3.RRC.ComplexElements;
-using NORRIRA.Decoder.Messages.L3.RRC.SimpleElements;
-using NORRIRA.Decoder.Messages.L3.RRC.LteMeasurementComplexElements;
-using NORRIRA.Decoder.Messages.L3.RRC.TrippleElements;
 using NORRIRA.Decoder.Messages.L3Eps;
-using NORRIRA.Decoder.Messages.L3Eps.ComplexElements;
-using NORRIRA.Decoder.Messages.L3Eps.SimpleElements;
-using NORRIRA.Decoder.Messages.L3Eps.Tables;
-using NORRIRA.Decoder.Messages.L3Eps.BitMaskTables;
-using NORRIRA.Decoder.Messages.L3Eps.FourthLevelElements;
-using NORRIRA.Decoder.Messages.L3Eps.RRC.ComplexElements;
-using NORRIRA.Decoder.Messages.L3Eps.RRC.SimpleElements;
-using NORRIRA.Decoder.Messages.L3Eps.RRC.TrippleElements;
 
 
 

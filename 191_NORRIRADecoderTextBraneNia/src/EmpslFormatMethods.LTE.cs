@@ -15,6 +15,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
     using NORRIRA.Decoder.Messages.L3Eps;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// The message class TvpLteLasL1BchData.

@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Text;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Files.MessageParser;
 using NORRIRA.Decoder.Messages.BraneNia;
 
 namespace NORRIRA.Decoder.Text.BraneNia {

@@ -2,16 +2,8 @@ using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Decoder.Text.BraneNia.BitMaskTables;
-using NORRIRA.Decoder.Text.BraneNia.EnumTable;
 using NORRIRA.Decoder.Text.BraneNia.Tables;
-using NORRIRA.Decoder.Text.L3.Constants;
-using NORRIRA.Decoder.Text.L3Eps.Constants;
-using NORRIRA.Decoder.Text.Internal.Constants;
-using NORRIRA.Decoder.Messages.L3.InformationElements;
-using NORRIRA.Decoder.Messages.L3.MessageHeader;
-using NORRIRA.Decoder.Messages.L3.Tables;
 using NORRIRA.Decoder.Text.L3.Tables;
-using NORRIRA.Decoder.Messages.L3Eps.InformationElements;
 using NORRIRA.Decoder.Text.L3Eps.Tables;
 
 namespace NORRIRA.Decoder.Text.BraneNia

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.BasicTypes;
 using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Decoder.Text.L3Eps;
 using NORRIRA.Decoder.Text.SharedUtility;

@@ -42,8 +42,8 @@ namespace NORRIRA.Decoder.Text.BraneNia
 
       if (ie.OptionalnoRlcEntity != null)
       {
-        formatData.BeginIE("IeDummy", Decoder.Text.SharedUtility.IeDummyIE.GetValueText(ie.OptionalnoRlcEntity));
-        Decoder.Text.SharedUtility.IeDummyIE.FormatIE(ie.OptionalnoRlcEntity, formatData, context);
+        formatData.BeginIE("IeDummy", NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.GetValueText(ie.OptionalnoRlcEntity));
+        NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.FormatIE(ie.OptionalnoRlcEntity, formatData, context);
         formatData.EndIE();
       }
     }

@@ -5,12 +5,9 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Decoder.Text.BraneNia;
 using NORRIRA.Decoder.Text.BraneNia.Tables;
-using NORRIRA.Decoder.Text.SharedUtility.Internal;
 using NORRIRA.Decoder.Text.Internal;
-using NORRIRA.Decoder.Framework.Rendering;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.DataModel.Messages.FlatView;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.L3;
 

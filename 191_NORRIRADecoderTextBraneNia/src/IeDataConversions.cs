@@ -1,12 +1,9 @@
-using NORRIRA.Decoder.Text.BraneNia.Internal;
 
 namespace NORRIRA.Decoder.Text.BraneNia
 {
 	using System.CodeDom.Compiler;
 	using NORRIRA.Decoder.Framework.Text;
-	using NORRIRA.Decoder.Text.Lists;
 	using NORRIRA.Decoder.Text.SharedUtility;
-	using NORRIRA.Decoder.Text.SharedUtility.Internal;
 	using NORRIRA.Decoder.Messages.BraneNia;
 
 	using NORRIRA.Decoder.Text.BraneNia.Tables;
@@ -255,7 +252,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
 				}
 				else
 				{
-					servingHsDschRl = Boolean.Lookup( 0 );
+					servingHsDschRl = TvpBooleanTable.Lookup( 0 );
 				}
 
 				formatData.AddField( "ServingHsDschRl" , servingHsDschRl );
@@ -267,7 +264,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
 				}
 				else
 				{
-					servingEdchRl = Boolean.Lookup( 0 );
+					servingEdchRl = TvpBooleanTable.Lookup( 0 );
 				}
 				formatData.AddField( "ServingEDCHRL" , servingEdchRl );
 
@@ -300,7 +297,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
 							string secondaryScramblingCodeValid = string.Empty;
 							if ( 0 == arrayElement.SecondaryScramblingCodeValid )
 							{
-								secondaryScramblingCodeValid = Boolean.Lookup( 0 );
+								secondaryScramblingCodeValid = TvpBooleanTable.Lookup( 0 );
 							}
 							else
 							{

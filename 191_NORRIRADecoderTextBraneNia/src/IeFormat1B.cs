@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using System.Text;
-using NORRIRA.Decoder.Framework.Enums;
 using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Decoder.Text.L3;
 

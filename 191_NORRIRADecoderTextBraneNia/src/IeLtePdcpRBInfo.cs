@@ -19,7 +19,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
             sStateString = string.Format("{0}", global::NORRIRA.Decoder.Text.BraneNia.Tables.LtePdcpRBInfoStateTable.Lookup(ie.state));
             formatData.AddField("Pdcp State", sStateString);
             string sSizeString = string.Empty;
-            sSizeString = string.Format("{0}", global::NORRIRA.Decoder.Text.BraneNia.Tables.LtePdcpSNSizeTable.Lookup(ie.size));
+            sSizeString = string.Format("{0}", global::NORRIRA.Decoder.Text.BraneNia.Tables.LtePdcpSNSizeTable.Lookup((NORRIRA.Decoder.Messages.BraneNia.LtePdcpSNSize)ie.size));
             formatData.AddField("Pdcp SN Size", sSizeString);
             string sSecStateString = string.Empty;
             sSecStateString = string.Format("{0}", global::NORRIRA.Decoder.Text.BraneNia.Tables.LtePdcpSecurityStateTable.Lookup(ie.secState));

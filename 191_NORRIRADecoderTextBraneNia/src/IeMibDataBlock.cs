@@ -2,7 +2,6 @@ using System.Text;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Primitives;
 using NORRIRA.Decoder.Text.Internal;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Text.L3Eps;

@@ -1,7 +1,6 @@
 using System.Text;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.BraneNia;
-using NORRIRA.Decoder.Messages.BraneNia.Tables;
 using NORRIRA.Decoder.Text.BraneNia.Tables;
 
 namespace NORRIRA.Decoder.Text.BraneNia
@@ -18,11 +17,11 @@ namespace NORRIRA.Decoder.Text.BraneNia
                 foreach (var element in ie.Neighbors)
                 {
                     formatData.BeginArrayItem(itemText);
-                    formatData.BeginIE(NORRIRA.Decoder.Text.L3Eps.IeARFCN_16Bit.GetName(element.Channel), NORRIRA.Decoder.Text.L3Eps.IeARFCN_16Bit.GetValueText(element.Channel));
-                    NORRIRA.Decoder.Text.L3Eps.IeARFCN_16Bit.FormatIE(element.Channel, formatData, context);
+                    formatData.BeginIE(NORRIRA.Decoder.Text.BraneNia.IeARFCN_16Bit.GetName(element.Channel), NORRIRA.Decoder.Text.BraneNia.IeARFCN_16Bit.GetValueText(element.Channel));
+                    NORRIRA.Decoder.Text.BraneNia.IeARFCN_16Bit.FormatIE(element.Channel, formatData, context);
                     formatData.EndIE();
-                    formatData.BeginIE(NORRIRA.Decoder.Text.L3Eps.IeSignalStrengthValue8Bit.GetName(element.RxLev), NORRIRA.Decoder.Text.L3Eps.IeSignalStrengthValue8Bit.GetValueText(element.RxLev));
-                    NORRIRA.Decoder.Text.L3Eps.IeSignalStrengthValue8Bit.FormatIE(element.RxLev, formatData, context);
+                    formatData.BeginIE(NORRIRA.Decoder.Text.BraneNia.IeSignalStrengthValue8Bit.GetName(element.RxLev), NORRIRA.Decoder.Text.BraneNia.IeSignalStrengthValue8Bit.GetValueText(element.RxLev));
+                    NORRIRA.Decoder.Text.BraneNia.IeSignalStrengthValue8Bit.FormatIE(element.RxLev, formatData, context);
                     formatData.EndIE();
                     if(element.OptionalincludedInMesurementReport != null)
                     {
@@ -30,7 +29,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
                         NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.FormatIE(element.OptionalincludedInMesurementReport, formatData, context);
                         formatData.EndIE();
                     }
-                    NORRIRA.Decoder.Text.L3Eps.IeBsic_7Bit.FormatIE(element.bsic, formatData, context);
+                    NORRIRA.Decoder.Text.BraneNia.IeBsic_7Bit.FormatIE(element.bsic, formatData, context);
                     formatData.EndArrayItem();
                 }
                 formatData.EndArray();

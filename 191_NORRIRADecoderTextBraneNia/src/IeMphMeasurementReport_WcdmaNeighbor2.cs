@@ -1,10 +1,8 @@
 #pragma warning disable 1591
 namespace NORRIRA.Decoder.Text.BraneNia
 {
-    using NORRIRA.Decoder.Framework.Interface;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.BraneNia;
-    using NORRIRA.Decoder.Framework.StringResources.Internal;
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Text.SharedUtility;

@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 using System.Linq;
 using System.Text;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Files.MessageParser;
 using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Decoder.Text.BraneNia.Tables;
 

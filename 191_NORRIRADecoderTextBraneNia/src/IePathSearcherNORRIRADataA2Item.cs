@@ -8,7 +8,6 @@ namespace NORRIRA.Decoder.Text.BraneNia
 
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Utility;
     using NORRIRA.Decoder.Framework.Text;
 
     #endregion

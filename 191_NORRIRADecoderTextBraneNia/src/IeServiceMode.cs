@@ -6,13 +6,9 @@ namespace NORRIRA.Decoder.Text.BraneNia
     using NORRIRA.Decoder.Messages.SharedUtility;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.L3Eps;
-    using NORRIRA.Decoder.Messages.L3Ps;
     using NORRIRA.Decoder.Messages.BraneNia;
-    using NORRIRA.Decoder.Messages.L1;
     using NORRIRA.Decoder.Text.L3;
-    using NORRIRA.Decoder.Text.L3Ps;
     using NORRIRA.Decoder.Text.L3Eps;
-    using NORRIRA.Decoder.Messages.L3.Tables;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Text.BraneNia;
     using NORRIRA.Decoder.Text.Internal;

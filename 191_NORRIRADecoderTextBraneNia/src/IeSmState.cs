@@ -51,5 +51,11 @@ namespace NORRIRA.Decoder.Text.BraneNia
         {
             return "SM_State";
         }
+
+        // The name of the IE's identifier byte, which the SM status report labels by its IE (written from its caller).
+        public static string GetName(byte iei)
+        {
+            return "SM_State";
+        }
     }
 }

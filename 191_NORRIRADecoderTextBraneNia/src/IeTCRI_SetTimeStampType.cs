@@ -2,7 +2,6 @@ namespace NORRIRA.Decoder.Text.BraneNia
 {
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Framework.Text;
-    using Tables = NORRIRA.Decoder.Text.BraneNia.Tables;
     using TypeMessages = NORRIRA.Decoder.Messages;
 
     /// <summary>

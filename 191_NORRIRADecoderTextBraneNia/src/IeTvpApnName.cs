@@ -6,18 +6,12 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Decoder.Text.BraneNia;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Text.L3.Sib;
 using NORRIRA.Decoder.Text.L3;
 using NORRIRA.Decoder.Text.L3Eps;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.BraneNia.TvpData;
-using NORRIRA.Decoder.Text.BraneNia.TvpData;
-using NORRIRA.Decoder.Text.Internal.Schemas;
-using NORRIRA.Decoder.Messages.BraneNia.TvpData.TVP_Video;
-using NORRIRA.Decoder.Text.BraneNia.TvpData.TVP_Video;
 namespace NORRIRA.Decoder.Text.BraneNia
 {
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]

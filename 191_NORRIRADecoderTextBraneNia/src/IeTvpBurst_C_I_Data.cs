@@ -1,7 +1,6 @@
 using System.Text;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.BraneNia;
-using NORRIRA.Decoder.Messages.BraneNia.Tables;
 using NORRIRA.Decoder.Text.BraneNia.Tables;
 
 namespace NORRIRA.Decoder.Text.BraneNia

@@ -26,5 +26,11 @@ namespace NORRIRA.Decoder.Text.BraneNia
         {
             return "TvpNsapi";
         }
+
+        // The name of the IE's identifier byte, which the SM status report labels by its IE (written from its caller).
+        public static string GetName(byte iei)
+        {
+            return "TvpNsapi";
+        }
     }
 }

@@ -8,30 +8,7 @@ using NORRIRA.Decoder.Text.L3Eps;
 using NORRIRA.Decoder.Text.BraneNia.BitMaskTables;
 using NORRIRA.Decoder.Text.BraneNia.Tables;
 using NORRIRA.Decoder.Text.Internal;
-using NORRIRA.Decoder.Text.Internal.CellInformation;
-using NORRIRA.Decoder.Text.Internal.EventSpecific;
-using NORRIRA.Decoder.Text.Internal.GeneralSpecific;
-using NORRIRA.Decoder.Text.Internal.File;
-using NORRIRA.Decoder.Text.Internal.Formatter;
-using NORRIRA.Decoder.Text.Internal.MessageSpecific;
 using NORRIRA.Decoder.Text.Internal.Tables;
-using NORRIRA.Decoder.Text.Internal.ProtocolLayer3;
-using NORRIRA.Decoder.Text.Internal.ProtocolL2Voice;
-using NORRIRA.Decoder.Text.Internal.ProtocolL2Data;
-using NORRIRA.Decoder.Text.Internal.ProtocolGlobal;
-using NORRIRA.Decoder.Text.Internal.ProtocolCdma;
-using NORRIRA.Decoder.Text.Internal.ProtocolWcdma;
-using NORRIRA.Decoder.Text.Internal.Shared;
-using NORRIRA.Decoder.Text.Internal.Shared.ProtocolWcdma;
-using NORRIRA.Decoder.Text.Internal.ProtocolGsm;
-using NORRIRA.Decoder.Text.Internal.ProtocolLayer3Eps;
-using NORRIRA.Decoder.Text.Internal.ProtocolTdscdma;
-using NORRIRA.Decoder.Text.Internal.ProtocolCellularIndependent;
-using NORRIRA.Decoder.Text.SettingStore;
-using NORRIRA.Decoder.Text.Internal.SettingStore;
-using NORRIRA.Decoder.Text.Internal.ProtocolExternal;
-using NORRIRA.IdentityRepository.Library;
-using LSDecoder = NORRIRA.Decoder.Text.Internal.LSDecoder;
 
 namespace NORRIRA.Decoder.Text.BraneNia
 {

@@ -6,10 +6,8 @@ namespace NORRIRA.Decoder.Text.BraneNia
 
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.Text;
-	using NORRIRA.Decoder.Framework.MessageData;
 	using NORRIRA.Decoder.Messages.BraneNia;
 	using NORRIRA.Decoder.Text.BraneNia.Tables;
-	using Type = NORRIRA.Decoder.Messages.BraneNia.Type;
 
 
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -14,7 +14,6 @@ namespace NORRIRA.Decoder.Text.BraneNia
     using NORRIRA.Decoder.Messages.BraneNia;
     using WCDMAMessages = global::NORRIRA.Decoder.Messages.BraneNia;
     using FormatData = global::NORRIRA.Decoder.Framework.Text.FormatData;
-    using FreeFormatData = global::NORRIRA.Decoder.Framework.Text.FreeFormatData;
     using TextDecoderContext = global::NORRIRA.Decoder.Framework.Text.TextDecoderContext;
     using System.CodeDom.Compiler;
 
@@ -41,7 +40,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
             if (message.TryDecodeMessage())
             {
                 // A utility method will be called, which outputs all properties in the message being formatted.
-                MethodInfo mi = TextUtility.GetFormatMessageMethod((uint)message.MessageIdentity, Assembly.GetExecutingAssembly());
+                MethodInfo mi = TextUtility.GetFormatMessageMethod((uint)message.Identity, Assembly.GetExecutingAssembly());
                 if (mi != null)
                 {
                     mi.Invoke(null, new object[] { message, formatData, context });

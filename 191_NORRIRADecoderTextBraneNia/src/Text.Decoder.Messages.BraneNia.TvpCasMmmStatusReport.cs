@@ -11,6 +11,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
 	using NORRIRA.Decoder.Messages.BraneNia;
 	using NORRIRA.DataModel;
 	using NORRIRA.IdentityRepository;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 	
 	/// <summary>
 	/// Decoder for <see cref="NORRIRA.Decoder.Messages.BraneNia.TvpCasMmmStatusReport"/>

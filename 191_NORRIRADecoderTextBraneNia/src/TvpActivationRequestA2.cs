@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Reflection;
 using System.Text;
-using NORRIRA.Decoder.Framework.Binary;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.BraneNia;
 using IMessage = NORRIRA.DataModel.Message;

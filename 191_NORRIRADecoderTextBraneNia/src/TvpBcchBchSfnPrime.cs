@@ -29,7 +29,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
                                         IeDummyIE.GetValueText(message.PossibleMessage));
                     NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.FormatIE(message.PossibleMessage, formatData, context);
                     formatData.EndIE();
-                    Messages.BraneNia.tg_SFN_Prime local_OptionalSfnPrime = message.OptionalSfnPrime;
+                    Messages.L3.IeSFN_Prime local_OptionalSfnPrime = message.OptionalSfnPrime;
 
                     if (local_OptionalSfnPrime != null)
                     {

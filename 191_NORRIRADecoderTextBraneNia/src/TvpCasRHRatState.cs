@@ -5,14 +5,11 @@ using System.Reflection;
 
 using NORRIRA.Decoder.Messages;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Measurement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Text;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder;
-using NORRIRA.DataModel.Traffic;
 
-using NORRIRA.Decoder.Messages.BraneNia.Tables;
 using NORRIRA.Decoder.Text.BraneNia.Tables;
 
 namespace NORRIRA.Decoder.Text.BraneNia

@@ -4,7 +4,6 @@ using System.Text;
 using NORRIRA.Decoder;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Measurement;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Text.BraneNia

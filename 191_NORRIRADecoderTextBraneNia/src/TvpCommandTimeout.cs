@@ -13,7 +13,7 @@ using NORRIRA.Decoder.Text.SharedUtility;
 namespace NORRIRA.Decoder.Text.BraneNia
 {
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [Message(BraneNia.MessageIdentity.TvpCommandTimeout)]
+    [Message(IdentityRepository.MessageIdentity.TvpCommandTimeout)]
     [DisplayName("Tvp Command Error (Error)")]
     public static class TvpCommandTimeout
     {

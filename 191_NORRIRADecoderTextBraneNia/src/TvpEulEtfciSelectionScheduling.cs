@@ -50,55 +50,55 @@ namespace NORRIRA.Decoder.Text.BraneNia
                 // Formatting Time and CFN (Optional).
                 if ((message.OptionalTimeStampAndCfn != null))
                 {
-                    formatData.BeginIE(NORRIRA.Decoder.Messages.BraneNia.IeTimeStampAndCfnAndOptionalSubFrameNumber.GetName(message.OptionalTimeStampAndCfn), NORRIRA.Decoder.Messages.BraneNia.IeTimeStampAndCfnAndOptionalSubFrameNumber.GetValueText(message.OptionalTimeStampAndCfn));
-                    NORRIRA.Decoder.Messages.BraneNia.IeTimeStampAndCfnAndOptionalSubFrameNumber.FormatIE(message.OptionalTimeStampAndCfn, formatData, context);
+                    formatData.BeginIE(NORRIRA.Decoder.Text.BraneNia.IeTimeStampAndCfnAndOptionalSubFrameNumber.GetName(message.OptionalTimeStampAndCfn), NORRIRA.Decoder.Text.BraneNia.IeTimeStampAndCfnAndOptionalSubFrameNumber.GetValueText(message.OptionalTimeStampAndCfn));
+                    NORRIRA.Decoder.Text.BraneNia.IeTimeStampAndCfnAndOptionalSubFrameNumber.FormatIE(message.OptionalTimeStampAndCfn, formatData, context);
                     formatData.EndIE();
                 }
 
                 // Formatting Sent E-TFCI Per E-Dch TTI (Optional).
                 if ((message.OptionalSentE_TfciPerE_DchTti != null))
                 {
-                    formatData.BeginIE(NORRIRA.Decoder.Messages.BraneNia.IeSentEtfciPerEdchTti.GetName(message.OptionalSentE_TfciPerE_DchTti), NORRIRA.Decoder.Messages.BraneNia.IeSentEtfciPerEdchTti.GetValueText(message.OptionalSentE_TfciPerE_DchTti));
-                    NORRIRA.Decoder.Messages.BraneNia.IeSentEtfciPerEdchTti.FormatIE(message.OptionalSentE_TfciPerE_DchTti, formatData, context);
+                    formatData.BeginIE(NORRIRA.Decoder.Text.BraneNia.IeSentEtfciPerEdchTti.GetName(message.OptionalSentE_TfciPerE_DchTti), NORRIRA.Decoder.Text.BraneNia.IeSentEtfciPerEdchTti.GetValueText(message.OptionalSentE_TfciPerE_DchTti));
+                    NORRIRA.Decoder.Text.BraneNia.IeSentEtfciPerEdchTti.FormatIE(message.OptionalSentE_TfciPerE_DchTti, formatData, context);
                     formatData.EndIE();
                 }
 
                 // Formatting E-TFCI Selection Information (Optional).
                 if ((message.OptionalEtfciSelectionInformation != null))
                 {
-                    formatData.BeginIE(NORRIRA.Decoder.Messages.BraneNia.IeEtfciSelectionInformation.GetName(message.OptionalEtfciSelectionInformation), NORRIRA.Decoder.Messages.BraneNia.IeEtfciSelectionInformation.GetValueText(message.OptionalEtfciSelectionInformation));
-                    NORRIRA.Decoder.Messages.BraneNia.IeEtfciSelectionInformation.FormatIE(message.OptionalEtfciSelectionInformation, formatData, context);
+                    formatData.BeginIE(NORRIRA.Decoder.Text.BraneNia.IeEtfciSelectionInformation.GetName(message.OptionalEtfciSelectionInformation), NORRIRA.Decoder.Text.BraneNia.IeEtfciSelectionInformation.GetValueText(message.OptionalEtfciSelectionInformation));
+                    NORRIRA.Decoder.Text.BraneNia.IeEtfciSelectionInformation.FormatIE(message.OptionalEtfciSelectionInformation, formatData, context);
                     formatData.EndIE();
                 }
 
                 // Formatting Power Headroom ION (Optional).
                 if ((message.OptionalAvailablePower != null))
                 {
-                    formatData.BeginIE(NORRIRA.Decoder.Messages.BraneNia.IeAvailablePower.GetName(message.OptionalAvailablePower), NORRIRA.Decoder.Messages.BraneNia.IeAvailablePower.GetValueText(message.OptionalAvailablePower));
-                    NORRIRA.Decoder.Messages.BraneNia.IeAvailablePower.FormatIE(message.OptionalAvailablePower, formatData, context);
+                    formatData.BeginIE(NORRIRA.Decoder.Text.BraneNia.IeAvailablePower.GetName(message.OptionalAvailablePower), NORRIRA.Decoder.Text.BraneNia.IeAvailablePower.GetValueText(message.OptionalAvailablePower));
+                    NORRIRA.Decoder.Text.BraneNia.IeAvailablePower.FormatIE(message.OptionalAvailablePower, formatData, context);
                     formatData.EndIE();
                 }
 
                 // Formatting UL Scheduling Quantities (Optional).
                 if ((message.OptionalUlSchedulingQuantities != null))
                 {
-                    formatData.BeginIE(NORRIRA.Decoder.Messages.BraneNia.IeUlSchedulingQuantities.GetName(message.OptionalUlSchedulingQuantities), NORRIRA.Decoder.Messages.BraneNia.IeUlSchedulingQuantities.GetValueText(message.OptionalUlSchedulingQuantities));
-                    NORRIRA.Decoder.Messages.BraneNia.IeUlSchedulingQuantities.FormatIE(message.OptionalUlSchedulingQuantities, formatData, context);
+                    formatData.BeginIE(NORRIRA.Decoder.Text.BraneNia.IeUlSchedulingQuantities.GetName(message.OptionalUlSchedulingQuantities), NORRIRA.Decoder.Text.BraneNia.IeUlSchedulingQuantities.GetValueText(message.OptionalUlSchedulingQuantities));
+                    NORRIRA.Decoder.Text.BraneNia.IeUlSchedulingQuantities.FormatIE(message.OptionalUlSchedulingQuantities, formatData, context);
                     formatData.EndIE();
                 }
 
                 // Formatting Current Serving Grant (Optional).
                 if ((message.OptionalCurrentServingGrant != null))
                 {
-                    formatData.BeginIE(NORRIRA.Decoder.Messages.BraneNia.IeCurrentServingGrant.GetName(message.OptionalCurrentServingGrant), NORRIRA.Decoder.Messages.BraneNia.IeCurrentServingGrant.GetValueText(message.OptionalCurrentServingGrant));
-                    NORRIRA.Decoder.Messages.BraneNia.IeCurrentServingGrant.FormatIE(message.OptionalCurrentServingGrant, formatData, context);
+                    formatData.BeginIE(NORRIRA.Decoder.Text.BraneNia.IeCurrentServingGrant.GetName(message.OptionalCurrentServingGrant), NORRIRA.Decoder.Text.BraneNia.IeCurrentServingGrant.GetValueText(message.OptionalCurrentServingGrant));
+                    NORRIRA.Decoder.Text.BraneNia.IeCurrentServingGrant.FormatIE(message.OptionalCurrentServingGrant, formatData, context);
                     formatData.EndIE();
                 }
 
                 // Formatting Transmission Type Per e-Dch TTi (Optional).
                 if ((message.OptionalTransmissionTypePerEdchTti != null))
                 {
-                    formatData.BeginIE(NORRIRA.Decoder.Messages.BraneNia.IeTransmissionTypePerEdchTti.GetName(message.OptionalTransmissionTypePerEdchTti), NORRIRA.Decoder.Messages.BraneNia.IeTransmissionTypePerEdchTti.GetValueText(message.OptionalTransmissionTypePerEdchTti));
+                    formatData.BeginIE(NORRIRA.Decoder.Text.BraneNia.IeTransmissionTypePerEdchTti.GetName(message.OptionalTransmissionTypePerEdchTti), NORRIRA.Decoder.Text.BraneNia.IeTransmissionTypePerEdchTti.GetValueText(message.OptionalTransmissionTypePerEdchTti));
                     if ((message.OptionalTransmissionTypePerEdchTti.TransmissionTypeArray != null))
                         {
                             formatData.BeginArray(Strings.PtrTpcElement, string.Empty);
@@ -123,7 +123,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
                 // Formatting EDPCCH Information (Optional).
                 if ((message.OptionalEdpcchInformation != null))
                 {
-                    formatData.BeginIE(NORRIRA.Decoder.Messages.BraneNia.IeEdpcchInformation.GetName(message.OptionalEdpcchInformation), NORRIRA.Decoder.Messages.BraneNia.IeEdpcchInformation.GetValueText(message.OptionalEdpcchInformation));
+                    formatData.BeginIE(NORRIRA.Decoder.Text.BraneNia.IeEdpcchInformation.GetName(message.OptionalEdpcchInformation), NORRIRA.Decoder.Text.BraneNia.IeEdpcchInformation.GetValueText(message.OptionalEdpcchInformation));
                     NORRIRA.Decoder.Messages.BraneNia.IeEdpcchInformation edpcchInformation = message.OptionalEdpcchInformation;
                     string edchTransportBlockSize = string.Empty;
                     edchTransportBlockSize = string.Format(@"{0}", NORRIRA.Decoder.Text.BraneNia.Tables.EdchTransportBlockSizeTableEnumTable.Lookup(edpcchInformation.TableIndex));
@@ -207,7 +207,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
                 {
                     NORRIRA.Decoder.Messages.BraneNia.IeTransmissionTypePerEdchTti transmissionTypePerTti = message.OptionalTransmissionTypePerEdchTti;
                     NORRIRA.Decoder.Messages.BraneNia.IeUlSchedulingInformaion schedInformation = message.OptionalUlSchedulingInformaion;
-                    formatData.BeginIE(NORRIRA.Decoder.Messages.BraneNia.IeUlSchedulingInformaion.GetName(message.OptionalUlSchedulingInformaion), NORRIRA.Decoder.Messages.BraneNia.IeUlSchedulingInformaion.GetValueText(message.OptionalUlSchedulingInformaion));
+                    formatData.BeginIE(NORRIRA.Decoder.Text.BraneNia.IeUlSchedulingInformaion.GetName(message.OptionalUlSchedulingInformaion), NORRIRA.Decoder.Text.BraneNia.IeUlSchedulingInformaion.GetValueText(message.OptionalUlSchedulingInformaion));
                     formatData.BeginArray(Strings.UlSchedulingArray, string.Empty);
                     {
                     Int32 index = 0;
@@ -223,7 +223,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
                             formatData.BeginArrayItem(Strings.PttArray + @" " + TvpTextUtility.GetEulHarqProcessId(message.OptionalTimeStampAndCfn, j));
                                 if ((index < schedInformation.UlSchedulingArray.Count))
                             {
-                                NORRIRA.Decoder.Messages.BraneNia.IeUlSchedulingInformaionArrayItem.FormatIE(schedInformation.UlSchedulingArray[index], formatData, context);
+                                NORRIRA.Decoder.Text.BraneNia.IeUlSchedulingInformaionArrayItem.FormatIE(schedInformation.UlSchedulingArray[index], formatData, context);
                             }
 
                                     formatData.EndArrayItem();

@@ -37,14 +37,14 @@ namespace NORRIRA.Decoder.Text.BraneNia
 				}
 					if ((message.OptionalTimeStampAndCfn != null))
 					{
-						formatData.BeginIE(Text.L3.IeTimeStampAndCfnAndOptionalSubFrameNumber.GetName(message.OptionalTimeStampAndCfn), Text.L3.IeTimeStampAndCfnAndOptionalSubFrameNumber.GetValueText(message.OptionalTimeStampAndCfn));
-						Text.L3.IeTimeStampAndCfnAndOptionalSubFrameNumber.FormatIE(message.OptionalTimeStampAndCfn, formatData, context);
+						formatData.BeginIE(NORRIRA.Decoder.Text.BraneNia.IeTimeStampAndCfnAndOptionalSubFrameNumber.GetName(message.OptionalTimeStampAndCfn), NORRIRA.Decoder.Text.BraneNia.IeTimeStampAndCfnAndOptionalSubFrameNumber.GetValueText(message.OptionalTimeStampAndCfn));
+						NORRIRA.Decoder.Text.BraneNia.IeTimeStampAndCfnAndOptionalSubFrameNumber.FormatIE(message.OptionalTimeStampAndCfn, formatData, context);
 						formatData.EndIE();
 					}
 					if ((message.OptionalObsolete != null))
 					{
-						formatData.BeginIE(Text.L3.IePhyInformation.GetName(message.OptionalObsolete), Text.L3.IePhyInformation.GetValueText(message.OptionalObsolete));
-						Text.L3.IePhyInformation.FormatIE(message.OptionalObsolete, formatData, context);
+						formatData.BeginIE(NORRIRA.Decoder.Text.BraneNia.IePhyInformation.GetName(message.OptionalObsolete), NORRIRA.Decoder.Text.BraneNia.IePhyInformation.GetValueText(message.OptionalObsolete));
+						NORRIRA.Decoder.Text.BraneNia.IePhyInformation.FormatIE(message.OptionalObsolete, formatData, context);
 						formatData.EndIE();
 					}
 					if ((message.OptionalPhyInformation2 != null))

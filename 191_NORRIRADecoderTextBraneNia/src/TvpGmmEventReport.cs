@@ -12,7 +12,7 @@ using NORRIRA.Decoder.Text.SharedUtility;
 namespace NORRIRA.Decoder.Text.BraneNia
 {
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [Message(BraneNia.MessageIdentity.TvpGmmEventReport)]
+    [Message(IdentityRepository.MessageIdentity.TvpGmmEventReport)]
     [DisplayName("GMM Event Report")]
     public static class TvpGmmEventReport
     {

@@ -13,7 +13,7 @@ using NORRIRA.Decoder.Text.SharedUtility;
 namespace NORRIRA.Decoder.Text.BraneNia
 {
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [Message(BraneNia.MessageIdentity.TvpGpsNMEAProbe)]
+    [Message(IdentityRepository.MessageIdentity.TvpGpsNMEAProbe)]
     [DisplayName("GPS NMEA Data")]
     public static class TvpGpsNMEAProbe
     {

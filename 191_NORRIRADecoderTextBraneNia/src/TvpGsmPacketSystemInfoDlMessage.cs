@@ -1,7 +1,6 @@
 using System.Reflection;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.L3.InformationElements;
 using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Decoder.Text.L3;
 

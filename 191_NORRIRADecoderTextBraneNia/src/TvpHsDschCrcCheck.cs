@@ -1,6 +1,5 @@
 using System.Reflection;
 using System.Text;
-using NORRIRA.Decoder.Framework.Binary;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.BraneNia;
 using IMessage = NORRIRA.DataModel.Message;

@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
     using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.IdentityRepository;
     using BraneNiaProtocol = NORRIRA.Decoder.Messages.BraneNia;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [MessageAttribute(MessageIdentity.TvpLlcStateReport)]
     [DisplayName("LLC State Report")]

@@ -17,6 +17,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
     using NORRIRA.DataModel;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("LTE CAS EMM Event")]

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
     using NORRIRA.DataModel;
     using System.Reflection;
     using System.ComponentModel;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Message(MessageIdentity.TvpLteLasPdcpChannelBitrate)]

@@ -16,6 +16,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
     using NORRIRA.DataModel;
     using System.CodeDom.Compiler;
     using System.ComponentModel;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("E-PDCP Configuration UL")]

@@ -23,9 +23,9 @@ namespace NORRIRA.Decoder.Text.BraneNia
 
                 if (message.OptionalInfoTimeCfn != null)
                 {
-                    formatData.BeginIE(NORRIRA.Decoder.Text.L3Eps.IeTimeStampAndCfn.GetName(message.OptionalInfoTimeCfn),
-                                        NORRIRA.Decoder.Text.L3Eps.IeTimeStampAndCfn.GetValueText(message.OptionalInfoTimeCfn));
-                    NORRIRA.Decoder.Text.L3Eps.IeTimeStampAndCfn.FormatIE(message.OptionalInfoTimeCfn, formatData, context);
+                    formatData.BeginIE(NORRIRA.Decoder.Text.BraneNia.IeTimeStampAndCfn.GetName(message.OptionalInfoTimeCfn),
+                                        NORRIRA.Decoder.Text.BraneNia.IeTimeStampAndCfn.GetValueText(message.OptionalInfoTimeCfn));
+                    NORRIRA.Decoder.Text.BraneNia.IeTimeStampAndCfn.FormatIE(message.OptionalInfoTimeCfn, formatData, context);
                     formatData.EndIE();
                 }
                 if (message.OptionalTvpMacEHeader != null)

@@ -5,13 +5,12 @@ namespace NORRIRA.Decoder.Text.BraneNia
     using System.Diagnostics.CodeAnalysis;
     using System.Reflection;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Common;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Text.Attributes;
     using NORRIRA.IdentityRepository;
     using DataModel = NORRIRA.DataModel;
     using TvpDecoderMessages = NORRIRA.Decoder.Messages.BraneNia;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	[Message((MessageIdentity)20744)]
 	[DisplayName("Mac Event Report")]
@@ -36,7 +35,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
 				if (message.Contents != null)
 				{
 					formatData.BeginArray("Contents", string.Empty);
-					TvpDecoderMessages.TvpMacEvent.ContentsElement[] contents = message.Contents;
+					TvpDecoderMessages.TvpMacEvent.ContentsElement[] contents = System.Linq.Enumerable.ToArray(message.Contents);
 					foreach (TvpDecoderMessages.TvpMacEvent.ContentsElement contentsElement in contents)
 					{
 						formatData.BeginArrayItem(format);

@@ -5,13 +5,12 @@ namespace NORRIRA.Decoder.Text.BraneNia
     using System.Diagnostics.CodeAnalysis;
     using System.Reflection;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Common;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Text.Attributes;
     using NORRIRA.IdentityRepository;
     using DataModel = NORRIRA.DataModel;
     using TvpDecoderMessages = NORRIRA.Decoder.Messages.BraneNia;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	[Message((MessageIdentity)20779)]
 	[DisplayName("MAC-hs Reordering Status")]
@@ -36,7 +35,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
 				if (message.Contents != null)
 				{
 					formatData.BeginArray("Contents", string.Empty);
-					TvpDecoderMessages.TvpMacHsReorderingStatus.ContentsElement[] contents = message.Contents;
+					TvpDecoderMessages.TvpMacHsReorderingStatus.ContentsElement[] contents = System.Linq.Enumerable.ToArray(message.Contents);
 					foreach (TvpDecoderMessages.TvpMacHsReorderingStatus.ContentsElement contentsElement in contents)
 					{
 						formatData.BeginArrayItem(format);

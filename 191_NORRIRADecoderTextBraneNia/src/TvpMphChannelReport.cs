@@ -34,8 +34,8 @@ namespace NORRIRA.Decoder.Text.BraneNia
                 formatData.AddField("MPHIei", String.Format("{0} ({1})", message.MPHIei, Tables.MphChannelReportTypeTable.Lookup(message.MPHIei)));
                 if (message.Optionalempty != null)
                 {
-                    formatData.BeginIE("Dummy", IeDummyIE.GetValueText(message.Optionalempty));
-                    IeDummyIE.FormatIE(message.Optionalempty, formatData, context);
+                    formatData.BeginIE("Dummy", NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.GetValueText(message.Optionalempty));
+                    NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.FormatIE(message.Optionalempty, formatData, context);
                     formatData.EndIE();
                 }
                 if (message.OptionalIDLE != null)
@@ -66,8 +66,8 @@ namespace NORRIRA.Decoder.Text.BraneNia
                     formatData.BeginIE(IeBsic_8Bit.GetName(message.OptionalCSDEDICATED.BSIC), IeBsic_8Bit.GetValueText(message.OptionalCSDEDICATED.BSIC));
                     IeBsic_8Bit.FormatIE(message.OptionalCSDEDICATED.BSIC, formatData, context);
                     formatData.EndIE();
-                    formatData.BeginIE(IeChannelDescription2.GetName(message.OptionalCSDEDICATED.channelDescription), IeChannelDescription2.GetValueText(message.OptionalCSDEDICATED.channelDescription));
-                    IeChannelDescription2.FormatIE(message.OptionalCSDEDICATED.channelDescription, formatData, context);
+                    formatData.BeginIE(NORRIRA.Decoder.Text.L3.IeChannelDescription2.GetName(message.OptionalCSDEDICATED.channelDescription), NORRIRA.Decoder.Text.L3.IeChannelDescription2.GetValueText(message.OptionalCSDEDICATED.channelDescription));
+                    NORRIRA.Decoder.Text.L3.IeChannelDescription2.FormatIE(message.OptionalCSDEDICATED.channelDescription, formatData, context);
                     formatData.EndIE();
                     string arrayIndentation = String.Empty;
                     if (message.OptionalCSDEDICATED.OptionalHOP_DED_TCH_ARFCN != null)
@@ -95,8 +95,8 @@ namespace NORRIRA.Decoder.Text.BraneNia
                     formatData.BeginIE(IeBsic_8Bit.GetName(message.OptionalPACKETIDLETRANSFER.BSIC), IeBsic_8Bit.GetValueText(message.OptionalPACKETIDLETRANSFER.BSIC));
                     IeBsic_8Bit.FormatIE(message.OptionalPACKETIDLETRANSFER.BSIC, formatData, context);
                     formatData.EndIE();
-                    formatData.BeginIE(IeChannelDescription2.GetName(message.OptionalPACKETIDLETRANSFER.channelDescription), IeChannelDescription2.GetValueText(message.OptionalPACKETIDLETRANSFER.channelDescription));
-                    IeChannelDescription2.FormatIE(message.OptionalPACKETIDLETRANSFER.channelDescription, formatData, context);
+                    formatData.BeginIE(NORRIRA.Decoder.Text.L3.IeChannelDescription2.GetName(message.OptionalPACKETIDLETRANSFER.channelDescription), NORRIRA.Decoder.Text.L3.IeChannelDescription2.GetValueText(message.OptionalPACKETIDLETRANSFER.channelDescription));
+                    NORRIRA.Decoder.Text.L3.IeChannelDescription2.FormatIE(message.OptionalPACKETIDLETRANSFER.channelDescription, formatData, context);
                     formatData.EndIE();
                     formatData.BeginIE(IeTvpTransferMode.GetName(message.OptionalPACKETIDLETRANSFER.Transfermode), IeTvpTransferMode.GetValueText(message.OptionalPACKETIDLETRANSFER.Transfermode));
                     IeTvpTransferMode.FormatIE(message.OptionalPACKETIDLETRANSFER.Transfermode, formatData, context);
@@ -127,8 +127,8 @@ namespace NORRIRA.Decoder.Text.BraneNia
                 }
                 if (message.Optionalpassive != null)
                 {
-                    formatData.BeginIE("Dummy", IeDummyIE.GetValueText(message.Optionalpassive));
-                    IeDummyIE.FormatIE(message.Optionalpassive, formatData, context);
+                    formatData.BeginIE("Dummy", NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.GetValueText(message.Optionalpassive));
+                    NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.FormatIE(message.Optionalpassive, formatData, context);
                     formatData.EndIE();
                 }
             }

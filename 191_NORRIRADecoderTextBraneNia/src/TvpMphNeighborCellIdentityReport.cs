@@ -35,16 +35,16 @@ namespace NORRIRA.Decoder.Text.BraneNia
                     {
                         formatData.BeginArrayItem(arrayIndentation);
                         formatData.AddField("BAListIndex", dataElement.BAListIndex);
-                        formatData.BeginIE(IeLocationAreaIdentification.GetName(dataElement.Lai), IeLocationAreaIdentification.GetValueText(dataElement.Lai));
-                        IeLocationAreaIdentification.FormatIE(dataElement.Lai, formatData, context);
+                        formatData.BeginIE(NORRIRA.Decoder.Text.L3.IeLocationAreaIdentification.GetName(dataElement.Lai), NORRIRA.Decoder.Text.L3.IeLocationAreaIdentification.GetValueText(dataElement.Lai));
+                        NORRIRA.Decoder.Text.L3.IeLocationAreaIdentification.FormatIE(dataElement.Lai, formatData, context);
                         formatData.EndIE();
                         if (dataElement.OptionalRA_COL_INC != null)
                         {
                             formatData.AddField("RAColor", String.Format("{0} ({1})", dataElement.OptionalRA_COL_INC.RAColor, CBCHChannelTimeslotTypeTable.Lookup(dataElement.OptionalRA_COL_INC.RAColor)));
                             if (dataElement.OptionalRA_COL_INC.OptionalcellIdentity != null)
                             {
-                                formatData.BeginIE(IeNasCellIdentity.GetName(dataElement.OptionalRA_COL_INC.OptionalcellIdentity), IeNasCellIdentity.GetValueText(dataElement.OptionalRA_COL_INC.OptionalcellIdentity));
-                                IeNasCellIdentity.FormatIE(dataElement.OptionalRA_COL_INC.OptionalcellIdentity, formatData, context);
+                                formatData.BeginIE(NORRIRA.Decoder.Text.L3.IeNasCellIdentity.GetName(dataElement.OptionalRA_COL_INC.OptionalcellIdentity), NORRIRA.Decoder.Text.L3.IeNasCellIdentity.GetValueText(dataElement.OptionalRA_COL_INC.OptionalcellIdentity));
+                                NORRIRA.Decoder.Text.L3.IeNasCellIdentity.FormatIE(dataElement.OptionalRA_COL_INC.OptionalcellIdentity, formatData, context);
                                 formatData.EndIE();
 
                             }

@@ -5,7 +5,7 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.BraneNia;
-using NORRIRA.DataModel.Terminals;
+using NORRIRA.DataModel;
 
 namespace NORRIRA.Decoder.Text.BraneNia
 {

@@ -9,8 +9,6 @@ using MESSAGE_IEDEF = NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiSessionOnDisconn
 using NORRIRA.Decoder.Messages.Internal;
 using System.ComponentModel;
 using System.Reflection;
-using NORRIRA.Decoder.Text.L3.IE;
-using NORRIRA.Decoder.Messages.Internal.Type;
 
 
 namespace NORRIRA.Decoder.Text.BraneNia

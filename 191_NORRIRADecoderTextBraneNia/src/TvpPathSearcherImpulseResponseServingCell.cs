@@ -52,7 +52,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
 				if (message.ImpulseResponse != null) {
 					string itemLabel = System.String.Empty;
 					formatData.BeginArray(@"ImpulseResponse", String.Empty);
-					foreach (IeTvpFloatLittleEndian_IEEE754 E in message.ImpulseResponse) {
+					foreach (NORRIRA.Decoder.Messages.BraneNia.IeTvpFloatLittleEndian_IEEE754 E in message.ImpulseResponse) {
 						formatData.BeginArrayItem(itemLabel);
 						formatData.BeginIE(IeTvpFloatLittleEndian_IEEE754.GetName(E), IeTvpFloatLittleEndian_IEEE754.GetValueText(E));
 						IeTvpFloatLittleEndian_IEEE754.FormatIE(E, formatData, context);

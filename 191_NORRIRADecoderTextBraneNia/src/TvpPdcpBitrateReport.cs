@@ -34,15 +34,15 @@ namespace NORRIRA.Decoder.Text.BraneNia
 
                 if ((message.OptionalpdcpUl != null))
                 {
-                    formatData.BeginIE(NORRIRA.Decoder.Messages.BraneNia.IeBitrateUl.GetName(message.OptionalpdcpUl), NORRIRA.Decoder.Messages.BraneNia.IeBitrateUl.GetValueText(message.OptionalpdcpUl));
-                    NORRIRA.Decoder.Messages.BraneNia.IeBitrateUl.FormatIE(message.OptionalpdcpUl, formatData, context);
+                    formatData.BeginIE(NORRIRA.Decoder.Text.BraneNia.IeBitrateUl.GetName(message.OptionalpdcpUl), NORRIRA.Decoder.Text.BraneNia.IeBitrateUl.GetValueText(message.OptionalpdcpUl));
+                    NORRIRA.Decoder.Text.BraneNia.IeBitrateUl.FormatIE(message.OptionalpdcpUl, formatData, context);
                     formatData.EndIE();
                 }
 
                 if ((message.OptionalpdcpDl != null))
                 {
-                    formatData.BeginIE(NORRIRA.Decoder.Messages.BraneNia.IeBitrateDl.GetName(message.OptionalpdcpDl), NORRIRA.Decoder.Messages.BraneNia.IeBitrateDl.GetValueText(message.OptionalpdcpDl));
-                    NORRIRA.Decoder.Messages.BraneNia.IeBitrateDl.FormatIE(message.OptionalpdcpDl, formatData, context);
+                    formatData.BeginIE(NORRIRA.Decoder.Text.BraneNia.IeBitrateDl.GetName(message.OptionalpdcpDl), NORRIRA.Decoder.Text.BraneNia.IeBitrateDl.GetValueText(message.OptionalpdcpDl));
+                    NORRIRA.Decoder.Text.BraneNia.IeBitrateDl.FormatIE(message.OptionalpdcpDl, formatData, context);
                     formatData.EndIE();
                 }
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages;
-using NORRIRA.Decoder.Messages.Format;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;

@@ -5,14 +5,13 @@ namespace NORRIRA.Decoder.Text.BraneNia
     using System.Diagnostics.CodeAnalysis;
     using System.Reflection;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Common;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Text.Attributes;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.IdentityRepository;
     using DataModel = NORRIRA.DataModel;
     using TvpDecoderMessages = NORRIRA.Decoder.Messages.BraneNia;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	[Message((MessageIdentity)20771)]
 	[DisplayName("PHY Started Indication")]

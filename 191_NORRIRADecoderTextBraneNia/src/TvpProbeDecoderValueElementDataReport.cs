@@ -12,7 +12,7 @@ using NORRIRA.Decoder.Text.SharedUtility;
 namespace NORRIRA.Decoder.Text.BraneNia
 {
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [Message(BraneNia.MessageIdentity.TvpProbeDecoderValueElementDataReport)]
+    [Message(IdentityRepository.MessageIdentity.TvpProbeDecoderValueElementDataReport)]
 	[DisplayName("Probe Decoder Value Element Data Report")]
 	public static class TvpProbeDecoderValueElementDataReport
 	{

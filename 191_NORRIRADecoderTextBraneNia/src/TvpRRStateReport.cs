@@ -12,6 +12,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
     using NORRIRA.Decoder.Text.BraneNia.Tables;
     using NORRIRA.IdentityRepository;
     using L3Messages = NORRIRA.Decoder.Messages.L3;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	[Message(MessageIdentity.TVP_RR_STATE_REPORT)]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]

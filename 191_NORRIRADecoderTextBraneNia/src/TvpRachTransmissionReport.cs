@@ -10,13 +10,13 @@ namespace NORRIRA.Decoder.Text.BraneNia
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Text.Tables;
     using msg = NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.DataModel;
     using msg_L3 = NORRIRA.Decoder.Messages.L3;
     using msg_L3Eps = NORRIRA.Decoder.Messages.L3Eps;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
 	
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -11,8 +11,8 @@ namespace NORRIRA.Decoder.Text.BraneNia
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Utility;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     #endregion
 

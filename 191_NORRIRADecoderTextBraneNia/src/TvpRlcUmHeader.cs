@@ -45,14 +45,14 @@ namespace NORRIRA.Decoder.Text.BraneNia
 						formatData.AddField(@"RlcUmHeaderIndicator", formatDataUniqueString1);
 						if(contentsElement.OptionalUmUplinkHeader != null)
 						{
-							formatData.BeginIE(Text.L3.IeUmHeader.GetName(contentsElement.OptionalUmUplinkHeader), Text.L3.IeUmHeader.GetValueText(contentsElement.OptionalUmUplinkHeader));
-							Text.L3.IeUmHeader.FormatIE(contentsElement.OptionalUmUplinkHeader, formatData, context);
+							formatData.BeginIE(NORRIRA.Decoder.Text.BraneNia.IeUmHeader.GetName(contentsElement.OptionalUmUplinkHeader), NORRIRA.Decoder.Text.BraneNia.IeUmHeader.GetValueText(contentsElement.OptionalUmUplinkHeader));
+							NORRIRA.Decoder.Text.BraneNia.IeUmHeader.FormatIE(contentsElement.OptionalUmUplinkHeader, formatData, context);
 							formatData.EndIE();
 						}
 						if(contentsElement.OptionalUmDownlinkHeader != null)
 						{
-							formatData.BeginIE(Text.L3.IeUmHeader.GetName(contentsElement.OptionalUmDownlinkHeader), Text.L3.IeUmHeader.GetValueText(contentsElement.OptionalUmDownlinkHeader));
-							Text.L3.IeUmHeader.FormatIE(contentsElement.OptionalUmDownlinkHeader, formatData, context);
+							formatData.BeginIE(NORRIRA.Decoder.Text.BraneNia.IeUmHeader.GetName(contentsElement.OptionalUmDownlinkHeader), NORRIRA.Decoder.Text.BraneNia.IeUmHeader.GetValueText(contentsElement.OptionalUmDownlinkHeader));
+							NORRIRA.Decoder.Text.BraneNia.IeUmHeader.FormatIE(contentsElement.OptionalUmDownlinkHeader, formatData, context);
 							formatData.EndIE();
 						}
 						formatData.EndArrayItem();

@@ -12,7 +12,7 @@ using NORRIRA.Decoder.Text.SharedUtility;
 namespace NORRIRA.Decoder.Text.BraneNia
 {
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
-    [Message(BraneNia.MessageIdentity.TvpRoutingAreaUpdateReport)]
+    [Message(IdentityRepository.MessageIdentity.TvpRoutingAreaUpdateReport)]
     [DisplayName("Routing Area update Attach type")]
     public static class TvpRoutingAreaUpdateReport
     {

@@ -11,9 +11,9 @@ namespace NORRIRA.Decoder.Text.BraneNia
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.Utility;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Text.SharedUtility;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     #endregion
 

@@ -13,6 +13,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
     using NORRIRA.IdentityRepository;
 
     using L3Messages = NORRIRA.Decoder.Messages.L3;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	[Message(MessageIdentity.TVP_SACCH_SMS_DATA)]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Text.BraneNia
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Text.BraneNia.Tables;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	[Message(MessageIdentity.TVP_SNDCP_STATE)]
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]

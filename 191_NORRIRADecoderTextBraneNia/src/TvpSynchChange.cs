@@ -5,13 +5,13 @@ namespace NORRIRA.Decoder.Text.BraneNia
     using System.Reflection;
     using System.CodeDom.Compiler;
     using NORRIRA.Decoder.Framework;
-    using NORRIRA.Decoder.Framework.BasicType;
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Text.BraneNia.BitMaskTables;
     using NORRIRA.Decoder.Text.BraneNia.Tables;
     using NORRIRA.IdentityRepository;
     using NORRIRA.DataModel;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     [DisplayName("Synch Change")]
     [MessageAttribute(MessageIdentity.SeTvpSynchChange)]

@@ -9,7 +9,6 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.IdentityRepository;
 
-using NORRIRA.Decoder.Base.Text;
 using NORRIRA.Decoder;
 using NORRIRA.Decoder.Messages.BraneNia;
 

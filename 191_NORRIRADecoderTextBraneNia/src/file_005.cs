@@ -3,8 +3,6 @@ namespace NORRIRA.Decoder.Text.BraneNia
     using System;
     using System.CodeDom.Compiler;
     using System.Text;
-    using NORRIRA.DataModel.Messages.L3;
-    using NORRIRA.DataModel.Messages.L3Eps;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.L3Eps;
@@ -28,8 +26,8 @@ namespace NORRIRA.Decoder.Text.BraneNia
             NORRIRA.Decoder.Framework.Text.FormatData formatData,
             NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
         {
-            formatData.BeginIE(IeHexString_8bit.GetName(ie.data), IeHexString_8bit.GetValueText(ie.data));
-            IeHexString_8bit.FormatIE(ie.data, formatData, context);
+            formatData.BeginIE(NORRIRA.Decoder.Text.SharedUtility.IeHexString_8bit.GetName(ie.data), NORRIRA.Decoder.Text.SharedUtility.IeHexString_8bit.GetValueText(ie.data));
+            NORRIRA.Decoder.Text.SharedUtility.IeHexString_8bit.FormatIE(ie.data, formatData, context);
             formatData.EndIE();
         }
 

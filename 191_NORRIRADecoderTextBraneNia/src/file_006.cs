@@ -3,8 +3,6 @@ namespace NORRIRA.Decoder.Text.BraneNia
     using System;
     using System.CodeDom.Compiler;
     using System.Text;
-    using NORRIRA.DataModel.Messages.L3;
-    using NORRIRA.DataModel.Messages.L3Eps;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.L3Eps;
@@ -30,8 +28,8 @@ namespace NORRIRA.Decoder.Text.BraneNia
         {
             if (null != ie.OptionalnoTbf)
             {
-                formatData.BeginIE("no_Tbf", IeDummyIE.GetValueText(ie.OptionalnoTbf));
-                IeDummyIE.FormatIE(ie.OptionalnoTbf, formatData, context);
+                formatData.BeginIE("no_Tbf", NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.GetValueText(ie.OptionalnoTbf));
+                NORRIRA.Decoder.Text.SharedUtility.IeDummyIE.FormatIE(ie.OptionalnoTbf, formatData, context);
                 formatData.EndIE();
             }
 

@@ -3,8 +3,6 @@ namespace NORRIRA.Decoder.Text.BraneNia
     using System;
     using System.CodeDom.Compiler;
     using System.Text;
-    using NORRIRA.DataModel.Messages.L3;
-    using NORRIRA.DataModel.Messages.L3Eps;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.L3Eps;

@@ -9368,6 +9368,15 @@ namespace NORRIRA.IdentityRepository
         IpHttpGetRequest = HttpGetRequest,
         IpFTPControlMessage = 549,
         CdmaDataSolsarenDisconnect = SolsarenDisconnect,
+        // 209's names of on-device messages (its formatters name the identities EmpsMessageIdentity or OnDeviceMessageIds).
+        NBSCanOnDeviceAbmEventReport = 78012,
+        NBSCanOnDeviceAbmStartRequest = 78013,
+        NBSCanOnDeviceAbmStartResponseSuccess = 78014,
+        NBSCanOnDeviceQueryAbmConfigurationResponseSuccess = 78015,
+        NBSCanOnDeviceSetAbmConfigurationResponseSuccess = 78016,
+        NBSCanOnDeviceSetAbmInformationResponseSuccess = 78017,
+        MESSAGE_ID_ON_DEVICE_POLQA_START_RESPONSE = 78018,
+        MESSAGE_ID_ON_DEVICE_SET_POLQA_CONFIGURATION_REQUEST = 78019,
         // 106's on-device messages that name identities standing nowhere: the number 209's formatter of the same class
         // casts, or the identity 209's formatter names; else a number no cast uses (guess).
         OnDeviceFtpDownloadStartResponseSuccess = 34721,

@@ -249,5 +249,7 @@ namespace NORRIRA.IdentityRepository
         CAT_M1 = Lte,
         CodeDivisionMultipleAccess = Cdma,
         NBIoT = NbIot,
+        // The name 150's technology choice gives WiMAX.
+        MobileWiMax = Wimax,
     }
 }

@@ -217,6 +217,27 @@ namespace NORRIRA.IdentityRepository
         Interrupt = 0x7004,
         Sweep = 0x7005,
         WaveForm = 0x7006,
-        OscilloScope = 0x7007
+        OscilloScope = 0x7007,
+
+        // The services that the data-service equipment (345) names, written from its callers (they stood nowhere): other
+        // names of existing services (a guess for MmsReceiveCommon), and new ones numbered from 0x2450 on.
+        SocialNetworkExecuter = SocialNetwork,
+        NetworkBandwidthExecuter = NetworkBandwidth,
+        DataEmailReceive = EmailReceive,
+        MmsReceiveCommon = MmsReceive,
+        HttpPostInternetExplorer = 0x2450,
+        Bluetooth = 0x2451,
+        DataCollector = 0x2452,
+        GPS = 0x2453,
+        InvalidHttpRedirectionError = 0x2454,
+        LoadTest = 0x2455,
+        MobilityDataTransfer = 0x2456,
+        PendingService = 0x2457,
+        ScriptManager = 0x2458,
+        Wifi = 0x2459,
+        // The Pinpoint services that 150's pinpoint service starts to begin and to end pinpointing (values of their
+        // own, guesses).
+        PitchContinous = 0x7008,
+        PitchStop = 0x7009
     }
 }

@@ -25,7 +25,7 @@ namespace NORRIRA.Decoder.Messages.Sip
 
 		public static readonly Regex QuotedString = new Regex(
 			@"""(?<optional_showcase_spacing>" +
-				@"?: [^""\\\n] | \\.) *""" +
+				@"(?:[^""\\\n]|\\.)*""" +
 			")",
 			RegexOptions.ExplicitCapture | RegexOptions.Compiled);
 

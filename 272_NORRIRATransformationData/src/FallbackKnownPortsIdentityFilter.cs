@@ -32,19 +32,19 @@ namespace NORRIRA.Transformation.Data
         {
             base.OnTransform(item);
 
-            if (item.IsServiceInformation(ServiceIdentity.SessionInitializationHttp) || item.IsServiceInformation(ServiceIdentity.SessionInformationHttp))
+            if (item.IsServiceInformation(ServiceIdentity.HttpGet) || item.IsServiceInformation(ServiceIdentity.HttpPost))
             {
                 HandleService(item, "Service.Http.IpPort", ServiceType.Http);
             }
-            else if (item.IsServiceInformation(ServiceIdentity.SessionInitializationFtp))
+            else if (item.IsServiceInformation(ServiceIdentity.FtpDownload))
             {
                 HandleService(item, "Service.FTP.IpPort", ServiceType.FtpDownload);
             }
-            else if (item.IsServiceInformation(ServiceIdentity.SessionInformationFtp))
+            else if (item.IsServiceInformation(ServiceIdentity.FtpUpload))
             {
                 HandleService(item, "Service.FTP.IpPort", ServiceType.FtpUpload);
             }
-            else if (item.IsServiceInformation(ServiceIdentity.SessionInitializationRtsp))
+            else if (item.IsServiceInformation(ServiceIdentity.Streaming))
             {
                 HandleService(item, "Service.RtspTcp.IpPort", ServiceType.Rtsp);
             }
@@ -81,7 +81,7 @@ namespace NORRIRA.Transformation.Data
 
             if (serviceInfo != null)
             {
-                if (serviceInfo.Action == ServiceAction.AddOrUpdate)
+                if (serviceInfo.Action == ServiceAction.Start)
                 {
                     var port = serviceInfo.GetSetting(setting) as IPPort;
 
@@ -93,7 +93,7 @@ namespace NORRIRA.Transformation.Data
                         }
                     }
                 }
-                else if (serviceInfo.Action == ServiceAction.End || serviceInfo.Action == ServiceAction.Reset)
+                else if (serviceInfo.Action == ServiceAction.Stop || serviceInfo.Action == ServiceAction.Cancel)
                 {
                     this.sessionPorts.Remove(serviceInfo.SessionIdentity);
                 }

@@ -12,6 +12,8 @@ namespace NORRIRA.Transformation.Data
     using NORRIRA.Domain.Decoder;
     using NORRIRA.DataModel;
     using NORRIRA.IdentityRepository;
+    using SipMessages = NORRIRA.Decoder.Messages.Sip.SipMessageIdentities;
+    using TcpControlBit = NORRIRA.Decoder.Messages.Data.ControlBits;
 
     /// <summary>
     /// Detects SIP messages even when IpSniffer does not include correct ServiceType.
@@ -65,7 +67,7 @@ namespace NORRIRA.Transformation.Data
             base.OnTransform(item);
 
             var additionalItems = new List<DecodedMessage>();
-            switch (item.ProducerIdentity)
+            switch ((int)item.ProducerIdentity)
             {
                 case (int)Constants.ProducerIdIpSnifferFormat:
                 case (int)Constants.ProducerIdIpSnifferV6Format:

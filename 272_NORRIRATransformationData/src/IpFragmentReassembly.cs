@@ -39,7 +39,7 @@ namespace NORRIRA.Transformation.Data
 
             try
             {
-                switch (item.ProducerIdentity)
+                switch ((int)item.ProducerIdentity)
                 {
                     case (int)Constants.ProducerIdIpSnifferFormat:
                     case (int)Constants.ProducerIdIpSnifferV6Format:

@@ -94,7 +94,7 @@ namespace NORRIRA.Transformation.Data
             if (identifiable is DecodedMessage decodedMessage)
             {
                 result = decodedMessage.Context.GetInformationElementBoolean(
-                    DecoderContextInformationBoolean.IsGeneratedFromIpMessage,
+                    DecoderContextInformationBoolean.GeneratedFromIpMessage,
                     false);
             }
             return result;
@@ -110,7 +110,7 @@ namespace NORRIRA.Transformation.Data
             if (identifiable is DecodedMessage decodedMessage)
             {
                 decodedMessage.Context.SetInformationElementBoolean(
-                    DecoderContextInformationBoolean.IsGeneratedFromIpMessage,
+                    DecoderContextInformationBoolean.GeneratedFromIpMessage,
                     true);
             }
         }

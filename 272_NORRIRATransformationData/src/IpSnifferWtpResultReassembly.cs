@@ -49,7 +49,7 @@ namespace NORRIRA.Transformation.Data
             this.SendOriginal(obj);
 
             // Is it a message?
-            if (obj.IsMessage(Decoder.Messages.Data.MessageIdentities.WtpSegmentedResultMessage))
+            if (obj.IsMessage(IdentityRepository.MessageIdentity.WtpSegmentedResult))
             {
                 var msg = obj as WtpSegmentedResult;
                 // Messages that fail to decode are passed on unchanged and never reach the

@@ -87,7 +87,7 @@ namespace NORRIRA.Transformation.Data
 
             var ipHeader = msg.IPHeader.OptionalIPv4Header;
 
-            var fragmentOffset = ipHeader.FragmentOffset * 8;
+            var fragmentOffset = ipHeader.FragmentOffset * 8u;
             bool lastFragment = (ipHeader.IP_Flags & 0x1) != 0x1;
 
             int DATASTART_IP = msg.IPHeader.OptionalIPv4Header.HeaderLength * 4;

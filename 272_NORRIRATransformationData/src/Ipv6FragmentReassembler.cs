@@ -140,7 +140,7 @@ namespace NORRIRA.Transformation.Data
                 {
                     // The fragment offset field of the Fragment header
                     // is in 8 octet units - so we mutiply by 8
-                    uint offset = ip.ExtensionHeaders.OptionalFragmentHeader.FragmentOffset * 8;
+                    uint offset = ip.ExtensionHeaders.OptionalFragmentHeader.FragmentOffset * 8u;
                     // M flag 1 means more fragments follow. Any other value marks the last
                     // fragment.
                     bool lastFragment = ip.ExtensionHeaders.OptionalFragmentHeader.Mflag != 1;

@@ -10,6 +10,7 @@ namespace NORRIRA.Transformation.Data
     using NORRIRA.Decoder.Messages.Data;
     using NORRIRA.Decoder.Messages.Sip;
     using NORRIRA.Transformation.Data.Utils;
+    using TcpControlBitFlags = NORRIRA.Decoder.Messages.Data.ControlBits;
 
     /// <summary>
     /// Combines TCP segments to complete SIP messages.

@@ -6,6 +6,7 @@ using NORRIRA.DataReduction.Filter;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.Transformation.Data.Utils;
+using CommonDecoderContextInformation = NORRIRA.Decoder.Framework.DecoderContextInformationUInt32;
 
 namespace NORRIRA.Transformation.Data
 {

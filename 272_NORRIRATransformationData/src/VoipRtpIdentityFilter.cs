@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 
-using NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessageDefinitions.Extensions;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Decoder.Messages.Sip;
 using NORRIRA.Decoder.Messages.Sip.Sdp;
@@ -103,8 +102,8 @@ namespace NORRIRA.Transformation.Data
                 {
                     OnSipByeResponse((SipByeResponseMessage)item);
                 }
-                else if( item.IsServiceInformation(ServiceIdentity.IpSniffConnection) || 
-                         item.IsServiceInformation(ServiceIdentity.TcpConnection))
+                else if( item.IsServiceInformation(ServiceIdentity.StartIPSniffing) || 
+                         item.IsServiceInformation(ServiceIdentity.NetworkConnect))
                 {
                     // A new sniffer or TCP connection drops every call and port learned so far.
                     ResetState();

@@ -150,7 +150,9 @@ namespace NORRIRA.Transformation.Data
 
     public enum  WtpResultCollectorState
     {
-        MessageReady, MessageError, MessageNotReady
+        MessageReady, MessageError, MessageNotReady,
+        // The name the WTP result reassembly reads a segment that ends the message by.
+        Success = MessageReady
     }
 
 }

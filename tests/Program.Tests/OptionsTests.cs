@@ -66,6 +66,9 @@ namespace Program.Tests
             try
             {
                 Assert.True(IpsecKeyFileReader.Initialize());
+                // Where another part (272's ESP unwrapping) started the reader first, its file watcher reloads the file.
+                for (int i = 0; i < 100 && IpsecKeyFileReader.EncryptionKeys.Count != 2; i++)
+                    System.Threading.Thread.Sleep(100);
                 Assert.Equal(new[] { first, second }, IpsecKeyFileReader.EncryptionKeys);
             }
             finally

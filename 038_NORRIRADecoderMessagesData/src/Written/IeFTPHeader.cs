@@ -25,6 +25,11 @@ namespace NORRIRA.Decoder.Messages.Data
 
         public string ReplyCodeOrCommand { get; internal set; }
 
+        /// <summary>
+        /// The line as text (272's FTP filter reads the passive mode port and the goodbye reply from it).
+        /// </summary>
+        public string StringValue { get; internal set; }
+
         public void Decode(DataFrame frame, Cursor cursor, DecoderContext context)
         {
             var bytes = new List<byte>();
@@ -35,6 +40,7 @@ namespace NORRIRA.Decoder.Messages.Data
 
             FtpHeader = new ReadOnlyCollection<byte>(bytes);
             string line = Encoding.ASCII.GetString(bytes.ToArray());
+            StringValue = line;
             int end = line.IndexOfAny(new[] { ' ', '\r', '\n' });
             ReplyCodeOrCommand = end < 0 ? line : line.Substring(0, end);
         }

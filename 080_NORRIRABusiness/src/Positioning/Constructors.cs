@@ -28,6 +28,12 @@ namespace NORRIRA.Business.Positioning
             DecimalDegree = decimalDegree;
         }
 
+        // Written from 150's mock indoor data, its caller: a longitude in decimal degrees given as text.
+        public Longitude(string decimalDegree)
+            : this(decimalDegree, Unit.Degree)
+        {
+        }
+
         public Longitude(Longitude source)
             : base(source)
         {

@@ -1,7 +1,6 @@
 using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Decoder.Text.L3Eps.Tables;
 using NORRIRA.Decoder.Text.BraneNia.Tables;
-using NORRIRA.Decoder.Text.BraneNia.Tables.Umts;
 namespace NORRIRA.Decoder.Text.BraneNia.Tables
 {
     using System.Collections.Generic;

@@ -112,6 +112,16 @@ namespace NORRIRA.Decoder.Framework.Text
 		}
 
 		/// <summary>
+		/// Gets the format message method of the type that carries the name of the message identity (191's tag-and-value
+		/// formatters call it with their message's identity value). Written from its callers (guess: looked up by the
+		/// identity's name, as the overload above looks up a type name).
+		/// </summary>
+		public static MethodInfo GetFormatMessageMethod(uint messageIdentity, Assembly assembly)
+		{
+			return GetFormatMessageMethod(((NORRIRA.IdentityRepository.MessageIdentity)messageIdentity).ToString(), assembly);
+		}
+
+		/// <summary>
 		/// Gets the format message method that formats the part of the message its base types hold: the formatter in
 		/// the assembly that carries the name of the message's nearest base type that has one. Written from its callers
 		/// (222's and 001's formatters call it before adding the fields of the message's own type; 001's as an extension).

@@ -9,7 +9,9 @@ namespace NORRIRA.Decoder.Messages.Sip.Utility
     {
         Trans,
         Tun,
-        UdpEncTun
+        UdpEncTun,
+        // The name 272's ESP unwrapping gives the transport mode.
+        TransportMode = Trans
     }
 
     /// <summary>
@@ -45,7 +47,13 @@ namespace NORRIRA.Decoder.Messages.Sip.Utility
         [SuppressMessage("Microsoft.Naming", "CA1707:IdentifiersShouldNotContainUnderscores", Justification = "From specification")]
         aes_cbc,
         [SuppressMessage("Microsoft.Naming", "CA1707:IdentifiersShouldNotContainUnderscores", Justification = "From specification")]
-        null_
+        null_,
+        // The names 272's ESP decryption gives the algorithms (AES-CBC with a 128-bit key, 3DES-EDE-CBC, none).
+        AES = aes_cbc,
+        AesCbc128 = aes_cbc,
+        DES = des_ede3_cbc,
+        DesEde3Cbc = des_ede3_cbc,
+        Null = null_
     }
 
     public enum ImsSecurityProtocol

@@ -20,5 +20,14 @@ namespace NORRIRA.Decoder.Messages.Sip
         public const MessageIdentity ReferResponse = (MessageIdentity)56599;
         public const MessageIdentity RegisterRequest = (MessageIdentity)56600;
         public const MessageIdentity RegisterResponse = (MessageIdentity)56601;
+
+        // The names 272's SIP filter reads the messages it takes contact addresses from by (as SipMessages): the INVITE
+        // request and its response (a guess: the requests and responses whose contacts set up a call), BYE, CANCEL and
+        // REGISTER requests.
+        public const MessageIdentity RequestMessage = (MessageIdentity)56586;
+        public const MessageIdentity ResponseMessage = (MessageIdentity)56587;
+        public const MessageIdentity ByeMessage = (MessageIdentity)56580;
+        public const MessageIdentity CancelMessage = (MessageIdentity)56582;
+        public const MessageIdentity RegisterMessage = RegisterRequest;
     }
 }

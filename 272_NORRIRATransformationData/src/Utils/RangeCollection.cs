@@ -10,6 +10,13 @@ namespace NORRIRA.Transformation.Data.Utils
     {
         private readonly SortedDictionary<Tuple<uint, uint>, Tuple<uint, uint>> ranges;
 
+        // Written for this build (the constructor stood nowhere): the ranges are keyed by the intersection comparer, so
+        // a range finds the buffered range it overlaps or touches.
+        public RangeCollection()
+        {
+            this.ranges = new SortedDictionary<Tuple<uint, uint>, Tuple<uint, uint>>(new RangeCollectionIntersectionComparer());
+        }
+
         /// <summary>
         /// Adds a buffered range, merging it with a matching buffered range.
         /// </summary>

@@ -9,7 +9,6 @@ namespace NORRIRA.Transformation.Data.Utils
     using NORRIRA.Decoder.Messages.Sip.Header;
     using NORRIRA.Decoder.Messages.Sip.Header.Fields;
     using NORRIRA.Decoder.Messages.Sip.Sdp;
-    using NORRIRA.Transformation.Data.SipUtils;
 
     /// <summary>
     /// Tracks SIP calls based on the Call-ID.

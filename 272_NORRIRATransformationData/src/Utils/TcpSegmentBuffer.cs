@@ -17,6 +17,12 @@ namespace NORRIRA.Transformation.Data.Utils
         private static readonly List<String> SipMessageStartPatterns;
         private Boolean debugTcpSegmentBuffer;
 
+        // Written for this build (the constructor stood nowhere): the segments received, by sequence number.
+        public TcpSegmentBuffer()
+        {
+            tcpPackets = new Dictionary<UInt32, Tuple<Byte[], UtcTime>>();
+        }
+
         public void AddTcpData(Byte[] data, UInt32 sequenceNumber, UtcTime utcTime)
         {
             if (0 >= data.Length)

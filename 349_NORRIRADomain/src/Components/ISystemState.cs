@@ -42,6 +42,18 @@ namespace NORRIRA.Domain.Components
         // processing), and the detectors are detecting devices (a bit of its own, a guess).
         Replaying = PostProcessing,
         Detectors = 0x100,
+        // The Pinpoint states that 150's information element storage reads: a recording is replayed (as Replaying),
+        // and the indoor, test and planning modes of the Pinpoint application (bits of their own, guesses).
+        Replay = PostProcessing,
+        Indoor = 0x200,
+        Test = 0x400,
+        Planning = 0x800,
+        // The names 149's Pinpoint menu reads (guesses): post processing, a data recording (also the measurement
+        // recording that keeps a pinpoint run going), and the pinpoint run itself (a bit of its own).
+        PostProcess = PostProcessing,
+        DataRecording = Recording,
+        RecordingMeasurement = Recording,
+        PinpointRun = 0x1000,
     }
 
 

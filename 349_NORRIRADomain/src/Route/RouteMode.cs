@@ -18,5 +18,9 @@ namespace NORRIRA.Domain.Route
 
         Create,
 
+        // 150's recording service: a new route whose providers are labelled as they come (a value of its own, a
+        // guess; it does not overwrite, as CreateNew).
+        AutomaticLabeling,
+
     }
 }

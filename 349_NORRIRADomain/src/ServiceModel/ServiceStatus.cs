@@ -69,6 +69,8 @@ namespace NORRIRA.Domain.ServiceModel
         // The refinement utilities' (107) status of a dial or answer end event whose data holds none.
         Unavailable = None,
         // The status the equipment navigator (075) gives a session whose task failed (a guess: an error).
-        Aborted = Error
+        Aborted = Error,
+        // The name 150's pinpoint service reads a started service's success by.
+        Success = Executed
     }
 }

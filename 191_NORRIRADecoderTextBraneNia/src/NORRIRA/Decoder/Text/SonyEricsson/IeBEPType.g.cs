@@ -1,7 +1,6 @@
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Extensions;
    	using System.CodeDom.Compiler;
    	
     /// <summary>
@@ -21,11 +20,11 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeBEPType.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeBEPType ie, FormatData formatData, TextDecoderContext context)
+    		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeBEPType ie, FormatData formatData, TextDecoderContext context)
     		{
-    			formatData.AddField(ca600166_8805_4625_88a1_83778a731e3f.a9137a50_3f65_4b1d_bb7e_73d39d1fb00c(), string.Format(c380e915_4eb0_4d01_9154_16ac5341e88a.b5a74736_187e_411d_9b8b_8c44f53d89ac(), ie.Total, NORRIRA.Decoder.Text.SonyEricsson.Tables.TvpTotalTypeTable.Lookup(ie.Total)));
-    			formatData.AddField(c8a92af7_526d_43e7_856f_ea82567f1837.ae255336_d716_416d_89a3_2754d10f7599(), string.Format(c380e915_4eb0_4d01_9154_16ac5341e88a.b5a74736_187e_411d_9b8b_8c44f53d89ac(), ie.EightPSK, NORRIRA.Decoder.Text.SonyEricsson.Tables.Tvp8PSKTypeTable.Lookup(ie.EightPSK)));
-                formatData.AddField(c8a92af7_526d_43e7_856f_ea82567f1837.be47e05f_d0cb_45db_8762_5a0bc1c0e987(), string.Format(c380e915_4eb0_4d01_9154_16ac5341e88a.b5a74736_187e_411d_9b8b_8c44f53d89ac(), ie.CV, NORRIRA.Decoder.Text.SonyEricsson.Tables.TvpCVTypeTable.Lookup(ie.CV)));
+    			formatData.AddField(ca600166_8805_4625_88a1_83778a731e3f.a9137a50_3f65_4b1d_bb7e_73d39d1fb00c(), string.Format(c380e915_4eb0_4d01_9154_16ac5341e88a.b5a74736_187e_411d_9b8b_8c44f53d89ac(), ie.Total, NORRIRA.Decoder.Text.BraneNia.Tables.TvpTotalTypeTable.Lookup(ie.Total)));
+    			formatData.AddField(c8a92af7_526d_43e7_856f_ea82567f1837.ae255336_d716_416d_89a3_2754d10f7599(), string.Format(c380e915_4eb0_4d01_9154_16ac5341e88a.b5a74736_187e_411d_9b8b_8c44f53d89ac(), ie.EightPSK, NORRIRA.Decoder.Text.BraneNia.Tables.Tvp8PSKTypeTable.Lookup(ie.EightPSK)));
+                formatData.AddField(c8a92af7_526d_43e7_856f_ea82567f1837.be47e05f_d0cb_45db_8762_5a0bc1c0e987(), string.Format(c380e915_4eb0_4d01_9154_16ac5341e88a.b5a74736_187e_411d_9b8b_8c44f53d89ac(), ie.CV, NORRIRA.Decoder.Text.BraneNia.Tables.TvpCVTypeTable.Lookup(ie.CV)));
                 formatData.AddField(ca2ddc23_f892_4b57_8caf_7deddac209d7.ec78f07d_379a_4c9f_83c3_262cd79e5ce8(), (object)ie.Reserved);
     		}
     		
@@ -35,7 +34,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     		/// <remarks>
     		/// This code was generated from 'IeBEPType.xml' using EMPSL script: '_NewGeneratedText.despl'.
     		/// </remarks> 
-    		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeBEPType ie)
+    		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeBEPType ie)
     		{
     		
                 return string.Empty;
@@ -47,10 +46,10 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeBEPType.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeBEPType ie)
+    		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeBEPType ie)
     		{
     		
-                return NORRIRA.Decoder.Framework.Properties.Resources.ss_ie_dispname_IeBEPType;
+                return NORRIRA.Decoder.Text.BraneNia.Properties.Resources.ss_ie_dispname_IeBEPType;
     		}
     	}
 }

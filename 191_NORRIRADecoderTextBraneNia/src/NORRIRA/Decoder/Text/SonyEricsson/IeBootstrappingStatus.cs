@@ -1,8 +1,8 @@
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
 	/// <summary>
 	/// Class for IE Bootstrapping Status
@@ -16,9 +16,9 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 		/// <param name="ie">The IE</param>
 	    /// <param name="formatData">Formating configuration</param>
 	    /// <param name="context">Decoder context</param>
-		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeBootstrappingStatus ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeBootstrappingStatus ie, FormatData formatData, TextDecoderContext context)
         {
-            formatData.AddField("BootstrappingState", string.Format("{0} ({1})", ie.BootstrappingState, NORRIRA.Decoder.Text.SonyEricsson.Tables.BootstrappingStateTable.Lookup(ie.BootstrappingState)));
+            formatData.AddField("BootstrappingState", string.Format("{0} ({1})", ie.BootstrappingState, NORRIRA.Decoder.Text.BraneNia.Tables.BootstrappingStateTable.Lookup(ie.BootstrappingState)));
         }
 
 		/// <summary>
@@ -26,7 +26,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 		/// </summary>
 		/// <param name="ie">The IE</param>
 		/// <returns>The text for the value</returns>
-		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeBootstrappingStatus ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeBootstrappingStatus ie)
         {
 			return "";
 		}
@@ -36,7 +36,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 		/// </summary>
 		/// <param name="ie">The IE</param>
 		/// <returns>The name of the IE</returns>
-		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeBootstrappingStatus ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeBootstrappingStatus ie)
         {
 			return "Bootstrapping Status";
 		}

@@ -3,19 +3,19 @@
 using System;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
-using NORRIRA.Decoder.Text.SonyEricsson.Tables;
+using NORRIRA.Decoder.Messages.BraneNia;
+using NORRIRA.Decoder.Text.BraneNia.Tables;
 
 #endregion
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     [GeneratedCode(
         "EMPSL", "2.0 (C#.NET)")]
     public static class IeConfigReportTmDl
     {
         public static void FormatIE(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeConfigReportTmDl ie,
+            this NORRIRA.Decoder.Messages.BraneNia.IeConfigReportTmDl ie,
             FormatData formatData,
             TextDecoderContext context)
         {
@@ -29,13 +29,13 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         }
 
         public static String GetValueText(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeConfigReportTmDl ie)
+            this NORRIRA.Decoder.Messages.BraneNia.IeConfigReportTmDl ie)
         {
             return String.Empty;
         }
 
         public static String GetName(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeConfigReportTmDl ie)
+            this NORRIRA.Decoder.Messages.BraneNia.IeConfigReportTmDl ie)
         {
             return "Tvp Config Report Re_Establish";
         }

@@ -1,9 +1,8 @@
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     using System;
     using System.Text;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Extensions;
    	using System.CodeDom.Compiler;
    	
     /// <summary>
@@ -23,12 +22,12 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeEcNoValue7Bit.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeEcNoValue7Bit ie, FormatData formatData, TextDecoderContext context)
+    		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeEcNoValue7Bit ie, FormatData formatData, TextDecoderContext context)
     		{
                 string ecNo = string.Empty;
                 if (ie.value == -128 )
                 {
-                	ecNo = NORRIRA.Decoder.Framework.Properties.Resources.NAText;
+                	ecNo = NORRIRA.Decoder.Text.BraneNia.Properties.Resources.NAText;
                 }
                 else
                 {
@@ -54,7 +53,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     		/// <remarks>
     		/// This code was generated from 'IeEcNoValue7Bit.xml' using EMPSL script: '_NewGeneratedText.despl'.
     		/// </remarks> 
-    		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeEcNoValue7Bit ie)
+    		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeEcNoValue7Bit ie)
     		{
     		
                 return string.Empty;
@@ -66,10 +65,10 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeEcNoValue7Bit.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeEcNoValue7Bit ie)
+    		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeEcNoValue7Bit ie)
     		{
     		
-                return NORRIRA.Decoder.Framework.Properties.Resources.sdf40a927267644beae7a03f283d3f5e9;
+                return NORRIRA.Decoder.Text.BraneNia.Properties.Resources.sdf40a927267644beae7a03f283d3f5e9;
     		}
     	}
 }

@@ -4,19 +4,19 @@ using System;
 using System.CodeDom.Compiler;
 using System.Linq;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
-using NORRIRA.Decoder.Text.SonyEricsson.Tables;
+using NORRIRA.Decoder.Messages.BraneNia;
+using NORRIRA.Decoder.Text.BraneNia.Tables;
 
 #endregion
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     [GeneratedCode(
         "EMPSL", "2.0 (C#.NET)")]
     public static class IeEvent2XActive
     {
         public static void FormatIE(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeEvent2XActive ie,
+            this NORRIRA.Decoder.Messages.BraneNia.IeEvent2XActive ie,
             FormatData formatData,
             TextDecoderContext context)
         {
@@ -30,13 +30,13 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         }
 
         public static String GetValueText(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeEvent2XActive ie)
+            this NORRIRA.Decoder.Messages.BraneNia.IeEvent2XActive ie)
         {
             return String.Empty;
         }
 
         public static String GetName(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeEvent2XActive ie)
+            this NORRIRA.Decoder.Messages.BraneNia.IeEvent2XActive ie)
         {
             return "Event2 X Active";
         }

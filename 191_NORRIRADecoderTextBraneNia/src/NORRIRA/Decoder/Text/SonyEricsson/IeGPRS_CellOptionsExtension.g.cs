@@ -1,7 +1,6 @@
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Extensions;
    	using System.CodeDom.Compiler;
    	
     /// <summary>
@@ -21,7 +20,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeGPRS_CellOptionsExtension.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeGPRS_CellOptionsExtension ie, FormatData formatData, TextDecoderContext context)
+    		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeGPRS_CellOptionsExtension ie, FormatData formatData, TextDecoderContext context)
     		{
                 formatData.AddField(cbc38c1f_e1c9_4c58_9285_e086116ca6f4.ae95eec2_9d8f_4c30_98f1_8860e4e4733c(), (object)ie.length);
                 formatData.AddField(cbc38c1f_e1c9_4c58_9285_e086116ca6f4.f979acc3_bc7d_451a_8bb8_725a5f3a6c07(), (object)ie.BEP_PERIOD);
@@ -38,7 +37,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     		/// <remarks>
     		/// This code was generated from 'IeGPRS_CellOptionsExtension.xml' using EMPSL script: '_NewGeneratedText.despl'.
     		/// </remarks> 
-    		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeGPRS_CellOptionsExtension ie)
+    		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeGPRS_CellOptionsExtension ie)
     		{
     		
                 return string.Empty;
@@ -50,10 +49,10 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeGPRS_CellOptionsExtension.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeGPRS_CellOptionsExtension ie)
+    		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeGPRS_CellOptionsExtension ie)
     		{
     		
-                return NORRIRA.Decoder.Framework.Properties.Resources.s3e91bc0ef8674156b2ee788726eac0e7;
+                return NORRIRA.Decoder.Text.BraneNia.Properties.Resources.s3e91bc0ef8674156b2ee788726eac0e7;
     		}
     	}
 }

@@ -1,7 +1,6 @@
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Extensions;
    	using System.CodeDom.Compiler;
    	
     /// <summary>
@@ -21,7 +20,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeIE_TimeslotMap.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeIE_TimeslotMap ie, FormatData formatData, TextDecoderContext context)
+    		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeIE_TimeslotMap ie, FormatData formatData, TextDecoderContext context)
     		{
     		}
     		
@@ -31,7 +30,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     		/// <remarks>
     		/// This code was generated from 'IeIE_TimeslotMap.xml' using EMPSL script: '_NewGeneratedText.despl'.
     		/// </remarks> 
-    		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeIE_TimeslotMap ie)
+    		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeIE_TimeslotMap ie)
     		{
     		    string text = string.Empty;
                 text = string.Format(c331bfa1_1cb6_4e98_9b3d_ba37bb1a4f62.a71faaa9_d6b9_4879_92d6_65be28e56ee8(), ie.TS7, ie.TS6, ie.TS5, ie.TS4, ie.TS3, ie.TS2, ie.TS1, ie.TS0);
@@ -44,10 +43,10 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeIE_TimeslotMap.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeIE_TimeslotMap ie)
+    		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeIE_TimeslotMap ie)
     		{
     		
-                return NORRIRA.Decoder.Framework.Properties.Resources.s288547060b824dab8e2fb44dd09e1b59;
+                return NORRIRA.Decoder.Text.BraneNia.Properties.Resources.s288547060b824dab8e2fb44dd09e1b59;
     		}
     	}
 }

@@ -1,12 +1,10 @@
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.Framework;
-using NORRIRA.Decoder.Messages.SonyEricsson;
-using NORRIRA.Decoder.Text.SonyEricsson.Tables;
-using NORRIRA.DataModel.Utilities;
+using NORRIRA.Decoder.Messages.BraneNia;
+using NORRIRA.Decoder.Text.BraneNia.Tables;
 
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
    public static class IeIntraEventID
@@ -22,7 +20,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
       /// <param name="formatData">The formatData to User Control Text Format </param>
       /// <param name="context">  Decoder context                                   </param>
       ///                       
-      public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeIntraEventID ie, FormatData formatData, TextDecoderContext context)
+      public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeIntraEventID ie, FormatData formatData, TextDecoderContext context)
       {
          formatData.AddField(GetName(ie), string.Format("{0} ({1})", ie.id, TVPIntraEventIDTypeTable.Lookup(ie.id)));
       }
@@ -39,7 +37,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
       ///          
       /// <returns>  Returns the value text string </returns>
       ///          
-      public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeIntraEventID ie)
+      public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeIntraEventID ie)
       {
          string textString = string.Empty;
 
@@ -54,7 +52,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
       ///          
       /// <returns>  Returns the name of the IE. </returns>
       ///          
-      public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeIntraEventID ie)
+      public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeIntraEventID ie)
       {
          const string name = "Intra Event ID";
 

@@ -1,8 +1,8 @@
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
 	/// <summary>
 	/// Class for IE IP Network Interface Changed
@@ -16,11 +16,11 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 		/// <param name="ie">The IE</param>
 	    /// <param name="formatData">Formating configuration</param>
 	    /// <param name="context">Decoder context</param>
-		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeIpNetworkInterfaceChanged ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeIpNetworkInterfaceChanged ie, FormatData formatData, TextDecoderContext context)
         {
             formatData.AddField("Protocol", ie.Protocol);
-            formatData.AddField("StatusInfo", string.Format("{0} ({1})", ie.StatusInfo, NORRIRA.Decoder.Text.SonyEricsson.Tables.ICE_StatusInfoStateTable.Lookup(ie.StatusInfo)));
-            formatData.AddField("EventCode", string.Format("{0} ({1})", ie.EventCode, NORRIRA.Decoder.Text.SonyEricsson.Tables.ICE_EventCodeTable.Lookup(ie.EventCode)));
+            formatData.AddField("StatusInfo", string.Format("{0} ({1})", ie.StatusInfo, NORRIRA.Decoder.Text.BraneNia.Tables.ICE_StatusInfoStateTable.Lookup(ie.StatusInfo)));
+            formatData.AddField("EventCode", string.Format("{0} ({1})", ie.EventCode, NORRIRA.Decoder.Text.BraneNia.Tables.ICE_EventCodeTable.Lookup(ie.EventCode)));
         }
 
 		/// <summary>
@@ -28,7 +28,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 		/// </summary>
 		/// <param name="ie">The IE</param>
 		/// <returns>The text for the value</returns>
-		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeIpNetworkInterfaceChanged ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeIpNetworkInterfaceChanged ie)
         {
 			return "";
 		}
@@ -38,7 +38,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 		/// </summary>
 		/// <param name="ie">The IE</param>
 		/// <returns>The name of the IE</returns>
-		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeIpNetworkInterfaceChanged ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeIpNetworkInterfaceChanged ie)
         {
 			return "IP Network Interface Changed";
 		}

@@ -1,9 +1,9 @@
 using System;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
 	/// <summary>Class for IE MTR_ScanPlatformfoundIe</summary>
 	/// <remarks>Progress,network and platform found</remarks>
@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 		/// <param name="ie">The IE</param>
 		/// <param name="formatData">Formating configuration</param>
 		/// <param name="context">Decoder context</param>
-		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeMTR_Scan_PlatformfoundIe ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeMTR_Scan_PlatformfoundIe ie, FormatData formatData, TextDecoderContext context)
         {
 			formatData.BeginIE(IeFrequencyProgressIE.GetName(ie.Progress), IeFrequencyProgressIE.GetValueText(ie.Progress));
 			IeFrequencyProgressIE.FormatIE(ie.Progress, formatData, context);
@@ -29,7 +29,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 		/// <summary>Utility method for formatting Value Text</summary>
         /// <param name="ie">The IE</param>
 		/// <returns>The text for the value</returns>
-		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeMTR_Scan_PlatformfoundIe ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeMTR_Scan_PlatformfoundIe ie)
         {
 			return "";
 		}
@@ -37,7 +37,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 		/// <summary>Utility method for getting the IE name</summary>
         /// <param name="ie">The IE</param>
 		/// <returns>The name of the IE</returns>
-		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeMTR_Scan_PlatformfoundIe ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeMTR_Scan_PlatformfoundIe ie)
         {
 			return "MTR Scan Platformfound";
 		}

@@ -1,9 +1,8 @@
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     using System.Text;
     using NORRIRA.Decoder.Framework.Text; 
-    using NORRIRA.Decoder.Framework.Extensions;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
    	using System.CodeDom.Compiler;
    	
     /// <summary>
@@ -23,17 +22,17 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeMphTchAdjData_ChannelList.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeMphTchAdjData_ChannelList ie, FormatData formatData, TextDecoderContext context)
+    		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeMphTchAdjData_ChannelList ie, FormatData formatData, TextDecoderContext context)
     		{
                 string indexString = string.Empty;
                 if (ie.Samples != null )
                 {
                 	formatData.BeginArray(c34126de_1ef9_4453_adfa_c8382d26a191.d0e06f42_ae05_4981_897e_abd7cb0c4c12(),(object)string.Empty);
-                	foreach (NORRIRA.Decoder.Messages.SonyEricsson.IeSignalStrengthValue8Bit ieSampleLoopVar in ie.Samples)
+                	foreach (NORRIRA.Decoder.Messages.BraneNia.IeSignalStrengthValue8Bit ieSampleLoopVar in ie.Samples)
                 	{
                 		formatData.BeginArrayItem(indexString);
-                		formatData.BeginIE(NORRIRA.Decoder.Text.SonyEricsson.IeSignalStrengthValue8Bit.GetName(ieSampleLoopVar), NORRIRA.Decoder.Text.SonyEricsson.IeSignalStrengthValue8Bit.GetValueText(ieSampleLoopVar));
-                		NORRIRA.Decoder.Text.SonyEricsson.IeSignalStrengthValue8Bit.FormatIE(ieSampleLoopVar, formatData, context);
+                		formatData.BeginIE(NORRIRA.Decoder.Text.BraneNia.IeSignalStrengthValue8Bit.GetName(ieSampleLoopVar), NORRIRA.Decoder.Text.BraneNia.IeSignalStrengthValue8Bit.GetValueText(ieSampleLoopVar));
+                		NORRIRA.Decoder.Text.BraneNia.IeSignalStrengthValue8Bit.FormatIE(ieSampleLoopVar, formatData, context);
                 		formatData.EndIE();
                 		formatData.EndArrayItem();
                 	}
@@ -47,7 +46,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     		/// <remarks>
     		/// This code was generated from 'IeMphTchAdjData_ChannelList.xml' using EMPSL script: '_NewGeneratedText.despl'.
     		/// </remarks> 
-    		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeMphTchAdjData_ChannelList ie)
+    		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeMphTchAdjData_ChannelList ie)
     		{
     		
                 return string.Empty;
@@ -59,10 +58,10 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeMphTchAdjData_ChannelList.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeMphTchAdjData_ChannelList ie)
+    		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeMphTchAdjData_ChannelList ie)
     		{
     		
-                return NORRIRA.Decoder.Framework.Properties.Resources.s1e4ec5553a9b4fdb8f1a9a272ce80c29;
+                return NORRIRA.Decoder.Text.BraneNia.Properties.Resources.s1e4ec5553a9b4fdb8f1a9a272ce80c29;
     		}
     	}
 }

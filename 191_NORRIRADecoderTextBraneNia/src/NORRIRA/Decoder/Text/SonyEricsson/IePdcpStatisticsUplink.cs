@@ -3,19 +3,19 @@
 using System;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
-using NORRIRA.Decoder.Text.SonyEricsson.Tables;
+using NORRIRA.Decoder.Messages.BraneNia;
+using NORRIRA.Decoder.Text.BraneNia.Tables;
 
 #endregion
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     [GeneratedCode(
         "EMPSL", "2.0 (C#.NET)")]
     public static class IePdcpStatisticsUplink
     {
         public static void FormatIE(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IePdcpStatisticsUplink ie,
+            this NORRIRA.Decoder.Messages.BraneNia.IePdcpStatisticsUplink ie,
             FormatData formatData,
             TextDecoderContext context)
         {
@@ -40,13 +40,13 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         }
 
         public static String GetValueText(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IePdcpStatisticsUplink ie)
+            this NORRIRA.Decoder.Messages.BraneNia.IePdcpStatisticsUplink ie)
         {
             return String.Empty;
         }
 
         public static String GetName(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IePdcpStatisticsUplink ie)
+            this NORRIRA.Decoder.Messages.BraneNia.IePdcpStatisticsUplink ie)
         {
             return "Pdcp Statistics Uplink";
         }

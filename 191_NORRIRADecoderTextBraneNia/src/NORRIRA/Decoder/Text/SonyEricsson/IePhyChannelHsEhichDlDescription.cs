@@ -4,19 +4,19 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
-using NORRIRA.Decoder.Text.SonyEricsson.Tables;
+using NORRIRA.Decoder.Messages.BraneNia;
+using NORRIRA.Decoder.Text.BraneNia.Tables;
 
 #endregion
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     [GeneratedCode(
         "EMPSL", "2.0 (C#.NET)")]
     public static class IePhyChannelHsEhichDlDescription
     {
         public static void FormatIE(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IePhyChannelHsEhichDlDescription ie,
+            this NORRIRA.Decoder.Messages.BraneNia.IePhyChannelHsEhichDlDescription ie,
             FormatData formatData,
             TextDecoderContext context)
         {
@@ -29,13 +29,13 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         }
 
         public static String GetValueText(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IePhyChannelHsEhichDlDescription ie)
+            this NORRIRA.Decoder.Messages.BraneNia.IePhyChannelHsEhichDlDescription ie)
         {
             return String.Empty;
         }
 
         public static String GetName(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IePhyChannelHsEhichDlDescription ie)
+            this NORRIRA.Decoder.Messages.BraneNia.IePhyChannelHsEhichDlDescription ie)
         {
             return "Phy Channel Hs Ehich Dl Description";
         }

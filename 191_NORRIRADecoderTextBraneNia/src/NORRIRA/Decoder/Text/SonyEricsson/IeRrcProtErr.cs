@@ -4,19 +4,19 @@ using System;
 using System.CodeDom.Compiler;
 using System.Linq;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
-using NORRIRA.Decoder.Text.SonyEricsson.Tables;
+using NORRIRA.Decoder.Messages.BraneNia;
+using NORRIRA.Decoder.Text.BraneNia.Tables;
 
 #endregion
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     [GeneratedCode(
         "EMPSL", "2.0 (C#.NET)")]
     public static class IeRrcProtErr
     {
         public static void FormatIE(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeRrcProtErr ie,
+            this NORRIRA.Decoder.Messages.BraneNia.IeRrcProtErr ie,
             FormatData formatData,
             TextDecoderContext context)
         {
@@ -28,13 +28,13 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         }
 
         public static String GetValueText(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeRrcProtErr ie)
+            this NORRIRA.Decoder.Messages.BraneNia.IeRrcProtErr ie)
         {
             return String.Empty;
         }
 
         public static String GetName(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeRrcProtErr ie)
+            this NORRIRA.Decoder.Messages.BraneNia.IeRrcProtErr ie)
         {
             return "Rrc Prot Err";
         }

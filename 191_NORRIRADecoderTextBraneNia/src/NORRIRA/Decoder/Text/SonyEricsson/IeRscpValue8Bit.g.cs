@@ -1,7 +1,6 @@
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Extensions;
    	using System.CodeDom.Compiler;
    	
     /// <summary>
@@ -21,12 +20,12 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeRscpValue8Bit.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeRscpValue8Bit ie, FormatData formatData, TextDecoderContext context)
+    		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeRscpValue8Bit ie, FormatData formatData, TextDecoderContext context)
     		{
     			string rscpValue = string.Empty;
     			if (ie.value == -128)
     			{
-    				rscpValue = NORRIRA.Decoder.Framework.Properties.Resources.NAText;
+    				rscpValue = NORRIRA.Decoder.Text.BraneNia.Properties.Resources.NAText;
     			}
     			else
     			{
@@ -41,7 +40,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     		/// <remarks>
     		/// This code was generated from 'IeRscpValue8Bit.xml' using EMPSL script: '_NewGeneratedText.despl'.
     		/// </remarks> 
-    		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeRscpValue8Bit ie)
+    		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeRscpValue8Bit ie)
     		{
     		
                 return string.Empty;
@@ -53,10 +52,10 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeRscpValue8Bit.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeRscpValue8Bit ie)
+    		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeRscpValue8Bit ie)
     		{
     		
-                return NORRIRA.Decoder.Framework.Properties.Resources.s44790d07284740b7881804b157dd1c92;
+                return NORRIRA.Decoder.Text.BraneNia.Properties.Resources.s44790d07284740b7881804b157dd1c92;
     		}
     	}
 }

@@ -1,8 +1,8 @@
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
 	/// <summary>Class for IE RtpImsRx</summary>
 	/// <remarks>RTP IMS packet receiving information</remarks>
@@ -13,10 +13,10 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 		/// <param name="ie">The IE</param>
 		/// <param name="formatData">Formating configuration</param>
 		/// <param name="context">Decoder context</param>
-		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeRtpImsRx ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeRtpImsRx ie, FormatData formatData, TextDecoderContext context)
         {
-			formatData.AddField("SessionType", string.Format("{0} ({1})", ie.SessionType, NORRIRA.Decoder.Text.SonyEricsson.Tables.MM_IMS_SessionTypeTable.Lookup(ie.SessionType)));
-			formatData.AddField("MediaType", string.Format("{0} ({1})", ie.MediaType, NORRIRA.Decoder.Text.SonyEricsson.Tables.MM_IMS_MediaTypeTable.Lookup(ie.MediaType)));
+			formatData.AddField("SessionType", string.Format("{0} ({1})", ie.SessionType, NORRIRA.Decoder.Text.BraneNia.Tables.MM_IMS_SessionTypeTable.Lookup(ie.SessionType)));
+			formatData.AddField("MediaType", string.Format("{0} ({1})", ie.MediaType, NORRIRA.Decoder.Text.BraneNia.Tables.MM_IMS_MediaTypeTable.Lookup(ie.MediaType)));
 			formatData.AddField("SequenceNo", ie.SequenceNo);
 			formatData.AddField("ArrivalTime", ie.ArrivalTime);
 			formatData.AddField("RTPTimeStamp", ie.RTPTimeStamp);
@@ -26,7 +26,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 		/// <summary>Utility method for formatting Value Text</summary>
         /// <param name="ie">The IE</param>
 		/// <returns>The text for the value</returns>
-		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeRtpImsRx ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeRtpImsRx ie)
         {
 			return "";
 		}
@@ -34,7 +34,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 		/// <summary>Utility method for getting the IE name</summary>
         /// <param name="ie">The IE</param>
 		/// <returns>The name of the IE</returns>
-		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeRtpImsRx ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeRtpImsRx ie)
         {
 			return "RTP IMS Rx";
 		}

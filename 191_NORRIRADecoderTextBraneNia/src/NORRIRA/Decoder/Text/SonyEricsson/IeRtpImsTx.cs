@@ -1,8 +1,8 @@
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
 	/// <summary>Class for IE RtpImsTx</summary>
 	/// <remarks>RTP IMS packet transmitted information</remarks>
@@ -13,10 +13,10 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 		/// <param name="ie">The IE</param>
 		/// <param name="formatData">Formating configuration</param>
 		/// <param name="context">Decoder context</param>
-		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeRtpImsTx ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeRtpImsTx ie, FormatData formatData, TextDecoderContext context)
         {
-			formatData.AddField("SessionType", string.Format("{0} ({1})", ie.SessionType, NORRIRA.Decoder.Text.SonyEricsson.Tables.MM_IMS_SessionTypeTable.Lookup(ie.SessionType)));
-			formatData.AddField("MediaType", string.Format("{0} ({1})", ie.MediaType, NORRIRA.Decoder.Text.SonyEricsson.Tables.MM_IMS_MediaTypeTable.Lookup(ie.MediaType)));
+			formatData.AddField("SessionType", string.Format("{0} ({1})", ie.SessionType, NORRIRA.Decoder.Text.BraneNia.Tables.MM_IMS_SessionTypeTable.Lookup(ie.SessionType)));
+			formatData.AddField("MediaType", string.Format("{0} ({1})", ie.MediaType, NORRIRA.Decoder.Text.BraneNia.Tables.MM_IMS_MediaTypeTable.Lookup(ie.MediaType)));
 			formatData.AddField("SequenceNo", ie.SequenceNo);
 			formatData.AddField("RTPTimeStamp", ie.RTPTimeStamp);
 		}
@@ -24,7 +24,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 		/// <summary>Utility method for formatting Value Text</summary>
         /// <param name="ie">The IE</param>
 		/// <returns>The text for the value</returns>
-		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeRtpImsTx ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeRtpImsTx ie)
         {
 			return "";
 		}
@@ -32,7 +32,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 		/// <summary>Utility method for getting the IE name</summary>
         /// <param name="ie">The IE</param>
 		/// <returns>The name of the IE</returns>
-		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeRtpImsTx ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeRtpImsTx ie)
         {
 			return "RTP IMS Tx";
 		}

@@ -1,10 +1,9 @@
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.Framework;
-using NORRIRA.Decoder.Messages.SonyEricsson;
-using NORRIRA.Decoder.Text.SonyEricsson.Tables;
+using NORRIRA.Decoder.Messages.BraneNia;
+using NORRIRA.Decoder.Text.BraneNia.Tables;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
    public static class IeSib11_12FDDCellInfo
@@ -20,7 +19,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
       /// <param name="formatData">The formatData to User Control Text Format </param>
       /// <param name="context">  Decoder context                                   </param>
       ///                       
-      public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeSib11_12FDDCellInfo ie, FormatData formatData, TextDecoderContext context)
+      public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeSib11_12FDDCellInfo ie, FormatData formatData, TextDecoderContext context)
       {
          string valueText = string.Empty;
 
@@ -72,7 +71,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
       ///          
       /// <returns>  Returns the value text string </returns>
       ///          
-      public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeSib11_12FDDCellInfo ie)
+      public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeSib11_12FDDCellInfo ie)
       {
          string textString = string.Empty;
 
@@ -87,7 +86,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
       ///          
       /// <returns>  Returns the name of the IE. </returns>
       ///          
-      public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeSib11_12FDDCellInfo ie)
+      public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeSib11_12FDDCellInfo ie)
       {
          const string name = "CELL 2";
 

@@ -1,7 +1,6 @@
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Extensions;
    	using System.CodeDom.Compiler;
    	
     /// <summary>
@@ -21,13 +20,13 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeTimeSlotMode.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeTimeSlotMode ie, FormatData formatData, TextDecoderContext context)
+    		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeTimeSlotMode ie, FormatData formatData, TextDecoderContext context)
     		{
                 formatData.AddField(c8a92af7_526d_43e7_856f_ea82567f1837.bdea4cba_1838_4e7a_85e1_a8a2ac8e1e39(), (object)ie.Timeslot);
                 string mode = string.Empty;
-                mode = string.Format(c8a92af7_526d_43e7_856f_ea82567f1837.c31add67_61b5_47db_b164_36080fc85cb3(), NORRIRA.Decoder.Text.SonyEricsson.Tables.TvpBaseBlockTypeModeTable.Lookup(ie.Mode));
+                mode = string.Format(c8a92af7_526d_43e7_856f_ea82567f1837.c31add67_61b5_47db_b164_36080fc85cb3(), NORRIRA.Decoder.Text.BraneNia.Tables.TvpBaseBlockTypeModeTable.Lookup(ie.Mode));
                 formatData.AddField(c8a92af7_526d_43e7_856f_ea82567f1837.f13287b3_9373_464e_9bc1_87521b582ef2(), mode); 
-                formatData.AddField(c8a92af7_526d_43e7_856f_ea82567f1837.bb3100cd_3121_44d8_bd94_43294f24c2dd(), string.Format(c380e915_4eb0_4d01_9154_16ac5341e88a.b5a74736_187e_411d_9b8b_8c44f53d89ac(), ie.Modulation, NORRIRA.Decoder.Text.SonyEricsson.Tables.Tvp8PSKTypeTable.Lookup(ie.Modulation)));
+                formatData.AddField(c8a92af7_526d_43e7_856f_ea82567f1837.bb3100cd_3121_44d8_bd94_43294f24c2dd(), string.Format(c380e915_4eb0_4d01_9154_16ac5341e88a.b5a74736_187e_411d_9b8b_8c44f53d89ac(), ie.Modulation, NORRIRA.Decoder.Text.BraneNia.Tables.Tvp8PSKTypeTable.Lookup(ie.Modulation)));
     		}
     		
     		/// <summary>
@@ -36,7 +35,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     		/// <remarks>
     		/// This code was generated from 'IeTimeSlotMode.xml' using EMPSL script: '_NewGeneratedText.despl'.
     		/// </remarks> 
-    		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeTimeSlotMode ie)
+    		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeTimeSlotMode ie)
     		{
     		
                 return string.Empty;
@@ -48,10 +47,10 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeTimeSlotMode.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeTimeSlotMode ie)
+    		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeTimeSlotMode ie)
     		{
     		
-                return NORRIRA.Decoder.Framework.Properties.Resources.ss7be71378f5cb4b26b13492824498c93b;
+                return NORRIRA.Decoder.Text.BraneNia.Properties.Resources.ss7be71378f5cb4b26b13492824498c93b;
     		}
     	}
 }

@@ -1,7 +1,6 @@
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Extensions;
    	using System.CodeDom.Compiler;
    	
     /// <summary>
@@ -21,11 +20,11 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeTimeSlotModeWithoutModulation.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeTimeSlotModeWithoutModulation ie, FormatData formatData, TextDecoderContext context)
+    		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeTimeSlotModeWithoutModulation ie, FormatData formatData, TextDecoderContext context)
     		{
                 formatData.AddField(c8a92af7_526d_43e7_856f_ea82567f1837.bdea4cba_1838_4e7a_85e1_a8a2ac8e1e39(), (object)ie.Timeslot);
                 string mode = string.Empty;
-                mode = string.Format(c8a92af7_526d_43e7_856f_ea82567f1837.c31add67_61b5_47db_b164_36080fc85cb3(), NORRIRA.Decoder.Text.SonyEricsson.Tables.TvpBaseBlockTypeModeTable.Lookup(ie.Mode));
+                mode = string.Format(c8a92af7_526d_43e7_856f_ea82567f1837.c31add67_61b5_47db_b164_36080fc85cb3(), NORRIRA.Decoder.Text.BraneNia.Tables.TvpBaseBlockTypeModeTable.Lookup(ie.Mode));
                 formatData.AddField(c8a92af7_526d_43e7_856f_ea82567f1837.f13287b3_9373_464e_9bc1_87521b582ef2(), mode); 
     		}
     		
@@ -35,7 +34,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     		/// <remarks>
     		/// This code was generated from 'IeTimeSlotModeWithoutModulation.xml' using EMPSL script: '_NewGeneratedText.despl'.
     		/// </remarks> 
-    		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeTimeSlotModeWithoutModulation ie)
+    		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeTimeSlotModeWithoutModulation ie)
     		{
     		
                 return string.Empty;
@@ -47,10 +46,10 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeTimeSlotModeWithoutModulation.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeTimeSlotModeWithoutModulation ie)
+    		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeTimeSlotModeWithoutModulation ie)
     		{
     		
-                return NORRIRA.Decoder.Framework.Properties.Resources.ss7be71378f5cb4b26b13492824498c93b;
+                return NORRIRA.Decoder.Text.BraneNia.Properties.Resources.ss7be71378f5cb4b26b13492824498c93b;
     		}
     	}
 }

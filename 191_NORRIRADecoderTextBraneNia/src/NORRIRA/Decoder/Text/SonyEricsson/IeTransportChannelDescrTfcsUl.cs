@@ -1,11 +1,10 @@
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.Framework;
-using NORRIRA.Decoder.Messages.SonyEricsson;
-using NORRIRA.Decoder.Text.SonyEricsson.Tables;
+using NORRIRA.Decoder.Messages.BraneNia;
+using NORRIRA.Decoder.Text.BraneNia.Tables;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
    public static class IeTransportChannelDescrTfcsUl
@@ -21,7 +20,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
       /// <param name="formatData">The formatData to User Control Text Format </param>
       /// <param name="context">  Decoder context                                   </param>
       ///                       
-      public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeTransportChannelDescrTfcsUl ie, FormatData formatData, TextDecoderContext context)
+      public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeTransportChannelDescrTfcsUl ie, FormatData formatData, TextDecoderContext context)
       {
          string valueText = string.Empty;
 
@@ -37,7 +36,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
           if (ie.TfcsList == null)
               return;
           formatData.BeginArray("Transport Format Combination Set List", string.Empty);
-          foreach (NORRIRA.Decoder.Messages.SonyEricsson.IeTransportChannelDescrTfcsUl.TfcsListElement element_array in ie.TfcsList)
+          foreach (NORRIRA.Decoder.Messages.BraneNia.IeTransportChannelDescrTfcsUl.TfcsListElement element_array in ie.TfcsList)
           {
               formatData.BeginArrayItem(valueText);
 
@@ -79,7 +78,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
       ///          
       /// <returns>  Returns the value text string </returns>
       ///          
-      public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeTransportChannelDescrTfcsUl ie)
+      public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeTransportChannelDescrTfcsUl ie)
       {
          string textString = string.Empty;
 
@@ -94,7 +93,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
       ///          
       /// <returns>  Returns the name of the IE. </returns>
       ///          
-      public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeTransportChannelDescrTfcsUl ie)
+      public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeTransportChannelDescrTfcsUl ie)
       {
          const string name = "Transport Channel Descr & TFCS UL";
 

@@ -3,21 +3,21 @@
 using System;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
-using NORRIRA.Decoder.Text.SonyEricsson.Tables;
+using NORRIRA.Decoder.Messages.BraneNia;
+using NORRIRA.Decoder.Text.BraneNia.Tables;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.L3;
 
 #endregion
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     [GeneratedCode(
         "EMPSL", "2.0 (C#.NET)")]
     public static class IeTvpNASMap_t
     {
         public static void FormatIE(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpNASMap_t ie,
+            this NORRIRA.Decoder.Messages.BraneNia.IeTvpNASMap_t ie,
             FormatData formatData,
             TextDecoderContext context)
         {
@@ -45,13 +45,13 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         }
 
         public static String GetValueText(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpNASMap_t ie)
+            this NORRIRA.Decoder.Messages.BraneNia.IeTvpNASMap_t ie)
         {
             return String.Empty;
         }
 
         public static String GetName(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpNASMap_t ie)
+            this NORRIRA.Decoder.Messages.BraneNia.IeTvpNASMap_t ie)
         {
             return "Tvp NASMapItem";
         }

@@ -1,11 +1,10 @@
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.Framework;
-using NORRIRA.Decoder.Messages.SonyEricsson;
-using NORRIRA.Decoder.Text.SonyEricsson.Tables;
+using NORRIRA.Decoder.Messages.BraneNia;
+using NORRIRA.Decoder.Text.BraneNia.Tables;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
    public static class IeTvpRSSIScan_List
@@ -21,14 +20,14 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
       /// <param name="formatData">The formatData to User Control Text Format </param>
       /// <param name="context">  Decoder context                                   </param>
       ///                       
-      public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRSSIScan_List ie, FormatData formatData, TextDecoderContext context)
+      public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRSSIScan_List ie, FormatData formatData, TextDecoderContext context)
       {
          string valueString = string.Empty;
 
           if (ie.RssiScanList != null)
           {
               formatData.BeginArray("RSSI Scan List", string.Empty);
-              foreach (NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRSSIScan_List.RssiScanListElement element_array in ie.RssiScanList)
+              foreach (NORRIRA.Decoder.Messages.BraneNia.IeTvpRSSIScan_List.RssiScanListElement element_array in ie.RssiScanList)
               {
                   formatData.BeginArrayItem(valueString);
 
@@ -59,7 +58,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
       ///          
       /// <returns>  Returns the value text string </returns>
       ///          
-      public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRSSIScan_List ie)
+      public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRSSIScan_List ie)
       {
          string textString = string.Empty;
 
@@ -74,7 +73,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
       ///          
       /// <returns>  Returns the name of the IE. </returns>
       ///          
-      public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRSSIScan_List ie)
+      public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRSSIScan_List ie)
       {
          const string name = "RSSI Scan List";
 

@@ -1,7 +1,6 @@
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Extensions;
    	using System.CodeDom.Compiler;
    	
     /// <summary>
@@ -21,7 +20,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeTvpRatscch_ACK_ERR.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRatscch_ACK_ERR ie, FormatData formatData, TextDecoderContext context)
+    		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRatscch_ACK_ERR ie, FormatData formatData, TextDecoderContext context)
     		{
     		}
     		
@@ -31,7 +30,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     		/// <remarks>
     		/// This code was generated from 'IeTvpRatscch_ACK_ERR.xml' using EMPSL script: '_NewGeneratedText.despl'.
     		/// </remarks> 
-    		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRatscch_ACK_ERR ie)
+    		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRatscch_ACK_ERR ie)
     		{
     		
                 return string.Empty;
@@ -43,10 +42,10 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeTvpRatscch_ACK_ERR.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRatscch_ACK_ERR ie)
+    		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRatscch_ACK_ERR ie)
     		{
     		
-                return NORRIRA.Decoder.Framework.Properties.Resources.sc3a1d709b93c43c7a6dbbc46fac704a2;
+                return NORRIRA.Decoder.Text.BraneNia.Properties.Resources.sc3a1d709b93c43c7a6dbbc46fac704a2;
     		}
     	}
 }

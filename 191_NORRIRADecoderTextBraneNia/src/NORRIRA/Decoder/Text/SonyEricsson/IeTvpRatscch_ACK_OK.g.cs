@@ -1,7 +1,6 @@
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Extensions;
    	using System.CodeDom.Compiler;
    	
     /// <summary>
@@ -21,7 +20,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeTvpRatscch_ACK_OK.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRatscch_ACK_OK ie, FormatData formatData, TextDecoderContext context)
+    		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRatscch_ACK_OK ie, FormatData formatData, TextDecoderContext context)
     		{
     		}
     		
@@ -31,7 +30,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     		/// <remarks>
     		/// This code was generated from 'IeTvpRatscch_ACK_OK.xml' using EMPSL script: '_NewGeneratedText.despl'.
     		/// </remarks> 
-    		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRatscch_ACK_OK ie)
+    		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRatscch_ACK_OK ie)
     		{
     		
                 return string.Empty;
@@ -43,10 +42,10 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeTvpRatscch_ACK_OK.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRatscch_ACK_OK ie)
+    		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRatscch_ACK_OK ie)
     		{
     		
-                return NORRIRA.Decoder.Framework.Properties.Resources.sec91a5b3c4a548e284901fb5f866e5cd;
+                return NORRIRA.Decoder.Text.BraneNia.Properties.Resources.sec91a5b3c4a548e284901fb5f866e5cd;
     		}
     	}
 }

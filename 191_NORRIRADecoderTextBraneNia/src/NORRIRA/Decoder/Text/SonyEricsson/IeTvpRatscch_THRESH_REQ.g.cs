@@ -1,7 +1,6 @@
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Framework.Extensions;
    	using System.CodeDom.Compiler;
    	
     /// <summary>
@@ -21,7 +20,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeTvpRatscch_THRESH_REQ.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRatscch_THRESH_REQ ie, FormatData formatData, TextDecoderContext context)
+    		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRatscch_THRESH_REQ ie, FormatData formatData, TextDecoderContext context)
     		{
                 formatData.AddField(c38005f1_e0dd_47f6_b389_d85e72f01717.a0e7e51d_02fa_46b6_a3e0_a5f7b29f1b98(), (object)ie.Hyst3);
                 formatData.AddField(c6c58faa_6004_4e4f_acc8_60b241c1444c.cb1bb8d2_6f0d_49aa_8fea_69def036f023(), (object)ie.Thresh3);
@@ -37,7 +36,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     		/// <remarks>
     		/// This code was generated from 'IeTvpRatscch_THRESH_REQ.xml' using EMPSL script: '_NewGeneratedText.despl'.
     		/// </remarks> 
-    		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRatscch_THRESH_REQ ie)
+    		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRatscch_THRESH_REQ ie)
     		{
     		
                 return string.Empty;
@@ -49,10 +48,10 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             /// <remarks>
             /// This code was generated from 'IeTvpRatscch_THRESH_REQ.xml' using EMPSL script: '_NewGeneratedText.despl'.
             /// </remarks>
-    		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRatscch_THRESH_REQ ie)
+    		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRatscch_THRESH_REQ ie)
     		{
     		
-                return NORRIRA.Decoder.Framework.Properties.Resources.sd993c3c8a2ff45d9a2a93fd0fb901f20;
+                return NORRIRA.Decoder.Text.BraneNia.Properties.Resources.sd993c3c8a2ff45d9a2a93fd0fb901f20;
     		}
     	}
 }

@@ -4,19 +4,19 @@ using System;
 using System.CodeDom.Compiler;
 using System.Linq;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
-using NORRIRA.Decoder.Text.SonyEricsson.Tables;
+using NORRIRA.Decoder.Messages.BraneNia;
+using NORRIRA.Decoder.Text.BraneNia.Tables;
 
 #endregion
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     [GeneratedCode(
         "EMPSL", "2.0 (C#.NET)")]
     public static class IeTvpRlcError
     {
         public static void FormatIE(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRlcError ie,
+            this NORRIRA.Decoder.Messages.BraneNia.IeTvpRlcError ie,
             FormatData formatData,
             TextDecoderContext context)
         {
@@ -32,7 +32,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             {
                 formatData.BeginArray("Error",
                                       String.Empty);
-                foreach (NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRlcError.ErrorElement
+                foreach (NORRIRA.Decoder.Messages.BraneNia.IeTvpRlcError.ErrorElement
                     error in ie.Error)
                 {
                     formatData.BeginArrayItem(alternateIndex);
@@ -50,13 +50,13 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         }
 
         public static String GetValueText(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRlcError ie)
+            this NORRIRA.Decoder.Messages.BraneNia.IeTvpRlcError ie)
         {
             return String.Empty;
         }
 
         public static String GetName(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRlcError ie)
+            this NORRIRA.Decoder.Messages.BraneNia.IeTvpRlcError ie)
         {
             return "Tvp Rlc Error";
         }

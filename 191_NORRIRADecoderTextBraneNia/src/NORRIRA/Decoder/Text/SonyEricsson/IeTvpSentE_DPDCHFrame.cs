@@ -1,10 +1,9 @@
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.Framework;
-using NORRIRA.Decoder.Messages.SonyEricsson;
-using NORRIRA.Decoder.Text.SonyEricsson.Tables;
+using NORRIRA.Decoder.Messages.BraneNia;
+using NORRIRA.Decoder.Text.BraneNia.Tables;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
    [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
    public static class IeTvpSentE_DPDCHFrame
@@ -20,7 +19,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
       /// <param name="formatData">The formatData to User Control Text Format </param>
       /// <param name="context">  Decoder context                                   </param>
       ///                       
-      public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpSentE_DPDCHFrame ie, FormatData formatData, TextDecoderContext context)
+      public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeTvpSentE_DPDCHFrame ie, FormatData formatData, TextDecoderContext context)
       {
          formatData.AddField("Data Available",
                              string.Format("{0} ({1})", ie.DataAvailableFlag,
@@ -56,7 +55,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
       ///          
       /// <returns>  Returns the value text string </returns>
       ///          
-      public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpSentE_DPDCHFrame ie)
+      public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeTvpSentE_DPDCHFrame ie)
       {
          string textString = string.Empty;
 
@@ -71,7 +70,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
       ///          
       /// <returns>  Returns the name of the IE. </returns>
       ///          
-      public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpSentE_DPDCHFrame ie)
+      public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeTvpSentE_DPDCHFrame ie)
       {
          const string name = "E-DPDCH";
 

@@ -3,19 +3,19 @@
 using System;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
-using NORRIRA.Decoder.Text.SonyEricsson.Tables;
+using NORRIRA.Decoder.Messages.BraneNia;
+using NORRIRA.Decoder.Text.BraneNia.Tables;
 
 #endregion
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     [GeneratedCode(
         "EMPSL", "2.0 (C#.NET)")]
     public static class IeTvpServingGrant
     {
         public static void FormatIE(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpServingGrant ie,
+            this NORRIRA.Decoder.Messages.BraneNia.IeTvpServingGrant ie,
             FormatData formatData,
             TextDecoderContext context)
         {
@@ -24,13 +24,13 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         }
 
         public static String GetValueText(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpServingGrant ie)
+            this NORRIRA.Decoder.Messages.BraneNia.IeTvpServingGrant ie)
         {
             return String.Empty;
         }
 
         public static String GetName(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpServingGrant ie)
+            this NORRIRA.Decoder.Messages.BraneNia.IeTvpServingGrant ie)
         {
             return "Tvp Serving Grant";
         }

@@ -3,19 +3,19 @@
 using System;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
-using NORRIRA.Decoder.Text.SonyEricsson.Tables;
+using NORRIRA.Decoder.Messages.BraneNia;
+using NORRIRA.Decoder.Text.BraneNia.Tables;
 
 #endregion
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     [GeneratedCode(
         "EMPSL", "2.0 (C#.NET)")]
     public static class IeTvpUarfcnSC_t
     {
         public static void FormatIE(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpUarfcnSC_t ie,
+            this NORRIRA.Decoder.Messages.BraneNia.IeTvpUarfcnSC_t ie,
             FormatData formatData,
             TextDecoderContext context)
         {
@@ -26,13 +26,13 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         }
 
         public static String GetValueText(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpUarfcnSC_t ie)
+            this NORRIRA.Decoder.Messages.BraneNia.IeTvpUarfcnSC_t ie)
         {
             return String.Empty;
         }
 
         public static String GetName(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpUarfcnSC_t ie)
+            this NORRIRA.Decoder.Messages.BraneNia.IeTvpUarfcnSC_t ie)
         {
             return "Tvp Uarfcn SC_t";
         }

@@ -3,19 +3,19 @@
 using System;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
-using NORRIRA.Decoder.Text.SonyEricsson.Tables;
+using NORRIRA.Decoder.Messages.BraneNia;
+using NORRIRA.Decoder.Text.BraneNia.Tables;
 
 #endregion
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     [GeneratedCode(
         "EMPSL", "2.0 (C#.NET)")]
     public static class IeWapBrowserBitrates
     {
         public static void FormatIE(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeWapBrowserBitrates ie,
+            this NORRIRA.Decoder.Messages.BraneNia.IeWapBrowserBitrates ie,
             FormatData formatData,
             TextDecoderContext context)
         {
@@ -28,13 +28,13 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         }
 
         public static String GetValueText(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeWapBrowserBitrates ie)
+            this NORRIRA.Decoder.Messages.BraneNia.IeWapBrowserBitrates ie)
         {
             return String.Empty;
         }
 
         public static String GetName(
-            this NORRIRA.Decoder.Messages.SonyEricsson.IeWapBrowserBitrates ie)
+            this NORRIRA.Decoder.Messages.BraneNia.IeWapBrowserBitrates ie)
         {
             return "Wap Browser Bitrates";
         }

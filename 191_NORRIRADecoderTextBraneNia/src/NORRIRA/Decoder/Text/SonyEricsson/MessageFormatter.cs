@@ -3,15 +3,14 @@ using System.Linq;
 using System.Text;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using System.ComponentModel;
-using NORRIRA.Decoder.Framework.Text.Internal;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.IdentityRepository;
 using System.CodeDom.Compiler;
 using IeForcedError = NORRIRA.Decoder.Text.SharedUtility.IeForcedError;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     // Information Element Formatters
 
@@ -23,7 +22,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     public static class TvpAppDataCollectionWapBrowserBitrate
     {
 
-        static void FormatMessage(NORRIRA.Decoder.Messages.SonyEricsson.TvpAppDataCollectionWapBrowserBitrate message, FormatData formatData, TextDecoderContext context)
+        static void FormatMessage(NORRIRA.Decoder.Messages.BraneNia.TvpAppDataCollectionWapBrowserBitrate message, FormatData formatData, TextDecoderContext context)
         {
             if (message.TryDecodeMessage())
             {
@@ -54,9 +53,9 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
         {
             bool returnValue = false;
-            if (message is NORRIRA.Decoder.Messages.SonyEricsson.TvpAppDataCollectionWapBrowserBitrate)
+            if (message is NORRIRA.Decoder.Messages.BraneNia.TvpAppDataCollectionWapBrowserBitrate)
             {
-                FormatMessage((NORRIRA.Decoder.Messages.SonyEricsson.TvpAppDataCollectionWapBrowserBitrate)message, formatData, context);
+                FormatMessage((NORRIRA.Decoder.Messages.BraneNia.TvpAppDataCollectionWapBrowserBitrate)message, formatData, context);
                 returnValue = true;
             }
             return returnValue;
@@ -69,7 +68,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     public static class TvpAppDataCollectionWapBrowserStatusReport
     {
 
-        static void FormatMessage(NORRIRA.Decoder.Messages.SonyEricsson.TvpAppDataCollectionWapBrowserStatusReport message, FormatData formatData, TextDecoderContext context)
+        static void FormatMessage(NORRIRA.Decoder.Messages.BraneNia.TvpAppDataCollectionWapBrowserStatusReport message, FormatData formatData, TextDecoderContext context)
         {
             if (message.TryDecodeMessage())
             {
@@ -106,9 +105,9 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
         {
             bool returnValue = false;
-            if (message is NORRIRA.Decoder.Messages.SonyEricsson.TvpAppDataCollectionWapBrowserStatusReport)
+            if (message is NORRIRA.Decoder.Messages.BraneNia.TvpAppDataCollectionWapBrowserStatusReport)
             {
-                FormatMessage((NORRIRA.Decoder.Messages.SonyEricsson.TvpAppDataCollectionWapBrowserStatusReport)message, formatData, context);
+                FormatMessage((NORRIRA.Decoder.Messages.BraneNia.TvpAppDataCollectionWapBrowserStatusReport)message, formatData, context);
                 returnValue = true;
             }
             return returnValue;
@@ -124,15 +123,15 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
         {
             bool returnValue = false;
-            if (message is NORRIRA.Decoder.Messages.SonyEricsson.TvpEulPowerParameters)
+            if (message is NORRIRA.Decoder.Messages.BraneNia.TvpEulPowerParameters)
             {
-                FormatMessage((NORRIRA.Decoder.Messages.SonyEricsson.TvpEulPowerParameters)message, formatData, context);
+                FormatMessage((NORRIRA.Decoder.Messages.BraneNia.TvpEulPowerParameters)message, formatData, context);
                 returnValue = true;
             }
             return returnValue;
         }
 
-        public static void FormatMessage(this NORRIRA.Decoder.Messages.SonyEricsson.TvpEulPowerParameters message, FormatData formatData, TextDecoderContext context)
+        public static void FormatMessage(this NORRIRA.Decoder.Messages.BraneNia.TvpEulPowerParameters message, FormatData formatData, TextDecoderContext context)
         {
             if (message.TryDecodeMessage())
             {
@@ -178,7 +177,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 
                         for (int index = 0; index < message.OptionalEulPowerParameters.EulPowerParametersArray.Count; index++)
                         {
-                            NORRIRA.Decoder.Messages.SonyEricsson.IeTvpEulPowerParametersVersion2ArrayItem item = message.OptionalEulPowerParameters.EulPowerParametersArray[index];
+                            NORRIRA.Decoder.Messages.BraneNia.IeTvpEulPowerParametersVersion2ArrayItem item = message.OptionalEulPowerParameters.EulPowerParametersArray[index];
                             formatData.BeginArrayItem(string.Format(TextResource.TitleHarqProcessId, TvpTextUtility.GetEulHarqProcessId(message.OptionalTimeStampAndCfn, index)));
 
                             IeTvpEulPowerParametersVersion2ArrayItem.FormatIE(item, formatData, context);
@@ -206,7 +205,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 
                         for (int index = 0; index < message.OptionalEulPowerParametersVer2.EulPowerParametersArray.Count; index++)
                         {
-                            NORRIRA.Decoder.Messages.SonyEricsson.IeTvpEulPowerParametersVersion3ArrayItem item = message.OptionalEulPowerParametersVer2.EulPowerParametersArray[index];
+                            NORRIRA.Decoder.Messages.BraneNia.IeTvpEulPowerParametersVersion3ArrayItem item = message.OptionalEulPowerParametersVer2.EulPowerParametersArray[index];
                             formatData.BeginArrayItem(string.Format(TextResource.TitleHarqProcessId, TvpTextUtility.GetEulHarqProcessId(message.OptionalTimeStampAndCfn, index)));
 
                             IeTvpEulPowerParametersVersion3ArrayItem.FormatIE(item, formatData, context);
@@ -238,7 +237,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     public static class TvpMacTfciReport
     {
 
-        static void FormatMessage(NORRIRA.Decoder.Messages.SonyEricsson.TvpMacTfciReport message, FormatData formatData, TextDecoderContext context)
+        static void FormatMessage(NORRIRA.Decoder.Messages.BraneNia.TvpMacTfciReport message, FormatData formatData, TextDecoderContext context)
         {
             if (message.TryDecodeMessage())
             {
@@ -281,9 +280,9 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
         {
             bool returnValue = false;
-            if (message is NORRIRA.Decoder.Messages.SonyEricsson.TvpMacTfciReport)
+            if (message is NORRIRA.Decoder.Messages.BraneNia.TvpMacTfciReport)
             {
-                FormatMessage((NORRIRA.Decoder.Messages.SonyEricsson.TvpMacTfciReport)message, formatData, context);
+                FormatMessage((NORRIRA.Decoder.Messages.BraneNia.TvpMacTfciReport)message, formatData, context);
                 returnValue = true;
             }
             return returnValue;
@@ -296,7 +295,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     public static class TvpNasSystemInformation
     {
 
-        static void FormatMessage(NORRIRA.Decoder.Messages.SonyEricsson.TvpNasSystemInformation message, FormatData formatData, TextDecoderContext context)
+        static void FormatMessage(NORRIRA.Decoder.Messages.BraneNia.TvpNasSystemInformation message, FormatData formatData, TextDecoderContext context)
         {
             if (message.TryDecodeMessage())
             {
@@ -313,7 +312,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 
                     formatData.BeginArray("Contents", string.Empty);
 
-                    foreach (NORRIRA.Decoder.Messages.SonyEricsson.TvpNasSystemInformation.ContentsElement item in message.Contents)
+                    foreach (NORRIRA.Decoder.Messages.BraneNia.TvpNasSystemInformation.ContentsElement item in message.Contents)
                     {
                         formatData.BeginArrayItem(text);
 
@@ -358,9 +357,9 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
         {
             bool returnValue = false;
-            if (message is NORRIRA.Decoder.Messages.SonyEricsson.TvpNasSystemInformation)
+            if (message is NORRIRA.Decoder.Messages.BraneNia.TvpNasSystemInformation)
             {
-                FormatMessage((NORRIRA.Decoder.Messages.SonyEricsson.TvpNasSystemInformation)message, formatData, context);
+                FormatMessage((NORRIRA.Decoder.Messages.BraneNia.TvpNasSystemInformation)message, formatData, context);
                 returnValue = true;
             }
             return returnValue;
@@ -373,7 +372,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     public static class TvpRlcAmControlPdu
     {
 
-        static void FormatMessage(NORRIRA.Decoder.Messages.SonyEricsson.TvpRlcAmControlPdu message, FormatData formatData, TextDecoderContext context)
+        static void FormatMessage(NORRIRA.Decoder.Messages.BraneNia.TvpRlcAmControlPdu message, FormatData formatData, TextDecoderContext context)
         {
             if (message.TryDecodeMessage())
             {
@@ -391,7 +390,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 
                     formatData.BeginArray("Contents", string.Empty);
 
-                    foreach (NORRIRA.Decoder.Messages.SonyEricsson.TvpRlcAmControlPdu.ContentsElement item in message.Contents)
+                    foreach (NORRIRA.Decoder.Messages.BraneNia.TvpRlcAmControlPdu.ContentsElement item in message.Contents)
                     {
                         formatData.BeginArrayItem(text);
 
@@ -430,9 +429,9 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         public static bool FormatMessage(Message message, FormatData formatData, TextDecoderContext context)
         {
             bool returnValue = false;
-            if (message is NORRIRA.Decoder.Messages.SonyEricsson.TvpRlcAmControlPdu)
+            if (message is NORRIRA.Decoder.Messages.BraneNia.TvpRlcAmControlPdu)
             {
-                FormatMessage((NORRIRA.Decoder.Messages.SonyEricsson.TvpRlcAmControlPdu)message, formatData, context);
+                FormatMessage((NORRIRA.Decoder.Messages.BraneNia.TvpRlcAmControlPdu)message, formatData, context);
                 returnValue = true;
             }
             return returnValue;

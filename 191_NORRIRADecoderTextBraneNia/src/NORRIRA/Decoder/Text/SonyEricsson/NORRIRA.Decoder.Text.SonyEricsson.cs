@@ -1,6 +1,6 @@
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
-// NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtrState
+// NORRIRA.Decoder.Messages.BraneNia.TvpPMtrState
 // 21507
 [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 [global::NORRIRA.Decoder.Framework.Text.MessageAttribute((global::NORRIRA.IdentityRepository.MessageIdentity)((21507)))]
@@ -13,7 +13,7 @@ public static class TvpPMtrState
     /// <param name="message">Message to format</param>
     /// <param name="formatData">Message text</param>
     /// <param name="context">Formatting context</param>
-    private static void FormatMessage(global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtrState message, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+    private static void FormatMessage(global::NORRIRA.Decoder.Messages.BraneNia.TvpPMtrState message, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
     {
         if (message.TryDecodeMessage())
         {
@@ -23,7 +23,7 @@ public static class TvpPMtrState
                 formatMessage.Invoke(null, new object[] { message, formatData, context });
             }
 
-            formatData.AddField("State", string.Format("{0} ({1})", message.MTRState, global::NORRIRA.Decoder.Text.SonyEricsson.Tables.MTRStateTable.Lookup(message.MTRState)));
+            formatData.AddField("State", string.Format("{0} ({1})", message.MTRState, global::NORRIRA.Decoder.Text.BraneNia.Tables.MTRStateTable.Lookup(message.MTRState)));
         }
     }
 
@@ -38,7 +38,7 @@ public static class TvpPMtrState
   {
     bool bMessageIsFormatted = false;
 
-    global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtrState tvpPMtrState = message as global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtrState;
+    global::NORRIRA.Decoder.Messages.BraneNia.TvpPMtrState tvpPMtrState = message as global::NORRIRA.Decoder.Messages.BraneNia.TvpPMtrState;
     if (tvpPMtrState != null)
     {
       FormatMessage(tvpPMtrState, formatData, context);
@@ -48,7 +48,7 @@ public static class TvpPMtrState
   }
 }
 
-// NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiSessionMOInviteOnError
+// NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiSessionMOInviteOnError
 // 21532
 [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 [global::NORRIRA.Decoder.Framework.Text.MessageAttribute((global::NORRIRA.IdentityRepository.MessageIdentity)((21532)))]
@@ -61,7 +61,7 @@ public static class TvpPMtsiSessionMOInviteOnError
     /// <param name="message">Message to format</param>
     /// <param name="formatData">Message text</param>
     /// <param name="context">Formatting context</param>
-    private static void FormatMessage(global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiSessionMOInviteOnError message, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+    private static void FormatMessage(global::NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiSessionMOInviteOnError message, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
     {
         if (message.TryDecodeMessage())
         {
@@ -86,7 +86,7 @@ public static class TvpPMtsiSessionMOInviteOnError
   {
     bool bMessageIsFormatted = false;
 
-    global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiSessionMOInviteOnError tvpPMtsiSessionMOInviteOnError = message as global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiSessionMOInviteOnError;
+    global::NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiSessionMOInviteOnError tvpPMtsiSessionMOInviteOnError = message as global::NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiSessionMOInviteOnError;
     if (tvpPMtsiSessionMOInviteOnError != null)
     {
       FormatMessage(tvpPMtsiSessionMOInviteOnError, formatData, context);
@@ -96,7 +96,7 @@ public static class TvpPMtsiSessionMOInviteOnError
   }
 }
 
-// NORRIRA.Decoder.Messages.SonyEricsson.TvpPMmProtocolSdpInformation
+// NORRIRA.Decoder.Messages.BraneNia.TvpPMmProtocolSdpInformation
 // 21508
 [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 [global::NORRIRA.Decoder.Framework.Text.MessageAttribute((global::NORRIRA.IdentityRepository.MessageIdentity)((21508)))]
@@ -109,7 +109,7 @@ public static class TvpPMmProtocolSdpInformation
     /// <param name="message">Message to format</param>
     /// <param name="formatData">Message text</param>
     /// <param name="context">Formatting context</param>
-    private static void FormatMessage(global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMmProtocolSdpInformation message, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+    private static void FormatMessage(global::NORRIRA.Decoder.Messages.BraneNia.TvpPMmProtocolSdpInformation message, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
     {
         if (message.TryDecodeMessage())
         {
@@ -123,19 +123,19 @@ public static class TvpPMmProtocolSdpInformation
             if (message.Contents != null)
             {
                 formatData.BeginArray("Contents", string.Empty);
-                foreach (global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMmProtocolSdpInformation.ContentsElement contentsElement in message.Contents)
+                foreach (global::NORRIRA.Decoder.Messages.BraneNia.TvpPMmProtocolSdpInformation.ContentsElement contentsElement in message.Contents)
                 {
                     formatData.BeginArrayItem(valueText);
                     if (contentsElement.OptionalinfoUplink != null)
                     {
-                        formatData.BeginIE("OptionalInfoUplink", global::NORRIRA.Decoder.Text.SonyEricsson.IeSDPInfo.GetValueText(contentsElement.OptionalinfoUplink));
-                        global::NORRIRA.Decoder.Text.SonyEricsson.IeSDPInfo.FormatIE(contentsElement.OptionalinfoUplink, formatData, context);
+                        formatData.BeginIE("OptionalInfoUplink", global::NORRIRA.Decoder.Text.BraneNia.IeSDPInfo.GetValueText(contentsElement.OptionalinfoUplink));
+                        global::NORRIRA.Decoder.Text.BraneNia.IeSDPInfo.FormatIE(contentsElement.OptionalinfoUplink, formatData, context);
                         formatData.EndIE();
                     }
                     if (contentsElement.OptionalinfoDownlink != null)
                     {
-                        formatData.BeginIE("OptionalInfoDownlink", global::NORRIRA.Decoder.Text.SonyEricsson.IeSDPInfo.GetValueText(contentsElement.OptionalinfoDownlink));
-                        global::NORRIRA.Decoder.Text.SonyEricsson.IeSDPInfo.FormatIE(contentsElement.OptionalinfoDownlink, formatData, context);
+                        formatData.BeginIE("OptionalInfoDownlink", global::NORRIRA.Decoder.Text.BraneNia.IeSDPInfo.GetValueText(contentsElement.OptionalinfoDownlink));
+                        global::NORRIRA.Decoder.Text.BraneNia.IeSDPInfo.FormatIE(contentsElement.OptionalinfoDownlink, formatData, context);
                         formatData.EndIE();
                     }
                     formatData.EndArrayItem();
@@ -156,7 +156,7 @@ public static class TvpPMmProtocolSdpInformation
   {
     bool bMessageIsFormatted = false;
 
-    global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMmProtocolSdpInformation tvpPMmProtocolSdpInformation = message as global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMmProtocolSdpInformation;
+    global::NORRIRA.Decoder.Messages.BraneNia.TvpPMmProtocolSdpInformation tvpPMmProtocolSdpInformation = message as global::NORRIRA.Decoder.Messages.BraneNia.TvpPMmProtocolSdpInformation;
     if (tvpPMmProtocolSdpInformation != null)
     {
       FormatMessage(tvpPMmProtocolSdpInformation, formatData, context);
@@ -166,7 +166,7 @@ public static class TvpPMmProtocolSdpInformation
   }
 }
 
-// NORRIRA.Decoder.Messages.SonyEricsson.TvpPMmProtocolSipMessage
+// NORRIRA.Decoder.Messages.BraneNia.TvpPMmProtocolSipMessage
 // 21511
 [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 [global::NORRIRA.Decoder.Framework.Text.MessageAttribute((global::NORRIRA.IdentityRepository.MessageIdentity)((21511)))]
@@ -179,7 +179,7 @@ public static class TvpPMmProtocolSipMessage
     /// <param name="message">Message to format</param>
     /// <param name="formatData">Message text</param>
     /// <param name="context">Formatting context</param>
-    private static void FormatMessage(global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMmProtocolSipMessage message, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+    private static void FormatMessage(global::NORRIRA.Decoder.Messages.BraneNia.TvpPMmProtocolSipMessage message, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
     {
         if (message.TryDecodeMessage())
         {
@@ -193,20 +193,20 @@ public static class TvpPMmProtocolSipMessage
             if (message.Contents != null)
             {
                 formatData.BeginArray("Contents", string.Empty);
-                foreach (global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMmProtocolSipMessage.ContentsElement contentsElement in message.Contents)
+                foreach (global::NORRIRA.Decoder.Messages.BraneNia.TvpPMmProtocolSipMessage.ContentsElement contentsElement in message.Contents)
                 {
                     formatData.BeginArrayItem(valueText);
                     formatData.AddField("IEI", contentsElement.Iei);
                     if (contentsElement.OptionalulData != null)
                     {
-                        formatData.BeginIE(global::NORRIRA.Decoder.Text.SonyEricsson.IeSIPUplinkData.GetName(contentsElement.OptionalulData), global::NORRIRA.Decoder.Text.SonyEricsson.IeSIPUplinkData.GetValueText(contentsElement.OptionalulData));
-                        global::NORRIRA.Decoder.Text.SonyEricsson.IeSIPUplinkData.FormatIE(contentsElement.OptionalulData, formatData, context);
+                        formatData.BeginIE(global::NORRIRA.Decoder.Text.BraneNia.IeSIPUplinkData.GetName(contentsElement.OptionalulData), global::NORRIRA.Decoder.Text.BraneNia.IeSIPUplinkData.GetValueText(contentsElement.OptionalulData));
+                        global::NORRIRA.Decoder.Text.BraneNia.IeSIPUplinkData.FormatIE(contentsElement.OptionalulData, formatData, context);
                         formatData.EndIE();
                     }
                     if (contentsElement.OptionaldlData != null)
                     {
-                        formatData.BeginIE(global::NORRIRA.Decoder.Text.SonyEricsson.IeSIPDownlinkData.GetName(contentsElement.OptionaldlData), global::NORRIRA.Decoder.Text.SonyEricsson.IeSIPDownlinkData.GetValueText(contentsElement.OptionaldlData));
-                        global::NORRIRA.Decoder.Text.SonyEricsson.IeSIPDownlinkData.FormatIE(contentsElement.OptionaldlData, formatData, context);
+                        formatData.BeginIE(global::NORRIRA.Decoder.Text.BraneNia.IeSIPDownlinkData.GetName(contentsElement.OptionaldlData), global::NORRIRA.Decoder.Text.BraneNia.IeSIPDownlinkData.GetValueText(contentsElement.OptionaldlData));
+                        global::NORRIRA.Decoder.Text.BraneNia.IeSIPDownlinkData.FormatIE(contentsElement.OptionaldlData, formatData, context);
                         formatData.EndIE();
                     }
                     formatData.EndArrayItem();
@@ -227,7 +227,7 @@ public static class TvpPMmProtocolSipMessage
   {
     bool bMessageIsFormatted = false;
 
-    global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMmProtocolSipMessage tvpPMmProtocolSipMessage = message as global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMmProtocolSipMessage;
+    global::NORRIRA.Decoder.Messages.BraneNia.TvpPMmProtocolSipMessage tvpPMmProtocolSipMessage = message as global::NORRIRA.Decoder.Messages.BraneNia.TvpPMmProtocolSipMessage;
     if (tvpPMmProtocolSipMessage != null)
     {
       FormatMessage(tvpPMmProtocolSipMessage, formatData, context);
@@ -237,7 +237,7 @@ public static class TvpPMmProtocolSipMessage
   }
 }
 
-// NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiUserAgentRegisterOnSuccess
+// NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiUserAgentRegisterOnSuccess
 // 21531
 [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 [global::NORRIRA.Decoder.Framework.Text.MessageAttribute((global::NORRIRA.IdentityRepository.MessageIdentity)((21531)))]
@@ -250,7 +250,7 @@ public static class TvpPMtsiUserAgentRegisterOnSuccess
     /// <param name="message">Message to format</param>
     /// <param name="formatData">Message text</param>
     /// <param name="context">Formatting context</param>
-    private static void FormatMessage(global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiUserAgentRegisterOnSuccess message, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+    private static void FormatMessage(global::NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiUserAgentRegisterOnSuccess message, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
     {
         if (message.TryDecodeMessage())
         {
@@ -275,7 +275,7 @@ public static class TvpPMtsiUserAgentRegisterOnSuccess
   {
     bool bMessageIsFormatted = false;
 
-    global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiUserAgentRegisterOnSuccess tvpPMtsiUserAgentRegisterOnSuccess = message as global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiUserAgentRegisterOnSuccess;
+    global::NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiUserAgentRegisterOnSuccess tvpPMtsiUserAgentRegisterOnSuccess = message as global::NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiUserAgentRegisterOnSuccess;
     if (tvpPMtsiUserAgentRegisterOnSuccess != null)
     {
       FormatMessage(tvpPMtsiUserAgentRegisterOnSuccess, formatData, context);
@@ -285,7 +285,7 @@ public static class TvpPMtsiUserAgentRegisterOnSuccess
   }
 }
 
-// NORRIRA.Decoder.Messages.SonyEricsson.TvpPMmProtocolSipSessionEvent
+// NORRIRA.Decoder.Messages.BraneNia.TvpPMmProtocolSipSessionEvent
 // 21504
 [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 [global::NORRIRA.Decoder.Framework.Text.MessageAttribute((global::NORRIRA.IdentityRepository.MessageIdentity)((21504)))]
@@ -298,7 +298,7 @@ public static class TvpPMmProtocolSipSessionEvent
     /// <param name="message">Message to format</param>
     /// <param name="formatData">Message text</param>
     /// <param name="context">Formatting context</param>
-    private static void FormatMessage(global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMmProtocolSipSessionEvent message, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+    private static void FormatMessage(global::NORRIRA.Decoder.Messages.BraneNia.TvpPMmProtocolSipSessionEvent message, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
     {
         if (message.TryDecodeMessage())
         {
@@ -310,7 +310,7 @@ public static class TvpPMmProtocolSipSessionEvent
 
             formatData.AddField("SessionID", message.SessionID);
             formatData.AddField("SIPRequest", message.SIPRequest);
-            formatData.AddField("SIPOperationalEvent", string.Format("{0} ({1})", message.SIPOperationalEvent, global::NORRIRA.Decoder.Text.SonyEricsson.Tables.SIPOperationalEventTable.Lookup(message.SIPOperationalEvent)));
+            formatData.AddField("SIPOperationalEvent", string.Format("{0} ({1})", message.SIPOperationalEvent, global::NORRIRA.Decoder.Text.BraneNia.Tables.SIPOperationalEventTable.Lookup(message.SIPOperationalEvent)));
         }
     }
 
@@ -325,7 +325,7 @@ public static class TvpPMmProtocolSipSessionEvent
   {
     bool bMessageIsFormatted = false;
 
-    global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMmProtocolSipSessionEvent tvpPMmProtocolSipSessionEvent = message as global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMmProtocolSipSessionEvent;
+    global::NORRIRA.Decoder.Messages.BraneNia.TvpPMmProtocolSipSessionEvent tvpPMmProtocolSipSessionEvent = message as global::NORRIRA.Decoder.Messages.BraneNia.TvpPMmProtocolSipSessionEvent;
     if (tvpPMmProtocolSipSessionEvent != null)
     {
       FormatMessage(tvpPMmProtocolSipSessionEvent, formatData, context);
@@ -335,7 +335,7 @@ public static class TvpPMmProtocolSipSessionEvent
   }
 }
 
-// NORRIRA.Decoder.Messages.SonyEricsson.TvpMtvEsgEvent
+// NORRIRA.Decoder.Messages.BraneNia.TvpMtvEsgEvent
 // 21514
 [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 [global::NORRIRA.Decoder.Framework.Text.MessageAttribute((global::NORRIRA.IdentityRepository.MessageIdentity)((21514)))]
@@ -348,7 +348,7 @@ public static class TvpMtvEsgEvent
     /// <param name="message">Message to format</param>
     /// <param name="formatData">Message text</param>
     /// <param name="context">Formatting context</param>
-    private static void FormatMessage(global::NORRIRA.Decoder.Messages.SonyEricsson.TvpMtvEsgEvent message, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+    private static void FormatMessage(global::NORRIRA.Decoder.Messages.BraneNia.TvpMtvEsgEvent message, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
     {
         if (message.TryDecodeMessage())
         {
@@ -358,7 +358,7 @@ public static class TvpMtvEsgEvent
                 formatMessage.Invoke(null, new object[] { message, formatData, context });
             }
 
-            formatData.AddField("ESGEvent", string.Format("{0} ({1})", message.ESGEvent, global::NORRIRA.Decoder.Text.SonyEricsson.Tables.ESGEventTable.Lookup(message.ESGEvent)));
+            formatData.AddField("ESGEvent", string.Format("{0} ({1})", message.ESGEvent, global::NORRIRA.Decoder.Text.BraneNia.Tables.ESGEventTable.Lookup(message.ESGEvent)));
         }
     }
 
@@ -373,7 +373,7 @@ public static class TvpMtvEsgEvent
   {
     bool bMessageIsFormatted = false;
 
-    global::NORRIRA.Decoder.Messages.SonyEricsson.TvpMtvEsgEvent tvpMtvEsgEvent = message as global::NORRIRA.Decoder.Messages.SonyEricsson.TvpMtvEsgEvent;
+    global::NORRIRA.Decoder.Messages.BraneNia.TvpMtvEsgEvent tvpMtvEsgEvent = message as global::NORRIRA.Decoder.Messages.BraneNia.TvpMtvEsgEvent;
     if (tvpMtvEsgEvent != null)
     {
       FormatMessage(tvpMtvEsgEvent, formatData, context);
@@ -383,7 +383,7 @@ public static class TvpMtvEsgEvent
   }
 }
 
-// NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiSessionMOInviteOnSuccess
+// NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiSessionMOInviteOnSuccess
 // 21520
 [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 [global::NORRIRA.Decoder.Framework.Text.MessageAttribute((global::NORRIRA.IdentityRepository.MessageIdentity)((21520)))]
@@ -396,7 +396,7 @@ public static class TvpPMtsiSessionMOInviteOnSuccess
     /// <param name="message">Message to format</param>
     /// <param name="formatData">Message text</param>
     /// <param name="context">Formatting context</param>
-    private static void FormatMessage(global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiSessionMOInviteOnSuccess message, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+    private static void FormatMessage(global::NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiSessionMOInviteOnSuccess message, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
     {
         if (message.TryDecodeMessage())
         {
@@ -421,7 +421,7 @@ public static class TvpPMtsiSessionMOInviteOnSuccess
   {
     bool bMessageIsFormatted = false;
 
-    global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiSessionMOInviteOnSuccess tvpPMtsiSessionMOInviteOnSuccess = message as global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiSessionMOInviteOnSuccess;
+    global::NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiSessionMOInviteOnSuccess tvpPMtsiSessionMOInviteOnSuccess = message as global::NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiSessionMOInviteOnSuccess;
     if (tvpPMtsiSessionMOInviteOnSuccess != null)
     {
       FormatMessage(tvpPMtsiSessionMOInviteOnSuccess, formatData, context);
@@ -431,7 +431,7 @@ public static class TvpPMtsiSessionMOInviteOnSuccess
   }
 }
 
-// NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiSessionOnMTInviteError
+// NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiSessionOnMTInviteError
 // 21528
 [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 [global::NORRIRA.Decoder.Framework.Text.MessageAttribute((global::NORRIRA.IdentityRepository.MessageIdentity)((21528)))]
@@ -444,7 +444,7 @@ public static class TvpPMtsiSessionOnMTInviteError
     /// <param name="message">Message to format</param>
     /// <param name="formatData">Message text</param>
     /// <param name="context">Formatting context</param>
-    private static void FormatMessage(global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiSessionOnMTInviteError message, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+    private static void FormatMessage(global::NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiSessionOnMTInviteError message, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
     {
         if (message.TryDecodeMessage())
         {
@@ -469,7 +469,7 @@ public static class TvpPMtsiSessionOnMTInviteError
   {
     bool bMessageIsFormatted = false;
 
-    global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiSessionOnMTInviteError tvpPMtsiSessionOnMTInviteError = message as global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiSessionOnMTInviteError;
+    global::NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiSessionOnMTInviteError tvpPMtsiSessionOnMTInviteError = message as global::NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiSessionOnMTInviteError;
     if (tvpPMtsiSessionOnMTInviteError != null)
     {
       FormatMessage(tvpPMtsiSessionOnMTInviteError, formatData, context);
@@ -479,7 +479,7 @@ public static class TvpPMtsiSessionOnMTInviteError
   }
 }
 
-// NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiSessionMOUpdateOnSuccess
+// NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiSessionMOUpdateOnSuccess
 // 21539
 [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 [global::NORRIRA.Decoder.Framework.Text.MessageAttribute((global::NORRIRA.IdentityRepository.MessageIdentity)((21539)))]
@@ -492,7 +492,7 @@ public static class TvpPMtsiSessionMOUpdateOnSuccess
     /// <param name="message">Message to format</param>
     /// <param name="formatData">Message text</param>
     /// <param name="context">Formatting context</param>
-    private static void FormatMessage(global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiSessionMOUpdateOnSuccess message, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
+    private static void FormatMessage(global::NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiSessionMOUpdateOnSuccess message, global::NORRIRA.Decoder.Framework.Text.FormatData formatData, global::NORRIRA.Decoder.Framework.Text.TextDecoderContext context)
     {
         if (message.TryDecodeMessage())
         {
@@ -517,7 +517,7 @@ public static class TvpPMtsiSessionMOUpdateOnSuccess
   {
     bool bMessageIsFormatted = false;
 
-    global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiSessionMOUpdateOnSuccess tvpPMtsiSessionMOUpdateOnSuccess = message as global::NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiSessionMOUpdateOnSuccess;
+    global::NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiSessionMOUpdateOnSuccess tvpPMtsiSessionMOUpdateOnSuccess = message as global::NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiSessionMOUpdateOnSuccess;
     if (tvpPMtsiSessionMOUpdateOnSuccess != null)
     {
       FormatMessage(tvpPMtsiSessionMOUpdateOnSuccess, formatData, context);

@@ -1,4 +1,4 @@
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     using NORRIRA.Decoder.Framework.Text;
     using System.CodeDom.Compiler;
@@ -8,20 +8,20 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     public static class IeTvpChannelModeReportAmrV2Acs
     {
         
-        public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpChannelModeReportAmrV2Acs ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeTvpChannelModeReportAmrV2Acs ie, FormatData formatData, TextDecoderContext context)
         {
             
 #line 30609 "GsmIeList.xos"
             if ((ie.AcsWbData == 0))
             {
-                formatData.BeginBitmaskTable(ie.AcsWbData, "TvpSetOfAmrCodecModes_SpeechVersion2BitMaskTable", NORRIRA.Decoder.Text.SonyEricsson.BitMaskTables.TvpSetOfAmrCodecModes_SpeechVersion2BitMaskTable.Lookup(0, ie.AcsWbData));
+                formatData.BeginBitmaskTable(ie.AcsWbData, "TvpSetOfAmrCodecModes_SpeechVersion2BitMaskTable", NORRIRA.Decoder.Text.BraneNia.BitMaskTables.TvpSetOfAmrCodecModes_SpeechVersion2BitMaskTable.Lookup(0, ie.AcsWbData));
             }
             else
             {
                 formatData.BeginBitmaskTable(ie.AcsWbData, "TvpSetOfAmrCodecModes_SpeechVersion2BitMaskTable", string.Empty);
                 for (int i = 7; (i >= 0); i = (i - 1))
                 {
-                    formatData.AddComment(NORRIRA.Decoder.Text.SonyEricsson.BitMaskTables.TvpSetOfAmrCodecModes_SpeechVersion2BitMaskTable.Lookup(i, ie.AcsWbData));
+                    formatData.AddComment(NORRIRA.Decoder.Text.BraneNia.BitMaskTables.TvpSetOfAmrCodecModes_SpeechVersion2BitMaskTable.Lookup(i, ie.AcsWbData));
                 }
             }
             formatData.EndBitmaskTable();
@@ -36,12 +36,12 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 #line hidden
         }
         
-        public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpChannelModeReportAmrV2Acs ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeTvpChannelModeReportAmrV2Acs ie)
         {
             return string.Empty;
         }
         
-        public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpChannelModeReportAmrV2Acs ie)
+        public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeTvpChannelModeReportAmrV2Acs ie)
         {
             return "IeTvpChannelModeReportAmrV2Acs";
         }
@@ -51,7 +51,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     public static class IeTvpEgprsPdchHeader3UL
     {
         
-        public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpEgprsPdchHeader3UL ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeTvpEgprsPdchHeader3UL ie, FormatData formatData, TextDecoderContext context)
         {
             formatData.AddField("CountdownValue", ie.CountdownValue);
             
@@ -79,12 +79,12 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
                             + ie.CPS_2)));
         }
         
-        public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpEgprsPdchHeader3UL ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeTvpEgprsPdchHeader3UL ie)
         {
             return string.Empty;
         }
         
-        public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpEgprsPdchHeader3UL ie)
+        public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeTvpEgprsPdchHeader3UL ie)
         {
             return "IeTvpEgprsPdchHeader3UL";
         }
@@ -94,7 +94,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     public static class IeC32
     {
         
-        public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeC32 ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeC32 ie, FormatData formatData, TextDecoderContext context)
         {
             
 #line 74593 "GsmIeList.xos"
@@ -114,12 +114,12 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             formatData.AddField("IdleChannelMeasValueAsText", idleChannelMeasValueAsText);
         }
         
-        public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeC32 ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeC32 ie)
         {
             return string.Empty;
         }
         
-        public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeC32 ie)
+        public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeC32 ie)
         {
             return "IeC32";
         }
@@ -129,7 +129,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     public static class IeBlockQualityTchAmrBlTypeOpFDl
     {
         
-        public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeBlockQualityTchAmrBlTypeOpFDl ie, FormatData formatData, TextDecoderContext context)
+        public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeBlockQualityTchAmrBlTypeOpFDl ie, FormatData formatData, TextDecoderContext context)
         {
             formatData.AddField("Length", ie.Length);
             
@@ -140,11 +140,11 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             if ((ie.blockTypeArray != null))
             {
                 formatData.BeginArray("blockTypeArray", string.Empty);
-                foreach (NORRIRA.Decoder.Messages.SonyEricsson.TvpAmrBlockTypeFullRateDownlink item  in ie.blockTypeArray)
+                foreach (NORRIRA.Decoder.Messages.BraneNia.TvpAmrBlockTypeFullRateDownlink item  in ie.blockTypeArray)
                 {
                     
 #line 88130 "GsmIeList.xos"
-                    blockType = string.Format("{0}", NORRIRA.Decoder.Text.SonyEricsson.Tables.TvpAmrBlockTypeFullRateDownlinkTable.Lookup(item));
+                    blockType = string.Format("{0}", NORRIRA.Decoder.Text.BraneNia.Tables.TvpAmrBlockTypeFullRateDownlinkTable.Lookup(item));
                     formatData.BeginArrayItem(blockType);
                     formatData.EndArrayItem();
                 }
@@ -152,12 +152,12 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             }
         }
         
-        public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeBlockQualityTchAmrBlTypeOpFDl ie)
+        public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeBlockQualityTchAmrBlTypeOpFDl ie)
         {
             return string.Empty;
         }
         
-        public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeBlockQualityTchAmrBlTypeOpFDl ie)
+        public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeBlockQualityTchAmrBlTypeOpFDl ie)
         {
             return "IeBlockQualityTchAmrBlTypeOpFDl";
         }

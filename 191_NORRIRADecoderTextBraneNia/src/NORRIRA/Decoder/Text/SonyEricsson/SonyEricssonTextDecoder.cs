@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.Decoder.Text.L3;
 using NORRIRA.Decoder.Text.L3Eps;
 using NORRIRA.Decoder.Text.Internal;
 using NORRIRA.IdentityRepository;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
   /// <summary>
   /// The Sony Ericsson Textdecoder

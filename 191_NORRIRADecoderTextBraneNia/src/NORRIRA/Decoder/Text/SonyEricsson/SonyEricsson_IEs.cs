@@ -3,7 +3,7 @@ using NORRIRA.Decoder.Framework.Text;
 
 #endregion
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
 	/// <summary>
 	/// IE IeTvpSetOfAmrCodecModes_SpeechVersion4 text interpretation code
@@ -12,7 +12,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 	public static class IeTvpSetOfAmrCodecModes_SpeechVersion4
 	{
 		#region Methods
-		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpSetOfAmrCodecModes_SpeechVersion4 ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeTvpSetOfAmrCodecModes_SpeechVersion4 ie, FormatData formatData, TextDecoderContext context)
 		{
 			if (ie.AmrCodecModes == 0)
 			{
@@ -28,12 +28,12 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 			formatData.EndBitmaskTable();
 		}
 
-		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpSetOfAmrCodecModes_SpeechVersion4 ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeTvpSetOfAmrCodecModes_SpeechVersion4 ie)
 		{
 			return string.Empty;
 		}
 
-		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpSetOfAmrCodecModes_SpeechVersion4 ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeTvpSetOfAmrCodecModes_SpeechVersion4 ie)
 		{
 			return "";
 		}
@@ -48,7 +48,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 	public static class IeTvpSetOfAmrCodecModes_SpeechVersion1
 	{
 		#region Methods
-		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpSetOfAmrCodecModes_SpeechVersion1 ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeTvpSetOfAmrCodecModes_SpeechVersion1 ie, FormatData formatData, TextDecoderContext context)
 		{
 			if (ie.AmrCodecModes == 0)
 			{
@@ -64,12 +64,12 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 			formatData.EndBitmaskTable();
 		}
 
-		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpSetOfAmrCodecModes_SpeechVersion1 ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeTvpSetOfAmrCodecModes_SpeechVersion1 ie)
 		{
 			return string.Empty;
 		}
 
-		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpSetOfAmrCodecModes_SpeechVersion1 ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeTvpSetOfAmrCodecModes_SpeechVersion1 ie)
 		{
 			return "";
 		}
@@ -84,11 +84,11 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 	public static class IeSignalStrengthValue8Bit
 	{
 		#region Methods
-		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeSignalStrengthValue8Bit ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeSignalStrengthValue8Bit ie, FormatData formatData, TextDecoderContext context)
 		{
 		}
 
-		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeSignalStrengthValue8Bit ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeSignalStrengthValue8Bit ie)
 		{
 			string text = string.Empty;
 			if (ie.SignalStrength == -128)
@@ -102,7 +102,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 			return text;
 		}
 
-		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeSignalStrengthValue8Bit ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeSignalStrengthValue8Bit ie)
 		{
 			return "";
 		}
@@ -117,7 +117,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 	public static class IeTvpRatscch_AMR_CONFIG_REQ_ThrHystType2
 	{
 		#region Methods
-		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRatscch_AMR_CONFIG_REQ_ThrHystType2 ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRatscch_AMR_CONFIG_REQ_ThrHystType2 ie, FormatData formatData, TextDecoderContext context)
 		{
 			formatData.AddField("", (object)ie.Hyst_C);
 			formatData.AddField("", (object)ie.Thresh3);
@@ -125,12 +125,12 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 			formatData.AddField("", (object)ie.Thresh1);
 		}
 
-		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRatscch_AMR_CONFIG_REQ_ThrHystType2 ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRatscch_AMR_CONFIG_REQ_ThrHystType2 ie)
 		{
 			return string.Empty;
 		}
 
-		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRatscch_AMR_CONFIG_REQ_ThrHystType2 ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRatscch_AMR_CONFIG_REQ_ThrHystType2 ie)
 		{
 			return "";
 		}
@@ -145,7 +145,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 	public static class IeTvpRatscch_AMR_CONFIG_REQ_ThrHystType1
 	{
 		#region Methods
-		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRatscch_AMR_CONFIG_REQ_ThrHystType1 ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRatscch_AMR_CONFIG_REQ_ThrHystType1 ie, FormatData formatData, TextDecoderContext context)
 		{
 			formatData.AddField("", (object)ie.Hyst2);
 			formatData.AddField("", (object)ie.Thresh2);
@@ -153,12 +153,12 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 			formatData.AddField("", (object)ie.Thresh1);
 		}
 
-		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRatscch_AMR_CONFIG_REQ_ThrHystType1 ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRatscch_AMR_CONFIG_REQ_ThrHystType1 ie)
 		{
 			return string.Empty;
 		}
 
-		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRatscch_AMR_CONFIG_REQ_ThrHystType1 ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRatscch_AMR_CONFIG_REQ_ThrHystType1 ie)
 		{
 			return "";
 		}
@@ -173,18 +173,18 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 	public static class IeChannelModeAmrDlLimit
 	{
 		#region Methods
-		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeChannelModeAmrDlLimit ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeChannelModeAmrDlLimit ie, FormatData formatData, TextDecoderContext context)
 		{
 			formatData.AddField("", string.Format("", ie.Threshold, ie.Threshold / 2), new object[0]);
 			formatData.AddField("", string.Format("", ie.Hysteresis, ie.Hysteresis / 2), new object[0]);
 		}
 
-		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeChannelModeAmrDlLimit ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeChannelModeAmrDlLimit ie)
 		{
 			return string.Empty;
 		}
 
-		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeChannelModeAmrDlLimit ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeChannelModeAmrDlLimit ie)
 		{
 			return "";
 		}
@@ -199,17 +199,17 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 	public static class IeTvpRatscch_CMI_PHASE_REQ
 	{
 		#region Methods
-		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRatscch_CMI_PHASE_REQ ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRatscch_CMI_PHASE_REQ ie, FormatData formatData, TextDecoderContext context)
 		{
 			formatData.AddField("", (object)ie.CMIP);
 		}
 
-		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRatscch_CMI_PHASE_REQ ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRatscch_CMI_PHASE_REQ ie)
 		{
 			return string.Empty;
 		}
 
-		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRatscch_CMI_PHASE_REQ ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRatscch_CMI_PHASE_REQ ie)
 		{
 			return "";
 		}
@@ -224,16 +224,16 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 	public static class IeTvpRatscch_ACK_UNK
 	{
 		#region Methods
-		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRatscch_ACK_UNK ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRatscch_ACK_UNK ie, FormatData formatData, TextDecoderContext context)
 		{
 		}
 
-		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRatscch_ACK_UNK ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRatscch_ACK_UNK ie)
 		{
 			return string.Empty;
 		}
 
-		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpRatscch_ACK_UNK ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeTvpRatscch_ACK_UNK ie)
 		{
 			return "";
 		}
@@ -248,18 +248,18 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 	public static class IeRxQual8Bit
 	{
 		#region Methods
-		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeRxQual8Bit ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeRxQual8Bit ie, FormatData formatData, TextDecoderContext context)
 		{
 			formatData.AddField("", (object)ie.Full);
 			formatData.AddField("", (object)ie.Sub);
 		}
 
-		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeRxQual8Bit ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeRxQual8Bit ie)
 		{
 			return string.Empty;
 		}
 
-		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeRxQual8Bit ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeRxQual8Bit ie)
 		{
 			return "";
 		}
@@ -274,17 +274,17 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 	public static class IeTvpEgprsHeader_Coding
 	{
 		#region Methods
-		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpEgprsHeader_Coding ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeTvpEgprsHeader_Coding ie, FormatData formatData, TextDecoderContext context)
 		{
 			formatData.AddField("", string.Format("", ie.CodingType, Tables.TvpCodingTypeTable.Lookup(ie.CodingType)), new object[0]);
 		}
 
-		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpEgprsHeader_Coding ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeTvpEgprsHeader_Coding ie)
 		{
 			return string.Empty;
 		}
 
-		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeTvpEgprsHeader_Coding ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeTvpEgprsHeader_Coding ie)
 		{
 			return "";
 		}
@@ -299,7 +299,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 	public static class IeBsic_7Bit
 	{
 		#region Methods
-		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeBsic_7Bit ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeBsic_7Bit ie, FormatData formatData, TextDecoderContext context)
 		{
 			string text = string.Empty;
 			if (ie.bsic > 64)
@@ -317,12 +317,12 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 			formatData.AddField("", text, new object[0]);
 		}
 
-		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeBsic_7Bit ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeBsic_7Bit ie)
 		{
 			return string.Empty;
 		}
 
-		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeBsic_7Bit ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeBsic_7Bit ie)
 		{
 			return "";
 		}
@@ -337,7 +337,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 	public static class IeBsic_8Bit
 	{
 		#region Methods
-		public static void FormatIE(this NORRIRA.Decoder.Messages.SonyEricsson.IeBsic_8Bit ie, FormatData formatData, TextDecoderContext context)
+		public static void FormatIE(this NORRIRA.Decoder.Messages.BraneNia.IeBsic_8Bit ie, FormatData formatData, TextDecoderContext context)
 		{
 			string text = string.Empty;
 			if (ie.bsic > 64)
@@ -355,12 +355,12 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 			formatData.AddField("", text, new object[0]);
 		}
 
-		public static string GetValueText(this NORRIRA.Decoder.Messages.SonyEricsson.IeBsic_8Bit ie)
+		public static string GetValueText(this NORRIRA.Decoder.Messages.BraneNia.IeBsic_8Bit ie)
 		{
 			return string.Empty;
 		}
 
-		public static string GetName(this NORRIRA.Decoder.Messages.SonyEricsson.IeBsic_8Bit ie)
+		public static string GetName(this NORRIRA.Decoder.Messages.BraneNia.IeBsic_8Bit ie)
 		{
 			return "";
 		}

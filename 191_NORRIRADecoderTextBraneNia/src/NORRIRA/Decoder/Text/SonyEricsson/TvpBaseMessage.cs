@@ -1,7 +1,7 @@
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.IdentityRepository;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
   [MessageAttribute((MessageIdentity)21759)]
   public static class TvpBaseMessage
@@ -9,7 +9,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     [System.Diagnostics.CodeAnalysis.SuppressMessage(
       "Microsoft.Usage", "CA1801",
       Justification = "Parameters not needed but signature must be this way")]
-    public static void FormatMessage(this NORRIRA.Decoder.Messages.SonyEricsson.TvpBaseMessage message, FormatData formatter,
+    public static void FormatMessage(this NORRIRA.Decoder.Messages.BraneNia.TvpBaseMessage message, FormatData formatter,
       TextDecoderContext context)
     {
       //  nothing to format
@@ -18,7 +18,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatter, TextDecoderContext context)
     {
       bool decoded = false;
-      var decodedMessage = message as NORRIRA.Decoder.Messages.SonyEricsson.TvpBaseMessage;
+      var decodedMessage = message as NORRIRA.Decoder.Messages.BraneNia.TvpBaseMessage;
       if (decodedMessage != null)
       {
         FormatMessage(decodedMessage, formatter, context);

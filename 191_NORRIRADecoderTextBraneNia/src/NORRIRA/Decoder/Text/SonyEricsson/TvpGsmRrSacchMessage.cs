@@ -1,11 +1,11 @@
 using System.Reflection;
 using NORRIRA.Decoder.Framework.Text;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
   public static class TvpGsmRrSacchMessage
   {
-    public static void FormatMessage(this NORRIRA.Decoder.Messages.SonyEricsson.TvpGsmRrSacchMessage message, FormatData formatter, TextDecoderContext context)
+    public static void FormatMessage(this NORRIRA.Decoder.Messages.BraneNia.TvpGsmRrSacchMessage message, FormatData formatter, TextDecoderContext context)
     {
       if (message.TryDecodeMessage())
       {
@@ -36,7 +36,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatter, TextDecoderContext context)
     {
       bool decoded = false;
-      var decodedMessage = message as NORRIRA.Decoder.Messages.SonyEricsson.TvpGsmRrSacchMessage;
+      var decodedMessage = message as NORRIRA.Decoder.Messages.BraneNia.TvpGsmRrSacchMessage;
       if (decodedMessage != null)
       {
         FormatMessage(decodedMessage, formatter, context);

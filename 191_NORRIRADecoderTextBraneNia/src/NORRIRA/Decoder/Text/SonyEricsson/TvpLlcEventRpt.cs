@@ -1,13 +1,14 @@
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Reflection;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.Decoder.Text.Internal;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("LLC Event Rpt")]
@@ -15,7 +16,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     public static partial class TvpLlcEventRpt
     {
         private static void FormatMessage(
-            NORRIRA.Decoder.Messages.SonyEricsson.TvpLlcEventRpt message,
+            NORRIRA.Decoder.Messages.BraneNia.TvpLlcEventRpt message,
             FormatData formatData,
             TextDecoderContext context)
         {
@@ -47,7 +48,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             TextDecoderContext context)
         {
             bool messageIsFormatted = false;
-            NORRIRA.Decoder.Messages.SonyEricsson.TvpLlcEventRpt typedMessage = message as NORRIRA.Decoder.Messages.SonyEricsson.TvpLlcEventRpt;
+            NORRIRA.Decoder.Messages.BraneNia.TvpLlcEventRpt typedMessage = message as NORRIRA.Decoder.Messages.BraneNia.TvpLlcEventRpt;
             if (null != typedMessage)
             {
                 FormatMessage(typedMessage, formatData, context);

@@ -1,13 +1,14 @@
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Reflection;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.Decoder.Text.Internal;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("Cell Reselection Measurement Report")]
@@ -15,7 +16,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     public static class TvpMphC1C2Report
     {
         private static void FormatMessage(
-            NORRIRA.Decoder.Messages.SonyEricsson.TvpMphC1C2Report message,
+            NORRIRA.Decoder.Messages.BraneNia.TvpMphC1C2Report message,
             FormatData formatData,
             TextDecoderContext context)
         {
@@ -33,7 +34,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
                 if (null != message.Contents)
                 {
                     formatData.BeginArray("Contents", string.Empty);
-                    foreach (NORRIRA.Decoder.Messages.SonyEricsson.TvpMphC1C2Report.ContentsElement contentsElement in message.Contents)
+                    foreach (NORRIRA.Decoder.Messages.BraneNia.TvpMphC1C2Report.ContentsElement contentsElement in message.Contents)
                     {
                         formatData.BeginArrayItem(arrayItemC1C2_IndexSuffix);
                         if (null != contentsElement.OptionalSERVINGCELL)
@@ -53,7 +54,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
                             if (null != contentsElement.OptionalNEIGHBOURCELL.OptionalC1C2List)
                             {
                                 formatData.BeginArray("C1C2List", string.Empty);
-                                foreach (NORRIRA.Decoder.Messages.SonyEricsson.TvpMphC1C2Report.ContentsElement.TagNEIGHBOURCELL.C1C2ListElement c1c2ListElement in contentsElement.OptionalNEIGHBOURCELL.OptionalC1C2List)
+                                foreach (NORRIRA.Decoder.Messages.BraneNia.TvpMphC1C2Report.ContentsElement.TagNEIGHBOURCELL.C1C2ListElement c1c2ListElement in contentsElement.OptionalNEIGHBOURCELL.OptionalC1C2List)
                                 {
                                     formatData.BeginArrayItem(arrayItemnC1C2_IndexSuffix);
                                     formatData.BeginIE(IeC1.GetName(c1c2ListElement.neighbourC1), IeC1.GetValueText(c1c2ListElement.neighbourC1));
@@ -87,7 +88,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
                             if (null != contentsElement.OptionalNEIGHBOURCELLC31C32.OptionalC31C32List)
                             {
                                 formatData.BeginArray("C31C32List", string.Empty);
-                                foreach (NORRIRA.Decoder.Messages.SonyEricsson.TvpMphC1C2Report.ContentsElement.TagNEIGHBOURCELLC31C32.C31C32ListElement c31c32ListElement in contentsElement.OptionalNEIGHBOURCELLC31C32.OptionalC31C32List)
+                                foreach (NORRIRA.Decoder.Messages.BraneNia.TvpMphC1C2Report.ContentsElement.TagNEIGHBOURCELLC31C32.C31C32ListElement c31c32ListElement in contentsElement.OptionalNEIGHBOURCELLC31C32.OptionalC31C32List)
                                 {
                                     formatData.BeginArrayItem(arrayItemnC31C32_IndexSuffix);
                                     formatData.BeginIE(IeC31.GetName(c31c32ListElement.neighbourC31), IeC31.GetValueText(c31c32ListElement.neighbourC31));
@@ -125,7 +126,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             TextDecoderContext context)
         {
             bool messageIsFormatted = false;
-            NORRIRA.Decoder.Messages.SonyEricsson.TvpMphC1C2Report typedMessage = message as NORRIRA.Decoder.Messages.SonyEricsson.TvpMphC1C2Report;
+            NORRIRA.Decoder.Messages.BraneNia.TvpMphC1C2Report typedMessage = message as NORRIRA.Decoder.Messages.BraneNia.TvpMphC1C2Report;
             if (null != typedMessage)
             {
                 FormatMessage(typedMessage, formatData, context);

@@ -1,14 +1,15 @@
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Reflection;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.Decoder.Text.Internal;
-    using NORRIRA.Decoder.Text.SonyEricsson.Tables;
+    using NORRIRA.Decoder.Text.BraneNia.Tables;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("MPH Measurement Report")]
@@ -16,7 +17,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     public static class TvpMphMeasurementReport
     {
         private static void FormatMessage(
-            NORRIRA.Decoder.Messages.SonyEricsson.TvpMphMeasurementReport message,
+            NORRIRA.Decoder.Messages.BraneNia.TvpMphMeasurementReport message,
             FormatData formatData,
             TextDecoderContext context)
         {
@@ -171,7 +172,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             TextDecoderContext context)
         {
             bool messageIsFormatted = false;
-            NORRIRA.Decoder.Messages.SonyEricsson.TvpMphMeasurementReport typedMessage = message as NORRIRA.Decoder.Messages.SonyEricsson.TvpMphMeasurementReport;
+            NORRIRA.Decoder.Messages.BraneNia.TvpMphMeasurementReport typedMessage = message as NORRIRA.Decoder.Messages.BraneNia.TvpMphMeasurementReport;
             if (null != typedMessage)
             {
                 FormatMessage(typedMessage, formatData, context);

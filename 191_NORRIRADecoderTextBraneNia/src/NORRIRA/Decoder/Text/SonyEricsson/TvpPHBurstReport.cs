@@ -1,13 +1,14 @@
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     using System.CodeDom.Compiler;
     using System.ComponentModel;
     using System.Reflection;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
-    using NORRIRA.Decoder.Messages.SonyEricsson;
+    using NORRIRA.Decoder.Messages.BraneNia;
     using NORRIRA.Decoder.Text.Internal;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("PH Burst Report")]
@@ -15,7 +16,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     public static class TvpPHBurstReport
     {
         private static void FormatMessage(
-            NORRIRA.Decoder.Messages.SonyEricsson.TvpPHBurstReport message,
+            NORRIRA.Decoder.Messages.BraneNia.TvpPHBurstReport message,
             FormatData formatData,
             TextDecoderContext context)
         {
@@ -72,7 +73,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
             TextDecoderContext context)
         {
             bool messageIsFormatted = false;
-            NORRIRA.Decoder.Messages.SonyEricsson.TvpPHBurstReport typedMessage = message as NORRIRA.Decoder.Messages.SonyEricsson.TvpPHBurstReport;
+            NORRIRA.Decoder.Messages.BraneNia.TvpPHBurstReport typedMessage = message as NORRIRA.Decoder.Messages.BraneNia.TvpPHBurstReport;
             if (null != typedMessage)
             {
                 FormatMessage(typedMessage, formatData, context);

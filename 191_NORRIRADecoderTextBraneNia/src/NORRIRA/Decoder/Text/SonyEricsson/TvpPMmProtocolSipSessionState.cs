@@ -1,10 +1,10 @@
 using System.CodeDom.Compiler;
 using System.Reflection;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
 	/// <summary>
 	/// Class for message MMProtocolSIPSessionState
@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 	[System.ComponentModel.DisplayName("MM Protocol SIP Session State")]
 	public static class TvpPMmProtocolSipSessionState
 	{
-		private static void FormatMessage(NORRIRA.Decoder.Messages.SonyEricsson.TvpPMmProtocolSipSessionState message, FormatData formatData, TextDecoderContext context)
+		private static void FormatMessage(NORRIRA.Decoder.Messages.BraneNia.TvpPMmProtocolSipSessionState message, FormatData formatData, TextDecoderContext context)
 		{
 			if(message.TryDecodeMessage())
             {
@@ -27,11 +27,11 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
                 {
 					formatData.BeginArray("SipSessions", "");
 					string contentsElementName = "";
-					foreach(NORRIRA.Decoder.Messages.SonyEricsson.TvpPMmProtocolSipSessionState.ContentsElement contentsElement in message.Contents)
+					foreach(NORRIRA.Decoder.Messages.BraneNia.TvpPMmProtocolSipSessionState.ContentsElement contentsElement in message.Contents)
                     {
 						formatData.BeginArrayItem(contentsElementName);
 						formatData.AddField("SessionID", contentsElement.SessionID);
-						formatData.AddField("SIPState", string.Format("{0} ({1})", contentsElement.SIPState, NORRIRA.Decoder.Text.SonyEricsson.Tables.SIPStateTable.Lookup(contentsElement.SIPState)));
+						formatData.AddField("SIPState", string.Format("{0} ({1})", contentsElement.SIPState, NORRIRA.Decoder.Text.BraneNia.Tables.SIPStateTable.Lookup(contentsElement.SIPState)));
 						formatData.EndArrayItem();
 					}
 					formatData.EndArray();
@@ -49,7 +49,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 		public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
         {
 			bool result = false;
-			NORRIRA.Decoder.Messages.SonyEricsson.TvpPMmProtocolSipSessionState typedMessage = message as NORRIRA.Decoder.Messages.SonyEricsson.TvpPMmProtocolSipSessionState;
+			NORRIRA.Decoder.Messages.BraneNia.TvpPMmProtocolSipSessionState typedMessage = message as NORRIRA.Decoder.Messages.BraneNia.TvpPMmProtocolSipSessionState;
 			if(typedMessage != null)
             {
 				FormatMessage(typedMessage, formatData, context);

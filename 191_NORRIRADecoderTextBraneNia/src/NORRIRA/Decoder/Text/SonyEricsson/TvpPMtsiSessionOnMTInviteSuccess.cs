@@ -1,10 +1,10 @@
 using System.CodeDom.Compiler;
 using System.Reflection;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
 	/// <summary>
 	/// Class for message OnMTInviteSuccess
@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 	[System.ComponentModel.DisplayName("MTSI MT Invite Success")]
 	public static class TvpPMtsiSessionOnMTInviteSuccess
 	{
-		private static void FormatMessage(NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiSessionOnMTInviteSuccess message, FormatData formatData, TextDecoderContext context)
+		private static void FormatMessage(NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiSessionOnMTInviteSuccess message, FormatData formatData, TextDecoderContext context)
 		{
 			if(message.TryDecodeMessage())
             {
@@ -37,7 +37,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 		public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
         {
 			bool result = false;
-			NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiSessionOnMTInviteSuccess typedMessage = message as NORRIRA.Decoder.Messages.SonyEricsson.TvpPMtsiSessionOnMTInviteSuccess;
+			NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiSessionOnMTInviteSuccess typedMessage = message as NORRIRA.Decoder.Messages.BraneNia.TvpPMtsiSessionOnMTInviteSuccess;
 			if(typedMessage != null)
             {
 				FormatMessage(typedMessage, formatData, context);

@@ -1,10 +1,10 @@
 using System.CodeDom.Compiler;
 using System.Reflection;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
 	/// <summary>
 	/// Class for message OnPlayerStoppedCause
@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 	[System.ComponentModel.DisplayName("Player Stopped")]
 	public static class TvpPOnPlayerStoppedCause
 	{
-		private static void FormatMessage(NORRIRA.Decoder.Messages.SonyEricsson.TvpPOnPlayerStoppedCause message, FormatData formatData, TextDecoderContext context)
+		private static void FormatMessage(NORRIRA.Decoder.Messages.BraneNia.TvpPOnPlayerStoppedCause message, FormatData formatData, TextDecoderContext context)
 		{
 			if(message.TryDecodeMessage())
             {
@@ -37,7 +37,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 		public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
         {
 			bool result = false;
-			NORRIRA.Decoder.Messages.SonyEricsson.TvpPOnPlayerStoppedCause typedMessage = message as NORRIRA.Decoder.Messages.SonyEricsson.TvpPOnPlayerStoppedCause;
+			NORRIRA.Decoder.Messages.BraneNia.TvpPOnPlayerStoppedCause typedMessage = message as NORRIRA.Decoder.Messages.BraneNia.TvpPOnPlayerStoppedCause;
 			if(typedMessage != null)
             {
 				FormatMessage(typedMessage, formatData, context);

@@ -3,9 +3,9 @@ using System.Text;
 using NORRIRA.Decoder.Framework.Text;
 using System.CodeDom.Compiler;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
-    using NORRIRA.Decoder.Text.SonyEricsson.Tables;
+    using NORRIRA.Decoder.Text.BraneNia.Tables;
     [GeneratedCode("EMPSL", "2.0 (C#.NET)"), Message(NORRIRA.IdentityRepository.MessageIdentity.SonyEricsson_GPS_GPS_Measurement)]
     [DisplayName("Gps Measurement")]
     public static class TvpPosGpsGpsMeasurement
@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         /// <param name="message">Decoded message</param>
         /// <param name="formatData">The container for all decoded messages</param>
         /// <param name="context">Decoder parameters</param>
-        private static void FormatMessage(NORRIRA.Decoder.Messages.SonyEricsson.TvpPosGpsGpsMeasurement message, FormatData formatData, TextDecoderContext context)
+        private static void FormatMessage(NORRIRA.Decoder.Messages.BraneNia.TvpPosGpsGpsMeasurement message, FormatData formatData, TextDecoderContext context)
         {
             if (message.TryDecodeMessage())
             {
@@ -59,7 +59,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
         {
             bool retVal = false;
-            NORRIRA.Decoder.Messages.SonyEricsson.TvpPosGpsGpsMeasurement realMessage = message as NORRIRA.Decoder.Messages.SonyEricsson.TvpPosGpsGpsMeasurement;
+            NORRIRA.Decoder.Messages.BraneNia.TvpPosGpsGpsMeasurement realMessage = message as NORRIRA.Decoder.Messages.BraneNia.TvpPosGpsGpsMeasurement;
             if(realMessage != null)
             {
                 FormatMessage(realMessage, formatData, context);

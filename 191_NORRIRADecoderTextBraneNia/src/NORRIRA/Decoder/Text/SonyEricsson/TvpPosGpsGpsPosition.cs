@@ -3,7 +3,7 @@ using System.Text;
 using NORRIRA.Decoder.Framework.Text;
 using System.CodeDom.Compiler;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     using NORRIRA.Decoder.Text.L3Eps;
     [GeneratedCode("EMPSL", "2.0 (C#.NET)"), Message(NORRIRA.IdentityRepository.MessageIdentity.SonyEricsson_GPS_GPS_Position)]
@@ -16,7 +16,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         /// <param name="message">Decoded message</param>
         /// <param name="formatData">The container for all decoded messages</param>
         /// <param name="context">Decoder parameters</param>
-        private static void FormatMessage(NORRIRA.Decoder.Messages.SonyEricsson.TvpPosGpsGpsPosition message, FormatData formatData, TextDecoderContext context)
+        private static void FormatMessage(NORRIRA.Decoder.Messages.BraneNia.TvpPosGpsGpsPosition message, FormatData formatData, TextDecoderContext context)
         {
             if (message.TryDecodeMessage())
             {
@@ -68,7 +68,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
         {
             bool retVal = false;
-            NORRIRA.Decoder.Messages.SonyEricsson.TvpPosGpsGpsPosition realMessage = message as NORRIRA.Decoder.Messages.SonyEricsson.TvpPosGpsGpsPosition;
+            NORRIRA.Decoder.Messages.BraneNia.TvpPosGpsGpsPosition realMessage = message as NORRIRA.Decoder.Messages.BraneNia.TvpPosGpsGpsPosition;
             if(realMessage != null)
             {
                 FormatMessage(realMessage, formatData, context);

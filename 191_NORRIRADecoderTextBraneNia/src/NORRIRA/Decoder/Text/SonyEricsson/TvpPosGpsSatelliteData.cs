@@ -3,7 +3,7 @@ using System.Text;
 using NORRIRA.Decoder.Framework.Text;
 using System.CodeDom.Compiler;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
     [GeneratedCode("EMPSL", "2.0 (C#.NET)"), Message(NORRIRA.IdentityRepository.MessageIdentity.SonyEricsson_GPS_GPS_Satellite_Data)]
     [DisplayName("Gps Satellite Data")]
@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         /// <param name="message">Decoded message</param>
         /// <param name="formatData">The container for all decoded messages</param>
         /// <param name="context">Decoder parameters</param>
-        private static void FormatMessage(NORRIRA.Decoder.Messages.SonyEricsson.TvpPosGpsSatelliteData message, FormatData formatData, TextDecoderContext context)
+        private static void FormatMessage(NORRIRA.Decoder.Messages.BraneNia.TvpPosGpsSatelliteData message, FormatData formatData, TextDecoderContext context)
         {
             if (message.TryDecodeMessage())
             {
@@ -44,7 +44,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
         {
             bool retVal = false;
-            NORRIRA.Decoder.Messages.SonyEricsson.TvpPosGpsSatelliteData realMessage = message as NORRIRA.Decoder.Messages.SonyEricsson.TvpPosGpsSatelliteData;
+            NORRIRA.Decoder.Messages.BraneNia.TvpPosGpsSatelliteData realMessage = message as NORRIRA.Decoder.Messages.BraneNia.TvpPosGpsSatelliteData;
             if(realMessage != null)
             {
                 FormatMessage(realMessage, formatData, context);

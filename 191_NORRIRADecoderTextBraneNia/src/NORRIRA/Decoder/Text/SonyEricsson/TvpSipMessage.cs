@@ -2,10 +2,10 @@ using System;
 using System.CodeDom.Compiler;
 using System.Reflection;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 using NORRIRA.DataModel;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
 	/// <summary>
 	/// Class for message SipMessage
@@ -15,7 +15,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 	[System.ComponentModel.DisplayName("SIP Message")]
 	public static class TvpSipMessage
 	{
-		private static void FormatMessage(NORRIRA.Decoder.Messages.SonyEricsson.TvpSipMessage message, FormatData formatData, TextDecoderContext context)
+		private static void FormatMessage(NORRIRA.Decoder.Messages.BraneNia.TvpSipMessage message, FormatData formatData, TextDecoderContext context)
 		{
 			if(message.TryDecodeMessage())
             {
@@ -40,7 +40,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
 		public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatData, TextDecoderContext context)
         {
 			bool result = false;
-			NORRIRA.Decoder.Messages.SonyEricsson.TvpSipMessage typedMessage = message as NORRIRA.Decoder.Messages.SonyEricsson.TvpSipMessage;
+			NORRIRA.Decoder.Messages.BraneNia.TvpSipMessage typedMessage = message as NORRIRA.Decoder.Messages.BraneNia.TvpSipMessage;
 			if(typedMessage != null)
             {
 				FormatMessage(typedMessage, formatData, context);

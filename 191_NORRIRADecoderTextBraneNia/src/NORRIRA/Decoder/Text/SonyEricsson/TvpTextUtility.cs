@@ -1,7 +1,7 @@
 using System;
 using NORRIRA.Decoder.Framework.Text;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
   public static class TvpTextUtility
   {
@@ -21,7 +21,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
       return value;
     }
 
-    public static string GetEulHarqProcessId(NORRIRA.Decoder.Messages.SonyEricsson.IeTimeStampAndCfnAndOptionalSubFrameNumber ieTimestamp, int offset)
+    public static string GetEulHarqProcessId(NORRIRA.Decoder.Messages.BraneNia.IeTimeStampAndCfnAndOptionalSubFrameNumber ieTimestamp, int offset)
     {
       string value = string.Empty;
       if (ieTimestamp == null)

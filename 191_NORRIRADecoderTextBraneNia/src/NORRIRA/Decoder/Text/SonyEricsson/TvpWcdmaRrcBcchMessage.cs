@@ -1,13 +1,13 @@
 using System.Globalization;
 using System.Reflection;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
   public static class TvpWcdmaRrcBcchMessage
   {
-    public static void FormatMessage(this NORRIRA.Decoder.Messages.SonyEricsson.TvpWcdmaRrcBcchMessage message, FormatData formatter, TextDecoderContext context)
+    public static void FormatMessage(this NORRIRA.Decoder.Messages.BraneNia.TvpWcdmaRrcBcchMessage message, FormatData formatter, TextDecoderContext context)
     {
       if (message.TryDecodeMessage())
       {
@@ -21,7 +21,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
         {
           formatter.AddField("UARFCN", message.UarfcnDl);
           formatter.AddField("Primary Scrambling Code", message.PrimaryScramblingCode);
-          string transportChannel = string.Format(CultureInfo.CurrentCulture, "{0} - {1}", message.TransportChannelType, NORRIRA.Decoder.Text.SonyEricsson.Tables.TransportChannelTypeTvpTable.Lookup(message.TransportChannelType));
+          string transportChannel = string.Format(CultureInfo.CurrentCulture, "{0} - {1}", message.TransportChannelType, NORRIRA.Decoder.Text.BraneNia.Tables.TransportChannelTypeTvpTable.Lookup(message.TransportChannelType));
 
           formatter.AddField("Transport Channel", transportChannel);
         }
@@ -31,7 +31,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatter, TextDecoderContext context)
     {
       bool decoded = false;
-      var decodedMessage = message as NORRIRA.Decoder.Messages.SonyEricsson.TvpWcdmaRrcBcchMessage;
+      var decodedMessage = message as NORRIRA.Decoder.Messages.BraneNia.TvpWcdmaRrcBcchMessage;
       if (decodedMessage != null)
       {
         FormatMessage(decodedMessage, formatter, context);

@@ -1,12 +1,12 @@
 using System.Reflection;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
   public static class TvpWcdmaRrcDcchMessage
   {
-    public static void FormatMessage(this NORRIRA.Decoder.Messages.SonyEricsson.TvpWcdmaRrcDcchMessage message, FormatData formatter, TextDecoderContext context)
+    public static void FormatMessage(this NORRIRA.Decoder.Messages.BraneNia.TvpWcdmaRrcDcchMessage message, FormatData formatter, TextDecoderContext context)
     {
       if (message.TryDecodeMessage())
       {
@@ -37,7 +37,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatter, TextDecoderContext context)
     {
       bool decoded = false;
-      var decodedMessage = message as NORRIRA.Decoder.Messages.SonyEricsson.TvpWcdmaRrcDcchMessage;
+      var decodedMessage = message as NORRIRA.Decoder.Messages.BraneNia.TvpWcdmaRrcDcchMessage;
       if (decodedMessage != null)
       {
         FormatMessage(decodedMessage, formatter, context);

@@ -1,12 +1,12 @@
 using System.Reflection;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Messages.SonyEricsson;
+using NORRIRA.Decoder.Messages.BraneNia;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson
+namespace NORRIRA.Decoder.Text.BraneNia
 {
   public static class TvpWcdmaRrcSystemInformationMessage
   {
-    public static void FormatMessage(this NORRIRA.Decoder.Messages.SonyEricsson.TvpWcdmaRrcSystemInformationMessage message, FormatData formatter, TextDecoderContext context)
+    public static void FormatMessage(this NORRIRA.Decoder.Messages.BraneNia.TvpWcdmaRrcSystemInformationMessage message, FormatData formatter, TextDecoderContext context)
     {
       if (message.TryDecodeMessage())
       {
@@ -24,7 +24,7 @@ namespace NORRIRA.Decoder.Text.SonyEricsson
     public static bool FormatMessage(NORRIRA.DataModel.Message message, FormatData formatter, TextDecoderContext context)
     {
       bool decoded = false;
-      var decodedMessage = message as NORRIRA.Decoder.Messages.SonyEricsson.TvpWcdmaRrcSystemInformationMessage;
+      var decodedMessage = message as NORRIRA.Decoder.Messages.BraneNia.TvpWcdmaRrcSystemInformationMessage;
       if (decodedMessage != null)
       {
         FormatMessage(decodedMessage, formatter, context);

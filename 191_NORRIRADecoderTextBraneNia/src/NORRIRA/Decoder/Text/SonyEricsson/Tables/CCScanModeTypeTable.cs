@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.CodeDom.Compiler;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson.Tables
+namespace NORRIRA.Decoder.Text.BraneNia.Tables
 {
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class CCScanModeTypeTable

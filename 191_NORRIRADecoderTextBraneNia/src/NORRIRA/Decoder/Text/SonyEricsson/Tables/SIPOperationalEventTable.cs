@@ -1,7 +1,7 @@
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 
-namespace NORRIRA.Decoder.Text.SonyEricsson.Tables
+namespace NORRIRA.Decoder.Text.BraneNia.Tables
 {
 	/// <summary>
 	/// Look up table for SIPOperationalEventTable

@@ -1,7 +1,7 @@
 #region using
 using System.Collections.Generic;
 #endregion
-namespace NORRIRA.Decoder.Text.SonyEricsson.Tables
+namespace NORRIRA.Decoder.Text.BraneNia.Tables
 {
 	[System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public static class TvpEventDiscoveryTypeTable

@@ -1,4 +1,4 @@
-namespace NORRIRA.Decoder.Text.SonyEricsson.Tables
+namespace NORRIRA.Decoder.Text.BraneNia.Tables
 {
     using System.Collections.Generic;
     using System.CodeDom.Compiler;
