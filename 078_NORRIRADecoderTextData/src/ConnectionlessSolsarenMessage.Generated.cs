@@ -5,11 +5,11 @@ namespace NORRIRA.Decoder.Text.Data
 	using System.ComponentModel;
 	using System.Reflection;
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Framework.Filter;
 	using NORRIRA.Decoder.Framework.Text;
 	using DM = NORRIRA.DataModel;
 	using IdMsg = NORRIRA.Decoder.Messages.Data;
 	using System.Linq;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	[GeneratedCode( "EMPSL", "2.0 (C#.NET)" )]
 	[DisplayName("SOLSAREN Message (CL)")]

@@ -25,7 +25,7 @@ namespace NORRIRA.Decoder.Text.Data
         /// </summary>
         protected override Type StartType
         {
-            get { return typeof(Messages.Data.HttpGetMessage); }
+            get { return typeof(HttpGetMessage); }
         }
 
         #endregion

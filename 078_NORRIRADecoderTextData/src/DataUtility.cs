@@ -12,7 +12,7 @@ namespace NORRIRA.Decoder.Text.Data
     {
         #region Internal methods
 
-        internal static string GetRTSPText(IeRTSPHeader ie)
+        internal static string GetRTSPText(Messages.Data.IeRTSPHeader ie)
         {
             string rtspText = System.Text.Encoding.ASCII.GetString(ie.Text);
 

@@ -21,6 +21,7 @@ using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Text.Data.Tables;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     
     [DisplayName("FTP Download Control")]

@@ -5,9 +5,7 @@ namespace NORRIRA.Decoder.Text.Data
 	using NORRIRA.Decoder.Framework.Text;
 	using NORRIRA.Decoder.Messages.Data;
 	using NORRIRA.Decoder.Text.Data.Tables;
-	using NORRIRA.Language;
     using NORRIRA.Decoder.Text.SharedUtility;
-    using NORRIRA.Meta.Resources.DataModel;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class IeMmsMMSC

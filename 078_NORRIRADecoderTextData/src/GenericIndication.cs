@@ -10,9 +10,7 @@ using NORRIRA.Decoder;
 using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Resources;
 using NORRIRA.Decoder.Text.Data.Tables;
-using NORRIRA.Decoder.Text.Sip.Tables;
 using ComponentModel = System.ComponentModel;
 using Xml = System.Xml;
 

@@ -7,7 +7,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.IdentityRepository;
 using System.Diagnostics.CodeAnalysis;
-using NORRIRA.Decoder.Messages.SharedUtility.ObjectExtension;
 
 namespace NORRIRA.Decoder.Text.Data
 {

@@ -14,7 +14,7 @@ namespace NORRIRA.Decoder.Text.Data
 
         protected override Type StartType
         {
-            get { return typeof(Messages.Data.H245Message); }
+            get { return typeof(H245Message); }
         }
     }
 }

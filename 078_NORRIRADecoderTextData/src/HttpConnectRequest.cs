@@ -18,6 +18,7 @@ using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Messages.Data;
     using NORRIRA.Decoder.Text.Data.Tables;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     
     [DisplayName("HTTP Connect Request")]

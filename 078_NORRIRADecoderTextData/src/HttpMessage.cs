@@ -8,10 +8,8 @@ using NORRIRA.Decoder.Messages;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Text;
-using NORRIRA.Decoder.Messages.SharedUtility.ObjectExtension;
 using System.ComponentModel;
 using NORRIRA.Decoder.Messages.SharedUtility;
-using NORRIRA.Decoder.Text.SharedUtility.Text;
 
 namespace NORRIRA.Decoder.Text.Data
 {
@@ -31,7 +29,7 @@ namespace NORRIRA.Decoder.Text.Data
 
                 formatter.BeginIE("HttpHeader");
 
-                IeHttPHeader.FormatIE(message.HttpHeader, formatter, context);
+                IeHTTPHeader.FormatIE(message.HttpHeader, formatter, context);
 
                 formatter.AddComment(message.HttpHeader.StringValue);
                 formatter.EndIE();

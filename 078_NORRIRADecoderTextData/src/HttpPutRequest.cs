@@ -6,7 +6,6 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Decoder.Text.Data.Tables;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Attributes;
 
 #endregion
 

@@ -8,6 +8,8 @@ namespace NORRIRA.Decoder.Text.Data
 	using NORRIRA.Decoder.Messages.Data;
 	using NORRIRA.DataModel;
 	using NORRIRA.IdentityRepository;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
+	using Decoder = NORRIRA.Decoder;
 	
 	
 	/// <summary>

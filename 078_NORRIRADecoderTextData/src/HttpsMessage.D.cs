@@ -1,9 +1,7 @@
 using System.Reflection;
 
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Data;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Binary;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Data;

@@ -4,10 +4,6 @@ using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using System.Reflection;
-using NORRIRA.Decoder.SharedUtility;
-using NORRIRA.Decoder.Messages.Data.PPP;
-using NORRIRA.Decoder.Messages.Data.Tools;
-using NORRIRA.DataModel.Analysis;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Text.Data

@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Sharing;
-using NORRIRA.Decoder.Framework.Resources;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.Data.Tables ;
 namespace NORRIRA.Decoder.Text.Data

@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using NORRIRA.Business;
-using NORRIRA.Business.Config;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Data;

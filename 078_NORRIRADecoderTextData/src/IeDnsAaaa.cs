@@ -6,24 +6,6 @@ using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Text.SharedUtility;
-using NORRIRA.DataModel.Messages;
-using NORRIRA.DataModel.Events;
-using NORRIRA.DataModel.Events.MobileEvents;
-using NORRIRA.DataModel.Events.CallEvents;
-using NORRIRA.DataModel.Events.GSM;
-using NORRIRA.DataModel.Events.UMTS;
-using NORRIRA.DataModel.Events.TDSCDMA;
-using NORRIRA.DataModel.Events.CDMA;
-using NORRIRA.DataModel.Events.EVDO;
-using NORRIRA.DataModel.Events.WCDMA;
-using NORRIRA.DataModel.Events.LTE;
-using NORRIRA.DataModel.Events.WIMAX;
-using NORRIRA.DataModel.Events.VoIP;
-using NORRIRA.DataModel.Events.WiFi;
-using NORRIRA.DataModel.Events.L1;
-using NORRIRA.DataModel.MessagePayload;
-using NORRIRA.DataModel.Events.RegisterEvents;
-using NORRIRA.Equipment.Frames.DataModel;
 
 namespace NORRIRA.Decoder.Text.Data
 {

@@ -2,13 +2,9 @@ using System;
 using System.Text;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Text.Data.MessageConstants;
 using NORRIRA.Decoder.Text.Data.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
-using NORRIRA.Decoder.Messages.Data.DbInterfaces;
 using NORRIRA.Decoder.Messages.Data;
-using NORRIRA.Decoder.Text.Data.Tables.DBMapping;
-using NORRIRA.Decoder.Messages.Data.Conversion;
 using NORRIRA.DataModel;
 
 namespace NORRIRA.Decoder.Text.Data

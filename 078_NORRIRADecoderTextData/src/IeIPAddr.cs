@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Text;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Utility;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Decoder.Text.SharedUtility;
 namespace NORRIRA.Decoder.Text.Data

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 
-using NORRIRA.Decoder.BinaryData;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Decoder.Text;
 using NORRIRA.Decoder.Text.SharedUtility;
-using NORRIRA.Decoder.Text.SharedUtility.Log;
 using System.CodeDom.Compiler;
 
 namespace NORRIRA.Decoder.Text.Data

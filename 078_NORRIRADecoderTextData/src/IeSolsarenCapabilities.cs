@@ -1,17 +1,8 @@
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Text;
-using NORRIRA.IdentityRepository.Catalogers;
 
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Business.TelraRex.Network;
-using NORRIRA.DataModel.TelraRex;
-using NORRIRA.DataModel.DataSetComponents;
-using NORRIRA.DataModel.EquipmentConfiguration;
-using NORRIRA.DataModel.TelraRex.GsmUmts.GsmWcdma;
-using NORRIRA.DataModel.TelraRex.GsmUmts;
-using NORRIRA.DataModel.TelraRex.Tetra;
-using NORRIRA.DataModel.TelraRex.Griffin;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Decoder.Text.Data.Tables;
 using IE = NORRIRA.Decoder.Messages.Data;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using NORRIRA.Decoder.Messages.Data;
-using NORRIRA.Decoder.Framework.Binary;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.Data.Tables;
 

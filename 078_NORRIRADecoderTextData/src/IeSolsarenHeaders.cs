@@ -1,6 +1,5 @@
 using System.Text;
 using NORRIRA.Decoder.Messages.Data;
-using NORRIRA.Decoder.Framework.Binary;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.Data.Tables;
 

@@ -4,7 +4,6 @@ namespace NORRIRA.Decoder.Text.Data
 	using System.CodeDom.Compiler;
 	using System.Diagnostics.CodeAnalysis;
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Framework.Filter;
 	using NORRIRA.Decoder.Framework.Text;
 	using NORRIRA.Decoder.Messages.Data;
 	using DM = NORRIRA.DataModel;

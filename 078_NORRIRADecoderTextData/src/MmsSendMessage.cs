@@ -9,6 +9,7 @@ using NORRIRA.IdentityRepository;
 namespace NORRIRA.Decoder.Text.Data
 {
     using Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     using System.Reflection;
 
     /// <summary>

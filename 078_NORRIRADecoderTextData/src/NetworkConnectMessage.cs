@@ -10,6 +10,7 @@ using NORRIRA.IdentityRepository;
 namespace NORRIRA.Decoder.Text.Data
 {
     using Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// The Network Connect Message formatter.
@@ -33,7 +34,9 @@ namespace NORRIRA.Decoder.Text.Data
                 Resources.Status,
                 message.Status.Name());
 
-            formatter.BeginTable(string.Empty, Resources.LocalIpAddresses);
+            // The label is the table's column: as the row format it was also the heading's format, and the rows lost
+            // their addresses.
+            formatter.BeginTable(string.Empty, "{0}", Resources.LocalIpAddresses);
             foreach (IPAddress address in message.LocalIPAddresses)
             {
                 formatter.AddTableRow(address.SafeToString());

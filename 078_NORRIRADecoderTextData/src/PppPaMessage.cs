@@ -10,7 +10,6 @@ using NORRIRA.Decoder.Text.Data.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Attributes;
 
 #endregion
 

@@ -22,6 +22,7 @@ using NORRIRA.IdentityRepository;
     using NORRIRA.Decoder.Text.Data.Tables;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     
     [DisplayName("PPP CHAP Message")]

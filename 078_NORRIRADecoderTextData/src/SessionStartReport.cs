@@ -5,7 +5,6 @@ namespace NORRIRA.Decoder.Text.Data
     using System.Text;
     using System.Reflection;
     using NORRIRA.DataModel;
-    using NORRIRA.DataModel.Utility;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.Data;

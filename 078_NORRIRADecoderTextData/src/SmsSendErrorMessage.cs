@@ -6,6 +6,7 @@ using NORRIRA.IdentityRepository;
 namespace NORRIRA.Decoder.Text.Data
 {
     using Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// The SMS Send Error Message formatter.

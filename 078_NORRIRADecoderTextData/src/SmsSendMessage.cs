@@ -8,6 +8,7 @@ using NORRIRA.IdentityRepository;
 namespace NORRIRA.Decoder.Text.Data
 {
     using Framework.MessageIdentification;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// The SMS Send Message formatter.

@@ -8,7 +8,6 @@ using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Decoder.Text.Data.Tables;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Attributes;
 
 #endregion
 

@@ -5,10 +5,10 @@ namespace NORRIRA.Decoder.Text.Data
 	using System.ComponentModel;
 	using System.Reflection;
 	using NORRIRA.Decoder.Framework;
-	using NORRIRA.Decoder.Framework.Filter;
 	using NORRIRA.Decoder.Framework.Text;
 	using DM = NORRIRA.DataModel;
 	using IdMsg = NORRIRA.Decoder.Messages.Data;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	[GeneratedCode( "EMPSL", "2.0 (C#.NET)" )]
 	[DisplayName("SOLSAREN Connect Reply")]

@@ -3,16 +3,11 @@ using System.Text;
 using System.Reflection;
 using System.ComponentModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Message;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Utility;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.Data.Tables;
-using NORRIRA.Decoder.Text.Data.InformationElementControllers;
 using NORRIRA.Decoder.Messages.Data;
-using NORRIRA.Decoder.Messages.SharedUtility.Tables;
-using NORRIRA.Decoder.Messages.SharedUtility.InformationElements;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 

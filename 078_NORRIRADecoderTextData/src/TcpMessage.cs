@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Text.Data
     using Framework.Text;
     using IdentityRepository;
     using Messages.Data;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>Format a <see cref="TcpMessage"/> for display in text.</summary>
     [MessageAttribute(MessageIdentity.Tcp)]

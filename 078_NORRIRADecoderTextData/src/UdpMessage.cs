@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Text.Data
     using Framework.Text;
     using IdentityRepository;
     using Messages.Data;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>Format a <see cref="UdpMessage"/> for display in text.</summary>
     [MessageAttribute(MessageIdentity.Udp)]

@@ -3,9 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Dynamic;
 
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Data;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.Decoder.Framework.Binary;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.Data;

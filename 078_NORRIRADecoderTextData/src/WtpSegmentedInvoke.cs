@@ -5,9 +5,7 @@ using System.Text;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using System.Reflection;
-using NORRIRA.Decoder.Framework.SIP;
 using NORRIRA.Decoder.Messages.Data;
-using NORRIRA.Decoder.Text.Data.SIP;
 using NORRIRA.Decoder.Text.Data.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
 

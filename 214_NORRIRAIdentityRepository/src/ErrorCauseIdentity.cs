@@ -630,6 +630,9 @@ namespace NORRIRA.IdentityRepository
 
         InvalidConfiguration = 0x00008471,
 
-        InvalidHttpRedirectionError = 0x00008472
+        InvalidHttpRedirectionError = 0x00008472,
+
+        // A cause that the data-service equipment (345) also names (it stood nowhere); it follows the 345 block.
+        ServerReportNotRetrieved = 0x00008473
     }
 }

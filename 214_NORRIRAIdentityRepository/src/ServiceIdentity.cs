@@ -238,6 +238,9 @@ namespace NORRIRA.IdentityRepository
         // The Pinpoint services that 150's pinpoint service starts to begin and to end pinpointing (values of their
         // own, guesses).
         PitchContinous = 0x7008,
-        PitchStop = 0x7009
+        PitchStop = 0x7009,
+
+        // Another name of NetworkDisconnect (the data-service equipment, 345, names it so).
+        NetworkDisconnectService = NetworkDisconnect
     }
 }

@@ -15,7 +15,10 @@ namespace NORRIRA.Decoder.Messages.Data
     /// <summary>The EtherTypes (and PPP protocol numbers) the Ethernet message looks its children up with.</summary>
     public enum EtherType
     {
-        PPP_PasswordAuthentication = 0xC023
+        PPP_PasswordAuthentication = 0xC023,
+
+        // The EtherType of IPv4 (IEEE 802), which the data-service equipment's (345) sniffer writes into frames.
+        IPv4 = 0x0800
     }
 
     /// <summary>The IP protocol numbers the IP message looks its children up with.</summary>
