@@ -18,7 +18,13 @@ namespace NORRIRA.Equipment.Frames.Data
         None,
         Failed,
         Connected,
-        AlreadyConnected
+        AlreadyConnected,
+
+        // The names that the data-service equipment (345) uses, written from its callers (they stood nowhere); guesses.
+        Failure = Failed,
+        Success = Connected,
+        Completed = Connected,
+        Existing = AlreadyConnected
     }
 
     public enum PingStatusType

@@ -7,7 +7,6 @@ using System.Timers;
 using System.Xml;
 using NORRIRA.Business.Positioning;
 using NORRIRA.Core;
-using NORRIRA.Coordinator;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Components;
 using NORRIRA.Domain.Notification;

@@ -1,14 +1,13 @@
 using System.Runtime.CompilerServices;
 using Microsoft.Practices.Unity;
 using NORRIRA.Business;
-using NORRIRA.Business.Identity;
 using NORRIRA.Components.LabelHandling;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Components;
-using NORRIRA.Domain.IdentityRepository;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.IdentityRepository;
 using Microsoft.Practices.EnterpriseLibrary.Common.Utility;
+using NORRIRA.Instrumentation.Components;
 
 namespace NORRIRA.Components
 {
@@ -20,6 +19,16 @@ namespace NORRIRA.Components
     {
         protected override void OnInitModule(IUnityContainer container)
         {
+            // The components this part gives the domain (the registrations stood nowhere; written from the domain
+            // resolver's and the Pinpoint modules' reads of them).
+            container.RegisterType<IImagePositionReferenceReader, ImagePositionReferenceReader>();
+            container.RegisterType<IImagePositionReferenceRepository, ImagePositionReferenceRepository>(new ContainerControlledLifetimeManager());
+            container.RegisterType<IPositionInstrumentationProvider, PositionInstrumentationProvider>();
+            // Not IPositionManager: each of its providers takes the refinement's ISubscriptionBroker, which 055's module
+            // gives, and a route read where 055 is not loaded (under Mono) would then fail on its preferred provider.
+            container.RegisterType<ILiveLabelManager, LiveManager>(new ContainerControlledLifetimeManager());
+            container.RegisterType<IPostProcessingLabelManager, PostProcessingManager>(new ContainerControlledLifetimeManager());
+            container.RegisterType<IVideoMonitorManager, VideoMonitorManager>(new ContainerControlledLifetimeManager());
         }
 
         /// <summary>

@@ -13,6 +13,7 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Instrumentation.Components;
 using NORRIRA.Refinement.Subscription;
+using SubscriptionToken = NORRIRA.Domain.Refinement.SubscriptionToken;
 
 namespace NORRIRA.Components
 {

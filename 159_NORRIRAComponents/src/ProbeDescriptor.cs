@@ -73,8 +73,8 @@ namespace NORRIRA.Components
         {
             if (string.IsNullOrEmpty(company)) throw new ArgumentNullException("company");
             if (string.IsNullOrEmpty(family)) throw new ArgumentNullException("family");
-            Version = version ?? Configuration.FileLocator.Instance.ApplicationVersion;
-            FileVersion = fileVersion ?? Configuration.FileLocator.Instance.ApplicationFileVersion;
+            Version = version ?? NORRIRA.Configuration.FileLocator.Instance.ApplicationVersion;
+            FileVersion = fileVersion ?? NORRIRA.Configuration.FileLocator.Instance.ApplicationFileVersion;
             RecurringIdentity = recurringIdentity ?? string.Empty;
             Company = company;
             Family = family;

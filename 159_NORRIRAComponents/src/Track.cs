@@ -9,7 +9,6 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Components;
-using NORRIRA.Domain.Positioning;
 using NORRIRA.Domain.Route;
 
 namespace NORRIRA.Components

@@ -157,6 +157,11 @@ namespace NORRIRA.Services
         WpHttp	= 2,
         // The value 305's WapStart tests for no connection mode (number a guess, outside the modes).
         Unknown = -1,
+
+        // The names that the data-service equipment (345) uses, written from its callers (they stood nowhere); guesses.
+        SolsarenOverTcp = CO,
+        SolsarenOverUdp = CL,
+        GatewayHttpSolsaren = WpHttp
     }
 
     namespace Data

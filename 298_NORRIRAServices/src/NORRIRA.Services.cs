@@ -95,7 +95,14 @@ namespace NORRIRA.Services
         /// <summary>
         /// Another name of FullDuplex (the data-service equipment, 345, names it so).
         /// </summary>
-        Both = FullDuplex
+        Both = FullDuplex,
+
+        // The names that the data-service equipment (345) uses, written from its callers (they stood nowhere); guesses.
+        Downlink = Receive,
+        Uplink = Send,
+        Bidirectional = FullDuplex,
+        UploadAndDownload = FullDuplex,
+        All = FullDuplex
     }
 
     [TypeConverter(typeof(EnumDescriptionConverter))]
@@ -106,7 +113,11 @@ namespace NORRIRA.Services
         Normal = 0,
 
         [LocalizedDescription("EnumMeasurementModeLive", typeof(Properties.Resources))]
-        Live = 1
+        Live = 1,
+
+        // The names that the data-service equipment (345) uses, written from its callers (they stood nowhere); guesses.
+        Duration = Normal,
+        FullClip = 2
     }
 
     /// <summary>
@@ -141,7 +152,12 @@ namespace NORRIRA.Services
     {
         PASV = 0,
 
-        PORT = 1
+        PORT = 1,
+
+        // The names that the data-service equipment (345) gives the two modes.
+        Passive = PASV,
+
+        Active = PORT
     }
 
     #endregion
@@ -166,7 +182,19 @@ namespace NORRIRA.Services
         SuspectAndDataDumpOnly,
 
         // The name the data post reduction (196) compares the IP sniffing service's filter setting with.
-        GPRS_IP_Sniff_Optimized = Optimized
+        GPRS_IP_Sniff_Optimized = Optimized,
+
+        // The filters that the data-service equipment (345) names, written from its callers (they stood nowhere); their
+        // numbers follow on (4 on). Undefined is what a cleared IP sniffer frame header holds (not 0, as its comment says).
+        NoEncoding = 4,
+        InPacket = 5,
+        ContentOnly = 6,
+        AllUdpIPFilter = 7,
+        CaptureAllTcpWithoutPayloadMode = 8,
+        UdpTransport = 9,
+        DestinationPort = 10,
+        UDP = 11,
+        Undefined = 12
     }
 
     [TypeConverter(typeof(EnumDescriptionConverter))]
@@ -187,6 +215,11 @@ namespace NORRIRA.Services
 
         [LocalizedDescription("IPSniffingPacketSizeFull", typeof(Properties.Resources))]
         FullPacketSize = int.MaxValue,
+
+        // Other names of two sizes that the data-service equipment (345) gives them.
+        Unlimited = FullPacketSize,
+
+        PacketSize128 = Bytes128
     }
 
     #region Pesq Measurement Type

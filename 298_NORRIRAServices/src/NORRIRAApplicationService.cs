@@ -62,7 +62,12 @@ namespace NORRIRA.Services
         /// Indicate using Start TLS.
         /// </summary>
         [LocalizedDescription("EnumEmailSecurityUseStartTls", typeof(Properties.Resources))]
-        UseStartTls
+        UseStartTls,
+
+        // The names that the data-service equipment (345) uses, written from its callers (they stood nowhere); guesses.
+        Auto = None,
+        SslTls = UseSsl,
+        StartTls = UseStartTls
     }
     #endregion
 }

@@ -71,5 +71,9 @@ namespace NORRIRA.Services
         /// </summary>
         [LocalizedDescription("InternetExplorer", typeof(Properties.Resources))]
         InternetExplorer = 1,
+
+        // The names that the data-service equipment (345) uses, written from its callers (they stood nowhere); guesses.
+        HttpClient = NORRIRABrowser,
+        IE = InternetExplorer
     }
 }

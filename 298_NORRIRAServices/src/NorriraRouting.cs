@@ -163,7 +163,13 @@ namespace NORRIRA.Services
         /// in device memory.
         /// </summary>
         [LocalizedDescription("EnumSmsReceiveModeClearMessagesInMobile",typeof(Properties.Resources))]
-        ClearMessageInMobile = 3
+        ClearMessageInMobile = 3,
+
+        // The names that the data-service equipment (345) uses, written from its callers (they stood nowhere); guesses.
+        ClearInbox = ClearMessageInMobile,
+        Immediate = 4,
+        FindExistingWaiting = 5,
+        SearchForTextContainingSpecificSubstring = 6
     }
 
     /// <summary>
@@ -189,7 +195,13 @@ namespace NORRIRA.Services
         /// Indicates that the HTTP connection mode should be used to transfer or receive an MMS message (applicable to 3G only).
         /// </summary>
         [LocalizedDescription("EnumConnectionModeWpHttp",typeof(Properties.Resources))]
-        Http = 10
+        Http = 10,
+
+        // The names that the data-service equipment (345) uses, written from its callers (they stood nowhere); guesses.
+        GprsWap = WapStackConnectionOriented,
+        GatewayByUdp = WapStackConnectionless,
+        GatewayByProxy = Http,
+        GprsGprs = 11
     }
 
     /// <summary>
@@ -209,7 +221,11 @@ namespace NORRIRA.Services
         /// Specifies UDP as the transport layer protocol.
         /// </summary>
         [LocalizedDescription("EnumTransportLayerProtocolUDP", typeof(Properties.Resources))]
-        Udp = 1
+        Udp = 1,
+
+        // The names that the data-service equipment (345) uses, written from its callers (they stood nowhere); guesses.
+        TCP = Tcp,
+        UDP = Udp
     }
 
     /// <summary>
@@ -450,7 +466,10 @@ namespace NORRIRA.Services
         Telnet,
 
         [LocalizedDescription("EnumConnectionClientSSH2", typeof(Properties.Resources))]
-        SSH2   
+        SSH2,
+
+        // The client that the data-service equipment (345) also names (it stood nowhere); its number follows on.
+        UserDefinedVpn = 2
     }
 
     [Surrogate(typeof(DspFreeAudioChannelSurrogate))]

@@ -117,7 +117,7 @@ namespace NORRIRA.ServiceModel
     /// </summary>
     bool WaitAll(WaitHandle[] waitHandles, TimeSpan timeout);
 
-    bool WaitAll(WaitHandle[] waitHandles);
+    bool WaitAll(params WaitHandle[] waitHandles);
 
     void ReportErrorAndThrow(ErrorCause cause);
 

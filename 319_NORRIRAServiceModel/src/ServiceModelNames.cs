@@ -63,10 +63,12 @@ namespace NORRIRA.ServiceModel.Settings
     /// </summary>
     internal static class LabelManagerConstants
     {
-        internal const string Label = "Label";
-        internal const string StaticLabel = "StaticLabel";
+        // The settings indexer takes the property's own name (LabelManagerSettings.Labels, StaticLabels,
+        // MostRecentlyUsed); other names threw SettingsPropertyNotFoundException (159's live label manager).
+        internal const string Label = "Labels";
+        internal const string StaticLabel = "StaticLabels";
         internal const string AutoSave = "AutoSave";
-        internal const string MRUList = "MRUList";
+        internal const string MRUList = "MostRecentlyUsed";
         internal const string StaticAssigned = "StaticAssigned";
     }
 }

@@ -473,7 +473,7 @@ namespace NORRIRA.ServiceModel
         /// </summary>
         /// <param name="waitHandles">The wait handles.</param>
         /// <returns></returns>
-        public bool WaitAll(WaitHandle[] waitHandles)
+        public bool WaitAll(params WaitHandle[] waitHandles)
         {
             return WaitAll(waitHandles, TimeSpan.FromMilliseconds(SessionContext<TSettingsSet>.millisecondsTimeoutInfinite));
         }

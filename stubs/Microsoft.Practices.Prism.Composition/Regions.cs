@@ -14,5 +14,8 @@ namespace Microsoft.Practices.Prism.Regions
     public interface IRegionManager
     {
         void RegisterViewWithRegion(string regionName, Func<object> getContentDelegate);
+
+        /// <summary>Shows in the region the registered view whose type is named by the source (149's menus).</summary>
+        void RequestNavigate(string regionName, Uri source);
     }
 }

@@ -21,9 +21,27 @@ namespace Microsoft.Practices.Prism.UnityExtensions
             this.shell = shell;
         }
 
+        // The view types registered, in order, that navigation picks from by name.
+        private readonly System.Collections.Generic.List<Type> viewTypes = new System.Collections.Generic.List<Type>();
+
         public void RegisterViewWithRegion(string regionName, Type viewType)
         {
+            viewTypes.Add(viewType);
             RegisterViewWithRegion(regionName, () => container.Resolve(viewType));
+        }
+
+        /// <summary>
+        /// Shows the view registered under the source's name (its type's name) in the region; as in Prism, a source
+        /// that names no view, or a region that the shell does not have, changes nothing.
+        /// </summary>
+        public void RequestNavigate(string regionName, Uri source)
+        {
+            string name = source == null ? null : source.OriginalString;
+            Type viewType = viewTypes.Find(t => t.Name == name);
+            if (viewType != null)
+            {
+                RegisterViewWithRegion(regionName, () => container.Resolve(viewType));
+            }
         }
 
         public void RegisterViewWithRegion(string regionName, Func<object> getContentDelegate)

@@ -51,7 +51,10 @@ namespace Microsoft.Practices.Prism.UnityExtensions
             return new UnityContainer();
         }
 
-        /// <summary>Registers the bootstrapper's own services: the catalog and the region view registry (also the region manager).</summary>
+        /// <summary>
+        /// Registers the bootstrapper's own services: the catalog, the region view registry (also the region manager),
+        /// and, as Prism does where the application has registered none, one event aggregator for all modules.
+        /// </summary>
         protected virtual void ConfigureContainer()
         {
             Container.RegisterInstance<IUnityContainer>(Container);
@@ -59,6 +62,11 @@ namespace Microsoft.Practices.Prism.UnityExtensions
             var regions = new ShellRegionViewRegistry(Container, () => Shell);
             Container.RegisterInstance<IRegionViewRegistry>(regions, new ContainerControlledLifetimeManager());
             Container.RegisterInstance<IRegionManager>(regions, new ContainerControlledLifetimeManager());
+            if (!Container.IsRegistered(typeof(Microsoft.Practices.Prism.PubSubEvents.IEventAggregator), null))
+            {
+                Container.RegisterInstance<Microsoft.Practices.Prism.PubSubEvents.IEventAggregator>(
+                    new Microsoft.Practices.Prism.PubSubEvents.EventAggregator(), new ContainerControlledLifetimeManager());
+            }
         }
 
         protected abstract DependencyObject CreateShell();

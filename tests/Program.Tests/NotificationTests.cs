@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using NORRIRA.Domain;
+using NORRIRA.Domain.ServiceModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Notification.Route;
 using NORRIRA.Notification.ServiceModel;
@@ -39,7 +40,8 @@ namespace Program.Tests
                 var causes = new List<ServiceProviderNotification.Action>();
                 resolver.NotificationBroker.Subscribe<ServiceProviderNotification>(n => causes.Add(n.Cause));
 
-                resolver.NotificationBroker.Publish(new ServiceProviderNotification(ServiceProviderNotification.Action.ProviderAttached, null));
+                resolver.NotificationBroker.Publish(new ServiceProviderNotification(ServiceProviderNotification.Action.ProviderAttached,
+                    new ServiceProviderDescriptorEventArgs(Identity.NewIdentity(), new ServiceProviderDescriptor())));
 
                 Assert.Equal(ServiceProviderNotification.Action.Attached, Assert.Single(causes));
             }

@@ -61,6 +61,9 @@ namespace NORRIRA.Business.Positioning
 
             switch (unit)
             {
+                // Decimal degrees are the number unit the check above lets through (Degree is not); without this case
+                // a latitude given in them stayed invalid (150's Pocket reader).
+                case NORRIRA.DataModel.Unit.DecimalDegree:
                 case NORRIRA.DataModel.Unit.Degree:
                     this.DecimalDegree = value;
                     break;

@@ -11,7 +11,11 @@ namespace NORRIRA.Equipment.Frames.Data.Enum
     public enum SocialNetworkProgressState
     {
         Started,
-        Completed
+        Completed,
+
+        // The names that the data-service equipment (345) uses, written from its callers (they stood nowhere); guesses.
+        Preparing = Started,
+        Done = Completed
     }
 
     public enum SocialNetworkWeiboResult
@@ -19,7 +23,13 @@ namespace NORRIRA.Equipment.Frames.Data.Enum
         None,
         Failed,
         Successful,
-        Timeout
+        Timeout,
+
+        // The names that the data-service equipment (345) uses, written from its callers (they stood nowhere); guesses.
+        Unknown = None,
+        Success = Successful,
+        TimedOut = Timeout,
+        NoPerform = 4
     }
 
     public enum SocialNetworkWeiboState
@@ -31,6 +41,16 @@ namespace NORRIRA.Equipment.Frames.Data.Enum
         PostComment,
         NewStatusReceived,
         NewCommentReceived,
-        DownloadNewStatus
+        DownloadNewStatus,
+
+        // The names that the data-service equipment (345) uses, written from its callers (they stood nowhere); guesses.
+        CycleStart = 8,
+        CycleEnd = 9,
+        PostMasterStatus = 10,
+        PostSlaveStatus = 11,
+        SlaveComment = 12,
+        SlaveDownloadSuccess = 13,
+        WaitMasterStatusResponse = 14,
+        WaitSlaveStatus = 15
     }
 }

@@ -13,7 +13,7 @@ namespace NORRIRA.Windows.PinpointMenuModule.Behaviors
             base.OnAttached();
 
             var textbox = this.AssociatedObject;
-            textbox.PreviewGotKeyboardFocus += this.OnTextBoxPreviewGotKeyboardFocus;
+            textbox.PreviewGotKeyboardFocus += OnTextBoxPreviewGotKeyboardFocus;
         }
 
         protected override void OnDetaching()
@@ -21,7 +21,7 @@ namespace NORRIRA.Windows.PinpointMenuModule.Behaviors
             base.OnDetaching();
 
             var textbox = this.AssociatedObject;
-            textbox.PreviewGotKeyboardFocus -= this.OnTextBoxPreviewGotKeyboardFocus;
+            textbox.PreviewGotKeyboardFocus -= OnTextBoxPreviewGotKeyboardFocus;
         }
 
         private static void OnTextBoxPreviewGotKeyboardFocus(object sender, 

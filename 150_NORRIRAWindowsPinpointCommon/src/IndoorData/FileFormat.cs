@@ -22,5 +22,10 @@ namespace NORRIRA.Windows.Pinpoint.Common.IndoorData
 
         // Planning module tri file.
         Trp,
+
+        // Other names the menu (149) uses (guesses): the recording's log file is a tri file; a route saved from the
+        // menu is saved as an iBwave map set.
+        Logfile = Trp,
+        CaRoute = iBwave,
     }
 }

@@ -66,12 +66,12 @@ namespace NORRIRA.Windows.Pinpoint.Common.IndoorData
                                 // A conversion failure arrives as an IndoorDataException and is
                                 // rethrown unchanged; buildings handled earlier in the loop stay
                                 // updated.
-                                currentBuilding.Latitude = new Latitude(PocketPositionConverter.ConvertToLatitude(deserializedMapProperties.Latitude), Unit.DegreeMinuteSecond);
+                                currentBuilding.Latitude = new Latitude(PocketPositionConverter.ConvertToLatitude(deserializedMapProperties.Latitude), Unit.DecimalDegree);
                             }
 
                             if (currentBuilding.Longitude == null)
                             {
-                                currentBuilding.Longitude = new Longitude(PocketPositionConverter.ConvertToLongitude(deserializedMapProperties.Longitude), Unit.DegreeMinuteSecond);
+                                currentBuilding.Longitude = new Longitude(PocketPositionConverter.ConvertToLongitude(deserializedMapProperties.Longitude), Unit.DecimalDegree);
                             }
 
                             if (currentBuilding.Address == null)

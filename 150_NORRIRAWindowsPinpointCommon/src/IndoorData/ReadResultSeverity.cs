@@ -14,6 +14,9 @@ namespace NORRIRA.Windows.Pinpoint.Common.IndoorData
 
         // A soft issue: for example, a planned route could not be read, but planning
         // also is not required for replay / recording.
-        Information
+        Information,
+
+        // The name the menu (149) reads the soft issue by (guess).
+        Warning = Information
     }
 }

@@ -7,6 +7,12 @@ namespace NORRIRA.Windows.Pinpoint.Common.IndoorData
         Planned,
 
         // A planned route consisting of (only) layout plans.
-        NoRoute
+        NoRoute,
+
+        // Other names the menu (149) and the recording service use (guesses): a route walked along its waypoints
+        // (Path, Navigation) is a planned one; a calibration run, pinpointed freely, has no route.
+        Path = Planned,
+        Navigation = Planned,
+        Calibration = NoRoute
     }
 }

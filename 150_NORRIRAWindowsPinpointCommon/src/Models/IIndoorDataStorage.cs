@@ -3,6 +3,8 @@ using NORRIRA.Windows.Pinpoint.Common.IndoorData;
 
 namespace NORRIRA.Windows.Pinpoint.Common.Models
 {
+    using IndoorData = NORRIRA.Windows.Pinpoint.Common.IndoorData.IndoorData;
+
     /// <summary>
     /// Indoor data storage enabling access to the Pinpoint data model.
     /// </summary>

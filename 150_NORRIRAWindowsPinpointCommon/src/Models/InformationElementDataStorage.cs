@@ -20,6 +20,7 @@ using NORRIRA.Windows.Pinpoint.Common.Subscription;
 using NORRIRA.Windows.Pinpoint.Common.Subscription.Presentation;
 using NORRIRA.Windows.Pinpoint.Common.Subscription.StaticData;
 using Identity = NORRIRA.IdentityRepository.Identity;
+using RadioTechnology = NORRIRA.IdentityRepository.RadioTechnology;
 
 namespace NORRIRA.Windows.Pinpoint.Common.Models
 {

@@ -95,7 +95,7 @@ namespace NORRIRA.Windows.Pinpoint.Common.Services
                     }
 
                     // Add waypoints to the trp file
-                    if (this.storage.SelectedRoute.RouteType == OutdoorData.RouteType.Path)
+                    if (this.storage.SelectedRoute.RouteType == RouteType.Path)
                     {
                         var waypointGroupWriter = routeWriter.WaypointRouteWriter.CreateWaypointGroupWriter(this.storage.SelectedRoute.Name);
 

@@ -13,6 +13,10 @@ namespace NORRIRA.Windows.Pinpoint.Common.Subscription
         /// Only add the item if its weight is higher than the highest weight within
         /// the repository. If an item with the same identity exists, it is overwritten.
         /// </summary>
-        OnlyAddIfHigherThanHighestWeight
+        OnlyAddIfHigherThanHighestWeight,
+
+        // The name the collection reads AlwaysAdd by (guess): a full collection always takes the new item and drops
+        // the item of lowest weight.
+        AddCurrentItemIfHigherWeightThanLowestWeight = AlwaysAdd
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using NORRIRA.Configuration;
-using NORRIRA.Core.DataType;
 using NORRIRA.Core.Trace;
 
 namespace NORRIRA.Components.Configuration

@@ -6,13 +6,10 @@ namespace NORRIRA.Components.LabelHandling
     using System.Linq;
 
     using NORRIRA.Configuration;
-    using NORRIRA.Configuration.EnterpriseLibrary;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Components;
     using NORRIRA.Domain.Notification;
     using NORRIRA.Domain.ServiceModel;
-    using NORRIRA.Domain.Summarization;
-    using NORRIRA.Domain.Summarization.LabelAssignment;
     using NORRIRA.IdentityRepository;
     using NORRIRA.ServiceModel.Settings;
 

@@ -1,4 +1,3 @@
-using NORRIRA.DataModel.MetaTable;
 
 namespace NORRIRA.Components.LabelHandling
 {
@@ -11,6 +10,12 @@ namespace NORRIRA.Components.LabelHandling
         {
             this.Time = time;
             this.Item = item;
+        }
+
+        /// <summary>Written from LiveManager, its caller: an entry used now.</summary>
+        public MostRecentlyUsedItem(LabelItem item)
+            : this(System.DateTime.Now, item)
+        {
         }
         public System.DateTime Time { get; private set; }
         public LabelItem Item { get; private set; }

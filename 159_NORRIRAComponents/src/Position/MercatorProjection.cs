@@ -2,7 +2,7 @@ namespace NORRIRA.Components.Position {
     using System;
     using NORRIRA.Business.Positioning;
 
-    internal static class MercatorProjection {
+    internal static partial class MercatorProjection {
         private const double DegreesToRadians = 0.017453292519943295;
         private const double RadiansToDegrees = 57.29577951308232;
         private const double EquatorialRadius = 6378137.0;

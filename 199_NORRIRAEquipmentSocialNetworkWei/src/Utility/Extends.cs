@@ -117,7 +117,7 @@ namespace NORRIRA.Equipment.SocialNetwork.Weibo.Utility
         /// </summary>
         /// <param name="value">The statue date formatted-string</param>
         /// <returns></returns>
-        public static DateTime ConvertStringToDateTime(string value)
+        public static DateTime ConvertStringToDateTime(this string value)
         {
             DateTime dateTime;
             if (DateTime.TryParseExact(value, @"ddd MMM dd HH:mm:ss zzzz yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out dateTime))

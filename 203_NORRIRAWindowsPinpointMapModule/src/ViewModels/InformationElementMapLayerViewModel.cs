@@ -4,7 +4,6 @@ namespace NORRIRA.Windows.PinpointMapModule.ViewModels
     using System.Windows.Threading;
     using NORRIRA.Windows.Pinpoint.Common.Models;
     using NORRIRA.Windows.PinpointMapModule.Models;
-    using NORRIRA.Windows.PinpointMapModule.Touch;
 
     /// <summary>
     /// A layer that holds information elements.

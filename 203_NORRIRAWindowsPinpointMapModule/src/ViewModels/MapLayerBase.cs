@@ -4,7 +4,6 @@ namespace NORRIRA.Windows.PinpointMapModule.ViewModels
     using System.Windows.Input;
     using NORRIRA.Windows.Pinpoint.Common.Models;
     using NORRIRA.Windows.PinpointMapModule.Models;
-    using NORRIRA.Windows.PinpointMapModule.ServiceAgents;
 
     /// <summary>
     /// Base class for different layers in the indoor map.

@@ -21,5 +21,12 @@ namespace NORRIRA.Instrumentation.Components
         /// Fires current position reset event.
         /// </summary>
         void FireResetPositionEvent();
+
+        // Written from 159's PositionProvider, their caller: the current latitude, longitude and speed as text.
+        void Latitude(string value);
+
+        void Longitude(string value);
+
+        void Speed(string value);
     }
 }

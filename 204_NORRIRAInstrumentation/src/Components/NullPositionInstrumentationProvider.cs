@@ -26,6 +26,18 @@ namespace NORRIRA.Instrumentation.Components
         {
         }
 
+        public void Latitude(string value)
+        {
+        }
+
+        public void Longitude(string value)
+        {
+        }
+
+        public void Speed(string value)
+        {
+        }
+
         /// <summary>
         /// Gets/Sets the instance description for Position Instrumentation Provider instance.
         /// </summary>

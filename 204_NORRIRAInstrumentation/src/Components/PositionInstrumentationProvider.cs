@@ -43,6 +43,28 @@ namespace NORRIRA.Instrumentation.Components
             ar.BeginInvoke(null, null);
         }
 
+        /// <summary>Gets the last latitude, longitude and speed reported (written with the three methods below).</summary>
+        public string CurrentLatitude { get; private set; }
+
+        public string CurrentLongitude { get; private set; }
+
+        public string CurrentSpeed { get; private set; }
+
+        public void Latitude(string value)
+        {
+            CurrentLatitude = value;
+        }
+
+        public void Longitude(string value)
+        {
+            CurrentLongitude = value;
+        }
+
+        public void Speed(string value)
+        {
+            CurrentSpeed = value;
+        }
+
         /// <summary>
         /// Logs an invalid position.
         /// </summary>

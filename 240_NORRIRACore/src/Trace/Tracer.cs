@@ -49,6 +49,14 @@ namespace NORRIRA.Core.Trace
         }
 
         /// <summary>
+        /// Logs an event of the given category with no message (written from its callers, 149's Pinpoint menu).
+        /// </summary>
+        public static void Write(TraceCategory category, TraceEventType severity)
+        {
+            Write(category, severity, String.Empty);
+        }
+
+        /// <summary>
         /// Logs a message with the given category. 
         /// </summary>
         /// <param name="category">The category of the message to log.</param>

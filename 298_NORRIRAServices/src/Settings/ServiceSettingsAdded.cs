@@ -63,6 +63,97 @@ namespace NORRIRA.Services.Settings
         {
             return new NetworkConnectSettings(identity);
         }
+
+        // The settings that the data-service equipment (345) reads, written from its callers (they stood nowhere).
+
+        [UserScopedSetting]
+        [DefaultSettingValue("Best")]
+        public NORRIRA.Business.NetworkConnectMode Mode
+        {
+            get { return (NORRIRA.Business.NetworkConnectMode)this["Mode"]; }
+            set { this["Mode"] = value; }
+        }
+
+        [UserScopedSetting]
+        public string UserName
+        {
+            get { return (string)this["UserName"]; }
+            set { this["UserName"] = value; }
+        }
+
+        [UserScopedSetting]
+        public string Password
+        {
+            get { return (string)this["Password"]; }
+            set { this["Password"] = value; }
+        }
+
+        [UserScopedSetting]
+        public string LocalIPAddress
+        {
+            get { return (string)this["LocalIPAddress"]; }
+            set { this["LocalIPAddress"] = value; }
+        }
+
+        [UserScopedSetting]
+        public string PrimaryDns
+        {
+            get { return (string)this["PrimaryDns"]; }
+            set { this["PrimaryDns"] = value; }
+        }
+
+        [UserScopedSetting]
+        public string SecondaryDns
+        {
+            get { return (string)this["SecondaryDns"]; }
+            set { this["SecondaryDns"] = value; }
+        }
+
+        [UserScopedSetting]
+        public string RasPhoneNumber
+        {
+            get { return (string)this["RasPhoneNumber"]; }
+            set { this["RasPhoneNumber"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("False")]
+        public bool RasRemoteDefaultGateway
+        {
+            get { return (bool)this["RasRemoteDefaultGateway"]; }
+            set { this["RasRemoteDefaultGateway"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("False")]
+        public bool SucceedIfAlreadyConnected
+        {
+            get { return (bool)this["SucceedIfAlreadyConnected"]; }
+            set { this["SucceedIfAlreadyConnected"] = value; }
+        }
+
+        [UserScopedSetting]
+        public string UmtsApn
+        {
+            get { return (string)this["UmtsApn"]; }
+            set { this["UmtsApn"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("False")]
+        public bool UseDataCompression
+        {
+            get { return (bool)this["UseDataCompression"]; }
+            set { this["UseDataCompression"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("False")]
+        public bool UseHeaderCompression
+        {
+            get { return (bool)this["UseHeaderCompression"]; }
+            set { this["UseHeaderCompression"] = value; }
+        }
     }
 
     [SettingsProvider(typeof(PersistentSettingsProvider))]
@@ -96,6 +187,177 @@ namespace NORRIRA.Services.Settings
         protected override PersistentSettingsSet OnCreateSet(Guid identity)
         {
             return new NetworkBandwidthSettings(identity);
+        }
+
+        // The settings that the data-service equipment (345) reads, written from its callers (they stood nowhere); the
+        // defaults are guesses (iperf's usual port 5001, a 10 s test).
+
+        [UserScopedSetting]
+        [SettingsSerializeAs(SettingsSerializeAs.String)]
+        public NORRIRA.Business.NetworkAddress RemoteAddress
+        {
+            get { return (NORRIRA.Business.NetworkAddress)this["RemoteAddress"]; }
+            set { this["RemoteAddress"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("Tcp")]
+        public TransportLayerProtocol Protocol
+        {
+            get { return (TransportLayerProtocol)this["Protocol"]; }
+            set { this["Protocol"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("Receive")]
+        public NetworkBandwidthDirection Direction
+        {
+            get { return (NetworkBandwidthDirection)this["Direction"]; }
+            set { this["Direction"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("00:00:10")]
+        public TimeSpan Duration
+        {
+            get { return (TimeSpan)this["Duration"]; }
+            set { this["Duration"] = value; }
+        }
+
+        [UserScopedSetting]
+        [SettingsSerializeAs(SettingsSerializeAs.String)]
+        [DefaultSettingValue("5001")]
+        public NORRIRA.Business.IPPort Port
+        {
+            get { return (NORRIRA.Business.IPPort)this["Port"]; }
+            set { this["Port"] = value; }
+        }
+
+        [UserScopedSetting]
+        [SettingsSerializeAs(SettingsSerializeAs.String)]
+        [DefaultSettingValue("5002")]
+        public NORRIRA.Business.IPPort Port2
+        {
+            get { return (NORRIRA.Business.IPPort)this["Port2"]; }
+            set { this["Port2"] = value; }
+        }
+
+        [UserScopedSetting]
+        [SettingsSerializeAs(SettingsSerializeAs.String)]
+        [DefaultSettingValue("5001")]
+        public NORRIRA.Business.IPPort ListenPort
+        {
+            get { return (NORRIRA.Business.IPPort)this["ListenPort"]; }
+            set { this["ListenPort"] = value; }
+        }
+
+        [UserScopedSetting]
+        [SettingsSerializeAs(SettingsSerializeAs.String)]
+        [DefaultSettingValue("23")]
+        public NORRIRA.Business.IPPort TelnetPort
+        {
+            get { return (NORRIRA.Business.IPPort)this["TelnetPort"]; }
+            set { this["TelnetPort"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("Telnet")]
+        public ConnectionClient Client
+        {
+            get { return (ConnectionClient)this["Client"]; }
+            set { this["Client"] = value; }
+        }
+
+        [UserScopedSetting]
+        public string UserName
+        {
+            get { return (string)this["UserName"]; }
+            set { this["UserName"] = value; }
+        }
+
+        [UserScopedSetting]
+        public string Password
+        {
+            get { return (string)this["Password"]; }
+            set { this["Password"] = value; }
+        }
+
+        [UserScopedSetting]
+        public string FilePath
+        {
+            get { return (string)this["FilePath"]; }
+            set { this["FilePath"] = value; }
+        }
+
+        [UserScopedSetting]
+        public string Arguments
+        {
+            get { return (string)this["Arguments"]; }
+            set { this["Arguments"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("False")]
+        public bool IsArgumentMode
+        {
+            get { return (bool)this["IsArgumentMode"]; }
+            set { this["IsArgumentMode"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("0")]
+        public int BufferSize
+        {
+            get { return (int)this["BufferSize"]; }
+            set { this["BufferSize"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("0")]
+        public int WindowSize
+        {
+            get { return (int)this["WindowSize"]; }
+            set { this["WindowSize"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("0")]
+        public int MaximumSegmentSize
+        {
+            get { return (int)this["MaximumSegmentSize"]; }
+            set { this["MaximumSegmentSize"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("0")]
+        public int PacketSize
+        {
+            get { return (int)this["PacketSize"]; }
+            set { this["PacketSize"] = value; }
+        }
+
+        [UserScopedSetting]
+        [SettingsSerializeAs(SettingsSerializeAs.String)]
+        public NORRIRA.Business.FileSize NewBandwidth
+        {
+            get { return (NORRIRA.Business.FileSize)this["NewBandwidth"]; }
+            set { this["NewBandwidth"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("0")]
+        public int RetryCount
+        {
+            get { return (int)this["RetryCount"]; }
+            set { this["RetryCount"] = value; }
+        }
+
+        [UserScopedSetting]
+        [DefaultSettingValue("00:00:05")]
+        public TimeSpan RetryInterval
+        {
+            get { return (TimeSpan)this["RetryInterval"]; }
+            set { this["RetryInterval"] = value; }
         }
     }
 

@@ -4,6 +4,8 @@ using System.Windows.Media;
 
 namespace NORRIRA.Windows.Pinpoint.Common.Subscription.StaticData
 {
+    using InformationElement = NORRIRA.Domain.Refinement.InformationElement;
+
     /// <summary>
     /// Provides static information about logically grouped information elements.
     /// </summary>

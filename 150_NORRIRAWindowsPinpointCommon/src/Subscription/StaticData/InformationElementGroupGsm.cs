@@ -1,5 +1,6 @@
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
+using RadioTechnology = NORRIRA.IdentityRepository.RadioTechnology;
 
 namespace NORRIRA.Windows.Pinpoint.Common.Subscription.StaticData
 {

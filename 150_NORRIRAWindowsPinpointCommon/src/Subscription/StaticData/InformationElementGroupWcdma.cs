@@ -1,6 +1,7 @@
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
+using RadioTechnology = NORRIRA.IdentityRepository.RadioTechnology;
 
 namespace NORRIRA.Windows.Pinpoint.Common.Subscription.StaticData
 {

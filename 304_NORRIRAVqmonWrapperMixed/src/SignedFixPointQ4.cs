@@ -1,0 +1,10 @@
+namespace NORRIRA.VqmonWrapper.Mixed;
+
+/// <summary>
+/// Signed 16-bit fix point value (written for this part: the same layout as the engine's
+/// SignedFixPointQ4 that 345's NativeMethods declares).
+/// </summary>
+public struct SignedFixPointQ4
+{
+  public short value;
+}
