@@ -633,6 +633,19 @@ namespace NORRIRA.IdentityRepository
         InvalidHttpRedirectionError = 0x00008472,
 
         // A cause that the data-service equipment (345) also names (it stood nowhere); it follows the 345 block.
-        ServerReportNotRetrieved = 0x00008473
+        ServerReportNotRetrieved = 0x00008473,
+
+        // The AT causes the phone drivers (Altair 173, Melvovo 178, Nokia 220, Datang 347) report (they stood nowhere;
+        // values of their own that follow the block above, guesses).
+        IdAtNoResponse = 0x00008474,
+        IdAtTimeout = 0x00008475,
+        IdAtStateTransition = 0x00008476,
+        ATCommandNotAllowed = 0x00008477,
+        AtCommandWasNotExecuted = 0x00008478,
+        DialFailed = 0x00008479,
+        HangUpFailed = 0x0000847A,
+        AtCommandResponseTimeout = IdAtTimeout,
+        DialTimeout = Timeout,
+        HangupTimeout = Timeout
     }
 }

@@ -1188,5 +1188,26 @@ namespace NORRIRA.IdentityRepository
         WcdmaTransportChannelBlockErrorRateTarget = 0xE0A5,
         WiFiKpiStatisticsProducer = 0xE0A6,
         XShared = 0xE0A7,
+
+        // The producers the phone drivers (Altair 173, Melvovo 178, Nokia 220, Datang 347) name (they stood nowhere):
+        // another name where one stands above, else a value of its own after the block above (guesses).
+        Altair_LTE = AltairAirInterface,
+        Wimpa = MelvovoAirInterface,
+        Datang = DatangGeneric,
+        NotDefined = None,
+        NokiaVersion3 = NokiaGenericV3,
+        NokiaVersion31 = NokiaGenericV31,
+        NokiaVersion32 = NokiaGenericV32,
+        NokiaVersion34 = NokiaGenericV34,
+        WellKnown = 0xE0A8,
+        MelvovoATChannel = 0xE0A9,
+        Nokia = 0xE0AA,
+        Nokia6720 = 0xE0AB,
+        NokiaC7 = 0xE0AC,
+        NokiaN95 = 0xE0AD,
+        NokiaN96 = 0xE0AE,
+        NokiaN9x = 0xE0AF,
+        NokiaData = 0xE0B0,
+        NokiaScanner = 0xE0B1,
     }
 }

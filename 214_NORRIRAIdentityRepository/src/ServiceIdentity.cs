@@ -241,6 +241,19 @@ namespace NORRIRA.IdentityRepository
         PitchStop = 0x7009,
 
         // Another name of NetworkDisconnect (the data-service equipment, 345, names it so).
-        NetworkDisconnectService = NetworkDisconnect
+        NetworkDisconnectService = NetworkDisconnect,
+
+        // The AT executer the phone drivers (Altair 173, Melvovo 178, Nokia 220, Datang 347) register (a value of its
+        // own, a guess), and their names for the call services.
+        ATExecuter = 0x7010,
+        AT = ATExecuter,
+        ExecuteAT = ATExecuter,
+        ATServiceIdentity = ATExecuter,
+        DialServiceIdentity = Dial,
+        AnswerServiceIdentity = Answer,
+        HangUpServiceIdentity = HangUp,
+        VoiceCallOriginating = Dial,
+        VoiceCallTerminating = Answer,
+        VideoCallOriginating = VideoDial
     }
 }

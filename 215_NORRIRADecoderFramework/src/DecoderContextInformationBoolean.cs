@@ -116,5 +116,7 @@ namespace NORRIRA.Decoder.Framework
 		// TVP layer 1 message of another RAT is decoded.
 		TvpHeaderDebugOutput,
 		TvpDecodingOtherRATs,
+		// Read by 209's on-device formatters (nothing sets it): whether an information element shows its field headers.
+		ShowInformationElementFieldHeaders,
 	}
 }

@@ -10,5 +10,11 @@ public enum AbmFailureEvents
 	Unknown,
 	ServerDoesNotRespond,
 	DnsLookupFailed,
-	CurrentRatNotSupported
+	CurrentRatNotSupported,
+	// Names that 209's on-device text tables give this enum (another version of the table); they stood nowhere and take
+	// the next free values (guess), so the existing values keep their names.
+	OOS,
+	RACH_ATTEMPT_EXHAUST,
+	AUTHENTICATION_FAIL,
+	FORCE_REJECT
 }

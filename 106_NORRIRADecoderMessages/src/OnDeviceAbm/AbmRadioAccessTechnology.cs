@@ -16,5 +16,17 @@ public enum AbmRadioAccessTechnology
 	Cdma1x,
 	CdmaEvDo,
 	WiFi,
-	WireLine
+	WireLine,
+	// Names that 209's on-device text tables give this enum (another version of the table); they stood nowhere and take
+	// the next free values (guess), so the existing values keep their names.
+	GSM_VoLTE,
+	GPRS,
+	EDGE,
+	HSPA,
+	HSPAPlus,
+	LTE,
+	UMTS_129,
+	HSDPA_DC_MIMO,
+	UMTS_256,
+	LTE_MIMO
 }

@@ -13,5 +13,14 @@ public enum OnDeviceAbmLogId
 	ExtendedAbmReport,
 	SentPacketHeaderReport,
 	ReceivedPacketHeaderReport,
-	IntrusivenessReport
+	IntrusivenessReport,
+	// Names that 209's on-device text tables give this enum (another version of the table); they stood nowhere and take
+	// the next free values (guess), so the existing values keep their names.
+	ABM_DECODER_REQUEST,
+	ABM_DECODER_RESPONSE,
+	ABM_STATISTICS_INFO,
+	ABM_COMPLETE_SCANNER_SERVING_CELL_DATA_REPORT,
+	ABM_COMPLETE_SCANNER_CIQ_INFORMATION_REPORT,
+	ABM_COMPLETE_SCANNER_CONNECTION_EVENTS_REPORT,
+	ABM_LOG_ID_23
 }

@@ -8,5 +8,9 @@ namespace NORRIRA.Decoder.Messages.OnDeviceAbm;
 public enum SetAbmInformationErrorCause
 {
 	None,
-	NotSupported
+	NotSupported,
+	// Names that 209's on-device text tables give this enum (another version of the table); they stood nowhere and take
+	// the next free values (guess), so the existing values keep their names.
+	UNSUPPORTED_CONFIGURATION,
+	INVALID_CONFIGURATION
 }

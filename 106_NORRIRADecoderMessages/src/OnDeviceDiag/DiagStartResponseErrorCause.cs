@@ -8,5 +8,8 @@ namespace NORRIRA.Decoder.Messages.OnDeviceDiag;
 public enum DiagStartResponseErrorCause
 {
 	None,
-	UnKnown
+	UnKnown,
+	// Names that 209's on-device text tables give this enum (another version of the table); they stood nowhere and take
+	// the next free values (guess), so the existing values keep their names.
+	NonDiagCapableDevice
 }

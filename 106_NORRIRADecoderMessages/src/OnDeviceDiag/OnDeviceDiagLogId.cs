@@ -7,5 +7,8 @@ namespace NORRIRA.Decoder.Messages.OnDeviceDiag;
 [Serializable]
 public enum OnDeviceDiagLogId
 {
-	DiagData = 16
+	DiagData = 16,
+	// Names that 209's on-device text tables give this enum (another version of the table); they stood nowhere and take
+	// the next free values (guess), so the existing values keep their names.
+	SessionLog
 }

@@ -10,5 +10,11 @@ public enum ClientType
 	Pocket = 1,
 	TCC,
 	StatusMonitor,
-	ComponentTest
+	ComponentTest,
+	// Names that 209's on-device text tables give this enum (another version of the table); they stood nowhere and take
+	// the next free values (guess), so the existing values keep their names.
+	MTM,
+	XCAL_MOBILE,
+	XCAL_DESKTOP,
+	OTA
 }

@@ -13,5 +13,14 @@ public enum ErrorCode
 	UNKNOWN_CONTEXT,
 	SERVICE_BUSY,
 	NOT_LICENSED,
-	NOT_RESERVED
+	NOT_RESERVED,
+	// Names that 209's on-device text tables give this enum (another version of the table); they stood nowhere and take
+	// the next free values (guess), so the existing values keep their names.
+	Succeed,
+	InvalidHandle,
+	InvalidParameter,
+	Failure,
+	NotEnoughResource,
+	Authenticating,
+	ConflictReservation
 }

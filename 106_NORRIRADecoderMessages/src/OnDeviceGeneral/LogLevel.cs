@@ -12,5 +12,13 @@ public enum LogLevel
 	INFO,
 	WARNING,
 	ERROR,
-	ASSERT
+	ASSERT,
+	// Names that 209's on-device text tables give this enum (another version of the table); they stood nowhere and take
+	// the next free values (guess), so the existing values keep their names.
+	Alert,
+	Critical,
+	Warning,
+	Notice,
+	Info,
+	DataFlow
 }

@@ -9,5 +9,10 @@ public enum ReservationState
 {
 	Free,
 	ReservedByOtherClient,
-	ReservedByCallingClient
+	ReservedByCallingClient,
+	// Names that 209's on-device text tables give this enum (another version of the table); they stood nowhere and take
+	// the next free values (guess), so the existing values keep their names.
+	REQUESTED,
+	LOCKED,
+	NONE
 }

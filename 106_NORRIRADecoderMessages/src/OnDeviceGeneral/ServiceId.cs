@@ -22,5 +22,35 @@ public enum ServiceId
 	Settings = 21,
 	YouTube = 22,
 	Ptt = 23,
-	Ping = 24
+	Ping = 24,
+	// Names that 209's on-device text tables give this enum (another version of the table); they stood nowhere and take
+	// the next free values (guess), so the existing values keep their names.
+	ODPolqaService,
+	DC,
+	W_SCANNER,
+	RECOVERY,
+	PING,
+	PREF,
+	CW,
+	FTPS,
+	FTPT,
+	ADM,
+	LOG,
+	ADC,
+	SA,
+	XCAL_CDMA_ITS,
+	PERIPHERAL,
+	// Names that 209's on-device operation lookup gives the services above (guess from the names).
+	MtsiService = Mtsi,
+	DiagnosticService = Diag,
+	IPRecording = IPSniff,
+	ModemControlService = ModemControl,
+	OdHttpService = Http,
+	OdYoutubeService = YouTube,
+	OnDeviceCallControl = CallControl,
+	OnDeviceControl = System,
+	OnDeviceSms = Sms,
+	OnDeviceSettings = Settings,
+	OnDevicePing = Ping,
+	OnDeviceFtp = Ftp
 }

@@ -9,5 +9,10 @@ public enum State
 {
 	STATE_STARTING,
 	STATE_ACTIVE,
-	STATE_STOPPED = 3
+	STATE_STOPPED = 3,
+	// Names that 209's on-device text tables give this enum (another version of the table); they stood nowhere and take
+	// the next free values (guess), so the existing values keep their names.
+	BUSY,
+	DOWNLOAD,
+	EMPTY
 }

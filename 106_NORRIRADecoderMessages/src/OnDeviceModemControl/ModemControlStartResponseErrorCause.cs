@@ -8,5 +8,9 @@ namespace NORRIRA.Decoder.Messages.OnDeviceModemControl;
 public enum ModemControlStartResponseErrorCause
 {
 	None,
-	UnKnown
+	UnKnown,
+	// Names that 209's on-device text tables give this enum (another version of the table); they stood nowhere and take
+	// the next free values (guess), so the existing values keep their names.
+	MODEM_START_RESPONSE_CAUSE_SUCCESS,
+	MODEM_START_RESPONSE_CAUSE_DEVICE_BUSY
 }

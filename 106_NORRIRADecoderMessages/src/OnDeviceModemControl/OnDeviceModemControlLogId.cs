@@ -7,5 +7,8 @@ namespace NORRIRA.Decoder.Messages.OnDeviceModemControl;
 [Serializable]
 public enum OnDeviceModemControlLogId
 {
-	ServicePDU = 16
+	ServicePDU = 16,
+	// Names that 209's on-device text tables give this enum (another version of the table); they stood nowhere and take
+	// the next free values (guess), so the existing values keep their names.
+	MODEM_CONTROL_DISCONNECT_RESPONSE
 }

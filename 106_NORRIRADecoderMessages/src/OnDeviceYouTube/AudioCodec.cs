@@ -9,5 +9,8 @@ public enum AudioCodec
 {
 	Mp3 = 1,
 	Aac,
-	Vorbis
+	Vorbis,
+	// Names that 209's on-device text tables give this enum (another version of the table); they stood nowhere and take
+	// the next free values (guess), so the existing values keep their names.
+	Adts
 }

@@ -10,5 +10,11 @@ public enum ContainerType
 	Flv = 1,
 	Mp4,
 	ThreeGpp,
-	WebM
+	WebM,
+	// Names that 209's on-device text tables give this enum (another version of the table); they stood nowhere and take
+	// the next free values (guess), so the existing values keep their names.
+	OtherContainerFormat,
+	FLV,
+	MP4Video,
+	WEB
 }

@@ -16,5 +16,16 @@ public enum VideoCodec
 	H264_3D,
 	Vp8,
 	Vp8_3D,
-	AVCMainL3_1
+	AVCMainL3_1,
+	// Names that 209's on-device text tables give this enum (another version of the table); they stood nowhere and take
+	// the next free values (guess), so the existing values keep their names.
+	OtherUnsupported,
+	VP8,
+	MPEG4SimpleProfileLevel0,
+	MPEG4SimpleProfileLevel3,
+	MPEG4SimpleProfileLevel4,
+	MPEG4SimpleProfileLevel5,
+	MPEG4SimpleProfileLevel6,
+	AVCBaselineProfileLevel10,
+	AVCBaselineProfileLevel10b
 }

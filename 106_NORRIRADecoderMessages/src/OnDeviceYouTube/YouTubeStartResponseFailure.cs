@@ -9,5 +9,10 @@ public enum YouTubeStartResponseFailure
 {
 	UnknownError,
 	MalformedRequest,
-	AlreadyStarted
+	AlreadyStarted,
+	// Names that 209's on-device text tables give this enum (another version of the table); they stood nowhere and take
+	// the next free values (guess), so the existing values keep their names.
+	OtherCause,
+	DiscardBufferAlreadyUsed,
+	VideoPrefetchAlreadyRunning
 }

@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Text.OnDevice {
     using NORRIRA.Decoder.Messages.OnDevice;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	[Message(NORRIRA.IdentityRepository.MessageIdentity.OnDeviceAqmMosMessage)]
     public static class AqmMosMessage {

@@ -5,8 +5,10 @@ namespace NORRIRA.Decoder.Text.OnDevice {
     using NORRIRA.Decoder.Text.Sip;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
+    using Decoder = NORRIRA.Decoder.Framework.Text.Decoder;
     using System.Diagnostics.CodeAnalysis;
     using System.Collections.Generic;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	[Message(NORRIRA.IdentityRepository.MessageIdentity.OnDeviceGenericOnDeviceMessage)]
 	public static class GenericOnDeviceMessage {

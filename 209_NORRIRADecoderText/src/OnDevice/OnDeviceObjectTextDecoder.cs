@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Text.OnDevice {
     using NORRIRA.Decoder.Messages.OnDevice;
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
+    using Decoder = NORRIRA.Decoder.Framework.Text.Decoder;
 	using NORRIRA.IdentityRepository;
 
 	public class OnDeviceObjectTextDecoder : Decoder {

@@ -10,8 +10,6 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Binary;
-using NORRIRA.Decoder.Framework.MessageDefinitionFiles;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Data;
@@ -24,7 +22,6 @@ using NORRIRA.Decoder.Text.OnDeviceAbm.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.Sip;
 using NORRIRA.IdentityRepository;
-using NORRIRA.MessageDefinitionFileIds;
 
 namespace NORRIRA.Decoder.Text.OnDeviceAbm
 {

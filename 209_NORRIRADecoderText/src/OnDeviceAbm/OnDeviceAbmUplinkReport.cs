@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Text.OnDeviceAbm {
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Text.OnDeviceAbm.Tables;
     using NORRIRA.DataModel;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("ABM Uplink Report")]

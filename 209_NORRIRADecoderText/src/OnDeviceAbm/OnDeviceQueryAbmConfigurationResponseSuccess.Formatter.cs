@@ -9,8 +9,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Reflection;
 using System.Text;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Binary;
-using NORRIRA.Decoder.Framework.MessageDefinitionFiles;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Messages.Data;
@@ -23,7 +21,6 @@ using NORRIRA.Decoder.Text.OnDeviceAbm.Tables;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.Decoder.Text.Sip;
 using NORRIRA.IdentityRepository;
-using NORRIRA.MessageDefinitionFileIds;
 
 namespace NORRIRA.Decoder.Text.OnDeviceAbm
 {

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Text.OnDeviceCallControl
     using global::NORRIRA.Decoder.Framework.Text;
     using global::NORRIRA.Decoder.Framework;
     using global::NORRIRA.Decoder.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("CC Call State Report")]

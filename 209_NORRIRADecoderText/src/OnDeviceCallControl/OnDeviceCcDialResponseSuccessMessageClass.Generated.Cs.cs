@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Text.OnDeviceCallControl
 	using NORRIRA.Decoder.Text;
 	using NORRIRA.Decoder.Text.SharedUtility;
 	using NORRIRA.IdentityRepository;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 	
 	/// <summary>
 	/// The message formatter class.

@@ -11,6 +11,7 @@ namespace NORRIRA.Decoder.Text.OnDeviceCallControl
 	using NORRIRA.Decoder.Text;
 	using NORRIRA.Decoder.Text.SharedUtility;
 	using NORRIRA.IdentityRepository;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 	
 	/// <summary>
 	/// The message formatter class.
@@ -68,7 +69,7 @@ namespace NORRIRA.Decoder.Text.OnDeviceCallControl
 				}
 				formatData.AddField("Number of Clients", message.NumberOfClients);
 				var clientArrayString = string.Empty;
-				if(message.ClientArray != default(NORRIRA.Decoder.Messages.OnDeviceCallControl.Client[]))
+				if(message.ClientArray != null)
 				{
 					formatData.BeginArray("Client Array", string.Empty);
 					foreach(var element in message.ClientArray)

@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Text.OnDeviceCallControl
     using global::NORRIRA.Decoder.Framework.Text;
     using global::NORRIRA.Decoder.Framework;
     using global::NORRIRA.Decoder.Text;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("CC Set Log Configuration Response Failure")]
     [Message(IdentityRepository.MessageIdentity.ONDEVICE_CALLCONTROL_CC_SET_LOG_CONFIGURATION_RESPONSE_FAILURE)]

@@ -11,6 +11,7 @@ namespace NORRIRA.Decoder.Text.OnDeviceCallControl
 	using NORRIRA.Decoder.Text;
 	using NORRIRA.Decoder.Text.SharedUtility;
 	using NORRIRA.IdentityRepository;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 	
 	/// <summary>
 	/// The message formatter class.
@@ -68,7 +69,7 @@ namespace NORRIRA.Decoder.Text.OnDeviceCallControl
 				}
 				formatData.AddField("Number Of Log Items", message.NumberOfLogItems);
 				var logItemsArrayString = string.Empty;
-				if(message.LogItemsArray != default(NORRIRA.Decoder.Messages.OnDeviceCallControl.OnDeviceCcSetLogConfigurationResponseSuccess.LogItemsArrayElement[]))
+				if(message.LogItemsArray != null)
 				{
 					formatData.BeginArray("Log Items Array", string.Empty);
 					foreach(var element in message.LogItemsArray)

@@ -9,6 +9,7 @@ namespace NORRIRA.Decoder.Text.OnDeviceFtp
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Text.OnDeviceAbm;
     using NORRIRA.Decoder.Text.SharedUtility;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [MessageAttribute((NORRIRA.IdentityRepository.MessageIdentity)34721)]
 	[DisplayName("FTP Download Start Response Success")]

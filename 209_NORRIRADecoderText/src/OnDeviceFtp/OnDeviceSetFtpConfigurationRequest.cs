@@ -11,6 +11,7 @@ namespace NORRIRA.Decoder.Text.OnDeviceFtp
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("Set FTP Configuration Request")]

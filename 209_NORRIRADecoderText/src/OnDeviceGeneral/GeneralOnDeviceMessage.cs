@@ -4,6 +4,7 @@ namespace NORRIRA.Decoder.Text.OnDeviceGeneral {
     using NORRIRA.Decoder.Framework;
     using NORRIRA.Decoder.Framework.Text;
     using System.Diagnostics.CodeAnalysis;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	[Message(NORRIRA.IdentityRepository.MessageIdentity.UnknownMessage)]
 	public static class GeneralOnDeviceMessage {

@@ -9,10 +9,8 @@ using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Decoder.Text.SharedUtility;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.DataModel;
 
 using message = NORRIRA.Decoder.Messages.OnDeviceGeneral.OnDeviceClientAuthenticationStartResponseSuccess;
-using DecodeResult = NORRIRA.Decoder.Framework.Text.TextDecodeResult;
 
 namespace NORRIRA.Decoder.Text.OnDeviceGeneral
 {

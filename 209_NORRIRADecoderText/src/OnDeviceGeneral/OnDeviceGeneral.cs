@@ -1,4 +1,6 @@
 namespace NORRIRA.Decoder.Text.OnDeviceGeneral {
+    // The formatter of the hex string (323), not the message part's data type of that name.
+    using IeHexString_8bit = NORRIRA.Decoder.Text.SharedUtility.IeHexString_8bit;
     using System;
     using System.Reflection;
     using System.Workflow.ComponentModel;
@@ -8,11 +10,11 @@ namespace NORRIRA.Decoder.Text.OnDeviceGeneral {
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.OnDeviceGeneral;
     using NORRIRA.Decoder.Messages.SharedUtility;
-    using NORRIRA.Decoder.Messages.SharedUtility.DataTypes;
     using NORRIRA.Decoder.Text.OnDeviceGeneral;
     using NORRIRA.Decoder.Text.OnDeviceGeneral.Tables;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
     [System.CodeDom.Compiler.GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [System.ComponentModel.DisplayName("Client Challenge Response Success")]
     [Message(MessageIdentity.OnDeviceClientChallengeResponseSuccess)]

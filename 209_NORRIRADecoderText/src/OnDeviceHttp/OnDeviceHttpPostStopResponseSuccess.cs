@@ -3,27 +3,23 @@ namespace NORRIRA.Decoder.Text.OnDeviceHttp
 {
 	using System;
 	using System.Text;
-	using System.Functional;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.Text;
-	using Datasource = global::NORRIRA.DataModel.Datasource;
-	using DatasourceType = global::NORRIRA.DataModel.DatasourceType;
-	using ExportedType = global::NORRIRA.DataModel.ExportedType;
 	using Message = global::NORRIRA.DataModel.Message;
 	using Reflection = global::System.Reflection;
 	using IntPtr = global::System.IntPtr;
 	using Guid = global::System.Guid;
 	using Convert = global::System.Convert;
-	using ByteArrayUtil = global::NORRIRA.Decoder.Framework.ByteArrayUtil;
 	using global::NORRIRA.Decoder.Text.SharedUtility;
 	using System.Runtime.InteropServices;
 	using System.Reflection;
 	using System.ComponentModel;
+	using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
 	/// <summary>Formatter for HTTP Post Stop Response Success messages</summary>
 	[DisplayName("HTTP Post Stop Response Success")]
 	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("EMPSL", "2.0 (C#.NET)")]
-	[MessageAttribute(Identity=0x8DCB)]
+	[MessageAttribute((NORRIRA.IdentityRepository.MessageIdentity)0x8DCB)]
 	public static class OnDeviceHttpPostStopResponseSuccess
 	{
 		private static void FormatMessage(global::NORRIRA.Decoder.Messages.OnDeviceHttp.OnDeviceHttpPostStopResponseSuccess message, FormatData formatData, TextDecoderContext context)

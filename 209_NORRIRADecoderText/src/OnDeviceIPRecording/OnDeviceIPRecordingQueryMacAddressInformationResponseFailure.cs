@@ -2,12 +2,10 @@ using System.ComponentModel;
 using System.CodeDom.Compiler;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Filter;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Decoder.Messages.OnDeviceIPRecording;
-using NORRIRA.Business.Text;
 using NORRIRA.Decoder.Text.SharedUtility;
 namespace NORRIRA.Decoder.Text.OnDeviceIPRecording
 {

@@ -8,6 +8,7 @@ namespace NORRIRA.Decoder.Text.OnDeviceMtsi
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Text.OnDeviceMtsi.Tables;
     using NORRIRA.Decoder.Messages.OnDeviceMtsi;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// Decoder for message OnDeviceDigitalAudioPlayRequest

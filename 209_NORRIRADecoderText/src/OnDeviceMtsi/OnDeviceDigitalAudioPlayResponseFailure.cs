@@ -11,6 +11,8 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Text.OnDeviceMtsi
 {
+    // The MTSI resource texts (GetResourceString); 323's NORRIRA.Decoder.Text.SharedUtility namespace would hide them.
+    using SharedUtility = NORRIRA.Decoder.Text.OnDeviceMtsi.Tables.SharedUtility;
 	/// <summary>
 	/// Digital Audio Play Response Failure
 	/// </summary>

@@ -7,6 +7,7 @@ namespace NORRIRA.Decoder.Text.OnDeviceMtsi
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.Decoder.Messages.OnDeviceMtsi;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// Decoder for message OnDeviceQuerySpeechSentenceConfigurationResponseSuccess

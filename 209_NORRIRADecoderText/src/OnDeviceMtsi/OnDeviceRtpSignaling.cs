@@ -12,6 +12,8 @@ using NORRIRA.Decoder.Text.Data;
 
 namespace NORRIRA.Decoder.Text.OnDeviceMtsi
 {
+    // The MTSI resource texts (GetResourceString); 323's NORRIRA.Decoder.Text.SharedUtility namespace would hide them.
+    using SharedUtility = NORRIRA.Decoder.Text.OnDeviceMtsi.Tables.SharedUtility;
 	/// <summary>
 	/// RTP Signaling
 	/// </summary>

@@ -10,6 +10,7 @@ namespace NORRIRA.Decoder.Text.OnDeviceMtsi
     using NORRIRA.Decoder.Text.OnDevice;
     using NORRIRA.Decoder.Text.SharedUtility;
     using NORRIRA.IdentityRepository;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// The static OnDeviceMtsi message class

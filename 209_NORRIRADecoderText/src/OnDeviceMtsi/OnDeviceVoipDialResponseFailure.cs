@@ -6,6 +6,7 @@ namespace NORRIRA.Decoder.Text.OnDeviceMtsi
     using NORRIRA.Decoder.Framework.MessageIdentification;
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Decoder.Messages.OnDeviceMtsi;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
     /// <summary>
     /// Decoder for message OnDeviceVoipDialResponseFailure

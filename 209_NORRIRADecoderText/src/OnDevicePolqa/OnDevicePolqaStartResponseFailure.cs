@@ -1,11 +1,8 @@
 using System.Reflection;
 using System.CodeDom.Compiler;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Framework.Common;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Framework.Text;
-using NORRIRA.IdentityRepository.Processors.Utilities;
-using MsgIdRep = NORRIRA.IdentityRepository.MessageIdRepository;
 using IeTable = NORRIRA.Decoder.Text.OnDevicePolqa.Tables;
 
 namespace NORRIRA.Decoder.Text.OnDevicePolqa

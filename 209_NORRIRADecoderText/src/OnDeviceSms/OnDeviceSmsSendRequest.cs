@@ -9,6 +9,8 @@ using System.Reflection;
 
 namespace NORRIRA.Decoder.Text.OnDeviceSms
 {
+    // The yes/no table of 155's layer 3 text.
+    using Tables = NORRIRA.Decoder.Text.L3.Tables;
     [Message(MessageIdentity.OnDeviceSmsSendRequest)]
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [DisplayName("SMS Send Request")]

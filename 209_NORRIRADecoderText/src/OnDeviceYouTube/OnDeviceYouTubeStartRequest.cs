@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Reflection;
-using Messages = NORRIRA.Decoder.Messages.OnDeviceYouTube;
 using FormatDataClass = NORRIRA.Decoder.Framework.Text.FormatData;
 using NORRIRA.Decoder.Framework.Text;
 using NORRIRA.Decoder.Text.SharedUtility;
@@ -10,6 +9,7 @@ using NORRIRA.Decoder.Text.L3;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Decoder.Text.OnDeviceYouTube {
+    using Messages = NORRIRA.Decoder.Messages.OnDeviceYouTube;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     [Message((MessageIdentity)35200)]

@@ -122,6 +122,15 @@ namespace NORRIRA.Decoder.Framework.Text
 		}
 
 		/// <summary>
+		/// The same lookup by a message identity (209's on-device ABM formatters pass the identity itself). Written from
+		/// its callers.
+		/// </summary>
+		public static MethodInfo GetFormatMessageMethod(NORRIRA.IdentityRepository.MessageIdentity messageIdentity, Assembly assembly)
+		{
+			return GetFormatMessageMethod(messageIdentity.ToString(), assembly);
+		}
+
+		/// <summary>
 		/// Gets the format message method that formats the part of the message its base types hold: the formatter in
 		/// the assembly that carries the name of the message's nearest base type that has one. Written from its callers
 		/// (222's and 001's formatters call it before adding the fields of the message's own type; 001's as an extension).

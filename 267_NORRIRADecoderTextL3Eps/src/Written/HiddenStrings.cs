@@ -57,4 +57,10 @@ public static class EncryptedStrings
     {
         return hidden;
     }
+
+    /// <summary>The same reader in the form that 209's on-device formatters call (pass-through).</summary>
+    public static string Decode(string hidden, int key)
+    {
+        return hidden;
+    }
 }

@@ -6,8 +6,9 @@ namespace NORRIRA.Decoder.Text.OnDevice.BaseClasses {
     using NORRIRA.Decoder.Framework.Text;
     using NORRIRA.Business;
     using System.Diagnostics.CodeAnalysis;
+    using MessageAttribute = NORRIRA.Decoder.Framework.Text.MessageAttribute;
 
-	[Message(NORRIRA.IdentityRepository.MessageIdentity.UnknownMessage)]
+	[Message(NORRIRA.IdentityRepository.MessageIdentity.OnDeviceSipSignaling)]
 	public static class OnDeviceSipSignaling {
 		/// <summary>
 		/// on device Sip Signalling message.

@@ -5,7 +5,6 @@ namespace NORRIRA.Decoder.Text.OnDeviceGeneral.Tables
 	using System.Collections.Generic;
 	using System.Linq;
 	using System.Text;
-	using System.Functional;
 	using NORRIRA.Decoder.Framework;
 	using NORRIRA.Decoder.Framework.Text;
 	using NORRIRA.Decoder.Text.SharedUtility;

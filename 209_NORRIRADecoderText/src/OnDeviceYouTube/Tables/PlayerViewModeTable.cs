@@ -1,9 +1,9 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using Messages = NORRIRA.Decoder.Messages.OnDeviceYouTube;
 
 namespace NORRIRA.Decoder.Text.OnDeviceYouTube.Tables {
+    using Messages = NORRIRA.Decoder.Messages.OnDeviceYouTube;
 
     [GeneratedCode("EMPSL", "2.0 (C#.NET)")]
     public static class PlayerViewModeTable {

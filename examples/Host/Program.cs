@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using NORRIRA.DataModel;
+using NORRIRA.Domain.Refinement;
+using NORRIRA.Domain.Route;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Route.Storage;
+using NORRIRA.Equipment.Frames.Garterio.Response;
+
+namespace NORRIRA.Host
+{
+    // The main program's managed part (written as an example): what the native host, Investigation.exe, does through
+    // 094's entries. TryInitializeDomain takes 346's one DomainResolver, whose locator finds and initialises the modules
+    // beside the program; ShutdownDomain disposes its container. Between them each route file is opened through what
+    // the domain resolves, and each recorded message is identified, decoded, formatted to text and refined.
+    internal static class Program
+    {
+        private static int Main(string[] args)
+        {
+            if (args.Length == 2 && args[0] == "--make")
+            {
+                Make(args[1]);
+                Console.WriteLine("made " + args[1]);
+                return 0;
+            }
+            if (args.Length == 0)
+            {
+                Console.WriteLine("Host <route file>... | Host --make <route file>");
+                return 2;
+            }
+
+            var domain = NORRIRA.Integration.Base.DomainResolver.Instance;
+            Console.WriteLine("domain: " + string.Join(", ", domain.Modules.Select(module => module.GetType().FullName).OrderBy(name => name)));
+            Console.WriteLine("resolves: identification {0}, text {1}, refinement {2}, route reader {3}",
+                Name(domain.MessageIdentificationManager), Name(domain.TextMessageFormatter), Name(domain.ComposerGroupResolver), Name(domain.RouteReaderManager));
+            int exit = 0;
+            try
+            {
+                foreach (string file in args)
+                {
+                    // 063's reader manager ends the program on an open unless the module locator's verdict has reached
+                    // it; the locator publishes it while the domain initialises, before the reader manager exists.
+                    Console.WriteLine(file + ": opening");
+                    try
+                    {
+                        foreach (IRouteReader reader in domain.RouteReaderManager.Open(new Uri(Path.GetFullPath(file))))
+                        {
+                            Console.WriteLine("opened " + reader.Uri);
+                            foreach (IServiceProviderInformation provider in reader.ServiceProviders)
+                            {
+                                provider.AttachToList(items => Describe(domain, items.OfType<Frame>()));
+                            }
+                            reader.Load();
+                        }
+                    }
+                    catch (RouteException e)
+                    {
+                        // Not opened (no route file, or 063's route licence, which nothing here holds, refuses it): the
+                        // host says so and goes on.
+                        Console.WriteLine("{0}: not opened: {1}", file, e.Message);
+                        exit = 1;
+                    }
+                }
+            }
+            finally
+            {
+                ((IDisposable)domain.Container).Dispose();
+                Console.WriteLine("domain shut down");
+            }
+            return exit;
+        }
+
+        private static string Name(object resolved)
+        {
+            return resolved == null ? "none" : resolved.GetType().Name;
+        }
+
+        // Each frame identified by its producer's decoders, formatted to text and fed to the refinement's composers.
+        private static void Describe(NORRIRA.Domain.DomainResolver domain, IEnumerable<Frame> frames)
+        {
+            foreach (Frame frame in frames)
+            {
+                Message message = domain.MessageIdentificationManager.GetIdentifiers(frame.ProducerIdentity)
+                    .Select(identifier => identifier.IdentifyMessage(frame)).FirstOrDefault(m => m != null);
+                if (message == null)
+                {
+                    Console.WriteLine("{0}: not identified", frame.ProducerIdentity);
+                    continue;
+                }
+                Console.WriteLine(domain.TextMessageFormatter.FormatMessage(message));
+                if (domain.ComposerGroupResolver == null)
+                {
+                    continue;
+                }
+                IComposerGroupAggregator refinement = domain.ComposerGroupResolver.GetComposers(Identity.Empty, frame.ProducerIdentity);
+                refinement.Activate(new ProviderCompoundIdentity(Identity.NewIdentity(), Identity.NewIdentity()),
+                    result => Console.WriteLine(string.Join(Environment.NewLine, result.ProducerResult.Select(element => "  " + element.Identity + " = " + element))));
+                refinement.Compose(new ComposerGroupContainer(message));
+                refinement.Deactivate();
+            }
+        }
+
+        // A route package as 056 keeps it, with a recording of two vendors: a Garterio scanner's raw RSSI response
+        // (scan 5, device 2, scan number 77, one block at 1850000: -71.5 dBm) and a Rendalor scanner's answer to a
+        // location request. An object frame is recorded as the typed frame that reads it.
+        private static void Make(string file)
+        {
+            var time = new UtcTime(new DateTime(2026, 3, 1, 12, 0, 0, DateTimeKind.Utc));
+            var stream = new MemoryStream();
+            var w = new BinaryWriter(stream);
+            ObjectFrameSerializationHelper.Serialize(w, new Version(1, 0));
+            w.Write((byte)1); w.Write((byte)0);
+            w.Write((byte)1); w.Write((byte)0); w.Write(5); w.Write(2); w.Write(77);
+            w.Write((byte)1); w.Write((byte)0); w.Write(1);
+            w.Write((byte)1); w.Write((byte)0); w.Write(1850000); w.Write(1);
+            w.Write(-71.5f);
+            w.Flush();
+            var received = (ObjectFrame)Frame.CreateFromBytes(ProducerIdentity.GarterioScan, new RssiRawDataResponseFrame().Identity, 0, time, FrameType.ObjectFrame, stream.ToArray());
+            Frame garterio = ObjectFrame.CreateFrame<RssiRawDataResponseFrame>(received);
+            // 358's scan frame header (direction 0: from the scanner), then the scanner's text.
+            Frame rendalor = Frame.CreateFromBytes(ProducerIdentity.RendalorScan, default(MessageIdentity), 0, time, FrameType.DataFrame,
+                new byte[] { 0x00, 0x00 }.Concat(System.Text.Encoding.ASCII.GetBytes("PP 354112.34N,1394512.34E\r\n")).ToArray());
+
+            using (var store = RouteStore.Create(file))
+            {
+                Write(store.GetStream(PartDescriptors.ContentPartDescriptor), "<content/>");
+                foreach (var recorded in new[] { Tuple.Create("Garterio", garterio), Tuple.Create("Rendalor", rendalor) })
+                {
+                    Write(store.GetStream(PartDescriptors.SpecificServiceProviderPartDescriptor(recorded.Item1)), "<provider/>");
+                    Write(store.GetStream(PartDescriptors.SpecificServiceProviderChannelPartDescriptor(recorded.Item1, "SPCI.1")), "<channel/>");
+                    using (var writer = new FrameStreamWriter(store.GetStream(PartDescriptors.SpecificServiceProviderChannelLogPartDescriptor(recorded.Item1, "SPCI.1"))))
+                    {
+                        writer.WriteFrame(recorded.Item2);
+                    }
+                }
+            }
+        }
+
+        private static void Write(Stream stream, string text)
+        {
+            using (stream)
+            {
+                byte[] bytes = System.Text.Encoding.UTF8.GetBytes(text);
+                stream.Write(bytes, 0, bytes.Length);
+            }
+        }
+    }
+}
