@@ -63,7 +63,8 @@ namespace NORRIRA.Business
         /// <returns>The resulting (converted) value</returns>
         public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
         {
-            if (destinationType == typeof(string))
+            // A setting with no value yet (Mono's settings serialise it too) converts as the base converter does.
+            if (destinationType == typeof(string) && value != null)
             {
                 return ((FileSize)value).ToString(Unit.UnitByte1000);
             }

@@ -98,6 +98,43 @@ namespace NORRIRA.DataModel
         IpSniffing = IPSniff,
         Log = SystemLog,
         Equipment = 122,
-        LTE = 123
+        LTE = 123,
+
+        // The categories the phone drivers (Altair 173, Melvovo 178, Nokia 220, Datang 347) give their channels, written
+        // from their callers (they stood nowhere): values of their own, or another name where the driver means one
+        // (guesses).
+        Acquisition = 124,
+        AtQos,
+        Backfire,
+        Broadband,
+        CellMeasurementParameters,
+        Channel,
+        Control,
+        DataNetwork,
+        Diagnostic,
+        EquipmentController,
+        LogMessageStream,
+        Message,
+        Modem,
+        OtaData,
+        PrecisionOverTheAir,
+        Protocol,
+        ReferenceAso,
+        SpectrumAnalyzer,
+        Test,
+        Trace,
+        WcdmaDecoder,
+        // The data only equipment's (050) channel for data measured while driving, beside Data (a value of its own; guess).
+        DrivingData,
+        Undefined = None,
+        At = AT,
+        Diagnostics = Diagnostic,
+        // The names the network card equipment (006) uses, written from its callers (they stood nowhere).
+        DATACHANNEL = Data,
+        IPSNIFF = IPSniff,
+        QUALITYMEASUREMENT = Quality,
+        AirInterfaceMessaging = AirInterface,
+        // The Altair driver's (173) name for the category its diagnostic channel is made for.
+        Mobile = Diagnostic
     };
 }

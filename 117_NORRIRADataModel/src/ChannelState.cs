@@ -52,8 +52,14 @@ namespace NORRIRA.DataModel
     ReadyInactive,
     Closed,
     FatalError,
+    // The states the phone drivers (Melvovo 178, Datang 347) set of their own.
+    Detached,
+    Faulted,
     // The equipment navigator (075) reads an active channel that was interrupted as Active | Interrupted (a bit of
     // its own above the other values, a guess).
-    Interrupted = 0x100
+    Interrupted = 0x100,
+    // Other names the phone drivers (Altair 173, Nokia 220) use for Inactive and None.
+    NotActive = Inactive,
+    NULL = None
   }
 }

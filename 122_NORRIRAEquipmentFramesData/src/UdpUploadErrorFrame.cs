@@ -15,6 +15,12 @@ namespace NORRIRA.Equipment.Frames.Data
         {
         }
 
+        // As UdpDownloadErrorFrame's (written from 345's NetworkBandwidthExecutorSession, its caller).
+        public UdpUploadErrorFrame(ErrorCause error)
+            : this(ProducerIdentity.None, error)
+        {
+        }
+
         public UdpUploadErrorFrame(ProducerIdentity producerIdentity, ErrorCause error)
             : base(producerIdentity, MessageIdentity.UdpUploadError, error)
         {

@@ -26,6 +26,7 @@ namespace NORRIRA.Equipment.Altair
     using NORRIRA.ServiceModel;
 
     using IUnityContainer = Microsoft.Practices.Unity.IUnityContainer;
+    using Frame = NORRIRA.Equipment.AT.Frame;
 
     [LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
     public class Altair : Framework.Equipment

@@ -8,6 +8,7 @@ using Microsoft.Ccr.Core;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.Equipment.Altair.Products;
+using TraceEventType = NORRIRA.Core.Trace.TraceEventType;
 
 namespace NORRIRA.Equipment.Altair
 {
@@ -22,6 +23,19 @@ namespace NORRIRA.Equipment.Altair
         ISetupInformation setupInformation;
 
         bool isSetupInformationValid = false;
+
+        // Written from its caller, AltairDetector (it stood nowhere): the generic product's setup information (a guess).
+        public AltairApplicationManager()
+            : this(typeof(GenericSetupInformation))
+        {
+        }
+
+        // Written from its caller, AltairDetector (it stood nowhere): posts whether the log creator runs.
+        public IEnumerator<ITask> CheckLogCreatorRunning(Port<bool> responsePort)
+        {
+            responsePort.Post(this.IsLogCreatorRunning);
+            yield break;
+        }
 
         public AltairApplicationManager(Type setupInfoType)
         {

@@ -1,6 +1,5 @@
 using System;
 using System.Threading;
-using NORRIRA.Configuration.Persistent.Userspace.General;
 using NORRIRA.Core;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
@@ -15,6 +14,7 @@ using NORRIRA.ServiceModel.SettingsModel;
 using Microsoft.Ccr.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Business;
+using IPort = NORRIRA.Equipment.Altair.Port.IPort;
 
 namespace NORRIRA.Equipment.Altair
 {
@@ -155,6 +155,20 @@ namespace NORRIRA.Equipment.Altair
             }
 
             base.OnInitialize();
+        }
+
+        // Written from the helpers below (the method stood nowhere; a guess at their order): the log creator gives the
+        // ports, the device is set up over AT, then the protocol and trace ports are opened.
+        protected override void OnActivate(SessionContext<ActivateDeactivateAllSettingsParameters> context)
+        {
+            if (this.AltairProcessSetup() && this.SetupDevice() && this.ActivatePorts())
+            {
+                this.ChannelState = ChannelState.Active;
+            }
+            else
+            {
+                this.Deactivated();
+            }
         }
 
         protected override void OnDeactivate(SessionContext<ActivateDeactivateAllSettingsParameters> context)

@@ -8,7 +8,7 @@ namespace NORRIRA.Equipment.Altair
     [Serializable]
     public class AltairChannelDescriptor : EquipmentChannelDescriptor
     {
-        internal AltairChannelDescriptor() : base(ChannelCategory.Mobile, NORRIRA.IdentityRepository.Altair.Producer)
+        internal AltairChannelDescriptor() : base(ChannelCategory.Mobile, NORRIRA.IdentityRepository.ProducerIdentity.AltairAirInterface)
         {
         }
     }

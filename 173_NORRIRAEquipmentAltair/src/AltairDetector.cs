@@ -37,7 +37,7 @@ namespace NORRIRA.Equipment.Altair
 
             Port<EquipmentDescriptor> descriptorPort = new Port<EquipmentDescriptor>();
             yield return Arbiter.ExecuteToCompletion(
-                this.DispatcherQueue,
+                this.Queue,
                 new IterativeTask<Port<EquipmentDescriptor>>(descriptorPort, this.OnCreateEquipmentDescriptor));
             yield return Arbiter.Receive(
                 false,
@@ -50,8 +50,8 @@ namespace NORRIRA.Equipment.Altair
             AltairApplicationManager logCreatorApplicationManager = new AltairApplicationManager();
             Port<bool> logCreatorPort = new Port<bool>();
             yield return Arbiter.ExecuteToCompletion(
-                this.DispatcherQueue,
-                new IterativeTask<Port<bool>>(logCreatorPort, logCreatorApplicationManager.IsLogCreatorRunning));
+                this.Queue,
+                new IterativeTask<Port<bool>>(logCreatorPort, logCreatorApplicationManager.CheckLogCreatorRunning));
             yield return Arbiter.Receive(
                 false,
                 logCreatorPort,
@@ -60,9 +60,7 @@ namespace NORRIRA.Equipment.Altair
                     logCreatorRunning = result;
                 });
 
-            SerialPortLayer portLayer = new SerialPortLayer();
-
-            portLayer.PortName = deviceInformation.Port;
+            SerialPortLayer portLayer = new SerialPortLayer(AtPortName(deviceInformation), BaudRate.Baud115200);
             bool open = portLayer.Open();
 
             Port<string> atHandlerResponsePort = new Port<string>();
@@ -74,6 +72,21 @@ namespace NORRIRA.Equipment.Altair
 
             portLayer.Close();
             responsePort.Post(equipmentDescriptor);
+        }
+
+        // The device's AT port: that of its services channel, else the first channel that has a port (it stood nowhere;
+        // a guess from the channel types below).
+        private static string AtPortName(DeviceInformation deviceInformation)
+        {
+            DeviceChannelInformation channel = null;
+            foreach (var candidate in deviceInformation.Channels)
+            {
+                if (!string.IsNullOrEmpty(candidate.PortName) && (channel == null || candidate.ChannelCategory == "ChannelServicesPort"))
+                {
+                    channel = candidate;
+                }
+            }
+            return channel == null ? null : channel.PortName;
         }
 
         ///Creates  a new  AltairDescriptor

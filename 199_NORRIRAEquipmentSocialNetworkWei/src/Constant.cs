@@ -44,6 +44,13 @@ namespace NORRIRA.Equipment.SocialNetwork.Weibo
         /// Full address of a command: a relative API command gets the API root and ".json", an
         /// OAuth command the OAuth root.
         /// </summary>
+        // The base address of the API or of its OAuth service (written from 345's SocialNetworkExecuterSession, its
+        // caller, which resolves page links against it).
+        public static Uri GetBaseUrl(bool isOAuth)
+        {
+            return new Uri((isOAuth ? OAuthUrl : ApiUrl).TrimEnd('/') + "/");
+        }
+
         public static Uri GetFullApiUrl(string command, bool isOAuth)
         {
             if (command.StartsWith(DefaultApiUrl, StringComparison.OrdinalIgnoreCase))

@@ -28,5 +28,30 @@ namespace NORRIRA.IdentityRepository
         public const InformationElementIdentity WcdmaScannedSchTimeslotTimeDifferenceToThird = InformationElementIdentity.WcdmaScannedSchTimeslotTimeDifferenceToThird;
         public const InformationElementIdentity WcdmaScannedSchTimeslotUarfcn = InformationElementIdentity.WcdmaScannedSchTimeslotUarfcn;
         public const InformationElementIdentity WcdmaScannedScramblingCode = InformationElementIdentity.WcdmaScannedScramblingCode;
+
+        // 311 (refinement shared). EquipmentDisconnected and the IeId names are the elements they name; an 'Interior' name
+        // (EnterOrExitWhiteListComposer's) is the serving cell element itself (guess).
+        public const InformationElementIdentity AdjacentMeasurementBcch = InformationElementIdentity.AdjacentMeasurementBcch;
+        public const InformationElementIdentity AdjacentMeasurementTch = InformationElementIdentity.AdjacentMeasurementTch;
+        public const InformationElementIdentity AmrCodecUsageDownlink = InformationElementIdentity.AmrCodecUsageDownlinkDescriptor;
+        public const InformationElementIdentity EpsServingCellRrcCellIdentityInterior = InformationElementIdentity.EpsServingCell_RrcCellIdentity;
+        public const InformationElementIdentity EpsServingCellTrackingAreaCodeInterior = InformationElementIdentity.EpsServingCellTrackingAreaCode;
+        public const InformationElementIdentity EquipmentDisconnect = InformationElementIdentity.EquipmentDisconnect;
+        public const InformationElementIdentity EquipmentDisconnected = InformationElementIdentity.EquipmentDisconnect;
+        public const InformationElementIdentity GsmServingCellIdentityInterior = InformationElementIdentity.GsmServingCellIdentity;
+        public const InformationElementIdentity IeIdCdmaPhoneStateIe = InformationElementIdentity.CdmaPhoneState;
+        public const InformationElementIdentity IeIdCdmaRfChannel = InformationElementIdentity.CdmaRfChannel;
+        public const InformationElementIdentity IeIdEquipmentDisconnect = InformationElementIdentity.EquipmentDisconnect;
+        public const InformationElementIdentity IeIdEvdoAtState = InformationElementIdentity.EvdoAtState;
+        public const InformationElementIdentity IeIdEvdoRevision = InformationElementIdentity.EvdoRevision;
+        public const InformationElementIdentity IeIdRadioTechnology = InformationElementIdentity.RadioTechnology;
+        public const InformationElementIdentity RadioTechnology = InformationElementIdentity.RadioTechnology;
+        public const InformationElementIdentity RadioTechnologyInterior = InformationElementIdentity.RadioTechnology;
+        public const InformationElementIdentity ServingLocationAreaCodeInterior = InformationElementIdentity.ServingLocationAreaCode;
+        public const InformationElementIdentity ServingMobileCountryCodeInterior = InformationElementIdentity.ServingMobileCountryCode;
+        public const InformationElementIdentity ServingMobileNetworkCodeInterior = InformationElementIdentity.ServingMobileNetworkCode;
+        public const InformationElementIdentity TdscdmaSyncUplinkId = InformationElementIdentity.TdscdmaSyncUplinkId;
+        public const InformationElementIdentity UtranServingCellRrcCellIdentityInterior = InformationElementIdentity.UtranServingCellRrcCellIdentity;
+        public const InformationElementIdentity WcdmaPilotScan = InformationElementIdentity.WcdmaPilotScan;
     }
 }

@@ -2784,6 +2784,25 @@ namespace NORRIRA.IdentityRepository
         LastFin = 115125,
         LastRst = 115126,
         StreamingPlayerDownloadDataTransferTime = 115127,
-        WcdmaNetworkSearchScramblingCode = 22700
+        WcdmaNetworkSearchScramblingCode = 22700,
+        // Names that 311 RefinementShared uses (311lead_members.py; numbers and aliases are guesses).
+        AssignmentCommandGsmTimeslotUsedDownlink = 115145,
+        AssignmentCommandGsmTimeslotUsedUplink = 115146,
+        CcCallState = 115147,
+        CcCauseInstanceIdentity = CcCause,
+        ChannelMode = 115148,
+        ChannelType = 115149,
+        EmmCauseInstanceIdentity = EmmCause,
+        EquipmentDisconnectInformationElementIdentity = EquipmentDisconnect,
+        GsmRrCauseInstanceIdentity = GsmRrCause,
+        InternalHspa = 115152,
+        InternalHspaHighSpeedDedicatedMacControl = 115153,
+        InternalHspaMacId = 115154,
+        InternalHspaSessionType = 115155,
+        LayerOneRadioAccessTechnology = 115156,
+        MmCauseInstanceIdentity = MmCause,
+        RadioTechnologyInformationElementIdentity = RadioTechnology,
+        Reset = 115157,
+        RrcStateIdentity = RrcState,
     }
 }

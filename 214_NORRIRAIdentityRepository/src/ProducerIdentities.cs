@@ -35,5 +35,18 @@ namespace NORRIRA.IdentityRepository
         /// </summary>
         public const ProducerIdentity CHART_ASYNC_TCP_DECODER = ProducerIdentity.IPSniffer;
         public const ProducerIdentity ASYNC_TCP_IP_DECODER = ProducerIdentity.IPSniffer;
+
+        /// <summary>
+        /// The producer of the data only equipment's (050) data channels: the data reports (a guess).
+        /// </summary>
+        public const ProducerIdentity Equipment = ProducerIdentity.DataReport;
+
+        // The producers that 311 RefinementShared's composers name through this class (guesses: each is the producer of
+        // its name in ProducerIdentity).
+        public const ProducerIdentity EnterOrExitWhiteListComposer = ProducerIdentity.EnterOrExitWhiteListComposer;
+        public const ProducerIdentity Shared = ProducerIdentity.Shared;
+        public const ProducerIdentity Internal = ProducerIdentity.Internal;
+        public const ProducerIdentity Producer65521 = ProducerIdentity.Producer65521;
+        public const ProducerIdentity NorriraCalculation = ProducerIdentity.NorriraCalculation;
     }
 }

@@ -1009,6 +1009,8 @@ namespace NORRIRA.IdentityRepository
         Sniffer = IPSniffer,
         Tcpdump = IPSniffer,
         DecoderSipReconstructed = IPSniffer,
+        // The producer the network card equipment (006) gives its IP sniff channel (a guess: the IP sniffer).
+        Calvalin = IPSniffer,
         IPSnifferV6 = 0x3009,
         ServiceReplayer = 0xFFE2,
 
@@ -1129,7 +1131,7 @@ namespace NORRIRA.IdentityRepository
         OfflineProcessing = 0xE06A,
         OoEqIe = 0xE06B,
         PackageSwitchedStatisticsProducer = 0xE06C,
-        Producer65521 = 0xE06D,
+        Producer65521 = 65521,
         ProducerSpecificRange0Start = 0xE06E,
         ProductSpecific2 = 0xE06F,
         ProtocolDecoder = 0xE070,
@@ -1209,5 +1211,11 @@ namespace NORRIRA.IdentityRepository
         NokiaN9x = 0xE0AF,
         NokiaData = 0xE0B0,
         NokiaScanner = 0xE0B1,
+        // Names that 311 RefinementShared uses (311lead_members.py; numbers and aliases are guesses).
+        BaseProducerId = 0xE0B2,
+        ProprietaryWCDMA = 0xE0B3,
+        RefinementComposer = Refinement_Composer,
+        EnterOrExitWhiteListComposer = 0xE0B4,
+        NorriraCalculation = 0xE0B5,
     }
 }

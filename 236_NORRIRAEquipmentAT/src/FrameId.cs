@@ -12,6 +12,13 @@ namespace NORRIRA.Equipment.AT
 		Command, Response, //프레임이 Receive 되었다는 관점에서 Command는 Tx, Response는 Rx(Modem Port Logging Window에서의 직관적인 구분을 위해 색 표현은 반대로 되어 있음)
 		Status,
 		Repeat,
-		EscapeCode
+		EscapeCode,
+		// The frames the phone drivers (Nokia 220, Datang 347) tell apart of their own, and the names the Altair (173) and
+		// Melvovo (178) drivers use for Command (guesses).
+		Echo,
+		PortInitMessage,
+		Ring,
+		ATCommand = Command,
+		AtCommand = Command
 	}
 }

@@ -44,7 +44,16 @@ namespace NORRIRA.Equipment.AT
 		CloseOnRelease,
 
 		// Another name the code uses for PortInvalid.
-		None = PortInvalid
+		None = PortInvalid,
+
+		// How the phone drivers (Altair 173, Melvovo 178, Nokia 220, Datang 347) hold their AT ports (values of their own).
+		DynamicAutoRestore = 3,
+		Lease = 4,
+		Leave = 5,
+		Multiple = 6,
+		ReopenOnFailure = 7,
+		Single = 8,
+		Unknown = 9
 	}
 
 	public enum QualityOfServiceTrafficClass

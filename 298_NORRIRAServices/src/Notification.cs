@@ -65,12 +65,18 @@ namespace NORRIRA.Services
         /// <param name="time">Время события, вызвавшего уведомление.</param>
         /// <param name="content">Список с сообщениями результатов обработки различных источников уведомления.</param>
         /// <param name="timeStamp">Список с временными метками, соответствующими результатам обработки элементов списка content.</param>
-        internal Notification()
+        public Notification()
             : this(new UtcTime(), null, null)
         {
         }
 
-        internal Notification(UtcTime time, IList<string> content, IList<UtcTime> timeStamp)
+        // Written from the MMS notification executer (345), its caller: the time of the event is the last time stamp.
+        public Notification(IList<string> content, IList<UtcTime> timeStamp)
+            : this(timeStamp != null && timeStamp.Count > 0 ? timeStamp[timeStamp.Count - 1] : new UtcTime(), content, timeStamp)
+        {
+        }
+
+        public Notification(UtcTime time, IList<string> content, IList<UtcTime> timeStamp)
         {
             // Both lists are copied, so later changes to the caller's lists do not reach this
             // object. A null list becomes an empty one, so Content and TimeStamp are never null.

@@ -191,6 +191,20 @@ namespace NORRIRA.Services
         /// <param name="limitationCause">
         /// The limitation cause.
         /// </param>
+        // The result of a session that measures no MOS (written from 345's MUMCAExecuterSession, its caller).
+        public StreamingSessionResult(
+            Transfer transfer,
+            double totalVsqi,
+            double totalMtqi,
+            double packetLoss,
+            TimeSpan clipLength,
+            double frameRate,
+            VideoCodecType videoCodec,
+            AudioCodecType audioCodec)
+            : this(transfer, totalVsqi, totalMtqi, packetLoss, clipLength, frameRate, videoCodec, audioCodec, 0, 0, 0, 0, string.Empty, string.Empty)
+        {
+        }
+
         public StreamingSessionResult(
             Transfer transfer, 
             double totalVsqi, 

@@ -25,6 +25,16 @@ namespace NORRIRA.Services
         ///Gets the remote host address of trace request.
         /// </summary>
         /// <value>A <see cref="NetworkAddress"/> object that specifies the remote address. </value>
+        // Written from 345's TraceRouteExecuterSession, its caller: a hop's address, round trip time, index (from 0) and
+        // whether its request timed out.
+        public TraceRouteHop(NetworkAddress remoteAddress, TimeSpan delay, int hopIndex, Boolean requestTimedOut)
+        {
+            RemoteAddress = remoteAddress;
+            Delay = delay;
+            HopIndex = hopIndex;
+            RequestTimedOut = requestTimedOut;
+        }
+
         public NetworkAddress RemoteAddress
         {
             get { return remoteAddress; }

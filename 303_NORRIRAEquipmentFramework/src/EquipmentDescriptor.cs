@@ -16,12 +16,29 @@ namespace NORRIRA.Equipment.Framework
     [Serializable]
     public class EquipmentDescriptor : ServiceProviderDescriptor
     {
+        /// <summary>
+        /// Channel types of a detected device's channels (DeviceChannelInformation.ChannelCategory) that the data only
+        /// detector (050) makes channels of; written from that caller ("DataChannel" as the Datang detector names it;
+        /// "QualityMonitor" is a guess).
+        /// </summary>
+        public const string DataChannelName = "DataChannel";
+        public const string QualityMonitorChannelName = "QualityMonitor";
+
         #region Constructor
         /// <summary>
         /// Constructor for a descriptor whose equipment type a detector fills in later.
         /// </summary>
         public EquipmentDescriptor()
             : this(null, default(Identity))
+        {
+        }
+
+        /// <summary>
+        /// Constructor for a descriptor of the given equipment type with no server identity (the network card
+        /// equipment's caller; it stood nowhere).
+        /// </summary>
+        public EquipmentDescriptor(Type equipmentType)
+            : this(equipmentType, default(Identity))
         {
         }
 

@@ -9,6 +9,15 @@ namespace NORRIRA.Equipment.Framework {
 
         TcpClient tcpClient;
 
+        public TcpPortLayer() {
+        }
+
+        // The host and port to connect to (the Altair 173 and Qualcomm 029 drivers give them so).
+        public TcpPortLayer(string hostName, int port) {
+            m_hostName = hostName;
+            m_port = port;
+        }
+
         string m_hostName;
 
         int m_port;

@@ -162,7 +162,11 @@ namespace NORRIRA.Equipment.Framework.InternalReports
         NormalDisconnect,
         // The causes the PCTEL scan channels (257) give: the user deactivated it, or the scanner stopped answering.
         UserRequest,
-        DeviceCommunicationError
+        DeviceCommunicationError,
+        // The causes the phone drivers (Melvovo 178, Datang 347) give, and the Altair driver's (173) name for Unspecified.
+        ApplicationDisconnect,
+        DetachedByChannelChange,
+        Unknown = Unspecified
     }
     public enum MasterSlave
     {

@@ -85,11 +85,11 @@ namespace NORRIRA.Equipment.Data
             }
             if (!EquipmentMonitor.CanStartService(ServiceIdentity))
             {
-                results.AddResult(new ValidationResult(Resources.ServiceIsBlocked, this, "Service", null, null));
+                results.AddResult(new ValidationResult(Properties.Resources.ServiceIsBlocked, this, "Service", null, null));
             }
             if (!Mediator.Connected && ServiceIdentity != ServiceIdentity.ScriptManager)
             {
-                results.AddResult(new ValidationResult(Resources.NotConnectedValiation, this, Resources.NetworkConnectValidationKey, null, null));
+                results.AddResult(new ValidationResult(Properties.Resources.NotConnectedValiation, this, Properties.Resources.NetworkConnectValidationKey, null, null));
             }
             return results;
         }

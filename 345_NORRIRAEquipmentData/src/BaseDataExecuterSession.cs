@@ -235,7 +235,7 @@ namespace NORRIRA.Equipment.Data
       {
         try
         {
-          this.parent.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.NoIPConnection, Resources.DisconnectedDuringExecution));
+          this.parent.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.NoIPConnection, Properties.Resources.DisconnectedDuringExecution));
         }
         catch (ServiceExecutionException)
         {
@@ -272,7 +272,7 @@ namespace NORRIRA.Equipment.Data
       if (!resolved)
       {
         Trace(TraceEventType.Verbose, "ExecuterSession.ResolveIPAddressFailed", networkAddress.Address, numberOfDnsAttempts);
-        ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.InvalidNetworkAddress, Resources.FailedToResolveDomainName));
+        ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.InvalidNetworkAddress, Properties.Resources.FailedToResolveDomainName));
       }
 
       return destinationIPAddress;
@@ -312,7 +312,7 @@ namespace NORRIRA.Equipment.Data
       System.Net.IPAddress destinationIPAddress = resolvedAddresses.GetPreferredAddress(localAddresses.HasBindingAddress);
       if (destinationIPAddress == null)
       {
-        ReportErrorAndThrow(new ErrorCause(errorCauseIdentity, Resources.IncompatibleLocalAndRemoteAddresses));
+        ReportErrorAndThrow(new ErrorCause(errorCauseIdentity, Properties.Resources.IncompatibleLocalAndRemoteAddresses));
       }
 
       return destinationIPAddress;
@@ -413,7 +413,7 @@ namespace NORRIRA.Equipment.Data
 
       if (!identifiedLocalIPAddresses.SafeIsAssigned())
       {
-        ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.NoIPConnection, Resources.NoIPConnection));
+        ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.NoIPConnection, Properties.Resources.NoIPConnection));
       }
       
       this.SessionContext.ThrowIfCancelledOrFailed();
@@ -432,7 +432,7 @@ namespace NORRIRA.Equipment.Data
       {
         try
         {
-          Tracer.Write(TraceCategory.DataServices, TraceEventType.Verbose, Resources.BindingIP, identifiedLocalIPAddresses.GetBindingAddress(destinationIPAddress), destinationIPAddress);
+          Tracer.Write(TraceCategory.DataServices, TraceEventType.Verbose, Properties.Resources.BindingIP, identifiedLocalIPAddresses.GetBindingAddress(destinationIPAddress), destinationIPAddress);
 
           // The callback should not include the cancellation check
           if (generatePeriodicReports)
@@ -457,15 +457,15 @@ namespace NORRIRA.Equipment.Data
           // Disconnect server services
           this.Mediator.Disconnected -= new Action(disconnectHandler.OnDisconnected);
           this.Mediator.DeleteRoute(destinationIPAddress);
-          this.Trace(TraceEventType.Verbose, Resources.UnbindingIP);
+          this.Trace(TraceEventType.Verbose, Properties.Resources.UnbindingIP);
           this.TriggerServiceFinish(UtcTime.Now);
         }
         catch (Exception cleanupEx)
         {
           if (executionException == null)
           {
-            this.Trace(TraceEventType.Error, Resources.ErrorWhileTearingDownChannel, cleanupEx);
-            this.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.InternalSystemError, Resources.InternalEquipmentError), cleanupEx);
+            this.Trace(TraceEventType.Error, Properties.Resources.ErrorWhileTearingDownChannel, cleanupEx);
+            this.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.InternalSystemError, Properties.Resources.InternalEquipmentError), cleanupEx);
           }
 
           this.Trace(TraceEventType.Error, "Channel teardown failed after execution error {0}: {1}. Teardown error: {2}", executionException.GetType(), executionException.Message, cleanupEx);

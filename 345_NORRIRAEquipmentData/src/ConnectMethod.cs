@@ -1,4 +1,3 @@
-using Dart.PowerTCP.Ftp;
 using NORRIRA.Configuration;
 using NORRIRA.Core;
 using NORRIRA.Business;
@@ -28,5 +27,9 @@ namespace NORRIRA.Equipment.Data
         /// we can still use it even when the state of the connection is closed
         /// </summary>
         WasAlreadyConnectedByUs = 2,
+
+        // The names the phone drivers (Altair 173, Melvovo 178) give the first two.
+        Connect = ConnectedNowByUs,
+        AlreadyConnected = WasAlreadyConnected,
     }
 }

@@ -1,9 +1,7 @@
 using System;
 using System.IO;
-using Dart.PowerTCP.Ftp;
 using NORRIRA.Business;
 using NORRIRA.Core;
-using NORRIRA.Core.Exceptions;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
@@ -28,7 +26,7 @@ namespace NORRIRA.Equipment.Data
     /// The Begin methods finish through their callbacks rather than return values. Progress is
     /// reported through the callback with an object and two long values.
     /// </summary>
-    public interface IDartFtpWrapper
+    public interface IDartFtpWrapper : IDisposable
     {
         void BeginGet(string remoteFileName, Stream localFile, Action<object, long, long> progressCallback, Action<Exception> getCallback);
         void BeginPut(string remoteFileName, Stream localFileName, Action<object, long, long> progressCallback, Action<Exception> putCallback);

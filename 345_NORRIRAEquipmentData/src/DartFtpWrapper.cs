@@ -126,7 +126,7 @@ namespace NORRIRA.Equipment.Data
                             args.Result.Status == CopyStatus.Error ||
                             args.Result.Status == CopyStatus.Cancel)
                         {
-                            this.ChangeState(args.Result.Status == CopyStatus.Done ? DataServiceClientState.FinishedSuccessfully : DataServiceClientState.FinishedError);
+                            this.ChangeState(args.Result.Status == CopyStatus.Done ? DataServiceClientState.FinishedSuccess : DataServiceClientState.FinishedError);
                             getCallback(args.Result.GetException());
                         }
                     }
@@ -196,7 +196,7 @@ namespace NORRIRA.Equipment.Data
                             args.Result.Status == CopyStatus.Error ||
                             args.Result.Status == CopyStatus.Cancel)
                         {
-                            this.ChangeState(args.Result.Status == CopyStatus.Done ? DataServiceClientState.FinishedSuccessfully : DataServiceClientState.FinishedError);
+                            this.ChangeState(args.Result.Status == CopyStatus.Done ? DataServiceClientState.FinishedSuccess : DataServiceClientState.FinishedError);
                             putCallback(args.Result.GetException());
                         }
                     }

@@ -4,27 +4,18 @@ using Dart.Sockets;
 using Dart.Sockets.Ping;
 
 using Srm = NORRIRA.ServiceModel;
-using NORRIRA.DataModel.Application;
 using NORRIRA.IdentityRepository;
 
 using NORRIRA.Core.Trace;
 using System;
 using NORRIRA.Business;
 using NORRIRA.Core;
-using NORRIRA.Core.Exceptions;
 using System.Net.Sockets;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.MessageCore;
-using NORRIRA.Decoder.Framework.Message;
-using NORRIRA.DataModel.L3;
-using NORRIRA.DataModel.Communication;
-using NORRIRA.DataModel.Application.Service;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Configuration;
-using NORRIRA.Business.PhoneFramework.Actions.DataService;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.DataReduction;
-using Mutex = NORRIRA.Core.Synchronization.Mutex;
 
 namespace NORRIRA.Equipment.Data
 {

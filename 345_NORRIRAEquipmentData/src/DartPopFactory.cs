@@ -1,6 +1,5 @@
 namespace NORRIRA.Equipment.Data
 {
-    using NORRIRA.IdentityRepository.Settings;
 
     /// <summary>
     /// Pop Wrapper instance creation class

@@ -1,7 +1,5 @@
 using System;
 using Dart.PowerTCP.Mail;
-using NORRIRA.Core.Exceptions;
-using Dart.PowerTCP.Sockets;
 
 namespace NORRIRA.Equipment.Data
 {

@@ -100,7 +100,7 @@ namespace NORRIRA.Equipment.Data
 
 		protected override void OnActivate(SessionContext<ActivateDeactivateAllSettingsParameters> context)
 		{
-			this.ChannelState = ChannelState.Running;
+			this.ChannelState = ChannelState.Active;
 
 			this.ActivateDeactivateExecuters(true);
 		}

@@ -18,11 +18,18 @@ namespace NORRIRA.Equipment.Data
         private NetworkConnectType connectType;
         private const string AggregatedNetworkConnectModesLabel = "AggregatedNetworkConnectModes";
 
+        /// <summary>
+        /// A data channel of the default connect type (Ras); the data only detector's (050) caller; it stood nowhere (guess).
+        /// </summary>
+        public DataChannelDescriptor() : this(default(NetworkConnectType))
+        {
+        }
+
         public DataChannelDescriptor(NetworkConnectType networkConnectType) : base(ChannelCategory.Data, (ProducerIdentity) 12292)
         {
             this.NetworkConnectType = networkConnectType;
             base.AddProperty("AggregatedNetworkConnectModes", new NetworkConnectMode[0]);
-            AggregatedNetworkConnectModes = new NetworkConnectModeCollection(GetMode(networkConnectType));
+            AggregatedNetworkConnectModes = new NetworkConnectModeCollection(new[] { GetMode(networkConnectType) });
         }
 
 		public NetworkConnectType NetworkConnectType
@@ -84,6 +91,10 @@ namespace NORRIRA.Equipment.Data
                     return NetworkConnectMode.Ndis;
                 case NetworkConnectType.WiFi:
                     return NetworkConnectMode.WiFi;
+                // A network card's driver and a diagnose tool reach the network as an NDIS connection (guess).
+                case NetworkConnectType.NetworkCardDriver:
+                case NetworkConnectType.DiagnoseTool:
+                    return NetworkConnectMode.Ndis;
             }
             throw new ArgumentOutOfRangeException("type", string.Format(CultureInfo.InvariantCulture, "Not Implemented", new object[0]));
         }

@@ -1,45 +1,33 @@
 using System;
+using NORRIRA.Configuration;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.IO;
 using Microsoft.Practices.Unity;
-using NORRIRA.BusinessIntegration.Interfaces;
 using NORRIRA.Core;
 using NORRIRA.Core.Trace;
-using NORRIRA.Core.Trace.TraceHandler;
 using NORRIRA.Domain;
-using NORRIRA.Domain.AT;
 using NORRIRA.Domain.Components;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.AT;
-using NORRIRA.Equipment.AT.Commands;
 using NORRIRA.Equipment.Data.Email;
 using NORRIRA.Equipment.Data.IPSniffing;
-using NORRIRA.Equipment.Data.Messages;
-using NORRIRA.Equipment.Data.Messages.Mms;
-using NORRIRA.Equipment.Data.Messages.Mms.WinWap;
-using NORRIRA.Equipment.Data.Messages.Sms;
 using NORRIRA.Equipment.Data.NetworkBandwidth;
 using NORRIRA.Equipment.Data.Streaming;
 using NORRIRA.Equipment.Data.Streaming.StreamingClient;
 using NORRIRA.Equipment.Data.Streaming.StreamingQualityMeasurement;
-using NORRIRA.Equipment.Data.Time;
-using NORRIRA.Equipment.Data.WebSiteTime;
 using NORRIRA.Equipment.Data.WinsockHook;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.QualityMeasurement;
-using NORRIRA.Equipment.SocialNetwork.Shared;
 using NORRIRA.Equipment.SocialNetwork.Weibo;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Services;
-using NORRIRA.Services.Http;
-using NORRIRA.Services.NetworkBandwidth;
+using static NORRIRA.Services.NetworkBandwidth;
 using NORRIRA.Services.Settings;
 using NORRIRA.ServiceModel;
 using NORRIRA.Core.Reflection;
-using NORRIRA.BusinessIntegration.Services;
 
 namespace NORRIRA.Equipment.Data
 {
@@ -89,7 +77,7 @@ namespace NORRIRA.Equipment.Data
             // Create mutex port supervisor instance if there is data modem channel in available data channels
             if (dataModemDescriptor != null)
             {
-                this.dataModemPortSupervisor = new AtPortSupervisor<Ue3GppHandler, SerialPortLayer>(dataModemDescriptor.PortName, PortRetainability.AllowSharingAll);
+                this.dataModemPortSupervisor = new AtPortSupervisor<Ue3GppHandler, SerialPortLayer>(dataModemDescriptor.PortName, PortRetainability.Multiple);
                 Tracer.Write(
                     TraceCategory.EquipmentManager, 
                     TraceEventType.Verbose, 
@@ -382,7 +370,7 @@ namespace NORRIRA.Equipment.Data
             result.AddRange(this.CreateOrOverrideExecuter<ISmsSendExecuter>(dataChannelDescriptor.InstanceIdentity, dataChannelDescriptor, () => this.atPortSupervisor == null ? null : new SmsSendExecuter(dataChannelDescriptor.InstanceIdentity, this.mediator, new MCoreSmsWrapper(), this.atPortSupervisor, MaxMessageLength, this.container.Resolve<IMessageIdentificationManager>())));
             result.AddRange(this.CreateOrOverrideExecuter<ISmsReceiveExecuter>(dataChannelDescriptor.InstanceIdentity, dataChannelDescriptor, () => this.atPortSupervisor == null ? null : new Layer3SmsReceiveExecuter(dataChannelDescriptor.InstanceIdentity, this.mediator, new MCoreSmsWrapper(), this.atPortSupervisor, this.container.Resolve<IMessageIdentificationManager>())));
             result.AddRange(this.CreateOrOverrideExecuter<IMmsSendExecuter>(dataChannelDescriptor.InstanceIdentity, dataChannelDescriptor, () => new MmsSendConcreteExecuter(dataChannelDescriptor.InstanceIdentity, this.mediator, new WinWapMmsWrapper())));
-            result.AddRange(this.CreateOrOverrideExecuter<IMmsNotificationExecuter>(dataChannelDescriptor.InstanceIdentity, dataChannelDescriptor, () => new MmsNotificationExecuter(dataChannelDescriptor.InstanceIdentity, this.mediator, this.container.Resolve<IMessageIdentificationManager>())));
+            result.AddRange(this.CreateOrOverrideExecuter<IMmsNotificationExecuter>(dataChannelDescriptor.InstanceIdentity, dataChannelDescriptor, () => new MmsNotificationExecuter(dataChannelDescriptor.InstanceIdentity, this.mediator, new WinWapMmsWrapper(), this.container.Resolve<IMessageIdentificationManager>())));
             result.AddRange(this.CreateOrOverrideExecuter<IMmsReceiveConcreteExecuter>(dataChannelDescriptor.InstanceIdentity, dataChannelDescriptor, () => new MmsReceiveConcreteExecuter(dataChannelDescriptor.InstanceIdentity, this.mediator, new WinWapMmsWrapper())));
             return result;
         }
@@ -574,7 +562,7 @@ namespace NORRIRA.Equipment.Data
                 dataChannelDescriptor.Description);
 
             IExecuterModule ndisExecuter = this.CreateOrOverrideExecuter<INdisNetworkConnectExecuter>(dataChannelDescriptor.InstanceIdentity, dataChannelDescriptor, () => new EthernetNetworkConnectExecuter(dataChannelDescriptor.InstanceIdentity, this.mediator, (string)dataChannelDescriptor.FriendlyName, false, true, false)).FirstOrDefault();
-            this.networkConnect.AddNetworkConnectExecuter((INdisNetworkConnectExecuter)ndisExecuter);
+            this.networkConnect.AddNetworkConnectExecuter((INetworkConnectExecuterInternal)ndisExecuter);
         }
 
         private void SetupWiFiExecuter(DataChannelDescriptor dataChannelDescriptor)
@@ -594,7 +582,7 @@ namespace NORRIRA.Equipment.Data
 
             if (wifiExecuter != null)
             {
-                this.networkConnect.AddNetworkConnectExecuter((IWiFiNetworkConnectExecuter)wifiExecuter);
+                this.networkConnect.AddNetworkConnectExecuter((INetworkConnectExecuterInternal)wifiExecuter);
             }
         }
 

@@ -13,6 +13,10 @@ namespace NORRIRA.Equipment.Data
     {
         None = 0x00,
         IP   = 0x01,
-        Message = 0x02
+        Message = 0x02,
+        // The capabilities the network card (006) and data only (050) equipment give their data factories, written from
+        // those callers (they stood nowhere); the values are guesses.
+        NetworkConnect = 0x04,
+        OutsidePreference = 0x08
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using ErrorCauseIdentities = NORRIRA.IdentityRepository.ErrorCauseIdentity;
 using System.Collections.Generic;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.DataModel;
@@ -63,7 +64,7 @@ namespace NORRIRA.Equipment.Data
             Mediator = mediator;
             ServiceIdentity = serviceIdentity;
             InstanceIdentity = instanceIdentity;
-            TraceCategory = TraceCategories.DataModule;
+            TraceCategory = TraceCategory.ModuleData;
 
             WriteCallback = delegate { };
             MultipleWriteCallback = delegate { };
@@ -257,7 +258,7 @@ namespace NORRIRA.Equipment.Data
             Mediator.Disconnected += disconnectHandler.OnDisconnected;
             try
             {
-                Tracer.Write(TraceCategories.DataModule, TraceEventType.Information, "Executing service on local address {0} to remote {1}",
+                Tracer.Write(TraceCategory.ModuleData, TraceEventType.Information, "Executing service on local address {0} to remote {1}",
                     localAddresses.GetBindingAddress(destinationIPAddress), destinationIPAddress);
 
                 if (generatePeriodicReports)
@@ -396,11 +397,11 @@ namespace NORRIRA.Equipment.Data
             var instanceLabel = Mediator.DataChannelLabel;
             if ((Term)instanceLabel != null)
             {
-                Tracer.Write(TraceCategories.DataModule, severity, new TraceLabel(instanceLabel.Content), format, arguments);
+                Tracer.Write(TraceCategory.ModuleData, severity, new TraceLabel(instanceLabel.Content), format, arguments);
             }
             else
             {
-                Tracer.Write(TraceCategories.DataModule, severity, format, arguments);
+                Tracer.Write(TraceCategory.ModuleData, severity, format, arguments);
             }
         }
 

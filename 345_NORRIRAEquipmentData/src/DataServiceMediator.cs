@@ -66,7 +66,7 @@ namespace NORRIRA.Equipment.Data
 
             if (this.StartIPSniffingService != null)
             {
-                var parameters = this.StartIPSniffingService.Settings.CreateTemporarySet();
+                var parameters = (StartIPSniffingSettings)((PersistentSettingsSet)this.StartIPSniffingService.Settings).CreateTemporarySet();
 
                 parameters.FilterMode = filter;
                 parameters.PacketSize = packetSize;
@@ -113,7 +113,7 @@ namespace NORRIRA.Equipment.Data
                 return stopped;
             }
 
-            var parameters = this.StopIPSniffingService.Settings.CreateTemporarySet();
+            var parameters = (StopIPSniffingSettings)((PersistentSettingsSet)this.StopIPSniffingService.Settings).CreateTemporarySet();
             parameters.ExecuterLabel = SystemLabels.DataChannel;
 
             if (this.StopIPSniffingService.CanStart(parameters).IsValid)

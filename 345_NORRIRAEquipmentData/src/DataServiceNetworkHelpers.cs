@@ -102,6 +102,12 @@ namespace NORRIRA.Equipment.Data
     /// </summary>
     /// <param name="addresses">The addresses.</param>
     /// <exception cref="System.ArgumentNullException"><paramref name="addresses"/> is <see langword="null"/>.</exception>
+    // This overload stood nowhere; written from NetworkConnectExecuterBase, which resolves an address to itself.
+    public ResolvedIPAddresses(IPAddress address)
+      : this(new List<IPAddress> { address })
+    {
+    }
+
     public ResolvedIPAddresses(IList<IPAddress> addresses)
       : base(addresses)
     {

@@ -1,11 +1,10 @@
 namespace NORRIRA.Equipment.Data
 {
-    using NORRIRA.ServiceModel.Data.Equipment;
 
     /// <summary>
     /// Data services configuration constants and utilities.
     /// </summary>
-    internal class DataServicesConfiguration
+    internal partial class DataServicesConfiguration
     {        
         /// <summary>
         /// The data configuration section.

@@ -18,7 +18,7 @@ namespace NORRIRA.Equipment.Data
     /// <summary>
     /// <para>Class for <b>Dev Connection</b> start and stop execution, derived from the EthernetNetworkConnectExecuter</para>
     /// </summary>
-    public class DevConNetworkConnectExecuter : EthernetNetworkConnectExecuter
+    public partial class DevConNetworkConnectExecuter : EthernetNetworkConnectExecuter
     {
         /// <summary>
         /// Channel descriptor

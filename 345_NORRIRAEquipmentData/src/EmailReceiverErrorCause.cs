@@ -14,7 +14,7 @@ namespace NORRIRA.Equipment.Data
         /// <returns>Error Cause</returns>
         public static ErrorCauseIdentity Create(this EmailReceiveErrorType value)
         {
-            return value;
+            return (ErrorCauseIdentity)value;
         }
     }
 }

@@ -14,7 +14,7 @@ namespace NORRIRA.Equipment.Data
         /// <returns>Error Cause</returns>
         public static ErrorCauseIdentity Create(this EmailSendErrorType value)
         {
-            return value;
+            return (ErrorCauseIdentity)value;
         }
     }
 }

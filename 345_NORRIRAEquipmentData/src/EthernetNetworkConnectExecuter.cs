@@ -16,7 +16,7 @@ using NORRIRA.Services.Settings;
 using NORRIRA.ServiceModel;
 using NORRIRA.IdentityRepository;
 using MessageIdentities = NORRIRA.IdentityRepository.MessageIdentities;
-using ErrorCauseIdentities = NORRIRA.IdentityRepository.ErrorCauses.Standard.ErrorCauseIdentities;
+using ErrorCauseIdentities = NORRIRA.IdentityRepository.ErrorCauseIdentity;
 using NetworkConnectMode = NORRIRA.Business.NetworkConnectMode;
 using NetworkInterface = System.Net.NetworkInformation.NetworkInterface;
 using OperationalStatus = System.Net.NetworkInformation.OperationalStatus;
@@ -36,7 +36,7 @@ namespace NORRIRA.Equipment.Data
     /// 
     /// </devdoc>
     [Serializable]
-    public class EthernetNetworkConnectExecuter : NetworkConnectExecuterBase,
+    public partial class EthernetNetworkConnectExecuter : NetworkConnectExecuterBase,
         INdisNetworkConnectExecuter, INetworkConnectExecuterInternal,
         INetworkConnectExecuter, INetworkDisconnectExecuter
     {
@@ -158,7 +158,7 @@ namespace NORRIRA.Equipment.Data
             }
             catch (Exception error)
             {
-                Trace(TraceEventType.Information, Resources.Ethernet_Failed, error);
+                Trace(TraceEventType.Information, Properties.Resources.Ethernet_Failed, error);
 
                 try
                 {
@@ -166,7 +166,7 @@ namespace NORRIRA.Equipment.Data
                 }
                 catch (Exception disconnectError)
                 {
-                    Trace(Resources.Ethernet_CouldNotDisconnect, disconnectError);
+                    Trace(Properties.Resources.Ethernet_CouldNotDisconnect, disconnectError);
                 }
 
                 throw;
@@ -180,7 +180,7 @@ namespace NORRIRA.Equipment.Data
                 }
             }
 
-            Trace(TraceEventType.Information, Resources.AcquiredDeviceAddress, LocalIPAddresses.SafeToString());
+            Trace(TraceEventType.Information, Properties.Resources.AcquiredDeviceAddress, LocalIPAddresses.SafeToString());
             return new NetworkConnectSessionResult(LocalIPAddresses.Addresses, connectResult != null &&
                                                                                connectResult.MethodUsed !=
                                                                                ConnectMethod.ConnectedNowByUs);
@@ -188,15 +188,15 @@ namespace NORRIRA.Equipment.Data
 
         public override NetworkDisconnectSessionResult Start(SessionContext<NetworkDisconnectSettings> sessionContext)
         {
-            Trace(Resources.DisconnectingFromDevice);
+            Trace(Properties.Resources.DisconnectingFromDevice);
 
             if (!PreventDhcpRelease)
             {
                 if (!preconnected && NetworkInterface != null)
                 {
-                    Trace(Resources.EthernetReleaseLease);
+                    Trace(Properties.Resources.EthernetReleaseLease);
                     DhcpRelease(NetworkInterface);
-                    Trace(Resources.EthernetLeaseReleased);
+                    Trace(Properties.Resources.EthernetLeaseReleased);
                 }
             }
 
@@ -211,13 +211,13 @@ namespace NORRIRA.Equipment.Data
 
             if (!Connected)
             {
-                validationResults.AddResult(new ValidationResult(Resources.NotPreconnected,
-                    this, Resources.NetworkConnectValidationKey, null, null));
+                validationResults.AddResult(new ValidationResult(Properties.Resources.NotPreconnected,
+                    this, Properties.Resources.NetworkConnectValidationKey, null, null));
             }
             else if (!settings.SucceedIfAlreadyConnected)
             {
-                validationResults.AddResult(new ValidationResult(Resources.AlreadyConnected,
-                    this, Resources.NetworkConnectValidationKey, null, null));
+                validationResults.AddResult(new ValidationResult(Properties.Resources.AlreadyConnected,
+                    this, Properties.Resources.NetworkConnectValidationKey, null, null));
             }
 
             return validationResults;
@@ -310,7 +310,7 @@ namespace NORRIRA.Equipment.Data
             {
                 if (value == null && networkInterface != null)
                 {
-                    Trace(TraceEventType.Error, Resources.NoNetworkInterfaceFound, GetType().FullName);
+                    Trace(TraceEventType.Error, Properties.Resources.NoNetworkInterfaceFound, GetType().FullName);
                 }
 
                 networkInterface = value;
@@ -379,7 +379,7 @@ namespace NORRIRA.Equipment.Data
             }
             catch (Exception error)
             {
-                Trace(TraceEventType.Error, Resources.ErrorHandlingIpChangedEvent, error);
+                Trace(TraceEventType.Error, Properties.Resources.ErrorHandlingIpChangedEvent, error);
             }
         }
 
@@ -623,7 +623,7 @@ namespace NORRIRA.Equipment.Data
             }
             catch (Exception error)
             {
-                Trace(TraceEventType.Error, Resources.ErrorHandlingNetworkAddressChangedEvent, error);
+                Trace(TraceEventType.Error, Properties.Resources.ErrorHandlingNetworkAddressChangedEvent, error);
             }
         }
 
@@ -656,7 +656,7 @@ namespace NORRIRA.Equipment.Data
 
         private void WriteNetworkStatusFrame(OperationalStatus operationStatus, LocalIPAddresses localIpAddresses)
         {
-            Trace(TraceEventType.Verbose, Resources.NetworkAdapterStatus,
+            Trace(TraceEventType.Verbose, Properties.Resources.NetworkAdapterStatus,
                             DeviceName,
                             operationStatus,
                             localIpAddresses.SafeToString());
@@ -725,7 +725,7 @@ namespace NORRIRA.Equipment.Data
             }
             catch (Exception error)
             {
-                Trace(Resources.CouldNotReleaseDhcp, error.ToString());
+                Trace(Properties.Resources.CouldNotReleaseDhcp, error.ToString());
             }
         }
 
@@ -749,20 +749,20 @@ namespace NORRIRA.Equipment.Data
                     if (address.Address.AddressFamily == AddressFamily.InterNetwork && !address.Address.ToString().StartsWith(AutomaticPrivateIpAddressStart))
                     {
                         addresses.Add(address.Address);
-                        Trace(Resources.AdapterEnabledIpAddress, address.Address);
+                        Trace(Properties.Resources.AdapterEnabledIpAddress, address.Address);
                     }
                     if (DataServicesConfiguration.SupportsIPv6)
                     {
                         if (address.Address.AddressFamily == AddressFamily.InterNetworkV6)
                         {
                             addresses.Add(address.Address);
-                            Trace(Resources.AdapterEnabledIpAddress, address.Address);
+                            Trace(Properties.Resources.AdapterEnabledIpAddress, address.Address);
                         }
                     }
                 }
             }
 
-            Trace(Resources.AdapterNoIpAddresses, addresses.Count);
+            Trace(Properties.Resources.AdapterNoIpAddresses, addresses.Count);
 
             return new LocalIPAddresses(addresses.ToArray());
         }

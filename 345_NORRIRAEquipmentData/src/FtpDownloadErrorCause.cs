@@ -14,7 +14,7 @@ namespace NORRIRA.Equipment.Data
         /// <returns>Converted ErrorCauseIdentity.</returns>
         public static ErrorCauseIdentity Create(this FtpDownloadErrorType value)
         {
-            return value;
+            return (ErrorCauseIdentity)value;
         }
     }
 }

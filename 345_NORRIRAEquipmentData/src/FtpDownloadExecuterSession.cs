@@ -1,4 +1,5 @@
 using System;
+using NORRIRA.ServiceModel;
 using System.Threading;
 using System.Timers;
 using System.IO;
@@ -14,7 +15,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Services;
 using NORRIRA.Services.Data;
 using NORRIRA.Services.Settings;
-using NORRIRA.Core.Extensions;
 
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Equipment.Frames.Data;
@@ -28,6 +28,14 @@ namespace NORRIRA.Equipment.Data
 	[Serializable]
 	public class FtpDownloadExecuterSession : FtpExecuterBaseSession<FtpDownloadSettings, FtpDownloadSessionResult>
 	{
+        // The constructor stood nowhere; written from FtpDownloadExecuter, its caller (as FtpUploadExecuterSession's).
+        public FtpDownloadExecuterSession(SessionContext<FtpDownloadSettings> sessionContext,
+            BaseDataExecuter<FtpDownloadSettings, FtpDownloadSessionResult> executer,
+            IDartFtpFactory ftpFactory)
+            : base(sessionContext, executer, ftpFactory)
+        {
+        }
+
         public override FtpDownloadSessionResult Start()
         {
             return Execute(new NetworkAddress(SessionContext.Settings.Source.Host),
@@ -38,9 +46,9 @@ namespace NORRIRA.Equipment.Data
                                EquipmentMonitor.Subscribe(ChannelCategory.Data,
                                                           new[]
                                                               {
-                                                                  CoreMessages.FtpDownloadMessage,
-                                                                  DataServicesMessages.LastPacketTimeMessageId,
-                                                                  DataServicesMessages.DataServicesKpiMarkerMessageId
+                                                                  MessageIdentity.FtpDownloadMessage,
+                                                                  MessageIdentity.LastPacketTime,
+                                                                  MessageIdentity.DataServicesKpiMarker
                                                               },
                                                           OnDataObjectMessage);
                                try

@@ -123,6 +123,13 @@ namespace NORRIRA.Equipment.Data
   {
     private IPPort serverPort;
 
+    // The constructor stood nowhere; written from the FTP sessions, which pass their context, the server's and the
+    // local address and the result helper.
+    internal FtpDownloadParameters(SessionContext<FtpDownloadSettings> sessionContext, IPAddress destinationIpAddress, IPAddress localIpAddress, DataSessionResultHelper helper)
+      : base(sessionContext.Settings, sessionContext.SessionIdentity, destinationIpAddress, localIpAddress, helper)
+    {
+    }
+
     internal FileInfo Target
     {
       get { return this.ConcreteSettings.GetTarget(this.SessionIdentity); }
@@ -189,6 +196,13 @@ namespace NORRIRA.Equipment.Data
   internal class FtpUploadParameters : FtpParametersBase
   {
     private IPPort serverPort;
+
+    // The constructor stood nowhere; written from the FTP sessions, which pass their context, the server's and the
+    // local address and the result helper.
+    internal FtpUploadParameters(SessionContext<FtpUploadSettings> sessionContext, IPAddress destinationIpAddress, IPAddress localIpAddress, DataSessionResultHelper helper)
+      : base(sessionContext.Settings, sessionContext.SessionIdentity, destinationIpAddress, localIpAddress, helper)
+    {
+    }
 
     internal Uri Target
     {

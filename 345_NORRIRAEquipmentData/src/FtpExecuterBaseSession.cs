@@ -598,7 +598,7 @@ namespace NORRIRA.Equipment.Data
         /// <returns>The instance.</returns>
         protected IDartFtpWrapper CreateInstance(FtpParametersBase parameters)
         {
-            IList<PortEntry> activePorts = GetPortEntries(parameters, (int)ServiceIdentity == (int)ServiceTypeIdentity.DownloadFtp, this.MaxIdleTime);
+            IList<PortEntry> activePorts = GetPortEntries(parameters, (int)ServiceIdentity == (int)ServiceIdentity.FtpDownload, this.MaxIdleTime);
             this.Mediator.TriggerRegisterPorts(activePorts);
             this.ActivePorts.AddRange(activePorts);
 

@@ -17,7 +17,7 @@ namespace NORRIRA.Equipment.Data
     using NORRIRA.Services.Settings;
 
     [Serializable]
-    public class FtpUploadExecuterSession : FtpExecuterBaseSession<FtpUploadSettings, FtpUploadSessionResult>
+    public partial class FtpUploadExecuterSession : FtpExecuterBaseSession<FtpUploadSettings, FtpUploadSessionResult>
     {
         private const string TemporaryFileExtension = "tmp";
         private bool connectRetryNeeded;
@@ -60,7 +60,7 @@ namespace NORRIRA.Equipment.Data
                             }
                             catch (Exception ex)
                             {
-                                Trace(TraceEventType.Error, Resources.ErrorOpenDataStreamOnServer, ex);
+                                Trace(TraceEventType.Error, Properties.Resources.ErrorOpenDataStreamOnServer, ex);
                                 ReportErrorAndThrow(new ErrorCause(FtpDownloadErrorCause.Create(FtpDownloadErrorType.AccessDenied), ex.Message));
                             }
 
@@ -86,7 +86,7 @@ namespace NORRIRA.Equipment.Data
 
                         if (SessionContext.Settings.DeleteAfterUpload && IsConnected)
                         {
-                            Trace(TraceEventType.Verbose, Resources.TraceDeleteRemoteFile);
+                            Trace(TraceEventType.Verbose, Properties.Resources.TraceDeleteRemoteFile);
 
                             DeleteRemoteFileAsync();
                         }
@@ -224,7 +224,7 @@ namespace NORRIRA.Equipment.Data
                 {
                     if (TransferTimeout && this.PayloadDataCounter > 0)
                     {
-                        Tracer.Write(TraceCategory.Default, TraceEventType.Information, Resources.DataTransferCompleted);
+                        Tracer.Write(TraceCategory.Default, TraceEventType.Information, Properties.Resources.DataTransferCompleted);
 
                         SafeSetManualResetEvent(done);
                     }
@@ -287,7 +287,7 @@ namespace NORRIRA.Equipment.Data
                 }
                 else
                 {
-                    Tracer.Write(TraceCategory.Default, TraceEventType.Information, Resources.WarningDeleteFileTimeout);
+                    Tracer.Write(TraceCategory.Default, TraceEventType.Information, Properties.Resources.WarningDeleteFileTimeout);
 
                     temporaryObj.Abort();
 
@@ -296,7 +296,7 @@ namespace NORRIRA.Equipment.Data
             }
             catch (Exception exception)
             {
-                Tracer.Write(TraceCategory.Default, TraceEventType.Information, Resources.WarningDeleteFile + exception.Message);
+                Tracer.Write(TraceCategory.Default, TraceEventType.Information, Properties.Resources.WarningDeleteFile + exception.Message);
             }
         }
 
@@ -314,7 +314,7 @@ namespace NORRIRA.Equipment.Data
             }
             catch (Exception exception)
             {
-                Tracer.Write(TraceCategory.Default, TraceEventType.Information, Resources.WarningDeleteFile + exception.Message);
+                Tracer.Write(TraceCategory.Default, TraceEventType.Information, Properties.Resources.WarningDeleteFile + exception.Message);
             }
         }
 
@@ -329,7 +329,7 @@ namespace NORRIRA.Equipment.Data
             }
             catch (Exception exception)
             {
-                Tracer.Write(TraceCategory.Default, TraceEventType.Information, Resources.WarningDeleteFile + exception.Message);
+                Tracer.Write(TraceCategory.Default, TraceEventType.Information, Properties.Resources.WarningDeleteFile + exception.Message);
             }
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.ServiceModel.Handlers;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services.Settings;

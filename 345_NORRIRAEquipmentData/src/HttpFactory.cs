@@ -1,4 +1,5 @@
 using System;
+using NORRIRA.Services;
 using System.IO;
 using System.Net;
 
@@ -32,7 +33,7 @@ namespace NORRIRA.Equipment.Data
         public IHttpUploadClient CreateHttpUploadClient(SessionContext<HttpPostSettings> sessionContext, HttpUploadArguments httpUploadArguments, IInternetExplorerBrowserHelper internetExplorerBrowserHelper, DataServiceMediator mediator, Func<NetworkAddress, int, IPAddress> resolveDns, Action<System.Collections.Generic.ICollection<PortEntry>> registerPort, Action<System.Collections.Generic.ICollection<PortEntry>> unregisterPort, Func<IPAddress, IPAddress> getBindingAddress, out AppDomain appDomain)
         {
             IHttpUploadClient client = null;
-            if (sessionContext.Settings.HttpPostClient == HttpPostClientType.IExplorer)
+            if (sessionContext.Settings.HttpPostClient == HttpPostClientType.InternetExplorer)
             {
                 client = new HttpInternetExplorerUploadClient(httpUploadArguments, this, internetExplorerBrowserHelper, mediator, sessionContext.Tracer);
                 appDomain = null;

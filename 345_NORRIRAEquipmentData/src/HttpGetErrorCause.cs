@@ -9,7 +9,7 @@ namespace NORRIRA.Equipment.Data
     {
         public static ErrorCauseIdentity Create(this HttpGetErrorType value)
         {
-            return value;
+            return (ErrorCauseIdentity)value;
         }
     }
 }

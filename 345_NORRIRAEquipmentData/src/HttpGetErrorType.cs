@@ -1,30 +1,19 @@
 using System.Threading;
-using Dart.Sockets.System;
 using NORRIRA.Business;
-using NORRIRA.Business.PhoneFramework.Actions.DataService.WinsockHook;
-using NORRIRA.Business.Services.Settings;
 using NORRIRA.Core;
 using NORRIRA.Core.Diagnostics;
-using NORRIRA.Core.Exceptions;
-using NORRIRA.Core.Util;
 using NORRIRA.Core.Synchronization;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
-using NORRIRA.Utilities;
 using NORRIRA.ServiceModel;
 using NORRIRA.Equipment.Data.WinsockHook;
 
-using Mutex = NORRIRA.Core.Synchronization.Mutex;
 using NORRIRA.Core.Trace;
-using NORRIRA.Core.Compression;
 using NORRIRA.DataModel;
 using NORRIRA.Services;
 using NORRIRA.Services.Settings;
-using NORRIRA.Decoder.Framework.Message;
 using NORRIRA.Equipment.QualityMeasurement;
-using NORRIRA.Utilities.Exceptions;
 using System.Net.NetworkInformation;
-using NORRIRA.Core.Util.Extensions;
 
 namespace NORRIRA.Equipment.Data
 {

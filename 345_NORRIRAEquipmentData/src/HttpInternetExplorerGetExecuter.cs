@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.Domain.ServiceModel.Handlers;
 using NORRIRA.Equipment.Data.Properties;
 using NORRIRA.Equipment.Data.WinsockHook;
-using NORRIRA.Equipment.DataServices;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services;
@@ -44,7 +42,7 @@ namespace NORRIRA.Equipment.Data {
 
         public override string ExecuterLabel {
             get {
-                return Resources.TitleHttpClientInternetExplorerExecuter;
+                return Properties.Resources.TitleHttpClientInternetExplorerExecuter;
             }
         }
 
@@ -59,7 +57,7 @@ namespace NORRIRA.Equipment.Data {
         public override ValidationResults CanStart(HttpGetSettings settings) {
             var results = new ValidationResults();
             if (!helper.IsInternetExplorerVersionSupported(settings.UriType)) {
-                results.AddResult(new ValidationResult(Resources.NotSupportedInternetExplorer, this, "", null, null));
+                results.AddResult(new ValidationResult(Properties.Resources.NotSupportedInternetExplorer, this, "", null, null));
             }
 
             return results;

@@ -1,4 +1,5 @@
 using System;
+using NORRIRA.ServiceModel;
 using System.Collections.Generic;
 using System.Net;
 using System.Threading;

@@ -131,7 +131,7 @@ namespace NORRIRA.Equipment.Data
 					try
 					{
 						httpUploadClient.Start();
-						SessionContext.WaitAny(uploadComplete);
+						SessionContext.WaitAny(new System.Threading.WaitHandle[] { uploadComplete });
 						HandleResult();
 						SessionContext.ThrowIfCancelledOrFailed();
 						CheckError();

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Net;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.Core.Exceptions;
 
 namespace NORRIRA.Equipment.Data
 {

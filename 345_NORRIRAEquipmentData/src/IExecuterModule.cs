@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Application.Service;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.IdentityRepository;

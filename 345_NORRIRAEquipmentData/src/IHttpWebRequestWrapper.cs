@@ -4,17 +4,12 @@ using System.IO;
 using System.Threading;
 using System.Net.Sockets;
 
-using NORRIRA.Core.Exceptions;
 using NORRIRA.Core.Trace;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.Message;
 using NORRIRA.Equipment.Data.Http;
 
 using WExceptionStatus = System.Net.WebExceptionStatus;
-using NORRIRA.Core.Compression;
-using NORRIRA.Utilities;
-using Mutex = NORRIRA.Core.Synchronization.Mutex;
 namespace NORRIRA.Equipment.Data
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Workflow.ComponentModel.Design;
-using NORRIRA.Core.Exceptions;
 
 namespace NORRIRA.Equipment.Data {
     /// <summary>

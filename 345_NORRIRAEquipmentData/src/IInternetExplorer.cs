@@ -1,6 +1,5 @@
 using System;
 using NORRIRA.Business;
-using NORRIRA.Core.Exceptions;
 
 namespace NORRIRA.Equipment.Data
 {

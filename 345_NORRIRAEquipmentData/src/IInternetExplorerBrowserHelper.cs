@@ -2,9 +2,6 @@ using Microsoft.Win32;
 using System.Windows.Forms;
 using NORRIRA.Business;
 using NORRIRA.Core;
-using NORRIRA.Core.Exceptions;
-using NORRIRA.Core.ProcessExecutionSystem;
-using NORRIRA.Core.ProcessExecutionSystem.ProcessEntry;
 using NORRIRA.Core.Trace;
 
 namespace NORRIRA.Equipment.Data

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using mCore;
 using NORRIRA.Services;
 using NORRIRA.Configuration;
-using NORRIRA.Core.Exceptions;
 using NORRIRA.Core.Trace;
-using NORRIRA.Decoder.Messages.Cdma.Serialize;
-using Mutex = NORRIRA.Core.Synchronization.Mutex;
 
 
 namespace NORRIRA.Equipment.Data

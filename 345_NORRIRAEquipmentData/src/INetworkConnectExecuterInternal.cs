@@ -1,10 +1,8 @@
 using System.Net;
 
 using Srm = NORRIRA.ServiceModel;
-using NORRIRA.DataModel.Application;
 using NORRIRA.Business;
 using NORRIRA.Services;
-using NORRIRA.Business.Services.Settings;
 using System.Collections.Generic;
 
 namespace NORRIRA.Equipment.Data

@@ -1,8 +1,6 @@
 using System;
 using WinWAPMMSClient;
-using NORRIRA.Core.Exceptions;
 using NORRIRA.Services;
-using Mutex = NORRIRA.Core.Synchronization.Mutex;
 
 namespace NORRIRA.Equipment.Data
 {

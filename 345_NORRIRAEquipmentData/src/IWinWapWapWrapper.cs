@@ -2,7 +2,6 @@ using System;
 using System.Net;
 using NORRIRA.Core;
 using WinWAPMMSClient;
-using NORRIRA.Core.Exceptions;
 using NORRIRA.Business;
 using NORRIRA.Services;
 

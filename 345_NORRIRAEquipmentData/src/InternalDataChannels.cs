@@ -5,7 +5,6 @@ namespace NORRIRA.Equipment.Data
 
   using NORRIRA.Configuration;
   using NORRIRA.DataModel;
-  using NORRIRA.Equipment.Data.Settings;
   using NORRIRA.Equipment.Framework;
   using NORRIRA.Equipment.Frames.Data;
   using NORRIRA.ServiceModel;

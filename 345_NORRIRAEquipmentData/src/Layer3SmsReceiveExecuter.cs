@@ -20,7 +20,7 @@ namespace NORRIRA.Equipment.Data
 	/// <summary>
 	/// The receive executer for layer 3 messages.
 	/// </summary>
-	public class Layer3SmsReceiveExecuter : SmsReceiveExecuter
+	public partial class Layer3SmsReceiveExecuter : SmsReceiveExecuter
 	{
 		private StringBuilder sms;
 		private int sequenceRefNumber;
@@ -169,7 +169,7 @@ namespace NORRIRA.Equipment.Data
 
 					if (message.userData.RPDU.OptionalMS_TO_NW != null && message.userData.RPDU.OptionalMS_TO_NW.OptionalUlRpError != null)
 					{
-						var cause = string.Format(CultureInfo.InvariantCulture, Resources.SmsSendCauseEquipmentFailure, message.userData.RPDU.OptionalMS_TO_NW.OptionalUlRpError.cause.causeValue);
+						var cause = string.Format(CultureInfo.InvariantCulture, Properties.Resources.SmsSendCauseEquipmentFailure, message.userData.RPDU.OptionalMS_TO_NW.OptionalUlRpError.cause.causeValue);
 						this.ReportErrorAndThrow(sessionContext, new NORRIRA.Business.ErrorCause(SmsReceiveErrorCause.Create(SmsReceiveErrorType.EquipmentCommunicationFailure), cause));
 					}
 				}

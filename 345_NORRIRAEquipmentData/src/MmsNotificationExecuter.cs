@@ -10,7 +10,6 @@ namespace NORRIRA.Equipment.Data {
     using NORRIRA.Domain.Decoder;
     using NORRIRA.Domain.ServiceModel;
     using NORRIRA.Equipment.Frames.Data;
-    using NORRIRA.Equipment.Logging;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Services;
     using NORRIRA.Services.Settings;
@@ -141,7 +140,7 @@ namespace NORRIRA.Equipment.Data {
             if (message.IsMessage(MessageIdentity.LteDlNasTransport))
             {
                 Tracer.Write(TraceCategory.Executing, TraceEventType.Information, $"{nameof(MmsNotificationExecuter)}::LteDlNasTransport Found ");
-                var cpData = message as Decoder.Messages.L3.CpData;
+                var cpData = message as NORRIRA.Decoder.Messages.L3.CpData;
 
                 if (cpData == null)
                 {
@@ -163,7 +162,7 @@ namespace NORRIRA.Equipment.Data {
             else if (message.IsMessage(MessageIdentity.CdmaGsmFtchDataBurst))
             {
                 Tracer.Write(TraceCategory.Executing, TraceEventType.Information, $"{nameof(MmsNotificationExecuter)} ::CdmaGsmFtchDataBurst Found ");
-                var data = message as Decoder.Messages.Cdma.FtchDataBurst;
+                var data = message as NORRIRA.Decoder.Messages.Cdma.FtchDataBurst;
 
                 if (data == null)
                 {
@@ -241,7 +240,7 @@ namespace NORRIRA.Equipment.Data {
 
             var error = this.mmsWrapper.Decode(notification, ref notifications);
 
-            if ( error != TMMSComposeError.mmseComposeOK ) 
+            if ( error != TMMSComposeError.MMS_ERR_SUCCESS ) 
             {
                 Tracer.Write(TraceCategory.Executing, TraceEventType.Information, $"{nameof(MmsNotificationExecuter)} :: error = mmseComposeOK" );
                 return false;

@@ -13,7 +13,7 @@ using NORRIRA.ServiceModel;
 using NORRIRA.Services;
 using NORRIRA.Services.Settings;
 using WinWAPMMSClient;
-using WinWAPMMSClient.MMSClient;
+using static WinWAPMMSClient.MMSClient;
 
 namespace NORRIRA.Equipment.Data
 {
@@ -58,7 +58,7 @@ namespace NORRIRA.Equipment.Data
 							Disconnect(sessionContext);
 					});
 
-					Notification notification = sessionContext.Settings.MmsNotification;
+					NORRIRA.Services.Notification notification = sessionContext.Settings.MmsNotification;
 
 					for (int i = 0; i < notification.Content.Count; ++i)
 					{
@@ -162,7 +162,7 @@ namespace NORRIRA.Equipment.Data
 			IMmsNotificationIndication[] notificationIndication = null;
 			TMMSComposeError composeError = m_mmsWrapper.Decode(notification, ref notificationIndication);
 
-			if (composeError != TMMSComposeError.mmsError_NONE)
+			if (composeError != TMMSComposeError.MMS_ERR_SUCCESS)
 			{
 				Tracer.Write(TraceCategory.Service | TraceCategory.Data, TraceEventType.Verbose, 
 					"MmsReceiveConcreteEngine Type : Data, Class: MmsReceiveConcreteEngine, Method: mh7wgleq3h, Data ::WinWapMmsWrapper Decode Error {0}",
@@ -210,13 +210,13 @@ namespace NORRIRA.Equipment.Data
 					OnConnectRedirect(sessionContext, address, port);
 				});
 
-			if (error != TMMSClientError.mmsError_NONE)
+			if (error != TMMSClientError.Success)
 			{
 				Tracer.Write(TraceCategory.Service | TraceCategory.Data, TraceEventType.Verbose,
 					"MmsReceiveConcreteEngine Type : Data, Class: MmsReceiveConcreteEngine, Method: v79ww4l3n0, Data ::WinWapMmsWrapper Connect Error {0}",
 					error.ToString());
 
-				ReportErrorAndThrow(sessionContext, new ErrorCause(MmsReceiveErrorCause.Create(MmsReceiveErrorType.MmsConnectFailure), Resources.FailedToConnect, (int)error));
+				ReportErrorAndThrow(sessionContext, new ErrorCause(MmsReceiveErrorCause.Create(MmsReceiveErrorType.MmsConnectFailure), Properties.Resources.FailedToConnect, (int)error));
 				return;
 			}
 
@@ -234,7 +234,7 @@ namespace NORRIRA.Equipment.Data
 
 			TMMSClientError disconnectError = m_mmsWrapper.Disconnect();
 
-			if (disconnectError != TMMSClientError.mmsError_NONE)
+			if (disconnectError != TMMSClientError.Success)
 			{
 				Tracer.Write(TraceCategory.Service | TraceCategory.Data, TraceEventType.Verbose,
 					"MmsReceiveConcreteEngine Type : Data, Class: MmsReceiveConcreteEngine, Method: ic0ols0rv50xizs7ae, Data ::WinWapMmsWrapper Disconnect Error {0}",
@@ -242,7 +242,7 @@ namespace NORRIRA.Equipment.Data
 
 				ReportErrorAndThrow(
 					sessionContext,
-					new ErrorCause(MmsReceiveErrorCause.Create(MmsReceiveErrorType.MmsDisconnectFailure), Resources.FailedToDisconnect, (int)disconnectError));
+					new ErrorCause(MmsReceiveErrorCause.Create(MmsReceiveErrorType.MmsDisconnectFailure), Properties.Resources.FailedToDisconnect, (int)disconnectError));
 			}
 
 			return succeeded;
@@ -257,7 +257,7 @@ namespace NORRIRA.Equipment.Data
 			{
 				TimeSpan tt = TimeSpan.Zero;
 
-				TMMSClientError errorOnReply = TMMSClientError.mmsError_NONE;
+				TMMSClientError errorOnReply = TMMSClientError.Success;
 				TMMSClientError error = m_mmsWrapper.Receive(mmsAddress,
 					(description, err, message) =>
 					{
@@ -265,7 +265,7 @@ namespace NORRIRA.Equipment.Data
 						tt = OnReply(sessionContext, description, err, message);
 					});
 
-				if (error != TMMSClientError.mmsError_NONE)
+				if (error != TMMSClientError.Success)
 				{
 					Tracer.Write(TraceCategory.Service | TraceCategory.Data, TraceEventType.Verbose, 
 						"MmsReceiveConcreteEngine Type : Data, Class: MmsReceiveConcreteEngine, Method: r7lbuekk71, Data ::WinWapMmsWrapper Receive Error {0}",
@@ -279,7 +279,7 @@ namespace NORRIRA.Equipment.Data
 
 				received = sessionContext.Wait();
 
-				if (received && errorOnReply != TMMSClientError.mmsError_NONE)
+				if (received && errorOnReply != TMMSClientError.Success)
 				{
 					Tracer.Write(TraceCategory.Service | TraceCategory.Data, TraceEventType.Verbose,
 						"MmsReceiveConcreteEngine Type : Data, Class: MmsReceiveConcreteEngine, Data ::WinWapMmsWrapper Reply Error {0}",
@@ -298,7 +298,7 @@ namespace NORRIRA.Equipment.Data
 
 		private void OnConnect(SessionContext<MmsReceiveConcreteSettings> sessionContext, TConnectCode connectionMode, string description)
 		{
-			if (connectionMode == TConnectCode.success)
+			if (connectionMode == TConnectCode.WPS_CC_OK)
 				m_isConnected = true;
 			else
 				m_isConnected = false;
@@ -320,7 +320,7 @@ namespace NORRIRA.Equipment.Data
 		{
 			TimeSpan transferTime = TimeSpan.Zero;
 
-			if (error != TMMSClientError.mmsError_NONE)
+			if (error != TMMSClientError.Success)
 			{
 				Tracer.Write(TraceCategory.Service | TraceCategory.Data, TraceEventType.Verbose,
 					"MmsReceiveConcreteEngine Type : Data, Class: MmsReceiveConcreteEngine, Data ::WinWapMmsWrapper OnReply Error {0}",

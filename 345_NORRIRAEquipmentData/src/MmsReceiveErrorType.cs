@@ -1,23 +1,15 @@
 using System.Text;
 
 using Dart.PowerTCP.Mail;
-using Dart.PowerTCP.Sockets;
 using NORRIRA.Business;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
-using NORRIRA.Core.Exceptions;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Equipment.QualityMeasurement;
-using NORRIRA.Utilities;
 
 
-using NORRIRA.Decoder.Messages.MMS;
-using NORRIRA.Decoder.Framework.Message;
-using NORRIRA.DataModel.MessageCore;
 using NORRIRA.Configuration;
 
-using DataModelHeader = NORRIRA.Decoder.Messages.MMS.Headers.Header;
-using DataModelHeaderName = NORRIRA.Decoder.Messages.MMS.Headers.HeaderName;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
 

@@ -118,7 +118,7 @@ namespace NORRIRA.Equipment.Data
                     {
                         try
                         {
-                            if (error == TMMSClientError.TMMS_CODE_NONE)
+                            if (error == TMMSClientError.Success)
                             {
                                 transferTime = DateTime.UtcNow.Subtract(startTransferTime);
                                 sessionContext.Done();
@@ -141,15 +141,15 @@ namespace NORRIRA.Equipment.Data
 
                     TMMSClientError connectError = m_mmsWrapper.Send(sendRequest, mmscUri, mmscUsername, mmscPassword, commitCallback, cancelCallback);
 
-                    if (connectError != TMMSClientError.TMMS_CODE_NONE)
-                        ReportErrorAndThrow(sessionContext, new ErrorCause(MmsSendErrorCause.Create(MmsSendErrorType.MmsFailure), Resources.FailedToSendMMS, (int)connectError));
+                    if (connectError != TMMSClientError.Success)
+                        ReportErrorAndThrow(sessionContext, new ErrorCause(MmsSendErrorCause.Create(MmsSendErrorType.MmsFailure), Properties.Resources.FailedToSendMMS, (int)connectError));
 
                     sessionContext.Wait();
                 }
                 catch (MMSClientException ex)
                 {
                     Tracer.Write(TraceCategory.Error, TraceEventType.Error, "Could not send MMS: {0}", ex.Message);
-                    ReportErrorAndThrow(sessionContext, new ErrorCause(MmsSendErrorCause.Create(MmsSendErrorType.MmsFailure), Resources.FailedToSendMMS, (int)ex.ErrNo));
+                    ReportErrorAndThrow(sessionContext, new ErrorCause(MmsSendErrorCause.Create(MmsSendErrorType.MmsFailure), Properties.Resources.FailedToSendMMS, (int)ex.ErrNo));
                 }
             }
 
@@ -208,7 +208,7 @@ namespace NORRIRA.Equipment.Data
                 {
                     try
                     {
-                        if (connectMode == TConnectCode.TMMS_RESULT_SUCCESS)
+                        if (connectMode == TConnectCode.WPS_CC_OK)
                         {
                             connected = true;
                             sessionContext.Done();
@@ -234,8 +234,8 @@ namespace NORRIRA.Equipment.Data
 
                 TMMSClientError connectError = m_mmsWrapper.Connect(proxyAddress, proxyUsername, proxyPassword, connectionMode, port, localIPAddress, localPort, connectCallback, redirectCallback);
                 
-                if (connectError != TMMSClientError.TMMS_CODE_NONE)
-                    ReportErrorAndThrow(sessionContext, new ErrorCause(MmsSendErrorCause.Create(MmsSendErrorType.MmsConnectFailure), Resources.FailedToConnect));
+                if (connectError != TMMSClientError.Success)
+                    ReportErrorAndThrow(sessionContext, new ErrorCause(MmsSendErrorCause.Create(MmsSendErrorType.MmsConnectFailure), Properties.Resources.FailedToConnect));
                 else
                 {
                     sessionContext.Wait();
@@ -254,8 +254,8 @@ namespace NORRIRA.Equipment.Data
         {
             TMMSClientError disconnectError = m_mmsWrapper.Disconnect();
 
-            if (disconnectError != TMMSClientError.TMMS_CODE_NONE)
-                ReportErrorAndThrow(sessionContext, new ErrorCause(MmsSendErrorCause.Create(MmsSendErrorType.MmsDisconnectFailure), Resources.FailedToDisconnect));
+            if (disconnectError != TMMSClientError.Success)
+                ReportErrorAndThrow(sessionContext, new ErrorCause(MmsSendErrorCause.Create(MmsSendErrorType.MmsDisconnectFailure), Properties.Resources.FailedToDisconnect));
         }
 
         private static IList<PortEntry> GetPort(MmsConnectionMode connectionMode, IPAddress localIPAddress, Int32 sessionIdentity)

@@ -17,7 +17,7 @@ namespace NORRIRA.Equipment.Data
         /// </returns>
         public static ErrorCauseIdentity Create(this NetworkConnectErrorType value)
         {
-            return value;
+            return (ErrorCauseIdentity)value;
         }
     }
 }

@@ -15,5 +15,7 @@ namespace NORRIRA.Equipment.Data
         RasFailure = 0x2004,
         NdisFailure = 0x2005,
         DeviceAlreadyConnected = 0x2016,
+        // The connection answered no echo (RasNetworkConnectExecuter); 214's ConnectionError, a guess.
+        NoConnectionEcho = 0x8450,
     }
 }

@@ -15,9 +15,9 @@ namespace NORRIRA.Equipment.Data
     using System.Net.NetworkInformation;
     using System.Management;
     using NORRIRA.DataModel;
-    using NORRIRA.Equipment.AT.RawSerial;
     using NORRIRA.Equipment.Data.Properties;
     using TraceEventType = NORRIRA.Core.Trace.TraceEventType;
+    using WriteCallback = System.Action<NORRIRA.DataModel.Frame>;
 
     /// <summary>
     /// Implements the support for Network Connect.

@@ -1,4 +1,5 @@
 using System;
+using NORRIRA.ServiceModel.Settings;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
@@ -24,7 +25,7 @@ using System.Net.Sockets;
 namespace NORRIRA.Equipment.Data
 {
     [Serializable]
-    public abstract class NetworkConnectExecuterBase : DataServiceExecuterBase<NetworkConnectSettings, NetworkConnectSessionResult>, INetworkConnectExecuterInternal
+    public abstract partial class NetworkConnectExecuterBase : DataServiceExecuterBase<NetworkConnectSettings, NetworkConnectSessionResult>, INetworkConnectExecuterInternal
     {
         #region Variables
 
@@ -348,7 +349,7 @@ namespace NORRIRA.Equipment.Data
 
         protected NetworkConnectExecuterBase(Identity instanceIdentity, DataServiceMediator mediator, IIPHelpers ipHelpers,
             string deviceName, bool ignoreIpSnifferError)
-            : base(instanceIdentity, mediator, ServiceIdentityConstants.NetworkConnectService)
+            : base(instanceIdentity, mediator, ServiceIdentity.NetworkConnect)
         {
             if (ipHelpers == null) throw new ArgumentNullException("ipHelpers");
 

@@ -22,7 +22,7 @@ namespace NORRIRA.Equipment.Data
             services.Add(this.ServiceIdentity);
         }
 
-        public NetworkDisconnectExecuter(Identity instanceIdentity, INetworkConnectExecuterInternal networkConnectExecuter, DataServiceMediator mediator) : base(instanceIdentity, mediator, ServiceIdentity.Wifi.NetworkDisconnectService) {
+        public NetworkDisconnectExecuter(Identity instanceIdentity, INetworkConnectExecuterInternal networkConnectExecuter, DataServiceMediator mediator) : base(instanceIdentity, mediator, ServiceIdentity.NetworkDisconnectService) {
             if (networkConnectExecuter == null) {
                 throw new ArgumentNullException("networkConnectExecuter");
             }

@@ -7,7 +7,7 @@ namespace NORRIRA.Equipment.Data
     {
         public static ErrorCauseIdentity Create(this PSAttachErrorType value)
         {
-            return value;
+            return (ErrorCauseIdentity)value;
         }
     }
 }

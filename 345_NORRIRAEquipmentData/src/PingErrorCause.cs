@@ -6,7 +6,7 @@ namespace NORRIRA.Equipment.Data
     {
         public static ErrorCauseIdentity Create(this PingErrorType value)
         {
-            return value;
+            return (ErrorCauseIdentity)value;
         }
     }
 }

@@ -1,6 +1,7 @@
 namespace NORRIRA.Equipment.Data
 {
     using System;
+    using NORRIRA.ServiceModel;
     using System.Collections.Generic;
     using System.Net;
     using System.Net.Sockets;
@@ -22,6 +23,13 @@ namespace NORRIRA.Equipment.Data
         private const int Caldario = 128;
 
         private readonly IDartPingWrapper pingWrapper;
+
+        // The constructor stood nowhere; written from PingExecuter, its caller.
+        public PingExecuterSession(SessionContext<PingSettings> sessionContext, BaseDataExecuter<PingSettings, PingSessionResult> executer, IDartPingWrapper pingWrapper)
+            : base(sessionContext, executer)
+        {
+            this.pingWrapper = pingWrapper;
+        }
 
         public override PingSessionResult Start()
         {

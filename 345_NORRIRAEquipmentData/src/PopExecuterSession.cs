@@ -1,6 +1,7 @@
 namespace NORRIRA.Equipment.Data
 {
     using System;
+    using NORRIRA.DataModel;
     using System.IO;
     using System.Net;
     using System.Text;

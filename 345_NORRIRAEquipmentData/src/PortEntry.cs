@@ -29,6 +29,13 @@ namespace NORRIRA.Equipment.Data
         {
         }
 
+        // This overload stood nowhere; written from its callers. Guess: the idle time is bounded by the IP sniffer's stall
+        // guard time.
+        [CLSCompliant(false)]
+        public PortEntry(int port, TransportType portType, ServiceType identity, int serviceSessionIdentity, bool isLocalPort, bool idleTimeDetectionEnabled) : this(port, portType, identity, serviceSessionIdentity, isLocalPort, idleTimeDetectionEnabled, System.TimeSpan.FromSeconds(DataServicesConfiguration.IpSniffStallGuardTimeSec))
+        {
+        }
+
         [CLSCompliant(false)]
         public PortEntry(int port,  TransportType portType, ServiceType identity, int serviceSessionIdentity, bool isLocalPort, bool idleTimeDetectionEnabled, System.TimeSpan maxIdleTime)
         {

@@ -13,7 +13,7 @@ namespace NORRIRA.Equipment.Data
 	/// <summary>
 	/// The class handling receiving of SMS messages from a radio only UE.
 	/// </summary>
-	public class RadioOnlyLayer3SmsReceiveExecuter : Layer3SmsReceiveExecuter
+	public partial class RadioOnlyLayer3SmsReceiveExecuter : Layer3SmsReceiveExecuter
 	{
 		/// <summary>
 		/// Validates whether the measurement can be started
@@ -26,7 +26,7 @@ namespace NORRIRA.Equipment.Data
 
 			if (!this.IsActivated)
 			{
-				result.AddResult(new ValidationResult(Resources.SmsExecuterNotConnected, this, MonitorConnectReporter.NotConnectedTag, null, null, null));
+				result.AddResult(new ValidationResult(Properties.Resources.SmsExecuterNotConnected, this, MonitorConnectReporter.NotConnectedTag, null, null, null));
 			}
 
 			return result;
@@ -40,7 +40,7 @@ namespace NORRIRA.Equipment.Data
 		/// <param name="arguments">The trace arguments, if any.</param>
 		protected override void Trace(TraceEventType severity, string format, params object[] arguments)
 		{
-			Tracer.Write(TraceCategory.Log, severity, string.Format(Resources.RadioOnlySmsExecuter, format), arguments);
+			Tracer.Write(TraceCategory.Log, severity, string.Format(Properties.Resources.RadioOnlySmsExecuter, format), arguments);
 		}
 
 		/// <summary>
@@ -59,14 +59,14 @@ namespace NORRIRA.Equipment.Data
 
 			if (mode != SmsReceiveMode.SearchForTextContainingSpecificSubstring)
 			{
-				throw new NotSupportedException(string.Format(CultureInfo.InvariantCulture, Resources.MessageNotSupported, mode));
+				throw new NotSupportedException(string.Format(CultureInfo.InvariantCulture, Properties.Resources.MessageNotSupported, mode));
 			}
 
 			IMCoreSmsWrapper wrapper = null; /* NOT USED - BUT HERE TO MATCH THE SIGNATURE OF THIS VIRTUAL FUNCTION */
-			sessionContext.ReportProgress(new ProgressReport(Resources.SmsReceiving));
+			sessionContext.ReportProgress(new ProgressReport(Properties.Resources.SmsReceiving));
 			this.WaitForSms(sessionContext, ref wrapper, sessionContext.Settings.Match);
 
-			sessionContext.ReportProgress(new ProgressReport(Resources.SmsReceived));
+			sessionContext.ReportProgress(new ProgressReport(Properties.Resources.SmsReceived));
 			return new NORRIRA.Services.SmsReceiveSessionResult(this.SmsCentreTimestamp, this.Message, 0, this.SmsNotification);
 		}
 	}

@@ -27,7 +27,7 @@ namespace NORRIRA.Equipment.Data
     /// <summary>
     /// A RasBasedDataService is a data service based on windows RAS Api. 
     /// </summary>
-    public class RasNetworkConnectExecuter : NetworkConnectExecuterBase, IRasNetworkConnectExecuter
+    public partial class RasNetworkConnectExecuter : NetworkConnectExecuterBase, IRasNetworkConnectExecuter
     {
         /// <summary>
         /// This device name is expected from a modem installed over RAS into TAPI.
@@ -145,7 +145,7 @@ namespace NORRIRA.Equipment.Data
                 this.Trace(@"Data network is already connected to Remote Access Service.");
                 var settings = sessionContext.Settings;
 
-                if (settings != null && !settings.ConnectionParameters.SucceedIfAlreadyConnected)
+                if (settings != null && !settings.SucceedIfAlreadyConnected)
                 {
                     this.ReportErrorAndThrow(sessionContext, new ErrorCause(NetworkConnectErrorCause.Create(NetworkConnectErrorType.DeviceAlreadyConnected), Resources.ErrorPresentDataConnection));
                     return new NetworkConnectSessionResult(this.LocalIPAddresses.Addresses, false);

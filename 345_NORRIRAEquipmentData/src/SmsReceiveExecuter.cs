@@ -1,4 +1,5 @@
 using System;
+using NORRIRA.Business;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -69,18 +70,18 @@ namespace NORRIRA.Equipment.Data
             {
                 case SmsReceiveMode.Immediate:
                     {
-                        SmsNotification = new Notification();
+                        SmsNotification = new NORRIRA.Services.Notification();
                         ReadSmsFromMobile(sessionContext);
                         if (!smsMatch)
                         {
-                            ReportErrorAndThrow(sessionContext, new ErrorCause(SmsReceiveErrorCause.Create(SmsReceiveErrorType.ReceiveSmsFailure), Resources.FailedToFoundExpectedSms));
+                            ReportErrorAndThrow(sessionContext, new ErrorCause(SmsReceiveErrorCause.Create(SmsReceiveErrorType.ReceiveSmsFailure), Properties.Resources.FailedToFoundExpectedSms));
                         }
                         break;
                     }
 
                 case SmsReceiveMode.ClearInbox:
                     {
-                        deletedMessagesCount = ClearInbox(MessageStore.LocalOnMobile, sessionContext) + ClearInbox(MessageStore.LocalOnSIM, sessionContext);
+                        deletedMessagesCount = ClearInbox(MessageStore.ME, sessionContext) + ClearInbox(MessageStore.SM, sessionContext);
                         break;
                     }
                 default:
@@ -138,7 +139,7 @@ namespace NORRIRA.Equipment.Data
         /// Gets or sets the SMS delivery notification collected so far.
         /// </summary>
         /// <value>The SMS notification.</value>
-        protected Notification SmsNotification { get; set; }
+        protected NORRIRA.Services.Notification SmsNotification { get; set; }
 
         /// <summary>
         /// Reports the error.
@@ -219,7 +220,7 @@ namespace NORRIRA.Equipment.Data
         /// <param name="sessionContext"></param>
         private void ReadSmsFromMobile(SessionContext<SmsReceiveSettings> sessionContext)
         {
-            var storages = new[] { MessageStore.LocalOnSIM, MessageStore.LocalOnMobile };
+            var storages = new[] { MessageStore.SM, MessageStore.ME };
             foreach (var item in storages)
             {
                 var ms = item;
@@ -288,7 +289,7 @@ namespace NORRIRA.Equipment.Data
                             {
                                 Trace(TraceEventType.Information, "Found a matching SMS, proceeding to decode.");
                                 deletedMessagesCount++;
-                                sessionContext.ReportProgress(new ProgressReport(Resources.SmsFoundInEquipment));
+                                sessionContext.ReportProgress(new ProgressReport(Properties.Resources.SmsFoundInEquipment));
                             }
                             else
                             {
@@ -310,9 +311,9 @@ namespace NORRIRA.Equipment.Data
                         }
 
                         Trace(TraceEventType.Information, "Waiting for SMS with M.Core...");
-                        sessionContext.ReportProgress(new ProgressReport(Resources.SmsReceiving));
+                        sessionContext.ReportProgress(new ProgressReport(Properties.Resources.SmsReceiving));
                         WaitForSms(sessionContext, ref smsWrapper, sessionContext.Settings.Match);
-                        sessionContext.ReportProgress(new ProgressReport(Resources.SmsReceived));
+                        sessionContext.ReportProgress(new ProgressReport(Properties.Resources.SmsReceived));
                         Trace(TraceEventType.Information, "Finished waiting for SMS.");
                     }
                     else

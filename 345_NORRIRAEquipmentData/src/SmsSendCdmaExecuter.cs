@@ -1,4 +1,5 @@
 using System;
+using ServiceIdentityRepository = NORRIRA.IdentityRepository.ServiceIdentity;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
@@ -65,13 +66,13 @@ namespace NORRIRA.Equipment.Data
 
             try
             {
-                mySessionContext.ReportProgress(new ProgressReport(Resources.SmsSending));
+                mySessionContext.ReportProgress(new ProgressReport(Properties.Resources.SmsSending));
 
                 var myAtPortSupervisor = AtPortSupervisor;
                 myLocked = myAtPortSupervisor.CloseAndExecute(() => PortAccessor.Instance.Lock(AtPortSupervisor.AtPortName));
 
                 if (!myLocked)
-                    mySessionContext.ReportErrorAndThrow(new ErrorCause(WellKnownErrorCauses.UnableToOpenPort, Resources.CannotOpenPort));
+                    mySessionContext.ReportErrorAndThrow(new ErrorCause(WellKnownErrorCauses.UnableToOpenPort, Properties.Resources.CannotOpenPort));
 
                 m_serialPortLayer = new SerialPortLayer(AtPortSupervisor.AtPortName, AtPortSupervisor.BaudRate);
 
@@ -104,12 +105,12 @@ namespace NORRIRA.Equipment.Data
                 }
 
                 if (myCurrentState == AtState.Error)
-                    ReportErrorAndThrow(mySessionContext, new ErrorCause(SmsSendErrorCause.Create(SmsSendErrorType.SendSmsFailure), Resources.CannotSendSms));
+                    ReportErrorAndThrow(mySessionContext, new ErrorCause(SmsSendErrorCause.Create(SmsSendErrorType.SendSmsFailure), Properties.Resources.CannotSendSms));
                 else if (myCurrentState == AtState.Timeout)
-                    ReportErrorAndThrow(mySessionContext, new ErrorCause(SmsSendErrorCause.Create(SmsSendErrorType.SendSmsFailure), Resources.SckmfTimeout));
+                    ReportErrorAndThrow(mySessionContext, new ErrorCause(SmsSendErrorCause.Create(SmsSendErrorType.SendSmsFailure), Properties.Resources.SckmfTimeout));
                 else
                 {
-                    mySessionContext.ReportProgress(new ProgressReport(Resources.SmsSent));
+                    mySessionContext.ReportProgress(new ProgressReport(Properties.Resources.SmsSent));
 
                     WriteCallback?.Invoke(new SmsSendFrame(mySessionContext.Settings.Message, mySessionContext.Settings.SmsCentre));
                 }
@@ -143,10 +144,10 @@ namespace NORRIRA.Equipment.Data
                 myResults.AddResult(new ValidationResult("Cannot execute, service is not active.", this, @"CanStart", null, null));
 
             if (overrideSmsCentre)
-                myResults.AddResult(new ValidationResult(Resources.SmsSendCdmaFailedCentre, this, @"CanStart", String.Empty, null));
+                myResults.AddResult(new ValidationResult(Properties.Resources.SmsSendCdmaFailedCentre, this, @"CanStart", String.Empty, null));
 
             if (requestDeliveryReport)
-                myResults.AddResult(new ValidationResult(Resources.SmsSendCdmaFailedDeliveryReport, this, @"CanStart", String.Empty, null));
+                myResults.AddResult(new ValidationResult(Properties.Resources.SmsSendCdmaFailedDeliveryReport, this, @"CanStart", String.Empty, null));
 
             return myResults;
         }

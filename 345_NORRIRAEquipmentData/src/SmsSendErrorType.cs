@@ -11,7 +11,7 @@ namespace NORRIRA.Equipment.Data {
         /// <param name="value">The SmsSendErrorType</param>
         /// <returns>An ErrorCauseIdentity instance represent the specified error identity</returns>
         public static ErrorCauseIdentity Create(this SmsReceiveErrorType value) {
-            return value;
+            return (ErrorCauseIdentity)value;
         }
     }
 
@@ -25,7 +25,7 @@ namespace NORRIRA.Equipment.Data {
         /// <param name="value">The SmsSendErrorType</param>
         /// <returns>An ErrorCauseIdentity instance represent the specified error identity</returns>
         public static ErrorCauseIdentity Create(this SmsSendErrorType value) {
-            return value;
+            return (ErrorCauseIdentity)value;
         }
     }
 }

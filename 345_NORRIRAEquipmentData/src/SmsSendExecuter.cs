@@ -18,7 +18,6 @@ namespace NORRIRA.Equipment.Data
     using NORRIRA.Core.Synchronization;
     using NORRIRA.Core.Trace;
     using NORRIRA.DataModel;
-    using NORRIRA.DataReduction.Cache;
     using NORRIRA.IdentityRepository;
     using NORRIRA.ServiceModel;
     using NORRIRA.Services;

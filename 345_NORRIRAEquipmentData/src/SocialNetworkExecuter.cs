@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Net;
 using NORRIRA.Business;
 using NORRIRA.Configuration;
-using NORRIRA.Core.Errors;
-using NORRIRA.Core.FileSystem;
 using NORRIRA.Core.Trace;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.IdentityRepository;

@@ -155,7 +155,7 @@ namespace NORRIRA.Equipment.Data
             this.remotingHelper = new SocialNetworkExecuterRemotingHelper(this);
             if (requestFactory == null)
             {
-                throw new ArgumentNullException(Resources.InvariantHttpWebRequestFactoryNull);
+                throw new ArgumentNullException(Properties.Resources.InvariantHttpWebRequestFactoryNull);
             }
 
             this.requestFactory = requestFactory;
@@ -174,8 +174,8 @@ namespace NORRIRA.Equipment.Data
             currentSessionDomainSetup.ApplicationBase = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             currentSessionDomainSetup.DynamicBase = currentSessionDomainSetup.ApplicationBase;
 
-            AppDomain appDomain = AppDomain.CreateDomain(Resources.SocialNetworkAppDomainName + Guid.NewGuid().ToString(), null, currentSessionDomainSetup);
-            Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Resources.AppDomainCreated, appDomain.FriendlyName);
+            AppDomain appDomain = AppDomain.CreateDomain(Properties.Resources.SocialNetworkAppDomainName + Guid.NewGuid().ToString(), null, currentSessionDomainSetup);
+            Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Properties.Resources.AppDomainCreated, appDomain.FriendlyName);
             NetworkAddress proxyAddressToResolve = SessionContext.Settings.UseProxy ? SessionContext.Settings.ProxyAddress : new NetworkAddress(this.InternalUrl().Host);
 
             SocialNetworkSessionResult result = null;
@@ -200,13 +200,13 @@ namespace NORRIRA.Equipment.Data
                 this.WriteCallback(new SocialNetworkProgressUpdateFrame(SocialNetworkProgressState.Done) { TotalBytesReceived = result != null ? result.Transfer.Payload.Size : 0 });
                 try
                 {
-                    Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Resources.AppDomainUnload, appDomain.FriendlyName);
+                    Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Properties.Resources.AppDomainUnload, appDomain.FriendlyName);
                     AppDomain.Unload(appDomain);
                     appDomain = null;
                 }
                 catch (CannotUnloadAppDomainException ex)
                 {
-                    Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Error, Resources.AppDomainUnloadFailed, appDomain.FriendlyName, ex.Message, ex.StackTrace);
+                    Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Error, Properties.Resources.AppDomainUnloadFailed, appDomain.FriendlyName, ex.Message, ex.StackTrace);
                 }
             }
 
@@ -249,8 +249,8 @@ namespace NORRIRA.Equipment.Data
             }
             catch (Exception ex)
             {
-                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Resources.MediatorFailed, Mediator == null ? Resources.NullString : Resources.NonNullString);
-                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Resources.MediatorRegisterPorts, ex.ToString());
+                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Properties.Resources.MediatorFailed, Mediator == null ? Properties.Resources.NullString : Properties.Resources.NonNullString);
+                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Properties.Resources.MediatorRegisterPorts, ex.ToString());
                 throw;
             }
         }
@@ -267,8 +267,8 @@ namespace NORRIRA.Equipment.Data
             }
             catch (Exception ex)
             {
-                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Resources.MediatorFailed, Mediator == null ? Resources.NullString : Resources.NonNullString);
-                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Resources.MediatorUnregisterPorts, ex.ToString());
+                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Properties.Resources.MediatorFailed, Mediator == null ? Properties.Resources.NullString : Properties.Resources.NonNullString);
+                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Properties.Resources.MediatorUnregisterPorts, ex.ToString());
                 throw;
             }
         }
@@ -300,8 +300,8 @@ namespace NORRIRA.Equipment.Data
             }
             catch (Exception ex)
             {
-                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Resources.MediatorFailed, Mediator == null ? Resources.NullString : Resources.NonNullString);
-                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Resources.MediatorAddRoute, ex.ToString());
+                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Properties.Resources.MediatorFailed, Mediator == null ? Properties.Resources.NullString : Properties.Resources.NonNullString);
+                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Properties.Resources.MediatorAddRoute, ex.ToString());
                 throw;
             }
         }
@@ -319,8 +319,8 @@ namespace NORRIRA.Equipment.Data
             }
             catch (Exception ex)
             {
-                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Resources.MediatorFailed, Mediator == null ? Resources.NullString : Resources.NonNullString);
-                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Resources.MediatorDeleteRoute, ex.ToString());
+                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Properties.Resources.MediatorFailed, Mediator == null ? Properties.Resources.NullString : Properties.Resources.NonNullString);
+                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Properties.Resources.MediatorDeleteRoute, ex.ToString());
                 throw;
             }
         }
@@ -367,7 +367,7 @@ namespace NORRIRA.Equipment.Data
                 // It is possible to be added as known hosts and eventually as static routes.
                 this.Mediator.AddDnsServerRoutes();
                 
-                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Resources.AppDomainCreateInstanceSocialNetworkWeiboApi, appDomain.FriendlyName);
+                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Properties.Resources.AppDomainCreateInstanceSocialNetworkWeiboApi, appDomain.FriendlyName);
                 this.socialNetworkWeiboApi = (SocialNetworkWeiboApi)appDomain.CreateInstanceAndUnwrap(typeof(SocialNetworkWeiboApi).Assembly.FullName, typeof(SocialNetworkWeiboApi).FullName, false, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.CreateInstance, null, new object[] { this.SessionContext, localIpAddresses, MaxIdleTime, this.remotingHelper }, null, null);
                 this.socialNetworkWeiboApi.DataReceived += this.SocialNetworkWeiboApiDataReceived;
                 if (this.SessionContext.Settings.UseProxy)
@@ -1045,7 +1045,7 @@ namespace NORRIRA.Equipment.Data
             SocialNetworkDownloader soicalnetworkDownloader = null;
             try
             {
-                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Resources.AppDomainCreateInstanceSocialNetworkDownloader, appDomain.FriendlyName);
+                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Properties.Resources.AppDomainCreateInstanceSocialNetworkDownloader, appDomain.FriendlyName);
                 soicalnetworkDownloader = (SocialNetworkDownloader)appDomain.CreateInstanceAndUnwrap(typeof(SocialNetworkDownloader).Assembly.FullName, typeof(SocialNetworkDownloader).FullName, false, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.CreateInstance, null, new object[] { this.SessionContext, localIpAddresses, true, MaxUsedTime, MaxIdleTime, this.requestFactory, this.remotingHelper }, null, null);
                 soicalnetworkDownloader.DataReceived += this.SocialNetworkDownloaderDataReceived;
                 if (this.SessionContext.Settings.UseProxy)
@@ -1056,7 +1056,7 @@ namespace NORRIRA.Equipment.Data
                 // Register abort handler
                 this.SessionContext.RegisterAbortHandler(soicalnetworkDownloader.Abort);
 
-                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Resources.SocialnetworkDownloaderBeginDownload, appDomain.FriendlyName);
+                Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Debug, Properties.Resources.SocialnetworkDownloaderBeginDownload, appDomain.FriendlyName);
                 if(soicalnetworkDownloader.GetPageContent(this.SessionContext, pageInfo, this.InternalUrl()))
                 {
                     if (!string.IsNullOrEmpty(targetImageLink))
@@ -1192,7 +1192,7 @@ namespace NORRIRA.Equipment.Data
         /// <param name="ex">The exception.</param>
         private void WeiboExceptionHandling(Exception ex)
         {
-            Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Error, Resources.SocialNetworkWeiboException, ex.Message);
+            Tracer.Write(TraceCategory.SocialNetwork, TraceEventType.Error, Properties.Resources.SocialNetworkWeiboException, ex.Message);
             WeiboException weiboException = ex as WeiboException;
             if (weiboException != null)
             {

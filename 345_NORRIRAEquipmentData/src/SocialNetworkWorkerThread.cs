@@ -7,9 +7,7 @@ using System.Net;
 using NORRIRA.Services;
 using System.Threading;
 using NORRIRA.Core.Trace;
-using NORRIRA.Core.Text;
 using NORRIRA.Business;
-using NORRIRA.Services.Proto;
 
 namespace NORRIRA.Equipment.Data
 {

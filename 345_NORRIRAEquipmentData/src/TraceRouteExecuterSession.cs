@@ -125,7 +125,7 @@ namespace NORRIRA.Equipment.Data
             }
             if (echo.Status == Status.CaldarioExpired)
             {
-                ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.HostUnreachableOrTimeToLiveExceeded, Resources.TraceRouteUnreachable));
+                ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.HostUnreachableOrTimeToLiveExceeded, Properties.Resources.TraceRouteUnreachable));
             }
 
             return s;

@@ -8,11 +8,11 @@ namespace NORRIRA.Equipment.Data
 		{
 			switch(value)
 			{
-				case UdpErrorType.None: return ErrorCauseIdentity.Create(0xD0000, "UDP: OK");
+				case UdpErrorType.None: return (ErrorCauseIdentity)0xD0000; // "UDP: OK"
 			}
 
 			// Every state except None goes through an implicit conversion to ErrorCauseIdentity.
-			return value;
+			return (ErrorCauseIdentity)value;
 		}
 	}
 }

@@ -14,5 +14,7 @@ namespace NORRIRA.Equipment.Data
         AccessDenied = 0x0002,
         InvalidParameters = 0x0003,
         UdpFailure = 0x2013,
+        // No error (UdpErrorCause): the number the code gives its error cause.
+        None = 0xD0000,
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Net;
-using Microsoft.Context;
 using NORRIRA.Configuration;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
@@ -16,16 +15,13 @@ using NORRIRA.Domain.ServiceModel;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using System.Net.Sockets;
 using Microsoft.Ccr.Core;
-using Microsoft.Ccr.Core.Arbiters;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Decoder.Messages.Data;
-using NORRIRA.Framework.Common.Enumeration;
-using NORRIRA.UnsafeFramework.Mediators;
 
 namespace NORRIRA.Equipment.Data
 {
     [Serializable]
-    public class UdpExecuter : DataServiceExecuterBase<UdpSettings, UdpSessionResult>, IUdpExecuter
+    public partial class UdpExecuter : DataServiceExecuterBase<UdpSettings, UdpSessionResult>, IUdpExecuter
     {
 
         [NonSerialized]
@@ -84,8 +80,8 @@ namespace NORRIRA.Equipment.Data
                                                                udpHandler = new UdpHandler(
                                                                    sessionContext.Settings.RemoteAddress,
                                                                    sessionContext.Settings.TcpPort,
-                                                                   mode,
-                                                                   direction,
+                                                                   (UdpMode2)mode,
+                                                                   (UdpDirection2)direction,
                                                                    sessionContext.Settings.PacketSize,
                                                                    sessionContext.Settings.PacketsPerSecond,
                                                                    sessionContext.Settings.Throughput,
@@ -130,8 +126,8 @@ namespace NORRIRA.Equipment.Data
                                                                    sessionContext.Settings.RemoteAddress,
                                                                    sessionContext.Settings.
                                                                        TcpPort,
-                                                                   mode,
-                                                                   direction,
+                                                                   (UdpMode2)mode,
+                                                                   (UdpDirection2)direction,
                                                                    0,
                                                                    0,
                                                                    0,
@@ -418,7 +414,7 @@ namespace NORRIRA.Equipment.Data
             Handler<UdpState> progressHandler = state =>
             {
                 sessionContext.ReportProgress(new ProgressReport(state.ToString()));
-                if (state == UdpState.Completed)
+                if (state == UdpState.Complete)
                 {
                     result = true;
                     done = true;
@@ -483,7 +479,7 @@ namespace NORRIRA.Equipment.Data
             Handler<UdpState> progressHandler = state =>
             {
                 sessionContext.ReportProgress(new ProgressReport(state.ToString()));
-                if (state == UdpState.Completed)
+                if (state == UdpState.Complete)
                 {
                     result = true;
                     done = true;

@@ -7,7 +7,7 @@ namespace NORRIRA.Equipment.Data
     public static ErrorCauseIdentity Create(this WapGetErrorType value)
     {
       // Relies on an implicit conversion from WapGetErrorType to ErrorCauseIdentity.
-      return value;
+      return (ErrorCauseIdentity)value;
     }
   }
 }

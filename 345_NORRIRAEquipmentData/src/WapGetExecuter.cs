@@ -1,4 +1,6 @@
 using System;
+using NORRIRA.DataModel;
+using ErrorCauseIdentities = NORRIRA.IdentityRepository.ErrorCauseIdentity;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -6,7 +8,6 @@ using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
 using NORRIRA.Business;
-using NORRIRA.Core.Service;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.Decoder.Messages.Data;
@@ -19,7 +20,7 @@ using NORRIRA.Services.Settings;
 using NORRIRA.Equipment.Data.Properties;
 using NORRIRA.Equipment.Frames.Data;
 using WAPStack;
-using WAPStack.WPSClient;
+using static WAPStack.WPSClient;
 
 namespace NORRIRA.Equipment.Data
 {
@@ -43,6 +44,13 @@ namespace NORRIRA.Equipment.Data
         private Dictionary<Uri, Uri> m_uniqueUrls;
         private Queue<Uri> m_urlQueue;
         private IWinWapWapWrapper m_wapWrapper;
+
+        // The constructor stood nowhere; written from DataFactory, its caller.
+        public WapGetExecuter(Identity instanceIdentity, DataServiceMediator mediator, IWinWapWapWrapper wapWrapper)
+            : base(instanceIdentity, mediator, ServiceIdentity.WapGet)
+        {
+            m_wapWrapper = wapWrapper;
+        }
         private string m_header;
         private bool m_isConnected;
         private string m_connectRedirectAddress;
@@ -181,23 +189,23 @@ namespace NORRIRA.Equipment.Data
             destinationAddress = null;
             destinationPort = 0;
 
-            mode = SessionMode.solsarenConnectionless;
+            mode = SessionMode.WPS_MODE_CL;
             switch (connectionMode)
             {
                 case WapConnectionMode.GatewayHttpSolsaren:
-                    mode = SessionMode.solsarenConnectionless;
+                    mode = SessionMode.WPS_MODE_CL;
                     destinationAddress = gatewayAddress;
                     destinationPort = (ushort)gatewayPort.Port;
                     break;
 
                 case WapConnectionMode.SolsarenOverTcp:
-                    mode = SessionMode.solsarenGateway;
+                    mode = SessionMode.WPS_MODE_CO;
                     destinationAddress = gatewayAddress;
                     destinationPort = (ushort)gatewayPort.Port;
                     break;
 
                 case WapConnectionMode.SolsarenOverUdp:
-                    mode = SessionMode.solsarenDiscovery;
+                    mode = SessionMode.WPS_MODE_CL;
                     if (string.IsNullOrEmpty(proxyAddress.ToString()))
                     {
                         destinationAddress = new NetworkAddress(url.Host);
@@ -377,7 +385,7 @@ namespace NORRIRA.Equipment.Data
 
         private void OnConnect(SessionContext<WapGetSettings> sessionContext, ConnectCode connectCode, string description)
         {
-            if (connectCode == ConnectCode.SUCCESS)
+            if (connectCode == ConnectCode.WPS_CC_OK)
             {
                 m_isConnected = true;
                 sessionContext.Done();

@@ -8,7 +8,6 @@ using System.Threading;
 using System.Timers;
 
 using NORRIRA.Business;
-using NORRIRA.Configuration.Synchronization;
 using NORRIRA.Core;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
@@ -16,10 +15,8 @@ using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Data;
 using NORRIRA.Equipment.Data.Properties;
 using NORRIRA.Services;
-using NORRIRA.Services.Diagnostics;
 using NORRIRA.Services.Settings;
 using NORRIRA.ServiceModel;
-using NORRIRA.ServiceModel.Diagnostics;
 
 namespace NORRIRA.Equipment.Data
 {
@@ -62,7 +59,7 @@ namespace NORRIRA.Equipment.Data
         private bool useProxy;
         private Dictionary<Uri, ErrorCause> failedDownloads = new Dictionary<Uri, ErrorCause>();
         private TimeSpan maxIdleTime = TimeSpan.Zero;
-        private ServiceType serviceType = ServiceType.HTTP;
+        private ServiceType serviceType = ServiceType.Http;
         private UtcTime firstContentPacketTime;
 
         /// <summary>
@@ -94,7 +91,7 @@ namespace NORRIRA.Equipment.Data
             TimeSpan maxIdleTime,
             IHttpWebRequestFactory requestFactory,
             IExecuterCallback callback,
-            ServiceType serviceType = ServiceType.HTTP)
+            ServiceType serviceType = ServiceType.Http)
         {
             this.numberOfThreads = numberOfThreads;
             this.usePayloadSize = usePayloadSize;
@@ -539,7 +536,7 @@ namespace NORRIRA.Equipment.Data
                     url = UriExtensions.EscapeUri(url);
 
                     double downloadProgress = (double)this.downloadedContent.Count / (double)(this.urlQueue.Count + this.downloadedContent.Count + this.numberOfThreads - this.workerThreads.Count) * 100.0;
-                    string message = string.Format(CultureInfo.CurrentCulture, Resources.DownloadingStringFormat, url);
+                    string message = string.Format(CultureInfo.CurrentCulture, Properties.Resources.DownloadingStringFormat, url);
                     this.callback.UpdateProgress(sessionContext, new ProgressReport((int)downloadProgress, message));
 
                     Tracer.Write(

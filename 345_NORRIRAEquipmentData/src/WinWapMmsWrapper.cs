@@ -99,7 +99,7 @@ namespace NORRIRA.Equipment.Data
             m_mmsClient.ConnectionInfo.ProxyAddress = proxyAddress;
             m_mmsClient.ConnectionInfo.UserName = proxyUserName;
             m_mmsClient.ConnectionInfo.Password = proxyPassword;
-            m_mmsClient.ConnectionInfo.ConnectionMode = connectionMode;
+            m_mmsClient.ConnectionInfo.ConnectionMode = (TConnectionMode)connectionMode;
             // These casts do not check range, so port 70000 silently becomes 4464 and a negative
             // value wraps too.
             m_mmsClient.ConnectionInfo.ProxyPort = (ushort)port;

@@ -228,6 +228,10 @@ namespace Microsoft.Ccr.Core
             return Arbiter.Choice(Arbiter.Receive(false, P0, handler0), Arbiter.Receive(false, P1, handler1));
         }
 
+        public Receiver<T0> Receive(Handler<T0> handler) { return P0.Receive(handler); }
+
+        public Receiver<T1> Receive(Handler<T1> handler) { return P1.Receive(handler); }
+
         public static implicit operator Port<T0>(PortSet<T0, T1> portSet) { return portSet.P0; }
 
         public static implicit operator Port<T1>(PortSet<T0, T1> portSet) { return portSet.P1; }

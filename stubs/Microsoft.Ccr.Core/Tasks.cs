@@ -594,6 +594,14 @@ namespace Microsoft.Ccr.Core
             return new Choice(branches);
         }
 
+        // A task to run on the queue; an iterator that yields it goes on once the task (an iterative task: its iterator)
+        // has ended.
+        public static ITask ExecuteToCompletion(DispatcherQueue dispatcherQueue, ITask task)
+        {
+            task.TaskQueue = dispatcherQueue;
+            return task;
+        }
+
         public static ITask FromIteratorHandler(Func<IEnumerator<ITask>> handler)
         {
             return new IterativeTask(() => handler());

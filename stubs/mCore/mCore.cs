@@ -131,3 +131,18 @@ namespace mCore
         public void Dispose() => Disconnect();
     }
 }
+
+namespace mCore
+{
+    /// <summary>Stand-in: the error the SMS library raises on a failed modem command (written from its callers in 345).</summary>
+    public class GeneralException : System.Exception
+    {
+        public GeneralException(string message) : base(message) { }
+    }
+
+    /// <summary>Stand-in: the error the SMS library raises when a message is not sent (written from its callers in 345).</summary>
+    public class SMSSendException : GeneralException
+    {
+        public SMSSendException(string message) : base(message) { }
+    }
+}

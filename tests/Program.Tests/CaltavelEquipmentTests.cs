@@ -29,6 +29,7 @@ namespace Program.Tests
     // settings name and reads who they are and what they can do through the Caltavel decoder (301); its scan channel,
     // as the iScan product configures it, orders scans and hands the scanner's packets on as log frames. The scanner is
     // a stand-in on this machine's TCP port 5000 that answers each request as the scanner's protocol (301's layouts) does.
+    [Collection("EquipmentDetectors")]
     public class CaltavelEquipmentTests
     {
         [Fact]

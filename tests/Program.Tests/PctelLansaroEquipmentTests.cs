@@ -27,6 +27,7 @@ namespace Program.Tests
     // stubs/pctelapi (no scanner answers), and the driver's own simulated MX scanner. The API detector is found as
     // equipment, detects the simulated scanner, and its scan channel connects, runs an RSSI scan and hands the frames it
     // gets (the device information, the request and the scanner's answers) on to be decoded.
+    [Collection("EquipmentDetectors")]
     public class PctelLansaroEquipmentTests
     {
         [Fact]

@@ -18,7 +18,7 @@ namespace NORRIRA.Equipment.Altair.AT
     /// <summary>
     /// Class for Altair AT command processor.
     /// </summary>
-    public class AltairAtHandler : Ue3GppHandler
+    public partial class AltairAtHandler : Ue3GppHandler
     {
         private const string PsAttachedString = "1";
         private const string RegexGroupAttached = "attached";

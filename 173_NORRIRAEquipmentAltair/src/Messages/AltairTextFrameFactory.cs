@@ -6,6 +6,7 @@ namespace NORRIRA.Equipment.Altair.Messages {
 
     using NORRIRA.Core;
     using NORRIRA.DataModel;
+    using NORRIRA.Services.Data;
 
     /// <summary>
     /// A factory that extracts Altair text frames from a raw data buffer.

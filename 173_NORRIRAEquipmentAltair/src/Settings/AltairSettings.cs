@@ -63,10 +63,10 @@ namespace NORRIRA.Equipment.Altair.Settings
         [UserScopedSetting()]
         [Browsable(false)]
         [TypeConverter(typeof(ExpandableObjectConverter))]
-        [LocalizedDisplayName("LogCreatorCategoryName", typeof(Altair.Properties.Resources))]
-        [LocalizedDescription("LogCreatorCategoryDescription", typeof(Altair.Properties.Resources))]
-        [CategoryGridCategory("LogCreatorCategoryName", typeof(Altair.Properties.Resources))]
-        [LocalizedCategory("ParameterCategory", typeof(Altair.Properties.Resources))]
+        [LocalizedDisplayName("LogCreatorCategoryName", typeof(Properties.Resources))]
+        [LocalizedDescription("LogCreatorCategoryDescription", typeof(Properties.Resources))]
+        [CategoryGridCategory("LogCreatorCategoryName", typeof(Properties.Resources))]
+        [LocalizedCategory("ParameterCategory", typeof(Properties.Resources))]
         public LogCreatorSettings LogCreatorSettings
         {
             get
@@ -83,9 +83,9 @@ namespace NORRIRA.Equipment.Altair.Settings
         [UserScopedSetting()]
         [Browsable(false)]
         [SettingsSerializeAs(SettingsSerializeAs.String)]
-        [LocalizedDisplayName("AddressDisplayName", typeof(Altair.Properties.Resources))]
-        [LocalizedDescription("AddressDescription", typeof(Altair.Properties.Resources))]
-        [LocalizedCategory("StringGeneralCategory", typeof(Altair.Properties.Resources))]
+        [LocalizedDisplayName("AddressDisplayName", typeof(Properties.Resources))]
+        [LocalizedDescription("AddressDescription", typeof(Properties.Resources))]
+        [LocalizedCategory("StringGeneralCategory", typeof(Properties.Resources))]
         public NetworkAddress Address
         {
             get
@@ -104,9 +104,9 @@ namespace NORRIRA.Equipment.Altair.Settings
         [UserScopedSetting()]
         [Browsable(false)]
         [SettingsSerializeAs(SettingsSerializeAs.String)]
-        [LocalizedDisplayName("TracePortDisplayName", typeof(Altair.Properties.Resources))]
-        [LocalizedDescription("TracePortDescription", typeof(Altair.Properties.Resources))]
-        [LocalizedCategory("StringGeneralCategory", typeof(Altair.Properties.Resources))]
+        [LocalizedDisplayName("TracePortDisplayName", typeof(Properties.Resources))]
+        [LocalizedDescription("TracePortDescription", typeof(Properties.Resources))]
+        [LocalizedCategory("StringGeneralCategory", typeof(Properties.Resources))]
         public IPPort TracePort
         {
             get
@@ -125,9 +125,9 @@ namespace NORRIRA.Equipment.Altair.Settings
         [UserScopedSetting()]
         [Browsable(false)]
         [SettingsSerializeAs(SettingsSerializeAs.String)]
-        [LocalizedDisplayName("ProtocolPortDisplayName", typeof(Altair.Properties.Resources))]
-        [LocalizedDescription("ProtocolPortDescription", typeof(Altair.Properties.Resources))]
-        [LocalizedCategory("StringGeneralCategory", typeof(Altair.Properties.Resources))]
+        [LocalizedDisplayName("ProtocolPortDisplayName", typeof(Properties.Resources))]
+        [LocalizedDescription("ProtocolPortDescription", typeof(Properties.Resources))]
+        [LocalizedCategory("StringGeneralCategory", typeof(Properties.Resources))]
         public IPPort ProtocolPort
         {
             get
@@ -244,7 +244,7 @@ namespace NORRIRA.Equipment.Altair.Settings
                 if (this.childSettings == null)
                 {
                     this.childSettings = new Dictionary<string, PersistentSettingsBase>();
-                    this.childSettings.Add(Altair.Properties.Resources.ParameterCategory, this.logcreatorSettings);
+                    this.childSettings.Add(NORRIRA.Equipment.Altair.Properties.Resources.ParameterCategory, this.logcreatorSettings);
                 }
 
                 return this.childSettings;
@@ -271,7 +271,7 @@ namespace NORRIRA.Equipment.Altair.Settings
                     throw new ArgumentNullException("info");
                 }
 
-                object result = info.GetValue(Altair.Properties.Resources.ParameterCategory, typeof(LogCreatorSettings));
+                object result = info.GetValue(NORRIRA.Equipment.Altair.Properties.Resources.ParameterCategory, typeof(LogCreatorSettings));
                 if (result != null)
                 {
                     this.logcreatorSettings = (LogCreatorSettings)result;
@@ -289,7 +289,7 @@ namespace NORRIRA.Equipment.Altair.Settings
         {
             if (IsCrossDomainSerialize(context))
             {
-                info.AddValue(Altair.Properties.Resources.ParameterCategory, this.LogCreatorSettings);
+                info.AddValue(NORRIRA.Equipment.Altair.Properties.Resources.ParameterCategory, this.LogCreatorSettings);
             }
 
             base.GetObjectData(info, context);

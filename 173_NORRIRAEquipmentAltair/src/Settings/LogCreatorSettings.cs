@@ -44,9 +44,9 @@ namespace NORRIRA.Equipment.Altair.Settings
     [Browsable(false)]
     [SettingsSerializeAs(SettingsSerializeAs.String)]
     [NotifyParentProperty(true)]
-    [LocalizedCategory("StringGeneralCategory", typeof(Resources))]
-    [LocalizedDisplayName("AddressLogCreatorDisplayName", typeof(Resources.LogCreator))]
-    [LocalizedDescription("AddressLogCreatorDescription", typeof(Resources.LogCreator))]
+    [LocalizedCategory("StringGeneralCategory", typeof(Properties.Resources))]
+    [LocalizedDisplayName("AddressLogCreatorDisplayName", typeof(Properties.LogCreator))]
+    [LocalizedDescription("AddressLogCreatorDescription", typeof(Properties.LogCreator))]
     public NetworkAddress Address
     {
       get { return (NetworkAddress)this["Address"]; }
@@ -59,9 +59,9 @@ namespace NORRIRA.Equipment.Altair.Settings
     [Browsable(false)]
     [SettingsSerializeAs(SettingsSerializeAs.String)]
     [NotifyParentProperty(true)]
-    [LocalizedCategory("StringGeneralCategory", typeof(Resources))]
-    [LocalizedDisplayName("TracePortLogCreatorDisplayName", typeof(Resources.LogCreator))]
-    [LocalizedDescription("TracePortLogCreatorDescription", typeof(Resources.LogCreator))]
+    [LocalizedCategory("StringGeneralCategory", typeof(Properties.Resources))]
+    [LocalizedDisplayName("TracePortLogCreatorDisplayName", typeof(Properties.LogCreator))]
+    [LocalizedDescription("TracePortLogCreatorDescription", typeof(Properties.LogCreator))]
     public IPPort TracePort
     {
       get { return (IPPort)this["TracePort"]; }
@@ -74,9 +74,9 @@ namespace NORRIRA.Equipment.Altair.Settings
     [Browsable(false)]
     [SettingsSerializeAs(SettingsSerializeAs.String)]
     [NotifyParentProperty(true)]
-    [LocalizedCategory("StringGeneralCategory", typeof(Resources))]
-    [LocalizedDisplayName("ProtocolPortLogCreatorDisplayName", typeof(Resources.LogCreator))]
-    [LocalizedDescription("ProtocolPortLogCreatorDescription", typeof(Resources.LogCreator))]
+    [LocalizedCategory("StringGeneralCategory", typeof(Properties.Resources))]
+    [LocalizedDisplayName("ProtocolPortLogCreatorDisplayName", typeof(Properties.LogCreator))]
+    [LocalizedDescription("ProtocolPortLogCreatorDescription", typeof(Properties.LogCreator))]
     public IPPort ProtocolPort
     {
       get { return (IPPort)this["ProtocolPort"]; }
@@ -90,9 +90,9 @@ namespace NORRIRA.Equipment.Altair.Settings
     [Browsable(false)]
     [SettingsSerializeAs(SettingsSerializeAs.String)]
     [NotifyParentProperty(true)]
-    [LocalizedCategory("StringGeneralCategory", typeof(Resources))]
-    [LocalizedDisplayName("LogSeverityMinimumDisplayName", typeof(Resources.LogCreator))]
-    [LocalizedDescription("LogSeverityMinimumDescription", typeof(Resources.LogCreator))]
+    [LocalizedCategory("StringGeneralCategory", typeof(Properties.Resources))]
+    [LocalizedDisplayName("LogSeverityMinimumDisplayName", typeof(Properties.LogCreator))]
+    [LocalizedDescription("LogSeverityMinimumDescription", typeof(Properties.LogCreator))]
     public FilterLevelType LogSeverityMinimum
     {
       get { return (FilterLevelType)this["LogSeverityMinimum"]; }
@@ -105,9 +105,9 @@ namespace NORRIRA.Equipment.Altair.Settings
     [Browsable(false)]
     [SettingsSerializeAs(SettingsSerializeAs.String)]
     [NotifyParentProperty(true)]
-    [LocalizedCategory("StringGeneralCategory", typeof(Resources))]
-    [LocalizedDisplayName("LogFilteringLevelDisplayName", typeof(Resources.LogCreator))]
-    [LocalizedDescription("LogFilteringLevelDescription", typeof(Resources.LogCreator))]
+    [LocalizedCategory("StringGeneralCategory", typeof(Properties.Resources))]
+    [LocalizedDisplayName("LogFilteringLevelDisplayName", typeof(Properties.LogCreator))]
+    [LocalizedDescription("LogFilteringLevelDescription", typeof(Properties.LogCreator))]
     public FilterLevelType LogFilteringLevel
     {
       get { return (FilterLevelType)this["LogFilteringLevel"]; }

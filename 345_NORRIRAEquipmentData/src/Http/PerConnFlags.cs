@@ -9,5 +9,11 @@ namespace NORRIRA.Equipment.Data.Http
         ProxyServer = 0x2,
         AutoProxyUrl = 0x4,
         AutoDetect = 0x8,
+
+        // The names that InternetSettingsWriter gives the same flags (as wininet's PROXY_TYPE_* names them).
+        ProxyTypeDirect = NoProxy,
+        ProxyTypeProxy = ProxyServer,
+        ProxyTypeAutoProxyUrl = AutoProxyUrl,
+        ProxyTypeAutoDetect = AutoDetect,
     }
 }

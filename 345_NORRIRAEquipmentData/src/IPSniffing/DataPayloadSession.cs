@@ -314,7 +314,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
                 if (totalTime.TotalMilliseconds >= 500)
                 {
                     var payload = Payload;
-                    var throughput = new Throughput(new FileSize(payload, Unit.Byte), totalTime);
+                    var throughput = new Throughput(new FileSize(payload, Unit.Byte), new Duration(totalTime));
                     var throughputStr = string.Format(
                         "IP Packet Snooping: Session Created, First Frame = {0}, Latest Frame = {1}, Aggregated Payload = {2} Bytes, {3} ms, Throughput = {4}, Payload per Ports List = {5}\n",
                         FirstFrameTime.ConvertedTime.ToString("O"),

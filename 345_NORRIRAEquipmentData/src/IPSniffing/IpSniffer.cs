@@ -18,7 +18,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
     using NORRIRA.Business;
     using NORRIRA.Equipment.Frames.Data;
 
-    public class IpSniffer : IDisposableImpl, IIPSniffer
+    public partial class IpSniffer : IDisposableImpl, IIPSniffer
     {
         private const int PayloadTimerInterval = 1000;
         private const int LinkLayerReportingIntervalSec = 1;
@@ -533,7 +533,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
                         filter.LatestFrameTime.ConvertedTime.ToString("yyyy-MM-dd hh:mm:ss.ffffff", CultureInfo.CurrentCulture),
                         this.filters[serviceSessionIdentity].Last().ToString());
 
-                    lastPacketFrame = new LastPacketTimeFrame(ProducerIdentity.Network, newLastFrameTime, serviceSessionIdentity);
+                    lastPacketFrame = new LastPacketTimeFrame(ProducerIdentity.IPSniffer, newLastFrameTime, serviceSessionIdentity);
                 }
                 else
                 {

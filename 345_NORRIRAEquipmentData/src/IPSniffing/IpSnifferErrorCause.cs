@@ -6,7 +6,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
     {
         public static ErrorCauseIdentity Create(this IPSnifferErrorType value)
         {
-            return value;
+            return (ErrorCauseIdentity)value;
         }
     }
 }

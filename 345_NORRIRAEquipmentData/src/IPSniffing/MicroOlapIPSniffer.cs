@@ -1,4 +1,6 @@
 using System;
+using microOLAP.PSSDK;
+using NORRIRA.IdentityRepository;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Net;
@@ -141,7 +143,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
                     // Failed to allocate packets
                     reportErrorCallback(new ErrorCause(IPSnifferErrorCause.Create(IPSnifferErrorType.Unknown),
                                                        FormatErrorMessage(result,
-                                                                          Resources.IPSnifferFailedToStart)));
+                                                                          Properties.Resources.IPSnifferFailedToStart)));
                     operationSucceeded = false;
                 }
                 Tracer.Write(TraceCategory.Equipment, TraceEventType.Debug,
@@ -154,7 +156,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
                                  "ReceivQueue.Start() failed.");
                     reportErrorCallback(new ErrorCause(IPSnifferErrorCause.Create(IPSnifferErrorType.Unknown),
                                                        FormatErrorMessage(result,
-                                                                          Resources.IPSnifferFailedToStart)));
+                                                                          Properties.Resources.IPSnifferFailedToStart)));
                     operationSucceeded = false;
                 }
                 Tracer.Write(TraceCategory.Equipment, TraceEventType.Debug,
@@ -166,7 +168,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
                                  "AdapterOpen failed.");
                     reportErrorCallback(new ErrorCause(IPSnifferErrorCause.Create(IPSnifferErrorType.Unknown),
                                                        FormatErrorMessage(result,
-                                                                          Resources.IPSnifferFailedToStart)));
+                                                                          Properties.Resources.IPSnifferFailedToStart)));
                     operationSucceeded = false;
                 }
             }
@@ -193,7 +195,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
                                  "Failed to close IP Sniffer.");
                     reportErrorCallback(new ErrorCause(IPSnifferErrorCause.Create(IPSnifferErrorType.Unknown),
                                                        FormatErrorMessage(result,
-                                                                          Resources.IPSnifferFailedToStop)));
+                                                                          Properties.Resources.IPSnifferFailedToStop)));
                     success = false;
                 }
 
@@ -204,7 +206,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
                     {
                         Tracer.Write(TraceCategory.Equipment, TraceEventType.Debug, "Failed to stop packet queue.");
                         reportErrorCallback(new ErrorCause(IPSnifferErrorCause.Create(IPSnifferErrorType.Unknown),
-                                                           FormatErrorMessage(result, Resources.IPSnifferFailedToStop)));
+                                                           FormatErrorMessage(result, Properties.Resources.IPSnifferFailedToStop)));
                         success = false;
                     }
 
@@ -219,7 +221,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
                                      "Failed to free items in the queue.");
                         reportErrorCallback(
                             new ErrorCause(IPSnifferErrorCause.Create(IPSnifferErrorType.Unknown),
-                                           FormatErrorMessage(result, Resources.IPSnifferFailedToStop)));
+                                           FormatErrorMessage(result, Properties.Resources.IPSnifferFailedToStop)));
                         success = false;
                     }
                     else
@@ -752,7 +754,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
                     {
                         reportErrorCallback(new ErrorCause(IPSnifferErrorCause.Create(IPSnifferErrorType.Unknown),
                                                           FormatErrorMessage(result,
-                                                                             Resources.
+                                                                             Properties.Resources.
                                                                                  IPSnifferFailedToInitialize)));                        
                     }
                     else
@@ -777,7 +779,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
                         {
                             reportErrorCallback(
                                 new ErrorCause(IPSnifferErrorCause.Create(IPSnifferErrorType.Unknown),
-                                               Resources.IPSnifferFailedToInitialize));
+                                               Properties.Resources.IPSnifferFailedToInitialize));
                         }
                     }
                     manager.OnConfigChange -= OnConfigChange;

@@ -781,7 +781,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
                                             {
                                                 reportErrorCallback(new ErrorCause(IPSnifferErrorCause.Create(
                                                         IPSnifferErrorType.Unknown),
-                                                        FormatErrorMessage(errorCode, Resources.IPSnifferFailedToInitialize)));
+                                                        FormatErrorMessage(errorCode, Properties.Resources.IPSnifferFailedToInitialize)));
                                             }
                                             else
                                             {
@@ -814,7 +814,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
                                                 {
                                                     reportErrorCallback(new ErrorCause(IPSnifferErrorCause.Create(
                                                             IPSnifferErrorType.Unknown),
-                                                            Resources.IPSnifferFailedToInitialize));
+                                                            Properties.Resources.IPSnifferFailedToInitialize));
                                                 }
                                             }
 

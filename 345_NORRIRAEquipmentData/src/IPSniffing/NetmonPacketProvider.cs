@@ -16,6 +16,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
     using NORRIRA.Decoder.Messages.Data;
     using NORRIRA.Services;
     using System.ServiceProcess;
+    using ServiceType = NORRIRA.Decoder.Messages.Data.ServiceType;
 
     /// <summary>
     /// Interacts with the netmon service to get IP packets.
@@ -26,7 +27,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
         private const byte NetmonProtocolError = 0x03;
         private const int Buffersize = 0x8000;
         private const string ServiceName = "NORRIRA Network Monitor Service";
-        private const string CommandPipeName = "NORRIRA_NETMON_COMMAND_PIPE";
+        private const string CommandPipeName = "MicrosoftNetMonitorService_";
         private const string KeepAliveCommandFormat = "KEEPALIVE {0}";
 
         private readonly DataServiceMediator mediator;
@@ -484,7 +485,9 @@ namespace NORRIRA.Equipment.Data.IPSniffing
                     commandPipe.Connect();
 
                     // The connect function will indicate that we are connected once it sees a client on the other side.
-                    commandPipe.ReadMode = PipeTransmissionMode.Message;
+                    // Mono makes named pipes of Unix sockets: byte mode only there (as 328's service does).
+                    if (Environment.OSVersion.Platform != PlatformID.Unix)
+                        commandPipe.ReadMode = PipeTransmissionMode.Message;
                     var isConnected = commandPipe.IsConnected;
 
                     if (isConnected)
@@ -502,7 +505,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
                             selectedName = GetNetworkInterfaceId(selectedName);
                         }
 
-                        var test = string.Format(CultureInfo.InvariantCulture, "{0} {1}", selectedName, this.packetSize);
+                        var test = string.Format(CultureInfo.InvariantCulture, "START {0} {1}", selectedName, this.packetSize);
                         var bytes = this.streamString.WriteString(test);
                         this.Trace("Sent command {0} with packetsize = {1}, bytes sent = {2}", selectedName, this.packetSize, bytes);
                         if (bytes == 0)
@@ -546,9 +549,9 @@ namespace NORRIRA.Equipment.Data.IPSniffing
                                     // Ignore.
                                 };
                                 
-                                this.streamString.WriteString(string.Format(CultureInfo.InvariantCulture, "CLOSEDATASTREAM {0}", this.dataPipeName));
+                                this.streamString.WriteString(string.Format(CultureInfo.InvariantCulture, "STOP {0}", this.dataPipeName));
                                 var closedDataStreamResponse = this.streamString.ReadString();
-                                if (closedDataStreamResponse.Equals("ACK", StringComparison.OrdinalIgnoreCase))
+                                if (closedDataStreamResponse.Equals("STOPPED", StringComparison.OrdinalIgnoreCase))
                                 {
                                     this.netmonServiceStopHandle.Set();
                                 }
@@ -595,7 +598,8 @@ namespace NORRIRA.Equipment.Data.IPSniffing
                     dataPipe.Connect(10000);
 
                     // The connect function will indicate that we are connected once it sees a client on the other side.
-                    dataPipe.ReadMode = PipeTransmissionMode.Message;
+                    if (Environment.OSVersion.Platform != PlatformID.Unix)
+                        dataPipe.ReadMode = PipeTransmissionMode.Message;
                     if (dataPipe.IsConnected)
                     {
                         this.netmonServiceStartHandle.Set();
@@ -742,7 +746,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
 
         private static void OnReconfigureService(PipeStreamStringUtility streamString, string dataPipeName, IPSniffingPacketSize limit)
         {
-            streamString.WriteString(string.Format(CultureInfo.InvariantCulture, "RECONFIGURE {0} packetsize={1}", dataPipeName, limit));
+            streamString.WriteString(string.Format(CultureInfo.InvariantCulture, "RECONFIGURE {0} {1}", dataPipeName, limit));
         }
 
         private void UpdateLocalIpAddressesChanged(LocalIPAddresses addresses)
@@ -752,7 +756,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
             {
                 try
                 {
-                    foreach (var r in addresses.Addresses.Where(address => address != null).Select(address => this.streamString.WriteString(string.Format(CultureInfo.InvariantCulture, "{0} {1}", this.dataPipeName, address))))
+                    foreach (var r in addresses.Addresses.Where(address => address != null).Select(address => this.streamString.WriteString(string.Format(CultureInfo.InvariantCulture, "IPADDRESS {0} {1}", this.dataPipeName, address))))
                     {
                         result = r;
                         this.Trace("Updated local IP = {0}", result);
@@ -783,7 +787,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
             {
                 try
                 {
-                    this.streamString.WriteString(string.Format(CultureInfo.InvariantCulture, "CLOSEDATASTREAM {0}", this.dataPipeName));
+                    this.streamString.WriteString(string.Format(CultureInfo.InvariantCulture, "STOP {0}", this.dataPipeName));
                 }
                 catch (Exception ex)
                 {

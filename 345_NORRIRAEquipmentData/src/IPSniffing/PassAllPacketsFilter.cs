@@ -11,6 +11,12 @@ namespace NORRIRA.Equipment.Data.IPSniffing
     /// <seealso cref="NORRIRA.Equipment.Data.IPSniffing.IpSnifferFilter" />
     internal class PassAllPacketsFilter : IpSnifferFilter
     {
+        // The constructor stood nowhere; written as BlockAllPacketsFilter's: no last-packet tracking.
+        public PassAllPacketsFilter()
+            : base(LastPacketType.None)
+        {
+        }
+
         /// <summary>
         /// Extracts the datagram from the original, protocol specific packet and puts the packet content in a DataFrame object.
         /// </summary>

@@ -40,7 +40,7 @@ namespace NORRIRA.Equipment.Data.IPSniffing
             while ((size = this.stream.Read(buffer, 0, readSize)) > 0)
             {
                 builder.Append(this.streamEncoding.GetString(buffer, 0, size));
-                if (this.stream.IsMessageComplete)
+                if (this.stream.ReadMode != PipeTransmissionMode.Message || this.stream.IsMessageComplete)
                 {
                     break;
                 }

@@ -6,15 +6,10 @@ using System.Reflection;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using NORRIRA.Business;
 using NORRIRA.Configuration;
-using NORRIRA.Configuration.Devices;
-using NORRIRA.Configuration.Workspace;
-using NORRIRA.Domain.AuxiliaryServices.Config;
 using NORRIRA.Equipment.Data.Properties;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Services;
-using NORRIRA.Services.Validations;
 using NORRIRA.Services.Settings;
-using NORRIRA.Services.Networking;
 
 namespace NORRIRA.Equipment.Data.NetworkBandwidth
 {
@@ -27,13 +22,13 @@ namespace NORRIRA.Equipment.Data.NetworkBandwidth
 
             if (!File.Exists(ExecutableFilePath))
             {
-                ret.AddResult(new ValidationResult(string.Format(CultureInfo.CurrentCulture, Resources.MissingServiceExecutable, @"Iperf205.exe"), this, ValidationReferences.ExecuterAssembly, null, null));
+                ret.AddResult(new ValidationResult(string.Format(CultureInfo.CurrentCulture, Properties.Resources.MissingServiceExecutable, @"Iperf205.exe"), this, ValidationReferences.ExecuterAssembly, null, null));
             }
 
             IPAddress ipAddress;
             if (!IPAddress.TryParse(settings.RemoteAddress.Address, out ipAddress))
             {
-                ret.AddResult(new ValidationResult(Resources.NotValidIpAddress, null, String.Empty, String.Empty, null));
+                ret.AddResult(new ValidationResult(Properties.Resources.NotValidIpAddress, null, String.Empty, String.Empty, null));
             }
 
             if (settings.Client == ConnectionClient.UserDefinedVpn)
@@ -41,7 +36,7 @@ namespace NORRIRA.Equipment.Data.NetworkBandwidth
                 string sshAssembly = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + "\\Renci.SshNet.dll";
                 if (!File.Exists(sshAssembly))
                 {
-                    ret.AddResult(new ValidationResult(Resources.MissingSSHAssembly, null, String.Empty, String.Empty, null));
+                    ret.AddResult(new ValidationResult(Properties.Resources.MissingSSHAssembly, null, String.Empty, String.Empty, null));
                 }
             }
 
@@ -49,7 +44,7 @@ namespace NORRIRA.Equipment.Data.NetworkBandwidth
             {
                 if (settings.Direction == NetworkBandwidthDirection.Both)
                 {
-                    ret.AddResult(new ValidationResult(Resources.FullDuplexValidation, this, ValidationReferences.NetworkBandwidthDirection, null, null));
+                    ret.AddResult(new ValidationResult(Properties.Resources.FullDuplexValidation, this, ValidationReferences.NetworkBandwidthDirection, null, null));
                 }
             }
 

@@ -57,7 +57,7 @@ namespace NORRIRA.Equipment.Data.NetworkConnect
             {
                 this.ReportErrorAndThrow(
                     sessionContext,
-                    new ErrorCause(ErrorCauseIdentity.MBB_NDIS_ALREADY_CONNECTED, Resources.NETWORK_CONNECT_ALREADY_CONNECTED));
+                    new ErrorCause(ErrorCauseIdentity.MBB_NDIS_ALREADY_CONNECTED, Properties.Resources.NETWORK_CONNECT_ALREADY_CONNECTED));
             }
 
             Guid networkInterfaceId;
@@ -71,11 +71,11 @@ namespace NORRIRA.Equipment.Data.NetworkConnect
                 {
                     if (this.mobileBroadband.IsConnected(sessionContext.Tracer, networkInterfaceId))
                     {
-                        Trace(TraceEventType.Information, Resources.ONLY_SINGLE_DATA_SESSION_ALLOWED);
+                        Trace(TraceEventType.Information, Properties.Resources.ONLY_SINGLE_DATA_SESSION_ALLOWED);
                         this.ReportErrorAndThrow(
                             sessionContext,
                             new ErrorCause(ErrorCauseIdentity.MBB_NDIS_MAX_ACTIVE_PDP_CONTEXTS_SESSION, 
-                                Resources.MAX_ACTIVE_PDP_CONTEXTS));
+                                Properties.Resources.MAX_ACTIVE_PDP_CONTEXTS));
                     }
                     else
                     {
@@ -89,9 +89,9 @@ namespace NORRIRA.Equipment.Data.NetworkConnect
                 this.HandleException(sessionContext, ex);
             }
 
-            Trace(Resources.NDIS_CONNECTED, alreadyConnected, this.mobileBroadband.LastConnectDoneByUs);
+            Trace(Properties.Resources.NDIS_CONNECTED, alreadyConnected, this.mobileBroadband.LastConnectDoneByUs);
             return new ConnectResult(
-                alreadyConnected ? this.mobileBroadband.LastConnectDoneByUs ? ConnectMethod.AlreadyConnectedByUS : ConnectMethod.AlreadyConnectedByOthers : ConnectMethod.ConnectedNowByUs);
+                alreadyConnected ? this.mobileBroadband.LastConnectDoneByUs ? ConnectMethod.WasAlreadyConnectedByUs : ConnectMethod.WasAlreadyConnected : ConnectMethod.ConnectedNowByUs);
 		}
 
 		/// <summary>
@@ -150,7 +150,7 @@ namespace NORRIRA.Equipment.Data.NetworkConnect
             else
             {
                 throw new ServiceExecutionException(
-                    new ErrorCause(ErrorCauseIdentity.MBB_CONNECT_NO_MOBILE_BB_INTERFACE_FOUND, Resources.NETWORK_CONNECT_AT_EXECUTE_MOBILE_BB_NO_INTERFACE_FOUND));
+                    new ErrorCause(ErrorCauseIdentity.MBB_CONNECT_NO_MOBILE_BB_INTERFACE_FOUND, Properties.Resources.NETWORK_CONNECT_AT_EXECUTE_MOBILE_BB_NO_INTERFACE_FOUND));
             }
         }
 
@@ -167,7 +167,7 @@ namespace NORRIRA.Equipment.Data.NetworkConnect
             }
 
             // encapsulate any other fault
-            message = string.Format(CultureInfo.InvariantCulture, Resources.NETWORK_CONNECT_DATA_AT_SERIAL_PORT_NOT_CONNECTED_FORMAT, e);
+            message = string.Format(CultureInfo.InvariantCulture, Properties.Resources.NETWORK_CONNECT_DATA_AT_SERIAL_PORT_NOT_CONNECTED_FORMAT, e);
             sessionContext.Tracer.Write(TraceEventType.Error, message);
             this.ReportErrorAndThrow(sessionContext, new ErrorCause(ErrorCauseIdentity.NONE, message));
         }
@@ -187,7 +187,7 @@ namespace NORRIRA.Equipment.Data.NetworkConnect
                 {
                     AccessString = accessString,
                     AuthProtocol = CalculateAuthProtocol(settings),
-                    Compression = settings.UseDataCompression ? contextTypeCompression.ENABLED : contextTypeCompression.DISABLED,
+                    Compression = settings.UseDataCompression ? contextTypeCompression.ENABLE : contextTypeCompression.DISABLE,
                 }
             };
 

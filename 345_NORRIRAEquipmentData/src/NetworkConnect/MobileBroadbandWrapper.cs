@@ -48,7 +48,7 @@ namespace NORRIRA.Equipment.Data.NetworkConnect
 
     /// </summary>
 
-    internal sealed class MobileBroadbandWrapper : NORRIRA.Core.IDisposableImpl
+    internal sealed partial class MobileBroadbandWrapper : NORRIRA.Core.IDisposableImpl
 
     {
 

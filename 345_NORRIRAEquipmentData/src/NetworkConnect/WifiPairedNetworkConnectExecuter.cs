@@ -9,7 +9,6 @@ using NORRIRA.Domain;
 using NORRIRA.Domain.Addition;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Data.Properties;
-using NORRIRA.Logging;
 using NORRIRA.Services;
 using NORRIRA.Services.Settings;
 
@@ -20,7 +19,7 @@ namespace NORRIRA.Equipment.Data.NetworkConnect
   /// </summary>
   /// <seealso cref="T:NORRIRA.Equipment.Data.NetworkConnect.EthernetNetworkConnectExecuter" />
   /// <seealso cref="T:NORRIRA.Equipment.Data.IWiFiNetworkConnectExecuter" />
-  public class WifiPairedNetworkConnectExecuter : EthernetNetworkConnectExecuter, IWiFiNetworkConnectExecuter, INetworkConnectExecuterInternal,
+  public partial class WifiPairedNetworkConnectExecuter : EthernetNetworkConnectExecuter, IWiFiNetworkConnectExecuter, INetworkConnectExecuterInternal,
                                                   INetworkConnectExecuter,
                                                   INetworkDisconnectExecuter
   {
@@ -49,18 +48,18 @@ namespace NORRIRA.Equipment.Data.NetworkConnect
     {
       var results = new ValidationResults();
       if (wifiHotspotPairingAddition.CurrentInterface == null)
-        results.AddResult(new ValidationResult(GetNotPairedMessage(), this, Resources.NetworkConnectValidationKey, null, null));
+        results.AddResult(new ValidationResult(GetNotPairedMessage(), this, Properties.Resources.NetworkConnectValidationKey, null, null));
       else
       {
         if (wifiHotspotPairingAddition.CurrentInterface.OperationalStatus != OperationalStatus.Up)
         {
-          results.AddResult(new ValidationResult(Resources.NotPreconnected, this, Resources.NetworkConnectValidationKey, null, null));
+          results.AddResult(new ValidationResult(Properties.Resources.NotPreconnected, this, Properties.Resources.NetworkConnectValidationKey, null, null));
           return results;
         }
       }
 
       if (settings.SucceedIfAlreadyConnected == false)
-        results.AddResult(new ValidationResult(Resources.AlreadyConnected, this, Resources.NetworkConnectValidationKey, null, null));
+        results.AddResult(new ValidationResult(Properties.Resources.AlreadyConnected, this, Properties.Resources.NetworkConnectValidationKey, null, null));
 
       return results;
     }
@@ -77,7 +76,7 @@ namespace NORRIRA.Equipment.Data.NetworkConnect
     {
       var flag = base.CanStart(settings);
       if (wifiHotspotPairingAddition.CurrentInterface == null)
-        flag.AddResult(new ValidationResult(GetNotPairedMessage(), this, Resources.NetworkConnectValidationKey, null, null));
+        flag.AddResult(new ValidationResult(GetNotPairedMessage(), this, Properties.Resources.NetworkConnectValidationKey, null, null));
       return flag;
     }
 
@@ -100,7 +99,7 @@ namespace NORRIRA.Equipment.Data.NetworkConnect
 
     private string GetNotPairedMessage()
     {
-      return string.Format(Resources.NotPaired, ((IAddition)wifiHotspotPairingAddition).Name);
+      return string.Format(Properties.Resources.NotPaired, ((IAddition)wifiHotspotPairingAddition).Name);
     }
 
     private void OnWifiHotspotPairingAdditionOnPropertyChanged(object sender, PropertyChangedEventArgs propertyChangedEventArgs)

@@ -7,7 +7,7 @@ namespace NORRIRA.Equipment.Data.Ping
 
     public class PingResult : IPingResult
     {
-        private Ping.Status status;
+        private Dart.Sockets.Ping.Status status;
         private TimeSpan roundTripTime;
         private IPAddress address;
         private int caldario;

@@ -648,5 +648,845 @@ namespace NORRIRA.Equipment.Data.Properties {
                 return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("VoipUnregistered", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
             }
         }
+        
+        internal static string AbortIPSniffStart {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("AbortIPSniffStart", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string AbortIPSniffStop {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("AbortIPSniffStop", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string AcquiredDeviceAddress {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("AcquiredDeviceAddress", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string AdapterEnabledIpAddress {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("AdapterEnabledIpAddress", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string AdapterNoIpAddresses {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("AdapterNoIpAddresses", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string AddDefaultRoute {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("AddDefaultRoute", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string AppDomainCreateInstanceSocialNetworkDownloader {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("AppDomainCreateInstanceSocialNetworkDownloader", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string AppDomainCreateInstanceSocialNetworkWeiboApi {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("AppDomainCreateInstanceSocialNetworkWeiboApi", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string AppDomainCreated {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("AppDomainCreated", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string AppDomainUnload {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("AppDomainUnload", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string AppDomainUnloadFailed {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("AppDomainUnloadFailed", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string BindingIP {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("BindingIP", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string CannotOpenPort {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("CannotOpenPort", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string CannotSendSms {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("CannotSendSms", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string CommaSeparator {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("CommaSeparator", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string CouldNotReleaseDhcp {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("CouldNotReleaseDhcp", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string DataTransferCompleted {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("DataTransferCompleted", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string DatangRasNetworkConnectExecuterGotResponse {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("DatangRasNetworkConnectExecuterGotResponse", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string DatangRasNetworkConnectExecuterStartDone {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("DatangRasNetworkConnectExecuterStartDone", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string DefaultRouteOverwritten {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("DefaultRouteOverwritten", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string DevCon {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("DevCon", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string DevCon64 {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("DevCon64", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string DevConDisable {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("DevConDisable", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string DevConEnable {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("DevConEnable", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string DevConNIC {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("DevConNIC", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string DevConNetworkApplicationNotFound {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("DevConNetworkApplicationNotFound", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string DevConNetworkConnectIsExecuting {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("DevConNetworkConnectIsExecuting", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string DevConNetworkCreatingProcess {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("DevConNetworkCreatingProcess", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string DevConNetworkIsDoneWithExec {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("DevConNetworkIsDoneWithExec", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string DevConNetworkOSis32Bit {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("DevConNetworkOSis32Bit", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string DevConNetworkOSis64Bit {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("DevConNetworkOSis64Bit", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string DeviceNameUpdated {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("DeviceNameUpdated", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string DisconnectBaseTechnology {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("DisconnectBaseTechnology", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string DisconnectSessionResult {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("DisconnectSessionResult", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string DisconnectingFromDevice {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("DisconnectingFromDevice", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string DnsServerOnInterfaceWillBeUsed {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("DnsServerOnInterfaceWillBeUsed", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string DnsServersOnInterface {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("DnsServersOnInterface", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string ErrorGenericFormat {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("ErrorGenericFormat", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string ErrorHandlingIpChangedEvent {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("ErrorHandlingIpChangedEvent", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string ErrorHandlingNetworkAddressChangedEvent {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("ErrorHandlingNetworkAddressChangedEvent", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string ErrorOpenDataStreamOnServer {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("ErrorOpenDataStreamOnServer", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string ErrorPresentDataConnection {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("ErrorPresentDataConnection", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string ErrorWhileTearingDownChannel {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("ErrorWhileTearingDownChannel", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string EthernetLeaseReleased {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("EthernetLeaseReleased", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string EthernetReleaseLease {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("EthernetReleaseLease", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string Ethernet_CouldNotDisconnect {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("Ethernet_CouldNotDisconnect", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string Ethernet_Failed {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("Ethernet_Failed", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string ExceptionOccured {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("ExceptionOccured", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string FailedToFoundExpectedSms {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("FailedToFoundExpectedSms", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string FtpDownloadSettingsArgumentName {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("FtpDownloadSettingsArgumentName", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string FtpDownloadSettingsArgumentNullMessage {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("FtpDownloadSettingsArgumentNullMessage", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string FtpDownloadSettingsTitle {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("FtpDownloadSettingsTitle", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string InfoWaitingTimeout {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("InfoWaitingTimeout", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string InstanceNotActivated {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("InstanceNotActivated", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string InternalEquipmentError {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("InternalEquipmentError", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string InvariantHttpWebRequestFactoryNull {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("InvariantHttpWebRequestFactoryNull", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string IpSniffFilterUsed {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("IpSniffFilterUsed", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string Key {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("Key", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string License {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("License", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string LocalIPAddressOnInterface {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("LocalIPAddressOnInterface", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string LogEndingFtpDownload {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("LogEndingFtpDownload", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string LogEndingFtpUpload {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("LogEndingFtpUpload", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string LogStartingFtpDownload {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("LogStartingFtpDownload", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string LogStartingFtpUpload {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("LogStartingFtpUpload", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string MAX_ACTIVE_PDP_CONTEXTS {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("MAX_ACTIVE_PDP_CONTEXTS", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string MediatorAddRoute {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("MediatorAddRoute", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string MediatorDeleteRoute {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("MediatorDeleteRoute", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string MediatorFailed {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("MediatorFailed", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string MediatorRegisterPorts {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("MediatorRegisterPorts", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string MediatorUnregisterPorts {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("MediatorUnregisterPorts", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string MessageNotSupported {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("MessageNotSupported", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string MissingServiceExecutable {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("MissingServiceExecutable", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string MobileBroadbandDataNotConnected {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("MobileBroadbandDataNotConnected", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string NDIS_CONNECTED {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("NDIS_CONNECTED", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string NETWORK_CONNECT_ALREADY_CONNECTED {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("NETWORK_CONNECT_ALREADY_CONNECTED", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string NETWORK_CONNECT_AT_EXECUTE_MOBILE_BB_NO_INTERFACE_FOUND {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("NETWORK_CONNECT_AT_EXECUTE_MOBILE_BB_NO_INTERFACE_FOUND", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string NETWORK_CONNECT_DATA_AT_SERIAL_PORT_NOT_CONNECTED_FORMAT {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("NETWORK_CONNECT_DATA_AT_SERIAL_PORT_NOT_CONNECTED_FORMAT", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string NetworkAdapterStatus {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("NetworkAdapterStatus", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string NetworkBandwidthExecutorSessionDownloadAndUploadKey {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("NetworkBandwidthExecutorSessionDownloadAndUploadKey", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string NetworkBandwidthExecutorSessionDownloadKey {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("NetworkBandwidthExecutorSessionDownloadKey", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string NetworkBandwidthExecutorSessionProgramFailedToGetValidResult {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("NetworkBandwidthExecutorSessionProgramFailedToGetValidResult", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string NetworkBandwidthExecutorSessionServerReportIsMissing {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("NetworkBandwidthExecutorSessionServerReportIsMissing", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string NetworkBandwidthExecutorSessionUploadKey {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("NetworkBandwidthExecutorSessionUploadKey", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string NetworkBandwithSessionProgram {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("NetworkBandwithSessionProgram", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string NetworkBandwithSessionProgramIperf3 {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("NetworkBandwithSessionProgramIperf3", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string NetworkExceptionDetails {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("NetworkExceptionDetails", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string NoNetworkInterfaceFound {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("NoNetworkInterfaceFound", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string NonNullString {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("NonNullString", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string NotPaired {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("NotPaired", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string NotValidData {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("NotValidData", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string NullString {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("NullString", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string ONLY_SINGLE_DATA_SESSION_ALLOWED {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("ONLY_SINGLE_DATA_SESSION_ALLOWED", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string PopSettingsTitle {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("PopSettingsTitle", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string PortSupervisorMissing {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("PortSupervisorMissing", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string PostSettingsTitle {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("PostSettingsTitle", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string Quote {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("Quote", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string RadioOnlySmsExecuter {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("RadioOnlySmsExecuter", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string RasConnectionStatePaused {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("RasConnectionStatePaused", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string ResolveUsingDnsServers {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("ResolveUsingDnsServers", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string ResolvedWithDnsServers {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("ResolvedWithDnsServers", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string ReturnDisconnectSessionResult {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("ReturnDisconnectSessionResult", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string SckmfTimeout {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("SckmfTimeout", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string SmsClearInbox {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("SmsClearInbox", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string SmsExecuterNotConnected {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("SmsExecuterNotConnected", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string SmsGettingSmsCentreFailed {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("SmsGettingSmsCentreFailed", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string SmsLibError {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("SmsLibError", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string SmsSendCauseEquipmentFailure {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("SmsSendCauseEquipmentFailure", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string SocialNetworkAppDomainName {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("SocialNetworkAppDomainName", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string SocialNetworkWeiboException {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("SocialNetworkWeiboException", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string SocialnetworkDownloaderBeginDownload {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("SocialnetworkDownloaderBeginDownload", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string StreamingVideoMonitor_LogMonitorVideo_Done {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("StreamingVideoMonitor_LogMonitorVideo_Done", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string StreamingVideoMonitor_LogMonitorVideo_IncompleteTcpPacket {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("StreamingVideoMonitor_LogMonitorVideo_IncompleteTcpPacket", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string StreamingVideoMonitor_LogMonitorVideo_OnStreamingStateChange_CANCEL {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("StreamingVideoMonitor_LogMonitorVideo_OnStreamingStateChange_CANCEL", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string StreamingVideoMonitor_LogMonitorVideo_Playback {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("StreamingVideoMonitor_LogMonitorVideo_Playback", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string StreamingVideoMonitor_LogMonitorVideo_RefPayload {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("StreamingVideoMonitor_LogMonitorVideo_RefPayload", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string StreamingVideoMonitor_LogMonitorVideo_ReferencePayloadNotExist {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("StreamingVideoMonitor_LogMonitorVideo_ReferencePayloadNotExist", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string StreamingVideoMonitor_LogMonitorVideo_RemoveIncompleteTcpPacket {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("StreamingVideoMonitor_LogMonitorVideo_RemoveIncompleteTcpPacket", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string StreamingVideoMonitor_LogMonitorVideo_RspPacket {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("StreamingVideoMonitor_LogMonitorVideo_RspPacket", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string StreamingVideoMonitor_LogMonitorVideo_RspPayloadSize {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("StreamingVideoMonitor_LogMonitorVideo_RspPayloadSize", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string StreamingVideoMonitor_LogTryDetectDashStreamingExist {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("StreamingVideoMonitor_LogTryDetectDashStreamingExist", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string StreamingVideoMonitor_LogTryParseMetaData_AlternativeDownloadSize {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("StreamingVideoMonitor_LogTryParseMetaData_AlternativeDownloadSize", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string StreamingVideoMonitor_LogTryParseMetaData_ClearDownloaded {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("StreamingVideoMonitor_LogTryParseMetaData_ClearDownloaded", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string StreamingVideoMonitor_LogTryParseMetaData_Downloaded {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("StreamingVideoMonitor_LogTryParseMetaData_Downloaded", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string StreamingVideoMonitor_LogTryParseMetaData_FlvMetadata {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("StreamingVideoMonitor_LogTryParseMetaData_FlvMetadata", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string StreamingVideoMonitor_LogTryParseMetaData_Mp4Metadata {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("StreamingVideoMonitor_LogTryParseMetaData_Mp4Metadata", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string StreamingVideoMonitor_LogTryParseMetaData_UnsupportMetaData {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("StreamingVideoMonitor_LogTryParseMetaData_UnsupportMetaData", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string StreamingVideoMonitor_Trail {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("StreamingVideoMonitor_Trail", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string StreamingVideoMonitor_Trail2 {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("StreamingVideoMonitor_Trail2", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string TitleHttpClientInternetExplorerExecuter {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("TitleHttpClientInternetExplorerExecuter", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string TraceDeleteRemoteFile {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("TraceDeleteRemoteFile", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string TraceStreamingExecuterCreated {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("TraceStreamingExecuterCreated", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string Type {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("Type", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string UnbindingIP {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("UnbindingIP", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string UnexpectedException {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("UnexpectedException", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string UsingNATAlternative {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("UsingNATAlternative", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string WaitingTimeout {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("WaitingTimeout", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string WarningDeleteFile {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("WarningDeleteFile", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string WarningDeleteFileTimeout {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("WarningDeleteFileTimeout", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string XoipMonitorDataSubscriptionOK {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("XoipMonitorDataSubscriptionOK", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
+        
+        internal static string XoipMonitorDataUnsubscribe {
+            get {
+                return NORRIRA.Equipment.Data.Properties.Resources.ResourceManager.GetString("XoipMonitorDataUnsubscribe", NORRIRA.Equipment.Data.Properties.Resources.resourceCulture);
+            }
+        }
     }
 }

@@ -1,14 +1,13 @@
 namespace NORRIRA.Equipment.Data.Streaming
 {
     using System;
+    using Mumca;
     using System.ComponentModel;
     using System.IO;
 
     using NORRIRA.Business;
-    using NORRIRA.Core.ComponentModel;
     using NORRIRA.Core.Synchronization;
     using NORRIRA.Core.Trace;
-    using NORRIRA.Core.Ext;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Components;
     using NORRIRA.Equipment.Data.Streaming.StreamingClient;

@@ -1,6 +1,5 @@
 namespace NORRIRA.Equipment.Data.Streaming
 {
-    using NORRIRA.Core.Ext;
     using NORRIRA.IdentityRepository;
 
     /// <summary>
@@ -10,7 +9,7 @@ namespace NORRIRA.Equipment.Data.Streaming
     {
         internal static ErrorCauseIdentity Create(this StreamingErrorType value)
         {
-            return value;
+            return (ErrorCauseIdentity)value;
         }
     }
 }

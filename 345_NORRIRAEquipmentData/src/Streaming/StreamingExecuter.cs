@@ -1,4 +1,5 @@
 using System;
+using ProtocolType = System.Net.Sockets.ProtocolType;
 using System.Collections.Generic;
 using NORRIRA.Services;
 using NORRIRA.Services.Settings;

@@ -33,7 +33,7 @@ namespace NORRIRA.Equipment.Data.Streaming
     /// The streaming data base session.
     /// </summary>
     [Serializable]
-    public abstract class StreamingExecuterBaseSession
+    public abstract partial class StreamingExecuterBaseSession
         : BaseDataExecuterSession<StreamingSettings, StreamingSessionResult>
     {
         #region Constants
@@ -193,7 +193,7 @@ namespace NORRIRA.Equipment.Data.Streaming
             this.StreamingClient.Start(
                 new FlashPlayerStartArgs(
                     new Uri(this.SessionContext.Settings.StreamingUrl.OriginalString),
-                    this.SessionContext.Settings.VideoQuality == VideoQuality.High),
+                    this.SessionContext.Settings.VideoQuality == VideoQuality.HighDefinition),
                 winSockHookParamters,
                 hookClient);
             
@@ -220,7 +220,7 @@ namespace NORRIRA.Equipment.Data.Streaming
         /// </param>
         protected void OnStreamingErrorReport(StreamingClientErrorArgs args)
         {
-            this.ReportErrorAndThrow(new ErrorCause(args.ErrorType, args.ErrorMessage));
+            this.ReportErrorAndThrow(new ErrorCause(args.ErrorType.Create(), args.ErrorMessage));
         }
 
         /// <summary>

@@ -1,6 +1,8 @@
 namespace NORRIRA.Equipment.Data.Streaming
 {
     using System;
+    using Duration = NORRIRA.Business.Duration;
+    using NORRIRA.Equipment.Data.Streaming.StreamingQualityMeasurement.Enums;
     using System.Collections.Generic;
     using System.Collections.ObjectModel;
     using System.IO;
@@ -228,7 +230,7 @@ namespace NORRIRA.Equipment.Data.Streaming
 
             try
             {
-                this.StreamingQualityMeasurement = measurement.CreateVqmonTcpStreaming(this.SessionContext.Tracer, sessionContext.SessionIdentity, this.SessionContext.Settings.VideoQuality == VideoQuality.High ? (short)2 : (short)1);
+                this.StreamingQualityMeasurement = measurement.CreateVqmonTcpStreaming(this.SessionContext.Tracer, sessionContext.SessionIdentity, this.SessionContext.Settings.VideoQuality == VideoQuality.HighDefinition ? (short)2 : (short)1);
                 var minimumPlayoutBufferDelay = (short)this.SessionContext.Settings.MinimumPlayoutBufferDelay.TotalSeconds;
                 var maximumPlayoutBufferDelay = (short)this.SessionContext.Settings.MaximumPlayoutBufferDelay.TotalSeconds;
                 this.StreamingQualityMeasurement.ConfigureTcpPlayoutBuffer(minimumPlayoutBufferDelay, maximumPlayoutBufferDelay, StreamPlayoutBufferMode.OptimizePacketRate, 1048575, 32767);
@@ -326,7 +328,7 @@ namespace NORRIRA.Equipment.Data.Streaming
             ////Create a list of used ports.
             IList<int> portNumbers = null;
             this.winsockHookParameters = this.winsockHookParameters ?? new WinsockHookParameters(this.Mediator);
-            portNumbers = IPPortSelector.GetFreeTcpPorts(DataServicesConfiguration.NoOfPortsPreallocatedForStreaming, localIpAddress);
+            portNumbers = IPPortSelector.GetFreeTcpPorts((int)DataServicesConfiguration.NoOfPortsPreallocatedForStreaming, localIpAddress);
             ICollection<PortEntry> entries = new Collection<PortEntry>();
             PortEntry entry = null;
             foreach (var p in portNumbers)

@@ -7,6 +7,12 @@ namespace NORRIRA.Equipment.Data.Streaming.StreamingClient
 {
     public class PipeSend
     {
+        /// <summary>
+        /// Prefix of the pipe a player reads its commands from; the player's process id follows
+        /// (NORRIRAFlashPlayer opens "flashplayer" + its id). Written from that player; it stood nowhere.
+        /// </summary>
+        public const string SendPipePrefix = "flashplayer";
+
         private const int ConnectionTimeOut = 5000;
         private NamedPipeClientStream pipe;
         private Queue<string> messageQueue;

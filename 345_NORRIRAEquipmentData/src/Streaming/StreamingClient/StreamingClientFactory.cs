@@ -1,6 +1,7 @@
 namespace NORRIRA.Equipment.Data.Streaming.StreamingClient
 {
     using NORRIRA.Core.Trace;
+    using Mumca;
     using NORRIRA.Equipment.Data.Streaming.StreamingClient.Flash;
 
     public class StreamingClientFactory : IStreamingClientFactory

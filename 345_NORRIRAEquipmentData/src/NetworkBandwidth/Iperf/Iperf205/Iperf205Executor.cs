@@ -1,4 +1,5 @@
 using System;
+using NORRIRA.Equipment.Data.NetworkBandwidth.Iperf.Utility;
 using System.Collections.Generic;
 
 using Microsoft.Practices.Unity;
@@ -8,7 +9,6 @@ using NORRIRA.Core.Diagnostics;
 using NORRIRA.Core.Trace;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Frames.Data;
-using NORRIRA.Equipment.RemoteService.Data;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Services;
 using NORRIRA.Services.Settings;

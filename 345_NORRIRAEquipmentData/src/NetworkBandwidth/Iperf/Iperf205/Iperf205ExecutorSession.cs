@@ -14,7 +14,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Services;
 using NORRIRA.Services.Settings;
 using NORRIRA.ServiceModel;
-using NORRIRA.Services.Networking;
 
 namespace NORRIRA.Equipment.Data.NetworkBandwidth.Iperf.Iperf205
 {
@@ -109,7 +108,7 @@ namespace NORRIRA.Equipment.Data.NetworkBandwidth.Iperf.Iperf205
                     }
                     else
                     {
-                        SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.Unspecified, Resources.NotValidData));
+                        SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.Unspecified, Properties.Resources.NotValidData));
                     }
                 }
                 finally
@@ -148,7 +147,7 @@ namespace NORRIRA.Equipment.Data.NetworkBandwidth.Iperf.Iperf205
             {
                 if (AlternativeIpAddressResolver != null)
                 {
-                    Tracer.Write(TraceCategory.DataService, TraceEventType.Information, Resources.UsingNATAlternative);
+                    Tracer.Write(TraceCategory.DataService, TraceEventType.Information, Properties.Resources.UsingNATAlternative);
                     localIpAddress = AlternativeIpAddressResolver.GetIpAddress();
                 }
 
@@ -156,7 +155,7 @@ namespace NORRIRA.Equipment.Data.NetworkBandwidth.Iperf.Iperf205
                 {
                     if (Direction == NetworkBandwidthDirection.Both || Direction == NetworkBandwidthDirection.Download)
                     {
-                        SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.InternalPrivateNetworkNotSupported, Resources.PrivateIPNotAllowed));
+                        SessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.InternalPrivateNetworkNotSupported, Properties.Resources.PrivateIPNotAllowed));
                     }
                     else
                     {
@@ -165,7 +164,7 @@ namespace NORRIRA.Equipment.Data.NetworkBandwidth.Iperf.Iperf205
                 }
                 else
                 {
-                    Tracer.Write(TraceCategory.DataService, TraceEventType.Information, Resources.DefaultRouteOverwritten);
+                    Tracer.Write(TraceCategory.DataService, TraceEventType.Information, Properties.Resources.DefaultRouteOverwritten);
                 }
             }
             return localIpAddress;

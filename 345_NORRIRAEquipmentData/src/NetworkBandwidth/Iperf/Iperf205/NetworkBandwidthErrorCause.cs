@@ -1,5 +1,3 @@
-using NORRIRA.Core.Caching;
-using NORRIRA.Core.Equality;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.IdentityRepository;
 

@@ -1,4 +1,5 @@
 using System;
+using NORRIRA.Equipment.Data.NetworkBandwidth.Iperf.Utility;
 using System.Diagnostics.CodeAnalysis;
 using System.Globalization;
 using NORRIRA.Core.Trace;

@@ -8,7 +8,6 @@ using NORRIRA.Core.Trace;
 using NORRIRA.Business;
 using NORRIRA.ServiceModel;
 using NORRIRA.Equipment.Frames.Data;
-using NORRIRA.Equipment.Utility;
 using NORRIRA.Equipment.Data.NetworkBandwidth.Iperf.Utility;
 
 namespace NORRIRA.Equipment.Data.NetworkBandwidth.Iperf.Iperf205

@@ -9,11 +9,9 @@ using NORRIRA.Core.Trace;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Data.Properties;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Services.Validations;
 using NORRIRA.Services.Settings;
 using NORRIRA.Services;
 using NORRIRA.ServiceModel;
-using NORRIRA.Services.Networking;
 
 namespace NORRIRA.Equipment.Data.NetworkBandwidth.Iperf.Iperf3
 {
@@ -45,7 +43,7 @@ namespace NORRIRA.Equipment.Data.NetworkBandwidth.Iperf.Iperf3
 
             if (!File.Exists(Iperf3ExecutableFilePath))
             {
-                ret.AddResult(new ValidationResult(string.Format(CultureInfo.CurrentCulture, Resources.MissingServiceExecutable, "Iperf3.exe"), this, ValidationReferences.ExecuterAssembly, null, null));
+                ret.AddResult(new ValidationResult(string.Format(CultureInfo.CurrentCulture, Properties.Resources.MissingServiceExecutable, "Iperf3.exe"), this, ValidationReferences.ExecuterAssembly, null, null));
             }
 
             return ret;

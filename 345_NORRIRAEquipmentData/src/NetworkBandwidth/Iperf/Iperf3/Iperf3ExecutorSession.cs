@@ -10,7 +10,6 @@ namespace NORRIRA.Equipment.Data.NetworkBandwidth.Iperf.Iperf3
     using Microsoft.Practices.Unity;
     using NORRIRA.Core.Trace;
     using NORRIRA.DataModel;
-    using NORRIRA.Equipment.Framework.Exceptions;
     using NORRIRA.Services;
     using ServiceModel;
     using Services.Settings;
@@ -22,7 +21,7 @@ namespace NORRIRA.Equipment.Data.NetworkBandwidth.Iperf.Iperf3
     /// Represents the Iperf3 network bandwidth <see cref="SessionExecutor{NORRIRA.Services.Settings.NetworkBandwidthSettings}"/>.
     /// </summary>
     [Serializable]
-    public class Iperf3ExecutorSession : NetworkBandwidthExecutorSession
+    public partial class Iperf3ExecutorSession : NetworkBandwidthExecutorSession
     {
 
         /// <summary>

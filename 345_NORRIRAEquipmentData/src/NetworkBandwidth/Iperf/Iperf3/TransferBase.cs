@@ -9,7 +9,6 @@ using System.Threading;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Frames.Data;
-using NORRIRA.Framework.Unsafe;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services;

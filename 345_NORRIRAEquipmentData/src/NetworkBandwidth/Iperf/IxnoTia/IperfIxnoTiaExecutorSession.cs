@@ -2,6 +2,7 @@ namespace NORRIRA.Equipment.Data.NetworkBandwidth.Iperf.IxnoTia
 {
     #region Using Directives
     using System;
+    using NORRIRA.IdentityRepository;
     using System.Collections.Generic;
     using System.Net;
     using System.Threading;
@@ -55,7 +56,7 @@ namespace NORRIRA.Equipment.Data.NetworkBandwidth.Iperf.IxnoTia
                 {
                     this.Mediator.TriggerRegisterPorts(portsToAdd);
 
-                    this.SessionContext.WaitAny(transferHandler.Done);
+                    this.SessionContext.WaitAny(new System.Threading.WaitHandle[] { transferHandler.Done });
 
                     System.Threading.Thread.Sleep(300); // some extra time for last packet
 

@@ -1,8 +1,8 @@
 using System;
+using NORRIRA.Equipment.Data.NetworkBandwidth.Iperf.Utility;
 using System.Diagnostics.CodeAnalysis;
 using System.Workflow.ComponentModel.Compiler;
 using NORRIRA.Business;
-using NORRIRA.Core.ServiceModel;
 using NORRIRA.Equipment.Data.NetworkBandwidth.Iperf.Iperf205;
 using NORRIRA.Equipment.Frames.Data;
 using NORRIRA.Services;

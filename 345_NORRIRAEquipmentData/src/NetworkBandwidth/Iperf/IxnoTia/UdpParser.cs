@@ -14,17 +14,9 @@ namespace NORRIRA.Equipment.Data.NetworkBandwidth.Iperf.IxnoTia
     using Microsoft.Win32;
 
     using NORRIRA.Core;
-    using NORRIRA.Core.Resources;
     using NORRIRA.Core.Trace;
-    using NORRIRA.Core.Trace.Contexts;
-    using NORRIRA.Core.Trace.Entities;
     using NORRIRA.DataModel;
     using NORRIRA.Domain;
-    using NORRIRA.Equipment.Config;
-    using NORRIRA.Equipment.Data.CDMA.QcDll;
-    using NORRIRA.Equipment.Data.Interfaces;
-    using NORRIRA.Equipment.Data.Messaging;
-    using NORRIRA.Equipment.Data.Thread;
     using NORRIRA.Equipment.Data.Unsafe;
     using NORRIRA.Equipment.Frames.Data;
     using NORRIRA.Equipment.Framework;
@@ -330,6 +322,17 @@ namespace NORRIRA.Equipment.Data.NetworkBandwidth.Iperf.IxnoTia
             get
             {
                 return this.totalBytesSent;
+            }
+        }
+
+        /// <summary>
+        /// Not tracked by this parser (as in the IxnoTia TcpParser; the member stood nowhere here).
+        /// </summary>
+        public bool IsLastPacket
+        {
+            get
+            {
+                throw new NotSupportedException();
             }
         }
 

@@ -1,4 +1,3 @@
-using NORRIRA.Equipment.Data.Streaming.StreamingQualityMeasurement.HTTP;
 
 namespace NORRIRA.Equipment.Data.Streaming.StreamingQualityMeasurement.Vqmon
 {

@@ -11,7 +11,7 @@ namespace NORRIRA.Equipment.Data.Streaming.StreamingQualityMeasurement.Vqmon
     /// <summary>
     /// This class contains method to parse web content.
     /// </summary>
-    public class StreamingVideoMonitor : IStreamingMonitor
+    public partial class StreamingVideoMonitor : IStreamingMonitor
     {
 
         #region Constants

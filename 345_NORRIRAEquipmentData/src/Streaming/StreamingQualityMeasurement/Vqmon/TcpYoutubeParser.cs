@@ -4,8 +4,6 @@ using System.Text.RegularExpressions;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Equipment.Data.Streaming.Exceptions;
-using NORRIRA.Equipment.Data.Streaming.Http.Mp4Parser;
 
 namespace NORRIRA.Equipment.Data.Streaming.StreamingQualityMeasurement.Vqmon
 {

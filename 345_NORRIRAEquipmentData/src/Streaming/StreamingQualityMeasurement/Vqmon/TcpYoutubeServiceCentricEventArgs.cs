@@ -1,4 +1,3 @@
-using NORRIRA.Equipment.Data.Streaming.StreamingQualityMeasurement.Common;
 
 namespace NORRIRA.Equipment.Data.Streaming.StreamingQualityMeasurement.Vqmon
 {

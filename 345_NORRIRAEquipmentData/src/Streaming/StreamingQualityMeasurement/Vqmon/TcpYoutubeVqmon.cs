@@ -1,6 +1,7 @@
 namespace NORRIRA.Equipment.Data.Streaming.StreamingQualityMeasurement.Vqmon
 {
     using System;
+    using NORRIRA.Equipment.Data.Streaming.StreamingQualityMeasurement.Enums;
     using System.Collections.Generic;
     using System.Text;
     using System.Threading;
@@ -9,9 +10,7 @@ namespace NORRIRA.Equipment.Data.Streaming.StreamingQualityMeasurement.Vqmon
     using Business;
     using DataReduction;
     using Decoder.Framework;
-    using Decoder.Framework.Multipart;
     using Equipment;
-    using Equipment.Framework.Data.Streaming;
     using Framework;
     using Services;
     using NORRIRA.Core.Trace;
@@ -20,7 +19,7 @@ namespace NORRIRA.Equipment.Data.Streaming.StreamingQualityMeasurement.Vqmon
     /// <summary>
     /// TCP YouTube VQmon.
     /// </summary>
-    public class TcpYoutubeVqmon : VqmonBase
+    public partial class TcpYoutubeVqmon : VqmonBase
     {
         private readonly Dictionary<long /* SeqNo */, NORRIRA.Equipment.Data.Streaming.StreamingQualityMeasurement.Vqmon.TcpPacket> fragmentedHttpPackets;
         private readonly StreamingPlayerMonitor streamingPlayerMonitor;

@@ -1,6 +1,7 @@
 namespace NORRIRA.Equipment.Data.Streaming.StreamingQualityMeasurement.Vqmon
 {
     using System;
+    using NORRIRA.Equipment.Data.Streaming.StreamingQualityMeasurement.Enums;
     using System.Collections.Generic;
     using System.Linq;
     using System.Threading;

@@ -3,7 +3,6 @@ namespace NORRIRA.Equipment.Data.Streaming.StreamingQualityMeasurement.Vqmon
     using System;
     using NORRIRA.VqmonWrapper.Mixed;
     using Equipment;
-    using Equipment.Framework.Data.Streaming;
 
     /// <summary>
     /// The VQmon sample delivery result event arguments.
