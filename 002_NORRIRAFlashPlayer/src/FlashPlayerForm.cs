@@ -3,8 +3,10 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Windows.Forms;
 using System.Globalization;
+using System.Threading;
 using NORRIRAFlashPlayer.StreamingAPI;
 using NORRIRA.Equipment.Data.Streaming;
+using StreamingClient = NORRIRA.Equipment.Data.Streaming.StreamingClient;
 
 namespace NORRIRAFlashPlayer
 {
@@ -47,7 +49,11 @@ namespace NORRIRAFlashPlayer
 
                 // The host must open these pipes with the same prefixes plus this process id, e.g.
                 // "flashplayer4711" and "flashplayerclient4711".
-                pipeReceive = new StreamingClient.PipeReceive("flashplayer" + processId, ReceiveMessage);
+                // Commands arrive on the pipe's listening thread; they are handed to the window's thread, the only
+                // one that may hide or show the window (Mono's X11 driver hangs when another thread does).
+                var windowContext = SynchronizationContext.Current;
+                pipeReceive = new StreamingClient.PipeReceive("flashplayer" + processId,
+                    message => windowContext.Post(state => ReceiveMessage((string)state), message));
                 pipeSend = new StreamingClient.PipeSend("flashplayerclient" + processId);
 
                 if (args.Length > 0)

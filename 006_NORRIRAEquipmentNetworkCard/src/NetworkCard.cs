@@ -11,6 +11,7 @@ using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.QualityMeasurement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
+using LicenseProvider = NORRIRA.Domain.License.LicenseProvider;
 
 namespace NORRIRA.Equipment.NetworkCard
 {

@@ -2,7 +2,6 @@ using System;
 using System.Net.NetworkInformation;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.Domain.ServiceModel.DataService;
 using NORRIRA.Equipment.Data;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.QualityMeasurement.Utils;

@@ -2804,5 +2804,8 @@ namespace NORRIRA.IdentityRepository
         RadioTechnologyInformationElementIdentity = RadioTechnology,
         Reset = 115157,
         RrcStateIdentity = RrcState,
+        AmrCodecUsageDownlink = AmrCodecUsageDownlinkDescriptor,
+        GsmEndOfVoiceCallIndication = 115159,
+        GsmVoiceCallError = 115160,
     }
 }

@@ -1,0 +1,15 @@
+/* Stand-in for Windows' cfgmgr32.dll (the configuration manager's device tree), for Mono on Linux: built by 208's project
+   into libcfgmgr32.so and mapped by 208_NORRIRAEquipmentDeviceManager/NORRIRA.Equipment.DeviceManager.dll.config.
+   It gives the functions 208's device enumerator calls. There is no Windows device tree here: no device node is found,
+   so the device tree is empty. */
+#include <stdint.h>
+
+#define CR_NO_SUCH_DEVNODE 0x0D
+
+int CM_Locate_DevNodeW(uint32_t *devInst, const uint16_t *deviceId, uint32_t flags) { (void)devInst; (void)deviceId; (void)flags; return CR_NO_SUCH_DEVNODE; }
+int CM_Get_Parent(uint32_t *parent, uint32_t devInst, uint32_t flags) { (void)parent; (void)devInst; (void)flags; return CR_NO_SUCH_DEVNODE; }
+int CM_Get_Child(uint32_t *child, uint32_t devInst, uint32_t flags) { (void)child; (void)devInst; (void)flags; return CR_NO_SUCH_DEVNODE; }
+int CM_Get_Sibling(uint32_t *sibling, uint32_t devInst, uint32_t flags) { (void)sibling; (void)devInst; (void)flags; return CR_NO_SUCH_DEVNODE; }
+int CM_Get_Device_IDW(uint32_t devInst, uint16_t *buffer, uint32_t length, uint32_t flags) { (void)devInst; (void)buffer; (void)length; (void)flags; return CR_NO_SUCH_DEVNODE; }
+int CM_Get_DevNode_Registry_PropertyW(uint32_t devInst, uint32_t property, void *type, uint16_t *buffer, uint32_t *length, uint32_t flags) { (void)devInst; (void)property; (void)type; (void)buffer; (void)length; (void)flags; return CR_NO_SUCH_DEVNODE; }
+int CM_Get_DevNode_Status(uint32_t *status, uint32_t *problem, uint32_t devInst, uint32_t flags) { (void)status; (void)problem; (void)devInst; (void)flags; return CR_NO_SUCH_DEVNODE; }
