@@ -10,6 +10,7 @@ using NORRIRA.Refinement.OnDevice;
 
 namespace NORRIRA.ServiceProvider.OnDevice
 {
+    // The composer resolver is named "OnDevice": with the empty name, as it stood, ResolveAll never gave it.
     public class Module : ServiceProviderModule
     {
         protected override void OnRegisterDataReduction(IUnityContainer container)
@@ -29,7 +30,7 @@ namespace NORRIRA.ServiceProvider.OnDevice
 
         protected override void OnRegisterRefinement(IUnityContainer container)
         {
-            container.RegisterType<NORRIRA.Refinement.Composer.IComposerResolver, Resolver>("");
+            container.RegisterType<NORRIRA.Refinement.Composer.IComposerResolver, Resolver>("OnDevice");
         }
 
         protected override void OnRegisterTextFormatting(IUnityContainer container)

@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using Microsoft.Practices.Unity;
+using NORRIRA.DataModel;
+using NORRIRA.Domain;
+using NORRIRA.IdentityRepository;
+using NORRIRA.Refinement.Composer;
+using Xunit;
+using IdentificationDecoder = NORRIRA.Decoder.Framework.MessageIdentification.Decoder;
+using TextDecoder = NORRIRA.Decoder.Framework.Text.Decoder;
+
+namespace Program.Tests
+{
+    // The service provider modules of issue 25 (060 OnDevice, 143 Altair) are found beside the application by the DomainResolver's
+    // locator and initialised as the program does: what each registers is resolvable under its name from the resolver's
+    // container, and its decoders identify and format one of its messages through 215's managers (as ServiceProviders3Tests).
+    [Collection("DomainResolver")]
+    public class ServiceProviders4Tests
+    {
+        sealed class Case
+        {
+            public Type Module, Message;
+            public ProducerIdentity Producer;
+            public MessageIdentity Identity;
+            public FrameType FrameType;
+            public byte[] Bytes;
+            public string Expected;
+            // Registrations of the module: the type registered from, its name, the type it maps to.
+            public Tuple<Type, string, Type>[] Registered;
+        }
+
+        static Tuple<Type, string, Type> R<TFrom, TTo>(string name)
+        {
+            return Tuple.Create(typeof(TFrom), name, typeof(TTo));
+        }
+
+        static readonly Dictionary<string, Case> Cases = new Dictionary<string, Case>
+        {
+            // The generic on-device header (as OnDeviceDecoderTests builds it) of a YouTube data report (service 22,
+            // operation 0x12, message type 4), then its rates 500 and 400, bytes, session time and no VSQI MOS.
+            ["OnDevice"] = new Case
+            {
+                Module = typeof(NORRIRA.ServiceProvider.OnDevice.Module),
+                Message = typeof(NORRIRA.Decoder.Messages.OnDeviceYouTube.OnDeviceYouTubeDataReport),
+                Producer = ProducerIdentity.OnDevice, FrameType = FrameType.DataFrame,
+                Bytes = new byte[] { 0x00, 0x04, 0x04, 0x03, 0x02, 0x01, 22, 0, 0x10, 0, 0x12, 0, 14, 0,
+                    0xF4, 0x01, 0x90, 0x01, 0x40, 0xE2, 0x01, 0x00, 42, 0, 0, 0, 0xFF, 0xFF },
+                Expected = "Current Bit Rate : 500",
+                Registered = new[]
+                {
+                    R<IdentificationDecoder, NORRIRA.Decoder.Messages.OnDevice.GenericOnDeviceMessageIdentificationDecoder>("MsgGeneric"),
+                    R<IdentificationDecoder, NORRIRA.Decoder.Messages.OnDevice.OnDeviceObjectMessageIdentificationDecoder>("MsgObjectID"),
+                    R<TextDecoder, NORRIRA.Decoder.Text.OnDevice.GenericOnDeviceTextDecoder>("TX_GENERIC"),
+                    R<TextDecoder, NORRIRA.Decoder.Text.OnDevice.OnDeviceObjectTextDecoder>("TX_OBJID"),
+                    R<IComposerResolver, NORRIRA.Refinement.OnDevice.Resolver>("OnDevice"),
+                },
+            },
+            // Header byte (text trace), version 1, message id 327680 (little endian), the uplink scheduling line, as
+            // VendorText1Tests.
+            ["Altair"] = new Case
+            {
+                Module = typeof(NORRIRA.ServiceProvider.Altair.Module),
+                Message = typeof(NORRIRA.Decoder.Messages.Altair.AltairUlSchedulingInfoMessage),
+                Producer = ProducerIdentity.AltairVsMsg, FrameType = FrameType.DataFrame,
+                Bytes = new byte[] { 0x00, 1, 0x00, 0x00, 0x05, 0x00 }.Concat(Encoding.ASCII.GetBytes("7 1234: 5 RB 0-9, 10 Mcs CW0,27")).ToArray(),
+                Expected = "1234",
+                Registered = new[]
+                {
+                    R<NORRIRA.Equipment.Framework.AutoDetector, NORRIRA.Equipment.Altair.AltairDetector>("Altair"),
+                    R<IComposerResolver, NORRIRA.Refinement.Altair.Resolver>("Altair"),
+                },
+            },
+        };
+
+        public static IEnumerable<object[]> Providers()
+        {
+            return Cases.Keys.Select(provider => new object[] { provider });
+        }
+
+        [Theory]
+        [MemberData(nameof(Providers))]
+        public void LocatedModuleRegistersWhatIdentifiesAndFormatsItsMessage(string provider)
+        {
+            Case c = Cases[provider];
+            Frame frame = Frame.CreateFromBytes(c.Producer, c.Identity, 0, UtcTime.Now, c.FrameType, c.Bytes);
+
+            using (var resolver = new DomainResolver())
+            {
+                Assert.Contains(resolver.Modules, module => c.Module.IsInstanceOfType(module));
+                IUnityContainer container = resolver.Container.CreateChildContainer();
+                container.RegisterType<NORRIRA.Decoder.Framework.MessageIdentification.DecoderManager>();
+                var identification = container.Resolve<NORRIRA.Decoder.Framework.MessageIdentification.DecoderManager>();
+                var text = container.Resolve<NORRIRA.Decoder.Framework.Text.DecoderManager>();
+
+                Message message = identification.GetIdentifiers(c.Producer).Select(identifier => identifier.IdentifyMessage(frame)).First(m => m != null);
+                Assert.IsType(c.Message, message);
+                Assert.Contains(c.Expected, text.FormatMessage(message));
+
+                var registrations = resolver.Container.Registrations.ToList();
+                foreach (var r in c.Registered)
+                {
+                    Assert.Contains(registrations, x => x.RegisteredType == r.Item1 && x.Name == r.Item2 && x.MappedToType == r.Item3);
+                    object resolved = resolver.Container.Resolve(r.Item1, r.Item2);
+                    Assert.IsType(r.Item3, resolved);
+                    (resolved as IDisposable)?.Dispose();
+                }
+            }
+        }
+    }
+}
