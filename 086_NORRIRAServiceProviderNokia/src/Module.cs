@@ -14,6 +14,8 @@ using TextDecoder = NORRIRA.Decoder.Framework.Text.Decoder;
 
 namespace NORRIRA.ServiceProvider.Nokia
 {
+    // Its registrations are named: unnamed, as they stood, ResolveAll never gave them, and the second decoder of
+    // each kind replaced the first.
     public class Module : ServiceProviderModule
     {
         protected override void OnRegisterDataReduction(IUnityContainer container)
@@ -22,29 +24,29 @@ namespace NORRIRA.ServiceProvider.Nokia
 
         protected override void OnRegisterEquipment(IUnityContainer container)
         {
-            container.RegisterType<AutoDetector, NokiaDetector>();
+            container.RegisterType<AutoDetector, NokiaDetector>("Nokia");
         }
 
         protected override void OnRegisterMessageIdentification(IUnityContainer container)
         {
-            container.RegisterType<MessageIdentificationDecoder, NokiaV3MessageIdentificationDecoder>();
-            container.RegisterType<MessageIdentificationDecoder, NokiaLegacyMessageIdentificationDecoder>();
+            container.RegisterType<MessageIdentificationDecoder, NokiaV3MessageIdentificationDecoder>("NokiaV3");
+            container.RegisterType<MessageIdentificationDecoder, NokiaLegacyMessageIdentificationDecoder>("NokiaLegacy");
         }
 
         protected override void OnRegisterRefinement(IUnityContainer container)
         {
-            container.RegisterType<IComposerResolver, Resolver>();
+            container.RegisterType<IComposerResolver, Resolver>("Nokia");
         }
 
         protected override void OnRegisterTextFormatting(IUnityContainer container)
         {
-            container.RegisterType<TextDecoder, NokiaV3TextDecoder>();
-            container.RegisterType<TextDecoder, NokiaLegacyTextDecoder>();
+            container.RegisterType<TextDecoder, NokiaV3TextDecoder>("NokiaV3");
+            container.RegisterType<TextDecoder, NokiaLegacyTextDecoder>("NokiaLegacy");
         }
 
         protected override void OnRegisterTransformation(IUnityContainer container)
         {
-            container.RegisterType<ITransformationProvider, TransformationProvider>();
+            container.RegisterType<ITransformationProvider, TransformationProvider>("Nokia");
         }
     }
 }

@@ -7,8 +7,6 @@ using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Domain;
-using NORRIRA.Domain.Configuration;
-using NORRIRA.Domain.Job;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.AT;
 using NORRIRA.Equipment.Framework;
@@ -20,18 +18,8 @@ using NORRIRA.Equipment.VIA.Port;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
 using NORRIRA.ServiceModel.SettingsModel;
-using NORRIRA.Equipment.VIA.Messages.DeviceControl;
 using NORRIRA.Equipment.VIA.Messages.Enums;
-using NORRIRA.Equipment.VIA.SimpleLte;
-using NORRIRA.Equipment.VIA.WCDMA;
-using NORRIRA.Equipment.VIA.Settings;
-using NORRIRA.Equipment.VIA.WcdmaOtlp;
-using NORRIRA.Core.ObtainLogging;
 using NORRIRA.Equipment.Data;
-using NORRIRA.Equipment.VIA.Common;
-using NORRIRA.DeviceLogging;
-using NORRIRA.DataModel.Request;
-using NORRIRA.DataModel.Response;
 
 
 namespace NORRIRA.Equipment.VIA

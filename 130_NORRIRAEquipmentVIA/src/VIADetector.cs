@@ -7,7 +7,6 @@ using Microsoft.Ccr.Core;
 
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
-using NORRIRA.Devices;
 using NORRIRA.Domain.Equipment;
 using NORRIRA.Equipment.Data;
 using NORRIRA.Equipment.Framework;

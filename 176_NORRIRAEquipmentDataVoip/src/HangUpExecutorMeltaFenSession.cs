@@ -4,8 +4,6 @@ namespace NORRIRA.Equipment.Data.Voip
 
     using NORRIRA.Business;
     using NORRIRA.Core.Trace;
-    using NORRIRA.Equipment.Data.StatusFrame;
-    using NORRIRA.Equipment.Data.Voip.Properties;
     using NORRIRA.Equipment.Frames.Data;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Services;

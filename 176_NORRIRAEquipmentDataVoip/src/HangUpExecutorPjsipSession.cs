@@ -10,7 +10,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Core.Trace;
 using NORRIRA.Core.Synchronization;
 using qvSipMgrLib;
-using NORRIRA.Equipment.Data.Voip.Properties;
 using NORRIRA.Equipment.Frames.Data;
 using BeldeNix;
 

@@ -13,7 +13,6 @@ namespace NORRIRA.Equipment.Data.Voip
     using NORRIRA.Domain.ServiceModel;
     using NORRIRA.IdentityRepository;
     using NORRIRA.MosCalculator.Common;
-    using NORRIRA.QualityMeasurement.Voip.Domain;
     using NORRIRA.ServiceModel;
     using NORRIRA.Services;
 

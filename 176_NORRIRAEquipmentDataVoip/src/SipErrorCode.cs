@@ -1,7 +1,6 @@
 namespace NORRIRA.Equipment.Data.Voip
 {
     using System.Collections.Generic;
-    using NORRIRA.Equipment.Data.Voip.Properties;
 
     /// <summary>
     /// SIP response code and description based on the RFC3261 spec.

@@ -5,12 +5,9 @@ using NORRIRA.ServiceModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Services;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Radio;
 using NORRIRA.Equipment.Frames.Data;
 using System.Diagnostics;
 using NORRIRA.Core.Trace;
-using NORRIRA.Core.Math;
-using NORRIRA.ServiceModel.NetTiming;
 
 
 namespace NORRIRA.Equipment.Data.Voip

@@ -4,15 +4,11 @@ namespace NORRIRA.Equipment.Data.Voip
     using System.Collections.Generic;
     using NORRIRA.Business;
     using NORRIRA.Core;
-    using NORRIRA.Core.Settings;
     using NORRIRA.Core.Synchronization;
     using NORRIRA.Core.Trace;
     using NORRIRA.DataModel;
-    using NORRIRA.Domain.Action;
     using NORRIRA.Domain.ServiceModel;
-    using NORRIRA.Equipment.Data.Voip.Properties;
     using NORRIRA.Equipment.Frames.Data;
-    using NORRIRA.Equipment.Service;
     using NORRIRA.IdentityRepository;
     using NORRIRA.ServiceModel;
     using NORRIRA.Services;

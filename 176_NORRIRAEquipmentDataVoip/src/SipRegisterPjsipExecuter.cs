@@ -5,7 +5,6 @@ using Microsoft.Practices.EnterpriseLibrary.Validation;
 using NORRIRA.Business;
 using NORRIRA.Domain.License;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.Equipment.Data.Voip.Properties;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Services;
 using NORRIRA.Services.Settings;

@@ -10,7 +10,6 @@ namespace NORRIRA.Equipment.Data.Voip
     using NORRIRA.Business;
     using NORRIRA.Core.Trace;
     using NORRIRA.DataModel;
-    using NORRIRA.Equipment.Data.Voip.Properties;
     using NORRIRA.Equipment.Frames.Data;
     using NORRIRA.Equipment.QualityMeasurement.Common;
     using NORRIRA.IdentityRepository;

@@ -7,12 +7,10 @@ using Microsoft.Practices.EnterpriseLibrary.Validation;
 using NORRIRA.Business;
 using NORRIRA.Domain.License;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.Equipment.Data.Voip.Properties;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Services;
 using NORRIRA.Services.SettingsModel;
 using NORRIRA.ServiceModel;
-using NORRIRA.Decoder.Data;
 using NORRIRA.Equipment.Framework;
 
 namespace NORRIRA.Equipment.Data.Voip

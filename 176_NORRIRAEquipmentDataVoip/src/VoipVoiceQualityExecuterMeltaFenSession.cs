@@ -5,7 +5,6 @@ using System.Linq;
 using NORRIRA.Business;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.Data.Voip.Properties;
 using NORRIRA.Equipment.Frames.Data;
 using NORRIRA.Equipment.Frames.QualityMeasurement.Enums;
 using NORRIRA.Equipment.QualityMeasurement;

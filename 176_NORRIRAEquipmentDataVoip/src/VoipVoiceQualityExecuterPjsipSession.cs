@@ -10,7 +10,6 @@ namespace NORRIRA.Equipment.Data.Voip
     using NORRIRA.Core.Trace;
     using NORRIRA.DataModel;
     using NORRIRA.Equipment.Data;
-    using NORRIRA.Equipment.Data.Voip.Properties;
     using NORRIRA.Equipment.Frames.Data;
     using NORRIRA.Equipment.Frames.QualityMeasurement.Enums;
     using NORRIRA.Equipment.QualityMeasurement;

@@ -12,9 +12,7 @@ namespace NORRIRA.Equipment.Data.Voip
     using NORRIRA.DataModel;
     using NORRIRA.Decoder.Messages.Data;
     using NORRIRA.Equipment.Data;
-    using NORRIRA.Equipment.Data.Voip.Properties;
     using NORRIRA.Equipment.Frames.Data;
-    using NORRIRA.Equipment.QualityMeasurement.AudioFiles;
     using NORRIRA.Equipment.QualityMeasurement.Utils;
     using NORRIRA.IdentityRepository;
     using NORRIRA.ServiceModel;

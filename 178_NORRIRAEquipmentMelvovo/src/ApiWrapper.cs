@@ -8,7 +8,6 @@ namespace NORRIRA.Equipment.Melvovo
     using System.Threading;
 
     using NORRIRA.Core;
-    using NORRIRA.Core.Exceptions;
     using NORRIRA.Core.Trace;
     using NORRIRA.DataModel;
     using NORRIRA.Equipment.Frames.Melvovo;

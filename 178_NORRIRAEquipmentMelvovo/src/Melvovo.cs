@@ -19,6 +19,7 @@ namespace NORRIRA.Equipment.Melvovo {
     using NORRIRA.IdentityRepository;
     using NORRIRA.ServiceModel;
     using Microsoft.Practices.Unity;
+    using Frame = NORRIRA.Equipment.AT.Frame;
 
     /// <summary>
     /// Implements an Equipment driver for the operation and measurements with trom Melvovo UE.

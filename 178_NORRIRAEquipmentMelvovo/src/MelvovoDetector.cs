@@ -39,6 +39,12 @@ namespace NORRIRA.Equipment.Melvovo
 
         #region Overrided...
 
+        // Written from AutoDetector's helpers (it stood nowhere): the descriptor of the device's channels, for Melvovo.
+        protected override IEnumerator<ITask> OnDetect(DeviceInformation deviceInformation, Port<EquipmentDescriptor> responsePort)
+        {
+            return CreateEquipmentDescriptor(new DeviceData(deviceInformation, typeof(Melvovo)), responsePort);
+        }
+
         protected override IEnumerator<ITask> OnCreateEquipmentDescriptor(Port<EquipmentDescriptor> responsePort)
         {
             responsePort.Post(new MelvovoDescriptor());

@@ -5,7 +5,6 @@ using Microsoft.Ccr.Core;
 using NORRIRAEquipmentMelvovoApiWrapper;
 using NORRIRA.Core.Trace;
 
-using NORRIRAEquipmentMelvovoApiWrapper.ApiEnums;
 
 using NORRIRA.DataModel;
 using NORRIRA.Configuration;
@@ -17,6 +16,7 @@ using NORRIRA.Equipment.Melvovo.Settings;
 
 using NORRIRA.Equipment.Melvovo.Messages;
 
+using NORRIRA.ServiceModel;
 using NORRIRA.ServiceModel.SettingsModel;
 
 namespace NORRIRA.Equipment.Melvovo
@@ -30,6 +30,16 @@ namespace NORRIRA.Equipment.Melvovo
         SettingsHandler settingsHandler;
 
         ApiWrapper apiWrapper;
+
+        // Written from its caller, Melvovo.OnCreateChannel (the constructor stood nowhere): the daemon's API at the
+        // address its settings name, whose frames the channel writes, and the handler of its logging settings.
+        public MelvovoDiagnosticChannel(MelvovoDiagnosticChannelDescriptor descriptor, MelvovoSettings settings, out Func<ApiWrapper> apiWrapperFactory)
+            : base(descriptor, settings)
+        {
+            apiWrapper = new ApiWrapper(Write, settings.DaemonAddress.IPAddress, settings.DaemonPort.Port);
+            settingsHandler = new SettingsHandler(this, settings);
+            apiWrapperFactory = GetApiWrapper;
+        }
 
         public ApiWrapper GetApiWrapper()
         {
@@ -60,6 +70,12 @@ namespace NORRIRA.Equipment.Melvovo
             }
 
             apiWrapper.SetLoggingSettings(commands, events, notifications);
+        }
+
+        // Written as the mirror of OnDeactivate (it stood nowhere): the channel is active once the daemon's API is.
+        protected override void OnActivate(SessionContext<ActivateDeactivateAllSettingsParameters> context)
+        {
+            ChannelState = apiWrapper.Activate() ? ChannelState.Activated : ChannelState.Deactivated;
         }
 
         protected override void OnDeactivate(SessionContext<ActivateDeactivateAllSettingsParameters> context)

@@ -5,9 +5,7 @@ using NORRIRA.Core.Synchronization;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services.Settings;
-using NORRIRA.ServiceModel.ServiceProgramSettings;
 using NORRIRA.Decoder.Messages.Nokia;
-using NORRIRA.Domain.LogSystem;
 
 namespace NORRIRA.Equipment.Nokia
 {

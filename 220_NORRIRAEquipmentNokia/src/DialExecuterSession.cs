@@ -1,8 +1,6 @@
 using System;
 using NORRIRA.Business;
-using NORRIRA.Business.Utilities;
 using NORRIRA.Core.Synchronization;
-using NORRIRA.DataModel.TechnologyModel.InformationModel;
 using NORRIRA.Equipment.AT;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Framework.InternalReports;

@@ -45,6 +45,22 @@ namespace NORRIRA.Equipment.Nokia
             }
         }
 
+        // Written from the fields and helpers below (the constructor stood nowhere), as the other phone drivers' are.
+        public Nokia( EquipmentDescriptor descriptor, NORRIRA.Domain.Notification.INotificationBroker notificationBroker, IServiceFactory serviceFactory, IUnityContainer container )
+            : base( descriptor, notificationBroker, serviceFactory )
+        {
+            this.container = container;
+            this.simInformationResolver = new SimInformationResolver( container );
+            CreateDataFactory( container );
+            CreatePesqFactory( descriptor.ModelIdentity, container );
+        }
+
+        // Written as Melvovo's is (it stood nowhere): the settings of the phone, kept under its IMEI.
+        protected override Framework.Settings.EquipmentSettings OnCreateEquipmentSettings( EquipmentDescriptor descriptor )
+        {
+            return new NokiaSettings( descriptor.IMEI.ToString() );
+        }
+
         protected override IEquipmentMonitor OnCreateEquipmentMonitor()
         {
             return new NokiaEquipmentMonitor( this );

@@ -8,10 +8,8 @@ namespace NORRIRA.Equipment.Nokia
     using System.Threading;
     using Microsoft.Ccr.Core;
     using NORRIRA.Business;
-    using NORRIRA.Business.EquipmentModel;
     using NORRIRA.Core.Trace;
     using NORRIRA.Equipment.AT;
-    using NORRIRA.Equipment.AT.Trace;
     using NORRIRA.Equipment.Framework;
 
     /// <summary>

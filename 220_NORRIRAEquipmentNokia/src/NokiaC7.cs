@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using NORRIRA.Business;
 using NORRIRA.Core;
-using NORRIRA.Core.Extensions;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
@@ -10,13 +9,11 @@ using NORRIRA.Domain;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.AT;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Equipment.Framework.Notifications;
 using NORRIRA.Equipment.Nokia.Utility;
 using NORRIRA.Equipment.Pesq;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services.Settings;
-using NORRIRA.Services.Settings.Speech;
 
 namespace NORRIRA.Equipment.Nokia
 {

@@ -72,7 +72,7 @@ namespace NORRIRA.Equipment.Nokia
         internal const int TraceUpperBound = 18;
         internal const int FormatLowerBound = 0;
         internal const int FormatUpperBound = 1;
-        internal const BaudRate BaudRateDefault = BaudRate.Bps480600;
+        internal const BaudRate BaudRateDefault = BaudRate.Baud480600;
     }
 
     /// <summary>

@@ -1,15 +1,9 @@
 using System;
 using NORRIRA.ServiceModel;
-using NORRIRA.Core.Exceptions;
-using NORRIRA.DataModel.FileHandling;
-using NORRIRA.ServiceModel.BearerElement;
-using NORRIRA.Core.Threading;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Domain.ServiceModel;
-using NORRIRA.Equipment.Nokia.Messages.Commands.FTP.Session;
 using NORRIRA.Decoder.Messages.Nokia;
 using NORRIRA.Core.Timers;
-using NORRIRA.Domain.LogSystem;
 
 
 namespace NORRIRA.Equipment.Nokia
@@ -21,7 +15,6 @@ namespace NORRIRA.Equipment.Nokia
     using NORRIRA.Equipment.Framework;
     using NORRIRA.Services.Settings;
     using NORRIRA.ServiceModel.Settings;
-    using NORRIRA.ServiceModel.ServiceProgramSettings;
 
     internal abstract class NokiaServiceExecuterSessionBase<TSettings, TResult> : IDisposableImpl
         where TSettings : IServiceSettingsSet

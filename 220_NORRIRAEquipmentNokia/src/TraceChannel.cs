@@ -16,7 +16,6 @@ namespace NORRIRA.Equipment.Nokia
     using NORRIRA.Equipment.QualityMeasurement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.ServiceModel;
-    using NORRIRA.ServiceModel.Acquisition.DataObjects;
     using NORRIRA.ServiceModel.SettingsModel;
 
     public class NokiaTraceChannel : EquipmentChannel

@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using NORRIRA.Equipment.AT;
 using NORRIRA.Equipment.Framework.InternalReports;
-using NORRIRA.Equipment.InternalTypes;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services;
@@ -10,7 +9,6 @@ using NORRIRA.Services.Settings;
 using NORRIRA.Services.SettingsModel;
 using NORRIRA.Core;
 using NORRIRA.Core.Synchronization;
-using NORRIRA.ServiceModel.Throwables;
 using NORRIRA.Business;
 using NORRIRA.IdentityRepository;
 

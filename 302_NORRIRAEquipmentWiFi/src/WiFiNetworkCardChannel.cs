@@ -8,7 +8,6 @@ namespace NORRIRA.Equipment.WiFi
 
     using NORRIRA.DataModel;
     using NORRIRA.Equipment.Framework;
-    using NORRIRA.Equipment.WiFi.Api;
     using NORRIRA.Equipment.WiFi.MessageModules;
     using NORRIRA.Equipment.WiFi.Settings;
     using NORRIRA.ServiceModel;

@@ -11,8 +11,8 @@ namespace NORRIRA.Refinement.Shared
     /// Base for analog values: derived classes combine BaseComposerTask with their own receives.
     /// The value goes out of context on disconnect and on any technology other than Analog.
     /// </summary>
-    [ComposerDependency(RadioTechnology.InformationElementId)]
-    [ComposerDependency(EquipmentDisconnect.InformationElementId)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public abstract class AmpsSupplementalCodeChannelComposer : NORRIRA.InformationElement.AmpsSupplementalCodeChannelComposer
     {
         private static readonly System.Predicate<IIdentifiable> ReceiveEquipmentDisconnect = ie => ie.IsInformationElement(EquipmentDisconnect.InformationElementId);

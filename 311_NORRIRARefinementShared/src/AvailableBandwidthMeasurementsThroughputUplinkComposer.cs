@@ -5,12 +5,13 @@ namespace NORRIRA.Refinement.Shared
     using IdentityRepository;
     using InformationElement;
 
+    using NORRIRA.InformationElement;
     /// <summary>
     /// Abstract base that adds equipment-disconnect handling. The dependency declared here is the
     /// element the shared task below listens for.
     /// </summary>
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
-    public abstract class AvailableBandwidthMeasurementsThroughputUplinkComposer : InformationElement.AvailableBandwidthMeasurementsThroughputUplinkComposer
+    public abstract class AvailableBandwidthMeasurementsThroughputUplinkComposer : NORRIRA.InformationElement.AvailableBandwidthMeasurementsThroughputUplinkComposer
     {
         /// <summary>
         /// Each read builds a new choice task that accepts only EquipmentDisconnect elements.

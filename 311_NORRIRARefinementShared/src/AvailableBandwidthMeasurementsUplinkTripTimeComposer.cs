@@ -5,12 +5,13 @@ namespace NORRIRA.Refinement.Shared
     using IdentityRepository;
     using InformationElement;
 
+    using NORRIRA.InformationElement;
     /// <summary>
     /// Abstract base that adds equipment-disconnect handling. The declared dependency is the
     /// element the shared task below receives.
     /// </summary>
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
-    public abstract class AvailableBandwidthMeasurementsUplinkTripTimeComposer : InformationElement.AvailableBandwidthMeasurementsUplinkTripTimeComposer
+    public abstract class AvailableBandwidthMeasurementsUplinkTripTimeComposer : NORRIRA.InformationElement.AvailableBandwidthMeasurementsUplinkTripTimeComposer
     {
         /// <summary>
         /// Each read builds a new choice task that accepts only EquipmentDisconnect elements.

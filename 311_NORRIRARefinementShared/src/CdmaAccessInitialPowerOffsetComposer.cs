@@ -3,7 +3,6 @@ using System;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Domain;
-using NORRIRA.Domain.Physical;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;

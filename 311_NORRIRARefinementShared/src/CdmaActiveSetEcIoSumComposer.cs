@@ -4,8 +4,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.Notification;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Composer.Condition;
-using NORRIRA.Refinement.Composer.Command;
 
 namespace NORRIRA.Refinement.Shared
 {

@@ -11,8 +11,8 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// Keep these attributes in step with the three elements received in BaseComposerTask.
     /// </summary>
-    [ComposerDependency(RadioTechnology.Id)]
-    [ComposerDependency(EquipmentDisconnect.Id)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     [ComposerDependency(InformationElementIdentity.EvdoRevision)]
     public abstract class CdmaActiveSetFchCodeChannelComposer : NORRIRA.InformationElement.CdmaActiveSetFchCodeChannelComposer
     {

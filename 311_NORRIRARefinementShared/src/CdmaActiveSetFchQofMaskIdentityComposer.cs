@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// Keep these attributes in step with the three elements received in BaseComposerTask.
     /// </summary>
-    [ComposerDependency(EquipmentDisconnect.Id)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     [ComposerDependency(InformationElementIdentity.RadioTechnology)]
     [ComposerDependency(InformationElementIdentity.EvdoRevision)]
     public abstract class CdmaActiveSetFchQofMaskIdentityComposer : NORRIRA.InformationElement.CdmaActiveSetFchQofMaskIdentityComposer

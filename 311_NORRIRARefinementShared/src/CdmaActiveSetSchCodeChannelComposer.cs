@@ -11,9 +11,9 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// Keep these attributes in step with the three elements received in BaseComposerTask.
     /// </summary>
-    [ComposerDependency(EquipmentDisconnect.Id)]
-    [ComposerDependency(RadioTechnology.Id)]
-    [ComposerDependency(EvdoRevision.Id)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EvdoRevision)]
     public abstract class CdmaActiveSetSchCodeChannelComposer : NORRIRA.InformationElement.CdmaActiveSetSchCodeChannelComposer
     {
         private RadioTechnology latestRadioTechnology;

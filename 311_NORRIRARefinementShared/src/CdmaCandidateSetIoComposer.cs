@@ -12,11 +12,11 @@ namespace NORRIRA.Refinement.Shared
     /// Gives each candidate-set entry a level taken from the latest serving Io, or else from the
     /// latest EV-DO AGC. The value is out of context when no entry ends up valid.
     /// </summary>
-    [ComposerDependency(CdmaCandidateSetEcIo.InformationElementId)]
-    [ComposerDependency(CdmaServingIo.InformationElementId)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaCandidateSetEcIo)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaServingIo)]
     [ComposerProducerIdentity(ProducerIdentity.NorriraInstance)]
-    [ComposerDependency(EquipmentDisconnect.InformationElementId)]
-    [ComposerDependency(InternalEvdoReceivedAgc.InformationElementId)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.InternalEvdoReceivedAgc)]
     public sealed class CdmaCandidateSetIoComposer : NORRIRA.InformationElement.CdmaCandidateSetIoComposer
     {
         private static readonly System.Predicate<IIdentifiable> ReceiveCdmaCandidateSetEcIo = ie => ie.IsInformationElement(CdmaCandidateSetEcIo.InformationElementId);

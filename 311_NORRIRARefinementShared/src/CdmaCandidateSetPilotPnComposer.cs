@@ -4,6 +4,7 @@ using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using IdentityLibrary=NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Utility;
+using IComposer = NORRIRA.Domain.Refinement.IComposer;
 
 namespace NORRIRA.Refinement.Shared
 {

@@ -4,7 +4,6 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Diagnostics;
 
 using IComposer = NORRIRA.Domain.Refinement.IComposer;
 
@@ -15,7 +14,7 @@ namespace NORRIRA.Refinement.Shared
     /// of context at the disconnect time.
     /// </summary>
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
-    public abstract class CdmaFdcchBitrateConfigurationComposer : InformationElement.CdmaFdcchBitrateConfigurationComposer
+    public abstract class CdmaFdcchBitrateConfigurationComposer : NORRIRA.InformationElement.CdmaFdcchBitrateConfigurationComposer
     {
         /// <summary>
         /// A new task is built on each read. A subclass overriding OnActivate can put it in its own

@@ -4,7 +4,6 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Diagnostics;
 
 using Composer = NORRIRA.Refinement.Composer.Composer;
 using IComposer = NORRIRA.Domain.Refinement.IComposer;
@@ -16,7 +15,7 @@ namespace NORRIRA.Refinement.Shared
     /// context at the disconnect time.
     /// </summary>
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
-    public abstract class CdmaFdcchFrameLengthComposer : InformationElement.CdmaFdcchFrameLengthComposer
+    public abstract class CdmaFdcchFrameLengthComposer : NORRIRA.InformationElement.CdmaFdcchFrameLengthComposer
     {
         /// <summary>
         /// Only the disconnect branch is registered here. An override that leaves it out loses the

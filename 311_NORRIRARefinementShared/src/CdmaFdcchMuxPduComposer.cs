@@ -4,7 +4,6 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Diagnostics;
 
 using Composer = NORRIRA.Refinement.Composer.Composer;
 using IComposer = NORRIRA.Domain.Refinement.IComposer;
@@ -16,7 +15,7 @@ namespace NORRIRA.Refinement.Shared
     /// stamped with the disconnect time.
     /// </summary>
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
-    public abstract class CdmaFDcchMuxPduComposer : InformationElement.CdmaFdcchMuxPduComposer
+    public abstract class CdmaFDcchMuxPduComposer : NORRIRA.InformationElement.CdmaFdcchMuxPduComposer
     {
         protected override IComposerTask OnActivate()
         {

@@ -1,16 +1,11 @@
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.NotificationClient;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Utility;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
-using NORRIRA.InformationElement.Common;
-using NORRIRA.Notification.Client;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Shared;
 using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;
 
 namespace NORRIRA.Refinement.Shared

@@ -4,7 +4,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
-using NORRIRA.InformationElement.Common;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;

@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Shared
     /// This composer creates CDMA Fsch0 FrameLength Information Elements given CDMA Fsch0 FrameLength log packets.
     /// </summary>
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
-    public abstract class CdmaFsch0FrameLengthComposer : InformationElement.CdmaFsch0FrameLengthComposer
+    public abstract class CdmaFsch0FrameLengthComposer : NORRIRA.InformationElement.CdmaFsch0FrameLengthComposer
     {
         /// <summary>
         /// A new task is built on each read; subclasses combine it with their own receivers so that
@@ -26,7 +26,7 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             // A disconnect that fails validation is ignored, and the current value stays open.
             if (!ie.IsValid())

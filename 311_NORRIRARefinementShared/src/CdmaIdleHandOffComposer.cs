@@ -4,7 +4,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Extension;
 using NORRIRA.InformationElement;
 
 using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;

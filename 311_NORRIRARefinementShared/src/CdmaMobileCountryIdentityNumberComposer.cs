@@ -3,10 +3,7 @@ using NORRIRA.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.DataModel;
-using NORRIRA.Business.Location;
-using NORRIRA.Refinement.Utility.ReverseGeocoding;
 using NORRIRA.InformationElement.Position;
-using NORRIRA.InformationElement.ServingChannel.Cdma;
 
 namespace NORRIRA.Refinement.Shared
 {

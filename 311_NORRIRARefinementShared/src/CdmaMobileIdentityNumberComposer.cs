@@ -1,4 +1,5 @@
 using NORRIRA.InformationElement;
+using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;

@@ -7,7 +7,6 @@ using NORRIRA.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Composer.Producer;
 
 using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;
 

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using NORRIRA.InformationElement;
 using NORRIRA.DataModel;
 using NORRIRA.Refinement.Composer;
+using IComposer = NORRIRA.Domain.Refinement.IComposer;
 using IdentityLibrary=NORRIRA.IdentityRepository;
 namespace NORRIRA.Refinement.Shared
 {

@@ -7,6 +7,7 @@ using NORRIRA.Refinement.InformationElement;
 using System.Collections.Generic;
 using System;
 using PN = NORRIRA.InformationElement;
+using IComposer = NORRIRA.Domain.Refinement.IComposer;
 
 namespace NORRIRA.Refinement.Shared
 {

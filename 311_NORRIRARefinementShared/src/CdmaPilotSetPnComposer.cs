@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;

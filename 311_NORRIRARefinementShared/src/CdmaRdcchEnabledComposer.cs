@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Shared
     /// CDMA RDCCH Enabled composer.
     /// </summary>
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
-    public abstract class CdmaRdcchEnabledComposer : InformationElement.CdmaRdcchEnabledComposer
+    public abstract class CdmaRdcchEnabledComposer : NORRIRA.InformationElement.CdmaRdcchEnabledComposer
     {
         /// <summary>
         /// Base IComposerTask.
@@ -27,7 +27,7 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             // Any disconnect ends the value at its time, with no validity check.
             CreateOutOfContext(ie.UtcTime);

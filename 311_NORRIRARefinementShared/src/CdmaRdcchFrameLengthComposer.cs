@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Shared
     /// This composer creates CDMA RDCCH FrameLength Information Elements given CDMA RDCCH FrameLength log packets.
     /// </summary>
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
-    public abstract class CdmaRdcchFrameLengthComposer : InformationElement.CdmaRdcchFrameLengthComposer
+    public abstract class CdmaRdcchFrameLengthComposer : NORRIRA.InformationElement.CdmaRdcchFrameLengthComposer
     {
         /// <summary>
         /// Each receiver here is matched by a ComposerDependency on the class. When handling
@@ -26,7 +26,7 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             // Invalid disconnects are skipped, and the current value stays open.
             if (!ie.IsValid())

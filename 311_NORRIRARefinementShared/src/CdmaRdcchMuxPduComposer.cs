@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Shared
     /// Composer implementation for <see cref="CdmaRdcchMuxPdu">CDMA RDCCH MuxPdu</see> information elements.
     /// </summary>
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
-    public abstract class CdmaRdcchMuxPduComposer : InformationElement.CdmaRdcchMuxPduComposer
+    public abstract class CdmaRdcchMuxPduComposer : NORRIRA.InformationElement.CdmaRdcchMuxPduComposer
     {
         /// <summary>
         /// A new task is built on each read. It matches on identity as well as type, so only
@@ -40,7 +40,7 @@ namespace NORRIRA.Refinement.Shared
         /// <summary>
         /// There is no validity check here, so any disconnect ends the value at its time.
         /// </summary>
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             CreateOutOfContext(ie.UtcTime);
         }

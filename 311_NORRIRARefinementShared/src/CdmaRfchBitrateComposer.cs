@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Shared
     /// </summary>
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     [ComposerDependency(InformationElementIdentity.CdmaRfMode)]
-    public abstract class CdmaRfchBitrateComposer : InformationElement.CdmaRfchBitrateComposer
+    public abstract class CdmaRfchBitrateComposer : NORRIRA.InformationElement.CdmaRfchBitrateComposer
     {
         /// <summary>
         /// Base IComposerTask.
@@ -35,7 +35,7 @@ namespace NORRIRA.Refinement.Shared
         /// </summary>
         protected CdmaRfMode LatestCdmaRfMode { get; private set; }
 
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             // The value ends at the disconnect's time, and the stored mode is left unchanged.
             CreateOutOfContext(ie.UtcTime);

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Shared
     /// </summary>
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     [ComposerDependency(InformationElementIdentity.CdmaRfMode)]
-    public abstract class CdmaRfchFrameLengthComposer : InformationElement.CdmaRfchFrameLengthComposer
+    public abstract class CdmaRfchFrameLengthComposer : NORRIRA.InformationElement.CdmaRfchFrameLengthComposer
     {
         /// <summary>
         /// Base IComposerTask.
@@ -39,7 +39,7 @@ namespace NORRIRA.Refinement.Shared
         /// The value ends at the disconnect's time without any validity check. LatestCdmaRfMode is
         /// not reset.
         /// </summary>
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             CreateOutOfContext(ie.UtcTime);
         }

@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Shared
     /// This composer generates <see cref="CdmaRfchMuxPdu">Traffic Mux PDU</see> information elements.
     /// </summary>
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
-    public abstract class CdmaRfchMuxPduComposer : InformationElement.CdmaRfchMuxPduComposer
+    public abstract class CdmaRfchMuxPduComposer : NORRIRA.InformationElement.CdmaRfchMuxPduComposer
     {
         protected IComposerTask BaseComposerTask
         {
@@ -27,7 +27,7 @@ namespace NORRIRA.Refinement.Shared
         /// <summary>
         /// Every disconnect, valid or not, ends the current value at its time.
         /// </summary>
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             CreateOutOfContext(ie.UtcTime);
         }

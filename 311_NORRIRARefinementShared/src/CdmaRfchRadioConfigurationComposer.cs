@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Shared
     /// </summary>
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     [ComposerDependency(InformationElementIdentity.CdmaRfMode)]
-    public abstract class CdmaRfchRadioConfigurationComposer : InformationElement.CdmaRfchRadioConfigurationComposer
+    public abstract class CdmaRfchRadioConfigurationComposer : NORRIRA.InformationElement.CdmaRfchRadioConfigurationComposer
     {
         /// <summary>
         /// Base IComposerTask
@@ -48,7 +48,7 @@ namespace NORRIRA.Refinement.Shared
         /// The stored mode survives a disconnect, so a mode from before the disconnect can still be
         /// read afterwards.
         /// </summary>
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             CreateOutOfContext(ie.UtcTime);
         }

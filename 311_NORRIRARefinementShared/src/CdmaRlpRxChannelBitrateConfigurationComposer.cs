@@ -44,7 +44,7 @@ namespace NORRIRA.Refinement.Shared
             LatestCdmaRfMode = ie;
         }
 
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             // The value ends at the disconnect's time, and the stored mode is left unchanged.
             CreateOutOfContext(ie.UtcTime);

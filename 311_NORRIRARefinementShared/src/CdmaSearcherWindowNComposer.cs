@@ -5,7 +5,6 @@ using NORRIRA.Decoder.Messages.Cdma;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
-using NORRIRA.Refinement.Algorithm;
 using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.Shared

@@ -6,10 +6,10 @@ using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.Shared
 {
-    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElement.RadioTechnology)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
     [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)NORRIRA.Decoder.Messages.L3Eps.Message.L3Eps.SystemInformationBlock5Identity)]
     [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.LteAssembly)]
-    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElement.EquipmentDisconnect)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public sealed class EpsCellAllowedMeasurementBandwidthInterFrequencyComposer : NORRIRA.InformationElement.EpsCellAllowedMeasurementBandwidthInterFrequencyComposer
     {
         /// <summary>

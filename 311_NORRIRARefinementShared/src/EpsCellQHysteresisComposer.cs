@@ -5,10 +5,10 @@ using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.Shared
 {
-    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElement.RadioTechnology)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
     [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.LteAssembly)]
     [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)NORRIRA.Decoder.Messages.L3Eps.Message.L3Eps.SystemInformationBlock3Identity)]
-    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElement.EquipmentDisconnect)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public sealed class EpsCellQHysteresisComposer : NORRIRA.InformationElement.EpsCellQHysteresisComposer
     {
         /// <summary>

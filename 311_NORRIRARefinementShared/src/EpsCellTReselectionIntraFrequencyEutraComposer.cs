@@ -5,10 +5,10 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// The three dependencies declared here are the three inputs that OnActivate listens for.
     /// </summary>
-    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElement.RadioTechnology)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
     [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentity.LteAssembly)]
     [ComposerDependency((NORRIRA.IdentityRepository.MessageIdentity)NORRIRA.Decoder.Messages.L3Eps.Message.L3Eps.SystemInformationBlock3Identity)]
-    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElement.EquipmentDisconnect)]
+    [ComposerDependency((NORRIRA.IdentityRepository.InformationElementIdentity)NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public sealed class EpsCellTReselectionIntraFrequencyEutraComposer : NORRIRA.InformationElement.EpsCellTReselectionIntraFrequencyEutraComposer
     {
         /// <summary>

@@ -3,6 +3,7 @@ namespace NORRIRA.Refinement.Shared
     using Decoder.Messages.SharedUtility;
     using IdentityRepository;
     using InformationElement;
+    using NORRIRA.InformationElement;
     using Refinement.Composer;
     using NORRIRA.Refinement.InformationElement;
 

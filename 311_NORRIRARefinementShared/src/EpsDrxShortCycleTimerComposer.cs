@@ -9,14 +9,13 @@ using NORRIRA.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Scanner;
 
     /// <summary>
     /// These dependencies are the same six identities that OnActivate receives.
     /// </summary>
-    [ComposerDependency(EquipmentDisconnect.Identity)]
-    [ComposerDependency(EpsRrcState.Identity)]
-    [ComposerDependency(NORRIRA.InformationElement.RadioTechnology.Identity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EpsRrcState)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
     [ComposerDependency(EpsRrcConnectionReestablishment.Identity)]
     [ComposerDependency(EpsRrcConnectionSetup.Identity)]
     [ComposerProducerIdentity((ProducerIdentity)65521)]

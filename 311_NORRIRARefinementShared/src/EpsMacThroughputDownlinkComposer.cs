@@ -12,9 +12,9 @@ namespace NORRIRA.Refinement.Shared
     /// Marks downlink MAC throughput out of context on equipment disconnect, on a valid radio
     /// technology other than LTE, or on an RRC state that is not a connected one.
     /// </summary>
-    [ComposerDependency(RadioTechnology.InformationElementIdentity)]
-    [ComposerDependency(EpsRrcState.InformationElementIdentity)]
-    [ComposerDependency(EquipmentDisconnect.InformationElementIdentity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EpsRrcState)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public abstract class EpsMacThroughputDownlinkComposer : NORRIRA.InformationElement.EpsMacThroughputDownlinkComposer
     {
         protected IComposerTask BaseComposerTask

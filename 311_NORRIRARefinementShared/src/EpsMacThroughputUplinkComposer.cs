@@ -12,9 +12,9 @@ namespace NORRIRA.Refinement.Shared
     /// Same rules as the downlink composer. Any of the three inputs can end the uplink MAC
     /// throughput context.
     /// </summary>
-    [ComposerDependency(RadioTechnology.InformationElementIdentity)]
-    [ComposerDependency(EpsRrcState.InformationElementIdentity)]
-    [ComposerDependency(EquipmentDisconnect.InformationElementIdentity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EpsRrcState)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public abstract class EpsMacThroughputUplinkComposer : NORRIRA.InformationElement.EpsMacThroughputUplinkComposer
     {
         protected IComposerTask BaseComposerTask

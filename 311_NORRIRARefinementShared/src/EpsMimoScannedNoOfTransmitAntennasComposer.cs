@@ -9,7 +9,6 @@ namespace NORRIRA.Refinement.Shared
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;
-    using NORRIRA.Refinement.Business;
     using NORRIRA.Refinement.Composer;
 
     /// <summary>

@@ -15,10 +15,10 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(GutiReallocationCommand.MessageIdentity)]
     [ComposerDependency(TrackingAreaUpdateRequest.MessageIdentity)]
     [ComposerDependency(TrackingAreaUpdateAccept.MessageIdentity)]
-    [ComposerDependency(RadioTechnology.InformationElementIdentity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
     [ComposerDependency(AttachRequest.MessageIdentity)]
     [ComposerDependency(AttachAccept.MessageIdentity)]
-    [ComposerDependency(EquipmentDisconnect.InformationElementIdentity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
 
 
     public abstract class EpsMmeCodeComposer : NORRIRA.InformationElement.EpsMmeCodeComposer

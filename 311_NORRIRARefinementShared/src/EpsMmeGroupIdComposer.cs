@@ -1,5 +1,4 @@
 using NORRIRA.Decoder.Messages.L3Eps;
-using NORRIRA.Business.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;

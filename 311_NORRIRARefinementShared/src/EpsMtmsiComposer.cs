@@ -7,6 +7,7 @@ namespace NORRIRA.Refinement.Shared
     using IdentityRepository;
     using InformationElement;
 
+    using NORRIRA.InformationElement;
     /// <summary>
     /// Abstract base that adds disconnect handling. The declared dependency matches the element
     /// received below.

@@ -8,9 +8,9 @@ namespace NORRIRA.Refinement.Shared
     /// them through virtual hooks when either changes. The value goes out of context unless the
     /// technology is in-context LTE TDD.
     /// </summary>
-    [ComposerDependency( NORRIRA.InformationElement.RadioTechnology.Identity )]
-    [ComposerDependency( NORRIRA.InformationElement.EpsNeighborDownlinkEarfcn.Identity )]
-    [ComposerDependency( NORRIRA.InformationElement.EpsNeighborCellIdentity.Identity )]
+    [ComposerDependency( NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology )]
+    [ComposerDependency( NORRIRA.IdentityRepository.InformationElementIdentity.EpsNeighborDownlinkEarfcn )]
+    [ComposerDependency( NORRIRA.IdentityRepository.InformationElementIdentity.EpsNeighborCellIdentity )]
     public abstract class EpsNeighborCellFrameTimingComposer : NORRIRA.InformationElement.EpsNeighborCellFrameTimingComposer
     {
         #region ComposerTask

@@ -7,7 +7,7 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// The only shared rule is disconnect handling. Other inputs are left to derived composers.
     /// </summary>
-    [ComposerDependency( NORRIRA.InformationElement.EquipmentDisconnect.Identity )]
+    [ComposerDependency( NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect )]
     public abstract class EpsNeighborCellFrameTimingOffsetComposer : NORRIRA.InformationElement.EpsNeighborCellFrameTimingOffsetComposer
     {
         #region ComposerTask

@@ -7,6 +7,7 @@ namespace NORRIRA.Refinement.Shared
     using Decoder.Messages.SharedUtility;
     using IdentityRepository;
     using InformationElement;
+    using NORRIRA.InformationElement;
     using Refinement.Composer;
     using NORRIRA.Business;
     using NORRIRA.DataModel;

@@ -9,10 +9,10 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// This class accumulates all unsigned integer in the EpsPdcchCceCountCurrent info-element.
     /// </summary>
-    [ComposerDependency(EpsRrcState.Identity)]
-    [ComposerDependency(InternalSecondPulse.Identity)]
-    [ComposerDependency(EquipmentDisconnect.Identity)]
-    [ComposerDependency(EpsPdcchCceCountCurrent.Identity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EpsRrcState)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.InternalSecondPulse)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EpsPdcchCceCountCurrent)]
     public abstract class EpsPdcchCceCountAccumulatedComposer : NORRIRA.InformationElement.EpsPdcchCceCountAccumulatedComposer
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// This class outputs all unsigned integers in the EpsPdcchCceCountCurrent info-element.
     /// </summary>
-    [ComposerDependency(EquipmentDisconnect.Identity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public abstract class EpsPdcchCceCountCurrentComposer : NORRIRA.InformationElement.EpsPdcchCceCountCurrentComposer
     {
         protected IComposerTask SharedComposerTask

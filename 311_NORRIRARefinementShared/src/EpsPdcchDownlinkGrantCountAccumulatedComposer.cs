@@ -8,9 +8,9 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// This class accumulates the unsigned integer in the EpsPdcchDownlinkGrantCountCurrent info-element.
     /// </summary>
-    [ComposerDependency(EpsPdcchDownlinkGrantCountCurrent.Identity)]
-    [ComposerDependency(InternalSecondPulse.Identity)]
-    [ComposerDependency(EquipmentDisconnect.Identity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EpsPdcchDownlinkGrantCountCurrent)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.InternalSecondPulse)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public abstract class EpsPdcchDownlinkGrantCountAccumulatedComposer : NORRIRA.InformationElement.EpsPdcchDownlinkGrantCountAccumulatedComposer
     {
         /// <summary>

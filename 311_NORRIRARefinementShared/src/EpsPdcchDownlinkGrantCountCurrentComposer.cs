@@ -9,8 +9,8 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// This class outputs the unsigned integer in the EpsPdcchDownlinkGrantCountCurrent info-element.
     /// </summary>
-    [ComposerDependency(EpsRrcState.Identity)]
-    [ComposerDependency(EquipmentDisconnect.Identity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EpsRrcState)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public abstract class EpsPdcchDownlinkGrantCountCurrentComposer : NORRIRA.InformationElement.EpsPdcchDownlinkGrantCountCurrentComposer
     {
         protected EpsRrcState LatestEpsRrcState { get; private set; }

@@ -9,8 +9,8 @@ namespace NORRIRA.Refinement.Shared
     /// This class accumulates the unsigned integer in the EpsPdcchUplinkGrantCountCurrent info-element.
     /// </summary>
     [ComposerDependency(EpsPdcchUplinkGrantCountCurrent.Identity)]
-    [ComposerDependency(InternalSecondPulse.Identity)]
-    [ComposerDependency(EquipmentDisconnect.Identity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.InternalSecondPulse)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public abstract class EpsPdcchUplinkGrantCountAccumulatedComposer : NORRIRA.InformationElement.EpsPdcchUplinkGrantCountAccumulatedComposer
     {
         /// <summary>

@@ -6,7 +6,6 @@ namespace NORRIRA.Refinement.Shared
     using NORRIRA.Decoder.Messages.L3Eps;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;
-    using NORRIRA.Refinement.Business;
 
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Shared.LowLevelData;

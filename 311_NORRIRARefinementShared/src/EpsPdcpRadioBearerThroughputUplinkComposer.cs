@@ -15,12 +15,12 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency((InformationElementIdentity) DATE.EQUIPMENT_DISCONNECT)]
     [ComposerDependency((InformationElementIdentity) DATE.RADIO_TECHNOLOGY)]
     [ComposerDependency((InformationElementIdentity) DATE.EPS_RRC_STATE)]
-    public abstract class EpsPdcpRadioBearerThroughputUplinkComposer : InformationElement.EpsPdcpRadioBearerThroughputUplinkComposer
+    public abstract class EpsPdcpRadioBearerThroughputUplinkComposer : NORRIRA.InformationElement.EpsPdcpRadioBearerThroughputUplinkComposer
     {
         /* Variables
          * #########################################################################################################*/
-        private InformationElement.RadioTechnology idi;
-        private InformationElement.EpsRrcState     idj;
+        private NORRIRA.InformationElement.RadioTechnology idi;
+        private NORRIRA.InformationElement.EpsRrcState     idj;
 
         protected EpsPdcpRadioBearerThroughputUplinkComposer() {}
 
@@ -37,7 +37,7 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        protected InformationElement.RadioTechnology LatestRadioTechnology
+        protected NORRIRA.InformationElement.RadioTechnology LatestRadioTechnology
         {
             get
             {
@@ -50,7 +50,7 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        protected InformationElement.EpsRrcState LatestEpsRrcState
+        protected NORRIRA.InformationElement.EpsRrcState LatestEpsRrcState
         {
             get
             {
@@ -65,12 +65,12 @@ namespace NORRIRA.Refinement.Shared
 
         /* Callbacks
          * #########################################################################################################*/
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             CreateOutOfContext(ie.UtcTime);
         }
 
-        private void OnRadioTechnology(InformationElement.RadioTechnology ie)
+        private void OnRadioTechnology(NORRIRA.InformationElement.RadioTechnology ie)
         {
             // A null or invalid technology never ends the context, but it still becomes the latest
             // value below.
@@ -83,7 +83,7 @@ namespace NORRIRA.Refinement.Shared
             LatestRadioTechnology = ie;
         }
 
-        private void OnEpsRrcState(InformationElement.EpsRrcState ie)
+        private void OnEpsRrcState(NORRIRA.InformationElement.EpsRrcState ie)
         {
             // Stricter than the technology check: an out-of-context state or any value other than
             // Connected ends the context. The element is dereferenced without a null check.

@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency((InformationElementIdentity) DATE.EQUIPMENT_DISCONNECT)]
     [ComposerDependency((InformationElementIdentity) DATE.EPS_RRC_STATE)]
     [ComposerDependency((InformationElementIdentity) DATE.EPS_PDCP_RADIO_BEARER_DOWNLINK_THROUGHPUT)]
-    public abstract class EpsPdcpTotalThroughputDownlinkComposer : InformationElement.EpsPdcpTotalThroughputDownlinkComposer
+    public abstract class EpsPdcpTotalThroughputDownlinkComposer : NORRIRA.InformationElement.EpsPdcpTotalThroughputDownlinkComposer
     {
         protected IComposerTask EpsPdcpRadioBearerThroughputDownlinkComposerTask
         {
@@ -42,12 +42,12 @@ namespace NORRIRA.Refinement.Shared
 
         /* Callbacks #############################################################################
          * ***************************************************************************************/
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             CreateOutOfContext(ie.UtcTime);
         }
 
-        private void OnRadioTechnology(InformationElement.RadioTechnology ie)
+        private void OnRadioTechnology(NORRIRA.InformationElement.RadioTechnology ie)
         {
             // Null or invalid technology is ignored, so it neither ends nor restores the context.
             if (InformationElement.IsNotNullAndIsValid(ie) && ie.Value != RadioTechnology.Lte)
@@ -56,7 +56,7 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        private void OnEpsRrcState(InformationElement.EpsRrcState ie)
+        private void OnEpsRrcState(NORRIRA.InformationElement.EpsRrcState ie)
         {
             // Only Idle ends the context here, so other valid states leave the output alone. An
             // out-of-context state ends it whatever its validity, and a null state is ignored.
@@ -66,7 +66,7 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        private void OnEpsPdcpRadioBearerThroughputDownlink(InformationElement.EpsPdcpRadioBearerThroughputDownlink ie)
+        private void OnEpsPdcpRadioBearerThroughputDownlink(NORRIRA.InformationElement.EpsPdcpRadioBearerThroughputDownlink ie)
         {
             // Example: bearer 5 at 2,000,000 bps and bearer 6 at 500,000 bps give 2,500,000 bps.
             // An empty map still creates an in-context total of 0 bps.

@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency((InformationElementIdentity) DATE.EQUIPMENT_DISCONNECT)]
     [ComposerDependency((InformationElementIdentity) DATE.EPS_RRC_STATE)]
     [ComposerDependency((InformationElementIdentity) DATE.EPS_PDCP_RADIO_BEARER_UPLINK_THROUGHPUT)]
-    public abstract class EpsPdcpTotalThroughputUplinkComposer : InformationElement.EpsPdcpTotalThroughputUplinkComposer
+    public abstract class EpsPdcpTotalThroughputUplinkComposer : NORRIRA.InformationElement.EpsPdcpTotalThroughputUplinkComposer
     {
         protected EpsPdcpTotalThroughputUplinkComposer() {}
 
@@ -44,12 +44,12 @@ namespace NORRIRA.Refinement.Shared
 
         /* Callbacks
          * #########################################################################################################*/
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             CreateOutOfContext(ie.UtcTime);
         }
 
-        private void OnRadioTechnology(InformationElement.RadioTechnology ie)
+        private void OnRadioTechnology(NORRIRA.InformationElement.RadioTechnology ie)
         {
             // Null or invalid technology is ignored, and only a valid non-LTE value ends the
             // context.
@@ -59,7 +59,7 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        private void OnEpsRrcState(InformationElement.EpsRrcState ie)
+        private void OnEpsRrcState(NORRIRA.InformationElement.EpsRrcState ie)
         {
             // Only Idle ends the context, so other valid states leave the output alone. An
             // out-of-context state ends it regardless of validity, and a null state is ignored.
@@ -69,7 +69,7 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        private void OnEpsPdcpRadioBearerThroughputUplink(InformationElement.EpsPdcpRadioBearerThroughputUplink ie)
+        private void OnEpsPdcpRadioBearerThroughputUplink(NORRIRA.InformationElement.EpsPdcpRadioBearerThroughputUplink ie)
         {
             // Example: bearers at 1,000,000 bps and 250,000 bps give 1,250,000 bps. Null or
             // invalid entries are skipped, and an empty map yields 0 bps in context.

@@ -8,8 +8,6 @@ using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.Domain;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
-using NORRIRA.InformationElement.Composer;
-using NORRIRA.InformationElement.Utility;
 using NORRIRA.Refinement.Composer;
 using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;
 

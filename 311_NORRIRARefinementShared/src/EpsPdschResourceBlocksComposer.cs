@@ -1,4 +1,3 @@
-using NORRIRA.Business.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.L3Eps;
-using NORRIRA.Domain.Composer;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;

@@ -4,6 +4,7 @@ namespace NORRIRA.Refinement.Shared
 	using NORRIRA.Domain.Refinement;
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.InformationElement;
+	using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;
 	using NORRIRA.Refinement.Composer;
 
 	/// <summary>

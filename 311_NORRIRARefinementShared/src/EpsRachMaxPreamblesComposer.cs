@@ -8,7 +8,6 @@ namespace NORRIRA.Refinement.Shared
     using NORRIRA.InformationElement;
     using NORRIRA.Refinement;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.Decoding;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
     using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElementIdentity;

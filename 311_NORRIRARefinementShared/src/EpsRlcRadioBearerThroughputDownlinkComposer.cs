@@ -20,11 +20,11 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependencyAttribute(InformationElementIdentity.RadioTechnology)]
     [ComposerDependencyAttribute(InformationElementIdentity.EpsRrcState)]
     [ComposerDependencyAttribute(InformationElementIdentity.Internal_EquipmentDisconnect)]
-    public abstract class EpsRlcRadioBearerThroughputDownlinkComposer : InformationElement.EpsRlcRadioBearerThroughputDownlinkComposer
+    public abstract class EpsRlcRadioBearerThroughputDownlinkComposer : NORRIRA.InformationElement.EpsRlcRadioBearerThroughputDownlinkComposer
     {
-        private InformationElement.EpsRlcRadioBearerIdDownlink m_latestEpsRlcRadioBearerIdDownlink = null;
-        private InformationElement.RadioTechnology m_latestRadioTechnology = null;
-        private InformationElement.EpsRrcState m_latestEpsRrcState = null;
+        private NORRIRA.InformationElement.EpsRlcRadioBearerIdDownlink m_latestEpsRlcRadioBearerIdDownlink = null;
+        private NORRIRA.InformationElement.RadioTechnology m_latestRadioTechnology = null;
+        private NORRIRA.InformationElement.EpsRrcState m_latestEpsRrcState = null;
 
         protected IComposerTask BaseComposerTask
         {
@@ -44,19 +44,19 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        protected InformationElement.EpsRlcRadioBearerIdDownlink LatestEpsRlcRadioBearerIdDownlink
+        protected NORRIRA.InformationElement.EpsRlcRadioBearerIdDownlink LatestEpsRlcRadioBearerIdDownlink
         {
             get { return m_latestEpsRlcRadioBearerIdDownlink; }
             private set { m_latestEpsRlcRadioBearerIdDownlink = value; }
         }
 
-        protected InformationElement.RadioTechnology LatestRadioTechnology
+        protected NORRIRA.InformationElement.RadioTechnology LatestRadioTechnology
         {
             get { return m_latestRadioTechnology; }
             private set { m_latestRadioTechnology = value; }
         }
 
-        protected InformationElement.EpsRrcState LatestEpsRrcState
+        protected NORRIRA.InformationElement.EpsRrcState LatestEpsRrcState
         {
             get { return m_latestEpsRrcState; }
             private set { m_latestEpsRrcState = value; }
@@ -103,7 +103,7 @@ namespace NORRIRA.Refinement.Shared
         // For non CA technologies assume the rebeartID value and hence we
         // donot wait for RadioTechnology to arrive for single carrier cases.
 
-        private void OnRadioTechnologyChange(InformationElement.RadioTechnology ie)
+        private void OnRadioTechnologyChange(NORRIRA.InformationElement.RadioTechnology ie)
         {
             if (ie.IsNotNullAndInContext() == true)
             {
@@ -124,7 +124,7 @@ namespace NORRIRA.Refinement.Shared
             LatestRadioTechnology = ie;
         }
 
-        private void OnEpsRrcState(InformationElement.EpsRrcState ie)
+        private void OnEpsRrcState(NORRIRA.InformationElement.EpsRrcState ie)
         {
             // Out of context and not connected both invalidate the value in the same way.
             if (ie.InContext == false)
@@ -139,12 +139,12 @@ namespace NORRIRA.Refinement.Shared
             LatestEpsRrcState = ie;
         }
 
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             CreateOutOfContext(ie.UtcTime);
         }
 
-        private void OnEpsRlcRadioBearerIdDownlink(InformationElement.EpsRlcRadioBearerIdDownlink ie)
+        private void OnEpsRlcRadioBearerIdDownlink(NORRIRA.InformationElement.EpsRlcRadioBearerIdDownlink ie)
         {
             // Only stored. The next CreateFromDictionary call expands throughput against this
             // list.

@@ -20,11 +20,11 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependencyAttribute(InformationElementIdentity.Internal_EquipmentDisconnect)]
     [ComposerDependencyAttribute(InformationElementIdentity.RadioTechnology)]
     [ComposerDependencyAttribute(InformationElementIdentity.EpsRrcState)]
-    public abstract class EpsRlcRadioBearerThroughputUplinkComposer : InformationElement.EpsRlcRadioBearerThroughputUplinkComposer
+    public abstract class EpsRlcRadioBearerThroughputUplinkComposer : NORRIRA.InformationElement.EpsRlcRadioBearerThroughputUplinkComposer
     {
-        private InformationElement.EpsRlcRadioBearerIdUplink m_latestEpsRlcRadioBearerIdUplink = null;
-        private InformationElement.RadioTechnology m_latestRadioTechnology = null;
-        private InformationElement.EpsRrcState m_latestEpsRrcState = null;
+        private NORRIRA.InformationElement.EpsRlcRadioBearerIdUplink m_latestEpsRlcRadioBearerIdUplink = null;
+        private NORRIRA.InformationElement.RadioTechnology m_latestRadioTechnology = null;
+        private NORRIRA.InformationElement.EpsRrcState m_latestEpsRrcState = null;
 
         protected IComposerTask BaseComposerTask
         {
@@ -45,19 +45,19 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        protected InformationElement.EpsRlcRadioBearerIdUplink LatestEpsRlcRadioBearerIdUplink
+        protected NORRIRA.InformationElement.EpsRlcRadioBearerIdUplink LatestEpsRlcRadioBearerIdUplink
         {
             get { return m_latestEpsRlcRadioBearerIdUplink; }
             private set { m_latestEpsRlcRadioBearerIdUplink = value; }
         }
 
-        protected InformationElement.RadioTechnology LatestRadioTechnology
+        protected NORRIRA.InformationElement.RadioTechnology LatestRadioTechnology
         {
             get { return m_latestRadioTechnology; }
             private set { m_latestRadioTechnology = value; }
         }
 
-        protected InformationElement.EpsRrcState LatestEpsRrcState
+        protected NORRIRA.InformationElement.EpsRrcState LatestEpsRrcState
         {
             get { return m_latestEpsRrcState; }
             private set { m_latestEpsRrcState = value; }
@@ -103,7 +103,7 @@ namespace NORRIRA.Refinement.Shared
         // For non CA technologies assume the rebeartID value and hence we
         // donot wait for RadioTechnology to arrive for single carrier cases.
 
-        private void OnRadioTechnologyChange(InformationElement.RadioTechnology ie)
+        private void OnRadioTechnologyChange(NORRIRA.InformationElement.RadioTechnology ie)
         {
             if (ie.IsNotNullAndInContext() == true)
             {
@@ -123,7 +123,7 @@ namespace NORRIRA.Refinement.Shared
             LatestRadioTechnology = ie;
         }
 
-        private void OnEpsRrcState(InformationElement.EpsRrcState ie)
+        private void OnEpsRrcState(NORRIRA.InformationElement.EpsRrcState ie)
         {
             // Any state but connected, or an out-of-context state, makes uplink throughput
             // unavailable.
@@ -136,12 +136,12 @@ namespace NORRIRA.Refinement.Shared
             LatestEpsRrcState = ie;
         }
 
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             CreateOutOfContext(ie.UtcTime);
         }
 
-        private void OnEpsRlcRadioBearerIdUplink(InformationElement.EpsRlcRadioBearerIdUplink ie)
+        private void OnEpsRlcRadioBearerIdUplink(NORRIRA.InformationElement.EpsRlcRadioBearerIdUplink ie)
         {
             // Stored only and no event is created. CreateFromDictionary reads it later.
             LatestEpsRlcRadioBearerIdUplink = ie;

@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependencyAttribute(InformationElementIdentity.Internal_EquipmentDisconnect)]
     [ComposerDependencyAttribute(InformationElementIdentity.RadioTechnology)]
     [ComposerDependencyAttribute(InformationElementIdentity.EpsRrcState)]
-    public abstract class EpsRlcTotalThroughputDownlinkComposer : InformationElement.EpsRlcTotalThroughputDownlinkComposer
+    public abstract class EpsRlcTotalThroughputDownlinkComposer : NORRIRA.InformationElement.EpsRlcTotalThroughputDownlinkComposer
     {
         /// <summary>
         /// Used when per-bearer values exist. Radio technology and RRC state are not watched here,
@@ -47,13 +47,13 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             // Signal lost so create null event.
             CreateOutOfContext(ie.UtcTime);
         }
 
-        private void OnEpsRlcRadioBearerThroughputDownlink(InformationElement.EpsRlcRadioBearerThroughputDownlink ie)
+        private void OnEpsRlcRadioBearerThroughputDownlink(NORRIRA.InformationElement.EpsRlcRadioBearerThroughputDownlink ie)
         {
             // Null or invalid bearer entries are skipped and so count as zero. For example, [10,
             // Invalid, 2.5] Megabit gives 12.5 Megabit. An empty in-context list gives 0, not out
@@ -79,7 +79,7 @@ namespace NORRIRA.Refinement.Shared
             Create(ie.UtcTime, new Business.Throughput( totalDataRate, DataModel.Units.Metric.Megabit));
         }
 
-        private void OnRadioTechnology(InformationElement.RadioTechnology ie)
+        private void OnRadioTechnology(NORRIRA.InformationElement.RadioTechnology ie)
         {
             // Only a valid technology other than carrier aggregation invalidates. An invalid
             // technology leaves the total as it is.
@@ -91,7 +91,7 @@ namespace NORRIRA.Refinement.Shared
         }
 
 
-        private void OnEpsRrcState(InformationElement.EpsRrcState ie)
+        private void OnEpsRrcState(NORRIRA.InformationElement.EpsRrcState ie)
         {
             if (ie != null)
             {

@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(InformationElementIdentity.EpsRssiScan)]
     [ComposerProducerIdentity(ProducerIdentity.Refinement)]
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
-    public sealed class EpsRssiScanBandComposer : InformationElement.EpsRssiScanBandComposer
+    public sealed class EpsRssiScanBandComposer : NORRIRA.InformationElement.EpsRssiScanBandComposer
     {
         protected override IComposerTask OnActivate()
         {

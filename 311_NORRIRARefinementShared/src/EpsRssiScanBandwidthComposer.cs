@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(InformationElementIdentity.EpsRssiScan)]
     [ComposerProducerIdentity(ProducerIdentity.Refinement)]
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
-    public sealed class EpsRssiScanBandwidthComposer : InformationElement.EpsRssiScanBandwidthComposer
+    public sealed class EpsRssiScanBandwidthComposer : NORRIRA.InformationElement.EpsRssiScanBandwidthComposer
     {
         /// <summary>
         /// Publishes one bandwidth per scanned item so that this list lines up with the band and

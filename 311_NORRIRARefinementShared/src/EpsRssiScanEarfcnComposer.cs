@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerProducerIdentity(ProducerIdentity.Refinement)]
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     [ComposerDependency(InformationElementIdentity.EpsRssiScan)]
-    public sealed class EpsRssiScanEarfcnComposer : InformationElement.EpsRssiScanEarfcnComposer
+    public sealed class EpsRssiScanEarfcnComposer : NORRIRA.InformationElement.EpsRssiScanEarfcnComposer
     {
         /// <summary>
         /// Publishes the EARFCN of every scanned item, flattened across all scan data in an EPS

@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     [ComposerProducerIdentity(ProducerIdentity.Refinement)]
     [ComposerDependency(InformationElementIdentity.EpsCellScan)]
-    public sealed class EpsScannedRsCinrComposer : InformationElement.EpsScannedRsCinrComposer
+    public sealed class EpsScannedRsCinrComposer : NORRIRA.InformationElement.EpsScannedRsCinrComposer
     {
         protected override IComposerTask OnActivate()
         {

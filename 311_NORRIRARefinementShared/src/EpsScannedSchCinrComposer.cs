@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(InformationElementIdentity.EpsCellScan)]
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     [ComposerProducerIdentity(ProducerIdentity.Refinement)]
-    public sealed class EpsScannedSchCinrComposer : InformationElement.EpsScannedSchCinrComposer
+    public sealed class EpsScannedSchCinrComposer : NORRIRA.InformationElement.EpsScannedSchCinrComposer
     {
         protected override IComposerTask OnActivate()
         {

@@ -1,4 +1,3 @@
-using NORRIRA.Core.Utilities.Extensions;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;

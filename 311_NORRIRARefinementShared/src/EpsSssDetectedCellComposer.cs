@@ -1,4 +1,3 @@
-using NORRIRA.Business.Cdma;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.DataModel;
 using NORRIRA.Domain;

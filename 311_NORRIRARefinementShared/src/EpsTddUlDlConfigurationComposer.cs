@@ -10,16 +10,15 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Utility;
 using IdentityRepository = NORRIRA.IdentityRepository;
 using IE = NORRIRA.InformationElement;
-using NORRIRA.Notification.Conditions;
 
 namespace NORRIRA.Refinement.Shared
 {
     #pragma warning disable 1591
-    [ComposerDependency(IdentityRepository.Message.EpsSystemInformationBlockType1)]
-    [ComposerDependency(IdentityRepository.InformationElement.RadioTechnology)]
-    [ComposerDependency(IdentityRepository.Message.EpsRrcConnectionReconfiguration)]
-    [ComposerDependency(IdentityRepository.InformationElement.EquipmentDisconnect)]
-    [ComposerDependency(IdentityRepository.InformationElement.EpsDuplexMode)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.EpsSystemInformationBlockType1)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
+    [ComposerDependency(NORRIRA.IdentityRepository.MessageIdentity.EpsRrcConnectionReconfiguration)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EpsDuplexMode)]
     public abstract class EpsTddUlDlConfigurationComposer : IE.EpsTddUlDlConfigurationComposer
     #pragma warning restore 1591
     {

@@ -12,9 +12,9 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependencyAttribute(MessageIdentity.EpsRrcConnectionRequest)]
     [ComposerDependencyAttribute(InformationElementIdentity.EquipmentDisconnect)]
     [ComposerProducerIdentityAttribute(ProducerIdentity.GsmUmtsLteReconstructor)]
-    public sealed class EutranRrcConnectionComposer : InformationElement.EutranRrcConnectionComposer
+    public sealed class EutranRrcConnectionComposer : NORRIRA.InformationElement.EutranRrcConnectionComposer
     {
-        private InformationElement.EutranRrcEstablishmentCauseValue pendingEstablishmentCause;
+        private NORRIRA.InformationElement.EutranRrcEstablishmentCauseValue pendingEstablishmentCause;
 
         public EutranRrcConnectionComposer()
         {
@@ -137,7 +137,7 @@ namespace NORRIRA.Refinement.Shared
         /// Lookup is by enum value, not by name, so the differing spellings and spare numbering on
         /// each side are matched through this table alone.
         /// </summary>
-        private static readonly System.Collections.Generic.Dictionary<Decoder.Messages.L3Eps.EstablishmentCause, InformationElement.EutranRrcEstablishmentCauseValue> EstablishmentCauseDict = new System.Collections.Generic.Dictionary<Decoder.Messages.L3Eps.EstablishmentCause, InformationElement.EutranRrcEstablishmentCauseValue>
+        private static readonly System.Collections.Generic.Dictionary<Decoder.Messages.L3Eps.EstablishmentCause, NORRIRA.InformationElement.EutranRrcEstablishmentCauseValue> EstablishmentCauseDict = new System.Collections.Generic.Dictionary<Decoder.Messages.L3Eps.EstablishmentCause, InformationElement.EutranRrcEstablishmentCauseValue>
         {
             {Decoder.Messages.L3Eps.EstablishmentCause.Emergency, InformationElement.EutranRrcEstablishmentCauseValue.Emergency},
             {Decoder.Messages.L3Eps.EstablishmentCause.HighPriorityAccess, InformationElement.EutranRrcEstablishmentCauseValue.HighPriorityAccess},

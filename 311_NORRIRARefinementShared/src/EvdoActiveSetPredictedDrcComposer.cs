@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Shared
     /// Composers built on this base mark their data out of context when the test device
     /// disconnects.
     /// </summary>
-    [ComposerDependency(EquipmentDisconnect.Id)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public abstract class EvdoActiveSetPredictedDrcComposer : NORRIRA.InformationElement.EvdoActiveSetPredictedDrcComposer
     {
         /// <summary>

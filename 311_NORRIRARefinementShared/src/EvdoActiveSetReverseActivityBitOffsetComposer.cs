@@ -6,8 +6,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Notification;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Composer.Condition;
-using NORRIRA.Refinement.Composer.Command;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
 

@@ -3,8 +3,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.Notification;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Composer.Condition;
-using NORRIRA.Refinement.Composer.Command;
 using NORRIRA.Refinement.InformationElement;
 
 namespace NORRIRA.Refinement.Shared

@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// Composers built on this base mark their data out of context when the device disconnects.
     /// </summary>
-    [ComposerDependency(EquipmentDisconnect.Id)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
     public abstract class EvdoBestPilotPnComposer : NORRIRA.InformationElement.EvdoBestPilotPnComposer
     {
         /// <summary>

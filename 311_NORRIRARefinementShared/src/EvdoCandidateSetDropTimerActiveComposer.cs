@@ -21,9 +21,9 @@ namespace NORRIRA.Refinement.Shared
     /// disconnect, on a valid technology other than EV-DO, or when an out-of-context candidate-set
     /// pilot list arrives. The latest list is kept for lookups by derived classes.
     /// </summary>
-    [ComposerDependency( InternalCdmaCandidateSetChannelPilotPn.Identity )]
+    [ComposerDependency( NORRIRA.IdentityRepository.InformationElementIdentity.InternalCdmaCandidateSetChannelPilotPn )]
     [ComposerDependency( RadioTechnologyIE.Identity )]
-    [ComposerDependency( EquipmentDisconnect.Identity )]
+    [ComposerDependency( NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect )]
     public abstract class EvdoCandidateSetDropTimerActiveComposer : NORRIRA.InformationElement.EvdoCandidateSetDropTimerActiveComposer
     {
         #region ComposerTask

@@ -2,7 +2,6 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Composer.Producer;
 using NORRIRA.IdentityRepository;
 
 using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;

@@ -2,7 +2,6 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Composer.Producer;
 
 namespace NORRIRA.Refinement.Shared   
 {

@@ -11,9 +11,9 @@ namespace NORRIRA.Refinement.Shared
     /// Base for EV-DO values: the value goes out of context on disconnect and on any technology
     /// other than EvDo. It also keeps the latest technology and phone state for derived classes.
     /// </summary>
-    [ComposerDependency(EquipmentDisconnect.InformationElementId)]
-    [ComposerDependency(CdmaPhoneState.InformationElementId)]
-    [ComposerDependency(RadioTechnology.InformationElementId)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaPhoneState)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
     public abstract class EvdoColorCodeComposer : NORRIRA.InformationElement.EvdoColorCodeComposer
     {
         private static readonly System.Predicate<IIdentifiable> ReceiveRadioTechnology = ie => ie.IsInformationElement(RadioTechnology.InformationElementId);

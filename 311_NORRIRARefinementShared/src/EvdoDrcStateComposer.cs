@@ -1,3 +1,5 @@
+using MessageIdentity = NORRIRA.IdentityRepository.MessageIdentity;
+using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElementIdentity;
 namespace NORRIRA.Refinement.Shared
 {
     using System;

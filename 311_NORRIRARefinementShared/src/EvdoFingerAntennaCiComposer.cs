@@ -1,6 +1,7 @@
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.InformationElement;
+using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
 using NORRIRA.Core;

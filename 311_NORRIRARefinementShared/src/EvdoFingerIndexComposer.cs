@@ -2,6 +2,7 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
+using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;
 using NORRIRA.DataModel;
 
 namespace NORRIRA.Refinement.Shared

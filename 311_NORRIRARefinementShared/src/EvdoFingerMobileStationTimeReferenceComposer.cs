@@ -3,6 +3,7 @@ namespace NORRIRA.Refinement.Shared
     using Composer;
     using IdentityRepository;
     using InformationElement;
+    using NORRIRA.InformationElement;
     using NORRIRA.Domain.Refinement;
 
     /// <summary>

@@ -7,7 +7,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Extension;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Utility.Event.Handoff;
 using NORRIRA.InformationElement;

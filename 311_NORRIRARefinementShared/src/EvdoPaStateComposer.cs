@@ -1,3 +1,4 @@
+using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElementIdentity;
 namespace NORRIRA.Refinement.Shared
 {
     using NORRIRA.InformationElement;

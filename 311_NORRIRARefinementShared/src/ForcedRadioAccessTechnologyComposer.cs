@@ -10,7 +10,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Resources;
 using NORRIRA.Refinement.Utility;
 
 #endregion

@@ -1,13 +1,10 @@
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.Event;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Context;
-using NORRIRA.Refinement.Event;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
 

@@ -1,11 +1,9 @@
-using NORRIRA.Decoder.Framework.Event;
 using NORRIRA.DataModel;
 using NORRIRA.Domain;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.InformationElement;
-using NORRIRA.Refinement.Context;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Decoder.Messages.L3;

@@ -1,15 +1,7 @@
 using System.Workflow.ComponentModel;
-using NORRIRA.Application.DataModel;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.DecoderRoot;
-using NORRIRA.DataModel.Refinement;
-using NORRIRA.DataModel.Refinement.ComposerRoot;
-using NORRIRA.DataModel.Refinement.PresenterRoot;
-using NORRIRA.Interface.Business;
 using NORRIRA.InformationElement;
-using NORRIRA.InformationElement.General;
-using NORRIRA.InformationElement.Speech;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;

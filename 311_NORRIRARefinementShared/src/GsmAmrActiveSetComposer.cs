@@ -6,6 +6,7 @@ namespace NORRIRA.Refinement.Shared
     using DataModel;
     using IdentityRepository;
     using NORRIRA.InformationElement;
+    using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;
     using Refinement.Composer;
     using Refinement.InformationElement;
     using Refinement.Utility;

@@ -8,6 +8,7 @@ namespace NORRIRA.Refinement.Shared
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;
+    using HandoverFailure = NORRIRA.Decoder.Messages.L3.HandoverFailure;
     using NORRIRA.Refinement.Composer;
     using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;
 

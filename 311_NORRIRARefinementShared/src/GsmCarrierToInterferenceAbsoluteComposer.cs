@@ -5,6 +5,7 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
+using IComposer = NORRIRA.Domain.Refinement.IComposer;
 
 namespace NORRIRA.Refinement.Shared
 {
@@ -18,18 +19,18 @@ namespace NORRIRA.Refinement.Shared
     [ComposerProducerIdentity(ProducerIdentity.TrafficAnalysis)]
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     [ComposerDependency(InformationElementIdentity.GsmTimeslotUsedDownlink)]
-    public sealed class GsmCarrierToInterferenceAbsoluteComposer : InformationElement.GsmCarrierToInterferenceAbsoluteComposer
+    public sealed class GsmCarrierToInterferenceAbsoluteComposer : NORRIRA.InformationElement.GsmCarrierToInterferenceAbsoluteComposer
     {
         /// <summary>
         /// Only in-context elements are stored here. An out-of-context element leaves the previous
         /// value in place.
         /// </summary>
-        private InformationElement.GsmCarrierToInterference latestGsmCarrierToInterference;
+        private NORRIRA.InformationElement.GsmCarrierToInterference latestGsmCarrierToInterference;
         /// <summary>
         /// Stored without a context check; its context is checked when it is used in
         /// OnFinalCompose2.
         /// </summary>
-        private InformationElement.GsmTimeslotUsedDownlink latestGsmTimeslotUsedDownlink;
+        private NORRIRA.InformationElement.GsmTimeslotUsedDownlink latestGsmTimeslotUsedDownlink;
 
         protected override IComposerTask OnActivate()
         {
@@ -181,7 +182,7 @@ namespace NORRIRA.Refinement.Shared
             return null;
         }
 
-        private void OnGsmCarrierToInterference(InformationElement.GsmCarrierToInterference ie)
+        private void OnGsmCarrierToInterference(NORRIRA.InformationElement.GsmCarrierToInterference ie)
         {
             if (IsNotNullAndInContext(ie))
             {
@@ -195,7 +196,7 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             // A disconnect reports out of context; the stored elements are kept.
             CreateOutOfContext(ie.UtcTime);

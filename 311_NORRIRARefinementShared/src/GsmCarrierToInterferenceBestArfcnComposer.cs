@@ -3,6 +3,7 @@ using System.Linq;
 using NORRIRA.Business;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
+using IComposer = NORRIRA.Domain.Refinement.IComposer;
 
 namespace NORRIRA.Refinement.Shared
 {
@@ -14,7 +15,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerProducerIdentity(ProducerIdentity.TrafficAnalysis)]
     [ComposerDependency(InformationElementIdentity.GsmCarrierToInterference)]
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
-    public sealed class GsmCarrierToInterferenceBestArfcnComposer : InformationElement.GsmCarrierToInterferenceBestArfcnComposer
+    public sealed class GsmCarrierToInterferenceBestArfcnComposer : NORRIRA.InformationElement.GsmCarrierToInterferenceBestArfcnComposer
     {
         protected override IComposerTask OnActivate()
         {
@@ -32,7 +33,7 @@ namespace NORRIRA.Refinement.Shared
             return new GsmCarrierToInterferenceBestArfcnComposer();
         }
 
-        private void OnGsmCarrierToInterference(InformationElement.GsmCarrierToInterference ie)
+        private void OnGsmCarrierToInterference(NORRIRA.InformationElement.GsmCarrierToInterference ie)
         {
             if (IsNotNullAndInContext(ie))
             {
@@ -54,7 +55,7 @@ namespace NORRIRA.Refinement.Shared
             }
         }
         
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             CreateOutOfContext(ie.UtcTime);
         }

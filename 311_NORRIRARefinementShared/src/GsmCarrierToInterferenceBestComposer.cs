@@ -4,6 +4,7 @@ using NORRIRA.Business;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
+using IComposer = NORRIRA.Domain.Refinement.IComposer;
 
 namespace NORRIRA.Refinement.Shared
 {
@@ -14,7 +15,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     [ComposerDependency(InformationElementIdentity.GsmCarrierToInterference)]
     [ComposerProducerIdentity(ProducerIdentity.TrafficAnalysis)]
-    public sealed class GsmCarrierToInterferenceBestComposer : InformationElement.GsmCarrierToInterferenceBestComposer
+    public sealed class GsmCarrierToInterferenceBestComposer : NORRIRA.InformationElement.GsmCarrierToInterferenceBestComposer
     {
         protected override IComposerTask OnActivate()
         {
@@ -32,7 +33,7 @@ namespace NORRIRA.Refinement.Shared
             return new GsmCarrierToInterferenceBestComposer();
         }
 
-        private void OnGsmCarrierToInterference(InformationElement.GsmCarrierToInterference ie)
+        private void OnGsmCarrierToInterference(NORRIRA.InformationElement.GsmCarrierToInterference ie)
         {
             if (IsNotNullAndInContext(ie))
             {
@@ -56,7 +57,7 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             CreateOutOfContext(ie.UtcTime);
         }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
+using IComposer = NORRIRA.Domain.Refinement.IComposer;
 
 namespace NORRIRA.Refinement.Shared
 {
@@ -13,7 +14,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(InformationElementIdentity.GsmCarrierToInterference)]
     [ComposerProducerIdentity(ProducerIdentity.TrafficAnalysis)]
     public sealed class GsmCarrierToInterferenceBestTimeslotComposer :
-        InformationElement.GsmCarrierToInterferenceBestTimeslotComposer
+        NORRIRA.InformationElement.GsmCarrierToInterferenceBestTimeslotComposer
     {
         protected override IComposerTask OnActivate()
         {
@@ -31,7 +32,7 @@ namespace NORRIRA.Refinement.Shared
             return new GsmCarrierToInterferenceBestTimeslotComposer();
         }
 
-        private void OnGsmCarrierToInterference(InformationElement.GsmCarrierToInterference ie)
+        private void OnGsmCarrierToInterference(NORRIRA.InformationElement.GsmCarrierToInterference ie)
         {
             if (IsNotNullAndInContext(ie))
             {
@@ -55,7 +56,7 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             CreateOutOfContext(ie.UtcTime);
         }

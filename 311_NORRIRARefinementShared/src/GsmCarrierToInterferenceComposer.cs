@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(InformationElementIdentity.GsmArfcnTch)]
     [ComposerDependency(InformationElementIdentity.GsmTchBlockDownlinkVector)]
     [ComposerDependency(InformationElementIdentity.GsmTimeslot)]
-    public abstract class GsmCarrierToInterferenceComposer : InformationElement.GsmCarrierToInterferenceComposer
+    public abstract class GsmCarrierToInterferenceComposer : NORRIRA.InformationElement.GsmCarrierToInterferenceComposer
     {
         BurstBuffersPerTimeslot burstBuffersPerTimeslot;
         UsedTimeslots usedTimeslot;

@@ -2,7 +2,6 @@ namespace NORRIRA.Refinement.Shared
 {
     using System.Collections.Generic;
     using NORRIRA.Business;
-    using NORRIRA.Configuration.Technology;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;
     using NORRIRA.IdentityRepository;

@@ -3,7 +3,6 @@ namespace NORRIRA.Refinement.Shared
     using System.Collections.Generic;
     using System.Linq;
     using NORRIRA.Business;
-    using NORRIRA.Configuration.Technology;
     using NORRIRA.Core;
     using NORRIRA.DataModel;
     using NORRIRA.Domain.Refinement;

@@ -10,11 +10,9 @@ using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
-using NORRIRA.InformationElement.Refinement;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Notification;
 using NORRIRA.Refinement.Utility;
 
 namespace NORRIRA.Refinement.Shared

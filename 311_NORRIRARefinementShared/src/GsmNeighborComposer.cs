@@ -5,6 +5,7 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
+using HandoverFailure = NORRIRA.Decoder.Messages.L3.HandoverFailure;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;

@@ -4,6 +4,7 @@ using NORRIRA.Decoder.Messages;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.DataModel;
 using NORRIRA.InformationElement;
+using HandoverFailure = NORRIRA.Decoder.Messages.L3.HandoverFailure;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Shared;

@@ -7,6 +7,7 @@ using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
+using HandoverFailure = NORRIRA.Decoder.Messages.L3.HandoverFailure;
 using NORRIRA.Refinement.InformationElement;
 using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;
 

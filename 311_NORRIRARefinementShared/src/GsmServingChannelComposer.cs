@@ -6,19 +6,17 @@ using System.Linq;
 using NORRIRA.DataModel;
 
 using NORRIRA.InformationElement;
+using HandoverFromUtranFailure = NORRIRA.Decoder.Messages.L3.HandoverFromUtranFailure;
+using HandoverFailure = NORRIRA.Decoder.Messages.L3.HandoverFailure;
 
 using NORRIRA.Domain;
 
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Property;
-using NORRIRA.Refinement.Event;
-using NORRIRA.Refinement.Message;
 
 using NORRIRA.Business;
 using NORRIRA.Configuration;
-using NORRIRA.Business.Catalogue;
 
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Decoder.Messages.L3;

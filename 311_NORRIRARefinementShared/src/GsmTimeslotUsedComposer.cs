@@ -11,6 +11,7 @@ namespace NORRIRA.Refinement.Shared
     using Domain.Refinement;
     using IdentityRepository;
     using NORRIRA.InformationElement;
+    using HandoverFailure = NORRIRA.Decoder.Messages.L3.HandoverFailure;
     using Refinement.Composer;
     using Refinement.InformationElement;
     using Utility;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using NORRIRA.Decoder.Framework.MessageIdentification.UMTS;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Refinement.Composer;

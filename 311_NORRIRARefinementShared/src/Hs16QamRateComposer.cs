@@ -1,11 +1,9 @@
-using NORRIRA.SharedUtility;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.InformationElement.EventStatistics;
 using NORRIRA.InformationElement.Finger;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Tools;
 
 namespace NORRIRA.Refinement.Shared
 {

@@ -2,7 +2,6 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Tools;
 
 namespace NORRIRA.Refinement.Shared
 {

@@ -4,8 +4,6 @@ using NORRIRA.InformationElement;
 using NORRIRA.InformationElement.EventStatistics;
 using NORRIRA.InformationElement.Finger;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.SharedUtility;
-using NORRIRA.Tools;
 
 namespace NORRIRA.Refinement.Shared
 {

@@ -1,5 +1,6 @@
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
+using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElementIdentity;
 
 namespace NORRIRA.Refinement.Shared
 {

@@ -1,8 +1,8 @@
 using NORRIRA.InformationElement;
-using NORRIRA.Utility;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.DataModel;
+using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElementIdentity;
 
 namespace NORRIRA.Refinement.Shared
 {

@@ -6,6 +6,8 @@ using NORRIRA.InformationElement;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Composer;
 using InfoElement = NORRIRA.InformationElement;
+using ProducerIdentity = NORRIRA.IdentityRepository.ProducerIdentity;
+using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElementIdentity;
 
 namespace NORRIRA.Refinement.Shared
 {

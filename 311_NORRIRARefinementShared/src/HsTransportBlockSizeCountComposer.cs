@@ -3,6 +3,8 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using InfoElement = NORRIRA.InformationElement;
+using ProducerIdentity = NORRIRA.IdentityRepository.ProducerIdentity;
+using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElementIdentity;
 
 namespace NORRIRA.Refinement.Shared
 {

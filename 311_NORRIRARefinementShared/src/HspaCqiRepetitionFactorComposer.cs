@@ -1,4 +1,3 @@
-using NORRIRA.Business.ModelView;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;

@@ -7,7 +7,6 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
-using NORRIRA.InformationElement.Definition;
 using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.Shared

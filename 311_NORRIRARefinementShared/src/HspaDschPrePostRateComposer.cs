@@ -1,11 +1,9 @@
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.L2;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
-using NORRIRA.InformationElement.Definition;
 using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.Shared

@@ -5,7 +5,6 @@ namespace NORRIRA.Refinement.Shared
     using System.Workflow.ComponentModel.Serialization;
 
     using NORRIRA.Core;
-    using NORRIRA.Core.Extensions;
     using NORRIRA.DataModel;
     using NORRIRA.Domain;
     using NORRIRA.Domain.Refinement;

@@ -1,10 +1,8 @@
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Messages.L1;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
-using NORRIRA.InformationElement.Definition;
 using NORRIRA.Refinement.Composer;
 
 namespace NORRIRA.Refinement.Shared

@@ -3,6 +3,7 @@ namespace NORRIRA.Refinement.Shared
     using Business;
     using Decoder.Messages.L3;
     using InformationElement;
+    using NORRIRA.InformationElement;
     using IdentityRepository;
     using Refinement.Composer;
     using System;

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Shared
     /// </summary>
     [ComposerDependency(InformationElementIdentity.ComposerHspaSessionType)]
     [ComposerDependency(InformationElementIdentity.ComposerEquipmentDisconnect)]
-    public abstract class HspaUplinkHichAckNackRateComposer : InformationElement.HspaUplinkHichAckNackRateComposer
+    public abstract class HspaUplinkHichAckNackRateComposer : NORRIRA.InformationElement.HspaUplinkHichAckNackRateComposer
     {
         protected IComposerTask SharedComposerTask 
         {
@@ -25,7 +25,7 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        protected InformationElement.HspaSessionType LatestHspaSessionType
+        protected NORRIRA.InformationElement.HspaSessionType LatestHspaSessionType
         {
             get;
             private set;

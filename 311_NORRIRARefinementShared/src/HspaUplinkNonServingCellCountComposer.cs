@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Shared
     /// </summary>
     [ComposerDependency(InformationElementIdentity.ComposerEquipmentDisconnect)]
     [ComposerDependency(InformationElementIdentity.ComposerHspaSessionType)]
-    public abstract class HspaUplinkNonServingCellCountComposer : InformationElement.HspaUplinkNonServingCellCountComposer
+    public abstract class HspaUplinkNonServingCellCountComposer : NORRIRA.InformationElement.HspaUplinkNonServingCellCountComposer
     {
         protected IComposerTask BaseComposerTask
         {
@@ -25,7 +25,7 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        protected InformationElement.HspaSessionType LatestHspaSessionType
+        protected NORRIRA.InformationElement.HspaSessionType LatestHspaSessionType
         {
             get;
             private set;

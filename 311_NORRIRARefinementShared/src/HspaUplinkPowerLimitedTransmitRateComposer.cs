@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Shared
     /// </summary>
     [ComposerDependency(InformationElementIdentity.ComposerEquipmentDisconnect)]
     [ComposerDependency(InformationElementIdentity.ComposerHspaSessionType)]
-    public abstract class HspaUplinkPowerLimitedTransmitRateComposer : InformationElement.HspaUplinkPowerLimitedTransmitRateComposer
+    public abstract class HspaUplinkPowerLimitedTransmitRateComposer : NORRIRA.InformationElement.HspaUplinkPowerLimitedTransmitRateComposer
     {
         protected IComposerTask SharedComposerTask
         {
@@ -25,7 +25,7 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        protected InformationElement.HspaSessionType LatestHspaSessionType
+        protected NORRIRA.InformationElement.HspaSessionType LatestHspaSessionType
         {
             get;
             private set;

@@ -11,7 +11,7 @@ namespace NORRIRA.Refinement.Shared
     /// </summary>
     [ComposerDependency(InformationElementIdentity.ComposerHspaSessionType)]
     [ComposerDependency(InformationElementIdentity.ComposerEquipmentDisconnect)]
-    public abstract class HspaUplinkTransmissionRateComposer : InformationElement.HspaUplinkTransmissionRateComposer
+    public abstract class HspaUplinkTransmissionRateComposer : NORRIRA.InformationElement.HspaUplinkTransmissionRateComposer
     {
         protected IComposerTask BaseComposerTask 
         {
@@ -25,7 +25,7 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        protected InformationElement.HspaSessionType LatestHspaSessionType
+        protected NORRIRA.InformationElement.HspaSessionType LatestHspaSessionType
         {
             get;
             private set;

@@ -5,12 +5,13 @@ namespace NORRIRA.Refinement.Shared
     using IdentityRepository;
     using InformationElement;
 
+    using NORRIRA.InformationElement;
     /// <summary>
     /// Abstract base that adds equipment-disconnect handling. The declared dependency matches the
     /// element the task below receives.
     /// </summary>
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
-    public abstract class HttpBrowserDocumentSizeComposer : InformationElement.HttpBrowserDocumentSizeComposer
+    public abstract class HttpBrowserDocumentSizeComposer : NORRIRA.InformationElement.HttpBrowserDocumentSizeComposer
     {
         /// <summary>
         /// Each read builds a new choice task that accepts only EquipmentDisconnect elements.

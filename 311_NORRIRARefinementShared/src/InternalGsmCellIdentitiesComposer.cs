@@ -3,6 +3,7 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
+using HandoverFailure = NORRIRA.Decoder.Messages.L3.HandoverFailure;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Decoder.Messages;

@@ -1,6 +1,4 @@
 using NORRIRA.Core;
-using NORRIRA.Decoder.Messages.L3.CommonDefinitions;
-using NORRIRA.Decoder.Messages.L3.Ecss;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Messages.SharedUtility;
 using NORRIRA.Business;

@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(MessageIdentity.CmServiceReject)]
     [ComposerProducerIdentity(ProducerIdentity.L3SignalingDetails)]
 
-    public sealed class MmCauseComposer : InformationElement.MmCauseComposer
+    public sealed class MmCauseComposer : NORRIRA.InformationElement.MmCauseComposer
     {
         protected override IComposerTask OnActivate()
         {

@@ -6,6 +6,7 @@ namespace NORRIRA.Refinement.Shared
     using IdentityRepository;
     using InformationElement;
 
+    using NORRIRA.InformationElement;
     [ComposerProducerIdentity(ProducerIdentity.Exec)]
     [ComposerProducerIdentity(ProducerIdentity.Merge)]
     [ComposerDependency(InformationElementIdentity.MmsSendFailure)]

@@ -3,7 +3,6 @@
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Core.Trace;
-using NORRIRA.Refinement.Resources;
 
 #endregion
 

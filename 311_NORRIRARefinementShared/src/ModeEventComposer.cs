@@ -3,7 +3,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Session;
 using NORRIRA.Refinement.Utility.Event.Misc;
 using ModeInformation = NORRIRA.Refinement.Utility.Event.Misc.ModeInformation;
 

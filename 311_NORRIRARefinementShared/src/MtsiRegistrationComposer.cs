@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Shared
 
     [ComposerDependency(MessageIdentity.SipRegisterRequest)]
     [ComposerDependency(MessageIdentity.SipRegisterResponse)]
-    public abstract class MtsiRegistrationComposer : InformationElement.MtsiRegistrationComposer
+    public abstract class MtsiRegistrationComposer : NORRIRA.InformationElement.MtsiRegistrationComposer
     {
         private enum RegistrationState
         {

@@ -17,7 +17,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(MessageIdentity.ActivatePdpContextRequest)]
     [ComposerDependency(true)]
 
-    public sealed class PdpContextActivationInformationComposer : InformationElement.PdpContextActivationInformationComposer
+    public sealed class PdpContextActivationInformationComposer : NORRIRA.InformationElement.PdpContextActivationInformationComposer
     {
         public PdpContextActivationInformationComposer()
         {

@@ -7,7 +7,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerProducerIdentity(ProducerIdentity.InternalDecoder)]
     [ComposerDependency(MessageIdentity.DeactivatePdpContextAccept)]
 
-    public sealed class PdpContextCutoffComposer : InformationElement.PdpContextCutoffComposer
+    public sealed class PdpContextCutoffComposer : NORRIRA.InformationElement.PdpContextCutoffComposer
     {
         protected override IComposerTask OnActivate()
         {

@@ -6,7 +6,7 @@ namespace NORRIRA.Refinement.Shared
     using IdentityRepository = NORRIRA.IdentityRepository.InformationElementIdentity;
 
     [ComposerDependency(IdentityRepository.Equipment)]
-    public abstract class PesqScoreUplinkComposer : InformationElement.PesqScoreUplinkComposer
+    public abstract class PesqScoreUplinkComposer : NORRIRA.InformationElement.PesqScoreUplinkComposer
     {
         protected PesqScoreUplinkComposer()
         { }

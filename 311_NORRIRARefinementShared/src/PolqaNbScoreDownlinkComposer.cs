@@ -6,7 +6,7 @@ namespace NORRIRA.Refinement.Shared
     using IdentityRepository = NORRIRA.IdentityRepository.InformationElementIdentity;
 
     [ComposerDependency(IdentityRepository.Equipment)]
-    public abstract class PolqaNbScoreDownlinkComposer : InformationElement.PolqaNbScoreDownlinkComposer
+    public abstract class PolqaNbScoreDownlinkComposer : NORRIRA.InformationElement.PolqaNbScoreDownlinkComposer
     {
         /// <summary>
         /// Overrides must wrap base.BaseComposerTask in their Choice, or disconnect handling is

@@ -6,7 +6,7 @@ namespace NORRIRA.Refinement.Shared
     using IdentityRepository = NORRIRA.IdentityRepository.InformationElementIdentity;
 
     [ComposerDependency(IdentityRepository.Equipment)]
-    public abstract class PolqaNbScoreUplinkComposer : InformationElement.PolqaNbScoreUplinkComposer
+    public abstract class PolqaNbScoreUplinkComposer : NORRIRA.InformationElement.PolqaNbScoreUplinkComposer
     {
         protected PolqaNbScoreUplinkComposer()
         { }

@@ -6,7 +6,7 @@ namespace NORRIRA.Refinement.Shared
     using IdentityRepository = NORRIRA.IdentityRepository.InformationElementIdentity;
 
     [ComposerDependency(IdentityRepository.Equipment)]
-    public abstract class PolqaSwbScoreDownlinkComposer : InformationElement.PolqaSwbScoreDownlinkComposer
+    public abstract class PolqaSwbScoreDownlinkComposer : NORRIRA.InformationElement.PolqaSwbScoreDownlinkComposer
     {
         protected PolqaSwbScoreDownlinkComposer()
         { }

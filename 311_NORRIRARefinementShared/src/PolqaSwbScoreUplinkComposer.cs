@@ -6,7 +6,7 @@ namespace NORRIRA.Refinement.Shared
    using IdentityRepository = NORRIRA.IdentityRepository.InformationElementIdentity;
 
    [ComposerDependency(IdentityRepository.Equipment)]
-   public abstract class PolqaSwbScoreUplinkComposer : InformationElement.PolqaSwbScoreUplinkComposer
+   public abstract class PolqaSwbScoreUplinkComposer : NORRIRA.InformationElement.PolqaSwbScoreUplinkComposer
    {
       protected PolqaSwbScoreUplinkComposer()
       { }

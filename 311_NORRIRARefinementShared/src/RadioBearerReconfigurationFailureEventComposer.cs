@@ -6,7 +6,6 @@ namespace NORRIRA.Refinement.Shared
     using NORRIRA.InformationElement;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Utility.Event.Misc;
-    using NORRIRA.Refinement.Utility.Identities;
 
     [ComposerProducerIdentityAttribute(IdentityRepository.ProducerIdentity.L3Signaling)]
     [ComposerDependencyAttribute(IdentityRepository.MessageIdentity.RadioBearerReconfigurationFailure)]

@@ -3,7 +3,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Session;
 using RadioBearerSetupFailure = NORRIRA.Decoder.Messages.L3.RadioBearerSetupFailure;
 
 namespace NORRIRA.Refinement.Shared

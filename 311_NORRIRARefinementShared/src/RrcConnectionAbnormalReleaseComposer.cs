@@ -6,7 +6,6 @@ namespace NORRIRA.Refinement.Shared
     using NORRIRA.InformationElement;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Utility.Event.Misc;
-    using NORRIRA.Refinement.Utility.Identities;
 
     /// <summary>
     /// Raises an abnormal-release event from an RRC Connection Release, whether it arrives as the

@@ -8,15 +8,15 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// The five message dependencies are the messages that IsMoreAccurateMethodMessage watches for.
     /// </summary>
-    [ComposerDependency(requiredIdentity: InformationElementIdentity.VoipEnd)]
-    [ComposerDependency(requiredIdentity: InformationElementIdentity.VoipError)]
-    [ComposerDependency(requiredIdentity: InformationElementIdentity.CallDomain)]
-    [ComposerDependency(requiredMessage: MessageIdentity.SipSessionCompleted)]
-    [ComposerDependency(requiredMessage: MessageIdentity.SipCancelWaiting)]
-    [ComposerDependency(requiredMessage: MessageIdentity.WcdmaRS4Active)]
-    [ComposerDependency(requiredMessage: MessageIdentity.WcdmaRS4Idle)]
-    [ComposerDependency(requiredMessage: MessageIdentity.WcdmaRtpStations)]
-    public abstract class RtpJitterComposer : InformationElement.RtpJitterComposer
+    [ComposerDependency(InformationElementIdentity.VoipEnd)]
+    [ComposerDependency(InformationElementIdentity.VoipError)]
+    [ComposerDependency(InformationElementIdentity.CallDomain)]
+    [ComposerDependency(MessageIdentity.SipSessionCompleted)]
+    [ComposerDependency(MessageIdentity.SipCancelWaiting)]
+    [ComposerDependency(MessageIdentity.WcdmaRS4Active)]
+    [ComposerDependency(MessageIdentity.WcdmaRS4Idle)]
+    [ComposerDependency(MessageIdentity.WcdmaRtpStations)]
+    public abstract class RtpJitterComposer : NORRIRA.InformationElement.RtpJitterComposer
     {
         protected virtual IComposerTask SharedComposerTask
         {
@@ -33,7 +33,7 @@ namespace NORRIRA.Refinement.Shared
             }
         }
 
-        protected virtual void OnCallDomain(InformationElement.CallDomain ie)
+        protected virtual void OnCallDomain(NORRIRA.InformationElement.CallDomain ie)
         {
             if (ie.InContext && ie.Value == NORRIRA.Business.CallDomainValue.CS)
             {

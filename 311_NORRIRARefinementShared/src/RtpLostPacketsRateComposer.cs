@@ -7,9 +7,9 @@ namespace NORRIRA.Refinement.Shared
     /// Both identities are required because either one ends the lost packet values in the task
     /// below.
     /// </summary>
-    [ComposerDependency(requiredIdentity: IdentityRepository.InformationElementIdentity.VoipEnd)]
-    [ComposerDependency(requiredIdentity: IdentityRepository.InformationElementIdentity.VoipError)]
-    public abstract class RtpLostPacketsRateComposer : InformationElement.RtpLostPacketsRateComposer
+    [ComposerDependency(IdentityRepository.InformationElementIdentity.VoipEnd)]
+    [ComposerDependency(IdentityRepository.InformationElementIdentity.VoipError)]
+    public abstract class RtpLostPacketsRateComposer : NORRIRA.InformationElement.RtpLostPacketsRateComposer
     {
         protected virtual IComposerTask SharedComposerTask
         {

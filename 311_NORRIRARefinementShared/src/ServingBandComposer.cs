@@ -8,7 +8,7 @@ using NORRIRA.Refinement.Utility;
 namespace NORRIRA.Refinement.Shared
 {
     [ComposerDependency(InformationElementIdentity.ServingBand)]
-    public abstract class ServingBandComposer : InformationElement.ServingBandComposer
+    public abstract class ServingBandComposer : NORRIRA.InformationElement.ServingBandComposer
     {
         /// <summary>
         /// Handles only equipment disconnect, closing the serving band state out of context.

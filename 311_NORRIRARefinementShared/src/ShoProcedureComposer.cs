@@ -1,6 +1,4 @@
-using NORRIRA.Business.Composer;
 using NORRIRA.Core.Serialization;
-using NORRIRA.Core.Serialization.Persistence;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Framework.MessageIdentification;
@@ -9,7 +7,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Utility.Extensions;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Shared;
 

@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(MessageIdentity.SmStatus)]
     [ComposerProducerIdentity(ProducerIdentity.L3SignalingDetails)]
 
-    public sealed class SmCauseComposer : InformationElement.SmCauseComposer
+    public sealed class SmCauseComposer : NORRIRA.InformationElement.SmCauseComposer
     {
         protected override IComposerTask OnActivate()
         {

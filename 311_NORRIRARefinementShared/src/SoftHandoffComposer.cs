@@ -12,8 +12,6 @@ namespace NORRIRA.Refinement.Shared
     using NORRIRA.Decoder.Messages.L3Eps;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.Internal;
-    using NORRIRA.Configuration.NewConfiguration.UmtsMetrics.Event.Handoff;
-    using NORRIRA.Configuration.NewConfiguration.L3Metrics.Event.Handoff;
     using NORRIRA.Domain.Refinement;
     using InformationElement = NORRIRA.Domain.Refinement.InformationElement;
     using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;

@@ -23,7 +23,7 @@ namespace NORRIRA.Refinement.Shared
         /// <summary>
         /// Runs only for disconnects that pass the StreamingMedia filter in SharedComposerTask.
         /// </summary>
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             // An invalid disconnect closes nothing, so every value is left as it was.
             if (ie.IsValid())

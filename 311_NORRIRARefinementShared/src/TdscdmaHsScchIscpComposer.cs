@@ -1,5 +1,4 @@
 using NORRIRA.Business;
-using NORRIRA.Business.Conversion;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;

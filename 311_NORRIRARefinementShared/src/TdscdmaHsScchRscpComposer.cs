@@ -1,6 +1,5 @@
 using System;
 using NORRIRA.Business;
-using NORRIRA.Business.Conversion;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;

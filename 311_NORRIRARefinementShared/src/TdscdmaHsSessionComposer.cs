@@ -22,7 +22,7 @@ namespace NORRIRA.Refinement.Shared
     [ComposerDependency(MessageIdentity.RadioBearerSetup)]
     [ComposerDependency(MessageIdentity.RadioBearerReconfiguration)]
     public abstract class TdscdmaHsSessionComposer
-        : InformationElement.TdscdmaHsSessionComposer
+        : NORRIRA.InformationElement.TdscdmaHsSessionComposer
     {
         /// <summary>
         /// Each branch first checks the identity and then calls the typed handler. Being protected,

@@ -1,4 +1,3 @@
-using NORRIRA.Business.TdScdma;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Domain;
 using NORRIRA.InformationElement;

@@ -1,5 +1,4 @@
 using NORRIRA.Business;
-using NORRIRA.Business.TdScdma;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Framework;
 using NORRIRA.Domain;

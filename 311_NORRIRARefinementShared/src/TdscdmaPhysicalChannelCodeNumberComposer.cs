@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Shared
     /// </summary>
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public abstract class TdscdmaPhysicalChannelCodeNumberComposer
-        : InformationElement.TdscdmaPhysicalChannelCodeNumberComposer
+        : NORRIRA.InformationElement.TdscdmaPhysicalChannelCodeNumberComposer
     {
         protected IComposerTask SharedComposerTask
         {

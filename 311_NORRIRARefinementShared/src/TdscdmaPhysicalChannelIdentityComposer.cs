@@ -7,7 +7,7 @@ namespace NORRIRA.Refinement.Shared
 {
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public abstract class TdscdmaPhysicalChannelIdentityComposer
-        : InformationElement.TdscdmaPhysicalChannelIdentityComposer
+        : NORRIRA.InformationElement.TdscdmaPhysicalChannelIdentityComposer
     {
         protected IComposerTask BaseComposerTask
         {

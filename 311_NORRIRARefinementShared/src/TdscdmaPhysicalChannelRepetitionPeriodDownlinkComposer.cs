@@ -7,7 +7,7 @@ namespace NORRIRA.Refinement.Shared
 {
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     public abstract class TdscdmaPhysicalChannelRepetitionPeriodDownlinkComposer
-        : InformationElement.TdscdmaPhysicalChannelRepetitionPeriodDownlinkComposer
+        : NORRIRA.InformationElement.TdscdmaPhysicalChannelRepetitionPeriodDownlinkComposer
     {
         /// <summary>
         /// This is a Choice with one branch, so further receivers can be added alongside it.

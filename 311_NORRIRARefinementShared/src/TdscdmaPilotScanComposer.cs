@@ -5,7 +5,7 @@ using NORRIRA.Refinement.Composer;
 namespace NORRIRA.Refinement.Shared
 {
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
-    public abstract class TdscdmaPilotScanComposer : InformationElement.TdscdmaPilotScanComposer
+    public abstract class TdscdmaPilotScanComposer : NORRIRA.InformationElement.TdscdmaPilotScanComposer
     {
         /// <summary>
         /// Overridable by derived composers; as written, this task only receives
@@ -27,7 +27,7 @@ namespace NORRIRA.Refinement.Shared
         {
         }
 
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             // Out of context starts at the disconnect element's UTC time, so the break in the
             // pilot scan lines up with the disconnection.

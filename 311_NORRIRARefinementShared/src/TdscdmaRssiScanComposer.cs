@@ -5,7 +5,7 @@ using NORRIRA.Refinement.Composer;
 namespace NORRIRA.Refinement.Shared
 {
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
-    public abstract class TdscdmaRssiScanComposer : InformationElement.TdscdmaRssiScanComposer
+    public abstract class TdscdmaRssiScanComposer : NORRIRA.InformationElement.TdscdmaRssiScanComposer
     {
         /// <summary>
         /// Derived composers may override this task; as written, it only receives
@@ -27,7 +27,7 @@ namespace NORRIRA.Refinement.Shared
         {
         }
 
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             // Passes the disconnect element's own UTC time, so the out-of-context state begins at
             // the moment the device was disconnected.

@@ -21,8 +21,8 @@ namespace NORRIRA.Refinement.Shared
     /// serving cell, physical channel and HS-SICH data. Stored inputs are only read when a refresh
     /// runs, so the attributes list every identity that can reach the handlers below.
     /// </summary>
-    [ComposerDependency(InformationElementIdentity.EquipmentInformationIdentity.RADIO_TECHNOLOGY)]
-    [ComposerDependency(InformationElementIdentity.EquipmentInformationIdentity.EQUIPMENT_DISCONNECT)]
+    [ComposerDependency(InformationElementIdentity.RADIO_TECHNOLOGY)]
+    [ComposerDependency(InformationElementIdentity.EQUIPMENT_DISCONNECT)]
     [ComposerDependency(InformationElementIdentity.Tdscdma.TDSCDMA_PRIMARY_CARRIER_CHIP_SERVING_CELL_RSCP)]
     [ComposerDependency(InformationElementIdentity.Tdscdma.TDSCDMA_PHYSICAL_CHANNEL_DIRECTION)]
     [ComposerDependency(InformationElementIdentity.Tdscdma.TDSCDMA_TIMESLOT_HSPDSCH_RSCP)]

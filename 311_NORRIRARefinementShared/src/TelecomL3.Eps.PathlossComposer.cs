@@ -6,7 +6,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement.Internal;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Domain.Composer;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Business;
 using NORRIRA.Decoder.Messages.SharedUtility;

@@ -5,12 +5,13 @@ namespace NORRIRA.Refinement.Shared
     using IdentityRepository;
     using InformationElement;
 
+    using NORRIRA.InformationElement;
     /// <summary>
     /// Abstract base that adds disconnect handling. The declared dependency matches the element
     /// received below.
     /// </summary>
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
-    public abstract class UeApplicationLayerThroughputDownlinkComposer : InformationElement.UeApplicationLayerThroughputDownlinkComposer
+    public abstract class UeApplicationLayerThroughputDownlinkComposer : NORRIRA.InformationElement.UeApplicationLayerThroughputDownlinkComposer
     {
         protected IComposerTask SharedComposerTask
         {

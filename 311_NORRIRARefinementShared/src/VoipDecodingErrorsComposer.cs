@@ -6,9 +6,9 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// These two dependencies match the two element types the task below listens for.
     /// </summary>
-    [ComposerDependency(requiredIdentity: IdentityRepository.InformationElementIdentity.VoipError)]
-    [ComposerDependency(requiredIdentity: IdentityRepository.InformationElementIdentity.VoipEnd)]
-    public abstract class VoipDecodingErrorsComposer : InformationElement.VoipDecodingErrorsComposer
+    [ComposerDependency(IdentityRepository.InformationElementIdentity.VoipError)]
+    [ComposerDependency(IdentityRepository.InformationElementIdentity.VoipEnd)]
+    public abstract class VoipDecodingErrorsComposer : NORRIRA.InformationElement.VoipDecodingErrorsComposer
     {
         protected VoipDecodingErrorsComposer()
         {

@@ -6,9 +6,9 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// VoipError and VoipEnd are both required because each one closes the value in the task below.
     /// </summary>
-    [ComposerDependency(requiredIdentity: IdentityRepository.InformationElementIdentity.VoipError)]
-    [ComposerDependency(requiredIdentity: IdentityRepository.InformationElementIdentity.VoipEnd)]
-    public abstract class VoipFerCombinedPacketLossComposer : InformationElement.VoipFerCombinedPacketLossComposer
+    [ComposerDependency(IdentityRepository.InformationElementIdentity.VoipError)]
+    [ComposerDependency(IdentityRepository.InformationElementIdentity.VoipEnd)]
+    public abstract class VoipFerCombinedPacketLossComposer : NORRIRA.InformationElement.VoipFerCombinedPacketLossComposer
     {
         protected VoipFerCombinedPacketLossComposer()
         {

@@ -6,9 +6,9 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// Lists the same two identities that the task below filters on.
     /// </summary>
-    [ComposerDependency(requiredIdentity: IdentityRepository.InformationElementIdentity.VoipEnd)]
-    [ComposerDependency(requiredIdentity: IdentityRepository.InformationElementIdentity.VoipError)]
-    public abstract class VoipJitterBufferComposer : InformationElement.VoipJitterBufferComposer
+    [ComposerDependency(IdentityRepository.InformationElementIdentity.VoipEnd)]
+    [ComposerDependency(IdentityRepository.InformationElementIdentity.VoipError)]
+    public abstract class VoipJitterBufferComposer : NORRIRA.InformationElement.VoipJitterBufferComposer
     {
         protected VoipJitterBufferComposer()
         {

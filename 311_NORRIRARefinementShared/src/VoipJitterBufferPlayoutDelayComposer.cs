@@ -6,9 +6,9 @@ namespace NORRIRA.Refinement.Shared
     /// <summary>
     /// Mirrors the two identities received below, VoipEnd and VoipError.
     /// </summary>
-    [ComposerDependency(requiredIdentity: IdentityRepository.InformationElementIdentity.VoipEnd)]
-    [ComposerDependency(requiredIdentity: IdentityRepository.InformationElementIdentity.VoipError)]
-    public abstract class VoipJitterBufferPlayoutDelayComposer : InformationElement.VoipJitterBufferPlayoutDelayComposer
+    [ComposerDependency(IdentityRepository.InformationElementIdentity.VoipEnd)]
+    [ComposerDependency(IdentityRepository.InformationElementIdentity.VoipError)]
+    public abstract class VoipJitterBufferPlayoutDelayComposer : NORRIRA.InformationElement.VoipJitterBufferPlayoutDelayComposer
     {
         protected VoipJitterBufferPlayoutDelayComposer()
         {

@@ -11,7 +11,6 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Utility.Wcdma;
-using NORRIRA.Refinement.Composer.Serialize;
 
 namespace NORRIRA.Refinement.Shared
 {

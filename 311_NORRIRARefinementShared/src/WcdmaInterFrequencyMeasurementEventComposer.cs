@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.IdentificationCreators;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Text.L3.Tables;
 using NORRIRA.Domain;

@@ -1,12 +1,7 @@
 using System.Workflow.ComponentModel;
-using NORRIRA.Application.DataModel;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.DecoderRoot;
-using NORRIRA.DataModel.Refinement;
-using NORRIRA.Interface.Business;
 using NORRIRA.InformationElement;
-using NORRIRA.InformationElement.General;
 using NORRIRA.InformationElement.Internal;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;

@@ -4,6 +4,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
+using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElementIdentity;
 
 namespace NORRIRA.Refinement.Shared
 {
@@ -12,8 +13,8 @@ namespace NORRIRA.Refinement.Shared
     /// downlink bearer identity list. A disconnect or lapsed identities mark the result out of
     /// context.
     /// </summary>
-    [ComposerDependency(InformationElementIdentity.Common.EquipmentDisconnect)]
-    [ComposerDependency(InformationElementIdentity.Umts.WcdmaRlcRadioBearerDownlinkId)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(InformationElementIdentity.WcdmaRlcRadioBearerDownlinkId)]
     public abstract class WcdmaRlcRadioBearerDownlinkThroughputComposer : NORRIRA.InformationElement.WcdmaRlcRadioBearerDownlinkThroughputComposer
     {
         //==========================================================================================

@@ -4,6 +4,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
+using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElementIdentity;
 
 namespace NORRIRA.Refinement.Shared
 {
@@ -11,8 +12,8 @@ namespace NORRIRA.Refinement.Shared
     /// Builds uplink RLC mode lists with one entry per bearer, in the order of the latest uplink
     /// bearer identity list. A disconnect or lapsed identities mark the result out of context.
     /// </summary>
-    [ComposerDependency(InformationElementIdentity.Common.EquipmentDisconnect)]
-    [ComposerDependency(InformationElementIdentity.Umts.WcdmaRlcRadioBearerUplinkId)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(InformationElementIdentity.WcdmaRlcRadioBearerUplinkId)]
     public abstract class WcdmaRlcRadioBearerUplinkEntityDataModeComposer : NORRIRA.InformationElement.WcdmaRlcRadioBearerUplinkEntityDataModeComposer
     {
         //==========================================================================================

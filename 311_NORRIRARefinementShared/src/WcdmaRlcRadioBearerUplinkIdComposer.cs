@@ -3,6 +3,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
+using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElementIdentity;
 
 namespace NORRIRA.Refinement.Shared
 {
@@ -10,8 +11,8 @@ namespace NORRIRA.Refinement.Shared
     /// Supplies shared handlers that end the uplink bearer identity context on disconnect or on
     /// certain RRC states.
     /// </summary>
-    [ComposerDependency(InformationElementIdentity.Common.EquipmentDisconnect)]
-    [ComposerDependency(InformationElementIdentity.Umts.RrcState)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(InformationElementIdentity.RrcState)]
     public abstract class WcdmaRlcRadioBearerUplinkIdComposer : NORRIRA.InformationElement.WcdmaRlcRadioBearerUplinkIdComposer
     {
         //==========================================================================================

@@ -4,6 +4,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
+using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElementIdentity;
 
 namespace NORRIRA.Refinement.Shared
 {
@@ -11,9 +12,9 @@ namespace NORRIRA.Refinement.Shared
     /// Builds uplink throughput lists with one entry per bearer, in the order of the latest uplink
     /// bearer identity list. It also keeps the latest HSPA session type for derived composers.
     /// </summary>
-    [ComposerDependency(InformationElementIdentity.Common.EquipmentDisconnect)]
-    [ComposerDependency(InformationElementIdentity.Umts.WcdmaRlcRadioBearerUplinkId)]
-    [ComposerDependency(InformationElementIdentity.Hspa.HspaSessionType)]
+    [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(InformationElementIdentity.WcdmaRlcRadioBearerUplinkId)]
+    [ComposerDependency(InformationElementIdentity.HspaSessionType)]
     public abstract class WcdmaRlcRadioBearerUplinkThroughputComposer : NORRIRA.InformationElement.WcdmaRlcRadioBearerUplinkThroughputComposer
     {
         //==========================================================================================

@@ -4,8 +4,8 @@ using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Utility.Protocol;
 using NORRIRA.Refinement.Utility.WcdmaScanning;
+using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElementIdentity;
 
 namespace NORRIRA.Refinement.Shared
 {

@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Shared
     /// Emits one scrambling code group series per channel and pilot for each pilot scan. An
     /// out-of-context scan or an equipment disconnect produces an out-of-context element instead.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.NorriraCalculation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.NorriraCalculation)]
     [ComposerDependency(InformationElementIdentities.EquipmentDisconnected)]
     [ComposerDependency(InformationElementIdentities.WcdmaPilotScan)]
     public sealed class WcdmaScannedScramblingCodeGroupComposer : NORRIRA.InformationElement.WcdmaScannedScramblingCodeGroupComposer

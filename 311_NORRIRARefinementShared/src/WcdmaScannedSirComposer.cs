@@ -21,7 +21,7 @@ namespace NORRIRA.Refinement.Shared
     /// Builds a signal-to-interference series per channel and pilot from each pilot scan.
     /// Out-of-context scans and equipment disconnects give out-of-context elements.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.NorriraCalculation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.NorriraCalculation)]
     [ComposerDependency(InformationElementIdentities.EquipmentDisconnected)]
     [ComposerDependency(InformationElementIdentities.WcdmaPilotScan)]
     public sealed class WcdmaScannedSirComposer : NORRIRA.InformationElement.WcdmaScannedSirComposer

@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.Shared
     /// pilot scan. It goes out of context when the scan is out of context or the equipment
     /// disconnects.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.NorriraCalculation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.NorriraCalculation)]
     [ComposerDependency(InformationElementIdentities.EquipmentDisconnected)]
     [ComposerDependency(InformationElementIdentities.WcdmaPilotScan)]
     public sealed class WcdmaScannedSschEcComposer : NORRIRA.InformationElement.WcdmaScannedSschEcComposer

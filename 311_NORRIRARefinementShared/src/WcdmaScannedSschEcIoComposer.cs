@@ -16,7 +16,7 @@ namespace NORRIRA.Refinement.Shared
     /// order differs from the sibling composers, but each branch only accepts elements of its own
     /// identity.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.NorriraCalculation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.NorriraCalculation)]
     [ComposerDependency(InformationElementIdentities.EquipmentDisconnected)]
     [ComposerDependency(InformationElementIdentities.WcdmaPilotScan)]
     public sealed class WcdmaScannedSschEcIoComposer : NORRIRA.InformationElement.WcdmaScannedSschEcIoComposer

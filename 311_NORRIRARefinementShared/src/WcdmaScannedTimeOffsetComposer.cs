@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Shared
     /// Builds a time offset series per channel and pilot. Unlike its siblings, it depends only on
     /// the pilot scan, so an equipment disconnect does not mark its series out of context.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.NorriraCalculation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.NorriraCalculation)]
     [ComposerDependency(InformationElementIdentities.WcdmaPilotScan)]
     public sealed class WcdmaScannedTimeOffsetComposer : NORRIRA.InformationElement.WcdmaScannedTimeOffsetComposer
     {

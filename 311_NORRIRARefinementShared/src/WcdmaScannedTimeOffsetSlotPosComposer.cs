@@ -15,7 +15,7 @@ namespace NORRIRA.Refinement.Shared
     /// Builds a time offset slot position series per channel and pilot from each pilot scan. An
     /// out-of-context scan or an equipment disconnect gives an out-of-context element.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.NorriraCalculation)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.NorriraCalculation)]
     [ComposerDependency(InformationElementIdentities.EquipmentDisconnected)]
     [ComposerDependency(InformationElementIdentities.WcdmaPilotScan)]
     public sealed class WcdmaScannedTimeOffsetSlotPosComposer : NORRIRA.InformationElement.WcdmaScannedTimeOffsetSlotPosComposer

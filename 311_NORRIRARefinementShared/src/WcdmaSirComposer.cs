@@ -5,7 +5,6 @@ namespace NORRIRA.Refinement.Shared
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.Composer.Common;
 
     /// <summary>
     /// This base class exposes BaseComposerTask for subclasses to include in their own task. RRC

@@ -3,6 +3,7 @@ using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
+using IComposer = NORRIRA.Domain.Refinement.IComposer;
 
 namespace NORRIRA.Refinement.Shared
 {

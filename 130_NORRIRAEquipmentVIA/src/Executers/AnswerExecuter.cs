@@ -7,7 +7,6 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services;
 using NORRIRA.Services.SettingsModel;
-using NORRIRA.Equipment.VIA.Properties;
 
 #endregion
 

@@ -8,7 +8,6 @@ using NORRIRA.Core.Trace;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
-using NORRIRA.Equipment.VIA.Properties;
 
 #endregion
 

@@ -4,7 +4,6 @@ using NORRIRA.Services;
 using NORRIRA.Services.SettingsModel;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Equipment.AT;
-using NORRIRA.Equipment.Framework.AT;
 using NORRIRA.Business;
 using NORRIRA.ServiceModel;
 

@@ -17,7 +17,6 @@ namespace NORRIRA.Equipment.VIA.Executers
     using NORRIRA.Equipment.Framework;
     using NORRIRA.IdentityRepository;
     using NORRIRA.ServiceModel;
-    using NORRIRA.Equipment.VIA.Properties;
 
     public class SmsSendExecuter : SmsSendCdmaExecuter
     {

@@ -1,6 +1,5 @@
 using System;
 using NORRIRA.DataModel;
-using NORRIRA.Equipment.Messages.Data;
 using NORRIRA.Core;
 using NORRIRA.Equipment.VIA.Messages.Enums;
 

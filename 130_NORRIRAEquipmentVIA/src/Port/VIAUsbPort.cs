@@ -9,7 +9,6 @@ using System.Timers;
 using NORRIRA.Core;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Equipment.MessageClasses;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.VIA.Messages;
 

@@ -6,13 +6,11 @@ using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.VIA.Products
 {
-    using NORRIRA.Core.Device;
     using NORRIRA.DataModel;
     using NORRIRA.Equipment.AT;
     using NORRIRA.Equipment.Data;
     using NORRIRA.Equipment.Framework;
     using NORRIRA.Equipment.VIA.Port;
-    using NORRIRA.Equipment.VIA.Settings;
     using NORRIRA.Equipment.VIA.Additions;
 
     internal abstract class Configurator : IDisposableImpl, IProductConfigurator

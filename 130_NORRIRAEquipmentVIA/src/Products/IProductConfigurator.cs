@@ -1,6 +1,5 @@
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Framework;
-using NORRIRA.Equipment.VIA.Settings;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.VIA.Products

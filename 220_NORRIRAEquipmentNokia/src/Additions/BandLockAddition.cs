@@ -6,7 +6,6 @@ using NORRIRA.Core;
 using NORRIRA.Core.Trace;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Configuration;
-using NORRIRA.DataModel.NetworkInformation;
 using NORRIRA.Domain.Addition;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.AT;

@@ -1,11 +1,9 @@
 using NORRIRA.ServiceModel;
 using NORRIRA.Core;
 using NORRIRA.Core.Synchronization;
-using NORRIRA.Core.Messaging.Channels;
 
 using NORRIRA.Services.SettingsModel;
 using NORRIRA.Configuration;
-using NORRIRA.DataModel.Calls;
 
 namespace NORRIRA.Equipment.Nokia.Services
 {

@@ -2,14 +2,12 @@ using System;
 using System.Linq;
 using System.Threading;
 using NORRIRA.Equipment.AT;
-using NORRIRA.Equipment.InternalTypes;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services;
 using NORRIRA.Services.SettingsModel;
 using NORRIRA.Core;
 using NORRIRA.Core.Synchronization;
-using NORRIRA.ServiceModel.Throwables;
 using NORRIRA.Business;
 using NORRIRA.IdentityRepository;
 

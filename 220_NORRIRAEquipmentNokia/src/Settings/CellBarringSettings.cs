@@ -47,9 +47,9 @@ namespace NORRIRA.Equipment.Nokia.Settings
         /// Gets or sets the cell barring.
         /// </summary>
         /// <value>The cell barring.</value>
-        [LocalizedCategory("CellBarringControl", typeof(Resources))]
-        [LocalizedDescription("CellBarringDescription", typeof(Resources))]
-        [LocalizedDisplayName("CellBarring", typeof(Resources))]
+        [LocalizedCategory("CellBarringControl", typeof(Properties.Resources))]
+        [LocalizedDescription("CellBarringDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("CellBarring", typeof(Properties.Resources))]
         [Browsable(true)]
         [TypeConverter(typeof(EnumDescriptionConverter))]
         [UserScopedSetting]

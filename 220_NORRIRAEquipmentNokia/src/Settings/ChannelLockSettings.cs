@@ -42,9 +42,9 @@ namespace NORRIRA.Equipment.Nokia.Settings
 
         #endregion Overrides
 
-        [LocalizedCategory("ChannelLockControl", typeof(Resources))]
-        [LocalizedDescription("EnableChannelLockDescription", typeof(Resources))]
-        [LocalizedDisplayName("EnableChannelLock", typeof(Resources))]
+        [LocalizedCategory("ChannelLockControl", typeof(Properties.Resources))]
+        [LocalizedDescription("EnableChannelLockDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("EnableChannelLock", typeof(Properties.Resources))]
         [RefreshProperties(RefreshProperties.All)]
         [Browsable(true)]
         [TypeConverter(typeof(EnumDescriptionConverter))]
@@ -71,9 +71,9 @@ namespace NORRIRA.Equipment.Nokia.Settings
             }
         }
 
-        [LocalizedCategory("ChannelLockControl", typeof(Resources))]
-        [LocalizedDescription("ChannelLockBandDescription", typeof(Resources))]
-        [LocalizedDisplayName("ChannelLockBand", typeof(Resources))]
+        [LocalizedCategory("ChannelLockControl", typeof(Properties.Resources))]
+        [LocalizedDescription("ChannelLockBandDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("ChannelLockBand", typeof(Properties.Resources))]
         [ReadOnlyDependency("IsChannelLockEnabled", false, typeof(EqualityDependencyEvaluator))]
         [Browsable(true)]
         [TypeConverter(typeof(EnumDescriptionConverter))]
@@ -90,12 +90,12 @@ namespace NORRIRA.Equipment.Nokia.Settings
             }
         }
 
-        [LocalizedCategory("ChannelLockControl", typeof(Resources))]
-        [LocalizedDescription("LockOnArfcnDescription", typeof(Resources))]
-        [LocalizedDisplayName("LockOnArfcn", typeof(Resources))]
+        [LocalizedCategory("ChannelLockControl", typeof(Properties.Resources))]
+        [LocalizedDescription("LockOnArfcnDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("LockOnArfcn", typeof(Properties.Resources))]
         [ReadOnlyDependency("IsChannelLockEnabled", false, typeof(EqualityDependencyEvaluator))]
         [Browsable(true)]
-        [RangeValidator(0, RangeBoundaryType.Inclusive, 1023, RangeBoundaryType.Inclusive, MessageTemplateResourceName = "LockOnArfcn_Validation", MessageTemplateResourceType = typeof(Resources))]
+        [RangeValidator(0, RangeBoundaryType.Inclusive, 1023, RangeBoundaryType.Inclusive, MessageTemplateResourceName = "LockOnArfcn_Validation", MessageTemplateResourceType = typeof(Properties.Resources))]
         [TypeConverter(typeof(IntConverter))]
         [UserScopedSetting]
         public int LockOnArfcn

@@ -81,22 +81,22 @@ namespace NORRIRA.Equipment.Nokia.Settings
             }
         }
 
-        [LocalizedDescription("ChannelLockDescription", typeof(Resources))]
-        [LocalizedDisplayName("ChannelLockControl", typeof(Resources))]
+        [LocalizedDescription("ChannelLockDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("ChannelLockControl", typeof(Properties.Resources))]
         [Browsable(true)]
         [TypeConverter(typeof(ExpandableObjectConverter))]
-        [CategoryGridCategory("ChannelLockControl", typeof(Resources))]
+        [CategoryGridCategory("ChannelLockControl", typeof(Properties.Resources))]
         [UserScopedSetting]
         public ChannelLockSettings ChannelLockSettings
         {
             get { return m_channelLockSettings; }
         }
 
-        [LocalizedDescription("CellBarringDescription", typeof(Resources))]
-        [LocalizedDisplayName("CellBarringControl", typeof(Resources))]
+        [LocalizedDescription("CellBarringDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("CellBarringControl", typeof(Properties.Resources))]
         [Browsable(true)]
         [TypeConverter(typeof(ExpandableObjectConverter))]
-        [CategoryGridCategory("CellBarringControl", typeof(Resources))]
+        [CategoryGridCategory("CellBarringControl", typeof(Properties.Resources))]
         [UserScopedSetting]
         public CellBarringSettings CellBarringSettings
         {
@@ -104,11 +104,11 @@ namespace NORRIRA.Equipment.Nokia.Settings
         }
 
 
-        [LocalizedDescription("SectorLockDescription", typeof(Resources))]
-        [LocalizedDisplayName("SectorLockControl", typeof(Resources))]
+        [LocalizedDescription("SectorLockDescription", typeof(Properties.Resources))]
+        [LocalizedDisplayName("SectorLockControl", typeof(Properties.Resources))]
         [Browsable(true)]
         [TypeConverter(typeof(ExpandableObjectConverter))]
-        [CategoryGridCategory("SectorLockControl", typeof(Resources))]
+        [CategoryGridCategory("SectorLockControl", typeof(Properties.Resources))]
         [UserScopedSetting]
         public SectorLockSettings SectorLockSettings
         {

@@ -4,10 +4,10 @@ namespace NORRIRA.Equipment.Nokia.Settings
 	using System.ComponentModel;
 	using System.Diagnostics.CodeAnalysis;
 	using Common.Logging;
+	using NORRIRA.Configuration;
 	using NORRIRA.Core;
 	using NORRIRA.Core.Trace;
 	using NORRIRA.Equipment.AT;
-	using NORRIRA.Equipment.Framework.Common;
 	using NORRIRA.Equipment.Framework.Settings;
 	using NORRIRA.Equipment.Pesq.Settings;
 	using NORRIRA.Equipment.QualityMeasurement;

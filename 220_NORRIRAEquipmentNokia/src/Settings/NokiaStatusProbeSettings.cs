@@ -4,7 +4,6 @@ namespace NORRIRA.Equipment.Nokia.Settings
 	using System.Configuration;
 	using System.Xml.Serialization;
 	using NORRIRA.Configuration;
-	using NORRIRA.Configuration.ProductLine;
 	using NORRIRA.ServiceModel.Settings;
 
 	[Serializable]

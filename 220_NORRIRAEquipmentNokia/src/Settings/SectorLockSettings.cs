@@ -31,10 +31,10 @@ namespace NORRIRA.Equipment.Nokia.Settings
 		}
 
 		[Browsable(true)]
-		[LocalizedDisplayName("EnableSectorLock", typeof(Resources))]
+		[LocalizedDisplayName("EnableSectorLock", typeof(Properties.Resources))]
 		[RefreshProperties(RefreshProperties.All)]
-		[LocalizedDescription("EnableSectorLockDescription", typeof(Resources))]
-		[LocalizedCategory("SectorLockControl", typeof(Resources))]
+		[LocalizedDescription("EnableSectorLockDescription", typeof(Properties.Resources))]
+		[LocalizedCategory("SectorLockControl", typeof(Properties.Resources))]
 		[TypeConverter(typeof(EnumDescriptionConverter))]
 		[UserScopedSetting()]
 		public ControlState EnableSectorLock
@@ -51,14 +51,14 @@ namespace NORRIRA.Equipment.Nokia.Settings
 		}
 
 		[Browsable(true)]
-		[LocalizedDisplayName("Uarfcn", typeof(Resources))]
-		[LocalizedDescription("UarfcnDescription", typeof(Resources))]
-		[LocalizedCategory("SectorLockControl", typeof(Resources))]
+		[LocalizedDisplayName("Uarfcn", typeof(Properties.Resources))]
+		[LocalizedDescription("UarfcnDescription", typeof(Properties.Resources))]
+		[LocalizedCategory("SectorLockControl", typeof(Properties.Resources))]
 		[TypeConverter(typeof(IntConverter))]
 		[UserScopedSetting()]
 		[ReadOnlyDependency("IsSectorLockEnabled", false, typeof(EqualityDependencyEvaluator))]
 		[RangeValidator(0, RangeBoundaryType.Inclusive, Int32.MaxValue, RangeBoundaryType.Inclusive,
-			MessageTemplateResourceName = "UarfcnValidation", MessageTemplateResourceType = typeof(Resources))]
+			MessageTemplateResourceName = "UarfcnValidation", MessageTemplateResourceType = typeof(Properties.Resources))]
 		public int Uarfcn
 		{
 			get { return (int)this["Uarfcn"]; }
@@ -66,14 +66,14 @@ namespace NORRIRA.Equipment.Nokia.Settings
 		}
 
 		[Browsable(true)]
-		[LocalizedDisplayName("ScramblingCode", typeof(Resources))]
-		[LocalizedDescription("ScramblingCodeDescription", typeof(Resources))]
-		[LocalizedCategory("SectorLockControl", typeof(Resources))]
+		[LocalizedDisplayName("ScramblingCode", typeof(Properties.Resources))]
+		[LocalizedDescription("ScramblingCodeDescription", typeof(Properties.Resources))]
+		[LocalizedCategory("SectorLockControl", typeof(Properties.Resources))]
 		[TypeConverter(typeof(IntConverter))]
 		[UserScopedSetting()]
 		[ReadOnlyDependency("IsSectorLockEnabled", false, typeof(EqualityDependencyEvaluator))]
 		[RangeValidator(0, RangeBoundaryType.Inclusive, 511, RangeBoundaryType.Inclusive,
-			MessageTemplateResourceName = "ScramblingCode_Validation", MessageTemplateResourceType = typeof(Resources))]
+			MessageTemplateResourceName = "ScramblingCode_Validation", MessageTemplateResourceType = typeof(Properties.Resources))]
 		public int ScramblingCode
 		{
 			get { return (int)this["ScramblingCode"]; }

@@ -2,7 +2,6 @@ using System;
 using System.Net.NetworkInformation;
 
 using NORRIRA.Equipment.WiFi.Frames;
-using NORRIRA.Equipment.WiFi.Api.Interop;
 
 namespace NORRIRA.Equipment.WiFi.MessageModules
 {

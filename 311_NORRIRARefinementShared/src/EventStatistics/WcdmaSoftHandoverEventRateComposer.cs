@@ -21,7 +21,7 @@ namespace NORRIRA.Refinement.Shared.EventStatistics
     [ComposerDependency(InformationElementIdentity.SoftHandoverRadioLinkRemoval)]
     [ComposerDependency(InformationElementIdentity.SoftHandoverRadioLinkReplacementFailure)]
     [ComposerDependency(MessageIdentity.TimingSecondMessage)]
-    [ComposerDependency(isIntervallic: true)]
+    [ComposerDependency(true)]
     [ComposerProducerIdentity(ProducerIdentity.Refinement)]
     [ComposerDependency(InformationElementIdentity.EquipmentDisconnect)]
     [ComposerDependency(InformationElementIdentity.SoftHandoverRadioLinkAddition)]

@@ -1,6 +1,8 @@
 using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.InformationElement;
+using HandoverFromUtranFailure = NORRIRA.Decoder.Messages.L3.HandoverFromUtranFailure;
+using HandoverFailure = NORRIRA.Decoder.Messages.L3.HandoverFailure;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.Decoder.Messages.L3;

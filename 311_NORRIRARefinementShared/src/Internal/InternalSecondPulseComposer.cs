@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.Shared.Internal
     using NORRIRA.Refinement;
     using NORRIRA.Refinement.Composer;
 
-	[ComposerProducerIdentity(ProducerIdentities.Internal)]
+	[ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.Internal)]
 	[ComposerDependency(true)]
 	public sealed class InternalSecondPulseComposer : NORRIRA.InformationElement.InternalSecondPulseComposer
 	{

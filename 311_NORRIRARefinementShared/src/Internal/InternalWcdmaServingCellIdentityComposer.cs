@@ -8,8 +8,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.Internal;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Domain;
-using NORRIRA.Domain.InformationElement.Refinement;
-using NORRIRA.Domain.Message.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.InformationElement.Internal;
@@ -17,7 +15,6 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Utility.Wcdma;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Message;
 
 namespace NORRIRA.Refinement.Shared.Internal
 {

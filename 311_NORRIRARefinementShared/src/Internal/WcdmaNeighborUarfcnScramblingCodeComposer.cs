@@ -20,10 +20,10 @@ using NORRIRA.InformationElement;
 
 namespace NORRIRA.Refinement.Shared.Internal
 {
-	[ComposerDependency(IdentityRepository.InformationElement.EquipmentDisconnect)]
-	[ComposerDependency(IdentityRepository.InformationElement.RadioTechnology)]
-    [ComposerDependency(IdentityRepository.InformationElement.RrcState)]
-    [ComposerDependency(IdentityRepository.InformationElement.WcdmaServingOrActiveSetUarfcnScramblingCode)]
+	[ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
+	[ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RrcState)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.WcdmaServingOrActiveSetUarfcnScramblingCode)]
     [ComposerDependency(IdentityRepository.Message.MonitoredSetUpdate)]
     public abstract class WcdmaNeighborUarfcnScramblingCodeComposer : NORRIRA.InformationElement.WcdmaNeighborUarfcnScramblingCodeComposer
     {

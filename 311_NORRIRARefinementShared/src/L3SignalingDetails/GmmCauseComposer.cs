@@ -20,7 +20,7 @@ namespace NORRIRA.Refinement.Shared.L3SignalingDetails
   [ComposerDependency(MessageIdentity.gmmDetachRequest)]
   [ComposerDependency(MessageIdentity.gmmRoutingAreaUpdateAccept)]
   [ComposerDependency(MessageIdentity.gmmRoutingAreaUpdateReject)]
-  public sealed class GmmCauseComposer : InformationElement.GmmCauseComposer
+  public sealed class GmmCauseComposer : NORRIRA.InformationElement.GmmCauseComposer
     {
         /// <summary>
         /// Each receiver matches a single message identity, so a message reaches at most one

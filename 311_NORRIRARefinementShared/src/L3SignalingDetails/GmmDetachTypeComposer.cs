@@ -9,7 +9,7 @@ namespace NORRIRA.Refinement.Shared.L3SignalingDetails
 {
     [ComposerDependency(MessageIdentity.gmmDetachRequest)]
     [ComposerProducerIdentity(ProducerIdentity.Refiner)]
-    public sealed class GmmDetachTypeComposer : InformationElement.GmmDetachTypeComposer
+    public sealed class GmmDetachTypeComposer : NORRIRA.InformationElement.GmmDetachTypeComposer
     {
         protected override IComposerTask OnActivate()
         {

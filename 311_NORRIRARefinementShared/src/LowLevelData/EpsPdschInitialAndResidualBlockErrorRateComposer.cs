@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.DataModel;
-using NORRIRA.Decoder.Framework.InformationElement.Generic.GenericPrimitives;
 using NORRIRA.Decoder.Messages.L3Eps;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;

@@ -3,7 +3,6 @@ namespace NORRIRA.Refinement.Shared.Neighbor
     using System.Collections.Generic;
 
     using NORRIRA.Business;
-    using NORRIRA.Business.Outline.Position;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Domain.Components;

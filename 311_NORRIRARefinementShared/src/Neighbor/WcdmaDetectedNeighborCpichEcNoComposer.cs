@@ -9,6 +9,7 @@ using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Business;
+using IIdentifiable = NORRIRA.DataModel.IIdentifiable;
 
 
 namespace NORRIRA.Refinement.Shared.Neighbor

@@ -4,15 +4,11 @@ using System.Linq;
 using System.Threading.Tasks;
 using NORRIRA.Business;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.InformationElements;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Engine;
-using NORRIRA.Refinement.Engine.Composer;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Process;
 
 namespace NORRIRA.Refinement.Shared.Neighbor
 {

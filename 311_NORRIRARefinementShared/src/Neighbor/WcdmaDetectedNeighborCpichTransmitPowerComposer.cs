@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Domain.Refinement.InformationElements;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.Engine;
-using NORRIRA.Refinement.Engine.Composer;
 using NORRIRA.Refinement.InformationElement;
 
 

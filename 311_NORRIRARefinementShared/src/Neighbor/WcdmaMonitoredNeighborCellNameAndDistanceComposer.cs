@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using NORRIRA.Business;
 using NORRIRA.Business.Positioning;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Collection;
-using NORRIRA.Domain.CellFile;
 using NORRIRA.Domain.CellFileHandler;
 using NORRIRA.Domain.Components;
 using NORRIRA.Domain.Refinement;
@@ -15,9 +13,7 @@ using NORRIRA.InformationElement.Internal;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using NORRIRA.Refinement.Utility;
-using NORRIRA.Refinement.Utility.CellFile;
 using NORRIRA.Refinement.Utility.CellNameAndDistance;
-using NORRIRA.Refinement.Composer.Serialize;
 
 namespace NORRIRA.Refinement.Shared.Neighbor
 {

@@ -2,10 +2,10 @@ using System.Collections.Generic;
 using System.Linq;
 using NORRIRA.Business;
 using NORRIRA.DataModel;
-using NORRIRA.Domain.Composer;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
+using IComposer = NORRIRA.Domain.Refinement.IComposer;
 
 namespace NORRIRA.Refinement.Shared.RadioMeasurement
 {

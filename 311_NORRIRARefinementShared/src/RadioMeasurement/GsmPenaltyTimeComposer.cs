@@ -2,6 +2,7 @@ using System.Text;
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
+using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
 using T = NORRIRA.Decoder.Messages.L3;

@@ -5,7 +5,6 @@ namespace NORRIRA.Refinement.Shared.RadioMeasurement
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.Composer.Common;
     using NORRIRA.Refinement.Shared.RadioMeasurement;
 
     /// <summary>

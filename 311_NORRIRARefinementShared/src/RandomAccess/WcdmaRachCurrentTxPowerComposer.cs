@@ -1,5 +1,4 @@
 namespace NORRIRA.Refinement.Shared.RandomAccess { using System;
-    using NORRIRA.Refinement.Utility.Validator;
     using NORRIRA.Refinement.Composer;
     using CurrentTxPowerBase = NORRIRA.InformationElement.WcdmaRachCurrentTxPowerComposer;
 
@@ -30,12 +29,12 @@ public abstract class WcdmaRachCurrentTxPowerComposer : CurrentTxPowerBase
     /// <summary>
     /// The prach initial power
     /// </summary>
-    private InformationElement.WcdmaRachInitialTxPower initialTxPower;
+    private NORRIRA.InformationElement.WcdmaRachInitialTxPower initialTxPower;
 
     /// <summary>
     /// The preamble power ramp step
     /// </summary>
-    private InformationElement.WcdmaRachPowerRampStep powerRampStep;
+    private NORRIRA.InformationElement.WcdmaRachPowerRampStep powerRampStep;
 
 #endregion Fields
 
@@ -105,7 +104,7 @@ public abstract class WcdmaRachCurrentTxPowerComposer : CurrentTxPowerBase
     /// Called when [radio technology].
     /// </summary>
     /// <param name="ie">The ie.</param>
-    private void OnRadioTechnology(InformationElement.RadioTechnology ie)
+    private void OnRadioTechnology(NORRIRA.InformationElement.RadioTechnology ie)
         {
         // restrict use to WCDMA only
         if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie))
@@ -119,7 +118,7 @@ public abstract class WcdmaRachCurrentTxPowerComposer : CurrentTxPowerBase
     /// Called when [message to this ms].
     /// </summary>
     /// <param name="ie">The ie.</param>
-    private void OnMessageToThisMs(InformationElement.MessageToThisMs ie)
+    private void OnMessageToThisMs(NORRIRA.InformationElement.MessageToThisMs ie)
         {
         // An invalid IE keeps the last valid flag rather than clearing it.
         if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie))
@@ -158,7 +157,7 @@ public abstract class WcdmaRachCurrentTxPowerComposer : CurrentTxPowerBase
     /// Called when [equipment disconnect].
     /// </summary>
     /// <param name="ie">The ie.</param>
-    private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+    private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
         //clean up 
         CreateOutOfContext(ie.UtcTime);

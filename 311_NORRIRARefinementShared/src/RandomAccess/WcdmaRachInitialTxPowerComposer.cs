@@ -9,8 +9,7 @@ namespace NORRIRA.Refinement.Shared.RandomAccess { using System;
     /// <summary>
     /// WcdmaRachInitialTxPowerShared Composer
     /// </summary>
-    using WcdmaRachInitialTxPowerBase = InformationElement.WcdmaRachInitialTxPowerComposer;
-    using NORRIRA.Refinement.Utility.Validator;
+    using WcdmaRachInitialTxPowerBase = NORRIRA.InformationElement.WcdmaRachInitialTxPowerComposer;
 
     using Decoder.Messages.L3;
     /// <summary>
@@ -80,7 +79,7 @@ namespace NORRIRA.Refinement.Shared.RandomAccess { using System;
         /// Called when [radio technology].
         /// </summary>
         /// <param name="ie">The ie.</param>
-        private void OnRadioTechnology(InformationElement.RadioTechnology ie)
+        private void OnRadioTechnology(NORRIRA.InformationElement.RadioTechnology ie)
         {
             // restrict use to WCDMA only
             if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie))
@@ -94,7 +93,7 @@ namespace NORRIRA.Refinement.Shared.RandomAccess { using System;
         /// Called when [message to this ms].
         /// </summary>
         /// <param name="ie">The ie.</param>
-        private void OnMessageToThisMs(InformationElement.MessageToThisMs ie)
+        private void OnMessageToThisMs(NORRIRA.InformationElement.MessageToThisMs ie)
         {
             // Invalid IEs are skipped, so the previous flag stays in force.
             if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie))
@@ -136,7 +135,7 @@ namespace NORRIRA.Refinement.Shared.RandomAccess { using System;
         /// Called when [equipment disconnect].
         /// </summary>
         /// <param name="ie">The ie.</param>
-        private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+        private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
             //clean up 
             CreateOutOfContext(ie.UtcTime);

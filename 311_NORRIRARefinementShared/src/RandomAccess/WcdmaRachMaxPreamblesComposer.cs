@@ -1,8 +1,7 @@
 namespace NORRIRA.Refinement.Shared.RandomAccess { using System;
-    using NORRIRA.Refinement.Utility.Validator;
     using NORRIRA.Refinement.Composer;
 using IdentityRepository;
-    using MaxPreambleCycleBase = InformationElement.WcdmaRachMaxPreamblesComposer;
+    using MaxPreambleCycleBase = NORRIRA.InformationElement.WcdmaRachMaxPreamblesComposer;
     using Decoder.Messages.L3;
 
 /// <summary>
@@ -71,7 +70,7 @@ public abstract class WcdmaRachMaxPreamblesComposer : MaxPreambleCycleBase
     /// Called when [radio technology].
     /// </summary>
     /// <param name="ie">The ie.</param>
-    private void OnRadioTechnology(InformationElement.RadioTechnology ie)
+    private void OnRadioTechnology(NORRIRA.InformationElement.RadioTechnology ie)
         {
         // restrict use to WCDMA only
         if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie))
@@ -85,7 +84,7 @@ public abstract class WcdmaRachMaxPreamblesComposer : MaxPreambleCycleBase
     /// Called when [message to this ms].
     /// </summary>
     /// <param name="ie">The ie.</param>
-    private void OnMessageToThisMs(InformationElement.MessageToThisMs ie)
+    private void OnMessageToThisMs(NORRIRA.InformationElement.MessageToThisMs ie)
         {
         if (!NORRIRA.Domain.Refinement.InformationElement.IsNotNullAndIsValid(ie))
             return;
@@ -122,7 +121,7 @@ public abstract class WcdmaRachMaxPreamblesComposer : MaxPreambleCycleBase
     /// Called when [equipment disconnect].
     /// </summary>
     /// <param name="ie">The ie.</param>
-    private void OnEquipmentDisconnect(InformationElement.EquipmentDisconnect ie)
+    private void OnEquipmentDisconnect(NORRIRA.InformationElement.EquipmentDisconnect ie)
         {
         //clean up 
         CreateOutOfContext(ie.UtcTime);

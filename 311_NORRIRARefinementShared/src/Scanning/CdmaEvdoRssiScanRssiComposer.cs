@@ -14,7 +14,7 @@ namespace NORRIRA.Refinement.Shared.Scanning
     /// Turns each in-context CDMA EV-DO RSSI scan into a read-only list of signal strengths, one
     /// per scan item, in scan order.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.Producer65521)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.Producer65521)]
     [ComposerDependency(InformationElementIdentities.ScanningCdmaEvdoRssiScanRssi)]
     public sealed class CdmaEvdoRssiScanRssiComposer : NORRIRA.InformationElement.CdmaEvdoRssiScanRssiComposer
     {

@@ -10,7 +10,7 @@ namespace NORRIRA.Refinement.Shared.Scanning
     /// <summary>
     /// Reports the mean RSSI of a scan, averaged in linear units.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.Producer65521)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.Producer65521)]
     [ComposerDependency(InformationElementIdentities.ScanningCdmaEvdoRssiScanRssi)]
     public sealed class CdmaNarrowbandInterferenceScanAverageRssiComposer : NORRIRA.InformationElement.CdmaNarrowbandInterferenceScanAverageRssiComposer
     {

@@ -13,7 +13,7 @@ namespace NORRIRA.Refinement.Shared.Scanning
     /// <summary>
     /// Maps each scan item's position to its interferer type for in-context scans.
     /// </summary>
-    [ComposerProducerIdentity(ProducerIdentities.Producer65521)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.Producer65521)]
     [ComposerDependency(InformationElementIdentities.ScanningCdmaEvdoRssiScanRssi)]
     public sealed class CdmaNarrowbandInterfererTypeComposer : NORRIRA.InformationElement.CdmaNarrowbandInterfererTypeComposer
     {

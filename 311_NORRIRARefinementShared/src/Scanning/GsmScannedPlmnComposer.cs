@@ -9,7 +9,6 @@ using NORRIRA.Business;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Decoder.Framework;
-using NORRIRA.Decoder.Messages.L3.IdentificationStructures;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Refinement.Utility;
 

@@ -8,6 +8,7 @@ namespace NORRIRA.Refinement.Shared.Scanning
     using Domain.Refinement;
     using IdentityRepository;
     using NORRIRA.InformationElement;
+    using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;
     using Utility.Wcdma;
     using Utility.WcdmaScanning;
 

@@ -10,7 +10,6 @@ namespace NORRIRA.Refinement.Shared.ServingCell
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.InformationElement.Binary;
     using NORRIRA.Refinement.Utility;
     using NORRIRA.Refinement.Utility.CellNameAndDistance;
     using NORRIRA.Business.Positioning;

@@ -14,11 +14,11 @@ namespace NORRIRA.Refinement.Shared.ServingCell
     /// exactly one entry and the RRC state is not CELL_DCH. Disconnecting, leaving WCDMA or
     /// entering CELL_DCH marks the value out of context.
     /// </summary>
-    [ComposerDependency(RadioTechnology.InformationElementId)]
-    [ComposerDependency(RrcState.InformationElementId)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RadioTechnology)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.RrcState)]
     [ComposerProducerIdentity(ProducerIdentity.NorriraInstance)]
-    [ComposerDependency(EquipmentDisconnect.InformationElementId)]
-    [ComposerDependency(WcdmaServingOrActiveSetUarfcnScramblingCode.InformationElementId)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.WcdmaServingOrActiveSetUarfcnScramblingCode)]
     public sealed class WcdmaServingCellScramblingCodeComposer : NORRIRA.InformationElement.WcdmaServingCellScramblingCodeComposer
     {
         private static readonly System.Predicate<IIdentifiable> ReceiveRadioTechnology = ie => ie.IsInformationElement(RadioTechnology.InformationElementId);

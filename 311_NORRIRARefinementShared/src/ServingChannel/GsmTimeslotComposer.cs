@@ -8,6 +8,8 @@ namespace NORRIRA.Refinement.Shared.ServingChannel
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.IdentityRepository;
     using NORRIRA.InformationElement;
+    using HandoverFromUtranFailure = NORRIRA.Decoder.Messages.L3.HandoverFromUtranFailure;
+    using HandoverFailure = NORRIRA.Decoder.Messages.L3.HandoverFailure;
     using NORRIRA.Refinement.Composer;
 
     #endregion Using Directives

@@ -2,6 +2,7 @@ namespace NORRIRA.Refinement.Shared.ServingChannel
 {
   using NORRIRA.Business;
   using NORRIRA.InformationElement;
+  using RadioTechnology = NORRIRA.InformationElement.RadioTechnology;
   using NORRIRA.IdentityRepository;
   using NORRIRA.DataModel;
   using NORRIRA.Refinement.Composer;

@@ -6,7 +6,6 @@ using NORRIRA.Business;
 using NORRIRA.DataModel;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.InformationElement;
-using NORRIRA.Refinement.Logging;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;

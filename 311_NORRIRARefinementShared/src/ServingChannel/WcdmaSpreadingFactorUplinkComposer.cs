@@ -1,6 +1,5 @@
 using NORRIRA.DataModel;
 using NORRIRA.IdentityRepository;
-using NORRIRA.Business.QueryHandling;
 using NORRIRA.Refinement.Composer;
 using System.Text;
 using NORRIRA.Decoder.Messages.SharedUtility;

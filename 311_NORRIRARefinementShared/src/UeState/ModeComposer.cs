@@ -9,6 +9,7 @@ namespace NORRIRA.Refinement.Shared.UeState
     using DataModel;
     using Domain.Refinement;
     using NORRIRA.InformationElement;
+    using HandoverFailure = NORRIRA.Decoder.Messages.L3.HandoverFailure;
 
     /// <summary>
     /// Works out the service mode from RAT, RRC, EPS RRC, CDMA searcher and EV-DO states plus

@@ -15,7 +15,6 @@ using NORRIRA.Equipment.Datang.Executers;
 using NORRIRA.Equipment.Datang.LogBuilders;
 using NORRIRA.Equipment.Datang.Message;
 using NORRIRA.Equipment.Datang.Port;
-using NORRIRA.Equipment.Datang.Properties;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Framework.InternalReports;
 using NORRIRA.IdentityRepository;
@@ -23,6 +22,9 @@ using NORRIRA.ServiceModel;
 using NORRIRA.ServiceModel.SettingsModel;
 
 using Microsoft.Practices.EnterpriseLibrary.Validation;
+using NORRIRA.Equipment.Norvelio;
+using NORRIRA.Equipment.Norvelio.Message;
+using NORRIRA.Equipment.Norvelio.Port;
 
 namespace NORRIRA.Equipment.Datang
 {
@@ -47,7 +49,7 @@ namespace NORRIRA.Equipment.Datang
 
         #region Public properties
 
-        public IDatangPort Port
+        public INorvelioPort Port
         {
             get { return port; }
             set { port = value; }
@@ -165,7 +167,7 @@ namespace NORRIRA.Equipment.Datang
             // Add services ids for the channel modules
             foreach (var module in channelModules)
             {
-                IDatangExecuter executer = module as IDatangExecuter;
+                INorvelioExecuter executer = module as INorvelioExecuter;
                 if (executer != null)
                     executer.CreateService(factory, ids);
             }
@@ -394,7 +396,7 @@ namespace NORRIRA.Equipment.Datang
         private DispatcherQueue queue;
         private Port<Data> receivePort;
 
-        private IDatangPort port;
+        private INorvelioPort port;
         private DatangAtSupervisor atSupervisor;
 
         #endregion

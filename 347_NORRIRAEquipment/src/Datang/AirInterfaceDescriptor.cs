@@ -2,6 +2,7 @@ using System;
 
 using NORRIRA.IdentityRepository;
 using NORRIRA.DataModel;
+using NORRIRA.Equipment.Framework;
 
 namespace NORRIRA.Equipment.Datang
 {

@@ -17,8 +17,9 @@ using NORRIRA.ServiceModel;
 using NORRIRA.Business;
 using NORRIRA.Configuration;
 using Microsoft.Practices.Unity;
-using NORRIRA.Equipment.Datang.Settings;
 using NORRIRA.Core.Trace;
+using NORRIRA.Equipment.Norvelio.Configuration;
+using NORRIRA.Equipment.Norvelio.Settings;
 
 namespace NORRIRA.Equipment.Datang
 {
@@ -32,9 +33,31 @@ namespace NORRIRA.Equipment.Datang
         private readonly IUnityContainer container;
         private readonly SimInformationResolver simInformationResolver;
 
-        public DatangSettings Settings
+        public NorvelioSettings Settings
         {
-            get { return base.Settings as DatangSettings; }
+            get { return base.Settings as NorvelioSettings; }
+        }
+
+        // Written from the fields below (the constructor stood nowhere), as the other phone drivers' are.
+        public DatangEquipment(EquipmentDescriptor descriptor, NORRIRA.Domain.Notification.INotificationBroker notificationBroker, IServiceFactory serviceFactory, IUnityContainer container)
+            : base(descriptor, notificationBroker, serviceFactory)
+        {
+            this.container = container;
+            this.simInformationResolver = new SimInformationResolver(container);
+            this.dataFactory = new DataFactory(descriptor, container);
+            this.pesqFactory = new PesqFactory(container);
+            NORRIRA.Equipment.Norvelio.Configuration.PesqFactorySettings.Instance.ApplySettings(descriptor.ModelIdentity, this.pesqFactory);
+        }
+
+        // Written as the other drivers' are (they stood nowhere).
+        protected override ServiceProviderDescriptor OnCreateProviderDescriptor()
+        {
+            return new DatangDescriptor();
+        }
+
+        protected override Framework.Settings.EquipmentSettings OnCreateEquipmentSettings(EquipmentDescriptor descriptor)
+        {
+            return new NorvelioSettings(descriptor.IMEI.ToString());
         }
 
         protected override IEquipmentMonitor OnCreateEquipmentMonitor()

@@ -44,7 +44,7 @@ namespace NORRIRA.Equipment.Datang
             base.OnDispose(disposing);
         }
 
-        private void OnNewMessage(Message message)
+        private void OnNewMessage(DataModel.Message message)
         {
             if (message != null && message.IsMessage(MessageIdentity.DatangCcState))
             {

@@ -7,14 +7,12 @@ using System.Globalization;
 using Microsoft.Practices.Unity;
 using Microsoft.Ccr.Core;
 using NORRIRA.Equipment.Datang.Port;
-using NORRIRA.Equipment.Datang.Message.FrameData;
 using NORRIRA.Equipment.Datang.Message;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.DataModel;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.Decoder.Messages.Datang;
-using NORRIRA.Decoder.Messages.Datang.Chunks.Binary;
 using NORRIRA.Core;
 using NORRIRA.Equipment.Datang.LogBuilders;
 
@@ -92,7 +90,7 @@ namespace NORRIRA.Equipment.Datang
 
         private IEnumerator<ITask> OnDetect(EquipmentChannelDescriptor equipmentChannelDescriptor)
         {
-            IDatangPort datangPort = null;
+            INorvelioPort datangPort = null;
             StartLogging startLogging = null;
             UeAccessCiphering ueAccessCiphering = null;
             Handler<bool> response = null;
@@ -103,7 +101,7 @@ namespace NORRIRA.Equipment.Datang
             System.Timers.Timer confirmationTimer = null;
             System.Timers.ElapsedEventHandler confirmationTimerCallback = null;
 
-            datangPort = Activator.CreateInstance(portType, equipmentChannelDescriptor.PortName.Content) as IDatangPort;
+            datangPort = Activator.CreateInstance(portType, equipmentChannelDescriptor.PortName.Content) as INorvelioPort;
             datangPort.DataReceived += OnPortData;
 
             if (datangPort.Activate())

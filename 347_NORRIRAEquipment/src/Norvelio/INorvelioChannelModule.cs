@@ -4,6 +4,8 @@ namespace NORRIRA.Equipment.Norvelio
     using NORRIRA.DataModel;
     using NORRIRA.Equipment.Norvelio.Message;
     using NORRIRA.Equipment.Norvelio.Port;
+    using NORRIRA.Equipment.Datang;
+    using NORRIRA.Equipment.Datang.Port;
 
     /// <summary>
     ///     Descibes the protocol of Norvelio Channel module.
@@ -32,7 +34,7 @@ namespace NORRIRA.Equipment.Norvelio
         /// <value>
         ///     The function supervisor.
         /// </value>
-        NorvelioAtSupervisor AtSupervisor { get; set; }
+        DatangAtSupervisor AtSupervisor { get; set; }
 
         /// <summary>
         ///     Called when data arrived.

@@ -1,4 +1,5 @@
 using System;
+using NORRIRA.Equipment.Datang;
 
 using Message = NORRIRA.Equipment.Norvelio.Message;
 
@@ -9,7 +10,7 @@ namespace NORRIRA.Equipment.Norvelio
         private EventHandler<EventArgs>        deviceData;
         private Action<Message.IMessage>    sendRequest;
         private Action<NORRIRA.DataModel.DataFrame> sendFrame;
-        private NorvelioAtSupervisor atSupervisor;
+        private DatangAtSupervisor atSupervisor;
 
         protected event EventHandler<EventArgs> DeviceData
         {
@@ -39,7 +40,7 @@ namespace NORRIRA.Equipment.Norvelio
             }
         }
 
-        public NorvelioAtSupervisor AtSupervisor
+        public DatangAtSupervisor AtSupervisor
         {
             get { return this.atSupervisor; }
             set { this.atSupervisor = value; }
@@ -53,7 +54,7 @@ namespace NORRIRA.Equipment.Norvelio
             base.OnActivate();
         }
 
-        public void PortData(object sender, Port.PortDataEventArgs arg)
+        public void PortData(object sender, Datang.Port.PortDataEventArgs arg)
         {
             if (Active && deviceData != null)
             {

@@ -2,7 +2,6 @@ using System;
 using Microsoft.Ccr.Core;
 using NORRIRA.Equipment.Data;
 using NORRIRA.Equipment.VIA.Port;
-using NORRIRA.Equipment.Framework.Configurations;
 using NORRIRA.Equipment.VIA.Messages;
 using NORRIRA.IdentityRepository;
 

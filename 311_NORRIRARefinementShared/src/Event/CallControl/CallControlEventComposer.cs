@@ -23,10 +23,10 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl
     [ComposerDependency(true)]
 
     // InformationElements
-    [ComposerDependency(EquipmentDisconnect.Identity)]
-    [ComposerDependency(HandoverFromEutran.Identity)]
-    [ComposerDependency(InternalSipEvent.Identity)]
-    [ComposerDependency(Mode.Identity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EquipmentDisconnect)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.HandoverFromEutran)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.InternalSipEvent)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.Mode)]
     [ComposerDependency(RadioTechnology.Identity)]
 
     // Services
@@ -40,35 +40,35 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl
 
     [ComposerDependency(UmtsAbstractRadioChannelType.RrcStateIdentity)]
     [ComposerDependency(UmtsAbstractRadioChannelType.CcCallState)]
-    [ComposerDependency(WcdmaActiveSetUarfcnDownlink.Identity)]
-    [ComposerDependency(WcdmaActiveSetScramblingCode.Identity)]
-    [ComposerDependency(GsmArfcnBcch.Identity)]
-    [ComposerDependency(GsmServingBsic.Identity)]
-    [ComposerDependency(InternalGsmServingCellIdentity.Identity)]
-    [ComposerDependency(EpsAttachType.Identity)]
-    [ComposerDependency(MessageToThisMs.Identity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.WcdmaActiveSetUarfcnDownlink)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.WcdmaActiveSetScramblingCode)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.GsmArfcnBcch)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.GsmServingBsic)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.InternalGsmServingCellIdentity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.EpsAttachType)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.MessageToThisMs)]
     [ComposerDependency(CallControlCause.CcCauseInstanceIdentity)]
     [ComposerDependency(CallControlCause.MmCauseInstanceIdentity)]
     [ComposerDependency(CallControlCause.GsmRrCauseInstanceIdentity)]
     [ComposerDependency(CallControlCause.EmmCauseInstanceIdentity)]
-    [ComposerDependency(ExpiredCcEventTimer.Identity)]
-    [ComposerDependency(SpeechCodec.Identity)]
-    [ComposerDependency(InternalUtranRnti.Identity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.ExpiredCcEventTimer)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.SpeechCodec)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.InternalUtranRnti)]
 
     // Cdma
     //---------------------------------
 
     // InformationElements
-    [ComposerDependency(CdmaServiceOption.Identity)]
-    [ComposerDependency(CdmaSearcherState.Identity)]
-    [ComposerDependency(CdmaActiveSetPilotPn.Identity)]
-    [ComposerDependency(InternalCdmaCallInitiation.Identity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaServiceOption)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaSearcherState)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.CdmaActiveSetPilotPn)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.InternalCdmaCallInitiation)]
 
     // Internal
     //---------------------------------
 
     // InformationElements
-    [ComposerDependency(InternalVoiceCallEvent.Identity)]
+    [ComposerDependency(NORRIRA.IdentityRepository.InformationElementIdentity.InternalVoiceCallEvent)]
 
     [ComposerProducerIdentity(ProducerIdentity.CallControl)]
     [ComposerProducerIdentity(ProducerIdentity.CallControlExtended)]

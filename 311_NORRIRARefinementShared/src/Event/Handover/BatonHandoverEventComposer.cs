@@ -6,19 +6,15 @@ namespace NORRIRA.Refinement.Shared.Event.Handover
     using NORRIRA.InformationElement;
     using NORRIRA.IdentityRepository;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.Event.Handover;
     using NORRIRA.Refinement.InformationElement;
     using NORRIRA.Refinement.Utility;
     using NORRIRA.Decoder.Messages.L3Eps;
     using NORRIRA.Decoder.Messages.L3;
     using NORRIRA.Decoder.Messages.Internal;
-    using NORRIRA.Configuration.NewConfiguration.UmtsMetrics.Event.Handoff;
-    using NORRIRA.Configuration.NewConfiguration.L3Metrics.Event.Handoff;
     using NORRIRA.Domain.Refinement;
     using InformationElement = NORRIRA.Domain.Refinement.InformationElement;
     using UniInfoElement = NORRIRA.InformationElement.UniversalMobileTelecommunicationsSystemInformationElement;
     using L3InfoElement = NORRIRA.InformationElement.LayerThreeInformationElement;
-    using NORRIRA.Decoder.Messages.L3EpsTypes.Mobile;
 
     /// <summary>
     /// Gets the latest interpretation of the network parameters, into baton handover events.

@@ -5,7 +5,6 @@ using NORRIRA.Refinement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Utility.Event.Handover;
-using NORRIRA.Domain.Refinement.Primitives;
 
 namespace NORRIRA.Refinement.Shared.Event.Handover
 {
@@ -28,7 +27,7 @@ namespace NORRIRA.Refinement.Shared.Event.Handover
     [ComposerDependency(InformationElementIdentity.LteRrcTargetCell)]
     [ComposerDependency(InformationElementIdentity.LteEventReportConfiguration)]
     [ComposerDependency(InformationElementIdentity.EutranInfo)]
-    public sealed class HandoverEventComposer : InformationElement.HandoverEventComposer, IHandoverEventSink
+    public sealed class HandoverEventComposer : NORRIRA.InformationElement.HandoverEventComposer, IHandoverEventSink
     {
         #region "Private data members"
 

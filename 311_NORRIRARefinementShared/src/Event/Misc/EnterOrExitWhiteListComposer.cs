@@ -19,7 +19,7 @@ using RadioTechnology = NORRIRA.IdentityRepository.RadioTechnology;
 namespace NORRIRA.Refinement.Shared.Event.Misc
 {
     [ComposerDependency(InformationElementIdentities.ServingMobileNetworkCodeInterior)]
-    [ComposerProducerIdentity(ProducerIdentities.EnterOrExitWhiteListComposer)]
+    [ComposerProducerIdentity(NORRIRA.IdentityRepository.ProducerIdentities.EnterOrExitWhiteListComposer)]
     [ComposerDependency(InformationElementIdentities.ServingMobileCountryCodeInterior)]
     [ComposerDependency(InformationElementIdentities.GsmServingCellIdentityInterior)]
     [ComposerDependency(InformationElementIdentities.ServingLocationAreaCodeInterior)]

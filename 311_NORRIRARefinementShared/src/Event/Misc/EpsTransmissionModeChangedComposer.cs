@@ -4,6 +4,8 @@ using NORRIRA.DataModel;
 using NORRIRA.InformationElement;
 using NORRIRA.Refinement.Composer;
 using NORRIRA.Refinement.InformationElement;
+using ProducerIdentity = NORRIRA.IdentityRepository.ProducerIdentity;
+using InformationElementIdentity = NORRIRA.IdentityRepository.InformationElementIdentity;
 
 [ComposerDependency(InformationElementIdentity.EpsTransmissionMode)]
 [ComposerProducerIdentity(ProducerIdentity.EventAssembly)]

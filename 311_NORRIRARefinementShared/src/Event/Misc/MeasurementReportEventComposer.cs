@@ -8,7 +8,6 @@ namespace NORRIRA.Refinement.Shared.Event.Misc
     using NORRIRA.Domain.Refinement;
     using NORRIRA.Refinement.Composer;
     using NORRIRA.Refinement.Utility.Event.Misc;
-    using NORRIRA.Refinement.Utility.Identities;
 
     [ComposerProducerIdentityAttribute(IdentityRepository.ProducerIdentity.L3Signaling)]
     [ComposerDependencyAttribute(IdentityRepository.MessageIdentity.MeasurementReport)]

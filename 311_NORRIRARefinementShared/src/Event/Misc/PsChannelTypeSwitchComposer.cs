@@ -7,7 +7,6 @@ namespace NORRIRA.Refinement.Shared.Event.Misc
     using NORRIRA.Domain.Refinement;
     using NORRIRA.InformationElement;
     using NORRIRA.Refinement.Composer;
-    using NORRIRA.Refinement.Utility.Identities;
 
     /// <summary>
     /// Tracks a packet-data channel type switch from a Radio Bearer Reconfiguration until the next

@@ -1,60 +1,3 @@
-extern alias New_InformationElement_ActiveSet;
-extern alias New_InformationElement_DeviceIdentities;
-extern alias New_InformationElement_Data;
-extern alias New_InformationElement_EventStatistics;
-extern alias New_InformationElement_Event;
-extern alias New_InformationElement_General;
-extern alias New_InformationElement_Internal;
-extern alias New_InformationElement_Finger;
-extern alias New_InformationElement_GprsChannel;
-extern alias New_InformationElement_GprsMeasurement;
-extern alias New_InformationElement_Hspa;
-extern alias New_InformationElement_IntersystemNeighbor;
-extern alias New_InformationElement_L3SignalingDetails;
-extern alias New_InformationElement_LowLevelData;
-extern alias New_InformationElement_MsBehavior;
-extern alias New_InformationElement_Neighbor;
-extern alias New_InformationElement_NetworkParameters;
-extern alias New_InformationElement_Position;
-extern alias New_InformationElement_RadioMeasurement;
-extern alias New_InformationElement_RandomAccess;
-extern alias New_InformationElement_Scanning;
-extern alias New_InformationElement_ServingAndNeighbor;
-extern alias New_InformationElement_ServingCell;
-extern alias New_InformationElement_ServingChannel;
-extern alias New_InformationElement_ServingInterference;
-extern alias New_InformationElement_SpeechQuality;
-
-using NORRIRA.Core.Exception;
-
-
-
-using InformationElement__InformationElement_ActiveSet = New_InformationElement_ActiveSet::NORRIRA.InformationElement;
-using InformationElement__InformationElement_DeviceIdentities = New_InformationElement_DeviceIdentities::NORRIRA.InformationElement;
-using InformationElement__InformationElement_Data = New_InformationElement_Data::NORRIRA.InformationElement;
-using InformationElement__InformationElement_EventStatistics = New_InformationElement_EventStatistics::NORRIRA.InformationElement;
-using InformationElement__InformationElement_Event = New_InformationElement_Event::NORRIRA.InformationElement;
-using InformationElement__InformationElement_General = New_InformationElement_General::NORRIRA.InformationElement;
-using InformationElement__InformationElement_Internal = New_InformationElement_Internal::NORRIRA.InformationElement;
-using InformationElement__InformationElement_Finger = New_InformationElement_Finger::NORRIRA.InformationElement;
-using InformationElement__InformationElement_GprsChannel = New_InformationElement_GprsChannel::NORRIRA.InformationElement;
-using InformationElement__InformationElement_GprsMeasurement = New_InformationElement_GprsMeasurement::NORRIRA.InformationElement;
-using InformationElement__InformationElement_Hspa = New_InformationElement_Hspa::NORRIRA.InformationElement;
-using InformationElement__InformationElement_IntersystemNeighbor = New_InformationElement_IntersystemNeighbor::NORRIRA.InformationElement;
-using InformationElement__InformationElement_L3SignalingDetails = New_InformationElement_L3SignalingDetails::NORRIRA.InformationElement;
-using InformationElement__InformationElement_LowLevelData = New_InformationElement_LowLevelData::NORRIRA.InformationElement;
-using InformationElement__InformationElement_MsBehavior = New_InformationElement_MsBehavior::NORRIRA.InformationElement;
-using InformationElement__InformationElement_Neighbor = New_InformationElement_Neighbor::NORRIRA.InformationElement;
-using InformationElement__InformationElement_NetworkParameters = New_InformationElement_NetworkParameters::NORRIRA.InformationElement;
-using InformationElement__InformationElement_Position = New_InformationElement_Position::NORRIRA.InformationElement;
-using InformationElement__InformationElement_RadioMeasurement = New_InformationElement_RadioMeasurement::NORRIRA.InformationElement;
-using InformationElement__InformationElement_RandomAccess = New_InformationElement_RandomAccess::NORRIRA.InformationElement;
-using InformationElement__InformationElement_Scanning = New_InformationElement_Scanning::NORRIRA.InformationElement;
-using InformationElement__InformationElement_ServingAndNeighbor = New_InformationElement_ServingAndNeighbor::NORRIRA.InformationElement;
-using InformationElement__InformationElement_ServingCell = New_InformationElement_ServingCell::NORRIRA.InformationElement;
-using InformationElement__InformationElement_ServingChannel = New_InformationElement_ServingChannel::NORRIRA.InformationElement;
-using InformationElement__InformationElement_ServingInterference = New_InformationElement_ServingInterference::NORRIRA.InformationElement;
-using InformationElement__InformationElement_SpeechQuality = New_InformationElement_SpeechQuality::NORRIRA.InformationElement;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.Domain.Refinement;
@@ -70,7 +13,7 @@ namespace NORRIRA.Refinement.Shared.Event.PacketData
     [ComposerDependency(MessageIdentity.GMM_DETACH_REQUEST)]
     [ComposerProducerIdentity(ProducerIdentity.NorriraDevice)]
     [ComposerDependency(MessageIdentity.GMM_DETACH_ACCEPT)]
-    public sealed class PsDetachComposer : InformationElement.PsDetachComposer
+    public sealed class PsDetachComposer : NORRIRA.InformationElement.PsDetachComposer
     {
         protected override IComposerTask OnActivate()
         {

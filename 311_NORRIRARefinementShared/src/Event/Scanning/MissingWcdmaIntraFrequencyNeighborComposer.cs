@@ -11,7 +11,6 @@ using NORRIRA.Domain.Refinement;
 using NORRIRA.InformationElement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Refinement.Composer;
-using NORRIRA.Refinement.ExtensionMethods;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Utility.Wcdma;
 using NORRIRA.DataModel;
@@ -35,12 +34,12 @@ namespace NORRIRA.Refinement.Shared.Event.Scanning
     [ComposerDependency(MessageIdentity.MeasurementReport3g)]
     public sealed class MissingWcdmaIntraFrequencyNeighborComposer : NORRIRA.InformationElement.MissingWcdmaIntraFrequencyNeighborComposer
     {
-        private InformationElement.WcdmaNeighborCpichEcNo latestWcdmaNeighborCpichEcNo;
-        private InformationElement.WcdmaActiveSetCpichEcNo latestWcdmaActiveSetCpichEcNo;
-        private InformationElement.WcdmaServingOrActiveSetUarfcnScramblingCode latestWcdmaServingOrActiveSetUarfcnScramblingCode;
-        private InformationElement.WcdmaActiveSetScramblingCode latestWcdmaActiveSetScramblingCode;
-        private InformationElement.WcdmaActiveSetUarfcnDownlink latestWcdmaActiveSetUarfcnDownlink;
-        private InformationElement.WcdmaNeighborUarfcnScramblingCode latestWcdmaNeighborUarfcnScramblingCode;
+        private NORRIRA.InformationElement.WcdmaNeighborCpichEcNo latestWcdmaNeighborCpichEcNo;
+        private NORRIRA.InformationElement.WcdmaActiveSetCpichEcNo latestWcdmaActiveSetCpichEcNo;
+        private NORRIRA.InformationElement.WcdmaServingOrActiveSetUarfcnScramblingCode latestWcdmaServingOrActiveSetUarfcnScramblingCode;
+        private NORRIRA.InformationElement.WcdmaActiveSetScramblingCode latestWcdmaActiveSetScramblingCode;
+        private NORRIRA.InformationElement.WcdmaActiveSetUarfcnDownlink latestWcdmaActiveSetUarfcnDownlink;
+        private NORRIRA.InformationElement.WcdmaNeighborUarfcnScramblingCode latestWcdmaNeighborUarfcnScramblingCode;
         private WcdmaUarfcnScramblingCode latestBestWcdmaUarfcnScramblingCode;
         private WcdmaUarfcnScramblingCode missingUarfcnScramblingCode;
         private double? detectedNeighborEcNo;
@@ -74,7 +73,7 @@ namespace NORRIRA.Refinement.Shared.Event.Scanning
                 CheckEventMissingNeighborDn(msg);
         }
 
-        private void OnWcdmaActiveSetUarfcnDownlink(InformationElement.WcdmaActiveSetUarfcnDownlink ie)
+        private void OnWcdmaActiveSetUarfcnDownlink(NORRIRA.InformationElement.WcdmaActiveSetUarfcnDownlink ie)
         {
             // Each cached element is replaced by every new arrival and becomes null when the
             // element is out of context, so a check never uses a stale value from an earlier
@@ -82,7 +81,7 @@ namespace NORRIRA.Refinement.Shared.Event.Scanning
             latestWcdmaActiveSetUarfcnDownlink = InformationElement.IsNotNullAndInContext(ie) ? ie : null;
         }
 
-        private void OnWcdmaNeighborUarfcnScramblingCode(InformationElement.WcdmaNeighborUarfcnScramblingCode ie)
+        private void OnWcdmaNeighborUarfcnScramblingCode(NORRIRA.InformationElement.WcdmaNeighborUarfcnScramblingCode ie)
         {
             if (InformationElement.IsNotNullAndInContext(ie))
             {
@@ -106,23 +105,23 @@ namespace NORRIRA.Refinement.Shared.Event.Scanning
             }
         }
 
-        private void OnWcdmaServingOrActiveSetUarfcnScramblingCode(InformationElement.WcdmaServingOrActiveSetUarfcnScramblingCode ie)
+        private void OnWcdmaServingOrActiveSetUarfcnScramblingCode(NORRIRA.InformationElement.WcdmaServingOrActiveSetUarfcnScramblingCode ie)
         {
             latestWcdmaServingOrActiveSetUarfcnScramblingCode = InformationElement.IsNotNullAndInContext(ie) ? ie : null;
         }
 
 
-        private void OnWcdmaNeighborCpichEcNo(InformationElement.WcdmaNeighborCpichEcNo ie)
+        private void OnWcdmaNeighborCpichEcNo(NORRIRA.InformationElement.WcdmaNeighborCpichEcNo ie)
         {
             latestWcdmaNeighborCpichEcNo = InformationElement.IsNotNullAndInContext(ie) ? ie : null;
         }
 
-        private void OnWcdmaActiveSetCpichEcNo(InformationElement.WcdmaActiveSetCpichEcNo ie)
+        private void OnWcdmaActiveSetCpichEcNo(NORRIRA.InformationElement.WcdmaActiveSetCpichEcNo ie)
         {
             latestWcdmaActiveSetCpichEcNo = InformationElement.IsNotNullAndInContext(ie) ? ie : null;
         }
 
-        private void OnWcdmaActiveSetScramblingCode(InformationElement.WcdmaActiveSetScramblingCode ie)
+        private void OnWcdmaActiveSetScramblingCode(NORRIRA.InformationElement.WcdmaActiveSetScramblingCode ie)
         {
             latestWcdmaActiveSetScramblingCode = InformationElement.IsNotNullAndInContext(ie) ? ie : null;
         }

@@ -2,9 +2,7 @@ using System;
 using System.Text;
 using NORRIRA.Core;
 using NORRIRA.Equipment.AT;
-using NORRIRA.Equipment.AT.Messages;
 using NORRIRA.Equipment.Datang.Configuration;
-using NORRIRA.Equipment.Datang.Settings;
 
 namespace NORRIRA.Equipment.Datang.AT
 {
@@ -22,35 +20,35 @@ namespace NORRIRA.Equipment.Datang.AT
 
             do
             {
-                if (frameData.IndexOf(Encoding.ASCII.GetBytes(DatangSettings.DatangLineStatus_16_90_200720121430)) != -1)
+                if (frameData.IndexOf(Encoding.ASCII.GetBytes(NorvelioSettings.DatangLineStatus_16_90_200720121430)) != -1)
                 {
                     responseFrame = new StatusResponseFrame(StatusResponseFrame.ATStatus.Ok, 
                         frameData.GetInternalData(), frameData.Count);
                     break;
                 }
 
-                if (frameData.IndexOf(Encoding.ASCII.GetBytes(DatangSettings.DatangLineStatus1)) != -1)
+                if (frameData.IndexOf(Encoding.ASCII.GetBytes(NorvelioSettings.DatangLineStatus1)) != -1)
                 {
                     responseFrame = new StatusResponseFrame(StatusResponseFrame.ATStatus.Unsolicited,     
                         frameData.GetInternalData(), frameData.Capacity);
                     break;
                 }
 
-                if(frameData.IndexOf(Encoding.ASCII.GetBytes(DatangSettings.DatangLineStatus)) != -1)
+                if(frameData.IndexOf(Encoding.ASCII.GetBytes(NorvelioSettings.DatangLineStatus)) != -1)
                 {
                     responseFrame = new StatusResponseFrame(StatusResponseFrame.ATStatus.Unsolicited,
                         frameData.GetInternalData(), frameData.Capacity);
                     break;
                 } 
                 
-                if(frameData.IndexOf(Encoding.ASCII.GetBytes(DatangSettings.NokiaLineStatus)) != -1)
+                if(frameData.IndexOf(Encoding.ASCII.GetBytes(NorvelioSettings.NokiaLineStatus)) != -1)
                 {
                     responseFrame = new StatusResponseFrame(StatusResponseFrame.ATStatus.Unsolicited,
                         frameData.GetInternalData(), frameData.Capacity);
                     break;
                 }
 
-                if (frameData.IndexOf(Encoding.ASCII.GetBytes(DatangSettings.LWLineStatus)) != -1)
+                if (frameData.IndexOf(Encoding.ASCII.GetBytes(NorvelioSettings.LWLineStatus)) != -1)
                 {
                     responseFrame = new StatusResponseFrame(StatusResponseFrame.ATStatus.Unsolicited, 
                         frameData.GetInternalData(), frameData.Capacity);

@@ -4,12 +4,11 @@ using System.Text;
 using System.Timers;
 using Microsoft.Ccr.Core;
 using NORRIRA.Core;
-using NORRIRA.Core.Extensions;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.Equipment.AT;
-using NORRIRA.Equipment.Datang.Properties;
 using NORRIRA.Equipment.Framework;
+using NORRIRA.Equipment.Norvelio.AT;
 
 namespace NORRIRA.Equipment.Datang.AT
 {

@@ -1,14 +1,14 @@
 using System;
 using NORRIRA.Configuration;
-using NORRIRA.Configuration.Equipment;
 using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Data;
-using NORRIRA.Equipment.Datang.Settings;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Pesq;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Services;
+using NORRIRA.Equipment.Norvelio.Configuration;
+using NORRIRA.Equipment.Norvelio.Settings;
 using Channel = NORRIRA.DataModel.Channel;
 using ChannelDescriptor = NORRIRA.DataModel.ChannelDescriptor;
 
@@ -51,8 +51,8 @@ namespace NORRIRA.Equipment.Datang.Configuration
         {
             if (value is AirInterfaceChannel)
                 ConfigureAirInterfaceChannel(value as AirInterfaceChannel);
-            else if (value is DatangSettings)
-                ConfigureSettings(value as DatangSettings);
+            else if (value is NorvelioSettings)
+                ConfigureSettings(value as NorvelioSettings);
             else if (value is DataFactory)
                 ConfigureDataFactory(value as DataFactory);
             else if (value is PesqFactory)
@@ -177,7 +177,7 @@ namespace NORRIRA.Equipment.Datang.Configuration
         ///     Configure settings
         /// </summary>
         /// <param name="datangSettings"></param>
-        protected virtual void ConfigureSettings(DatangSettings datangSettings)
+        protected virtual void ConfigureSettings(NorvelioSettings datangSettings)
         { }
 
         /// <summary>
@@ -233,7 +233,7 @@ namespace NORRIRA.Equipment.Datang.Configuration
         /// <summary>
         ///     Settings
         /// </summary>
-        public DatangSettings Settings { protected get; set; }
+        public NorvelioSettings Settings { protected get; set; }
 
         /// <summary>
         ///     Identity

@@ -10,16 +10,9 @@ using NORRIRA.Equipment.Datang.LogBuilders;
 using NORRIRA.Decoder.Messages.Datang;
 using System.Timers;
 using NORRIRA.Equipment.Datang.Message;
-using NORRIRA.Equipment.Datang.GpsModule;
 using NORRIRA.Services.SettingsModel;
-using NORRIRA.Domain.Presentation;
-using NORRIRA.DataModel.Measurements;
-using NORRIRA.DataModel.Logging;
 using NORRIRA.DataModel;
-using NORRIRA.RendalorBase;
 using NORRIRA.ServiceModel;
-using NORRIRA.Equipment.Datang.Power.Chinacomm.IxIA310;
-using NORRIRA.Equipment.Datang.Message.FrameData;
 
 namespace NORRIRA.Equipment.Datang.Executers
 {

@@ -1,7 +1,4 @@
 using NORRIRA.Core.Synchronization;
-using NORRIRA.Domain.Presentation;
-using NORRIRA.DataModel.Measurements;
-using NORRIRA.DataModel.ServiceModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.Equipment.Framework;

@@ -1,5 +1,4 @@
 using NORRIRA.Core.Synchronization;
-using NORRIRA.Domain.Presentation;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.IdentityRepository;
@@ -8,14 +7,14 @@ using NORRIRA.Services.SettingsModel;
 using NORRIRA.ServiceModel;
 using System.Collections.Generic;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
-using NORRIRA.Equipment.Datang.Presentation.StatusItem;
 using NORRIRA.Services.Settings;
 using NORRIRA.Configuration;
-using NORRIRA.Core.Trace.Provider;
+using NORRIRA.Equipment.Norvelio;
+using NORRIRA.Equipment.Norvelio.Executers;
 
 namespace NORRIRA.Equipment.Datang.Executers
 {
-    internal abstract class DatangExecuterBase<TSettings, TResult> : DatangChannelModule, IServiceExecuter<TSettings, TResult>, IDatangExecuter
+    internal abstract class DatangExecuterBase<TSettings, TResult> : NorvelioChannelModule, IServiceExecuter<TSettings, TResult>, INorvelioExecuter
         where TSettings : IServiceSettingsSet
         where TResult : SessionResult
     {

@@ -7,6 +7,7 @@ using NORRIRA.Domain.ServiceModel;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
+using NORRIRA.Equipment.Norvelio;
 
 namespace NORRIRA.Equipment.Datang.Executers
 {

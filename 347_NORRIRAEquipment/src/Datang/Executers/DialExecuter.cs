@@ -1,10 +1,6 @@
 using System.Timers;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Logging;
-using NORRIRA.DataModel.Measurements;
-using NORRIRA.Domain.Presentation;
-using NORRIRA.Equipment.Datang.GpsModule;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Services;
@@ -13,13 +9,9 @@ using NORRIRA.Services.Settings;
 using NORRIRA.ServiceModel;
 using NORRIRA.Decoder.Framework.MessageIdentification;
 using System.Collections.Generic;
-using NORRIRA.RendalorBase;
-using NORRIRA.Equipment.Datang.Interface.Frame.Parameters;
 using NORRIRA.Equipment.Datang.LogBuilders;
 using NORRIRA.Domain.Decoder;
-using NORRIRA.Equipment.Datang.Power.Chinacomm.IxIA310;
 using NORRIRA.Decoder.Messages.Datang;
-using NORRIRA.Equipment.Datang.Message.FrameData;
 using NORRIRA.Equipment.Datang.Message;
 
 namespace NORRIRA.Equipment.Datang.Executers

@@ -12,6 +12,7 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services;
 using NORRIRA.Services.SettingsModel;
+using NORRIRA.Equipment.Norvelio;
 
 namespace NORRIRA.Equipment.Datang.Executers
 {

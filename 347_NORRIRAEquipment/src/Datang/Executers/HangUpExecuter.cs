@@ -1,8 +1,5 @@
 using NORRIRA.Core.Synchronization;
 using NORRIRA.DataModel;
-using NORRIRA.DataModel.Logging;
-using NORRIRA.Domain.Presentation;
-using NORRIRA.Equipment.Datang.GpsModule;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Services;
@@ -12,12 +9,9 @@ using NORRIRA.ServiceModel;
 using NORRIRA.Equipment.Datang.LogBuilders;
 using NORRIRA.Equipment.Datang.Message;
 using NORRIRA.Decoder.Messages.Datang;
-using NORRIRA.Equipment.Datang.Message.FrameData;
-using NORRIRA.Equipment.Datang.Interface.Frame.Parameters;
 using System.Collections.Generic;
 using NORRIRA.Domain.Decoder;
 using NORRIRA.Decoder.Framework.MessageIdentification;
-using NORRIRA.RendalorBase;
 
 namespace NORRIRA.Equipment.Datang.Executers
 {

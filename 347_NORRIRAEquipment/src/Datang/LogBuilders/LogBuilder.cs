@@ -8,8 +8,9 @@ namespace NORRIRA.Equipment.Datang.LogBuilders
     using NORRIRA.Equipment.Datang.Configuration;
     using NORRIRA.Equipment.Datang.Port;
     using NORRIRA.IdentityRepository;
+    using NORRIRA.Equipment.Norvelio;
     
-    internal class LogBuilder : DatangChannelModule
+    internal class LogBuilder : NorvelioChannelModule
     {
 
         protected override void OnActivate()

@@ -5,6 +5,7 @@ namespace NORRIRA.Equipment.Datang.Message
     using System;
     
     using NORRIRA.Core;
+    using NORRIRA.Equipment.Norvelio.Message;
     
     
     internal class HeartBeat : IMessage

@@ -8,6 +8,7 @@ namespace NORRIRA.Equipment.Datang.Message
     using NORRIRA.Core;
     using NORRIRA.Equipment.Datang;
     using NORRIRA.Equipment.Datang.Configuration;
+    using NORRIRA.Equipment.Norvelio.Message;
     
     internal class StartLogging : IMessage
     {

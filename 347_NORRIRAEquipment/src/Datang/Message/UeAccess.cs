@@ -4,6 +4,7 @@ namespace NORRIRA.Equipment.Datang.Message
 {
     using System;
     using NORRIRA.Core;
+    using NORRIRA.Equipment.Norvelio.Message;
     
     internal class UeAccess : IMessage
     {

@@ -6,6 +6,7 @@ namespace NORRIRA.Equipment.Datang.Message
 
     using NORRIRA.Core;
     using NORRIRA.IdentityRepository;
+    using NORRIRA.Equipment.Norvelio.Message;
 
     internal class UeOtherRadioParameters : IMessage
     {

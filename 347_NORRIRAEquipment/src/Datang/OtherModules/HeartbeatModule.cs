@@ -10,8 +10,9 @@ namespace NORRIRA.Equipment.Datang.OtherModules
     using NORRIRA.Equipment.Datang.Message;
     using NORRIRA.Equipment.Datang.Port;
     using NORRIRA.IdentityRepository;
+    using NORRIRA.Equipment.Norvelio;
     
-    internal class HeartbeatModule : DatangChannelModule
+    internal class HeartbeatModule : NorvelioChannelModule
     {
 
         private static NORRIRA.Equipment.Datang.Message.HeartBeat heartBeat;

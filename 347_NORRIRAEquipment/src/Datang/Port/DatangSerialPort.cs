@@ -4,10 +4,11 @@ using NORRIRA.Core.Synchronization;
 using NORRIRA.Core.Trace;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Framework;
+using NORRIRA.Equipment.Norvelio.Port;
 
 namespace NORRIRA.Equipment.Datang.Port
 {
-    public class DatangSerialPort : IDisposableImpl, IDatangPort
+    public class DatangSerialPort : IDisposableImpl, INorvelioPort
     {
         private const int MaxSegmentLength = 2047 + 8;    // This should cover in incoming raw data packets
 

@@ -2,6 +2,7 @@ namespace NORRIRA.Equipment.Norvelio.Configuration
 {
     using System;
     using NORRIRA.IdentityRepository;
+    using NORRIRA.Equipment.Datang;
 
     /// <summary>
     ///     Describes the protocol of a Norvelio product.
@@ -61,6 +62,6 @@ namespace NORRIRA.Equipment.Norvelio.Configuration
         /// <value>
         ///     The function supervisor.
         /// </value>
-        NorvelioAtSupervisor AtSupervisor { get; set; }
+        DatangAtSupervisor AtSupervisor { get; set; }
     }
 }

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Threading;
 
 using NORRIRA.Business;
-using NORRIRA.Core.Diagnostics;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.Equipment.AT;
 
@@ -11,6 +10,8 @@ using NORRIRA.Equipment.Framework;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services.SettingsModel;
+using NORRIRA.Equipment.Datang;
+using NORRIRA.Equipment.Datang.Executers;
 
 namespace NORRIRA.Equipment.Norvelio.Executers
 {
@@ -18,7 +19,7 @@ namespace NORRIRA.Equipment.Norvelio.Executers
 	/// Answers an incoming call. The session ends when the call state settles or when the answer
 	/// command reports no answer.
 	/// </summary>
-	class AnswerExecuterSession : NorvelioExecuterSessionBase<AnswerSettingsParameters, SessionResult>
+	class AnswerExecuterSession : DatangExecuterSessionBase<AnswerSettingsParameters, SessionResult>
 	{
 		WorkItem workItem;
 
@@ -34,7 +35,7 @@ namespace NORRIRA.Equipment.Norvelio.Executers
 			return new SessionResult();
 		}
 
-		public AnswerExecuterSession(SessionContext<AnswerSettingsParameters> sessionContext, IEquipmentMonitor equipmentMonitor, Synchronizer synchronizer, NorvelioAtSupervisor atSupervisor)
+		public AnswerExecuterSession(SessionContext<AnswerSettingsParameters> sessionContext, IEquipmentMonitor equipmentMonitor, Synchronizer synchronizer, DatangAtSupervisor atSupervisor)
 			: base(sessionContext, equipmentMonitor, synchronizer, atSupervisor)
 		{
 		}

@@ -10,10 +10,12 @@ using NORRIRA.Equipment.Framework;
 using NORRIRA.IdentityRepository;
 using NORRIRA.ServiceModel;
 using NORRIRA.Services.Settings;
+using NORRIRA.Equipment.Datang;
+using NORRIRA.Equipment.Datang.Executers;
 
 namespace NORRIRA.Equipment.Norvelio.Executers
 {
-	class AtExecuterSession : NorvelioExecuterSessionBase<ATSettings, SessionResult>
+	class AtExecuterSession : DatangExecuterSessionBase<ATSettings, SessionResult>
 	{
 		WorkItem workItem;
 
@@ -27,7 +29,7 @@ namespace NORRIRA.Equipment.Norvelio.Executers
 			return new SessionResult();
 		}
 
-		public AtExecuterSession(SessionContext<ATSettings> sessionContext, IEquipmentMonitor equipmentMonitor, Synchronizer synchronizer, NorvelioAtSupervisor atSupervisor)
+		public AtExecuterSession(SessionContext<ATSettings> sessionContext, IEquipmentMonitor equipmentMonitor, Synchronizer synchronizer, DatangAtSupervisor atSupervisor)
 			: base(sessionContext, equipmentMonitor, synchronizer, atSupervisor)
 		{
 		}

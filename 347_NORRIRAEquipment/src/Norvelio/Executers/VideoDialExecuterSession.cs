@@ -5,8 +5,6 @@ using NORRIRA.Business;
 using NORRIRA.Core.Synchronization;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Norvelio.Configuration;
-using NORRIRA.Equipment.Norvelio.LogBuilders;
-using NORRIRA.Equipment.Norvelio.Services;
 
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Framework.InternalReports;
@@ -15,13 +13,15 @@ using NORRIRA.ServiceModel;
 using NORRIRA.Services;
 using NORRIRA.Services.Settings;
 using NORRIRA.Services.SettingsModel;
+using NORRIRA.Equipment.Datang;
+using NORRIRA.Equipment.Datang.Executers;
 
 namespace NORRIRA.Equipment.Norvelio.Executers
 {
 	/// <summary>
 	/// Places a video call and completes once the call reaches Connecting.
 	/// </summary>
-	class VideoDialExecuterSession : NorvelioExecuterSessionBase<VideoDialSettings, SessionResult>
+	class VideoDialExecuterSession : DatangExecuterSessionBase<VideoDialSettings, SessionResult>
 	{
 		WorkItem workItem;
 		Func<Type, IChannelModule> findModuleHandler;
@@ -48,7 +48,7 @@ namespace NORRIRA.Equipment.Norvelio.Executers
 			return new SessionResult();
 		}
 
-		public VideoDialExecuterSession(SessionContext<VideoDialSettings> sessionContext, IEquipmentMonitor equipmentMonitor, Synchronizer synchronizer, NorvelioAtSupervisor atSupervisor, Action<DataFrame> sendFrameHandler, Func<Type, IChannelModule> findModuleHandler)
+		public VideoDialExecuterSession(SessionContext<VideoDialSettings> sessionContext, IEquipmentMonitor equipmentMonitor, Synchronizer synchronizer, DatangAtSupervisor atSupervisor, Action<DataFrame> sendFrameHandler, Func<Type, IChannelModule> findModuleHandler)
 			: base(sessionContext, equipmentMonitor, synchronizer, atSupervisor)
 		{
 			this.sendFrameHandler = sendFrameHandler;

@@ -2,6 +2,7 @@ namespace NORRIRA.Equipment.Norvelio.Port
 {
     using System;
     using NORRIRA.Core;
+    using NORRIRA.Equipment.Datang.Port;
 
     /// <summary>
     ///     The protocal of a Norvelio port.

@@ -1,7 +1,6 @@
 namespace NORRIRA.Refinement.Shared.Event.Handover.States
 {
 	using NORRIRA.Decoder.Messages.L3Eps;
-	using NORRIRA.Decoder.Messages.L3Eps.Extends;
 	using NORRIRA.DataModel;
 	using NORRIRA.Refinement.Utility.Event;
 	using NORRIRA.Refinement.Utility.Event.Handover;

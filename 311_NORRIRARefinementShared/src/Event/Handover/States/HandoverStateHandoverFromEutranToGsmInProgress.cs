@@ -3,7 +3,6 @@ namespace NORRIRA.Refinement.Shared.Event.Handover.States
    using NORRIRA.Business;
    using NORRIRA.Decoder.Messages.L3;
    using NORRIRA.Decoder.Messages.L3Eps;
-   using NORRIRA.Decoder.Messages.L3Eps.Always;
    using NORRIRA.IdentityRepository;
    using NORRIRA.Refinement.Utility.Event.Handover;
 

@@ -1,10 +1,8 @@
 namespace NORRIRA.Refinement.Shared.Event.Handover.States
 {
 	using NORRIRA.DataModel;
-	using NORRIRA.Decoder.Framework.Extends;
 	using NORRIRA.Decoder.Messages.L3;
 	using NORRIRA.Decoder.Messages.L3Eps;
-	using NORRIRA.Decoder.Messages.L3Eps.Extends;
 	using NORRIRA.IdentityRepository;
 	using NORRIRA.Refinement.Utility.Event.Handover;
 

@@ -1,12 +1,9 @@
 using System;
 using System.Linq;
 using NORRIRA.Configuration;
-using NORRIRA.Configuration.Equipment;
 using NORRIRA.Core;
-using NORRIRA.Core.CcrExtension;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.Datang;
-using NORRIRA.Decoder.Messages.Datang.Details.Tlv;
 using NORRIRA.Equipment.Data;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Pesq;

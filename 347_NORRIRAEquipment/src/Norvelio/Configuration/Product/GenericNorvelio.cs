@@ -3,6 +3,7 @@ using NORRIRA.DataModel;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Pesq;
 using NORRIRA.IdentityRepository;
+using NORRIRA.Equipment.Datang.Configuration;
 
 namespace NORRIRA.Equipment.Norvelio.Configuration.Product {
 	internal class GenericNorvelio : BaseProduct {

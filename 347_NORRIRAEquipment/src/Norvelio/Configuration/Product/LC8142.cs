@@ -5,6 +5,8 @@ using NORRIRA.Equipment.Norvelio.Message;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Pesq;
 using NORRIRA.IdentityRepository;
+using NORRIRA.Equipment.Datang;
+using NORRIRA.Equipment.Datang.Configuration;
 
 namespace NORRIRA.Equipment.Norvelio.Configuration.Product {
 	internal class LC8142 : BaseProduct {

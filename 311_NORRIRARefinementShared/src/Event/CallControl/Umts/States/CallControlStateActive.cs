@@ -5,7 +5,6 @@ using NORRIRA.Decoder.Framework.MessageIdentification;
 using NORRIRA.Domain.Refinement;
 using NORRIRA.IdentityRepository;
 using NORRIRA.InformationElement;
-using NORRIRA.Refinement.InformationElement.InternalAndTimer;
 using NORRIRA.Refinement.Shared.Event.CallControl.Common;
 using NORRIRA.Refinement.Utility;
 using NORRIRA.Refinement.Utility.Event.CallControl;

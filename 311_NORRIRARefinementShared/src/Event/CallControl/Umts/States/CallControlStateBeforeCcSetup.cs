@@ -7,7 +7,6 @@ namespace NORRIRA.Refinement.Shared.Event.CallControl.Umts.States
     using NORRIRA.Domain.Refinement;
     using NORRIRA.InformationElement;
     using NORRIRA.Refinement.Shared.Event.CallControl.Common;
-    using NORRIRA.Refinement.Shared.Event.CallControl.Data;
     using NORRIRA.Refinement.Shared.Event.CallControl.Umts;
     using NORRIRA.Refinement.Utility;
     using NORRIRA.Refinement.Utility.Event;

@@ -1,6 +1,5 @@
 using NORRIRA.Business;
 using NORRIRA.Domain.Refinement;
-using NORRIRA.Refinement.InformationElement.InternalAndTimer;
 using NORRIRA.DataModel;
 using NORRIRA.Decoder.Messages.L3;
 using NORRIRA.InformationElement;
