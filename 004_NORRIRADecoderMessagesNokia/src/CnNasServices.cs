@@ -22,6 +22,14 @@ namespace NORRIRA.Decoder.Messages.Nokia
 	[GeneratedCode("EMPSL", "2.0 (C#.NET)")]
 	public class NokiaCnNtmInformation : NokiaV3Message
 	{
+		/// <summary>
+		/// The registration status the Nokia equipment monitor (220) reacts to (it stood nowhere): no service is the
+		/// text decoder's NOT_REGISTERED (2).
+		/// </summary>
+		public static class NetworkRegistryStatus
+		{
+			public const byte NoService = 2;
+		}
 
 		#region Inherited
 		protected static Message IdentifyMessage(HierarchyManager manager, Cursor cursor, Frame data, MessageIdentificationContext context)

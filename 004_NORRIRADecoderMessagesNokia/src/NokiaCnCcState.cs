@@ -24,6 +24,13 @@ namespace NORRIRA.Decoder.Messages.Nokia
 		private ushort GsmTransactionIdentifier_29;
 		private ushort CallControlState_30;
 
+		// The call control states the Nokia equipment monitor (220) follows (it names them; they stood nowhere). Guess:
+		// numbered in the order of a call (idle, mobile-originated setup, mobile-terminated setup, connected).
+		public const ushort Idle = 0;
+		public const ushort MoSetup = 1;
+		public const ushort MtSetup = 2;
+		public const ushort Connected = 3;
+
 		#endregion // Auto Generated Code - Do not modify
 
 		#region FACTORY METHODS

@@ -12,7 +12,7 @@ namespace NORRIRA.Decoder.Messages.Nokia
     /// <summary>
     /// This message represents all messages in Nokia V3 version. 
     /// </summary>
-    [Message(MessageIdentity.Undefined), ParentMessage(0, typeof(DecodedMessage)), MessagePathAttribute("Mode Reports;Nokia")]
+    [Message(MessageIdentity.NokiaV3Message), ParentMessage(0, typeof(DecodedMessage)), MessagePathAttribute("Mode Reports;Nokia")]
     [Serializable]
     public class NokiaV3Message : DecodedMessage
     {

@@ -97,6 +97,16 @@ namespace NORRIRA.InformationElement
         /// CipheringAlgorithm result value: Reserved.
         /// </summary>
         [SuppressMessage("Microsoft.Naming", "CA1700", Justification = "Name from 3gpp")]
-        CipherGprsReserved
+        CipherGprsReserved,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Unknown = 109,
+        No = 110,
+        A51 = 111,
+        A52 = 112,
+        A53 = 113,
+        AES1 = 114,
+        AES2 = 115,
+        UMTS = 116,
+        SNOW3G = 117,
     }
 }

@@ -15,6 +15,8 @@ namespace NORRIRA.InformationElement
         /// <summary>
         /// EmmCsFallbackResponse result value: CsFallbackAcceptedByTheUe.
         /// </summary>
-        CsFallbackAcceptedByTheUe = 1
+        CsFallbackAcceptedByTheUe = 1,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        CsFallbackAcceptedByUe = 2,
     }
 }

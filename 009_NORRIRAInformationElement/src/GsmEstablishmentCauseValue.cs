@@ -86,5 +86,18 @@ namespace NORRIRA.InformationElement
         /// Answer to EGPRS packet channel assignment.
         /// </summary>
         AnswerToEgprsPacketChannelRequest,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Emergency = 18,
+        ReRegistration1 = 19,
+        ReRegistration2 = 20,
+        AnswerToPage = 21,
+        MobileOriginatedCallEstablishmentOrSmsMessageTransmission = 22,
+        MobileOriginatedSpeechCall = 23,
+        MobileOriginatedDataCall = 24,
+        MobileOriginatedSmsServicesChannelRequest = 25,
+        PacketAccessEmergency = 26,
+        PacketAccessDetach = 27,
+        ForbiddenReRegistration1 = 28,
+        ForbiddenReRegistration2 = 29,
     }
 }

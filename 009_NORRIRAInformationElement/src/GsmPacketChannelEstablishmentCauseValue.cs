@@ -45,5 +45,21 @@ namespace NORRIRA.InformationElement
         /// Emergency call
         /// </summary>
         EmergencyCall,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        SinglePhasePacketAccess = 10,
+        TwoPhasePacketAccess = 11,
+        PacketPagingResponse = 12,
+        PacketCellUpdate = 13,
+        MobilityManagement = 14,
+        SingleBlockWithoutTbfEstablishment = 15,
+        SinglePhasePacketAccessRlcUnacknowledged = 16,
+        DedicatedChannelRequest = 17,
+        ReregistrationAccept = 18,
+        ReregistrationCombinedProcedures = 19,
+        ForbiddenReRegistrationAccept = 20,
+        ForbiddenCombinedProcedures = 21,
+        Reseved1 = 22,
+        Reseved2 = 23,
+        PacketReseAcces = 24,
     }
 }

@@ -61,7 +61,12 @@ namespace qvSipCommon
         None,
         Auto,
         Narrow,
-        Wide
+        Wide,
+        // The names the VoIP data services (176) set the AMR codecs' rates under (guesses: narrow and wide band).
+        VoIPDecodeTypeNB = Narrow,
+        VoIPDecodeTypeWB = Wide,
+        E_CODEC_TYPE_AMR_NB = Narrow,
+        E_CODEC_TYPE_AMR_WB = Wide
     }
 
     [Guid("58288897-1CDB-468e-AA51-990F1D94CCA1")]
@@ -69,7 +74,10 @@ namespace qvSipCommon
     {
         None,
         Incoming,
-        Outgoing
+        Outgoing,
+        // The names the VoIP data services (176) use.
+        Inbound = Incoming,
+        Outbound = Outgoing
     }
 
     /// <summary>
@@ -92,7 +100,32 @@ namespace qvSipCommon
         SamplePlaybackStarted,
         SipError,
         ChannelFaultedError,
-        LicenseCheckFailedError
+        LicenseCheckFailedError,
+        // The events the VoIP data services (176) wait for under other names (another version of the agent's events): the agent's own events
+        // where one means them, and events of their own that follow on (guesses).
+        qvEAgentSipTimeout,
+        eCallConnecting,
+        Invite,
+        Alerting,
+        Originate,
+        qvEAgentSipStop = Stopped,
+        qvEAgentSipStopped = Stopped,
+        qvEAgentUnRegistered = Unregistered,
+        qvEAgentDeRegistered = Unregistered,
+        Loggedout = Unregistered,
+        qvEAgentSipFatal = ChannelFaultedError,
+        qvEAgentSipRegistrationFailed = SipError,
+        eCallEstablished = Connected,
+        eCallRelease = Disconnected,
+        AgentCallIncoming = Incomming,
+        AgentCallCalled = Connected,
+        AgentCallFailed = SipError,
+        AgentCallTerminated = Disconnected,
+        EVENT_CALL_IDLE = Idle,
+        EVENT_CALL_FAILED = SipError,
+        EVENT_CALL_ENDED = Disconnected,
+        CallStarted = Connected,
+        CallStopped = Disconnected
     }
         
     [Guid("954DF5A7-849F-48f9-B35C-24032D4EDA9E")]
@@ -116,7 +149,9 @@ namespace qvSipCommon
     public enum eMosAlgo : byte { PACE99=0, P862_1=1, PACE01=2, P862=3, PACE_TA=4, NiQA=5, POLQA_NB=6, POLQA_SWB=7, MOSother=8 }
 
     [Guid("F277DEDF-F452-4f76-95BF-24BC8E4087B3")]
-    public enum eResultCode : byte { Okay=0, Silence=1, SynchEstimation=2, Timeout=3, TA=4, ResourceError=5, GeneralError=6 }
+    public enum eResultCode : byte { Okay=0, Silence=1, SynchEstimation=2, Timeout=3, TA=4, ResourceError=5, GeneralError=6,
+        // The results the VoIP data services (176) tell apart: Okay under another name, and results of their own (guesses).
+        Ok=Okay, HandshakeOngoing=7, HandshakeTerminated=8, LocalNoise=9, RemoteNoise=10, AbruptTermination=11 }
 
     [Guid("CE1B8DE5-062F-4aa1-877C-D1A83E6FE9DF")]
     public enum AgentWindowState

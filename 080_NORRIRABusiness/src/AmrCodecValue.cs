@@ -58,6 +58,13 @@ namespace NORRIRA.Business
         NoData = NoSpeech,
         Unknown = UnknownCodec,
         Undefined = UnknownCodec,
-        Undetermined = 54
+        Undetermined = 54,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Amr2385 = 55,
+        SpeechLost = 56,
+        Amr660 = 57,
+        Amr885 = 58,
+        Amr1265 = 59,
+        Amr1585 = 60,
     }
 }

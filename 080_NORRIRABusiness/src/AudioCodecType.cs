@@ -135,6 +135,17 @@ namespace NORRIRA.Business
         // The names that the data-service equipment (345) uses, written from its callers (they stood nowhere); guesses.
         AmrNb = Amr,
         AmrWb = AmrWB,
-        AacPlus = MPEG4HEAAC
+        AacPlus = MPEG4HEAAC,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        AMR_NB = AmrNb,
+        AMR_WB = AmrWB,
+        EVS_NB = 27,
+        IPMBMS_WB = 28,
+        GSM_FR = 29,
+        GSM_EFR = GsmEfr,
+        // The on-device driver's (036) names for the values above (guesses from the names).
+        AAC = Aac,
+        HE = MPEG4HEAAC,
+        MPEG = MPEGL3
     }
 }

@@ -49,5 +49,15 @@ namespace NORRIRA.Business
         // The names 305's call events use.
         Originated = MobileOriginated,
         Terminated = MobileTerminated,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        MobileOriginating = 7,
+        Outgoing = 8,
+        MobileTerminating = 9,
+        Originating = 10,
+        Terminating = 11,
+        Undetermined = 12,
+        // The EMP/MIVOTO phone driver's (048) names.
+        Mt = MobileTerminated,
+        Undefined = Unknown,
     }
 }

@@ -9,6 +9,15 @@ namespace NORRIRA.Business
         CircuitSwitched = 1,
         PacketSwitched = 2,
         // The refinement utilities' (107) name for no call domain.
-        NA = None
+        NA = None,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Cs = CircuitSwitched,
+        Voip = 3,
+        Circuit_Switched = CircuitSwitched,
+        Ims = 4,
+        CsOrIms = 5,
+        Unknown = None,
+        CS = CircuitSwitched,
+        CsVoice = CircuitSwitched,
     }
 }

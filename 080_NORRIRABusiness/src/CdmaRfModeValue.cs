@@ -34,5 +34,17 @@ namespace NORRIRA.Business
         Idle8Ps = 24,
         InCall = 25,
         InCall8Ps = 26,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Traffic = 256,
+        SystemReselection = 257,
+        Reset = 258,
+        CdmaSystemReselection = 259,
+        CdmaReset = 260,
+        EvdoPilotAcquisition = 261,
+        EvdoSync = 262,
+        EvdoIdle = 263,
+        EvdoTraffic = 264,
+        EvdoInactive = 265,
+        EvdoSuspend = 266,
     }
 }

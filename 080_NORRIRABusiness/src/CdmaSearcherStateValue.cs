@@ -19,5 +19,14 @@ namespace NORRIRA.Business
         SearcherPcg = 10,
         // Names that information element part 270 uses (aliases; guesses).
         UNKNOWN = Invalid,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        InvalidState = Invalid,
+        Idle = 11,
+        RecentlyDisabled = 12,
+        PilotAcquisition = 13,
+        SyncAcquisition = 14,
+        Traffic = 15,
+        TimingChange = 16,
+        SystemAccess = 17,
     }
 }

@@ -24,5 +24,18 @@ namespace NORRIRA.Business
         _20 = Bandwidth20MHz,
         _3 = Bandwidth3MHz,
         _5 = Bandwidth5MHz,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Mhz1_4 = 6,
+        Mhz3_0 = 7,
+        Mhz5_0 = 8,
+        Mhz10_0 = 9,
+        Mhz15_0 = 10,
+        Mhz20_0 = 11,
+        Bandwidth1Point4Mhz = 12,
+        Bandwidth3Mhz = Bandwidth3MHz,
+        Bandwidth5Mhz = Bandwidth5MHz,
+        Bandwidth10Mhz = Bandwidth10MHz,
+        Bandwidth15Mhz = Bandwidth15MHz,
+        Bandwidth20Mhz = Bandwidth20MHz,
     }
 }

@@ -14,5 +14,7 @@ namespace NORRIRA.Business
         undefined = Invalid,
         // The name 329's EpsScannedDuplexMode gives the invalid mode (alias; guess).
         Illegal = Invalid,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Unknown = 4,
     }
 }

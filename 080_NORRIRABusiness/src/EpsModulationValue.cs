@@ -13,5 +13,14 @@ namespace NORRIRA.Business
         Na = Invalid,
         None = Invalid,
         Unknown = Invalid,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Bit6 = Qam64,
+        QPSK = Qpsk,
+        _16QAM = Qam16,
+        Bit2 = Qpsk,
+        Bit4 = Qam16,
+        _64QAM = Qam64,
+        NotSet = Invalid,
+        Undefined = Invalid,
     }
 }

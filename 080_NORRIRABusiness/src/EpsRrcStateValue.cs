@@ -6,6 +6,21 @@ namespace NORRIRA.Business
         /// Idle is zero, so a default value reads as idle.
         /// </summary>
         Idle = 0,
-        Connected = 1
+        Connected = 1,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        ConnectedMode = Connected,
+        RrcConnected = Connected,
+        Enabled = Connected,
+        Camped = Idle,
+        EpsConnected = Connected,
+        RRC_CONNECTED = RrcConnected,
+        EpsRrcConnectionConnected = Connected,
+        InIdle = Idle,
+        IdleMode = Idle,
+        Disabled = Idle,
+        EpsRrcConnectionIdle = Idle,
+        Cch = 2,
+        EpsRrcIdle = Idle,
+        EpsRrcConnected = Connected,
     }
 }

@@ -17,6 +17,11 @@ namespace NORRIRA.Business
 
         public static readonly int InvalidSubCause = int.MinValue;
 
+        // The causes the VIA driver's (130) AT handler reports a command under: no answer in time, or a failed answer
+        // (guesses: the nearest AT causes).
+        public const NORRIRA.IdentityRepository.ErrorCauseIdentity ExecuteDeviceSessionAtCommandSentIsTimeout = NORRIRA.IdentityRepository.ErrorCauseIdentity.IdAtTimeout;
+        public const NORRIRA.IdentityRepository.ErrorCauseIdentity ExecuteDeviceSessionAtReplyReceivedIsFailedReply = NORRIRA.IdentityRepository.ErrorCauseIdentity.AtCommandWasNotExecuted;
+
         #endregion
 
         #region Fields

@@ -18,5 +18,12 @@ namespace NORRIRA.Business
         NoModemDataAvailable = 8,
         NoModemDataUnknown = 9,
         WaitingForModemPortResponse = 10,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Pilot = 11,
+        Suspend = 12,
+        TrafficChannelNormalOperation = 13,
+        Lost = 14,
+        UNKNOWN = 15,
+        ExchangingTraffic = 16,
     }
 }

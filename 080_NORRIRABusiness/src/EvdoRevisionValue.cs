@@ -8,6 +8,19 @@ namespace NORRIRA.Business
         Invalid = -1,
         Revision0 = 0,
         RevisionA = 1,
-        RevisionB = 2
+        RevisionB = 2,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        None = 3,
+        Undefined = 4,
+        Unknown = 5,
+        RevA = 6,
+        EvdoRevisionValueRevInvalid = 7,
+        EvdoRevisionValueRev0 = 8,
+        Unsupported = 9,
+        eHRPD = 10,
+        B = 11,
+        RevB = 12,
+        Rel0 = 13,
+        CheckInternalDevices = 14,
     }
 }

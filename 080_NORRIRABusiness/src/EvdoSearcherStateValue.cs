@@ -21,5 +21,8 @@ namespace NORRIRA.Business
         TrafficOfs = 76,
         // Names that information element part 270 uses (aliases; guesses).
         NotDefined = Invalid,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        InvalidState = Invalid,
+        Disabled = 77,
     }
 }

@@ -63,5 +63,20 @@ namespace NORRIRA.Business
         GsmChannelModeReserved = 275,
         GsmChannelModeSpeechData = 276,
         GsmChannelModeV110V14400Data = 277,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Epcsignalling = 278,
+        AfullAtpHalfPositionIs15 = 279,
+        A14_4KbSendFaxTchF14_4 = 280,
+        A9_6KbSendFaxTchF9_6 = 281,
+        A4_8KbSendFaxTchF4_8 = 282,
+        V32FullRate = 283,
+        FullRateCognitiveChannel = 284,
+        SpeechV3 = 285,
+        SpeechV4 = 286,
+        SpeechV5 = 287,
+        SpeechV6 = 288,
+        SpeechV2 = 289,
+        SpeechFullRateOrHalfRateVersion1 = 290,
+        SpeechFullRateOrHalfRateVersion2 = 291,
     }
 }

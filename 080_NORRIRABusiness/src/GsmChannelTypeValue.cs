@@ -42,5 +42,22 @@ namespace NORRIRA.Business
         SdcchSubchannel = 260,
         TchFullRate = 261,
         TchHalfRate = 262,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        TCH_PDCH_1SLOT = 263,
+        TCH_PDCH_2SLOT = 264,
+        Undefined = 265,
+        PacketTchOrPducch = 266,
+        PDCH_4SLOT = 267,
+        TCHF = TchF,
+        FullRateTchFRPlusSacch = 268,
+        FullRateTchFRPlusFacchFRHalfRateTchHRPlusSacch = 269,
+        HalfRateTchHRPlusSacch = 270,
+        AdaptiveMultiRateFRPlusSacch = 271,
+        MultiCallTch = 272,
+        Drbd = 273,
+        TchFullRateChannel = 274,
+        TchFullRateChannelUplinkMuted = 275,
+        TchFullRateChannelAMR = 276,
+        TchFullRateChannelAMRUplinkMuted = 277,
     }
 }

@@ -11,6 +11,11 @@ namespace NORRIRA.Business
         Hspa,
         HspaPlusMimo,
         HspaPlusDualCarrier,
-        HspaPlusMultiCarrier
+        HspaPlusMultiCarrier,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Mimo_DC_DL = 5,
+        Dual_Carrier_DL = 6,
+        MIMOandDPA = 7,
+        MIMO = 8,
     }
 }

@@ -43,6 +43,26 @@ namespace NORRIRA.Business
 
         // Algorithms the ACU device configuration (217) and PESQ equipment (336) name; no numbers in the code.
         ArrayEstimation = PerqualBGSegV3 + 1,
-        LQO_UQO
+        LQO_UQO,
+
+        // Algorithms the EMP/MIVOTO phone driver's (048) voice quality sessions name: POLQA narrowband under its names
+        // (guesses), and values of their own.
+        Polqa8kHz = P863Narrowband,
+        PolqaV2_8K = P863Narrowband,
+        Polqa16kHz = LQO_UQO + 1,
+        Virtual_8K,
+        Virtual_P863,
+        // The algorithms the VoIP data services (176) name: the MeltaFen agent's own audio quality score, none (bypass) and the MOS-LQO that
+        // its voice quality session selector leaves out (values of their own), and POLQA's short names (guesses).
+        AudioQuality,
+        Bypass,
+        MosLqo,
+        PolqaNb = P863Narrowband,
+        PolqaSwb = P863SuperWideband,
+        // The on-device driver's (036) names for the values above (guesses from the names); its internal WHISQ super wideband algorithm takes a value of its own.
+        Nb = P863Narrowband,
+        PesqITU_T_P_862 = Pesq,
+        Polqa20NonIntrusive = Nonintrusive,
+        WhisqSwb_Internal = MosLqo + 1
     }
 }

@@ -38,5 +38,7 @@ namespace NORRIRA.Business
         /// </summary>
         /// <remarks>The TMGI is used to identify an individual group in MBMS.</remarks>
         TmgiMbms,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Unknown = 6,
     }
 }

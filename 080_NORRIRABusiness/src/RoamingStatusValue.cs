@@ -7,6 +7,9 @@ namespace NORRIRA.Business
         /// </summary>
         NotRegistered = 0,
         HomeNetwork = 1,
-        Roaming = 2
+        Roaming = 2,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        NONROAMING = 3,
+        ROAMING = Roaming,
     }
 }

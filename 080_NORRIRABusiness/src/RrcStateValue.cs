@@ -13,6 +13,23 @@ namespace NORRIRA.Business
         CellFach = 2,
         ConnectedCellDch = 3,
         CellPch = 4,
-        UraPch = 5
+        UraPch = 5,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Connected = 6,
+        CellDch = ConnectedCellDch,
+        Idle = IdleMode,
+        Cell_Dch = CellDch,
+        CELL_DCH = CellDch,
+        IDLE = Idle,
+        Cell_DCH = CellDch,
+        IdleCell = IdleMode,
+        RrcCellDchMode = ConnectedCellDch,
+        ConnectedCellFach = CellFach,
+        Connected_CellFach = ConnectedCellFach,
+        Connected_CellDch = ConnectedCellDch,
+        CellDedicatedChannel = ConnectedCellDch,
+        CellDchCellFach = 7,
+        Disconnected = IdleMode,
+        CONNECTED = Connected,
     }
 }

@@ -31,6 +31,24 @@ namespace NORRIRA.Business
         /// by name, not by cast.
         /// </summary>
         G711aLaw = 8,
-        G711uLaw = 9
+        G711uLaw = 9,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        AmrFullWB = 10,
+        GsmFull = 11,
+        EnhancedFull = 12,
+        AmrFull = 13,
+        OfrAmrWideband = 14,
+        OhrAmrWideband = 15,
+        None = Unknown,
+        FullRateV1 = 16,
+        FullRateV2 = 17,
+        HalfRate = GsmHalfRate,
+        AmrWideBand = 18,
+        GsmHalf = 19,
+        AmrHalf = 20,
+        Evs = 21,
+        IpmbmsWB = 22,
+        AmrNb = 23,
+        AmrWb = 24,
     }
 }

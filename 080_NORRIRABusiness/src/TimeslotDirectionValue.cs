@@ -10,5 +10,7 @@ namespace NORRIRA.Business
         Downlink = 1,
         // Names that information element part 120 uses (added by ieenums.py; numbers and aliases are guesses).
         NotPresent = None,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Undefined = 2,
     }
 }

@@ -68,6 +68,10 @@ namespace NORRIRA.Business
         /// Vp8 and Avc come after the User slots at 16 and 17, not below Max.
         /// </summary>
         Vp8 = 16,
-        Avc = 17
+        Avc = 17,
+        // The on-device driver's (036) names for the values above (guesses from the names); VP9 takes a value of its own.
+        VP8 = Vp8,
+        Sorenson_H263 = H263,
+        VP9 = 18
     }
 }

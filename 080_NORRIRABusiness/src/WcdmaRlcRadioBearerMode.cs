@@ -12,5 +12,8 @@ namespace NORRIRA.Business
         AcknowledgedMode = 3,
         // Names that information element part 270 uses (aliases; guesses).
         Unavailable = Invalid,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        None = 4,
+        InvalidValue = Invalid,
     }
 }

@@ -10,6 +10,10 @@ namespace NORRIRA.Business
         NeighborToStrongest = 2,
         Other = 3,
         // The refinement utilities' (107) name for no cell type.
-        Empty = None
+        Empty = None,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Defined = 4,
+        Undefined = 5,
+        Serving = 6,
     }
 }

@@ -124,5 +124,18 @@ namespace NORRIRA.Refinement.Utility
         /// SACCH
         /// </summary>
         Sacch,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        AmrHeader = 22,
+        Facch = 23,
+        FacchSacch = 24,
+        FacchFacchSacch = 25,
+        FacchERasBCCH = 26,
+        FacchSacchERasBCCH = 27,
+        NoDataBlock = 28,
+        Fb_Inband_CodecModeAbsent = 29,
+        Fb_Inband_CodecModeRequest_8900 = 30,
+        Hb_Inband_CodecModeAbsent = 31,
+        Hb_Inband_CodecModeRequest_4900 = 32,
+        Hb_Inband_CodecModeRequest_5300 = 33,
     }
 }

@@ -59,5 +59,8 @@ namespace NORRIRA.Refinement.Utility
         /// FACCH or SACCH frame flag
         /// </summary>
         Facch,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        SID_UPDATE = 11,
+        SID_FIRST = 12,
     }
 }

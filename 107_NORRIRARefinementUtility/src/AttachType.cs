@@ -29,5 +29,7 @@ namespace NORRIRA.Refinement.Utility
         /// Still not used.
         /// </summary>
         NotUsed2,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Illegal = 8,
     }
 }

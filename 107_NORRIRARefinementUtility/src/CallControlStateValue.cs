@@ -87,5 +87,18 @@ namespace NORRIRA.Refinement.Utility
         /// MT modify, added at release v6.10.
         /// </summary>
         MtModify = 27,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Null = NullState,
+        NotApplicableOrNotApplicableOrUnknown = 28,
+        Idle = 29,
+        CallInitiated = 30,
+        MobileOriginatingCallProceeding = 31,
+        MobileTerminatingCallConfirmed = 32,
+        Disconnect = 33,
+        Hold = 34,
+        MultipartyCall = 35,
+        CallPrecedenceProcessing = 36,
+        ReestablishFromActive = 37,
+        CALLCONTROL_ACTIVE = 38,
     }
 }

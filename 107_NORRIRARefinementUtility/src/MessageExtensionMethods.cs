@@ -23,6 +23,13 @@ namespace NORRIRA.Refinement.Utility
 		/// Otherwise <see cref="GsmArfcn.InvalidValue"/>.
 		/// </returns>
 		[CLSCompliant(false)]
+		public static GsmArfcn GetBcchArfcn(this NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage msg)
+		{
+			// Without a serving BCCH ARFCN: the context's, else invalid.
+			return GetBcchArfcn(msg, null);
+		}
+
+		[CLSCompliant(false)]
 		public static GsmArfcn GetBcchArfcn(this NORRIRA.Decoder.Framework.MessageIdentification.DecodedMessage msg, GsmArfcn servingBcchArfcn)
 		{
 			uint channelNumber = ushort.MaxValue;

@@ -21,6 +21,14 @@ namespace NORRIRA.Refinement.Utility
             return new PercentageValue(this.rawValue);
         }
 
+        /// <summary>
+        /// A ratio between 0 and 1 (311's composers make their rates so: errors over blocks, not scaled by 100).
+        /// </summary>
+        public PercentageValue(double value)
+            : this(value, Unit.Unity)
+        {
+        }
+
         public PercentageValue(double value, Unit unit)
         {
             if (IsSupportedUnit(unit))

@@ -30,8 +30,12 @@ namespace NORRIRA.DataModel
 
     Baud128000 = 128000,
     Baud480600 = 480600,
+    // The rate the Nokia driver (220) opens its trace port at.
+    Baud921600 = 921600,
 
     // Another name the code uses.
-    BaudRate115200 = Baud115200
+    BaudRate115200 = Baud115200,
+    // The name the VIA equipment driver (130) opens its AT port at.
+    baudRate115200 = Baud115200
   };
 }

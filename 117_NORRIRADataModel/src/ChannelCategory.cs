@@ -135,6 +135,49 @@ namespace NORRIRA.DataModel
         QUALITYMEASUREMENT = Quality,
         AirInterfaceMessaging = AirInterface,
         // The Altair driver's (173) name for the category its diagnostic channel is made for.
-        Mobile = Diagnostic
+        Mobile = Diagnostic,
+        // The VIA equipment driver's (130) names: its ETS log channel (the air interface), its data server channel (a data
+        // channel) and its voice call (AT) channel (a value of its own); guesses.
+        Device = AirInterface,
+        DataServer = Data,
+        VoiceAndVideo = 146,
+        // The on-device driver's (036) names, written from its callers (guesses): its ODM channel, whose frames go to the
+        // on-device decoder and which its equipment creates for a Log channel, and whose decoded frames the monitors
+        // subscribe to (Log); its IP capture channel (OnDeviceIPSniff); its voice channel (Audio).
+        Unmodulated = Log,
+        OnDeviceDecoder = Log,
+        Decoder = Log,
+        IPDataCapture = OnDeviceIPSniff,
+        Other = OnDeviceIPSniff,
+        Voice = Audio,
+        // The EMP/MIVOTO phone driver's (048) names: its data service and IP sniffer channels (Data, IPSniff), and
+        // categories of its own for its TVP, print server, debug and window channels (values of their own; guesses).
+        DATA_SERVICE = Data,
+        IpSniffer = IPSniff,
+        Analyse = 147,
+        AudioQuality,
+        BinaryServerWindow,
+        DataSource,
+        DataWindow,
+        Layer3,
+        NETWORK_DRIVE_TEST,
+        OT_TVPem,
+        OT_Uri,
+        PRINT_SERVER,
+        PacketData,
+        PesqReport,
+        Platform,
+        PrintServerWindow,
+        TavorView,
+    // The categories the on-device driver's (036) executers subscribe to the frames of its ODM channel by: that
+    // channel's category, Log (guesses).
+    UEToEquipment = Log,
+    Web = Log,
+    Ftp = Log,
+    Streaming = Log,
+    OnDeviceLog = Log,
+    DataTransferLog = Log,
+    CpData = Log,
+    SixC = Log
     };
 }

@@ -60,6 +60,31 @@ namespace NORRIRA.DataModel
     Interrupted = 0x100,
     // Other names the phone drivers (Altair 173, Nokia 220) use for Inactive and None.
     NotActive = Inactive,
-    NULL = None
+    NULL = None,
+    // Other names the VIA equipment driver (130) uses for Active, ActivationFailed and Inactive.
+    ActiveState = Active,
+    ActivateFailed = ActivationFailed,
+    NotActivated = Inactive,
+    // The states the EMP/MIVOTO phone driver (048) sets of its own (values of their own, below the Interrupted bit).
+    Recording = 60,
+    Paused,
+    Start,
+    Starting,
+    Stopping,
+    Initializing,
+    Readying,
+    Configured,
+    ConnectionStopped,
+    Disconnecting,
+    FileActive,
+    IdleError,
+    InformationalActiveState,
+    PortError,
+    Unexpected,
+    AvailableButHasNotProvidedNorriraIdOrBootstrapVersion,
+    // The on-device IP sniff channel's (036) states: busy while activated, active (free) again when deactivated
+    // (guesses).
+    ChannelBusy = Activated,
+    ChannelActive = Deactivated
   }
 }

@@ -90,8 +90,11 @@ namespace NORRIRA.DataModel
     /// <summary>
     /// Not a key of its own: asks for the default rendering of the debug information, so it takes no key setting
     /// (055's DebugInformationKeys skips it with None).</summary>
-    UseDefaultRenderSettings
+    UseDefaultRenderSettings,
 
     #endregion The actual debug information keys defined above the end mark
+    // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+    Gsm_SqiMosCalculatorInternalState = 14,
+    CallControlDetail = 15,
   }
 }

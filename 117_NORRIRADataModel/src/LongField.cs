@@ -35,6 +35,9 @@ namespace NORRIRA.DataModel
 		}
 		#endregion
 
+		// The size as a constant, for payload lengths counted at compile time (the on-device driver, 036).
+		public const int Size = sizeof(long);
+
 		#region Properties
 		/// <summary>
 		/// Returns how many bytes are taken by an instance of the LongField.

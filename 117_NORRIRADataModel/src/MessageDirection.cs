@@ -37,6 +37,15 @@ namespace NORRIRA.DataModel
     LeftRight = Uplink, RightLeft = Downlink,
     // The Qualcomm decoder's (210) names: from and to the mobile; what the phone sends out and takes in.
     FromMobile = Uplink, ToMobile = Downlink, UplinkMessage = Uplink, DownlinkMessage = Downlink,
-    Outbound = Uplink, Inbound = Downlink, Outgoing = Uplink, Incoming = Downlink
+    Outbound = Uplink, Inbound = Downlink, Outgoing = Uplink, Incoming = Downlink,
+    // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+    Ul = Uplink,
+    ToNetwork = Uplink,
+    MobileTerminated = Downlink,
+    MobileOriginated = Uplink,
+    Dl = DL,
+    TerminatedMobile = Downlink,
+    OriginatedMobile = Uplink,
+    Reply = Downlink,
   }
 }

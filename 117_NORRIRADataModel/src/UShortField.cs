@@ -12,6 +12,9 @@ namespace NORRIRA.DataModel
 		public UShortField(DataFrame dataFrame, FieldOffset cursor) : base(SizeOf, dataFrame, cursor)
 		{ }
 
+		// The size as a constant, for payload lengths counted at compile time (the on-device driver, 036).
+		public const int Size = sizeof(ushort);
+
 		/// <summary>
 		/// The size of the <see cref="UShortField"/>.
 		/// </summary>

@@ -438,6 +438,23 @@ namespace NORRIRA.DataModel
     MB = Megabyte,
     MegaByte = Megabyte,
     TotalKiloByte = Kilobyte,
-    b = Bit
+    b = Bit,
+    // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+    WcdmaCpichRscp = 1235,
+    logarithmic_milliwatt = DecibelMilliWatt,
+    bps = BitsPerSecond,
+    DeciDbm = 1237,
+    Slot = 1238,
+    CompensatedDecibel = 1239,
+    bit = Bit,
+    Lin = 1240,
+    Milliwatt = MilliWatt,
+    KBPS = kbps,
+    WcdmaCpichEcNo = 1241,
+    RelativeDecibel = 1242,
+    Invalid = 1243,
+    bitspersecond = BitsPerSecond,
+    logarithmic_milliwatt_per_milliwatt = 1244,
+    PowerRatio = 1245,
 }
 }

@@ -27,6 +27,9 @@ namespace NORRIRA.InformationElement
   public enum EpsEmbmsAreaTypeValue
   {
     SingleArea   = 0,
-    MultipleAreas = 1
+    MultipleAreas = 1,
+    // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+    Local = 2,
+    CellReserved = 3,
   }
 }

@@ -23,6 +23,12 @@ namespace NORRIRA.InformationElement
         /// </summary>
         /// <param name="key">The key that represents the EARFCN.</param>
         /// <returns>The EARFCN for the key, or an invalid value if the key is not valid.</returns>
+        public Earfcn GetEarfcn()
+        {
+            // The first EARFCN, as the property above gives it.
+            return this.GetEarfcn(base.ConvertToKey(0));
+        }
+
         public Earfcn GetEarfcn(int key)
         {
             if (this.IsKeyValid(key))

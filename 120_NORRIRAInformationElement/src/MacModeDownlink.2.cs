@@ -14,13 +14,19 @@ namespace NORRIRA.InformationElement
   {
     None,
     No,
-    Yes
+    Yes,
+    // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+    On = 3,
+    Off = 4,
   }
 
   public enum ModulationValue
   {
     GaussianMinimumShiftKeying,
-    EightPhaseShiftKeying
+    EightPhaseShiftKeying,
+    // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+    GmskAndPsk8 = 2,
+    Gmsk = 3,
   }
 
   public enum MacModeUplinkValue

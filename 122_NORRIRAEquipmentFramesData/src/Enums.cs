@@ -10,7 +10,16 @@ namespace NORRIRA.Equipment.Frames.Data
         SessionCompletionRtpTimeout,
         SessionSetupIncoming,
         SessionSetupOutgoing,
-        HangUpTimeout
+        HangUpTimeout,
+        // The states the VoIP data services (176) report (they stood nowhere): values of their own that follow on (guesses).
+        Ringing,
+        StartupSIPDial,
+        StartupFailed,
+        StartupRelease,
+        SessionCompletedMos,
+        ServerError,
+        Failed,
+        Dropped
     }
 
     public enum NetworkConnectStatus

@@ -12,7 +12,7 @@ namespace NORRIRA.Equipment.VIA
 	/// <summary>
 	/// Class variant of the VIA specific AtSupervisor.
 	/// </summary>
-	public class VIAAtSupervisor : AtPortSupervisor<VIAAtHandler, VIASerialPortLayer>
+	public partial class VIAAtSupervisor : AtPortSupervisor<VIAAtHandler, VIASerialPortLayer>
     {
 		private Type atHandlerType;
 

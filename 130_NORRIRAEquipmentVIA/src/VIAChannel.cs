@@ -24,6 +24,8 @@ using NORRIRA.Equipment.Data;
 
 namespace NORRIRA.Equipment.VIA
 {
+    using IExecuterModule = NORRIRA.Equipment.VIA.Executers.IExecuterModule;
+
     class VIAChannel : EquipmentChannel
     {
         const double ActivateSequenceTimeout = 100;
@@ -510,11 +512,11 @@ namespace NORRIRA.Equipment.VIA
             this.SetActiveStateLost();
         }
 
-        private void OnAtFrame(AT.Frame frame)
+        private void OnAtFrame(NORRIRA.Equipment.AT.Frame frame)
         {
             if (this.InvokeRequired)
             {
-                this.BeginInvoke(new Action<AT.Frame>(this.OnAtFrame), frame);
+                this.BeginInvoke(new Action<NORRIRA.Equipment.AT.Frame>(this.OnAtFrame), frame);
                 return;
             }
 

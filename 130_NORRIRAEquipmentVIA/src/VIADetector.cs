@@ -20,7 +20,7 @@ namespace NORRIRA.Equipment.VIA
     /// <summary>
     /// Represents a detector for VIA devices
     /// </summary>
-    public class VIADetector : AutoDetector
+    public partial class VIADetector : AutoDetector
     {
         #region Private Fields
 
@@ -215,7 +215,7 @@ namespace NORRIRA.Equipment.VIA
             else if ( channelType == Tokens.DataToken.ToString() )
             {
                 descriptor = new DataChannelDescriptor( NetworkConnectType.Localhost );
-                responsePort.Post( new EquipmentChannelDescriptor( ChannelCategory.DataServer, 12289 ) );
+                responsePort.Post( new EquipmentChannelDescriptor( ChannelCategory.DataServer, (ProducerIdentity)12289 ) );
             }
             else if ( channelType == Tokens.VoiceAndVideoToken.ToString() )
             {

@@ -59,7 +59,7 @@ namespace NORRIRA.Equipment.VIA
         public override void Initialize()
         {
             Subscribe(ChannelCategory.Message,
-                new List<MessageIdentity> { 57397 },
+                new List<MessageIdentity> { (MessageIdentity)57397 },
                 new Action<DataModel.Message>(this.OnNewMessage)
                 );
 
@@ -103,7 +103,7 @@ namespace NORRIRA.Equipment.VIA
         /// <param name="message"></param>
         private void OnNewMessage(DataModel.Message message)
         {
-            if (message.IsMessage(57397))
+            if (message.IsMessage((MessageIdentity)57397))
             {
                 ViaCpReportEventTraceRsp rsp = message as ViaCpReportEventTraceRsp;
 

@@ -496,7 +496,9 @@ namespace NORRIRA.Decoder.Messages.Internal
         /// <summary>
         /// MT_SETUP_TIME
         /// </summary>
-        MtSetupTime = 0x2B
+        MtSetupTime = 0x2B,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        DialAttempt = 44,
     }
 
     /// <summary>
@@ -768,6 +770,8 @@ namespace NORRIRA.Decoder.Messages.Internal
         INTERNAL_REPORT_57 = 57,
         INTERNAL_REPORT_64 = 64,
         INTERNAL_REPORT_65 = 65,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        DialAttempt = 66,
     }
     #endregion
 }

@@ -19,5 +19,8 @@ namespace NORRIRA.InformationElement
         /// GRR state is PACKET TRANSFER, i.e. PACKET IDLE is not set.
         /// </summary>
         PacketTransfer,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Packet_transfer = PacketTransfer,
+        Packet_Idle = PacketIdle,
     } // public enum GrrStateValue
 } // namespace NORRIRA.InformationElement

@@ -44,5 +44,12 @@ namespace NORRIRA.InformationElement
         /// Spare value. Interpreted as Packet Access not Allowed
         /// </summary>
         SpareInterpretedAsPacketAccessNotAllowed = 1,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        NotUsed = 9,
+        Class1 = 10,
+        Class3 = 11,
+        Class4 = 12,
+        Class5 = 13,
+        Class6 = 14,
     } // public enum PriorityAccessThrValue
 } // namespace NORRIRA.InformationElement

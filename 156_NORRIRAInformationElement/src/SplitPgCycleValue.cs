@@ -19,5 +19,8 @@ namespace NORRIRA.InformationElement
         /// Supported.
         /// </summary>
         SplitPgCycleSupported = 1,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        CcnchSupport = 3,
+        CcnchNotSupport = 4,
     } // public enum SplitPgCycleValue
 } // namespace NORRIRA.InformationElement

@@ -448,14 +448,36 @@ namespace NORRIRA.Configuration
         {
             get
             {
-                return base[propertyName];
+                return base[this.SettingName(propertyName)];
             }
 
             set
             {
-                base[propertyName] = value;
+                base[this.SettingName(propertyName)] = value;
                 this.RegisterEvent(value as INotifyPropertyChanged);
             }
+        }
+
+        /// <summary>
+        /// The name of the setting the given name stands for. The .NET Framework finds a setting by its name in any
+        /// letter case (as the Melvovo settings, 178, read theirs); Mono's settings match the case exactly.
+        /// </summary>
+        private string SettingName(string propertyName)
+        {
+            if (propertyName == null || this.Properties[propertyName] != null)
+            {
+                return propertyName;
+            }
+
+            foreach (SettingsProperty property in this.Properties)
+            {
+                if (string.Equals(property.Name, propertyName, StringComparison.OrdinalIgnoreCase))
+                {
+                    return property.Name;
+                }
+            }
+
+            return propertyName;
         }
 
         /// <summary>

@@ -12,6 +12,9 @@ namespace NORRIRA.Configuration
 
         Single = 1,
 
-        Multiple = 2
+        Multiple = 2,
+
+        // The EMP/MIVOTO driver's (048) name for Multiple.
+        SelectMany = Multiple
     }
 }

@@ -21,7 +21,7 @@ namespace NORRIRA.Equipment.Data.Voip
     /// start, registration and an active call have been checked.
     /// </summary>
     [Serializable]
-    public class DataVoiceQualitySessionSelector : SessionSelector<VoiceQualitySettings, VoiceQualitySessionResult>, IExecuterModule
+    public partial class DataVoiceQualitySessionSelector : SessionSelector<VoiceQualitySettings, VoiceQualitySessionResult>, IExecuterModule
     {
         private Action<Frame> m_writeCallback;
         private Action<IEnumerable<Frame>> m_multipleWriteCallback;

@@ -15,6 +15,8 @@ using BeldeNix;
 
 namespace NORRIRA.Equipment.Data.Voip
 {
+    using Resources = NORRIRA.Equipment.Data.Voip.Properties.Resources;
+
     /// <summary>
     /// Executor for hangup.
     /// </summary>

@@ -1,5 +1,7 @@
 namespace NORRIRA.Equipment.Data.Voip
 {
+    using Resources = NORRIRA.Equipment.Data.Voip.Properties.Resources;
+
     using System;
     using System.Collections.Generic;
     using System.Net;

@@ -1,5 +1,6 @@
 using System;
 using NORRIRA.Core;
+using NORRIRA.Business;
 using NORRIRA.Domain.ServiceModel;
 using NORRIRA.ServiceModel;
 using NORRIRA.IdentityRepository;
@@ -12,6 +13,8 @@ using NORRIRA.Core.Trace;
 
 namespace NORRIRA.Equipment.Data.Voip
 {
+    using TraceEventType = NORRIRA.Core.Trace.TraceEventType;
+
     /// <summary>
     /// Base class for all sip session executors
     /// </summary>

@@ -15,6 +15,11 @@ namespace NORRIRA.Equipment.Data.Voip
 	[Serializable]
 	public class SipRegisterPjsipExecuter : BaseDataExecuter<SipRegisterSettings, SessionResult>, ISipRegisterExecuter
 	{
+		// The constructor the data factory (345) creates the VoIP executers with, as SipUnregisterPjsipExecuter's.
+		public SipRegisterPjsipExecuter(DataChannelDescriptor dataChannelDescriptor, DataServiceMediator mediator) : base(dataChannelDescriptor, mediator, ServiceIdentity.SipRegister)
+		{
+		}
+
 		#region Member Functions
 
 		public override ValidationResults CanStart(SipRegisterSettings settings)

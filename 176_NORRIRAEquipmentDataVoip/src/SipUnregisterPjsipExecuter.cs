@@ -13,6 +13,8 @@ using NORRIRA.Equipment.Framework;
 
 namespace NORRIRA.Equipment.Data.Voip
 {
+    using Resources = NORRIRA.Equipment.Data.Voip.Properties.Resources;
+
     [Serializable]
     public class SipUnregisterPjsipExecuter : BaseDataExecuter<SipUnregisterSettings, SessionResult>, ISipUnregisterExecuter
     {
@@ -20,7 +22,7 @@ namespace NORRIRA.Equipment.Data.Voip
 
         [CLSCompliant(false)]
         public SipUnregisterPjsipExecuter(DataChannelDescriptor dataChannelDescriptor, DataServiceMediator mediator)
-            : base(dataChannelDescriptor, mediator, (ServiceIdentity)Identity.SipUnregisterExecuter)
+            : base(dataChannelDescriptor, mediator, ServiceIdentity.SipUnregister)
         {
         }
 

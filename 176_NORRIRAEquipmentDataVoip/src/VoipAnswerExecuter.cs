@@ -15,11 +15,18 @@ using NORRIRA.Equipment.Framework;
 
 namespace NORRIRA.Equipment.Data.Voip
 {
+    using Resources = NORRIRA.Equipment.Data.Voip.Properties.Resources;
+
 	[Serializable]
 	[IdentityRepositoryLicense(SettingsModelIdentity.VoipProviderServiceManifestIdentity, SettingsModelIdentity.VoipServiceLicenseIdentity)]
 	[LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
 	public class VoipAnswerExecuter : BaseDataExecuter<AnswerSettingsParameters, SessionResult>, IAnswerExecuter
 	{
+		// The constructor the data factory (345) creates the VoIP executers with, as VoipDialExecuter's.
+		public VoipAnswerExecuter(DataChannelDescriptor dataChannelDescriptor, DataServiceMediator mediator) : base(dataChannelDescriptor, mediator, ServiceIdentity.VoipAnswer)
+		{
+		}
+
 		#region Private Variables
 
 		private List<VoipCodecs> validCodecs = new List<VoipCodecs>() { VoipCodecs.AMR_Narrow_Band, VoipCodecs.G723, VoipCodecs.G726_16, VoipCodecs.Unspecified };

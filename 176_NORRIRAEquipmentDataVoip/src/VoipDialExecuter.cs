@@ -15,6 +15,8 @@ using NORRIRA.Services.SettingsModel;
 
 namespace NORRIRA.Equipment.Data.Voip
 {
+    using Resources = NORRIRA.Equipment.Data.Voip.Properties.Resources;
+
 	[Serializable]
 	[IdentityRepositoryLicense(SettingsModelIdentity.VoipProviderServiceManifestIdentity, SettingsModelIdentity.VoipServiceLicenseIdentity)]
 	[LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
@@ -99,7 +101,7 @@ namespace NORRIRA.Equipment.Data.Voip
 		#region Constructor
 		[SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
 		[CLSCompliant(false)]
-		public VoipDialExecuter(DataChannelDescriptor dataChannelDescriptor, DataServiceMediator mediator) : base(dataChannelDescriptor, mediator, (ServiceIdentity)Identity.DialExecuter)
+		public VoipDialExecuter(DataChannelDescriptor dataChannelDescriptor, DataServiceMediator mediator) : base(dataChannelDescriptor, mediator, ServiceIdentity.VoipDial)
 		{
 		}
 		#endregion

@@ -14,6 +14,8 @@ using NORRIRA.Services.SettingsModel;
 
 namespace NORRIRA.Equipment.Data.Voip
 {
+    using Resources = NORRIRA.Equipment.Data.Voip.Properties.Resources;
+
 	[Serializable]
 	[IdentityRepositoryLicense(SettingsModelIdentity.VoipProviderServiceManifestIdentity, SettingsModelIdentity.VoipServiceLicenseIdentity)]
 	[LicenseProvider(typeof(NORRIRA.Domain.License.LicenseProvider))]
@@ -89,7 +91,7 @@ namespace NORRIRA.Equipment.Data.Voip
 		#endregion
 
 		[System.CLSCompliant(false)]
-		public VoipHangUpExecuter(DataChannelDescriptor dataChannelDescriptor, DataServiceMediator mediator) : base (dataChannelDescriptor, mediator, (ServiceIdentity)Identity.HangUpExecuter)
+		public VoipHangUpExecuter(DataChannelDescriptor dataChannelDescriptor, DataServiceMediator mediator) : base (dataChannelDescriptor, mediator, ServiceIdentity.VoipHangUp)
 		{
 		}
 

@@ -21,6 +21,8 @@ using NORRIRA.Equipment.QualityMeasurement.Common;
 
 namespace NORRIRA.Equipment.Data.Voip
 {
+    using Resources = NORRIRA.Equipment.Data.Voip.Properties.Resources;
+
     [Serializable]
     internal class VoipVoiceQualityExecuterMeltaFenSession : VoipVoiceQualityExecuterSessionBase
     {

@@ -21,7 +21,23 @@ namespace NORRIRA.InformationElement
 		Ordered = 1,
 
 		/// <summary><![CDATA[Active]]></summary>
-		Active = 2
+		Active = 2,
 		#endregion
+		// Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+		NotModified = 3,
+		Modified = 4,
+		RatLockNotActive = 5,
+		CampsOnNormallyCell = 6,
+		Forced = 7,
+		Reselected = 8,
+		Locked = 9,
+		CampsOnAnyCell = 10,
+		ModificationPossible = 11,
+		Initial = 12,
+		RatLockActive = 13,
+		Enabled = 14,
+		NONE = 15,
+		SEARCH = 16,
+		LockedInteractiveMessage = 17,
 	}
 }

@@ -14,6 +14,9 @@ namespace NORRIRA.Equipment.Melvovo
 
     using NORRIRAEquipmentMelvovoApiWrapper;
 
+    // Inside NORRIRA.* the namespace NORRIRA.Resources (303) would hide the part's Properties.Resources.
+    using Resources = NORRIRA.Equipment.Melvovo.Properties.Resources;
+
     /// <summary>
     /// Instantiates the Melvovo API, gets an equipment object and subscribes to events
     /// </summary>

@@ -15,6 +15,11 @@ namespace NORRIRA.Equipment.Melvovo
         private List<List<Api.Commands>> iterations;
         private IEnumerator<List<Api.Commands>> enumerator;
 
+        // The groups name the enquiries of another version of the API (GetCurrent...); those that 282 holds under
+        // another name are pointed at it (MCC/MNC and signal quality: NetworkStatus, which gives the PLMN and the signal
+        // strength; register state: EmmStateInfo; PLMN selection mode and list; cell information: CampCellInfo; PDN
+        // context list: PdnList; bearer information: EpsBearerInfo; data statistics: EntityThroughput; additional
+        // update type: NasInfo; the last three and signal quality are guesses).
         /// <summary>
         /// In a generation we want the get requests separated into groups by their time usage
         /// towards the device. Index numbers reflects a group.
@@ -23,38 +28,38 @@ namespace NORRIRA.Equipment.Melvovo
         {
             new List<Api.Commands> {Api.Commands.GetCurrentBand,
                 Api.Commands.GetCurrentOperationMode, Api.Commands.GetCurrentRATInfo,
-                Api.Commands.GetCurrentIdentityInformation, Api.Commands.GetCurrentMCCMNC, 
-                Api.Commands.GetCurrentRegisterState, Api.Commands.GetCurrentRegionBoundState},
+                Api.Commands.GetCurrentIdentityInformation, Api.Commands.NetworkStatus, 
+                Api.Commands.EmmStateInfo, Api.Commands.GetCurrentRegionBoundState},
             
             new List<Api.Commands> {Api.Commands.GetCurrentBand,
                 Api.Commands.GetCurrentOperationMode, Api.Commands.GetCurrentRATInfo,
-                Api.Commands.GetCurrentCELLCAP, Api.Commands.GetCurrentPLMNSelMode, 
+                Api.Commands.GetCurrentCELLCAP, Api.Commands.PlmnSelectionMode, 
                 Api.Commands.GetCurrentModemTemperature, Api.Commands.GetCurrentDuplexMode, 
                 Api.Commands.GetCurrentNetworkMode},
 
             new List<Api.Commands> {Api.Commands.GetCurrentBand,
                 Api.Commands.GetCurrentOperationMode, Api.Commands.GetCurrentRATInfo, 
                 Api.Commands.GetCurrentSigningInformation, Api.Commands.GetCurrentFrequencyBand,
-                Api.Commands.GetCurrentAdditionalUpdateType, Api.Commands.GetCurrentLicenseDetail,
+                Api.Commands.NasInfo, Api.Commands.GetCurrentLicenseDetail,
                 Api.Commands.GetCurrentModemSimState},
             
             new List<Api.Commands> {Api.Commands.GetCurrentBand,
                 Api.Commands.GetCurrentOperationMode, Api.Commands.GetCurrentRATInfo, 
-                Api.Commands.GetCurrentIdentityInformation, Api.Commands.GetCurrentMCCMNC, 
-                Api.Commands.GetCurrentECCFreeCallSetting, Api.Commands.GetCurrentPLMNList,
+                Api.Commands.GetCurrentIdentityInformation, Api.Commands.NetworkStatus, 
+                Api.Commands.GetCurrentECCFreeCallSetting, Api.Commands.PlmnList,
                 Api.Commands.GetCurrentUEServiceSettingList},
 
             new List<Api.Commands> {Api.Commands.GetCurrentBand,
                 Api.Commands.GetCurrentOperationMode, Api.Commands.GetCurrentRATInfo,
-                Api.Commands.GetCurrentCELLCAP, Api.Commands.GetCurrentPLMNSelMode, 
-                Api.Commands.GetCurrentModemTemperature, Api.Commands.GetCurrentCellInformation, 
-                Api.Commands.GetCurrentSignalQuality},
+                Api.Commands.GetCurrentCELLCAP, Api.Commands.PlmnSelectionMode, 
+                Api.Commands.GetCurrentModemTemperature, Api.Commands.CampCellInfo, 
+                Api.Commands.NetworkStatus},
 
             new List<Api.Commands> {Api.Commands.GetCurrentBand,
                 Api.Commands.GetCurrentOperationMode, Api.Commands.GetCurrentRATInfo,
-                Api.Commands.GetCurrentPDNContextList, Api.Commands.GetCurrentBearerInformation,
+                Api.Commands.PdnList, Api.Commands.EpsBearerInfo,
                 Api.Commands.GetCurrentSigningInformation, Api.Commands.GetCurrentEPSQoS,
-                Api.Commands.GetCurrentAPNConfiguration, Api.Commands.GetCurrentDataStatistics}
+                Api.Commands.GetCurrentAPNConfiguration, Api.Commands.EntityThroughput}
         };
 
         public CommandIterator(List<Api.Commands> commands)

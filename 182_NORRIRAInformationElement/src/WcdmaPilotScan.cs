@@ -418,6 +418,20 @@ namespace NORRIRA.InformationElement
         SipSessionTerminated,
         SipInviteResponse180RingingSent,
         SipInviteResponse180RingingReceived,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        SipInkServiceSetup = 6,
+        MtCallAttempt = 7,
+        SipInkServiceInit = 8,
+        Invite = 9,
+        ServerInvite = 10,
+        Ringing = 11,
+        SessionProgress = 12,
+        ActiveCall = 13,
+        CallReset = 14,
+        CallAborted = 15,
+        CallTimeout = 16,
+        MoCallAttempt = 17,
+        Accept = 18,
     }
 
     public enum InternalVoiceCallEventType
@@ -425,6 +439,11 @@ namespace NORRIRA.InformationElement
         CallAttemptEvent,
         CallEstablishedEvent,
         CallEndEvent,
-        BlockOrDropEvent
+        BlockOrDropEvent,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        RadioBearerEstablished = 4,
+        RadioBearerReleased = 5,
+        Stop = 6,
+        Abort = 7,
     }
 }

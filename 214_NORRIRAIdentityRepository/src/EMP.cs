@@ -14,6 +14,9 @@ namespace NORRIRA.IdentityRepository
         public static readonly Identity Generic = new Identity("EMP Generic");
         public static readonly Identity SonyEricssonPrototype = new Identity("EMP SonyEricssonPrototype");
         public static readonly Identity EricssonPrototype = new Identity("EMP EricssonPrototype");
+        // The prototype models the EMP/MIVOTO driver (048) also knows (written from its callers).
+        public static readonly Identity CalvalinPrototype = new Identity("EMP CalvalinPrototype");
+        public static readonly Identity SonyCalvalinPrototype = new Identity("EMP SonyCalvalinPrototype");
         public static readonly Identity C702 = new Identity("EMP C702");
         public static readonly Identity K600i = new Identity("EMP K600i");
         public static readonly Identity K790a = new Identity("EMP K790a");

@@ -53,5 +53,8 @@ namespace NORRIRA.IdentityRepository
         public const InformationElementIdentity TdscdmaSyncUplinkId = InformationElementIdentity.TdscdmaSyncUplinkId;
         public const InformationElementIdentity UtranServingCellRrcCellIdentityInterior = InformationElementIdentity.UtranServingCellRrcCellIdentity;
         public const InformationElementIdentity WcdmaPilotScan = InformationElementIdentity.WcdmaPilotScan;
+        // 311: the TD-SCDMA neighbour CPI element (its descriptor's NeighborCpi); the CDMA/EV-DO RSSI scan (guess).
+        public const InformationElementIdentity TdscdmaNeighborCpi = InformationElementIdentity.NeighborCpi;
+        public const InformationElementIdentity ScanningCdmaEvdoRssiScanRssi = InformationElementIdentity.CdmaEvdoRssiScan;
     }
 }

@@ -2807,5 +2807,18 @@ namespace NORRIRA.IdentityRepository
         AmrCodecUsageDownlink = AmrCodecUsageDownlinkDescriptor,
         GsmEndOfVoiceCallIndication = 115159,
         GsmVoiceCallError = 115160,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        EPS_RRC_STATE = EPSRRCSTATE,
+        EPS_PDCP_RADIO_BEARER_DOWNLINK_THROUGHPUT = EpsPdcpRadioBearerThroughputDownlink,
+        EPS_PDCP_RADIO_BEARER_UPLINK_THROUGHPUT = EpsPdcpRadioBearerThroughputUplink,
+        TDSCDMA_HS_SESSION = TdscdmaHsSession,
+        TDSCDMA_TIMESLOT_HSPDSCH_RSCP = TdscdmaTimeslotHsPdschRscp,
+        TDSCDMA_PRIMARY_CARRIER_CHIP_SERVING_CELL_RSCP = 115161,
+        TDSCDMA_PHYSICAL_CHANNEL_DIRECTION = TdscdmaPhysicalChannelDirection,
+        TDSCDMA_PHYSICAL_CHANNEL_TIMESLOT = TdscdmaPhysicalChannelTimeslot,
+        MobileDeviceIdentity = 115162,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        ChannelStatus = 115163,
+        EpsMcchConfigured = 115164,
     }
 }

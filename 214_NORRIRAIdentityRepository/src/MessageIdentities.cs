@@ -6,6 +6,16 @@ namespace NORRIRA.IdentityRepository
     public static partial class MessageIdentities
     {
         /// <summary>
+        /// The on-device PTT call state report (036's PTT sessions switch on it).
+        /// </summary>
+        public const MessageIdentity OnDevicePttCallStateReport = MessageIdentity.OnDevicePttCallStateReport;
+
+        /// <summary>
+        /// The on-device PTT group call state report (5184).
+        /// </summary>
+        public const MessageIdentity OnDevicePttGroupCallStateReport = MessageIdentity.PttGroupCallStateReport;
+
+        /// <summary>
         /// Quality measurement audio MOS result of the downlink (56832, as its decoder message is registered).
         /// </summary>
         public const MessageIdentity AudioMosDownlink = MessageIdentity.AudioMosDownlink;
@@ -86,5 +96,14 @@ namespace NORRIRA.IdentityRepository
         /// GNSS a-priori position data report, a dependency of 342's position composer.
         /// </summary>
         public const MessageIdentity GnssAprioriPositionDataReport = MessageIdentity.GnssAprioriPositionDataReport;
+
+        // 311 (refinement shared): the messages its composers receive under these names.
+        public const MessageIdentity CmServiceRequest = MessageIdentity.GsmCmServiceRequestGo;
+        public const MessageIdentity UmtsSetup = MessageIdentity.CcSetup;
+        public const MessageIdentity UmtsDisconnect = MessageIdentity.ProtocolCcDisconnectMessage;
+        public const MessageIdentity RrcConnectionRequest = MessageIdentity.L3RrcConnectionRequest;
+        public const MessageIdentity EpsUeCapabilityInformation = MessageIdentity.EpsUeCapabilityInformation;
+        public const MessageIdentity MessageData = MessageIdentity.MessageData;
+        public const MessageIdentity CdmaScannedSpectrum = MessageIdentity.CdmaScannedSpectrum;
     }
 }

@@ -3809,8 +3809,8 @@ namespace NORRIRA.IdentityRepository
         MultiplexEntrySendReject = 3800,
         MultiplexEntrySendRelease_MultiplexEntrySendRelease = 53366,
         MultiuserEcFwdTrafficChannelStats = Qualcomm1xEvdoRevAMultiuserForwardStatistics,
-        NCDCNNTMINFORMATION = 3803,
-        NCDCNNTMSTATECHANGE = 3804,
+        NCDCNNTMINFORMATION = NokiaCnNtmInformation, // the Nokia equipment monitor (220) subscribes to 004's message under this name
+        NCDCNNTMSTATECHANGE = NokiaCnCcState, // the Nokia equipment monitor (220) subscribes to 004's message under this name
         NDIS_Action_Report = 3805,
         NDIS_Error_Report = 3806,
         NETWORK_STATUS_MESSAGE = 3807,
@@ -4428,7 +4428,7 @@ namespace NORRIRA.IdentityRepository
         OnDeviceGeneral_ServerAuthenticationResponseSuccess = OnDeviceServerAuthenticationResponseSuccess,
         OnDeviceGeneral_ServiceResetResponseFailure = ODSERVICESRESETRESPONSEFAILURE,
         OnDeviceGeneral_SetServerConfigurationResponseSuccess = OnDeviceSetServerConfigurationResponseSuccess,
-        OnDeviceHttpGetLogReport = 4434,
+        OnDeviceHttpGetLogReport = 36358, // the number 106's OnDeviceHttpGetLogReport casts (it stood as 4434, which no message carries)
         OnDeviceHttpGetLogReportVer2 = 4435,
         OnDeviceHttpGetLogReport_Ver1 = 4436,
         OnDeviceHttpGetLogReport_Ver2 = 4437,
@@ -4591,6 +4591,7 @@ namespace NORRIRA.IdentityRepository
         OnDevice_CallControl_SetLogConfigurationResponseFailure = 4594,
         OnDevice_CcAnswerRequest = 4595,
         OnDevice_CcCallStateReport = 4596,
+        OnDeviceCcCallStateReport = OnDevice_CcCallStateReport, // the on-device equipment monitor's (036) name for it
         OnDevice_CcSendDtmfDigitsRequest = 4597,
         OnDevice_CcSetLogConfigurationRequest = 4598,
         OnDevice_ClientAuthenticationStartResponseSuccess = 4599,
@@ -7551,7 +7552,8 @@ namespace NORRIRA.IdentityRepository
         NokiaLegacyGenericLayer1Uplink = Unknown,
         NokiaV3GsmSdcchFacchMessage = Unknown,
         NokiaV32Message = Unknown,
-        NokiaV3Message = Undefined,
+        // 004's Nokia V3 base message: Undefined, as 234's GarterioMessage, made the two clash when both decoders load.
+        NokiaV3Message = 106900,
         UPLINK_GENERIC_NAS_TRANSPORT = L3ECC_EMM_UPLINK_GENERIC_NAS_TRANSPORT_UL,
         URRC_NETWORK_INFO_MESSAGE_TYPE_ID = 7512,
         URRC_RB_MAPPING_INFO = QuavilorUrrcRbMappingInfoMessage,
@@ -7753,7 +7755,7 @@ namespace NORRIRA.IdentityRepository
         ViaCpRcpParMfpaRlpStatSpyCmd = 7708,
         ViaCpRcpRtm3PacketPerfStatesSpyRsp = 7709,
         ViaCpReportEventTraceCmd = 57396, // the number 322 casts for the message (066's formatter names it)
-        ViaCpReportEventTraceRsp = 7711,
+        ViaCpReportEventTraceRsp = 57397, // the number the VIA equipment monitor (130) subscribes to (next to the command's)
         ViaCpRmcFmpFngPositionSpyRsp = 7712,
         ViaCpRmcFmpMacPositionSpyRsp = 7713,
         ViaCpRmcRupSearcherStatusSpyCmd = 7714,
@@ -9392,6 +9394,41 @@ namespace NORRIRA.IdentityRepository
         OnDeviceExtendedAbmReport = 106003,
         OnDeviceQueryAbmConfigurationRequest = 106004,
         // 106's on-device SIP signaling log (written for 209's formatter of it): a number no cast uses (guess).
-        OnDeviceSipSignaling = 106005
+        OnDeviceSipSignaling = 106005,
+        // The on-device driver's (036) names for the ABM responses: the start and stop responses 106 decodes, and
+        // numbers no cast uses for the configuration responses 106 has no message of (guesses).
+        AbmStartResponse = OnDeviceAbmStartResponseSuccess,
+        AbmStopResponse = OnDeviceAbmStopResponseSuccess,
+        AbmUnexpectedResponse = OnDeviceAbmStartResponseFailure,
+        AbmQueryConfigurationResponse = 106006,
+        AbmSetConfigurationResponse = 106007,
+        AbmConditionalSetConfigurationResponse = 106008,
+        AbmSetInformationResponse = 106009,
+        AbmMeasurementInformationIndication = 106010,
+        AbmSetLogConfigurationResponse = 106011,
+        AbmLogConfigurationIndication = 106012,
+        // Names that 311 RefinementShared uses: the identity of the message class its composer receives under that name;
+        // MessageData and CdmaScannedSpectrum name no message class (numbers no cast uses; guesses). The WCDMA monitored
+        // set comes with the measurement control (guess).
+        SecurityModeFailure = SecurityModeFailureUl,
+        ChannelRelease = L3_RrMessage_ChannelRelease,
+        RadioChannelReleaseMessage = L3_RrMessage_ChannelRelease,
+        SynchronizationChannelInformation = SynchChannelInfo_RR,
+        SipInvite200Ok = Sip_Response_INVITE,
+        SipBye200Ok = Sip_Response_BYE,
+        RrcConnectionSetup_AsInt = RrcConnectionSetup,
+        MonitoredSetUpdate = MeasurementControl,
+        MessageData = 106100,
+        CdmaScannedSpectrum = 106101,
+        // Names for the identities 106's PTT call state report, add recipients and enable service failures carry (by
+        // number), written for the on-device driver's (036) PTT sessions.
+        OnDevicePttCallStateReport = 34544,
+        OnDevicePttAddRecipientsResponseFailure = 34312,
+        OnDevicePttEnablePttServiceResponseFailure = 34333,
+        // Names for the identities 106's HTTP post start and stop failures carry (by number), and a number no cast
+        // uses for the FTP configuration failure 106 has no message of, written for the on-device driver (036).
+        OnDeviceHttpPostStartResponseFailure = 36361,
+        OnDeviceHttpPostStopResponseFailure = 36364,
+        OnDeviceFtpGeneralResponseFailure = 106013
     }
 }

@@ -512,6 +512,7 @@ namespace NORRIRA.IdentityRepository
 
         OnDevice              = 0x8800,  // Used when getting classified on device by Moto/Zero/Dono etc.
         OnDeviceObject        = 0x8801,  // Used when getting data from the on device object...
+        OnDeviceGeneral       = OnDevice,  // The on-device driver's (036) interrogator's name for it (guess).
 
         PctelScan             = 0x9000,
         PctelPosition         = 0x9001,
@@ -601,6 +602,8 @@ namespace NORRIRA.IdentityRepository
         VIAAirInterface          = 0xFF35,     // VIA Air Interface
         // The names the VIA decoder (322) and LG decoder (148) register their producers under (guess: their air interfaces).
         Via                      = VIAAirInterface,
+        // The name the VIA equipment driver (130) gives its channel's producer.
+        VIA                      = VIAAirInterface,
         DISCRIMINATOR_LG         = LGAirInterface,
         AudioQuality             = 0xFF36,     // Audio Quality
         AudioQualityLegacyDataObject = 0xFF37, // Audio Quality Legacy Data Object
@@ -732,6 +735,10 @@ namespace NORRIRA.IdentityRepository
         EtsiQualityMeasurement = 65521,
         AudioSource = 65522,
         QualityMeasurement = AudioQuality,
+        // The producers the VoIP data services (176) address their quality measurement work orders to (guesses: the audio
+        // quality producer).
+        VoipQualityProviderInstance = AudioQuality,
+        MeltaFen = AudioQuality,
 
         // Producers the TUP decoders (241) switch on: the user streams whose layer 3 messages TupBaseMessage relays
         // and the older ones it maps onto them. Free numbers.
@@ -1217,5 +1224,32 @@ namespace NORRIRA.IdentityRepository
         RefinementComposer = Refinement_Composer,
         EnterOrExitWhiteListComposer = 0xE0B4,
         NorriraCalculation = 0xE0B5,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Radiocon = 65536,
+        // The EMP/MIVOTO phone driver's (048) names: its print server and interactive debug channels (the TVP reports of
+        // those channels), and producers of its own for its TVP, data and IP channels (new numbers; guesses).
+        PrintServer = TvpWcdmaPrintSrvReport,
+        AppPrintServer = TvpWcdmaPrintAppSrvReport,
+        AccPrintServer = TvpWcdmaPrintAccSrvReport,
+        AccCpuPrintServer = TvpWcdmaPrintAccCpuSrvReport,
+        LteCpuPrintServer = TvpWcdmaPrintLteCpuSrvReport,
+        DatCpuPrintServer = TvpWcdmaPrintDatCpuSrvReport,
+        AppInteractiveDebug = TvpWcdmaIdbgAppReport,
+        LteCpuInteractiveDebug = TvpWcdmaIdbgLteCpuReport,
+        DatCpuInteractiveDebug = TvpWcdmaIdbgDatCpuReport,
+        NorriraEqEmpTvp = 65537,
+        SonyEricsson = 65538,
+        EricssonAB = 65539,
+        MivotoData = 65540,
+        DataService = 65541,
+        // The on-device driver's (036) name for the producer of its ODM channel's frames (guess: the on-device producer,
+        // whose decoders 060 registers).
+        Qualipoc = OnDevice,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        WcdmaScanner = 65542,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        RefinementGeneral = 65543,
+        SquadVoipDestination = 65544,
+        SquadVoipOrigination = 65545,
     }
 }

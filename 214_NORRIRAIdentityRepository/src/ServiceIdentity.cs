@@ -254,6 +254,61 @@ namespace NORRIRA.IdentityRepository
         HangUpServiceIdentity = HangUp,
         VoiceCallOriginating = Dial,
         VoiceCallTerminating = Answer,
-        VideoCallOriginating = VideoDial
+        VideoCallOriginating = VideoDial,
+        // The name the Datang driver's (347) video dial executer registers its service under.
+        VpService = VideoDial,
+        // The names the VIA equipment driver (130) registers its executers under (guesses: the voice services they run).
+        DialExecuter = Dial,
+        HangUpExecuter = HangUp,
+        UmtsAnswer = Answer,
+        AtExecuter = ATExecuter,
+        // The CDMA 1xRTT dial the VIA equipment monitor (130) blocks while idle: a value of its own (guess).
+        Dial1xrtt = 0x1020,
+        // The names the VoIP data services (176) register their MeltaFen SIP (un)registration executers under.
+        ICOSCMLVC_SipRegisterServiceExecuter = SipRegister,
+        ICOSCMLVC_SipUnregisterServiceExecuter = SipUnregister,
+        // The names the Nokia driver's (220) executers run their calls under (the voice services it registers), and the
+        // data service its equipment monitor blocks while no call is up (a value of its own); guesses.
+        NokiaN9xGenericDial = Dial,
+        NokiaN9xGenericAnswer = Answer,
+        NokiaN9xGenericHangUpCall = HangUp,
+        NokiaN9xGenericVideoCall = VideoDial,
+        DetachedData = 0x245A,
+        // The names the on-device driver's (036) executers register their services under (the services they run), and
+        // the scanner services its service mediator lets run one at a time (values of their own); guesses.
+        AnswerVoipExecuter = VoipAnswer,
+        MtsiAnswer = VoipAnswer,
+        MtsiDial = VoipDial,
+        MtsiHangUp = VoipHangUp,
+        IAnswer = Answer,
+        OdmPttDisableService = PttDisable,
+        OdmPttEnableService = PttEnable,
+        OdmPttStartCallService = PttStartCall,
+        OnDevicePttReleaseFloor = PttReleaseFloor,
+        OnDevicePttRequestFloor = PttRequestFloor,
+        SipUnregisterService = SipUnregister,
+        Sms = SmsSend,
+        Http = HttpGet,
+        YouTubeStream = Streaming,
+        GsmRadioLink = 0x245B,
+        GsmEcio,
+        IsRlace,
+        IsEcio,
+        PilotRssi,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Logging = 268435368,
+        Mobile = 268435369,
+        CallControlDial = 268435370,
+        CallControlAnswer = 268435371,
+        UnitConversionService = 268435372,
+        // The names the EMP/MIVOTO phone driver (048) registers its executers under (the services they run; guesses).
+        CircuitDial = Dial,
+        VideoCircuitDial = VideoDial,
+        AnswerCall = Answer,
+        TvpAnswer = Answer,
+        HangupCall = HangUp,
+        ATService = AtService,
+        ATexec = ATExecuter,
+        TpvScanner = 268435373,
     }
 }

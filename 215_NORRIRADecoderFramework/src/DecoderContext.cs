@@ -385,6 +385,12 @@ namespace NORRIRA.Decoder.Framework
         /// <param name="informationElement">The IE that is sought.</param>
         /// <param name="defaultValue">The default value to return if there is no value in the context.</param>
         /// <returns>The value of the requested IE if known, or defaultvalue if it is not known.</returns>
+        public Boolean GetInformationElementBoolean(DecoderContextInformationBoolean informationElement)
+        {
+            // As GetInformationElementUInt32(informationElement): an unknown IE reads as the type's default.
+            return this.GetInformationElementBoolean(informationElement, false);
+        }
+
         public Boolean GetInformationElementBoolean(DecoderContextInformationBoolean informationElement, Boolean defaultValue)
         {
             Boolean value;

@@ -118,5 +118,20 @@ namespace NORRIRA.Decoder.Framework
 		TvpDecodingOtherRATs,
 		// Read by 209's on-device formatters (nothing sets it): whether an information element shows its field headers.
 		ShowInformationElementFieldHeaders,
+		// Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+		DownlinkTbfComplete = 38,
+		GmmActive = 39,
+		IsRawDataDecoding = 40,
+		SingleBlockAssignment = 41,
+		DecodeType567 = 42,
+		IsTrainingSequence = 43,
+		IsGprs = 44,
+		Edgesupported = 45,
+		InDedicatedMode = 46,
+		UnknownProtocolMessageToThisMs = 47,
+		MessageToMs = 48,
+		FrequencyHoppingActive = 49,
+		IsAddressedToMobile = 50,
+		IsRedirectionInProgress = 51,
 	}
 }

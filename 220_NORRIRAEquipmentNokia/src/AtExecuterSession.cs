@@ -34,7 +34,7 @@ namespace NORRIRA.Equipment.Nokia
         {
             if (((TaskSynchronizer)Synchronizer).InvokeRequired)
             {
-                Synchronizer.BeginDelayedInvoke(ref m_workItem, new Action<SessionContext<ATSettings>>(AT), sessionContext);
+                Synchronizer.BeginDelayedInvoke(out m_workItem, new Action<SessionContext<ATSettings>>(AT), new object[] { sessionContext });
                 Boolean result = (Boolean)Synchronizer.EndInvoke(m_workItem);
                 m_workItem = null;
                 sessionContext.ThrowIfCancelledOrFailed();

@@ -95,7 +95,7 @@ namespace NORRIRA.Equipment.Nokia
 		{
 			if (Synchronizer.InvokeRequired)
 			{
-				Synchronizer.BeginDelayedInvoke(ref m_workItem, new Action<SessionContext<DialSettingsParameters>>(Dial), sessionContext);
+				Synchronizer.BeginDelayedInvoke(out m_workItem, new Action<SessionContext<DialSettingsParameters>>(Dial), new object[] { sessionContext });
 				bool flag = (bool)Synchronizer.EndInvoke(m_workItem);
 				m_workItem = null;
 				sessionContext.ThrowIfCancelledOrFailed();

@@ -125,7 +125,7 @@ namespace NORRIRA.Equipment.Nokia
             // the work item.
             if (base.Synchronizer.InvokeRequired)
             {
-                base.Synchronizer.BeginDelayedInvoke(ref this.m_workItem, new Action<SessionContext<AnswerSettingsParameters>>(this.Answer), new object[]
+                base.Synchronizer.BeginDelayedInvoke(out this.m_workItem, new Action<SessionContext<AnswerSettingsParameters>>(this.Answer), new object[]
                 {
                     sessionContext
                 });

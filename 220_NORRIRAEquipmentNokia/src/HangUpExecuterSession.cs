@@ -75,7 +75,7 @@ namespace NORRIRA.Equipment.Nokia
 		{
 			if (Synchronizer.InvokeRequired)
 			{
-				Synchronizer.BeginDelayedInvoke(ref m_workItem, new Action<SessionContext<HangUpSettingsParameters>>(HangUp), sessionContext);
+				Synchronizer.BeginDelayedInvoke(out m_workItem, new Action<SessionContext<HangUpSettingsParameters>>(HangUp), new object[] { sessionContext });
 				// Blocks until Done completes the work item. False means any outcome other than
 				// Completed or Cancel.
 				bool flag = (bool)Synchronizer.EndInvoke(m_workItem);

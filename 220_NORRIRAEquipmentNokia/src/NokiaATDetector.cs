@@ -119,7 +119,7 @@ namespace NORRIRA.Equipment.Nokia
             {
                 return m_portLayer;
             }
-            return new SerialPortLayer(portName, BaudRate._480600);
+            return new SerialPortLayer(portName, BaudRate.Baud480600);
         }
 
         internal void SetPortLayer(IPortLayer port)
@@ -213,7 +213,8 @@ namespace NORRIRA.Equipment.Nokia
             m_identities.Add("RM-642", NORRIRA.IdentityRepository.Nokia.Nokia6720);
 			m_identities.Add("RM-527", NORRIRA.IdentityRepository.Nokia.NokiaC5);
 			m_identities.Add("RM-447", NORRIRA.IdentityRepository.Nokia.NokiaC5);
-			m_identities.Add("RM-447", NORRIRA.IdentityRepository.Nokia.NokiaC7);
+			// RM-447 stood a second time here (as the C7): the second Add threw, so no detector could be made. The first
+			// (C5) is kept.
 			m_identities.Add("RM-596", NORRIRA.IdentityRepository.Nokia.NokiaC7);
 
             m_standards = new System.Collections.Generic.Dictionary<string, Standard>();

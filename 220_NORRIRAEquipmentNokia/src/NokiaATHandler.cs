@@ -447,7 +447,7 @@ namespace NORRIRA.Equipment.Nokia
 
             using (ManualResetEvent sync = new ManualResetEvent(false))
             {
-                this.SendCommand(AtCommandStrings.VendorI8, (response) =>
+                this.SendCommand(InterfaceVersionCommand, (response) =>
                     {
                         if (response != null && response.Executed)
                         {

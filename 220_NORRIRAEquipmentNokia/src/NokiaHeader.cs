@@ -10,7 +10,7 @@ namespace NORRIRA.Equipment.Nokia
     {
         #region Constructors
 
-        public static NokiaHeader Create(Data buffer)
+        public static NokiaHeader Create(NORRIRA.Core.Data buffer)
         {
             NokiaHeader nokiaHeader = null;
             if (buffer != null && buffer.Count >= SmallHeaderSize)
@@ -45,7 +45,7 @@ namespace NORRIRA.Equipment.Nokia
         #endregion
 
         #region Private Methods
-        private NokiaHeader(Data buffer)
+        private NokiaHeader(NORRIRA.Core.Data buffer)
         {
             FrameLength = SmallHeaderSize;
 

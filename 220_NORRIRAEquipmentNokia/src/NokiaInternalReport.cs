@@ -27,6 +27,19 @@ namespace NORRIRA.Equipment.Nokia
         #endregion
 
         #region Constructors
+        // Written from size() and the vendor header (the constructor stood nowhere): the header, then the report's bytes.
+        public NokiaInternalReport(NORRIRA.DataModel.Frame report)
+            : base(size(report))
+        {
+            ByteArrayField header = new ByteArrayField(m_vendorHeader.Length, this);
+            header.Value = m_vendorHeader;
+            DataFrame reportFrame = report as DataFrame;
+            if (reportFrame != null && reportFrame.Length > 0)
+            {
+                new ByteArrayField(reportFrame.Length, this).Value = reportFrame.Data.ToArray();
+            }
+        }
+
 
         static NokiaInternalReport()
         {

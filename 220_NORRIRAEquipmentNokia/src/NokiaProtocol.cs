@@ -29,7 +29,7 @@ namespace NORRIRA.Equipment.Nokia
 
         #region Factory Methods
 
-        public static NokiaProtocolFrame Create(Data buffer, int frameLength, int payloadLength)
+        public static NokiaProtocolFrame Create(NORRIRA.Core.Data buffer, int frameLength, int payloadLength)
         {
             NokiaProtocolFrame nokiaFrame = null;
 
@@ -175,7 +175,7 @@ namespace NORRIRA.Equipment.Nokia
 
         #region Instance Methods
 
-        public static NokiaProtocolFrame Create(Data buffer)
+        public static NokiaProtocolFrame Create(NORRIRA.Core.Data buffer)
         {
             NokiaProtocolFrame nokiaDataFrame = null;
 

@@ -115,7 +115,7 @@ namespace NORRIRA.Equipment.Nokia
                (
                   new ValidationResult
                   (
-                     Resources.DeviceStateNotAvailable,
+                     Properties.Resources.DeviceStateNotAvailable,
                      this, Additions.gnga8s.qfuvok("⾡⾆⾓⾆⾗⾿⾛⾁⾁⾛⾜⾕", 12274), null, null
                   )
                );
@@ -124,7 +124,7 @@ namespace NORRIRA.Equipment.Nokia
                (
                   new ValidationResult
                   (
-                     Resources.EquipmentStateNotAllowed,
+                     Properties.Resources.EquipmentStateNotAllowed,
                      this, Additions.gnga8s.qfuvok("\u0CCF೮\u0CE5ೢ೮೯", 3211), null, null
                   )
                );
@@ -134,7 +134,7 @@ namespace NORRIRA.Equipment.Nokia
             (
                new ValidationResult
                (
-                  Resources.DeviceNotActivated,
+                  Properties.Resources.DeviceNotActivated,
                   this, Additions.gnga8s.qfuvok("⫯⫎⫕⫠⫂⫕⫈⫗⫀⫕⫄⫅", 10913), null, null
                )
             );

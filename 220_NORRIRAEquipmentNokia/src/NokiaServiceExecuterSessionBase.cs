@@ -102,7 +102,7 @@ namespace NORRIRA.Equipment.Nokia
             if (frame != null)
             {
                 StatusResponseFrame statusFrame = frame as StatusResponseFrame;
-                if (statusFrame != null && statusFrame.Status == StatusResponseFrame.ATStatus.OK) { retVal = true; }
+                if (statusFrame != null && statusFrame.Status == StatusResponseFrame.ATStatus.Ok) { retVal = true; }
             }
             return retVal;
         }

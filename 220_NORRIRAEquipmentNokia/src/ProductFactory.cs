@@ -3,14 +3,16 @@ namespace NORRIRA.Equipment.Nokia
     using NORRIRA.IdentityRepository;
     public sealed class ProductFactory
     {
+        // The models as the identity repository names them (Repository.Instance[product].Unique.Model); but for the N95
+        // they stood here in a shorter form that matched none, so no other phone got its product.
         private const string NokiaN95 = "N95";
-        private const string Nokia6120 = "6120";
-        private const string Nokia6121 = "6121";
-        private const string Generic = "Generic";
-        private const string NokiaN96 = "N96";
-        private const string Nokia6720 = "6720";
-        private const string NokiaC5 = "C5";
-        private const string NokiaC7 = "C7";
+        private const string Nokia6120 = "Nokia 6120";
+        private const string Nokia6121 = "Nokia 6121";
+        private const string Generic = "Nokia 01";
+        private const string NokiaN96 = "Nokia N96";
+        private const string Nokia6720 = "Nokia 6720";
+        private const string NokiaC5 = "Nokia C5.xx";
+        private const string NokiaC7 = "Nokia C7";
 
         private ProductFactory()
         {

@@ -197,7 +197,7 @@ namespace NORRIRA.Equipment.Nokia
 
         internal IPortLayer TracePortLayer
         {
-            get { return this.m_tracePortLayer ?? (this.m_tracePortLayer = new SerialPortLayer((Term)this.m_tracePortName, BaudRate.Rate921600)); }
+            get { return this.m_tracePortLayer ?? (this.m_tracePortLayer = new SerialPortLayer((Term)this.m_tracePortName, BaudRate.Baud921600)); }
             set { this.m_tracePortLayer = value; }
         }
 
@@ -380,7 +380,7 @@ namespace NORRIRA.Equipment.Nokia
 
             if (frame != null && (responseFrame = frame as StatusResponseFrame) != null)
             {
-                if (responseFrame.Status == StatusResponseFrame.ATStatus.OK)
+                if (responseFrame.Status == StatusResponseFrame.ATStatus.Ok)
                 {
                     executed = true;
                 }

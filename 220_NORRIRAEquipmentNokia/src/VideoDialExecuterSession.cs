@@ -83,7 +83,7 @@ namespace NORRIRA.Equipment.Nokia
             // the work item.
             if (this.Synchronizer.InvokeRequired)
             {
-                this.Synchronizer.BeginDelayedInvoke(ref this.m_workItem, new Action<SessionContext<VideoDialSettings>>(this.Dial), new object[]
+                this.Synchronizer.BeginDelayedInvoke(out this.m_workItem, new Action<SessionContext<VideoDialSettings>>(this.Dial), new object[]
                 {
                     sessionContext
                 });

@@ -37,6 +37,11 @@ namespace NORRIRA.InformationElement
 
         #region IEpsRrcState Support Methods
 
+        public bool IsInService()
+        {
+            return IsInService(this);
+        }
+
         public static bool IsInService(InformationElement<EpsRrcState, EpsRrcStateValue> ie)
         {
 			if (IsNotNullAndInContext(ie) && (ie.Value == EpsRrcStateValue.Idle || ie.Value == EpsRrcStateValue.Connected))

@@ -10,5 +10,7 @@ namespace NORRIRA.InformationElement
     {
         Registered = 0,
         Deregistered = 1,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        NotRegistered = 2,
     }
 }

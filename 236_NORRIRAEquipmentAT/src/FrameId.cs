@@ -19,6 +19,10 @@ namespace NORRIRA.Equipment.AT
 		PortInitMessage,
 		Ring,
 		ATCommand = Command,
-		AtCommand = Command
+		AtCommand = Command,
+		// The VIA driver's (130) name for a command frame sent to the phone.
+		SendAtOutAsync = Command,
+		// The EMP/MIVOTO driver's (048) name for a command frame.
+		CommandFrameId = Command
 	}
 }

@@ -53,7 +53,18 @@ namespace NORRIRA.Equipment.AT
 		Multiple = 6,
 		ReopenOnFailure = 7,
 		Single = 8,
-		Unknown = 9
+		Unknown = 9,
+		// How the VIA driver (130) holds its AT port: named in the settings or taken from the mobile explorer (values of
+		// their own).
+		FromSettingsOnly = 10,
+		FromExplorer = 11,
+		// How the EMP/MIVOTO driver (048) holds its AT ports: for a dialog, an event, a session, for good, and a port
+		// whose setup is given up (values of their own; guesses).
+		Dialog = 12,
+		Event = 13,
+		Session = 14,
+		Permanent = 15,
+		DiscardPortSetupComplete = 16
 	}
 
 	public enum QualityOfServiceTrafficClass

@@ -30,6 +30,10 @@ namespace NORRIRA.Equipment.AT
             /// </summary>
             Ok = 1,
             /// <summary>
+            /// OK, under the name the phone drivers (Melvovo 178, VIA 130) give it.
+            /// </summary>
+            OK = Ok,
+            /// <summary>
             /// Error.
             /// </summary>
             Error = 2,
@@ -44,7 +48,23 @@ namespace NORRIRA.Equipment.AT
             /// <summary>
             /// No carrier.
             /// </summary>
-            NoCarrier = 5
+            NoCarrier = 5,
+            /// <summary>
+            /// No answer in time: the status the Nokia driver's (220) answer sessions look for (a value of its own).
+            /// </summary>
+            Timeout = 6,
+            /// <summary>
+            /// The statuses the Datang driver (347) gives (Success also the EMP/MIVOTO driver's, 048) and looks for: another name where it means one (an error is
+            /// Error, success is OK, no answer is Timeout), an unsolicited line status and the supplementary service
+            /// states a command is still waiting on (values of their own, guesses).
+            /// </summary>
+            ERROR = Error,
+            Success = Ok,
+            NOANSWER = Timeout,
+            Unsolicited = 7,
+            SS_PENDING = 8,
+            SS_IN_PROGRESS = 9,
+            SS_ON_HOOK = 10
         }
 
         #region Construction

@@ -23,6 +23,7 @@ namespace NORRIRA.Equipment.AT
 		private const string ModelIdentificationCommand = "+CGMM";
 		private const string RevisionIdentificationCommand = "+CGMR";
 		private const string InternationalMobileSubscriberIdentityCommand = "+CIMI";
+		private const string ProductSerialNumberIdentificationCommand = "+CGSN";
 		private const string SubscriberNumberCommand = "+CNUM";
 		private const string SimStatusCommand = "+CPIN?";
 		private const string PhoneFunctionalityCommand = "+CFUN";
@@ -75,6 +76,13 @@ namespace NORRIRA.Equipment.AT
 		public virtual void QueryRevisionIdentification(Action<string> action)
 		{
 			this.SendCommandDoActionOnBody(RevisionIdentificationCommand, 0, action);
+		}
+
+		/// <summary>Requests the product serial number identification, the IMEI (AT+CGSN); the Nokia (220) and LG (254)
+		/// detectors ask for it.</summary>
+		public virtual void QueryProductSerialNumberIdentification(Action<string> action)
+		{
+			this.SendCommandDoActionOnBody(ProductSerialNumberIdentificationCommand, 0, action);
 		}
 
 		/// <summary>Requests the international mobile subscriber identity (AT+CIMI).</summary>

@@ -12,7 +12,10 @@ namespace NORRIRA.InformationElement
     public enum HspaTransportBlockSizeType
     {
         OctetAligned,
-        BitAligned
+        BitAligned,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        TransportBlockSizeTable16qam = 2,
+        TransportBlockSizeTable64qam = 3,
     }
 
     /// <summary>

@@ -24,5 +24,8 @@ namespace NORRIRA.InformationElement
         /// Circuit Switch data
         /// </summary>
         Csd = 3,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Packet = 4,
+        Unknown = 5,
     }
 }

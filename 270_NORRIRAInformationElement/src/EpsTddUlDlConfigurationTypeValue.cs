@@ -15,5 +15,8 @@ namespace NORRIRA.InformationElement
         /// Ten millisecond
         /// </summary>
         TenMillisecond = 10,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        _1 = 11,
+        _0 = 12,
     }
 }

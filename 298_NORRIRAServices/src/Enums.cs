@@ -23,7 +23,13 @@ namespace NORRIRA.Services
         [LocalizedDescription("Rate4To40", typeof(Properties.Resources))]
         Rate4To40 = 0x0004,
         [LocalizedDescription("Rate8To16", typeof(Properties.Resources))]
-        Rate8To16 = 0x0008
+        Rate8To16 = 0x0008,
+        // The on-device driver's (036) names for the values above (guesses from the names) (its converter maps them on the rates above in this order).
+        Unknown = None,
+        HalfRate = Rate1To171,
+        FullRate = Rate2To80,
+        QuaterRate = Rate4To40,
+        FullRateHighRate = Rate8To16
     }
 
     /// <summary>
@@ -57,7 +63,30 @@ namespace NORRIRA.Services
         NB12p2   = 7,
 
         [LocalizedDescription("Default", typeof(WE))]
-        Default   = 65535
+        Default   = 65535,
+        // The names the VoIP data services (176) use: no rate set (Default), the AMR rates by their bit rate, GSM EFR (12.2 kbit/s), and a
+        // 128 kbit/s rate of its own (guesses).
+        None = Default,
+        R4_75Bps = NB4p75,
+        R5_15Bps = NB5p15,
+        R5_9Bps = NB5p90,
+        R6_7Bps = NB6p70,
+        R7_4Bps = NB7p40,
+        R7_95Bps = NB7p95,
+        R10_2Bps = NB10p2,
+        R12_2Bps = NB12p2,
+        EFR = NB12p2,
+        Rate128k = 8,
+        // The on-device driver's (036) names for the values above (guesses from the names).
+        AMR475 = NB4p75,
+        AMR515 = NB5p15,
+        AMR590 = NB5p90,
+        AMR670 = NB6p70,
+        AMR740 = NB7p40,
+        AMR795 = NB7p95,
+        AMR102 = NB10p2,
+        AMR122 = NB12p2,
+        Unknown = Default
     }
 
     /// <summary>
@@ -97,7 +126,32 @@ namespace NORRIRA.Services
         SpeechLost = 14,
 
         [LocalizedDescription("Default", typeof(WE))]
-        Default = 65535
+        Default = 65535,
+        // The names the VoIP data services (176) use: no rate set (Default), the AMR-WB rates by their bit rate, and a 64 kbit/s rate of its
+        // own (guesses).
+        None = Default,
+        AMRWB0660 = Wb6p60,
+        R6600Bps = Wb6p60,
+        R8850Bps = Wb8p85,
+        R12650Bps = Wb12p65,
+        R14250Bps = Wb14p25,
+        R15850Bps = Wb15p85,
+        R18250Bps = Wb18p25,
+        R19850Bps = Wb19p85,
+        R23050Bps = Wb23p05,
+        R23850Bps = Wb23p85,
+        Rate64k = 9,
+        // The on-device driver's (036) names for the values above (guesses from the names).
+        AMR660 = Wb6p60,
+        AMR885 = Wb8p85,
+        AMR1265 = Wb12p65,
+        AMR1425 = Wb14p25,
+        AMR1585 = Wb15p85,
+        AMR1825 = Wb18p25,
+        AMR1985 = Wb19p85,
+        AMR2305 = Wb23p05,
+        AMR2385 = Wb23p85,
+        Unknown = Default
     }
 
     /// <summary>
@@ -138,6 +192,33 @@ namespace NORRIRA.Services
         /// </summary>
         [LocalizedDescription("EvrcB", typeof(WE))]
          EvrcB  = 0x01000000,
+        // The names the VoIP data services (176) use: none set, AMR narrow and wide band, G.711 (its A-law), IMS's mandatory codecs (AMR-NB
+        // and AMR-WB), and codecs of their own, each a bit of its own (guesses).
+        Unspecified = None,
+        GSMAMRNarrowband = AMRNB,
+        AMR_Narrow_Band = AMRNB,
+        NB_AMR = AMRNB,
+        GSMAMRWideband = AMRWB,
+        WB_AMR = AMRWB,
+        G711 = G711aLaw,
+        ImsMandatory = AMRNB | AMRWB,
+        G723 = 0x0004,
+        G726_16 = 0x0008,
+        G722 = 0x0020,
+        GSM = 0x0040,
+        SILK = 0x0080,
+        // The on-device driver's (036) names for the values above (guesses from the names); Limtone and the GSM full, half and enhanced
+        // full rate codecs, which it offers beside AMR, take bits of their own.
+        Amr = AMRNB,
+        Amr_nb = AMRNB,
+        Narrowband = AMRNB,
+        AmrWb = AMRWB,
+        Amr_wb = AMRWB,
+        WideBand = AMRWB,
+        Limtone = 0x0100,
+        Gsm_fr = 0x0200,
+        Gsm_hr = 0x0400,
+        Gsm_efr = 0x0800
     }
 
     /// <summary>
@@ -613,7 +694,12 @@ namespace NORRIRA.Services
                 UserDefined,
                 Peak,
                 Multipilots,
-                TopNScan
+                TopNScan,
+                // The EMP/MIVOTO phone driver's (048) test phone scan modes: its top-N and multi-system-information (BCH)
+                // scans and its scan of the strongest pilots (guesses: the scans of those names above).
+                TPScanTopN = TopN,
+                TPScanMultiSystemInformation = Bch,
+                TopPilot = TopN
             }
 
             [Surrogate(typeof(ReferenceSignalDataModesSurrogate))]

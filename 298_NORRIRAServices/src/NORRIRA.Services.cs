@@ -29,7 +29,12 @@ namespace NORRIRA.Services
         /// <summary>
         /// Specifies enum value for user defined mode type.
         /// </summary>
-        UserDefined
+        UserDefined,
+        // The on-device driver's (036) SIP registration without settings (a value of its own; guess).
+        SipRegisterWithNoSettings = 2,
+        // The names the VoIP data services (176) use for ClientBased and UserDefined (guesses).
+        ClientBasedSettings = ClientBased,
+        CallPlanSettingsOverride = UserDefined
     }
 
     #region From NORRIRA VoIP SIP Client
@@ -157,7 +162,9 @@ namespace NORRIRA.Services
         // The names that the data-service equipment (345) gives the two modes.
         Passive = PASV,
 
-        Active = PORT
+        Active = PORT,
+        // The on-device driver's (036) mode letting the device's FTP client choose (a value of its own; guess).
+        SdkAuto = 2
     }
 
     #endregion
@@ -194,7 +201,13 @@ namespace NORRIRA.Services
         UdpTransport = 9,
         DestinationPort = 10,
         UDP = 11,
-        Undefined = 12
+        Undefined = 12,
+        // The filter the VoIP data services (176) sniff a SIP registration with: every IP packet (a value of its own; a guess).
+        Ip = 13,
+        // The directions the on-device driver (036) filters its IP capture by: values of their own (guess).
+        UL = 14,
+        DL = 15,
+        Both = 16
     }
 
     [TypeConverter(typeof(EnumDescriptionConverter))]
@@ -219,7 +232,16 @@ namespace NORRIRA.Services
         // Other names of two sizes that the data-service equipment (345) gives them.
         Unlimited = FullPacketSize,
 
-        PacketSize128 = Bytes128
+        PacketSize128 = Bytes128,
+
+        // The name the VoIP data services (176) use for the full packet.
+        Full = FullPacketSize,
+        // The on-device driver's (036) names for the values above (guesses from the names).
+        Size64 = Bytes64,
+        Size128 = Bytes128,
+        Size192 = Bytes192,
+        Size256 = Bytes256,
+        SizeFull = FullPacketSize
     }
 
     #region Pesq Measurement Type
@@ -274,6 +296,9 @@ namespace NORRIRA.ServiceModel
         Unknown = 0,
 
         MobileTerminatedBlock = 4,
-        RestartSequenceOrder  = 10
+        RestartSequenceOrder  = 10,
+
+        // The EMP/MIVOTO phone driver's (048) cause when the audio sync status never came (a value of its own).
+        NoAudioSyncStatus = 11
     }
 }

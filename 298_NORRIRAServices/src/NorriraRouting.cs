@@ -61,7 +61,11 @@ namespace NORRIRA.Services
         Voip,
         CellularCall = Circuit,
         // The refinement utilities' (107) AQM start event's name for a voice (not video) telephony call (guess).
-        Telephone = Circuit
+        Telephone = Circuit,
+        // The EMP/MIVOTO phone driver's (048) name for a mobile originated call.
+        MobileOriginated = Mo,
+        // The on-device driver's (036) names for the values above (guesses from the names).
+        MobileToMobile = M2M
     }
 
     /// <summary>
@@ -83,7 +87,10 @@ namespace NORRIRA.Services
         // DlUl is the downlink and uplink measurement above).
         DoubleTalk,
         VoWIFI,
-        DlUl = DlUlSemiDuplex
+        DlUl = DlUlSemiDuplex,
+        // The on-device driver's (036) names for the values above (guesses from the names).
+        DL_UL = DlUlSemiDuplex,
+        Both = DlUlSemiDuplex
     }
 
     /// <summary>
@@ -127,7 +134,11 @@ namespace NORRIRA.Services
         UsbEcm = Rmu,
         AscomAcuR2 = AcuR2,
         AscomMtp4 = Mtp4,
-        AscomRmu = Rmu
+        AscomRmu = Rmu,
+        // The EMP/MIVOTO phone driver's (048) name for audio from the test equipment (guess: the equipment's audio).
+        TestEquipment = EquipmentAudio,
+        // The on-device driver's (036) names for the values above (guesses from the names).
+        OnDevice = Odm
     }
 
     /// <summary>

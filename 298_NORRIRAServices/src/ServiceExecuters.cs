@@ -200,6 +200,11 @@ namespace NORRIRA.Services
     {
     }
 
+    // Written: the network scan executer the EMP/MIVOTO phone driver (048) registers its WCDMA network scan as.
+    public interface INetworkScanExecuter : IScanExecuter<NetworkScanSettings, NetworkScanSettings, SessionResult>
+    {
+    }
+
     public interface IPilotScanExecuter : IPilotScanExecuterBase<PilotScanSettings, PilotScanSettings, SessionResult>
     {
     }

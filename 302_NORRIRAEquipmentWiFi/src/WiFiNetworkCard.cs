@@ -15,8 +15,10 @@ namespace NORRIRA.Equipment.WiFi
 
     using Microsoft.Practices.Unity;
 
+    using LicenseProvider = NORRIRA.Domain.License.LicenseProvider;
+
     [LicenseProvider(typeof (LicenseProvider))]
-    public class WiFiNetworkCard : Equipment
+    public partial class WiFiNetworkCard : Equipment
     {
         private readonly DataFactory dataFactory;
         private readonly IUnityContainer container;
@@ -34,8 +36,10 @@ namespace NORRIRA.Equipment.WiFi
 
             switch (serviceProviderChannelDescriptor.ChannelCategory)
             {
-                case ChannelCategory.Configuration:
-                case ChannelCategory.DataService:
+                // The data and IP sniffing channels of the card (006's NetworkCardDescriptor) go to the data factory;
+                // the Data channel of its Wi-Fi interface is the Wi-Fi channel.
+                case ChannelCategory.IPSniff:
+                case ChannelCategory.Data when !(descriptor is WiFiNetworkCardChannelDescriptor):
                     result.Add(this.dataFactory.CreateDataChannel(descriptor, this.Settings));
                     break;
                 case ChannelCategory.Data:

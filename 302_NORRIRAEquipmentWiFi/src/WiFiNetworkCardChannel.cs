@@ -117,7 +117,7 @@ namespace NORRIRA.Equipment.WiFi
 
         private void SetChannelStateActiveStateLost()
         {
-            base.ChannelState = ChannelState.ActivateStateLost;
+            base.ChannelState = ChannelState.ActiveStateLost;
         }
     }
 }

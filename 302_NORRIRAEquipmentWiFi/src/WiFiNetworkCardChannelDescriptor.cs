@@ -11,7 +11,7 @@ namespace NORRIRA.Equipment.WiFi
     public class WiFiNetworkCardChannelDescriptor : EquipmentChannelDescriptor
     {
         internal WiFiNetworkCardChannelDescriptor(NetworkInterface networkInterface)
-            : base(ChannelCategory.Data, ProducerIdentity.Signalling)
+            : base(ChannelCategory.Data, ProducerIdentity.NorriraWiFi)
         {
             NetworkInterface = networkInterface;
         }

@@ -13,7 +13,7 @@ namespace NORRIRA.Equipment.WiFi
     /// Represents a detector for detecting WiFi network interface connected to
     /// the computer.
     /// </summary>
-    public class WiFiNetworkCardDetector : NetworkCardDetector
+    public partial class WiFiNetworkCardDetector : NetworkCardDetector
     {
         private readonly string[] adaptersToExclude;
 

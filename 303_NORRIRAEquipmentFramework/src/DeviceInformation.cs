@@ -154,6 +154,18 @@ namespace NORRIRA.Equipment.Framework {
         /// ChannelArray.
         /// </summary>
         [XmlIgnore]
+        /// <summary>
+        /// The VIA detector's (130) view of the device: the channel whose port it opens (the first channel on a named
+        /// port; a guess), the serial number it reads (IMEI, else IMSI) and whether the device can scan (AT+MSCAN).
+        /// </summary>
+        public DeviceChannelInformation Port {
+            get { return Channels.FirstOrDefault(channel => !string.IsNullOrEmpty(channel.PortName)); }
+        }
+
+        public string SerialNumber { get; set; }
+
+        public bool MScanPossible { get; set; }
+
         public IList<DeviceChannelInformation> Channels {
             get { return m_channels; }
             set

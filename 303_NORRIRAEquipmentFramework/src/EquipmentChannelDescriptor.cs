@@ -18,6 +18,15 @@ namespace NORRIRA.Equipment.Framework
         private const string DeviceIdentityLabel = "DeviceIdentity";
         private const string ParentDeviceIdentityLabel = "ParentDeviceIdentity";
         /// <summary>
+        /// Initializes a new instance of the <see cref="EquipmentChannelDescriptor"/> class for a channel of no producer on
+        /// no port (as the Melvovo (178) and LG (254) detectors make their AT channels' descriptors).
+        /// </summary>
+        public EquipmentChannelDescriptor(ChannelCategory channelCategory)
+            : this(channelCategory, ProducerIdentity.None)
+        {
+        }
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="EquipmentChannelDescriptor"/> class for a channel on no port.
         /// </summary>
         public EquipmentChannelDescriptor(ChannelCategory channelCategory, ProducerIdentity producerIdentity)

@@ -11,6 +11,17 @@ namespace NORRIRA.Equipment.Framework
         {
         }
 
+        // The constructor the VIA detector (130) opens a phone's AT port with: 115200 baud, every byte raised as it comes.
+        // The synchronizer is the caller's (it receives the replies through its own ports); the layer keeps it for it.
+        public SerialPortLayer(string portName, System.ComponentModel.ISynchronizeInvoke synchronizer)
+            : this(portName, BaudRate.Baud115200)
+        {
+            Synchronizer = synchronizer;
+        }
+
+        // The synchronizer the caller gave (see above).
+        public System.ComponentModel.ISynchronizeInvoke Synchronizer { get; private set; }
+
         // The constructor that raises the data event for every byte that comes, with no read timer.
         public SerialPortLayer(string portName, BaudRate baudRate)
             : this(portName, baudRate, 1, TimeSpan.Zero)

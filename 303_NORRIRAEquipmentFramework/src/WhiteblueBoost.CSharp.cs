@@ -10,7 +10,49 @@ namespace NORRIRA.Equipment.Framework
         Idle,
         Active,
         OriginatingCall,
-        IncomingCall
+        IncomingCall,
+        // The states the VIA equipment driver (130) sets and waits for: another name for a state where it means one (no
+        // call is Idle, a call set up or dialed is OriginatingCall, a connected call is Active, a call received is
+        // IncomingCall, a cleared call is Idle), and the activating channel's state of its own (guesses).
+        None = Idle,
+        Setup = OriginatingCall,
+        Dialing = OriginatingCall,
+        Connected = Active,
+        ConnectedTraffic = Active,
+        Incoming = IncomingCall,
+        CallReceived = IncomingCall,
+        CallClear = Idle,
+        Disconnected = Idle,
+        Activating = 5,
+        // The Nokia driver's (220) names: no call is Idle, a call dialled or being set up is OriginatingCall, a call
+        // ringing at the phone is IncomingCall (guesses).
+        NoCall = Idle,
+        Dial = OriginatingCall,
+        AttemptDial = OriginatingCall,
+        Incomming = IncomingCall,
+        RingingMobileOriginated = IncomingCall,
+        // The on-device driver's (036) names: no call is Idle, a mobile terminated call being confirmed is IncomingCall
+        // (guesses).
+        Ready = Idle,
+        Attempting = IncomingCall,
+        // The Datang driver's (347) names: a dialled call alerting the other side is OriginatingCall; a call being
+        // connected, which its answer and video dial sessions wait for, a value of its own (guesses).
+        Alerting = OriginatingCall,
+        Connecting = 6,
+        // The on-device driver's (036) call states: ringing is IncomingCall, a completed call Idle; disconnecting,
+        // a failed idle, busy and released are states of their own (guesses).
+        Ringing = IncomingCall,
+        Dialling = OriginatingCall,
+        IdleCompleted = Idle,
+        Disconnecting = 7,
+        IdleFailed = 8,
+        Busy = 9,
+        Released = 10,
+        // The EMP/MIVOTO driver's (048) names: a call offered to the phone is IncomingCall, a call in progress Active; a
+        // phone on battery power a state of its own (guesses).
+        Offering = IncomingCall,
+        InCall = Active,
+        BatteryPowered = 11
     }
     
     public enum DetectMode
@@ -38,6 +80,8 @@ namespace NORRIRA.Equipment.Framework
         // The names the periodic detectors of plugged-in devices (Location, NMEA over UDP) use.
         UsbInserted = Attached,
         UsbRemoved = Detached,
+        // The on-device driver's (036) periodic detector's name for a device found.
+        Detected = Attached,
         // The names the DRT detector (213) uses.
         Added = Attached,
         Removed = Detached,
@@ -166,7 +210,14 @@ namespace NORRIRA.Equipment.Framework.InternalReports
         // The causes the phone drivers (Melvovo 178, Datang 347) give, and the Altair driver's (173) name for Unspecified.
         ApplicationDisconnect,
         DetachedByChannelChange,
-        Unknown = Unspecified
+        // The cause the VIA driver (130) gives when its channel is deactivated.
+        InternalError,
+        Unknown = Unspecified,
+        // The causes the EMP/MIVOTO driver (048) gives: none (Unspecified), the TVP connection lost, and a Sonim phone
+        // still receiving (values of their own).
+        None = Unspecified,
+        LostTvpConnection = InternalError + 1,
+        SonimReceiving
     }
     public enum MasterSlave
     {

@@ -29,5 +29,9 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         spare2 = 6,
         
         spare1 = 7,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Release8 = 8,
+        Release9 = 9,
+        Release10 = 10,
     }
 }

@@ -25,5 +25,12 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         mbw75 = 4,
         
         mbw100 = 5,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Mbit1 = 6,
+        Mbit3 = 7,
+        Mbit5 = 8,
+        Mbit10 = 9,
+        Mbit15 = 10,
+        Mbit20 = 11,
     }
 }

@@ -23,5 +23,8 @@ namespace NORRIRA.InformationElement
         /// ANR LTE is not configured.
         /// </summary>
         No,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        False = 2,
+        True = 3,
     };
 }

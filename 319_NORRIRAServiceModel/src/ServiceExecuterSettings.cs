@@ -84,5 +84,12 @@ namespace NORRIRA.ServiceModel
 		/// Specifies that the executer will run at the highest priority of 200000.
 		/// </summary>
 		Highest = 200000,
+
+		/// <summary>
+		/// The priority the VIA equipment driver's (130) voice executers run at (a guess: normal).
+		/// </summary>
+		ConcurrentAndContinue = Normal,
+		// The on-device driver's (036) names for the values above (guesses from the names).
+		Higher = VeryHigh
 	}
 }

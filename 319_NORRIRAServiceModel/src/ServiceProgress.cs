@@ -113,5 +113,73 @@ namespace NORRIRA.ServiceModel
 		WaitingUserInteraction = 22,
 
 		Done = 23,
+
+		// The progress the VIA equipment driver's (130) voice sessions end with: another name where it means one (an error
+		// or failure is Failed, a cancel is Stopped, completed is Success, waiting for connect is WaitingForCall), and
+		// values of their own (guesses).
+		Error = Failed,
+		Failure = Failed,
+		Cancel = Stopped,
+		Cancelled = Stopped,
+		Completed = Success,
+		WaitForConnect = WaitingForCall,
+		Warning = 24,
+		Connected = 25,
+		GettingResult = 26,
+
+		// The progress the Nokia driver's (220) sessions report and end with: another name where it means one (an abort is
+		// Stopped, as a cancel; a mobile-terminated call connected is Success; a session whose work was not executed
+		// Failed; hanging up is HangingUp), and values of their own (guesses).
+		Aborted = Stopped,
+		Terminated = Success,
+		NoExecution = Failed,
+		Hangup = HangingUp,
+		Preparing = 27,
+		Initializing = 28,
+		ServiceModeOn = 29,
+
+		// The progress the Datang driver's (347) sessions report and end with: another name where it means one (an abort is
+		// Stopped, complete is Success, a dial started is Dialing, a failed dial DialingFailed, a hang-up started
+		// HangingUp), and values of their own (guesses).
+		Abort = Stopped,
+		Complete = Success,
+		Dial = Dialing,
+		DialStarted = Dialing,
+		DialFailed = DialingFailed,
+		HangUpStarted = HangingUp,
+		Answering = 30,
+		SendAtCommand = 31,
+		// The progress the EMP/MIVOTO phone driver's (048) sessions report: another name where it means one, and values
+		// of their own (guesses).
+		Succeeded = Success,
+		Starting = Initializing,
+		WaitingCall = WaitingForCall,
+		DeviceWaitingForCall = WaitingForCall,
+		DeviceCallIncoming = IncomingCall,
+		SendingCallHangUp = HangingUp,
+		SendingCommand = SendAtCommand,
+		CommandFailure = 32,
+		CallRefused = 33,
+		DeviceAborted = 34,
+		DeviceAnswerFailed = 35,
+		// The on-device driver's (036) names for the values above (guesses from the names).
+		Dialling = Dialing,
+		RequestingDial = Dialing,
+		HungUp = HangingUp,
+		NoResponseReceived = Failed,
+		PreparingRequest = Preparing,
+		ReceivingResponse = GettingResult,
+		RequestSent = Executing,
+		Ringing = IncomingCall,
+		RunningCommands = Running,
+		SendCommandAndReceiveResponse = SendAtCommand,
+		ServicePending = WaitingUserInteraction,
+		StartRequested = Initializing,
+		Streaming = Running,
+		TheCallWasConnected = Connected,
+		Timeout = TimeOut,
+		TimeoutExceeded = TimeOut,
+		WaitingForIncomingCall = WaitingForCall,
+		WaitingMeasurement = Measuring
 	}
 }

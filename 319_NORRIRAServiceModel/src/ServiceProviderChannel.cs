@@ -561,7 +561,7 @@ namespace NORRIRA.ServiceModel
         /// <param name="method">General purpose delegate to invoke</param>
         /// <param name="args">Argument list to delegate</param>
         /// <returns>Invocation result</returns>
-        protected object Invoke(Delegate method, object[] args)
+        protected object Invoke(Delegate method, params object[] args)
         {
             return this.synchronizer.Invoke(method, args);
         }

@@ -17,7 +17,9 @@ namespace NORRIRA.Equipment.QualityMeasurement.Common.AudioSync
         Valid = 1,
         Invalid = 2,
         // Another name the quality measurement equipment (190) uses.
-        Fail = Invalid
+        Fail = Invalid,
+        // The EMP/MIVOTO driver's (048) name for a checksum not (yet) known.
+        Unknown = None
     }
     /// <summary>
     /// Representation of a sync frame.

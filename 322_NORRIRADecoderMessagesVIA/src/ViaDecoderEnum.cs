@@ -1497,6 +1497,12 @@ namespace NORRIRA.Decoder.Messages.VIA
         /// *EV_TC_RELEASE_MT_CALL
         /// </summary>
         EV_TC_RELEASE_MT_CALL = 92,
+        // The names the VIA equipment monitor (130) follows the call by (guesses: the nearest events).
+        TxReleaseOrderReceived = EV_TC_RELEASE_BS,
+        RxPageResponse = EV_PAGE_RECEIVED,
+        TxOrigination = EV_ORIG_REQ_RECEIVED,
+        RxConnected = EV_CONNDIGITAL,
+        RxConnectOrderReceived = EV_TC_ASSIGNED,
     }
     #endregion
 

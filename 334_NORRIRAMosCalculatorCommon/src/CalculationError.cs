@@ -131,6 +131,16 @@ namespace NORRIRA.MosCalculator.Common
 
         // Other names 190 uses.
         None = NoError,
-        UnknownError = UndefinedCalculationError
+        UnknownError = UndefinedCalculationError,
+        // The names the VoIP data services (176) use, and the results of theirs that stand nowhere else (values of their own; guesses).
+        Ok = NoError,
+        Unknown = UndefinedCalculationError,
+        Skipped = LowSignalLevel + 1,
+        HandshakeTerminated,
+        HandshakeOngoing,
+        NotEnoughDataRead,
+        // The on-device driver's (036) names for the values above (guesses from the names).
+        NoResult = MosCalculatorGeneralError,
+        SilentFile = SilentRecording
     }
 }

@@ -50,7 +50,11 @@ namespace NORRIRA.MosCalculator.Common
         // Other names 190 uses.
         ITU_T_P862_PESQ = Pesq,
         ITU_T_P862_PolqaNB = PolqaNarrowband,
-        PolqaSuperWideBand = PolqaSuperWideband
+        PolqaSuperWideBand = PolqaSuperWideband,
+        // The MeltaFen agent's own audio quality score, which the VoIP data services (176) report (a value of its own; a guess).
+        AudioQuality = 9,
+        // The on-device driver's (036) names for the values above (guesses from the names).
+        Polqa = PolqaSuperWideband
     }
 
     /// <summary>

@@ -31,5 +31,12 @@ namespace NORRIRA.Equipment.Data
         // The names the phone drivers (Altair 173, Melvovo 178) give the first two.
         Connect = ConnectedNowByUs,
         AlreadyConnected = WasAlreadyConnected,
+
+        // No connect method: what the Melvovo AT handler (178) and the Qualcomm NDIS executer (029) answer where they
+        // name none; written from those callers (it stood nowhere); the value is a guess.
+        None = 3,
+
+        // The EMP/MIVOTO driver's (048) name for no connect made.
+        NotConnected = None,
     }
 }

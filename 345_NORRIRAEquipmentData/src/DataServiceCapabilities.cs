@@ -17,6 +17,19 @@ namespace NORRIRA.Equipment.Data
         // The capabilities the network card (006) and data only (050) equipment give their data factories, written from
         // those callers (they stood nowhere); the values are guesses.
         NetworkConnect = 0x04,
-        OutsidePreference = 0x08
+        OutsidePreference = 0x08,
+        // The Melvovo driver's (178) capability, whose NDIS network connect it makes itself; written from that caller
+        // (it stood nowhere); the value is a guess.
+        NdisNetworkConnect = 0x10,
+        // The Nokia driver's (220) capabilities (guesses): file transfer is the IP services, the phone's calls bring its
+        // messages (the SMS executers the driver overrides are the message services).
+        FileTransfer = IP,
+        Call = Message,
+        // The Datang driver's (347) capabilities (guesses): the data service is the message services, file transfer the
+        // IP services (the LC8143 adds it).
+        DataService = Message,
+        FileTransferProtocol = IP,
+        // The EMP/MIVOTO driver's (048) capability for LTE data (a value of its own; guess).
+        Lte = 0x20,
     }
 }

@@ -17,5 +17,7 @@ namespace NORRIRA.Equipment.Data
         DeviceAlreadyConnected = 0x2016,
         // The connection answered no echo (RasNetworkConnectExecuter); 214's ConnectionError, a guess.
         NoConnectionEcho = 0x8450,
+        // The EMP/MIVOTO driver's (048) cause for a network connect service that failed (a value of its own).
+        ServiceFailed = 0x8451,
     }
 }

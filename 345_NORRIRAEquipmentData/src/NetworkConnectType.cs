@@ -14,5 +14,23 @@ namespace NORRIRA.Equipment.Data
         DiagnoseTool = 4,
         // The type the Altair driver (173) gives its data port's channel so that no network connect is made for it.
         Dhcp = 3,
+        // The Melvovo driver's (178) type for its data modem's channel: a dial-up (RAS) connect over the modem (a guess).
+        Mobile = Ras,
+        // The VIA driver's (130) types: its modem's channel (a dial-up connect, as Mobile) and its data server on this
+        // machine (a value of its own); guesses.
+        Modem = Ras,
+        Localhost = 5,
+        // The Nokia driver's (220) types: the one its detector gives the phone's data channel before it is known, and the
+        // one the equipment looks for to find the channel whose port is connected (values of their own, guesses).
+        Unknown = 6,
+        Connected = 7,
+        // The Datang driver's (347) type for its data channel, "the more general value" as it says: a dial-up (RAS)
+        // connect over the modem, as Mobile (a guess).
+        HSPAorEVDO = Ras,
+        // The EMP/MIVOTO driver's (048) types: its print machine's UDP and TCP data channels (values of their own) and the
+        // cellular network connect its data channel makes (a dial-up connect, as Mobile); guesses.
+        UDP = 8,
+        TCP = 9,
+        UseCellularNetwork = Ras,
     }
 }

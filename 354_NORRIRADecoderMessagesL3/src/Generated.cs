@@ -472,6 +472,11 @@ namespace NORRIRA.Decoder.Messages.L3
         sfpr128,
         
         sfpr256,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        _sfpr32 = sfpr32,
+        _sfpr64 = sfpr64,
+        _sfpr128 = sfpr128,
+        _sfpr256 = sfpr256,
     }
     
     /// <summary>

@@ -579,7 +579,11 @@ namespace NORRIRA.Decoder.Messages.L3
 		VoiceGroupCallEstablishment=9,			
 		VoiceBroadcastCallEstablishment=10,			
 		LocationServices=11,
-
+		// Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+		Mobile_Originating_Call = 12,
+		Emergency_Call = 13,
+		Emergency = 14,
+		MobileOriginatedCall = 15,
 	}
 	#endregion //Type MmCmServiceType
 
@@ -931,7 +935,8 @@ namespace NORRIRA.Decoder.Messages.L3
 
 		/// <remarks/>
 		noNetworkAssistedGPS,
-
+		// Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+		NotSupported = 4,
 	}
 	#endregion //Type NetworkAssistedGPS_Supported
 
@@ -1515,6 +1520,14 @@ namespace NORRIRA.Decoder.Messages.L3
 		CELL_UPDATE_REASON_NOT_DEFINED = 103,
 		CELLUPDATE_AFTER_RRC_CONN_RELEASE = 104,
 		CELLUPDATE_AFTER_RRC_RELEASE = 105,
+		// Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+		PROTOCOL_ERR_EMPTY = 106,
+		PROTOCOL_ERR_ASN1_VIOLATION_OR_ENCODING_ERROR = 107,
+		PROTOCOL_ERR_MESSAGE_TYPE_NONEXISTENT = 108,
+		PROTOCOL_ERR_MESSAGE_NOT_COMPATIBLE_WITH_RECEIVER_STATE = 109,
+		PROTOCOL_ERR_IE_VALUE_NOT_COMPREHENDED = 110,
+		PROTOCOL_ERR_CONDITIONAL_INFORMATION_ELEMENT_ERROR = 111,
+		PROTOCOL_ERR_MESSAGE_EXTENSION_NOT_COMPREHENDED = 112,
 	}
 	#endregion //Type ProtocolErrorCause
 
@@ -1824,7 +1837,8 @@ namespace NORRIRA.Decoder.Messages.L3
 
 		/// <remarks/>
 		ura_PCH,
-
+		// Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+		CELL_DCH = cell_DCH,
 	}
 	#endregion //Type RRC_StateIndicator
 
@@ -2578,7 +2592,9 @@ namespace NORRIRA.Decoder.Messages.L3
 
 		/// <remarks/>
 		unspecified,
-
+		// Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+		Timer_T302_running_or_barred = 2,
+		Requested_service_not_available_on_this_cell = 3,
 	}
 	#endregion //Type RejectionCause
 
@@ -2619,6 +2635,10 @@ namespace NORRIRA.Decoder.Messages.L3
 		Unspecified = 101,
 		Preemption = 102,
 		Congestion = 103,
+		// Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+		NormalEvent = normalEvent,
+		UeRequested = 104,
+		Busy = 105,
 	}
 	#endregion //Type ReleaseCause
 

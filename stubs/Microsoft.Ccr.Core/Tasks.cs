@@ -594,6 +594,12 @@ namespace Microsoft.Ccr.Core
             return new Choice(branches);
         }
 
+        // A choice between the two ports of a result port set: the handler of whichever gets the first item runs.
+        public static Choice Choice<T0, T1>(PortSet<T0, T1> resultPort, Handler<T0> handler0, Handler<T1> handler1)
+        {
+            return resultPort.Choice(handler0, handler1);
+        }
+
         // A task to run on the queue; an iterator that yields it goes on once the task (an iterative task: its iterator)
         // has ended.
         public static ITask ExecuteToCompletion(DispatcherQueue dispatcherQueue, ITask task)

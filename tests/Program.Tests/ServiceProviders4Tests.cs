@@ -72,6 +72,40 @@ namespace Program.Tests
                     R<IComposerResolver, NORRIRA.Refinement.Altair.Resolver>("Altair"),
                 },
             },
+            // As NokiaDataDecoderTests makes it: a Nokia V3 record, key 5,8,0 (CN CC state), time stamp 256, trace data
+            // length 4, then the transaction identifier 3 and the call control state 10.
+            ["Nokia"] = new Case
+            {
+                Module = typeof(NORRIRA.ServiceProvider.Nokia.Module),
+                Message = typeof(NORRIRA.Decoder.Messages.Nokia.NokiaCnCcState),
+                Producer = ProducerIdentity.NokiaGenericV32, FrameType = FrameType.DataFrame,
+                Bytes = new byte[] { 5, 8, 0, 1, 0, 0, 1, 0, 0, 4, 0, 3, 0, 10 },
+                Expected = "(TI) Transaction Identifier : 3",
+                Registered = new[]
+                {
+                    R<NORRIRA.Equipment.Framework.AutoDetector, NORRIRA.Equipment.Nokia.NokiaDetector>("Nokia"),
+                    R<IdentificationDecoder, NORRIRA.Decoder.Messages.Nokia.NokiaLegacyMessageIdentificationDecoder>("NokiaLegacy"),
+                    R<TextDecoder, NORRIRA.Decoder.Text.Nokia.NokiaLegacyTextDecoder>("NokiaLegacy"),
+                    R<IComposerResolver, NORRIRA.Refinement.Nokia.Resolver>("Nokia"),
+                    R<NORRIRA.Domain.DataReduction.ITransformationProvider, NORRIRA.Transformation.Nokia.TransformationProvider>("Nokia"),
+                },
+            },
+            // As Decoders3Tests builds it: report type 1, SSID "office", BSSID, network id 7, IP address 192.168.1.20,
+            // MAC address, link speed 433.
+            ["WiFi"] = new Case
+            {
+                Module = typeof(NORRIRA.ServiceProvider.WiFi.Module),
+                Message = typeof(NORRIRA.Decoder.Messages.WiFi.NorriraWiFiConnectionInfoReport),
+                Producer = ProducerIdentity.NorriraWiFi, FrameType = FrameType.DataFrame,
+                Bytes = new byte[] { 0, 1, 6, 0 }.Concat(Encoding.ASCII.GetBytes("office")).Concat(new byte[]
+                    { 0x00, 0x1A, 0x2B, 0x3C, 0x4D, 0x5E, 7, 0, 0, 0, 4, 192, 168, 1, 20, 0x02, 0x11, 0x22, 0x33, 0x44, 0x55, 0xB1, 0x01, 0, 0 }).ToArray(),
+                Expected = "IP Address : 192.168.1.20",
+                Registered = new[]
+                {
+                    R<NORRIRA.Equipment.Framework.PeriodicDetector, NORRIRA.Equipment.WiFi.WiFiNetworkCardDetector>("Wi-Fi"),
+                    R<IComposerResolver, NORRIRA.Refinement.WiFi.Resolver>("Wi-Fi"),
+                },
+            },
         };
 
         public static IEnumerable<object[]> Providers()

@@ -15,6 +15,9 @@ namespace BeldeNix
         REGISTER_ERROR = 5,
 
         INIT_PLAYFILE_ERROR = 7,
+
+        // The name the VoIP data services (176) use.
+        Ok = OK,
     }
 
     /// <summary>
@@ -53,6 +56,20 @@ namespace BeldeNix
         INCOMING = 32,	/**< Incoming call detected.         */
         HOLDING = 64,	/**< Established call but on hold.   */
         TERMINATED	= 128,	/**< Session is terminated.	    */
+
+        // The names the VoIP data services (176) follow a call by (guesses): in call and connected are ACTIVE, a call disconnected is RELEASED,
+        // failed or hung up is TERMINATED, no call is IDLE; an outgoing call is CONNECTING, a connecting one ALERTING.
+        Active = ACTIVE,
+        StateIdInCall = ACTIVE,
+        E_STATE_CONNECTED = ACTIVE,
+        ESTATE_CALL_CONF = ACTIVE,
+        StateIdDisconnected = RELEASED,
+        E_STATE_DISCONNECTED = RELEASED,
+        E_STATE_FAILURE = TERMINATED,
+        STATE_INCALL_OFF = TERMINATED,
+        STATE_NO_CALL = IDLE,
+        ESTATE_CALL_OUTGOING = CONNECTING,
+        ESTATE_CALL_CONNECTING = ALERTING,
     };
 
     /// <summary>

@@ -474,5 +474,8 @@ namespace NORRIRA.Refinement.InformationElement
         WalshCode = 429,
         // Names that information element part 239 uses (added by ieenums.py; numbers and aliases are guesses).
         HsdpaHarqProcess = 430,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        ScanningCount = 431,
+        WcdmaUarfcn = WCDMA_UARFCN,
     }
 }

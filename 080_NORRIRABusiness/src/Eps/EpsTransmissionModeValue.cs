@@ -14,6 +14,16 @@ namespace NORRIRA.Business.Eps
         TransmissionMode6 = 6,
         TransmissionMode7 = 7,
         TransmissionMode8 = 8,
-        TransmissionMode9 = 9
+        TransmissionMode9 = 9,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Tm1 = 10,
+        Tm2 = 11,
+        Tm3 = 12,
+        Tm4 = 13,
+        Tm5 = 14,
+        Tm6 = 15,
+        Tm7 = 16,
+        Tm8 = 17,
+        Tm9 = 18,
     }
 }

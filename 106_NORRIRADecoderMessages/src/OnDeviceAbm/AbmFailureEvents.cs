@@ -16,5 +16,8 @@ public enum AbmFailureEvents
 	OOS,
 	RACH_ATTEMPT_EXHAUST,
 	AUTHENTICATION_FAIL,
-	FORCE_REJECT
+	FORCE_REJECT,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	ConnectionFailed = ServerDoesNotRespond,
+	CouldNotBeResolved = DnsLookupFailed
 }

@@ -10,5 +10,8 @@ public enum AbmLogConfigurationStatus
 	Off,
 	On,
 	Error,
-	NotSupported
+	NotSupported,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	Disabled = Off,
+	Enabled = On
 }

@@ -22,5 +22,15 @@ public enum OnDeviceAbmLogId
 	ABM_COMPLETE_SCANNER_SERVING_CELL_DATA_REPORT,
 	ABM_COMPLETE_SCANNER_CIQ_INFORMATION_REPORT,
 	ABM_COMPLETE_SCANNER_CONNECTION_EVENTS_REPORT,
-	ABM_LOG_ID_23
+	ABM_LOG_ID_23,
+	// The on-device driver's (036) names for the values above (guesses from the names) (the ABM items it configures; values of their own).
+	HeaderCompressionInfo = 0x40,
+	IpLayerStatLoggingStatus = 0x41,
+	L2RadioEstimateInfo = 0x42,
+	OdAbmLogDedicatedRadioBearerConfigurationReport = 0x43,
+	OdAbmLogDefaultEpsBearerContextReport = 0x44,
+	OdAbmLogDefaultRadioBearerConfigurationReport = 0x45,
+	ProtocolLayerInfo = 0x46,
+	RlcPdcpFwdLoggingStatus = 0x47,
+	RlcPdcpStatLoggingStatus = 0x48
 }

@@ -13,5 +13,13 @@ public enum CallStateEvent
 	Ringing,
 	OffHook,
 	Established,
-	Busy
+	Busy,
+	// The events the on-device equipment monitor (036) follows a call by: mobile terminated and RT4 call confirmed,
+	// RT4 sent, alerting, mobile originated call active. They stood nowhere: values of their own (guesses).
+	MT_CONFIRMED = 0x20,
+	RT4_CONFIRMED,
+	RT4_SENT,
+	MT_ALERTING,
+	RT4_ALERT,
+	MO_ACTIVE
 }

@@ -10,5 +10,8 @@ public enum Client
 	Native = 1,
 	PhoneModem,
 	QualcomIms,
-	Skype
+	Skype,
+	// The on-device driver's (036) names for the values above (guesses from the names): the first client is the native one, the second the phone modem.
+	Client1 = Native,
+	Second = PhoneModem
 }

@@ -7,5 +7,7 @@ namespace NORRIRA.Decoder.Messages.OnDeviceCallControl;
 [Serializable]
 public enum LogId
 {
-	CallStateReport = 17
+	CallStateReport = 17,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	CallState = CallStateReport
 }

@@ -11,5 +11,8 @@ public enum OnDeviceVideoCodec
 	H263,
 	H264Avc,
 	Mpeg4SP,
-	Vp8
+	Vp8,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	Default = DefaultVideoCodec,
+	None = DefaultVideoCodec
 }

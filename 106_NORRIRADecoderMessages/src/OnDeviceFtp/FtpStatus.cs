@@ -13,5 +13,8 @@ public enum FtpStatus
 	Successful = 8,
 	Failed = 0x10,
 	Idle = 0x20,
-	RemovingFile = 0x40
+	RemovingFile = 0x40,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	Ok = Successful,
+	Success = Successful
 }

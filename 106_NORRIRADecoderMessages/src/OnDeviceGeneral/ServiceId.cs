@@ -52,5 +52,15 @@ public enum ServiceId
 	OnDeviceSms = Sms,
 	OnDeviceSettings = Settings,
 	OnDevicePing = Ping,
-	OnDeviceFtp = Ftp
+	OnDeviceFtp = Ftp,
+	// Names the on-device driver's (036) activation, deactivation and additions give the services above (the MTSI
+	// air messages, the air burst monitoring, the UE's modem control; guesses from the names).
+	AirMessage = Mtsi,
+	MtsiServiceId = Mtsi,
+	AirBurstMonitoring = Abm,
+	AbmServiceId = Abm,
+	DiagServiceId = Diag,
+	CallControlServiceId = CallControl,
+	UeControlServiceId = ModemControl,
+	DeviceSettings = Settings
 }

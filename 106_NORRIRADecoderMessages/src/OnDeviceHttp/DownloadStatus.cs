@@ -11,5 +11,10 @@ public enum DownloadStatus
 	Running = 2,
 	Paused = 4,
 	Successful = 8,
-	Failed = 0x10
+	Failed = 0x10,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	Done = Successful,
+	Success = Successful,
+	Error = Failed,
+	Fail = Failed
 }

@@ -15,5 +15,8 @@ public enum HttpServiceErrorCause
 	ServerError,
 	DownloadManagerError,
 	ServicePaused,
-	UnknownError = 100
+	UnknownError = 100,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	HTTPError = HttpResponseError,
+	FailedToDelivery = ServerError
 }

@@ -11,5 +11,8 @@ public enum MtsiAudioPlayFormatCode
 	Pcm16bit8000Hz,
 	Pcm16bit16000Hz,
 	Pcm16bit44100Hz,
-	Pcm16bit48000Hz
+	Pcm16bit48000Hz,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	Wavforms_8K = Pcm16bit8000Hz,
+	Wavforms_16K = Pcm16bit16000Hz
 }

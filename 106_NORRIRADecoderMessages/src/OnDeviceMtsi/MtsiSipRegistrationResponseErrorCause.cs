@@ -15,5 +15,9 @@ public enum MtsiSipRegistrationResponseErrorCause
 	UserDefinedSettingsNotPermitted,
 	ClientBasedSettingsNotPermitted,
 	// The value its response decoder tests for; it stood nowhere (guess: the byte's all-ones value).
-	Undefined = 0xFF
+	Undefined = 0xFF,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	NoError = None,
+	AttemptedUserDefinedSettingsNotPermitted = UserDefinedSettingsNotPermitted,
+	AttemptedClientBasedSettingsNotPermitted = ClientBasedSettingsNotPermitted
 }

@@ -29,5 +29,22 @@ public enum SessionEvent
 	CsCallInitiatedByIncomingCall = 0x30,
 	CsCallInitiatedByOutgoingCall,
 	VoipCallSetupCsfb,
-	VoipCallEndVccHandover
+	VoipCallEndVccHandover,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	ClientSetup = VoipCallInitiatedByOutgoingCall,
+	IncomingSetup = VoipCallInitiatedByIncomingCall,
+	SessionStart = VoipCallSetupSuccessful,
+	SessionTerminating = VoipCallEndSent,
+	SessionTerminatingCancel = VoipCallSetupHasTimedOut,
+	SessionTerminated = VoipCallEndReceived,
+	SessionTerminatedFailureResponse = VoipCallFailedOther,
+	SessionTerminatedCancelSent = VoipCallFailedSinceHangupHasTimedOut,
+	CallDisconnected = VoipCallEndSent,
+	CallEnded = VoipCallEndReceived,
+	CallDropped = VoipCallFailedSinceRtpIsNotReceivedAnyMore,
+	CallFailed = VoipCallFailedOther,
+	InterRatHandoverStarted = VoipCallEndVccHandover,
+	SipRegistrationFailed = SipRegistrationFailureOther,
+	SipRegistrationTimeout = SipRegistrationHasTimedOut,
+	SipDeregistrationFailed = SipDeregistrationFailure
 }

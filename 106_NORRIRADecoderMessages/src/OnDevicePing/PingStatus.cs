@@ -9,5 +9,9 @@ public enum PingStatus
 {
 	Success = 1,
 	Failed,
-	Running
+	Running,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	PingSuccess = Success,
+	PingFailure = Failed,
+	PingUpdate = Running
 }

@@ -10,5 +10,9 @@ public enum OnDevicePolqaLogId
 	PolqaDLLevel1Report = 16,
 	PolqaDLLevel2Report,
 	PolqaDLLevel3Report,
-	PolqaLogStateReport
+	PolqaLogStateReport,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	DLLevel1 = PolqaDLLevel1Report,
+	DLLevel2 = PolqaDLLevel2Report,
+	DLLevel3 = PolqaDLLevel3Report
 }

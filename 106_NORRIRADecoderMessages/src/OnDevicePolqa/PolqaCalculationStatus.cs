@@ -19,5 +19,10 @@ public enum PolqaCalculationStatus
 	FileLengthNotAsExpected,
 	CrudeDelayOutOfRange,
 	CalculationErrorFileOpenFailed,
-	FileDroppedFromCalculationQueue
+	FileDroppedFromCalculationQueue,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	Ok = Success,
+	SilencePercentageTooHigh = HighSilencePercentage,
+	NoSpeechActivityInFile = CompleteSilence,
+	UnexpectedProblemsWithCalculations = UndefinedCalculationError
 }

@@ -14,5 +14,7 @@ public enum PolqaConfigurationResult
 	ErrorInListOfReferenceFiles,
 	ErrorInMOSThresholdForKeepingRecordings,
 	ErrorInKeepRecordingsParameter,
-	UndefinedError = 0x7F
+	UndefinedError = 0x7F,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	ConfigurationSuccessful = Success
 }

@@ -10,5 +10,8 @@ public enum PolqaLogConfigurationStatus
 	Disabled,
 	Enabled,
 	Error,
-	NotSupported
+	NotSupported,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	Off = Disabled,
+	On = Enabled
 }

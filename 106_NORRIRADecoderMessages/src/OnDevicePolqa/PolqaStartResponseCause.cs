@@ -8,5 +8,7 @@ namespace NORRIRA.Decoder.Messages.OnDevicePolqa;
 public enum PolqaStartResponseCause
 {
 	None,
-	MissingConfiguration
+	MissingConfiguration,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	Success = None
 }

@@ -16,5 +16,12 @@ public enum PttCallEventType
 	NeedTargetInfo,
 	GroupStatusUpdate,
 	GroupMembersUpdate,
-	GroupMembersUpdateError
+	GroupMembersUpdateError,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	CallInProgress = CallConnected,
+	Drop = CallEnded,
+	Error = CallFailed,
+	// The failures its start call session tells apart from a failed call take values of their own.
+	FailedMsg = 0x20,
+	FailedReason = 0x21
 }

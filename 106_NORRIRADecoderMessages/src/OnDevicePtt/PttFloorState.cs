@@ -12,5 +12,8 @@ public enum PttFloorState
 	Granted,
 	Denied,
 	Revoked,
-	FullDuplexMode
+	FullDuplexMode,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	FloorIdle = Open,
+	FloorClaimed = InUse
 }

@@ -17,5 +17,9 @@ public enum PttGroupCallEventType
 	NotRegistered,
 	NotAnswering,
 	ExcludedMembership,
-	Unknown
+	Unknown,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	Normal = Participating,
+	Abort = LeaveCall,
+	Error = Unknown
 }

@@ -16,5 +16,8 @@ public enum PttServiceEventType
 	EnableFeatureContinue,
 	EnableFeatureComplete,
 	ServiceInitialized,
-	ServiceInitializationFailed
+	ServiceInitializationFailed,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	TestStarted = ServiceOnline,
+	TestStopped = ServiceOffline
 }

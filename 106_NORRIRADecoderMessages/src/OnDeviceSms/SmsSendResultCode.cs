@@ -11,5 +11,7 @@ public enum SmsSendResultCode
 	GenericFailure,
 	RadioOff,
 	NullPdu,
-	NoService
+	NoService,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	Success = OK
 }

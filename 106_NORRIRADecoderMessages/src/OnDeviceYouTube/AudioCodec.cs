@@ -12,5 +12,8 @@ public enum AudioCodec
 	Vorbis,
 	// Names that 209's on-device text tables give this enum (another version of the table); they stood nowhere and take
 	// the next free values (guess), so the existing values keep their names.
-	Adts
+	Adts,
+	// The on-device driver's (036) names for the values above (guesses from the names).
+	AacLc = Aac,
+	He = 0x10
 }

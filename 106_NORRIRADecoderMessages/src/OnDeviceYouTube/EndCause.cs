@@ -67,5 +67,7 @@ public enum EndCause
 	NoReceptionTimeoutForLowSignalStrength,
 	UnsupportedVideoURL,
 	FfmpegNotInstalled,
-	UnableToCreateFFMPEGCommandForResolution
+	UnableToCreateFFMPEGCommandForResolution,
+	// The on-device driver's (036) names for the values above (guesses from the names) (a value of its own).
+	SuccessWhileCapping = 0x40
 }

@@ -27,5 +27,15 @@ public enum VideoCodec
 	MPEG4SimpleProfileLevel5,
 	MPEG4SimpleProfileLevel6,
 	AVCBaselineProfileLevel10,
-	AVCBaselineProfileLevel10b
+	AVCBaselineProfileLevel10b,
+	// The on-device driver's (036) names for the values above (guesses from the names) (the YouTube formats it reports; values of their own).
+	Flv = 0x40,
+	Mp4 = 0x41,
+	Mpeg4 = 0x42,
+	P10 = 0x43,
+	V12 = 0x44,
+	V18 = 0x45,
+	V6 = 0x46,
+	V7 = 0x47,
+	Vp9 = 0x48
 }

@@ -95,6 +95,30 @@ namespace NORRIRA.Refinement.Utility.Event
         /// <summary>
         /// Timer for the System Call wait for the bye response
         /// </summary>
-        VoipStateWaitingForByeResponseTimer
+        VoipStateWaitingForByeResponseTimer,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        T303 = TimerT303,
+        T3126 = TimerT3126,
+        ReestablishCall = 18,
+        UmtsEpsCsfbRatChange = 19,
+        TimerUpForExtendedServiceRequest15 = 20,
+        None = 21,
+        TimerL3T303 = 22,
+        VoipCallMedia = 23,
+        CallAttempt = 24,
+        CCNa = 25,
+        CellChangeOrderFromUtranFailure = 26,
+        GAN_HANDOVER_TO_GSM_T1 = 27,
+        GSM_HANDOVER_TO_GAN_T2 = 28,
+        ROVE_IN_TO_GAN_T5 = 29,
+        ListenForMissingNeighbor = 30,
+        WaitVoipCsfb = 31,
+        T304 = TimerT304,
+        NetworkResponse = 32,
+        NtwrkResponseTime = 33,
+        UmtsCallProgress = 34,
+        T300 = TimerT300,
+        EmergencyCall = 35,
+        VoipCallSetup = 36,
     }
 }

@@ -31,6 +31,10 @@ namespace NORRIRA.Refinement.Utility.SpeechQualityIndex
         AmrHalfRate7p95,
         AmrWb6p60,
         AmrWb8p85,
-        AmrWb12p65
+        AmrWb12p65,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        FR = 21,
+        HR = 22,
+        EFR = 23,
     }
 }

@@ -44,6 +44,9 @@ namespace NORRIRA.Refinement.Utility
         MessageNotCompatibleWithTheProtocolState = 101,
         // Not a coded cause: the refinement's own outcome when no answer came (number a guess, above the byte range).
         Timeout = 256,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        UnspecifiedError = 257,
+        CsServiceTemporarilyNotAvailable = 258,
     }
 
     /// <summary>MM cause (3GPP TS 24.008, 10.5.3.6).</summary>
@@ -148,6 +151,10 @@ namespace NORRIRA.Refinement.Utility
         MoServiceRequest = 3,
         MoDataServiceRequest = 4,
         MtServicepaging = 5,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        MobileOriginatingCsFallback = 6,
+        MobileOriginatingCsFallbackEmergencyCall = 7,
+        MobileTerminatingCsFallback = 8,
     }
 
     /// <summary>Location updating type (3GPP TS 24.008, 10.5.3.5).</summary>
@@ -166,6 +173,10 @@ namespace NORRIRA.Refinement.Utility
         Other = 1,
         CsFallbackHighPriority = 2,
         Spare1 = 3,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Unknown = 4,
+        Redirect = 5,
+        Error = 6,
     }
 
     /// <summary>TDD uplink-downlink configuration (3GPP TS 36.211, table 4.2-2).</summary>
@@ -210,6 +221,17 @@ namespace NORRIRA.Refinement.Utility
         ServingSecondaryCell7,
         DetectedNeighbor,
         MonitoredNeighbor,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Tdd = 12,
+        Pcell = 13,
+        Scell1 = 14,
+        Scell2 = 15,
+        Scell3 = 16,
+        Scell4 = 17,
+        Scell5 = 18,
+        Scell6 = 19,
+        Scell7 = 20,
+        Acell = 21,
     }
 
     public enum EpsDrxCycleTypeValue
@@ -308,6 +330,10 @@ namespace NORRIRA.Refinement.Utility
         Gsm,
         HandoverToUtran,
         HandoverFromUtran,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        ThreeWayAdd = 7,
+        ThreeWayDrop = 8,
+        Event_1E = 9,
     }
 
     public enum HandoverSpeechInterruptionType
@@ -358,6 +384,8 @@ namespace NORRIRA.Refinement.Utility
     {
         MethodA,
         MethodB,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Failure = 2,
     }
 
     public enum LteProtocolVersion
@@ -449,6 +477,8 @@ namespace NORRIRA.Refinement.Utility
         ProtocolError,
         CellUpdateOccurred,
         IncompatibleSimultaneousReconfiguration,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Unknown = 10,
     }
 
     public enum SoftHandoverTypeValue
@@ -457,6 +487,11 @@ namespace NORRIRA.Refinement.Utility
         Soft,
         Softer,
         Undefined,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        AvDeterioration = 4,
+        ThreeWayAdd = 5,
+        ThreeWayDrop = 6,
+        InFrequencySofter = 7,
     }
 
     public enum TchBlockTypeIndicationValue
@@ -464,6 +499,9 @@ namespace NORRIRA.Refinement.Utility
         Speech,
         Facch,
         Sacch,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        NoData = 3,
+        Fr_Sid = 4,
     }
 
     public enum TdscdmaRadioBearerModeValue
@@ -538,6 +576,8 @@ namespace NORRIRA.Refinement.Utility
         Removal,
         Replacement,
         Invalid,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Unknown = 4,
     }
 
     public enum WcdmaRlcLogicalChannelTypeValue
@@ -552,6 +592,8 @@ namespace NORRIRA.Refinement.Utility
         // Names that information element part 270 uses (aliases; guesses).
         NotApplicable = Invalid,
         Undefined = Invalid,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        InvalidValue = Invalid,
     }
 
     // The EV-DO idle, initialization and session protocol states (3GPP2 C.S0024) that 230's elements hold, with the

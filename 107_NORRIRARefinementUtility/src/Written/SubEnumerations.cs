@@ -27,6 +27,8 @@ namespace NORRIRA.Refinement.Utility.CdmaScanning
         CdmaUs2p5GHzForwardLinkOnly = 17,
         Cdma700MHzPublicSafety = 18,
         CdmaLower700MHz = 19,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Unknown = 20,
     }
 
     public enum InterfererTypeValue

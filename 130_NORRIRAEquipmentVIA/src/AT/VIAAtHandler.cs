@@ -19,7 +19,7 @@ namespace NORRIRA.Equipment.VIA.AT
     /// <summary>
     /// VIA-specific AT command handler
     /// </summary>
-    public class VIAAtHandler : Ue3GppHandler
+    public partial class VIAAtHandler : Ue3GppHandler
     {
         #region Constants
 
@@ -135,7 +135,8 @@ namespace NORRIRA.Equipment.VIA.AT
                 if (response.Contains(cmd))
                 {
                     int mode;
-                    result = (int.TryParse(response.Substring(10, 1), out mode) &&
+                    // The digit follows the prefix: index 11 of "+PREFMODE: #".
+                    result = (int.TryParse(response.Substring(response.IndexOf(cmd) + cmd.Length, 1), out mode) &&
                               Enum.IsDefined(typeof(PrefMode), mode))
                                  ? (PrefMode)mode
                                  : result;

@@ -36,7 +36,7 @@ namespace NORRIRA.Equipment.VIA.Executers
         /// <returns>Session result from executing the service</returns>
         public override SessionResult Start(SessionContext<AnswerSettingsParameters> sessionContext)
         {
-            using (AnswerExecuterSession session = new AnswerExecuterSession(sessionContext, EquipmentMonitor, Synchronizer, AtSupervisor))
+            using (AnswerExecuterSession session = new AnswerExecuterSession(sessionContext, EquipmentMonitor, Synchronizer, AtSupervisor, AnswerDelay))
             {
                 return session.Start(sessionContext);
             }
@@ -57,6 +57,10 @@ namespace NORRIRA.Equipment.VIA.Executers
         /// Initializes a new instance of the <see cref="AnswerExecuter"/> class.
         /// </summary>
         /// <param name="channelIdentity">Identity of the channel providing exclusive access.</param>
+        // How long the session lets the phone ring before it answers (the session's delayTime; the settings name none, so a
+        // guess of one second).
+        private static readonly TimeSpan AnswerDelay = TimeSpan.FromSeconds(1);
+
         internal AnswerExecuter(Identity channelIdentity) : 
             base(channelIdentity, 
                  ServiceIdentity.UmtsAnswer)

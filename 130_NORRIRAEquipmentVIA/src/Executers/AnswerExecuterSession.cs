@@ -105,7 +105,7 @@ namespace NORRIRA.Equipment.VIA.Executers
                 // Off the Synchronizer thread, Answer is queued to run on it. EndInvoke then
                 // blocks until Done completes workItem: true for Connected or Cancel, false for
                 // Error.
-                Synchronizer.BeginDelayedInvoke(out workItem, new Action<SessionContext<AnswerSettingsParameters>>(Answer), sessionContext);
+                Synchronizer.BeginDelayedInvoke(out workItem, new Action<SessionContext<AnswerSettingsParameters>>(Answer), new object[] { sessionContext });
                 success = (bool)Synchronizer.EndInvoke(workItem);
                 workItem = null;
                 // Checked before success because Cancel also completes the work item with true.

@@ -36,5 +36,11 @@ namespace NORRIRA.Equipment.VIA.Executers
         {
             get { return "Dial Session"; }
         }
+
+        // The constructor its neighbours (answer, hang-up) have, which this executer lacked.
+        internal DialExecuter(Identity channelIdentity)
+            : base(channelIdentity, ServiceIdentity.DialExecuter)
+        {
+        }
     }
 }

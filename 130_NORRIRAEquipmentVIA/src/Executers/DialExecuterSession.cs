@@ -15,6 +15,7 @@ using NORRIRA.Equipment.VIA.Modules;
 namespace NORRIRA.Equipment.VIA.Executers
 {
     using NORRIRA.ServiceModel;
+    using NORRIRA.IdentityRepository;
 
     internal class DialExecuterSession : BaseServiceExecuterSession<DialSettingsParameters, SessionResult>
     {
@@ -80,7 +81,7 @@ namespace NORRIRA.Equipment.VIA.Executers
         {
             if (Synchronizer.InvokeRequired)
             {
-                Synchronizer.BeginDelayedInvoke(out workItem, new Action<SessionContext<DialSettingsParameters>>(Dial), sessionContext);
+                Synchronizer.BeginDelayedInvoke(out workItem, new Action<SessionContext<DialSettingsParameters>>(Dial), new object[] { sessionContext });
                 bool success = (bool)Synchronizer.EndInvoke(workItem);
                 workItem = null;
                 sessionContext.ThrowIfCancelledOrFailed();

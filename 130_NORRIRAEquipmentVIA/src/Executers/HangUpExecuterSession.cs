@@ -125,7 +125,7 @@ namespace NORRIRA.Equipment.VIA.Executers
             // the work item.
             if (Synchronizer.InvokeRequired)
             {
-                Synchronizer.BeginDelayedInvoke(out workItem, new Action<SessionContext<HangUpSettingsParameters>>(HangUp), sessionContext);
+                Synchronizer.BeginDelayedInvoke(out workItem, new Action<SessionContext<HangUpSettingsParameters>>(HangUp), new object[] { sessionContext });
                 // True after Done(Completed) or Done(Cancelled), false after Done(Failed).
                 var hangUpResult = (bool)Synchronizer.EndInvoke(workItem);
                 workItem = null;

@@ -30,7 +30,7 @@ namespace NORRIRA.Equipment.VIA.Executers
         {
             SendSms(sessionContext);
             return new SmsSendSessionResult(
-                sessionContext.Settings.Receiver, sessionContext.Settings.Message, string.Empty);
+                sessionContext.Settings.Receiver, sessionContext.Settings.Message, string.Empty, UtcTime.Now, UtcTime.Now);
         }
 
         private void SendSms(SessionContext<SmsSendSettings> sessionContext)

@@ -24,5 +24,15 @@ namespace NORRIRA.Equipment.VIA.Messages
                 control.Value = Convert.ToUInt16(value);
             }
         }
+
+        /// <summary>
+        /// Turns the CP's fault injection on or off (written from the configurator's call).
+        /// </summary>
+        internal CpFaultCtrlCmd(Boolean control)
+            : base((UInt16)Enums.EtsMessageId.CpFaultCtrl, UShortField.SizeOf)
+        {
+            this.control = new UShortField(this);
+            Control = control;
+        }
     }
 }

@@ -218,6 +218,17 @@ namespace NORRIRA.Equipment.VIA.Messages
                        ByteField.SizeOf;
             }
         }
+
+        /// <summary>
+        /// A spy command: the command's message id, then the spy id and the enable flag (written from the spies' calls).
+        /// </summary>
+        protected EtsSpyCommandBase(UInt16 messageId, UInt16 spyId)
+            : base(messageId, SizeOfSpyMessageBody)
+        {
+            this.spyId = new UShortField(this);
+            this.enable = new ByteField(this);
+            SpyId = spyId;
+        }
     }
 
     /// <summary>
@@ -264,6 +275,17 @@ namespace NORRIRA.Equipment.VIA.Messages
                 return UShortField.SizeOf +
                        ByteField.SizeOf;
             }
+        }
+
+        /// <summary>
+        /// A trace command: the command's message id, then the trace id and the enable flag (written from the traces' calls).
+        /// </summary>
+        protected EtsTraceCommandBase(UInt16 messageId, UInt16 traceId)
+            : base(messageId, SizeOfTraceMessageBody)
+        {
+            this.traceId = new UShortField(this);
+            this.enable = new ByteField(this);
+            TraceId = traceId;
         }
     }
 
@@ -428,6 +450,16 @@ namespace NORRIRA.Equipment.VIA.Messages
         /// Stored as a 16-bit value of 1 or 0. Only an exact 1 reads back as true.
         /// </summary>
         internal bool Control { get { return control.Value == 1; } set { control.Value = Convert.ToUInt16(value); } }
+
+        /// <summary>
+        /// Turns the DSPM's fault injection on or off (written from the configurator's call).
+        /// </summary>
+        internal DspmFaultCtrlCmd(bool control)
+            : base((UInt16)Enums.EtsMessageId.DspmFaultCtrl, UShortField.SizeOf)
+        {
+            this.control = new UShortField(this);
+            Control = control;
+        }
     }
     ///<summary>
     ///Interface for Spying Finger Power
@@ -496,6 +528,17 @@ namespace NORRIRA.Equipment.VIA.Messages
                 return ByteField.SizeOf +
                        ByteField.SizeOf;
             }
+        }
+
+        /// <summary>
+        /// Asks the CP for its hybrid preference mode (written from the configurator's call; both fields stay 0, a guess:
+        /// operation 0 reads the mode).
+        /// </summary>
+        internal CpDoHybridPrefModeGetCmd()
+            : base((UInt16)Enums.EtsMessageId.CpDoHybridPrefModeGet, SizeOfMessageBody)
+        {
+            this.parmOperationId = new ByteField(this);
+            this.operationType = new ByteField(this);
         }
     }
 

@@ -84,5 +84,16 @@ namespace NORRIRA.Equipment.VIA.Messages
         {
         }
 
+        /// <summary>
+        /// A new frame of the given size (the header byte included), its header marked with the direction.
+        /// </summary>
+        protected NorriraHeader(MessageIdentity identity, Int32 size, Direction direction)
+            : base(identity, UtcTime.Now, size)
+        {
+            norriraHeader = new ByteField(this);
+            HeaderVersion = NorriraHeader.CurrentHeaderVersion;
+            Direction = direction;
+        }
+
     }
 }

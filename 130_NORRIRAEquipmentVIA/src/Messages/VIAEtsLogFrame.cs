@@ -4,6 +4,8 @@ using NORRIRA.Core;
 
 namespace NORRIRA.Equipment.VIA.Messages
 {
+    using Data = NORRIRA.Core.Data;
+
     /// <summary>
     /// Ets Log Structure
     /// </summary>
@@ -22,6 +24,21 @@ namespace NORRIRA.Equipment.VIA.Messages
         internal VIAEtsLogFrame(Data data)
             : this(data, CurrentEtsMessageVersion)
         {
+        }
+
+        /// <summary>
+        /// The version byte, then the ETS message.
+        /// </summary>
+        internal VIAEtsLogFrame(Data data, Byte version)
+            : base(SizeOfMessageVersion + data.Count)
+        {
+            messageVersion = new ByteField(this);
+            messageVersion.Value = version;
+            this.data = new ByteArrayField(data.Count, this);
+            if (data.Count > 0)
+            {
+                this.data.Value = data.ToArray();
+            }
         }
         
         /// <summary>

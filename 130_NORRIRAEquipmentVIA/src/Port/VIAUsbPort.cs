@@ -18,6 +18,8 @@ using Timer = System.Timers.Timer;
 
 namespace NORRIRA.Equipment.VIA.Port
 {
+    using Data = NORRIRA.Core.Data;
+
     internal abstract class VIAUsbPort<T> : IDisposableImpl, IPort
         where T : IPortLayer
     {
@@ -245,6 +247,8 @@ namespace NORRIRA.Equipment.VIA.Port
             while (allMessagesBuffer.Count > 2)
             {
                 Data commandData = allMessagesBuffer.GetData();
+                // GetData copies the buffer: it is emptied here, or this loop would hand the same message on forever.
+                allMessagesBuffer.Clear();
                 commandData = new VIAEtsLogFrame(commandData).Data;
                 yield return commandData;
             }

@@ -24,6 +24,30 @@ namespace NORRIRA.Authentication
 			}
 		}
 
+		/// <summary> Signs data (the on-device driver's challenge answer, 036): the data encrypted with this authenticator's key. </summary>
+		public byte[] Sign(byte[] data)
+		{
+			return Encrypt(data);
+		}
+
+		/// <summary> Whether a signature is the one <see cref="Sign"/> gives for the data. </summary>
+		public bool Verify(byte[] data, byte[] signature)
+		{
+			byte[] expected = Sign(data);
+			if (signature == null || expected.Length != signature.Length)
+			{
+				return false;
+			}
+
+			int difference = 0;
+			for (int i = 0; i < expected.Length; i++)
+			{
+				difference |= expected[i] ^ signature[i];
+			}
+
+			return difference == 0;
+		}
+
 		/// <summary> Decrypts data made by <see cref="Encrypt"/>; throws <see cref="CryptographicException"/> when it cannot. </summary>
 		public byte[] Decrypt(byte[] data)
 		{

@@ -10,6 +10,9 @@ using NORRIRA.Services.Settings;
 
 namespace NORRIRA.Equipment.Melvovo.Executors
 {
+    // Inside NORRIRA.* the namespace NORRIRA.Resources (303) would hide the imported Properties.Resources.
+    using Resources = NORRIRA.Equipment.Melvovo.Properties.Resources;
+
     internal class NetworkConnectionExecuter : EthernetNetworkConnectExecuter
     {
         private ApiWrapper apiWrapper;

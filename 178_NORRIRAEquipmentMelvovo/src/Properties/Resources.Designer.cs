@@ -154,5 +154,96 @@ namespace NORRIRA.Equipment.Melvovo.Properties {
                 return ResourceManager.GetString("NotificationCategoryName", resourceCulture);
             }
         }
+
+        // The texts ApiWrapper traces, written from their names (they stood nowhere).
+        internal static string ActivatingEquipment {
+            get {
+                return ResourceManager.GetString("ActivatingEquipment", resourceCulture);
+            }
+        }
+
+        internal static string ActivationFailed {
+            get {
+                return ResourceManager.GetString("ActivationFailed", resourceCulture);
+            }
+        }
+
+        internal static string CommandLoopCompletedNormal {
+            get {
+                return ResourceManager.GetString("CommandLoopCompletedNormal", resourceCulture);
+            }
+        }
+
+        internal static string CommandLoopCompletionTimedOut {
+            get {
+                return ResourceManager.GetString("CommandLoopCompletionTimedOut", resourceCulture);
+            }
+        }
+
+        internal static string CommandLoopExited {
+            get {
+                return ResourceManager.GetString("CommandLoopExited", resourceCulture);
+            }
+        }
+
+        internal static string DaemonConnected {
+            get {
+                return ResourceManager.GetString("DaemonConnected", resourceCulture);
+            }
+        }
+
+        internal static string DaemonConnectivityFailed {
+            get {
+                return ResourceManager.GetString("DaemonConnectivityFailed", resourceCulture);
+            }
+        }
+
+        internal static string EquipmentActivationFailed {
+            get {
+                return ResourceManager.GetString("EquipmentActivationFailed", resourceCulture);
+            }
+        }
+
+        internal static string EquipmentActivationSucceeded {
+            get {
+                return ResourceManager.GetString("EquipmentActivationSucceeded", resourceCulture);
+            }
+        }
+
+        internal static string FrameCreationReturnedNull {
+            get {
+                return ResourceManager.GetString("FrameCreationReturnedNull", resourceCulture);
+            }
+        }
+
+        internal static string NegotiatingDaemonConnection {
+            get {
+                return ResourceManager.GetString("NegotiatingDaemonConnection", resourceCulture);
+            }
+        }
+
+        internal static string No {
+            get {
+                return ResourceManager.GetString("No", resourceCulture);
+            }
+        }
+
+        internal static string NoEquipmentAvailable {
+            get {
+                return ResourceManager.GetString("NoEquipmentAvailable", resourceCulture);
+            }
+        }
+
+        internal static string WaitingForDaemonToConnect {
+            get {
+                return ResourceManager.GetString("WaitingForDaemonToConnect", resourceCulture);
+            }
+        }
+
+        internal static string Yes {
+            get {
+                return ResourceManager.GetString("Yes", resourceCulture);
+            }
+        }
     }
 }

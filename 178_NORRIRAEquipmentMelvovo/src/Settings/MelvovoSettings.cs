@@ -19,6 +19,15 @@ namespace NORRIRA.Equipment.Melvovo.Settings
         private NotificationSettings notificationSettings;
         private Dictionary<string, PersistentSettingsBase> childSettings;
 
+        // Written from its caller, Melvovo.OnCreateEquipmentSettings (it stood nowhere): the settings of no instance, as
+        // the child settings' own parameterless constructors give them.
+        public MelvovoSettings()
+        {
+            eventSettings = new EventSettings();
+            notificationSettings = new NotificationSettings();
+            commandSettings = new CommandSettings();
+        }
+
         public MelvovoSettings(string instanceIdentity)
             : base(instanceIdentity)
         {

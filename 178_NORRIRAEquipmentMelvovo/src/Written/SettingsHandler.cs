@@ -1,6 +1,6 @@
-// Written from its callers (it stood nowhere): while the diagnostic channel is active, hands the commands, events and
-// notifications its settings enable on to the daemon, again whenever one of them changes. A flag's setting bears the
-// name of its ApiEnums member.
+// Written from its callers (it stood nowhere): hands the commands, events and notifications the diagnostic channel's
+// settings enable on to the daemon's API wrapper when it is made and, while the channel is active, again whenever one
+// of them changes. A flag's setting bears the name of its ApiEnums member.
 namespace NORRIRA.Equipment.Melvovo
 {
     using System;
@@ -18,6 +18,10 @@ namespace NORRIRA.Equipment.Melvovo
         {
             this.channel = channel;
             this.settings = settings;
+
+            // The daemon is started (on activation) with what the settings enable at once, as the channel becomes
+            // active only after its API wrapper has activated.
+            this.Apply();
         }
 
         public void Register()

@@ -12,7 +12,10 @@ namespace NORRIRA.Equipment.QualityMeasurement.AudioSync
     {
         Ok,
         Error,
-        Cancel
+        Cancel,
+        // The EMP/MIVOTO driver's (048) names: a normal stop (Ok) and a stop of its own when the session ends.
+        NormalStop = Ok,
+        Terminated
     }
 
  

@@ -61,21 +61,35 @@ namespace NORRIRA.Equipment.Nokia.Additions
 
             	if (m_technolgies.Count == 0)
             	{
+            		// Guess: "Exclusive" stood nowhere; the lock takes several bands of a technology (the band flags
+            		// combine), so it is Multiple.
             		if (terminalProduct.GsmBands.Bands.Count > 0)
             		{
             			m_technolgies.Add(terminalProduct.GsmBands,
-            			                  SelectionType.Exclusive);
+            			                  SelectionType.Multiple);
 					}
 
             		if (terminalProduct.WcdmaBands.Bands.Count > 0)
             		{
             			m_technolgies.Add(terminalProduct.WcdmaBands,
-            			                  SelectionType.Exclusive);
+            			                  SelectionType.Multiple);
 					}
             	}
 
                 return m_technolgies;
 			}
+        }
+        #endregion
+
+        #region Constructors
+        // Written as RatLockAddition's is (the constructor stood nowhere; ProductBase.GetAdditions makes it so): no
+        // capability and no lock known until asked.
+        public BandLockAddition(NokiaTraceChannel channel, NORRIRA.Core.Synchronization.Synchronizer synchronizer)
+            : base(synchronizer)
+        {
+            m_channel = channel;
+            m_technolgies = new Dictionary<Technology, SelectionType>();
+            m_locks = new BandDescriptorCollection();
         }
         #endregion
 
@@ -107,7 +121,7 @@ namespace NORRIRA.Equipment.Nokia.Additions
         {
             if (Synchronizer.InvokeRequired)
             {
-                Synchronizer.BeginDelayedInvoke(ref m_bandLockWorkItem, 
+                Synchronizer.BeginDelayedInvoke(out m_bandLockWorkItem, 
                                                 new Func<TechnologyDescriptor,IEnumerable<BandDescriptor>,Boolean>(Lock),
                                                 new object[2] { technology, bands});
 
@@ -180,11 +194,11 @@ namespace NORRIRA.Equipment.Nokia.Additions
 
 						if (technology == Wcdma.TechnologyDescriptor)
 						{
-							bandLockControl = (bands.Count() > 0 || gsmBandType != GsmBandsVersion31.None) ? ControlState.Enabled : ControlState.Disabled;
+							bandLockControl = (bands.Count() > 0 || gsmBandType != GsmBandsVersion31.AllBandsSupported) ? ControlState.Enabled : ControlState.Disabled;
 						}
 						else if (technology == Gsm.TechnologyDescriptor)
 						{
-							bandLockControl = (bands.Count() > 0 || wcdmaBandType != WcdmaBandsVersion31.None) ? ControlState.Enabled : ControlState.Disabled;
+							bandLockControl = (bands.Count() > 0 || wcdmaBandType != WcdmaBandsVersion31.AllBandsSupported) ? ControlState.Enabled : ControlState.Disabled;
 						}
 
 						frame = atHandler.BandLock(bandLockControl, gsmBandType, wcdmaBandType);
@@ -245,13 +259,13 @@ namespace NORRIRA.Equipment.Nokia.Additions
 
                 if (response != null)
                 {
-					if (response.Status == StatusResponseFrame.ATStatus.OK)
+					if (response.Status == StatusResponseFrame.ATStatus.Ok)
 					{
 						successful = true;
 					}
 					else
 					{
-						Tracer.Write(TraceCategory.Equipment, TraceEventType.Warning, Resources.AT_Error_Message);
+						Tracer.Write(TraceCategory.Equipment, TraceEventType.Warning, Properties.Resources.AT_Error_Message);
 					}
 				}
 			}

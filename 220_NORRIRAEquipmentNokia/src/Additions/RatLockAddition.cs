@@ -78,13 +78,13 @@ namespace NORRIRA.Equipment.Nokia.Additions
 
                     if (response != null)
                     {
-                        if (((StatusResponseFrame)response).Status == StatusResponseFrame.ATStatus.OK)
+                        if (((StatusResponseFrame)response).Status == StatusResponseFrame.ATStatus.Ok)
                         {
                             response = atHandler.SystemLock(technology) as StatusResponseFrame;
 
                             if (response != null)
                             {
-                                if (((StatusResponseFrame)response).Status == StatusResponseFrame.ATStatus.OK)
+                                if (((StatusResponseFrame)response).Status == StatusResponseFrame.ATStatus.Ok)
                                 {
                                     locked = true;
                                     CurrentLock = technology;

@@ -619,5 +619,86 @@ namespace NORRIRA.Equipment.Nokia.Properties {
                 return ResourceManager.GetString("WcdmaFddBand9", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to The phone answered the AT command with an error..
+        /// </summary>
+        internal static string AT_Error_Message {
+            get {
+                return ResourceManager.GetString("AT_Error_Message", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Nokia trace channel on port {0} activated..
+        /// </summary>
+        internal static string ActivatedNokia {
+            get {
+                return ResourceManager.GetString("ActivatedNokia", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Activating the Nokia trace channel on port {0}..
+        /// </summary>
+        internal static string ActivatingNokia {
+            get {
+                return ResourceManager.GetString("ActivatingNokia", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Nokia trace channel deactivated..
+        /// </summary>
+        internal static string DeactivatedNokia {
+            get {
+                return ResourceManager.GetString("DeactivatedNokia", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Deactivating the Nokia trace channel..
+        /// </summary>
+        internal static string DeactivatingNokia {
+            get {
+                return ResourceManager.GetString("DeactivatingNokia", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Invalid data found in the Nokia trace stream; skipped to the next valid frame..
+        /// </summary>
+        internal static string FoundInvalidData {
+            get {
+                return ResourceManager.GetString("FoundInvalidData", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Nokia trace channel disposed..
+        /// </summary>
+        internal static string NokiaDisposed {
+            get {
+                return ResourceManager.GetString("NokiaDisposed", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Nokia trace channel thread started..
+        /// </summary>
+        internal static string NokiaStartThread {
+            get {
+                return ResourceManager.GetString("NokiaStartThread", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Nokia trace channel thread stopped..
+        /// </summary>
+        internal static string NokiaStopThread {
+            get {
+                return ResourceManager.GetString("NokiaStopThread", resourceCulture);
+            }
+        }
     }
 }

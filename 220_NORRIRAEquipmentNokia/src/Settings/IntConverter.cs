@@ -38,7 +38,7 @@ namespace NORRIRA.Equipment.Nokia.Settings
                 }
                 catch (FormatException)
                 {
-                    throw new ArgumentException(Resources.IntConversionException);
+                    throw new ArgumentException(Properties.Resources.IntConversionException);
                 }
             }
             return base.ConvertFrom(context, culture, value);

@@ -205,7 +205,7 @@ namespace NORRIRA.Equipment.Nokia.Settings
 			{
 				var statusResponseFrame = frame as StatusResponseFrame;
 
-				if (statusResponseFrame.Status == StatusResponseFrame.ATStatus.OK)
+				if (statusResponseFrame.Status == StatusResponseFrame.ATStatus.Ok)
 				{
 					status = true;
 				}

@@ -25,6 +25,13 @@ namespace NORRIRA.Equipment.Nokia.Settings
 		{
 		}
 
+		// Written as its siblings' are (CellBarringSettings, ChannelLockSettings; it stood nowhere): NokiaSettings makes it
+		// under the phone's instance identity.
+		public SectorLockSettings(string instanceIdentity)
+			: base(instanceIdentity)
+		{
+		}
+
 		public override string ToString()
 		{
 			return string.Empty;

@@ -121,7 +121,7 @@ namespace NORRIRA.Equipment.Nokia.Utility
                 bitArray[group] = On;
 
             // return the values reversed
-            return new string(bitArray.Reverse().ToArray());
+            return new string(Enumerable.Reverse(bitArray).ToArray());
         }
     }
 }

@@ -17,6 +17,11 @@ namespace NORRIRA.Equipment.Frames.QualityMeasurement.Enums
         MeltaFen = 2,
         CallGenerator = 8,
         // Results read back from the PESQ toolbox's result database by the PESQ merger (032); an unused value.
-        FromToolbox = 11
+        FromToolbox = 11,
+        // The names the VoIP data services (176) give the audio their SIP clients receive: PJSIP's (Rx) and MeltaFen's (Output) (guesses).
+        Rx = Pjsip,
+        Output = MeltaFen,
+        // The on-device driver's (036) name for the on-device media source.
+        WirelessMediaSource = ODM
     }
 }

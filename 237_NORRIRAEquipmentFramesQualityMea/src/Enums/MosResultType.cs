@@ -28,6 +28,11 @@ namespace NORRIRA.Equipment.Frames.QualityMeasurement.Enums
         // Other names 190 uses for a valid score.
         Success = Ok,
         Normal = Ok,
-        Speech = Ok
+        Speech = Ok,
+        // The results the VoIP data services (176) give: no result is Invalid, and values of their own (guesses).
+        Undefined = Invalid,
+        Noise = 17,
+        Inconclusive = 18,
+        Dropped = 19
     }
 }

@@ -22,6 +22,17 @@ namespace NORRIRA.Equipment.Frames.QualityMeasurement.Enums
         Wb = SampleRate16kHz,
         SwbWide = SampleRate44kHz,
         _48_kHz = SampleRate48kHz,
-        SwbLow = SampleRate48kHz
+        SwbLow = SampleRate48kHz,
+        // The on-device driver's (036) name for no sample rate set.
+        NoSampleRateIsSet = None,
+        // The names the VoIP data services (176) use.
+        Sr8000Hz = SampleRate8kHz,
+        Sr16000Hz = SampleRate16kHz,
+        // The on-device driver's (036) names for the values above (guesses from the names).
+        EightKHz = SampleRate8kHz,
+        SixteenKHz = SampleRate16kHz,
+        SampleRateNone = None,
+        SampleRateWideband = SampleRate16kHz,
+        SampleRateSuperWideband = SampleRate48kHz
     }
 }

@@ -7,6 +7,10 @@ namespace NORRIRA.Equipment.Frames.QualityMeasurement.Enums
     {
         Invalid = 0,
         Started = 1,
-        Stopped = 2
+        Stopped = 2,
+        // The names the VoIP data services (176) use, and the end of a session of theirs (a value of its own; a guess).
+        Start = Started,
+        Stop = Stopped,
+        Finished = 3
     }
 }

@@ -57,7 +57,7 @@ namespace NORRIRA.Core.Synchronization
         /// <param name="method">The delegate to execute.</param>
         /// <param name="arguments">An array of type <see cref="T:System.Object"/> representing the arguments to pass to the <paramref name="method"/>.</param>
         /// <exception cref="T:System.InvalidOperationException">This operation is not valid because there is no started thread adapter.</exception>
-        public void BeginDelayedInvoke(out WorkItem workItem, Delegate method, object[] arguments)
+        public void BeginDelayedInvoke(out WorkItem workItem, Delegate method, params object[] arguments)
         {
             if (!this.IsAlive)
             {
@@ -90,7 +90,7 @@ namespace NORRIRA.Core.Synchronization
         /// <param name="method">The delegate to execute.</param>
         /// <param name="arguments">An array of type <see cref="T:System.Object"/> representing the arguments to pass to the <paramref name="method"/>.</param>
         /// <returns>An object containing the return value from the invocation of the <paramref name="method"/>.</returns>
-        public object Invoke(Delegate method, object[] arguments)
+        public object Invoke(Delegate method, params object[] arguments)
         {
             return this.SynchronizeInvokeObject.Invoke(method, arguments);
         }

@@ -366,6 +366,8 @@ namespace NORRIRA.Core.Trace
         WorkflowActivities,
         XCal,
         // 293 (data elements): the category its bandwidth measurement composers trace an invalid server under.
-        Verbose
+        Verbose,
+        // 048 (the EMP/MIVOTO phone driver): the category its TVP action queue traces under.
+        MivotoTvp
     }
 }

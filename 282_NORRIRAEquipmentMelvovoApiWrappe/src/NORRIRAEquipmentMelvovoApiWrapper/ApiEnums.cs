@@ -13,7 +13,7 @@ namespace NORRIRAEquipmentMelvovoApiWrapper
         /// combined value such as CampCellInfo | CqiConfig = 0x08 | 0x20 = 0x28 matches no case,
         /// and its callback receives null.
         /// </summary>
-        public enum Commands
+        public enum Commands : long
         {
             /// <summary>
             /// None matches no case in ExecuteCommand, so its callback is called with null at once.
@@ -74,7 +74,29 @@ namespace NORRIRAEquipmentMelvovoApiWrapper
             UplinkMcsConfig = 0x10000000,
             DownlinkMcsConfig = 0x20000000,
             ///Provides Phy uplink statistics 
-            PhyTxStats = 0x40000000 
+            PhyTxStats = 0x40000000,
+
+            // The enquiries of another version of this API that the Melvovo driver's CommandIterator (178) groups and
+            // that this version has under no other name; written from that caller (they stood nowhere), each on a bit
+            // above the 32 this version uses (hence the long underlying type). This version's device has no function
+            // for them: ExecuteCommand answers them with null, and no command setting enables them.
+            GetCurrentBand = 0x100000000,
+            GetCurrentOperationMode = 0x200000000,
+            GetCurrentRATInfo = 0x400000000,
+            GetCurrentIdentityInformation = 0x800000000,
+            GetCurrentRegionBoundState = 0x1000000000,
+            GetCurrentCELLCAP = 0x2000000000,
+            GetCurrentModemTemperature = 0x4000000000,
+            GetCurrentDuplexMode = 0x8000000000,
+            GetCurrentNetworkMode = 0x10000000000,
+            GetCurrentSigningInformation = 0x20000000000,
+            GetCurrentFrequencyBand = 0x40000000000,
+            GetCurrentLicenseDetail = 0x80000000000,
+            GetCurrentModemSimState = 0x100000000000,
+            GetCurrentECCFreeCallSetting = 0x200000000000,
+            GetCurrentUEServiceSettingList = 0x400000000000,
+            GetCurrentEPSQoS = 0x800000000000,
+            GetCurrentAPNConfiguration = 0x1000000000000
         };
 
         /// <summary>

@@ -2,12 +2,13 @@ namespace NORRIRAEquipmentMelvovoApiWrapper
 {
     public partial class MelvovoEquipment
     {
-        private unsafe void SetRadioState(bool enabled)
+        // Public: the Melvovo driver's network connect executer (178) switches the radio to connect and disconnect.
+        public unsafe void SetRadioState(bool enabled)
         {
             Module1.dccSetRadioState(m_handle, enabled);
         }
 
-        private unsafe bool IsRadioEnabled()
+        public unsafe bool IsRadioEnabled()
         {
             return Module1.dccIsRadioEnabled(m_handle);
         }

@@ -8,6 +8,17 @@ namespace NORRIRA.Services.SettingsModel
 {
 	public class DialSettingsParameters : BaseServiceSettingsParameters
 	{
+		/// <summary>
+		/// The numbers a dial treats as emergency calls (the on-device driver, 036, sends the device's E911 dial key
+		/// event for them): 911 and, as the plain telephone emergency number, 112 (guess).
+		/// </summary>
+		public static class CallParameters
+		{
+			public const string E911Number = "911";
+
+			public const string POTSNumber = "112";
+		}
+
 		public PhoneNumber PhoneNumber
 		{
 			get

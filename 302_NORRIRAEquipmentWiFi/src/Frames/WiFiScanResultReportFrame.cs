@@ -34,7 +34,7 @@ namespace NORRIRA.Equipment.WiFi.Frames
         }
 
         /// <summary>
-        /// Present only on frames whose state is Success.
+        /// Present only on frames whose state is On.
         /// </summary>
         internal byte CellIndex
         {
@@ -101,14 +101,14 @@ namespace NORRIRA.Equipment.WiFi.Frames
 
         /// <summary>
         /// Must match SetupFields field for field. Only a successful scan carries data; any other
-        /// state is the scan-state field alone. Example: Success with a 5-byte SSID and 10
+        /// state is the scan-state field alone. Example: On with a 5-byte SSID and 10
         /// capability bytes gives 1 + 1 + 5 + 6 + 10 = 23 ByteFields, two UShortFields, one
         /// UIntField and one IntField.
         /// </summary>
         private static int SizeOfFields(WiFiScanState wifiScanState, int ssidLength, int capabilitiesLength)
         {
             int sizeOfFields = ByteField.SizeOf;
-            if (wifiScanState == WiFiScanState.Success)
+            if (wifiScanState == WiFiScanState.On)
             {
                 sizeOfFields += ByteField.SizeOf;
                 sizeOfFields += UShortField.SizeOf;
@@ -125,13 +125,13 @@ namespace NORRIRA.Equipment.WiFi.Frames
         }
 
         /// <summary>
-        /// Created in frame order. For any state other than Success only scanState exists, so the
+        /// Created in frame order. For any state other than On only scanState exists, so the
         /// other properties must not be read on such a frame.
         /// </summary>
         private void SetupFields(WiFiScanState wifiScanState, int ssidL, int capabilitiesL)
         {
             scanState = new ByteField(this);
-            if (wifiScanState == WiFiScanState.Success)
+            if (wifiScanState == WiFiScanState.On)
             {
                 cellIndex = new ByteField(this);
                 ssidLength = new UShortField(this);

@@ -30,7 +30,7 @@ namespace NORRIRA.Equipment.WiFi.MessageModules
                     NetworkChange.NetworkAddressChanged += NetworkChangeOnNetworkAddressChanged;
                     // SendFrame must already be set, since activation reports the radio as on at
                     // once; clearing the flag lets the next off be reported.
-                    SendFrame(new WiFiStateChangeReportFrame(Decoder.Messages.WiFi.WiFiRadioState.WifiRadioStateOn));
+                    SendFrame(new WiFiStateChangeReportFrame(Decoder.Messages.WiFi.WiFiRadioState.On));
                     wifiRadioStateOffFrameSent = false;
                 }
                 else
@@ -65,7 +65,7 @@ namespace NORRIRA.Equipment.WiFi.MessageModules
                 if (!wifiRadioStateOffFrameSent)
                 {
                     wifiRadioStateOffFrameSent = true;
-                    SendFrame(new WiFiStateChangeReportFrame(Decoder.Messages.WiFi.WiFiRadioState.WifiRadioStateOff));
+                    SendFrame(new WiFiStateChangeReportFrame(Decoder.Messages.WiFi.WiFiRadioState.Off));
                 }
             }
             else

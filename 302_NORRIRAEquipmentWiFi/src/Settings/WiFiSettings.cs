@@ -12,7 +12,7 @@ namespace NORRIRA.Equipment.WiFi.Settings
 
     [SettingsProvider(typeof(PersistentSettingsProvider))]
     [System.Serializable]
-    public class WiFiSettings : EquipmentSettings
+    public partial class WiFiSettings : EquipmentSettings
     {
         protected WiFiSettings(SerializationInfo info, StreamingContext context) : base(info, context)
         {
@@ -28,6 +28,8 @@ namespace NORRIRA.Equipment.WiFi.Settings
         [RangeValidator(100, RangeBoundaryType.Inclusive, 60000, RangeBoundaryType.Inclusive,
             MessageTemplateResourceName = "StringScanIntervalValidationError",
             MessageTemplateResourceType = typeof (Resources))]
+        // Guess: scans once a second unless set otherwise.
+        [DefaultSettingValue("1000")]
         [UserScopedSetting, LocalizedDescription("StringScanIntervalDescription", typeof (Resources))]
         [System.ComponentModel.Browsable(true)]
         [LocalizedCategory("StringGeneralCategory", typeof (Resources))]

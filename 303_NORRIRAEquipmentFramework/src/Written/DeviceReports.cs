@@ -74,3 +74,19 @@ namespace NORRIRA.Equipment.Framework.InternalReports
         }
     }
 }
+
+namespace NORRIRA.Equipment.Framework.InternalReports
+{
+    /// <summary>
+    /// The report a channel writes when it hangs up: the report header alone (written from its callers, the phone drivers'
+    /// hang-up sessions; it stood nowhere).
+    /// </summary>
+    [Serializable]
+    public class HangUpReport : InternalReport
+    {
+        public HangUpReport()
+            : base(ReportType.HangUp, 0)
+        {
+        }
+    }
+}

@@ -266,6 +266,8 @@ namespace NORRIRA.InformationElement
         Done,
         Error,
         VideoRequest,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Suspended = 12,
     }
 
     /// <summary>The FTP server command of a session.</summary>

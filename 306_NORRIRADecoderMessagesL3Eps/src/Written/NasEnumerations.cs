@@ -69,6 +69,9 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         MoFallbackEmergencyCallOr1xCsFallbackEmergencyCall = 2,
         // The refinement utilities' (107) name for the mobile terminating value.
         MtFallbackOr1xCsFallback = MobileTerminatingCsFallbackOr1xCsFallback,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Mt_CSFB_Indicator = 3,
+        MobileTerminatingCsfb = 4,
     }
 
     /// <summary>Paging identity value (9.9.3.25A).</summary>

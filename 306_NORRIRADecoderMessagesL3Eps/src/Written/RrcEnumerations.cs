@@ -155,6 +155,38 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         Q_OffsetRange28 = 28,
         Q_OffsetRange29 = 29,
         Q_OffsetRange30 = 30,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Dbminus24 = dBminus24,
+        Dbminus22 = dBminus22,
+        Dbminus20 = dBminus20,
+        Dbminus18 = dBminus18,
+        Dbminus16 = dBminus16,
+        Dbminus14 = dBminus14,
+        Dbminus12 = dBminus12,
+        Dbminus10 = dBminus10,
+        Dbminus8 = dBminus8,
+        Dbminus6 = dBminus6,
+        Dbminus5 = dBminus5,
+        Dbminus4 = dBminus4,
+        Dbminus3 = dBminus3,
+        Dbminus2 = dBminus2,
+        Dbminus1 = dBminus1,
+        Db0 = dB0,
+        Db1 = dB1,
+        Db2 = dB2,
+        Db3 = dB3,
+        Db4 = dB4,
+        Db5 = dB5,
+        Db6 = dB6,
+        Db8 = dB8,
+        Db10 = dB10,
+        Db12 = dB12,
+        Db14 = dB14,
+        Db16 = dB16,
+        Db18 = dB18,
+        Db20 = dB20,
+        Db22 = dB22,
+        Db24 = dB24,
     }
 
     // T-Reordering ::= ENUMERATED {ms0, ms5, ..., ms100, ms110, ..., ms200, spare1}
@@ -643,6 +675,11 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         other = 1,
         cs_FallbackHighPriority_v1020 = 2,
         spare1 = 3,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        LoadBalancingTAUrequired = loadBalancingTAUrequired,
+        Other = other,
+        Redirection = 4,
+        Unspecified = 5,
     }
 
     // The keys under which the RRC messages stand beneath their channel messages: each message's index in the c1 CHOICE of

@@ -26,6 +26,15 @@ namespace NORRIRA.Decoder.Messages.L3Eps
         BurstTx = 5,
         AorGallpriorityLevels = 6,
         Spare = 7,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Emergency = EMERGENCY,
+        HighPriorityAccess = 1,
+        MobileOriginatingData = 4,
+        MobileOriginatingSignalling = 3,
+        MobileTerminatingAccess = 2,
+        Spare1 = 7,
+        Spare2 = 6,
+        Spare3 = 5,
     }
 
     // SRS-AntennaPort ::= ENUMERATED {an1, an2, an4, spare1}, under the names of 267's table (guess: Port1Or2 is an4).

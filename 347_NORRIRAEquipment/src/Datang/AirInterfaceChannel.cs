@@ -25,9 +25,12 @@ using Microsoft.Practices.EnterpriseLibrary.Validation;
 using NORRIRA.Equipment.Norvelio;
 using NORRIRA.Equipment.Norvelio.Message;
 using NORRIRA.Equipment.Norvelio.Port;
+using NORRIRA.Equipment.Norvelio.Executers;
 
 namespace NORRIRA.Equipment.Datang
 {
+    using Data = NORRIRA.Core.Data;
+    using Resources = NORRIRA.Equipment.Norvelio.Properties.Resources;
     public class AirInterfaceChannel : EquipmentChannel
     {
         #region Constructors
@@ -40,7 +43,8 @@ namespace NORRIRA.Equipment.Datang
             deactivateSequence = new Collection<IMessage>();
             queue = DispatcherFactory.Instance.CreateQueue();
             receivePort = new Port<Data>();
-            moduleSynchronizer = new Synchronizer(Configuration.TaskSynchronizerId20);
+            // The thread's name as written (Configuration names a namespace here, which holds no such name).
+            moduleSynchronizer = new Synchronizer("TaskSynchronizerId20");
 
             moduleSynchronizer.Start();
         }
@@ -95,7 +99,7 @@ namespace NORRIRA.Equipment.Datang
                 channelModule.EquipmentMonitor = EquipmentMonitor;
                 channelModule.FindModule = FindModule;
 
-                IDatangChannelModule module = channelModule as IDatangChannelModule;
+                INorvelioChannelModule module = channelModule as INorvelioChannelModule;
                 if (module != null)
                 {
                     if (Port != null)
@@ -218,7 +222,7 @@ namespace NORRIRA.Equipment.Datang
 
                     foreach (IChannelModule channelModule in channelModules)
                     {
-                        IDatangChannelModule module = channelModule as IDatangChannelModule;
+                        INorvelioChannelModule module = channelModule as INorvelioChannelModule;
                         if (module != null)
                             Port.DataReceived -= module.PortData;
                     }

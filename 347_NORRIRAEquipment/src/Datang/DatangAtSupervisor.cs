@@ -4,6 +4,8 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.AT;
 using NORRIRA.Equipment.Framework;
+using Trace = NORRIRA.Core.Trace;
+using Properties = NORRIRA.Equipment.Norvelio.Properties;
 
 namespace NORRIRA.Equipment.Datang
 {
@@ -27,7 +29,7 @@ namespace NORRIRA.Equipment.Datang
         
         protected override IPortLayer CreatePortLayer(PortName portName)
         {
-            return new SerialPortLayer((string)portName, BaudRate.B9600, 20, TimeSpan.FromMilliseconds(200));
+            return new SerialPortLayer((string)portName, BaudRate.Baud9600, 20, TimeSpan.FromMilliseconds(200));
         }
 
         protected override AT.DatangAtHandler CreateAtHandler(IPortLayer portLayer)
@@ -57,7 +59,7 @@ namespace NORRIRA.Equipment.Datang
             {
                 if (controlPortLayer == null && controlPortName != null)
                 {
-                    controlPortLayer = new SerialPortLayer((string)controlPortName, BaudRate.B9600, 20, TimeSpan.FromMilliseconds(200));
+                    controlPortLayer = new SerialPortLayer((string)controlPortName, BaudRate.Baud9600, 20, TimeSpan.FromMilliseconds(200));
 
                     if (controlPortLayer.Open())
                     {

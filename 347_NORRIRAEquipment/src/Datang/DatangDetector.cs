@@ -42,7 +42,7 @@ namespace NORRIRA.Equipment.Datang
 
             if (equipmentDescriptor != null)
             {
-                var interfaceDetector = new DatangInterfaceDetector(messageIdentificationManager);
+                var interfaceDetector = new DatangInterfaceDetector(messageIdentificationManager, typeof(Port.DatangSerialPort));
 
                 ReadOnlyCollection<ChannelDescriptor> airInterfaceChannelDescriptors = equipmentDescriptor.GetChannelDescriptors(ChannelCategory.AirInterfaceMessaging);
                 AirInterfaceDescriptor airInterfaceDescriptor = null;
@@ -61,7 +61,7 @@ namespace NORRIRA.Equipment.Datang
                 equipmentDescriptor.IMEI = interfaceDetector.IMEI;
                 equipmentDescriptor.IMSI = interfaceDetector.IMSI;
 
-                Configuration.IProduct product = Configuration.Products.Instance.Find(interfaceDetector.Name);
+                Norvelio.Configuration.IProduct product = Norvelio.Configuration.Products.Instance.Find(interfaceDetector.Name);
                 if (product != null)
                 {
                     equipmentDescriptor.ModelIdentity = product.Identity;

@@ -17,7 +17,9 @@ namespace NORRIRA.Equipment.Datang
         {
             AddBlockingCallStates(AnswerServices, AnswerCallStates);
             AddBlockingCallStates(DialServices, NotIdleCallStates);
-            AddBlockingCallStates(new List<ServiceIdentity>() { serviceProvider.ModelIdentity }, new List<CallState>() { CallState.Idle });
+            // The service blocked while no call is up: the hang-up (it read the provider's model identity, which is no
+            // service; a guess).
+            AddBlockingCallStates(new List<ServiceIdentity>() { ServiceIdentity.HangUpServiceIdentity }, new List<CallState>() { CallState.Idle });
             AddBlockingServices(VoiceAndVideoServices, VoiceAndVideoServices);
             CcState = CallState.Idle;
         }

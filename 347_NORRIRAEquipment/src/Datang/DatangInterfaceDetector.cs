@@ -15,6 +15,8 @@ using NORRIRA.Domain.Decoder;
 using NORRIRA.Decoder.Messages.Datang;
 using NORRIRA.Core;
 using NORRIRA.Equipment.Datang.LogBuilders;
+using NORRIRA.Equipment.Norvelio.Port;
+using NORRIRA.Decoder.Messages.Norvelio;
 
 namespace NORRIRA.Equipment.Datang
 {
@@ -153,7 +155,7 @@ namespace NORRIRA.Equipment.Datang
                 foreach (IMessageIdentifier messageIdentifier in messageIdentifiers)
                 {
                     NORRIRA.DataModel.Message message = messageIdentifier.IdentifyMessage(new LogFrame(LogFrame.ResponseReportHeader, messageEventArgs.Data));
-                    DatangAccessConfirmFromUe accessConfirm = message as DatangAccessConfirmFromUe;
+                    NorvelioAccessConfirmFromUe accessConfirm = message as NorvelioAccessConfirmFromUe;
 
                     if (accessConfirm != null && accessConfirm.TryDecodeMessage() && accessConfirm.OptionalProductInfo != null)
                     {

@@ -61,7 +61,7 @@ namespace NORRIRA.Equipment.Norvelio
                 if (InvokeRequired)
                 {
                     this.BeginInvoke(
-                       new Action<object, Port.PortDataEventArgs>(PortData),
+                       new Action<object, Datang.Port.PortDataEventArgs>(PortData),
                        new object[] { sender, arg }
                     );
                 }

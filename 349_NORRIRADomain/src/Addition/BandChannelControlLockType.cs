@@ -8,5 +8,9 @@ namespace NORRIRA.Domain.Addition
         NoLock = 0,
         LockIdle,
         LockDedicated,
+        // The EMP/MIVOTO phone driver's (048) lock kinds: a fixed cell and a lock that allows handover (values of their
+        // own; guesses).
+        FixCell,
+        Handover,
     }
 }

@@ -21,6 +21,16 @@ namespace NORRIRA.Domain.Addition
         Bcch = 0x200,
         Band = 0x400,
         FrameOffset = 0x800,
+        // The EMP/MIVOTO phone driver's (048) options: the modes a lock applies in (idle, dedicated, packet, HSDPA),
+        // idle load balancing, cell selection, and its control and result (bits of their own; guesses).
+        Control = 0x1000,
+        Dedicated = 0x2000,
+        Hsdpa = 0x4000,
+        Idle = 0x8000,
+        IdleLoadBalance = 0x10000,
+        Packet = 0x20000,
+        Result = 0x40000,
+        SelectCell = 0x80000,
         DisableHandover = 0x100
         // Note: Make sure that DisableHandover is always last.
     }

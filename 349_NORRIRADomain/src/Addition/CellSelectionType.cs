@@ -10,6 +10,21 @@ namespace NORRIRA.Domain.Addition
     {
         Off = 0x00,
         Allow = 0x01,
-        Prevent = 0x02
+        Prevent = 0x02,
+        // The EMP/MIVOTO phone driver's (048) lock kinds: no lock under other names, a lock or a prevention, and the
+        // kinds of channel list it locks on (bits of their own; guesses).
+        Unlock = Off,
+        Unlocked = Off,
+        DoNotLock = Off,
+        Any = Off,
+        Locked = Allow,
+        Prevented = Prevent,
+        Arfcn = 0x04,
+        Uarfcn = Arfcn,
+        PreventedArfcn = 0x08,
+        Channels = 0x10,
+        Ranges = 0x20,
+        SearchSet = 0x40,
+        No_Edge_Cell = 0x80
     }
 }

@@ -10,6 +10,8 @@ namespace NORRIRA.Domain.Addition
     {
         [LocalizedDescription("EnumR99", typeof (Resources))] R99 = 0x00,
         [LocalizedDescription("EnumHsdpa", typeof (Resources))] Hsdpa = 0x01,
-        [LocalizedDescription("EnumHsupa", typeof (Resources))] Hsupa = 0x02
+        [LocalizedDescription("EnumHsupa", typeof (Resources))] Hsupa = 0x02,
+        // The EMP/MIVOTO phone driver's (048) name for HSUPA (which comes with HSDPA).
+        HsdpaHsupa = Hsupa
     }
 }

@@ -9,6 +9,11 @@ namespace NORRIRA.Domain.Addition
         SimNotInserted,
         SimBusy,
         Locked,
-        Unlocked
+        Unlocked,
+        // The EMP/MIVOTO phone driver's (048) names: a busy SIM, a SIM that needs its PUK (values of their own), and a SIM
+        // ready for use (unlocked).
+        Busy = SimBusy,
+        Blocked,
+        Ready = Unlocked
     }
 }

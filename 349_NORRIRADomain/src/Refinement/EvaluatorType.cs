@@ -32,7 +32,12 @@ namespace NORRIRA.Domain.Refinement
         /// A TVP that provides output for all user defined events, with a hardcoded identity, which is not
         /// a spec pci identity
         /// </summary>
-        AllUserDefinedEvents
+        AllUserDefinedEvents,
+
+        // The evaluators the EMP/MIVOTO phone driver (048) asks for (values of their own).
+        Build,
+
+        PerLabel
 
     }
 }

@@ -353,6 +353,14 @@ namespace NORRIRA.Domain.Refinement
 		{
 			return ToInt32(InformationElement.DefaultKey, DefaultUnit);
 		}
+
+		/// <summary>
+		/// The Nullable Int32 of a key in the default unit (as 311's composers call it).
+		/// </summary>
+		public Nullable<int> ToInt32(int key)
+		{
+			return ToInt32(key, DefaultUnit);
+		}
 				
 		public virtual Nullable<double> ToDouble(int key, Unit unit)
 		{

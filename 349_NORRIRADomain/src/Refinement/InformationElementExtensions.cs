@@ -13,5 +13,14 @@ namespace NORRIRA.Domain.Refinement
         {
             return InformationElement.IsNotNullAndInContext(informationElement);
         }
+
+        /// <summary>
+        /// Whether the information element is there and valid (the extension form of InformationElement.IsNotNullAndIsValid
+        /// that 311's composers call).
+        /// </summary>
+        public static bool IsNotNullAndIsValid(this InformationElement informationElement)
+        {
+            return InformationElement.IsNotNullAndIsValid(informationElement);
+        }
     }
 }

@@ -12,6 +12,11 @@ namespace NORRIRA.Domain.ServiceModel
         /// <summary>
         /// The on-device measurement package file is missing.
         /// </summary>
-        OdmApkFileMissing = 1
+        OdmApkFileMissing = 1,
+
+        /// <summary>
+        /// Information given as XML text (the on-device driver (036) tells of an obsolete APK by it; guess: a value of its own).
+        /// </summary>
+        XmlInformation = 2
     }
 }

@@ -58,5 +58,9 @@ namespace NORRIRA.Domain.ServiceModel
         /// Highest priority.
         /// </summary>
         Highest = 200000,
+        // The on-device driver's (036) priority for an addition (DTMF, volume) a service needs (guess: as Highest).
+        MustHaveDesired = Highest,
+        // The EMP/MIVOTO phone driver's (048) priority for an addition applied at once (guess: as Highest).
+        Immediate = Highest,
     }
 }

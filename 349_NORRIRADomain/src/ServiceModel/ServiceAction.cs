@@ -34,6 +34,15 @@ namespace NORRIRA.Domain.ServiceModel
         Idle = 6,
         Reconfigure = 7,
         Change = 8,
-        Set = 9
+        Set = 9,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Activate = 10,
+        Deactivate = 11,
+        Create = 12,
+        Destroy = 13,
+        Complete = 14,
+        Failed = 15,
+        Active = 16,
+        Started = 17,
     }
 }

@@ -56,6 +56,11 @@ namespace NORRIRA.Decoder.Messages.L3
     {
         New,
         SameAsBefore,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Primary = 2,
+        Setup = 3,
+        SecondaryServingHsdpaCells = 4,
+        HighSpeedConfigurationUsed = 5,
     }
 
     /// <summary>
@@ -67,5 +72,7 @@ namespace NORRIRA.Decoder.Messages.L3
         Dch,
         Dsch,
         HsDsch,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        RandomAccessChannel = 4,
     }
 }

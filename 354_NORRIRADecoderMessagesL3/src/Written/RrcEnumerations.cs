@@ -47,18 +47,52 @@ namespace NORRIRA.Decoder.Messages.L3
     public enum EnablingDelay { }
     public enum EnablingDelay_TDD128 { }
     public enum EnvironmentCharacterisation { }
-    public enum EstablishmentCause { originatingConversationalCall, originatingStreamingCall, originatingInteractiveCall, originatingBackgroundCall, originatingSubscribedTrafficCall, terminatingConversationalCall, terminatingStreamingCall, terminatingInteractiveCall, terminatingBackgroundCall, emergencyCall, interRAT_CellReselection, interRAT_CellChangeOrder, registration, detach, originatingHighPrioritySignalling, originatingLowPrioritySignalling, callRe_establishment, terminatingHighPrioritySignalling, terminatingLowPrioritySignalling, terminatingCauseUnknown, mbms_Reception, mbms_PTP_RB_Request, delayTolerantAccess, spare9, spare8, spare7, spare6, spare5, spare4, spare3, spare2, spare1 }
+    public enum EstablishmentCause { originatingConversationalCall, originatingStreamingCall, originatingInteractiveCall, originatingBackgroundCall, originatingSubscribedTrafficCall, terminatingConversationalCall, terminatingStreamingCall, terminatingInteractiveCall, terminatingBackgroundCall, emergencyCall, interRAT_CellReselection, interRAT_CellChangeOrder, registration, detach, originatingHighPrioritySignalling, originatingLowPrioritySignalling, callRe_establishment, terminatingHighPrioritySignalling, terminatingLowPrioritySignalling, terminatingCauseUnknown, mbms_Reception, mbms_PTP_RB_Request, delayTolerantAccess, spare9, spare8, spare7, spare6, spare5, spare4, spare3, spare2, spare1,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        OriginatingConversationalCall = originatingConversationalCall,
+        TerminatingConversationalCall = terminatingConversationalCall,
+        TerminatingCauseUnknown = terminatingCauseUnknown,
+        CallReEstablishment = callRe_establishment,
+        EmergencyCall = emergencyCall,
+        MbmsPtpRbRequest = mbms_PTP_RB_Request,
+        MbmsReception = mbms_Reception,
+        OriginatingBackgroundCall = originatingBackgroundCall,
+        OriginatingHighPrioritySignalling = originatingHighPrioritySignalling,
+        OriginatingInteractiveCall = originatingInteractiveCall,
+        OriginatingLowPrioritySignalling = originatingLowPrioritySignalling,
+        OriginatingStreamingCall = originatingStreamingCall,
+        OriginatingSubscribedTrafficCall = originatingSubscribedTrafficCall,
+        TerminatingBackgroundCall = terminatingBackgroundCall,
+        TerminatingHighPrioritySignalling = terminatingHighPrioritySignalling,
+        TerminatingInteractiveCall = terminatingInteractiveCall,
+        TerminatingStreamingCall = terminatingStreamingCall,
+        Emergency_call = emergencyCall,
+        Detach = detach,
+        Originating_Low_Priority_Signalling = originatingLowPrioritySignalling,
+        Originating_High_Priority_Signalling = originatingHighPrioritySignalling,
+        Registration = registration,
+        Terminating_High_Priority_Signalling = terminatingHighPrioritySignalling,
+        Terminating_Low_Priority_Signalling = terminatingLowPrioritySignalling,
+}
     // The event identities (e2a..e2f, e3a..e3d, e1a..e1j) under the names the refinement utilities (107) and the shared
     // refinement (311) give them; MeasurementEventNone (no event), MeasurementEventInvalidMMS and Event2fInbsc are
     // theirs, beside the ASN.1 values (guesses: -1, -2 and the first spare value).
     public enum EventIDInterFreq { Event2c = 2, Event2d = 3, Event2e = 4, Event2f = 5, Event2fInbsc = 6, MeasurementEventNone = -1 }
     public enum EventIDInterRAT { Event3a = 0, Event3b = 1, MeasurementEventNone = -1, MeasurementEventInvalidMMS = -2 }
-    public enum EventIDIntraFreq { EventIDIntraFreqEventA1, EventIDIntraFreqEventA2, EventIDIntraFreqEventA3, EventIDIntraFreqEventA4, EventIDIntraFreqEventA5, EventIDIntraFreqEventA6, EventIDIntraFreqEventA7, EventIDIntraFreqEventA8, EventIDIntraFreqEventA9, EventIDIntraFreqEventA10 }
+    public enum EventIDIntraFreq { EventIDIntraFreqEventA1, EventIDIntraFreqEventA2, EventIDIntraFreqEventA3, EventIDIntraFreqEventA4, EventIDIntraFreqEventA5, EventIDIntraFreqEventA6, EventIDIntraFreqEventA7, EventIDIntraFreqEventA8, EventIDIntraFreqEventA9, EventIDIntraFreqEventA10,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Event1a = 10,
+        Event1b = 11,
+}
     public enum ExpectReordering { reorderingNotExpected, reorderingExpected }
     public enum Feedback_cycle { Fc0, Fc2, Fc4, Fc8, Fc10, Fc20, Fc40, Fc80, Fc160 }
     public enum Feedback_cycle_r7 { }
     public enum FilterCoefficient { fc0, fc1, fc2, fc3, fc4, fc5, fc6, fc7, fc8, fc9, fc11, fc13, fc15, fc17, fc19, spare1 }
-    public enum FreqQualityEstimateQuantity_FDD { CpichEcN0, CpichRSCP }
+    public enum FreqQualityEstimateQuantity_FDD { CpichEcN0, CpichRSCP,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        CPICH_RSCP = CpichRSCP,
+        CPICH_Ec_N0 = CpichEcN0,
+}
     public enum FreqQualityEstimateQuantity_TDD { primaryCCPCH_RSCP }
     public enum Frequency_Band { }
     public enum GANSS_Mode { networkBased, uEBased, both, none }
@@ -84,7 +118,12 @@ namespace NORRIRA.Decoder.Messages.L3
     public enum IntegrityProtectionAlgorithm_r7 { uia1, uia2 }
     public enum InterFreqRepQuantityRACH_FDD { cpich_EcN0, cpich_RSCP }
     public enum InterFreqRepQuantityRACH_TDD { dummy, primaryCCPCH_RSCP }
-    public enum IntraFreqMeasQuantity_FDD { }
+    public enum IntraFreqMeasQuantity_FDD {
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        RSCPAndEcio = 0,
+        RSCP = 1,
+        Ecio = 2,
+}
     public enum IntraFreqMeasQuantity_FDD_sib3 { }
     public enum IntraFreqMeasQuantity_TDD { }
     public enum IntraFreqRepQuantityRACH_FDD { cpich_EcN0, cpich_RSCP, pathloss, noReport }
@@ -188,7 +227,10 @@ namespace NORRIRA.Decoder.Messages.L3
     public enum UL_CompressedModeMethod { sf_2, higherLayerScheduling }
     public enum UL_DPCCH_SlotFormat { }
 
-    public enum CN_DomainIdentity { cs_domain, ps_domain, Cs_Domain = cs_domain }
+    public enum CN_DomainIdentity { cs_domain, ps_domain, Cs_Domain = cs_domain,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        CSDomain = cs_domain,
+}
 
     public enum E_DCH_TTI { tti10, tti2 }
 

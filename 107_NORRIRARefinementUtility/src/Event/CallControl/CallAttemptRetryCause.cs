@@ -8,6 +8,8 @@ namespace NORRIRA.Refinement.Utility.Event.CallControl
         /// <summary>
         /// Missing immediate assignment
         /// </summary>
-        MissingImmediateAssignment = 0
+        MissingImmediateAssignment = 0,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        NetworkFailure = 1,
     }
 }

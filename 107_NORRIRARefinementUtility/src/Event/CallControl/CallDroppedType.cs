@@ -13,6 +13,13 @@ namespace NORRIRA.Refinement.Utility.Event.CallControl
         NoService,
         AbnormalRrcConnectionRelease,
         T313Expired,
-        ReestablishmentFailure
+        ReestablishmentFailure,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        MobileUnexpected = 6,
+        Timer = 7,
+        CcCause = 8,
+        RrcCause = 9,
+        IncompleteFromMobile = 10,
+        RadioConnectionLost = 11,
     }
 }

@@ -33,6 +33,14 @@ namespace NORRIRA.Refinement.Utility.Event.CallControl
         /// <summary>
         /// Technical drop reason: SIP bye response missing
         /// </summary>
-        TechnicalDropSipByeResponseMissing
+        TechnicalDropSipByeResponseMissing,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        SpeechEnd = 6,
+        NetworkInitiated = 7,
+        Abnormal = 8,
+        CallAbandon = 9,
+        RequestedByUserForCircuitSwitched = 10,
+        RrcConnectionRelease = 11,
+        Local = 12,
     }
 }

@@ -13,6 +13,11 @@ namespace NORRIRA.Refinement.Utility.Event.Handover
         TimerTu3920Expiry,
         TimerTu3904Expiry,
         RegistrationRejected,
-        Layer2Failure
+        Layer2Failure,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Timeout = 6,
+        FailureInIntersystemTarget = 7,
+        RoveInTimeout = 8,
+        MscReject = 9,
     }
 }

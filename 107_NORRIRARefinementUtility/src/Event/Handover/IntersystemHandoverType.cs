@@ -10,6 +10,8 @@ namespace NORRIRA.Refinement.Utility.Event.Handover
         /// </summary>
         Unspecified,
         PacketSwitchedHandover,
-        SrvccHandover
+        SrvccHandover,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Hsi = 3,
     }
 }

@@ -17,6 +17,9 @@ namespace NORRIRA.Refinement.Utility.Event.Misc
         CellUpdateOccurred,
         InvalidConfiguration,
         ConfigurationIncomplete,
-        UnsupportedMeasurement
+        UnsupportedMeasurement,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Undefined = 10,
+        ResponseNotReceivedWithinSpecifiedPeriod = 11,
     }
 }

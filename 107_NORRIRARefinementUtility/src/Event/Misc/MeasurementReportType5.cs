@@ -8,6 +8,8 @@ namespace NORRIRA.Refinement.Utility.Event.Misc
         /// <summary>
         /// This is the only member, value zero, and also the default value.
         /// </summary>
-        EventType5a
+        EventType5a,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Undefined = 1,
     }
 }

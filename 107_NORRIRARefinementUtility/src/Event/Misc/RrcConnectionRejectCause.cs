@@ -26,6 +26,10 @@ namespace NORRIRA.Refinement.Utility.Event.Misc
         /// <summary>
         /// RrcConnectionReject due to redirected carrier information
         /// </summary>
-        RedirectionInfo = 3
+        RedirectionInfo = 3,
+        // Names that 311 RefinementShared uses (aliases of the member they name, else new numbers; guesses).
+        Redirect = 4,
+        BarredAndT302Running = 5,
+        ReqSvcNotAvailableOnThisCell = 6,
     }
 }

@@ -3,9 +3,11 @@ using System.Text;
 using NORRIRA.Core;
 using NORRIRA.Equipment.AT;
 using NORRIRA.Equipment.Datang.Configuration;
+using NORRIRA.Equipment.Norvelio.Settings;
 
 namespace NORRIRA.Equipment.Datang.AT
 {
+    using Data = NORRIRA.Core.Data;
     public class DatangAtFrameFactory : Ue3GppFrameFactory
     {
         private const string Ring = "RING";

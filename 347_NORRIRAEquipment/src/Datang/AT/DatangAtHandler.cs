@@ -9,9 +9,11 @@ using NORRIRA.Core.Trace;
 using NORRIRA.Equipment.AT;
 using NORRIRA.Equipment.Framework;
 using NORRIRA.Equipment.Norvelio.AT;
+using Causality = Microsoft.Ccr.Core.Causality;
 
 namespace NORRIRA.Equipment.Datang.AT
 {
+    using Resources = NORRIRA.Equipment.Norvelio.Properties.Resources;
     /// <summary>
     /// AT command handler.
     /// </summary>
@@ -107,7 +109,7 @@ namespace NORRIRA.Equipment.Datang.AT
         /// <param name="action"></param>
         public void VideoDial(string phoneNumber, Action<ATResponse> action)
         {
-            Command cmd = new Command(this.controlPortLayer);
+            Command cmd = new Command(null, this.controlPortLayer);
             StringBuilder number = new StringBuilder();
             number.Append("AT^VP=0,\"");
             number.Insert(8, phoneNumber);
@@ -265,7 +267,7 @@ namespace NORRIRA.Equipment.Datang.AT
         {
             command.Execute();
             //send other command
-            yield return new IterativeTask<Port<ATResponse>, TimeSpan, Predicate<Frame>>(this.ResponsePort, this.Timeout, frame =>
+            yield return new IterativeTask<Port<ATResponse>, TimeSpan, Predicate<Frame>>(this.ResponsePort.P0, this.Timeout, frame =>
             {
                 bool done = false;
                 if (frame.FrameId == FrameId.Status)

@@ -170,7 +170,7 @@ namespace NORRIRA.Equipment.Datang.Configuration
         protected virtual void AirInterfacePort(AirInterfaceChannel channel)
         {
             channel.Port = new Datang.Port.DatangSerialPort(channel.ChannelDescriptor.PortName, 
-                BaudRate.Serial9600);
+                BaudRate.Baud9600);
         }
 
         /// <summary>

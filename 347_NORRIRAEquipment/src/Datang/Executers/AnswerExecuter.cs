@@ -13,6 +13,7 @@ using NORRIRA.Equipment.Datang.Message;
 using NORRIRA.Services.SettingsModel;
 using NORRIRA.DataModel;
 using NORRIRA.ServiceModel;
+using NORRIRA.Equipment.Norvelio.Executers;
 
 namespace NORRIRA.Equipment.Datang.Executers
 {

@@ -7,6 +7,7 @@ using NORRIRA.Services;
 using NORRIRA.Services.Settings;
 using NORRIRA.ServiceModel;
 using System.Collections.Generic;
+using NORRIRA.Equipment.Norvelio.Executers;
 
 namespace NORRIRA.Equipment.Datang.Executers
 {

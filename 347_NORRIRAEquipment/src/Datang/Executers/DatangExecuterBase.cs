@@ -11,6 +11,7 @@ using NORRIRA.Services.Settings;
 using NORRIRA.Configuration;
 using NORRIRA.Equipment.Norvelio;
 using NORRIRA.Equipment.Norvelio.Executers;
+using Properties = NORRIRA.Equipment.Norvelio.Properties;
 
 namespace NORRIRA.Equipment.Datang.Executers
 {

@@ -35,7 +35,7 @@ namespace NORRIRA.Equipment.Datang.Executers
 
         protected override DatangExecuterSessionBase<DialSettingsParameters, SessionResult> OnCreateSession(SessionContext<DialSettingsParameters> sessionContext, IEquipmentMonitor equipmentMonitor, Synchronizer synchronizer, DatangAtSupervisor atSupervisor)
         {
-            return new DialExecuterSession(sessionContext, equipmentMonitor, synchronizer, atSupervisor, new SendFrame(SendFrame), new FindModule(FindModule));
+            return new DialExecuterSession(sessionContext, equipmentMonitor, synchronizer, atSupervisor, SendFrame, FindModule);
         }
     }
 }

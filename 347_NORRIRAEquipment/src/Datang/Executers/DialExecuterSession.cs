@@ -84,7 +84,7 @@ namespace NORRIRA.Equipment.Datang.Executers
             {
                 Synchronizer.BeginDelayedInvoke(out workItem,
                     new Action<SessionContext<DialSettingsParameters>>(Dial),
-                    sessionContext);
+                    new object[] { sessionContext });
                 bool success = (bool)Synchronizer.EndInvoke(workItem);
                 workItem = null;
 

@@ -34,7 +34,7 @@ namespace NORRIRA.Equipment.Datang.Executers
 
         protected override DatangExecuterSessionBase<HangUpSettingsParameters, SessionResult> OnCreateSession(SessionContext<HangUpSettingsParameters> sessionContext, IEquipmentMonitor equipmentMonitor, Synchronizer synchronizer, DatangAtSupervisor atSupervisor)
         {
-            return new HangUpExecuterSession(sessionContext, equipmentMonitor, synchronizer, atSupervisor, new SendFrame(SendFrame));
+            return new HangUpExecuterSession(sessionContext, equipmentMonitor, synchronizer, atSupervisor, SendFrame);
         }
     }
 }

@@ -60,7 +60,7 @@ namespace NORRIRA.Equipment.Datang.Executers
             {
                 Synchronizer.BeginDelayedInvoke(out workItem,
                     new Action<SessionContext<HangUpSettingsParameters>>(HangUp),
-                    sessionContext);
+                    new object[] { sessionContext });
                 bool success = (bool)Synchronizer.EndInvoke(workItem);
                 workItem = null;
 

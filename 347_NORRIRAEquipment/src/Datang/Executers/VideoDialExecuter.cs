@@ -12,6 +12,7 @@ namespace NORRIRA.Equipment.Datang.Executers
     using NORRIRA.Services;
     using NORRIRA.Services.Settings;
     using NORRIRA.ServiceModel;
+    using NORRIRA.Equipment.Norvelio.Executers;
     
     
     internal class VideoDialExecuter : DatangExecuterBase<VideoDialSettings, SessionResult>, IVideoDialExecuter

@@ -10,7 +10,7 @@ namespace NORRIRA.Equipment.Datang.LogBuilders
     using NORRIRA.IdentityRepository;
     
     [Serializable()]
-    public class LogFrame : DataFrame
+    public partial class LogFrame : DataFrame
     {
 
         internal static byte[] RequestReportHeader

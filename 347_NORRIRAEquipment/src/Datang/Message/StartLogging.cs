@@ -2,6 +2,7 @@
 
 namespace NORRIRA.Equipment.Datang.Message
 {
+    using Resources = NORRIRA.Equipment.Norvelio.Properties.Resources;
     using System;
     using System.Text;
     

@@ -2,6 +2,7 @@
 
 namespace NORRIRA.Equipment.Datang.OtherModules
 {
+    using Resources = NORRIRA.Equipment.Norvelio.Properties.Resources;
     using System;
     
     using NORRIRA.Core.Trace;

@@ -5,6 +5,8 @@ using NORRIRA.DataModel;
 
 namespace NORRIRA.Equipment.Datang.Port
 {
+    using Data = NORRIRA.Core.Data;
+    using Resources = NORRIRA.Equipment.Norvelio.Properties.Resources;
     class DatangLogSegment
     {
         Data data;

@@ -8,6 +8,8 @@ using NORRIRA.Equipment.Norvelio.Port;
 
 namespace NORRIRA.Equipment.Datang.Port
 {
+    using Data = NORRIRA.Core.Data;
+    using Resources = NORRIRA.Equipment.Norvelio.Properties.Resources;
     public class DatangSerialPort : IDisposableImpl, INorvelioPort
     {
         private const int MaxSegmentLength = 2047 + 8;    // This should cover in incoming raw data packets
@@ -27,7 +29,7 @@ namespace NORRIRA.Equipment.Datang.Port
                 if ( serialPortLayer.Open() )
                 {
                     serialPortLayer.DataReceived += OnPortData;
-                    synchronizer.Invoke( (Action) serialPortLayer.StartRead );
+                    synchronizer.Invoke( (Action) serialPortLayer.StartRead, null );
 
                     Active = true;
                 }
@@ -92,7 +94,7 @@ namespace NORRIRA.Equipment.Datang.Port
             synchronizer.Start();
         }
 
-        public DatangSerialPort( string portName ) : this ( portName, BaudRate.BaudRate9600 )
+        public DatangSerialPort( string portName ) : this ( portName, BaudRate.Baud9600 )
         {
         }
 

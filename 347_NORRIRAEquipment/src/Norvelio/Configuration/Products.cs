@@ -3,6 +3,7 @@ using NORRIRA.Core;
 using NORRIRA.DataModel;
 using NORRIRA.Equipment.Norvelio.Configuration;
 using NORRIRA.Equipment.Norvelio.Configuration.Product;
+using NORRIRA.Equipment.Datang.Configuration.Product;
 using NORRIRA.IdentityRepository;
 
 namespace NORRIRA.Equipment.Norvelio.Configuration

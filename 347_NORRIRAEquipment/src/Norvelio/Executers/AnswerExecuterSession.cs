@@ -58,7 +58,8 @@ namespace NORRIRA.Equipment.Norvelio.Executers
 			// synchronizer thread and blocks until the work item is done.
 			if (Synchronizer.InvokeRequired)
 			{
-				result = (bool)Synchronizer.EndInvoke(Synchronizer.BeginDelayedInvoke(out workItem, new Action<SessionContext<AnswerSettingsParameters>>(Answer), sessionContext));
+				Synchronizer.BeginDelayedInvoke(out workItem, new Action<SessionContext<AnswerSettingsParameters>>(Answer), new object[] { sessionContext });
+				result = (bool)Synchronizer.EndInvoke(workItem);
 				workItem = null;
 
 				sessionContext.ThrowIfCancelledOrFailed();
@@ -84,7 +85,7 @@ namespace NORRIRA.Equipment.Norvelio.Executers
 
 			if (!result)
 			{
-				sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauses.NoAnswerResult));
+				sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.AnswerFailure, string.Empty));
 			}
 		}
 

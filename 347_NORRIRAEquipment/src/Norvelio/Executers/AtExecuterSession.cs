@@ -42,14 +42,15 @@ namespace NORRIRA.Equipment.Norvelio.Executers
 		{
 			if (Synchronizer.InvokeRequired)
 			{
-				bool result = (bool)Synchronizer.EndInvoke(Synchronizer.BeginDelayedInvoke(out workItem, new Action<SessionContext<ATSettings>>(AT), sessionContext));
+				Synchronizer.BeginDelayedInvoke(out workItem, new Action<SessionContext<ATSettings>>(AT), new object[] { sessionContext });
+				bool result = (bool)Synchronizer.EndInvoke(workItem);
 				workItem = null;
 
 				sessionContext.ThrowIfCancelledOrFailed();
 
 				if (!result)
 				{
-					sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauses.AtFailed));
+					sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.ATFailure, string.Empty));
 				}
 			}
 			else

@@ -15,6 +15,7 @@ using NORRIRA.Services.Settings;
 using NORRIRA.Services.SettingsModel;
 using NORRIRA.Equipment.Datang;
 using NORRIRA.Equipment.Datang.Executers;
+using NORRIRA.Equipment.Datang.LogBuilders;
 
 namespace NORRIRA.Equipment.Norvelio.Executers
 {
@@ -80,14 +81,15 @@ namespace NORRIRA.Equipment.Norvelio.Executers
 			bool result;
 			if (Synchronizer.InvokeRequired)
 			{
-				result = (bool)Synchronizer.EndInvoke(Synchronizer.BeginDelayedInvoke(out workItem, new Action<SessionContext<VideoDialSettings>>(Dial), sessionContext));
+				Synchronizer.BeginDelayedInvoke(out workItem, new Action<SessionContext<VideoDialSettings>>(Dial), new object[] { sessionContext });
+				result = (bool)Synchronizer.EndInvoke(workItem);
 				workItem = null;
 
 				sessionContext.ThrowIfCancelledOrFailed();
 
 				if (!result)
 				{
-					sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauses.VideoDialFailed));
+					sessionContext.ReportErrorAndThrow(new ErrorCause(ErrorCauseIdentity.DialFailed, string.Empty));
 				}
 				else
 				{

@@ -94,5 +94,83 @@ namespace NORRIRA.Equipment.Norvelio.Properties {
                 return ResourceManager.GetString("SetServiceControlChannel", resourceCulture);
             }
         }
+        
+        internal static string CallHangUp {
+            get {
+                return ResourceManager.GetString("CallHangUp", resourceCulture);
+            }
+        }
+        
+        internal static string TraceFailToSendCommand {
+            get {
+                return ResourceManager.GetString("TraceFailToSendCommand", resourceCulture);
+            }
+        }
+        
+        internal static string ResultStringParseErrorInMessage {
+            get {
+                return ResourceManager.GetString("ResultStringParseErrorInMessage", resourceCulture);
+            }
+        }
+        
+        internal static string StartLogFile {
+            get {
+                return ResourceManager.GetString("StartLogFile", resourceCulture);
+            }
+        }
+        
+        internal static string StopLogFile {
+            get {
+                return ResourceManager.GetString("StopLogFile", resourceCulture);
+            }
+        }
+        
+        internal static string HeartBeatReceived {
+            get {
+                return ResourceManager.GetString("HeartBeatReceived", resourceCulture);
+            }
+        }
+        
+        internal static string InvalidMessageException {
+            get {
+                return ResourceManager.GetString("InvalidMessageException", resourceCulture);
+            }
+        }
+        
+        internal static string InvalidMessageDebug {
+            get {
+                return ResourceManager.GetString("InvalidMessageDebug", resourceCulture);
+            }
+        }
+        
+        internal static string InvalidMessageData {
+            get {
+                return ResourceManager.GetString("InvalidMessageData", resourceCulture);
+            }
+        }
+        
+        internal static string PortRawDataIndication {
+            get {
+                return ResourceManager.GetString("PortRawDataIndication", resourceCulture);
+            }
+        }
+        
+        internal static string DatangInvalidPacketLength {
+            get {
+                return ResourceManager.GetString("DatangInvalidPacketLength", resourceCulture);
+            }
+        }
+        
+        internal static string DatangSegmentReceived {
+            get {
+                return ResourceManager.GetString("DatangSegmentReceived", resourceCulture);
+            }
+        }
+        
+        internal static string DatangSegmentedMessageComplete {
+            get {
+                return ResourceManager.GetString("DatangSegmentedMessageComplete", resourceCulture);
+            }
+        }
     }
 }

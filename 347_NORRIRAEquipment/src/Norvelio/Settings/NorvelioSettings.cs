@@ -10,7 +10,7 @@ namespace NORRIRA.Equipment.Norvelio.Settings
     /// </summary>
     [Serializable]
     [System.Configuration.SettingsProvider(typeof(NORRIRA.Configuration.PersistentSettingsProvider))]
-    public class NorvelioSettings : EquipmentSettings
+    public partial class NorvelioSettings : EquipmentSettings
     {
         /// <summary>
         ///     Initializes a new instance of the <see cref="NorvelioSettings" /> class.

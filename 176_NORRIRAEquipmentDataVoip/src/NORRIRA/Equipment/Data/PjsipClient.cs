@@ -15,6 +15,8 @@ using NORRIRA.Core.Synchronization;
 
 namespace NORRIRA.Equipment.Data
 {
+    using TraceEventType = NORRIRA.Core.Trace.TraceEventType;
+
     /// <summary>
     /// Singleton class, should only be used internally by the framework to wrap
     /// the SIP client sdk.

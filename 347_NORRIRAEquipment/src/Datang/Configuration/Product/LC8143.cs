@@ -13,7 +13,7 @@ using NORRIRA.Services;
 
 namespace NORRIRA.Equipment.Datang.Configuration.Product
 {
-    class LC8143 : BaseProduct
+    partial class LC8143 : BaseProduct
     {
         public override bool IsKindOf(string model)
         {

@@ -6,7 +6,7 @@ using NORRIRA.IdentityRepository;
 using NORRIRA.Equipment.Datang.Configuration;
 
 namespace NORRIRA.Equipment.Norvelio.Configuration.Product {
-	internal class GenericNorvelio : BaseProduct {
+	internal partial class GenericNorvelio : BaseProduct {
 		public override bool IsKindOf(string model) {
 			return false;
 		}

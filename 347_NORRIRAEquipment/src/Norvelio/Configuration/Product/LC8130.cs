@@ -7,9 +7,11 @@ using NORRIRA.Equipment.Pesq;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Equipment.Datang;
 using NORRIRA.Equipment.Datang.Configuration;
+using NORRIRA.Equipment.Datang.Executers;
+using NORRIRA.Equipment.Datang.Message;
 
 namespace NORRIRA.Equipment.Norvelio.Configuration.Product {
-	internal class LC8130 : BaseProduct {
+	internal partial class LC8130 : BaseProduct {
 		public override bool IsKindOf(string model) {
 			if (model.Contains(@"LC8130 Dual Provider")) {
 				return true;

@@ -7,9 +7,11 @@ using NORRIRA.Equipment.Pesq;
 using NORRIRA.IdentityRepository;
 using NORRIRA.Equipment.Datang;
 using NORRIRA.Equipment.Datang.Configuration;
+using NORRIRA.Equipment.Datang.Executers;
+using NORRIRA.Equipment.Datang.Message;
 
 namespace NORRIRA.Equipment.Norvelio.Configuration.Product {
-	internal class LC8142 : BaseProduct {
+	internal partial class LC8142 : BaseProduct {
 		public override bool IsKindOf(string model) {
 			if (model.Contains(@"Calvalin CDMA Provider V1.2")) {
 			    return true;
